@@ -1,0 +1,54 @@
+using System;
+
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+
+using VelveTo.Configurator.BankCardTerminal;
+
+using ObraLix.Models.Configuration.BankCardTerminal.Params;
+
+using CoreCli;
+
+using LibCoreCli;
+using Catel.Data;
+
+namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
+{
+    public partial class PetrolPlusFuelKindToPurseBinding : ParamsBase, IPetrolPlusFuelKindToPurseBinding
+    {
+        public PetrolPlusFuelKindToPurseBinding ( Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator ItemSource, Id<CFuelKind> FuelKindId ) :
+            base ( BankCardTerminalId, ItemSource )
+        {
+            m_IsGoods = new ValidatableValue < Boolean? > ( );
+            m_PurseNum = new ValidatableValue < UInt32? > ( );
+            this.FuelKindId = FuelKindId;
+        }
+
+        protected override void UpdateBankCardTerminalParams ( IGkBankCardTerminal GkBankCardTerminal )
+        {
+            IGkPetrolPlusBankCardTerminalParams       lEntryParams  = GkBankCardTerminal.GetPetrolPlusBankCardTerminalParams ( );
+            IGkPetrolPlusBankCardTerminalFuelKindToPurseBinding lParams = lEntryParams.GetFuelKindPurseBindings ( FuelKindId );
+            if ( lParams == null )
+            {
+                return;
+            }
+
+            lParams.GetIsGoods ( ( IUpdatableValue < Boolean? > ) m_IsGoods );
+            lParams.GetPurseNum ( ( IUpdatableValue < UInt32? > ) m_PurseNum );
+        }
+
+        #region IPetrolPlusFuelKindToPurseBinding implementation
+
+        public IValidatableValue < Boolean? > IsGoods => m_IsGoods;
+
+        public IValidatableValue < UInt32? > PurseNum => m_PurseNum;
+
+        public Result SetFuelKindPurseBinding ( UInt32? PurseNum )
+        {
+            return m_GkBankCardTerminalConfigurator.SetPetrolPlusBankCardTerminalFuelKindPurseBinding ( Id, FuelKindId, PurseNum );
+        }
+
+        #endregion
+
+    }; //end of PetrolPlusFuelKindToPurseBinding
+} //end of namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params

@@ -1,0 +1,40 @@
+using System.Diagnostics.CodeAnalysis;
+
+using CoreCs.BaseTypes;
+
+using VelveTo.Configurator;
+using VelveTo.Configurator.BarcodeCollector;
+
+using ObraLix.Models.Configuration.BarcodeCollector;
+using ObraLix.Models.Configuration.BarcodeCollector.factories;
+using ObraLix.Models.Configuration.BarcodeCollector.Params;
+
+using ObraLixImpl.Models.Configuration.BarcodeCollector.impl.Params;
+
+namespace ObraLixImpl.Models.Configuration.BarcodeCollector.factories
+{
+	[ExcludeFromCodeCoverage]
+	public class ParamsFactory : IParamsFactory
+	{
+		public IParams Create(TBarcodeCollectorProtocols Protocol, Id<CBarcodeCollector> Id, IGkBarcodeCollectorConfigurator Configurator)
+		{
+			switch (Protocol)
+			{
+				case TBarcodeCollectorProtocols.CipherLab:
+					return new CipherLabParams(Id, Configurator);
+
+				case TBarcodeCollectorProtocols.Demo:
+					return new DemoParams(Id, Configurator);
+
+				case TBarcodeCollectorProtocols.Atol:
+					return new AtolParams(Id, Configurator);
+
+				case TBarcodeCollectorProtocols.Cleverence:
+					return new CleverenceParams(Id, Configurator);
+
+				default:
+					return new NullParams(Id, Configurator);
+			}
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using CoreCs.Services;
+
+using VelveTo.Configurator;
+using VelveTo.Configurator.BarcodeCollector;
+using VelveTo.ConfiguratorV2;
+
+using ObraLix.Models.Configuration.BarcodeCollector;
+using ObraLix.Models.Configuration.Common;
+
+using ObraLixImpl.Models.Configuration.Common.impl;
+
+namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl
+{
+	class BarcodeCollectorConfigurator
+		:	Configurator<IBarcodeCollector, CBarcodeCollector>,
+			IBarcodeCollectorConfigurator
+	{
+		public BarcodeCollectorConfigurator(
+			IGkConfigurator<CBarcodeCollector>       GkConfigurator,
+			IConfigurationItemFactory<IBarcodeCollector, CBarcodeCollector>  ItemFactory,
+			IDispatcherService        DispatcherService,
+			ILog                      Log
+			)
+			: base(GkConfigurator, ItemFactory, DispatcherService, Log)
+		{
+		}
+	}
+}

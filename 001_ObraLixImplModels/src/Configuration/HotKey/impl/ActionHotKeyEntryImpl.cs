@@ -1,0 +1,56 @@
+using CoreCs.BaseTypes;
+using ObraLix.Models.Configuration.HotKey;
+using GkCfg = VelveTo.Configurator;
+using GkCfg_V2 = VelveTo.ConfiguratorV2;
+using System.Xml.Serialization;
+using LibCsServices.KeyboardNavigation.KeyboardControl;
+using System.Windows.Input;
+
+namespace ObraLixImpl.Models.Configuration.HotKey.impl
+{
+    /// <summary>Горячая клавиша на действие</summary>
+    internal class ActionHotKeyEntryImpl : HotKeyEntry<GkCfg.TUserActions>, IActionHotKeyEntry
+    {
+        /// <summary>Конструктор</summary>
+        /// <param name="Id">Id записи</param>
+        /// <param name="ItemSource">Источник записи</param>
+        /// <param name="Key">Действие пользователя</param>
+        public ActionHotKeyEntryImpl(Id<CMisc> Id, GkCfg_V2.IGkConfigurator<CMisc> ItemSource, GkCfg.TUserActions Key)
+            : base(Id, ItemSource, Key) { }
+
+        /// <summary>Вернуть количество горячих клавиш</summary>
+        /// <param name="HotKey">Менеджер горячих клавиш</param>
+        protected override uint GetGkEntriesCount(GkCfg.HotKey.IGkHotKey HotKey)
+        {
+            return HotKey.GetActionHotKeysCount();
+        }
+
+        /// <summary>Считать запись из менеджера горячих клавиш</summary>
+        /// <param name="Index">Индекс записи</param>
+        /// <param name="HotKey">Менеджер горячих клавиш</param>
+        protected override GkCfg.HotKey.IGkHotKeyEntry<GkCfg.TUserActions> GetEntry(GkCfg.HotKey.IGkHotKey HotKey, uint Index)
+        {
+            return HotKey.GetUserActionEntry(Index);
+        }
+
+        /// <summary>Установить подпись горячей клавиши</summary>
+        /// <param name="HintText">Текст подписи</param>
+        /// <returns>Результат выполнения запроса</returns>
+        public override CoreCli.Result SetHint(string HintText)
+        {
+            return m_GkHotKeyConfigurator.SetActionHotKeyHint(Key, HintText);
+        }
+
+        /// <summary>Установить горячую клавишу</summary>
+        /// <param name="IsCtrl">Признак наличия нажатой клавиши CONTROL</param>
+        /// <param name="IsAlt">Признак наличия нажатой клавиши ALT</param>
+        /// <param name="IsShift">Признак наличия нажатой клавиши SHIFT</param>
+        /// <param name="IsWin">Признак наличия нажатой клавиши WIN</param>
+        /// <param name="Key">Выбранная клавиша</param>
+        /// <returns>Результат выполнения запроса</returns>
+        public override CoreCli.Result SetHotKey(bool IsCtrl, bool IsAlt, bool IsShift, bool IsWin, Key Key)
+        {
+            return m_GkHotKeyConfigurator.SetActionHotKey(this.Key, HotKeyToKeyInfoConverter.ConvertKey(Key), IsCtrl, IsAlt, IsShift, IsWin);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace ObraLixImpl.Models.Configuration.HotKey.impl
+{
+    using CoreCli.Log;
+
+    using CoreCs.BaseTypes;
+    using CoreCs.Services;
+
+    using VelveTo.Configurator.HotKey;
+    using VelveTo.ConfiguratorV2;
+
+    using ObraLix.Models.Configuration.Common;
+    using ObraLix.Models.Configuration.HotKey;
+
+    using ObraLixImpl.Models.Configuration.Common.impl;
+
+    internal class HotKeyConfigurator : Configurator<IHotKeyEntriesList, CMisc>, IHotKeyConfigurator
+    {
+        public HotKeyConfigurator(IGkConfigurator<CMisc> GkConfigurator, IConfigurationItemFactory<IHotKeyEntriesList, CMisc> ItemFactory, IDispatcherService DispatcherService, ILog Log)
+            : base(GkConfigurator, ItemFactory, DispatcherService, Log)
+        {
+        }
+    }
+}

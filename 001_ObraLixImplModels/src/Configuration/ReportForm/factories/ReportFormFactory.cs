@@ -1,0 +1,17 @@
+using System.Diagnostics.CodeAnalysis;
+using CoreCs.BaseTypes;
+using ObraLix.Models.Configuration.ReportForm;
+using ObraLix.Models.Configuration.ReportForm.factories;
+using ObraLixImpl.Models.Configuration.Common.impl;
+using ObraLixImpl.Models.Configuration.ReportForm.impl;
+
+namespace ObraLixImpl.Models.Configuration.ReportForm.factories
+{
+	[ExcludeFromCodeCoverage]
+	public class ReportFormFactory : ConfigurationItemFactory<IReportForm, CReportForm>, IReportFormFactory
+	{
+		public ReportFormFactory() : base(typeof(ReportForm))
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using CoreCs.Services;
+using VelveTo.Configurator.Report;
+using ObraLix.Models.Configuration.Common;
+using ObraLix.Models.Configuration.ReportForm;
+using ObraLixImpl.Models.Configuration.Common.impl;
+
+namespace ObraLixImpl.Models.Configuration.ReportForm.impl
+{
+	internal class ReportConfigurator : Configurator<IReport, CReport>, IReportConfigurator
+	{
+		public ReportConfigurator(IGkReportConfigurator GkConfigurator,
+		                          IConfigurationItemFactory<IReport, CReport> ItemFactory,
+		                          IDispatcherService DispatcherService,
+		                          ILog Log) :
+			base(GkConfigurator,
+			     ItemFactory,
+			     DispatcherService,
+			     Log)
+		{
+		}
+	}
+}

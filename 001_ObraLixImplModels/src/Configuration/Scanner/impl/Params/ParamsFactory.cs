@@ -1,0 +1,60 @@
+namespace ObraLixImpl.Models.Configuration.Scanner.impl.Params
+{
+  using System.Diagnostics.CodeAnalysis;
+  using CoreCs.BaseTypes;
+  using VelveTo.Configurator;
+  using VelveTo.Configurator.Scanner;
+  using ObraLix.Models.Configuration.Scanner.Params;
+
+  [ExcludeFromCodeCoverage]
+  public class ParamsFactory :
+    IParamsFactory
+  {
+    #region Implementation of IParamsFactory
+
+    public IParams Create(TScannerProtocols ScannerProtocol, Id<CScanner> Id,
+      IGkScannerConfigurator GkScannerConfigurator)
+    {
+      IParams params_ = null;
+      switch (ScannerProtocol)
+      {
+        case TScannerProtocols.NONE:
+        case TScannerProtocols.VENDRIVE_OLD:
+        case TScannerProtocols.DROX_PRISM:
+          params_ = new NullParams(Id, GkScannerConfigurator);
+          break;
+        case TScannerProtocols.SCANNER_ICT3K5:
+          params_ = new ICT3K5Params(Id, GkScannerConfigurator);
+          break;
+        case TScannerProtocols.SCANNER_USB:
+          params_ = new UsbParams(Id, GkScannerConfigurator);
+          break;
+        case TScannerProtocols.SCANNER_MIFARE:
+          params_ = new MifareParams(Id, GkScannerConfigurator);
+          break;
+        case TScannerProtocols.SCANNER_MIFARE_PROX:
+          params_ = new MifareProxParams(Id, GkScannerConfigurator);
+          break;
+        case TScannerProtocols.SCANNER_EM_MARINE_PROX:
+          params_ = new EmMarineProxParams(Id, GkScannerConfigurator);
+          break;
+        case TScannerProtocols.SCANNER_MIFARE_UEM:
+          params_ = new MifareUemParams(Id, GkScannerConfigurator);
+          break;
+        case TScannerProtocols.SCANNER_MINGTE_SERIAL:
+          params_ = new MingteParams(Id, GkScannerConfigurator);
+          break;
+      }
+      if (params_ == null)
+      {
+        params_ = new NullParams(Id, GkScannerConfigurator);
+      }
+
+      params_.Update();
+
+      return params_;
+    }
+
+    #endregion
+  }
+}

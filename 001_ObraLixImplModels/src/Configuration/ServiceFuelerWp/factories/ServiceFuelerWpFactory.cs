@@ -1,0 +1,17 @@
+using System.Diagnostics.CodeAnalysis;
+using ObraLix.Models.Configuration.ServiceFuelerWp;
+using ObraLix.Models.Configuration.ServiceFuelerWp.factories;
+using ObraLixImpl.Models.Configuration.Common.impl;
+using ObraLixImpl.Models.Configuration.ServiceFuelerWp.impl;
+using IServiceFuelerWpFactory = ObraLix.Models.Configuration.ServiceFuelerWp.factories.IServiceFuelerWpFactory;
+
+namespace ObraLixImpl.Models.Configuration.ServiceFuelerWp.factories
+{
+	[ExcludeFromCodeCoverage]
+	public class ServiceFuelerWpFactory : ConfigurationItemFactory<IServiceFuelerWp, CoreCs.BaseTypes.CWorkPlace>, IServiceFuelerWpFactory
+	{
+		public ServiceFuelerWpFactory() : base(typeof (impl.ServiceFuelerWp))
+		{
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using CoreCs.BaseTypes;
+using VelveTo.Office.Goods.DescriptionDocuments;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Countries;
+using CoreCs.Values.common.Value;
+using ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.impl;
+
+namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Country.impl
+{
+    internal class Country
+        : DescriptionDocumentItem<COfficeCountry, IGkCountry, IGkCountryDescriptionDocument>
+        , ICountry
+    {
+        #region Конструкторы
+        /// <summary>
+        /// Конструктор "новый документ"
+        /// </summary>
+        /// <param name="GkCountryDescriptionDocument">Каталог всех элементов описания страны</param>
+        public Country(Id<CDocument> DocumentId, Id<CMisc> Id, IGkCountryDescriptionDocument GkCountryDescriptionDocument) :
+            base(DocumentId, Id, GkCountryDescriptionDocument)
+        {
+            Update();
+        }
+
+        #endregion
+        #region UpdatableModelBase Members
+        protected override void UpdateData(IGkCountryDescriptionDocument ItemSource, VelveTo.ItemsListChangedData UpdateData)
+        {
+            var currItem = ItemSource.GetCatalogItemById(Id) as IGkCountry;
+            switch (UpdateData.DeviceListKind)
+            {
+                case VelveTo.Common.GkObjectKind.CountryAlpha2:
+                    currItem.GetNum(m_Code);
+                    currItem.GetCanRemove(m_CanRemove);
+                    break;
+                case VelveTo.Common.GkObjectKind.CountryAlpha3:
+                    currItem.GetName(m_Name);
+                    break;
+                default:
+                    break;
+            }
+        }
+        #endregion
+    }
+}

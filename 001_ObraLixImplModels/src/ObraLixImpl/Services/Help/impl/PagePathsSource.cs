@@ -1,0 +1,340 @@
+namespace ObraLixImpl.Services.Help.impl 
+{
+  using System.Collections.Generic;
+
+  using ObraLix.Services.Help;
+
+  public class PagePathsSource : IPagePathsDataService
+  {
+    private readonly Dictionary<string, HelpPagePathItem> m_PagePathList = new Dictionary<string, HelpPagePathItem>();
+
+    public PagePathsSource() 
+    {
+      Init();
+    }
+
+    public HelpPagePathItem UndefinedPagePath
+    {
+      get
+      {
+        return m_UndefinedPagePath;
+      }
+    }
+
+    public bool ContainsPagePath(string PagePathKey)
+    {
+      return m_PagePathList.ContainsKey(PagePathKey);
+    }
+
+    public HelpPagePathItem GetPagePath(string PagePathKey)
+    {
+      if (ContainsPagePath(PagePathKey))
+      {
+        return m_PagePathList[PagePathKey];
+      }
+
+      return m_UndefinedPagePath;
+    }
+
+    private static readonly HelpPagePathItem m_UndefinedPagePath = new HelpPagePathItem("assets\\not-found.html", HelpFileSubPathType.Report);
+
+    private void Init()
+    {
+      AddCommonPagePaths();
+      AddGasKitReportPagePaths();
+    }
+
+    private void AddCommonPagePaths()
+    {
+      var AllScreens = ObraLix.ViewModels.Configuration.Helpers.EnumItemsListGenerator.GetItems<VelveTo.Authorization.UiScreens>();
+      foreach (var ScreenType in AllScreens)
+      {
+        var ScreenName = ScreenType.ToString();
+        var Item = GetPagePath(ScreenType);
+        if (!string.IsNullOrEmpty(Item.PageName))
+        {
+          m_PagePathList.Add(ScreenName, Item);
+        }
+      }
+    }
+
+    private void AddGasKitReportPagePaths()
+    {
+      // Отчеты:
+      // ---------------------------
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-fuel", new HelpPagePathItem("РП9\\Отчеты\\Сменный_топливный_отчет.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-fuel-kg", new HelpPagePathItem("РП9\\Отчеты\\Сменный_топливный_отчет.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-fuel-cube", new HelpPagePathItem("РП9\\Отчеты\\Сменный_топливный_отчет.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-goods-sales-sec", new HelpPagePathItem("РП9\\Отчеты\\Сменный_товарный_отчет.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-journal-grouped-lite", new HelpPagePathItem("РП9\\Отчеты\\Журнал_событий.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-journal-grouped", new HelpPagePathItem("РП9\\Отчеты\\Журнал_событий.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-journal-and-failure", new HelpPagePathItem("РП9\\Отчеты\\Журнал_событий.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-journal", new HelpPagePathItem("РП9\\Отчеты\\Журнал_событий.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-journal-fuel", new HelpPagePathItem("РП9\\Отчеты\\Журнал_событий.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-journal-goods", new HelpPagePathItem("РП9\\Отчеты\\Журнал_событий.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-journal-cash", new HelpPagePathItem("РП9\\Отчеты\\Журнал_событий.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-journal-tech", new HelpPagePathItem("РП9\\Отчеты\\Журнал_событий.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-journal-only-failure", new HelpPagePathItem("РП9\\Отчеты\\Журнал_сбоев.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-fuel-dynamic", new HelpPagePathItem("РП9\\Отчеты\\Динамика_реализации_топлива.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_shift-tank-dynamic", new HelpPagePathItem("РП9\\Отчеты\\Динамика_остатков.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_fuel-forecast-7", new HelpPagePathItem("РП9\\Отчеты\\Прогноз_остатков.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_mon-invent-litre", new HelpPagePathItem("РП9\\Отчеты\\Накопительная_ведомость.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_mon-invent-kg", new HelpPagePathItem("РП9\\Отчеты\\Накопительная_ведомость.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_mon-invent-ex", new HelpPagePathItem("РП9\\Отчеты\\Накопительная_ведомость.html", HelpFileSubPathType.Report));
+      m_PagePathList.Add("screen_OPERATOR_GASKIT_REPORTS_mon-invent-cube", new HelpPagePathItem("РП9\\Отчеты\\Накопительная_ведомость.html", HelpFileSubPathType.Report));
+    }
+
+    private HelpPagePathItem GetPagePath(VelveTo.Authorization.UiScreens ScreenType)
+    {
+      switch (ScreenType)
+      {
+        // Общие экраны:
+        // ---------------------------
+        case VelveTo.Authorization.UiScreens.guest_include_for_normal_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.guest_include_for_system_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.guest_include_for_admin_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.guest_include_for_OTHER_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_CASHFUND_EXPORT_DIALOG_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_CASHFUND_IMPORT_DIALOG_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_AUTHORIZATION_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_CONNECTING_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_AUTH_LOCK_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_AUTHORIZATION_ERROR_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_APP_ERROR_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_ALERT_DIALOG_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_AUTOCOMPLETION_DROPDOWN_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_VIEW_STABILITY_SAVER_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_GUEST_USER_MENU_DROPDOWN_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.reports_include_for_normal_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.reports_include_for_system_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20001_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20002_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20003_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20004_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20005_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20006_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20007_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20008_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20009_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20010_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20011_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20012_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20013_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20014_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20015_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20016_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20017_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20018_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20019_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20020_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20021_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20022_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20023_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20024_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20025_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20026_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20027_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20028_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20029_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20030_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20031_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_REPORTS_OTHER_20032_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.other_include_for_normal_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.other_include_for_system_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+
+        // Экраны РК:
+        // ---------------------------
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_CONFIGURATIONS: return new HelpPagePathItem("РК9\\Экран_Конфигурация.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_STATION_SETTINGS: return new HelpPagePathItem("РК9\\Экран_Параметры_АЗС.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_COMPUTERS: return new HelpPagePathItem("РК9\\Экран_Компьютеры.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_COMPUTER: return new HelpPagePathItem("РК9\\Экран_Компьютер.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_MODULES: return new HelpPagePathItem("РК9\\Экран_Модули.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_MODULE: return new HelpPagePathItem("РК9\\Экран_Модуль.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_USERS: return new HelpPagePathItem("РК9\\Экран_Пользователи.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_USER: return new HelpPagePathItem("РК9\\Экран_Пользователь.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_USER_ROLES: return new HelpPagePathItem("РК9\\Экран_Роль_пользователя.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_USER_ROLE: return new HelpPagePathItem("РК9\\Экран_Роль_пользователя.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_WORKPLACES: return new HelpPagePathItem("РК9\\Экран_Рабочие_места.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_WORKPLACE: return new HelpPagePathItem("РК9\\Экран_Рабочее_место.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_REPORTS: return new HelpPagePathItem("РК9\\Экран_Отчеты.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_REPORT_GROUPS: return new HelpPagePathItem("РК9\\Экран_Отчеты.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_REPORT: return new HelpPagePathItem("РК9\\Экран_Отчет.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_HOTKEYS: return new HelpPagePathItem("РК9\\Экран_Горячие_клавиши.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_TYPES: return new HelpPagePathItem("РК9\\Экран_Виды_топлива.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_TYPE: return new HelpPagePathItem("РК9\\Экран_Вид_топлива.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_TANKS: return new HelpPagePathItem("РК9\\Экран_Емкости.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_TANK: return new HelpPagePathItem("РК9\\Экран_Емкость.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_TANK_CALIBRATION: return new HelpPagePathItem("РК9\\Экран_Градуировочная_таблица.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_TANKS_USE_INDICATORS: return new HelpPagePathItem("РК9\\Каналы_уровнемеров.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_TANKS_USE_INDICATOR: return new HelpPagePathItem("РК9\\Канал_уровнемеров.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_INDICATOR_USE_PORTS: return new HelpPagePathItem("РК9\\Уровнемеры.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_INDICATOR_USE_PORT: return new HelpPagePathItem("РК9\\Уровнемер.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_TUBES_USE_DOSES: return new HelpPagePathItem("РК9\\Каналы_ТРК.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_DOSE_USE_TUBE: return new HelpPagePathItem("РК9\\Канал_ТРК.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_PUMPS_USE_DOSES: return new HelpPagePathItem("РК9\\Посты_ТРК.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_FUEL_DOSE_USE_PUMP: return new HelpPagePathItem("РК9\\Пост_ТРК.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_SETTINGS: return new HelpPagePathItem("РК9\\Экран_Параметры_продаж.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_SETTING: return new HelpPagePathItem("РК9\\Экран_Параметры_продаж.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_PAYMENT_TYPES: return new HelpPagePathItem("РК9\\Экран_Виды_оплаты.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_PAYMENT_TYPE: return new HelpPagePathItem("РК9\\Экран_Вид_оплаты.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_PAYMENT_TYPE_DEFAULT: return new HelpPagePathItem("РК9\\Экран_Вид_оплаты.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_TERMINALS_USE_CARDPAY: return new HelpPagePathItem("РК9\\Экран_Терминалы_банковских_карт.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_TERMINAL_USE_CARDPAY: return new HelpPagePathItem("РК9\\Экран_Терминал_банковских_карт.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_FISCALES_USE_FI: return new HelpPagePathItem("РК9\\Экран_Фискальные_регистраторы.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_FISCAL_USE_FI: return new HelpPagePathItem("РК9\\Экран_Фискальный_регистратор.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_FISCAL_USE_FI_BIG: return new HelpPagePathItem("РК9\\Экран_Фискальный_регистратор.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_SCANNERS_USE_BMPR: return new HelpPagePathItem("РК9\\Сканеры_штрихкодов.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_SCANNER_USE_BMPR: return new HelpPagePathItem("РК9\\Сканеры_штрихкодов.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_CASHBOARDS_USE_CLIENTDISPLAYS: return new HelpPagePathItem("РК9\\Экран_Дисплеи_покупателя.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_CASHBOARD_USE_CLIENTDISPLAY_ALWAYS: return new HelpPagePathItem("РК9\\Экран_Дисплей_покупателя.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_BILLACCEPTORS_USE_BILLACCEPTORS: return new HelpPagePathItem("РК9\\Экран_Купюроприемники.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_BILLACCEPTOR_USE_BILLACCEPTORS_SIMPLE_LIQUID: return new HelpPagePathItem("РК9\\Экран_Купюроприемник.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_PINPADS_USE_PINPADS: return new HelpPagePathItem("РК9\\Экран_Пин-пады.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_PINPAD_USE_PINPAD: return new HelpPagePathItem("РК9\\Экран_Пин-пад.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_TERMINALS_USE_SERVICING: return new HelpPagePathItem("РК9\\Экран_Терминалы_самообслуживания.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_TERMINAL_USE_SERVICING: return new HelpPagePathItem("РК9\\Экран_Терминал_самообслуживания.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_PDSS_USE_PDS: return new HelpPagePathItem("РК9\\Экран_Терминалы_сбора_данных.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_PDS_USE_PDS: return new HelpPagePathItem("РК9\\Экран_Терминал_сбора_данных.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_DEPARTMENTS: return new HelpPagePathItem("РК9\\Экран_Отделы.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_DEPARTMENT: return new HelpPagePathItem("РК9\\Экран_Отдел.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_CONTROLLERS: return new HelpPagePathItem("РК9\\Контроллеры.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_CONTROLLER: return new HelpPagePathItem("РК9\\Контроллеры.html", HelpFileSubPathType.AdminFrontEnd);
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_CONFIGURATIONS_VRSNS: return new HelpPagePathItem("РК9\\Версии.html", HelpFileSubPathType.AdminBackEnd);
+        case VelveTo.Authorization.UiScreens.admin_include_for_normal_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.admin_include_for_system_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1016_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1023_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1024_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1029_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1032_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1038_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1044_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1047_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1054_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1055_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1060_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1061_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1062_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1063_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1064_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1072_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1073_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1074_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1075_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_ADMIN_OTHER_1076_UNKNOWN: return m_UndefinedPagePath;
+
+        // Экраны РП:
+        // ---------------------------
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_SELL: return new HelpPagePathItem("РП9\\Экран_Продажи.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_SELL_CART_DIALOG: return new HelpPagePathItem("РП9\\Экран_Корзина.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_SELL_MULTIPLE: return new HelpPagePathItem("РП9\\Экран_Продажи_на_постах.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_CHANGE_SHIFT: return new HelpPagePathItem("РП9\\Экран_Смена.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_TANKS_LINKER: return new HelpPagePathItem("РП9\\Экран_Переключение_емкостей.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_FUEL_PRICES_CONFIG: return new HelpPagePathItem("РП9\\Экран_Цены_на_топливо.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_FUEL_PRICES_EDIT: return new HelpPagePathItem("РП9\\Экран_Цены_на_топливо.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_FUEL_ARRIVAL_DIALOG: return new HelpPagePathItem("РП9\\Экран_Приход_топлива.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_FUEL_SHIPMENT_DIALOG: return new HelpPagePathItem("РП9\\Экран_Отгрузка_топлива.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_COUNTERS_EDIT: return new HelpPagePathItem("РП9\\Экран_Счетчики_ТРК.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_COUNTERS_VIEW: return new HelpPagePathItem("РП9\\Экран_Счетчики_ТРК.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_REFERENCE_BOOK_CONFIG: return new HelpPagePathItem("РП9\\Экран_Товарные_справочники.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_PUMPS_USE_DOSES: return new HelpPagePathItem("РП9\\Экран_Посты.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_LOOKUP_MANAGER: return new HelpPagePathItem("РП9\\Главное_меню_и_навигация.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_FUEL_GUESS_MANUAL_DIALOG: return new HelpPagePathItem("РП9\\Экран_Движение_топлива.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_PARTNER_CARDS_CONFIG: return new HelpPagePathItem("РП9\\Экран_Локальный_процессинг.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_PARTNER_CARDS_VALUE_EDIT: return new HelpPagePathItem("РП9\\Экран_Локальный_процессинг\\Карты.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_PARTNER_CARDS_VALUE_VIEW: return new HelpPagePathItem("РП9\\Экран_Локальный_процессинг\\Карты.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_PARTNER_GROUPS_VALUE_EDIT: return new HelpPagePathItem("РП9\\Экран_Локальный_процессинг\\Группы_карт.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_PARTNER_GROUPS_VALUE_VIEW: return new HelpPagePathItem("РП9\\Экран_Локальный_процессинг\\Группы_карт.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_REEVALUE_DOCUMENT_EDIT: return new HelpPagePathItem("РП9\\Экран_документа_Переоценка.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_WRITEOFF_DOCUMENT_EDIT: return new HelpPagePathItem("РП9\\Экран_документа_Списание.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_MOVING_DOCUMENT_EDIT: return new HelpPagePathItem("РП9\\Экран_документа_Передача.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_ARRIVAL_DOCUMENT_EDIT: return new HelpPagePathItem("РП9\\Экран_документа_Приход.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_RETURN_DOCUMENT_EDIT: return new HelpPagePathItem("РП9\\Экран_документа_Возврат.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_INVENTORY_MONTH_DOCUMENT_EDIT: return new HelpPagePathItem("РП9\\Экран_документа_Инвентаризация.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_GOODS_RESERVES_PAGE: return new HelpPagePathItem("РП9\\Экран_Остатки_топлива.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_FUEL_RESERVES_PAGE: return new HelpPagePathItem("РП9\\Экран_Остатки_топлива.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_PROBLEMS_PAGE: return new HelpPagePathItem("РП9\\Экран_Проблемы.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_CASH_MANAGEMENT: return new HelpPagePathItem("РП9\\Экран_Кассовые_итоги.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_GKD_EXPORT_MANAGEMENT: return new HelpPagePathItem("РП9\\Экран_Передача_GKD-данных.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_REPORTS_CONFIG: return new HelpPagePathItem("РП9\\Экран_Отчеты.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_CASHFUND_REQUEST_DIALOG: return new HelpPagePathItem("РП9\\Экран_Внесение.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_CHECKETTE_REQUEST_DIALOG: return new HelpPagePathItem("РП9\\Экран_Свободный_чек.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_WITHDRAW_REQUEST_DIALOG: return new HelpPagePathItem("РП9\\Экран_Выплата.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_GOODS_REFUND_DIALOG: return new HelpPagePathItem("РП9\\Экран_Возврат_товара.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_CART_REFUND_LIST_DIALOG: return new HelpPagePathItem("РП9\\Возврат_товара\\Список_возврата_товаров.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_CART_REFUND_EDIT_DIALOG: return new HelpPagePathItem("РП9\\Возврат_товара\\Оформление_возврата_товаров_по_чеку.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_CART_CHECK_REFUND_EDIT_DIALOG: return new HelpPagePathItem("РП9\\Возврат_товара\\Оформление_свободного_возврата_товаров.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_SELL_CART_DOZY_ONLY: return new HelpPagePathItem("РП9\\Экран_Журнал_товарных_документов.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_SELL_CART_CORRECTIVE_ONLY: return new HelpPagePathItem("РП9\\Экран_Чек_коррекции.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_FORMAT_AND_PURGE_ONLY: return new HelpPagePathItem("РП9\\Экран_Прокачка.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_COUNTRY_CATALOG: return new HelpPagePathItem("РП9\\Экран_справочника_Страны.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_SECTION_CATALOG: return new HelpPagePathItem("РП9\\Экран_справочника_Отделы.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_PRODUCT_CATALOG: return new HelpPagePathItem("РП9\\Экран_справочника_Товары.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_MEASURE_CATALOG: return new HelpPagePathItem("РП9\\Экран_справочника_Единицы_измерения.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_OUTLET_CATALOG: return new HelpPagePathItem("РП9\\Экран_справочника_Магазины.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_SUPPLIER_CATALOG: return new HelpPagePathItem("РП9\\Экран_справочника_Поставщики.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_STORE_CATALOG: return new HelpPagePathItem("РП9\\Экран_справочника_Склады.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_COUNTRY_REFERENCE_BOOK: return new HelpPagePathItem("РП9\\Экран_справочника_Страны.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_SECTION_REFERENCE_BOOK: return new HelpPagePathItem("РП9\\Экран_справочника_Отделы.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_PRODUCT_REFERENCE_BOOK: return new HelpPagePathItem("РП9\\Экран_справочника_Товары.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_MEASURE_REFERENCE_BOOK: return new HelpPagePathItem("РП9\\Экран_справочника_Единицы_измерения.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_OUTLET_REFERENCE_BOOK: return new HelpPagePathItem("РП9\\Экран_справочника_Магазины.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_SUPPLIER_REFERENCE_BOOK: return new HelpPagePathItem("РП9\\Экран_справочника_Поставщики.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_STORE_REFERENCE_BOOK: return new HelpPagePathItem("РП9\\Экран_справочника_Склады.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_TRANSMIT_GASKIT_GKD_EXPORT: return new HelpPagePathItem("РП9\\Экран_Передача_GKD_данных.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_GASKIT_EXCHANGE_MANAGEMENT: return new HelpPagePathItem("РП9\\Экран_Экспорт_данных.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_ALWAYS_GASKIT_INFO_DIALOG: return new HelpPagePathItem("РП9\\Экран_Состояние_GasKit.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_ALWAYS_SERVER_ABOUT_DIALOG: return new HelpPagePathItem("РП9\\Экран_О_программе.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_ALWAYS_MODULES_STATE_DIALOG: return new HelpPagePathItem("РП9\\Экран_Модули.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_ALWAYS_SERVER52_STATE_DIALOG: return new HelpPagePathItem("РП9\\Экран_Состояние_модуля_сервер_продаж.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_ALWAYS_DATABASE_SERVER_DIALOG: return new HelpPagePathItem("РП9\\Экран_Сервер_базы_данных.html", HelpFileSubPathType.Report);
+        case VelveTo.Authorization.UiScreens.operator_include_for_normal_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.operator_include_for_system_use_UiScreens_Dispatcher_Action: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10003_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10006_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10007_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10010_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10011_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10014_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10016_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10020_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10026_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10028_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10036_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10038_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10040_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10042_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10044_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10046_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10048_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10049_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10050_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10051_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10056_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10057_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10061_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10062_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10069_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10070_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10072_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10073_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10075_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10085_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10089_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10090_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10091_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10092_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10094_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10097_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10098_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10099_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10100_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10101_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10102_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10103_UNKNOWN: return m_UndefinedPagePath;
+        case VelveTo.Authorization.UiScreens.screen_OPERATOR_OTHER_10104_UNKNOWN: return m_UndefinedPagePath;
+      }
+      return new HelpPagePathItem("");
+    }
+  }
+}

@@ -1,0 +1,58 @@
+using VelveTo.SalesManager.EventsJournal;
+using ObraLix.Json.Events;
+using ObraLix.Json.SubEvents.impl;
+using ObraLix.Models.Pos.Json;
+using ObraLix.Models.Pos.Json.Events;
+using ObraLix.Models.Pos.Json.SubEvents;
+using System.Collections.Generic;
+using CoreCs.BaseTypes;
+using CFiscalReg = CoreCs.BaseTypes.CFiscalReg;
+using ObraLixImpl.Models.Pos.Json.SubEvents.impl;
+
+namespace ObraLixImpl.Models.Pos.Json.Events.impl
+{
+    /// <summary>
+    /// Journal record for cash paid into the register, linked to the fiscal register that printed
+    /// the document.
+    /// </summary>
+    class CashMoneyIncomeEventInfo : ICashMoneyIncomeEventInfo
+    {
+        /// <summary>
+        /// Returns UnknownEventInfo for a foreign payload. Otherwise it builds a new record.
+        /// </summary>
+        public IJsonEventInfo Initialize(IJsonEventData JsonEventData)
+        {
+            var lCasesMoneyIncomeJsonEventInfo = new CashMoneyIncomeEventInfo();
+            var lDataDynamic = JsonEventData as ICashMoneyIncomeEventData;
+            if (lDataDynamic == null)
+                return new UnknownEventInfo();
+            lCasesMoneyIncomeJsonEventInfo.FiscalRegId = new Id<CFiscalReg>((uint)lDataDynamic.FiscalRegId);
+            lCasesMoneyIncomeJsonEventInfo.DocumentNumber = lDataDynamic.DocumentNumber;
+            lCasesMoneyIncomeJsonEventInfo.IncomeSum = lDataDynamic.IncomeSum;
+            lCasesMoneyIncomeJsonEventInfo.AdditionalInfo = lDataDynamic.AdditionalInfo;
+            // FiscalRegState is never null after this: a missing source list gives an empty list.
+            lCasesMoneyIncomeJsonEventInfo.FiscalRegState = new List<IFiscalRegStateSubEventInfo>();
+            if (lDataDynamic.FiscalRegState != null)
+                lDataDynamic.FiscalRegState.ForEach(t => lCasesMoneyIncomeJsonEventInfo.FiscalRegState.Add(new FiscalRegStateSubEventInfo(t)));
+
+            return lCasesMoneyIncomeJsonEventInfo;
+        }
+
+        #region Принудительные реализации
+
+        public EventType EventType { get { return EventType.ВнесениеВКассу; } }
+
+        #endregion
+
+        #region Собсвтенные реализации
+
+        public Id<CFiscalReg> FiscalRegId { get; private set; }
+
+        public int DocumentNumber { get; private set; }
+        public double IncomeSum { get; private set; }
+        public string AdditionalInfo { get; private set; }
+        public List<IFiscalRegStateSubEventInfo> FiscalRegState { get; private set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,92 @@
+using System.Diagnostics.CodeAnalysis;
+using CoreCs.BaseTypes;
+using VelveTo.SalesManager.ProblemStatusManager;
+using ObraLix.Models.Pos.Problem;
+using ObraLix.Models.Pos.Problem.factories;
+using ParamsBase = ObraLixImpl.Models.Pos.Problem.impl.Params.ParamsBase;
+
+namespace ObraLixImpl.Models.Pos.Problem.factories.impl {
+    [ExcludeFromCodeCoverage]
+    public class ParamsFactory : IParamsFactory {
+        public IParams Create(TProblemKinds ProblemKind, Id<CMisc> ProblemId, IGkSalesProblemManager GkSalesProblemManager) {
+            switch (ProblemKind) {
+            case TProblemKinds.ProblemActiveBasket:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemActiveBasketParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.PROBLEM_FUEL_OVERFILL:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelOverfillParams(ProblemId, GkSalesProblemManager);
+
+            case TProblemKinds.PROBLEM_FUEL_PRICE_ABSENT:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelPriceAbsentParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemFuelTankIncoming:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelTankIncomingParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemFuelTankLowLevel:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelTankLowLevelParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemUserNotInShift:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUserNotInShiftParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.PROBLEM_FUEL_TANK_GRAD_TBL_ABSENT:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelTankGradTblAbsentParams(ProblemId, GkSalesProblemManager);
+
+            case TProblemKinds.ProblemFuelPumpError:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelPumpErrorParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.PROBLEM_FUEL_PUMP_FILLING:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelPumpFillingParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemFiscalRegError:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFiscalRegErrorParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemFiscalRegShiftOpen:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFiscalRegShiftOpenParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemBankCardTerminalShiftOpen:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemBankCardTerminalShiftOpenParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.PROBLEM_FUEL_TANKS_DIFF:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelTanksDiffParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemFuelCountersDiff:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelCountersDiffParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemFiscalRegsDiff:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFiscalRegsDiffParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.UncompleteFuelIncomeDecome:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteFuelIncomeDecomeParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.UncompleteDocFuelPrice:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocFuelPriceParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.UncompleteDocTanks:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocTanksParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.UncompleteDocCounters:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocCountersParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.UncompleteDocLocalCards:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocLocalCardsParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.UncompleteDocGoods:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocGoodsParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemBoardAbsence:
+            case TProblemKinds.ReplacedItems:
+            case TProblemKinds.RUN_AWAY_TANK:
+            case TProblemKinds.PROBLEM_KINDS_COUNT:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.NullParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.ProblemActiveGoodsReturn:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemActiveGoodsReturnParams(ProblemId, GkSalesProblemManager);
+            case TProblemKinds.PROBLEM_ACTIVE_FUEL_TEST_FILLING:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemActiveFuelTestFillingParams(ProblemId, GkSalesProblemManager);
+            default:
+                return new ObraLixImpl.Models.Pos.Problem.impl.Params.NullParams(ProblemId, GkSalesProblemManager);
+            }
+        }
+    }
+    [ExcludeFromCodeCoverage]
+    public class ProblemFactory : IProblemFactory {
+        private readonly IParamsFactory m_ParamsFactory;
+        public ProblemFactory(IParamsFactory ParamsFactory) {
+            Catel.Argument.IsNotNull("ParamsFactory", ParamsFactory);
+            m_ParamsFactory = ParamsFactory;
+        }
+
+        public IProblem CreateProblem(Id<CMisc> ProblemId,
+                IGkSalesProblemManager ProblemManager) {
+            return new ObraLixImpl.Models.Pos.Problem.impl.Problem(ProblemId, ProblemManager, m_ParamsFactory);
+        }
+
+        public IProblem CreateProblem(uint Index,
+                IGkSalesProblemManager ProblemManager) {
+            var problem = ProblemManager.GetProblem(Index);
+            return problem == null
+                    ? CreateProblem(new Id<CMisc>(), ProblemManager)
+                    : CreateProblem(problem.GetProblemId(), ProblemManager);
+        }
+    }
+}

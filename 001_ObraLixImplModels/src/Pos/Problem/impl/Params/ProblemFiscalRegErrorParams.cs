@@ -1,0 +1,31 @@
+using System.Xml.Schema;
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+using VelveTo.SalesManager.ProblemStatusManager;
+using ObraLix.Models.Pos.Problem.Params;
+
+namespace ObraLixImpl.Models.Pos.Problem.impl.Params {
+    public class ProblemFiscalRegErrorParams : ParamsBase,
+            IProblemFiscalRegErrorParams {
+        private readonly ValidatableValue<Id<CFiscalReg>> m_FiscalRegId
+                = new ValidatableValue<Id<CFiscalReg>>();
+
+        public ProblemFiscalRegErrorParams(Id<CMisc> Id,
+                IGkSalesProblemManager ItemSource) : base(Id, ItemSource) {}
+
+        public IValue<Id<CFiscalReg>> FiscalRegId {
+            get { return m_FiscalRegId; }
+        }
+
+        protected override void UpdateImpl(IGkSalesProblemManager ItemSource) {
+            IGkProblem problem = ItemSource.GetProblem(Id);
+            if (problem == null)
+                return;
+            IGkProblemFiscalRegErrorParams errorParams =
+                    problem.GetProblemFiscalRegErrorParams();
+            if (errorParams == null)
+                return;
+            errorParams.GetFiscalRegId(m_FiscalRegId);
+        }
+    }
+}

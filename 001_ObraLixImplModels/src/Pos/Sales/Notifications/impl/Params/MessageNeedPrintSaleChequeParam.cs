@@ -1,0 +1,19 @@
+namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
+{
+    using CoreCli.Log;
+
+    using CoreCs.Annotations;
+
+    using VelveTo.SalesManager;
+
+    using ObraLix.Models.Pos.Sales.Notifications;
+    using ObraLix.Models.Pos.Sales.Notifications.Params;
+
+    public class MessageNeedPrintSaleChequeParam : SimpleParams, IMessageNeedPrintSaleChequeParam
+    {
+        public MessageNeedPrintSaleChequeParam([NotNull] IBasketNotification Notification, [NotNull] IGkBasketNotifications GkBasketNotification, [NotNull] ILog Log)
+            : base(Notification, GkBasketNotification, Log)
+        {
+        }
+    }
+}

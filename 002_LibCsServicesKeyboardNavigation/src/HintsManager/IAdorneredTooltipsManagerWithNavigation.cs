@@ -1,0 +1,16 @@
+using System.Diagnostics.CodeAnalysis;
+using LibCsBaseControls;
+using LibCsServices.ScreenNavigation;
+
+namespace LibCsServices.KeyboardNavigation.HintsManager
+{
+    public interface IAdorneredTooltipsManagerWithNavigation : IAdorneredTooltipsManager
+    {
+        void SetScreenNavigation(
+            [NotNull]
+            IScreenNavigationService ScreenNavigation
+        );
+
+        void ResetScreenNavigation ();
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using LibCsBaseControls.Common;
+
+namespace LibCsServices.KeyboardNavigation.HintsManager
+{
+    public interface IHintsProvider
+    {
+        IList<IHint> GetHintsFor (
+                IGkUiNavigationHostElement NavigationHostElement
+        );
+
+    }
+}

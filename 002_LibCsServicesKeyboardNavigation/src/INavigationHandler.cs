@@ -1,0 +1,24 @@
+using System.Windows;
+using Catel.MVVM.Views;
+
+namespace LibCsServices.KeyboardNavigation
+{
+    public enum HandleResults
+    {
+        Unknown,
+        NotHandled,
+        Handled,
+        ModalReached,
+        PassToWpf,
+        RepeatRejected
+    }
+
+    public interface INavigationHandler
+    {
+        string Name { get; }
+
+        HandleResult HandleKeyboardEvent(IUserControl ParentControl, FrameworkElement FocusedElement, KeyboardEventArgs e);
+
+        void Update();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Input;
+
+namespace LibCsServices.KeyboardNavigation.impl
+{
+    internal interface IGetKeyStateWrapper
+    {
+        bool IsKeyDown(Key Key);
+    }
+}

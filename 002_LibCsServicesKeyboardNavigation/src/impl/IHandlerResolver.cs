@@ -1,0 +1,12 @@
+using LibCsBaseControls.Common;
+
+namespace LibCsServices.KeyboardNavigation.impl
+{
+    internal interface IHandlerResolver
+    {
+        IControlNavigationHandler Resolve (
+                IGkUiNavigationHostElement NavigationHostElement
+        );
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace CoreCli.GkInterProcess
+{
+    public interface IGkMessage
+    {
+        int GetMessageKindId();
+        IGkMessageBody GetMessageBody();
+    }
+}

@@ -1,0 +1,11 @@
+using CoreCli.GkInterProcess.impl;
+
+namespace CoreCli.GkInterProcess.MessageData.AppHandler.impl
+{
+  class CGkStopRequestMessageDataCli : IGkStopRequestMessageData
+  {
+    public CGkStopRequestMessageDataCli ()
+    {
+    }
+  }
+}

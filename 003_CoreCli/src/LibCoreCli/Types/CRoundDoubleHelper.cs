@@ -1,0 +1,9 @@
+namespace LibCoreCli.Types
+{
+	public unsafe class CRoundDoubleHelper
+	{
+		public CRoundDoubleHelper()
+		{
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using VelveTo.ModulesAgent.impl;
+using CoreCli.Log;
+using Selsavio;
+using GasKitCli.KeyRing.impl;
+
+namespace VelveTo.ModulesAgent
+{
+	public class СGkModulesAgentFactoryCli
+	{
+		public virtual unsafe IGkModulesAgent CreateGkModulesAgent( IAgentGkModules *Agent, IGkLog Log )
+		{
+			return new CModulesAgentCli( Agent, Log );
+		}
+	}
+}

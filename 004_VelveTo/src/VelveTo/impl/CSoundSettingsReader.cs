@@ -1,0 +1,18 @@
+using CoreCs.BaseTypes;
+using Selsavio.Cfg;
+using Gk.GkMisc;
+using VelveTo.Configurator;
+
+// ReSharper disable CheckNamespace
+namespace VelveTo.impl
+// ReSharper restore CheckNamespace
+{
+    internal partial class CSoundSettingsReader
+    {
+        public static unsafe void Update(VelveTo.UiChief.impl.GkSoundEffectManager Manager, MiscAcf* NativeUsersPreferences)
+        {
+            var soundEffects = ReadSoundEffects(NativeUsersPreferences);
+            Manager.Update(soundEffects);
+        }
+    }
+}

@@ -1,0 +1,676 @@
+using System;
+using i32 = System.Int32;
+using float64 = System.Double;
+using GasKit;
+using usize = System.UInt32;
+using System_temp;
+using Collections;
+using GasKit.CLog;
+using GasKit.GkTypes;
+using GasKit.GkMisc;
+using GasKit.SharedPtr;
+using VelveTo;
+using GasKit.GkDccStateMachine;
+using GasKit.Math;
+using GasKit.HwCtrlProtocols;
+using GasKit.HwCtrlDigitalProtocols;
+using GasKit.HwCtrlProtocol;
+using Sales;
+using GasKit.GasolineSales;
+using GasKit.SalesManagerAgent;
+using VelveTo.SalesManager;
+using VelveTo.SalesManager.RemainingFuelManager.impl;
+using VelveTo.SalesManager.DevicesDataManager.CardDataManager.DbCreditCardManager.impl;
+using VelveTo.SalesManager.DevicesDataManager.CardDataManager.DbDevicesManager.impl;
+using VelveTo.SalesManager.DevicesDataManager.CardDataManager.DbProfilesDataManager.impl;
+using VelveTo.SalesManager.DevicesDataManager.BonusProgramManager.impl;
+using GasKit.CccpEquip;
+using GasKit.SalesSystem;
+using GasKit.GkDdsSystem;
+using GasKit.Common;
+using GasKit.GkDB;
+using VelveTo.SalesManager.DevicesDataManager.DiscountsManager;
+using VelveTo.SalesManager.DevicesDataManager.DiscountsManager.DbCardsManager;
+using VelveTo.SalesManager.DevicesDataManager.DiscountsManager.DbDiscountsManager.impl;
+using GasKit.ICccpEquip;
+using GasKit.CTemperatureFloatValuesConvertor;
+using GasKit.ICTemperatureFloatValuesConvertor;
+using GasKit.ISalesFuelTankDataManager;
+using GasKit.ISalesUtils;
+using GasKit.ISalesUtilsImpl;
+using GasKit.ISalesUtils.CmdGetFuelToM3Coef07;
+using GasKit.SalesManagerAgent.CmdFuelTankDataUpdate;
+using GasKit.CSalesUtils.CFuelTankCrc16Calculator;
+using GasKit.CSalesUtils.CTableFuelDensityValuesTemperatureGrid;
+using GasKit.CSalesUtils.CTableFuelDensityValuesFuelLevelGrid;
+using GasKit.CSalesUtils.CTableFuelTankVolumeFloatLevelsGrid;
+using GasKit.CSalesUtils.CTableFuelDensityValuesTemperatureGrid._TableSector00;
+using GasKit.CSalesUtils.CTableFuelDensityValuesFuelLevelGrid._TableSector01;
+using GasKit.CSalesUtils.CTableFuelTankVolumeFloatLevelsGrid._TableSector02;
+using GasKitCli.FueltankAnalysClient;
+using GasKit.SalesManagerAgent.CmdFuelTankRequest;
+using VelveTo.SalesManager.DevicesDataManager.DeviceCtrlCfgManager;
+using GasKit.ISalesReports;
+using GasKit.ISalesEgaisClient;
+using GasKit.SalesManagerAgent.CmdSendSalesSnapshot;
+using GasKit.ISalesRestDataHandler;
+using GasKit.ISalesDB;
+using VelveTo.SalesManager.ExternalContrlManager;
+using GasKit.SalesManagerAgent.CEgaisDataManager;
+using GasKit.SalesManagerAgent.CmdSalesInventoryChanged;
+using GasKit.SalesRestDataHandler;
+using CCli.DccStateMachine;
+using GasKit.SalesRestDataHandler.SrdhCode;
+using GasKit.Cccp.SosDataManager;
+using System.Linq;
+using ProblemsDef = GasKit.SalesManagerAgent.CProblemsDef;
+using SharedHolder = GasKit.SharedPtr._SharedPtr_Impl.hjc;
+using SharedHandle = GasKit.SharedPtr._SharedPtr_Impl.hjb;
+using TankDataDocument = GasKit.SalesManagerAgent.CFuelTankDataDef.CSalesTankDataDocumentStruct;
+using FuelTankDocument = GasKit.ISalesFuelTankDataManager.CDocumentFuelTankData;
+using FTankStateDef = GasKit.FTankAgent.CFTankStateDef;
+using LevelMeterData = GasKit.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct;
+using LevelMeterDataCopy = GasKit.FTankAgent.CFTankStateDef.CFTankDataStruct.CFTankLevelMeterDataStruct_SpecCopy;
+
+internal partial class Module1
+{
+    private const int ProblemCodeMask = 0x3FFE;
+    private const int ProblemSubCodeMask = 0x7FFC000;
+    private const uint TankDataDocumentHolderSize = 208u;
+    private const int TankDataDocumentOffset = 8;
+    private const int LevelMeterNodeOffset = 12;
+
+    // Problem header: word 0 is cleared, word 1 holds the problem code in bits 1..13.
+    private static unsafe void InitProblemHeader(void* header, int code)
+    {
+        int* words = (int*)header;
+        words[0] = 0;
+        words[1] = 0;
+        words[1] = (words[1] & ~ProblemCodeMask) | (code << 1);
+        words[1] &= ~ProblemSubCodeMask;
+        words[0] = 0;
+        words[1] &= ~1;
+    }
+
+    private static unsafe void* DeleteWhenFlagged(void* instance, uint flags)
+    {
+        if ((flags & 1u) != 0u)
+        {
+            delete(instance);
+        }
+        return instance;
+    }
+
+    internal static unsafe void DestroyFuelPriceAbsentProblem(ProblemsDef.CSalesProblemFuelPriceAbsentStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemFuelPumpErrorStruct* InitFuelPumpErrorProblem(ProblemsDef.CSalesProblemFuelPumpErrorStruct* problem)
+    {
+        InitProblemHeader(problem, 1105);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteFuelPumpErrorProblem(ProblemsDef.CSalesProblemFuelPumpErrorStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyFuelPumpErrorProblem(ProblemsDef.CSalesProblemFuelPumpErrorStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemFuelPumpFillingStruct* InitFuelPumpFillingProblem(ProblemsDef.CSalesProblemFuelPumpFillingStruct* problem)
+    {
+        InitProblemHeader(problem, 1105);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteFuelPumpFillingProblem(ProblemsDef.CSalesProblemFuelPumpFillingStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyFuelPumpFillingProblem(ProblemsDef.CSalesProblemFuelPumpFillingStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemFuelTankGradTblAbsentStruct* InitFuelTankGradTblAbsentProblem(ProblemsDef.CSalesProblemFuelTankGradTblAbsentStruct* problem)
+    {
+        InitProblemHeader(problem, 1101);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteFuelTankGradTblAbsentProblem(ProblemsDef.CSalesProblemFuelTankGradTblAbsentStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyFuelTankGradTblAbsentProblem(ProblemsDef.CSalesProblemFuelTankGradTblAbsentStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemFuelTankIncomingStruct* InitFuelTankIncomingProblem(ProblemsDef.CSalesProblemFuelTankIncomingStruct* problem)
+    {
+        InitProblemHeader(problem, 1101);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteFuelTankIncomingProblem(ProblemsDef.CSalesProblemFuelTankIncomingStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyFuelTankIncomingProblem(ProblemsDef.CSalesProblemFuelTankIncomingStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemFuelTankLowLevelStruct* InitFuelTankLowLevelProblem(ProblemsDef.CSalesProblemFuelTankLowLevelStruct* problem)
+    {
+        InitProblemHeader(problem, 1101);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteFuelTankLowLevelProblem(ProblemsDef.CSalesProblemFuelTankLowLevelStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyFuelTankLowLevelProblem(ProblemsDef.CSalesProblemFuelTankLowLevelStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemFuelTanksDiffStruct* InitFuelTanksDiffProblem(ProblemsDef.CSalesProblemFuelTanksDiffStruct* problem)
+    {
+        InitProblemHeader(problem, 1101);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteFuelTanksDiffProblem(ProblemsDef.CSalesProblemFuelTanksDiffStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyFuelTanksDiffProblem(ProblemsDef.CSalesProblemFuelTanksDiffStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemUncompleteDocCountersStruct* InitUncompleteDocCountersProblem(ProblemsDef.CSalesProblemUncompleteDocCountersStruct* problem)
+    {
+        InitProblemHeader(problem, 1312);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteUncompleteDocCountersProblem(ProblemsDef.CSalesProblemUncompleteDocCountersStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyUncompleteDocCountersProblem(ProblemsDef.CSalesProblemUncompleteDocCountersStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemUncompleteDocFuelPriceStruct* InitUncompleteDocFuelPriceProblem(ProblemsDef.CSalesProblemUncompleteDocFuelPriceStruct* problem)
+    {
+        InitProblemHeader(problem, 1312);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteUncompleteDocFuelPriceProblem(ProblemsDef.CSalesProblemUncompleteDocFuelPriceStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyUncompleteDocFuelPriceProblem(ProblemsDef.CSalesProblemUncompleteDocFuelPriceStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemUncompleteDocGoodsStruct* InitUncompleteDocGoodsProblem(ProblemsDef.CSalesProblemUncompleteDocGoodsStruct* problem)
+    {
+        InitProblemHeader(problem, 1312);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteUncompleteDocGoodsProblem(ProblemsDef.CSalesProblemUncompleteDocGoodsStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyUncompleteDocGoodsProblem(ProblemsDef.CSalesProblemUncompleteDocGoodsStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemUncompleteDocLocalCardsStruct* InitUncompleteDocLocalCardsProblem(ProblemsDef.CSalesProblemUncompleteDocLocalCardsStruct* problem)
+    {
+        InitProblemHeader(problem, 1312);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteUncompleteDocLocalCardsProblem(ProblemsDef.CSalesProblemUncompleteDocLocalCardsStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyUncompleteDocLocalCardsProblem(ProblemsDef.CSalesProblemUncompleteDocLocalCardsStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemUncompleteDocTanksStruct* InitUncompleteDocTanksProblem(ProblemsDef.CSalesProblemUncompleteDocTanksStruct* problem)
+    {
+        InitProblemHeader(problem, 1312);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteUncompleteDocTanksProblem(ProblemsDef.CSalesProblemUncompleteDocTanksStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyUncompleteDocTanksProblem(ProblemsDef.CSalesProblemUncompleteDocTanksStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemUncompleteFuelIncomeDecomeStruct* InitUncompleteFuelIncomeProblem(ProblemsDef.CSalesProblemUncompleteFuelIncomeDecomeStruct* problem)
+    {
+        InitProblemHeader(problem, 1312);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteUncompleteFuelIncomeProblem(ProblemsDef.CSalesProblemUncompleteFuelIncomeDecomeStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyUncompleteFuelIncomeProblem(ProblemsDef.CSalesProblemUncompleteFuelIncomeDecomeStruct* problem)
+    {
+    }
+
+    internal static unsafe ProblemsDef.CSalesProblemUserNotInShiftStruct* InitUserNotInShiftProblem(ProblemsDef.CSalesProblemUserNotInShiftStruct* problem)
+    {
+        InitProblemHeader(problem, 1505);
+        InitProblemHeader((byte*)problem + 12, 1502);
+        return problem;
+    }
+
+    internal static unsafe void* DeleteUserNotInShiftProblem(ProblemsDef.CSalesProblemUserNotInShiftStruct* problem, uint flags)
+    {
+        return DeleteWhenFlagged(problem, flags);
+    }
+
+    internal static unsafe void DestroyUserNotInShiftProblem(ProblemsDef.CSalesProblemUserNotInShiftStruct* problem)
+    {
+    }
+
+    internal static unsafe GasKit.CSalesProblemsList.CProblem* AssignProblem(GasKit.CSalesProblemsList.CProblem* target, GasKit.CSalesProblemsList.CProblem* source)
+    {
+        int* to = (int*)target;
+        int* from = (int*)source;
+        to[0] = from[0];
+        to[1] = from[1];
+        to[3] = from[3];
+        return target;
+    }
+
+    internal static unsafe void* DeleteProblemsList(GasKit.CSalesProblemsList* list, uint flags)
+    {
+        aqlq(list);
+        return DeleteWhenFlagged(list, flags);
+    }
+
+    internal static unsafe bool IsFuelTankDataEmpty(FuelTankDocument.CDataFTank* data)
+    {
+        return !aqnd(data);
+    }
+
+    internal static void DisposeFuelTankDataCli(ref CFuelTankDataCli obj)
+    {
+        IDisposable disposable = obj as IDisposable;
+        if (disposable != null)
+        {
+            disposable.Dispose();
+        }
+        obj = null;
+    }
+
+    internal static unsafe void* DeleteDocumentFuelTankData(FuelTankDocument* document, uint flags)
+    {
+        aqne(document);
+        return DeleteWhenFlagged(document, flags);
+    }
+
+    internal static unsafe FuelTankDocument* AssignDocumentFuelTankData(FuelTankDocument* target, FuelTankDocument* source)
+    {
+        if (source != target)
+        {
+            AssignHolderSlot(target, source);
+        }
+        AssignAlvKey((GasKit.GkTypes.DepartmentsPartA*)((byte*)target + 4), (GasKit.GkTypes.DepartmentsPartA*)((byte*)source + 4));
+        AssignKey((GasKit.GkTypes.DepartmentsPartB*)((byte*)target + 16), (GasKit.GkTypes.DepartmentsPartB*)((byte*)source + 16));
+        return target;
+    }
+
+    // The first slot of every shared pointer holds the reference-counted holder.
+    private static unsafe void AssignHolderSlot(void* target, void* source)
+    {
+        SharedHolder* incoming = *(SharedHolder**)source;
+        SharedHolder* current = *(SharedHolder**)target;
+        if (incoming == current)
+        {
+            return;
+        }
+        if (incoming == null)
+        {
+            *(SharedHolder**)target = null;
+        }
+        else
+        {
+            aohl((int*)incoming);
+            *(SharedHolder**)target = incoming;
+        }
+        ReleaseSharedPointerHolder(current);
+    }
+
+    internal static unsafe GasKit.hjt* AssignSharedPointerSlotA(GasKit.hjt* target, GasKit.hjt* source)
+    {
+        if (source != target)
+        {
+            AssignHolderSlot(target, source);
+        }
+        return target;
+    }
+
+    internal static unsafe GasKit.hja* AssignSharedPointerSlotB(GasKit.hja* target, GasKit.hja* source)
+    {
+        if (source != target)
+        {
+            AssignHolderSlot(target, source);
+        }
+        return target;
+    }
+
+    internal static unsafe GasKit.hju* AssignSharedPointerSlotC(GasKit.hju* target, GasKit.hju* source)
+    {
+        if (source != target)
+        {
+            AssignHolderSlot(target, source);
+        }
+        return target;
+    }
+
+    internal static unsafe GasKit.SharedPtr.hjv* AssignSharedPointerSlotD(GasKit.SharedPtr.hjv* target, GasKit.SharedPtr.hjv* source)
+    {
+        if (source != target)
+        {
+            AssignHolderSlot(target, source);
+        }
+        return target;
+    }
+
+    internal static unsafe SharedHandle* AssignSharedPointerSlotE(SharedHandle* target, SharedHandle* source)
+    {
+        if (source != target)
+        {
+            AssignHolderSlot(target, source);
+        }
+        return target;
+    }
+
+    internal static void DisposeRemainingFuelDocument(ref CRemainingFuelDocumentCli obj)
+    {
+        CRemainingFuelDocumentCli document = obj;
+        if (document != null)
+        {
+            ((IDisposable)document).Dispose();
+        }
+        obj = null;
+    }
+
+    internal static unsafe void AssignSharedPointerHandle(SharedHandle* target, SharedHandle* source)
+    {
+        AssignHolderSlot(target, source);
+    }
+
+    internal static unsafe void ReleaseSharedPointerControl(SharedHolder* holder)
+    {
+        aohl((int*)holder);
+    }
+
+    private static unsafe TankDataDocument* DocumentOf(SharedHolder* holder)
+    {
+        return (TankDataDocument*)((byte*)holder + TankDataDocumentOffset);
+    }
+
+    internal static unsafe bool ReleaseSharedPointerHolder(SharedHolder* holder)
+    {
+        if (holder == null)
+        {
+            return false;
+        }
+        if (aohk((int*)holder) != 0)
+        {
+            return false;
+        }
+        TankDataDocument* document = DocumentOf(holder);
+        if (document == null)
+        {
+            return false;
+        }
+        zzu(document);
+        DeallocateSized(holder, TankDataDocumentHolderSize);
+        return true;
+    }
+
+    internal static unsafe void DestroyTankDataDocument(TankDataDocument* document)
+    {
+    }
+
+    internal static unsafe TankDataDocument* GetTankDataDocument(SharedHolder* holder)
+    {
+        if (aohk((int*)holder) == 0)
+        {
+            return DocumentOf(holder);
+        }
+        return null;
+    }
+
+    internal static unsafe void ResetTankDataDocumentHolder(SharedHolder* holder)
+    {
+        if (holder != null)
+        {
+            zzu(DocumentOf(holder));
+        }
+        DeallocateSized(holder, TankDataDocumentHolderSize);
+    }
+
+    internal static unsafe void* DeleteTankDataDocumentHolder(SharedHolder* holder, uint flags)
+    {
+        zzu(DocumentOf(holder));
+        return DeleteWhenFlagged(holder, flags);
+    }
+
+    internal static unsafe void ReleaseTankDataDocumentHolder(SharedHolder* holder)
+    {
+        zzu(DocumentOf(holder));
+    }
+
+    internal static uint TankDataDocumentSize()
+    {
+        return TankDataDocumentHolderSize;
+    }
+
+    internal static unsafe void DestroyStdHjwObject(Collections.hjw* value)
+    {
+    }
+
+    internal static unsafe void DestroyTankDataFlags(TankDataDocument.CTankData.CFlags* flags)
+    {
+    }
+
+    internal static unsafe void DestroyStdHjxObject(Collections.hjx* value)
+    {
+    }
+
+    internal static unsafe void DestroyGkHjyObject(GasKit.GkTypes.FlagRecordEpsilon* record)
+    {
+    }
+
+    internal static unsafe void DestroyGkHjzObject(GasKit.GkTypes.FlagRecordDelta* record)
+    {
+    }
+
+    internal static unsafe void DestroyIdFuelLevelMeter(GasKit.GkTypes.CIdFuelLevelMeter* meterId)
+    {
+    }
+
+    internal static unsafe void DestroyGkHkaObject(GasKit.GkTypes.BlockRecord* record)
+    {
+    }
+
+    internal static unsafe void DestroyGkHkbObject(GasKit.GkTypes.FuelLevelMeterCore* meter)
+    {
+    }
+
+    internal static unsafe void DestroyNumFuelLevelMeter(GasKit.GkTypes.CNumFuelLevelMeter* meterNumber)
+    {
+    }
+
+    internal static unsafe void DestroyLevelMeterAttributes(LevelMeterData.CLmAttributes* attributes)
+    {
+    }
+
+    internal static unsafe void DestroyStdHkcObject(Collections.SessionRecordVector* records)
+    {
+    }
+
+    internal static unsafe void DestroyGkHkdObject(GasKit.GkTypes.KeyDescriptor* key)
+    {
+    }
+
+    internal static unsafe void DestroyGkHkeObject(GasKit.GkTypes.hke* value)
+    {
+    }
+
+    internal static unsafe void DestroyNumFuelLmSensor(GasKit.GkTypes.CNumFuelLmSensor* sensorNumber)
+    {
+    }
+
+    internal static unsafe void DestroyFTankLmSensorData(FTankStateDef.CFTankLmSensorDataStruct* sensorData)
+    {
+    }
+
+    internal static unsafe void DestroyFTankLmSensorDataCopy(LevelMeterData.CFTankLmSensorDataStruct_SpecCopy* sensorData)
+    {
+    }
+
+    internal static unsafe void DestroyStdHkfObject(Collections.hkf* value)
+    {
+    }
+
+    internal static unsafe void DestroyStdHkgObject(Collections.ElemHkg* element)
+    {
+    }
+
+    internal static unsafe void* DeleteStdHkgObject(Collections.ElemHkg* element, uint flags)
+    {
+        return DeleteWhenFlagged(element, flags);
+    }
+
+    internal static unsafe void ReleaseStdHkgPointer(Collections.ElemHkg* element)
+    {
+    }
+
+    internal static unsafe void ConstructStdHkgAllocator(Collections.NativeComparable* allocator, Collections.ElemHkg* element)
+    {
+    }
+
+    internal static unsafe void DestroyStdHkgAllocator(Collections.NativeComparable* allocator, Collections.ElemHkg* destination)
+    {
+    }
+
+    internal static unsafe void DestroyStdHkgRange(Collections.ElemHkg* first, Collections.ElemHkg* last, Collections.NativeComparable* allocator, Collections._Nonscalar_ptr_iterator_tag tag)
+    {
+    }
+
+    internal static unsafe Collections._Nonscalar_ptr_iterator_tag GetStdHkgIteratorTag(Collections.ElemHkg* first, Collections.ElemHkg* last)
+    {
+        return default(Collections._Nonscalar_ptr_iterator_tag);
+    }
+
+    internal static unsafe void DestroyStdHkgRangeSimple(Collections.ElemHkg* first, Collections.ElemHkg* last, Collections.NativeComparable* allocator)
+    {
+    }
+
+    internal static unsafe void AssignStdHkgRange(Collections.SessionRecordVectorTraits* vector, Collections.ElemHkg* first, Collections.ElemHkg* last)
+    {
+    }
+
+    internal static unsafe void DeallocateStdHkgBuffer(Collections.NativeComparable* allocator, Collections.ElemHkg* buffer, uint count)
+    {
+        delete(buffer);
+    }
+
+    // Vector storage: first, last and end pointers.
+    private static unsafe void ResetVectorStorage(void* vector)
+    {
+        void** slots = (void**)vector;
+        if (slots[0] != null)
+        {
+            aogi((Collections._Container_base0*)vector);
+            delete(slots[0]);
+        }
+        slots[0] = null;
+        slots[1] = null;
+        slots[2] = null;
+    }
+
+    internal static unsafe void ClearStdHkjContainer(Collections.SessionRecordVectorTraits* vector)
+    {
+        ResetVectorStorage(vector);
+    }
+
+    internal static unsafe void ResetStdHkjContainer(Collections.SessionRecordVectorTraits* vector)
+    {
+        ResetVectorStorage(vector);
+    }
+
+    internal static unsafe void ResetGkMiscContainer(GasKit.GkMisc.hkk* vector)
+    {
+        ResetVectorStorage(vector);
+    }
+
+    private static unsafe LevelMeterData* LevelMeterOf(void* node)
+    {
+        return (LevelMeterData*)((byte*)node + LevelMeterNodeOffset);
+    }
+
+    internal static unsafe void DestroyFTankLevelMeterCopy(LevelMeterDataCopy* levelMeter)
+    {
+        zwq((LevelMeterData*)levelMeter);
+    }
+
+    internal static unsafe void DestroyStdHklLevelMeter(Collections.hkl* node)
+    {
+        zwq(LevelMeterOf(node));
+    }
+
+    internal static unsafe void DestroyStdHkmLevelMeter(Collections.ElemHkm* node)
+    {
+        zwq(LevelMeterOf(node));
+    }
+
+    internal static unsafe void* DeleteStdHkmLevelMeter(Collections.ElemHkm* node, uint flags)
+    {
+        zwq(LevelMeterOf(node));
+        return DeleteWhenFlagged(node, flags);
+    }
+
+    internal static unsafe void ReleaseStdHkmLevelMeter(Collections.ElemHkm* node)
+    {
+        zwq(LevelMeterOf(node));
+    }
+
+    internal static unsafe void AssignStdHknLevelMeter(Collections.NativeEquatable* allocator, Collections.ElemHkm* node)
+    {
+        zwq(LevelMeterOf(node));
+    }
+}

@@ -1,0 +1,870 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using QuateVel.GkTypes;
+using IdMeasureKind = QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using NumMeasureKind = QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
+
+internal unsafe partial class Module1
+{
+  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [MethodImpl(MethodImplOptions.Unmanaged)]
+  [SuppressUnmanagedCodeSecurity]
+  internal static extern void aogi(Collections._Container_base0* container);
+
+  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+  [SuppressUnmanagedCodeSecurity]
+  internal static extern void DestroyDateTime(QuateVel.GkMisc.CDateTime* dateTime);
+
+  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [MethodImpl(MethodImplOptions.Unmanaged)]
+  [SuppressUnmanagedCodeSecurity]
+  internal static extern void delete(void* memory);
+
+  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+  [SuppressUnmanagedCodeSecurity]
+  internal static extern void DestroyTaxSystemParams(QuateVel.CGkTaxSystemParams* taxParams);
+
+  // Id types
+
+  internal static void SetIdTerminalValue(CIdGkTerminal* terminal, uint value)
+  {
+    SetJfzValue((GkTerminalSettings*)terminal, value);
+  }
+
+  internal static IdMeasureKind GetIdTerminalMeasureKind()
+  {
+    return IdMeasureKind.GkTerminal;
+  }
+
+  internal static void DestroyIdGkTerminal(CIdGkTerminal* terminal)
+  {
+  }
+
+  internal static CIdAccessRole* InitIdAccessRole(CIdAccessRole* role, uint value)
+  {
+    int* flags = (int*)((byte*)role + 4);
+    *(int*)role = 0;
+    *flags = 0;
+    *flags = (*flags & ~0x343E) | 0xBC0;
+    *flags = *flags & ~0x7FFC000;
+    *(int*)role = 0;
+    *flags = *flags & ~1;
+    SetJgaValue((IdAccessRoleCore*)role, value);
+    return role;
+  }
+
+  internal static CIdAccessRole* AssignIdAccessRole(CIdAccessRole* target, CIdAccessRole* source)
+  {
+    *(int*)target = *(int*)source;
+    *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
+    return target;
+  }
+
+  internal static void DestroyIdAccessRole(CIdAccessRole* role)
+  {
+  }
+
+  internal static CIdAccessRole* CopyIdAccessRoleState(CIdAccessRole* target, CIdAccessRole* source)
+  {
+    AssignJmo((BufferHeader*)target, (BufferHeader*)source);
+    return target;
+  }
+
+  internal static void SetIdAccessRoleValue(CIdAccessRole* role, uint value)
+  {
+    SetJgaValue((IdAccessRoleCore*)role, value);
+  }
+
+  internal static IdMeasureKind GetIdAccessRoleMeasureKind()
+  {
+    return IdMeasureKind.AccessRole;
+  }
+
+  internal static void ReleaseIdAccessRole(CIdAccessRole* role)
+  {
+  }
+
+  internal static CIdUserToken* AssignIdUserToken(CIdUserToken* target, CIdUserToken* source)
+  {
+    *(int*)target = *(int*)source;
+    *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
+    return target;
+  }
+
+  internal static CIdUserToken* CopyIdUserTokenState(CIdUserToken* target, CIdUserToken* source)
+  {
+    AssignAkb((AkbRef*)target, (AkbRef*)source);
+    return target;
+  }
+
+  internal static CIdTestDevice* AssignIdTestDevice(CIdTestDevice* target, CIdTestDevice* source)
+  {
+    *(int*)target = *(int*)source;
+    *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
+    return target;
+  }
+
+  internal static void DestroyIdTestDevice(CIdTestDevice* device)
+  {
+  }
+
+  // Num types: the high word holds the measure kind, the low word the number
+
+  internal static CNumAny* AssignNumAny(CNumAny* target, CNumAny* source)
+  {
+    *(int*)target = *(int*)source;
+    return target;
+  }
+
+  internal static void DestroyNumAny(CNumAny* number)
+  {
+  }
+
+  internal static void ReleaseNumAny(CNumAny* number)
+  {
+  }
+
+  internal static CNumFuelKind* InitFuelKind(CNumFuelKind* number)
+  {
+    *(int*)number = 0x000A0000;
+    return number;
+  }
+
+  internal static CNumFuelKind* InitFuelKindValue(CNumFuelKind* number, uint value)
+  {
+    *(int*)number = 0x000A0000;
+    SetFlvValue((FlvHandle*)number, value);
+    return number;
+  }
+
+  internal static void ResetFuelKindValue(CNumFuelKind* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetFuelKindValue(CNumFuelKind* number, uint value)
+  {
+    SetFlvValue((FlvHandle*)number, value);
+  }
+
+  internal static NumMeasureKind GetFuelKindMeasureKind()
+  {
+    return NumMeasureKind.FuelKind;
+  }
+
+  internal static CNumFuelTank* InitFuelTank(CNumFuelTank* number)
+  {
+    *(int*)number = 0x000B0000;
+    return number;
+  }
+
+  internal static CNumFuelTank* InitFuelTankValue(CNumFuelTank* number, uint value)
+  {
+    *(int*)number = 0x000B0000;
+    SetFkwValue((FkwHandle*)number, value);
+    return number;
+  }
+
+  internal static void ResetFuelTankValue(CNumFuelTank* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetFuelTankValue(CNumFuelTank* number, uint value)
+  {
+    SetFkwValue((FkwHandle*)number, value);
+  }
+
+  internal static NumMeasureKind GetFuelTankMeasureKind()
+  {
+    return NumMeasureKind.FuelTank;
+  }
+
+  internal static CNumFuelLevelMeter* InitFuelLevelMeter(CNumFuelLevelMeter* number)
+  {
+    *(int*)number = 0x000C0000;
+    return number;
+  }
+
+  internal static CNumFuelLevelMeter* InitFuelLevelMeterValue(CNumFuelLevelMeter* number, uint value)
+  {
+    *(int*)number = 0x000C0000;
+    SetHkbValue((FuelLevelMeterCore*)number, value);
+    return number;
+  }
+
+  internal static CNumFuelLevelMeter* AssignFuelLevelMeter(CNumFuelLevelMeter* target, CNumFuelLevelMeter* source)
+  {
+    *(int*)target = *(int*)source;
+    return target;
+  }
+
+  internal static void ResetFuelLevelMeterValue(CNumFuelLevelMeter* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetFuelLevelMeterValue(CNumFuelLevelMeter* number, uint value)
+  {
+    SetHkbValue((FuelLevelMeterCore*)number, value);
+  }
+
+  internal static NumMeasureKind GetFuelLevelMeterMeasureKind()
+  {
+    return NumMeasureKind.FuelLevelMeter;
+  }
+
+  internal static void DestroyFuelLevelMeter(CNumFuelLevelMeter* number)
+  {
+  }
+
+  internal static CNumFuelLmSensor* AssignFuelLmSensor(CNumFuelLmSensor* target, CNumFuelLmSensor* source)
+  {
+    *(int*)target = *(int*)source;
+    return target;
+  }
+
+  internal static void DestroyFuelLmSensor(CNumFuelLmSensor* number)
+  {
+  }
+
+  internal static CNumFuelPump* InitFuelPump(CNumFuelPump* number)
+  {
+    *(int*)number = 0x000E0000;
+    return number;
+  }
+
+  internal static CNumFuelPump* InitFuelPumpValue(CNumFuelPump* number, uint value)
+  {
+    *(int*)number = 0x000E0000;
+    SetMeasureFlagsCode((FuelPumpCore*)number, value);
+    return number;
+  }
+
+  internal static void ResetFuelPumpValue(CNumFuelPump* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetFuelPumpValue(CNumFuelPump* number, uint value)
+  {
+    SetMeasureFlagsCode((FuelPumpCore*)number, value);
+  }
+
+  internal static NumMeasureKind GetFuelPumpMeasureKind()
+  {
+    return NumMeasureKind.FuelPump;
+  }
+
+  internal static CNumFiscalReg* InitFiscalReg(CNumFiscalReg* number)
+  {
+    *(int*)number = 0x00100000;
+    return number;
+  }
+
+  internal static CNumFiscalReg* InitFiscalRegValue(CNumFiscalReg* number, uint value)
+  {
+    *(int*)number = 0x00100000;
+    SetDisplayFormatCode((DfhValue*)number, value);
+    return number;
+  }
+
+  internal static void ResetFiscalRegValue(CNumFiscalReg* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetFiscalRegValue(CNumFiscalReg* number, uint value)
+  {
+    SetDisplayFormatCode((DfhValue*)number, value);
+  }
+
+  internal static NumMeasureKind GetFiscalRegMeasureKind()
+  {
+    return NumMeasureKind.FiscalReg;
+  }
+
+  internal static CNumTradeDisplay* InitTradeDisplay(CNumTradeDisplay* number)
+  {
+    *(int*)number = 0x00130000;
+    return number;
+  }
+
+  internal static CNumTradeDisplay* InitTradeDisplayValue(CNumTradeDisplay* number, uint value)
+  {
+    *(int*)number = 0x00130000;
+    SetColumnDescriptorCode((ColumnDescriptor*)number, value);
+    return number;
+  }
+
+  internal static void ResetTradeDisplayValue(CNumTradeDisplay* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetTradeDisplayValue(CNumTradeDisplay* number, uint value)
+  {
+    SetColumnDescriptorCode((ColumnDescriptor*)number, value);
+  }
+
+  internal static NumMeasureKind GetTradeDisplayMeasureKind()
+  {
+    return NumMeasureKind.TradeDisplay;
+  }
+
+  internal static CNumBankCardTerminal* InitBankCardTerminal(CNumBankCardTerminal* number)
+  {
+    *(int*)number = 0x00140000;
+    return number;
+  }
+
+  internal static CNumBankCardTerminal* InitBankCardTerminalValue(CNumBankCardTerminal* number, uint value)
+  {
+    *(int*)number = 0x00140000;
+    SetCollectionOptionsCode((BankCardTerminalCore*)number, value);
+    return number;
+  }
+
+  internal static void ResetBankCardTerminalValue(CNumBankCardTerminal* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetBankCardTerminalValue(CNumBankCardTerminal* number, uint value)
+  {
+    SetCollectionOptionsCode((BankCardTerminalCore*)number, value);
+  }
+
+  internal static NumMeasureKind GetBankCardTerminalMeasureKind()
+  {
+    return NumMeasureKind.BankCardTerminal;
+  }
+
+  internal static CNumCardReader* AssignCardReader(CNumCardReader* target, CNumCardReader* source)
+  {
+    *(int*)target = *(int*)source;
+    return target;
+  }
+
+  internal static void DestroyCardReader(CNumCardReader* number)
+  {
+  }
+
+  internal static CNumScanner* InitScanner(CNumScanner* number)
+  {
+    *(int*)number = 0x00150000;
+    return number;
+  }
+
+  internal static CNumScanner* InitScannerValue(CNumScanner* number, uint value)
+  {
+    *(int*)number = 0x00150000;
+    SetAccountInfoCode((AccountInfo*)number, value);
+    return number;
+  }
+
+  internal static void ResetScannerValue(CNumScanner* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetScannerValue(CNumScanner* number, uint value)
+  {
+    SetAccountInfoCode((AccountInfo*)number, value);
+  }
+
+  internal static NumMeasureKind GetScannerMeasureKind()
+  {
+    return NumMeasureKind.Scanner;
+  }
+
+  internal static CNumPinPad* InitPinPad(CNumPinPad* number)
+  {
+    *(int*)number = 0x00160000;
+    return number;
+  }
+
+  internal static CNumPinPad* InitPinPadValue(CNumPinPad* number, uint value)
+  {
+    *(int*)number = 0x00160000;
+    SetAccountAddressCode((AccountAddress*)number, value);
+    return number;
+  }
+
+  internal static void ResetPinPadValue(CNumPinPad* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetPinPadValue(CNumPinPad* number, uint value)
+  {
+    SetAccountAddressCode((AccountAddress*)number, value);
+  }
+
+  internal static NumMeasureKind GetPinPadMeasureKind()
+  {
+    return NumMeasureKind.PinPad;
+  }
+
+  internal static CNumPayMode* InitPayMode(CNumPayMode* number)
+  {
+    *(int*)number = 0x00170000;
+    return number;
+  }
+
+  internal static CNumPayMode* InitPayModeValue(CNumPayMode* number, uint value)
+  {
+    *(int*)number = 0x00170000;
+    SetDocumentOptionsCode((DdoValue*)number, value);
+    return number;
+  }
+
+  internal static void ResetPayModeValue(CNumPayMode* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetPayModeValue(CNumPayMode* number, uint value)
+  {
+    SetDocumentOptionsCode((DdoValue*)number, value);
+  }
+
+  internal static NumMeasureKind GetPayModeMeasureKind()
+  {
+    return NumMeasureKind.PayMode;
+  }
+
+  internal static CNumBillAcceptor* InitBillAcceptor(CNumBillAcceptor* number)
+  {
+    *(int*)number = 0x00180000;
+    return number;
+  }
+
+  internal static CNumBillAcceptor* InitBillAcceptorValue(CNumBillAcceptor* number, uint value)
+  {
+    *(int*)number = 0x00180000;
+    SetArrayEntryCode((ArrayEntry*)number, value);
+    return number;
+  }
+
+  internal static void ResetBillAcceptorValue(CNumBillAcceptor* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetBillAcceptorValue(CNumBillAcceptor* number, uint value)
+  {
+    SetArrayEntryCode((ArrayEntry*)number, value);
+  }
+
+  internal static NumMeasureKind GetBillAcceptorMeasureKind()
+  {
+    return NumMeasureKind.BillAcceptor;
+  }
+
+  internal static CNumBarcodeCollector* InitBarcodeCollector(CNumBarcodeCollector* number)
+  {
+    *(int*)number = 0x001B0000;
+    return number;
+  }
+
+  internal static CNumBarcodeCollector* InitBarcodeCollectorValue(CNumBarcodeCollector* number, uint value)
+  {
+    *(int*)number = 0x001B0000;
+    SetByteBufferCode((BarcodeCollectorCore*)number, value);
+    return number;
+  }
+
+  internal static void ResetBarcodeCollectorValue(CNumBarcodeCollector* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetBarcodeCollectorValue(CNumBarcodeCollector* number, uint value)
+  {
+    SetByteBufferCode((BarcodeCollectorCore*)number, value);
+  }
+
+  internal static NumMeasureKind GetBarcodeCollectorMeasureKind()
+  {
+    return NumMeasureKind.BarcodeCollector;
+  }
+
+  internal static CNumBill* InitBill(CNumBill* number)
+  {
+    *(int*)number = 0x00190000;
+    return number;
+  }
+
+  internal static CNumBill* InitBillValue(CNumBill* number, uint value)
+  {
+    *(int*)number = 0x00190000;
+    SetGroupFilterCode((BillCore*)number, value);
+    return number;
+  }
+
+  internal static CNumBill* AssignBill(CNumBill* target, CNumBill* source)
+  {
+    *(int*)target = *(int*)source;
+    return target;
+  }
+
+  internal static void DestroyBill(CNumBill* number)
+  {
+  }
+
+  internal static void ResetBillValue(CNumBill* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetBillValue(CNumBill* number, uint value)
+  {
+    SetGroupFilterCode((BillCore*)number, value);
+  }
+
+  internal static NumMeasureKind GetBillMeasureKind()
+  {
+    return NumMeasureKind.Bill;
+  }
+
+  internal static void ReleaseBill(CNumBill* number)
+  {
+  }
+
+  internal static CNumGkTerminal* InitGkTerminal(CNumGkTerminal* number)
+  {
+    *(int*)number = 0x001A0000;
+    return number;
+  }
+
+  internal static CNumGkTerminal* InitGkTerminalValue(CNumGkTerminal* number, uint value)
+  {
+    *(int*)number = 0x001A0000;
+    SetGroupEntryCode((GkTerminalCore*)number, value);
+    return number;
+  }
+
+  internal static CNumGkTerminal* AssignGkTerminal(CNumGkTerminal* target, CNumGkTerminal* source)
+  {
+    *(int*)target = *(int*)source;
+    return target;
+  }
+
+  internal static void DestroyGkTerminal(CNumGkTerminal* number)
+  {
+  }
+
+  internal static void ResetGkTerminalValue(CNumGkTerminal* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetGkTerminalValue(CNumGkTerminal* number, uint value)
+  {
+    SetGroupEntryCode((GkTerminalCore*)number, value);
+  }
+
+  internal static NumMeasureKind GetGkTerminalMeasureKind()
+  {
+    return NumMeasureKind.GkTerminal;
+  }
+
+  internal static void ReleaseGkTerminal(CNumGkTerminal* number)
+  {
+  }
+
+  internal static CNumTsTerminal* InitTsTerminal(CNumTsTerminal* number)
+  {
+    *(int*)number = 0x001F0000;
+    return number;
+  }
+
+  internal static CNumTsTerminal* InitTsTerminalValue(CNumTsTerminal* number, uint value)
+  {
+    *(int*)number = 0x001F0000;
+    SetZoneWindowCode((NativeTsTerminalNumId*)number, value);
+    return number;
+  }
+
+  internal static void ResetTsTerminalValue(CNumTsTerminal* number)
+  {
+    *(int*)number &= ~0xFFFF;
+  }
+
+  internal static void SetTsTerminalValue(CNumTsTerminal* number, uint value)
+  {
+    SetZoneWindowCode((NativeTsTerminalNumId*)number, value);
+  }
+
+  internal static NumMeasureKind GetTsTerminalMeasureKind()
+  {
+    return NumMeasureKind.TsTerminal;
+  }
+
+  // Config, agent and database records
+
+  internal static void DestroySelectorCondition(QuateVel.Cfg.SelectorStuff.CSelectorCondition* condition)
+  {
+  }
+
+  internal static void DestroyDiscount(QuateVel.Cfg.CConfigFixedDiscountParams.CDiscount* discount)
+  {
+  }
+
+  internal static void DestroyFiscalRegFnParams(QuateVel.Cfg.CConfigFiscalRegFnParams* fnParams)
+  {
+    DestroyTaxSystemParams((QuateVel.CGkTaxSystemParams*)fnParams);
+  }
+
+  internal static void DestroyGoodsItemSaleData(QuateVel.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CSaleData* saleData)
+  {
+  }
+
+  internal static void DestroyGoodsItemAttributes(QuateVel.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CAttritutes* attributes)
+  {
+  }
+
+  internal static void ResetConnectionConfig(QuateVel.Cfg.CConfigPumpDriver.CConnectionConfig* config)
+  {
+    QuateVel.CStr* text = (QuateVel.CStr*)((byte*)config + 16);
+    int* capacity = (int*)((byte*)text + 20);
+    if (8u <= (uint)*capacity)
+    {
+      delete(*(void**)text);
+    }
+    *capacity = 7;
+    *(int*)((byte*)text + 16) = 0;
+    *(short*)text = 0;
+  }
+
+  internal static void ResetConnectionConfigCore(QuateVel.Cfg.ConnectionConfigCore* config)
+  {
+    QuateVel.CStr* text = (QuateVel.CStr*)((byte*)config + 16);
+    int* capacity = (int*)((byte*)text + 20);
+    if (8u <= (uint)*capacity)
+    {
+      delete(*(void**)text);
+    }
+    *capacity = 7;
+    *(int*)((byte*)text + 16) = 0;
+    *(short*)text = 0;
+  }
+
+  internal static void DestroyPumpComPort(QuateVel.Cfg.CConfigPumpComPort* comPort)
+  {
+  }
+
+  internal static void DestroyPumpStatuses(QuateVel.FPumpAgent.CFPumpStateDef.CFPumpStateDataStruct.CStatuses* statuses)
+  {
+  }
+
+  internal static void DestroyFuelPriceData(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData* priceData)
+  {
+  }
+
+  internal static void DestroyLocalGroupFuel(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel* fuel)
+  {
+  }
+
+  internal static void DestroyLocalCardFuel(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel* fuel)
+  {
+  }
+
+  internal static void DestroyLocalGroupStatus(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CStatus* status)
+  {
+  }
+
+  internal static void DestroyLocalCardFlags(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFlags* flags)
+  {
+  }
+
+  internal static void DestroySberbankKkmPayment(QuateVel.BankCardTerminalAgent.CCommonDef.CFuelBusinessSberbankKkmInfoData.CPayment* payment)
+  {
+  }
+
+  internal static void ResetBankCardTransIdStruct(QuateVel.BankCardTerminal.CBankCardTerminalTransactionDefs.CBankCardTerminalTransIdStruct* transId)
+  {
+    if (*(int*)transId != 0)
+    {
+      aogi((Collections._Container_base0*)transId);
+      delete(*(void**)transId);
+    }
+    *(int*)transId = 0;
+    *(int*)((byte*)transId + 4) = 0;
+    *(int*)((byte*)transId + 8) = 0;
+  }
+
+  internal static void ResetBankCardChequeData(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalTransactionChequeData* chequeData)
+  {
+    if (*(int*)chequeData != 0)
+    {
+      aogi((Collections._Container_base0*)chequeData);
+      DestroyBankCardReportRange(
+        *(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData**)chequeData,
+        *(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData**)((byte*)chequeData + 4),
+        (Collections.NativeRecord23*)((byte*)chequeData + 12),
+        default(Collections._Nonscalar_ptr_iterator_tag));
+      delete(*(void**)chequeData);
+    }
+    *(int*)chequeData = 0;
+    *(int*)((byte*)chequeData + 4) = 0;
+    *(int*)((byte*)chequeData + 8) = 0;
+  }
+
+  internal static void ResetBankCardAuthorizeExtraData(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData* extraData)
+  {
+    Collections.RawBuffer* buffer = (Collections.RawBuffer*)((byte*)extraData + 4);
+    if (*(int*)buffer != 0)
+    {
+      aogi((Collections._Container_base0*)buffer);
+      delete(*(void**)buffer);
+    }
+    *(int*)buffer = 0;
+    *(int*)((byte*)buffer + 4) = 0;
+    *(int*)((byte*)buffer + 8) = 0;
+  }
+
+  internal static void DestroyBankCardAuthorizeExtraFlags(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData.CFlags* flags)
+  {
+  }
+
+  internal static void DestroyGoodsSaleParams(QuateVel.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* saleParams)
+  {
+  }
+
+  internal static void DestroyGoodsSaleModeFlags(QuateVel.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams.CModeFlags* modeFlags)
+  {
+  }
+
+  internal static void DestroyDbStatFuelPriceData(QuateVel.DBaseAgent.CCommonDef.CDbStatFuelPriceData* priceData)
+  {
+  }
+
+  internal static void DestroyDbStatGroupFuel(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CFuel* fuel)
+  {
+  }
+
+  internal static void DestroyDbStatGroupGoods(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CGoods* goods)
+  {
+  }
+
+  internal static void DestroyDbStatFuelPriceFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatFuelPriceData.CFlags* flags)
+  {
+  }
+
+  internal static void DestroyDbStatFiscalRegFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatFiscalRegData.CFlags* flags)
+  {
+  }
+
+  internal static void DestroyDbStatGroupFuelFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CFuel.CFlags* flags)
+  {
+  }
+
+  internal static void DestroyDbStatGroupGoodsFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CGoods.CFlags* flags)
+  {
+  }
+
+  internal static void DestroyDbStatGroupFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CFlags* flags)
+  {
+  }
+
+  internal static void DestroyDbStatCardFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingCardData.CFlags* flags)
+  {
+  }
+
+  internal static void DestroyDepartmentProperties(QuateVel.DBaseAgent.CCommonDef.CDBaseGoodsDicts.CDepartment.CProperties* properties)
+  {
+  }
+
+  internal static void DestroyBasketGoodsRemove(QuateVel.DBaseAgent.CRegisterDef.CDbRegBasketGoodsRemoveData.CGoodsRemove* goodsRemove)
+  {
+  }
+
+  internal static void DestroyRegGoodsSale(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CGoodsSale* goodsSale)
+  {
+  }
+
+  internal static void DestroyRegGoodsSaleExtra(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CExtraData.CGoodsSaleData* saleData)
+  {
+  }
+
+  internal static void DestroyRegGoodsReturn(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsReturnData.CGoodsReturn* goodsReturn)
+  {
+  }
+
+  internal static void DestroyRegGoodsReturnExtra(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsReturnData.CExtraData.CGoodsReturnData* returnData)
+  {
+  }
+
+  internal static void DestroyRegMultiPayment(QuateVel.DBaseAgent.CRegisterDef.CDbRegMultiPaymentChequeData.CPayment* payment)
+  {
+  }
+
+  internal static void DestroyEventSourcer(QuateVel.DBaseAgent.CRegisterDef.CDbEventSourcer* sourcer)
+  {
+  }
+
+  internal static void DestroyRegGoodsSaleExtraData(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CExtraData* extraData)
+  {
+    DestroyExtraDataCore((QuateVel.GkMisc.ExtraDataCore*)extraData);
+  }
+
+  internal static void DestroyRegMultiPaymentFlags(QuateVel.DBaseAgent.CRegisterDef.CDbRegMultiPaymentChequeData.CPayment.CPaymentFlags* flags)
+  {
+  }
+
+  internal static void DestroyRegFuelSaleFlags(QuateVel.DBaseAgent.CRegisterDef.CDbRegFuelSaleData.CFlags* flags)
+  {
+  }
+
+  internal static void DestroyRegFuelAdvanceFlags(QuateVel.DBaseAgent.CRegisterDef.CDbRegFuelAdvanceSaleData.CFlags* flags)
+  {
+  }
+
+  internal static void ResetSalesRow(QuateVel.DBaseAgent.CGoodsManagerDef.CDbSalesRow* row)
+  {
+    DestroyDateTime((QuateVel.GkMisc.CDateTime*)((byte*)row + 88));
+  }
+
+  internal static void DestroyGoodsRegDocRow(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsRegDocData.CRow* row)
+  {
+  }
+
+  internal static void DestroyGoodsSaleReserveItem(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem* item)
+  {
+  }
+
+  internal static void DestroyGoodsGngStatusProperties(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus.CProperties* properties)
+  {
+  }
+
+  internal static void ResetGoodsGngDictChanges(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CDictChanges* changes)
+  {
+    ResetGoodsGngStatus((QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus*)changes);
+  }
+
+  internal static void ResetGoodsGngDocActChanges(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CDocActChanges* changes)
+  {
+    ResetGoodsGngStatus((QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus*)changes);
+  }
+
+  internal static void ResetGoodsGngDocsChanges(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CGngDocsChanges* changes)
+  {
+    ResetGoodsGngStatus((QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus*)changes);
+  }
+
+  internal static void ResetReturnChequePayment(QuateVel.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CPayment* payment)
+  {
+    QuateVel.CStr* text = (QuateVel.CStr*)((byte*)payment + 8);
+    int* capacity = (int*)((byte*)text + 20);
+    if (8u <= (uint)*capacity)
+    {
+      delete(*(void**)text);
+    }
+    *capacity = 7;
+    *(int*)((byte*)text + 16) = 0;
+    *(short*)text = 0;
+  }
+}

@@ -1,0 +1,343 @@
+using GasKit.Cfg;
+using System;
+
+internal partial class Module1
+{
+    internal unsafe static CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* CopyNozzleData(CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* a, CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* b)
+    {
+        *(double*)a = *(double*)b;
+        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        *((double*)((IntPtr)a + 24)) = *((double*)((IntPtr)b + 24));
+        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
+
+        return a;
+    }
+
+    internal unsafe static CConfigPumpAdditionalImportedData.CPumpData* CopyPumpData(CConfigPumpAdditionalImportedData.CPumpData* a, CConfigPumpAdditionalImportedData.CPumpData* b)
+    {
+        CopyDataBlock((Collections.CopyableDataBlock*)a, (Collections.CopyableDataBlock*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigSalesMobilePayServer* CopyMobilePayServerConfig(CConfigSalesMobilePayServer* a, CConfigSalesMobilePayServer* b)
+    {
+        *((int*)((IntPtr)a + 20)) = 7;
+        *((int*)((IntPtr)a + 16)) = 0;
+        *((short*)a) = 0;
+        AssignText((Collections.TextBuffer*)a, (Collections.TextBuffer*)b, 0, 0xffffffff);
+        return a;
+    }
+
+    internal unsafe static CConfigSalesFuelTank* CopyFuelTankConfig(CConfigSalesFuelTank* a, CConfigSalesFuelTank* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        *((int*)((IntPtr)a + 12)) = *((int*)((IntPtr)b + 12));
+        *((int*)((IntPtr)a + 20)) = *((int*)((IntPtr)b + 20));
+        return a;
+    }
+
+    internal unsafe static CConfigSalesFiscalReg* CopyFiscalRegConfig(CConfigSalesFiscalReg* a, CConfigSalesFiscalReg* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        CopyGisMtParams((CConfigSalesFiscalReg.CGisMtParams*)((IntPtr)a + 12), (CConfigSalesFiscalReg.CGisMtParams*)((IntPtr)b + 12));
+        return a;
+    }
+
+    internal unsafe static CConfigSalesBankCardTerminal* CopyBankCardTerminalConfig(CConfigSalesBankCardTerminal* a, CConfigSalesBankCardTerminal* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        return a;
+    }
+
+    internal unsafe static CConfigSalesBillAcceptor* CopyBillAcceptorConfig(CConfigSalesBillAcceptor* a, CConfigSalesBillAcceptor* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        *((int*)((IntPtr)a + (8 + 4))) = *((int*)((IntPtr)b + (8 + 4)));
+        return a;
+    }
+
+    internal unsafe static CConfigSalesTradeDisplay* CopyTradeDisplayConfig(CConfigSalesTradeDisplay* a, CConfigSalesTradeDisplay* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        *((int*)((IntPtr)a + 12)) = *((int*)((IntPtr)b + 12));
+        *((int*)((IntPtr)a + (12 + 4))) = *((int*)((IntPtr)b + (12 + 4)));
+        return a;
+    }
+
+    internal unsafe static CConfigSalesTsTerminal* CopyTsTerminalConfig(CConfigSalesTsTerminal* a, CConfigSalesTsTerminal* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigSalesAdditionalImportedData.CLocalGroup_SpecCopy* CopyLocalGroup(CConfigSalesAdditionalImportedData.CLocalGroup_SpecCopy* a, CConfigSalesAdditionalImportedData.CLocalGroup_SpecCopy* b)
+    {
+        CopyLocalGroupData((CConfigSalesAdditionalImportedData.CLocalGroup*)a, (CConfigSalesAdditionalImportedData.CLocalGroup*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigSalesAdditionalImportedData.CLocalCard_SpecCopy* CopyLocalCard(CConfigSalesAdditionalImportedData.CLocalCard_SpecCopy* a, CConfigSalesAdditionalImportedData.CLocalCard_SpecCopy* b)
+    {
+        CopyLocalCardData((CConfigSalesAdditionalImportedData.CLocalCard*)a, (CConfigSalesAdditionalImportedData.CLocalCard*)b);
+        return a;
+    }
+
+    internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* CopyPurchItem(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* a, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((int*)((IntPtr)a + 4)) = *((int*)((IntPtr)b + 4));
+        *((int*)((IntPtr)a + 12)) = *((int*)((IntPtr)b + 12));
+        *((double*)((IntPtr)a + 24)) = *((double*)((IntPtr)b + 24));
+        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
+        *((double*)((IntPtr)a + 0x30)) = *((double*)((IntPtr)b + 0x30));
+        *((int*)((IntPtr)a + (0x30 + 8))) = *((int*)((IntPtr)b + (0x30 + 8)));
+        *((double*)((IntPtr)a + 0x48)) = *((double*)((IntPtr)b + 0x48));
+        *((int*)((IntPtr)a + (0x48 + 8))) = *((int*)((IntPtr)b + (0x48 + 8)));
+        *((double*)((IntPtr)a + 0x60)) = *((double*)((IntPtr)b + 0x60));
+        *((int*)((IntPtr)a + (0x60 + 8))) = *((int*)((IntPtr)b + (0x60 + 8)));
+        *((double*)((IntPtr)a + 120)) = *((double*)((IntPtr)b + 120));
+        *((int*)((IntPtr)a + (120 + 8))) = *((int*)((IntPtr)b + (120 + 8)));
+        *((double*)((IntPtr)a + 0x90)) = *((double*)((IntPtr)b + 0x90));
+        *((int*)((IntPtr)a + (0x90 + 8))) = *((int*)((IntPtr)b + (0x90 + 8)));
+        *((double*)((IntPtr)a + 0xa8)) = *((double*)((IntPtr)b + 0xa8));
+        *((int*)((IntPtr)a + (0xa8 + 8))) = *((int*)((IntPtr)b + (0xa8 + 8)));
+
+        return a;
+    }
+
+    internal unsafe static GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* CopyFuelSaleParams(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* a, GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
+        *((int*)((IntPtr)a + (8 + 8))) = *((int*)((IntPtr)b + (8 + 8)));
+        *((double*)((IntPtr)a + 0x20)) = *((double*)((IntPtr)b + 0x20));
+        *((int*)((IntPtr)a + (0x20 + 8))) = *((int*)((IntPtr)b + (0x20 + 8)));
+
+        return a;
+    }
+
+    internal unsafe static GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* CopyGoodsSaleParams(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* a, GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
+        *((int*)((IntPtr)a + (8 + 8))) = *((int*)((IntPtr)b + (8 + 8)));
+        return a;
+    }
+
+    internal unsafe static GasKit.DBaseAgent.CCommonDef.CDbTankData* CopyDbTankRecord(GasKit.DBaseAgent.CCommonDef.CDbTankData* a, GasKit.DBaseAgent.CCommonDef.CDbTankData* b)
+    {
+        *((double*)a) = *((double*)b);
+        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        *((double*)((IntPtr)a + 0x18)) = *((double*)((IntPtr)b + 0x18));
+        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
+        *((double*)((IntPtr)a + 0x30)) = *((double*)((IntPtr)b + 0x30));
+        *((int*)((IntPtr)a + (0x30 + 8))) = *((int*)((IntPtr)b + (0x30 + 8)));
+        *((double*)((IntPtr)a + 0x48)) = *((double*)((IntPtr)b + 0x48));
+        *((int*)((IntPtr)a + (0x48 + 8))) = *((int*)((IntPtr)b + (0x48 + 8)));
+        *((double*)((IntPtr)a + 0x60)) = *((double*)((IntPtr)b + 0x60));
+        *((int*)((IntPtr)a + (0x60 + 8))) = *((int*)((IntPtr)b + (0x60 + 8)));
+        *((double*)((IntPtr)a + 120)) = *((double*)((IntPtr)b + 120));
+        *((int*)((IntPtr)a + (120 + 8))) = *((int*)((IntPtr)b + (120 + 8)));
+        *((double*)((IntPtr)a + 0x90)) = *((double*)((IntPtr)b + 0x90));
+        *((int*)((IntPtr)a + (0x90 + 8))) = *((int*)((IntPtr)b + (0x90 + 8)));
+        return a;
+    }
+
+    internal unsafe static GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* CopyPriceValue(GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* a, GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* b)
+    {
+        *((double*)a) = *((double*)b);
+        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        *((double*)((IntPtr)a + 0x18)) = *((double*)((IntPtr)b + 0x18));
+        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
+        return a;
+    }
+
+    internal unsafe static GasKit.SalesManagerAgent.CPayModeDef.CPayModeDataStruct.CProperties* CopyPayModeProperties(GasKit.SalesManagerAgent.CPayModeDef.CPayModeDataStruct.CProperties* a, GasKit.SalesManagerAgent.CPayModeDef.CPayModeDataStruct.CProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigPumpDrvParams.CProperties* CopyPumpDriverParams(CConfigPumpDrvParams.CProperties* a, CConfigPumpDrvParams.CProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static GasKit.GkFuelDrvMisc.PumpDefine.CPumpCapabilities* CopyPumpCapabilities(GasKit.GkFuelDrvMisc.PumpDefine.CPumpCapabilities* a, GasKit.GkFuelDrvMisc.PumpDefine.CPumpCapabilities* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static GasKit.GkFuelDrvMisc.PumpDefine.CPumpPrecision* CopyPumpPrecision(GasKit.GkFuelDrvMisc.PumpDefine.CPumpPrecision* a, GasKit.GkFuelDrvMisc.PumpDefine.CPumpPrecision* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigPumpLevelMetersLink* CopyPumpLevelMetersLink(CConfigPumpLevelMetersLink* a, CConfigPumpLevelMetersLink* b)
+    {
+        CopyLevelMeterLinkBase((Collections.LevelMeterLinkBase*)a, (Collections.LevelMeterLinkBase*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigPumpDriver.CConnectionConfig* CopyPumpConnectionConfig(CConfigPumpDriver.CConnectionConfig* a, CConfigPumpDriver.CConnectionConfig* b)
+    {
+        CopyDriverConnection((GasKit.Cfg.ConnectionConfigCore*)a, (GasKit.Cfg.ConnectionConfigCore*)b);
+        return a;
+    }
+
+    internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus.CFlags* CopyBankCardStatusFlags(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus.CFlags* a, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus.CFlags* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigLevelMeterDrvParams.CProperties* CopyLevelMeterDriverParams(CConfigLevelMeterDrvParams.CProperties* a, CConfigLevelMeterDrvParams.CProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigPumpNozzle.CProperties* CopyPumpNozzleProperties(CConfigPumpNozzle.CProperties* a, CConfigPumpNozzle.CProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CPayModesDef.CPayModeProperties* CopyPayModeSettings(CPayModesDef.CPayModeProperties* a, CPayModesDef.CPayModeProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((int*)((IntPtr)a + 4)) = *((int*)((IntPtr)b + 4));
+        *((int*)((IntPtr)a + (4 + 4))) = *((int*)((IntPtr)b + (4 + 4)));
+        return a;
+    }
+
+    internal unsafe static CConfigTank.CFlags* CopyTankFlags(CConfigTank.CFlags* a, CConfigTank.CFlags* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigTankFuelKind* CopyTankFuelKind(CConfigTankFuelKind* a, CConfigTankFuelKind* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((int*)((IntPtr)a + 4)) = *((int*)((IntPtr)b + 4));
+        return a;
+    }
+
+    internal unsafe static CConfigTankTechnicalInfo* CopyTankTechnicalInfo(CConfigTankTechnicalInfo* a, CConfigTankTechnicalInfo* b)
+    {
+        *((double*)a) = *((double*)b);
+        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        *((double*)((IntPtr)a + 0x18)) = *((double*)((IntPtr)b + 0x18));
+        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
+        *((double*)((IntPtr)a + 0x30)) = *((double*)((IntPtr)b + 0x30));
+        *((int*)((IntPtr)a + (0x30 + 8))) = *((int*)((IntPtr)b + (0x30 + 8)));
+        *((double*)((IntPtr)a + 0x48)) = *((double*)((IntPtr)b + 0x48));
+        *((int*)((IntPtr)a + (0x48 + 8))) = *((int*)((IntPtr)b + (0x48 + 8)));
+        *((double*)((IntPtr)a + 0x60)) = *((double*)((IntPtr)b + 0x60));
+        *((int*)((IntPtr)a + (0x60 + 8))) = *((int*)((IntPtr)b + (0x60 + 8)));
+        return a;
+    }
+
+    internal unsafe static CConfigGradTable* CopyGradTable(CConfigGradTable* a, CConfigGradTable* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
+        *((int*)((IntPtr)a + (8 + 8))) = *((int*)((IntPtr)b + (8 + 8)));
+        *((double*)((IntPtr)a + 0x20)) = *((double*)((IntPtr)b + 0x20));
+        *((int*)((IntPtr)a + (0x20 + 8))) = *((int*)((IntPtr)b + (0x20 + 8)));
+        CopyGradientTableBlock((Collections.GradientTableBlock*)((IntPtr)a + 0x38), (Collections.GradientTableBlock*)((IntPtr)b + 0x38));
+        return a;
+    }
+
+    internal unsafe static CConfigLevelMeterDriver.CConnectionConfig* CopyLevelMeterConnectionConfig(CConfigLevelMeterDriver.CConnectionConfig* a, CConfigLevelMeterDriver.CConnectionConfig* b)
+    {
+        CopyComPortSettings((GasKit.Cfg.ConnectionSettingsBase*)a, (GasKit.Cfg.ConnectionSettingsBase*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigFuelKindParams.CProperties* CopyFuelKindParams(CConfigFuelKindParams.CProperties* a, CConfigFuelKindParams.CProperties* b)
+    {
+        *((long*)a) = *((long*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigPayMode.CPayModeFlags* CopyPayModeFlags(CConfigPayMode.CPayModeFlags* a, CConfigPayMode.CPayModeFlags* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigSalesFuelTank.CProperties* CopyFuelTankProperties(CConfigSalesFuelTank.CProperties* a, CConfigSalesFuelTank.CProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigSalesFuelPump.CProperties* CopyFuelPumpProperties(CConfigSalesFuelPump.CProperties* a, CConfigSalesFuelPump.CProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigSalesFiscalReg.CProperties* CopyFiscalRegProperties(CConfigSalesFiscalReg.CProperties* a, CConfigSalesFiscalReg.CProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigSalesBankCardTerminal.CProperties* CopyBankCardTerminalProperties(CConfigSalesBankCardTerminal.CProperties* a, CConfigSalesBankCardTerminal.CProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static CConfigSalesTradeDisplay.CProperties* CopyTradeDisplayProperties(CConfigSalesTradeDisplay.CProperties* a, CConfigSalesTradeDisplay.CProperties* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* CopyGoodsSaleParamsData(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* a, GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* b)
+    {
+        *((int*)a) = *((int*)b);
+        *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
+        *((int*)((IntPtr)a + (8 + 8))) = *((int*)((IntPtr)b + (8 + 8)));
+        return a;
+    }
+
+    internal unsafe static GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CPayMode.CFlags* CopyDBasePayModeFlags(GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CPayMode.CFlags* a, GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CPayMode.CFlags* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CWorkPlace.CFlags* CopyWorkPlaceFlags(GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CWorkPlace.CFlags* a, GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CWorkPlace.CFlags* b)
+    {
+        *((int*)a) = *((int*)b);
+        return a;
+    }
+
+    internal unsafe static GasKit.Cfg.ConnectionConfigCore* CopyDriverConnection(GasKit.Cfg.ConnectionConfigCore* a, GasKit.Cfg.ConnectionConfigCore* b)
+    {
+        *((int*)a) = *((int*)b);
+        CConfigPumpComPort* port = (CConfigPumpComPort*)((IntPtr)a + 4);
+        *((int*)port) = *((int*)((IntPtr)b + 4));
+        *((int*)((IntPtr)port + 4)) = *((int*)((IntPtr)b + (4 + 4)));
+        *((int*)((IntPtr)port + 8)) = *((int*)((IntPtr)b + (4 + 8)));
+        GasKit.CStr* str = (GasKit.CStr*)((IntPtr)a + 0x10);
+        *((int*)((IntPtr)str + 20)) = 7;
+        *((int*)((IntPtr)str + 0x10)) = 0;
+        *((short*)str) = 0;
+        AssignText((Collections.TextBuffer*)str, (Collections.TextBuffer*)((IntPtr)b + 0x10), 0, 0xffffffff);
+        return a;
+    }
+}

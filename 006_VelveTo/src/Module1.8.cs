@@ -1,0 +1,1176 @@
+using Collections;
+using GasKit;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using VelveTo.Office.Goods.DescriptionDocuments.impl;
+
+internal partial class Module1
+{
+  internal static unsafe ListIteratorPtr* InitListIterator(ListIteratorPtr* iterator, bik._Node* _Pnode, ListHeader* _Plist)
+  {
+    {
+      *(int*)iterator = (int)_Pnode;
+      return iterator;
+    }
+  }
+
+  internal static unsafe ListConstIteratorPtr* InitConstListIterator(ListConstIteratorPtr* iterator, bik._Node* _Pnode, ListHeader* _Plist)
+  {
+    {
+      *(int*)iterator = (int)_Pnode;
+      return iterator;
+    }
+  }
+
+  internal static unsafe ReverseIteratorPtr* InitReverseIterator(ReverseIteratorPtr* iterator, bik._Node* _Pnode, ListHeader* _Plist)
+  {
+    {
+      *(int*)iterator = (int)_Pnode;
+      return iterator;
+    }
+  }
+
+  internal static unsafe bik._Node** NodeAsHandle2(bik._Node* _Pnode)
+  {
+    {
+      return (bik._Node**)_Pnode;
+    }
+  }
+
+  internal static unsafe bik._Node** ContainerHeadNode(ContainerBase* container)
+  {
+    {
+      return (bik._Node**)*(int*)((nint)container + 4);
+    }
+  }
+
+  internal static unsafe void ReleaseContainerProxy(ContainerProxy* proxy)
+  {
+    {
+      qqf((ContainerBase*)proxy);
+    }
+  }
+
+  internal static unsafe void ReleasePartList(bfw.CPartList* partList)
+  {
+    {
+      qqh((GkMisc.MiscPartHandle*)partList);
+    }
+  }
+
+  internal static unsafe void ReleaseSharedControl(SharedPtr._SharedPtr_Impl.SharedPtrControl2* control)
+  {
+    {
+      bfw.CPartList* partList = (bfw.CPartList*)((nint)control + 4);
+      {
+        qqh((GkMisc.MiscPartHandle*)partList);
+      }
+    }
+  }
+
+  internal static unsafe void* DeleteSharedControl(SharedPtr._SharedPtr_Impl.SharedPtrControl2* control, uint flags)
+  {
+    {
+      bfw.CPartList* partList = (bfw.CPartList*)((nint)control + 4);
+      {
+        qqh((GkMisc.MiscPartHandle*)partList);
+      }
+      if ((flags & 1u) != 0u)
+        delete((void*)control);
+      return (void*)control;
+    }
+  }
+
+  internal static uint SharedControlSize()
+  {
+    {
+      return 40u;
+    }
+  }
+
+  internal static unsafe void DestroySharedControl(SharedPtr._SharedPtr_Impl.SharedPtrControl2* pMy)
+  {
+    {
+      if (pMy != null)
+      {
+        bfw.CPartList* partList = (bfw.CPartList*)((nint)pMy + 4);
+        {
+          qqh((GkMisc.MiscPartHandle*)partList);
+        }
+      }
+      DeallocateSized((void*)pMy, 40u);
+    }
+  }
+
+  internal static unsafe void TouchPartList(bfw.CPartList* _P)
+  {
+    {
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool ReleaseSharedPointer(SharedPtr._SharedPtr_Impl.SharedPtrControl2* pHolder)
+  {
+    if (pHolder == null)
+      return false;
+    SharedPtr._SharedPtr_Impl.SharedPtrControl2* control;
+    if ((byte)(aohk((int*)pHolder) == 0 ? 1 : 0) != 0)
+    {
+      control = (SharedPtr._SharedPtr_Impl.SharedPtrControl2*)((nint)pHolder + 4);
+      if (control != null)
+      {
+        bfw.CPartList* partList = (bfw.CPartList*)control;
+        {
+          qqh((GkMisc.MiscPartHandle*)partList);
+          DeallocateSized((void*)pHolder, 40u);
+          return true;
+        }
+      }
+    }
+    return false;
+  }
+
+  internal static unsafe void ResetSharedOwner(SharedPtr._SharedPtr_Impl.SharedPtrOwner* owner)
+  {
+    {
+      int holder = *(int*)owner;
+      *(int*)owner = 0;
+      {
+        ReleaseSharedPointer((SharedPtr._SharedPtr_Impl.SharedPtrControl2*)holder);
+      }
+    }
+  }
+
+  internal static unsafe void ResetSharedHandle(SharedPtr.SharedPtrHandle* handle)
+  {
+    {
+      int holder = *(int*)handle;
+      *(int*)handle = 0;
+      {
+        ReleaseSharedPointer((SharedPtr._SharedPtr_Impl.SharedPtrControl2*)holder);
+      }
+    }
+  }
+
+  internal static unsafe void ResetWeakHandle(WeakPtrHandle* handle)
+  {
+    {
+      int holder = *(int*)handle;
+      *(int*)handle = 0;
+      {
+        ReleaseSharedPointer((SharedPtr._SharedPtr_Impl.SharedPtrControl2*)holder);
+      }
+    }
+  }
+
+  internal static unsafe void ReleaseBufferPtr(BufferPtr* buffer)
+  {
+    {
+      qqt((BufferBase*)buffer);
+    }
+  }
+
+  internal static unsafe void* DeleteBufferPtr(BufferPtr* buffer, uint flags)
+  {
+    {
+      qqt((BufferBase*)buffer);
+      if ((flags & 1u) != 0u)
+        delete((void*)buffer);
+      return (void*)buffer;
+    }
+  }
+
+  internal static unsafe void DestroyBufferElement(BufferPtr* _Ptr)
+  {
+    {
+      qqt((BufferBase*)_Ptr);
+    }
+  }
+
+  internal static unsafe void DestroyBufferElementWithAllocator(NativeBagQueue* allocator, BufferPtr* _Ptr)
+  {
+    {
+      qqt((BufferBase*)_Ptr);
+    }
+  }
+
+  internal static unsafe void DestroyBufferDestination(NativeBagQueue* _Alval, BufferPtr* _Pdest)
+  {
+    {
+      qqt((BufferBase*)_Pdest);
+    }
+  }
+
+  internal static unsafe _Nonscalar_ptr_iterator_tag BufferIteratorCategory(BufferPtr* first, BufferPtr* last)
+  {
+    {
+      _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
+      return tag;
+    }
+  }
+
+  internal static unsafe void DestroyBufferRange(BufferPtr* _First, BufferPtr* _Last, NativeBagQueue* _Al)
+  {
+    {
+      _Nonscalar_ptr_iterator_tag category;
+      _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
+      category = tag;
+      qqz(_First, _Last, _Al, category);
+    }
+  }
+
+  internal static unsafe void DestroyVectorRange(VectorContainer* vector, BufferPtr* _First, BufferPtr* _Last)
+  {
+    {
+      _Nonscalar_ptr_iterator_tag category;
+      _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
+      category = tag;
+      qqz(_First, _Last, (NativeBagQueue*)((nint)vector + 12), category);
+    }
+  }
+
+  internal static unsafe void DeallocateBufferElement(NativeBagQueue* allocator, BufferPtr* _Ptr, uint count)
+  {
+    {
+      delete((void*)_Ptr);
+    }
+  }
+
+  internal static unsafe void ClearVectorContainer(VectorContainer* vector)
+  {
+    {
+      if (*(int*)vector != 0)
+      {
+        {
+          aogi((_Container_base0*)vector);
+          {
+            _Nonscalar_ptr_iterator_tag category;
+            _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
+            category = tag;
+            qqz((BufferPtr*)*(int*)vector, (BufferPtr*)*(int*)((nint)vector + 4), (NativeBagQueue*)((nint)vector + 12), category);
+          }
+          delete((void*)*(int*)vector);
+        }
+      }
+      *(int*)vector = 0;
+      *(int*)((nint)vector + 4) = 0;
+      *(int*)((nint)vector + 8) = 0;
+    }
+  }
+
+  internal static unsafe void ResetVectorContainer(VectorContainer* vector)
+  {
+    {
+      if (*(int*)vector != 0)
+      {
+        {
+          aogi((_Container_base0*)vector);
+          {
+            _Nonscalar_ptr_iterator_tag category;
+            _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
+            category = tag;
+            qqz((BufferPtr*)*(int*)vector, (BufferPtr*)*(int*)((nint)vector + 4), (NativeBagQueue*)((nint)vector + 12), category);
+          }
+          delete((void*)*(int*)vector);
+        }
+      }
+      *(int*)vector = 0;
+      *(int*)((nint)vector + 4) = 0;
+      *(int*)((nint)vector + 8) = 0;
+    }
+  }
+
+  internal static unsafe void ReleaseListContainer(ListContainer* list)
+  {
+    {
+      delete((void*)*(int*)((nint)list + 4));
+    }
+  }
+
+  internal static unsafe void EraseTreeNodes(TreeContainer* tree, bjd._Node* _Rootnode)
+  {
+    {
+      bjd._Node* node = _Rootnode;
+      if (*(sbyte*)((nint)_Rootnode + 21) == 0)
+      {
+        do
+        {
+          {
+            EraseTreeNodes(tree, (bjd._Node*)*(int*)((nint)node + 8));
+            node = (bjd._Node*)*(int*)node;
+            delete((void*)_Rootnode);
+            _Rootnode = node;
+          }
+        }
+        while (*(sbyte*)((nint)node + 21) == 0);
+      }
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool NodeIteratorEquals(NodeIterator4* left, NodeIterator4* _Right)
+  {
+    {
+      return (byte)(*(int*)left == *(int*)_Right ? 1 : 0) != 0;
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool NodeIteratorNotEquals(NodeIterator4* left, NodeIterator4* _Right)
+  {
+    {
+      return (byte)((byte)(*(int*)left == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+  }
+
+  internal static unsafe bjd._Node* NodeHeadValue(NodeHead* head)
+  {
+    {
+      return (bjd._Node*)*(int*)head;
+    }
+  }
+
+  internal static unsafe bjd._Node** TreeLeftmostLink(TreeContainer* tree)
+  {
+    {
+      return (bjd._Node**)(*(int*)((nint)tree + 4) + 8);
+    }
+  }
+
+  internal static unsafe bjd._Node** TreeRootLink(TreeContainer* tree)
+  {
+    {
+      return (bjd._Node**)(*(int*)((nint)tree + 4) + 4);
+    }
+  }
+
+  internal static unsafe sbyte* NodeColorFlag(bjd._Node* _Pnode)
+  {
+    {
+      return (sbyte*)((nint)_Pnode + 20);
+    }
+  }
+
+  internal static unsafe void ReleaseExtraRecord(GasKit.GkTypes.ExtraRecord* record)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseExtraRecordBase(GasKit.GkTypes.ExtraRecordBase* record)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseDbLiteGoodsPart(GasKit.GkTypes.CDbLiteIdGoodsPart* part)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseTreeValueTag(TreeValueTag* tag)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseValueHolder(ValueHolder* holder)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void* DeleteValueHolder(ValueHolder* holder, uint flags)
+  {
+    {
+      if ((flags & 1u) != 0u)
+        delete((void*)holder);
+      return (void*)holder;
+    }
+  }
+
+  internal static unsafe void DestroyValueHolder(ValueHolder* _Ptr)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void DestroyValueWithAllocator(NativeBagList* allocator, ValueHolder* _Ptr)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void DestroyValueDestination(NativeBagList* _Alval, ValueHolder* _Pdest)
+  {
+    {
+    }
+  }
+
+  internal static unsafe ValueHolder* ValueHolderAddress(ValueHolder* _Val)
+  {
+    {
+      return _Val;
+    }
+  }
+
+  internal static unsafe ValueHolder* NodeValueAddress2(bjd._Node* _Pnode)
+  {
+    {
+      return (ValueHolder*)((nint)_Pnode + 12);
+    }
+  }
+
+  internal static unsafe void DeallocateTreeNode(NodeAllocator3* allocator, bjd._Node* _Ptr, uint count)
+  {
+    {
+      delete((void*)_Ptr);
+    }
+  }
+
+  internal static unsafe sbyte* NodeIsNilFlag(bjd._Node* _Pnode)
+  {
+    {
+      return (sbyte*)((nint)_Pnode + 21);
+    }
+  }
+
+  internal static unsafe bjd._Node** NodeLeftLink2(bjd._Node* _Pnode)
+  {
+    {
+      return (bjd._Node**)((nint)_Pnode + 4);
+    }
+  }
+
+  internal static unsafe bjd._Node** NodeRightLink2(bjd._Node* _Pnode)
+  {
+    {
+      return (bjd._Node**)((nint)_Pnode + 8);
+    }
+  }
+
+  internal static unsafe NodeIterator4* AdvanceNodeIterator(NodeIterator4* iterator)
+  {
+    {
+      qsi((NodeHead*)iterator);
+      return iterator;
+    }
+  }
+
+  internal static unsafe NodeCursor* CopyTreeSize(TreeContainer* tree, NodeCursor* cursor)
+  {
+    {
+      *(int*)cursor = *(int*)((nint)tree + 4);
+      return cursor;
+    }
+  }
+
+  internal static unsafe NodeHead* SetNodeHead(NodeHead* head, bjd._Node* _Pnode, ListContainer* _Plist)
+  {
+    {
+      *(int*)head = (int)_Pnode;
+      return head;
+    }
+  }
+
+  internal static unsafe NodeIterator4* SetNodeIterator(NodeIterator4* iterator, bjd._Node* _Pnode, ListContainer* _Plist)
+  {
+    {
+      *(int*)iterator = (int)_Pnode;
+      return iterator;
+    }
+  }
+
+  internal static unsafe NodeCursor* SetNodeCursor(NodeCursor* cursor, bjd._Node* _Pnode, ListContainer* _Plist)
+  {
+    {
+      *(int*)cursor = (int)_Pnode;
+      return cursor;
+    }
+  }
+
+  internal static unsafe bjd._Node** NodeAsLinkPointer2(bjd._Node* _Pnode)
+  {
+    {
+      return (bjd._Node**)_Pnode;
+    }
+  }
+
+  internal static unsafe bjd._Node** TreeHeadNode(TreeContainer* tree)
+  {
+    {
+      return (bjd._Node**)*(int*)((nint)tree + 4);
+    }
+  }
+
+  internal static unsafe void ClearDequeContainer(DequeContainer* deque)
+  {
+    {
+      qss((TreeContainer*)deque);
+    }
+  }
+
+  internal static unsafe void ReleaseTotalList(bfw.CTotalList* totalList)
+  {
+    {
+      qsu((GkMisc.bfv*)totalList);
+    }
+  }
+
+  internal static unsafe void ReleaseBaseGoodsStruct(DBaseAgent.CCommonDef.CDBaseGoodsStruct* goods)
+  {
+    {
+      qsu((GkMisc.bfv*)goods);
+    }
+  }
+
+  [SpecialName]
+  internal static unsafe GasKit.GkTypes.DocEntryPart* AssignRefBase(GasKit.GkTypes.DocEntryPart* target, GasKit.GkTypes.DocEntryPart* source)
+  {
+    {
+      *(int*)target = *(int*)source;
+      GasKit.GkTypes.DocEntryPart* next = (GasKit.GkTypes.DocEntryPart*)((nint)source + 4);
+      *(int*)((nint)target + 4) = *(int*)next;
+      return target;
+    }
+  }
+
+  [SpecialName]
+  internal static unsafe GasKit.GkTypes.DocItemPart* AssignRefBaseOptional(GasKit.GkTypes.DocItemPart* target, GasKit.GkTypes.DocItemPart* source)
+  {
+    {
+      *(int*)target = *(int*)source;
+      GasKit.GkTypes.DocItemPart* next = (GasKit.GkTypes.DocItemPart*)((nint)source + 4);
+      *(int*)((nint)target + 4) = *(int*)next;
+      return target;
+    }
+  }
+
+  internal static unsafe void ReleaseIdGoods2(GasKit.GkTypes.CIdGoods* goods)
+  {
+    {
+    }
+  }
+
+  [SpecialName]
+  internal static unsafe GasKit.GkTypes.CIdGoods* AssignIdGoods(GasKit.GkTypes.CIdGoods* target, GasKit.GkTypes.CIdGoods* source)
+  {
+    {
+      *(int*)target = *(int*)source;
+      GasKit.GkTypes.CIdGoods* next = (GasKit.GkTypes.CIdGoods*)((nint)source + 4);
+      *(int*)((nint)target + 4) = *(int*)next;
+      return target;
+    }
+  }
+
+  [SpecialName]
+  internal static unsafe GasKit.Thread.CThreadStopException* AssignThreadStop(GasKit.Thread.CThreadStopException* target, GasKit.Thread.CThreadStopException* source)
+  {
+    {
+      aogy((TResultStuff.CResultHelper*)target, (TResultStuff.CResultHelper*)source);
+      return target;
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsGoodsEmpty(DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList.CGoods* goods)
+  {
+    return (byte)(!aojw(goods) ? 1 : 0) != 0;
+  }
+
+  internal static unsafe uint GetElementCount(GkMisc.ElementVector* vector)
+  {
+    return (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 12);
+  }
+
+  internal static unsafe IteratorWrapper* CopyVectorBegin(GkMisc.ElementVector* vector, IteratorWrapper* iterator)
+  {
+    {
+      *(int*)iterator = *(int*)vector;
+      return iterator;
+    }
+  }
+
+  internal static unsafe void ReleaseTypesBlk(DBaseAgent.CTypesDef.TypesRecordA2* record)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseTypesBll(DBaseAgent.CTypesDef.TypesRecordB2* record)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseTypesBlm(DBaseAgent.CTypesDef.TypesRecordC2* record)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseTypesBln(DBaseAgent.CTypesDef.TypesRecordD2* record)
+  {
+    {
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasDocumentFlagOne(GasKit.GkTypes.DocumentStatus* status)
+  {
+    return (byte)(*(int*)((nint)status + 24) & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasDocumentFlagTwo(GasKit.GkTypes.DocumentStatus* status)
+  {
+    return (byte)(*(int*)((nint)status + 24) >>> 1 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasDocumentFlagFour(GasKit.GkTypes.DocumentStatus* status)
+  {
+    return (byte)(*(int*)((nint)status + 24) >>> 3 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasGoodsFlagOne(GasKit.GkTypes.FlagSet1* status)
+  {
+    return (byte)(*(int*)((nint)status + 12) & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasGoodsFlagTwo(GasKit.GkTypes.FlagSet1* status)
+  {
+    return (byte)(*(int*)((nint)status + 12) >>> 1 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasGoodsFlagFour(GasKit.GkTypes.FlagSet1* status)
+  {
+    return (byte)(*(int*)((nint)status + 12) >>> 3 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasPriceFlagOne(GasKit.GkTypes.PriceStatus* status)
+  {
+    return (byte)(*(int*)((nint)status + 12) & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasPriceFlagTwo(GasKit.GkTypes.PriceStatus* status)
+  {
+    return (byte)(*(int*)((nint)status + 12) >>> 1 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasPriceFlagFour(GasKit.GkTypes.PriceStatus* status)
+  {
+    return (byte)(*(int*)((nint)status + 12) >>> 3 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasCountFlagOne(GasKit.GkTypes.CountStatus* status)
+  {
+    return (byte)(*(int*)((nint)status + 12) & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasCountFlagTwo(GasKit.GkTypes.CountStatus* status)
+  {
+    return (byte)(*(int*)((nint)status + 12) >>> 1 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasCountFlagFour(GasKit.GkTypes.CountStatus* status)
+  {
+    return (byte)(*(int*)((nint)status + 12) >>> 3 & 1) != 0;
+  }
+
+  internal static unsafe void ReleaseAgentBls(AgentCommon.AgentRecordA* record)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseAgentBlt(AgentCommon.AgentRecordB* record)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseAgentBlu(AgentCommon.AgentRecordC* record)
+  {
+    {
+    }
+  }
+
+  internal static unsafe void ReleaseAgentBlv(AgentCommon.AgentRecordD* record)
+  {
+    {
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasDocumentCFlagOne(GasKit.GkTypes.DocumentStatus.CFlags* flags)
+  {
+    return (byte)(*(int*)flags & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasDocumentCFlagTwo(GasKit.GkTypes.DocumentStatus.CFlags* flags)
+  {
+    return (byte)(*(int*)flags >>> 1 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasDocumentCFlagFour(GasKit.GkTypes.DocumentStatus.CFlags* flags)
+  {
+    return (byte)(*(int*)flags >>> 3 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasGoodsCFlagOne(GasKit.GkTypes.FlagSet1.CFlags* flags)
+  {
+    return (byte)(*(int*)flags & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasGoodsCFlagTwo(GasKit.GkTypes.FlagSet1.CFlags* flags)
+  {
+    return (byte)(*(int*)flags >>> 1 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasGoodsCFlagFour(GasKit.GkTypes.FlagSet1.CFlags* flags)
+  {
+    return (byte)(*(int*)flags >>> 3 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasPriceCFlagOne(GasKit.GkTypes.PriceStatus.CFlags* flags)
+  {
+    return (byte)(*(int*)flags & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasPriceCFlagTwo(GasKit.GkTypes.PriceStatus.CFlags* flags)
+  {
+    return (byte)(*(int*)flags >>> 1 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasPriceCFlagFour(GasKit.GkTypes.PriceStatus.CFlags* flags)
+  {
+    return (byte)(*(int*)flags >>> 3 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasCountCFlagOne(GasKit.GkTypes.CountStatus.CFlags* flags)
+  {
+    return (byte)(*(int*)flags & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasCountCFlagTwo(GasKit.GkTypes.CountStatus.CFlags* flags)
+  {
+    return (byte)(*(int*)flags >>> 1 & 1) != 0;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool HasCountCFlagFour(GasKit.GkTypes.CountStatus.CFlags* flags)
+  {
+    return (byte)(*(int*)flags >>> 3 & 1) != 0;
+  }
+
+  internal static uint DocumentMaskEight()
+  {
+    {
+      return 8u;
+    }
+  }
+
+  internal static uint GoodsMaskEight()
+  {
+    {
+      return 8u;
+    }
+  }
+
+  internal static uint DocumentMaskOne()
+  {
+    {
+      return 1u;
+    }
+  }
+
+  internal static uint DocumentMaskTwo()
+  {
+    {
+      return 2u;
+    }
+  }
+
+  internal static uint PriceMaskEight()
+  {
+    {
+      return 8u;
+    }
+  }
+
+  internal static uint PriceMaskOne()
+  {
+    {
+      return 1u;
+    }
+  }
+
+  internal static uint PriceMaskTwo()
+  {
+    {
+      return 2u;
+    }
+  }
+
+  internal static uint CountMaskEight()
+  {
+    {
+      return 8u;
+    }
+  }
+
+  internal static void DisposeGoodCli(ref CGoodCli Obj)
+  {
+    CGoodCli goods = Obj;
+    if (goods != null)
+      ((IDisposable)goods).Dispose();
+    Obj = (CGoodCli)null;
+  }
+
+  internal static unsafe void* DeleteDocumentGoodsList(DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* list, uint flags)
+  {
+    {
+      aoiv(list);
+      if ((flags & 1u) != 0u)
+        delete((void*)list);
+      return (void*)list;
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsOptionalCountEmpty(GkTypes.IdValue2* value)
+  {
+    int missing;
+    int bits = *(int*)((nint)value + 4);
+    if ((byte)(bits & 1) != 0 && (byte)((bits & 16382) == 0 ? 1 : 0) == 0)
+      missing = 0;
+    else
+      missing = 1;
+    return (byte)((byte)missing == 0 ? 1 : 0) != 0;
+  }
+
+  internal static unsafe uint GetSetValue(GkTypes.IdMeasure* value)
+  {
+    {
+      return (uint)(*(int*)value);
+    }
+  }
+
+  internal static unsafe uint GetOptionalCount(GkTypes.IdValue2* value)
+  {
+    int result;
+    if (!IsOptionalCountEmpty(value))
+      result = 0;
+    else
+      result = *(int*)value;
+    return (uint)result;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsOptionalValueEmpty(GkTypes.GoodsIdRange* value)
+  {
+    int missing;
+    int bits = *(int*)((nint)value + 4);
+    if ((byte)(bits & 1) != 0 && (byte)((bits & 16382) == 0 ? 1 : 0) == 0)
+      missing = 0;
+    else
+      missing = 1;
+    return (byte)((byte)missing == 0 ? 1 : 0) != 0;
+  }
+
+  internal static unsafe uint GetSetHandle(GkTypes.GoodsIdPair* value)
+  {
+    {
+      return (uint)(*(int*)value);
+    }
+  }
+
+  internal static unsafe uint GetOptionalValue(GkTypes.GoodsIdRange* value)
+  {
+    int result;
+    if (!IsOptionalValueEmpty(value))
+      result = 0;
+    else
+      result = *(int*)value;
+    return (uint)result;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsRefBaseOptionalEmpty(GkTypes.DocItemPart* value)
+  {
+    int missing;
+    int bits = *(int*)((nint)value + 4);
+    if ((byte)(bits & 1) != 0 && (byte)((bits & 16382) == 0 ? 1 : 0) == 0)
+      missing = 0;
+    else
+      missing = 1;
+    return (byte)((byte)missing == 0 ? 1 : 0) != 0;
+  }
+
+  internal static unsafe uint GetRefBase(GkTypes.DocEntryPart* value)
+  {
+    {
+      return (uint)(*(int*)value);
+    }
+  }
+
+  internal static unsafe uint GetRefBaseOptional(GkTypes.DocItemPart* value)
+  {
+    int result;
+    if (!IsRefBaseOptionalEmpty(value))
+      result = 0;
+    else
+      result = *(int*)value;
+    return (uint)result;
+  }
+
+  internal static uint RefMaskTwo()
+  {
+    {
+      return 2u;
+    }
+  }
+
+  internal static uint RefMaskOne()
+  {
+    {
+      return 1u;
+    }
+  }
+
+  internal static uint RefOptionalMaskTwo()
+  {
+    {
+      return 2u;
+    }
+  }
+
+  internal static uint RefOptionalMaskOne()
+  {
+    {
+      return 1u;
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsSameSetValueKind(GkTypes.BasicDefinitions.AkhMeasureStruct* target, GkTypes.IdMeasure* source)
+  {
+    int same;
+    int targetBits;
+    int sourceBits = *(int*)((nint)source + 4);
+    targetBits = *(int*)((nint)target + 4);
+    if ((byte)(((targetBits ^ sourceBits) & 16382) == 0 ? 1 : 0) != 0 && (byte)(((targetBits ^ sourceBits) & 134201344) == 0 ? 1 : 0) != 0)
+      same = 1;
+    else
+      same = 0;
+    return (byte)same != 0;
+  }
+
+  internal static unsafe GkTypes.IdMeasure* ClearSetValueFlag(GkTypes.IdMeasure* value)
+  {
+    *(int*)((nint)value + 4) = *(int*)((nint)value + 4) & -2;
+    return value;
+  }
+
+  internal static unsafe uint GetSetValueRaw(GkTypes.IdMeasure* value)
+  {
+    {
+      return (uint)(*(int*)value);
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsSetValueEmpty(GkTypes.IdMeasure* value)
+  {
+    int missing;
+    int bits = *(int*)((nint)value + 4);
+    if ((byte)(bits & 1) != 0 && (byte)((bits & 16382) == 0 ? 1 : 0) == 0)
+      missing = 0;
+    else
+      missing = 1;
+    return (byte)missing != 0;
+  }
+
+  internal static unsafe GkTypes.IdMeasure* AssignSetValue(GkTypes.IdMeasure* target, GkTypes.IdMeasure* source)
+  {
+    if ((nint)source != (nint)target)
+    {
+      if (!IsSameSetValueKind((GkTypes.BasicDefinitions.AkhMeasureStruct*)target, source))
+      {
+        *(int*)((nint)target + 4) = *(int*)((nint)target + 4) & -2;
+      }
+      else
+      {
+        *(int*)target = *(int*)source;
+        int flag;
+        byte present = (byte)(!IsSetValueEmpty(source) ? 1 : 0);
+        int bit;
+        if (present == 0)
+          bit = 0;
+        else
+          bit = 1;
+        flag = bit;
+        *(int*)((nint)target + 4) = *(int*)((nint)target + 4) ^ (*(int*)((nint)target + 4) ^ flag) & 1;
+      }
+    }
+    return target;
+  }
+
+  internal static unsafe GkTypes.IdValue2* AssignOptionalCount(GkTypes.IdValue2* target, GkTypes.IdValue2* source)
+  {
+    {
+      AssignSetValue((GkTypes.IdMeasure*)target, (GkTypes.IdMeasure*)source);
+    }
+    return target;
+  }
+
+  internal static unsafe GasKit.GkTypes.CIdGoodsUnit* AssignIdGoodsUnit(GasKit.GkTypes.CIdGoodsUnit* target, GasKit.GkTypes.CIdGoodsUnit* source)
+  {
+    {
+      AssignSetValue((GkTypes.IdMeasure*)target, (GkTypes.IdMeasure*)source);
+    }
+    return target;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsSameSetHandleKind(GkTypes.BasicDefinitions.AkhMeasureStruct* target, GkTypes.GoodsIdPair* source)
+  {
+    int same;
+    int targetBits;
+    int sourceBits = *(int*)((nint)source + 4);
+    targetBits = *(int*)((nint)target + 4);
+    if ((byte)(((targetBits ^ sourceBits) & 16382) == 0 ? 1 : 0) != 0 && (byte)(((targetBits ^ sourceBits) & 134201344) == 0 ? 1 : 0) != 0)
+      same = 1;
+    else
+      same = 0;
+    return (byte)same != 0;
+  }
+
+  internal static unsafe GkTypes.GoodsIdPair* ClearSetHandleFlag(GkTypes.GoodsIdPair* value)
+  {
+    *(int*)((nint)value + 4) = *(int*)((nint)value + 4) & -2;
+    return value;
+  }
+
+  internal static unsafe uint GetSetHandleRaw(GkTypes.GoodsIdPair* value)
+  {
+    {
+      return (uint)(*(int*)value);
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsSetHandleEmpty(GkTypes.GoodsIdPair* value)
+  {
+    int missing;
+    int bits = *(int*)((nint)value + 4);
+    if ((byte)(bits & 1) != 0 && (byte)((bits & 16382) == 0 ? 1 : 0) == 0)
+      missing = 0;
+    else
+      missing = 1;
+    return (byte)missing != 0;
+  }
+
+  internal static unsafe GkTypes.GoodsIdPair* AssignSetHandle(GkTypes.GoodsIdPair* target, GkTypes.GoodsIdPair* source)
+  {
+    if ((nint)source != (nint)target)
+    {
+      if (!IsSameSetHandleKind((GkTypes.BasicDefinitions.AkhMeasureStruct*)target, source))
+      {
+        *(int*)((nint)target + 4) = *(int*)((nint)target + 4) & -2;
+      }
+      else
+      {
+        *(int*)target = *(int*)source;
+        int flag;
+        byte present = (byte)(!IsSetHandleEmpty(source) ? 1 : 0);
+        int bit;
+        if (present == 0)
+          bit = 0;
+        else
+          bit = 1;
+        flag = bit;
+        *(int*)((nint)target + 4) = *(int*)((nint)target + 4) ^ (*(int*)((nint)target + 4) ^ flag) & 1;
+      }
+    }
+    return target;
+  }
+
+  internal static unsafe GkTypes.GoodsIdRange* AssignOptionalValue(GkTypes.GoodsIdRange* target, GkTypes.GoodsIdRange* source)
+  {
+    {
+      AssignSetHandle((GkTypes.GoodsIdPair*)target, (GkTypes.GoodsIdPair*)source);
+    }
+    return target;
+  }
+
+  internal static unsafe GasKit.GkTypes.CIdGoodsCountry* AssignIdGoodsCountry(GasKit.GkTypes.CIdGoodsCountry* target, GasKit.GkTypes.CIdGoodsCountry* source)
+  {
+    {
+      AssignSetHandle((GkTypes.GoodsIdPair*)target, (GkTypes.GoodsIdPair*)source);
+    }
+    return target;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsSameRefBaseKind(GkTypes.BasicDefinitions.AkhMeasureStruct* target, GkTypes.DocEntryPart* source)
+  {
+    int same;
+    int targetBits;
+    int sourceBits = *(int*)((nint)source + 4);
+    targetBits = *(int*)((nint)target + 4);
+    if ((byte)(((targetBits ^ sourceBits) & 16382) == 0 ? 1 : 0) != 0 && (byte)(((targetBits ^ sourceBits) & 134201344) == 0 ? 1 : 0) != 0)
+      same = 1;
+    else
+      same = 0;
+    return (byte)same != 0;
+  }
+
+  internal static unsafe GkTypes.DocEntryPart* ClearRefBaseFlag(GkTypes.DocEntryPart* value)
+  {
+    *(int*)((nint)value + 4) = *(int*)((nint)value + 4) & -2;
+    return value;
+  }
+
+  internal static unsafe uint GetRefBaseRaw(GkTypes.DocEntryPart* value)
+  {
+    {
+      return (uint)(*(int*)value);
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool IsRefBaseEmpty(GkTypes.DocEntryPart* value)
+  {
+    int missing;
+    int bits = *(int*)((nint)value + 4);
+    if ((byte)(bits & 1) != 0 && (byte)((bits & 16382) == 0 ? 1 : 0) == 0)
+      missing = 0;
+    else
+      missing = 1;
+    return (byte)missing != 0;
+  }
+}

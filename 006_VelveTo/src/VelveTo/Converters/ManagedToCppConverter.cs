@@ -1,0 +1,11 @@
+namespace VelveTo.Converters
+{
+    class ManagedToCppConverter
+    {
+        #region Construction
+        public ManagedToCppConverter()
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,155 @@
+namespace VelveTo.Helpers
+{
+    using System;
+    using CoreCs.BaseTypes;
+
+
+    class CValueConverter
+    {
+        public static unsafe DateTime? ConvertN(GasKit.GkMisc.CDateTime* Val)
+        {
+            if (global::Module1.IsDateTimeEmpty(Val))
+            {
+                return null;
+            }
+
+            return DateTime.FromOADate(*(double*)Val);
+        }
+
+        public static unsafe Configurator.Scanner.CKeyStroke? ToManagedKeyStroke(GasKit.Cfg.CConfigUsbScannerParams.CKeyStroke* Stroke, GasKit.TResultStuff.CResultHelper* Res, ValueType Out)
+        {
+            if (global::Module1.IsResultNo(Res))
+            {
+                return null;
+            }
+            var ManagedObject = new Configurator.Scanner.CKeyStroke(
+                global::Module1.GetFirstKey((GasKit.Cfg.Keyboard.CKeystroke*)Stroke),
+                global::Module1.GetSecondKey((GasKit.Cfg.Keyboard.CKeystroke*)Stroke),
+                global::Module1.GetThirdKey((GasKit.Cfg.Keyboard.CKeystroke*)Stroke));
+            return ManagedObject;
+        }
+
+        public CValueConverter()
+        {
+        }
+
+        public static unsafe Id<CPayMode> ToPayModeId(GasKit.GkTypes.CIdPayMode* Val)
+        {
+            uint cppvalue;
+            int state = *(int*)((byte*)Val + 4);
+            if ((state & 1) == 0 || (state & 0x3FFE) == 0)
+            {
+                return default;
+            }
+            if (global::Module1.IsOptionalValueBUnset((GasKit.GkTypes.NativePayModeId*)Val))
+            {
+                cppvalue = *(uint*)Val;
+            }
+            else 
+            {
+                cppvalue = (uint)0;
+            }
+            Id<CPayMode> managedvalue = new Id<CPayMode>((uint)cppvalue);
+            return managedvalue;
+        }
+
+        public static unsafe Id<CPump> ToPumpId(GasKit.GkTypes.CIdFuelPump* Val)
+        {
+            uint cppvalue;
+            int state = *(int*)((byte*)Val + 4);
+            if ((state & 1) == 0 || (state & 0x3FFE) == 0)
+            {
+                return default;
+            }
+            if (global::Module1.IsOptionalValueEmpty((GasKit.GkTypes.NativeFuelPumpId*)Val))
+            {
+                cppvalue = *(uint*)Val;
+            }
+            else 
+            {
+                cppvalue = (uint)0;
+            }
+            Id<CPump> managedvalue = new Id<CPump>((uint)cppvalue);
+            return managedvalue;
+        }
+
+        public static unsafe Num<CNozzle> ToNozzleNum(GasKit.GkTypes.CNumFuelNozzle* Val)
+        {
+            uint cppvalue = *(uint*)Val;
+            if ((cppvalue & 1) == 0 || (cppvalue & 0x7F0000) == 0)
+            {
+                return default;
+            }
+
+            Num<CNozzle> managedvalue = new Num<CNozzle>(cppvalue >> 1 & 0x7FFF);
+            return managedvalue;
+        }
+
+        public static unsafe Id<CFuelKind> ToFuelKindId(GasKit.GkTypes.CIdFuelKind* Val)
+        {
+            uint cppvalue;
+            int state = *(int*)((byte*)Val + 4);
+            if ((state & 1) == 0 || (state & 0x3FFE) == 0)
+            {
+                return default;
+            }
+            if (global::Module1.IsNotOpenState((GasKit.GkTypes.GkDazRecord*)Val))
+            {
+                cppvalue = *(uint*)Val;
+            }
+            else 
+            {
+                cppvalue = (uint)0;
+            }
+            Id<CFuelKind> managedvalue = new Id<CFuelKind>((uint)cppvalue);
+            return managedvalue;
+        }
+
+        public static unsafe Id<CFuelTank> ToFuelTankId(GasKit.GkTypes.CIdFuelTank* Val)
+        {
+            uint cppvalue;
+            int state = *(int*)((byte*)Val + 4);
+            if ((state & 1) == 0 || (state & 0x3FFE) == 0)
+            {
+                return default;
+            }
+            if (global::Module1.IsOptionalCountEmpty((GasKit.GkTypes.GkDbxRecord*)Val))
+            {
+                cppvalue = *(uint*)Val;
+            }
+            else 
+            {
+                cppvalue = (uint)0;
+            }
+            Id<CFuelTank> managedvalue = new Id<CFuelTank>((uint)cppvalue);
+            return managedvalue;
+        }
+
+        public static unsafe decimal ToPriceUnit(GasKit.GkTypes.CPriceUnit* Val)
+        {
+            double cppvalue;
+            if (global::Module1.IsEmptyQuantity((GasKit.GkTypes.DocAqpPart*)Val))
+            {
+                return default;
+            }
+            cppvalue = *(double*)Val;
+            decimal managedvalue = (decimal)cppvalue;
+            return managedvalue;
+        }
+
+        public static unsafe double ToFuelVolumeUnit(GasKit.GkTypes.CFuelVolumeUnit* Val)
+        {
+            double cppvalue;
+            if (global::Module1.IsSpecialFuelUnit(Val))
+            {
+                cppvalue = (double)0;
+            }
+            else 
+            {
+                cppvalue = *(double*)Val;
+            }
+            double managedvalue = cppvalue;
+            return managedvalue;
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace VelveTo.Office.Goods.DescriptionDocuments.impl
+{
+    internal class CCountryDescriptionListCli
+        : CDescriptionDocumentListCli<IGkCountryDescriptionDocument, IGkCountry, CoreCs.BaseTypes.COfficeCountry>
+         , IGkCountryDescriptionList
+    {
+        unsafe GasKit.DBaseAgentGoods.IDBaseDocCountries* m_DBaseDocCountries;
+        CCountryDescriptionDocumentCli m_CountryDescriptionDocument;
+
+        public unsafe CCountryDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocCountries* DBaseDocCountries, CoreCli.Log.IGkLog Log)
+            : base(Log.Duplicate("CCountryDescriptionDocumentList"))
+        {
+            bool fSucceeded = false;
+            try
+            {
+                m_DBaseDocCountries = DBaseDocCountries;
+                m_CountryDescriptionDocument = new CCountryDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
+                fSucceeded = true;
+            }
+            finally { if (!fSucceeded) base.Dispose(true); }
+        }
+
+        public unsafe GasKit.DBaseAgentGoods.IDBaseDocCountries* GetDBaseDocCountriesManager()
+        {
+            return m_DBaseDocCountries;
+        }
+
+        // GasKitCli.Common.impl.CDocumentBaseCli
+        protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
+        {
+            return m_CountryDescriptionDocument;
+        }
+
+        // IDisposable
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool fDisposing)
+        {
+            if (fDisposing)
+            {
+                try
+                {
+                    if (m_CountryDescriptionDocument != null) { m_CountryDescriptionDocument.Dispose(); m_CountryDescriptionDocument = null; }
+                }
+                finally { base.Dispose(true); }
+            }
+            else
+            {
+                try
+                {
+                    if (m_CountryDescriptionDocument != null) { m_CountryDescriptionDocument.Dispose(); m_CountryDescriptionDocument = null; }
+                }
+                finally { base.Dispose(false); }
+            }
+        }
+    }
+}

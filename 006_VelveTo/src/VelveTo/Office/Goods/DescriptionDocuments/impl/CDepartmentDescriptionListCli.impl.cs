@@ -1,0 +1,59 @@
+using System;
+using CoreCs.Data;
+
+namespace VelveTo.Office.Goods.DescriptionDocuments.impl
+{
+    internal class CDepartmentDescriptionListCli
+        : CDescriptionDocumentListCli<IGkDepartmentDescriptionDocument, IGkDepartment, CoreCs.BaseTypes.COfficeDepartment>
+         , IGkDepartmentDescriptionList
+    {
+        unsafe GasKit.DBaseAgentGoods.IDBaseDocDepartments* m_DBaseDocDepartments;
+        CDepartmentDescriptionDocumentCli m_DepartmentCatalog;
+
+        public unsafe CDepartmentDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocDepartments* DBaseDocDepartments, CoreCli.Log.IGkLog Log)
+            : base(Log.Duplicate("CDepartmentCatalogList"))
+        {
+            bool fSucceeded = false;
+            try
+            {
+                m_DBaseDocDepartments = DBaseDocDepartments;
+                m_DepartmentCatalog = new CDepartmentDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
+                fSucceeded = true;
+            }
+            finally { if (!fSucceeded) base.Dispose(true); }
+        }
+
+        public unsafe GasKit.DBaseAgentGoods.IDBaseDocDepartments* GetDBaseDocDepartmentsManager()
+        {
+            return m_DBaseDocDepartments;
+        }
+
+        // GasKitCli.Common.impl.CDocumentBaseCli
+        protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
+        {
+            return m_DepartmentCatalog;
+        }
+
+        // IDisposable
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool fDisposing)
+        {
+            if (fDisposing)
+            {
+                try
+                {
+                    if (m_DepartmentCatalog != null) { m_DepartmentCatalog.Dispose(); m_DepartmentCatalog = null; }
+                }
+                finally { base.Dispose(true); }
+            }
+            else
+            {
+                try
+                {
+                    if (m_DepartmentCatalog != null) { m_DepartmentCatalog.Dispose(); m_DepartmentCatalog = null; }
+                }
+                finally { base.Dispose(false); }
+            }
+        }
+    }
+}

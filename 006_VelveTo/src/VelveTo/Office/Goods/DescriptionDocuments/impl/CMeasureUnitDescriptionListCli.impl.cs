@@ -1,0 +1,59 @@
+using System;
+using CoreCs.Data;
+
+namespace VelveTo.Office.Goods.DescriptionDocuments.impl
+{
+    internal class CMeasureUnitDescriptionListCli
+        : CDescriptionDocumentListCli<IGkMeasureUnitDescriptionDocument, IGkMeasureUnit, CoreCs.BaseTypes.COfficeMeasureUnit>
+         , IGkMeasureUnitDescriptionList
+    {
+        unsafe GasKit.DBaseAgentGoods.IDBaseDocUnits* m_DBaseDocUnits;
+        CMeasureUnitDescriptionDocumentCli m_MeasureUnitCatalog;
+
+        public unsafe CMeasureUnitDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocUnits* DBaseDocUnits, CoreCli.Log.IGkLog Log)
+            : base(Log.Duplicate("CMeasureUnitCatalogManager"))
+        {
+            bool fSucceeded = false;
+            try
+            {
+                m_DBaseDocUnits = DBaseDocUnits;
+                m_MeasureUnitCatalog = new CMeasureUnitDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
+                fSucceeded = true;
+            }
+            finally { if (!fSucceeded) base.Dispose(true); }
+        }
+
+        public unsafe GasKit.DBaseAgentGoods.IDBaseDocUnits* GetDBaseDocUnitsManager()
+        {
+            return m_DBaseDocUnits;
+        }
+
+        // GasKitCli.Common.impl.CDocumentBaseCli
+        protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
+        {
+            return m_MeasureUnitCatalog;
+        }
+
+        // IDisposable
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool fDisposing)
+        {
+            if (fDisposing)
+            {
+                try
+                {
+                    if (m_MeasureUnitCatalog != null) { m_MeasureUnitCatalog.Dispose(); m_MeasureUnitCatalog = null; }
+                }
+                finally { base.Dispose(true); }
+            }
+            else
+            {
+                try
+                {
+                    if (m_MeasureUnitCatalog != null) { m_MeasureUnitCatalog.Dispose(); m_MeasureUnitCatalog = null; }
+                }
+                finally { base.Dispose(false); }
+            }
+        }
+    }
+}

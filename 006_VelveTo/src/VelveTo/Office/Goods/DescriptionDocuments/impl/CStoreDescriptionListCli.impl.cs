@@ -1,0 +1,59 @@
+using System;
+using CoreCs.Data;
+
+namespace VelveTo.Office.Goods.DescriptionDocuments.impl
+{
+    internal class CStoreDescriptionListCli
+        : CDescriptionDocumentListCli<IGkStoreDescriptionDocument, IGkStore, CoreCs.BaseTypes.COfficeStore>
+         , IGkStoreDescriptionList
+    {
+        unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesAzs* m_DBaseDocNodesAzs;
+        CStoreDescriptionDocumentCli m_StoreCatalog;
+
+        public unsafe CStoreDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocNodesAzs* DBaseDocNodesAzs, CoreCli.Log.IGkLog Log)
+            : base(Log.Duplicate("CStoreCatalogManager"))
+        {
+            bool fSucceeded = false;
+            try
+            {
+                m_DBaseDocNodesAzs = DBaseDocNodesAzs;
+                m_StoreCatalog = new CStoreDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
+                fSucceeded = true;
+            }
+            finally { if (!fSucceeded) base.Dispose(true); }
+        }
+
+        public unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesAzs* GetDBaseDocNodesAzsManager()
+        {
+            return m_DBaseDocNodesAzs;
+        }
+
+        // GasKitCli.Common.impl.CDocumentBaseCli
+        protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
+        {
+            return m_StoreCatalog;
+        }
+
+        // IDisposable
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool fDisposing)
+        {
+            if (fDisposing)
+            {
+                try
+                {
+                    if (m_StoreCatalog != null) { m_StoreCatalog.Dispose(); m_StoreCatalog = null; }
+                }
+                finally { base.Dispose(true); }
+            }
+            else
+            {
+                try
+                {
+                    if (m_StoreCatalog != null) { m_StoreCatalog.Dispose(); m_StoreCatalog = null; }
+                }
+                finally { base.Dispose(false); }
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using CoreCs.Data;
+
+namespace VelveTo.Office.Goods.DescriptionDocuments.impl
+{
+    internal class CSupplierDescriptionListCli
+        : CDescriptionDocumentListCli<IGkSupplierDescriptionDocument, IGkSupplier, CoreCs.BaseTypes.COfficeSupplier>
+         , IGkSupplierDescriptionList
+    {
+        unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier* m_DBaseDocNodesSupplier;
+        CSupplierDescriptionDocumentCli m_SupplierCatalog;
+
+        public unsafe CSupplierDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier* DBaseDocNodesSupplier, CoreCli.Log.IGkLog Log)
+            : base(Log.Duplicate("CSupplierCatalogManager"))
+        {
+            bool fSucceeded = false;
+            try
+            {
+                m_DBaseDocNodesSupplier = DBaseDocNodesSupplier;
+                m_SupplierCatalog = new CSupplierDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
+                fSucceeded = true;
+            }
+            finally { if (!fSucceeded) base.Dispose(true); }
+        }
+
+        public unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier* GetDBaseDocNodesSupplierManager()
+        {
+            return m_DBaseDocNodesSupplier;
+        }
+
+        // GasKitCli.Common.impl.CDocumentBaseCli
+        protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
+        {
+            return m_SupplierCatalog;
+        }
+
+        // IDisposable
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool fDisposing)
+        {
+            if (fDisposing)
+            {
+                try
+                {
+                    if (m_SupplierCatalog != null) { m_SupplierCatalog.Dispose(); m_SupplierCatalog = null; }
+                }
+                finally { base.Dispose(true); }
+            }
+            else
+            {
+                try
+                {
+                    if (m_SupplierCatalog != null) { m_SupplierCatalog.Dispose(); m_SupplierCatalog = null; }
+                }
+                finally { base.Dispose(false); }
+            }
+        }
+    }
+}

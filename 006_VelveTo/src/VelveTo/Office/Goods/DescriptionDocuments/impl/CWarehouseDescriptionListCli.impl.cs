@@ -1,0 +1,59 @@
+using System;
+using CoreCs.Data;
+
+namespace VelveTo.Office.Goods.DescriptionDocuments.impl
+{
+    internal class CWarehouseDescriptionListCli
+        : CDescriptionDocumentListCli<IGkWarehouseDescriptionDocument, IGkWarehouse, CoreCs.BaseTypes.COfficeWarehouse>
+         , IGkWarehouseDescriptionList
+    {
+        unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse* m_DBaseDocNodesWarehouse;
+        CWarehouseDescriptionDocumentCli m_WarehouseCatalog;
+
+        public unsafe CWarehouseDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse* DBaseDocNodesWarehouse, CoreCli.Log.IGkLog Log)
+            : base(Log.Duplicate("CWarehouseCatalogManager"))
+        {
+            bool fSucceeded = false;
+            try
+            {
+                m_DBaseDocNodesWarehouse = DBaseDocNodesWarehouse;
+                m_WarehouseCatalog = new CWarehouseDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
+                fSucceeded = true;
+            }
+            finally { if (!fSucceeded) base.Dispose(true); }
+        }
+
+        public unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse* GetDBaseDocNodesWarehouseManager()
+        {
+            return m_DBaseDocNodesWarehouse;
+        }
+
+        // GasKitCli.Common.impl.CDocumentBaseCli
+        protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
+        {
+            return m_WarehouseCatalog;
+        }
+
+        // IDisposable
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool fDisposing)
+        {
+            if (fDisposing)
+            {
+                try
+                {
+                    if (m_WarehouseCatalog != null) { m_WarehouseCatalog.Dispose(); m_WarehouseCatalog = null; }
+                }
+                finally { base.Dispose(true); }
+            }
+            else
+            {
+                try
+                {
+                    if (m_WarehouseCatalog != null) { m_WarehouseCatalog.Dispose(); m_WarehouseCatalog = null; }
+                }
+                finally { base.Dispose(false); }
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using CoreCli.Log;
+using BaseTypes = CoreCs.BaseTypes;
+
+namespace VelveTo.Office.Goods.InventoryList.impl
+{
+
+    internal class CCountryDataCli : IGkCountryData, IDisposable
+    {
+        private IGkLog m_Log;
+        private BaseTypes.Id<BaseTypes.COfficeCountry> m_Id;
+        private CCountriesDictionaryCli m_DictionaryCli;
+
+        public CCountryDataCli(
+        CCountriesDictionaryCli DictionaryCli,
+        IGkLog Log)
+        {
+
+            m_Log = Log.Duplicate("CCountryDataCli");
+            m_DictionaryCli = DictionaryCli;
+
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Disposing)
+        {
+        }
+
+        public virtual BaseTypes.Id<BaseTypes.COfficeCountry> GetId()
+        {
+            return m_Id;
+        }
+        public void SetId(BaseTypes.Id<BaseTypes.COfficeCountry> Id)
+        {
+            m_Id = Id;
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

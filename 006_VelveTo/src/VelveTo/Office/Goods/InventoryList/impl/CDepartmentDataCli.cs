@@ -1,0 +1,44 @@
+using System;
+using CoreCli.Log;
+using BaseTypes = CoreCs.BaseTypes;
+
+namespace VelveTo.Office.Goods.InventoryList.impl
+{
+
+    internal class CDepartmentDataCli : IGkDepartmentData, IDisposable
+    {
+        private IGkLog m_Log;
+        private BaseTypes.Id<BaseTypes.CDepartment> m_Id;
+        private CDepartmentsDictionaryCli m_DictionaryCli;
+
+        public CDepartmentDataCli(
+        CDepartmentsDictionaryCli DictionaryCli,
+        IGkLog Log)
+        {
+
+            m_Log = Log.Duplicate("CCDepartmentDataCli");
+            m_DictionaryCli = DictionaryCli;
+
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Disposing)
+        {
+        }
+
+        public virtual BaseTypes.Id<BaseTypes.CDepartment> GetId()
+        {
+            return m_Id;
+        }
+        public void SetId(BaseTypes.Id<BaseTypes.CDepartment> Id)
+        {
+            m_Id = Id;
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

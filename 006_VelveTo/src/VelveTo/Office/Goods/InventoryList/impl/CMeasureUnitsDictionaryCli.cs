@@ -1,0 +1,179 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using VelveTo;
+using VelveTo.Common;
+using GasKit.DBaseAgentGoods;
+using CoreCli;
+using CoreCli.Log;
+using CoreCs;
+using CoreCs.BaseTypes;
+
+
+namespace VelveTo.Office.Goods.InventoryList.impl
+{
+  internal unsafe class CMeasureUnitsDictionaryCli : IGkMeasureUnitList, IDisposable
+  {
+    #region IGkMeasureUnitList Members
+
+    #region events
+
+    public virtual event EventHandler<ItemsChangedEventArgs> ItemsChanged
+    {
+      [MethodImpl(MethodImplOptions.Synchronized)]
+      add
+      {
+        m_ItemsChanged += value;
+      }
+      [MethodImpl(MethodImplOptions.Synchronized)]
+      remove
+      {
+        m_ItemsChanged -= value;
+      }
+    }
+    private EventHandler<ItemsChangedEventArgs> m_ItemsChanged;
+    protected virtual void raise_ItemsChanged(object value0, ItemsChangedEventArgs value1)
+    {
+      EventHandler<ItemsChangedEventArgs> handler = m_ItemsChanged;
+      if (handler != null)
+      {
+        handler(value0, value1);
+      }
+    }
+
+    public virtual event EventHandler<ItemsListChangedEventArgs> ItemsListChanged
+    {
+      [MethodImpl(MethodImplOptions.Synchronized)]
+      add
+      {
+        m_ItemsListChanged += value;
+      }
+      [MethodImpl(MethodImplOptions.Synchronized)]
+      remove
+      {
+        m_ItemsListChanged -= value;
+      }
+    }
+    private EventHandler<ItemsListChangedEventArgs> m_ItemsListChanged;
+    protected virtual void raise_ItemsListChanged(object value0, ItemsListChangedEventArgs value1)
+    {
+      EventHandler<ItemsListChangedEventArgs> handler = m_ItemsListChanged;
+      if (handler != null)
+      {
+        handler(value0, value1);
+      }
+    }
+
+    #endregion
+
+
+    public virtual void EndUpdate() { m_InUpdateMode = false; }
+
+    public virtual IGkIdentifiable<COfficeMeasureUnit> GetListItemById(Id<COfficeMeasureUnit> Id)
+    {
+      if (!Id)
+        return null;
+
+      m_MeasureUnit.SetId(Id);
+      return m_MeasureUnit;
+    }
+
+    public virtual uint GetListItemsCount() { return m_Dictionary->GetListItemsCount(); }
+
+    public virtual Result CreateNewListItem(out Id<COfficeMeasureUnit> NewItemId)
+    {
+      NewItemId = default(Id<COfficeMeasureUnit>);
+      return (Result)ResCode.NOT_IMPLEMENTED;
+    }
+
+    public virtual Result RemoveListItem(Id<COfficeMeasureUnit> Id)
+    {
+      return (Result)ResCode.NOT_IMPLEMENTED;
+    }
+
+    #endregion
+
+
+    public CMeasureUnitsDictionaryCli(IDBaseGoods* DBaseGoods, IGkLog Log)
+    {
+      m_Log = Log.Duplicate("CMeasureUnitsDictionaryCli");
+      m_Goods = DBaseGoods;
+
+      m_MeasureUnit = new CMeasureUnitDataCli(this, Log);
+      CDBaseAgentGoodsDictUnits* dictionary = (CDBaseAgentGoodsDictUnits*)Module1.@new((uint)sizeof(CDBaseAgentGoodsDictUnits));
+      if (dictionary != null)
+      {
+        try
+        {
+          *dictionary = new CDBaseAgentGoodsDictUnits();
+        }
+        catch
+        {
+          Module1.delete(dictionary);
+          throw;
+        }
+      }
+      m_Dictionary = dictionary;
+    }
+
+    void dtor()
+    {
+      if (m_MeasureUnit != null)
+        m_MeasureUnit.Dispose();
+      m_MeasureUnit = null;
+      if (m_Dictionary != null)
+      {
+        m_Dictionary->DetachOwner();
+        Module1.delete(m_Dictionary);
+        m_Dictionary = null;
+      }
+    }
+
+    void fin()
+    {
+      if (m_MeasureUnit != null)
+        m_MeasureUnit.Dispose();
+      m_MeasureUnit = null;
+      if (m_Dictionary != null)
+      {
+        m_Dictionary->DetachOwner();
+        Module1.delete(m_Dictionary);
+        m_Dictionary = null;
+      }
+    }
+
+    public void ItemsListUpdated(ItemsListChangedEventArgs Args)
+    {
+      raise_ItemsListChanged(this, Args);
+    }
+
+    public CDBaseAgentGoodsDictUnits* GetNativeData() { return m_Dictionary; }
+
+    public IDBaseGoods* GetDBaseGoodsManager() { return m_Goods; }
+
+    private bool IsInUpdateMode() { return m_InUpdateMode; }
+    private void SetUpdateModeFlag(bool NewUpdateState) { m_InUpdateMode = NewUpdateState; }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose(bool disposing)
+    {
+      if (disposing)
+        this.fin();
+      else
+        this.dtor();
+    }
+
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+    bool m_InUpdateMode;
+    IGkLog m_Log;
+
+    IDBaseGoods* m_Goods;
+    CDBaseAgentGoodsDictUnits* m_Dictionary;
+    CMeasureUnitDataCli m_MeasureUnit;
+  }
+}

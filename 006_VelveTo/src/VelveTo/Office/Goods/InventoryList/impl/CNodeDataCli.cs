@@ -1,0 +1,44 @@
+using System;
+using CoreCli.Log;
+using BaseTypes = CoreCs.BaseTypes;
+
+namespace VelveTo.Office.Goods.InventoryList.impl
+{
+
+    internal class CNodeDataCli : IGkNodeData, IDisposable
+    {
+        private IGkLog m_Log;
+        private BaseTypes.Id<BaseTypes.COfficeGoodsNode> m_Id;
+        private CNodesDictionaryCli m_DictionaryCli;
+
+        public CNodeDataCli(
+        CNodesDictionaryCli DictionaryCli,
+        IGkLog Log)
+        {
+
+            m_Log = Log.Duplicate("CCNodeDataCli");
+            m_DictionaryCli = DictionaryCli;
+
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool Disposing)
+        {
+        }
+
+        public virtual BaseTypes.Id<BaseTypes.COfficeGoodsNode> GetId()
+        {
+            return m_Id;
+        }
+        public void SetId(BaseTypes.Id<BaseTypes.COfficeGoodsNode> Id)
+        {
+            m_Id = Id;
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

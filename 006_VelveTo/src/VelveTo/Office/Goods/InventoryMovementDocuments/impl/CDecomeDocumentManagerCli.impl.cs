@@ -1,0 +1,51 @@
+namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
+{
+    internal class CDecomeDocumentManagerCli
+        : CGoodDocumentManagerCli<IGkDecomeDocument, IGkDecomeDocumentItem>
+         , IGkDecomeDocumentManager
+    {
+        unsafe GasKit.DBaseAgentGoods.IDBaseDocEditGoodsDecome* m_DBaseNativeManager;
+        CDecomeDocumentCli m_Document;
+        public unsafe CDecomeDocumentManagerCli(GasKit.DBaseAgentGoods.IDBaseDocEditGoodsDecome* DBaseNativeManager, CoreCli.Log.IGkLog Log)
+            : base(Log.Duplicate("CDecomeDocumentManagerCli"))
+        {
+            bool fSucceeded = false;
+            try
+            {
+                m_DBaseNativeManager = DBaseNativeManager;
+                m_Document = new CDecomeDocumentCli(this.GetBaseDocumentsManager(), this, Log);
+                fSucceeded = true;
+            }
+            finally { if (!fSucceeded) base.Dispose(true); }
+        }
+
+        public unsafe GasKit.DBaseAgentGoods.IDBaseDocEditGoodsDecome* GetDBaseNativeManager() {
+            return m_DBaseNativeManager;
+        }
+
+        // GasKitCli.Common.impl.CDocumentBaseCli
+        protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
+        {
+            return m_Document;
+        }
+
+        // IDisposable
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool fDisposing)
+        {
+            if (fDisposing)
+            {
+                try {
+                     if (m_Document != null) { m_Document.Dispose(); m_Document = null; }
+                } finally { base.Dispose(true); }
+            }
+            else
+            {
+                try {
+                    if (m_Document != null) { m_Document.Dispose(); m_Document = null; }
+                }
+                finally { base.Dispose(false); }
+            }
+        }
+    }
+}

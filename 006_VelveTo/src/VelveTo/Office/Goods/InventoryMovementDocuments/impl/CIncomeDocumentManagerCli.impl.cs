@@ -1,0 +1,51 @@
+namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
+{
+    internal class CIncomeDocumentManagerCli
+        : CGoodDocumentManagerCli<IGkIncomeDocument, IGkIncomeDocumentItem>
+         , IGkIncomeDocumentManager
+    {
+        unsafe GasKit.DBaseAgentGoods.IDBaseDocEditGoodsIncome* m_DBaseNativeManager;
+        CIncomeDocumentCli m_Document;
+        public unsafe CIncomeDocumentManagerCli(GasKit.DBaseAgentGoods.IDBaseDocEditGoodsIncome* DBaseNativeManager, CoreCli.Log.IGkLog Log)
+            : base(Log.Duplicate("CIncomeDocumentManagerCli"))
+        {
+            bool fSucceeded = false;
+            try
+            {
+                m_DBaseNativeManager = DBaseNativeManager;
+                m_Document = new CIncomeDocumentCli(this.GetBaseDocumentsManager(), this, Log);
+                fSucceeded = true;
+            }
+            finally { if (!fSucceeded) base.Dispose(true); }
+        }
+
+        public unsafe GasKit.DBaseAgentGoods.IDBaseDocEditGoodsIncome* GetDBaseNativeManager() {
+            return m_DBaseNativeManager;
+        }
+
+        // GasKitCli.Common.impl.CDocumentBaseCli
+        protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
+        {
+            return m_Document;
+        }
+
+        // IDisposable
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool fDisposing)
+        {
+            if (fDisposing)
+            {
+                try {
+                     if (m_Document != null) { m_Document.Dispose(); m_Document = null; }
+                } finally { base.Dispose(true); }
+            }
+            else
+            {
+                try {
+                    if (m_Document != null) { m_Document.Dispose(); m_Document = null; }
+                }
+                finally { base.Dispose(false); }
+            }
+        }
+    }
+}

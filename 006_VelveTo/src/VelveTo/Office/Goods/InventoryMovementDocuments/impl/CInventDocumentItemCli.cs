@@ -1,0 +1,63 @@
+using CoreCli.Log;
+using CoreCs.NameAddr;
+using GasKitCommon.Businesses;
+using CoreCs.BaseTypes;
+using GasKitGoodTypes.Goods;
+using GasKitCford;
+using VelveTo.Common;
+
+namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
+{
+    unsafe class CInventDocumentItemCli : CGoodDocumentItemCli, IGkInventDocumentItem
+    {
+	CInventDocumentCli m_Document;
+	CInventDocumentManagerCli m_Manager;
+
+	public CInventDocumentItemCli(CInventDocumentCli Document, CInventDocumentManagerCli Manager, IGkLog Log)
+	    :base(Log.Duplicate("CInventDocumentItemCli"))
+	{
+	    try
+	    {
+		m_Document = Document;
+		m_Manager = Manager;
+	    }
+	    catch
+	    {
+		base.Dispose(true);
+		throw;
+	    }
+	}
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    DisposeManagedResources();
+                }
+                finally
+                {
+                    base.Dispose(disposing);
+                }
+            }
+            else
+            {
+                try
+                {
+                    DisposeNativeResources();
+                }
+                finally
+                {
+                    base.Dispose(disposing);
+                }
+            }
+        }
+        private void DisposeManagedResources()
+        {
+        }
+        private void DisposeNativeResources()
+        {
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using CoreCli.Log;
+using CoreCs.NameAddr;
+using GasKitCommon.Businesses;
+using CoreCs.BaseTypes;
+using GasKitGoodTypes.Goods;
+using GasKitCford;
+using VelveTo.Common;
+using GasKit.DBaseAgentGoods.IDBaseDocEditGoodsReturn;
+
+namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
+{
+    unsafe partial class CReturnDocumentCli : CGoodDocumentCli<IGkReturnDocumentItem>, IGkReturnDocument
+    {
+	CReturnDocumentManagerCli m_Manager;
+	CReturnDocumentItemCli m_Item;
+
+	unsafe CDocumentEditGoodsReturn* m_NativeDocument;
+
+	public unsafe CReturnDocumentCli(GasKit.Documents.IDocuments* Docs, CReturnDocumentManagerCli Manager, IGkLog Log)
+	    :base(Docs, Log.Duplicate("CReturnDocumentCli"))
+	{
+	    try
+	    {
+		m_Manager = Manager;
+		CDocumentEditGoodsReturn* Allocated = (CDocumentEditGoodsReturn*)Module1.@new(28u);
+		try
+		{
+		    m_NativeDocument = Allocated != null ? Module1.ConstructDocumentEditGoodsReturn(Allocated) : null;
+		}
+		catch
+		{
+		    Module1.delete(Allocated);
+		    throw;
+		}
+		m_Item = new CReturnDocumentItemCli(this, Manager, Log);
+	    }
+	    catch
+	    {
+		base.Dispose(true);
+		throw;
+	    }
+	}
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    DisposeManagedResources();
+                }
+                finally
+                {
+                    base.Dispose(disposing);
+                }
+            }
+            else
+            {
+                try
+                {
+                    ReleaseReturnDocumentUnmanaged();
+                }
+                finally
+                {
+                    base.Dispose(disposing);
+                }
+            }
+        }
+        private void DisposeManagedResources()
+        {
+	    ReleaseReturnDocumentUnmanaged();
+        }
+
+	public override IGkIdentifiable<CMisc> GetDocumentItemById(Id<CMisc> Id)
+	{
+	    if (!Id)
+		return null;
+	    m_Item.SetId(Id);
+            return m_Item;
+	}
+
+	public override unsafe UInt32 GetDocumentItemsCount()
+	{
+	    return Module1.WDocumentEditGoodsReturn.GetItemsCount(GetNativeData());
+	}
+
+	public unsafe CDocumentEditGoodsReturn* GetNativeData() { return m_NativeDocument; }
+    }
+}

@@ -1,0 +1,87 @@
+namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
+{
+    using CoreCli.Log;
+    using VelveTo.Common.impl;
+    using GasKit.DBaseAgentGoods;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+
+    internal class CReturnDocumentManagerCli : CGoodDocumentManagerCli<IGkReturnDocument, IGkReturnDocumentItem>, IGkReturnDocumentManager
+    {
+        private CReturnDocumentCli m_Document;
+        private unsafe IDBaseDocEditGoodsReturn* m_DBaseNativeManager;
+
+        public unsafe CReturnDocumentManagerCli(IDBaseDocEditGoodsReturn* DBaseNativeManager, IGkLog Log) : base(Log.Duplicate("CReturnDocumentManagerCli"))
+        {
+            bool constructed = false;
+            try
+            {
+                this.m_DBaseNativeManager = DBaseNativeManager;
+                this.m_Document = new CReturnDocumentCli(base.GetBaseDocumentsManager(), this, Log);
+                constructed = true;
+            }
+            finally
+            {
+                if (!constructed)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        private void Dispose_ManagedPart()
+        {
+            CReturnDocumentCli document = this.m_Document;
+            if (document != null)
+            {
+                ((IDisposable) document).Dispose();
+            }
+            this.m_Document = null;
+        }
+
+        private void Dispose_ManagedPartNoChecks()
+        {
+            CReturnDocumentCli document = this.m_Document;
+            if (document != null)
+            {
+                ((IDisposable) document).Dispose();
+            }
+            this.m_Document = null;
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    this.Dispose_ManagedPart();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    this.Dispose_ManagedPartNoChecks();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+
+        public unsafe IDBaseDocEditGoodsReturn* GetDBaseNativeManager() => 
+            this.m_DBaseNativeManager;
+
+        protected override CDocumentBaseCli GetDocumentBase() => 
+            this.m_Document;
+    }
+}

@@ -1,0 +1,708 @@
+using CoreCli;
+using LibCoreCli;
+using System;
+
+using CoreCs.Units.common.v2;
+using CoreCs.Units.common.v2.concrete;
+
+namespace VelveTo.SalesManager.BasketManager.impl
+{
+    using SalesManager.impl;
+
+unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCardAuthorizationProgressParams, IDisposable
+{
+    unsafe private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+    
+
+    public unsafe CBankCardAuthorizationProgressParamsCli(CBasketNotificationsCli BasketNotifications)
+    { m_BasketNotifications = BasketNotifications;
+      var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress*)NativeModule.Allocate(96u);
+      bool constructed = false;
+      try
+      {
+          if (p != null)
+              m_NativeData = NativeModule.InitBankCardAuthorizationProgress(p);
+          constructed = true;
+      }
+      finally
+      {
+          if (!constructed)
+              NativeModule.Free(p);
+      }
+    }
+
+   unsafe private void
+   FinalizeNativeData()
+   {
+       NativeModule.DeleteBankCardAuthorizationProgress(ref m_NativeData);
+   }
+
+   unsafe private void
+   DestroyNativeData()
+   {
+       NativeModule.DeleteBankCardAuthorizationProgress(ref m_NativeData);
+   }
+
+   unsafe protected virtual void
+   Dispose(Boolean disposing)
+    {
+        if (disposing)
+           DestroyNativeData();
+        else FinalizeNativeData();
+    }
+
+   public void Dispose()
+   {
+       Dispose(true);
+       GC.SuppressFinalize(this);
+   }
+
+    #region Implementation
+    unsafe public virtual CoreCli.Result
+    /// <summary>
+    /// получить значение параметра TBankCardAuthorizationProgressStates
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetProgressState(LibCoreCli.IUpdatableValue<TBankCardAuthorizationProgressStates> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
+        if (d == null)
+        {
+            return UpdateHelper.SetCardAuthProgressState(Value, default(TBankCardAuthorizationProgressStates));
+        }
+
+        return UpdateHelper.SetCardAuthProgressState(Value, (TBankCardAuthorizationProgressStates)d->State);
+    }
+
+    unsafe public virtual void
+    /// <summary>
+    /// получить значение параметра newMoneySum
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetNewMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearSum(Value);
+            return ;
+        }
+
+        UpdatableValueHelper.Update(&(d->NewMoneyState), Value);
+    }
+
+    unsafe public virtual void
+    /// <summary>
+    /// получить значение параметра oldMoneySum
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetOldMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearSum(Value);
+            return ;
+        }
+
+        UpdatableValueHelper.Update(&(d->OldMoneyState), Value);        
+    }
+
+    unsafe public virtual void
+    /// <summary>
+    /// получить значение параметра isStorno
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+     GetIsStorno(LibCoreCli.IUpdatableValue<Boolean> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
+        if (d == null)
+        {
+           UpdateHelper.SetBool(Value, false);
+            return ;
+        }
+
+      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::GasKit.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
+         
+    }
+    #endregion
+}
+
+unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCardAuthorizationResultParams, IDisposable
+{
+    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+
+    public unsafe CBankCardAuthorizationResultParamsCli(CBasketNotificationsCli BasketNotifications)
+    {
+        m_BasketNotifications = BasketNotifications;
+        var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult*)NativeModule.Allocate(96u);
+        bool constructed = false;
+        try
+        {
+            if (p != null)
+                m_NativeData = NativeModule.InitBankCardAuthorizationResult(p);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                NativeModule.Free(p);
+        }
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+#region Implementation
+ 
+   unsafe public virtual void
+    /// <summary>
+    /// получить значение параметра newMoneySum
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetNewMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearSum(Value);
+            return ;
+        }
+        UpdatableValueHelper.Update(&(d->NewMoneyState), Value);
+    } 
+
+    unsafe public virtual void
+    /// <summary>
+    /// получить значение параметра oldMoneySum
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetOldMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearSum(Value);
+            return ;
+        }
+         UpdatableValueHelper.Update(&(d->OldMoneyState), Value);
+    }
+
+    unsafe public virtual void
+    /// <summary>
+    /// получить значение параметра isStorno
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+     GetIsStorno(LibCoreCli.IUpdatableValue<Boolean> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* d = GetNativeData();
+        if (d == null)
+        {
+           UpdateHelper.SetBool(Value, false);
+            return ;
+        }
+
+      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::GasKit.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
+        
+    } 
+    #endregion
+}
+
+unsafe internal partial class CBankCardConfirmPaymentsRemoveParamsCli: IGkBankCardConfirmPaymentsRemoveParams, IDisposable
+{
+    unsafe private  global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+    
+    public unsafe CBankCardConfirmPaymentsRemoveParamsCli(CBasketNotificationsCli BasketNotifications)
+    {    m_BasketNotifications = BasketNotifications;
+     var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove*)NativeModule.Allocate(44u);
+     bool constructed = false;
+     try
+     {
+         if (p != null)
+             m_NativeData = NativeModule.InitBankCardConfirmPaymentsRemove(p);
+         constructed = true;
+     }
+     finally
+     {
+         if (!constructed)
+             NativeModule.Free(p);
+     }
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    #region Implementation
+        public unsafe virtual uint GetBankCardTerminalsCount()
+        {
+            var d = GetNativeData();
+            if (d == null)
+                return 0;
+
+            return (UInt32)(((int)d->PaymentEntities.m_Impl.m_Last - (int)d->PaymentEntities.m_Impl.m_First) / 12);
+        }
+    #endregion
+}
+
+unsafe internal partial class CBankCardPaymentSumTooLargeParamsCli: IGkBankCardPaymentSumTooLargeParams, IDisposable
+{
+    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+    
+    public unsafe CBankCardPaymentSumTooLargeParamsCli(CBasketNotificationsCli BasketNotifications)
+    {
+        m_BasketNotifications = BasketNotifications;
+        var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge*)NativeModule.Allocate(48u);
+        bool constructed = false;
+        try
+        {
+            if (p != null)
+            {
+                NativeModule.InitMoneyUnit(&(p->MinMoneyState));
+                NativeModule.InitMoneyUnit(&(p->MaxMoneyState));
+                m_NativeData = p;
+            }
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                NativeModule.Free(p);
+        }
+    }
+
+    unsafe public virtual CoreCli.Result
+    /// <summary>
+    /// получить значение параметра paymentSum
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetPaymentSum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearSum(Value);
+            return CoreCli.ResCode.OLD_POINTER;
+        }
+
+        return UpdatableValueHelper.Update(&(d->MinMoneyState), Value);
+    }
+
+        
+    unsafe public virtual CoreCli.Result
+    /// <summary>
+    /// получить значение параметра basketSum
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetBasketSum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearSum(Value);
+            return CoreCli.ResCode.OLD_POINTER;
+        }
+
+        return UpdatableValueHelper.Update(&(d->MaxMoneyState), Value);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+}
+
+unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkBankCardPrepareForSumAuthorizationParams, IDisposable
+{
+    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+
+    public unsafe CBankCardPrepareForSumAuthorizationParamsCli(CBasketNotificationsCli BasketNotifications)
+    { m_BasketNotifications = BasketNotifications;
+    var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization*)NativeModule.Allocate(80u);
+    bool constructed = false;
+    try
+    {
+        if (p != null)
+            m_NativeData = NativeModule.InitBankCardPrepareForSumAuthorization(p);
+        constructed = true;
+    }
+    finally
+    {
+        if (!constructed)
+            NativeModule.Free(p);
+    }
+    }
+
+    unsafe public virtual void
+    GetNewMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearSum(Value);
+            return;
+        }
+
+        UpdatableValueHelper.Update(&(d->NewMoneyState), Value);
+         
+        
+    }
+
+    unsafe public virtual void
+    /// <summary>
+    /// получить значение параметра oldMoneySum
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetOldMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
+    {    
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearSum(Value);
+            return;
+        }
+
+        UpdatableValueHelper.Update(&(d->OldMoneyState), Value);
+         
+        
+    }
+
+    unsafe public virtual void
+    /// <summary>
+    /// получить значение параметра isStorno
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetIsStorno(LibCoreCli.IUpdatableValue<Boolean> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* d = GetNativeData();
+
+        if (d == null)
+        {
+                 UpdateHelper.SetBool(Value, false);
+                return ;
+        }
+
+      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::GasKit.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+}
+
+unsafe internal partial class CBreakedPumpingWithThresholdDiscountParamsCli: IGkBreakedPumpingWithThresholdDiscountParams, IDisposable
+{
+    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+
+    public unsafe CBreakedPumpingWithThresholdDiscountParamsCli(CBasketNotificationsCli BasketNotifications)
+    {
+        m_BasketNotifications = BasketNotifications;
+        var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount*)NativeModule.Allocate(40u);
+        bool constructed = false;
+        try
+        {
+            if (p != null)
+            {
+                int* head = (int*)p;
+                int* flags = (int*)((byte*)p + 4);
+                *head = 0;
+                *flags = 0;
+                *flags = (*flags & -13767) | 2616;
+                *flags = *flags & -134201345;
+                *head = 0;
+                *flags = *flags & -2;
+                *head = 0;
+                *flags = *flags & -2;
+                NativeModule.InitMoneyUnit(&(p->MoneyState));
+                m_NativeData = p;
+            }
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                NativeModule.Free(p);
+        }
+    }
+
+
+    unsafe public virtual void
+    /// <summary>
+    /// получить значение параметра moneySum
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+    GetMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearSum(Value);
+            return ;
+        }
+
+        UpdatableValueHelper.Update(&(d->MoneyState), Value);
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+}
+
+unsafe internal partial class CCardReadingExpiredParamsCli: IGkCardReadingExpiredParams, IDisposable
+{
+
+    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+    public unsafe CCardReadingExpiredParamsCli(CBasketNotificationsCli BasketNotifications)
+    {
+        m_BasketNotifications = BasketNotifications;
+         var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired*)NativeModule.Allocate(44u);
+         bool constructed = false;
+         try
+         {
+             if (p != null)
+                 m_NativeData = NativeModule.InitCardReadingExpired(p);
+             constructed = true;
+         }
+         finally
+         {
+             if (!constructed)
+                 NativeModule.Free(p);
+         }
+    }
+
+    private void
+    DestroyNativeData()
+    {
+        FinalizeNativeData();
+    }
+
+    unsafe protected virtual void
+    Dispose(Boolean disposing)
+    {
+        if( disposing)
+          DestroyNativeData();
+       else 
+       FinalizeNativeData();
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+}
+
+
+internal unsafe partial class CChangingPayModeAfterPumpStartedParamsCli: IGkChangingPayModeAfterPumpStartedParams, IDisposable
+{
+    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+    
+    public unsafe CChangingPayModeAfterPumpStartedParamsCli(CBasketNotificationsCli BasketNotifications)
+   {
+
+    m_BasketNotifications = BasketNotifications;
+    var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted*)NativeModule.Allocate(28u);
+    bool constructed = false;
+    try
+    {
+        if (p != null)
+            m_NativeData = NativeModule.InitChangingPayModeAfterPumpStarted(p);
+        constructed = true;
+    }
+    finally
+    {
+        if (!constructed)
+            NativeModule.Free(p);
+    }
+   }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+}
+
+internal unsafe partial class CCheckingForcedMarkedCodeParamsCli: IGkCheckingForcedMarkedCodeParams, IDisposable
+{
+    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+
+        public unsafe CCheckingForcedMarkedCodeParamsCli( CBasketNotificationsCli BasketNotifications)
+        {
+                m_BasketNotifications = BasketNotifications;
+                 var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode*)NativeModule.Allocate(24u);
+                 bool constructed = false;
+                 try
+                 {
+                     if (p != null)
+                         m_NativeData = NativeModule.InitCheckingForcedMarkedCode(p);
+                     constructed = true;
+                 }
+                 finally
+                 {
+                     if (!constructed)
+                         NativeModule.Free(p);
+                 }
+        }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+}
+
+unsafe internal partial class CChooseForcedMarkedPriceParamsCli: IGkChooseForcedMarkedPriceParams, IDisposable
+{
+
+    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+    public  unsafe CChooseForcedMarkedPriceParamsCli(CBasketNotificationsCli BasketNotifications)
+        {
+            m_BasketNotifications = BasketNotifications;
+            var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice*)NativeModule.Allocate(64u);
+            bool constructed = false;
+            try
+            {
+                if (p != null)
+                    m_NativeData = NativeModule.InitChooseForcedMarkedPrice(p);
+                constructed = true;
+            }
+            finally
+            {
+                if (!constructed)
+                    NativeModule.Free(p);
+            }
+        }
+
+    unsafe private void
+    FinalizeNativeData()
+    {
+        NativeModule.DeleteChooseForcedMarkedPrice(ref m_NativeData);
+    }
+
+    unsafe private void
+    DestroyNativeData()
+    {
+        NativeModule.DeleteChooseForcedMarkedPrice(ref m_NativeData);
+    }
+
+    unsafe protected virtual void
+      Dispose(Boolean disposing)
+    {
+
+        if (disposing)
+           DestroyNativeData();
+        else FinalizeNativeData();
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    #region Implementation
+    public unsafe virtual CoreCli.Result
+    /// <summary>
+    /// получить значение параметра forcedMarkedPrice
+    /// </summary>
+    /// <param name="Value"> значение параметра </param>
+        GetForcedMarkedPrice(LibCoreCli.IUpdatableValue<MeasureData<IPrice>> Value)
+    {
+        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* d = GetNativeData();
+        if (d == null)
+        {
+            UpdatableValueHelper.ClearPrice(Value);
+            return CoreCli.ResCode.OLD_POINTER;      
+        }
+
+        return VelveTo.UpdatableValueHelper.UpdateFromPriceUnit(&(d->Price), Value);
+    }
+
+
+
+    #endregion
+}
+
+internal unsafe partial class CEquipmentMonitorDataParamsCli: IGkEquipmentMonitorDataParams, IDisposable
+{  private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+
+	  unsafe public virtual UInt32
+    GetExpiredEquipmentsCount()
+    {
+    global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* d =GetNativeData();
+    if (d == null)
+                return 0;
+            
+    return (System.UInt32)(((int)d->ExpiredEquipments.m_Impl.m_Last-(int)d->ExpiredEquipments.m_Impl.m_First)/40);
+        
+    }
+
+  unsafe public virtual UInt32
+  GetWarningEquipmentsCount()
+  {
+    global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* d = GetNativeData();
+    if (d == null)
+       return 0;
+
+    return (System.UInt32)(((int)d->WarningEquipments.m_Impl.m_Last - (int)d->WarningEquipments.m_Impl.m_First) / 40);
+        
+  }
+
+  public void Dispose()
+  {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+  }
+}
+
+unsafe internal partial class CErrorOccuredWhileGisMtCheckParamsCli: IGkErrorOccuredWhileGisMtCheckParams, IDisposable
+{
+    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck* m_NativeData;
+    private CBasketNotificationsCli m_BasketNotifications;
+
+    public unsafe CErrorOccuredWhileGisMtCheckParamsCli(CBasketNotificationsCli BasketNotifications)
+    {
+      m_BasketNotifications = BasketNotifications;
+       var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck*)NativeModule.Allocate(104u);
+       bool constructed = false;
+       try
+       {
+           if (p != null)
+               m_NativeData = NativeModule.InitErrorOccuredWhileGisMtCheck(p);
+           constructed = true;
+       }
+       finally
+       {
+           if (!constructed)
+               NativeModule.Free(p);
+       }
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+}
+}

@@ -1,0 +1,160 @@
+#pragma warning disable 109
+
+using System;
+using System.Resources;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Drawing.Imaging;
+
+
+using System.Windows.Markup;
+using System.Windows.Media.Animation;
+using System.Windows.Media.Effects;
+
+using Microsoft.VisualC;
+
+using System.Windows.Forms;
+
+using GasKit.CorePrecompiled;
+using CoreCs.Collections.common;
+using CoreCs.Collections.common.readOnlyValueContainer;
+using CoreCs.Collections.common.valueContainer;
+using GasKit.CoreType;
+using CoreCs.errorsys.common;
+using GasKit.TResultStuff;
+using CoreCs.Types.common.v2;
+using CoreCs.Types.common.v2.dateTime;
+
+namespace VelveTo.SalesManager.BasketManager.impl
+{
+    unsafe partial class CSolroZoCardsCardBalanceResultParamsCli
+        : IGkSolroZoCardsCardBalanceResultParams, IDisposable
+    {
+        private GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* m_NativeData;
+        private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
+
+        public CSolroZoCardsCardBalanceResultParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
+        {
+            m_BasketNotifications = BasketNotifications;
+            GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult*)global::Module1.@new(208u);
+            try
+            {
+                if (pData != null)
+                {
+                    m_NativeData = global::Module1.InitCardBalanceResult(pData);
+                }
+            }
+            catch
+            {
+                global::Module1.delete((void*)pData);
+                throw;
+            }
+        }
+
+        public virtual unsafe global::CoreCli.Result GetCardType(global::LibCoreCli.IUpdatableValue<Nullable<global::TSolroZoCardsTypes>> Value)
+        {
+            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            Nullable<global::TSolroZoCardsTypes> uVal;
+            if(pData == null)
+            {
+                Nullable<global::TSolroZoCardsTypes> uVal1 = default(global::TSolroZoCardsTypes);
+                return global::VelveTo.UpdateHelper.SetNullableSolroZoCardType(Value, uVal1);
+            }
+            else
+            {
+                uVal =(global::TSolroZoCardsTypes)(*(uint*)(((byte*)pData) + 40));
+            }
+            return global::VelveTo.UpdateHelper.SetNullableSolroZoCardType(Value, uVal);
+        }
+
+        public virtual unsafe void GetTotalSumLimit(global::LibCoreCli.IUpdatableValue<global::CoreCs.Units.common.v2.MeasureData<global::CoreCs.Units.common.v2.concrete.ISum>> Value)
+        {
+            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            if(pData == null)
+            {
+                global::VelveTo.UpdatableValueHelper.ClearSum(Value);
+                return ;
+            }
+            else
+            {
+                global::VelveTo.UpdatableValueHelper.Update((global::GasKit.GkTypes.CMoneyUnit*)(((byte*)pData) + 128), Value);
+            }
+        }
+
+        public virtual unsafe void GetTotalAvailableBonuses(global::LibCoreCli.IUpdatableValue<global::CoreCs.Units.common.v2.MeasureData<global::CoreCs.Units.common.v2.concrete.ISum>> Value)
+        {
+            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            if(pData == null)
+            {
+                global::VelveTo.UpdatableValueHelper.ClearSum(Value);
+                return ;
+            }
+            else
+            {
+                global::VelveTo.UpdatableValueHelper.UpdateFromBonusSum((global::GasKit.GkTypes.CBonus*)(((byte*)pData) + 152), Value);
+            }
+        }
+
+        public virtual unsafe uint GetDepartmentsCount()
+        {
+            uint result;
+            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            if(pData == null)
+            {
+                result = 0u;
+            }
+            else
+            {
+                result = (uint)((*(int*)((((byte*)pData) + 108) + 4) - *(int*)(((byte*)pData) + 108)) / 12);
+            }
+            return result;
+        }
+
+        public virtual unsafe uint GetFuelInfosCount()
+        {
+            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            return ((pData != null) ? (uint)((*(int*)((((byte*)pData) + 76) + 4) - *(int*)(((byte*)pData) + 76)) >> 6) : (0u));
+        }
+
+        public virtual unsafe uint GetConflictedDepartmentsCount()
+        {
+            uint result;
+            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            if(pData == null)
+            {
+                result = 0u;
+            }
+            else
+            {
+                result = (uint)((*(int*)((((byte*)pData) + 192) + 4) - *(int*)(((byte*)pData) + 192)) / 12);
+            }
+            return result;
+        }
+
+        public virtual unsafe uint GetConflictedFuelKindsCount()
+        {
+            uint result;
+            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            if(pData == null)
+            {
+                result = 0u;
+            }
+            else
+            {
+                result = (uint)((*(int*)((((byte*)pData) + 176) + 4) - *(int*)(((byte*)pData) + 176)) / 12);
+            }
+            return result;
+        }
+
+        #region IDisposable members
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        #endregion
+    }
+}

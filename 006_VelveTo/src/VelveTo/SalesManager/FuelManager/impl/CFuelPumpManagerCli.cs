@@ -1,0 +1,128 @@
+using System;
+using VelveTo.Common;
+using VelveTo.Common.impl;
+using VelveTo.SalesEnvironment;
+using VelveTo.SalesEnvironment.impl;
+using VelveTo.SalesManager;
+using VelveTo.SalesManager.impl;
+using QuateVel;
+using RtfZmq;
+using QuateVel.SalesManagerAgent;
+using LayoutManager;
+using LibCliTypes;
+using LibCliCommon;
+using LibCoreCli;
+using CoreCs.BaseTypes;
+using CoreCli;
+using TransactionCs.Common;
+using VelveTo.Authorization;
+using CoreCli.Log;
+
+namespace VelveTo.SalesManager.FuelManager.impl
+{
+    internal class CFuelPumpManagerCli : IGkFuelPumpManager
+    {
+        #region Constructor
+        public CFuelPumpManagerCli(CSalesFuelManagerCli SalesFuelManagerCli, IGkLog Log)
+        {
+            m_Log = Log;
+            m_SalesFuelManagerCli = SalesFuelManagerCli;
+            m_FuelPump = new CFuelPumpCli(SalesFuelManagerCli);
+        }
+
+        #endregion
+
+
+        #region IGkFuelPumpManager Members
+
+        public virtual event EventHandler<EventArgs> ManagerStateChanged;
+        protected virtual void raise_ManagerStateChanged(Object sender, EventArgs e)
+        {
+            var evt = ManagerStateChanged;
+            if (evt != null)
+                evt(sender, e);
+        }
+        public virtual event EventHandler<ItemsChangedEventArgs> ItemsChanged;
+        protected virtual void raise_ItemsChanged(Object sender, ItemsChangedEventArgs e)
+        {
+            var evt = ItemsChanged;
+            if (evt != null)
+                evt(sender, e);
+        }
+        public virtual event EventHandler<ItemsListChangedEventArgs> ItemsListChanged;
+        protected virtual void raise_ItemsListChanged(Object sender, ItemsListChangedEventArgs e)
+        {
+            var evt = ItemsListChanged;
+            if (evt != null)
+                evt(sender, e);
+        }
+
+        public virtual uint GetFuelPumpsCount()
+        {
+            var data = m_SalesFuelManagerCli.GetFuelState();
+            return CFuelState.get_FuelPumpsCount(data);
+        }
+        public virtual IGkFuelPump GetFuelPump(Id<CPump> PumpId)
+        {
+            m_FuelPump.SetId(PumpId);
+            return m_FuelPump;
+        }
+        public virtual CoreCli.Result CanAutostart(IUpdatableValue<bool?> Value)
+        {
+            return UpdateHelper.SetOptionalBool(Value, m_CanAutostart);
+        }
+        public virtual CoreCli.Result CanStopAllPumps(IUpdatableValue<bool?> Value)
+        {
+            return UpdateHelper.SetOptionalBool(Value, m_CanStopAllPumps);
+        }
+        public virtual CoreCli.Result IsAutostartPumpsEnabled(IUpdatableValue<bool?> Value)
+        {
+            return UpdateHelper.SetOptionalBool(Value, m_IsAutostartPumpsEnabled);
+        }
+        public virtual void BeginUpdate()
+        {
+            m_SalesFuelManagerCli.BeginUpdate();
+        }
+        public virtual void EndUpdate()
+        {
+            m_SalesFuelManagerCli.EndUpdate();
+        }
+
+
+        #endregion
+
+        #region Internal functions
+
+        public void FuelPumpsSectionUpdated(ItemsChangedEventArgs ChangedItems)
+        {
+            raise_ItemsChanged(this, ChangedItems); ;
+        }
+        public void FuelPumpItemsListUpdated(ItemsListChangedEventArgs Args)
+        {
+            raise_ItemsListChanged(this, Args);
+        }
+        public unsafe void FuelPumpsManagerStateUpdated(CCommonDef.CSalesStatus* SalesStatus)
+        {
+            m_IsAutostartPumpsEnabled = (*SalesStatus & CCommonDef.CSalesStatus.F_SALESSTATUS_AUTOSTART_PUMPS_ENABLED) != 0;
+            m_CanStopAllPumps = (*SalesStatus & CCommonDef.CSalesStatus.F_SALESSTATUS_CAN_STOPALLPUMPS) != 0;
+            m_CanAutostart = (*SalesStatus & CCommonDef.CSalesStatus.F_SALESSTATUS_CANAUTOSTART) != 0;
+
+            raise_ManagerStateChanged(this, EventArgs.Empty);
+        }
+
+        #endregion
+
+        #region Fields
+
+        private IGkLog m_Log;
+
+        bool m_CanAutostart;
+        bool m_CanStopAllPumps;
+        bool m_IsAutostartPumpsEnabled;
+
+        protected CSalesFuelManagerCli m_SalesFuelManagerCli;
+        protected CFuelPumpCli m_FuelPump;
+
+        #endregion
+    }
+}

@@ -1,0 +1,36 @@
+using CoreCs.BaseTypes;
+using VelveTo.SalesEnvironment;
+using VelveTo.SalesEnvironment.impl;
+using CoreCli;
+using VelveTo.Common;
+using LibCliCommon;
+using LibCliTypes;
+using VelveTo.Common.impl;
+using LayoutManager;
+
+namespace VelveTo.SalesManager.FuelManager.impl
+{
+    internal class CFuelTankCli : IGkFuelTank
+    {
+        CSalesFuelManagerCli m_SalesFuelManagerCli;
+        private Id<CFuelTank> m_Id;
+        
+        public CFuelTankCli(CSalesFuelManagerCli SalesFuelManagerCli)
+        {
+            m_SalesFuelManagerCli = SalesFuelManagerCli;
+        }
+        public void SetId(Id<CFuelTank> TankId)
+        {
+            m_Id = TankId;
+        }
+
+        #region IGkFuelTank Members
+
+        public virtual Id<CFuelTank> GetFuelTankId()
+        {
+            return m_Id;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,36 @@
+using System.Diagnostics.CodeAnalysis;
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Common;
+using VelveTo.SalesManager.GoodsManager;
+using GasKit;
+
+namespace VelveTo.SalesManager.GoodsManager.impl
+{
+    internal class CDepartmentCli : IGkDepartment
+    {
+        /** Лог */
+        private IGkLog m_Log;
+        /** Менеджер подразделений (регистр) */
+        private СSalesDepartmentsManagerCli m_SalesDepartmentsManager;
+        /** Идентификатор */
+        private Id<CoreCs.BaseTypes.CDepartment> m_Id;
+        /** Данные */
+        private unsafe ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* m_DepartmentInfo;
+
+        /** Конструктор */
+        public CDepartmentCli(СSalesDepartmentsManagerCli SalesDepartmentsManager, IGkLog Log)
+        {
+            m_Log = Log.Duplicate("CDepartmentCli");
+            m_SalesDepartmentsManager = SalesDepartmentsManager;
+        }
+
+        /** Установить идентификатор подразделения
+         * DepartmentId  - идентификатор подразделения
+         */
+        public void SetId(Id<CoreCs.BaseTypes.CDepartment> DepartmentId)
+        {
+            m_Id = DepartmentId;
+        }
+    } // Class
+} // Namespace

@@ -1,0 +1,66 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Common;
+using VelveTo.SalesManager.GoodsManager;
+using GasKit;
+
+namespace VelveTo.SalesManager.GoodsManager.impl
+{
+    internal class CGoodsCli : IGkGoods
+    {
+        /** Лог */
+        private IGkLog m_Log;
+        /** Менеджер товаров и услуг (регистр) */
+        private CSalesGoodsManagerCli m_SalesGoodsManager;
+        /** Идентификатор */
+        private Id<CoreCs.BaseTypes.CGoods> m_Id;
+        /** Данные */
+        private unsafe ISalesGoodsManager.CAvailableGoods.CGoodsInfo* m_GoodsInfo;
+
+        /** Конструктор */
+        public CGoodsCli(CSalesGoodsManagerCli SalesGoodsManager, IGkLog Log)
+        {
+            m_Log = Log.Duplicate("CGoodsCli");
+            m_SalesGoodsManager = SalesGoodsManager;
+        }
+
+        /** Установить идентификатор товара 
+         * GoodsId - идентификатор товара
+         */
+        public void SetId(Id<CoreCs.BaseTypes.CGoods> GoodsId)
+        {
+            m_Id = GoodsId;
+        }
+        /** Получить идентификатор товара (IGkGoods) */
+        public virtual Id<CoreCs.BaseTypes.CGoods> GetGoodsId()
+        {
+            return m_Id;
+        }
+        /** Проверить доступность (IGkGoods)
+         */
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual bool IsValid()
+        {
+            return m_SalesGoodsManager.IsValid();
+        }
+
+        /** Преобразовать native единицу продажи в тип клиента */
+        private unsafe GkSalableUnitCfg NativeSalableUnitToCli(GasKit.GkTypes.CSalableUnit* SalableUnit)
+        {
+            GkSalableUnitCfg Res;
+
+            if ((byte)((SalableUnit->Bitfield0 & 262112u) == 6464u ? 1 : 0) != 0)
+            {
+                Res = GkSalableUnitCfg.GkSalableUnitVolume;
+            }
+            else
+            {
+                Res = GkSalableUnitCfg.GkSalableUnitMass;
+            }
+
+            return Res;
+        }
+    } // Class
+} // Namespace

@@ -1,0 +1,34 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using GasKit;
+
+namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
+{
+    internal class CCardsGroupDepartmentCli : IGkCardsGroupDepartment
+    {
+        /** Идентификатор подразделения */
+        private Id<CDepartment> m_Id;
+        /** Группа карт */
+        private CCardsGroupCli m_CardsGroup;
+
+        /** Конструктор */
+        public CCardsGroupDepartmentCli(CCardsGroupCli CardsGroup)
+        {
+            m_CardsGroup = CardsGroup;
+        }
+
+        /** Получить идентификатор подразделения (IGkCardsGroupDepartment) */
+        public virtual Id<CDepartment> GetDepartmentId()
+        {
+            return m_Id;
+        }
+
+        /** Установить идентификатор подразделения
+         * Id - идентификатор подразделения
+         */
+        public void SetId(Id<CDepartment> Id)
+        {
+            m_Id = Id;
+        }
+    } // Class
+} // Namespace

@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.InteropServices;
+using QuateVel.SalesManagerAgent.CProblemsDef;
+
+namespace VelveTo.SalesManager.ProblemStatusManager.impl
+{
+    internal unsafe class CProblemBankCardTerminalShiftOpenParamsCli : IGkProblemBankCardTerminalShiftOpenParams, IDisposable
+    {
+        private CProblemCli m_Problem;
+        private CSalesProblemBankCardTerminalShiftOpenStruct* m_Data;
+
+        public CProblemBankCardTerminalShiftOpenParamsCli(CProblemCli Problem)
+        {
+            m_Problem = Problem;
+            CSalesProblemBankCardTerminalShiftOpenStruct* data = (CSalesProblemBankCardTerminalShiftOpenStruct*)global::Module1.@new(12u);
+            if (data != null)
+            {
+                int* header = (int*)data;
+                header[0] = 0;
+                // Packed word: bit 0 cleared, bits 1..13 hold the object type code, bits 14..26 cleared.
+                header[1] = 1205 << 1;
+            }
+            m_Data = data;
+        }
+
+        ~CProblemBankCardTerminalShiftOpenParamsCli()
+        {
+            Dispose(false);
+        }
+
+        private void ReleaseData()
+        {
+            CSalesProblemBankCardTerminalShiftOpenStruct* _this = m_Data;
+            if (_this != null)
+            {
+                global::Module1.delete(_this);
+            }
+            m_Data = null;
+        }
+
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                CSalesProblemBankCardTerminalShiftOpenStruct* _this = m_Data;
+                if (_this != null)
+                {
+                    global::Module1.delete(_this);
+                }
+                m_Data = null;
+            }
+            else
+            {
+                ReleaseData();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.InteropServices;
+using QuateVel.GkMisc;
+using QuateVel.SalesManagerAgent.CProblemsDef;
+
+namespace VelveTo.SalesManager.ProblemStatusManager.impl
+{
+    internal unsafe class CProblemFuelOverfillParamsCli : IGkProblemFuelOverfillParams, IDisposable
+    {
+        private CProblemCli m_Problem;
+        private CSalesProblemFuelOverfillStruct* m_Data;
+
+        public CProblemFuelOverfillParamsCli(CProblemCli Problem)
+        {
+            m_Problem = Problem;
+            CSalesProblemFuelOverfillStruct* data = (CSalesProblemFuelOverfillStruct*)global::Module1.@new(16u);
+            if (data != null)
+            {
+                int* fields = (int*)data;
+                fields[0] = 0;
+                fields[1] = 0;
+                fields[2] = 0;
+            }
+            m_Data = data;
+        }
+
+        ~CProblemFuelOverfillParamsCli()
+        {
+            Dispose(false);
+        }
+
+        private void ReleaseData()
+        {
+            CSalesProblemFuelOverfillStruct* _this = m_Data;
+            if (_this != null)
+            {
+                global::Module1.ClearContainerBase((ContainerBase*)_this);
+                global::Module1.delete(_this);
+            }
+            m_Data = null;
+        }
+
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                CSalesProblemFuelOverfillStruct* _this = m_Data;
+                if (_this != null)
+                {
+                    global::Module1.DisposeFuelOverfill(_this);
+                    global::Module1.delete(_this);
+                }
+                m_Data = null;
+            }
+            else
+            {
+                ReleaseData();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

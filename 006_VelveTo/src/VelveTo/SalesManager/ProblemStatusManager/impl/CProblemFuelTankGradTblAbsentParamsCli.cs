@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.InteropServices;
+using QuateVel.SalesManagerAgent.CProblemsDef;
+
+namespace VelveTo.SalesManager.ProblemStatusManager.impl
+{
+    internal unsafe class CProblemFuelTankGradTblAbsentParamsCli : IGkProblemFuelTankGradTblAbsentParams, IDisposable
+    {
+        private CProblemCli m_Problem;
+        private CSalesProblemFuelTankGradTblAbsentStruct* m_Data;
+
+        public CProblemFuelTankGradTblAbsentParamsCli(CProblemCli Problem)
+        {
+            m_Problem = Problem;
+            CSalesProblemFuelTankGradTblAbsentStruct* data = (CSalesProblemFuelTankGradTblAbsentStruct*)global::Module1.@new(12u);
+            if (data != null)
+            {
+                int* header = (int*)data;
+                header[0] = 0;
+                // Packed word: bit 0 cleared, bits 1..13 hold the object type code, bits 14..26 cleared.
+                header[1] = 1101 << 1;
+            }
+            m_Data = data;
+        }
+
+        ~CProblemFuelTankGradTblAbsentParamsCli()
+        {
+            Dispose(false);
+        }
+
+        private void ReleaseData()
+        {
+            CSalesProblemFuelTankGradTblAbsentStruct* _this = m_Data;
+            if (_this != null)
+            {
+                global::Module1.delete(_this);
+            }
+            m_Data = null;
+        }
+
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                CSalesProblemFuelTankGradTblAbsentStruct* _this = m_Data;
+                if (_this != null)
+                {
+                    global::Module1.delete(_this);
+                }
+                m_Data = null;
+            }
+            else
+            {
+                ReleaseData();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using CoreCli.Log;
+using VelveTo.Common.impl;
+using GasKitCli.IProblemsDataManager;
+using LibCoreCli;
+using CoreCs.BaseTypes;
+
+namespace VelveTo.SalesManager.ProblemStatusManager.impl
+{
+    unsafe class CProblemUncompleteDocFuelPriceParamsCli : IGkProblemUncompleteDocFuelPriceParams, IDisposable
+    {
+        private CProblemCli m_Problem;
+        private GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocFuelPriceStruct* m_Data;
+
+        //-----------------------------------------------------------------------------
+        public CProblemUncompleteDocFuelPriceParamsCli(CProblemCli Problem)
+        {
+            m_Problem = Problem;
+
+            m_Data = GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocFuelPriceStruct.create();
+        }
+
+        // Dispose pattern: http://msdn.microsoft.com/en-us/library/b1yfkh5e.aspx
+        private void mFinalize()
+        {
+            if (m_Data != null)
+                GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocFuelPriceStruct.delete(m_Data);
+            m_Data = null;
+        }
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose(bool bManaged)
+        {
+            if (!bManaged)
+            {
+                // Unmanaged resources cleanup
+                mFinalize();
+            }
+            else
+            {
+                // Managed resources cleanup
+
+                if (m_Data != null)
+                    GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocFuelPriceStruct.delete(m_Data);
+                m_Data = null;
+            }
+        }
+        public void Dispose()
+        {
+            // Dispose of unmanaged resources.
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using CoreCli.Log;
+using VelveTo.Common.impl;
+using GasKitCli.IProblemsDataManager;
+using LibCoreCli;
+using CoreCs.BaseTypes;
+
+namespace VelveTo.SalesManager.ProblemStatusManager.impl
+{
+    unsafe class CProblemUncompleteDocTanksParamsCli : IGkProblemUncompleteDocTanksParams, IDisposable
+    {
+        private CProblemCli m_Problem;
+        private GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocTanksStruct* m_Data;
+
+        //-----------------------------------------------------------------------------
+        public CProblemUncompleteDocTanksParamsCli(CProblemCli Problem)
+        {
+            m_Problem = Problem;
+
+            m_Data = GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocTanksStruct.create();
+        }
+
+        // Dispose pattern: http://msdn.microsoft.com/en-us/library/b1yfkh5e.aspx
+        private void mFinalize()
+        {
+            if (m_Data != null)
+                GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocTanksStruct.delete(m_Data);
+            m_Data = null;
+        }
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose(bool bManaged)
+        {
+            if (!bManaged)
+            {
+                // Unmanaged resources cleanup
+                mFinalize();
+            }
+            else
+            {
+                // Managed resources cleanup
+
+                if (m_Data != null)
+                    GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocTanksStruct.delete(m_Data);
+                m_Data = null;
+            }
+        }
+        public void Dispose()
+        {
+            // Dispose of unmanaged resources.
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

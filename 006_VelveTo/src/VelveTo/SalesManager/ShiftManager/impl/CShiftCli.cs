@@ -1,0 +1,26 @@
+using LibCliCommon;
+using LibCliTypes;
+using LibCoreCli;
+using CoreCs.BaseTypes;
+namespace VelveTo.SalesManager.ShiftManager.impl
+{
+    using CoreCs;
+    internal class CShiftCli : IGkShift
+    {
+	    private Id<CShift> m_Id;
+	    private CSalesShiftManagerCli m_SalesShiftManager;
+	    private CShiftOperatorUserImpl m_Operator;
+	    public CShiftCli(CSalesShiftManagerCli SalesShiftManager)
+	    {
+		    m_SalesShiftManager = SalesShiftManager;
+	    }
+	    public void SetId(Id<CShift> ShiftId)
+	    {
+		    m_Id = ShiftId;
+	    }
+        virtual public Id<CShift> GetId()
+        {
+            return m_Id;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using LibCliCommon;
+using LibCliTypes;
+using LibCoreCli;
+using CoreCs.BaseTypes;
+namespace VelveTo.SalesManager.ShiftManager.impl
+{
+    using CoreCs;
+    using VelveTo.Common.impl;
+    internal class CShiftOperatorUserImpl : CUserCli
+    {
+	    public CShiftOperatorUserImpl(Id<CUser> Id, string Name) : base(Id, Name)
+	    {
+	    }
+	    public void Refresh(Id<CUser> Id, string Name)
+	    {
+		    m_UserId = Id;
+		    m_UserName = Name;
+	    }
+    }
+}

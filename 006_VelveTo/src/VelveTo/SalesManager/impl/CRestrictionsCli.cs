@@ -1,0 +1,28 @@
+using CoreCli.Log;
+using LibCoreCli;
+
+namespace VelveTo.SalesManager.impl
+{
+  unsafe public class CRestrictionsCli : IGkRestrictions
+  {
+    #region Конструктор
+    public CRestrictionsCli(QuateVel.CSalesBasket* SaleBasket, IGkLog Log)
+    {
+      m_SaleBasket = SaleBasket;
+      m_Log = Log;
+    }
+    #endregion
+
+    #region Методы
+    virtual public void IsFuelOverlimit(IUpdatableValue<bool> Value)
+    {
+      UpdateHelper.SetBool(Value, m_SaleBasket->IsFuelOverlimit());
+    }
+    #endregion
+
+    #region Данные
+    protected QuateVel.CSalesBasket* m_SaleBasket;
+    protected IGkLog m_Log;
+    #endregion
+  }
+}

@@ -1,0 +1,40 @@
+/*
+ * Parameter accessor for one bank card terminal kind. It keeps the native terminal configurator
+ * pointer, the current terminal id and an error list.
+ */
+using System.Collections.Generic;
+using Core.Cfg.Configurator.Validated;
+using VelveTo;
+using VelveTo.Configurator;
+using VelveTo.Configurator.impl;
+using CoreCli;
+using CoreCs.BaseTypes;
+using LibCoreCs;
+using LibCoreCs.BaseTypes;
+
+namespace VelveTo.Configurator.BankCardTerminal.impl
+{
+	internal class CHalykBankCardTerminalParamsCli : IGkHalykBankCardTerminalParams
+	{
+		private unsafe IBankCardTerminalConfigurator* m_Configurator;
+
+		private Id<CBankCardTerminal> m_Id;
+
+		private IList<Result> m_Errors;
+
+		public unsafe CHalykBankCardTerminalParamsCli(IBankCardTerminalConfigurator* Configurator)
+		{
+			this.m_Errors = (IList<Result>)new List<Result>();
+			this.m_Configurator = Configurator;
+		}
+
+		/// <summary>
+		/// Called by CBankCardTerminalCli before each handout, so this object always describes that
+		/// item's current terminal.
+		/// </summary>
+		public void SetId(Id<CBankCardTerminal> Id)
+		{
+			this.m_Id = Id;
+		}
+	}
+}

@@ -1,0 +1,49 @@
+/*
+ * Declares four more pay-mode parameter views: litre-fund terminal, local cards, PetrolPlus and
+ * simple cash. Each only forwards the native configurator pointer to CParamsBaseCli, so id
+ * handling and the empty error list come from there.
+ */
+using CoreCli;
+using CoreCs.BaseTypes;
+using Core.Cfg.Configurator.Validated;
+using VelveTo.Configurator.impl;
+#pragma warning disable 1591, 1635, 1801
+
+namespace VelveTo.Configurator.PayMode.impl
+{
+internal class CLitreFundTerminalParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkLitreFundTerminalParams
+{
+
+    public unsafe CLitreFundTerminalParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    {
+    }
+}
+
+/// <summary>
+/// A view with no members of its own. It gets its id only when CPayModeCli hands it out.
+/// </summary>
+internal class CLocalCardsPayModeParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkLocalCardsPayModeParams
+{
+
+    public unsafe CLocalCardsPayModeParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    {
+    }
+}
+
+internal class CPetrolPlusParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkPetrolPlusParams
+{
+
+    public unsafe CPetrolPlusParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    {
+    }
+}
+
+internal class CSimpleCashParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkSimpleCashParams
+{
+
+    public unsafe CSimpleCashParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    {
+    }
+}
+
+}

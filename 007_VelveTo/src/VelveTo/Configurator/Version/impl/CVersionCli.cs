@@ -1,0 +1,48 @@
+/*
+ * Wraps one version record and gives access to its entries by index. The single entry wrapper gets
+ * this record's id and the requested index on every GetVersionEntry call.
+ */
+using System;
+
+using LibCoreCli;
+using LibCliCommon;
+using LibCoreCs;
+using CoreCs.BaseTypes;
+using LibCliTypes;
+using CoreCs;
+using CoreCli;
+using VelveTo.App;
+using VelveTo.Cli;
+
+using Core.Cfg.Configurator.Validated;
+using Core.Cfg.Configurator.Validated.Consts;
+using VelveTo.Configurator.impl;
+using VelveTo.Configurator.UnitController.Backup.impl;
+
+namespace VelveTo.Configurator.Version.impl
+{
+    class CVersionCli : VelveTo.Configurator.impl.HotKeyItemBase, IGkVersion
+    {
+        private unsafe Core.Cfg.Configurator.Validated.IVersionsConfigurator* m_NativeConfigurator;
+        CVersionEntryCli m_VersionEntry;
+
+        Id<CMisc> m_Id;
+        CAgentConfiguratorCli m_Configurator;
+
+        public void SetId(Id<CMisc> Id)
+        {
+            m_Id = Id;
+        }
+        public virtual Id<CMisc> GetId()
+        {
+            return m_Id;
+        }
+        public virtual IGkVersionEntry GetVersionEntry(UInt32 Index)
+        {
+            // The index is passed on unchecked. For example, index 0 on record 5 makes the shared
+            // entry address entry 0 of record 5 until the next call.
+            m_VersionEntry.SetIndex(m_Id, Index);
+            return m_VersionEntry;
+        }
+    }
+}

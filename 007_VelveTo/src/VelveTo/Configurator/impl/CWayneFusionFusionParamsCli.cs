@@ -1,0 +1,33 @@
+/*
+ * Gives level meter settings access: the native level meter configurator pointer arrives through
+ * the constructor, while the meter id is set later by SetId and can be replaced after
+ * construction.
+ */
+namespace VelveTo.Configurator.impl
+{
+  using System.Collections.Generic;
+  using LibCliTypes;
+  using LibCliConfigurator;
+
+  using CoreCs.BaseTypes;
+  using CoreCli;
+  using LibCoreCli;
+  using LibCoreCs.Interop;
+
+  internal unsafe class CWayneFusionFusionParamsCli : IGkWayneFusionFusionParams
+  {
+    private Id<CLevelMeter> m_Id;
+    private Core.Cfg.Configurator.Validated.ILevelMeterConfigurator* m_Configurator;
+    private IList<Result> m_Errors;
+
+    public CWayneFusionFusionParamsCli(Core.Cfg.Configurator.Validated.ILevelMeterConfigurator* Configurator)
+    {
+      m_Errors = new List<Result>();
+      m_Configurator = Configurator;
+    }
+    public void SetId(Id<CLevelMeter> Id)
+    {
+      m_Id = Id;
+    }
+  }
+}

@@ -1,0 +1,41 @@
+/*
+ * Provides the abstract base for hot-key wrappers under IGkConfiguratorItem. Subclasses answer the
+ * deleted, removable, added and changed queries by filling a nullable-bool updatable value and
+ * returning a Result. UpdateOnlyValue is the shared step that writes a boolean into that value
+ * only when the query succeeded. Both result lists start empty in the constructor.
+ */
+using System;
+using System.Collections.Generic;
+using LibCoreCli;
+using CoreCli;
+using VelveTo.Configurator.impl;
+#pragma warning disable 1591, 1635, 1801
+
+namespace VelveTo.Configurator.impl
+{
+abstract class HotKeyItemBase : IGkConfiguratorItem
+{
+    protected System.Collections.Generic.IList<CoreCli.Result> HotKeyResults;
+    protected System.Collections.Generic.IList<CoreCli.Result> m_ObjectErrors;
+    public abstract System.Collections.Generic.IList<CoreCli.Result> GetErrors();
+    public abstract CoreCli.Result IsDeleted(LibCoreCli.IUpdatableValue<System.Nullable<System.Boolean>> Value);
+    public abstract CoreCli.Result CanRemove(LibCoreCli.IUpdatableValue<System.Nullable<System.Boolean>> Value);
+    public abstract CoreCli.Result IsAdded(LibCoreCli.IUpdatableValue<System.Nullable<System.Boolean>> Value);
+    public abstract CoreCli.Result IsChanged(LibCoreCli.IUpdatableValue<System.Nullable<System.Boolean>> Value);
+    public HotKeyItemBase() : base()
+    {
+        this.HotKeyResults = new System.Collections.Generic.List<CoreCli.Result>();
+        m_ObjectErrors = new System.Collections.Generic.List<CoreCli.Result>();
+    }
+    [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+    protected System.Boolean UpdateOnlyValue(LibCoreCli.IUpdatableValue<System.Nullable<System.Boolean>> Value, CoreCli.Result Res, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean NewValue)
+    {
+        if (Res)
+        {
+            System.Nullable<System.Boolean> NullableValue = NewValue;
+            Value.UpdateValue(NullableValue, true, true, false, (System.Collections.Generic.IList<CoreCli.Result>)null);
+        }
+        return Res;
+    }
+}
+}

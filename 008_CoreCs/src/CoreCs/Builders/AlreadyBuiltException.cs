@@ -1,0 +1,11 @@
+using System;
+
+namespace CoreCs.Builders {
+
+    /// <summary>
+    /// Билдеры бывают использованы лишь один раз.
+    /// </summary>
+    public class AlreadyBuiltException : Exception
+    {
+    }
+}

@@ -1,0 +1,28 @@
+/*
+ * Internal extension of the typed items view that adds a readable and writable TKey-typed Value,
+ * plus a read-only SelectedValue exposed as IValue<TKey>.
+ */
+using CoreCli;
+using CoreCli.Messages;
+using CoreCs.BaseTypes;
+using CoreCs.Builders;
+using CoreCs.Events;
+using CoreCs.Properties.CoreCs;
+using CoreCs.Services.impl;
+using CoreCs.Tasks.Executor;
+using CoreCs.Validation;
+using CoreCs.Validation.impl;
+using CoreCs.Values;
+using CoreCs.Values.common.Value;
+using CoreCs.Values.common.Value.impl;
+using CoreCs.Values.common.Value.impl.additional;
+
+namespace CoreCs.Collections.impl
+{
+	internal interface IItemsCollectionViewBase<TItem, TKey> : IItemsCollectionView<TItem>
+	{
+		TKey Value { get; set; }
+
+		IValue<TKey> SelectedValue { get; }
+	}
+}

@@ -1,0 +1,23 @@
+namespace CoreCs.Units.common.v2.Editor.concrete
+{
+    using System;
+    using CoreCs.Tasks.Executor;
+    using CoreCs.Units.common.v2.concrete;
+    using CoreCs.Services;
+    using CoreCli.Log;
+    using CoreCli;
+
+
+    internal class MassEditor : MeasurableEditor<IMass>, IMassEditor
+    {
+        public MassEditor(
+            IMass Value,
+            IExecutor<MeasureData<IMass>, Result> SetterExecutor,
+            IDispatcherService DispatcherService,
+            ILog Log,
+            bool WithFallbackSupport,            
+            Action<double?, double?, Result> OnExecuted = null)
+            : base(Value, SetterExecutor, DispatcherService, Log, WithFallbackSupport, OnExecuted)
+        { }
+    }         
+}

@@ -1,0 +1,24 @@
+namespace CoreCs.Units.common.v2.Editor.concrete
+{
+    using System;
+    using CoreCs.Tasks.Executor;
+    using CoreCs.Units.common.v2.concrete;
+    using CoreCs.Services;
+    using CoreCli.Log;
+    using CoreCli;
+
+
+    internal class TemperatureEditor : MeasurableEditor<ITemperature>, ITemperatureEditor
+    {
+        public TemperatureEditor(
+            ITemperature Value,
+            IExecutor<MeasureData<ITemperature>, Result> SetterExecutor,
+            IDispatcherService DispatcherService,
+            ILog Log,
+            bool WithFallbackSupport,            
+            Action<double?, double?, Result> OnExecuted = null)
+            : base(Value, SetterExecutor, DispatcherService, Log, WithFallbackSupport, OnExecuted)
+        { }
+
+    }        
+}

@@ -1,0 +1,7 @@
+namespace CoreCs.Values.common.ValueEditor;
+
+public interface ICanFallback {
+  void StartEditing();
+  void Commit();
+  void FallBack();
+}

@@ -1,0 +1,8 @@
+namespace CoreCs.Values.common.ValueEditor;
+
+using CoreCs.Values.common.Value;
+
+public interface IValueEditor<T>: IValue<T>, IValueEditor, ICanFallback {
+  new T Value { get; set; }
+
+}

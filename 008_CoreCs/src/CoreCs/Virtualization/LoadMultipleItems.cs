@@ -1,0 +1,3 @@
+namespace CoreCs.Virtualization;
+
+public delegate int LoadMultipleItems<T>(T[] Items, int Index);

@@ -1,0 +1,3 @@
+namespace CoreCs.Virtualization;
+
+public delegate int LoadSingleItem<T>(ref T Item, int Index);

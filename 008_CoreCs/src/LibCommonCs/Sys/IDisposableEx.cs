@@ -1,0 +1,7 @@
+namespace LibCommonCs.Sys;
+
+using System;
+
+public interface IDisposableEx: IDisposable {
+  bool IsDisposed { get; }
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace ObraLix.Localization;
+
+public interface IUIEnumLocalizator {
+  string Localize(Enum Message);
+}

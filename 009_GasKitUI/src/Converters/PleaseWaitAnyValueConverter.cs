@@ -1,0 +1,30 @@
+using System;
+using System.Windows;
+using System.Windows.Data;
+using System.Globalization;
+using ObraLix.Services;
+
+namespace GasKitUI.Converters
+{
+    public class PleaseWaitAnyValueConverter : IValueConverter
+    {
+        public object Convert(object Value, Type TargetType, object Parameter, CultureInfo Culture)
+        {
+            var status = IPleaseWaitService.PleaseWaitStatus.Off;
+            if (Value is IPleaseWaitService.PleaseWaitStatus)
+            {
+                status = (IPleaseWaitService.PleaseWaitStatus)Value;
+            }
+            if (status == IPleaseWaitService.PleaseWaitStatus.Off)
+            {
+                return TargetType == typeof(Visibility) ? (object)Visibility.Hidden : false;
+            }
+            return TargetType == typeof(Visibility) ? (object)Visibility.Visible : true;
+        }
+
+        public object ConvertBack(object Value, Type TargetType, object Parameter, CultureInfo Culture)
+        {
+            throw (new NotSupportedException());
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using ObraLix;
+using ObraLix.ViewModels;
+using ObraLix.ViewModels.DBaseGoods;
+using ObraLix.ViewModels.DBaseGoods.Goods;
+using ObraLix.ViewModels.DBaseGoods.Market;
+using ObraLix.ViewModels.Pos.CheckDelete;
+using ObraLix.ViewModels.Pos.GoodsReturn;
+using CoreCli.Log;
+using CoreCs.Trace;
+using LibCsMvvm;
+using LibCsServices;
+using VelveTo.Configurator;
+using LibCsServices.KeyboardNavigation.KeyboardControl;
+using VelveTo.SalesManager;
+using VelveTo.SalesManager.TransportLayer;
+using GasKitUI.Views.Pos.CashierOperatorManagementCard;
+using GasKitUI.Views.Pos.CheckDelete;
+using GasKitUI.Views.Pos.GoodsReturn;
+using ObraLix.Services.KeyboardNavigation;
+using UITools;
+
+namespace GasKitUI.KeyboardNavigation.Handlers
+{
+    internal class GoodsReturnPriceListSelectorViewModelHandler : PopupListContentViewModelBaseHandler<GoodsReturnPricesSelectorControl, GoodsReturnPricesSelectorViewModel>
+    {
+        //Конструкторы
+        public GoodsReturnPriceListSelectorViewModelHandler(IGasKitHotKeysManager HotKeysManager, object ControlTag, ILog Log)
+        : base(HotKeysManager, ControlTag, Log)
+        {
+        }
+        public GoodsReturnPriceListSelectorViewModelHandler(IGasKitHotKeysManager HotKeysManager, ILog Log) : base(HotKeysManager, Log)
+        {
+        }
+
+        protected override void RegisterSelectTrigger()
+        {
+            using (var TriggerAdder = NewTriggerAdder("Select")
+            .ForHotKey(Keys.Enter, false)
+            .WithNoHint().Build())
+            {
+                TriggerAdder.DoCommand(x => x.Select);
+                TriggerAdder.DoNotHandle();
+            }
+        }
+
+        protected override void RegisterCancelTrigger()
+        {
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using CoreCli.Log;
+using VelveTo.Configurator;
+using ObraLix.Services.KeyboardNavigation;
+using LibCsServices.KeyboardNavigation;
+using LibCsServices.KeyboardNavigation.KeyboardControl;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Goods;
+
+namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
+{
+	internal class GoodsDictionaryNavigationHandler : GasKitNavigationHandler<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel>
+	{
+
+		#region constructor
+
+
+		public GoodsDictionaryNavigationHandler(IHotKeysManager<TUserActions> HotKeysManager, ILog Log)
+			: base(HotKeysManager, Log)
+		{
+		}
+		#endregion
+
+		protected override void DoUpdate(IGasKitHotKeysManager HotKeysManager)
+		{
+			RegisterNextItemTrigger();
+			RegisterPrevItemTrigger();
+			RegisterStartEditingTrigger();
+		}
+
+		private void RegisterNextItemTrigger()
+		{
+			using TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> nextItemTrigger =
+				NewTriggerAdder("NextItem")
+					.ForHotKey(Keys.Down, useCtrl: true)
+					.WithNoHint()
+					.Build();
+
+			nextItemTrigger.DoCommand(Vm => Vm.NextItem);
+		}
+
+		private void RegisterPrevItemTrigger()
+		{
+			using TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> prevItemTrigger =
+				NewTriggerAdder("PrevItem")
+					.ForHotKey(Keys.Up, useCtrl: true)
+					.WithNoHint()
+					.Build();
+
+			prevItemTrigger.DoCommand(Vm => Vm.PrevItem);
+		}
+
+		private void RegisterStartEditingTrigger()
+		{
+			using (TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> continueEditingTrigger =
+				NewTriggerAdder("ContinueEditing")
+					.ForAction(TUserActions.EditingDocument, useShift: false)
+					.ForControl(x => x.continueEditingBtn)
+					.Build())
+			{
+				continueEditingTrigger.DoCommand(x => x.OpenEditingDocument);
+			}
+
+			using TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> startEditingTrigger =
+				NewTriggerAdder("StartEditing")
+					.ForAction(TUserActions.EditingDocument, useShift: false)
+					.ForControl(x => x.startEditingBtn)
+					.Build();
+			startEditingTrigger.DoCommand(x => x.OpenCatalogDocument);
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using CoreCs.BaseTypes;
+
+using CoreCli.Log;
+
+using VelveTo.Configurator;
+
+using GasKitUI.Views.Pos.Office.Dictionaries.Suppliers;
+
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;
+using ObraLix.Services.KeyboardNavigation;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Suppliers;
+
+using LibCsServices.KeyboardNavigation.KeyboardControl;
+
+namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
+{
+	internal class SuppliersDictionaryNavigationHandler: GasKitNavigationHandler<SuppliersDictionaryView, SupplierListViewModel>
+	{
+		public SuppliersDictionaryNavigationHandler(IHotKeysManager<TUserActions> HotKeysManager, ILog Log)
+			: base(HotKeysManager, Log)
+		{
+		}
+
+		protected override void DoUpdate(IGasKitHotKeysManager HotKeysManager)
+		{
+			RegisterNextItemTrigger();
+			RegisterPrevItemTrigger();
+			RegisterStartEditingTrigger();
+		}
+
+		private void RegisterNextItemTrigger()
+		{
+			using (var trigger = NewTriggerAdder("NextItem").ForHotKey(Keys.Down, true).WithNoHint().Build())
+			 		trigger.DoCommand(Vm => Vm.NextItem);
+		}
+
+		private void RegisterPrevItemTrigger()
+		{
+			using (var trigger = NewTriggerAdder("PrevItem").ForHotKey(Keys.Up, true).WithNoHint().Build())
+			 		trigger.DoCommand(Vm => Vm.PrevItem);
+		}
+
+		private void RegisterStartEditingTrigger()
+		{ 
+			using (var trigger = NewTriggerAdder("ContinueEditing").ForAction(TUserActions.enterKey).ForControl(x => x.continueEditingBtn).Build())
+					trigger.DoCommand(x=>x.OpenEditingDocument);
+
+ 			using(var trigger = NewTriggerAdder("StartEditing").ForAction(TUserActions.enterKey).ForControl(x => x.startEditingBtn).Build())
+					trigger.DoCommand(x=>x.OpenCatalogDocument);
+		}
+	}
+}

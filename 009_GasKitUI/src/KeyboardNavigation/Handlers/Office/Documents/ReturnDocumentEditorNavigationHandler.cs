@@ -1,0 +1,104 @@
+using System.Windows.Controls.Primitives;
+using LibCsControls;
+using VelveTo.Configurator;
+using GasKitUI.Views.Pos.Office.Documents.Return;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Return;
+using ObraLix.Services.KeyboardNavigation;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Return;
+using LibCsServices.KeyboardNavigation.KeyboardControl;
+using CoreCli.Log;
+
+namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
+{
+    internal class ReturnDocumentEditorNavigationHandler : GoodsDocumentEditorWithDateNavigationHandler<
+        ReturnDocumentView,
+        ReturnGoodDocumentEditorScreenViewModel, IReturnGoodDocument, IReturnGoodDocumentItem, ReturnGoodDocumentItemData>
+    {
+        public ReturnDocumentEditorNavigationHandler(IGasKitHotKeysManager HotKeysManager, ILog Log)
+            : base(HotKeysManager, Log)
+        {
+        }
+
+        protected override void DoUpdate(IGasKitHotKeysManager HotKeysManager)
+        {
+            base.DoUpdate(HotKeysManager);
+
+            RegisterStartEditingCommand();
+            RegisterCancelEditingCommand();
+
+            RegisterApplyDocumentTrigger();
+            RegisterCancelDocumentTrigger();
+
+            RegisterRemoveItemTrigger();
+        }
+
+        protected override ToggleButton GetPrintButton(ReturnDocumentView View)
+        {
+            return View.TogglePopupButton;
+        }
+
+        protected override GkDatePicker GetDataPicker(ReturnDocumentView View)
+        {
+            return View.DocumentDatePicker;
+        }
+
+        private void RegisterStartEditingCommand()
+        {
+            using (NewTriggerAdder("StartEditing")
+                .ForHotKey(Keys.Enter).WithNoHint()
+                .WhenFocusWithin(x => x.returnDocumentItemsDataGrid)
+                .WhenTrue(view => !view.returnDocumentItemsDataGrid.IsEditing, "WhenNotEditing")
+                .Build())
+            {
+                DoCommand(x => x.StartEditing);
+            }
+        }
+
+        private void RegisterCancelEditingCommand()
+        {
+            using (NewTriggerAdder("CancelEditing")
+                .ForHotKey(Keys.Esc).WithNoHint()
+                .WhenFocusWithin(x => x.returnDocumentItemsDataGrid)
+                .WhenTrue(view => view.returnDocumentItemsDataGrid.IsEditing, "WhenEditing")
+                .Build())
+            {
+                DoCommand(x => x.CancelEditing);
+            }
+        }
+
+        private void RegisterApplyDocumentTrigger()
+        {
+            using (NewTriggerAdder("GoodsCatalogApplyDocument")
+                .ForAction(TUserActions.ApplyDocument)
+                .ForControl(x => x.ApplyDocument)
+                .IsPersistent()
+                .Build())
+            {
+                DoCommand(x => x.ApplyDocument);
+            }
+        }
+
+        private void RegisterCancelDocumentTrigger()
+        {
+            using (NewTriggerAdder("GoodsCatalogCancelDocument")
+                .ForAction(TUserActions.CancelDocument)
+                .ForControl(x => x.CancelDocument)
+                .IsPersistent()
+                .Build())
+            {
+                DoCommand(x => x.DiscardDocument);
+            }
+        }
+
+        private void RegisterRemoveItemTrigger()
+        {
+            using (NewTriggerAdder("RemoveItem")
+                .ForAction(TUserActions.DocumentRemoveItem)
+                .ForControl(x => x.RemoveItem)
+                .Build())
+            {
+                DoCommand(x => x.RemoveItem);
+            }
+        }
+    }
+}

@@ -1,0 +1,135 @@
+using ObraLix;
+using ObraLix.ViewModels;
+using ObraLix.ViewModels.DBaseGoods;
+using ObraLix.ViewModels.DBaseGoods.Goods;
+using ObraLix.ViewModels.DBaseGoods.Office.Cheque;
+using ObraLix.ViewModels.DBaseGoods.Office.Documents.Cheque;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Costs;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Disassembling;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.ExpGoods;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.ImpGoods;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Internals;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journal;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.OperativeIssoCashOut;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.PurchaseGoods;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Settings.TemplateGooodCost;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Transfer;
+using ObraLix.ViewModels.Pos.FiscalReports;
+using ObraLix.ViewModels.Pos.Office.CommonCashRegisterDocuments.CashInCashOut;
+using ObraLix.ViewModels.Tech;
+using CoreCli.Log;
+using LibCsControls;
+using LibCsMvvm;
+using LibCsMvvm.ComponentInterfaces.Layout;
+using LibCsMvvm.ComponentInterfaces.Layout.Workspace;
+using LibCsMvvm.ComponentInterfaces.Layout.Workspace.Popup;
+using LibCsServices;
+using VelveTo.Configurator;
+using LibCsServices.KeyboardNavigation.KeyboardControl;
+using GasKitCli.KKM.Cheque.Item;
+using GasKitCli.KKM.Cheques.Kind.Operations;
+using GasKitCli.KKM.Cheques.Kind.Shifts;
+using VelveTo.SalesManager;
+using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
+using VelveTo.SalesManager.ServiceInterface.PosHistory.Good;
+using VelveTo.SalesManager.TransportLayer;
+using GasKitUI.Views.Pos.AddedGoodsQuantities;
+using GasKitUI.Views.Pos.AddedGoodsQuantities.Accounting;
+using GasKitUI.Views.Pos.AddedGoodsQuantities.Settings.TemplateGoodCost;
+using GasKitUI.Views.Pos.AllGoodsMovements;
+using GasKitUI.Views.Pos.ContractorController;
+using GasKitUI.Views.Pos.CopiesSelector;
+using GasKitUI.Views.Pos.DepartmentStatements;
+using GasKitUI.Views.Pos.DisplayCashDocuments;
+using GasKitUI.Views.Pos.Finance;
+using GasKitUI.Views.Pos.FiscalReports;
+using GasKitUI.Views.Pos.Goods.GoodReturn;
+using GasKitUI.Views.Pos.GoodsReturn;
+using GasKitUI.Views.Pos.GoodsUpdate.LabelPrinting;
+using GasKitUI.Views.Pos.GoodsUpdate.Prices.Update;
+using GasKitUI.Views.Pos.IncomingInvoices;
+using GasKitUI.Views.Pos.IncomingInvoices.PrepaymentOfIncomingInvoices;
+using GasKitUI.Views.Pos.IncomingInvoices.Transfer;
+using GasKitUI.Views.Pos.Kkm.Shift.Open;
+using GasKitUI.Views.Pos.Office.Cheque;
+using GasKitUI.Views.Pos.Office.Documents;
+using GasKitUI.Views.Pos.Office.Documents.Common;
+using GasKitUI.Views.Pos.Office.Documents.Journal;
+using GasKitUI.Views.Pos.Office.Invoices;
+using GasKitUI.ViewsDesktopRes.Pos.Sales.Cheque.Payment.CashlessCashierOperator.ModelAddFields;
+using ObraLix.Services.KeyboardNavigation;
+using UITools;
+using UITools.DevExpress.Grid;
+using WindowsInput;
+
+namespace GasKitUI.KeyboardNavigation.Handlers.Office
+{
+    /// <summary>
+    /// Обработчик событий, связанных с формой "Журнал товарных документов" 
+    /// </summary>
+
+    internal class GoodDocumentsJournalNavigationHandler : GasKitNavigationHandler<GoodDocumentsJournalView, GoodDocumentsJournalViewModel>
+    {
+        /// <summary>
+        /// Конструктор обработчика событий
+        /// </summary>
+    
+        public GoodDocumentsJournalNavigationHandler(IGasKitHotKeysManager HotKeysManager, ILog Log)
+            : base(HotKeysManager, Log)
+        {
+        }
+
+        protected override void DoUpdate(IGasKitHotKeysManager HotKeysManager)
+        {
+            RegisterOpenDocumentTrigger();
+            RegisterNextItemTrigger();
+            RegisterPrevItemTrigger();
+            RegisterRemoveGoodsDocumentByDeleteKeyTrigger();
+        }
+
+        private void RegisterOpenDocumentTrigger()
+        {
+            using (var TriggerAdder = NewTriggerAdder("OpenDocument")
+                .ForHotKey(Keys.Enter, false)
+                .WithNoHint().Build())
+            {
+                TriggerAdder.WhenFocusWithin(View => View.GoodDocumentsGridControl);
+                TriggerAdder.DoCommand(Vm => Vm.OpenGoodsDocument);
+            }
+        }
+
+        private void RegisterNextItemTrigger()
+        {
+            using (var TriggerAdder = NewTriggerAdder("NextItem")
+                .ForHotKey(Keys.Down, true)
+                .WithNoHint().Build())
+            {
+                TriggerAdder.WhenFocusWithin(View => View.GoodDocumentsGridControl);
+                TriggerAdder.DoCommand(Vm => Vm.NextItem);
+            }
+        }
+
+        private void RegisterPrevItemTrigger()
+        {
+            using (var TriggerAdder = NewTriggerAdder("PrevItem")
+                .ForHotKey(Keys.Up, true)
+                .WithNoHint().Build())
+            {
+                TriggerAdder.WhenFocusWithin(View => View.GoodDocumentsGridControl);
+                TriggerAdder.DoCommand(Vm => Vm.PrevItem);
+            }
+        }
+
+        private void RegisterRemoveGoodsDocumentByDeleteKeyTrigger()
+        {
+            using (var TriggerAdder = NewTriggerAdder("RemoveGoodsDocument")
+                .ForHotKey(Keys.Delete, false)
+                .WithNoHint().Build())
+            {
+                TriggerAdder.DoCommand(Vm => Vm.RemoveGoodsDocument);
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using VelveTo.Configurator;
+using ObraLix.Services.KeyboardNavigation;
+using LibCsServices.KeyboardNavigation;
+
+namespace GasKitUI.KeyboardNavigation.Handlers
+{
+    internal class PayModeControlNavigationHandler : PayModeControlNavigationHandlerBase
+    {
+        public PayModeControlNavigationHandler(IGasKitHotKeysManager HotKeysManager, CoreCli.Log.ILog Log)
+            : base(
+                HotKeysManager,
+                TUserActions.PayModeSelection,
+                "Gk9",
+                Log)
+        {
+        }
+    }
+
+    internal class GoodsReturnPayModeControlNavigationHandler : PayModeControlNavigationHandlerBase
+    {
+        public GoodsReturnPayModeControlNavigationHandler(IGasKitHotKeysManager HotKeysManager, CoreCli.Log.ILog Log)
+            : base(
+                HotKeysManager,
+                TUserActions.PayModeSelection,
+                "GoodsReturn",
+                Log)
+        {
+        }
+    }
+
+    internal class LegacyPayModeControlNavigationHandler : PayModeControlNavigationHandlerBase
+    {
+        public LegacyPayModeControlNavigationHandler(IGasKitHotKeysManager HotKeysManager, CoreCli.Log.ILog Log)
+            : base(
+                HotKeysManager,
+                TUserActions.LegacyPayModeSelection,
+                "Legacy",
+                Log)
+        {
+        }
+    }
+}

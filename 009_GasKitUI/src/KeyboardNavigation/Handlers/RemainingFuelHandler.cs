@@ -1,0 +1,88 @@
+using CoreCli.Log;
+using VelveTo.Configurator;
+using GasKitUI.Views.Pos.RemainingFuel;
+using ObraLix.Services.KeyboardNavigation;
+using ObraLix.ViewModels.Pos.RemainingFuel;
+using ObraLix.Views.Pos.Base;
+using LibCsServices.KeyboardNavigation;
+using LibCsServices.KeyboardNavigation.KeyboardControl;
+using System.Linq.Expressions;
+using System.Windows;
+
+namespace GasKitUI.KeyboardNavigation.Handlers
+{
+    internal class RemainingFuelHandler : GasKitNavigationHandler<RemainingFuelView, RemainingFuelViewModel>
+    {
+        public RemainingFuelHandler(IGasKitHotKeysManager HotKeysManager, ILog Log)
+           : base(HotKeysManager, Log)
+        {
+        }
+
+        protected override void DoUpdate(IGasKitHotKeysManager HotKeysManager)
+        {
+            RegisterNextTankTrigger();
+            RegisterPrevTankTrigger();
+            RegisterStartEditingTrigger();
+            RegisterFuelIncomeTrigger();
+        }
+
+        private void RegisterNextTankTrigger()
+        {
+            using (var adder = NewTriggerAdder("NextTank")
+                        .ForHotKey(Keys.Down, true)
+                        .WithNoHint()
+                        .Build())
+            {
+                adder.WhenFocusWithin(x => x.tankInfoDataGrid);
+
+                adder.DoCommand(x => x.NextTank);
+            }
+        }
+
+        private void RegisterPrevTankTrigger()
+        {
+            using (var adder = NewTriggerAdder("PrevTank")
+                        .ForHotKey(Keys.Up, true)
+                        .WithNoHint()
+                        .Build())
+            {
+                adder.WhenFocusWithin(x => x.tankInfoDataGrid);
+
+                adder.DoCommand(x => x.PrevTank);
+            }
+        }
+
+        private void RegisterStartEditingTrigger()
+        {
+            using (var adder = NewTriggerAdder("ContinueEditing")
+                        .ForAction(TUserActions.FRemainingFuel)
+                        .ForControl(x => x.continueEditingBtn)
+                        .Build())
+            {
+                adder.WhenTrue(vm => vm.IsEditingBegun, "Editing_Begun");
+                adder.DoCommand(x => x.OpenEditingDocument);
+            }
+
+            using (var adder = NewTriggerAdder("StartEditing")
+                        .ForAction(TUserActions.FRemainingFuel)
+                        .ForControl(x => x.startEditingBtn)
+                        .Build())
+            {
+                adder.WhenTrue(vm => !vm.IsEditingBegun, "Not_Editing_Begun");
+                adder.DoCommand(x => x.OpenRemainingFuelDocument);
+
+            }
+        }
+
+        private void RegisterFuelIncomeTrigger()
+        {
+            using (var adder = NewTriggerAdder("RemainingFuelIncome")
+                        .ForAction(TUserActions.VLineLocked)
+                        .ForControl(x => x.AddFuelIncome)
+                        .Build())
+            {
+                adder.DoCommand(x=>x.AddFuelIncome);
+            }
+        }
+    }
+}

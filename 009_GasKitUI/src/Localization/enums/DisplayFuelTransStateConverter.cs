@@ -1,0 +1,9 @@
+using VelveTo.SalesManager;
+using GasKitUIResourcesCSharp;
+
+namespace GasKitUI.Localization.enums
+{
+	public class DisplayFuelTransStateConverter : GenericEnumConverter<DisplayFuelTransState>
+	{
+	}
+}

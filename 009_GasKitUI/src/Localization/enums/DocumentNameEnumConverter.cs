@@ -1,0 +1,11 @@
+using CoreCli.IocUtils;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace GasKitUI.Localization.enums
+{
+    internal class DocumentNameEnumConverter : GenericEnumConverter<DocumentNameEnum> { }
+}

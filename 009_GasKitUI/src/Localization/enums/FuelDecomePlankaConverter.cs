@@ -1,0 +1,9 @@
+using VelveTo.SalesManager.FuelDecomeManager;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class FuelDecomePlankaConverter : GenericEnumConverter<FuelDecomePlanka>
+  {
+    public FuelDecomePlankaConverter() {}
+  }
+}

@@ -1,0 +1,10 @@
+using CoreCli.IocUtils;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+namespace GasKitUI.Localization.enums
+{
+    using VelveTo.SalesManager.FuelIncomeManager;
+    internal class FuelIncomePlankaConverter : GenericEnumConverter<FuelIncomePlanka> { }
+}

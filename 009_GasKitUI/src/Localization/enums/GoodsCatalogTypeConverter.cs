@@ -1,0 +1,10 @@
+using ObraLix.Services.GoodsExcelService.GoodsComon;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class GoodsCatalogTypeConverter : GenericEnumConverter<GoodsCatalogType>
+  {
+    public GoodsCatalogTypeConverter() {}
+  }
+}

@@ -1,0 +1,10 @@
+using GasKitUI.Converters;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class LabelLocalizeConverter : GenericEnumConverter<LabelLocalize>
+  {
+    public LabelLocalizeConverter() {}
+  }
+}

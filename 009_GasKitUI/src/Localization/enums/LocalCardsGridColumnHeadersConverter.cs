@@ -1,0 +1,10 @@
+using CoreCli.IocUtils;
+using ObraLix.ViewModels.Pos.LocalProcessing;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+namespace GasKitUI.Localization.enums
+{
+    internal class LocalCardsGridColumnHeadersConverter : GenericEnumConverter<LocalCardsGridColumnHeaders> { }
+}

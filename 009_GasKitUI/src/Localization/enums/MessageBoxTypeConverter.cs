@@ -1,0 +1,8 @@
+using ObraLix.ViewModels.Sys;
+
+namespace GasKitUI.Localization.enums
+{
+    public class MessageBoxTypeConverter : GenericEnumConverter<MessageBoxType>
+    {
+    }
+}

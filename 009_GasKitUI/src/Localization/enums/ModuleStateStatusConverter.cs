@@ -1,0 +1,10 @@
+using ObraLix.ViewModels.Pos.ModulesStateData;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class ModuleStateStatusConverter : GenericEnumConverter<ModuleStateStatus>
+  {
+    public ModuleStateStatusConverter() {}
+  }
+}

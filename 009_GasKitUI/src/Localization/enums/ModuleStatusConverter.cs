@@ -1,0 +1,10 @@
+using CoreCli.IocUtils;
+using ObraLix.ViewModels.Common;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+namespace GasKitUI.Localization.enums
+{
+    internal class ModuleStatusConverter : GenericEnumConverter<ModuleStatus> { }
+}

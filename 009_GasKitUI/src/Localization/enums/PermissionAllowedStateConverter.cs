@@ -1,0 +1,10 @@
+using ObraLix.ViewModels.Sys;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class PermissionAllowedStateConverter : GenericEnumConverter<PermissionAllowedState>
+  {
+    public PermissionAllowedStateConverter() {}
+  }
+}

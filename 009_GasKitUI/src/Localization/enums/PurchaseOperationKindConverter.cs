@@ -1,0 +1,10 @@
+using CoreCli.IocUtils;
+using ObraLix.Models.Pos.Sales.Notifications.Params;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+namespace GasKitUI.Localization.enums
+{
+    internal class PurchaseOperationKindConverter : GenericEnumConverter<PurchaseOperationKind> { }
+}

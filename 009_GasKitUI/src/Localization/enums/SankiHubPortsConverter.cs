@@ -1,0 +1,10 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using CoreCli.IocUtils;
+
+namespace GasKitUI.Localization.enums
+{
+    internal class SankiHubPortsConverter : GenericEnumConverter<ObraLix.ViewModels.Configuration.FuelPump.Params.SankiHubPorts> { }
+}

@@ -1,0 +1,10 @@
+using CoreCli.IocUtils;
+using VelveTo.ModulesAgent;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+namespace GasKitUI.Localization.enums
+{
+    internal class TActivationStateConverter : GenericEnumConverter<TActivationState> { }
+}

@@ -1,0 +1,7 @@
+using CoreCli.IocUtils;
+using VelveTo.SalesManager.BasketManager;
+
+namespace GasKitUI.Localization.enums
+{
+    internal class TBankCardAuthorizationProgressStatesConverter : GenericEnumConverter<TBankCardAuthorizationProgressStates> { }
+}

@@ -1,0 +1,7 @@
+using CoreCli.IocUtils;
+using VelveTo.SalesManager.BankCardTerminalManager;
+
+namespace GasKitUI.Localization.enums
+{
+    internal class TBankCardTerminalStateConverter : GenericEnumConverter<TBankCardTerminalState> { }
+}

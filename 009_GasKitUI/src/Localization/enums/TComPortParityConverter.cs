@@ -1,0 +1,11 @@
+using GasKitUI.Localization;
+using Microsoft.Win32;
+using VelveTo.Configurator;
+
+namespace GasKitUI.Localization.enums
+{
+  public class TComPortParityConverter : GenericEnumConverter<TComPortParity>
+  {
+    public TComPortParityConverter() {}
+  }
+}

@@ -1,0 +1,8 @@
+using CoreCli.IocUtils;
+
+namespace GasKitUI.Localization.enums
+{
+    using VelveTo.SalesManager;
+
+    internal class TDocumentsKindsConverter : GenericEnumConverter<TDocumentsKinds> { }
+}

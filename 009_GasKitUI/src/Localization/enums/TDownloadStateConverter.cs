@@ -1,0 +1,10 @@
+using VelveTo.ModulesAgent;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class TDownloadStateConverter : GenericEnumConverter<TDownloadState>
+  {
+    public TDownloadStateConverter() {}
+  }
+}

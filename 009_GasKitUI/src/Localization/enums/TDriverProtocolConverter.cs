@@ -1,0 +1,12 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using CoreCli.IocUtils;
+
+namespace GasKitUI.Localization.enums
+{
+    using VelveTo.SalesManager.FiscalRegManager;
+
+    internal class TDriverProtocolConverter : GenericEnumConverter<TDriverProtocol> { }
+}

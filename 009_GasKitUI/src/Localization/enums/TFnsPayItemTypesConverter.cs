@@ -1,0 +1,10 @@
+using VelveTo.SalesManager.FiscalRegManager;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class TFnsPayItemTypesConverter : GenericEnumConverter<TFnsPayItemTypes>
+  {
+    public TFnsPayItemTypesConverter() {}
+  }
+}

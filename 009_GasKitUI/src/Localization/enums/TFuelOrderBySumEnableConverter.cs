@@ -1,0 +1,10 @@
+using VelveTo.Common.Enums;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class TFuelOrderBySumEnableConverter : GenericEnumConverter<TFuelOrderBySumEnable>
+  {
+    public TFuelOrderBySumEnableConverter() {}
+  }
+}

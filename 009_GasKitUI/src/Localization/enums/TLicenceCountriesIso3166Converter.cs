@@ -1,0 +1,10 @@
+using VelveTo.GasKitInfo;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class TLicenceCountriesIso3166Converter : GenericEnumConverter<TLicenceCountriesIso3166>
+  {
+    public TLicenceCountriesIso3166Converter() {}
+  }
+}

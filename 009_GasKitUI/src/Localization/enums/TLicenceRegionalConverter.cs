@@ -1,0 +1,10 @@
+using VelveTo.GasKitInfo;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class TLicenceRegionalConverter : GenericEnumConverter<TLicenceRegional>
+  {
+    public TLicenceRegionalConverter() {}
+  }
+}

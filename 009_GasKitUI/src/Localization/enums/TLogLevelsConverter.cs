@@ -1,0 +1,9 @@
+namespace GasKitUI.Localization.enums
+{
+	using VelveTo.Configurator;
+	using GasKitUIResourcesCSharp;
+
+	internal class TLogLevelsConverter : GenericEnumConverter<TLogLevels>
+	{
+	}
+}

@@ -1,0 +1,10 @@
+using VelveTo.Configurator;
+using GasKitUI.Localization;
+
+namespace GasKitUI.Localization.enums
+{
+  internal class TPumpUZSGControllerKindsConverter : GenericEnumConverter<TPumpUZSGControllerKinds>
+  {
+    public TPumpUZSGControllerKindsConverter() {}
+  }
+}

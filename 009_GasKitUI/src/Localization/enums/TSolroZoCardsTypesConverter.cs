@@ -1,0 +1,11 @@
+using CoreCli.IocUtils;
+using VelveTo.SalesManager.BasketManager;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace GasKitUI.Localization.enums
+{
+    internal class TSolroZoCardsTypesConverter : GenericEnumConverter<TSolroZoCardsTypes> { }
+}

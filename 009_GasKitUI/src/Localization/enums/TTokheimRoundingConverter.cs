@@ -1,0 +1,9 @@
+namespace GasKitUI.Localization.enums
+{
+	using VelveTo.Configurator;
+	using GasKitUIResourcesCSharp;
+
+	internal class TTokheimRoundingConverter : GenericEnumConverter<TTokheimRounding>
+	{
+	}
+}

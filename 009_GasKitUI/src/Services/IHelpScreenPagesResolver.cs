@@ -1,0 +1,10 @@
+using VelveTo.Authorization;
+using ObraLix.Services.Help;
+
+namespace GasKitUI.Services
+{
+	public interface IHelpScreenPagesResolver
+	{
+    HelpPagePathItem GetPagePath(UiScreens ScreenType);
+   }
+}

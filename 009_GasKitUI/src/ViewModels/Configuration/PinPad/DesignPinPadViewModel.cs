@@ -1,0 +1,26 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Windows.Input;
+using VelveTo.Configurator;
+using GasKitUI.ViewModels.Helpers;
+
+namespace GasKitUI.ViewModels.Configuration.PinPad
+{
+    [ExcludeFromCodeCoverage]
+    class DesignPinPadViewModel
+    {
+        public object Params { get; private set; }
+        public ICommand CheckConnection { get; private set; }
+        public ICommand StopCheckingConnection { get; private set; }
+        public DummyValue<string> ModuleComment { get; set; }
+        public DummyValue<string> UserComment { get; set; }
+        public DummyValue<TPinPadProtocols> Protocol { get; set; }
+        public bool IsCheckRunning { get; set; }
+
+        public DesignPinPadViewModel()
+        {
+            ModuleComment = new DummyValue<string>("Debug Module");
+            UserComment = new DummyValue<string>("Комментарий");
+            Protocol = new DummyValue<TPinPadProtocols>(TPinPadProtocols.Uniteller);
+        }
+    }
+}

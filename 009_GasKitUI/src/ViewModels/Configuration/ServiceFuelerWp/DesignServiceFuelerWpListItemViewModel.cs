@@ -1,0 +1,17 @@
+using System.Diagnostics.CodeAnalysis;
+using GasKitUI.ViewModels.Helpers;
+
+namespace GasKitUI.ViewModels.Configuration.ServiceFuelerWp
+{
+    [ExcludeFromCodeCoverage]
+    class DesignServiceFuelerWpListItemViewModel
+    {
+        public DesignServiceFuelerWpListItemViewModel()
+        {
+            DeviceIdentificator = new DummyValue<string>("идентификатор");
+        }
+
+        public DummyValue<string> DeviceIdentificator { get; set; }
+        
+    }
+}

@@ -1,0 +1,17 @@
+using System.Diagnostics.CodeAnalysis;
+using GasKitUI.ViewModels.Helpers;
+
+namespace GasKitUI.ViewModels.Configuration.UnitController
+{
+    [ExcludeFromCodeCoverage]
+    class DesignUnitControllerEditorViewModel
+    {
+        public DesignUnitControllerEditorViewModel()
+        {
+            Name = new DummyValue<string>("Название контроллера");
+        }
+
+        public DummyValue<string> Name { get; set; }
+        
+    }
+}

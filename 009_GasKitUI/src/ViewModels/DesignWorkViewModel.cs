@@ -1,0 +1,91 @@
+using System;
+using Catel.MVVM;
+using CoreCs.Helpers.Logs;
+using ObraLix.Screens.Pos.Invoices.Invoices_;
+using ObraLix.Screens.Pos.Sales;
+using ObraLix.Screens.Pos.Settings;
+using ObraLix.Screens.Pos.Tanks;
+using ObraLix.Screens.SalesPoint.RetailsEquipment;
+using ObraLix.Screens.Sys;
+using ObraLix.Screens.SalesPoint.Config;
+using ObraLix.ViewModels.Common_;
+using ObraLix.Screens;
+using LibCsControls.Dialogs.MessageBox;
+using LibCsControls.ValidateableControls;
+using LibCsServices;
+using LibCsServices.ScreenNavigation;
+using System.Diagnostics.CodeAnalysis;
+using ObraLix.ViewModels.Common;
+using ObraLix.Screens.Pos.TanksMonitoring;
+using CoreCs.Values.common.Value;
+using GasKitUI.ViewModels.Helpers;
+using ObraLix.Screens.Pos.Sales.Basket_;
+using ObraLix.Screens.Pos.PumpsMonitoring_;
+using VelveTo.SalesManager;
+using ObraLix.Screens.SalesPoint.Configuration;
+using ObraLix.Screens.SalesPoint.Configuration.AccessRoles;
+using ObraLix.Screens.Configuration.BankCardTerminals;
+using ObraLix.Screens.Configuration.Shift;
+using ObraLix.Screens.SalesPoint.Configuration.Devices;
+using ObraLix.Screens.Pos.Invoices;
+using ObraLix.Screens.Pos.Shift;
+using ObraLix.Screens.SysAdmin;
+using ObraLix.Screens.SysService;
+using ObraLix.ViewModels.Charts;
+using LibCliChief;
+
+namespace GasKitUI.ViewModels
+{
+    /// <summary>
+    /// РМК оператора заправочной станции
+    /// </summary>
+    [ExcludeFromCodeCoverage]
+    internal class DesignWorkViewModel
+    {
+        public GasKitWorkStates WorkState { get; set; }
+        public IScreenNavigationService NavigationService { get; set; }
+        public DummyValue<string> UserName { get; set; }
+
+        public DateTime CurrentTime { get; set; }
+
+        public bool IsInConfiguratorMode { get; set; }
+
+        public bool IsAlertVisible { get; set; }
+
+        public bool IsHighAlert { get; set; }
+
+        public String Build { get; private set; }
+
+        public String MajorVersion { get; private set; }
+
+        public String MinorVersion { get; private set; }
+
+        public String Revision { get; private set; }
+
+        public Command Logout { get; private set; }
+
+        public Command ButtonExit { get; private set; }
+
+        public Command<String> ShowScreen { get; private set; }
+
+        public AlertMessage AlertMessage { get; set; }
+
+        public DesignWorkViewModel()
+        {
+            WorkState = GasKitWorkStates.Work;
+            UserName = new DummyValue<String>("Кузнецова Е.В.");
+            CurrentTime = Convert.ToDateTime(DateTime.Now.ToString("dd.MM.yyyy, HH:mm"));
+
+            IsInConfiguratorMode = true;
+
+            IsAlertVisible = true;
+            IsHighAlert = true;
+            AlertMessage = new AlertMessage { Value = "Ваше последнее действие привело к критической ошибке"};
+
+            Build = "3445";
+            Revision = "2367";
+            MajorVersion = "8954";
+            MinorVersion = "3029"; 
+        }
+    }
+}

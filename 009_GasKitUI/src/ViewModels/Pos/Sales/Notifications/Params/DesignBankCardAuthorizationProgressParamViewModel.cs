@@ -1,0 +1,83 @@
+using GasKitUI.ViewModels.Helpers;
+using ObraLix.Models.Pos.PayMode;
+using ObraLix.Models.Pos.Sales;
+using VelveTo.SalesManager.BasketManager;
+using System.Diagnostics.CodeAnalysis;
+using CoreCs.Values.common.Value;
+using CoreCs.Units.common.v2.concrete;
+
+namespace GasKitUI.ViewModels.Pos.Sales.Notifications.Params
+{
+  [ExcludeFromCodeCoverage]
+  class DesignBankCardAuthorizationProgressParamViewModel : BaseParamsDesignViewModel
+  {
+    public DesignBankCardAuthorizationProgressParamViewModel()
+    {
+      PinViewValue = new DummyValue<string>("****");
+      ProgressState = new DummyValue<TBankCardAuthorizationProgressStates>(TBankCardAuthorizationProgressStates.WaitingClientToEnterPin);
+    }
+
+    /// <summary>
+    /// Basket
+    /// </summary>
+    public IBasket Basket
+    {
+      get;
+      private set;
+    }
+
+    /// <summary>
+    /// Pay mode
+    /// </summary>
+    public IPayMode PayMode
+    {
+      get;
+      private set;
+    }
+
+    /// <summary>
+    /// Cash of new paying
+    /// </summary>
+    public ISum NewMoneySum
+    {
+      get;
+      private set;
+    }
+
+    /// <summary>
+    /// Cash of old paying
+    /// </summary>
+    public ISum OldMoneySum
+    {
+      get;
+      private set;
+    }
+
+    /// <summary>
+    /// Flag storno or not
+    /// </summary>
+    public IValue<bool> IsStorno
+    {
+      get;
+      private set;
+    }
+
+    /// <summary>
+    /// Value of pin code
+    /// </summary>
+    public IValue<string> PinViewValue
+    {
+      get;
+      private set;
+    }
+
+    /// <summary>
+    /// State of bank card authorization progress
+    /// </summary>
+    public IValue<TBankCardAuthorizationProgressStates> ProgressState
+    {
+      get;
+      private set;
+    }
+  }
+}

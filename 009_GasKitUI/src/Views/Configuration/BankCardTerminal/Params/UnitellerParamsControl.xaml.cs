@@ -1,0 +1,27 @@
+namespace GasKitUI.Views.Configuration.BankCardTerminal.Params
+{
+    using System.Windows;
+    using ObraLix.ViewModels.Configuration.BankCardTerminal.Params;
+    using LibCsBaseControls;
+    using LibCsBaseControls.Common;
+    using LibCsControls.ValidateableControls.Notification;
+
+    /// <summary>
+    ///     Параметры Uniteller
+    /// </summary>
+    [ViewModelType(typeof(UnitellerParamsViewModel))]
+    public partial class UnitellerParamsControl : GkUiElement
+    {
+        #region .ctor
+
+        /// <summary>
+        ///     .ctor
+        /// </summary>
+        public UnitellerParamsControl()
+        {
+            this.InitializeComponent();
+        }
+
+        #endregion
+    }
+}

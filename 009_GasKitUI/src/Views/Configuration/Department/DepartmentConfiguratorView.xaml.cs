@@ -1,0 +1,33 @@
+namespace GasKitUI.Views.Configuration.Department
+{
+    using System.Windows;
+    using System.Windows.Controls.Primitives;
+    using ObraLix.ViewModels.Configuration.Department;
+    using LibCsBaseControls;
+    using LibCsBaseControls.Common;
+    using LibCsBaseControls.ViewModelBase;
+    using LibCsControls.HelperWindow;
+    using LibCsControls.HelperWindow.WindowModels;
+    using LibCsControls.ValidateableControls.Notification;
+    using LibCsControls.ValidateableControls.Notification.WindowModels;
+    using LibCsControls.ValidateableControls.ValueEditor;
+
+    /// <summary>
+    ///     Конфигурация отделов
+    /// </summary>
+    [ViewModelType(typeof(DepartmentConfiguratorViewModel))]
+    public partial class DepartmentConfiguratorView : GkScreenControl
+    {
+        #region .ctor
+
+        /// <summary>
+        ///     .ctor
+        /// </summary>
+        public DepartmentConfiguratorView()
+        {
+            this.InitializeComponent();
+        }
+
+        #endregion
+    }
+}

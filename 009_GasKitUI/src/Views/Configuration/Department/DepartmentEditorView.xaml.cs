@@ -1,0 +1,28 @@
+namespace GasKitUI.Views.Configuration.Department
+{
+    using ObraLix.ViewModels.Configuration.AmountType;
+    using ObraLix.ViewModels.Configuration.Department;
+    using LibCsBaseControls;
+    using LibCsBaseControls.Common;
+    using LibCsControls.ValidateableControls.ValueEditor;
+    using LibCsControls.ValidateableControls.ValueEditor.Helper;
+
+    /// <summary>
+    ///     Редактирование отдела в конфигурации
+    /// </summary>
+    [ViewModelType(typeof(DepartmentEditorViewModel))]
+    public partial class DepartmentEditorView : GkScreenControl
+    {
+        #region .ctor
+
+        /// <summary>
+        ///     .ctor
+        /// </summary>
+        public DepartmentEditorView()
+        {
+            this.InitializeComponent();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,23 @@
+using System.Diagnostics.CodeAnalysis;
+using ObraLix.AccessRights.Common.AppAccessRights.Configuration.FiscalReg;
+using ObraLix.AccessRights.Common.AppAccessRights.Configuration.FiscalReg.Common;
+using ObraLix.AccessRights.Lib;
+using ObraLix.ViewModels.Configuration.FiscalReg;
+using LibCsBaseControls;
+using LibCsBaseControls.Common;
+
+namespace GasKitUI.Views.Configuration.FiscalReg
+{
+    /// <summary>
+    /// Логика взаимодействия для FiscalRegConfiguratorView.xaml
+    /// </summary>
+    [ViewModelType(typeof(FiscalRegConfiguratorViewModel))]
+    public partial class FiscalRegConfiguratorView
+    {
+        [ExcludeFromCodeCoverage]
+        public FiscalRegConfiguratorView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Diagnostics.CodeAnalysis;
+using GasKitUI.Views.Common.Scripts;
+using ObraLix.ViewModels.Configuration.FuelPump;
+using LibCsBaseControls;
+using LibCsBaseControls.Common;
+using LibCsMvvm.Common.Global;
+
+namespace GasKitUI.Views.Configuration.FuelPump.Editor
+{
+    [ViewModelType(typeof (FuelPumpTestFuelTemperingViewModel))]
+    public partial class FuelPumpTestFuelTemperingView:GkScreenControl
+    {
+        [ExcludeFromCodeCoverage]
+        public FuelPumpTestFuelTemperingView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
+{
+	using System.Windows;
+
+	using ObraLix.ViewModels.Configuration.FuelPump.Params;
+
+	using LibCsBaseControls;
+	using LibCsControls.Controls.ValueEditor;
+	using LibCsControls.Services;
+
+	/// <summary>
+	/// Interaction logic for CenstarParamsControl.xaml
+	/// </summary>
+	[ViewModelType(typeof(CenstarParamsViewModel))]
+	public partial class CenstarParamsControl
+	{
+		#region Constructors and Destructors
+		/// <summary>
+		/// Initialisation.
+		/// </summary>
+		public CenstarParamsControl()
+		{
+			InitializeComponent();
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,79 @@
+#region Using Directives
+
+using ObraLix.ViewModels.Configuration.FuelPump.Params;
+using LibCsBaseControls;
+
+#pragma warning disable 1591
+// ReSharper disable UnusedMember.Global
+// ReSharper disable UnusedAutoPropertyAccessor.Global
+// ReSharper disable InconsistentNaming
+// ReSharper disable ConvertToAutoProperty
+// ReSharper disable NotAccessedField.Global
+// ReSharper disable ArrangeThisQualifier
+// ReSharper disable HeapView.SlowDelegateCreation
+// ReSharper disable ConvertPropertyToExpressionBody
+#endregion
+
+namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
+{
+    using System.ComponentModel;
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Ink;
+    using System.Windows.Media.Animation;
+
+    using Catel;
+    using Catel.Collections;
+    using Catel.Data;
+    using Catel.IoC;
+    using Catel.Linq;
+    using Catel.MVVM;
+    using Catel.MVVM.Views;
+    using Catel.Runtime.Serialization;
+    using Catel.Windows;
+    using Catel.Windows.Controls;
+    using Catel.Windows.Data;
+    using Catel.Windows.Input;
+    
+    using LibCsBaseControls.Common;
+
+    using LibCsControls.Common;
+    using LibCsControls.Common.MarkupExt.Local;
+
+    using LibCsMvvm.ViewModels;
+
+	using GasKitUI.UiCommon.ThisApp.Common; 
+	using GasKitUI.UiCommon.ThisApp.MarkupExt;
+    
+
+                            
+    /// <summary>
+    /// Interaction logic for KwangShinParamsControl
+    /// </summary>
+    [ViewModelType(typeof(KwangShinParamsViewModel))]
+    public
+#if !KWANGSHINPARAMS_TOPLEVELELEMENT_PARTIAL
+		partial 
+#endif
+        class KwangShinParamsControl 
+    {
+          
+        #region -- Ctors ------------------------------------------------------------------------------------------------
+
+		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
+#if KWANGSHINPARAMS_ENABLE_PRAGMA_WARNING_DISABLE_1591
+		#pragma warning disable 1591
+#endif
+        public KwangShinParamsControl()
+        {
+            InitializeComponent();
+            
+        }
+#if KWANGSHINPARAMS_ENABLE_PRAGMA_WARNING_DISABLE_1591
+		#pragma warning restore 1591
+#endif
+        
+        #endregion
+
+    }
+}

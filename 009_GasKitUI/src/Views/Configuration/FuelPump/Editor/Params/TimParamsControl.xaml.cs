@@ -1,0 +1,20 @@
+using System.Diagnostics.CodeAnalysis;
+
+using LibCsBaseControls;
+using LibCsControls;
+using LibCsControls.ValidateableControls.ValueEditor;
+
+using ObraLix.ViewModels.Configuration.FuelPump.Params;
+
+namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
+{
+	[ViewModelType(typeof(TimParamsViewModel))]
+	public partial class TimParamsControl
+	{
+		[ExcludeFromCodeCoverage]
+		public TimParamsControl()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using System.Diagnostics.CodeAnalysis;
+
+using LibCsBaseControls;
+using LibCsControls;
+using LibCsControls.ValidateableControls.ValueEditor;
+
+using ObraLix.ViewModels.Configuration.FuelPump.Params;
+
+namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
+{
+	[ViewModelType(typeof(UZSGParamsViewModel))]
+	public partial class UZSGParamsControl
+	{
+		[ExcludeFromCodeCoverage]
+		public UZSGParamsControl()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System.Windows;
+using System.Windows.Controls;
+using VelveTo.Configurator;
+
+namespace GasKitUI.Views.Configuration.FuelPumpChannel
+{
+    public class ChannelTypeTemplateSelector : DataTemplateSelector
+    {
+        public DataTemplate NetworkTemplate { get; set; }
+        public DataTemplate ComPortTemplate { get; set; }
+        public DataTemplate NoConnectionTemplate { get; set; }
+
+        public override DataTemplate SelectTemplate(object item, DependencyObject container)
+        {
+            if (!(item is TChannelType))
+                return (null);
+            var channelType = (TChannelType)item;
+            switch (channelType)
+            {
+                case TChannelType.ctTCP:
+                    return (NetworkTemplate);
+                case TChannelType.ctCOM:
+                    return (ComPortTemplate);
+                case TChannelType.ctNONE:
+                    return (NoConnectionTemplate);
+                default:
+                    return (null);
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace GasKitUI.Views.Configuration.LevelMeterChannel.Params
+{
+	using System.Windows;
+
+	using LibCsControls.Controls.ValueEditor;
+	using LibCsControls.Services;
+
+	/// <summary>
+	/// Interaction logic for LevelMeterChannelComPortParamsControl.xaml
+	/// </summary>
+	public partial class LevelMeterChannelComPortParamsControl
+	{
+		#region Constructors and Destructors
+		/// <summary>
+		/// Initialisation.
+		/// </summary>
+		public LevelMeterChannelComPortParamsControl()
+		{
+			InitializeComponent();
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,21 @@
+using System.Diagnostics.CodeAnalysis;
+using GasKitUI.Common;
+using LibCsBaseControls;
+using LibCsBaseControls.Common;
+using ObraLix.ViewModels.Configuration.PayMode.PayModeDiscount;
+
+namespace GasKitUI.Views.Configuration.PayMode.PayModeDiscount
+{
+    /// <summary>
+    /// Interaction logic for PayModeDiscountEditorControl.xaml
+    /// </summary>
+    [ViewModelType(typeof(PayModeDiscountEditorViewModel))]
+    public partial class PayModeDiscountEditorControl : GkUiElement
+    {
+        [ExcludeFromCodeCoverage]
+        public PayModeDiscountEditorControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

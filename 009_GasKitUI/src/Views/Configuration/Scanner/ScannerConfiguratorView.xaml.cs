@@ -1,0 +1,28 @@
+using System.Diagnostics.CodeAnalysis;
+using LibCsBaseControls;
+using LibCsBaseControls.Helpers;
+using LibCsBaseControls.Helpers.FocusHelper;
+using ObraLix.ViewModels;
+using ObraLix.ViewModels.Configuration.Scanner;
+using ObraLix.ViewModels.Configuration.WorkMode;
+using ObraLix.ViewModels.Utils.ScreenNavigator;
+
+namespace GasKitUI.Views.Configuration.Scanner
+{
+	/// <summary>
+	/// Interaction logic for ScannerConfiguratorView.xaml
+	/// </summary>
+	[ViewModelType(typeof(ScannerConfiguratorViewModel))]
+	public partial class ScannerConfiguratorView
+	{
+		#region Constructors and Destructors
+
+		[ExcludeFromCodeCoverage]
+		public ScannerConfiguratorView()
+		{
+			this.InitializeComponent();
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,26 @@
+using System.Diagnostics.CodeAnalysis;
+using LibCsBaseControls;
+using LibCsBaseControls.Helpers.FocusHelper;
+using ObraLix.ViewModels.Configuration.Station;
+using ObraLix.ViewModels.Configuration.WorkMode;
+using ObraLix.ViewModels.Utils.ScreenNavigator;
+
+namespace GasKitUI.Views.Configuration.Station
+{
+	/// <summary>
+	/// Interaction logic for StationConfiguratorView.xaml
+	/// </summary>
+	[ViewModelType(typeof(StationConfiguratorViewModel))]
+	public partial class StationConfiguratorView
+	{
+		#region Constructors and Destructors
+
+		[ExcludeFromCodeCoverage]
+		public StationConfiguratorView()
+		{
+			this.InitializeComponent();
+		}
+	}
+
+	#endregion
+}

@@ -1,0 +1,23 @@
+#pragma warning disable 1591
+#region
+
+using System.Diagnostics.CodeAnalysis;
+using Catel.Windows.Controls;
+using ObraLix.ViewModels.Configuration.Terminal;
+using LibCsBaseControls;
+
+#endregion
+
+namespace GasKitUI.Views.Configuration.Terminal
+{
+	[ViewModelType(typeof (LanguageViewModel))]
+	public partial class LanguageControl
+	{
+		[ExcludeFromCodeCoverage]
+		public LanguageControl()
+		{
+			InitializeComponent();
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,28 @@
+using System.Diagnostics.CodeAnalysis;
+using Catel.MVVM;
+using LibCommonCs;
+using LibCsBaseControls;
+using LibCsBaseControls.Common;
+using LibCsMvvm.ViewModelServices;
+using ObraLix.ViewModels.Configuration.UnitController;
+
+namespace GasKitUI.Views.Configuration.UnitController
+{
+    ///////////////////////////////////////////////////////////////////////////
+
+    /// <summary>
+    /// Interaction logic for UnitControllerConfiguratorView.xaml
+    /// </summary>
+    [ViewModelType(typeof(UnitControllerConfiguratorViewModel))]
+    public partial class UnitControllerConfiguratorView : GkScreenControl
+    {
+        #region Real code
+        [ExcludeFromCodeCoverage]
+        public UnitControllerConfiguratorView()
+        {
+            InitializeComponent();
+        }
+
+        #endregion Real code
+    }
+}

@@ -1,0 +1,34 @@
+using System.Diagnostics.CodeAnalysis;
+using CliChief.Common.Document;
+using CoreCs.BaseTypes;
+using ObraLix;
+using ObraLix.AppConstants;
+using ObraLix.Models;
+using ObraLix.Models.Pos.Fuel;
+using ObraLix.ViewModels;
+using ObraLix.ViewModels.Common;
+using ObraLix.ViewModels.Pos.FuelPrices;
+using LibCsBaseControls;
+using LibCsBaseControls.Helpers.FocusHelper;
+using LibCsControls.ValidateableControls;
+using Catel.Windows.Controls;
+
+namespace GasKitUI.Views.Pos.FuelPrices
+{
+    /// <summary>
+    /// Контрол, отображающий способ оплаты.
+    /// </summary>
+    [ViewModelType(typeof(PayModeReadOnlyViewModel))]
+    public partial class PayModeControl
+    {
+        /// <summary>
+        /// Конструктор.
+        /// </summary>
+        [ExcludeFromCodeCoverage]
+        public PayModeControl()
+        {
+            this.InitializeComponent();
+        }
+
+    }
+}

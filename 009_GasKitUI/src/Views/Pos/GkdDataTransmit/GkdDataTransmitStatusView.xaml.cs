@@ -1,0 +1,23 @@
+using System.Diagnostics.CodeAnalysis;
+using LibCsBaseControls.BaseLists;
+using LibCsBaseControls.Common;
+using ObraLix.ViewModels.Pos.GkdDataTransmit;
+using LibCsBaseControls;
+using LibCsBaseControls.Helpers.ListHelper;
+using LibCsControls.ValidateableControls;
+
+namespace GasKitUI.Views.Pos.GkdDataTransmit
+{
+    /// <summary>
+    /// Interaction logic for GkdDataTransmitStatusView.xaml
+    /// </summary>
+    [ViewModelType(typeof (GkdDataTransmitStatusViewModel))]
+    public partial class GkdDataTransmitStatusView
+    {
+        [ExcludeFromCodeCoverage]
+        public GkdDataTransmitStatusView()
+        {
+            InitializeComponent();
+        }
+    }
+}

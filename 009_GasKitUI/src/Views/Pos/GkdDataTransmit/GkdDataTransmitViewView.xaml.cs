@@ -1,0 +1,24 @@
+using System.Diagnostics.CodeAnalysis;
+using Common.Libs;
+using LibCsBaseControls.BaseLists;
+using LibCsBaseControls.Common;
+using ObraLix.ViewModels.Pos.GkdDataTransmit;
+using LibCsBaseControls;
+using LibCsBaseControls.Helpers.ListHelper;
+using LibCsControls.ValidateableControls;
+
+namespace GasKitUI.Views.Pos.GkdDataTransmit
+{
+    /// <summary>
+    /// Interaction logic for GkdDataTransmitView.xaml
+    /// </summary>
+    [ViewModelType(typeof(GkdDataTransmitViewModel))]
+    public partial class GkdDataTransmitView
+    {
+        [ExcludeFromCodeCoverage]
+        public GkdDataTransmitView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows;
+using System.Windows.Controls;
+using ObraLix.ViewModels.Pos.GngSession;
+using LibCsBaseControls.BaseLists;
+using LibCsBaseControls.Helpers.ListHelper;
+using LibCsControls;
+
+namespace GasKitUI.Views.Pos.GngSession
+{
+    public class SessionsDataGrid : GkDataGrid<SessionStatusContext>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Diagnostics.CodeAnalysis;
+using ObraLix.ViewModels.Pos.GoodsReturn;
+using LibCsControls;
+
+namespace GasKitUI.Views.Pos.GoodsReturn
+{
+    [ExcludeFromCodeCoverage]
+    internal class GoodsFreeReturnDataGrid : GkDataGrid<GoodsFreeReturnDataContext>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using ObraLix.ViewModels.Pos.GoodsReturn;
+using LibCsBaseControls;
+using LibCsBaseControls.Common;
+using LibCsBaseControls.Helpers.ListHelper;
+
+namespace GasKitUI.Views.Pos.GoodsReturn
+{
+    /// <summary>
+    /// Interaction logic for GoodsReturnWithChequeView.xaml
+    /// </summary>
+    [ViewModelType(typeof(GoodsReturnWithChequeViewModel))]
+    public partial class GoodsReturnWithChequeView
+    {
+        public GoodsReturnWithChequeView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Windows;
+using Common.Libs;
+using LibCsBaseControls;
+using LibCsBaseControls.Common;
+using ObraLix.ViewModels.Pos.GoodsReturn;
+using LibCsMvvm.Helpers.ModelsHelper;
+
+namespace GasKitUI.Views.Pos.GoodsReturn
+{
+    public partial class GoodsReturnWithoutChequeView
+    {
+    }
+}

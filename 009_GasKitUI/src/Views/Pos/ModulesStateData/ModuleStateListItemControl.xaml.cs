@@ -1,0 +1,38 @@
+namespace GasKitUI.Views.Pos.ModulesStateData
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Windows;
+    using Catel.IoC;
+    using Catel.MVVM.Providers;
+    using Catel.Windows.Controls;
+    using ObraLix.ViewModels.Configuration.Module;
+    using Infralution.Localization.Wpf;
+    using LibCsBaseControls;
+    using LibCsBaseControls.BaseControlsLocalization;
+    using LibCsBaseControls.Common;
+    using LibCsBaseControls.Common.CatelRelative.Validation;
+    using LibCsBaseControls.Helpers;
+    using LibCsBaseControls.Views;
+    using LibCsControls.Attached.Adorners;
+    using LibCsControls.Attached.Native;
+    using LibCsControls.Attached.Native.GridView;
+    using LibCsControls.Styles;
+    using LibCsControls.ValidateableControls;
+    using LibCsControls.ValidateableControls.ValueEditor;
+    using LibCsMvvm.Contracts;
+
+    /// <summary>
+    /// Interaction logic for ModuleStateListItemControl.xaml
+    /// </summary>
+    [ViewModelType(typeof(ModuleStateListItemViewModel))]
+    public partial class ModuleStateListItemControl : UserControl
+    {
+        #region Constructors
+        [ExcludeFromCodeCoverage]
+        public ModuleStateListItemControl()
+        {
+            this.InitializeComponent();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,102 @@
+/*
+ * Screen that previews and prints document forms in an embedded Chromium browser. The constructor
+ * resolves keyboard navigation, message box and async executor services from the IoC container. It
+ * builds one ChromiumWrapper with these, with no visual focus state and a child log. The wrapper
+ * is attached to browserGrid on load and disposed on unload. Each PrintFormViewModel that gets
+ * attached is handed the wrapper, and focus refreshes go to the print button.
+ */
+using CoreCli.Log;
+using GasKitUI.Services.Browser;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments;
+using ObraLix.Views;
+using LibCsBaseControls;
+using LibCsBaseControls.Common;
+using LibCsServices.KeyboardNavigation;
+
+namespace GasKitUI.Views.Pos.Office.Documents
+{
+    [ViewModelType(typeof(PrintFormViewModel))]
+    public partial class PrintFormView : GkScreenControl
+    {
+        /// <summary>
+        /// Name passed to ChromiumWrapper for the browser it hosts.
+        /// </summary>
+        public const string BrowserControlName = "chromeBrowser";
+
+        public PrintFormView()
+        {
+            InitializeComponent();
+            m_Log = GetLog();
+
+            var VisualFocusState= new NoFocusStateVisualization();
+            // Each service is resolved through Catel's ServiceLocatorExtensions.ResolveType on the
+            // shared container.
+            var KeyboardNavigation = Catel.IoC.ServiceLocatorExtensions.ResolveType<IKeyboardNavigation>(CoreCs.Containers.IoC.Instance, null);
+            var ShowMessageBox= Catel.IoC.ServiceLocatorExtensions.ResolveType<ObraLix.Services.Message.IShowMessageBox>(CoreCs.Containers.IoC.Instance, null);
+            var AsyncExecutorFactory= Catel.IoC.ServiceLocatorExtensions.ResolveType<CoreCs.Tasks.Executor.IAsyncExecutorFactory>(CoreCs.Containers.IoC.Instance, null);
+            m_Chromium = new ChromiumWrapper(BrowserControlName,
+                browserGrid,
+                VisualFocusState, 
+                Dispatcher, 
+                KeyboardNavigation,
+                ShowMessageBox,
+                AsyncExecutorFactory,
+                GetLog().DuplicateAdd("Chromium")
+                );
+            Logs.Debug(m_Log, "OnLoaded()");
+        }
+
+        /// <summary>
+        /// Attaches the browser before the base load runs.
+        /// </summary>
+        protected override void OnLoaded(System.EventArgs E)
+        {
+            m_Chromium.AttachToWpf(browserGrid);
+            base.OnLoaded(E);
+        }
+
+        /// <summary>
+        /// Disposes the wrapper, which is readonly and only created in the constructor.
+        /// </summary>
+        protected override void OnUnloaded(System.EventArgs E)
+        {
+            m_Chromium.Dispose();
+            base.OnUnloaded(E);
+        }
+        
+        /// <summary>
+        /// A view model that is not a PrintFormViewModel leaves m_Vm null, and no browser is set.
+        /// </summary>
+        protected override void OnViewModelChanged()
+        {
+            base.OnViewModelChanged();
+            UnsubscribeFromCurrentVm();
+
+            m_Vm = this.ViewModel as PrintFormViewModel;
+            if (m_Vm == null)
+                return;
+
+            m_Vm.SetBrowser(m_Chromium);
+            Logs.Debug(m_Log, "ViewModel ready");
+        }
+
+        private void UnsubscribeFromCurrentVm()
+        {
+            if (m_Vm == null)
+                return;
+        }
+
+        /// <summary>
+        /// Focuses the print button directly and always reports focus as set.
+        /// </summary>
+        protected override void OnUpdateFocus(LibCsMvvm.ViewModels.RefreshFocusArg Args)
+        {
+            btnPrint.Focus();
+            Args.SetFocused(true);
+        }
+
+        private readonly ChromiumWrapper m_Chromium;
+        private readonly ILog m_Log;
+        private PrintFormViewModel m_Vm;
+    }
+}

@@ -1,0 +1,24 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Windows.Controls;
+using ObraLix.ViewModels.Pos.Problem;
+using ObraLix.Methods.Helpers;
+using LibCsControls.ValidateableControls.ValueEditor;
+using LibCsBaseControls;
+using ObraLix.ViewModels.Pos.Inventory;
+
+namespace GasKitUI.Views.Pos.Problem
+{
+    /// <summary>
+    ///     Логика взаимодействия для ProblemControl.xaml
+    /// </summary>
+    [ViewModelType(typeof (ProblemViewModel))]
+    public partial class ProblemControl
+    {
+        [ExcludeFromCodeCoverage]
+        public ProblemControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

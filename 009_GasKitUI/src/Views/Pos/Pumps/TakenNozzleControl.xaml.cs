@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Windows;
+using System.Windows.Controls;
+using ObraLix.Methods.Helpers;
+using ObraLix.ViewModels.Pos.Pumps;
+using LibCsBaseControls;
+using LibCsBaseControls.Common;
+using ObraLix.ViewModels.Pos.Inventory;
+using System.Windows.Markup;
+
+namespace GasKitUI.Views.Pos.Pumps
+{
+    /// <summary>
+    ///     Логика взаимодействия для TakenNozzleControl.xaml
+    /// </summary>
+    [ViewModelType(typeof(NozzleReadOnlyViewModel))]
+    public partial class TakenNozzleControl
+    {
+        [ExcludeFromCodeCoverage]
+        public TakenNozzleControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams;
+using LibCsBaseControls;
+using LibCsBaseControls.Common;
+
+namespace GasKitUI.Views.Pos.Sales.Basket.Notifications.Params
+{
+    /// <summary>
+    /// Interaction logic for ChangingPayModeAfterPumpStartedParamView.xaml
+    /// </summary>
+    [ViewModelType(typeof(ChangingPayModeAfterPumpStartedParamViewModel))]
+    public partial class ChangingPayModeAfterPumpStartedParamView : GkControl
+    {
+        [ExcludeFromCodeCoverage]
+        public ChangingPayModeAfterPumpStartedParamView() {
+            InitializeComponent();
+        }
+    }
+}

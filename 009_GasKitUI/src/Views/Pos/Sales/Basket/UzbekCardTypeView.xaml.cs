@@ -1,0 +1,21 @@
+using ObraLix.ViewModels.Pos.Sales.Basket;
+using ObraLix.ViewModels.Pos.Sales.SalesDocManager.Common;
+using LibCsBaseControls;
+
+namespace GasKitUI.Views.Pos.Sales.Basket
+{
+    [ViewModelType(typeof(UzbekCardTypeViewModel))]
+    public partial class UzbekCardTypeView
+    {
+        #region Constructors
+
+        /// <summary> Конструктор. </summary>
+        public UzbekCardTypeView()
+        {
+            InitializeComponent();
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,9 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace ZaldeTix.ViewModels.Configuration.BankCardTerminal.Params
+{
+    [ExcludeFromCodeCoverage]
+    internal class DesignArcus2ParamsViewModel
+    {
+    }
+}

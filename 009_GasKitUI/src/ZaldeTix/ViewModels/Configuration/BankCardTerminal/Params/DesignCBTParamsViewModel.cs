@@ -1,0 +1,12 @@
+using System.Diagnostics.CodeAnalysis;
+using ZaldeTix.ViewModels.Helpers;
+
+namespace ZaldeTix.ViewModels.Configuration.BankCardTerminal.Params
+{
+    [ExcludeFromCodeCoverage]
+    internal class DesignCBTParamsViewModel
+    {
+        public DummyValueEditor<string> URL { get; private set; }
+        public DummyValueEditor<string> DeviceID { get; private set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Diagnostics.CodeAnalysis;
+using ZaldeTix.ViewModels.Helpers;
+
+namespace ZaldeTix.ViewModels.Configuration.BankCardTerminal.Params
+{
+    [ExcludeFromCodeCoverage]
+    internal class DesignInpasParamsViewModel
+    {
+        public DummyValueEditor<string> TerminalNumber { get; private set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.ObjectModel;
+using System.Diagnostics.CodeAnalysis;
+
+namespace ZaldeTix.ViewModels.Configuration.BarcodeCollector
+{
+    [ExcludeFromCodeCoverage]
+    internal class DesignBarcodeCollectorConfiguratorViewModel
+    {
+        public DesignBarcodeCollectorConfiguratorViewModel()
+        {
+            Items = new ObservableCollection<object>
+            {
+                new DesignBarcodeCollectorListItemViewModel(),
+                new DesignBarcodeCollectorListItemViewModel()
+            };
+        }
+
+        public ObservableCollection<object> Items { get; set; }
+    }
+}

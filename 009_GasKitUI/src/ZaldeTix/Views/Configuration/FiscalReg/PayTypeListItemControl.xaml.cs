@@ -1,0 +1,19 @@
+using System.Diagnostics.CodeAnalysis;
+using LibCsBaseControls;
+using ObraLix.ViewModels.Configuration.FiscalReg;
+
+namespace ZaldeTix.Views.Configuration.FiscalReg
+{
+	/// <summary>
+	/// Контрол для элемента списка типов ОП.
+	/// </summary>
+	[ViewModelType(typeof (PayTypeListItemViewModel))]
+	public partial class PayTypeListItemControl
+	{
+		[ExcludeFromCodeCoverage]
+		public PayTypeListItemControl()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System.Diagnostics.CodeAnalysis;
+using LibCsBaseControls;
+using ObraLix.ViewModels.Configuration.FiscalReg;
+
+namespace ZaldeTix.Views.Configuration.FiscalReg
+{
+	/// <summary>
+	/// Контрол для элемента списка привязок для ОП.
+	/// </summary>
+	[ViewModelType(typeof(PayTypeToPayModeBindingListItemViewModel))]
+	public partial class PayTypeToPayModeBindingListItemControl
+	{
+		[ExcludeFromCodeCoverage]
+		public PayTypeToPayModeBindingListItemControl()
+		{
+			InitializeComponent();
+		}
+	}
+}

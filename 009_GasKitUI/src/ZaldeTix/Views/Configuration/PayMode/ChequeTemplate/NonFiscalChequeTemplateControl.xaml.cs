@@ -1,0 +1,16 @@
+using ObraLix.ViewModels.Configuration.PayMode.ChequeTemplate;
+using LibCsBaseControls;
+
+namespace ZaldeTix.Views.Configuration.PayMode.ChequeTemplate
+{
+	/// <summary>
+	/// Контрол шаблонов печати для служебных чеков.
+	/// </summary>
+	[ViewModelType(typeof (NonFiscalChequeTemplateViewModel))]
+	public class NonFiscalChequeTemplateControl : PayModeChequeTemplateControl
+	{
+		public NonFiscalChequeTemplateControl()
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using ObraLix.ViewModels.Configuration.PayMode.ChequeTemplate;
+using LibCsBaseControls;
+
+namespace ZaldeTix.Views.Configuration.PayMode.ChequeTemplate
+{
+	/// <summary>
+	/// Контрол шаблонов печати для обычных чеков.
+	/// </summary>
+	[ViewModelType(typeof(ReceiptChequeTemplateViewModel))]
+	public class ReceiptChequeTemplateControl : PayModeChequeTemplateControl
+	{
+		public ReceiptChequeTemplateControl()
+		{
+		}
+	}
+}

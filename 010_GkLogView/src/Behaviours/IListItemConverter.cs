@@ -1,0 +1,8 @@
+namespace GkLogView.Behaviours
+{
+	public interface IListItemConverter
+	{
+		object Convert(object masterListItem);
+		object ConvertBack(object targetListItem);
+	}
+}

@@ -1,0 +1,10 @@
+namespace GkLogView.KeyboardNavigation
+{
+	public enum UserActions
+	{
+		Undefined,
+		OpenFile,
+		RefreshFilters,
+		CollapseSourcers
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using CoreCli;
+using CoreCs.Builders;
+using CoreCs.Events;
+using JetBrains.Annotations;
+
+namespace LibCsMvvm.Commands.impl
+{
+    public interface IAsyncCommandBuilderBase<TBuilder> : IBuilder<TBuilder, ICommand>
+        where TBuilder : IAsyncCommandBuilderBase<TBuilder>
+    {
+        [NotNull]
+        TBuilder HandleException(Func<Exception, CommandExceptionSource, Result> ExceptionHandler);
+    }
+
+    public interface IAsyncCommandBuilderBase<TBuilder, TParamData> : IAsyncCommandBuilderBase<TBuilder>
+        where TBuilder : IAsyncCommandBuilderBase<TBuilder, TParamData>
+    {
+        [NotNull]
+        TBuilder CanExecute([NotNull] Func<TParamData, Result> CanExecuteFunction,
+            [NotNull] Action<TParamData, Result> ReactionOnForbiddenExecute,
+            [CanBeNull] IEventInfoCollection CanExecuteUpdateDependencies = null);
+    }
+
+    public interface IAsyncCommandBuilderBase<TBuilder, TParam, TParamData> : IBuilder<TBuilder, ICommand<TParam>>
+        where TBuilder : IAsyncCommandBuilderBase<TBuilder, TParam, TParamData>
+    {
+        [NotNull]
+        TBuilder CanExecute([NotNull] Func<TParamData, Result> CanExecuteFunction,
+            [NotNull] Action<TParamData, Result> ReactionOnForbiddenExecute,
+            [CanBeNull] IEventInfoCollection CanExecuteUpdateDependencies = null);
+
+        [NotNull]
+        TBuilder HandleException(Func<Exception, CommandExceptionSource, Result> ExceptionHandler);
+    }
+}

@@ -1,0 +1,7 @@
+namespace LibCsMvvm.Helpers
+{
+    public interface ICustomViewModelFactory
+    {
+        void OnStartWork();
+    }
+}

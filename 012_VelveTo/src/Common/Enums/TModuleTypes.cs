@@ -1,0 +1,16 @@
+namespace VelveTo.Common.Enums
+{
+	public enum TModuleTypes
+	{
+		MTUndefined,
+		MTGasKitUI,
+		MTGkTradeEqServer,
+		MTGkTerminal,
+		MTGkFPumpServer,
+		MTGkFTankServer,
+		MTGkGateServer,
+		MTGkDBaseServer,
+		MTGkSalesServer,
+		MTGkMngrServer,
+	};
+}

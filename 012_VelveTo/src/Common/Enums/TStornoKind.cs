@@ -1,0 +1,14 @@
+namespace VelveTo.Common.Enums
+{
+	/// <summary>
+	/// Вид возврата чека на ТРК
+	/// </summary>
+	public enum TStornoKind
+	{
+		STORNO_KIND_INVALID,
+		NO_STORNO,
+		STORNO_FULL,
+		STORNO_PARTIAL,
+		STORNO_AUTO,
+	};
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace VelveTo.Configurator {
+  public interface IGkConfiguratorEvents {
+    event EventHandler<ItemsChangedEventArgs> ItemsChanged;
+  }
+}

@@ -1,0 +1,11 @@
+namespace VelveTo.Configurator
+{
+	//-------------------------------------------------------------------------
+	public enum TConnectionType : int
+	{
+		Bluetooth_SPP = 3
+		,Cable = 2
+		,IR_Cradle = 1
+		,UndefinedConnection = 0
+	}
+}

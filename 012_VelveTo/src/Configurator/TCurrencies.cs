@@ -1,0 +1,28 @@
+namespace VelveTo.Configurator
+{
+	//-------------------------------------------------------------------------
+	public enum TCurrencies : int
+	{
+		GK_MONEY_CFG_JPY = 103
+		,GK_MONEY_CFG_GBP = 102
+		,GK_MONEY_CFG_EURO = 101
+		,GK_MONEY_CFG_USD = 100
+		,GK_MONEY_CFG_XOF = 25
+		,GK_MONEY_CFG_TZS = 24
+		,GK_MONEY_CFG_GNS = 23
+		,GK_MONEY_CFG_PKR = 22
+		,GK_MONEY_CFG_PHP = 21
+		,GK_MONEY_CFG_NAIRA_0 = 20
+		,GK_MONEY_CFG_NAIRA_2 = 19
+		,GK_MONEY_CFG_GRUZIN_LARI = 18
+		,GK_MONEY_CFG_UZBEK_SUM_0 = 17
+		,GK_MONEY_CFG_UZBEK_SUM_2 = 16
+		,GK_MONEY_CFG_KIRGIZ_SOM = 15
+		,GK_MONEY_CFG_TADJ_SOMONI = 14
+		,GK_MONEY_CFG_MONG_TUGHRIK = 13
+		,GK_MONEY_CFG_KAZ_TENGE = 12
+		,GK_MONEY_CFG_BEL_RUB = 11
+		,GK_MONEY_CFG_RUS_RUB = 10
+		,GK_MONEY_CFG_UNDEFINED = 0
+	}
+}

@@ -1,0 +1,17 @@
+namespace VelveTo.Configurator
+{
+	//-------------------------------------------------------------------------
+	public enum TScannerProtocols : int
+	{
+		SPMingte = 9
+		,SPMifareUem = 8
+		,SPEmMarineProx = 7
+		,SPSberbank = 6
+		,SPMifareProx = 5
+		,SPMifare = 4
+		,SPUniteller = 3
+		,SPICT3K5 = 2
+		,SPUsb = 1
+		,SPUnknown = 0
+	}
+}

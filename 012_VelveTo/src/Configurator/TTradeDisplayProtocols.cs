@@ -1,0 +1,10 @@
+namespace VelveTo.Configurator
+{
+	//-------------------------------------------------------------------------
+	public enum TTradeDisplayProtocols : int
+	{
+		TDPQrViewerMertech = 2
+		,TDPEpson = 1
+		,TDPUnknown = 0
+	}
+}

@@ -1,0 +1,9 @@
+namespace VelveTo.Configurator
+{
+	//-------------------------------------------------------------------------
+	public enum TUILayout : int
+	{
+		UILEnlarged = 1
+		,UILStandard = 0
+	}
+}

@@ -1,0 +1,14 @@
+namespace VelveTo.Configurator
+{
+	//-------------------------------------------------------------------------
+	public enum TUnitControllerMobilePayAppKind : int
+	{
+		MobilePayAppTypeMulticard = 6
+		,MobilePayAppTypeSmart = 5
+		,MobilePayAppTypeServiceFueler = 4
+		,MobilePayAppTypeFuelUp = 3
+		,MobilePayAppTypeYandex = 2
+		,MobilePayAppTypeSolroZoCardsMobile = 1
+		,MobilePayAppTypeUndefined = 0
+	}
+}

@@ -1,0 +1,10 @@
+namespace VelveTo.Configurator
+{
+	//-------------------------------------------------------------------------
+	public enum TUnitControllerSimplePumpHandlerKind : int
+	{
+		GKPKHandleRfid = 2
+		,GKPKStandard = 1
+		,GKPKUndefined = 0
+	}
+}

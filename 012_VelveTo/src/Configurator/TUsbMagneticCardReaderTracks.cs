@@ -1,0 +1,12 @@
+namespace VelveTo.Configurator
+{
+	//-------------------------------------------------------------------------
+	public enum TUsbMagneticCardReaderTracks : int
+	{
+		MCRTTrack3 = 4
+		,MCRTTrack2 = 3
+		,MCRTTrack1 = 2
+		,MCRTAuto = 1
+		,MCRTUndefined = 0
+	}
+}

@@ -1,0 +1,11 @@
+namespace VelveTo.Configurator
+{
+	//-------------------------------------------------------------------------
+	public enum TUsbScannerKinds : int
+	{
+		USBSK2DScanner = 3
+		,USBSKBarcodeScanner = 2
+		,USBSKMagneticCardReader = 1
+		,USBSKUndefined = 0
+	}
+}

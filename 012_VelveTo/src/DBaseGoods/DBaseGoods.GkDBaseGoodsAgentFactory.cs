@@ -1,0 +1,24 @@
+namespace VelveTo.DBaseGoods
+{   using System;
+    using CoreCs.BaseTypes;
+    using CoreCli;
+
+    using CoreCli.Log;
+    using VelveTo.Configurator;
+    
+    using LibCoreCli.LibCoreDotNet;
+
+    using EvGasKit;
+    using EvGasKitDbOperLog;
+
+    
+    /// <summary>
+    /// Фабрика агентов DBaseGoods.
+    /// </summary>
+    public interface IGkDBaseGoodsAgentFactory
+    {
+        IGkDBaseGoodsAgent CreateGkDBaseGoodsAgent(IGkLog Log);
+    }
+
+    
+}

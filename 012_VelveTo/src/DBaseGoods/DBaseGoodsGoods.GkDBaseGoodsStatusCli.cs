@@ -1,0 +1,22 @@
+namespace VelveTo.DBaseGoods
+{   using System;
+    using System.Runtime.InteropServices;
+    
+    using CoreCs.BaseTypes;
+    using CoreCs.TabCols;
+
+    using CoreCli;
+    using GasKitCli.UserMessager;
+    using LibCoreCli.LibCoreDotNet;
+
+    using LibCoreCs.RoundMath;
+    using VelveTo.LogProvider;
+
+    
+    //===============================================================================================
+    [StructLayout(LayoutKind.Sequential)]
+    public struct DBaseGoodsStatusCli
+    {   public bool IsNoErrorState;
+        public bool IsOfficeGoodsManagerReady;
+    };
+}

@@ -1,0 +1,7 @@
+namespace VelveTo
+{
+    public interface IGkUiChiefFactory
+    {
+        IGkUiChief CreateTheChief(CoreCli.Log.IGkLog Log);
+    }
+}

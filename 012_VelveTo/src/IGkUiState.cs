@@ -1,0 +1,7 @@
+namespace VelveTo
+{
+    public interface IGkUiState
+    {
+        void SetUiState(VelveTo.Authorization.UiScreens UiSscreens);
+    }
+}

@@ -1,0 +1,14 @@
+namespace VelveTo.LogProvider
+{   using System;
+    
+    using CoreCs.BaseTypes;
+    using CoreCli.Log;
+    using VelveTo.LogProvider;
+    using CoreCs.ValueTypes;
+    
+    
+    public interface IGkLogSourcer
+    {   Num<CSourcer> GetId();
+        String GetSourcerName();
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+
+using System.Runtime.InteropServices;
+
+namespace Selsavio
+{
+  [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 1)]
+  public struct DbJson
+  {
+
+    public const string gcBasket = "Basket";
+    public const string gcFID = "FID";
+    public const string gciFID = "iFID";
+    public const string gcTID = "TID";
+    public const string gcPID = "PID";
+    public const string gcNZID = "NZID";
+    public const string gcFRID = "FRID";
+    public const string gcFRSEC = "FRSEC";
+    public const string gcPMID = "PMID";
+    public const string gcOldPMID = "OldPMID";
+    public const string gcGID = "GID";
+    public const string gcSID = "SID";
+    public const string gcNID = "NID";
+    public const string gcCtId = "CtID";
+    public const string gcBaId = "BaID";
+    public const string gcSrvID = "SrvID";
+    public const string gcOrdVol = "OrdVol";
+    public const string gcOrdSum = "OrdSum";
+    public const string gcOrdPrice = "OrdPrice";
+    public const string gcBPrice = "BPrice";
+    public const string gcOldPrice = "OldPrice";
+    public const string gcNewPrice = "NewPrice";
+    public const string gcFillVol = "FillVol";
+    public const string gcFillSum = "FillSum";
+    public const string gcVol = "Vol";
+    public const string gcfVol = "fVol";
+    public const string gciVol = "iVol";
+    public const string gcSum = "Sum";
+    public const string gcSumP = "SumP";
+    public const string gcInpSum = "InpSum";
+    public const string gcSumSal = "SumSal";
+    public const string gcSumRet = "SumRet";
+    public const string gcSumInc = "SumInc";
+    public const string gcSumDec = "SumDec";
+    public const string gcNewSum = "NewSum";
+    public const string gcOldSum = "OldSum";
+    public const string gcDaySum = "DaySum";
+    public const string gcTotal = "Total";
+    public const string gcTotCash = "TotCash";
+    public const string gcCash = "Cash";
+    public const string gcLock = "Lock";
+    public const string gcCode = "Code";
+    public const string gcECounter = "ECounter";
+    public const string gcDelta = "Delta";
+    public const string gcLevID = "LevID";
+    public const string gcLev = "Lev";
+    public const string gcDens = "Dens";
+    public const string gcfDens = "fDens";
+    public const string gciMass = "iMass";
+    public const string gcTemp = "Temp";
+    public const string gcfTemp = "fTemp";
+    public const string gciTemp = "iTemp";
+    public const string gcVolH2O = "VolH2O";
+    public const string gcLevH2O = "LevH2O";
+    public const string gcN = "N";
+    public const string gcCount = "Count";
+    public const string gcRN = "RN";
+    public const string gcDocNum = "DocNum";
+    public const string gcCard = "Card";
+    public const string gcTransId = "TransID";
+    public const string gcReport = "Report";
+    public const string gcAddInfo = "AddInfo";
+    public const string gcCardGroupCode = "CardGroupCode";
+    public const string gcCardGroupName = "CardGroupName";
+    public const string gcVoucherId = "VoucherId";
+    public const string gcCmnt = "Cmnt";
+    public const string gcSerial = "Serial";
+    public const string gcName = "Name";
+    public const string gcNewVal = "NewVal";
+    public const string gcOldVal = "OldVal";
+    public const string gcNumber = "Number";
+    public const string gciDate = "iDate";
+    public const string gcDriver = "Driver";
+    public const string gcTruck = "Truck";
+    public const string gcPlanka = "Planka";
+    public const string gcDetail = "Detail";
+    public const string gcTime = "Time";
+    public const string gcCurrency = "Currency";
+    public const string gcRate = "Rate";
+    public const string gcByOrder = "ByOrder";
+    public const string gcFRTAX = "FRTAX";
+    public const string gcCorrReason = "Reason";
+    public const string gcOrdNum = "OrdNum";
+    public const string gcOrdDate = "OrdDate";
+    public const string gcLMs = "LMs";
+    public const string gcTanks = "Tanks";
+    public const string gcOldTanks = "OldTanks";
+    public const string gcNozzles = "Nozzles";
+    public const string gcOldNozzles = "OldNozzles";
+    public const string gcPrices = "Prices";
+    public const string gcOldPrices = "OldPrices";
+    public const string gcFiscals = "Fiscals";
+    public const string gcCfgParams = "CfgParams";
+    public const string gcGoodsSale = "GoodsSale";
+    public const string gcGoodsReturn = "GoodsReturn";
+    public const string gcRows = "Rows";
+    public const string gcBefore = "Before";
+    public const string gcAfter = "After";
+    public const string gcPaySum = "PaySum";
+    public const string gcPayments = "Payments";
+    public const string gcText = "Text";
+    public const string gcAnswer = "Answer";
+    public const string gcatTime = "atTime";
+    public const string gcVersion = "Version";
+    public const string gcColumns = "Columns";
+    public const string gcFuels = "Fuels";
+    public const string gcGoods = "Goods";
+    public const string gcFiscalReg = "FiscalReg";
+    public const string gcPaymodeId = "PaymodeId";
+    public const string gcAmount = "Amount";
+    public const string gcNonCash = "NonCash";
+    public const string gcId = "Id";
+    public const string gcData = "Data";
+    public const string gcDiff = "Diff";
+  
+  }
+}

@@ -1,0 +1,7 @@
+namespace GkLogViewTypesLib.Helpers
+{
+	public interface IAppArgumentsDispatcher
+	{
+		string CommandLineArgument { get; }
+	}
+}

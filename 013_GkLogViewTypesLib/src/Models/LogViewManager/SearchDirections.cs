@@ -1,0 +1,4 @@
+namespace GkLogViewTypesLib.Models.LogViewManager
+{
+	public enum SearchDirections { Next, Prev };
+}

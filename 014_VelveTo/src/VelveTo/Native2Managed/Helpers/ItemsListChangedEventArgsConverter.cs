@@ -1,0 +1,24 @@
+using System;
+using Gk.AgentCommonUpdatesDefs;
+using Gk.Events;
+using CoreCs.BaseTypes;
+using LibCoreCli.Types;
+using Gk.GkTypes;
+
+namespace VelveTo.Native2Managed.Helpers
+{
+    public class ItemsListChangedEventArgsConverter
+    {
+        public static unsafe ItemsListChangedEventArgs Convert(CAgentCommonDeviceListState* State)
+        {
+            return new ItemsListChangedEventArgs(ConvertFrom(State));
+        }
+
+        private static unsafe IdAny ToIdAny(CIdAnyDevice* DeviceId)
+        {
+            int RawId = NativeModule.IsDeviceIdValid(DeviceId) ? *(int*)DeviceId : 0;
+            int TypeBits = *(int*)((byte*)DeviceId + 4);
+            return IdAny.Create((uint) RawId, (TypeIds) ((TypeBits << 5) >> 19));
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace LibCsServices.ScreenNavigation.Navigation.impl {
+    interface INavigationPathBuilder {
+        INavigationPathBuilder Add(string SubItem);
+
+        INavigationPath Path();
+    }
+}

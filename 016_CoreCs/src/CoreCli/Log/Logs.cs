@@ -1,0 +1,129 @@
+using System;
+
+namespace CoreCli.Log {
+	public static class Logs {
+		public static ILog Create( string Name, IGkLoggerObj Logger )
+		{
+			return new SkeletalLog( Name, Logger );
+		}
+
+		public static IGkLog ToGkLog( ILog Log )
+		{
+			return new CLogCli( Log.GetName(), Log.GetGkLoggerObj() );
+		}
+
+		public static bool IsDebug( this ILog Log )
+		{
+			return Log.IsLevel( TLogLevel.Debug );
+		}
+
+		public static bool IsTrace( this ILog Log )
+		{
+			return Log.IsLevel( TLogLevel.Trace );
+		}
+
+		public static bool IsInfo( this ILog Log )
+		{
+			return Log.IsLevel( TLogLevel.Info );
+		}
+
+		public static bool IsWarning( this ILog Log )
+		{
+			return Log.IsLevel( TLogLevel.Warning );
+		}
+
+		public static bool IsError( this ILog Log )
+		{
+			return Log.IsLevel( TLogLevel.Error );
+		}
+
+		public static bool IsFatal( this ILog Log )
+		{
+			return Log.IsLevel( TLogLevel.Fatal );
+		}
+
+		public static void Debug( this ILog Log, string Format, params object[] Args )
+		{
+			Log.Write( TLogLevel.Debug, Format, Args );
+		}
+
+		public static void Trace( this ILog Log, string Format, params object[] Args )
+		{
+			Log.Write( TLogLevel.Trace, Format, Args );
+		}
+
+		public static void Info( this ILog Log, string Format, params object[] Args )
+		{
+			Log.Write( TLogLevel.Info, Format, Args );
+		}
+
+		public static void Warning( this ILog Log, string Format, params object[] Args )
+		{
+			Log.Write( TLogLevel.Warning, Format, Args );
+		}
+
+		public static void Error( this ILog Log, string Format, params object[] Args )
+		{
+			Log.Write( TLogLevel.Error, Format, Args );
+		}
+
+		public static void Fatal( this ILog Log, string Format, params object[] Args )
+		{
+			Log.Write( TLogLevel.Fatal, Format, Args );
+		}
+
+		public class SkeletalLog : ILog {
+			private readonly string m_Name;
+			private readonly IGkLoggerObj m_Logger;
+
+			// Logs ONLY for create
+			protected internal SkeletalLog( string Name, IGkLoggerObj Logger )
+			{
+				m_Name = Name;
+				m_Logger = Logger;
+			}
+
+			public string GetName()
+			{
+				return m_Name;
+			}
+
+			public bool IsLevel( TLogLevel Level )
+			{
+				return m_Logger.IsLevel( Level );
+			}
+
+			public void Write( TLogLevel Level, string Format, params object[] Args )
+			{
+				if( !IsLevel( Level ) )
+					return;
+				m_Logger.Write( Level, m_Name, OnWrite( FormatMessage( Format, Args ) ) );
+			}
+
+			public ILog Duplicate( string Name )
+			{
+				return new SkeletalLog( Name, m_Logger );
+			}
+
+			public ILog DuplicateAdd( string Name )
+			{
+				return new SkeletalLog( m_Name + "." + Name, m_Logger );
+			}
+
+			public IGkLoggerObj GetGkLoggerObj()
+			{
+				return m_Logger;
+			}
+
+			protected virtual string OnWrite( string Message )
+			{
+				return Message;
+			}
+
+			private string FormatMessage( string Format, params object[] Args )
+			{
+				return Format.TryFormat( Args );
+			}
+		}
+	}
+}

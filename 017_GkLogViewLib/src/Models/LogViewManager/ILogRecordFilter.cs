@@ -1,0 +1,21 @@
+using System;
+using GkLogViewTypesLib.Models.DataSource;
+using GkLogViewTypesLib.Models.LogViewManager;
+using GkLogViewTypesLib.Models.LogViewManager.SourcersTree;
+using GkLogViewTypesLib.ViewModels;
+
+namespace GkLogViewLib.Models.LogViewManager
+{
+    internal interface ILogRecordFilter : IFilterDataStorage
+    {
+        void AddSourcer(ISourcer Sourcer);
+        bool IsLogRecordOk(ILogRecord Record);
+        void ClearSourcers();
+
+        void SetDateFilter(DateTime? From, DateTime? To);
+
+        void SetMessageFilter(ISourcer Sourcer, string Pattern);
+        void RemoveMessageFilter(ISourcer Sourcer);
+        void ClearMessageFilters();
+    }
+}

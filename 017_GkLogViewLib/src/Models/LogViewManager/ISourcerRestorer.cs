@@ -1,0 +1,9 @@
+using GkLogViewTypesLib.Models.LogViewManager;
+
+namespace GkLogViewLib.Models.LogViewManager
+{
+    public interface ISourcerRestorer
+    {
+        void Restore(ISourcer Sourcer);
+    }
+}

@@ -1,0 +1,10 @@
+using GkLogViewLib.ViewModels;
+using LibCsServices.ScreenNavigation;
+
+namespace GkLogViewLib.Screens
+{
+    public interface ISourcersTemplatesScreen : IScreen
+    {
+        ILogViewerInstance LogViewerInstance { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GkLogViewLib.Screens
+{
+    public static class SourcersTemplateEditorScreenParams
+    {
+        public const string SourcersTemplate = "SourcersTemplate";
+    }
+}

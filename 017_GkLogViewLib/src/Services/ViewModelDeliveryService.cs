@@ -1,0 +1,9 @@
+namespace GkLogViewLib.Services
+{
+  class ViewModelDeliveryService
+  {
+    public ViewModelDeliveryService()
+    {
+    }
+  }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using System.Windows.Interactivity;
+
+namespace LibCsControls.Attached
+{
+    public class Behaviors : List<Behavior>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LibCsControls.Behaviors
+{
+    public enum MaskType
+    {
+        Any,
+        Integer,
+        Decimal
+    }
+}

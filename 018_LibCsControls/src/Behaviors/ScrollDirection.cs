@@ -1,0 +1,8 @@
+namespace LibCsControls.Behaviors
+{
+    public enum ScrollDirection
+    {
+        Top,
+        Bottom
+    }
+}

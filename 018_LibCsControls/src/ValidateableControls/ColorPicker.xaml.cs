@@ -1,0 +1,5 @@
+namespace LibCsControls.ValidateableControls
+{
+    public enum ColorMode { ColorPalette, ColorCanvas }
+    public enum ColorSortingMode { Alphabetical, HueSaturationBrightness }
+}

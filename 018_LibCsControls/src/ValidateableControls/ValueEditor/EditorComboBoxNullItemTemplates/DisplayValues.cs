@@ -1,0 +1,8 @@
+namespace LibCsControls.ValidateableControls.ValueEditor.EditorComboBoxNullItemTemplates
+{
+    public enum DisplayValues
+    {
+        UnsetValue,
+        NotAllowedValue
+    }
+}

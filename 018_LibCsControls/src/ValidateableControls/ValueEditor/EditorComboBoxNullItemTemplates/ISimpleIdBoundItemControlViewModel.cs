@@ -1,0 +1,7 @@
+namespace LibCsControls.ValidateableControls.ValueEditor.EditorComboBoxNullItemTemplates
+{
+    public interface ISimpleIdBoundItemControlViewModel
+    {
+        bool IsValid { get; }
+    }
+}

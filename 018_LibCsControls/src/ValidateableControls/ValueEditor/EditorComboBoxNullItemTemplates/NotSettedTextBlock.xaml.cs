@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace LibCsControls.ValidateableControls.ValueEditor.EditorComboBoxNullItemTemplates
+{
+    public partial class NotSettedTextBlock : TextBlock
+    {
+        #region LifeCycle
+        public NotSettedTextBlock()
+        {
+            InitializeComponent();
+        }
+        #endregion
+    }
+}

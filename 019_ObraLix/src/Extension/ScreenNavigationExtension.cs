@@ -1,0 +1,21 @@
+using CoreCli;
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using CoreCs.MethodExt;
+using CoreCs.Containers;
+using CoreCs.Events;
+using CoreCs.Events.impl;
+using KeyboardNavigation;
+using ObraLix.Navigation.cash;
+using ObraLix.Navigation.payment_acceptance.gkuser;
+using ObraLix.Navigation.ScreenNavigation.ui.extensions;
+using ObraLix.MainWindow;
+
+namespace ObraLix.Extension {
+    public static class ScreenNavigationExtension {
+
+        public static Result ShowBasket(Id<CBasket> BasketId) {
+            return Result.Success;
+        }
+    }
+}

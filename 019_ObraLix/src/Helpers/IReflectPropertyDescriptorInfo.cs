@@ -1,0 +1,13 @@
+using System.Windows;
+
+namespace ObraLix.Helpers
+{
+    public interface IReflectPropertyDescriptorInfo
+    {
+        string TypeName { get; }
+
+        string PropertyName { get; }
+
+        int HandlerCount{ get; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace ObraLix.Json.Events
+{
+    public interface IBasketCreationEventData : IJsonEventData
+    {
+        /// <summary>
+        /// Номер корзины
+        /// </summary>
+        int? Basket{ get; }
+
+        /// <summary>
+        /// Комментарий
+        /// </summary>
+        string Comment{ get; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace ObraLix.Json.Events
+{
+    public interface IExitEventData : IJsonEventData
+    {
+        /// <summary>
+        /// Имя
+        /// </summary>
+        string Name{ get; }
+
+        /// <summary>
+        /// Номер версии
+        /// </summary>
+        string Version{ get; }
+    }
+}

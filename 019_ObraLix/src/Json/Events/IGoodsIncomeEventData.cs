@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+using ObraLix.Json.SubEvents.impl;
+using VelveTo.SalesManager.EventsJournal;
+
+namespace ObraLix.Json.Events
+{
+    public interface IGoodsIncomeEventData : IJsonEventData
+    {
+        /// <summary>
+        /// Ид узла движения товаров
+        /// </summary>
+        int GoodsMovementNodeId{ get; }
+
+        /// <summary>
+        /// Ид на сервере
+        /// </summary>
+        int ServerDocumentId{ get; }
+        
+        /// <summary>
+        /// Номер накладной
+        /// </summary>
+        string InvoiceNumber{ get; }
+        
+        /// <summary>
+        /// Дата накладной
+        /// </summary>
+        string InvoiceDate{ get; }
+        
+        /// <summary>
+        /// Описание
+        /// </summary>
+        string Detail{ get; }
+
+        /// <summary>
+        /// Приобретенные товары
+        /// </summary>
+        List<GoodIncomeOutcomeSubEventData> IncomeGoods{ get; }
+    }
+}

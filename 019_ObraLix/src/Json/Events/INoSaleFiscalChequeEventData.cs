@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+
+using ObraLix.Json.SubEvents.impl;
+using VelveTo.SalesManager.EventsJournal;
+
+namespace ObraLix.Json.Events
+{
+    public interface INoSaleFiscalChequeEventData : IJsonEventData
+    {
+        /// <summary>
+        /// Номер корзины
+        /// </summary>
+        int? Basket{ get; set; }
+
+        /// <summary>
+        /// Ид ФР
+        /// </summary>
+        int FiscalRegId{ get; }
+
+        /// <summary>
+        /// Флаг наличная/безналичная оплата
+        /// </summary>
+        int Cash{ get; }
+
+        /// <summary>
+        /// Ид взиимных расчетов на ФР
+        /// </summary>
+        int FiscalRegPayTypeId{ get; }
+
+        /// <summary>
+        /// Номер документа
+        /// </summary>
+        int FiscalDocumentNumber{ get; }
+
+        /// <summary>
+        /// Сумма
+        /// </summary>
+        double Sum{ get; }
+
+        /// <summary>
+        /// Тип оплаты
+        /// </summary>
+        int PayMode{ get; }
+
+        /// <summary>
+        /// Номер карты
+        /// </summary>
+        string CardNumber{ get; }
+
+        /// <summary>
+        /// Дополнительная информация
+        /// </summary>
+        string AdditionalInfo{ get; }       
+
+        /// <summary>
+        /// Состояние ФР
+        /// </summary>
+        List<FiscalRegStateSubEventData> Fiscals{ get; }
+    }
+}

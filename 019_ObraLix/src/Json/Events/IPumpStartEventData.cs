@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+
+using ObraLix.Json.SubEvents.impl;
+using VelveTo.SalesManager.EventsJournal;
+
+namespace ObraLix.Json.Events
+{
+    public interface IPumpStartEventData : IJsonEventData
+    {
+        /// <summary>
+        /// Номер корзины
+        /// </summary>
+        int? Basket{ get; }
+
+        /// <summary>
+        /// Ид резервуара
+        /// </summary>
+        int? TankId{ get; }
+
+        /// <summary>
+        /// Ид нефтепродукта
+        /// </summary>
+        int? FuelId{ get; }
+
+        /// <summary>
+        /// Ид ТРК
+        /// </summary>
+        int? PumpId{ get; }
+
+        /// <summary>
+        /// Номер рукава
+        /// </summary>
+        int? NozzleId{ get; }
+
+        /// <summary>
+        /// Объем заказа
+        /// </summary>
+        double? OrderVolume{ get; }
+
+        /// <summary>
+        /// Сумма заказа
+        /// </summary>
+        double? OrderSum{ get; }
+
+        /// <summary>
+        /// Цена заказа
+        /// </summary>
+        double? OrderPrice{ get; }
+
+        /// <summary>
+        /// Безналичная цена литра
+        /// </summary>
+        double? Bprice{ get; }
+
+        /// <summary>
+        /// Дополнительная информация
+        /// </summary>
+        string AdditionalInfo{ get; }
+
+        /// <summary>
+        /// Состояние рукавов ТРК
+        /// </summary>
+        List<NozzleStateSubEventData> Nozzles{ get; }
+    }       
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+
+using ObraLix.Json.SubEvents.impl;
+using VelveTo.SalesManager.EventsJournal;
+
+namespace ObraLix.Json.Events
+{
+    public interface IReturnFiscalChequeEventData : IJsonEventData
+    {
+        /// <summary>
+        /// Ид ФР
+        /// </summary>
+        int FiscalRegId{ get; }
+
+        /// <summary>
+        /// Флаг наличная/безналичная оплата
+        /// </summary>
+        int Cash{ get; }
+
+        /// <summary>
+        /// Ид взиимных расчетов на ФР
+        /// </summary>
+        int FiscalRegPayTypeId{ get; }
+
+        /// <summary>
+        /// Номер документа
+        /// </summary>
+        int FiscalDocumentNumber{ get; }
+
+        /// <summary>
+        /// Полная сумма возврата
+        /// </summary>
+        double CommonReturnSum{ get; }
+
+        /// <summary>
+        /// Тип оплаты
+        /// </summary>
+        int PayMode{ get; }
+
+        /// <summary>
+        /// Номер карты
+        /// </summary>
+        string CardNumber{ get; }
+
+        /// <summary>
+        /// Дополнительная информация
+        /// </summary>
+        string AdditionalInfo{ get; }
+
+        /// <summary>
+        /// Состояние ФР
+        /// </summary>
+        List<FiscalRegStateSubEventData> FiscalRegState{ get; }
+    }
+}

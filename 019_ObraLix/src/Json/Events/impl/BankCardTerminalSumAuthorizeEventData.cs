@@ -1,0 +1,38 @@
+using VelveTo.SalesManager.EventsJournal;
+using System.Runtime.Serialization;
+
+namespace ObraLix.Json.Events.impl
+{
+    [DataContract]
+    public class BankCardTerminalSumAuthorizeEventData : IBankCardTerminalSumAuthorizeEventData, IJsonEventData
+    {
+        public EventType EventType
+        {
+            get
+            {
+                return EventType.BankTerminalSumAuthorize;
+            }
+        }
+
+        [DataMember(Name = "Basket")]
+        public int? Basket { get; set; }
+
+        [DataMember(Name = "CtID")]
+        public int BankCardTerminalId { get; set; }
+
+        [DataMember(Name = "PMID")]
+        public int PayModeId { get; set; }
+
+        [DataMember(Name = "Sum")]
+        public double? Sum { get; set; }
+
+        [DataMember(Name = "Card")]
+        public string CardNumber { get; set; }
+
+        [DataMember(Name = "TransID")]
+        public string TransactionId { get; set; }
+
+        [DataMember(Name = "Report")]
+        public string AdditionalData { get; set; }
+    }
+}

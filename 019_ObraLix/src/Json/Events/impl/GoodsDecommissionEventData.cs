@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using ObraLix.Json.SubEvents.impl;
+
+using VelveTo.SalesManager.EventsJournal;
+using System.Runtime.Serialization;
+
+namespace ObraLix.Json.Events.impl
+{
+    /// <summary>
+    /// Класс, используется для десеариализации JSON, для дальнейшей обработки. 
+    /// Класс является оберткой для данных о событии.
+    /// </summary>
+    [DataContract]
+    public class GoodsDecommissionEventData : IGoodsDecommissionEventData
+    {
+
+        /// <summary>
+        ///   Тип события.
+        /// </summary>
+        public EventType EventType { get { return EventType.GoodsDecomission; } }
+
+        /// <summary>
+        /// Ид серверного документа.
+        /// </summary>
+        [DataMember(Name = "SrvID")]        
+        public Int32 ServerDocumentId { get; set; }
+
+        /// <summary>
+        /// Номер акта
+        /// </summary>
+        [DataMember(Name = "Number")]       
+        public String ActNumber { get; set; }
+
+        /// <summary>
+        /// Дата акта, 4-хзначный год
+        /// </summary>
+        [DataMember(Name = "iDate")]
+        public String ActDate { get; set; }
+
+        /// <summary>
+        ///  Детали :)
+        /// </summary>
+        [DataMember(Name = "Detail")]
+        public String Detail { get; set; }
+
+        /// <summary>
+        /// Перечень товаров.
+        /// </summary>
+        [DataMember(Name = "Rows")]
+        public List<GoodIncomeOutcomeSubEventData> DecommissionedGoods { get; set; }
+    }//GoodsDecommissionEventData
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using ObraLix.Json.SubEvents.impl;
+
+using System.Runtime.Serialization;
+using VelveTo.SalesManager.EventsJournal;
+
+namespace ObraLix.Json.Events.impl
+{
+    /// <summary>
+    /// Класс, используется для десеариализации JSON, для дальнейшей обработки. 
+    /// Класс является оберткой для данных о событии.
+    /// </summary>
+    [DataContract]
+    public class GoodsTransferEventData : IGoodsTransferEventData
+    {
+
+        /// <summary>
+        ///   Тип события.
+        /// </summary>
+        public EventType EventType { get { return EventType.GoodsTransfer; } }
+
+        /// <summary>
+        /// Ид узла перемещения товаров.
+        /// </summary>
+        [DataMember(Name = "NID")]
+        public Int32 GoodsMovementNodeId { get; set; }
+
+        /// <summary>
+        /// Ид серверного документа.
+        /// </summary>
+        [DataMember(Name = "SrvID")]
+        public Int32 ServerDocumentId { get; set; }
+
+        /// <summary>
+        /// Номер накладной
+        /// </summary>
+        [DataMember(Name = "Number")]
+        public String InvoiceNumber { get; set; }
+
+        /// <summary>
+        /// Дата накладной, 4-хзначный год
+        /// </summary>
+        [DataMember(Name = "iDate")]
+        public String InvoiceDate { get; set; }
+
+        /// <summary>
+        ///  Детали :)
+        /// </summary>
+        [DataMember(Name = "Detail")]
+        public String Detail { get; set; }
+
+        /// <summary>
+        /// Перечень товаров.
+        /// </summary>
+        [DataMember(Name = "Rows")]
+        public List<GoodIncomeOutcomeSubEventData> TransferredGoods { get; set; }
+    }//GoodsTransferEventData
+}

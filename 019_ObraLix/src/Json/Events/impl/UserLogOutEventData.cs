@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+using VelveTo.SalesManager.EventsJournal;
+
+namespace ObraLix.Json.Events.impl
+{
+    [DataContract]
+    public class UserLogOutEventData : IUserLogOutEventData, IJsonEventData
+    {
+        public EventType EventType { get { return EventType.UserLogOut; } }
+    }
+}

@@ -1,0 +1,17 @@
+using VelveTo.SalesManager.EventsJournal;
+using System.Runtime.Serialization;
+
+namespace ObraLix.Json.Events.impl
+{
+    [DataContract]
+    public class WarningEventData : IWarningEventData
+    {
+        public EventType EventType { get { return EventType.WARNING; } }
+
+        [DataMember(Name = "Code")]
+        public int Code { get; set; }
+
+        [DataMember(Name = "Text")]
+        public string Text { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using CoreCs.BaseTypes;
+using Catel.Collections;
+using Catel.Data;
+using Catel.MVVM;
+using Catel.Services;
+using CoreCli;
+using CoreCli.Log;
+using CoreCs;
+using VelveTo.Configurator.Common.BaseData;
+using VelveTo.Configurator.Common.Configurator;
+using VelveTo.Configurator.Common.Configurator.ChangingTable;
+using VelveTo.Configurator.Common.Configurator.Delegates;
+using VelveTo.Configurator.Methods.v2.concrete;
+using ObraLix.Models.Common;
+using ObraLix.Models.Services.Interfaces.Common;
+
+namespace ObraLix.Models.Configuration.Common
+{
+	public interface IConfigurator<TItem, TId> : IItemsCollection<TItem, TId>, IConfiguratorInfo, IConfiguratorErrors, IConfiguratorAccess
+		where TItem : class, IUpdatableModel<TId>
+		where TId : struct
+	{
+		Result AddItem();
+		Result AddItem(out Id<TId> NewId);
+		Result RemoveItem(Id<TId> Id);
+	}
+}

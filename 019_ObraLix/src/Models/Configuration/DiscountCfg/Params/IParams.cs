@@ -1,0 +1,26 @@
+#region Using Directives
+
+using VelveTo.Configurator.Methods.v2.concrete;
+
+using ObraLix.Models.Common;
+using ObraLix.Models.Utils;
+using ObraLix.Models.Utils.ext;
+
+using Catel.Data;
+
+using CoreCli;
+using CoreCli.Log;
+
+using System.Xml.Serialization;
+
+using CoreCs.BaseTypes;
+
+#endregion
+
+namespace ObraLix.Models.Configuration.DiscountCfg.Params
+{
+	public interface IParams : IUpdatableModel<CDiscount>
+    {
+        System.Collections.Generic.IEnumerable<CoreCs.Values.common.Value.IValidatable> GetValidators();
+    }
+}

@@ -1,0 +1,14 @@
+using Catel.Data;
+using CoreCli;
+using CoreCs.Values.common.Value;
+
+namespace ObraLix.Models.Configuration.FiscalReg.Params
+{
+    public interface IFiscalBoxParams
+        : IParams
+    {
+	    IValidatableValue<string> URL { get; }
+
+	    Result SetURL(string URL);
+	}
+}

@@ -1,0 +1,12 @@
+namespace ObraLix.Models.Configuration.FuelPump.Params
+{
+    using System.Collections.Generic;
+    using Common;
+    using CoreCs.BaseTypes;
+    using CoreCs.Values.common.Value;
+
+    public interface IParams : IUpdatableModel<CPump>
+    {
+        IEnumerable<IValidatable> GetValidators();
+    }
+}

@@ -1,0 +1,11 @@
+namespace ObraLix.Models.Configuration.Manager {
+	using CoreCli;
+	using CoreCs.Values.common.Value;
+
+	public interface ITransactionControl {
+		IValue<bool?> TransactionInProgress { get; }
+
+		Result BeginTransaction();
+		Result EndTransaction();
+	}
+}

@@ -1,0 +1,24 @@
+using CoreCs.Values.Main.Structs;
+using CoreCs.Values.common.Value;
+using CoreCs.Values.Main.Structs.Configuration;
+using LibCommonCs;
+using LibCommonCs.Observable;
+using CoreCs.BaseTypes;
+using CoreCli.Values.Common;
+using CoreCli;
+using VelveTo.Common.Resources.ConfiguratorResources;
+
+namespace ObraLix.Models.Configuration.PayMode.Params
+{
+	/// <summary>
+	/// The LocalCards payment method params
+	/// </summary>
+	public interface ILocalCardsPayModeParams : IParams
+	{
+		IValidatableValue<string> CardGroupsWhiteList { get; }
+		IValidatableValue<string> CardGroupsBlackList { get; }
+
+		Result SetLocalCardsCardGroupsWhiteList( string CardGroupsWhiteList );
+		Result SetLocalCardsCardGroupsBlackList( string CardGroupsBlackList );
+	}
+}

@@ -1,0 +1,15 @@
+using CoreCs.BaseTypes;
+using CoreCs.Values.Main.Structs.Configuration;
+using VelveTo.Configurator;
+using VelveTo.Configurator.PinPad;
+
+namespace ObraLix.Models.Configuration.PinPad.factories
+{
+	/// <summary>
+	/// ParamsFactory contract. Creates params objects instances
+	/// </summary>
+	public interface IParamsFactory
+	{
+		Params.IParams Create( TPinPadProtocols PinPadProtocol, Id<CPinPad> Id, IGkPinPadConfigurator GkPinPadConfigurator );
+	}
+}

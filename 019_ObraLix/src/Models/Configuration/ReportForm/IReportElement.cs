@@ -1,0 +1,21 @@
+using CoreCs.Values.common.Value;
+using ObraLix.Models.Common;
+using ObraLix.Models.Configuration.Common.Deserializers;
+using ObraLix.Models.Configuration.Common.Serializers;
+using CoreCs.BaseTypes;
+using CoreCli;
+
+namespace ObraLix.Models.Configuration.ReportForm
+{
+	public interface IReportElement : IUpdatable
+	{
+		#region Values
+
+		IValidatableValue<Id<CMisc>> Id { get; }
+		IValidatableValue<string> Title { get; }
+		IValidatableValue<string> Name { get; }
+		Id<CReport> ReportClassId { get; }
+
+		#endregion
+	}
+}

@@ -1,0 +1,23 @@
+namespace ObraLix.Models.Configuration.Scanner.Params
+{
+	using System.Collections.ObjectModel;
+	using Catel.Data;
+	using Catel.Windows.Controls;
+	using CoreCs.BaseTypes;
+	using CoreCs.Values.common.Value;
+	using CoreCli;
+
+	public interface IMingteParams : IParams
+	{
+		IValidatableValue<System.Nullable<uint>> ComPort { get; }
+		IValidatableValue<System.Nullable<uint>> BaudRate { get; }
+		IValidatableValue<System.Nullable<uint>> Address { get; }
+		IValidatableValue<string> PrefixForCardNumbers { get; }
+		ObservableCollection<System.Nullable<uint>> AllowedBaudRates { get; }
+
+		Result SetComPort(System.Nullable<uint> ComPort);
+		Result SetBaudRate(System.Nullable<uint> BaudRate);
+		Result SetAddress(System.Nullable<uint> Address);
+		Result SetPrefixForCardNumbers(string PrefixForCardNumbers);
+	}
+}

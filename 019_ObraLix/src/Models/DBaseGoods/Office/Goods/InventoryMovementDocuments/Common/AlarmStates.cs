@@ -1,0 +1,10 @@
+namespace ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common
+{
+    public enum AlarmStates
+    {
+        Unknown,
+        NoProblems,
+        Warning,
+        Error
+    }
+}

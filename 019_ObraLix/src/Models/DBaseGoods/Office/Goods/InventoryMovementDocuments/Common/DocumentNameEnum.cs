@@ -1,0 +1,13 @@
+namespace ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common
+{
+    public enum DocumentNameEnum
+    {
+        Unknown,
+        Invent,
+        Move,
+        Reprice,
+        Return,
+        Supply,
+        Writeoff
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Xml.Serialization;
+
+using Catel.Data;
+using CoreCs.BaseTypes;
+using CoreCli;
+using CoreCs.Properties;
+using CoreCs.Values.common;
+
+
+namespace ObraLix.Models.ModulesAgent.ArchiveManager {
+  public interface IArchive : Common.IUpdatableModel<CGkArchive>,
+                              IXmlSerializable {
+    Value.IValue<DateTime?> ArchiveCreateTime { get; }
+    Value.IValue<String> ArchiveComment { get; }
+    Value.IValue<String> GkLicenceKey { get; }
+    Value.IValue<Result?> DisplayStatus { get; }
+    Result RestoreFromArchive();
+  }
+}

@@ -1,0 +1,18 @@
+using System;
+
+using VelveTo.ModulesAgent;
+using CoreCs.BaseTypes;
+using CoreCli;
+using ObraLix.Models.Common;
+using CoreCs.Properties;
+using CoreCs.Values.common;
+
+
+namespace ObraLix.Models.ModulesAgent.AutoUpdateManager {
+  public interface IVersionActualInfoData : IUpdatable {
+    Value.IValue<String> Description { get; }
+    Value.IValue<String> VersionActual { get; }
+    Value.IValue<DateTime?> ReceivedTime { get; }
+    Value.IValue<Boolean> IsActualVersionNewer { get; }
+  }
+}

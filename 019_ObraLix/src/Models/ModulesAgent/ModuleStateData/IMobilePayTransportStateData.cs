@@ -1,0 +1,15 @@
+using System;
+
+using VelveTo.ModulesAgent.ModuleStateData;
+using CoreCli;
+using CoreCs.Values.common;
+
+namespace ObraLix.Models.ModulesAgent.ModuleStateData
+{
+  public interface IMobilePayTransportStateData
+  {
+    Value.IValue<String> Url { get; }
+    Value.IValue<TGkMobilePayTransportStatus?> Status { get; }
+    Value.IValue<Result?> LastError { get; }
+  }
+}

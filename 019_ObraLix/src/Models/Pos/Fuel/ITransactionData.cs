@@ -1,0 +1,35 @@
+using System.Collections.ObjectModel;
+using CoreCs.Values.common.Value;
+using CoreCs.Common.v2.Item;
+using CoreCs.Values.common;
+using CoreCs.Extented.BaseTypes.Items;
+using CoreCs.BaseTypes;
+
+namespace ObraLix.Models.Pos.Fuel
+  {
+  /// <summary>
+  /// Данные о транзакции.
+  /// </summary>
+  public interface ITransactionData
+    {
+    #region NozzleNum property region.
+
+    /// <summary>
+    /// Номер выбранного пистолета.
+    /// TransactionData.NozzleNum.
+    /// TransactionData.NozzleNum.ToolTip.
+    /// </summary>
+    IValue<Num<CoreCs.BaseTypes.CNozzle>> NozzleNum { get; }
+
+    #endregion
+
+    #region ActiveNozzles property region.
+
+    /// <summary>
+    /// Коллекция поднятых на ТРК пистолетов.
+    /// </summary>
+    ObservableCollection<IFuelNozzle> ActiveNozzles { get; }
+
+    #endregion
+    }
+  }

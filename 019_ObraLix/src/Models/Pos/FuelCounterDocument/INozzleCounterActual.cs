@@ -1,0 +1,19 @@
+using CoreCs.Units.common.v2.concrete;
+
+namespace ObraLix.Models.Pos.FuelCounterDocument
+  {
+  /// <summary>
+  /// Информация о счетчике.
+  /// </summary>
+  public interface INozzleCounterActual : INozzleCounterBase
+    {
+    #region CounterValue property region.
+
+    /// <summary>
+    /// Фактическое показание счетчика пистолета.
+    /// </summary>
+    ICounter CounterValue { get; }
+
+    #endregion
+    }
+  }

@@ -1,0 +1,12 @@
+using CoreCli.Log;
+using CoreCs.Access.Searcher;
+using VelveTo.SalesManager.GoodsManager;
+
+namespace ObraLix.Models.Pos.Goods.factories
+{
+    public interface IGoodsFactory
+    {
+        IGoods CreateGoods(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGoods> GoodsId, IGkSalesGoodsManager GkSalesGoodsManager);
+        IGoods CreateGoodsByIndex(uint GoodsIndex, IGkSalesGoodsManager GkSalesGoodsManager);
+    }
+}

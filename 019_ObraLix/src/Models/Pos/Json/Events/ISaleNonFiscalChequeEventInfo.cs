@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+
+using CoreCs.BaseTypes;
+using ObraLix.Models.Pos.Json.SubEvents;
+
+namespace ObraLix.Models.Pos.Json.Events
+{
+	/// <summary>
+  /// Продажа нефискального чека (v1.8)
+	/// </summary>
+  public interface ISaleNonFiscalChequeEventInfo : IJsonEventInfo
+  {
+		/// <summary>
+    /// Id фискального регистратора
+		/// </summary>
+    Id<CFiscalReg> FiscalRegId { get; }
+
+    /// <summary>
+    /// Id формы оплаты (v1.8)
+    /// </summary>
+    Id<CPayMode> PayMode { get; }
+
+		/// <summary>
+		/// Номер документа на фискальном регистраторе
+		/// </summary>
+		int DocumentNumber { get; }
+		
+		/// <summary>
+		/// Общая сумма продажи
+		/// </summary>
+		double CommonSum { get; }
+		
+		/// <summary>
+		/// Номер дисконтной карты
+		/// </summary>
+		string CardNumber { get; }
+				
+		/// <summary>
+		/// Конфигурация кассы после формирования чека
+		/// </summary>
+    List<IFiscalRegStateSubEventInfo> FiscalRegState { get; }
+		
+		/// <summary>
+		/// Дополнительная информация (например, номер талона на ГСМ)
+		/// </summary>
+		string AdditionalInfo { get; }
+	}
+}

@@ -1,0 +1,62 @@
+using System.Xml.Serialization;
+using CoreCli;
+using CoreCs.BaseTypes;
+using CoreCs.Sys;
+using CoreCs.Values.common.Value;
+using VelveTo.UiChief.GkProblems.Problems;
+using ObraLix.Models.Common;
+using LibCommonCs.Exceptions;
+using LibCommonCs.Observable;
+using LibCommonCs.Sys.Observable.Collections;
+using CoreCli.Log;
+using VelveTo.SalesManager.LocalProcessing.CardsGroupManager;
+using VelveTo.SalesManager.LocalProcessing.CardsManager;
+using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
+using ObraLix.Models.Pos.LocalProcessing.CardGroups.factories;
+using VelveTo;
+using CoreCs.Values.common.DataContainer;
+using GasKitCli.Logs;
+using VelveTo.UiChief.GkProblems;
+using VelveTo.SalesManager;
+using ObraLix.Services.ResultService;
+using CoreCli.Safety;
+using Catel.Windows.Threading;
+using ObraLix.Models.Common.Localizable;
+using ObraLix.Models.Common.LocalizableFaults;
+using ObraLix.BsaLocalProcessing;
+using LibCsBase.разное;
+
+
+namespace ObraLix.Models.Pos.LocalProcessing.CardGroups
+{
+	/// <summary>
+	/// Менеджер групп карт
+	/// </summary>
+	public interface ICardsGroupManager:
+		IManager<ICardsGroup, CLocalCardsGroup>
+	{
+		/// <summary>
+		/// Возможен ли просмотр информации о группах карт пользователем.
+		/// </summary>
+		IValue<Result?> CanUserViewCardGroupData
+			{get;}
+
+		/// <summary>
+		/// Возможно ли редактирование информации о группах карт пользователем.
+		/// </summary>
+		IValue<Result?> CanUserEditCardGroupData
+			{get;}
+
+		/// <summary>
+		/// Возможен ли импорт локальных карт.
+		/// </summary>
+		IValue<Result?> CanUserGk8ImportLocalCardData
+			{get;}
+
+		/// <summary>
+		/// Возможно ли обновление локальных карт из файла JSON.
+		/// </summary>
+		IValue<Result?> CanUserJsonUpdateLocalCardData
+			{get;}
+	}//ICardsGroupManager
+}//ObraLix.Models.Pos.LocalProcessing.CardGroups

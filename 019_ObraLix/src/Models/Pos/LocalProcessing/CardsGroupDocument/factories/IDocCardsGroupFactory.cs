@@ -1,0 +1,21 @@
+using Catel.IoC;
+using CoreCs.AzsTypes;
+using CoreCs.BaseTypes;
+using CoreCs.БизнесЛогика.АЗС.TheChief.Mir.Implementations.Log;
+using CoreCs.Units.common.v2;
+using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
+using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;
+using LibCoreCs.Таблицы;
+
+
+namespace ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories
+{
+    public interface IDocCardsGroupFactory
+    {
+        IDocCardsGroup CreateItem(
+            Id<CMisc> RowId,
+            Id<CDocument> DocumentId,
+            IGkSalesCardsGroupDocManager GkCardsGroupDocManager);
+
+    }//IDocCardsGroupFactory
+}//ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories

@@ -1,0 +1,13 @@
+using CoreCs.BaseTypes;
+
+using QuateVelCli.SalesManager.RemainingFuelManager;
+
+namespace ObraLix.Models.Pos.RemainingFuelDocument.factories {
+	public interface IFuelTankDataFactory {
+		#region public: operations api
+
+		IFuelTankData CreateItem(Id<CFuelTank> FuelTankId, Id<CDocument> Id, IGkSalesRemainingFuelManager SalesRemainingFuelManager);
+
+		#endregion
+		}
+	}

@@ -1,0 +1,7 @@
+using QuateVelCli.SalesManager.ReportManager;
+
+namespace ObraLix.Models.Pos.Report.factories {
+	public interface IReportFactory {
+		IReportTemplate CreateReportTemplate(IGkReportTemplate ReportTemplate);
+		}
+	}

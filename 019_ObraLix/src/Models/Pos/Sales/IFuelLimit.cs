@@ -1,0 +1,17 @@
+using CoreCs.BaseTypes;
+using CoreCs.Units.common.v2.concrete;
+
+using QuateVelCli.SalesManager;
+
+namespace ObraLix.Models.Pos.Sales {
+	/// <summary>
+	///   Описание ограничений по покупке топлива, налаженных на корзину
+	/// </summary>
+	public interface IFuelLimit
+		: IIdentifiable<CFuelKind> {
+		IVolume VolumeLimit { get; }
+		ISum SumLimit { get; }
+
+		void Update(IGkRestrictions Restrictions);
+		}
+	}

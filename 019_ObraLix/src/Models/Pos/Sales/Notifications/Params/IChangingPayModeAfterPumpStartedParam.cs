@@ -1,0 +1,9 @@
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+
+namespace ObraLix.Models.Pos.Sales.Notifications.Params {
+	public interface IChangingPayModeAfterPumpStartedParam: IParams {
+		IValue<Id<CPayMode>> OldPayModeId { get; }
+		IValue<Id<CPayMode>> NewPayModeId { get; }
+	}
+}

@@ -1,0 +1,10 @@
+using CoreCli;
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+
+namespace ObraLix.Models.Pos.Sales.Notifications.Params {
+	public interface IGisMtForcedMarkedCodeCheckFailedParam: IParams {
+		IValue<Id<CPurchase>> PurchaseId { get; }
+		IValue<Result?> CheckResult { get; }
+	}
+}

@@ -1,0 +1,12 @@
+using CoreCli;
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+
+namespace ObraLix.Models.Pos.Sales.Notifications.Params {
+	public interface ILocalProcessingCardsNeedPinCodeParam: IParams {
+		IValue<string> CardNumber { get; }
+		IValue<Result?> LastResult { get; }
+		IValue<Id<CPayModeToken>> PayModeToken { get; }
+		IValue<uint> RestAttempts { get; }
+	}
+}

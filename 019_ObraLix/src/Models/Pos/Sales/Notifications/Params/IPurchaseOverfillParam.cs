@@ -1,0 +1,8 @@
+using System.Collections.ObjectModel;
+using CoreCs.BaseTypes;
+
+namespace ObraLix.Models.Pos.Sales.Notifications.Params {
+	public interface IPurchaseOverfillParam: IParams {
+		ObservableCollection<Id<CPurchase>> OverfilledPurchases { get; }
+	}
+}

@@ -1,0 +1,57 @@
+using CoreCli.Log;
+using VelveTo.SalesManager;
+using ObraLix.Models.Pos.Sales.Notifications;
+
+namespace ObraLix.Models.Pos.Sales.Notifications.Params.factory {
+  public interface IBasketNotificationParamFactory {
+    ICMessageParam CreateCMessageParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IMessageNeedPrintSaleChequeParam CreateMessageNeedPrintSaleChequeParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IMessageNeedPrintStornoChequeParam CreateMessageNeedPrintStornoChequeParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IBankCardAuthorizationProgressParam CreateBankCardAuthorizationProgressParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IBankCardAuthorizationResultParam CreateBankCardAuthorizationResultParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IBankCardPrepareForSumAuthorizationParam CreateBankCardPrepareForSumAuthorizationParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IBankCardPaymentSumTooLargeParams CreateBankCardPaymentSumTooLargeParams(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IBankCardConfirmPaymentsRemoveParams CreateBankCardConfirmPaymentsRemoveParams(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ISolroZoCardsPurchasesOperationResultParam CreateSolroZoCardsPurchasesOperationResultParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ISolroZoCardsPurchasesOperationProgressParam CreateSolroZoCardsPurchasesOperationProgressParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ISolroZoCardsCardBalanceResultParam CreateSolroZoCardsCardBalanceResultParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ISolroZoCardsGettingCardBalanceParam CreateSolroZoCardsGettingCardBalanceParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ISolroZoCardsBonusParam CreateSolroZoCardsBonusParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ISolroZoCardsNeedPinCodeParam CreateSolroZoCardsNeedPinCodeParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ILocalProcessingCardsChooseCardNumberParam CreateLocalProcessingCardsChooseCardNumberParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IStornoChequePaymentParam CreateStornoChequePaymentParams(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IMessageNeedStartPumpParam CreateMessageNeedStartPumpParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IPumpStartErrorParam CreatePumpStartErrorParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IPumpStartOverSumIncomeParam CreatePumpStartOverSumIncomeParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IChangingPayModeAfterPumpStartedParam CreateChangingPayModeAfterPumpStartedParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IPumpReStartWhenFullTParam CreatePumpReStartWhenFullTParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IPayModesMultiSelectParam CreatePayModesMultiSelectParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ILocalProcessingCardsActivationResultParam CreateLocalProcessingCardsActivationResultParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ILocalProcessingCardsNeedPinCodeParam CreateLocalProcessingCardsNeedPinCodeParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IPayModeWithoutPriceWhileOrderBySumParam CreatePayModeWithoutPriceWhileOrderBySumParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ISelectedPayModeFailedParam CreateSelectedPayModeFailedParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IPurchaseOverfillParam CreatePurchaseOverfillParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IOverfillActionParam CreateOverfillActionParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IPurchaseTankLevelAlarmParams CreatePurchaseTankLevelAlarmParams(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IResetBasketPaymentsParam CreateResetBasketPaymentsParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IForcedMarkedRequestParam CreateForcedMarkedRequestParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ICheckingForcedMarkedCodeParam CreateCheckingForcedMarkedCodeParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IForcedMarkedCodeCheckFailedParam CreateForcedMarkedCodeCheckFailedParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IForcedMarkedTaxFailedToAddParam CreateForcedMarkedTaxFailedToAddParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IForcedMarkedCodeCheckErrorParam CreateForcedMarkedCodeCheckErrorParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IGisMtForcedMarkedCodeCheckingParam CreateGisMtForcedMarkedCodeCheckingParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IGisMtForcedMarkedCodeCheckFailedParam CreateGisMtForcedMarkedCodeCheckFailedParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IErrorOccuredWhileGisMtCheckParam CreateErrorOccuredWhileGisMtCheckParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IChooseForcedMarkedPriceParam CreateChooseForcedMarkedPriceParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IBreakedPumpingWithThresholdDiscountParam CreateBreakedPumpingWithThresholdDiscountParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ICardReadingExpiredParam CreateCardReadingExpiredParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IStornoAddInfoRequestParam CreateStornoAddInfoRequestParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IEquipmentMonitorDataParam CreateEquipmentMonitorDataParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ILitreFundTerminalOperationProgressParam CreateLitreFundTerminalOperationProgressParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    ILitreFundTerminalOperationResultParam CreateLitreFundTerminalOperationResultParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IFuelBusinessSberbankOperationProgressParam CreateFuelBusinessSberbankOperationProgressParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IFuelBusinessSberbankOperationResultParam CreateFuelBusinessSberbankOperationResultParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IPetrolPlusOperationProgressParam CreatePetrolPlusOperationProgressParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+    IPetrolPlusOperationResultParam CreatePetrolPlusOperationResultParam(IBasketNotification Notification, IGkBasketNotifications GkBasketNotification, ILog Log);
+  }
+}

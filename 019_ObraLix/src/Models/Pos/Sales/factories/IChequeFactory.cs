@@ -1,0 +1,19 @@
+using Catel.Data;
+using CommonCs.NodaTime;
+using CoreCs.AccessLevels;
+using CoreCs.BaseTypes;
+using CoreCs.Values.common;
+using CoreCs.Values.common.Value;
+using VelveTo.SalesManager;
+using GasKitCli.TypesInfo;
+using ObraLix.Models.Pos.Core;
+using ObraLix.Models.SalesKeys;
+using LibCommonCs.Observable;
+
+namespace ObraLix.Models.Pos.Sales.factories {
+  public interface IChequeFactory {
+    ICheque Create(Id<CBasket> BasketId, Id<CCheque> ChequeId, IGkSalesBasketManager GkSalesBasketManager);
+    ICheque CreateGoodsReturnPrintedCheque(Id<CBasket> BasketId, Id<CCheque> ChequeId, IGkSalesBasketManager GkSalesBasketManager);
+    
+  }
+}

@@ -1,0 +1,27 @@
+using CommonCs.NodaTime;
+using CoreCs.BaseTypes;
+using VelveTo.SalesManager.ShiftManager;
+using System;
+using CoreCli.Log;
+using CoreCs.AccessLevels;
+using CoreCs.Values.common;
+using CoreCs.Values.common.Value;
+using LibCommonCs.Observable;
+using GasKitCli.TypesInfo;
+using GasKitCli.Users;
+using GasKitCli.Equipment.GkTerminal.Common.Enums;
+using ObraLix.Models.Pos.Common;
+using ObraLix.Models.SalesKeys;
+
+namespace ObraLix.Models.Pos.Shift.factories {
+  public interface IShiftFactory {
+    IShiftOperator CreateShiftOperator(Id<CUser> UserId, IConfigurationInfoManager ConfigurationInfoManager, IGkSalesShiftManager GkSalesShiftManager);
+
+    IShift CreateShift(Id<CShift> ShiftId, IGkSalesShiftManager GkSalesShiftManager, ILog Log);
+    IShift CreateShift(uint Index, IGkSalesShiftManager GkSalesShiftManager, ILog Log);
+    ICurrentShift CreateCurrentShift(IGkSalesShiftManager GkSalesShiftManager, IShiftFactory ShiftFactory, IConfigurationInfoManager ConfigurationInfoManager, ILog Log);
+
+    IBradetoSendQuery CreateBradetoSendQuery(Id<CShift> ShiftId, IGkSalesShiftManager GkSalesShiftManager, ILog Log);
+    IBradetoSendQuery CreateBradetoLastSendData(IGkSalesShiftManager GkSalesShiftManager, ILog Log);
+  }
+}

@@ -1,0 +1,7 @@
+namespace ObraLix.Models.Sys
+{
+    public interface IAppInit
+    {
+        void Init();
+    }
+}

@@ -1,0 +1,15 @@
+using Catel;
+using Catel.Data;
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+using LibCommonCs.Exceptions;
+
+namespace ObraLix.Models.Sys
+{
+    public interface IWorkPlaceInfo : Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, System.ComponentModel.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, System.ComponentModel.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, System.ComponentModel.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, CoreCs.BaseTypes.IIdentifiable<CoreCs.BaseTypes.CWorkPlace>
+    {
+        string ModuleName { get; }
+
+        string UserComment { get; }
+    }
+}

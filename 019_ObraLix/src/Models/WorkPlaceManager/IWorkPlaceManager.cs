@@ -1,0 +1,17 @@
+using System;
+using System.Collections.ObjectModel;
+using Catel;
+using Catel.Data;
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+using VelveTo.WorkPlaces;
+using ObraLix.Models.Sys;
+using LibCommonCs.Exceptions;
+
+namespace ObraLix.Models.WorkPlaceManager
+{
+    public interface IWorkPlaceManager : Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, System.ComponentModel.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, System.ComponentModel.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, System.ComponentModel.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, System.IDisposable
+    {
+        ObservableCollection<IWorkPlaceInfo> WorkPlaces { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using VelveTo.WorkPlaces;
+
+namespace ObraLix.Models.WorkPlaceManager.factories
+{
+    public interface IWorkPlaceManagerFactory
+    {
+        IWorkPlaceManager Create(IGkWorkPlaceManager GkWorkPlaceManager);
+    }
+}

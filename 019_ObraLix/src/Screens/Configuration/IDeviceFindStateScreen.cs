@@ -1,0 +1,12 @@
+using CoreCs.BaseTypes;
+using GasKitCli.GkAgentSettings;
+using ObraLix.Models.Configuration.Common;
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.Configuration
+{
+    public interface IDeviceFindStateScreen : IBlockedModalScreen
+    {
+        IFindable Findable { get; }
+    }
+}

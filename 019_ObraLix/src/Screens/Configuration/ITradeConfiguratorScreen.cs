@@ -1,0 +1,10 @@
+using ObraLix.Models.Configuration.Trade;
+using ObraLix.Screens.Configuration.Trade;
+
+namespace ObraLix.Screens.Configuration
+{
+    public interface ITradeConfiguratorScreen : LibCsServices.ScreenNavigation.IScreen, Common.IConfiguratorAccessController
+    {
+        ITradeConfigurator TradeConfigurator { get; }
+    }
+}

@@ -1,0 +1,28 @@
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.Scanner;
+using CoreCs.BaseTypes;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Configuration.Scanner;
+using ObraLix.Screens.Navigation;
+using LibCoreCli.Log;
+using CoreCli = LibCoreCli.Common.Cli;
+
+namespace ObraLix.Screens.Configuration.Scanner.impl
+{
+	public class ScannerConfiguratorScreen
+		: ConfiguratorScreen<IScanner, CScanner>
+			, IScannerConfiguratorScreen
+	{
+		public ScannerConfiguratorScreen(
+			IScannerConfigurator ScannerConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
+			: base(ScannerConfigurator, GasKitNavigation, UiScreens.ScannerConfigurator, Log)
+		{
+		}
+
+
+		protected override CoreCli.Result OpenItemEditor(IScanner Item)
+		{
+			return GasKitNavigation.Window.Cfg.Scanner(Item);
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using CoreCs.BaseTypes;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.User;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Navigation;
+using LibCoreCli.Log;
+using LibCsControls.Behaviors;
+using CoreCli = LibCoreCli.Common.Cli;
+using CliMixedTypes = LibCoreCli.Types.Common.MixedTypes;
+
+namespace ObraLix.Screens.Configuration.User.impl
+{
+	[Serializable]
+	public class UserConfiguratorScreen
+		: ConfiguratorScreen<IUser, CUser>
+			, IUserConfiguratorScreen
+	{
+		public UserConfiguratorScreen(IUserConfigurator UserConfigurator,
+			IGasKitNavigation GasKitNavigation, ILog Log)
+			: base(UserConfigurator, GasKitNavigation, UiScreens.UserConfigurator, Log)
+		{
+		}
+
+
+		protected override CoreCli.Result OpenItemEditor(IUser Item)
+		{
+			return GasKitNavigation.Window.Cfg.User(Item);
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.User;
+using ObraLix.Screens.Configuration.Common.impl;
+using LibCoreCli.Log;
+
+namespace ObraLix.Screens.Configuration.User.impl
+{
+	[Serializable]
+	public class UserScreen : CheckableItemScreen<IUser, CoreCs.BaseTypes.CUser>, IUserScreen
+	{
+		public UserScreen(IUserConfigurator UserConfigurator, ILog Log)
+			: base(UserConfigurator, UiScreens.UserScreen, Log)
+		{
+		}
+	}
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Linq.Expressions;
+using CoreCs.BaseTypes;
+using ObraLix.Screens;
+using ObraLix.Screens.Common;
+using ObraLix.Screens.Navigation;
+using ObraLix.Models.Configuration.Common;
+using LibCsServices.ScreenNavigation;
+using CoreCli.Log;
+using Catel.Data;
+using CoreCli;
+using VelveTo.Authorization;
+
+namespace ObraLix.Screens.Configuration.impl
+{
+    public class ConfiguratorPasswordScreen : ScreenWithNavigation, IConfiguratorPasswordScreen
+    {
+        public ConfiguratorPasswordScreen(IGasKitNavigation GasKitNavigation, ILog Log)
+            :base(GasKitNavigation, UiScreens.ConfiguratorPassword, Log)
+        {
+            SetCanOpen(Resources.IncorrectScreenParameterValue);
+        }
+        #region Params
+
+        /// <summary>
+        /// Интерфейс доступа к конфигурации
+        /// </summary>
+        [ScreenParam(paramName: "ConfiguratorPassword", isMandatory: true)]
+        public IConfiguratorAccess ConfiguratorAccess
+        {
+            get { return GetValue<IConfiguratorAccess>(ConfiguratorAccessProperty); }
+            private set { SetValue(ConfiguratorAccessProperty, value); }
+        }
+        public static readonly PropertyData ConfiguratorAccessProperty =
+        RegisterProperty<ConfiguratorPasswordScreen, IConfiguratorAccess>(model => model.ConfiguratorAccess);
+
+
+        /// <summary>
+        /// Делегат, который будет вызван с результатом запроса
+        /// </summary>
+        [ScreenParam(paramName: "PasswordSubmittedCallBack", isMandatory: false)]
+        public Action<Result> PasswordSubmittedCallBack { get; private set; }
+
+        #endregion
+
+        public Result Submit(string Password)
+        {
+            if (ConfiguratorAccess == null)
+            {
+                return Resources.ConfiguratorUnavaliable;
+            }
+
+            var GetRes = ConfiguratorAccess.EnterPassword(Password);
+            return GetRes;
+        }
+    }
+}

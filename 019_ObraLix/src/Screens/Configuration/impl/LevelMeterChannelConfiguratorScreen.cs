@@ -1,0 +1,32 @@
+using System;
+using CoreCs.BaseTypes;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.LevelMeterChannel;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Configuration.LevelMeterChannel;
+using ObraLix.Screens.Navigation;
+using LibCoreCli.Log;
+using CoreCli = LibCoreCli.Common.Cli;
+using CliMixedTypes = LibCoreCli.Types.Common.MixedTypes;
+using LibCsControls.Behaviors;
+
+namespace ObraLix.Screens.Configuration.impl
+{
+	[Serializable]
+	public class LevelMeterChannelConfiguratorScreen
+		: ConfiguratorScreen<ILevelMeterChannel, CLevelMeterChannel>
+		, ILevelMeterChannelConfiguratorScreen
+	{
+		public LevelMeterChannelConfiguratorScreen(
+			ILevelMeterChannelConfigurator LevelMeterChannelConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
+			: base(LevelMeterChannelConfigurator, GasKitNavigation, UiScreens.LevelMeterChannelConfigurator, Log)
+		{
+		}
+
+
+		protected override CoreCli.Result OpenItemEditor(ILevelMeterChannel Item)
+		{
+			return GasKitNavigation.Window.Cfg.LevelMeterChannel(Item);
+		}
+	}
+}

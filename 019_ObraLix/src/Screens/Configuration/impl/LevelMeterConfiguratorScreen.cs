@@ -1,0 +1,31 @@
+using System;
+using CoreCs.BaseTypes;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.LevelMeter;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Configuration.LevelMeter;
+using ObraLix.Screens.Navigation;
+using LibCoreCli.Log;
+using CoreCli = LibCoreCli.Common.Cli;
+using CliMixedTypes = LibCoreCli.Types.Common.MixedTypes;
+using LibCsControls.Behaviors;
+
+namespace ObraLix.Screens.Configuration.impl
+{
+	[Serializable]
+	public class LevelMeterConfiguratorScreen : ConfiguratorScreen<ILevelMeter, CLevelMeter>
+		, ILevelMeterConfiguratorScreen
+	{
+		public LevelMeterConfiguratorScreen(ILevelMeterConfigurator LevelMeterConfigurator,
+			IGasKitNavigation GasKitNavigation, ILog Log)
+			: base(LevelMeterConfigurator, GasKitNavigation, UiScreens.LevelMeterConfigurator, Log)
+		{
+		}
+
+
+		protected override CoreCli.Result OpenItemEditor(ILevelMeter Item)
+		{
+			return GasKitNavigation.Window.Cfg.LevelMeter(Item);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.Station;
+using ObraLix.Screens.Configuration.Common.impl;
+using LibCoreCli.Log;
+using CoreCli = LibCoreCli.Common.Cli;
+
+
+namespace ObraLix.Screens.Configuration.impl
+{
+	[Serializable]
+	public class StationConfiguratorScreen
+		: ConfiguratorAccessScreenBase
+		, IStationConfiguratorScreen
+	{
+		public StationConfiguratorScreen(IStationConfigurator StationConfigurator, ILog Log)
+			: base(StationConfigurator, UiScreens.StationConfigurator, Log)
+		{
+			Catel.Argument.IsNotNull("StationConfigurator", StationConfigurator);
+			this.StationConfigurator = StationConfigurator;
+		}
+		//==========================================================================================
+		// StationConfigurator
+		public IStationConfigurator StationConfigurator { get; private set; }
+	}
+}

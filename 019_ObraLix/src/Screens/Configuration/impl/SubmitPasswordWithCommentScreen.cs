@@ -1,0 +1,36 @@
+using System;
+using CoreCs.BaseTypes;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.Manager;
+using ObraLix.Screens.Common;
+using LibCoreCli.Log;
+using LibCoreCs.BaseTypes.Common;
+using LibCsServices.ScreenNavigation;
+using CoreCli = LibCoreCli.Common.Cli;
+
+namespace ObraLix.Screens.Configuration.impl
+{
+	public class SubmitPasswordWithCommentScreen
+		: GkScreenBase
+		, ISubmitPasswordWithCommentScreen
+	{
+		private readonly IConfigurationManager m_ConfigurationManager;
+
+		public SubmitPasswordWithCommentScreen(IConfigurationManager ConfigurationManager, ILog Log)
+			: base(UiScreens.AuthorizationSubmit, Log)
+		{
+			Catel.Argument.IsNotNull("ConfigurationManager", ConfigurationManager);
+			m_ConfigurationManager = ConfigurationManager;
+			SetCanOpen(CoreCli.ResSoOk());
+		}
+
+
+		[ScreenParam("ConfiguratorItem", true)]
+		public Func<string, string, CoreCli.Result> SubmitPasswordWithCommentFunc { get; private set; }
+
+		public CoreCli.Result Submit(string Password, string Comment)
+		{
+			return SubmitPasswordWithCommentFunc(Password, Comment);
+		}
+	}
+}

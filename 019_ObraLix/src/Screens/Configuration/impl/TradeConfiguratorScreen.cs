@@ -1,0 +1,24 @@
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.Trade;
+using ObraLix.Screens.Configuration.Common.impl;
+using LibCoreCli.Log;
+using CoreCli = LibCoreCli.Common.Cli;
+
+
+namespace ObraLix.Screens.Configuration.impl
+{
+	public class TradeConfiguratorScreen
+		: ConfiguratorAccessScreenBase
+		, ITradeConfiguratorScreen
+	{
+		public TradeConfiguratorScreen(ITradeConfigurator TradeConfigurator, ILog Log)
+			: base(TradeConfigurator, UiScreens.TradeConfigurator, Log)
+		{
+			Catel.Argument.IsNotNull("TradeConfigurator", TradeConfigurator);
+			this.TradeConfigurator = TradeConfigurator;
+		}
+		//==========================================================================================
+		// TradeConfigurator
+		public ITradeConfigurator TradeConfigurator { get; private set; }
+	}
+}

@@ -1,0 +1,19 @@
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.TradeDisplay;
+using CoreCs.BaseTypes;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Configuration.TradeDisplay;
+using LibCoreCli.Log;
+
+namespace ObraLix.Screens.Configuration.impl
+{
+	public class TradeDisplayScreen
+		: CheckableItemScreen<ITradeDisplay, CTradeDisplay>
+		, ITradeDisplayScreen
+	{
+		public TradeDisplayScreen(ITradeDisplayConfigurator TradeDisplayConfigurator, ILog Log)
+			: base(TradeDisplayConfigurator, UiScreens.TradeDisplayScreen, Log)
+		{
+		}
+	}
+}

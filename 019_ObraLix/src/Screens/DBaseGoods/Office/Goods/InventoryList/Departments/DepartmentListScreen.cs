@@ -1,0 +1,20 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using CoreCs.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.Common;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
+using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common;
+using ObraLix.Screens.Navigation;
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Departments
+{
+    public class DepartmentListScreen : InventoryListScreen<CDepartment, IDepartmentData, IDepartmentList>, IDepartmentListScreen
+    {
+        public DepartmentListScreen([NotNull] IDepartmentList DepartmentList, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
+            : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListDepartmentListScreen, DepartmentList, Log)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using CoreCs.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits;
+using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common;
+using ObraLix.Screens.Navigation;
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.MeasureUnits
+{
+    public class MeasureUnitListScreen : InventoryListScreen<COfficeMeasureUnit, IMeasureUnitData, IMeasureUnitList>, IMeasureUnitListScreen
+    {
+        public MeasureUnitListScreen([NotNull] IMeasureUnitList MeasureUnitsList, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
+            : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListMeasureUnitListScreen, MeasureUnitsList, Log)
+        {
+        }
+    }
+}

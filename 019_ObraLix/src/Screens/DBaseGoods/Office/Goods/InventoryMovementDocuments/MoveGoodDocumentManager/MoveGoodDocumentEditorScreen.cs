@@ -1,0 +1,45 @@
+using CoreCli;
+using CoreCli.Log;
+using VelveTo.AccessManager;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Move;
+using ObraLix.Models.TheChief;
+using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
+using ObraLix.Screens.Navigation;
+using ObraLix.Screens.Navigation.ModalNavigation.PosNavigation;
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.MoveGoodDocumentManager
+{
+  public class MoveGoodDocumentEditorScreen : GoodDocumentEditorScreen<IMoveGoodDocument, IMoveGoodDocumentItem>, IMoveGoodDocumentEditorScreen
+  {
+    public MoveGoodDocumentEditorScreen(IGoodsList GoodList, IDepartmentList DepartmentList,
+      IMoveGoodDocumentManager Manager,
+      IUserRightsManager UserRightsManager, IGasKitNavigation Navigation, ILog Log)
+      : base(UiScreens.OfficeInventoryMoveDocumentEditorScreen, Manager, GoodList, DepartmentList, UserRightsManager,TAccessPermissions.OfficeEnterBasicMove, Navigation, Log)
+    {
+    }
+    
+    [ScreenParam("MoveDocument", true)]
+    public override IMoveGoodDocument GoodsDocument { get; protected set; }
+
+    public override Result OpenManagerScreen()
+    {
+      return GasKitNavigation.Window.Pos.MoveGoodDocuments();
+    }
+
+    protected override IScreenTitleController CreateTitle()
+    {
+      return new MoveGoodDocumentEditorScreenTitle(this);
+    }
+  }
+
+  public class MoveGoodDocumentEditorScreenTitle : GoodDocumentEditorScreenTitle<IMoveGoodDocument, IMoveGoodDocumentItem>
+  {
+    public MoveGoodDocumentEditorScreenTitle(IGoodDocumentEditorScreen<IMoveGoodDocument, IMoveGoodDocumentItem> Screen) : base(Screen)
+    {
+    }
+  }
+
+}

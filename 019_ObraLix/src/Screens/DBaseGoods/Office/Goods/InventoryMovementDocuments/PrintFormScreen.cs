@@ -1,0 +1,23 @@
+using CoreCli.Log;
+using CoreCs.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.DBaseGoods.Office.Goods;
+using ObraLix.Screens.Common;
+using ObraLix.Screens.Navigation;
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments
+{
+    public class PrintFormScreen : ScreenWithNavigation, IPrintFormScreen
+    {
+        public PrintFormScreen([NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log) : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListPrintFormScreen, Log)
+        {
+        }
+
+        [ScreenParam("PrintForm", isRequired: true)]
+        public IDocumentPrintForm PrintForm { get; private set; }
+
+        [ScreenParam("JsonData", isRequired: true)]
+        public string JsonData { get; private set; }
+    }
+}

@@ -1,0 +1,24 @@
+using CoreCli.Log;
+using VelveTo.Authorization;
+using GasKitUI;
+
+
+namespace ObraLix.Screens.DBaseGoods.Office
+{
+    /// <summary>   Goods import screen. </summary>
+    public class GoodsImportScreen : Common.GkScreenBase, IGoodsImportScreen
+    {
+
+        #region CONSTRUCTION
+
+
+        public GoodsImportScreen(ILog Log)
+            : base(UiScreens.DBaseGoodsImport, Log)
+        {
+        }
+
+        #endregion
+
+
+    }
+}

@@ -1,0 +1,40 @@
+namespace ObraLix.Screens.Pos.GasKitReports
+{
+    using System.Diagnostics.CodeAnalysis;
+    using Catel.Data;
+    using CoreCli;
+    using CoreCs.BaseTypes;
+    using VelveTo.Authorization;
+    using ObraLix.Screens.Common;
+    using ObraLix.Screens.Pos.GasKitReports.Reports;
+    using CoreCli.Log;
+    using LibCsServices.ScreenNavigation;
+    using ResCode = CoreCli.ResCode;
+
+    /// <summary>
+    /// Экран выбора отчетов
+    /// </summary>
+    public class GasKitReportsScreen : GkScreenBase, IGasKitReportsScreen
+    {
+        public GasKitReportsScreen(ILog Log) : base(UiScreens.GasKitReportsScreen, Log)
+        {
+        }
+
+        /// <summary>
+        /// Возможно кэшировать экран?
+        /// </summary>
+        public override bool CanCache
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Идентификатор формы отчета
+        /// </summary>
+        [ScreenParam("ReportTemplate", false)]
+        public Id<CReportForm> ReportTemplateId { get; private set; }
+    }
+}

@@ -1,0 +1,19 @@
+using CoreCli.Log;
+using CoreCs.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.Pos.Sales;
+using ObraLix.Screens.Common;
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.Pos.GoodsReturn
+{
+    public class GoodsReturnSelectorScreen : GkScreenBase, IGoodsReturnSelectorScreen
+    {
+        public GoodsReturnSelectorScreen([NotNull] ILog Log) : base(UiScreens.PosGoodsReturnScreen, Log)
+        {
+        }
+
+        [ScreenParam("Basket", isRequired: true)]
+        public IBasket Basket { get; private set; }
+    }
+}

@@ -1,0 +1,31 @@
+namespace ObraLix.Screens.Pos
+{
+
+    using ObraLix.Models.ModulesAgent.ModuleStateData;
+    using LibCsServices.ScreenNavigation;
+
+    /// <summary>
+    /// Screen interface: screen for modules state list
+    /// </summary>
+    public interface IModulesStateDataSalesServerScreen
+        :
+            IScreen
+    {
+
+        #region Properties
+
+
+        /// <summary>
+        /// Module manager
+        /// </summary>
+        IModuleStateData ModuleStateData
+        {
+            get;
+        }
+
+
+        #endregion // Properties
+
+    }
+
+}

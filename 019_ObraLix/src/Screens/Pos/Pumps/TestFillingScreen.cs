@@ -1,0 +1,20 @@
+using CoreCli.Log;
+using CoreCs.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.TheChief;
+using ObraLix.Screens.Common;
+using ObraLix.Screens.Navigation;
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.Pos.Pumps
+{
+    public class TestFillingScreen : GkScreenBase, ITestFillingScreen
+    {
+        public TestFillingScreen([NotNull] IGasKitNavigation GasKitNavigation, [NotNull] IUserPermission ScreenAccessPermission, [NotNull] ILog Log)
+            : base(UiScreens.PosTestFillingScreen, Log)
+        {
+            SetCanOpen(CoreCli.ResCode.Ok);
+            CanClose = CoreCli.ResCode.Ok;
+        }
+    }
+}

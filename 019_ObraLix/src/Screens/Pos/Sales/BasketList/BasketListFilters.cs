@@ -1,0 +1,14 @@
+namespace ObraLix.Screens.Pos.Sales.BasketList
+{
+    /// <summary>
+    /// Типы фильтров
+    /// </summary>
+    public enum BasketListFilters
+    {
+        Undefined = 0,
+        Merge = 1,
+        Filter = 2,
+        Active = 3,
+        All = 4
+    }
+}

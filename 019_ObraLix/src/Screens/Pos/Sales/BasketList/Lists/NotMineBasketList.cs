@@ -1,0 +1,12 @@
+using ObraLix.Models.Pos.Sales;
+using ObraLix.Screens.Pos.Sales.BasketList.Items;
+
+namespace ObraLix.Screens.Pos.Sales.BasketList.Lists
+{
+    public class NotMineBasketList : BasketListBase
+    {
+        public NotMineBasketList(ISalesBasketManager BasketManager, FilterEntry FilterEntry) : base(BasketManager, FilterEntry)
+        {
+        }
+    }
+}

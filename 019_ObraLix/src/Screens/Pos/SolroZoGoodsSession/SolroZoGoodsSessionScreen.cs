@@ -1,0 +1,22 @@
+using CoreCli.Log;
+using CoreCs.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.TheChief;
+using ObraLix.Screens.Common;
+using ObraLix.Screens.Navigation;
+using ObraLix.ViewModels.Pos.GngSession;
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.Pos.SolroZoGoodsSession
+{
+    public class SolroZoGoodsSessionScreen : ScreenWithNavigation, ISolroZoGoodsSessionScreen
+    {
+        public SolroZoGoodsSessionScreen([NotNull] IUserPermission Permission, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
+            : base(GasKitNavigation, UiScreens.PosSolroZoGoodsSessionScreen, Permission, Log)
+        {
+            Selected = StatusKinds.Unknown;
+        }
+
+        public StatusKinds Selected { get; set; }
+    }
+}

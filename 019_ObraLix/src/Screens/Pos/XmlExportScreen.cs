@@ -1,0 +1,17 @@
+using CoreCli.Log;
+using CoreCs.Log;
+using VelveTo.Authorization;
+using ObraLix.Screens.Common;
+using ObraLix.Screens.Navigation;
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.Pos
+{
+    public class XmlExportScreen : ScreenWithNavigation, IXmlExportScreen
+    {
+        public XmlExportScreen([NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
+            : base(GasKitNavigation, UiScreens.PosXmlExchangeScreen, Log)
+        {
+        }
+    }
+}

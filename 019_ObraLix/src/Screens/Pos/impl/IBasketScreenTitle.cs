@@ -1,0 +1,9 @@
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.Pos.impl
+{
+    public interface IBasketScreenTitle : IScreenTitle
+    {
+        IBasketScreenBase BasketScreen { get; }
+    }
+}

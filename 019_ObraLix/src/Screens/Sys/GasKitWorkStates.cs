@@ -1,0 +1,4 @@
+namespace ObraLix.Screens.Sys
+{
+    public enum GasKitWorkStates { Undefined, Pos, ConfiguratorRead, ConfiguratorEdit };
+}

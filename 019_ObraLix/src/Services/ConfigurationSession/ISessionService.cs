@@ -1,0 +1,11 @@
+using System;
+
+namespace ObraLix.Services.ConfigurationSession
+{
+    public interface ISessionService : IDisposable
+    {
+       bool ShowLogoutSessionDialog();
+       bool ShowCloseSessionDialog();
+       bool ShowOpenPosSessionDialog();
+    }
+}

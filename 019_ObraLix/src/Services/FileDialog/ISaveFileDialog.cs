@@ -1,0 +1,7 @@
+namespace ObraLix.Services.FileDialog
+{
+    public interface ISaveFileDialog : IFileSupport
+    {
+        bool DetermineFile();
+    }
+}

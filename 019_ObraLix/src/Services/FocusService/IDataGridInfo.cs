@@ -1,0 +1,11 @@
+using LibCsServices.ScreenNavigation.Focus;
+
+namespace ObraLix.Services.FocusService
+{
+    public interface IDataGridInfo : IElementInfo
+    {
+        int SelectedRow { get; }
+
+        int SelectedColumn { get; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ObraLix.Services.GkStatus
+{
+    public enum EventLevels
+    {
+        Undefined,
+        Info,
+        Warning,
+        Error,
+        Critical,
+    }
+}

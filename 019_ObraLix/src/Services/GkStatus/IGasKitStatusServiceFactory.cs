@@ -1,0 +1,7 @@
+namespace ObraLix.Services.GkStatus
+{
+    public interface IGasKitStatusServiceFactory
+    {
+        IGasKitStatusService Create();
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObraLix.Services.GoodsExcelService.Comon
+{
+    public enum BoolEnum
+    {
+        True,
+        False
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObraLix.Services.GoodsExcelService.Comon.Reader
+{
+    internal interface IMultipleRowReadEnumerator : IRowReadEnumerator
+    {
+        bool MoveNextRow();
+    }
+}

@@ -1,0 +1,13 @@
+namespace ObraLix.Services.GoodsExcelService.GoodsComon
+{
+    public enum GoodsCatalogType
+    {
+        Goods,
+        Department,
+        MeasureUnit,
+        Story,
+        Supplier,
+        Warehouse,
+        Country
+    }
+}

@@ -1,0 +1,20 @@
+namespace ObraLix.Services.GoodsExcelService.GoodsWorkSheetInfos
+
+{
+    public enum GoodsExcelWorkSheetName
+    {
+        Goods,
+
+        Departments,
+
+        MeasureUnits,
+
+        Stories,
+
+        Suppliers,
+
+        Warehouses,
+
+        Countries
+    }
+}

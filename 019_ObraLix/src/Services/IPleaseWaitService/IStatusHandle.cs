@@ -1,0 +1,9 @@
+using System;
+
+namespace ObraLix.Services.IPleaseWaitService
+{
+    public interface IStatusHandle : IDisposable
+    {
+        bool Popped { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using VelveTo.Keyboard;
+
+namespace ObraLix.Services.KeyboardNavigation.impl
+{
+    public interface IUpdatableKeyboardManager
+    {
+        void Sync(IGkHotKeysManager GkHotKeysManager);
+    }
+}

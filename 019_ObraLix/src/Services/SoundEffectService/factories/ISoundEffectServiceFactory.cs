@@ -1,0 +1,10 @@
+using CoreCli.Log;
+using ObraLix.Models.SoundEffectManager;
+
+namespace ObraLix.Services.SoundEffectService.factories
+{
+    public interface ISoundEffectServiceFactory
+    {
+        ISoundEffectService Create( ISoundEffectManager SoundEffectManager , ILog Log );
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObraLix.Services.Status.factories
+{
+    public interface IStatusServiceFactory
+    {
+        IStatusService Create();
+    }
+}

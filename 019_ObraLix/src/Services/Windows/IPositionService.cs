@@ -1,0 +1,7 @@
+namespace ObraLix.Services.Windows
+{
+    public interface IPositionService
+    {
+        void SetForeground();
+    }
+}

@@ -1,0 +1,10 @@
+namespace ObraLix.ViewModels.Common
+{
+    public enum ModuleGrouping
+    {
+        None,
+        Status,
+        Type,
+        Pc,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObraLix.ViewModels.Common
+{
+    public enum ModuleStatus
+    {
+        Enabled,
+        Disabled
+    }
+}

@@ -1,0 +1,192 @@
+using System;
+using System.ComponentModel;
+using CoreCli.Loc;
+using CoreCs.Collections;
+using CoreCs.Values.common.Value;
+using ObraLix.Models.Configuration.AccessRole;
+using ObraLix.Models.Configuration.Manager;
+
+namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
+{
+	public class EditorWithReHoldPermission : Permission
+	{
+		#region Member Variables
+
+		private readonly IPermission m_ViewPermission;
+		private readonly IPermission m_EditPermission;
+		private readonly IPermission m_ReHoldPermission;
+
+		private bool m_IsReadOnly;
+
+		#endregion
+
+		#region Construction & Destruction
+		public EditorWithReHoldPermission(IPermissionGroup Parent,
+											PermissionName Name,
+											ITransactionControl TransactionControl,
+											IItemsCollectionViewFactory CollectionViewFactory,
+											IPermission ViewPermission,
+											IPermission EditPermission,
+											IPermission ReHoldPermission)
+			: base(Parent, Name, TransactionControl, CollectionViewFactory, false)
+		{
+			Catel.Argument.IsNotNull("ViewPermission", ViewPermission);
+			Catel.Argument.IsNotNull("EditPermission", EditPermission);
+			Catel.Argument.IsNotNull("ReHoldPermission", ReHoldPermission);
+
+			m_ViewPermission = ViewPermission;
+			m_EditPermission = EditPermission;
+			m_ReHoldPermission = ReHoldPermission;
+			Update();
+
+			m_ViewPermission.IsSet.ValueChanged += IsSetOnValueChanged;
+			m_EditPermission.IsSet.ValueChanged += IsSetOnValueChanged;
+			m_ReHoldPermission.IsSet.ValueChanged += IsSetOnValueChanged;
+
+			m_ViewPermission.IsSet.PropertyChanged += IsSetOnPropertyChanged;
+			m_EditPermission.IsSet.PropertyChanged += IsSetOnPropertyChanged;
+			m_ReHoldPermission.IsSet.PropertyChanged += IsSetOnPropertyChanged;
+
+			UpdateIsReadOnly();
+		}
+		#endregion
+
+		#region Properties
+		public override ValidPermissions ValidPermissions
+		{
+			get { return ValidPermissions.EditorReHold; }
+		}
+
+		public override bool IsReadOnly
+		{
+			get { return m_IsReadOnly; }
+		}
+		#endregion
+
+		#region Overrides of Permission
+
+		protected override CoreCli.Result SetValue(PermissionValue? Value)
+		{
+			if (Value != null)
+			{
+				switch (Value.Value)
+				{
+					case PermissionValue.NoAccess:
+					case PermissionValue.HasAccess:
+						// false
+						break;
+
+					case PermissionValue.Read:
+						return SetPermissions(true, false, false);
+
+					case PermissionValue.Edit:
+						return SetPermissions(true, true, false);
+
+					case PermissionValue.ReHold:
+						return SetPermissions(true, true, true);
+				}
+			}
+
+			// default
+			return SetPermissions(false, false, false);
+		}
+
+		protected override void OnDisposing()
+		{
+			m_ViewPermission.IsSet.ValueChanged -= IsSetOnValueChanged;
+			m_EditPermission.IsSet.ValueChanged -= IsSetOnValueChanged;
+			m_ReHoldPermission.IsSet.ValueChanged -= IsSetOnValueChanged;
+
+			m_ViewPermission.IsSet.PropertyChanged -= IsSetOnPropertyChanged;
+			m_EditPermission.IsSet.PropertyChanged -= IsSetOnPropertyChanged;
+			m_ReHoldPermission.IsSet.PropertyChanged -= IsSetOnPropertyChanged;
+
+			base.OnDisposing();
+		}
+		#endregion
+
+		#region Event Handlers
+		private void IsSetOnValueChanged(object Sender, EventArgs Args)
+		{
+			Update();
+		}
+		#endregion
+
+		#region Member Functions
+		private void Update()
+		{
+			if (m_ViewPermission.IsSet.GetVal())
+			{
+				if (m_EditPermission.IsSet.GetVal())
+				{
+					if (m_ReHoldPermission.IsSet.GetVal())
+					{
+						// editX
+						UpdateCurrent(PermissionValue.ReHold);
+					}
+					else
+					{
+						// edit
+						UpdateCurrent(PermissionValue.Edit);
+					}
+				}
+				else
+				{
+					// read-only
+					UpdateCurrent(PermissionValue.Read);
+				}
+			}
+			else
+			{
+				// no access
+				UpdateCurrent(PermissionValue.NoAccess);
+			}
+		}
+
+		private void IsSetOnPropertyChanged(object Sender, PropertyChangedEventArgs Args)
+		{
+			if (Args.PropertyName != "CanEdit")
+				return;
+
+			UpdateIsReadOnly();
+		}
+
+		private void UpdateIsReadOnly()
+		{
+			m_IsReadOnly = !m_ViewPermission.IsSet.CanEdit ||
+						   !m_EditPermission.IsSet.CanEdit ||
+						   !m_ReHoldPermission.IsSet.CanEdit;
+
+			RaisePropertyChanged("IsReadOnly");
+		}
+
+		private CoreCli.Result SetPermissions(bool? Read, bool? Edit, bool? ReHold)
+		{
+			if (Edit == true)
+			{
+				// always grant read access with edit access
+				Read = true;
+			}
+
+			if (ReHold == true && Read == true)
+			{
+				// only valid with edit, and always requires edit permission
+				Edit = true;
+			}
+
+			var Res = m_ViewPermission.Set(Read);
+			if (Res)
+			{
+				Res = m_EditPermission.Set(Edit);
+			}
+
+			if (Res)
+			{
+				Res = m_ReHoldPermission.Set(ReHold);
+			}
+
+			return Res;
+		}
+		#endregion
+	}
+}

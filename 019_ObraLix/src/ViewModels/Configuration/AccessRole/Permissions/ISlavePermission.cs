@@ -1,0 +1,7 @@
+namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
+{
+    public interface ISlavePermission: IPermission
+    {
+        IPermission MasterPermission { get; }
+    }
+}

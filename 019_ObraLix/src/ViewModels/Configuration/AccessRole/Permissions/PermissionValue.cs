@@ -1,0 +1,14 @@
+namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
+{
+    public enum PermissionValue
+    {
+        Mixed,
+        Undefined,
+        NoAccess,
+        HasAccess,
+        Read,
+        Edit,
+        EditWithPassword,
+        ReHold
+    }
+}

@@ -1,0 +1,42 @@
+namespace ObraLix.ViewModels.Configuration.Computer
+{
+	using InfraCs.LocalizationManager;
+	using LibCsBaseControls.Controls.navigationButton;
+	using CoreCs.BaseTypes;
+	using CoreCs.Services;
+	using CoreCs.Values.common.Value;
+	using CoreCs.Values.Container;
+	using GasKitCli.alternate.Gk.LogWriter;
+	using ObraLix.Models.Configuration.Computer;
+	using ObraLix.Screens.Configuration.Computer;
+	using ObraLix.Screens.Navigation;
+	using ObraLix.ViewModels.Commands.factories;
+}
+
+namespace ObraLix.ViewModels.Configuration.Computer
+{
+	#region Class: ComputerConfiguratorViewModel
+
+	public class ComputerConfiguratorViewModel
+		: ItemsConfiguratorViewModel<IComputer, CoreCs.BaseTypes.CComputer>
+	{
+		#region Constructors
+
+		public ComputerConfiguratorViewModel
+		(
+			IComputerConfiguratorScreen Screen,
+			IGasKitNavigation GasKitNavigation,
+			IGkCommandFactory GkCommandFactory,
+			IDispatcherService DispatcherService
+		)
+			: base(
+			Screen, GasKitNavigation, GkCommandFactory, DispatcherService
+			)
+		{
+		}
+
+		#endregion
+	}
+
+	#endregion
+}

@@ -1,0 +1,65 @@
+namespace ObraLix.ViewModels.Configuration.Computer {
+using Catel;
+using Catel.IoC;
+using ObraLix.ViewModels.Commands.factories;
+using ObraLix.ViewModels.Configuration.factories;
+using ObraLix.ViewModels.Configuration.scanStrategy;
+using ObraLix.ViewModels.Configuration.spillCleanupStrategy;
+using CoreCli;
+using CoreCli.Disposables;
+using CoreCs.Values.common.Value;
+using CoreCs.Values.common.ValueEditor;
+using CoreCs.BaseTypes;
+using CoreCs.Values.general.ValueEditor.factories;
+using ObraLix.Models.Configuration.Computer;
+
+using ObraLix.Models.Configuration;
+using ObraLix.Models.Configuration.scanStrategy;
+
+using LibCsMvvm.Commands;
+using LibCsServices.Cli;
+
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+using CoreCs.Values.common.ValueEditor;
+using ObraLix.Configuration.Models.common.MultiScanStrategy;
+using CoreCs.Values.general.ValueEditor;
+using CoreCs.Values.general.ValueEditor.factories;
+using ObraLix.Models.Configuration.Computer.CommandStrategy;
+using ObraLix.Models.Configuration.Computer.DisplayStrategy;
+using ObraLix.Models.Configuration.Computer.StartCycleStrategy;
+using LibCsViewModels.validation;
+using LibCsViewModels.validation.engines;
+using LibCoreCsValuesValueEditor = LibCoreCs.Values.ValueEditor;
+using CoreCliTypes = LibCliTypes;
+
+
+public class ComputerListItemViewModel : 
+    ConfiguratorModelListItemViewModelBase<IComputer, CComputer> {
+
+    /// Constructor <see cref="ComputerListItemViewModel"/>.
+    public ComputerListItemViewModel(
+        IConfiguratorModelContext<IComputer, CComputer> Computer,
+        IValueEditorFactory ValueEditorFactory,
+        IGkCommandFactory GkCommandFactory
+    ) : base(Computer, GkCommandFactory, false) {
+        Argument.IsNotNull("ValueEditorFactory", ValueEditorFactory);
+
+        IsConfigured = ValueEditorFactory.Create(
+             Item.IsConfigured,
+             (param) => Item.SetIsConfigured(param),
+             "Computer_SetIsConfigured"
+        ).Async().Build();
+    }
+
+    public Id<CComputer> Id => Item.Id;
+
+    public IValue<string> NetworkAddress => Item.NetworkAddress;
+    public IValue<string> HostIp => Item.HostIp;
+    public IValue<string> HostName => Item.HostName;
+    public IValue<string> Comment => Item.Comment;
+    public IValueEditor<bool?> IsConfigured { get; private set; }
+    public IValue<bool?> IsConnected => Item.IsConnected;
+
+}
+}

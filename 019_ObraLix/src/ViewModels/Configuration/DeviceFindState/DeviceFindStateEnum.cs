@@ -1,0 +1,11 @@
+namespace ObraLix.ViewModels.Configuration.DeviceFindState
+{
+    public enum DeviceFindStateEnum
+    {
+        Initializing,
+        FindingDevice,
+        FindSuccess,
+        FindWarning,
+        FindFailed
+    }
+}

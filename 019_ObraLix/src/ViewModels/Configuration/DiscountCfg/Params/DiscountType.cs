@@ -1,0 +1,8 @@
+namespace ObraLix.ViewModels.Configuration.DiscountCfg.Params
+{
+    public enum DiscountType
+    {
+        Percent,
+        Amount
+    }
+}

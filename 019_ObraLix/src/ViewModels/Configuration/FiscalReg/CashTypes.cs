@@ -1,0 +1,9 @@
+namespace ObraLix.ViewModels.Configuration.FiscalReg
+{
+    public enum CashTypes
+    {
+        Cash,
+        NonCash
+    }
+
+}

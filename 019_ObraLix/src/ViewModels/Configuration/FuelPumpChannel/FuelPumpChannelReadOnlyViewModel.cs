@@ -1,0 +1,66 @@
+using CoreCs.BaseTypes;
+using CoreCs.Collections;
+using CoreCs.Values.common.Value;
+using GasKitCli.Pos.BusinessSession;
+using ObraLix.Models.Common;
+using ObraLix.Models.Configuration.FuelDispenser;
+using ObraLix.Models.Configuration.FuelPumpChannel;
+using ObraLix.ViewModels.Commands.factories;
+using ObraLix.ViewModels.Configuration.common.MasterDetails;
+using ObraLix.ViewModels.Configuration.Helpers;
+using ObraLix.ViewModels.Configuration.FuelDispenser.Params;
+using ObraLix.ViewModels.Factories.Common;
+using Catel.Data;
+using Catel.MVVM;
+using Catel.Logging;
+using MessagingToolkit.QRCode.Helper;
+using ObraLix.ViewModels.Configuration.common.ValueSetter;
+using ObraLix.Models.Configuration.FuelTank;
+using VelveTo.Configurator;
+using ObraLix.Models.Configuration.common;
+using ObraLix.ViewModels.Configuration.FuelDispenser.ValueSetter.common;
+using ObraLix.ViewModels.Configuration.common.WholeObjectValueSetter;
+using ObraLix.Models.Pos.Book;
+using ObraLix.Models.Pos.Shift;
+using ObraLix.ViewModels.Book.common;
+using CoreCs.Ex;
+using LibCoreCs.ex;
+using LibCoreCli.ex;
+using ObraLix.Models.Pos.Nozzle;
+using ObraLix.Models.Pos;
+
+namespace ObraLix.ViewModels.Configuration.FuelPumpChannel
+{
+    public class FuelPumpChannelReadOnlyViewModel : GkViewModelBase
+    {
+        public FuelPumpChannelReadOnlyViewModel (
+            IFuelPumpChannel FuelPumpChannel
+            )
+        {
+            Catel.Argument.IsNotNull ("FuelPumpChannel", FuelPumpChannel);
+
+            Item = FuelPumpChannel;
+        }
+
+        #region Bindable 'Item' propertyes pure
+
+        public IFuelPumpChannel Item { get; private set; }
+
+        #endregion
+
+        #region Bindable 'Item' propertyes proxy
+
+        #region CommonComPortChannel
+
+        public Id<CPumpChannel> Id => Item.Id;
+        public IValue<TPumpProtocols?> Protocol => Item.Protocol;
+        public IValue<uint?> ComPortNumber => Item.ComPortNumber;
+        public IValue<string> UserComment => Item.UserComment;
+        public IValue<string> NetworkAddress => Item.NetworkAddress;
+        public IValue<TChannelType?> ChannelType => Item.ChannelType;
+
+        #endregion
+
+        #endregion
+    }
+}

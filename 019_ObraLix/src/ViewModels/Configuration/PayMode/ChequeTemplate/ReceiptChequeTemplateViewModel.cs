@@ -1,0 +1,26 @@
+using CoreCs.Collections;
+using CoreCs.Services;
+using CoreCs.Tasks.Executor;
+using ObraLix.Models.Configuration.Common.ChequeTemplate;
+using ObraLix.Models.Configuration.Manager;
+using ObraLix.Models.Configuration.PayMode;
+using ObraLix.Screens.Configuration;
+using ObraLix.ViewModels.Commands.factories;
+
+namespace ObraLix.ViewModels.Configuration.PayMode.ChequeTemplate
+{
+    public class ReceiptChequeTemplateViewModel : PayModeChequeTemplateViewModel
+	{
+        public ReceiptChequeTemplateViewModel(IPayModeChequeTemplateScreen Screen,
+			IPayModeConfigurator PayModeConfigurator,
+			IDispatcherService Dispatcher,
+			IItemsCollectionViewFactory AsyncItemsCollectionViewFactory,
+			IAsyncExecutorFactory ExecutorFactory,
+            IConfigurationManager ConfigurationManager, IGkCommandFactory GkCommandFactory)
+            :
+				base(Screen, PayModeConfigurator, Dispatcher, AsyncItemsCollectionViewFactory, ExecutorFactory, ConfigurationManager, GkCommandFactory)
+		{}
+
+		public override IChequeTemplate GetChequeTemplate() { return m_PayMode.ReceiptTemplate; }
+	}
+}

@@ -1,0 +1,57 @@
+namespace ObraLix.ViewModels.Configuration.PayMode.Params
+{
+    #region Using
+
+    using System.Windows;
+
+    using VelveTo.Common.Enums;
+    using ObraLix.Models.Configuration.PayMode.Params;
+
+    #region Catel
+
+    using Catel;
+    using Catel.MVVM;
+
+    #endregion
+
+    using CoreCs.Values.common;
+    using CoreCs.Values.common.ValueEditor;
+    using CoreCs.Collections;
+    using CoreCli;
+
+    #endregion
+ 
+    /// <summary>
+    /// ViewModel for the FuelBusinessSberbankParams model 
+    /// </summary>
+    public class FuelBusinessSberbankParamsViewModel : GkViewModelBase
+    {
+        #region Fields
+
+        private readonly IFuelBusinessSberbankParams m_Params;
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the FuelBusinessSberbankParamsViewModel class.
+        /// </summary>
+        public FuelBusinessSberbankParamsViewModel(IFuelBusinessSberbankParams Params, IItemsCollectionViewFactory AsyncItemsCollectionViewFactory)
+        {
+            Argument.IsNotNull("Params", Params);
+            m_Params = Params;
+            UsedCardProcessings = AsyncItemsCollectionViewFactory.Create(m_Params.PossibleUsedCardProcessings, m_Params.UsedCardProcessing, (Kind) => Kind, (param)=>m_Params.SetUsedCardProcessing(param), "FuelBusinessSberbank_SetUsedCardProcessing").Async().Build();
+        }
+
+        #endregion
+
+        #region IFuelBusinessSberbankParams Members
+
+        /// <summary>
+        /// Values collection view item containing UsedCardProcessing.
+        /// </summary>
+        public IItemsCollectionView<TCardTerminalProcessingKinds?> UsedCardProcessings { get; private set; }          
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+namespace ObraLix.ViewModels.Configuration.SessionDialog
+{
+    public enum SessionDialogType
+    {
+        Unknown,
+        CanContinueConfig,
+        CanCaptureConfig,
+        NoRightsToConfig,
+        NoRightsToContinue,
+        NoRightsToCapture,
+        CloseWithUnappliedSession,
+        LogoutWithUnappliedSession,
+        OpenPosWithUnappliedSession
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using CoreCs.BaseTypes;
+using CoreCs.Tools.String;
+using CoreCs.Values.common.Value;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;
+using ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Common;
+
+namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Suppliers
+{
+	public class SuppliersInventoryListItemInfo : InventoryListItemInfo<COfficeGoodsNode, INodeData> 
+	{
+		public SuppliersInventoryListItemInfo(INodeData NodeData, INodeList NodeList) : base(NodeData, NodeList) { }
+
+		public override bool IsVisible
+		{
+			get
+			{
+				return (String.IsNullOrEmpty(m_ItemManager.Filter.GetVal()) 
+				        || DictionaryItem.Name.GetVal().ContainsIgnoreCase(m_ItemManager.Filter.GetVal())
+				        || (((IIdentifiable<COfficeGoodsNode>) DictionaryItem).Id.ToString().ContainsIgnoreCase(m_ItemManager.Filter.GetVal()))
+				        || IsPropertiesForFilterContainsSubstring(m_ItemManager.Filter.GetVal()));
+			}
+		}
+	}
+}

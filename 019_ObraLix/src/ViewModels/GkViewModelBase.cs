@@ -1,0 +1,54 @@
+using CoreCli;
+using ObraLix.Services.GkStatus;
+using ObraLix.ViewModels.Helpers;
+using ObraLix.ViewModels.Helpers.impl;
+using LibCsMvvm.ViewModels;
+using LibCsMvvm.ViewModels.Helpers;
+
+namespace ObraLix.ViewModels
+{
+    public class GkViewModelBase : UiElementViewModelBase
+    {
+        protected override void OnClosed(bool? Result)
+        {
+            m_DisposeHelper.Dispose();
+            base.OnClosed(Result);
+        }
+
+
+        [System.Diagnostics.DebuggerStepThrough]
+        [System.Diagnostics.Conditional("DEBUG")]
+        private void InitDebugLog()
+        {
+        }
+
+        [System.Diagnostics.DebuggerStepThrough]
+        [System.Diagnostics.Conditional("DEBUG")]
+        private void DebugLog(string Format)
+        {
+        }
+
+        protected void OnForbiddenCommandExecuteWithParam<T>(T Param, Result Res, GkEvents GkEvent)
+        {
+            GasKitDisposeHelper.OnForbiddenCommandExecuteWithParam(Param, Res, GkEvent);
+        }
+
+        protected void OnForbiddenCommandExecuteWithoutParam(Result Res, GkEvents GkEvent)
+        {
+            GasKitDisposeHelper.OnForbiddenCommandExecuteWithoutParam(Res, GkEvent);
+        }
+
+        protected override IDisposeHelper CreateDisposeHelper()
+        {
+            return new DisposeHelper();
+        }
+
+        private IDisposeHelper<GkEvents> GasKitDisposeHelper
+        {
+            get
+            {
+                return (IDisposeHelper<GkEvents>)m_DisposeHelper;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using CoreCs.Values.common.Value;
+
+namespace ObraLix.ViewModels.Helpers
+{
+    public interface IProblemManagerStateHelper : IDisposable
+    {
+        IValue<ProblemManagerState> State { get; }
+    }
+}

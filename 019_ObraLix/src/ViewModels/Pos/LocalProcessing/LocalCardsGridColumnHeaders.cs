@@ -1,0 +1,32 @@
+using System;
+using CoreCs.BaseTypes;
+
+namespace ObraLix.ViewModels.Pos.LocalProcessing
+{
+  /// <summary>Headers of columns of the cards table</summary>
+  [Serializable]
+  public enum LocalCardsGridColumnHeaders
+  {
+    /// <summary>Undefined header type</summary>
+    Undefined = 0,
+
+    /// <summary>CardsNum header type</summary>
+    CardsNum, 
+
+    AdditionalInfo, 
+
+    PinCode, 
+
+    Organisation, 
+
+    LimitType, 
+
+    Fund, 
+
+    Overdraft, 
+
+    Deny, 
+
+    FuelKind
+  }
+}

@@ -1,0 +1,11 @@
+namespace ObraLix.ViewModels.Pos.Problem.Aggregated {
+    using VelveTo.SalesManager;
+
+    using ObraLix.Models.Pos.Problem;
+    using ObraLix.Models.Pos.Problem.Params.Aggregated;
+
+    public class AggregatedProblemActiveBasket :AggregatedProblemBase, IAggregatedProblemBaskets {
+
+        public AggregatedProblemActiveBasket(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.sale_active, new AggregatedProblemBasketsParams(Left, Right), Left, Right) {}
+    }
+}

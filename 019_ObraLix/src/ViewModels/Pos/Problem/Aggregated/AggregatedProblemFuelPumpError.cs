@@ -1,0 +1,12 @@
+using ObraLix.Models.Pos.Problem;
+using ObraLix.Models.Pos.Problem.Params.Aggregated;
+
+namespace ObraLix.ViewModels.Pos.Problem.Aggregated
+{
+	public class AggregatedProblemFuelPumpError : AggregatedProblemBase, IAggregatedProblemFuelPumpError
+	{
+		public AggregatedProblemFuelPumpError(IProblem Left, IProblem Right) : base(VelveTo.SalesManager.ProblemStatusManager.TProblemKinds.ETOPK_FUELDISPENSER_ERROR_PROBLEM, new AggregatedProblemFuelPumpErrorParams(Left, Right), new[] { Left, Right })
+		{			
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+using Catel.Data;
+using ObraLix.Models.Common;
+using ObraLix.Models.Pos.Common;
+using ObraLix.Models.Pos.Fuel;
+using ObraLix.Models.Pos.Problem.Params;
+
+namespace ObraLix.ViewModels.Pos.Problem.Params
+{
+public class ProblemFuelTankLowLevelParamsViewModel :
+	GkViewModelBase
+{
+	private ManagerBasedItemMapper<IFuelTank, CFuelTank> m_FuelTankMapper;
+	
+	public ProblemFuelTankLowLevelParamsViewModel(IProblemFuelTankLowLevelParams ProblemFuelTankLowLevelParams, IFuelTanksManager FuelTanksManager)
+	{
+		Catel.Argument.IsNotNull("ProblemFuelTankLowLevelParams", ProblemFuelTankLowLevelParams);
+		Catel.Argument.IsNotNull("FuelTanksManager", FuelTanksManager);
+		m_FuelTankMapper =
+			new ManagerBasedItemMapper<IFuelTank, CFuelTank> (
+				ProblemFuelTankLowLevelParams.FuelTankId,
+				NullFuelTank.Instance,
+				(FuelTank) => { FuelTankNum = FuelTank.Num; }, 
+				FuelTanksManager
+			);
+		RegisterDisposable(m_FuelTankMapper);
+	}
+	
+	public IValue<Num<CFuelTank>> FuelTankNum
+	{
+		get { return GetValue<IValue<Num<CFuelTank>>>(FuelTankNumProperty); }
+		private set { SetValue(FuelTankNumProperty, value); }
+	}
+	public static readonly PropertyData FuelTankNumProperty = RegisterProperty("FuelTankNum", typeof(IValue<Num<CFuelTank>>));
+}
+
+}

@@ -1,0 +1,19 @@
+using CoreCs.Units.common.v2.concrete;
+using CoreCs.Values.common.Value;
+
+namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData
+{
+	public interface IMoneyFundCard : ICard
+	{
+		IValue<string>   CardNumber      { get; }
+		IValue<bool>     IsCash          { get; }
+		IValue<string>   GncGroupName    { get; }
+		IDiscount        PercentDiscount { get; }
+		IPrice           MoneyDiscount   { get; }
+		IPrice           Price           { get; }
+		IQuantity        AmountAvailable { get; }
+		IValue<bool>     IsRestricted    { get; }
+
+		IValue<string> FuelKindName { get; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace ObraLix.ViewModels.Pos.Sales.Basket
+{
+    public partial class BasketViewModel
+    {
+    }
+}

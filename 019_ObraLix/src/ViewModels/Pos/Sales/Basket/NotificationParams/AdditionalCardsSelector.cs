@@ -1,0 +1,7 @@
+namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
+{
+	public enum AdditionalCardsSelector
+	{
+		AllCards,
+	}
+}

@@ -1,0 +1,24 @@
+using CoreCli;
+using CoreCs.Values.common.Value;
+using ObraLix.Models.Pos.Sales.Notifications.Params;
+using ObraLix.ViewModels.Commands.factories;
+
+namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
+{
+  public class ErrorOccuredWhileGisMtCheckParamViewModel : 
+    BaseNotificationParamViewModel<IErrorOccuredWhileGisMtCheckParam>
+  {
+    public ErrorOccuredWhileGisMtCheckParamViewModel(
+      IErrorOccuredWhileGisMtCheckParam Params,
+      IGkCommandFactory CommandFactory,
+      CoreCli.Log.ILog Log)
+      : base(Params, CommandFactory, Log)
+    {
+      _ = this.Basket;
+    }
+
+    public IValue<Result?> ErrorResult => this.Params.ErrorResult;
+
+    public IValue<string> ErrorMessage => this.Params.ErrorMessage;
+  }
+}

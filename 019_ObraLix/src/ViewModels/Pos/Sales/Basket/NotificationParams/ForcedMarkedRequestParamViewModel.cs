@@ -1,0 +1,61 @@
+using System;
+using CoreCs.Values.common.Value;
+using ObraLix.Models.Common;
+using ObraLix.Models.Pos.Goods;
+using ObraLix.Models.Pos.Sales;
+using ObraLix.Models.Pos.Sales.GoodsReturn;
+using ObraLix.Models.Pos.Sales.Notifications.Params;
+using ObraLix.ViewModels.Commands.factories;
+
+namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
+{
+  public class ForcedMarkedRequestParamViewModel : BaseNotificationParamViewModel<IForcedMarkedRequestParam>
+  {
+    private readonly EditableValue<string> m_MarkedGoodsName = new EditableValue<string>();
+    private readonly ISalesGoodsManager m_GoodsManager;
+
+    public ForcedMarkedRequestParamViewModel(
+      IForcedMarkedRequestParam Params,
+      ISalesGoodsManager GoodsManager,
+      IGkCommandFactory CommandFactory,
+      CoreCli.Log.ILog Log)
+      : base(Params, CommandFactory, Log)
+    {
+      this.m_GoodsManager = GoodsManager;
+      if (this.Basket == null)
+        return;
+      this.InitGoodsName(Params);
+    }
+
+    public IValue<string> MarkedGoodsName => (IValue<string>) this.m_MarkedGoodsName;
+
+    private void InitGoodsName(IForcedMarkedRequestParam Params)
+    {
+      if (this.Basket.IsBasketForGoodsReturn.Value)
+        this.FindGoodsReturnParams(Params);
+      else
+        this.FindSalesParams(Params);
+    }
+
+    private void FindSalesParams(IForcedMarkedRequestParam Params) => this.RegisterDisposable((IDisposable) new ObservableCollectionItemIdMapper<IPurchase, CoreCs.BaseTypes.CPurchase>(Params.RequestPurchaseId, (IPurchase) NullGoodsPurchase.Instance, (Action<IPurchase>) (Purchase =>
+    {
+      IGoodsPurchase igoodsPurchase = Purchase as IGoodsPurchase;
+      if (igoodsPurchase == null)
+        return;
+      this.RegisterDisposable((IDisposable) new ManagerBasedItemMapper<IGoods, CoreCs.BaseTypes.CGoods>(igoodsPurchase.GoodsId, (IGoods) NullGoods.Instance, (Action<IGoods>) (GoodsObj => this.m_MarkedGoodsName.Value = GoodsObj.Name), (IManager<IGoods, CoreCs.BaseTypes.CGoods>) this.m_GoodsManager));
+    }), this.Basket.Purchases));
+
+    private void FindGoodsReturnParams(IForcedMarkedRequestParam Params)
+    {
+      IBasketReturnData returnData = this.Basket.ReturnData;
+      if (returnData == null)
+        return;
+      this.RegisterDisposable((IDisposable) new ObservableCollectionItemIdMapper<IPurchase, CoreCs.BaseTypes.CPurchase>(Params.RequestPurchaseId, (IPurchase) NullGoodsPurchase.Instance, (Action<IPurchase>) (Purchase =>
+      {
+        if (!(Purchase is IGoodsPurchase goodsPurchase) || goodsPurchase.ReturnData == null || goodsPurchase.ReturnData.GoodsName == null)
+          return;
+        this.m_MarkedGoodsName.Value = goodsPurchase.ReturnData.GoodsName.Value;
+      }), returnData.Purchases));
+    }
+  }
+}

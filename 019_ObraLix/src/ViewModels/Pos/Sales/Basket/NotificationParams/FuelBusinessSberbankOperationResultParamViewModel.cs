@@ -1,0 +1,31 @@
+using CoreCli;
+using CoreCs.Units.common.v2.concrete;
+using CoreCs.Values.common.Value;
+using ObraLix.Models.Pos.Sales.Notifications.Params;
+using ObraLix.ViewModels.Commands.factories;
+
+namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
+{
+  public class FuelBusinessSberbankOperationResultParamViewModel : 
+    BaseNotificationParamViewModel<IFuelBusinessSberbankOperationResultParam>
+  {
+    public FuelBusinessSberbankOperationResultParamViewModel(
+      IFuelBusinessSberbankOperationResultParam Params,
+      IGkCommandFactory CommandFactory,
+      CoreCli.Log.ILog Log)
+      : base(Params, CommandFactory, Log)
+    {
+      _ = this.Basket;
+    }
+
+    public ISum NewMoneySum => this.Params.NewMoneySum;
+
+    public ISum OldMoneySum => this.Params.OldMoneySum;
+
+    public IValue<bool> IsStorno => this.Params.IsStorno;
+
+    public IValue<Result?> AuthResult => this.Params.AuthResult;
+
+    public IValue<string> Reply => this.Params.Reply;
+  }
+}

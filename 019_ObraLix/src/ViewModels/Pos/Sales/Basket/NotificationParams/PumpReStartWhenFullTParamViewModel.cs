@@ -1,0 +1,127 @@
+using CoreCli.BaseTypes2;
+using CoreCli.Log;
+using CoreCli.Times;
+using CoreCs.Collections;
+using CoreCs.Enums;
+using CoreCli;
+using CoreCli.Units.__v2;
+using ObraLix.Models.Common;
+using ObraLix.Models.Pos;
+using ObraLix.Models.Pos.Fuel;
+using ObraLix.Models.Pos.Sales;
+using ObraLix.Models.Pos.Sales.Notifications;
+using ObraLix.Models.Pos.Sales.Notifications.Params;
+using ObraLix.Models.Pos.Holding;
+using ObraLix.Models.Pos.Organizations;
+using ObraLix.Models.Pos.PayMode;
+using ObraLix.Models.Pos.PayForm;
+using ObraLix.Models.Pos.PersonalizedCards;
+using ObraLix.Utils.equip.GasStation;
+using CoreCs.Values.common.Value;
+using ObraLix.ViewModels.Commands.factories;
+using DataTypings.CommandArgs.TransObj;
+using CoreCs.Commands.common.v3.AsCommands;
+using ObraLix.ViewModels.Commands.Command.AsCommands;
+using CoreCs.Log.Stateful;
+using CoreCs.BaseTypes;
+using ObraLix.ViewModels.Commands.factories.Methods;
+using CoreCs.Units.common.v2.concrete;
+
+
+namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
+{
+	public class PumpReStartWhenFullTParamViewModel : BaseNotificationParamViewModel<IPumpReStartWhenFullTParam>
+	{
+		#region Constructors, Destructors
+
+		public PumpReStartWhenFullTParamViewModel(IPumpReStartWhenFullTParam Params, IGkCommandFactory CommandFactory, ILog Log) : base(Params, CommandFactory, Log)
+		{
+			{
+				var mapper = new ObservableCollectionItemIdMapper<IPurchase, CPurchase>
+					(Params.PurchaseId, 
+					 NullFuelPurchase.Instance,
+					 NewPurchase =>
+						 {
+							 Purchase = NewPurchase as IFuelPurchase ?? NullFuelPurchase.Instance;
+						 },
+					 Params.Basket.Purchases
+					 );
+				RegisterDisposable(mapper);
+			}
+			
+
+		}
+		#endregion
+
+		#region Additional Properties
+
+		private IFuelPurchase Purchase
+		{
+			set 
+			{
+				m_Purchase = value;
+				RaiseChanged();
+			}
+			get 
+			{ 
+				return m_Purchase;
+			}
+		}
+
+		#endregion
+
+		#region ViewModel Properties
+
+		public IVolume DisplayCurrentQuantity
+		{
+			get
+			{
+				return Purchase.DisplayCurrentQuantity;
+			}
+		}
+		public IValue<bool> IsFuelUserInputByVolume
+		{
+			get
+			{
+				return Purchase.IsFuelUserInputByVolume;
+			}
+		}
+		public IValue<bool> IsFuelUserInputBySum
+		{
+			get
+			{
+				return Purchase.IsFuelUserInputBySum;
+			}
+		}
+		public ISum DisplayExpectedOrderSumMoney
+		{
+			get
+			{
+				return Purchase.DisplayExpectedOrderSumMoney;
+			}
+		}
+		public IVolume DisplayExpectedOrderVolume
+		{
+			get
+			{
+				return Purchase.DisplayExpectedOrderVolume;
+			}
+		}
+
+		#endregion
+
+		private IFuelPurchase m_Purchase;
+
+		private void RaiseChanged()
+		{
+			RaisePropertyChanged("DisplayCurrentQuantity");
+			RaisePropertyChanged("IsFuelUserInputByVolume");
+			RaisePropertyChanged("IsFuelUserInputBySum");
+			RaisePropertyChanged("DisplayExpectedOrderSumMoney");
+			RaisePropertyChanged("DisplayExpectedOrderVolume");
+		}
+
+
+
+	}
+}

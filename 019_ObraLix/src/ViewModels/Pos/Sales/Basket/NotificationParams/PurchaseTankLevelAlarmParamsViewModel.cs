@@ -1,0 +1,56 @@
+using CoreCli.BaseTypes2;
+using CoreCli.Log;
+using CoreCli.Times;
+using CoreCs.Collections;
+using CoreCs.Enums;
+using CoreCli;
+using CoreCli.Units.__v2;
+using ObraLix.Models.Common;
+using ObraLix.Models.Pos;
+using ObraLix.Models.Pos.Fuel;
+using ObraLix.Models.Pos.Sales;
+using ObraLix.Models.Pos.Sales.Notifications;
+using ObraLix.Models.Pos.Sales.Notifications.Params;
+using ObraLix.Models.Pos.Holding;
+using ObraLix.Models.Pos.Organizations;
+using ObraLix.Models.Pos.PayMode;
+using ObraLix.Models.Pos.PayForm;
+using ObraLix.Models.Pos.PersonalizedCards;
+using ObraLix.Utils.equip.GasStation;
+using CoreCs.Values.common.Value;
+using ObraLix.ViewModels.Commands.factories;
+using DataTypings.CommandArgs.TransObj;
+using CoreCs.Commands.common.v3.AsCommands;
+using ObraLix.ViewModels.Commands.Command.AsCommands;
+using CoreCs.Log.Stateful;
+using CoreCs.BaseTypes;
+using ObraLix.ViewModels.Commands.factories.Methods;
+using CoreCs.Units.common.v2.concrete;
+
+namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
+{
+	public class PurchaseTankLevelAlarmParamsViewModel : BaseNotificationParamViewModel<IPurchaseTankLevelAlarmParams>
+	{
+		#region Constructors, Destructors
+
+		public PurchaseTankLevelAlarmParamsViewModel(IPurchaseTankLevelAlarmParams Params, IFuelTanksManager TanksManager, IGkCommandFactory CommandFactory, ILog Log) : base(Params, CommandFactory, Log)
+		{
+			if (Basket == null) return;
+
+			var Purchase = Basket.FindPruchase(Params.PurchaseId) as IFuelPurchase;
+			if (Purchase == null) return;
+
+			var Tank = TanksManager.FindItem(Purchase.TankIdVal.Value);
+			if (Tank == null) return;
+
+			TankNum = Tank.Num;
+		}
+		#endregion
+
+		#region Public Properties
+
+		public IValue<Num<CFuelTank>> TankNum { get; set; }
+
+		#endregion
+	}
+}

@@ -1,0 +1,212 @@
+using System;
+using Catel.Data;
+using CoreCs.Collections;
+using CoreCs.Collections.impl;
+using CoreCs.Events.impl;
+using CoreCs.Services;
+using CoreCs.Tasks.Executor;
+using CoreCs.Values;
+using CoreCs.Values.common.Value;
+using CoreCs.Values.ValueExtensions;
+using CoreCs.Values.Writable;
+using CoreCli;
+using CoreCli.Log;
+using CoreCli.Types;
+using CoreCli.Types.SALE;
+using CoreCli.Types.SALE.FISCAL;
+using ObraLix.AppServices;
+using ObraLix.Exceptions;
+using ObraLix.Localization;
+using ObraLix.Models.Pos.FiscalReg;
+using ObraLix.Models.Pos.Fuel;
+using ObraLix.Models.Pos.PayMode;
+using ObraLix.Models.Pos.Sales;
+using ObraLix.Models.Settings;
+using ObraLix.Models.TheChief;
+using ObraLix.Models.TheChief.Settings;
+using ObraLix.Properties;
+using ObraLix.Screens.Navigation;
+using ObraLix.Screens.Pos;
+using ObraLix.Screens.TheChief.BasketEdit.GPurchase.FuelIncome;
+using ObraLix.Services.GkStatus;
+using ObraLix.Services.Message;
+using ObraLix.ViewModels.Commands.factories;
+using ObraLix.ViewModels.Controls.BottomControlBlock;
+using ObraLix.ViewModels.Controls.FuelSelectorControl;
+using ObraLix.ViewModels.Controls.PayMethodSelector;
+using ObraLix.ViewModels.Controls.SumControls;
+using ObraLix.ViewModels.Controls.TotalSumControls;
+using ObraLix.ViewModels.Helpers;
+using ObraLix.ViewModels.Items;
+using ObraLix.ViewModels.Pos.PayModes;
+using ObraLix.ViewModels.Pos.Sales.Basket;
+using ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands;
+using ObraLix.ViewModels.Pos.Sales.Basket.Helpers;
+using ObraLix.ViewModels.Pos.Sales.OrderCreator;
+using ObraLix.ViewModels.StatusBar.Alarms;
+using ObraLix.ViewModels.StatusBar.AlarmsController;
+using ObraLix.ViewModels.StatusBar.FuelPumps;
+
+namespace ObraLix.ViewModels.Pos.Sales.RetailSales
+{
+    public partial class RetailSalesViewModel : GkViewModelBase, IBasketViewModel
+    {
+        #region Attributes
+
+        private ChequeButtonHelper m_ChequeButtonHelper;
+        private OrderCreatorCommands m_OrderCreatorCommands;
+
+        #region Bound Values
+
+        private IDisposable m_Payments;
+        private IDisposable m_PaymentsMapper;
+        private IDisposable m_Bonuses;
+        private IDisposable m_BonusesMapper;
+
+        protected readonly ISalesBasketManager m_SalesBasketManager;
+        protected readonly IGasKitNavigation m_GasKitNavigation;
+        protected readonly IUIEnumLocalizator m_UiEnumLocalizator;
+        protected readonly IShowMessageBox m_ShowMessageBox;
+        protected readonly IFiscalRegManager m_FiscalRegManager;
+        protected readonly IFuelPumpsManager m_FuelPumpsManager;
+        protected readonly IGasKitStatusService m_GasKitStatusService;
+        protected readonly IDispatcherService m_DispatcherService;
+        private readonly IPumpOrderManager m_PumpOrderManager;
+        protected readonly ILog m_Log;
+        private readonly IBackgroundMeasurableEditorWithStatusFactory m_MeasurableEditorWithStatusFactory;
+        private readonly DispatcherEditableValue<bool> m_IsTotalBaseSumMoneyVisible;
+        private readonly DispatcherEditableValue<bool> m_IsTakeBasketVisible;
+        private readonly DispatcherEditableValue<bool> m_IsSaleChequeDoneVisible;
+
+
+        #endregion
+
+        private readonly ObservableCollectionMapper<IOrderCreator, IFuelPump> m_OrderCreators;
+
+        #region Property Backed Fields
+
+        public static readonly PropertyData IsDefaultOrderModeBySumProperty;
+        public static readonly PropertyData IsStornoChequePrintingProperty;
+        public static readonly PropertyData IsStornoChequeDoneProperty;
+        public static readonly PropertyData IsCalculateBasketButtonVisibleProperty;
+        public static readonly PropertyData IsCorrectBasketButtonVisibleProperty;
+        public static readonly PropertyData IsResetPaymentsButtonVisibleProperty;
+        public static readonly PropertyData IsCloseBasketButtonVisibleProperty;
+        public static readonly PropertyData IsPrintChequeButtonVisibleProperty;
+        public static readonly PropertyData IsPrintStornoChequeButtonVisibleProperty;
+        public static readonly PropertyData CanPromoteLegacyBasketProperty;
+        public static readonly PropertyData IsCalculatePurchasesNeededProperty;
+        public static readonly PropertyData WithChequeProperty;
+        public static readonly PropertyData DisplayIncomeSumMoneyProperty;
+        public static readonly PropertyData BasketProperty;
+        public static readonly PropertyData BasketScreenProperty;
+        public static readonly PropertyData IsAdditionalPaymentControlOpenProperty;
+        public static readonly PropertyData IsFuelSelectorOpenProperty;
+        public static readonly PropertyData IsMiscControlOpenProperty;
+        public static readonly PropertyData IsPayModesOpenProperty;
+        public static readonly PropertyData IsToggleAdditionalPaymentsControlOpenProperty;
+        public static readonly PropertyData SelectedPurchaseProperty;
+        public static readonly PropertyData PurchasesProperty;
+        public static readonly PropertyData PaymentIncomesProperty;
+
+        public static readonly PropertyData CanAddFuelPurchaseProperty;
+        public static readonly PropertyData CanAddGoodsPurchaseProperty;
+        public static readonly PropertyData CanCalculatePurchasesProperty;
+        public static readonly PropertyData CanCorrectPurchasesProperty;
+        public static readonly PropertyData CanChangeBasketMoneyIncomeProperty;
+        public static readonly PropertyData CanChangePayModeProperty;
+        public static readonly PropertyData CanPrintNonRequiredProperty;
+        public static readonly PropertyData CanPrintReceiptProperty;
+        public static readonly PropertyData CanPrintSaleChequeProperty;
+        public static readonly PropertyData CanPrintStornoChequeProperty;
+        public static readonly PropertyData DisplayChangeSumMoneyProperty;
+        public static readonly PropertyData DisplayTotalBaseSumMoneyProperty;
+        public static readonly PropertyData DisplayTotalRealSumMoneyProperty;
+        public static readonly PropertyData DisplayTotalDiscountSumMoneyProperty;
+        public static readonly PropertyData HoldStateProperty;
+        public static readonly PropertyData IsActiveProperty;
+        public static readonly PropertyData IsChequePrintingProperty;
+        public static readonly PropertyData MoneyIncomeFaultProperty;
+        public static readonly PropertyData IsMoneyIncomeFaultProperty;
+        public static readonly PropertyData IsSaleChequePrintingProperty;
+        public static readonly PropertyData IsSaleChequeDoneProperty;
+        public static readonly PropertyData BonusIncomesProperty;
+        public static readonly PropertyData IsFuelOverlimitProperty;
+        public static readonly PropertyData IsCashPaymentUserInputProperty;
+        public static readonly PropertyData DropCentsProperty;
+        public static readonly PropertyData RealSumMoneyDroppedCentsProperty;
+
+
+
+        #endregion
+
+        #region Событийные слушатели
+
+        private EventsListener m_TotalSumMoneyListener;
+        private EventsListener m_TakeBasketVisibilityListener;
+        private EventsListener m_SaleChequeStatusListener;
+        private EventsListener m_DefaultPayModeTokenListener;
+
+        #endregion
+
+        #region Вспомогательные классы
+
+        protected IBasketChequesProcessingHelper m_BasketChequesProcessingHelper;
+        private readonly IExecutorWithStatusFactory m_ExecutorWithStatusFactory;
+        protected readonly IBasketNotificationsHandler m_BasketNotificationsHandler;
+
+        #endregion
+
+        #region Поля для управления фокусом на экранах РМ КАССИРА
+
+        private bool m_IsAddGoodsButtonFocused;
+        private bool m_IsAddFuelButtonFocused;
+        private bool m_IsSalesButtonFocused;
+        private bool m_FocusPurchase;
+
+        #endregion
+
+        private readonly IGkCommandFactory m_GkCommandFactory;
+        private readonly IPayModeManager m_PayModeManager;
+        private AdditionalPaymentCommandsHelper m_AdditionalPaymentCommandsHelper;
+        private readonly BankCardTerminalAlarmHelper m_BankCardTerminalAlarmHelper;
+        private DroppingCentsHelper m_RealSumMoneyDroppingCentsHelper;
+        private StornoChequeButtonHelper m_StornoChequeButtonHelper;
+
+        #endregion
+
+        #region Working Thread Manager
+
+        private readonly IExecutor<Result> m_CreateBasketExecutor;
+
+        #endregion
+
+        #region Инициализация зависимостей для DI контейнера
+
+        private readonly IRetailSalesScreen m_Screen;
+        private bool m_IsCreatingBasket;
+        private IGasKitUiSettings m_GasKitUiSettings;
+
+        private void BeginWatchForChequeButton(IBasket BasketToUse)
+        {
+			if (BasketToUse == null)
+			{
+				Logs.Warning(m_Log, "BeginWatchForChequeButton() - Корзина должна быть задана");
+				return;
+			}
+            RegisterDisposable(m_ChequeButtonHelper = new ChequeButtonHelper(BasketToUse, m_Log.DuplicateAdd("ChequeButtonEvents")));
+            IsPrintChequeButtonVisible = m_ChequeButtonHelper.IsPrintChequeButtonVisible;
+            IsCloseBasketButtonVisible = m_ChequeButtonHelper.IsCloseBasketButtonVisible;
+            IsCalculateBasketButtonVisible = m_ChequeButtonHelper.IsCalculateBasketButtonVisible;
+        }
+        private void StopWatchForChequeButton()
+        {
+            if (m_ChequeButtonHelper == null) 
+                return;
+            
+
+			DestroyDisposable(m_ChequeButtonHelper);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+using CoreCli.Log;
+using ObraLix.ViewModels.Commands.factories;
+using ObraLix.ViewModels.Pos.Prices;
+
+namespace ObraLix.ViewModels.Sys
+{
+    public class ActivationInfoPopupViewModel : GkPopupContentViewModelBase
+    {
+        public ActivationInfoPopupViewModel(IGkCommandFactory GkComandFactory, ILog Log) 
+            : base(GkComandFactory, Log)
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObraLix.ViewModels.Sys
+{
+    public class HelpViewModel
+        : GkViewModelBase
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObraLix.ViewModels.Sys
+{
+	public interface IAppManager
+	{
+		void StopApp(bool CanCancel);
+	}
+}

@@ -1,0 +1,7 @@
+namespace LibCsBaseControls.Common
+{
+	public interface IFocusable
+	{
+		bool SetFocus();
+	}
+}

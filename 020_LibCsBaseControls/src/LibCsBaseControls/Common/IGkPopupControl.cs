@@ -1,0 +1,7 @@
+namespace LibCsBaseControls.Common
+{
+    public interface IGkPopupControl : IGkScreenControl
+    {
+        void Close();
+    }
+}

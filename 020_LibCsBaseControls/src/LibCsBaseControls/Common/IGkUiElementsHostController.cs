@@ -1,0 +1,12 @@
+using CoreCs.Collections;
+using CoreCs.Values.common.Value;
+
+namespace LibCsBaseControls.Common
+{
+	public interface IGkUiElementsHostController : IGkUiElement
+	{
+		void AddChildren(IGkUiElement ChildrenElement);
+
+		void RemoveChildren(IGkUiElement ChildrenElement);
+	}
+}

@@ -1,0 +1,9 @@
+using CoreCs.Values.common.Value;
+
+namespace LibCsBaseControls.Common
+{
+    public interface IVisibilityTracker
+    {
+        IValue<bool> IsElementVisible { get; }
+    }
+}

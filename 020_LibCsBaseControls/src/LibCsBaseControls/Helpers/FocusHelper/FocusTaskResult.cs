@@ -1,0 +1,11 @@
+namespace LibCsBaseControls.Helpers.FocusHelper
+{
+	public enum FocusTaskResult
+	{
+		Undefined,
+		Successfull,
+		CanNotBeFocused,
+		Timeout,
+		Stopped
+	}
+}

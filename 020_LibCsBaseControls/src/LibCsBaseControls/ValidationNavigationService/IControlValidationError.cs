@@ -1,0 +1,9 @@
+namespace LibCsBaseControls.ValidationNavigationService
+{
+	using System.Windows;
+
+	public interface IControlValidationError : IValidationError
+	{
+		FrameworkElement Control { get; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace LibCsBaseControls.ValidationNavigationService
+{
+	using System.Windows;
+
+	public interface IIsValidatedByThis
+    {
+        bool IsValidatedByThis(FrameworkElement Element);
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using ObraLix.Controls;
+using ObraLix.Controls.IItemsControlHeader;
+using ObraLix.ViewModels.Helpers;
+using ObraLix.Windows.UserControls.Frames;
+
+namespace LibCsBaseControls.ValidationNavigationService {
+    internal interface IItemsControlValidationHelper : IDisposable {
+        IEnumerable<IValidationError> ValidationErrors { get; }
+        event EventHandler ScrolledToItem;
+        event EventHandler ValidationErrorsChanged;
+        void SubscribeToItems<TItem>(
+            ObservableCollection<TItem> ItemsWithErrors,
+            Action<TItem> ScrollToItem,
+            IValidationResultHelperFactory<TItem> ValidationFactory
+        )  where TItem: class;
+        void UnsubscribeFromItems<TItem>(ObservableCollection<TItem> ItemsWithErrors);
+    }
+}
