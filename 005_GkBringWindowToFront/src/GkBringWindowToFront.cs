@@ -75,4 +75,13 @@ namespace GkBringWindowToFront {
 		SPIF_SENDCHANGE			= 0x2,
 		SPIF_SENDWININICHANGE	= 0x2
 	}
+
+	public enum SPI : uint {
+		SPI_GETFOREGROUNDLOCKTIMEOUT	= 0x2000,
+		SPI_SETFOREGROUNDLOCKTIMEOUT	= 0x2001
+	}
+
+	public enum ShowWindowCommands {
+		Restore					= 9
+	}
 }
