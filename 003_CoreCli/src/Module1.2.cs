@@ -53,7 +53,7 @@ internal unsafe partial class Module1
         std.dt* ptr = &self->Data;
         if (ptr->_Myfirst != null)
         {
-            ckj((std._Container_base0*)ptr);
+            DestroyContainerBase((std._Container_base0*)ptr);
             delete(ptr->_Myfirst);
         }
         ptr->_Myfirst = null;
@@ -102,7 +102,7 @@ internal unsafe partial class Module1
         self->_Myres = 7u;
         self->_Mysize = 0u;
         (*((short*)self)) = 0;
-        ayg(self, _Right, 0u, uint.MaxValue);
+        Assign(self, _Right, 0u, uint.MaxValue);
         return self;
     }
 
@@ -153,7 +153,7 @@ internal unsafe partial class Module1
         text->_Myres = 7u;
         text->_Mysize = 0u;
         (*((short*)text)) = 0;
-        ayg(text, (std.cq*)_Right, 0u, uint.MaxValue);
+        Assign(text, (std.cq*)_Right, 0u, uint.MaxValue);
         return self;
     }
 
@@ -184,7 +184,7 @@ internal unsafe partial class Module1
     {
         if (self->_Myfirst != null)
         {
-            ckj((std._Container_base0*)self);
+            DestroyContainerBase((std._Container_base0*)self);
             delete(self->_Myfirst);
         }
         self->_Myfirst = null;
@@ -196,7 +196,7 @@ internal unsafe partial class Module1
     {
         if (self->_Myfirst != null)
         {
-            ckj((std._Container_base0*)self);
+            DestroyContainerBase((std._Container_base0*)self);
             delete(self->_Myfirst);
         }
         self->_Myfirst = null;
@@ -216,7 +216,7 @@ internal unsafe partial class Module1
 
     internal static void* InterProcessDelete(Selsavio.InterProcess.CGkInterProcess* self, uint _Flags)
     {
-        ckn(self);
+        DestroyInterProcess(self);
         if ((_Flags & 1u) != 0u)
         {
             delete(self);
@@ -229,7 +229,7 @@ internal unsafe partial class Module1
         self->_Myres = 7u;
         self->_Mysize = 0u;
         (*((short*)self)) = 0;
-        ayg(self, _Ptr, _Count);
+        Assign(self, _Ptr, _Count);
         return self;
     }
 
@@ -270,18 +270,18 @@ internal unsafe partial class Module1
 
     internal static int CounterDecrement(int* Addend)
     {
-        return ckq(Addend);
+        return CounterOperation(Addend);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool CounterReleaseIsLast(Selsavio.SharedPtr._SharedPtr_Impl.InterlockedCounter* counter)
     {
-        return ckq((int*)counter) == 0;
+        return CounterOperation((int*)counter) == 0;
     }
 
     internal static Selsavio.CStr* HolderRelease(Selsavio.SharedPtr._SharedPtr_Impl.ei* holder)
     {
-        return (ckq((int*)holder) == 0)
+        return (CounterOperation((int*)holder) == 0)
             ? (Selsavio.CStr*)((byte*)holder + 4)
             : null;
     }
@@ -320,7 +320,7 @@ internal unsafe partial class Module1
         {
             CStrTidy((Selsavio.CStr*)((byte*)pMy + 4));
         }
-        ckr(pMy, 40u);
+        DeleteSized(pMy, 40u);
     }
 
     internal static void CStrDestroy(Selsavio.CStr* _P)
@@ -334,7 +334,7 @@ internal unsafe partial class Module1
         {
             return false;
         }
-        if ((ckq((int*)pHolder) != 0) || ((Selsavio.CStr*)((byte*)pHolder + 4) == null))
+        if ((CounterOperation((int*)pHolder) != 0) || ((Selsavio.CStr*)((byte*)pHolder + 4) == null))
         {
             return false;
         }
@@ -346,7 +346,7 @@ internal unsafe partial class Module1
     {
         Selsavio.SharedPtr._SharedPtr_Impl.ei* ptr = *(Selsavio.SharedPtr._SharedPtr_Impl.ei**)self;
         *(Selsavio.SharedPtr._SharedPtr_Impl.ei**)self = null;
-        if ((ptr != null) && (ckq((int*)ptr) == 0) && ((Selsavio.CStr*)((byte*)ptr + 4) != null))
+        if ((ptr != null) && (CounterOperation((int*)ptr) == 0) && ((Selsavio.CStr*)((byte*)ptr + 4) != null))
         {
             HolderFree(ptr);
         }
@@ -356,7 +356,7 @@ internal unsafe partial class Module1
     {
         Selsavio.SharedPtr._SharedPtr_Impl.ei* ptr = *(Selsavio.SharedPtr._SharedPtr_Impl.ei**)self;
         *(Selsavio.SharedPtr._SharedPtr_Impl.ei**)self = null;
-        if ((ptr != null) && (ckq((int*)ptr) == 0) && ((Selsavio.CStr*)((byte*)ptr + 4) != null))
+        if ((ptr != null) && (CounterOperation((int*)ptr) == 0) && ((Selsavio.CStr*)((byte*)ptr + 4) != null))
         {
             HolderFree(ptr);
         }
@@ -366,7 +366,7 @@ internal unsafe partial class Module1
     {
         Selsavio.SharedPtr._SharedPtr_Impl.ei* ptr = *(Selsavio.SharedPtr._SharedPtr_Impl.ei**)self;
         *(Selsavio.SharedPtr._SharedPtr_Impl.ei**)self = null;
-        if ((ptr != null) && (ckq((int*)ptr) == 0) && ((Selsavio.CStr*)((byte*)ptr + 4) != null))
+        if ((ptr != null) && (CounterOperation((int*)ptr) == 0) && ((Selsavio.CStr*)((byte*)ptr + 4) != null))
         {
             HolderFree(ptr);
         }
@@ -433,7 +433,7 @@ internal unsafe partial class Module1
 
     internal static void* AppHandlerDataDelete(Selsavio.GasKitInterProcess.CAppHandlerData* self, uint _Flags)
     {
-        ckv(self);
+        DestroyAppHandlerData(self);
         if ((_Flags & 1u) != 0u)
         {
             delete(self);
@@ -460,7 +460,7 @@ internal unsafe partial class Module1
     internal static Selsavio.InterProcess.CGkInterProcessDefs.CMessage* MessageCopy(Selsavio.InterProcess.CGkInterProcessDefs.CMessage* self, Selsavio.InterProcess.CGkInterProcessDefs.CMessage* _Right)
     {
         self->JobKind = _Right->JobKind;
-        bba(&self->Data, &_Right->Data);
+        ByteVectorAssign(&self->Data, &_Right->Data);
         return self;
     }
 
@@ -491,7 +491,7 @@ internal unsafe partial class Module1
     [SpecialName]
     internal static Selsavio.Thread.CThreadStopException* ThreadStopExceptionCopy(Selsavio.Thread.CThreadStopException* self, Selsavio.Thread.CThreadStopException* other)
     {
-        cks((Selsavio.TResultStuff.CResultHelper*)self, (Selsavio.TResultStuff.CResultHelper*)other);
+        ConstructResultHelper((Selsavio.TResultStuff.CResultHelper*)self, (Selsavio.TResultStuff.CResultHelper*)other);
         return self;
     }
 
@@ -746,7 +746,7 @@ internal unsafe partial class Module1
     {
         if (self != _Right)
         {
-            ckj((std._Container_base0*)self);
+            DestroyContainerBase((std._Container_base0*)self);
             byte* rightFirst = _Right->_Myfirst;
             byte* rightLast = _Right->_Mylast;
             uint newSize = (uint)(rightLast - rightFirst);

@@ -493,7 +493,7 @@ internal partial class Module1
 
 		unsafe internal static void* bes(CLogFile* a, UInt32 fFlags)
 		{
-		    ckz(a);
+		    DestroyLogFile(a);
 		    if ((fFlags & 1) != 0)
 		    {
 		        delete((void*)a);
@@ -512,7 +512,7 @@ internal partial class Module1
             return (UInt32)((int*)((byte*)a + 16))[0];
         }
 
-        unsafe internal static double bey(VeldaNix.SysDef.Misc.CMyDateTime * a)
+        unsafe internal static double bey(RenreTixLib.SysDef.Misc.CMyDateTime * a)
         {
             return *((double*)a);
         }
@@ -541,7 +541,7 @@ internal partial class Module1
         unsafe internal static int bfa(Int32* Addend)
 
 		{
-		    return ckq(Addend);
+		    return CounterOperation(Addend);
 		}
 
         unsafe internal static CAtlException* bfc(CAtlException* a, Int32 hr)
@@ -770,7 +770,7 @@ internal partial class Module1
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
 		    ((int*)((byte*)h + 12))[0] = ((int*)((byte*)a + 12))[0];
 		    ((int*)((byte*)h + 16))[0] = ((int*)((byte*)a + 16))[0];
-		    bba((std.dt*)pThis, (std.dt*)((byte*)a + 20));
+		    ByteVectorAssign((std.dt*)pThis, (std.dt*)((byte*)a + 20));
 		    return h;
 		}
 
@@ -779,7 +779,7 @@ internal partial class Module1
 		    void* pVoid = (void*)((byte*)a + 20);
 		    if (((int*)pVoid)[0] != 0)
 		    {
-		        ckj((std._Container_base0*)pVoid);
+		        DestroyContainerBase((std._Container_base0*)pVoid);
 		        delete((void*)((int*)pVoid)[0]);
 		    }
 
@@ -797,7 +797,7 @@ internal partial class Module1
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
 		    ((int*)((byte*)h + 12))[0] = ((int*)((byte*)a + 12))[0];
 		    ((int*)((byte*)h + 16))[0] = ((int*)((byte*)a + 16))[0];
-		    bba((std.dt*)pThis, (std.dt*)((byte*)a + 20));
+		    ByteVectorAssign((std.dt*)pThis, (std.dt*)((byte*)a + 20));
 		    return h;
 		}
 
@@ -810,7 +810,7 @@ internal partial class Module1
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
 		    ((int*)((byte*)h + 12))[0] = ((int*)((byte*)a + 12))[0];
 		    ((int*)((byte*)h + 16))[0] = ((int*)((byte*)a + 16))[0];
-		    bba((std.dt*)pThis, (std.dt*)((byte*)a + 20));
+		    ByteVectorAssign((std.dt*)pThis, (std.dt*)((byte*)a + 20));
 		    return h;
 		}
 
@@ -823,7 +823,7 @@ internal partial class Module1
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
 		    ((int*)((byte*)h + 12))[0] = ((int*)((byte*)a + 12))[0];
 		    ((int*)((byte*)h + 16))[0] = ((int*)((byte*)a + 16))[0];
-		    bba((std.dt*)pThis, (std.dt*)((byte*)a + 20));
+		    ByteVectorAssign((std.dt*)pThis, (std.dt*)((byte*)a + 20));
 		    return h;
 		}
 
@@ -836,7 +836,7 @@ internal partial class Module1
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
 		    ((int*)((byte*)h + 12))[0] = ((int*)((byte*)a + 12))[0];
 		    ((int*)((byte*)h + 16))[0] = ((int*)((byte*)a + 16))[0];
-		    bba((std.dt*)pThis, (std.dt*)((byte*)a + 20));
+		    ByteVectorAssign((std.dt*)pThis, (std.dt*)((byte*)a + 20));
 		    return h;
 		}
 
@@ -849,13 +849,13 @@ internal partial class Module1
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
 		    ((int*)((byte*)h + 12))[0] = ((int*)((byte*)a + 12))[0];
 		    ((int*)((byte*)h + 16))[0] = ((int*)((byte*)a + 16))[0];
-		    bba((std.dt*)pThis, (std.dt*)((byte*)a + 20));
+		    ByteVectorAssign((std.dt*)pThis, (std.dt*)((byte*)a + 20));
 		    return h;
 		}
 
 		unsafe internal static Int32 bim(Int32 *Target, Int32 Value)
 		{
-		    return cma(Target, Value);
+		    return CounterOperationWithValue(Target, Value);
 		}
 
 		unsafe internal static void bio(Selsavio.CMyInterlockedFlag *a)
@@ -865,7 +865,7 @@ internal partial class Module1
 
         unsafe internal static bool bip(Selsavio.CMyInterlockedFlag* a, Int32 val)
 		{
-            return cma((Int32*)a, (Int32)val) != 0;
+            return CounterOperationWithValue((Int32*)a, (Int32)val) != 0;
         }
 
 

@@ -1,4 +1,4 @@
-using Gk.GkTypes;
+using Selsavio.GkTypes;
 
 internal partial class Module1
 {
@@ -50,7 +50,7 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static void Destruct(VSzLib.Misc.nt* a)
+    internal unsafe static void Destruct(RenreTixLib.Misc.nt* a)
     {
     }
 

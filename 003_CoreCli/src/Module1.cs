@@ -61,22 +61,22 @@ internal partial class Module1
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	public unsafe static extern void* EncodePointer(void* Ptr);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??1?$exceptionLcl0@UstdZupZstd_hidden3_C@std@@@@QAE@XZ", SetLastError = true)]
+	[DllImport("MSVCP100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??1?$exceptionLcl0@UstdZupZstd_hidden3_C@std@@@@QAE@XZ", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DestroyExceptionLocal(void* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??0?$exceptionLcl0@UstdZupZstd_hidden3_C@std@@@@QAE@ABU012@@Z", SetLastError = true)]
+	[DllImport("MSVCP100.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??0?$exceptionLcl0@UstdZupZstd_hidden3_C@std@@@@QAE@ABU012@@Z", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ConstructExceptionLocal(exception* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??4?$exceptionLcl0@UstdZupZstd_hidden3_C@std@@@@QAEAAU012@ABU012@@Z", SetLastError = true)]
+	[DllImport("MSVCP100.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??4?$exceptionLcl0@UstdZupZstd_hidden3_C@std@@@@QAEAAU012@ABU012@@Z", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern exception* AssignExceptionLocal(exception* p0, exception* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "free", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "free", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void delete(void* p0);
@@ -108,64 +108,64 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool InterProcessCheckC(Selsavio.InterProcess.CGkInterProcess* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??3@YAXPAD@Z", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??3@YAXPAD@Z", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DeleteChars(sbyte* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "memmove", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "memmove", SetLastError = true)]
 	internal unsafe static extern void* memmove(void* p0, void* p1, uint p2);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??_V@YAXPAD@Z", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??_V@YAXPAD@Z", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DeleteCharArray(sbyte* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??2@YAPAXI@Z", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "??2@YAPAXI@Z", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* @new(uint p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??0exception@std@@QAE@ABV01@@Z", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??0exception@std@@QAE@ABV01@@Z", SetLastError = true)]
 	internal unsafe static extern exception* ConstructException(exception* p0, sbyte** p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxUnregisterExceptionObject", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxUnregisterExceptionObject", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxQueryExceptionSize", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxQueryExceptionSize", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int __CxxQueryExceptionSize();
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxDetectRethrow", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxDetectRethrow", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __CxxDetectRethrow(void* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxRegisterExceptionObject", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxRegisterExceptionObject", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxExceptionFilter", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__CxxExceptionFilter", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-	[DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "_CxxThrowException", PreserveSig = true, SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "_CxxThrowException", PreserveSig = true, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??1_Container_base0@std@@QAE@XZ", SetLastError = true)]
+	[DllImport("MSVCP100.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??1_Container_base0@std@@QAE@XZ", SetLastError = true)]
 	internal unsafe static extern void DestroyContainerBase(_Container_base0* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -356,17 +356,17 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern Selsavio.CStr* ConstructStr(Selsavio.CStr* p0, char* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??1facet@locale@std@@UAE@XZ", SetLastError = true)]
+	[DllImport("MSVCP100.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??1facet@locale@std@@UAE@XZ", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DestroyFacet(locale.facet* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "DeleteCriticalSection", SetLastError = true)]
+	[DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "DeleteCriticalSection", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "SysStringByteLen", SetLastError = true)]
+	[DllImport("OLEAUT32.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "SysStringByteLen", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern uint SysStringByteLen(char* p0);
@@ -383,36 +383,36 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void RunNativeRoutine();
 
-	[DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "SysAllocStringByteLen", SetLastError = true)]
+	[DllImport("OLEAUT32.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "SysAllocStringByteLen", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* SysAllocStringByteLen(sbyte* p0, uint p1);
 
-	[DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "VariantCopy", SetLastError = true)]
+	[DllImport("OLEAUT32.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "VariantCopy", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int VariantCopy(tagVARIANT* p0, tagVARIANT* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__ExceptionPtrCopy", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__ExceptionPtrCopy", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void __ExceptionPtrCopy(void* p0, void* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??0_Lockit@std@@QAE@H@Z", SetLastError = true)]
+	[DllImport("MSVCP100.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??0_Lockit@std@@QAE@H@Z", SetLastError = true)]
 	internal unsafe static extern _Lockit* ConstructLockit(_Lockit* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??1_Lockit@std@@QAE@XZ", SetLastError = true)]
+	[DllImport("MSVCP100.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "??1_Lockit@std@@QAE@XZ", SetLastError = true)]
 	internal unsafe static extern void DestroyLockit(_Lockit* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* _getFiberPtrId();
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_amsg_exit", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_amsg_exit", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void _amsg_exit(int p0);
@@ -421,22 +421,22 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __security_init_cookie();
 
-	[DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "Sleep", SetLastError = true)]
+	[DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "Sleep", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void Sleep(uint p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_cexit", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_cexit", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void _cexit();
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__FrameUnwindFilter", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "__FrameUnwindFilter", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "terminate", SetLastError = true)]
+	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "terminate", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void terminate();

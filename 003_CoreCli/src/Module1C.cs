@@ -549,7 +549,7 @@ internal partial class Module1
 		}
 		int value = newValue;
 		int result;
-		if (cma((int*)flag, value) != 0)
+		if (CounterOperationWithValue((int*)flag, value) != 0)
 		{
 			result = 1;
 		}

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
-using AppDomain.GkTypes;
-using AppDomain.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 
 internal partial class Module1
 {

@@ -1,4 +1,4 @@
-using SLAVE = AppDomain.GkTypes;
+using SLAVE = Selsavio.GkTypes;
 internal unsafe partial class Module1 {
     internal static void ReleaseFiscalReg(SLAVE.CNumFiscalReg *a) {}
     internal static void ReleaseFuelLevelMeter(SLAVE.CNumFuelLevelMeter *a) {}
@@ -30,7 +30,7 @@ internal unsafe partial class Module1 {
     internal static std.ReportFormVectorBase *InitReportFormVectorBase(std.ReportFormVectorBase *a, std.ReportFormAllocator *_Al) { *(int*)a=0; *(int*)((byte*)a+4)=0; *(int*)((byte*)a+8)=0; return a; }
     internal static std.DepartmentAllocator *AssignDepartmentAllocator(std.DepartmentAllocator *a, std.DepartmentAllocator *h) { return a; }
     internal static std.DepartmentVectorBase *InitDepartmentVectorBase(std.DepartmentVectorBase *a, std.DepartmentAllocator *_Al) { *(int*)a=0; *(int*)((byte*)a+4)=0; *(int*)((byte*)a+8)=0; return a; }
-    internal static void ReleaseMiscRecord(AppDomain.GkMisc.BitField *a) {}
+    internal static void ReleaseMiscRecord(Selsavio.GkMisc.BitField *a) {}
     internal static void DeallocateBytes(std.AllocatorTag *a, byte *_Ptr, uint __unnamed001) { delete(_Ptr); }
     internal static uint MaxByteAllocatorSize(std.AllocatorTag *a) { return 4294967295U; }
     internal static uint MaxByteBufferSize(std.BufferBlock *a) { return 4294967295U; }
@@ -66,7 +66,7 @@ internal unsafe partial class Module1 {
     internal static void DisposeFuelKind(SLAVE.CNumFuelKind *a) {}
     internal static void delete(void *a, void *h) {}
     internal static void *PlacementAllocate(uint __unnamed000, void *_Where) { return _Where; }
-    internal static AppDomain.Thread.CThreadStopException *AssignThreadStopException(AppDomain.Thread.CThreadStopException *a, AppDomain.Thread.CThreadStopException *h) { rko((AppDomain.TResultStuff.CResultHelper*)a, (AppDomain.TResultStuff.CResultHelper*)h); return a; }
+    internal static Selsavio.Thread.CThreadStopException *AssignThreadStopException(Selsavio.Thread.CThreadStopException *a, Selsavio.Thread.CThreadStopException *h) { rko((Selsavio.TResultStuff.CResultHelper*)a, (Selsavio.TResultStuff.CResultHelper*)h); return a; }
     internal static void ReleaseIteratorBase(std._Iterator_base0 *a, void *h) {}
     internal static uint ReportFormVectorCount(std.ReportFormList *a) { return (uint)((*(int*)((byte*)a+4)-*(int*)a)/12); }
     internal static void ReleaseReportFormVectorBase(std.ReportFormVectorBase *a) {}
@@ -112,7 +112,7 @@ internal unsafe partial class Module1 {
     internal static void ReleaseReportFormValue(SLAVE.CIdReportForm *a) {}
     internal static uint GetWideStringLength(std.IteratorWf *a) { return (uint)(*(int*)((byte*)a+16)); }
     internal static string UnicodeBytesToString(byte[] bytes) { return System.Text.Encoding.Unicode.GetString(bytes); }
-    internal static string ConvertNativeStringToString(AppDomain.CStr *@string) { return fbw((std.IteratorWf*)@string); }
+    internal static string ConvertNativeStringToString(Selsavio.CStr *@string) { return fbw((std.IteratorWf*)@string); }
     internal static SLAVE.WorkPlaceBase *InitMeasureDefinitionWithKinds(SLAVE.WorkPlaceBase *a, SLAVE.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, SLAVE.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, bool IsDefPrecisionExist) { *(int*)a=0; int *attr=(int*)((byte*)a+4); *attr=0; *attr=*attr^(((int)PrimaryMeasureKind<<1^*attr)&16382); *attr=*attr^(((int)SecondaryMeasureKind<<14^*attr)&134201344); return a; }
     internal static SLAVE.FlagValueHolder *InitShortIdWithKinds(SLAVE.FlagValueHolder *a, SLAVE.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, SLAVE.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind) { *(int*)a=0; int *attr=(int*)((byte*)a+4); *attr=0; *attr=*attr^(((int)PrimaryMeasureKind<<1^*attr)&16382); *attr=*attr^(((int)SecondaryMeasureKind<<14^*attr)&134201344); *(int*)a=0; *attr=*attr&-2; return a; }
     internal static SLAVE.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind3() { return (SLAVE.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1502; }

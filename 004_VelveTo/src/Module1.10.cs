@@ -1,15 +1,15 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using AppDomain;
-using AppDomain.Archivation;
-using AppDomain.File;
-using AppDomain.GkMisc;
-using AppDomain.GkMisc.MyBuffStuff;
-using AppDomain.GkTypes;
-using AppDomain.GkTypes.BasicDefinitions;
-using AppDomain.SharedPtr;
-using AppDomain.SharedPtr._SharedPtr_Impl;
+using Selsavio;
+using Selsavio.Archivation;
+using Selsavio.File;
+using Selsavio.GkMisc;
+using static Selsavio.GkMisc.MyBuffStuff;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.SharedPtr;
+using static Selsavio.SharedPtr._SharedPtr_Impl;
 using std;
 using RenreTixLib.Misc;
 

@@ -2,25 +2,25 @@ using VelveTo.ModulesAgent.ArchiveManager.impl;
 using VelveTo.ModulesAgent.CertificateGuard.impl;
 using VelveTo.ModulesAgent.ModuleStateData.impl;
 using Selsavio;
-using Gk.Guard.CertificateGuard;
-using Gk.GkMisc;
-using Gk.GkModulesAgent;
-using Gk.GkModulesAgent.CCommonDef;
-using Gk.GkNetwork;
-using Gk.GkTypes;
-using Gk.GkTypes.BasicDefinitions;
-using Gk.ModuleAuthorization.AuthorizationClient;
-using Gk.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef;
-using Gk.SettingsStorage;
-using Gk.SettingsStorage.CSettingsStorageDefs;
-using Gk.SharedPtr;
-using Gk.SharedPtr._SharedPtr_Impl;
-using Gk.TResultStuff;
+using Selsavio.Guard.CertificateGuard;
+using Selsavio.GkMisc;
+using Selsavio.GkModulesAgent;
+using static Selsavio.GkModulesAgent.CCommonDef;
+using Selsavio.GkNetwork;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.ModuleAuthorization.AuthorizationClient;
+using Selsavio.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef;
+using Selsavio.SettingsStorage;
+using Selsavio.SettingsStorage.CSettingsStorageDefs;
+using Selsavio.SharedPtr;
+using static Selsavio.SharedPtr._SharedPtr_Impl;
+using Selsavio.TResultStuff;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using std;
-using TMeasureKind = Gk.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
 
 internal partial class Module1
 {
@@ -117,7 +117,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void DestroyModuleStatus(CCommonDef.CGkModuleStateData.CStatus* status)
+	internal unsafe static void DestroyModuleStatus(Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData.CStatus* status)
 	{
 	}
 
@@ -169,7 +169,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static CCommonDef.CGkModuleStateData.CStatus* CopyModuleStatus(CCommonDef.CGkModuleStateData.CStatus* target, CCommonDef.CGkModuleStateData.CStatus* source)
+	internal unsafe static Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData.CStatus* CopyModuleStatus(Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData.CStatus* target, Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData.CStatus* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
@@ -265,11 +265,11 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void DestroyUserRights(CCommonDef.CGkModulesManagerUsersData.CUserRights* rights)
+	internal unsafe static void DestroyUserRights(Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights* rights)
 	{
 	}
 
-	internal unsafe static void DestroyRights(CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* rights)
+	internal unsafe static void DestroyRights(Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* rights)
 	{
 	}
 
@@ -282,14 +282,14 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static CCommonDef.CGkModulesManagerUsersData.CUserRights* CopyUserRights(CCommonDef.CGkModulesManagerUsersData.CUserRights* target, CCommonDef.CGkModulesManagerUsersData.CUserRights* source)
+	internal unsafe static Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights* CopyUserRights(Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights* target, Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
 	[SpecialName]
-	internal unsafe static CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* CopyRights(CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* target, CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* source)
+	internal unsafe static Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* CopyRights(Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* target, Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
@@ -571,13 +571,13 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasNullableValue(MyNullableValueDefs.axi* value)
+	internal unsafe static bool HasNullableValue(Selsavio.GkMisc.MyNullableValueDefs.axi* value)
 	{
 		bool result = *(byte*)((nint)value + 4) != 0;
 		return result;
 	}
 
-	internal unsafe static void DestroyNullableValue(MyNullableValueDefs.axi* value)
+	internal unsafe static void DestroyNullableValue(Selsavio.GkMisc.MyNullableValueDefs.axi* value)
 	{
 		rll((CResultHelper*)value);
 	}
@@ -588,12 +588,12 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static void DestroyMobilePayFlags(CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayStateData.CFlags* flags)
+	internal unsafe static void DestroyMobilePayFlags(Selsavio.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayStateData.CFlags* flags)
 	{
 	}
 
 	[SpecialName]
-	internal unsafe static CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayDataKey* InitMobilePayDataKey(CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayDataKey* target, CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayDataKey* source)
+	internal unsafe static Selsavio.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayDataKey* InitMobilePayDataKey(Selsavio.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayDataKey* target, Selsavio.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayDataKey* source)
 	{
 		*(int*)((nint)target + 20) = 7;
 		*(int*)((nint)target + 16) = 0;
@@ -603,7 +603,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayStateData.CFlags* CopyMobilePayFlags(CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayStateData.CFlags* target, CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayStateData.CFlags* source)
+	internal unsafe static Selsavio.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayStateData.CFlags* CopyMobilePayFlags(Selsavio.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayStateData.CFlags* target, Selsavio.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef.CGkModuleSpecificSalesServer.CMobilePayStateData.CFlags* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;

@@ -1,8 +1,8 @@
-using AppDomain.GkTypes.BasicDefinitions;
-using AppDomain.GkTypes;
-using AppDomain.Cfg;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using Selsavio.Cfg;
 using std;
-using AppDomain.GkMisc;
+using Selsavio.GkMisc;
 using System.Runtime.InteropServices;
 
 internal partial class Module1

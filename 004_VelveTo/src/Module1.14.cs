@@ -5,8 +5,8 @@ using VelveTo.DBaseGoods;
 using VelveTo.ModulesAgent;
 using VelveTo.SalesManager;
 using Selsavio.Cfg;
-using Gk.GkMisc;
-using Gk.GkTypes;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
 using std;
 
 internal partial class Module1
@@ -252,7 +252,7 @@ internal partial class Module1
 		return (uint)(int)((byte)(*(int*)a) & 31);
 	}
 
-	internal static unsafe CWorkPlaceDef.TUserScreen ReadUserScreen(CConfigUserActualForWorkPlace* a)
+	internal static unsafe Selsavio.Cfg.CWorkPlaceDef.TUserScreen ReadUserScreen(CConfigUserActualForWorkPlace* a)
 	{
 		return (CWorkPlaceDef.TUserScreen)(byte)((byte)(*(int*)((long)a + 4L)) & 31);
 	}
@@ -412,7 +412,7 @@ internal partial class Module1
 		return (CLanguagesDef.TLanguageKinds)(byte)((byte)(*(int*)((long)a + 192L)) & 127);
 	}
 
-	internal static unsafe CWorkPlaceDef.TUILayout ReadUiLayoutFromConfig(CConfigWorkPlace* a)
+	internal static unsafe Selsavio.Cfg.CWorkPlaceDef.TUILayout ReadUiLayoutFromConfig(CConfigWorkPlace* a)
 	{
 		return (CWorkPlaceDef.TUILayout)(byte)((byte)((uint)(*(int*)((long)a + 192L)) >> 21) & 7);
 	}

@@ -2,27 +2,27 @@ using std;
 
 using Selsavio;
 
-using Gk.GkTypes;
+using Selsavio.GkTypes;
 
-using Gk.GkTypes.BasicDefinitions;
+using static Selsavio.GkTypes.BasicDefinitions;
 
-using Gk.AccessManagerAgent;
+using Selsavio.AccessManagerAgent;
 
-using Gk.GkModulesAgent;
+using Selsavio.GkModulesAgent;
 
-using Gk.DataPackerStuff;
+using Selsavio.DataPackerStuff;
 
-using Gk.TResultStuff;
+using Selsavio.TResultStuff;
 
-using Gk.Guard.CertificateGuard;
+using Selsavio.Guard.CertificateGuard;
 
-using VSzLib.Misc;
+using RenreTixLib.Misc;
 
 using System.Runtime.InteropServices;
 
-using AccessCommonDef = Gk.AccessManagerAgent.CCommonDef;
+using AccessCommonDef = Selsavio.AccessManagerAgent.CCommonDef;
 
-using ModulesCommonDef = Gk.GkModulesAgent.CCommonDef;
+using ModulesCommonDef = Selsavio.GkModulesAgent.CCommonDef;
 
 
 

@@ -2,52 +2,52 @@ using System.Runtime.CompilerServices;
 
 internal partial class Module1
 {
-    internal static unsafe bool RejectModulesStateUpdate(AppDomain.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData.ModulesStateUpdateFlags* flags, int RealVersion)
+    internal static unsafe bool RejectModulesStateUpdate(Selsavio.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData.ModulesStateUpdateFlags* flags, int RealVersion)
     {
         return false;
     }
 
-    internal static unsafe bool RejectCertificateGuardState(AppDomain.Guard.CertificateGuard.CGasKitCertificateGuardManagerDefinitions.CCertificateGuardManagerStateStruct.CertificateGuardState* flags, int RealVersion)
+    internal static unsafe bool RejectCertificateGuardState(Selsavio.Guard.CertificateGuard.CGasKitCertificateGuardManagerDefinitions.CCertificateGuardManagerStateStruct.CertificateGuardState* flags, int RealVersion)
     {
         return false;
     }
 
-    internal static unsafe bool RejectActivationStateUpdate(AppDomain.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationStateUpdateData.ActivationStateUpdateFlags* flags, int RealVersion)
+    internal static unsafe bool RejectActivationStateUpdate(Selsavio.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationStateUpdateData.ActivationStateUpdateFlags* flags, int RealVersion)
     {
         return false;
     }
 
-    internal static unsafe bool RejectActivationResultUpdate(AppDomain.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationResultUpdateData.ActivationResultUpdateFlags* flags, int RealVersion)
+    internal static unsafe bool RejectActivationResultUpdate(Selsavio.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationResultUpdateData.ActivationResultUpdateFlags* flags, int RealVersion)
     {
         return false;
     }
 
-    internal static unsafe bool RejectModulesStateChanged(AppDomain.GkModulesAgent.CUpdateDataGkModulesStateChanged.ModulesStateChangedFlags* flags, int RealVersion)
+    internal static unsafe bool RejectModulesStateChanged(Selsavio.GkModulesAgent.CUpdateDataGkModulesStateChanged.ModulesStateChangedFlags* flags, int RealVersion)
     {
         return false;
     }
 
-    internal static unsafe bool RejectActivationStateChanged(AppDomain.GkModulesAgent.CUpdateDataGkActivationStateChanged.ActivationStateChangedFlags* flags, int RealVersion)
+    internal static unsafe bool RejectActivationStateChanged(Selsavio.GkModulesAgent.CUpdateDataGkActivationStateChanged.ActivationStateChangedFlags* flags, int RealVersion)
     {
         return false;
     }
 
-    internal static unsafe bool RejectActivationResult(AppDomain.GkModulesAgent.CUpdateDataGkActivationResult.ActivationResultFlags* flags, int RealVersion)
+    internal static unsafe bool RejectActivationResult(Selsavio.GkModulesAgent.CUpdateDataGkActivationResult.ActivationResultFlags* flags, int RealVersion)
     {
         return false;
     }
 
-    internal static unsafe bool ApplyModulesStateUpdate(AppDomain.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData.ModulesStateUpdateHeader* header, AppDomain.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* St, VeldaNix.Misc.InputBufferStream* arg_InputPackBuffer_)
+    internal static unsafe bool ApplyModulesStateUpdate(Selsavio.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData.ModulesStateUpdateHeader* header, Selsavio.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_)
     {
         return ReadModulesStateUpdate(St, arg_InputPackBuffer_);
     }
 
-    internal static unsafe bool ApplyActivationResultUpdate(AppDomain.GkModulesAgent.CUpdateDataGkActivationResult.ActivationResultHeader* header, AppDomain.GkModulesAgent.CUpdateDataGkActivationResult* St, VeldaNix.Misc.InputBufferStream* arg_InputPackBuffer_)
+    internal static unsafe bool ApplyActivationResultUpdate(Selsavio.GkModulesAgent.CUpdateDataGkActivationResult.ActivationResultHeader* header, Selsavio.GkModulesAgent.CUpdateDataGkActivationResult* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_)
     {
         return ReadActivationResult(St, arg_InputPackBuffer_);
     }
 
-    internal static unsafe AppDomain.DataPackerStuff.DataPacker* AssignOnceFromResult(AppDomain.DataPackerStuff.DataPacker* packer, AppDomain.TResultStuff.CResultHelper* value)
+    internal static unsafe Selsavio.DataPackerStuff.DataPacker* AssignOnceFromResult(Selsavio.DataPackerStuff.DataPacker* packer, Selsavio.TResultStuff.CResultHelper* value)
     {
         if (*((byte*)packer + 4) == 0 && !PackResult(packer, value))
         {
@@ -57,7 +57,7 @@ internal partial class Module1
         return packer;
     }
 
-    internal static unsafe AppDomain.DataPackerStuff.DataPacker* AssignOnceFromContainer(AppDomain.DataPackerStuff.DataPacker* packer, std.IteratorCoreC* value)
+    internal static unsafe Selsavio.DataPackerStuff.DataPacker* AssignOnceFromContainer(Selsavio.DataPackerStuff.DataPacker* packer, std.IteratorCoreC* value)
     {
         if (*((byte*)packer + 4) == 0 && !PackModuleVector(packer, value))
         {
@@ -67,9 +67,9 @@ internal partial class Module1
         return packer;
     }
 
-    internal static unsafe AppDomain.DataPackerStuff.DataPacker* AssignOnceFromModulesState(AppDomain.DataPackerStuff.DataPacker* packer, AppDomain.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* value)
+    internal static unsafe Selsavio.DataPackerStuff.DataPacker* AssignOnceFromModulesState(Selsavio.DataPackerStuff.DataPacker* packer, Selsavio.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* value)
     {
-        if (*((byte*)packer + 4) == 0 && !PackModulesStateRecord(packer, (AppDomain.ModulesStateRecord*)value))
+        if (*((byte*)packer + 4) == 0 && !PackModulesStateRecord(packer, (Selsavio.ModulesStateRecord*)value))
         {
             *((byte*)packer + 4) = 1;
         }
@@ -77,7 +77,7 @@ internal partial class Module1
         return packer;
     }
 
-    internal static unsafe AppDomain.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* CopyModulesStateUpdate(AppDomain.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* target, AppDomain.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* source)
+    internal static unsafe Selsavio.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* CopyModulesStateUpdate(Selsavio.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* target, Selsavio.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* source)
     {
         AssignVector((std.IteratorCoreC*)target, (std.IteratorCoreC*)source);
         AssignVector((std.IteratorCoreC*)((byte*)target + 16), (std.IteratorCoreC*)((byte*)source + 16));
@@ -85,13 +85,13 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe AppDomain.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationResultUpdateData* CopyActivationResultUpdate(AppDomain.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationResultUpdateData* target, AppDomain.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationResultUpdateData* source)
+    internal static unsafe Selsavio.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationResultUpdateData* CopyActivationResultUpdate(Selsavio.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationResultUpdateData* target, Selsavio.GkModulesAgent.CModulesAgentGuardCertificateManagerDefs.CGkActivationResultUpdateData* source)
     {
-        CopyResultHelper((AppDomain.TResultStuff.CResultHelper*)target, (AppDomain.TResultStuff.CResultHelper*)source);
+        CopyResultHelper((Selsavio.TResultStuff.CResultHelper*)target, (Selsavio.TResultStuff.CResultHelper*)source);
         return target;
     }
 
-    internal static unsafe AppDomain.ContainerPair* CopyContainerPair(AppDomain.ContainerPair* target, AppDomain.ContainerPair* source)
+    internal static unsafe Selsavio.ContainerPair* CopyContainerPair(Selsavio.ContainerPair* target, Selsavio.ContainerPair* source)
     {
         AssignVector((std.IteratorCoreC*)target, (std.IteratorCoreC*)source);
         AssignVector((std.IteratorCoreC*)((byte*)target + 16), (std.IteratorCoreC*)((byte*)source + 16));
@@ -107,7 +107,7 @@ internal partial class Module1
             int first;
             int rightFirst;
             int newCount;
-            AppDomain.GkTypes.CIdModule* mid;
+            Selsavio.GkTypes.CIdModule* mid;
             int _Size;
             int rightLast = *(int*)((byte*)_Right + 4);
             rightFirst = *(int*)_Right;
@@ -124,17 +124,17 @@ internal partial class Module1
                 if ((uint)newCount <= (uint)_Size)
                 {
                     std._Nonscalar_ptr_iterator_tag _Nscat = default(std._Nonscalar_ptr_iterator_tag);
-                    AppDomain.GkTypes.CIdModule* _Dest = (AppDomain.GkTypes.CIdModule*)first;
-                    AppDomain.GkTypes.CIdModule* _Last = (AppDomain.GkTypes.CIdModule*)rightLast;
-                    AppDomain.GkTypes.CIdModule* _First = (AppDomain.GkTypes.CIdModule*)rightFirst;
+                    Selsavio.GkTypes.CIdModule* _Dest = (Selsavio.GkTypes.CIdModule*)first;
+                    Selsavio.GkTypes.CIdModule* _Last = (Selsavio.GkTypes.CIdModule*)rightLast;
+                    Selsavio.GkTypes.CIdModule* _First = (Selsavio.GkTypes.CIdModule*)rightFirst;
                     CopyModulesTagged(_First, _Last, _Dest, _Nscat);
                     *(int*)((byte*)target + 4) = (*(int*)((byte*)_Right + 4) - *(int*)_Right) / 12 * 12 + *(int*)target;
                 }
                 else if ((uint)newCount <= (uint)((*(int*)((byte*)target + 8) - first) / 12))
                 {
-                    mid = (AppDomain.GkTypes.CIdModule*)(_Size * 12 + rightFirst);
-                    CopyModules((AppDomain.GkTypes.CIdModule*)rightFirst, mid, (AppDomain.GkTypes.CIdModule*)first);
-                    *(int*)((byte*)target + 4) = (int)InsertModuleRangeAt(target, mid, (AppDomain.GkTypes.CIdModule*)*(int*)((byte*)_Right + 4), (AppDomain.GkTypes.CIdModule*)*(int*)((byte*)target + 4));
+                    mid = (Selsavio.GkTypes.CIdModule*)(_Size * 12 + rightFirst);
+                    CopyModules((Selsavio.GkTypes.CIdModule*)rightFirst, mid, (Selsavio.GkTypes.CIdModule*)first);
+                    *(int*)((byte*)target + 4) = (int)InsertModuleRangeAt(target, mid, (Selsavio.GkTypes.CIdModule*)*(int*)((byte*)_Right + 4), (Selsavio.GkTypes.CIdModule*)*(int*)((byte*)target + 4));
                 }
                 else
                 {
@@ -146,7 +146,7 @@ internal partial class Module1
                     cap = (uint)((*(int*)((byte*)_Right + 4) - *(int*)_Right) / 12);
                     if (TryAllocateVector(target, cap))
                     {
-                        *(int*)((byte*)target + 4) = (int)InsertModuleRangeAt(target, (AppDomain.GkTypes.CIdModule*)*(int*)_Right, (AppDomain.GkTypes.CIdModule*)*(int*)((byte*)_Right + 4), (AppDomain.GkTypes.CIdModule*)*(int*)target);
+                        *(int*)((byte*)target + 4) = (int)InsertModuleRangeAt(target, (Selsavio.GkTypes.CIdModule*)*(int*)_Right, (Selsavio.GkTypes.CIdModule*)*(int*)((byte*)_Right + 4), (Selsavio.GkTypes.CIdModule*)*(int*)target);
                     }
                 }
             }
@@ -167,30 +167,30 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* CopyModules(AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, AppDomain.GkTypes.CIdModule* _Dest)
+    internal static unsafe Selsavio.GkTypes.CIdModule* CopyModules(Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, Selsavio.GkTypes.CIdModule* _Dest)
     {
         std._Nonscalar_ptr_iterator_tag _Nscat = default(std._Nonscalar_ptr_iterator_tag);
         return CopyModulesTagged(_First, _Last, _Dest, _Nscat);
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* InsertModuleRangeAt(std.IteratorCoreC* vector, AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, AppDomain.GkTypes.CIdModule* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdModule* InsertModuleRangeAt(std.IteratorCoreC* vector, Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, Selsavio.GkTypes.CIdModule* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Nscat = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyModules(_First, _Last, _Ptr, (std.CppValueCopy17*)((byte*)vector + 12), _Nscat);
     }
 
-    internal static unsafe void FillModules(AppDomain.GkTypes.CIdModule* _First, uint _Count, AppDomain.GkTypes.CIdModule* _Pval, std.CppValueCopy17* _Al)
+    internal static unsafe void FillModules(Selsavio.GkTypes.CIdModule* _First, uint _Count, Selsavio.GkTypes.CIdModule* _Pval, std.CppValueCopy17* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Nscat = default(std._Nonscalar_ptr_iterator_tag);
         UninitializedFillModules(_First, _Count, _Pval, _Al, 0, _Nscat);
     }
 
-    internal static unsafe bool ReadModuleFromBuffer(AppDomain.GkTypes.CIdModule* module, VeldaNix.Misc.InputBufferStream* InputBuffer)
+    internal static unsafe bool ReadModuleFromBuffer(Selsavio.GkTypes.CIdModule* module, RenreTixLib.Misc.InputBufferStream* InputBuffer)
     {
-        return ReadModuleKey((AppDomain.GkTypes.ModuleKey*)module, InputBuffer);
+        return ReadModuleKey((Selsavio.GkTypes.ModuleKey*)module, InputBuffer);
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* CopyModulesTagged(AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, AppDomain.GkTypes.CIdModule* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe Selsavio.GkTypes.CIdModule* CopyModulesTagged(Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, Selsavio.GkTypes.CIdModule* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
         {
@@ -237,7 +237,7 @@ internal partial class Module1
                     }
                 }
 
-                _Dest = (AppDomain.GkTypes.CIdModule*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdModule*)((byte*)_Dest + 12);
                 _Next += 12;
             }
             while (_Next - 4 != (byte*)_Last);
@@ -246,7 +246,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* CopyModulesWithAllocator(AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, AppDomain.GkTypes.CIdModule* _Dest, std.CppValueCopy17* _Al)
+    internal static unsafe Selsavio.GkTypes.CIdModule* CopyModulesWithAllocator(Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, Selsavio.GkTypes.CIdModule* _Dest, std.CppValueCopy17* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Nscat = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyModules(_First, _Last, _Dest, _Al, _Nscat);
@@ -257,10 +257,10 @@ internal partial class Module1
         return IncrementRefCount2(Addend);
     }
 
-    internal static unsafe void ConstructModule(std.CppValueCopy17* allocator, AppDomain.GkTypes.CIdModule* _Ptr, AppDomain.GkTypes.CIdModule* _Val)
+    internal static unsafe void ConstructModule(std.CppValueCopy17* allocator, Selsavio.GkTypes.CIdModule* _Ptr, Selsavio.GkTypes.CIdModule* _Val)
     {
-        AppDomain.GkTypes.CIdModule* _Ptr2;
-        AppDomain.GkTypes.CIdModule* _Val2 = _Ptr;
+        Selsavio.GkTypes.CIdModule* _Ptr2;
+        Selsavio.GkTypes.CIdModule* _Val2 = _Ptr;
         bool ok = false;
         try
         {
@@ -271,7 +271,7 @@ internal partial class Module1
             else
             {
                 *(int*)_Ptr = *(int*)_Val;
-                _Ptr2 = (AppDomain.GkTypes.CIdModule*)((byte*)_Val + 4);
+                _Ptr2 = (Selsavio.GkTypes.CIdModule*)((byte*)_Val + 4);
                 *(int*)((byte*)_Ptr + 4) = *(int*)_Ptr2;
                 ok = true;
             }
@@ -285,15 +285,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* IdentityModule(AppDomain.GkTypes.CIdModule* _Arg)
+    internal static unsafe Selsavio.GkTypes.CIdModule* IdentityModule(Selsavio.GkTypes.CIdModule* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructModuleAt(std.CppValueCopy17* _Alval, AppDomain.GkTypes.CIdModule* _Pdest, AppDomain.GkTypes.CIdModule* _Src)
+    internal static unsafe void ConstructModuleAt(std.CppValueCopy17* _Alval, Selsavio.GkTypes.CIdModule* _Pdest, Selsavio.GkTypes.CIdModule* _Src)
     {
-        AppDomain.GkTypes.CIdModule* _Ptr;
-        AppDomain.GkTypes.CIdModule* _Val = _Pdest;
+        Selsavio.GkTypes.CIdModule* _Ptr;
+        Selsavio.GkTypes.CIdModule* _Val = _Pdest;
         bool ok = false;
         try
         {
@@ -304,7 +304,7 @@ internal partial class Module1
             else
             {
                 *(int*)_Pdest = *(int*)_Src;
-                _Ptr = (AppDomain.GkTypes.CIdModule*)((byte*)_Src + 4);
+                _Ptr = (Selsavio.GkTypes.CIdModule*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)_Ptr;
                 ok = true;
             }
@@ -333,15 +333,15 @@ internal partial class Module1
         return ChangeRefCount(Addend);
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* AllocateModules(std.CppValueCopy17* allocator, uint _Count)
+    internal static unsafe Selsavio.GkTypes.CIdModule* AllocateModules(std.CppValueCopy17* allocator, uint _Count)
     {
         return AllocateModuleBlock(_Count, 0);
     }
 
-    internal static unsafe void ConstructModuleChecked(std.CppValueCopy17* allocator, AppDomain.GkTypes.CIdModule* _Ptr, AppDomain.GkTypes.CIdModule* _Val)
+    internal static unsafe void ConstructModuleChecked(std.CppValueCopy17* allocator, Selsavio.GkTypes.CIdModule* _Ptr, Selsavio.GkTypes.CIdModule* _Val)
     {
-        AppDomain.GkTypes.CIdModule* _Ptr2;
-        AppDomain.GkTypes.CIdModule* _Val2 = _Ptr;
+        Selsavio.GkTypes.CIdModule* _Ptr2;
+        Selsavio.GkTypes.CIdModule* _Val2 = _Ptr;
         bool ok = false;
         try
         {
@@ -352,7 +352,7 @@ internal partial class Module1
             else
             {
                 *(int*)_Ptr = *(int*)_Val;
-                _Ptr2 = (AppDomain.GkTypes.CIdModule*)((byte*)_Val + 4);
+                _Ptr2 = (Selsavio.GkTypes.CIdModule*)((byte*)_Val + 4);
                 *(int*)((byte*)_Ptr + 4) = *(int*)_Ptr2;
                 ok = true;
             }
@@ -366,15 +366,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* IdentityModuleConst(AppDomain.GkTypes.CIdModule* _Arg)
+    internal static unsafe Selsavio.GkTypes.CIdModule* IdentityModuleConst(Selsavio.GkTypes.CIdModule* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void ConstructModuleAtChecked(std.CppValueCopy17* _Alval, AppDomain.GkTypes.CIdModule* _Pdest, AppDomain.GkTypes.CIdModule* _Src)
+    internal static unsafe void ConstructModuleAtChecked(std.CppValueCopy17* _Alval, Selsavio.GkTypes.CIdModule* _Pdest, Selsavio.GkTypes.CIdModule* _Src)
     {
-        AppDomain.GkTypes.CIdModule* _Ptr;
-        AppDomain.GkTypes.CIdModule* _Val = _Pdest;
+        Selsavio.GkTypes.CIdModule* _Ptr;
+        Selsavio.GkTypes.CIdModule* _Val = _Pdest;
         bool ok = false;
         try
         {
@@ -385,7 +385,7 @@ internal partial class Module1
             else
             {
                 *(int*)_Pdest = *(int*)_Src;
-                _Ptr = (AppDomain.GkTypes.CIdModule*)((byte*)_Src + 4);
+                _Ptr = (Selsavio.GkTypes.CIdModule*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)_Ptr;
                 ok = true;
             }
@@ -399,18 +399,18 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* NullModule(AppDomain.GkTypes.CIdModule* module)
+    internal static unsafe Selsavio.GkTypes.CIdModule* NullModule(Selsavio.GkTypes.CIdModule* module)
     {
         return null;
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* CopyModulesNoTag(AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, AppDomain.GkTypes.CIdModule* _Dest, std.CppValueCopy17* _Al)
+    internal static unsafe Selsavio.GkTypes.CIdModule* CopyModulesNoTag(Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, Selsavio.GkTypes.CIdModule* _Dest, std.CppValueCopy17* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Nscat = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyModulesAlt(_First, _Last, _Dest, _Al, 0, _Nscat);
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* InsertModulesAt(std.IteratorCoreC* vector, AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, AppDomain.GkTypes.CIdModule* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdModule* InsertModulesAt(std.IteratorCoreC* vector, Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, Selsavio.GkTypes.CIdModule* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Nscat = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyModulesAlt(_First, _Last, _Ptr, (std.CppValueCopy17*)((byte*)vector + 12), 0, _Nscat);
@@ -460,9 +460,9 @@ internal partial class Module1
         return (uint)((*(int*)((byte*)vector + 4) - *(int*)vector) / 12);
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* GetIteratorPointer(std.VectorIterator* iterator)
+    internal static unsafe Selsavio.GkTypes.CIdModule* GetIteratorPointer(std.VectorIterator* iterator)
     {
-        return (AppDomain.GkTypes.CIdModule*)*(int*)iterator;
+        return (Selsavio.GkTypes.CIdModule*)*(int*)iterator;
     }
 
     internal static unsafe std.VectorIterator* AdvanceIterator(std.VectorIterator* iterator)
@@ -471,7 +471,7 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe bool HasSameFlags(AppDomain.GkTypes.BasicDefinitions.BitWordBase* other, AppDomain.GkTypes.ModuleKey* key)
+    internal static unsafe bool HasSameFlags(Selsavio.GkTypes.BasicDefinitions.BitWordBase* other, Selsavio.GkTypes.ModuleKey* key)
     {
         int _Val;
         int _Val2;
@@ -489,17 +489,17 @@ internal partial class Module1
         return _Val != 0;
     }
 
-    internal static unsafe AppDomain.GkTypes.ModuleKey* ClearFlag(AppDomain.GkTypes.ModuleKey* key)
+    internal static unsafe Selsavio.GkTypes.ModuleKey* ClearFlag(Selsavio.GkTypes.ModuleKey* key)
     {
         *(int*)((byte*)key + 4) = *(int*)((byte*)key + 4) & -2;
         return key;
     }
 
-    internal static unsafe AppDomain.GkTypes.ModuleKey* CopyFlaggedEntry(AppDomain.GkTypes.ModuleKey* target, AppDomain.GkTypes.ModuleKey* source)
+    internal static unsafe Selsavio.GkTypes.ModuleKey* CopyFlaggedEntry(Selsavio.GkTypes.ModuleKey* target, Selsavio.GkTypes.ModuleKey* source)
     {
         if (source != target)
         {
-            if (!HasSameFlags((AppDomain.GkTypes.BasicDefinitions.BitWordBase*)target, source))
+            if (!HasSameFlags((Selsavio.GkTypes.BasicDefinitions.BitWordBase*)target, source))
             {
                 *(int*)((byte*)target + 4) = *(int*)((byte*)target + 4) & -2;
             }
@@ -526,24 +526,24 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe AppDomain.GkTypes.ModuleRecord* CopyFlaggedEntryPair(AppDomain.GkTypes.ModuleRecord* target, AppDomain.GkTypes.ModuleRecord* source)
+    internal static unsafe Selsavio.GkTypes.ModuleRecord* CopyFlaggedEntryPair(Selsavio.GkTypes.ModuleRecord* target, Selsavio.GkTypes.ModuleRecord* source)
     {
-        CopyFlaggedEntry((AppDomain.GkTypes.ModuleKey*)target, (AppDomain.GkTypes.ModuleKey*)source);
+        CopyFlaggedEntry((Selsavio.GkTypes.ModuleKey*)target, (Selsavio.GkTypes.ModuleKey*)source);
         return target;
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* CopyFlaggedModule(AppDomain.GkTypes.CIdModule* target, AppDomain.GkTypes.CIdModule* source)
+    internal static unsafe Selsavio.GkTypes.CIdModule* CopyFlaggedModule(Selsavio.GkTypes.CIdModule* target, Selsavio.GkTypes.CIdModule* source)
     {
-        CopyFlaggedEntry((AppDomain.GkTypes.ModuleKey*)target, (AppDomain.GkTypes.ModuleKey*)source);
+        CopyFlaggedEntry((Selsavio.GkTypes.ModuleKey*)target, (Selsavio.GkTypes.ModuleKey*)source);
         return target;
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* IdentityFlaggedModule(AppDomain.GkTypes.CIdModule* _Arg)
+    internal static unsafe Selsavio.GkTypes.CIdModule* IdentityFlaggedModule(Selsavio.GkTypes.CIdModule* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* CopyModulesFlaggedTagged(AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, AppDomain.GkTypes.CIdModule* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe Selsavio.GkTypes.CIdModule* CopyModulesFlaggedTagged(Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, Selsavio.GkTypes.CIdModule* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
         {
@@ -590,7 +590,7 @@ internal partial class Module1
                     }
                 }
 
-                _Dest = (AppDomain.GkTypes.CIdModule*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdModule*)((byte*)_Dest + 12);
                 _Next += 12;
             }
             while (_Next - 4 != (byte*)_Last);
@@ -599,7 +599,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* CopyModulesFlagged(AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, AppDomain.GkTypes.CIdModule* _Dest)
+    internal static unsafe Selsavio.GkTypes.CIdModule* CopyModulesFlagged(Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, Selsavio.GkTypes.CIdModule* _Dest)
     {
         std._Nonscalar_ptr_iterator_tag _Nscat = default(std._Nonscalar_ptr_iterator_tag);
         return CopyModulesFlaggedTagged(_First, _Last, _Dest, _Nscat);
@@ -611,7 +611,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.VectorIterator* SetIteratorPointer(std.VectorIterator* iterator, AppDomain.GkTypes.CIdModule* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.VectorIterator* SetIteratorPointer(std.VectorIterator* iterator, Selsavio.GkTypes.CIdModule* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)iterator = (int)_Parg;
         return iterator;
@@ -623,7 +623,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe bool IsOptionalFlagValid(AppDomain.GkTypes.IntPairRecord* record)
+    internal static unsafe bool IsOptionalFlagValid(Selsavio.GkTypes.IntPairRecord* record)
     {
         int isUnset;
         int flags = *(int*)((byte*)record + 4);
@@ -639,17 +639,17 @@ internal partial class Module1
         return ((isUnset == 0 ? 1 : 0) != 0);
     }
 
-    internal static unsafe uint GetFlagValue(AppDomain.GkTypes.CodeWord* word)
+    internal static unsafe uint GetFlagValue(Selsavio.GkTypes.CodeWord* word)
     {
         return (uint)(*(int*)word);
     }
 
-    internal static unsafe uint GetFlagValueAlt(AppDomain.GkTypes.CodeWord* word)
+    internal static unsafe uint GetFlagValueAlt(Selsavio.GkTypes.CodeWord* word)
     {
         return (uint)(*(int*)word);
     }
 
-    internal static unsafe uint GetOptionalFlagValue(AppDomain.GkTypes.IntPairRecord* record)
+    internal static unsafe uint GetOptionalFlagValue(Selsavio.GkTypes.IntPairRecord* record)
     {
         int value;
         if (!IsOptionalFlagValid(record))
@@ -664,7 +664,7 @@ internal partial class Module1
         return (uint)value;
     }
 
-    internal static unsafe bool IsFlagValid(AppDomain.GkTypes.CodeWord* word)
+    internal static unsafe bool IsFlagValid(Selsavio.GkTypes.CodeWord* word)
     {
         int state;
         int flags = *(int*)((byte*)word + 4);
@@ -680,27 +680,27 @@ internal partial class Module1
         return (state != 0);
     }
 
-    internal static unsafe std.VectorConstIterator* SetConstIteratorPointer(std.VectorConstIterator* iterator, AppDomain.GkTypes.CIdModule* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.VectorConstIterator* SetConstIteratorPointer(std.VectorConstIterator* iterator, Selsavio.GkTypes.CIdModule* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)iterator = (int)_Parg;
         return iterator;
     }
 
-    internal static unsafe void DestroyFlagValue(AppDomain.GkTypes.CodeWord* word)
+    internal static unsafe void DestroyFlagValue(Selsavio.GkTypes.CodeWord* word)
     {
     }
 
-    internal static unsafe void DestroyOptionalFlagValue(AppDomain.GkTypes.IntPairRecord* record)
+    internal static unsafe void DestroyOptionalFlagValue(Selsavio.GkTypes.IntPairRecord* record)
     {
     }
 
-    internal static unsafe void DestroyAnyDevice(AppDomain.GkTypes.CIdAnyDevice* device)
+    internal static unsafe void DestroyAnyDevice(Selsavio.GkTypes.CIdAnyDevice* device)
     {
     }
 
-    internal static unsafe AppDomain.GkTypes.CIdModule* GetConstPointer(std.VectorConstIterator* iterator)
+    internal static unsafe Selsavio.GkTypes.CIdModule* GetConstPointer(std.VectorConstIterator* iterator)
     {
-        return (AppDomain.GkTypes.CIdModule*)*(int*)iterator;
+        return (Selsavio.GkTypes.CIdModule*)*(int*)iterator;
     }
 
     internal static unsafe void NoOpAssignIterator(std.VectorConstIterator* iterator, std.VectorConstIterator* other)
@@ -723,7 +723,7 @@ internal partial class Module1
         return iterator;
     }
 
-    internal static unsafe void* ReleaseIfFlagged(AppDomain.GkTypes.CIdModule* module, uint flags)
+    internal static unsafe void* ReleaseIfFlagged(Selsavio.GkTypes.CIdModule* module, uint flags)
     {
         if ((flags & 1) != 0)
         {
@@ -733,37 +733,37 @@ internal partial class Module1
         return (void*)module;
     }
 
-    internal static unsafe void NoOpDestroyModule(AppDomain.GkTypes.CIdModule* _Ptr)
+    internal static unsafe void NoOpDestroyModule(Selsavio.GkTypes.CIdModule* _Ptr)
     {
     }
 
-    internal static unsafe void NoOpDestroyAt(std.CppValueCopy17* allocator, AppDomain.GkTypes.CIdModule* _Ptr)
+    internal static unsafe void NoOpDestroyAt(std.CppValueCopy17* allocator, Selsavio.GkTypes.CIdModule* _Ptr)
     {
     }
 
-    internal static unsafe void NoOpDeallocateModule(std.CppValueCopy17* _Alval, AppDomain.GkTypes.CIdModule* _Pdest)
+    internal static unsafe void NoOpDeallocateModule(std.CppValueCopy17* _Alval, Selsavio.GkTypes.CIdModule* _Pdest)
     {
     }
 
-    internal static unsafe void DestroyModuleRangeTagged(AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, std.CppValueCopy17* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void DestroyModuleRangeTagged(Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, std.CppValueCopy17* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag CreateIteratorTag(AppDomain.GkTypes.CIdModule* first, AppDomain.GkTypes.CIdModule* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag CreateIteratorTag(Selsavio.GkTypes.CIdModule* first, Selsavio.GkTypes.CIdModule* last)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return tag;
     }
 
-    internal static unsafe void DestroyModuleRange(AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last, std.CppValueCopy17* _Al)
+    internal static unsafe void DestroyModuleRange(Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, std.CppValueCopy17* _Al)
     {
     }
 
-    internal static unsafe void NoOpClearRange(std.IteratorCoreC* vector, AppDomain.GkTypes.CIdModule* _First, AppDomain.GkTypes.CIdModule* _Last)
+    internal static unsafe void NoOpClearRange(std.IteratorCoreC* vector, Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last)
     {
     }
 
-    internal static unsafe void DeallocateModule(std.CppValueCopy17* allocator, AppDomain.GkTypes.CIdModule* _Ptr, uint __unnamed001)
+    internal static unsafe void DeallocateModule(std.CppValueCopy17* allocator, Selsavio.GkTypes.CIdModule* _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }

@@ -1,11 +1,11 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using std;
-using AppDomain;
-using AppDomain.GkMisc;
-using AppDomain.GkMisc.MyBuffStuff;
-using AppDomain.GkTypes;
-using AppDomain.GkTypes.BasicDefinitions;
+using Selsavio;
+using Selsavio.GkMisc;
+using static Selsavio.GkMisc.MyBuffStuff;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using Gk_Global.TimerTickEngine;
 
 internal partial class Module1

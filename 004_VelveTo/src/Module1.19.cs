@@ -2,14 +2,14 @@ using System;
 using System.Runtime.CompilerServices;
 
 internal partial class Module1 {
-    internal static unsafe AppDomain.GkTypes.CIdGoods* CreateGoodsId(AppDomain.GkTypes.CIdGoods* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdGoods* CreateGoodsId(Selsavio.GkTypes.CIdGoods* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13773 | 2610;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetUintCkc((AppDomain.GkTypes.IdPairF*)a, Val);
+        SetUintCkc((Selsavio.GkTypes.IdPairF*)a, Val);
         return a;
     }
 
@@ -17,15 +17,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseGoodsId2(AppDomain.GkTypes.CIdGoods* a) {
+    internal static unsafe void ReleaseGoodsId2(Selsavio.GkTypes.CIdGoods* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGoods* CopyGoodsId2(AppDomain.GkTypes.CIdGoods* h, AppDomain.GkTypes.CIdGoods* a) {
-        CopyIfValidCjz((AppDomain.GkTypes.IdPairE*)h, (AppDomain.GkTypes.IdPairE*)a);
+    internal static unsafe Selsavio.GkTypes.CIdGoods* CopyGoodsId2(Selsavio.GkTypes.CIdGoods* h, Selsavio.GkTypes.CIdGoods* a) {
+        CopyIfValidCjz((Selsavio.GkTypes.IdPairE*)h, (Selsavio.GkTypes.IdPairE*)a);
         return h;
     }
 
@@ -34,15 +34,15 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetGoodsIdValue(AppDomain.GkTypes.CIdGoods* a, uint Val) {
-        SetUintCkc((AppDomain.GkTypes.IdPairF*)a, Val);
+    internal static unsafe void SetGoodsIdValue(Selsavio.GkTypes.CIdGoods* a, uint Val) {
+        SetUintCkc((Selsavio.GkTypes.IdPairF*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "Product"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1305;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1305;
     }
 
     /// <summary>
@@ -50,9 +50,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdFiscalDocNum* AssignFiscalDocNum(AppDomain.GkTypes.CIdFiscalDocNum* h, AppDomain.GkTypes.CIdFiscalDocNum* a) {
+    internal static unsafe Selsavio.GkTypes.CIdFiscalDocNum* AssignFiscalDocNum(Selsavio.GkTypes.CIdFiscalDocNum* h, Selsavio.GkTypes.CIdFiscalDocNum* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdFiscalDocNum* second = (AppDomain.GkTypes.CIdFiscalDocNum*)((nint)a + 4);
+        Selsavio.GkTypes.CIdFiscalDocNum* second = (Selsavio.GkTypes.CIdFiscalDocNum*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -61,21 +61,21 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseFiscalDocNum(AppDomain.GkTypes.CIdFiscalDocNum* a) {
+    internal static unsafe void ReleaseFiscalDocNum(Selsavio.GkTypes.CIdFiscalDocNum* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdBasket* CreateBasketId(AppDomain.GkTypes.CIdBasket* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdBasket* CreateBasketId(Selsavio.GkTypes.CIdBasket* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13769 | 2614;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetUintCtr((AppDomain.GkTypes.BasketIdStorage*)a, Val);
+        SetUintCtr((Selsavio.GkTypes.BasketIdStorage*)a, Val);
         return a;
     }
 
@@ -84,9 +84,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdBasket* AssignBasketId(AppDomain.GkTypes.CIdBasket* h, AppDomain.GkTypes.CIdBasket* a) {
+    internal static unsafe Selsavio.GkTypes.CIdBasket* AssignBasketId(Selsavio.GkTypes.CIdBasket* h, Selsavio.GkTypes.CIdBasket* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdBasket* second = (AppDomain.GkTypes.CIdBasket*)((nint)a + 4);
+        Selsavio.GkTypes.CIdBasket* second = (Selsavio.GkTypes.CIdBasket*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -95,15 +95,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseBasketId(AppDomain.GkTypes.CIdBasket* a) {
+    internal static unsafe void ReleaseBasketId(Selsavio.GkTypes.CIdBasket* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdBasket* CopyBasketId(AppDomain.GkTypes.CIdBasket* h, AppDomain.GkTypes.CIdBasket* a) {
-        CopyIfValidCyy((AppDomain.GkTypes.BasketIdSnapshot*)h, (AppDomain.GkTypes.BasketIdSnapshot*)a);
+    internal static unsafe Selsavio.GkTypes.CIdBasket* CopyBasketId(Selsavio.GkTypes.CIdBasket* h, Selsavio.GkTypes.CIdBasket* a) {
+        CopyIfValidCyy((Selsavio.GkTypes.BasketIdSnapshot*)h, (Selsavio.GkTypes.BasketIdSnapshot*)a);
         return h;
     }
 
@@ -112,36 +112,36 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetBasketIdValue(AppDomain.GkTypes.CIdBasket* a, uint Val) {
-        SetUintCtr((AppDomain.GkTypes.BasketIdStorage*)a, Val);
+    internal static unsafe void SetBasketIdValue(Selsavio.GkTypes.CIdBasket* a, uint Val) {
+        SetUintCtr((Selsavio.GkTypes.BasketIdStorage*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "Basket"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBasketIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1307;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBasketIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1307;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishBasketId(AppDomain.GkTypes.CIdBasket* a) {
+    internal static unsafe void FinishBasketId(Selsavio.GkTypes.CIdBasket* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdPurchase* CreatePurchaseId(AppDomain.GkTypes.CIdPurchase* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdPurchase* CreatePurchaseId(Selsavio.GkTypes.CIdPurchase* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13767 | 2616;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetUintCts((AppDomain.GkTypes.Crate*)a, Val);
+        SetUintCts((Selsavio.GkTypes.Crate*)a, Val);
         return a;
     }
 
@@ -150,9 +150,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdPurchase* AssignPurchaseId(AppDomain.GkTypes.CIdPurchase* h, AppDomain.GkTypes.CIdPurchase* a) {
+    internal static unsafe Selsavio.GkTypes.CIdPurchase* AssignPurchaseId(Selsavio.GkTypes.CIdPurchase* h, Selsavio.GkTypes.CIdPurchase* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdPurchase* second = (AppDomain.GkTypes.CIdPurchase*)((nint)a + 4);
+        Selsavio.GkTypes.CIdPurchase* second = (Selsavio.GkTypes.CIdPurchase*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -161,15 +161,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleasePurchaseId(AppDomain.GkTypes.CIdPurchase* a) {
+    internal static unsafe void ReleasePurchaseId(Selsavio.GkTypes.CIdPurchase* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdPurchase* CopyPurchaseId(AppDomain.GkTypes.CIdPurchase* h, AppDomain.GkTypes.CIdPurchase* a) {
-        CopyIfValidCyz((AppDomain.GkTypes.Fiber*)h, (AppDomain.GkTypes.Fiber*)a);
+    internal static unsafe Selsavio.GkTypes.CIdPurchase* CopyPurchaseId(Selsavio.GkTypes.CIdPurchase* h, Selsavio.GkTypes.CIdPurchase* a) {
+        CopyIfValidCyz((Selsavio.GkTypes.Fiber*)h, (Selsavio.GkTypes.Fiber*)a);
         return h;
     }
 
@@ -178,36 +178,36 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetPurchaseIdValue(AppDomain.GkTypes.CIdPurchase* a, uint Val) {
-        SetUintCts((AppDomain.GkTypes.Crate*)a, Val);
+    internal static unsafe void SetPurchaseIdValue(Selsavio.GkTypes.CIdPurchase* a, uint Val) {
+        SetUintCts((Selsavio.GkTypes.Crate*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "Purchase"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetPurchaseIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1308;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetPurchaseIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1308;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishPurchaseId(AppDomain.GkTypes.CIdPurchase* a) {
+    internal static unsafe void FinishPurchaseId(Selsavio.GkTypes.CIdPurchase* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdPaymentSource* CreatePaymentSourceId(AppDomain.GkTypes.CIdPaymentSource* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdPaymentSource* CreatePaymentSourceId(Selsavio.GkTypes.CIdPaymentSource* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13765 | 2618;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetUintCtt((AppDomain.GkTypes.MeasureKindsKey25*)a, Val);
+        SetUintCtt((Selsavio.GkTypes.MeasureKindsKey25*)a, Val);
         return a;
     }
 
@@ -216,9 +216,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdPaymentSource* AssignPaymentSourceId(AppDomain.GkTypes.CIdPaymentSource* h, AppDomain.GkTypes.CIdPaymentSource* a) {
+    internal static unsafe Selsavio.GkTypes.CIdPaymentSource* AssignPaymentSourceId(Selsavio.GkTypes.CIdPaymentSource* h, Selsavio.GkTypes.CIdPaymentSource* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdPaymentSource* second = (AppDomain.GkTypes.CIdPaymentSource*)((nint)a + 4);
+        Selsavio.GkTypes.CIdPaymentSource* second = (Selsavio.GkTypes.CIdPaymentSource*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -227,15 +227,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleasePaymentSourceId(AppDomain.GkTypes.CIdPaymentSource* a) {
+    internal static unsafe void ReleasePaymentSourceId(Selsavio.GkTypes.CIdPaymentSource* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdPaymentSource* CopyPaymentSourceId(AppDomain.GkTypes.CIdPaymentSource* h, AppDomain.GkTypes.CIdPaymentSource* a) {
-        CopyIfValidCza((AppDomain.GkTypes.Beam*)h, (AppDomain.GkTypes.Beam*)a);
+    internal static unsafe Selsavio.GkTypes.CIdPaymentSource* CopyPaymentSourceId(Selsavio.GkTypes.CIdPaymentSource* h, Selsavio.GkTypes.CIdPaymentSource* a) {
+        CopyIfValidCza((Selsavio.GkTypes.Beam*)h, (Selsavio.GkTypes.Beam*)a);
         return h;
     }
 
@@ -244,36 +244,36 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetPaymentSourceIdValue(AppDomain.GkTypes.CIdPaymentSource* a, uint Val) {
-        SetUintCtt((AppDomain.GkTypes.MeasureKindsKey25*)a, Val);
+    internal static unsafe void SetPaymentSourceIdValue(Selsavio.GkTypes.CIdPaymentSource* a, uint Val) {
+        SetUintCtt((Selsavio.GkTypes.MeasureKindsKey25*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "PaymentSource"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetPaymentSourceIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1309;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetPaymentSourceIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1309;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishPaymentSourceId(AppDomain.GkTypes.CIdPaymentSource* a) {
+    internal static unsafe void FinishPaymentSourceId(Selsavio.GkTypes.CIdPaymentSource* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdActivePayment* CreateActivePaymentId(AppDomain.GkTypes.CIdActivePayment* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdActivePayment* CreateActivePaymentId(Selsavio.GkTypes.CIdActivePayment* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13763 | 2620;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetUintCtu((AppDomain.GkTypes.ActivePaymentIdStorage*)a, Val);
+        SetUintCtu((Selsavio.GkTypes.ActivePaymentIdStorage*)a, Val);
         return a;
     }
 
@@ -282,9 +282,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdActivePayment* AssignActivePaymentId(AppDomain.GkTypes.CIdActivePayment* h, AppDomain.GkTypes.CIdActivePayment* a) {
+    internal static unsafe Selsavio.GkTypes.CIdActivePayment* AssignActivePaymentId(Selsavio.GkTypes.CIdActivePayment* h, Selsavio.GkTypes.CIdActivePayment* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdActivePayment* second = (AppDomain.GkTypes.CIdActivePayment*)((nint)a + 4);
+        Selsavio.GkTypes.CIdActivePayment* second = (Selsavio.GkTypes.CIdActivePayment*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -293,15 +293,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseActivePaymentId(AppDomain.GkTypes.CIdActivePayment* a) {
+    internal static unsafe void ReleaseActivePaymentId(Selsavio.GkTypes.CIdActivePayment* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdActivePayment* CopyActivePaymentId(AppDomain.GkTypes.CIdActivePayment* h, AppDomain.GkTypes.CIdActivePayment* a) {
-        CopyIfValidCzb((AppDomain.GkTypes.ActivePaymentIdSnapshot*)h, (AppDomain.GkTypes.ActivePaymentIdSnapshot*)a);
+    internal static unsafe Selsavio.GkTypes.CIdActivePayment* CopyActivePaymentId(Selsavio.GkTypes.CIdActivePayment* h, Selsavio.GkTypes.CIdActivePayment* a) {
+        CopyIfValidCzb((Selsavio.GkTypes.ActivePaymentIdSnapshot*)h, (Selsavio.GkTypes.ActivePaymentIdSnapshot*)a);
         return h;
     }
 
@@ -310,36 +310,36 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetActivePaymentIdValue(AppDomain.GkTypes.CIdActivePayment* a, uint Val) {
-        SetUintCtu((AppDomain.GkTypes.ActivePaymentIdStorage*)a, Val);
+    internal static unsafe void SetActivePaymentIdValue(Selsavio.GkTypes.CIdActivePayment* a, uint Val) {
+        SetUintCtu((Selsavio.GkTypes.ActivePaymentIdStorage*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "ActivePayment"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetActivePaymentIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1310;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetActivePaymentIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1310;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishActivePaymentId(AppDomain.GkTypes.CIdActivePayment* a) {
+    internal static unsafe void FinishActivePaymentId(Selsavio.GkTypes.CIdActivePayment* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdCheque* CreateChequeId(AppDomain.GkTypes.CIdCheque* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdCheque* CreateChequeId(Selsavio.GkTypes.CIdCheque* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13761 | 2622;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetUintCkl((AppDomain.GkTypes.IdPairD*)a, Val);
+        SetUintCkl((Selsavio.GkTypes.IdPairD*)a, Val);
         return a;
     }
 
@@ -347,8 +347,8 @@ internal partial class Module1 {
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdCheque* CopyChequeId2(AppDomain.GkTypes.CIdCheque* h, AppDomain.GkTypes.CIdCheque* a) {
-        CopyIfValidCkd((AppDomain.GkTypes.IdPairC*)h, (AppDomain.GkTypes.IdPairC*)a);
+    internal static unsafe Selsavio.GkTypes.CIdCheque* CopyChequeId2(Selsavio.GkTypes.CIdCheque* h, Selsavio.GkTypes.CIdCheque* a) {
+        CopyIfValidCkd((Selsavio.GkTypes.IdPairC*)h, (Selsavio.GkTypes.IdPairC*)a);
         return h;
     }
 
@@ -357,29 +357,29 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetChequeIdValue(AppDomain.GkTypes.CIdCheque* a, uint Val) {
-        SetUintCkl((AppDomain.GkTypes.IdPairD*)a, Val);
+    internal static unsafe void SetChequeIdValue(Selsavio.GkTypes.CIdCheque* a, uint Val) {
+        SetUintCkl((Selsavio.GkTypes.IdPairD*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "Cheque"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetChequeIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1311;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetChequeIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1311;
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGkDocument* CreateGkDocumentId(AppDomain.GkTypes.CIdGkDocument* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdGkDocument* CreateGkDocumentId(Selsavio.GkTypes.CIdGkDocument* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13759 | 2624;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetUintCtv((AppDomain.GkTypes.FlaggedCellD*)a, Val);
+        SetUintCtv((Selsavio.GkTypes.FlaggedCellD*)a, Val);
         return a;
     }
 
@@ -388,9 +388,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdGkDocument* AssignGkDocumentId(AppDomain.GkTypes.CIdGkDocument* h, AppDomain.GkTypes.CIdGkDocument* a) {
+    internal static unsafe Selsavio.GkTypes.CIdGkDocument* AssignGkDocumentId(Selsavio.GkTypes.CIdGkDocument* h, Selsavio.GkTypes.CIdGkDocument* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdGkDocument* second = (AppDomain.GkTypes.CIdGkDocument*)((nint)a + 4);
+        Selsavio.GkTypes.CIdGkDocument* second = (Selsavio.GkTypes.CIdGkDocument*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -399,15 +399,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseGkDocumentId(AppDomain.GkTypes.CIdGkDocument* a) {
+    internal static unsafe void ReleaseGkDocumentId(Selsavio.GkTypes.CIdGkDocument* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGkDocument* CopyGkDocumentId(AppDomain.GkTypes.CIdGkDocument* h, AppDomain.GkTypes.CIdGkDocument* a) {
-        CopyIfValidCzc((AppDomain.GkTypes.FlaggedCellE*)h, (AppDomain.GkTypes.FlaggedCellE*)a);
+    internal static unsafe Selsavio.GkTypes.CIdGkDocument* CopyGkDocumentId(Selsavio.GkTypes.CIdGkDocument* h, Selsavio.GkTypes.CIdGkDocument* a) {
+        CopyIfValidCzc((Selsavio.GkTypes.FlaggedCellE*)h, (Selsavio.GkTypes.FlaggedCellE*)a);
         return h;
     }
 
@@ -416,36 +416,36 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetGkDocumentIdValue(AppDomain.GkTypes.CIdGkDocument* a, uint Val) {
-        SetUintCtv((AppDomain.GkTypes.FlaggedCellD*)a, Val);
+    internal static unsafe void SetGkDocumentIdValue(Selsavio.GkTypes.CIdGkDocument* a, uint Val) {
+        SetUintCtv((Selsavio.GkTypes.FlaggedCellD*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "GkDocument"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGkDocumentIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1312;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGkDocumentIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1312;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishGkDocumentId(AppDomain.GkTypes.CIdGkDocument* a) {
+    internal static unsafe void FinishGkDocumentId(Selsavio.GkTypes.CIdGkDocument* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdLocalCardGroup* CreateLocalCardGroupId(AppDomain.GkTypes.CIdLocalCardGroup* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdLocalCardGroup* CreateLocalCardGroupId(Selsavio.GkTypes.CIdLocalCardGroup* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13757 | 2626;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetUintCjy((AppDomain.GkTypes.IdPairB*)a, Val);
+        SetUintCjy((Selsavio.GkTypes.IdPairB*)a, Val);
         return a;
     }
 
@@ -453,8 +453,8 @@ internal partial class Module1 {
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdLocalCardGroup* CopyLocalCardGroupId2(AppDomain.GkTypes.CIdLocalCardGroup* h, AppDomain.GkTypes.CIdLocalCardGroup* a) {
-        CopyIfValidCjx((AppDomain.GkTypes.IdPairA*)h, (AppDomain.GkTypes.IdPairA*)a);
+    internal static unsafe Selsavio.GkTypes.CIdLocalCardGroup* CopyLocalCardGroupId2(Selsavio.GkTypes.CIdLocalCardGroup* h, Selsavio.GkTypes.CIdLocalCardGroup* a) {
+        CopyIfValidCjx((Selsavio.GkTypes.IdPairA*)h, (Selsavio.GkTypes.IdPairA*)a);
         return h;
     }
 
@@ -463,29 +463,29 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetLocalCardGroupIdValue(AppDomain.GkTypes.CIdLocalCardGroup* a, uint Val) {
-        SetUintCjy((AppDomain.GkTypes.IdPairB*)a, Val);
+    internal static unsafe void SetLocalCardGroupIdValue(Selsavio.GkTypes.CIdLocalCardGroup* a, uint Val) {
+        SetUintCjy((Selsavio.GkTypes.IdPairB*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "LocalCardGroup"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetLocalCardGroupIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1313;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetLocalCardGroupIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1313;
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdLocalCard* CreateLocalCardId(AppDomain.GkTypes.CIdLocalCard* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdLocalCard* CreateLocalCardId(Selsavio.GkTypes.CIdLocalCard* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13755 | 2628;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetUintCtw((AppDomain.GkTypes.FlaggedCellH*)a, Val);
+        SetUintCtw((Selsavio.GkTypes.FlaggedCellH*)a, Val);
         return a;
     }
 
@@ -494,9 +494,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdLocalCard* AssignLocalCardId(AppDomain.GkTypes.CIdLocalCard* h, AppDomain.GkTypes.CIdLocalCard* a) {
+    internal static unsafe Selsavio.GkTypes.CIdLocalCard* AssignLocalCardId(Selsavio.GkTypes.CIdLocalCard* h, Selsavio.GkTypes.CIdLocalCard* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdLocalCard* second = (AppDomain.GkTypes.CIdLocalCard*)((nint)a + 4);
+        Selsavio.GkTypes.CIdLocalCard* second = (Selsavio.GkTypes.CIdLocalCard*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -505,15 +505,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseLocalCardId(AppDomain.GkTypes.CIdLocalCard* a) {
+    internal static unsafe void ReleaseLocalCardId(Selsavio.GkTypes.CIdLocalCard* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdLocalCard* CopyLocalCardId(AppDomain.GkTypes.CIdLocalCard* h, AppDomain.GkTypes.CIdLocalCard* a) {
-        CopyIfValidCzd((AppDomain.GkTypes.FlaggedCellI*)h, (AppDomain.GkTypes.FlaggedCellI*)a);
+    internal static unsafe Selsavio.GkTypes.CIdLocalCard* CopyLocalCardId(Selsavio.GkTypes.CIdLocalCard* h, Selsavio.GkTypes.CIdLocalCard* a) {
+        CopyIfValidCzd((Selsavio.GkTypes.FlaggedCellI*)h, (Selsavio.GkTypes.FlaggedCellI*)a);
         return h;
     }
 
@@ -522,36 +522,36 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetLocalCardIdValue(AppDomain.GkTypes.CIdLocalCard* a, uint Val) {
-        SetUintCtw((AppDomain.GkTypes.FlaggedCellH*)a, Val);
+    internal static unsafe void SetLocalCardIdValue(Selsavio.GkTypes.CIdLocalCard* a, uint Val) {
+        SetUintCtw((Selsavio.GkTypes.FlaggedCellH*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "LocalCard"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetLocalCardIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1314;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetLocalCardIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1314;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishLocalCardId(AppDomain.GkTypes.CIdLocalCard* a) {
+    internal static unsafe void FinishLocalCardId(Selsavio.GkTypes.CIdLocalCard* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdReport* CreateReportId(AppDomain.GkTypes.CIdReport* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdReport* CreateReportId(Selsavio.GkTypes.CIdReport* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13753 | 2630;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetRawValue1((AppDomain.GkTypes.FlaggedCellJ*)a, Val);
+        SetRawValue1((Selsavio.GkTypes.FlaggedCellJ*)a, Val);
         return a;
     }
 
@@ -560,9 +560,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdReport* AssignReportId(AppDomain.GkTypes.CIdReport* h, AppDomain.GkTypes.CIdReport* a) {
+    internal static unsafe Selsavio.GkTypes.CIdReport* AssignReportId(Selsavio.GkTypes.CIdReport* h, Selsavio.GkTypes.CIdReport* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdReport* second = (AppDomain.GkTypes.CIdReport*)((nint)a + 4);
+        Selsavio.GkTypes.CIdReport* second = (Selsavio.GkTypes.CIdReport*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -571,15 +571,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseReportId(AppDomain.GkTypes.CIdReport* a) {
+    internal static unsafe void ReleaseReportId(Selsavio.GkTypes.CIdReport* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdReport* CopyReportId(AppDomain.GkTypes.CIdReport* h, AppDomain.GkTypes.CIdReport* a) {
-        CopyIfValidCze((AppDomain.GkTypes.FlaggedCellK*)h, (AppDomain.GkTypes.FlaggedCellK*)a);
+    internal static unsafe Selsavio.GkTypes.CIdReport* CopyReportId(Selsavio.GkTypes.CIdReport* h, Selsavio.GkTypes.CIdReport* a) {
+        CopyIfValidCze((Selsavio.GkTypes.FlaggedCellK*)h, (Selsavio.GkTypes.FlaggedCellK*)a);
         return h;
     }
 
@@ -588,36 +588,36 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetReportIdValue(AppDomain.GkTypes.CIdReport* a, uint Val) {
-        SetRawValue1((AppDomain.GkTypes.FlaggedCellJ*)a, Val);
+    internal static unsafe void SetReportIdValue(Selsavio.GkTypes.CIdReport* a, uint Val) {
+        SetRawValue1((Selsavio.GkTypes.FlaggedCellJ*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "Report"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetReportIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1315;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetReportIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1315;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishReportId(AppDomain.GkTypes.CIdReport* a) {
+    internal static unsafe void FinishReportId(Selsavio.GkTypes.CIdReport* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdShift* CreateShiftId(AppDomain.GkTypes.CIdShift* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdShift* CreateShiftId(Selsavio.GkTypes.CIdShift* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13749 | 2634;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetRawValue2((AppDomain.GkTypes.IdPairJ*)a, Val);
+        SetRawValue2((Selsavio.GkTypes.IdPairJ*)a, Val);
         return a;
     }
 
@@ -625,8 +625,8 @@ internal partial class Module1 {
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdShift* CopyShiftId2(AppDomain.GkTypes.CIdShift* h, AppDomain.GkTypes.CIdShift* a) {
-        AssignIfValid1((AppDomain.GkTypes.IdPairI*)h, (AppDomain.GkTypes.IdPairI*)a);
+    internal static unsafe Selsavio.GkTypes.CIdShift* CopyShiftId2(Selsavio.GkTypes.CIdShift* h, Selsavio.GkTypes.CIdShift* a) {
+        AssignIfValid1((Selsavio.GkTypes.IdPairI*)h, (Selsavio.GkTypes.IdPairI*)a);
         return h;
     }
 
@@ -635,15 +635,15 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetShiftIdValue(AppDomain.GkTypes.CIdShift* a, uint Val) {
-        SetRawValue2((AppDomain.GkTypes.IdPairJ*)a, Val);
+    internal static unsafe void SetShiftIdValue(Selsavio.GkTypes.CIdShift* a, uint Val) {
+        SetRawValue2((Selsavio.GkTypes.IdPairJ*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "Shift"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetShiftIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1317;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetShiftIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1317;
     }
 
     /// <summary>
@@ -651,9 +651,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdLocalCardTrans* AssignLocalCardTransId(AppDomain.GkTypes.CIdLocalCardTrans* h, AppDomain.GkTypes.CIdLocalCardTrans* a) {
+    internal static unsafe Selsavio.GkTypes.CIdLocalCardTrans* AssignLocalCardTransId(Selsavio.GkTypes.CIdLocalCardTrans* h, Selsavio.GkTypes.CIdLocalCardTrans* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdLocalCardTrans* second = (AppDomain.GkTypes.CIdLocalCardTrans*)((nint)a + 4);
+        Selsavio.GkTypes.CIdLocalCardTrans* second = (Selsavio.GkTypes.CIdLocalCardTrans*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -662,21 +662,21 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseLocalCardTransId(AppDomain.GkTypes.CIdLocalCardTrans* a) {
+    internal static unsafe void ReleaseLocalCardTransId(Selsavio.GkTypes.CIdLocalCardTrans* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGoodsNode* CreateGoodsNodeId(AppDomain.GkTypes.CIdGoodsNode* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdGoodsNode* CreateGoodsNodeId(Selsavio.GkTypes.CIdGoodsNode* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13745 | 2638;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetRawValue3((AppDomain.GkTypes.FlaggedCellN*)a, Val);
+        SetRawValue3((Selsavio.GkTypes.FlaggedCellN*)a, Val);
         return a;
     }
 
@@ -685,9 +685,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdGoodsNode* AssignGoodsNodeId(AppDomain.GkTypes.CIdGoodsNode* h, AppDomain.GkTypes.CIdGoodsNode* a) {
+    internal static unsafe Selsavio.GkTypes.CIdGoodsNode* AssignGoodsNodeId(Selsavio.GkTypes.CIdGoodsNode* h, Selsavio.GkTypes.CIdGoodsNode* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdGoodsNode* second = (AppDomain.GkTypes.CIdGoodsNode*)((nint)a + 4);
+        Selsavio.GkTypes.CIdGoodsNode* second = (Selsavio.GkTypes.CIdGoodsNode*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -696,15 +696,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseGoodsNodeId(AppDomain.GkTypes.CIdGoodsNode* a) {
+    internal static unsafe void ReleaseGoodsNodeId(Selsavio.GkTypes.CIdGoodsNode* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGoodsNode* CopyGoodsNodeId(AppDomain.GkTypes.CIdGoodsNode* h, AppDomain.GkTypes.CIdGoodsNode* a) {
-        AssignIfValid2((AppDomain.GkTypes.FlaggedCellO*)h, (AppDomain.GkTypes.FlaggedCellO*)a);
+    internal static unsafe Selsavio.GkTypes.CIdGoodsNode* CopyGoodsNodeId(Selsavio.GkTypes.CIdGoodsNode* h, Selsavio.GkTypes.CIdGoodsNode* a) {
+        AssignIfValid2((Selsavio.GkTypes.FlaggedCellO*)h, (Selsavio.GkTypes.FlaggedCellO*)a);
         return h;
     }
 
@@ -713,36 +713,36 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetGoodsNodeIdValue(AppDomain.GkTypes.CIdGoodsNode* a, uint Val) {
-        SetRawValue3((AppDomain.GkTypes.FlaggedCellN*)a, Val);
+    internal static unsafe void SetGoodsNodeIdValue(Selsavio.GkTypes.CIdGoodsNode* a, uint Val) {
+        SetRawValue3((Selsavio.GkTypes.FlaggedCellN*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "GoodsNode"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsNodeIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1319;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsNodeIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1319;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishGoodsNodeId(AppDomain.GkTypes.CIdGoodsNode* a) {
+    internal static unsafe void FinishGoodsNodeId(Selsavio.GkTypes.CIdGoodsNode* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGoodsUnit* CreateGoodsUnitId(AppDomain.GkTypes.CIdGoodsUnit* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdGoodsUnit* CreateGoodsUnitId(Selsavio.GkTypes.CIdGoodsUnit* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13743 | 2640;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetRawValue4((AppDomain.GkTypes.FlaggedCellP*)a, Val);
+        SetRawValue4((Selsavio.GkTypes.FlaggedCellP*)a, Val);
         return a;
     }
 
@@ -751,9 +751,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdGoodsUnit* AssignGoodsUnitId(AppDomain.GkTypes.CIdGoodsUnit* h, AppDomain.GkTypes.CIdGoodsUnit* a) {
+    internal static unsafe Selsavio.GkTypes.CIdGoodsUnit* AssignGoodsUnitId(Selsavio.GkTypes.CIdGoodsUnit* h, Selsavio.GkTypes.CIdGoodsUnit* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdGoodsUnit* second = (AppDomain.GkTypes.CIdGoodsUnit*)((nint)a + 4);
+        Selsavio.GkTypes.CIdGoodsUnit* second = (Selsavio.GkTypes.CIdGoodsUnit*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -762,15 +762,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseGoodsUnitId(AppDomain.GkTypes.CIdGoodsUnit* a) {
+    internal static unsafe void ReleaseGoodsUnitId(Selsavio.GkTypes.CIdGoodsUnit* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGoodsUnit* CopyGoodsUnitId(AppDomain.GkTypes.CIdGoodsUnit* h, AppDomain.GkTypes.CIdGoodsUnit* a) {
-        AssignIfValid3((AppDomain.GkTypes.FlaggedCellQ*)h, (AppDomain.GkTypes.FlaggedCellQ*)a);
+    internal static unsafe Selsavio.GkTypes.CIdGoodsUnit* CopyGoodsUnitId(Selsavio.GkTypes.CIdGoodsUnit* h, Selsavio.GkTypes.CIdGoodsUnit* a) {
+        AssignIfValid3((Selsavio.GkTypes.FlaggedCellQ*)h, (Selsavio.GkTypes.FlaggedCellQ*)a);
         return h;
     }
 
@@ -779,36 +779,36 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetGoodsUnitIdValue(AppDomain.GkTypes.CIdGoodsUnit* a, uint Val) {
-        SetRawValue4((AppDomain.GkTypes.FlaggedCellP*)a, Val);
+    internal static unsafe void SetGoodsUnitIdValue(Selsavio.GkTypes.CIdGoodsUnit* a, uint Val) {
+        SetRawValue4((Selsavio.GkTypes.FlaggedCellP*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "GoodsUnit"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsUnitIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1320;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsUnitIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1320;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishGoodsUnitId(AppDomain.GkTypes.CIdGoodsUnit* a) {
+    internal static unsafe void FinishGoodsUnitId(Selsavio.GkTypes.CIdGoodsUnit* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGoodsCountry* CreateGoodsCountryId(AppDomain.GkTypes.CIdGoodsCountry* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdGoodsCountry* CreateGoodsCountryId(Selsavio.GkTypes.CIdGoodsCountry* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13741 | 2642;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetRawValue5((AppDomain.GkTypes.FlaggedCellR*)a, Val);
+        SetRawValue5((Selsavio.GkTypes.FlaggedCellR*)a, Val);
         return a;
     }
 
@@ -817,9 +817,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdGoodsCountry* AssignGoodsCountryId(AppDomain.GkTypes.CIdGoodsCountry* h, AppDomain.GkTypes.CIdGoodsCountry* a) {
+    internal static unsafe Selsavio.GkTypes.CIdGoodsCountry* AssignGoodsCountryId(Selsavio.GkTypes.CIdGoodsCountry* h, Selsavio.GkTypes.CIdGoodsCountry* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdGoodsCountry* second = (AppDomain.GkTypes.CIdGoodsCountry*)((nint)a + 4);
+        Selsavio.GkTypes.CIdGoodsCountry* second = (Selsavio.GkTypes.CIdGoodsCountry*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -828,15 +828,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseGoodsCountryId(AppDomain.GkTypes.CIdGoodsCountry* a) {
+    internal static unsafe void ReleaseGoodsCountryId(Selsavio.GkTypes.CIdGoodsCountry* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGoodsCountry* CopyGoodsCountryId(AppDomain.GkTypes.CIdGoodsCountry* h, AppDomain.GkTypes.CIdGoodsCountry* a) {
-        AssignIfValid4((AppDomain.GkTypes.FlaggedCellS*)h, (AppDomain.GkTypes.FlaggedCellS*)a);
+    internal static unsafe Selsavio.GkTypes.CIdGoodsCountry* CopyGoodsCountryId(Selsavio.GkTypes.CIdGoodsCountry* h, Selsavio.GkTypes.CIdGoodsCountry* a) {
+        AssignIfValid4((Selsavio.GkTypes.FlaggedCellS*)h, (Selsavio.GkTypes.FlaggedCellS*)a);
         return h;
     }
 
@@ -845,30 +845,30 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetGoodsCountryIdValue(AppDomain.GkTypes.CIdGoodsCountry* a, uint Val) {
-        SetRawValue5((AppDomain.GkTypes.FlaggedCellR*)a, Val);
+    internal static unsafe void SetGoodsCountryIdValue(Selsavio.GkTypes.CIdGoodsCountry* a, uint Val) {
+        SetRawValue5((Selsavio.GkTypes.FlaggedCellR*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "GoodsCountry"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsCountryIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1321;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsCountryIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1321;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishGoodsCountryId(AppDomain.GkTypes.CIdGoodsCountry* a) {
+    internal static unsafe void FinishGoodsCountryId(Selsavio.GkTypes.CIdGoodsCountry* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdGkArchive* CopyGkArchiveId(AppDomain.GkTypes.CIdGkArchive* h, AppDomain.GkTypes.CIdGkArchive* a) {
-        AssignIfValid5((AppDomain.GkTypes.MeasureSpec*)h, (AppDomain.GkTypes.MeasureSpec*)a);
+    internal static unsafe Selsavio.GkTypes.CIdGkArchive* CopyGkArchiveId(Selsavio.GkTypes.CIdGkArchive* h, Selsavio.GkTypes.CIdGkArchive* a) {
+        AssignIfValid5((Selsavio.GkTypes.MeasureSpec*)h, (Selsavio.GkTypes.MeasureSpec*)a);
         return h;
     }
 
@@ -876,9 +876,9 @@ internal partial class Module1 {
     /// <para>Присваиватель объектов класса Id</para>
     /// </summary>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdUserInterface* AssignUserInterfaceId(AppDomain.GkTypes.CIdUserInterface* h, AppDomain.GkTypes.CIdUserInterface* a) {
+    internal static unsafe Selsavio.GkTypes.CIdUserInterface* AssignUserInterfaceId(Selsavio.GkTypes.CIdUserInterface* h, Selsavio.GkTypes.CIdUserInterface* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdUserInterface* second = (AppDomain.GkTypes.CIdUserInterface*)((nint)a + 4);
+        Selsavio.GkTypes.CIdUserInterface* second = (Selsavio.GkTypes.CIdUserInterface*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -886,16 +886,16 @@ internal partial class Module1 {
     /// <summary>
     /// <para>Деструктор объектов класса Id</para>
     /// </summary>
-    internal static unsafe void ReleaseUserInterfaceId(AppDomain.GkTypes.CIdUserInterface* a) {
+    internal static unsafe void ReleaseUserInterfaceId(Selsavio.GkTypes.CIdUserInterface* a) {
     }
 
     /// <summary>
     /// <para>Присваиватель объектов класса Id</para>
     /// </summary>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdConfigurator* AssignConfiguratorId(AppDomain.GkTypes.CIdConfigurator* h, AppDomain.GkTypes.CIdConfigurator* a) {
+    internal static unsafe Selsavio.GkTypes.CIdConfigurator* AssignConfiguratorId(Selsavio.GkTypes.CIdConfigurator* h, Selsavio.GkTypes.CIdConfigurator* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdConfigurator* second = (AppDomain.GkTypes.CIdConfigurator*)((nint)a + 4);
+        Selsavio.GkTypes.CIdConfigurator* second = (Selsavio.GkTypes.CIdConfigurator*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -903,21 +903,21 @@ internal partial class Module1 {
     /// <summary>
     /// <para>Деструктор объектов класса Id</para>
     /// </summary>
-    internal static unsafe void ReleaseConfiguratorId(AppDomain.GkTypes.CIdConfigurator* a) {
+    internal static unsafe void ReleaseConfiguratorId(Selsavio.GkTypes.CIdConfigurator* a) {
     }
 
     /// <summary>
     /// Кастомный конструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdAccessManager* CreateAccessManagerId(AppDomain.GkTypes.CIdAccessManager* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdAccessManager* CreateAccessManagerId(Selsavio.GkTypes.CIdAccessManager* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13579 | 2804;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetRawValue6((AppDomain.GkTypes.AccessManagerIdStorage*)a, Val);
+        SetRawValue6((Selsavio.GkTypes.AccessManagerIdStorage*)a, Val);
         return a;
     }
 
@@ -926,9 +926,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdAccessManager* AssignAccessManagerId(AppDomain.GkTypes.CIdAccessManager* h, AppDomain.GkTypes.CIdAccessManager* a) {
+    internal static unsafe Selsavio.GkTypes.CIdAccessManager* AssignAccessManagerId(Selsavio.GkTypes.CIdAccessManager* h, Selsavio.GkTypes.CIdAccessManager* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdAccessManager* second = (AppDomain.GkTypes.CIdAccessManager*)((nint)a + 4);
+        Selsavio.GkTypes.CIdAccessManager* second = (Selsavio.GkTypes.CIdAccessManager*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -937,15 +937,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseAccessManagerId(AppDomain.GkTypes.CIdAccessManager* a) {
+    internal static unsafe void ReleaseAccessManagerId(Selsavio.GkTypes.CIdAccessManager* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdAccessManager* CopyAccessManagerId(AppDomain.GkTypes.CIdAccessManager* h, AppDomain.GkTypes.CIdAccessManager* a) {
-        AssignIfValid6((AppDomain.GkTypes.AccessManagerIdSnapshot*)h, (AppDomain.GkTypes.AccessManagerIdSnapshot*)a);
+    internal static unsafe Selsavio.GkTypes.CIdAccessManager* CopyAccessManagerId(Selsavio.GkTypes.CIdAccessManager* h, Selsavio.GkTypes.CIdAccessManager* a) {
+        AssignIfValid6((Selsavio.GkTypes.AccessManagerIdSnapshot*)h, (Selsavio.GkTypes.AccessManagerIdSnapshot*)a);
         return h;
     }
 
@@ -954,22 +954,22 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetAccessManagerIdValue(AppDomain.GkTypes.CIdAccessManager* a, uint Val) {
-        SetRawValue6((AppDomain.GkTypes.AccessManagerIdStorage*)a, Val);
+    internal static unsafe void SetAccessManagerIdValue(Selsavio.GkTypes.CIdAccessManager* a, uint Val) {
+        SetRawValue6((Selsavio.GkTypes.AccessManagerIdStorage*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "AccessManager"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetAccessManagerIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1402;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetAccessManagerIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1402;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishAccessManagerId(AppDomain.GkTypes.CIdAccessManager* a) {
+    internal static unsafe void FinishAccessManagerId(Selsavio.GkTypes.CIdAccessManager* a) {
     }
 
     /// <summary>
@@ -977,14 +977,14 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe AppDomain.GkTypes.CIdSalesManager* CreateSalesManagerId(AppDomain.GkTypes.CIdSalesManager* a, uint Val) {
+    internal static unsafe Selsavio.GkTypes.CIdSalesManager* CreateSalesManagerId(Selsavio.GkTypes.CIdSalesManager* a, uint Val) {
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -13577 | 2806;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)((nint)a) = 0;
         *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
-        SetRawValue7((AppDomain.GkTypes.FlaggedCellW*)a, Val);
+        SetRawValue7((Selsavio.GkTypes.FlaggedCellW*)a, Val);
         return a;
     }
 
@@ -993,9 +993,9 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     [SpecialName]
-    internal static unsafe AppDomain.GkTypes.CIdSalesManager* AssignSalesManagerId(AppDomain.GkTypes.CIdSalesManager* h, AppDomain.GkTypes.CIdSalesManager* a) {
+    internal static unsafe Selsavio.GkTypes.CIdSalesManager* AssignSalesManagerId(Selsavio.GkTypes.CIdSalesManager* h, Selsavio.GkTypes.CIdSalesManager* a) {
         *(int*)((nint)h) = *(int*)((nint)a);
-        AppDomain.GkTypes.CIdSalesManager* second = (AppDomain.GkTypes.CIdSalesManager*)((nint)a + 4);
+        Selsavio.GkTypes.CIdSalesManager* second = (Selsavio.GkTypes.CIdSalesManager*)((nint)a + 4);
         *(int*)((nint)h + 4) = *(int*)second;
         return h;
     }
@@ -1004,15 +1004,15 @@ internal partial class Module1 {
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void ReleaseSalesManagerId(AppDomain.GkTypes.CIdSalesManager* a) {
+    internal static unsafe void ReleaseSalesManagerId(Selsavio.GkTypes.CIdSalesManager* a) {
     }
 
     /// <summary>
     /// Кастомный присваиватель для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe AppDomain.GkTypes.CIdSalesManager* CopySalesManagerId(AppDomain.GkTypes.CIdSalesManager* h, AppDomain.GkTypes.CIdSalesManager* a) {
-        AssignIfValid7((AppDomain.GkTypes.FlaggedCellX*)h, (AppDomain.GkTypes.FlaggedCellX*)a);
+    internal static unsafe Selsavio.GkTypes.CIdSalesManager* CopySalesManagerId(Selsavio.GkTypes.CIdSalesManager* h, Selsavio.GkTypes.CIdSalesManager* a) {
+        AssignIfValid7((Selsavio.GkTypes.FlaggedCellX*)h, (Selsavio.GkTypes.FlaggedCellX*)a);
         return h;
     }
 
@@ -1021,21 +1021,21 @@ internal partial class Module1 {
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
     /// <param name="Val">задаваемое значение</param>
-    internal static unsafe void SetSalesManagerIdValue(AppDomain.GkTypes.CIdSalesManager* a, uint Val) {
-        SetRawValue7((AppDomain.GkTypes.FlaggedCellW*)a, Val);
+    internal static unsafe void SetSalesManagerIdValue(Selsavio.GkTypes.CIdSalesManager* a, uint Val) {
+        SetRawValue7((Selsavio.GkTypes.FlaggedCellW*)a, Val);
     }
 
     /// <summary>
     /// Указатель на класс единиц измерения для идентификаторов типа "SalesManager"
     /// </summary>
-    internal static AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetSalesManagerIdMeasureKind() {
-        return (AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1403;
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetSalesManagerIdMeasureKind() {
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1403;
     }
 
     /// <summary>
     /// Кастомный деструктор для a
     /// </summary>
     /// <param name="a">указатель на идентификатор</param>
-    internal static unsafe void FinishSalesManagerId(AppDomain.GkTypes.CIdSalesManager* a) {
+    internal static unsafe void FinishSalesManagerId(Selsavio.GkTypes.CIdSalesManager* a) {
     }
 }

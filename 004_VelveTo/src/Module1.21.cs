@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using AppDomain.GkTypes;
+using Selsavio.GkTypes;
 
 internal static unsafe partial class Module1
 {

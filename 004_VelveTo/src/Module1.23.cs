@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using AppDomain.GkTypes;
-using AppDomain.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 
 internal partial class Module1
 {

@@ -1,7 +1,7 @@
 using System;
-using AppDomain.GkTypes.BasicDefinitions;
-using AppDomain.GkTypes;
-using TMeasureKind = AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
 
 internal partial class Module1
 	{ 

@@ -6,10 +6,10 @@ internal partial class Module1 {
     /// Example: primary 3 and secondary 5 give ((5 &lt;&lt; 7) | 3) &lt;&lt; 16 = 0x283 &lt;&lt; 16
     /// = 0x02830000.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.ItemSlot* SetMeasureKindsA(
-            AppDomain.GkTypes.ItemSlot* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.ItemSlot* SetMeasureKindsA(
+            Selsavio.GkTypes.ItemSlot* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         // Returning the same pointer lets calls be chained, for example handing this result
         // straight to SetValueA.
@@ -19,8 +19,8 @@ internal partial class Module1 {
     /// Zeroes the low 16 bits, which hold the value and its marker bit, and keeps both kinds in the
     /// high half. Example: 0x028300C9 becomes 0x02830000.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.ItemSlot* ClearFlagsA(
-            AppDomain.GkTypes.ItemSlot* target) {
+    internal static unsafe Selsavio.GkTypes.ItemSlot* ClearFlagsA(
+            Selsavio.GkTypes.ItemSlot* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
@@ -30,8 +30,8 @@ internal partial class Module1 {
     /// in every other case the result is the same as ClearFlagsA. The kind is read back from the
     /// record, so SetMeasureKindsA must have written it first.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.ItemSlot* SetValueA(
-            AppDomain.GkTypes.ItemSlot* target,
+    internal static unsafe Selsavio.GkTypes.ItemSlot* SetValueA(
+            Selsavio.GkTypes.ItemSlot* target,
             uint Val) {
         int save;
         // The value field has 15 bits, so 0x7FFF (32767) is the top. Zero and 32768 or more are
@@ -63,10 +63,10 @@ internal partial class Module1 {
     /// secondary 2 give ((2 &lt;&lt; 7) | 10) &lt;&lt; 16 = 0x10A &lt;&lt; 16 = 0x010A0000, with
     /// the value half zero.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.KindSlot* SetMeasureKindsB(
-            AppDomain.GkTypes.KindSlot* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.KindSlot* SetMeasureKindsB(
+            Selsavio.GkTypes.KindSlot* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
@@ -74,8 +74,8 @@ internal partial class Module1 {
     /// Only bits 0 to 15 are cleared, so the kinds survive while the value and its marker bit are
     /// dropped.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.KindSlot* ClearFlagsB(
-            AppDomain.GkTypes.KindSlot* target) {
+    internal static unsafe Selsavio.GkTypes.KindSlot* ClearFlagsB(
+            Selsavio.GkTypes.KindSlot* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
@@ -84,8 +84,8 @@ internal partial class Module1 {
     /// the low half becomes (0x7FFF &lt;&lt; 1) | 1 = 0xFFFF, giving 0x010AFFFF. That is the
     /// largest value the field can hold.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.KindSlot* SetValueB(
-            AppDomain.GkTypes.KindSlot* target,
+    internal static unsafe Selsavio.GkTypes.KindSlot* SetValueB(
+            Selsavio.GkTypes.KindSlot* target,
             uint Val) {
         int save;
         // Val 0 fails this test and clears the low half. A stored value therefore always has at
@@ -106,10 +106,10 @@ internal partial class Module1 {
     /// Packs two 7-bit kinds into the high half of the first 32 bits of a MeasureCellC. Only those
     /// 4 bytes are written. Kind numbers above 127 lose their upper bits, so 130 is stored as 2.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellC* SetMeasureKindsC(
-            AppDomain.GkTypes.MeasureCellC* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.MeasureCellC* SetMeasureKindsC(
+            Selsavio.GkTypes.MeasureCellC* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
@@ -117,8 +117,8 @@ internal partial class Module1 {
     /// Clears the value half of a MeasureCellC and leaves the kind bits as SetMeasureKindsC wrote
     /// them.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellC* ClearFlagsC(
-            AppDomain.GkTypes.MeasureCellC* target) {
+    internal static unsafe Selsavio.GkTypes.MeasureCellC* ClearFlagsC(
+            Selsavio.GkTypes.MeasureCellC* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
@@ -126,8 +126,8 @@ internal partial class Module1 {
     /// Same rules as SetValueA. The smallest accepted Val, 1, gives a low half of (1 &lt;&lt; 1) |
     /// 1 = 0x0003.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellC* SetValueC(
-            AppDomain.GkTypes.MeasureCellC* target,
+    internal static unsafe Selsavio.GkTypes.MeasureCellC* SetValueC(
+            Selsavio.GkTypes.MeasureCellC* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -148,18 +148,18 @@ internal partial class Module1 {
     /// are stored as 0 and 1, so SetValueD will then always clear the value. Primary 127 with
     /// secondary 0 gives 0x007F0000.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.FuelDataInfo* SetMeasureKindsD(
-            AppDomain.GkTypes.FuelDataInfo* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.FuelDataInfo* SetMeasureKindsD(
+            Selsavio.GkTypes.FuelDataInfo* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Keeps bits 16 to 31 and zeroes bits 0 to 15 of the FuelDataInfo word.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.FuelDataInfo* ClearFlagsD(
-            AppDomain.GkTypes.FuelDataInfo* target) {
+    internal static unsafe Selsavio.GkTypes.FuelDataInfo* ClearFlagsD(
+            Selsavio.GkTypes.FuelDataInfo* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
@@ -167,8 +167,8 @@ internal partial class Module1 {
     /// Stores Val the same way as SetValueA: 1 to 0x7FFF, and a primary kind other than 0 or 1. The
     /// kind is read from bits 16 to 22, so it must be packed before this call.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.FuelDataInfo* SetValueD(
-            AppDomain.GkTypes.FuelDataInfo* target,
+    internal static unsafe Selsavio.GkTypes.FuelDataInfo* SetValueD(
+            Selsavio.GkTypes.FuelDataInfo* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -188,18 +188,18 @@ internal partial class Module1 {
     /// Builds the MeasureCellE kind word from scratch. Primary 2 and secondary 1 give ((1 &lt;&lt;
     /// 7) | 2) &lt;&lt; 16 = 0x00820000.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellE* SetMeasureKindsE(
-            AppDomain.GkTypes.MeasureCellE* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.MeasureCellE* SetMeasureKindsE(
+            Selsavio.GkTypes.MeasureCellE* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Value half and marker bit go; the kinds stay.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellE* ClearFlagsE(
-            AppDomain.GkTypes.MeasureCellE* target) {
+    internal static unsafe Selsavio.GkTypes.MeasureCellE* ClearFlagsE(
+            Selsavio.GkTypes.MeasureCellE* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
@@ -207,8 +207,8 @@ internal partial class Module1 {
     /// Same rules as SetValueA. For the record 0x00820000 from the example above, Val 300 becomes
     /// 0x00820259, because 300 &lt;&lt; 1 = 0x258 and the marker bit adds 1.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellE* SetValueE(
-            AppDomain.GkTypes.MeasureCellE* target,
+    internal static unsafe Selsavio.GkTypes.MeasureCellE* SetValueE(
+            Selsavio.GkTypes.MeasureCellE* target,
             uint Val) {
         int save;
         // Anything outside 1 to 32767 ends at the clearing step below, not in the value field.
@@ -227,10 +227,10 @@ internal partial class Module1 {
     /// MeasureCellF version of the kind packing. It replaces the whole first word, so any value set
     /// earlier is lost.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellF* SetMeasureKindsF(
-            AppDomain.GkTypes.MeasureCellF* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.MeasureCellF* SetMeasureKindsF(
+            Selsavio.GkTypes.MeasureCellF* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
@@ -238,16 +238,16 @@ internal partial class Module1 {
     /// Clearing never changes the kinds, so SetValueF can be called again afterwards without
     /// repacking.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellF* ClearFlagsF(
-            AppDomain.GkTypes.MeasureCellF* target) {
+    internal static unsafe Selsavio.GkTypes.MeasureCellF* ClearFlagsF(
+            Selsavio.GkTypes.MeasureCellF* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Same value rules as SetValueA, applied to the first word of a MeasureCellF.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellF* SetValueF(
-            AppDomain.GkTypes.MeasureCellF* target,
+    internal static unsafe Selsavio.GkTypes.MeasureCellF* SetValueF(
+            Selsavio.GkTypes.MeasureCellF* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -267,8 +267,8 @@ internal partial class Module1 {
     /// 0 is accepted and stored as the marker bit alone, low half 0x0001. The primary kind check is
     /// the same and reads bits 16 to 22 of whatever the WordBlockE word holds.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.WordBlockE* SetRawValueA(
-            AppDomain.GkTypes.WordBlockE* target,
+    internal static unsafe Selsavio.GkTypes.WordBlockE* SetRawValueA(
+            Selsavio.GkTypes.WordBlockE* target,
             uint Val) {
         int save;
         if (((Val >= 0) && (Val <= 0x7FFF))) {
@@ -287,8 +287,8 @@ internal partial class Module1 {
     /// Same as SetRawValueA for a WordBlockB: Val 0 to 0x7FFF is accepted when the primary kind is
     /// not 0 or 1, and the value half is cleared otherwise.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.WordBlockB* SetRawValueB(
-            AppDomain.GkTypes.WordBlockB* target,
+    internal static unsafe Selsavio.GkTypes.WordBlockB* SetRawValueB(
+            Selsavio.GkTypes.WordBlockB* target,
             uint Val) {
         int save;
         if (((Val >= 0) && (Val <= 0x7FFF))) {
@@ -307,9 +307,9 @@ internal partial class Module1 {
     /// the first four are left as they were.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe AppDomain.GkTypes.FieldBlock07* CopyAssignA(
-            AppDomain.GkTypes.FieldBlock07* target,
-            AppDomain.GkTypes.FieldBlock07* source) {
+    internal static unsafe Selsavio.GkTypes.FieldBlock07* CopyAssignA(
+            Selsavio.GkTypes.FieldBlock07* target,
+            Selsavio.GkTypes.FieldBlock07* source) {
         *((int*)target) = *((int*)source);
         return target;
     }
@@ -317,26 +317,26 @@ internal partial class Module1 {
     /// Kind packing for IntValueB, same layout as SetMeasureKindsA: primary in bits 16 to 22,
     /// secondary in bits 23 to 29.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueB* SetMeasureKindsG(
-            AppDomain.GkTypes.IntValueB* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntValueB* SetMeasureKindsG(
+            Selsavio.GkTypes.IntValueB* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Keeps the IntValueB kinds and zeroes the low 16 bits.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueB* ClearFlagsG(
-            AppDomain.GkTypes.IntValueB* target) {
+    internal static unsafe Selsavio.GkTypes.IntValueB* ClearFlagsG(
+            Selsavio.GkTypes.IntValueB* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Same rules as SetValueA. Val 0x8000 is out of range and clears the value half.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueB* SetValueG(
-            AppDomain.GkTypes.IntValueB* target,
+    internal static unsafe Selsavio.GkTypes.IntValueB* SetValueG(
+            Selsavio.GkTypes.IntValueB* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -354,18 +354,18 @@ internal partial class Module1 {
     /// Kind packing for AteValue. Primary 4 and secondary 3 give ((3 &lt;&lt; 7) | 4) &lt;&lt; 16 =
     /// 0x01840000.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.AteValue* SetMeasureKindsH(
-            AppDomain.GkTypes.AteValue* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.AteValue* SetMeasureKindsH(
+            Selsavio.GkTypes.AteValue* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Clears value and marker in the AteValue word and keeps its kinds.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.AteValue* ClearFlagsH(
-            AppDomain.GkTypes.AteValue* target) {
+    internal static unsafe Selsavio.GkTypes.AteValue* ClearFlagsH(
+            Selsavio.GkTypes.AteValue* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
@@ -373,8 +373,8 @@ internal partial class Module1 {
     /// For the record 0x01840000 from the example above, Val 7 gives 0x0184000F; a primary kind of
     /// 0 would leave 0x0000 in the low half instead.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.AteValue* SetValueH(
-            AppDomain.GkTypes.AteValue* target,
+    internal static unsafe Selsavio.GkTypes.AteValue* SetValueH(
+            Selsavio.GkTypes.AteValue* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -392,9 +392,9 @@ internal partial class Module1 {
     /// Word copy for HandleB: the first 4 bytes of source overwrite the first 4 bytes of target.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe AppDomain.GkTypes.HandleB* CopyAssignB(
-            AppDomain.GkTypes.HandleB* target,
-            AppDomain.GkTypes.HandleB* source) {
+    internal static unsafe Selsavio.GkTypes.HandleB* CopyAssignB(
+            Selsavio.GkTypes.HandleB* target,
+            Selsavio.GkTypes.HandleB* source) {
         *((int*)target) = *((int*)source);
         return target;
     }
@@ -403,35 +403,35 @@ internal partial class Module1 {
     /// expression.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe AppDomain.GkTypes.FieldBlock09* CopyAssignC(
-            AppDomain.GkTypes.FieldBlock09* target,
-            AppDomain.GkTypes.FieldBlock09* source) {
+    internal static unsafe Selsavio.GkTypes.FieldBlock09* CopyAssignC(
+            Selsavio.GkTypes.FieldBlock09* target,
+            Selsavio.GkTypes.FieldBlock09* source) {
         *((int*)target) = *((int*)source);
         return target;
     }
     /// <summary>
     /// IntValueD kind packing: the word is rebuilt, so kinds and value from before are replaced.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueD* SetMeasureKindsI(
-            AppDomain.GkTypes.IntValueD* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntValueD* SetMeasureKindsI(
+            Selsavio.GkTypes.IntValueD* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Zeroes bits 0 to 15 of the IntValueD word.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueD* ClearFlagsI(
-            AppDomain.GkTypes.IntValueD* target) {
+    internal static unsafe Selsavio.GkTypes.IntValueD* ClearFlagsI(
+            Selsavio.GkTypes.IntValueD* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Same rules as SetValueA for IntValueD. The kinds must already be packed.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueD* SetValueI(
-            AppDomain.GkTypes.IntValueD* target,
+    internal static unsafe Selsavio.GkTypes.IntValueD* SetValueI(
+            Selsavio.GkTypes.IntValueD* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -449,35 +449,35 @@ internal partial class Module1 {
     /// 4-byte copy for FieldBlock10.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe AppDomain.GkTypes.FieldBlock10* CopyAssignD(
-            AppDomain.GkTypes.FieldBlock10* target,
-            AppDomain.GkTypes.FieldBlock10* source) {
+    internal static unsafe Selsavio.GkTypes.FieldBlock10* CopyAssignD(
+            Selsavio.GkTypes.FieldBlock10* target,
+            Selsavio.GkTypes.FieldBlock10* source) {
         *((int*)target) = *((int*)source);
         return target;
     }
     /// <summary>
     /// IntValueE kind packing: 7 bits each, primary low and secondary high in the upper half.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueE* SetMeasureKindsJ(
-            AppDomain.GkTypes.IntValueE* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntValueE* SetMeasureKindsJ(
+            Selsavio.GkTypes.IntValueE* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Leaves bits 16 to 31 as they are.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueE* ClearFlagsJ(
-            AppDomain.GkTypes.IntValueE* target) {
+    internal static unsafe Selsavio.GkTypes.IntValueE* ClearFlagsJ(
+            Selsavio.GkTypes.IntValueE* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Accepts 1 to 0x7FFF. Example: Val 2 over primary kind 9 gives low half 0x0005.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueE* SetValueJ(
-            AppDomain.GkTypes.IntValueE* target,
+    internal static unsafe Selsavio.GkTypes.IntValueE* SetValueJ(
+            Selsavio.GkTypes.IntValueE* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -494,18 +494,18 @@ internal partial class Module1 {
     /// <summary>
     /// MeasureCellK kind packing, identical layout to SetMeasureKindsA.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellK* SetMeasureKindsK(
-            AppDomain.GkTypes.MeasureCellK* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.MeasureCellK* SetMeasureKindsK(
+            Selsavio.GkTypes.MeasureCellK* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Clears only the value half of the MeasureCellK word.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellK* ClearFlagsK(
-            AppDomain.GkTypes.MeasureCellK* target) {
+    internal static unsafe Selsavio.GkTypes.MeasureCellK* ClearFlagsK(
+            Selsavio.GkTypes.MeasureCellK* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
@@ -513,8 +513,8 @@ internal partial class Module1 {
     /// Here the lower bound is 0, so Val 0 is stored as low half 0x0001 rather than clearing,
     /// unlike SetValueA. The upper bound and the kind check are the same.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.MeasureCellK* SetValueK(
-            AppDomain.GkTypes.MeasureCellK* target,
+    internal static unsafe Selsavio.GkTypes.MeasureCellK* SetValueK(
+            Selsavio.GkTypes.MeasureCellK* target,
             uint Val) {
         int save;
         if (((Val >= 0) && (Val <= 0x7FFF))) {
@@ -532,35 +532,35 @@ internal partial class Module1 {
     /// 4-byte copy for FieldBlock12.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe AppDomain.GkTypes.FieldBlock12* CopyAssignE(
-            AppDomain.GkTypes.FieldBlock12* target,
-            AppDomain.GkTypes.FieldBlock12* source) {
+    internal static unsafe Selsavio.GkTypes.FieldBlock12* CopyAssignE(
+            Selsavio.GkTypes.FieldBlock12* target,
+            Selsavio.GkTypes.FieldBlock12* source) {
         *((int*)target) = *((int*)source);
         return target;
     }
     /// <summary>
     /// IntValueF kind packing; the value half starts out zero.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueF* SetMeasureKindsL(
-            AppDomain.GkTypes.IntValueF* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntValueF* SetMeasureKindsL(
+            Selsavio.GkTypes.IntValueF* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Keeps the IntValueF kinds and drops the value.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueF* ClearFlagsL(
-            AppDomain.GkTypes.IntValueF* target) {
+    internal static unsafe Selsavio.GkTypes.IntValueF* ClearFlagsL(
+            Selsavio.GkTypes.IntValueF* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Same rules as SetValueA for IntValueF.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueF* SetValueL(
-            AppDomain.GkTypes.IntValueF* target,
+    internal static unsafe Selsavio.GkTypes.IntValueF* SetValueL(
+            Selsavio.GkTypes.IntValueF* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -578,35 +578,35 @@ internal partial class Module1 {
     /// 4-byte copy for FieldBlock13.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe AppDomain.GkTypes.FieldBlock13* CopyAssignF(
-            AppDomain.GkTypes.FieldBlock13* target,
-            AppDomain.GkTypes.FieldBlock13* source) {
+    internal static unsafe Selsavio.GkTypes.FieldBlock13* CopyAssignF(
+            Selsavio.GkTypes.FieldBlock13* target,
+            Selsavio.GkTypes.FieldBlock13* source) {
         *((int*)target) = *((int*)source);
         return target;
     }
     /// <summary>
     /// IntValueG kind packing; bits 30 and 31 are always written as zero.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueG* SetMeasureKindsM(
-            AppDomain.GkTypes.IntValueG* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntValueG* SetMeasureKindsM(
+            Selsavio.GkTypes.IntValueG* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Clears the IntValueG value half.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueG* ClearFlagsM(
-            AppDomain.GkTypes.IntValueG* target) {
+    internal static unsafe Selsavio.GkTypes.IntValueG* ClearFlagsM(
+            Selsavio.GkTypes.IntValueG* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Same rules as SetValueA for IntValueG.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueG* SetValueM(
-            AppDomain.GkTypes.IntValueG* target,
+    internal static unsafe Selsavio.GkTypes.IntValueG* SetValueM(
+            Selsavio.GkTypes.IntValueG* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -624,35 +624,35 @@ internal partial class Module1 {
     /// 4-byte copy for FieldBlock14.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe AppDomain.GkTypes.FieldBlock14* CopyAssignG(
-            AppDomain.GkTypes.FieldBlock14* target,
-            AppDomain.GkTypes.FieldBlock14* source) {
+    internal static unsafe Selsavio.GkTypes.FieldBlock14* CopyAssignG(
+            Selsavio.GkTypes.FieldBlock14* target,
+            Selsavio.GkTypes.FieldBlock14* source) {
         *((int*)target) = *((int*)source);
         return target;
     }
     /// <summary>
     /// IntValueH kind packing, same bit positions as SetMeasureKindsA.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueH* SetMeasureKindsN(
-            AppDomain.GkTypes.IntValueH* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntValueH* SetMeasureKindsN(
+            Selsavio.GkTypes.IntValueH* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Clears the IntValueH value half.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueH* ClearFlagsN(
-            AppDomain.GkTypes.IntValueH* target) {
+    internal static unsafe Selsavio.GkTypes.IntValueH* ClearFlagsN(
+            Selsavio.GkTypes.IntValueH* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Same rules as SetValueA for IntValueH.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueH* SetValueN(
-            AppDomain.GkTypes.IntValueH* target,
+    internal static unsafe Selsavio.GkTypes.IntValueH* SetValueN(
+            Selsavio.GkTypes.IntValueH* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -670,35 +670,35 @@ internal partial class Module1 {
     /// 4-byte copy for FieldBlock15.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe AppDomain.GkTypes.FieldBlock15* CopyAssignH(
-            AppDomain.GkTypes.FieldBlock15* target,
-            AppDomain.GkTypes.FieldBlock15* source) {
+    internal static unsafe Selsavio.GkTypes.FieldBlock15* CopyAssignH(
+            Selsavio.GkTypes.FieldBlock15* target,
+            Selsavio.GkTypes.FieldBlock15* source) {
         *((int*)target) = *((int*)source);
         return target;
     }
     /// <summary>
     /// IntValueI kind packing.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueI* SetMeasureKindsO(
-            AppDomain.GkTypes.IntValueI* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntValueI* SetMeasureKindsO(
+            Selsavio.GkTypes.IntValueI* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Clears the IntValueI value half.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueI* ClearFlagsO(
-            AppDomain.GkTypes.IntValueI* target) {
+    internal static unsafe Selsavio.GkTypes.IntValueI* ClearFlagsO(
+            Selsavio.GkTypes.IntValueI* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Same rules as SetValueA for IntValueI.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueI* SetValueO(
-            AppDomain.GkTypes.IntValueI* target,
+    internal static unsafe Selsavio.GkTypes.IntValueI* SetValueO(
+            Selsavio.GkTypes.IntValueI* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -715,26 +715,26 @@ internal partial class Module1 {
     /// <summary>
     /// IntRecordD kind packing, same layout as the other SetMeasureKinds methods.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntRecordD* SetMeasureKindsC2(
-            AppDomain.GkTypes.IntRecordD* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntRecordD* SetMeasureKindsC2(
+            Selsavio.GkTypes.IntRecordD* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Clears the IntRecordD value half.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntRecordD* ClearFlagsC2(
-            AppDomain.GkTypes.IntRecordD* target) {
+    internal static unsafe Selsavio.GkTypes.IntRecordD* ClearFlagsC2(
+            Selsavio.GkTypes.IntRecordD* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Lower bound 0, as in SetValueK, so Val 0 leaves only the marker bit set.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntRecordD* SetValueC2(
-            AppDomain.GkTypes.IntRecordD* target,
+    internal static unsafe Selsavio.GkTypes.IntRecordD* SetValueC2(
+            Selsavio.GkTypes.IntRecordD* target,
             uint Val) {
         int save;
         if (((Val >= 0) && (Val <= 0x7FFF))) {
@@ -751,26 +751,26 @@ internal partial class Module1 {
     /// <summary>
     /// IntRecordB kind packing.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntRecordB* SetMeasureKindsD2(
-            AppDomain.GkTypes.IntRecordB* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntRecordB* SetMeasureKindsD2(
+            Selsavio.GkTypes.IntRecordB* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Clears the IntRecordB value half.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntRecordB* ClearFlagsD2(
-            AppDomain.GkTypes.IntRecordB* target) {
+    internal static unsafe Selsavio.GkTypes.IntRecordB* ClearFlagsD2(
+            Selsavio.GkTypes.IntRecordB* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Lower bound 1, as in SetValueA: unlike SetValueC2, Val 0 clears the value half here.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntRecordB* SetValueD2(
-            AppDomain.GkTypes.IntRecordB* target,
+    internal static unsafe Selsavio.GkTypes.IntRecordB* SetValueD2(
+            Selsavio.GkTypes.IntRecordB* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -788,35 +788,35 @@ internal partial class Module1 {
     /// 4-byte copy for FieldBlock18.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe AppDomain.GkTypes.FieldBlock18* CopyAssignI(
-            AppDomain.GkTypes.FieldBlock18* target,
-            AppDomain.GkTypes.FieldBlock18* source) {
+    internal static unsafe Selsavio.GkTypes.FieldBlock18* CopyAssignI(
+            Selsavio.GkTypes.FieldBlock18* target,
+            Selsavio.GkTypes.FieldBlock18* source) {
         *((int*)target) = *((int*)source);
         return target;
     }
     /// <summary>
     /// IntValueJ kind packing.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueJ* SetMeasureKindsP(
-            AppDomain.GkTypes.IntValueJ* target,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
-            AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
+    internal static unsafe Selsavio.GkTypes.IntValueJ* SetMeasureKindsP(
+            Selsavio.GkTypes.IntValueJ* target,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind,
+            Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind) {
         *((int*)target) = (((((int)(SecondaryMeasureKind)) & 0x7F) << 7) | (((int)(PrimaryMeasureKind)) & 0x7F)) << 16;
         return target;
     }
     /// <summary>
     /// Clears the IntValueJ value half.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueJ* ClearFlagsP(
-            AppDomain.GkTypes.IntValueJ* target) {
+    internal static unsafe Selsavio.GkTypes.IntValueJ* ClearFlagsP(
+            Selsavio.GkTypes.IntValueJ* target) {
         *((int*)target) = *((int*)target) & unchecked((int)0xFFFF0000);
         return target;
     }
     /// <summary>
     /// Same rules as SetValueA for IntValueJ.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.IntValueJ* SetValueP(
-            AppDomain.GkTypes.IntValueJ* target,
+    internal static unsafe Selsavio.GkTypes.IntValueJ* SetValueP(
+            Selsavio.GkTypes.IntValueJ* target,
             uint Val) {
         int save;
         if (((Val >= 1) && (Val <= 0x7FFF))) {
@@ -842,11 +842,11 @@ internal partial class Module1 {
     /// is. It also passes the record that sits 12 bytes into owner, viewed as the NativeRecord30
     /// type that CopyConstructSalesManagerA and B take.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.CIdSalesManager* ConstructSalesManagerRange(
+    internal static unsafe Selsavio.GkTypes.CIdSalesManager* ConstructSalesManagerRange(
             std.IteratorCoreA* owner,
-            AppDomain.GkTypes.CIdSalesManager* _First,
-            AppDomain.GkTypes.CIdSalesManager* _Last,
-            AppDomain.GkTypes.CIdSalesManager* _Ptr) {
+            Selsavio.GkTypes.CIdSalesManager* _First,
+            Selsavio.GkTypes.CIdSalesManager* _Last,
+            Selsavio.GkTypes.CIdSalesManager* _Ptr) {
         // The offset 12 has to match owner's layout. The default _Nonscalar_ptr_iterator_tag
         // carries no data; only its type is passed along.
         return qwh(_First, _Last, _Ptr, ((std.NativeRecord30*)(((byte*)(owner))+12)), 0, default(std._Nonscalar_ptr_iterator_tag));
@@ -854,8 +854,8 @@ internal partial class Module1 {
     /// <summary>
     /// Returns its argument unchanged.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.CIdSalesManager* PassThroughSalesManager(
-            AppDomain.GkTypes.CIdSalesManager* _Val) {
+    internal static unsafe Selsavio.GkTypes.CIdSalesManager* PassThroughSalesManager(
+            Selsavio.GkTypes.CIdSalesManager* _Val) {
         return _Val;
     }
     /// <summary>
@@ -865,9 +865,9 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void CopyConstructSalesManagerA(
             std.NativeRecord30* _Alval,
-            AppDomain.GkTypes.CIdSalesManager* _Pdest,
-            AppDomain.GkTypes.CIdSalesManager* _Src) {
-        AppDomain.GkTypes.CIdSalesManager* _Temp = _Pdest;
+            Selsavio.GkTypes.CIdSalesManager* _Pdest,
+            Selsavio.GkTypes.CIdSalesManager* _Src) {
+        Selsavio.GkTypes.CIdSalesManager* _Temp = _Pdest;
         // Stays false only if one of the two copies throws. The finally block then passes the
         // destination address to delete.
         bool constructed = false;
@@ -896,10 +896,10 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void CopyConstructSalesManagerB(
             std.NativeRecord30* _Alval,
-            AppDomain.GkTypes.CIdSalesManager* _Pdest,
-            AppDomain.GkTypes.CIdSalesManager* _Src) {
+            Selsavio.GkTypes.CIdSalesManager* _Pdest,
+            Selsavio.GkTypes.CIdSalesManager* _Src) {
         void* _Temp = ((void*)_Pdest);
-        AppDomain.GkTypes.CIdSalesManager* _Temp0 = _Pdest;
+        Selsavio.GkTypes.CIdSalesManager* _Temp0 = _Pdest;
         bool constructed = false;
         try {
             // Null destination: nothing to copy and nothing to undo.
@@ -927,18 +927,18 @@ internal partial class Module1 {
     /// Same shape as ConstructSalesManagerRange, with qwj, CIdAccessManager elements and the
     /// NativeRecord31 found 12 bytes into owner.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.CIdAccessManager* ConstructAccessManagerRange(
+    internal static unsafe Selsavio.GkTypes.CIdAccessManager* ConstructAccessManagerRange(
             std.AccessManagerList* owner,
-            AppDomain.GkTypes.CIdAccessManager* _First,
-            AppDomain.GkTypes.CIdAccessManager* _Last,
-            AppDomain.GkTypes.CIdAccessManager* _Ptr) {
+            Selsavio.GkTypes.CIdAccessManager* _First,
+            Selsavio.GkTypes.CIdAccessManager* _Last,
+            Selsavio.GkTypes.CIdAccessManager* _Ptr) {
         return qwj(_First, _Last, _Ptr, ((std.NativeRecord31*)(((byte*)(owner))+12)), 0, default(std._Nonscalar_ptr_iterator_tag));
     }
     /// <summary>
     /// Returns its argument unchanged.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.CIdAccessManager* PassThroughAccessManager(
-            AppDomain.GkTypes.CIdAccessManager* _Val) {
+    internal static unsafe Selsavio.GkTypes.CIdAccessManager* PassThroughAccessManager(
+            Selsavio.GkTypes.CIdAccessManager* _Val) {
         return _Val;
     }
     /// <summary>
@@ -947,9 +947,9 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void CopyConstructAccessManagerA(
             std.NativeRecord31* _Alval,
-            AppDomain.GkTypes.CIdAccessManager* _Pdest,
-            AppDomain.GkTypes.CIdAccessManager* _Src) {
-        AppDomain.GkTypes.CIdAccessManager* _Temp = _Pdest;
+            Selsavio.GkTypes.CIdAccessManager* _Pdest,
+            Selsavio.GkTypes.CIdAccessManager* _Src) {
+        Selsavio.GkTypes.CIdAccessManager* _Temp = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest == null) {
@@ -972,10 +972,10 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void CopyConstructAccessManagerB(
             std.NativeRecord31* _Alval,
-            AppDomain.GkTypes.CIdAccessManager* _Pdest,
-            AppDomain.GkTypes.CIdAccessManager* _Src) {
+            Selsavio.GkTypes.CIdAccessManager* _Pdest,
+            Selsavio.GkTypes.CIdAccessManager* _Src) {
         void* _Temp = ((void*)_Pdest);
-        AppDomain.GkTypes.CIdAccessManager* _Temp0 = _Pdest;
+        Selsavio.GkTypes.CIdAccessManager* _Temp0 = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest == null) {
@@ -1001,8 +1001,8 @@ internal partial class Module1 {
     /// <summary>
     /// Returns its argument unchanged.
     /// </summary>
-    internal static unsafe AppDomain.GkTypes.CIdModule* PassThroughModule(
-            AppDomain.GkTypes.CIdModule* _Val) {
+    internal static unsafe Selsavio.GkTypes.CIdModule* PassThroughModule(
+            Selsavio.GkTypes.CIdModule* _Val) {
         return _Val;
     }
     /// <summary>
@@ -1013,10 +1013,10 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void CopyConstructModule(
             std.CppValueCopy17* _Alval,
-            AppDomain.GkTypes.CIdModule* _Pdest,
-            AppDomain.GkTypes.CIdModule* _Src) {
+            Selsavio.GkTypes.CIdModule* _Pdest,
+            Selsavio.GkTypes.CIdModule* _Src) {
         void* _Temp = ((void*)_Pdest);
-        AppDomain.GkTypes.CIdModule* _Temp0 = _Pdest;
+        Selsavio.GkTypes.CIdModule* _Temp0 = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest == null) {

@@ -2,17 +2,17 @@
 
 internal partial class Module1
 {
-	internal static unsafe void CopyGoodsUnitPair(global::std.NativeRecord69* _Alval, global::AppDomain.GkTypes.CIdGoodsUnit* _Pdest, global::AppDomain.GkTypes.CIdGoodsUnit* _Src)
+	internal static unsafe void CopyGoodsUnitPair(global::std.NativeRecord69* _Alval, global::Selsavio.GkTypes.CIdGoodsUnit* _Pdest, global::Selsavio.GkTypes.CIdGoodsUnit* _Src)
 	{
-		global::AppDomain.GkTypes.CIdGoodsUnit* sourceTail;
-		global::AppDomain.GkTypes.CIdGoodsUnit* destinationCopy = _Pdest;
+		global::Selsavio.GkTypes.CIdGoodsUnit* sourceTail;
+		global::Selsavio.GkTypes.CIdGoodsUnit* destinationCopy = _Pdest;
 		bool constructed = false;
 		try
 		{
 			if (_Pdest != null)
 			{
 				*(int*)_Pdest = *(int*)_Src;
-				sourceTail = (global::AppDomain.GkTypes.CIdGoodsUnit*)((byte*)_Src + 4);
+				sourceTail = (global::Selsavio.GkTypes.CIdGoodsUnit*)((byte*)_Src + 4);
 				*(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
 			}
 			constructed = true;
@@ -25,21 +25,21 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdGoodsNode* AsGoodsNodePointer(global::AppDomain.GkTypes.CIdGoodsNode* _Val)
+	internal static unsafe global::Selsavio.GkTypes.CIdGoodsNode* AsGoodsNodePointer(global::Selsavio.GkTypes.CIdGoodsNode* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void CopyGoodsNodePair(global::std.NativeRecord70* _Alval, global::AppDomain.GkTypes.CIdGoodsNode* _Pdest, global::AppDomain.GkTypes.CIdGoodsNode* _Src)
+	internal static unsafe void CopyGoodsNodePair(global::std.NativeRecord70* _Alval, global::Selsavio.GkTypes.CIdGoodsNode* _Pdest, global::Selsavio.GkTypes.CIdGoodsNode* _Src)
 	{
-		global::AppDomain.GkTypes.CIdGoodsNode* sourceTail;
-		global::AppDomain.GkTypes.CIdGoodsNode* destinationCopy = _Pdest;
+		global::Selsavio.GkTypes.CIdGoodsNode* sourceTail;
+		global::Selsavio.GkTypes.CIdGoodsNode* destinationCopy = _Pdest;
 		bool constructed = false;
 		try
 		{
 			if (_Pdest != null)
 			{
 				*(int*)_Pdest = *(int*)_Src;
-				sourceTail = (global::AppDomain.GkTypes.CIdGoodsNode*)((byte*)_Src + 4);
+				sourceTail = (global::Selsavio.GkTypes.CIdGoodsNode*)((byte*)_Src + 4);
 				*(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
 			}
 			constructed = true;
@@ -52,21 +52,21 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdGkArchive* AsGkArchivePointer(global::AppDomain.GkTypes.CIdGkArchive* _Val)
+	internal static unsafe global::Selsavio.GkTypes.CIdGkArchive* AsGkArchivePointer(global::Selsavio.GkTypes.CIdGkArchive* _Val)
 	{
 		return _Val;
 	}
-	internal static unsafe void CopyGkArchivePair(global::std.CppValueCopy18* _Alval, global::AppDomain.GkTypes.CIdGkArchive* _Pdest, global::AppDomain.GkTypes.CIdGkArchive* _Src)
+	internal static unsafe void CopyGkArchivePair(global::std.CppValueCopy18* _Alval, global::Selsavio.GkTypes.CIdGkArchive* _Pdest, global::Selsavio.GkTypes.CIdGkArchive* _Src)
 	{
-		global::AppDomain.GkTypes.CIdGkArchive* sourceTail;
-		global::AppDomain.GkTypes.CIdGkArchive* destinationCopy = _Pdest;
+		global::Selsavio.GkTypes.CIdGkArchive* sourceTail;
+		global::Selsavio.GkTypes.CIdGkArchive* destinationCopy = _Pdest;
 		bool constructed = false;
 		try
 		{
 			if (_Pdest != null)
 			{
 				*(int*)_Pdest = *(int*)_Src;
-				sourceTail = (global::AppDomain.GkTypes.CIdGkArchive*)((byte*)_Src + 4);
+				sourceTail = (global::Selsavio.GkTypes.CIdGkArchive*)((byte*)_Src + 4);
 				*(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
 			}
 			constructed = true;
@@ -79,238 +79,238 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdSalesManager* CopySalesManagers(global::AppDomain.GkTypes.CIdSalesManager* _First, global::AppDomain.GkTypes.CIdSalesManager* _Last, global::AppDomain.GkTypes.CIdSalesManager* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdSalesManager* CopySalesManagers(global::Selsavio.GkTypes.CIdSalesManager* _First, global::Selsavio.GkTypes.CIdSalesManager* _Last, global::Selsavio.GkTypes.CIdSalesManager* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopySalesManagerRange(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdAccessManager* CopyAccessManagers(global::AppDomain.GkTypes.CIdAccessManager* _First, global::AppDomain.GkTypes.CIdAccessManager* _Last, global::AppDomain.GkTypes.CIdAccessManager* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdAccessManager* CopyAccessManagers(global::Selsavio.GkTypes.CIdAccessManager* _First, global::Selsavio.GkTypes.CIdAccessManager* _Last, global::Selsavio.GkTypes.CIdAccessManager* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyAccessManagerRange(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdUserActual* CopyUserActuals(global::AppDomain.GkTypes.CIdUserActual* _First, global::AppDomain.GkTypes.CIdUserActual* _Last, global::AppDomain.GkTypes.CIdUserActual* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdUserActual* CopyUserActuals(global::Selsavio.GkTypes.CIdUserActual* _First, global::Selsavio.GkTypes.CIdUserActual* _Last, global::Selsavio.GkTypes.CIdUserActual* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyUserActualRange(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdShift* CopyShifts(global::AppDomain.GkTypes.CIdShift* _First, global::AppDomain.GkTypes.CIdShift* _Last, global::AppDomain.GkTypes.CIdShift* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdShift* CopyShifts(global::Selsavio.GkTypes.CIdShift* _First, global::Selsavio.GkTypes.CIdShift* _Last, global::Selsavio.GkTypes.CIdShift* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveShiftEntries(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdUserToken* CopyUserTokens(global::AppDomain.GkTypes.CIdUserToken* _First, global::AppDomain.GkTypes.CIdUserToken* _Last, global::AppDomain.GkTypes.CIdUserToken* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdUserToken* CopyUserTokens(global::Selsavio.GkTypes.CIdUserToken* _First, global::Selsavio.GkTypes.CIdUserToken* _Last, global::Selsavio.GkTypes.CIdUserToken* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveUserTokens(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdPurchase* CopyPurchases(global::AppDomain.GkTypes.CIdPurchase* _First, global::AppDomain.GkTypes.CIdPurchase* _Last, global::AppDomain.GkTypes.CIdPurchase* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdPurchase* CopyPurchases(global::Selsavio.GkTypes.CIdPurchase* _First, global::Selsavio.GkTypes.CIdPurchase* _Last, global::Selsavio.GkTypes.CIdPurchase* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MovePurchases(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdCheque* CopyCheques(global::AppDomain.GkTypes.CIdCheque* _First, global::AppDomain.GkTypes.CIdCheque* _Last, global::AppDomain.GkTypes.CIdCheque* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdCheque* CopyCheques(global::Selsavio.GkTypes.CIdCheque* _First, global::Selsavio.GkTypes.CIdCheque* _Last, global::Selsavio.GkTypes.CIdCheque* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveCheques(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdBasket* CopyBaskets(global::AppDomain.GkTypes.CIdBasket* _First, global::AppDomain.GkTypes.CIdBasket* _Last, global::AppDomain.GkTypes.CIdBasket* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdBasket* CopyBaskets(global::Selsavio.GkTypes.CIdBasket* _First, global::Selsavio.GkTypes.CIdBasket* _Last, global::Selsavio.GkTypes.CIdBasket* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveBaskets(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdFuelKind* CopyFuelKinds(global::AppDomain.GkTypes.CIdFuelKind* _First, global::AppDomain.GkTypes.CIdFuelKind* _Last, global::AppDomain.GkTypes.CIdFuelKind* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdFuelKind* CopyFuelKinds(global::Selsavio.GkTypes.CIdFuelKind* _First, global::Selsavio.GkTypes.CIdFuelKind* _Last, global::Selsavio.GkTypes.CIdFuelKind* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveFuelKinds(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdGoods* CopyGoods(global::AppDomain.GkTypes.CIdGoods* _First, global::AppDomain.GkTypes.CIdGoods* _Last, global::AppDomain.GkTypes.CIdGoods* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdGoods* CopyGoods(global::Selsavio.GkTypes.CIdGoods* _First, global::Selsavio.GkTypes.CIdGoods* _Last, global::Selsavio.GkTypes.CIdGoods* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveGoods(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdFuelPump* CopyFuelPumps(global::AppDomain.GkTypes.CIdFuelPump* _First, global::AppDomain.GkTypes.CIdFuelPump* _Last, global::AppDomain.GkTypes.CIdFuelPump* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdFuelPump* CopyFuelPumps(global::Selsavio.GkTypes.CIdFuelPump* _First, global::Selsavio.GkTypes.CIdFuelPump* _Last, global::Selsavio.GkTypes.CIdFuelPump* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveFuelPumps(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdFuelNozzle* CopyFuelNozzles(global::AppDomain.GkTypes.CIdFuelNozzle* _First, global::AppDomain.GkTypes.CIdFuelNozzle* _Last, global::AppDomain.GkTypes.CIdFuelNozzle* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdFuelNozzle* CopyFuelNozzles(global::Selsavio.GkTypes.CIdFuelNozzle* _First, global::Selsavio.GkTypes.CIdFuelNozzle* _Last, global::Selsavio.GkTypes.CIdFuelNozzle* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveFuelNozzles(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdPayMode* CopyPayModes(global::AppDomain.GkTypes.CIdPayMode* _First, global::AppDomain.GkTypes.CIdPayMode* _Last, global::AppDomain.GkTypes.CIdPayMode* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdPayMode* CopyPayModes(global::Selsavio.GkTypes.CIdPayMode* _First, global::Selsavio.GkTypes.CIdPayMode* _Last, global::Selsavio.GkTypes.CIdPayMode* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MovePayModes(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdPayModeToken* CopyPayModeTokens(global::AppDomain.GkTypes.CIdPayModeToken* _First, global::AppDomain.GkTypes.CIdPayModeToken* _Last, global::AppDomain.GkTypes.CIdPayModeToken* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdPayModeToken* CopyPayModeTokens(global::Selsavio.GkTypes.CIdPayModeToken* _First, global::Selsavio.GkTypes.CIdPayModeToken* _Last, global::Selsavio.GkTypes.CIdPayModeToken* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MovePayModeTokens(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdActivePayment* CopyActivePayments(global::AppDomain.GkTypes.CIdActivePayment* _First, global::AppDomain.GkTypes.CIdActivePayment* _Last, global::AppDomain.GkTypes.CIdActivePayment* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdActivePayment* CopyActivePayments(global::Selsavio.GkTypes.CIdActivePayment* _First, global::Selsavio.GkTypes.CIdActivePayment* _Last, global::Selsavio.GkTypes.CIdActivePayment* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveActivePayments(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdPaymentSource* CopyPaymentSources(global::AppDomain.GkTypes.CIdPaymentSource* _First, global::AppDomain.GkTypes.CIdPaymentSource* _Last, global::AppDomain.GkTypes.CIdPaymentSource* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdPaymentSource* CopyPaymentSources(global::Selsavio.GkTypes.CIdPaymentSource* _First, global::Selsavio.GkTypes.CIdPaymentSource* _Last, global::Selsavio.GkTypes.CIdPaymentSource* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MovePaymentSources(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdFuelTank* CopyFuelTanks(global::AppDomain.GkTypes.CIdFuelTank* _First, global::AppDomain.GkTypes.CIdFuelTank* _Last, global::AppDomain.GkTypes.CIdFuelTank* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdFuelTank* CopyFuelTanks(global::Selsavio.GkTypes.CIdFuelTank* _First, global::Selsavio.GkTypes.CIdFuelTank* _Last, global::Selsavio.GkTypes.CIdFuelTank* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveFuelTanks(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdFuelLevelMeter* CopyFuelLevelMeters(global::AppDomain.GkTypes.CIdFuelLevelMeter* _First, global::AppDomain.GkTypes.CIdFuelLevelMeter* _Last, global::AppDomain.GkTypes.CIdFuelLevelMeter* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdFuelLevelMeter* CopyFuelLevelMeters(global::Selsavio.GkTypes.CIdFuelLevelMeter* _First, global::Selsavio.GkTypes.CIdFuelLevelMeter* _Last, global::Selsavio.GkTypes.CIdFuelLevelMeter* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveFuelLevelMeters(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdLmChannel* CopyLmChannels(global::AppDomain.GkTypes.CIdLmChannel* _First, global::AppDomain.GkTypes.CIdLmChannel* _Last, global::AppDomain.GkTypes.CIdLmChannel* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdLmChannel* CopyLmChannels(global::Selsavio.GkTypes.CIdLmChannel* _First, global::Selsavio.GkTypes.CIdLmChannel* _Last, global::Selsavio.GkTypes.CIdLmChannel* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveLmChannels(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdDepartment* CopyDepartments(global::AppDomain.GkTypes.CIdDepartment* _First, global::AppDomain.GkTypes.CIdDepartment* _Last, global::AppDomain.GkTypes.CIdDepartment* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdDepartment* CopyDepartments(global::Selsavio.GkTypes.CIdDepartment* _First, global::Selsavio.GkTypes.CIdDepartment* _Last, global::Selsavio.GkTypes.CIdDepartment* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.MoveDepartments(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdDepartmentObj* CopyDepartmentObjs(global::AppDomain.GkTypes.CIdDepartmentObj* _First, global::AppDomain.GkTypes.CIdDepartmentObj* _Last, global::AppDomain.GkTypes.CIdDepartmentObj* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdDepartmentObj* CopyDepartmentObjs(global::Selsavio.GkTypes.CIdDepartmentObj* _First, global::Selsavio.GkTypes.CIdDepartmentObj* _Last, global::Selsavio.GkTypes.CIdDepartmentObj* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyDepartmentRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdWorkPlace* CopyWorkPlaces(global::AppDomain.GkTypes.CIdWorkPlace* _First, global::AppDomain.GkTypes.CIdWorkPlace* _Last, global::AppDomain.GkTypes.CIdWorkPlace* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdWorkPlace* CopyWorkPlaces(global::Selsavio.GkTypes.CIdWorkPlace* _First, global::Selsavio.GkTypes.CIdWorkPlace* _Last, global::Selsavio.GkTypes.CIdWorkPlace* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyWorkPlaceRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdFiscalReg* CopyFiscalRegs(global::AppDomain.GkTypes.CIdFiscalReg* _First, global::AppDomain.GkTypes.CIdFiscalReg* _Last, global::AppDomain.GkTypes.CIdFiscalReg* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdFiscalReg* CopyFiscalRegs(global::Selsavio.GkTypes.CIdFiscalReg* _First, global::Selsavio.GkTypes.CIdFiscalReg* _Last, global::Selsavio.GkTypes.CIdFiscalReg* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyFiscalRegisterRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdScanner* CopyScanners(global::AppDomain.GkTypes.CIdScanner* _First, global::AppDomain.GkTypes.CIdScanner* _Last, global::AppDomain.GkTypes.CIdScanner* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdScanner* CopyScanners(global::Selsavio.GkTypes.CIdScanner* _First, global::Selsavio.GkTypes.CIdScanner* _Last, global::Selsavio.GkTypes.CIdScanner* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyScannerRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdPumpChannel* CopyPumpChannels(global::AppDomain.GkTypes.CIdPumpChannel* _First, global::AppDomain.GkTypes.CIdPumpChannel* _Last, global::AppDomain.GkTypes.CIdPumpChannel* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdPumpChannel* CopyPumpChannels(global::Selsavio.GkTypes.CIdPumpChannel* _First, global::Selsavio.GkTypes.CIdPumpChannel* _Last, global::Selsavio.GkTypes.CIdPumpChannel* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyPumpChannelRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdDiscount* CopyDiscounts(global::AppDomain.GkTypes.CIdDiscount* _First, global::AppDomain.GkTypes.CIdDiscount* _Last, global::AppDomain.GkTypes.CIdDiscount* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdDiscount* CopyDiscounts(global::Selsavio.GkTypes.CIdDiscount* _First, global::Selsavio.GkTypes.CIdDiscount* _Last, global::Selsavio.GkTypes.CIdDiscount* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyDiscountRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdComputer* CopyComputers(global::AppDomain.GkTypes.CIdComputer* _First, global::AppDomain.GkTypes.CIdComputer* _Last, global::AppDomain.GkTypes.CIdComputer* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdComputer* CopyComputers(global::Selsavio.GkTypes.CIdComputer* _First, global::Selsavio.GkTypes.CIdComputer* _Last, global::Selsavio.GkTypes.CIdComputer* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyComputerRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdAccessRole* CopyAccessRoles(global::AppDomain.GkTypes.CIdAccessRole* _First, global::AppDomain.GkTypes.CIdAccessRole* _Last, global::AppDomain.GkTypes.CIdAccessRole* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdAccessRole* CopyAccessRoles(global::Selsavio.GkTypes.CIdAccessRole* _First, global::Selsavio.GkTypes.CIdAccessRole* _Last, global::Selsavio.GkTypes.CIdAccessRole* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyAccessRoleRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdTradeDisplay* CopyTradeDisplays(global::AppDomain.GkTypes.CIdTradeDisplay* _First, global::AppDomain.GkTypes.CIdTradeDisplay* _Last, global::AppDomain.GkTypes.CIdTradeDisplay* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdTradeDisplay* CopyTradeDisplays(global::Selsavio.GkTypes.CIdTradeDisplay* _First, global::Selsavio.GkTypes.CIdTradeDisplay* _Last, global::Selsavio.GkTypes.CIdTradeDisplay* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyTradeDisplayRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdGkDocument* CopyGkDocuments(global::AppDomain.GkTypes.CIdGkDocument* _First, global::AppDomain.GkTypes.CIdGkDocument* _Last, global::AppDomain.GkTypes.CIdGkDocument* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdGkDocument* CopyGkDocuments(global::Selsavio.GkTypes.CIdGkDocument* _First, global::Selsavio.GkTypes.CIdGkDocument* _Last, global::Selsavio.GkTypes.CIdGkDocument* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyGkDocumentRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdBankCardTerminal* CopyBankCardTerminals(global::AppDomain.GkTypes.CIdBankCardTerminal* _First, global::AppDomain.GkTypes.CIdBankCardTerminal* _Last, global::AppDomain.GkTypes.CIdBankCardTerminal* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdBankCardTerminal* CopyBankCardTerminals(global::Selsavio.GkTypes.CIdBankCardTerminal* _First, global::Selsavio.GkTypes.CIdBankCardTerminal* _Last, global::Selsavio.GkTypes.CIdBankCardTerminal* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyBankCardTerminalRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdGkTerminal* CopyGkTerminals(global::AppDomain.GkTypes.CIdGkTerminal* _First, global::AppDomain.GkTypes.CIdGkTerminal* _Last, global::AppDomain.GkTypes.CIdGkTerminal* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdGkTerminal* CopyGkTerminals(global::Selsavio.GkTypes.CIdGkTerminal* _First, global::Selsavio.GkTypes.CIdGkTerminal* _Last, global::Selsavio.GkTypes.CIdGkTerminal* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyGkTerminalRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdUnitController* CopyUnitControllers(global::AppDomain.GkTypes.CIdUnitController* _First, global::AppDomain.GkTypes.CIdUnitController* _Last, global::AppDomain.GkTypes.CIdUnitController* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdUnitController* CopyUnitControllers(global::Selsavio.GkTypes.CIdUnitController* _First, global::Selsavio.GkTypes.CIdUnitController* _Last, global::Selsavio.GkTypes.CIdUnitController* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyUnitControllerRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdBarcodeCollector* CopyBarcodeCollectors(global::AppDomain.GkTypes.CIdBarcodeCollector* _First, global::AppDomain.GkTypes.CIdBarcodeCollector* _Last, global::AppDomain.GkTypes.CIdBarcodeCollector* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdBarcodeCollector* CopyBarcodeCollectors(global::Selsavio.GkTypes.CIdBarcodeCollector* _First, global::Selsavio.GkTypes.CIdBarcodeCollector* _Last, global::Selsavio.GkTypes.CIdBarcodeCollector* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyBarcodeCollectorRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdBillAcceptor* CopyBillAcceptors(global::AppDomain.GkTypes.CIdBillAcceptor* _First, global::AppDomain.GkTypes.CIdBillAcceptor* _Last, global::AppDomain.GkTypes.CIdBillAcceptor* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdBillAcceptor* CopyBillAcceptors(global::Selsavio.GkTypes.CIdBillAcceptor* _First, global::Selsavio.GkTypes.CIdBillAcceptor* _Last, global::Selsavio.GkTypes.CIdBillAcceptor* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyBillAcceptorRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdMisc* CopyMiscItems(global::AppDomain.GkTypes.CIdMisc* _First, global::AppDomain.GkTypes.CIdMisc* _Last, global::AppDomain.GkTypes.CIdMisc* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdMisc* CopyMiscItems(global::Selsavio.GkTypes.CIdMisc* _First, global::Selsavio.GkTypes.CIdMisc* _Last, global::Selsavio.GkTypes.CIdMisc* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyMiscRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdReport* CopyReports(global::AppDomain.GkTypes.CIdReport* _First, global::AppDomain.GkTypes.CIdReport* _Last, global::AppDomain.GkTypes.CIdReport* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdReport* CopyReports(global::Selsavio.GkTypes.CIdReport* _First, global::Selsavio.GkTypes.CIdReport* _Last, global::Selsavio.GkTypes.CIdReport* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyReportRecords(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdReportForm* CopyReportForms(global::AppDomain.GkTypes.CIdReportForm* _First, global::AppDomain.GkTypes.CIdReportForm* _Last, global::AppDomain.GkTypes.CIdReportForm* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdReportForm* CopyReportForms(global::Selsavio.GkTypes.CIdReportForm* _First, global::Selsavio.GkTypes.CIdReportForm* _Last, global::Selsavio.GkTypes.CIdReportForm* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyRangeReportForm(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdLocalCard* CopyLocalCards(global::AppDomain.GkTypes.CIdLocalCard* _First, global::AppDomain.GkTypes.CIdLocalCard* _Last, global::AppDomain.GkTypes.CIdLocalCard* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdLocalCard* CopyLocalCards(global::Selsavio.GkTypes.CIdLocalCard* _First, global::Selsavio.GkTypes.CIdLocalCard* _Last, global::Selsavio.GkTypes.CIdLocalCard* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyRangeLocalCard(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdLocalCardGroup* CopyLocalCardGroups(global::AppDomain.GkTypes.CIdLocalCardGroup* _First, global::AppDomain.GkTypes.CIdLocalCardGroup* _Last, global::AppDomain.GkTypes.CIdLocalCardGroup* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdLocalCardGroup* CopyLocalCardGroups(global::Selsavio.GkTypes.CIdLocalCardGroup* _First, global::Selsavio.GkTypes.CIdLocalCardGroup* _Last, global::Selsavio.GkTypes.CIdLocalCardGroup* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyRangeLocalCardGroup(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdPinPad* CopyPinPads(global::AppDomain.GkTypes.CIdPinPad* _First, global::AppDomain.GkTypes.CIdPinPad* _Last, global::AppDomain.GkTypes.CIdPinPad* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdPinPad* CopyPinPads(global::Selsavio.GkTypes.CIdPinPad* _First, global::Selsavio.GkTypes.CIdPinPad* _Last, global::Selsavio.GkTypes.CIdPinPad* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyRangePinPad(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdTsTerminal* CopyTsTerminals(global::AppDomain.GkTypes.CIdTsTerminal* _First, global::AppDomain.GkTypes.CIdTsTerminal* _Last, global::AppDomain.GkTypes.CIdTsTerminal* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdTsTerminal* CopyTsTerminals(global::Selsavio.GkTypes.CIdTsTerminal* _First, global::Selsavio.GkTypes.CIdTsTerminal* _Last, global::Selsavio.GkTypes.CIdTsTerminal* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyRangeTsTerminal(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdGoodsCountry* CopyGoodsCountries(global::AppDomain.GkTypes.CIdGoodsCountry* _First, global::AppDomain.GkTypes.CIdGoodsCountry* _Last, global::AppDomain.GkTypes.CIdGoodsCountry* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdGoodsCountry* CopyGoodsCountries(global::Selsavio.GkTypes.CIdGoodsCountry* _First, global::Selsavio.GkTypes.CIdGoodsCountry* _Last, global::Selsavio.GkTypes.CIdGoodsCountry* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyRangeGoodsCountry(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdGoodsUnit* CopyGoodsUnits(global::AppDomain.GkTypes.CIdGoodsUnit* _First, global::AppDomain.GkTypes.CIdGoodsUnit* _Last, global::AppDomain.GkTypes.CIdGoodsUnit* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdGoodsUnit* CopyGoodsUnits(global::Selsavio.GkTypes.CIdGoodsUnit* _First, global::Selsavio.GkTypes.CIdGoodsUnit* _Last, global::Selsavio.GkTypes.CIdGoodsUnit* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyRangeGoodsUnit(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdGoodsNode* CopyGoodsNodes(global::AppDomain.GkTypes.CIdGoodsNode* _First, global::AppDomain.GkTypes.CIdGoodsNode* _Last, global::AppDomain.GkTypes.CIdGoodsNode* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdGoodsNode* CopyGoodsNodes(global::Selsavio.GkTypes.CIdGoodsNode* _First, global::Selsavio.GkTypes.CIdGoodsNode* _Last, global::Selsavio.GkTypes.CIdGoodsNode* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyRangeGoodsNode(_First, _Last, _Dest, _Unchecked_type);
 	}
-	internal static unsafe global::AppDomain.GkTypes.CIdGkArchive* CopyGkArchives(global::AppDomain.GkTypes.CIdGkArchive* _First, global::AppDomain.GkTypes.CIdGkArchive* _Last, global::AppDomain.GkTypes.CIdGkArchive* _Dest)
+	internal static unsafe global::Selsavio.GkTypes.CIdGkArchive* CopyGkArchives(global::Selsavio.GkTypes.CIdGkArchive* _First, global::Selsavio.GkTypes.CIdGkArchive* _Last, global::Selsavio.GkTypes.CIdGkArchive* _Dest)
 	{
 		global::std._Nonscalar_ptr_iterator_tag _Unchecked_type = default(global::std._Nonscalar_ptr_iterator_tag);
 		return global::Module1.CopyRangeGkArchive(_First, _Last, _Dest, _Unchecked_type);
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsPresenceAbsent(global::AppDomain.GkTypes.IdPairH* a)
+	internal static unsafe bool IsPresenceAbsent(global::Selsavio.GkTypes.IdPairH* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -325,7 +325,7 @@ internal partial class Module1
 		return !unset;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsCellLive(global::AppDomain.GkTypes.IdPairG* a)
+	internal static unsafe bool IsCellLive(global::Selsavio.GkTypes.IdPairG* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -339,20 +339,20 @@ internal partial class Module1
 		}
 		return unset;
 	}
-	internal static unsafe global::AppDomain.GkTypes.IdPairG* ClearCellFlag(global::AppDomain.GkTypes.IdPairG* a)
+	internal static unsafe global::Selsavio.GkTypes.IdPairG* ClearCellFlag(global::Selsavio.GkTypes.IdPairG* a)
 	{
 		*((int*)a + 1) &= -2;
 		return a;
 	}
-	internal static unsafe global::System.UInt32 GetCellRaw(global::AppDomain.GkTypes.IdPairG* a)
+	internal static unsafe global::System.UInt32 GetCellRaw(global::Selsavio.GkTypes.IdPairG* a)
 	{
 		return *(global::System.UInt32*)a;
 	}
-	internal static unsafe void SetCellRaw(global::AppDomain.GkTypes.IdPairG* a, global::System.UInt32* Val)
+	internal static unsafe void SetCellRaw(global::Selsavio.GkTypes.IdPairG* a, global::System.UInt32* Val)
 	{
 		*(global::System.UInt32*)a = *Val;
 	}
-	internal static unsafe void SetCellFlag(global::AppDomain.GkTypes.IdPairG* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+	internal static unsafe void SetCellFlag(global::Selsavio.GkTypes.IdPairG* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 	{
 		int stateBit;
 		if (!fState)
@@ -367,7 +367,7 @@ internal partial class Module1
 		*flags ^= (*flags ^ stateBit) & 1;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsSlotEmpty(global::AppDomain.GkTypes.FlaggedSlot* a)
+	internal static unsafe bool IsSlotEmpty(global::Selsavio.GkTypes.FlaggedSlot* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -382,7 +382,7 @@ internal partial class Module1
 		return !unset;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsRecordLive(global::AppDomain.GkTypes.FlaggedRecord* a)
+	internal static unsafe bool IsRecordLive(global::Selsavio.GkTypes.FlaggedRecord* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -396,20 +396,20 @@ internal partial class Module1
 		}
 		return unset;
 	}
-	internal static unsafe global::AppDomain.GkTypes.FlaggedRecord* ClearRecordFlag(global::AppDomain.GkTypes.FlaggedRecord* a)
+	internal static unsafe global::Selsavio.GkTypes.FlaggedRecord* ClearRecordFlag(global::Selsavio.GkTypes.FlaggedRecord* a)
 	{
 		*((int*)a + 1) &= -2;
 		return a;
 	}
-	internal static unsafe global::System.UInt32 GetRecordRaw(global::AppDomain.GkTypes.FlaggedRecord* a)
+	internal static unsafe global::System.UInt32 GetRecordRaw(global::Selsavio.GkTypes.FlaggedRecord* a)
 	{
 		return *(global::System.UInt32*)a;
 	}
-	internal static unsafe void SetRecordRaw(global::AppDomain.GkTypes.FlaggedRecord* a, global::System.UInt32* Val)
+	internal static unsafe void SetRecordRaw(global::Selsavio.GkTypes.FlaggedRecord* a, global::System.UInt32* Val)
 	{
 		*(global::System.UInt32*)a = *Val;
 	}
-	internal static unsafe void SetRecordFlag(global::AppDomain.GkTypes.FlaggedRecord* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+	internal static unsafe void SetRecordFlag(global::Selsavio.GkTypes.FlaggedRecord* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 	{
 		int stateBit;
 		if (!fState)
@@ -424,7 +424,7 @@ internal partial class Module1
 		*flags ^= (*flags ^ stateBit) & 1;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsEntryEmpty(global::AppDomain.GkTypes.FlaggedEntry* a)
+	internal static unsafe bool IsEntryEmpty(global::Selsavio.GkTypes.FlaggedEntry* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -439,7 +439,7 @@ internal partial class Module1
 		return !unset;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsBlockLive(global::AppDomain.GkTypes.FlaggedBlock* a)
+	internal static unsafe bool IsBlockLive(global::Selsavio.GkTypes.FlaggedBlock* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -453,20 +453,20 @@ internal partial class Module1
 		}
 		return unset;
 	}
-	internal static unsafe global::AppDomain.GkTypes.FlaggedBlock* ClearBlockFlag(global::AppDomain.GkTypes.FlaggedBlock* a)
+	internal static unsafe global::Selsavio.GkTypes.FlaggedBlock* ClearBlockFlag(global::Selsavio.GkTypes.FlaggedBlock* a)
 	{
 		*((int*)a + 1) &= -2;
 		return a;
 	}
-	internal static unsafe global::System.UInt32 GetBlockRaw(global::AppDomain.GkTypes.FlaggedBlock* a)
+	internal static unsafe global::System.UInt32 GetBlockRaw(global::Selsavio.GkTypes.FlaggedBlock* a)
 	{
 		return *(global::System.UInt32*)a;
 	}
-	internal static unsafe void SetBlockRaw(global::AppDomain.GkTypes.FlaggedBlock* a, global::System.UInt32* Val)
+	internal static unsafe void SetBlockRaw(global::Selsavio.GkTypes.FlaggedBlock* a, global::System.UInt32* Val)
 	{
 		*(global::System.UInt32*)a = *Val;
 	}
-	internal static unsafe void SetBlockFlag(global::AppDomain.GkTypes.FlaggedBlock* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+	internal static unsafe void SetBlockFlag(global::Selsavio.GkTypes.FlaggedBlock* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 	{
 		int stateBit;
 		if (!fState)
@@ -481,7 +481,7 @@ internal partial class Module1
 		*flags ^= (*flags ^ stateBit) & 1;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsNodeEmpty(global::AppDomain.GkTypes.FlaggedNode* a)
+	internal static unsafe bool IsNodeEmpty(global::Selsavio.GkTypes.FlaggedNode* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -496,7 +496,7 @@ internal partial class Module1
 		return !unset;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsHandleLive(global::AppDomain.GkTypes.FlaggedHandle* a)
+	internal static unsafe bool IsHandleLive(global::Selsavio.GkTypes.FlaggedHandle* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -510,20 +510,20 @@ internal partial class Module1
 		}
 		return unset;
 	}
-	internal static unsafe global::AppDomain.GkTypes.FlaggedHandle* ClearHandleFlag(global::AppDomain.GkTypes.FlaggedHandle* a)
+	internal static unsafe global::Selsavio.GkTypes.FlaggedHandle* ClearHandleFlag(global::Selsavio.GkTypes.FlaggedHandle* a)
 	{
 		*((int*)a + 1) &= -2;
 		return a;
 	}
-	internal static unsafe global::System.UInt32 GetHandleRaw(global::AppDomain.GkTypes.FlaggedHandle* a)
+	internal static unsafe global::System.UInt32 GetHandleRaw(global::Selsavio.GkTypes.FlaggedHandle* a)
 	{
 		return *(global::System.UInt32*)a;
 	}
-	internal static unsafe void SetHandleRaw(global::AppDomain.GkTypes.FlaggedHandle* a, global::System.UInt32* Val)
+	internal static unsafe void SetHandleRaw(global::Selsavio.GkTypes.FlaggedHandle* a, global::System.UInt32* Val)
 	{
 		*(global::System.UInt32*)a = *Val;
 	}
-	internal static unsafe void SetHandleFlag(global::AppDomain.GkTypes.FlaggedHandle* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+	internal static unsafe void SetHandleFlag(global::Selsavio.GkTypes.FlaggedHandle* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 	{
 		int stateBit;
 		if (!fState)
@@ -538,7 +538,7 @@ internal partial class Module1
 		*flags ^= (*flags ^ stateBit) & 1;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsTagEmpty(global::AppDomain.GkTypes.FlaggedTag* a)
+	internal static unsafe bool IsTagEmpty(global::Selsavio.GkTypes.FlaggedTag* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -553,7 +553,7 @@ internal partial class Module1
 		return !unset;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsLinkLive(global::AppDomain.GkTypes.FlaggedLink* a)
+	internal static unsafe bool IsLinkLive(global::Selsavio.GkTypes.FlaggedLink* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -567,20 +567,20 @@ internal partial class Module1
 		}
 		return unset;
 	}
-	internal static unsafe global::AppDomain.GkTypes.FlaggedLink* ClearLinkFlag(global::AppDomain.GkTypes.FlaggedLink* a)
+	internal static unsafe global::Selsavio.GkTypes.FlaggedLink* ClearLinkFlag(global::Selsavio.GkTypes.FlaggedLink* a)
 	{
 		*((int*)a + 1) &= -2;
 		return a;
 	}
-	internal static unsafe global::System.UInt32 GetLinkRaw(global::AppDomain.GkTypes.FlaggedLink* a)
+	internal static unsafe global::System.UInt32 GetLinkRaw(global::Selsavio.GkTypes.FlaggedLink* a)
 	{
 		return *(global::System.UInt32*)a;
 	}
-	internal static unsafe void SetLinkRaw(global::AppDomain.GkTypes.FlaggedLink* a, global::System.UInt32* Val)
+	internal static unsafe void SetLinkRaw(global::Selsavio.GkTypes.FlaggedLink* a, global::System.UInt32* Val)
 	{
 		*(global::System.UInt32*)a = *Val;
 	}
-	internal static unsafe void SetLinkFlag(global::AppDomain.GkTypes.FlaggedLink* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+	internal static unsafe void SetLinkFlag(global::Selsavio.GkTypes.FlaggedLink* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 	{
 		int stateBit;
 		if (!fState)
@@ -595,7 +595,7 @@ internal partial class Module1
 		*flags ^= (*flags ^ stateBit) & 1;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsMarkEmpty(global::AppDomain.GkTypes.FlaggedMark* a)
+	internal static unsafe bool IsMarkEmpty(global::Selsavio.GkTypes.FlaggedMark* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -610,7 +610,7 @@ internal partial class Module1
 		return !unset;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsCursorLive(global::AppDomain.GkTypes.FlaggedCursor* a)
+	internal static unsafe bool IsCursorLive(global::Selsavio.GkTypes.FlaggedCursor* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);
@@ -624,20 +624,20 @@ internal partial class Module1
 		}
 		return unset;
 	}
-	internal static unsafe global::AppDomain.GkTypes.FlaggedCursor* ClearCursorFlag(global::AppDomain.GkTypes.FlaggedCursor* a)
+	internal static unsafe global::Selsavio.GkTypes.FlaggedCursor* ClearCursorFlag(global::Selsavio.GkTypes.FlaggedCursor* a)
 	{
 		*((int*)a + 1) &= -2;
 		return a;
 	}
-	internal static unsafe global::System.UInt32 GetCursorRaw(global::AppDomain.GkTypes.FlaggedCursor* a)
+	internal static unsafe global::System.UInt32 GetCursorRaw(global::Selsavio.GkTypes.FlaggedCursor* a)
 	{
 		return *(global::System.UInt32*)a;
 	}
-	internal static unsafe void SetCursorRaw(global::AppDomain.GkTypes.FlaggedCursor* a, global::System.UInt32* Val)
+	internal static unsafe void SetCursorRaw(global::Selsavio.GkTypes.FlaggedCursor* a, global::System.UInt32* Val)
 	{
 		*(global::System.UInt32*)a = *Val;
 	}
-	internal static unsafe void SetCursorFlag(global::AppDomain.GkTypes.FlaggedCursor* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+	internal static unsafe void SetCursorFlag(global::Selsavio.GkTypes.FlaggedCursor* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 	{
 		int stateBit;
 		if (!fState)
@@ -652,7 +652,7 @@ internal partial class Module1
 		*flags ^= (*flags ^ stateBit) & 1;
 	}
 	[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsTokenEmpty(global::AppDomain.GkTypes.FlaggedToken* a)
+	internal static unsafe bool IsTokenEmpty(global::Selsavio.GkTypes.FlaggedToken* a)
 	{
 		bool unset;
 		int flags = *((int*)a + 1);

@@ -3,7 +3,7 @@ using System;
 partial class Module1
 {
     
-    internal static unsafe bool LedgerIsShared(AppDomain.GkTypes.FuelNozzleBase* item) {
+    internal static unsafe bool LedgerIsShared(Selsavio.GkTypes.FuelNozzleBase* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -12,21 +12,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.FuelNozzleBase* LedgerClearLock(AppDomain.GkTypes.FuelNozzleBase* item) {
+    internal static unsafe Selsavio.GkTypes.FuelNozzleBase* LedgerClearLock(Selsavio.GkTypes.FuelNozzleBase* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint LedgerGetRaw(AppDomain.GkTypes.FuelNozzleBase* item) {
+    internal static unsafe uint LedgerGetRaw(Selsavio.GkTypes.FuelNozzleBase* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void LedgerSetRaw(AppDomain.GkTypes.FuelNozzleBase* item, uint* Val) {
+    internal static unsafe void LedgerSetRaw(Selsavio.GkTypes.FuelNozzleBase* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void LedgerSetLocked(AppDomain.GkTypes.FuelNozzleBase* item, bool fState) {
+    internal static unsafe void LedgerSetLocked(Selsavio.GkTypes.FuelNozzleBase* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -36,7 +36,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool SlotIsExclusive(AppDomain.GkTypes.MeasureHandleA* item) {
+    internal static unsafe bool SlotIsExclusive(Selsavio.GkTypes.MeasureHandleA* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -45,7 +45,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool CellIsShared(AppDomain.GkTypes.Cell* item) {
+    internal static unsafe bool CellIsShared(Selsavio.GkTypes.Cell* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -54,21 +54,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.Cell* CellClearLock(AppDomain.GkTypes.Cell* item) {
+    internal static unsafe Selsavio.GkTypes.Cell* CellClearLock(Selsavio.GkTypes.Cell* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint CellGetRaw(AppDomain.GkTypes.Cell* item) {
+    internal static unsafe uint CellGetRaw(Selsavio.GkTypes.Cell* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void CellSetRaw(AppDomain.GkTypes.Cell* item, uint* Val) {
+    internal static unsafe void CellSetRaw(Selsavio.GkTypes.Cell* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void CellSetLocked(AppDomain.GkTypes.Cell* item, bool fState) {
+    internal static unsafe void CellSetLocked(Selsavio.GkTypes.Cell* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -78,7 +78,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool TileIsExclusive(AppDomain.GkTypes.MeasureHandleB* item) {
+    internal static unsafe bool TileIsExclusive(Selsavio.GkTypes.MeasureHandleB* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -87,7 +87,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool NodeIsShared(AppDomain.GkTypes.IdRecord09* item) {
+    internal static unsafe bool NodeIsShared(Selsavio.GkTypes.IdRecord09* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -96,21 +96,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.IdRecord09* NodeClearLock(AppDomain.GkTypes.IdRecord09* item) {
+    internal static unsafe Selsavio.GkTypes.IdRecord09* NodeClearLock(Selsavio.GkTypes.IdRecord09* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint NodeGetRaw(AppDomain.GkTypes.IdRecord09* item) {
+    internal static unsafe uint NodeGetRaw(Selsavio.GkTypes.IdRecord09* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void NodeSetRaw(AppDomain.GkTypes.IdRecord09* item, uint* Val) {
+    internal static unsafe void NodeSetRaw(Selsavio.GkTypes.IdRecord09* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void NodeSetLocked(AppDomain.GkTypes.IdRecord09* item, bool fState) {
+    internal static unsafe void NodeSetLocked(Selsavio.GkTypes.IdRecord09* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -120,7 +120,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool BucketIsExclusive(AppDomain.GkTypes.BarcodeCollectorValue* item) {
+    internal static unsafe bool BucketIsExclusive(Selsavio.GkTypes.BarcodeCollectorValue* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -129,7 +129,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool FrameIsShared(AppDomain.GkTypes.BarcodeCollectorBase* item) {
+    internal static unsafe bool FrameIsShared(Selsavio.GkTypes.BarcodeCollectorBase* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -138,21 +138,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.BarcodeCollectorBase* FrameClearLock(AppDomain.GkTypes.BarcodeCollectorBase* item) {
+    internal static unsafe Selsavio.GkTypes.BarcodeCollectorBase* FrameClearLock(Selsavio.GkTypes.BarcodeCollectorBase* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint FrameGetRaw(AppDomain.GkTypes.BarcodeCollectorBase* item) {
+    internal static unsafe uint FrameGetRaw(Selsavio.GkTypes.BarcodeCollectorBase* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void FrameSetRaw(AppDomain.GkTypes.BarcodeCollectorBase* item, uint* Val) {
+    internal static unsafe void FrameSetRaw(Selsavio.GkTypes.BarcodeCollectorBase* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void FrameSetLocked(AppDomain.GkTypes.BarcodeCollectorBase* item, bool fState) {
+    internal static unsafe void FrameSetLocked(Selsavio.GkTypes.BarcodeCollectorBase* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -162,7 +162,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool LaneIsExclusive(AppDomain.GkTypes.BankCardTerminalValue* item) {
+    internal static unsafe bool LaneIsExclusive(Selsavio.GkTypes.BankCardTerminalValue* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -171,7 +171,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool TokenIsShared(AppDomain.GkTypes.BankCardTerminalBase* item) {
+    internal static unsafe bool TokenIsShared(Selsavio.GkTypes.BankCardTerminalBase* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -180,21 +180,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.BankCardTerminalBase* TokenClearLock(AppDomain.GkTypes.BankCardTerminalBase* item) {
+    internal static unsafe Selsavio.GkTypes.BankCardTerminalBase* TokenClearLock(Selsavio.GkTypes.BankCardTerminalBase* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint TokenGetRaw(AppDomain.GkTypes.BankCardTerminalBase* item) {
+    internal static unsafe uint TokenGetRaw(Selsavio.GkTypes.BankCardTerminalBase* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void TokenSetRaw(AppDomain.GkTypes.BankCardTerminalBase* item, uint* Val) {
+    internal static unsafe void TokenSetRaw(Selsavio.GkTypes.BankCardTerminalBase* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void TokenSetLocked(AppDomain.GkTypes.BankCardTerminalBase* item, bool fState) {
+    internal static unsafe void TokenSetLocked(Selsavio.GkTypes.BankCardTerminalBase* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -204,7 +204,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool TicketIsExclusive(AppDomain.GkTypes.BillAcceptorValue* item) {
+    internal static unsafe bool TicketIsExclusive(Selsavio.GkTypes.BillAcceptorValue* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -213,7 +213,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool ChunkIsShared(AppDomain.GkTypes.BillAcceptorBase* item) {
+    internal static unsafe bool ChunkIsShared(Selsavio.GkTypes.BillAcceptorBase* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -222,21 +222,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.BillAcceptorBase* ChunkClearLock(AppDomain.GkTypes.BillAcceptorBase* item) {
+    internal static unsafe Selsavio.GkTypes.BillAcceptorBase* ChunkClearLock(Selsavio.GkTypes.BillAcceptorBase* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint ChunkGetRaw(AppDomain.GkTypes.BillAcceptorBase* item) {
+    internal static unsafe uint ChunkGetRaw(Selsavio.GkTypes.BillAcceptorBase* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void ChunkSetRaw(AppDomain.GkTypes.BillAcceptorBase* item, uint* Val) {
+    internal static unsafe void ChunkSetRaw(Selsavio.GkTypes.BillAcceptorBase* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void ChunkSetLocked(AppDomain.GkTypes.BillAcceptorBase* item, bool fState) {
+    internal static unsafe void ChunkSetLocked(Selsavio.GkTypes.BillAcceptorBase* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -246,7 +246,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool PacketIsExclusive(AppDomain.GkTypes.MeasureHandleF* item) {
+    internal static unsafe bool PacketIsExclusive(Selsavio.GkTypes.MeasureHandleF* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -255,7 +255,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool MarkerIsShared(AppDomain.GkTypes.IdRecord13* item) {
+    internal static unsafe bool MarkerIsShared(Selsavio.GkTypes.IdRecord13* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -264,21 +264,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.IdRecord13* MarkerClearLock(AppDomain.GkTypes.IdRecord13* item) {
+    internal static unsafe Selsavio.GkTypes.IdRecord13* MarkerClearLock(Selsavio.GkTypes.IdRecord13* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint MarkerGetRaw(AppDomain.GkTypes.IdRecord13* item) {
+    internal static unsafe uint MarkerGetRaw(Selsavio.GkTypes.IdRecord13* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void MarkerSetRaw(AppDomain.GkTypes.IdRecord13* item, uint* Val) {
+    internal static unsafe void MarkerSetRaw(Selsavio.GkTypes.IdRecord13* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void MarkerSetLocked(AppDomain.GkTypes.IdRecord13* item, bool fState) {
+    internal static unsafe void MarkerSetLocked(Selsavio.GkTypes.IdRecord13* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -288,7 +288,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool SampleIsExclusive(AppDomain.GkTypes.MeasureHandleG* item) {
+    internal static unsafe bool SampleIsExclusive(Selsavio.GkTypes.MeasureHandleG* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -297,7 +297,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool VaultIsShared(AppDomain.GkTypes.IdRecord14* item) {
+    internal static unsafe bool VaultIsShared(Selsavio.GkTypes.IdRecord14* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -306,21 +306,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.IdRecord14* VaultClearLock(AppDomain.GkTypes.IdRecord14* item) {
+    internal static unsafe Selsavio.GkTypes.IdRecord14* VaultClearLock(Selsavio.GkTypes.IdRecord14* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint VaultGetRaw(AppDomain.GkTypes.IdRecord14* item) {
+    internal static unsafe uint VaultGetRaw(Selsavio.GkTypes.IdRecord14* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void VaultSetRaw(AppDomain.GkTypes.IdRecord14* item, uint* Val) {
+    internal static unsafe void VaultSetRaw(Selsavio.GkTypes.IdRecord14* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void VaultSetLocked(AppDomain.GkTypes.IdRecord14* item, bool fState) {
+    internal static unsafe void VaultSetLocked(Selsavio.GkTypes.IdRecord14* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -330,7 +330,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool PocketIsExclusive(AppDomain.GkTypes.MeasureHandleH* item) {
+    internal static unsafe bool PocketIsExclusive(Selsavio.GkTypes.MeasureHandleH* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -339,7 +339,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool RelayIsShared(AppDomain.GkTypes.IdRecord15* item) {
+    internal static unsafe bool RelayIsShared(Selsavio.GkTypes.IdRecord15* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -348,21 +348,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.IdRecord15* RelayClearLock(AppDomain.GkTypes.IdRecord15* item) {
+    internal static unsafe Selsavio.GkTypes.IdRecord15* RelayClearLock(Selsavio.GkTypes.IdRecord15* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint RelayGetRaw(AppDomain.GkTypes.IdRecord15* item) {
+    internal static unsafe uint RelayGetRaw(Selsavio.GkTypes.IdRecord15* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void RelaySetRaw(AppDomain.GkTypes.IdRecord15* item, uint* Val) {
+    internal static unsafe void RelaySetRaw(Selsavio.GkTypes.IdRecord15* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void RelaySetLocked(AppDomain.GkTypes.IdRecord15* item, bool fState) {
+    internal static unsafe void RelaySetLocked(Selsavio.GkTypes.IdRecord15* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -372,7 +372,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool BeaconIsExclusive(AppDomain.GkTypes.Beacon* item) {
+    internal static unsafe bool BeaconIsExclusive(Selsavio.GkTypes.Beacon* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -381,7 +381,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool AnchorIsShared(AppDomain.GkTypes.Anchor* item) {
+    internal static unsafe bool AnchorIsShared(Selsavio.GkTypes.Anchor* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -390,21 +390,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.Anchor* AnchorClearLock(AppDomain.GkTypes.Anchor* item) {
+    internal static unsafe Selsavio.GkTypes.Anchor* AnchorClearLock(Selsavio.GkTypes.Anchor* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint AnchorGetRaw(AppDomain.GkTypes.Anchor* item) {
+    internal static unsafe uint AnchorGetRaw(Selsavio.GkTypes.Anchor* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void AnchorSetRaw(AppDomain.GkTypes.Anchor* item, uint* Val) {
+    internal static unsafe void AnchorSetRaw(Selsavio.GkTypes.Anchor* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void AnchorSetLocked(AppDomain.GkTypes.Anchor* item, bool fState) {
+    internal static unsafe void AnchorSetLocked(Selsavio.GkTypes.Anchor* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -414,7 +414,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool HingeIsExclusive(AppDomain.GkTypes.DiscountValue* item) {
+    internal static unsafe bool HingeIsExclusive(Selsavio.GkTypes.DiscountValue* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -423,7 +423,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool SpoolIsShared(AppDomain.GkTypes.DiscountBase* item) {
+    internal static unsafe bool SpoolIsShared(Selsavio.GkTypes.DiscountBase* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -432,21 +432,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.DiscountBase* SpoolClearLock(AppDomain.GkTypes.DiscountBase* item) {
+    internal static unsafe Selsavio.GkTypes.DiscountBase* SpoolClearLock(Selsavio.GkTypes.DiscountBase* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint SpoolGetRaw(AppDomain.GkTypes.DiscountBase* item) {
+    internal static unsafe uint SpoolGetRaw(Selsavio.GkTypes.DiscountBase* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void SpoolSetRaw(AppDomain.GkTypes.DiscountBase* item, uint* Val) {
+    internal static unsafe void SpoolSetRaw(Selsavio.GkTypes.DiscountBase* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void SpoolSetLocked(AppDomain.GkTypes.DiscountBase* item, bool fState) {
+    internal static unsafe void SpoolSetLocked(Selsavio.GkTypes.DiscountBase* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -456,7 +456,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool WickIsExclusive(AppDomain.GkTypes.DepartmentValue* item) {
+    internal static unsafe bool WickIsExclusive(Selsavio.GkTypes.DepartmentValue* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -465,7 +465,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool QuillIsShared(AppDomain.GkTypes.ConnectorInfo* item) {
+    internal static unsafe bool QuillIsShared(Selsavio.GkTypes.ConnectorInfo* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -474,21 +474,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.ConnectorInfo* QuillClearLock(AppDomain.GkTypes.ConnectorInfo* item) {
+    internal static unsafe Selsavio.GkTypes.ConnectorInfo* QuillClearLock(Selsavio.GkTypes.ConnectorInfo* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint QuillGetRaw(AppDomain.GkTypes.ConnectorInfo* item) {
+    internal static unsafe uint QuillGetRaw(Selsavio.GkTypes.ConnectorInfo* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void QuillSetRaw(AppDomain.GkTypes.ConnectorInfo* item, uint* Val) {
+    internal static unsafe void QuillSetRaw(Selsavio.GkTypes.ConnectorInfo* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void QuillSetLocked(AppDomain.GkTypes.ConnectorInfo* item, bool fState) {
+    internal static unsafe void QuillSetLocked(Selsavio.GkTypes.ConnectorInfo* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -498,7 +498,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool RivetIsExclusive(AppDomain.GkTypes.DepartmentObjValue* item) {
+    internal static unsafe bool RivetIsExclusive(Selsavio.GkTypes.DepartmentObjValue* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -507,7 +507,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool StaveIsShared(AppDomain.GkTypes.DepartmentObjBase* item) {
+    internal static unsafe bool StaveIsShared(Selsavio.GkTypes.DepartmentObjBase* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -516,21 +516,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.DepartmentObjBase* StaveClearLock(AppDomain.GkTypes.DepartmentObjBase* item) {
+    internal static unsafe Selsavio.GkTypes.DepartmentObjBase* StaveClearLock(Selsavio.GkTypes.DepartmentObjBase* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint StaveGetRaw(AppDomain.GkTypes.DepartmentObjBase* item) {
+    internal static unsafe uint StaveGetRaw(Selsavio.GkTypes.DepartmentObjBase* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void StaveSetRaw(AppDomain.GkTypes.DepartmentObjBase* item, uint* Val) {
+    internal static unsafe void StaveSetRaw(Selsavio.GkTypes.DepartmentObjBase* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void StaveSetLocked(AppDomain.GkTypes.DepartmentObjBase* item, bool fState) {
+    internal static unsafe void StaveSetLocked(Selsavio.GkTypes.DepartmentObjBase* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -540,7 +540,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool GasketIsExclusive(AppDomain.GkTypes.IdPairF* item) {
+    internal static unsafe bool GasketIsExclusive(Selsavio.GkTypes.IdPairF* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -549,7 +549,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool LintelIsShared(AppDomain.GkTypes.IdPairE* item) {
+    internal static unsafe bool LintelIsShared(Selsavio.GkTypes.IdPairE* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -558,21 +558,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.IdPairE* LintelClearLock(AppDomain.GkTypes.IdPairE* item) {
+    internal static unsafe Selsavio.GkTypes.IdPairE* LintelClearLock(Selsavio.GkTypes.IdPairE* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint LintelGetRaw(AppDomain.GkTypes.IdPairE* item) {
+    internal static unsafe uint LintelGetRaw(Selsavio.GkTypes.IdPairE* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void LintelSetRaw(AppDomain.GkTypes.IdPairE* item, uint* Val) {
+    internal static unsafe void LintelSetRaw(Selsavio.GkTypes.IdPairE* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void LintelSetLocked(AppDomain.GkTypes.IdPairE* item, bool fState) {
+    internal static unsafe void LintelSetLocked(Selsavio.GkTypes.IdPairE* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -582,7 +582,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool MantleIsExclusive(AppDomain.GkTypes.BasketIdStorage* item) {
+    internal static unsafe bool MantleIsExclusive(Selsavio.GkTypes.BasketIdStorage* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -591,7 +591,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool SpindleIsShared(AppDomain.GkTypes.BasketIdSnapshot* item) {
+    internal static unsafe bool SpindleIsShared(Selsavio.GkTypes.BasketIdSnapshot* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -600,21 +600,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.BasketIdSnapshot* SpindleClearLock(AppDomain.GkTypes.BasketIdSnapshot* item) {
+    internal static unsafe Selsavio.GkTypes.BasketIdSnapshot* SpindleClearLock(Selsavio.GkTypes.BasketIdSnapshot* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint SpindleGetRaw(AppDomain.GkTypes.BasketIdSnapshot* item) {
+    internal static unsafe uint SpindleGetRaw(Selsavio.GkTypes.BasketIdSnapshot* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void SpindleSetRaw(AppDomain.GkTypes.BasketIdSnapshot* item, uint* Val) {
+    internal static unsafe void SpindleSetRaw(Selsavio.GkTypes.BasketIdSnapshot* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void SpindleSetLocked(AppDomain.GkTypes.BasketIdSnapshot* item, bool fState) {
+    internal static unsafe void SpindleSetLocked(Selsavio.GkTypes.BasketIdSnapshot* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -624,7 +624,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool CrateIsExclusive(AppDomain.GkTypes.Crate* item) {
+    internal static unsafe bool CrateIsExclusive(Selsavio.GkTypes.Crate* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -633,7 +633,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool FiberIsShared(AppDomain.GkTypes.Fiber* item) {
+    internal static unsafe bool FiberIsShared(Selsavio.GkTypes.Fiber* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -642,21 +642,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.Fiber* FiberClearLock(AppDomain.GkTypes.Fiber* item) {
+    internal static unsafe Selsavio.GkTypes.Fiber* FiberClearLock(Selsavio.GkTypes.Fiber* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint FiberGetRaw(AppDomain.GkTypes.Fiber* item) {
+    internal static unsafe uint FiberGetRaw(Selsavio.GkTypes.Fiber* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void FiberSetRaw(AppDomain.GkTypes.Fiber* item, uint* Val) {
+    internal static unsafe void FiberSetRaw(Selsavio.GkTypes.Fiber* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void FiberSetLocked(AppDomain.GkTypes.Fiber* item, bool fState) {
+    internal static unsafe void FiberSetLocked(Selsavio.GkTypes.Fiber* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -666,7 +666,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool VialIsExclusive(AppDomain.GkTypes.MeasureKindsKey25* item) {
+    internal static unsafe bool VialIsExclusive(Selsavio.GkTypes.MeasureKindsKey25* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -675,7 +675,7 @@ partial class Module1
         return ((((byte)(result)) == 0 ? 1 : 0))!=0;
     }
     
-    internal static unsafe bool BeamIsShared(AppDomain.GkTypes.Beam* item) {
+    internal static unsafe bool BeamIsShared(Selsavio.GkTypes.Beam* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);
@@ -684,21 +684,21 @@ partial class Module1
         return (result)!=0;
     }
     
-    internal static unsafe AppDomain.GkTypes.Beam* BeamClearLock(AppDomain.GkTypes.Beam* item) {
+    internal static unsafe Selsavio.GkTypes.Beam* BeamClearLock(Selsavio.GkTypes.Beam* item) {
         *(int*)((System.IntPtr)(item) + 4) = *(int*)((System.IntPtr)(item) + 4) & -2;
          return item;
     }
     
-    internal static unsafe uint BeamGetRaw(AppDomain.GkTypes.Beam* item) {
+    internal static unsafe uint BeamGetRaw(Selsavio.GkTypes.Beam* item) {
         return (uint)(*(int*)(item));
     }
     
-    internal static unsafe void BeamSetRaw(AppDomain.GkTypes.Beam* item, uint* Val) {
+    internal static unsafe void BeamSetRaw(Selsavio.GkTypes.Beam* item, uint* Val) {
         *(int*)(item) = *(int*)(Val);
         
     }
     
-    internal static unsafe void BeamSetLocked(AppDomain.GkTypes.Beam* item, bool fState) {
+    internal static unsafe void BeamSetLocked(Selsavio.GkTypes.Beam* item, bool fState) {
         int value;
         int bit;
         if ( (fState==false)) bit=0;
@@ -708,7 +708,7 @@ partial class Module1
         
     }
     
-    internal static unsafe bool CaskIsExclusive(AppDomain.GkTypes.ActivePaymentIdStorage* item) {
+    internal static unsafe bool CaskIsExclusive(Selsavio.GkTypes.ActivePaymentIdStorage* item) {
         int result;
         int flags;
         flags = *(int*)((System.IntPtr)(item) + 4);

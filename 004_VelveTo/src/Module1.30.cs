@@ -1,6 +1,6 @@
 internal unsafe partial class Module1
 {
-	internal static bool IsActiveA(AppDomain.GkTypes.ActivePaymentIdSnapshot* cell)
+	internal static bool IsActiveA(Selsavio.GkTypes.ActivePaymentIdSnapshot* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -15,23 +15,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.ActivePaymentIdSnapshot* ClearFlagA(AppDomain.GkTypes.ActivePaymentIdSnapshot* cell)
+	internal static Selsavio.GkTypes.ActivePaymentIdSnapshot* ClearFlagA(Selsavio.GkTypes.ActivePaymentIdSnapshot* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawA(AppDomain.GkTypes.ActivePaymentIdSnapshot* cell)
+	internal static uint GetRawA(Selsavio.GkTypes.ActivePaymentIdSnapshot* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawA(AppDomain.GkTypes.ActivePaymentIdSnapshot* cell, uint* Val)
+	internal static void SetRawA(Selsavio.GkTypes.ActivePaymentIdSnapshot* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagA(AppDomain.GkTypes.ActivePaymentIdSnapshot* cell, bool fState)
+	internal static void SetFlagA(Selsavio.GkTypes.ActivePaymentIdSnapshot* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -46,7 +46,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveB(AppDomain.GkTypes.IdPairD* cell)
+	internal static bool IsInactiveB(Selsavio.GkTypes.IdPairD* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -61,7 +61,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveC(AppDomain.GkTypes.IdPairC* cell)
+	internal static bool IsActiveC(Selsavio.GkTypes.IdPairC* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -76,23 +76,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.IdPairC* ClearFlagC(AppDomain.GkTypes.IdPairC* cell)
+	internal static Selsavio.GkTypes.IdPairC* ClearFlagC(Selsavio.GkTypes.IdPairC* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawC(AppDomain.GkTypes.IdPairC* cell)
+	internal static uint GetRawC(Selsavio.GkTypes.IdPairC* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawC(AppDomain.GkTypes.IdPairC* cell, uint* Val)
+	internal static void SetRawC(Selsavio.GkTypes.IdPairC* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagC(AppDomain.GkTypes.IdPairC* cell, bool fState)
+	internal static void SetFlagC(Selsavio.GkTypes.IdPairC* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -107,7 +107,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveD(AppDomain.GkTypes.FlaggedCellD* cell)
+	internal static bool IsInactiveD(Selsavio.GkTypes.FlaggedCellD* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -122,7 +122,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveE(AppDomain.GkTypes.FlaggedCellE* cell)
+	internal static bool IsActiveE(Selsavio.GkTypes.FlaggedCellE* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -137,23 +137,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellE* ClearFlagE(AppDomain.GkTypes.FlaggedCellE* cell)
+	internal static Selsavio.GkTypes.FlaggedCellE* ClearFlagE(Selsavio.GkTypes.FlaggedCellE* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawE(AppDomain.GkTypes.FlaggedCellE* cell)
+	internal static uint GetRawE(Selsavio.GkTypes.FlaggedCellE* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawE(AppDomain.GkTypes.FlaggedCellE* cell, uint* Val)
+	internal static void SetRawE(Selsavio.GkTypes.FlaggedCellE* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagE(AppDomain.GkTypes.FlaggedCellE* cell, bool fState)
+	internal static void SetFlagE(Selsavio.GkTypes.FlaggedCellE* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -168,7 +168,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveF(AppDomain.GkTypes.IdPairB* cell)
+	internal static bool IsInactiveF(Selsavio.GkTypes.IdPairB* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -183,7 +183,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveG(AppDomain.GkTypes.IdPairA* cell)
+	internal static bool IsActiveG(Selsavio.GkTypes.IdPairA* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -198,23 +198,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.IdPairA* ClearFlagG(AppDomain.GkTypes.IdPairA* cell)
+	internal static Selsavio.GkTypes.IdPairA* ClearFlagG(Selsavio.GkTypes.IdPairA* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawG(AppDomain.GkTypes.IdPairA* cell)
+	internal static uint GetRawG(Selsavio.GkTypes.IdPairA* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawG(AppDomain.GkTypes.IdPairA* cell, uint* Val)
+	internal static void SetRawG(Selsavio.GkTypes.IdPairA* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagG(AppDomain.GkTypes.IdPairA* cell, bool fState)
+	internal static void SetFlagG(Selsavio.GkTypes.IdPairA* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -229,7 +229,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveH(AppDomain.GkTypes.FlaggedCellH* cell)
+	internal static bool IsInactiveH(Selsavio.GkTypes.FlaggedCellH* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -244,7 +244,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveI(AppDomain.GkTypes.FlaggedCellI* cell)
+	internal static bool IsActiveI(Selsavio.GkTypes.FlaggedCellI* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -259,23 +259,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellI* ClearFlagI(AppDomain.GkTypes.FlaggedCellI* cell)
+	internal static Selsavio.GkTypes.FlaggedCellI* ClearFlagI(Selsavio.GkTypes.FlaggedCellI* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawI(AppDomain.GkTypes.FlaggedCellI* cell)
+	internal static uint GetRawI(Selsavio.GkTypes.FlaggedCellI* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawI(AppDomain.GkTypes.FlaggedCellI* cell, uint* Val)
+	internal static void SetRawI(Selsavio.GkTypes.FlaggedCellI* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagI(AppDomain.GkTypes.FlaggedCellI* cell, bool fState)
+	internal static void SetFlagI(Selsavio.GkTypes.FlaggedCellI* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -290,7 +290,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveJ(AppDomain.GkTypes.FlaggedCellJ* cell)
+	internal static bool IsInactiveJ(Selsavio.GkTypes.FlaggedCellJ* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -305,7 +305,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveK(AppDomain.GkTypes.FlaggedCellK* cell)
+	internal static bool IsActiveK(Selsavio.GkTypes.FlaggedCellK* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -320,23 +320,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellK* ClearFlagK(AppDomain.GkTypes.FlaggedCellK* cell)
+	internal static Selsavio.GkTypes.FlaggedCellK* ClearFlagK(Selsavio.GkTypes.FlaggedCellK* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawK(AppDomain.GkTypes.FlaggedCellK* cell)
+	internal static uint GetRawK(Selsavio.GkTypes.FlaggedCellK* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawK(AppDomain.GkTypes.FlaggedCellK* cell, uint* Val)
+	internal static void SetRawK(Selsavio.GkTypes.FlaggedCellK* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagK(AppDomain.GkTypes.FlaggedCellK* cell, bool fState)
+	internal static void SetFlagK(Selsavio.GkTypes.FlaggedCellK* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -351,7 +351,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveL(AppDomain.GkTypes.IdPairJ* cell)
+	internal static bool IsInactiveL(Selsavio.GkTypes.IdPairJ* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -366,7 +366,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveM(AppDomain.GkTypes.IdPairI* cell)
+	internal static bool IsActiveM(Selsavio.GkTypes.IdPairI* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -381,23 +381,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.IdPairI* ClearFlagM(AppDomain.GkTypes.IdPairI* cell)
+	internal static Selsavio.GkTypes.IdPairI* ClearFlagM(Selsavio.GkTypes.IdPairI* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawM(AppDomain.GkTypes.IdPairI* cell)
+	internal static uint GetRawM(Selsavio.GkTypes.IdPairI* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawM(AppDomain.GkTypes.IdPairI* cell, uint* Val)
+	internal static void SetRawM(Selsavio.GkTypes.IdPairI* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagM(AppDomain.GkTypes.IdPairI* cell, bool fState)
+	internal static void SetFlagM(Selsavio.GkTypes.IdPairI* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -412,7 +412,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveN(AppDomain.GkTypes.FlaggedCellN* cell)
+	internal static bool IsInactiveN(Selsavio.GkTypes.FlaggedCellN* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -427,7 +427,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveO(AppDomain.GkTypes.FlaggedCellO* cell)
+	internal static bool IsActiveO(Selsavio.GkTypes.FlaggedCellO* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -442,23 +442,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellO* ClearFlagO(AppDomain.GkTypes.FlaggedCellO* cell)
+	internal static Selsavio.GkTypes.FlaggedCellO* ClearFlagO(Selsavio.GkTypes.FlaggedCellO* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawO(AppDomain.GkTypes.FlaggedCellO* cell)
+	internal static uint GetRawO(Selsavio.GkTypes.FlaggedCellO* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawO(AppDomain.GkTypes.FlaggedCellO* cell, uint* Val)
+	internal static void SetRawO(Selsavio.GkTypes.FlaggedCellO* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagO(AppDomain.GkTypes.FlaggedCellO* cell, bool fState)
+	internal static void SetFlagO(Selsavio.GkTypes.FlaggedCellO* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -473,7 +473,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveP(AppDomain.GkTypes.FlaggedCellP* cell)
+	internal static bool IsInactiveP(Selsavio.GkTypes.FlaggedCellP* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -488,7 +488,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveQ(AppDomain.GkTypes.FlaggedCellQ* cell)
+	internal static bool IsActiveQ(Selsavio.GkTypes.FlaggedCellQ* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -503,23 +503,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellQ* ClearFlagQ(AppDomain.GkTypes.FlaggedCellQ* cell)
+	internal static Selsavio.GkTypes.FlaggedCellQ* ClearFlagQ(Selsavio.GkTypes.FlaggedCellQ* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawQ(AppDomain.GkTypes.FlaggedCellQ* cell)
+	internal static uint GetRawQ(Selsavio.GkTypes.FlaggedCellQ* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawQ(AppDomain.GkTypes.FlaggedCellQ* cell, uint* Val)
+	internal static void SetRawQ(Selsavio.GkTypes.FlaggedCellQ* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagQ(AppDomain.GkTypes.FlaggedCellQ* cell, bool fState)
+	internal static void SetFlagQ(Selsavio.GkTypes.FlaggedCellQ* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -534,7 +534,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveR(AppDomain.GkTypes.FlaggedCellR* cell)
+	internal static bool IsInactiveR(Selsavio.GkTypes.FlaggedCellR* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -549,7 +549,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveS(AppDomain.GkTypes.FlaggedCellS* cell)
+	internal static bool IsActiveS(Selsavio.GkTypes.FlaggedCellS* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -564,23 +564,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellS* ClearFlagS(AppDomain.GkTypes.FlaggedCellS* cell)
+	internal static Selsavio.GkTypes.FlaggedCellS* ClearFlagS(Selsavio.GkTypes.FlaggedCellS* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawS(AppDomain.GkTypes.FlaggedCellS* cell)
+	internal static uint GetRawS(Selsavio.GkTypes.FlaggedCellS* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawS(AppDomain.GkTypes.FlaggedCellS* cell, uint* Val)
+	internal static void SetRawS(Selsavio.GkTypes.FlaggedCellS* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagS(AppDomain.GkTypes.FlaggedCellS* cell, bool fState)
+	internal static void SetFlagS(Selsavio.GkTypes.FlaggedCellS* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -595,13 +595,13 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static AppDomain.GkTypes.MeasureSpec* ClearFlagT(AppDomain.GkTypes.MeasureSpec* cell)
+	internal static Selsavio.GkTypes.MeasureSpec* ClearFlagT(Selsavio.GkTypes.MeasureSpec* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static bool IsInactiveU(AppDomain.GkTypes.AccessManagerIdStorage* cell)
+	internal static bool IsInactiveU(Selsavio.GkTypes.AccessManagerIdStorage* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -616,7 +616,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveV(AppDomain.GkTypes.AccessManagerIdSnapshot* cell)
+	internal static bool IsActiveV(Selsavio.GkTypes.AccessManagerIdSnapshot* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -631,23 +631,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.AccessManagerIdSnapshot* ClearFlagV(AppDomain.GkTypes.AccessManagerIdSnapshot* cell)
+	internal static Selsavio.GkTypes.AccessManagerIdSnapshot* ClearFlagV(Selsavio.GkTypes.AccessManagerIdSnapshot* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawV(AppDomain.GkTypes.AccessManagerIdSnapshot* cell)
+	internal static uint GetRawV(Selsavio.GkTypes.AccessManagerIdSnapshot* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawV(AppDomain.GkTypes.AccessManagerIdSnapshot* cell, uint* Val)
+	internal static void SetRawV(Selsavio.GkTypes.AccessManagerIdSnapshot* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagV(AppDomain.GkTypes.AccessManagerIdSnapshot* cell, bool fState)
+	internal static void SetFlagV(Selsavio.GkTypes.AccessManagerIdSnapshot* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -662,7 +662,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveW(AppDomain.GkTypes.FlaggedCellW* cell)
+	internal static bool IsInactiveW(Selsavio.GkTypes.FlaggedCellW* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -677,7 +677,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveX(AppDomain.GkTypes.FlaggedCellX* cell)
+	internal static bool IsActiveX(Selsavio.GkTypes.FlaggedCellX* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -692,23 +692,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellX* ClearFlagX(AppDomain.GkTypes.FlaggedCellX* cell)
+	internal static Selsavio.GkTypes.FlaggedCellX* ClearFlagX(Selsavio.GkTypes.FlaggedCellX* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawX(AppDomain.GkTypes.FlaggedCellX* cell)
+	internal static uint GetRawX(Selsavio.GkTypes.FlaggedCellX* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawX(AppDomain.GkTypes.FlaggedCellX* cell, uint* Val)
+	internal static void SetRawX(Selsavio.GkTypes.FlaggedCellX* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagX(AppDomain.GkTypes.FlaggedCellX* cell, bool fState)
+	internal static void SetFlagX(Selsavio.GkTypes.FlaggedCellX* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -723,7 +723,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveY(AppDomain.GkTypes.FlaggedCellY* cell)
+	internal static bool IsInactiveY(Selsavio.GkTypes.FlaggedCellY* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -738,7 +738,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveZ(AppDomain.GkTypes.FlaggedCellZ* cell)
+	internal static bool IsActiveZ(Selsavio.GkTypes.FlaggedCellZ* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -753,23 +753,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellZ* ClearFlagZ(AppDomain.GkTypes.FlaggedCellZ* cell)
+	internal static Selsavio.GkTypes.FlaggedCellZ* ClearFlagZ(Selsavio.GkTypes.FlaggedCellZ* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawZ(AppDomain.GkTypes.FlaggedCellZ* cell)
+	internal static uint GetRawZ(Selsavio.GkTypes.FlaggedCellZ* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawZ(AppDomain.GkTypes.FlaggedCellZ* cell, uint* Val)
+	internal static void SetRawZ(Selsavio.GkTypes.FlaggedCellZ* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagZ(AppDomain.GkTypes.FlaggedCellZ* cell, bool fState)
+	internal static void SetFlagZ(Selsavio.GkTypes.FlaggedCellZ* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -784,7 +784,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveAA(AppDomain.GkTypes.FlaggedCellAA* cell)
+	internal static bool IsInactiveAA(Selsavio.GkTypes.FlaggedCellAA* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -799,7 +799,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveAB(AppDomain.GkTypes.FlaggedCellAB* cell)
+	internal static bool IsActiveAB(Selsavio.GkTypes.FlaggedCellAB* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -814,23 +814,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellAB* ClearFlagAB(AppDomain.GkTypes.FlaggedCellAB* cell)
+	internal static Selsavio.GkTypes.FlaggedCellAB* ClearFlagAB(Selsavio.GkTypes.FlaggedCellAB* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawAB(AppDomain.GkTypes.FlaggedCellAB* cell)
+	internal static uint GetRawAB(Selsavio.GkTypes.FlaggedCellAB* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawAB(AppDomain.GkTypes.FlaggedCellAB* cell, uint* Val)
+	internal static void SetRawAB(Selsavio.GkTypes.FlaggedCellAB* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagAB(AppDomain.GkTypes.FlaggedCellAB* cell, bool fState)
+	internal static void SetFlagAB(Selsavio.GkTypes.FlaggedCellAB* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -845,7 +845,7 @@ internal unsafe partial class Module1
 		*(int*)((nint)cell + 4) ^= (*(int*)((nint)cell + 4) ^ bit) & 1;
 	}
 
-	internal static bool IsInactiveAC(AppDomain.GkTypes.FlaggedCellAC* cell)
+	internal static bool IsInactiveAC(Selsavio.GkTypes.FlaggedCellAC* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -860,7 +860,7 @@ internal unsafe partial class Module1
 		return (byte)((byte)result == 0 ? 1 : 0) != 0;
 	}
 
-	internal static bool IsActiveAD(AppDomain.GkTypes.FlaggedCellAD* cell)
+	internal static bool IsActiveAD(Selsavio.GkTypes.FlaggedCellAD* cell)
 	{
 		int result;
 		int flags = *(int*)((nint)cell + 4);
@@ -875,23 +875,23 @@ internal unsafe partial class Module1
 		return ((byte)result != 0 ? true : false);
 	}
 
-	internal static AppDomain.GkTypes.FlaggedCellAD* ClearFlagAD(AppDomain.GkTypes.FlaggedCellAD* cell)
+	internal static Selsavio.GkTypes.FlaggedCellAD* ClearFlagAD(Selsavio.GkTypes.FlaggedCellAD* cell)
 	{
 		*(int*)((nint)cell + 4) &= -2;
 		return cell;
 	}
 
-	internal static uint GetRawAD(AppDomain.GkTypes.FlaggedCellAD* cell)
+	internal static uint GetRawAD(Selsavio.GkTypes.FlaggedCellAD* cell)
 	{
 		return (uint)(*(int*)cell);
 	}
 
-	internal static void SetRawAD(AppDomain.GkTypes.FlaggedCellAD* cell, uint* Val)
+	internal static void SetRawAD(Selsavio.GkTypes.FlaggedCellAD* cell, uint* Val)
 	{
 		*(int*)cell = *(int*)Val;
 	}
 
-	internal static void SetFlagAD(AppDomain.GkTypes.FlaggedCellAD* cell, bool fState)
+	internal static void SetFlagAD(Selsavio.GkTypes.FlaggedCellAD* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -930,7 +930,7 @@ internal unsafe partial class Module1
 		return inRange != 0;
 	}
 
-	internal static bool IsActivePA(AppDomain.GkTypes.ConnSlot* cell)
+	internal static bool IsActivePA(Selsavio.GkTypes.ConnSlot* cell)
 	{
 		int result;
 		int flags = *(int*)cell;
@@ -945,17 +945,17 @@ internal unsafe partial class Module1
 		return (byte)result != 0;
 	}
 
-	internal static uint GetValuePA(AppDomain.GkTypes.ConnSlot* cell)
+	internal static uint GetValuePA(Selsavio.GkTypes.ConnSlot* cell)
 	{
 		return (uint)((uint)(*(int*)cell >> 1) & 32767u);
 	}
 
-	internal static void SetValuePA(AppDomain.GkTypes.ConnSlot* cell, uint* Val)
+	internal static void SetValuePA(Selsavio.GkTypes.ConnSlot* cell, uint* Val)
 	{
 		*(int*)cell ^= (*(int*)Val << 1 ^ *(int*)cell) & 65534;
 	}
 
-	internal static void SetFlagPA(AppDomain.GkTypes.ConnSlot* cell, bool fState)
+	internal static void SetFlagPA(Selsavio.GkTypes.ConnSlot* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -994,7 +994,7 @@ internal unsafe partial class Module1
 		return inRange != 0;
 	}
 
-	internal static bool IsActivePB(AppDomain.GkTypes.FieldBlock02* cell)
+	internal static bool IsActivePB(Selsavio.GkTypes.FieldBlock02* cell)
 	{
 		int result;
 		int flags = *(int*)cell;
@@ -1009,17 +1009,17 @@ internal unsafe partial class Module1
 		return (byte)result != 0;
 	}
 
-	internal static uint GetValuePB(AppDomain.GkTypes.FieldBlock02* cell)
+	internal static uint GetValuePB(Selsavio.GkTypes.FieldBlock02* cell)
 	{
 		return (uint)((uint)(*(int*)cell >> 1) & 32767u);
 	}
 
-	internal static void SetValuePB(AppDomain.GkTypes.FieldBlock02* cell, uint* Val)
+	internal static void SetValuePB(Selsavio.GkTypes.FieldBlock02* cell, uint* Val)
 	{
 		*(int*)cell ^= (*(int*)Val << 1 ^ *(int*)cell) & 65534;
 	}
 
-	internal static void SetFlagPB(AppDomain.GkTypes.FieldBlock02* cell, bool fState)
+	internal static void SetFlagPB(Selsavio.GkTypes.FieldBlock02* cell, bool fState)
 	{
 		int state;
 		if (!fState)
@@ -1058,7 +1058,7 @@ internal unsafe partial class Module1
 		return inRange != 0;
 	}
 
-	internal static bool IsActivePC(AppDomain.GkTypes.FieldBlock03* cell)
+	internal static bool IsActivePC(Selsavio.GkTypes.FieldBlock03* cell)
 	{
 		int result;
 		int flags = *(int*)cell;
@@ -1073,7 +1073,7 @@ internal unsafe partial class Module1
 		return (byte)result != 0;
 	}
 
-	internal static uint GetValuePC(AppDomain.GkTypes.FieldBlock03* cell)
+	internal static uint GetValuePC(Selsavio.GkTypes.FieldBlock03* cell)
 	{
 		return (uint)((uint)(*(int*)cell >> 1) & 32767u);
 	}

@@ -1,9 +1,9 @@
 internal partial class Module1
 {
-	internal unsafe static void CopyConstructDiscount(std.NativeRecord52* allocator, AppDomain.GkTypes.CIdDiscount* _Ptr, AppDomain.GkTypes.CIdDiscount* _Val)
+	internal unsafe static void CopyConstructDiscount(std.NativeRecord52* allocator, Selsavio.GkTypes.CIdDiscount* _Ptr, Selsavio.GkTypes.CIdDiscount* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdDiscount* target = _Ptr;
+		Selsavio.GkTypes.CIdDiscount* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -14,7 +14,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdDiscount* second = (AppDomain.GkTypes.CIdDiscount*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdDiscount* second = (Selsavio.GkTypes.CIdDiscount*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -25,9 +25,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignDiscount(std.NativeRecord52* allocator, AppDomain.GkTypes.CIdDiscount* _Ptr, AppDomain.GkTypes.CIdDiscount* _Val)
+	internal unsafe static void CopyAssignDiscount(std.NativeRecord52* allocator, Selsavio.GkTypes.CIdDiscount* _Ptr, Selsavio.GkTypes.CIdDiscount* _Val)
 	{
-		AppDomain.GkTypes.CIdDiscount* target = _Ptr;
+		Selsavio.GkTypes.CIdDiscount* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -38,7 +38,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdDiscount* second = (AppDomain.GkTypes.CIdDiscount*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdDiscount* second = (Selsavio.GkTypes.CIdDiscount*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -49,10 +49,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructComputer(std.NativeRecord53* allocator, AppDomain.GkTypes.CIdComputer* _Ptr, AppDomain.GkTypes.CIdComputer* _Val)
+	internal unsafe static void CopyConstructComputer(std.NativeRecord53* allocator, Selsavio.GkTypes.CIdComputer* _Ptr, Selsavio.GkTypes.CIdComputer* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdComputer* target = _Ptr;
+		Selsavio.GkTypes.CIdComputer* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -63,7 +63,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdComputer* second = (AppDomain.GkTypes.CIdComputer*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdComputer* second = (Selsavio.GkTypes.CIdComputer*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -74,9 +74,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignComputer(std.NativeRecord53* allocator, AppDomain.GkTypes.CIdComputer* _Ptr, AppDomain.GkTypes.CIdComputer* _Val)
+	internal unsafe static void CopyAssignComputer(std.NativeRecord53* allocator, Selsavio.GkTypes.CIdComputer* _Ptr, Selsavio.GkTypes.CIdComputer* _Val)
 	{
-		AppDomain.GkTypes.CIdComputer* target = _Ptr;
+		Selsavio.GkTypes.CIdComputer* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -87,7 +87,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdComputer* second = (AppDomain.GkTypes.CIdComputer*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdComputer* second = (Selsavio.GkTypes.CIdComputer*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -98,10 +98,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructAccessRole(std.NativeRecord54* allocator, AppDomain.GkTypes.CIdAccessRole* _Ptr, AppDomain.GkTypes.CIdAccessRole* _Val)
+	internal unsafe static void CopyConstructAccessRole(std.NativeRecord54* allocator, Selsavio.GkTypes.CIdAccessRole* _Ptr, Selsavio.GkTypes.CIdAccessRole* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdAccessRole* target = _Ptr;
+		Selsavio.GkTypes.CIdAccessRole* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -112,7 +112,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdAccessRole* second = (AppDomain.GkTypes.CIdAccessRole*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdAccessRole* second = (Selsavio.GkTypes.CIdAccessRole*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -123,9 +123,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignAccessRole(std.NativeRecord54* allocator, AppDomain.GkTypes.CIdAccessRole* _Ptr, AppDomain.GkTypes.CIdAccessRole* _Val)
+	internal unsafe static void CopyAssignAccessRole(std.NativeRecord54* allocator, Selsavio.GkTypes.CIdAccessRole* _Ptr, Selsavio.GkTypes.CIdAccessRole* _Val)
 	{
-		AppDomain.GkTypes.CIdAccessRole* target = _Ptr;
+		Selsavio.GkTypes.CIdAccessRole* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -136,7 +136,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdAccessRole* second = (AppDomain.GkTypes.CIdAccessRole*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdAccessRole* second = (Selsavio.GkTypes.CIdAccessRole*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -147,10 +147,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructTradeDisplay(std.NativeRecord55* allocator, AppDomain.GkTypes.CIdTradeDisplay* _Ptr, AppDomain.GkTypes.CIdTradeDisplay* _Val)
+	internal unsafe static void CopyConstructTradeDisplay(std.NativeRecord55* allocator, Selsavio.GkTypes.CIdTradeDisplay* _Ptr, Selsavio.GkTypes.CIdTradeDisplay* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdTradeDisplay* target = _Ptr;
+		Selsavio.GkTypes.CIdTradeDisplay* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -161,7 +161,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdTradeDisplay* second = (AppDomain.GkTypes.CIdTradeDisplay*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdTradeDisplay* second = (Selsavio.GkTypes.CIdTradeDisplay*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -172,9 +172,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignTradeDisplay(std.NativeRecord55* allocator, AppDomain.GkTypes.CIdTradeDisplay* _Ptr, AppDomain.GkTypes.CIdTradeDisplay* _Val)
+	internal unsafe static void CopyAssignTradeDisplay(std.NativeRecord55* allocator, Selsavio.GkTypes.CIdTradeDisplay* _Ptr, Selsavio.GkTypes.CIdTradeDisplay* _Val)
 	{
-		AppDomain.GkTypes.CIdTradeDisplay* target = _Ptr;
+		Selsavio.GkTypes.CIdTradeDisplay* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -185,7 +185,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdTradeDisplay* second = (AppDomain.GkTypes.CIdTradeDisplay*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdTradeDisplay* second = (Selsavio.GkTypes.CIdTradeDisplay*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -196,10 +196,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructGkDocument(std.NativeRecord56* allocator, AppDomain.GkTypes.CIdGkDocument* _Ptr, AppDomain.GkTypes.CIdGkDocument* _Val)
+	internal unsafe static void CopyConstructGkDocument(std.NativeRecord56* allocator, Selsavio.GkTypes.CIdGkDocument* _Ptr, Selsavio.GkTypes.CIdGkDocument* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdGkDocument* target = _Ptr;
+		Selsavio.GkTypes.CIdGkDocument* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -210,7 +210,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGkDocument* second = (AppDomain.GkTypes.CIdGkDocument*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGkDocument* second = (Selsavio.GkTypes.CIdGkDocument*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -221,9 +221,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignGkDocument(std.NativeRecord56* allocator, AppDomain.GkTypes.CIdGkDocument* _Ptr, AppDomain.GkTypes.CIdGkDocument* _Val)
+	internal unsafe static void CopyAssignGkDocument(std.NativeRecord56* allocator, Selsavio.GkTypes.CIdGkDocument* _Ptr, Selsavio.GkTypes.CIdGkDocument* _Val)
 	{
-		AppDomain.GkTypes.CIdGkDocument* target = _Ptr;
+		Selsavio.GkTypes.CIdGkDocument* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -234,7 +234,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGkDocument* second = (AppDomain.GkTypes.CIdGkDocument*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGkDocument* second = (Selsavio.GkTypes.CIdGkDocument*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -245,10 +245,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructBankCardTerminal(std.NativeRecord57* allocator, AppDomain.GkTypes.CIdBankCardTerminal* _Ptr, AppDomain.GkTypes.CIdBankCardTerminal* _Val)
+	internal unsafe static void CopyConstructBankCardTerminal(std.NativeRecord57* allocator, Selsavio.GkTypes.CIdBankCardTerminal* _Ptr, Selsavio.GkTypes.CIdBankCardTerminal* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdBankCardTerminal* target = _Ptr;
+		Selsavio.GkTypes.CIdBankCardTerminal* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -259,7 +259,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdBankCardTerminal* second = (AppDomain.GkTypes.CIdBankCardTerminal*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBankCardTerminal* second = (Selsavio.GkTypes.CIdBankCardTerminal*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -270,9 +270,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignBankCardTerminal(std.NativeRecord57* allocator, AppDomain.GkTypes.CIdBankCardTerminal* _Ptr, AppDomain.GkTypes.CIdBankCardTerminal* _Val)
+	internal unsafe static void CopyAssignBankCardTerminal(std.NativeRecord57* allocator, Selsavio.GkTypes.CIdBankCardTerminal* _Ptr, Selsavio.GkTypes.CIdBankCardTerminal* _Val)
 	{
-		AppDomain.GkTypes.CIdBankCardTerminal* target = _Ptr;
+		Selsavio.GkTypes.CIdBankCardTerminal* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -283,7 +283,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdBankCardTerminal* second = (AppDomain.GkTypes.CIdBankCardTerminal*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBankCardTerminal* second = (Selsavio.GkTypes.CIdBankCardTerminal*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -294,10 +294,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructGkTerminal(std.NativeRecord58* allocator, AppDomain.GkTypes.CIdGkTerminal* _Ptr, AppDomain.GkTypes.CIdGkTerminal* _Val)
+	internal unsafe static void CopyConstructGkTerminal(std.NativeRecord58* allocator, Selsavio.GkTypes.CIdGkTerminal* _Ptr, Selsavio.GkTypes.CIdGkTerminal* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdGkTerminal* target = _Ptr;
+		Selsavio.GkTypes.CIdGkTerminal* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -308,7 +308,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGkTerminal* second = (AppDomain.GkTypes.CIdGkTerminal*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGkTerminal* second = (Selsavio.GkTypes.CIdGkTerminal*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -319,9 +319,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignGkTerminal(std.NativeRecord58* allocator, AppDomain.GkTypes.CIdGkTerminal* _Ptr, AppDomain.GkTypes.CIdGkTerminal* _Val)
+	internal unsafe static void CopyAssignGkTerminal(std.NativeRecord58* allocator, Selsavio.GkTypes.CIdGkTerminal* _Ptr, Selsavio.GkTypes.CIdGkTerminal* _Val)
 	{
-		AppDomain.GkTypes.CIdGkTerminal* target = _Ptr;
+		Selsavio.GkTypes.CIdGkTerminal* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -332,7 +332,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGkTerminal* second = (AppDomain.GkTypes.CIdGkTerminal*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGkTerminal* second = (Selsavio.GkTypes.CIdGkTerminal*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -343,10 +343,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructUnitController(std.NativeRecord59* allocator, AppDomain.GkTypes.CIdUnitController* _Ptr, AppDomain.GkTypes.CIdUnitController* _Val)
+	internal unsafe static void CopyConstructUnitController(std.NativeRecord59* allocator, Selsavio.GkTypes.CIdUnitController* _Ptr, Selsavio.GkTypes.CIdUnitController* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdUnitController* target = _Ptr;
+		Selsavio.GkTypes.CIdUnitController* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -357,7 +357,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdUnitController* second = (AppDomain.GkTypes.CIdUnitController*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdUnitController* second = (Selsavio.GkTypes.CIdUnitController*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -368,9 +368,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignUnitController(std.NativeRecord59* allocator, AppDomain.GkTypes.CIdUnitController* _Ptr, AppDomain.GkTypes.CIdUnitController* _Val)
+	internal unsafe static void CopyAssignUnitController(std.NativeRecord59* allocator, Selsavio.GkTypes.CIdUnitController* _Ptr, Selsavio.GkTypes.CIdUnitController* _Val)
 	{
-		AppDomain.GkTypes.CIdUnitController* target = _Ptr;
+		Selsavio.GkTypes.CIdUnitController* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -381,7 +381,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdUnitController* second = (AppDomain.GkTypes.CIdUnitController*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdUnitController* second = (Selsavio.GkTypes.CIdUnitController*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -392,10 +392,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructBarcodeCollector(std.NativeRecord60* allocator, AppDomain.GkTypes.CIdBarcodeCollector* _Ptr, AppDomain.GkTypes.CIdBarcodeCollector* _Val)
+	internal unsafe static void CopyConstructBarcodeCollector(std.NativeRecord60* allocator, Selsavio.GkTypes.CIdBarcodeCollector* _Ptr, Selsavio.GkTypes.CIdBarcodeCollector* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdBarcodeCollector* target = _Ptr;
+		Selsavio.GkTypes.CIdBarcodeCollector* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -406,7 +406,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdBarcodeCollector* second = (AppDomain.GkTypes.CIdBarcodeCollector*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBarcodeCollector* second = (Selsavio.GkTypes.CIdBarcodeCollector*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -417,9 +417,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignBarcodeCollector(std.NativeRecord60* allocator, AppDomain.GkTypes.CIdBarcodeCollector* _Ptr, AppDomain.GkTypes.CIdBarcodeCollector* _Val)
+	internal unsafe static void CopyAssignBarcodeCollector(std.NativeRecord60* allocator, Selsavio.GkTypes.CIdBarcodeCollector* _Ptr, Selsavio.GkTypes.CIdBarcodeCollector* _Val)
 	{
-		AppDomain.GkTypes.CIdBarcodeCollector* target = _Ptr;
+		Selsavio.GkTypes.CIdBarcodeCollector* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -430,7 +430,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdBarcodeCollector* second = (AppDomain.GkTypes.CIdBarcodeCollector*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBarcodeCollector* second = (Selsavio.GkTypes.CIdBarcodeCollector*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -441,10 +441,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructBillAcceptor(std.NativeRecord61* allocator, AppDomain.GkTypes.CIdBillAcceptor* _Ptr, AppDomain.GkTypes.CIdBillAcceptor* _Val)
+	internal unsafe static void CopyConstructBillAcceptor(std.NativeRecord61* allocator, Selsavio.GkTypes.CIdBillAcceptor* _Ptr, Selsavio.GkTypes.CIdBillAcceptor* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdBillAcceptor* target = _Ptr;
+		Selsavio.GkTypes.CIdBillAcceptor* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -455,7 +455,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdBillAcceptor* second = (AppDomain.GkTypes.CIdBillAcceptor*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBillAcceptor* second = (Selsavio.GkTypes.CIdBillAcceptor*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -466,9 +466,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignBillAcceptor(std.NativeRecord61* allocator, AppDomain.GkTypes.CIdBillAcceptor* _Ptr, AppDomain.GkTypes.CIdBillAcceptor* _Val)
+	internal unsafe static void CopyAssignBillAcceptor(std.NativeRecord61* allocator, Selsavio.GkTypes.CIdBillAcceptor* _Ptr, Selsavio.GkTypes.CIdBillAcceptor* _Val)
 	{
-		AppDomain.GkTypes.CIdBillAcceptor* target = _Ptr;
+		Selsavio.GkTypes.CIdBillAcceptor* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -479,7 +479,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdBillAcceptor* second = (AppDomain.GkTypes.CIdBillAcceptor*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBillAcceptor* second = (Selsavio.GkTypes.CIdBillAcceptor*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -490,10 +490,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructMisc(std.NativeRecord62* allocator, AppDomain.GkTypes.CIdMisc* _Ptr, AppDomain.GkTypes.CIdMisc* _Val)
+	internal unsafe static void CopyConstructMisc(std.NativeRecord62* allocator, Selsavio.GkTypes.CIdMisc* _Ptr, Selsavio.GkTypes.CIdMisc* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdMisc* target = _Ptr;
+		Selsavio.GkTypes.CIdMisc* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -504,7 +504,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdMisc* second = (AppDomain.GkTypes.CIdMisc*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdMisc* second = (Selsavio.GkTypes.CIdMisc*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -515,9 +515,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignMisc(std.NativeRecord62* allocator, AppDomain.GkTypes.CIdMisc* _Ptr, AppDomain.GkTypes.CIdMisc* _Val)
+	internal unsafe static void CopyAssignMisc(std.NativeRecord62* allocator, Selsavio.GkTypes.CIdMisc* _Ptr, Selsavio.GkTypes.CIdMisc* _Val)
 	{
-		AppDomain.GkTypes.CIdMisc* target = _Ptr;
+		Selsavio.GkTypes.CIdMisc* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -528,7 +528,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdMisc* second = (AppDomain.GkTypes.CIdMisc*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdMisc* second = (Selsavio.GkTypes.CIdMisc*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -539,10 +539,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructReport(std.NativeRecord63* allocator, AppDomain.GkTypes.CIdReport* _Ptr, AppDomain.GkTypes.CIdReport* _Val)
+	internal unsafe static void CopyConstructReport(std.NativeRecord63* allocator, Selsavio.GkTypes.CIdReport* _Ptr, Selsavio.GkTypes.CIdReport* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdReport* target = _Ptr;
+		Selsavio.GkTypes.CIdReport* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -553,7 +553,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdReport* second = (AppDomain.GkTypes.CIdReport*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdReport* second = (Selsavio.GkTypes.CIdReport*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -564,9 +564,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignReport(std.NativeRecord63* allocator, AppDomain.GkTypes.CIdReport* _Ptr, AppDomain.GkTypes.CIdReport* _Val)
+	internal unsafe static void CopyAssignReport(std.NativeRecord63* allocator, Selsavio.GkTypes.CIdReport* _Ptr, Selsavio.GkTypes.CIdReport* _Val)
 	{
-		AppDomain.GkTypes.CIdReport* target = _Ptr;
+		Selsavio.GkTypes.CIdReport* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -577,7 +577,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdReport* second = (AppDomain.GkTypes.CIdReport*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdReport* second = (Selsavio.GkTypes.CIdReport*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -588,9 +588,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignReportForm(std.ReportFormAllocator* allocator, AppDomain.GkTypes.CIdReportForm* _Ptr, AppDomain.GkTypes.CIdReportForm* _Val)
+	internal unsafe static void CopyAssignReportForm(std.ReportFormAllocator* allocator, Selsavio.GkTypes.CIdReportForm* _Ptr, Selsavio.GkTypes.CIdReportForm* _Val)
 	{
-		AppDomain.GkTypes.CIdReportForm* target = _Ptr;
+		Selsavio.GkTypes.CIdReportForm* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -601,7 +601,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdReportForm* second = (AppDomain.GkTypes.CIdReportForm*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdReportForm* second = (Selsavio.GkTypes.CIdReportForm*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -612,10 +612,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructLocalCard(std.NativeRecord64* allocator, AppDomain.GkTypes.CIdLocalCard* _Ptr, AppDomain.GkTypes.CIdLocalCard* _Val)
+	internal unsafe static void CopyConstructLocalCard(std.NativeRecord64* allocator, Selsavio.GkTypes.CIdLocalCard* _Ptr, Selsavio.GkTypes.CIdLocalCard* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdLocalCard* target = _Ptr;
+		Selsavio.GkTypes.CIdLocalCard* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -626,7 +626,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdLocalCard* second = (AppDomain.GkTypes.CIdLocalCard*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdLocalCard* second = (Selsavio.GkTypes.CIdLocalCard*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -637,9 +637,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignLocalCard(std.NativeRecord64* allocator, AppDomain.GkTypes.CIdLocalCard* _Ptr, AppDomain.GkTypes.CIdLocalCard* _Val)
+	internal unsafe static void CopyAssignLocalCard(std.NativeRecord64* allocator, Selsavio.GkTypes.CIdLocalCard* _Ptr, Selsavio.GkTypes.CIdLocalCard* _Val)
 	{
-		AppDomain.GkTypes.CIdLocalCard* target = _Ptr;
+		Selsavio.GkTypes.CIdLocalCard* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -650,7 +650,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdLocalCard* second = (AppDomain.GkTypes.CIdLocalCard*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdLocalCard* second = (Selsavio.GkTypes.CIdLocalCard*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -661,10 +661,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructLocalCardGroup(std.NativeRecord65* allocator, AppDomain.GkTypes.CIdLocalCardGroup* _Ptr, AppDomain.GkTypes.CIdLocalCardGroup* _Val)
+	internal unsafe static void CopyConstructLocalCardGroup(std.NativeRecord65* allocator, Selsavio.GkTypes.CIdLocalCardGroup* _Ptr, Selsavio.GkTypes.CIdLocalCardGroup* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdLocalCardGroup* target = _Ptr;
+		Selsavio.GkTypes.CIdLocalCardGroup* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -675,7 +675,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdLocalCardGroup* second = (AppDomain.GkTypes.CIdLocalCardGroup*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdLocalCardGroup* second = (Selsavio.GkTypes.CIdLocalCardGroup*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -686,9 +686,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignLocalCardGroup(std.NativeRecord65* allocator, AppDomain.GkTypes.CIdLocalCardGroup* _Ptr, AppDomain.GkTypes.CIdLocalCardGroup* _Val)
+	internal unsafe static void CopyAssignLocalCardGroup(std.NativeRecord65* allocator, Selsavio.GkTypes.CIdLocalCardGroup* _Ptr, Selsavio.GkTypes.CIdLocalCardGroup* _Val)
 	{
-		AppDomain.GkTypes.CIdLocalCardGroup* target = _Ptr;
+		Selsavio.GkTypes.CIdLocalCardGroup* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -699,7 +699,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdLocalCardGroup* second = (AppDomain.GkTypes.CIdLocalCardGroup*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdLocalCardGroup* second = (Selsavio.GkTypes.CIdLocalCardGroup*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -710,10 +710,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructPinPad(std.NativeRecord66* allocator, AppDomain.GkTypes.CIdPinPad* _Ptr, AppDomain.GkTypes.CIdPinPad* _Val)
+	internal unsafe static void CopyConstructPinPad(std.NativeRecord66* allocator, Selsavio.GkTypes.CIdPinPad* _Ptr, Selsavio.GkTypes.CIdPinPad* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdPinPad* target = _Ptr;
+		Selsavio.GkTypes.CIdPinPad* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -724,7 +724,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdPinPad* second = (AppDomain.GkTypes.CIdPinPad*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdPinPad* second = (Selsavio.GkTypes.CIdPinPad*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -735,9 +735,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignPinPad(std.NativeRecord66* allocator, AppDomain.GkTypes.CIdPinPad* _Ptr, AppDomain.GkTypes.CIdPinPad* _Val)
+	internal unsafe static void CopyAssignPinPad(std.NativeRecord66* allocator, Selsavio.GkTypes.CIdPinPad* _Ptr, Selsavio.GkTypes.CIdPinPad* _Val)
 	{
-		AppDomain.GkTypes.CIdPinPad* target = _Ptr;
+		Selsavio.GkTypes.CIdPinPad* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -748,7 +748,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdPinPad* second = (AppDomain.GkTypes.CIdPinPad*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdPinPad* second = (Selsavio.GkTypes.CIdPinPad*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -759,10 +759,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructTsTerminal(std.NativeRecord67* allocator, AppDomain.GkTypes.CIdTsTerminal* _Ptr, AppDomain.GkTypes.CIdTsTerminal* _Val)
+	internal unsafe static void CopyConstructTsTerminal(std.NativeRecord67* allocator, Selsavio.GkTypes.CIdTsTerminal* _Ptr, Selsavio.GkTypes.CIdTsTerminal* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdTsTerminal* target = _Ptr;
+		Selsavio.GkTypes.CIdTsTerminal* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -773,7 +773,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdTsTerminal* second = (AppDomain.GkTypes.CIdTsTerminal*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdTsTerminal* second = (Selsavio.GkTypes.CIdTsTerminal*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -784,9 +784,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignTsTerminal(std.NativeRecord67* allocator, AppDomain.GkTypes.CIdTsTerminal* _Ptr, AppDomain.GkTypes.CIdTsTerminal* _Val)
+	internal unsafe static void CopyAssignTsTerminal(std.NativeRecord67* allocator, Selsavio.GkTypes.CIdTsTerminal* _Ptr, Selsavio.GkTypes.CIdTsTerminal* _Val)
 	{
-		AppDomain.GkTypes.CIdTsTerminal* target = _Ptr;
+		Selsavio.GkTypes.CIdTsTerminal* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -797,7 +797,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdTsTerminal* second = (AppDomain.GkTypes.CIdTsTerminal*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdTsTerminal* second = (Selsavio.GkTypes.CIdTsTerminal*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -808,10 +808,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructGoodsCountry(std.NativeRecord68* allocator, AppDomain.GkTypes.CIdGoodsCountry* _Ptr, AppDomain.GkTypes.CIdGoodsCountry* _Val)
+	internal unsafe static void CopyConstructGoodsCountry(std.NativeRecord68* allocator, Selsavio.GkTypes.CIdGoodsCountry* _Ptr, Selsavio.GkTypes.CIdGoodsCountry* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdGoodsCountry* target = _Ptr;
+		Selsavio.GkTypes.CIdGoodsCountry* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -822,7 +822,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGoodsCountry* second = (AppDomain.GkTypes.CIdGoodsCountry*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGoodsCountry* second = (Selsavio.GkTypes.CIdGoodsCountry*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -833,9 +833,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignGoodsCountry(std.NativeRecord68* allocator, AppDomain.GkTypes.CIdGoodsCountry* _Ptr, AppDomain.GkTypes.CIdGoodsCountry* _Val)
+	internal unsafe static void CopyAssignGoodsCountry(std.NativeRecord68* allocator, Selsavio.GkTypes.CIdGoodsCountry* _Ptr, Selsavio.GkTypes.CIdGoodsCountry* _Val)
 	{
-		AppDomain.GkTypes.CIdGoodsCountry* target = _Ptr;
+		Selsavio.GkTypes.CIdGoodsCountry* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -846,7 +846,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGoodsCountry* second = (AppDomain.GkTypes.CIdGoodsCountry*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGoodsCountry* second = (Selsavio.GkTypes.CIdGoodsCountry*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -857,10 +857,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructGoodsUnit(std.NativeRecord69* allocator, AppDomain.GkTypes.CIdGoodsUnit* _Ptr, AppDomain.GkTypes.CIdGoodsUnit* _Val)
+	internal unsafe static void CopyConstructGoodsUnit(std.NativeRecord69* allocator, Selsavio.GkTypes.CIdGoodsUnit* _Ptr, Selsavio.GkTypes.CIdGoodsUnit* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdGoodsUnit* target = _Ptr;
+		Selsavio.GkTypes.CIdGoodsUnit* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -871,7 +871,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGoodsUnit* second = (AppDomain.GkTypes.CIdGoodsUnit*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGoodsUnit* second = (Selsavio.GkTypes.CIdGoodsUnit*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -882,9 +882,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignGoodsUnit(std.NativeRecord69* allocator, AppDomain.GkTypes.CIdGoodsUnit* _Ptr, AppDomain.GkTypes.CIdGoodsUnit* _Val)
+	internal unsafe static void CopyAssignGoodsUnit(std.NativeRecord69* allocator, Selsavio.GkTypes.CIdGoodsUnit* _Ptr, Selsavio.GkTypes.CIdGoodsUnit* _Val)
 	{
-		AppDomain.GkTypes.CIdGoodsUnit* target = _Ptr;
+		Selsavio.GkTypes.CIdGoodsUnit* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -895,7 +895,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGoodsUnit* second = (AppDomain.GkTypes.CIdGoodsUnit*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGoodsUnit* second = (Selsavio.GkTypes.CIdGoodsUnit*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -906,10 +906,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructGoodsNode(std.NativeRecord70* allocator, AppDomain.GkTypes.CIdGoodsNode* _Ptr, AppDomain.GkTypes.CIdGoodsNode* _Val)
+	internal unsafe static void CopyConstructGoodsNode(std.NativeRecord70* allocator, Selsavio.GkTypes.CIdGoodsNode* _Ptr, Selsavio.GkTypes.CIdGoodsNode* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdGoodsNode* target = _Ptr;
+		Selsavio.GkTypes.CIdGoodsNode* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -920,7 +920,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGoodsNode* second = (AppDomain.GkTypes.CIdGoodsNode*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGoodsNode* second = (Selsavio.GkTypes.CIdGoodsNode*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -931,9 +931,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignGoodsNode(std.NativeRecord70* allocator, AppDomain.GkTypes.CIdGoodsNode* _Ptr, AppDomain.GkTypes.CIdGoodsNode* _Val)
+	internal unsafe static void CopyAssignGoodsNode(std.NativeRecord70* allocator, Selsavio.GkTypes.CIdGoodsNode* _Ptr, Selsavio.GkTypes.CIdGoodsNode* _Val)
 	{
-		AppDomain.GkTypes.CIdGoodsNode* target = _Ptr;
+		Selsavio.GkTypes.CIdGoodsNode* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -944,7 +944,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGoodsNode* second = (AppDomain.GkTypes.CIdGoodsNode*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGoodsNode* second = (Selsavio.GkTypes.CIdGoodsNode*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -955,10 +955,10 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyConstructGkArchive(std.CppValueCopy18* allocator, AppDomain.GkTypes.CIdGkArchive* _Ptr, AppDomain.GkTypes.CIdGkArchive* _Val)
+	internal unsafe static void CopyConstructGkArchive(std.CppValueCopy18* allocator, Selsavio.GkTypes.CIdGkArchive* _Ptr, Selsavio.GkTypes.CIdGkArchive* _Val)
 	{
 		void* place = (void*)_Ptr;
-		AppDomain.GkTypes.CIdGkArchive* target = _Ptr;
+		Selsavio.GkTypes.CIdGkArchive* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -969,7 +969,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGkArchive* second = (AppDomain.GkTypes.CIdGkArchive*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGkArchive* second = (Selsavio.GkTypes.CIdGkArchive*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -980,9 +980,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyAssignGkArchive(std.CppValueCopy18* allocator, AppDomain.GkTypes.CIdGkArchive* _Ptr, AppDomain.GkTypes.CIdGkArchive* _Val)
+	internal unsafe static void CopyAssignGkArchive(std.CppValueCopy18* allocator, Selsavio.GkTypes.CIdGkArchive* _Ptr, Selsavio.GkTypes.CIdGkArchive* _Val)
 	{
-		AppDomain.GkTypes.CIdGkArchive* target = _Ptr;
+		Selsavio.GkTypes.CIdGkArchive* target = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -993,7 +993,7 @@ internal partial class Module1
 			}
 
 			*(int*)_Ptr = *(int*)_Val;
-			AppDomain.GkTypes.CIdGkArchive* second = (AppDomain.GkTypes.CIdGkArchive*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdGkArchive* second = (Selsavio.GkTypes.CIdGkArchive*)((byte*)_Val + 4);
 			*(int*)((byte*)_Ptr + 4) = *(int*)second;
 			constructed = true;
 		}
@@ -1005,19 +1005,19 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsNonZeroHandle(AppDomain.GkTypes.ZeroCheckedHandle* handle)
+	internal unsafe static bool IsNonZeroHandle(Selsavio.GkTypes.ZeroCheckedHandle* handle)
 	{
 		return *(int*)handle != 0;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsNotNegativeOneHandle(AppDomain.GkTypes.OpaqueRecordF* handle)
+	internal unsafe static bool IsNotNegativeOneHandle(Selsavio.GkTypes.OpaqueRecordF* handle)
 	{
 		return *(int*)handle != -1;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsNotNegativeOneCounter(AppDomain.GkTypes.OpaqueRecordD* counter)
+	internal unsafe static bool IsNotNegativeOneCounter(Selsavio.GkTypes.OpaqueRecordD* counter)
 	{
 		return *(int*)counter != -1;
 	}

@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
-using AppDomain.GkTypes;
-using AppDomain.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 
 #pragma warning disable 1591
 #pragma warning disable 0660

@@ -1,5 +1,5 @@
-using AppDomain.GkTypes;
-using AppDomain.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using System.Runtime.InteropServices;
 
 internal partial class Module1

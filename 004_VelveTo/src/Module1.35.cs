@@ -2,10 +2,10 @@ using System;
 
 static internal partial class Module1
 {
-    static internal unsafe void CopyWorkPlace(AppDomain.GkTypes.CIdWorkPlace* _Ptr, AppDomain.GkTypes.CIdWorkPlace* _Val)
+    static internal unsafe void CopyWorkPlace(Selsavio.GkTypes.CIdWorkPlace* _Ptr, Selsavio.GkTypes.CIdWorkPlace* _Val)
     {
-        AppDomain.GkTypes.CIdWorkPlace* _Ptr2;
-        AppDomain.GkTypes.CIdWorkPlace* _Ptr0;
+        Selsavio.GkTypes.CIdWorkPlace* _Ptr2;
+        Selsavio.GkTypes.CIdWorkPlace* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -21,7 +21,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdWorkPlace*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdWorkPlace*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -31,10 +31,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyFiscalReg(AppDomain.GkTypes.CIdFiscalReg* _Ptr, AppDomain.GkTypes.CIdFiscalReg* _Val)
+    static internal unsafe void CopyFiscalReg(Selsavio.GkTypes.CIdFiscalReg* _Ptr, Selsavio.GkTypes.CIdFiscalReg* _Val)
     {
-        AppDomain.GkTypes.CIdFiscalReg* _Ptr2;
-        AppDomain.GkTypes.CIdFiscalReg* _Ptr0;
+        Selsavio.GkTypes.CIdFiscalReg* _Ptr2;
+        Selsavio.GkTypes.CIdFiscalReg* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -50,7 +50,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdFiscalReg*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdFiscalReg*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -60,10 +60,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyScanner(AppDomain.GkTypes.CIdScanner* _Ptr, AppDomain.GkTypes.CIdScanner* _Val)
+    static internal unsafe void CopyScanner(Selsavio.GkTypes.CIdScanner* _Ptr, Selsavio.GkTypes.CIdScanner* _Val)
     {
-        AppDomain.GkTypes.CIdScanner* _Ptr2;
-        AppDomain.GkTypes.CIdScanner* _Ptr0;
+        Selsavio.GkTypes.CIdScanner* _Ptr2;
+        Selsavio.GkTypes.CIdScanner* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -79,7 +79,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdScanner*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdScanner*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -89,10 +89,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyPumpChannel(AppDomain.GkTypes.CIdPumpChannel* _Ptr, AppDomain.GkTypes.CIdPumpChannel* _Val)
+    static internal unsafe void CopyPumpChannel(Selsavio.GkTypes.CIdPumpChannel* _Ptr, Selsavio.GkTypes.CIdPumpChannel* _Val)
     {
-        AppDomain.GkTypes.CIdPumpChannel* _Ptr2;
-        AppDomain.GkTypes.CIdPumpChannel* _Ptr0;
+        Selsavio.GkTypes.CIdPumpChannel* _Ptr2;
+        Selsavio.GkTypes.CIdPumpChannel* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -108,7 +108,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdPumpChannel*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdPumpChannel*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -118,10 +118,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyDiscount(AppDomain.GkTypes.CIdDiscount* _Ptr, AppDomain.GkTypes.CIdDiscount* _Val)
+    static internal unsafe void CopyDiscount(Selsavio.GkTypes.CIdDiscount* _Ptr, Selsavio.GkTypes.CIdDiscount* _Val)
     {
-        AppDomain.GkTypes.CIdDiscount* _Ptr2;
-        AppDomain.GkTypes.CIdDiscount* _Ptr0;
+        Selsavio.GkTypes.CIdDiscount* _Ptr2;
+        Selsavio.GkTypes.CIdDiscount* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -137,7 +137,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdDiscount*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdDiscount*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -147,10 +147,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyComputer(AppDomain.GkTypes.CIdComputer* _Ptr, AppDomain.GkTypes.CIdComputer* _Val)
+    static internal unsafe void CopyComputer(Selsavio.GkTypes.CIdComputer* _Ptr, Selsavio.GkTypes.CIdComputer* _Val)
     {
-        AppDomain.GkTypes.CIdComputer* _Ptr2;
-        AppDomain.GkTypes.CIdComputer* _Ptr0;
+        Selsavio.GkTypes.CIdComputer* _Ptr2;
+        Selsavio.GkTypes.CIdComputer* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -166,7 +166,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdComputer*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdComputer*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -176,10 +176,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyAccessRole(AppDomain.GkTypes.CIdAccessRole* _Ptr, AppDomain.GkTypes.CIdAccessRole* _Val)
+    static internal unsafe void CopyAccessRole(Selsavio.GkTypes.CIdAccessRole* _Ptr, Selsavio.GkTypes.CIdAccessRole* _Val)
     {
-        AppDomain.GkTypes.CIdAccessRole* _Ptr2;
-        AppDomain.GkTypes.CIdAccessRole* _Ptr0;
+        Selsavio.GkTypes.CIdAccessRole* _Ptr2;
+        Selsavio.GkTypes.CIdAccessRole* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -195,7 +195,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdAccessRole*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdAccessRole*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -205,10 +205,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyTradeDisplay(AppDomain.GkTypes.CIdTradeDisplay* _Ptr, AppDomain.GkTypes.CIdTradeDisplay* _Val)
+    static internal unsafe void CopyTradeDisplay(Selsavio.GkTypes.CIdTradeDisplay* _Ptr, Selsavio.GkTypes.CIdTradeDisplay* _Val)
     {
-        AppDomain.GkTypes.CIdTradeDisplay* _Ptr2;
-        AppDomain.GkTypes.CIdTradeDisplay* _Ptr0;
+        Selsavio.GkTypes.CIdTradeDisplay* _Ptr2;
+        Selsavio.GkTypes.CIdTradeDisplay* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -224,7 +224,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdTradeDisplay*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdTradeDisplay*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -234,10 +234,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyGkDocument(AppDomain.GkTypes.CIdGkDocument* _Ptr, AppDomain.GkTypes.CIdGkDocument* _Val)
+    static internal unsafe void CopyGkDocument(Selsavio.GkTypes.CIdGkDocument* _Ptr, Selsavio.GkTypes.CIdGkDocument* _Val)
     {
-        AppDomain.GkTypes.CIdGkDocument* _Ptr2;
-        AppDomain.GkTypes.CIdGkDocument* _Ptr0;
+        Selsavio.GkTypes.CIdGkDocument* _Ptr2;
+        Selsavio.GkTypes.CIdGkDocument* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -253,7 +253,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdGkDocument*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdGkDocument*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -263,10 +263,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyBankCardTerminal(AppDomain.GkTypes.CIdBankCardTerminal* _Ptr, AppDomain.GkTypes.CIdBankCardTerminal* _Val)
+    static internal unsafe void CopyBankCardTerminal(Selsavio.GkTypes.CIdBankCardTerminal* _Ptr, Selsavio.GkTypes.CIdBankCardTerminal* _Val)
     {
-        AppDomain.GkTypes.CIdBankCardTerminal* _Ptr2;
-        AppDomain.GkTypes.CIdBankCardTerminal* _Ptr0;
+        Selsavio.GkTypes.CIdBankCardTerminal* _Ptr2;
+        Selsavio.GkTypes.CIdBankCardTerminal* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -282,7 +282,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdBankCardTerminal*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdBankCardTerminal*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -292,10 +292,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyGkTerminal(AppDomain.GkTypes.CIdGkTerminal* _Ptr, AppDomain.GkTypes.CIdGkTerminal* _Val)
+    static internal unsafe void CopyGkTerminal(Selsavio.GkTypes.CIdGkTerminal* _Ptr, Selsavio.GkTypes.CIdGkTerminal* _Val)
     {
-        AppDomain.GkTypes.CIdGkTerminal* _Ptr2;
-        AppDomain.GkTypes.CIdGkTerminal* _Ptr0;
+        Selsavio.GkTypes.CIdGkTerminal* _Ptr2;
+        Selsavio.GkTypes.CIdGkTerminal* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -311,7 +311,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdGkTerminal*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdGkTerminal*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -321,10 +321,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyUnitController(AppDomain.GkTypes.CIdUnitController* _Ptr, AppDomain.GkTypes.CIdUnitController* _Val)
+    static internal unsafe void CopyUnitController(Selsavio.GkTypes.CIdUnitController* _Ptr, Selsavio.GkTypes.CIdUnitController* _Val)
     {
-        AppDomain.GkTypes.CIdUnitController* _Ptr2;
-        AppDomain.GkTypes.CIdUnitController* _Ptr0;
+        Selsavio.GkTypes.CIdUnitController* _Ptr2;
+        Selsavio.GkTypes.CIdUnitController* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -340,7 +340,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdUnitController*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdUnitController*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -350,10 +350,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyBarcodeCollector(AppDomain.GkTypes.CIdBarcodeCollector* _Ptr, AppDomain.GkTypes.CIdBarcodeCollector* _Val)
+    static internal unsafe void CopyBarcodeCollector(Selsavio.GkTypes.CIdBarcodeCollector* _Ptr, Selsavio.GkTypes.CIdBarcodeCollector* _Val)
     {
-        AppDomain.GkTypes.CIdBarcodeCollector* _Ptr2;
-        AppDomain.GkTypes.CIdBarcodeCollector* _Ptr0;
+        Selsavio.GkTypes.CIdBarcodeCollector* _Ptr2;
+        Selsavio.GkTypes.CIdBarcodeCollector* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -369,7 +369,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdBarcodeCollector*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdBarcodeCollector*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -379,10 +379,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyBillAcceptor(AppDomain.GkTypes.CIdBillAcceptor* _Ptr, AppDomain.GkTypes.CIdBillAcceptor* _Val)
+    static internal unsafe void CopyBillAcceptor(Selsavio.GkTypes.CIdBillAcceptor* _Ptr, Selsavio.GkTypes.CIdBillAcceptor* _Val)
     {
-        AppDomain.GkTypes.CIdBillAcceptor* _Ptr2;
-        AppDomain.GkTypes.CIdBillAcceptor* _Ptr0;
+        Selsavio.GkTypes.CIdBillAcceptor* _Ptr2;
+        Selsavio.GkTypes.CIdBillAcceptor* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -398,7 +398,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdBillAcceptor*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdBillAcceptor*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -408,10 +408,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyMisc(AppDomain.GkTypes.CIdMisc* _Ptr, AppDomain.GkTypes.CIdMisc* _Val)
+    static internal unsafe void CopyMisc(Selsavio.GkTypes.CIdMisc* _Ptr, Selsavio.GkTypes.CIdMisc* _Val)
     {
-        AppDomain.GkTypes.CIdMisc* _Ptr2;
-        AppDomain.GkTypes.CIdMisc* _Ptr0;
+        Selsavio.GkTypes.CIdMisc* _Ptr2;
+        Selsavio.GkTypes.CIdMisc* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -427,7 +427,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdMisc*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdMisc*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -437,10 +437,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyReport(AppDomain.GkTypes.CIdReport* _Ptr, AppDomain.GkTypes.CIdReport* _Val)
+    static internal unsafe void CopyReport(Selsavio.GkTypes.CIdReport* _Ptr, Selsavio.GkTypes.CIdReport* _Val)
     {
-        AppDomain.GkTypes.CIdReport* _Ptr2;
-        AppDomain.GkTypes.CIdReport* _Ptr0;
+        Selsavio.GkTypes.CIdReport* _Ptr2;
+        Selsavio.GkTypes.CIdReport* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -456,7 +456,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdReport*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdReport*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -466,10 +466,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyLocalCard(AppDomain.GkTypes.CIdLocalCard* _Ptr, AppDomain.GkTypes.CIdLocalCard* _Val)
+    static internal unsafe void CopyLocalCard(Selsavio.GkTypes.CIdLocalCard* _Ptr, Selsavio.GkTypes.CIdLocalCard* _Val)
     {
-        AppDomain.GkTypes.CIdLocalCard* _Ptr2;
-        AppDomain.GkTypes.CIdLocalCard* _Ptr0;
+        Selsavio.GkTypes.CIdLocalCard* _Ptr2;
+        Selsavio.GkTypes.CIdLocalCard* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -485,7 +485,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdLocalCard*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdLocalCard*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -495,10 +495,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyLocalCardGroup(AppDomain.GkTypes.CIdLocalCardGroup* _Ptr, AppDomain.GkTypes.CIdLocalCardGroup* _Val)
+    static internal unsafe void CopyLocalCardGroup(Selsavio.GkTypes.CIdLocalCardGroup* _Ptr, Selsavio.GkTypes.CIdLocalCardGroup* _Val)
     {
-        AppDomain.GkTypes.CIdLocalCardGroup* _Ptr2;
-        AppDomain.GkTypes.CIdLocalCardGroup* _Ptr0;
+        Selsavio.GkTypes.CIdLocalCardGroup* _Ptr2;
+        Selsavio.GkTypes.CIdLocalCardGroup* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -514,7 +514,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdLocalCardGroup*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdLocalCardGroup*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -524,10 +524,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyPinPad(AppDomain.GkTypes.CIdPinPad* _Ptr, AppDomain.GkTypes.CIdPinPad* _Val)
+    static internal unsafe void CopyPinPad(Selsavio.GkTypes.CIdPinPad* _Ptr, Selsavio.GkTypes.CIdPinPad* _Val)
     {
-        AppDomain.GkTypes.CIdPinPad* _Ptr2;
-        AppDomain.GkTypes.CIdPinPad* _Ptr0;
+        Selsavio.GkTypes.CIdPinPad* _Ptr2;
+        Selsavio.GkTypes.CIdPinPad* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -543,7 +543,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdPinPad*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdPinPad*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -553,10 +553,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyTsTerminal(AppDomain.GkTypes.CIdTsTerminal* _Ptr, AppDomain.GkTypes.CIdTsTerminal* _Val)
+    static internal unsafe void CopyTsTerminal(Selsavio.GkTypes.CIdTsTerminal* _Ptr, Selsavio.GkTypes.CIdTsTerminal* _Val)
     {
-        AppDomain.GkTypes.CIdTsTerminal* _Ptr2;
-        AppDomain.GkTypes.CIdTsTerminal* _Ptr0;
+        Selsavio.GkTypes.CIdTsTerminal* _Ptr2;
+        Selsavio.GkTypes.CIdTsTerminal* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -572,7 +572,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdTsTerminal*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdTsTerminal*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -582,10 +582,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyGoodsCountry(AppDomain.GkTypes.CIdGoodsCountry* _Ptr, AppDomain.GkTypes.CIdGoodsCountry* _Val)
+    static internal unsafe void CopyGoodsCountry(Selsavio.GkTypes.CIdGoodsCountry* _Ptr, Selsavio.GkTypes.CIdGoodsCountry* _Val)
     {
-        AppDomain.GkTypes.CIdGoodsCountry* _Ptr2;
-        AppDomain.GkTypes.CIdGoodsCountry* _Ptr0;
+        Selsavio.GkTypes.CIdGoodsCountry* _Ptr2;
+        Selsavio.GkTypes.CIdGoodsCountry* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -601,7 +601,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdGoodsCountry*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdGoodsCountry*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -611,10 +611,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyGoodsUnit(AppDomain.GkTypes.CIdGoodsUnit* _Ptr, AppDomain.GkTypes.CIdGoodsUnit* _Val)
+    static internal unsafe void CopyGoodsUnit(Selsavio.GkTypes.CIdGoodsUnit* _Ptr, Selsavio.GkTypes.CIdGoodsUnit* _Val)
     {
-        AppDomain.GkTypes.CIdGoodsUnit* _Ptr2;
-        AppDomain.GkTypes.CIdGoodsUnit* _Ptr0;
+        Selsavio.GkTypes.CIdGoodsUnit* _Ptr2;
+        Selsavio.GkTypes.CIdGoodsUnit* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -630,7 +630,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdGoodsUnit*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdGoodsUnit*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -640,10 +640,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyGoodsNode(AppDomain.GkTypes.CIdGoodsNode* _Ptr, AppDomain.GkTypes.CIdGoodsNode* _Val)
+    static internal unsafe void CopyGoodsNode(Selsavio.GkTypes.CIdGoodsNode* _Ptr, Selsavio.GkTypes.CIdGoodsNode* _Val)
     {
-        AppDomain.GkTypes.CIdGoodsNode* _Ptr2;
-        AppDomain.GkTypes.CIdGoodsNode* _Ptr0;
+        Selsavio.GkTypes.CIdGoodsNode* _Ptr2;
+        Selsavio.GkTypes.CIdGoodsNode* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -659,7 +659,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdGoodsNode*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdGoodsNode*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -669,10 +669,10 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe void CopyGkArchive(AppDomain.GkTypes.CIdGkArchive* _Ptr, AppDomain.GkTypes.CIdGkArchive* _Val)
+    static internal unsafe void CopyGkArchive(Selsavio.GkTypes.CIdGkArchive* _Ptr, Selsavio.GkTypes.CIdGkArchive* _Val)
     {
-        AppDomain.GkTypes.CIdGkArchive* _Ptr2;
-        AppDomain.GkTypes.CIdGkArchive* _Ptr0;
+        Selsavio.GkTypes.CIdGkArchive* _Ptr2;
+        Selsavio.GkTypes.CIdGkArchive* _Ptr0;
         void* _Ptr1;
         _Ptr1 = (void*)_Ptr;
         _Ptr0 = _Ptr;
@@ -688,7 +688,7 @@ static internal partial class Module1
                 }
             }
             *(int*)_Ptr = *(int*)_Val;
-            _Ptr2 = (AppDomain.GkTypes.CIdGkArchive*)((long)_Val + 4);
+            _Ptr2 = (Selsavio.GkTypes.CIdGkArchive*)((long)_Val + 4);
             *(int*)((long)_Ptr + 4) = *(int*)_Ptr2;
             _Success = true;
         }
@@ -698,155 +698,155 @@ static internal partial class Module1
                 delete((void*)_Ptr0, _Ptr1);
         }
     }
-    static internal unsafe uint ReadIdRecord01(AppDomain.GkTypes.IdPairG* _Ptr)
+    static internal unsafe uint ReadIdRecord01(Selsavio.GkTypes.IdPairG* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord02(AppDomain.GkTypes.FlaggedRecord* _Ptr)
+    static internal unsafe uint ReadIdRecord02(Selsavio.GkTypes.FlaggedRecord* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord03(AppDomain.GkTypes.FlaggedBlock* _Ptr)
+    static internal unsafe uint ReadIdRecord03(Selsavio.GkTypes.FlaggedBlock* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord04(AppDomain.GkTypes.FlaggedHandle* _Ptr)
+    static internal unsafe uint ReadIdRecord04(Selsavio.GkTypes.FlaggedHandle* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord05(AppDomain.GkTypes.FlaggedLink* _Ptr)
+    static internal unsafe uint ReadIdRecord05(Selsavio.GkTypes.FlaggedLink* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord06(AppDomain.GkTypes.FlaggedCursor* _Ptr)
+    static internal unsafe uint ReadIdRecord06(Selsavio.GkTypes.FlaggedCursor* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord07(AppDomain.GkTypes.FuelNozzleBase* _Ptr)
+    static internal unsafe uint ReadIdRecord07(Selsavio.GkTypes.FuelNozzleBase* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord08(AppDomain.GkTypes.Cell* _Ptr)
+    static internal unsafe uint ReadIdRecord08(Selsavio.GkTypes.Cell* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord09(AppDomain.GkTypes.IdRecord09* _Ptr)
+    static internal unsafe uint ReadIdRecord09(Selsavio.GkTypes.IdRecord09* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord10(AppDomain.GkTypes.BarcodeCollectorBase* _Ptr)
+    static internal unsafe uint ReadIdRecord10(Selsavio.GkTypes.BarcodeCollectorBase* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord11(AppDomain.GkTypes.BankCardTerminalBase* _Ptr)
+    static internal unsafe uint ReadIdRecord11(Selsavio.GkTypes.BankCardTerminalBase* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord12(AppDomain.GkTypes.BillAcceptorBase* _Ptr)
+    static internal unsafe uint ReadIdRecord12(Selsavio.GkTypes.BillAcceptorBase* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord13(AppDomain.GkTypes.IdRecord13* _Ptr)
+    static internal unsafe uint ReadIdRecord13(Selsavio.GkTypes.IdRecord13* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord14(AppDomain.GkTypes.IdRecord14* _Ptr)
+    static internal unsafe uint ReadIdRecord14(Selsavio.GkTypes.IdRecord14* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord15(AppDomain.GkTypes.IdRecord15* _Ptr)
+    static internal unsafe uint ReadIdRecord15(Selsavio.GkTypes.IdRecord15* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord16(AppDomain.GkTypes.Anchor* _Ptr)
+    static internal unsafe uint ReadIdRecord16(Selsavio.GkTypes.Anchor* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord17(AppDomain.GkTypes.DiscountBase* _Ptr)
+    static internal unsafe uint ReadIdRecord17(Selsavio.GkTypes.DiscountBase* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord18(AppDomain.GkTypes.ConnectorInfo* _Ptr)
+    static internal unsafe uint ReadIdRecord18(Selsavio.GkTypes.ConnectorInfo* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord19(AppDomain.GkTypes.DepartmentObjBase* _Ptr)
+    static internal unsafe uint ReadIdRecord19(Selsavio.GkTypes.DepartmentObjBase* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord20(AppDomain.GkTypes.IdPairE* _Ptr)
+    static internal unsafe uint ReadIdRecord20(Selsavio.GkTypes.IdPairE* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord21(AppDomain.GkTypes.BasketIdSnapshot* _Ptr)
+    static internal unsafe uint ReadIdRecord21(Selsavio.GkTypes.BasketIdSnapshot* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord22(AppDomain.GkTypes.Fiber* _Ptr)
+    static internal unsafe uint ReadIdRecord22(Selsavio.GkTypes.Fiber* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord23(AppDomain.GkTypes.Beam* _Ptr)
+    static internal unsafe uint ReadIdRecord23(Selsavio.GkTypes.Beam* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord24(AppDomain.GkTypes.ActivePaymentIdSnapshot* _Ptr)
+    static internal unsafe uint ReadIdRecord24(Selsavio.GkTypes.ActivePaymentIdSnapshot* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord25(AppDomain.GkTypes.IdPairC* _Ptr)
+    static internal unsafe uint ReadIdRecord25(Selsavio.GkTypes.IdPairC* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord26(AppDomain.GkTypes.FlaggedCellE* _Ptr)
+    static internal unsafe uint ReadIdRecord26(Selsavio.GkTypes.FlaggedCellE* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord27(AppDomain.GkTypes.IdPairA* _Ptr)
+    static internal unsafe uint ReadIdRecord27(Selsavio.GkTypes.IdPairA* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord28(AppDomain.GkTypes.FlaggedCellI* _Ptr)
+    static internal unsafe uint ReadIdRecord28(Selsavio.GkTypes.FlaggedCellI* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord29(AppDomain.GkTypes.FlaggedCellK* _Ptr)
+    static internal unsafe uint ReadIdRecord29(Selsavio.GkTypes.FlaggedCellK* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord30(AppDomain.GkTypes.IdPairI* _Ptr)
+    static internal unsafe uint ReadIdRecord30(Selsavio.GkTypes.IdPairI* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord31(AppDomain.GkTypes.FlaggedCellO* _Ptr)
+    static internal unsafe uint ReadIdRecord31(Selsavio.GkTypes.FlaggedCellO* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord32(AppDomain.GkTypes.FlaggedCellQ* _Ptr)
+    static internal unsafe uint ReadIdRecord32(Selsavio.GkTypes.FlaggedCellQ* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord33(AppDomain.GkTypes.FlaggedCellS* _Ptr)
+    static internal unsafe uint ReadIdRecord33(Selsavio.GkTypes.FlaggedCellS* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord34(AppDomain.GkTypes.AccessManagerIdSnapshot* _Ptr)
+    static internal unsafe uint ReadIdRecord34(Selsavio.GkTypes.AccessManagerIdSnapshot* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord35(AppDomain.GkTypes.FlaggedCellX* _Ptr)
+    static internal unsafe uint ReadIdRecord35(Selsavio.GkTypes.FlaggedCellX* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord36(AppDomain.GkTypes.FlaggedCellZ* _Ptr)
+    static internal unsafe uint ReadIdRecord36(Selsavio.GkTypes.FlaggedCellZ* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord37(AppDomain.GkTypes.FlaggedCellAB* _Ptr)
+    static internal unsafe uint ReadIdRecord37(Selsavio.GkTypes.FlaggedCellAB* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
-    static internal unsafe uint ReadIdRecord38(AppDomain.GkTypes.FlaggedCellAD* _Ptr)
+    static internal unsafe uint ReadIdRecord38(Selsavio.GkTypes.FlaggedCellAD* _Ptr)
     {
         return ((uint)(*(int*)_Ptr));
     }
@@ -854,284 +854,284 @@ static internal partial class Module1
     {
         return (32767);
     }
-    static internal unsafe uint ReadFieldBits01(AppDomain.GkTypes.ConnSlot* _Ptr)
+    static internal unsafe uint ReadFieldBits01(Selsavio.GkTypes.ConnSlot* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits02(AppDomain.GkTypes.FieldBlock02* _Ptr)
+    static internal unsafe uint ReadFieldBits02(Selsavio.GkTypes.FieldBlock02* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits03(AppDomain.GkTypes.FieldBlock03* _Ptr)
+    static internal unsafe uint ReadFieldBits03(Selsavio.GkTypes.FieldBlock03* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits04(AppDomain.GkTypes.FieldBlock04* _Ptr)
+    static internal unsafe uint ReadFieldBits04(Selsavio.GkTypes.FieldBlock04* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits05(AppDomain.GkTypes.FieldBlock05* _Ptr)
+    static internal unsafe uint ReadFieldBits05(Selsavio.GkTypes.FieldBlock05* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits06(AppDomain.GkTypes.FieldBlock06* _Ptr)
+    static internal unsafe uint ReadFieldBits06(Selsavio.GkTypes.FieldBlock06* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits07(AppDomain.GkTypes.FieldBlock07* _Ptr)
+    static internal unsafe uint ReadFieldBits07(Selsavio.GkTypes.FieldBlock07* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits08(AppDomain.GkTypes.AtcValue* _Ptr)
+    static internal unsafe uint ReadFieldBits08(Selsavio.GkTypes.AtcValue* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits09(AppDomain.GkTypes.FieldBlock09* _Ptr)
+    static internal unsafe uint ReadFieldBits09(Selsavio.GkTypes.FieldBlock09* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits10(AppDomain.GkTypes.FieldBlock10* _Ptr)
+    static internal unsafe uint ReadFieldBits10(Selsavio.GkTypes.FieldBlock10* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits11(AppDomain.GkTypes.FieldBlock11* _Ptr)
+    static internal unsafe uint ReadFieldBits11(Selsavio.GkTypes.FieldBlock11* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits12(AppDomain.GkTypes.FieldBlock12* _Ptr)
+    static internal unsafe uint ReadFieldBits12(Selsavio.GkTypes.FieldBlock12* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits13(AppDomain.GkTypes.FieldBlock13* _Ptr)
+    static internal unsafe uint ReadFieldBits13(Selsavio.GkTypes.FieldBlock13* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits14(AppDomain.GkTypes.FieldBlock14* _Ptr)
+    static internal unsafe uint ReadFieldBits14(Selsavio.GkTypes.FieldBlock14* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits15(AppDomain.GkTypes.FieldBlock15* _Ptr)
+    static internal unsafe uint ReadFieldBits15(Selsavio.GkTypes.FieldBlock15* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits16(AppDomain.GkTypes.IntRecordC* _Ptr)
+    static internal unsafe uint ReadFieldBits16(Selsavio.GkTypes.IntRecordC* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits17(AppDomain.GkTypes.IntRecordA* _Ptr)
+    static internal unsafe uint ReadFieldBits17(Selsavio.GkTypes.IntRecordA* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe uint ReadFieldBits18(AppDomain.GkTypes.FieldBlock18* _Ptr)
+    static internal unsafe uint ReadFieldBits18(Selsavio.GkTypes.FieldBlock18* _Ptr)
     {
         return (((uint)(*(int*)_Ptr)) >> 1 & 32767);
     }
-    static internal unsafe AppDomain.GkTypes.CIdSalesManager* NullPtrSalesManager(AppDomain.GkTypes.CIdSalesManager* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdSalesManager* NullPtrSalesManager(Selsavio.GkTypes.CIdSalesManager* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdAccessManager* NullPtrAccessManager(AppDomain.GkTypes.CIdAccessManager* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdAccessManager* NullPtrAccessManager(Selsavio.GkTypes.CIdAccessManager* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdUserActual* NullPtrUserActual(AppDomain.GkTypes.CIdUserActual* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdUserActual* NullPtrUserActual(Selsavio.GkTypes.CIdUserActual* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdShift* NullPtrShift(AppDomain.GkTypes.CIdShift* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdShift* NullPtrShift(Selsavio.GkTypes.CIdShift* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdUserToken* NullPtrUserToken(AppDomain.GkTypes.CIdUserToken* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdUserToken* NullPtrUserToken(Selsavio.GkTypes.CIdUserToken* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdPurchase* NullPtrPurchase(AppDomain.GkTypes.CIdPurchase* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdPurchase* NullPtrPurchase(Selsavio.GkTypes.CIdPurchase* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdCheque* NullPtrCheque(AppDomain.GkTypes.CIdCheque* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdCheque* NullPtrCheque(Selsavio.GkTypes.CIdCheque* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdBasket* NullPtrBasket(AppDomain.GkTypes.CIdBasket* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdBasket* NullPtrBasket(Selsavio.GkTypes.CIdBasket* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdFuelKind* NullPtrFuelKind(AppDomain.GkTypes.CIdFuelKind* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdFuelKind* NullPtrFuelKind(Selsavio.GkTypes.CIdFuelKind* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdGoods* NullPtrGoods(AppDomain.GkTypes.CIdGoods* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdGoods* NullPtrGoods(Selsavio.GkTypes.CIdGoods* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdFuelPump* NullPtrFuelPump(AppDomain.GkTypes.CIdFuelPump* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdFuelPump* NullPtrFuelPump(Selsavio.GkTypes.CIdFuelPump* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdFuelNozzle* NullPtrFuelNozzle(AppDomain.GkTypes.CIdFuelNozzle* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdFuelNozzle* NullPtrFuelNozzle(Selsavio.GkTypes.CIdFuelNozzle* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdPayMode* NullPtrPayMode(AppDomain.GkTypes.CIdPayMode* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdPayMode* NullPtrPayMode(Selsavio.GkTypes.CIdPayMode* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdPayModeToken* NullPtrPayModeToken(AppDomain.GkTypes.CIdPayModeToken* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdPayModeToken* NullPtrPayModeToken(Selsavio.GkTypes.CIdPayModeToken* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdActivePayment* NullPtrActivePayment(AppDomain.GkTypes.CIdActivePayment* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdActivePayment* NullPtrActivePayment(Selsavio.GkTypes.CIdActivePayment* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdPaymentSource* NullPtrPaymentSource(AppDomain.GkTypes.CIdPaymentSource* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdPaymentSource* NullPtrPaymentSource(Selsavio.GkTypes.CIdPaymentSource* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdFuelTank* NullPtrFuelTank(AppDomain.GkTypes.CIdFuelTank* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdFuelTank* NullPtrFuelTank(Selsavio.GkTypes.CIdFuelTank* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdFuelLevelMeter* NullPtrFuelLevelMeter(AppDomain.GkTypes.CIdFuelLevelMeter* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdFuelLevelMeter* NullPtrFuelLevelMeter(Selsavio.GkTypes.CIdFuelLevelMeter* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdLmChannel* NullPtrLmChannel(AppDomain.GkTypes.CIdLmChannel* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdLmChannel* NullPtrLmChannel(Selsavio.GkTypes.CIdLmChannel* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdDepartment* NullPtrDepartment(AppDomain.GkTypes.CIdDepartment* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdDepartment* NullPtrDepartment(Selsavio.GkTypes.CIdDepartment* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdDepartmentObj* NullPtrDepartmentObj(AppDomain.GkTypes.CIdDepartmentObj* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdDepartmentObj* NullPtrDepartmentObj(Selsavio.GkTypes.CIdDepartmentObj* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdWorkPlace* NullPtrWorkPlace(AppDomain.GkTypes.CIdWorkPlace* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdWorkPlace* NullPtrWorkPlace(Selsavio.GkTypes.CIdWorkPlace* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdFiscalReg* NullPtrFiscalReg(AppDomain.GkTypes.CIdFiscalReg* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdFiscalReg* NullPtrFiscalReg(Selsavio.GkTypes.CIdFiscalReg* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdScanner* NullPtrScanner(AppDomain.GkTypes.CIdScanner* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdScanner* NullPtrScanner(Selsavio.GkTypes.CIdScanner* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdPumpChannel* NullPtrPumpChannel(AppDomain.GkTypes.CIdPumpChannel* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdPumpChannel* NullPtrPumpChannel(Selsavio.GkTypes.CIdPumpChannel* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdDiscount* NullPtrDiscount(AppDomain.GkTypes.CIdDiscount* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdDiscount* NullPtrDiscount(Selsavio.GkTypes.CIdDiscount* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdComputer* NullPtrComputer(AppDomain.GkTypes.CIdComputer* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdComputer* NullPtrComputer(Selsavio.GkTypes.CIdComputer* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdAccessRole* NullPtrAccessRole(AppDomain.GkTypes.CIdAccessRole* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdAccessRole* NullPtrAccessRole(Selsavio.GkTypes.CIdAccessRole* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdTradeDisplay* NullPtrTradeDisplay(AppDomain.GkTypes.CIdTradeDisplay* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdTradeDisplay* NullPtrTradeDisplay(Selsavio.GkTypes.CIdTradeDisplay* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdGkDocument* NullPtrGkDocument(AppDomain.GkTypes.CIdGkDocument* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdGkDocument* NullPtrGkDocument(Selsavio.GkTypes.CIdGkDocument* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdBankCardTerminal* NullPtrBankCardTerminal(AppDomain.GkTypes.CIdBankCardTerminal* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdBankCardTerminal* NullPtrBankCardTerminal(Selsavio.GkTypes.CIdBankCardTerminal* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdGkTerminal* NullPtrGkTerminal(AppDomain.GkTypes.CIdGkTerminal* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdGkTerminal* NullPtrGkTerminal(Selsavio.GkTypes.CIdGkTerminal* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdUnitController* NullPtrUnitController(AppDomain.GkTypes.CIdUnitController* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdUnitController* NullPtrUnitController(Selsavio.GkTypes.CIdUnitController* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdBarcodeCollector* NullPtrBarcodeCollector(AppDomain.GkTypes.CIdBarcodeCollector* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdBarcodeCollector* NullPtrBarcodeCollector(Selsavio.GkTypes.CIdBarcodeCollector* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdBillAcceptor* NullPtrBillAcceptor(AppDomain.GkTypes.CIdBillAcceptor* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdBillAcceptor* NullPtrBillAcceptor(Selsavio.GkTypes.CIdBillAcceptor* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdMisc* NullPtrMisc(AppDomain.GkTypes.CIdMisc* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdMisc* NullPtrMisc(Selsavio.GkTypes.CIdMisc* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdReport* NullPtrReport(AppDomain.GkTypes.CIdReport* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdReport* NullPtrReport(Selsavio.GkTypes.CIdReport* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdReportForm* NullPtrReportForm(AppDomain.GkTypes.CIdReportForm* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdReportForm* NullPtrReportForm(Selsavio.GkTypes.CIdReportForm* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdLocalCard* NullPtrLocalCard(AppDomain.GkTypes.CIdLocalCard* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdLocalCard* NullPtrLocalCard(Selsavio.GkTypes.CIdLocalCard* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdLocalCardGroup* NullPtrLocalCardGroup(AppDomain.GkTypes.CIdLocalCardGroup* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdLocalCardGroup* NullPtrLocalCardGroup(Selsavio.GkTypes.CIdLocalCardGroup* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdPinPad* NullPtrPinPad(AppDomain.GkTypes.CIdPinPad* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdPinPad* NullPtrPinPad(Selsavio.GkTypes.CIdPinPad* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdTsTerminal* NullPtrTsTerminal(AppDomain.GkTypes.CIdTsTerminal* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdTsTerminal* NullPtrTsTerminal(Selsavio.GkTypes.CIdTsTerminal* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdGoodsCountry* NullPtrGoodsCountry(AppDomain.GkTypes.CIdGoodsCountry* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdGoodsCountry* NullPtrGoodsCountry(Selsavio.GkTypes.CIdGoodsCountry* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdGoodsUnit* NullPtrGoodsUnit(AppDomain.GkTypes.CIdGoodsUnit* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdGoodsUnit* NullPtrGoodsUnit(Selsavio.GkTypes.CIdGoodsUnit* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdGoodsNode* NullPtrGoodsNode(AppDomain.GkTypes.CIdGoodsNode* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdGoodsNode* NullPtrGoodsNode(Selsavio.GkTypes.CIdGoodsNode* ptr)
     {
         return (null);
     }
-    static internal unsafe AppDomain.GkTypes.CIdGkArchive* NullPtrGkArchive(AppDomain.GkTypes.CIdGkArchive* ptr)
+    static internal unsafe Selsavio.GkTypes.CIdGkArchive* NullPtrGkArchive(Selsavio.GkTypes.CIdGkArchive* ptr)
     {
         return (null);
     }
-    static internal unsafe void ConstructSalesManager(std.NativeRecord30* _Alval, AppDomain.GkTypes.CIdSalesManager* _Pdest)
+    static internal unsafe void ConstructSalesManager(std.NativeRecord30* _Alval, Selsavio.GkTypes.CIdSalesManager* _Pdest)
     {
     }
-    static internal unsafe void ConstructAccessManager(std.NativeRecord31* _Alval, AppDomain.GkTypes.CIdAccessManager* _Pdest)
+    static internal unsafe void ConstructAccessManager(std.NativeRecord31* _Alval, Selsavio.GkTypes.CIdAccessManager* _Pdest)
     {
     }
-    static internal unsafe void ConstructUserActual(std.NativeRecord32* _Alval, AppDomain.GkTypes.CIdUserActual* _Pdest)
+    static internal unsafe void ConstructUserActual(std.NativeRecord32* _Alval, Selsavio.GkTypes.CIdUserActual* _Pdest)
     {
     }
-    static internal unsafe void ConstructShift(std.NativeRecord33* _Alval, AppDomain.GkTypes.CIdShift* _Pdest)
+    static internal unsafe void ConstructShift(std.NativeRecord33* _Alval, Selsavio.GkTypes.CIdShift* _Pdest)
     {
     }
-    static internal unsafe void ConstructUserToken(std.NativeRecord34* _Alval, AppDomain.GkTypes.CIdUserToken* _Pdest)
+    static internal unsafe void ConstructUserToken(std.NativeRecord34* _Alval, Selsavio.GkTypes.CIdUserToken* _Pdest)
     {
     }
-    static internal unsafe void ConstructPurchase(std.NativeRecord35* _Alval, AppDomain.GkTypes.CIdPurchase* _Pdest)
+    static internal unsafe void ConstructPurchase(std.NativeRecord35* _Alval, Selsavio.GkTypes.CIdPurchase* _Pdest)
     {
     }
-    static internal unsafe void ConstructCheque(std.NativeRecord36* _Alval, AppDomain.GkTypes.CIdCheque* _Pdest)
+    static internal unsafe void ConstructCheque(std.NativeRecord36* _Alval, Selsavio.GkTypes.CIdCheque* _Pdest)
     {
     }
-    static internal unsafe void ConstructBasket(std.NativeRecord37* _Alval, AppDomain.GkTypes.CIdBasket* _Pdest)
+    static internal unsafe void ConstructBasket(std.NativeRecord37* _Alval, Selsavio.GkTypes.CIdBasket* _Pdest)
     {
     }
 };

@@ -1,10 +1,10 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Selsavio;
-using Gk.Archivation;
+using Selsavio.Archivation;
 using Selsavio.Cfg;
-using Gk.GkTypes;
-using Gk.SharedPtr;
+using Selsavio.GkTypes;
+using Selsavio.SharedPtr;
 using RenreTixLib;
 using std;
 
@@ -80,7 +80,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe UserActionsBase* ConstructPair(UserActionsBase* self, CWorkPlaceDef.TUserActions* _Val1, CConfigHotKey* _Val2)
+    internal static unsafe UserActionsBase* ConstructPair(UserActionsBase* self, Selsavio.Cfg.CWorkPlaceDef.TUserActions* _Val1, CConfigHotKey* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         CConfigHotKey* hotKey = (CConfigHotKey*)((byte*)self + 4);
@@ -959,25 +959,25 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReadMsgConnector(CIdMsgConnector* self, Misc.InputBufferStream* InputBuffer)
+    internal static unsafe bool ReadMsgConnector(CIdMsgConnector* self, RenreTixLib.Misc.InputBufferStream* InputBuffer)
     {
         return huz((DefinitionFlags*)self, InputBuffer);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReadReportForm(CIdReportForm* self, Misc.InputBufferStream* InputBuffer)
+    internal static unsafe bool ReadReportForm(CIdReportForm* self, RenreTixLib.Misc.InputBufferStream* InputBuffer)
     {
         return hui((RawMeasureDefinition*)self, InputBuffer);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReadPayType(CNumFiscalRegPayType* self, Misc.InputBufferStream* InputBuffer)
+    internal static unsafe bool ReadPayType(CNumFiscalRegPayType* self, RenreTixLib.Misc.InputBufferStream* InputBuffer)
     {
         return huf((FiscalRegPayTypeBase*)self, InputBuffer);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReadTaxSection(CNumFiscalRegTaxSection* self, Misc.InputBufferStream* InputBuffer)
+    internal static unsafe bool ReadTaxSection(CNumFiscalRegTaxSection* self, RenreTixLib.Misc.InputBufferStream* InputBuffer)
     {
         return htw((FiscalRegTaxSectionBase*)self, InputBuffer);
     }
@@ -1007,19 +1007,19 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReadWorkPlace(CConfigWorkPlace.WorkPlaceConfigBlockB* self, CConfigWorkPlace* St, Misc.InputBufferStream* arg_InputPackBuffer_)
+    internal static unsafe bool ReadWorkPlace(CConfigWorkPlace.WorkPlaceConfigBlockB* self, CConfigWorkPlace* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_)
     {
         return hdo(St, arg_InputPackBuffer_);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReadWorkPlaceId(CIdWorkPlace* self, Misc.InputBufferStream* InputBuffer)
+    internal static unsafe bool ReadWorkPlaceId(CIdWorkPlace* self, RenreTixLib.Misc.InputBufferStream* InputBuffer)
     {
         return htt((WorkPlaceBase*)self, InputBuffer);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReadWindowParams(CWindowParams.WindowParamsBlock* self, CWindowParams* St, Misc.ReserveBuffer* arg_InputPackBuffer_)
+    internal static unsafe bool ReadWindowParams(CWindowParams.WindowParamsBlock* self, CWindowParams* St, RenreTixLib.Misc.ReserveBuffer* arg_InputPackBuffer_)
     {
         return hdu(St, arg_InputPackBuffer_);
     }

@@ -1,14 +1,14 @@
-using AppDomain;
-using AppDomain.Archivation;
-using AppDomain.Cfg;
-using AppDomain.GkMisc;
-using AppDomain.GkNetwork;
-using AppDomain.GkTypes;
-using AppDomain.GkTypes.BasicDefinitions;
+using Selsavio;
+using Selsavio.Archivation;
+using Selsavio.Cfg;
+using Selsavio.GkMisc;
+using Selsavio.GkNetwork;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using std;
 using System;
 using System.Runtime.InteropServices;
-using TMeasureKind = AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
 
 internal partial class Module1
 {

@@ -1,13 +1,13 @@
 using System;
-using VSzLib;
+using RenreTixLib;
 
-using AppDomain.GkTypes;
-using AppDomain.GkTypes.BasicDefinitions;
-using TMeasureKind = AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
 
 internal partial class Module1
 {
-	internal static unsafe std.Slot11Iterator* InitDepartmentObjRef(std.Slot11Iterator* tResult, AppDomain.GkTypes.CIdDepartmentObj* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot11Iterator* InitDepartmentObjRef(std.Slot11Iterator* tResult, Selsavio.GkTypes.CIdDepartmentObj* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -18,7 +18,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot12Iterator* InitWorkPlaceRef(std.Slot12Iterator* tResult, AppDomain.GkTypes.CIdWorkPlace* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot12Iterator* InitWorkPlaceRef(std.Slot12Iterator* tResult, Selsavio.GkTypes.CIdWorkPlace* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -29,7 +29,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot13Iterator* InitFiscalRegRef(std.Slot13Iterator* tResult, AppDomain.GkTypes.CIdFiscalReg* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot13Iterator* InitFiscalRegRef(std.Slot13Iterator* tResult, Selsavio.GkTypes.CIdFiscalReg* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -40,7 +40,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot14Iterator* InitScannerRef(std.Slot14Iterator* tResult, AppDomain.GkTypes.CIdScanner* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot14Iterator* InitScannerRef(std.Slot14Iterator* tResult, Selsavio.GkTypes.CIdScanner* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -51,7 +51,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot15Iterator* InitPumpChannelRef(std.Slot15Iterator* tResult, AppDomain.GkTypes.CIdPumpChannel* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot15Iterator* InitPumpChannelRef(std.Slot15Iterator* tResult, Selsavio.GkTypes.CIdPumpChannel* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -62,7 +62,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot16Iterator* InitDiscountRef(std.Slot16Iterator* tResult, AppDomain.GkTypes.CIdDiscount* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot16Iterator* InitDiscountRef(std.Slot16Iterator* tResult, Selsavio.GkTypes.CIdDiscount* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -73,7 +73,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot17Iterator* InitComputerRef(std.Slot17Iterator* tResult, AppDomain.GkTypes.CIdComputer* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot17Iterator* InitComputerRef(std.Slot17Iterator* tResult, Selsavio.GkTypes.CIdComputer* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -84,7 +84,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot18Iterator* InitAccessRoleRef(std.Slot18Iterator* tResult, AppDomain.GkTypes.CIdAccessRole* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot18Iterator* InitAccessRoleRef(std.Slot18Iterator* tResult, Selsavio.GkTypes.CIdAccessRole* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -95,7 +95,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot19Iterator* InitTradeDisplayRef(std.Slot19Iterator* tResult, AppDomain.GkTypes.CIdTradeDisplay* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot19Iterator* InitTradeDisplayRef(std.Slot19Iterator* tResult, Selsavio.GkTypes.CIdTradeDisplay* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -106,7 +106,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot20Iterator* InitGkDocumentRef(std.Slot20Iterator* tResult, AppDomain.GkTypes.CIdGkDocument* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot20Iterator* InitGkDocumentRef(std.Slot20Iterator* tResult, Selsavio.GkTypes.CIdGkDocument* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -117,7 +117,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot21Iterator* InitBankCardTerminalRef(std.Slot21Iterator* tResult, AppDomain.GkTypes.CIdBankCardTerminal* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot21Iterator* InitBankCardTerminalRef(std.Slot21Iterator* tResult, Selsavio.GkTypes.CIdBankCardTerminal* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -128,7 +128,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot22Iterator* InitGkTerminalRef(std.Slot22Iterator* tResult, AppDomain.GkTypes.CIdGkTerminal* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot22Iterator* InitGkTerminalRef(std.Slot22Iterator* tResult, Selsavio.GkTypes.CIdGkTerminal* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -139,7 +139,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot23Iterator* InitUnitControllerRef(std.Slot23Iterator* tResult, AppDomain.GkTypes.CIdUnitController* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot23Iterator* InitUnitControllerRef(std.Slot23Iterator* tResult, Selsavio.GkTypes.CIdUnitController* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -150,7 +150,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot24Iterator* InitBarcodeCollectorRef(std.Slot24Iterator* tResult, AppDomain.GkTypes.CIdBarcodeCollector* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot24Iterator* InitBarcodeCollectorRef(std.Slot24Iterator* tResult, Selsavio.GkTypes.CIdBarcodeCollector* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -161,7 +161,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot25Iterator* InitBillAcceptorRef(std.Slot25Iterator* tResult, AppDomain.GkTypes.CIdBillAcceptor* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot25Iterator* InitBillAcceptorRef(std.Slot25Iterator* tResult, Selsavio.GkTypes.CIdBillAcceptor* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -172,7 +172,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot26Iterator* InitMiscRef(std.Slot26Iterator* tResult, AppDomain.GkTypes.CIdMisc* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot26Iterator* InitMiscRef(std.Slot26Iterator* tResult, Selsavio.GkTypes.CIdMisc* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -183,7 +183,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot27Iterator* InitReportRef(std.Slot27Iterator* tResult, AppDomain.GkTypes.CIdReport* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot27Iterator* InitReportRef(std.Slot27Iterator* tResult, Selsavio.GkTypes.CIdReport* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -194,7 +194,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot28Iterator* InitLocalCardRef(std.Slot28Iterator* tResult, AppDomain.GkTypes.CIdLocalCard* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot28Iterator* InitLocalCardRef(std.Slot28Iterator* tResult, Selsavio.GkTypes.CIdLocalCard* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -205,7 +205,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot29Iterator* InitLocalCardGroupRef(std.Slot29Iterator* tResult, AppDomain.GkTypes.CIdLocalCardGroup* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot29Iterator* InitLocalCardGroupRef(std.Slot29Iterator* tResult, Selsavio.GkTypes.CIdLocalCardGroup* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -216,7 +216,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot30Iterator* InitPinPadRef(std.Slot30Iterator* tResult, AppDomain.GkTypes.CIdPinPad* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot30Iterator* InitPinPadRef(std.Slot30Iterator* tResult, Selsavio.GkTypes.CIdPinPad* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -227,7 +227,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot31Iterator* InitTsTerminalRef(std.Slot31Iterator* tResult, AppDomain.GkTypes.CIdTsTerminal* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot31Iterator* InitTsTerminalRef(std.Slot31Iterator* tResult, Selsavio.GkTypes.CIdTsTerminal* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -238,7 +238,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot32Iterator* InitGoodsCountryRef(std.Slot32Iterator* tResult, AppDomain.GkTypes.CIdGoodsCountry* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot32Iterator* InitGoodsCountryRef(std.Slot32Iterator* tResult, Selsavio.GkTypes.CIdGoodsCountry* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -249,7 +249,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot33Iterator* InitGoodsUnitRef(std.Slot33Iterator* tResult, AppDomain.GkTypes.CIdGoodsUnit* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot33Iterator* InitGoodsUnitRef(std.Slot33Iterator* tResult, Selsavio.GkTypes.CIdGoodsUnit* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -260,7 +260,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot34Iterator* InitGoodsNodeRef(std.Slot34Iterator* tResult, AppDomain.GkTypes.CIdGoodsNode* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot34Iterator* InitGoodsNodeRef(std.Slot34Iterator* tResult, Selsavio.GkTypes.CIdGoodsNode* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -271,7 +271,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe std.Slot35Iterator* InitGkArchiveRef(std.Slot35Iterator* tResult, AppDomain.GkTypes.CIdGkArchive* tArg, std._Container_base0* tContainer)
+	internal static unsafe std.Slot35Iterator* InitGkArchiveRef(std.Slot35Iterator* tResult, Selsavio.GkTypes.CIdGkArchive* tArg, std._Container_base0* tContainer)
 	{
 		*(void**)tResult = tArg;
 
@@ -282,7 +282,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe VSzLib.Misc.ResizableBuffer* CopyBufferedRecord(VSzLib.Misc.ResizableBuffer* tResult, std.BufferBlock* Buff, VSzLib.Misc.ResizableBuffer* tArg)
+	internal static unsafe RenreTixLib.Misc.ResizableBuffer* CopyBufferedRecord(RenreTixLib.Misc.ResizableBuffer* tResult, std.BufferBlock* Buff, RenreTixLib.Misc.ResizableBuffer* tArg)
 	{
 		int* tDst = (int*)tResult;
 		int* tSrc = (int*)tArg;

@@ -1,8 +1,8 @@
 #pragma warning disable 109
 
-using GkTypes = global::AppDomain.GkTypes;
-using BasicDefinitions = global::AppDomain.GkTypes.BasicDefinitions;
-using TMeasureKind = global::AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind;
+using GkTypes = global::Selsavio.GkTypes;
+using BasicDefinitions = global::Selsavio.GkTypes.BasicDefinitions;
+using TMeasureKind = global::Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind;
 
 internal partial class Module1
 {

@@ -1,12 +1,12 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using AppDomain.GkTypes;
-using AppDomain.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using RenreTixLib.Misc;
 using std;
-using absolute = AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId;
-using relative = AppDomain.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum;
+using absolute = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId;
+using relative = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum;
 
 internal partial class Module1
 {

@@ -1,27 +1,27 @@
-using GasKit;
-using GasKit.GkTypes;
-using Collections;
+using Selsavio;
+using Selsavio.GkTypes;
+using std;
 
 internal partial class Module1 {
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
+    [System.Runtime.InteropServices.DllImportAttribute("QuateVelCli.dll", EntryPoint = "aogi", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal unsafe static extern void aogi(_Container_base0* p0);
     
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", EntryPoint = "delete", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal unsafe static extern void delete(void* p0);
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal unsafe static extern GasKit.Cfg.Keyboard.CKeystroke* ConstructKeystroke(GasKit.Cfg.Keyboard.CKeystroke* p0, ushort p1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
+    internal unsafe static extern Selsavio.Cfg.Keyboard.CKeystroke* ConstructKeystroke(Selsavio.Cfg.Keyboard.CKeystroke* p0, ushort p1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal unsafe static extern void DestroyKeystroke(GasKit.Cfg.Keyboard.CKeystroke* p0);
+    internal unsafe static extern void DestroyKeystroke(Selsavio.Cfg.Keyboard.CKeystroke* p0);
     
-    internal unsafe static void ResetTransBuffer(GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans* a) {
+    internal unsafe static void ResetTransBuffer(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans* a) {
         CStr* _Bx;
         CStr* _Big_allocation_threshold;
         _Bx = ((CStr*)(((byte*)a+64)));
@@ -34,30 +34,30 @@ internal partial class Module1 {
         *((short*)(_Bx)) = 0;
     }
     
-    internal unsafe static void ResetExtraGoodsData(GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CExtraGoodsData* a) {
+    internal unsafe static void ResetExtraGoodsData(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CExtraGoodsData* a) {
     }
     
-    internal unsafe static void ResetPaymentFlags(GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CPayment.CPaymentFlags* a) {
+    internal unsafe static void ResetPaymentFlags(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CPayment.CPaymentFlags* a) {
     }
     
-    internal unsafe static void ResetTransFlags(GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans.CTransFlags* a) {
+    internal unsafe static void ResetTransFlags(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans.CTransFlags* a) {
     }
     
-    internal unsafe static void ResetGoodsProperties(GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CGoodsData.CProperties* a) {
+    internal unsafe static void ResetGoodsProperties(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CGoodsData.CProperties* a) {
     }
     
-    internal unsafe static void ResetOldItemProperties(GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData.CProperties* a) {
+    internal unsafe static void ResetOldItemProperties(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData.CProperties* a) {
     }
     
-    internal unsafe static void ResetFreeReturnItemProperties(GasKit.DBaseAgent.CReportsDef.CDbGoodsFreeReturnData.CGoodsItem.CProperties* a) {
+    internal unsafe static void ResetFreeReturnItemProperties(Selsavio.DBaseAgent.CReportsDef.CDbGoodsFreeReturnData.CGoodsItem.CProperties* a) {
     }
     
-    internal unsafe static void ResetBankCardData(GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData* a) {
+    internal unsafe static void ResetBankCardData(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData* a) {
         if (0 != *((int*)(a))) {
             aogi(((_Container_base0*)(a)));
             _Nonscalar_ptr_iterator_tag _AnonymousParameter_0;
             _AnonymousParameter_0 = new _Nonscalar_ptr_iterator_tag();
-            ClearTransSpecCopyStrings(((GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy*)(*((int*)(a)))), ((GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy*)(*((int*)(((byte*)a+4))))), ((NativeRecord34*)(((byte*)a+12))), _AnonymousParameter_0);
+            ClearTransSpecCopyStrings(((Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy*)(*((int*)(a)))), ((Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy*)(*((int*)(((byte*)a+4))))), ((NativeRecord34*)(((byte*)a+12))), _AnonymousParameter_0);
             delete(((byte*)(*((int*)(a)))));
         }
         *((int*)(a)) = 0;
@@ -65,16 +65,16 @@ internal partial class Module1 {
         *((int*)(((byte*)a+8))) = 0;
     }
     
-    internal unsafe static void ResetImportItemProperties(GasKit.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportDataStruct.CItem.CProperties* a) {
+    internal unsafe static void ResetImportItemProperties(Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportDataStruct.CItem.CProperties* a) {
     }
     
-    internal unsafe static GasKit.Cfg.CConfigUsbScannerParams.CKeyStroke* FillKeystroke(GasKit.Cfg.CConfigUsbScannerParams.CKeyStroke* a, ushort VK, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool Keyup, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool Extended) {
-        ConstructKeystroke(((GasKit.Cfg.Keyboard.CKeystroke*)(a)), VK, Keyup, Extended);
+    internal unsafe static Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* FillKeystroke(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* a, ushort VK, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool Keyup, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool Extended) {
+        ConstructKeystroke(((Selsavio.Cfg.Keyboard.CKeystroke*)(a)), VK, Keyup, Extended);
         return a;
     }
     
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
-    internal unsafe static GasKit.Cfg.Keyboard.CKeystroke* AssignKeystroke(GasKit.Cfg.Keyboard.CKeystroke* a, GasKit.Cfg.Keyboard.CKeystroke* b) {
+    internal unsafe static Selsavio.Cfg.Keyboard.CKeystroke* AssignKeystroke(Selsavio.Cfg.Keyboard.CKeystroke* a, Selsavio.Cfg.Keyboard.CKeystroke* b) {
         *((int*)(a)) = (*((int*)(b)));
         *((int*)(((byte*)a+4))) = (*((int*)(((byte*)b+4))));
         *((uint*)(((byte*)a+8))) = (*((uint*)(((byte*)b+8))));
@@ -82,16 +82,16 @@ internal partial class Module1 {
     }
     
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
-    internal unsafe static GasKit.Cfg.Keyboard.CKeystroke.CDataFlags* CopyKeystrokeFlags(GasKit.Cfg.Keyboard.CKeystroke.CDataFlags* a, GasKit.Cfg.Keyboard.CKeystroke.CDataFlags* b) {
+    internal unsafe static Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* CopyKeystrokeFlags(Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* a, Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* b) {
         *((uint*)(a)) = (*((uint*)(b)));
         return a;
     }
     
-    internal unsafe static void ResetKeystrokeFlags(GasKit.Cfg.Keyboard.CKeystroke.CDataFlags* a) {
+    internal unsafe static void ResetKeystrokeFlags(Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* a) {
     }
     
-    internal unsafe static void ResetUsbKeystroke(GasKit.Cfg.CConfigUsbScannerParams.CKeyStroke* a) {
-        DestroyKeystroke(((GasKit.Cfg.Keyboard.CKeystroke*)(a)));
+    internal unsafe static void ResetUsbKeystroke(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* a) {
+        DestroyKeystroke(((Selsavio.Cfg.Keyboard.CKeystroke*)(a)));
     }
     
     internal unsafe static Gk_Global.TimerIntervalEngine.jey* CopyTimerInterval(Gk_Global.TimerIntervalEngine.jey* b, Gk_Global.TimerTickEngine.CTicksEngine* Ticks, Gk_Global.TimerIntervalEngine.jey* a) {
@@ -114,7 +114,7 @@ internal partial class Module1 {
     internal unsafe static void ResetTimeCounter(Gk_Global.TimeCounterEngine.jez* a) {
     }
     
-    internal unsafe static void ResetMiscItem(VeldaNix.Misc.jfb* a) {
+    internal unsafe static void ResetMiscItem(RenreTixLib.Misc.jfb* a) {
     }
     
     [System.Runtime.CompilerServices.SpecialNameAttribute()]

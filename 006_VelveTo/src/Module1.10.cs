@@ -1,6 +1,6 @@
 unsafe internal partial class Module1
 {
-    internal static GasKit.GkTypes.DocItemPart* InitMeasureKinds(GasKit.GkTypes.DocItemPart* self, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static Selsavio.GkTypes.DocItemPart* InitMeasureKinds(Selsavio.GkTypes.DocItemPart* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -12,23 +12,23 @@ unsafe internal partial class Module1
         return self;
     }
 
-    internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind DefaultMeasureKind2()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind DefaultMeasureKind2()
     {
-        return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1305;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1305;
     }
 
-    internal static void AssignFlagsFromUInt(GasKit.GkTypes.DocEntryPart* self, uint* Val)
+    internal static void AssignFlagsFromUInt(Selsavio.GkTypes.DocEntryPart* self, uint* Val)
     {
         *(int*)self = *(int*)Val;
     }
 
-    internal static void SetFlagState(GasKit.GkTypes.DocEntryPart* self, bool fState)
+    internal static void SetFlagState(Selsavio.GkTypes.DocEntryPart* self, bool fState)
     {
         var num = fState ? 1 : 0;
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) ^ (*(int*)((nint)self + 4) ^ num) & 1;
     }
 
-    internal static GasKit.GkTypes.DocItemPart* ResetFlags(GasKit.GkTypes.DocItemPart* self)
+    internal static Selsavio.GkTypes.DocItemPart* ResetFlags(Selsavio.GkTypes.DocItemPart* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) & -2;
@@ -36,7 +36,7 @@ unsafe internal partial class Module1
         return self;
     }
 
-    internal static GasKit.GkTypes.DocItemPart* AssignIdValue(GasKit.GkTypes.DocItemPart* self, uint Val)
+    internal static Selsavio.GkTypes.DocItemPart* AssignIdValue(Selsavio.GkTypes.DocItemPart* self, uint Val)
     {
         if (Val != 0u)
         {
@@ -56,12 +56,12 @@ unsafe internal partial class Module1
         return self;
     }
 
-    internal static void AssignIdValueWrapper(GasKit.GkTypes.CIdGoods* self, uint Val)
+    internal static void AssignIdValueWrapper(Selsavio.GkTypes.CIdGoods* self, uint Val)
     {
-        AssignIdValue((GasKit.GkTypes.DocItemPart*)self, Val);
+        AssignIdValue((Selsavio.GkTypes.DocItemPart*)self, Val);
     }
 
-    internal static GasKit.GkTypes.CIdGoods* InitGoodsIdValue(GasKit.GkTypes.CIdGoods* self, uint Val)
+    internal static Selsavio.GkTypes.CIdGoods* InitGoodsIdValue(Selsavio.GkTypes.CIdGoods* self, uint Val)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
@@ -69,17 +69,17 @@ unsafe internal partial class Module1
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) & -134201345;
         *(int*)self = 0;
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) & -2;
-        AssignIdValue((GasKit.GkTypes.DocItemPart*)self, Val);
+        AssignIdValue((Selsavio.GkTypes.DocItemPart*)self, Val);
 
         return self;
     }
 
-    internal static GasKit.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* CopyAssignDocumentGoodsList(GasKit.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* self, GasKit.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* other)
+    internal static Selsavio.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* CopyAssignDocumentGoodsList(Selsavio.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* self, Selsavio.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* other)
     {
         if ((nint)other != (nint)self)
         {
-            var sourceBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)other;
-            var previousBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)self;
+            var sourceBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)other;
+            var previousBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)self;
             if ((nint)sourceBlock != (nint)previousBlock)
             {
                 if (sourceBlock == null)
@@ -89,25 +89,25 @@ unsafe internal partial class Module1
                 else
                 {
                     aohl((int*)sourceBlock);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)self = sourceBlock;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)self = sourceBlock;
                 }
 
                 ReleaseSharedPtrHolder(previousBlock);
             }
         }
 
-        AssignAlvKey((GasKit.GkTypes.DepartmentsPartA*)((nint)self + 4), (GasKit.GkTypes.DepartmentsPartA*)((nint)other + 4));
-        AssignKey((GasKit.GkTypes.DepartmentsPartB*)((nint)self + 16), (GasKit.GkTypes.DepartmentsPartB*)((nint)other + 16));
+        AssignAlvKey((Selsavio.GkTypes.DepartmentsPartA*)((nint)self + 4), (Selsavio.GkTypes.DepartmentsPartA*)((nint)other + 4));
+        AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((nint)self + 16), (Selsavio.GkTypes.DepartmentsPartB*)((nint)other + 16));
 
         return self;
     }
 
-    internal static GasKit.SharedPtrHandleA* CopyAssignHandleA(GasKit.SharedPtrHandleA* target, GasKit.SharedPtrHandleA* source)
+    internal static Selsavio.SharedPtrHandleA* CopyAssignHandleA(Selsavio.SharedPtrHandleA* target, Selsavio.SharedPtrHandleA* source)
     {
         if ((nint)source != (nint)target)
         {
-            var sourceBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
-            var previousBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
+            var sourceBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
+            var previousBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
             if ((nint)sourceBlock != (nint)previousBlock)
             {
                 if (sourceBlock == null)
@@ -117,7 +117,7 @@ unsafe internal partial class Module1
                 else
                 {
                     aohl((int*)sourceBlock);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
                 ReleaseSharedPtrHolder(previousBlock);
@@ -127,12 +127,12 @@ unsafe internal partial class Module1
         return target;
     }
 
-    internal static GasKit.SharedPtrHandleB* CopyAssignHandleB(GasKit.SharedPtrHandleB* target, GasKit.SharedPtrHandleB* source)
+    internal static Selsavio.SharedPtrHandleB* CopyAssignHandleB(Selsavio.SharedPtrHandleB* target, Selsavio.SharedPtrHandleB* source)
     {
         if ((nint)source != (nint)target)
         {
-            var sourceBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
-            var previousBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
+            var sourceBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
+            var previousBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
             if ((nint)sourceBlock != (nint)previousBlock)
             {
                 if (sourceBlock == null)
@@ -142,7 +142,7 @@ unsafe internal partial class Module1
                 else
                 {
                     aohl((int*)sourceBlock);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
                 ReleaseSharedPtrHolder(previousBlock);
@@ -152,12 +152,12 @@ unsafe internal partial class Module1
         return target;
     }
 
-    internal static GasKit.SharedPtrHandleC* CopyAssignHandleC(GasKit.SharedPtrHandleC* target, GasKit.SharedPtrHandleC* source)
+    internal static Selsavio.SharedPtrHandleC* CopyAssignHandleC(Selsavio.SharedPtrHandleC* target, Selsavio.SharedPtrHandleC* source)
     {
         if ((nint)source != (nint)target)
         {
-            var sourceBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
-            var previousBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
+            var sourceBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
+            var previousBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
             if ((nint)sourceBlock != (nint)previousBlock)
             {
                 if (sourceBlock == null)
@@ -167,7 +167,7 @@ unsafe internal partial class Module1
                 else
                 {
                     aohl((int*)sourceBlock);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
                 ReleaseSharedPtrHolder(previousBlock);
@@ -177,12 +177,12 @@ unsafe internal partial class Module1
         return target;
     }
 
-    internal static GasKit.SharedPtr.SharedPtrHandleD* CopyAssignHandleD(GasKit.SharedPtr.SharedPtrHandleD* target, GasKit.SharedPtr.SharedPtrHandleD* source)
+    internal static Selsavio.SharedPtr.SharedPtrHandleD* CopyAssignHandleD(Selsavio.SharedPtr.SharedPtrHandleD* target, Selsavio.SharedPtr.SharedPtrHandleD* source)
     {
         if ((nint)source != (nint)target)
         {
-            var sourceBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
-            var previousBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
+            var sourceBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
+            var previousBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
             if ((nint)sourceBlock != (nint)previousBlock)
             {
                 if (sourceBlock == null)
@@ -192,7 +192,7 @@ unsafe internal partial class Module1
                 else
                 {
                     aohl((int*)sourceBlock);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
                 ReleaseSharedPtrHolder(previousBlock);
@@ -202,12 +202,12 @@ unsafe internal partial class Module1
         return target;
     }
 
-    internal static GasKit.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* CopyAssignHandleE(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* target, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* source)
+    internal static Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* CopyAssignHandleE(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* source)
     {
         if ((nint)source != (nint)target)
         {
-            var sourceBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
-            var previousBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
+            var sourceBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
+            var previousBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
             if ((nint)sourceBlock != (nint)previousBlock)
             {
                 if (sourceBlock == null)
@@ -217,7 +217,7 @@ unsafe internal partial class Module1
                 else
                 {
                     aohl((int*)sourceBlock);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
                 ReleaseSharedPtrHolder(previousBlock);
@@ -238,10 +238,10 @@ unsafe internal partial class Module1
         Obj = null;
     }
 
-    internal static void CopyAssignBmaHolder(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* target, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* source)
+    internal static void CopyAssignBmaHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* source)
     {
-        var sourceBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
-        var previousBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
+        var sourceBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)source;
+        var previousBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target;
         if ((nint)sourceBlock != (nint)previousBlock)
         {
             if (sourceBlock == null)
@@ -251,19 +251,19 @@ unsafe internal partial class Module1
             else
             {
                 aohl((int*)sourceBlock);
-                *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
+                *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
             }
 
             ReleaseSharedPtrHolder(previousBlock);
         }
     }
 
-    internal static void ReleaseSharedPtrControl(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self)
+    internal static void ReleaseSharedPtrControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self)
     {
         aohl((int*)self);
     }
 
-    internal static bool ReleaseSharedPtrHolder(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* pHolder)
+    internal static bool ReleaseSharedPtrHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* pHolder)
     {
         if (pHolder == null)
         {
@@ -272,10 +272,10 @@ unsafe internal partial class Module1
 
         if (aohk((int*)pHolder) == 0)
         {
-            var ptr = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock*)((nint)pHolder + 4);
+            var ptr = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock*)((nint)pHolder + 4);
             if (ptr != null)
             {
-                DestroyGoodsListDocument((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)ptr);
+                DestroyGoodsListDocument((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)ptr);
                 DeallocateSized((void*)pHolder, 136u);
 
                 return true;
@@ -285,38 +285,38 @@ unsafe internal partial class Module1
         return false;
     }
 
-    internal static void NoOpGoodsListDocument(GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct* _P)
+    internal static void NoOpGoodsListDocument(Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct* _P)
     {
     }
 
-    internal static GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct* GetGoodsListDocumentPointer(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self)
+    internal static Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct* GetGoodsListDocumentPointer(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self)
     {
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* ptr;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* ptr;
         if (aohk((int*)self) == 0)
         {
-            ptr = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock*)((nint)self + 4);
+            ptr = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock*)((nint)self + 4);
         }
         else
         {
             ptr = null;
         }
 
-        return (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)ptr;
+        return (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)ptr;
     }
 
-    internal static void ReleaseGoodsListDocument(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* pMy)
+    internal static void ReleaseGoodsListDocument(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* pMy)
     {
         if (pMy != null)
         {
-            DestroyGoodsListDocument((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)((nint)pMy + 4));
+            DestroyGoodsListDocument((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)((nint)pMy + 4));
         }
 
         DeallocateSized((void*)pMy, 136u);
     }
 
-    internal static void* DeleteGoodsListDocument(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self, uint flags)
+    internal static void* DeleteGoodsListDocument(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self, uint flags)
     {
-        DestroyGoodsListDocument((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)((nint)self + 4));
+        DestroyGoodsListDocument((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)((nint)self + 4));
         if ((flags & 1U) != 0U)
         {
             delete((void*)self);
@@ -325,9 +325,9 @@ unsafe internal partial class Module1
         return (void*)self;
     }
 
-    internal static void ReleaseGoodsListDocumentData(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self)
+    internal static void ReleaseGoodsListDocumentData(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self)
     {
-        DestroyGoodsListDocument((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)((nint)self + 4));
+        DestroyGoodsListDocument((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)((nint)self + 4));
     }
 
     internal static uint GoodsListDocumentSize()
@@ -335,31 +335,31 @@ unsafe internal partial class Module1
         return 136U;
     }
 
-    internal static void NoOpStdBufferBmy(Collections.StdBufferBmy* self)
+    internal static void NoOpStdBufferBmy(std.StdBufferBmy* self)
     {
     }
 
-    internal static void DestroyGoodsDataSpecCopy(GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy* self)
+    internal static void DestroyGoodsDataSpecCopy(Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy* self)
     {
-        DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)self);
+        DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)self);
     }
 
-    internal static void DestroyGoodsDataFromBmz(Collections.StdBufferBmz* self)
+    internal static void DestroyGoodsDataFromBmz(std.StdBufferBmz* self)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)self + 16);
-        DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)self + 16);
+        DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
     }
 
-    internal static void DestroyGoodsDataFromBna(Collections.ReturnSlot* self)
+    internal static void DestroyGoodsDataFromBna(std.ReturnSlot* self)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)self + 16);
-        DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)self + 16);
+        DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
     }
 
-    internal static void* DeleteGoodsDataFromBna(Collections.ReturnSlot* self, uint flags)
+    internal static void* DeleteGoodsDataFromBna(std.ReturnSlot* self, uint flags)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)self + 16);
-        DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)self + 16);
+        DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self);
@@ -368,67 +368,67 @@ unsafe internal partial class Module1
         return (void*)self;
     }
 
-    internal static void DestroyGoodsDataAtPtr(Collections.ReturnSlot* _Ptr)
+    internal static void DestroyGoodsDataAtPtr(std.ReturnSlot* _Ptr)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)_Ptr + 16);
-        DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)_Ptr + 16);
+        DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
     }
 
-    internal static void DestroyGoodsDataAtBnb(Collections.NativeBagNode* self, Collections.ReturnSlot* _Ptr)
+    internal static void DestroyGoodsDataAtBnb(std.NativeBagNode* self, std.ReturnSlot* _Ptr)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)_Ptr + 16);
-        DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)_Ptr + 16);
+        DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
     }
 
-    internal static void DestroyGoodsDataAtDest(Collections.NativeBagNode* _Alval, Collections.ReturnSlot* _Pdest)
+    internal static void DestroyGoodsDataAtDest(std.NativeBagNode* _Alval, std.ReturnSlot* _Pdest)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)_Pdest + 16);
-        DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)_Pdest + 16);
+        DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
     }
 
-    internal static void DestroyGoodsDataRange(Collections.ReturnSlot* _First, Collections.ReturnSlot* _Last, Collections.NativeBagNode* _Al, Collections._Nonscalar_ptr_iterator_tag tag)
+    internal static void DestroyGoodsDataRange(std.ReturnSlot* _First, std.ReturnSlot* _Last, std.NativeBagNode* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)_First + 16);
-                DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
+                var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData_SpecCopy*)((nint)_First + 16);
+                DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
 
-                _First = (Collections.ReturnSlot*)((nint)_First + 760);
+                _First = (std.ReturnSlot*)((nint)_First + 760);
             } while ((nint)_First != (nint)_Last);
         }
     }
 
-    internal static Collections._Nonscalar_ptr_iterator_tag CreateNonscalarIteratorTag(Collections.ReturnSlot* first, Collections.ReturnSlot* last)
+    internal static std._Nonscalar_ptr_iterator_tag CreateNonscalarIteratorTag(std.ReturnSlot* first, std.ReturnSlot* last)
     {
-        return default(Collections._Nonscalar_ptr_iterator_tag);
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static void DestroyGoodsDataRange(Collections.ReturnSlot* _First, Collections.ReturnSlot* _Last, Collections.NativeBagNode* _Al)
+    internal static void DestroyGoodsDataRange(std.ReturnSlot* _First, std.ReturnSlot* _Last, std.NativeBagNode* _Al)
     {
-        var tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        var tag = default(std._Nonscalar_ptr_iterator_tag);
         DestroyGoodsDataRange(_First, _Last, _Al, tag);
     }
 
-    internal static void DestroyGoodsContainerRange(Collections.StdGoodsContainer* self, Collections.ReturnSlot* _First, Collections.ReturnSlot* _Last)
+    internal static void DestroyGoodsContainerRange(std.StdGoodsContainer* self, std.ReturnSlot* _First, std.ReturnSlot* _Last)
     {
-        var tag = default(Collections._Nonscalar_ptr_iterator_tag);
-        DestroyGoodsDataRange(_First, _Last, (Collections.NativeBagNode*)((nint)self + 12), tag);
+        var tag = default(std._Nonscalar_ptr_iterator_tag);
+        DestroyGoodsDataRange(_First, _Last, (std.NativeBagNode*)((nint)self + 12), tag);
     }
 
-    internal static void DeallocateGoodsNode(Collections.NativeBagNode* self, Collections.ReturnSlot* _Ptr, uint count)
+    internal static void DeallocateGoodsNode(std.NativeBagNode* self, std.ReturnSlot* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static void ClearGoodsContainer(Collections.StdGoodsContainer* self)
+    internal static void ClearGoodsContainer(std.StdGoodsContainer* self)
     {
         if (*(int*)self != 0)
         {
-            aogi((Collections._Container_base0*)self);
-            var tag = default(Collections._Nonscalar_ptr_iterator_tag);
-            DestroyGoodsDataRange(*(Collections.ReturnSlot**)self, *(Collections.ReturnSlot**)((nint)self + 4), (Collections.NativeBagNode*)((nint)self + 12), tag);
+            aogi((std._Container_base0*)self);
+            var tag = default(std._Nonscalar_ptr_iterator_tag);
+            DestroyGoodsDataRange(*(std.ReturnSlot**)self, *(std.ReturnSlot**)((nint)self + 4), (std.NativeBagNode*)((nint)self + 12), tag);
             delete(*(void**)self);
         }
 
@@ -437,13 +437,13 @@ unsafe internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static void ClearGoodsContainerCopy(Collections.StdGoodsContainer* self)
+    internal static void ClearGoodsContainerCopy(std.StdGoodsContainer* self)
     {
         if (*(int*)self != 0)
         {
-            aogi((Collections._Container_base0*)self);
-            var tag = default(Collections._Nonscalar_ptr_iterator_tag);
-            DestroyGoodsDataRange(*(Collections.ReturnSlot**)self, *(Collections.ReturnSlot**)((nint)self + 4), (Collections.NativeBagNode*)((nint)self + 12), tag);
+            aogi((std._Container_base0*)self);
+            var tag = default(std._Nonscalar_ptr_iterator_tag);
+            DestroyGoodsDataRange(*(std.ReturnSlot**)self, *(std.ReturnSlot**)((nint)self + 4), (std.NativeBagNode*)((nint)self + 12), tag);
             delete(*(void**)self);
         }
 
@@ -452,25 +452,25 @@ unsafe internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static void NoOpStdBufferBnf(Collections.StdBufferBnf* self)
+    internal static void NoOpStdBufferBnf(std.StdBufferBnf* self)
     {
     }
 
-    internal static void DestroyOtherDepGoodsBng(Collections.StdBufferBng* self)
+    internal static void DestroyOtherDepGoodsBng(std.StdBufferBng* self)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)self + 12);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)self + 12);
         DestroyOtherDepGoodsData(ptr);
     }
 
-    internal static void DestroyOtherDepGoodsBnh(Collections.OtherDepHeader* self)
+    internal static void DestroyOtherDepGoodsBnh(std.OtherDepHeader* self)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)self + 12);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)self + 12);
         DestroyOtherDepGoodsData(ptr);
     }
 
-    internal static void* DeleteOtherDepGoodsBnh(Collections.OtherDepHeader* self, uint flags)
+    internal static void* DeleteOtherDepGoodsBnh(std.OtherDepHeader* self, uint flags)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)self + 12);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)self + 12);
         DestroyOtherDepGoodsData(ptr);
         if ((flags & 1U) != 0U)
         {
@@ -480,94 +480,94 @@ unsafe internal partial class Module1
         return (void*)self;
     }
 
-    internal static void DestroyOtherDepGoodsAtPtr(Collections.OtherDepHeader* _Ptr)
+    internal static void DestroyOtherDepGoodsAtPtr(std.OtherDepHeader* _Ptr)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)_Ptr + 12);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)_Ptr + 12);
         DestroyOtherDepGoodsData(ptr);
     }
 
-    internal static void DestroyOtherDepGoodsAtBni(Collections.NativeBagNodeIter* self, Collections.OtherDepHeader* _Ptr)
+    internal static void DestroyOtherDepGoodsAtBni(std.NativeBagNodeIter* self, std.OtherDepHeader* _Ptr)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)_Ptr + 12);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)_Ptr + 12);
         DestroyOtherDepGoodsData(ptr);
     }
 
-    internal static void DestroyOtherDepGoodsAtDest(Collections.NativeBagNodeIter* _Alval, Collections.OtherDepHeader* _Pdest)
+    internal static void DestroyOtherDepGoodsAtDest(std.NativeBagNodeIter* _Alval, std.OtherDepHeader* _Pdest)
     {
-        var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)_Pdest + 12);
+        var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)_Pdest + 12);
         DestroyOtherDepGoodsData(ptr);
     }
 
-    internal static void DestroyOtherDepRange(Collections.OtherDepHeader* _First, Collections.OtherDepHeader* _Last, Collections.NativeBagNodeIter* _Al, Collections._Nonscalar_ptr_iterator_tag tag)
+    internal static void DestroyOtherDepRange(std.OtherDepHeader* _First, std.OtherDepHeader* _Last, std.NativeBagNodeIter* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)_First + 12);
+                var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)_First + 12);
                 DestroyOtherDepGoodsData(ptr);
 
-                _First = (Collections.OtherDepHeader*)((nint)_First + 68);
+                _First = (std.OtherDepHeader*)((nint)_First + 68);
             } while ((nint)_First != (nint)_Last);
         }
     }
 
-    internal static Collections._Nonscalar_ptr_iterator_tag CreateOtherDepIteratorTag(Collections.OtherDepHeader* first, Collections.OtherDepHeader* last)
+    internal static std._Nonscalar_ptr_iterator_tag CreateOtherDepIteratorTag(std.OtherDepHeader* first, std.OtherDepHeader* last)
     {
-        return default(Collections._Nonscalar_ptr_iterator_tag);
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static void DestroyOtherDepRange(Collections.OtherDepHeader* _First, Collections.OtherDepHeader* _Last, Collections.NativeBagNodeIter* _Al)
-    {
-        var item = _First;
-        if ((nint)_First != (nint)_Last)
-        {
-            do
-            {
-                var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)item + 12);
-                DestroyOtherDepGoodsData(ptr);
-
-                item = (Collections.OtherDepHeader*)((nint)item + 68);
-            } while ((nint)item != (nint)_Last);
-        }
-    }
-
-    internal static void DestroyOtherDepRangeCopy(Collections.StdOtherDepContainer* self, Collections.OtherDepHeader* _First, Collections.OtherDepHeader* _Last)
+    internal static void DestroyOtherDepRange(std.OtherDepHeader* _First, std.OtherDepHeader* _Last, std.NativeBagNodeIter* _Al)
     {
         var item = _First;
         if ((nint)_First != (nint)_Last)
         {
             do
             {
-                var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)item + 12);
+                var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)item + 12);
                 DestroyOtherDepGoodsData(ptr);
 
-                item = (Collections.OtherDepHeader*)((nint)item + 68);
+                item = (std.OtherDepHeader*)((nint)item + 68);
             } while ((nint)item != (nint)_Last);
         }
     }
 
-    internal static void DeallocateOtherDep(Collections.NativeBagNodeIter* self, Collections.OtherDepHeader* _Ptr, uint count)
+    internal static void DestroyOtherDepRangeCopy(std.StdOtherDepContainer* self, std.OtherDepHeader* _First, std.OtherDepHeader* _Last)
+    {
+        var item = _First;
+        if ((nint)_First != (nint)_Last)
+        {
+            do
+            {
+                var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)item + 12);
+                DestroyOtherDepGoodsData(ptr);
+
+                item = (std.OtherDepHeader*)((nint)item + 68);
+            } while ((nint)item != (nint)_Last);
+        }
+    }
+
+    internal static void DeallocateOtherDep(std.NativeBagNodeIter* self, std.OtherDepHeader* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static void ClearOtherDepContainer(Collections.StdOtherDepContainer* self)
+    internal static void ClearOtherDepContainer(std.StdOtherDepContainer* self)
     {
         if (*(int*)self != 0)
         {
-            aogi((Collections._Container_base0*)self);
-            Collections.OtherDepHeader* item;
-            var end = *(Collections.OtherDepHeader**)((nint)self + 4);
-            item = *(Collections.OtherDepHeader**)self;
+            aogi((std._Container_base0*)self);
+            std.OtherDepHeader* item;
+            var end = *(std.OtherDepHeader**)((nint)self + 4);
+            item = *(std.OtherDepHeader**)self;
             if ((nint)item != (nint)end)
             {
                 do
                 {
-                    var ptr = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)item + 12);
+                    var ptr = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.COtherDepGoodsData*)((nint)item + 12);
                     DestroyOtherDepGoodsData(ptr);
 
-                    item = (Collections.OtherDepHeader*)((nint)item + 68);
+                    item = (std.OtherDepHeader*)((nint)item + 68);
                 } while ((nint)item != (nint)end);
             }
 
@@ -579,70 +579,70 @@ unsafe internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static void ClearOtherDepContainerCopy(Collections.StdOtherDepContainer* self)
+    internal static void ClearOtherDepContainerCopy(std.StdOtherDepContainer* self)
     {
         ClearOtherDepContainer(self);
     }
 
-    internal static void DeallocateListNode(Collections.StdListBnl* self)
+    internal static void DeallocateListNode(std.StdListBnl* self)
     {
         delete(*(void**)((nint)self + 4));
     }
 
-    internal static void DestroyTreeSubtree(Collections.StdTreeBase* self, Collections.BnnList._Node* _Rootnode)
+    internal static void DestroyTreeSubtree(std.StdTreeBase* self, std.BnnList._Node* _Rootnode)
     {
         var node = _Rootnode;
         if (*((sbyte*)_Rootnode + 29) == 0)
         {
             do
             {
-                DestroyTreeSubtree(self, *(Collections.BnnList._Node**)((nint)node + 8));
-                node = *(Collections.BnnList._Node**)node;
+                DestroyTreeSubtree(self, *(std.BnnList._Node**)((nint)node + 8));
+                node = *(std.BnnList._Node**)node;
                 delete((void*)_Rootnode);
                 _Rootnode = node;
             } while (*((sbyte*)node + 29) == 0);
         }
     }
 
-    internal static bool EqualStdIterators(Collections.StdIteratorOe* self, Collections.StdIteratorOe* _Right)
+    internal static bool EqualStdIterators(std.StdIteratorOe* self, std.StdIteratorOe* _Right)
     {
         return *(int*)self == *(int*)_Right;
     }
 
-    internal static bool NotEqualStdIterators(Collections.StdIteratorOe* self, Collections.StdIteratorOe* _Right)
+    internal static bool NotEqualStdIterators(std.StdIteratorOe* self, std.StdIteratorOe* _Right)
     {
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static Collections.BnnList._Node* GetTreeRootNode(Collections.StdTreeIteratorBno* self)
+    internal static std.BnnList._Node* GetTreeRootNode(std.StdTreeIteratorBno* self)
     {
-        return *(Collections.BnnList._Node**)self;
+        return *(std.BnnList._Node**)self;
     }
 
-    internal static Collections.BnnList._Node** GetTreeRightLink(Collections.StdTreeBase* self)
+    internal static std.BnnList._Node** GetTreeRightLink(std.StdTreeBase* self)
     {
-        return (Collections.BnnList._Node**)(*(int*)((nint)self + 4) + 8);
+        return (std.BnnList._Node**)(*(int*)((nint)self + 4) + 8);
     }
 
-    internal static Collections.BnnList._Node** GetTreeLeftLink(Collections.StdTreeBase* self)
+    internal static std.BnnList._Node** GetTreeLeftLink(std.StdTreeBase* self)
     {
-        return (Collections.BnnList._Node**)(*(int*)((nint)self + 4) + 4);
+        return (std.BnnList._Node**)(*(int*)((nint)self + 4) + 4);
     }
 
-    internal static sbyte* GetTreeIsNilFlag(Collections.BnnList._Node* _Pnode)
+    internal static sbyte* GetTreeIsNilFlag(std.BnnList._Node* _Pnode)
     {
         return ((sbyte*)_Pnode + 28);
     }
 
-    internal static void NoOpStdBufferBnp(Collections.StdBufferBnp* self)
+    internal static void NoOpStdBufferBnp(std.StdBufferBnp* self)
     {
     }
 
-    internal static void NoOpStdBufferBnq(Collections.StdValueBnq* self)
+    internal static void NoOpStdBufferBnq(std.StdValueBnq* self)
     {
     }
 
-    internal static void* DeleteStdValueBnq(Collections.StdValueBnq* self, uint flags)
+    internal static void* DeleteStdValueBnq(std.StdValueBnq* self, uint flags)
     {
         if ((flags & 1U) != 0U)
         {
@@ -652,162 +652,162 @@ unsafe internal partial class Module1
         return (void*)self;
     }
 
-    internal static void NoOpStdValuePtr(Collections.StdValueBnq* _Ptr)
+    internal static void NoOpStdValuePtr(std.StdValueBnq* _Ptr)
     {
     }
 
-    internal static void NoOpStdAllocatorBnr(Collections.NativeBagRange* self, Collections.StdValueBnq* _Ptr)
+    internal static void NoOpStdAllocatorBnr(std.NativeBagRange* self, std.StdValueBnq* _Ptr)
     {
     }
 
-    internal static void NoOpStdAllocatorDestroy(Collections.NativeBagRange* _Alval, Collections.StdValueBnq* _Pdest)
+    internal static void NoOpStdAllocatorDestroy(std.NativeBagRange* _Alval, std.StdValueBnq* _Pdest)
     {
     }
 
-    internal static Collections.StdValueBnq* IdentityStdValue(Collections.StdValueBnq* _Val)
+    internal static std.StdValueBnq* IdentityStdValue(std.StdValueBnq* _Val)
     {
         return _Val;
     }
 
-    internal static Collections.StdValueBnq* GetTreeValueStorage(Collections.BnnList._Node* _Pnode)
+    internal static std.StdValueBnq* GetTreeValueStorage(std.BnnList._Node* _Pnode)
     {
-        return (Collections.StdValueBnq*)((nint)_Pnode + 12);
+        return (std.StdValueBnq*)((nint)_Pnode + 12);
     }
 
-    internal static void DeallocateTreeNode(Collections.BnuContainer* self, Collections.BnnList._Node* _Ptr, uint count)
+    internal static void DeallocateTreeNode(std.BnuContainer* self, std.BnnList._Node* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static sbyte* GetTreeIsNilFlagAlt(Collections.BnnList._Node* _Pnode)
+    internal static sbyte* GetTreeIsNilFlagAlt(std.BnnList._Node* _Pnode)
     {
         return ((sbyte*)_Pnode + 29);
     }
 
-    internal static Collections.BnnList._Node** GetTreeLeftChild(Collections.BnnList._Node* _Pnode)
+    internal static std.BnnList._Node** GetTreeLeftChild(std.BnnList._Node* _Pnode)
     {
-        return (Collections.BnnList._Node**)((nint)_Pnode + 4);
+        return (std.BnnList._Node**)((nint)_Pnode + 4);
     }
 
-    internal static Collections.BnnList._Node** GetTreeRightChild(Collections.BnnList._Node* _Pnode)
+    internal static std.BnnList._Node** GetTreeRightChild(std.BnnList._Node* _Pnode)
     {
-        return (Collections.BnnList._Node**)((nint)_Pnode + 8);
+        return (std.BnnList._Node**)((nint)_Pnode + 8);
     }
 
-    internal static Collections.StdIteratorOe* CopyStdIteratorOe(Collections.StdIteratorOe* self)
+    internal static std.StdIteratorOe* CopyStdIteratorOe(std.StdIteratorOe* self)
     {
-        InitTreeIteratorDefault((Collections.StdTreeIteratorBno*)self);
+        InitTreeIteratorDefault((std.StdTreeIteratorBno*)self);
 
         return self;
     }
 
-    internal static Collections.StdIteratorBnv* AssignIteratorBnv(Collections.StdTreeBase* self, Collections.StdIteratorBnv* result)
+    internal static std.StdIteratorBnv* AssignIteratorBnv(std.StdTreeBase* self, std.StdIteratorBnv* result)
     {
         *(int*)result = *(int*)((nint)self + 4);
 
         return result;
     }
 
-    internal static Collections.StdTreeIteratorBno* InitTreeIteratorBno(Collections.StdTreeIteratorBno* self, Collections.BnnList._Node* _Pnode, Collections.StdListBnl* _Plist)
+    internal static std.StdTreeIteratorBno* InitTreeIteratorBno(std.StdTreeIteratorBno* self, std.BnnList._Node* _Pnode, std.StdListBnl* _Plist)
     {
-        *(Collections.BnnList._Node**)self = _Pnode;
+        *(std.BnnList._Node**)self = _Pnode;
 
         return self;
     }
 
-    internal static Collections.StdIteratorOe* InitStdIteratorOe(Collections.StdIteratorOe* self, Collections.BnnList._Node* _Pnode, Collections.StdListBnl* _Plist)
+    internal static std.StdIteratorOe* InitStdIteratorOe(std.StdIteratorOe* self, std.BnnList._Node* _Pnode, std.StdListBnl* _Plist)
     {
-        *(Collections.BnnList._Node**)self = _Pnode;
+        *(std.BnnList._Node**)self = _Pnode;
 
         return self;
     }
 
-    internal static Collections.StdIteratorBnv* InitStdIteratorBnv(Collections.StdIteratorBnv* self, Collections.BnnList._Node* _Pnode, Collections.StdListBnl* _Plist)
+    internal static std.StdIteratorBnv* InitStdIteratorBnv(std.StdIteratorBnv* self, std.BnnList._Node* _Pnode, std.StdListBnl* _Plist)
     {
-        *(Collections.BnnList._Node**)self = _Pnode;
+        *(std.BnnList._Node**)self = _Pnode;
 
         return self;
     }
 
-    internal static Collections.BnnList._Node** CastToTreeNodeLink(Collections.BnnList._Node* _Pnode)
+    internal static std.BnnList._Node** CastToTreeNodeLink(std.BnnList._Node* _Pnode)
     {
-        return (Collections.BnnList._Node**)_Pnode;
+        return (std.BnnList._Node**)_Pnode;
     }
 
-    internal static Collections.BnnList._Node** GetTreeHeadLink(Collections.StdTreeBase* self)
+    internal static std.BnnList._Node** GetTreeHeadLink(std.StdTreeBase* self)
     {
-        return (Collections.BnnList._Node**)(*(int*)((nint)self + 4));
+        return (std.BnnList._Node**)(*(int*)((nint)self + 4));
     }
 
-    internal static void ReleaseTreeBnw(Collections.StdTreeBnw* self)
+    internal static void ReleaseTreeBnw(std.StdTreeBnw* self)
     {
-        ReleaseTreeBase((Collections.StdTreeBase*)self);
+        ReleaseTreeBase((std.StdTreeBase*)self);
     }
 
-    internal static void NoOpStdBufferBny(Collections.StdBufferBny* self)
+    internal static void NoOpStdBufferBny(std.StdBufferBny* self)
     {
     }
 
-    internal static GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData* GetGoodsDataFromHolder(GasKit.SharedPtr._SharedPtr_Impl.GoodsListHolder* self)
+    internal static Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData* GetGoodsDataFromHolder(Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder* self)
     {
-        GasKit.SharedPtr._SharedPtr_Impl.GoodsListHolder* ptr;
+        Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder* ptr;
         if (aohk((int*)self) == 0)
         {
-            ptr = (GasKit.SharedPtr._SharedPtr_Impl.GoodsListHolder*)((nint)self + 8);
+            ptr = (Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder*)((nint)self + 8);
         }
         else
         {
             ptr = null;
         }
 
-        return (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr;
+        return (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr;
     }
 
-    internal static void NoOpFlagsBlx(GasKit.GkTypes.FlagSet1.CFlags* self)
+    internal static void NoOpFlagsBlx(Selsavio.GkTypes.FlagSet1.CFlags* self)
     {
     }
 
-    internal static void ReleaseFlagsHolderBlx(GasKit.GkTypes.FlagSet1* self)
+    internal static void ReleaseFlagsHolderBlx(Selsavio.GkTypes.FlagSet1* self)
     {
-        ClearVector((Collections.ByteBufferKv*)((nint)self + 16));
+        ClearVector((std.ByteBufferKv*)((nint)self + 16));
     }
 
-    internal static void ReleaseAgentCommonBoa(GasKit.AgentCommon.AgentCommonHolderBoa* self)
+    internal static void ReleaseAgentCommonBoa(Selsavio.AgentCommon.AgentCommonHolderBoa* self)
     {
-        ClearVector((Collections.ByteBufferKv*)((nint)self + 16));
+        ClearVector((std.ByteBufferKv*)((nint)self + 16));
     }
 
-    internal static void ReleaseTypesDefAtr(GasKit.DBaseAgent.CTypesDef.TypesDefHolderAtr* self)
+    internal static void ReleaseTypesDefAtr(Selsavio.DBaseAgent.CTypesDef.TypesDefHolderAtr* self)
     {
-        ClearVector((Collections.ByteBufferKv*)((nint)self + 16));
+        ClearVector((std.ByteBufferKv*)((nint)self + 16));
     }
 
-    internal static void NoOpFlagsBob(GasKit.GkTypes.FlagSet2.CFlags* self)
-    {
-    }
-
-    internal static void ReleaseFlagsHolderBob(GasKit.GkTypes.FlagSet2* self)
-    {
-        ClearVector((Collections.ByteBufferKv*)((nint)self + 8));
-    }
-
-    internal static void ReleaseAgentCommonBoc(GasKit.AgentCommon.AgentCommonHolderBoc* self)
-    {
-        ClearVector((Collections.ByteBufferKv*)((nint)self + 8));
-    }
-
-    internal static void ReleaseTypesDefAug(GasKit.DBaseAgent.CTypesDef.TypesDefHolderAug* self)
-    {
-        ClearVector((Collections.ByteBufferKv*)((nint)self + 8));
-    }
-
-    internal static void NoOpStdBufferBod(Collections.ElementBuffer* self)
+    internal static void NoOpFlagsBob(Selsavio.GkTypes.FlagSet2.CFlags* self)
     {
     }
 
-    internal static void* DeleteTypesDefItemAsw(GasKit.DBaseAgent.CTypesDef.ElemAsw* self, uint flags)
+    internal static void ReleaseFlagsHolderBob(Selsavio.GkTypes.FlagSet2* self)
     {
-        ReleaseAgentCommonItem((GasKit.AgentCommon.AgentCommonItemAwk*)self);
+        ClearVector((std.ByteBufferKv*)((nint)self + 8));
+    }
+
+    internal static void ReleaseAgentCommonBoc(Selsavio.AgentCommon.AgentCommonHolderBoc* self)
+    {
+        ClearVector((std.ByteBufferKv*)((nint)self + 8));
+    }
+
+    internal static void ReleaseTypesDefAug(Selsavio.DBaseAgent.CTypesDef.TypesDefHolderAug* self)
+    {
+        ClearVector((std.ByteBufferKv*)((nint)self + 8));
+    }
+
+    internal static void NoOpStdBufferBod(std.ElementBuffer* self)
+    {
+    }
+
+    internal static void* DeleteTypesDefItemAsw(Selsavio.DBaseAgent.CTypesDef.ElemAsw* self, uint flags)
+    {
+        ReleaseAgentCommonItem((Selsavio.AgentCommon.AgentCommonItemAwk*)self);
         if ((flags & 1U) != 0U)
         {
             delete((void*)self);
@@ -816,50 +816,50 @@ unsafe internal partial class Module1
         return (void*)self;
     }
 
-    internal static void ReleaseTypesDefItemAsw(GasKit.DBaseAgent.CTypesDef.ElemAsw* _Ptr)
+    internal static void ReleaseTypesDefItemAsw(Selsavio.DBaseAgent.CTypesDef.ElemAsw* _Ptr)
     {
-        ReleaseAgentCommonItem((GasKit.AgentCommon.AgentCommonItemAwk*)_Ptr);
+        ReleaseAgentCommonItem((Selsavio.AgentCommon.AgentCommonItemAwk*)_Ptr);
     }
 
-    internal static void ReleaseTypesDefItemAswAtPtr(Collections.NativeBagOffset* self, GasKit.DBaseAgent.CTypesDef.ElemAsw* _Ptr)
+    internal static void ReleaseTypesDefItemAswAtPtr(std.NativeBagOffset* self, Selsavio.DBaseAgent.CTypesDef.ElemAsw* _Ptr)
     {
-        ReleaseAgentCommonItem((GasKit.AgentCommon.AgentCommonItemAwk*)_Ptr);
+        ReleaseAgentCommonItem((Selsavio.AgentCommon.AgentCommonItemAwk*)_Ptr);
     }
 
-    internal static void ReleaseTypesDefItemAswAtDest(Collections.NativeBagOffset* _Alval, GasKit.DBaseAgent.CTypesDef.ElemAsw* _Pdest)
+    internal static void ReleaseTypesDefItemAswAtDest(std.NativeBagOffset* _Alval, Selsavio.DBaseAgent.CTypesDef.ElemAsw* _Pdest)
     {
-        ReleaseAgentCommonItem((GasKit.AgentCommon.AgentCommonItemAwk*)_Pdest);
+        ReleaseAgentCommonItem((Selsavio.AgentCommon.AgentCommonItemAwk*)_Pdest);
     }
 
-    internal static Collections._Nonscalar_ptr_iterator_tag CreateTypesDefIteratorTag(GasKit.DBaseAgent.CTypesDef.ElemAsw* first, GasKit.DBaseAgent.CTypesDef.ElemAsw* last)
+    internal static std._Nonscalar_ptr_iterator_tag CreateTypesDefIteratorTag(Selsavio.DBaseAgent.CTypesDef.ElemAsw* first, Selsavio.DBaseAgent.CTypesDef.ElemAsw* last)
     {
-        return default(Collections._Nonscalar_ptr_iterator_tag);
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static void DestroyTypesDefRange(GasKit.DBaseAgent.CTypesDef.ElemAsw* _First, GasKit.DBaseAgent.CTypesDef.ElemAsw* _Last, Collections.NativeBagOffset* _Al)
+    internal static void DestroyTypesDefRange(Selsavio.DBaseAgent.CTypesDef.ElemAsw* _First, Selsavio.DBaseAgent.CTypesDef.ElemAsw* _Last, std.NativeBagOffset* _Al)
     {
-        var tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        var tag = default(std._Nonscalar_ptr_iterator_tag);
         DestroyTypesDefRange(_First, _Last, _Al, tag);
     }
 
-    internal static void DestroyTypesDefRangeContainer(Collections.ElementBufferView* self, GasKit.DBaseAgent.CTypesDef.ElemAsw* _First, GasKit.DBaseAgent.CTypesDef.ElemAsw* _Last)
+    internal static void DestroyTypesDefRangeContainer(std.ElementBufferView* self, Selsavio.DBaseAgent.CTypesDef.ElemAsw* _First, Selsavio.DBaseAgent.CTypesDef.ElemAsw* _Last)
     {
-        var tag = default(Collections._Nonscalar_ptr_iterator_tag);
-        DestroyTypesDefRange(_First, _Last, (Collections.NativeBagOffset*)((nint)self + 12), tag);
+        var tag = default(std._Nonscalar_ptr_iterator_tag);
+        DestroyTypesDefRange(_First, _Last, (std.NativeBagOffset*)((nint)self + 12), tag);
     }
 
-    internal static void DeallocateTypesDefItem(Collections.NativeBagOffset* self, GasKit.DBaseAgent.CTypesDef.ElemAsw* _Ptr, uint count)
+    internal static void DeallocateTypesDefItem(std.NativeBagOffset* self, Selsavio.DBaseAgent.CTypesDef.ElemAsw* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static void ClearTypesDefContainer(Collections.ElementBufferView* self)
+    internal static void ClearTypesDefContainer(std.ElementBufferView* self)
     {
         if (*(int*)self != 0)
         {
-            aogi((Collections._Container_base0*)self);
-            var tag = default(Collections._Nonscalar_ptr_iterator_tag);
-            DestroyTypesDefRange(*(GasKit.DBaseAgent.CTypesDef.ElemAsw**)self, *(GasKit.DBaseAgent.CTypesDef.ElemAsw**)((nint)self + 4), (Collections.NativeBagOffset*)((nint)self + 12), tag);
+            aogi((std._Container_base0*)self);
+            var tag = default(std._Nonscalar_ptr_iterator_tag);
+            DestroyTypesDefRange(*(Selsavio.DBaseAgent.CTypesDef.ElemAsw**)self, *(Selsavio.DBaseAgent.CTypesDef.ElemAsw**)((nint)self + 4), (std.NativeBagOffset*)((nint)self + 12), tag);
             delete(*(void**)self);
         }
 
@@ -868,13 +868,13 @@ unsafe internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static void ClearTypesDefContainerCopy(Collections.ElementBufferView* self)
+    internal static void ClearTypesDefContainerCopy(std.ElementBufferView* self)
     {
         if (*(int*)self != 0)
         {
-            aogi((Collections._Container_base0*)self);
-            var tag = default(Collections._Nonscalar_ptr_iterator_tag);
-            DestroyTypesDefRange(*(GasKit.DBaseAgent.CTypesDef.ElemAsw**)self, *(GasKit.DBaseAgent.CTypesDef.ElemAsw**)((nint)self + 4), (Collections.NativeBagOffset*)((nint)self + 12), tag);
+            aogi((std._Container_base0*)self);
+            var tag = default(std._Nonscalar_ptr_iterator_tag);
+            DestroyTypesDefRange(*(Selsavio.DBaseAgent.CTypesDef.ElemAsw**)self, *(Selsavio.DBaseAgent.CTypesDef.ElemAsw**)((nint)self + 4), (std.NativeBagOffset*)((nint)self + 12), tag);
             delete(*(void**)self);
         }
 
@@ -883,47 +883,47 @@ unsafe internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static void NoOpFlagsBoh(GasKit.GkTypes.FlagsHolderBoh.CFlags* self)
+    internal static void NoOpFlagsBoh(Selsavio.GkTypes.FlagsHolderBoh.CFlags* self)
     {
     }
 
-    internal static void ReleaseAgentCommonBoi(GasKit.AgentCommon.AgentCommonHolderBoi* self)
+    internal static void ReleaseAgentCommonBoi(Selsavio.AgentCommon.AgentCommonHolderBoi* self)
     {
-        ReleaseFlagsHolderBoh((GasKit.GkTypes.FlagsHolderBoh*)self);
+        ReleaseFlagsHolderBoh((Selsavio.GkTypes.FlagsHolderBoh*)self);
     }
 
-    internal static void ReleaseTypesDefAuj(GasKit.DBaseAgent.CTypesDef.TypesDefHolderAuj* self)
+    internal static void ReleaseTypesDefAuj(Selsavio.DBaseAgent.CTypesDef.TypesDefHolderAuj* self)
     {
-        ReleaseFlagsHolderBoh((GasKit.GkTypes.FlagsHolderBoh*)self);
+        ReleaseFlagsHolderBoh((Selsavio.GkTypes.FlagsHolderBoh*)self);
     }
 
-    internal static void NoOpFlagsBlw(GasKit.GkTypes.DocumentStatus.CFlags* self)
+    internal static void NoOpFlagsBlw(Selsavio.GkTypes.DocumentStatus.CFlags* self)
     {
     }
 
-    internal static void ReleaseFlagsHolderBlw(GasKit.GkTypes.DocumentStatus* self)
+    internal static void ReleaseFlagsHolderBlw(Selsavio.GkTypes.DocumentStatus* self)
     {
-        ClearVector((Collections.ByteBufferKv*)((nint)self + 28));
+        ClearVector((std.ByteBufferKv*)((nint)self + 28));
     }
 
-    internal static void ReleaseAgentCommonBoj(GasKit.AgentCommon.AgentCommonHolderBoj* self)
+    internal static void ReleaseAgentCommonBoj(Selsavio.AgentCommon.AgentCommonHolderBoj* self)
     {
-        ClearVector((Collections.ByteBufferKv*)((nint)self + 28));
+        ClearVector((std.ByteBufferKv*)((nint)self + 28));
     }
 
-    internal static void ReleaseTypesDefAtu(GasKit.DBaseAgent.CTypesDef.TypesDefHolderAtu* self)
+    internal static void ReleaseTypesDefAtu(Selsavio.DBaseAgent.CTypesDef.TypesDefHolderAtu* self)
     {
-        ClearVector((Collections.ByteBufferKv*)((nint)self + 28));
+        ClearVector((std.ByteBufferKv*)((nint)self + 28));
     }
 
-    internal static void ReleaseGoodsDataHolder(GasKit.SharedPtr._SharedPtr_Impl.GoodsListHolder* self)
+    internal static void ReleaseGoodsDataHolder(Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder* self)
     {
-        DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((nint)self + 8));
+        DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((nint)self + 8));
     }
 
-    internal static void* DeleteGoodsDataHolder(GasKit.SharedPtr._SharedPtr_Impl.GoodsListHolder* self, uint flags)
+    internal static void* DeleteGoodsDataHolder(Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder* self, uint flags)
     {
-        DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((nint)self + 8));
+        DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((nint)self + 8));
         if ((flags & 1U) != 0U)
         {
             delete((void*)self);
@@ -937,17 +937,17 @@ unsafe internal partial class Module1
         return 760U;
     }
 
-    internal static void ReleaseGoodsDataPointer(GasKit.SharedPtr._SharedPtr_Impl.GoodsListHolder* pMy)
+    internal static void ReleaseGoodsDataPointer(Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder* pMy)
     {
         if (pMy != null)
         {
-            DestroyGoodsData((GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((nint)pMy + 8));
+            DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((nint)pMy + 8));
         }
 
         DeallocateSized((void*)pMy, 760u);
     }
 
-    internal static void NoOpGoodsData(GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData* _P)
+    internal static void NoOpGoodsData(Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData* _P)
     {
     }
 }

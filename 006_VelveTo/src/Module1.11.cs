@@ -2,9 +2,9 @@ using System;
 
 unsafe partial class Module1
 {
-    internal static void* ScalarDeleteNode(Collections.NodeBlock* a, uint b)
+    internal static void* ScalarDeleteNode(std.NodeBlock* a, uint b)
     {
-        GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)a + 12);
+        Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)a + 12);
         DestroyNodeData(_Ptr);
         if ((b & 1) != 0)
         {
@@ -12,91 +12,91 @@ unsafe partial class Module1
         }
         return a;
     }
-    internal static void DestroyNode(Collections.NodeBlock* _Ptr)
+    internal static void DestroyNode(std.NodeBlock* _Ptr)
     {
-        GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr1 = (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)_Ptr + 12);
+        Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr1 = (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)_Ptr + 12);
         DestroyNodeData(_Ptr1);
         return;
     }
-    internal static void DestroyNodeWithAllocator(Collections.NativeBagSort* a, Collections.NodeBlock* _Ptr)
+    internal static void DestroyNodeWithAllocator(std.NativeBagSort* a, std.NodeBlock* _Ptr)
     {
-        GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr1 = (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)_Ptr + 12);
+        Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr1 = (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)_Ptr + 12);
         DestroyNodeData(_Ptr1);
         return;
     }
-    internal static void DestroyNodeViaAllocator(Collections.NativeBagSort* _Alval, Collections.NodeBlock* _Pdest)
+    internal static void DestroyNodeViaAllocator(std.NativeBagSort* _Alval, std.NodeBlock* _Pdest)
     {
-        GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)_Pdest + 12);
+        Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)_Pdest + 12);
         DestroyNodeData(_Ptr);
         return;
     }
-    internal static void DestroyNodeRangeTagged(Collections.NodeBlock* _First, Collections.NodeBlock* _Last, Collections.NativeBagSort* _Al, Collections._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static void DestroyNodeRangeTagged(std.NodeBlock* _First, std.NodeBlock* _Last, std.NativeBagSort* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
         {
             do
             {
-                GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)_First + 12);
+                Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)_First + 12);
                 DestroyNodeData(_Ptr);
-                _First = (Collections.NodeBlock*)((IntPtr)_First + 276);
+                _First = (std.NodeBlock*)((IntPtr)_First + 276);
             }
             while (_First != _Last);
         }
         return;
     }
-    internal static Collections._Nonscalar_ptr_iterator_tag GetNonscalarIteratorTag(Collections.NodeBlock* a, Collections.NodeBlock* b)
+    internal static std._Nonscalar_ptr_iterator_tag GetNonscalarIteratorTag(std.NodeBlock* a, std.NodeBlock* b)
     {
-        Collections._Nonscalar_ptr_iterator_tag h = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag h = default(std._Nonscalar_ptr_iterator_tag);
 
         return h;
     }
-    internal static void DestroyNodeRangeWithAllocator(Collections.NodeBlock* _First, Collections.NodeBlock* _Last, Collections.NativeBagSort* _Al)
+    internal static void DestroyNodeRangeWithAllocator(std.NodeBlock* _First, std.NodeBlock* _Last, std.NativeBagSort* _Al)
     {
-        Collections.NodeBlock* a = _First;
+        std.NodeBlock* a = _First;
         if (_First != _Last)
         {
             do
             {
-                GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)a + 12);
+                Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)a + 12);
                 DestroyNodeData(_Ptr);
-                a = (Collections.NodeBlock*)((IntPtr)a + 276);
+                a = (std.NodeBlock*)((IntPtr)a + 276);
             }
             while (a != _Last);
         }
         return;
     }
-    internal static void DestroyNodeRangeOwned(Collections.NodeVector* a, Collections.NodeBlock* _First, Collections.NodeBlock* _Last)
+    internal static void DestroyNodeRangeOwned(std.NodeVector* a, std.NodeBlock* _First, std.NodeBlock* _Last)
     {
-        Collections.NodeBlock* b = _First;
+        std.NodeBlock* b = _First;
         if (_First != _Last)
         {
             do
             {
-                GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)b + 12);
+                Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)b + 12);
                 DestroyNodeData(_Ptr);
-                b = (Collections.NodeBlock*)((IntPtr)b + 276);
+                b = (std.NodeBlock*)((IntPtr)b + 276);
             }
             while (b != _Last);
         }
         return;
     }
-    internal static void FreeNodeBlock(Collections.NativeBagSort* a, Collections.NodeBlock* _Ptr, uint __unnamed001)
+    internal static void FreeNodeBlock(std.NativeBagSort* a, std.NodeBlock* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
         return;
     }
-    internal static void ClearNodeVector(Collections.NodeVector* a)
+    internal static void ClearNodeVector(std.NodeVector* a)
     {
-        Collections.NodeBlock* b;
-        Collections.NodeBlock* h;
+        std.NodeBlock* b;
+        std.NodeBlock* h;
 
         if (*(int*)a != 0)
         {
-            aogi((Collections._Container_base0*)a);
-            h = *(Collections.NodeBlock**)((IntPtr)a + 4);
-            for (b = *(Collections.NodeBlock**)a; b != h; b = (Collections.NodeBlock*)((IntPtr)b + 276))
+            aogi((std._Container_base0*)a);
+            h = *(std.NodeBlock**)((IntPtr)a + 4);
+            for (b = *(std.NodeBlock**)a; b != h; b = (std.NodeBlock*)((IntPtr)b + 276))
             {
-                GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)b + 12);
+                Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* _Ptr = (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((IntPtr)b + 12);
                 DestroyNodeData(_Ptr);
             }
             delete(*(void**)a);
@@ -106,7 +106,7 @@ unsafe partial class Module1
         *(int*)((IntPtr)a + 8) = 0;
         return;
     }
-    internal static void ResetNodeVector(Collections.NodeVector* a)
+    internal static void ResetNodeVector(std.NodeVector* a)
     {
         ClearNodeVector(a);
         return;
@@ -125,11 +125,11 @@ unsafe partial class Module1
         b = aohl(Addend);
         return b;
     }
-    internal static bool HasFlagBit2(GasKit.GkTypes.FlagSet3* a)
+    internal static bool HasFlagBit2(Selsavio.GkTypes.FlagSet3* a)
     {
         return (byte)(*(int*)((IntPtr)a + 4) >> 2 & 1) != 0;
     }
-    internal static bool HasFlagBit2Value(GasKit.GkTypes.FlagSet3.CFlags* a)
+    internal static bool HasFlagBit2Value(Selsavio.GkTypes.FlagSet3.CFlags* a)
     {
         return (byte)(*(int*)a >> 2 & 1) != 0;
     }
@@ -147,7 +147,7 @@ unsafe partial class Module1
         Obj = null;
         return;
     }
-    internal static void* DestroyDocumentNodesSupplier(GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier.CDocumentNodesSupplier* a, uint b)
+    internal static void* DestroyDocumentNodesSupplier(Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier.CDocumentNodesSupplier* a, uint b)
     {
         DestructDocumentNodesSupplier(a);
         if ((b & 1) != 0)
@@ -156,13 +156,13 @@ unsafe partial class Module1
         }
         return a;
     }
-    internal static GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier.CDocumentNodesSupplier* CopyDocumentNodesSupplier(GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier.CDocumentNodesSupplier* a, GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier.CDocumentNodesSupplier* b)
+    internal static Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier.CDocumentNodesSupplier* CopyDocumentNodesSupplier(Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier.CDocumentNodesSupplier* a, Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier.CDocumentNodesSupplier* b)
     {
-        GasKit.DBaseAgentGoods.CDocumentNodes* _Right;
-        GasKit.DBaseAgentGoods.CDocumentNodes* _Left;
+        Selsavio.DBaseAgentGoods.CDocumentNodes* _Right;
+        Selsavio.DBaseAgentGoods.CDocumentNodes* _Left;
 
-        _Right = (GasKit.DBaseAgentGoods.CDocumentNodes*)b;
-        _Left = (GasKit.DBaseAgentGoods.CDocumentNodes*)a;
+        _Right = (Selsavio.DBaseAgentGoods.CDocumentNodes*)b;
+        _Left = (Selsavio.DBaseAgentGoods.CDocumentNodes*)a;
         AssignDocumentNodes(_Left, _Right);
         return a;
     }
@@ -200,7 +200,7 @@ unsafe partial class Module1
         Obj = null;
         return;
     }
-    internal static void* DestroyDocumentNodesWarehouse(GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* a, uint b)
+    internal static void* DestroyDocumentNodesWarehouse(Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* a, uint b)
     {
         DestructDocumentNodesWarehouse(a);
         if ((b & 1) != 0)
@@ -209,13 +209,13 @@ unsafe partial class Module1
         }
         return a;
     }
-    internal static GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* CopyDocumentNodesWarehouse(GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* a, GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* b)
+    internal static Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* CopyDocumentNodesWarehouse(Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* a, Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* b)
     {
-        GasKit.DBaseAgentGoods.CDocumentNodes* _Right;
-        GasKit.DBaseAgentGoods.CDocumentNodes* _Left;
+        Selsavio.DBaseAgentGoods.CDocumentNodes* _Right;
+        Selsavio.DBaseAgentGoods.CDocumentNodes* _Left;
 
-        _Right = (GasKit.DBaseAgentGoods.CDocumentNodes*)b;
-        _Left = (GasKit.DBaseAgentGoods.CDocumentNodes*)a;
+        _Right = (Selsavio.DBaseAgentGoods.CDocumentNodes*)b;
+        _Left = (Selsavio.DBaseAgentGoods.CDocumentNodes*)a;
         AssignDocumentNodes(_Left, _Right);
         return a;
     }
@@ -243,7 +243,7 @@ unsafe partial class Module1
         b = aohl(Addend);
         return b;
     }
-    internal static bool IsGngSessionNotActive(GasKit.DBaseAgentGoods.CDBaseAgentGoodsGngSession* a)
+    internal static bool IsGngSessionNotActive(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* a)
     {
         int h;
         bool b = IsGngSessionActive(a);
@@ -257,7 +257,7 @@ unsafe partial class Module1
         }
         return (byte)h != 0;
     }
-    internal static void* DestroyGngSession(GasKit.DBaseAgentGoods.CDBaseAgentGoodsGngSession* a, uint b)
+    internal static void* DestroyGngSession(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* a, uint b)
     {
         DestructGngSession(a);
         if ((b & 1) != 0)
@@ -266,7 +266,7 @@ unsafe partial class Module1
         }
         return a;
     }
-    internal static bool IsGngStatusInactive(GasKit.DBaseAgentGoods.CDBaseAgentGoodsGngSession.CStatus* a)
+    internal static bool IsGngStatusInactive(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession.CStatus* a)
     {
         int h;
         bool b = IsGngStatusActive(a);
@@ -280,15 +280,15 @@ unsafe partial class Module1
         }
         return (byte)h != 0;
     }
-    internal static void ClearGoodsImportResult(GasKit.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct* a)
+    internal static void ClearGoodsImportResult(Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct* a)
     {
-        GasKit.TResultStuff.CResultHelper* _Left;
+        Selsavio.TResultStuff.CResultHelper* _Left;
 
-        _Left = (GasKit.TResultStuff.CResultHelper*)a;
+        _Left = (Selsavio.TResultStuff.CResultHelper*)a;
         aogk(_Left);
         return;
     }
-    internal static void* DestroyGoodsImportDataHelper(GasKit.DBaseAgentGoods.CGoodsDictsImportDataHelper* a, uint b)
+    internal static void* DestroyGoodsImportDataHelper(Selsavio.DBaseAgentGoods.CGoodsDictsImportDataHelper* a, uint b)
     {
         DestructGoodsImportDataHelper(a);
         if ((b & 1) != 0)
@@ -297,23 +297,23 @@ unsafe partial class Module1
         }
         return a;
     }
-    internal static GasKit.UIntValue* InitUInt(GasKit.UIntValue* a, uint InitVal)
+    internal static Selsavio.UIntValue* InitUInt(Selsavio.UIntValue* a, uint InitVal)
     {
         *(int*)a = (int)InitVal;
         return a;
     }
-    internal static GasKit.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct.CDictChanges* ResetDictChanges(GasKit.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct.CDictChanges* a)
+    internal static Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct.CDictChanges* ResetDictChanges(Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct.CDictChanges* a)
     {
         *(int*)a = 0;
         *(int*)((IntPtr)a + 4) = 0;
         *(int*)((IntPtr)a + 8) = 0;
         return a;
     }
-    internal static void* DestroyGoodsImportResult(GasKit.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct* a, uint b)
+    internal static void* DestroyGoodsImportResult(Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct* a, uint b)
     {
-        GasKit.TResultStuff.CResultHelper* _Left;
+        Selsavio.TResultStuff.CResultHelper* _Left;
 
-        _Left = (GasKit.TResultStuff.CResultHelper*)a;
+        _Left = (Selsavio.TResultStuff.CResultHelper*)a;
         aogk(_Left);
         if ((b & 1) != 0)
         {
@@ -321,7 +321,7 @@ unsafe partial class Module1
         }
         return a;
     }
-    internal static void* DestroyBarcodesDict(GasKit.DBaseAgentGoods.CDBaseAgentGoodsDictBarcodes* a, uint b)
+    internal static void* DestroyBarcodesDict(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictBarcodes* a, uint b)
     {
         DestructBarcodesDict(a);
         if ((b & 1) != 0)
@@ -340,7 +340,7 @@ unsafe partial class Module1
         Obj = null;
         return;
     }
-    internal static void* DestroyCountriesDict(GasKit.DBaseAgentGoods.CDBaseAgentGoodsDictCountries* a, uint b)
+    internal static void* DestroyCountriesDict(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictCountries* a, uint b)
     {
         DestructCountriesDict(a);
         if ((b & 1) != 0)
@@ -360,30 +360,30 @@ unsafe partial class Module1
         return;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkTypes.GoodsIdPair* CopyGoodsIdPair(GasKit.GkTypes.GoodsIdPair* b, GasKit.GkTypes.GoodsIdPair* a)
+    internal static Selsavio.GkTypes.GoodsIdPair* CopyGoodsIdPair(Selsavio.GkTypes.GoodsIdPair* b, Selsavio.GkTypes.GoodsIdPair* a)
     {
         *(int*)b = *(int*)a;
-        GasKit.GkTypes.GoodsIdPair* h = (GasKit.GkTypes.GoodsIdPair*)((IntPtr)a + 4);
+        Selsavio.GkTypes.GoodsIdPair* h = (Selsavio.GkTypes.GoodsIdPair*)((IntPtr)a + 4);
         *(int*)((IntPtr)b + 4) = *(int*)h;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkTypes.GoodsIdRange* CopyGoodsIdRange(GasKit.GkTypes.GoodsIdRange* b, GasKit.GkTypes.GoodsIdRange* a)
+    internal static Selsavio.GkTypes.GoodsIdRange* CopyGoodsIdRange(Selsavio.GkTypes.GoodsIdRange* b, Selsavio.GkTypes.GoodsIdRange* a)
     {
         *(int*)b = *(int*)a;
-        GasKit.GkTypes.GoodsIdRange* h = (GasKit.GkTypes.GoodsIdRange*)((IntPtr)a + 4);
+        Selsavio.GkTypes.GoodsIdRange* h = (Selsavio.GkTypes.GoodsIdRange*)((IntPtr)a + 4);
         *(int*)((IntPtr)b + 4) = *(int*)h;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkTypes.CIdGoodsCountry* CopyGoodsCountryId2(GasKit.GkTypes.CIdGoodsCountry* b, GasKit.GkTypes.CIdGoodsCountry* a)
+    internal static Selsavio.GkTypes.CIdGoodsCountry* CopyGoodsCountryId2(Selsavio.GkTypes.CIdGoodsCountry* b, Selsavio.GkTypes.CIdGoodsCountry* a)
     {
         *(int*)b = *(int*)a;
-        GasKit.GkTypes.CIdGoodsCountry* h = (GasKit.GkTypes.CIdGoodsCountry*)((IntPtr)a + 4);
+        Selsavio.GkTypes.CIdGoodsCountry* h = (Selsavio.GkTypes.CIdGoodsCountry*)((IntPtr)a + 4);
         *(int*)((IntPtr)b + 4) = *(int*)h;
         return b;
     }
-    internal static void* DestroyDepartmentsDict(GasKit.DBaseAgentGoods.CDBaseAgentGoodsDictDepartments* a, uint b)
+    internal static void* DestroyDepartmentsDict(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictDepartments* a, uint b)
     {
         DestructDepartmentsDict(a);
         if ((b & 1) != 0)
@@ -414,7 +414,7 @@ unsafe partial class Module1
                 return false;
         }
     }
-    internal static bool IsSpecialMeasureKindField(GasKit.GkTypes.BasicDefinitions.AmeFlagsStruct* a)
+    internal static bool IsSpecialMeasureKindField(Selsavio.GkTypes.BasicDefinitions.AmeFlagsStruct* a)
     {
         int b = *(int*)((IntPtr)a + 8) << 14 >> 19;
         switch (b)
@@ -427,10 +427,10 @@ unsafe partial class Module1
                 return false;
         }
     }
-    internal static bool IsNonSpecialAmountUnit(GasKit.GkTypes.CGoodsAmountUnit* a)
+    internal static bool IsNonSpecialAmountUnit(Selsavio.GkTypes.CGoodsAmountUnit* a)
     {
         int b;
-        if (!IsNotDefined((GasKit.GkTypes.AmountQualifier*)a))
+        if (!IsNotDefined((Selsavio.GkTypes.AmountQualifier*)a))
         {
             b = *(int*)((IntPtr)a + 8) << 14 >> 19;
             switch (b)
@@ -443,7 +443,7 @@ unsafe partial class Module1
         }
         return true;
     }
-    internal static void* DestroyGoodsListDict(GasKit.DBaseAgentGoods.CDBaseAgentGoodsDictGoodsList* a, uint b)
+    internal static void* DestroyGoodsListDict(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictGoodsList* a, uint b)
     {
         DestructGoodsListDict(a);
         if ((b & 1) != 0)
@@ -522,7 +522,7 @@ unsafe partial class Module1
         Obj = null;
         return;
     }
-    internal static void* DestroyUnitsDict(GasKit.DBaseAgentGoods.CDBaseAgentGoodsDictUnits* a, uint b)
+    internal static void* DestroyUnitsDict(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictUnits* a, uint b)
     {
         DestructUnitsDict(a);
         if ((b & 1) != 0)
@@ -542,30 +542,30 @@ unsafe partial class Module1
         return;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkTypes.IdMeasure* CopyUnitIdPair(GasKit.GkTypes.IdMeasure* b, GasKit.GkTypes.IdMeasure* a)
+    internal static Selsavio.GkTypes.IdMeasure* CopyUnitIdPair(Selsavio.GkTypes.IdMeasure* b, Selsavio.GkTypes.IdMeasure* a)
     {
         *(int*)b = *(int*)a;
-        GasKit.GkTypes.IdMeasure* h = (GasKit.GkTypes.IdMeasure*)((IntPtr)a + 4);
+        Selsavio.GkTypes.IdMeasure* h = (Selsavio.GkTypes.IdMeasure*)((IntPtr)a + 4);
         *(int*)((IntPtr)b + 4) = *(int*)h;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkTypes.IdValue2* CopyUnitIdRange(GasKit.GkTypes.IdValue2* b, GasKit.GkTypes.IdValue2* a)
+    internal static Selsavio.GkTypes.IdValue2* CopyUnitIdRange(Selsavio.GkTypes.IdValue2* b, Selsavio.GkTypes.IdValue2* a)
     {
         *(int*)b = *(int*)a;
-        GasKit.GkTypes.IdValue2* h = (GasKit.GkTypes.IdValue2*)((IntPtr)a + 4);
+        Selsavio.GkTypes.IdValue2* h = (Selsavio.GkTypes.IdValue2*)((IntPtr)a + 4);
         *(int*)((IntPtr)b + 4) = *(int*)h;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkTypes.CIdGoodsUnit* CopyGoodsUnitId2(GasKit.GkTypes.CIdGoodsUnit* b, GasKit.GkTypes.CIdGoodsUnit* a)
+    internal static Selsavio.GkTypes.CIdGoodsUnit* CopyGoodsUnitId2(Selsavio.GkTypes.CIdGoodsUnit* b, Selsavio.GkTypes.CIdGoodsUnit* a)
     {
         *(int*)b = *(int*)a;
-        GasKit.GkTypes.CIdGoodsUnit* h = (GasKit.GkTypes.CIdGoodsUnit*)((IntPtr)a + 4);
+        Selsavio.GkTypes.CIdGoodsUnit* h = (Selsavio.GkTypes.CIdGoodsUnit*)((IntPtr)a + 4);
         *(int*)((IntPtr)b + 4) = *(int*)h;
         return b;
     }
-    internal static void* DestroyNodesDict(GasKit.DBaseAgentGoods.CDBaseAgentGoodsDictNodes* a, uint b)
+    internal static void* DestroyNodesDict(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictNodes* a, uint b)
     {
         DestructNodesDict(a);
         if ((b & 1) != 0)
@@ -584,7 +584,7 @@ unsafe partial class Module1
         Obj = null;
         return;
     }
-    internal static GasKit.GkTypes.CamHandle* InitMeasureKindsWithPrecision(GasKit.GkTypes.CamHandle* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, bool IsDefPrecisionExist)
+    internal static Selsavio.GkTypes.CamHandle* InitMeasureKindsWithPrecision(Selsavio.GkTypes.CamHandle* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, bool IsDefPrecisionExist)
     {
         *(int*)a = 0;
         *(int*)((IntPtr)a + 4) = 0;
@@ -592,7 +592,7 @@ unsafe partial class Module1
         *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)a + 4)) & 134201344;
         return a;
     }
-    internal static GasKit.GkTypes.MeasureKindId* InitMeasureKinds(GasKit.GkTypes.MeasureKindId* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static Selsavio.GkTypes.MeasureKindId* InitMeasureKinds(Selsavio.GkTypes.MeasureKindId* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)a = 0;
         *(int*)((IntPtr)a + 4) = 0;
@@ -602,16 +602,16 @@ unsafe partial class Module1
         *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
         return a;
     }
-    internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind4()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind4()
     {
-        return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1319;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1319;
     }
-    internal static void SetRawMeasureKinds(GasKit.GkTypes.CamHandle* a, uint* Val)
+    internal static void SetRawMeasureKinds(Selsavio.GkTypes.CamHandle* a, uint* Val)
     {
         *(int*)a = *(int*)Val;
         return;
     }
-    internal static void SetMeasureKindsFlag(GasKit.GkTypes.CamHandle* a, bool fState)
+    internal static void SetMeasureKindsFlag(Selsavio.GkTypes.CamHandle* a, bool fState)
     {
         int h;
         if (!fState)
@@ -626,13 +626,13 @@ unsafe partial class Module1
         *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ (*(int*)((IntPtr)a + 4) ^ b) & 1;
         return;
     }
-    internal static GasKit.GkTypes.MeasureKindId* ClearMeasureKindId(GasKit.GkTypes.MeasureKindId* a)
+    internal static Selsavio.GkTypes.MeasureKindId* ClearMeasureKindId(Selsavio.GkTypes.MeasureKindId* a)
     {
         *(int*)a = 0;
         *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
         return a;
     }
-    internal static GasKit.GkTypes.MeasureKindId* SetMeasureKindIdValue(GasKit.GkTypes.MeasureKindId* a, uint Val)
+    internal static Selsavio.GkTypes.MeasureKindId* SetMeasureKindIdValue(Selsavio.GkTypes.MeasureKindId* a, uint Val)
     {
         int b;
         int h;
@@ -652,13 +652,13 @@ unsafe partial class Module1
         *(int*)((IntPtr)a + 4) = h;
         return a;
     }
-    internal static void SetGoodsNodeId(GasKit.GkTypes.CIdGoodsNode* a, uint Val)
+    internal static void SetGoodsNodeId(Selsavio.GkTypes.CIdGoodsNode* a, uint Val)
     {
-        GasKit.GkTypes.MeasureKindId* _Out = (GasKit.GkTypes.MeasureKindId*)a;
+        Selsavio.GkTypes.MeasureKindId* _Out = (Selsavio.GkTypes.MeasureKindId*)a;
         SetMeasureKindIdValue(_Out, Val);
         return;
     }
-    internal static GasKit.GkTypes.CIdGoodsNode* InitGoodsNodeWithId(GasKit.GkTypes.CIdGoodsNode* a, uint Val)
+    internal static Selsavio.GkTypes.CIdGoodsNode* InitGoodsNodeWithId(Selsavio.GkTypes.CIdGoodsNode* a, uint Val)
     {
         *(int*)a = 0;
         *(int*)((IntPtr)a + 4) = 0;
@@ -666,39 +666,39 @@ unsafe partial class Module1
         *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -134201345;
         *(int*)a = 0;
         *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
-        GasKit.GkTypes.MeasureKindId* _Out = (GasKit.GkTypes.MeasureKindId*)a;
+        Selsavio.GkTypes.MeasureKindId* _Out = (Selsavio.GkTypes.MeasureKindId*)a;
         SetMeasureKindIdValue(_Out, Val);
         return a;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkTypes.CamHandle* CopyMeasureKinds(GasKit.GkTypes.CamHandle* b, GasKit.GkTypes.CamHandle* a)
+    internal static Selsavio.GkTypes.CamHandle* CopyMeasureKinds(Selsavio.GkTypes.CamHandle* b, Selsavio.GkTypes.CamHandle* a)
     {
         *(int*)b = *(int*)a;
-        GasKit.GkTypes.CamHandle* h = (GasKit.GkTypes.CamHandle*)((IntPtr)a + 4);
+        Selsavio.GkTypes.CamHandle* h = (Selsavio.GkTypes.CamHandle*)((IntPtr)a + 4);
         *(int*)((IntPtr)b + 4) = *(int*)h;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkTypes.MeasureKindId* CopyMeasureKindId(GasKit.GkTypes.MeasureKindId* b, GasKit.GkTypes.MeasureKindId* a)
+    internal static Selsavio.GkTypes.MeasureKindId* CopyMeasureKindId(Selsavio.GkTypes.MeasureKindId* b, Selsavio.GkTypes.MeasureKindId* a)
     {
         *(int*)b = *(int*)a;
-        GasKit.GkTypes.MeasureKindId* h = (GasKit.GkTypes.MeasureKindId*)((IntPtr)a + 4);
+        Selsavio.GkTypes.MeasureKindId* h = (Selsavio.GkTypes.MeasureKindId*)((IntPtr)a + 4);
         *(int*)((IntPtr)b + 4) = *(int*)h;
         return b;
     }
-    internal static void DestroyGoodsNodeId(GasKit.GkTypes.CIdGoodsNode* a)
+    internal static void DestroyGoodsNodeId(Selsavio.GkTypes.CIdGoodsNode* a)
     {
         return;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkTypes.CIdGoodsNode* CopyGoodsNodeId2(GasKit.GkTypes.CIdGoodsNode* b, GasKit.GkTypes.CIdGoodsNode* a)
+    internal static Selsavio.GkTypes.CIdGoodsNode* CopyGoodsNodeId2(Selsavio.GkTypes.CIdGoodsNode* b, Selsavio.GkTypes.CIdGoodsNode* a)
     {
         *(int*)b = *(int*)a;
-        GasKit.GkTypes.CIdGoodsNode* h = (GasKit.GkTypes.CIdGoodsNode*)((IntPtr)a + 4);
+        Selsavio.GkTypes.CIdGoodsNode* h = (Selsavio.GkTypes.CIdGoodsNode*)((IntPtr)a + 4);
         *(int*)((IntPtr)b + 4) = *(int*)h;
         return b;
     }
-    internal static bool HasNonDefaultMeasureKinds(GasKit.GkTypes.CamHandle* a)
+    internal static bool HasNonDefaultMeasureKinds(Selsavio.GkTypes.CamHandle* a)
     {
         int h = *(int*)((IntPtr)a + 4);
         if ((h & 1) != 0 && (h & 16382) != 0)
@@ -707,7 +707,7 @@ unsafe partial class Module1
         }
         return true;
     }
-    internal static bool HasMeasureKindValue(GasKit.GkTypes.MeasureKindId* a)
+    internal static bool HasMeasureKindValue(Selsavio.GkTypes.MeasureKindId* a)
     {
         int h;
         int b = *(int*)((IntPtr)a + 4);
@@ -721,19 +721,19 @@ unsafe partial class Module1
         }
         return (byte)h == 0;
     }
-    internal static uint GetRawMeasureBits(GasKit.GkTypes.CamHandle* a)
+    internal static uint GetRawMeasureBits(Selsavio.GkTypes.CamHandle* a)
     {
         uint b = (uint)(*(int*)a);
 
         return b;
     }
-    internal static uint GetRawMeasureData(GasKit.GkTypes.CamHandle* a)
+    internal static uint GetRawMeasureData(Selsavio.GkTypes.CamHandle* a)
     {
         uint b = (uint)(*(int*)a);
 
         return b;
     }
-    internal static uint GetMeasureKindIdOrZero(GasKit.GkTypes.MeasureKindId* a)
+    internal static uint GetMeasureKindIdOrZero(Selsavio.GkTypes.MeasureKindId* a)
     {
         int b;
         uint h;
@@ -748,22 +748,22 @@ unsafe partial class Module1
         h = (uint)b;
         return h;
     }
-    internal static void ReleaseMeasureKinds(GasKit.GkTypes.CamHandle* a)
+    internal static void ReleaseMeasureKinds(Selsavio.GkTypes.CamHandle* a)
     {
         return;
     }
-    internal static void ReleaseMeasureKindId(GasKit.GkTypes.MeasureKindId* a)
+    internal static void ReleaseMeasureKindId(Selsavio.GkTypes.MeasureKindId* a)
     {
         return;
     }
-    internal static void ReleaseGoodsNode(GasKit.GkTypes.CIdGoodsNode* a)
+    internal static void ReleaseGoodsNode(Selsavio.GkTypes.CIdGoodsNode* a)
     {
         return;
     }
-    internal static bool IsDecomeEditInactive(GasKit.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome* a)
+    internal static bool IsDecomeEditInactive(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome* a)
     {
         int h;
-        GasKit.DBaseAgentGoods.CDBaseDocumentEditGoods* _Left = (GasKit.DBaseAgentGoods.CDBaseDocumentEditGoods*)a;
+        Selsavio.DBaseAgentGoods.CDBaseDocumentEditGoods* _Left = (Selsavio.DBaseAgentGoods.CDBaseDocumentEditGoods*)a;
         bool b = IsDocumentEditActive(_Left);
 
         if (b)
@@ -776,10 +776,10 @@ unsafe partial class Module1
         }
         return (byte)h != 0;
     }
-    internal static bool IsDecomeDataInactive(GasKit.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome.CDocDecomeData* a)
+    internal static bool IsDecomeDataInactive(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome.CDocDecomeData* a)
     {
         int h;
-        GasKit.DBaseAgentGoods.CDBaseDocumentEditGoods.CDocRecord* _Left = (GasKit.DBaseAgentGoods.CDBaseDocumentEditGoods.CDocRecord*)a;
+        Selsavio.DBaseAgentGoods.CDBaseDocumentEditGoods.CDocRecord* _Left = (Selsavio.DBaseAgentGoods.CDBaseDocumentEditGoods.CDocRecord*)a;
         bool b = IsDocRecordActive(_Left);
 
         if (b)
@@ -792,31 +792,31 @@ unsafe partial class Module1
         }
         return (byte)h != 0;
     }
-    internal static void ReleaseTypesDefBlock(GasKit.DBaseAgent.CTypesDef.TypesDefBlock* a)
+    internal static void ReleaseTypesDefBlock(Selsavio.DBaseAgent.CTypesDef.TypesDefBlock* a)
     {
         return;
     }
-    internal static bool HasCommonFlagBit0(GasKit.GkTypes.CommonBlock* a)
+    internal static bool HasCommonFlagBit0(Selsavio.GkTypes.CommonBlock* a)
     {
         return (byte)((*(int*)((IntPtr)a + 24) & 1)) != 0;
     }
-    internal static bool HasCommonFlagBit1(GasKit.GkTypes.CommonBlock* a)
+    internal static bool HasCommonFlagBit1(Selsavio.GkTypes.CommonBlock* a)
     {
         return (byte)(*(int*)((IntPtr)a + 24) >> 1 & 1) != 0;
     }
-    internal static bool HasCommonFlagBit3(GasKit.GkTypes.CommonBlock* a)
+    internal static bool HasCommonFlagBit3(Selsavio.GkTypes.CommonBlock* a)
     {
         return (byte)(*(int*)((IntPtr)a + 24) >> 3 & 1) != 0;
     }
-    internal static void ReleaseAgentCommonBlock(GasKit.AgentCommon.AgentCommonBlock* a)
+    internal static void ReleaseAgentCommonBlock(Selsavio.AgentCommon.AgentCommonBlock* a)
     {
         return;
     }
-    internal static bool HasCommonFlagBit1Value(GasKit.GkTypes.CommonBlock.CFlags* a)
+    internal static bool HasCommonFlagBit1Value(Selsavio.GkTypes.CommonBlock.CFlags* a)
     {
         return (byte)(*(int*)a >> 1 & 1) != 0;
     }
-    internal static bool HasCommonFlagBit3Value(GasKit.GkTypes.CommonBlock.CFlags* a)
+    internal static bool HasCommonFlagBit3Value(Selsavio.GkTypes.CommonBlock.CFlags* a)
     {
         return (byte)(*(int*)a >> 3 & 1) != 0;
     }
@@ -838,7 +838,7 @@ unsafe partial class Module1
         Obj = null;
         return;
     }
-    internal static void* DestroyDocumentEditGoodsDecome(GasKit.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome* a, uint b)
+    internal static void* DestroyDocumentEditGoodsDecome(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome* a, uint b)
     {
         DestructDocumentEditGoodsDecome(a);
         if ((b & 1) != 0)
@@ -851,11 +851,11 @@ unsafe partial class Module1
     {
         return 1;
     }
-    internal static bool HasCommonFlagBit0Value(GasKit.GkTypes.CommonBlock.CFlags* a)
+    internal static bool HasCommonFlagBit0Value(Selsavio.GkTypes.CommonBlock.CFlags* a)
     {
         return (byte)(*(int*)a & 1) != 0;
     }
-    internal static bool IsAmbValueEqual(GasKit.GkTypes.AmbValue* a)
+    internal static bool IsAmbValueEqual(Selsavio.GkTypes.AmbValue* a)
     {
         int h;
         bool b = IsSpecialMeasureCode(a, true);
@@ -870,7 +870,7 @@ unsafe partial class Module1
         }
         return h != 0;
     }
-    internal static bool IsMoneyUnitInRange(GasKit.GkTypes.CMoneyUnit* a)
+    internal static bool IsMoneyUnitInRange(Selsavio.GkTypes.CMoneyUnit* a)
     {
         int h;
         int b = *(int*)((IntPtr)a + 8) << 14 >> 19;
@@ -884,7 +884,7 @@ unsafe partial class Module1
         }
         return (byte)h != 0;
     }
-    internal static bool IsMoneyUnitAlwaysValid(GasKit.GkTypes.CMoneyUnit* a)
+    internal static bool IsMoneyUnitAlwaysValid(Selsavio.GkTypes.CMoneyUnit* a)
     {
         return true;
     }

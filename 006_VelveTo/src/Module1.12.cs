@@ -6,23 +6,23 @@ using VelveTo.Office.Goods.impl;
 using VelveTo.Office.Goods.InventoryList.impl;
 using VelveTo.Office.Goods.InventoryMovementDocuments.impl;
 using VelveTo.Office.Goods.Logs;
-using GasKit.AgentCommon;
-using GasKit.DBaseAgentGoods;
-using GasKit.GkTypes;
-using GasKit.GkTypes.BasicDefinitions;
-using GasKit.TResultStuff;
-using Collections;
+using static Selsavio.AgentCommon;
+using Selsavio.DBaseAgentGoods;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.TResultStuff;
+using std;
 using System;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using static GasKit.DBaseAgent.CTypesDef;
-using static GasKit.DBaseAgentGoods.IDBaseDocEditGoodsIncome;
-using static GasKit.DBaseAgentGoods.IDBaseDocEditGoodsInvent;
-using static GasKit.DBaseAgentGoods.IDBaseDocEditGoodsReprice;
-using static GasKit.DBaseAgentGoods.IDBaseDocEditGoodsReturn;
-using static GasKit.DBaseAgentGoods.IDBaseDocEditGoodsTransfer;
-using static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity;
+using static Selsavio.DBaseAgent.CTypesDef;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsIncome;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsInvent;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsReprice;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsReturn;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsTransfer;
+using static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity;
 
 internal partial class Module1
 {

@@ -5,12 +5,12 @@ using System.Security;
 
 internal partial class Module1
 {
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void aogi(Collections._Container_base0* p0);
+    internal static extern unsafe void aogi(std._Container_base0* p0);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void delete(void* p0);
@@ -18,149 +18,149 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern unsafe bool BankCardTerminalPredicate(GasKit.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList.CSalesBankCardTerminal* p0);
+    internal static extern unsafe bool BankCardTerminalPredicate(Selsavio.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList.CSalesBankCardTerminal* p0);
 
-    internal static unsafe void DestroySalesTypesDefMw(GasKit.SalesManagerAgent.CTypesDef.SalesTypesDefMw* a)
+    internal static unsafe void DestroySalesTypesDefMw(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMw* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 16));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 16));
     }
 
-    internal static unsafe void DestroySalesTypesDefNc(GasKit.SalesManagerAgent.CTypesDef.SalesTypesDefNc* a)
+    internal static unsafe void DestroySalesTypesDefNc(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefNc* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 8));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 8));
     }
 
-    internal static unsafe void DestroyGkDawFlags(GasKit.GkTypes.GkDawRecord.CFlags* a)
-    {
-    }
-
-    internal static unsafe void DestroyGkDawRecord(GasKit.GkTypes.GkDawRecord* a)
-    {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 16));
-    }
-
-    internal static unsafe void DestroyAgentDaxRecord(GasKit.AgentCommon.AgentDaxRecord* a)
-    {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 16));
-    }
-
-    internal static unsafe void DestroySalesTypesDefMq(GasKit.SalesManagerAgent.CTypesDef.SalesTypesDefMq* a)
-    {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 16));
-    }
-
-    internal static unsafe void DestroyGkDauFlags(GasKit.GkTypes.GkDauRecord.CFlags* a)
+    internal static unsafe void DestroyGkDawFlags(Selsavio.GkTypes.GkDawRecord.CFlags* a)
     {
     }
 
-    internal static unsafe void DestroyGkDauRecord(GasKit.GkTypes.GkDauRecord* a)
+    internal static unsafe void DestroyGkDawRecord(Selsavio.GkTypes.GkDawRecord* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 16));
     }
 
-    internal static unsafe void DestroyAgentDavRecord(GasKit.AgentCommon.AgentDavRecord* a)
+    internal static unsafe void DestroyAgentDaxRecord(Selsavio.AgentCommon.AgentDaxRecord* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 16));
     }
 
-    internal static unsafe void DestroySalesTypesDefMt(GasKit.SalesManagerAgent.CTypesDef.SalesTypesDefMt* a)
+    internal static unsafe void DestroySalesTypesDefMq(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMq* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 16));
     }
 
-    internal static unsafe void DestroyGkCduFlags(GasKit.GkTypes.GkCduRecord.CFlags* a)
-    {
-    }
-
-    internal static unsafe void DestroyGkDblFlags(GasKit.GkTypes.GkDblRecord.CFlags* a)
+    internal static unsafe void DestroyGkDauFlags(Selsavio.GkTypes.GkDauRecord.CFlags* a)
     {
     }
 
-    internal static unsafe void DestroyGkDblRecord(GasKit.GkTypes.GkDblRecord* a)
+    internal static unsafe void DestroyGkDauRecord(Selsavio.GkTypes.GkDauRecord* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
     }
 
-    internal static unsafe void DestroyAgentDbmRecord(GasKit.AgentCommon.AgentDbmRecord* a)
+    internal static unsafe void DestroyAgentDavRecord(Selsavio.AgentCommon.AgentDavRecord* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
     }
 
-    internal static unsafe void DestroySalesTypesDefMk(GasKit.SalesManagerAgent.CTypesDef.SalesTypesDefMk* a)
+    internal static unsafe void DestroySalesTypesDefMt(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMt* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
     }
 
-    internal static unsafe void DestroyGkDbgFlags(GasKit.GkTypes.GkDbgRecord.CFlags* a)
-    {
-    }
-
-    internal static unsafe void DestroyGkDbgRecord(GasKit.GkTypes.GkDbgRecord* a)
-    {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
-    }
-
-    internal static unsafe void DestroyAgentDbhRecord(GasKit.AgentCommon.AgentDbhRecord* a)
-    {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
-    }
-
-    internal static unsafe void DestroySalesTypesDefMn(GasKit.SalesManagerAgent.CTypesDef.SalesTypesDefMn* a)
-    {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
-    }
-
-    internal static unsafe void DestroyGkDbaFlags(GasKit.GkTypes.GkDbaRecord.CFlags* a)
+    internal static unsafe void DestroyGkCduFlags(Selsavio.GkTypes.GkCduRecord.CFlags* a)
     {
     }
 
-    internal static unsafe void DestroyGkDbaRecord(GasKit.GkTypes.GkDbaRecord* a)
-    {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
-    }
-
-    internal static unsafe void DestroyAgentDbbRecord(GasKit.AgentCommon.AgentDbbRecord* a)
-    {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
-    }
-
-    internal static unsafe void DestroySalesTypesDefMh(GasKit.SalesManagerAgent.CTypesDef.SalesTypesDefMh* a)
-    {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
-    }
-
-    internal static unsafe void DestroyGkDbsFlags(GasKit.GkTypes.GkDbsRecord.CFlags* a)
+    internal static unsafe void DestroyGkDblFlags(Selsavio.GkTypes.GkDblRecord.CFlags* a)
     {
     }
 
-    internal static unsafe void DestroyGkDbsRecord(GasKit.GkTypes.GkDbsRecord* a)
+    internal static unsafe void DestroyGkDblRecord(Selsavio.GkTypes.GkDblRecord* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
     }
 
-    internal static unsafe void DestroyAgentDbtRecord(GasKit.AgentCommon.AgentDbtRecord* a)
+    internal static unsafe void DestroyAgentDbmRecord(Selsavio.AgentCommon.AgentDbmRecord* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
     }
 
-    internal static unsafe void DestroySalesTypesDefLl(GasKit.SalesManagerAgent.CTypesDef.SalesTypesDefLl* a)
+    internal static unsafe void DestroySalesTypesDefMk(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMk* a)
     {
-        ClearVector((Collections.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
     }
 
-    internal static unsafe Collections.StdOfPointer* GetPayloadEnd(Collections.BankCardPayload* a, Collections.StdOfPointer* b)
+    internal static unsafe void DestroyGkDbgFlags(Selsavio.GkTypes.GkDbgRecord.CFlags* a)
+    {
+    }
+
+    internal static unsafe void DestroyGkDbgRecord(Selsavio.GkTypes.GkDbgRecord* a)
+    {
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+    }
+
+    internal static unsafe void DestroyAgentDbhRecord(Selsavio.AgentCommon.AgentDbhRecord* a)
+    {
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+    }
+
+    internal static unsafe void DestroySalesTypesDefMn(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMn* a)
+    {
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+    }
+
+    internal static unsafe void DestroyGkDbaFlags(Selsavio.GkTypes.GkDbaRecord.CFlags* a)
+    {
+    }
+
+    internal static unsafe void DestroyGkDbaRecord(Selsavio.GkTypes.GkDbaRecord* a)
+    {
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+    }
+
+    internal static unsafe void DestroyAgentDbbRecord(Selsavio.AgentCommon.AgentDbbRecord* a)
+    {
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+    }
+
+    internal static unsafe void DestroySalesTypesDefMh(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMh* a)
+    {
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+    }
+
+    internal static unsafe void DestroyGkDbsFlags(Selsavio.GkTypes.GkDbsRecord.CFlags* a)
+    {
+    }
+
+    internal static unsafe void DestroyGkDbsRecord(Selsavio.GkTypes.GkDbsRecord* a)
+    {
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+    }
+
+    internal static unsafe void DestroyAgentDbtRecord(Selsavio.AgentCommon.AgentDbtRecord* a)
+    {
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+    }
+
+    internal static unsafe void DestroySalesTypesDefLl(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefLl* a)
+    {
+        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+    }
+
+    internal static unsafe std.StdOfPointer* GetPayloadEnd(std.BankCardPayload* a, std.StdOfPointer* b)
     {
         *(int*) b = *(int*) ((IntPtr) a + 4);
         return b;
     }
 
-    internal static unsafe Collections.StdOfPointer* InitStdOfPointer(Collections.StdOfPointer* a, GasKit.CStr* _Parg, Collections._Container_base0* _Pvector)
+    internal static unsafe std.StdOfPointer* InitStdOfPointer(std.StdOfPointer* a, Selsavio.CStr* _Parg, std._Container_base0* _Pvector)
     {
         *(int*) a = (int) _Parg;
         return a;
     }
 
-    internal static unsafe Collections.StdOfPointer* GetPayloadBegin(Collections.BankCardPayload* a, Collections.StdOfPointer* b)
+    internal static unsafe std.StdOfPointer* GetPayloadBegin(std.BankCardPayload* a, std.StdOfPointer* b)
     {
         *(int*) b = *(int*) a;
         return b;
@@ -172,7 +172,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag35(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag35(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 34359738368L) != 0L)
@@ -182,11 +182,11 @@ internal partial class Module1
         return num != 0;
     }
 
-    internal static unsafe void DestroyGkMiscFlagSet(GasKit.GkMisc.GkMiscFlagSet* a)
+    internal static unsafe void DestroyGkMiscFlagSet(Selsavio.GkMisc.GkMiscFlagSet* a)
     {
     }
 
-    internal static unsafe GasKit.GkMisc.GkMiscFlagSet* InitGkMiscFlagSet(GasKit.GkMisc.GkMiscFlagSet* a, ulong* Val)
+    internal static unsafe Selsavio.GkMisc.GkMiscFlagSet* InitGkMiscFlagSet(Selsavio.GkMisc.GkMiscFlagSet* a, ulong* Val)
     {
         *(long*) a = (long) *(ulong*) Val;
         return a;
@@ -198,7 +198,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag47(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag47(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 140737488355328L) != 0L)
@@ -214,7 +214,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag21(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag21(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 2097152L) != 0L)
@@ -230,7 +230,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag20(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag20(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 1048576L) != 0L)
@@ -246,7 +246,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag19(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag19(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 524288L) != 0L)
@@ -262,7 +262,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag18(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag18(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 262144L) != 0L)
@@ -278,7 +278,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag15(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag15(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 32768L) != 0L)
@@ -294,7 +294,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag13(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag13(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 8192L) != 0L)
@@ -310,7 +310,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag12(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag12(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 4096L) != 0L)
@@ -326,7 +326,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag11(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag11(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 2048L) != 0L)
@@ -342,7 +342,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag10(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag10(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 1024L) != 0L)
@@ -358,7 +358,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag9(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag9(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 512L) != 0L)
@@ -374,7 +374,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag8(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag8(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 256L) != 0L)
@@ -390,7 +390,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag7(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag7(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 128L) != 0L)
@@ -406,7 +406,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag6(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag6(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 64L) != 0L)
@@ -422,7 +422,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag5(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag5(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 32L) != 0L)
@@ -438,7 +438,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag3(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag3(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 8L) != 0L)
@@ -454,7 +454,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag2(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag2(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 4L) != 0L)
@@ -465,7 +465,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasAnyFlag(GasKit.GkMisc.GkMiscFlagSet* a, ulong* Msk)
+    internal static unsafe bool HasAnyFlag(Selsavio.GkMisc.GkMiscFlagSet* a, ulong* Msk)
     {
         int num;
         if ((*(long*) Msk & *(long*) a) != 0L)
@@ -476,7 +476,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasFlagMask(GasKit.GkMisc.GkMiscFlagSet* a, ulong* FlgMsk)
+    internal static unsafe bool HasFlagMask(Selsavio.GkMisc.GkMiscFlagSet* a, ulong* FlgMsk)
     {
         int num;
         if ((*(long*) FlgMsk & *(long*) a) != 0L)
@@ -492,7 +492,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSalesStatusFlag1(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* a)
+    internal static unsafe bool HasSalesStatusFlag1(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* a)
     {
         int num;
         if ((*(long*) a & 2L) != 0L)
@@ -503,141 +503,141 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.CppSwapHelper22* AssignCppSwapHelper22(Collections.CppSwapHelper22* a, Collections.CppSwapHelper22* b)
+    internal static unsafe std.CppSwapHelper22* AssignCppSwapHelper22(std.CppSwapHelper22* a, std.CppSwapHelper22* b)
     {
         return a;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.GkTypes.GkDgdPair* AssignGkDgdPair(GasKit.GkTypes.GkDgdPair* b, GasKit.GkTypes.GkDgdPair* a)
+    internal static unsafe Selsavio.GkTypes.GkDgdPair* AssignGkDgdPair(Selsavio.GkTypes.GkDgdPair* b, Selsavio.GkTypes.GkDgdPair* a)
     {
         *(int*) b = *(int*) a;
-        GasKit.GkTypes.GkDgdPair* h = (GasKit.GkTypes.GkDgdPair*) ((IntPtr) a + 4);
+        Selsavio.GkTypes.GkDgdPair* h = (Selsavio.GkTypes.GkDgdPair*) ((IntPtr) a + 4);
         *(int*) ((IntPtr) b + 4) = *(int*) h;
         return b;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.GkTypes.GkDgePair* AssignGkDgePair(GasKit.GkTypes.GkDgePair* b, GasKit.GkTypes.GkDgePair* a)
+    internal static unsafe Selsavio.GkTypes.GkDgePair* AssignGkDgePair(Selsavio.GkTypes.GkDgePair* b, Selsavio.GkTypes.GkDgePair* a)
     {
         *(int*) b = *(int*) a;
-        GasKit.GkTypes.GkDgePair* h = (GasKit.GkTypes.GkDgePair*) ((IntPtr) a + 4);
+        Selsavio.GkTypes.GkDgePair* h = (Selsavio.GkTypes.GkDgePair*) ((IntPtr) a + 4);
         *(int*) ((IntPtr) b + 4) = *(int*) h;
         return b;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.GkTypes.CIdJob* AssignIdJob(GasKit.GkTypes.CIdJob* b, GasKit.GkTypes.CIdJob* a)
+    internal static unsafe Selsavio.GkTypes.CIdJob* AssignIdJob(Selsavio.GkTypes.CIdJob* b, Selsavio.GkTypes.CIdJob* a)
     {
         *(int*) b = *(int*) a;
-        GasKit.GkTypes.CIdJob* h = (GasKit.GkTypes.CIdJob*) ((IntPtr) a + 4);
+        Selsavio.GkTypes.CIdJob* h = (Selsavio.GkTypes.CIdJob*) ((IntPtr) a + 4);
         *(int*) ((IntPtr) b + 4) = *(int*) h;
         return b;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.GkTypes.BarcodeCollectorBase* AssignBarcodeCollectorBase(GasKit.GkTypes.BarcodeCollectorBase* b, GasKit.GkTypes.BarcodeCollectorBase* a)
+    internal static unsafe Selsavio.GkTypes.BarcodeCollectorBase* AssignBarcodeCollectorBase(Selsavio.GkTypes.BarcodeCollectorBase* b, Selsavio.GkTypes.BarcodeCollectorBase* a)
     {
         *(int*) b = *(int*) a;
-        GasKit.GkTypes.BarcodeCollectorBase* h = (GasKit.GkTypes.BarcodeCollectorBase*) ((IntPtr) a + 4);
+        Selsavio.GkTypes.BarcodeCollectorBase* h = (Selsavio.GkTypes.BarcodeCollectorBase*) ((IntPtr) a + 4);
         *(int*) ((IntPtr) b + 4) = *(int*) h;
         return b;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.GkTypes.GkDfsPair* AssignGkDfsPair(GasKit.GkTypes.GkDfsPair* b, GasKit.GkTypes.GkDfsPair* a)
+    internal static unsafe Selsavio.GkTypes.GkDfsPair* AssignGkDfsPair(Selsavio.GkTypes.GkDfsPair* b, Selsavio.GkTypes.GkDfsPair* a)
     {
         *(int*) b = *(int*) a;
-        GasKit.GkTypes.GkDfsPair* h = (GasKit.GkTypes.GkDfsPair*) ((IntPtr) a + 4);
+        Selsavio.GkTypes.GkDfsPair* h = (Selsavio.GkTypes.GkDfsPair*) ((IntPtr) a + 4);
         *(int*) ((IntPtr) b + 4) = *(int*) h;
         return b;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.GkTypes.CIdBarcodeCollector* AssignIdBarcodeCollector(GasKit.GkTypes.CIdBarcodeCollector* b, GasKit.GkTypes.CIdBarcodeCollector* a)
+    internal static unsafe Selsavio.GkTypes.CIdBarcodeCollector* AssignIdBarcodeCollector(Selsavio.GkTypes.CIdBarcodeCollector* b, Selsavio.GkTypes.CIdBarcodeCollector* a)
     {
         *(int*) b = *(int*) a;
-        GasKit.GkTypes.CIdBarcodeCollector* h = (GasKit.GkTypes.CIdBarcodeCollector*) ((IntPtr) a + 4);
+        Selsavio.GkTypes.CIdBarcodeCollector* h = (Selsavio.GkTypes.CIdBarcodeCollector*) ((IntPtr) a + 4);
         *(int*) ((IntPtr) b + 4) = *(int*) h;
         return b;
     }
 
-    internal static unsafe void DestroyIdJob(GasKit.GkTypes.CIdJob* a)
+    internal static unsafe void DestroyIdJob(Selsavio.GkTypes.CIdJob* a)
     {
     }
 
-    internal static unsafe void DestroyGkDgdPair(GasKit.GkTypes.GkDgdPair* a)
+    internal static unsafe void DestroyGkDgdPair(Selsavio.GkTypes.GkDgdPair* a)
     {
     }
 
-    internal static unsafe void DestroyGkDgePair(GasKit.GkTypes.GkDgePair* a)
+    internal static unsafe void DestroyGkDgePair(Selsavio.GkTypes.GkDgePair* a)
     {
     }
 
-    internal static unsafe void DestroyIdJobAlt(GasKit.GkTypes.CIdJob* a)
+    internal static unsafe void DestroyIdJobAlt(Selsavio.GkTypes.CIdJob* a)
     {
     }
 
-    internal static unsafe void DestroyNumBarcodeCollector(GasKit.GkTypes.CNumBarcodeCollector* a)
+    internal static unsafe void DestroyNumBarcodeCollector(Selsavio.GkTypes.CNumBarcodeCollector* a)
     {
     }
 
-    internal static unsafe void DestroyGkDasRecord(GasKit.GkTypes.GkDasRecord* a)
+    internal static unsafe void DestroyGkDasRecord(Selsavio.GkTypes.GkDasRecord* a)
     {
     }
 
-    internal static unsafe void DestroyBarcodeCollectorCore(GasKit.GkTypes.BarcodeCollectorCore* a)
+    internal static unsafe void DestroyBarcodeCollectorCore(Selsavio.GkTypes.BarcodeCollectorCore* a)
     {
     }
 
-    internal static unsafe void DestroyNumBarcodeCollectorAlt(GasKit.GkTypes.CNumBarcodeCollector* a)
+    internal static unsafe void DestroyNumBarcodeCollectorAlt(Selsavio.GkTypes.CNumBarcodeCollector* a)
     {
     }
 
-    internal static unsafe void DestroyIdBarcodeCollector(GasKit.GkTypes.CIdBarcodeCollector* a)
+    internal static unsafe void DestroyIdBarcodeCollector(Selsavio.GkTypes.CIdBarcodeCollector* a)
     {
     }
 
-    internal static unsafe void DestroyBarcodeCollectorBase(GasKit.GkTypes.BarcodeCollectorBase* a)
+    internal static unsafe void DestroyBarcodeCollectorBase(Selsavio.GkTypes.BarcodeCollectorBase* a)
     {
     }
 
-    internal static unsafe void DestroyGkDfsPair(GasKit.GkTypes.GkDfsPair* a)
+    internal static unsafe void DestroyGkDfsPair(Selsavio.GkTypes.GkDfsPair* a)
     {
     }
 
-    internal static unsafe void DestroyIdBarcodeCollectorAlt(GasKit.GkTypes.CIdBarcodeCollector* a)
+    internal static unsafe void DestroyIdBarcodeCollectorAlt(Selsavio.GkTypes.CIdBarcodeCollector* a)
     {
     }
 
-    internal static unsafe void DestroyByteRange(byte* _First, byte* _Last, Collections.CppSwapHelper19* _Al, Collections._Scalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void DestroyByteRange(byte* _First, byte* _Last, std.CppSwapHelper19* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
     {
     }
 
-    internal static unsafe Collections._Scalar_ptr_iterator_tag GetPointerCategory(byte* a, byte* b)
+    internal static unsafe std._Scalar_ptr_iterator_tag GetPointerCategory(byte* a, byte* b)
     {
-        Collections._Scalar_ptr_iterator_tag h = default(Collections._Scalar_ptr_iterator_tag);
+        std._Scalar_ptr_iterator_tag h = default(std._Scalar_ptr_iterator_tag);
         return h;
     }
 
-    internal static unsafe void DestroyByteRange(byte* _First, byte* _Last, Collections.CppSwapHelper19* _Al)
+    internal static unsafe void DestroyByteRange(byte* _First, byte* _Last, std.CppSwapHelper19* _Al)
     {
     }
 
-    internal static unsafe void DestroyRawBufferRange(Collections.RawBuffer* a, byte* _First, byte* _Last)
+    internal static unsafe void DestroyRawBufferRange(std.RawBuffer* a, byte* _First, byte* _Last)
     {
     }
 
-    internal static unsafe void DeallocateBytes(Collections.CppSwapHelper19* a, byte* _Ptr, uint __unnamed001)
+    internal static unsafe void DeallocateBytes(std.CppSwapHelper19* a, byte* _Ptr, uint __unnamed001)
     {
         delete((void*) _Ptr);
     }
 
-    internal static unsafe void TidyRawBuffer(Collections.RawBuffer* a)
+    internal static unsafe void TidyRawBuffer(std.RawBuffer* a)
     {
         if (*(int*) a != 0)
         {
-            aogi((Collections._Container_base0*) a);
+            aogi((std._Container_base0*) a);
             delete((void*) *(int*) a);
         }
         *(int*) a = 0;
@@ -645,11 +645,11 @@ internal partial class Module1
         *(int*) ((IntPtr) a + 8) = 0;
     }
 
-    internal static unsafe void DestroyRawBuffer(Collections.RawBuffer* a)
+    internal static unsafe void DestroyRawBuffer(std.RawBuffer* a)
     {
         if (*(int*) a != 0)
         {
-            aogi((Collections._Container_base0*) a);
+            aogi((std._Container_base0*) a);
             delete((void*) *(int*) a);
         }
         *(int*) a = 0;
@@ -658,12 +658,12 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.CppSwapHelper19* AssignCppSwapHelper19(Collections.CppSwapHelper19* a, Collections.CppSwapHelper19* b)
+    internal static unsafe std.CppSwapHelper19* AssignCppSwapHelper19(std.CppSwapHelper19* a, std.CppSwapHelper19* b)
     {
         return a;
     }
 
-    internal static unsafe Collections.StdDluBuffer* InitStdDluBuffer(Collections.StdDluBuffer* a, Collections.CppSwapHelper19* _Al)
+    internal static unsafe std.StdDluBuffer* InitStdDluBuffer(std.StdDluBuffer* a, std.CppSwapHelper19* _Al)
     {
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = 0;
@@ -671,152 +671,152 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void DestroyStdDluBuffer(Collections.StdDluBuffer* a)
+    internal static unsafe void DestroyStdDluBuffer(std.StdDluBuffer* a)
     {
     }
 
-    internal static unsafe void DestroyConfigComPort(GasKit.Cfg.CConfigComPort* a)
+    internal static unsafe void DestroyConfigComPort(Selsavio.Cfg.CConfigComPort* a)
     {
     }
 
-    internal static unsafe void DestroyConfigComPortProperties(GasKit.Cfg.CConfigComPort.CProperties* a)
+    internal static unsafe void DestroyConfigComPortProperties(Selsavio.Cfg.CConfigComPort.CProperties* a)
     {
     }
 
-    internal static unsafe void DestroyNumBillAcceptor(GasKit.GkTypes.CNumBillAcceptor* a)
+    internal static unsafe void DestroyNumBillAcceptor(Selsavio.GkTypes.CNumBillAcceptor* a)
     {
     }
 
-    internal static unsafe void DestroyGkDadRecord(GasKit.GkTypes.GkDadRecord* a)
+    internal static unsafe void DestroyGkDadRecord(Selsavio.GkTypes.GkDadRecord* a)
     {
     }
 
-    internal static unsafe void DestroyArrayEntry(GasKit.GkTypes.ArrayEntry* a)
+    internal static unsafe void DestroyArrayEntry(Selsavio.GkTypes.ArrayEntry* a)
     {
     }
 
-    internal static unsafe void DestroyNumBillAcceptorAlt(GasKit.GkTypes.CNumBillAcceptor* a)
+    internal static unsafe void DestroyNumBillAcceptorAlt(Selsavio.GkTypes.CNumBillAcceptor* a)
     {
     }
 
-    internal static unsafe void DestroyIdBillAcceptor(GasKit.GkTypes.CIdBillAcceptor* a)
+    internal static unsafe void DestroyIdBillAcceptor(Selsavio.GkTypes.CIdBillAcceptor* a)
     {
     }
 
-    internal static unsafe void DestroyBillAcceptorBase(GasKit.GkTypes.BillAcceptorBase* a)
+    internal static unsafe void DestroyBillAcceptorBase(Selsavio.GkTypes.BillAcceptorBase* a)
     {
     }
 
-    internal static unsafe void DestroyBillAcceptorSettings(GasKit.GkTypes.BillAcceptorSettings* a)
+    internal static unsafe void DestroyBillAcceptorSettings(Selsavio.GkTypes.BillAcceptorSettings* a)
     {
     }
 
-    internal static unsafe void DestroyIdBillAcceptorAlt(GasKit.GkTypes.CIdBillAcceptor* a)
+    internal static unsafe void DestroyIdBillAcceptorAlt(Selsavio.GkTypes.CIdBillAcceptor* a)
     {
     }
 
-    internal static unsafe void DestroyMassa(GasKit.GkTypes.CMassa* a)
+    internal static unsafe void DestroyMassa(Selsavio.GkTypes.CMassa* a)
     {
     }
 
-    internal static unsafe void DestroyIdFuelKind(GasKit.GkTypes.CIdFuelKind* a)
+    internal static unsafe void DestroyIdFuelKind(Selsavio.GkTypes.CIdFuelKind* a)
     {
     }
 
-    internal static unsafe void DestroyGkDayRecord(GasKit.GkTypes.GkDayRecord* a)
+    internal static unsafe void DestroyGkDayRecord(Selsavio.GkTypes.GkDayRecord* a)
     {
     }
 
-    internal static unsafe void DestroyGkDazRecord(GasKit.GkTypes.GkDazRecord* a)
+    internal static unsafe void DestroyGkDazRecord(Selsavio.GkTypes.GkDazRecord* a)
     {
     }
 
-    internal static unsafe void DestroyIdFuelKindAlt(GasKit.GkTypes.CIdFuelKind* a)
+    internal static unsafe void DestroyIdFuelKindAlt(Selsavio.GkTypes.CIdFuelKind* a)
     {
     }
 
-    internal static unsafe void DestroyTemperature(GasKit.GkTypes.CTemperature* a)
+    internal static unsafe void DestroyTemperature(Selsavio.GkTypes.CTemperature* a)
     {
     }
 
-    internal static unsafe void DestroyDurationValue(GasKit.GkTypes.DurationValue* a)
+    internal static unsafe void DestroyDurationValue(Selsavio.GkTypes.DurationValue* a)
     {
     }
 
-    internal static unsafe void DestroyFrequencyValue(GasKit.GkTypes.FrequencyValue* a)
+    internal static unsafe void DestroyFrequencyValue(Selsavio.GkTypes.FrequencyValue* a)
     {
     }
 
-    internal static unsafe void DestroyDoubleValue(GasKit.GkTypes.DoubleValue* a)
+    internal static unsafe void DestroyDoubleValue(Selsavio.GkTypes.DoubleValue* a)
     {
     }
 
-    internal static unsafe void DestroyBasicDefinitionsDbnRecord(GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* a)
+    internal static unsafe void DestroyBasicDefinitionsDbnRecord(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* a)
     {
     }
 
-    internal static unsafe void DestroyBasicDefinitionsDboRecord(GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* a)
+    internal static unsafe void DestroyBasicDefinitionsDboRecord(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* a)
     {
     }
 
-    internal static unsafe void DestroyGkDbpRecord(GasKit.GkTypes.GkDbpRecord* a)
+    internal static unsafe void DestroyGkDbpRecord(Selsavio.GkTypes.GkDbpRecord* a)
     {
     }
 
-    internal static unsafe void DestroyGkDbqRecord(GasKit.GkTypes.GkDbqRecord* a)
+    internal static unsafe void DestroyGkDbqRecord(Selsavio.GkTypes.GkDbqRecord* a)
     {
     }
 
-    internal static unsafe void DestroyGkDbrRecord(GasKit.GkTypes.GkDbrRecord* a)
+    internal static unsafe void DestroyGkDbrRecord(Selsavio.GkTypes.GkDbrRecord* a)
     {
     }
 
-    internal static unsafe void DestroyDensityUnit(GasKit.GkTypes.CDensityUnit* a)
+    internal static unsafe void DestroyDensityUnit(Selsavio.GkTypes.CDensityUnit* a)
     {
     }
 
-    internal static unsafe void DestroyFuelVolumeUnit(GasKit.GkTypes.CFuelVolumeUnit* a)
+    internal static unsafe void DestroyFuelVolumeUnit(Selsavio.GkTypes.CFuelVolumeUnit* a)
     {
     }
 
-    internal static unsafe void DestroyLevel(GasKit.GkTypes.CLevel* a)
+    internal static unsafe void DestroyLevel(Selsavio.GkTypes.CLevel* a)
     {
     }
 
-    internal static unsafe void DestroyGkDbcRecord(GasKit.GkTypes.GkDbcRecord* a)
+    internal static unsafe void DestroyGkDbcRecord(Selsavio.GkTypes.GkDbcRecord* a)
     {
     }
 
-    internal static unsafe void DestroyGkDbdRecord(GasKit.GkTypes.GkDbdRecord* a)
+    internal static unsafe void DestroyGkDbdRecord(Selsavio.GkTypes.GkDbdRecord* a)
     {
     }
 
-    internal static unsafe void DestroyDecimalValue(GasKit.GkTypes.DecimalValue* a)
+    internal static unsafe void DestroyDecimalValue(Selsavio.GkTypes.DecimalValue* a)
     {
     }
 
-    internal static unsafe void DestroyIdFuelTank(GasKit.GkTypes.CIdFuelTank* a)
+    internal static unsafe void DestroyIdFuelTank(Selsavio.GkTypes.CIdFuelTank* a)
     {
     }
 
-    internal static unsafe void DestroyGkDbwRecord(GasKit.GkTypes.GkDbwRecord* a)
+    internal static unsafe void DestroyGkDbwRecord(Selsavio.GkTypes.GkDbwRecord* a)
     {
     }
 
-    internal static unsafe void DestroyGkDbxRecord(GasKit.GkTypes.GkDbxRecord* a)
+    internal static unsafe void DestroyGkDbxRecord(Selsavio.GkTypes.GkDbxRecord* a)
     {
     }
 
-    internal static unsafe void DestroyIdFuelTankAlt(GasKit.GkTypes.CIdFuelTank* a)
+    internal static unsafe void DestroyIdFuelTankAlt(Selsavio.GkTypes.CIdFuelTank* a)
     {
     }
 
-    internal static unsafe uint GetRawBufferSize(Collections.RawBuffer* a)
+    internal static unsafe uint GetRawBufferSize(std.RawBuffer* a)
     {
         return *(uint*) ((IntPtr) a + 4) - *(uint*) a;
     }
 
-    internal static unsafe GasKit.GkTypes.FlagValueC* InitFlagValueC(GasKit.GkTypes.FlagValueC* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.FlagValueC* InitFlagValueC(Selsavio.GkTypes.FlagValueC* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = 0;
@@ -825,7 +825,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe GasKit.GkTypes.FlagValueD* InitFlagValueD(GasKit.GkTypes.FlagValueD* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.FlagValueD* InitFlagValueD(Selsavio.GkTypes.FlagValueD* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = 0;
@@ -836,17 +836,17 @@ internal partial class Module1
         return a;
     }
 
-    internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetWorkPlaceMeasureKind()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetWorkPlaceMeasureKind()
     {
-        return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind) 1502;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind) 1502;
     }
 
-    internal static unsafe void SetFlagValueC(GasKit.GkTypes.FlagValueC* a, uint* Val)
+    internal static unsafe void SetFlagValueC(Selsavio.GkTypes.FlagValueC* a, uint* Val)
     {
         *(int*) a = (int) *Val;
     }
 
-    internal static unsafe void SetFlagValueCState(GasKit.GkTypes.FlagValueC* a, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal static unsafe void SetFlagValueCState(Selsavio.GkTypes.FlagValueC* a, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int h;
         if (!fState)
@@ -857,14 +857,14 @@ internal partial class Module1
         *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ val) & 1;
     }
 
-    internal static unsafe GasKit.GkTypes.FlagValueD* ResetFlagValueD(GasKit.GkTypes.FlagValueD* a)
+    internal static unsafe Selsavio.GkTypes.FlagValueD* ResetFlagValueD(Selsavio.GkTypes.FlagValueD* a)
     {
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
         return a;
     }
 
-    internal static unsafe GasKit.GkTypes.FlagValueD* SetFlagValueD(GasKit.GkTypes.FlagValueD* a, uint Val)
+    internal static unsafe Selsavio.GkTypes.FlagValueD* SetFlagValueD(Selsavio.GkTypes.FlagValueD* a, uint Val)
     {
         if (Val != 0U && *(int*) ((IntPtr) a + 4) << 18 >> 19 != 0 && *(int*) ((IntPtr) a + 4) << 18 >> 19 != 1001)
         {
@@ -879,16 +879,16 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void DestroyIdWorkPlace(GasKit.GkTypes.CIdWorkPlace* a)
+    internal static unsafe void DestroyIdWorkPlace(Selsavio.GkTypes.CIdWorkPlace* a)
     {
     }
 
-    internal static unsafe void SetIdWorkPlace(GasKit.GkTypes.CIdWorkPlace* a, uint Val)
+    internal static unsafe void SetIdWorkPlace(Selsavio.GkTypes.CIdWorkPlace* a, uint Val)
     {
-        SetFlagValueD((GasKit.GkTypes.FlagValueD*) a, Val);
+        SetFlagValueD((Selsavio.GkTypes.FlagValueD*) a, Val);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdWorkPlace* InitIdWorkPlace(GasKit.GkTypes.CIdWorkPlace* a, uint Val)
+    internal static unsafe Selsavio.GkTypes.CIdWorkPlace* InitIdWorkPlace(Selsavio.GkTypes.CIdWorkPlace* a, uint Val)
     {
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = 0;
@@ -896,17 +896,17 @@ internal partial class Module1
         *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -134201345;
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
-        SetFlagValueD((GasKit.GkTypes.FlagValueD*) a, Val);
+        SetFlagValueD((Selsavio.GkTypes.FlagValueD*) a, Val);
         return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NegateBankCardTerminalPredicate(GasKit.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList.CSalesBankCardTerminal* a)
+    internal static unsafe bool NegateBankCardTerminalPredicate(Selsavio.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList.CSalesBankCardTerminal* a)
     {
         return !BankCardTerminalPredicate(a);
     }
 
-    internal static unsafe GasKit.GkTypes.FlaggedValue* InitFlaggedValue(GasKit.GkTypes.FlaggedValue* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.FlaggedValue* InitFlaggedValue(Selsavio.GkTypes.FlaggedValue* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = 0;
@@ -915,7 +915,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe GasKit.GkTypes.InvertedFlaggedValue* InitInvertedFlaggedValue(GasKit.GkTypes.InvertedFlaggedValue* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.InvertedFlaggedValue* InitInvertedFlaggedValue(Selsavio.GkTypes.InvertedFlaggedValue* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = 0;
@@ -926,17 +926,17 @@ internal partial class Module1
         return a;
     }
 
-    internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBankCardTerminalMeasureKind()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBankCardTerminalMeasureKind()
     {
-        return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind) 1205;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind) 1205;
     }
 
-    internal static unsafe void SetFlaggedValue(GasKit.GkTypes.FlaggedValue* a, uint* Val)
+    internal static unsafe void SetFlaggedValue(Selsavio.GkTypes.FlaggedValue* a, uint* Val)
     {
         *(int*) a = (int) *Val;
     }
 
-    internal static unsafe void SetFlaggedValueState(GasKit.GkTypes.FlaggedValue* a, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal static unsafe void SetFlaggedValueState(Selsavio.GkTypes.FlaggedValue* a, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int h;
         if (!fState)
@@ -947,14 +947,14 @@ internal partial class Module1
         *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ val) & 1;
     }
 
-    internal static unsafe GasKit.GkTypes.InvertedFlaggedValue* ResetInvertedFlaggedValue(GasKit.GkTypes.InvertedFlaggedValue* a)
+    internal static unsafe Selsavio.GkTypes.InvertedFlaggedValue* ResetInvertedFlaggedValue(Selsavio.GkTypes.InvertedFlaggedValue* a)
     {
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
         return a;
     }
 
-    internal static unsafe GasKit.GkTypes.InvertedFlaggedValue* SetInvertedFlaggedValue(GasKit.GkTypes.InvertedFlaggedValue* a, uint Val)
+    internal static unsafe Selsavio.GkTypes.InvertedFlaggedValue* SetInvertedFlaggedValue(Selsavio.GkTypes.InvertedFlaggedValue* a, uint Val)
     {
         if (Val != 0U && *(int*) ((IntPtr) a + 4) << 18 >> 19 != 0 && *(int*) ((IntPtr) a + 4) << 18 >> 19 != 1001)
         {
@@ -969,12 +969,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void SetIdBankCardTerminal(GasKit.GkTypes.CIdBankCardTerminal* a, uint Val)
+    internal static unsafe void SetIdBankCardTerminal(Selsavio.GkTypes.CIdBankCardTerminal* a, uint Val)
     {
-        SetInvertedFlaggedValue((GasKit.GkTypes.InvertedFlaggedValue*) a, Val);
+        SetInvertedFlaggedValue((Selsavio.GkTypes.InvertedFlaggedValue*) a, Val);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdBankCardTerminal* InitIdBankCardTerminal(GasKit.GkTypes.CIdBankCardTerminal* a, uint Val)
+    internal static unsafe Selsavio.GkTypes.CIdBankCardTerminal* InitIdBankCardTerminal(Selsavio.GkTypes.CIdBankCardTerminal* a, uint Val)
     {
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = 0;
@@ -982,12 +982,12 @@ internal partial class Module1
         *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -134201345;
         *(int*) a = 0;
         *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
-        SetInvertedFlaggedValue((GasKit.GkTypes.InvertedFlaggedValue*) a, Val);
+        SetInvertedFlaggedValue((Selsavio.GkTypes.InvertedFlaggedValue*) a, Val);
         return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool CheckMeasureDcnRecord(GasKit.GkTypes.MeasureDcnRecord* a)
+    internal static unsafe bool CheckMeasureDcnRecord(Selsavio.GkTypes.MeasureDcnRecord* a)
     {
         int num;
         uint h = *(uint*) a;

@@ -1,6 +1,6 @@
-using Collections;
-using GasKit;
-using GasKit.GkTypes;
+using std;
+using Selsavio;
+using Selsavio.GkTypes;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -8,12 +8,12 @@ using System.Security;
 
 internal partial class Module1
 {
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "`vector deleting destructor'", SetLastError = true)]
+	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "`vector deleting destructor'", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void delete(void* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "memmove", SetLastError = true)]
+	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "memmove", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);

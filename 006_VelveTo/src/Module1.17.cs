@@ -7,11 +7,11 @@ using System.Security.Permissions;
 
 internal unsafe partial class Module1
 {
-  internal static void ReleaseTrackBarcodeBuffer(GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Ptr)
+  internal static void ReleaseTrackBarcodeBuffer(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Ptr)
   {
     if (*(int*)_Ptr != 0)
     {
-      aogi((Collections._Container_base0*)_Ptr);
+      aogi((std._Container_base0*)_Ptr);
       delete(*(int*)_Ptr);
     }
     *(int*)_Ptr = 0;
@@ -19,11 +19,11 @@ internal unsafe partial class Module1
     *(int*)((byte*)_Ptr + 8) = 0;
   }
 
-  internal static void ReleaseTrackBarcodeBufferWithAlloc(Collections.NativeValueD* a, GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Ptr)
+  internal static void ReleaseTrackBarcodeBufferWithAlloc(std.NativeValueD* a, Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Ptr)
   {
     if (*(int*)_Ptr != 0)
     {
-      aogi((Collections._Container_base0*)_Ptr);
+      aogi((std._Container_base0*)_Ptr);
       delete(*(int*)_Ptr);
     }
     *(int*)_Ptr = 0;
@@ -31,11 +31,11 @@ internal unsafe partial class Module1
     *(int*)((byte*)_Ptr + 8) = 0;
   }
 
-  internal static void ReleaseTrackBarcodeSlot(Collections.NativeValueD* _Alval, GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Pdest)
+  internal static void ReleaseTrackBarcodeSlot(std.NativeValueD* _Alval, Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Pdest)
   {
     if (*(int*)_Pdest != 0)
     {
-      aogi((Collections._Container_base0*)_Pdest);
+      aogi((std._Container_base0*)_Pdest);
       delete(*(int*)_Pdest);
     }
     *(int*)_Pdest = 0;
@@ -43,7 +43,7 @@ internal unsafe partial class Module1
     *(int*)((byte*)_Pdest + 8) = 0;
   }
 
-  internal static void DestroyTrackBarcodeRange(GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _First, GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Last, Collections.NativeValueD* _Al, Collections._Nonscalar_ptr_iterator_tag __unnamed003)
+  internal static void DestroyTrackBarcodeRange(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _First, Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Last, std.NativeValueD* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
   {
     if (_First != _Last)
     {
@@ -51,49 +51,49 @@ internal unsafe partial class Module1
       {
         if (*(int*)_First != 0)
         {
-          aogi((Collections._Container_base0*)_First);
+          aogi((std._Container_base0*)_First);
           delete(*(int*)_First);
         }
 
         *(int*)_First = 0;
         *(int*)((byte*)_First + 4) = 0;
         *(int*)((byte*)_First + 8) = 0;
-        _First = (GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)((byte*)_First + 16);
+        _First = (Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)((byte*)_First + 16);
       }
       while (_First != _Last);
     }
   }
 
-  internal static Collections._Nonscalar_ptr_iterator_tag MakeTrackBarcodeIteratorTag(GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* a, GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* b)
+  internal static std._Nonscalar_ptr_iterator_tag MakeTrackBarcodeIteratorTag(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* a, Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* b)
   {
-    Collections._Nonscalar_ptr_iterator_tag h = default(Collections._Nonscalar_ptr_iterator_tag);
+    std._Nonscalar_ptr_iterator_tag h = default(std._Nonscalar_ptr_iterator_tag);
     return h;
   }
 
-  internal static void DestroyTrackBarcodeRangeWithAlloc(GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _First, GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Last, Collections.NativeValueD* _Al)
+  internal static void DestroyTrackBarcodeRangeWithAlloc(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _First, Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Last, std.NativeValueD* _Al)
   {
-    Collections._Nonscalar_ptr_iterator_tag a = default(Collections._Nonscalar_ptr_iterator_tag);
+    std._Nonscalar_ptr_iterator_tag a = default(std._Nonscalar_ptr_iterator_tag);
     DestroyTrackBarcodeRange(_First, _Last, _Al, a);
   }
 
-  internal static void DestroyTrackBarcodeVectorRange(Collections.TrackBarcodeVector* a, GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _First, GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Last)
+  internal static void DestroyTrackBarcodeVectorRange(std.TrackBarcodeVector* a, Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _First, Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Last)
   {
-    Collections._Nonscalar_ptr_iterator_tag b = default(Collections._Nonscalar_ptr_iterator_tag);
-    DestroyTrackBarcodeRange(_First, _Last, (Collections.NativeValueD*)((byte*)a + 12), b);
+    std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
+    DestroyTrackBarcodeRange(_First, _Last, (std.NativeValueD*)((byte*)a + 12), b);
   }
 
-  internal static void FreeTrackBarcodeStorage(Collections.NativeValueD* a, GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Ptr, uint __unnamed001)
+  internal static void FreeTrackBarcodeStorage(std.NativeValueD* a, Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Ptr, uint __unnamed001)
   {
     delete((void*)_Ptr);
   }
 
-  internal static void ClearTrackBarcodeVector(Collections.TrackBarcodeVector* a)
+  internal static void ClearTrackBarcodeVector(std.TrackBarcodeVector* a)
   {
     if (*(int*)a != 0)
     {
-      aogi((Collections._Container_base0*)a);
-      Collections._Nonscalar_ptr_iterator_tag b = default(Collections._Nonscalar_ptr_iterator_tag);
-      DestroyTrackBarcodeRange((GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)a, (GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)((byte*)a + 4), (Collections.NativeValueD*)((byte*)a + 12), b);
+      aogi((std._Container_base0*)a);
+      std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
+      DestroyTrackBarcodeRange((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)a, (Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)((byte*)a + 4), (std.NativeValueD*)((byte*)a + 12), b);
       delete(*(int*)a);
     }
     *(int*)a = 0;
@@ -101,13 +101,13 @@ internal unsafe partial class Module1
     *(int*)((byte*)a + 8) = 0;
   }
 
-  internal static void ResetTrackBarcodeVector(Collections.TrackBarcodeVector* a)
+  internal static void ResetTrackBarcodeVector(std.TrackBarcodeVector* a)
   {
     if (*(int*)a != 0)
     {
-      aogi((Collections._Container_base0*)a);
-      Collections._Nonscalar_ptr_iterator_tag b = default(Collections._Nonscalar_ptr_iterator_tag);
-      DestroyTrackBarcodeRange((GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)a, (GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)((byte*)a + 4), (Collections.NativeValueD*)((byte*)a + 12), b);
+      aogi((std._Container_base0*)a);
+      std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
+      DestroyTrackBarcodeRange((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)a, (Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)((byte*)a + 4), (std.NativeValueD*)((byte*)a + 12), b);
       delete(*(int*)a);
     }
     *(int*)a = 0;
@@ -115,18 +115,18 @@ internal unsafe partial class Module1
     *(int*)((byte*)a + 8) = 0;
   }
 
-  internal static void DestroyScanDataFlags(GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct.CFlags* a)
+  internal static void DestroyScanDataFlags(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct.CFlags* a)
   {
   }
 
-  internal static void ReleaseSharedPtrControl(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* a)
+  internal static void ReleaseSharedPtrControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* a)
   {
-    DestroyScanDataFields((GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)((byte*)a + 4));
+    DestroyScanDataFields((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)((byte*)a + 4));
   }
 
-  internal static void* DeleteSharedPtrControl(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* a, uint b)
+  internal static void* DeleteSharedPtrControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* a, uint b)
   {
-    DestroyScanDataFields((GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)((byte*)a + 4));
+    DestroyScanDataFields((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)((byte*)a + 4));
     if ((b & 1u) != 0u)
     {
       delete(a);
@@ -139,33 +139,33 @@ internal unsafe partial class Module1
     return 48;
   }
 
-  internal static void ReleaseSharedPtrHolder(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* pMy)
+  internal static void ReleaseSharedPtrHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* pMy)
   {
     if (pMy != null)
     {
-      DestroyScanDataFields((GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)((byte*)pMy + 4));
+      DestroyScanDataFields((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)((byte*)pMy + 4));
     }
     DeallocateSized(((void*)pMy), 48);
   }
 
-  internal static void DestroyScanDataStruct(GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct* _P)
+  internal static void DestroyScanDataStruct(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct* _P)
   {
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool TryReleaseSharedPtr(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* pHolder)
+  internal static bool TryReleaseSharedPtr(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* pHolder)
   {
     if (pHolder == null)
     {
       return false;
     }
-    GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* a;
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* a;
     if (aohk((int*)pHolder) == 0)
     {
-      a = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*)((byte*)pHolder + 4);
+      a = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*)((byte*)pHolder + 4);
       if (a != null)
       {
-        DestroyScanDataFields((GasKit.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)a);
+        DestroyScanDataFields((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)a);
         DeallocateSized(((void*)pHolder), 48);
         return true;
       }
@@ -173,28 +173,28 @@ internal unsafe partial class Module1
     return false;
   }
 
-  internal static void ReleaseSharedPtrIntHandle(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrIntHandle* a)
+  internal static void ReleaseSharedPtrIntHandle(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrIntHandle* a)
   {
     int b = *(int*)a;
     *(int*)a = 0;
-    TryReleaseSharedPtr((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*)b);
+    TryReleaseSharedPtr((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*)b);
   }
 
-  internal static void ReleaseSharedPtrHandle(GasKit.SharedPtr.SharedPtrHandle* a)
+  internal static void ReleaseSharedPtrHandle(Selsavio.SharedPtr.SharedPtrHandle* a)
   {
     int b = *(int*)a;
     *(int*)a = 0;
-    TryReleaseSharedPtr((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*)b);
+    TryReleaseSharedPtr((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*)b);
   }
 
-  internal static void ReleaseSharedPtrReference(GasKit.SharedPtrReference* a)
+  internal static void ReleaseSharedPtrReference(Selsavio.SharedPtrReference* a)
   {
     int b = *(int*)a;
     *(int*)a = 0;
-    TryReleaseSharedPtr((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*)b);
+    TryReleaseSharedPtr((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*)b);
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* InitCheckingForcedMarkedCode(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* a)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* InitCheckingForcedMarkedCode(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* a)
   {
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -215,7 +215,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void* DeleteCheckingForcedMarkedCode(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* a, uint b)
+  internal static void* DeleteCheckingForcedMarkedCode(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* a, uint b)
   {
     if ((b & 1u) != 0u)
     {
@@ -224,14 +224,14 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void DestroyCheckingForcedMarkedCode(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* a)
+  internal static void DestroyCheckingForcedMarkedCode(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* a)
   {
   }
 
-  internal static void* DeleteChooseForcedMarkedPrice(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* a, uint b)
+  internal static void* DeleteChooseForcedMarkedPrice(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* a, uint b)
   {
-    GasKit.CStr* h = (GasKit.CStr*)((byte*)a + 12);
-    GasKit.CStr* s = (GasKit.CStr*)((byte*)h + 20);
+    Selsavio.CStr* h = (Selsavio.CStr*)((byte*)a + 12);
+    Selsavio.CStr* s = (Selsavio.CStr*)((byte*)h + 20);
     if (8u <= (uint)(*(int*)s))
     {
       delete(*(int*)h);
@@ -247,10 +247,10 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void DestroyChooseForcedMarkedPrice(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* a)
+  internal static void DestroyChooseForcedMarkedPrice(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* a)
   {
-    GasKit.CStr* b = (GasKit.CStr*)((byte*)a + 12);
-    GasKit.CStr* h = (GasKit.CStr*)((byte*)b + 20);
+    Selsavio.CStr* b = (Selsavio.CStr*)((byte*)a + 12);
+    Selsavio.CStr* h = (Selsavio.CStr*)((byte*)b + 20);
     if (8u <= (uint)(*(int*)h))
     {
       delete(*(int*)b);
@@ -261,25 +261,25 @@ internal unsafe partial class Module1
     *(short*)b = 0;
   }
 
-  internal static GasKit.GkMisc.CDateTimeEx* AssignDateTime(GasKit.GkMisc.CDateTimeEx* b, GasKit.GkMisc.CDateTime* a)
+  internal static Selsavio.GkMisc.CDateTimeEx* AssignDateTime(Selsavio.GkMisc.CDateTimeEx* b, Selsavio.GkMisc.CDateTime* a)
   {
-    CopyDateTime(((GasKit.GkMisc.CDateTime*)b), a);
+    CopyDateTime(((Selsavio.GkMisc.CDateTime*)b), a);
     return b;
   }
 
   [SpecialName]
-  internal static GasKit.GkMisc.CDateTimeEx* AssignDateTimeEx(GasKit.GkMisc.CDateTimeEx* b, GasKit.GkMisc.CDateTimeEx* a)
+  internal static Selsavio.GkMisc.CDateTimeEx* AssignDateTimeEx(Selsavio.GkMisc.CDateTimeEx* b, Selsavio.GkMisc.CDateTimeEx* a)
   {
-    CopyDateTime(((GasKit.GkMisc.CDateTime*)b), ((GasKit.GkMisc.CDateTime*)a));
+    CopyDateTime(((Selsavio.GkMisc.CDateTime*)b), ((Selsavio.GkMisc.CDateTime*)a));
     return b;
   }
 
-  internal static void DestroyDateTimeEx(GasKit.GkMisc.CDateTimeEx* a)
+  internal static void DestroyDateTimeEx(Selsavio.GkMisc.CDateTimeEx* a)
   {
-    DestroyDateTime(((GasKit.GkMisc.CDateTime*)a));
+    DestroyDateTime(((Selsavio.GkMisc.CDateTime*)a));
   }
 
-  internal static Collections.EquipmentItemVector* InitItemVector(Collections.EquipmentItemVector* a)
+  internal static std.EquipmentItemVector* InitItemVector(std.EquipmentItemVector* a)
   {
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -287,13 +287,13 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void ClearItemVector(Collections.EquipmentItemVector* a)
+  internal static void ClearItemVector(std.EquipmentItemVector* a)
   {
     if (*(int*)a != 0)
     {
-      aogi((Collections._Container_base0*)a);
-      Collections._Nonscalar_ptr_iterator_tag b = default(Collections._Nonscalar_ptr_iterator_tag);
-      DestroyEquipmentItemRange((GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)a, (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)((byte*)a + 4), (Collections.NativeValueE*)((byte*)a + 12), b);
+      aogi((std._Container_base0*)a);
+      std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
+      DestroyEquipmentItemRange((Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)a, (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)((byte*)a + 4), (std.NativeValueE*)((byte*)a + 12), b);
       delete(*(int*)a);
     }
     *(int*)a = 0;
@@ -301,12 +301,12 @@ internal unsafe partial class Module1
     *(int*)((byte*)a + 8) = 0;
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* GetEquipmentItemAt(Collections.EquipmentItemVector* a, uint _Pos)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* GetEquipmentItemAt(std.EquipmentItemVector* a, uint _Pos)
   {
-    return (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)((int)(_Pos * 40u) + *(int*)a);
+    return (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)((int)(_Pos * 40u) + *(int*)a);
   }
 
-  internal static Collections.TextBuffer* InitStringFromRange(Collections.TextBuffer* a, Collections.TextBuffer* _Right, uint _Roff, uint _Count, Collections.CharAllocator* _Al)
+  internal static std.TextBuffer* InitStringFromRange(std.TextBuffer* a, std.TextBuffer* _Right, uint _Roff, uint _Count, std.CharAllocator* _Al)
   {
     *(int*)((byte*)a + 20) = 7;
     *(int*)((byte*)a + 16) = 0;
@@ -315,13 +315,13 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void ResetItemVector(Collections.EquipmentItemVector* a)
+  internal static void ResetItemVector(std.EquipmentItemVector* a)
   {
     if (*(int*)a != 0)
     {
-      aogi((Collections._Container_base0*)a);
-      Collections._Nonscalar_ptr_iterator_tag b = default(Collections._Nonscalar_ptr_iterator_tag);
-      DestroyEquipmentItemRange((GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)a, (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)((byte*)a + 4), (Collections.NativeValueE*)((byte*)a + 12), b);
+      aogi((std._Container_base0*)a);
+      std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
+      DestroyEquipmentItemRange((Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)a, (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)((byte*)a + 4), (std.NativeValueE*)((byte*)a + 12), b);
       delete(*(int*)a);
     }
     *(int*)a = 0;
@@ -329,7 +329,7 @@ internal unsafe partial class Module1
     *(int*)((byte*)a + 8) = 0;
   }
 
-  internal static Collections.ItemList* InitItemList(Collections.ItemList* a, Collections.NativeValueE* _Al)
+  internal static std.ItemList* InitItemList(std.ItemList* a, std.NativeValueE* _Al)
   {
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -337,38 +337,38 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void DestroyItemList(Collections.ItemList* a)
+  internal static void DestroyItemList(std.ItemList* a)
   {
   }
 
-  internal static Collections.NativeValueE* GetAllocatorReference(Collections.NativeValueE* a)
+  internal static std.NativeValueE* GetAllocatorReference(std.NativeValueE* a)
   {
     return a;
   }
 
   [SpecialName]
-  internal static Collections.NativeValueE* AssignAllocator(Collections.NativeValueE* a, Collections.NativeValueE* b)
+  internal static std.NativeValueE* AssignAllocator(std.NativeValueE* a, std.NativeValueE* b)
   {
     return a;
   }
 
-  internal static GasKit.CStr* AssignStr(GasKit.CStr* a, GasKit.CStr* Value)
+  internal static Selsavio.CStr* AssignStr(Selsavio.CStr* a, Selsavio.CStr* Value)
   {
-    AssignString(((Collections.TextBuffer*)a), ((Collections.TextBuffer*)Value), 0u, uint.MaxValue);
+    AssignString(((std.TextBuffer*)a), ((std.TextBuffer*)Value), 0u, uint.MaxValue);
     return a;
   }
 
-  internal static GasKit.CStr* AssignStrFromNative(GasKit.CStr* a, Native.CharString* Value)
+  internal static Selsavio.CStr* AssignStrFromNative(Selsavio.CStr* a, Native.CharString* Value)
   {
     return CopyStrContent(a, (sbyte*)Value);
   }
 
-  internal static GasKit.CStr* AssignStrFromStdString(GasKit.CStr* a, Collections.TextBuffer* Value)
+  internal static Selsavio.CStr* AssignStrFromStdString(Selsavio.CStr* a, std.TextBuffer* Value)
   {
     return CopyStrContent(a, Value);
   }
 
-  internal static void* DeleteEquipmentMonitorData(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* a, uint b)
+  internal static void* DeleteEquipmentMonitorData(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* a, uint b)
   {
     DestroyEquipmentMonitorData(a);
     if ((b & 1u) != 0u)
@@ -378,77 +378,77 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static GasKit.CStr* CopyStrFromStdString(GasKit.CStr* b, Collections.TextBuffer* a)
+  internal static Selsavio.CStr* CopyStrFromStdString(Selsavio.CStr* b, std.TextBuffer* a)
   {
     return CopyStrContent(b, a);
   }
 
-  internal static GasKit.CStr* CopyStrFromCharPointer(GasKit.CStr* a, sbyte** szStr)
+  internal static Selsavio.CStr* CopyStrFromCharPointer(Selsavio.CStr* a, sbyte** szStr)
   {
     return CopyStrContent(a, *szStr);
   }
 
-  internal static Collections.TextBuffer* AssignString(Collections.TextBuffer* a, Collections.TextBuffer* _Right)
+  internal static std.TextBuffer* AssignString(std.TextBuffer* a, std.TextBuffer* _Right)
   {
     return AssignString(a, _Right, 0u, uint.MaxValue);
   }
 
-  internal static Collections.TextBuffer* AssignStringCopy(Collections.TextBuffer* a, Collections.TextBuffer* _Right)
+  internal static std.TextBuffer* AssignStringCopy(std.TextBuffer* a, std.TextBuffer* _Right)
   {
     return AssignString(a, _Right, 0u, uint.MaxValue);
   }
 
-  internal static GasKit.CStr* CopyStrContent(GasKit.CStr* b, GasKit.CStr* a)
+  internal static Selsavio.CStr* CopyStrContent(Selsavio.CStr* b, Selsavio.CStr* a)
   {
-    AssignString(((Collections.TextBuffer*)b), ((Collections.TextBuffer*)a), 0u, uint.MaxValue);
+    AssignString(((std.TextBuffer*)b), ((std.TextBuffer*)a), 0u, uint.MaxValue);
     return b;
   }
 
-  internal static GasKit.CStr* CopyStr(GasKit.CStr* b, GasKit.CStr* a)
+  internal static Selsavio.CStr* CopyStr(Selsavio.CStr* b, Selsavio.CStr* a)
   {
-    AssignString(((Collections.TextBuffer*)b), ((Collections.TextBuffer*)a), 0u, uint.MaxValue);
+    AssignString(((std.TextBuffer*)b), ((std.TextBuffer*)a), 0u, uint.MaxValue);
     return b;
   }
 
-  internal static void DeallocateEquipmentItem(Collections.NativeValueE* a, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _Ptr, uint __unnamed001)
+  internal static void DeallocateEquipmentItem(std.NativeValueE* a, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _Ptr, uint __unnamed001)
   {
     delete(_Ptr);
   }
 
-  internal static Collections._Nonscalar_ptr_iterator_tag MakeEquipmentItemIteratorTag(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* a, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* b)
+  internal static std._Nonscalar_ptr_iterator_tag MakeEquipmentItemIteratorTag(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* a, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* b)
   {
-    Collections._Nonscalar_ptr_iterator_tag h = default(Collections._Nonscalar_ptr_iterator_tag);
+    std._Nonscalar_ptr_iterator_tag h = default(std._Nonscalar_ptr_iterator_tag);
     return h;
   }
 
-  internal static void DestroyEquipmentItemRange(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _First, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _Last, Collections.NativeValueE* _Al)
+  internal static void DestroyEquipmentItemRange(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _First, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _Last, std.NativeValueE* _Al)
   {
-    Collections._Nonscalar_ptr_iterator_tag a = default(Collections._Nonscalar_ptr_iterator_tag);
+    std._Nonscalar_ptr_iterator_tag a = default(std._Nonscalar_ptr_iterator_tag);
     DestroyEquipmentItemRange(_First, _Last, _Al, a);
   }
 
-  internal static void DestroyEquipmentItemVectorRange(Collections.EquipmentItemVector* a, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _First, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _Last)
+  internal static void DestroyEquipmentItemVectorRange(std.EquipmentItemVector* a, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _First, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem* _Last)
   {
-    Collections._Nonscalar_ptr_iterator_tag b = default(Collections._Nonscalar_ptr_iterator_tag);
-    DestroyEquipmentItemRange(_First, _Last, (Collections.NativeValueE*)((byte*)a + 12), b);
+    std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
+    DestroyEquipmentItemRange(_First, _Last, (std.NativeValueE*)((byte*)a + 12), b);
   }
 
-  internal static uint GetEquipmentItemCount(Collections.EquipmentItemVector* a)
+  internal static uint GetEquipmentItemCount(std.EquipmentItemVector* a)
   {
     return (uint)((*(int*)((byte*)a + 4) - *(int*)a) / 40);
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck.CFlags* InitGisMtCheckFlags(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck.CFlags* a)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck.CFlags* InitGisMtCheckFlags(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck.CFlags* a)
   {
     *(int*)a = 0;
     return a;
   }
 
-  internal static void DestroyGisMtCheckFlags(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck.CFlags* a)
+  internal static void DestroyGisMtCheckFlags(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck.CFlags* a)
   {
   }
 
-  internal static void* DeleteGisMtCheck(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck* a, uint b)
+  internal static void* DeleteGisMtCheck(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck* a, uint b)
   {
     DestroyGisMtCheck(a);
     if ((b & 1u) != 0u)
@@ -458,15 +458,15 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* InitForcedMarkedCodeCheckError(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* a)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* InitForcedMarkedCodeCheckError(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* a)
   {
-    InitResultHelper(((GasKit.TResultStuff.CResultHelper*)a));
+    InitResultHelper(((Selsavio.TResultStuff.CResultHelper*)a));
     return a;
   }
 
-  internal static void* DeleteForcedMarkedCodeCheckError(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* a, uint b)
+  internal static void* DeleteForcedMarkedCodeCheckError(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* a, uint b)
   {
-    aogk(((GasKit.TResultStuff.CResultHelper*)a));
+    aogk(((Selsavio.TResultStuff.CResultHelper*)a));
     if ((b & 1u) != 0u)
     {
       delete(a);
@@ -474,22 +474,22 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void DestroyForcedMarkedCodeCheckError(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* a)
+  internal static void DestroyForcedMarkedCodeCheckError(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* a)
   {
-    aogk(((GasKit.TResultStuff.CResultHelper*)a));
+    aogk(((Selsavio.TResultStuff.CResultHelper*)a));
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed.CFlags* InitCheckFailedFlags(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed.CFlags* a)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed.CFlags* InitCheckFailedFlags(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed.CFlags* a)
   {
     *(int*)a = 0;
     return a;
   }
 
-  internal static void DestroyCheckFailedFlags(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed.CFlags* a)
+  internal static void DestroyCheckFailedFlags(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed.CFlags* a)
   {
   }
 
-  internal static void* DeleteForcedMarkedCodeCheckFailed(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed* a, uint b)
+  internal static void* DeleteForcedMarkedCodeCheckFailed(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed* a, uint b)
   {
     DestroyForcedMarkedCodeCheckFailed(a);
     if ((b & 1u) != 0u)
@@ -499,7 +499,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* InitForcedMarkedRequest(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* a)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* InitForcedMarkedRequest(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* a)
   {
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -512,7 +512,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void* DeleteForcedMarkedRequest(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* a, uint b)
+  internal static void* DeleteForcedMarkedRequest(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* a, uint b)
   {
     if ((b & 1u) != 0u)
     {
@@ -521,23 +521,23 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void DestroyForcedMarkedRequest(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* a)
+  internal static void DestroyForcedMarkedRequest(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* a)
   {
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* InitForcedMarkedTaxFailedToAdd(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* a)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* InitForcedMarkedTaxFailedToAdd(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* a)
   {
     *(int*)a = 1900544;
     *(int*)((byte*)a + 5) = 1900544;
     return a;
   }
 
-  internal static int ReadPackedFieldValue(GasKit.GkTypes.MeasureKindPairPlain* a)
+  internal static int ReadPackedFieldValue(Selsavio.GkTypes.MeasureKindPairPlain* a)
   {
     return ((int*)a)[0] >> 1 & 32767;
   }
 
-  internal static void* DeleteForcedMarkedTaxFailedToAdd(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* a, uint b)
+  internal static void* DeleteForcedMarkedTaxFailedToAdd(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* a, uint b)
   {
     if ((b & 1u) != 0u)
     {
@@ -546,11 +546,11 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void DestroyForcedMarkedTaxFailedToAdd(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* a)
+  internal static void DestroyForcedMarkedTaxFailedToAdd(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* a)
   {
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationProgress* InitFuelOperationProgress(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationProgress* a)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationProgress* InitFuelOperationProgress(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationProgress* a)
   {
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -561,12 +561,12 @@ internal unsafe partial class Module1
     *(int*)((byte*)a + 4 + 4) = *(int*)((byte*)a + 4 + 4) & -2;
     *(int*)((byte*)a + 4) = 0;
     *(int*)((byte*)a + 4 + 4) = *(int*)((byte*)a + 4 + 4) & -2;
-    InitMoney(((GasKit.GkTypes.CMoneyUnit*)((byte*)a + 16)));
-    InitMoney(((GasKit.GkTypes.CMoneyUnit*)((byte*)a + 40)));
+    InitMoney(((Selsavio.GkTypes.CMoneyUnit*)((byte*)a + 16)));
+    InitMoney(((Selsavio.GkTypes.CMoneyUnit*)((byte*)a + 40)));
     return a;
   }
 
-  internal static void* DeleteFuelOperationProgress(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationProgress* a, uint b)
+  internal static void* DeleteFuelOperationProgress(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationProgress* a, uint b)
   {
     if ((b & 1u) != 0u)
     {
@@ -575,7 +575,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void DestroyFuelOperationProgress(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationProgress* a)
+  internal static void DestroyFuelOperationProgress(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationProgress* a)
   {
   }
 
@@ -585,32 +585,32 @@ internal unsafe partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool IsAuthorizationFlagSet(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData.CFlags* a)
+  internal static bool IsAuthorizationFlagSet(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData.CFlags* a)
   {
     return (((uint*)a)[0] >> 6 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool IsAuthorizationDataFlagSet(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData* a)
+  internal static bool IsAuthorizationDataFlagSet(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData* a)
   {
     return (((uint*)a)[0] >> 6 & 1) != 0;
   }
 
-  internal static void DestroyFuelAuthorizationData(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData* a)
+  internal static void DestroyFuelAuthorizationData(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData* a)
   {
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData.CFlags* InitFuelAuthorizationFlags(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData.CFlags* a)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData.CFlags* InitFuelAuthorizationFlags(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData.CFlags* a)
   {
     *(int*)a = 0;
     return a;
   }
 
-  internal static void DestroyFuelAuthorizationFlags(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData.CFlags* a)
+  internal static void DestroyFuelAuthorizationFlags(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData.CFlags* a)
   {
   }
 
-  internal static GasKit.GkTypes.FirstSlot* InitMeasureKindsWithPrecision(GasKit.GkTypes.FirstSlot* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)]
+  internal static Selsavio.GkTypes.FirstSlot* InitMeasureKindsWithPrecision(Selsavio.GkTypes.FirstSlot* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)]
 bool IsDefPrecisionExist)
   {
     *(int*)a = 0;
@@ -620,7 +620,7 @@ bool IsDefPrecisionExist)
     return a;
   }
 
-  internal static GasKit.GkTypes.NativePayModeTokenId* InitMeasureKinds(GasKit.GkTypes.NativePayModeTokenId* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+  internal static Selsavio.GkTypes.NativePayModeTokenId* InitMeasureKinds(Selsavio.GkTypes.NativePayModeTokenId* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
   {
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -631,17 +631,17 @@ bool IsDefPrecisionExist)
     return a;
   }
 
-  internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind8()
+  internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind8()
   {
-    return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1301;
+    return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1301;
   }
 
-  internal static void SetValueFromPointer(GasKit.GkTypes.FirstSlot* a, uint* Val)
+  internal static void SetValueFromPointer(Selsavio.GkTypes.FirstSlot* a, uint* Val)
   {
     *((int*)a) = *((int*)Val);
   }
 
-  internal static void SetFlagState(GasKit.GkTypes.FirstSlot* a, [MarshalAs(UnmanagedType.U1)]
+  internal static void SetFlagState(Selsavio.GkTypes.FirstSlot* a, [MarshalAs(UnmanagedType.U1)]
 bool fState)
   {
     int h;
@@ -656,14 +656,14 @@ bool fState)
     *(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) ^ (*(int*)((byte*)a + 4) ^ h) & 1;
   }
 
-  internal static GasKit.GkTypes.NativePayModeTokenId* InitOptionalValue(GasKit.GkTypes.NativePayModeTokenId* a)
+  internal static Selsavio.GkTypes.NativePayModeTokenId* InitOptionalValue(Selsavio.GkTypes.NativePayModeTokenId* a)
   {
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & -2;
     return a;
   }
 
-  internal static GasKit.GkTypes.NativePayModeTokenId* SetOptionalValue(GasKit.GkTypes.NativePayModeTokenId* a, uint Val)
+  internal static Selsavio.GkTypes.NativePayModeTokenId* SetOptionalValue(Selsavio.GkTypes.NativePayModeTokenId* a, uint Val)
   {
     if (Val != 0u)
     {
@@ -680,12 +680,12 @@ bool fState)
     return a;
   }
 
-  internal static void SetPayModeTokenValue(GasKit.GkTypes.CIdPayModeToken* a, uint Val)
+  internal static void SetPayModeTokenValue(Selsavio.GkTypes.CIdPayModeToken* a, uint Val)
   {
-    SetOptionalValue(((GasKit.GkTypes.NativePayModeTokenId*)a), Val);
+    SetOptionalValue(((Selsavio.GkTypes.NativePayModeTokenId*)a), Val);
   }
 
-  internal static GasKit.GkTypes.CIdPayModeToken* InitPayModeToken(GasKit.GkTypes.CIdPayModeToken* a, uint Val)
+  internal static Selsavio.GkTypes.CIdPayModeToken* InitPayModeToken(Selsavio.GkTypes.CIdPayModeToken* a, uint Val)
   {
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -693,11 +693,11 @@ bool fState)
     *(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & -134201345;
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & -2;
-    SetOptionalValue(((GasKit.GkTypes.NativePayModeTokenId*)a), Val);
+    SetOptionalValue(((Selsavio.GkTypes.NativePayModeTokenId*)a), Val);
     return a;
   }
 
-  internal static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData* InitFuelAuthorizationData(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData* a)
+  internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData* InitFuelAuthorizationData(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankAuthorizationData* a)
   {
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -708,12 +708,12 @@ bool fState)
     *(int*)((byte*)a + 4 + 4) = *(int*)((byte*)a + 4 + 4) & -2;
     *(int*)((byte*)a + 4) = 0;
     *(int*)((byte*)a + 4 + 4) = *(int*)((byte*)a + 4 + 4) & -2;
-    InitMoney(((GasKit.GkTypes.CMoneyUnit*)((byte*)a + 16)));
-    InitMoney(((GasKit.GkTypes.CMoneyUnit*)((byte*)a + 40)));
+    InitMoney(((Selsavio.GkTypes.CMoneyUnit*)((byte*)a + 16)));
+    InitMoney(((Selsavio.GkTypes.CMoneyUnit*)((byte*)a + 40)));
     return a;
   }
 
-  internal static void* DeleteFuelOperationResult(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* a, uint b)
+  internal static void* DeleteFuelOperationResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* a, uint b)
   {
     DestroyFuelOperationResult(a);
     if ((b & 1u) != 0u)
@@ -723,24 +723,24 @@ bool fState)
     return a;
   }
 
-  internal static uint GetElementCount(GasKit.GkMisc.ElementVector* a)
+  internal static uint GetElementCount(Selsavio.GkMisc.ElementVector* a)
   {
     return (uint)(*(int*)((byte*)a + 4) - *(int*)a >> 6);
   }
 
-  internal static Collections.NodeCursor2* CopyIterator(GasKit.GkMisc.ElementVector* a, Collections.NodeCursor2* b)
+  internal static std.NodeCursor2* CopyIterator(Selsavio.GkMisc.ElementVector* a, std.NodeCursor2* b)
   {
     *((int*)b) = *(int*)a;
     return b;
   }
 
-  internal static uint GetRecordCount(GasKit.GkMisc.DepartmentVector* a)
+  internal static uint GetRecordCount(Selsavio.GkMisc.DepartmentVector* a)
   {
     return (uint)((*(int*)((byte*)a + 4) - *(int*)a) / 12);
   }
 
-  internal static GasKit.GkTypes.CIdDepartment* GetRecordAt(GasKit.GkMisc.DepartmentVector* a, uint Pos)
+  internal static Selsavio.GkTypes.CIdDepartment* GetRecordAt(Selsavio.GkMisc.DepartmentVector* a, uint Pos)
   {
-    return (GasKit.GkTypes.CIdDepartment*)((int)(Pos * 12u) + *(int*)a);
+    return (Selsavio.GkTypes.CIdDepartment*)((int)(Pos * 12u) + *(int*)a);
   }
 }

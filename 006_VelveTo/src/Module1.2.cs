@@ -1,18 +1,18 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using GasKit.GkTypes;
-using GasKit.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using RenreTixLib.SysDef.Misc;
 
-using Collections;
+using std;
 
 internal partial class Module1
 { 
    
  [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasNoCompletedDoc(
-      GasKit.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList.CCompletedDoc* doc
+      Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList.CCompletedDoc* doc
       )
     {
       return (byte) (!HasCompletedDoc(doc) ? 1 : 0) != 0;
@@ -595,23 +595,23 @@ internal partial class Module1
 
     internal static unsafe double
       ReadDateTimeValue(
-        GasKit.GkMisc.CDateTime* dateTime
+        Selsavio.GkMisc.CDateTime* dateTime
       )
     {
       return *(double*) dateTime;
     }
 
     internal static unsafe
-      GasKit.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList*
+      Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList*
       AssignCompletedGoodsList(
-        GasKit.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* target,
-        GasKit.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* source
+        Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* target,
+        Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* source
       )
     {
       if ((IntPtr) source != (IntPtr) target)
       {
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
         if ((IntPtr) sourceHolder != (IntPtr) targetHolder)
         {
           if (sourceHolder == null)
@@ -627,16 +627,16 @@ internal partial class Module1
       return target;
     }
 
-    internal static unsafe GasKit.SharedPtrA*
+    internal static unsafe Selsavio.SharedPtrA*
       AssignSharedPtrA(
-        GasKit.SharedPtrA* target,
-        GasKit.SharedPtrA* source
+        Selsavio.SharedPtrA* target,
+        Selsavio.SharedPtrA* source
       )
     {
       if ((IntPtr) source != (IntPtr) target)
       {
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
         if ((IntPtr) sourceHolder != (IntPtr) targetHolder)
         {
           if (sourceHolder == null)
@@ -652,16 +652,16 @@ internal partial class Module1
       return target;
     }
 
-    internal static unsafe GasKit.SharedPtrB*
+    internal static unsafe Selsavio.SharedPtrB*
       AssignSharedPtrB(
-        GasKit.SharedPtrB* target,
-        GasKit.SharedPtrB* source
+        Selsavio.SharedPtrB* target,
+        Selsavio.SharedPtrB* source
       )
     {
       if ((IntPtr) source != (IntPtr) target)
       {
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
         if ((IntPtr) sourceHolder != (IntPtr) targetHolder)
         {
           if (sourceHolder == null)
@@ -677,16 +677,16 @@ internal partial class Module1
       return target;
     }
 
-    internal static unsafe GasKit.SharedPtr.SharedPtrHolder*
+    internal static unsafe Selsavio.SharedPtr.SharedPtrHolder*
       AssignSharedPtrHolder(
-        GasKit.SharedPtr.SharedPtrHolder* target,
-        GasKit.SharedPtr.SharedPtrHolder* source
+        Selsavio.SharedPtr.SharedPtrHolder* target,
+        Selsavio.SharedPtr.SharedPtrHolder* source
       )
     {
       if ((IntPtr) source != (IntPtr) target)
       {
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
         if ((IntPtr) sourceHolder != (IntPtr) targetHolder)
         {
           if (sourceHolder == null)
@@ -702,16 +702,16 @@ internal partial class Module1
       return target;
     }
 
-    internal static unsafe GasKit.SharedPtr._SharedPtr_Impl.SharedPtrRef*
+    internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrRef*
       AssignSharedPtrRef(
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrRef* target,
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrRef* source
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrRef* target,
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrRef* source
       )
     {
       if ((IntPtr) source != (IntPtr) target)
       {
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
         if ((IntPtr) sourceHolder != (IntPtr) targetHolder)
         {
           if (sourceHolder == null)
@@ -742,7 +742,7 @@ internal partial class Module1
     }
 
     internal static unsafe void* DestroyCompletedGoodsList(
-      GasKit.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* list,
+      Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* list,
       uint flags)
     {
       DestructCompletedGoodsList(list);
@@ -753,12 +753,12 @@ internal partial class Module1
 
     internal static unsafe void
       CopySharedPtrRef(
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrRef* target,
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrRef* source
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrRef* target,
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrRef* source
       )
     {
-      GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
-      GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
+      Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
+      Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
       if ((IntPtr) sourceHolder != (IntPtr) targetHolder)
       {
         if (sourceHolder == null)
@@ -774,7 +774,7 @@ internal partial class Module1
 
     internal static unsafe void
       ReleaseSharedPtrControl(
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* holder
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* holder
       )
     {
       aohl((int*)holder);
@@ -783,19 +783,19 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool
       TryReleaseHolder(
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* pHolder
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* pHolder
       )
     {
       if (pHolder == null)
         return false;
-      GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* payload;
+      Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* payload;
       if ((byte) (aohk((int*)pHolder) == 0 ? 1 : 0) != 0)
       {
-        payload = (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl*) ((IntPtr) pHolder + 4);
+        payload = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) ((IntPtr) pHolder + 4);
         if (payload != null)
         {
-          GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) payload;
-          ReleaseMiscBlock((GasKit.GkMisc.GkMiscBlock*) goods);
+          Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) payload;
+          ReleaseMiscBlock((Selsavio.GkMisc.GkMiscBlock*) goods);
           DeallocateSized((void*) pHolder, 40U);
           return true;
         }
@@ -805,15 +805,15 @@ internal partial class Module1
 
     internal static unsafe void
       ReleaseCompletedGoodsStruct(
-        GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* _P
+        Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* _P
       )
     {
     }
 
     internal static unsafe
-      GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*
+      Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*
       GetHolderStruct(
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* holder
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* holder
       )
     {
       IntPtr address;
@@ -821,29 +821,29 @@ internal partial class Module1
         address = (IntPtr) holder + 4;
       else
         address = IntPtr.Zero;
-      return (GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) address;
+      return (Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) address;
     }
 
     internal static unsafe void
       DestroyHolder(
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* pMy
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* pMy
       )
     {
       if (pMy != null)
       {
-        GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) ((IntPtr) pMy + 4);
-        ReleaseMiscBlock((GasKit.GkMisc.GkMiscBlock*) goods);
+        Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) ((IntPtr) pMy + 4);
+        ReleaseMiscBlock((Selsavio.GkMisc.GkMiscBlock*) goods);
       }
       DeallocateSized((void*) pMy, 40U);
     }
     internal static unsafe void*
   DestroyHolderAndFree(
-    GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* holder,
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* holder,
     uint flags
   )
     {
-      GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) ((IntPtr) holder + 4);
-      ReleaseMiscBlock((GasKit.GkMisc.GkMiscBlock*) goods);
+      Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) ((IntPtr) holder + 4);
+      ReleaseMiscBlock((Selsavio.GkMisc.GkMiscBlock*) goods);
       if ((flags & 1U) != 0U)
         delete((void*)holder);
       return (void*) holder;
@@ -851,19 +851,19 @@ internal partial class Module1
 
     internal static unsafe void
       ReleaseHolderStruct(
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl* holder
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* holder
       )
     {
-      GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) ((IntPtr) holder + 4);
-      ReleaseMiscBlock((GasKit.GkMisc.GkMiscBlock*) goods);
+      Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) ((IntPtr) holder + 4);
+      ReleaseMiscBlock((Selsavio.GkMisc.GkMiscBlock*) goods);
     }
 
     internal static unsafe void
       ReleaseGoodsStruct(
-        GasKit.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods
+        Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods
       )
     {
-      ReleaseMiscBlock((GasKit.GkMisc.GkMiscBlock*) goods);
+      ReleaseMiscBlock((Selsavio.GkMisc.GkMiscBlock*) goods);
     }
 
     internal static unsafe void
@@ -1128,9 +1128,9 @@ internal partial class Module1
     }
 
     internal static unsafe
-      GasKit.DBaseAgent.CGoodsManagerDef.CDbDoc*
+      Selsavio.DBaseAgent.CGoodsManagerDef.CDbDoc*
       GetDbDocFromHolder(
-        GasKit.SharedPtr._SharedPtr_Impl.SharedBlockAqc* holder
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockAqc* holder
       )
     {
       IntPtr address;
@@ -1138,7 +1138,7 @@ internal partial class Module1
         address = (IntPtr) holder + 8;
       else
         address = IntPtr.Zero;
-      return (GasKit.DBaseAgent.CGoodsManagerDef.CDbDoc*) address;
+      return (Selsavio.DBaseAgent.CGoodsManagerDef.CDbDoc*) address;
     }
 
     internal static unsafe void
@@ -1157,14 +1157,14 @@ internal partial class Module1
 
     internal static unsafe void
       ReleaseDbLiteIdDoc(
-        GasKit.GkTypes.CDbLiteIdDoc* value
+        Selsavio.GkTypes.CDbLiteIdDoc* value
       )
     {
     }
 
     internal static unsafe void
       ReleaseDbDocHeaderFlags(
-        GasKit.DBaseAgent.CGoodsManagerDef.CDbDocHeader.CFlags* value
+        Selsavio.DBaseAgent.CGoodsManagerDef.CDbDocHeader.CFlags* value
       )
     {
     }
@@ -1178,14 +1178,14 @@ internal partial class Module1
 
     internal static unsafe void
       ReleaseDocEntryPart(
-        GasKit.GkTypes.DocEntryPart* value
+        Selsavio.GkTypes.DocEntryPart* value
       )
     {
     }
 
     internal static unsafe void
       ReleaseDocItemPart(
-        GasKit.GkTypes.DocItemPart* value
+        Selsavio.GkTypes.DocItemPart* value
       )
     {
     }
@@ -1199,28 +1199,28 @@ internal partial class Module1
 
     internal static unsafe void
       ReleaseDbDocRowCommon(
-        GasKit.DBaseAgent.CGoodsManagerDef.CDbDocRowCommon* value
+        Selsavio.DBaseAgent.CGoodsManagerDef.CDbDocRowCommon* value
       )
     {
     }
 
     internal static unsafe void
       ReleaseDocAqkPart(
-        GasKit.GkTypes.DocAqkPart* value
+        Selsavio.GkTypes.DocAqkPart* value
       )
     {
     }
 
     internal static unsafe void
       ReleaseDocAqlPart(
-        GasKit.GkTypes.DocAqlPart* value
+        Selsavio.GkTypes.DocAqlPart* value
       )
     {
     }
 
     internal static unsafe void
       ReleaseDocAqmPart(
-        GasKit.GkTypes.AmountQualifier* value
+        Selsavio.GkTypes.AmountQualifier* value
       )
     {
     }
@@ -1241,21 +1241,21 @@ internal partial class Module1
 
     internal static unsafe void
       ReleaseDocAqnPart(
-        GasKit.GkTypes.DocAqnPart* value
+        Selsavio.GkTypes.DocAqnPart* value
       )
     {
     }
 
     internal static unsafe void
       ReleaseDocAqoPart(
-        GasKit.GkTypes.DocAqoPart* value
+        Selsavio.GkTypes.DocAqoPart* value
       )
     {
     }
 
     internal static unsafe void
       ReleaseDocAqpPart(
-        GasKit.GkTypes.DocAqpPart* value
+        Selsavio.GkTypes.DocAqpPart* value
       )
     {
     }
@@ -1269,14 +1269,14 @@ internal partial class Module1
 
     internal static unsafe void
       ReleaseDbDocRow(
-        GasKit.DBaseAgent.CGoodsManagerDef.CDbDocRow* value
+        Selsavio.DBaseAgent.CGoodsManagerDef.CDbDocRow* value
       )
     {
     }
 
     internal static unsafe void
       ReleaseDbDocRowSpecCopy(
-        GasKit.DBaseAgent.CGoodsManagerDef.CDbDocRow_SpecCopy* value
+        Selsavio.DBaseAgent.CGoodsManagerDef.CDbDocRow_SpecCopy* value
       )
     {
     }

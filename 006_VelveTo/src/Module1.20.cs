@@ -1,15 +1,15 @@
-using GasKit.GkMisc;
-using GasKit.GkTypes;
-using Defs = GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions;
-using TMeasureKind = GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
+using Defs = Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
 
 internal partial class Module1
 {
-    internal static unsafe void ClearAndFreeBuffer(Collections.VectorStorage2* self) {
+    internal static unsafe void ClearAndFreeBuffer(std.VectorStorage2* self) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
-            Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
-            DestroyPurchaseRangeTagged((CPurchase*)*(int*)self, (CPurchase*)*(int*)((nint)self + 4), (Collections.NativeBlock*)((nint)self + 12), tag);
+            aogi((std._Container_base0*)self);
+            std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+            DestroyPurchaseRangeTagged((CPurchase*)*(int*)self, (CPurchase*)*(int*)((nint)self + 4), (std.NativeBlock*)((nint)self + 12), tag);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -284,40 +284,40 @@ internal partial class Module1
         return (void*)self;
     }
 
-    internal static unsafe Collections.PayModeIteratorHandle* InitVectorIteratorAt(Collections.PayModeIteratorHandle* self, CIdLocalCardGroup* _Parg, Collections._Container_base0* _Pvector) {
+    internal static unsafe std.PayModeIteratorHandle* InitVectorIteratorAt(std.PayModeIteratorHandle* self, CIdLocalCardGroup* _Parg, std._Container_base0* _Pvector) {
         *(int*)self = (int)_Parg;
         return self;
     }
 
-    internal static unsafe Collections.ConstVectorIterator* InitConstVectorIteratorAt(Collections.ConstVectorIterator* self, CIdLocalCardGroup* _Parg, Collections._Container_base0* _Pvector) {
+    internal static unsafe std.ConstVectorIterator* InitConstVectorIteratorAt(std.ConstVectorIterator* self, CIdLocalCardGroup* _Parg, std._Container_base0* _Pvector) {
         *(int*)self = (int)_Parg;
         return self;
     }
 
-    internal static unsafe Collections.ConstVectorIterator* CopyVectorIterator(Collections.IteratorJg* source, Collections.ConstVectorIterator* target) {
+    internal static unsafe std.ConstVectorIterator* CopyVectorIterator(std.IteratorJg* source, std.ConstVectorIterator* target) {
         *(int*)target = *(int*)source;
         return target;
     }
 
-    internal static unsafe Collections.PayModeIteratorHandle* AdvanceIterator(Collections.PayModeIteratorHandle* self, int _Off) {
+    internal static unsafe std.PayModeIteratorHandle* AdvanceIterator(std.PayModeIteratorHandle* self, int _Off) {
         *(int*)self = *(int*)self + _Off * 12;
         return self;
     }
 
-    internal static unsafe Collections.ConstVectorIterator* AdvanceConstIterator(Collections.ConstVectorIterator* self, int _Off) {
+    internal static unsafe std.ConstVectorIterator* AdvanceConstIterator(std.ConstVectorIterator* self, int _Off) {
         *(int*)self = *(int*)self + _Off * 12;
         return self;
     }
 
-    internal static unsafe CIdLocalCardGroup* GetIteratorPointer(Collections.PayModeIteratorHandle* self) {
+    internal static unsafe CIdLocalCardGroup* GetIteratorPointer(std.PayModeIteratorHandle* self) {
         return (CIdLocalCardGroup*)*(int*)self;
     }
 
-    internal static unsafe CIdLocalCardGroup* GetConstIteratorPointer(Collections.ConstVectorIterator* self) {
+    internal static unsafe CIdLocalCardGroup* GetConstIteratorPointer(std.ConstVectorIterator* self) {
         return (CIdLocalCardGroup*)*(int*)self;
     }
 
-    internal static unsafe uint GetGroupCount(Collections.IteratorJg* self) {
+    internal static unsafe uint GetGroupCount(std.IteratorJg* self) {
         return (uint)((*(int*)((nint)self + 4) - *(int*)self) / 12);
     }
 
@@ -332,39 +332,39 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyGroupElement(Collections.NativeRecord* self, CIdLocalCardGroup* _Ptr)
+    internal static unsafe void DestroyGroupElement(std.NativeRecord* self, CIdLocalCardGroup* _Ptr)
     {
     }
 
-    internal static unsafe void ConstructGroupElement(Collections.NativeRecord* _Alval, CIdLocalCardGroup* _Pdest)
+    internal static unsafe void ConstructGroupElement(std.NativeRecord* _Alval, CIdLocalCardGroup* _Pdest)
     {
     }
 
-    internal static unsafe void DestroyGroupRange(CIdLocalCardGroup* _First, CIdLocalCardGroup* _Last, Collections.NativeRecord* _Al, Collections._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyGroupRange(CIdLocalCardGroup* _First, CIdLocalCardGroup* _Last, std.NativeRecord* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
-    internal static unsafe Collections._Nonscalar_ptr_iterator_tag GetGroupRangeTag(CIdLocalCardGroup* first, CIdLocalCardGroup* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag GetGroupRangeTag(CIdLocalCardGroup* first, CIdLocalCardGroup* last)
     {
-        Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
         return result;
     }
 
-    internal static unsafe void DestroyGroupRangeNoTag(CIdLocalCardGroup* _First, CIdLocalCardGroup* _Last, Collections.NativeRecord* _Al)
+    internal static unsafe void DestroyGroupRangeNoTag(CIdLocalCardGroup* _First, CIdLocalCardGroup* _Last, std.NativeRecord* _Al)
     {
     }
 
-    internal static unsafe void FillGroupRange(Collections.IteratorJg* self, CIdLocalCardGroup* _First, CIdLocalCardGroup* _Last)
+    internal static unsafe void FillGroupRange(std.IteratorJg* self, CIdLocalCardGroup* _First, CIdLocalCardGroup* _Last)
     {
     }
 
-    internal static unsafe void DeallocateGroup(Collections.NativeRecord* self, CIdLocalCardGroup* _Ptr, uint count) {
+    internal static unsafe void DeallocateGroup(std.NativeRecord* self, CIdLocalCardGroup* _Ptr, uint count) {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void ClearGroupVector(Collections.IteratorJg* self) {
+    internal static unsafe void ClearGroupVector(std.IteratorJg* self) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -372,9 +372,9 @@ internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static unsafe void ResetGroupVector(Collections.IteratorJg* self) {
+    internal static unsafe void ResetGroupVector(std.IteratorJg* self) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -382,28 +382,28 @@ internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static unsafe Collections.NativeRecord* CopyGroupAllocator(Collections.NativeRecord* self, Collections.NativeRecord* source)
+    internal static unsafe std.NativeRecord* CopyGroupAllocator(std.NativeRecord* self, std.NativeRecord* source)
     {
         return self;
     }
 
-    internal static unsafe Collections.GroupAllocatorProxy* InitGroupAllocatorProxy(Collections.GroupAllocatorProxy* self, Collections.NativeRecord* _Al) {
+    internal static unsafe std.GroupAllocatorProxy* InitGroupAllocatorProxy(std.GroupAllocatorProxy* self, std.NativeRecord* _Al) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
         return self;
     }
 
-    internal static unsafe Collections.NativeRecord* GetGroupAllocator(Collections.NativeRecord* self)
+    internal static unsafe std.NativeRecord* GetGroupAllocator(std.NativeRecord* self)
     {
         return self;
     }
 
-    internal static unsafe void ReleaseGroupAllocatorProxy(Collections.GroupAllocatorProxy* self)
+    internal static unsafe void ReleaseGroupAllocatorProxy(std.GroupAllocatorProxy* self)
     {
     }
 
-    internal static unsafe Collections.IteratorJg* InitGroupVector(Collections.IteratorJg* self) {
+    internal static unsafe std.IteratorJg* InitGroupVector(std.IteratorJg* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -434,7 +434,7 @@ internal partial class Module1
 
     internal static unsafe void ClearPurchaseList(PurchaseList* self) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -450,13 +450,13 @@ internal partial class Module1
         return (CIdPurchase*)((int)(Pos * 12u) + *(int*)self);
     }
 
-    internal static unsafe CIdPurchase* GetPurchaseVectorAt(Collections.IteratorKo* self, uint _Pos) {
+    internal static unsafe CIdPurchase* GetPurchaseVectorAt(std.IteratorKo* self, uint _Pos) {
         return (CIdPurchase*)((int)(_Pos * 12u) + *(int*)self);
     }
 
     internal static unsafe void* DestroyOverfillAction(Defs.COverfillAction* self, uint flags) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -471,7 +471,7 @@ internal partial class Module1
     internal static unsafe void ReleaseOverfillAction(Defs.COverfillAction* self)
     {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -479,7 +479,7 @@ internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static unsafe uint GetPurchaseVectorCount(Collections.IteratorKo* self) {
+    internal static unsafe uint GetPurchaseVectorCount(std.IteratorKo* self) {
         return (uint)((*(int*)((nint)self + 4) - *(int*)self) / 12);
     }
 
@@ -494,39 +494,39 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyPurchaseNode(Collections.NativeAssignHelperF* self, CIdPurchase* _Ptr)
+    internal static unsafe void DestroyPurchaseNode(std.NativeAssignHelperF* self, CIdPurchase* _Ptr)
     {
     }
 
-    internal static unsafe void ConstructPurchaseNode(Collections.NativeAssignHelperF* _Alval, CIdPurchase* _Pdest)
+    internal static unsafe void ConstructPurchaseNode(std.NativeAssignHelperF* _Alval, CIdPurchase* _Pdest)
     {
     }
 
-    internal static unsafe void DestroyPurchaseRange(CIdPurchase* _First, CIdPurchase* _Last, Collections.NativeAssignHelperF* _Al, Collections._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyPurchaseRange(CIdPurchase* _First, CIdPurchase* _Last, std.NativeAssignHelperF* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
-    internal static unsafe Collections._Nonscalar_ptr_iterator_tag GetPurchaseRangeTag(CIdPurchase* first, CIdPurchase* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag GetPurchaseRangeTag(CIdPurchase* first, CIdPurchase* last)
     {
-        Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
         return result;
     }
 
-    internal static unsafe void DestroyPurchaseRangeNoTag(CIdPurchase* _First, CIdPurchase* _Last, Collections.NativeAssignHelperF* _Al)
+    internal static unsafe void DestroyPurchaseRangeNoTag(CIdPurchase* _First, CIdPurchase* _Last, std.NativeAssignHelperF* _Al)
     {
     }
 
-    internal static unsafe void FillPurchaseRange(Collections.IteratorKo* self, CIdPurchase* _First, CIdPurchase* _Last)
+    internal static unsafe void FillPurchaseRange(std.IteratorKo* self, CIdPurchase* _First, CIdPurchase* _Last)
     {
     }
 
-    internal static unsafe void DeallocatePurchase(Collections.NativeAssignHelperF* self, CIdPurchase* _Ptr, uint count) {
+    internal static unsafe void DeallocatePurchase(std.NativeAssignHelperF* self, CIdPurchase* _Ptr, uint count) {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void ClearPurchaseVector(Collections.IteratorKo* self) {
+    internal static unsafe void ClearPurchaseVector(std.IteratorKo* self) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -534,9 +534,9 @@ internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static unsafe void ReleasePurchaseVector(Collections.IteratorKo* self) {
+    internal static unsafe void ReleasePurchaseVector(std.IteratorKo* self) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -544,35 +544,35 @@ internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static unsafe Collections.NativeAssignHelperF* CopyPurchaseAllocator(Collections.NativeAssignHelperF* self, Collections.NativeAssignHelperF* source)
+    internal static unsafe std.NativeAssignHelperF* CopyPurchaseAllocator(std.NativeAssignHelperF* self, std.NativeAssignHelperF* source)
     {
         return self;
     }
 
-    internal static unsafe Collections.PurchaseAllocatorProxy* InitPurchaseAllocatorProxy(Collections.PurchaseAllocatorProxy* self, Collections.NativeAssignHelperF* _Al) {
+    internal static unsafe std.PurchaseAllocatorProxy* InitPurchaseAllocatorProxy(std.PurchaseAllocatorProxy* self, std.NativeAssignHelperF* _Al) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
         return self;
     }
 
-    internal static unsafe Collections.NativeAssignHelperF* GetPurchaseAllocator(Collections.NativeAssignHelperF* self)
+    internal static unsafe std.NativeAssignHelperF* GetPurchaseAllocator(std.NativeAssignHelperF* self)
     {
         return self;
     }
 
-    internal static unsafe void ReleasePurchaseAllocatorProxy(Collections.PurchaseAllocatorProxy* self)
+    internal static unsafe void ReleasePurchaseAllocatorProxy(std.PurchaseAllocatorProxy* self)
     {
     }
 
-    internal static unsafe Collections.IteratorKo* InitPurchaseVector(Collections.IteratorKo* self) {
+    internal static unsafe std.IteratorKo* InitPurchaseVector(std.IteratorKo* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
         return self;
     }
 
-    internal static unsafe CIdPayMode* GetPayModeAt(Collections.IteratorKh* self, uint _Pos) {
+    internal static unsafe CIdPayMode* GetPayModeAt(std.IteratorKh* self, uint _Pos) {
         return (CIdPayMode*)((int)(_Pos * 12u) + *(int*)self);
     }
 
@@ -584,7 +584,7 @@ internal partial class Module1
         return (void*)self;
     }
 
-    internal static unsafe uint GetPayModeCount(Collections.IteratorKh* self) {
+    internal static unsafe uint GetPayModeCount(std.IteratorKh* self) {
         return (uint)((*(int*)((nint)self + 4) - *(int*)self) / 12);
     }
 
@@ -603,39 +603,39 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyPayModeNode(Collections.NativeAssignHelperQ* self, CIdPayMode* _Ptr)
+    internal static unsafe void DestroyPayModeNode(std.NativeAssignHelperQ* self, CIdPayMode* _Ptr)
     {
     }
 
-    internal static unsafe void ConstructPayModeNode(Collections.NativeAssignHelperQ* _Alval, CIdPayMode* _Pdest)
+    internal static unsafe void ConstructPayModeNode(std.NativeAssignHelperQ* _Alval, CIdPayMode* _Pdest)
     {
     }
 
-    internal static unsafe void DestroyPayModeRange(CIdPayMode* _First, CIdPayMode* _Last, Collections.NativeAssignHelperQ* _Al, Collections._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyPayModeRange(CIdPayMode* _First, CIdPayMode* _Last, std.NativeAssignHelperQ* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
-    internal static unsafe Collections._Nonscalar_ptr_iterator_tag GetPayModeRangeTag(CIdPayMode* first, CIdPayMode* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag GetPayModeRangeTag(CIdPayMode* first, CIdPayMode* last)
     {
-        Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
         return result;
     }
 
-    internal static unsafe void DestroyPayModeRangeNoTag(CIdPayMode* _First, CIdPayMode* _Last, Collections.NativeAssignHelperQ* _Al)
+    internal static unsafe void DestroyPayModeRangeNoTag(CIdPayMode* _First, CIdPayMode* _Last, std.NativeAssignHelperQ* _Al)
     {
     }
 
-    internal static unsafe void FillPayModeRange(Collections.IteratorKh* self, CIdPayMode* _First, CIdPayMode* _Last)
+    internal static unsafe void FillPayModeRange(std.IteratorKh* self, CIdPayMode* _First, CIdPayMode* _Last)
     {
     }
 
-    internal static unsafe void DeallocatePayMode(Collections.NativeAssignHelperQ* self, CIdPayMode* _Ptr, uint count) {
+    internal static unsafe void DeallocatePayMode(std.NativeAssignHelperQ* self, CIdPayMode* _Ptr, uint count) {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void ClearPayModeVector(Collections.IteratorKh* self) {
+    internal static unsafe void ClearPayModeVector(std.IteratorKh* self) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -643,9 +643,9 @@ internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static unsafe void ReleasePayModeVector(Collections.IteratorKh* self) {
+    internal static unsafe void ReleasePayModeVector(std.IteratorKh* self) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -653,28 +653,28 @@ internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static unsafe Collections.NativeAssignHelperQ* CopyPayModeAllocator(Collections.NativeAssignHelperQ* self, Collections.NativeAssignHelperQ* source)
+    internal static unsafe std.NativeAssignHelperQ* CopyPayModeAllocator(std.NativeAssignHelperQ* self, std.NativeAssignHelperQ* source)
     {
         return self;
     }
 
-    internal static unsafe Collections.PayModeAllocatorProxy* InitPayModeAllocatorProxy(Collections.PayModeAllocatorProxy* self, Collections.NativeAssignHelperQ* _Al) {
+    internal static unsafe std.PayModeAllocatorProxy* InitPayModeAllocatorProxy(std.PayModeAllocatorProxy* self, std.NativeAssignHelperQ* _Al) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
         return self;
     }
 
-    internal static unsafe Collections.NativeAssignHelperQ* GetPayModeAllocator(Collections.NativeAssignHelperQ* self)
+    internal static unsafe std.NativeAssignHelperQ* GetPayModeAllocator(std.NativeAssignHelperQ* self)
     {
         return self;
     }
 
-    internal static unsafe void ReleasePayModeAllocatorProxy(Collections.PayModeAllocatorProxy* self)
+    internal static unsafe void ReleasePayModeAllocatorProxy(std.PayModeAllocatorProxy* self)
     {
     }
 
-    internal static unsafe Collections.IteratorKh* InitPayModeVector(Collections.IteratorKh* self) {
+    internal static unsafe std.IteratorKh* InitPayModeVector(std.IteratorKh* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -708,21 +708,21 @@ internal partial class Module1
         return (uint)((*(int*)((nint)self + 4) - *(int*)self) / 88);
     }
 
-    internal static unsafe Collections.EtbIterator* CopyPurchaseNodeIterator(PurchaseNodeList* source, Collections.EtbIterator* target) {
+    internal static unsafe std.EtbIterator* CopyPurchaseNodeIterator(PurchaseNodeList* source, std.EtbIterator* target) {
         *(int*)target = *(int*)source;
         return target;
     }
 
-    internal static unsafe Collections.EtfVector* InitEtfVector(Collections.EtfVector* self) {
+    internal static unsafe std.EtfVector* InitEtfVector(std.EtfVector* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
         return self;
     }
 
-    internal static unsafe void ClearEtfVector(Collections.EtfVector* self) {
+    internal static unsafe void ClearEtfVector(std.EtfVector* self) {
         if (*(int*)self != 0) {
-            aogi((Collections._Container_base0*)self);
+            aogi((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -730,11 +730,11 @@ internal partial class Module1
         *(int*)((nint)self + 8) = 0;
     }
 
-    internal static unsafe Collections.ElementPointer2* GetEtfAt(Collections.EtfVector* self, uint _Pos) {
-        return (Collections.ElementPointer2*)((int)(_Pos * 88u) + *(int*)self);
+    internal static unsafe std.ElementPointer2* GetEtfAt(std.EtfVector* self, uint _Pos) {
+        return (std.ElementPointer2*)((int)(_Pos * 88u) + *(int*)self);
     }
 
-    internal static unsafe Collections.EteElementRef* GetEteBegin(Collections.EteVector* self) {
-        return (Collections.EteElementRef*)(*(int*)self + 12);
+    internal static unsafe std.EteElementRef* GetEteBegin(std.EteVector* self) {
+        return (std.EteElementRef*)(*(int*)self + 12);
     }
 }

@@ -1,9 +1,9 @@
-using Collections;
-using GasKit.GkMisc;
-using GasKit.GkTypes;
+using std;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using static GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions;
+using static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions;
 
 internal partial class Module1
 {

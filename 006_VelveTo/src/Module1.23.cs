@@ -1,12 +1,12 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using AgentCommon = GasKit.AgentCommon;
-using CBasketsDef = GasKit.SalesManagerAgent.CBasketsDef;
-using CCommonDef = GasKit.SalesManagerAgent.CCommonDef;
-using CSalesBasket = GasKit.CSalesBasket;
-using CTypesDef = GasKit.SalesManagerAgent.CTypesDef;
-using GkMisc = GasKit.GkMisc;
-using GkTypes = GasKit.GkTypes;
+using AgentCommon = Selsavio.AgentCommon;
+using CBasketsDef = Selsavio.SalesManagerAgent.CBasketsDef;
+using CCommonDef = Selsavio.SalesManagerAgent.CCommonDef;
+using CSalesBasket = Selsavio.CSalesBasket;
+using CTypesDef = Selsavio.SalesManagerAgent.CTypesDef;
+using GkMisc = Selsavio.GkMisc;
+using GkTypes = Selsavio.GkTypes;
 
 internal partial class Module1
 {
@@ -591,7 +591,7 @@ internal partial class Module1
         Module1.vii((GkMisc.CountedBuffer*)((byte*)parameters + 48));
     }
 
-    internal unsafe static Collections.NozzleVector* InitNozzleVector(Collections.NozzleVector* vector)
+    internal unsafe static std.NozzleVector* InitNozzleVector(std.NozzleVector* vector)
     {
         *(int*)vector = 0;
         *(int*)((byte*)vector + 4L) = 0;
@@ -599,11 +599,11 @@ internal partial class Module1
         return vector;
     }
 
-    internal unsafe static void ClearNozzleVector(Collections.NozzleVector* vector)
+    internal unsafe static void ClearNozzleVector(std.NozzleVector* vector)
     {
         if (*(int*)vector != 0)
         {
-            Module1.aogi((Collections._Container_base0*)vector);
+            Module1.aogi((std._Container_base0*)vector);
             delete((void*)(*(int*)vector));
         }
         *(int*)vector = 0;
@@ -611,21 +611,21 @@ internal partial class Module1
         *(int*)((byte*)vector + 8L) = 0;
     }
 
-    internal unsafe static uint GetNozzleVectorCount(Collections.NozzleVector* vector)
+    internal unsafe static uint GetNozzleVectorCount(std.NozzleVector* vector)
     {
         return (uint)((*(int*)((byte*)vector + 4L) - *(int*)vector) / 20);
     }
 
-    internal unsafe static CCommonDef.CAvailableFuelNozzlesForMoveOrder* GetNozzleAt(Collections.NozzleVector* vector, uint _Pos)
+    internal unsafe static CCommonDef.CAvailableFuelNozzlesForMoveOrder* GetNozzleAt(std.NozzleVector* vector, uint _Pos)
     {
         return (CCommonDef.CAvailableFuelNozzlesForMoveOrder*)((int)(_Pos * 20u) + *(int*)vector);
     }
 
-    internal unsafe static void ReleaseNozzleVector(Collections.NozzleVector* vector)
+    internal unsafe static void ReleaseNozzleVector(std.NozzleVector* vector)
     {
         if (*(int*)vector != 0)
         {
-            Module1.aogi((Collections._Container_base0*)vector);
+            Module1.aogi((std._Container_base0*)vector);
             delete((void*)(*(int*)vector));
         }
         *(int*)vector = 0;
@@ -633,7 +633,7 @@ internal partial class Module1
         *(int*)((byte*)vector + 8L) = 0;
     }
 
-    internal unsafe static Collections.NozzleVectorBase* InitNozzleVectorBase(Collections.NozzleVectorBase* vectorBase, Collections.NativeSwapHelperGamma* _Al)
+    internal unsafe static std.NozzleVectorBase* InitNozzleVectorBase(std.NozzleVectorBase* vectorBase, std.NativeSwapHelperGamma* _Al)
     {
         *(int*)vectorBase = 0;
         *(int*)((byte*)vectorBase + 4L) = 0;
@@ -641,49 +641,49 @@ internal partial class Module1
         return vectorBase;
     }
 
-    internal unsafe static void DestroyNozzleVectorBase(Collections.NozzleVectorBase* vectorBase)
+    internal unsafe static void DestroyNozzleVectorBase(std.NozzleVectorBase* vectorBase)
     {
     }
 
-    internal unsafe static Collections.NativeSwapHelperGamma* GetNozzleAllocator(Collections.NativeSwapHelperGamma* allocator)
+    internal unsafe static std.NativeSwapHelperGamma* GetNozzleAllocator(std.NativeSwapHelperGamma* allocator)
     {
         return allocator;
     }
 
     [SpecialName]
-    internal unsafe static Collections.NativeSwapHelperGamma* AssignNozzleAllocator(Collections.NativeSwapHelperGamma* allocator, Collections.NativeSwapHelperGamma* other)
+    internal unsafe static std.NativeSwapHelperGamma* AssignNozzleAllocator(std.NativeSwapHelperGamma* allocator, std.NativeSwapHelperGamma* other)
     {
         return allocator;
     }
 
-    internal unsafe static void ReserveNozzleRange(Collections.NozzleVector* vector, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _First, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Last)
+    internal unsafe static void ReserveNozzleRange(std.NozzleVector* vector, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _First, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Last)
     {
     }
 
-    internal unsafe static void DeallocateNozzles(Collections.NativeSwapHelperGamma* allocator, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Ptr, uint count)
+    internal unsafe static void DeallocateNozzles(std.NativeSwapHelperGamma* allocator, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal unsafe static void DestroyNozzleRange(CCommonDef.CAvailableFuelNozzlesForMoveOrder* _First, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Last, Collections.NativeSwapHelperGamma* _Al)
+    internal unsafe static void DestroyNozzleRange(CCommonDef.CAvailableFuelNozzlesForMoveOrder* _First, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Last, std.NativeSwapHelperGamma* _Al)
     {
     }
 
-    internal unsafe static Collections._Nonscalar_ptr_iterator_tag GetNozzleIteratorTag(CCommonDef.CAvailableFuelNozzlesForMoveOrder* first, CCommonDef.CAvailableFuelNozzlesForMoveOrder* last)
+    internal unsafe static std._Nonscalar_ptr_iterator_tag GetNozzleIteratorTag(CCommonDef.CAvailableFuelNozzlesForMoveOrder* first, CCommonDef.CAvailableFuelNozzlesForMoveOrder* last)
     {
-        Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
         return result;
     }
 
-    internal unsafe static void DestroyNozzleRangeTagged(CCommonDef.CAvailableFuelNozzlesForMoveOrder* _First, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Last, Collections.NativeSwapHelperGamma* _Al, Collections._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static void DestroyNozzleRangeTagged(CCommonDef.CAvailableFuelNozzlesForMoveOrder* _First, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Last, std.NativeSwapHelperGamma* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
-    internal unsafe static void ConstructNozzle(Collections.NativeSwapHelperGamma* _Alval, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Pdest)
+    internal unsafe static void ConstructNozzle(std.NativeSwapHelperGamma* _Alval, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Pdest)
     {
     }
 
-    internal unsafe static void DestroyNozzle(Collections.NativeSwapHelperGamma* allocator, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Ptr)
+    internal unsafe static void DestroyNozzle(std.NativeSwapHelperGamma* allocator, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Ptr)
     {
     }
 

@@ -6,24 +6,24 @@ unsafe internal static bool IsValueInRange(uint* Val)
 	return *((int*)Val) > 0 && *((int*)Val) <= 32767 ? true : false;
 }
 
-unsafe internal static void SetWordValue(GasKit.GkTypes.FlagHandle* flags, uint* Val)
+unsafe internal static void SetWordValue(Selsavio.GkTypes.FlagHandle* flags, uint* Val)
 {
 	*(int*)flags ^= (((int)(*((int*)Val)) << 1) ^ *(int*)flags) & 65534;
 }
 
-unsafe internal static void SetWordFlag(GasKit.GkTypes.FlagHandle* flags, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+unsafe internal static void SetWordFlag(Selsavio.GkTypes.FlagHandle* flags, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 {
 	int bit = fState ? 1 : 0;
 	*(int*)flags ^= (*(int*)flags ^ bit) & 1;
 }
 
-unsafe internal static GasKit.GkTypes.FlagRef* ClearFlaggedValue(GasKit.GkTypes.FlagRef* flags)
+unsafe internal static Selsavio.GkTypes.FlagRef* ClearFlaggedValue(Selsavio.GkTypes.FlagRef* flags)
 {
 	*(int*)flags &= -65536;
 	return flags;
 }
 
-unsafe internal static GasKit.GkTypes.FlagRef* SetFlaggedValue(GasKit.GkTypes.FlagRef* flags, uint Val)
+unsafe internal static Selsavio.GkTypes.FlagRef* SetFlaggedValue(Selsavio.GkTypes.FlagRef* flags, uint Val)
 {
 	if (Val >= 1 && Val <= 32767)
 	{
@@ -39,30 +39,30 @@ unsafe internal static GasKit.GkTypes.FlagRef* SetFlaggedValue(GasKit.GkTypes.Fl
 	return flags;
 }
 
-unsafe internal static void ResetNozzle(GasKit.GkTypes.CNumFuelNozzle* nozzle)
+unsafe internal static void ResetNozzle(Selsavio.GkTypes.CNumFuelNozzle* nozzle)
 {
 }
 
-unsafe internal static void SetNozzleValue(GasKit.GkTypes.CNumFuelNozzle* nozzle, uint Val)
+unsafe internal static void SetNozzleValue(Selsavio.GkTypes.CNumFuelNozzle* nozzle, uint Val)
 {
-	SetFlaggedValue((GasKit.GkTypes.FlagRef*)nozzle, Val);
+	SetFlaggedValue((Selsavio.GkTypes.FlagRef*)nozzle, Val);
 }
 
-unsafe internal static GasKit.GkTypes.CNumFuelNozzle* InitNozzle(GasKit.GkTypes.CNumFuelNozzle* nozzle, uint Val)
+unsafe internal static Selsavio.GkTypes.CNumFuelNozzle* InitNozzle(Selsavio.GkTypes.CNumFuelNozzle* nozzle, uint Val)
 {
 	*(int*)nozzle = 983040;
-	SetFlaggedValue((GasKit.GkTypes.FlagRef*)nozzle, Val);
+	SetFlaggedValue((Selsavio.GkTypes.FlagRef*)nozzle, Val);
 	return nozzle;
 }
 
-unsafe internal static GasKit.GkMisc.CountedBuffer* ReserveCountedBuffer(GasKit.GkMisc.CountedBuffer* buffer, uint Count)
+unsafe internal static Selsavio.GkMisc.CountedBuffer* ReserveCountedBuffer(Selsavio.GkMisc.CountedBuffer* buffer, uint Count)
 {
-	vdx((Collections.ExceptionBuffer*)buffer, Count);
+	vdx((std.ExceptionBuffer*)buffer, Count);
 	return buffer;
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-unsafe internal static bool IsPointerInBuffer(Collections.BasketList* baskets, GasKit.GkTypes.CIdBasket* _Ptr)
+unsafe internal static bool IsPointerInBuffer(std.BasketList* baskets, Selsavio.GkTypes.CIdBasket* _Ptr)
 {
 	if (!((uint)_Ptr >= (uint)((int*)baskets)[1]) && !((uint)*(int*)baskets > (uint)_Ptr))
 	{
@@ -71,12 +71,12 @@ unsafe internal static bool IsPointerInBuffer(Collections.BasketList* baskets, G
 	return false;
 }
 
-unsafe internal static GasKit.GkTypes.CIdBasket* AsBasketPointer(GasKit.GkTypes.CIdBasket* _Val)
+unsafe internal static Selsavio.GkTypes.CIdBasket* AsBasketPointer(Selsavio.GkTypes.CIdBasket* _Val)
 {
 	return _Val;
 }
 
-unsafe internal static void CopyBasketInto(Collections.NativeSwapHelperDelta* allocator, GasKit.GkTypes.CIdBasket* _Ptr, GasKit.GkTypes.CIdBasket* _Val)
+unsafe internal static void CopyBasketInto(std.NativeSwapHelperDelta* allocator, Selsavio.GkTypes.CIdBasket* _Ptr, Selsavio.GkTypes.CIdBasket* _Val)
 {
 	bool constructed = false;
 	try
@@ -84,7 +84,7 @@ unsafe internal static void CopyBasketInto(Collections.NativeSwapHelperDelta* al
 		if (!(_Ptr == null))
 		{
 			*((int*)_Ptr) = *((int*)_Val);
-			GasKit.GkTypes.CIdBasket* _Tail = (GasKit.GkTypes.CIdBasket*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBasket* _Tail = (Selsavio.GkTypes.CIdBasket*)((byte*)_Val + 4);
 			*((int*)((byte*)_Ptr + 4)) = *((int*)_Tail);
 		}
 		constructed = true;
@@ -98,12 +98,12 @@ unsafe internal static void CopyBasketInto(Collections.NativeSwapHelperDelta* al
 	}
 }
 
-unsafe internal static GasKit.GkTypes.CIdBasket* PassBasket(GasKit.GkTypes.CIdBasket* _Arg)
+unsafe internal static Selsavio.GkTypes.CIdBasket* PassBasket(Selsavio.GkTypes.CIdBasket* _Arg)
 {
 	return _Arg;
 }
 
-unsafe internal static void UninitializedCopyBasket(Collections.NativeSwapHelperDelta* _Alval, GasKit.GkTypes.CIdBasket* _Pdest, GasKit.GkTypes.CIdBasket* _Src)
+unsafe internal static void UninitializedCopyBasket(std.NativeSwapHelperDelta* _Alval, Selsavio.GkTypes.CIdBasket* _Pdest, Selsavio.GkTypes.CIdBasket* _Src)
 {
 	bool constructed = false;
 	try
@@ -111,7 +111,7 @@ unsafe internal static void UninitializedCopyBasket(Collections.NativeSwapHelper
 		if (!(_Pdest == null))
 		{
 			*((int*)_Pdest) = *((int*)_Src);
-			GasKit.GkTypes.CIdBasket* _Tail = (GasKit.GkTypes.CIdBasket*)((byte*)_Src + 4);
+			Selsavio.GkTypes.CIdBasket* _Tail = (Selsavio.GkTypes.CIdBasket*)((byte*)_Src + 4);
 			*((int*)((byte*)_Pdest + 4)) = *((int*)_Tail);
 		}
 		constructed = true;
@@ -125,12 +125,12 @@ unsafe internal static void UninitializedCopyBasket(Collections.NativeSwapHelper
 	}
 }
 
-unsafe internal static GasKit.GkTypes.CIdBasket* AllocateBaskets(Collections.NativeSwapHelperDelta* allocator, uint _Count)
+unsafe internal static Selsavio.GkTypes.CIdBasket* AllocateBaskets(std.NativeSwapHelperDelta* allocator, uint _Count)
 {
-	return vnp(_Count, (GasKit.GkTypes.CIdBasket*)null);
+	return vnp(_Count, (Selsavio.GkTypes.CIdBasket*)null);
 }
 
-unsafe internal static void ConstructBasket(Collections.NativeSwapHelperDelta* allocator, GasKit.GkTypes.CIdBasket* _Ptr, GasKit.GkTypes.CIdBasket* _Val)
+unsafe internal static void ConstructBasket(std.NativeSwapHelperDelta* allocator, Selsavio.GkTypes.CIdBasket* _Ptr, Selsavio.GkTypes.CIdBasket* _Val)
 {
 	bool constructed = false;
 	try
@@ -138,7 +138,7 @@ unsafe internal static void ConstructBasket(Collections.NativeSwapHelperDelta* a
 		if (!(_Ptr == null))
 		{
 			*((int*)_Ptr) = *((int*)_Val);
-			GasKit.GkTypes.CIdBasket* _Tail = (GasKit.GkTypes.CIdBasket*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBasket* _Tail = (Selsavio.GkTypes.CIdBasket*)((byte*)_Val + 4);
 			*((int*)((byte*)_Ptr + 4)) = *((int*)_Tail);
 		}
 		constructed = true;
@@ -152,12 +152,12 @@ unsafe internal static void ConstructBasket(Collections.NativeSwapHelperDelta* a
 	}
 }
 
-unsafe internal static GasKit.GkTypes.CIdBasket* ForwardBasket(GasKit.GkTypes.CIdBasket* _Arg)
+unsafe internal static Selsavio.GkTypes.CIdBasket* ForwardBasket(Selsavio.GkTypes.CIdBasket* _Arg)
 {
 	return _Arg;
 }
 
-unsafe internal static void UninitializedCopyBasketAt(Collections.NativeSwapHelperDelta* _Alval, GasKit.GkTypes.CIdBasket* _Pdest, GasKit.GkTypes.CIdBasket* _Src)
+unsafe internal static void UninitializedCopyBasketAt(std.NativeSwapHelperDelta* _Alval, Selsavio.GkTypes.CIdBasket* _Pdest, Selsavio.GkTypes.CIdBasket* _Src)
 {
 	bool constructed = false;
 	try
@@ -165,7 +165,7 @@ unsafe internal static void UninitializedCopyBasketAt(Collections.NativeSwapHelp
 		if (!(_Pdest == null))
 		{
 			*((int*)_Pdest) = *((int*)_Src);
-			GasKit.GkTypes.CIdBasket* _Tail = (GasKit.GkTypes.CIdBasket*)((byte*)_Src + 4);
+			Selsavio.GkTypes.CIdBasket* _Tail = (Selsavio.GkTypes.CIdBasket*)((byte*)_Src + 4);
 			*((int*)((byte*)_Pdest + 4)) = *((int*)_Tail);
 		}
 		constructed = true;
@@ -179,44 +179,44 @@ unsafe internal static void UninitializedCopyBasketAt(Collections.NativeSwapHelp
 	}
 }
 
-unsafe internal static GasKit.GkTypes.CIdBasket* NullBasket(GasKit.GkTypes.CIdBasket* basket)
+unsafe internal static Selsavio.GkTypes.CIdBasket* NullBasket(Selsavio.GkTypes.CIdBasket* basket)
 {
-	return (GasKit.GkTypes.CIdBasket*)((int)0);
+	return (Selsavio.GkTypes.CIdBasket*)((int)0);
 }
 
-unsafe internal static GasKit.GkTypes.CIdBasket* CopyBasketRange(GasKit.GkTypes.CIdBasket* _First, GasKit.GkTypes.CIdBasket* _Last, GasKit.GkTypes.CIdBasket* _Dest, Collections.NativeSwapHelperDelta* _Al)
+unsafe internal static Selsavio.GkTypes.CIdBasket* CopyBasketRange(Selsavio.GkTypes.CIdBasket* _First, Selsavio.GkTypes.CIdBasket* _Last, Selsavio.GkTypes.CIdBasket* _Dest, std.NativeSwapHelperDelta* _Al)
 {
-	var _Unchecked_n = default(Collections._Nonscalar_ptr_iterator_tag);
+	var _Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
 	return vnu(_First, _Last, _Dest, _Al, 0, _Unchecked_n);
 }
 
-unsafe internal static GasKit.GkTypes.CIdBasket* CopyBasketRangeInVector(Collections.BasketList* baskets, GasKit.GkTypes.CIdBasket* _First, GasKit.GkTypes.CIdBasket* _Last, GasKit.GkTypes.CIdBasket* _Ptr)
+unsafe internal static Selsavio.GkTypes.CIdBasket* CopyBasketRangeInVector(std.BasketList* baskets, Selsavio.GkTypes.CIdBasket* _First, Selsavio.GkTypes.CIdBasket* _Last, Selsavio.GkTypes.CIdBasket* _Ptr)
 {
-	var _Unchecked_n = default(Collections._Nonscalar_ptr_iterator_tag);
-	return vnu(_First, _Last, _Ptr, (Collections.NativeSwapHelperDelta*)((byte*)baskets + 12), 0, _Unchecked_n);
+	var _Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
+	return vnu(_First, _Last, _Ptr, (std.NativeSwapHelperDelta*)((byte*)baskets + 12), 0, _Unchecked_n);
 }
 
-unsafe internal static uint CountBaskets(Collections.BasketList* baskets)
+unsafe internal static uint CountBaskets(std.BasketList* baskets)
 {
 	return (uint)((((int*)baskets)[1] - *(int*)baskets) / 12);
 }
 
-unsafe internal static uint BasketCapacity(Collections.BasketList* baskets)
+unsafe internal static uint BasketCapacity(std.BasketList* baskets)
 {
 	return (uint)((((int*)baskets)[2] - *(int*)baskets) / 12);
 }
 
-unsafe internal static uint MaxBasketCountAllocator(Collections.NativeSwapHelperDelta* allocator)
+unsafe internal static uint MaxBasketCountAllocator(std.NativeSwapHelperDelta* allocator)
 {
 	return 357913941;
 }
 
-unsafe internal static uint MaxBasketCount(Collections.BasketList* baskets)
+unsafe internal static uint MaxBasketCount(std.BasketList* baskets)
 {
 	return 357913941;
 }
 
-unsafe internal static uint GrowBasketCapacity(Collections.BasketList* baskets, uint _Count)
+unsafe internal static uint GrowBasketCapacity(std.BasketList* baskets, uint _Count)
 {
 	uint _Ocap;
 	uint _Size = (uint)((((int*)baskets)[2] - *(int*)baskets) / 12);
@@ -237,11 +237,11 @@ unsafe internal static uint GrowBasketCapacity(Collections.BasketList* baskets, 
 	return _Newcapacity;
 }
 
-unsafe internal static void AssignBasketSlot(Collections.BasketList* baskets, GasKit.GkTypes.CIdBasket* target, GasKit.GkTypes.CIdBasket* source)
+unsafe internal static void AssignBasketSlot(std.BasketList* baskets, Selsavio.GkTypes.CIdBasket* target, Selsavio.GkTypes.CIdBasket* source)
 {
 }
 
-unsafe internal static void ConstructBasketSafe(GasKit.GkTypes.CIdBasket* _Ptr, GasKit.GkTypes.CIdBasket* _Val)
+unsafe internal static void ConstructBasketSafe(Selsavio.GkTypes.CIdBasket* _Ptr, Selsavio.GkTypes.CIdBasket* _Val)
 {
 	bool constructed = false;
 	try
@@ -249,7 +249,7 @@ unsafe internal static void ConstructBasketSafe(GasKit.GkTypes.CIdBasket* _Ptr, 
 		if (!(_Ptr == null))
 		{
 			*((int*)_Ptr) = *((int*)_Val);
-			GasKit.GkTypes.CIdBasket* _Tail = (GasKit.GkTypes.CIdBasket*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBasket* _Tail = (Selsavio.GkTypes.CIdBasket*)((byte*)_Val + 4);
 			*((int*)((byte*)_Ptr + 4)) = *((int*)_Tail);
 		}
 		constructed = true;
@@ -263,7 +263,7 @@ unsafe internal static void ConstructBasketSafe(GasKit.GkTypes.CIdBasket* _Ptr, 
 	}
 }
 
-unsafe internal static void ConstructBasketGuarded(Collections.NativeSwapHelperDelta* allocator, GasKit.GkTypes.CIdBasket* _Ptr, GasKit.GkTypes.CIdBasket* _Val)
+unsafe internal static void ConstructBasketGuarded(std.NativeSwapHelperDelta* allocator, Selsavio.GkTypes.CIdBasket* _Ptr, Selsavio.GkTypes.CIdBasket* _Val)
 {
 	bool constructed = false;
 	try
@@ -271,7 +271,7 @@ unsafe internal static void ConstructBasketGuarded(Collections.NativeSwapHelperD
 		if (!(_Ptr == null))
 		{
 			*((int*)_Ptr) = *((int*)_Val);
-			GasKit.GkTypes.CIdBasket* _Tail = (GasKit.GkTypes.CIdBasket*)((byte*)_Val + 4);
+			Selsavio.GkTypes.CIdBasket* _Tail = (Selsavio.GkTypes.CIdBasket*)((byte*)_Val + 4);
 			*((int*)((byte*)_Ptr + 4)) = *((int*)_Tail);
 		}
 		constructed = true;
@@ -285,12 +285,12 @@ unsafe internal static void ConstructBasketGuarded(Collections.NativeSwapHelperD
 	}
 }
 
-unsafe internal static GasKit.GkTypes.CIdBasket* ForwardBasketPointer(GasKit.GkTypes.CIdBasket* _Arg)
+unsafe internal static Selsavio.GkTypes.CIdBasket* ForwardBasketPointer(Selsavio.GkTypes.CIdBasket* _Arg)
 {
 	return _Arg;
 }
 
-unsafe internal static void AssignBasketGuarded(Collections.NativeSwapHelperDelta* _Alval, GasKit.GkTypes.CIdBasket* _Pdest, GasKit.GkTypes.CIdBasket* _Src)
+unsafe internal static void AssignBasketGuarded(std.NativeSwapHelperDelta* _Alval, Selsavio.GkTypes.CIdBasket* _Pdest, Selsavio.GkTypes.CIdBasket* _Src)
 {
 	bool constructed = false;
 	try
@@ -298,7 +298,7 @@ unsafe internal static void AssignBasketGuarded(Collections.NativeSwapHelperDelt
 		if (!(_Pdest == null))
 		{
 			*((int*)_Pdest) = *((int*)_Src);
-			GasKit.GkTypes.CIdBasket* _Tail = (GasKit.GkTypes.CIdBasket*)((byte*)_Src + 4);
+			Selsavio.GkTypes.CIdBasket* _Tail = (Selsavio.GkTypes.CIdBasket*)((byte*)_Src + 4);
 			*((int*)((byte*)_Pdest + 4)) = *((int*)_Tail);
 		}
 		constructed = true;
@@ -312,7 +312,7 @@ unsafe internal static void AssignBasketGuarded(Collections.NativeSwapHelperDelt
 	}
 }
 
-unsafe internal static void EmplaceBasket(Collections.BasketList* baskets, GasKit.GkTypes.CIdBasket* _Val)
+unsafe internal static void EmplaceBasket(std.BasketList* baskets, Selsavio.GkTypes.CIdBasket* _Val)
 {
 	int _Size0 = ((int*)baskets)[1];
 	if ((uint)_Val >= (uint)_Size0 || (uint)*(int*)baskets > (uint)_Val)
@@ -321,14 +321,14 @@ unsafe internal static void EmplaceBasket(Collections.BasketList* baskets, GasKi
 		{
 			voe(baskets, 1);
 		}
-		GasKit.GkTypes.CIdBasket* _Dest = (GasKit.GkTypes.CIdBasket*)((int*)baskets)[1];
+		Selsavio.GkTypes.CIdBasket* _Dest = (Selsavio.GkTypes.CIdBasket*)((int*)baskets)[1];
 		bool constructed = false;
 		try
 		{
 			if (!(_Dest == null))
 			{
 				*((int*)_Dest) = *((int*)_Val);
-				GasKit.GkTypes.CIdBasket* _Tail = (GasKit.GkTypes.CIdBasket*)((byte*)_Val + 4);
+				Selsavio.GkTypes.CIdBasket* _Tail = (Selsavio.GkTypes.CIdBasket*)((byte*)_Val + 4);
 				*((int*)((byte*)_Dest + 4)) = *((int*)_Tail);
 			}
 			constructed = true;
@@ -349,15 +349,15 @@ unsafe internal static void EmplaceBasket(Collections.BasketList* baskets, GasKi
 		{
 			voe(baskets, 1);
 		}
-		GasKit.GkTypes.CIdBasket* _Source = (GasKit.GkTypes.CIdBasket*)(_Diff * 12 + *(int*)baskets);
-		GasKit.GkTypes.CIdBasket* _Dest = (GasKit.GkTypes.CIdBasket*)((int*)baskets)[1];
+		Selsavio.GkTypes.CIdBasket* _Source = (Selsavio.GkTypes.CIdBasket*)(_Diff * 12 + *(int*)baskets);
+		Selsavio.GkTypes.CIdBasket* _Dest = (Selsavio.GkTypes.CIdBasket*)((int*)baskets)[1];
 		bool constructed = false;
 		try
 		{
 			if (!(_Dest == null))
 			{
 				*((int*)_Dest) = *((int*)_Source);
-				GasKit.GkTypes.CIdBasket* _Tail = (GasKit.GkTypes.CIdBasket*)((byte*)_Source + 4);
+				Selsavio.GkTypes.CIdBasket* _Tail = (Selsavio.GkTypes.CIdBasket*)((byte*)_Source + 4);
 				*((int*)((byte*)_Dest + 4)) = *((int*)_Tail);
 			}
 			constructed = true;
@@ -373,7 +373,7 @@ unsafe internal static void EmplaceBasket(Collections.BasketList* baskets, GasKi
 	}
 }
 
-unsafe internal static void* ReleaseBasketIf(GasKit.GkTypes.CIdBasket* basket, uint deleteFlags)
+unsafe internal static void* ReleaseBasketIf(Selsavio.GkTypes.CIdBasket* basket, uint deleteFlags)
 {
 	if ((deleteFlags & 1) != 0)
 	{
@@ -382,45 +382,45 @@ unsafe internal static void* ReleaseBasketIf(GasKit.GkTypes.CIdBasket* basket, u
 	return basket;
 }
 
-unsafe internal static void DestroyBasket(GasKit.GkTypes.CIdBasket* _Ptr)
+unsafe internal static void DestroyBasket(Selsavio.GkTypes.CIdBasket* _Ptr)
 {
 }
 
-unsafe internal static void DestroyBasketAt(Collections.NativeSwapHelperDelta* allocator, GasKit.GkTypes.CIdBasket* _Ptr)
+unsafe internal static void DestroyBasketAt(std.NativeSwapHelperDelta* allocator, Selsavio.GkTypes.CIdBasket* _Ptr)
 {
 }
 
-unsafe internal static void DestroyBasketAlloc(Collections.NativeSwapHelperDelta* _Alval, GasKit.GkTypes.CIdBasket* _Pdest)
+unsafe internal static void DestroyBasketAlloc(std.NativeSwapHelperDelta* _Alval, Selsavio.GkTypes.CIdBasket* _Pdest)
 {
 }
 
-unsafe internal static void DestroyBasketRange(GasKit.GkTypes.CIdBasket* _First, GasKit.GkTypes.CIdBasket* _Last, Collections.NativeSwapHelperDelta* _Al, Collections._Nonscalar_ptr_iterator_tag tag)
+unsafe internal static void DestroyBasketRange(Selsavio.GkTypes.CIdBasket* _First, Selsavio.GkTypes.CIdBasket* _Last, std.NativeSwapHelperDelta* _Al, std._Nonscalar_ptr_iterator_tag tag)
 {
 }
 
-unsafe internal static Collections._Nonscalar_ptr_iterator_tag BasketIteratorTag(GasKit.GkTypes.CIdBasket* first, GasKit.GkTypes.CIdBasket* last)
+unsafe internal static std._Nonscalar_ptr_iterator_tag BasketIteratorTag(Selsavio.GkTypes.CIdBasket* first, Selsavio.GkTypes.CIdBasket* last)
 {
-	return default(Collections._Nonscalar_ptr_iterator_tag);
+	return default(std._Nonscalar_ptr_iterator_tag);
 }
 
-unsafe internal static void DestroyBasketRange(GasKit.GkTypes.CIdBasket* _First, GasKit.GkTypes.CIdBasket* _Last, Collections.NativeSwapHelperDelta* _Al)
-{
-}
-
-unsafe internal static void ClearBasketRange(Collections.BasketList* baskets, GasKit.GkTypes.CIdBasket* _First, GasKit.GkTypes.CIdBasket* _Last)
+unsafe internal static void DestroyBasketRange(Selsavio.GkTypes.CIdBasket* _First, Selsavio.GkTypes.CIdBasket* _Last, std.NativeSwapHelperDelta* _Al)
 {
 }
 
-unsafe internal static void FreeBasketBuffer(Collections.NativeSwapHelperDelta* allocator, GasKit.GkTypes.CIdBasket* _Ptr, uint count)
+unsafe internal static void ClearBasketRange(std.BasketList* baskets, Selsavio.GkTypes.CIdBasket* _First, Selsavio.GkTypes.CIdBasket* _Last)
+{
+}
+
+unsafe internal static void FreeBasketBuffer(std.NativeSwapHelperDelta* allocator, Selsavio.GkTypes.CIdBasket* _Ptr, uint count)
 {
 	delete((void*)_Ptr);
 }
 
-unsafe internal static void ClearBaskets(Collections.BasketList* baskets)
+unsafe internal static void ClearBaskets(std.BasketList* baskets)
 {
 	if (*(int*)baskets != 0)
 	{
-		aogi((Collections._Container_base0*)baskets);
+		aogi((std._Container_base0*)baskets);
 		delete((void*)*(int*)baskets);
 	}
 	*(int*)baskets = 0;
@@ -428,11 +428,11 @@ unsafe internal static void ClearBaskets(Collections.BasketList* baskets)
 	((int*)baskets)[2] = 0;
 }
 
-unsafe internal static void ResetBasketVector(Collections.BasketList* baskets)
+unsafe internal static void ResetBasketVector(std.BasketList* baskets)
 {
 	if (*(int*)baskets != 0)
 	{
-		aogi((Collections._Container_base0*)baskets);
+		aogi((std._Container_base0*)baskets);
 		delete((void*)*(int*)baskets);
 	}
 	*(int*)baskets = 0;
@@ -441,12 +441,12 @@ unsafe internal static void ResetBasketVector(Collections.BasketList* baskets)
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-unsafe internal static Collections.NativeSwapHelperDelta* AssignAllocator(Collections.NativeSwapHelperDelta* self, Collections.NativeSwapHelperDelta* other)
+unsafe internal static std.NativeSwapHelperDelta* AssignAllocator(std.NativeSwapHelperDelta* self, std.NativeSwapHelperDelta* other)
 {
 	return self;
 }
 
-unsafe internal static Collections.VectorBase2* InitVectorBase(Collections.VectorBase2* vector, Collections.NativeSwapHelperDelta* _Al)
+unsafe internal static std.VectorBase2* InitVectorBase(std.VectorBase2* vector, std.NativeSwapHelperDelta* _Al)
 {
 	*(int*)vector = 0;
 	((int*)vector)[1] = 0;
@@ -454,16 +454,16 @@ unsafe internal static Collections.VectorBase2* InitVectorBase(Collections.Vecto
 	return vector;
 }
 
-unsafe internal static Collections.NativeSwapHelperDelta* ForwardAllocator(Collections.NativeSwapHelperDelta* allocator)
+unsafe internal static std.NativeSwapHelperDelta* ForwardAllocator(std.NativeSwapHelperDelta* allocator)
 {
 	return allocator;
 }
 
-unsafe internal static void DestroyVectorBase(Collections.VectorBase2* vector)
+unsafe internal static void DestroyVectorBase(std.VectorBase2* vector)
 {
 }
 
-unsafe internal static Collections.BasketList* InitVector(Collections.BasketList* baskets)
+unsafe internal static std.BasketList* InitVector(std.BasketList* baskets)
 {
 	*(int*)baskets = 0;
 	((int*)baskets)[1] = 0;
@@ -471,7 +471,7 @@ unsafe internal static Collections.BasketList* InitVector(Collections.BasketList
 	return baskets;
 }
 
-unsafe internal static GasKit.GkTypes.BasketIdHandle* InitMeasureKindDefinition(GasKit.GkTypes.BasketIdHandle* id, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+unsafe internal static Selsavio.GkTypes.BasketIdHandle* InitMeasureKindDefinition(Selsavio.GkTypes.BasketIdHandle* id, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 	*(int*)id = 0;
 	((int*)id)[1] = 0;
@@ -480,7 +480,7 @@ unsafe internal static GasKit.GkTypes.BasketIdHandle* InitMeasureKindDefinition(
 	return id;
 }
 
-unsafe internal static GasKit.GkTypes.BasketIdRef* InitMeasureKindsEmpty(GasKit.GkTypes.BasketIdRef* id, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+unsafe internal static Selsavio.GkTypes.BasketIdRef* InitMeasureKindsEmpty(Selsavio.GkTypes.BasketIdRef* id, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 {
 	*(int*)id = 0;
 	((int*)id)[1] = 0;
@@ -491,30 +491,30 @@ unsafe internal static GasKit.GkTypes.BasketIdRef* InitMeasureKindsEmpty(GasKit.
 	return id;
 }
 
-unsafe internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind DefaultMeasureKind5()
+unsafe internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind DefaultMeasureKind5()
 {
-	return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1307;
+	return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1307;
 }
 
-unsafe internal static void AssignRawValue(GasKit.GkTypes.BasketIdHandle* id, uint* Val)
+unsafe internal static void AssignRawValue(Selsavio.GkTypes.BasketIdHandle* id, uint* Val)
 {
 	*(int*)id = *((int*)Val);
 }
 
-unsafe internal static void SetPrecisionFlag(GasKit.GkTypes.BasketIdHandle* id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+unsafe internal static void SetPrecisionFlag(Selsavio.GkTypes.BasketIdHandle* id, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 {
 	int bit = fState ? 1 : 0;
 	((int*)id)[1] ^= (((int*)id)[1] ^ bit) & 1;
 }
 
-unsafe internal static GasKit.GkTypes.BasketIdRef* ResetValueWord(GasKit.GkTypes.BasketIdRef* id)
+unsafe internal static Selsavio.GkTypes.BasketIdRef* ResetValueWord(Selsavio.GkTypes.BasketIdRef* id)
 {
 	*(int*)id = 0;
 	((int*)id)[1] &= -2;
 	return id;
 }
 
-unsafe internal static GasKit.GkTypes.BasketIdRef* SetValueWord(GasKit.GkTypes.BasketIdRef* id, uint Val)
+unsafe internal static Selsavio.GkTypes.BasketIdRef* SetValueWord(Selsavio.GkTypes.BasketIdRef* id, uint Val)
 {
 	if (Val != 0)
 	{
@@ -529,12 +529,12 @@ unsafe internal static GasKit.GkTypes.BasketIdRef* SetValueWord(GasKit.GkTypes.B
 	return ResetValueWord(id);
 }
 
-unsafe internal static void SetBasketValue(GasKit.GkTypes.CIdBasket* basket, uint Val)
+unsafe internal static void SetBasketValue(Selsavio.GkTypes.CIdBasket* basket, uint Val)
 {
-	SetValueWord((GasKit.GkTypes.BasketIdRef*)basket, Val);
+	SetValueWord((Selsavio.GkTypes.BasketIdRef*)basket, Val);
 }
 
-unsafe internal static GasKit.GkTypes.CIdBasket* InitBasketWithValue(GasKit.GkTypes.CIdBasket* basket, uint Val)
+unsafe internal static Selsavio.GkTypes.CIdBasket* InitBasketWithValue(Selsavio.GkTypes.CIdBasket* basket, uint Val)
 {
 	*(int*)basket = 0;
 	((int*)basket)[1] = 0;
@@ -542,16 +542,16 @@ unsafe internal static GasKit.GkTypes.CIdBasket* InitBasketWithValue(GasKit.GkTy
 	((int*)basket)[1] &= -134201345;
 	*(int*)basket = 0;
 	((int*)basket)[1] &= -2;
-	SetValueWord((GasKit.GkTypes.BasketIdRef*)basket, Val);
+	SetValueWord((Selsavio.GkTypes.BasketIdRef*)basket, Val);
 	return basket;
 }
 
-unsafe internal static GasKit.Documents.IDocuments.CDocumentsList* AssignDocumentsPtr(GasKit.Documents.IDocuments.CDocumentsList* target, GasKit.Documents.IDocuments.CDocumentsList* source)
+unsafe internal static Selsavio.Documents.IDocuments.CDocumentsList* AssignDocumentsPtr(Selsavio.Documents.IDocuments.CDocumentsList* target, Selsavio.Documents.IDocuments.CDocumentsList* source)
 {
 	if (source != target)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* _Ptr = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* _Mypair = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* _Ptr = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* _Mypair = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
 		if (_Ptr != _Mypair)
 		{
 			if (_Ptr == null)
@@ -566,16 +566,16 @@ unsafe internal static GasKit.Documents.IDocuments.CDocumentsList* AssignDocumen
 			ReleaseControlBlock(_Mypair);
 		}
 	}
-	AssignKey((GasKit.GkTypes.DepartmentsPartB*)((byte*)target + 4), (GasKit.GkTypes.DepartmentsPartB*)((byte*)source + 4));
+	AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((byte*)target + 4), (Selsavio.GkTypes.DepartmentsPartB*)((byte*)source + 4));
 	return target;
 }
 
-unsafe internal static GasKit.PtrHolderA* AssignPtrHolderA(GasKit.PtrHolderA* target, GasKit.PtrHolderA* source)
+unsafe internal static Selsavio.PtrHolderA* AssignPtrHolderA(Selsavio.PtrHolderA* target, Selsavio.PtrHolderA* source)
 {
 	if (source != target)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* incoming = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* current = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* incoming = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* current = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
 		if (incoming != current)
 		{
 			if (incoming == null)
@@ -593,12 +593,12 @@ unsafe internal static GasKit.PtrHolderA* AssignPtrHolderA(GasKit.PtrHolderA* ta
 	return target;
 }
 
-unsafe internal static GasKit.PtrHolderB* AssignPtrHolderB(GasKit.PtrHolderB* target, GasKit.PtrHolderB* source)
+unsafe internal static Selsavio.PtrHolderB* AssignPtrHolderB(Selsavio.PtrHolderB* target, Selsavio.PtrHolderB* source)
 {
 	if (source != target)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* incoming = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* current = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* incoming = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* current = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
 		if (incoming != current)
 		{
 			if (incoming == null)
@@ -616,12 +616,12 @@ unsafe internal static GasKit.PtrHolderB* AssignPtrHolderB(GasKit.PtrHolderB* ta
 	return target;
 }
 
-unsafe internal static GasKit.SharedPtr.PtrHolderC* AssignPtrHolderC(GasKit.SharedPtr.PtrHolderC* target, GasKit.SharedPtr.PtrHolderC* source)
+unsafe internal static Selsavio.SharedPtr.PtrHolderC* AssignPtrHolderC(Selsavio.SharedPtr.PtrHolderC* target, Selsavio.SharedPtr.PtrHolderC* source)
 {
 	if (source != target)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* incoming = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* current = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* incoming = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* current = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
 		if (incoming != current)
 		{
 			if (incoming == null)
@@ -639,12 +639,12 @@ unsafe internal static GasKit.SharedPtr.PtrHolderC* AssignPtrHolderC(GasKit.Shar
 	return target;
 }
 
-unsafe internal static GasKit.SharedPtr._SharedPtr_Impl.PtrHolderD* AssignPtrHolderD(GasKit.SharedPtr._SharedPtr_Impl.PtrHolderD* target, GasKit.SharedPtr._SharedPtr_Impl.PtrHolderD* source)
+unsafe internal static Selsavio.SharedPtr._SharedPtr_Impl.PtrHolderD* AssignPtrHolderD(Selsavio.SharedPtr._SharedPtr_Impl.PtrHolderD* target, Selsavio.SharedPtr._SharedPtr_Impl.PtrHolderD* source)
 {
 	if (source != target)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* incoming = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* current = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* incoming = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* current = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
 		if (incoming != current)
 		{
 			if (incoming == null)
@@ -662,10 +662,10 @@ unsafe internal static GasKit.SharedPtr._SharedPtr_Impl.PtrHolderD* AssignPtrHol
 	return target;
 }
 
-unsafe internal static void AssignPtrHolderNoReturn(GasKit.SharedPtr._SharedPtr_Impl.PtrHolderD* target, GasKit.SharedPtr._SharedPtr_Impl.PtrHolderD* source)
+unsafe internal static void AssignPtrHolderNoReturn(Selsavio.SharedPtr._SharedPtr_Impl.PtrHolderD* target, Selsavio.SharedPtr._SharedPtr_Impl.PtrHolderD* source)
 {
-	GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* _Ptr = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
-	GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* _Mypair = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
+	Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* _Ptr = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)source);
+	Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* _Mypair = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)(*(int*)target);
 	if (_Ptr != _Mypair)
 	{
 		if (_Ptr == null)
@@ -681,13 +681,13 @@ unsafe internal static void AssignPtrHolderNoReturn(GasKit.SharedPtr._SharedPtr_
 	}
 }
 
-unsafe internal static void AddRefControlBlock(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* block)
+unsafe internal static void AddRefControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* block)
 {
 	aohl((int*)block);
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-unsafe internal static bool ReleaseControlBlock(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* pHolder)
+unsafe internal static bool ReleaseControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* pHolder)
 {
 	if (pHolder == null)
 	{
@@ -695,10 +695,10 @@ unsafe internal static bool ReleaseControlBlock(GasKit.SharedPtr._SharedPtr_Impl
 	}
 	if (aohk((int*)pHolder) == 0)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* _Pvalue = (GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2*)((byte*)pHolder + 4);
+		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* _Pvalue = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)((byte*)pHolder + 4);
 		if (_Pvalue != null)
 		{
-			ClearHolderControl((GasKit.GkMisc.HolderControl*)_Pvalue);
+			ClearHolderControl((Selsavio.GkMisc.HolderControl*)_Pvalue);
 			DeallocateSized((void*)pHolder, 24);
 			return true;
 		}
@@ -706,27 +706,27 @@ unsafe internal static bool ReleaseControlBlock(GasKit.SharedPtr._SharedPtr_Impl
 	return false;
 }
 
-unsafe internal static void DestroyHolderControl(GasKit.GkMisc.HolderControl* _P)
+unsafe internal static void DestroyHolderControl(Selsavio.GkMisc.HolderControl* _P)
 {
 }
 
-unsafe internal static GasKit.GkMisc.HolderControl* GetHolderControl(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* block)
+unsafe internal static Selsavio.GkMisc.HolderControl* GetHolderControl(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* block)
 {
-	return (GasKit.GkMisc.HolderControl*)((aohk((int*)block) == 0) ? (byte*)block + 4 : null);
+	return (Selsavio.GkMisc.HolderControl*)((aohk((int*)block) == 0) ? (byte*)block + 4 : null);
 }
 
-unsafe internal static void ReleaseHolderControl(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* pMy)
+unsafe internal static void ReleaseHolderControl(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* pMy)
 {
 	if (pMy != null)
 	{
-		ClearHolderControl((GasKit.GkMisc.HolderControl*)((byte*)pMy + 4));
+		ClearHolderControl((Selsavio.GkMisc.HolderControl*)((byte*)pMy + 4));
 	}
 	DeallocateSized((void*)pMy, 24);
 }
 
-unsafe internal static void* ReleaseHolderAndDelete(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* block, uint deleteFlags)
+unsafe internal static void* ReleaseHolderAndDelete(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* block, uint deleteFlags)
 {
-	ClearHolderControl((GasKit.GkMisc.HolderControl*)((byte*)block + 4));
+	ClearHolderControl((Selsavio.GkMisc.HolderControl*)((byte*)block + 4));
 	if ((deleteFlags & 1) != 0)
 	{
 		delete((void*)block);
@@ -734,19 +734,19 @@ unsafe internal static void* ReleaseHolderAndDelete(GasKit.SharedPtr._SharedPtr_
 	return block;
 }
 
-unsafe internal static void ReleaseHolderPart(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock2* block)
+unsafe internal static void ReleaseHolderPart(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* block)
 {
-	ClearHolderControl((GasKit.GkMisc.HolderControl*)((byte*)block + 4));
+	ClearHolderControl((Selsavio.GkMisc.HolderControl*)((byte*)block + 4));
 }
 
-unsafe internal static void ClearHolderControl(GasKit.GkMisc.HolderControl* holder)
+unsafe internal static void ClearHolderControl(Selsavio.GkMisc.HolderControl* holder)
 {
 	if (*(int*)holder != 0)
 	{
-		aogi((Collections._Container_base0*)holder);
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_n;
-		_Unchecked_n = default(Collections._Nonscalar_ptr_iterator_tag);
-		DestroyFbfRange((Collections.FbfIterator*)((int*)holder)[0], (Collections.FbfIterator*)((int*)holder)[1], (Collections.FbgAllocator*)((byte*)holder + 12), _Unchecked_n);
+		aogi((std._Container_base0*)holder);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
+		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
+		DestroyFbfRange((std.FbfIterator*)((int*)holder)[0], (std.FbfIterator*)((int*)holder)[1], (std.FbgAllocator*)((byte*)holder + 12), _Unchecked_n);
 		delete((void*)*(int*)holder);
 	}
 	*(int*)holder = 0;
@@ -754,14 +754,14 @@ unsafe internal static void ClearHolderControl(GasKit.GkMisc.HolderControl* hold
 	((int*)holder)[2] = 0;
 }
 
-unsafe internal static void ClearFbdVector(Collections.FbdVector* vector)
+unsafe internal static void ClearFbdVector(std.FbdVector* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((Collections._Container_base0*)vector);
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_n;
-		_Unchecked_n = default(Collections._Nonscalar_ptr_iterator_tag);
-		DestroyFbfRange((Collections.FbfIterator*)((int*)vector)[0], (Collections.FbfIterator*)((int*)vector)[1], (Collections.FbgAllocator*)((byte*)vector + 12), _Unchecked_n);
+		aogi((std._Container_base0*)vector);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
+		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
+		DestroyFbfRange((std.FbfIterator*)((int*)vector)[0], (std.FbfIterator*)((int*)vector)[1], (std.FbgAllocator*)((byte*)vector + 12), _Unchecked_n);
 		delete((void*)*(int*)vector);
 	}
 	*(int*)vector = 0;
@@ -769,14 +769,14 @@ unsafe internal static void ClearFbdVector(Collections.FbdVector* vector)
 	((int*)vector)[2] = 0;
 }
 
-unsafe internal static void ClearFbdVectorAgain(Collections.FbdVector* vector)
+unsafe internal static void ClearFbdVectorAgain(std.FbdVector* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((Collections._Container_base0*)vector);
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_n;
-		_Unchecked_n = default(Collections._Nonscalar_ptr_iterator_tag);
-		DestroyFbfRange((Collections.FbfIterator*)((int*)vector)[0], (Collections.FbfIterator*)((int*)vector)[1], (Collections.FbgAllocator*)((byte*)vector + 12), _Unchecked_n);
+		aogi((std._Container_base0*)vector);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
+		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
+		DestroyFbfRange((std.FbfIterator*)((int*)vector)[0], (std.FbfIterator*)((int*)vector)[1], (std.FbgAllocator*)((byte*)vector + 12), _Unchecked_n);
 		delete((void*)*(int*)vector);
 	}
 	*(int*)vector = 0;
@@ -784,17 +784,17 @@ unsafe internal static void ClearFbdVectorAgain(Collections.FbdVector* vector)
 	((int*)vector)[2] = 0;
 }
 
-unsafe internal static void NoOpFbeAllocator(Collections.FbeAllocator* allocator)
+unsafe internal static void NoOpFbeAllocator(std.FbeAllocator* allocator)
 {
 }
 
-unsafe internal static void ClearFbdRange(Collections.FbdVector* vector, Collections.FbfIterator* _First, Collections.FbfIterator* _Last)
+unsafe internal static void ClearFbdRange(std.FbdVector* vector, std.FbfIterator* _First, std.FbfIterator* _Last)
 {
-	var _Unchecked_n = default(Collections._Nonscalar_ptr_iterator_tag);
-	DestroyFbfRange(_First, _Last, (Collections.FbgAllocator*)((byte*)vector + 12), _Unchecked_n);
+	var _Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
+	DestroyFbfRange(_First, _Last, (std.FbgAllocator*)((byte*)vector + 12), _Unchecked_n);
 }
 
-unsafe internal static void DeallocateFbg(Collections.FbgAllocator* allocator, Collections.FbfIterator* _Ptr, uint count)
+unsafe internal static void DeallocateFbg(std.FbgAllocator* allocator, std.FbfIterator* _Ptr, uint count)
 {
 	delete((void*)_Ptr);
 }
@@ -804,35 +804,35 @@ unsafe internal static uint FbgSize()
 	return 24;
 }
 
-unsafe internal static void DestroyFbfRange(Collections.FbfIterator* _First, Collections.FbfIterator* _Last, Collections.FbgAllocator* _Al)
+unsafe internal static void DestroyFbfRange(std.FbfIterator* _First, std.FbfIterator* _Last, std.FbgAllocator* _Al)
 {
-	var tag = default(Collections._Nonscalar_ptr_iterator_tag);
+	var tag = default(std._Nonscalar_ptr_iterator_tag);
 	DestroyFbfRange(_First, _Last, _Al, tag);
 }
 
-unsafe internal static Collections._Nonscalar_ptr_iterator_tag FbfIteratorTag(Collections.FbfIterator* first, Collections.FbfIterator* last)
+unsafe internal static std._Nonscalar_ptr_iterator_tag FbfIteratorTag(std.FbfIterator* first, std.FbfIterator* last)
 {
-	return default(Collections._Nonscalar_ptr_iterator_tag);
+	return default(std._Nonscalar_ptr_iterator_tag);
 }
 
-unsafe internal static void DestroyFbfAt(Collections.FbgAllocator* _Alval, Collections.FbfIterator* _Pdest)
+unsafe internal static void DestroyFbfAt(std.FbgAllocator* _Alval, std.FbfIterator* _Pdest)
 {
-	vqf((Collections.FbiAllocator*)_Pdest);
+	vqf((std.FbiAllocator*)_Pdest);
 }
 
-unsafe internal static void DestroyFbfSlot(Collections.FbgAllocator* allocator, Collections.FbfIterator* _Ptr)
+unsafe internal static void DestroyFbfSlot(std.FbgAllocator* allocator, std.FbfIterator* _Ptr)
 {
-	vqf((Collections.FbiAllocator*)_Ptr);
+	vqf((std.FbiAllocator*)_Ptr);
 }
 
-unsafe internal static void DestroyFbfPtr(Collections.FbfIterator* _Ptr)
+unsafe internal static void DestroyFbfPtr(std.FbfIterator* _Ptr)
 {
-	vqf((Collections.FbiAllocator*)_Ptr);
+	vqf((std.FbiAllocator*)_Ptr);
 }
 
-unsafe internal static void* ReleaseFbf(Collections.FbfIterator* iterator, uint deleteFlags)
+unsafe internal static void* ReleaseFbf(std.FbfIterator* iterator, uint deleteFlags)
 {
-	vqf((Collections.FbiAllocator*)iterator);
+	vqf((std.FbiAllocator*)iterator);
 	if ((deleteFlags & 1) != 0)
 	{
 		delete((void*)iterator);
@@ -840,9 +840,9 @@ unsafe internal static void* ReleaseFbf(Collections.FbfIterator* iterator, uint 
 	return iterator;
 }
 
-unsafe internal static void DestroyFbfValue(Collections.FbfIterator* iterator)
+unsafe internal static void DestroyFbfValue(std.FbfIterator* iterator)
 {
-	vqf((Collections.FbiAllocator*)iterator);
+	vqf((std.FbiAllocator*)iterator);
 }
 
 unsafe internal static int ReadRefCount2(int* Addend)
@@ -855,12 +855,12 @@ unsafe internal static int IncrementRefCount9(int* Addend)
 	return aohl(Addend);
 }
 
-unsafe internal static Collections.CppSwapHelper19* ForwardDdw(Collections.CppSwapHelper19* helper)
+unsafe internal static std.CppSwapHelper19* ForwardDdw(std.CppSwapHelper19* helper)
 {
 	return helper;
 }
 
-unsafe internal static Collections.RawBuffer* InitBjzVector(Collections.RawBuffer* buffer)
+unsafe internal static std.RawBuffer* InitBjzVector(std.RawBuffer* buffer)
 {
 	*(int*)buffer = 0;
 	((int*)buffer)[1] = 0;
@@ -869,19 +869,19 @@ unsafe internal static Collections.RawBuffer* InitBjzVector(Collections.RawBuffe
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-unsafe internal static bool IsFiscalRegInactive(GasKit.ISalesFiscalRegManager.CSalesFiscalRegsState.CFiscalReg* reg)
+unsafe internal static bool IsFiscalRegInactive(Selsavio.ISalesFiscalRegManager.CSalesFiscalRegsState.CFiscalReg* reg)
 {
 	return !aprx(reg);
 }
 
-unsafe internal static void ClearFcbVector(GasKit.GkMisc.FcbVector* vector)
+unsafe internal static void ClearFcbVector(Selsavio.GkMisc.FcbVector* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((Collections._Container_base0*)vector);
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_n;
-		_Unchecked_n = default(Collections._Nonscalar_ptr_iterator_tag);
-		vyh(((int*)vector)[0], ((int*)vector)[1], (Collections.NativeSwapHelperEpsilon*)((byte*)vector + 12), _Unchecked_n);
+		aogi((std._Container_base0*)vector);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
+		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
+		vyh(((int*)vector)[0], ((int*)vector)[1], (std.NativeSwapHelperEpsilon*)((byte*)vector + 12), _Unchecked_n);
 		delete((void*)*(int*)vector);
 	}
 	*(int*)vector = 0;
@@ -889,14 +889,14 @@ unsafe internal static void ClearFcbVector(GasKit.GkMisc.FcbVector* vector)
 	((int*)vector)[2] = 0;
 }
 
-unsafe internal static void ClearFccVector(Collections.ElementVectorBase* vector)
+unsafe internal static void ClearFccVector(std.ElementVectorBase* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((Collections._Container_base0*)vector);
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_n;
-		_Unchecked_n = default(Collections._Nonscalar_ptr_iterator_tag);
-		vyh(((int*)vector)[0], ((int*)vector)[1], (Collections.NativeSwapHelperEpsilon*)((byte*)vector + 12), _Unchecked_n);
+		aogi((std._Container_base0*)vector);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
+		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
+		vyh(((int*)vector)[0], ((int*)vector)[1], (std.NativeSwapHelperEpsilon*)((byte*)vector + 12), _Unchecked_n);
 		delete((void*)*(int*)vector);
 	}
 	*(int*)vector = 0;
@@ -904,14 +904,14 @@ unsafe internal static void ClearFccVector(Collections.ElementVectorBase* vector
 	((int*)vector)[2] = 0;
 }
 
-unsafe internal static void ClearFccVectorAgain(Collections.ElementVectorBase* vector)
+unsafe internal static void ClearFccVectorAgain(std.ElementVectorBase* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((Collections._Container_base0*)vector);
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_n;
-		_Unchecked_n = default(Collections._Nonscalar_ptr_iterator_tag);
-		vyh(((int*)vector)[0], ((int*)vector)[1], (Collections.NativeSwapHelperEpsilon*)((byte*)vector + 12), _Unchecked_n);
+		aogi((std._Container_base0*)vector);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
+		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
+		vyh(((int*)vector)[0], ((int*)vector)[1], (std.NativeSwapHelperEpsilon*)((byte*)vector + 12), _Unchecked_n);
 		delete((void*)*(int*)vector);
 	}
 	*(int*)vector = 0;
@@ -919,7 +919,7 @@ unsafe internal static void ClearFccVectorAgain(Collections.ElementVectorBase* v
 	((int*)vector)[2] = 0;
 }
 
-unsafe internal static Collections.FcfVector* InitFcfVector(Collections.FcfVector* vector, Collections.NativeSwapHelperEpsilon* _Al)
+unsafe internal static std.FcfVector* InitFcfVector(std.FcfVector* vector, std.NativeSwapHelperEpsilon* _Al)
 {
 	*(int*)vector = 0;
 	((int*)vector)[1] = 0;
@@ -927,20 +927,20 @@ unsafe internal static Collections.FcfVector* InitFcfVector(Collections.FcfVecto
 	return vector;
 }
 
-unsafe internal static void DestroyFcfVector(Collections.FcfVector* vector)
+unsafe internal static void DestroyFcfVector(std.FcfVector* vector)
 {
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-unsafe internal static Collections.NativeSwapHelperEpsilon* AssignFcdAllocator(Collections.NativeSwapHelperEpsilon* self, Collections.NativeSwapHelperEpsilon* other)
+unsafe internal static std.NativeSwapHelperEpsilon* AssignFcdAllocator(std.NativeSwapHelperEpsilon* self, std.NativeSwapHelperEpsilon* other)
 {
 	return self;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-unsafe internal static GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* AssignFiscalRegsList(GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* target, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* source)
+unsafe internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* AssignFiscalRegsList(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* target, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* source)
 {
-	vqr((Collections.ElementVectorBase*)target, (Collections.ElementVectorBase*)source);
+	vqr((std.ElementVectorBase*)target, (std.ElementVectorBase*)source);
 	return target;
 }
 

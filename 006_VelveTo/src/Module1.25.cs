@@ -3,94 +3,94 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag UninitIteratorTag(Collections.IteratorPointer* _PVal, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift** _PcElems)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag UninitIteratorTag(std.IteratorPointer* _PVal, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift** _PcElems)
 	{
-		Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* CopyRange(Collections.IteratorPointer _First, Collections.IteratorPointer _Last, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Dest, Collections.NativeSwapHelperEta* _Al)
+	internal unsafe static Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* CopyRange(std.IteratorPointer _First, std.IteratorPointer _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Dest, std.NativeSwapHelperEta* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Ucat = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Ucat = default(std._Nonscalar_ptr_iterator_tag);
 		return Module1.CopyRange(_First, _Last, _Dest, _Al, _Ucat);
 	}
 
-	internal unsafe static GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* CopyRangeAtOffset(Collections.ShiftVectorBase* _Al, Collections.IteratorPointer _First, Collections.IteratorPointer _Last, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Ptr)
+	internal unsafe static Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* CopyRangeAtOffset(std.ShiftVectorBase* _Al, std.IteratorPointer _First, std.IteratorPointer _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Ptr)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Ucat = default(Collections._Nonscalar_ptr_iterator_tag);
-		Collections.IteratorPointer last = _Last;
-		Collections.IteratorPointer first = _First;
-		return Module1.CopyRange(first, last, _Ptr, (Collections.NativeSwapHelperEta*)((byte*)_Al + 12), _Ucat);
+		std._Nonscalar_ptr_iterator_tag _Ucat = default(std._Nonscalar_ptr_iterator_tag);
+		std.IteratorPointer last = _Last;
+		std.IteratorPointer first = _First;
+		return Module1.CopyRange(first, last, _Ptr, (std.NativeSwapHelperEta*)((byte*)_Al + 12), _Ucat);
 	}
 
-	internal unsafe static Collections.IteratorPointer* ReadLengthInto(Collections.ShiftVectorBase* _This, Collections.IteratorPointer* _RetVal)
+	internal unsafe static std.IteratorPointer* ReadLengthInto(std.ShiftVectorBase* _This, std.IteratorPointer* _RetVal)
 	{
 		*(int*)_RetVal = *(int*)((byte*)_This + 4);
 		return _RetVal;
 	}
 
-	internal unsafe static Collections.IteratorPointer* WriteHeadPointer(Collections.IteratorPointer* _RetVal, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Parg, Collections._Container_base0* _Pvector)
+	internal unsafe static std.IteratorPointer* WriteHeadPointer(std.IteratorPointer* _RetVal, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)_RetVal = (int)_Parg;
 		return _RetVal;
 	}
 
-	internal unsafe static Collections.IteratorPointer* ReadHeadInto(Collections.ShiftVectorBase* _This, Collections.IteratorPointer* _RetVal)
+	internal unsafe static std.IteratorPointer* ReadHeadInto(std.ShiftVectorBase* _This, std.IteratorPointer* _RetVal)
 	{
 		*(int*)_RetVal = *(int*)_This;
 		return _RetVal;
 	}
 
 	[SpecialName]
-	internal unsafe static GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* CopyAssignSpecCopy(GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _This, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Right)
+	internal unsafe static Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* CopyAssignSpecCopy(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _This, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Right)
 	{
-		Module1.AssignStateData((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_This, (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Right);
+		Module1.AssignStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_This, (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Right);
 		return _This;
 	}
 
-	internal unsafe static Collections.ElementPointer3* ReadPointerValue(Collections.IntHandle* _This)
+	internal unsafe static std.ElementPointer3* ReadPointerValue(std.IntHandle* _This)
 	{
-		return (Collections.ElementPointer3*)(*(int*)_This);
+		return (std.ElementPointer3*)(*(int*)_This);
 	}
 
-	internal unsafe static void ReserveNothing(Collections.IntHandle* _Myval2, Collections.IntHandle* _RetVal)
+	internal unsafe static void ReserveNothing(std.IntHandle* _Myval2, std.IntHandle* _RetVal)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool EqualsInts(Collections.IntHandle* _This, Collections.IntHandle* _Right)
+	internal unsafe static bool EqualsInts(std.IntHandle* _This, std.IntHandle* _Right)
 	{
 		return *(int*)_This == *(int*)_Right;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool NotEqualsInts(Collections.IntHandle* _This, Collections.IntHandle* _Right)
+	internal unsafe static bool NotEqualsInts(std.IntHandle* _This, std.IntHandle* _Right)
 	{
 		return *(int*)_This != *(int*)_Right;
 	}
 
-	internal unsafe static Collections.ElementPointer3* AllocateElements(Collections.NativeSwapHelperEpsilon* _This, uint _Count)
+	internal unsafe static std.ElementPointer3* AllocateElements(std.NativeSwapHelperEpsilon* _This, uint _Count)
 	{
 		return Module1.AllocateSpecCopyBlock(_Count, 0);
 	}
 
-	internal unsafe static uint GetMaxElementSize(Collections.NativeSwapHelperEpsilon* _This)
+	internal unsafe static uint GetMaxElementSize(std.NativeSwapHelperEpsilon* _This)
 	{
 		return 63161283U;
 	}
 
-	internal unsafe static uint GetMaxElementCount(Collections.ElementVectorBase* _This)
+	internal unsafe static uint GetMaxElementCount(std.ElementVectorBase* _This)
 	{
 		return 63161283U;
 	}
 
-	internal unsafe static Collections.IntHandle* AssignHeadPointer(Collections.IntHandle* _RetVal, Collections.ElementPointer3* _Parg, Collections._Container_base0* _Pvector)
+	internal unsafe static std.IntHandle* AssignHeadPointer(std.IntHandle* _RetVal, std.ElementPointer3* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)_RetVal = (int)_Parg;
 		return _RetVal;
 	}
 
-	internal unsafe static uint CountElements(Collections.ElementVectorBase* _This)
+	internal unsafe static uint CountElements(std.ElementVectorBase* _This)
 	{
 		return (uint)((*(int*)((byte*)_This + 4) - *(int*)_This) / 68);
 	}
@@ -105,17 +105,17 @@ internal partial class Module1
 		return aohl(Addend);
 	}
 
-	internal unsafe static void DeallocateElements(Collections.NativeSwapHelperEpsilon* _Al, Collections.ElementPointer3* _Ptr, uint _Count)
+	internal unsafe static void DeallocateElements(std.NativeSwapHelperEpsilon* _Al, std.ElementPointer3* _Ptr, uint _Count)
 	{
 		delete((void*)_Ptr);
 		return;
 	}
 
-	internal unsafe static void ReleaseBlock(Collections.BlockBase* _This)
+	internal unsafe static void ReleaseBlock(std.BlockBase* _This)
 	{
 	}
 
-	internal unsafe static void* DeleteWorkPlace(GasKit.GkTypes.CIdWorkPlace* _This, uint _Flags)
+	internal unsafe static void* DeleteWorkPlace(Selsavio.GkTypes.CIdWorkPlace* _This, uint _Flags)
 	{
 		if ((_Flags & 1U) != 0U)
 		{
@@ -124,53 +124,53 @@ internal partial class Module1
 		return (void*)_This;
 	}
 
-	internal unsafe static void DestroyWorkPlace(GasKit.GkTypes.CIdWorkPlace* _Ptr)
+	internal unsafe static void DestroyWorkPlace(Selsavio.GkTypes.CIdWorkPlace* _Ptr)
 	{
 		return;
 	}
 
-	internal unsafe static void ConstructWorkPlace(Collections.NativeSwapHelperZeta* _Alval, GasKit.GkTypes.CIdWorkPlace* _Ptr)
+	internal unsafe static void ConstructWorkPlace(std.NativeSwapHelperZeta* _Alval, Selsavio.GkTypes.CIdWorkPlace* _Ptr)
 	{
 		return;
 	}
 
-	internal unsafe static void AssignWorkPlace(Collections.NativeSwapHelperZeta* _Alval, GasKit.GkTypes.CIdWorkPlace* _Pdest)
+	internal unsafe static void AssignWorkPlace(std.NativeSwapHelperZeta* _Alval, Selsavio.GkTypes.CIdWorkPlace* _Pdest)
 	{
 		return;
 	}
 
-	internal unsafe static void DestroyWorkPlaceRange(GasKit.GkTypes.CIdWorkPlace* _First, GasKit.GkTypes.CIdWorkPlace* _Last, Collections.NativeSwapHelperZeta* _Al, Collections._Nonscalar_ptr_iterator_tag _Tag)
+	internal unsafe static void DestroyWorkPlaceRange(Selsavio.GkTypes.CIdWorkPlace* _First, Selsavio.GkTypes.CIdWorkPlace* _Last, std.NativeSwapHelperZeta* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
 	{
 		return;
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag NonscalarTagOf(GasKit.GkTypes.CIdWorkPlace* _First, GasKit.GkTypes.CIdWorkPlace* _Last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag NonscalarTagOf(Selsavio.GkTypes.CIdWorkPlace* _First, Selsavio.GkTypes.CIdWorkPlace* _Last)
 	{
-		Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static void DestroyWorkPlaceRange(GasKit.GkTypes.CIdWorkPlace* _First, GasKit.GkTypes.CIdWorkPlace* _Last, Collections.NativeSwapHelperZeta* _Al)
+	internal unsafe static void DestroyWorkPlaceRange(Selsavio.GkTypes.CIdWorkPlace* _First, Selsavio.GkTypes.CIdWorkPlace* _Last, std.NativeSwapHelperZeta* _Al)
 	{
 		return;
 	}
 
-	internal unsafe static void ClearRange(Collections.ByteVectorBase* _This, GasKit.GkTypes.CIdWorkPlace* _First, GasKit.GkTypes.CIdWorkPlace* _Last)
+	internal unsafe static void ClearRange(std.ByteVectorBase* _This, Selsavio.GkTypes.CIdWorkPlace* _First, Selsavio.GkTypes.CIdWorkPlace* _Last)
 	{
 		return;
 	}
 
-	internal unsafe static void DeallocateWorkPlace(Collections.NativeSwapHelperZeta* _Al, GasKit.GkTypes.CIdWorkPlace* _Ptr, uint _Count)
+	internal unsafe static void DeallocateWorkPlace(std.NativeSwapHelperZeta* _Al, Selsavio.GkTypes.CIdWorkPlace* _Ptr, uint _Count)
 	{
 		delete((void*)_Ptr);
 		return;
 	}
 
-	internal unsafe static void ResetByteVector(Collections.ByteVectorBase* _This)
+	internal unsafe static void ResetByteVector(std.ByteVectorBase* _This)
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((Collections._Container_base0*)_This);
+			aogi((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -179,11 +179,11 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static void ResetByteVectorCopy(Collections.ByteVectorBase* _This)
+	internal unsafe static void ResetByteVectorCopy(std.ByteVectorBase* _This)
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((Collections._Container_base0*)_This);
+			aogi((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -192,11 +192,11 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static void ResetByteVectorWrapper(GasKit.GkMisc.ByteVectorWrapper* _This)
+	internal unsafe static void ResetByteVectorWrapper(Selsavio.GkMisc.ByteVectorWrapper* _This)
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((Collections._Container_base0*)_This);
+			aogi((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -205,37 +205,37 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static void ReleaseEmptyBlock(Collections.EmptyBlockBase* _This)
+	internal unsafe static void ReleaseEmptyBlock(std.EmptyBlockBase* _This)
 	{
 		return;
 	}
 
-	internal unsafe static void ReleaseEmptyHeader(Collections.EmptyBlockHeader* _This)
+	internal unsafe static void ReleaseEmptyHeader(std.EmptyBlockHeader* _This)
 	{
 		return;
 	}
 
-	internal unsafe static void ReleaseSalesSum(GasKit.FiscalRegAgent.CFiscalRegStateDef.CFrSumData.CSales* _This)
+	internal unsafe static void ReleaseSalesSum(Selsavio.FiscalRegAgent.CFiscalRegStateDef.CFrSumData.CSales* _This)
 	{
 		return;
 	}
 
-	internal unsafe static void ReleaseSalesSumCopy(GasKit.FiscalRegAgent.CFiscalRegStateDef.CFrSumData.CSales_SpecCopy* _This)
+	internal unsafe static void ReleaseSalesSumCopy(Selsavio.FiscalRegAgent.CFiscalRegStateDef.CFrSumData.CSales_SpecCopy* _This)
 	{
 		return;
 	}
 
-	internal unsafe static void ReleaseTrivialBlock(Collections.TrivialBlockBase* _This)
+	internal unsafe static void ReleaseTrivialBlock(std.TrivialBlockBase* _This)
 	{
 		return;
 	}
 
-	internal unsafe static void ReleaseTrivialPointer(Collections.TrivialPointer* _This)
+	internal unsafe static void ReleaseTrivialPointer(std.TrivialPointer* _This)
 	{
 		return;
 	}
 
-	internal unsafe static void* DeleteTrivialPointer(Collections.TrivialPointer* _This, uint _Flags)
+	internal unsafe static void* DeleteTrivialPointer(std.TrivialPointer* _This, uint _Flags)
 	{
 		if ((_Flags & 1U) != 0U)
 		{
@@ -244,53 +244,53 @@ internal partial class Module1
 		return (void*)_This;
 	}
 
-	internal unsafe static void DestroyTrivialPointer(Collections.TrivialPointer* _Ptr)
+	internal unsafe static void DestroyTrivialPointer(std.TrivialPointer* _Ptr)
 	{
 		return;
 	}
 
-	internal unsafe static void ConstructTrivialPointer(Collections.NativeSwapHelperTheta* _Al, Collections.TrivialPointer* _Ptr)
+	internal unsafe static void ConstructTrivialPointer(std.NativeSwapHelperTheta* _Al, std.TrivialPointer* _Ptr)
 	{
 		return;
 	}
 
-	internal unsafe static void AssignTrivialPointer(Collections.NativeSwapHelperTheta* _Alval, Collections.TrivialPointer* _Pdest)
+	internal unsafe static void AssignTrivialPointer(std.NativeSwapHelperTheta* _Alval, std.TrivialPointer* _Pdest)
 	{
 		return;
 	}
 
-	internal unsafe static void DestroyTrivialRange(Collections.TrivialPointer* _First, Collections.TrivialPointer* _Last, Collections.NativeSwapHelperTheta* _Al, Collections._Nonscalar_ptr_iterator_tag _Tag)
+	internal unsafe static void DestroyTrivialRange(std.TrivialPointer* _First, std.TrivialPointer* _Last, std.NativeSwapHelperTheta* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
 	{
 		return;
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag TrivialTagOf(Collections.TrivialPointer* _First, Collections.TrivialPointer* _Last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag TrivialTagOf(std.TrivialPointer* _First, std.TrivialPointer* _Last)
 	{
-		Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static void DestroyTrivialRange(Collections.TrivialPointer* _First, Collections.TrivialPointer* _Last, Collections.NativeSwapHelperTheta* _Al)
+	internal unsafe static void DestroyTrivialRange(std.TrivialPointer* _First, std.TrivialPointer* _Last, std.NativeSwapHelperTheta* _Al)
 	{
 		return;
 	}
 
-	internal unsafe static void ClearTrivialRange(Collections.TrivialVectorBase* _This, Collections.TrivialPointer* _First, Collections.TrivialPointer* _Last)
+	internal unsafe static void ClearTrivialRange(std.TrivialVectorBase* _This, std.TrivialPointer* _First, std.TrivialPointer* _Last)
 	{
 		return;
 	}
 
-	internal unsafe static void DeallocateTrivialPointer(Collections.NativeSwapHelperTheta* _Al, Collections.TrivialPointer* _Ptr, uint _Count)
+	internal unsafe static void DeallocateTrivialPointer(std.NativeSwapHelperTheta* _Al, std.TrivialPointer* _Ptr, uint _Count)
 	{
 		delete((void*)_Ptr);
 		return;
 	}
 
-	internal unsafe static void ResetTrivialVector(Collections.TrivialVectorBase* _This)
+	internal unsafe static void ResetTrivialVector(std.TrivialVectorBase* _This)
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((Collections._Container_base0*)_This);
+			aogi((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -299,11 +299,11 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static void ResetTrivialVectorCopy(Collections.TrivialVectorBase* _This)
+	internal unsafe static void ResetTrivialVectorCopy(std.TrivialVectorBase* _This)
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((Collections._Container_base0*)_This);
+			aogi((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -312,11 +312,11 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static void ResetTrivialWrapper(GasKit.GkMisc.TrivialVectorWrapper* _This)
+	internal unsafe static void ResetTrivialWrapper(Selsavio.GkMisc.TrivialVectorWrapper* _This)
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((Collections._Container_base0*)_This);
+			aogi((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -325,38 +325,38 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag ShiftTagOf(GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _First, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag ShiftTagOf(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Last)
 	{
-		Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static void DestroyShiftRange(GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _First, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Last, Collections.NativeSwapHelperEta* _Al)
+	internal unsafe static void DestroyShiftRange(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Last, std.NativeSwapHelperEta* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Ucat = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Ucat = default(std._Nonscalar_ptr_iterator_tag);
 		Module1.DestroyShiftRange(_First, _Last, _Al, _Ucat);
 		return;
 	}
 
-	internal unsafe static void ClearShiftRange(Collections.ShiftVectorBase* _Al, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _First, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Last)
+	internal unsafe static void ClearShiftRange(std.ShiftVectorBase* _Al, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Last)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _UTag = default(Collections._Nonscalar_ptr_iterator_tag);
-		Module1.DestroyShiftRange(_First, _Last, (Collections.NativeSwapHelperEta*)((byte*)_Al + 12), _UTag);
+		std._Nonscalar_ptr_iterator_tag _UTag = default(std._Nonscalar_ptr_iterator_tag);
+		Module1.DestroyShiftRange(_First, _Last, (std.NativeSwapHelperEta*)((byte*)_Al + 12), _UTag);
 		return;
 	}
 
-	internal unsafe static void DeallocateShiftPointer(Collections.NativeSwapHelperEta* _Al, GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Ptr, uint _Count)
+	internal unsafe static void DeallocateShiftPointer(std.NativeSwapHelperEta* _Al, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Ptr, uint _Count)
 	{
 		delete((void*)_Ptr);
 		return;
 	}
 
-	internal unsafe static void ResetShiftVector(Collections.ShiftVectorBase* _This)
+	internal unsafe static void ResetShiftVector(std.ShiftVectorBase* _This)
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((Collections._Container_base0*)_This);
-			Module1.DestroyShiftRange((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)_This), (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)((byte*)_This + 4)), (Collections.NativeSwapHelperEta*)((byte*)_This + 12), default(Collections._Nonscalar_ptr_iterator_tag));
+			aogi((std._Container_base0*)_This);
+			Module1.DestroyShiftRange((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)_This), (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)((byte*)_This + 4)), (std.NativeSwapHelperEta*)((byte*)_This + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -365,12 +365,12 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static void ResetShiftVectorCopy(Collections.ShiftVectorBase* _This)
+	internal unsafe static void ResetShiftVectorCopy(std.ShiftVectorBase* _This)
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((Collections._Container_base0*)_This);
-			Module1.DestroyShiftRange((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)_This), (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)((byte*)_This + 4)), (Collections.NativeSwapHelperEta*)((byte*)_This + 12), default(Collections._Nonscalar_ptr_iterator_tag));
+			aogi((std._Container_base0*)_This);
+			Module1.DestroyShiftRange((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)_This), (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)((byte*)_This + 4)), (std.NativeSwapHelperEta*)((byte*)_This + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -379,30 +379,30 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static void ReleaseStateCopy(GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _This)
+	internal unsafe static void ReleaseStateCopy(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _This)
 	{
-		Module1.ReleaseStateData((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_This);
+		Module1.ReleaseStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_This);
 		return;
 	}
 
-	internal unsafe static void ReleaseSpecCopyAtOffset(Collections.SpecCopyHolder* _This)
+	internal unsafe static void ReleaseSpecCopyAtOffset(std.SpecCopyHolder* _This)
 	{
-		GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_This + 12);
-		Module1.ReleaseStateData((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
+		Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_This + 12);
+		Module1.ReleaseStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
 		return;
 	}
 
-	internal unsafe static void ReleaseSpecCopyPointer(Collections.ElementPointer3* _This)
+	internal unsafe static void ReleaseSpecCopyPointer(std.ElementPointer3* _This)
 	{
-		GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_This + 12);
-		Module1.ReleaseStateData((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
+		Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_This + 12);
+		Module1.ReleaseStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
 		return;
 	}
 
-	internal unsafe static void* DeleteSpecCopyPointer(Collections.ElementPointer3* _This, uint _Flags)
+	internal unsafe static void* DeleteSpecCopyPointer(std.ElementPointer3* _This, uint _Flags)
 	{
-		GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_This + 12);
-		Module1.ReleaseStateData((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
+		Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_This + 12);
+		Module1.ReleaseStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
 		if ((_Flags & 1U) != 0U)
 		{
 			delete((void*)_This);
@@ -410,58 +410,58 @@ internal partial class Module1
 		return (void*)_This;
 	}
 
-	internal unsafe static void DestroySpecCopyPointer(Collections.ElementPointer3* _Ptr)
+	internal unsafe static void DestroySpecCopyPointer(std.ElementPointer3* _Ptr)
 	{
-		GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_Ptr + 12);
-		Module1.ReleaseStateData((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
+		Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_Ptr + 12);
+		Module1.ReleaseStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
 		return;
 	}
 
-	internal unsafe static void ConstructSpecCopyPointer(Collections.NativeSwapHelperEpsilon* _Al, Collections.ElementPointer3* _Ptr)
+	internal unsafe static void ConstructSpecCopyPointer(std.NativeSwapHelperEpsilon* _Al, std.ElementPointer3* _Ptr)
 	{
-		GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_Ptr + 12);
-		Module1.ReleaseStateData((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
+		Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_Ptr + 12);
+		Module1.ReleaseStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
 		return;
 	}
 
-	internal unsafe static void AssignSpecCopyPointer(Collections.NativeSwapHelperEpsilon* _Alval, Collections.ElementPointer3* _Pdest)
+	internal unsafe static void AssignSpecCopyPointer(std.NativeSwapHelperEpsilon* _Alval, std.ElementPointer3* _Pdest)
 	{
-		GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_Pdest + 12);
-		Module1.ReleaseStateData((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
+		Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_Pdest + 12);
+		Module1.ReleaseStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
 		return;
 	}
 
-	internal unsafe static void DestroySpecCopyRange(Collections.ElementPointer3* _First, Collections.ElementPointer3* _Last, Collections.NativeSwapHelperEpsilon* _Al, Collections._Nonscalar_ptr_iterator_tag _Tag)
+	internal unsafe static void DestroySpecCopyRange(std.ElementPointer3* _First, std.ElementPointer3* _Last, std.NativeSwapHelperEpsilon* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_First + 12);
-				Module1.ReleaseStateData((GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
-				_First = (Collections.ElementPointer3*)((byte*)_First + 68);
+				Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy* _Darg = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData_SpecCopy*)((byte*)_First + 12);
+				Module1.ReleaseStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
+				_First = (std.ElementPointer3*)((byte*)_First + 68);
 			} while (_First != _Last);
 			return;
 		}
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag SpecCopyTagOf(Collections.ElementPointer3* _First, Collections.ElementPointer3* _Last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag SpecCopyTagOf(std.ElementPointer3* _First, std.ElementPointer3* _Last)
 	{
-		Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static void DestroySpecCopyRange(Collections.ElementPointer3* _First, Collections.ElementPointer3* _Last, Collections.NativeSwapHelperEpsilon* _Al)
+	internal unsafe static void DestroySpecCopyRange(std.ElementPointer3* _First, std.ElementPointer3* _Last, std.NativeSwapHelperEpsilon* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _UTag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _UTag = default(std._Nonscalar_ptr_iterator_tag);
 		Module1.DestroySpecCopyRange(_First, _Last, _Al, _UTag);
 		return;
 	}
 
-	internal unsafe static void ClearSpecCopyRange(Collections.ElementVectorBase* _This, Collections.ElementPointer3* _First, Collections.ElementPointer3* _Last)
+	internal unsafe static void ClearSpecCopyRange(std.ElementVectorBase* _This, std.ElementPointer3* _First, std.ElementPointer3* _Last)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _UTag = default(Collections._Nonscalar_ptr_iterator_tag);
-		Module1.DestroySpecCopyRange(_First, _Last, (Collections.NativeSwapHelperEpsilon*)((byte*)_This + 12), _UTag);
+		std._Nonscalar_ptr_iterator_tag _UTag = default(std._Nonscalar_ptr_iterator_tag);
+		Module1.DestroySpecCopyRange(_First, _Last, (std.NativeSwapHelperEpsilon*)((byte*)_This + 12), _UTag);
 		return;
 	}
 
@@ -471,7 +471,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsRussiaFlagBit1(GasKit.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
+	internal unsafe static bool IsRussiaFlagBit1(Selsavio.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
 	{
 		return (*(uint*)_This >> 1 & 1U) != 0U;
 	}
@@ -482,7 +482,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsRussiaFlagBit5(GasKit.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
+	internal unsafe static bool IsRussiaFlagBit5(Selsavio.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
 	{
 		return (*(uint*)_This >> 5 & 1U) != 0U;
 	}
@@ -493,7 +493,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsRussiaFlagBit4(GasKit.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
+	internal unsafe static bool IsRussiaFlagBit4(Selsavio.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
 	{
 		return (*(uint*)_This >> 4 & 1U) != 0U;
 	}
@@ -504,7 +504,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsRussiaFlagBit3(GasKit.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
+	internal unsafe static bool IsRussiaFlagBit3(Selsavio.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
 	{
 		return (*(uint*)_This >> 3 & 1U) != 0U;
 	}
@@ -515,12 +515,12 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsRussiaFlagBit2(GasKit.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
+	internal unsafe static bool IsRussiaFlagBit2(Selsavio.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
 	{
 		return (*(uint*)_This >> 2 & 1U) != 0U;
 	}
 
-	internal unsafe static void ReleaseTaxParams(GasKit.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
+	internal unsafe static void ReleaseTaxParams(Selsavio.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
 	{
 		return;
 	}
@@ -531,13 +531,13 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal unsafe static bool IsRussiaFlagBit0(GasKit.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
+	internal unsafe static bool IsRussiaFlagBit0(Selsavio.CGkTaxSystemParams.CRussiaTaxSystemParamsDef* _This)
 	{
 		return (*(uint*)_This & 1U) != 0U;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNumValid(GasKit.GkTypes.DfaValue* _This)
+	internal unsafe static bool IsNumValid(Selsavio.GkTypes.DfaValue* _This)
 	{
 		if ((*(uint*)_This & 1U) != 0U && (*(uint*)_This & 8323072U) != 0U)
 		{
@@ -546,23 +546,23 @@ internal partial class Module1
 		return true;
 	}
 
-	internal unsafe static uint GetNumMeasureKind(GasKit.GkTypes.DfaValue* _This)
+	internal unsafe static uint GetNumMeasureKind(Selsavio.GkTypes.DfaValue* _This)
 	{
 		return *(uint*)_This >> 1 & 32767U;
 	}
 
-	internal unsafe static uint GetNumPrecision(GasKit.GkTypes.DfaValue* _This)
+	internal unsafe static uint GetNumPrecision(Selsavio.GkTypes.DfaValue* _This)
 	{
 		return *(uint*)_This >> 1 & 32767U;
 	}
 
-	internal unsafe static uint GetNumPrecisionB(GasKit.GkTypes.DfbValue* _This)
+	internal unsafe static uint GetNumPrecisionB(Selsavio.GkTypes.DfbValue* _This)
 	{
 		return *(uint*)_This >> 1 & 32767U;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNumValidG(GasKit.GkTypes.DfgValue* _This)
+	internal unsafe static bool IsNumValidG(Selsavio.GkTypes.DfgValue* _This)
 	{
 		if ((*(uint*)_This & 1U) != 0U && (*(uint*)_This & 8323072U) != 0U)
 		{
@@ -571,17 +571,17 @@ internal partial class Module1
 		return true;
 	}
 
-	internal unsafe static uint GetNumMeasureKindG(GasKit.GkTypes.DfgValue* _This)
+	internal unsafe static uint GetNumMeasureKindG(Selsavio.GkTypes.DfgValue* _This)
 	{
 		return *(uint*)_This >> 1 & 32767U;
 	}
 
-	internal unsafe static uint GetNumPrecisionG(GasKit.GkTypes.DfgValue* _This)
+	internal unsafe static uint GetNumPrecisionG(Selsavio.GkTypes.DfgValue* _This)
 	{
 		return *(uint*)_This >> 1 & 32767U;
 	}
 
-	internal unsafe static uint GetNumPrecisionH(GasKit.GkTypes.DfhValue* _This)
+	internal unsafe static uint GetNumPrecisionH(Selsavio.GkTypes.DfhValue* _This)
 	{
 		return *(uint*)_This >> 1 & 32767U;
 	}
@@ -596,33 +596,33 @@ internal partial class Module1
 		return aohl(Addend);
 	}
 
-	internal unsafe static void ClearNumPayType(GasKit.GkTypes.CNumFiscalRegPayType* _This)
+	internal unsafe static void ClearNumPayType(Selsavio.GkTypes.CNumFiscalRegPayType* _This)
 	{
 		*(uint*)_This = *(uint*)_This & 4294901760U;
 		return;
 	}
 
-	internal unsafe static GasKit.GkTypes.CNumFiscalRegPayType* InitPayType(GasKit.GkTypes.CNumFiscalRegPayType* _This)
+	internal unsafe static Selsavio.GkTypes.CNumFiscalRegPayType* InitPayType(Selsavio.GkTypes.CNumFiscalRegPayType* _This)
 	{
 		*(int*)_This = 1114112;
 		return _This;
 	}
 
-	internal unsafe static GasKit.GkTypes.DfaValue* SetNumMeasureKinds(GasKit.GkTypes.DfaValue* _RetVal, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal unsafe static Selsavio.GkTypes.DfaValue* SetNumMeasureKinds(Selsavio.GkTypes.DfaValue* _RetVal, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		*(int*)_RetVal = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
 		return _RetVal;
 	}
 
-	internal unsafe static GasKit.GkTypes.DfbValue* SetNumMeasureKindsB(GasKit.GkTypes.DfbValue* _RetVal, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.DfbValue* SetNumMeasureKindsB(Selsavio.GkTypes.DfbValue* _RetVal, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
 	{
 		*(int*)_RetVal = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
 		return _RetVal;
 	}
 
-	internal unsafe static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind11()
+	internal unsafe static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind11()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)17;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)17;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -649,13 +649,13 @@ internal partial class Module1
 		return b != 0;
 	}
 
-	internal unsafe static void SetNumValue(GasKit.GkTypes.DfaValue* _This, uint* Val)
+	internal unsafe static void SetNumValue(Selsavio.GkTypes.DfaValue* _This, uint* Val)
 	{
 		*(uint*)_This = *(uint*)_This ^ ((*Val << 1 ^ *(uint*)_This) & 65534U);
 		return;
 	}
 
-	internal unsafe static void SetNumFlag(GasKit.GkTypes.DfaValue* _This, [MarshalAs(UnmanagedType.U1)] bool fState)
+	internal unsafe static void SetNumFlag(Selsavio.GkTypes.DfaValue* _This, [MarshalAs(UnmanagedType.U1)] bool fState)
 	{
 		int state;
 		if (fState)
@@ -671,13 +671,13 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static GasKit.GkTypes.DfbValue* ClearNumFieldB(GasKit.GkTypes.DfbValue* _This)
+	internal unsafe static Selsavio.GkTypes.DfbValue* ClearNumFieldB(Selsavio.GkTypes.DfbValue* _This)
 	{
 		*(uint*)_This = *(uint*)_This & 4294901760U;
 		return _This;
 	}
 
-	internal unsafe static GasKit.GkTypes.DfbValue* SetNumFieldB(GasKit.GkTypes.DfbValue* _This, uint Val)
+	internal unsafe static Selsavio.GkTypes.DfbValue* SetNumFieldB(Selsavio.GkTypes.DfbValue* _This, uint Val)
 	{
 		int current = *(int*)_This;
 		int kind = current << 9 >> 25;
@@ -692,20 +692,20 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal unsafe static void SetNumPayTypeValue(GasKit.GkTypes.CNumFiscalRegPayType* _This, uint Val)
+	internal unsafe static void SetNumPayTypeValue(Selsavio.GkTypes.CNumFiscalRegPayType* _This, uint Val)
 	{
-		Module1.SetNumFieldB((GasKit.GkTypes.DfbValue*)_This, Val);
+		Module1.SetNumFieldB((Selsavio.GkTypes.DfbValue*)_This, Val);
 		return;
 	}
 
-	internal unsafe static GasKit.GkTypes.CNumFiscalRegPayType* InitPayType(GasKit.GkTypes.CNumFiscalRegPayType* _This, uint Val)
+	internal unsafe static Selsavio.GkTypes.CNumFiscalRegPayType* InitPayType(Selsavio.GkTypes.CNumFiscalRegPayType* _This, uint Val)
 	{
 		*(int*)_This = 1114112;
-		Module1.SetNumFieldB((GasKit.GkTypes.DfbValue*)_This, Val);
+		Module1.SetNumFieldB((Selsavio.GkTypes.DfbValue*)_This, Val);
 		return _This;
 	}
 
-	internal unsafe static void* DestroySalesRegsState(GasKit.ISalesFiscalRegManager.CSalesFiscalRegsState* _This, uint _Flags)
+	internal unsafe static void* DestroySalesRegsState(Selsavio.ISalesFiscalRegManager.CSalesFiscalRegsState* _This, uint _Flags)
 	{
 		Module1.DeinitializeSalesRegsState(_This);
 		if ((_Flags & 1U) != 0U)
@@ -715,7 +715,7 @@ internal partial class Module1
 		return (void*)_This;
 	}
 
-	internal unsafe static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* ResetCorrectedCheque(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* _This)
+	internal unsafe static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* ResetCorrectedCheque(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* _This)
 	{
 		*(int*)_This = 0;
 		*(int*)((byte*)_This + 4) = 0;
@@ -723,11 +723,11 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal unsafe static void ReleaseCorrectedCheque(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* _This)
+	internal unsafe static void ReleaseCorrectedCheque(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* _This)
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((Collections._Container_base0*)_This);
+			aogi((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -736,24 +736,24 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* AssignCorrectedCheque(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* _This, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* _Right)
+	internal unsafe static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* AssignCorrectedCheque(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* _This, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* _Right)
 	{
-		Module1.AssignByteVector((Collections.RawBuffer*)_This, (Collections.RawBuffer*)_Right);
+		Module1.AssignByteVector((std.RawBuffer*)_This, (std.RawBuffer*)_Right);
 		return _This;
 	}
 
-	internal unsafe static GasKit.ISalesFiscalRegManager.CSalesFiscalRegsState.CDataFlags* AssignDataFlags(GasKit.ISalesFiscalRegManager.CSalesFiscalRegsState.CDataFlags* _This, GasKit.ISalesFiscalRegManager.CSalesFiscalRegsState.CDataFlags* _Right)
+	internal unsafe static Selsavio.ISalesFiscalRegManager.CSalesFiscalRegsState.CDataFlags* AssignDataFlags(Selsavio.ISalesFiscalRegManager.CSalesFiscalRegsState.CDataFlags* _This, Selsavio.ISalesFiscalRegManager.CSalesFiscalRegsState.CDataFlags* _Right)
 	{
 		*(long*)_This = *(long*)_Right;
 		return _This;
 	}
 
-	internal unsafe static GasKit.SharedPtrSlot* AssignSharedPtrSlot(GasKit.SharedPtrSlot* _This, GasKit.SharedPtrSlot* _Right)
+	internal unsafe static Selsavio.SharedPtrSlot* AssignSharedPtrSlot(Selsavio.SharedPtrSlot* _This, Selsavio.SharedPtrSlot* _Right)
 	{
 		if (_Right != _This)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
 			if (rightPointer != pointer)
 			{
 				if (rightPointer == null)
@@ -771,12 +771,12 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal unsafe static GasKit.SharedPtrSlotB* AssignSharedPtrSlotB(GasKit.SharedPtrSlotB* _This, GasKit.SharedPtrSlotB* _Right)
+	internal unsafe static Selsavio.SharedPtrSlotB* AssignSharedPtrSlotB(Selsavio.SharedPtrSlotB* _This, Selsavio.SharedPtrSlotB* _Right)
 	{
 		if (_Right != _This)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
 			if (rightPointer != pointer)
 			{
 				if (rightPointer == null)
@@ -794,12 +794,12 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal unsafe static GasKit.SharedPtr.SharedPtrHandle2* AssignSharedPtrHandle(GasKit.SharedPtr.SharedPtrHandle2* _This, GasKit.SharedPtr.SharedPtrHandle2* _Right)
+	internal unsafe static Selsavio.SharedPtr.SharedPtrHandle2* AssignSharedPtrHandle(Selsavio.SharedPtr.SharedPtrHandle2* _This, Selsavio.SharedPtr.SharedPtrHandle2* _Right)
 	{
 		if (_Right != _This)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
 			if (rightPointer != pointer)
 			{
 				if (rightPointer == null)
@@ -817,12 +817,12 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal unsafe static GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* AssignSharedPtrImpl(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* _This, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* _Right)
+	internal unsafe static Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* AssignSharedPtrImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* _This, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* _Right)
 	{
 		if (_Right != _This)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
 			if (rightPointer != pointer)
 			{
 				if (rightPointer == null)
@@ -840,16 +840,16 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal unsafe static void ReleaseRegsList(GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* _This)
+	internal unsafe static void ReleaseRegsList(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* _This)
 	{
-		Module1.ClearFcbVector((GasKit.GkMisc.FcbVector*)_This);
+		Module1.ClearFcbVector((Selsavio.GkMisc.FcbVector*)_This);
 		return;
 	}
 
-	internal unsafe static void AssignSharedPtrImplCopy(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* _This, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* _Right)
+	internal unsafe static void AssignSharedPtrImplCopy(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* _This, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl2* _Right)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
-		GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
+		Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* rightPointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_Right);
+		Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* pointer = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)(*(int*)_This);
 		if (rightPointer != pointer)
 		{
 			if (rightPointer == null)
@@ -866,7 +866,7 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static void ReserveStateVector(Collections.PurchVector* _This, uint Rsrv)
+	internal unsafe static void ReserveStateVector(std.PurchVector* _This, uint Rsrv)
 	{
 		if (Rsrv > 0U)
 		{
@@ -875,7 +875,7 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static void ReserveSmallVector(Collections.PayVector* _This, uint Rsrv)
+	internal unsafe static void ReserveSmallVector(std.PayVector* _This, uint Rsrv)
 	{
 		if (Rsrv > 0U)
 		{
@@ -884,55 +884,55 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static uint CountStateVector(Collections.PurchVector* _This)
+	internal unsafe static uint CountStateVector(std.PurchVector* _This)
 	{
 		return (uint)((*(int*)((byte*)_This + 4) - *(int*)_This) / 56);
 	}
 
-	internal unsafe static uint CountSmallVector(Collections.PayVector* _This)
+	internal unsafe static uint CountSmallVector(std.PayVector* _This)
 	{
 		return (uint)(*(int*)((byte*)_This + 4) - *(int*)_This >> 4);
 	}
 
-	internal unsafe static void ReleaseSharedControlBlock(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* _This)
+	internal unsafe static void ReleaseSharedControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* _This)
 	{
 		aohl((int*)_This);
 		return;
 	}
 
-	internal unsafe static uint CapacityStateVector(Collections.PurchVector* _This)
+	internal unsafe static uint CapacityStateVector(std.PurchVector* _This)
 	{
 		return (uint)((*(int*)((byte*)_This + 8) - *(int*)_This) / 56);
 	}
 
-	internal unsafe static Collections.PurchIterator* CopyStateIteratorBegin(Collections.PurchVector* _This, Collections.PurchIterator* _RetVal)
+	internal unsafe static std.PurchIterator* CopyStateIteratorBegin(std.PurchVector* _This, std.PurchIterator* _RetVal)
 	{
 		*(int*)_RetVal = *(int*)_This;
 		return _RetVal;
 	}
 
-	internal unsafe static Collections.PurchIterator* CopyStateIteratorEnd(Collections.PurchVector* _This, Collections.PurchIterator* _RetVal)
+	internal unsafe static std.PurchIterator* CopyStateIteratorEnd(std.PurchVector* _This, std.PurchIterator* _RetVal)
 	{
 		*(int*)_RetVal = *(int*)((byte*)_This + 4);
 		return _RetVal;
 	}
 
-	internal unsafe static uint GetStateVectorSize(Collections.PurchVector* _This)
+	internal unsafe static uint GetStateVectorSize(std.PurchVector* _This)
 	{
 		return 76695844U;
 	}
 
-	internal unsafe static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* AllocatePurchData(Collections.NativeSwapHelperIota* _This, uint _Count)
+	internal unsafe static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* AllocatePurchData(std.NativeSwapHelperIota* _This, uint _Count)
 	{
 		return Module1.AllocatePurchBlock(_Count, 0);
 	}
 
-	internal unsafe static uint CapacitySmallVector(Collections.PayVector* _This)
+	internal unsafe static uint CapacitySmallVector(std.PayVector* _This)
 	{
 		return (uint)(*(int*)((byte*)_This + 8) - *(int*)_This >> 4);
 	}
 
-	internal unsafe static Collections.PayIterator* CopySmallIteratorBegin(Collections.PayVector* _This, Collections.PayIterator* _RetVal)
+	internal unsafe static std.PayIterator* CopySmallIteratorBegin(std.PayVector* _This, std.PayIterator* _RetVal)
 	{
 		*(int*)_RetVal = *(int*)_This;
 		return _RetVal;

@@ -1,32 +1,32 @@
 internal unsafe partial class Module1
 {
-    internal static Collections.PayIterator* AssignPayVectorEnd(Collections.PayVector* vector, Collections.PayIterator* result)
+    internal static std.PayIterator* AssignPayVectorEnd(std.PayVector* vector, std.PayIterator* result)
     {
         *(int*)result = *(int*)((byte*)vector + 4);
         return result;
     }
 
-    internal static uint PayVectorMaxSize(Collections.PayVector* vector)
+    internal static uint PayVectorMaxSize(std.PayVector* vector)
     {
         return 268435455u;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* AllocatePayData(Collections.NativeSwapHelperKappa* allocator, uint _Count)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* AllocatePayData(std.NativeSwapHelperKappa* allocator, uint _Count)
     {
         return wcr(_Count, null);
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* GetPurchPointer(Collections.PurchIterator* iterator)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* GetPurchPointer(std.PurchIterator* iterator)
     {
-        return *(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData**)iterator;
+        return *(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData**)iterator;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* GetPayPointer(Collections.PayIterator* iterator)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* GetPayPointer(std.PayIterator* iterator)
     {
-        return *(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData**)iterator;
+        return *(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData**)iterator;
     }
 
-    internal static uint CalculatePurchGrowth(Collections.PurchVector* vector, uint _Count)
+    internal static uint CalculatePurchGrowth(std.PurchVector* vector, uint _Count)
     {
         uint capacity = (uint)((*(int*)((byte*)vector + 8) - *(int*)vector) / 56);
         uint half = capacity >> 1;
@@ -47,12 +47,12 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static uint PurchMaxSize(Collections.NativeSwapHelperIota* allocator)
+    internal static uint PurchMaxSize(std.NativeSwapHelperIota* allocator)
     {
         return 76695844u;
     }
 
-    internal static uint CalculatePayGrowth(Collections.PayVector* vector, uint _Count)
+    internal static uint CalculatePayGrowth(std.PayVector* vector, uint _Count)
     {
         uint capacity = (uint)((*(int*)((byte*)vector + 8) - *(int*)vector) >> 4);
         uint half = capacity >> 1;
@@ -73,115 +73,115 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static uint PayMaxCount(Collections.NativeSwapHelperKappa* allocator)
+    internal static uint PayMaxCount(std.NativeSwapHelperKappa* allocator)
     {
         return 268435455u;
     }
 
-    internal static Collections.PurchIterator* SetPurchPointer(Collections.PurchIterator* iterator, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Parg, Collections._Container_base0* _Pvector)
+    internal static std.PurchIterator* SetPurchPointer(std.PurchIterator* iterator, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Parg, std._Container_base0* _Pvector)
     {
-        *(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData**)iterator = _Parg;
+        *(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData**)iterator = _Parg;
         return iterator;
     }
 
-    internal static Collections.PurchIterator* AdvancePurchIterator(Collections.PurchIterator* iterator, int _Off)
+    internal static std.PurchIterator* AdvancePurchIterator(std.PurchIterator* iterator, int _Off)
     {
         *(int*)iterator = *(int*)iterator + _Off * 56;
         return iterator;
     }
 
-    internal static Collections.PurchIterator* RetreatPurchIterator(Collections.PurchIterator* iterator, int _Off)
+    internal static std.PurchIterator* RetreatPurchIterator(std.PurchIterator* iterator, int _Off)
     {
         *(int*)iterator = *(int*)iterator + _Off * -56;
         return iterator;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* GetPurchCursorPointer(Collections.PurchCursor* cursor)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* GetPurchCursorPointer(std.PurchCursor* cursor)
     {
-        return *(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData**)cursor;
+        return *(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData**)cursor;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool PurchCursorNotEquals(Collections.PurchCursor* cursor, Collections.PurchCursor* _Right)
+    internal static bool PurchCursorNotEquals(std.PurchCursor* cursor, std.PurchCursor* _Right)
     {
         return *(int*)cursor != *(int*)_Right;
     }
 
-    internal static Collections.PayIterator* SetPayPointer(Collections.PayIterator* iterator, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Parg, Collections._Container_base0* _Pvector)
+    internal static std.PayIterator* SetPayPointer(std.PayIterator* iterator, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Parg, std._Container_base0* _Pvector)
     {
-        *(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData**)iterator = _Parg;
+        *(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData**)iterator = _Parg;
         return iterator;
     }
 
-    internal static Collections.PayIterator* AdvancePayIterator(Collections.PayIterator* iterator, int _Off)
+    internal static std.PayIterator* AdvancePayIterator(std.PayIterator* iterator, int _Off)
     {
         *(int*)iterator = *(int*)iterator + _Off * 16;
         return iterator;
     }
 
-    internal static Collections.PayIterator* RetreatPayIterator(Collections.PayIterator* iterator, int _Off)
+    internal static std.PayIterator* RetreatPayIterator(std.PayIterator* iterator, int _Off)
     {
         *(int*)iterator = *(int*)iterator + _Off * -16;
         return iterator;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* GetPayCursorPointer(Collections.PayCursor* cursor)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* GetPayCursorPointer(std.PayCursor* cursor)
     {
-        return *(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData**)cursor;
+        return *(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData**)cursor;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool PayCursorNotEquals(Collections.PayCursor* cursor, Collections.PayCursor* _Right)
+    internal static bool PayCursorNotEquals(std.PayCursor* cursor, std.PayCursor* _Right)
     {
         return *(int*)cursor != *(int*)_Right;
     }
 
-    internal static Collections.PurchCursor* SetPurchCursorPointer(Collections.PurchCursor* cursor, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Parg, Collections._Container_base0* _Pvector)
+    internal static std.PurchCursor* SetPurchCursorPointer(std.PurchCursor* cursor, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Parg, std._Container_base0* _Pvector)
     {
-        *(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData**)cursor = _Parg;
+        *(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData**)cursor = _Parg;
         return cursor;
     }
 
-    internal static Collections.PurchCursor* AdvancePurchCursor(Collections.PurchCursor* cursor, int _Off)
+    internal static std.PurchCursor* AdvancePurchCursor(std.PurchCursor* cursor, int _Off)
     {
         *(int*)cursor = *(int*)cursor + _Off * 56;
         return cursor;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool PurchCursorEquals(Collections.PurchCursor* cursor, Collections.PurchCursor* _Right)
+    internal static bool PurchCursorEquals(std.PurchCursor* cursor, std.PurchCursor* _Right)
     {
         return *(int*)cursor == *(int*)_Right;
     }
 
-    internal static Collections.PayCursor* SetPayCursorPointer(Collections.PayCursor* cursor, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Parg, Collections._Container_base0* _Pvector)
+    internal static std.PayCursor* SetPayCursorPointer(std.PayCursor* cursor, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Parg, std._Container_base0* _Pvector)
     {
-        *(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData**)cursor = _Parg;
+        *(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData**)cursor = _Parg;
         return cursor;
     }
 
-    internal static Collections.PayCursor* AdvancePayCursor(Collections.PayCursor* cursor, int _Off)
+    internal static std.PayCursor* AdvancePayCursor(std.PayCursor* cursor, int _Off)
     {
         *(int*)cursor = *(int*)cursor + _Off * 16;
         return cursor;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool PayCursorEquals(Collections.PayCursor* cursor, Collections.PayCursor* _Right)
+    internal static bool PayCursorEquals(std.PayCursor* cursor, std.PayCursor* _Right)
     {
         return *(int*)cursor == *(int*)_Right;
     }
 
-    internal static void AssignPurchCursor(Collections.PurchCursor* target, Collections.PurchCursor* source)
+    internal static void AssignPurchCursor(std.PurchCursor* target, std.PurchCursor* source)
     {
     }
 
-    internal static void AssignPayCursor(Collections.PayCursor* target, Collections.PayCursor* source)
+    internal static void AssignPayCursor(std.PayCursor* target, std.PayCursor* source)
     {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool ReleaseSharedFiscalRegs(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* pHolder)
+    internal static bool ReleaseSharedFiscalRegs(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* pHolder)
     {
         if (pHolder == null)
         {
@@ -191,101 +191,101 @@ internal unsafe partial class Module1
         {
             return false;
         }
-        GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* list = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)pHolder + 4);
+        Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* list = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)pHolder + 4);
         if (list == null)
         {
             return false;
         }
-        ClearFcbVector((GasKit.GkMisc.FcbVector*)list);
+        ClearFcbVector((Selsavio.GkMisc.FcbVector*)list);
         DeallocateSized(pHolder, 24u);
         return true;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* UninitCopyPurchRange(Collections.PurchVector* vector, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Last, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* UninitCopyPurchRange(std.PurchVector* vector, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
-        return wdi(_First, _Last, _Ptr, (Collections.NativeSwapHelperIota*)((byte*)vector + 12), 0, tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return wdi(_First, _Last, _Ptr, (std.NativeSwapHelperIota*)((byte*)vector + 12), 0, tag);
     }
 
-    internal static void UninitFillPurch(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, uint _Count, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Pval, Collections.NativeSwapHelperIota* _Al)
+    internal static void UninitFillPurch(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, uint _Count, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Pval, std.NativeSwapHelperIota* _Al)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         wcx(_First, _Count, _Pval, _Al, 0, tag);
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* UninitCopyPayRange(Collections.PayVector* vector, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Last, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Ptr)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* UninitCopyPayRange(std.PayVector* vector, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
-        return wdk(_First, _Last, _Ptr, (Collections.NativeSwapHelperKappa*)((byte*)vector + 12), 0, tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return wdk(_First, _Last, _Ptr, (std.NativeSwapHelperKappa*)((byte*)vector + 12), 0, tag);
     }
 
-    internal static void UninitFillPay(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, uint _Count, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Pval, Collections.NativeSwapHelperKappa* _Al)
+    internal static void UninitFillPay(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, uint _Count, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Pval, std.NativeSwapHelperKappa* _Al)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         wda(_First, _Count, _Pval, _Al, 0, tag);
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* CopyPurchRange(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Last, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Dest)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* CopyPurchRange(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Dest)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return wco(_First, _Last, _Dest, tag);
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* CopyPayRange(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Last, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Dest)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* CopyPayRange(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Dest)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return wcq(_First, _Last, _Dest, tag);
     }
 
-    internal static void DisposeFiscalRegsList(GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* _P)
+    internal static void DisposeFiscalRegsList(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* _P)
     {
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* GetSharedFiscalRegs(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* holder)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* GetSharedFiscalRegs(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* holder)
     {
         if (aohk((int*)holder) == 0)
         {
-            return (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)holder + 4);
+            return (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)holder + 4);
         }
         return null;
     }
 
-    internal static void DeleteSharedFiscalRegs(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* pMy)
+    internal static void DeleteSharedFiscalRegs(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* pMy)
     {
         if (pMy != null)
         {
-            GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* list = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)pMy + 4);
-            ClearFcbVector((GasKit.GkMisc.FcbVector*)list);
+            Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* list = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)pMy + 4);
+            ClearFcbVector((Selsavio.GkMisc.FcbVector*)list);
         }
         DeallocateSized(pMy, 24u);
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* UninitCopyPurchWithAllocator(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Last, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Dest, Collections.NativeSwapHelperIota* _Al)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* UninitCopyPurchWithAllocator(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Dest, std.NativeSwapHelperIota* _Al)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return wdi(_First, _Last, _Dest, _Al, 0, tag);
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* NullPurchPointer(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* pointer)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* NullPurchPointer(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* pointer)
     {
         return null;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* UninitCopyPayWithAllocator(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Last, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Dest, Collections.NativeSwapHelperKappa* _Al)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* UninitCopyPayWithAllocator(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Dest, std.NativeSwapHelperKappa* _Al)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return wdk(_First, _Last, _Dest, _Al, 0, tag);
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* NullPayPointer(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* pointer)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* NullPayPointer(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* pointer)
     {
         return null;
     }
 
-    internal static void* DestroySharedPtrBlock(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* block, uint flags)
+    internal static void* DestroySharedPtrBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* block, uint flags)
     {
-        GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* list = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)block + 4);
-        ClearFcbVector((GasKit.GkMisc.FcbVector*)list);
+        Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* list = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)block + 4);
+        ClearFcbVector((Selsavio.GkMisc.FcbVector*)list);
         if ((flags & 1u) != 0u)
         {
             delete(block);
@@ -293,17 +293,17 @@ internal unsafe partial class Module1
         return block;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* ResetPayData(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* pay)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* ResetPayData(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* pay)
     {
         *(double*)pay = 0d;
         *(int*)((byte*)pay + 8) = 1114112;
         return pay;
     }
 
-    internal static void DestroySharedFiscalRegs(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* block)
+    internal static void DestroySharedFiscalRegs(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* block)
     {
-        GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* list = (GasKit.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)block + 4);
-        ClearFcbVector((GasKit.GkMisc.FcbVector*)list);
+        Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* list = (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)block + 4);
+        ClearFcbVector((Selsavio.GkMisc.FcbVector*)list);
     }
 
     internal static uint SharedFiscalRegsSize()
@@ -311,7 +311,7 @@ internal unsafe partial class Module1
         return 24u;
     }
 
-    internal static void ConstructPurchAt(Collections.NativeSwapHelperIota* _Alval, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Pdest, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Src)
+    internal static void ConstructPurchAt(std.NativeSwapHelperIota* _Alval, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Pdest, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Src)
     {
         bool constructed = false;
         try
@@ -331,17 +331,17 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* UnwrapPurchPointer(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Arg)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* UnwrapPurchPointer(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Arg)
     {
         return _Arg;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* UnwrapPayPointer(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Arg)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* UnwrapPayPointer(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Arg)
     {
         return _Arg;
     }
 
-    internal static void ConstructPurchValue(Collections.NativeSwapHelperIota* allocator, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr, GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Val)
+    internal static void ConstructPurchValue(std.NativeSwapHelperIota* allocator, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Val)
     {
         bool constructed = false;
         try
@@ -361,23 +361,23 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* ForwardPurchPointer(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Arg)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* ForwardPurchPointer(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Arg)
     {
         return _Arg;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* ForwardPayPointer(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Arg)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* ForwardPayPointer(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Arg)
     {
         return _Arg;
     }
 
-    internal static GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CDblValue* ResetDblValue(GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CDblValue* value)
+    internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CDblValue* ResetDblValue(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CDblValue* value)
     {
         *(double*)value = 0d;
         return value;
     }
 
-    internal static GasKit.CInt* InitCInt(GasKit.CInt* value, int InitVal)
+    internal static Selsavio.CInt* InitCInt(Selsavio.CInt* value, int InitVal)
     {
         *(int*)value = InitVal;
         return value;
@@ -393,31 +393,31 @@ internal unsafe partial class Module1
         return aohl(Addend);
     }
 
-    internal static GasKit.GkMisc.GkMiscFlagSet* CopyLongValue(GasKit.GkMisc.GkMiscFlagSet* target, GasKit.GkMisc.GkMiscFlagSet* source)
+    internal static Selsavio.GkMisc.GkMiscFlagSet* CopyLongValue(Selsavio.GkMisc.GkMiscFlagSet* target, Selsavio.GkMisc.GkMiscFlagSet* source)
     {
         *(long*)target = *(long*)source;
         return target;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool FlagsCompatible(GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* target, GasKit.GkTypes.FlagValueC* source)
+    internal static bool FlagsCompatible(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* target, Selsavio.GkTypes.FlagValueC* source)
     {
         int difference = *(int*)((byte*)target + 4) ^ *(int*)((byte*)source + 4);
         return (difference & 16382) == 0 && (difference & 134201344) == 0;
     }
 
-    internal static GasKit.GkTypes.FlagValueC* ClearFlagsLowBit(GasKit.GkTypes.FlagValueC* value)
+    internal static Selsavio.GkTypes.FlagValueC* ClearFlagsLowBit(Selsavio.GkTypes.FlagValueC* value)
     {
         *(int*)((byte*)value + 4) = *(int*)((byte*)value + 4) & -2;
         return value;
     }
 
-    internal static GasKit.GkTypes.FlagValueC* AssignFlagsValue(GasKit.GkTypes.FlagValueC* target, GasKit.GkTypes.FlagValueC* source)
+    internal static Selsavio.GkTypes.FlagValueC* AssignFlagsValue(Selsavio.GkTypes.FlagValueC* target, Selsavio.GkTypes.FlagValueC* source)
     {
         if (source != target)
         {
             int* targetFlags = (int*)((byte*)target + 4);
-            if (!FlagsCompatible((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)target, source))
+            if (!FlagsCompatible((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)target, source))
             {
                 *targetFlags = *targetFlags & -2;
             }
@@ -431,19 +431,19 @@ internal unsafe partial class Module1
         return target;
     }
 
-    internal static GasKit.GkTypes.FlagValueD* AssignFlagsValueAlt(GasKit.GkTypes.FlagValueD* target, GasKit.GkTypes.FlagValueD* source)
+    internal static Selsavio.GkTypes.FlagValueD* AssignFlagsValueAlt(Selsavio.GkTypes.FlagValueD* target, Selsavio.GkTypes.FlagValueD* source)
     {
-        AssignFlagsValue((GasKit.GkTypes.FlagValueC*)target, (GasKit.GkTypes.FlagValueC*)source);
+        AssignFlagsValue((Selsavio.GkTypes.FlagValueC*)target, (Selsavio.GkTypes.FlagValueC*)source);
         return target;
     }
 
-    internal static GasKit.GkTypes.CIdWorkPlace* AssignWorkPlaceId(GasKit.GkTypes.CIdWorkPlace* target, GasKit.GkTypes.CIdWorkPlace* source)
+    internal static Selsavio.GkTypes.CIdWorkPlace* AssignWorkPlaceId(Selsavio.GkTypes.CIdWorkPlace* target, Selsavio.GkTypes.CIdWorkPlace* source)
     {
-        AssignFlagsValue((GasKit.GkTypes.FlagValueC*)target, (GasKit.GkTypes.FlagValueC*)source);
+        AssignFlagsValue((Selsavio.GkTypes.FlagValueC*)target, (Selsavio.GkTypes.FlagValueC*)source);
         return target;
     }
 
-    internal static byte* CopyBytes(byte* _First, byte* _Last, byte* _Dest, Collections._Scalar_ptr_iterator_tag tag)
+    internal static byte* CopyBytes(byte* _First, byte* _Last, byte* _Dest, std._Scalar_ptr_iterator_tag tag)
     {
         int count = (int)(_Last - _First);
         memmove(_Dest, _First, (uint)count);
@@ -457,30 +457,30 @@ internal unsafe partial class Module1
         return _Dest + count;
     }
 
-    internal static Collections.ByteIterator* AssignByteVectorEnd(Collections.RawBuffer* buffer, Collections.ByteIterator* result)
+    internal static std.ByteIterator* AssignByteVectorEnd(std.RawBuffer* buffer, std.ByteIterator* result)
     {
         *(int*)result = *(int*)((byte*)buffer + 4);
         return result;
     }
 
-    internal static Collections.ByteIterator* SetByteIterator(Collections.ByteIterator* iterator, byte* _Parg, Collections._Container_base0* _Pvector)
+    internal static std.ByteIterator* SetByteIterator(std.ByteIterator* iterator, byte* _Parg, std._Container_base0* _Pvector)
     {
         *(byte**)iterator = _Parg;
         return iterator;
     }
 
-    internal static Collections.ByteIterator* AssignByteVectorBegin(Collections.RawBuffer* buffer, Collections.ByteIterator* result)
+    internal static std.ByteIterator* AssignByteVectorBegin(std.RawBuffer* buffer, std.ByteIterator* result)
     {
         *(int*)result = *(int*)buffer;
         return result;
     }
 
-    internal static uint ByteVectorSize(Collections.RawBuffer* buffer)
+    internal static uint ByteVectorSize(std.RawBuffer* buffer)
     {
         return (uint)(*(int*)((byte*)buffer + 8) - *(int*)buffer);
     }
 
-    internal static byte* MoveBytes(byte* _First, byte* _Last, byte* _Dest, Collections._Scalar_ptr_iterator_tag tag)
+    internal static byte* MoveBytes(byte* _First, byte* _Last, byte* _Dest, std._Scalar_ptr_iterator_tag tag)
     {
         int count = (int)(_Last - _First);
         memmove(_Dest, _First, (uint)count);
@@ -494,29 +494,29 @@ internal unsafe partial class Module1
         return _Dest + count;
     }
 
-    internal static byte* CopyBytesWithAllocator(byte* _First, byte* _Last, byte* _Dest, Collections.CppSwapHelper19* allocator, Collections._Scalar_ptr_iterator_tag tag)
+    internal static byte* CopyBytesWithAllocator(byte* _First, byte* _Last, byte* _Dest, std.CppSwapHelper19* allocator, std._Scalar_ptr_iterator_tag tag)
     {
         uint count = (uint)(int)(_Last - _First);
         return (byte*)memmove(_Dest, _First, count) + (int)count;
     }
 
-    internal static byte* CopyBytesViaAllocator(byte* _First, byte* _Last, byte* _Dest, Collections.CppSwapHelper19* _Al)
+    internal static byte* CopyBytesViaAllocator(byte* _First, byte* _Last, byte* _Dest, std.CppSwapHelper19* _Al)
     {
         uint count = (uint)(int)(_Last - _First);
         return (byte*)memmove(_Dest, _First, count) + (int)count;
     }
 
-    internal static byte* CopyBytesIntoVector(Collections.RawBuffer* buffer, byte* _First, byte* _Last, byte* _Ptr)
+    internal static byte* CopyBytesIntoVector(std.RawBuffer* buffer, byte* _First, byte* _Last, byte* _Ptr)
     {
         uint count = (uint)(int)(_Last - _First);
         return (byte*)memmove(_Ptr, _First, count) + (int)count;
     }
 
-    internal static Collections.RawBuffer* AssignByteVector(Collections.RawBuffer* buffer, Collections.RawBuffer* _Right)
+    internal static std.RawBuffer* AssignByteVector(std.RawBuffer* buffer, std.RawBuffer* _Right)
     {
         if (buffer != _Right)
         {
-            aogi((Collections._Container_base0*)buffer);
+            aogi((std._Container_base0*)buffer);
             byte* rightLast = *(byte**)((byte*)_Right + 4);
             byte* rightFirst = *(byte**)_Right;
             uint newSize = (uint)(rightLast - rightFirst);
@@ -562,23 +562,23 @@ internal unsafe partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool FloatBitsCompatible(GasKit.GkTypes.BasicDefinitions.AzjValue* target, GasKit.GkTypes.DfaValue* source)
+    internal static bool FloatBitsCompatible(Selsavio.GkTypes.BasicDefinitions.AzjValue* target, Selsavio.GkTypes.DfaValue* source)
     {
         int difference = *(int*)target ^ *(int*)source;
         return (difference & 8323072) == 0 && (difference & 1065353216) == 0;
     }
 
-    internal static GasKit.GkTypes.DfaValue* ClearFloatFlag(GasKit.GkTypes.DfaValue* value)
+    internal static Selsavio.GkTypes.DfaValue* ClearFloatFlag(Selsavio.GkTypes.DfaValue* value)
     {
         *(int*)value = *(int*)value & -2;
         return value;
     }
 
-    internal static GasKit.GkTypes.DfaValue* AssignFloatValue(GasKit.GkTypes.DfaValue* target, GasKit.GkTypes.DfaValue* source)
+    internal static Selsavio.GkTypes.DfaValue* AssignFloatValue(Selsavio.GkTypes.DfaValue* target, Selsavio.GkTypes.DfaValue* source)
     {
         if (source != target)
         {
-            if (!FloatBitsCompatible((GasKit.GkTypes.BasicDefinitions.AzjValue*)target, source))
+            if (!FloatBitsCompatible((Selsavio.GkTypes.BasicDefinitions.AzjValue*)target, source))
             {
                 *(int*)target = *(int*)target & -2;
             }
@@ -593,11 +593,11 @@ internal unsafe partial class Module1
         return target;
     }
 
-    internal static GasKit.GkTypes.DfbValue* AssignFloatValueRef(GasKit.GkTypes.DfbValue* target, GasKit.GkTypes.DfbValue* source)
+    internal static Selsavio.GkTypes.DfbValue* AssignFloatValueRef(Selsavio.GkTypes.DfbValue* target, Selsavio.GkTypes.DfbValue* source)
     {
         if (source != target)
         {
-            if (!FloatBitsCompatible((GasKit.GkTypes.BasicDefinitions.AzjValue*)target, (GasKit.GkTypes.DfaValue*)source))
+            if (!FloatBitsCompatible((Selsavio.GkTypes.BasicDefinitions.AzjValue*)target, (Selsavio.GkTypes.DfaValue*)source))
             {
                 *(int*)target = *(int*)target & -2;
             }
@@ -605,18 +605,18 @@ internal unsafe partial class Module1
             {
                 *(int*)target = *(int*)target ^ ((*(int*)source ^ *(int*)target) & 65534);
                 int bits = *(int*)target;
-                int isInvalid = !IsNumValid((GasKit.GkTypes.DfaValue*)source) ? 1 : 0;
+                int isInvalid = !IsNumValid((Selsavio.GkTypes.DfaValue*)source) ? 1 : 0;
                 *(int*)target = ((bits ^ isInvalid) & 1) ^ bits;
             }
         }
         return target;
     }
 
-    internal static GasKit.GkTypes.CNumFiscalRegPayType* AssignPayType2(GasKit.GkTypes.CNumFiscalRegPayType* target, GasKit.GkTypes.CNumFiscalRegPayType* source)
+    internal static Selsavio.GkTypes.CNumFiscalRegPayType* AssignPayType2(Selsavio.GkTypes.CNumFiscalRegPayType* target, Selsavio.GkTypes.CNumFiscalRegPayType* source)
     {
         if (source != target)
         {
-            if (!FloatBitsCompatible((GasKit.GkTypes.BasicDefinitions.AzjValue*)target, (GasKit.GkTypes.DfaValue*)source))
+            if (!FloatBitsCompatible((Selsavio.GkTypes.BasicDefinitions.AzjValue*)target, (Selsavio.GkTypes.DfaValue*)source))
             {
                 *(int*)target = *(int*)target & -2;
             }
@@ -624,7 +624,7 @@ internal unsafe partial class Module1
             {
                 *(int*)target = *(int*)target ^ ((*(int*)source ^ *(int*)target) & 65534);
                 int bits = *(int*)target;
-                int isInvalid = !IsNumValid((GasKit.GkTypes.DfaValue*)source) ? 1 : 0;
+                int isInvalid = !IsNumValid((Selsavio.GkTypes.DfaValue*)source) ? 1 : 0;
                 *(int*)target = ((bits ^ isInvalid) & 1) ^ bits;
             }
         }
@@ -632,35 +632,35 @@ internal unsafe partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool DecimalBitsCompatible(GasKit.GkTypes.BasicDefinitions.AzjValue* target, GasKit.GkTypes.DecimalValue2* source)
+    internal static bool DecimalBitsCompatible(Selsavio.GkTypes.BasicDefinitions.AzjValue* target, Selsavio.GkTypes.DecimalValue2* source)
     {
         int difference = *(int*)target ^ *(int*)source;
         return (difference & 8323072) == 0 && (difference & 1065353216) == 0;
     }
 
-    internal static GasKit.GkTypes.DecimalValue2* ClearDecimalFlag(GasKit.GkTypes.DecimalValue2* value)
+    internal static Selsavio.GkTypes.DecimalValue2* ClearDecimalFlag(Selsavio.GkTypes.DecimalValue2* value)
     {
         *(int*)value = *(int*)value & -2;
         return value;
     }
 
-    internal static uint GetDecimalExponent(GasKit.GkTypes.DecimalValue2* value)
+    internal static uint GetDecimalExponent(Selsavio.GkTypes.DecimalValue2* value)
     {
         return ((uint)*(int*)value >> 1) & 32767u;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsDecimalValid(GasKit.GkTypes.DecimalValue2* value)
+    internal static bool IsDecimalValid(Selsavio.GkTypes.DecimalValue2* value)
     {
         uint bits = (uint)*(int*)value;
         return (bits & 1u) == 0u || (bits & 8323072u) == 0u;
     }
 
-    internal static GasKit.GkTypes.DecimalValue2* AssignDecimalValue(GasKit.GkTypes.DecimalValue2* target, GasKit.GkTypes.DecimalValue2* source)
+    internal static Selsavio.GkTypes.DecimalValue2* AssignDecimalValue(Selsavio.GkTypes.DecimalValue2* target, Selsavio.GkTypes.DecimalValue2* source)
     {
         if (source != target)
         {
-            if (!DecimalBitsCompatible((GasKit.GkTypes.BasicDefinitions.AzjValue*)target, source))
+            if (!DecimalBitsCompatible((Selsavio.GkTypes.BasicDefinitions.AzjValue*)target, source))
             {
                 *(int*)target = *(int*)target & -2;
             }
@@ -675,11 +675,11 @@ internal unsafe partial class Module1
         return target;
     }
 
-    internal static GasKit.GkTypes.DecimalValueRef* AssignDecimalValueRef(GasKit.GkTypes.DecimalValueRef* target, GasKit.GkTypes.DecimalValueRef* source)
+    internal static Selsavio.GkTypes.DecimalValueRef* AssignDecimalValueRef(Selsavio.GkTypes.DecimalValueRef* target, Selsavio.GkTypes.DecimalValueRef* source)
     {
         if (source != target)
         {
-            if (!DecimalBitsCompatible((GasKit.GkTypes.BasicDefinitions.AzjValue*)target, (GasKit.GkTypes.DecimalValue2*)source))
+            if (!DecimalBitsCompatible((Selsavio.GkTypes.BasicDefinitions.AzjValue*)target, (Selsavio.GkTypes.DecimalValue2*)source))
             {
                 *(int*)target = *(int*)target & -2;
             }
@@ -687,18 +687,18 @@ internal unsafe partial class Module1
             {
                 *(int*)target = *(int*)target ^ ((*(int*)source ^ *(int*)target) & 65534);
                 int bits = *(int*)target;
-                int isInvalid = !IsDecimalValid((GasKit.GkTypes.DecimalValue2*)source) ? 1 : 0;
+                int isInvalid = !IsDecimalValid((Selsavio.GkTypes.DecimalValue2*)source) ? 1 : 0;
                 *(int*)target = ((bits ^ isInvalid) & 1) ^ bits;
             }
         }
         return target;
     }
 
-    internal static GasKit.GkTypes.CNumFiscalRegTaxSection* AssignTaxSection2(GasKit.GkTypes.CNumFiscalRegTaxSection* target, GasKit.GkTypes.CNumFiscalRegTaxSection* source)
+    internal static Selsavio.GkTypes.CNumFiscalRegTaxSection* AssignTaxSection2(Selsavio.GkTypes.CNumFiscalRegTaxSection* target, Selsavio.GkTypes.CNumFiscalRegTaxSection* source)
     {
         if (source != target)
         {
-            if (!DecimalBitsCompatible((GasKit.GkTypes.BasicDefinitions.AzjValue*)target, (GasKit.GkTypes.DecimalValue2*)source))
+            if (!DecimalBitsCompatible((Selsavio.GkTypes.BasicDefinitions.AzjValue*)target, (Selsavio.GkTypes.DecimalValue2*)source))
             {
                 *(int*)target = *(int*)target & -2;
             }
@@ -706,19 +706,19 @@ internal unsafe partial class Module1
             {
                 *(int*)target = *(int*)target ^ ((*(int*)source ^ *(int*)target) & 65534);
                 int bits = *(int*)target;
-                int isInvalid = !IsDecimalValid((GasKit.GkTypes.DecimalValue2*)source) ? 1 : 0;
+                int isInvalid = !IsDecimalValid((Selsavio.GkTypes.DecimalValue2*)source) ? 1 : 0;
                 *(int*)target = ((bits ^ isInvalid) & 1) ^ bits;
             }
         }
         return target;
     }
 
-    internal static Collections.NativeSwapHelperIota* PurchAllocatorIdentity(Collections.NativeSwapHelperIota* allocator, Collections.NativeSwapHelperIota* other)
+    internal static std.NativeSwapHelperIota* PurchAllocatorIdentity(std.NativeSwapHelperIota* allocator, std.NativeSwapHelperIota* other)
     {
         return allocator;
     }
 
-    internal static Collections.VectorState* ResetVectorState(Collections.VectorState* state, Collections.NativeSwapHelperIota* _Al)
+    internal static std.VectorState* ResetVectorState(std.VectorState* state, std.NativeSwapHelperIota* _Al)
     {
         *(int*)state = 0;
         *(int*)((byte*)state + 4) = 0;
@@ -726,7 +726,7 @@ internal unsafe partial class Module1
         return state;
     }
 
-    internal static Collections.NativeSwapHelperIota* PurchAllocatorIdentity(Collections.NativeSwapHelperIota* allocator)
+    internal static std.NativeSwapHelperIota* PurchAllocatorIdentity(std.NativeSwapHelperIota* allocator)
     {
         return allocator;
     }

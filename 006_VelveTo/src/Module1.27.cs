@@ -2,27 +2,27 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using Collections;
-using GasKit;
-using GasKit.GkTypes;
-using CSalesFiscalRegCorrectionChequeData = GasKit.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData;
-using CProperties = GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CProperties;
-using CPurchaseItem = GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPurchaseItem;
-using CPurchaseItem_SpecCopy = GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPurchaseItem_SpecCopy;
-using CPaymentItem = GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPaymentItem;
-using CPaymentItem_SpecCopy = GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPaymentItem_SpecCopy;
-using CUzSpecificPaymentData = GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPaymentItem.CUzSpecificPaymentData;
-using CFiscalRegChequeAttributes = GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes;
-using CParams = GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes.CParams;
-using CPrescription = GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegCorrectionChequeData.CPrescription;
-using CCheckResult = GasKit.FiscalRegAgent.CFiscalRegStateDef.CFrCheckForcedMarkedCodesData.CCheckResult;
-using CFiscalRegGisMtReqData = GasKit.FiscalRegAgent.CFiscalRegStateDef.CFiscalRegGisMtReqData;
-using CResultHelper = GasKit.TResultStuff.CResultHelper;
-using TMeasureKind = GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
+using std;
+using Selsavio;
+using Selsavio.GkTypes;
+using CSalesFiscalRegCorrectionChequeData = Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData;
+using CProperties = Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CProperties;
+using CPurchaseItem = Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPurchaseItem;
+using CPurchaseItem_SpecCopy = Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPurchaseItem_SpecCopy;
+using CPaymentItem = Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPaymentItem;
+using CPaymentItem_SpecCopy = Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPaymentItem_SpecCopy;
+using CUzSpecificPaymentData = Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPaymentItem.CUzSpecificPaymentData;
+using CFiscalRegChequeAttributes = Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes;
+using CParams = Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes.CParams;
+using CPrescription = Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegCorrectionChequeData.CPrescription;
+using CCheckResult = Selsavio.FiscalRegAgent.CFiscalRegStateDef.CFrCheckForcedMarkedCodesData.CCheckResult;
+using CFiscalRegGisMtReqData = Selsavio.FiscalRegAgent.CFiscalRegStateDef.CFiscalRegGisMtReqData;
+using CResultHelper = Selsavio.TResultStuff.CResultHelper;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
 
 internal partial class Module1
 {
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true, EntryPoint = "")]
+	[DllImport("QuateVelCli.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true, EntryPoint = "aogi")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void aogi(_Container_base0* p0);
@@ -31,7 +31,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void aogk(CResultHelper* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = "")]
+	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = "delete")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void delete(void* p0);

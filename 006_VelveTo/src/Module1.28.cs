@@ -1,12 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
-using Collections;
-using GasKit;
-using GasKit.AgentCommon;
-using GasKit.GkTypes;
-using GasKit.GkTypes.BasicDefinitions;
-using GasKit.SalesManagerAgent;
-using GasKit.SharedPtr;
+using std;
+using Selsavio;
+using static Selsavio.AgentCommon;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.SalesManagerAgent;
+using Selsavio.SharedPtr;
 using VelveTo.SalesManager.FuelCounterManager.impl;
 
 internal unsafe partial class Module1
@@ -191,7 +191,7 @@ internal static unsafe int GetLimitPrecision(DocAqlPart* self)
 	return (int)((precisionBits != 0) ? (precisionBits - 8u) : 0u);
 }
 
-internal static unsafe void ClearTypesDefEntry(CTypesDef.TypesDefEntry* self)
+internal static unsafe void ClearTypesDefEntry(Selsavio.SalesManagerAgent.CTypesDef.TypesDefEntry* self)
 {
 }
 
@@ -225,7 +225,7 @@ internal static unsafe bool IsNozzleNotEmpty(ISalesFuelCounterManager.CDocumentF
 	return !apua(self);
 }
 
-internal static unsafe void ClearTypesDefItem(CTypesDef.TypesDefItem* self)
+internal static unsafe void ClearTypesDefItem(Selsavio.SalesManagerAgent.CTypesDef.TypesDefItem* self)
 {
 }
 

@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static unsafe GasKit.GkTypes.CCounter* InitMeasureCounter(
-      GasKit.GkTypes.CCounter* counter,
+    internal static unsafe Selsavio.GkTypes.CCounter* InitMeasureCounter(
+      Selsavio.GkTypes.CCounter* counter,
       double Value,
       int ValuePrecision)
     {
@@ -14,380 +14,380 @@ internal partial class Module1
       *(int*) ((IntPtr) counter + 8) = *(int*) ((IntPtr) counter + 8) & -258849 | 3264;
       *(int*) ((IntPtr) counter + 8) = *(int*) ((IntPtr) counter + 8) & -2147221505;
       *(int*) ((IntPtr) counter + 8) = *(int*) ((IntPtr) counter + 8) & -2;
-      Module1.InitCounterQuantity((GasKit.GkTypes.CounterQuantity*) counter, Value, ValuePrecision);
+      Module1.InitCounterQuantity((Selsavio.GkTypes.CounterQuantity*) counter, Value, ValuePrecision);
       return counter;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsFuelDecomeDataClear(GasKit.ISalesFuelDecomeManager.CDocumentFuelDecome.CFuelDecomeData* data)
+    internal static unsafe bool IsFuelDecomeDataClear(Selsavio.ISalesFuelDecomeManager.CDocumentFuelDecome.CFuelDecomeData* data)
     {
       return !Module1.HasFuelDecomeData(data);
     }
 
-    internal static unsafe void DisposeAgentHandleJ(GasKit.SalesManagerAgent.CTypesDef.AgentHandleJ* handle)
+    internal static unsafe void DisposeAgentHandleJ(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleJ* handle)
     {
     }
 
-    internal static unsafe void DisposeAgentHandleK(GasKit.SalesManagerAgent.CTypesDef.AgentHandleK* handle)
+    internal static unsafe void DisposeAgentHandleK(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleK* handle)
     {
     }
 
-    internal static unsafe void DisposeAgentHandleG(GasKit.SalesManagerAgent.CTypesDef.AgentHandleG* handle)
+    internal static unsafe void DisposeAgentHandleG(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleG* handle)
     {
     }
 
-    internal static unsafe void DisposeAgentHandleF(GasKit.SalesManagerAgent.CTypesDef.AgentHandleF* handle)
+    internal static unsafe void DisposeAgentHandleF(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleF* handle)
     {
     }
 
-    internal static unsafe void DisposeAgentHandleH(GasKit.SalesManagerAgent.CTypesDef.AgentHandleH* handle)
+    internal static unsafe void DisposeAgentHandleH(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleH* handle)
     {
     }
 
-    internal static unsafe void DisposeAgentHandleI(GasKit.SalesManagerAgent.CTypesDef.AgentHandleI* handle)
+    internal static unsafe void DisposeAgentHandleI(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleI* handle)
     {
     }
 
-    internal static unsafe void DisposeAgentHandleL(GasKit.SalesManagerAgent.CTypesDef.AgentHandleL* handle)
+    internal static unsafe void DisposeAgentHandleL(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleL* handle)
     {
     }
 
-    internal static unsafe void DisposeAgentHandleM(GasKit.SalesManagerAgent.CTypesDef.AgentHandleM* handle)
+    internal static unsafe void DisposeAgentHandleM(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleM* handle)
     {
     }
 
-    internal static unsafe void DisposeAgentHandleN(GasKit.SalesManagerAgent.CTypesDef.AgentHandleN* handle)
+    internal static unsafe void DisposeAgentHandleN(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleN* handle)
     {
     }
 
-    internal static unsafe void DisposeAgentHandleO(GasKit.SalesManagerAgent.CTypesDef.AgentHandleO* handle)
+    internal static unsafe void DisposeAgentHandleO(Selsavio.SalesManagerAgent.CTypesDef.AgentHandleO* handle)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbsBit0Set(GasKit.GkTypes.GkDbsRecord* record)
+    internal static unsafe bool IsDbsBit0Set(Selsavio.GkTypes.GkDbsRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbsBit1Set(GasKit.GkTypes.GkDbsRecord* record)
+    internal static unsafe bool IsDbsBit1Set(Selsavio.GkTypes.GkDbsRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbsBit3Set(GasKit.GkTypes.GkDbsRecord* record)
+    internal static unsafe bool IsDbsBit3Set(Selsavio.GkTypes.GkDbsRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbaBit0Set(GasKit.GkTypes.GkDbaRecord* record)
+    internal static unsafe bool IsDbaBit0Set(Selsavio.GkTypes.GkDbaRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbaBit1Set(GasKit.GkTypes.GkDbaRecord* record)
+    internal static unsafe bool IsDbaBit1Set(Selsavio.GkTypes.GkDbaRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbaBit3Set(GasKit.GkTypes.GkDbaRecord* record)
+    internal static unsafe bool IsDbaBit3Set(Selsavio.GkTypes.GkDbaRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDblBit0Set(GasKit.GkTypes.GkDblRecord* record)
+    internal static unsafe bool IsDblBit0Set(Selsavio.GkTypes.GkDblRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDblBit1Set(GasKit.GkTypes.GkDblRecord* record)
+    internal static unsafe bool IsDblBit1Set(Selsavio.GkTypes.GkDblRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDblBit3Set(GasKit.GkTypes.GkDblRecord* record)
+    internal static unsafe bool IsDblBit3Set(Selsavio.GkTypes.GkDblRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbgBit0Set(GasKit.GkTypes.GkDbgRecord* record)
+    internal static unsafe bool IsDbgBit0Set(Selsavio.GkTypes.GkDbgRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbgBit1Set(GasKit.GkTypes.GkDbgRecord* record)
+    internal static unsafe bool IsDbgBit1Set(Selsavio.GkTypes.GkDbgRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbgBit3Set(GasKit.GkTypes.GkDbgRecord* record)
+    internal static unsafe bool IsDbgBit3Set(Selsavio.GkTypes.GkDbgRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDawBit0Set(GasKit.GkTypes.GkDawRecord* record)
+    internal static unsafe bool IsDawBit0Set(Selsavio.GkTypes.GkDawRecord* record)
     {
       return (*(int*) ((IntPtr) record + 12) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDawBit1Set(GasKit.GkTypes.GkDawRecord* record)
+    internal static unsafe bool IsDawBit1Set(Selsavio.GkTypes.GkDawRecord* record)
     {
       return (*(int*) ((IntPtr) record + 12) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDawBit3Set(GasKit.GkTypes.GkDawRecord* record)
+    internal static unsafe bool IsDawBit3Set(Selsavio.GkTypes.GkDawRecord* record)
     {
       return (*(int*) ((IntPtr) record + 12) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDauBit0Set(GasKit.GkTypes.GkDauRecord* record)
+    internal static unsafe bool IsDauBit0Set(Selsavio.GkTypes.GkDauRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDauBit1Set(GasKit.GkTypes.GkDauRecord* record)
+    internal static unsafe bool IsDauBit1Set(Selsavio.GkTypes.GkDauRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDauBit3Set(GasKit.GkTypes.GkDauRecord* record)
+    internal static unsafe bool IsDauBit3Set(Selsavio.GkTypes.GkDauRecord* record)
     {
       return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbuBit0Set(GasKit.GkTypes.MeasureFlagsBU* record)
+    internal static unsafe bool IsDbuBit0Set(Selsavio.GkTypes.MeasureFlagsBU* record)
     {
       return (*(int*) ((IntPtr) record + 12) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbuBit1Set(GasKit.GkTypes.MeasureFlagsBU* record)
+    internal static unsafe bool IsDbuBit1Set(Selsavio.GkTypes.MeasureFlagsBU* record)
     {
       return (*(int*) ((IntPtr) record + 12) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbuBit3Set(GasKit.GkTypes.MeasureFlagsBU* record)
+    internal static unsafe bool IsDbuBit3Set(Selsavio.GkTypes.MeasureFlagsBU* record)
     {
       return (*(int*) ((IntPtr) record + 12) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCxzBit0Set(GasKit.GkTypes.MeasureFlagsCX* record)
+    internal static unsafe bool IsCxzBit0Set(Selsavio.GkTypes.MeasureFlagsCX* record)
     {
       return (*(int*) ((IntPtr) record + 4) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCxzBit1Set(GasKit.GkTypes.MeasureFlagsCX* record)
+    internal static unsafe bool IsCxzBit1Set(Selsavio.GkTypes.MeasureFlagsCX* record)
     {
       return (*(int*) ((IntPtr) record + 4) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCxzBit3Set(GasKit.GkTypes.MeasureFlagsCX* record)
+    internal static unsafe bool IsCxzBit3Set(Selsavio.GkTypes.MeasureFlagsCX* record)
     {
       return (*(int*) ((IntPtr) record + 4) >> 3 & 1) != 0;
     }
 
-    internal static unsafe void DisposeCommonHandleQ(GasKit.AgentCommon.CommonHandleQ* handle)
+    internal static unsafe void DisposeCommonHandleQ(Selsavio.AgentCommon.CommonHandleQ* handle)
     {
     }
 
-    internal static unsafe void DisposeCommonHandleR(GasKit.AgentCommon.CommonHandleR* handle)
+    internal static unsafe void DisposeCommonHandleR(Selsavio.AgentCommon.CommonHandleR* handle)
     {
     }
 
-    internal static unsafe void DisposeCommonHandleS(GasKit.AgentCommon.CommonHandleS* handle)
+    internal static unsafe void DisposeCommonHandleS(Selsavio.AgentCommon.CommonHandleS* handle)
     {
     }
 
-    internal static unsafe void DisposeCommonHandleT(GasKit.AgentCommon.CommonHandleT* handle)
+    internal static unsafe void DisposeCommonHandleT(Selsavio.AgentCommon.CommonHandleT* handle)
     {
     }
 
-    internal static unsafe void DisposeCommonHandleU(GasKit.AgentCommon.CommonHandleU* handle)
+    internal static unsafe void DisposeCommonHandleU(Selsavio.AgentCommon.CommonHandleU* handle)
     {
     }
 
-    internal static unsafe void DisposeCommonHandleV(GasKit.AgentCommon.CommonHandleV* handle)
+    internal static unsafe void DisposeCommonHandleV(Selsavio.AgentCommon.CommonHandleV* handle)
     {
     }
 
-    internal static unsafe void DisposeCommonHandleW(GasKit.AgentCommon.CommonHandleW* handle)
+    internal static unsafe void DisposeCommonHandleW(Selsavio.AgentCommon.CommonHandleW* handle)
     {
     }
 
-    internal static unsafe void DisposeCommonHandleX(GasKit.AgentCommon.CommonHandleX* handle)
+    internal static unsafe void DisposeCommonHandleX(Selsavio.AgentCommon.CommonHandleX* handle)
     {
     }
 
-    internal static unsafe void DisposeCommonHandleY(GasKit.AgentCommon.CommonHandleY* handle)
+    internal static unsafe void DisposeCommonHandleY(Selsavio.AgentCommon.CommonHandleY* handle)
     {
     }
 
-    internal static unsafe void DisposeCommonHandleZ(GasKit.AgentCommon.CommonHandleZ* handle)
+    internal static unsafe void DisposeCommonHandleZ(Selsavio.AgentCommon.CommonHandleZ* handle)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbsFlagsBit0Set(GasKit.GkTypes.GkDbsRecord.CFlags* flags)
+    internal static unsafe bool IsDbsFlagsBit0Set(Selsavio.GkTypes.GkDbsRecord.CFlags* flags)
     {
       return (*(int*) flags & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbsFlagsBit1Set(GasKit.GkTypes.GkDbsRecord.CFlags* flags)
+    internal static unsafe bool IsDbsFlagsBit1Set(Selsavio.GkTypes.GkDbsRecord.CFlags* flags)
     {
       return (*(int*) flags >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbsFlagsBit3Set(GasKit.GkTypes.GkDbsRecord.CFlags* flags)
+    internal static unsafe bool IsDbsFlagsBit3Set(Selsavio.GkTypes.GkDbsRecord.CFlags* flags)
     {
       return (*(int*) flags >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbaFlagsBit0Set(GasKit.GkTypes.GkDbaRecord.CFlags* flags)
+    internal static unsafe bool IsDbaFlagsBit0Set(Selsavio.GkTypes.GkDbaRecord.CFlags* flags)
     {
       return (*(int*) flags & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbaFlagsBit1Set(GasKit.GkTypes.GkDbaRecord.CFlags* flags)
+    internal static unsafe bool IsDbaFlagsBit1Set(Selsavio.GkTypes.GkDbaRecord.CFlags* flags)
     {
       return (*(int*) flags >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbaFlagsBit3Set(GasKit.GkTypes.GkDbaRecord.CFlags* flags)
+    internal static unsafe bool IsDbaFlagsBit3Set(Selsavio.GkTypes.GkDbaRecord.CFlags* flags)
     {
       return (*(int*) flags >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDblFlagsBit0Set(GasKit.GkTypes.GkDblRecord.CFlags* flags)
+    internal static unsafe bool IsDblFlagsBit0Set(Selsavio.GkTypes.GkDblRecord.CFlags* flags)
     {
       return (*(int*) flags & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDblFlagsBit1Set(GasKit.GkTypes.GkDblRecord.CFlags* flags)
+    internal static unsafe bool IsDblFlagsBit1Set(Selsavio.GkTypes.GkDblRecord.CFlags* flags)
     {
       return (*(int*) flags >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDblFlagsBit3Set(GasKit.GkTypes.GkDblRecord.CFlags* flags)
+    internal static unsafe bool IsDblFlagsBit3Set(Selsavio.GkTypes.GkDblRecord.CFlags* flags)
     {
       return (*(int*) flags >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbgFlagsBit0Set(GasKit.GkTypes.GkDbgRecord.CFlags* flags)
+    internal static unsafe bool IsDbgFlagsBit0Set(Selsavio.GkTypes.GkDbgRecord.CFlags* flags)
     {
       return (*(int*) flags & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbgFlagsBit1Set(GasKit.GkTypes.GkDbgRecord.CFlags* flags)
+    internal static unsafe bool IsDbgFlagsBit1Set(Selsavio.GkTypes.GkDbgRecord.CFlags* flags)
     {
       return (*(int*) flags >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbgFlagsBit3Set(GasKit.GkTypes.GkDbgRecord.CFlags* flags)
+    internal static unsafe bool IsDbgFlagsBit3Set(Selsavio.GkTypes.GkDbgRecord.CFlags* flags)
     {
       return (*(int*) flags >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDawFlagsBit0Set(GasKit.GkTypes.GkDawRecord.CFlags* flags)
+    internal static unsafe bool IsDawFlagsBit0Set(Selsavio.GkTypes.GkDawRecord.CFlags* flags)
     {
       return (*(int*) flags & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDawFlagsBit1Set(GasKit.GkTypes.GkDawRecord.CFlags* flags)
+    internal static unsafe bool IsDawFlagsBit1Set(Selsavio.GkTypes.GkDawRecord.CFlags* flags)
     {
       return (*(int*) flags >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDawFlagsBit3Set(GasKit.GkTypes.GkDawRecord.CFlags* flags)
+    internal static unsafe bool IsDawFlagsBit3Set(Selsavio.GkTypes.GkDawRecord.CFlags* flags)
     {
       return (*(int*) flags >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDauFlagsBit0Set(GasKit.GkTypes.GkDauRecord.CFlags* flags)
+    internal static unsafe bool IsDauFlagsBit0Set(Selsavio.GkTypes.GkDauRecord.CFlags* flags)
     {
       return (*(int*) flags & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDauFlagsBit1Set(GasKit.GkTypes.GkDauRecord.CFlags* flags)
+    internal static unsafe bool IsDauFlagsBit1Set(Selsavio.GkTypes.GkDauRecord.CFlags* flags)
     {
       return (*(int*) flags >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDauFlagsBit3Set(GasKit.GkTypes.GkDauRecord.CFlags* flags)
+    internal static unsafe bool IsDauFlagsBit3Set(Selsavio.GkTypes.GkDauRecord.CFlags* flags)
     {
       return (*(int*) flags >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbuFlagsBit0Set(GasKit.GkTypes.MeasureFlagsBU.CFlags* flags)
+    internal static unsafe bool IsDbuFlagsBit0Set(Selsavio.GkTypes.MeasureFlagsBU.CFlags* flags)
     {
       return (*(int*) flags & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbuFlagsBit1Set(GasKit.GkTypes.MeasureFlagsBU.CFlags* flags)
+    internal static unsafe bool IsDbuFlagsBit1Set(Selsavio.GkTypes.MeasureFlagsBU.CFlags* flags)
     {
       return (*(int*) flags >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDbuFlagsBit3Set(GasKit.GkTypes.MeasureFlagsBU.CFlags* flags)
+    internal static unsafe bool IsDbuFlagsBit3Set(Selsavio.GkTypes.MeasureFlagsBU.CFlags* flags)
     {
       return (*(int*) flags >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCxzFlagsBit0Set(GasKit.GkTypes.MeasureFlagsCX.CFlags* flags)
+    internal static unsafe bool IsCxzFlagsBit0Set(Selsavio.GkTypes.MeasureFlagsCX.CFlags* flags)
     {
       return (*(int*) flags & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCxzFlagsBit1Set(GasKit.GkTypes.MeasureFlagsCX.CFlags* flags)
+    internal static unsafe bool IsCxzFlagsBit1Set(Selsavio.GkTypes.MeasureFlagsCX.CFlags* flags)
     {
       return (*(int*) flags >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCxzFlagsBit3Set(GasKit.GkTypes.MeasureFlagsCX.CFlags* flags)
+    internal static unsafe bool IsCxzFlagsBit3Set(Selsavio.GkTypes.MeasureFlagsCX.CFlags* flags)
     {
       return (*(int*) flags >> 3 & 1) != 0;
     }
@@ -513,7 +513,7 @@ internal partial class Module1
     }
 
     internal static unsafe void* DeleteFuelDecomeDocument(
-      GasKit.ISalesFuelDecomeManager.CDocumentFuelDecome* document,
+      Selsavio.ISalesFuelDecomeManager.CDocumentFuelDecome* document,
       uint flags)
     {
       Module1.DestructFuelDecomeDocument(document);
@@ -533,7 +533,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsSameMeasureKindDbw(GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* target, GasKit.GkTypes.GkDbwRecord* source)
+    internal static unsafe bool IsSameMeasureKindDbw(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* target, Selsavio.GkTypes.GkDbwRecord* source)
     {
       int same;
       int sourceBits = *(int*) ((IntPtr) source + 4);
@@ -545,17 +545,17 @@ internal partial class Module1
       return (uint) same > 0U;
     }
 
-    internal static unsafe GasKit.GkTypes.GkDbwRecord* ClearDbwValidFlag(GasKit.GkTypes.GkDbwRecord* record)
+    internal static unsafe Selsavio.GkTypes.GkDbwRecord* ClearDbwValidFlag(Selsavio.GkTypes.GkDbwRecord* record)
     {
       *(int*) ((IntPtr) record + 4) = *(int*) ((IntPtr) record + 4) & -2;
       return record;
     }
 
-    internal static unsafe GasKit.GkTypes.GkDbwRecord* AssignDbwValue(GasKit.GkTypes.GkDbwRecord* target, GasKit.GkTypes.GkDbwRecord* source)
+    internal static unsafe Selsavio.GkTypes.GkDbwRecord* AssignDbwValue(Selsavio.GkTypes.GkDbwRecord* target, Selsavio.GkTypes.GkDbwRecord* source)
     {
       if ((IntPtr) source != (IntPtr) target)
       {
-        if (!Module1.IsSameMeasureKindDbw((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*) target, source))
+        if (!Module1.IsSameMeasureKindDbw((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*) target, source))
         {
           *(int*) ((IntPtr) target + 4) = *(int*) ((IntPtr) target + 4) & -2;
         }
@@ -569,20 +569,20 @@ internal partial class Module1
       return target;
     }
 
-    internal static unsafe GasKit.GkTypes.GkDbxRecord* AssignDbxValue(GasKit.GkTypes.GkDbxRecord* target, GasKit.GkTypes.GkDbxRecord* source)
+    internal static unsafe Selsavio.GkTypes.GkDbxRecord* AssignDbxValue(Selsavio.GkTypes.GkDbxRecord* target, Selsavio.GkTypes.GkDbxRecord* source)
     {
-      Module1.AssignDbwValue((GasKit.GkTypes.GkDbwRecord*) target, (GasKit.GkTypes.GkDbwRecord*) source);
+      Module1.AssignDbwValue((Selsavio.GkTypes.GkDbwRecord*) target, (Selsavio.GkTypes.GkDbwRecord*) source);
       return target;
     }
 
-    internal static unsafe GasKit.GkTypes.CIdFuelTank* AssignIdFuelTankValue(GasKit.GkTypes.CIdFuelTank* target, GasKit.GkTypes.CIdFuelTank* source)
+    internal static unsafe Selsavio.GkTypes.CIdFuelTank* AssignIdFuelTankValue(Selsavio.GkTypes.CIdFuelTank* target, Selsavio.GkTypes.CIdFuelTank* source)
     {
-      Module1.AssignDbwValue((GasKit.GkTypes.GkDbwRecord*) target, (GasKit.GkTypes.GkDbwRecord*) source);
+      Module1.AssignDbwValue((Selsavio.GkTypes.GkDbwRecord*) target, (Selsavio.GkTypes.GkDbwRecord*) source);
       return target;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsSameMeasureKindDay(GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* target, GasKit.GkTypes.GkDayRecord* source)
+    internal static unsafe bool IsSameMeasureKindDay(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* target, Selsavio.GkTypes.GkDayRecord* source)
     {
       int same;
       int sourceBits = *(int*) ((IntPtr) source + 4);
@@ -594,17 +594,17 @@ internal partial class Module1
       return (uint) same > 0U;
     }
 
-    internal static unsafe GasKit.GkTypes.GkDayRecord* ClearDayValidFlag(GasKit.GkTypes.GkDayRecord* record)
+    internal static unsafe Selsavio.GkTypes.GkDayRecord* ClearDayValidFlag(Selsavio.GkTypes.GkDayRecord* record)
     {
       *(int*) ((IntPtr) record + 4) = *(int*) ((IntPtr) record + 4) & -2;
       return record;
     }
 
-    internal static unsafe GasKit.GkTypes.GkDayRecord* AssignDayValue(GasKit.GkTypes.GkDayRecord* target, GasKit.GkTypes.GkDayRecord* source)
+    internal static unsafe Selsavio.GkTypes.GkDayRecord* AssignDayValue(Selsavio.GkTypes.GkDayRecord* target, Selsavio.GkTypes.GkDayRecord* source)
     {
       if ((IntPtr) source != (IntPtr) target)
       {
-        if (!Module1.IsSameMeasureKindDay((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*) target, source))
+        if (!Module1.IsSameMeasureKindDay((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*) target, source))
         {
           *(int*) ((IntPtr) target + 4) = *(int*) ((IntPtr) target + 4) & -2;
         }
@@ -618,20 +618,20 @@ internal partial class Module1
       return target;
     }
 
-    internal static unsafe GasKit.GkTypes.GkDazRecord* AssignDazValue(GasKit.GkTypes.GkDazRecord* target, GasKit.GkTypes.GkDazRecord* source)
+    internal static unsafe Selsavio.GkTypes.GkDazRecord* AssignDazValue(Selsavio.GkTypes.GkDazRecord* target, Selsavio.GkTypes.GkDazRecord* source)
     {
-      Module1.AssignDayValue((GasKit.GkTypes.GkDayRecord*) target, (GasKit.GkTypes.GkDayRecord*) source);
+      Module1.AssignDayValue((Selsavio.GkTypes.GkDayRecord*) target, (Selsavio.GkTypes.GkDayRecord*) source);
       return target;
     }
 
-    internal static unsafe GasKit.GkTypes.CIdFuelKind* AssignIdFuelKindValue(GasKit.GkTypes.CIdFuelKind* target, GasKit.GkTypes.CIdFuelKind* source)
+    internal static unsafe Selsavio.GkTypes.CIdFuelKind* AssignIdFuelKindValue(Selsavio.GkTypes.CIdFuelKind* target, Selsavio.GkTypes.CIdFuelKind* source)
     {
-      Module1.AssignDayValue((GasKit.GkTypes.GkDayRecord*) target, (GasKit.GkTypes.GkDayRecord*) source);
+      Module1.AssignDayValue((Selsavio.GkTypes.GkDayRecord*) target, (Selsavio.GkTypes.GkDayRecord*) source);
       return target;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsSameMeasureKindDbi(GasKit.GkTypes.BasicDefinitions.BasicValueAlz* target, GasKit.GkTypes.DurationValue* source)
+    internal static unsafe bool IsSameMeasureKindDbi(Selsavio.GkTypes.BasicDefinitions.BasicValueAlz* target, Selsavio.GkTypes.DurationValue* source)
     {
       int same;
       int sourceBits = *(int*) ((IntPtr) source + 8);
@@ -643,16 +643,16 @@ internal partial class Module1
       return (uint) same > 0U;
     }
 
-    internal static unsafe void SetDbiValue(GasKit.GkTypes.DurationValue* value, double* Val)
+    internal static unsafe void SetDbiValue(Selsavio.GkTypes.DurationValue* value, double* Val)
     {
       *(double*) value = *Val;
     }
 
-    internal static unsafe GasKit.GkTypes.DurationValue* AssignDbiValue(GasKit.GkTypes.DurationValue* target, GasKit.GkTypes.DurationValue* source)
+    internal static unsafe Selsavio.GkTypes.DurationValue* AssignDbiValue(Selsavio.GkTypes.DurationValue* target, Selsavio.GkTypes.DurationValue* source)
     {
       if ((IntPtr) source != (IntPtr) target)
       {
-        if (!Module1.IsSameMeasureKindDbi((GasKit.GkTypes.BasicDefinitions.BasicValueAlz*) target, source))
+        if (!Module1.IsSameMeasureKindDbi((Selsavio.GkTypes.BasicDefinitions.BasicValueAlz*) target, source))
         {
           *(int*) ((IntPtr) target + 8) = *(int*) ((IntPtr) target + 8) & -2;
         }
@@ -666,26 +666,26 @@ internal partial class Module1
       return target;
     }
 
-    internal static unsafe GasKit.GkTypes.FrequencyValue* AssignDbjValue(GasKit.GkTypes.FrequencyValue* target, GasKit.GkTypes.FrequencyValue* source)
+    internal static unsafe Selsavio.GkTypes.FrequencyValue* AssignDbjValue(Selsavio.GkTypes.FrequencyValue* target, Selsavio.GkTypes.FrequencyValue* source)
     {
-      Module1.AssignDbiValue((GasKit.GkTypes.DurationValue*) target, (GasKit.GkTypes.DurationValue*) source);
+      Module1.AssignDbiValue((Selsavio.GkTypes.DurationValue*) target, (Selsavio.GkTypes.DurationValue*) source);
       return target;
     }
 
-    internal static unsafe GasKit.GkTypes.DoubleValue* AssignDbkValue(GasKit.GkTypes.DoubleValue* target, GasKit.GkTypes.DoubleValue* source)
+    internal static unsafe Selsavio.GkTypes.DoubleValue* AssignDbkValue(Selsavio.GkTypes.DoubleValue* target, Selsavio.GkTypes.DoubleValue* source)
     {
-      Module1.AssignDbiValue((GasKit.GkTypes.DurationValue*) target, (GasKit.GkTypes.DurationValue*) source);
+      Module1.AssignDbiValue((Selsavio.GkTypes.DurationValue*) target, (Selsavio.GkTypes.DurationValue*) source);
       return target;
     }
 
-    internal static unsafe GasKit.GkTypes.CTemperature* AssignTemperatureValue(GasKit.GkTypes.CTemperature* target, GasKit.GkTypes.CTemperature* source)
+    internal static unsafe Selsavio.GkTypes.CTemperature* AssignTemperatureValue(Selsavio.GkTypes.CTemperature* target, Selsavio.GkTypes.CTemperature* source)
     {
-      Module1.AssignDbiValue((GasKit.GkTypes.DurationValue*) target, (GasKit.GkTypes.DurationValue*) source);
+      Module1.AssignDbiValue((Selsavio.GkTypes.DurationValue*) target, (Selsavio.GkTypes.DurationValue*) source);
       return target;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsMeasureValueEmpty(GasKit.GkTypes.GkDbrRecord* value)
+    internal static unsafe bool IsMeasureValueEmpty(Selsavio.GkTypes.GkDbrRecord* value)
     {
       if (Module1.IsSpecialLengthKind(value, true))
         return true;
@@ -701,7 +701,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsSpecialBasicKind(GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
+    internal static unsafe bool IsSpecialBasicKind(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
     {
       int kind = *(int*) ((IntPtr) value + 8) << 14 >> 19;
       if (kind != 190 && kind != 205)
@@ -710,7 +710,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsSpecialDensityUnitKind(GasKit.GkTypes.CDensityUnit* unit)
+    internal static unsafe bool IsSpecialDensityUnitKind(Selsavio.GkTypes.CDensityUnit* unit)
     {
       int kind = *(int*) ((IntPtr) unit + 8) << 14 >> 19;
       if (kind != 190 && kind != 205)
@@ -719,25 +719,25 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsBasicKindA(GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
+    internal static unsafe bool IsBasicKindA(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
     {
       return (*(int*) ((IntPtr) value + 8) & 2147221504) == 52690944;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsBasicKindB(GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
+    internal static unsafe bool IsBasicKindB(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
     {
       return (*(int*) ((IntPtr) value + 8) & 2147221504) == 52953088;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsBasicKindC(GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
+    internal static unsafe bool IsBasicKindC(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
     {
       return (*(int*) ((IntPtr) value + 8) & 2147221504) == 54525952;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsAllowedDensityUnitKind(GasKit.GkTypes.CDensityUnit* unit)
+    internal static unsafe bool IsAllowedDensityUnitKind(Selsavio.GkTypes.CDensityUnit* unit)
     {
       int kind = *(int*) ((IntPtr) unit + 8) << 1 >> 19;
       if (kind != 201 && kind != 202 && kind != 208)
@@ -746,9 +746,9 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool CanAssignMeasureValueDensity(GasKit.GkTypes.GkDbrRecord* target, GasKit.GkTypes.GkDbrRecord* source)
+    internal static unsafe bool CanAssignMeasureValueDensity(Selsavio.GkTypes.GkDbrRecord* target, Selsavio.GkTypes.GkDbrRecord* source)
     {
-      if (Module1.IsSpecialMeasureKind4(*(int*) ((IntPtr) source + 8) << 14 >> 19) && Module1.IsAllowedDensityUnitKind((GasKit.GkTypes.CDensityUnit*) source))
+      if (Module1.IsSpecialMeasureKind4(*(int*) ((IntPtr) source + 8) << 14 >> 19) && Module1.IsAllowedDensityUnitKind((Selsavio.GkTypes.CDensityUnit*) source))
       {
         if (!Module1.IsSpecialLengthKind(target, true) && *(int*) ((IntPtr) target + 8) << 14 >> 19 != *(int*) ((IntPtr) source + 8) << 14 >> 19)
           return false;
@@ -760,33 +760,33 @@ internal partial class Module1
       return false;
     }
 
-    internal static unsafe double GetMeasureValueP(GasKit.GkTypes.GkDbpRecord* value)
+    internal static unsafe double GetMeasureValueP(Selsavio.GkTypes.GkDbpRecord* value)
     {
       return *(double*) value;
     }
 
-    internal static unsafe GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* AssignBasicValueDbn(
-      GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* target,
-      GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* source)
+    internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* AssignBasicValueDbn(
+      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* target,
+      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* source)
     {
       *(double*) target = *(double*) source;
-      GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* flags = (GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord*) ((IntPtr) source + 8);
+      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* flags = (Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord*) ((IntPtr) source + 8);
       *(int*) ((IntPtr) target + 8) = *(int*) flags;
       return target;
     }
 
-    internal static unsafe GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* AssignBasicValueDbo(
-      GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* target,
-      GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* source)
+    internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* AssignBasicValueDbo(
+      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* target,
+      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* source)
     {
       *(double*) target = *(double*) source;
-      GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* flags = (GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord*) ((IntPtr) source + 8);
+      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* flags = (Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord*) ((IntPtr) source + 8);
       *(int*) ((IntPtr) target + 8) = *(int*) flags;
       return target;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsSameBasicValueAsMeasureP(GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* target, GasKit.GkTypes.GkDbpRecord* source)
+    internal static unsafe bool IsSameBasicValueAsMeasureP(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* target, Selsavio.GkTypes.GkDbpRecord* source)
     {
       int same;
       int sourceBits = *(int*) ((IntPtr) source + 8);
@@ -798,21 +798,21 @@ internal partial class Module1
       return (uint) same > 0U;
     }
 
-    internal static unsafe void SetBasicValueDbn(GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* value, double* Val)
+    internal static unsafe void SetBasicValueDbn(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* value, double* Val)
     {
       *(double*) value = *Val;
     }
 
-    internal static unsafe void SetMeasureValueP(GasKit.GkTypes.GkDbpRecord* value, double* Val)
+    internal static unsafe void SetMeasureValueP(Selsavio.GkTypes.GkDbpRecord* value, double* Val)
     {
       *(double*) value = *Val;
     }
 
-    internal static unsafe GasKit.GkTypes.GkDbpRecord* AssignMeasureValueP(GasKit.GkTypes.GkDbpRecord* target, GasKit.GkTypes.GkDbpRecord* source)
+    internal static unsafe Selsavio.GkTypes.GkDbpRecord* AssignMeasureValueP(Selsavio.GkTypes.GkDbpRecord* target, Selsavio.GkTypes.GkDbpRecord* source)
     {
       if ((IntPtr) source != (IntPtr) target)
       {
-        if (!Module1.IsSameBasicValueAsMeasureP((GasKit.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord*) target, source))
+        if (!Module1.IsSameBasicValueAsMeasureP((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord*) target, source))
         {
           *(int*) ((IntPtr) target + 8) = *(int*) ((IntPtr) target + 8) & -2;
         }

@@ -11,28 +11,17 @@ internal partial class Module1
 		return 2;
 	}
 
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetZeroMeasureKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetZeroMeasureKind()
 	{
-		return GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind.eUndefined;
+		return Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind.eUndefined;
 	}
 
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetLargeMeasureKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetLargeMeasureKind()
 	{
-		return GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind.eArea;
+		return Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind.eArea;
 	}
 
-	internal static unsafe GasKit.GkTypes.DecimalValue* ClearDecimalValue(GasKit.GkTypes.DecimalValue* self)
-	{
-		*(double*)self = 0.0;
-		*(int*)((nint)self + 8) = 0;
-		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -11 | 20;
-		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -258817 | 3296;
-		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2147221505;
-		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2;
-		return self;
-	}
-
-	internal static unsafe GasKit.GkTypes.CLevel* ClearMeasureLevel(GasKit.GkTypes.CLevel* self)
+	internal static unsafe Selsavio.GkTypes.DecimalValue* ClearDecimalValue(Selsavio.GkTypes.DecimalValue* self)
 	{
 		*(double*)self = 0.0;
 		*(int*)((nint)self + 8) = 0;
@@ -43,7 +32,18 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe GasKit.GkTypes.GkDbwRecord* InitMeasureKindPair(GasKit.GkTypes.GkDbwRecord* self, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.CLevel* ClearMeasureLevel(Selsavio.GkTypes.CLevel* self)
+	{
+		*(double*)self = 0.0;
+		*(int*)((nint)self + 8) = 0;
+		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -11 | 20;
+		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -258817 | 3296;
+		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2147221505;
+		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2;
+		return self;
+	}
+
+	internal static unsafe Selsavio.GkTypes.GkDbwRecord* InitMeasureKindPair(Selsavio.GkTypes.GkDbwRecord* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -52,7 +52,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe GasKit.GkTypes.GkDbxRecord* InitMeasureKinds(GasKit.GkTypes.GkDbxRecord* self, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal static unsafe Selsavio.GkTypes.GkDbxRecord* InitMeasureKinds(Selsavio.GkTypes.GkDbxRecord* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -63,30 +63,30 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetIdMeasureKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetIdMeasureKind()
 	{
-		return GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind.eLitre;
+		return Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind.eLitre;
 	}
 
-	internal static unsafe void AssignRawValue(GasKit.GkTypes.GkDbwRecord* self, uint* Val)
+	internal static unsafe void AssignRawValue(Selsavio.GkTypes.GkDbwRecord* self, uint* Val)
 	{
 		*(int*)self = *(int*)Val;
 	}
 
-	internal static unsafe void SetFlagBit(GasKit.GkTypes.GkDbwRecord* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+	internal static unsafe void SetFlagBit(Selsavio.GkTypes.GkDbwRecord* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 	{
 		int bit = (fState ? 1 : 0);
 		*(int*)((nint)self + 4) = *(int*)((nint)self + 4) ^ (*(int*)((nint)self + 4) ^ bit) & 1;
 	}
 
-	internal static unsafe GasKit.GkTypes.GkDbxRecord* ResetMeasureValue(GasKit.GkTypes.GkDbxRecord* self)
+	internal static unsafe Selsavio.GkTypes.GkDbxRecord* ResetMeasureValue(Selsavio.GkTypes.GkDbxRecord* self)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = *(int*)((nint)self + 4) & -2;
 		return self;
 	}
 
-	internal static unsafe GasKit.GkTypes.GkDbxRecord* SetValueChecked(GasKit.GkTypes.GkDbxRecord* self, uint Val)
+	internal static unsafe Selsavio.GkTypes.GkDbxRecord* SetValueChecked(Selsavio.GkTypes.GkDbxRecord* self, uint Val)
 	{
 		if (Val != 0 && *(int*)((nint)self + 4) << 18 >> 19 is not (0 or 1001))
 		{
@@ -99,12 +99,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void SetFuelTankValue(GasKit.GkTypes.CIdFuelTank* self, uint Val)
+	internal static unsafe void SetFuelTankValue(Selsavio.GkTypes.CIdFuelTank* self, uint Val)
 	{
-		SetValueChecked((GasKit.GkTypes.GkDbxRecord*)self, Val);
+		SetValueChecked((Selsavio.GkTypes.GkDbxRecord*)self, Val);
 	}
 
-	internal static unsafe GasKit.GkTypes.CIdFuelTank* InitFuelTank(GasKit.GkTypes.CIdFuelTank* self, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdFuelTank* InitFuelTank(Selsavio.GkTypes.CIdFuelTank* self, uint Val)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -112,74 +112,51 @@ internal partial class Module1
 		*(int*)((nint)self + 4) = *(int*)((nint)self + 4) & -134201345;
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = *(int*)((nint)self + 4) & -2;
-		SetValueChecked((GasKit.GkTypes.GkDbxRecord*)self, Val);
+		SetValueChecked((Selsavio.GkTypes.GkDbxRecord*)self, Val);
 		return self;
 	}
 
-	internal static unsafe GasKit.ISalesFuelDecomeManager.CDocumentFuelDecome* CopyFuelDecomeDocument(GasKit.ISalesFuelDecomeManager.CDocumentFuelDecome* target, GasKit.ISalesFuelDecomeManager.CDocumentFuelDecome* source)
+	internal static unsafe Selsavio.ISalesFuelDecomeManager.CDocumentFuelDecome* CopyFuelDecomeDocument(Selsavio.ISalesFuelDecomeManager.CDocumentFuelDecome* target, Selsavio.ISalesFuelDecomeManager.CDocumentFuelDecome* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = null;
 				}
 				ReleaseHolder(targetHolder);
 			}
 		}
-		AssignAlvKey((GasKit.GkTypes.DepartmentsPartA*)((nint)target + 4), (GasKit.GkTypes.DepartmentsPartA*)((nint)source + 4));
-		AssignKey((GasKit.GkTypes.DepartmentsPartB*)((nint)target + 16), (GasKit.GkTypes.DepartmentsPartB*)((nint)source + 16));
+		AssignAlvKey((Selsavio.GkTypes.DepartmentsPartA*)((nint)target + 4), (Selsavio.GkTypes.DepartmentsPartA*)((nint)source + 4));
+		AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((nint)target + 16), (Selsavio.GkTypes.DepartmentsPartB*)((nint)source + 16));
 		return target;
 	}
 
-	internal static unsafe GasKit.fqk* AssignFqkPtr(GasKit.fqk* target, GasKit.fqk* source)
+	internal static unsafe Selsavio.fqk* AssignFqkPtr(Selsavio.fqk* target, Selsavio.fqk* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = null;
-				}
-				ReleaseHolder(targetHolder);
-			}
-		}
-		return target;
-	}
-
-	internal static unsafe GasKit.fpp* AssignFppPtr(GasKit.fpp* target, GasKit.fpp* source)
-	{
-		if ((nint)source != (nint)target)
-		{
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target;
-			if ((nint)sourceHolder != (nint)targetHolder)
-			{
-				if (sourceHolder != null)
-				{
-					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
-				}
-				else
-				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = null;
 				}
 				ReleaseHolder(targetHolder);
 			}
@@ -187,22 +164,22 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe GasKit.fql* AssignFqlPtr(GasKit.fql* target, GasKit.fql* source)
+	internal static unsafe Selsavio.fpp* AssignFppPtr(Selsavio.fpp* target, Selsavio.fpp* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = null;
 				}
 				ReleaseHolder(targetHolder);
 			}
@@ -210,22 +187,22 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe GasKit.SharedPtr.fqm* AssignFqmPtr(GasKit.SharedPtr.fqm* target, GasKit.SharedPtr.fqm* source)
+	internal static unsafe Selsavio.fql* AssignFqlPtr(Selsavio.fql* target, Selsavio.fql* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = null;
 				}
 				ReleaseHolder(targetHolder);
 			}
@@ -233,22 +210,45 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe GasKit.SharedPtr._SharedPtr_Impl.fqa* AssignFqaPtr(GasKit.SharedPtr._SharedPtr_Impl.fqa* target, GasKit.SharedPtr._SharedPtr_Impl.fqa* source)
+	internal static unsafe Selsavio.SharedPtr.fqm* AssignFqmPtr(Selsavio.SharedPtr.fqm* target, Selsavio.SharedPtr.fqm* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = null;
+				}
+				ReleaseHolder(targetHolder);
+			}
+		}
+		return target;
+	}
+
+	internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.fqa* AssignFqaPtr(Selsavio.SharedPtr._SharedPtr_Impl.fqa* target, Selsavio.SharedPtr._SharedPtr_Impl.fqa* source)
+	{
+		if ((nint)source != (nint)target)
+		{
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target;
+			if ((nint)sourceHolder != (nint)targetHolder)
+			{
+				if (sourceHolder != null)
+				{
+					aohl((int*)sourceHolder);
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+				}
+				else
+				{
+					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = null;
 				}
 				ReleaseHolder(targetHolder);
 			}
@@ -267,94 +267,94 @@ internal partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe GasKit.fql* MoveAssignFqlPtr(GasKit.fql* target, GasKit.fql* source)
+	internal static unsafe Selsavio.fql* MoveAssignFqlPtr(Selsavio.fql* target, Selsavio.fql* source)
 	{
 		*(int*)target = 0;
-		GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
+		Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
 		if (sourceHolder != null)
 		{
 			aohl((int*)sourceHolder);
-			*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+			*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 			ReleaseHolder(null);
 		}
 		return target;
 	}
 
-	internal static unsafe void ReleaseFql(GasKit.fql* pointer)
+	internal static unsafe void ReleaseFql(Selsavio.fql* pointer)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.fqb* holder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)pointer;
+		Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)pointer;
 		*(int*)pointer = 0;
 		ReleaseHolder(holder);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe GasKit.SharedPtr.fqm* MoveAssignFqmPtr(GasKit.SharedPtr.fqm* target, GasKit.SharedPtr.fqm* source)
+	internal static unsafe Selsavio.SharedPtr.fqm* MoveAssignFqmPtr(Selsavio.SharedPtr.fqm* target, Selsavio.SharedPtr.fqm* source)
 	{
 		*(int*)target = 0;
-		GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
+		Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
 		if (sourceHolder != null)
 		{
 			aohl((int*)sourceHolder);
-			*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+			*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 			ReleaseHolder(null);
 		}
 		return target;
 	}
 
-	internal static unsafe void ReleaseFqm(GasKit.SharedPtr.fqm* pointer)
+	internal static unsafe void ReleaseFqm(Selsavio.SharedPtr.fqm* pointer)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.fqb* holder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)pointer;
+		Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)pointer;
 		*(int*)pointer = 0;
 		ReleaseHolder(holder);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe GasKit.SharedPtr._SharedPtr_Impl.fqa* MoveAssignFqaPtr(GasKit.SharedPtr._SharedPtr_Impl.fqa* target, GasKit.SharedPtr._SharedPtr_Impl.fqa* source)
+	internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.fqa* MoveAssignFqaPtr(Selsavio.SharedPtr._SharedPtr_Impl.fqa* target, Selsavio.SharedPtr._SharedPtr_Impl.fqa* source)
 	{
 		*(int*)target = 0;
-		GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
+		Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
 		if (sourceHolder != null)
 		{
 			aohl((int*)sourceHolder);
-			*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+			*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 			ReleaseHolder(null);
 		}
 		return target;
 	}
 
-	internal static unsafe void ReleaseFqa(GasKit.SharedPtr._SharedPtr_Impl.fqa* pointer)
+	internal static unsafe void ReleaseFqa(Selsavio.SharedPtr._SharedPtr_Impl.fqa* pointer)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.fqb* holder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)pointer;
+		Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)pointer;
 		*(int*)pointer = 0;
 		ReleaseHolder(holder);
 	}
 
-	internal static unsafe void CopyAssignFqaPtr(GasKit.SharedPtr._SharedPtr_Impl.fqa* target, GasKit.SharedPtr._SharedPtr_Impl.fqa* source)
+	internal static unsafe void CopyAssignFqaPtr(Selsavio.SharedPtr._SharedPtr_Impl.fqa* target, Selsavio.SharedPtr._SharedPtr_Impl.fqa* source)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)source;
-		GasKit.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target;
+		Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
+		Selsavio.SharedPtr._SharedPtr_Impl.fqb* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target;
 		if ((nint)sourceHolder != (nint)targetHolder)
 		{
 			if (sourceHolder != null)
 			{
 				aohl((int*)sourceHolder);
-				*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
+				*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 			}
 			else
 			{
-				*(GasKit.SharedPtr._SharedPtr_Impl.fqb**)target = null;
+				*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = null;
 			}
 			ReleaseHolder(targetHolder);
 		}
 	}
 
-	internal static unsafe void AddRefHolder(GasKit.SharedPtr._SharedPtr_Impl.fqb* holder)
+	internal static unsafe void AddRefHolder(Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder)
 	{
 		aohl((int*)holder);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool ReleaseHolder(GasKit.SharedPtr._SharedPtr_Impl.fqb* pHolder)
+	internal static unsafe bool ReleaseHolder(Selsavio.SharedPtr._SharedPtr_Impl.fqb* pHolder)
 	{
 		if (pHolder == null)
 		{
@@ -362,7 +362,7 @@ internal partial class Module1
 		}
 		if (aohk((int*)pHolder) == 0)
 		{
-			GasKit.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* payload = (GasKit.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)pHolder + 8);
+			Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* payload = (Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)pHolder + 8);
 			if (payload != null)
 			{
 				rxx(payload);
@@ -373,28 +373,28 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe void ClearDecomeDocumentStruct(GasKit.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* _P)
+	internal static unsafe void ClearDecomeDocumentStruct(Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* _P)
 	{
 	}
 
-	internal static unsafe GasKit.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* GetHolderPayload(GasKit.SharedPtr._SharedPtr_Impl.fqb* holder)
+	internal static unsafe Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* GetHolderPayload(Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder)
 	{
 		nint result = ((aohk((int*)holder) == 0) ? ((nint)holder + 8) : ((nint)0));
-		return (GasKit.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)result;
+		return (Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)result;
 	}
 
-	internal static unsafe void DestroyHolder(GasKit.SharedPtr._SharedPtr_Impl.fqb* pMy)
+	internal static unsafe void DestroyHolder(Selsavio.SharedPtr._SharedPtr_Impl.fqb* pMy)
 	{
 		if (pMy != null)
 		{
-			rxx((GasKit.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)pMy + 8));
+			rxx((Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)pMy + 8));
 		}
 		DeallocateSized(pMy, 208u);
 	}
 
-	internal static unsafe void* DeleteHolderWithFlags(GasKit.SharedPtr._SharedPtr_Impl.fqb* holder, uint flags)
+	internal static unsafe void* DeleteHolderWithFlags(Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder, uint flags)
 	{
-		rxx((GasKit.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)holder + 8));
+		rxx((Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)holder + 8));
 		if ((flags & 1) != 0)
 		{
 			delete(holder);
@@ -402,9 +402,9 @@ internal partial class Module1
 		return holder;
 	}
 
-	internal static unsafe void ResetHolderPayload(GasKit.SharedPtr._SharedPtr_Impl.fqb* holder)
+	internal static unsafe void ResetHolderPayload(Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder)
 	{
-		rxx((GasKit.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)holder + 8));
+		rxx((Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)holder + 8));
 	}
 
 	internal static uint GetDocumentStructSize3()
@@ -422,7 +422,7 @@ internal partial class Module1
 		return aohl(Addend);
 	}
 
-	internal static unsafe GasKit.GkTypes.DoubleValue* InitDoubleValue(GasKit.GkTypes.DoubleValue* self, double Value, int ValuePrecision)
+	internal static unsafe Selsavio.GkTypes.DoubleValue* InitDoubleValue(Selsavio.GkTypes.DoubleValue* self, double Value, int ValuePrecision)
 	{
 		*(double*)self = 0.0;
 		*(int*)((nint)self + 8) = 0;
@@ -430,11 +430,11 @@ internal partial class Module1
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -258785 | 3328;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2147221505;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2;
-		xev((GasKit.GkTypes.FrequencyValue*)self, Value, ValuePrecision);
+		xev((Selsavio.GkTypes.FrequencyValue*)self, Value, ValuePrecision);
 		return self;
 	}
 
-	internal static unsafe GasKit.GkTypes.CTemperature* InitTemperature(GasKit.GkTypes.CTemperature* self, double Value, int ValuePrecision)
+	internal static unsafe Selsavio.GkTypes.CTemperature* InitTemperature(Selsavio.GkTypes.CTemperature* self, double Value, int ValuePrecision)
 	{
 		*(double*)self = 0.0;
 		*(int*)((nint)self + 8) = 0;
@@ -442,11 +442,11 @@ internal partial class Module1
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -258785 | 3328;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2147221505;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2;
-		xev((GasKit.GkTypes.FrequencyValue*)self, Value, ValuePrecision);
+		xev((Selsavio.GkTypes.FrequencyValue*)self, Value, ValuePrecision);
 		return self;
 	}
 
-	internal static unsafe GasKit.GkTypes.DecimalValue* InitDecimalValue(GasKit.GkTypes.DecimalValue* self, double Value, int ValuePrecision)
+	internal static unsafe Selsavio.GkTypes.DecimalValue* InitDecimalValue(Selsavio.GkTypes.DecimalValue* self, double Value, int ValuePrecision)
 	{
 		*(double*)self = 0.0;
 		*(int*)((nint)self + 8) = 0;
@@ -454,11 +454,11 @@ internal partial class Module1
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -258817 | 3296;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2147221505;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2;
-		xew((GasKit.GkTypes.GkDbdRecord*)self, Value, ValuePrecision);
+		xew((Selsavio.GkTypes.GkDbdRecord*)self, Value, ValuePrecision);
 		return self;
 	}
 
-	internal static unsafe GasKit.GkTypes.CLevel* InitMeasureLevel(GasKit.GkTypes.CLevel* self, double Value, int ValuePrecision)
+	internal static unsafe Selsavio.GkTypes.CLevel* InitMeasureLevel(Selsavio.GkTypes.CLevel* self, double Value, int ValuePrecision)
 	{
 		*(double*)self = 0.0;
 		*(int*)((nint)self + 8) = 0;
@@ -466,56 +466,56 @@ internal partial class Module1
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -258817 | 3296;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2147221505;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2;
-		xew((GasKit.GkTypes.GkDbdRecord*)self, Value, ValuePrecision);
+		xew((Selsavio.GkTypes.GkDbdRecord*)self, Value, ValuePrecision);
 		return self;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsFuelIncomeDataValid(GasKit.ISalesFuelIncomeManager.CDocumentFuelIncome.CFuelIncomeData* data)
+	internal static unsafe bool IsFuelIncomeDataValid(Selsavio.ISalesFuelIncomeManager.CDocumentFuelIncome.CFuelIncomeData* data)
 	{
 		return !apwu(data);
 	}
 
-	internal static unsafe void ClearFrnState(GasKit.SalesManagerAgent.CTypesDef.frn* state)
+	internal static unsafe void ClearFrnState(Selsavio.SalesManagerAgent.CTypesDef.frn* state)
 	{
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasFlagBit0(GasKit.GkTypes.ValueFlags* flags)
+	internal static unsafe bool HasFlagBit0(Selsavio.GkTypes.ValueFlags* flags)
 	{
 		return (*(int*)((nint)flags + 4) & 1) != 0;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasFlagBit1(GasKit.GkTypes.ValueFlags* flags)
+	internal static unsafe bool HasFlagBit1(Selsavio.GkTypes.ValueFlags* flags)
 	{
 		return (int)((uint)*(int*)((nint)flags + 4) >> 1 & 1) != 0;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasFlagBit3(GasKit.GkTypes.ValueFlags* flags)
+	internal static unsafe bool HasFlagBit3(Selsavio.GkTypes.ValueFlags* flags)
 	{
 		return (int)((uint)*(int*)((nint)flags + 4) >> 3 & 1) != 0;
 	}
 
-	internal static unsafe void ClearFrpState(GasKit.AgentCommon.frp* state)
+	internal static unsafe void ClearFrpState(Selsavio.AgentCommon.frp* state)
 	{
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasFlagsBit0(GasKit.GkTypes.ValueFlags.CFlags* flags)
+	internal static unsafe bool HasFlagsBit0(Selsavio.GkTypes.ValueFlags.CFlags* flags)
 	{
 		return (*(int*)flags & 1) != 0;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasFlagsBit1(GasKit.GkTypes.ValueFlags.CFlags* flags)
+	internal static unsafe bool HasFlagsBit1(Selsavio.GkTypes.ValueFlags.CFlags* flags)
 	{
 		return (int)((uint)*(int*)flags >> 1 & 1) != 0;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasFlagsBit3(GasKit.GkTypes.ValueFlags.CFlags* flags)
+	internal static unsafe bool HasFlagsBit3(Selsavio.GkTypes.ValueFlags.CFlags* flags)
 	{
 		return (int)((uint)*(int*)flags >> 3 & 1) != 0;
 	}
@@ -535,7 +535,7 @@ internal partial class Module1
 		return 8u;
 	}
 
-	internal static unsafe void* DeleteFuelIncomeDocument(GasKit.ISalesFuelIncomeManager.CDocumentFuelIncome* document, uint flags)
+	internal static unsafe void* DeleteFuelIncomeDocument(Selsavio.ISalesFuelIncomeManager.CDocumentFuelIncome* document, uint flags)
 	{
 		apvn(document);
 		if ((flags & 1) != 0)
@@ -545,70 +545,47 @@ internal partial class Module1
 		return document;
 	}
 
-	internal static unsafe GasKit.ISalesFuelIncomeManager.CDocumentFuelIncome* CopyFuelIncomeDocument(GasKit.ISalesFuelIncomeManager.CDocumentFuelIncome* target, GasKit.ISalesFuelIncomeManager.CDocumentFuelIncome* source)
+	internal static unsafe Selsavio.ISalesFuelIncomeManager.CDocumentFuelIncome* CopyFuelIncomeDocument(Selsavio.ISalesFuelIncomeManager.CDocumentFuelIncome* target, Selsavio.ISalesFuelIncomeManager.CDocumentFuelIncome* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = null;
 				}
 				ReleaseFrsHolder(targetHolder);
 			}
 		}
-		AssignAlvKey((GasKit.GkTypes.DepartmentsPartA*)((nint)target + 4), (GasKit.GkTypes.DepartmentsPartA*)((nint)source + 4));
-		AssignKey((GasKit.GkTypes.DepartmentsPartB*)((nint)target + 16), (GasKit.GkTypes.DepartmentsPartB*)((nint)source + 16));
+		AssignAlvKey((Selsavio.GkTypes.DepartmentsPartA*)((nint)target + 4), (Selsavio.GkTypes.DepartmentsPartA*)((nint)source + 4));
+		AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((nint)target + 16), (Selsavio.GkTypes.DepartmentsPartB*)((nint)source + 16));
 		return target;
 	}
 
-	internal static unsafe GasKit.fsb* AssignFsbPtr(GasKit.fsb* target, GasKit.fsb* source)
+	internal static unsafe Selsavio.fsb* AssignFsbPtr(Selsavio.fsb* target, Selsavio.fsb* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = null;
-				}
-				ReleaseFrsHolder(targetHolder);
-			}
-		}
-		return target;
-	}
-
-	internal static unsafe GasKit.fro* AssignFroPtr(GasKit.fro* target, GasKit.fro* source)
-	{
-		if ((nint)source != (nint)target)
-		{
-			GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)target;
-			if ((nint)sourceHolder != (nint)targetHolder)
-			{
-				if (sourceHolder != null)
-				{
-					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
-				}
-				else
-				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = null;
 				}
 				ReleaseFrsHolder(targetHolder);
 			}
@@ -616,22 +593,22 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe GasKit.fsc* AssignFscPtr(GasKit.fsc* target, GasKit.fsc* source)
+	internal static unsafe Selsavio.fro* AssignFroPtr(Selsavio.fro* target, Selsavio.fro* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = null;
 				}
 				ReleaseFrsHolder(targetHolder);
 			}
@@ -639,22 +616,22 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe GasKit.SharedPtr.fsd* AssignFsdPtr(GasKit.SharedPtr.fsd* target, GasKit.SharedPtr.fsd* source)
+	internal static unsafe Selsavio.fsc* AssignFscPtr(Selsavio.fsc* target, Selsavio.fsc* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = null;
 				}
 				ReleaseFrsHolder(targetHolder);
 			}
@@ -662,22 +639,45 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe GasKit.SharedPtr._SharedPtr_Impl.frr* AssignFrrPtr(GasKit.SharedPtr._SharedPtr_Impl.frr* target, GasKit.SharedPtr._SharedPtr_Impl.frr* source)
+	internal static unsafe Selsavio.SharedPtr.fsd* AssignFsdPtr(Selsavio.SharedPtr.fsd* target, Selsavio.SharedPtr.fsd* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target;
 			if ((nint)sourceHolder != (nint)targetHolder)
 			{
 				if (sourceHolder != null)
 				{
 					aohl((int*)sourceHolder);
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
 				{
-					*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = null;
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = null;
+				}
+				ReleaseFrsHolder(targetHolder);
+			}
+		}
+		return target;
+	}
+
+	internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.frr* AssignFrrPtr(Selsavio.SharedPtr._SharedPtr_Impl.frr* target, Selsavio.SharedPtr._SharedPtr_Impl.frr* source)
+	{
+		if ((nint)source != (nint)target)
+		{
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target;
+			if ((nint)sourceHolder != (nint)targetHolder)
+			{
+				if (sourceHolder != null)
+				{
+					aohl((int*)sourceHolder);
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+				}
+				else
+				{
+					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = null;
 				}
 				ReleaseFrsHolder(targetHolder);
 			}
@@ -696,94 +696,94 @@ internal partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe GasKit.fsc* MoveAssignFscPtr(GasKit.fsc* target, GasKit.fsc* source)
+	internal static unsafe Selsavio.fsc* MoveAssignFscPtr(Selsavio.fsc* target, Selsavio.fsc* source)
 	{
 		*(int*)target = 0;
-		GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
+		Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
 		if (sourceHolder != null)
 		{
 			aohl((int*)sourceHolder);
-			*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+			*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 			ReleaseFrsHolder(null);
 		}
 		return target;
 	}
 
-	internal static unsafe void ReleaseFsc(GasKit.fsc* pointer)
+	internal static unsafe void ReleaseFsc(Selsavio.fsc* pointer)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.frs* holder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)pointer;
+		Selsavio.SharedPtr._SharedPtr_Impl.frs* holder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)pointer;
 		*(int*)pointer = 0;
 		ReleaseFrsHolder(holder);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe GasKit.SharedPtr.fsd* MoveAssignFsdPtr(GasKit.SharedPtr.fsd* target, GasKit.SharedPtr.fsd* source)
+	internal static unsafe Selsavio.SharedPtr.fsd* MoveAssignFsdPtr(Selsavio.SharedPtr.fsd* target, Selsavio.SharedPtr.fsd* source)
 	{
 		*(int*)target = 0;
-		GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
+		Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
 		if (sourceHolder != null)
 		{
 			aohl((int*)sourceHolder);
-			*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+			*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 			ReleaseFrsHolder(null);
 		}
 		return target;
 	}
 
-	internal static unsafe void ReleaseFsd(GasKit.SharedPtr.fsd* pointer)
+	internal static unsafe void ReleaseFsd(Selsavio.SharedPtr.fsd* pointer)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.frs* holder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)pointer;
+		Selsavio.SharedPtr._SharedPtr_Impl.frs* holder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)pointer;
 		*(int*)pointer = 0;
 		ReleaseFrsHolder(holder);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe GasKit.SharedPtr._SharedPtr_Impl.frr* MoveAssignFrrPtr(GasKit.SharedPtr._SharedPtr_Impl.frr* target, GasKit.SharedPtr._SharedPtr_Impl.frr* source)
+	internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.frr* MoveAssignFrrPtr(Selsavio.SharedPtr._SharedPtr_Impl.frr* target, Selsavio.SharedPtr._SharedPtr_Impl.frr* source)
 	{
 		*(int*)target = 0;
-		GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
+		Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
 		if (sourceHolder != null)
 		{
 			aohl((int*)sourceHolder);
-			*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+			*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 			ReleaseFrsHolder(null);
 		}
 		return target;
 	}
 
-	internal static unsafe void ReleaseFrr(GasKit.SharedPtr._SharedPtr_Impl.frr* pointer)
+	internal static unsafe void ReleaseFrr(Selsavio.SharedPtr._SharedPtr_Impl.frr* pointer)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.frs* holder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)pointer;
+		Selsavio.SharedPtr._SharedPtr_Impl.frs* holder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)pointer;
 		*(int*)pointer = 0;
 		ReleaseFrsHolder(holder);
 	}
 
-	internal static unsafe void CopyAssignFrrPtr(GasKit.SharedPtr._SharedPtr_Impl.frr* target, GasKit.SharedPtr._SharedPtr_Impl.frr* source)
+	internal static unsafe void CopyAssignFrrPtr(Selsavio.SharedPtr._SharedPtr_Impl.frr* target, Selsavio.SharedPtr._SharedPtr_Impl.frr* source)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)source;
-		GasKit.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.frs**)target;
+		Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
+		Selsavio.SharedPtr._SharedPtr_Impl.frs* targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target;
 		if ((nint)sourceHolder != (nint)targetHolder)
 		{
 			if (sourceHolder != null)
 			{
 				aohl((int*)sourceHolder);
-				*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
+				*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 			}
 			else
 			{
-				*(GasKit.SharedPtr._SharedPtr_Impl.frs**)target = null;
+				*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = null;
 			}
 			ReleaseFrsHolder(targetHolder);
 		}
 	}
 
-	internal static unsafe void AddRefFrsHolder(GasKit.SharedPtr._SharedPtr_Impl.frs* holder)
+	internal static unsafe void AddRefFrsHolder(Selsavio.SharedPtr._SharedPtr_Impl.frs* holder)
 	{
 		aohl((int*)holder);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool ReleaseFrsHolder(GasKit.SharedPtr._SharedPtr_Impl.frs* pHolder)
+	internal static unsafe bool ReleaseFrsHolder(Selsavio.SharedPtr._SharedPtr_Impl.frs* pHolder)
 	{
 		if (pHolder == null)
 		{
@@ -791,7 +791,7 @@ internal partial class Module1
 		}
 		if (aohk((int*)pHolder) == 0)
 		{
-			GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* payload = (GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)pHolder + 8);
+			Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* payload = (Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)pHolder + 8);
 			if (payload != null)
 			{
 				xhs(payload);
@@ -802,28 +802,28 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe void ClearIncomeDocumentStruct(GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* _P)
+	internal static unsafe void ClearIncomeDocumentStruct(Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* _P)
 	{
 	}
 
-	internal static unsafe GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* GetIncomeHolderPayload(GasKit.SharedPtr._SharedPtr_Impl.frs* holder)
+	internal static unsafe Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* GetIncomeHolderPayload(Selsavio.SharedPtr._SharedPtr_Impl.frs* holder)
 	{
 		nint result = ((aohk((int*)holder) == 0) ? ((nint)holder + 8) : ((nint)0));
-		return (GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)result;
+		return (Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)result;
 	}
 
-	internal static unsafe void DestroyIncomeHolder(GasKit.SharedPtr._SharedPtr_Impl.frs* pMy)
+	internal static unsafe void DestroyIncomeHolder(Selsavio.SharedPtr._SharedPtr_Impl.frs* pMy)
 	{
 		if (pMy != null)
 		{
-			xhs((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)pMy + 8));
+			xhs((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)pMy + 8));
 		}
 		DeallocateSized(pMy, 208u);
 	}
 
-	internal static unsafe void* DeleteIncomeHolderWithFlags(GasKit.SharedPtr._SharedPtr_Impl.frs* holder, uint flags)
+	internal static unsafe void* DeleteIncomeHolderWithFlags(Selsavio.SharedPtr._SharedPtr_Impl.frs* holder, uint flags)
 	{
-		xhs((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)holder + 8));
+		xhs((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)holder + 8));
 		if ((flags & 1) != 0)
 		{
 			delete(holder);
@@ -831,9 +831,9 @@ internal partial class Module1
 		return holder;
 	}
 
-	internal static unsafe void ResetIncomeHolderPayload(GasKit.SharedPtr._SharedPtr_Impl.frs* holder)
+	internal static unsafe void ResetIncomeHolderPayload(Selsavio.SharedPtr._SharedPtr_Impl.frs* holder)
 	{
-		xhs((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)holder + 8));
+		xhs((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)holder + 8));
 	}
 
 	internal static uint GetIncomeDocumentStructSize()
@@ -841,46 +841,46 @@ internal partial class Module1
 		return 208u;
 	}
 
-	internal static unsafe void ClearFseState(Collections.fse* state)
+	internal static unsafe void ClearFseState(std.fse* state)
 	{
 	}
 
-	internal static unsafe void ClearIncomeDataFlags(GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct.CFlags* flags)
+	internal static unsafe void ClearIncomeDataFlags(Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct.CFlags* flags)
 	{
 	}
 
-	internal static unsafe void ClearFrqFlags(GasKit.GkTypes.ValueFlags.CFlags* flags)
+	internal static unsafe void ClearFrqFlags(Selsavio.GkTypes.ValueFlags.CFlags* flags)
 	{
 	}
 
-	internal static unsafe void ClearFrqBuffer(GasKit.GkTypes.ValueFlags* self)
+	internal static unsafe void ClearFrqBuffer(Selsavio.GkTypes.ValueFlags* self)
 	{
-		ClearVector((Collections.ByteBufferKv*)((nint)self + 8));
+		ClearVector((std.ByteBufferKv*)((nint)self + 8));
 	}
 
-	internal static unsafe void ClearFsfBuffer(GasKit.AgentCommon.fsf* self)
+	internal static unsafe void ClearFsfBuffer(Selsavio.AgentCommon.fsf* self)
 	{
-		ClearVector((Collections.ByteBufferKv*)((nint)self + 8));
+		ClearVector((std.ByteBufferKv*)((nint)self + 8));
 	}
 
-	internal static unsafe void ClearMzBuffer(GasKit.SalesManagerAgent.CTypesDef.mz* self)
+	internal static unsafe void ClearMzBuffer(Selsavio.SalesManagerAgent.CTypesDef.mz* self)
 	{
-		ClearVector((Collections.ByteBufferKv*)((nint)self + 8));
+		ClearVector((std.ByteBufferKv*)((nint)self + 8));
 	}
 
-	internal static unsafe void ClearFsgData(Collections.fsg* data)
+	internal static unsafe void ClearFsgData(std.fsg* data)
 	{
-		xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)data + 16));
+		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)data + 16));
 	}
 
-	internal static unsafe void ClearFshData(Collections.FuelIncomeHeader* header)
+	internal static unsafe void ClearFshData(std.FuelIncomeHeader* header)
 	{
-		xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)header + 16));
+		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)header + 16));
 	}
 
-	internal static unsafe void* DeleteFshData(Collections.FuelIncomeHeader* header, uint flags)
+	internal static unsafe void* DeleteFshData(std.FuelIncomeHeader* header, uint flags)
 	{
-		xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)header + 16));
+		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)header + 16));
 		if ((flags & 1) != 0)
 		{
 			delete(header);
@@ -888,8 +888,8 @@ internal partial class Module1
 		return header;
 	}
 
-	internal static unsafe void ReleaseFshData(Collections.FuelIncomeHeader* _Ptr)
+	internal static unsafe void ReleaseFshData(std.FuelIncomeHeader* _Ptr)
 	{
-		xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)_Ptr + 16));
+		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)_Ptr + 16));
 	}
 }

@@ -1,76 +1,76 @@
 using System;
 using i32 = System.Int32;
 using float64 = System.Double;
-using GasKit;
+using Selsavio;
 using usize = System.UInt32;
 using System_temp;
-using Collections;
-using GasKit.CLog;
-using GasKit.GkTypes;
-using GasKit.GkMisc;
-using GasKit.SharedPtr;
+using std;
+using Selsavio.CLog;
+using Selsavio.GkTypes;
+using Selsavio.GkMisc;
+using Selsavio.SharedPtr;
 using VelveTo;
-using GasKit.GkDccStateMachine;
-using GasKit.Math;
-using GasKit.HwCtrlProtocols;
-using GasKit.HwCtrlDigitalProtocols;
-using GasKit.HwCtrlProtocol;
+using Selsavio.GkDccStateMachine;
+using Selsavio.Math;
+using Selsavio.HwCtrlProtocols;
+using Selsavio.HwCtrlDigitalProtocols;
+using Selsavio.HwCtrlProtocol;
 using Sales;
-using GasKit.GasolineSales;
-using GasKit.SalesManagerAgent;
+using Selsavio.GasolineSales;
+using Selsavio.SalesManagerAgent;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.RemainingFuelManager.impl;
 using VelveTo.SalesManager.DevicesDataManager.CardDataManager.DbCreditCardManager.impl;
 using VelveTo.SalesManager.DevicesDataManager.CardDataManager.DbDevicesManager.impl;
 using VelveTo.SalesManager.DevicesDataManager.CardDataManager.DbProfilesDataManager.impl;
 using VelveTo.SalesManager.DevicesDataManager.BonusProgramManager.impl;
-using GasKit.CccpEquip;
-using GasKit.SalesSystem;
-using GasKit.GkDdsSystem;
-using GasKit.Common;
-using GasKit.GkDB;
+using Selsavio.CccpEquip;
+using Selsavio.SalesSystem;
+using Selsavio.GkDdsSystem;
+using Selsavio.Common;
+using Selsavio.GkDB;
 using VelveTo.SalesManager.DevicesDataManager.DiscountsManager;
 using VelveTo.SalesManager.DevicesDataManager.DiscountsManager.DbCardsManager;
 using VelveTo.SalesManager.DevicesDataManager.DiscountsManager.DbDiscountsManager.impl;
-using GasKit.ICccpEquip;
-using GasKit.CTemperatureFloatValuesConvertor;
-using GasKit.ICTemperatureFloatValuesConvertor;
-using GasKit.ISalesFuelTankDataManager;
-using GasKit.ISalesUtils;
-using GasKit.ISalesUtilsImpl;
-using GasKit.ISalesUtils.CmdGetFuelToM3Coef07;
-using GasKit.SalesManagerAgent.CmdFuelTankDataUpdate;
-using GasKit.CSalesUtils.CFuelTankCrc16Calculator;
-using GasKit.CSalesUtils.CTableFuelDensityValuesTemperatureGrid;
-using GasKit.CSalesUtils.CTableFuelDensityValuesFuelLevelGrid;
-using GasKit.CSalesUtils.CTableFuelTankVolumeFloatLevelsGrid;
-using GasKit.CSalesUtils.CTableFuelDensityValuesTemperatureGrid._TableSector00;
-using GasKit.CSalesUtils.CTableFuelDensityValuesFuelLevelGrid._TableSector01;
-using GasKit.CSalesUtils.CTableFuelTankVolumeFloatLevelsGrid._TableSector02;
-using GasKitCli.FueltankAnalysClient;
-using GasKit.SalesManagerAgent.CmdFuelTankRequest;
+using Selsavio.ICccpEquip;
+using Selsavio.CTemperatureFloatValuesConvertor;
+using Selsavio.ICTemperatureFloatValuesConvertor;
+using static Selsavio.ISalesFuelTankDataManager;
+using Selsavio.ISalesUtils;
+using Selsavio.ISalesUtilsImpl;
+using Selsavio.ISalesUtils.CmdGetFuelToM3Coef07;
+using Selsavio.SalesManagerAgent.CmdFuelTankDataUpdate;
+using Selsavio.CSalesUtils.CFuelTankCrc16Calculator;
+using Selsavio.CSalesUtils.CTableFuelDensityValuesTemperatureGrid;
+using Selsavio.CSalesUtils.CTableFuelDensityValuesFuelLevelGrid;
+using Selsavio.CSalesUtils.CTableFuelTankVolumeFloatLevelsGrid;
+using Selsavio.CSalesUtils.CTableFuelDensityValuesTemperatureGrid._TableSector00;
+using Selsavio.CSalesUtils.CTableFuelDensityValuesFuelLevelGrid._TableSector01;
+using Selsavio.CSalesUtils.CTableFuelTankVolumeFloatLevelsGrid._TableSector02;
+using VelveTo.FueltankAnalysClient;
+using Selsavio.SalesManagerAgent.CmdFuelTankRequest;
 using VelveTo.SalesManager.DevicesDataManager.DeviceCtrlCfgManager;
-using GasKit.ISalesReports;
-using GasKit.ISalesEgaisClient;
-using GasKit.SalesManagerAgent.CmdSendSalesSnapshot;
-using GasKit.ISalesRestDataHandler;
-using GasKit.ISalesDB;
+using Selsavio.ISalesReports;
+using Selsavio.ISalesEgaisClient;
+using Selsavio.SalesManagerAgent.CmdSendSalesSnapshot;
+using Selsavio.ISalesRestDataHandler;
+using Selsavio.ISalesDB;
 using VelveTo.SalesManager.ExternalContrlManager;
-using GasKit.SalesManagerAgent.CEgaisDataManager;
-using GasKit.SalesManagerAgent.CmdSalesInventoryChanged;
-using GasKit.SalesRestDataHandler;
+using Selsavio.SalesManagerAgent.CEgaisDataManager;
+using Selsavio.SalesManagerAgent.CmdSalesInventoryChanged;
+using Selsavio.SalesRestDataHandler;
 using CCli.DccStateMachine;
-using GasKit.SalesRestDataHandler.SrdhCode;
-using GasKit.Cccp.SosDataManager;
+using Selsavio.SalesRestDataHandler.SrdhCode;
+using Selsavio.Cccp.SosDataManager;
 using System.Linq;
-using ProblemsDef = GasKit.SalesManagerAgent.CProblemsDef;
-using SharedHolder = GasKit.SharedPtr._SharedPtr_Impl.hjc;
-using SharedHandle = GasKit.SharedPtr._SharedPtr_Impl.hjb;
-using TankDataDocument = GasKit.SalesManagerAgent.CFuelTankDataDef.CSalesTankDataDocumentStruct;
-using FuelTankDocument = GasKit.ISalesFuelTankDataManager.CDocumentFuelTankData;
-using FTankStateDef = GasKit.FTankAgent.CFTankStateDef;
-using LevelMeterData = GasKit.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct;
-using LevelMeterDataCopy = GasKit.FTankAgent.CFTankStateDef.CFTankDataStruct.CFTankLevelMeterDataStruct_SpecCopy;
+using ProblemsDef = Selsavio.SalesManagerAgent.CProblemsDef;
+using SharedHolder = Selsavio.SharedPtr._SharedPtr_Impl.hjc;
+using SharedHandle = Selsavio.SharedPtr._SharedPtr_Impl.hjb;
+using TankDataDocument = Selsavio.SalesManagerAgent.CFuelTankDataDef.CSalesTankDataDocumentStruct;
+using FuelTankDocument = Selsavio.ISalesFuelTankDataManager.CDocumentFuelTankData;
+using FTankStateDef = Selsavio.FTankAgent.CFTankStateDef;
+using LevelMeterData = Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct;
+using LevelMeterDataCopy = Selsavio.FTankAgent.CFTankStateDef.CFTankDataStruct.CFTankLevelMeterDataStruct_SpecCopy;
 
 internal partial class Module1
 {
@@ -301,7 +301,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe GasKit.CSalesProblemsList.CProblem* AssignProblem(GasKit.CSalesProblemsList.CProblem* target, GasKit.CSalesProblemsList.CProblem* source)
+    internal static unsafe Selsavio.CSalesProblemsList.CProblem* AssignProblem(Selsavio.CSalesProblemsList.CProblem* target, Selsavio.CSalesProblemsList.CProblem* source)
     {
         int* to = (int*)target;
         int* from = (int*)source;
@@ -311,7 +311,7 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void* DeleteProblemsList(GasKit.CSalesProblemsList* list, uint flags)
+    internal static unsafe void* DeleteProblemsList(Selsavio.CSalesProblemsList* list, uint flags)
     {
         aqlq(list);
         return DeleteWhenFlagged(list, flags);
@@ -344,8 +344,8 @@ internal partial class Module1
         {
             AssignHolderSlot(target, source);
         }
-        AssignAlvKey((GasKit.GkTypes.DepartmentsPartA*)((byte*)target + 4), (GasKit.GkTypes.DepartmentsPartA*)((byte*)source + 4));
-        AssignKey((GasKit.GkTypes.DepartmentsPartB*)((byte*)target + 16), (GasKit.GkTypes.DepartmentsPartB*)((byte*)source + 16));
+        AssignAlvKey((Selsavio.GkTypes.DepartmentsPartA*)((byte*)target + 4), (Selsavio.GkTypes.DepartmentsPartA*)((byte*)source + 4));
+        AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((byte*)target + 16), (Selsavio.GkTypes.DepartmentsPartB*)((byte*)source + 16));
         return target;
     }
 
@@ -370,7 +370,7 @@ internal partial class Module1
         ReleaseSharedPointerHolder(current);
     }
 
-    internal static unsafe GasKit.hjt* AssignSharedPointerSlotA(GasKit.hjt* target, GasKit.hjt* source)
+    internal static unsafe Selsavio.hjt* AssignSharedPointerSlotA(Selsavio.hjt* target, Selsavio.hjt* source)
     {
         if (source != target)
         {
@@ -379,7 +379,7 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.hja* AssignSharedPointerSlotB(GasKit.hja* target, GasKit.hja* source)
+    internal static unsafe Selsavio.hja* AssignSharedPointerSlotB(Selsavio.hja* target, Selsavio.hja* source)
     {
         if (source != target)
         {
@@ -388,7 +388,7 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.hju* AssignSharedPointerSlotC(GasKit.hju* target, GasKit.hju* source)
+    internal static unsafe Selsavio.hju* AssignSharedPointerSlotC(Selsavio.hju* target, Selsavio.hju* source)
     {
         if (source != target)
         {
@@ -397,7 +397,7 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.SharedPtr.hjv* AssignSharedPointerSlotD(GasKit.SharedPtr.hjv* target, GasKit.SharedPtr.hjv* source)
+    internal static unsafe Selsavio.SharedPtr.hjv* AssignSharedPointerSlotD(Selsavio.SharedPtr.hjv* target, Selsavio.SharedPtr.hjv* source)
     {
         if (source != target)
         {
@@ -498,7 +498,7 @@ internal partial class Module1
         return TankDataDocumentHolderSize;
     }
 
-    internal static unsafe void DestroyStdHjwObject(Collections.hjw* value)
+    internal static unsafe void DestroyStdHjwObject(std.hjw* value)
     {
     }
 
@@ -506,31 +506,31 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyStdHjxObject(Collections.hjx* value)
+    internal static unsafe void DestroyStdHjxObject(std.hjx* value)
     {
     }
 
-    internal static unsafe void DestroyGkHjyObject(GasKit.GkTypes.FlagRecordEpsilon* record)
+    internal static unsafe void DestroyGkHjyObject(Selsavio.GkTypes.FlagRecordEpsilon* record)
     {
     }
 
-    internal static unsafe void DestroyGkHjzObject(GasKit.GkTypes.FlagRecordDelta* record)
+    internal static unsafe void DestroyGkHjzObject(Selsavio.GkTypes.FlagRecordDelta* record)
     {
     }
 
-    internal static unsafe void DestroyIdFuelLevelMeter(GasKit.GkTypes.CIdFuelLevelMeter* meterId)
+    internal static unsafe void DestroyIdFuelLevelMeter(Selsavio.GkTypes.CIdFuelLevelMeter* meterId)
     {
     }
 
-    internal static unsafe void DestroyGkHkaObject(GasKit.GkTypes.BlockRecord* record)
+    internal static unsafe void DestroyGkHkaObject(Selsavio.GkTypes.BlockRecord* record)
     {
     }
 
-    internal static unsafe void DestroyGkHkbObject(GasKit.GkTypes.FuelLevelMeterCore* meter)
+    internal static unsafe void DestroyGkHkbObject(Selsavio.GkTypes.FuelLevelMeterCore* meter)
     {
     }
 
-    internal static unsafe void DestroyNumFuelLevelMeter(GasKit.GkTypes.CNumFuelLevelMeter* meterNumber)
+    internal static unsafe void DestroyNumFuelLevelMeter(Selsavio.GkTypes.CNumFuelLevelMeter* meterNumber)
     {
     }
 
@@ -538,19 +538,19 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyStdHkcObject(Collections.SessionRecordVector* records)
+    internal static unsafe void DestroyStdHkcObject(std.SessionRecordVector* records)
     {
     }
 
-    internal static unsafe void DestroyGkHkdObject(GasKit.GkTypes.KeyDescriptor* key)
+    internal static unsafe void DestroyGkHkdObject(Selsavio.GkTypes.KeyDescriptor* key)
     {
     }
 
-    internal static unsafe void DestroyGkHkeObject(GasKit.GkTypes.hke* value)
+    internal static unsafe void DestroyGkHkeObject(Selsavio.GkTypes.hke* value)
     {
     }
 
-    internal static unsafe void DestroyNumFuelLmSensor(GasKit.GkTypes.CNumFuelLmSensor* sensorNumber)
+    internal static unsafe void DestroyNumFuelLmSensor(Selsavio.GkTypes.CNumFuelLmSensor* sensorNumber)
     {
     }
 
@@ -562,49 +562,49 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyStdHkfObject(Collections.hkf* value)
+    internal static unsafe void DestroyStdHkfObject(std.hkf* value)
     {
     }
 
-    internal static unsafe void DestroyStdHkgObject(Collections.ElemHkg* element)
+    internal static unsafe void DestroyStdHkgObject(std.ElemHkg* element)
     {
     }
 
-    internal static unsafe void* DeleteStdHkgObject(Collections.ElemHkg* element, uint flags)
+    internal static unsafe void* DeleteStdHkgObject(std.ElemHkg* element, uint flags)
     {
         return DeleteWhenFlagged(element, flags);
     }
 
-    internal static unsafe void ReleaseStdHkgPointer(Collections.ElemHkg* element)
+    internal static unsafe void ReleaseStdHkgPointer(std.ElemHkg* element)
     {
     }
 
-    internal static unsafe void ConstructStdHkgAllocator(Collections.NativeComparable* allocator, Collections.ElemHkg* element)
+    internal static unsafe void ConstructStdHkgAllocator(std.NativeComparable* allocator, std.ElemHkg* element)
     {
     }
 
-    internal static unsafe void DestroyStdHkgAllocator(Collections.NativeComparable* allocator, Collections.ElemHkg* destination)
+    internal static unsafe void DestroyStdHkgAllocator(std.NativeComparable* allocator, std.ElemHkg* destination)
     {
     }
 
-    internal static unsafe void DestroyStdHkgRange(Collections.ElemHkg* first, Collections.ElemHkg* last, Collections.NativeComparable* allocator, Collections._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyStdHkgRange(std.ElemHkg* first, std.ElemHkg* last, std.NativeComparable* allocator, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
-    internal static unsafe Collections._Nonscalar_ptr_iterator_tag GetStdHkgIteratorTag(Collections.ElemHkg* first, Collections.ElemHkg* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag GetStdHkgIteratorTag(std.ElemHkg* first, std.ElemHkg* last)
     {
-        return default(Collections._Nonscalar_ptr_iterator_tag);
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void DestroyStdHkgRangeSimple(Collections.ElemHkg* first, Collections.ElemHkg* last, Collections.NativeComparable* allocator)
-    {
-    }
-
-    internal static unsafe void AssignStdHkgRange(Collections.SessionRecordVectorTraits* vector, Collections.ElemHkg* first, Collections.ElemHkg* last)
+    internal static unsafe void DestroyStdHkgRangeSimple(std.ElemHkg* first, std.ElemHkg* last, std.NativeComparable* allocator)
     {
     }
 
-    internal static unsafe void DeallocateStdHkgBuffer(Collections.NativeComparable* allocator, Collections.ElemHkg* buffer, uint count)
+    internal static unsafe void AssignStdHkgRange(std.SessionRecordVectorTraits* vector, std.ElemHkg* first, std.ElemHkg* last)
+    {
+    }
+
+    internal static unsafe void DeallocateStdHkgBuffer(std.NativeComparable* allocator, std.ElemHkg* buffer, uint count)
     {
         delete(buffer);
     }
@@ -615,7 +615,7 @@ internal partial class Module1
         void** slots = (void**)vector;
         if (slots[0] != null)
         {
-            aogi((Collections._Container_base0*)vector);
+            aogi((std._Container_base0*)vector);
             delete(slots[0]);
         }
         slots[0] = null;
@@ -623,17 +623,17 @@ internal partial class Module1
         slots[2] = null;
     }
 
-    internal static unsafe void ClearStdHkjContainer(Collections.SessionRecordVectorTraits* vector)
+    internal static unsafe void ClearStdHkjContainer(std.SessionRecordVectorTraits* vector)
     {
         ResetVectorStorage(vector);
     }
 
-    internal static unsafe void ResetStdHkjContainer(Collections.SessionRecordVectorTraits* vector)
+    internal static unsafe void ResetStdHkjContainer(std.SessionRecordVectorTraits* vector)
     {
         ResetVectorStorage(vector);
     }
 
-    internal static unsafe void ResetGkMiscContainer(GasKit.GkMisc.hkk* vector)
+    internal static unsafe void ResetGkMiscContainer(Selsavio.GkMisc.hkk* vector)
     {
         ResetVectorStorage(vector);
     }
@@ -648,28 +648,28 @@ internal partial class Module1
         zwq((LevelMeterData*)levelMeter);
     }
 
-    internal static unsafe void DestroyStdHklLevelMeter(Collections.hkl* node)
+    internal static unsafe void DestroyStdHklLevelMeter(std.hkl* node)
     {
         zwq(LevelMeterOf(node));
     }
 
-    internal static unsafe void DestroyStdHkmLevelMeter(Collections.ElemHkm* node)
+    internal static unsafe void DestroyStdHkmLevelMeter(std.ElemHkm* node)
     {
         zwq(LevelMeterOf(node));
     }
 
-    internal static unsafe void* DeleteStdHkmLevelMeter(Collections.ElemHkm* node, uint flags)
+    internal static unsafe void* DeleteStdHkmLevelMeter(std.ElemHkm* node, uint flags)
     {
         zwq(LevelMeterOf(node));
         return DeleteWhenFlagged(node, flags);
     }
 
-    internal static unsafe void ReleaseStdHkmLevelMeter(Collections.ElemHkm* node)
+    internal static unsafe void ReleaseStdHkmLevelMeter(std.ElemHkm* node)
     {
         zwq(LevelMeterOf(node));
     }
 
-    internal static unsafe void AssignStdHknLevelMeter(Collections.NativeEquatable* allocator, Collections.ElemHkm* node)
+    internal static unsafe void AssignStdHknLevelMeter(std.NativeEquatable* allocator, std.ElemHkm* node)
     {
         zwq(LevelMeterOf(node));
     }

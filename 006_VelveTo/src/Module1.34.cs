@@ -2,14 +2,14 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Collections;
-using GasKit;
-using GasKit.Cfg;
-using GasKit.GkTypes;
+using std;
+using Selsavio;
+using Selsavio.Cfg;
+using Selsavio.GkTypes;
 
 internal partial class Module1
 {
-    [DllImport("", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    [DllImport("QuateVelCli.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "HasShiftData", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* pointer);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
@@ -268,12 +268,12 @@ internal partial class Module1
         return default(_Nonscalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void DestroySoundEffect(NativeRecord03* allocator, GasKit.Cfg.CConfigSoundEffect* _Ptr)
+    internal static unsafe void DestroySoundEffect(NativeRecord03* allocator, Selsavio.Cfg.CConfigSoundEffect* _Ptr)
     {
-        GasKit.CStr* name;
-        GasKit.CStr* capacity;
-        name = (GasKit.CStr*)((nint)_Ptr + 12);
-        capacity = (GasKit.CStr*)((nint)name + 20);
+        Selsavio.CStr* name;
+        Selsavio.CStr* capacity;
+        name = (Selsavio.CStr*)((nint)_Ptr + 12);
+        capacity = (Selsavio.CStr*)((nint)name + 20);
         if (8u <= *(uint*)capacity)
         {
             delete((void*)*(int*)name);
@@ -284,12 +284,12 @@ internal partial class Module1
         *(short*)name = 0;
     }
 
-    internal static unsafe void DestroyPayType(NativeRecord04* allocator, GasKit.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Ptr)
+    internal static unsafe void DestroyPayType(NativeRecord04* allocator, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Ptr)
     {
-        GasKit.CStr* name;
-        GasKit.CStr* capacity;
-        name = (GasKit.CStr*)((nint)_Ptr + 8);
-        capacity = (GasKit.CStr*)((nint)name + 20);
+        Selsavio.CStr* name;
+        Selsavio.CStr* capacity;
+        name = (Selsavio.CStr*)((nint)_Ptr + 8);
+        capacity = (Selsavio.CStr*)((nint)name + 20);
         if (8u <= *(uint*)capacity)
         {
             delete((void*)*(int*)name);
@@ -300,12 +300,12 @@ internal partial class Module1
         *(short*)name = 0;
     }
 
-    internal static unsafe void DestroyTaxSection(NativeRecord05* allocator, GasKit.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Ptr)
+    internal static unsafe void DestroyTaxSection(NativeRecord05* allocator, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Ptr)
     {
-        GasKit.CStr* name;
-        GasKit.CStr* capacity;
-        name = (GasKit.CStr*)((nint)_Ptr + 8);
-        capacity = (GasKit.CStr*)((nint)name + 20);
+        Selsavio.CStr* name;
+        Selsavio.CStr* capacity;
+        name = (Selsavio.CStr*)((nint)_Ptr + 8);
+        capacity = (Selsavio.CStr*)((nint)name + 20);
         if (8u <= *(uint*)capacity)
         {
             delete((void*)*(int*)name);
@@ -664,18 +664,18 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsShiftStateAbsent(GasKit.CSalesCurrentShiftState* state)
+    internal static unsafe bool IsShiftStateAbsent(Selsavio.CSalesCurrentShiftState* state)
     {
         return !HasShiftState(state);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsShiftDataAbsent(GasKit.CSalesShiftsList.CShiftData* shift)
+    internal static unsafe bool IsShiftDataAbsent(Selsavio.CSalesShiftsList.CShiftData* shift)
     {
         return !HasShiftData(shift);
     }
 
-    internal static unsafe void* DeleteShiftState(GasKit.CSalesCurrentShiftState* state, uint flags)
+    internal static unsafe void* DeleteShiftState(Selsavio.CSalesCurrentShiftState* state, uint flags)
     {
         DestroyShiftState(state);
         if ((flags & 1u) != 0u)
@@ -696,7 +696,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe GasKit.SalesManagerAgent.CCommonDef.CSalesAddArhivedShiftsResult* InitArchivedShiftsResult(GasKit.SalesManagerAgent.CCommonDef.CSalesAddArhivedShiftsResult* result)
+    internal static unsafe Selsavio.SalesManagerAgent.CCommonDef.CSalesAddArhivedShiftsResult* InitArchivedShiftsResult(Selsavio.SalesManagerAgent.CCommonDef.CSalesAddArhivedShiftsResult* result)
     {
         *(int*)result = 0;
         *(int*)((nint)result + 4) = 0;

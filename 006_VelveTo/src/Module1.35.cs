@@ -4,27 +4,27 @@ using System.Security;
 
 internal partial class Module1
 {
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = ""), SuppressUnmanagedCodeSecurity]
+    [DllImport("QuateVelCli.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = "AlwaysEqual"), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void @delete(void* pointer);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int aohl(int* addend);
-    internal static unsafe GasKit.SharedHandle* AssignSharedHandle(GasKit.SharedHandle* target, GasKit.SharedHandle* source)
+    internal static unsafe Selsavio.SharedHandle* AssignSharedHandle(Selsavio.SharedHandle* target, Selsavio.SharedHandle* source)
     {
-        if (source != target) { AssignLastSendRef((GasKit.SharedPtr._SharedPtr_Impl.LastSendRef*)target, (GasKit.SharedPtr._SharedPtr_Impl.LastSendRef*)source); }
+        if (source != target) { AssignLastSendRef((Selsavio.SharedPtr._SharedPtr_Impl.LastSendRef*)target, (Selsavio.SharedPtr._SharedPtr_Impl.LastSendRef*)source); }
         return target;
     }
     internal static unsafe int DecrementUseCount(int* Addend)
     {
         return aohl(Addend);
     }
-    internal static unsafe void ReleaseControlBlock(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* block)
+    internal static unsafe void ReleaseControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* block)
     {
         aohl((int*)block);
     }
-    internal static unsafe void AssignCountedHandle(GasKit.SharedPtr._SharedPtr_Impl.CountedHandle* target, GasKit.SharedPtr._SharedPtr_Impl.CountedHandle* source)
+    internal static unsafe void AssignCountedHandle(Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* target, Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* source)
     {
-        GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
-        GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
         if (incoming != current)
         {
             if (incoming == null)
@@ -39,12 +39,12 @@ internal partial class Module1
             TryReleaseSharedShift(current);
         }
     }
-    internal static unsafe GasKit.SharedPtr._SharedPtr_Impl.CountedHandle* AssignSharedPointer(GasKit.SharedPtr._SharedPtr_Impl.CountedHandle* target, GasKit.SharedPtr._SharedPtr_Impl.CountedHandle* source)
+    internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* AssignSharedPointer(Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* target, Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* source)
     {
         if (source != target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
             if (incoming != current)
             {
                 if (incoming == null)
@@ -61,12 +61,12 @@ internal partial class Module1
         }
         return target;
     }
-    internal static unsafe GasKit.SharedPtr.SharedCounted* AssignSharedCounted(GasKit.SharedPtr.SharedCounted* target, GasKit.SharedPtr.SharedCounted* source)
+    internal static unsafe Selsavio.SharedPtr.SharedCounted* AssignSharedCounted(Selsavio.SharedPtr.SharedCounted* target, Selsavio.SharedPtr.SharedCounted* source)
     {
         if (source != target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
             if (incoming != current)
             {
                 if (incoming == null)
@@ -83,12 +83,12 @@ internal partial class Module1
         }
         return target;
     }
-    internal static unsafe GasKit.SharedSlot* AssignSharedSlot(GasKit.SharedSlot* target, GasKit.SharedSlot* source)
+    internal static unsafe Selsavio.SharedSlot* AssignSharedSlot(Selsavio.SharedSlot* target, Selsavio.SharedSlot* source)
     {
         if (source != target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
             if (incoming != current)
             {
                 if (incoming == null)
@@ -105,12 +105,12 @@ internal partial class Module1
         }
         return target;
     }
-    internal static unsafe GasKit.SharedRef* AssignSharedRef(GasKit.SharedRef* target, GasKit.SharedRef* source)
+    internal static unsafe Selsavio.SharedRef* AssignSharedRef(Selsavio.SharedRef* target, Selsavio.SharedRef* source)
     {
         if (source != target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* incoming = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* current = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock*)*(int*)target;
             if (incoming != current)
             {
                 if (incoming == null)
@@ -127,13 +127,13 @@ internal partial class Module1
         }
         return target;
     }
-    internal static unsafe GasKit.CStr* PassThroughCStr(GasKit.CStr* _Val)
+    internal static unsafe Selsavio.CStr* PassThroughCStr(Selsavio.CStr* _Val)
     {
         return _Val;
     }
-    internal static unsafe void ConstructCStrCopy(Collections.NativeBagMap* allocator, GasKit.CStr* _Ptr, GasKit.CStr* _Val)
+    internal static unsafe void ConstructCStrCopy(std.NativeBagMap* allocator, Selsavio.CStr* _Ptr, Selsavio.CStr* _Val)
     {
-        GasKit.CStr* target = _Ptr;
+        Selsavio.CStr* target = _Ptr;
         bool constructed = false;
         try
         {
@@ -142,19 +142,19 @@ internal partial class Module1
                 *(int*)((int)_Ptr + 20) = 7;
                 *(int*)((int)_Ptr + 16) = 0;
                 *(short*)_Ptr = 0;
-                AssignTextRange((Collections.TextBuffer*)_Ptr, (Collections.TextBuffer*)_Val, 0u, uint.MaxValue);
+                AssignTextRange((std.TextBuffer*)_Ptr, (std.TextBuffer*)_Val, 0u, uint.MaxValue);
             }
             constructed = true;
         }
         finally { if (!constructed) { @delete(target, _Ptr); } }
     }
-    internal static unsafe GasKit.CStr* ForwardCStr(GasKit.CStr* _Arg)
+    internal static unsafe Selsavio.CStr* ForwardCStr(Selsavio.CStr* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void ConstructCStrAt(Collections.NativeBagMap* _Alval, GasKit.CStr* _Pdest, GasKit.CStr* _Src)
+    internal static unsafe void ConstructCStrAt(std.NativeBagMap* _Alval, Selsavio.CStr* _Pdest, Selsavio.CStr* _Src)
     {
-        GasKit.CStr* target = _Pdest;
+        Selsavio.CStr* target = _Pdest;
         bool constructed = false;
         try
         {
@@ -163,22 +163,22 @@ internal partial class Module1
                 *(int*)((int)_Pdest + 20) = 7;
                 *(int*)((int)_Pdest + 16) = 0;
                 *(short*)_Pdest = 0;
-                AssignTextRange((Collections.TextBuffer*)_Pdest, (Collections.TextBuffer*)_Src, 0u, uint.MaxValue);
+                AssignTextRange((std.TextBuffer*)_Pdest, (std.TextBuffer*)_Src, 0u, uint.MaxValue);
             }
             constructed = true;
         }
         finally { if (!constructed) { @delete(target, _Pdest); } }
     }
-    internal static unsafe void InsertCStrAtEnd(Collections.BankCardPayload* vector, GasKit.CStr* _Val)
+    internal static unsafe void InsertCStrAtEnd(std.BankCardPayload* vector, Selsavio.CStr* _Val)
     {
         uint last = (uint)(*(int*)((int)vector + 4));
         if (((uint)_Val < last) && ((uint)(*(int*)vector) <= (uint)_Val))
         {
             int index = ((int)_Val - *(int*)vector) / 28;
             if ((int)last == *(int*)((int)vector + 8)) { GrowCStrVector(vector, 1u); }
-            GasKit.CStr* source = (GasKit.CStr*)(index * 28 + *(int*)vector);
-            GasKit.CStr* slot = (GasKit.CStr*)*(int*)((int)vector + 4);
-            GasKit.CStr* target = slot;
+            Selsavio.CStr* source = (Selsavio.CStr*)(index * 28 + *(int*)vector);
+            Selsavio.CStr* slot = (Selsavio.CStr*)*(int*)((int)vector + 4);
+            Selsavio.CStr* target = slot;
             bool constructed = false;
             try
             {
@@ -187,7 +187,7 @@ internal partial class Module1
                     *(int*)((int)slot + 20) = 7;
                     *(int*)((int)slot + 16) = 0;
                     *(short*)slot = 0;
-                    AssignTextRange((Collections.TextBuffer*)slot, (Collections.TextBuffer*)source, 0u, uint.MaxValue);
+                    AssignTextRange((std.TextBuffer*)slot, (std.TextBuffer*)source, 0u, uint.MaxValue);
                 }
                 constructed = true;
             }
@@ -197,7 +197,7 @@ internal partial class Module1
         }
         if ((int)last == *(int*)((int)vector + 8)) { GrowCStrVector(vector, 1u); }
         void* end = (void*)*(int*)((int)vector + 4);
-        GasKit.CStr* endTarget = (GasKit.CStr*)end;
+        Selsavio.CStr* endTarget = (Selsavio.CStr*)end;
         bool endConstructed = false;
         try
         {
@@ -206,25 +206,25 @@ internal partial class Module1
                 *(int*)((int)end + 20) = 7;
                 *(int*)((int)end + 16) = 0;
                 *(short*)end = 0;
-                AssignTextRange((Collections.TextBuffer*)end, (Collections.TextBuffer*)_Val, 0u, uint.MaxValue);
+                AssignTextRange((std.TextBuffer*)end, (std.TextBuffer*)_Val, 0u, uint.MaxValue);
             }
             endConstructed = true;
         }
         finally { if (!endConstructed) { @delete(endTarget, end); } }
         *(int*)((int)vector + 4) = *(int*)((int)vector + 4) + 28;
     }
-    internal static unsafe Collections.NativeRecord14* ForwardAllocator(Collections.NativeRecord14* allocator)
+    internal static unsafe std.NativeRecord14* ForwardAllocator(std.NativeRecord14* allocator)
     {
         return allocator;
     }
-    internal static unsafe Collections.IdShiftVector* ResetVectorBounds(Collections.IdShiftVector* vector)
+    internal static unsafe std.IdShiftVector* ResetVectorBounds(std.IdShiftVector* vector)
     {
         *(int*)vector = 0;
         *(int*)((int)vector + 4) = 0;
         *(int*)((int)vector + 8) = 0;
         return vector;
     }
-    internal static unsafe GasKit.GkTypes.RawBlock* InitMeasureFlags(GasKit.GkTypes.RawBlock* block, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.RawBlock* InitMeasureFlags(Selsavio.GkTypes.RawBlock* block, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)block = 0;
         *(int*)((int)block + 4) = 0;
@@ -232,7 +232,7 @@ internal partial class Module1
         *(int*)((int)block + 4) = (*(int*)((int)block + 4)) ^ ((((int)SecondaryMeasureKind << 14) ^ (*(int*)((int)block + 4))) & 134201344);
         return block;
     }
-    internal static unsafe GasKit.GkTypes.NativeShiftId* InitMeasureKinds(GasKit.GkTypes.NativeShiftId* id, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.NativeShiftId* InitMeasureKinds(Selsavio.GkTypes.NativeShiftId* id, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)id = 0;
         *(int*)((int)id + 4) = 0;
@@ -242,17 +242,17 @@ internal partial class Module1
         *(int*)((int)id + 4) = (*(int*)((int)id + 4)) & (-2);
         return id;
     }
-    internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind DefaultMeasureKind()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind DefaultMeasureKind()
     {
-        return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1317;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1317;
     }
-    internal static unsafe GasKit.GkTypes.NativeShiftId* ClearFlagBit(GasKit.GkTypes.NativeShiftId* id)
+    internal static unsafe Selsavio.GkTypes.NativeShiftId* ClearFlagBit(Selsavio.GkTypes.NativeShiftId* id)
     {
         *(int*)id = 0;
         *(int*)((int)id + 4) = (*(int*)((int)id + 4)) ^ ((*(int*)((int)id + 4)) & (1));
         return id;
     }
-    internal static unsafe GasKit.GkTypes.NativeShiftId* SetIdValue(GasKit.GkTypes.NativeShiftId* id, uint Val)
+    internal static unsafe Selsavio.GkTypes.NativeShiftId* SetIdValue(Selsavio.GkTypes.NativeShiftId* id, uint Val)
     {
         int primaryKind = (*(int*)((int)id + 4)) << 18 >> 19;
         if (Val == 0u || primaryKind == 0 || primaryKind == 1001)
@@ -265,11 +265,11 @@ internal partial class Module1
         *(int*)((int)id + 4) = (*(int*)((int)id + 4)) | 1;
         return id;
     }
-    internal static unsafe void AssignIdValue(GasKit.GkTypes.CIdShift* shift, uint Val)
+    internal static unsafe void AssignIdValue(Selsavio.GkTypes.CIdShift* shift, uint Val)
     {
-        SetIdValue((GasKit.GkTypes.NativeShiftId*)shift, Val);
+        SetIdValue((Selsavio.GkTypes.NativeShiftId*)shift, Val);
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* InitIdShift(GasKit.GkTypes.CIdShift* shift, uint Val)
+    internal static unsafe Selsavio.GkTypes.CIdShift* InitIdShift(Selsavio.GkTypes.CIdShift* shift, uint Val)
     {
         *(int*)shift = 0;
         *(int*)((int)shift + 4) = 0;
@@ -277,118 +277,118 @@ internal partial class Module1
         *(int*)((int)shift + 4) = (*(int*)((int)shift + 4)) & -134201345;
         *(int*)shift = 0;
         *(int*)((int)shift + 4) = (*(int*)((int)shift + 4)) & (-2);
-        SetIdValue((GasKit.GkTypes.NativeShiftId*)shift, Val);
+        SetIdValue((Selsavio.GkTypes.NativeShiftId*)shift, Val);
         return shift;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* ForwardIdShift(GasKit.GkTypes.CIdShift* _Val)
+    internal static unsafe Selsavio.GkTypes.CIdShift* ForwardIdShift(Selsavio.GkTypes.CIdShift* _Val)
     {
         return _Val;
     }
-    internal static unsafe void ConstructIdShiftAt(Collections.NativeRecord14* allocator, GasKit.GkTypes.CIdShift* _Ptr, GasKit.GkTypes.CIdShift* _Val)
+    internal static unsafe void ConstructIdShiftAt(std.NativeRecord14* allocator, Selsavio.GkTypes.CIdShift* _Ptr, Selsavio.GkTypes.CIdShift* _Val)
     {
-        GasKit.GkTypes.CIdShift* target = _Ptr;
+        Selsavio.GkTypes.CIdShift* target = _Ptr;
         bool constructed = false;
         try
         {
             if (_Ptr != null)
             {
                 *(int*)_Ptr = *(int*)_Val;
-                GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)_Val + 4);
+                Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)_Val + 4);
                 *(int*)((int)_Ptr + 4) = *(int*)sourceFlags;
             }
             constructed = true;
         }
         finally { if (!constructed) { @delete(target, _Ptr); } }
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* ForwardIdShiftArg(GasKit.GkTypes.CIdShift* _Arg)
+    internal static unsafe Selsavio.GkTypes.CIdShift* ForwardIdShiftArg(Selsavio.GkTypes.CIdShift* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void CopyIdShiftAt(Collections.NativeRecord14* _Alval, GasKit.GkTypes.CIdShift* _Pdest, GasKit.GkTypes.CIdShift* _Src)
+    internal static unsafe void CopyIdShiftAt(std.NativeRecord14* _Alval, Selsavio.GkTypes.CIdShift* _Pdest, Selsavio.GkTypes.CIdShift* _Src)
     {
-        GasKit.GkTypes.CIdShift* target = _Pdest;
+        Selsavio.GkTypes.CIdShift* target = _Pdest;
         bool constructed = false;
         try
         {
             if (_Pdest != null)
             {
                 *(int*)_Pdest = *(int*)_Src;
-                GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)_Src + 4);
+                Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)_Src + 4);
                 *(int*)((int)_Pdest + 4) = *(int*)sourceFlags;
             }
             constructed = true;
         }
         finally { if (!constructed) { @delete(target, _Pdest); } }
     }
-    internal static unsafe void ConstructIdShiftFromPtr(GasKit.GkTypes.CIdShift* _Ptr, GasKit.GkTypes.CIdShift* _Val)
+    internal static unsafe void ConstructIdShiftFromPtr(Selsavio.GkTypes.CIdShift* _Ptr, Selsavio.GkTypes.CIdShift* _Val)
     {
-        GasKit.GkTypes.CIdShift* target = _Ptr;
+        Selsavio.GkTypes.CIdShift* target = _Ptr;
         bool constructed = false;
         try
         {
             if (_Ptr != null)
             {
                 *(int*)_Ptr = *(int*)_Val;
-                GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)_Val + 4);
+                Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)_Val + 4);
                 *(int*)((int)_Ptr + 4) = *(int*)sourceFlags;
             }
             constructed = true;
         }
         finally { if (!constructed) { @delete(target, _Ptr); } }
     }
-    internal static unsafe void ConstructIdShiftAtAlloc(Collections.NativeRecord14* allocator, GasKit.GkTypes.CIdShift* _Ptr, GasKit.GkTypes.CIdShift* _Val)
+    internal static unsafe void ConstructIdShiftAtAlloc(std.NativeRecord14* allocator, Selsavio.GkTypes.CIdShift* _Ptr, Selsavio.GkTypes.CIdShift* _Val)
     {
-        GasKit.GkTypes.CIdShift* target = _Ptr;
+        Selsavio.GkTypes.CIdShift* target = _Ptr;
         bool constructed = false;
         try
         {
             if (_Ptr != null)
             {
                 *(int*)_Ptr = *(int*)_Val;
-                GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)_Val + 4);
+                Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)_Val + 4);
                 *(int*)((int)_Ptr + 4) = *(int*)sourceFlags;
             }
             constructed = true;
         }
         finally { if (!constructed) { @delete(target, _Ptr); } }
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* ForwardIdShiftAlloc(GasKit.GkTypes.CIdShift* _Arg)
+    internal static unsafe Selsavio.GkTypes.CIdShift* ForwardIdShiftAlloc(Selsavio.GkTypes.CIdShift* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe void CopyIdShiftAlloc(Collections.NativeRecord14* _Alval, GasKit.GkTypes.CIdShift* _Pdest, GasKit.GkTypes.CIdShift* _Src)
+    internal static unsafe void CopyIdShiftAlloc(std.NativeRecord14* _Alval, Selsavio.GkTypes.CIdShift* _Pdest, Selsavio.GkTypes.CIdShift* _Src)
     {
-        GasKit.GkTypes.CIdShift* target = _Pdest;
+        Selsavio.GkTypes.CIdShift* target = _Pdest;
         bool constructed = false;
         try
         {
             if (_Pdest != null)
             {
                 *(int*)_Pdest = *(int*)_Src;
-                GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)_Src + 4);
+                Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)_Src + 4);
                 *(int*)((int)_Pdest + 4) = *(int*)sourceFlags;
             }
             constructed = true;
         }
         finally { if (!constructed) { @delete(target, _Pdest); } }
     }
-    internal static unsafe void EmplaceIdShift(Collections.IdShiftVector* vector, GasKit.GkTypes.CIdShift* _Val)
+    internal static unsafe void EmplaceIdShift(std.IdShiftVector* vector, Selsavio.GkTypes.CIdShift* _Val)
     {
         uint last = (uint)(*(int*)((int)vector + 4));
         if (((uint)_Val < last) && ((uint)(*(int*)vector) <= (uint)_Val))
         {
             int index = ((int)_Val - *(int*)vector) / 12;
             if ((int)last == *(int*)((int)vector + 8)) { GrowIdShiftVector(vector, 1u); }
-            GasKit.GkTypes.CIdShift* source = (GasKit.GkTypes.CIdShift*)(index * 12 + *(int*)vector);
-            GasKit.GkTypes.CIdShift* slot = (GasKit.GkTypes.CIdShift*)*(int*)((int)vector + 4);
-            GasKit.GkTypes.CIdShift* target = slot;
+            Selsavio.GkTypes.CIdShift* source = (Selsavio.GkTypes.CIdShift*)(index * 12 + *(int*)vector);
+            Selsavio.GkTypes.CIdShift* slot = (Selsavio.GkTypes.CIdShift*)*(int*)((int)vector + 4);
+            Selsavio.GkTypes.CIdShift* target = slot;
             bool constructed = false;
             try
             {
                 if (slot != null)
                 {
                     *(int*)slot = *(int*)source;
-                    GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)source + 4);
+                    Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)source + 4);
                     *(int*)((int)slot + 4) = *(int*)sourceFlags;
                 }
                 constructed = true;
@@ -399,14 +399,14 @@ internal partial class Module1
         }
         if ((int)last == *(int*)((int)vector + 8)) { GrowIdShiftVector(vector, 1u); }
         void* end = (void*)*(int*)((int)vector + 4);
-        GasKit.GkTypes.CIdShift* endTarget = (GasKit.GkTypes.CIdShift*)end;
+        Selsavio.GkTypes.CIdShift* endTarget = (Selsavio.GkTypes.CIdShift*)end;
         bool endConstructed = false;
         try
         {
             if (end != null)
             {
                 *(int*)end = *(int*)_Val;
-                GasKit.GkTypes.CIdShift* valueFlags = (GasKit.GkTypes.CIdShift*)((int)_Val + 4);
+                Selsavio.GkTypes.CIdShift* valueFlags = (Selsavio.GkTypes.CIdShift*)((int)_Val + 4);
                 *(int*)((int)end + 4) = *(int*)valueFlags;
             }
             endConstructed = true;
@@ -414,7 +414,7 @@ internal partial class Module1
         finally { if (!endConstructed) { @delete(endTarget, end); } }
         *(int*)((int)vector + 4) = (*(int*)((int)vector + 4)) + 12;
     }
-    internal static unsafe Collections.IdShiftVectorValue* InitEmptyVector(Collections.IdShiftVectorValue* value, Collections.NativeRecord14* _Al)
+    internal static unsafe std.IdShiftVectorValue* InitEmptyVector(std.IdShiftVectorValue* value, std.NativeRecord14* _Al)
     {
         *(int*)value = 0;
         *(int*)((int)value + 4) = 0;
@@ -422,51 +422,51 @@ internal partial class Module1
         return value;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AlwaysEqual(Collections.NativeRecord14* left, Collections.NativeRecord14* right)
+    internal static unsafe bool AlwaysEqual(std.NativeRecord14* left, std.NativeRecord14* right)
     {
         return true;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NeverEqual(Collections.NativeRecord14* _Left, Collections.NativeRecord14* _Right)
+    internal static unsafe bool NeverEqual(std.NativeRecord14* _Left, std.NativeRecord14* _Right)
     {
         return false;
     }
     [SpecialName]
-    internal static unsafe Collections.NativeRecord14* ReturnFirstAllocator(Collections.NativeRecord14* first, Collections.NativeRecord14* second)
+    internal static unsafe std.NativeRecord14* ReturnFirstAllocator(std.NativeRecord14* first, std.NativeRecord14* second)
     {
         return first;
     }
-    internal static unsafe Collections.NativeRecord14* ReturnSecondAllocator(Collections.IdShiftVector* vector, Collections.NativeRecord14* allocator)
+    internal static unsafe std.NativeRecord14* ReturnSecondAllocator(std.IdShiftVector* vector, std.NativeRecord14* allocator)
     {
         return allocator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool MeasureFlagsEqual(GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* left, GasKit.GkTypes.RawBlock* right)
+    internal static unsafe bool MeasureFlagsEqual(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* left, Selsavio.GkTypes.RawBlock* right)
     {
         int rightFlags = *(int*)((int)right + 4);
         int leftFlags = *(int*)((int)left + 4);
         return ((((leftFlags ^ rightFlags) & 16382) == 0) && (((leftFlags ^ rightFlags) & 134201344) == 0));
     }
-    internal static unsafe GasKit.GkTypes.RawBlock* ClearMeasureFlag(GasKit.GkTypes.RawBlock* block)
+    internal static unsafe Selsavio.GkTypes.RawBlock* ClearMeasureFlag(Selsavio.GkTypes.RawBlock* block)
     {
         *(int*)((int)block + 4) = (*(int*)((int)block + 4)) & (-2);
         return block;
     }
-    internal static unsafe void SetMeasureValue(GasKit.GkTypes.RawBlock* block, uint* Val)
+    internal static unsafe void SetMeasureValue(Selsavio.GkTypes.RawBlock* block, uint* Val)
     {
         *(int*)block = *(int*)Val;
     }
-    internal static unsafe void SetMeasureState(GasKit.GkTypes.RawBlock* block, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal static unsafe void SetMeasureState(Selsavio.GkTypes.RawBlock* block, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int state;
         if (fState == false) { state = 0; } else { state = 1; }
         *(int*)((int)block + 4) = (*(int*)((int)block + 4)) ^ (((*(int*)((int)block + 4)) ^ state) & 1);
     }
-    internal static unsafe GasKit.GkTypes.RawBlock* AssignMeasureFlags(GasKit.GkTypes.RawBlock* target, GasKit.GkTypes.RawBlock* source)
+    internal static unsafe Selsavio.GkTypes.RawBlock* AssignMeasureFlags(Selsavio.GkTypes.RawBlock* target, Selsavio.GkTypes.RawBlock* source)
     {
         if (source != target)
         {
-            if (MeasureFlagsEqual((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)target, source) == false) { *(int*)((int)target + 4) = (*(int*)((int)target + 4)) ^ ((*(int*)((int)target + 4)) & (1)); return target; }
+            if (MeasureFlagsEqual((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)target, source) == false) { *(int*)((int)target + 4) = (*(int*)((int)target + 4)) ^ ((*(int*)((int)target + 4)) & (1)); return target; }
             *(int*)target = *(int*)source;
             int state, invalid;
             invalid = ((HasValidIdFlags(source) == false) ? 1 : 0);
@@ -475,25 +475,25 @@ internal partial class Module1
         }
         return target;
     }
-    internal static unsafe GasKit.GkTypes.NativeShiftId* AssignIdFlags(GasKit.GkTypes.NativeShiftId* target, GasKit.GkTypes.NativeShiftId* source)
+    internal static unsafe Selsavio.GkTypes.NativeShiftId* AssignIdFlags(Selsavio.GkTypes.NativeShiftId* target, Selsavio.GkTypes.NativeShiftId* source)
     {
-        AssignMeasureFlags((GasKit.GkTypes.RawBlock*)target, (GasKit.GkTypes.RawBlock*)source);
+        AssignMeasureFlags((Selsavio.GkTypes.RawBlock*)target, (Selsavio.GkTypes.RawBlock*)source);
         return target;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* AssignIdShift(GasKit.GkTypes.CIdShift* target, GasKit.GkTypes.CIdShift* source)
+    internal static unsafe Selsavio.GkTypes.CIdShift* AssignIdShift(Selsavio.GkTypes.CIdShift* target, Selsavio.GkTypes.CIdShift* source)
     {
-        AssignMeasureFlags((GasKit.GkTypes.RawBlock*)target, (GasKit.GkTypes.RawBlock*)source);
+        AssignMeasureFlags((Selsavio.GkTypes.RawBlock*)target, (Selsavio.GkTypes.RawBlock*)source);
         return target;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* ForwardIdShiftRef(GasKit.GkTypes.CIdShift* _Arg)
+    internal static unsafe Selsavio.GkTypes.CIdShift* ForwardIdShiftRef(Selsavio.GkTypes.CIdShift* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* CopyIdShiftRange(GasKit.GkTypes.CIdShift* _First, GasKit.GkTypes.CIdShift* _Last, GasKit.GkTypes.CIdShift* _Dest, Collections._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe Selsavio.GkTypes.CIdShift* CopyIdShiftRange(Selsavio.GkTypes.CIdShift* _First, Selsavio.GkTypes.CIdShift* _Last, Selsavio.GkTypes.CIdShift* _Dest, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
         {
-            GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)_First + 4);
+            Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)_First + 4);
             do
             {
                 if ((int)sourceFlags - 4 != (int)_Dest)
@@ -512,104 +512,104 @@ internal partial class Module1
                         *(int*)((int)_Dest + 4) = (*(int*)((int)_Dest + 4)) & (-2);
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdShift*)((int)_Dest + 12);
-                sourceFlags = (GasKit.GkTypes.CIdShift*)((int)sourceFlags + 12);
+                _Dest = (Selsavio.GkTypes.CIdShift*)((int)_Dest + 12);
+                sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)sourceFlags + 12);
             } while ((int)sourceFlags - 4 != (int)_Last);
         }
         return _Dest;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* CopyIdShiftRangeDefault(GasKit.GkTypes.CIdShift* _First, GasKit.GkTypes.CIdShift* _Last, GasKit.GkTypes.CIdShift* _Dest)
+    internal static unsafe Selsavio.GkTypes.CIdShift* CopyIdShiftRangeDefault(Selsavio.GkTypes.CIdShift* _First, Selsavio.GkTypes.CIdShift* _Last, Selsavio.GkTypes.CIdShift* _Dest)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return CopyIdShiftRange(_First, _Last, _Dest, tag);
     }
-    internal static unsafe Collections.IdShiftIterator* StoreVectorBegin(Collections.IdShiftVector* vector, Collections.IdShiftIterator* iterator)
+    internal static unsafe std.IdShiftIterator* StoreVectorBegin(std.IdShiftVector* vector, std.IdShiftIterator* iterator)
     {
         *(int*)iterator = *(int*)vector;
         return iterator;
     }
-    internal static unsafe Collections.IdShiftConstIterator* IncrementIterator(Collections.IdShiftConstIterator* iterator)
+    internal static unsafe std.IdShiftConstIterator* IncrementIterator(std.IdShiftConstIterator* iterator)
     {
         *(int*)iterator = (*(int*)iterator) + 12;
         return iterator;
     }
-    internal static unsafe Collections.IdShiftIterator* IncrementHandleIterator(Collections.IdShiftIterator* iterator)
+    internal static unsafe std.IdShiftIterator* IncrementHandleIterator(std.IdShiftIterator* iterator)
     {
         *(int*)iterator = (*(int*)iterator) + 12;
         return iterator;
     }
-    internal static unsafe void NoOpIteratorAssign(Collections.IdShiftConstIterator* left, Collections.IdShiftConstIterator* right)
+    internal static unsafe void NoOpIteratorAssign(std.IdShiftConstIterator* left, std.IdShiftConstIterator* right)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IteratorEquals(Collections.IdShiftConstIterator* iterator, Collections.IdShiftConstIterator* _Right)
+    internal static unsafe bool IteratorEquals(std.IdShiftConstIterator* iterator, std.IdShiftConstIterator* _Right)
     {
         return (*(int*)iterator) == (*(int*)_Right);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IteratorNotEquals(Collections.IdShiftConstIterator* iterator, Collections.IdShiftConstIterator* _Right)
+    internal static unsafe bool IteratorNotEquals(std.IdShiftConstIterator* iterator, std.IdShiftConstIterator* _Right)
     {
         return (*(int*)iterator) != (*(int*)_Right);
     }
-    internal static unsafe Collections.IdShiftConstIterator* InitIteratorFromPointer(Collections.IdShiftConstIterator* iterator, GasKit.GkTypes.CIdShift* _Parg, Collections._Container_base0* _Pvector)
+    internal static unsafe std.IdShiftConstIterator* InitIteratorFromPointer(std.IdShiftConstIterator* iterator, Selsavio.GkTypes.CIdShift* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)iterator = (int)_Parg;
         return iterator;
     }
-    internal static unsafe Collections.IdShiftIterator* InitHandleIterator(Collections.IdShiftIterator* iterator, GasKit.GkTypes.CIdShift* _Parg, Collections._Container_base0* _Pvector)
+    internal static unsafe std.IdShiftIterator* InitHandleIterator(std.IdShiftIterator* iterator, Selsavio.GkTypes.CIdShift* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)iterator = (int)_Parg;
         return iterator;
     }
-    internal static unsafe Collections.IdShiftIterator* StoreVectorEnd(Collections.IdShiftVector* vector, Collections.IdShiftIterator* iterator)
+    internal static unsafe std.IdShiftIterator* StoreVectorEnd(std.IdShiftVector* vector, std.IdShiftIterator* iterator)
     {
         *(int*)iterator = *(int*)((int)vector + 4);
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsInVectorRange(Collections.IdShiftVector* vector, GasKit.GkTypes.CIdShift* _Ptr)
+    internal static unsafe bool IsInVectorRange(std.IdShiftVector* vector, Selsavio.GkTypes.CIdShift* _Ptr)
     {
         return (((uint)_Ptr < (uint)(*(int*)((int)vector + 4))) && ((uint)(*(int*)vector) <= (uint)_Ptr));
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* ForwardIdShiftValue(GasKit.GkTypes.CIdShift* _Val)
+    internal static unsafe Selsavio.GkTypes.CIdShift* ForwardIdShiftValue(Selsavio.GkTypes.CIdShift* _Val)
     {
         return _Val;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* AllocateIdShifts(Collections.NativeRecord14* allocator, uint _Count)
+    internal static unsafe Selsavio.GkTypes.CIdShift* AllocateIdShifts(std.NativeRecord14* allocator, uint _Count)
     {
-        return AllocateIdShiftBlock(_Count, (GasKit.GkTypes.CIdShift*)null);
+        return AllocateIdShiftBlock(_Count, (Selsavio.GkTypes.CIdShift*)null);
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* NullIdShift(GasKit.GkTypes.CIdShift* shift)
+    internal static unsafe Selsavio.GkTypes.CIdShift* NullIdShift(Selsavio.GkTypes.CIdShift* shift)
     {
         return null;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* CopyIdShiftRangeAlloc(GasKit.GkTypes.CIdShift* _First, GasKit.GkTypes.CIdShift* _Last, GasKit.GkTypes.CIdShift* _Dest, Collections.NativeRecord14* _Al)
+    internal static unsafe Selsavio.GkTypes.CIdShift* CopyIdShiftRangeAlloc(Selsavio.GkTypes.CIdShift* _First, Selsavio.GkTypes.CIdShift* _Last, Selsavio.GkTypes.CIdShift* _Dest, std.NativeRecord14* _Al)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyIdShifts(_First, _Last, _Dest, _Al, 0, tag);
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* CopyIdShiftRangeToVector(Collections.IdShiftVector* vector, GasKit.GkTypes.CIdShift* _First, GasKit.GkTypes.CIdShift* _Last, GasKit.GkTypes.CIdShift* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdShift* CopyIdShiftRangeToVector(std.IdShiftVector* vector, Selsavio.GkTypes.CIdShift* _First, Selsavio.GkTypes.CIdShift* _Last, Selsavio.GkTypes.CIdShift* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyIdShifts(_First, _Last, _Ptr, (Collections.NativeRecord14*)((int)vector + 12), 0, tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+        return UninitializedCopyIdShifts(_First, _Last, _Ptr, (std.NativeRecord14*)((int)vector + 12), 0, tag);
     }
-    internal static unsafe uint VectorSize(Collections.IdShiftVector* vector)
+    internal static unsafe uint VectorSize(std.IdShiftVector* vector)
     {
         return (uint)(((*(int*)((int)vector + 4)) - *(int*)vector) / 12);
     }
-    internal static unsafe uint VectorCapacity(Collections.IdShiftVector* vector)
+    internal static unsafe uint VectorCapacity(std.IdShiftVector* vector)
     {
         return (uint)(((*(int*)((int)vector + 8)) - *(int*)vector) / 12);
     }
-    internal static unsafe uint MaxVectorSize(Collections.NativeRecord14* allocator)
+    internal static unsafe uint MaxVectorSize(std.NativeRecord14* allocator)
     {
         return 357913941u;
     }
-    internal static unsafe uint MaxVectorCount(Collections.IdShiftVector* vector)
+    internal static unsafe uint MaxVectorCount(std.IdShiftVector* vector)
     {
         return 357913941u;
     }
-    internal static unsafe uint CalculateGrowth(Collections.IdShiftVector* vector, uint _Count)
+    internal static unsafe uint CalculateGrowth(std.IdShiftVector* vector, uint _Count)
     {
         uint grown, capacity = (uint)(((*(int*)((int)vector + 8)) - *(int*)vector) / 12);
         uint half = capacity >> 1;
@@ -618,58 +618,58 @@ internal partial class Module1
         if (grown < _Count) { result = _Count; }
         return result;
     }
-    internal static unsafe void NoOpReserveHint(Collections.IdShiftVector* vector, GasKit.GkTypes.CIdShift* first, GasKit.GkTypes.CIdShift* last)
+    internal static unsafe void NoOpReserveHint(std.IdShiftVector* vector, Selsavio.GkTypes.CIdShift* first, Selsavio.GkTypes.CIdShift* last)
     {
     }
-    internal static unsafe void ConstructIdShiftAtDup(Collections.NativeRecord14* allocator, GasKit.GkTypes.CIdShift* _Ptr, GasKit.GkTypes.CIdShift* _Val)
+    internal static unsafe void ConstructIdShiftAtDup(std.NativeRecord14* allocator, Selsavio.GkTypes.CIdShift* _Ptr, Selsavio.GkTypes.CIdShift* _Val)
     {
-        GasKit.GkTypes.CIdShift* target = _Ptr;
+        Selsavio.GkTypes.CIdShift* target = _Ptr;
         bool constructed = false;
         try
         {
             if (_Ptr != null)
             {
                 *(int*)_Ptr = *(int*)_Val;
-                GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)_Val + 4);
+                Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)_Val + 4);
                 *(int*)((int)_Ptr + 4) = *(int*)sourceFlags;
             }
             constructed = true;
         }
         finally { if (!constructed) { @delete(target, _Ptr); } }
     }
-    internal static unsafe void CopyIdShiftAtDup(Collections.NativeRecord14* _Alval, GasKit.GkTypes.CIdShift* _Pdest, GasKit.GkTypes.CIdShift* _Src)
+    internal static unsafe void CopyIdShiftAtDup(std.NativeRecord14* _Alval, Selsavio.GkTypes.CIdShift* _Pdest, Selsavio.GkTypes.CIdShift* _Src)
     {
-        GasKit.GkTypes.CIdShift* target = _Pdest;
+        Selsavio.GkTypes.CIdShift* target = _Pdest;
         bool constructed = false;
         try
         {
             if (_Pdest != null)
             {
                 *(int*)_Pdest = *(int*)_Src;
-                GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)_Src + 4);
+                Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)_Src + 4);
                 *(int*)((int)_Pdest + 4) = *(int*)sourceFlags;
             }
             constructed = true;
         }
         finally { if (!constructed) { @delete(target, _Pdest); } }
     }
-    internal static unsafe void EmplaceIdShiftAtEnd(Collections.IdShiftVector* vector, GasKit.GkTypes.CIdShift* _Val)
+    internal static unsafe void EmplaceIdShiftAtEnd(std.IdShiftVector* vector, Selsavio.GkTypes.CIdShift* _Val)
     {
         uint last = (uint)(*(int*)((int)vector + 4));
         if (((uint)_Val < last) && ((uint)(*(int*)vector) <= (uint)_Val))
         {
             int index = ((int)_Val - *(int*)vector) / 12;
             if ((int)last == *(int*)((int)vector + 8)) { GrowIdShiftVector(vector, 1u); }
-            GasKit.GkTypes.CIdShift* source = (GasKit.GkTypes.CIdShift*)(index * 12 + *(int*)vector);
-            GasKit.GkTypes.CIdShift* slot = (GasKit.GkTypes.CIdShift*)*(int*)((int)vector + 4);
-            GasKit.GkTypes.CIdShift* target = slot;
+            Selsavio.GkTypes.CIdShift* source = (Selsavio.GkTypes.CIdShift*)(index * 12 + *(int*)vector);
+            Selsavio.GkTypes.CIdShift* slot = (Selsavio.GkTypes.CIdShift*)*(int*)((int)vector + 4);
+            Selsavio.GkTypes.CIdShift* target = slot;
             bool constructed = false;
             try
             {
                 if (slot != null)
                 {
                     *(int*)slot = *(int*)source;
-                    GasKit.GkTypes.CIdShift* sourceFlags = (GasKit.GkTypes.CIdShift*)((int)source + 4);
+                    Selsavio.GkTypes.CIdShift* sourceFlags = (Selsavio.GkTypes.CIdShift*)((int)source + 4);
                     *(int*)((int)slot + 4) = *(int*)sourceFlags;
                 }
                 constructed = true;
@@ -679,15 +679,15 @@ internal partial class Module1
             return;
         }
         if ((int)last == *(int*)((int)vector + 8)) { GrowIdShiftVector(vector, 1u); }
-        GasKit.GkTypes.CIdShift* end = (GasKit.GkTypes.CIdShift*)*(int*)((int)vector + 4);
-        GasKit.GkTypes.CIdShift* endTarget = end;
+        Selsavio.GkTypes.CIdShift* end = (Selsavio.GkTypes.CIdShift*)*(int*)((int)vector + 4);
+        Selsavio.GkTypes.CIdShift* endTarget = end;
         bool endConstructed = false;
         try
         {
             if (end != null)
             {
                 *(int*)end = *(int*)_Val;
-                GasKit.GkTypes.CIdShift* valueFlags = (GasKit.GkTypes.CIdShift*)((int)_Val + 4);
+                Selsavio.GkTypes.CIdShift* valueFlags = (Selsavio.GkTypes.CIdShift*)((int)_Val + 4);
                 *(int*)((int)end + 4) = *(int*)valueFlags;
             }
             endConstructed = true;
@@ -695,16 +695,16 @@ internal partial class Module1
         finally { if (!endConstructed) { @delete(endTarget, end); } }
         *(int*)((int)vector + 4) = (*(int*)((int)vector + 4)) + 12;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* ForwardIdShiftRaw(GasKit.GkTypes.CIdShift* _Arg)
+    internal static unsafe Selsavio.GkTypes.CIdShift* ForwardIdShiftRaw(Selsavio.GkTypes.CIdShift* _Arg)
     {
         return _Arg;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* DereferenceIterator(Collections.IdShiftConstIterator* iterator)
+    internal static unsafe Selsavio.GkTypes.CIdShift* DereferenceIterator(std.IdShiftConstIterator* iterator)
     {
-        return (GasKit.GkTypes.CIdShift*)*(int*)iterator;
+        return (Selsavio.GkTypes.CIdShift*)*(int*)iterator;
     }
-    internal static unsafe GasKit.GkTypes.CIdShift* DereferenceHandle(Collections.IdShiftIterator* iterator)
+    internal static unsafe Selsavio.GkTypes.CIdShift* DereferenceHandle(std.IdShiftIterator* iterator)
     {
-        return (GasKit.GkTypes.CIdShift*)*(int*)iterator;
+        return (Selsavio.GkTypes.CIdShift*)*(int*)iterator;
     }
 }

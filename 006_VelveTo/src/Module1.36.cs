@@ -4,16 +4,16 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using RenreTixLib.Misc;
-using GasKit;
-using GasKit.DataPackerStuff;
-using GasKit.DBaseAgent.CCommonDef;
-using GasKit.GkTypes;
-using GasKit.GkTypes.BasicDefinitions;
-using GasKit.GkMisc;
-using GasKit.GkMisc.MyBuffStuff;
-using GasKit.Thread;
-using GasKit.TResultStuff;
-using Collections;
+using Selsavio;
+using Selsavio.DataPackerStuff;
+using Selsavio.DBaseAgent.CCommonDef;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.GkMisc;
+using static Selsavio.GkMisc.MyBuffStuff;
+using Selsavio.Thread;
+using Selsavio.TResultStuff;
+using std;
 
 #endregion
 
@@ -25,7 +25,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void aogk(CResultHelper* result);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* pointer);

@@ -3,97 +3,97 @@
 
   internal unsafe partial class Module1
   {
-    internal static void DestroyGoodsCell(GasKit.GkTypes.CIdGoods* _Ptr)
+    internal static void DestroyGoodsCell(Selsavio.GkTypes.CIdGoods* _Ptr)
     {
     }
 
-    internal static void ReleaseGoodsCell(Collections.NativeBagSlot* allocator, GasKit.GkTypes.CIdGoods* _Ptr)
+    internal static void ReleaseGoodsCell(std.NativeBagSlot* allocator, Selsavio.GkTypes.CIdGoods* _Ptr)
     {
     }
 
-    internal static void AssignGoodsCell(Collections.NativeBagSlot* _Alval, GasKit.GkTypes.CIdGoods* _Pdest)
+    internal static void AssignGoodsCell(std.NativeBagSlot* _Alval, Selsavio.GkTypes.CIdGoods* _Pdest)
     {
     }
 
-    internal static GasKit.GkTypes.CIdGoods* AddressOfGoodsCell(GasKit.GkTypes.CIdGoods* _Val)
+    internal static Selsavio.GkTypes.CIdGoods* AddressOfGoodsCell(Selsavio.GkTypes.CIdGoods* _Val)
     {
       return _Val;
     }
 
-    internal static GasKit.GkTypes.CIdGoods* GetNodeValuePointer(Collections.beo._Node* _Pnode)
+    internal static Selsavio.GkTypes.CIdGoods* GetNodeValuePointer(std.beo._Node* _Pnode)
     {
-      return (GasKit.GkTypes.CIdGoods*) ((IntPtr) _Pnode + 12);
+      return (Selsavio.GkTypes.CIdGoods*) ((IntPtr) _Pnode + 12);
     }
 
-    internal static void FreeTreeNode(Collections.NodeAllocator2* allocator, Collections.beo._Node* _Ptr, uint count)
+    internal static void FreeTreeNode(std.NodeAllocator2* allocator, std.beo._Node* _Ptr, uint count)
     {
       delete((void*) _Ptr);
     }
 
-    internal static sbyte* GetNodeNamePointer(Collections.beo._Node* _Pnode)
+    internal static sbyte* GetNodeNamePointer(std.beo._Node* _Pnode)
     {
       return (sbyte*) ((IntPtr) _Pnode + 25);
     }
 
-    internal static Collections.beo._Node** GetNodeLeftLink(Collections.beo._Node* _Pnode)
+    internal static std.beo._Node** GetNodeLeftLink(std.beo._Node* _Pnode)
     {
-      return (Collections.beo._Node**) ((IntPtr) _Pnode + 4);
+      return (std.beo._Node**) ((IntPtr) _Pnode + 4);
     }
 
-    internal static Collections.beo._Node** GetNodeRightLink(Collections.beo._Node* _Pnode)
+    internal static std.beo._Node** GetNodeRightLink(std.beo._Node* _Pnode)
     {
-      return (Collections.beo._Node**) ((IntPtr) _Pnode + 8);
+      return (std.beo._Node**) ((IntPtr) _Pnode + 8);
     }
 
-    internal static Collections.IteratorResult* ResetIteratorResult(Collections.IteratorResult* self)
+    internal static std.IteratorResult* ResetIteratorResult(std.IteratorResult* self)
     {
-      abhq((Collections.TreeIterator*) self);
+      abhq((std.TreeIterator*) self);
       return self;
     }
 
-    internal static Collections.IteratorResult* ReadIteratorIndex(Collections.TreeIteratorBase* self, Collections.IteratorResult* result)
+    internal static std.IteratorResult* ReadIteratorIndex(std.TreeIteratorBase* self, std.IteratorResult* result)
     {
       *(int*) result = *(int*) ((IntPtr) self + 4);
       return result;
     }
 
-    internal static Collections.TreeIterator* InitTreeIterator(Collections.TreeIterator* self, Collections.beo._Node* _Pnode, Collections.TreeList* _Plist)
+    internal static std.TreeIterator* InitTreeIterator(std.TreeIterator* self, std.beo._Node* _Pnode, std.TreeList* _Plist)
     {
       *(int*) self = (int) _Pnode;
       return self;
     }
 
-    internal static Collections.IteratorResult* InitIteratorResult(Collections.IteratorResult* self, Collections.beo._Node* _Pnode, Collections.TreeList* _Plist)
+    internal static std.IteratorResult* InitIteratorResult(std.IteratorResult* self, std.beo._Node* _Pnode, std.TreeList* _Plist)
     {
       *(int*) self = (int) _Pnode;
       return self;
     }
 
-    internal static Collections.beo._Node** NodeHeadLink(Collections.beo._Node* _Pnode)
+    internal static std.beo._Node** NodeHeadLink(std.beo._Node* _Pnode)
     {
-      return (Collections.beo._Node**) _Pnode;
+      return (std.beo._Node**) _Pnode;
     }
 
-    internal static Collections.beo._Node** GetIteratorNode(Collections.TreeIteratorBase* self)
+    internal static std.beo._Node** GetIteratorNode(std.TreeIteratorBase* self)
     {
-      return (Collections.beo._Node**) *(int*) ((IntPtr) self + 4);
+      return (std.beo._Node**) *(int*) ((IntPtr) self + 4);
     }
 
-    internal static void DisposeGoodsDictsChanges(GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData* self)
+    internal static void DisposeGoodsDictsChanges(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData* self)
     {
     }
 
-    internal static GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* ClearChangeFlags(GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
+    internal static Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* ClearChangeFlags(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
     {
       *(int*) self = 0;
       return self;
     }
 
-    internal static void DisposeChangeFlags(GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
+    internal static void DisposeChangeFlags(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
     {
     }
 
-    internal static GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData* ClearGoodsDictsChanges(GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData* self)
+    internal static Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData* ClearGoodsDictsChanges(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData* self)
     {
       *(int*) self = 0;
       return self;
@@ -105,7 +105,7 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasFlag16(GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
+    internal static bool HasFlag16(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
     {
       return (*(int*) self >> 4 & 1) != 0;
     }
@@ -116,7 +116,7 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasFlag8(GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
+    internal static bool HasFlag8(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
     {
       return (*(int*) self >> 3 & 1) != 0;
     }
@@ -127,7 +127,7 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasFlag4(GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
+    internal static bool HasFlag4(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
     {
       return (*(int*) self >> 2 & 1) != 0;
     }
@@ -138,7 +138,7 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasFlag1(GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
+    internal static bool HasFlag1(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
     {
       return (*(int*) self & 1) != 0;
     }
@@ -149,16 +149,16 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasFlag2(GasKit.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
+    internal static bool HasFlag2(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData.CFlags* self)
     {
       return (*(int*) self >> 1 & 1) != 0;
     }
 
-    internal static void DisposePacketBuffer(GasKit.GkMisc.CMyBufferByPacketData* self)
+    internal static void DisposePacketBuffer(Selsavio.GkMisc.CMyBufferByPacketData* self)
     {
     }
 
-    internal static RenreTixLib.Misc.bbt* InitBufferFromHandler(RenreTixLib.Misc.bbt* self, GasKit.GkMisc.MyBuffStuff.CPacketDataHandler* Buff, RenreTixLib.Misc.bbt.CInitMode* InitMode)
+    internal static RenreTixLib.Misc.bbt* InitBufferFromHandler(RenreTixLib.Misc.bbt* self, Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* Buff, RenreTixLib.Misc.bbt.CInitMode* InitMode)
     {
       *(int*) self = (int) Buff;
       *(int*) ((IntPtr) self + 4) = 0;
@@ -186,20 +186,20 @@
     {
     }
 
-    internal static GasKit.GkMisc.MyBuffStuff.CPacketDataHandler* InitPacketDataHandler(GasKit.GkMisc.MyBuffStuff.CPacketDataHandler* self, void* Data, uint DataByteSize)
+    internal static Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* InitPacketDataHandler(Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* self, void* Data, uint DataByteSize)
     {
       *(int*) self = (int) Data;
       *(int*) ((IntPtr) self + 4) = (int) DataByteSize;
       return self;
     }
 
-    internal static void DisposePacketDataHandler(GasKit.GkMisc.MyBuffStuff.CPacketDataHandler* self)
+    internal static void DisposePacketDataHandler(Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* self)
     {
     }
 
-    internal static GasKit.GkMisc.CMyBufferByPacketData* InitPacketBuffer(GasKit.GkMisc.CMyBufferByPacketData* self, void* PktData, uint PktDataByteSize)
+    internal static Selsavio.GkMisc.CMyBufferByPacketData* InitPacketBuffer(Selsavio.GkMisc.CMyBufferByPacketData* self, void* PktData, uint PktDataByteSize)
     {
-      GasKit.GkMisc.CMyBufferByPacketData* handler = (GasKit.GkMisc.CMyBufferByPacketData*) ((IntPtr) self + 12);
+      Selsavio.GkMisc.CMyBufferByPacketData* handler = (Selsavio.GkMisc.CMyBufferByPacketData*) ((IntPtr) self + 12);
       *(int*) self = (int) handler;
       *(int*) ((IntPtr) self + 4) = 0;
       *(int*) ((IntPtr) self + 8) = 0;
@@ -208,37 +208,37 @@
       return self;
     }
 
-    internal static GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged* ResetSalesStatusChanged(GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged* self)
+    internal static Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged* ResetSalesStatusChanged(Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged* self)
     {
       *(int*) self = 0;
       return self;
     }
 
-    internal static void DisposeSalesStatusChanged(GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged* self)
+    internal static void DisposeSalesStatusChanged(Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged* self)
     {
     }
 
-    internal static GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* ResetStatusStateUpdate(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* self)
-    {
-      *(int*) self = 0;
-      return self;
-    }
-
-    internal static void DisposeStatusStateUpdate(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* self)
-    {
-    }
-
-    internal static GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* ResetStatusChanges(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
+    internal static Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* ResetStatusStateUpdate(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* self)
     {
       *(int*) self = 0;
       return self;
     }
 
-    internal static void DisposeStatusChanges(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
+    internal static void DisposeStatusStateUpdate(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* self)
     {
     }
 
-    internal static GasKit.SalesManagerAgent.CUpdateDataEventScan* ResetEventScan(GasKit.SalesManagerAgent.CUpdateDataEventScan* self)
+    internal static Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* ResetStatusChanges(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
+    {
+      *(int*) self = 0;
+      return self;
+    }
+
+    internal static void DisposeStatusChanges(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
+    {
+    }
+
+    internal static Selsavio.SalesManagerAgent.CUpdateDataEventScan* ResetEventScan(Selsavio.SalesManagerAgent.CUpdateDataEventScan* self)
     {
       *(int*) ((IntPtr) self + 20) = 7;
       *(int*) ((IntPtr) self + 16) = 0;
@@ -246,9 +246,9 @@
       return self;
     }
 
-    internal static void ClearEventScan(GasKit.SalesManagerAgent.CUpdateDataEventScan* self)
+    internal static void ClearEventScan(Selsavio.SalesManagerAgent.CUpdateDataEventScan* self)
     {
-      GasKit.SalesManagerAgent.CUpdateDataEventScan* ptr = (GasKit.SalesManagerAgent.CUpdateDataEventScan*) ((IntPtr) self + 20);
+      Selsavio.SalesManagerAgent.CUpdateDataEventScan* ptr = (Selsavio.SalesManagerAgent.CUpdateDataEventScan*) ((IntPtr) self + 20);
       if (8U <= (uint) *(int*) ptr)
         delete((void*) *(int*) self);
       *(int*) ptr = 7;
@@ -277,28 +277,28 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ReadSalesStatusChanged(GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_, int RealVersion)
+    internal static bool ReadSalesStatusChanged(Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_, int RealVersion)
     {
       if (RealVersion != 0)
         return false;
       *(int*) St = 0;
-      return abkn((GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData*) St, arg_InputPackBuffer_);
+      return abkn((Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData*) St, arg_InputPackBuffer_);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ReadEventScan(GasKit.SalesManagerAgent.CUpdateDataEventScan* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_, int RealVersion)
+    internal static bool ReadEventScan(Selsavio.SalesManagerAgent.CUpdateDataEventScan* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_, int RealVersion)
     {
       return RealVersion == 0 && abjz(St, arg_InputPackBuffer_);
     }
 
-    internal static GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* InitSalesStatusReader(GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* self, GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
+    internal static Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* InitSalesStatusReader(Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* self, Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
       *(int*) self = (int) St;
       *(int*) ((IntPtr) self + 4) = (int) arg_InputPackBuffer_;
       return self;
     }
 
-    internal static GasKit.SalesManagerAgent.CUpdateDataEventScan.cpo* InitEventScanReader(GasKit.SalesManagerAgent.CUpdateDataEventScan.cpo* self, GasKit.SalesManagerAgent.CUpdateDataEventScan* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
+    internal static Selsavio.SalesManagerAgent.CUpdateDataEventScan.cpo* InitEventScanReader(Selsavio.SalesManagerAgent.CUpdateDataEventScan.cpo* self, Selsavio.SalesManagerAgent.CUpdateDataEventScan* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
       *(int*) self = (int) St;
       *(int*) ((IntPtr) self + 4) = (int) arg_InputPackBuffer_;
@@ -306,47 +306,47 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ReadEventScanFromReader(GasKit.SalesManagerAgent.CUpdateDataEventScan.cpo* self, int RealVersion)
+    internal static bool ReadEventScanFromReader(Selsavio.SalesManagerAgent.CUpdateDataEventScan.cpo* self, int RealVersion)
     {
       if (RealVersion != 0)
         return false;
       RenreTixLib.Misc.bbt* buffer = (RenreTixLib.Misc.bbt*) *(int*) ((IntPtr) self + 4);
-      return abjz((GasKit.SalesManagerAgent.CUpdateDataEventScan*) *(int*) self, buffer);
+      return abjz((Selsavio.SalesManagerAgent.CUpdateDataEventScan*) *(int*) self, buffer);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool SkipSalesStatusReader(GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* self, int RealVersion)
+    internal static bool SkipSalesStatusReader(Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* self, int RealVersion)
     {
       return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool SkipEventScanReader(GasKit.SalesManagerAgent.CUpdateDataEventScan.cpo* self, int RealVersion)
+    internal static bool SkipEventScanReader(Selsavio.SalesManagerAgent.CUpdateDataEventScan.cpo* self, int RealVersion)
     {
       return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ReadSalesStatusFromPacket(GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpl* self, GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
+    internal static bool ReadSalesStatusFromPacket(Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpl* self, Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
       *(int*) St = 0;
-      return abkn((GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData*) St, arg_InputPackBuffer_);
+      return abkn((Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData*) St, arg_InputPackBuffer_);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ReadEventScanFromPacket(GasKit.SalesManagerAgent.CUpdateDataEventScan.cpn* self, GasKit.SalesManagerAgent.CUpdateDataEventScan* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
+    internal static bool ReadEventScanFromPacket(Selsavio.SalesManagerAgent.CUpdateDataEventScan.cpn* self, Selsavio.SalesManagerAgent.CUpdateDataEventScan* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
       return abjz(St, arg_InputPackBuffer_);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ReadSalesStatusBody(GasKit.SalesManagerAgent.CUpdateDataSalesStatusChanged* self, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
+    internal static bool ReadSalesStatusBody(Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged* self, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
       *(int*) self = 0;
-      return abkn((GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData*) self, arg_InputPackBuffer_);
+      return abkn((Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData*) self, arg_InputPackBuffer_);
     }
 
-    internal static GasKit.DataPackerStuff.bcn* ReadStatusStateIfNeeded(GasKit.DataPackerStuff.bcn* self, GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* v)
+    internal static Selsavio.DataPackerStuff.bcn* ReadStatusStateIfNeeded(Selsavio.DataPackerStuff.bcn* self, Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* v)
     {
       if (*(byte*) ((IntPtr) self + 4) == (byte) 0)
       {
@@ -358,19 +358,19 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ReadStatusStateFromPacker(GasKit.DataPackerStuff.bcn* self, GasKit.cvs* v)
+    internal static bool ReadStatusStateFromPacker(Selsavio.DataPackerStuff.bcn* self, Selsavio.cvs* v)
     {
       *(int*) v = 0;
-      return abkn((GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData*) v, (RenreTixLib.Misc.bbt*) *(int*) self);
+      return abkn((Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData*) v, (RenreTixLib.Misc.bbt*) *(int*) self);
     }
 
-    internal static GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* CopyStatusStateUpdate(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* self, GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* source)
+    internal static Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* CopyStatusStateUpdate(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* self, Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* source)
     {
       *(int*) self = *(int*) source;
       return self;
     }
 
-    internal static GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* CopyStatusChanges(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self, GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* source)
+    internal static Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* CopyStatusChanges(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self, Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* source)
     {
       *(int*) self = *(int*) source;
       return self;
@@ -387,29 +387,29 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool SkipStatusStateReader(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.cku* self, int RealVersion)
+    internal static bool SkipStatusStateReader(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.cku* self, int RealVersion)
     {
       return false;
     }
 
-    internal static GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.cku* InitStatusStateReader(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.cku* self, GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
+    internal static Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.cku* InitStatusStateReader(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.cku* self, Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
       *(int*) self = (int) St;
       *(int*) ((IntPtr) self + 4) = (int) arg_InputPackBuffer_;
       return self;
     }
 
-    internal static Collections.big* InitStringAllocator(Collections.big* self, Collections.NativeBagIndex* _Al)
+    internal static std.big* InitStringAllocator(std.big* self, std.NativeBagIndex* _Al)
     {
       return self;
     }
 
-    internal static Collections.NativeBagIndex* GetStringAllocatorBase(Collections.NativeBagIndex* self)
+    internal static std.NativeBagIndex* GetStringAllocatorBase(std.NativeBagIndex* self)
     {
       return self;
     }
 
-    internal static Collections.bih* InitSmallString(Collections.bih* self)
+    internal static std.bih* InitSmallString(std.bih* self)
     {
       *(int*) ((IntPtr) self + 20) = 15;
       *(int*) ((IntPtr) self + 16) = 0;
@@ -417,11 +417,11 @@
       return self;
     }
 
-    internal static void DisposeStringAllocator(Collections.big* self)
+    internal static void DisposeStringAllocator(std.big* self)
     {
     }
 
-    internal static void DisposeSmallString(Collections.bih* self)
+    internal static void DisposeSmallString(std.bih* self)
     {
       if (16U <= (uint) *(int*) ((IntPtr) self + 20))
         delete((void*) *(int*) self);
@@ -435,17 +435,17 @@
       return (sbyte*) memmove((void*) _First1, (void*) _First2, _Count);
     }
 
-    internal static uint GetStringMaxSize(Collections.NativeBagIndex* self)
+    internal static uint GetStringMaxSize(std.NativeBagIndex* self)
     {
       return uint.MaxValue;
     }
 
-    internal static uint GetSmallStringMaxSize(Collections.bih* self)
+    internal static uint GetSmallStringMaxSize(std.bih* self)
     {
       return 4294967294U;
     }
 
-    internal static void FreeStringBuffer(Collections.NativeBagIndex* self, sbyte* _Ptr, uint count)
+    internal static void FreeStringBuffer(std.NativeBagIndex* self, sbyte* _Ptr, uint count)
     {
       delete((void*) _Ptr);
     }
@@ -455,7 +455,7 @@
       *_Left = *_Right;
     }
 
-    internal static void ResizeStringWithFill(Collections.bih* self, uint _Newsize, sbyte _Ch)
+    internal static void ResizeStringWithFill(std.bih* self, uint _Newsize, sbyte _Ch)
     {
       uint num = (uint) *(int*) ((IntPtr) self + 16);
       if (_Newsize <= num)
@@ -464,7 +464,7 @@
         abli(self, _Newsize - num, _Ch);
     }
 
-    internal static void ResizeString(Collections.bih* self, uint _Newsize)
+    internal static void ResizeString(std.bih* self, uint _Newsize)
     {
       uint num = (uint) *(int*) ((IntPtr) self + 16);
       if (_Newsize <= num)
@@ -473,29 +473,29 @@
         abli(self, _Newsize - num, (sbyte) 0);
     }
 
-    internal static sbyte* GetStringPointer(Collections.nv* self)
+    internal static sbyte* GetStringPointer(std.nv* self)
     {
       return (sbyte*) *(int*) self;
     }
 
-    internal static sbyte* GetStringIteratorPointer(Collections.bij* self)
+    internal static sbyte* GetStringIteratorPointer(std.bij* self)
     {
       return (sbyte*) *(int*) self;
     }
 
-    internal static Collections.nv* InitStringFromPointer(Collections.nv* self, sbyte* _Parg, Collections._Container_base0* _Pstring)
+    internal static std.nv* InitStringFromPointer(std.nv* self, sbyte* _Parg, std._Container_base0* _Pstring)
     {
       *(int*) self = (int) _Parg;
       return self;
     }
 
-    internal static Collections.bij* InitStringIteratorFromPointer(Collections.bij* self, sbyte* _Parg, Collections._Container_base0* _Pstring)
+    internal static std.bij* InitStringIteratorFromPointer(std.bij* self, sbyte* _Parg, std._Container_base0* _Pstring)
     {
       *(int*) self = (int) _Parg;
       return self;
     }
 
-    internal static Collections.bij* GetStringDataIterator(Collections.bih* self, Collections.bij* result)
+    internal static std.bij* GetStringDataIterator(std.bih* self, std.bij* result)
     {
       sbyte* sbytePtr;
       if (16U <= (uint) *(int*) ((IntPtr) self + 20))
@@ -506,7 +506,7 @@
       return result;
     }
 
-    internal static GasKit.DataPackerStuff.bcn* ReadStringIfNeeded(GasKit.DataPackerStuff.bcn* self, GasKit.CStr* v)
+    internal static Selsavio.DataPackerStuff.bcn* ReadStringIfNeeded(Selsavio.DataPackerStuff.bcn* self, Selsavio.CStr* v)
     {
       if (*(byte*) ((IntPtr) self + 4) == (byte) 0 && !abbe(self, v))
         *(sbyte*) ((IntPtr) self + 4) = (sbyte) 1;
@@ -521,7 +521,7 @@
       return (uint) (end - _First);
     }
 
-    internal static Collections.TextBuffer* AssignWideString(Collections.TextBuffer* self, char* _Ptr)
+    internal static std.TextBuffer* AssignWideString(std.TextBuffer* self, char* _Ptr)
     {
       char* end = _Ptr;
       while (*end != '\0')
@@ -530,7 +530,7 @@
       return por(self, _Ptr, length);
     }
 
-    internal static Collections.TextBuffer* InitWideStringFromPointer(Collections.TextBuffer* self, char* _Ptr)
+    internal static std.TextBuffer* InitWideStringFromPointer(std.TextBuffer* self, char* _Ptr)
     {
       *(int*) ((IntPtr) self + 20) = 7;
       *(int*) ((IntPtr) self + 16) = 0;
@@ -549,7 +549,7 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasChangeFlag32(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
+    internal static bool HasChangeFlag32(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
     {
       return (*(int*) self >> 5 & 1) != 0;
     }
@@ -560,7 +560,7 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasChangeFlag4(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
+    internal static bool HasChangeFlag4(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
     {
       return (*(int*) self >> 2 & 1) != 0;
     }
@@ -571,7 +571,7 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasChangeFlag2(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
+    internal static bool HasChangeFlag2(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
     {
       return (*(int*) self >> 1 & 1) != 0;
     }
@@ -582,7 +582,7 @@
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasChangeFlag1(GasKit.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
+    internal static bool HasChangeFlag1(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.CChanges* self)
     {
       return (*(int*) self & 1) != 0;
     }
@@ -719,14 +719,14 @@
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Collections._Exception_ptr* CopyExceptionPtr(Collections._Exception_ptr* self, Collections._Exception_ptr* _Rhs)
+    internal static std._Exception_ptr* CopyExceptionPtr(std._Exception_ptr* self, std._Exception_ptr* _Rhs)
     {
       __ExceptionPtrCopy((void*) self, (void*) _Rhs);
       return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Collections._Iterator_base12* CopyIteratorBase(Collections._Iterator_base12* self, Collections._Iterator_base12* _Right)
+    internal static std._Iterator_base12* CopyIteratorBase(std._Iterator_base12* self, std._Iterator_base12* _Right)
     {
       *(int*) self = 0;
       *(int*) ((IntPtr) self + 4) = 0;
@@ -734,23 +734,23 @@
       return self;
     }
 
-    internal static void DisposeIteratorBase(Collections._Iterator_base12* self)
+    internal static void DisposeIteratorBase(std._Iterator_base12* self)
     {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Collections.iag* AssignIagFrom(Collections.iag* self, Collections.iag* source)
+    internal static std.iag* AssignIagFrom(std.iag* self, std.iag* source)
     {
       return self;
     }
 
-    internal static void DisposeRuntimeError(Collections.runtime_error* self)
+    internal static void DisposeRuntimeError(std.runtime_error* self)
     {
-      aohx((Collections.exception*) self);
+      aohx((std.exception*) self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static Collections.locale* AssignLocale(Collections.locale* self, Collections.locale* _Right)
+    internal static std.locale* AssignLocale(std.locale* self, std.locale* _Right)
     {
       int impl = *(int*) _Right;
       *(int*) self = impl;
@@ -758,14 +758,14 @@
       return self;
     }
 
-    internal static void DisposeSystemError(Collections.system_error* self)
+    internal static void DisposeSystemError(std.system_error* self)
     {
-      aohx((Collections.exception*) self);
+      aohx((std.exception*) self);
     }
 
-    internal static void DisposeIosFailure(Collections.ios_base.failure* self)
+    internal static void DisposeIosFailure(std.ios_base.failure* self)
     {
-      aohx((Collections.exception*) self);
+      aohx((std.exception*) self);
     }
 
     internal static void DisposeTicksEngine(Gk_Global.TimerTickEngine.CTicksEngine* self)
@@ -773,24 +773,24 @@
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkMisc.MyBuffStuff.CMyBufferMemory* MoveMemoryBuffer(GasKit.GkMisc.MyBuffStuff.CMyBufferMemory* self, GasKit.GkMisc.MyBuffStuff.CMyBufferMemory* source)
+    internal static Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* MoveMemoryBuffer(Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* self, Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* source)
     {
-      GasKit.GkMisc.MyBuffStuff.CMyBufferMemory* storage = (GasKit.GkMisc.MyBuffStuff.CMyBufferMemory*) ((IntPtr) self + 20);
+      Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* storage = (Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory*) ((IntPtr) self + 20);
       *(int*) self = (int) storage;
       *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) source + 4);
       *(int*) ((IntPtr) self + 8) = *(int*) ((IntPtr) source + 8);
       *(int*) ((IntPtr) self + 12) = *(int*) ((IntPtr) source + 12);
       *(int*) ((IntPtr) self + 16) = *(int*) ((IntPtr) source + 16);
-      srw((Collections.RawBuffer*) storage, (Collections.RawBuffer*) ((IntPtr) source + 20));
+      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((IntPtr) source + 20));
       return self;
     }
 
-    internal static void DisposeMemoryBuffer(GasKit.GkMisc.MyBuffStuff.CMyBufferMemory* self)
+    internal static void DisposeMemoryBuffer(Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* self)
     {
-      Collections.RawBuffer* storage = (Collections.RawBuffer*) ((IntPtr) self + 20);
+      std.RawBuffer* storage = (std.RawBuffer*) ((IntPtr) self + 20);
       if (*(int*) storage != 0)
       {
-        aogi((Collections._Container_base0*) storage);
+        aogi((std._Container_base0*) storage);
         delete((void*) *(int*) storage);
       }
       *(int*) storage = 0;
@@ -799,41 +799,41 @@
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkMisc.CMyMemBufferMin* MoveMinBuffer(GasKit.GkMisc.CMyMemBufferMin* self, GasKit.GkMisc.CMyMemBufferMin* source)
+    internal static Selsavio.GkMisc.CMyMemBufferMin* MoveMinBuffer(Selsavio.GkMisc.CMyMemBufferMin* self, Selsavio.GkMisc.CMyMemBufferMin* source)
     {
-      GasKit.GkMisc.CMyMemBufferMin* storage = (GasKit.GkMisc.CMyMemBufferMin*) ((IntPtr) self + 20);
+      Selsavio.GkMisc.CMyMemBufferMin* storage = (Selsavio.GkMisc.CMyMemBufferMin*) ((IntPtr) self + 20);
       *(int*) self = (int) storage;
       *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) source + 4);
       *(int*) ((IntPtr) self + 8) = *(int*) ((IntPtr) source + 8);
       *(int*) ((IntPtr) self + 12) = *(int*) ((IntPtr) source + 12);
       *(int*) ((IntPtr) self + 16) = *(int*) ((IntPtr) source + 16);
-      srw((Collections.RawBuffer*) storage, (Collections.RawBuffer*) ((IntPtr) source + 20));
+      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((IntPtr) source + 20));
       return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkMisc.CMyMemBufferSmall* MoveSmallBuffer(GasKit.GkMisc.CMyMemBufferSmall* self, GasKit.GkMisc.CMyMemBufferSmall* source)
+    internal static Selsavio.GkMisc.CMyMemBufferSmall* MoveSmallBuffer(Selsavio.GkMisc.CMyMemBufferSmall* self, Selsavio.GkMisc.CMyMemBufferSmall* source)
     {
-      GasKit.GkMisc.CMyMemBufferSmall* storage = (GasKit.GkMisc.CMyMemBufferSmall*) ((IntPtr) self + 20);
+      Selsavio.GkMisc.CMyMemBufferSmall* storage = (Selsavio.GkMisc.CMyMemBufferSmall*) ((IntPtr) self + 20);
       *(int*) self = (int) storage;
       *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) source + 4);
       *(int*) ((IntPtr) self + 8) = *(int*) ((IntPtr) source + 8);
       *(int*) ((IntPtr) self + 12) = *(int*) ((IntPtr) source + 12);
       *(int*) ((IntPtr) self + 16) = *(int*) ((IntPtr) source + 16);
-      srw((Collections.RawBuffer*) storage, (Collections.RawBuffer*) ((IntPtr) source + 20));
+      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((IntPtr) source + 20));
       return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static GasKit.GkMisc.CMyMemBufferMedium* MoveMediumBuffer(GasKit.GkMisc.CMyMemBufferMedium* self, GasKit.GkMisc.CMyMemBufferMedium* source)
+    internal static Selsavio.GkMisc.CMyMemBufferMedium* MoveMediumBuffer(Selsavio.GkMisc.CMyMemBufferMedium* self, Selsavio.GkMisc.CMyMemBufferMedium* source)
     {
-      GasKit.GkMisc.CMyMemBufferMedium* storage = (GasKit.GkMisc.CMyMemBufferMedium*) ((IntPtr) self + 20);
+      Selsavio.GkMisc.CMyMemBufferMedium* storage = (Selsavio.GkMisc.CMyMemBufferMedium*) ((IntPtr) self + 20);
       *(int*) self = (int) storage;
       *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) source + 4);
       *(int*) ((IntPtr) self + 8) = *(int*) ((IntPtr) source + 8);
       *(int*) ((IntPtr) self + 12) = *(int*) ((IntPtr) source + 12);
       *(int*) ((IntPtr) self + 16) = *(int*) ((IntPtr) source + 16);
-      srw((Collections.RawBuffer*) storage, (Collections.RawBuffer*) ((IntPtr) source + 20));
+      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((IntPtr) source + 20));
       return self;
     }
   }

@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
-using GkMisc = GasKit.GkMisc;
-using GkTypes = GasKit.GkTypes;
+using GkMisc = Selsavio.GkMisc;
+using GkTypes = Selsavio.GkTypes;
 
 internal partial class Module1
 {
@@ -14,7 +14,7 @@ internal partial class Module1
         *(int*)((byte*)b + 8) = *(int*)((byte*)a + 8);
         *(int*)((byte*)b + 12) = *(int*)((byte*)a + 12);
         *(int*)((byte*)b + 16) = *(int*)((byte*)a + 16);
-        CopyRawBuffer((Collections.RawBuffer*)ptr, (Collections.RawBuffer*)((byte*)a + 20));
+        CopyRawBuffer((std.RawBuffer*)ptr, (std.RawBuffer*)((byte*)a + 20));
         return b;
     }
 
@@ -28,7 +28,7 @@ internal partial class Module1
         *(int*)((byte*)b + 8) = *(int*)((byte*)a + 8);
         *(int*)((byte*)b + 12) = *(int*)((byte*)a + 12);
         *(int*)((byte*)b + 16) = *(int*)((byte*)a + 16);
-        CopyRawBuffer((Collections.RawBuffer*)ptr, (Collections.RawBuffer*)((byte*)a + 20));
+        CopyRawBuffer((std.RawBuffer*)ptr, (std.RawBuffer*)((byte*)a + 20));
         return b;
     }
 
@@ -51,19 +51,19 @@ internal partial class Module1
         return aohk(Addend);
     }
 
-    internal static unsafe void DisposeFlag(GasKit.CMyInterlockedFlag* a) {}
+    internal static unsafe void DisposeFlag(Selsavio.CMyInterlockedFlag* a) {}
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ExchangeFlag(
-        GasKit.CMyInterlockedFlag* a,
+        Selsavio.CMyInterlockedFlag* a,
         int val
     ) {
         return InterlockedExchange((int*)a, val) != 0;
     }
 
-    internal static unsafe GasKit.CGkSettingsFile* CopySettingsFile(
-        GasKit.CGkSettingsFile* b,
-        GasKit.CGkSettingsFile* a
+    internal static unsafe Selsavio.CGkSettingsFile* CopySettingsFile(
+        Selsavio.CGkSettingsFile* b,
+        Selsavio.CGkSettingsFile* a
     ) {
         *(int*)b = *(int*)a;
         return b;

@@ -2,27 +2,27 @@ using System.Runtime.CompilerServices;
 
 internal partial class Module1
 {
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBarcodeCollectorKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBarcodeCollectorKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1202;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1202;
 	}
-	internal static unsafe GasKit.GkTypes.CIdBarcodeCollector* AssignBarcodeCollectorBase(GasKit.GkTypes.CIdBarcodeCollector* dest, GasKit.GkTypes.CIdBarcodeCollector* src)
+	internal static unsafe Selsavio.GkTypes.CIdBarcodeCollector* AssignBarcodeCollectorBase(Selsavio.GkTypes.CIdBarcodeCollector* dest, Selsavio.GkTypes.CIdBarcodeCollector* src)
 	{
-		CopyMeasureFour((GasKit.GkTypes.BarcodeCollectorBase*)dest, (GasKit.GkTypes.BarcodeCollectorBase*)src);
+		CopyMeasureFour((Selsavio.GkTypes.BarcodeCollectorBase*)dest, (Selsavio.GkTypes.BarcodeCollectorBase*)src);
 		return dest;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdCardReader* CopyCardReader(GasKit.GkTypes.CIdCardReader* dest, GasKit.GkTypes.CIdCardReader* src)
+	internal static unsafe Selsavio.GkTypes.CIdCardReader* CopyCardReader(Selsavio.GkTypes.CIdCardReader* dest, Selsavio.GkTypes.CIdCardReader* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdCardReader* srcHigh = (GasKit.GkTypes.CIdCardReader*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdCardReader* srcHigh = (Selsavio.GkTypes.CIdCardReader*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseCardReader(GasKit.GkTypes.CIdCardReader* obj)
+	internal static unsafe void ReleaseCardReader(Selsavio.GkTypes.CIdCardReader* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdBillAcceptor* InitBillAcceptor(GasKit.GkTypes.CIdBillAcceptor* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdBillAcceptor* InitBillAcceptor(Selsavio.GkTypes.CIdBillAcceptor* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -30,23 +30,23 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetMeasureSevenValue((GasKit.GkTypes.BillAcceptorSettings*)obj, Val);
+		SetMeasureSevenValue((Selsavio.GkTypes.BillAcceptorSettings*)obj, Val);
 		return obj;
 	}
-	internal static unsafe GasKit.GkTypes.CIdBillAcceptor* AssignBillAcceptorBase(GasKit.GkTypes.CIdBillAcceptor* dest, GasKit.GkTypes.CIdBillAcceptor* src)
+	internal static unsafe Selsavio.GkTypes.CIdBillAcceptor* AssignBillAcceptorBase(Selsavio.GkTypes.CIdBillAcceptor* dest, Selsavio.GkTypes.CIdBillAcceptor* src)
 	{
-		CopyMeasureSix((GasKit.GkTypes.BillAcceptorBase*)dest, (GasKit.GkTypes.BillAcceptorBase*)src);
+		CopyMeasureSix((Selsavio.GkTypes.BillAcceptorBase*)dest, (Selsavio.GkTypes.BillAcceptorBase*)src);
 		return dest;
 	}
-	internal static unsafe void SetBillAcceptorValue(GasKit.GkTypes.CIdBillAcceptor* obj, uint Val)
+	internal static unsafe void SetBillAcceptorValue(Selsavio.GkTypes.CIdBillAcceptor* obj, uint Val)
 	{
-		SetMeasureSevenValue((GasKit.GkTypes.BillAcceptorSettings*)obj, Val);
+		SetMeasureSevenValue((Selsavio.GkTypes.BillAcceptorSettings*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBillAcceptorKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBillAcceptorKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1206;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1206;
 	}
-	internal static unsafe GasKit.GkTypes.CIdPinPad* InitPinPad(GasKit.GkTypes.CIdPinPad* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdPinPad* InitPinPad(Selsavio.GkTypes.CIdPinPad* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -54,23 +54,23 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetMeasureNineValue((GasKit.GkTypes.DacValue*)obj, Val);
+		SetMeasureNineValue((Selsavio.GkTypes.DacValue*)obj, Val);
 		return obj;
 	}
-	internal static unsafe GasKit.GkTypes.CIdPinPad* AssignPinPadBase(GasKit.GkTypes.CIdPinPad* dest, GasKit.GkTypes.CIdPinPad* src)
+	internal static unsafe Selsavio.GkTypes.CIdPinPad* AssignPinPadBase(Selsavio.GkTypes.CIdPinPad* dest, Selsavio.GkTypes.CIdPinPad* src)
 	{
-		CopyMeasureEight((GasKit.GkTypes.DabValue*)dest, (GasKit.GkTypes.DabValue*)src);
+		CopyMeasureEight((Selsavio.GkTypes.DabValue*)dest, (Selsavio.GkTypes.DabValue*)src);
 		return dest;
 	}
-	internal static unsafe void SetPinPadValue(GasKit.GkTypes.CIdPinPad* obj, uint Val)
+	internal static unsafe void SetPinPadValue(Selsavio.GkTypes.CIdPinPad* obj, uint Val)
 	{
-		SetMeasureNineValue((GasKit.GkTypes.DacValue*)obj, Val);
+		SetMeasureNineValue((Selsavio.GkTypes.DacValue*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetPinPadKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetPinPadKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1207;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1207;
 	}
-	internal static unsafe GasKit.GkTypes.CIdUnitController* InitUnitController(GasKit.GkTypes.CIdUnitController* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdUnitController* InitUnitController(Selsavio.GkTypes.CIdUnitController* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -78,48 +78,48 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetMeasureElevenValue((GasKit.GkTypes.FlagRecordTau*)obj, Val);
+		SetMeasureElevenValue((Selsavio.GkTypes.FlagRecordTau*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdUnitController* CopyUnitController(GasKit.GkTypes.CIdUnitController* dest, GasKit.GkTypes.CIdUnitController* src)
+	internal static unsafe Selsavio.GkTypes.CIdUnitController* CopyUnitController(Selsavio.GkTypes.CIdUnitController* dest, Selsavio.GkTypes.CIdUnitController* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdUnitController* srcHigh = (GasKit.GkTypes.CIdUnitController*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdUnitController* srcHigh = (Selsavio.GkTypes.CIdUnitController*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseUnitController(GasKit.GkTypes.CIdUnitController* obj)
+	internal static unsafe void ReleaseUnitController(Selsavio.GkTypes.CIdUnitController* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdUnitController* AssignUnitControllerBase(GasKit.GkTypes.CIdUnitController* dest, GasKit.GkTypes.CIdUnitController* src)
+	internal static unsafe Selsavio.GkTypes.CIdUnitController* AssignUnitControllerBase(Selsavio.GkTypes.CIdUnitController* dest, Selsavio.GkTypes.CIdUnitController* src)
 	{
-		CopyMeasureTen((GasKit.GkTypes.FlagRecordUpsilon*)dest, (GasKit.GkTypes.FlagRecordUpsilon*)src);
+		CopyMeasureTen((Selsavio.GkTypes.FlagRecordUpsilon*)dest, (Selsavio.GkTypes.FlagRecordUpsilon*)src);
 		return dest;
 	}
-	internal static unsafe void SetUnitControllerValue(GasKit.GkTypes.CIdUnitController* obj, uint Val)
+	internal static unsafe void SetUnitControllerValue(Selsavio.GkTypes.CIdUnitController* obj, uint Val)
 	{
-		SetMeasureElevenValue((GasKit.GkTypes.FlagRecordTau*)obj, Val);
+		SetMeasureElevenValue((Selsavio.GkTypes.FlagRecordTau*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetUnitControllerKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetUnitControllerKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1208;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1208;
 	}
-	internal static unsafe void FinishUnitController(GasKit.GkTypes.CIdUnitController* obj)
+	internal static unsafe void FinishUnitController(Selsavio.GkTypes.CIdUnitController* obj)
 	{
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdMobilePayTransport* CopyMobilePayTransport(GasKit.GkTypes.CIdMobilePayTransport* dest, GasKit.GkTypes.CIdMobilePayTransport* src)
+	internal static unsafe Selsavio.GkTypes.CIdMobilePayTransport* CopyMobilePayTransport(Selsavio.GkTypes.CIdMobilePayTransport* dest, Selsavio.GkTypes.CIdMobilePayTransport* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdMobilePayTransport* srcHigh = (GasKit.GkTypes.CIdMobilePayTransport*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdMobilePayTransport* srcHigh = (Selsavio.GkTypes.CIdMobilePayTransport*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseMobilePayTransport(GasKit.GkTypes.CIdMobilePayTransport* obj)
+	internal static unsafe void ReleaseMobilePayTransport(Selsavio.GkTypes.CIdMobilePayTransport* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdTsTerminal* InitTsTerminal(GasKit.GkTypes.CIdTsTerminal* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdTsTerminal* InitTsTerminal(Selsavio.GkTypes.CIdTsTerminal* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -127,33 +127,33 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetMeasureFourteenValue((GasKit.GkTypes.FlagRecordPhi*)obj, Val);
+		SetMeasureFourteenValue((Selsavio.GkTypes.FlagRecordPhi*)obj, Val);
 		return obj;
 	}
-	internal static unsafe GasKit.GkTypes.CIdTsTerminal* AssignTsTerminalBase(GasKit.GkTypes.CIdTsTerminal* dest, GasKit.GkTypes.CIdTsTerminal* src)
+	internal static unsafe Selsavio.GkTypes.CIdTsTerminal* AssignTsTerminalBase(Selsavio.GkTypes.CIdTsTerminal* dest, Selsavio.GkTypes.CIdTsTerminal* src)
 	{
-		CopyMeasureThirteen((GasKit.GkTypes.FlagRecordChi*)dest, (GasKit.GkTypes.FlagRecordChi*)src);
+		CopyMeasureThirteen((Selsavio.GkTypes.FlagRecordChi*)dest, (Selsavio.GkTypes.FlagRecordChi*)src);
 		return dest;
 	}
-	internal static unsafe void SetTsTerminalValue(GasKit.GkTypes.CIdTsTerminal* obj, uint Val)
+	internal static unsafe void SetTsTerminalValue(Selsavio.GkTypes.CIdTsTerminal* obj, uint Val)
 	{
-		SetMeasureFourteenValue((GasKit.GkTypes.FlagRecordPhi*)obj, Val);
+		SetMeasureFourteenValue((Selsavio.GkTypes.FlagRecordPhi*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetTsTerminalKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetTsTerminalKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1210;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1210;
 	}
-	internal static unsafe GasKit.GkTypes.CIdPayMode* AssignPayModeBase(GasKit.GkTypes.CIdPayMode* dest, GasKit.GkTypes.CIdPayMode* src)
+	internal static unsafe Selsavio.GkTypes.CIdPayMode* AssignPayModeBase(Selsavio.GkTypes.CIdPayMode* dest, Selsavio.GkTypes.CIdPayMode* src)
 	{
-		CopyMeasureFifteen((GasKit.GkTypes.FlagRecordPsi*)dest, (GasKit.GkTypes.FlagRecordPsi*)src);
+		CopyMeasureFifteen((Selsavio.GkTypes.FlagRecordPsi*)dest, (Selsavio.GkTypes.FlagRecordPsi*)src);
 		return dest;
 	}
-	internal static unsafe GasKit.GkTypes.CIdPayModeToken* AssignPayModeTokenBase(GasKit.GkTypes.CIdPayModeToken* dest, GasKit.GkTypes.CIdPayModeToken* src)
+	internal static unsafe Selsavio.GkTypes.CIdPayModeToken* AssignPayModeTokenBase(Selsavio.GkTypes.CIdPayModeToken* dest, Selsavio.GkTypes.CIdPayModeToken* src)
 	{
-		CopyMeasureSixteen((GasKit.GkTypes.FirstSlot*)dest, (GasKit.GkTypes.FirstSlot*)src);
+		CopyMeasureSixteen((Selsavio.GkTypes.FirstSlot*)dest, (Selsavio.GkTypes.FirstSlot*)src);
 		return dest;
 	}
-	internal static unsafe GasKit.GkTypes.CIdDiscount* InitDiscount(GasKit.GkTypes.CIdDiscount* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdDiscount* InitDiscount(Selsavio.GkTypes.CIdDiscount* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -161,37 +161,37 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetMeasureEighteenValue((GasKit.GkTypes.DiscountSettings*)obj, Val);
+		SetMeasureEighteenValue((Selsavio.GkTypes.DiscountSettings*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdDiscount* CopyDiscount(GasKit.GkTypes.CIdDiscount* dest, GasKit.GkTypes.CIdDiscount* src)
+	internal static unsafe Selsavio.GkTypes.CIdDiscount* CopyDiscount(Selsavio.GkTypes.CIdDiscount* dest, Selsavio.GkTypes.CIdDiscount* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdDiscount* srcHigh = (GasKit.GkTypes.CIdDiscount*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdDiscount* srcHigh = (Selsavio.GkTypes.CIdDiscount*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseDiscount(GasKit.GkTypes.CIdDiscount* obj)
+	internal static unsafe void ReleaseDiscount(Selsavio.GkTypes.CIdDiscount* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdDiscount* AssignDiscountBase(GasKit.GkTypes.CIdDiscount* dest, GasKit.GkTypes.CIdDiscount* src)
+	internal static unsafe Selsavio.GkTypes.CIdDiscount* AssignDiscountBase(Selsavio.GkTypes.CIdDiscount* dest, Selsavio.GkTypes.CIdDiscount* src)
 	{
-		CopyMeasureSeventeen((GasKit.GkTypes.DiscountBase*)dest, (GasKit.GkTypes.DiscountBase*)src);
+		CopyMeasureSeventeen((Selsavio.GkTypes.DiscountBase*)dest, (Selsavio.GkTypes.DiscountBase*)src);
 		return dest;
 	}
-	internal static unsafe void SetDiscountValue(GasKit.GkTypes.CIdDiscount* obj, uint Val)
+	internal static unsafe void SetDiscountValue(Selsavio.GkTypes.CIdDiscount* obj, uint Val)
 	{
-		SetMeasureEighteenValue((GasKit.GkTypes.DiscountSettings*)obj, Val);
+		SetMeasureEighteenValue((Selsavio.GkTypes.DiscountSettings*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDiscountKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDiscountKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1302;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1302;
 	}
-	internal static unsafe void FinishDiscount(GasKit.GkTypes.CIdDiscount* obj)
+	internal static unsafe void FinishDiscount(Selsavio.GkTypes.CIdDiscount* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdDepartmentObj* InitDepartmentObj(GasKit.GkTypes.CIdDepartmentObj* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdDepartmentObj* InitDepartmentObj(Selsavio.GkTypes.CIdDepartmentObj* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -199,73 +199,73 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetMeasureTwentyValue((GasKit.GkTypes.DepartmentObjSettings*)obj, Val);
+		SetMeasureTwentyValue((Selsavio.GkTypes.DepartmentObjSettings*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdDepartmentObj* CopyDepartmentObj(GasKit.GkTypes.CIdDepartmentObj* dest, GasKit.GkTypes.CIdDepartmentObj* src)
+	internal static unsafe Selsavio.GkTypes.CIdDepartmentObj* CopyDepartmentObj(Selsavio.GkTypes.CIdDepartmentObj* dest, Selsavio.GkTypes.CIdDepartmentObj* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdDepartmentObj* srcHigh = (GasKit.GkTypes.CIdDepartmentObj*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdDepartmentObj* srcHigh = (Selsavio.GkTypes.CIdDepartmentObj*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseDepartmentObj(GasKit.GkTypes.CIdDepartmentObj* obj)
+	internal static unsafe void ReleaseDepartmentObj(Selsavio.GkTypes.CIdDepartmentObj* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdDepartmentObj* AssignDepartmentObjBase(GasKit.GkTypes.CIdDepartmentObj* dest, GasKit.GkTypes.CIdDepartmentObj* src)
+	internal static unsafe Selsavio.GkTypes.CIdDepartmentObj* AssignDepartmentObjBase(Selsavio.GkTypes.CIdDepartmentObj* dest, Selsavio.GkTypes.CIdDepartmentObj* src)
 	{
-		CopyMeasureNineteen((GasKit.GkTypes.DepartmentObjBase*)dest, (GasKit.GkTypes.DepartmentObjBase*)src);
+		CopyMeasureNineteen((Selsavio.GkTypes.DepartmentObjBase*)dest, (Selsavio.GkTypes.DepartmentObjBase*)src);
 		return dest;
 	}
-	internal static unsafe void SetDepartmentObjValue(GasKit.GkTypes.CIdDepartmentObj* obj, uint Val)
+	internal static unsafe void SetDepartmentObjValue(Selsavio.GkTypes.CIdDepartmentObj* obj, uint Val)
 	{
-		SetMeasureTwentyValue((GasKit.GkTypes.DepartmentObjSettings*)obj, Val);
+		SetMeasureTwentyValue((Selsavio.GkTypes.DepartmentObjSettings*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDepartmentObjKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDepartmentObjKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1304;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1304;
 	}
-	internal static unsafe void FinishDepartmentObj(GasKit.GkTypes.CIdDepartmentObj* obj)
+	internal static unsafe void FinishDepartmentObj(Selsavio.GkTypes.CIdDepartmentObj* obj)
 	{
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdFiscalDocNum* CopyFiscalDocNum(GasKit.GkTypes.CIdFiscalDocNum* dest, GasKit.GkTypes.CIdFiscalDocNum* src)
+	internal static unsafe Selsavio.GkTypes.CIdFiscalDocNum* CopyFiscalDocNum(Selsavio.GkTypes.CIdFiscalDocNum* dest, Selsavio.GkTypes.CIdFiscalDocNum* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdFiscalDocNum* srcHigh = (GasKit.GkTypes.CIdFiscalDocNum*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdFiscalDocNum* srcHigh = (Selsavio.GkTypes.CIdFiscalDocNum*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseFiscalDocNum(GasKit.GkTypes.CIdFiscalDocNum* obj)
+	internal static unsafe void ReleaseFiscalDocNum(Selsavio.GkTypes.CIdFiscalDocNum* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdPurchase* AssignPurchaseBase(GasKit.GkTypes.CIdPurchase* dest, GasKit.GkTypes.CIdPurchase* src)
+	internal static unsafe Selsavio.GkTypes.CIdPurchase* AssignPurchaseBase(Selsavio.GkTypes.CIdPurchase* dest, Selsavio.GkTypes.CIdPurchase* src)
 	{
-		CopyMeasureTwentyTwo((GasKit.GkTypes.BlockHeader*)dest, (GasKit.GkTypes.BlockHeader*)src);
+		CopyMeasureTwentyTwo((Selsavio.GkTypes.BlockHeader*)dest, (Selsavio.GkTypes.BlockHeader*)src);
 		return dest;
 	}
-	internal static unsafe GasKit.GkTypes.CIdPaymentSource* AssignPaymentSourceBase(GasKit.GkTypes.CIdPaymentSource* dest, GasKit.GkTypes.CIdPaymentSource* src)
+	internal static unsafe Selsavio.GkTypes.CIdPaymentSource* AssignPaymentSourceBase(Selsavio.GkTypes.CIdPaymentSource* dest, Selsavio.GkTypes.CIdPaymentSource* src)
 	{
-		CopyMeasureTwentyThree((GasKit.GkTypes.MeasureKinds*)dest, (GasKit.GkTypes.MeasureKinds*)src);
+		CopyMeasureTwentyThree((Selsavio.GkTypes.MeasureKinds*)dest, (Selsavio.GkTypes.MeasureKinds*)src);
 		return dest;
 	}
-	internal static unsafe GasKit.GkTypes.CIdActivePayment* AssignActivePaymentBase(GasKit.GkTypes.CIdActivePayment* dest, GasKit.GkTypes.CIdActivePayment* src)
+	internal static unsafe Selsavio.GkTypes.CIdActivePayment* AssignActivePaymentBase(Selsavio.GkTypes.CIdActivePayment* dest, Selsavio.GkTypes.CIdActivePayment* src)
 	{
-		CopyMeasureTwentyFour((GasKit.GkTypes.ActivePaymentBase*)dest, (GasKit.GkTypes.ActivePaymentBase*)src);
+		CopyMeasureTwentyFour((Selsavio.GkTypes.ActivePaymentBase*)dest, (Selsavio.GkTypes.ActivePaymentBase*)src);
 		return dest;
 	}
-	internal static unsafe GasKit.GkTypes.CIdCheque* AssignChequeBase(GasKit.GkTypes.CIdCheque* dest, GasKit.GkTypes.CIdCheque* src)
+	internal static unsafe Selsavio.GkTypes.CIdCheque* AssignChequeBase(Selsavio.GkTypes.CIdCheque* dest, Selsavio.GkTypes.CIdCheque* src)
 	{
-		CopyMeasureTwentyFive((GasKit.GkTypes.ChequeBase*)dest, (GasKit.GkTypes.ChequeBase*)src);
+		CopyMeasureTwentyFive((Selsavio.GkTypes.ChequeBase*)dest, (Selsavio.GkTypes.ChequeBase*)src);
 		return dest;
 	}
-	internal static unsafe GasKit.GkTypes.CIdLocalCard* AssignLocalCardBase(GasKit.GkTypes.CIdLocalCard* dest, GasKit.GkTypes.CIdLocalCard* src)
+	internal static unsafe Selsavio.GkTypes.CIdLocalCard* AssignLocalCardBase(Selsavio.GkTypes.CIdLocalCard* dest, Selsavio.GkTypes.CIdLocalCard* src)
 	{
-		CopyMeasureTwentySix((GasKit.GkTypes.EraValue*)dest, (GasKit.GkTypes.EraValue*)src);
+		CopyMeasureTwentySix((Selsavio.GkTypes.EraValue*)dest, (Selsavio.GkTypes.EraValue*)src);
 		return dest;
 	}
-	internal static unsafe GasKit.GkTypes.CIdReport* InitReport(GasKit.GkTypes.CIdReport* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdReport* InitReport(Selsavio.GkTypes.CIdReport* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -273,37 +273,37 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetMeasureTwentyEightValue((GasKit.GkTypes.LeaseState*)obj, Val);
+		SetMeasureTwentyEightValue((Selsavio.GkTypes.LeaseState*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdReport* CopyReport(GasKit.GkTypes.CIdReport* dest, GasKit.GkTypes.CIdReport* src)
+	internal static unsafe Selsavio.GkTypes.CIdReport* CopyReport(Selsavio.GkTypes.CIdReport* dest, Selsavio.GkTypes.CIdReport* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdReport* srcHigh = (GasKit.GkTypes.CIdReport*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdReport* srcHigh = (Selsavio.GkTypes.CIdReport*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseReport(GasKit.GkTypes.CIdReport* obj)
+	internal static unsafe void ReleaseReport(Selsavio.GkTypes.CIdReport* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdReport* AssignReportBase(GasKit.GkTypes.CIdReport* dest, GasKit.GkTypes.CIdReport* src)
+	internal static unsafe Selsavio.GkTypes.CIdReport* AssignReportBase(Selsavio.GkTypes.CIdReport* dest, Selsavio.GkTypes.CIdReport* src)
 	{
-		CopyMeasureTwentySeven((GasKit.GkTypes.CodeRecord*)dest, (GasKit.GkTypes.CodeRecord*)src);
+		CopyMeasureTwentySeven((Selsavio.GkTypes.CodeRecord*)dest, (Selsavio.GkTypes.CodeRecord*)src);
 		return dest;
 	}
-	internal static unsafe void SetReportValue(GasKit.GkTypes.CIdReport* obj, uint Val)
+	internal static unsafe void SetReportValue(Selsavio.GkTypes.CIdReport* obj, uint Val)
 	{
-		SetMeasureTwentyEightValue((GasKit.GkTypes.LeaseState*)obj, Val);
+		SetMeasureTwentyEightValue((Selsavio.GkTypes.LeaseState*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetReportKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetReportKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1315;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1315;
 	}
-	internal static unsafe void FinishReport(GasKit.GkTypes.CIdReport* obj)
+	internal static unsafe void FinishReport(Selsavio.GkTypes.CIdReport* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdReportForm* InitReportForm(GasKit.GkTypes.CIdReportForm* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdReportForm* InitReportForm(Selsavio.GkTypes.CIdReportForm* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -311,39 +311,39 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetHsgValue((GasKit.GkTypes.BitFlagsG*)obj, Val);
+		SetHsgValue((Selsavio.GkTypes.BitFlagsG*)obj, Val);
 		return obj;
 	}
-	internal static unsafe GasKit.GkTypes.CIdReportForm* AssignReportFormBase(GasKit.GkTypes.CIdReportForm* dest, GasKit.GkTypes.CIdReportForm* src)
+	internal static unsafe Selsavio.GkTypes.CIdReportForm* AssignReportFormBase(Selsavio.GkTypes.CIdReportForm* dest, Selsavio.GkTypes.CIdReportForm* src)
 	{
-		CopyMeasureTwentyNine((GasKit.GkTypes.BitFlagsF*)dest, (GasKit.GkTypes.BitFlagsF*)src);
+		CopyMeasureTwentyNine((Selsavio.GkTypes.BitFlagsF*)dest, (Selsavio.GkTypes.BitFlagsF*)src);
 		return dest;
 	}
-	internal static unsafe void SetReportFormValue(GasKit.GkTypes.CIdReportForm* obj, uint Val)
+	internal static unsafe void SetReportFormValue(Selsavio.GkTypes.CIdReportForm* obj, uint Val)
 	{
-		SetHsgValue((GasKit.GkTypes.BitFlagsG*)obj, Val);
+		SetHsgValue((Selsavio.GkTypes.BitFlagsG*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetReportFormKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetReportFormKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1316;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1316;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdLocalCardTrans* CopyLocalCardTrans(GasKit.GkTypes.CIdLocalCardTrans* dest, GasKit.GkTypes.CIdLocalCardTrans* src)
+	internal static unsafe Selsavio.GkTypes.CIdLocalCardTrans* CopyLocalCardTrans(Selsavio.GkTypes.CIdLocalCardTrans* dest, Selsavio.GkTypes.CIdLocalCardTrans* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdLocalCardTrans* srcHigh = (GasKit.GkTypes.CIdLocalCardTrans*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdLocalCardTrans* srcHigh = (Selsavio.GkTypes.CIdLocalCardTrans*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseLocalCardTrans(GasKit.GkTypes.CIdLocalCardTrans* obj)
+	internal static unsafe void ReleaseLocalCardTrans(Selsavio.GkTypes.CIdLocalCardTrans* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdGoodsNode* AssignGoodsNodeBase(GasKit.GkTypes.CIdGoodsNode* dest, GasKit.GkTypes.CIdGoodsNode* src)
+	internal static unsafe Selsavio.GkTypes.CIdGoodsNode* AssignGoodsNodeBase(Selsavio.GkTypes.CIdGoodsNode* dest, Selsavio.GkTypes.CIdGoodsNode* src)
 	{
-		AssignCam((GasKit.GkTypes.CamHandle*)dest, (GasKit.GkTypes.CamHandle*)src);
+		AssignCam((Selsavio.GkTypes.CamHandle*)dest, (Selsavio.GkTypes.CamHandle*)src);
 		return dest;
 	}
-	internal static unsafe GasKit.GkTypes.CIdGkArchive* InitGkArchive(GasKit.GkTypes.CIdGkArchive* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdGkArchive* InitGkArchive(Selsavio.GkTypes.CIdGkArchive* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -351,59 +351,59 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetJfqValue((GasKit.GkTypes.GkArchiveSettings*)obj, Val);
+		SetJfqValue((Selsavio.GkTypes.GkArchiveSettings*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdGkArchive* CopyGkArchive(GasKit.GkTypes.CIdGkArchive* dest, GasKit.GkTypes.CIdGkArchive* src)
+	internal static unsafe Selsavio.GkTypes.CIdGkArchive* CopyGkArchive(Selsavio.GkTypes.CIdGkArchive* dest, Selsavio.GkTypes.CIdGkArchive* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdGkArchive* srcHigh = (GasKit.GkTypes.CIdGkArchive*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdGkArchive* srcHigh = (Selsavio.GkTypes.CIdGkArchive*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseGkArchive(GasKit.GkTypes.CIdGkArchive* obj)
+	internal static unsafe void ReleaseGkArchive(Selsavio.GkTypes.CIdGkArchive* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdGkArchive* AssignGkArchiveBase(GasKit.GkTypes.CIdGkArchive* dest, GasKit.GkTypes.CIdGkArchive* src)
+	internal static unsafe Selsavio.GkTypes.CIdGkArchive* AssignGkArchiveBase(Selsavio.GkTypes.CIdGkArchive* dest, Selsavio.GkTypes.CIdGkArchive* src)
 	{
-		AssignJme((GasKit.GkTypes.GkArchiveBase*)dest, (GasKit.GkTypes.GkArchiveBase*)src);
+		AssignJme((Selsavio.GkTypes.GkArchiveBase*)dest, (Selsavio.GkTypes.GkArchiveBase*)src);
 		return dest;
 	}
-	internal static unsafe void SetGkArchiveValue(GasKit.GkTypes.CIdGkArchive* obj, uint Val)
+	internal static unsafe void SetGkArchiveValue(Selsavio.GkTypes.CIdGkArchive* obj, uint Val)
 	{
-		SetJfqValue((GasKit.GkTypes.GkArchiveSettings*)obj, Val);
+		SetJfqValue((Selsavio.GkTypes.GkArchiveSettings*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGkArchiveKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetGkArchiveKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1322;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1322;
 	}
-	internal static unsafe void FinishGkArchive(GasKit.GkTypes.CIdGkArchive* obj)
+	internal static unsafe void FinishGkArchive(Selsavio.GkTypes.CIdGkArchive* obj)
 	{
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdUserInterface* CopyUserInterface(GasKit.GkTypes.CIdUserInterface* dest, GasKit.GkTypes.CIdUserInterface* src)
+	internal static unsafe Selsavio.GkTypes.CIdUserInterface* CopyUserInterface(Selsavio.GkTypes.CIdUserInterface* dest, Selsavio.GkTypes.CIdUserInterface* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdUserInterface* srcHigh = (GasKit.GkTypes.CIdUserInterface*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdUserInterface* srcHigh = (Selsavio.GkTypes.CIdUserInterface*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseUserInterface(GasKit.GkTypes.CIdUserInterface* obj)
+	internal static unsafe void ReleaseUserInterface(Selsavio.GkTypes.CIdUserInterface* obj)
 	{
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdConfigurator* CopyConfigurator(GasKit.GkTypes.CIdConfigurator* dest, GasKit.GkTypes.CIdConfigurator* src)
+	internal static unsafe Selsavio.GkTypes.CIdConfigurator* CopyConfigurator(Selsavio.GkTypes.CIdConfigurator* dest, Selsavio.GkTypes.CIdConfigurator* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdConfigurator* srcHigh = (GasKit.GkTypes.CIdConfigurator*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdConfigurator* srcHigh = (Selsavio.GkTypes.CIdConfigurator*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseConfigurator(GasKit.GkTypes.CIdConfigurator* obj)
+	internal static unsafe void ReleaseConfigurator(Selsavio.GkTypes.CIdConfigurator* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdAccessManager* InitAccessManager(GasKit.GkTypes.CIdAccessManager* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdAccessManager* InitAccessManager(Selsavio.GkTypes.CIdAccessManager* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -411,37 +411,37 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetJftValue((GasKit.GkTypes.AccessManagerSettings*)obj, Val);
+		SetJftValue((Selsavio.GkTypes.AccessManagerSettings*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdAccessManager* CopyAccessManager(GasKit.GkTypes.CIdAccessManager* dest, GasKit.GkTypes.CIdAccessManager* src)
+	internal static unsafe Selsavio.GkTypes.CIdAccessManager* CopyAccessManager(Selsavio.GkTypes.CIdAccessManager* dest, Selsavio.GkTypes.CIdAccessManager* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdAccessManager* srcHigh = (GasKit.GkTypes.CIdAccessManager*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdAccessManager* srcHigh = (Selsavio.GkTypes.CIdAccessManager*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseAccessManager(GasKit.GkTypes.CIdAccessManager* obj)
+	internal static unsafe void ReleaseAccessManager(Selsavio.GkTypes.CIdAccessManager* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdAccessManager* AssignAccessManagerBase(GasKit.GkTypes.CIdAccessManager* dest, GasKit.GkTypes.CIdAccessManager* src)
+	internal static unsafe Selsavio.GkTypes.CIdAccessManager* AssignAccessManagerBase(Selsavio.GkTypes.CIdAccessManager* dest, Selsavio.GkTypes.CIdAccessManager* src)
 	{
-		AssignJmh((GasKit.GkTypes.AccessManagerBase*)dest, (GasKit.GkTypes.AccessManagerBase*)src);
+		AssignJmh((Selsavio.GkTypes.AccessManagerBase*)dest, (Selsavio.GkTypes.AccessManagerBase*)src);
 		return dest;
 	}
-	internal static unsafe void SetAccessManagerValue(GasKit.GkTypes.CIdAccessManager* obj, uint Val)
+	internal static unsafe void SetAccessManagerValue(Selsavio.GkTypes.CIdAccessManager* obj, uint Val)
 	{
-		SetJftValue((GasKit.GkTypes.AccessManagerSettings*)obj, Val);
+		SetJftValue((Selsavio.GkTypes.AccessManagerSettings*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetAccessManagerKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetAccessManagerKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1402;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1402;
 	}
-	internal static unsafe void FinishAccessManager(GasKit.GkTypes.CIdAccessManager* obj)
+	internal static unsafe void FinishAccessManager(Selsavio.GkTypes.CIdAccessManager* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdSalesManager* InitSalesManager(GasKit.GkTypes.CIdSalesManager* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdSalesManager* InitSalesManager(Selsavio.GkTypes.CIdSalesManager* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -449,59 +449,59 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetJfuValue((GasKit.GkTypes.JfuHandle*)obj, Val);
+		SetJfuValue((Selsavio.GkTypes.JfuHandle*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdSalesManager* CopySalesManager(GasKit.GkTypes.CIdSalesManager* dest, GasKit.GkTypes.CIdSalesManager* src)
+	internal static unsafe Selsavio.GkTypes.CIdSalesManager* CopySalesManager(Selsavio.GkTypes.CIdSalesManager* dest, Selsavio.GkTypes.CIdSalesManager* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdSalesManager* srcHigh = (GasKit.GkTypes.CIdSalesManager*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdSalesManager* srcHigh = (Selsavio.GkTypes.CIdSalesManager*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseSalesManager(GasKit.GkTypes.CIdSalesManager* obj)
+	internal static unsafe void ReleaseSalesManager(Selsavio.GkTypes.CIdSalesManager* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdSalesManager* AssignSalesManagerBase(GasKit.GkTypes.CIdSalesManager* dest, GasKit.GkTypes.CIdSalesManager* src)
+	internal static unsafe Selsavio.GkTypes.CIdSalesManager* AssignSalesManagerBase(Selsavio.GkTypes.CIdSalesManager* dest, Selsavio.GkTypes.CIdSalesManager* src)
 	{
-		AssignJmi((GasKit.GkTypes.BitsRecord*)dest, (GasKit.GkTypes.BitsRecord*)src);
+		AssignJmi((Selsavio.GkTypes.BitsRecord*)dest, (Selsavio.GkTypes.BitsRecord*)src);
 		return dest;
 	}
-	internal static unsafe void SetSalesManagerValue(GasKit.GkTypes.CIdSalesManager* obj, uint Val)
+	internal static unsafe void SetSalesManagerValue(Selsavio.GkTypes.CIdSalesManager* obj, uint Val)
 	{
-		SetJfuValue((GasKit.GkTypes.JfuHandle*)obj, Val);
+		SetJfuValue((Selsavio.GkTypes.JfuHandle*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetSalesManagerKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetSalesManagerKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1403;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1403;
 	}
-	internal static unsafe void FinishSalesManager(GasKit.GkTypes.CIdSalesManager* obj)
+	internal static unsafe void FinishSalesManager(Selsavio.GkTypes.CIdSalesManager* obj)
 	{
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdDBase* CopyDBase(GasKit.GkTypes.CIdDBase* dest, GasKit.GkTypes.CIdDBase* src)
+	internal static unsafe Selsavio.GkTypes.CIdDBase* CopyDBase(Selsavio.GkTypes.CIdDBase* dest, Selsavio.GkTypes.CIdDBase* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdDBase* srcHigh = (GasKit.GkTypes.CIdDBase*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdDBase* srcHigh = (Selsavio.GkTypes.CIdDBase*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseDBase(GasKit.GkTypes.CIdDBase* obj)
+	internal static unsafe void ReleaseDBase(Selsavio.GkTypes.CIdDBase* obj)
 	{
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdGkGate* CopyGkGate(GasKit.GkTypes.CIdGkGate* dest, GasKit.GkTypes.CIdGkGate* src)
+	internal static unsafe Selsavio.GkTypes.CIdGkGate* CopyGkGate(Selsavio.GkTypes.CIdGkGate* dest, Selsavio.GkTypes.CIdGkGate* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdGkGate* srcHigh = (GasKit.GkTypes.CIdGkGate*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdGkGate* srcHigh = (Selsavio.GkTypes.CIdGkGate*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseGkGate(GasKit.GkTypes.CIdGkGate* obj)
+	internal static unsafe void ReleaseGkGate(Selsavio.GkTypes.CIdGkGate* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdComputer* InitComputer(GasKit.GkTypes.CIdComputer* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdComputer* InitComputer(Selsavio.GkTypes.CIdComputer* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -509,37 +509,37 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetJfxValue((GasKit.GkTypes.ComputerSettings*)obj, Val);
+		SetJfxValue((Selsavio.GkTypes.ComputerSettings*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdComputer* CopyComputer(GasKit.GkTypes.CIdComputer* dest, GasKit.GkTypes.CIdComputer* src)
+	internal static unsafe Selsavio.GkTypes.CIdComputer* CopyComputer(Selsavio.GkTypes.CIdComputer* dest, Selsavio.GkTypes.CIdComputer* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdComputer* srcHigh = (GasKit.GkTypes.CIdComputer*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdComputer* srcHigh = (Selsavio.GkTypes.CIdComputer*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseComputer(GasKit.GkTypes.CIdComputer* obj)
+	internal static unsafe void ReleaseComputer(Selsavio.GkTypes.CIdComputer* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdComputer* AssignComputerBase(GasKit.GkTypes.CIdComputer* dest, GasKit.GkTypes.CIdComputer* src)
+	internal static unsafe Selsavio.GkTypes.CIdComputer* AssignComputerBase(Selsavio.GkTypes.CIdComputer* dest, Selsavio.GkTypes.CIdComputer* src)
 	{
-		AssignJml((GasKit.GkTypes.ComputerBase*)dest, (GasKit.GkTypes.ComputerBase*)src);
+		AssignJml((Selsavio.GkTypes.ComputerBase*)dest, (Selsavio.GkTypes.ComputerBase*)src);
 		return dest;
 	}
-	internal static unsafe void SetComputerValue(GasKit.GkTypes.CIdComputer* obj, uint Val)
+	internal static unsafe void SetComputerValue(Selsavio.GkTypes.CIdComputer* obj, uint Val)
 	{
-		SetJfxValue((GasKit.GkTypes.ComputerSettings*)obj, Val);
+		SetJfxValue((Selsavio.GkTypes.ComputerSettings*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetComputerKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetComputerKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1500;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1500;
 	}
-	internal static unsafe void FinishComputer(GasKit.GkTypes.CIdComputer* obj)
+	internal static unsafe void FinishComputer(Selsavio.GkTypes.CIdComputer* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdModule* InitModule(GasKit.GkTypes.CIdModule* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdModule* InitModule(Selsavio.GkTypes.CIdModule* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -547,37 +547,37 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetJfyValue((GasKit.GkTypes.JfyHandle*)obj, Val);
+		SetJfyValue((Selsavio.GkTypes.JfyHandle*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdModule* CopyModule(GasKit.GkTypes.CIdModule* dest, GasKit.GkTypes.CIdModule* src)
+	internal static unsafe Selsavio.GkTypes.CIdModule* CopyModule(Selsavio.GkTypes.CIdModule* dest, Selsavio.GkTypes.CIdModule* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdModule* srcHigh = (GasKit.GkTypes.CIdModule*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdModule* srcHigh = (Selsavio.GkTypes.CIdModule*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseModule(GasKit.GkTypes.CIdModule* obj)
+	internal static unsafe void ReleaseModule(Selsavio.GkTypes.CIdModule* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdModule* AssignModuleBase(GasKit.GkTypes.CIdModule* dest, GasKit.GkTypes.CIdModule* src)
+	internal static unsafe Selsavio.GkTypes.CIdModule* AssignModuleBase(Selsavio.GkTypes.CIdModule* dest, Selsavio.GkTypes.CIdModule* src)
 	{
-		AssignJmm((GasKit.GkTypes.ChunkHeader*)dest, (GasKit.GkTypes.ChunkHeader*)src);
+		AssignJmm((Selsavio.GkTypes.ChunkHeader*)dest, (Selsavio.GkTypes.ChunkHeader*)src);
 		return dest;
 	}
-	internal static unsafe void SetModuleValue(GasKit.GkTypes.CIdModule* obj, uint Val)
+	internal static unsafe void SetModuleValue(Selsavio.GkTypes.CIdModule* obj, uint Val)
 	{
-		SetJfyValue((GasKit.GkTypes.JfyHandle*)obj, Val);
+		SetJfyValue((Selsavio.GkTypes.JfyHandle*)obj, Val);
 	}
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetModuleKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetModuleKind()
 	{
-		return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1501;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1501;
 	}
-	internal static unsafe void FinishModule(GasKit.GkTypes.CIdModule* obj)
+	internal static unsafe void FinishModule(Selsavio.GkTypes.CIdModule* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdGkTerminal* InitGkTerminal(GasKit.GkTypes.CIdGkTerminal* obj, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdGkTerminal* InitGkTerminal(Selsavio.GkTypes.CIdGkTerminal* obj, uint Val)
 	{
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = 0;
@@ -585,23 +585,23 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
 		*(int*)obj = 0;
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetJfzValue((GasKit.GkTypes.GkTerminalSettings*)obj, Val);
+		SetJfzValue((Selsavio.GkTypes.GkTerminalSettings*)obj, Val);
 		return obj;
 	}
 	[SpecialName]
-	internal static unsafe GasKit.GkTypes.CIdGkTerminal* CopyGkTerminal(GasKit.GkTypes.CIdGkTerminal* dest, GasKit.GkTypes.CIdGkTerminal* src)
+	internal static unsafe Selsavio.GkTypes.CIdGkTerminal* CopyGkTerminal(Selsavio.GkTypes.CIdGkTerminal* dest, Selsavio.GkTypes.CIdGkTerminal* src)
 	{
 		*(int*)dest = *(int*)src;
-		GasKit.GkTypes.CIdGkTerminal* srcHigh = (GasKit.GkTypes.CIdGkTerminal*)((sbyte*)src + 4);
+		Selsavio.GkTypes.CIdGkTerminal* srcHigh = (Selsavio.GkTypes.CIdGkTerminal*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
 	}
-	internal static unsafe void ReleaseGkTerminal(GasKit.GkTypes.CIdGkTerminal* obj)
+	internal static unsafe void ReleaseGkTerminal(Selsavio.GkTypes.CIdGkTerminal* obj)
 	{
 	}
-	internal static unsafe GasKit.GkTypes.CIdGkTerminal* AssignGkTerminalBase(GasKit.GkTypes.CIdGkTerminal* dest, GasKit.GkTypes.CIdGkTerminal* src)
+	internal static unsafe Selsavio.GkTypes.CIdGkTerminal* AssignGkTerminalBase(Selsavio.GkTypes.CIdGkTerminal* dest, Selsavio.GkTypes.CIdGkTerminal* src)
 	{
-		AssignJmn((GasKit.GkTypes.FrameHeader*)dest, (GasKit.GkTypes.FrameHeader*)src);
+		AssignJmn((Selsavio.GkTypes.FrameHeader*)dest, (Selsavio.GkTypes.FrameHeader*)src);
 		return dest;
 	}
 }

@@ -1,10 +1,10 @@
 using System;
-using QuateVelCli;
+using VelveTo;
 using GkCommonDefs;
-using QuateVelCli.Office.Goods.DescriptionDocuments.impl;
+using VelveTo.Office.Goods.DescriptionDocuments.impl;
 internal unsafe partial class Module1 {
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-  internal static unsafe  bool IsNullMeasure(QuateVel.GkTypes.IdValue* self){
+  internal static unsafe  bool IsNullMeasure(Selsavio.GkTypes.IdValue* self){
     int flags = *(int*)((nuint)(self) + 4);
     int isEmpty;
     if(((flags & 1) != 0) && ((flags & 16382) != 0)){
@@ -15,38 +15,38 @@ internal unsafe partial class Module1 {
     }
     return isEmpty == 0;
   }
-  internal static unsafe  System.UInt32 GetIdValue(QuateVel.GkTypes.FlagRecordAlpha* self){
+  internal static unsafe  System.UInt32 GetIdValue(Selsavio.GkTypes.FlagRecordAlpha* self){
     System.UInt32 result;
     result = (System.UInt32)(*(int*)(self));
     return (System.UInt32)(result);
   }
-  internal static unsafe  System.UInt32 GetIdRawValue(QuateVel.GkTypes.FlagRecordAlpha* self){
+  internal static unsafe  System.UInt32 GetIdRawValue(Selsavio.GkTypes.FlagRecordAlpha* self){
     System.UInt32 result;
     result = (System.UInt32)(*(int*)(self));
     return (System.UInt32)(result);
   }
-  internal static unsafe  System.UInt32 GetValueOrZero(QuateVel.GkTypes.IdValue* self){
+  internal static unsafe  System.UInt32 GetValueOrZero(Selsavio.GkTypes.IdValue* self){
     System.UInt32 result;
-    result = (System.UInt32)(IsNullMeasure((QuateVel.GkTypes.IdValue*)(self)) ? *(int*)(self) : 0);
+    result = (System.UInt32)(IsNullMeasure((Selsavio.GkTypes.IdValue*)(self)) ? *(int*)(self) : 0);
     return (System.UInt32)(result);
   }
-  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  QuateVel.GkTypes.FlagRecordAlpha* CopyFrom(QuateVel.GkTypes.FlagRecordAlpha* target,QuateVel.GkTypes.FlagRecordAlpha* source){
+  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.GkTypes.FlagRecordAlpha* CopyFrom(Selsavio.GkTypes.FlagRecordAlpha* target,Selsavio.GkTypes.FlagRecordAlpha* source){
     *(int*)(target) = *(int*)(source);
-    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((QuateVel.GkTypes.FlagRecordAlpha*)(source)) + 4);
-    return (QuateVel.GkTypes.FlagRecordAlpha*)(target);
+    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((Selsavio.GkTypes.FlagRecordAlpha*)(source)) + 4);
+    return (Selsavio.GkTypes.FlagRecordAlpha*)(target);
   }
-  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  QuateVel.GkTypes.IdValue* CopyFrom(QuateVel.GkTypes.IdValue* target,QuateVel.GkTypes.IdValue* source){
+  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.GkTypes.IdValue* CopyFrom(Selsavio.GkTypes.IdValue* target,Selsavio.GkTypes.IdValue* source){
     *(int*)(target) = *(int*)(source);
-    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((QuateVel.GkTypes.IdValue*)(source)) + 4);
-    return (QuateVel.GkTypes.IdValue*)(target);
+    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((Selsavio.GkTypes.IdValue*)(source)) + 4);
+    return (Selsavio.GkTypes.IdValue*)(target);
   }
-  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  QuateVel.GkTypes.CIdMisc* CopyFrom(QuateVel.GkTypes.CIdMisc* target,QuateVel.GkTypes.CIdMisc* source){
+  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.GkTypes.CIdMisc* CopyFrom(Selsavio.GkTypes.CIdMisc* target,Selsavio.GkTypes.CIdMisc* source){
     *(int*)(target) = *(int*)(source);
-    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((QuateVel.GkTypes.CIdMisc*)(source)) + 4);
-    return (QuateVel.GkTypes.CIdMisc*)(target);
+    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((Selsavio.GkTypes.CIdMisc*)(source)) + 4);
+    return (Selsavio.GkTypes.CIdMisc*)(target);
   }
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-  internal static unsafe  bool IsInternalPointer(Collections.TextBuffer* self,System.Char* _Ptr){
+  internal static unsafe  bool IsInternalPointer(std.TextBuffer* self,System.Char* _Ptr){
     if(_Ptr != null) {
       uint reserved = (uint)(*(int*)((nuint)(self) + 20));
       System.Char* start = reserved >= 8u ? *(System.Char**)(self) : (System.Char*)(self);
@@ -59,36 +59,36 @@ internal unsafe partial class Module1 {
     }
     return false;
   }
-  internal static unsafe  Collections.TextBuffer* AssignBuffer(Collections.TextBuffer* self,System.Char* _Ptr,System.UInt32 _Count){
+  internal static unsafe  std.TextBuffer* AssignBuffer(std.TextBuffer* self,System.Char* _Ptr,System.UInt32 _Count){
     *(int*)((nuint)(self) + 20) = 7;
     *(int*)((nuint)(self) + 16) = 0;
     *(short*)(self) = 0;
-    AssignChars((Collections.TextBuffer*)(self),_Ptr,_Count);
-    return (Collections.TextBuffer*)(self);
+    AssignChars((std.TextBuffer*)(self),_Ptr,_Count);
+    return (std.TextBuffer*)(self);
   }
-  internal static unsafe  QuateVel.GkTypes.FlagRecordAlpha* InitMeasureKinds(QuateVel.GkTypes.FlagRecordAlpha* self,QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,System.Int32 DefValPrecision,[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean IsDefPrecisionExist){
+  internal static unsafe  Selsavio.GkTypes.FlagRecordAlpha* InitMeasureKinds(Selsavio.GkTypes.FlagRecordAlpha* self,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,System.Int32 DefValPrecision,[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean IsDefPrecisionExist){
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) ^ ((((int)PrimaryMeasureKind << 1) ^ *(int*)((nuint)(self) + 4)) & 16382);
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) ^ ((((int)SecondaryMeasureKind << 14) ^ *(int*)((nuint)(self) + 4)) & 134201344);
-    return (QuateVel.GkTypes.FlagRecordAlpha*)(self);
+    return (Selsavio.GkTypes.FlagRecordAlpha*)(self);
   }
-  internal static unsafe  QuateVel.GkTypes.IdValue* SetMeasureKinds(QuateVel.GkTypes.IdValue* self,QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind){
+  internal static unsafe  Selsavio.GkTypes.IdValue* SetMeasureKinds(Selsavio.GkTypes.IdValue* self,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind){
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) ^ ((((int)PrimaryMeasureKind << 1) ^ *(int*)((nuint)(self) + 4)) & 16382);
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) ^ ((((int)SecondaryMeasureKind << 14) ^ *(int*)((nuint)(self) + 4)) & 134201344);
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -2;
-    return (QuateVel.GkTypes.IdValue*)(self);
+    return (Selsavio.GkTypes.IdValue*)(self);
   }
-  internal static  QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind(){
-    return QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind.KindOfMeasure_CountryDescriptor;
+  internal static  Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind(){
+    return Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind.KindOfMeasure_CountryDescriptor;
   }
-  internal static unsafe  void SetFromPointer(QuateVel.GkTypes.FlagRecordAlpha* self,System.UInt32* Val){
+  internal static unsafe  void SetFromPointer(Selsavio.GkTypes.FlagRecordAlpha* self,System.UInt32* Val){
     *(int*)(self) = *(int*)(Val);
   }
-  internal static unsafe  void SetFlag(QuateVel.GkTypes.FlagRecordAlpha* self,[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean fState){
+  internal static unsafe  void SetFlag(Selsavio.GkTypes.FlagRecordAlpha* self,[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean fState){
     int state;
     if(!fState){
       state = 0;
@@ -98,46 +98,46 @@ internal unsafe partial class Module1 {
     }
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) ^ ((*(int*)((nuint)(self) + 4) ^ state) & 1);
   }
-  internal static unsafe  QuateVel.GkTypes.IdValue* Reset(QuateVel.GkTypes.IdValue* self){
+  internal static unsafe  Selsavio.GkTypes.IdValue* Reset(Selsavio.GkTypes.IdValue* self){
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -2;
-    return (QuateVel.GkTypes.IdValue*)(self);
+    return (Selsavio.GkTypes.IdValue*)(self);
   }
-  internal static unsafe  QuateVel.GkTypes.IdValue* SetIdValue(QuateVel.GkTypes.IdValue* self,System.UInt32 Val){
+  internal static unsafe  Selsavio.GkTypes.IdValue* SetIdValue(Selsavio.GkTypes.IdValue* self,System.UInt32 Val){
     if(Val != 0u){
       int kind = (*(int*)((nuint)(self) + 4) << 18) >> 19;
       if(kind != 0 && kind != 1001){
         *(int*)(self) = (int)(Val);
         *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) | 1;
-        return (QuateVel.GkTypes.IdValue*)(self);
+        return (Selsavio.GkTypes.IdValue*)(self);
       }
     }
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -2;
-    return (QuateVel.GkTypes.IdValue*)(self);
+    return (Selsavio.GkTypes.IdValue*)(self);
   }
-  internal static unsafe  void Destroy(QuateVel.GkTypes.CIdMisc* self){
+  internal static unsafe  void Destroy(Selsavio.GkTypes.CIdMisc* self){
   }
-  internal static unsafe  void SetId(QuateVel.GkTypes.CIdMisc* self,System.UInt32 Val){
-    SetIdValue((QuateVel.GkTypes.IdValue*)(self),Val);
+  internal static unsafe  void SetId(Selsavio.GkTypes.CIdMisc* self,System.UInt32 Val){
+    SetIdValue((Selsavio.GkTypes.IdValue*)(self),Val);
   }
-  internal static unsafe  QuateVel.GkTypes.CIdMisc* Initialize(QuateVel.GkTypes.CIdMisc* self,System.UInt32 Val){
+  internal static unsafe  Selsavio.GkTypes.CIdMisc* Initialize(Selsavio.GkTypes.CIdMisc* self,System.UInt32 Val){
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -14377 | 2006;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -134201345;
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -2;
-    SetIdValue((QuateVel.GkTypes.IdValue*)(self),Val);
-    return (QuateVel.GkTypes.CIdMisc*)(self);
+    SetIdValue((Selsavio.GkTypes.IdValue*)(self),Val);
+    return (Selsavio.GkTypes.CIdMisc*)(self);
   }
-  internal static unsafe  void ReleaseIdKey(QuateVel.GkTypes.FlagRecordAlpha* self){
+  internal static unsafe  void ReleaseIdKey(Selsavio.GkTypes.FlagRecordAlpha* self){
   }
-  internal static unsafe  void ReleaseIdValue(QuateVel.GkTypes.IdValue* self){
+  internal static unsafe  void ReleaseIdValue(Selsavio.GkTypes.IdValue* self){
   }
-  internal static unsafe  void ReleaseMiscId(QuateVel.GkTypes.CIdMisc* self){
+  internal static unsafe  void ReleaseMiscId(Selsavio.GkTypes.CIdMisc* self){
   }
-  internal static unsafe  System.UInt32 GetLength(Collections.TextBuffer* self){
+  internal static unsafe  System.UInt32 GetLength(std.TextBuffer* self){
     return (System.UInt32)(*(int*)((nuint)(self) + 16));
   }
   internal static unsafe  System.Char* wmemmove(System.Char* _S1,System.Char* _S2,System.UInt32 _N){
@@ -146,118 +146,118 @@ internal unsafe partial class Module1 {
   internal static unsafe  System.Char* MoveChars(System.Char* _First1,System.Char* _First2,System.UInt32 _Count){
     return (System.Char*)(memmove((void*)(_First1),(void*)(_First2),_Count << 1));
   }
-  internal static unsafe  System.UInt32 GetMaxSize(Collections.CharAllocator* self){
+  internal static unsafe  System.UInt32 GetMaxSize(std.CharAllocator* self){
     return (System.UInt32)(2147483647u);
   }
-  internal static unsafe  System.UInt32 GetMaxStringSize(Collections.TextBuffer* self){
+  internal static unsafe  System.UInt32 GetMaxStringSize(std.TextBuffer* self){
     return (System.UInt32)(2147483646u);
   }
-  internal static unsafe  System.Char* AllocateChars(Collections.CharAllocator* self,System.UInt32 _Count){
+  internal static unsafe  System.Char* AllocateChars(std.CharAllocator* self,System.UInt32 _Count){
     return (System.Char*)(AllocateCharArray(_Count,0));
   }
-  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Collections.TextBuffer* CopyString(Collections.TextBuffer* self,Collections.TextBuffer* _Right){
+  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  std.TextBuffer* CopyString(std.TextBuffer* self,std.TextBuffer* _Right){
     *(int*)((nuint)(self) + 20) = 7;
     *(int*)((nuint)(self) + 16) = 0;
     *(short*)(self) = 0;
-    AssignRange((Collections.TextBuffer*)(self),(Collections.TextBuffer*)(_Right),0u,4294967295u);
-    return (Collections.TextBuffer*)(self);
+    AssignRange((std.TextBuffer*)(self),(std.TextBuffer*)(_Right),0u,4294967295u);
+    return (std.TextBuffer*)(self);
   }
-  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  QuateVel.CStr* CopyString(QuateVel.CStr* target,QuateVel.CStr* source){
+  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.CStr* CopyString(Selsavio.CStr* target,Selsavio.CStr* source){
     *(int*)((nuint)(target) + 20) = 7;
     *(int*)((nuint)(target) + 16) = 0;
     *(short*)(target) = 0;
-    AssignRange((Collections.TextBuffer*)(target),(Collections.TextBuffer*)(source),0u,4294967295u);
-    return (QuateVel.CStr*)(target);
+    AssignRange((std.TextBuffer*)(target),(std.TextBuffer*)(source),0u,4294967295u);
+    return (Selsavio.CStr*)(target);
   }
-  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Collections.CharAllocator* Assign(Collections.CharAllocator* self,Collections.CharAllocator* other){
-    return (Collections.CharAllocator*)(self);
+  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  std.CharAllocator* Assign(std.CharAllocator* self,std.CharAllocator* other){
+    return (std.CharAllocator*)(self);
   }
-  internal static unsafe  Collections.StringBase* RebindAllocator(Collections.StringBase* self,Collections.CharAllocator* _Al){
-    return (Collections.StringBase*)(self);
+  internal static unsafe  std.StringBase* RebindAllocator(std.StringBase* self,std.CharAllocator* _Al){
+    return (std.StringBase*)(self);
   }
-  internal static unsafe  Collections.CharAllocator* SelectAllocator(Collections.CharAllocator* self){
-    return (Collections.CharAllocator*)(self);
+  internal static unsafe  std.CharAllocator* SelectAllocator(std.CharAllocator* self){
+    return (std.CharAllocator*)(self);
   }
-  internal static unsafe  Collections.TextBuffer* ResetString(Collections.TextBuffer* self){
+  internal static unsafe  std.TextBuffer* ResetString(std.TextBuffer* self){
     *(int*)((nuint)(self) + 20) = 7;
     *(int*)((nuint)(self) + 16) = 0;
     *(short*)(self) = 0;
-    return (Collections.TextBuffer*)(self);
+    return (std.TextBuffer*)(self);
   }
-  internal static unsafe  QuateVel.CStr* ResetCString(QuateVel.CStr* self){
+  internal static unsafe  Selsavio.CStr* ResetCString(Selsavio.CStr* self){
     *(int*)((nuint)(self) + 20) = 7;
     *(int*)((nuint)(self) + 16) = 0;
     *(short*)(self) = 0;
-    return (QuateVel.CStr*)(self);
+    return (Selsavio.CStr*)(self);
   }
-  internal static unsafe  System.UInt32 GetCount(Collections.ByteBufferKv* self){
+  internal static unsafe  System.UInt32 GetCount(std.ByteBufferKv* self){
     return (System.UInt32)((*(int*)((nuint)(self) + 4) - *(int*)(self)) >> 2);
   }
-  internal static unsafe  QuateVel.TResultStuff.CResultHelper* GetElementAt(Collections.ByteBufferKv* self,System.UInt32 _Pos){
-    return (QuateVel.TResultStuff.CResultHelper*)((int)(_Pos * 4u) + *(int*)(self));
+  internal static unsafe  Selsavio.TResultStuff.CResultHelper* GetElementAt(std.ByteBufferKv* self,System.UInt32 _Pos){
+    return (Selsavio.TResultStuff.CResultHelper*)((int)(_Pos * 4u) + *(int*)(self));
   }
-  internal static unsafe  void* DeallocateElement(QuateVel.TResultStuff.CResultHelper* self,System.UInt32 deleteFlags){
-    aogk(((QuateVel.TResultStuff.CResultHelper*)(self)));
+  internal static unsafe  void* DeallocateElement(Selsavio.TResultStuff.CResultHelper* self,System.UInt32 deleteFlags){
+    aogk(((Selsavio.TResultStuff.CResultHelper*)(self)));
     if(((deleteFlags & 1u) != 0u)) {
       delete((void*)(self));
     }
     return (void*)(self);
   }
-  internal static unsafe  void DestroyElement(QuateVel.TResultStuff.CResultHelper* _Ptr){
-    aogk(((QuateVel.TResultStuff.CResultHelper*)(_Ptr)));
+  internal static unsafe  void DestroyElement(Selsavio.TResultStuff.CResultHelper* _Ptr){
+    aogk(((Selsavio.TResultStuff.CResultHelper*)(_Ptr)));
   }
-  internal static unsafe  void DestroyElementAt(Collections.ResultAllocator* allocator,QuateVel.TResultStuff.CResultHelper* _Ptr){
-    aogk(((QuateVel.TResultStuff.CResultHelper*)(_Ptr)));
+  internal static unsafe  void DestroyElementAt(std.ResultAllocator* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr){
+    aogk(((Selsavio.TResultStuff.CResultHelper*)(_Ptr)));
   }
-  internal static unsafe  void DestroyElementOf(Collections.ResultAllocator* _Alval,QuateVel.TResultStuff.CResultHelper* _Pdest){
-    aogk(((QuateVel.TResultStuff.CResultHelper*)(_Pdest)));
+  internal static unsafe  void DestroyElementOf(std.ResultAllocator* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest){
+    aogk(((Selsavio.TResultStuff.CResultHelper*)(_Pdest)));
   }
-  internal static unsafe  void DestroyRange(QuateVel.TResultStuff.CResultHelper* _First,QuateVel.TResultStuff.CResultHelper* _Last,Collections.ResultAllocator* _Al,Collections._Nonscalar_ptr_iterator_tag __unnamed003){
+  internal static unsafe  void DestroyRange(Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,std.ResultAllocator* _Al,std._Nonscalar_ptr_iterator_tag __unnamed003){
     if((_First != _Last)){
       do {
-        aogk(((QuateVel.TResultStuff.CResultHelper*)(_First)));
-        _First = (QuateVel.TResultStuff.CResultHelper*)((nuint)(_First) + 4);
+        aogk(((Selsavio.TResultStuff.CResultHelper*)(_First)));
+        _First = (Selsavio.TResultStuff.CResultHelper*)((nuint)(_First) + 4);
       } while(_First != _Last);
     }
   }
-  internal static unsafe  Collections._Nonscalar_ptr_iterator_tag GetIteratorTag(QuateVel.TResultStuff.CResultHelper* first,QuateVel.TResultStuff.CResultHelper* last){
-    Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
-    return (Collections._Nonscalar_ptr_iterator_tag)(tag);
+  internal static unsafe  std._Nonscalar_ptr_iterator_tag GetIteratorTag(Selsavio.TResultStuff.CResultHelper* first,Selsavio.TResultStuff.CResultHelper* last){
+    std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+    return (std._Nonscalar_ptr_iterator_tag)(tag);
   }
-  internal static unsafe  void DestroyRange(QuateVel.TResultStuff.CResultHelper* _First,QuateVel.TResultStuff.CResultHelper* _Last,Collections.ResultAllocator* _Al){
-    QuateVel.TResultStuff.CResultHelper* current;
+  internal static unsafe  void DestroyRange(Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,std.ResultAllocator* _Al){
+    Selsavio.TResultStuff.CResultHelper* current;
     current = _First;
     if((_First != _Last)){
       do {
-        aogk(((QuateVel.TResultStuff.CResultHelper*)(current)));
-        current = (QuateVel.TResultStuff.CResultHelper*)((nuint)(current) + 4);
+        aogk(((Selsavio.TResultStuff.CResultHelper*)(current)));
+        current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
       } while(current != _Last);
     }
   }
-  internal static unsafe  void DestroyRangeIn(Collections.ByteBufferKv* self,QuateVel.TResultStuff.CResultHelper* _First,QuateVel.TResultStuff.CResultHelper* _Last){
-    QuateVel.TResultStuff.CResultHelper* current;
+  internal static unsafe  void DestroyRangeIn(std.ByteBufferKv* self,Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last){
+    Selsavio.TResultStuff.CResultHelper* current;
     current = _First;
     if((_First != _Last)){
       do {
-        aogk(((QuateVel.TResultStuff.CResultHelper*)(current)));
-        current = (QuateVel.TResultStuff.CResultHelper*)((nuint)(current) + 4);
+        aogk(((Selsavio.TResultStuff.CResultHelper*)(current)));
+        current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
       } while(current != _Last);
     }
   }
-  internal static unsafe  void FreeElements(Collections.ResultAllocator* allocator,QuateVel.TResultStuff.CResultHelper* _Ptr,System.UInt32 __unnamed001){
+  internal static unsafe  void FreeElements(std.ResultAllocator* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,System.UInt32 __unnamed001){
     delete((void*)(_Ptr));
   }
-  internal static unsafe  void ClearVector(Collections.ByteBufferKv* self){
-    QuateVel.TResultStuff.CResultHelper* current;
-    QuateVel.TResultStuff.CResultHelper* last;
+  internal static unsafe  void ClearVector(std.ByteBufferKv* self){
+    Selsavio.TResultStuff.CResultHelper* current;
+    Selsavio.TResultStuff.CResultHelper* last;
     if(*(int*)(self) != 0){
-      aogi(((Collections._Container_base0*)(self)));
-      last = *(QuateVel.TResultStuff.CResultHelper**)((nuint)(self) + 4);
-      current = *(QuateVel.TResultStuff.CResultHelper**)(self);
+      aogi(((std._Container_base0*)(self)));
+      last = *(Selsavio.TResultStuff.CResultHelper**)((nuint)(self) + 4);
+      current = *(Selsavio.TResultStuff.CResultHelper**)(self);
       if(current != last){
         do {
-          aogk(((QuateVel.TResultStuff.CResultHelper*)(current)));
-          current = (QuateVel.TResultStuff.CResultHelper*)((nuint)(current) + 4);
+          aogk(((Selsavio.TResultStuff.CResultHelper*)(current)));
+          current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
         } while(current != last);
       }
       delete((void*)(*(int*)(self)));
@@ -266,56 +266,56 @@ internal unsafe partial class Module1 {
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 8) = 0;
   }
-  internal static unsafe  void ResetVector(Collections.ByteBufferKv* self){
-    ClearVector((Collections.ByteBufferKv*)(self));
+  internal static unsafe  void ResetVector(std.ByteBufferKv* self){
+    ClearVector((std.ByteBufferKv*)(self));
   }
-  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Collections.ResultAllocator* AssignAllocator(Collections.ResultAllocator* self,Collections.ResultAllocator* other){
-    return (Collections.ResultAllocator*)(self);
+  [System.Runtime.CompilerServices.SpecialName] internal static unsafe  std.ResultAllocator* AssignAllocator(std.ResultAllocator* self,std.ResultAllocator* other){
+    return (std.ResultAllocator*)(self);
   }
-  internal static unsafe  Collections.ResultVectorBase* InitAllocator(Collections.ResultVectorBase* self,Collections.ResultAllocator* _Al){
+  internal static unsafe  std.ResultVectorBase* InitAllocator(std.ResultVectorBase* self,std.ResultAllocator* _Al){
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 8) = 0;
-    return (Collections.ResultVectorBase*)(self);
+    return (std.ResultVectorBase*)(self);
   }
-  internal static unsafe  Collections.ResultAllocator* GetAllocatorRef(Collections.ResultAllocator* self){
-    return (Collections.ResultAllocator*)(self);
+  internal static unsafe  std.ResultAllocator* GetAllocatorRef(std.ResultAllocator* self){
+    return (std.ResultAllocator*)(self);
   }
-  internal static unsafe  void DestroyVectorBase(Collections.ResultVectorBase* self){
+  internal static unsafe  void DestroyVectorBase(std.ResultVectorBase* self){
   }
-  internal static unsafe  Collections.ByteBufferKv* InitVector(Collections.ByteBufferKv* self){
+  internal static unsafe  std.ByteBufferKv* InitVector(std.ByteBufferKv* self){
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 8) = 0;
-    return (Collections.ByteBufferKv*)(self);
+    return (std.ByteBufferKv*)(self);
   }
-  internal static unsafe  void DestroyCountryId(QuateVel.GkTypes.CDbLiteIdCountry* self){
+  internal static unsafe  void DestroyCountryId(Selsavio.GkTypes.CDbLiteIdCountry* self){
   }
   internal static  System.UInt32 GetNpos(){
     return 4294967295u;
   }
-  internal static unsafe  QuateVel.GkTypes.IndexValue* SetRawId(QuateVel.GkTypes.IndexValue* self,System.UInt32 Val){
+  internal static unsafe  Selsavio.GkTypes.IndexValue* SetRawId(Selsavio.GkTypes.IndexValue* self,System.UInt32 Val){
     *(int*)(self) = (int)(Val);
-    return (QuateVel.GkTypes.IndexValue*)(self);
+    return (Selsavio.GkTypes.IndexValue*)(self);
   }
-  internal static unsafe  QuateVel.GkTypes.CodeValue* SetRawCode(QuateVel.GkTypes.CodeValue* self,System.UInt32 Val){
+  internal static unsafe  Selsavio.GkTypes.CodeValue* SetRawCode(Selsavio.GkTypes.CodeValue* self,System.UInt32 Val){
     *(int*)(self) = (int)(Val);
-    return (QuateVel.GkTypes.CodeValue*)(self);
+    return (Selsavio.GkTypes.CodeValue*)(self);
   }
-  internal static unsafe  void ReleaseRawId(QuateVel.GkTypes.IndexValue* self){
+  internal static unsafe  void ReleaseRawId(Selsavio.GkTypes.IndexValue* self){
   }
-  internal static unsafe  void ReleaseRawCode(QuateVel.GkTypes.CodeValue* self){
+  internal static unsafe  void ReleaseRawCode(Selsavio.GkTypes.CodeValue* self){
   }
-  internal static unsafe  QuateVel.GkTypes.CDbLiteIdCountry* SetCountryId(QuateVel.GkTypes.CDbLiteIdCountry* self,System.UInt32 Val){
+  internal static unsafe  Selsavio.GkTypes.CDbLiteIdCountry* SetCountryId(Selsavio.GkTypes.CDbLiteIdCountry* self,System.UInt32 Val){
     *(int*)(self) = (int)(Val);
-    return (QuateVel.GkTypes.CDbLiteIdCountry*)(self);
+    return (Selsavio.GkTypes.CDbLiteIdCountry*)(self);
   }
-  internal static unsafe  QuateVel.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* AssignDocumentCountries(QuateVel.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* target,QuateVel.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* source){
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
+  internal static unsafe  Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* AssignDocumentCountries(Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* target,Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* source){
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
     if((source != target)){
-      newHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
-      oldHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
+      newHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
+      oldHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
       if((newHolder != oldHolder)){
         if((newHolder == null)){
           *(int*)(target) = 0;
@@ -327,16 +327,16 @@ internal unsafe partial class Module1 {
         TryReleaseHolder(oldHolder);
       }
     }
-    AssignAlvKey((QuateVel.GkTypes.DepartmentsPartA*)((nuint)(target) + 4),(QuateVel.GkTypes.DepartmentsPartA*)((nuint)(source) + 4));
-    AssignKey((QuateVel.GkTypes.DepartmentsPartB*)((nuint)(target) + 16),(QuateVel.GkTypes.DepartmentsPartB*)((nuint)(source) + 16));
-    return (QuateVel.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries*)(target);
+    AssignAlvKey((Selsavio.GkTypes.DepartmentsPartA*)((nuint)(target) + 4),(Selsavio.GkTypes.DepartmentsPartA*)((nuint)(source) + 4));
+    AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((nuint)(target) + 16),(Selsavio.GkTypes.DepartmentsPartB*)((nuint)(source) + 16));
+    return (Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries*)(target);
   }
-  internal static unsafe  QuateVel.SharedDocumentPtr* AssignSharedPtr(QuateVel.SharedDocumentPtr* target,QuateVel.SharedDocumentPtr* source){
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
+  internal static unsafe  Selsavio.SharedDocumentPtr* AssignSharedPtr(Selsavio.SharedDocumentPtr* target,Selsavio.SharedDocumentPtr* source){
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
     if((source != target)){
-      newHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
-      oldHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
+      newHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
+      oldHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
       if((newHolder != oldHolder)){
         if((newHolder == null)){
           *(int*)(target) = 0;
@@ -348,14 +348,14 @@ internal unsafe partial class Module1 {
         TryReleaseHolder(oldHolder);
       }
     }
-    return (QuateVel.SharedDocumentPtr*)(target);
+    return (Selsavio.SharedDocumentPtr*)(target);
   }
-  internal static unsafe  QuateVel.SharedDocumentHandle* AssignSharedHandle(QuateVel.SharedDocumentHandle* target,QuateVel.SharedDocumentHandle* source){
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
+  internal static unsafe  Selsavio.SharedDocumentHandle* AssignSharedHandle(Selsavio.SharedDocumentHandle* target,Selsavio.SharedDocumentHandle* source){
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
     if((source != target)){
-      newHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
-      oldHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
+      newHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
+      oldHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
       if((newHolder != oldHolder)){
         if((newHolder == null)){
           *(int*)(target) = 0;
@@ -367,14 +367,14 @@ internal unsafe partial class Module1 {
         TryReleaseHolder(oldHolder);
       }
     }
-    return (QuateVel.SharedDocumentHandle*)(target);
+    return (Selsavio.SharedDocumentHandle*)(target);
   }
-  internal static unsafe  QuateVel.SharedPtr.SharedDocumentRef* AssignSharedRef(QuateVel.SharedPtr.SharedDocumentRef* target,QuateVel.SharedPtr.SharedDocumentRef* source){
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
+  internal static unsafe  Selsavio.SharedPtr.SharedDocumentRef* AssignSharedRef(Selsavio.SharedPtr.SharedDocumentRef* target,Selsavio.SharedPtr.SharedDocumentRef* source){
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
     if((source != target)){
-      newHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
-      oldHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
+      newHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
+      oldHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
       if((newHolder != oldHolder)){
         if((newHolder == null)){
           *(int*)(target) = 0;
@@ -386,14 +386,14 @@ internal unsafe partial class Module1 {
         TryReleaseHolder(oldHolder);
       }
     }
-    return (QuateVel.SharedPtr.SharedDocumentRef*)(target);
+    return (Selsavio.SharedPtr.SharedDocumentRef*)(target);
   }
-  internal static unsafe  QuateVel.SharedPtr._SharedPtr_Impl.SharedImpl* AssignSharedImpl(QuateVel.SharedPtr._SharedPtr_Impl.SharedImpl* target,QuateVel.SharedPtr._SharedPtr_Impl.SharedImpl* source){
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
+  internal static unsafe  Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* AssignSharedImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* target,Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* source){
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
     if((source != target)){
-      newHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
-      oldHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
+      newHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
+      oldHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
       if((newHolder != oldHolder)){
         if((newHolder == null)){
           *(int*)(target) = 0;
@@ -405,7 +405,7 @@ internal unsafe partial class Module1 {
         TryReleaseHolder(oldHolder);
       }
     }
-    return (QuateVel.SharedPtr._SharedPtr_Impl.SharedImpl*)(target);
+    return (Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl*)(target);
   }
   internal static  void DisposeCountryDocument(ref CCountryDescriptionDocumentCli Obj){
     CCountryDescriptionDocumentCli document;
@@ -414,11 +414,11 @@ internal unsafe partial class Module1 {
     }
     Obj = null;
   }
-  internal static unsafe  void ResetSharedImpl(QuateVel.SharedPtr._SharedPtr_Impl.SharedImpl* target,QuateVel.SharedPtr._SharedPtr_Impl.SharedImpl* source){
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
-    newHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
-    oldHolder = *(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
+  internal static unsafe  void ResetSharedImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* target,Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* source){
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
+    newHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(source);
+    oldHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl**)(target);
     if((newHolder != oldHolder)){
       if((newHolder == null)){
         *(int*)(target) = 0;
@@ -430,79 +430,79 @@ internal unsafe partial class Module1 {
       TryReleaseHolder(oldHolder);
     }
   }
-  internal static unsafe  void ReleaseHolder(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* self){
+  internal static unsafe  void ReleaseHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self){
     aohl((int*)(self));
   }
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-  internal static unsafe  System.Boolean TryReleaseHolder(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* pHolder){
-    QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* data;
+  internal static unsafe  System.Boolean TryReleaseHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* pHolder){
+    Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* data;
     if((pHolder == null)){
       return false;
     }
     if(aohk((int*)(pHolder)) == 0){
-      data = (QuateVel.SharedPtr._SharedPtr_Impl.SharedControl*)((nuint)(pHolder) + 4);
+      data = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)((nuint)(pHolder) + 4);
       if((data != null)){
-        ReleaseCountriesStruct((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)(data));
+        ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)(data));
         DeallocateSized((void*)(pHolder),80u);
         return true;
       }
     }
     return false;
   }
-  internal static unsafe  void DestroyCountriesDocument(QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct* _P){
+  internal static unsafe  void DestroyCountriesDocument(Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct* _P){
   }
-  internal static unsafe  QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct* GetCountriesDocument(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* self){
-    QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct* result;
+  internal static unsafe  Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct* GetCountriesDocument(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self){
+    Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct* result;
     if(aohk((int*)(self)) == 0){
-      result = (QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4);
+      result = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4);
     }
     else {
       result = null;
     }
-    return (QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)(result);
+    return (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)(result);
   }
-  internal static unsafe  void ReleaseCountriesBlock(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* pMy){
+  internal static unsafe  void ReleaseCountriesBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* pMy){
     if((pMy != null)){
-      ReleaseCountriesStruct((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(pMy) + 4));
+      ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(pMy) + 4));
     }
     DeallocateSized((void*)(pMy),80u);
   }
-  internal static unsafe  void* DeleteCountriesBlock(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* self,System.UInt32 deleteFlags){
-    ReleaseCountriesStruct((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4));
+  internal static unsafe  void* DeleteCountriesBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self,System.UInt32 deleteFlags){
+    ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4));
     if(((deleteFlags & 1u) != 0u)) {
       delete((void*)(self));
     }
     return (void*)(self);
   }
-  internal static unsafe  void DestroyCountriesData(QuateVel.SharedPtr._SharedPtr_Impl.SharedControl* self){
-    ReleaseCountriesStruct((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4));
+  internal static unsafe  void DestroyCountriesData(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self){
+    ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4));
   }
   internal static  System.UInt32 GetCountriesBlockSize(){
     return (System.UInt32)(80u);
   }
-  internal static unsafe  QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct* GetDocumentHeader(QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl* self){
-    QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct* result;
+  internal static unsafe  Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct* GetDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* self){
+    Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct* result;
     if(aohk((int*)(self)) == 0){
-      result = (QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8);
+      result = (Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8);
     }
     else {
       result = null;
     }
-    return (QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct*)(result);
+    return (Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)(result);
   }
-  internal static unsafe  void DestroyStatus(QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct.CStatus* self){
+  internal static unsafe  void DestroyStatus(Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct.CStatus* self){
   }
-  internal static unsafe  void ReleaseGoodsEntry(QuateVel.GkTypes.FlagValueC* self){
+  internal static unsafe  void ReleaseGoodsEntry(Selsavio.GkTypes.FlagValueC* self){
   }
-  internal static unsafe  void ReleaseGoodsItem(QuateVel.GkTypes.FlagValueD* self){
+  internal static unsafe  void ReleaseGoodsItem(Selsavio.GkTypes.FlagValueD* self){
   }
-  internal static unsafe  void ReleaseWorkPlace(QuateVel.GkTypes.CIdWorkPlace* self){
+  internal static unsafe  void ReleaseWorkPlace(Selsavio.GkTypes.CIdWorkPlace* self){
   }
-  internal static unsafe  void DestroyDocumentHeader(QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl* self){
-    ReleaseHeaderStruct((QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8));
+  internal static unsafe  void DestroyDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* self){
+    ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8));
   }
-  internal static unsafe  void* DeleteDocumentHeader(QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl* self,System.UInt32 deleteFlags){
-    ReleaseHeaderStruct((QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8));
+  internal static unsafe  void* DeleteDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* self,System.UInt32 deleteFlags){
+    ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8));
     if(((deleteFlags & 1u) != 0u)) {
       delete((void*)(self));
     }
@@ -511,197 +511,197 @@ internal unsafe partial class Module1 {
   internal static  System.UInt32 GetDocumentHeaderSize(){
     return (System.UInt32)(168u);
   }
-  internal static unsafe  void ReleaseDocumentHeader(QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl* pMy){
+  internal static unsafe  void ReleaseDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* pMy){
     if((pMy != null)){
-      ReleaseHeaderStruct((QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(pMy) + 8));
+      ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(pMy) + 8));
     }
     DeallocateSized((void*)(pMy),168u);
   }
-  internal static unsafe  void DestroyHeaderStruct(QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct* _P){
+  internal static unsafe  void DestroyHeaderStruct(Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct* _P){
   }
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-  internal static unsafe  System.Boolean TryReleaseDocumentHeader(QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl* pHolder){
-    QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl* data;
+  internal static unsafe  System.Boolean TryReleaseDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* pHolder){
+    Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* data;
     if((pHolder == null)){
       return false;
     }
     if(aohk((int*)(pHolder)) == 0){
-      data = (QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl*)((nuint)(pHolder) + 8);
+      data = (Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl*)((nuint)(pHolder) + 8);
       if((data != null)){
-        ReleaseHeaderStruct((QuateVel.Documents.CCommonDefs.CDocumentHeaderStruct*)(data));
+        ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)(data));
         DeallocateSized((void*)(pHolder),168u);
         return true;
       }
     }
     return false;
   }
-  internal static unsafe  void ReleaseDocumentHeaderRef(QuateVel.SharedPtr._SharedPtr_Impl.HeaderRef* self){
-    QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl* holder = *(QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl**)(self);
+  internal static unsafe  void ReleaseDocumentHeaderRef(Selsavio.SharedPtr._SharedPtr_Impl.HeaderRef* self){
+    Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* holder = *(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl**)(self);
     *(int*)(self) = 0;
     TryReleaseDocumentHeader(holder);
   }
-  internal static unsafe  void ReleaseDocumentHeaderHandle(QuateVel.SharedPtr.HeaderHandle* self){
-    QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl* holder = *(QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl**)(self);
+  internal static unsafe  void ReleaseDocumentHeaderHandle(Selsavio.SharedPtr.HeaderHandle* self){
+    Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* holder = *(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl**)(self);
     *(int*)(self) = 0;
     TryReleaseDocumentHeader(holder);
   }
-  internal static unsafe  void ReleaseDocumentHeaderSlot(QuateVel.HeaderSlot* self){
-    QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl* holder = *(QuateVel.SharedPtr._SharedPtr_Impl.HeaderControl**)(self);
+  internal static unsafe  void ReleaseDocumentHeaderSlot(Selsavio.HeaderSlot* self){
+    Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* holder = *(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl**)(self);
     *(int*)(self) = 0;
     TryReleaseDocumentHeader(holder);
   }
-  internal static unsafe  void ReleaseAwi(Collections.ItemList* self){
+  internal static unsafe  void ReleaseAwi(std.ItemList* self){
   }
-  internal static unsafe  void ReleaseFlags(QuateVel.GkTypes.ItemFlags.CFlags* self){
+  internal static unsafe  void ReleaseFlags(Selsavio.GkTypes.ItemFlags.CFlags* self){
   }
-  internal static unsafe  void ClearAvaList(QuateVel.GkTypes.ItemFlags* self){
-    ClearVector((Collections.ByteBufferKv*)((nuint)(self) + 8));
+  internal static unsafe  void ClearAvaList(Selsavio.GkTypes.ItemFlags* self){
+    ClearVector((std.ByteBufferKv*)((nuint)(self) + 8));
   }
-  internal static unsafe  void ClearAgentList(QuateVel.AgentCommon.AgentItemList* self){
-    ClearVector((Collections.ByteBufferKv*)((nuint)(self) + 8));
+  internal static unsafe  void ClearAgentList(Selsavio.AgentCommon.AgentItemList* self){
+    ClearVector((std.ByteBufferKv*)((nuint)(self) + 8));
   }
-  internal static unsafe  void ClearTypesList(QuateVel.DBaseAgent.CTypesDef.TypesList* self){
-    ClearVector((Collections.ByteBufferKv*)((nuint)(self) + 8));
+  internal static unsafe  void ClearTypesList(Selsavio.DBaseAgent.CTypesDef.TypesList* self){
+    ClearVector((std.ByteBufferKv*)((nuint)(self) + 8));
   }
-  internal static unsafe  void ReleaseAuzFlags(QuateVel.GkTypes.ObjectFlags.CFlags* self){
+  internal static unsafe  void ReleaseAuzFlags(Selsavio.GkTypes.ObjectFlags.CFlags* self){
   }
-  internal static unsafe  void ReleaseTypesEntry(QuateVel.DBaseAgent.CTypesDef.ElemAsw* self){
-    ReleaseAgentItem((QuateVel.AgentCommon.AgentCommonItemAwk*)(self));
+  internal static unsafe  void ReleaseTypesEntry(Selsavio.DBaseAgent.CTypesDef.ElemAsw* self){
+    ReleaseAgentItem((Selsavio.AgentCommon.AgentCommonItemAwk*)(self));
   }
-  internal static unsafe  void ClearCountryData(Collections.CountryListNode* self){
-    ReleaseCountryData((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(self) + 12));
+  internal static unsafe  void ClearCountryData(std.CountryListNode* self){
+    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(self) + 12));
   }
-  internal static unsafe  void ReleaseCountryDataNode(Collections.CountryListHeader* self){
-    ReleaseCountryData((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(self) + 12));
+  internal static unsafe  void ReleaseCountryDataNode(std.CountryListHeader* self){
+    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(self) + 12));
   }
-  internal static unsafe  void* DeleteCountryData(Collections.CountryListHeader* self,System.UInt32 deleteFlags){
-    QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
-    data = (QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(self) + 12);
-    ReleaseCountryData((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
+  internal static unsafe  void* DeleteCountryData(std.CountryListHeader* self,System.UInt32 deleteFlags){
+    Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
+    data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(self) + 12);
+    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
     if(((deleteFlags & 1u) != 0u)) {
       delete((void*)(self));
     }
     return (void*)(self);
   }
-  internal static unsafe  void DestroyCountryData(Collections.CountryListHeader* _Ptr){
-    QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
-    data = (QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Ptr) + 12);
-    ReleaseCountryData((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
+  internal static unsafe  void DestroyCountryData(std.CountryListHeader* _Ptr){
+    Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
+    data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Ptr) + 12);
+    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
   }
-  internal static unsafe  void ReleaseCountryDataAlloc(Collections.CountryDataAllocator* allocator,Collections.CountryListHeader* _Ptr){
-    QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
-    data = (QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Ptr) + 12);
-    ReleaseCountryData((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
+  internal static unsafe  void ReleaseCountryDataAlloc(std.CountryDataAllocator* allocator,std.CountryListHeader* _Ptr){
+    Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
+    data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Ptr) + 12);
+    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
   }
-  internal static unsafe  void ReleaseCountryDataAllocator(Collections.CountryDataAllocator* _Alval,Collections.CountryListHeader* _Pdest){
-    QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
-    data = (QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Pdest) + 12);
-    ReleaseCountryData((QuateVel.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
+  internal static unsafe  void ReleaseCountryDataAllocator(std.CountryDataAllocator* _Alval,std.CountryListHeader* _Pdest){
+    Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
+    data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Pdest) + 12);
+    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
   }
-  internal static unsafe  Collections._Nonscalar_ptr_iterator_tag GetCountryDataTag(Collections.CountryListHeader* first,Collections.CountryListHeader* last){
-    Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
-    return (Collections._Nonscalar_ptr_iterator_tag)(tag);
+  internal static unsafe  std._Nonscalar_ptr_iterator_tag GetCountryDataTag(std.CountryListHeader* first,std.CountryListHeader* last){
+    std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+    return (std._Nonscalar_ptr_iterator_tag)(tag);
   }
-  internal static unsafe  void DestroyCountryDataRange(Collections.CountryListHeader* _First,Collections.CountryListHeader* _Last,Collections.CountryDataAllocator* _Al){
-    Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
-    DestroyCountryDataRange((Collections.CountryListHeader*)(_First),(Collections.CountryListHeader*)(_Last),(Collections.CountryDataAllocator*)(_Al),(Collections._Nonscalar_ptr_iterator_tag)(tag));
+  internal static unsafe  void DestroyCountryDataRange(std.CountryListHeader* _First,std.CountryListHeader* _Last,std.CountryDataAllocator* _Al){
+    std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+    DestroyCountryDataRange((std.CountryListHeader*)(_First),(std.CountryListHeader*)(_Last),(std.CountryDataAllocator*)(_Al),(std._Nonscalar_ptr_iterator_tag)(tag));
   }
-  internal static unsafe  void DestroyCountryDataRangeOf(Collections.CountryDataVector* self,Collections.CountryListHeader* _First,Collections.CountryListHeader* _Last){
-    Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
-    Collections.CountryDataAllocator* allocator;
-    allocator = (Collections.CountryDataAllocator*)((nuint)(self) + 12);
-    DestroyCountryDataRange((Collections.CountryListHeader*)(_First),(Collections.CountryListHeader*)(_Last),(Collections.CountryDataAllocator*)(allocator),(Collections._Nonscalar_ptr_iterator_tag)(tag));
+  internal static unsafe  void DestroyCountryDataRangeOf(std.CountryDataVector* self,std.CountryListHeader* _First,std.CountryListHeader* _Last){
+    std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+    std.CountryDataAllocator* allocator;
+    allocator = (std.CountryDataAllocator*)((nuint)(self) + 12);
+    DestroyCountryDataRange((std.CountryListHeader*)(_First),(std.CountryListHeader*)(_Last),(std.CountryDataAllocator*)(allocator),(std._Nonscalar_ptr_iterator_tag)(tag));
   }
-  internal static unsafe  void FreeCountryData(Collections.CountryDataAllocator* allocator,Collections.CountryListHeader* _Ptr,System.UInt32 __unnamed001){
+  internal static unsafe  void FreeCountryData(std.CountryDataAllocator* allocator,std.CountryListHeader* _Ptr,System.UInt32 __unnamed001){
     delete((void*)(_Ptr));
   }
-  internal static unsafe  void ClearCountryDataMap(Collections.CountryDataVector* self){
-    Collections._Nonscalar_ptr_iterator_tag tag;
+  internal static unsafe  void ClearCountryDataMap(std.CountryDataVector* self){
+    std._Nonscalar_ptr_iterator_tag tag;
     if((*(int*)(self) != 0)){
-      aogi(((Collections._Container_base0*)(self)));
-      tag = default(Collections._Nonscalar_ptr_iterator_tag);
-      DestroyCountryDataRange((Collections.CountryListHeader*)(*(int*)(self)),(Collections.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(Collections.CountryDataAllocator*)((nuint)(self) + 12),(Collections._Nonscalar_ptr_iterator_tag)(tag));
+      aogi(((std._Container_base0*)(self)));
+      tag = default(std._Nonscalar_ptr_iterator_tag);
+      DestroyCountryDataRange((std.CountryListHeader*)(*(int*)(self)),(std.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(std.CountryDataAllocator*)((nuint)(self) + 12),(std._Nonscalar_ptr_iterator_tag)(tag));
       delete((void*)(*(int*)(self)));
     }
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 8) = 0;
   }
-  internal static unsafe  void ResetCountryDataMap(Collections.CountryDataVector* self){
-    Collections._Nonscalar_ptr_iterator_tag tag;
+  internal static unsafe  void ResetCountryDataMap(std.CountryDataVector* self){
+    std._Nonscalar_ptr_iterator_tag tag;
     if((*(int*)(self) != 0)){
-      aogi(((Collections._Container_base0*)(self)));
-      tag = default(Collections._Nonscalar_ptr_iterator_tag);
-      DestroyCountryDataRange((Collections.CountryListHeader*)(*(int*)(self)),(Collections.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(Collections.CountryDataAllocator*)((nuint)(self) + 12),(Collections._Nonscalar_ptr_iterator_tag)(tag));
+      aogi(((std._Container_base0*)(self)));
+      tag = default(std._Nonscalar_ptr_iterator_tag);
+      DestroyCountryDataRange((std.CountryListHeader*)(*(int*)(self)),(std.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(std.CountryDataAllocator*)((nuint)(self) + 12),(std._Nonscalar_ptr_iterator_tag)(tag));
       delete((void*)(*(int*)(self)));
     }
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 8) = 0;
   }
-  internal static unsafe  void FreeTreeHead(Collections.TreeHead* self){
+  internal static unsafe  void FreeTreeHead(std.TreeHead* self){
     delete((void*)(*(int*)((nuint)(self) + 4)));
   }
-  internal static unsafe  void FreeTree(Collections.TreeBase* self,Collections.TreeTraits._Node* _Rootnode){
-    Collections.TreeTraits._Node* node = _Rootnode;
+  internal static unsafe  void FreeTree(std.TreeBase* self,std.TreeTraits._Node* _Rootnode){
+    std.TreeTraits._Node* node = _Rootnode;
     if(*(sbyte*)((nuint)(_Rootnode) + 29) == 0){
       do {
-        FreeTree((Collections.TreeBase*)(self),*(Collections.TreeTraits._Node**)((nuint)(node) + 8));
-        node = *(Collections.TreeTraits._Node**)(node);
+        FreeTree((std.TreeBase*)(self),*(std.TreeTraits._Node**)((nuint)(node) + 8));
+        node = *(std.TreeTraits._Node**)(node);
         delete((void*)(_Rootnode));
         _Rootnode = node;
       } while((*(sbyte*)((nuint)(node) + 29) == 0));
     }
   }
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-  internal static unsafe  System.Boolean IsEqualIterator(Collections.TreeIterator* self,Collections.TreeIterator* _Right){
+  internal static unsafe  System.Boolean IsEqualIterator(std.TreeIterator* self,std.TreeIterator* _Right){
     return *(int*)(self) == *(int*)(_Right);
   }
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-  internal static unsafe  System.Boolean IsNotEqualIterator(Collections.TreeIterator* self,Collections.TreeIterator* _Right){
+  internal static unsafe  System.Boolean IsNotEqualIterator(std.TreeIterator* self,std.TreeIterator* _Right){
     return (*(int*)(self) == *(int*)(_Right)) == false;
   }
-  internal static unsafe  Collections.TreeTraits._Node* GetTreeNode(Collections.TreeNodeRef* self){
-    return *(Collections.TreeTraits._Node**)(self);
+  internal static unsafe  std.TreeTraits._Node* GetTreeNode(std.TreeNodeRef* self){
+    return *(std.TreeTraits._Node**)(self);
   }
-  internal static unsafe  Collections.TreeTraits._Node** GetHeadRightLink(Collections.TreeBase* self){
-    return (Collections.TreeTraits._Node**)((nint)*(int*)((nuint)(self) + 4) + 8);
+  internal static unsafe  std.TreeTraits._Node** GetHeadRightLink(std.TreeBase* self){
+    return (std.TreeTraits._Node**)((nint)*(int*)((nuint)(self) + 4) + 8);
   }
-  internal static unsafe  Collections.TreeTraits._Node** GetHeadLeftLink(Collections.TreeBase* self){
-    return (Collections.TreeTraits._Node**)((nint)*(int*)((nuint)(self) + 4) + 4);
+  internal static unsafe  std.TreeTraits._Node** GetHeadLeftLink(std.TreeBase* self){
+    return (std.TreeTraits._Node**)((nint)*(int*)((nuint)(self) + 4) + 4);
   }
-  internal static unsafe  System.SByte* GetNodeIsNil(Collections.TreeTraits._Node* _Pnode){
+  internal static unsafe  System.SByte* GetNodeIsNil(std.TreeTraits._Node* _Pnode){
     return (System.SByte*)((nuint)(_Pnode) + 28);
   }
-  internal static unsafe  void ReleaseIteratorBase(Collections.IteratorBase* self){
+  internal static unsafe  void ReleaseIteratorBase(std.IteratorBase* self){
   }
-  internal static unsafe  void ReleaseValueBase(Collections.TreeValue* self){
+  internal static unsafe  void ReleaseValueBase(std.TreeValue* self){
   }
-  internal static unsafe  void* DeleteValueBase(Collections.TreeValue* self,System.UInt32 deleteFlags){
+  internal static unsafe  void* DeleteValueBase(std.TreeValue* self,System.UInt32 deleteFlags){
     if(((deleteFlags & 1u) != 0u)) {
       delete((void*)(self));
     }
     return (void*)(self);
   }
-  internal static unsafe  void DestroyValue(Collections.TreeValue* _Ptr){
+  internal static unsafe  void DestroyValue(std.TreeValue* _Ptr){
   }
-  internal static unsafe  void ReleaseValueAt(Collections.TreeValueAllocator* allocator,Collections.TreeValue* _Ptr){
+  internal static unsafe  void ReleaseValueAt(std.TreeValueAllocator* allocator,std.TreeValue* _Ptr){
   }
-  internal static unsafe  void ReleaseValueAtRef(Collections.TreeValueAllocator* _Alval,Collections.TreeValue* _Pdest){
+  internal static unsafe  void ReleaseValueAtRef(std.TreeValueAllocator* _Alval,std.TreeValue* _Pdest){
   }
-  internal static unsafe  Collections.TreeValue* GetValueRef(Collections.TreeValue* _Val){
-    return (Collections.TreeValue*)(_Val);
+  internal static unsafe  std.TreeValue* GetValueRef(std.TreeValue* _Val){
+    return (std.TreeValue*)(_Val);
   }
-  internal static unsafe  Collections.TreeValue* GetNodeValue2(Collections.TreeTraits._Node* _Pnode){
-    return (Collections.TreeValue*)((nuint)(_Pnode) + 12);
+  internal static unsafe  std.TreeValue* GetNodeValue2(std.TreeTraits._Node* _Pnode){
+    return (std.TreeValue*)((nuint)(_Pnode) + 12);
   }
-  internal static unsafe  void DeleteNode(Collections.TreeNodeAllocator* allocator,Collections.TreeTraits._Node* _Ptr,System.UInt32 __unnamed001){
+  internal static unsafe  void DeleteNode(std.TreeNodeAllocator* allocator,std.TreeTraits._Node* _Ptr,System.UInt32 __unnamed001){
     delete((void*)(_Ptr));
   }
-  internal static unsafe  System.SByte* GetNodeIsNilFlag2(Collections.TreeTraits._Node* _Pnode){
+  internal static unsafe  System.SByte* GetNodeIsNilFlag2(std.TreeTraits._Node* _Pnode){
     return (System.SByte*)((nuint)(_Pnode) + 29);
   }
-  internal static unsafe  Collections.TreeTraits._Node** GetNodeParentLink2(Collections.TreeTraits._Node* _Pnode){
-    return (Collections.TreeTraits._Node**)((nuint)(_Pnode) + 4);
+  internal static unsafe  std.TreeTraits._Node** GetNodeParentLink2(std.TreeTraits._Node* _Pnode){
+    return (std.TreeTraits._Node**)((nuint)(_Pnode) + 4);
   }
 }

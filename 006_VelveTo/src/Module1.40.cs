@@ -1,29 +1,29 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using QuateVel.GkTypes;
-using IdMeasureKind = QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
-using NumMeasureKind = QuateVel.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
+using Selsavio.GkTypes;
+using IdMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using NumMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
 
 internal unsafe partial class Module1
 {
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  internal static extern void aogi(Collections._Container_base0* container);
+  internal static extern void aogi(std._Container_base0* container);
 
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   [SuppressUnmanagedCodeSecurity]
-  internal static extern void DestroyDateTime(QuateVel.GkMisc.CDateTime* dateTime);
+  internal static extern void DestroyDateTime(Selsavio.GkMisc.CDateTime* dateTime);
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern void delete(void* memory);
 
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   [SuppressUnmanagedCodeSecurity]
-  internal static extern void DestroyTaxSystemParams(QuateVel.CGkTaxSystemParams* taxParams);
+  internal static extern void DestroyTaxSystemParams(Selsavio.CGkTaxSystemParams* taxParams);
 
   // Id types
 
@@ -605,30 +605,30 @@ internal unsafe partial class Module1
 
   // Config, agent and database records
 
-  internal static void DestroySelectorCondition(QuateVel.Cfg.SelectorStuff.CSelectorCondition* condition)
+  internal static void DestroySelectorCondition(Selsavio.Cfg.SelectorStuff.CSelectorCondition* condition)
   {
   }
 
-  internal static void DestroyDiscount(QuateVel.Cfg.CConfigFixedDiscountParams.CDiscount* discount)
+  internal static void DestroyDiscount(Selsavio.Cfg.CConfigFixedDiscountParams.CDiscount* discount)
   {
   }
 
-  internal static void DestroyFiscalRegFnParams(QuateVel.Cfg.CConfigFiscalRegFnParams* fnParams)
+  internal static void DestroyFiscalRegFnParams(Selsavio.Cfg.CConfigFiscalRegFnParams* fnParams)
   {
-    DestroyTaxSystemParams((QuateVel.CGkTaxSystemParams*)fnParams);
+    DestroyTaxSystemParams((Selsavio.CGkTaxSystemParams*)fnParams);
   }
 
-  internal static void DestroyGoodsItemSaleData(QuateVel.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CSaleData* saleData)
-  {
-  }
-
-  internal static void DestroyGoodsItemAttributes(QuateVel.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CAttritutes* attributes)
+  internal static void DestroyGoodsItemSaleData(Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CSaleData* saleData)
   {
   }
 
-  internal static void ResetConnectionConfig(QuateVel.Cfg.CConfigPumpDriver.CConnectionConfig* config)
+  internal static void DestroyGoodsItemAttributes(Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CAttritutes* attributes)
   {
-    QuateVel.CStr* text = (QuateVel.CStr*)((byte*)config + 16);
+  }
+
+  internal static void ResetConnectionConfig(Selsavio.Cfg.CConfigPumpDriver.CConnectionConfig* config)
+  {
+    Selsavio.CStr* text = (Selsavio.CStr*)((byte*)config + 16);
     int* capacity = (int*)((byte*)text + 20);
     if (8u <= (uint)*capacity)
     {
@@ -639,9 +639,9 @@ internal unsafe partial class Module1
     *(short*)text = 0;
   }
 
-  internal static void ResetConnectionConfigCore(QuateVel.Cfg.ConnectionConfigCore* config)
+  internal static void ResetConnectionConfigCore(Selsavio.Cfg.ConnectionConfigCore* config)
   {
-    QuateVel.CStr* text = (QuateVel.CStr*)((byte*)config + 16);
+    Selsavio.CStr* text = (Selsavio.CStr*)((byte*)config + 16);
     int* capacity = (int*)((byte*)text + 20);
     if (8u <= (uint)*capacity)
     {
@@ -652,43 +652,43 @@ internal unsafe partial class Module1
     *(short*)text = 0;
   }
 
-  internal static void DestroyPumpComPort(QuateVel.Cfg.CConfigPumpComPort* comPort)
+  internal static void DestroyPumpComPort(Selsavio.Cfg.CConfigPumpComPort* comPort)
   {
   }
 
-  internal static void DestroyPumpStatuses(QuateVel.FPumpAgent.CFPumpStateDef.CFPumpStateDataStruct.CStatuses* statuses)
+  internal static void DestroyPumpStatuses(Selsavio.FPumpAgent.CFPumpStateDef.CFPumpStateDataStruct.CStatuses* statuses)
   {
   }
 
-  internal static void DestroyFuelPriceData(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData* priceData)
+  internal static void DestroyFuelPriceData(Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData* priceData)
   {
   }
 
-  internal static void DestroyLocalGroupFuel(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel* fuel)
+  internal static void DestroyLocalGroupFuel(Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel* fuel)
   {
   }
 
-  internal static void DestroyLocalCardFuel(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel* fuel)
+  internal static void DestroyLocalCardFuel(Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel* fuel)
   {
   }
 
-  internal static void DestroyLocalGroupStatus(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CStatus* status)
+  internal static void DestroyLocalGroupStatus(Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CStatus* status)
   {
   }
 
-  internal static void DestroyLocalCardFlags(QuateVel.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFlags* flags)
+  internal static void DestroyLocalCardFlags(Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFlags* flags)
   {
   }
 
-  internal static void DestroySberbankKkmPayment(QuateVel.BankCardTerminalAgent.CCommonDef.CFuelBusinessSberbankKkmInfoData.CPayment* payment)
+  internal static void DestroySberbankKkmPayment(Selsavio.BankCardTerminalAgent.CCommonDef.CFuelBusinessSberbankKkmInfoData.CPayment* payment)
   {
   }
 
-  internal static void ResetBankCardTransIdStruct(QuateVel.BankCardTerminal.CBankCardTerminalTransactionDefs.CBankCardTerminalTransIdStruct* transId)
+  internal static void ResetBankCardTransIdStruct(Selsavio.BankCardTerminal.CBankCardTerminalTransactionDefs.CBankCardTerminalTransIdStruct* transId)
   {
     if (*(int*)transId != 0)
     {
-      aogi((Collections._Container_base0*)transId);
+      aogi((std._Container_base0*)transId);
       delete(*(void**)transId);
     }
     *(int*)transId = 0;
@@ -696,16 +696,16 @@ internal unsafe partial class Module1
     *(int*)((byte*)transId + 8) = 0;
   }
 
-  internal static void ResetBankCardChequeData(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalTransactionChequeData* chequeData)
+  internal static void ResetBankCardChequeData(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalTransactionChequeData* chequeData)
   {
     if (*(int*)chequeData != 0)
     {
-      aogi((Collections._Container_base0*)chequeData);
+      aogi((std._Container_base0*)chequeData);
       DestroyBankCardReportRange(
-        *(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData**)chequeData,
-        *(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData**)((byte*)chequeData + 4),
-        (Collections.NativeRecord23*)((byte*)chequeData + 12),
-        default(Collections._Nonscalar_ptr_iterator_tag));
+        *(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData**)chequeData,
+        *(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData**)((byte*)chequeData + 4),
+        (std.NativeRecord23*)((byte*)chequeData + 12),
+        default(std._Nonscalar_ptr_iterator_tag));
       delete(*(void**)chequeData);
     }
     *(int*)chequeData = 0;
@@ -713,12 +713,12 @@ internal unsafe partial class Module1
     *(int*)((byte*)chequeData + 8) = 0;
   }
 
-  internal static void ResetBankCardAuthorizeExtraData(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData* extraData)
+  internal static void ResetBankCardAuthorizeExtraData(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData* extraData)
   {
-    Collections.RawBuffer* buffer = (Collections.RawBuffer*)((byte*)extraData + 4);
+    std.RawBuffer* buffer = (std.RawBuffer*)((byte*)extraData + 4);
     if (*(int*)buffer != 0)
     {
-      aogi((Collections._Container_base0*)buffer);
+      aogi((std._Container_base0*)buffer);
       delete(*(void**)buffer);
     }
     *(int*)buffer = 0;
@@ -726,138 +726,138 @@ internal unsafe partial class Module1
     *(int*)((byte*)buffer + 8) = 0;
   }
 
-  internal static void DestroyBankCardAuthorizeExtraFlags(QuateVel.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData.CFlags* flags)
+  internal static void DestroyBankCardAuthorizeExtraFlags(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData.CFlags* flags)
   {
   }
 
-  internal static void DestroyGoodsSaleParams(QuateVel.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* saleParams)
+  internal static void DestroyGoodsSaleParams(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* saleParams)
   {
   }
 
-  internal static void DestroyGoodsSaleModeFlags(QuateVel.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams.CModeFlags* modeFlags)
+  internal static void DestroyGoodsSaleModeFlags(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams.CModeFlags* modeFlags)
   {
   }
 
-  internal static void DestroyDbStatFuelPriceData(QuateVel.DBaseAgent.CCommonDef.CDbStatFuelPriceData* priceData)
+  internal static void DestroyDbStatFuelPriceData(Selsavio.DBaseAgent.CCommonDef.CDbStatFuelPriceData* priceData)
   {
   }
 
-  internal static void DestroyDbStatGroupFuel(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CFuel* fuel)
+  internal static void DestroyDbStatGroupFuel(Selsavio.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CFuel* fuel)
   {
   }
 
-  internal static void DestroyDbStatGroupGoods(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CGoods* goods)
+  internal static void DestroyDbStatGroupGoods(Selsavio.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CGoods* goods)
   {
   }
 
-  internal static void DestroyDbStatFuelPriceFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatFuelPriceData.CFlags* flags)
+  internal static void DestroyDbStatFuelPriceFlags(Selsavio.DBaseAgent.CCommonDef.CDbStatFuelPriceData.CFlags* flags)
   {
   }
 
-  internal static void DestroyDbStatFiscalRegFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatFiscalRegData.CFlags* flags)
+  internal static void DestroyDbStatFiscalRegFlags(Selsavio.DBaseAgent.CCommonDef.CDbStatFiscalRegData.CFlags* flags)
   {
   }
 
-  internal static void DestroyDbStatGroupFuelFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CFuel.CFlags* flags)
+  internal static void DestroyDbStatGroupFuelFlags(Selsavio.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CFuel.CFlags* flags)
   {
   }
 
-  internal static void DestroyDbStatGroupGoodsFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CGoods.CFlags* flags)
+  internal static void DestroyDbStatGroupGoodsFlags(Selsavio.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CGoods.CFlags* flags)
   {
   }
 
-  internal static void DestroyDbStatGroupFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CFlags* flags)
+  internal static void DestroyDbStatGroupFlags(Selsavio.DBaseAgent.CCommonDef.CDbStatLocalProcessingGroupData.CFlags* flags)
   {
   }
 
-  internal static void DestroyDbStatCardFlags(QuateVel.DBaseAgent.CCommonDef.CDbStatLocalProcessingCardData.CFlags* flags)
+  internal static void DestroyDbStatCardFlags(Selsavio.DBaseAgent.CCommonDef.CDbStatLocalProcessingCardData.CFlags* flags)
   {
   }
 
-  internal static void DestroyDepartmentProperties(QuateVel.DBaseAgent.CCommonDef.CDBaseGoodsDicts.CDepartment.CProperties* properties)
+  internal static void DestroyDepartmentProperties(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDicts.CDepartment.CProperties* properties)
   {
   }
 
-  internal static void DestroyBasketGoodsRemove(QuateVel.DBaseAgent.CRegisterDef.CDbRegBasketGoodsRemoveData.CGoodsRemove* goodsRemove)
+  internal static void DestroyBasketGoodsRemove(Selsavio.DBaseAgent.CRegisterDef.CDbRegBasketGoodsRemoveData.CGoodsRemove* goodsRemove)
   {
   }
 
-  internal static void DestroyRegGoodsSale(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CGoodsSale* goodsSale)
+  internal static void DestroyRegGoodsSale(Selsavio.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CGoodsSale* goodsSale)
   {
   }
 
-  internal static void DestroyRegGoodsSaleExtra(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CExtraData.CGoodsSaleData* saleData)
+  internal static void DestroyRegGoodsSaleExtra(Selsavio.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CExtraData.CGoodsSaleData* saleData)
   {
   }
 
-  internal static void DestroyRegGoodsReturn(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsReturnData.CGoodsReturn* goodsReturn)
+  internal static void DestroyRegGoodsReturn(Selsavio.DBaseAgent.CRegisterDef.CDbRegGoodsReturnData.CGoodsReturn* goodsReturn)
   {
   }
 
-  internal static void DestroyRegGoodsReturnExtra(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsReturnData.CExtraData.CGoodsReturnData* returnData)
+  internal static void DestroyRegGoodsReturnExtra(Selsavio.DBaseAgent.CRegisterDef.CDbRegGoodsReturnData.CExtraData.CGoodsReturnData* returnData)
   {
   }
 
-  internal static void DestroyRegMultiPayment(QuateVel.DBaseAgent.CRegisterDef.CDbRegMultiPaymentChequeData.CPayment* payment)
+  internal static void DestroyRegMultiPayment(Selsavio.DBaseAgent.CRegisterDef.CDbRegMultiPaymentChequeData.CPayment* payment)
   {
   }
 
-  internal static void DestroyEventSourcer(QuateVel.DBaseAgent.CRegisterDef.CDbEventSourcer* sourcer)
+  internal static void DestroyEventSourcer(Selsavio.DBaseAgent.CRegisterDef.CDbEventSourcer* sourcer)
   {
   }
 
-  internal static void DestroyRegGoodsSaleExtraData(QuateVel.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CExtraData* extraData)
+  internal static void DestroyRegGoodsSaleExtraData(Selsavio.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CExtraData* extraData)
   {
-    DestroyExtraDataCore((QuateVel.GkMisc.ExtraDataCore*)extraData);
+    DestroyExtraDataCore((Selsavio.GkMisc.ExtraDataCore*)extraData);
   }
 
-  internal static void DestroyRegMultiPaymentFlags(QuateVel.DBaseAgent.CRegisterDef.CDbRegMultiPaymentChequeData.CPayment.CPaymentFlags* flags)
-  {
-  }
-
-  internal static void DestroyRegFuelSaleFlags(QuateVel.DBaseAgent.CRegisterDef.CDbRegFuelSaleData.CFlags* flags)
+  internal static void DestroyRegMultiPaymentFlags(Selsavio.DBaseAgent.CRegisterDef.CDbRegMultiPaymentChequeData.CPayment.CPaymentFlags* flags)
   {
   }
 
-  internal static void DestroyRegFuelAdvanceFlags(QuateVel.DBaseAgent.CRegisterDef.CDbRegFuelAdvanceSaleData.CFlags* flags)
+  internal static void DestroyRegFuelSaleFlags(Selsavio.DBaseAgent.CRegisterDef.CDbRegFuelSaleData.CFlags* flags)
   {
   }
 
-  internal static void ResetSalesRow(QuateVel.DBaseAgent.CGoodsManagerDef.CDbSalesRow* row)
-  {
-    DestroyDateTime((QuateVel.GkMisc.CDateTime*)((byte*)row + 88));
-  }
-
-  internal static void DestroyGoodsRegDocRow(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsRegDocData.CRow* row)
+  internal static void DestroyRegFuelAdvanceFlags(Selsavio.DBaseAgent.CRegisterDef.CDbRegFuelAdvanceSaleData.CFlags* flags)
   {
   }
 
-  internal static void DestroyGoodsSaleReserveItem(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem* item)
+  internal static void ResetSalesRow(Selsavio.DBaseAgent.CGoodsManagerDef.CDbSalesRow* row)
+  {
+    DestroyDateTime((Selsavio.GkMisc.CDateTime*)((byte*)row + 88));
+  }
+
+  internal static void DestroyGoodsRegDocRow(Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsRegDocData.CRow* row)
   {
   }
 
-  internal static void DestroyGoodsGngStatusProperties(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus.CProperties* properties)
+  internal static void DestroyGoodsSaleReserveItem(Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem* item)
   {
   }
 
-  internal static void ResetGoodsGngDictChanges(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CDictChanges* changes)
+  internal static void DestroyGoodsGngStatusProperties(Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus.CProperties* properties)
   {
-    ResetGoodsGngStatus((QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus*)changes);
   }
 
-  internal static void ResetGoodsGngDocActChanges(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CDocActChanges* changes)
+  internal static void ResetGoodsGngDictChanges(Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CDictChanges* changes)
   {
-    ResetGoodsGngStatus((QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus*)changes);
+    ResetGoodsGngStatus((Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus*)changes);
   }
 
-  internal static void ResetGoodsGngDocsChanges(QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CGngDocsChanges* changes)
+  internal static void ResetGoodsGngDocActChanges(Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CDocActChanges* changes)
   {
-    ResetGoodsGngStatus((QuateVel.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus*)changes);
+    ResetGoodsGngStatus((Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus*)changes);
   }
 
-  internal static void ResetReturnChequePayment(QuateVel.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CPayment* payment)
+  internal static void ResetGoodsGngDocsChanges(Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CGngDocsChanges* changes)
   {
-    QuateVel.CStr* text = (QuateVel.CStr*)((byte*)payment + 8);
+    ResetGoodsGngStatus((Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus*)changes);
+  }
+
+  internal static void ResetReturnChequePayment(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CPayment* payment)
+  {
+    Selsavio.CStr* text = (Selsavio.CStr*)((byte*)payment + 8);
     int* capacity = (int*)((byte*)text + 20);
     if (8u <= (uint)*capacity)
     {

@@ -6,14 +6,14 @@ internal partial class Module1
     [DllImport("_dll_here", EntryPoint = "_js_Getal", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    internal static extern unsafe void aogi(Collections._Container_base0* _Container);
+    internal static extern unsafe void aogi(std._Container_base0* _Container);
 
     [DllImport("_dll_here", EntryPoint = "_js_Pdel", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void delete(void* _Ptr);
 
-    internal static unsafe void InsertAccessRole(Collections.AccessRoleVector* a, GasKit.GkTypes.CIdAccessRole* _Val)
+    internal static unsafe void InsertAccessRole(std.AccessRoleVector* a, Selsavio.GkTypes.CIdAccessRole* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -73,7 +73,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.TradeDisplayVector* CreateTradeDisplayVector(Collections.TradeDisplayVector* a)
+    internal static unsafe std.TradeDisplayVector* CreateTradeDisplayVector(std.TradeDisplayVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -81,7 +81,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.TradeDisplayVector* CopyTradeDisplayVector(Collections.TradeDisplayVector* a, Collections.TradeDisplayVector* _Right)
+    internal static unsafe std.TradeDisplayVector* CopyTradeDisplayVector(std.TradeDisplayVector* a, std.TradeDisplayVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -90,12 +90,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleaseTradeDisplayVector(Collections.TradeDisplayVector* a)
+    internal static unsafe void ReleaseTradeDisplayVector(std.TradeDisplayVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -103,7 +103,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertTradeDisplay(Collections.TradeDisplayVector* a, GasKit.GkTypes.CIdTradeDisplay* _Val)
+    internal static unsafe void InsertTradeDisplay(std.TradeDisplayVector* a, Selsavio.GkTypes.CIdTradeDisplay* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -163,7 +163,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.GkTerminalVector* CreateGkTerminalVector(Collections.GkTerminalVector* a)
+    internal static unsafe std.GkTerminalVector* CreateGkTerminalVector(std.GkTerminalVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -171,7 +171,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.GkTerminalVector* CopyGkTerminalVector(Collections.GkTerminalVector* a, Collections.GkTerminalVector* _Right)
+    internal static unsafe std.GkTerminalVector* CopyGkTerminalVector(std.GkTerminalVector* a, std.GkTerminalVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -180,12 +180,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleaseGkTerminalVector(Collections.GkTerminalVector* a)
+    internal static unsafe void ReleaseGkTerminalVector(std.GkTerminalVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -193,7 +193,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertGkTerminal(Collections.GkTerminalVector* a, GasKit.GkTypes.CIdGkTerminal* _Val)
+    internal static unsafe void InsertGkTerminal(std.GkTerminalVector* a, Selsavio.GkTypes.CIdGkTerminal* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -253,7 +253,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.UnitControllerVector* CreateUnitControllerVector(Collections.UnitControllerVector* a)
+    internal static unsafe std.UnitControllerVector* CreateUnitControllerVector(std.UnitControllerVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -261,7 +261,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.UnitControllerVector* CopyUnitControllerVector(Collections.UnitControllerVector* a, Collections.UnitControllerVector* _Right)
+    internal static unsafe std.UnitControllerVector* CopyUnitControllerVector(std.UnitControllerVector* a, std.UnitControllerVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -270,12 +270,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleaseUnitControllerVector(Collections.UnitControllerVector* a)
+    internal static unsafe void ReleaseUnitControllerVector(std.UnitControllerVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -283,7 +283,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertUnitController(Collections.UnitControllerVector* a, GasKit.GkTypes.CIdUnitController* _Val)
+    internal static unsafe void InsertUnitController(std.UnitControllerVector* a, Selsavio.GkTypes.CIdUnitController* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -343,7 +343,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.BarcodeCollectorVector* CreateBarcodeCollectorVector(Collections.BarcodeCollectorVector* a)
+    internal static unsafe std.BarcodeCollectorVector* CreateBarcodeCollectorVector(std.BarcodeCollectorVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -351,7 +351,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.BarcodeCollectorVector* CopyBarcodeCollectorVector(Collections.BarcodeCollectorVector* a, Collections.BarcodeCollectorVector* _Right)
+    internal static unsafe std.BarcodeCollectorVector* CopyBarcodeCollectorVector(std.BarcodeCollectorVector* a, std.BarcodeCollectorVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -360,12 +360,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleaseBarcodeCollectorVector(Collections.BarcodeCollectorVector* a)
+    internal static unsafe void ReleaseBarcodeCollectorVector(std.BarcodeCollectorVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -373,7 +373,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertBarcodeCollector(Collections.BarcodeCollectorVector* a, GasKit.GkTypes.CIdBarcodeCollector* _Val)
+    internal static unsafe void InsertBarcodeCollector(std.BarcodeCollectorVector* a, Selsavio.GkTypes.CIdBarcodeCollector* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -433,7 +433,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.BillAcceptorVector* CreateBillAcceptorVector(Collections.BillAcceptorVector* a)
+    internal static unsafe std.BillAcceptorVector* CreateBillAcceptorVector(std.BillAcceptorVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -441,7 +441,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.BillAcceptorVector* CopyBillAcceptorVector(Collections.BillAcceptorVector* a, Collections.BillAcceptorVector* _Right)
+    internal static unsafe std.BillAcceptorVector* CopyBillAcceptorVector(std.BillAcceptorVector* a, std.BillAcceptorVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -450,12 +450,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleaseBillAcceptorVector(Collections.BillAcceptorVector* a)
+    internal static unsafe void ReleaseBillAcceptorVector(std.BillAcceptorVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -463,7 +463,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertBillAcceptor(Collections.BillAcceptorVector* a, GasKit.GkTypes.CIdBillAcceptor* _Val)
+    internal static unsafe void InsertBillAcceptor(std.BillAcceptorVector* a, Selsavio.GkTypes.CIdBillAcceptor* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -523,7 +523,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.ReportVector* CreateReportVector(Collections.ReportVector* a)
+    internal static unsafe std.ReportVector* CreateReportVector(std.ReportVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -531,7 +531,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.ReportVector* CopyReportVector(Collections.ReportVector* a, Collections.ReportVector* _Right)
+    internal static unsafe std.ReportVector* CopyReportVector(std.ReportVector* a, std.ReportVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -540,12 +540,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleaseReportVector(Collections.ReportVector* a)
+    internal static unsafe void ReleaseReportVector(std.ReportVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -553,7 +553,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertReport(Collections.ReportVector* a, GasKit.GkTypes.CIdReport* _Val)
+    internal static unsafe void InsertReport(std.ReportVector* a, Selsavio.GkTypes.CIdReport* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -613,7 +613,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.ReportFormVector* CreateReportFormVector(Collections.ReportFormVector* a)
+    internal static unsafe std.ReportFormVector* CreateReportFormVector(std.ReportFormVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -621,7 +621,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.ReportFormVector* CopyReportFormVector(Collections.ReportFormVector* a, Collections.ReportFormVector* _Right)
+    internal static unsafe std.ReportFormVector* CopyReportFormVector(std.ReportFormVector* a, std.ReportFormVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -630,12 +630,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleaseReportFormVector(Collections.ReportFormVector* a)
+    internal static unsafe void ReleaseReportFormVector(std.ReportFormVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -643,7 +643,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertReportForm(Collections.ReportFormVector* a, GasKit.GkTypes.CIdReportForm* _Val)
+    internal static unsafe void InsertReportForm(std.ReportFormVector* a, Selsavio.GkTypes.CIdReportForm* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -703,7 +703,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.PinPadVector* CreatePinPadVector(Collections.PinPadVector* a)
+    internal static unsafe std.PinPadVector* CreatePinPadVector(std.PinPadVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -711,7 +711,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.PinPadVector* CopyPinPadVector(Collections.PinPadVector* a, Collections.PinPadVector* _Right)
+    internal static unsafe std.PinPadVector* CopyPinPadVector(std.PinPadVector* a, std.PinPadVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -720,12 +720,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleasePinPadVector(Collections.PinPadVector* a)
+    internal static unsafe void ReleasePinPadVector(std.PinPadVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -733,7 +733,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertPinPad(Collections.PinPadVector* a, GasKit.GkTypes.CIdPinPad* _Val)
+    internal static unsafe void InsertPinPad(std.PinPadVector* a, Selsavio.GkTypes.CIdPinPad* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -793,7 +793,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.TsTerminalVector* CreateTsTerminalVector(Collections.TsTerminalVector* a)
+    internal static unsafe std.TsTerminalVector* CreateTsTerminalVector(std.TsTerminalVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -801,7 +801,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.TsTerminalVector* CopyTsTerminalVector(Collections.TsTerminalVector* a, Collections.TsTerminalVector* _Right)
+    internal static unsafe std.TsTerminalVector* CopyTsTerminalVector(std.TsTerminalVector* a, std.TsTerminalVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -810,12 +810,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleaseTsTerminalVector(Collections.TsTerminalVector* a)
+    internal static unsafe void ReleaseTsTerminalVector(std.TsTerminalVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -823,7 +823,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertTsTerminal(Collections.TsTerminalVector* a, GasKit.GkTypes.CIdTsTerminal* _Val)
+    internal static unsafe void InsertTsTerminal(std.TsTerminalVector* a, Selsavio.GkTypes.CIdTsTerminal* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];
@@ -883,7 +883,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.GoodsCountryVector* CreateGoodsCountryVector(Collections.GoodsCountryVector* a)
+    internal static unsafe std.GoodsCountryVector* CreateGoodsCountryVector(std.GoodsCountryVector* a)
     { // construct empty vector
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -891,7 +891,7 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe Collections.GoodsCountryVector* CopyGoodsCountryVector(Collections.GoodsCountryVector* a, Collections.GoodsCountryVector* _Right)
+    internal static unsafe std.GoodsCountryVector* CopyGoodsCountryVector(std.GoodsCountryVector* a, std.GoodsCountryVector* _Right)
     { // construct by copying _Right
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
@@ -900,12 +900,12 @@ internal partial class Module1
         return (a);
     }
 
-    internal static unsafe void ReleaseGoodsCountryVector(Collections.GoodsCountryVector* a)
+    internal static unsafe void ReleaseGoodsCountryVector(std.GoodsCountryVector* a)
     {	// destroy the object
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -913,7 +913,7 @@ internal partial class Module1
         _Vec[2] = 0;
     }
 
-    internal static unsafe void InsertGoodsCountry(Collections.GoodsCountryVector* a, GasKit.GkTypes.CIdGoodsCountry* _Val)
+    internal static unsafe void InsertGoodsCountry(std.GoodsCountryVector* a, Selsavio.GkTypes.CIdGoodsCountry* _Val)
     { // insert _Val into *a
         int* _Vec = (int*)a;
         uint _Capacity = (uint)_Vec[1];

@@ -12,21 +12,21 @@ using RenreTixLib.Auto;
 using RenreTixLib.Misc;
 using RenreTixLib.Windows;
 
-using GasKit.DBaseAgent;
-using GasKit.GkCommon;
-using GasKit.GkTypes;
+using Selsavio.DBaseAgent;
+using Selsavio.GkCommon;
+using Selsavio.GkTypes;
 
-using Collections;
+using std;
 
 internal partial class Module1
 {
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal extern static unsafe void aogi(Collections._Container_base0* p0);
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("QuateVelCli.dll", EntryPoint = "ContainsWorkPlace", CallingConvention = CallingConvention.ThisCall, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    internal extern static unsafe void aogi(std._Container_base0* p0);
+    [DllImport("msvcr100.dll", EntryPoint = "ContainsWorkPlace", CallingConvention = CallingConvention.Cdecl, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal extern static unsafe void delete(void* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal extern static unsafe void MoveContainerBase(Collections._Container_base0* p0, Collections._Container_base0* p1);
+    [DllImport("QuateVelCli.dll", EntryPoint = "ContainsWorkPlace", CallingConvention = CallingConvention.ThisCall, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    internal extern static unsafe void MoveContainerBase(std._Container_base0* p0, std._Container_base0* p1);
 
     internal unsafe static GoodsUnitContainerProxy* InitVector(GoodsUnitContainerProxy* a)
     {
@@ -49,7 +49,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -127,7 +127,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -205,7 +205,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -262,7 +262,7 @@ internal partial class Module1
         *((int*)a + 1) += 12;
     }
 
-    internal unsafe static void DestroySpecCopy(CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CExtraGoodsData_SpecCopy* a)
+    internal unsafe static void DestroySpecCopy(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CExtraGoodsData_SpecCopy* a)
     {
     }
 
@@ -402,7 +402,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((Collections._Container_base0*)a);
+                aogi((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -469,7 +469,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((Collections._Container_base0*)a);
+                aogi((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -531,7 +531,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -572,7 +572,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((Collections._Container_base0*)a);
+            aogi((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -624,7 +624,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((Collections._Container_base0*)a);
+                aogi((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -676,7 +676,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((Collections._Container_base0*)a);
+                aogi((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -728,7 +728,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((Collections._Container_base0*)a);
+                aogi((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -785,7 +785,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((Collections._Container_base0*)a);
+                aogi((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -837,7 +837,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((Collections._Container_base0*)a);
+                aogi((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -889,7 +889,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((Collections._Container_base0*)a);
+                aogi((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -953,7 +953,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((Collections._Container_base0*)a);
+                aogi((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;

@@ -2,23 +2,23 @@ using System.Security;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-using Collections;
-using QuateVel.GkTypes;
-using CDbGoodsReturnByChequeData = QuateVel.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData;
+using std;
+using Selsavio.GkTypes;
+using CDbGoodsReturnByChequeData = Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData;
 
 partial class Module1
 {
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void aogi(_Container_base0 * _This);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void delete(void * p0);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("QuateVelCli.dll", EntryPoint = "MoveContainerBase", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void MoveContainerBase(_Container_base0 * _This, _Container_base0 * _Src);

@@ -3,492 +3,492 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 internal partial class Module1 {
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void delete(void* p0);
-    internal static unsafe Collections.GoodsUnitIterator* GoodsUnitVectorBegin(Collections.GoodsUnitContainerProxy* vector, Collections.GoodsUnitIterator* result) {
+    internal static unsafe std.GoodsUnitIterator* GoodsUnitVectorBegin(std.GoodsUnitContainerProxy* vector, std.GoodsUnitIterator* result) {
         *(int*)result = *(int*)vector;
         return result;
     }
-    internal static unsafe Collections.GoodsUnitIterator* GoodsUnitVectorEnd(Collections.GoodsUnitContainerProxy* vector, Collections.GoodsUnitIterator* result) {
+    internal static unsafe std.GoodsUnitIterator* GoodsUnitVectorEnd(std.GoodsUnitContainerProxy* vector, std.GoodsUnitIterator* result) {
         *(int*)result = *(int*)((byte*)vector + 4);
         return result;
     }
-    internal static unsafe Collections.NativeRecord62* GoodsUnitAllocatorOf(Collections.GoodsUnitContainerProxy* vector, Collections.NativeRecord62* result) {
+    internal static unsafe std.NativeRecord62* GoodsUnitAllocatorOf(std.GoodsUnitContainerProxy* vector, std.NativeRecord62* result) {
         return result;
     }
-    internal static unsafe uint GoodsUnitVectorGrowth(Collections.GoodsUnitContainerProxy* vector, uint _Count) {
+    internal static unsafe uint GoodsUnitVectorGrowth(std.GoodsUnitContainerProxy* vector, uint _Count) {
         uint capacity = (uint)((*(int*)((byte*)vector + 8) - *(int*)vector) / 12);
         uint half = capacity >> 1;
         uint grown = 357913941u - half < capacity ? 0u : half + capacity;
         return grown < _Count ? _Count : grown;
     }
-    internal static unsafe uint GoodsUnitMaxSize(Collections.NativeRecord62* allocator) {
+    internal static unsafe uint GoodsUnitMaxSize(std.NativeRecord62* allocator) {
         return 357913941u;
     }
-    internal static unsafe Collections.GoodsNodeIterator* GoodsNodeVectorBegin(Collections.GoodsNodeContainerProxy* vector, Collections.GoodsNodeIterator* result) {
+    internal static unsafe std.GoodsNodeIterator* GoodsNodeVectorBegin(std.GoodsNodeContainerProxy* vector, std.GoodsNodeIterator* result) {
         *(int*)result = *(int*)vector;
         return result;
     }
-    internal static unsafe Collections.GoodsNodeIterator* GoodsNodeVectorEnd(Collections.GoodsNodeContainerProxy* vector, Collections.GoodsNodeIterator* result) {
+    internal static unsafe std.GoodsNodeIterator* GoodsNodeVectorEnd(std.GoodsNodeContainerProxy* vector, std.GoodsNodeIterator* result) {
         *(int*)result = *(int*)((byte*)vector + 4);
         return result;
     }
-    internal static unsafe Collections.NativeRecord63* GoodsNodeAllocatorOf(Collections.GoodsNodeContainerProxy* vector, Collections.NativeRecord63* result) {
+    internal static unsafe std.NativeRecord63* GoodsNodeAllocatorOf(std.GoodsNodeContainerProxy* vector, std.NativeRecord63* result) {
         return result;
     }
-    internal static unsafe uint GoodsNodeVectorGrowth(Collections.GoodsNodeContainerProxy* vector, uint _Count) {
+    internal static unsafe uint GoodsNodeVectorGrowth(std.GoodsNodeContainerProxy* vector, uint _Count) {
         uint capacity = (uint)((*(int*)((byte*)vector + 8) - *(int*)vector) / 12);
         uint half = capacity >> 1;
         uint grown = 357913941u - half < capacity ? 0u : half + capacity;
         return grown < _Count ? _Count : grown;
     }
-    internal static unsafe uint GoodsNodeMaxSize(Collections.NativeRecord63* allocator) {
+    internal static unsafe uint GoodsNodeMaxSize(std.NativeRecord63* allocator) {
         return 357913941u;
     }
-    internal static unsafe Collections.ArchiveIterator* ArchiveVectorBegin(Collections.ArchiveVector* vector, Collections.ArchiveIterator* result) {
+    internal static unsafe std.ArchiveIterator* ArchiveVectorBegin(std.ArchiveVector* vector, std.ArchiveIterator* result) {
         *(int*)result = *(int*)vector;
         return result;
     }
-    internal static unsafe Collections.ArchiveIterator* ArchiveVectorEnd(Collections.ArchiveVector* vector, Collections.ArchiveIterator* result) {
+    internal static unsafe std.ArchiveIterator* ArchiveVectorEnd(std.ArchiveVector* vector, std.ArchiveIterator* result) {
         *(int*)result = *(int*)((byte*)vector + 4);
         return result;
     }
-    internal static unsafe Collections.NativeRecord64* ArchiveAllocatorOf(Collections.ArchiveVector* vector, Collections.NativeRecord64* result) {
+    internal static unsafe std.NativeRecord64* ArchiveAllocatorOf(std.ArchiveVector* vector, std.NativeRecord64* result) {
         return result;
     }
-    internal static unsafe uint ArchiveVectorGrowth(Collections.ArchiveVector* vector, uint _Count) {
+    internal static unsafe uint ArchiveVectorGrowth(std.ArchiveVector* vector, uint _Count) {
         uint capacity = (uint)((*(int*)((byte*)vector + 8) - *(int*)vector) / 12);
         uint half = capacity >> 1;
         uint grown = 357913941u - half < capacity ? 0u : half + capacity;
         return grown < _Count ? _Count : grown;
     }
-    internal static unsafe uint ArchiveMaxSize(Collections.NativeRecord64* allocator) {
+    internal static unsafe uint ArchiveMaxSize(std.NativeRecord64* allocator) {
         return 357913941u;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool WorkPlaceIteratorsEqual(Collections.CopySpecCursor* left, Collections.CopySpecCursor* _Right) {
+    internal static unsafe bool WorkPlaceIteratorsEqual(std.CopySpecCursor* left, std.CopySpecCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdWorkPlace* WorkPlaceIteratorCurrent(Collections.WorkPlaceAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdWorkPlace**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdWorkPlace* WorkPlaceIteratorCurrent(std.WorkPlaceAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdWorkPlace**)iterator;
     }
-    internal static unsafe Collections.WorkPlaceAllocator* WorkPlaceIteratorAdvance(Collections.WorkPlaceAllocator* iterator) {
+    internal static unsafe std.WorkPlaceAllocator* WorkPlaceIteratorAdvance(std.WorkPlaceAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
-    internal static unsafe Collections.ConstVectorIterator* WorkPlaceSecondIteratorAdvance(Collections.ConstVectorIterator* iterator) {
+    internal static unsafe std.ConstVectorIterator* WorkPlaceSecondIteratorAdvance(std.ConstVectorIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool PayModeIteratorsEqual(Collections.PayModeIteratorHandle* left, Collections.PayModeIteratorHandle* _Right) {
+    internal static unsafe bool PayModeIteratorsEqual(std.PayModeIteratorHandle* left, std.PayModeIteratorHandle* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdPayMode* PayModeIteratorCurrent(Collections.PayModeAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdPayMode**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdPayMode* PayModeIteratorCurrent(std.PayModeAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdPayMode**)iterator;
     }
-    internal static unsafe Collections.PayModeAllocator* PayModeIteratorAdvance(Collections.PayModeAllocator* iterator) {
+    internal static unsafe std.PayModeAllocator* PayModeIteratorAdvance(std.PayModeAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool PurchaseIteratorsEqual(Collections.PayModeCursor* left, Collections.PayModeCursor* _Right) {
+    internal static unsafe bool PurchaseIteratorsEqual(std.PayModeCursor* left, std.PayModeCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdPurchase* PurchaseIteratorCurrent(Collections.PurchaseAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdPurchase**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdPurchase* PurchaseIteratorCurrent(std.PurchaseAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdPurchase**)iterator;
     }
-    internal static unsafe Collections.PurchaseAllocator* PurchaseIteratorAdvance(Collections.PurchaseAllocator* iterator) {
+    internal static unsafe std.PurchaseAllocator* PurchaseIteratorAdvance(std.PurchaseAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ActivePaymentIteratorsEqual(Collections.PurchaseCursor* left, Collections.PurchaseCursor* _Right) {
+    internal static unsafe bool ActivePaymentIteratorsEqual(std.PurchaseCursor* left, std.PurchaseCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdActivePayment* ActivePaymentIteratorCurrent(Collections.ActivePaymentAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdActivePayment**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdActivePayment* ActivePaymentIteratorCurrent(std.ActivePaymentAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdActivePayment**)iterator;
     }
-    internal static unsafe Collections.ActivePaymentAllocator* ActivePaymentIteratorAdvance(Collections.ActivePaymentAllocator* iterator) {
+    internal static unsafe std.ActivePaymentAllocator* ActivePaymentIteratorAdvance(std.ActivePaymentAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool BankCardTerminalIteratorsEqual(Collections.ActivePaymentCursor* left, Collections.ActivePaymentCursor* _Right) {
+    internal static unsafe bool BankCardTerminalIteratorsEqual(std.ActivePaymentCursor* left, std.ActivePaymentCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdBankCardTerminal* BankCardTerminalIteratorCurrent(Collections.BankCardTerminalAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdBankCardTerminal**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdBankCardTerminal* BankCardTerminalIteratorCurrent(std.BankCardTerminalAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdBankCardTerminal**)iterator;
     }
-    internal static unsafe Collections.BankCardTerminalAllocator* BankCardTerminalIteratorAdvance(Collections.BankCardTerminalAllocator* iterator) {
+    internal static unsafe std.BankCardTerminalAllocator* BankCardTerminalIteratorAdvance(std.BankCardTerminalAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DepartmentIteratorsEqual(Collections.BankCardTerminalCursor* left, Collections.BankCardTerminalCursor* _Right) {
+    internal static unsafe bool DepartmentIteratorsEqual(std.BankCardTerminalCursor* left, std.BankCardTerminalCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdDepartment* DepartmentIteratorCurrent(Collections.DepartmentAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdDepartment**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdDepartment* DepartmentIteratorCurrent(std.DepartmentAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdDepartment**)iterator;
     }
-    internal static unsafe Collections.DepartmentAllocator* DepartmentIteratorAdvance(Collections.DepartmentAllocator* iterator) {
+    internal static unsafe std.DepartmentAllocator* DepartmentIteratorAdvance(std.DepartmentAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuelKindIteratorsEqual(Collections.DepartmentCursor* left, Collections.DepartmentCursor* _Right) {
+    internal static unsafe bool FuelKindIteratorsEqual(std.DepartmentCursor* left, std.DepartmentCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdFuelKind* FuelKindIteratorCurrent(Collections.FuelKindAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdFuelKind**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdFuelKind* FuelKindIteratorCurrent(std.FuelKindAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdFuelKind**)iterator;
     }
-    internal static unsafe Collections.FuelKindAllocator* FuelKindIteratorAdvance(Collections.FuelKindAllocator* iterator) {
+    internal static unsafe std.FuelKindAllocator* FuelKindIteratorAdvance(std.FuelKindAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
-    internal static unsafe GasKit.GkTypes.CIdFuelLevelMeter* FuelLevelMeterIteratorCurrent(Collections.FuelLevelMeterIterator* iterator) {
-        return *(GasKit.GkTypes.CIdFuelLevelMeter**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdFuelLevelMeter* FuelLevelMeterIteratorCurrent(std.FuelLevelMeterIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdFuelLevelMeter**)iterator;
     }
-    internal static unsafe Collections.FuelLevelMeterIterator* FuelLevelMeterIteratorAdvance(Collections.FuelLevelMeterIterator* iterator) {
-        *(int*)iterator = *(int*)iterator + 12;
-        return iterator;
-    }
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuelLevelMeterIteratorsEqual(Collections.FuelLevelMeterCursor* left, Collections.FuelLevelMeterCursor* _Right) {
-        return *(int*)left != *(int*)_Right;
-    }
-    internal static unsafe GasKit.GkTypes.CIdFuelTank* FuelTankIteratorCurrent(Collections.FuelTankIterator* iterator) {
-        return *(GasKit.GkTypes.CIdFuelTank**)iterator;
-    }
-    internal static unsafe Collections.FuelTankIterator* FuelTankIteratorAdvance(Collections.FuelTankIterator* iterator) {
+    internal static unsafe std.FuelLevelMeterIterator* FuelLevelMeterIteratorAdvance(std.FuelLevelMeterIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuelTankIteratorsEqual(Collections.FuelTankCursor* left, Collections.FuelTankCursor* _Right) {
+    internal static unsafe bool FuelLevelMeterIteratorsEqual(std.FuelLevelMeterCursor* left, std.FuelLevelMeterCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdFiscalReg* FiscalRegIteratorCurrent(Collections.FiscalRegIterator* iterator) {
-        return *(GasKit.GkTypes.CIdFiscalReg**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdFuelTank* FuelTankIteratorCurrent(std.FuelTankIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdFuelTank**)iterator;
     }
-    internal static unsafe Collections.FiscalRegIterator* FiscalRegIteratorAdvance(Collections.FiscalRegIterator* iterator) {
+    internal static unsafe std.FuelTankIterator* FuelTankIteratorAdvance(std.FuelTankIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FiscalRegIteratorsEqual(Collections.FiscalRegCursor* left, Collections.FiscalRegCursor* _Right) {
+    internal static unsafe bool FuelTankIteratorsEqual(std.FuelTankCursor* left, std.FuelTankCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdGkDocument* GkDocumentIteratorCurrent(Collections.GkDocumentIterator* iterator) {
-        return *(GasKit.GkTypes.CIdGkDocument**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdFiscalReg* FiscalRegIteratorCurrent(std.FiscalRegIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdFiscalReg**)iterator;
     }
-    internal static unsafe Collections.GkDocumentIterator* GkDocumentIteratorAdvance(Collections.GkDocumentIterator* iterator) {
+    internal static unsafe std.FiscalRegIterator* FiscalRegIteratorAdvance(std.FiscalRegIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool GkDocumentIteratorsEqual(Collections.GkDocumentCursor* left, Collections.GkDocumentCursor* _Right) {
+    internal static unsafe bool FiscalRegIteratorsEqual(std.FiscalRegCursor* left, std.FiscalRegCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdFuelPump* FuelPumpIteratorCurrent(Collections.FuelPumpIterator* iterator) {
-        return *(GasKit.GkTypes.CIdFuelPump**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdGkDocument* GkDocumentIteratorCurrent(std.GkDocumentIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdGkDocument**)iterator;
     }
-    internal static unsafe Collections.FuelPumpIterator* FuelPumpIteratorAdvance(Collections.FuelPumpIterator* iterator) {
+    internal static unsafe std.GkDocumentIterator* GkDocumentIteratorAdvance(std.GkDocumentIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuelPumpIteratorsEqual(Collections.FuelPumpCursor* left, Collections.FuelPumpCursor* _Right) {
+    internal static unsafe bool GkDocumentIteratorsEqual(std.GkDocumentCursor* left, std.GkDocumentCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdLocalCard* LocalCardIteratorCurrent(Collections.LocalCardIterator* iterator) {
-        return *(GasKit.GkTypes.CIdLocalCard**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdFuelPump* FuelPumpIteratorCurrent(std.FuelPumpIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdFuelPump**)iterator;
     }
-    internal static unsafe Collections.LocalCardIterator* LocalCardIteratorAdvance(Collections.LocalCardIterator* iterator) {
+    internal static unsafe std.FuelPumpIterator* FuelPumpIteratorAdvance(std.FuelPumpIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool LocalCardIteratorsEqual(Collections.LocalCardCursor* left, Collections.LocalCardCursor* _Right) {
+    internal static unsafe bool FuelPumpIteratorsEqual(std.FuelPumpCursor* left, std.FuelPumpCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdSalesManager* SalesManagerIteratorCurrent(Collections.SalesManagerAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdSalesManager**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdLocalCard* LocalCardIteratorCurrent(std.LocalCardIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdLocalCard**)iterator;
     }
-    internal static unsafe Collections.SalesManagerAllocator* SalesManagerIteratorAdvance(Collections.SalesManagerAllocator* iterator) {
+    internal static unsafe std.LocalCardIterator* LocalCardIteratorAdvance(std.LocalCardIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool SalesManagerIteratorsEqual(Collections.SalesManagerCursor* left, Collections.SalesManagerCursor* _Right) {
+    internal static unsafe bool LocalCardIteratorsEqual(std.LocalCardCursor* left, std.LocalCardCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdAccessManager* AccessManagerIteratorCurrent(Collections.AccessManagerAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdAccessManager**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdSalesManager* SalesManagerIteratorCurrent(std.SalesManagerAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdSalesManager**)iterator;
     }
-    internal static unsafe Collections.AccessManagerAllocator* AccessManagerIteratorAdvance(Collections.AccessManagerAllocator* iterator) {
+    internal static unsafe std.SalesManagerAllocator* SalesManagerIteratorAdvance(std.SalesManagerAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AccessManagerIteratorsEqual(Collections.AccessManagerCursor* left, Collections.AccessManagerCursor* _Right) {
+    internal static unsafe bool SalesManagerIteratorsEqual(std.SalesManagerCursor* left, std.SalesManagerCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdModule* ModuleIteratorCurrent(Collections.ModuleAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdModule**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdAccessManager* AccessManagerIteratorCurrent(std.AccessManagerAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdAccessManager**)iterator;
     }
-    internal static unsafe Collections.ModuleAllocator* ModuleIteratorAdvance(Collections.ModuleAllocator* iterator) {
+    internal static unsafe std.AccessManagerAllocator* AccessManagerIteratorAdvance(std.AccessManagerAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ModuleIteratorsEqual(Collections.ModuleCursor* left, Collections.ModuleCursor* _Right) {
+    internal static unsafe bool AccessManagerIteratorsEqual(std.AccessManagerCursor* left, std.AccessManagerCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdUserActual* UserActualIteratorCurrent(Collections.UserActualAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdUserActual**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdModule* ModuleIteratorCurrent(std.ModuleAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdModule**)iterator;
     }
-    internal static unsafe Collections.UserActualAllocator* UserActualIteratorAdvance(Collections.UserActualAllocator* iterator) {
+    internal static unsafe std.ModuleAllocator* ModuleIteratorAdvance(std.ModuleAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool UserActualIteratorsEqual(Collections.UserActualCursor* left, Collections.UserActualCursor* _Right) {
+    internal static unsafe bool ModuleIteratorsEqual(std.ModuleCursor* left, std.ModuleCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdUserToken* UserTokenIteratorCurrent(Collections.UserTokenAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdUserToken**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdUserActual* UserActualIteratorCurrent(std.UserActualAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdUserActual**)iterator;
     }
-    internal static unsafe Collections.UserTokenAllocator* UserTokenIteratorAdvance(Collections.UserTokenAllocator* iterator) {
+    internal static unsafe std.UserActualAllocator* UserActualIteratorAdvance(std.UserActualAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool UserTokenIteratorsEqual(Collections.UserTokenCursor* left, Collections.UserTokenCursor* _Right) {
+    internal static unsafe bool UserActualIteratorsEqual(std.UserActualCursor* left, std.UserActualCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdCheque* ChequeIteratorCurrent(Collections.ChequeAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdCheque**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdUserToken* UserTokenIteratorCurrent(std.UserTokenAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdUserToken**)iterator;
     }
-    internal static unsafe Collections.ChequeAllocator* ChequeIteratorAdvance(Collections.ChequeAllocator* iterator) {
+    internal static unsafe std.UserTokenAllocator* UserTokenIteratorAdvance(std.UserTokenAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ChequeIteratorsEqual(Collections.ChequeCursor* left, Collections.ChequeCursor* _Right) {
+    internal static unsafe bool UserTokenIteratorsEqual(std.UserTokenCursor* left, std.UserTokenCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdGoods* GoodsIteratorCurrent(Collections.GoodsAllocator* iterator) {
-        return *(GasKit.GkTypes.CIdGoods**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdCheque* ChequeIteratorCurrent(std.ChequeAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdCheque**)iterator;
     }
-    internal static unsafe Collections.GoodsAllocator* GoodsIteratorAdvance(Collections.GoodsAllocator* iterator) {
+    internal static unsafe std.ChequeAllocator* ChequeIteratorAdvance(std.ChequeAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool GoodsIteratorsEqual(Collections.GoodsCursor* left, Collections.GoodsCursor* _Right) {
+    internal static unsafe bool ChequeIteratorsEqual(std.ChequeCursor* left, std.ChequeCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdFuelNozzle* FuelNozzleIteratorCurrent(Collections.FuelNozzleIterator* iterator) {
-        return *(GasKit.GkTypes.CIdFuelNozzle**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdGoods* GoodsIteratorCurrent(std.GoodsAllocator* iterator) {
+        return *(Selsavio.GkTypes.CIdGoods**)iterator;
     }
-    internal static unsafe Collections.FuelNozzleIterator* FuelNozzleIteratorAdvance(Collections.FuelNozzleIterator* iterator) {
+    internal static unsafe std.GoodsAllocator* GoodsIteratorAdvance(std.GoodsAllocator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FuelNozzleIteratorsEqual(Collections.FuelNozzleCursor* left, Collections.FuelNozzleCursor* _Right) {
+    internal static unsafe bool GoodsIteratorsEqual(std.GoodsCursor* left, std.GoodsCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdPayModeToken* PayModeTokenIteratorCurrent(Collections.PayModeTokenIterator* iterator) {
-        return *(GasKit.GkTypes.CIdPayModeToken**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdFuelNozzle* FuelNozzleIteratorCurrent(std.FuelNozzleIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdFuelNozzle**)iterator;
     }
-    internal static unsafe Collections.PayModeTokenIterator* PayModeTokenIteratorAdvance(Collections.PayModeTokenIterator* iterator) {
+    internal static unsafe std.FuelNozzleIterator* FuelNozzleIteratorAdvance(std.FuelNozzleIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool PayModeTokenIteratorsEqual(Collections.PayModeTokenCursor* left, Collections.PayModeTokenCursor* _Right) {
+    internal static unsafe bool FuelNozzleIteratorsEqual(std.FuelNozzleCursor* left, std.FuelNozzleCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdPaymentSource* PaymentSourceIteratorCurrent(Collections.PaymentSourceIterator* iterator) {
-        return *(GasKit.GkTypes.CIdPaymentSource**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdPayModeToken* PayModeTokenIteratorCurrent(std.PayModeTokenIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdPayModeToken**)iterator;
     }
-    internal static unsafe Collections.PaymentSourceIterator* PaymentSourceIteratorAdvance(Collections.PaymentSourceIterator* iterator) {
+    internal static unsafe std.PayModeTokenIterator* PayModeTokenIteratorAdvance(std.PayModeTokenIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool PaymentSourceIteratorsEqual(Collections.PaymentSourceCursor* left, Collections.PaymentSourceCursor* _Right) {
+    internal static unsafe bool PayModeTokenIteratorsEqual(std.PayModeTokenCursor* left, std.PayModeTokenCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdLmChannel* LmChannelIteratorCurrent(Collections.LmChannelIterator* iterator) {
-        return *(GasKit.GkTypes.CIdLmChannel**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdPaymentSource* PaymentSourceIteratorCurrent(std.PaymentSourceIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdPaymentSource**)iterator;
     }
-    internal static unsafe Collections.LmChannelIterator* LmChannelIteratorAdvance(Collections.LmChannelIterator* iterator) {
+    internal static unsafe std.PaymentSourceIterator* PaymentSourceIteratorAdvance(std.PaymentSourceIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool LmChannelIteratorsEqual(Collections.LmChannelCursor* left, Collections.LmChannelCursor* _Right) {
+    internal static unsafe bool PaymentSourceIteratorsEqual(std.PaymentSourceCursor* left, std.PaymentSourceCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdDepartmentObj* DepartmentObjIteratorCurrent(Collections.DepartmentObjIterator* iterator) {
-        return *(GasKit.GkTypes.CIdDepartmentObj**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdLmChannel* LmChannelIteratorCurrent(std.LmChannelIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdLmChannel**)iterator;
     }
-    internal static unsafe Collections.DepartmentObjIterator* DepartmentObjIteratorAdvance(Collections.DepartmentObjIterator* iterator) {
+    internal static unsafe std.LmChannelIterator* LmChannelIteratorAdvance(std.LmChannelIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DepartmentObjIteratorsEqual(Collections.DepartmentObjCursor* left, Collections.DepartmentObjCursor* _Right) {
+    internal static unsafe bool LmChannelIteratorsEqual(std.LmChannelCursor* left, std.LmChannelCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdScanner* ScannerIteratorCurrent(Collections.ScannerIterator* iterator) {
-        return *(GasKit.GkTypes.CIdScanner**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdDepartmentObj* DepartmentObjIteratorCurrent(std.DepartmentObjIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdDepartmentObj**)iterator;
     }
-    internal static unsafe Collections.ScannerIterator* ScannerIteratorAdvance(Collections.ScannerIterator* iterator) {
+    internal static unsafe std.DepartmentObjIterator* DepartmentObjIteratorAdvance(std.DepartmentObjIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ScannerIteratorsEqual(Collections.ScannerCursor* left, Collections.ScannerCursor* _Right) {
+    internal static unsafe bool DepartmentObjIteratorsEqual(std.DepartmentObjCursor* left, std.DepartmentObjCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdPumpChannel* PumpChannelIteratorCurrent(Collections.PumpChannelIterator* iterator) {
-        return *(GasKit.GkTypes.CIdPumpChannel**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdScanner* ScannerIteratorCurrent(std.ScannerIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdScanner**)iterator;
     }
-    internal static unsafe Collections.PumpChannelIterator* PumpChannelIteratorAdvance(Collections.PumpChannelIterator* iterator) {
+    internal static unsafe std.ScannerIterator* ScannerIteratorAdvance(std.ScannerIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool PumpChannelIteratorsEqual(Collections.PumpChannelCursor* left, Collections.PumpChannelCursor* _Right) {
+    internal static unsafe bool ScannerIteratorsEqual(std.ScannerCursor* left, std.ScannerCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdDiscount* DiscountIteratorCurrent(Collections.DiscountIterator* iterator) {
-        return *(GasKit.GkTypes.CIdDiscount**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdPumpChannel* PumpChannelIteratorCurrent(std.PumpChannelIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdPumpChannel**)iterator;
     }
-    internal static unsafe Collections.DiscountIterator* DiscountIteratorAdvance(Collections.DiscountIterator* iterator) {
+    internal static unsafe std.PumpChannelIterator* PumpChannelIteratorAdvance(std.PumpChannelIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DiscountIteratorsEqual(Collections.DiscountCursor* left, Collections.DiscountCursor* _Right) {
+    internal static unsafe bool PumpChannelIteratorsEqual(std.PumpChannelCursor* left, std.PumpChannelCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdComputer* ComputerIteratorCurrent(Collections.ComputerIterator* iterator) {
-        return *(GasKit.GkTypes.CIdComputer**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdDiscount* DiscountIteratorCurrent(std.DiscountIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdDiscount**)iterator;
     }
-    internal static unsafe Collections.ComputerIterator* ComputerIteratorAdvance(Collections.ComputerIterator* iterator) {
+    internal static unsafe std.DiscountIterator* DiscountIteratorAdvance(std.DiscountIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ComputerIteratorsEqual(Collections.ComputerCursor* left, Collections.ComputerCursor* _Right) {
+    internal static unsafe bool DiscountIteratorsEqual(std.DiscountCursor* left, std.DiscountCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdAccessRole* AccessRoleIteratorCurrent(Collections.AccessRoleIterator* iterator) {
-        return *(GasKit.GkTypes.CIdAccessRole**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdComputer* ComputerIteratorCurrent(std.ComputerIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdComputer**)iterator;
     }
-    internal static unsafe Collections.AccessRoleIterator* AccessRoleIteratorAdvance(Collections.AccessRoleIterator* iterator) {
+    internal static unsafe std.ComputerIterator* ComputerIteratorAdvance(std.ComputerIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AccessRoleIteratorsEqual(Collections.AccessRoleCursor* left, Collections.AccessRoleCursor* _Right) {
+    internal static unsafe bool ComputerIteratorsEqual(std.ComputerCursor* left, std.ComputerCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdTradeDisplay* TradeDisplayIteratorCurrent(Collections.TradeDisplayIterator* iterator) {
-        return *(GasKit.GkTypes.CIdTradeDisplay**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdAccessRole* AccessRoleIteratorCurrent(std.AccessRoleIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdAccessRole**)iterator;
     }
-    internal static unsafe Collections.TradeDisplayIterator* TradeDisplayIteratorAdvance(Collections.TradeDisplayIterator* iterator) {
+    internal static unsafe std.AccessRoleIterator* AccessRoleIteratorAdvance(std.AccessRoleIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool TradeDisplayIteratorsEqual(Collections.TradeDisplayCursor* left, Collections.TradeDisplayCursor* _Right) {
+    internal static unsafe bool AccessRoleIteratorsEqual(std.AccessRoleCursor* left, std.AccessRoleCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdGkTerminal* GkTerminalIteratorCurrent(Collections.GkTerminalIterator* iterator) {
-        return *(GasKit.GkTypes.CIdGkTerminal**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdTradeDisplay* TradeDisplayIteratorCurrent(std.TradeDisplayIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdTradeDisplay**)iterator;
     }
-    internal static unsafe Collections.GkTerminalIterator* GkTerminalIteratorAdvance(Collections.GkTerminalIterator* iterator) {
+    internal static unsafe std.TradeDisplayIterator* TradeDisplayIteratorAdvance(std.TradeDisplayIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool GkTerminalIteratorsEqual(Collections.GkTerminalCursor* left, Collections.GkTerminalCursor* _Right) {
+    internal static unsafe bool TradeDisplayIteratorsEqual(std.TradeDisplayCursor* left, std.TradeDisplayCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdUnitController* UnitControllerIteratorCurrent(Collections.UnitControllerIterator* iterator) {
-        return *(GasKit.GkTypes.CIdUnitController**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdGkTerminal* GkTerminalIteratorCurrent(std.GkTerminalIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdGkTerminal**)iterator;
     }
-    internal static unsafe Collections.UnitControllerIterator* UnitControllerIteratorAdvance(Collections.UnitControllerIterator* iterator) {
+    internal static unsafe std.GkTerminalIterator* GkTerminalIteratorAdvance(std.GkTerminalIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool UnitControllerIteratorsEqual(Collections.UnitControllerCursor* left, Collections.UnitControllerCursor* _Right) {
+    internal static unsafe bool GkTerminalIteratorsEqual(std.GkTerminalCursor* left, std.GkTerminalCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdBarcodeCollector* BarcodeCollectorIteratorCurrent(Collections.BarcodeCollectorIterator* iterator) {
-        return *(GasKit.GkTypes.CIdBarcodeCollector**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdUnitController* UnitControllerIteratorCurrent(std.UnitControllerIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdUnitController**)iterator;
     }
-    internal static unsafe Collections.BarcodeCollectorIterator* BarcodeCollectorIteratorAdvance(Collections.BarcodeCollectorIterator* iterator) {
+    internal static unsafe std.UnitControllerIterator* UnitControllerIteratorAdvance(std.UnitControllerIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool BarcodeCollectorIteratorsEqual(Collections.BarcodeCollectorCursor* left, Collections.BarcodeCollectorCursor* _Right) {
+    internal static unsafe bool UnitControllerIteratorsEqual(std.UnitControllerCursor* left, std.UnitControllerCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdBillAcceptor* BillAcceptorIteratorCurrent(Collections.BillAcceptorIterator* iterator) {
-        return *(GasKit.GkTypes.CIdBillAcceptor**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdBarcodeCollector* BarcodeCollectorIteratorCurrent(std.BarcodeCollectorIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdBarcodeCollector**)iterator;
     }
-    internal static unsafe Collections.BillAcceptorIterator* BillAcceptorIteratorAdvance(Collections.BillAcceptorIterator* iterator) {
+    internal static unsafe std.BarcodeCollectorIterator* BarcodeCollectorIteratorAdvance(std.BarcodeCollectorIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool BillAcceptorIteratorsEqual(Collections.BillAcceptorCursor* left, Collections.BillAcceptorCursor* _Right) {
+    internal static unsafe bool BarcodeCollectorIteratorsEqual(std.BarcodeCollectorCursor* left, std.BarcodeCollectorCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdReport* ReportIteratorCurrent(Collections.ReportIterator* iterator) {
-        return *(GasKit.GkTypes.CIdReport**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdBillAcceptor* BillAcceptorIteratorCurrent(std.BillAcceptorIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdBillAcceptor**)iterator;
     }
-    internal static unsafe Collections.ReportIterator* ReportIteratorAdvance(Collections.ReportIterator* iterator) {
+    internal static unsafe std.BillAcceptorIterator* BillAcceptorIteratorAdvance(std.BillAcceptorIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReportIteratorsEqual(Collections.ReportCursor* left, Collections.ReportCursor* _Right) {
+    internal static unsafe bool BillAcceptorIteratorsEqual(std.BillAcceptorCursor* left, std.BillAcceptorCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdReportForm* ReportFormIteratorCurrent(Collections.ReportFormIterator* iterator) {
-        return *(GasKit.GkTypes.CIdReportForm**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdReport* ReportIteratorCurrent(std.ReportIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdReport**)iterator;
     }
-    internal static unsafe Collections.ReportFormIterator* ReportFormIteratorAdvance(Collections.ReportFormIterator* iterator) {
+    internal static unsafe std.ReportIterator* ReportIteratorAdvance(std.ReportIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReportFormIteratorsEqual(Collections.ReportFormCursor* left, Collections.ReportFormCursor* _Right) {
+    internal static unsafe bool ReportIteratorsEqual(std.ReportCursor* left, std.ReportCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdPinPad* PinPadIteratorCurrent(Collections.PinPadIterator* iterator) {
-        return *(GasKit.GkTypes.CIdPinPad**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdReportForm* ReportFormIteratorCurrent(std.ReportFormIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdReportForm**)iterator;
     }
-    internal static unsafe Collections.PinPadIterator* PinPadIteratorAdvance(Collections.PinPadIterator* iterator) {
+    internal static unsafe std.ReportFormIterator* ReportFormIteratorAdvance(std.ReportFormIterator* iterator) {
         *(int*)iterator = *(int*)iterator + 12;
         return iterator;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool PinPadIteratorsEqual(Collections.PinPadCursor* left, Collections.PinPadCursor* _Right) {
+    internal static unsafe bool ReportFormIteratorsEqual(std.ReportFormCursor* left, std.ReportFormCursor* _Right) {
         return *(int*)left != *(int*)_Right;
     }
-    internal static unsafe GasKit.GkTypes.CIdTsTerminal* TsTerminalIteratorCurrent(Collections.TsTerminalIterator* iterator) {
-        return *(GasKit.GkTypes.CIdTsTerminal**)iterator;
+    internal static unsafe Selsavio.GkTypes.CIdPinPad* PinPadIteratorCurrent(std.PinPadIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdPinPad**)iterator;
+    }
+    internal static unsafe std.PinPadIterator* PinPadIteratorAdvance(std.PinPadIterator* iterator) {
+        *(int*)iterator = *(int*)iterator + 12;
+        return iterator;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool PinPadIteratorsEqual(std.PinPadCursor* left, std.PinPadCursor* _Right) {
+        return *(int*)left != *(int*)_Right;
+    }
+    internal static unsafe Selsavio.GkTypes.CIdTsTerminal* TsTerminalIteratorCurrent(std.TsTerminalIterator* iterator) {
+        return *(Selsavio.GkTypes.CIdTsTerminal**)iterator;
     }
 }

@@ -1,394 +1,394 @@
 using System.Runtime.InteropServices;
-using GasKit.GkTypes;
-using Collections;
-using TMeasureKind = GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
-using AkhMeasureStruct = GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct;
+using Selsavio.GkTypes;
+using std;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using AkhMeasureStruct = Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct;
 
 internal partial class Module1
 {
-internal static unsafe Collections.ArchiveSlotKey* InitArchiveHandle(Collections.ArchiveSlotKey* self, GasKit.GkTypes.CIdGkArchive* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.ArchiveSlotKey* InitArchiveHandle(std.ArchiveSlotKey* self, Selsavio.GkTypes.CIdGkArchive* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
-internal static unsafe void CopyRiHandle(Collections.ArchiveSlotKey* self, Collections.ArchiveSlotKey* rhs)
+internal static unsafe void CopyRiHandle(std.ArchiveSlotKey* self, std.ArchiveSlotKey* rhs)
 {
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PaNotEquals(Collections.IterPa* self,  Collections.IterPa* _Right)
+internal static unsafe bool PaNotEquals(std.IterPa* self,  std.IterPa* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PbNotEquals(Collections.IterPb* self,  Collections.IterPb* _Right)
+internal static unsafe bool PbNotEquals(std.IterPb* self,  std.IterPb* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PkNotEquals(Collections.IterPk* self,  Collections.IterPk* _Right)
+internal static unsafe bool PkNotEquals(std.IterPk* self,  std.IterPk* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PmNotEquals(Collections.IterPm* self,  Collections.IterPm* _Right)
+internal static unsafe bool PmNotEquals(std.IterPm* self,  std.IterPm* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PnNotEquals(Collections.IterPn* self,  Collections.IterPn* _Right)
+internal static unsafe bool PnNotEquals(std.IterPn* self,  std.IterPn* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PsNotEquals(Collections.IterPs* self,  Collections.IterPs* _Right)
+internal static unsafe bool PsNotEquals(std.IterPs* self,  std.IterPs* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PtNotEquals(Collections.IterPt* self,  Collections.IterPt* _Right)
+internal static unsafe bool PtNotEquals(std.IterPt* self,  std.IterPt* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PuNotEquals(Collections.IterPu* self,  Collections.IterPu* _Right)
+internal static unsafe bool PuNotEquals(std.IterPu* self,  std.IterPu* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PxNotEquals(Collections.IterPx* self,  Collections.IterPx* _Right)
+internal static unsafe bool PxNotEquals(std.IterPx* self,  std.IterPx* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PyNotEquals(Collections.IterPy* self,  Collections.IterPy* _Right)
+internal static unsafe bool PyNotEquals(std.IterPy* self,  std.IterPy* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PzNotEquals(Collections.IterPz* self,  Collections.IterPz* _Right)
+internal static unsafe bool PzNotEquals(std.IterPz* self,  std.IterPz* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool QaNotEquals(Collections.IterQa* self,  Collections.IterQa* _Right)
+internal static unsafe bool QaNotEquals(std.IterQa* self,  std.IterQa* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
-internal static unsafe Collections.ElementAllocatorFive* GetQcValue(Collections.IterQc* self)
+internal static unsafe std.ElementAllocatorFive* GetQcValue(std.IterQc* self)
 {
-    return (Collections.ElementAllocatorFive*)*(int*)self;
+    return (std.ElementAllocatorFive*)*(int*)self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool QcNotEquals(Collections.IterQc* self,  Collections.IterQc* _Right)
+internal static unsafe bool QcNotEquals(std.IterQc* self,  std.IterQc* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
-internal static unsafe Collections.NodeKeyHolder* InitJuoFromRm(Collections.NodeKeyHolder* self, Collections.NodeKey _Parg)
+internal static unsafe std.NodeKeyHolder* InitJuoFromRm(std.NodeKeyHolder* self, std.NodeKey _Parg)
 {
     return self;
 }
 
-internal static unsafe Collections.NodeKeyAltHolder* InitJupFromRo(Collections.NodeKeyAltHolder* self, Collections.NodeKeyAlt _Parg)
+internal static unsafe std.NodeKeyAltHolder* InitJupFromRo(std.NodeKeyAltHolder* self, std.NodeKeyAlt _Parg)
 {
     return self;
 }
 
-internal static unsafe uint GetBogSignature(Collections.ElementBufferView* self)
+internal static unsafe uint GetBogSignature(std.ElementBufferView* self)
 {
     const uint signature = 82595524;
     return signature;
 }
 
-internal static unsafe GasKit.DBaseAgent.CTypesDef.ElemAsw* AllocateAsw(Collections.NativeBagOffset* self, uint _Count)
+internal static unsafe Selsavio.DBaseAgent.CTypesDef.ElemAsw* AllocateAsw(std.NativeBagOffset* self, uint _Count)
 {
     return aggv(_Count,0);
 }
 
-internal static unsafe void CopyOi(Collections.ChequePurchaseCursor* self, Collections.ChequePurchaseCursor* rhs)
+internal static unsafe void CopyOi(std.ChequePurchaseCursor* self, std.ChequePurchaseCursor* rhs)
 {
 }
 
-internal static unsafe void CopyOj(Collections.ChequePaymentCursor* self, Collections.ChequePaymentCursor* rhs)
+internal static unsafe void CopyOj(std.ChequePaymentCursor* self, std.ChequePaymentCursor* rhs)
 {
 }
 
-internal static unsafe void CopyOm(Collections.LocalCardKeyA* self, Collections.LocalCardKeyA* rhs)
+internal static unsafe void CopyOm(std.LocalCardKeyA* self, std.LocalCardKeyA* rhs)
 {
 }
 
-internal static unsafe void CopyOo(Collections.ClusterKeyA* self, Collections.ClusterKeyA* rhs)
+internal static unsafe void CopyOo(std.ClusterKeyA* self, std.ClusterKeyA* rhs)
 {
 }
 
-internal static unsafe void CopyOp(Collections.ClusterKeyB* self, Collections.ClusterKeyB* rhs)
+internal static unsafe void CopyOp(std.ClusterKeyB* self, std.ClusterKeyB* rhs)
 {
 }
 
-internal static unsafe void CopyOs(Collections.ClusterKeyC* self, Collections.ClusterKeyC* rhs)
+internal static unsafe void CopyOs(std.ClusterKeyC* self, std.ClusterKeyC* rhs)
 {
 }
 
-internal static unsafe void CopyOu(Collections.ClusterKeyD* self, Collections.ClusterKeyD* rhs)
+internal static unsafe void CopyOu(std.ClusterKeyD* self, std.ClusterKeyD* rhs)
 {
 }
 
-internal static unsafe void CopyOv(Collections.ClusterKeyE* self, Collections.ClusterKeyE* rhs)
+internal static unsafe void CopyOv(std.ClusterKeyE* self, std.ClusterKeyE* rhs)
 {
 }
 
-internal static unsafe Collections.IterPa* InitPaFromDbEvent(Collections.IterPa* self, GasKit.GkTypes.CDbEvent* _Parg, Collections._Container_base0* _Pvector)
-{
-    *(int*)self = (int)_Parg;
-    return self;
-}
-
-[return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PaEquals(Collections.IterPa* self,  Collections.IterPa* _Right)
-{
-    return *(int*)self == *(int*)_Right;
-}
-
-internal static unsafe Collections.IterPb* InitPbFromJrb(Collections.IterPb* self, Collections.ElemJrb* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPa* InitPaFromDbEvent(std.IterPa* self, Selsavio.GkTypes.CDbEvent* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PbEquals(Collections.IterPb* self,  Collections.IterPb* _Right)
+internal static unsafe bool PaEquals(std.IterPa* self,  std.IterPa* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterPk* InitPkFromHkg(Collections.IterPk* self, Collections.ElemHkg* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPb* InitPbFromJrb(std.IterPb* self, std.ElemJrb* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PkEquals(Collections.IterPk* self,  Collections.IterPk* _Right)
+internal static unsafe bool PbEquals(std.IterPb* self,  std.IterPb* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterPm* InitPmFromJrs(Collections.IterPm* self, Collections.ElemJrs* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPk* InitPkFromHkg(std.IterPk* self, std.ElemHkg* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PmEquals(Collections.IterPm* self,  Collections.IterPm* _Right)
+internal static unsafe bool PkEquals(std.IterPk* self,  std.IterPk* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterPn* InitPnFromJru(Collections.IterPn* self, Collections.ElemJru* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPm* InitPmFromJrs(std.IterPm* self, std.ElemJrs* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PnEquals(Collections.IterPn* self,  Collections.IterPn* _Right)
+internal static unsafe bool PmEquals(std.IterPm* self,  std.IterPm* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterPs* InitPsFromGul(Collections.IterPs* self, Collections.ElemGul* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPn* InitPnFromJru(std.IterPn* self, std.ElemJru* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PsEquals(Collections.IterPs* self,  Collections.IterPs* _Right)
+internal static unsafe bool PnEquals(std.IterPn* self,  std.IterPn* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterPt* InitPtFromGuu(Collections.IterPt* self, Collections.ElemGuu* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPs* InitPsFromGul(std.IterPs* self, std.ElemGul* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PtEquals(Collections.IterPt* self,  Collections.IterPt* _Right)
+internal static unsafe bool PsEquals(std.IterPs* self,  std.IterPs* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterPu* InitPuFromGqz(Collections.IterPu* self, Collections.ElemGqz* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPt* InitPtFromGuu(std.IterPt* self, std.ElemGuu* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PuEquals(Collections.IterPu* self,  Collections.IterPu* _Right)
+internal static unsafe bool PtEquals(std.IterPt* self,  std.IterPt* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterPx* InitPxFromJsa(Collections.IterPx* self, Collections.ElementAllocatorOne* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPu* InitPuFromGqz(std.IterPu* self, std.ElemGqz* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PxEquals(Collections.IterPx* self,  Collections.IterPx* _Right)
+internal static unsafe bool PuEquals(std.IterPu* self,  std.IterPu* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterPy* InitPyFromJsc(Collections.IterPy* self, Collections.ElementAllocatorTwo* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPx* InitPxFromJsa(std.IterPx* self, std.ElementAllocatorOne* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PyEquals(Collections.IterPy* self,  Collections.IterPy* _Right)
+internal static unsafe bool PxEquals(std.IterPx* self,  std.IterPx* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterPz* InitPzFromJse(Collections.IterPz* self, Collections.ElementAllocatorThree* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPy* InitPyFromJsc(std.IterPy* self, std.ElementAllocatorTwo* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool PzEquals(Collections.IterPz* self,  Collections.IterPz* _Right)
+internal static unsafe bool PyEquals(std.IterPy* self,  std.IterPy* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterQa* InitQaFromJsi(Collections.IterQa* self, Collections.ElementAllocatorFour* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterPz* InitPzFromJse(std.IterPz* self, std.ElementAllocatorThree* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool QaEquals(Collections.IterQa* self,  Collections.IterQa* _Right)
+internal static unsafe bool PzEquals(std.IterPz* self,  std.IterPz* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe Collections.IterQc* InitQcFromJok(Collections.IterQc* self, Collections.ElementAllocatorFive* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterQa* InitQaFromJsi(std.IterQa* self, std.ElementAllocatorFour* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool QcEquals(Collections.IterQc* self,  Collections.IterQc* _Right)
+internal static unsafe bool QaEquals(std.IterQa* self,  std.IterQa* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe uint GetBoeSignature(Collections.NativeBagOffset* self)
+internal static unsafe std.IterQc* InitQcFromJok(std.IterQc* self, std.ElementAllocatorFive* _Parg, std._Container_base0* _Pvector)
+{
+    *(int*)self = (int)_Parg;
+    return self;
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool QcEquals(std.IterQc* self,  std.IterQc* _Right)
+{
+    return *(int*)self == *(int*)_Right;
+}
+
+internal static unsafe uint GetBoeSignature(std.NativeBagOffset* self)
 {
     const uint signature = 82595524;
     return signature;
 }
 
-internal static unsafe void CopyPa(Collections.IterPa* self, Collections.IterPa* rhs)
+internal static unsafe void CopyPa(std.IterPa* self, std.IterPa* rhs)
 {
 }
 
-internal static unsafe void CopyPb(Collections.IterPb* self, Collections.IterPb* rhs)
+internal static unsafe void CopyPb(std.IterPb* self, std.IterPb* rhs)
 {
 }
 
-internal static unsafe void CopyPk(Collections.IterPk* self, Collections.IterPk* rhs)
+internal static unsafe void CopyPk(std.IterPk* self, std.IterPk* rhs)
 {
 }
 
-internal static unsafe void CopyPm(Collections.IterPm* self, Collections.IterPm* rhs)
+internal static unsafe void CopyPm(std.IterPm* self, std.IterPm* rhs)
 {
 }
 
-internal static unsafe void CopyPn(Collections.IterPn* self, Collections.IterPn* rhs)
+internal static unsafe void CopyPn(std.IterPn* self, std.IterPn* rhs)
 {
 }
 
-internal static unsafe void CopyPs(Collections.IterPs* self, Collections.IterPs* rhs)
+internal static unsafe void CopyPs(std.IterPs* self, std.IterPs* rhs)
 {
 }
 
-internal static unsafe void CopyPt(Collections.IterPt* self, Collections.IterPt* rhs)
+internal static unsafe void CopyPt(std.IterPt* self, std.IterPt* rhs)
 {
 }
 
-internal static unsafe void CopyPu(Collections.IterPu* self, Collections.IterPu* rhs)
+internal static unsafe void CopyPu(std.IterPu* self, std.IterPu* rhs)
 {
 }
 
-internal static unsafe void CopyPx(Collections.IterPx* self, Collections.IterPx* rhs)
+internal static unsafe void CopyPx(std.IterPx* self, std.IterPx* rhs)
 {
 }
 
-internal static unsafe void CopyPy(Collections.IterPy* self, Collections.IterPy* rhs)
+internal static unsafe void CopyPy(std.IterPy* self, std.IterPy* rhs)
 {
 }
 
-internal static unsafe void CopyPz(Collections.IterPz* self, Collections.IterPz* rhs)
+internal static unsafe void CopyPz(std.IterPz* self, std.IterPz* rhs)
 {
 }
 
-internal static unsafe void CopyQa(Collections.IterQa* self, Collections.IterQa* rhs)
+internal static unsafe void CopyQa(std.IterQa* self, std.IterQa* rhs)
 {
 }
 
-internal static unsafe void CopyQc(Collections.IterQc* self, Collections.IterQc* rhs)
+internal static unsafe void CopyQc(std.IterQc* self, std.IterQc* rhs)
 {
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool RpNotEquals(Collections.IterRp* self,  Collections.IterRp* _Right)
+internal static unsafe bool RpNotEquals(std.IterRp* self,  std.IterRp* _Right)
 {
     return *(int*)self != *(int*)_Right;
 }
 
-internal static unsafe Collections.IterRp* InitRpFromAsw(Collections.IterRp* self, GasKit.DBaseAgent.CTypesDef.ElemAsw* _Parg, Collections._Container_base0* _Pvector)
+internal static unsafe std.IterRp* InitRpFromAsw(std.IterRp* self, Selsavio.DBaseAgent.CTypesDef.ElemAsw* _Parg, std._Container_base0* _Pvector)
 {
     *(int*)self = (int)_Parg;
     return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool RpEquals(Collections.IterRp* self,  Collections.IterRp* _Right)
+internal static unsafe bool RpEquals(std.IterRp* self,  std.IterRp* _Right)
 {
     return *(int*)self == *(int*)_Right;
 }
 
-internal static unsafe void CopyRp(Collections.IterRp* self, Collections.IterRp* rhs)
+internal static unsafe void CopyRp(std.IterRp* self, std.IterRp* rhs)
 {
 }
 
-internal static unsafe VeldaNix.Misc.BufferDescriptor* CopyJfbWithBuffer(VeldaNix.Misc.BufferDescriptor* self, Collections.RawBuffer* Buff, VeldaNix.Misc.BufferDescriptor* _Right)
+internal static unsafe RenreTixLib.Misc.BufferDescriptor* CopyJfbWithBuffer(RenreTixLib.Misc.BufferDescriptor* self, std.RawBuffer* Buff, RenreTixLib.Misc.BufferDescriptor* _Right)
 {
     *(int*)self = (int)Buff;
     *(int*)((byte*)self+4) = *(int*)((byte*)_Right+4);

@@ -2,7 +2,7 @@ using System;
 
 internal partial class Module1
 {
-	internal unsafe static GasKit.GkTypes.FlagRecordLambda* SetMeasureOneValue(GasKit.GkTypes.FlagRecordLambda* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.FlagRecordLambda* SetMeasureOneValue(Selsavio.GkTypes.FlagRecordLambda* a, uint Val)
 	{
 		if (Val != 0u) {
 			int b = * (int*)((nint) (a) + 4) << 18 >> 19;
@@ -17,10 +17,10 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordXi* CopyMeasureTwo(GasKit.GkTypes.FlagRecordXi* b, GasKit.GkTypes.FlagRecordXi* a)
+	internal unsafe static Selsavio.GkTypes.FlagRecordXi* CopyMeasureTwo(Selsavio.GkTypes.FlagRecordXi* b, Selsavio.GkTypes.FlagRecordXi* a)
 	{
 		if (a != b) {
-			if (MeasureKindsMatchH((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MeasureKindsMatchH((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsSetXi(a) ? 0 : 1)) & 1;
 			}
@@ -31,7 +31,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordNu* InitMeasureThree(GasKit.GkTypes.FlagRecordNu* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.FlagRecordNu* InitMeasureThree(Selsavio.GkTypes.FlagRecordNu* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) = 0;
@@ -42,14 +42,14 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordNu* ResetMeasureThree(GasKit.GkTypes.FlagRecordNu* a)
+	internal unsafe static Selsavio.GkTypes.FlagRecordNu* ResetMeasureThree(Selsavio.GkTypes.FlagRecordNu* a)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) &= -2;
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordNu* SetMeasureThreeValue(GasKit.GkTypes.FlagRecordNu* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.FlagRecordNu* SetMeasureThreeValue(Selsavio.GkTypes.FlagRecordNu* a, uint Val)
 	{
 		if (Val != 0u) {
 			int b = * (int*)((nint) (a) + 4) << 18 >> 19;
@@ -64,10 +64,10 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.BarcodeCollectorBase* CopyMeasureFour(GasKit.GkTypes.BarcodeCollectorBase* b, GasKit.GkTypes.BarcodeCollectorBase* a)
+	internal unsafe static Selsavio.GkTypes.BarcodeCollectorBase* CopyMeasureFour(Selsavio.GkTypes.BarcodeCollectorBase* b, Selsavio.GkTypes.BarcodeCollectorBase* a)
 	{
 		if (a != b) {
-			if (MeasureKindsMatchI((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MeasureKindsMatchI((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsPreciseValueSet(a) ? 0 : 1)) & 1;
 			}
@@ -78,17 +78,17 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.MeasureFive* AssignMeasureFive(GasKit.GkTypes.MeasureFive* b, GasKit.GkTypes.MeasureFive* a)
+	internal unsafe static Selsavio.GkTypes.MeasureFive* AssignMeasureFive(Selsavio.GkTypes.MeasureFive* b, Selsavio.GkTypes.MeasureFive* a)
 	{
 		* (int*)(b) = * (int*)(a);
 		* (int*)((nint) (b) + 4) = * (int*)((nint) (a) + 4);
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.BillAcceptorBase* CopyMeasureSix(GasKit.GkTypes.BillAcceptorBase* b, GasKit.GkTypes.BillAcceptorBase* a)
+	internal unsafe static Selsavio.GkTypes.BillAcceptorBase* CopyMeasureSix(Selsavio.GkTypes.BillAcceptorBase* b, Selsavio.GkTypes.BillAcceptorBase* a)
 	{
 		if (a != b) {
-			if (MeasureKindsMatchJ((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MeasureKindsMatchJ((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsSetPi(a) ? 0 : 1)) & 1;
 			}
@@ -99,7 +99,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.BillAcceptorSettings* InitMeasureSeven(GasKit.GkTypes.BillAcceptorSettings* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.BillAcceptorSettings* InitMeasureSeven(Selsavio.GkTypes.BillAcceptorSettings* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) = 0;
@@ -110,14 +110,14 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.BillAcceptorSettings* ResetMeasureSeven(GasKit.GkTypes.BillAcceptorSettings* a)
+	internal unsafe static Selsavio.GkTypes.BillAcceptorSettings* ResetMeasureSeven(Selsavio.GkTypes.BillAcceptorSettings* a)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) &= -2;
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.BillAcceptorSettings* SetMeasureSevenValue(GasKit.GkTypes.BillAcceptorSettings* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.BillAcceptorSettings* SetMeasureSevenValue(Selsavio.GkTypes.BillAcceptorSettings* a, uint Val)
 	{
 		if (Val != 0u) {
 			int b = * (int*)((nint) (a) + 4) << 18 >> 19;
@@ -132,10 +132,10 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.DabValue* CopyMeasureEight(GasKit.GkTypes.DabValue* b, GasKit.GkTypes.DabValue* a)
+	internal unsafe static Selsavio.GkTypes.DabValue* CopyMeasureEight(Selsavio.GkTypes.DabValue* b, Selsavio.GkTypes.DabValue* a)
 	{
 		if (a != b) {
-			if (MeasureKindsMatchK((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MeasureKindsMatchK((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsSetSigma(a) ? 0 : 1)) & 1;
 			}
@@ -146,7 +146,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.DacValue* InitMeasureNine(GasKit.GkTypes.DacValue* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.DacValue* InitMeasureNine(Selsavio.GkTypes.DacValue* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) = 0;
@@ -157,14 +157,14 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.DacValue* ResetMeasureNine(GasKit.GkTypes.DacValue* a)
+	internal unsafe static Selsavio.GkTypes.DacValue* ResetMeasureNine(Selsavio.GkTypes.DacValue* a)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) &= -2;
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.DacValue* SetMeasureNineValue(GasKit.GkTypes.DacValue* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.DacValue* SetMeasureNineValue(Selsavio.GkTypes.DacValue* a, uint Val)
 	{
 		if (Val != 0u) {
 			int b = * (int*)((nint) (a) + 4) << 18 >> 19;
@@ -179,17 +179,17 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordUpsilon* AssignMeasureTen(GasKit.GkTypes.FlagRecordUpsilon* b, GasKit.GkTypes.FlagRecordUpsilon* a)
+	internal unsafe static Selsavio.GkTypes.FlagRecordUpsilon* AssignMeasureTen(Selsavio.GkTypes.FlagRecordUpsilon* b, Selsavio.GkTypes.FlagRecordUpsilon* a)
 	{
 		* (int*)(b) = * (int*)(a);
 		* (int*)((nint) (b) + 4) = * (int*)((nint) (a) + 4);
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordUpsilon* CopyMeasureTen(GasKit.GkTypes.FlagRecordUpsilon* b, GasKit.GkTypes.FlagRecordUpsilon* a)
+	internal unsafe static Selsavio.GkTypes.FlagRecordUpsilon* CopyMeasureTen(Selsavio.GkTypes.FlagRecordUpsilon* b, Selsavio.GkTypes.FlagRecordUpsilon* a)
 	{
 		if (a != b) {
-			if (MeasureKindsMatchL((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MeasureKindsMatchL((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsSetUpsilon(a) ? 0 : 1)) & 1;
 			}
@@ -200,7 +200,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordTau* InitMeasureEleven(GasKit.GkTypes.FlagRecordTau* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.FlagRecordTau* InitMeasureEleven(Selsavio.GkTypes.FlagRecordTau* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) = 0;
@@ -211,14 +211,14 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordTau* ResetMeasureEleven(GasKit.GkTypes.FlagRecordTau* a)
+	internal unsafe static Selsavio.GkTypes.FlagRecordTau* ResetMeasureEleven(Selsavio.GkTypes.FlagRecordTau* a)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) &= -2;
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordTau* SetMeasureElevenValue(GasKit.GkTypes.FlagRecordTau* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.FlagRecordTau* SetMeasureElevenValue(Selsavio.GkTypes.FlagRecordTau* a, uint Val)
 	{
 		if (Val != 0u) {
 			int b = * (int*)((nint) (a) + 4) << 18 >> 19;
@@ -233,17 +233,17 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.MeasureTwelve* AssignMeasureTwelve(GasKit.GkTypes.MeasureTwelve* b, GasKit.GkTypes.MeasureTwelve* a)
+	internal unsafe static Selsavio.GkTypes.MeasureTwelve* AssignMeasureTwelve(Selsavio.GkTypes.MeasureTwelve* b, Selsavio.GkTypes.MeasureTwelve* a)
 	{
 		* (int*)(b) = * (int*)(a);
 		* (int*)((nint) (b) + 4) = * (int*)((nint) (a) + 4);
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordChi* CopyMeasureThirteen(GasKit.GkTypes.FlagRecordChi* b, GasKit.GkTypes.FlagRecordChi* a)
+	internal unsafe static Selsavio.GkTypes.FlagRecordChi* CopyMeasureThirteen(Selsavio.GkTypes.FlagRecordChi* b, Selsavio.GkTypes.FlagRecordChi* a)
 	{
 		if (a != b) {
-			if (MeasureKindsMatchM((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MeasureKindsMatchM((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsSetChi(a) ? 0 : 1)) & 1;
 			}
@@ -254,7 +254,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordPhi* InitMeasureFourteen(GasKit.GkTypes.FlagRecordPhi* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.FlagRecordPhi* InitMeasureFourteen(Selsavio.GkTypes.FlagRecordPhi* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) = 0;
@@ -265,14 +265,14 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordPhi* ResetMeasureFourteen(GasKit.GkTypes.FlagRecordPhi* a)
+	internal unsafe static Selsavio.GkTypes.FlagRecordPhi* ResetMeasureFourteen(Selsavio.GkTypes.FlagRecordPhi* a)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) &= -2;
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordPhi* SetMeasureFourteenValue(GasKit.GkTypes.FlagRecordPhi* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.FlagRecordPhi* SetMeasureFourteenValue(Selsavio.GkTypes.FlagRecordPhi* a, uint Val)
 	{
 		if (Val != 0u) {
 			int b = * (int*)((nint) (a) + 4) << 18 >> 19;
@@ -287,10 +287,10 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.FlagRecordPsi* CopyMeasureFifteen(GasKit.GkTypes.FlagRecordPsi* b, GasKit.GkTypes.FlagRecordPsi* a)
+	internal unsafe static Selsavio.GkTypes.FlagRecordPsi* CopyMeasureFifteen(Selsavio.GkTypes.FlagRecordPsi* b, Selsavio.GkTypes.FlagRecordPsi* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds01((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds01((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsOptionalValueAUnset(a) ? 0 : 1)) & 1;
 			}
@@ -301,10 +301,10 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.FirstSlot* CopyMeasureSixteen(GasKit.GkTypes.FirstSlot* b, GasKit.GkTypes.FirstSlot* a)
+	internal unsafe static Selsavio.GkTypes.FirstSlot* CopyMeasureSixteen(Selsavio.GkTypes.FirstSlot* b, Selsavio.GkTypes.FirstSlot* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds02((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds02((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsFirstSlotValid(a) ? 0 : 1)) & 1;
 			}
@@ -315,17 +315,17 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.DiscountBase* AssignMeasureSeventeen(GasKit.GkTypes.DiscountBase* b, GasKit.GkTypes.DiscountBase* a)
+	internal unsafe static Selsavio.GkTypes.DiscountBase* AssignMeasureSeventeen(Selsavio.GkTypes.DiscountBase* b, Selsavio.GkTypes.DiscountBase* a)
 	{
 		* (int*)(b) = * (int*)(a);
 		* (int*)((nint) (b) + 4) = * (int*)((nint) (a) + 4);
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.DiscountBase* CopyMeasureSeventeen(GasKit.GkTypes.DiscountBase* b, GasKit.GkTypes.DiscountBase* a)
+	internal unsafe static Selsavio.GkTypes.DiscountBase* CopyMeasureSeventeen(Selsavio.GkTypes.DiscountBase* b, Selsavio.GkTypes.DiscountBase* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds03((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds03((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsSetBet(a) ? 0 : 1)) & 1;
 			}
@@ -336,7 +336,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.DiscountSettings* InitMeasureEighteen(GasKit.GkTypes.DiscountSettings* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.DiscountSettings* InitMeasureEighteen(Selsavio.GkTypes.DiscountSettings* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) = 0;
@@ -347,14 +347,14 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.DiscountSettings* ResetMeasureEighteen(GasKit.GkTypes.DiscountSettings* a)
+	internal unsafe static Selsavio.GkTypes.DiscountSettings* ResetMeasureEighteen(Selsavio.GkTypes.DiscountSettings* a)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) &= -2;
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.DiscountSettings* SetMeasureEighteenValue(GasKit.GkTypes.DiscountSettings* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.DiscountSettings* SetMeasureEighteenValue(Selsavio.GkTypes.DiscountSettings* a, uint Val)
 	{
 		if (Val != 0u) {
 			int b = * (int*)((nint) (a) + 4) << 18 >> 19;
@@ -369,17 +369,17 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.DepartmentObjBase* AssignMeasureNineteen(GasKit.GkTypes.DepartmentObjBase* b, GasKit.GkTypes.DepartmentObjBase* a)
+	internal unsafe static Selsavio.GkTypes.DepartmentObjBase* AssignMeasureNineteen(Selsavio.GkTypes.DepartmentObjBase* b, Selsavio.GkTypes.DepartmentObjBase* a)
 	{
 		* (int*)(b) = * (int*)(a);
 		* (int*)((nint) (b) + 4) = * (int*)((nint) (a) + 4);
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.DepartmentObjBase* CopyMeasureNineteen(GasKit.GkTypes.DepartmentObjBase* b, GasKit.GkTypes.DepartmentObjBase* a)
+	internal unsafe static Selsavio.GkTypes.DepartmentObjBase* CopyMeasureNineteen(Selsavio.GkTypes.DepartmentObjBase* b, Selsavio.GkTypes.DepartmentObjBase* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds04((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds04((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsSetDalet(a) ? 0 : 1)) & 1;
 			}
@@ -390,7 +390,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.DepartmentObjSettings* InitMeasureTwenty(GasKit.GkTypes.DepartmentObjSettings* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.DepartmentObjSettings* InitMeasureTwenty(Selsavio.GkTypes.DepartmentObjSettings* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) = 0;
@@ -401,14 +401,14 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.DepartmentObjSettings* ResetMeasureTwenty(GasKit.GkTypes.DepartmentObjSettings* a)
+	internal unsafe static Selsavio.GkTypes.DepartmentObjSettings* ResetMeasureTwenty(Selsavio.GkTypes.DepartmentObjSettings* a)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) &= -2;
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.DepartmentObjSettings* SetMeasureTwentyValue(GasKit.GkTypes.DepartmentObjSettings* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.DepartmentObjSettings* SetMeasureTwentyValue(Selsavio.GkTypes.DepartmentObjSettings* a, uint Val)
 	{
 		if (Val != 0u) {
 			int b = * (int*)((nint) (a) + 4) << 18 >> 19;
@@ -423,17 +423,17 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.GkMiscState* AssignMeasureTwentyOne(GasKit.GkTypes.GkMiscState* b, GasKit.GkTypes.GkMiscState* a)
+	internal unsafe static Selsavio.GkTypes.GkMiscState* AssignMeasureTwentyOne(Selsavio.GkTypes.GkMiscState* b, Selsavio.GkTypes.GkMiscState* a)
 	{
 		* (int*)(b) = * (int*)(a);
 		* (int*)((nint) (b) + 4) = * (int*)((nint) (a) + 4);
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.BlockHeader* CopyMeasureTwentyTwo(GasKit.GkTypes.BlockHeader* b, GasKit.GkTypes.BlockHeader* a)
+	internal unsafe static Selsavio.GkTypes.BlockHeader* CopyMeasureTwentyTwo(Selsavio.GkTypes.BlockHeader* b, Selsavio.GkTypes.BlockHeader* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds05((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds05((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsMeasureValueAUnset(a) ? 0 : 1)) & 1;
 			}
@@ -444,10 +444,10 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.MeasureKinds* CopyMeasureTwentyThree(GasKit.GkTypes.MeasureKinds* b, GasKit.GkTypes.MeasureKinds* a)
+	internal unsafe static Selsavio.GkTypes.MeasureKinds* CopyMeasureTwentyThree(Selsavio.GkTypes.MeasureKinds* b, Selsavio.GkTypes.MeasureKinds* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds06((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds06((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsRawSet(a) ? 0 : 1)) & 1;
 			}
@@ -458,10 +458,10 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.ActivePaymentBase* CopyMeasureTwentyFour(GasKit.GkTypes.ActivePaymentBase* b, GasKit.GkTypes.ActivePaymentBase* a)
+	internal unsafe static Selsavio.GkTypes.ActivePaymentBase* CopyMeasureTwentyFour(Selsavio.GkTypes.ActivePaymentBase* b, Selsavio.GkTypes.ActivePaymentBase* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds07((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds07((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsThirdSlotValid(a) ? 0 : 1)) & 1;
 			}
@@ -472,10 +472,10 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.ChequeBase* CopyMeasureTwentyFive(GasKit.GkTypes.ChequeBase* b, GasKit.GkTypes.ChequeBase* a)
+	internal unsafe static Selsavio.GkTypes.ChequeBase* CopyMeasureTwentyFive(Selsavio.GkTypes.ChequeBase* b, Selsavio.GkTypes.ChequeBase* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds08((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds08((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsMeasureValueDUnset(a) ? 0 : 1)) & 1;
 			}
@@ -486,10 +486,10 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.EraValue* CopyMeasureTwentySix(GasKit.GkTypes.EraValue* b, GasKit.GkTypes.EraValue* a)
+	internal unsafe static Selsavio.GkTypes.EraValue* CopyMeasureTwentySix(Selsavio.GkTypes.EraValue* b, Selsavio.GkTypes.EraValue* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds09((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds09((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsEraValid(a) ? 0 : 1)) & 1;
 			}
@@ -500,17 +500,17 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.CodeRecord* AssignMeasureTwentySeven(GasKit.GkTypes.CodeRecord* b, GasKit.GkTypes.CodeRecord* a)
+	internal unsafe static Selsavio.GkTypes.CodeRecord* AssignMeasureTwentySeven(Selsavio.GkTypes.CodeRecord* b, Selsavio.GkTypes.CodeRecord* a)
 	{
 		* (int*)(b) = * (int*)(a);
 		* (int*)((nint) (b) + 4) = * (int*)((nint) (a) + 4);
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.CodeRecord* CopyMeasureTwentySeven(GasKit.GkTypes.CodeRecord* b, GasKit.GkTypes.CodeRecord* a)
+	internal unsafe static Selsavio.GkTypes.CodeRecord* CopyMeasureTwentySeven(Selsavio.GkTypes.CodeRecord* b, Selsavio.GkTypes.CodeRecord* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds10((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds10((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (IsCursorInUse(a) ? 0 : 1)) & 1;
 			}
@@ -521,7 +521,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static GasKit.GkTypes.LeaseState* InitMeasureTwentyEight(GasKit.GkTypes.LeaseState* a, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.LeaseState* InitMeasureTwentyEight(Selsavio.GkTypes.LeaseState* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) = 0;
@@ -532,14 +532,14 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.LeaseState* ResetMeasureTwentyEight(GasKit.GkTypes.LeaseState* a)
+	internal unsafe static Selsavio.GkTypes.LeaseState* ResetMeasureTwentyEight(Selsavio.GkTypes.LeaseState* a)
 	{
 		* (int*)(a) = 0;
 		* (int*)((nint) (a) + 4) &= -2;
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.LeaseState* SetMeasureTwentyEightValue(GasKit.GkTypes.LeaseState* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.LeaseState* SetMeasureTwentyEightValue(Selsavio.GkTypes.LeaseState* a, uint Val)
 	{
 		if (Val != 0u) {
 			int b = * (int*)((nint) (a) + 4) << 18 >> 19;
@@ -554,10 +554,10 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static GasKit.GkTypes.BitFlagsF* CopyMeasureTwentyNine(GasKit.GkTypes.BitFlagsF* b, GasKit.GkTypes.BitFlagsF* a)
+	internal unsafe static Selsavio.GkTypes.BitFlagsF* CopyMeasureTwentyNine(Selsavio.GkTypes.BitFlagsF* b, Selsavio.GkTypes.BitFlagsF* a)
 	{
 		if (a != b) {
-			if (MatchesMeasureKinds11((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
+			if (MatchesMeasureKinds11((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)(b), a)) {
 				* (int*)(b) = * (int*)(a);
 				* (int*)((nint) (b) + 4) ^= (* (int*)((nint) (b) + 4) ^ (HasNoValueF(a) ? 0 : 1)) & 1;
 			}

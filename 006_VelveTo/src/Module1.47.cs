@@ -1,8 +1,8 @@
 using System.Runtime.CompilerServices;
-using GasKit.GkTypes;
-using GasKit.GkTypes.BasicDefinitions;
-using IdMeasureKind = GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
-using NumMeasureKind = GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using IdMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using NumMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
 
 internal partial class Module1
 {

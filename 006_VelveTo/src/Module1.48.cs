@@ -2,29 +2,29 @@ internal partial class Module1
 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+    [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
     internal static extern unsafe void delete(void* block);
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.GkTypes.KeyDescriptor* CopyKeyDescriptor(GasKit.GkTypes.KeyDescriptor* target, GasKit.GkTypes.KeyDescriptor* source)
+    internal static unsafe Selsavio.GkTypes.KeyDescriptor* CopyKeyDescriptor(Selsavio.GkTypes.KeyDescriptor* target, Selsavio.GkTypes.KeyDescriptor* source)
     {
         *(int*)target = *(int*)source;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.FuelPumpCore* SetMeasureFlagsKinds(GasKit.GkTypes.FuelPumpCore* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.FuelPumpCore* SetMeasureFlagsKinds(Selsavio.GkTypes.FuelPumpCore* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.FuelPumpCore* ClearMeasureFlagsBits(GasKit.GkTypes.FuelPumpCore* target)
+    internal static unsafe Selsavio.GkTypes.FuelPumpCore* ClearMeasureFlagsBits(Selsavio.GkTypes.FuelPumpCore* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.FuelPumpCore* SetMeasureFlagsCode(GasKit.GkTypes.FuelPumpCore* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.FuelPumpCore* SetMeasureFlagsCode(Selsavio.GkTypes.FuelPumpCore* target, uint Val)
     {
         int current;
 
@@ -42,19 +42,19 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.DfhValue* SetDisplayFormatKinds(GasKit.GkTypes.DfhValue* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.DfhValue* SetDisplayFormatKinds(Selsavio.GkTypes.DfhValue* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.DfhValue* ClearDisplayFormatBits(GasKit.GkTypes.DfhValue* target)
+    internal static unsafe Selsavio.GkTypes.DfhValue* ClearDisplayFormatBits(Selsavio.GkTypes.DfhValue* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.DfhValue* SetDisplayFormatCode(GasKit.GkTypes.DfhValue* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.DfhValue* SetDisplayFormatCode(Selsavio.GkTypes.DfhValue* target, uint Val)
     {
         int current;
 
@@ -72,19 +72,19 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.ColumnDescriptor* SetColumnDescriptorKinds(GasKit.GkTypes.ColumnDescriptor* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.ColumnDescriptor* SetColumnDescriptorKinds(Selsavio.GkTypes.ColumnDescriptor* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.ColumnDescriptor* ClearColumnDescriptorBits(GasKit.GkTypes.ColumnDescriptor* target)
+    internal static unsafe Selsavio.GkTypes.ColumnDescriptor* ClearColumnDescriptorBits(Selsavio.GkTypes.ColumnDescriptor* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.ColumnDescriptor* SetColumnDescriptorCode(GasKit.GkTypes.ColumnDescriptor* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.ColumnDescriptor* SetColumnDescriptorCode(Selsavio.GkTypes.ColumnDescriptor* target, uint Val)
     {
         int current;
 
@@ -102,19 +102,19 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.BankCardTerminalCore* SetCollectionOptionsKinds(GasKit.GkTypes.BankCardTerminalCore* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.BankCardTerminalCore* SetCollectionOptionsKinds(Selsavio.GkTypes.BankCardTerminalCore* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.BankCardTerminalCore* ClearCollectionOptionsBits(GasKit.GkTypes.BankCardTerminalCore* target)
+    internal static unsafe Selsavio.GkTypes.BankCardTerminalCore* ClearCollectionOptionsBits(Selsavio.GkTypes.BankCardTerminalCore* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.BankCardTerminalCore* SetCollectionOptionsCode(GasKit.GkTypes.BankCardTerminalCore* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.BankCardTerminalCore* SetCollectionOptionsCode(Selsavio.GkTypes.BankCardTerminalCore* target, uint Val)
     {
         int current;
 
@@ -133,25 +133,25 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.GkTypes.TokenRef* CopyTokenRef(GasKit.GkTypes.TokenRef* target, GasKit.GkTypes.TokenRef* source)
+    internal static unsafe Selsavio.GkTypes.TokenRef* CopyTokenRef(Selsavio.GkTypes.TokenRef* target, Selsavio.GkTypes.TokenRef* source)
     {
         *(int*)target = *(int*)source;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.AccountInfo* SetAccountInfoKinds(GasKit.GkTypes.AccountInfo* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.AccountInfo* SetAccountInfoKinds(Selsavio.GkTypes.AccountInfo* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.AccountInfo* ClearAccountInfoBits(GasKit.GkTypes.AccountInfo* target)
+    internal static unsafe Selsavio.GkTypes.AccountInfo* ClearAccountInfoBits(Selsavio.GkTypes.AccountInfo* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.AccountInfo* SetAccountInfoCode(GasKit.GkTypes.AccountInfo* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.AccountInfo* SetAccountInfoCode(Selsavio.GkTypes.AccountInfo* target, uint Val)
     {
         int current;
 
@@ -169,19 +169,19 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.AccountAddress* SetAccountAddressKinds(GasKit.GkTypes.AccountAddress* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.AccountAddress* SetAccountAddressKinds(Selsavio.GkTypes.AccountAddress* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.AccountAddress* ClearAccountAddressBits(GasKit.GkTypes.AccountAddress* target)
+    internal static unsafe Selsavio.GkTypes.AccountAddress* ClearAccountAddressBits(Selsavio.GkTypes.AccountAddress* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.AccountAddress* SetAccountAddressCode(GasKit.GkTypes.AccountAddress* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.AccountAddress* SetAccountAddressCode(Selsavio.GkTypes.AccountAddress* target, uint Val)
     {
         int current;
 
@@ -199,19 +199,19 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.DdoValue* SetDocumentOptionsKinds(GasKit.GkTypes.DdoValue* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.DdoValue* SetDocumentOptionsKinds(Selsavio.GkTypes.DdoValue* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.DdoValue* ClearDocumentOptionsBits(GasKit.GkTypes.DdoValue* target)
+    internal static unsafe Selsavio.GkTypes.DdoValue* ClearDocumentOptionsBits(Selsavio.GkTypes.DdoValue* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.DdoValue* SetDocumentOptionsCode(GasKit.GkTypes.DdoValue* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.DdoValue* SetDocumentOptionsCode(Selsavio.GkTypes.DdoValue* target, uint Val)
     {
         int current;
 
@@ -229,19 +229,19 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.ArrayEntry* SetArrayEntryKinds(GasKit.GkTypes.ArrayEntry* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.ArrayEntry* SetArrayEntryKinds(Selsavio.GkTypes.ArrayEntry* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.ArrayEntry* ClearArrayEntryBits(GasKit.GkTypes.ArrayEntry* target)
+    internal static unsafe Selsavio.GkTypes.ArrayEntry* ClearArrayEntryBits(Selsavio.GkTypes.ArrayEntry* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.ArrayEntry* SetArrayEntryCode(GasKit.GkTypes.ArrayEntry* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.ArrayEntry* SetArrayEntryCode(Selsavio.GkTypes.ArrayEntry* target, uint Val)
     {
         int current;
 
@@ -259,56 +259,19 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.BarcodeCollectorCore* SetByteBufferKinds(GasKit.GkTypes.BarcodeCollectorCore* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.BarcodeCollectorCore* SetByteBufferKinds(Selsavio.GkTypes.BarcodeCollectorCore* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.BarcodeCollectorCore* ClearByteBufferBits(GasKit.GkTypes.BarcodeCollectorCore* target)
+    internal static unsafe Selsavio.GkTypes.BarcodeCollectorCore* ClearByteBufferBits(Selsavio.GkTypes.BarcodeCollectorCore* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.BarcodeCollectorCore* SetByteBufferCode(GasKit.GkTypes.BarcodeCollectorCore* target, uint Val)
-    {
-        int current;
-
-        if ((Val - 1) <= 0x7FFE
-            && (byte)((current = *(int*)target) << 9 >> 25 == 0 ? 1 : 0) == 0
-            && (byte)(current << 9 >> 25 == 1 ? 1 : 0) == 0)
-        {
-            *(int*)target = (2 * (int)Val ^ current) & 0xFFFE ^ current | 1;
-        }
-        else
-        {
-            *(int*)target = *(int*)target & -65536;
-        }
-
-        return target;
-    }
-
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.GkTypes.BufferRecord* CopyRecordRef(GasKit.GkTypes.BufferRecord* target, GasKit.GkTypes.BufferRecord* source)
-    {
-        *(int*)target = *(int*)source;
-        return target;
-    }
-
-    internal static unsafe GasKit.GkTypes.BillCore* SetGroupFilterKinds(GasKit.GkTypes.BillCore* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
-    {
-        *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
-        return target;
-    }
-
-    internal static unsafe GasKit.GkTypes.BillCore* ClearGroupFilterBits(GasKit.GkTypes.BillCore* target)
-    {
-        *(int*)target = *(int*)target & -65536;
-        return target;
-    }
-
-    internal static unsafe GasKit.GkTypes.BillCore* SetGroupFilterCode(GasKit.GkTypes.BillCore* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.BarcodeCollectorCore* SetByteBufferCode(Selsavio.GkTypes.BarcodeCollectorCore* target, uint Val)
     {
         int current;
 
@@ -327,25 +290,25 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.GkTypes.PackedKindsJms* CopySessionRef(GasKit.GkTypes.PackedKindsJms* target, GasKit.GkTypes.PackedKindsJms* source)
+    internal static unsafe Selsavio.GkTypes.BufferRecord* CopyRecordRef(Selsavio.GkTypes.BufferRecord* target, Selsavio.GkTypes.BufferRecord* source)
     {
         *(int*)target = *(int*)source;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.GkTerminalCore* SetGroupEntryKinds(GasKit.GkTypes.GkTerminalCore* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.BillCore* SetGroupFilterKinds(Selsavio.GkTypes.BillCore* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.GkTerminalCore* ClearGroupEntryBits(GasKit.GkTypes.GkTerminalCore* target)
+    internal static unsafe Selsavio.GkTypes.BillCore* ClearGroupFilterBits(Selsavio.GkTypes.BillCore* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.GkTerminalCore* SetGroupEntryCode(GasKit.GkTypes.GkTerminalCore* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.BillCore* SetGroupFilterCode(Selsavio.GkTypes.BillCore* target, uint Val)
     {
         int current;
 
@@ -363,19 +326,26 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.NativeTsTerminalNumId* SetZoneWindowKinds(GasKit.GkTypes.NativeTsTerminalNumId* target, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe Selsavio.GkTypes.PackedKindsJms* CopySessionRef(Selsavio.GkTypes.PackedKindsJms* target, Selsavio.GkTypes.PackedKindsJms* source)
+    {
+        *(int*)target = *(int*)source;
+        return target;
+    }
+
+    internal static unsafe Selsavio.GkTypes.GkTerminalCore* SetGroupEntryKinds(Selsavio.GkTypes.GkTerminalCore* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.NativeTsTerminalNumId* ClearZoneWindowBits(GasKit.GkTypes.NativeTsTerminalNumId* target)
+    internal static unsafe Selsavio.GkTypes.GkTerminalCore* ClearGroupEntryBits(Selsavio.GkTypes.GkTerminalCore* target)
     {
         *(int*)target = *(int*)target & -65536;
         return target;
     }
 
-    internal static unsafe GasKit.GkTypes.NativeTsTerminalNumId* SetZoneWindowCode(GasKit.GkTypes.NativeTsTerminalNumId* target, uint Val)
+    internal static unsafe Selsavio.GkTypes.GkTerminalCore* SetGroupEntryCode(Selsavio.GkTypes.GkTerminalCore* target, uint Val)
     {
         int current;
 
@@ -393,34 +363,64 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe Collections.ByteVectorBase* PassThroughIteratorJy(Collections.ByteVectorBase* _Arg)
+    internal static unsafe Selsavio.GkTypes.NativeTsTerminalNumId* SetZoneWindowKinds(Selsavio.GkTypes.NativeTsTerminalNumId* target, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    {
+        *(int*)target = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
+        return target;
+    }
+
+    internal static unsafe Selsavio.GkTypes.NativeTsTerminalNumId* ClearZoneWindowBits(Selsavio.GkTypes.NativeTsTerminalNumId* target)
+    {
+        *(int*)target = *(int*)target & -65536;
+        return target;
+    }
+
+    internal static unsafe Selsavio.GkTypes.NativeTsTerminalNumId* SetZoneWindowCode(Selsavio.GkTypes.NativeTsTerminalNumId* target, uint Val)
+    {
+        int current;
+
+        if ((Val - 1) <= 0x7FFE
+            && (byte)((current = *(int*)target) << 9 >> 25 == 0 ? 1 : 0) == 0
+            && (byte)(current << 9 >> 25 == 1 ? 1 : 0) == 0)
+        {
+            *(int*)target = (2 * (int)Val ^ current) & 0xFFFE ^ current | 1;
+        }
+        else
+        {
+            *(int*)target = *(int*)target & -65536;
+        }
+
+        return target;
+    }
+
+    internal static unsafe std.ByteVectorBase* PassThroughIteratorJy(std.ByteVectorBase* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe GasKit.GkTypes.CIdWorkPlace* ComputeWorkPlaceOffset(Collections.ByteVectorBase* vector, GasKit.GkTypes.CIdWorkPlace* _First, GasKit.GkTypes.CIdWorkPlace* _Last, GasKit.GkTypes.CIdWorkPlace* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdWorkPlace* ComputeWorkPlaceOffset(std.ByteVectorBase* vector, Selsavio.GkTypes.CIdWorkPlace* _First, Selsavio.GkTypes.CIdWorkPlace* _Last, Selsavio.GkTypes.CIdWorkPlace* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 
-        return Module1.ahgu(_First, _Last, _Ptr, (Collections.NativeSwapHelperZeta*)((byte*)vector + 12), 0, tag);
+        return Module1.ahgu(_First, _Last, _Ptr, (std.NativeSwapHelperZeta*)((byte*)vector + 12), 0, tag);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdWorkPlace* PassThroughWorkPlace(GasKit.GkTypes.CIdWorkPlace* _Val)
+    internal static unsafe Selsavio.GkTypes.CIdWorkPlace* PassThroughWorkPlace(Selsavio.GkTypes.CIdWorkPlace* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void MoveConstructWorkPlace(Collections.NativeSwapHelperZeta* _Alval, GasKit.GkTypes.CIdWorkPlace* _Pdest, GasKit.GkTypes.CIdWorkPlace* _Src)
+    internal static unsafe void MoveConstructWorkPlace(std.NativeSwapHelperZeta* _Alval, Selsavio.GkTypes.CIdWorkPlace* _Pdest, Selsavio.GkTypes.CIdWorkPlace* _Src)
     {
-        GasKit.GkTypes.CIdWorkPlace* sourceTail;
+        Selsavio.GkTypes.CIdWorkPlace* sourceTail;
         bool done = false;
-        GasKit.GkTypes.CIdWorkPlace* destination = _Pdest;
+        Selsavio.GkTypes.CIdWorkPlace* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdWorkPlace*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdWorkPlace*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -433,34 +433,34 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.IteratorJg* PassThroughIteratorJg(Collections.IteratorJg* _Arg)
+    internal static unsafe std.IteratorJg* PassThroughIteratorJg(std.IteratorJg* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe GasKit.GkTypes.CIdLocalCardGroup* ComputeCardGroupOffset(Collections.IteratorJg* vector, GasKit.GkTypes.CIdLocalCardGroup* _First, GasKit.GkTypes.CIdLocalCardGroup* _Last, GasKit.GkTypes.CIdLocalCardGroup* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdLocalCardGroup* ComputeCardGroupOffset(std.IteratorJg* vector, Selsavio.GkTypes.CIdLocalCardGroup* _First, Selsavio.GkTypes.CIdLocalCardGroup* _Last, Selsavio.GkTypes.CIdLocalCardGroup* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 
-        return Module1.ahgw(_First, _Last, _Ptr, (Collections.NativeRecord*)((byte*)vector + 12), 0, tag);
+        return Module1.ahgw(_First, _Last, _Ptr, (std.NativeRecord*)((byte*)vector + 12), 0, tag);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdLocalCardGroup* PassThroughCardGroup(GasKit.GkTypes.CIdLocalCardGroup* _Val)
+    internal static unsafe Selsavio.GkTypes.CIdLocalCardGroup* PassThroughCardGroup(Selsavio.GkTypes.CIdLocalCardGroup* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void MoveConstructCardGroup(Collections.NativeRecord* _Alval, GasKit.GkTypes.CIdLocalCardGroup* _Pdest, GasKit.GkTypes.CIdLocalCardGroup* _Src)
+    internal static unsafe void MoveConstructCardGroup(std.NativeRecord* _Alval, Selsavio.GkTypes.CIdLocalCardGroup* _Pdest, Selsavio.GkTypes.CIdLocalCardGroup* _Src)
     {
-        GasKit.GkTypes.CIdLocalCardGroup* sourceTail;
+        Selsavio.GkTypes.CIdLocalCardGroup* sourceTail;
         bool done = false;
-        GasKit.GkTypes.CIdLocalCardGroup* destination = _Pdest;
+        Selsavio.GkTypes.CIdLocalCardGroup* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdLocalCardGroup*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdLocalCardGroup*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -473,18 +473,18 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void MoveAssignCardGroup(Collections.NativeRecord* _Alval, GasKit.GkTypes.CIdLocalCardGroup* _Pdest, GasKit.GkTypes.CIdLocalCardGroup* _Src)
+    internal static unsafe void MoveAssignCardGroup(std.NativeRecord* _Alval, Selsavio.GkTypes.CIdLocalCardGroup* _Pdest, Selsavio.GkTypes.CIdLocalCardGroup* _Src)
     {
-        GasKit.GkTypes.CIdLocalCardGroup* sourceTail;
+        Selsavio.GkTypes.CIdLocalCardGroup* sourceTail;
         void* block;
         bool done = false;
-        GasKit.GkTypes.CIdLocalCardGroup* destination = _Pdest;
+        Selsavio.GkTypes.CIdLocalCardGroup* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdLocalCardGroup*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdLocalCardGroup*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -500,18 +500,18 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void MoveAssignPriceUnit(Collections.NativeValueA* _Alval, GasKit.GkTypes.CPriceUnit* _Pdest, GasKit.GkTypes.CPriceUnit* _Src)
+    internal static unsafe void MoveAssignPriceUnit(std.NativeValueA* _Alval, Selsavio.GkTypes.CPriceUnit* _Pdest, Selsavio.GkTypes.CPriceUnit* _Src)
     {
-        GasKit.GkTypes.CPriceUnit* sourceTail;
+        Selsavio.GkTypes.CPriceUnit* sourceTail;
         void* block;
         bool done = false;
-        GasKit.GkTypes.CPriceUnit* destination = _Pdest;
+        Selsavio.GkTypes.CPriceUnit* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(double*)_Pdest = *(double*)_Src;
-                sourceTail = (GasKit.GkTypes.CPriceUnit*)((byte*)_Src + 8);
+                sourceTail = (Selsavio.GkTypes.CPriceUnit*)((byte*)_Src + 8);
                 *(int*)((byte*)_Pdest + 8) = *(int*)sourceTail;
             }
 
@@ -527,34 +527,34 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.IteratorKh* PassThroughIteratorKh(Collections.IteratorKh* _Arg)
+    internal static unsafe std.IteratorKh* PassThroughIteratorKh(std.IteratorKh* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe GasKit.GkTypes.CIdPayMode* ComputePayModeOffset(Collections.IteratorKh* vector, GasKit.GkTypes.CIdPayMode* _First, GasKit.GkTypes.CIdPayMode* _Last, GasKit.GkTypes.CIdPayMode* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdPayMode* ComputePayModeOffset(std.IteratorKh* vector, Selsavio.GkTypes.CIdPayMode* _First, Selsavio.GkTypes.CIdPayMode* _Last, Selsavio.GkTypes.CIdPayMode* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 
-        return Module1.ahgy(_First, _Last, _Ptr, (Collections.NativeAssignHelperQ*)((byte*)vector + 12), 0, tag);
+        return Module1.ahgy(_First, _Last, _Ptr, (std.NativeAssignHelperQ*)((byte*)vector + 12), 0, tag);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdPayMode* PassThroughPayMode(GasKit.GkTypes.CIdPayMode* _Val)
+    internal static unsafe Selsavio.GkTypes.CIdPayMode* PassThroughPayMode(Selsavio.GkTypes.CIdPayMode* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void MoveConstructPayMode(Collections.NativeAssignHelperQ* _Alval, GasKit.GkTypes.CIdPayMode* _Pdest, GasKit.GkTypes.CIdPayMode* _Src)
+    internal static unsafe void MoveConstructPayMode(std.NativeAssignHelperQ* _Alval, Selsavio.GkTypes.CIdPayMode* _Pdest, Selsavio.GkTypes.CIdPayMode* _Src)
     {
-        GasKit.GkTypes.CIdPayMode* sourceTail;
+        Selsavio.GkTypes.CIdPayMode* sourceTail;
         bool done = false;
-        GasKit.GkTypes.CIdPayMode* destination = _Pdest;
+        Selsavio.GkTypes.CIdPayMode* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdPayMode*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdPayMode*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -567,18 +567,18 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void MoveAssignPayMode(Collections.NativeAssignHelperQ* _Alval, GasKit.GkTypes.CIdPayMode* _Pdest, GasKit.GkTypes.CIdPayMode* _Src)
+    internal static unsafe void MoveAssignPayMode(std.NativeAssignHelperQ* _Alval, Selsavio.GkTypes.CIdPayMode* _Pdest, Selsavio.GkTypes.CIdPayMode* _Src)
     {
-        GasKit.GkTypes.CIdPayMode* sourceTail;
+        Selsavio.GkTypes.CIdPayMode* sourceTail;
         void* block;
         bool done = false;
-        GasKit.GkTypes.CIdPayMode* destination = _Pdest;
+        Selsavio.GkTypes.CIdPayMode* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdPayMode*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdPayMode*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -594,34 +594,34 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.IteratorKo* PassThroughIteratorKo(Collections.IteratorKo* _Arg)
+    internal static unsafe std.IteratorKo* PassThroughIteratorKo(std.IteratorKo* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe GasKit.GkTypes.CIdPurchase* ComputePurchaseOffset(Collections.IteratorKo* vector, GasKit.GkTypes.CIdPurchase* _First, GasKit.GkTypes.CIdPurchase* _Last, GasKit.GkTypes.CIdPurchase* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdPurchase* ComputePurchaseOffset(std.IteratorKo* vector, Selsavio.GkTypes.CIdPurchase* _First, Selsavio.GkTypes.CIdPurchase* _Last, Selsavio.GkTypes.CIdPurchase* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 
-        return Module1.ahha(_First, _Last, _Ptr, (Collections.NativeAssignHelperF*)((byte*)vector + 12), 0, tag);
+        return Module1.ahha(_First, _Last, _Ptr, (std.NativeAssignHelperF*)((byte*)vector + 12), 0, tag);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdPurchase* PassThroughPurchase(GasKit.GkTypes.CIdPurchase* _Val)
+    internal static unsafe Selsavio.GkTypes.CIdPurchase* PassThroughPurchase(Selsavio.GkTypes.CIdPurchase* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void MoveConstructPurchase(Collections.NativeAssignHelperF* _Alval, GasKit.GkTypes.CIdPurchase* _Pdest, GasKit.GkTypes.CIdPurchase* _Src)
+    internal static unsafe void MoveConstructPurchase(std.NativeAssignHelperF* _Alval, Selsavio.GkTypes.CIdPurchase* _Pdest, Selsavio.GkTypes.CIdPurchase* _Src)
     {
-        GasKit.GkTypes.CIdPurchase* sourceTail;
+        Selsavio.GkTypes.CIdPurchase* sourceTail;
         bool done = false;
-        GasKit.GkTypes.CIdPurchase* destination = _Pdest;
+        Selsavio.GkTypes.CIdPurchase* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdPurchase*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdPurchase*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -634,18 +634,18 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void MoveAssignPurchase(Collections.NativeAssignHelperF* _Alval, GasKit.GkTypes.CIdPurchase* _Pdest, GasKit.GkTypes.CIdPurchase* _Src)
+    internal static unsafe void MoveAssignPurchase(std.NativeAssignHelperF* _Alval, Selsavio.GkTypes.CIdPurchase* _Pdest, Selsavio.GkTypes.CIdPurchase* _Src)
     {
-        GasKit.GkTypes.CIdPurchase* sourceTail;
+        Selsavio.GkTypes.CIdPurchase* sourceTail;
         void* block;
         bool done = false;
-        GasKit.GkTypes.CIdPurchase* destination = _Pdest;
+        Selsavio.GkTypes.CIdPurchase* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdPurchase*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdPurchase*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -661,34 +661,34 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.IteratorKf* PassThroughIteratorKf(Collections.IteratorKf* _Arg)
+    internal static unsafe std.IteratorKf* PassThroughIteratorKf(std.IteratorKf* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe GasKit.GkTypes.CIdActivePayment* ComputeActivePaymentOffset(Collections.IteratorKf* vector, GasKit.GkTypes.CIdActivePayment* _First, GasKit.GkTypes.CIdActivePayment* _Last, GasKit.GkTypes.CIdActivePayment* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdActivePayment* ComputeActivePaymentOffset(std.IteratorKf* vector, Selsavio.GkTypes.CIdActivePayment* _First, Selsavio.GkTypes.CIdActivePayment* _Last, Selsavio.GkTypes.CIdActivePayment* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 
-        return Module1.ahhc(_First, _Last, _Ptr, (Collections.NativeValueC*)((byte*)vector + 12), 0, tag);
+        return Module1.ahhc(_First, _Last, _Ptr, (std.NativeValueC*)((byte*)vector + 12), 0, tag);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdActivePayment* PassThroughActivePayment(GasKit.GkTypes.CIdActivePayment* _Val)
+    internal static unsafe Selsavio.GkTypes.CIdActivePayment* PassThroughActivePayment(Selsavio.GkTypes.CIdActivePayment* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void MoveConstructActivePayment(Collections.NativeValueC* _Alval, GasKit.GkTypes.CIdActivePayment* _Pdest, GasKit.GkTypes.CIdActivePayment* _Src)
+    internal static unsafe void MoveConstructActivePayment(std.NativeValueC* _Alval, Selsavio.GkTypes.CIdActivePayment* _Pdest, Selsavio.GkTypes.CIdActivePayment* _Src)
     {
-        GasKit.GkTypes.CIdActivePayment* sourceTail;
+        Selsavio.GkTypes.CIdActivePayment* sourceTail;
         bool done = false;
-        GasKit.GkTypes.CIdActivePayment* destination = _Pdest;
+        Selsavio.GkTypes.CIdActivePayment* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdActivePayment*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdActivePayment*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -701,18 +701,18 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void MoveAssignActivePayment(Collections.NativeValueC* _Alval, GasKit.GkTypes.CIdActivePayment* _Pdest, GasKit.GkTypes.CIdActivePayment* _Src)
+    internal static unsafe void MoveAssignActivePayment(std.NativeValueC* _Alval, Selsavio.GkTypes.CIdActivePayment* _Pdest, Selsavio.GkTypes.CIdActivePayment* _Src)
     {
-        GasKit.GkTypes.CIdActivePayment* sourceTail;
+        Selsavio.GkTypes.CIdActivePayment* sourceTail;
         void* block;
         bool done = false;
-        GasKit.GkTypes.CIdActivePayment* destination = _Pdest;
+        Selsavio.GkTypes.CIdActivePayment* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdActivePayment*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdActivePayment*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -728,34 +728,34 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.IteratorJp* PassThroughIteratorJp(Collections.IteratorJp* _Arg)
+    internal static unsafe std.IteratorJp* PassThroughIteratorJp(std.IteratorJp* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe GasKit.GkTypes.CIdBankCardTerminal* ComputeBankCardTerminalOffset(Collections.IteratorJp* vector, GasKit.GkTypes.CIdBankCardTerminal* _First, GasKit.GkTypes.CIdBankCardTerminal* _Last, GasKit.GkTypes.CIdBankCardTerminal* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdBankCardTerminal* ComputeBankCardTerminalOffset(std.IteratorJp* vector, Selsavio.GkTypes.CIdBankCardTerminal* _First, Selsavio.GkTypes.CIdBankCardTerminal* _Last, Selsavio.GkTypes.CIdBankCardTerminal* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 
-        return Module1.ahhe(_First, _Last, _Ptr, (Collections.NativeValueB*)((byte*)vector + 12), 0, tag);
+        return Module1.ahhe(_First, _Last, _Ptr, (std.NativeValueB*)((byte*)vector + 12), 0, tag);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdBankCardTerminal* PassThroughBankCardTerminal(GasKit.GkTypes.CIdBankCardTerminal* _Val)
+    internal static unsafe Selsavio.GkTypes.CIdBankCardTerminal* PassThroughBankCardTerminal(Selsavio.GkTypes.CIdBankCardTerminal* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void MoveConstructBankCardTerminal(Collections.NativeValueB* _Alval, GasKit.GkTypes.CIdBankCardTerminal* _Pdest, GasKit.GkTypes.CIdBankCardTerminal* _Src)
+    internal static unsafe void MoveConstructBankCardTerminal(std.NativeValueB* _Alval, Selsavio.GkTypes.CIdBankCardTerminal* _Pdest, Selsavio.GkTypes.CIdBankCardTerminal* _Src)
     {
-        GasKit.GkTypes.CIdBankCardTerminal* sourceTail;
+        Selsavio.GkTypes.CIdBankCardTerminal* sourceTail;
         bool done = false;
-        GasKit.GkTypes.CIdBankCardTerminal* destination = _Pdest;
+        Selsavio.GkTypes.CIdBankCardTerminal* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdBankCardTerminal*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdBankCardTerminal*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -768,18 +768,18 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void MoveAssignBankCardTerminal(Collections.NativeValueB* _Alval, GasKit.GkTypes.CIdBankCardTerminal* _Pdest, GasKit.GkTypes.CIdBankCardTerminal* _Src)
+    internal static unsafe void MoveAssignBankCardTerminal(std.NativeValueB* _Alval, Selsavio.GkTypes.CIdBankCardTerminal* _Pdest, Selsavio.GkTypes.CIdBankCardTerminal* _Src)
     {
-        GasKit.GkTypes.CIdBankCardTerminal* sourceTail;
+        Selsavio.GkTypes.CIdBankCardTerminal* sourceTail;
         void* block;
         bool done = false;
-        GasKit.GkTypes.CIdBankCardTerminal* destination = _Pdest;
+        Selsavio.GkTypes.CIdBankCardTerminal* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdBankCardTerminal*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdBankCardTerminal*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -795,34 +795,34 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.DepartmentVector* PassThroughIteratorKa(Collections.DepartmentVector* _Arg)
+    internal static unsafe std.DepartmentVector* PassThroughIteratorKa(std.DepartmentVector* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe GasKit.GkTypes.CIdDepartment* ComputeDepartmentOffset(Collections.DepartmentVector* vector, GasKit.GkTypes.CIdDepartment* _First, GasKit.GkTypes.CIdDepartment* _Last, GasKit.GkTypes.CIdDepartment* _Ptr)
+    internal static unsafe Selsavio.GkTypes.CIdDepartment* ComputeDepartmentOffset(std.DepartmentVector* vector, Selsavio.GkTypes.CIdDepartment* _First, Selsavio.GkTypes.CIdDepartment* _Last, Selsavio.GkTypes.CIdDepartment* _Ptr)
     {
-        Collections._Nonscalar_ptr_iterator_tag tag = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 
-        return Module1.ahhg(_First, _Last, _Ptr, (Collections.NativeStdBinaryOpD*)((byte*)vector + 12), 0, tag);
+        return Module1.ahhg(_First, _Last, _Ptr, (std.NativeStdBinaryOpD*)((byte*)vector + 12), 0, tag);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdDepartment* PassThroughDepartment(GasKit.GkTypes.CIdDepartment* _Val)
+    internal static unsafe Selsavio.GkTypes.CIdDepartment* PassThroughDepartment(Selsavio.GkTypes.CIdDepartment* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void MoveConstructDepartment(Collections.NativeStdBinaryOpD* _Alval, GasKit.GkTypes.CIdDepartment* _Pdest, GasKit.GkTypes.CIdDepartment* _Src)
+    internal static unsafe void MoveConstructDepartment(std.NativeStdBinaryOpD* _Alval, Selsavio.GkTypes.CIdDepartment* _Pdest, Selsavio.GkTypes.CIdDepartment* _Src)
     {
-        GasKit.GkTypes.CIdDepartment* sourceTail;
+        Selsavio.GkTypes.CIdDepartment* sourceTail;
         bool done = false;
-        GasKit.GkTypes.CIdDepartment* destination = _Pdest;
+        Selsavio.GkTypes.CIdDepartment* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdDepartment*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdDepartment*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -835,18 +835,18 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void MoveAssignDepartment(Collections.NativeStdBinaryOpD* _Alval, GasKit.GkTypes.CIdDepartment* _Pdest, GasKit.GkTypes.CIdDepartment* _Src)
+    internal static unsafe void MoveAssignDepartment(std.NativeStdBinaryOpD* _Alval, Selsavio.GkTypes.CIdDepartment* _Pdest, Selsavio.GkTypes.CIdDepartment* _Src)
     {
-        GasKit.GkTypes.CIdDepartment* sourceTail;
+        Selsavio.GkTypes.CIdDepartment* sourceTail;
         void* block;
         bool done = false;
-        GasKit.GkTypes.CIdDepartment* destination = _Pdest;
+        Selsavio.GkTypes.CIdDepartment* destination = _Pdest;
         try
         {
             if (_Pdest != null)
             {
                 *(int *)_Pdest = *(int *)_Src;
-                sourceTail = (GasKit.GkTypes.CIdDepartment*)((byte*)_Src + 4);
+                sourceTail = (Selsavio.GkTypes.CIdDepartment*)((byte*)_Src + 4);
                 *(int*)((byte*)_Pdest + 4) = *(int*)sourceTail;
             }
 
@@ -862,7 +862,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Collections.FuelKindContainer* PassThroughIteratorKl(Collections.FuelKindContainer* _Arg)
+    internal static unsafe std.FuelKindContainer* PassThroughIteratorKl(std.FuelKindContainer* _Arg)
     {
         return _Arg;
     }

@@ -6,12 +6,12 @@ internal unsafe partial class Module1
 {
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint="", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+	[DllImport("msvcr100.dll", EntryPoint = "delete", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal static extern void delete(void* p0);
 
-	internal static void ConstructFuelNozzleFlag(Collections.NativeRecord43* _Alval, GasKit.GkTypes.CIdFuelNozzle* _Pdest, GasKit.GkTypes.CIdFuelNozzle* _Src)
+	internal static void ConstructFuelNozzleFlag(std.NativeRecord43* _Alval, Selsavio.GkTypes.CIdFuelNozzle* _Pdest, Selsavio.GkTypes.CIdFuelNozzle* _Src)
 	{
-		GasKit.GkTypes.CIdFuelNozzle* place = _Pdest;
+		Selsavio.GkTypes.CIdFuelNozzle* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -33,10 +33,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructFuelNozzleCleanup(Collections.NativeRecord43* _Alval, GasKit.GkTypes.CIdFuelNozzle* _Pdest, GasKit.GkTypes.CIdFuelNozzle* _Src)
+	internal static void ConstructFuelNozzleCleanup(std.NativeRecord43* _Alval, Selsavio.GkTypes.CIdFuelNozzle* _Pdest, Selsavio.GkTypes.CIdFuelNozzle* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdFuelNozzle* place = _Pdest;
+		Selsavio.GkTypes.CIdFuelNozzle* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -58,25 +58,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.PayModeTokenVector* ForwardNozzleAllocator(Collections.PayModeTokenVector* _Arg)
+	internal static std.PayModeTokenVector* ForwardNozzleAllocator(std.PayModeTokenVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdPayModeToken* UninitCopyPayModeTokens(Collections.PayModeTokenVector* _Ptr, GasKit.GkTypes.CIdPayModeToken* _First, GasKit.GkTypes.CIdPayModeToken* _Last, GasKit.GkTypes.CIdPayModeToken* _Ptr2)
+	internal static Selsavio.GkTypes.CIdPayModeToken* UninitCopyPayModeTokens(std.PayModeTokenVector* _Ptr, Selsavio.GkTypes.CIdPayModeToken* _First, Selsavio.GkTypes.CIdPayModeToken* _Last, Selsavio.GkTypes.CIdPayModeToken* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahio(_First, _Last, _Ptr2, (Collections.NativeRecord44*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahio(_First, _Last, _Ptr2, (std.NativeRecord44*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdPayModeToken* ForwardPayModeToken2(GasKit.GkTypes.CIdPayModeToken* _Val)
+	internal static Selsavio.GkTypes.CIdPayModeToken* ForwardPayModeToken2(Selsavio.GkTypes.CIdPayModeToken* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructPayModeTokenFlag(Collections.NativeRecord44* _Alval, GasKit.GkTypes.CIdPayModeToken* _Pdest, GasKit.GkTypes.CIdPayModeToken* _Src)
+	internal static void ConstructPayModeTokenFlag(std.NativeRecord44* _Alval, Selsavio.GkTypes.CIdPayModeToken* _Pdest, Selsavio.GkTypes.CIdPayModeToken* _Src)
 	{
-		GasKit.GkTypes.CIdPayModeToken* place = _Pdest;
+		Selsavio.GkTypes.CIdPayModeToken* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -98,10 +98,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructPayModeTokenCleanup(Collections.NativeRecord44* _Alval, GasKit.GkTypes.CIdPayModeToken* _Pdest, GasKit.GkTypes.CIdPayModeToken* _Src)
+	internal static void ConstructPayModeTokenCleanup(std.NativeRecord44* _Alval, Selsavio.GkTypes.CIdPayModeToken* _Pdest, Selsavio.GkTypes.CIdPayModeToken* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdPayModeToken* place = _Pdest;
+		Selsavio.GkTypes.CIdPayModeToken* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -123,25 +123,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.PaymentSourceVector* ForwardPaymentSourceAllocator(Collections.PaymentSourceVector* _Arg)
+	internal static std.PaymentSourceVector* ForwardPaymentSourceAllocator(std.PaymentSourceVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdPaymentSource* UninitCopyPaymentSources(Collections.PaymentSourceVector* _Ptr, GasKit.GkTypes.CIdPaymentSource* _First, GasKit.GkTypes.CIdPaymentSource* _Last, GasKit.GkTypes.CIdPaymentSource* _Ptr2)
+	internal static Selsavio.GkTypes.CIdPaymentSource* UninitCopyPaymentSources(std.PaymentSourceVector* _Ptr, Selsavio.GkTypes.CIdPaymentSource* _First, Selsavio.GkTypes.CIdPaymentSource* _Last, Selsavio.GkTypes.CIdPaymentSource* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahiq(_First, _Last, _Ptr2, (Collections.NativeRecord45*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahiq(_First, _Last, _Ptr2, (std.NativeRecord45*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdPaymentSource* ForwardPaymentSource2(GasKit.GkTypes.CIdPaymentSource* _Val)
+	internal static Selsavio.GkTypes.CIdPaymentSource* ForwardPaymentSource2(Selsavio.GkTypes.CIdPaymentSource* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructPaymentSourceFlag(Collections.NativeRecord45* _Alval, GasKit.GkTypes.CIdPaymentSource* _Pdest, GasKit.GkTypes.CIdPaymentSource* _Src)
+	internal static void ConstructPaymentSourceFlag(std.NativeRecord45* _Alval, Selsavio.GkTypes.CIdPaymentSource* _Pdest, Selsavio.GkTypes.CIdPaymentSource* _Src)
 	{
-		GasKit.GkTypes.CIdPaymentSource* place = _Pdest;
+		Selsavio.GkTypes.CIdPaymentSource* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -163,10 +163,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructPaymentSourceCleanup(Collections.NativeRecord45* _Alval, GasKit.GkTypes.CIdPaymentSource* _Pdest, GasKit.GkTypes.CIdPaymentSource* _Src)
+	internal static void ConstructPaymentSourceCleanup(std.NativeRecord45* _Alval, Selsavio.GkTypes.CIdPaymentSource* _Pdest, Selsavio.GkTypes.CIdPaymentSource* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdPaymentSource* place = _Pdest;
+		Selsavio.GkTypes.CIdPaymentSource* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -188,25 +188,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.LmChannelVector* ForwardLmChannelAllocator(Collections.LmChannelVector* _Arg)
+	internal static std.LmChannelVector* ForwardLmChannelAllocator(std.LmChannelVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdLmChannel* UninitCopyLmChannels(Collections.LmChannelVector* _Ptr, GasKit.GkTypes.CIdLmChannel* _First, GasKit.GkTypes.CIdLmChannel* _Last, GasKit.GkTypes.CIdLmChannel* _Ptr2)
+	internal static Selsavio.GkTypes.CIdLmChannel* UninitCopyLmChannels(std.LmChannelVector* _Ptr, Selsavio.GkTypes.CIdLmChannel* _First, Selsavio.GkTypes.CIdLmChannel* _Last, Selsavio.GkTypes.CIdLmChannel* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahis(_First, _Last, _Ptr2, (Collections.NativeRecord46*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahis(_First, _Last, _Ptr2, (std.NativeRecord46*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdLmChannel* ForwardLmChannel2(GasKit.GkTypes.CIdLmChannel* _Val)
+	internal static Selsavio.GkTypes.CIdLmChannel* ForwardLmChannel2(Selsavio.GkTypes.CIdLmChannel* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructLmChannelFlag(Collections.NativeRecord46* _Alval, GasKit.GkTypes.CIdLmChannel* _Pdest, GasKit.GkTypes.CIdLmChannel* _Src)
+	internal static void ConstructLmChannelFlag(std.NativeRecord46* _Alval, Selsavio.GkTypes.CIdLmChannel* _Pdest, Selsavio.GkTypes.CIdLmChannel* _Src)
 	{
-		GasKit.GkTypes.CIdLmChannel* place = _Pdest;
+		Selsavio.GkTypes.CIdLmChannel* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -228,10 +228,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructLmChannelCleanup(Collections.NativeRecord46* _Alval, GasKit.GkTypes.CIdLmChannel* _Pdest, GasKit.GkTypes.CIdLmChannel* _Src)
+	internal static void ConstructLmChannelCleanup(std.NativeRecord46* _Alval, Selsavio.GkTypes.CIdLmChannel* _Pdest, Selsavio.GkTypes.CIdLmChannel* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdLmChannel* place = _Pdest;
+		Selsavio.GkTypes.CIdLmChannel* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -253,25 +253,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.DepartmentObjVector* ForwardDepartmentAllocator(Collections.DepartmentObjVector* _Arg)
+	internal static std.DepartmentObjVector* ForwardDepartmentAllocator(std.DepartmentObjVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdDepartmentObj* UninitCopyDepartments(Collections.DepartmentObjVector* _Ptr, GasKit.GkTypes.CIdDepartmentObj* _First, GasKit.GkTypes.CIdDepartmentObj* _Last, GasKit.GkTypes.CIdDepartmentObj* _Ptr2)
+	internal static Selsavio.GkTypes.CIdDepartmentObj* UninitCopyDepartments(std.DepartmentObjVector* _Ptr, Selsavio.GkTypes.CIdDepartmentObj* _First, Selsavio.GkTypes.CIdDepartmentObj* _Last, Selsavio.GkTypes.CIdDepartmentObj* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahiu(_First, _Last, _Ptr2, (Collections.NativeRecord47*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahiu(_First, _Last, _Ptr2, (std.NativeRecord47*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdDepartmentObj* ForwardDepartment(GasKit.GkTypes.CIdDepartmentObj* _Val)
+	internal static Selsavio.GkTypes.CIdDepartmentObj* ForwardDepartment(Selsavio.GkTypes.CIdDepartmentObj* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructDepartmentFlag(Collections.NativeRecord47* _Alval, GasKit.GkTypes.CIdDepartmentObj* _Pdest, GasKit.GkTypes.CIdDepartmentObj* _Src)
+	internal static void ConstructDepartmentFlag(std.NativeRecord47* _Alval, Selsavio.GkTypes.CIdDepartmentObj* _Pdest, Selsavio.GkTypes.CIdDepartmentObj* _Src)
 	{
-		GasKit.GkTypes.CIdDepartmentObj* place = _Pdest;
+		Selsavio.GkTypes.CIdDepartmentObj* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -293,10 +293,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructDepartmentCleanup(Collections.NativeRecord47* _Alval, GasKit.GkTypes.CIdDepartmentObj* _Pdest, GasKit.GkTypes.CIdDepartmentObj* _Src)
+	internal static void ConstructDepartmentCleanup(std.NativeRecord47* _Alval, Selsavio.GkTypes.CIdDepartmentObj* _Pdest, Selsavio.GkTypes.CIdDepartmentObj* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdDepartmentObj* place = _Pdest;
+		Selsavio.GkTypes.CIdDepartmentObj* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -318,25 +318,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.ScannerVector* ForwardScannerAllocator(Collections.ScannerVector* _Arg)
+	internal static std.ScannerVector* ForwardScannerAllocator(std.ScannerVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdScanner* UninitCopyScanners(Collections.ScannerVector* _Ptr, GasKit.GkTypes.CIdScanner* _First, GasKit.GkTypes.CIdScanner* _Last, GasKit.GkTypes.CIdScanner* _Ptr2)
+	internal static Selsavio.GkTypes.CIdScanner* UninitCopyScanners(std.ScannerVector* _Ptr, Selsavio.GkTypes.CIdScanner* _First, Selsavio.GkTypes.CIdScanner* _Last, Selsavio.GkTypes.CIdScanner* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahiw(_First, _Last, _Ptr2, (Collections.NativeRecord48*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahiw(_First, _Last, _Ptr2, (std.NativeRecord48*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdScanner* ForwardScanner2(GasKit.GkTypes.CIdScanner* _Val)
+	internal static Selsavio.GkTypes.CIdScanner* ForwardScanner2(Selsavio.GkTypes.CIdScanner* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructScannerFlag(Collections.NativeRecord48* _Alval, GasKit.GkTypes.CIdScanner* _Pdest, GasKit.GkTypes.CIdScanner* _Src)
+	internal static void ConstructScannerFlag(std.NativeRecord48* _Alval, Selsavio.GkTypes.CIdScanner* _Pdest, Selsavio.GkTypes.CIdScanner* _Src)
 	{
-		GasKit.GkTypes.CIdScanner* place = _Pdest;
+		Selsavio.GkTypes.CIdScanner* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -358,10 +358,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructScannerCleanup(Collections.NativeRecord48* _Alval, GasKit.GkTypes.CIdScanner* _Pdest, GasKit.GkTypes.CIdScanner* _Src)
+	internal static void ConstructScannerCleanup(std.NativeRecord48* _Alval, Selsavio.GkTypes.CIdScanner* _Pdest, Selsavio.GkTypes.CIdScanner* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdScanner* place = _Pdest;
+		Selsavio.GkTypes.CIdScanner* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -383,25 +383,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.PumpChannelVector* ForwardPumpChannelAllocator(Collections.PumpChannelVector* _Arg)
+	internal static std.PumpChannelVector* ForwardPumpChannelAllocator(std.PumpChannelVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdPumpChannel* UninitCopyPumpChannels(Collections.PumpChannelVector* _Ptr, GasKit.GkTypes.CIdPumpChannel* _First, GasKit.GkTypes.CIdPumpChannel* _Last, GasKit.GkTypes.CIdPumpChannel* _Ptr2)
+	internal static Selsavio.GkTypes.CIdPumpChannel* UninitCopyPumpChannels(std.PumpChannelVector* _Ptr, Selsavio.GkTypes.CIdPumpChannel* _First, Selsavio.GkTypes.CIdPumpChannel* _Last, Selsavio.GkTypes.CIdPumpChannel* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahiy(_First, _Last, _Ptr2, (Collections.NativeRecord49*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahiy(_First, _Last, _Ptr2, (std.NativeRecord49*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdPumpChannel* ForwardPumpChannel2(GasKit.GkTypes.CIdPumpChannel* _Val)
+	internal static Selsavio.GkTypes.CIdPumpChannel* ForwardPumpChannel2(Selsavio.GkTypes.CIdPumpChannel* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructPumpChannelFlag(Collections.NativeRecord49* _Alval, GasKit.GkTypes.CIdPumpChannel* _Pdest, GasKit.GkTypes.CIdPumpChannel* _Src)
+	internal static void ConstructPumpChannelFlag(std.NativeRecord49* _Alval, Selsavio.GkTypes.CIdPumpChannel* _Pdest, Selsavio.GkTypes.CIdPumpChannel* _Src)
 	{
-		GasKit.GkTypes.CIdPumpChannel* place = _Pdest;
+		Selsavio.GkTypes.CIdPumpChannel* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -423,10 +423,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructPumpChannelCleanup(Collections.NativeRecord49* _Alval, GasKit.GkTypes.CIdPumpChannel* _Pdest, GasKit.GkTypes.CIdPumpChannel* _Src)
+	internal static void ConstructPumpChannelCleanup(std.NativeRecord49* _Alval, Selsavio.GkTypes.CIdPumpChannel* _Pdest, Selsavio.GkTypes.CIdPumpChannel* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdPumpChannel* place = _Pdest;
+		Selsavio.GkTypes.CIdPumpChannel* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -448,25 +448,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.DiscountVector2* ForwardDiscountAllocator(Collections.DiscountVector2* _Arg)
+	internal static std.DiscountVector2* ForwardDiscountAllocator(std.DiscountVector2* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdDiscount* UninitCopyDiscounts(Collections.DiscountVector2* _Ptr, GasKit.GkTypes.CIdDiscount* _First, GasKit.GkTypes.CIdDiscount* _Last, GasKit.GkTypes.CIdDiscount* _Ptr2)
+	internal static Selsavio.GkTypes.CIdDiscount* UninitCopyDiscounts(std.DiscountVector2* _Ptr, Selsavio.GkTypes.CIdDiscount* _First, Selsavio.GkTypes.CIdDiscount* _Last, Selsavio.GkTypes.CIdDiscount* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahja(_First, _Last, _Ptr2, (Collections.NativeRecord50*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahja(_First, _Last, _Ptr2, (std.NativeRecord50*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdDiscount* ForwardDiscount(GasKit.GkTypes.CIdDiscount* _Val)
+	internal static Selsavio.GkTypes.CIdDiscount* ForwardDiscount(Selsavio.GkTypes.CIdDiscount* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructDiscountFlag(Collections.NativeRecord50* _Alval, GasKit.GkTypes.CIdDiscount* _Pdest, GasKit.GkTypes.CIdDiscount* _Src)
+	internal static void ConstructDiscountFlag(std.NativeRecord50* _Alval, Selsavio.GkTypes.CIdDiscount* _Pdest, Selsavio.GkTypes.CIdDiscount* _Src)
 	{
-		GasKit.GkTypes.CIdDiscount* place = _Pdest;
+		Selsavio.GkTypes.CIdDiscount* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -488,10 +488,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructDiscountCleanup(Collections.NativeRecord50* _Alval, GasKit.GkTypes.CIdDiscount* _Pdest, GasKit.GkTypes.CIdDiscount* _Src)
+	internal static void ConstructDiscountCleanup(std.NativeRecord50* _Alval, Selsavio.GkTypes.CIdDiscount* _Pdest, Selsavio.GkTypes.CIdDiscount* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdDiscount* place = _Pdest;
+		Selsavio.GkTypes.CIdDiscount* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -513,25 +513,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.ComputerVector* ForwardComputerAllocator(Collections.ComputerVector* _Arg)
+	internal static std.ComputerVector* ForwardComputerAllocator(std.ComputerVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdComputer* UninitCopyComputers(Collections.ComputerVector* _Ptr, GasKit.GkTypes.CIdComputer* _First, GasKit.GkTypes.CIdComputer* _Last, GasKit.GkTypes.CIdComputer* _Ptr2)
+	internal static Selsavio.GkTypes.CIdComputer* UninitCopyComputers(std.ComputerVector* _Ptr, Selsavio.GkTypes.CIdComputer* _First, Selsavio.GkTypes.CIdComputer* _Last, Selsavio.GkTypes.CIdComputer* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahjc(_First, _Last, _Ptr2, (Collections.NativeRecord51*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahjc(_First, _Last, _Ptr2, (std.NativeRecord51*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdComputer* ForwardComputer(GasKit.GkTypes.CIdComputer* _Val)
+	internal static Selsavio.GkTypes.CIdComputer* ForwardComputer(Selsavio.GkTypes.CIdComputer* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructComputerFlag(Collections.NativeRecord51* _Alval, GasKit.GkTypes.CIdComputer* _Pdest, GasKit.GkTypes.CIdComputer* _Src)
+	internal static void ConstructComputerFlag(std.NativeRecord51* _Alval, Selsavio.GkTypes.CIdComputer* _Pdest, Selsavio.GkTypes.CIdComputer* _Src)
 	{
-		GasKit.GkTypes.CIdComputer* place = _Pdest;
+		Selsavio.GkTypes.CIdComputer* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -553,10 +553,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructComputerCleanup(Collections.NativeRecord51* _Alval, GasKit.GkTypes.CIdComputer* _Pdest, GasKit.GkTypes.CIdComputer* _Src)
+	internal static void ConstructComputerCleanup(std.NativeRecord51* _Alval, Selsavio.GkTypes.CIdComputer* _Pdest, Selsavio.GkTypes.CIdComputer* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdComputer* place = _Pdest;
+		Selsavio.GkTypes.CIdComputer* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -578,25 +578,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.AccessRoleVector* ForwardAccessRoleAllocator(Collections.AccessRoleVector* _Arg)
+	internal static std.AccessRoleVector* ForwardAccessRoleAllocator(std.AccessRoleVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdAccessRole* UninitCopyAccessRoles(Collections.AccessRoleVector* _Ptr, GasKit.GkTypes.CIdAccessRole* _First, GasKit.GkTypes.CIdAccessRole* _Last, GasKit.GkTypes.CIdAccessRole* _Ptr2)
+	internal static Selsavio.GkTypes.CIdAccessRole* UninitCopyAccessRoles(std.AccessRoleVector* _Ptr, Selsavio.GkTypes.CIdAccessRole* _First, Selsavio.GkTypes.CIdAccessRole* _Last, Selsavio.GkTypes.CIdAccessRole* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahje(_First, _Last, _Ptr2, (Collections.NativeRecord52*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahje(_First, _Last, _Ptr2, (std.NativeRecord52*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdAccessRole* ForwardAccessRole(GasKit.GkTypes.CIdAccessRole* _Val)
+	internal static Selsavio.GkTypes.CIdAccessRole* ForwardAccessRole(Selsavio.GkTypes.CIdAccessRole* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructAccessRoleFlag(Collections.NativeRecord52* _Alval, GasKit.GkTypes.CIdAccessRole* _Pdest, GasKit.GkTypes.CIdAccessRole* _Src)
+	internal static void ConstructAccessRoleFlag(std.NativeRecord52* _Alval, Selsavio.GkTypes.CIdAccessRole* _Pdest, Selsavio.GkTypes.CIdAccessRole* _Src)
 	{
-		GasKit.GkTypes.CIdAccessRole* place = _Pdest;
+		Selsavio.GkTypes.CIdAccessRole* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -618,10 +618,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructAccessRoleCleanup(Collections.NativeRecord52* _Alval, GasKit.GkTypes.CIdAccessRole* _Pdest, GasKit.GkTypes.CIdAccessRole* _Src)
+	internal static void ConstructAccessRoleCleanup(std.NativeRecord52* _Alval, Selsavio.GkTypes.CIdAccessRole* _Pdest, Selsavio.GkTypes.CIdAccessRole* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdAccessRole* place = _Pdest;
+		Selsavio.GkTypes.CIdAccessRole* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -643,25 +643,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.TradeDisplayVector* ForwardTradeDisplayAllocator(Collections.TradeDisplayVector* _Arg)
+	internal static std.TradeDisplayVector* ForwardTradeDisplayAllocator(std.TradeDisplayVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdTradeDisplay* UninitCopyTradeDisplays(Collections.TradeDisplayVector* _Ptr, GasKit.GkTypes.CIdTradeDisplay* _First, GasKit.GkTypes.CIdTradeDisplay* _Last, GasKit.GkTypes.CIdTradeDisplay* _Ptr2)
+	internal static Selsavio.GkTypes.CIdTradeDisplay* UninitCopyTradeDisplays(std.TradeDisplayVector* _Ptr, Selsavio.GkTypes.CIdTradeDisplay* _First, Selsavio.GkTypes.CIdTradeDisplay* _Last, Selsavio.GkTypes.CIdTradeDisplay* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahjg(_First, _Last, _Ptr2, (Collections.NativeRecord53*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahjg(_First, _Last, _Ptr2, (std.NativeRecord53*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdTradeDisplay* ForwardTradeDisplay(GasKit.GkTypes.CIdTradeDisplay* _Val)
+	internal static Selsavio.GkTypes.CIdTradeDisplay* ForwardTradeDisplay(Selsavio.GkTypes.CIdTradeDisplay* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructTradeDisplayFlag(Collections.NativeRecord53* _Alval, GasKit.GkTypes.CIdTradeDisplay* _Pdest, GasKit.GkTypes.CIdTradeDisplay* _Src)
+	internal static void ConstructTradeDisplayFlag(std.NativeRecord53* _Alval, Selsavio.GkTypes.CIdTradeDisplay* _Pdest, Selsavio.GkTypes.CIdTradeDisplay* _Src)
 	{
-		GasKit.GkTypes.CIdTradeDisplay* place = _Pdest;
+		Selsavio.GkTypes.CIdTradeDisplay* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -683,10 +683,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructTradeDisplayCleanup(Collections.NativeRecord53* _Alval, GasKit.GkTypes.CIdTradeDisplay* _Pdest, GasKit.GkTypes.CIdTradeDisplay* _Src)
+	internal static void ConstructTradeDisplayCleanup(std.NativeRecord53* _Alval, Selsavio.GkTypes.CIdTradeDisplay* _Pdest, Selsavio.GkTypes.CIdTradeDisplay* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdTradeDisplay* place = _Pdest;
+		Selsavio.GkTypes.CIdTradeDisplay* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -708,25 +708,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.GkTerminalVector* ForwardGkTerminalAllocator(Collections.GkTerminalVector* _Arg)
+	internal static std.GkTerminalVector* ForwardGkTerminalAllocator(std.GkTerminalVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdGkTerminal* UninitCopyGkTerminals(Collections.GkTerminalVector* _Ptr, GasKit.GkTypes.CIdGkTerminal* _First, GasKit.GkTypes.CIdGkTerminal* _Last, GasKit.GkTypes.CIdGkTerminal* _Ptr2)
+	internal static Selsavio.GkTypes.CIdGkTerminal* UninitCopyGkTerminals(std.GkTerminalVector* _Ptr, Selsavio.GkTypes.CIdGkTerminal* _First, Selsavio.GkTypes.CIdGkTerminal* _Last, Selsavio.GkTypes.CIdGkTerminal* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahji(_First, _Last, _Ptr2, (Collections.NativeRecord54*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahji(_First, _Last, _Ptr2, (std.NativeRecord54*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdGkTerminal* ForwardGkTerminal(GasKit.GkTypes.CIdGkTerminal* _Val)
+	internal static Selsavio.GkTypes.CIdGkTerminal* ForwardGkTerminal(Selsavio.GkTypes.CIdGkTerminal* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructGkTerminalFlag(Collections.NativeRecord54* _Alval, GasKit.GkTypes.CIdGkTerminal* _Pdest, GasKit.GkTypes.CIdGkTerminal* _Src)
+	internal static void ConstructGkTerminalFlag(std.NativeRecord54* _Alval, Selsavio.GkTypes.CIdGkTerminal* _Pdest, Selsavio.GkTypes.CIdGkTerminal* _Src)
 	{
-		GasKit.GkTypes.CIdGkTerminal* place = _Pdest;
+		Selsavio.GkTypes.CIdGkTerminal* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -748,10 +748,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructGkTerminalCleanup(Collections.NativeRecord54* _Alval, GasKit.GkTypes.CIdGkTerminal* _Pdest, GasKit.GkTypes.CIdGkTerminal* _Src)
+	internal static void ConstructGkTerminalCleanup(std.NativeRecord54* _Alval, Selsavio.GkTypes.CIdGkTerminal* _Pdest, Selsavio.GkTypes.CIdGkTerminal* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdGkTerminal* place = _Pdest;
+		Selsavio.GkTypes.CIdGkTerminal* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -773,25 +773,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.UnitControllerVector* ForwardUnitControllerAllocator(Collections.UnitControllerVector* _Arg)
+	internal static std.UnitControllerVector* ForwardUnitControllerAllocator(std.UnitControllerVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdUnitController* UninitCopyUnitControllers(Collections.UnitControllerVector* _Ptr, GasKit.GkTypes.CIdUnitController* _First, GasKit.GkTypes.CIdUnitController* _Last, GasKit.GkTypes.CIdUnitController* _Ptr2)
+	internal static Selsavio.GkTypes.CIdUnitController* UninitCopyUnitControllers(std.UnitControllerVector* _Ptr, Selsavio.GkTypes.CIdUnitController* _First, Selsavio.GkTypes.CIdUnitController* _Last, Selsavio.GkTypes.CIdUnitController* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahjk(_First, _Last, _Ptr2, (Collections.NativeRecord55*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahjk(_First, _Last, _Ptr2, (std.NativeRecord55*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdUnitController* ForwardUnitController(GasKit.GkTypes.CIdUnitController* _Val)
+	internal static Selsavio.GkTypes.CIdUnitController* ForwardUnitController(Selsavio.GkTypes.CIdUnitController* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructUnitControllerFlag(Collections.NativeRecord55* _Alval, GasKit.GkTypes.CIdUnitController* _Pdest, GasKit.GkTypes.CIdUnitController* _Src)
+	internal static void ConstructUnitControllerFlag(std.NativeRecord55* _Alval, Selsavio.GkTypes.CIdUnitController* _Pdest, Selsavio.GkTypes.CIdUnitController* _Src)
 	{
-		GasKit.GkTypes.CIdUnitController* place = _Pdest;
+		Selsavio.GkTypes.CIdUnitController* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -813,10 +813,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructUnitControllerCleanup(Collections.NativeRecord55* _Alval, GasKit.GkTypes.CIdUnitController* _Pdest, GasKit.GkTypes.CIdUnitController* _Src)
+	internal static void ConstructUnitControllerCleanup(std.NativeRecord55* _Alval, Selsavio.GkTypes.CIdUnitController* _Pdest, Selsavio.GkTypes.CIdUnitController* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdUnitController* place = _Pdest;
+		Selsavio.GkTypes.CIdUnitController* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -838,25 +838,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.BarcodeCollectorVector* ForwardBarcodeCollectorAllocator(Collections.BarcodeCollectorVector* _Arg)
+	internal static std.BarcodeCollectorVector* ForwardBarcodeCollectorAllocator(std.BarcodeCollectorVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdBarcodeCollector* UninitCopyBarcodeCollectors(Collections.BarcodeCollectorVector* _Ptr, GasKit.GkTypes.CIdBarcodeCollector* _First, GasKit.GkTypes.CIdBarcodeCollector* _Last, GasKit.GkTypes.CIdBarcodeCollector* _Ptr2)
+	internal static Selsavio.GkTypes.CIdBarcodeCollector* UninitCopyBarcodeCollectors(std.BarcodeCollectorVector* _Ptr, Selsavio.GkTypes.CIdBarcodeCollector* _First, Selsavio.GkTypes.CIdBarcodeCollector* _Last, Selsavio.GkTypes.CIdBarcodeCollector* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahjm(_First, _Last, _Ptr2, (Collections.CppSwapHelper15*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahjm(_First, _Last, _Ptr2, (std.CppSwapHelper15*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdBarcodeCollector* ForwardBarcodeCollector(GasKit.GkTypes.CIdBarcodeCollector* _Val)
+	internal static Selsavio.GkTypes.CIdBarcodeCollector* ForwardBarcodeCollector(Selsavio.GkTypes.CIdBarcodeCollector* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructBarcodeCollectorFlag(Collections.CppSwapHelper15* _Alval, GasKit.GkTypes.CIdBarcodeCollector* _Pdest, GasKit.GkTypes.CIdBarcodeCollector* _Src)
+	internal static void ConstructBarcodeCollectorFlag(std.CppSwapHelper15* _Alval, Selsavio.GkTypes.CIdBarcodeCollector* _Pdest, Selsavio.GkTypes.CIdBarcodeCollector* _Src)
 	{
-		GasKit.GkTypes.CIdBarcodeCollector* place = _Pdest;
+		Selsavio.GkTypes.CIdBarcodeCollector* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -878,10 +878,10 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static void ConstructBarcodeCollectorCleanup(Collections.CppSwapHelper15* _Alval, GasKit.GkTypes.CIdBarcodeCollector* _Pdest, GasKit.GkTypes.CIdBarcodeCollector* _Src)
+	internal static void ConstructBarcodeCollectorCleanup(std.CppSwapHelper15* _Alval, Selsavio.GkTypes.CIdBarcodeCollector* _Pdest, Selsavio.GkTypes.CIdBarcodeCollector* _Src)
 	{
 		void* rawPlace = (void*)_Pdest;
-		GasKit.GkTypes.CIdBarcodeCollector* place = _Pdest;
+		Selsavio.GkTypes.CIdBarcodeCollector* place = _Pdest;
 		bool done = false;
 		try
 		{
@@ -903,25 +903,25 @@ internal unsafe partial class Module1
 		}
 	}
 
-	internal static Collections.BillAcceptorVector* ForwardBillAcceptorAllocator(Collections.BillAcceptorVector* _Arg)
+	internal static std.BillAcceptorVector* ForwardBillAcceptorAllocator(std.BillAcceptorVector* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static GasKit.GkTypes.CIdBillAcceptor* UninitCopyBillAcceptors(Collections.BillAcceptorVector* _Ptr, GasKit.GkTypes.CIdBillAcceptor* _First, GasKit.GkTypes.CIdBillAcceptor* _Last, GasKit.GkTypes.CIdBillAcceptor* _Ptr2)
+	internal static Selsavio.GkTypes.CIdBillAcceptor* UninitCopyBillAcceptors(std.BillAcceptorVector* _Ptr, Selsavio.GkTypes.CIdBillAcceptor* _First, Selsavio.GkTypes.CIdBillAcceptor* _Last, Selsavio.GkTypes.CIdBillAcceptor* _Ptr2)
 	{
-		Collections._Nonscalar_ptr_iterator_tag startSearchFrom = default(Collections._Nonscalar_ptr_iterator_tag);
-		return ahjo(_First, _Last, _Ptr2, (Collections.NativeRecord56*)((byte*)_Ptr + 12), 0, startSearchFrom);
+		std._Nonscalar_ptr_iterator_tag startSearchFrom = default(std._Nonscalar_ptr_iterator_tag);
+		return ahjo(_First, _Last, _Ptr2, (std.NativeRecord56*)((byte*)_Ptr + 12), 0, startSearchFrom);
 	}
 
-	internal static GasKit.GkTypes.CIdBillAcceptor* ForwardBillAcceptor(GasKit.GkTypes.CIdBillAcceptor* _Val)
+	internal static Selsavio.GkTypes.CIdBillAcceptor* ForwardBillAcceptor(Selsavio.GkTypes.CIdBillAcceptor* _Val)
 	{
 		return _Val;
 	}
 
-	internal static void ConstructBillAcceptorFlag(Collections.NativeRecord56* _Alval, GasKit.GkTypes.CIdBillAcceptor* _Pdest, GasKit.GkTypes.CIdBillAcceptor* _Src)
+	internal static void ConstructBillAcceptorFlag(std.NativeRecord56* _Alval, Selsavio.GkTypes.CIdBillAcceptor* _Pdest, Selsavio.GkTypes.CIdBillAcceptor* _Src)
 	{
-		GasKit.GkTypes.CIdBillAcceptor* place = _Pdest;
+		Selsavio.GkTypes.CIdBillAcceptor* place = _Pdest;
 		bool done = false;
 		try
 		{

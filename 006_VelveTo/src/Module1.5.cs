@@ -2,51 +2,51 @@
 
 using System;
 using System.Runtime.InteropServices;
-using GasKit.GkTypes;
-using BasicDefinitions = GasKit.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using BasicDefinitions = Selsavio.GkTypes.BasicDefinitions;
 
 internal partial class Module1
 {
-    internal unsafe static Collections.NodeList._Node** NodeNextLink(Collections.NodeList._Node* _Pnode)
+    internal unsafe static std.NodeList._Node** NodeNextLink(std.NodeList._Node* _Pnode)
     {
-        return (Collections.NodeList._Node**)((byte*)_Pnode + 8);
+        return (std.NodeList._Node**)((byte*)_Pnode + 8);
     }
-    internal unsafe static Collections.NodeListIterator* ResetIterator(Collections.NodeListIterator* a)
+    internal unsafe static std.NodeListIterator* ResetIterator(std.NodeListIterator* a)
     {
-        ResetBaseIterator((Collections.NodeListIteratorBase*)a);
+        ResetBaseIterator((std.NodeListIteratorBase*)a);
         return a;
     }
-    internal unsafe static Collections.NodeListConstIterator* CopyHeaderValue(Collections.NodeListHolder* a, Collections.NodeListConstIterator* b)
+    internal unsafe static std.NodeListConstIterator* CopyHeaderValue(std.NodeListHolder* a, std.NodeListConstIterator* b)
     {
         *(int*)b = *(int*)((byte*)a + 4);
         return b;
     }
-    internal unsafe static Collections.NodeListIteratorBase* InitIteratorToNode(Collections.NodeListIteratorBase* a, Collections.NodeList._Node* _Pnode, Collections.NodeListValue* _Plist)
+    internal unsafe static std.NodeListIteratorBase* InitIteratorToNode(std.NodeListIteratorBase* a, std.NodeList._Node* _Pnode, std.NodeListValue* _Plist)
     {
         *(int*)a = (int)_Pnode;
         return a;
     }
-    internal unsafe static Collections.NodeListIterator* InitContainerIterator(Collections.NodeListIterator* a, Collections.NodeList._Node* _Pnode, Collections.NodeListValue* _Plist)
+    internal unsafe static std.NodeListIterator* InitContainerIterator(std.NodeListIterator* a, std.NodeList._Node* _Pnode, std.NodeListValue* _Plist)
     {
         *(int*)a = (int)_Pnode;
         return a;
     }
-    internal unsafe static Collections.NodeListConstIterator* InitNodeIterator(Collections.NodeListConstIterator* a, Collections.NodeList._Node* _Pnode, Collections.NodeListValue* _Plist)
+    internal unsafe static std.NodeListConstIterator* InitNodeIterator(std.NodeListConstIterator* a, std.NodeList._Node* _Pnode, std.NodeListValue* _Plist)
     {
         *(int*)a = (int)_Pnode;
         return a;
     }
-    internal unsafe static Collections.NodeList._Node** NodeAsPointer(Collections.NodeList._Node* _Pnode)
+    internal unsafe static std.NodeList._Node** NodeAsPointer(std.NodeList._Node* _Pnode)
     {
-        return (Collections.NodeList._Node**)_Pnode;
+        return (std.NodeList._Node**)_Pnode;
     }
-    internal unsafe static Collections.NodeList._Node** GetListHead(Collections.NodeListHolder* a)
+    internal unsafe static std.NodeList._Node** GetListHead(std.NodeListHolder* a)
     {
-        return (Collections.NodeList._Node**)(*(int*)((byte*)a + 4));
+        return (std.NodeList._Node**)(*(int*)((byte*)a + 4));
     }
-    internal unsafe static void DestroyList(Collections.NodeListContainer* a)
+    internal unsafe static void DestroyList(std.NodeListContainer* a)
     {
-        DestroyListHolder((Collections.NodeListHolder*)a);
+        DestroyListHolder((std.NodeListHolder*)a);
     }
     internal unsafe static int IncrementRefCount2(int* Addend)
     {
@@ -241,26 +241,26 @@ internal partial class Module1
         return 4u;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasNoDepartmentValue(GasKit.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments.CDepartment* a)
+    internal unsafe static bool HasNoDepartmentValue(Selsavio.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments.CDepartment* a)
     {
         return !HasDepartmentValue(a);
     }
-    internal unsafe static void ResetAyj(GasKit.DBaseAgent.CTypesDef.AgentRecordJ* a)
+    internal unsafe static void ResetAyj(Selsavio.DBaseAgent.CTypesDef.AgentRecordJ* a)
     {
     }
-    internal unsafe static void ResetAyl(GasKit.DBaseAgent.CTypesDef.AgentRecordL* a)
+    internal unsafe static void ResetAyl(Selsavio.DBaseAgent.CTypesDef.AgentRecordL* a)
     {
     }
-    internal unsafe static void ResetAyk(GasKit.DBaseAgent.CTypesDef.AgentRecordK* a)
+    internal unsafe static void ResetAyk(Selsavio.DBaseAgent.CTypesDef.AgentRecordK* a)
     {
     }
-    internal unsafe static void ResetAym(GasKit.DBaseAgent.CTypesDef.AgentRecordM* a)
+    internal unsafe static void ResetAym(Selsavio.DBaseAgent.CTypesDef.AgentRecordM* a)
     {
     }
-    internal unsafe static void ResetAyn(GasKit.DBaseAgent.CTypesDef.AgentRecordN* a)
+    internal unsafe static void ResetAyn(Selsavio.DBaseAgent.CTypesDef.AgentRecordN* a)
     {
     }
-    internal unsafe static void ResetAyo(GasKit.DBaseAgent.CTypesDef.AgentRecordO* a)
+    internal unsafe static void ResetAyo(Selsavio.DBaseAgent.CTypesDef.AgentRecordO* a)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -367,22 +367,22 @@ internal partial class Module1
         return ((*(int*)((byte*)a + 8) >> 3 & 1) !=
                 0);
     }
-    internal unsafe static void ResetAgentYp(GasKit.AgentCommon.AgentCommonRecordP* a)
+    internal unsafe static void ResetAgentYp(Selsavio.AgentCommon.AgentCommonRecordP* a)
     {
     }
-    internal unsafe static void ResetAgentYq(GasKit.AgentCommon.AgentCommonRecordQ* a)
+    internal unsafe static void ResetAgentYq(Selsavio.AgentCommon.AgentCommonRecordQ* a)
     {
     }
-    internal unsafe static void ResetAgentYr(GasKit.AgentCommon.AgentCommonRecordR* a)
+    internal unsafe static void ResetAgentYr(Selsavio.AgentCommon.AgentCommonRecordR* a)
     {
     }
-    internal unsafe static void ResetAgentYs(GasKit.AgentCommon.AgentCommonRecordS* a)
+    internal unsafe static void ResetAgentYs(Selsavio.AgentCommon.AgentCommonRecordS* a)
     {
     }
-    internal unsafe static void ResetAgentYt(GasKit.AgentCommon.AgentCommonRecordT* a)
+    internal unsafe static void ResetAgentYt(Selsavio.AgentCommon.AgentCommonRecordT* a)
     {
     }
-    internal unsafe static void ResetAgentYu(GasKit.AgentCommon.AgentCommonRecordU* a)
+    internal unsafe static void ResetAgentYu(Selsavio.AgentCommon.AgentCommonRecordU* a)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -516,7 +516,7 @@ internal partial class Module1
         }
         Obj = null;
     }
-    internal unsafe static void* DeleteDocumentDepartments(GasKit.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* a, uint b)
+    internal unsafe static void* DeleteDocumentDepartments(Selsavio.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* a, uint b)
     {
         DestroyDocumentDepartments(a);
         if ((b & 1u) != 0u)

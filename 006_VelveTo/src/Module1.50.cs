@@ -3,189 +3,189 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-		internal unsafe static GasKit.GkTypes.CIdGoods* CopyGoodsRange(GasKit.GkTypes.CIdGoods* _First, GasKit.GkTypes.CIdGoods* _Last, GasKit.GkTypes.CIdGoods* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdGoods* CopyGoodsRange(Selsavio.GkTypes.CIdGoods* _First, Selsavio.GkTypes.CIdGoods* _Last, Selsavio.GkTypes.CIdGoods* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return RelocateGoods(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdFuelNozzle* CopyFuelNozzleRange(GasKit.GkTypes.CIdFuelNozzle* _First, GasKit.GkTypes.CIdFuelNozzle* _Last, GasKit.GkTypes.CIdFuelNozzle* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdFuelNozzle* CopyFuelNozzleRange(Selsavio.GkTypes.CIdFuelNozzle* _First, Selsavio.GkTypes.CIdFuelNozzle* _Last, Selsavio.GkTypes.CIdFuelNozzle* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return RelocateFuelNozzles(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdPayModeToken* CopyPayModeTokenRange(GasKit.GkTypes.CIdPayModeToken* _First, GasKit.GkTypes.CIdPayModeToken* _Last, GasKit.GkTypes.CIdPayModeToken* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdPayModeToken* CopyPayModeTokenRange(Selsavio.GkTypes.CIdPayModeToken* _First, Selsavio.GkTypes.CIdPayModeToken* _Last, Selsavio.GkTypes.CIdPayModeToken* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return RelocatePayModeTokens(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdPaymentSource* CopyPaymentSourceRange(GasKit.GkTypes.CIdPaymentSource* _First, GasKit.GkTypes.CIdPaymentSource* _Last, GasKit.GkTypes.CIdPaymentSource* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdPaymentSource* CopyPaymentSourceRange(Selsavio.GkTypes.CIdPaymentSource* _First, Selsavio.GkTypes.CIdPaymentSource* _Last, Selsavio.GkTypes.CIdPaymentSource* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyPaymentSource(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdLmChannel* CopyLmChannelRange(GasKit.GkTypes.CIdLmChannel* _First, GasKit.GkTypes.CIdLmChannel* _Last, GasKit.GkTypes.CIdLmChannel* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdLmChannel* CopyLmChannelRange(Selsavio.GkTypes.CIdLmChannel* _First, Selsavio.GkTypes.CIdLmChannel* _Last, Selsavio.GkTypes.CIdLmChannel* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyLmChannel(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdDepartmentObj* CopyDepartmentObjectRange(GasKit.GkTypes.CIdDepartmentObj* _First, GasKit.GkTypes.CIdDepartmentObj* _Last, GasKit.GkTypes.CIdDepartmentObj* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdDepartmentObj* CopyDepartmentObjectRange(Selsavio.GkTypes.CIdDepartmentObj* _First, Selsavio.GkTypes.CIdDepartmentObj* _Last, Selsavio.GkTypes.CIdDepartmentObj* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyDepartmentObj(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdScanner* CopyScannerRange(GasKit.GkTypes.CIdScanner* _First, GasKit.GkTypes.CIdScanner* _Last, GasKit.GkTypes.CIdScanner* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdScanner* CopyScannerRange(Selsavio.GkTypes.CIdScanner* _First, Selsavio.GkTypes.CIdScanner* _Last, Selsavio.GkTypes.CIdScanner* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyScanner(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdPumpChannel* CopyPumpChannelRange(GasKit.GkTypes.CIdPumpChannel* _First, GasKit.GkTypes.CIdPumpChannel* _Last, GasKit.GkTypes.CIdPumpChannel* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdPumpChannel* CopyPumpChannelRange(Selsavio.GkTypes.CIdPumpChannel* _First, Selsavio.GkTypes.CIdPumpChannel* _Last, Selsavio.GkTypes.CIdPumpChannel* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyPumpChannel(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdDiscount* CopyDiscountRange(GasKit.GkTypes.CIdDiscount* _First, GasKit.GkTypes.CIdDiscount* _Last, GasKit.GkTypes.CIdDiscount* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdDiscount* CopyDiscountRange(Selsavio.GkTypes.CIdDiscount* _First, Selsavio.GkTypes.CIdDiscount* _Last, Selsavio.GkTypes.CIdDiscount* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyDiscount(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdComputer* CopyComputerRange(GasKit.GkTypes.CIdComputer* _First, GasKit.GkTypes.CIdComputer* _Last, GasKit.GkTypes.CIdComputer* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdComputer* CopyComputerRange(Selsavio.GkTypes.CIdComputer* _First, Selsavio.GkTypes.CIdComputer* _Last, Selsavio.GkTypes.CIdComputer* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyComputer(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdAccessRole* CopyAccessRoleRange(GasKit.GkTypes.CIdAccessRole* _First, GasKit.GkTypes.CIdAccessRole* _Last, GasKit.GkTypes.CIdAccessRole* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdAccessRole* CopyAccessRoleRange(Selsavio.GkTypes.CIdAccessRole* _First, Selsavio.GkTypes.CIdAccessRole* _Last, Selsavio.GkTypes.CIdAccessRole* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyAccessRole(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdTradeDisplay* CopyTradeDisplayRange(GasKit.GkTypes.CIdTradeDisplay* _First, GasKit.GkTypes.CIdTradeDisplay* _Last, GasKit.GkTypes.CIdTradeDisplay* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdTradeDisplay* CopyTradeDisplayRange(Selsavio.GkTypes.CIdTradeDisplay* _First, Selsavio.GkTypes.CIdTradeDisplay* _Last, Selsavio.GkTypes.CIdTradeDisplay* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyTradeDisplay(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdGkTerminal* CopyGkTerminalRange(GasKit.GkTypes.CIdGkTerminal* _First, GasKit.GkTypes.CIdGkTerminal* _Last, GasKit.GkTypes.CIdGkTerminal* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdGkTerminal* CopyGkTerminalRange(Selsavio.GkTypes.CIdGkTerminal* _First, Selsavio.GkTypes.CIdGkTerminal* _Last, Selsavio.GkTypes.CIdGkTerminal* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyGkTerminal(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdUnitController* CopyUnitControllerRange(GasKit.GkTypes.CIdUnitController* _First, GasKit.GkTypes.CIdUnitController* _Last, GasKit.GkTypes.CIdUnitController* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdUnitController* CopyUnitControllerRange(Selsavio.GkTypes.CIdUnitController* _First, Selsavio.GkTypes.CIdUnitController* _Last, Selsavio.GkTypes.CIdUnitController* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyUnitController(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdBarcodeCollector* CopyBarcodeCollectorRange(GasKit.GkTypes.CIdBarcodeCollector* _First, GasKit.GkTypes.CIdBarcodeCollector* _Last, GasKit.GkTypes.CIdBarcodeCollector* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdBarcodeCollector* CopyBarcodeCollectorRange(Selsavio.GkTypes.CIdBarcodeCollector* _First, Selsavio.GkTypes.CIdBarcodeCollector* _Last, Selsavio.GkTypes.CIdBarcodeCollector* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyBarcodeCollector(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdBillAcceptor* CopyBillAcceptorRange(GasKit.GkTypes.CIdBillAcceptor* _First, GasKit.GkTypes.CIdBillAcceptor* _Last, GasKit.GkTypes.CIdBillAcceptor* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdBillAcceptor* CopyBillAcceptorRange(Selsavio.GkTypes.CIdBillAcceptor* _First, Selsavio.GkTypes.CIdBillAcceptor* _Last, Selsavio.GkTypes.CIdBillAcceptor* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyBillAcceptor(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdReport* CopyReportRange(GasKit.GkTypes.CIdReport* _First, GasKit.GkTypes.CIdReport* _Last, GasKit.GkTypes.CIdReport* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdReport* CopyReportRange(Selsavio.GkTypes.CIdReport* _First, Selsavio.GkTypes.CIdReport* _Last, Selsavio.GkTypes.CIdReport* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyReport(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdReportForm* CopyReportFormRange(GasKit.GkTypes.CIdReportForm* _First, GasKit.GkTypes.CIdReportForm* _Last, GasKit.GkTypes.CIdReportForm* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdReportForm* CopyReportFormRange(Selsavio.GkTypes.CIdReportForm* _First, Selsavio.GkTypes.CIdReportForm* _Last, Selsavio.GkTypes.CIdReportForm* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyReportForm(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdPinPad* CopyPinPadRange(GasKit.GkTypes.CIdPinPad* _First, GasKit.GkTypes.CIdPinPad* _Last, GasKit.GkTypes.CIdPinPad* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdPinPad* CopyPinPadRange(Selsavio.GkTypes.CIdPinPad* _First, Selsavio.GkTypes.CIdPinPad* _Last, Selsavio.GkTypes.CIdPinPad* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyPinPad(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdTsTerminal* CopyTsTerminalRange(GasKit.GkTypes.CIdTsTerminal* _First, GasKit.GkTypes.CIdTsTerminal* _Last, GasKit.GkTypes.CIdTsTerminal* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdTsTerminal* CopyTsTerminalRange(Selsavio.GkTypes.CIdTsTerminal* _First, Selsavio.GkTypes.CIdTsTerminal* _Last, Selsavio.GkTypes.CIdTsTerminal* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyTsTerminal(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdGoodsCountry* CopyGoodsCountryRange(GasKit.GkTypes.CIdGoodsCountry* _First, GasKit.GkTypes.CIdGoodsCountry* _Last, GasKit.GkTypes.CIdGoodsCountry* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdGoodsCountry* CopyGoodsCountryRange(Selsavio.GkTypes.CIdGoodsCountry* _First, Selsavio.GkTypes.CIdGoodsCountry* _Last, Selsavio.GkTypes.CIdGoodsCountry* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyGoodsCountry(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdGoodsUnit* CopyGoodsUnitRange(GasKit.GkTypes.CIdGoodsUnit* _First, GasKit.GkTypes.CIdGoodsUnit* _Last, GasKit.GkTypes.CIdGoodsUnit* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdGoodsUnit* CopyGoodsUnitRange(Selsavio.GkTypes.CIdGoodsUnit* _First, Selsavio.GkTypes.CIdGoodsUnit* _Last, Selsavio.GkTypes.CIdGoodsUnit* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyGoodsUnit(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdGoodsNode* CopyGoodsNodeRange(GasKit.GkTypes.CIdGoodsNode* _First, GasKit.GkTypes.CIdGoodsNode* _Last, GasKit.GkTypes.CIdGoodsNode* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdGoodsNode* CopyGoodsNodeRange(Selsavio.GkTypes.CIdGoodsNode* _First, Selsavio.GkTypes.CIdGoodsNode* _Last, Selsavio.GkTypes.CIdGoodsNode* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyGoodsNode(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static GasKit.GkTypes.CIdGkArchive* CopyGkArchiveRange(GasKit.GkTypes.CIdGkArchive* _First, GasKit.GkTypes.CIdGkArchive* _Last, GasKit.GkTypes.CIdGkArchive* _Dest)
+		internal unsafe static Selsavio.GkTypes.CIdGkArchive* CopyGkArchiveRange(Selsavio.GkTypes.CIdGkArchive* _First, Selsavio.GkTypes.CIdGkArchive* _Last, Selsavio.GkTypes.CIdGkArchive* _Dest)
 		{
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
-			Collections._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(Collections._Nonscalar_ptr_iterator_tag);
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag;
+			std._Nonscalar_ptr_iterator_tag _Unchecked_Tag2 = default(std._Nonscalar_ptr_iterator_tag);
 			_Unchecked_Tag = _Unchecked_Tag2;
 			return UniqueCopyGkArchive(_First, _Last, _Dest, _Unchecked_Tag);
 		}
-		internal unsafe static Collections.NodeAllocator7* ReturnFirstSourceHandle(Collections.NodeAllocator7* source, Collections.NativeValue20* other)
+		internal unsafe static std.NodeAllocator7* ReturnFirstSourceHandle(std.NodeAllocator7* source, std.NativeValue20* other)
 		{
 			return source;
 		}
-		internal unsafe static Collections.NodeBlockAllocatorAlt* ReturnFirstTargetHandle(Collections.NodeBlockAllocatorAlt* target, Collections.PointerSwapper* other)
+		internal unsafe static std.NodeBlockAllocatorAlt* ReturnFirstTargetHandle(std.NodeBlockAllocatorAlt* target, std.PointerSwapper* other)
 		{
 			return target;
 		}
-		internal unsafe static GasKit.GkTypes.FlagRecordAlpha* ClearFlagAlpha(GasKit.GkTypes.FlagRecordAlpha* record)
+		internal unsafe static Selsavio.GkTypes.FlagRecordAlpha* ClearFlagAlpha(Selsavio.GkTypes.FlagRecordAlpha* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetBeta(GasKit.GkTypes.FlagRecordBeta* record)
+		internal unsafe static bool IsNotSetBeta(Selsavio.GkTypes.FlagRecordBeta* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -200,7 +200,7 @@ internal partial class Module1
 			return state == 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetGamma(GasKit.GkTypes.FlagRecordGamma* record)
+		internal unsafe static bool IsSetGamma(Selsavio.GkTypes.FlagRecordGamma* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -214,20 +214,20 @@ internal partial class Module1
 			}
 			return (byte)state != 0;
 		}
-		internal unsafe static GasKit.GkTypes.FlagRecordGamma* ClearFlagGamma(GasKit.GkTypes.FlagRecordGamma* record)
+		internal unsafe static Selsavio.GkTypes.FlagRecordGamma* ClearFlagGamma(Selsavio.GkTypes.FlagRecordGamma* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
-		internal unsafe static uint ReadRawGamma(GasKit.GkTypes.FlagRecordGamma* record)
+		internal unsafe static uint ReadRawGamma(Selsavio.GkTypes.FlagRecordGamma* record)
 		{
 			return *(uint*)record;
 		}
-		internal unsafe static void WriteRawGamma(GasKit.GkTypes.FlagRecordGamma* record, uint* Val)
+		internal unsafe static void WriteRawGamma(Selsavio.GkTypes.FlagRecordGamma* record, uint* Val)
 		{
 			*(int*)record = (int)(*(uint*)Val);
 		}
-		internal unsafe static void SetFlagGamma(GasKit.GkTypes.FlagRecordGamma* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		internal unsafe static void SetFlagGamma(Selsavio.GkTypes.FlagRecordGamma* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
 			int state;
 			if (!fState)
@@ -242,7 +242,7 @@ internal partial class Module1
 			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetDelta(GasKit.GkTypes.FlagRecordDelta* record)
+		internal unsafe static bool IsNotSetDelta(Selsavio.GkTypes.FlagRecordDelta* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -257,7 +257,7 @@ internal partial class Module1
 			return state == 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetEpsilon(GasKit.GkTypes.FlagRecordEpsilon* record)
+		internal unsafe static bool IsSetEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -271,20 +271,20 @@ internal partial class Module1
 			}
 			return (byte)state != 0;
 		}
-		internal unsafe static GasKit.GkTypes.FlagRecordEpsilon* ClearFlagEpsilon(GasKit.GkTypes.FlagRecordEpsilon* record)
+		internal unsafe static Selsavio.GkTypes.FlagRecordEpsilon* ClearFlagEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
-		internal unsafe static uint ReadRawEpsilon(GasKit.GkTypes.FlagRecordEpsilon* record)
+		internal unsafe static uint ReadRawEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record)
 		{
 			return *(uint*)record;
 		}
-		internal unsafe static void WriteRawEpsilon(GasKit.GkTypes.FlagRecordEpsilon* record, uint* Val)
+		internal unsafe static void WriteRawEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record, uint* Val)
 		{
 			*(int*)record = (int)(*(uint*)Val);
 		}
-		internal unsafe static void SetFlagEpsilon(GasKit.GkTypes.FlagRecordEpsilon* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		internal unsafe static void SetFlagEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
 			int state;
 			if (!fState)
@@ -299,7 +299,7 @@ internal partial class Module1
 			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetZeta(GasKit.GkTypes.FlagRecordZeta* record)
+		internal unsafe static bool IsNotSetZeta(Selsavio.GkTypes.FlagRecordZeta* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -314,7 +314,7 @@ internal partial class Module1
 			return state == 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetEta(GasKit.GkTypes.FlagRecordEta* record)
+		internal unsafe static bool IsSetEta(Selsavio.GkTypes.FlagRecordEta* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -328,20 +328,20 @@ internal partial class Module1
 			}
 			return (byte)state != 0;
 		}
-		internal unsafe static GasKit.GkTypes.FlagRecordEta* ClearFlagEta(GasKit.GkTypes.FlagRecordEta* record)
+		internal unsafe static Selsavio.GkTypes.FlagRecordEta* ClearFlagEta(Selsavio.GkTypes.FlagRecordEta* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
-		internal unsafe static uint ReadRawEta(GasKit.GkTypes.FlagRecordEta* record)
+		internal unsafe static uint ReadRawEta(Selsavio.GkTypes.FlagRecordEta* record)
 		{
 			return *(uint*)record;
 		}
-		internal unsafe static void WriteRawEta(GasKit.GkTypes.FlagRecordEta* record, uint* Val)
+		internal unsafe static void WriteRawEta(Selsavio.GkTypes.FlagRecordEta* record, uint* Val)
 		{
 			*(int*)record = (int)(*(uint*)Val);
 		}
-		internal unsafe static void SetFlagEta(GasKit.GkTypes.FlagRecordEta* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		internal unsafe static void SetFlagEta(Selsavio.GkTypes.FlagRecordEta* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
 			int state;
 			if (!fState)
@@ -356,7 +356,7 @@ internal partial class Module1
 			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetTheta(GasKit.GkTypes.FlagRecordTheta* record)
+		internal unsafe static bool IsNotSetTheta(Selsavio.GkTypes.FlagRecordTheta* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -371,7 +371,7 @@ internal partial class Module1
 			return state == 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetIota(GasKit.GkTypes.FlagRecordIota* record)
+		internal unsafe static bool IsSetIota(Selsavio.GkTypes.FlagRecordIota* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -385,20 +385,20 @@ internal partial class Module1
 			}
 			return (byte)state != 0;
 		}
-		internal unsafe static GasKit.GkTypes.FlagRecordIota* ClearFlagIota(GasKit.GkTypes.FlagRecordIota* record)
+		internal unsafe static Selsavio.GkTypes.FlagRecordIota* ClearFlagIota(Selsavio.GkTypes.FlagRecordIota* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
-		internal unsafe static uint ReadRawIota(GasKit.GkTypes.FlagRecordIota* record)
+		internal unsafe static uint ReadRawIota(Selsavio.GkTypes.FlagRecordIota* record)
 		{
 			return *(uint*)record;
 		}
-		internal unsafe static void WriteRawIota(GasKit.GkTypes.FlagRecordIota* record, uint* Val)
+		internal unsafe static void WriteRawIota(Selsavio.GkTypes.FlagRecordIota* record, uint* Val)
 		{
 			*(int*)record = (int)(*(uint*)Val);
 		}
-		internal unsafe static void SetFlagIota(GasKit.GkTypes.FlagRecordIota* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		internal unsafe static void SetFlagIota(Selsavio.GkTypes.FlagRecordIota* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
 			int state;
 			if (!fState)
@@ -412,13 +412,13 @@ internal partial class Module1
 			int bit = state;
 			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
 		}
-		internal unsafe static GasKit.GkTypes.DdsValue* ClearFlagKappa(GasKit.GkTypes.DdsValue* record)
+		internal unsafe static Selsavio.GkTypes.DdsValue* ClearFlagKappa(Selsavio.GkTypes.DdsValue* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetLambda(GasKit.GkTypes.FlagRecordLambda* record)
+		internal unsafe static bool IsNotSetLambda(Selsavio.GkTypes.FlagRecordLambda* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -433,7 +433,7 @@ internal partial class Module1
 			return state == 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetMu(GasKit.GkTypes.CountRecord* record)
+		internal unsafe static bool IsSetMu(Selsavio.GkTypes.CountRecord* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -447,139 +447,20 @@ internal partial class Module1
 			}
 			return (byte)state != 0;
 		}
-		internal unsafe static GasKit.GkTypes.CountRecord* ClearFlagMu(GasKit.GkTypes.CountRecord* record)
+		internal unsafe static Selsavio.GkTypes.CountRecord* ClearFlagMu(Selsavio.GkTypes.CountRecord* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
-		internal unsafe static uint ReadRawMu(GasKit.GkTypes.CountRecord* record)
+		internal unsafe static uint ReadRawMu(Selsavio.GkTypes.CountRecord* record)
 		{
 			return *(uint*)record;
 		}
-		internal unsafe static void WriteRawMu(GasKit.GkTypes.CountRecord* record, uint* Val)
+		internal unsafe static void WriteRawMu(Selsavio.GkTypes.CountRecord* record, uint* Val)
 		{
 			*(int*)record = (int)(*(uint*)Val);
 		}
-		internal unsafe static void SetFlagMu(GasKit.GkTypes.CountRecord* record, [MarshalAs(UnmanagedType.U1)] bool fState)
-		{
-			int state;
-			if (!fState)
-			{
-				state = 0;
-			}
-			else
-			{
-				state = 1;
-			}
-			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
-		}
-		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetNu(GasKit.GkTypes.FlagRecordNu* record)
-		{
-			int state;
-			int flags = *(int*)((IntPtr)record + 4);
-			if ((flags & 1) != 0 && (flags & 16382) != 0)
-			{
-				state = 0;
-			}
-			else
-			{
-				state = 1;
-			}
-			return state == 0;
-		}
-		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetXi(GasKit.GkTypes.FlagRecordXi* record)
-		{
-			int state;
-			int flags = *(int*)((IntPtr)record + 4);
-			if ((flags & 1) != 0 && (flags & 16382) != 0)
-			{
-				state = 0;
-			}
-			else
-			{
-				state = 1;
-			}
-			return (byte)state != 0;
-		}
-		internal unsafe static GasKit.GkTypes.FlagRecordXi* ClearFlagXi(GasKit.GkTypes.FlagRecordXi* record)
-		{
-			*(int*)((IntPtr)record + 4) &= -2;
-			return record;
-		}
-		internal unsafe static uint ReadRawXi(GasKit.GkTypes.FlagRecordXi* record)
-		{
-			return *(uint*)record;
-		}
-		internal unsafe static void WriteRawXi(GasKit.GkTypes.FlagRecordXi* record, uint* Val)
-		{
-			*(int*)record = (int)(*(uint*)Val);
-		}
-		internal unsafe static void SetFlagXi(GasKit.GkTypes.FlagRecordXi* record, [MarshalAs(UnmanagedType.U1)] bool fState)
-		{
-			int state;
-			if (!fState)
-			{
-				state = 0;
-			}
-			else
-			{
-				state = 1;
-			}
-			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
-		}
-		internal unsafe static GasKit.GkTypes.BarcodeCollectorBase* ClearFlagNun(GasKit.GkTypes.BarcodeCollectorBase* record)
-		{
-			*(int*)((IntPtr)record + 4) &= -2;
-			return record;
-		}
-		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetOmicron(GasKit.GkTypes.BillAcceptorSettings* record)
-		{
-			int state;
-			int flags = *(int*)((IntPtr)record + 4);
-			if ((flags & 1) != 0 && (flags & 16382) != 0)
-			{
-				state = 0;
-			}
-			else
-			{
-				state = 1;
-			}
-			return state == 0;
-		}
-		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetPi(GasKit.GkTypes.BillAcceptorBase* record)
-		{
-			int state;
-			int flags = *(int*)((IntPtr)record + 4);
-			if ((flags & 1) != 0 && (flags & 16382) != 0)
-			{
-				state = 0;
-			}
-			else
-			{
-				state = 1;
-			}
-			return (byte)state != 0;
-		}
-		internal unsafe static GasKit.GkTypes.BillAcceptorBase* ClearFlagPi(GasKit.GkTypes.BillAcceptorBase* record)
-		{
-			*(int*)((IntPtr)record + 4) &= -2;
-			return record;
-		}
-		internal unsafe static uint ReadRawPi(GasKit.GkTypes.BillAcceptorBase* record)
-		{
-			return *(uint*)record;
-		}
-		internal unsafe static void WriteRawPi(GasKit.GkTypes.BillAcceptorBase* record, uint* Val)
-		{
-			*(int*)record = (int)(*(uint*)Val);
-		}
-		internal unsafe static void SetFlagPi(GasKit.GkTypes.BillAcceptorBase* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		internal unsafe static void SetFlagMu(Selsavio.GkTypes.CountRecord* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
 			int state;
 			if (!fState)
@@ -594,7 +475,7 @@ internal partial class Module1
 			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetRho(GasKit.GkTypes.DacValue* record)
+		internal unsafe static bool IsNotSetNu(Selsavio.GkTypes.FlagRecordNu* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -609,7 +490,7 @@ internal partial class Module1
 			return state == 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetSigma(GasKit.GkTypes.DabValue* record)
+		internal unsafe static bool IsSetXi(Selsavio.GkTypes.FlagRecordXi* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -623,20 +504,82 @@ internal partial class Module1
 			}
 			return (byte)state != 0;
 		}
-		internal unsafe static GasKit.GkTypes.DabValue* ClearFlagSigma(GasKit.GkTypes.DabValue* record)
+		internal unsafe static Selsavio.GkTypes.FlagRecordXi* ClearFlagXi(Selsavio.GkTypes.FlagRecordXi* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
-		internal unsafe static uint ReadRawSigma(GasKit.GkTypes.DabValue* record)
+		internal unsafe static uint ReadRawXi(Selsavio.GkTypes.FlagRecordXi* record)
 		{
 			return *(uint*)record;
 		}
-		internal unsafe static void WriteRawSigma(GasKit.GkTypes.DabValue* record, uint* Val)
+		internal unsafe static void WriteRawXi(Selsavio.GkTypes.FlagRecordXi* record, uint* Val)
 		{
 			*(int*)record = (int)(*(uint*)Val);
 		}
-		internal unsafe static void SetFlagSigma(GasKit.GkTypes.DabValue* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		internal unsafe static void SetFlagXi(Selsavio.GkTypes.FlagRecordXi* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		{
+			int state;
+			if (!fState)
+			{
+				state = 0;
+			}
+			else
+			{
+				state = 1;
+			}
+			int bit = state;
+			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+		}
+		internal unsafe static Selsavio.GkTypes.BarcodeCollectorBase* ClearFlagNun(Selsavio.GkTypes.BarcodeCollectorBase* record)
+		{
+			*(int*)((IntPtr)record + 4) &= -2;
+			return record;
+		}
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool IsNotSetOmicron(Selsavio.GkTypes.BillAcceptorSettings* record)
+		{
+			int state;
+			int flags = *(int*)((IntPtr)record + 4);
+			if ((flags & 1) != 0 && (flags & 16382) != 0)
+			{
+				state = 0;
+			}
+			else
+			{
+				state = 1;
+			}
+			return state == 0;
+		}
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool IsSetPi(Selsavio.GkTypes.BillAcceptorBase* record)
+		{
+			int state;
+			int flags = *(int*)((IntPtr)record + 4);
+			if ((flags & 1) != 0 && (flags & 16382) != 0)
+			{
+				state = 0;
+			}
+			else
+			{
+				state = 1;
+			}
+			return (byte)state != 0;
+		}
+		internal unsafe static Selsavio.GkTypes.BillAcceptorBase* ClearFlagPi(Selsavio.GkTypes.BillAcceptorBase* record)
+		{
+			*(int*)((IntPtr)record + 4) &= -2;
+			return record;
+		}
+		internal unsafe static uint ReadRawPi(Selsavio.GkTypes.BillAcceptorBase* record)
+		{
+			return *(uint*)record;
+		}
+		internal unsafe static void WriteRawPi(Selsavio.GkTypes.BillAcceptorBase* record, uint* Val)
+		{
+			*(int*)record = (int)(*(uint*)Val);
+		}
+		internal unsafe static void SetFlagPi(Selsavio.GkTypes.BillAcceptorBase* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
 			int state;
 			if (!fState)
@@ -651,7 +594,7 @@ internal partial class Module1
 			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetTau(GasKit.GkTypes.FlagRecordTau* record)
+		internal unsafe static bool IsNotSetRho(Selsavio.GkTypes.DacValue* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -666,7 +609,7 @@ internal partial class Module1
 			return state == 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetUpsilon(GasKit.GkTypes.FlagRecordUpsilon* record)
+		internal unsafe static bool IsSetSigma(Selsavio.GkTypes.DabValue* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -680,20 +623,20 @@ internal partial class Module1
 			}
 			return (byte)state != 0;
 		}
-		internal unsafe static GasKit.GkTypes.FlagRecordUpsilon* ClearFlagUpsilon(GasKit.GkTypes.FlagRecordUpsilon* record)
+		internal unsafe static Selsavio.GkTypes.DabValue* ClearFlagSigma(Selsavio.GkTypes.DabValue* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
-		internal unsafe static uint ReadRawUpsilon(GasKit.GkTypes.FlagRecordUpsilon* record)
+		internal unsafe static uint ReadRawSigma(Selsavio.GkTypes.DabValue* record)
 		{
 			return *(uint*)record;
 		}
-		internal unsafe static void WriteRawUpsilon(GasKit.GkTypes.FlagRecordUpsilon* record, uint* Val)
+		internal unsafe static void WriteRawSigma(Selsavio.GkTypes.DabValue* record, uint* Val)
 		{
 			*(int*)record = (int)(*(uint*)Val);
 		}
-		internal unsafe static void SetFlagUpsilon(GasKit.GkTypes.FlagRecordUpsilon* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		internal unsafe static void SetFlagSigma(Selsavio.GkTypes.DabValue* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
 			int state;
 			if (!fState)
@@ -708,7 +651,7 @@ internal partial class Module1
 			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetPhi(GasKit.GkTypes.FlagRecordPhi* record)
+		internal unsafe static bool IsNotSetTau(Selsavio.GkTypes.FlagRecordTau* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -723,7 +666,7 @@ internal partial class Module1
 			return state == 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetChi(GasKit.GkTypes.FlagRecordChi* record)
+		internal unsafe static bool IsSetUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -737,87 +680,20 @@ internal partial class Module1
 			}
 			return (byte)state != 0;
 		}
-		internal unsafe static GasKit.GkTypes.FlagRecordChi* ClearFlagChi(GasKit.GkTypes.FlagRecordChi* record)
+		internal unsafe static Selsavio.GkTypes.FlagRecordUpsilon* ClearFlagUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record)
 		{
 			*(int*)((IntPtr)record + 4) &= -2;
 			return record;
 		}
-		internal unsafe static uint ReadRawChi(GasKit.GkTypes.FlagRecordChi* record)
+		internal unsafe static uint ReadRawUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record)
 		{
 			return *(uint*)record;
 		}
-		internal unsafe static void WriteRawChi(GasKit.GkTypes.FlagRecordChi* record, uint* Val)
+		internal unsafe static void WriteRawUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record, uint* Val)
 		{
 			*(int*)record = (int)(*(uint*)Val);
 		}
-		internal unsafe static void SetFlagChi(GasKit.GkTypes.FlagRecordChi* record, [MarshalAs(UnmanagedType.U1)] bool fState)
-		{
-			int state;
-			if (!fState)
-			{
-				state = 0;
-			}
-			else
-			{
-				state = 1;
-			}
-			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
-		}
-		internal unsafe static GasKit.GkTypes.FlagRecordPsi* ClearFlagPsi(GasKit.GkTypes.FlagRecordPsi* record)
-		{
-			*(int*)((IntPtr)record + 4) &= -2;
-			return record;
-		}
-		internal unsafe static GasKit.GkTypes.FirstSlot* ClearFlagOmega(GasKit.GkTypes.FirstSlot* record)
-		{
-			*(int*)((IntPtr)record + 4) &= -2;
-			return record;
-		}
-		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetAlef(GasKit.GkTypes.DiscountSettings* record)
-		{
-			int state;
-			int flags = *(int*)((IntPtr)record + 4);
-			if ((flags & 1) != 0 && (flags & 16382) != 0)
-			{
-				state = 0;
-			}
-			else
-			{
-				state = 1;
-			}
-			return state == 0;
-		}
-		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetBet(GasKit.GkTypes.DiscountBase* record)
-		{
-			int state;
-			int flags = *(int*)((IntPtr)record + 4);
-			if ((flags & 1) != 0 && (flags & 16382) != 0)
-			{
-				state = 0;
-			}
-			else
-			{
-				state = 1;
-			}
-			return (byte)state != 0;
-		}
-		internal unsafe static GasKit.GkTypes.DiscountBase* ClearFlagBet(GasKit.GkTypes.DiscountBase* record)
-		{
-			*(int*)((IntPtr)record + 4) &= -2;
-			return record;
-		}
-		internal unsafe static uint ReadRawBet(GasKit.GkTypes.DiscountBase* record)
-		{
-			return *(uint*)record;
-		}
-		internal unsafe static void WriteRawBet(GasKit.GkTypes.DiscountBase* record, uint* Val)
-		{
-			*(int*)record = (int)(*(uint*)Val);
-		}
-		internal unsafe static void SetFlagBet(GasKit.GkTypes.DiscountBase* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		internal unsafe static void SetFlagUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
 			int state;
 			if (!fState)
@@ -832,7 +708,7 @@ internal partial class Module1
 			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsNotSetGimel(GasKit.GkTypes.DepartmentObjSettings* record)
+		internal unsafe static bool IsNotSetPhi(Selsavio.GkTypes.FlagRecordPhi* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);
@@ -847,7 +723,131 @@ internal partial class Module1
 			return state == 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool IsSetDalet(GasKit.GkTypes.DepartmentObjBase* record)
+		internal unsafe static bool IsSetChi(Selsavio.GkTypes.FlagRecordChi* record)
+		{
+			int state;
+			int flags = *(int*)((IntPtr)record + 4);
+			if ((flags & 1) != 0 && (flags & 16382) != 0)
+			{
+				state = 0;
+			}
+			else
+			{
+				state = 1;
+			}
+			return (byte)state != 0;
+		}
+		internal unsafe static Selsavio.GkTypes.FlagRecordChi* ClearFlagChi(Selsavio.GkTypes.FlagRecordChi* record)
+		{
+			*(int*)((IntPtr)record + 4) &= -2;
+			return record;
+		}
+		internal unsafe static uint ReadRawChi(Selsavio.GkTypes.FlagRecordChi* record)
+		{
+			return *(uint*)record;
+		}
+		internal unsafe static void WriteRawChi(Selsavio.GkTypes.FlagRecordChi* record, uint* Val)
+		{
+			*(int*)record = (int)(*(uint*)Val);
+		}
+		internal unsafe static void SetFlagChi(Selsavio.GkTypes.FlagRecordChi* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		{
+			int state;
+			if (!fState)
+			{
+				state = 0;
+			}
+			else
+			{
+				state = 1;
+			}
+			int bit = state;
+			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+		}
+		internal unsafe static Selsavio.GkTypes.FlagRecordPsi* ClearFlagPsi(Selsavio.GkTypes.FlagRecordPsi* record)
+		{
+			*(int*)((IntPtr)record + 4) &= -2;
+			return record;
+		}
+		internal unsafe static Selsavio.GkTypes.FirstSlot* ClearFlagOmega(Selsavio.GkTypes.FirstSlot* record)
+		{
+			*(int*)((IntPtr)record + 4) &= -2;
+			return record;
+		}
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool IsNotSetAlef(Selsavio.GkTypes.DiscountSettings* record)
+		{
+			int state;
+			int flags = *(int*)((IntPtr)record + 4);
+			if ((flags & 1) != 0 && (flags & 16382) != 0)
+			{
+				state = 0;
+			}
+			else
+			{
+				state = 1;
+			}
+			return state == 0;
+		}
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool IsSetBet(Selsavio.GkTypes.DiscountBase* record)
+		{
+			int state;
+			int flags = *(int*)((IntPtr)record + 4);
+			if ((flags & 1) != 0 && (flags & 16382) != 0)
+			{
+				state = 0;
+			}
+			else
+			{
+				state = 1;
+			}
+			return (byte)state != 0;
+		}
+		internal unsafe static Selsavio.GkTypes.DiscountBase* ClearFlagBet(Selsavio.GkTypes.DiscountBase* record)
+		{
+			*(int*)((IntPtr)record + 4) &= -2;
+			return record;
+		}
+		internal unsafe static uint ReadRawBet(Selsavio.GkTypes.DiscountBase* record)
+		{
+			return *(uint*)record;
+		}
+		internal unsafe static void WriteRawBet(Selsavio.GkTypes.DiscountBase* record, uint* Val)
+		{
+			*(int*)record = (int)(*(uint*)Val);
+		}
+		internal unsafe static void SetFlagBet(Selsavio.GkTypes.DiscountBase* record, [MarshalAs(UnmanagedType.U1)] bool fState)
+		{
+			int state;
+			if (!fState)
+			{
+				state = 0;
+			}
+			else
+			{
+				state = 1;
+			}
+			int bit = state;
+			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+		}
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool IsNotSetGimel(Selsavio.GkTypes.DepartmentObjSettings* record)
+		{
+			int state;
+			int flags = *(int*)((IntPtr)record + 4);
+			if ((flags & 1) != 0 && (flags & 16382) != 0)
+			{
+				state = 0;
+			}
+			else
+			{
+				state = 1;
+			}
+			return state == 0;
+		}
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool IsSetDalet(Selsavio.GkTypes.DepartmentObjBase* record)
 		{
 			int state;
 			int flags = *(int*)((IntPtr)record + 4);

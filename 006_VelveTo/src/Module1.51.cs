@@ -3,25 +3,25 @@ using System.Windows.Forms;
 using System.Drawing.Design;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using GasKit;
-using GasKit.GkTypes;
+using Selsavio;
+using Selsavio.GkTypes;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using Microsoft.Win32;
 using System.Windows;
 
 internal partial class Module1 {
-    internal static unsafe GasKit.GkTypes.DepartmentObjBase* ClearSlotFlag(GasKit.GkTypes.DepartmentObjBase* item ) {
+    internal static unsafe Selsavio.GkTypes.DepartmentObjBase* ClearSlotFlag(Selsavio.GkTypes.DepartmentObjBase* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadSlotRaw(GasKit.GkTypes.DepartmentObjBase* item ) {
+    internal static unsafe uint ReadSlotRaw(Selsavio.GkTypes.DepartmentObjBase* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
-    internal static unsafe void WriteSlotRaw(GasKit.GkTypes.DepartmentObjBase* item , uint* Val ) {
+    internal static unsafe void WriteSlotRaw(Selsavio.GkTypes.DepartmentObjBase* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetSlotFlag(GasKit.GkTypes.DepartmentObjBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetSlotFlag(Selsavio.GkTypes.DepartmentObjBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -31,28 +31,28 @@ internal partial class Module1 {
 		int stateBit = (int)bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
-    internal static unsafe GasKit.GkTypes.BlockHeader* ClearBlockFlag(GasKit.GkTypes.BlockHeader* item ) {
+    internal static unsafe Selsavio.GkTypes.BlockHeader* ClearBlockFlag(Selsavio.GkTypes.BlockHeader* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe GasKit.GkTypes.MeasureKinds* ClearPageFlag(GasKit.GkTypes.MeasureKinds* item ) {
+    internal static unsafe Selsavio.GkTypes.MeasureKinds* ClearPageFlag(Selsavio.GkTypes.MeasureKinds* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe GasKit.GkTypes.ActivePaymentBase* ClearTableFlag(GasKit.GkTypes.ActivePaymentBase* item ) {
+    internal static unsafe Selsavio.GkTypes.ActivePaymentBase* ClearTableFlag(Selsavio.GkTypes.ActivePaymentBase* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe GasKit.GkTypes.ChequeBase* ClearListFlag(GasKit.GkTypes.ChequeBase* item ) {
+    internal static unsafe Selsavio.GkTypes.ChequeBase* ClearListFlag(Selsavio.GkTypes.ChequeBase* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe GasKit.GkTypes.EraValue* ClearReadFlag(GasKit.GkTypes.EraValue* item ) {
+    internal static unsafe Selsavio.GkTypes.EraValue* ClearReadFlag(Selsavio.GkTypes.EraValue* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsLeaseUnused(GasKit.GkTypes.LeaseState* item ) {
+    internal static unsafe bool IsLeaseUnused(Selsavio.GkTypes.LeaseState* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -63,7 +63,7 @@ internal partial class Module1 {
 		return ( ((byte)state) == ((byte)0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsCursorInUse(GasKit.GkTypes.CodeRecord* item ) {
+    internal static unsafe bool IsCursorInUse(Selsavio.GkTypes.CodeRecord* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -73,17 +73,17 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe GasKit.GkTypes.CodeRecord* ClearCursorFlag(GasKit.GkTypes.CodeRecord* item ) {
+    internal static unsafe Selsavio.GkTypes.CodeRecord* ClearCursorFlag(Selsavio.GkTypes.CodeRecord* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadCursorRaw(GasKit.GkTypes.CodeRecord* item ) {
+    internal static unsafe uint ReadCursorRaw(Selsavio.GkTypes.CodeRecord* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
-    internal static unsafe void WriteCursorRaw(GasKit.GkTypes.CodeRecord* item , uint* Val ) {
+    internal static unsafe void WriteCursorRaw(Selsavio.GkTypes.CodeRecord* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetCursorFlag(GasKit.GkTypes.CodeRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetCursorFlag(Selsavio.GkTypes.CodeRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -93,14 +93,14 @@ internal partial class Module1 {
 		int stateBit = (int)bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
-    internal static unsafe GasKit.GkTypes.BitFlagsF* ClearItemFlag(GasKit.GkTypes.BitFlagsF* item ) {
+    internal static unsafe Selsavio.GkTypes.BitFlagsF* ClearItemFlag(Selsavio.GkTypes.BitFlagsF* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe void WriteItemRaw(GasKit.GkTypes.BitFlagsF* item , uint* Val ) {
+    internal static unsafe void WriteItemRaw(Selsavio.GkTypes.BitFlagsF* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetItemFlag(GasKit.GkTypes.BitFlagsF* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetItemFlag(Selsavio.GkTypes.BitFlagsF* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -110,12 +110,12 @@ internal partial class Module1 {
 		int stateBit = (int)bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
-    internal static unsafe GasKit.GkTypes.CamHandle* ClearChannelFlag(GasKit.GkTypes.CamHandle* item ) {
+    internal static unsafe Selsavio.GkTypes.CamHandle* ClearChannelFlag(Selsavio.GkTypes.CamHandle* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsQueueUnused(GasKit.GkTypes.GkArchiveSettings* item ) {
+    internal static unsafe bool IsQueueUnused(Selsavio.GkTypes.GkArchiveSettings* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -126,7 +126,7 @@ internal partial class Module1 {
 		return ( ((byte)state) == ((byte)0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsMemoryInUse(GasKit.GkTypes.GkArchiveBase* item ) {
+    internal static unsafe bool IsMemoryInUse(Selsavio.GkTypes.GkArchiveBase* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -136,17 +136,17 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe GasKit.GkTypes.GkArchiveBase* ClearMemoryFlag(GasKit.GkTypes.GkArchiveBase* item ) {
+    internal static unsafe Selsavio.GkTypes.GkArchiveBase* ClearMemoryFlag(Selsavio.GkTypes.GkArchiveBase* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadMemoryRaw(GasKit.GkTypes.GkArchiveBase* item ) {
+    internal static unsafe uint ReadMemoryRaw(Selsavio.GkTypes.GkArchiveBase* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
-    internal static unsafe void WriteMemoryRaw(GasKit.GkTypes.GkArchiveBase* item , uint* Val ) {
+    internal static unsafe void WriteMemoryRaw(Selsavio.GkTypes.GkArchiveBase* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetMemoryFlag(GasKit.GkTypes.GkArchiveBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetMemoryFlag(Selsavio.GkTypes.GkArchiveBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -157,7 +157,7 @@ internal partial class Module1 {
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsTimerUnused(GasKit.GkTypes.AccessManagerSettings* item ) {
+    internal static unsafe bool IsTimerUnused(Selsavio.GkTypes.AccessManagerSettings* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -168,7 +168,7 @@ internal partial class Module1 {
 		return ( ((byte)state) == ((byte)0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsSocketInUse(GasKit.GkTypes.AccessManagerBase* item ) {
+    internal static unsafe bool IsSocketInUse(Selsavio.GkTypes.AccessManagerBase* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -178,17 +178,17 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe GasKit.GkTypes.AccessManagerBase* ClearSocketFlag(GasKit.GkTypes.AccessManagerBase* item ) {
+    internal static unsafe Selsavio.GkTypes.AccessManagerBase* ClearSocketFlag(Selsavio.GkTypes.AccessManagerBase* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadSocketRaw(GasKit.GkTypes.AccessManagerBase* item ) {
+    internal static unsafe uint ReadSocketRaw(Selsavio.GkTypes.AccessManagerBase* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
-    internal static unsafe void WriteSocketRaw(GasKit.GkTypes.AccessManagerBase* item , uint* Val ) {
+    internal static unsafe void WriteSocketRaw(Selsavio.GkTypes.AccessManagerBase* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetSocketFlag(GasKit.GkTypes.AccessManagerBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetSocketFlag(Selsavio.GkTypes.AccessManagerBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -199,7 +199,7 @@ internal partial class Module1 {
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsPortUnused(GasKit.GkTypes.JfuHandle* item ) {
+    internal static unsafe bool IsPortUnused(Selsavio.GkTypes.JfuHandle* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -210,7 +210,7 @@ internal partial class Module1 {
 		return ( ((byte)state) == ((byte)0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsPacketInUse(GasKit.GkTypes.BitsRecord* item ) {
+    internal static unsafe bool IsPacketInUse(Selsavio.GkTypes.BitsRecord* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -220,17 +220,17 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe GasKit.GkTypes.BitsRecord* ClearPacketFlag(GasKit.GkTypes.BitsRecord* item ) {
+    internal static unsafe Selsavio.GkTypes.BitsRecord* ClearPacketFlag(Selsavio.GkTypes.BitsRecord* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadPacketRaw(GasKit.GkTypes.BitsRecord* item ) {
+    internal static unsafe uint ReadPacketRaw(Selsavio.GkTypes.BitsRecord* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
-    internal static unsafe void WritePacketRaw(GasKit.GkTypes.BitsRecord* item , uint* Val ) {
+    internal static unsafe void WritePacketRaw(Selsavio.GkTypes.BitsRecord* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetPacketFlag(GasKit.GkTypes.BitsRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetPacketFlag(Selsavio.GkTypes.BitsRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -241,7 +241,7 @@ internal partial class Module1 {
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsLinkUnused(GasKit.GkTypes.ComputerSettings* item ) {
+    internal static unsafe bool IsLinkUnused(Selsavio.GkTypes.ComputerSettings* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -252,7 +252,7 @@ internal partial class Module1 {
 		return ( ((byte)state) == ((byte)0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsRouteInUse(GasKit.GkTypes.ComputerBase* item ) {
+    internal static unsafe bool IsRouteInUse(Selsavio.GkTypes.ComputerBase* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -262,17 +262,17 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe GasKit.GkTypes.ComputerBase* ClearRouteFlag(GasKit.GkTypes.ComputerBase* item ) {
+    internal static unsafe Selsavio.GkTypes.ComputerBase* ClearRouteFlag(Selsavio.GkTypes.ComputerBase* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadRouteRaw(GasKit.GkTypes.ComputerBase* item ) {
+    internal static unsafe uint ReadRouteRaw(Selsavio.GkTypes.ComputerBase* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
-    internal static unsafe void WriteRouteRaw(GasKit.GkTypes.ComputerBase* item , uint* Val ) {
+    internal static unsafe void WriteRouteRaw(Selsavio.GkTypes.ComputerBase* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetRouteFlag(GasKit.GkTypes.ComputerBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetRouteFlag(Selsavio.GkTypes.ComputerBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -283,7 +283,7 @@ internal partial class Module1 {
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsNodeUnused(GasKit.GkTypes.JfyHandle* item ) {
+    internal static unsafe bool IsNodeUnused(Selsavio.GkTypes.JfyHandle* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -294,7 +294,7 @@ internal partial class Module1 {
 		return ( ((byte)state) == ((byte)0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsChunkInUse(GasKit.GkTypes.ChunkHeader* item ) {
+    internal static unsafe bool IsChunkInUse(Selsavio.GkTypes.ChunkHeader* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -304,17 +304,17 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe GasKit.GkTypes.ChunkHeader* ClearChunkFlag(GasKit.GkTypes.ChunkHeader* item ) {
+    internal static unsafe Selsavio.GkTypes.ChunkHeader* ClearChunkFlag(Selsavio.GkTypes.ChunkHeader* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadChunkRaw(GasKit.GkTypes.ChunkHeader* item ) {
+    internal static unsafe uint ReadChunkRaw(Selsavio.GkTypes.ChunkHeader* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
-    internal static unsafe void WriteChunkRaw(GasKit.GkTypes.ChunkHeader* item , uint* Val ) {
+    internal static unsafe void WriteChunkRaw(Selsavio.GkTypes.ChunkHeader* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetChunkFlag(GasKit.GkTypes.ChunkHeader* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetChunkFlag(Selsavio.GkTypes.ChunkHeader* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -325,7 +325,7 @@ internal partial class Module1 {
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsSessionUnused(GasKit.GkTypes.GkTerminalSettings* item ) {
+    internal static unsafe bool IsSessionUnused(Selsavio.GkTypes.GkTerminalSettings* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -336,7 +336,7 @@ internal partial class Module1 {
 		return ( ((byte)state) == ((byte)0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsFrameInUse(GasKit.GkTypes.FrameHeader* item ) {
+    internal static unsafe bool IsFrameInUse(Selsavio.GkTypes.FrameHeader* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -346,17 +346,17 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe GasKit.GkTypes.FrameHeader* ClearFrameFlag(GasKit.GkTypes.FrameHeader* item ) {
+    internal static unsafe Selsavio.GkTypes.FrameHeader* ClearFrameFlag(Selsavio.GkTypes.FrameHeader* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadFrameRaw(GasKit.GkTypes.FrameHeader* item ) {
+    internal static unsafe uint ReadFrameRaw(Selsavio.GkTypes.FrameHeader* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
-    internal static unsafe void WriteFrameRaw(GasKit.GkTypes.FrameHeader* item , uint* Val ) {
+    internal static unsafe void WriteFrameRaw(Selsavio.GkTypes.FrameHeader* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetFrameFlag(GasKit.GkTypes.FrameHeader* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetFrameFlag(Selsavio.GkTypes.FrameHeader* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -367,7 +367,7 @@ internal partial class Module1 {
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsThreadUnused(GasKit.GkTypes.IdAccessRoleCore* item ) {
+    internal static unsafe bool IsThreadUnused(Selsavio.GkTypes.IdAccessRoleCore* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -378,7 +378,7 @@ internal partial class Module1 {
 		return ( ((byte)state) == ((byte)0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsBufferInUse(GasKit.GkTypes.BufferHeader* item ) {
+    internal static unsafe bool IsBufferInUse(Selsavio.GkTypes.BufferHeader* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -388,17 +388,17 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe GasKit.GkTypes.BufferHeader* ClearBufferFlag(GasKit.GkTypes.BufferHeader* item ) {
+    internal static unsafe Selsavio.GkTypes.BufferHeader* ClearBufferFlag(Selsavio.GkTypes.BufferHeader* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadBufferRaw(GasKit.GkTypes.BufferHeader* item ) {
+    internal static unsafe uint ReadBufferRaw(Selsavio.GkTypes.BufferHeader* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
-    internal static unsafe void WriteBufferRaw(GasKit.GkTypes.BufferHeader* item , uint* Val ) {
+    internal static unsafe void WriteBufferRaw(Selsavio.GkTypes.BufferHeader* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
 	}
-    internal static unsafe void SetBufferFlag(GasKit.GkTypes.BufferHeader* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetBufferFlag(Selsavio.GkTypes.BufferHeader* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -409,7 +409,7 @@ internal partial class Module1 {
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsTokenUnused(GasKit.GkTypes.NativeUserTokenId* item ) {
+    internal static unsafe bool IsTokenUnused(Selsavio.GkTypes.NativeUserTokenId* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -420,7 +420,7 @@ internal partial class Module1 {
 		return ( ((byte)state) == ((byte)0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsTicketInUse(GasKit.GkTypes.AkbRef* item ) {
+    internal static unsafe bool IsTicketInUse(Selsavio.GkTypes.AkbRef* item ) {
 		int state;
 		int flags = (int)*((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
@@ -430,11 +430,11 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe GasKit.GkTypes.AkbRef* ClearTicketFlag(GasKit.GkTypes.AkbRef* item ) {
+    internal static unsafe Selsavio.GkTypes.AkbRef* ClearTicketFlag(Selsavio.GkTypes.AkbRef* item ) {
 		*((int*)( (byte*)item + 4) ) = (*((int*)( (byte*)item + 4) ) & -2);
 		return item;
 	}
-    internal static unsafe uint ReadTicketRaw(GasKit.GkTypes.AkbRef* item ) {
+    internal static unsafe uint ReadTicketRaw(Selsavio.GkTypes.AkbRef* item ) {
 		return ( (uint)(int)*((int*)item) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
@@ -448,10 +448,10 @@ internal partial class Module1 {
 			}
 		return (valid != 0);
 	}
-    internal static unsafe void WriteFlagsRaw(GasKit.GkTypes.FuelStateWord* item , uint* Val ) {
+    internal static unsafe void WriteFlagsRaw(Selsavio.GkTypes.FuelStateWord* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetFlagsBit(GasKit.GkTypes.FuelStateWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetFlagsBit(Selsavio.GkTypes.FuelStateWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -472,10 +472,10 @@ internal partial class Module1 {
 			}
 		return (valid != 0);
 	}
-    internal static unsafe void SetModeRaw(GasKit.GkTypes.ModeWord* item , uint* Val ) {
+    internal static unsafe void SetModeRaw(Selsavio.GkTypes.ModeWord* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetModeBit(GasKit.GkTypes.ModeWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetModeBit(Selsavio.GkTypes.ModeWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -497,7 +497,7 @@ internal partial class Module1 {
 		return (valid != 0);
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsCountPending(GasKit.GkTypes.BlockRecord* item ) {
+    internal static unsafe bool IsCountPending(Selsavio.GkTypes.BlockRecord* item ) {
 		int state;
 		uint flags = (uint)*((int*)item);
 		if ( ( 0 != (flags & 1U) ) && ( 0U != (flags & 8323072U) ) ) {
@@ -507,13 +507,13 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe uint GetCountValue(GasKit.GkTypes.BlockRecord* item ) {
+    internal static unsafe uint GetCountValue(Selsavio.GkTypes.BlockRecord* item ) {
 		return ( (uint)( (int)((uint)*((int*)item) >> 1) & 32767) );
 	}
-    internal static unsafe void SetCountRaw(GasKit.GkTypes.BlockRecord* item , uint* Val ) {
+    internal static unsafe void SetCountRaw(Selsavio.GkTypes.BlockRecord* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetCountBit(GasKit.GkTypes.BlockRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetCountBit(Selsavio.GkTypes.BlockRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -534,10 +534,10 @@ internal partial class Module1 {
 			}
 		return (valid != 0);
 	}
-    internal static unsafe void SetLevelRaw(GasKit.GkTypes.LevelWord* item , uint* Val ) {
+    internal static unsafe void SetLevelRaw(Selsavio.GkTypes.LevelWord* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetLevelBit(GasKit.GkTypes.LevelWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetLevelBit(Selsavio.GkTypes.LevelWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -558,10 +558,10 @@ internal partial class Module1 {
 			}
 		return (valid != 0);
 	}
-    internal static unsafe void SetStepRaw(GasKit.GkTypes.DfgValue* item , uint* Val ) {
+    internal static unsafe void SetStepRaw(Selsavio.GkTypes.DfgValue* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetStepBit(GasKit.GkTypes.DfgValue* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetStepBit(Selsavio.GkTypes.DfgValue* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -583,7 +583,7 @@ internal partial class Module1 {
 		return (valid != 0);
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsIndexPending(GasKit.GkTypes.IndexWord* item ) {
+    internal static unsafe bool IsIndexPending(Selsavio.GkTypes.IndexWord* item ) {
 		int state;
 		uint flags = (uint)*((int*)item);
 		if ( ( 0 != (flags & 1U) ) && ( 0U != (flags & 8323072U) ) ) {
@@ -593,13 +593,13 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe uint GetIndexValue(GasKit.GkTypes.IndexWord* item ) {
+    internal static unsafe uint GetIndexValue(Selsavio.GkTypes.IndexWord* item ) {
 		return ( (uint)( (int)((uint)*((int*)item) >> 1) & 32767) );
 	}
-    internal static unsafe void SetIndexRaw(GasKit.GkTypes.IndexWord* item , uint* Val ) {
+    internal static unsafe void SetIndexRaw(Selsavio.GkTypes.IndexWord* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetIndexBit(GasKit.GkTypes.IndexWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetIndexBit(Selsavio.GkTypes.IndexWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -620,10 +620,10 @@ internal partial class Module1 {
 			}
 		return (valid != 0);
 	}
-    internal static unsafe void SetOffsetRaw(GasKit.GkTypes.MeasureDcnRecord* item , uint* Val ) {
+    internal static unsafe void SetOffsetRaw(Selsavio.GkTypes.MeasureDcnRecord* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetOffsetBit(GasKit.GkTypes.MeasureDcnRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetOffsetBit(Selsavio.GkTypes.MeasureDcnRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -645,7 +645,7 @@ internal partial class Module1 {
 		return (valid != 0);
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsRangePending(GasKit.GkTypes.FieldRecord* item ) {
+    internal static unsafe bool IsRangePending(Selsavio.GkTypes.FieldRecord* item ) {
 		int state;
 		uint flags = (uint)*((int*)item);
 		if ( ( 0 != (flags & 1U) ) && ( 0U != (flags & 8323072U) ) ) {
@@ -655,13 +655,13 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe uint GetRangeValue(GasKit.GkTypes.FieldRecord* item ) {
+    internal static unsafe uint GetRangeValue(Selsavio.GkTypes.FieldRecord* item ) {
 		return ( (uint)( (int)((uint)*((int*)item) >> 1) & 32767) );
 	}
-    internal static unsafe void SetRangeRaw(GasKit.GkTypes.FieldRecord* item , uint* Val ) {
+    internal static unsafe void SetRangeRaw(Selsavio.GkTypes.FieldRecord* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetRangeBit(GasKit.GkTypes.FieldRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetRangeBit(Selsavio.GkTypes.FieldRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -683,7 +683,7 @@ internal partial class Module1 {
 		return (valid != 0);
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
-    internal static unsafe bool IsLimitPending(GasKit.GkTypes.ChunkRecord* item ) {
+    internal static unsafe bool IsLimitPending(Selsavio.GkTypes.ChunkRecord* item ) {
 		int state;
 		uint flags = (uint)*((int*)item);
 		if ( ( 0 != (flags & 1U) ) && ( 0U != (flags & 8323072U) ) ) {
@@ -693,13 +693,13 @@ internal partial class Module1 {
 			}
 		return (state != 0);
 	}
-    internal static unsafe uint GetLimitValue(GasKit.GkTypes.ChunkRecord* item ) {
+    internal static unsafe uint GetLimitValue(Selsavio.GkTypes.ChunkRecord* item ) {
 		return ( (uint)( (int)((uint)*((int*)item) >> 1) & 32767) );
 	}
-    internal static unsafe void SetLimitRaw(GasKit.GkTypes.ChunkRecord* item , uint* Val ) {
+    internal static unsafe void SetLimitRaw(Selsavio.GkTypes.ChunkRecord* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetLimitBit(GasKit.GkTypes.ChunkRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetLimitBit(Selsavio.GkTypes.ChunkRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;
@@ -720,10 +720,10 @@ internal partial class Module1 {
 			}
 		return (valid != 0);
 	}
-    internal static unsafe void SetWindowRaw(GasKit.GkTypes.DdnValue* item , uint* Val ) {
+    internal static unsafe void SetWindowRaw(Selsavio.GkTypes.DdnValue* item , uint* Val ) {
 		*((int*)item) = ( *((int*)item) ^ ( ( ( *((int*)Val) << 1 ) ^ *((int*)item) ) & 65534 ) );
 	}
-    internal static unsafe void SetWindowBit(GasKit.GkTypes.DdnValue* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
+    internal static unsafe void SetWindowBit(Selsavio.GkTypes.DdnValue* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
 			bit = (int)0;

@@ -7,11 +7,11 @@ using Microsoft.VisualC;
 
 internal partial class Module1
 {
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void delete(void* p0);
-	internal static unsafe void CopyIdReportForm( Collections.NativeRecord58* pThis,GasKit.GkTypes.CIdReportForm* _Ptr, GasKit.GkTypes.CIdReportForm* _Val)
+	internal static unsafe void CopyIdReportForm( std.NativeRecord58* pThis,Selsavio.GkTypes.CIdReportForm* _Ptr, Selsavio.GkTypes.CIdReportForm* _Val)
 	{
-		GasKit.GkTypes.CIdReportForm* pCIdReportForm;
+		Selsavio.GkTypes.CIdReportForm* pCIdReportForm;
 		void* v = _Ptr;
 		void* v2;
 		bool flag2 = false;
@@ -24,7 +24,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdReportForm = (GasKit.GkTypes.CIdReportForm*)((byte*)_Val + 4);
+				pCIdReportForm = (Selsavio.GkTypes.CIdReportForm*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdReportForm;
 				flag2 = true;
 			}
@@ -38,9 +38,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void AssignIdReportForm( Collections.NativeRecord58* pThis,GasKit.GkTypes.CIdReportForm* _Ptr, GasKit.GkTypes.CIdReportForm* _Val)
+	internal static unsafe void AssignIdReportForm( std.NativeRecord58* pThis,Selsavio.GkTypes.CIdReportForm* _Ptr, Selsavio.GkTypes.CIdReportForm* _Val)
 	{
-		GasKit.GkTypes.CIdReportForm* pCIdReportForm;
+		Selsavio.GkTypes.CIdReportForm* pCIdReportForm;
 		void* v = _Ptr;
 		bool flag = false;
 		try
@@ -52,7 +52,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdReportForm = (GasKit.GkTypes.CIdReportForm*)((byte*)_Val + 4);
+				pCIdReportForm = (Selsavio.GkTypes.CIdReportForm*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdReportForm;
 				flag = true;
 			}
@@ -65,9 +65,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void CopyIdPinPad( Collections.NativeRecord59* pThis,GasKit.GkTypes.CIdPinPad* _Ptr, GasKit.GkTypes.CIdPinPad* _Val)
+	internal static unsafe void CopyIdPinPad( std.NativeRecord59* pThis,Selsavio.GkTypes.CIdPinPad* _Ptr, Selsavio.GkTypes.CIdPinPad* _Val)
 	{
-		GasKit.GkTypes.CIdPinPad* pCIdPinPad;
+		Selsavio.GkTypes.CIdPinPad* pCIdPinPad;
 		void* v = _Ptr;
 		void* v2;
 		bool flag2 = false;
@@ -80,7 +80,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdPinPad = (GasKit.GkTypes.CIdPinPad*)((byte*)_Val + 4);
+				pCIdPinPad = (Selsavio.GkTypes.CIdPinPad*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdPinPad;
 				flag2 = true;
 			}
@@ -94,9 +94,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void AssignIdPinPad( Collections.NativeRecord59* pThis,GasKit.GkTypes.CIdPinPad* _Ptr, GasKit.GkTypes.CIdPinPad* _Val)
+	internal static unsafe void AssignIdPinPad( std.NativeRecord59* pThis,Selsavio.GkTypes.CIdPinPad* _Ptr, Selsavio.GkTypes.CIdPinPad* _Val)
 	{
-		GasKit.GkTypes.CIdPinPad* pCIdPinPad;
+		Selsavio.GkTypes.CIdPinPad* pCIdPinPad;
 		void* v = _Ptr;
 		bool flag = false;
 		try
@@ -108,7 +108,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdPinPad = (GasKit.GkTypes.CIdPinPad*)((byte*)_Val + 4);
+				pCIdPinPad = (Selsavio.GkTypes.CIdPinPad*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdPinPad;
 				flag = true;
 			}
@@ -121,9 +121,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void CopyIdTsTerminal( Collections.NativeRecord60* pThis,GasKit.GkTypes.CIdTsTerminal* _Ptr, GasKit.GkTypes.CIdTsTerminal* _Val)
+	internal static unsafe void CopyIdTsTerminal( std.NativeRecord60* pThis,Selsavio.GkTypes.CIdTsTerminal* _Ptr, Selsavio.GkTypes.CIdTsTerminal* _Val)
 	{
-		GasKit.GkTypes.CIdTsTerminal* pCIdTsTerminal;
+		Selsavio.GkTypes.CIdTsTerminal* pCIdTsTerminal;
 		void* v = _Ptr;
 		void* v2;
 		bool flag2 = false;
@@ -136,7 +136,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdTsTerminal = (GasKit.GkTypes.CIdTsTerminal*)((byte*)_Val + 4);
+				pCIdTsTerminal = (Selsavio.GkTypes.CIdTsTerminal*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdTsTerminal;
 				flag2 = true;
 			}
@@ -150,9 +150,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void AssignIdTsTerminal( Collections.NativeRecord60* pThis,GasKit.GkTypes.CIdTsTerminal* _Ptr, GasKit.GkTypes.CIdTsTerminal* _Val)
+	internal static unsafe void AssignIdTsTerminal( std.NativeRecord60* pThis,Selsavio.GkTypes.CIdTsTerminal* _Ptr, Selsavio.GkTypes.CIdTsTerminal* _Val)
 	{
-		GasKit.GkTypes.CIdTsTerminal* pCIdTsTerminal;
+		Selsavio.GkTypes.CIdTsTerminal* pCIdTsTerminal;
 		void* v = _Ptr;
 		bool flag = false;
 		try
@@ -164,7 +164,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdTsTerminal = (GasKit.GkTypes.CIdTsTerminal*)((byte*)_Val + 4);
+				pCIdTsTerminal = (Selsavio.GkTypes.CIdTsTerminal*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdTsTerminal;
 				flag = true;
 			}
@@ -177,9 +177,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void CopyIdGoodsCountry( Collections.NativeRecord61* pThis,GasKit.GkTypes.CIdGoodsCountry* _Ptr, GasKit.GkTypes.CIdGoodsCountry* _Val)
+	internal static unsafe void CopyIdGoodsCountry( std.NativeRecord61* pThis,Selsavio.GkTypes.CIdGoodsCountry* _Ptr, Selsavio.GkTypes.CIdGoodsCountry* _Val)
 	{
-		GasKit.GkTypes.CIdGoodsCountry* pCIdGoodsCountry;
+		Selsavio.GkTypes.CIdGoodsCountry* pCIdGoodsCountry;
 		void* v = _Ptr;
 		void* v2;
 		bool flag2 = false;
@@ -192,7 +192,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdGoodsCountry = (GasKit.GkTypes.CIdGoodsCountry*)((byte*)_Val + 4);
+				pCIdGoodsCountry = (Selsavio.GkTypes.CIdGoodsCountry*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdGoodsCountry;
 				flag2 = true;
 			}
@@ -206,9 +206,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void AssignIdGoodsCountry( Collections.NativeRecord61* pThis,GasKit.GkTypes.CIdGoodsCountry* _Ptr, GasKit.GkTypes.CIdGoodsCountry* _Val)
+	internal static unsafe void AssignIdGoodsCountry( std.NativeRecord61* pThis,Selsavio.GkTypes.CIdGoodsCountry* _Ptr, Selsavio.GkTypes.CIdGoodsCountry* _Val)
 	{
-		GasKit.GkTypes.CIdGoodsCountry* pCIdGoodsCountry;
+		Selsavio.GkTypes.CIdGoodsCountry* pCIdGoodsCountry;
 		void* v = _Ptr;
 		bool flag = false;
 		try
@@ -220,7 +220,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdGoodsCountry = (GasKit.GkTypes.CIdGoodsCountry*)((byte*)_Val + 4);
+				pCIdGoodsCountry = (Selsavio.GkTypes.CIdGoodsCountry*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdGoodsCountry;
 				flag = true;
 			}
@@ -233,9 +233,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void CopyIdGoodsUnit( Collections.NativeRecord62* pThis,GasKit.GkTypes.CIdGoodsUnit* _Ptr, GasKit.GkTypes.CIdGoodsUnit* _Val)
+	internal static unsafe void CopyIdGoodsUnit( std.NativeRecord62* pThis,Selsavio.GkTypes.CIdGoodsUnit* _Ptr, Selsavio.GkTypes.CIdGoodsUnit* _Val)
 	{
-		GasKit.GkTypes.CIdGoodsUnit* pCIdGoodsUnit;
+		Selsavio.GkTypes.CIdGoodsUnit* pCIdGoodsUnit;
 		void* v = _Ptr;
 		void* v2;
 		bool flag2 = false;
@@ -248,7 +248,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdGoodsUnit = (GasKit.GkTypes.CIdGoodsUnit*)((byte*)_Val + 4);
+				pCIdGoodsUnit = (Selsavio.GkTypes.CIdGoodsUnit*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdGoodsUnit;
 				flag2 = true;
 			}
@@ -262,9 +262,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void AssignIdGoodsUnit( Collections.NativeRecord62* pThis,GasKit.GkTypes.CIdGoodsUnit* _Ptr, GasKit.GkTypes.CIdGoodsUnit* _Val)
+	internal static unsafe void AssignIdGoodsUnit( std.NativeRecord62* pThis,Selsavio.GkTypes.CIdGoodsUnit* _Ptr, Selsavio.GkTypes.CIdGoodsUnit* _Val)
 	{
-		GasKit.GkTypes.CIdGoodsUnit* pCIdGoodsUnit;
+		Selsavio.GkTypes.CIdGoodsUnit* pCIdGoodsUnit;
 		void* v = _Ptr;
 		bool flag = false;
 		try
@@ -276,7 +276,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdGoodsUnit = (GasKit.GkTypes.CIdGoodsUnit*)((byte*)_Val + 4);
+				pCIdGoodsUnit = (Selsavio.GkTypes.CIdGoodsUnit*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdGoodsUnit;
 				flag = true;
 			}
@@ -289,9 +289,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void CopyIdGoodsNode( Collections.NativeRecord63* pThis,GasKit.GkTypes.CIdGoodsNode* _Ptr, GasKit.GkTypes.CIdGoodsNode* _Val)
+	internal static unsafe void CopyIdGoodsNode( std.NativeRecord63* pThis,Selsavio.GkTypes.CIdGoodsNode* _Ptr, Selsavio.GkTypes.CIdGoodsNode* _Val)
 	{
-		GasKit.GkTypes.CIdGoodsNode* pCIdGoodsNode;
+		Selsavio.GkTypes.CIdGoodsNode* pCIdGoodsNode;
 		void* v = _Ptr;
 		void* v2;
 		bool flag2 = false;
@@ -304,7 +304,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdGoodsNode = (GasKit.GkTypes.CIdGoodsNode*)((byte*)_Val + 4);
+				pCIdGoodsNode = (Selsavio.GkTypes.CIdGoodsNode*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdGoodsNode;
 				flag2 = true;
 			}
@@ -318,9 +318,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void AssignIdGoodsNode( Collections.NativeRecord63* pThis,GasKit.GkTypes.CIdGoodsNode* _Ptr, GasKit.GkTypes.CIdGoodsNode* _Val)
+	internal static unsafe void AssignIdGoodsNode( std.NativeRecord63* pThis,Selsavio.GkTypes.CIdGoodsNode* _Ptr, Selsavio.GkTypes.CIdGoodsNode* _Val)
 	{
-		GasKit.GkTypes.CIdGoodsNode* pCIdGoodsNode;
+		Selsavio.GkTypes.CIdGoodsNode* pCIdGoodsNode;
 		void* v = _Ptr;
 		bool flag = false;
 		try
@@ -332,7 +332,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdGoodsNode = (GasKit.GkTypes.CIdGoodsNode*)((byte*)_Val + 4);
+				pCIdGoodsNode = (Selsavio.GkTypes.CIdGoodsNode*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdGoodsNode;
 				flag = true;
 			}
@@ -345,9 +345,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void CopyIdGkArchive( Collections.NativeRecord64* pThis,GasKit.GkTypes.CIdGkArchive* _Ptr, GasKit.GkTypes.CIdGkArchive* _Val)
+	internal static unsafe void CopyIdGkArchive( std.NativeRecord64* pThis,Selsavio.GkTypes.CIdGkArchive* _Ptr, Selsavio.GkTypes.CIdGkArchive* _Val)
 	{
-		GasKit.GkTypes.CIdGkArchive* pCIdGkArchive;
+		Selsavio.GkTypes.CIdGkArchive* pCIdGkArchive;
 		void* v = _Ptr;
 		void* v2;
 		bool flag2 = false;
@@ -360,7 +360,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdGkArchive = (GasKit.GkTypes.CIdGkArchive*)((byte*)_Val + 4);
+				pCIdGkArchive = (Selsavio.GkTypes.CIdGkArchive*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdGkArchive;
 				flag2 = true;
 			}
@@ -374,9 +374,9 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe void AssignIdGkArchive( Collections.NativeRecord64* pThis,GasKit.GkTypes.CIdGkArchive* _Ptr, GasKit.GkTypes.CIdGkArchive* _Val)
+	internal static unsafe void AssignIdGkArchive( std.NativeRecord64* pThis,Selsavio.GkTypes.CIdGkArchive* _Ptr, Selsavio.GkTypes.CIdGkArchive* _Val)
 	{
-		GasKit.GkTypes.CIdGkArchive* pCIdGkArchive;
+		Selsavio.GkTypes.CIdGkArchive* pCIdGkArchive;
 		void* v = _Ptr;
 		bool flag = false;
 		try
@@ -388,7 +388,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)_Ptr = *(int*)_Val;
-				pCIdGkArchive = (GasKit.GkTypes.CIdGkArchive*)((byte*)_Val + 4);
+				pCIdGkArchive = (Selsavio.GkTypes.CIdGkArchive*)((byte*)_Val + 4);
 				*(int*)((byte*)_Ptr + 4) = *(int*)pCIdGkArchive;
 				flag = true;
 			}
@@ -401,27 +401,27 @@ internal partial class Module1
 			}
 		}
 	}
-	internal static unsafe Collections.GradTableEntryRef* InitGradTableEntryRef( Collections.GradTableEntryRef* pThis,GasKit.Cfg.CConfigGradTable.CGradTableEntry* _Parg, Collections._Container_base0* _Pvector)
+	internal static unsafe std.GradTableEntryRef* InitGradTableEntryRef( std.GradTableEntryRef* pThis,Selsavio.Cfg.CConfigGradTable.CGradTableEntry* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)pThis = (int)_Parg;
 		return pThis;
 	}
-	internal static unsafe Collections.FuelLmSensorRef* InitFuelLmSensorRef( Collections.FuelLmSensorRef* pThis,GasKit.GkTypes.CNumFuelLmSensor* _Parg, Collections._Container_base0* _Pvector)
+	internal static unsafe std.FuelLmSensorRef* InitFuelLmSensorRef( std.FuelLmSensorRef* pThis,Selsavio.GkTypes.CNumFuelLmSensor* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)pThis = (int)_Parg;
 		return pThis;
 	}
-	internal static unsafe Collections.IterRs* InitLymRef( Collections.IterRs* pThis,Collections.ElemLym* _Parg, Collections._Container_base0* _Pvector)
+	internal static unsafe std.IterRs* InitLymRef( std.IterRs* pThis,std.ElemLym* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)pThis = (int)_Parg;
 		return pThis;
 	}
-	internal static unsafe Collections.IterRt* InitLynRef( Collections.IterRt* pThis,Collections.ElemLyn* _Parg, Collections._Container_base0* _Pvector)
+	internal static unsafe std.IterRt* InitLynRef( std.IterRt* pThis,std.ElemLyn* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)pThis = (int)_Parg;
 		return pThis;
 	}
-	internal static unsafe VeldaNix.Misc.BufferRange* InitBufferRange( VeldaNix.Misc.BufferRange* pThis,Collections.RawBuffer* Buff,VeldaNix.Misc.BufferRange* rel)
+	internal static unsafe RenreTixLib.Misc.BufferRange* InitBufferRange( RenreTixLib.Misc.BufferRange* pThis,std.RawBuffer* Buff,RenreTixLib.Misc.BufferRange* rel)
 	{
 		*(int*)pThis = (int)Buff;
 		*(int*)((byte*)pThis + 4) = *(int*)((byte*)rel + 4);
@@ -429,7 +429,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchA( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.FlagRecordAlpha* Val)
+	internal static unsafe bool MeasureKindsMatchA( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.FlagRecordAlpha* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -446,7 +446,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe GasKit.GkTypes.FlagRecordGamma* InitMeasureKindsA( GasKit.GkTypes.FlagRecordGamma* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.FlagRecordGamma* InitMeasureKindsA( Selsavio.GkTypes.FlagRecordGamma* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -469,7 +469,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchB( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.FlagRecordGamma* Val)
+	internal static unsafe bool MeasureKindsMatchB( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.FlagRecordGamma* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -486,7 +486,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueA( GasKit.GkTypes.FlagRecordBeta* pThis)
+	internal static unsafe uint GetRawValueA( Selsavio.GkTypes.FlagRecordBeta* pThis)
 	{
 		int result;
 		if (IsNotSetBeta(pThis))
@@ -499,7 +499,7 @@ internal partial class Module1
 		}
 		return (uint)result;
 	}
-	internal static unsafe GasKit.GkTypes.FlagRecordEpsilon* InitMeasureKindsB( GasKit.GkTypes.FlagRecordEpsilon* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.FlagRecordEpsilon* InitMeasureKindsB( Selsavio.GkTypes.FlagRecordEpsilon* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -522,7 +522,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchC( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.FlagRecordEpsilon* Val)
+	internal static unsafe bool MeasureKindsMatchC( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.FlagRecordEpsilon* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -539,7 +539,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueB( GasKit.GkTypes.FlagRecordDelta* pThis)
+	internal static unsafe uint GetRawValueB( Selsavio.GkTypes.FlagRecordDelta* pThis)
 	{
 		int result;
 		if (IsNotSetDelta(pThis))
@@ -552,7 +552,7 @@ internal partial class Module1
 		}
 		return (uint)result;
 	}
-	internal static unsafe GasKit.GkTypes.FlagRecordEta* InitMeasureKindsC( GasKit.GkTypes.FlagRecordEta* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.FlagRecordEta* InitMeasureKindsC( Selsavio.GkTypes.FlagRecordEta* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -575,7 +575,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchD( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.FlagRecordEta* Val)
+	internal static unsafe bool MeasureKindsMatchD( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.FlagRecordEta* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -592,7 +592,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueC( GasKit.GkTypes.FlagRecordZeta* pThis)
+	internal static unsafe uint GetRawValueC( Selsavio.GkTypes.FlagRecordZeta* pThis)
 	{
 		int result;
 		if (IsNotSetZeta(pThis))
@@ -605,7 +605,7 @@ internal partial class Module1
 		}
 		return (uint)result;
 	}
-	internal static unsafe GasKit.GkTypes.FlagRecordIota* InitMeasureKindsD( GasKit.GkTypes.FlagRecordIota* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.FlagRecordIota* InitMeasureKindsD( Selsavio.GkTypes.FlagRecordIota* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -628,7 +628,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchE( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.FlagRecordIota* Val)
+	internal static unsafe bool MeasureKindsMatchE( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.FlagRecordIota* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -645,7 +645,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueD( GasKit.GkTypes.FlagRecordTheta* pThis)
+	internal static unsafe uint GetRawValueD( Selsavio.GkTypes.FlagRecordTheta* pThis)
 	{
 		int result;
 		if (IsNotSetTheta(pThis))
@@ -659,7 +659,7 @@ internal partial class Module1
 		return (uint)result;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchF( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.DdsValue* Val)
+	internal static unsafe bool MeasureKindsMatchF( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.DdsValue* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -676,7 +676,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe GasKit.GkTypes.CountRecord* InitMeasureKindsE( GasKit.GkTypes.CountRecord* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.CountRecord* InitMeasureKindsE( Selsavio.GkTypes.CountRecord* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -699,7 +699,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchG( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.CountRecord* Val)
+	internal static unsafe bool MeasureKindsMatchG( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.CountRecord* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -716,7 +716,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueE( GasKit.GkTypes.FlagRecordLambda* pThis)
+	internal static unsafe uint GetRawValueE( Selsavio.GkTypes.FlagRecordLambda* pThis)
 	{
 		int result;
 		if (IsNotSetLambda(pThis))
@@ -729,7 +729,7 @@ internal partial class Module1
 		}
 		return (uint)result;
 	}
-	internal static unsafe GasKit.GkTypes.FlagRecordXi* InitMeasureKindsF( GasKit.GkTypes.FlagRecordXi* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.FlagRecordXi* InitMeasureKindsF( Selsavio.GkTypes.FlagRecordXi* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -752,7 +752,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchH( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.FlagRecordXi* Val)
+	internal static unsafe bool MeasureKindsMatchH( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.FlagRecordXi* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -769,7 +769,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueF( GasKit.GkTypes.FlagRecordNu* pThis)
+	internal static unsafe uint GetRawValueF( Selsavio.GkTypes.FlagRecordNu* pThis)
 	{
 		int result;
 		if (IsNotSetNu(pThis))
@@ -783,7 +783,7 @@ internal partial class Module1
 		return (uint)result;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchI( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.BarcodeCollectorBase* Val)
+	internal static unsafe bool MeasureKindsMatchI( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.BarcodeCollectorBase* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -800,7 +800,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe GasKit.GkTypes.BillAcceptorBase* InitMeasureKindsG( GasKit.GkTypes.BillAcceptorBase* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.BillAcceptorBase* InitMeasureKindsG( Selsavio.GkTypes.BillAcceptorBase* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -823,7 +823,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchJ( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.BillAcceptorBase* Val)
+	internal static unsafe bool MeasureKindsMatchJ( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.BillAcceptorBase* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -840,7 +840,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueG( GasKit.GkTypes.BillAcceptorSettings* pThis)
+	internal static unsafe uint GetRawValueG( Selsavio.GkTypes.BillAcceptorSettings* pThis)
 	{
 		int result;
 		if (IsNotSetOmicron(pThis))
@@ -853,7 +853,7 @@ internal partial class Module1
 		}
 		return (uint)result;
 	}
-	internal static unsafe GasKit.GkTypes.DabValue* InitMeasureKindsH( GasKit.GkTypes.DabValue* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.DabValue* InitMeasureKindsH( Selsavio.GkTypes.DabValue* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -876,7 +876,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchK( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.DabValue* Val)
+	internal static unsafe bool MeasureKindsMatchK( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.DabValue* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -893,7 +893,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueH( GasKit.GkTypes.DacValue* pThis)
+	internal static unsafe uint GetRawValueH( Selsavio.GkTypes.DacValue* pThis)
 	{
 		int result;
 		if (IsNotSetRho(pThis))
@@ -906,7 +906,7 @@ internal partial class Module1
 		}
 		return (uint)result;
 	}
-	internal static unsafe GasKit.GkTypes.FlagRecordUpsilon* InitMeasureKindsI( GasKit.GkTypes.FlagRecordUpsilon* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.FlagRecordUpsilon* InitMeasureKindsI( Selsavio.GkTypes.FlagRecordUpsilon* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -929,7 +929,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchL( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.FlagRecordUpsilon* Val)
+	internal static unsafe bool MeasureKindsMatchL( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.FlagRecordUpsilon* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -946,7 +946,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueI( GasKit.GkTypes.FlagRecordTau* pThis)
+	internal static unsafe uint GetRawValueI( Selsavio.GkTypes.FlagRecordTau* pThis)
 	{
 		int result;
 		if (IsNotSetTau(pThis))
@@ -959,7 +959,7 @@ internal partial class Module1
 		}
 		return (uint)result;
 	}
-	internal static unsafe GasKit.GkTypes.FlagRecordChi* InitMeasureKindsJ( GasKit.GkTypes.FlagRecordChi* pThis,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.FlagRecordChi* InitMeasureKindsJ( Selsavio.GkTypes.FlagRecordChi* pThis,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,int DefValPrecision,[MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int num = 0;
 		*(int*)pThis = 0;
@@ -982,7 +982,7 @@ internal partial class Module1
 		return pThis;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureKindsMatchM( GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,GasKit.GkTypes.FlagRecordChi* Val)
+	internal static unsafe bool MeasureKindsMatchM( Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pThis,Selsavio.GkTypes.FlagRecordChi* Val)
 	{
 		int num2 = *(int*)((byte*)Val + 4);
 		long num3 = (long)((ulong)((uint)(*(int*)((byte*)pThis + 4))));
@@ -999,7 +999,7 @@ internal partial class Module1
 		}
 		return num7 != 0;
 	}
-	internal static unsafe uint GetRawValueJ( GasKit.GkTypes.FlagRecordPhi* pThis)
+	internal static unsafe uint GetRawValueJ( Selsavio.GkTypes.FlagRecordPhi* pThis)
 	{
 		int result;
 		if (IsNotSetPhi(pThis))

@@ -1,5 +1,5 @@
-using GasKit.GkTypes;
-using GasKit.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 
 using System.Runtime.InteropServices;
 

@@ -1,25 +1,25 @@
-using GasKit.GkTypes;
-using CIdLocalCardGroup = GasKit.GkTypes.CIdLocalCardGroup;
-using CIdPayMode = GasKit.GkTypes.CIdPayMode;
-using CIdPurchase = GasKit.GkTypes.CIdPurchase;
-using CIdActivePayment = GasKit.GkTypes.CIdActivePayment;
-using CIdBankCardTerminal = GasKit.GkTypes.CIdBankCardTerminal;
-using CIdDepartment = GasKit.GkTypes.CIdDepartment;
-using CIdFuelKind = GasKit.GkTypes.CIdFuelKind;
-using CIdFuelLevelMeter = GasKit.GkTypes.CIdFuelLevelMeter;
-using CIdFuelTank = GasKit.GkTypes.CIdFuelTank;
-using CIdFiscalReg = GasKit.GkTypes.CIdFiscalReg;
-using CIdGkDocument = GasKit.GkTypes.CIdGkDocument;
-using CIdMisc = GasKit.GkTypes.CIdMisc;
-using CIdFuelPump = GasKit.GkTypes.CIdFuelPump;
-using CIdLocalCard = GasKit.GkTypes.CIdLocalCard;
-using CDbStatNozzleData = GasKit.DBaseAgent.CCommonDef.CDbStatNozzleData;
-using CGoodsSale_SpecCopy = GasKit.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CContent.CGoodsSale_SpecCopy;
-using CTrans_SpecCopy = GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy;
-using CPayment_SpecCopy = GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CPayment_SpecCopy;
-using CGoodsData_SpecCopy = GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy;
-using CIdSalesManager = GasKit.GkTypes.CIdSalesManager;
-using CIdAccessManager = GasKit.GkTypes.CIdAccessManager;
+using Selsavio.GkTypes;
+using CIdLocalCardGroup = Selsavio.GkTypes.CIdLocalCardGroup;
+using CIdPayMode = Selsavio.GkTypes.CIdPayMode;
+using CIdPurchase = Selsavio.GkTypes.CIdPurchase;
+using CIdActivePayment = Selsavio.GkTypes.CIdActivePayment;
+using CIdBankCardTerminal = Selsavio.GkTypes.CIdBankCardTerminal;
+using CIdDepartment = Selsavio.GkTypes.CIdDepartment;
+using CIdFuelKind = Selsavio.GkTypes.CIdFuelKind;
+using CIdFuelLevelMeter = Selsavio.GkTypes.CIdFuelLevelMeter;
+using CIdFuelTank = Selsavio.GkTypes.CIdFuelTank;
+using CIdFiscalReg = Selsavio.GkTypes.CIdFiscalReg;
+using CIdGkDocument = Selsavio.GkTypes.CIdGkDocument;
+using CIdMisc = Selsavio.GkTypes.CIdMisc;
+using CIdFuelPump = Selsavio.GkTypes.CIdFuelPump;
+using CIdLocalCard = Selsavio.GkTypes.CIdLocalCard;
+using CDbStatNozzleData = Selsavio.DBaseAgent.CCommonDef.CDbStatNozzleData;
+using CGoodsSale_SpecCopy = Selsavio.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CContent.CGoodsSale_SpecCopy;
+using CTrans_SpecCopy = Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy;
+using CPayment_SpecCopy = Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CPayment_SpecCopy;
+using CGoodsData_SpecCopy = Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy;
+using CIdSalesManager = Selsavio.GkTypes.CIdSalesManager;
+using CIdAccessManager = Selsavio.GkTypes.CIdAccessManager;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -27,7 +27,7 @@ using System.Security;
 
 internal partial class Module1
 {
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void delete(void* p0);
@@ -99,9 +99,9 @@ internal partial class Module1
 		return (uint)((*(int*)record >> 1) & 0x7FFF);
 	}
 
-	internal unsafe static CIdWorkPlace* UninitializedCopyWorkPlace(CIdWorkPlace* _First, CIdWorkPlace* _Last, CIdWorkPlace* _Dest, Collections.NativeSwapHelperZeta* _Al)
+	internal unsafe static CIdWorkPlace* UninitializedCopyWorkPlace(CIdWorkPlace* _First, CIdWorkPlace* _Last, CIdWorkPlace* _Dest, std.NativeSwapHelperZeta* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyWorkPlace(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -110,7 +110,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyWorkPlace(Collections.NativeSwapHelperZeta* allocator, CIdWorkPlace* _Ptr, CIdWorkPlace* _Val)
+	internal unsafe static void ConstructCopyWorkPlace(std.NativeSwapHelperZeta* allocator, CIdWorkPlace* _Ptr, CIdWorkPlace* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -132,9 +132,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static CIdLocalCardGroup* UninitializedCopyLocalCardGroup(CIdLocalCardGroup* _First, CIdLocalCardGroup* _Last, CIdLocalCardGroup* _Dest, Collections.NativeRecord* _Al)
+	internal unsafe static CIdLocalCardGroup* UninitializedCopyLocalCardGroup(CIdLocalCardGroup* _First, CIdLocalCardGroup* _Last, CIdLocalCardGroup* _Dest, std.NativeRecord* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyLocalCardGroup(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -143,7 +143,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyLocalCardGroup(Collections.NativeRecord* allocator, CIdLocalCardGroup* _Ptr, CIdLocalCardGroup* _Val)
+	internal unsafe static void ConstructCopyLocalCardGroup(std.NativeRecord* allocator, CIdLocalCardGroup* _Ptr, CIdLocalCardGroup* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -175,9 +175,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdPayMode* UninitializedCopyPayMode(CIdPayMode* _First, CIdPayMode* _Last, CIdPayMode* _Dest, Collections.NativeAssignHelperQ* _Al)
+	internal unsafe static CIdPayMode* UninitializedCopyPayMode(CIdPayMode* _First, CIdPayMode* _Last, CIdPayMode* _Dest, std.NativeAssignHelperQ* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyPayMode(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -186,7 +186,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyPayMode(Collections.NativeAssignHelperQ* allocator, CIdPayMode* _Ptr, CIdPayMode* _Val)
+	internal unsafe static void ConstructCopyPayMode(std.NativeAssignHelperQ* allocator, CIdPayMode* _Ptr, CIdPayMode* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -213,9 +213,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdPurchase* UninitializedCopyPurchase(CIdPurchase* _First, CIdPurchase* _Last, CIdPurchase* _Dest, Collections.NativeAssignHelperF* _Al)
+	internal unsafe static CIdPurchase* UninitializedCopyPurchase(CIdPurchase* _First, CIdPurchase* _Last, CIdPurchase* _Dest, std.NativeAssignHelperF* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyPurchase(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -224,7 +224,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyPurchase(Collections.NativeAssignHelperF* allocator, CIdPurchase* _Ptr, CIdPurchase* _Val)
+	internal unsafe static void ConstructCopyPurchase(std.NativeAssignHelperF* allocator, CIdPurchase* _Ptr, CIdPurchase* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -251,9 +251,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdActivePayment* UninitializedCopyActivePayment(CIdActivePayment* _First, CIdActivePayment* _Last, CIdActivePayment* _Dest, Collections.NativeValueC* _Al)
+	internal unsafe static CIdActivePayment* UninitializedCopyActivePayment(CIdActivePayment* _First, CIdActivePayment* _Last, CIdActivePayment* _Dest, std.NativeValueC* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyActivePayment(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -262,7 +262,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyActivePayment(Collections.NativeValueC* allocator, CIdActivePayment* _Ptr, CIdActivePayment* _Val)
+	internal unsafe static void ConstructCopyActivePayment(std.NativeValueC* allocator, CIdActivePayment* _Ptr, CIdActivePayment* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -284,13 +284,13 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static CIdBankCardTerminal* UninitializedCopyBankCardTerminal(CIdBankCardTerminal* _First, CIdBankCardTerminal* _Last, CIdBankCardTerminal* _Dest, Collections.NativeValueB* _Al)
+	internal unsafe static CIdBankCardTerminal* UninitializedCopyBankCardTerminal(CIdBankCardTerminal* _First, CIdBankCardTerminal* _Last, CIdBankCardTerminal* _Dest, std.NativeValueB* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyBankCardTerminal(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
-	internal unsafe static void ConstructCopyBankCardTerminal(Collections.NativeValueB* allocator, CIdBankCardTerminal* _Ptr, CIdBankCardTerminal* _Val)
+	internal unsafe static void ConstructCopyBankCardTerminal(std.NativeValueB* allocator, CIdBankCardTerminal* _Ptr, CIdBankCardTerminal* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -317,9 +317,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdDepartment* UninitializedCopyDepartment(CIdDepartment* _First, CIdDepartment* _Last, CIdDepartment* _Dest, Collections.NativeStdBinaryOpD* _Al)
+	internal unsafe static CIdDepartment* UninitializedCopyDepartment(CIdDepartment* _First, CIdDepartment* _Last, CIdDepartment* _Dest, std.NativeStdBinaryOpD* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyDepartment(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -328,7 +328,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyDepartment(Collections.NativeStdBinaryOpD* allocator, CIdDepartment* _Ptr, CIdDepartment* _Val)
+	internal unsafe static void ConstructCopyDepartment(std.NativeStdBinaryOpD* allocator, CIdDepartment* _Ptr, CIdDepartment* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -350,9 +350,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static CIdFuelKind* UninitializedCopyFuelKind(CIdFuelKind* _First, CIdFuelKind* _Last, CIdFuelKind* _Dest, Collections.NativeStdBinaryOpC* _Al)
+	internal unsafe static CIdFuelKind* UninitializedCopyFuelKind(CIdFuelKind* _First, CIdFuelKind* _Last, CIdFuelKind* _Dest, std.NativeStdBinaryOpC* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyFuelKind(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -361,7 +361,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyFuelKind(Collections.NativeStdBinaryOpC* allocator, CIdFuelKind* _Ptr, CIdFuelKind* _Val)
+	internal unsafe static void ConstructCopyFuelKind(std.NativeStdBinaryOpC* allocator, CIdFuelKind* _Ptr, CIdFuelKind* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -388,9 +388,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdFuelLevelMeter* UninitializedCopyFuelLevelMeter(CIdFuelLevelMeter* _First, CIdFuelLevelMeter* _Last, CIdFuelLevelMeter* _Dest, Collections.NativeRecord20* _Al)
+	internal unsafe static CIdFuelLevelMeter* UninitializedCopyFuelLevelMeter(CIdFuelLevelMeter* _First, CIdFuelLevelMeter* _Last, CIdFuelLevelMeter* _Dest, std.NativeRecord20* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyFuelLevelMeter(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -399,7 +399,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyFuelLevelMeter(Collections.NativeRecord20* allocator, CIdFuelLevelMeter* _Ptr, CIdFuelLevelMeter* _Val)
+	internal unsafe static void ConstructCopyFuelLevelMeter(std.NativeRecord20* allocator, CIdFuelLevelMeter* _Ptr, CIdFuelLevelMeter* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -426,9 +426,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdFuelTank* UninitializedCopyFuelTank(CIdFuelTank* _First, CIdFuelTank* _Last, CIdFuelTank* _Dest, Collections.NativeValue01* _Al)
+	internal unsafe static CIdFuelTank* UninitializedCopyFuelTank(CIdFuelTank* _First, CIdFuelTank* _Last, CIdFuelTank* _Dest, std.NativeValue01* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyFuelTank(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -437,7 +437,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyFuelTank(Collections.NativeValue01* allocator, CIdFuelTank* _Ptr, CIdFuelTank* _Val)
+	internal unsafe static void ConstructCopyFuelTank(std.NativeValue01* allocator, CIdFuelTank* _Ptr, CIdFuelTank* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -464,9 +464,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdFiscalReg* UninitializedCopyFiscalReg(CIdFiscalReg* _First, CIdFiscalReg* _Last, CIdFiscalReg* _Dest, Collections.NativeRecord21* _Al)
+	internal unsafe static CIdFiscalReg* UninitializedCopyFiscalReg(CIdFiscalReg* _First, CIdFiscalReg* _Last, CIdFiscalReg* _Dest, std.NativeRecord21* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyFiscalReg(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -475,7 +475,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyFiscalReg(Collections.NativeRecord21* allocator, CIdFiscalReg* _Ptr, CIdFiscalReg* _Val)
+	internal unsafe static void ConstructCopyFiscalReg(std.NativeRecord21* allocator, CIdFiscalReg* _Ptr, CIdFiscalReg* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -502,9 +502,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdGkDocument* UninitializedCopyGkDocument(CIdGkDocument* _First, CIdGkDocument* _Last, CIdGkDocument* _Dest, Collections.CppSwapHelper28* _Al)
+	internal unsafe static CIdGkDocument* UninitializedCopyGkDocument(CIdGkDocument* _First, CIdGkDocument* _Last, CIdGkDocument* _Dest, std.CppSwapHelper28* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyGkDocument(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -513,7 +513,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyGkDocument(Collections.CppSwapHelper28* allocator, CIdGkDocument* _Ptr, CIdGkDocument* _Val)
+	internal unsafe static void ConstructCopyGkDocument(std.CppSwapHelper28* allocator, CIdGkDocument* _Ptr, CIdGkDocument* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -540,9 +540,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdMisc* UninitializedCopyMisc(CIdMisc* _First, CIdMisc* _Last, CIdMisc* _Dest, Collections.NativeBagHeap* _Al)
+	internal unsafe static CIdMisc* UninitializedCopyMisc(CIdMisc* _First, CIdMisc* _Last, CIdMisc* _Dest, std.NativeBagHeap* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyMisc(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -551,7 +551,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyMisc(Collections.NativeBagHeap* allocator, CIdMisc* _Ptr, CIdMisc* _Val)
+	internal unsafe static void ConstructCopyMisc(std.NativeBagHeap* allocator, CIdMisc* _Ptr, CIdMisc* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -573,13 +573,13 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static CIdFuelPump* UninitializedCopyFuelPump(CIdFuelPump* _First, CIdFuelPump* _Last, CIdFuelPump* _Dest, Collections.NativeRecord24* _Al)
+	internal unsafe static CIdFuelPump* UninitializedCopyFuelPump(CIdFuelPump* _First, CIdFuelPump* _Last, CIdFuelPump* _Dest, std.NativeRecord24* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyFuelPump(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
-	internal unsafe static void ConstructCopyFuelPump(Collections.NativeRecord24* allocator, CIdFuelPump* _Ptr, CIdFuelPump* _Val)
+	internal unsafe static void ConstructCopyFuelPump(std.NativeRecord24* allocator, CIdFuelPump* _Ptr, CIdFuelPump* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -606,9 +606,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdLocalCard* UninitializedCopyLocalCard(CIdLocalCard* _First, CIdLocalCard* _Last, CIdLocalCard* _Dest, Collections.NativeRecord25* _Al)
+	internal unsafe static CIdLocalCard* UninitializedCopyLocalCard(CIdLocalCard* _First, CIdLocalCard* _Last, CIdLocalCard* _Dest, std.NativeRecord25* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyLocalCard(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -617,7 +617,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyLocalCard(Collections.NativeRecord25* allocator, CIdLocalCard* _Ptr, CIdLocalCard* _Val)
+	internal unsafe static void ConstructCopyLocalCard(std.NativeRecord25* allocator, CIdLocalCard* _Ptr, CIdLocalCard* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -644,34 +644,34 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag NullIteratorTagForStatNozzle(CDbStatNozzleData* first, CDbStatNozzleData* last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag NullIteratorTagForStatNozzle(CDbStatNozzleData* first, CDbStatNozzleData* last)
 	{
-		return default(Collections._Nonscalar_ptr_iterator_tag);
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag NullIteratorTagForGoodsSale(CGoodsSale_SpecCopy* first, CGoodsSale_SpecCopy* last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag NullIteratorTagForGoodsSale(CGoodsSale_SpecCopy* first, CGoodsSale_SpecCopy* last)
 	{
-		return default(Collections._Nonscalar_ptr_iterator_tag);
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag NullIteratorTagForTrans(CTrans_SpecCopy* first, CTrans_SpecCopy* last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag NullIteratorTagForTrans(CTrans_SpecCopy* first, CTrans_SpecCopy* last)
 	{
-		return default(Collections._Nonscalar_ptr_iterator_tag);
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag NullIteratorTagForPayment(CPayment_SpecCopy* first, CPayment_SpecCopy* last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag NullIteratorTagForPayment(CPayment_SpecCopy* first, CPayment_SpecCopy* last)
 	{
-		return default(Collections._Nonscalar_ptr_iterator_tag);
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag NullIteratorTagForGoodsData(CGoodsData_SpecCopy* first, CGoodsData_SpecCopy* last)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag NullIteratorTagForGoodsData(CGoodsData_SpecCopy* first, CGoodsData_SpecCopy* last)
 	{
-		return default(Collections._Nonscalar_ptr_iterator_tag);
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static CIdSalesManager* UninitializedCopySalesManager(CIdSalesManager* _First, CIdSalesManager* _Last, CIdSalesManager* _Dest, Collections.NativeRecord37* _Al)
+	internal unsafe static CIdSalesManager* UninitializedCopySalesManager(CIdSalesManager* _First, CIdSalesManager* _Last, CIdSalesManager* _Dest, std.NativeRecord37* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopySalesManager(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -680,7 +680,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopySalesManager(Collections.NativeRecord37* allocator, CIdSalesManager* _Ptr, CIdSalesManager* _Val)
+	internal unsafe static void ConstructCopySalesManager(std.NativeRecord37* allocator, CIdSalesManager* _Ptr, CIdSalesManager* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;
@@ -707,9 +707,9 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static CIdAccessManager* UninitializedCopyAccessManager(CIdAccessManager* _First, CIdAccessManager* _Last, CIdAccessManager* _Dest, Collections.NativeRecord38* _Al)
+	internal unsafe static CIdAccessManager* UninitializedCopyAccessManager(CIdAccessManager* _First, CIdAccessManager* _Last, CIdAccessManager* _Dest, std.NativeRecord38* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_type_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitCopyAccessManager(_First, _Last, _Dest, _Al, 0, _Unchecked_type_tag);
 	}
 
@@ -718,7 +718,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ConstructCopyAccessManager(Collections.NativeRecord38* allocator, CIdAccessManager* _Ptr, CIdAccessManager* _Val)
+	internal unsafe static void ConstructCopyAccessManager(std.NativeRecord38* allocator, CIdAccessManager* _Ptr, CIdAccessManager* _Val)
 	{
 		IntPtr ptr = (IntPtr)(void*)_Ptr;
 		bool flag = false;

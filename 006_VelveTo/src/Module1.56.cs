@@ -5,12 +5,12 @@ using System.Security;
 internal unsafe partial class Module1
 {
     [DllImport("std_std.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
-    internal static extern void aogi(Collections._Container_base0* p0);
+    internal static extern void aogi(std._Container_base0* p0);
 
     [DllImport("std_std.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern void @delete(void* p0);
 
-    internal static GasKit.GkTypes.CIdFuelLevelMeter* RelocateFuelLevelMeters(GasKit.GkTypes.CIdFuelLevelMeter* _First, GasKit.GkTypes.CIdFuelLevelMeter* _Last, GasKit.GkTypes.CIdFuelLevelMeter* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdFuelLevelMeter* RelocateFuelLevelMeters(Selsavio.GkTypes.CIdFuelLevelMeter* _First, Selsavio.GkTypes.CIdFuelLevelMeter* _Last, Selsavio.GkTypes.CIdFuelLevelMeter* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -50,57 +50,57 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdFuelLevelMeter*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdFuelLevelMeter*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static Collections._Nonscalar_ptr_iterator_tag GetPumpConfigSlotIteratorTag(Collections.ElemJty* _1, Collections.ElemJty* _2)
+    internal static std._Nonscalar_ptr_iterator_tag GetPumpConfigSlotIteratorTag(std.ElemJty* _1, std.ElemJty* _2)
     {
-        return new Collections._Nonscalar_ptr_iterator_tag();
+        return new std._Nonscalar_ptr_iterator_tag();
     }
 
-    internal static void ClearPumpConfigRange(Collections.ElemJty* _First, Collections.ElemJty* _Last, Collections.NativeRecord68* _Al_1, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static void ClearPumpConfigRange(std.ElemJty* _First, std.ElemJty* _Last, std.NativeRecord68* _Al_1, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
             do
             {
-                DestroyPumpDrvParams((GasKit.Cfg.CConfigPumpDrvParams*)((byte*)_First + 16));
-                _First = (Collections.ElemJty*)((byte*)_First + 304);
+                DestroyPumpDrvParams((Selsavio.Cfg.CConfigPumpDrvParams*)((byte*)_First + 16));
+                _First = (std.ElemJty*)((byte*)_First + 304);
             } while (_First != _Last);
         }
     }
 
-    internal static Collections._Nonscalar_ptr_iterator_tag GetNozzleInfoSlotIteratorTag(Collections.FieldCursor* _1, Collections.FieldCursor* _2)
+    internal static std._Nonscalar_ptr_iterator_tag GetNozzleInfoSlotIteratorTag(std.FieldCursor* _1, std.FieldCursor* _2)
     {
-        return new Collections._Nonscalar_ptr_iterator_tag();
+        return new std._Nonscalar_ptr_iterator_tag();
     }
 
-    internal static void ReleaseNozzleInfoRange(Collections.FieldCursor* _First, Collections.FieldCursor* _Last, Collections.NativeRecord71* _Al_1, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static void ReleaseNozzleInfoRange(std.FieldCursor* _First, std.FieldCursor* _Last, std.NativeRecord71* _Al_1, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
             do
             {
-                GasKit.FPumpAgent.CFPumpStateDef.CFPumpStateDataStruct.CNozzleInfoDataStruct_SpecCopy* p = (GasKit.FPumpAgent.CFPumpStateDef.CFPumpStateDataStruct.CNozzleInfoDataStruct_SpecCopy*)((byte*)_First + 8);
+                Selsavio.FPumpAgent.CFPumpStateDef.CFPumpStateDataStruct.CNozzleInfoDataStruct_SpecCopy* p = (Selsavio.FPumpAgent.CFPumpStateDef.CFPumpStateDataStruct.CNozzleInfoDataStruct_SpecCopy*)((byte*)_First + 8);
                 int* slots = (int*)p;
                 if (slots[0] != 0)
                 {
-                    aogi((Collections._Container_base0*)p);
+                    aogi((std._Container_base0*)p);
                     @delete((void*)slots[0]);
                 }
                 slots[0] = 0;
                 slots[1] = 0;
                 slots[2] = 0;
-                _First = (Collections.FieldCursor*)((byte*)_First + 112);
+                _First = (std.FieldCursor*)((byte*)_First + 112);
             } while (_First != _Last);
         }
     }
 
-    internal static GasKit.GkTypes.CIdFiscalReg* RelocateFiscalRegs(GasKit.GkTypes.CIdFiscalReg* _First, GasKit.GkTypes.CIdFiscalReg* _Last, GasKit.GkTypes.CIdFiscalReg* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdFiscalReg* RelocateFiscalRegs(Selsavio.GkTypes.CIdFiscalReg* _First, Selsavio.GkTypes.CIdFiscalReg* _Last, Selsavio.GkTypes.CIdFiscalReg* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -140,14 +140,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdFiscalReg*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdFiscalReg*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdGkDocument* RelocateGkDocuments(GasKit.GkTypes.CIdGkDocument* _First, GasKit.GkTypes.CIdGkDocument* _Last, GasKit.GkTypes.CIdGkDocument* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdGkDocument* RelocateGkDocuments(Selsavio.GkTypes.CIdGkDocument* _First, Selsavio.GkTypes.CIdGkDocument* _Last, Selsavio.GkTypes.CIdGkDocument* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -187,14 +187,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdGkDocument*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdGkDocument*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdMisc* RelocateMiscIds(GasKit.GkTypes.CIdMisc* _First, GasKit.GkTypes.CIdMisc* _Last, GasKit.GkTypes.CIdMisc* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdMisc* RelocateMiscIds(Selsavio.GkTypes.CIdMisc* _First, Selsavio.GkTypes.CIdMisc* _Last, Selsavio.GkTypes.CIdMisc* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -234,14 +234,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdMisc*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdMisc*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdFuelPump* RelocateFuelPumps(GasKit.GkTypes.CIdFuelPump* _First, GasKit.GkTypes.CIdFuelPump* _Last, GasKit.GkTypes.CIdFuelPump* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdFuelPump* RelocateFuelPumps(Selsavio.GkTypes.CIdFuelPump* _First, Selsavio.GkTypes.CIdFuelPump* _Last, Selsavio.GkTypes.CIdFuelPump* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -281,14 +281,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdFuelPump*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdFuelPump*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdLocalCard* RelocateLocalCards(GasKit.GkTypes.CIdLocalCard* _First, GasKit.GkTypes.CIdLocalCard* _Last, GasKit.GkTypes.CIdLocalCard* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdLocalCard* RelocateLocalCards(Selsavio.GkTypes.CIdLocalCard* _First, Selsavio.GkTypes.CIdLocalCard* _Last, Selsavio.GkTypes.CIdLocalCard* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -328,14 +328,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdLocalCard*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdLocalCard*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdSalesManager* RelocateSalesManagers(GasKit.GkTypes.CIdSalesManager* _First, GasKit.GkTypes.CIdSalesManager* _Last, GasKit.GkTypes.CIdSalesManager* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdSalesManager* RelocateSalesManagers(Selsavio.GkTypes.CIdSalesManager* _First, Selsavio.GkTypes.CIdSalesManager* _Last, Selsavio.GkTypes.CIdSalesManager* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -375,14 +375,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdSalesManager*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdSalesManager*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdAccessManager* RelocateAccessManagers(GasKit.GkTypes.CIdAccessManager* _First, GasKit.GkTypes.CIdAccessManager* _Last, GasKit.GkTypes.CIdAccessManager* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdAccessManager* RelocateAccessManagers(Selsavio.GkTypes.CIdAccessManager* _First, Selsavio.GkTypes.CIdAccessManager* _Last, Selsavio.GkTypes.CIdAccessManager* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -422,14 +422,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdAccessManager*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdAccessManager*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdModule* RelocateIdModules(GasKit.GkTypes.CIdModule* _First, GasKit.GkTypes.CIdModule* _Last, GasKit.GkTypes.CIdModule* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdModule* RelocateIdModules(Selsavio.GkTypes.CIdModule* _First, Selsavio.GkTypes.CIdModule* _Last, Selsavio.GkTypes.CIdModule* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -469,14 +469,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdModule*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdModule*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdUserActual* RelocateUserActuals(GasKit.GkTypes.CIdUserActual* _First, GasKit.GkTypes.CIdUserActual* _Last, GasKit.GkTypes.CIdUserActual* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdUserActual* RelocateUserActuals(Selsavio.GkTypes.CIdUserActual* _First, Selsavio.GkTypes.CIdUserActual* _Last, Selsavio.GkTypes.CIdUserActual* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -516,14 +516,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdUserActual*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdUserActual*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdUserToken* RelocateUserTokens(GasKit.GkTypes.CIdUserToken* _First, GasKit.GkTypes.CIdUserToken* _Last, GasKit.GkTypes.CIdUserToken* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdUserToken* RelocateUserTokens(Selsavio.GkTypes.CIdUserToken* _First, Selsavio.GkTypes.CIdUserToken* _Last, Selsavio.GkTypes.CIdUserToken* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -563,14 +563,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdUserToken*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdUserToken*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdCheque* RelocateCheques(GasKit.GkTypes.CIdCheque* _First, GasKit.GkTypes.CIdCheque* _Last, GasKit.GkTypes.CIdCheque* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdCheque* RelocateCheques(Selsavio.GkTypes.CIdCheque* _First, Selsavio.GkTypes.CIdCheque* _Last, Selsavio.GkTypes.CIdCheque* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -610,14 +610,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdCheque*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdCheque*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdBasket* RelocateBaskets(GasKit.GkTypes.CIdBasket* _First, GasKit.GkTypes.CIdBasket* _Last, GasKit.GkTypes.CIdBasket* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdBasket* RelocateBaskets(Selsavio.GkTypes.CIdBasket* _First, Selsavio.GkTypes.CIdBasket* _Last, Selsavio.GkTypes.CIdBasket* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -657,14 +657,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdBasket*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdBasket*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdGoods* RelocateGoods(GasKit.GkTypes.CIdGoods* _First, GasKit.GkTypes.CIdGoods* _Last, GasKit.GkTypes.CIdGoods* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdGoods* RelocateGoods(Selsavio.GkTypes.CIdGoods* _First, Selsavio.GkTypes.CIdGoods* _Last, Selsavio.GkTypes.CIdGoods* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -704,14 +704,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdGoods*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdGoods*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdFuelNozzle* RelocateFuelNozzles(GasKit.GkTypes.CIdFuelNozzle* _First, GasKit.GkTypes.CIdFuelNozzle* _Last, GasKit.GkTypes.CIdFuelNozzle* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdFuelNozzle* RelocateFuelNozzles(Selsavio.GkTypes.CIdFuelNozzle* _First, Selsavio.GkTypes.CIdFuelNozzle* _Last, Selsavio.GkTypes.CIdFuelNozzle* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -751,14 +751,14 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdFuelNozzle*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdFuelNozzle*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }
         return _Dest;
     }
 
-    internal static GasKit.GkTypes.CIdPayModeToken* RelocatePayModeTokens(GasKit.GkTypes.CIdPayModeToken* _First, GasKit.GkTypes.CIdPayModeToken* _Last, GasKit.GkTypes.CIdPayModeToken* _Dest, Collections._Nonscalar_ptr_iterator_tag _2)
+    internal static Selsavio.GkTypes.CIdPayModeToken* RelocatePayModeTokens(Selsavio.GkTypes.CIdPayModeToken* _First, Selsavio.GkTypes.CIdPayModeToken* _Last, Selsavio.GkTypes.CIdPayModeToken* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {
         if (_First != _Last)
         {
@@ -798,7 +798,7 @@ internal unsafe partial class Module1
                         dest[1] = dest[1] & ~0x1;
                     }
                 }
-                _Dest = (GasKit.GkTypes.CIdPayModeToken*)((byte*)_Dest + 12);
+                _Dest = (Selsavio.GkTypes.CIdPayModeToken*)((byte*)_Dest + 12);
                 p = p + 3;
             } while (p - 1 != (int*)_Last);
         }

@@ -1,18 +1,18 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using Collections;
-using GasKit;
-using GasKit.GkTypes;
+using std;
+using Selsavio;
+using Selsavio.GkTypes;
 
 internal partial class Module1
 {
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void aogi(_Container_base0* p0);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0);
@@ -426,9 +426,9 @@ internal partial class Module1
         return (*(uint*)a >> 1) & 32767;
     }
 
-    internal static unsafe GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy* ReadStoredPointer(CopySpecCursor* a)
+    internal static unsafe Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy* ReadStoredPointer(CopySpecCursor* a)
     {
-        return (GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy*)(*(int*)a);
+        return (Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy*)(*(int*)a);
     }
 
     internal static unsafe CIdWorkPlace* GetNullWorkPlace(CIdWorkPlace* a)
@@ -676,15 +676,15 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ConstructStatNozzleDataAt(NativeRecord26* _Alval, GasKit.DBaseAgent.CCommonDef.CDbStatNozzleData* _Pdest)
+    internal static unsafe void ConstructStatNozzleDataAt(NativeRecord26* _Alval, Selsavio.DBaseAgent.CCommonDef.CDbStatNozzleData* _Pdest)
     {
     }
 
-    internal static unsafe void ConstructGoodsSaleAt(NativeRecord29* _Alval, GasKit.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CContent.CGoodsSale_SpecCopy* _Pdest)
+    internal static unsafe void ConstructGoodsSaleAt(NativeRecord29* _Alval, Selsavio.DBaseAgent.CRegisterDef.CDbRegGoodsSaleData.CContent.CGoodsSale_SpecCopy* _Pdest)
     {
     }
 
-    internal static unsafe void ResetTransDataAt(NativeRecord34* _Alval, GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy* _Pdest)
+    internal static unsafe void ResetTransDataAt(NativeRecord34* _Alval, Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy* _Pdest)
     {
         CStr* text = (CStr*)((byte*)_Pdest + 64);
         int* capacity = (int*)((byte*)text + 20);
@@ -697,7 +697,7 @@ internal partial class Module1
         *(short*)text = 0;
     }
 
-    internal static unsafe void ResetPaymentAt(NativeRecord35* _Alval, GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CPayment_SpecCopy* _Pdest)
+    internal static unsafe void ResetPaymentAt(NativeRecord35* _Alval, Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CPayment_SpecCopy* _Pdest)
     {
         CStr* text = (CStr*)((byte*)_Pdest + 8);
         int* capacity = (int*)((byte*)text + 20);
@@ -710,9 +710,9 @@ internal partial class Module1
         *(short*)text = 0;
     }
 
-    internal static unsafe void DestroyGoodsDataAt(NativeRecord36* _Alval, GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy* _Pdest)
+    internal static unsafe void DestroyGoodsDataAt(NativeRecord36* _Alval, Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy* _Pdest)
     {
-        acbr((GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CGoodsData*)_Pdest);
+        acbr((Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CGoodsData*)_Pdest);
     }
 
     internal static unsafe void ConstructSalesManagerAt(NativeRecord37* _Alval, CIdSalesManager* _Pdest)
@@ -852,11 +852,11 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ConstructFuelTaxInfo(NativeRecord22* _Alval, GasKit.BankCardTerminalAgent.CCommonDef.CFuelBusinessSberbankKkmInfoData.CTax* _Pdest)
+    internal static unsafe void ConstructFuelTaxInfo(NativeRecord22* _Alval, Selsavio.BankCardTerminalAgent.CCommonDef.CFuelBusinessSberbankKkmInfoData.CTax* _Pdest)
     {
     }
 
-    internal static unsafe void ClearBankCardReportData(NativeRecord23* _Alval, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData* _Pdest)
+    internal static unsafe void ClearBankCardReportData(NativeRecord23* _Alval, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData* _Pdest)
     {
         if (*(int*)_Pdest != 0)
         {
@@ -920,12 +920,12 @@ internal partial class Module1
 
     internal static unsafe void ConstructPumpDrvParams(NativeRecord68* _Alval, ElemJty* _Pdest)
     {
-        ahuz((GasKit.Cfg.CConfigPumpDrvParams*)((byte*)_Pdest + 16));
+        ahuz((Selsavio.Cfg.CConfigPumpDrvParams*)((byte*)_Pdest + 16));
     }
 
     internal static unsafe void ConstructNozzleInfo(NativeRecord71* _Alval, FieldCursor* _Pdest)
     {
-        ClearNozzleInfoCopy((GasKit.FPumpAgent.CFPumpStateDef.CFPumpStateDataStruct.CNozzleInfoDataStruct_SpecCopy*)((byte*)_Pdest + 8));
+        ClearNozzleInfoCopy((Selsavio.FPumpAgent.CFPumpStateDef.CFPumpStateDataStruct.CNozzleInfoDataStruct_SpecCopy*)((byte*)_Pdest + 8));
     }
 
     internal static unsafe CIdFiscalReg* ForwardFiscalReg2(CIdFiscalReg* _Arg)

@@ -2,27 +2,27 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Security;
-using GasKit;
-using GasKit.DBaseAgent.CRegisterDef;
-using GasKit.GkTypes;
-using GasKit.DBaseAgent.CReportsDef;
-using GasKit.SalesManagerAgent.CBasketsDef;
-using GasKit.SalesManagerAgent.CTypesDef;
-using GasKit.DBaseAgent.CGoodsManagerDef;
-using GasKit.Cfg;
-using GasKit.GkNetwork;
-using Collections;
-using SharedPtrTypes = GasKit.SharedPtr;
-using SharedImpl = GasKit.SharedPtr._SharedPtr_Impl;
+using Selsavio;
+using Selsavio.DBaseAgent.CRegisterDef;
+using Selsavio.GkTypes;
+using Selsavio.DBaseAgent.CReportsDef;
+using static Selsavio.SalesManagerAgent.CBasketsDef;
+using static Selsavio.SalesManagerAgent.CTypesDef;
+using Selsavio.DBaseAgent.CGoodsManagerDef;
+using Selsavio.Cfg;
+using Selsavio.GkNetwork;
+using std;
+using SharedPtrTypes = Selsavio.SharedPtr;
+using SharedImpl = Selsavio.SharedPtr._SharedPtr_Impl;
 
 internal partial class Module1
 {
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+    [DllImport("QuateVelCli.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "aogi", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void aogi(_Container_base0* p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+    [DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0);

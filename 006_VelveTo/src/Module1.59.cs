@@ -1,4 +1,4 @@
-using GasKit.Cfg;
+using Selsavio.Cfg;
 using System;
 
 internal partial class Module1
@@ -15,7 +15,7 @@ internal partial class Module1
 
     internal unsafe static CConfigPumpAdditionalImportedData.CPumpData* CopyPumpData(CConfigPumpAdditionalImportedData.CPumpData* a, CConfigPumpAdditionalImportedData.CPumpData* b)
     {
-        CopyDataBlock((Collections.CopyableDataBlock*)a, (Collections.CopyableDataBlock*)b);
+        CopyDataBlock((std.CopyableDataBlock*)a, (std.CopyableDataBlock*)b);
         return a;
     }
 
@@ -24,7 +24,7 @@ internal partial class Module1
         *((int*)((IntPtr)a + 20)) = 7;
         *((int*)((IntPtr)a + 16)) = 0;
         *((short*)a) = 0;
-        AssignText((Collections.TextBuffer*)a, (Collections.TextBuffer*)b, 0, 0xffffffff);
+        AssignText((std.TextBuffer*)a, (std.TextBuffer*)b, 0, 0xffffffff);
         return a;
     }
 
@@ -87,7 +87,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* CopyPurchItem(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* a, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* b)
+    internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* CopyPurchItem(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* a, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* b)
     {
         *((int*)a) = *((int*)b);
         *((int*)((IntPtr)a + 4)) = *((int*)((IntPtr)b + 4));
@@ -110,7 +110,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* CopyFuelSaleParams(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* a, GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* b)
+    internal unsafe static Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* CopyFuelSaleParams(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* a, Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* b)
     {
         *((int*)a) = *((int*)b);
         *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
@@ -121,7 +121,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* CopyGoodsSaleParams(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* a, GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* b)
+    internal unsafe static Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* CopyGoodsSaleParams(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* a, Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* b)
     {
         *((int*)a) = *((int*)b);
         *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
@@ -129,7 +129,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static GasKit.DBaseAgent.CCommonDef.CDbTankData* CopyDbTankRecord(GasKit.DBaseAgent.CCommonDef.CDbTankData* a, GasKit.DBaseAgent.CCommonDef.CDbTankData* b)
+    internal unsafe static Selsavio.DBaseAgent.CCommonDef.CDbTankData* CopyDbTankRecord(Selsavio.DBaseAgent.CCommonDef.CDbTankData* a, Selsavio.DBaseAgent.CCommonDef.CDbTankData* b)
     {
         *((double*)a) = *((double*)b);
         *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
@@ -148,7 +148,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* CopyPriceValue(GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* a, GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* b)
+    internal unsafe static Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* CopyPriceValue(Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* a, Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* b)
     {
         *((double*)a) = *((double*)b);
         *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
@@ -157,7 +157,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static GasKit.SalesManagerAgent.CPayModeDef.CPayModeDataStruct.CProperties* CopyPayModeProperties(GasKit.SalesManagerAgent.CPayModeDef.CPayModeDataStruct.CProperties* a, GasKit.SalesManagerAgent.CPayModeDef.CPayModeDataStruct.CProperties* b)
+    internal unsafe static Selsavio.SalesManagerAgent.CPayModeDef.CPayModeDataStruct.CProperties* CopyPayModeProperties(Selsavio.SalesManagerAgent.CPayModeDef.CPayModeDataStruct.CProperties* a, Selsavio.SalesManagerAgent.CPayModeDef.CPayModeDataStruct.CProperties* b)
     {
         *((int*)a) = *((int*)b);
         return a;
@@ -169,13 +169,13 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static GasKit.GkFuelDrvMisc.PumpDefine.CPumpCapabilities* CopyPumpCapabilities(GasKit.GkFuelDrvMisc.PumpDefine.CPumpCapabilities* a, GasKit.GkFuelDrvMisc.PumpDefine.CPumpCapabilities* b)
+    internal unsafe static Selsavio.GkFuelDrvMisc.PumpDefine.CPumpCapabilities* CopyPumpCapabilities(Selsavio.GkFuelDrvMisc.PumpDefine.CPumpCapabilities* a, Selsavio.GkFuelDrvMisc.PumpDefine.CPumpCapabilities* b)
     {
         *((int*)a) = *((int*)b);
         return a;
     }
 
-    internal unsafe static GasKit.GkFuelDrvMisc.PumpDefine.CPumpPrecision* CopyPumpPrecision(GasKit.GkFuelDrvMisc.PumpDefine.CPumpPrecision* a, GasKit.GkFuelDrvMisc.PumpDefine.CPumpPrecision* b)
+    internal unsafe static Selsavio.GkFuelDrvMisc.PumpDefine.CPumpPrecision* CopyPumpPrecision(Selsavio.GkFuelDrvMisc.PumpDefine.CPumpPrecision* a, Selsavio.GkFuelDrvMisc.PumpDefine.CPumpPrecision* b)
     {
         *((int*)a) = *((int*)b);
         return a;
@@ -183,17 +183,17 @@ internal partial class Module1
 
     internal unsafe static CConfigPumpLevelMetersLink* CopyPumpLevelMetersLink(CConfigPumpLevelMetersLink* a, CConfigPumpLevelMetersLink* b)
     {
-        CopyLevelMeterLinkBase((Collections.LevelMeterLinkBase*)a, (Collections.LevelMeterLinkBase*)b);
+        CopyLevelMeterLinkBase((std.LevelMeterLinkBase*)a, (std.LevelMeterLinkBase*)b);
         return a;
     }
 
     internal unsafe static CConfigPumpDriver.CConnectionConfig* CopyPumpConnectionConfig(CConfigPumpDriver.CConnectionConfig* a, CConfigPumpDriver.CConnectionConfig* b)
     {
-        CopyDriverConnection((GasKit.Cfg.ConnectionConfigCore*)a, (GasKit.Cfg.ConnectionConfigCore*)b);
+        CopyDriverConnection((Selsavio.Cfg.ConnectionConfigCore*)a, (Selsavio.Cfg.ConnectionConfigCore*)b);
         return a;
     }
 
-    internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus.CFlags* CopyBankCardStatusFlags(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus.CFlags* a, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus.CFlags* b)
+    internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus.CFlags* CopyBankCardStatusFlags(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus.CFlags* a, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus.CFlags* b)
     {
         *((int*)a) = *((int*)b);
         return a;
@@ -254,13 +254,13 @@ internal partial class Module1
         *((int*)((IntPtr)a + (8 + 8))) = *((int*)((IntPtr)b + (8 + 8)));
         *((double*)((IntPtr)a + 0x20)) = *((double*)((IntPtr)b + 0x20));
         *((int*)((IntPtr)a + (0x20 + 8))) = *((int*)((IntPtr)b + (0x20 + 8)));
-        CopyGradientTableBlock((Collections.GradientTableBlock*)((IntPtr)a + 0x38), (Collections.GradientTableBlock*)((IntPtr)b + 0x38));
+        CopyGradientTableBlock((std.GradientTableBlock*)((IntPtr)a + 0x38), (std.GradientTableBlock*)((IntPtr)b + 0x38));
         return a;
     }
 
     internal unsafe static CConfigLevelMeterDriver.CConnectionConfig* CopyLevelMeterConnectionConfig(CConfigLevelMeterDriver.CConnectionConfig* a, CConfigLevelMeterDriver.CConnectionConfig* b)
     {
-        CopyComPortSettings((GasKit.Cfg.ConnectionSettingsBase*)a, (GasKit.Cfg.ConnectionSettingsBase*)b);
+        CopyComPortSettings((Selsavio.Cfg.ConnectionSettingsBase*)a, (Selsavio.Cfg.ConnectionSettingsBase*)b);
         return a;
     }
 
@@ -306,7 +306,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* CopyGoodsSaleParamsData(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* a, GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* b)
+    internal unsafe static Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* CopyGoodsSaleParamsData(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* a, Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* b)
     {
         *((int*)a) = *((int*)b);
         *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
@@ -314,30 +314,30 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CPayMode.CFlags* CopyDBasePayModeFlags(GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CPayMode.CFlags* a, GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CPayMode.CFlags* b)
+    internal unsafe static Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDicts.CPayMode.CFlags* CopyDBasePayModeFlags(Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDicts.CPayMode.CFlags* a, Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDicts.CPayMode.CFlags* b)
     {
         *((int*)a) = *((int*)b);
         return a;
     }
 
-    internal unsafe static GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CWorkPlace.CFlags* CopyWorkPlaceFlags(GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CWorkPlace.CFlags* a, GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CWorkPlace.CFlags* b)
+    internal unsafe static Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDicts.CWorkPlace.CFlags* CopyWorkPlaceFlags(Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDicts.CWorkPlace.CFlags* a, Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDicts.CWorkPlace.CFlags* b)
     {
         *((int*)a) = *((int*)b);
         return a;
     }
 
-    internal unsafe static GasKit.Cfg.ConnectionConfigCore* CopyDriverConnection(GasKit.Cfg.ConnectionConfigCore* a, GasKit.Cfg.ConnectionConfigCore* b)
+    internal unsafe static Selsavio.Cfg.ConnectionConfigCore* CopyDriverConnection(Selsavio.Cfg.ConnectionConfigCore* a, Selsavio.Cfg.ConnectionConfigCore* b)
     {
         *((int*)a) = *((int*)b);
         CConfigPumpComPort* port = (CConfigPumpComPort*)((IntPtr)a + 4);
         *((int*)port) = *((int*)((IntPtr)b + 4));
         *((int*)((IntPtr)port + 4)) = *((int*)((IntPtr)b + (4 + 4)));
         *((int*)((IntPtr)port + 8)) = *((int*)((IntPtr)b + (4 + 8)));
-        GasKit.CStr* str = (GasKit.CStr*)((IntPtr)a + 0x10);
+        Selsavio.CStr* str = (Selsavio.CStr*)((IntPtr)a + 0x10);
         *((int*)((IntPtr)str + 20)) = 7;
         *((int*)((IntPtr)str + 0x10)) = 0;
         *((short*)str) = 0;
-        AssignText((Collections.TextBuffer*)str, (Collections.TextBuffer*)((IntPtr)b + 0x10), 0, 0xffffffff);
+        AssignText((std.TextBuffer*)str, (std.TextBuffer*)((IntPtr)b + 0x10), 0, 0xffffffff);
         return a;
     }
 }

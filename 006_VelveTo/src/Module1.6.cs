@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using GasKit.GkTypes;
+using Selsavio.GkTypes;
 
 internal partial class Module1
 {

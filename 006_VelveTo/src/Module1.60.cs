@@ -5,33 +5,33 @@ using System.Security;
 internal partial class Module1
 {
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.ThisCall, EntryPoint = "#1117")]
+    [DllImport("QuateVelCli.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall, EntryPoint = "#1117")]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal extern static unsafe void aogi(Collections._Container_base0* container);
+    internal extern static unsafe void aogi(std._Container_base0* container);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "??3@YAXPAX@Z")]
+    [DllImport("msvcr100.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "??3@YAXPAX@Z")]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal extern static unsafe void delete(void* pointer);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", SetLastError = true, EntryPoint = "#108")]
+    [DllImport("QuateVelCli.dll", SetLastError = true, EntryPoint = "#108")]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal extern static unsafe int aohl(int* counter);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsNotEqual(Collections.NotificationsIterator* iterator, Collections.NotificationsIterator* _Right)
+    internal static unsafe bool IsNotEqual(std.NotificationsIterator* iterator, std.NotificationsIterator* _Right)
     {
         return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
-    internal static unsafe void ResetBuffer(Collections.ContainerHandle* handle)
+    internal static unsafe void ResetBuffer(std.ContainerHandle* handle)
     {
-        var buffer = (Collections.RawBufferNvi*)((nint)handle + 12);
+        var buffer = (std.RawBufferNvi*)((nint)handle + 12);
 
         if (*(int*)buffer != 0)
         {
-            aogi((Collections._Container_base0*)buffer);
+            aogi((std._Container_base0*)buffer);
             delete((void*)*(int*)buffer);
         }
         (*(int*)buffer) = 0;
@@ -39,21 +39,21 @@ internal partial class Module1
         *(int*)((nint)buffer + 8) = 0;
     }
 
-    internal static unsafe void DestroyTag(Collections.ElemNtt* tag)
+    internal static unsafe void DestroyTag(std.ElemNtt* tag)
     {
     }
 
-    internal static unsafe void DestroyJobData(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalJobDataStruct.CProperties* properties)
+    internal static unsafe void DestroyJobData(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalJobDataStruct.CProperties* properties)
     {
     }
 
-    internal static unsafe void ResetRawBuffer(Collections.RawBufferHolder* holder)
+    internal static unsafe void ResetRawBuffer(std.RawBufferHolder* holder)
     {
-        var buffer = (Collections.RawBufferNvi*)((nint)holder + 12);
+        var buffer = (std.RawBufferNvi*)((nint)holder + 12);
 
         if (*(int*)buffer != 0)
         {
-            aogi((Collections._Container_base0*)buffer);
+            aogi((std._Container_base0*)buffer);
             delete((void*)*(int*)buffer);
         }
         (*(int*)buffer) = 0;
@@ -61,16 +61,16 @@ internal partial class Module1
         *(int*)((nint)buffer + 8) = 0;
     }
 
-    internal static unsafe void DestroyVoidHolder(Collections.VoidHolder* holder)
+    internal static unsafe void DestroyVoidHolder(std.VoidHolder* holder)
     {
     }
 
-    internal static unsafe uint GetHvvCapacity(Collections.CapacityHolder* holder)
+    internal static unsafe uint GetHvvCapacity(std.CapacityHolder* holder)
     {
         return (uint)(*(int*)((nint)holder + 8));
     }
 
-    internal static unsafe Collections.NativeVectorD* InitializeEitVector(Collections.NativeVectorD* vector, Collections.NativeValueD* _Al)
+    internal static unsafe std.NativeVectorD* InitializeEitVector(std.NativeVectorD* vector, std.NativeValueD* _Al)
     {
         *(int*)(vector) = 0;
         *(int*)((nint)vector + 4) = 0;
@@ -79,17 +79,17 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeValueD* AssignEiu(Collections.NativeValueD* target, Collections.NativeValueD* source)
+    internal static unsafe std.NativeValueD* AssignEiu(std.NativeValueD* target, std.NativeValueD* source)
     {
         return target;
     }
 
-    internal static unsafe uint GetMdxCapacity(Collections.CapacityVector* vector)
+    internal static unsafe uint GetMdxCapacity(std.CapacityVector* vector)
     {
         return (uint)(*(int*)((nint)vector + 8));
     }
 
-    internal static unsafe Collections.NativeBufferVector* InitializeEpbVector(Collections.NativeBufferVector* vector, Collections.NativeBuffer* _Al)
+    internal static unsafe std.NativeBufferVector* InitializeEpbVector(std.NativeBufferVector* vector, std.NativeBuffer* _Al)
     {
         *(int*)(vector) = 0;
         *(int*)((nint)vector + 4) = 0;
@@ -98,40 +98,40 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeBuffer* AssignEpc(Collections.NativeBuffer* target, Collections.NativeBuffer* source)
+    internal static unsafe std.NativeBuffer* AssignEpc(std.NativeBuffer* target, std.NativeBuffer* source)
     {
         return target;
     }
 
-    internal static unsafe uint GetGfsCount(Collections.PaymentVector* vector)
+    internal static unsafe uint GetGfsCount(std.PaymentVector* vector)
     {
         return (uint)((*(int*)((nint)vector + 4) - *(int*)(vector)) / 368);
     }
 
-    internal static unsafe uint GetGhjCount(Collections.NotificationsList* list)
+    internal static unsafe uint GetGhjCount(std.NotificationsList* list)
     {
         return (uint)((*(int*)((nint)list + 4) - *(int*)(list)) / 36);
     }
 
-    internal static unsafe void ReleaseNiaHandle(GasKit.SharedPtr.SharedPtrCopyHolder* holder)
+    internal static unsafe void ReleaseNiaHandle(Selsavio.SharedPtr.SharedPtrCopyHolder* holder)
     {
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.SharedBlockMcv**)(holder);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockMcv**)(holder);
         *(int*)(holder) = 0;
         ReleaseSharedBlockMcv(block);
     }
 
-    internal static unsafe void ReleaseNimHandle(GasKit.SharedPtr.SharedPtrCopyHolderAlt* holder)
+    internal static unsafe void ReleaseNimHandle(Selsavio.SharedPtr.SharedPtrCopyHolderAlt* holder)
     {
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.SharedBlockMcw**)(holder);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockMcw**)(holder);
         *(int*)(holder) = 0;
         ReleaseSharedBlockMcw(block);
     }
 
-    internal static unsafe void ResetMjk(Collections.ResettableBuffer* buffer)
+    internal static unsafe void ResetMjk(std.ResettableBuffer* buffer)
     {
         if (*(int*)(buffer) != 0)
         {
-            aogi((Collections._Container_base0*)buffer);
+            aogi((std._Container_base0*)buffer);
             delete((void*)*(int*)(buffer));
         }
         *(int*)(buffer) = 0;
@@ -139,7 +139,7 @@ internal partial class Module1
         *(int*)((nint)buffer + 8) = 0;
     }
 
-    internal static unsafe Collections.NativeTraits86Vector* InitializeNwm(Collections.NativeTraits86Vector* vector, Collections.NativeTraits86* _Al)
+    internal static unsafe std.NativeTraits86Vector* InitializeNwm(std.NativeTraits86Vector* vector, std.NativeTraits86* _Al)
     {
         *(int*)(vector) = 0;
         *(int*)((nint)vector + 4) = 0;
@@ -147,29 +147,29 @@ internal partial class Module1
         return vector;
     }
 
-    internal static unsafe void DestroyNwm(Collections.NativeTraits86Vector* vector)
+    internal static unsafe void DestroyNwm(std.NativeTraits86Vector* vector)
     {
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeTraits86* AssignNsp(Collections.NativeTraits86* target, Collections.NativeTraits86* source)
+    internal static unsafe std.NativeTraits86* AssignNsp(std.NativeTraits86* target, std.NativeTraits86* source)
     {
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SharedPtr.SharedPtrMkt* AssignMfk(GasKit.SharedPtr.SharedPtrMkt* target, GasKit.SharedPtr.SharedPtrMkt* source)
+    internal static unsafe Selsavio.SharedPtr.SharedPtrMkt* AssignMfk(Selsavio.SharedPtr.SharedPtrMkt* target, Selsavio.SharedPtr.SharedPtrMkt* source)
     {
         *(int*)(target) = 0;
-        AssignSharedHolderMkt((GasKit.SharedPtr._SharedPtr_Impl.SharedHolderMkt*)target, (GasKit.SharedPtr._SharedPtr_Impl.SharedHolderMkt*)source);
+        AssignSharedHolderMkt((Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderMkt*)target, (Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderMkt*)source);
         return target;
     }
 
-    internal static unsafe void ResetNvi(Collections.RawBufferNvi* buffer)
+    internal static unsafe void ResetNvi(std.RawBufferNvi* buffer)
     {
         if (*(int*)(buffer) != 0)
         {
-            aogi((Collections._Container_base0*)buffer);
+            aogi((std._Container_base0*)buffer);
             delete((void*)*(int*)(buffer));
         }
         *(int*)(buffer) = 0;
@@ -177,7 +177,7 @@ internal partial class Module1
         *(int*)((nint)buffer + 8) = 0;
     }
 
-    internal static unsafe Collections.FuelTankVector* InitializeNwo(Collections.FuelTankVector* vector, Collections.NativeTraits88* _Al)
+    internal static unsafe std.FuelTankVector* InitializeNwo(std.FuelTankVector* vector, std.NativeTraits88* _Al)
     {
         *(int*)(vector) = 0;
         *(int*)((nint)vector + 4) = 0;
@@ -185,21 +185,21 @@ internal partial class Module1
         return vector;
     }
 
-    internal static unsafe void DestroyNwo(Collections.FuelTankVector* vector)
+    internal static unsafe void DestroyNwo(std.FuelTankVector* vector)
     {
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeTraits88* AssignNvp(Collections.NativeTraits88* target, Collections.NativeTraits88* source)
+    internal static unsafe std.NativeTraits88* AssignNvp(std.NativeTraits88* target, std.NativeTraits88* source)
     {
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SharedPtr.SharedPtrNyy* AssignNwp(GasKit.SharedPtr.SharedPtrNyy* target, GasKit.SharedPtr.SharedPtrNyy* source)
+    internal static unsafe Selsavio.SharedPtr.SharedPtrNyy* AssignNwp(Selsavio.SharedPtr.SharedPtrNyy* target, Selsavio.SharedPtr.SharedPtrNyy* source)
     {
         *(int*)(target) = 0;
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.SharedBlockNyy**)(source);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockNyy**)(source);
         if (block != null)
         {
             aohl((int*)block);
@@ -209,18 +209,18 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void ReleaseNwp(GasKit.SharedPtr.SharedPtrNyy* holder)
+    internal static unsafe void ReleaseNwp(Selsavio.SharedPtr.SharedPtrNyy* holder)
     {
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.SharedBlockNyy**)(holder);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockNyy**)(holder);
         *(int*)(holder) = 0;
         ReleaseSharedBlockNyy(block);
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SharedPtr.SharedPtrGaa* AssignGab(GasKit.SharedPtr.SharedPtrGaa* target, GasKit.SharedPtr.SharedPtrGaa* source)
+    internal static unsafe Selsavio.SharedPtr.SharedPtrGaa* AssignGab(Selsavio.SharedPtr.SharedPtrGaa* target, Selsavio.SharedPtr.SharedPtrGaa* source)
     {
         *(int*)(target) = 0;
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.SharedBlockGaa**)(source);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockGaa**)(source);
         if (block != null)
         {
             aohl((int*)block);
@@ -231,18 +231,18 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SharedPtr.SharedPtrFzl* AssignFzk(GasKit.SharedPtr.SharedPtrFzl* target, GasKit.SharedPtr.SharedPtrFzl* source)
+    internal static unsafe Selsavio.SharedPtr.SharedPtrFzl* AssignFzk(Selsavio.SharedPtr.SharedPtrFzl* target, Selsavio.SharedPtr.SharedPtrFzl* source)
     {
         *(int*)(target) = 0;
-        AssignSharedHolderFzl((GasKit.SharedPtr._SharedPtr_Impl.SharedHolderFzl*)target, (GasKit.SharedPtr._SharedPtr_Impl.SharedHolderFzl*)source);
+        AssignSharedHolderFzl((Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFzl*)target, (Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFzl*)source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SharedPtr.SharedPtrFxs* AssignFyp(GasKit.SharedPtr.SharedPtrFxs* target, GasKit.SharedPtr.SharedPtrFxs* source)
+    internal static unsafe Selsavio.SharedPtr.SharedPtrFxs* AssignFyp(Selsavio.SharedPtr.SharedPtrFxs* target, Selsavio.SharedPtr.SharedPtrFxs* source)
     {
         *(int*)(target) = 0;
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.SharedBlockFxs**)(source);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockFxs**)(source);
         if (block != null)
         {
             aohl((int*)block);
@@ -253,18 +253,18 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SharedPtr.SharedPtrFxk* AssignFxj(GasKit.SharedPtr.SharedPtrFxk* target, GasKit.SharedPtr.SharedPtrFxk* source)
+    internal static unsafe Selsavio.SharedPtr.SharedPtrFxk* AssignFxj(Selsavio.SharedPtr.SharedPtrFxk* target, Selsavio.SharedPtr.SharedPtrFxk* source)
     {
         *(int*)(target) = 0;
-        AssignSharedHolderFxk((GasKit.SharedPtr._SharedPtr_Impl.SharedHolderFxk*)target, (GasKit.SharedPtr._SharedPtr_Impl.SharedHolderFxk*)source);
+        AssignSharedHolderFxk((Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFxk*)target, (Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFxk*)source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SharedPtr.SharedPtrNyz* AssignNwr(GasKit.SharedPtr.SharedPtrNyz* target, GasKit.SharedPtr.SharedPtrNyz* source)
+    internal static unsafe Selsavio.SharedPtr.SharedPtrNyz* AssignNwr(Selsavio.SharedPtr.SharedPtrNyz* target, Selsavio.SharedPtr.SharedPtrNyz* source)
     {
         *(int*)(target) = 0;
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.SharedBlockNyz**)(source);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockNyz**)(source);
         if (block != null)
         {
             aohl((int*)block);
@@ -274,18 +274,18 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void ReleaseNwr(GasKit.SharedPtr.SharedPtrNyz* holder)
+    internal static unsafe void ReleaseNwr(Selsavio.SharedPtr.SharedPtrNyz* holder)
     {
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.SharedBlockNyz**)(holder);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockNyz**)(holder);
         *(int*)(holder) = 0;
         ReleaseSharedBlockNyz(block);
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SharedPtr.RefHolder* AssignAqv(GasKit.SharedPtr.RefHolder* target, GasKit.SharedPtr.RefHolder* source)
+    internal static unsafe Selsavio.SharedPtr.RefHolder* AssignAqv(Selsavio.SharedPtr.RefHolder* target, Selsavio.SharedPtr.RefHolder* source)
     {
         *(int*)(target) = 0;
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.SharedBlockAqc**)(source);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockAqc**)(source);
         if (block != null)
         {
             aohl((int*)block);
@@ -296,10 +296,10 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SharedPtr.GoodsListSharedSlot* AssignBok(GasKit.SharedPtr.GoodsListSharedSlot* target, GasKit.SharedPtr.GoodsListSharedSlot* source)
+    internal static unsafe Selsavio.SharedPtr.GoodsListSharedSlot* AssignBok(Selsavio.SharedPtr.GoodsListSharedSlot* target, Selsavio.SharedPtr.GoodsListSharedSlot* source)
     {
         *(int*)(target) = 0;
-        var block = *(GasKit.SharedPtr._SharedPtr_Impl.GoodsListHolder**)(source);
+        var block = *(Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder**)(source);
         if (block != null)
         {
             aohl((int*)block);
@@ -309,75 +309,75 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe GasKit.SalesManagerAgent.CFuelDef.CSalesFuelPumpStateStruct.CNozzleDataInfo_SpecCopy* GetAaePosition(Collections.ItemIterator* iterator)
+    internal static unsafe Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelPumpStateStruct.CNozzleDataInfo_SpecCopy* GetAaePosition(std.ItemIterator* iterator)
     {
-        return *(GasKit.SalesManagerAgent.CFuelDef.CSalesFuelPumpStateStruct.CNozzleDataInfo_SpecCopy**)(iterator);
+        return *(Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelPumpStateStruct.CNozzleDataInfo_SpecCopy**)(iterator);
     }
 
-    internal static unsafe Collections.ItemIterator* AdvanceAae(Collections.ItemIterator* iterator)
+    internal static unsafe std.ItemIterator* AdvanceAae(std.ItemIterator* iterator)
     {
         (*(int*)(iterator))  =  (*(int*)(iterator))  + 128;
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AaeEquals(Collections.ItemIterator* iterator, Collections.ItemIterator* _Right)
+    internal static unsafe bool AaeEquals(std.ItemIterator* iterator, std.ItemIterator* _Right)
     {
         return (byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) != 0;
     }
 
-    internal static unsafe GasKit.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem_SpecCopy* GetAatPosition(Collections.ItemPositionIterator* iterator)
+    internal static unsafe Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem_SpecCopy* GetAatPosition(std.ItemPositionIterator* iterator)
     {
-        return *(GasKit.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem_SpecCopy**)(iterator);
+        return *(Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem_SpecCopy**)(iterator);
     }
 
-    internal static unsafe Collections.ItemPositionIterator* AdvanceAat(Collections.ItemPositionIterator* iterator)
+    internal static unsafe std.ItemPositionIterator* AdvanceAat(std.ItemPositionIterator* iterator)
     {
         (*(int*)(iterator))  =  (*(int*)(iterator))  + 48;
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AatEquals(Collections.ItemPositionIterator* iterator, Collections.ItemPositionIterator* _Right)
+    internal static unsafe bool AatEquals(std.ItemPositionIterator* iterator, std.ItemPositionIterator* _Right)
     {
         return (byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) != 0;
     }
 
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesWorkingPaymentDataStruct_SpecCopy* GetAazPosition(Collections.PaymentIterator* iterator)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesWorkingPaymentDataStruct_SpecCopy* GetAazPosition(std.PaymentIterator* iterator)
     {
-        return *(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesWorkingPaymentDataStruct_SpecCopy**)(iterator);
+        return *(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesWorkingPaymentDataStruct_SpecCopy**)(iterator);
     }
 
-    internal static unsafe Collections.PaymentIterator* AdvanceAaz(Collections.PaymentIterator* iterator)
+    internal static unsafe std.PaymentIterator* AdvanceAaz(std.PaymentIterator* iterator)
     {
         (*(int*)(iterator))  =  (*(int*)(iterator))  + 368;
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AazEquals(Collections.PaymentIterator* iterator, Collections.PaymentIterator* _Right)
+    internal static unsafe bool AazEquals(std.PaymentIterator* iterator, std.PaymentIterator* _Right)
     {
         return (byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) != 0;
     }
 
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsStruct* GetAbaPosition(Collections.NotificationsIterator* iterator)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsStruct* GetAbaPosition(std.NotificationsIterator* iterator)
     {
-        return *(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsStruct**)(iterator);
+        return *(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsStruct**)(iterator);
     }
 
-    internal static unsafe Collections.NotificationsIterator* AdvanceAba(Collections.NotificationsIterator* iterator)
+    internal static unsafe std.NotificationsIterator* AdvanceAba(std.NotificationsIterator* iterator)
     {
         (*(int*)(iterator))  =  (*(int*)(iterator))  + 36;
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AbaEquals(Collections.NotificationsIterator* iterator, Collections.NotificationsIterator* _Right)
+    internal static unsafe bool AbaEquals(std.NotificationsIterator* iterator, std.NotificationsIterator* _Right)
     {
         return (byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) != 0;
     }
 
-    internal static unsafe Collections.NativeRecord15Vector* InitializeHvo(Collections.NativeRecord15Vector* vector, Collections.NativeRecord15* _Al)
+    internal static unsafe std.NativeRecord15Vector* InitializeHvo(std.NativeRecord15Vector* vector, std.NativeRecord15* _Al)
     {
         *(int*)(vector) = 0;
         *(int*)((nint)vector + 4) = 0;
@@ -386,12 +386,12 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeRecord15* AssignHvr(Collections.NativeRecord15* target, Collections.NativeRecord15* source)
+    internal static unsafe std.NativeRecord15* AssignHvr(std.NativeRecord15* target, std.NativeRecord15* source)
     {
         return target;
     }
 
-    internal static unsafe Collections.NativeTraits06Vector* InitializeMec(Collections.NativeTraits06Vector* vector, Collections.NativeTraits06* _Al)
+    internal static unsafe std.NativeTraits06Vector* InitializeMec(std.NativeTraits06Vector* vector, std.NativeTraits06* _Al)
     {
         *(int*)(vector) = 0;
         *(int*)((nint)vector + 4) = 0;
@@ -400,12 +400,12 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeTraits06* AssignMeo(Collections.NativeTraits06* target, Collections.NativeTraits06* source)
+    internal static unsafe std.NativeTraits06* AssignMeo(std.NativeTraits06* target, std.NativeTraits06* source)
     {
         return target;
     }
 
-    internal static unsafe Collections.NativeTraits07Vector* InitializeMed(Collections.NativeTraits07Vector* vector, Collections.NativeTraits07* _Al)
+    internal static unsafe std.NativeTraits07Vector* InitializeMed(std.NativeTraits07Vector* vector, std.NativeTraits07* _Al)
     {
         *(int*)(vector) = 0;
         *(int*)((nint)vector + 4) = 0;
@@ -414,12 +414,12 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeTraits07* AssignMer(Collections.NativeTraits07* target, Collections.NativeTraits07* source)
+    internal static unsafe std.NativeTraits07* AssignMer(std.NativeTraits07* target, std.NativeTraits07* source)
     {
         return target;
     }
 
-    internal static unsafe Collections.NativeTraits08Vector* InitializeMef(Collections.NativeTraits08Vector* vector, Collections.NativeTraits08* _Al)
+    internal static unsafe std.NativeTraits08Vector* InitializeMef(std.NativeTraits08Vector* vector, std.NativeTraits08* _Al)
     {
         *(int*)(vector) = 0;
         *(int*)((nint)vector + 4) = 0;
@@ -428,22 +428,22 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeTraits08* AssignMex(Collections.NativeTraits08* target, Collections.NativeTraits08* source)
+    internal static unsafe std.NativeTraits08* AssignMex(std.NativeTraits08* target, std.NativeTraits08* source)
     {
         return target;
     }
 
-    internal static unsafe uint GetMdzCount(Collections.GoodsItemRecordVector* vector)
+    internal static unsafe uint GetMdzCount(std.GoodsItemRecordVector* vector)
     {
         return (uint)((*(int*)((nint)vector + 4) - *(int*)(vector)) / 132);
     }
 
-    internal static unsafe uint GetMdzMaxCount(Collections.GoodsItemRecordVector* vector)
+    internal static unsafe uint GetMdzMaxCount(std.GoodsItemRecordVector* vector)
     {
         return 32537631;
     }
 
-    internal static unsafe Collections.GoodsItemRecordBuffer* InitializeMeg(Collections.GoodsItemRecordBuffer* vector, Collections.NativeTraits09* _Al)
+    internal static unsafe std.GoodsItemRecordBuffer* InitializeMeg(std.GoodsItemRecordBuffer* vector, std.NativeTraits09* _Al)
     {
         *(int*)(vector) = 0;
         *(int*)((nint)vector + 4) = 0;
@@ -452,371 +452,371 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeTraits09* AssignMfa(Collections.NativeTraits09* target, Collections.NativeTraits09* source)
+    internal static unsafe std.NativeTraits09* AssignMfa(std.NativeTraits09* target, std.NativeTraits09* source)
     {
         return target;
     }
 
-    internal static unsafe Collections.GoodsItemRecord* AllocateMez(Collections.NativeTraits09* allocator, uint _Count)
+    internal static unsafe std.GoodsItemRecord* AllocateMez(std.NativeTraits09* allocator, uint _Count)
     {
         return AllocateGoodsItemRecords(_Count, 0);
     }
 
-    internal static unsafe uint GetGecCount(Collections.ItemList* list)
+    internal static unsafe uint GetGecCount(std.ItemList* list)
     {
         return (uint)((*(int*)((nint)list + 4) - *(int*)(list)) >> (int)4);
     }
 
-    internal static unsafe uint GetGecMaxCount(Collections.ItemList* list)
+    internal static unsafe uint GetGecMaxCount(std.ItemList* list)
     {
         return 268435455;
     }
 
-    internal static unsafe Collections.ItemSlot* AllocateGdz(Collections.NativeValue12* allocator, uint _Count)
+    internal static unsafe std.ItemSlot* AllocateGdz(std.NativeValue12* allocator, uint _Count)
     {
         return AllocateItemSlots(_Count, 0);
     }
 
-    internal static unsafe uint GetGeoCount(Collections.SlotEntryVector* vector)
+    internal static unsafe uint GetGeoCount(std.SlotEntryVector* vector)
     {
         return (uint)((*(int*)((nint)vector + 4) - *(int*)(vector)) / 28);
     }
 
-    internal static unsafe uint GetGeoMaxCount(Collections.SlotEntryVector* vector)
+    internal static unsafe uint GetGeoMaxCount(std.SlotEntryVector* vector)
     {
         return 153391689;
     }
 
-    internal static unsafe Collections.SlotEntry* AllocateGel(Collections.NativeValue13* allocator, uint _Count)
+    internal static unsafe std.SlotEntry* AllocateGel(std.NativeValue13* allocator, uint _Count)
     {
         return AllocateSlotEntries(_Count, 0);
     }
 
-    internal static unsafe uint GetGfnCount(Collections.BasketVector* vector)
+    internal static unsafe uint GetGfnCount(std.BasketVector* vector)
     {
         return (uint)((*(int*)((nint)vector + 4) - *(int*)(vector)) >> (int)8);
     }
 
-    internal static unsafe uint GetGfnMaxCount(Collections.BasketVector* vector)
+    internal static unsafe uint GetGfnMaxCount(std.BasketVector* vector)
     {
         return 16777215;
     }
 
-    internal static unsafe Collections.ActivePaymentBase* AllocateGfk(Collections.NativeValue15* allocator, uint _Count)
+    internal static unsafe std.ActivePaymentBase* AllocateGfk(std.NativeValue15* allocator, uint _Count)
     {
         return AllocateActivePayments(_Count, 0);
     }
 
-    internal static unsafe uint GetGfsMaxCount(Collections.PaymentVector* vector)
+    internal static unsafe uint GetGfsMaxCount(std.PaymentVector* vector)
     {
         return 11671106;
     }
 
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesWorkingPaymentDataStruct_SpecCopy* AllocateGfv(Collections.NativeValue16* allocator, uint _Count)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesWorkingPaymentDataStruct_SpecCopy* AllocateGfv(std.NativeValue16* allocator, uint _Count)
     {
         return AllocateWorkingPayments(_Count, 0);
     }
 
-    internal static unsafe uint GetGgsCount(Collections.EntryVector2* vector)
+    internal static unsafe uint GetGgsCount(std.EntryVector2* vector)
     {
         return (uint)((*(int*)((nint)vector + 4) - *(int*)(vector)) / 384);
     }
 
-    internal static unsafe uint GetGgsMaxCount(Collections.EntryVector2* vector)
+    internal static unsafe uint GetGgsMaxCount(std.EntryVector2* vector)
     {
         return 11184810;
     }
 
-    internal static unsafe Collections.SalesChequeEntry* AllocateGgp(Collections.NativeValue19* allocator, uint _Count)
+    internal static unsafe std.SalesChequeEntry* AllocateGgp(std.NativeValue19* allocator, uint _Count)
     {
         return AllocateChequeEntries(_Count, 0);
     }
 
-    internal static unsafe uint GetGhjMaxCount(Collections.NotificationsList* list)
+    internal static unsafe uint GetGhjMaxCount(std.NotificationsList* list)
     {
         return 119304647;
     }
 
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsStruct* AllocateGhm(Collections.NativeValue21* allocator, uint _Count)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsStruct* AllocateGhm(std.NativeValue21* allocator, uint _Count)
     {
         return AllocateNotifications(_Count, 0);
     }
 
-    internal static unsafe void ClearNviRange(Collections.RawBufferNvi* buffer, GasKit.GkTypes.CNumFuelTank* _First, GasKit.GkTypes.CNumFuelTank* _Last)
+    internal static unsafe void ClearNviRange(std.RawBufferNvi* buffer, Selsavio.GkTypes.CNumFuelTank* _First, Selsavio.GkTypes.CNumFuelTank* _Last)
     {
     }
 
-    internal static unsafe void DeallocateNvp(Collections.NativeTraits88* allocator, GasKit.GkTypes.CNumFuelTank* _Ptr, uint count)
+    internal static unsafe void DeallocateNvp(std.NativeTraits88* allocator, Selsavio.GkTypes.CNumFuelTank* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void ReleaseAaeRange(Collections.ItemIterator* first, Collections.ItemIterator* last)
+    internal static unsafe void ReleaseAaeRange(std.ItemIterator* first, std.ItemIterator* last)
     {
     }
 
-    internal static unsafe void ReleaseAatRange(Collections.ItemPositionIterator* first, Collections.ItemPositionIterator* last)
+    internal static unsafe void ReleaseAatRange(std.ItemPositionIterator* first, std.ItemPositionIterator* last)
     {
     }
 
-    internal static unsafe Collections.PaymentIterator* InitializeAazFromArg(Collections.PaymentIterator* iterator, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesWorkingPaymentDataStruct_SpecCopy* _Parg, Collections._Container_base0* _Pvector)
-    {
-        *(int*)(iterator) = (int)_Parg;
-        return iterator;
-    }
-
-    internal static unsafe void ReleaseAazRange(Collections.PaymentIterator* first, Collections.PaymentIterator* last)
-    {
-    }
-
-    internal static unsafe Collections.NotificationsIterator* InitializeAbaFromArg(Collections.NotificationsIterator* iterator, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsStruct* _Parg, Collections._Container_base0* _Pvector)
+    internal static unsafe std.PaymentIterator* InitializeAazFromArg(std.PaymentIterator* iterator, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesWorkingPaymentDataStruct_SpecCopy* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)(iterator) = (int)_Parg;
         return iterator;
     }
 
-    internal static unsafe void ReleaseAbaRange(Collections.NotificationsIterator* first, Collections.NotificationsIterator* last)
+    internal static unsafe void ReleaseAazRange(std.PaymentIterator* first, std.PaymentIterator* last)
+    {
+    }
+
+    internal static unsafe std.NotificationsIterator* InitializeAbaFromArg(std.NotificationsIterator* iterator, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsStruct* _Parg, std._Container_base0* _Pvector)
+    {
+        *(int*)(iterator) = (int)_Parg;
+        return iterator;
+    }
+
+    internal static unsafe void ReleaseAbaRange(std.NotificationsIterator* first, std.NotificationsIterator* last)
     {
     }
 
     [SpecialName]
-    internal static unsafe GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* AssignFuelPriceDataSpec(GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* target, GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* source)
+    internal static unsafe Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* AssignFuelPriceDataSpec(Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* target, Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* source)
     {
         *(double*)(target) = *(double*)(source);
-        var price = (GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy*)((nint)source + 8);
+        var price = (Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy*)((nint)source + 8);
         *(int*)((nint)target + 8) = *(int*)price;
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData* AssignFuelPriceData(GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData* target, GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData* source)
+    internal static unsafe Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData* AssignFuelPriceData(Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData* target, Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData* source)
     {
         *(double*)(target) = *(double*)(source);
-        var price = (GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData*)((nint)source + 8);
+        var price = (Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData*)((nint)source + 8);
         *(int*)((nint)target + 8) = *(int*)price;
         return target;
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeRecord16* AssignHwa(Collections.NativeRecord16* target, Collections.NativeRecord16* source)
+    internal static unsafe std.NativeRecord16* AssignHwa(std.NativeRecord16* target, std.NativeRecord16* source)
     {
         return target;
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeTraits10* AssignMfg(Collections.NativeTraits10* target, Collections.NativeTraits10* source)
+    internal static unsafe std.NativeTraits10* AssignMfg(std.NativeTraits10* target, std.NativeTraits10* source)
     {
         return target;
     }
 
-    internal static unsafe uint GetMfaMaxCount(Collections.NativeTraits09* allocator)
+    internal static unsafe uint GetMfaMaxCount(std.NativeTraits09* allocator)
     {
         return 32537631;
     }
 
-    internal static unsafe uint GetGeaMaxCount(Collections.NativeValue12* allocator)
+    internal static unsafe uint GetGeaMaxCount(std.NativeValue12* allocator)
     {
         return 268435455;
     }
 
-    internal static unsafe uint GetGemMaxCount(Collections.NativeValue13* allocator)
+    internal static unsafe uint GetGemMaxCount(std.NativeValue13* allocator)
     {
         return 153391689;
     }
 
-    internal static unsafe uint GetGflMaxCount(Collections.NativeValue15* allocator)
+    internal static unsafe uint GetGflMaxCount(std.NativeValue15* allocator)
     {
         return 16777215;
     }
 
-    internal static unsafe uint GetGfvMaxCount(Collections.NativeValue16* allocator)
+    internal static unsafe uint GetGfvMaxCount(std.NativeValue16* allocator)
     {
         return 11671106;
     }
 
-    internal static unsafe uint GetGgqMaxCount(Collections.NativeValue19* allocator)
+    internal static unsafe uint GetGgqMaxCount(std.NativeValue19* allocator)
     {
         return 11184810;
     }
 
-    internal static unsafe uint GetGhmMaxCount(Collections.NativeValue21* allocator)
+    internal static unsafe uint GetGhmMaxCount(std.NativeValue21* allocator)
     {
         return 119304647;
     }
 
-    internal static unsafe Collections.ContainerHandle* GetRyBuffer(Collections.BufferHandle2* handle)
+    internal static unsafe std.ContainerHandle* GetRyBuffer(std.BufferHandle2* handle)
     {
-        return *(Collections.ContainerHandle**)(handle);
+        return *(std.ContainerHandle**)(handle);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool RyIsNotEqual(Collections.BufferHandle2* handle, Collections.BufferHandle2* _Right)
+    internal static unsafe bool RyIsNotEqual(std.BufferHandle2* handle, std.BufferHandle2* _Right)
     {
         return (byte)((byte)(*(int*)(handle) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
-    internal static unsafe Collections.ElemNtt* GetAasPosition(Collections.IterAas* iterator)
+    internal static unsafe std.ElemNtt* GetAasPosition(std.IterAas* iterator)
     {
-        return *(Collections.ElemNtt**)(iterator);
+        return *(std.ElemNtt**)(iterator);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AasIsNotEqual(Collections.IterAas* iterator, Collections.IterAas* _Right)
-    {
-        return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
-    }
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AawIsNotEqual(Collections.IterAaw* iterator, Collections.IterAaw* _Right)
+    internal static unsafe bool AasIsNotEqual(std.IterAas* iterator, std.IterAas* _Right)
     {
         return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AayIsNotEqual(Collections.IterAay* iterator, Collections.IterAay* _Right)
+    internal static unsafe bool AawIsNotEqual(std.IterAaw* iterator, std.IterAaw* _Right)
     {
         return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AbeIsNotEqual(Collections.IterAbe* iterator, Collections.IterAbe* _Right)
+    internal static unsafe bool AayIsNotEqual(std.IterAay* iterator, std.IterAay* _Right)
     {
         return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AbfIsNotEqual(Collections.IterAbf* iterator, Collections.IterAbf* _Right)
+    internal static unsafe bool AbeIsNotEqual(std.IterAbe* iterator, std.IterAbe* _Right)
     {
         return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AbgIsNotEqual(Collections.IterAbg* iterator, Collections.IterAbg* _Right)
+    internal static unsafe bool AbfIsNotEqual(std.IterAbf* iterator, std.IterAbf* _Right)
     {
         return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AbhIsNotEqual(Collections.IterAbh* iterator, Collections.IterAbh* _Right)
+    internal static unsafe bool AbgIsNotEqual(std.IterAbg* iterator, std.IterAbg* _Right)
     {
         return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AbiIsNotEqual(Collections.IterAbi* iterator, Collections.IterAbi* _Right)
+    internal static unsafe bool AbhIsNotEqual(std.IterAbh* iterator, std.IterAbh* _Right)
+    {
+        return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AbiIsNotEqual(std.IterAbi* iterator, std.IterAbi* _Right)
     {
         return (byte)((byte)(*(int*)(iterator) == *(int*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData_SpecCopy* AssignItemDataSpec(GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData_SpecCopy* target, GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData_SpecCopy* source)
+    internal static unsafe Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData_SpecCopy* AssignItemDataSpec(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData_SpecCopy* target, Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData_SpecCopy* source)
     {
-        AssignItemData((GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData*)target, (GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData*)source);
+        AssignItemData((Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData*)target, (Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData*)source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem_SpecCopy* AssignGoodsItemSpec(GasKit.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem_SpecCopy* target, GasKit.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem_SpecCopy* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem_SpecCopy* AssignGoodsItemSpec(Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem_SpecCopy* target, Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem_SpecCopy* source)
     {
-        AssignGoodsItem((GasKit.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem*)target, (GasKit.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem*)source);
+        AssignGoodsItem((Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem*)target, (Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem*)source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct* AssignPaymentSourceSpec(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct* target, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct* AssignPaymentSourceSpec(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct* target, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct* source)
     {
         *(int*)(target) = *(int*)(source);
-        var flags = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct*)((nint)source + 4);
+        var flags = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct*)((nint)source + 4);
         *(int*)((nint)target + 4) = *(int*)flags;
         *(int*)((nint)target + 12) = *(int*)((nint)source + 12);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesBasketActivePaymentStruct_SpecCopy* AssignActivePaymentSpec(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesBasketActivePaymentStruct_SpecCopy* target, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesBasketActivePaymentStruct_SpecCopy* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesBasketActivePaymentStruct_SpecCopy* AssignActivePaymentSpec(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesBasketActivePaymentStruct_SpecCopy* target, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesBasketActivePaymentStruct_SpecCopy* source)
     {
-        AssignActivePayment((GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct*)target, (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct*)source);
+        AssignActivePayment((Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct*)target, (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct*)source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesChequeDataStruct_SpecCopy* AssignChequeDataSpec(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesChequeDataStruct_SpecCopy* target, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesChequeDataStruct_SpecCopy* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesChequeDataStruct_SpecCopy* AssignChequeDataSpec(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesChequeDataStruct_SpecCopy* target, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesChequeDataStruct_SpecCopy* source)
     {
-        AssignChequeData((GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct*)target, (GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct*)source);
+        AssignChequeData((Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct*)target, (Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct*)source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData* AssignCounterDataSpec(GasKit.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData* target, GasKit.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData* AssignCounterDataSpec(Selsavio.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData* target, Selsavio.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData* source)
     {
-        AssignCounterRecord((GasKit.SalesManagerAgent.CTypesDef.CounterRecord*)target, (GasKit.SalesManagerAgent.CTypesDef.CounterRecord*)source);
+        AssignCounterRecord((Selsavio.SalesManagerAgent.CTypesDef.CounterRecord*)target, (Selsavio.SalesManagerAgent.CTypesDef.CounterRecord*)source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct.CFlags* AssignFlagsSpec(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct.CFlags* target, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct.CFlags* source)
-    {
-        *(int*)(target) = *(int*)(source);
-        return target;
-    }
-
-    [SpecialName]
-    internal static unsafe GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData.CProperties* AssignPropertiesSpec(GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData.CProperties* target, GasKit.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData.CProperties* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct.CFlags* AssignFlagsSpec(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct.CFlags* target, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketPaymentSourceStruct.CFlags* source)
     {
         *(int*)(target) = *(int*)(source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CAttritutes* AssignAttributesSpec(GasKit.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CAttritutes* target, GasKit.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CAttritutes* source)
+    internal static unsafe Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData.CProperties* AssignPropertiesSpec(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData.CProperties* target, Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData.CProperties* source)
     {
         *(int*)(target) = *(int*)(source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct.CFlags* AssignActivePaymentFlagsSpec(GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct.CFlags* target, GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct.CFlags* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CAttritutes* AssignAttributesSpec(Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CAttritutes* target, Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem.CAttritutes* source)
     {
         *(int*)(target) = *(int*)(source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CParams* AssignParamsSpec(GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CParams* target, GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CParams* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct.CFlags* AssignActivePaymentFlagsSpec(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct.CFlags* target, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct.CFlags* source)
     {
         *(int*)(target) = *(int*)(source);
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes* AssignFiscalAttributesSpec(GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes* target, GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CParams* AssignParamsSpec(Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CParams* target, Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CParams* source)
     {
         *(int*)(target) = *(int*)(source);
-        InitBjzVector((Collections.RawBuffer*)((nint)target + 4), (Collections.RawBuffer*)((nint)source + 4));
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequeMiscData* AssignChequeMiscSpec(GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequeMiscData* target, GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequeMiscData* source)
+    internal static unsafe Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes* AssignFiscalAttributesSpec(Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes* target, Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes* source)
     {
         *(int*)(target) = *(int*)(source);
-        InitBjzVector((Collections.RawBuffer*)((nint)target + 4), (Collections.RawBuffer*)((nint)source + 4));
+        InitBjzVector((std.RawBuffer*)((nint)target + 4), (std.RawBuffer*)((nint)source + 4));
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.AgentCommon.CommonRecord* AssignFnlSpec(GasKit.AgentCommon.CommonRecord* target, GasKit.AgentCommon.CommonRecord* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequeMiscData* AssignChequeMiscSpec(Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequeMiscData* target, Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequeMiscData* source)
+    {
+        *(int*)(target) = *(int*)(source);
+        InitBjzVector((std.RawBuffer*)((nint)target + 4), (std.RawBuffer*)((nint)source + 4));
+        return target;
+    }
+
+    [SpecialName]
+    internal static unsafe Selsavio.AgentCommon.CommonRecord* AssignFnlSpec(Selsavio.AgentCommon.CommonRecord* target, Selsavio.AgentCommon.CommonRecord* source)
     {
         *(double*)(target) = *(double*)(source);
-        var field = (GasKit.AgentCommon.CommonRecord*)((nint)source + 8);
+        var field = (Selsavio.AgentCommon.CommonRecord*)((nint)source + 8);
         *(int*)((nint)target + 8) = *(int*)field;
         *(int*)((nint)target + 24) = *(int*)((nint)source + 24);
-        InitVector((Collections.ByteBufferKv*)((nint)target + 28), (Collections.ByteBufferKv*)((nint)source + 28));
+        InitVector((std.ByteBufferKv*)((nint)target + 28), (std.ByteBufferKv*)((nint)source + 28));
         return target;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes.CParams* AssignFiscalParamsSpec(GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes.CParams* target, GasKit.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes.CParams* source)
+    internal static unsafe Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes.CParams* AssignFiscalParamsSpec(Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes.CParams* target, Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeAttributes.CParams* source)
     {
         *(int*)(target) = *(int*)(source);
         return target;

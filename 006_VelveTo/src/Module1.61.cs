@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
-using Collections;
-using GasKit.GkTypes;
-using GasKit.SharedPtr._SharedPtr_Impl;
+using std;
+using Selsavio.GkTypes;
+using static Selsavio.SharedPtr._SharedPtr_Impl;
 
 internal partial class Module1
 {
@@ -11,7 +11,7 @@ internal partial class Module1
         return *(int*)left != *(int*)_Right;
     }
 
-    internal unsafe static RawWordSlot* StoreAddress(RawWordSlot* slot, GasKit.Cfg.SelectorStuff.CSelectorCondition* _Parg, _Container_base0* _Pvector)
+    internal unsafe static RawWordSlot* StoreAddress(RawWordSlot* slot, Selsavio.Cfg.SelectorStuff.CSelectorCondition* _Parg, _Container_base0* _Pvector)
     {
         *(int*)slot = (int)_Parg;
         return slot;
@@ -62,7 +62,7 @@ internal partial class Module1
         {
             return false;
         }
-        alkf((GasKit.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem*)pHolder2);
+        alkf((Selsavio.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem*)pHolder2);
         DeallocateSized((void*)pHolder, 48u);
         return true;
     }
@@ -83,8 +83,8 @@ internal partial class Module1
         {
             return false;
         }
-        GasKit.FTankAgent.CFTankStateDef.CFTankDataStruct* pData = (GasKit.FTankAgent.CFTankStateDef.CFTankDataStruct*)pHolder2;
-        ReleaseTankFuelHolder((GasKit.GkMisc.TankFuelHolder*)((byte*)pData + 144));
+        Selsavio.FTankAgent.CFTankStateDef.CFTankDataStruct* pData = (Selsavio.FTankAgent.CFTankStateDef.CFTankDataStruct*)pHolder2;
+        ReleaseTankFuelHolder((Selsavio.GkMisc.TankFuelHolder*)((byte*)pData + 144));
         DeallocateSized((void*)pHolder, 352u);
         return true;
     }
@@ -105,7 +105,7 @@ internal partial class Module1
         {
             return false;
         }
-        akty((GasKit.FPumpAgent.CFPumpStateDef.CFPumpDataStruct*)pHolder2);
+        akty((Selsavio.FPumpAgent.CFPumpStateDef.CFPumpDataStruct*)pHolder2);
         DeallocateSized((void*)pHolder, 608u);
         return true;
     }
@@ -271,7 +271,7 @@ internal partial class Module1
         {
             return false;
         }
-        DisposeDbEventData((GasKit.DBaseAgent.CReportsDef.CDbEventData*)pHolder2);
+        DisposeDbEventData((Selsavio.DBaseAgent.CReportsDef.CDbEventData*)pHolder2);
         DeallocateSized((void*)pHolder, 1368u);
         return true;
     }
@@ -323,7 +323,7 @@ internal partial class Module1
         return dest;
     }
 
-    internal unsafe static void ConstructNoOpGradEntry(NativeTraits18* _Alval, GasKit.Cfg.CConfigGradTable.CGradTableEntry* _Pdest)
+    internal unsafe static void ConstructNoOpGradEntry(NativeTraits18* _Alval, Selsavio.Cfg.CConfigGradTable.CGradTableEntry* _Pdest)
     {
     }
 
@@ -343,7 +343,7 @@ internal partial class Module1
         *(int*)((byte*)_Pdest + 8) = 0;
     }
 
-    internal unsafe static void ConstructNoOpPurchase(NativeTraits86* _Alval, GasKit.DBaseAgent.CRegisterDef.CDbRegCancelSalesData.CGoodsItemData.CPurch* _Pdest)
+    internal unsafe static void ConstructNoOpPurchase(NativeTraits86* _Alval, Selsavio.DBaseAgent.CRegisterDef.CDbRegCancelSalesData.CGoodsItemData.CPurch* _Pdest)
     {
     }
 
@@ -359,12 +359,12 @@ internal partial class Module1
 
     internal unsafe static void DestroyLevelMeterParams(NativeTraits41* _Alval, ElemLym* _Pdest)
     {
-        aiey((GasKit.Cfg.CConfigLevelMeterDrvParams*)((byte*)_Pdest + 12));
+        aiey((Selsavio.Cfg.CConfigLevelMeterDrvParams*)((byte*)_Pdest + 12));
     }
 
     internal unsafe static void DestroyMdoRange(NativeTraits42* _Alval, ElemLyn* _Pdest)
     {
-        aijg((GasKit.GkMisc.MiscBlock*)((byte*)_Pdest + 8));
+        aijg((Selsavio.GkMisc.MiscBlock*)((byte*)_Pdest + 8));
     }
 
     internal unsafe static void ConstructNoOpMsj(NativeTraits43* _Alval, ElemMsj* _Pdest)
@@ -393,7 +393,7 @@ internal partial class Module1
 
     internal unsafe static void FreeNozzleBuffer(NativeTraits54* _Alval, ElemMst* _Pdest)
     {
-        GasKit.Cfg.CConfigSalesFuelPump.CNozzleData* ptr = (GasKit.Cfg.CConfigSalesFuelPump.CNozzleData*)((byte*)_Pdest + 8);
+        Selsavio.Cfg.CConfigSalesFuelPump.CNozzleData* ptr = (Selsavio.Cfg.CConfigSalesFuelPump.CNozzleData*)((byte*)_Pdest + 8);
         if (*(int*)ptr != 0)
         {
             aogi((_Container_base0*)ptr);
@@ -414,13 +414,13 @@ internal partial class Module1
 
     internal unsafe static void DestroyUserEntry(NativeTraits59* _Alval, ElemMtu* _Pdest)
     {
-        aift((GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CUser*)((byte*)_Pdest + 12));
+        aift((Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDicts.CUser*)((byte*)_Pdest + 12));
     }
 
     internal unsafe static void DestroySpecCopy(NativeTraits66* _Alval, ElemNdz* _Pdest)
     {
-        GasKit.DBaseAgentGoods.CDocEditGoodsDef.CEditGoodsDocumentStruct.CEditGoodsData_SpecCopy* ptr = (GasKit.DBaseAgentGoods.CDocEditGoodsDef.CEditGoodsDocumentStruct.CEditGoodsData_SpecCopy*)((byte*)_Pdest + 16);
-        accf((GasKit.DBaseAgentGoods.CDocEditGoodsDef.CEditGoodsDocumentStruct.CEditGoodsData*)ptr);
+        Selsavio.DBaseAgentGoods.CDocEditGoodsDef.CEditGoodsDocumentStruct.CEditGoodsData_SpecCopy* ptr = (Selsavio.DBaseAgentGoods.CDocEditGoodsDef.CEditGoodsDocumentStruct.CEditGoodsData_SpecCopy*)((byte*)_Pdest + 16);
+        accf((Selsavio.DBaseAgentGoods.CDocEditGoodsDef.CEditGoodsDocumentStruct.CEditGoodsData*)ptr);
     }
 
     internal unsafe static void ConstructNoOpVolume(NativeTraits80* _Alval, CVolumeLitre* _Pdest)
@@ -431,7 +431,7 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static _Nonscalar_ptr_iterator_tag IteratorTagGradEntry(GradTableEntryRef* iterator, GasKit.Cfg.CConfigGradTable.CGradTableEntry** element)
+    internal unsafe static _Nonscalar_ptr_iterator_tag IteratorTagGradEntry(GradTableEntryRef* iterator, Selsavio.Cfg.CConfigGradTable.CGradTableEntry** element)
     {
         _Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
         return result;
@@ -461,7 +461,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void ConstructNoOpUserSales(NativeTraits82* _Alval, GasKit.Cfg.CSelectorUserSalesParamsStruct.CUserSalesParams* _Pdest)
+    internal unsafe static void ConstructNoOpUserSales(NativeTraits82* _Alval, Selsavio.Cfg.CSelectorUserSalesParamsStruct.CUserSalesParams* _Pdest)
     {
     }
 
@@ -492,13 +492,13 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static _Nonscalar_ptr_iterator_tag IteratorTagNozzleInfo(ItemIterator* iterator, GasKit.SalesManagerAgent.CFuelDef.CSalesFuelPumpStateStruct.CNozzleDataInfo_SpecCopy** element)
+    internal unsafe static _Nonscalar_ptr_iterator_tag IteratorTagNozzleInfo(ItemIterator* iterator, Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelPumpStateStruct.CNozzleDataInfo_SpecCopy** element)
     {
         _Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
         return result;
     }
 
-    internal unsafe static void ConstructNoOpSaleItem(NativeTraits74* _Alval, GasKit.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem_SpecCopy* _Pdest)
+    internal unsafe static void ConstructNoOpSaleItem(NativeTraits74* _Alval, Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem_SpecCopy* _Pdest)
     {
     }
 
@@ -682,7 +682,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static _Nonscalar_ptr_iterator_tag IteratorTagAsw(IterRp* iterator, GasKit.DBaseAgent.CTypesDef.ElemAsw** element)
+    internal unsafe static _Nonscalar_ptr_iterator_tag IteratorTagAsw(IterRp* iterator, Selsavio.DBaseAgent.CTypesDef.ElemAsw** element)
     {
         _Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
         return result;
@@ -720,7 +720,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static _Nonscalar_ptr_iterator_tag IteratorTagSaleItem(ItemPositionIterator* iterator, GasKit.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem_SpecCopy** element)
+    internal unsafe static _Nonscalar_ptr_iterator_tag IteratorTagSaleItem(ItemPositionIterator* iterator, Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsSaleReserveInfo.CItem_SpecCopy** element)
     {
         _Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
         return result;
@@ -921,13 +921,13 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* CopyChequePurchaseRange(ChequePurchaseCursor _First, ChequePurchaseCursor _Last, GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* _Dest, NativeValue17* _Al)
+    internal unsafe static Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* CopyChequePurchaseRange(ChequePurchaseCursor _First, ChequePurchaseCursor _Last, Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* _Dest, NativeValue17* _Al)
     {
         _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
         return amjr(_First, _Last, _Dest, _Al, tag);
     }
 
-    internal unsafe static GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* CopyChequePaymentRange(ChequePaymentCursor _First, ChequePaymentCursor _Last, GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* _Dest, NativeValue18* _Al)
+    internal unsafe static Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* CopyChequePaymentRange(ChequePaymentCursor _First, ChequePaymentCursor _Last, Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* _Dest, NativeValue18* _Al)
     {
         _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
         return amjt(_First, _Last, _Dest, _Al, tag);

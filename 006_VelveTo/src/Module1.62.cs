@@ -2,158 +2,158 @@ using System;
 
 partial class Module1
 {
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal unsafe extern static void delete(void* p0);
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.hkf* AssignTankFuelState(Collections.hkf* target, Collections.hkf* source)
+	internal unsafe static std.hkf* AssignTankFuelState(std.hkf* target, std.hkf* source)
 	{
 		*(int*)target = *(int*)source;
-		aihm((GasKit.FTankAgent.CFTankStateDef.CFTankFuelInfoDataStruct*)((nint)target + 8), (GasKit.FTankAgent.CFTankStateDef.CFTankFuelInfoDataStruct*)((nint)source + 8));
+		aihm((Selsavio.FTankAgent.CFTankStateDef.CFTankFuelInfoDataStruct*)((nint)target + 8), (Selsavio.FTankAgent.CFTankStateDef.CFTankFuelInfoDataStruct*)((nint)source + 8));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.mdd* AssignLocalGroupFuelSpec(Collections.mdd* target, Collections.mdd* source)
+	internal unsafe static std.mdd* AssignLocalGroupFuelSpec(std.mdd* target, std.mdd* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel_SpecCopy* fuelSpec;
-		GasKit.GkTypes.CJustValue* justValue;
-		GasKit.GkTypes.CJustValue* justValueTail;
-		GasKit.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel_SpecCopy* fuelSpecTail;
-		Collections.mdd* header = (Collections.mdd*)((nint)source + 4);
+		Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel_SpecCopy* fuelSpec;
+		Selsavio.GkTypes.CJustValue* justValue;
+		Selsavio.GkTypes.CJustValue* justValueTail;
+		Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel_SpecCopy* fuelSpecTail;
+		std.mdd* header = (std.mdd*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		fuelSpec = (GasKit.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel_SpecCopy*)((nint)source + 16);
+		fuelSpec = (Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel_SpecCopy*)((nint)source + 16);
 		*(double*)((nint)target + 16) = *(double*)fuelSpec;
-		fuelSpecTail = (GasKit.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel_SpecCopy*)((nint)fuelSpec + 8);
+		fuelSpecTail = (Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup.CFuel_SpecCopy*)((nint)fuelSpec + 8);
 		*(int*)((nint)target + 16 + 8) = *(int*)fuelSpecTail;
-		justValue = (GasKit.GkTypes.CJustValue*)((nint)fuelSpec + 24);
+		justValue = (Selsavio.GkTypes.CJustValue*)((nint)fuelSpec + 24);
 		*(double*)((nint)target + 16 + 24) = *(double*)justValue;
-		justValueTail = (GasKit.GkTypes.CJustValue*)((nint)justValue + 8);
+		justValueTail = (Selsavio.GkTypes.CJustValue*)((nint)justValue + 8);
 		*(int*)((nint)target + 16 + 24 + 8) = *(int*)justValueTail;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.mde* AssignLocalCardFuelSpec(Collections.mde* target, Collections.mde* source)
+	internal unsafe static std.mde* AssignLocalCardFuelSpec(std.mde* target, std.mde* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel_SpecCopy* fuelSpec;
-		Collections.mde* header = (Collections.mde*)((nint)source + 4);
+		Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel_SpecCopy* fuelSpec;
+		std.mde* header = (std.mde*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		fuelSpec = (GasKit.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel_SpecCopy*)((nint)source + 16);
+		fuelSpec = (Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel_SpecCopy*)((nint)source + 16);
 		*(double*)((nint)target + 16) = *(double*)fuelSpec;
-		GasKit.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel_SpecCopy* fuelSpecTail;
-		fuelSpecTail = (GasKit.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel_SpecCopy*)((nint)fuelSpec + 8);
+		Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel_SpecCopy* fuelSpecTail;
+		fuelSpecTail = (Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalCard.CFuel_SpecCopy*)((nint)fuelSpec + 8);
 		*(int*)((nint)target + 16 + 8) = *(int*)fuelSpecTail;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.guk* AssignSalesNiRecord(Collections.guk* target, Collections.guk* source)
+	internal unsafe static std.guk* AssignSalesNiRecord(std.guk* target, std.guk* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.guk* header = (Collections.guk*)((nint)source + 4);
+		std.guk* header = (std.guk*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		aiga((GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)target + 16), (GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)source + 16));
+		aiga((Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)target + 16), (Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)source + 16));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.gut* AssignSalesNiRecordAlt(Collections.gut* target, Collections.gut* source)
+	internal unsafe static std.gut* AssignSalesNiRecordAlt(std.gut* target, std.gut* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.gut* header = (Collections.gut*)((nint)source + 4);
+		std.gut* header = (std.gut*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		aiga((GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)target + 16), (GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)source + 16));
+		aiga((Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)target + 16), (Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)source + 16));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.StdContainerB* AssignSalesNoRecord(Collections.StdContainerB* target, Collections.StdContainerB* source)
+	internal unsafe static std.StdContainerB* AssignSalesNoRecord(std.StdContainerB* target, std.StdContainerB* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.StdContainerB* header = (Collections.StdContainerB*)((nint)source + 4);
+		std.StdContainerB* header = (std.StdContainerB*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		aigb((GasKit.SalesManagerAgent.CTypesDef.CTypesDefRecordG*)((nint)target + 16), (GasKit.SalesManagerAgent.CTypesDef.CTypesDefRecordG*)((nint)source + 16));
+		aigb((Selsavio.SalesManagerAgent.CTypesDef.CTypesDefRecordG*)((nint)target + 16), (Selsavio.SalesManagerAgent.CTypesDef.CTypesDefRecordG*)((nint)source + 16));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.gbq* AssignPriceValueRecord(Collections.gbq* target, Collections.gbq* source)
+	internal unsafe static std.gbq* AssignPriceValueRecord(std.gbq* target, std.gbq* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue_SpecCopy* priceValue;
-		GasKit.GkTypes.CPriceUnit* priceUnit;
-		GasKit.GkTypes.CPriceUnit* priceUnitTail;
-		GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue_SpecCopy* priceValueTail;
-		Collections.gbq* header = (Collections.gbq*)((nint)source + 4);
+		Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue_SpecCopy* priceValue;
+		Selsavio.GkTypes.CPriceUnit* priceUnit;
+		Selsavio.GkTypes.CPriceUnit* priceUnitTail;
+		Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue_SpecCopy* priceValueTail;
+		std.gbq* header = (std.gbq*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		priceValue = (GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue_SpecCopy*)((nint)source + 16);
+		priceValue = (Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue_SpecCopy*)((nint)source + 16);
 		*(double*)((nint)target + 16) = *(double*)priceValue;
-		priceValueTail = (GasKit.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue_SpecCopy*)((nint)priceValue + 8);
+		priceValueTail = (Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue_SpecCopy*)((nint)priceValue + 8);
 		*(int*)((nint)target + 16 + 8) = *(int*)priceValueTail;
-		priceUnit = (GasKit.GkTypes.CPriceUnit*)((nint)priceValue + 24);
+		priceUnit = (Selsavio.GkTypes.CPriceUnit*)((nint)priceValue + 24);
 		*(double*)((nint)target + 16 + 24) = *(double*)priceUnit;
-		priceUnitTail = (GasKit.GkTypes.CPriceUnit*)((nint)priceUnit + 8);
+		priceUnitTail = (Selsavio.GkTypes.CPriceUnit*)((nint)priceUnit + 8);
 		*(int*)((nint)target + 16 + 24 + 8) = *(int*)priceUnitTail;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.gbx* AssignGbxRecord(Collections.gbx* target, Collections.gbx* source)
+	internal unsafe static std.gbx* AssignGbxRecord(std.gbx* target, std.gbx* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.gbx* header = (Collections.gbx*)((nint)source + 4);
+		std.gbx* header = (std.gbx*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
 		*(int*)((nint)target + 12) = *(int*)((nint)source + 12);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.gce* AssignGceRecord(Collections.gce* target, Collections.gce* source)
+	internal unsafe static std.gce* AssignGceRecord(std.gce* target, std.gce* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.gce* header = (Collections.gce*)((nint)source + 4);
+		std.gce* header = (std.gce*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
 		*(int*)((nint)target + 12) = *(int*)((nint)source + 12);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.mcz* AssignPumpDriveParams(Collections.mcz* target, Collections.mcz* source)
+	internal unsafe static std.mcz* AssignPumpDriveParams(std.mcz* target, std.mcz* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.mcz* header = (Collections.mcz*)((nint)source + 4);
+		std.mcz* header = (std.mcz*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		ajff((GasKit.Cfg.CConfigPumpDrvParams*)((nint)target + 16), (GasKit.Cfg.CConfigPumpDrvParams*)((nint)source + 16));
+		ajff((Selsavio.Cfg.CConfigPumpDrvParams*)((nint)target + 16), (Selsavio.Cfg.CConfigPumpDrvParams*)((nint)source + 16));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.mvi* AssignLevelMeterDriveParams(Collections.mvi* target, Collections.mvi* source)
+	internal unsafe static std.mvi* AssignLevelMeterDriveParams(std.mvi* target, std.mvi* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.mvi* header = (Collections.mvi*)((nint)source + 4);
+		std.mvi* header = (std.mvi*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		ajfj((GasKit.Cfg.CConfigLevelMeterDrvParams*)((nint)target + 12), (GasKit.Cfg.CConfigLevelMeterDrvParams*)((nint)source + 12));
+		ajfj((Selsavio.Cfg.CConfigLevelMeterDrvParams*)((nint)target + 12), (Selsavio.Cfg.CConfigLevelMeterDrvParams*)((nint)source + 12));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.mvj* AssignMdoRecord(Collections.mvj* target, Collections.mvj* source)
+	internal unsafe static std.mvj* AssignMdoRecord(std.mvj* target, std.mvj* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.GkMisc.MiscBlock* block = (GasKit.GkMisc.MiscBlock*)((nint)target + 8);
-		ajys((Collections.mff*)block, (Collections.mff*)((nint)source + 8));
+		Selsavio.GkMisc.MiscBlock* block = (Selsavio.GkMisc.MiscBlock*)((nint)target + 8);
+		ajys((std.mff*)block, (std.mff*)((nint)source + 8));
 		return target;
 	}
 
-	internal unsafe static void ConstructNumFuelTank(Collections.NativeTraits88* traits, GasKit.GkTypes.CNumFuelTank* ptr, GasKit.GkTypes.CNumFuelTank* value)
+	internal unsafe static void ConstructNumFuelTank(std.NativeTraits88* traits, Selsavio.GkTypes.CNumFuelTank* ptr, Selsavio.GkTypes.CNumFuelTank* value)
 	{
-		GasKit.GkTypes.CNumFuelTank* tank = default;
+		Selsavio.GkTypes.CNumFuelTank* tank = default;
 		void* rawPtr = (void*)ptr;
 		tank = ptr;
 		var completed = false;
@@ -175,372 +175,372 @@ partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.RawBufferHolder* AssignNvrRecord(Collections.RawBufferHolder* target, Collections.RawBufferHolder* source)
+	internal unsafe static std.RawBufferHolder* AssignNvrRecord(std.RawBufferHolder* target, std.RawBufferHolder* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.RawBufferHolder* header = (Collections.RawBufferHolder*)((nint)source + 4);
+		std.RawBufferHolder* header = (std.RawBufferHolder*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		albp((Collections.RawBufferNvi*)((nint)target + 12), (Collections.RawBufferNvi*)((nint)source + 12));
+		albp((std.RawBufferNvi*)((nint)target + 12), (std.RawBufferNvi*)((nint)source + 12));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.hkl* AssignLevelMeterDataStruct(Collections.hkl* target, Collections.hkl* source)
+	internal unsafe static std.hkl* AssignLevelMeterDataStruct(std.hkl* target, std.hkl* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.FTankAgent.CFTankStateDef.CFTankDataStruct.CFTankLevelMeterDataStruct_SpecCopy* levelMeter;
-		Collections.hkl* header = (Collections.hkl*)((nint)source + 4);
+		Selsavio.FTankAgent.CFTankStateDef.CFTankDataStruct.CFTankLevelMeterDataStruct_SpecCopy* levelMeter;
+		std.hkl* header = (std.hkl*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		levelMeter = (GasKit.FTankAgent.CFTankStateDef.CFTankDataStruct.CFTankLevelMeterDataStruct_SpecCopy*)((nint)target + 12);
-		ajhl((GasKit.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct*)levelMeter, (GasKit.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct*)((nint)source + 12));
+		levelMeter = (Selsavio.FTankAgent.CFTankStateDef.CFTankDataStruct.CFTankLevelMeterDataStruct_SpecCopy*)((nint)target + 12);
+		ajhl((Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct*)levelMeter, (Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct*)((nint)source + 12));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.mvp* AssignNozzleCounterData(Collections.mvp* target, Collections.mvp* source)
+	internal unsafe static std.mvp* AssignNozzleCounterData(std.mvp* target, std.mvp* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.Cfg.CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* nozzleData;
-		GasKit.GkTypes.CCounter* counter;
-		GasKit.GkTypes.CCounter* counterTail;
-		GasKit.Cfg.CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* nozzleDataTail;
-		nozzleData = (GasKit.Cfg.CConfigPumpAdditionalImportedData.CPumpData.CNozzleData*)((nint)source + 8);
+		Selsavio.Cfg.CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* nozzleData;
+		Selsavio.GkTypes.CCounter* counter;
+		Selsavio.GkTypes.CCounter* counterTail;
+		Selsavio.Cfg.CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* nozzleDataTail;
+		nozzleData = (Selsavio.Cfg.CConfigPumpAdditionalImportedData.CPumpData.CNozzleData*)((nint)source + 8);
 		*(double*)((nint)target + 8) = *(double*)nozzleData;
-		nozzleDataTail = (GasKit.Cfg.CConfigPumpAdditionalImportedData.CPumpData.CNozzleData*)((nint)nozzleData + 8);
+		nozzleDataTail = (Selsavio.Cfg.CConfigPumpAdditionalImportedData.CPumpData.CNozzleData*)((nint)nozzleData + 8);
 		*(int*)((nint)target + 8 + 8) = *(int*)nozzleDataTail;
-		counter = (GasKit.GkTypes.CCounter*)((nint)nozzleData + 24);
+		counter = (Selsavio.GkTypes.CCounter*)((nint)nozzleData + 24);
 		*(double*)((nint)target + 8 + 24) = *(double*)counter;
-		counterTail = (GasKit.GkTypes.CCounter*)((nint)counter + 8);
+		counterTail = (Selsavio.GkTypes.CCounter*)((nint)counter + 8);
 		*(int*)((nint)target + 8 + 24 + 8) = *(int*)counterTail;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.mvy* AssignMvyRecord(Collections.mvy* target, Collections.mvy* source)
+	internal unsafe static std.mvy* AssignMvyRecord(std.mvy* target, std.mvy* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.mvy* header = (Collections.mvy*)((nint)source + 4);
+		std.mvy* header = (std.mvy*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
 		*(int*)((nint)target + 12) = *(int*)((nint)source + 12);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.mwu* AssignUserRecord(Collections.mwu* target, Collections.mwu* source)
+	internal unsafe static std.mwu* AssignUserRecord(std.mwu* target, std.mwu* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.mwu* header = (Collections.mwu*)((nint)source + 4);
+		std.mwu* header = (std.mwu*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		ajgr((GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CUser*)((nint)target + 12), (GasKit.DBaseAgent.CCommonDef.CDBaseCommonDicts.CUser*)((nint)source + 12));
+		ajgr((Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDicts.CUser*)((nint)target + 12), (Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDicts.CUser*)((nint)source + 12));
 		return target;
 	}
 
-	internal unsafe static void InitializeSelectorCondition(Collections.NativeTraits89* traits, GasKit.Cfg.SelectorStuff.CSelectorCondition* ptr)
+	internal unsafe static void InitializeSelectorCondition(std.NativeTraits89* traits, Selsavio.Cfg.SelectorStuff.CSelectorCondition* ptr)
 	{
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.VoidHolder* AssignFuelPriceData(Collections.VoidHolder* target, Collections.VoidHolder* source)
+	internal unsafe static std.VoidHolder* AssignFuelPriceData(std.VoidHolder* target, std.VoidHolder* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* priceData;
-		GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* priceDataTail;
-		Collections.VoidHolder* header = (Collections.VoidHolder*)((nint)source + 4);
+		Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* priceData;
+		Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy* priceDataTail;
+		std.VoidHolder* header = (std.VoidHolder*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		priceData = (GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy*)((nint)source + 16);
+		priceData = (Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy*)((nint)source + 16);
 		*(double*)((nint)target + 16) = *(double*)priceData;
-		priceDataTail = (GasKit.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy*)((nint)priceData + 8);
+		priceDataTail = (Selsavio.Cfg.CConfigSalesAdditionalImportedData.CFuelPriceData_SpecCopy*)((nint)priceData + 8);
 		*(int*)((nint)target + 16 + 8) = *(int*)priceDataTail;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.fmx* AssignFuelNozzleData(Collections.fmx* target, Collections.fmx* source)
+	internal unsafe static std.fmx* AssignFuelNozzleData(std.fmx* target, std.fmx* source)
 	{
 		*(int*)target = *(int*)source;
-		alcg((GasKit.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CNozzleData*)((nint)target + 8), (GasKit.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CNozzleData*)((nint)source + 8));
+		alcg((Selsavio.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CNozzleData*)((nint)target + 8), (Selsavio.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CNozzleData*)((nint)source + 8));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.fnm* AssignFuelCounterData(Collections.fnm* target, Collections.fnm* source)
+	internal unsafe static std.fnm* AssignFuelCounterData(std.fnm* target, std.fnm* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData* counterData;
-		counterData = (GasKit.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData*)((nint)target + 8);
-		alcn((GasKit.SalesManagerAgent.CTypesDef.CounterRecord*)counterData, (GasKit.SalesManagerAgent.CTypesDef.CounterRecord*)((nint)source + 8));
+		Selsavio.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData* counterData;
+		counterData = (Selsavio.SalesManagerAgent.CFuelCounterDef.CSalesFuelCounterDocumentStruct.CCounterData*)((nint)target + 8);
+		alcn((Selsavio.SalesManagerAgent.CTypesDef.CounterRecord*)counterData, (Selsavio.SalesManagerAgent.CTypesDef.CounterRecord*)((nint)source + 8));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct* AssignShiftSalesData(GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct* target, GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct* source)
+	internal unsafe static Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct* AssignShiftSalesData(Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct* target, Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.GkTypes.CCounter* counter;
-		GasKit.GkTypes.CFuelVolumeUnit* volume;
-		GasKit.GkTypes.CIdFuelPump* pumpId;
-		GasKit.GkTypes.CIdFuelTank* tankId;
-		GasKit.GkTypes.CCounter* counterTail;
-		GasKit.GkTypes.CFuelVolumeUnit* volumeTail;
-		GasKit.GkTypes.CIdFuelPump* pumpIdTail;
-		GasKit.GkTypes.CIdFuelTank* tankIdTail;
-		GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct* header = (GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct*)((nint)source + 4);
+		Selsavio.GkTypes.CCounter* counter;
+		Selsavio.GkTypes.CFuelVolumeUnit* volume;
+		Selsavio.GkTypes.CIdFuelPump* pumpId;
+		Selsavio.GkTypes.CIdFuelTank* tankId;
+		Selsavio.GkTypes.CCounter* counterTail;
+		Selsavio.GkTypes.CFuelVolumeUnit* volumeTail;
+		Selsavio.GkTypes.CIdFuelPump* pumpIdTail;
+		Selsavio.GkTypes.CIdFuelTank* tankIdTail;
+		Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct* header = (Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		tankId = (GasKit.GkTypes.CIdFuelTank*)((nint)source + 12);
+		tankId = (Selsavio.GkTypes.CIdFuelTank*)((nint)source + 12);
 		*(int*)((nint)target + 12) = *(int*)tankId;
-		tankIdTail = (GasKit.GkTypes.CIdFuelTank*)((nint)tankId + 4);
+		tankIdTail = (Selsavio.GkTypes.CIdFuelTank*)((nint)tankId + 4);
 		*(int*)((nint)target + 12 + 4) = *(int*)tankIdTail;
-		pumpId = (GasKit.GkTypes.CIdFuelPump*)((nint)source + 24);
+		pumpId = (Selsavio.GkTypes.CIdFuelPump*)((nint)source + 24);
 		*(int*)((nint)target + 24) = *(int*)pumpId;
-		pumpIdTail = (GasKit.GkTypes.CIdFuelPump*)((nint)pumpId + 4);
+		pumpIdTail = (Selsavio.GkTypes.CIdFuelPump*)((nint)pumpId + 4);
 		*(int*)((nint)target + 24 + 4) = *(int*)pumpIdTail;
 		*(int*)((nint)target + 36) = *(int*)((nint)source + 36);
-		volume = (GasKit.GkTypes.CFuelVolumeUnit*)((nint)source + 48);
+		volume = (Selsavio.GkTypes.CFuelVolumeUnit*)((nint)source + 48);
 		*(double*)((nint)target + 48) = *(double*)volume;
-		volumeTail = (GasKit.GkTypes.CFuelVolumeUnit*)((nint)volume + 8);
+		volumeTail = (Selsavio.GkTypes.CFuelVolumeUnit*)((nint)volume + 8);
 		*(int*)((nint)target + 48 + 8) = *(int*)volumeTail;
-		counter = (GasKit.GkTypes.CCounter*)((nint)source + 72);
+		counter = (Selsavio.GkTypes.CCounter*)((nint)source + 72);
 		*(double*)((nint)target + 72) = *(double*)counter;
-		counterTail = (GasKit.GkTypes.CCounter*)((nint)counter + 8);
+		counterTail = (Selsavio.GkTypes.CCounter*)((nint)counter + 8);
 		*(int*)((nint)target + 72 + 8) = *(int*)counterTail;
 		*(int*)((nint)target + 96) = *(int*)((nint)source + 96);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct* AssignShiftIncomesData(GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct* target, GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct* source)
+	internal unsafe static Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct* AssignShiftIncomesData(Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct* target, Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct* source)
 	{
 		*(double*)target = *(double*)source;
-		GasKit.GkTypes.CFuelVolumeUnit* volume;
-		GasKit.GkTypes.CFuelVolumeUnit* volumeTail;
-		GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct* header = (GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct*)((nint)source + 8);
+		Selsavio.GkTypes.CFuelVolumeUnit* volume;
+		Selsavio.GkTypes.CFuelVolumeUnit* volumeTail;
+		Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct* header = (Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftIncomesDecomesDataStruct*)((nint)source + 8);
 		*(int*)((nint)target + 8) = *(int*)header;
-		volume = (GasKit.GkTypes.CFuelVolumeUnit*)((nint)source + 24);
+		volume = (Selsavio.GkTypes.CFuelVolumeUnit*)((nint)source + 24);
 		*(double*)((nint)target + 24) = *(double*)volume;
-		volumeTail = (GasKit.GkTypes.CFuelVolumeUnit*)((nint)volume + 8);
+		volumeTail = (Selsavio.GkTypes.CFuelVolumeUnit*)((nint)volume + 8);
 		*(int*)((nint)target + 24 + 8) = *(int*)volumeTail;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.SalesManagerAgent.CBankCardTerminalDef.CBankCardTerminalStates.CBankCardTerminal* AssignBankCardTerminalState(GasKit.SalesManagerAgent.CBankCardTerminalDef.CBankCardTerminalStates.CBankCardTerminal* target, GasKit.SalesManagerAgent.CBankCardTerminalDef.CBankCardTerminalStates.CBankCardTerminal* source)
+	internal unsafe static Selsavio.SalesManagerAgent.CBankCardTerminalDef.CBankCardTerminalStates.CBankCardTerminal* AssignBankCardTerminalState(Selsavio.SalesManagerAgent.CBankCardTerminalDef.CBankCardTerminalStates.CBankCardTerminal* target, Selsavio.SalesManagerAgent.CBankCardTerminalDef.CBankCardTerminalStates.CBankCardTerminal* source)
 	{
-		ancb((GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct*)target, (GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct*)source);
+		ancb((Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct*)target, (Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct*)source);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalJobDataStruct.CProperties* AssignJobProperties(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalJobDataStruct.CProperties* target, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalJobDataStruct.CProperties* source)
+	internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalJobDataStruct.CProperties* AssignJobProperties(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalJobDataStruct.CProperties* target, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalJobDataStruct.CProperties* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem.CFlags* AssignProblemFlags(GasKit.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem.CFlags* target, GasKit.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem.CFlags* source)
+	internal unsafe static Selsavio.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem.CFlags* AssignProblemFlags(Selsavio.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem.CFlags* target, Selsavio.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem.CFlags* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.CFTankState* AssignCFTankState(GasKit.CFTankState* target, GasKit.CFTankState* source)
+	internal unsafe static Selsavio.CFTankState* AssignCFTankState(Selsavio.CFTankState* target, Selsavio.CFTankState* source)
 	{
-		ancl((GasKit.mgg*)((nint)target + 4), (GasKit.mgg*)((nint)source + 4));
+		ancl((Selsavio.mgg*)((nint)target + 4), (Selsavio.mgg*)((nint)source + 4));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.SalesManagerAgent.CFuelDef.CSalesFuelTankStateStruct.CProperties* AssignTankStateProperties(GasKit.SalesManagerAgent.CFuelDef.CSalesFuelTankStateStruct.CProperties* target, GasKit.SalesManagerAgent.CFuelDef.CSalesFuelTankStateStruct.CProperties* source)
+	internal unsafe static Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelTankStateStruct.CProperties* AssignTankStateProperties(Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelTankStateStruct.CProperties* target, Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelTankStateStruct.CProperties* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.CFPumpState* AssignCFPumpState(GasKit.CFPumpState* target, GasKit.CFPumpState* source)
+	internal unsafe static Selsavio.CFPumpState* AssignCFPumpState(Selsavio.CFPumpState* target, Selsavio.CFPumpState* source)
 	{
-		ancn((GasKit.mgj*)((nint)target + 4), (GasKit.mgj*)((nint)source + 4));
+		ancn((Selsavio.mgj*)((nint)target + 4), (Selsavio.mgj*)((nint)source + 4));
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct.CFlags* AssignShiftSalesFlags(GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct.CFlags* target, GasKit.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct.CFlags* source)
+	internal unsafe static Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct.CFlags* AssignShiftSalesFlags(Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct.CFlags* target, Selsavio.SalesManagerAgent.CFuelDef.CSalesFuelShiftSalesDataStruct.CFlags* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams* AssignOpenTransactionParams(GasKit.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams* target, GasKit.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams* source)
+	internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams* AssignOpenTransactionParams(Selsavio.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams* target, Selsavio.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams* source)
 	{
 		*(int*)target = *(int*)source;
-		GasKit.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams* header = (GasKit.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams*)((nint)source + 4);
+		Selsavio.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams* header = (Selsavio.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
 		*(int*)((nint)target + 12) = *(int*)((nint)source + 12);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData* AssignAuthorizeExtraData(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData* target, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData* source)
+	internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData* AssignAuthorizeExtraData(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData* target, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData* source)
 	{
 		*(int*)target = *(int*)source;
-		Collections.RawBuffer* buffer = (Collections.RawBuffer*)((nint)source + 4);
-		InitBjzVector((Collections.RawBuffer*)((nint)target + 4), buffer);
+		std.RawBuffer* buffer = (std.RawBuffer*)((nint)source + 4);
+		InitBjzVector((std.RawBuffer*)((nint)target + 4), buffer);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.BankCardTerminal.CBankCardTerminalTransactionDefs.CBankCardTerminalTransIdStruct* AssignTransIdStruct(GasKit.BankCardTerminal.CBankCardTerminalTransactionDefs.CBankCardTerminalTransIdStruct* target, GasKit.BankCardTerminal.CBankCardTerminalTransactionDefs.CBankCardTerminalTransIdStruct* source)
+	internal unsafe static Selsavio.BankCardTerminal.CBankCardTerminalTransactionDefs.CBankCardTerminalTransIdStruct* AssignTransIdStruct(Selsavio.BankCardTerminal.CBankCardTerminalTransactionDefs.CBankCardTerminalTransIdStruct* target, Selsavio.BankCardTerminal.CBankCardTerminalTransactionDefs.CBankCardTerminalTransIdStruct* source)
 	{
-		Collections.RawBuffer* buffer = (Collections.RawBuffer*)((nint)source + 0);
-		InitBjzVector((Collections.RawBuffer*)target, buffer);
+		std.RawBuffer* buffer = (std.RawBuffer*)((nint)source + 0);
+		InitBjzVector((std.RawBuffer*)target, buffer);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalTransactionChequeData* AssignTransactionCheque(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalTransactionChequeData* target, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalTransactionChequeData* source)
+	internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalTransactionChequeData* AssignTransactionCheque(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalTransactionChequeData* target, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalTransactionChequeData* source)
 	{
-		ancs((Collections.BankCardReportVector*)target, (Collections.BankCardReportVector*)source);
+		ancs((std.BankCardReportVector*)target, (std.BankCardReportVector*)source);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct.CProperties* AssignTerminalStateProperties(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct.CProperties* target, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct.CProperties* source)
-	{
-		*(int*)target = *(int*)source;
-		return target;
-	}
-
-	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus* AssignTerminalStatus(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus* target, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus* source)
-	{
-		*(int*)target = *(int*)source;
-		GasKit.GkMisc.drb* details = (GasKit.GkMisc.drb*)((nint)target + 4);
-		ancy((Collections.dra*)details, (Collections.dra*)((nint)source + 4));
-		return target;
-	}
-
-	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams.CParams* AssignOpenTransactionParamsItem(GasKit.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams.CParams* target, GasKit.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams.CParams* source)
+	internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct.CProperties* AssignTerminalStateProperties(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct.CProperties* target, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct.CProperties* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData.CFlags* AssignAuthorizeExtraDataFlags(GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData.CFlags* target, GasKit.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData.CFlags* source)
+	internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus* AssignTerminalStatus(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus* target, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStatus* source)
+	{
+		*(int*)target = *(int*)source;
+		Selsavio.GkMisc.drb* details = (Selsavio.GkMisc.drb*)((nint)target + 4);
+		ancy((std.dra*)details, (std.dra*)((nint)source + 4));
+		return target;
+	}
+
+	[System.Runtime.CompilerServices.SpecialName]
+	internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams.CParams* AssignOpenTransactionParamsItem(Selsavio.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams.CParams* target, Selsavio.BankCardTerminalAgent.CCommonDef.COpenTransactionAuthorizeParams.CParams* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.GkMisc.fyk* AssignFykRecord(GasKit.GkMisc.fyk* target, GasKit.GkMisc.fyk* source)
-	{
-		ancv((Collections.fyj*)target, (Collections.fyj*)source);
-		return target;
-	}
-
-	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.GkMisc.drb* AssignDrbRecord(GasKit.GkMisc.drb* target, GasKit.GkMisc.drb* source)
-	{
-		ancy((Collections.dra*)target, (Collections.dra*)source);
-		return target;
-	}
-
-	internal unsafe static Collections.DiscountCursor* CopyJuFirstField(Collections.DiscountVector2* source, Collections.DiscountCursor* target)
+	internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData.CFlags* AssignAuthorizeExtraDataFlags(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData.CFlags* target, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalAuthorizeExtraData.CFlags* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
-	internal unsafe static Collections.DiscountCursor* CopyJuSecondField(Collections.DiscountVector2* source, Collections.DiscountCursor* target)
+	[System.Runtime.CompilerServices.SpecialName]
+	internal unsafe static Selsavio.GkMisc.fyk* AssignFykRecord(Selsavio.GkMisc.fyk* target, Selsavio.GkMisc.fyk* source)
+	{
+		ancv((std.fyj*)target, (std.fyj*)source);
+		return target;
+	}
+
+	[System.Runtime.CompilerServices.SpecialName]
+	internal unsafe static Selsavio.GkMisc.drb* AssignDrbRecord(Selsavio.GkMisc.drb* target, Selsavio.GkMisc.drb* source)
+	{
+		ancy((std.dra*)target, (std.dra*)source);
+		return target;
+	}
+
+	internal unsafe static std.DiscountCursor* CopyJuFirstField(std.DiscountVector2* source, std.DiscountCursor* target)
+	{
+		*(int*)target = *(int*)source;
+		return target;
+	}
+
+	internal unsafe static std.DiscountCursor* CopyJuSecondField(std.DiscountVector2* source, std.DiscountCursor* target)
 	{
 		*(int*)target = *(int*)((nint)source + 4);
 		return target;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static GasKit.GkMisc.nyo* AssignNyoRecord(GasKit.GkMisc.nyo* target, GasKit.GkMisc.nyo* source)
+	internal unsafe static Selsavio.GkMisc.nyo* AssignNyoRecord(Selsavio.GkMisc.nyo* target, Selsavio.GkMisc.nyo* source)
 	{
-		andb((Collections.nys*)target, (Collections.nys*)source);
+		andb((std.nys*)target, (std.nys*)source);
 		return target;
 	}
 
-	internal unsafe static Collections.sy* CopyFyoFirstField(Collections.fyo* source, Collections.sy* target)
-	{
-		*(int*)target = *(int*)source;
-		return target;
-	}
-
-	internal unsafe static Collections.sy* CopyFyoSecondField(Collections.fyo* source, Collections.sy* target)
-	{
-		*(int*)target = *(int*)((nint)source + 4);
-		return target;
-	}
-
-	internal unsafe static Collections.tg* CopyJhdFirstField(Collections.BankCardReportVector* source, Collections.tg* target)
+	internal unsafe static std.sy* CopyFyoFirstField(std.fyo* source, std.sy* target)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
-	internal unsafe static Collections.tg* CopyJhdSecondField(Collections.BankCardReportVector* source, Collections.tg* target)
+	internal unsafe static std.sy* CopyFyoSecondField(std.fyo* source, std.sy* target)
 	{
 		*(int*)target = *(int*)((nint)source + 4);
 		return target;
 	}
 
-	internal unsafe static Collections.uw* CopyHvbFirstField(Collections.OperatorVector* source, Collections.uw* target)
+	internal unsafe static std.tg* CopyJhdFirstField(std.BankCardReportVector* source, std.tg* target)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
-	internal unsafe static Collections.uw* CopyHvbSecondField(Collections.OperatorVector* source, Collections.uw* target)
+	internal unsafe static std.tg* CopyJhdSecondField(std.BankCardReportVector* source, std.tg* target)
 	{
 		*(int*)target = *(int*)((nint)source + 4);
 		return target;
 	}
 
-	internal unsafe static Collections.xg* CopyFyjFirstField(Collections.fyj* source, Collections.xg* target)
+	internal unsafe static std.uw* CopyHvbFirstField(std.OperatorVector* source, std.uw* target)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
-	internal unsafe static Collections.xg* CopyFyjSecondField(Collections.fyj* source, Collections.xg* target)
+	internal unsafe static std.uw* CopyHvbSecondField(std.OperatorVector* source, std.uw* target)
 	{
 		*(int*)target = *(int*)((nint)source + 4);
 		return target;
 	}
 
-	internal unsafe static Collections.xl* CopyDraFirstField(Collections.dra* source, Collections.xl* target)
+	internal unsafe static std.xg* CopyFyjFirstField(std.fyj* source, std.xg* target)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
-	internal unsafe static Collections.xl* CopyDraSecondField(Collections.dra* source, Collections.xl* target)
+	internal unsafe static std.xg* CopyFyjSecondField(std.fyj* source, std.xg* target)
 	{
 		*(int*)target = *(int*)((nint)source + 4);
 		return target;
 	}
 
-	internal unsafe static Collections.RawWordSlot* CopyNysFirstField(Collections.nys* source, Collections.RawWordSlot* target)
+	internal unsafe static std.xl* CopyDraFirstField(std.dra* source, std.xl* target)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
-	internal unsafe static Collections.RawWordSlot* CopyNysSecondField(Collections.nys* source, Collections.RawWordSlot* target)
+	internal unsafe static std.xl* CopyDraSecondField(std.dra* source, std.xl* target)
 	{
 		*(int*)target = *(int*)((nint)source + 4);
 		return target;
 	}
 
-	internal unsafe static Collections.nzo* ZeroNzoFields(Collections.nzo* target, Collections.NativeTraits89* allocator)
+	internal unsafe static std.RawWordSlot* CopyNysFirstField(std.nys* source, std.RawWordSlot* target)
+	{
+		*(int*)target = *(int*)source;
+		return target;
+	}
+
+	internal unsafe static std.RawWordSlot* CopyNysSecondField(std.nys* source, std.RawWordSlot* target)
+	{
+		*(int*)target = *(int*)((nint)source + 4);
+		return target;
+	}
+
+	internal unsafe static std.nzo* ZeroNzoFields(std.nzo* target, std.NativeTraits89* allocator)
 	{
 		*(int*)target = 0;
 		*(int*)((nint)target + 4) = 0;
@@ -549,85 +549,85 @@ partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Collections.NativeTraits89* ReturnNytFirst(Collections.NativeTraits89* target, Collections.NativeTraits89* source)
+	internal unsafe static std.NativeTraits89* ReturnNytFirst(std.NativeTraits89* target, std.NativeTraits89* source)
 	{
 		return target;
 	}
 
-	internal unsafe static GasKit.GkTypes.CNumFuelNozzle* PassThroughNumFuelNozzle(GasKit.GkTypes.CNumFuelNozzle* argument)
+	internal unsafe static Selsavio.GkTypes.CNumFuelNozzle* PassThroughNumFuelNozzle(Selsavio.GkTypes.CNumFuelNozzle* argument)
 	{
 		return argument;
 	}
 
-	internal unsafe static GasKit.GkTypes.CNumFuelTank* PassThroughNumFuelTank(GasKit.GkTypes.CNumFuelTank* argument)
+	internal unsafe static Selsavio.GkTypes.CNumFuelTank* PassThroughNumFuelTank(Selsavio.GkTypes.CNumFuelTank* argument)
 	{
 		return argument;
 	}
 
-	internal unsafe static Collections.hvy* AssignUserActualId(Collections.hvy* target, GasKit.GkTypes.CIdUserActual* userId, uint* extra)
+	internal unsafe static std.hvy* AssignUserActualId(std.hvy* target, Selsavio.GkTypes.CIdUserActual* userId, uint* extra)
 	{
 		*(int*)target = *(int*)userId;
-		GasKit.GkTypes.CIdUserActual* userIdTail = (GasKit.GkTypes.CIdUserActual*)((nint)userId + 4);
+		Selsavio.GkTypes.CIdUserActual* userIdTail = (Selsavio.GkTypes.CIdUserActual*)((nint)userId + 4);
 		*(int*)((nint)target + 4) = *(int*)userIdTail;
 		*(int*)((nint)target + 12) = *(int*)extra;
 		return target;
 	}
 
-	internal unsafe static Collections.PurchaseCount* AssignPurchaseId(Collections.PurchaseCount* target, GasKit.GkTypes.CIdPurchase* purchaseId, uint* extra)
+	internal unsafe static std.PurchaseCount* AssignPurchaseId(std.PurchaseCount* target, Selsavio.GkTypes.CIdPurchase* purchaseId, uint* extra)
 	{
 		*(int*)target = *(int*)purchaseId;
-		GasKit.GkTypes.CIdPurchase* purchaseIdTail = (GasKit.GkTypes.CIdPurchase*)((nint)purchaseId + 4);
+		Selsavio.GkTypes.CIdPurchase* purchaseIdTail = (Selsavio.GkTypes.CIdPurchase*)((nint)purchaseId + 4);
 		*(int*)((nint)target + 4) = *(int*)purchaseIdTail;
 		*(int*)((nint)target + 12) = *(int*)extra;
 		return target;
 	}
 
-	internal unsafe static Collections.mku* AssignNumPayModeId(Collections.mku* target, GasKit.GkTypes.CNumPayMode* payMode, uint* extra)
+	internal unsafe static std.mku* AssignNumPayModeId(std.mku* target, Selsavio.GkTypes.CNumPayMode* payMode, uint* extra)
 	{
 		*(int*)target = *(int*)payMode;
 		*(int*)((nint)target + 8) = *(int*)extra;
 		return target;
 	}
 
-	internal unsafe static GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* PassThroughChequePurchase(GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* argument)
+	internal unsafe static Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* PassThroughChequePurchase(Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* argument)
 	{
 		return argument;
 	}
 
-	internal unsafe static GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* PassThroughChequePayment(GasKit.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* argument)
+	internal unsafe static Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* PassThroughChequePayment(Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* argument)
 	{
 		return argument;
 	}
 
-	internal unsafe static Collections.MapTag* AssignPaymentSourceId(Collections.MapTag* target, GasKit.GkTypes.CIdPaymentSource* sourceId, uint* extra)
+	internal unsafe static std.MapTag* AssignPaymentSourceId(std.MapTag* target, Selsavio.GkTypes.CIdPaymentSource* sourceId, uint* extra)
 	{
 		*(int*)target = *(int*)sourceId;
-		GasKit.GkTypes.CIdPaymentSource* sourceIdTail = (GasKit.GkTypes.CIdPaymentSource*)((nint)sourceId + 4);
+		Selsavio.GkTypes.CIdPaymentSource* sourceIdTail = (Selsavio.GkTypes.CIdPaymentSource*)((nint)sourceId + 4);
 		*(int*)((nint)target + 4) = *(int*)sourceIdTail;
 		*(int*)((nint)target + 12) = *(int*)extra;
 		return target;
 	}
 
-	internal unsafe static Collections.ElemJrb* PassThroughJrb(Collections.ElemJrb* argument)
+	internal unsafe static std.ElemJrb* PassThroughJrb(std.ElemJrb* argument)
 	{
 		return argument;
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag MakeSalesDisableReasonIterator(Collections.sc* range, GasKit.SalesManagerAgent.CTypesDef.CSalesDisableReason** element)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag MakeSalesDisableReasonIterator(std.sc* range, Selsavio.SalesManagerAgent.CTypesDef.CSalesDisableReason** element)
 	{
-		Collections._Nonscalar_ptr_iterator_tag tag = default;
+		std._Nonscalar_ptr_iterator_tag tag = default;
 		return tag;
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag MakePayModeIterator(Collections.PayModeCursor* range, GasKit.GkTypes.CIdPayMode** element)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag MakePayModeIterator(std.PayModeCursor* range, Selsavio.GkTypes.CIdPayMode** element)
 	{
-		Collections._Nonscalar_ptr_iterator_tag tag = default;
+		std._Nonscalar_ptr_iterator_tag tag = default;
 		return tag;
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag MakePurchaseIterator(Collections.PurchaseCursor* range, GasKit.GkTypes.CIdPurchase** element)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag MakePurchaseIterator(std.PurchaseCursor* range, Selsavio.GkTypes.CIdPurchase** element)
 	{
-		Collections._Nonscalar_ptr_iterator_tag tag = default;
+		std._Nonscalar_ptr_iterator_tag tag = default;
 		return tag;
 	}
 }

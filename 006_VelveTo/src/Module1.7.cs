@@ -3,18 +3,18 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using VelveTo.Office.Goods.DescriptionDocuments.impl;
-using GK = GasKit.GkTypes.BasicDefinitions;
+using GK = Selsavio.GkTypes.BasicDefinitions;
 
 #pragma warning disable 1591
 
 partial class Module1
 {
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+    [System.Runtime.InteropServices.DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void aogi(Collections._Container_base0* p0);
+    internal static extern unsafe void aogi(std._Container_base0* p0);
 
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void delete(void* p0);
@@ -57,13 +57,13 @@ partial class Module1
         *(int*)a = *(int*)a ^ ((int)Value << 23 ^ *(int*)a) & 0x3F800000;
     }
 
-    internal static unsafe GasKit.GkTypes.MeasureKindPair* InitMeasureKindPair(GasKit.GkTypes.MeasureKindPair* a, GK.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GK.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.MeasureKindPair* InitMeasureKindPair(Selsavio.GkTypes.MeasureKindPair* a, GK.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GK.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)a = ((((int)SecondaryMeasureKind & 0x7F) << 7 | (int)PrimaryMeasureKind & 0x7F) << 16);
         return a;
     }
 
-    internal static unsafe GasKit.GkTypes.MeasureKindPairPlain* InitMeasureKindPairPlain(GasKit.GkTypes.MeasureKindPairPlain* a, GK.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GK.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.MeasureKindPairPlain* InitMeasureKindPairPlain(Selsavio.GkTypes.MeasureKindPairPlain* a, GK.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, GK.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)a = ((((int)SecondaryMeasureKind & 0x7F) << 7 | (int)PrimaryMeasureKind & 0x7F) << 16);
         return a;
@@ -86,11 +86,11 @@ partial class Module1
     {
     }
 
-    internal static unsafe void DestroyMeasureKindPair(GasKit.GkTypes.MeasureKindPair* a)
+    internal static unsafe void DestroyMeasureKindPair(Selsavio.GkTypes.MeasureKindPair* a)
     {
     }
 
-    internal static unsafe void DestroyMeasureKindPairPlain(GasKit.GkTypes.MeasureKindPairPlain* a)
+    internal static unsafe void DestroyMeasureKindPairPlain(Selsavio.GkTypes.MeasureKindPairPlain* a)
     {
     }
 
@@ -104,7 +104,7 @@ partial class Module1
         *(int*)a = *(int*)a ^ ((*(int*)Val << 1 ^ *(int*)a) & 0xFFFE);
     }
 
-    internal static unsafe void SetMeasureKindId(GasKit.GkTypes.MeasureKindPair* a, uint* Val)
+    internal static unsafe void SetMeasureKindId(Selsavio.GkTypes.MeasureKindPair* a, uint* Val)
     {
         *(int*)a = *(int*)a ^ ((*(int*)Val << 1 ^ *(int*)a) & 0xFFFE);
     }
@@ -116,39 +116,39 @@ partial class Module1
         *(int*)a = *(int*)a ^ ((*(int*)a ^ b) & 1);
     }
 
-    internal static unsafe void SetPrecisionFlag(GasKit.GkTypes.MeasureKindPair* a, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal static unsafe void SetPrecisionFlag(Selsavio.GkTypes.MeasureKindPair* a, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int b = !fState ? 0 : 1;
 
         *(int*)a = *(int*)a ^ ((*(int*)a ^ b) & 1);
     }
 
-    internal static unsafe GasKit.GkTypes.MeasureKindPairPlain* ClearMeasureLowWord(GasKit.GkTypes.MeasureKindPairPlain* a)
+    internal static unsafe Selsavio.GkTypes.MeasureKindPairPlain* ClearMeasureLowWord(Selsavio.GkTypes.MeasureKindPairPlain* a)
     {
         *(int*)a = *(int*)a & unchecked((int)0xFFFF0000);
         return a;
     }
 
-    internal static unsafe void ClearTaxSystemLowWord(GasKit.GkTypes.CNumFnsTaxSystem* a)
+    internal static unsafe void ClearTaxSystemLowWord(Selsavio.GkTypes.CNumFnsTaxSystem* a)
     {
         *(int*)a = *(int*)a & unchecked((int)0xFFFF0000);
     }
 
-    internal static unsafe void DestroyTaxSystem(GasKit.GkTypes.CNumFnsTaxSystem* a)
+    internal static unsafe void DestroyTaxSystem(Selsavio.GkTypes.CNumFnsTaxSystem* a)
     {
     }
 
-    internal static unsafe GasKit.GkTypes.CNumFnsTaxSystem* InitTaxSystem(GasKit.GkTypes.CNumFnsTaxSystem* a)
+    internal static unsafe Selsavio.GkTypes.CNumFnsTaxSystem* InitTaxSystem(Selsavio.GkTypes.CNumFnsTaxSystem* a)
     {
         *(int*)a = 1900544;
         return a;
     }
 
-    internal static unsafe void DestroyDepartment(GasKit.GkTypes.CIdDepartment* a)
+    internal static unsafe void DestroyDepartment(Selsavio.GkTypes.CIdDepartment* a)
     {
     }
 
-    internal static unsafe GasKit.GkTypes.IdMeasureKindPair* InitIdMeasureKindPair(GasKit.GkTypes.IdMeasureKindPair* a, GK.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GK.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.IdMeasureKindPair* InitIdMeasureKindPair(Selsavio.GkTypes.IdMeasureKindPair* a, GK.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GK.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -157,7 +157,7 @@ partial class Module1
         return a;
     }
 
-    internal static unsafe GasKit.GkTypes.IdMeasurePair* InitIdMeasureKindPairPlain(GasKit.GkTypes.IdMeasurePair* a, GK.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GK.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.IdMeasurePair* InitIdMeasureKindPairPlain(Selsavio.GkTypes.IdMeasurePair* a, GK.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GK.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -173,34 +173,34 @@ partial class Module1
         return GK.CGkTypesMesureKindsDefForId.TMeasureKind.MEASURE_ERROR;
     }
 
-    internal static unsafe void DestroyIdMeasureKindPair(GasKit.GkTypes.IdMeasureKindPair* a)
+    internal static unsafe void DestroyIdMeasureKindPair(Selsavio.GkTypes.IdMeasureKindPair* a)
     {
     }
 
-    internal static unsafe void DestroyIdMeasurePair(GasKit.GkTypes.IdMeasurePair* a)
+    internal static unsafe void DestroyIdMeasurePair(Selsavio.GkTypes.IdMeasurePair* a)
     {
     }
 
-    internal static unsafe void SetIdValue(GasKit.GkTypes.IdMeasureKindPair* a, uint* Val)
+    internal static unsafe void SetIdValue(Selsavio.GkTypes.IdMeasureKindPair* a, uint* Val)
     {
         *(int*)a = *(int*)Val;
     }
 
-    internal static unsafe void SetIdFlag(GasKit.GkTypes.IdMeasureKindPair* a, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal static unsafe void SetIdFlag(Selsavio.GkTypes.IdMeasureKindPair* a, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int b = !fState ? 0 : 1;
 
         *(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) ^ ((*(int*)((byte*)a + 4) ^ b) & 1);
     }
 
-    internal static unsafe GasKit.GkTypes.IdMeasurePair* ClearIdPair(GasKit.GkTypes.IdMeasurePair* a)
+    internal static unsafe Selsavio.GkTypes.IdMeasurePair* ClearIdPair(Selsavio.GkTypes.IdMeasurePair* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & unchecked((int)0xFFFFFFFE);
         return a;
     }
 
-    internal static unsafe GasKit.GkTypes.IdMeasurePair* SetDepartmentIdChecked(GasKit.GkTypes.IdMeasurePair* a, uint Val)
+    internal static unsafe Selsavio.GkTypes.IdMeasurePair* SetDepartmentIdChecked(Selsavio.GkTypes.IdMeasurePair* a, uint Val)
     {
         int kind = (*(int*)((byte*)a + 4) << 18) >> 19;
         if (Val != 0 && kind != 0 && kind != 1001)
@@ -217,16 +217,16 @@ partial class Module1
         return a;
     }
 
-    internal static unsafe void DestroyDepartmentId(GasKit.GkTypes.CIdDepartment* a)
+    internal static unsafe void DestroyDepartmentId(Selsavio.GkTypes.CIdDepartment* a)
     {
     }
 
-    internal static unsafe void SetDepartmentIdValue(GasKit.GkTypes.CIdDepartment* a, uint Val)
+    internal static unsafe void SetDepartmentIdValue(Selsavio.GkTypes.CIdDepartment* a, uint Val)
     {
-        SetDepartmentIdChecked(((GasKit.GkTypes.IdMeasurePair*)a), Val);
+        SetDepartmentIdChecked(((Selsavio.GkTypes.IdMeasurePair*)a), Val);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdDepartment* InitDepartment(GasKit.GkTypes.CIdDepartment* a, uint Val)
+    internal static unsafe Selsavio.GkTypes.CIdDepartment* InitDepartment(Selsavio.GkTypes.CIdDepartment* a, uint Val)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -234,20 +234,20 @@ partial class Module1
         *(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & unchecked((int)0xF8003FFF);
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & unchecked((int)0xFFFFFFFE);
-        SetDepartmentIdChecked(((GasKit.GkTypes.IdMeasurePair*)a), Val);
+        SetDepartmentIdChecked(((Selsavio.GkTypes.IdMeasurePair*)a), Val);
         return a;
     }
 
-    internal static unsafe GasKit.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* AssignDocumentDepartments(GasKit.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* a, GasKit.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* b)
+    internal static unsafe Selsavio.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* AssignDocumentDepartments(Selsavio.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* a, Selsavio.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* b)
     {
         if (b != a)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
 
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
-            if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
+            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
             {
-                if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
                 {
                     *(int*)a = 0;
                 }
@@ -261,21 +261,21 @@ partial class Module1
             }
         }
 
-        AssignAlvKey(((GasKit.GkTypes.DepartmentsPartA*)(((byte*)a + 4))), ((GasKit.GkTypes.DepartmentsPartA*)(((byte*)b + 4))));
-        AssignKey(((GasKit.GkTypes.DepartmentsPartB*)(((byte*)a + 16))), ((GasKit.GkTypes.DepartmentsPartB*)(((byte*)b + 16))));
+        AssignAlvKey(((Selsavio.GkTypes.DepartmentsPartA*)(((byte*)a + 4))), ((Selsavio.GkTypes.DepartmentsPartA*)(((byte*)b + 4))));
+        AssignKey(((Selsavio.GkTypes.DepartmentsPartB*)(((byte*)a + 16))), ((Selsavio.GkTypes.DepartmentsPartB*)(((byte*)b + 16))));
         return a;
     }
 
-    internal static unsafe GasKit.RefCountedPtr* AssignRefCountedPtr(GasKit.RefCountedPtr* b, GasKit.RefCountedPtr* a)
+    internal static unsafe Selsavio.RefCountedPtr* AssignRefCountedPtr(Selsavio.RefCountedPtr* b, Selsavio.RefCountedPtr* a)
     {
         if (a != b)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-            if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
+            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
             {
-                if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
                 {
                     *(int*)b = 0;
                 }
@@ -292,16 +292,16 @@ partial class Module1
         return b;
     }
 
-    internal static unsafe GasKit.RefCountedRef* AssignRefCountedRef(GasKit.RefCountedRef* b, GasKit.RefCountedRef* a)
+    internal static unsafe Selsavio.RefCountedRef* AssignRefCountedRef(Selsavio.RefCountedRef* b, Selsavio.RefCountedRef* a)
     {
         if (a != b)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-            if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
+            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
             {
-                if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
                 {
                     *(int*)b = 0;
                 }
@@ -318,16 +318,16 @@ partial class Module1
         return b;
     }
 
-    internal static unsafe GasKit.SharedPtr.SharedHandle* AssignRefCountedHandle(GasKit.SharedPtr.SharedHandle* b, GasKit.SharedPtr.SharedHandle* a)
+    internal static unsafe Selsavio.SharedPtr.SharedHandle* AssignRefCountedHandle(Selsavio.SharedPtr.SharedHandle* b, Selsavio.SharedPtr.SharedHandle* a)
     {
         if (a != b)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-            if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
+            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
             {
-                if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
                 {
                     *(int*)b = 0;
                 }
@@ -344,16 +344,16 @@ partial class Module1
         return b;
     }
 
-    internal static unsafe GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl* AssignRefCountedBlock(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl* b, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl* a)
+    internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl* AssignRefCountedBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl* b, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl* a)
     {
         if (a != b)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
-            GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-            if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
+            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
             {
-                if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
                 {
                     *(int*)b = 0;
                 }
@@ -381,14 +381,14 @@ partial class Module1
         Obj = null;
     }
 
-    internal static unsafe void CopyRefCountedBlock(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl* b, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl* a)
+    internal static unsafe void CopyRefCountedBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl* b, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl* a)
     {
-        GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
+        Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
-        GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-        if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+        Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
+        if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
         {
-            if ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
             {
                 *(int*)b = 0;
             }
@@ -402,23 +402,23 @@ partial class Module1
         }
     }
 
-    internal static unsafe void AddControlRef(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* a)
+    internal static unsafe void AddControlRef(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* a)
     {
         aohl(((int*)a));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReleaseControlHolder(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* pHolder)
+    internal static unsafe bool ReleaseControlHolder(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* pHolder)
     {
-        if (((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)pHolder) == null)
+        if (((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)pHolder) == null)
         {
             return false;
         }
 
-        if (aohk(((int*)pHolder)) == 0 && ((GasKit.SharedPtr._SharedPtr_Impl.ControlBlock*)(((byte*)pHolder) + 4))
+        if (aohk(((int*)pHolder)) == 0 && ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)(((byte*)pHolder) + 4))
     != null)
         {
-            DestroyDocumentStruct(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)pHolder) + 4)));
+            DestroyDocumentStruct(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)pHolder) + 4)));
             DeallocateSized(((void*)pHolder), 80);
             return true;
         }
@@ -428,28 +428,28 @@ partial class Module1
         }
     }
 
-    internal static unsafe void DestroyDepartmentsDocument(GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct* _P)
+    internal static unsafe void DestroyDepartmentsDocument(Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct* _P)
     {
     }
 
-    internal static unsafe GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct* GetDocumentStructAddress(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* a)
+    internal static unsafe Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct* GetDocumentStructAddress(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* a)
     {
-        return (aohk(((int*)a)) == 0 ? ((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)) : null);
+        return (aohk(((int*)a)) == 0 ? ((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)) : null);
     }
 
-    internal static unsafe void DestroyControlBlock(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* pMy)
+    internal static unsafe void DestroyControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* pMy)
     {
         if (pMy != null)
         {
-            DestroyDocumentStruct(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)pMy) + 4)));
+            DestroyDocumentStruct(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)pMy) + 4)));
         }
 
         DeallocateSized(((void*)pMy), 80);
     }
 
-    internal static unsafe void* DeleteControlBlock(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* a, uint b)
+    internal static unsafe void* DeleteControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* a, uint b)
     {
-        DestroyDocumentStruct(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)));
+        DestroyDocumentStruct(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)));
         if ((b & 1) != 0)
         {
             delete(((void*)a));
@@ -458,9 +458,9 @@ partial class Module1
         return a;
     }
 
-    internal static unsafe void DestroyControlBlockData(GasKit.SharedPtr._SharedPtr_Impl.ControlBlock* a)
+    internal static unsafe void DestroyControlBlockData(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* a)
     {
-        DestroyDocumentStruct(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)));
+        DestroyDocumentStruct(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)));
     }
 
     internal static uint GetDocumentStructSize()
@@ -468,137 +468,137 @@ partial class Module1
         return 80;
     }
 
-    internal static unsafe void DestroyStateObject(Collections.StateObject* a)
+    internal static unsafe void DestroyStateObject(std.StateObject* a)
     {
     }
 
-    internal static unsafe void DestroyGoodsFlags(GasKit.GkTypes.GoodsRecord.CFlags* a)
+    internal static unsafe void DestroyGoodsFlags(Selsavio.GkTypes.GoodsRecord.CFlags* a)
     {
     }
 
-    internal static unsafe void DestroyGoodsRecord(GasKit.GkTypes.GoodsRecord* a)
+    internal static unsafe void DestroyGoodsRecord(Selsavio.GkTypes.GoodsRecord* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 16)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 16)));
     }
 
-    internal static unsafe void DestroyCommonRecordA(GasKit.AgentCommon.CommonRecordA* a)
+    internal static unsafe void DestroyCommonRecordA(Selsavio.AgentCommon.CommonRecordA* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 16)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 16)));
     }
 
-    internal static unsafe void DestroyTypesRecordA(GasKit.DBaseAgent.CTypesDef.TypesRecordA* a)
+    internal static unsafe void DestroyTypesRecordA(Selsavio.DBaseAgent.CTypesDef.TypesRecordA* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 16)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 16)));
     }
 
-    internal static unsafe void DestroyGoodsRecordBFlags(GasKit.GkTypes.GoodsRecordB.CFlags* a)
-    {
-    }
-
-    internal static unsafe void DestroyGoodsRecordB(GasKit.GkTypes.GoodsRecordB* a)
-    {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 8)));
-    }
-
-    internal static unsafe void DestroyCommonRecordB(GasKit.AgentCommon.CommonRecordB* a)
-    {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 8)));
-    }
-
-    internal static unsafe void DestroyTypesRecordB(GasKit.DBaseAgent.CTypesDef.TypesRecordB* a)
-    {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 8)));
-    }
-
-    internal static unsafe void DestroyWeightRecordFlags(GasKit.GkTypes.WeightRecord.CFlags* a)
+    internal static unsafe void DestroyGoodsRecordBFlags(Selsavio.GkTypes.GoodsRecordB.CFlags* a)
     {
     }
 
-    internal static unsafe void DestroyWeightRecord(GasKit.GkTypes.WeightRecord* a)
+    internal static unsafe void DestroyGoodsRecordB(Selsavio.GkTypes.GoodsRecordB* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 8)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 8)));
     }
 
-    internal static unsafe void DestroyCommonRecordC(GasKit.AgentCommon.CommonRecordC* a)
+    internal static unsafe void DestroyCommonRecordB(Selsavio.AgentCommon.CommonRecordB* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 8)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 8)));
     }
 
-    internal static unsafe void DestroyTypesRecordC(GasKit.DBaseAgent.CTypesDef.TypesRecordC* a)
+    internal static unsafe void DestroyTypesRecordB(Selsavio.DBaseAgent.CTypesDef.TypesRecordB* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 8)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 8)));
     }
 
-    internal static unsafe void DestroyGoodsRecordCFlags(GasKit.GkTypes.GoodsRecordC.CFlags* a)
-    {
-    }
-
-    internal static unsafe void DestroyGoodsRecordC(GasKit.GkTypes.GoodsRecordC* a)
-    {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 12)));
-    }
-
-    internal static unsafe void DestroyCommonRecordD(GasKit.AgentCommon.CommonRecordD* a)
-    {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 12)));
-    }
-
-    internal static unsafe void DestroyTypesRecordD(GasKit.DBaseAgent.CTypesDef.TypesRecordD* a)
-    {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 12)));
-    }
-
-    internal static unsafe void DestroyAzaRecordFlags(GasKit.GkTypes.AzaRecord.CFlags* a)
+    internal static unsafe void DestroyWeightRecordFlags(Selsavio.GkTypes.WeightRecord.CFlags* a)
     {
     }
 
-    internal static unsafe void DestroyAzaRecord(GasKit.GkTypes.AzaRecord* a)
+    internal static unsafe void DestroyWeightRecord(Selsavio.GkTypes.WeightRecord* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 12)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 8)));
     }
 
-    internal static unsafe void DestroyCommonRecordE(GasKit.AgentCommon.CommonRecordE* a)
+    internal static unsafe void DestroyCommonRecordC(Selsavio.AgentCommon.CommonRecordC* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 12)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 8)));
     }
 
-    internal static unsafe void DestroyTypesRecordE(GasKit.DBaseAgent.CTypesDef.TypesRecordE* a)
+    internal static unsafe void DestroyTypesRecordC(Selsavio.DBaseAgent.CTypesDef.TypesRecordC* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 12)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 8)));
     }
 
-    internal static unsafe void DestroyGoodsRecordDFlags(GasKit.GkTypes.GoodsRecordD.CFlags* a)
+    internal static unsafe void DestroyGoodsRecordCFlags(Selsavio.GkTypes.GoodsRecordC.CFlags* a)
     {
     }
 
-    internal static unsafe void DestroyGoodsRecordD(GasKit.GkTypes.GoodsRecordD* a)
+    internal static unsafe void DestroyGoodsRecordC(Selsavio.GkTypes.GoodsRecordC* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 28)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 12)));
     }
 
-    internal static unsafe void DestroyCommonRecordF(GasKit.AgentCommon.CommonRecordF* a)
+    internal static unsafe void DestroyCommonRecordD(Selsavio.AgentCommon.CommonRecordD* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 28)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 12)));
     }
 
-    internal static unsafe void DestroyTypesRecordF(GasKit.DBaseAgent.CTypesDef.TypesRecordF* a)
+    internal static unsafe void DestroyTypesRecordD(Selsavio.DBaseAgent.CTypesDef.TypesRecordD* a)
     {
-        ClearVector(((Collections.ByteBufferKv*)(((byte*)a) + 28)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 12)));
     }
 
-    internal static unsafe void DestroyDepartmentDataList(Collections.DepartmentDataList* a)
+    internal static unsafe void DestroyAzaRecordFlags(Selsavio.GkTypes.AzaRecord.CFlags* a)
     {
-        DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
     }
 
-    internal static unsafe void DestroyDepartmentDataItem(Collections.DepartmentDataItem* a)
+    internal static unsafe void DestroyAzaRecord(Selsavio.GkTypes.AzaRecord* a)
     {
-        DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 12)));
     }
 
-    internal static unsafe void* DeleteDepartmentDataItem(Collections.DepartmentDataItem* a, uint b)
+    internal static unsafe void DestroyCommonRecordE(Selsavio.AgentCommon.CommonRecordE* a)
     {
-        DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 12)));
+    }
+
+    internal static unsafe void DestroyTypesRecordE(Selsavio.DBaseAgent.CTypesDef.TypesRecordE* a)
+    {
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 12)));
+    }
+
+    internal static unsafe void DestroyGoodsRecordDFlags(Selsavio.GkTypes.GoodsRecordD.CFlags* a)
+    {
+    }
+
+    internal static unsafe void DestroyGoodsRecordD(Selsavio.GkTypes.GoodsRecordD* a)
+    {
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 28)));
+    }
+
+    internal static unsafe void DestroyCommonRecordF(Selsavio.AgentCommon.CommonRecordF* a)
+    {
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 28)));
+    }
+
+    internal static unsafe void DestroyTypesRecordF(Selsavio.DBaseAgent.CTypesDef.TypesRecordF* a)
+    {
+        ClearVector(((std.ByteBufferKv*)(((byte*)a) + 28)));
+    }
+
+    internal static unsafe void DestroyDepartmentDataList(std.DepartmentDataList* a)
+    {
+        DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
+    }
+
+    internal static unsafe void DestroyDepartmentDataItem(std.DepartmentDataItem* a)
+    {
+        DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
+    }
+
+    internal static unsafe void* DeleteDepartmentDataItem(std.DepartmentDataItem* a, uint b)
+    {
+        DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
         if ((b & 1) != 0)
         {
             delete(((void*)a));
@@ -607,88 +607,88 @@ partial class Module1
         return a;
     }
 
-    internal static unsafe void DestroyDepartmentDataAt(Collections.DepartmentDataItem* _Ptr)
+    internal static unsafe void DestroyDepartmentDataAt(std.DepartmentDataItem* _Ptr)
     {
-        DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)_Ptr) + 16)));
+        DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)_Ptr) + 16)));
     }
 
-    internal static unsafe void DestroyDepartmentDataAlloc(Collections.NativeBag* a, Collections.DepartmentDataItem* _Ptr)
+    internal static unsafe void DestroyDepartmentDataAlloc(std.NativeBag* a, std.DepartmentDataItem* _Ptr)
     {
-        DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)_Ptr) + 16)));
+        DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)_Ptr) + 16)));
     }
 
-    internal static unsafe void DestroyDepartmentDataAllocDest(Collections.NativeBag* _Alval, Collections.DepartmentDataItem* _Pdest)
+    internal static unsafe void DestroyDepartmentDataAllocDest(std.NativeBag* _Alval, std.DepartmentDataItem* _Pdest)
     {
-        DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)_Pdest) + 16)));
+        DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)_Pdest) + 16)));
     }
 
-    internal static unsafe void DestroyDepartmentDataRange(Collections.DepartmentDataItem* _First, Collections.DepartmentDataItem* _Last, Collections.NativeBag* _Al, Collections._Nonscalar_ptr_iterator_tag unnamed3)
+    internal static unsafe void DestroyDepartmentDataRange(std.DepartmentDataItem* _First, std.DepartmentDataItem* _Last, std.NativeBag* _Al, std._Nonscalar_ptr_iterator_tag unnamed3)
     {
         if (_First != _Last)
         {
             do
             {
-                DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)_First) + 16)));
-                _First = (Collections.DepartmentDataItem*)(((byte*)_First) + 392);
+                DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)_First) + 16)));
+                _First = (std.DepartmentDataItem*)(((byte*)_First) + 392);
             }
             while (_First != _Last);
         }
     }
 
-    internal static unsafe Collections._Nonscalar_ptr_iterator_tag GetRangeIteratorTag(Collections.DepartmentDataItem* a, Collections.DepartmentDataItem* b)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag GetRangeIteratorTag(std.DepartmentDataItem* a, std.DepartmentDataItem* b)
     {
-        Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+        std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
         return result;
     }
 
-    internal static unsafe void DestroyDepartmentDataRangeAlloc(Collections.DepartmentDataItem* _First, Collections.DepartmentDataItem* _Last, Collections.NativeBag* _Al)
+    internal static unsafe void DestroyDepartmentDataRangeAlloc(std.DepartmentDataItem* _First, std.DepartmentDataItem* _Last, std.NativeBag* _Al)
     {
-        Collections.DepartmentDataItem* a = _First;
+        std.DepartmentDataItem* a = _First;
         if (_First != _Last)
         {
             do
             {
-                DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
-                a = (Collections.DepartmentDataItem*)(((byte*)a) + 392);
+                DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
+                a = (std.DepartmentDataItem*)(((byte*)a) + 392);
             }
             while (a != _Last);
         }
     }
 
-    internal static unsafe void DestroyDepartmentDataRangeCopy(Collections.DepartmentDataVector* a, Collections.DepartmentDataItem* _First, Collections.DepartmentDataItem* _Last)
+    internal static unsafe void DestroyDepartmentDataRangeCopy(std.DepartmentDataVector* a, std.DepartmentDataItem* _First, std.DepartmentDataItem* _Last)
     {
-        Collections.DepartmentDataItem* b = _First;
+        std.DepartmentDataItem* b = _First;
         if (_First != _Last)
         {
             do
             {
-                DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)b) + 16)));
-                b = (Collections.DepartmentDataItem*)(((byte*)b) + 392);
+                DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)b) + 16)));
+                b = (std.DepartmentDataItem*)(((byte*)b) + 392);
             }
             while (b != _Last);
         }
     }
 
-    internal static unsafe void DeallocateDepartmentData(Collections.NativeBag* a, Collections.DepartmentDataItem* _Ptr, uint unnamed1)
+    internal static unsafe void DeallocateDepartmentData(std.NativeBag* a, std.DepartmentDataItem* _Ptr, uint unnamed1)
     {
         delete(((void*)_Ptr));
     }
 
-    internal static unsafe void ClearDepartmentDataVector(Collections.DepartmentDataVector* a)
+    internal static unsafe void ClearDepartmentDataVector(std.DepartmentDataVector* a)
     {
         if (*(int**)a != null)
         {
-            aogi(((Collections._Container_base0*)a));
-            Collections.DepartmentDataItem* b;
-            Collections.DepartmentDataItem* h = *(Collections.DepartmentDataItem**)(((byte*)a) + 4);
+            aogi(((std._Container_base0*)a));
+            std.DepartmentDataItem* b;
+            std.DepartmentDataItem* h = *(std.DepartmentDataItem**)(((byte*)a) + 4);
 
-            b = ((Collections.DepartmentDataItem*)(*(int**)a));
+            b = ((std.DepartmentDataItem*)(*(int**)a));
             if (b != h)
             {
                 do
                 {
-                    DestroyDepartmentData(((GasKit.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)b) + 16)));
-                    b = (Collections.DepartmentDataItem*)(((byte*)b) + 392);
+                    DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)b) + 16)));
+                    b = (std.DepartmentDataItem*)(((byte*)b) + 392);
                 }
                 while (b != h);
             }
@@ -701,9 +701,9 @@ partial class Module1
         *(int*)(((byte*)a) + 8) = 0;
     }
 
-    internal static unsafe void ResetDepartmentDataVector(Collections.DepartmentDataVector* a)
+    internal static unsafe void ResetDepartmentDataVector(std.DepartmentDataVector* a)
     {
-        ClearDepartmentDataVector(((Collections.DepartmentDataVector*)a));
+        ClearDepartmentDataVector(((std.DepartmentDataVector*)a));
     }
 
     internal static unsafe int DecrementRefCount3(int* Addend)
@@ -717,13 +717,13 @@ partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGoodsRecordFlagSet(GasKit.GkTypes.GoodsRecord* a)
+    internal static unsafe bool IsGoodsRecordFlagSet(Selsavio.GkTypes.GoodsRecord* a)
     {
         return ((((*(int*)(((byte*)a) + 12)) >> 2) & 1) != 0 ? true : false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGoodsFlagSet(GasKit.GkTypes.GoodsRecord.CFlags* a)
+    internal static unsafe bool IsGoodsFlagSet(Selsavio.GkTypes.GoodsRecord.CFlags* a)
     {
         return ((((*(int*)a) >> 2) & 1) != 0 ? true : false);
     }
@@ -811,69 +811,69 @@ partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeBagDelta* AssignStdBdg(Collections.NativeBagDelta* a, Collections.NativeBagDelta* b)
+    internal static unsafe std.NativeBagDelta* AssignStdBdg(std.NativeBagDelta* a, std.NativeBagDelta* b)
     {
         return a;
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeBagJoin* AssignStdBdj(Collections.NativeBagJoin* a, Collections.NativeBagJoin* b)
+    internal static unsafe std.NativeBagJoin* AssignStdBdj(std.NativeBagJoin* a, std.NativeBagJoin* b)
     {
         return a;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.DBaseAgent.CCommonDef.CDBaseShiftsBradetoSendData.CBradetoSendQueryItem.CSendStatus* AssignSendStatus(GasKit.DBaseAgent.CCommonDef.CDBaseShiftsBradetoSendData.CBradetoSendQueryItem.CSendStatus* a, GasKit.DBaseAgent.CCommonDef.CDBaseShiftsBradetoSendData.CBradetoSendQueryItem.CSendStatus* b)
+    internal static unsafe Selsavio.DBaseAgent.CCommonDef.CDBaseShiftsBradetoSendData.CBradetoSendQueryItem.CSendStatus* AssignSendStatus(Selsavio.DBaseAgent.CCommonDef.CDBaseShiftsBradetoSendData.CBradetoSendQueryItem.CSendStatus* a, Selsavio.DBaseAgent.CCommonDef.CDBaseShiftsBradetoSendData.CBradetoSendQueryItem.CSendStatus* b)
     {
         *(int*)a = *(int*)b;
         return a;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError.CDataValueFlags* AssignUploadDataValueFlags(GasKit.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError.CDataValueFlags* a, GasKit.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError.CDataValueFlags* b)
+    internal static unsafe Selsavio.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError.CDataValueFlags* AssignUploadDataValueFlags(Selsavio.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError.CDataValueFlags* a, Selsavio.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError.CDataValueFlags* b)
     {
         *(int*)a = *(int*)b;
         return a;
     }
 
     [SpecialName]
-    internal static unsafe GasKit.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError* AssignUploadError(GasKit.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError* a, GasKit.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError* b)
+    internal static unsafe Selsavio.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError* AssignUploadError(Selsavio.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError* a, Selsavio.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError* b)
     {
         *(int*)a = *(int*)b;
         return a;
     }
 
-    internal static unsafe void DestroySendStatus2(GasKit.DBaseAgent.CCommonDef.CDBaseShiftsBradetoSendData.CBradetoSendQueryItem.CSendStatus* a)
+    internal static unsafe void DestroySendStatus2(Selsavio.DBaseAgent.CCommonDef.CDBaseShiftsBradetoSendData.CBradetoSendQueryItem.CSendStatus* a)
     {
     }
 
-    internal static unsafe void DestroyUploadDataValueFlags(GasKit.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError.CDataValueFlags* a)
+    internal static unsafe void DestroyUploadDataValueFlags(Selsavio.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError.CDataValueFlags* a)
     {
     }
 
-    internal static unsafe void DestroyUploadError(GasKit.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError* a)
+    internal static unsafe void DestroyUploadError(Selsavio.GkInterconnect.SolroZoFuel.CSolroZoFuelUploadDefinitions.CGkUploadError* a)
     {
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeBagSlot* AssignStdBes(Collections.NativeBagSlot* a, Collections.NativeBagSlot* b)
+    internal static unsafe std.NativeBagSlot* AssignStdBes(std.NativeBagSlot* a, std.NativeBagSlot* b)
     {
         return a;
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeBagFrame* AssignStdBff(Collections.NativeBagFrame* a, Collections.NativeBagFrame* b)
+    internal static unsafe std.NativeBagFrame* AssignStdBff(std.NativeBagFrame* a, std.NativeBagFrame* b)
     {
         return a;
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeBagIndex* AssignStdBie(Collections.NativeBagIndex* a, Collections.NativeBagIndex* b)
+    internal static unsafe std.NativeBagIndex* AssignStdBie(std.NativeBagIndex* a, std.NativeBagIndex* b)
     {
         return a;
     }
 
-    internal static unsafe Collections.StdBjb* InitStdBjb(Collections.StdBjb* a, Collections.NativeBagMerge* _Al)
+    internal static unsafe std.StdBjb* InitStdBjb(std.StdBjb* a, std.NativeBagMerge* _Al)
     {
         *(int*)a = 0;
         *(int*)(((byte*)a) + 4) = 0;
@@ -882,49 +882,49 @@ partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Collections.NativeBagMerge* AssignStdBgm(Collections.NativeBagMerge* a, Collections.NativeBagMerge* b)
+    internal static unsafe std.NativeBagMerge* AssignStdBgm(std.NativeBagMerge* a, std.NativeBagMerge* b)
     {
         return a;
     }
 
-    internal static unsafe uint GetStdBgmMaxSize(Collections.NativeBagMerge* a)
+    internal static unsafe uint GetStdBgmMaxSize(std.NativeBagMerge* a)
     {
         return 25565281;
     }
 
-    internal static unsafe uint GetStdBgoMaxSize(Collections.StdBgo* a)
+    internal static unsafe uint GetStdBgoMaxSize(std.StdBgo* a)
     {
         return 25565281;
     }
 
-    internal static unsafe Collections.StdBgk* AllocateStdBgk(Collections.NativeBagMerge* a, uint _Count)
+    internal static unsafe std.StdBgk* AllocateStdBgk(std.NativeBagMerge* a, uint _Count)
     {
         return AllocateStdBgkNodes(_Count, 0);
     }
 
-    internal static unsafe uint GetStdBgoCount(Collections.StdBgo* a)
+    internal static unsafe uint GetStdBgoCount(std.StdBgo* a)
     {
         return (uint)((((*((int*)(((byte*)a) + 4)) - *(int*)a)) / 168));
     }
 
-    internal static unsafe Collections.StdAcb* AdvanceStdAcb(Collections.StdAcb* a)
+    internal static unsafe std.StdAcb* AdvanceStdAcb(std.StdAcb* a)
     {
         *(int*)a = (*(int*)a + 168);
         return a;
     }
 
-    internal static unsafe void ResetStdAcb(Collections.StdAcb* a, Collections.StdAcb* b)
+    internal static unsafe void ResetStdAcb(std.StdAcb* a, std.StdAcb* b)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool EqualsStdAcb(Collections.StdAcb* a, Collections.StdAcb* _Right)
+    internal static unsafe bool EqualsStdAcb(std.StdAcb* a, std.StdAcb* _Right)
     {
         return (*(int*)a == *(int*)_Right ? true : false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool NotEqualsStdAcb(Collections.StdAcb* a, Collections.StdAcb* _Right)
+    internal static unsafe bool NotEqualsStdAcb(std.StdAcb* a, std.StdAcb* _Right)
     {
         return ((*(int*)a != *(int*)_Right ? 1 : 0) != 0 ? true : false);
     }

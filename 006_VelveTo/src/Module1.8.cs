@@ -1,5 +1,5 @@
-using Collections;
-using GasKit;
+using std;
+using Selsavio;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -60,7 +60,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ReleaseSharedControl(SharedPtr._SharedPtr_Impl.SharedPtrControl2* control)
+  internal static unsafe void ReleaseSharedControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl2* control)
   {
     {
       bfw.CPartList* partList = (bfw.CPartList*)((nint)control + 4);
@@ -70,7 +70,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void* DeleteSharedControl(SharedPtr._SharedPtr_Impl.SharedPtrControl2* control, uint flags)
+  internal static unsafe void* DeleteSharedControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl2* control, uint flags)
   {
     {
       bfw.CPartList* partList = (bfw.CPartList*)((nint)control + 4);
@@ -90,7 +90,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void DestroySharedControl(SharedPtr._SharedPtr_Impl.SharedPtrControl2* pMy)
+  internal static unsafe void DestroySharedControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl2* pMy)
   {
     {
       if (pMy != null)
@@ -111,7 +111,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool ReleaseSharedPointer(SharedPtr._SharedPtr_Impl.SharedPtrControl2* pHolder)
+  internal static unsafe bool ReleaseSharedPointer(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl2* pHolder)
   {
     if (pHolder == null)
       return false;
@@ -132,7 +132,7 @@ internal partial class Module1
     return false;
   }
 
-  internal static unsafe void ResetSharedOwner(SharedPtr._SharedPtr_Impl.SharedPtrOwner* owner)
+  internal static unsafe void ResetSharedOwner(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrOwner* owner)
   {
     {
       int holder = *(int*)owner;
@@ -143,7 +143,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ResetSharedHandle(SharedPtr.SharedPtrHandle* handle)
+  internal static unsafe void ResetSharedHandle(Selsavio.SharedPtr.SharedPtrHandle* handle)
   {
     {
       int holder = *(int*)handle;
@@ -353,19 +353,19 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ReleaseExtraRecord(GasKit.GkTypes.ExtraRecord* record)
+  internal static unsafe void ReleaseExtraRecord(Selsavio.GkTypes.ExtraRecord* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseExtraRecordBase(GasKit.GkTypes.ExtraRecordBase* record)
+  internal static unsafe void ReleaseExtraRecordBase(Selsavio.GkTypes.ExtraRecordBase* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseDbLiteGoodsPart(GasKit.GkTypes.CDbLiteIdGoodsPart* part)
+  internal static unsafe void ReleaseDbLiteGoodsPart(Selsavio.GkTypes.CDbLiteIdGoodsPart* part)
   {
     {
     }
@@ -520,7 +520,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ReleaseBaseGoodsStruct(DBaseAgent.CCommonDef.CDBaseGoodsStruct* goods)
+  internal static unsafe void ReleaseBaseGoodsStruct(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsStruct* goods)
   {
     {
       qsu((GkMisc.bfv*)goods);
@@ -528,46 +528,46 @@ internal partial class Module1
   }
 
   [SpecialName]
-  internal static unsafe GasKit.GkTypes.DocEntryPart* AssignRefBase(GasKit.GkTypes.DocEntryPart* target, GasKit.GkTypes.DocEntryPart* source)
+  internal static unsafe Selsavio.GkTypes.DocEntryPart* AssignRefBase(Selsavio.GkTypes.DocEntryPart* target, Selsavio.GkTypes.DocEntryPart* source)
   {
     {
       *(int*)target = *(int*)source;
-      GasKit.GkTypes.DocEntryPart* next = (GasKit.GkTypes.DocEntryPart*)((nint)source + 4);
+      Selsavio.GkTypes.DocEntryPart* next = (Selsavio.GkTypes.DocEntryPart*)((nint)source + 4);
       *(int*)((nint)target + 4) = *(int*)next;
       return target;
     }
   }
 
   [SpecialName]
-  internal static unsafe GasKit.GkTypes.DocItemPart* AssignRefBaseOptional(GasKit.GkTypes.DocItemPart* target, GasKit.GkTypes.DocItemPart* source)
+  internal static unsafe Selsavio.GkTypes.DocItemPart* AssignRefBaseOptional(Selsavio.GkTypes.DocItemPart* target, Selsavio.GkTypes.DocItemPart* source)
   {
     {
       *(int*)target = *(int*)source;
-      GasKit.GkTypes.DocItemPart* next = (GasKit.GkTypes.DocItemPart*)((nint)source + 4);
+      Selsavio.GkTypes.DocItemPart* next = (Selsavio.GkTypes.DocItemPart*)((nint)source + 4);
       *(int*)((nint)target + 4) = *(int*)next;
       return target;
     }
   }
 
-  internal static unsafe void ReleaseIdGoods2(GasKit.GkTypes.CIdGoods* goods)
+  internal static unsafe void ReleaseIdGoods2(Selsavio.GkTypes.CIdGoods* goods)
   {
     {
     }
   }
 
   [SpecialName]
-  internal static unsafe GasKit.GkTypes.CIdGoods* AssignIdGoods(GasKit.GkTypes.CIdGoods* target, GasKit.GkTypes.CIdGoods* source)
+  internal static unsafe Selsavio.GkTypes.CIdGoods* AssignIdGoods(Selsavio.GkTypes.CIdGoods* target, Selsavio.GkTypes.CIdGoods* source)
   {
     {
       *(int*)target = *(int*)source;
-      GasKit.GkTypes.CIdGoods* next = (GasKit.GkTypes.CIdGoods*)((nint)source + 4);
+      Selsavio.GkTypes.CIdGoods* next = (Selsavio.GkTypes.CIdGoods*)((nint)source + 4);
       *(int*)((nint)target + 4) = *(int*)next;
       return target;
     }
   }
 
   [SpecialName]
-  internal static unsafe GasKit.Thread.CThreadStopException* AssignThreadStop(GasKit.Thread.CThreadStopException* target, GasKit.Thread.CThreadStopException* source)
+  internal static unsafe Selsavio.Thread.CThreadStopException* AssignThreadStop(Selsavio.Thread.CThreadStopException* target, Selsavio.Thread.CThreadStopException* source)
   {
     {
       aogy((TResultStuff.CResultHelper*)target, (TResultStuff.CResultHelper*)source);
@@ -576,17 +576,17 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsGoodsEmpty(DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList.CGoods* goods)
+  internal static unsafe bool IsGoodsEmpty(Selsavio.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList.CGoods* goods)
   {
     return (byte)(!aojw(goods) ? 1 : 0) != 0;
   }
 
-  internal static unsafe uint GetElementCount(GkMisc.ElementVector* vector)
+  internal static unsafe uint GetElementCount(Selsavio.GkMisc.ElementVector* vector)
   {
     return (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 12);
   }
 
-  internal static unsafe IteratorWrapper* CopyVectorBegin(GkMisc.ElementVector* vector, IteratorWrapper* iterator)
+  internal static unsafe IteratorWrapper* CopyVectorBegin(Selsavio.GkMisc.ElementVector* vector, IteratorWrapper* iterator)
   {
     {
       *(int*)iterator = *(int*)vector;
@@ -594,194 +594,194 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void ReleaseTypesBlk(DBaseAgent.CTypesDef.TypesRecordA2* record)
+  internal static unsafe void ReleaseTypesBlk(Selsavio.DBaseAgent.CTypesDef.TypesRecordA2* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseTypesBll(DBaseAgent.CTypesDef.TypesRecordB2* record)
+  internal static unsafe void ReleaseTypesBll(Selsavio.DBaseAgent.CTypesDef.TypesRecordB2* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseTypesBlm(DBaseAgent.CTypesDef.TypesRecordC2* record)
+  internal static unsafe void ReleaseTypesBlm(Selsavio.DBaseAgent.CTypesDef.TypesRecordC2* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseTypesBln(DBaseAgent.CTypesDef.TypesRecordD2* record)
+  internal static unsafe void ReleaseTypesBln(Selsavio.DBaseAgent.CTypesDef.TypesRecordD2* record)
   {
     {
     }
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasDocumentFlagOne(GasKit.GkTypes.DocumentStatus* status)
+  internal static unsafe bool HasDocumentFlagOne(Selsavio.GkTypes.DocumentStatus* status)
   {
     return (byte)(*(int*)((nint)status + 24) & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasDocumentFlagTwo(GasKit.GkTypes.DocumentStatus* status)
+  internal static unsafe bool HasDocumentFlagTwo(Selsavio.GkTypes.DocumentStatus* status)
   {
     return (byte)(*(int*)((nint)status + 24) >>> 1 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasDocumentFlagFour(GasKit.GkTypes.DocumentStatus* status)
+  internal static unsafe bool HasDocumentFlagFour(Selsavio.GkTypes.DocumentStatus* status)
   {
     return (byte)(*(int*)((nint)status + 24) >>> 3 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasGoodsFlagOne(GasKit.GkTypes.FlagSet1* status)
+  internal static unsafe bool HasGoodsFlagOne(Selsavio.GkTypes.FlagSet1* status)
   {
     return (byte)(*(int*)((nint)status + 12) & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasGoodsFlagTwo(GasKit.GkTypes.FlagSet1* status)
+  internal static unsafe bool HasGoodsFlagTwo(Selsavio.GkTypes.FlagSet1* status)
   {
     return (byte)(*(int*)((nint)status + 12) >>> 1 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasGoodsFlagFour(GasKit.GkTypes.FlagSet1* status)
+  internal static unsafe bool HasGoodsFlagFour(Selsavio.GkTypes.FlagSet1* status)
   {
     return (byte)(*(int*)((nint)status + 12) >>> 3 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasPriceFlagOne(GasKit.GkTypes.PriceStatus* status)
+  internal static unsafe bool HasPriceFlagOne(Selsavio.GkTypes.PriceStatus* status)
   {
     return (byte)(*(int*)((nint)status + 12) & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasPriceFlagTwo(GasKit.GkTypes.PriceStatus* status)
+  internal static unsafe bool HasPriceFlagTwo(Selsavio.GkTypes.PriceStatus* status)
   {
     return (byte)(*(int*)((nint)status + 12) >>> 1 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasPriceFlagFour(GasKit.GkTypes.PriceStatus* status)
+  internal static unsafe bool HasPriceFlagFour(Selsavio.GkTypes.PriceStatus* status)
   {
     return (byte)(*(int*)((nint)status + 12) >>> 3 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasCountFlagOne(GasKit.GkTypes.CountStatus* status)
+  internal static unsafe bool HasCountFlagOne(Selsavio.GkTypes.CountStatus* status)
   {
     return (byte)(*(int*)((nint)status + 12) & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasCountFlagTwo(GasKit.GkTypes.CountStatus* status)
+  internal static unsafe bool HasCountFlagTwo(Selsavio.GkTypes.CountStatus* status)
   {
     return (byte)(*(int*)((nint)status + 12) >>> 1 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasCountFlagFour(GasKit.GkTypes.CountStatus* status)
+  internal static unsafe bool HasCountFlagFour(Selsavio.GkTypes.CountStatus* status)
   {
     return (byte)(*(int*)((nint)status + 12) >>> 3 & 1) != 0;
   }
 
-  internal static unsafe void ReleaseAgentBls(AgentCommon.AgentRecordA* record)
+  internal static unsafe void ReleaseAgentBls(Selsavio.AgentCommon.AgentRecordA* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseAgentBlt(AgentCommon.AgentRecordB* record)
+  internal static unsafe void ReleaseAgentBlt(Selsavio.AgentCommon.AgentRecordB* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseAgentBlu(AgentCommon.AgentRecordC* record)
+  internal static unsafe void ReleaseAgentBlu(Selsavio.AgentCommon.AgentRecordC* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseAgentBlv(AgentCommon.AgentRecordD* record)
+  internal static unsafe void ReleaseAgentBlv(Selsavio.AgentCommon.AgentRecordD* record)
   {
     {
     }
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasDocumentCFlagOne(GasKit.GkTypes.DocumentStatus.CFlags* flags)
+  internal static unsafe bool HasDocumentCFlagOne(Selsavio.GkTypes.DocumentStatus.CFlags* flags)
   {
     return (byte)(*(int*)flags & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasDocumentCFlagTwo(GasKit.GkTypes.DocumentStatus.CFlags* flags)
+  internal static unsafe bool HasDocumentCFlagTwo(Selsavio.GkTypes.DocumentStatus.CFlags* flags)
   {
     return (byte)(*(int*)flags >>> 1 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasDocumentCFlagFour(GasKit.GkTypes.DocumentStatus.CFlags* flags)
+  internal static unsafe bool HasDocumentCFlagFour(Selsavio.GkTypes.DocumentStatus.CFlags* flags)
   {
     return (byte)(*(int*)flags >>> 3 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasGoodsCFlagOne(GasKit.GkTypes.FlagSet1.CFlags* flags)
+  internal static unsafe bool HasGoodsCFlagOne(Selsavio.GkTypes.FlagSet1.CFlags* flags)
   {
     return (byte)(*(int*)flags & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasGoodsCFlagTwo(GasKit.GkTypes.FlagSet1.CFlags* flags)
+  internal static unsafe bool HasGoodsCFlagTwo(Selsavio.GkTypes.FlagSet1.CFlags* flags)
   {
     return (byte)(*(int*)flags >>> 1 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasGoodsCFlagFour(GasKit.GkTypes.FlagSet1.CFlags* flags)
+  internal static unsafe bool HasGoodsCFlagFour(Selsavio.GkTypes.FlagSet1.CFlags* flags)
   {
     return (byte)(*(int*)flags >>> 3 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasPriceCFlagOne(GasKit.GkTypes.PriceStatus.CFlags* flags)
+  internal static unsafe bool HasPriceCFlagOne(Selsavio.GkTypes.PriceStatus.CFlags* flags)
   {
     return (byte)(*(int*)flags & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasPriceCFlagTwo(GasKit.GkTypes.PriceStatus.CFlags* flags)
+  internal static unsafe bool HasPriceCFlagTwo(Selsavio.GkTypes.PriceStatus.CFlags* flags)
   {
     return (byte)(*(int*)flags >>> 1 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasPriceCFlagFour(GasKit.GkTypes.PriceStatus.CFlags* flags)
+  internal static unsafe bool HasPriceCFlagFour(Selsavio.GkTypes.PriceStatus.CFlags* flags)
   {
     return (byte)(*(int*)flags >>> 3 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasCountCFlagOne(GasKit.GkTypes.CountStatus.CFlags* flags)
+  internal static unsafe bool HasCountCFlagOne(Selsavio.GkTypes.CountStatus.CFlags* flags)
   {
     return (byte)(*(int*)flags & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasCountCFlagTwo(GasKit.GkTypes.CountStatus.CFlags* flags)
+  internal static unsafe bool HasCountCFlagTwo(Selsavio.GkTypes.CountStatus.CFlags* flags)
   {
     return (byte)(*(int*)flags >>> 1 & 1) != 0;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasCountCFlagFour(GasKit.GkTypes.CountStatus.CFlags* flags)
+  internal static unsafe bool HasCountCFlagFour(Selsavio.GkTypes.CountStatus.CFlags* flags)
   {
     return (byte)(*(int*)flags >>> 3 & 1) != 0;
   }
@@ -850,7 +850,7 @@ internal partial class Module1
     Obj = (CGoodCli)null;
   }
 
-  internal static unsafe void* DeleteDocumentGoodsList(DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* list, uint flags)
+  internal static unsafe void* DeleteDocumentGoodsList(Selsavio.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* list, uint flags)
   {
     {
       aoiv(list);
@@ -1047,7 +1047,7 @@ internal partial class Module1
     return target;
   }
 
-  internal static unsafe GasKit.GkTypes.CIdGoodsUnit* AssignIdGoodsUnit(GasKit.GkTypes.CIdGoodsUnit* target, GasKit.GkTypes.CIdGoodsUnit* source)
+  internal static unsafe Selsavio.GkTypes.CIdGoodsUnit* AssignIdGoodsUnit(Selsavio.GkTypes.CIdGoodsUnit* target, Selsavio.GkTypes.CIdGoodsUnit* source)
   {
     {
       AssignSetValue((GkTypes.IdMeasure*)target, (GkTypes.IdMeasure*)source);
@@ -1127,7 +1127,7 @@ internal partial class Module1
     return target;
   }
 
-  internal static unsafe GasKit.GkTypes.CIdGoodsCountry* AssignIdGoodsCountry(GasKit.GkTypes.CIdGoodsCountry* target, GasKit.GkTypes.CIdGoodsCountry* source)
+  internal static unsafe Selsavio.GkTypes.CIdGoodsCountry* AssignIdGoodsCountry(Selsavio.GkTypes.CIdGoodsCountry* target, Selsavio.GkTypes.CIdGoodsCountry* source)
   {
     {
       AssignSetHandle((GkTypes.GoodsIdPair*)target, (GkTypes.GoodsIdPair*)source);

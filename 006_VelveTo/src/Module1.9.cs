@@ -1,16 +1,16 @@
-using Collections;
-using GasKit;
-using GasKit.GkTypes;
-using GasKit.GkTypes.BasicDefinitions;
+using std;
+using Selsavio;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 
 internal partial class Module1 {
   [System.Security.SuppressUnmanagedCodeSecurity]
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-  [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
+  [System.Runtime.InteropServices.DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
   internal static extern unsafe void aogi(_Container_base0 * p0);
   [System.Security.SuppressUnmanagedCodeSecurity]
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-  [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+  [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
   internal static extern unsafe void delete(void * p0);
   [System.Security.SuppressUnmanagedCodeSecurity]
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
@@ -119,7 +119,7 @@ internal partial class Module1 {
     slots[2] = null;
   }
 
-  internal static unsafe void ClearMiscVector(GasKit.GkMisc.ElementVector * a) {
+  internal static unsafe void ClearMiscVector(Selsavio.GkMisc.ElementVector * a) {
     void ** slots = (void **) a;
     if (slots[0] != null)
     {

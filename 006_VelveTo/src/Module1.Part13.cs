@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
-using GoodsListHolder = GasKit.SharedPtr._SharedPtr_Impl.GoodsListHolder;
-using UnitsHolder = GasKit.SharedPtr._SharedPtr_Impl.UnitsHolder;
-using NodesHolder = GasKit.SharedPtr._SharedPtr_Impl.NodesHolder;
+using GoodsListHolder = Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder;
+using UnitsHolder = Selsavio.SharedPtr._SharedPtr_Impl.UnitsHolder;
+using NodesHolder = Selsavio.SharedPtr._SharedPtr_Impl.NodesHolder;
 
 internal unsafe partial class Module1
 {
@@ -17,7 +17,7 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		var pData = (GasKit.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((byte*)pHolder + 8);
+		var pData = (Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((byte*)pHolder + 8);
 		if (pData == null)
 		{
 			return false;
@@ -27,21 +27,21 @@ internal unsafe partial class Module1
 		return true;
 	} //~ReleaseGoodsListHolder
 
-	internal static void ResetGoodsListSlot(GasKit.SharedPtr._SharedPtr_Impl.GoodsListSlot* slot)
+	internal static void ResetGoodsListSlot(Selsavio.SharedPtr._SharedPtr_Impl.GoodsListSlot* slot)
 	{
 		GoodsListHolder* holder = *(GoodsListHolder**)slot;
 		*(GoodsListHolder**)slot = null;
 		ReleaseGoodsListHolder(holder);
 	} //~ResetGoodsListSlot
 
-	internal static void ResetGoodsListSharedSlot(GasKit.SharedPtr.GoodsListSharedSlot* slot)
+	internal static void ResetGoodsListSharedSlot(Selsavio.SharedPtr.GoodsListSharedSlot* slot)
 	{
 		GoodsListHolder* holder = *(GoodsListHolder**)slot;
 		*(GoodsListHolder**)slot = null;
 		ReleaseGoodsListHolder(holder);
 	} //~ResetGoodsListSharedSlot
 
-	internal static void ResetGoodsListRef(GasKit.GoodsListRef* slot)
+	internal static void ResetGoodsListRef(Selsavio.GoodsListRef* slot)
 	{
 		GoodsListHolder* holder = *(GoodsListHolder**)slot;
 		*(GoodsListHolder**)slot = null;
@@ -50,14 +50,14 @@ internal unsafe partial class Module1
 	#endregion
 
 	#region Element buffers
-	internal static void DestroyElementBuffer(Collections.ElementBuffer2* buffer)
+	internal static void DestroyElementBuffer(std.ElementBuffer2* buffer)
 	{
-		DestroyElementBufferBase((Collections.ElementBufferBase*)buffer);
+		DestroyElementBufferBase((std.ElementBufferBase*)buffer);
 	} //~DestroyElementBuffer
 
-	internal static void* DestroyElementBufferDelete(Collections.ElementBuffer2* buffer, uint flags)
+	internal static void* DestroyElementBufferDelete(std.ElementBuffer2* buffer, uint flags)
 	{
-		DestroyElementBufferBase((Collections.ElementBufferBase*)buffer);
+		DestroyElementBufferBase((std.ElementBufferBase*)buffer);
 		if ((flags & 1u) != 0u)
 		{
 			delete(buffer);
@@ -65,49 +65,49 @@ internal unsafe partial class Module1
 		return buffer;
 	} //~DestroyElementBufferDelete
 
-	internal static void DestroyElementBufferPtr(Collections.ElementBuffer2* _Ptr)
+	internal static void DestroyElementBufferPtr(std.ElementBuffer2* _Ptr)
 	{
-		DestroyElementBufferBase((Collections.ElementBufferBase*)_Ptr);
+		DestroyElementBufferBase((std.ElementBufferBase*)_Ptr);
 	} //~DestroyElementBufferPtr
 
-	internal static void DestroyElementBufferAlloc(Collections.NativeBagOrder* allocator, Collections.ElementBuffer2* _Ptr)
+	internal static void DestroyElementBufferAlloc(std.NativeBagOrder* allocator, std.ElementBuffer2* _Ptr)
 	{
-		DestroyElementBufferBase((Collections.ElementBufferBase*)_Ptr);
+		DestroyElementBufferBase((std.ElementBufferBase*)_Ptr);
 	} //~DestroyElementBufferAlloc
 
-	internal static void DestroyElementBufferAllocAlt(Collections.NativeBagOrder* _Alval, Collections.ElementBuffer2* _Pdest)
+	internal static void DestroyElementBufferAllocAlt(std.NativeBagOrder* _Alval, std.ElementBuffer2* _Pdest)
 	{
-		DestroyElementBufferBase((Collections.ElementBufferBase*)_Pdest);
+		DestroyElementBufferBase((std.ElementBufferBase*)_Pdest);
 	} //~DestroyElementBufferAllocAlt
 
-	internal static Collections._Nonscalar_ptr_iterator_tag MakeElementIteratorTag(Collections.ElementBuffer2* first, Collections.ElementBuffer2* last)
+	internal static std._Nonscalar_ptr_iterator_tag MakeElementIteratorTag(std.ElementBuffer2* first, std.ElementBuffer2* last)
 	{
-		return default(Collections._Nonscalar_ptr_iterator_tag);
+		return default(std._Nonscalar_ptr_iterator_tag);
 	} //~MakeElementIteratorTag
 
-	internal static void DestroyElementRange(Collections.ElementBuffer2* _First, Collections.ElementBuffer2* _Last, Collections.NativeBagOrder* _Al)
+	internal static void DestroyElementRange(std.ElementBuffer2* _First, std.ElementBuffer2* _Last, std.NativeBagOrder* _Al)
 	{
-		DestroyElementRange(_First, _Last, _Al, default(Collections._Nonscalar_ptr_iterator_tag));
+		DestroyElementRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	} //~DestroyElementRange
 
-	internal static void DestroyElementRangeFromHeader(Collections.ElementContainer* container, Collections.ElementBuffer2* _First, Collections.ElementBuffer2* _Last)
+	internal static void DestroyElementRangeFromHeader(std.ElementContainer* container, std.ElementBuffer2* _First, std.ElementBuffer2* _Last)
 	{
-		DestroyElementRange(_First, _Last, (Collections.NativeBagOrder*)((byte*)container + 12), default(Collections._Nonscalar_ptr_iterator_tag));
+		DestroyElementRange(_First, _Last, (std.NativeBagOrder*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 	} //~DestroyElementRangeFromHeader
 
-	internal static void DeallocateElementBuffer(Collections.NativeBagOrder* allocator, Collections.ElementBuffer2* _Ptr, uint count)
+	internal static void DeallocateElementBuffer(std.NativeBagOrder* allocator, std.ElementBuffer2* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	} //~DeallocateElementBuffer
 
-	internal static void ClearElementContainer(Collections.ElementContainer* container)
+	internal static void ClearElementContainer(std.ElementContainer* container)
 	{
-		Collections.ElementBuffer2* first = *(Collections.ElementBuffer2**)container;
+		std.ElementBuffer2* first = *(std.ElementBuffer2**)container;
 		if (first != null)
 		{
-			aogi((Collections._Container_base0*)container);
-			Collections.ElementBuffer2* last = *(Collections.ElementBuffer2**)((byte*)container + 4);
-			DestroyElementRange(first, last, (Collections.NativeBagOrder*)((byte*)container + 12), default(Collections._Nonscalar_ptr_iterator_tag));
+			aogi((std._Container_base0*)container);
+			std.ElementBuffer2* last = *(std.ElementBuffer2**)((byte*)container + 4);
+			DestroyElementRange(first, last, (std.NativeBagOrder*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete(first);
 		}
 		*(void**)container = null;
@@ -115,14 +115,14 @@ internal unsafe partial class Module1
 		*(void**)((byte*)container + 8) = null;
 	} //~ClearElementContainer
 
-	internal static void ClearElementContainerAlt(Collections.ElementContainer* container)
+	internal static void ClearElementContainerAlt(std.ElementContainer* container)
 	{
-		Collections.ElementBuffer2* first = *(Collections.ElementBuffer2**)container;
+		std.ElementBuffer2* first = *(std.ElementBuffer2**)container;
 		if (first != null)
 		{
-			aogi((Collections._Container_base0*)container);
-			Collections.ElementBuffer2* last = *(Collections.ElementBuffer2**)((byte*)container + 4);
-			DestroyElementRange(first, last, (Collections.NativeBagOrder*)((byte*)container + 12), default(Collections._Nonscalar_ptr_iterator_tag));
+			aogi((std._Container_base0*)container);
+			std.ElementBuffer2* last = *(std.ElementBuffer2**)((byte*)container + 4);
+			DestroyElementRange(first, last, (std.NativeBagOrder*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete(first);
 		}
 		*(void**)container = null;
@@ -143,13 +143,13 @@ internal unsafe partial class Module1
 
 	#region Flags
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagBitTwoSet(GasKit.GkTypes.FlagSet1* flags)
+	internal static bool IsFlagBitTwoSet(Selsavio.GkTypes.FlagSet1* flags)
 	{
 		return ((*(int*)((byte*)flags + 12) >> 2) & 1) != 0;
 	} //~IsFlagBitTwoSet
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagBitTwoSetInFlags(GasKit.GkTypes.FlagSet1.CFlags* flags)
+	internal static bool IsFlagBitTwoSetInFlags(Selsavio.GkTypes.FlagSet1.CFlags* flags)
 	{
 		return ((*(int*)flags >> 2) & 1) != 0;
 	} //~IsFlagBitTwoSetInFlags
@@ -160,51 +160,51 @@ internal unsafe partial class Module1
 	} //~FlagBitTwoMask
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsUnitEmpty(GasKit.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits.CUnit* unit)
+	internal static bool IsUnitEmpty(Selsavio.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits.CUnit* unit)
 	{
 		return !HasUnitData(unit);
 	} //~IsUnitEmpty
 
-	internal static void ReleaseEmptyTypesDef(GasKit.DBaseAgent.CTypesDef.TypesDefEmpty1* value)
+	internal static void ReleaseEmptyTypesDef(Selsavio.DBaseAgent.CTypesDef.TypesDefEmpty1* value)
 	{
 	} //~ReleaseEmptyTypesDef
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagBitZero(GasKit.GkTypes.FlagSet2* flags)
+	internal static bool IsFlagBitZero(Selsavio.GkTypes.FlagSet2* flags)
 	{
 		return (*(int*)((byte*)flags + 4) & 1) != 0;
 	} //~IsFlagBitZero
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagBitOne(GasKit.GkTypes.FlagSet2* flags)
+	internal static bool IsFlagBitOne(Selsavio.GkTypes.FlagSet2* flags)
 	{
 		return ((*(int*)((byte*)flags + 4) >> 1) & 1) != 0;
 	} //~IsFlagBitOne
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagBitThree(GasKit.GkTypes.FlagSet2* flags)
+	internal static bool IsFlagBitThree(Selsavio.GkTypes.FlagSet2* flags)
 	{
 		return ((*(int*)((byte*)flags + 4) >> 3) & 1) != 0;
 	} //~IsFlagBitThree
 
-	internal static void CleanupEmptyAgentCommon(GasKit.AgentCommon.AgentCommonEmpty1* value)
+	internal static void CleanupEmptyAgentCommon(Selsavio.AgentCommon.AgentCommonEmpty1* value)
 	{
 	} //~CleanupEmptyAgentCommon
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagsBitZero(GasKit.GkTypes.FlagSet2.CFlags* flags)
+	internal static bool IsFlagsBitZero(Selsavio.GkTypes.FlagSet2.CFlags* flags)
 	{
 		return (*(int*)flags & 1) != 0;
 	} //~IsFlagsBitZero
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagsBitOne(GasKit.GkTypes.FlagSet2.CFlags* flags)
+	internal static bool IsFlagsBitOne(Selsavio.GkTypes.FlagSet2.CFlags* flags)
 	{
 		return ((*(int*)flags >> 1) & 1) != 0;
 	} //~IsFlagsBitOne
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagsBitThree(GasKit.GkTypes.FlagSet2.CFlags* flags)
+	internal static bool IsFlagsBitThree(Selsavio.GkTypes.FlagSet2.CFlags* flags)
 	{
 		return ((*(int*)flags >> 3) & 1) != 0;
 	} //~IsFlagsBitThree
@@ -226,7 +226,7 @@ internal unsafe partial class Module1
 		Obj = null;
 	} //~DisposeMeasureUnit
 
-	internal static void* DestroyDocumentUnits(GasKit.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits* document, uint flags)
+	internal static void* DestroyDocumentUnits(Selsavio.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits* document, uint flags)
 	{
 		DestroyDocumentUnitsMembers(document);
 		if ((flags & 1u) != 0u)
@@ -238,19 +238,19 @@ internal unsafe partial class Module1
 	#endregion
 
 	#region Handle values
-	internal static uint ReadHandleValue(GasKit.GkTypes.HandleValue* handle)
+	internal static uint ReadHandleValue(Selsavio.GkTypes.HandleValue* handle)
 	{
 		return *(uint*)handle;
 	} //~ReadHandleValue
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsValidHandle(GasKit.GkTypes.HandleValue* handle)
+	internal static bool IsValidHandle(Selsavio.GkTypes.HandleValue* handle)
 	{
 		return *(int*)handle != -1;
 	} //~IsValidHandle
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsInvalidHandle(GasKit.GkTypes.HandleValue* handle)
+	internal static bool IsInvalidHandle(Selsavio.GkTypes.HandleValue* handle)
 	{
 		return *(int*)handle == -1;
 	} //~IsInvalidHandle
@@ -270,19 +270,19 @@ internal unsafe partial class Module1
 		return uint.MaxValue;
 	} //~InvalidHandleValue
 
-	internal static GasKit.GkTypes.HandleValue* SetHandleValue(GasKit.GkTypes.HandleValue* handle, uint Val)
+	internal static Selsavio.GkTypes.HandleValue* SetHandleValue(Selsavio.GkTypes.HandleValue* handle, uint Val)
 	{
 		*(uint*)handle = Val;
 		return handle;
 	} //~SetHandleValue
 
-	internal static GasKit.GkTypes.HandleValueAlt* SetHandleValueAlt(GasKit.GkTypes.HandleValueAlt* handle, uint Val)
+	internal static Selsavio.GkTypes.HandleValueAlt* SetHandleValueAlt(Selsavio.GkTypes.HandleValueAlt* handle, uint Val)
 	{
 		*(uint*)handle = Val;
 		return handle;
 	} //~SetHandleValueAlt
 
-	internal static GasKit.GkTypes.CDbLiteIdUnit* SetDbLiteIdUnitValue(GasKit.GkTypes.CDbLiteIdUnit* id, uint Val)
+	internal static Selsavio.GkTypes.CDbLiteIdUnit* SetDbLiteIdUnitValue(Selsavio.GkTypes.CDbLiteIdUnit* id, uint Val)
 	{
 		*(uint*)id = Val;
 		return id;
@@ -290,7 +290,7 @@ internal unsafe partial class Module1
 	#endregion
 
 	#region Units holders
-	internal static GasKit.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits* AssignDocumentUnits(GasKit.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits* target, GasKit.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits* source)
+	internal static Selsavio.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits* AssignDocumentUnits(Selsavio.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits* target, Selsavio.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits* source)
 	{
 		if (source != target)
 		{
@@ -306,12 +306,12 @@ internal unsafe partial class Module1
 				ReleaseUnitsHolder(current);
 			}
 		}
-		AssignAlvKey((GasKit.GkTypes.DepartmentsPartA*)((byte*)target + 4), (GasKit.GkTypes.DepartmentsPartA*)((byte*)source + 4));
-		AssignKey((GasKit.GkTypes.DepartmentsPartB*)((byte*)target + 16), (GasKit.GkTypes.DepartmentsPartB*)((byte*)source + 16));
+		AssignAlvKey((Selsavio.GkTypes.DepartmentsPartA*)((byte*)target + 4), (Selsavio.GkTypes.DepartmentsPartA*)((byte*)source + 4));
+		AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((byte*)target + 16), (Selsavio.GkTypes.DepartmentsPartB*)((byte*)source + 16));
 		return target;
 	} //~AssignDocumentUnits
 
-	internal static GasKit.SharedHolderBpvRef* AssignSharedHolderBpv(GasKit.SharedHolderBpvRef* target, GasKit.SharedHolderBpvRef* source)
+	internal static Selsavio.SharedHolderBpvRef* AssignSharedHolderBpv(Selsavio.SharedHolderBpvRef* target, Selsavio.SharedHolderBpvRef* source)
 	{
 		if (source != target)
 		{
@@ -330,7 +330,7 @@ internal unsafe partial class Module1
 		return target;
 	} //~AssignSharedHolderBpv
 
-	internal static GasKit.SharedHolderBqi* AssignSharedHolderBqi(GasKit.SharedHolderBqi* target, GasKit.SharedHolderBqi* source)
+	internal static Selsavio.SharedHolderBqi* AssignSharedHolderBqi(Selsavio.SharedHolderBqi* target, Selsavio.SharedHolderBqi* source)
 	{
 		if (source != target)
 		{
@@ -349,7 +349,7 @@ internal unsafe partial class Module1
 		return target;
 	} //~AssignSharedHolderBqi
 
-	internal static GasKit.SharedPtr.SharedHolderBqj* AssignSharedHolderBqj(GasKit.SharedPtr.SharedHolderBqj* target, GasKit.SharedPtr.SharedHolderBqj* source)
+	internal static Selsavio.SharedPtr.SharedHolderBqj* AssignSharedHolderBqj(Selsavio.SharedPtr.SharedHolderBqj* target, Selsavio.SharedPtr.SharedHolderBqj* source)
 	{
 		if (source != target)
 		{
@@ -368,7 +368,7 @@ internal unsafe partial class Module1
 		return target;
 	} //~AssignSharedHolderBqj
 
-	internal static GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBpy* AssignSharedHolderBpy(GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBpy* target, GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBpy* source)
+	internal static Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBpy* AssignSharedHolderBpy(Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBpy* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBpy* source)
 	{
 		if (source != target)
 		{
@@ -397,7 +397,7 @@ internal unsafe partial class Module1
 		Obj = null;
 	} //~DisposeMeasureUnitDescription
 
-	internal static void CopySharedHolderBpy(GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBpy* target, GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBpy* source)
+	internal static void CopySharedHolderBpy(Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBpy* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBpy* source)
 	{
 		UnitsHolder* incoming = *(UnitsHolder**)source;
 		UnitsHolder* current = *(UnitsHolder**)target;
@@ -428,7 +428,7 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		var pDocument = (GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)pHolder + 4);
+		var pDocument = (Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)pHolder + 4);
 		if (pDocument == null)
 		{
 			return false;
@@ -438,15 +438,15 @@ internal unsafe partial class Module1
 		return true;
 	} //~ReleaseUnitsHolder
 
-	internal static void CleanupUnitsDocumentEmpty(GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct* _P)
+	internal static void CleanupUnitsDocumentEmpty(Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct* _P)
 	{
 	} //~CleanupUnitsDocumentEmpty
 
-	internal static GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct* GetUnitsDocumentPointer(UnitsHolder* holder)
+	internal static Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct* GetUnitsDocumentPointer(UnitsHolder* holder)
 	{
 		if (aohk((int*)holder) == 0)
 		{
-			return (GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)holder + 4);
+			return (Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)holder + 4);
 		}
 		return null;
 	} //~GetUnitsDocumentPointer
@@ -455,14 +455,14 @@ internal unsafe partial class Module1
 	{
 		if (pMy != null)
 		{
-			DestroyUnitsDocumentStruct((GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)pMy + 4));
+			DestroyUnitsDocumentStruct((Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)pMy + 4));
 		}
 		DeallocateSized(pMy, 80u);
 	} //~DestroyUnitsHolder
 
 	internal static void* DestroyUnitsHolderDelete(UnitsHolder* holder, uint flags)
 	{
-		DestroyUnitsDocumentStruct((GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)holder + 4));
+		DestroyUnitsDocumentStruct((Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)holder + 4));
 		if ((flags & 1u) != 0u)
 		{
 			delete(holder);
@@ -472,7 +472,7 @@ internal unsafe partial class Module1
 
 	internal static void ReleaseUnitsDocument(UnitsHolder* holder)
 	{
-		DestroyUnitsDocumentStruct((GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)holder + 4));
+		DestroyUnitsDocumentStruct((Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)holder + 4));
 	} //~ReleaseUnitsDocument
 
 	internal static uint UnitsDocumentSize()
@@ -482,23 +482,23 @@ internal unsafe partial class Module1
 	#endregion
 
 	#region Unit data buffers
-	internal static void CleanupUnitBufferEmpty(Collections.UnitBufferEmpty* buffer)
+	internal static void CleanupUnitBufferEmpty(std.UnitBufferEmpty* buffer)
 	{
 	} //~CleanupUnitBufferEmpty
 
-	internal static void DestroyUnitDataBuffer(Collections.UnitDataBuffer* buffer)
+	internal static void DestroyUnitDataBuffer(std.UnitDataBuffer* buffer)
 	{
-		DestroyUnitData((GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)buffer + 12));
+		DestroyUnitData((Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)buffer + 12));
 	} //~DestroyUnitDataBuffer
 
-	internal static void DestroyUnitDataElement(Collections.UnitDataElement* element)
+	internal static void DestroyUnitDataElement(std.UnitDataElement* element)
 	{
-		DestroyUnitData((GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)element + 12));
+		DestroyUnitData((Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)element + 12));
 	} //~DestroyUnitDataElement
 
-	internal static void* DestroyUnitDataElementDelete(Collections.UnitDataElement* element, uint flags)
+	internal static void* DestroyUnitDataElementDelete(std.UnitDataElement* element, uint flags)
 	{
-		DestroyUnitData((GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)element + 12));
+		DestroyUnitData((Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)element + 12));
 		if ((flags & 1u) != 0u)
 		{
 			delete(element);
@@ -506,49 +506,49 @@ internal unsafe partial class Module1
 		return element;
 	} //~DestroyUnitDataElementDelete
 
-	internal static void DestroyUnitDataPtr(Collections.UnitDataElement* _Ptr)
+	internal static void DestroyUnitDataPtr(std.UnitDataElement* _Ptr)
 	{
-		DestroyUnitData((GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)_Ptr + 12));
+		DestroyUnitData((Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)_Ptr + 12));
 	} //~DestroyUnitDataPtr
 
-	internal static void DestroyUnitDataAlloc(Collections.NativeBagQuery* allocator, Collections.UnitDataElement* _Ptr)
+	internal static void DestroyUnitDataAlloc(std.NativeBagQuery* allocator, std.UnitDataElement* _Ptr)
 	{
-		DestroyUnitData((GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)_Ptr + 12));
+		DestroyUnitData((Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)_Ptr + 12));
 	} //~DestroyUnitDataAlloc
 
-	internal static void DestroyUnitDataAllocAlt(Collections.NativeBagQuery* _Alval, Collections.UnitDataElement* _Pdest)
+	internal static void DestroyUnitDataAllocAlt(std.NativeBagQuery* _Alval, std.UnitDataElement* _Pdest)
 	{
-		DestroyUnitData((GasKit.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)_Pdest + 12));
+		DestroyUnitData((Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct.CUnitData*)((byte*)_Pdest + 12));
 	} //~DestroyUnitDataAllocAlt
 
-	internal static Collections._Nonscalar_ptr_iterator_tag MakeUnitDataIteratorTag(Collections.UnitDataElement* first, Collections.UnitDataElement* last)
+	internal static std._Nonscalar_ptr_iterator_tag MakeUnitDataIteratorTag(std.UnitDataElement* first, std.UnitDataElement* last)
 	{
-		return default(Collections._Nonscalar_ptr_iterator_tag);
+		return default(std._Nonscalar_ptr_iterator_tag);
 	} //~MakeUnitDataIteratorTag
 
-	internal static void DestroyUnitDataRange(Collections.UnitDataElement* _First, Collections.UnitDataElement* _Last, Collections.NativeBagQuery* _Al)
+	internal static void DestroyUnitDataRange(std.UnitDataElement* _First, std.UnitDataElement* _Last, std.NativeBagQuery* _Al)
 	{
-		DestroyUnitDataRange(_First, _Last, _Al, default(Collections._Nonscalar_ptr_iterator_tag));
+		DestroyUnitDataRange(_First, _Last, _Al, default(std._Nonscalar_ptr_iterator_tag));
 	} //~DestroyUnitDataRange
 
-	internal static void DestroyUnitDataRangeFromHeader(Collections.UnitDataContainer* container, Collections.UnitDataElement* _First, Collections.UnitDataElement* _Last)
+	internal static void DestroyUnitDataRangeFromHeader(std.UnitDataContainer* container, std.UnitDataElement* _First, std.UnitDataElement* _Last)
 	{
-		DestroyUnitDataRange(_First, _Last, (Collections.NativeBagQuery*)((byte*)container + 12), default(Collections._Nonscalar_ptr_iterator_tag));
+		DestroyUnitDataRange(_First, _Last, (std.NativeBagQuery*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 	} //~DestroyUnitDataRangeFromHeader
 
-	internal static void DeallocateUnitDataBuffer(Collections.NativeBagQuery* allocator, Collections.UnitDataElement* _Ptr, uint count)
+	internal static void DeallocateUnitDataBuffer(std.NativeBagQuery* allocator, std.UnitDataElement* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	} //~DeallocateUnitDataBuffer
 
-	internal static void ClearUnitDataContainer(Collections.UnitDataContainer* container)
+	internal static void ClearUnitDataContainer(std.UnitDataContainer* container)
 	{
-		Collections.UnitDataElement* first = *(Collections.UnitDataElement**)container;
+		std.UnitDataElement* first = *(std.UnitDataElement**)container;
 		if (first != null)
 		{
-			aogi((Collections._Container_base0*)container);
-			Collections.UnitDataElement* last = *(Collections.UnitDataElement**)((byte*)container + 4);
-			DestroyUnitDataRange(first, last, (Collections.NativeBagQuery*)((byte*)container + 12), default(Collections._Nonscalar_ptr_iterator_tag));
+			aogi((std._Container_base0*)container);
+			std.UnitDataElement* last = *(std.UnitDataElement**)((byte*)container + 4);
+			DestroyUnitDataRange(first, last, (std.NativeBagQuery*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete(first);
 		}
 		*(void**)container = null;
@@ -556,14 +556,14 @@ internal unsafe partial class Module1
 		*(void**)((byte*)container + 8) = null;
 	} //~ClearUnitDataContainer
 
-	internal static void ClearUnitDataContainerAlt(Collections.UnitDataContainer* container)
+	internal static void ClearUnitDataContainerAlt(std.UnitDataContainer* container)
 	{
-		Collections.UnitDataElement* first = *(Collections.UnitDataElement**)container;
+		std.UnitDataElement* first = *(std.UnitDataElement**)container;
 		if (first != null)
 		{
-			aogi((Collections._Container_base0*)container);
-			Collections.UnitDataElement* last = *(Collections.UnitDataElement**)((byte*)container + 4);
-			DestroyUnitDataRange(first, last, (Collections.NativeBagQuery*)((byte*)container + 12), default(Collections._Nonscalar_ptr_iterator_tag));
+			aogi((std._Container_base0*)container);
+			std.UnitDataElement* last = *(std.UnitDataElement**)((byte*)container + 4);
+			DestroyUnitDataRange(first, last, (std.NativeBagQuery*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete(first);
 		}
 		*(void**)container = null;
@@ -584,13 +584,13 @@ internal unsafe partial class Module1
 
 	#region Node flags
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagBitTwoOfSecond(GasKit.GkTypes.FlagSet2* flags)
+	internal static bool IsFlagBitTwoOfSecond(Selsavio.GkTypes.FlagSet2* flags)
 	{
 		return ((*(int*)((byte*)flags + 4) >> 2) & 1) != 0;
 	} //~IsFlagBitTwoOfSecond
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsFlagBitTwoPresent(GasKit.GkTypes.FlagSet2.CFlags* flags)
+	internal static bool IsFlagBitTwoPresent(Selsavio.GkTypes.FlagSet2.CFlags* flags)
 	{
 		return ((*(int*)flags >> 2) & 1) != 0;
 	} //~IsFlagBitTwoPresent
@@ -601,51 +601,51 @@ internal unsafe partial class Module1
 	} //~FlagBitTwoMaskAlt
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsNodeNotEmpty(GasKit.DBaseAgentGoods.CDocumentNodes.CNode* node)
+	internal static bool IsNodeNotEmpty(Selsavio.DBaseAgentGoods.CDocumentNodes.CNode* node)
 	{
 		return !IsNodeEmpty(node);
 	} //~IsNodeNotEmpty
 
-	internal static void CleanupNodesTypeEmpty(GasKit.DBaseAgent.CTypesDef.NodesTypeEmpty* value)
+	internal static void CleanupNodesTypeEmpty(Selsavio.DBaseAgent.CTypesDef.NodesTypeEmpty* value)
 	{
 	} //~CleanupNodesTypeEmpty
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsNodeFlagBitZero(GasKit.GkTypes.FlagSet3* flags)
+	internal static bool IsNodeFlagBitZero(Selsavio.GkTypes.FlagSet3* flags)
 	{
 		return (*(int*)((byte*)flags + 4) & 1) != 0;
 	} //~IsNodeFlagBitZero
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsNodeFlagBitOne(GasKit.GkTypes.FlagSet3* flags)
+	internal static bool IsNodeFlagBitOne(Selsavio.GkTypes.FlagSet3* flags)
 	{
 		return ((*(int*)((byte*)flags + 4) >> 1) & 1) != 0;
 	} //~IsNodeFlagBitOne
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsNodeFlagBitThree(GasKit.GkTypes.FlagSet3* flags)
+	internal static bool IsNodeFlagBitThree(Selsavio.GkTypes.FlagSet3* flags)
 	{
 		return ((*(int*)((byte*)flags + 4) >> 3) & 1) != 0;
 	} //~IsNodeFlagBitThree
 
-	internal static void CleanupAgentCommonAlt(GasKit.AgentCommon.AgentCommonEmpty2* value)
+	internal static void CleanupAgentCommonAlt(Selsavio.AgentCommon.AgentCommonEmpty2* value)
 	{
 	} //~CleanupAgentCommonAlt
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsNodeFlagsBitZero(GasKit.GkTypes.FlagSet3.CFlags* flags)
+	internal static bool IsNodeFlagsBitZero(Selsavio.GkTypes.FlagSet3.CFlags* flags)
 	{
 		return (*(int*)flags & 1) != 0;
 	} //~IsNodeFlagsBitZero
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsNodeFlagsBitOne(GasKit.GkTypes.FlagSet3.CFlags* flags)
+	internal static bool IsNodeFlagsBitOne(Selsavio.GkTypes.FlagSet3.CFlags* flags)
 	{
 		return ((*(int*)flags >> 1) & 1) != 0;
 	} //~IsNodeFlagsBitOne
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsNodeFlagsBitThree(GasKit.GkTypes.FlagSet3.CFlags* flags)
+	internal static bool IsNodeFlagsBitThree(Selsavio.GkTypes.FlagSet3.CFlags* flags)
 	{
 		return ((*(int*)flags >> 3) & 1) != 0;
 	} //~IsNodeFlagsBitThree
@@ -667,7 +667,7 @@ internal unsafe partial class Module1
 		Obj = null;
 	} //~DisposeStoreCli
 
-	internal static void* DestroyNodesAzs(GasKit.DBaseAgentGoods.IDBaseDocNodesAzs.CDocumentNodesAzs* document, uint flags)
+	internal static void* DestroyNodesAzs(Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs.CDocumentNodesAzs* document, uint flags)
 	{
 		DestroyNodesAzsMembers(document);
 		if ((flags & 1u) != 0u)
@@ -692,19 +692,19 @@ internal unsafe partial class Module1
 		return 0u;
 	} //~ZeroValue
 
-	internal static GasKit.GkTypes.NodeHandleValue* SetAlsValue(GasKit.GkTypes.NodeHandleValue* handle, uint Val)
+	internal static Selsavio.GkTypes.NodeHandleValue* SetAlsValue(Selsavio.GkTypes.NodeHandleValue* handle, uint Val)
 	{
 		*(uint*)handle = Val;
 		return handle;
 	} //~SetAlsValue
 
-	internal static GasKit.GkTypes.AmountGroup* SetAmgValue(GasKit.GkTypes.AmountGroup* group, uint Val)
+	internal static Selsavio.GkTypes.AmountGroup* SetAmgValue(Selsavio.GkTypes.AmountGroup* group, uint Val)
 	{
 		*(uint*)group = Val;
 		return group;
 	} //~SetAmgValue
 
-	internal static GasKit.GkTypes.CDbLiteIdNode* SetNodeIdValue(GasKit.GkTypes.CDbLiteIdNode* id, uint Val)
+	internal static Selsavio.GkTypes.CDbLiteIdNode* SetNodeIdValue(Selsavio.GkTypes.CDbLiteIdNode* id, uint Val)
 	{
 		*(uint*)id = Val;
 		return id;
@@ -712,13 +712,13 @@ internal unsafe partial class Module1
 	#endregion
 
 	#region Nodes holders
-	internal static GasKit.DBaseAgentGoods.IDBaseDocNodesAzs.CDocumentNodesAzs* AssignDocumentNodesAzs(GasKit.DBaseAgentGoods.IDBaseDocNodesAzs.CDocumentNodesAzs* target, GasKit.DBaseAgentGoods.IDBaseDocNodesAzs.CDocumentNodesAzs* source)
+	internal static Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs.CDocumentNodesAzs* AssignDocumentNodesAzs(Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs.CDocumentNodesAzs* target, Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs.CDocumentNodesAzs* source)
 	{
-		AssignDocumentNodes((GasKit.DBaseAgentGoods.CDocumentNodes*)target, (GasKit.DBaseAgentGoods.CDocumentNodes*)source);
+		AssignDocumentNodes((Selsavio.DBaseAgentGoods.CDocumentNodes*)target, (Selsavio.DBaseAgentGoods.CDocumentNodes*)source);
 		return target;
 	} //~AssignDocumentNodesAzs
 
-	internal static GasKit.DBaseAgentGoods.CDocumentNodes* AssignDocumentNodes(GasKit.DBaseAgentGoods.CDocumentNodes* target, GasKit.DBaseAgentGoods.CDocumentNodes* source)
+	internal static Selsavio.DBaseAgentGoods.CDocumentNodes* AssignDocumentNodes(Selsavio.DBaseAgentGoods.CDocumentNodes* target, Selsavio.DBaseAgentGoods.CDocumentNodes* source)
 	{
 		if (source != target)
 		{
@@ -734,12 +734,12 @@ internal unsafe partial class Module1
 				ReleaseNodesHolder(current);
 			}
 		}
-		AssignAlvKey((GasKit.GkTypes.DepartmentsPartA*)((byte*)target + 4), (GasKit.GkTypes.DepartmentsPartA*)((byte*)source + 4));
-		AssignKey((GasKit.GkTypes.DepartmentsPartB*)((byte*)target + 16), (GasKit.GkTypes.DepartmentsPartB*)((byte*)source + 16));
+		AssignAlvKey((Selsavio.GkTypes.DepartmentsPartA*)((byte*)target + 4), (Selsavio.GkTypes.DepartmentsPartA*)((byte*)source + 4));
+		AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((byte*)target + 16), (Selsavio.GkTypes.DepartmentsPartB*)((byte*)source + 16));
 		return target;
 	} //~AssignDocumentNodes
 
-	internal static GasKit.SharedHolderBrr* AssignSharedHolderBrr(GasKit.SharedHolderBrr* target, GasKit.SharedHolderBrr* source)
+	internal static Selsavio.SharedHolderBrr* AssignSharedHolderBrr(Selsavio.SharedHolderBrr* target, Selsavio.SharedHolderBrr* source)
 	{
 		if (source != target)
 		{
@@ -758,7 +758,7 @@ internal unsafe partial class Module1
 		return target;
 	} //~AssignSharedHolderBrr
 
-	internal static GasKit.SharedHolderBsf* AssignSharedHolderBsf(GasKit.SharedHolderBsf* target, GasKit.SharedHolderBsf* source)
+	internal static Selsavio.SharedHolderBsf* AssignSharedHolderBsf(Selsavio.SharedHolderBsf* target, Selsavio.SharedHolderBsf* source)
 	{
 		if (source != target)
 		{
@@ -777,7 +777,7 @@ internal unsafe partial class Module1
 		return target;
 	} //~AssignSharedHolderBsf
 
-	internal static GasKit.SharedPtr.SharedHolderBsg* AssignSharedHolderBsg(GasKit.SharedPtr.SharedHolderBsg* target, GasKit.SharedPtr.SharedHolderBsg* source)
+	internal static Selsavio.SharedPtr.SharedHolderBsg* AssignSharedHolderBsg(Selsavio.SharedPtr.SharedHolderBsg* target, Selsavio.SharedPtr.SharedHolderBsg* source)
 	{
 		if (source != target)
 		{
@@ -796,7 +796,7 @@ internal unsafe partial class Module1
 		return target;
 	} //~AssignSharedHolderBsg
 
-	internal static GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBrv* AssignSharedHolderBrv(GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBrv* target, GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBrv* source)
+	internal static Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBrv* AssignSharedHolderBrv(Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBrv* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBrv* source)
 	{
 		if (source != target)
 		{
@@ -825,7 +825,7 @@ internal unsafe partial class Module1
 		Obj = null;
 	} //~DisposeStoreDescriptionDocument
 
-	internal static void CopySharedHolderBrv(GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBrv* target, GasKit.SharedPtr._SharedPtr_Impl.SharedHolderBrv* source)
+	internal static void CopySharedHolderBrv(Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBrv* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBrv* source)
 	{
 		NodesHolder* incoming = *(NodesHolder**)source;
 		NodesHolder* current = *(NodesHolder**)target;
@@ -856,7 +856,7 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		var pDocument = (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)pHolder + 4);
+		var pDocument = (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)pHolder + 4);
 		if (pDocument == null)
 		{
 			return false;
@@ -866,15 +866,15 @@ internal unsafe partial class Module1
 		return true;
 	} //~ReleaseNodesHolder
 
-	internal static void CleanupNodesDocumentEmpty(GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct* _P)
+	internal static void CleanupNodesDocumentEmpty(Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct* _P)
 	{
 	} //~CleanupNodesDocumentEmpty
 
-	internal static GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct* GetNodesDocumentPointer(NodesHolder* holder)
+	internal static Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct* GetNodesDocumentPointer(NodesHolder* holder)
 	{
 		if (aohk((int*)holder) == 0)
 		{
-			return (GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)holder + 4);
+			return (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)holder + 4);
 		}
 		return null;
 	} //~GetNodesDocumentPointer
@@ -883,14 +883,14 @@ internal unsafe partial class Module1
 	{
 		if (pMy != null)
 		{
-			DestroyNodesDocumentStruct((GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)pMy + 4));
+			DestroyNodesDocumentStruct((Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)pMy + 4));
 		}
 		DeallocateSized(pMy, 80u);
 	} //~DestroyNodesHolder
 
 	internal static void* DestroyNodesHolderDelete(NodesHolder* holder, uint flags)
 	{
-		DestroyNodesDocumentStruct((GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)holder + 4));
+		DestroyNodesDocumentStruct((Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)holder + 4));
 		if ((flags & 1u) != 0u)
 		{
 			delete(holder);
@@ -900,7 +900,7 @@ internal unsafe partial class Module1
 
 	internal static void ReleaseNodesDocument(NodesHolder* holder)
 	{
-		DestroyNodesDocumentStruct((GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)holder + 4));
+		DestroyNodesDocumentStruct((Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)holder + 4));
 	} //~ReleaseNodesDocument
 
 	internal static uint NodesDocumentSize()
@@ -910,56 +910,56 @@ internal unsafe partial class Module1
 	#endregion
 
 	#region Buffers
-	internal static void CleanupNodeBufferEmpty(Collections.NodeBufferEmpty* buffer)
+	internal static void CleanupNodeBufferEmpty(std.NodeBufferEmpty* buffer)
 	{
 	} //~CleanupNodeBufferEmpty
 
-	internal static void CleanupFlagsEmpty(GasKit.GkTypes.FlagSet3.CFlags* flags)
+	internal static void CleanupFlagsEmpty(Selsavio.GkTypes.FlagSet3.CFlags* flags)
 	{
 	} //~CleanupFlagsEmpty
 
-	internal static void ReleaseBruBuffer(GasKit.GkTypes.FlagSet3* value)
+	internal static void ReleaseBruBuffer(Selsavio.GkTypes.FlagSet3* value)
 	{
-		ClearVector((Collections.ByteBufferKv*)((byte*)value + 8));
+		ClearVector((std.ByteBufferKv*)((byte*)value + 8));
 	} //~ReleaseBruBuffer
 
-	internal static void ReleaseBsiBuffer(GasKit.AgentCommon.AgentBufferBsi* value)
+	internal static void ReleaseBsiBuffer(Selsavio.AgentCommon.AgentBufferBsi* value)
 	{
-		ClearVector((Collections.ByteBufferKv*)((byte*)value + 8));
+		ClearVector((std.ByteBufferKv*)((byte*)value + 8));
 	} //~ReleaseBsiBuffer
 
-	internal static void ReleaseAudBuffer(GasKit.DBaseAgent.CTypesDef.BufferAud* value)
+	internal static void ReleaseAudBuffer(Selsavio.DBaseAgent.CTypesDef.BufferAud* value)
 	{
-		ClearVector((Collections.ByteBufferKv*)((byte*)value + 8));
+		ClearVector((std.ByteBufferKv*)((byte*)value + 8));
 	} //~ReleaseAudBuffer
 
-	internal static void CleanupBsjFlagsEmpty(GasKit.GkTypes.FlagSet4.CFlags* flags)
+	internal static void CleanupBsjFlagsEmpty(Selsavio.GkTypes.FlagSet4.CFlags* flags)
 	{
 	} //~CleanupBsjFlagsEmpty
 
-	internal static void ReleaseBsjBuffer(GasKit.GkTypes.FlagSet4* value)
+	internal static void ReleaseBsjBuffer(Selsavio.GkTypes.FlagSet4* value)
 	{
-		ClearVector((Collections.ByteBufferKv*)((byte*)value + 8));
+		ClearVector((std.ByteBufferKv*)((byte*)value + 8));
 	} //~ReleaseBsjBuffer
 
-	internal static void ReleaseBskBuffer(GasKit.AgentCommon.AgentBufferBsk* value)
+	internal static void ReleaseBskBuffer(Selsavio.AgentCommon.AgentBufferBsk* value)
 	{
-		ClearVector((Collections.ByteBufferKv*)((byte*)value + 8));
+		ClearVector((std.ByteBufferKv*)((byte*)value + 8));
 	} //~ReleaseBskBuffer
 
-	internal static void ReleaseAumBuffer(GasKit.DBaseAgent.CTypesDef.BufferAum* value)
+	internal static void ReleaseAumBuffer(Selsavio.DBaseAgent.CTypesDef.BufferAum* value)
 	{
-		ClearVector((Collections.ByteBufferKv*)((byte*)value + 8));
+		ClearVector((std.ByteBufferKv*)((byte*)value + 8));
 	} //~ReleaseAumBuffer
 
-	internal static void DestroyNodeDataBuffer(Collections.NodeDataBuffer* buffer)
+	internal static void DestroyNodeDataBuffer(std.NodeDataBuffer* buffer)
 	{
-		DestroyNodeData((GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((byte*)buffer + 12));
+		DestroyNodeData((Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((byte*)buffer + 12));
 	} //~DestroyNodeDataBuffer
 
-	internal static void DestroyNodeDataElement(Collections.NodeBlock* element)
+	internal static void DestroyNodeDataElement(std.NodeBlock* element)
 	{
-		DestroyNodeData((GasKit.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((byte*)element + 12));
+		DestroyNodeData((Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData*)((byte*)element + 12));
 	} //~DestroyNodeDataElement
 	#endregion
 } //~Module1

@@ -3,12 +3,12 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static unsafe GasKit.SharedPointerGiq* AssignSharedGiq(GasKit.SharedPointerGiq* target, GasKit.SharedPointerGiq* source)
+    internal static unsafe Selsavio.SharedPointerGiq* AssignSharedGiq(Selsavio.SharedPointerGiq* target, Selsavio.SharedPointerGiq* source)
     {
         if ((nint)source != (nint)target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* sourceImpl = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* targetImpl = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* sourceImpl = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* targetImpl = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target;
             if ((nint)sourceImpl != (nint)targetImpl)
             {
                 if (sourceImpl == null)
@@ -18,20 +18,20 @@ internal partial class Module1
                 else
                 {
                     aohl((int*)sourceImpl);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
+                ReleaseSharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
             }
         }
         return target;
     }
 
-    internal static unsafe GasKit.SharedPointerGjd* AssignSharedGjd(GasKit.SharedPointerGjd* target, GasKit.SharedPointerGjd* source)
+    internal static unsafe Selsavio.SharedPointerGjd* AssignSharedGjd(Selsavio.SharedPointerGjd* target, Selsavio.SharedPointerGjd* source)
     {
         if ((nint)source != (nint)target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* sourceImpl = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* targetImpl = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* sourceImpl = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* targetImpl = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target;
             if ((nint)sourceImpl != (nint)targetImpl)
             {
                 if (sourceImpl == null)
@@ -41,20 +41,20 @@ internal partial class Module1
                 else
                 {
                     aohl((int*)sourceImpl);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
+                ReleaseSharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
             }
         }
         return target;
     }
 
-    internal static unsafe GasKit.SharedPtr.SharedPtrGje* AssignSharedGje(GasKit.SharedPtr.SharedPtrGje* target, GasKit.SharedPtr.SharedPtrGje* source)
+    internal static unsafe Selsavio.SharedPtr.SharedPtrGje* AssignSharedGje(Selsavio.SharedPtr.SharedPtrGje* target, Selsavio.SharedPtr.SharedPtrGje* source)
     {
         if ((nint)source != (nint)target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* sourceImpl = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* targetImpl = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* sourceImpl = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* targetImpl = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target;
             if ((nint)sourceImpl != (nint)targetImpl)
             {
                 if (sourceImpl == null)
@@ -64,20 +64,20 @@ internal partial class Module1
                 else
                 {
                     aohl((int*)sourceImpl);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
+                ReleaseSharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
             }
         }
         return target;
     }
 
-    internal static unsafe GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGis* AssignSharedGis(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGis* target, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGis* source)
+    internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGis* AssignSharedGis(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGis* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGis* source)
     {
         if ((nint)source != (nint)target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* sourceImpl = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* targetImpl = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* sourceImpl = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit* targetImpl = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target;
             if ((nint)sourceImpl != (nint)targetImpl)
             {
                 if (sourceImpl == null)
@@ -87,9 +87,9 @@ internal partial class Module1
                 else
                 {
                     aohl((int*)sourceImpl);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
+                ReleaseSharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
             }
         }
         return target;
@@ -116,13 +116,13 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGoodsInfoValid(GasKit.ISalesGoodsManager.CAvailableGoods.CGoodsInfo* value)
+    internal static unsafe bool IsGoodsInfoValid(Selsavio.ISalesGoodsManager.CAvailableGoods.CGoodsInfo* value)
     {
         return (byte)(!IsGoodsInfoEmpty(value) ? 1u : 0u) != 0;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.ISalesGoodsManager.CAvailableGoods.CGoodsInfo* AssignGoodsInfo(GasKit.ISalesGoodsManager.CAvailableGoods.CGoodsInfo* target, GasKit.ISalesGoodsManager.CAvailableGoods.CGoodsInfo* source)
+    internal static unsafe Selsavio.ISalesGoodsManager.CAvailableGoods.CGoodsInfo* AssignGoodsInfo(Selsavio.ISalesGoodsManager.CAvailableGoods.CGoodsInfo* target, Selsavio.ISalesGoodsManager.CAvailableGoods.CGoodsInfo* source)
     {
         *(int*)target = *(int*)source;
         int* ptr = (int*)((byte*)source + 4);
@@ -132,18 +132,18 @@ internal partial class Module1
         return target;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasExpectedAmeFlags(GasKit.GkTypes.BasicDefinitions.AmeFlagsStruct* value)
+    internal static unsafe bool HasExpectedAmeFlags(Selsavio.GkTypes.BasicDefinitions.AmeFlagsStruct* value)
     {
         return (byte)(((*(int*)((byte*)value + 8) & 0x3FFE0) == 6464) ? 1u : 0u) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDepartmentInfoValid(GasKit.ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* value)
+    internal static unsafe bool IsDepartmentInfoValid(Selsavio.ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* value)
     {
         return (byte)(!IsDepartmentInfoEmpty(value) ? 1u : 0u) != 0;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* AssignDepartmentInfo(GasKit.ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* target, GasKit.ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* source)
+    internal static unsafe Selsavio.ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* AssignDepartmentInfo(Selsavio.ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* target, Selsavio.ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* source)
     {
         *(int*)target = *(int*)source;
         int* ptr = (int*)((byte*)source + 4);
@@ -153,11 +153,11 @@ internal partial class Module1
         return target;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsAvailableGoodsValid(GasKit.ISalesGoodsManager.CAvailableGoods* value)
+    internal static unsafe bool IsAvailableGoodsValid(Selsavio.ISalesGoodsManager.CAvailableGoods* value)
     {
         return (byte)(!IsAvailableGoodsEmpty(value) ? 1u : 0u) != 0;
     }
-    internal static unsafe void* DestroyAvailableGoods(GasKit.ISalesGoodsManager.CAvailableGoods* goods, uint flags)
+    internal static unsafe void* DestroyAvailableGoods(Selsavio.ISalesGoodsManager.CAvailableGoods* goods, uint flags)
     {
         DestructAvailableGoods(goods);
         if ((flags & 1) != 0)
@@ -166,39 +166,39 @@ internal partial class Module1
         }
         return goods;
     }
-    internal static unsafe GasKit.ISalesGoodsManager.CAvailableGoods* AssignAvailableGoods(GasKit.ISalesGoodsManager.CAvailableGoods* target, GasKit.ISalesGoodsManager.CAvailableGoods* source)
+    internal static unsafe Selsavio.ISalesGoodsManager.CAvailableGoods* AssignAvailableGoods(Selsavio.ISalesGoodsManager.CAvailableGoods* target, Selsavio.ISalesGoodsManager.CAvailableGoods* source)
     {
         if ((nint)source != (nint)target)
         {
-            CopySharedImpl((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)target, (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)source);
+            CopySharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)target, (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)source);
         }
         return target;
     }
-    internal static unsafe GasKit.CppHandle* AssignCpp(GasKit.CppHandle* target, GasKit.CppHandle* source)
+    internal static unsafe Selsavio.CppHandle* AssignCpp(Selsavio.CppHandle* target, Selsavio.CppHandle* source)
     {
         if ((nint)source != (nint)target)
         {
-            CopySharedImpl((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)target, (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)source);
+            CopySharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)target, (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)source);
         }
         return target;
     }
-    internal static unsafe GasKit.CxeHandle* AssignCxe(GasKit.CxeHandle* target, GasKit.CxeHandle* source)
+    internal static unsafe Selsavio.CxeHandle* AssignCxe(Selsavio.CxeHandle* target, Selsavio.CxeHandle* source)
     {
         if ((nint)source != (nint)target)
         {
-            CopySharedImpl((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)target, (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)source);
+            CopySharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)target, (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)source);
         }
         return target;
     }
-    internal static unsafe GasKit.SharedPtr.SharedPtrCxy* AssignSharedCxy(GasKit.SharedPtr.SharedPtrCxy* target, GasKit.SharedPtr.SharedPtrCxy* source)
+    internal static unsafe Selsavio.SharedPtr.SharedPtrCxy* AssignSharedCxy(Selsavio.SharedPtr.SharedPtrCxy* target, Selsavio.SharedPtr.SharedPtrCxy* source)
     {
         if ((nint)source != (nint)target)
         {
-            CopySharedImpl((GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)target, (GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)source);
+            CopySharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)target, (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto*)source);
         }
         return target;
     }
-    internal static unsafe GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* AssignSharedImpl(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* target, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* source)
+    internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* AssignSharedImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* source)
     {
         if ((nint)source != (nint)target)
         {
@@ -206,11 +206,11 @@ internal partial class Module1
         }
         return target;
     }
-    internal static unsafe void CopySharedImpl(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* target, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* source)
+    internal static unsafe void CopySharedImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCto* source)
     {
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* targetHolder;
-        GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* sourceHolder = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq**)source;
-        targetHolder = *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq**)target;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* targetHolder;
+        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq**)source;
+        targetHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq**)target;
         if ((nint)sourceHolder != (nint)targetHolder)
         {
             if (sourceHolder == null)
@@ -220,7 +220,7 @@ internal partial class Module1
             else
             {
                 aohl((int*)sourceHolder);
-                *(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq**)target = sourceHolder;
+                *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq**)target = sourceHolder;
             }
             if (targetHolder != null && (byte)((aohk((int*)targetHolder) == 0) ? 1u : 0u) != 0 && (nint)targetHolder + 4 != 0)
             {
@@ -228,12 +228,12 @@ internal partial class Module1
             }
         }
     }
-    internal static unsafe void ReleaseSharedHolder(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* holder)
+    internal static unsafe void ReleaseSharedHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* holder)
     {
         aohl((int*)holder);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool TryReleaseSharedHolder(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* pHolder)
+    internal static unsafe bool TryReleaseSharedHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* pHolder)
     {
         if (pHolder == null)
         {
@@ -246,10 +246,10 @@ internal partial class Module1
         DestroySharedHolder(pHolder);
         return true;
     }
-    internal static unsafe void ResetSalesGoodsData(GasKit.SalesManagerAgent.CGoodsDef.CSalesGoodsDataStruct* _P)
+    internal static unsafe void ResetSalesGoodsData(Selsavio.SalesManagerAgent.CGoodsDef.CSalesGoodsDataStruct* _P)
     {
     }
-    internal static unsafe GasKit.SalesManagerAgent.CGoodsDef.CSalesGoodsDataStruct* GetSalesGoodsDataPointer(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* holder)
+    internal static unsafe Selsavio.SalesManagerAgent.CGoodsDef.CSalesGoodsDataStruct* GetSalesGoodsDataPointer(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* holder)
     {
         nint address;
         if ((byte)((aohk((int*)holder) == 0) ? 1u : 0u) != 0)
@@ -260,7 +260,7 @@ internal partial class Module1
         {
             address = 0;
         }
-        return (GasKit.SalesManagerAgent.CGoodsDef.CSalesGoodsDataStruct*)address;
+        return (Selsavio.SalesManagerAgent.CGoodsDef.CSalesGoodsDataStruct*)address;
     }
     internal static uint GetSalesGoodsDataSize()
     {
@@ -286,77 +286,77 @@ internal partial class Module1
         return aohl(Addend);
     }
 
-    internal static unsafe void ResetCTypesDefGnq(GasKit.SalesManagerAgent.CTypesDef.CTypesDefGnqStruct* value)
+    internal static unsafe void ResetCTypesDefGnq(Selsavio.SalesManagerAgent.CTypesDef.CTypesDefGnqStruct* value)
     {
     }
 
-    internal static unsafe void ResetCTypesDefGnr(GasKit.SalesManagerAgent.CTypesDef.CTypesDefGnrStruct* value)
+    internal static unsafe void ResetCTypesDefGnr(Selsavio.SalesManagerAgent.CTypesDef.CTypesDefGnrStruct* value)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnwFlagBit0(GasKit.GkTypes.AgentResource* value)
+    internal static unsafe bool IsGnwFlagBit0(Selsavio.GkTypes.AgentResource* value)
     {
         return (byte)(*(int*)((byte*)value + 12) & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnwFlagBit1(GasKit.GkTypes.AgentResource* value)
+    internal static unsafe bool IsGnwFlagBit1(Selsavio.GkTypes.AgentResource* value)
     {
         return (byte)(*(int*)((byte*)value + 12) >> 1 & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnwFlagBit3(GasKit.GkTypes.AgentResource* value)
+    internal static unsafe bool IsGnwFlagBit3(Selsavio.GkTypes.AgentResource* value)
     {
         return (byte)(*(int*)((byte*)value + 12) >> 3 & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnxFlagBit0(GasKit.GkTypes.GkRecordB* value)
+    internal static unsafe bool IsGnxFlagBit0(Selsavio.GkTypes.GkRecordB* value)
     {
         return (byte)(*(int*)((byte*)value + 4) & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnxFlagBit1(GasKit.GkTypes.GkRecordB* value)
+    internal static unsafe bool IsGnxFlagBit1(Selsavio.GkTypes.GkRecordB* value)
     {
         return (byte)(*(int*)((byte*)value + 4) >> 1 & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnxFlagBit3(GasKit.GkTypes.GkRecordB* value)
+    internal static unsafe bool IsGnxFlagBit3(Selsavio.GkTypes.GkRecordB* value)
     {
         return (byte)(*(int*)((byte*)value + 4) >> 3 & 1) != 0;
     }
-    internal static unsafe void ResetAgentCommonGnu(GasKit.AgentCommon.AgentCommonGnuStruct* value)
+    internal static unsafe void ResetAgentCommonGnu(Selsavio.AgentCommon.AgentCommonGnuStruct* value)
     {
     }
 
-    internal static unsafe void ResetAgentCommonGnv(GasKit.AgentCommon.AgentCommonGnvStruct* value)
+    internal static unsafe void ResetAgentCommonGnv(Selsavio.AgentCommon.AgentCommonGnvStruct* value)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnwCFlagsBit0(GasKit.GkTypes.AgentResource.CFlags* flags)
+    internal static unsafe bool IsGnwCFlagsBit0(Selsavio.GkTypes.AgentResource.CFlags* flags)
     {
         return (byte)(*(int*)flags & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnwCFlagsBit1(GasKit.GkTypes.AgentResource.CFlags* flags)
+    internal static unsafe bool IsGnwCFlagsBit1(Selsavio.GkTypes.AgentResource.CFlags* flags)
     {
         return (byte)(*(int*)flags >> 1 & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnwCFlagsBit3(GasKit.GkTypes.AgentResource.CFlags* flags)
+    internal static unsafe bool IsGnwCFlagsBit3(Selsavio.GkTypes.AgentResource.CFlags* flags)
     {
         return (byte)(*(int*)flags >> 3 & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnxCFlagsBit0(GasKit.GkTypes.GkRecordB.CFlags* flags)
+    internal static unsafe bool IsGnxCFlagsBit0(Selsavio.GkTypes.GkRecordB.CFlags* flags)
     {
         return (byte)(*(int*)flags & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnxCFlagsBit1(GasKit.GkTypes.GkRecordB.CFlags* flags)
+    internal static unsafe bool IsGnxCFlagsBit1(Selsavio.GkTypes.GkRecordB.CFlags* flags)
     {
         return (byte)(*(int*)flags >> 1 & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGnxCFlagsBit3(GasKit.GkTypes.GkRecordB.CFlags* flags)
+    internal static unsafe bool IsGnxCFlagsBit3(Selsavio.GkTypes.GkRecordB.CFlags* flags)
     {
         return (byte)(*(int*)flags >> 3 & 1) != 0;
     }
@@ -395,7 +395,7 @@ internal partial class Module1
         Obj = null;
     }
 
-    internal static unsafe void* DestroyDocumentLocalCards(GasKit.ISalesLocalProcessingDocCards.CDocumentLocalCards* cards, uint flags)
+    internal static unsafe void* DestroyDocumentLocalCards(Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards* cards, uint flags)
     {
         DestructDocumentLocalCards(cards);
         if ((flags & 1) != 0)
@@ -405,7 +405,7 @@ internal partial class Module1
         return cards;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreMeasureKindsCompatible(GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* target, GasKit.GkTypes.FlagValueK* source)
+    internal static unsafe bool AreMeasureKindsCompatible(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* target, Selsavio.GkTypes.FlagValueK* source)
     {
         int result;
         int targetBits;
@@ -421,16 +421,16 @@ internal partial class Module1
         }
         return (byte)result != 0;
     }
-    internal static unsafe GasKit.GkTypes.FlagValueK* ClearMeasureFlag(GasKit.GkTypes.FlagValueK* value)
+    internal static unsafe Selsavio.GkTypes.FlagValueK* ClearMeasureFlag(Selsavio.GkTypes.FlagValueK* value)
     {
         *(int*)((byte*)value + 4) = *(int*)((byte*)value + 4) & -2;
         return value;
     }
-    internal static unsafe GasKit.GkTypes.FlagValueK* AssignMeasure(GasKit.GkTypes.FlagValueK* target, GasKit.GkTypes.FlagValueK* source)
+    internal static unsafe Selsavio.GkTypes.FlagValueK* AssignMeasure(Selsavio.GkTypes.FlagValueK* target, Selsavio.GkTypes.FlagValueK* source)
     {
         if ((nint)source != (nint)target)
         {
-            if (!AreMeasureKindsCompatible((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)target, source))
+            if (!AreMeasureKindsCompatible((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)target, source))
             {
                 *(int*)((byte*)target + 4) = *(int*)((byte*)target + 4) & -2;
             }
@@ -454,17 +454,17 @@ internal partial class Module1
         }
         return target;
     }
-    internal static unsafe GasKit.GkTypes.FlagValueL* AssignMeasureValue(GasKit.GkTypes.FlagValueL* target, GasKit.GkTypes.FlagValueL* source)
+    internal static unsafe Selsavio.GkTypes.FlagValueL* AssignMeasureValue(Selsavio.GkTypes.FlagValueL* target, Selsavio.GkTypes.FlagValueL* source)
     {
-        AssignMeasure((GasKit.GkTypes.FlagValueK*)target, (GasKit.GkTypes.FlagValueK*)source);
+        AssignMeasure((Selsavio.GkTypes.FlagValueK*)target, (Selsavio.GkTypes.FlagValueK*)source);
         return target;
     }
-    internal static unsafe GasKit.GkTypes.CIdLocalCardGroup* AssignIdLocalCardGroup(GasKit.GkTypes.CIdLocalCardGroup* target, GasKit.GkTypes.CIdLocalCardGroup* source)
+    internal static unsafe Selsavio.GkTypes.CIdLocalCardGroup* AssignIdLocalCardGroup(Selsavio.GkTypes.CIdLocalCardGroup* target, Selsavio.GkTypes.CIdLocalCardGroup* source)
     {
-        AssignMeasure((GasKit.GkTypes.FlagValueK*)target, (GasKit.GkTypes.FlagValueK*)source);
+        AssignMeasure((Selsavio.GkTypes.FlagValueK*)target, (Selsavio.GkTypes.FlagValueK*)source);
         return target;
     }
-    internal static unsafe GasKit.GkTypes.FlagValueK* InitMeasureWithPrecision(GasKit.GkTypes.FlagValueK* value, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.FlagValueK* InitMeasureWithPrecision(Selsavio.GkTypes.FlagValueK* value, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)value = 0;
         *(int*)((byte*)value + 4) = 0;
@@ -472,7 +472,7 @@ internal partial class Module1
         *(int*)((byte*)value + 4) = *(int*)((byte*)value + 4) ^ ((((int)SecondaryMeasureKind << 14) ^ *(int*)((byte*)value + 4)) & 0x7FFC000);
         return value;
     }
-    internal static unsafe GasKit.GkTypes.FlagValueL* InitMeasureKinds(GasKit.GkTypes.FlagValueL* value, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.FlagValueL* InitMeasureKinds(Selsavio.GkTypes.FlagValueL* value, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)value = 0;
         *(int*)((byte*)value + 4) = 0;
@@ -482,17 +482,17 @@ internal partial class Module1
         *(int*)((byte*)value + 4) = *(int*)((byte*)value + 4) & -2;
         return value;
     }
-    internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind14()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind14()
     {
-        return (GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1313;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1313;
     }
 
-    internal static unsafe void SetMeasureRawValue(GasKit.GkTypes.FlagValueK* value, uint* Val)
+    internal static unsafe void SetMeasureRawValue(Selsavio.GkTypes.FlagValueK* value, uint* Val)
     {
         *(int*)value = *(int*)Val;
     }
 
-    internal static unsafe void SetMeasureFlag(GasKit.GkTypes.FlagValueK* value, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal static unsafe void SetMeasureFlag(Selsavio.GkTypes.FlagValueK* value, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int result;
         if (!fState)
@@ -506,13 +506,13 @@ internal partial class Module1
         int state = result;
         *(int*)((byte*)value + 4) = *(int*)((byte*)value + 4) ^ ((*(int*)((byte*)value + 4) ^ state) & 1);
     }
-    internal static unsafe GasKit.GkTypes.FlagValueL* ResetMeasureValue(GasKit.GkTypes.FlagValueL* value)
+    internal static unsafe Selsavio.GkTypes.FlagValueL* ResetMeasureValue(Selsavio.GkTypes.FlagValueL* value)
     {
         *(int*)value = 0;
         *(int*)((byte*)value + 4) = *(int*)((byte*)value + 4) & -2;
         return value;
     }
-    internal static unsafe GasKit.GkTypes.FlagValueL* SetMeasureIdValue(GasKit.GkTypes.FlagValueL* value, uint Val)
+    internal static unsafe Selsavio.GkTypes.FlagValueL* SetMeasureIdValue(Selsavio.GkTypes.FlagValueL* value, uint Val)
     {
         int measureKind = *(int*)((byte*)value + 4) << 18 >> 19;
         if (Val != 0 && measureKind != 0 && measureKind != 1001)
@@ -527,12 +527,12 @@ internal partial class Module1
         }
         return value;
     }
-    internal static unsafe void SetIdLocalCardGroupValue(GasKit.GkTypes.CIdLocalCardGroup* value, uint Val)
+    internal static unsafe void SetIdLocalCardGroupValue(Selsavio.GkTypes.CIdLocalCardGroup* value, uint Val)
     {
-        SetMeasureIdValue((GasKit.GkTypes.FlagValueL*)value, Val);
+        SetMeasureIdValue((Selsavio.GkTypes.FlagValueL*)value, Val);
     }
 
-    internal static unsafe GasKit.GkTypes.CIdLocalCardGroup* InitIdLocalCardGroup(GasKit.GkTypes.CIdLocalCardGroup* value, uint Val)
+    internal static unsafe Selsavio.GkTypes.CIdLocalCardGroup* InitIdLocalCardGroup(Selsavio.GkTypes.CIdLocalCardGroup* value, uint Val)
     {
         *(int*)value = 0;
         *(int*)((byte*)value + 4) = 0;
@@ -540,52 +540,52 @@ internal partial class Module1
         *(int*)((byte*)value + 4) = *(int*)((byte*)value + 4) & -134201345;
         *(int*)value = 0;
         *(int*)((byte*)value + 4) = *(int*)((byte*)value + 4) & -2;
-        SetMeasureIdValue((GasKit.GkTypes.FlagValueL*)value, Val);
+        SetMeasureIdValue((Selsavio.GkTypes.FlagValueL*)value, Val);
         return value;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsCardDataValid(GasKit.ISalesLocalProcessingDocCards.CDocumentLocalCards.CCardData* value)
+    internal static unsafe bool IsCardDataValid(Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards.CCardData* value)
     {
         return (byte)(!IsCardDataEmpty(value) ? 1u : 0u) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsFuelDataValid(GasKit.ISalesLocalProcessingDocCards.CDocumentLocalCards.CCardData.CFuelData* value)
+    internal static unsafe bool IsFuelDataValid(Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards.CCardData.CFuelData* value)
     {
         return (byte)(!IsFuelDataEmpty(value) ? 1u : 0u) != 0;
     }
-    internal static unsafe void ResetGogState(GasKit.SalesManagerAgent.CTypesDef.CTypesDefGogStruct* value)
+    internal static unsafe void ResetGogState(Selsavio.SalesManagerAgent.CTypesDef.CTypesDefGogStruct* value)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGoiFlagBit0(GasKit.GkTypes.GoiFlagsStruct* value)
+    internal static unsafe bool IsGoiFlagBit0(Selsavio.GkTypes.GoiFlagsStruct* value)
     {
         return (byte)(*(int*)((byte*)value + 4) & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGoiFlagBit1(GasKit.GkTypes.GoiFlagsStruct* value)
+    internal static unsafe bool IsGoiFlagBit1(Selsavio.GkTypes.GoiFlagsStruct* value)
     {
         return (byte)(*(int*)((byte*)value + 4) >> 1 & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGoiFlagBit3(GasKit.GkTypes.GoiFlagsStruct* value)
+    internal static unsafe bool IsGoiFlagBit3(Selsavio.GkTypes.GoiFlagsStruct* value)
     {
         return (byte)(*(int*)((byte*)value + 4) >> 3 & 1) != 0;
     }
-    internal static unsafe void ResetAgentCommonGoh(GasKit.AgentCommon.AgentCommonGohStruct* value)
+    internal static unsafe void ResetAgentCommonGoh(Selsavio.AgentCommon.AgentCommonGohStruct* value)
     {
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGoiCFlagsBit0(GasKit.GkTypes.GoiFlagsStruct.CFlags* flags)
+    internal static unsafe bool IsGoiCFlagsBit0(Selsavio.GkTypes.GoiFlagsStruct.CFlags* flags)
     {
         return (byte)(*(int*)flags & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGoiCFlagsBit1(GasKit.GkTypes.GoiFlagsStruct.CFlags* flags)
+    internal static unsafe bool IsGoiCFlagsBit1(Selsavio.GkTypes.GoiFlagsStruct.CFlags* flags)
     {
         return (byte)(*(int*)flags >> 1 & 1) != 0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsGoiCFlagsBit3(GasKit.GkTypes.GoiFlagsStruct.CFlags* flags)
+    internal static unsafe bool IsGoiCFlagsBit3(Selsavio.GkTypes.GoiFlagsStruct.CFlags* flags)
     {
         return (byte)(*(int*)flags >> 3 & 1) != 0;
     }
@@ -616,16 +616,16 @@ internal partial class Module1
         Obj = null;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsFuelLimitValid(GasKit.ISalesLocalProcessingDocCards.CDocumentLocalCards.CCardData.CFuelLimit* value)
+    internal static unsafe bool IsFuelLimitValid(Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards.CCardData.CFuelLimit* value)
     {
         return (byte)(!IsFuelLimitEmpty(value) ? 1u : 0u) != 0;
     }
-    internal static unsafe GasKit.ISalesLocalProcessingDocCards.CDocumentLocalCards* AssignDocumentLocalCards(GasKit.ISalesLocalProcessingDocCards.CDocumentLocalCards* target, GasKit.ISalesLocalProcessingDocCards.CDocumentLocalCards* source)
+    internal static unsafe Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards* AssignDocumentLocalCards(Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards* target, Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards* source)
     {
         if ((nint)source != (nint)target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4* sourceBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4* targetBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4* sourceBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4* targetBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target;
             if ((nint)sourceBlock != (nint)targetBlock)
             {
                 if (sourceBlock == null)
@@ -635,65 +635,65 @@ internal partial class Module1
                 else
                 {
                     aohl((int*)sourceBlock);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target = sourceBlock;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target = sourceBlock;
                 }
                 ReleaseDocumentHolder(targetBlock);
             }
         }
-        AssignAlvKey((GasKit.GkTypes.DepartmentsPartA*)((byte*)target + 4), (GasKit.GkTypes.DepartmentsPartA*)((byte*)source + 4));
-        AssignKey((GasKit.GkTypes.DepartmentsPartB*)((byte*)target + 16), (GasKit.GkTypes.DepartmentsPartB*)((byte*)source + 16));
+        AssignAlvKey((Selsavio.GkTypes.DepartmentsPartA*)((byte*)target + 4), (Selsavio.GkTypes.DepartmentsPartA*)((byte*)source + 4));
+        AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((byte*)target + 16), (Selsavio.GkTypes.DepartmentsPartB*)((byte*)source + 16));
         return target;
     }
 
-    internal static unsafe GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* InitSalesLocalCardDataSpec(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* value)
+    internal static unsafe Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* InitSalesLocalCardDataSpec(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* value)
     {
-        InitSalesLocalCardData((GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct*)value);
+        InitSalesLocalCardData((Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct*)value);
         return value;
     }
 
-    internal static unsafe void DestroySalesLocalCardDataSpec(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* value)
+    internal static unsafe void DestroySalesLocalCardDataSpec(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* value)
     {
-        DestroySalesLocalCardData((GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct*)value);
+        DestroySalesLocalCardData((Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct*)value);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* AssignSalesLocalCardDataSpec(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* target, GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* AssignSalesLocalCardDataSpec(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* target, Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct_SpecCopy* source)
     {
-        AssignSalesLocalCardData((GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct*)target, (GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct*)source);
+        AssignSalesLocalCardData((Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct*)target, (Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct*)source);
         return target;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct.CFlags* AssignSalesLocalCardFlags(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct.CFlags* target, GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct.CFlags* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct.CFlags* AssignSalesLocalCardFlags(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct.CFlags* target, Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardDataStruct.CFlags* source)
     {
         *(int*)target = *(int*)source;
         return target;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardMoneyFundStruct* AssignSalesLocalCardMoneyFund(GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardMoneyFundStruct* target, GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardMoneyFundStruct* source)
+    internal static unsafe Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardMoneyFundStruct* AssignSalesLocalCardMoneyFund(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardMoneyFundStruct* target, Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardMoneyFundStruct* source)
     {
         *(double*)target = *(double*)source;
-        GasKit.GkTypes.CMoneyUnit* ptr = (GasKit.GkTypes.CMoneyUnit*)((byte*)source + 8);
+        Selsavio.GkTypes.CMoneyUnit* ptr = (Selsavio.GkTypes.CMoneyUnit*)((byte*)source + 8);
         *(int*)((byte*)target + 8) = *(int*)ptr;
-        GasKit.GkTypes.CMoneyUnit* ptr2 = (GasKit.GkTypes.CMoneyUnit*)((byte*)source + 24);
+        Selsavio.GkTypes.CMoneyUnit* ptr2 = (Selsavio.GkTypes.CMoneyUnit*)((byte*)source + 24);
         *(double*)((byte*)target + 24) = *(double*)ptr2;
-        GasKit.GkTypes.CMoneyUnit* ptr3 = (GasKit.GkTypes.CMoneyUnit*)((byte*)ptr2 + 8);
+        Selsavio.GkTypes.CMoneyUnit* ptr3 = (Selsavio.GkTypes.CMoneyUnit*)((byte*)ptr2 + 8);
         *(int*)((byte*)target + 24 + 8) = *(int*)ptr3;
         return target;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe GasKit.GkMisc.GkMiscGozStruct* AssignGkMiscGoz(GasKit.GkMisc.GkMiscGozStruct* target, GasKit.GkMisc.GkMiscGozStruct* source)
+    internal static unsafe Selsavio.GkMisc.GkMiscGozStruct* AssignGkMiscGoz(Selsavio.GkMisc.GkMiscGozStruct* target, Selsavio.GkMisc.GkMiscGozStruct* source)
     {
-        ResetVectorProxy((Collections.PointerRangeBase*)target, (Collections.PointerRangeBase*)source);
+        ResetVectorProxy((std.PointerRangeBase*)target, (std.PointerRangeBase*)source);
         return target;
     }
-    internal static unsafe GasKit.SharedPointerGpa* AssignSharedGpa(GasKit.SharedPointerGpa* target, GasKit.SharedPointerGpa* source)
+    internal static unsafe Selsavio.SharedPointerGpa* AssignSharedGpa(Selsavio.SharedPointerGpa* target, Selsavio.SharedPointerGpa* source)
     {
         if ((nint)source != (nint)target)
         {
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4* sourceBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)source;
-            GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4* targetBlock = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4* sourceBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)source;
+            Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4* targetBlock = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target;
             if ((nint)sourceBlock != (nint)targetBlock)
             {
                 if (sourceBlock == null)
@@ -703,21 +703,21 @@ internal partial class Module1
                 else
                 {
                     aohl((int*)sourceBlock);
-                    *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target = sourceBlock;
+                    *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target = sourceBlock;
                 }
                 ReleaseDocumentHolder(targetBlock);
             }
         }
         return target;
     }
-    internal static unsafe Collections.CardVector* InitStdGpb(Collections.CardVector* vector)
+    internal static unsafe std.CardVector* InitStdGpb(std.CardVector* vector)
     {
         *(int*)vector = 0;
         *(int*)((byte*)vector + 4) = 0;
         *(int*)((byte*)vector + 8) = 0;
         return vector;
     }
-    internal static unsafe void DestroyStdGpb(Collections.CardVector* vector)
+    internal static unsafe void DestroyStdGpb(std.CardVector* vector)
     {
         ReleaseCards(vector);
     }

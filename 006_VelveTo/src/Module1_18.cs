@@ -5,92 +5,92 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal unsafe static void ReleaseIncomeAt(Collections.NativeSwapHelperTau* A_0, Collections.FuelIncomeHeader* _Ptr)
+	internal unsafe static void ReleaseIncomeAt(std.NativeSwapHelperTau* A_0, std.FuelIncomeHeader* _Ptr)
 	{
-		xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_Ptr + 16));
+		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_Ptr + 16));
 	}
 
-	internal unsafe static void ReleaseIncomeAtDest(Collections.NativeSwapHelperTau* _Alval, Collections.FuelIncomeHeader* _Pdest)
+	internal unsafe static void ReleaseIncomeAtDest(std.NativeSwapHelperTau* _Alval, std.FuelIncomeHeader* _Pdest)
 	{
-		xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_Pdest + 16));
+		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_Pdest + 16));
 	}
 
-	internal unsafe static void ReleaseIncomeRange(Collections.FuelIncomeHeader* _First, Collections.FuelIncomeHeader* _Last, Collections.NativeSwapHelperTau* _Al, Collections._Nonscalar_ptr_iterator_tag _0)
+	internal unsafe static void ReleaseIncomeRange(std.FuelIncomeHeader* _First, std.FuelIncomeHeader* _Last, std.NativeSwapHelperTau* _Al, std._Nonscalar_ptr_iterator_tag _0)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_First + 16));
-				_First = (Collections.FuelIncomeHeader*)((byte*)_First + 2784);
+				xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_First + 16));
+				_First = (std.FuelIncomeHeader*)((byte*)_First + 2784);
 			}
 			while (_First != _Last);
 		}
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag MakeIncomeIteratorTag(Collections.FuelIncomeHeader* A_0, Collections.FuelIncomeHeader* A_1)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag MakeIncomeIteratorTag(std.FuelIncomeHeader* A_0, std.FuelIncomeHeader* A_1)
 	{
-		Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static void ReleaseIncomeRangeAll(Collections.FuelIncomeHeader* _First, Collections.FuelIncomeHeader* _Last, Collections.NativeSwapHelperTau* _Al)
+	internal unsafe static void ReleaseIncomeRangeAll(std.FuelIncomeHeader* _First, std.FuelIncomeHeader* _Last, std.NativeSwapHelperTau* _Al)
 	{
-		Collections.FuelIncomeHeader* ptr = _First;
+		std.FuelIncomeHeader* ptr = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
-				ptr = (Collections.FuelIncomeHeader*)((byte*)ptr + 2784);
+				xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
+				ptr = (std.FuelIncomeHeader*)((byte*)ptr + 2784);
 			}
 			while (ptr != _Last);
 		}
 	}
 
-	internal unsafe static void ReleaseIncomeVectorRange(Collections.FuelIncomeVector* A_0, Collections.FuelIncomeHeader* _First, Collections.FuelIncomeHeader* _Last)
+	internal unsafe static void ReleaseIncomeVectorRange(std.FuelIncomeVector* A_0, std.FuelIncomeHeader* _First, std.FuelIncomeHeader* _Last)
 	{
-		Collections.FuelIncomeHeader* ptr = _First;
+		std.FuelIncomeHeader* ptr = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
-				ptr = (Collections.FuelIncomeHeader*)((byte*)ptr + 2784);
+				xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
+				ptr = (std.FuelIncomeHeader*)((byte*)ptr + 2784);
 			}
 			while (ptr != _Last);
 		}
 	}
 
-	internal unsafe static void FreeIncomeBlock(Collections.NativeSwapHelperTau* A_0, Collections.FuelIncomeHeader* _Ptr, uint _Count)
+	internal unsafe static void FreeIncomeBlock(std.NativeSwapHelperTau* A_0, std.FuelIncomeHeader* _Ptr, uint _Count)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static void ClearIncomeVector(Collections.FuelIncomeVector* A_0)
+	internal unsafe static void ClearIncomeVector(std.FuelIncomeVector* A_0)
 	{
 		if (*(int*)A_0 != 0)
 		{
-			aogi((Collections._Container_base0*)A_0);
-			Collections.FuelIncomeHeader* last = *(Collections.FuelIncomeHeader**)((byte*)A_0 + 4);
-			Collections.FuelIncomeHeader* ptr = *(Collections.FuelIncomeHeader**)A_0;
+			aogi((std._Container_base0*)A_0);
+			std.FuelIncomeHeader* last = *(std.FuelIncomeHeader**)((byte*)A_0 + 4);
+			std.FuelIncomeHeader* ptr = *(std.FuelIncomeHeader**)A_0;
 			if (ptr != last)
 			{
 				do
 				{
-					xhe((GasKit.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
-					ptr = (Collections.FuelIncomeHeader*)((byte*)ptr + 2784);
+					xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
+					ptr = (std.FuelIncomeHeader*)((byte*)ptr + 2784);
 				}
 				while (ptr != last);
 			}
-			delete(*(Collections.FuelIncomeHeader**)A_0);
+			delete(*(std.FuelIncomeHeader**)A_0);
 		}
 		*(int*)A_0 = 0;
 		*(int*)((byte*)A_0 + 4) = 0;
 		*(int*)((byte*)A_0 + 8) = 0;
 	}
 
-	internal unsafe static void ResetIncomeVector(Collections.FuelIncomeVector* A_0)
+	internal unsafe static void ResetIncomeVector(std.FuelIncomeVector* A_0)
 	{
 		ClearIncomeVector(A_0);
 	}
@@ -106,7 +106,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsFuelStateValid(GasKit.GkTypes.FuelStateWord* A_0)
+	internal unsafe static bool IsFuelStateValid(Selsavio.GkTypes.FuelStateWord* A_0)
 	{
 		int result;
 		uint num = (uint)(*(int*)A_0);
@@ -114,60 +114,60 @@ internal partial class Module1
 		return (byte)result != 0;
 	}
 
-	internal unsafe static uint GetFuelStateCode(GasKit.GkTypes.FuelStateWord* A_0)
+	internal unsafe static uint GetFuelStateCode(Selsavio.GkTypes.FuelStateWord* A_0)
 	{
 		return ((*(uint*)A_0) >> 1) & 32767U;
 	}
 
-	internal unsafe static uint GetFuelStateIndex(GasKit.GkTypes.FuelStateWord* A_0)
+	internal unsafe static uint GetFuelStateIndex(Selsavio.GkTypes.FuelStateWord* A_0)
 	{
 		return ((*(uint*)A_0) >> 1) & 32767U;
 	}
 
-	internal unsafe static uint GetFuelKindCode(GasKit.GkTypes.FlvHandle* A_0)
+	internal unsafe static uint GetFuelKindCode(Selsavio.GkTypes.FlvHandle* A_0)
 	{
 		return ((*(uint*)A_0) >> 1) & 32767U;
 	}
 
 	[SpecialName]
-	internal unsafe static GasKit.GkTypes.FuelStateWord* AssignFuelState(GasKit.GkTypes.FuelStateWord* A_0, GasKit.GkTypes.FuelStateWord* A_1)
+	internal unsafe static Selsavio.GkTypes.FuelStateWord* AssignFuelState(Selsavio.GkTypes.FuelStateWord* A_0, Selsavio.GkTypes.FuelStateWord* A_1)
 	{
 		*(int*)A_0 = *(int*)A_1;
 		return A_0;
 	}
 
 	[SpecialName]
-	internal unsafe static GasKit.GkTypes.FlvHandle* AssignFuelKind(GasKit.GkTypes.FlvHandle* A_0, GasKit.GkTypes.FlvHandle* A_1)
+	internal unsafe static Selsavio.GkTypes.FlvHandle* AssignFuelKind(Selsavio.GkTypes.FlvHandle* A_0, Selsavio.GkTypes.FlvHandle* A_1)
 	{
 		*(int*)A_0 = *(int*)A_1;
 		return A_0;
 	}
 
-	internal unsafe static void DestroyNumFuelKind(GasKit.GkTypes.CNumFuelKind* A_0)
+	internal unsafe static void DestroyNumFuelKind(Selsavio.GkTypes.CNumFuelKind* A_0)
 	{
 	}
 
 	[SpecialName]
-	internal unsafe static GasKit.GkTypes.CNumFuelKind* AssignNumFuelKind(GasKit.GkTypes.CNumFuelKind* A_0, GasKit.GkTypes.CNumFuelKind* A_1)
+	internal unsafe static Selsavio.GkTypes.CNumFuelKind* AssignNumFuelKind(Selsavio.GkTypes.CNumFuelKind* A_0, Selsavio.GkTypes.CNumFuelKind* A_1)
 	{
 		*(int*)A_0 = *(int*)A_1;
 		return A_0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsLinkConfigEmpty(GasKit.ISalesFuelManager.CFuelState.CPump.CNozzle.CLinkCfg* A_0)
+	internal unsafe static bool IsLinkConfigEmpty(Selsavio.ISalesFuelManager.CFuelState.CPump.CNozzle.CLinkCfg* A_0)
 	{
 		return !apyd(A_0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsTankEmpty(GasKit.ISalesFuelManager.CFuelState.CTank* A_0)
+	internal unsafe static bool IsTankEmpty(Selsavio.ISalesFuelManager.CFuelState.CTank* A_0)
 	{
 		return !apyc(A_0, true);
 	}
 
 	[SpecialName]
-	internal unsafe static GasKit.ISalesFuelManager.CFuelState.CPump.CNozzle* AssignNozzle(GasKit.ISalesFuelManager.CFuelState.CPump.CNozzle* A_0, GasKit.ISalesFuelManager.CFuelState.CPump.CNozzle* A_1)
+	internal unsafe static Selsavio.ISalesFuelManager.CFuelState.CPump.CNozzle* AssignNozzle(Selsavio.ISalesFuelManager.CFuelState.CPump.CNozzle* A_0, Selsavio.ISalesFuelManager.CFuelState.CPump.CNozzle* A_1)
 	{
 		*(int*)A_0 = *(int*)A_1;
 		*(int*)((byte*)A_0 + 4) = *(int*)((byte*)A_1 + 4);
@@ -179,19 +179,19 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsPumpIdle(GasKit.ISalesFuelManager.CFuelState.CPump* A_0)
+	internal unsafe static bool IsPumpIdle(Selsavio.ISalesFuelManager.CFuelState.CPump* A_0)
 	{
 		return !aqab(A_0, true);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNozzleIdle(GasKit.ISalesFuelManager.CFuelState.CPump.CNozzle* A_0)
+	internal unsafe static bool IsNozzleIdle(Selsavio.ISalesFuelManager.CFuelState.CPump.CNozzle* A_0)
 	{
 		return !aqaa(A_0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsFlagWordValid(GasKit.GkTypes.FuelFlagWord* A_0)
+	internal unsafe static bool IsFlagWordValid(Selsavio.GkTypes.FuelFlagWord* A_0)
 	{
 		int result;
 		uint num = (uint)(*(int*)((byte*)A_0 + 8));
@@ -207,13 +207,13 @@ internal partial class Module1
 		return (byte)result != 0;
 	}
 
-	internal unsafe static int GetFlagShiftValue(GasKit.GkTypes.FuelFlagShift* A_0)
+	internal unsafe static int GetFlagShiftValue(Selsavio.GkTypes.FuelFlagShift* A_0)
 	{
 		return (((*(int*)((byte*)A_0 + 8)) >> 1) & 0xF) - 8;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsFlagWordClear(GasKit.GkTypes.FuelFlagWord* A_0)
+	internal unsafe static bool IsFlagWordClear(Selsavio.GkTypes.FuelFlagWord* A_0)
 	{
 		int result;
 		int num = *(int*)((byte*)A_0 + 8);
@@ -229,13 +229,13 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasFlagMask(GasKit.GkTypes.FuelFlagWord* A_0)
+	internal unsafe static bool HasFlagMask(Selsavio.GkTypes.FuelFlagWord* A_0)
 	{
 		return (*(int*)((byte*)A_0 + 8) & 0x3FFE0) == 3360;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsFlagMaskZero(GasKit.GkTypes.FuelFlagWord* A_0)
+	internal unsafe static bool IsFlagMaskZero(Selsavio.GkTypes.FuelFlagWord* A_0)
 	{
 		return (*(int*)((byte*)A_0 + 8) & 0x7FFC0000) == 0;
 	}
@@ -314,23 +314,23 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static double GetDoubleValue(GasKit.GkTypes.FuelDoubleWord* A_0)
+	internal unsafe static double GetDoubleValue(Selsavio.GkTypes.FuelDoubleWord* A_0)
 	{
 		return *(double*)A_0;
 	}
 
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetDefaultMeasureKind13()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetDefaultMeasureKind13()
 	{
-		return default(GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind);
+		return default(Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind);
 	}
 
-	internal static GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetMeasureKindLimit()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetMeasureKindLimit()
 	{
-		return GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind.Last;
+		return Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind.Last;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsDoubleWordValid(GasKit.GkTypes.FuelDoubleWord* A_0)
+	internal unsafe static bool IsDoubleWordValid(Selsavio.GkTypes.FuelDoubleWord* A_0)
 	{
 		int result;
 		uint num = (uint)(*(int*)((byte*)A_0 + 8));
@@ -344,7 +344,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsStatusBit52Set(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* A_0)
+	internal unsafe static bool IsStatusBit52Set(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* A_0)
 	{
 		int result;
 		if ((*(long*)A_0 & 0x10000000000000) != 0L)
@@ -364,7 +364,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsStatusBit51Set(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* A_0)
+	internal unsafe static bool IsStatusBit51Set(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* A_0)
 	{
 		int result;
 		if ((*(long*)A_0 & 0x8000000000000) != 0L)
@@ -384,7 +384,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsStatusBit32Set(GasKit.SalesManagerAgent.CCommonDef.CSalesStatus* A_0)
+	internal unsafe static bool IsStatusBit32Set(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* A_0)
 	{
 		int result;
 		if ((*(long*)A_0 & 0x100000000L) != 0L)
@@ -399,19 +399,19 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsLevelMeterEmpty(GasKit.ISalesFuelManager.CFuelState.CTank.CLevelMeter* A_0)
+	internal unsafe static bool IsLevelMeterEmpty(Selsavio.ISalesFuelManager.CFuelState.CTank.CLevelMeter* A_0)
 	{
 		return !aqcd(A_0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsSensorEmpty(GasKit.ISalesFuelManager.CFuelState.CTank.CLevelMeter.CLmSensor* A_0)
+	internal unsafe static bool IsSensorEmpty(Selsavio.ISalesFuelManager.CFuelState.CTank.CLevelMeter.CLmSensor* A_0)
 	{
 		return !aqcc(A_0);
 	}
 
 	[SpecialName]
-	internal unsafe static GasKit.ISalesFuelManager.CFuelState.CTank* AssignTank(GasKit.ISalesFuelManager.CFuelState.CTank* A_0, GasKit.ISalesFuelManager.CFuelState.CTank* A_1)
+	internal unsafe static Selsavio.ISalesFuelManager.CFuelState.CTank* AssignTank(Selsavio.ISalesFuelManager.CFuelState.CTank* A_0, Selsavio.ISalesFuelManager.CFuelState.CTank* A_1)
 	{
 		*(int*)A_0 = *(int*)A_1;
 		*(int*)((byte*)A_0 + 4) = *(int*)((byte*)A_1 + 4);
@@ -420,7 +420,7 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal unsafe static void* DestroyFuelState(GasKit.ISalesFuelManager.CFuelState* A_0, uint A_1)
+	internal unsafe static void* DestroyFuelState(Selsavio.ISalesFuelManager.CFuelState* A_0, uint A_1)
 	{
 		aqch(A_0);
 		if ((A_1 & 1) != 0)
@@ -430,18 +430,18 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal unsafe static GasKit.ISalesFuelManager.CFuelState* CopyFuelState(GasKit.ISalesFuelManager.CFuelState* A_0, GasKit.ISalesFuelManager.CFuelState* A_1)
+	internal unsafe static Selsavio.ISalesFuelManager.CFuelState* CopyFuelState(Selsavio.ISalesFuelManager.CFuelState* A_0, Selsavio.ISalesFuelManager.CFuelState* A_1)
 	{
-		GasKit.FuelSharedHolder* source = null;
+		Selsavio.FuelSharedHolder* source = null;
 		if (A_1 != null)
 		{
-			source = (GasKit.FuelSharedHolder*)((byte*)A_1 + 4);
+			source = (Selsavio.FuelSharedHolder*)((byte*)A_1 + 4);
 		}
-		GasKit.FuelSharedHolder* target = (GasKit.FuelSharedHolder*)((byte*)A_0 + 4);
+		Selsavio.FuelSharedHolder* target = (Selsavio.FuelSharedHolder*)((byte*)A_0 + 4);
 		if (source != target)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)source;
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)target;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)source;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)target;
 			if (ptr != ptr2)
 			{
 				if (ptr == null)
@@ -457,29 +457,29 @@ internal partial class Module1
 			}
 		}
 		*(int*)((byte*)A_0 + 12) = *(int*)((byte*)A_1 + 12);
-		AssignLevelItemVector((Collections.LevelItemVector*)((byte*)A_0 + 16), (Collections.LevelItemVector*)((byte*)A_1 + 16));
-		xjm((Collections.BasketItemVector*)((byte*)A_0 + 32), (Collections.BasketItemVector*)((byte*)A_1 + 32));
+		AssignLevelItemVector((std.LevelItemVector*)((byte*)A_0 + 16), (std.LevelItemVector*)((byte*)A_1 + 16));
+		xjm((std.BasketItemVector*)((byte*)A_0 + 32), (std.BasketItemVector*)((byte*)A_1 + 32));
 		return A_0;
 	}
 
-	internal unsafe static GasKit.CSalesFuelStateUserRights* AssignUserRights(GasKit.CSalesFuelStateUserRights* A_0, GasKit.CSalesFuelStateUserRights* A_1)
+	internal unsafe static Selsavio.CSalesFuelStateUserRights* AssignUserRights(Selsavio.CSalesFuelStateUserRights* A_0, Selsavio.CSalesFuelStateUserRights* A_1)
 	{
 		*(int*)((byte*)A_0 + 4) = *(int*)((byte*)A_1 + 4);
 		return A_0;
 	}
 
-	internal unsafe static GasKit.CSalesFuelStateUserRights.CDataFlags* AssignDataFlags2(GasKit.CSalesFuelStateUserRights.CDataFlags* A_0, GasKit.CSalesFuelStateUserRights.CDataFlags* A_1)
+	internal unsafe static Selsavio.CSalesFuelStateUserRights.CDataFlags* AssignDataFlags2(Selsavio.CSalesFuelStateUserRights.CDataFlags* A_0, Selsavio.CSalesFuelStateUserRights.CDataFlags* A_1)
 	{
 		*(int*)A_0 = *(int*)A_1;
 		return A_0;
 	}
 
-	internal unsafe static GasKit.FuelSharedHolder* AssignSharedHolder(GasKit.FuelSharedHolder* A_0, GasKit.FuelSharedHolder* A_1)
+	internal unsafe static Selsavio.FuelSharedHolder* AssignSharedHolder(Selsavio.FuelSharedHolder* A_0, Selsavio.FuelSharedHolder* A_1)
 	{
 		if (A_1 != A_0)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
 			if (ptr2 != ptr3)
 			{
 				if (ptr2 == null)
@@ -497,24 +497,24 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal unsafe static GasKit.GkMisc.LevelVectorHolder* AssignLevelVectorHolder(GasKit.GkMisc.LevelVectorHolder* A_0, GasKit.GkMisc.LevelVectorHolder* A_1)
+	internal unsafe static Selsavio.GkMisc.LevelVectorHolder* AssignLevelVectorHolder(Selsavio.GkMisc.LevelVectorHolder* A_0, Selsavio.GkMisc.LevelVectorHolder* A_1)
 	{
-		AssignLevelItemVector((Collections.LevelItemVector*)A_0, (Collections.LevelItemVector*)A_1);
+		AssignLevelItemVector((std.LevelItemVector*)A_0, (std.LevelItemVector*)A_1);
 		return A_0;
 	}
 
-	internal unsafe static GasKit.GkMisc.BasketVectorHolder* AssignBasketVectorHolder(GasKit.GkMisc.BasketVectorHolder* A_0, GasKit.GkMisc.BasketVectorHolder* A_1)
+	internal unsafe static Selsavio.GkMisc.BasketVectorHolder* AssignBasketVectorHolder(Selsavio.GkMisc.BasketVectorHolder* A_0, Selsavio.GkMisc.BasketVectorHolder* A_1)
 	{
-		xjm((Collections.BasketItemVector*)A_0, (Collections.BasketItemVector*)A_1);
+		xjm((std.BasketItemVector*)A_0, (std.BasketItemVector*)A_1);
 		return A_0;
 	}
 
-	internal unsafe static GasKit.SharedPtrRef* AssignSharedRef(GasKit.SharedPtrRef* A_0, GasKit.SharedPtrRef* A_1)
+	internal unsafe static Selsavio.SharedPtrRef* AssignSharedRef(Selsavio.SharedPtrRef* A_0, Selsavio.SharedPtrRef* A_1)
 	{
 		if (A_1 != A_0)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
 			if (ptr2 != ptr3)
 			{
 				if (ptr2 == null)
@@ -532,13 +532,13 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal unsafe static Collections.LevelItemVector* AssignLevelItemVector(Collections.LevelItemVector* A_0, Collections.LevelItemVector* A_1)
+	internal unsafe static std.LevelItemVector* AssignLevelItemVector(std.LevelItemVector* A_0, std.LevelItemVector* A_1)
 	{
 		if (A_1 != A_0)
 		{
-			aogi((Collections._Container_base0*)A_0);
-			Collections.LevelItem* ptr4 = *(Collections.LevelItem**)((byte*)A_1 + 4);
-			Collections.LevelItem* ptr2 = *(Collections.LevelItem**)A_1;
+			aogi((std._Container_base0*)A_0);
+			std.LevelItem* ptr4 = *(std.LevelItem**)((byte*)A_1 + 4);
+			std.LevelItem* ptr2 = *(std.LevelItem**)A_1;
 			int num = ((int)ptr4 - (int)ptr2) / 20;
 			if (num == 0)
 			{
@@ -546,19 +546,19 @@ internal partial class Module1
 			}
 			else
 			{
-				Collections.LevelItem* ptr6 = *(Collections.LevelItem**)A_0;
+				std.LevelItem* ptr6 = *(std.LevelItem**)A_0;
 				int num3 = (*(int*)((byte*)A_0 + 4) - (int)ptr6) / 20;
 				if ((uint)num <= (uint)num3)
 				{
-					Collections._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+					std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
 					CopyLevelItems(ptr2, ptr4, ptr6, _Unchecked_tag);
 					*(int*)((byte*)A_0 + 4) = (*(int*)((byte*)A_1 + 4) - *(int*)A_1) / 20 * 20 + *(int*)A_0;
 				}
 				else if ((uint)num <= (uint)((*(int*)((byte*)A_0 + 8) - (int)ptr6) / 20))
 				{
-					Collections.LevelItem* ptr8 = (Collections.LevelItem*)((byte*)ptr2 + num3 * 20);
+					std.LevelItem* ptr8 = (std.LevelItem*)((byte*)ptr2 + num3 * 20);
 					CopyLevelItems(ptr2, ptr8, ptr6);
-					*(Collections.LevelItem**)((byte*)A_0 + 4) = ReallocateLevelItems(A_0, ptr8, *(Collections.LevelItem**)((byte*)A_1 + 4), *(Collections.LevelItem**)((byte*)A_0 + 4));
+					*(std.LevelItem**)((byte*)A_0 + 4) = ReallocateLevelItems(A_0, ptr8, *(std.LevelItem**)((byte*)A_1 + 4), *(std.LevelItem**)((byte*)A_0 + 4));
 				}
 				else
 				{
@@ -569,7 +569,7 @@ internal partial class Module1
 					uint capacity = (uint)((*(int*)((byte*)A_1 + 4) - *(int*)A_1) / 20);
 					if (xjr(A_0, capacity))
 					{
-						*(Collections.LevelItem**)((byte*)A_0 + 4) = ReallocateLevelItems(A_0, *(Collections.LevelItem**)A_1, *(Collections.LevelItem**)((byte*)A_1 + 4), *(Collections.LevelItem**)A_0);
+						*(std.LevelItem**)((byte*)A_0 + 4) = ReallocateLevelItems(A_0, *(std.LevelItem**)A_1, *(std.LevelItem**)((byte*)A_1 + 4), *(std.LevelItem**)A_0);
 					}
 				}
 			}
@@ -577,12 +577,12 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal unsafe static GasKit.SharedPtrHolder* AssignSharedPtrHolder(GasKit.SharedPtrHolder* A_0, GasKit.SharedPtrHolder* A_1)
+	internal unsafe static Selsavio.SharedPtrHolder* AssignSharedPtrHolder(Selsavio.SharedPtrHolder* A_0, Selsavio.SharedPtrHolder* A_1)
 	{
 		if (A_1 != A_0)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
 			if (ptr2 != ptr3)
 			{
 				if (ptr2 == null)
@@ -600,60 +600,60 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal unsafe static uint GetLevelVectorCapacity(Collections.LevelItemVector* A_0)
+	internal unsafe static uint GetLevelVectorCapacity(std.LevelItemVector* A_0)
 	{
 		return (uint)((*(int*)((byte*)A_0 + 8) - *(int*)A_0) / 20);
 	}
 
-	internal unsafe static uint GetLevelVectorSize(Collections.LevelItemVector* A_0)
+	internal unsafe static uint GetLevelVectorSize(std.LevelItemVector* A_0)
 	{
 		return (uint)((*(int*)((byte*)A_0 + 4) - *(int*)A_0) / 20);
 	}
 
-	internal unsafe static void NoOpLevelRange(Collections.LevelItemVector* A_0, Collections.LevelItem* _First, Collections.LevelItem* _Last)
+	internal unsafe static void NoOpLevelRange(std.LevelItemVector* A_0, std.LevelItem* _First, std.LevelItem* _Last)
 	{
 	}
 
-	internal unsafe static void FreeLevelItemBlock(Collections.LevelItemAllocator* A_0, Collections.LevelItem* _Ptr, uint _Count)
+	internal unsafe static void FreeLevelItemBlock(std.LevelItemAllocator* A_0, std.LevelItem* _Ptr, uint _Count)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static uint GetBasketVectorCapacity(Collections.BasketItemVector* A_0)
+	internal unsafe static uint GetBasketVectorCapacity(std.BasketItemVector* A_0)
 	{
 		return (uint)((*(int*)((byte*)A_0 + 8) - *(int*)A_0) / 160);
 	}
 
-	internal unsafe static uint GetBasketVectorSize(Collections.BasketItemVector* A_0)
+	internal unsafe static uint GetBasketVectorSize(std.BasketItemVector* A_0)
 	{
 		return (uint)((*(int*)((byte*)A_0 + 4) - *(int*)A_0) / 160);
 	}
 
-	internal unsafe static void DestroyBasketRange(Collections.BasketItemVector* A_0, Collections.BasketItem* _First, Collections.BasketItem* _Last)
+	internal unsafe static void DestroyBasketRange(std.BasketItemVector* A_0, std.BasketItem* _First, std.BasketItem* _Last)
 	{
-		Collections.BasketItem* ptr = _First;
+		std.BasketItem* ptr = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				DestroySalesBasket((GasKit.CSalesBasket*)((byte*)ptr + 16));
-				ptr = (Collections.BasketItem*)((byte*)ptr + 160);
+				DestroySalesBasket((Selsavio.CSalesBasket*)((byte*)ptr + 16));
+				ptr = (std.BasketItem*)((byte*)ptr + 160);
 			}
 			while (ptr != _Last);
 		}
 	}
 
-	internal unsafe static void FreeBasketBlock(Collections.BasketItemAllocator* A_0, Collections.BasketItem* _Ptr, uint _Count)
+	internal unsafe static void FreeBasketBlock(std.BasketItemAllocator* A_0, std.BasketItem* _Ptr, uint _Count)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static GasKit.SharedPtr.SharedPtrSlot* AssignSharedPtrSlot(GasKit.SharedPtr.SharedPtrSlot* A_0, GasKit.SharedPtr.SharedPtrSlot* A_1)
+	internal unsafe static Selsavio.SharedPtr.SharedPtrSlot* AssignSharedPtrSlot(Selsavio.SharedPtr.SharedPtrSlot* A_0, Selsavio.SharedPtr.SharedPtrSlot* A_1)
 	{
 		if (A_1 != A_0)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
 			if (ptr2 != ptr3)
 			{
 				if (ptr2 == null)
@@ -671,122 +671,122 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal unsafe static Collections.LevelItemIterator* GetLevelBegin(Collections.LevelItemVector* A_0, Collections.LevelItemIterator* A_1)
+	internal unsafe static std.LevelItemIterator* GetLevelBegin(std.LevelItemVector* A_0, std.LevelItemIterator* A_1)
 	{
 		*(int*)A_1 = *(int*)A_0;
 		return A_1;
 	}
 
-	internal unsafe static Collections.LevelItemIterator* GetLevelEnd(Collections.LevelItemVector* A_0, Collections.LevelItemIterator* A_1)
+	internal unsafe static std.LevelItemIterator* GetLevelEnd(std.LevelItemVector* A_0, std.LevelItemIterator* A_1)
 	{
 		*(int*)A_1 = *(int*)((byte*)A_0 + 4);
 		return A_1;
 	}
 
-	internal unsafe static uint GetLevelMaxCount(Collections.LevelItemVector* A_0)
+	internal unsafe static uint GetLevelMaxCount(std.LevelItemVector* A_0)
 	{
 		return 214748364u;
 	}
 
-	internal unsafe static Collections.LevelItem* AllocateLevelItems(Collections.LevelItemAllocator* A_0, uint _Count)
+	internal unsafe static std.LevelItem* AllocateLevelItems(std.LevelItemAllocator* A_0, uint _Count)
 	{
 		return xlj(_Count, null);
 	}
 
-	internal unsafe static Collections.BasketItemIterator* GetBasketBegin(Collections.BasketItemVector* A_0, Collections.BasketItemIterator* A_1)
+	internal unsafe static std.BasketItemIterator* GetBasketBegin(std.BasketItemVector* A_0, std.BasketItemIterator* A_1)
 	{
 		*(int*)A_1 = *(int*)A_0;
 		return A_1;
 	}
 
-	internal unsafe static Collections.BasketItemIterator* GetBasketEnd(Collections.BasketItemVector* A_0, Collections.BasketItemIterator* A_1)
+	internal unsafe static std.BasketItemIterator* GetBasketEnd(std.BasketItemVector* A_0, std.BasketItemIterator* A_1)
 	{
 		*(int*)A_1 = *(int*)((byte*)A_0 + 4);
 		return A_1;
 	}
 
-	internal unsafe static uint GetBasketMaxCount(Collections.BasketItemVector* A_0)
+	internal unsafe static uint GetBasketMaxCount(std.BasketItemVector* A_0)
 	{
 		return 26843545u;
 	}
 
-	internal unsafe static Collections.BasketItem* AllocateBasketItems(Collections.BasketItemAllocator* A_0, uint _Count)
+	internal unsafe static std.BasketItem* AllocateBasketItems(std.BasketItemAllocator* A_0, uint _Count)
 	{
 		return xll(_Count, null);
 	}
 
-	internal unsafe static uint GetLevelItemMaxCount(Collections.LevelItemAllocator* A_0)
+	internal unsafe static uint GetLevelItemMaxCount(std.LevelItemAllocator* A_0)
 	{
 		return 214748364u;
 	}
 
-	internal unsafe static uint GetBasketItemMaxCount(Collections.BasketItemAllocator* A_0)
+	internal unsafe static uint GetBasketItemMaxCount(std.BasketItemAllocator* A_0)
 	{
 		return 26843545u;
 	}
 
-	internal unsafe static Collections.LevelItemIterator* MakeLevelIterator(Collections.LevelItemIterator* A_0, Collections.LevelItem* _Parg, Collections._Container_base0* _Pvector)
+	internal unsafe static std.LevelItemIterator* MakeLevelIterator(std.LevelItemIterator* A_0, std.LevelItem* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)A_0 = (int)(nint)_Parg;
 		return A_0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LevelCursorNotEqual(Collections.LevelItemCursor* A_0, Collections.LevelItemCursor* _Right)
+	internal unsafe static bool LevelCursorNotEqual(std.LevelItemCursor* A_0, std.LevelItemCursor* _Right)
 	{
 		return (*(int*)A_0 != *(int*)_Right) ? true : false;
 	}
 
-	internal unsafe static Collections.BasketItemIterator* MakeBasketIterator(Collections.BasketItemIterator* A_0, Collections.BasketItem* _Parg, Collections._Container_base0* _Pvector)
+	internal unsafe static std.BasketItemIterator* MakeBasketIterator(std.BasketItemIterator* A_0, std.BasketItem* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)A_0 = (int)(nint)_Parg;
 		return A_0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool BasketCursorNotEqual(Collections.BasketItemCursor* A_0, Collections.BasketItemCursor* _Right)
+	internal unsafe static bool BasketCursorNotEqual(std.BasketItemCursor* A_0, std.BasketItemCursor* _Right)
 	{
 		return (*(int*)A_0 != *(int*)_Right) ? true : false;
 	}
 
-	internal unsafe static Collections.LevelItemCursor* MakeLevelCursor(Collections.LevelItemCursor* A_0, Collections.LevelItem* _Parg, Collections._Container_base0* _Pvector)
+	internal unsafe static std.LevelItemCursor* MakeLevelCursor(std.LevelItemCursor* A_0, std.LevelItem* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)A_0 = (int)(nint)_Parg;
 		return A_0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool LevelCursorEqual(Collections.LevelItemCursor* A_0, Collections.LevelItemCursor* _Right)
+	internal unsafe static bool LevelCursorEqual(std.LevelItemCursor* A_0, std.LevelItemCursor* _Right)
 	{
 		return (*(int*)A_0 == *(int*)_Right) ? true : false;
 	}
 
-	internal unsafe static Collections.BasketItemCursor* MakeBasketCursor(Collections.BasketItemCursor* A_0, Collections.BasketItem* _Parg, Collections._Container_base0* _Pvector)
+	internal unsafe static std.BasketItemCursor* MakeBasketCursor(std.BasketItemCursor* A_0, std.BasketItem* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)A_0 = (int)(nint)_Parg;
 		return A_0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool BasketCursorEqual(Collections.BasketItemCursor* A_0, Collections.BasketItemCursor* _Right)
+	internal unsafe static bool BasketCursorEqual(std.BasketItemCursor* A_0, std.BasketItemCursor* _Right)
 	{
 		return (*(int*)A_0 == *(int*)_Right) ? true : false;
 	}
 
-	internal unsafe static void NoOpLevelCursor(Collections.LevelItemCursor* A_0, Collections.LevelItemCursor* A_1)
+	internal unsafe static void NoOpLevelCursor(std.LevelItemCursor* A_0, std.LevelItemCursor* A_1)
 	{
 	}
 
-	internal unsafe static void NoOpBasketCursor(Collections.BasketItemCursor* A_0, Collections.BasketItemCursor* A_1)
+	internal unsafe static void NoOpBasketCursor(std.BasketItemCursor* A_0, std.BasketItemCursor* A_1)
 	{
 	}
 
-	internal unsafe static GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* AssignSharedPtrImpl(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_0, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_1)
+	internal unsafe static Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* AssignSharedPtrImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_0, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_1)
 	{
 		if (A_1 != A_0)
 		{
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
-			GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
+			Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr3 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
 			if (ptr2 != ptr3)
 			{
 				if (ptr2 == null)
@@ -804,64 +804,64 @@ internal partial class Module1
 		return A_0;
 	}
 
-	internal unsafe static Collections.LevelItem* CopyLevelItems(Collections.LevelItem* _First, Collections.LevelItem* _Last, Collections.LevelItem* _Dest)
+	internal unsafe static std.LevelItem* CopyLevelItems(std.LevelItem* _First, std.LevelItem* _Last, std.LevelItem* _Dest)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_tag = MakeLevelIteratorTag(_First, _Dest);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = MakeLevelIteratorTag(_First, _Dest);
 		return CopyLevelItems(_First, _Last, _Dest, _Unchecked_tag);
 	}
 
-	internal unsafe static Collections.LevelItem* ReallocateLevelItems(Collections.LevelItemVector* A_0, Collections.LevelItem* _First, Collections.LevelItem* _Last, Collections.LevelItem* _Ptr)
+	internal unsafe static std.LevelItem* ReallocateLevelItems(std.LevelItemVector* A_0, std.LevelItem* _First, std.LevelItem* _Last, std.LevelItem* _Ptr)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(Collections._Nonscalar_ptr_iterator_tag);
-		return xlx(_First, _Last, _Ptr, (Collections.LevelItemAllocator*)((byte*)A_0 + 12), _Unchecked_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
+		return xlx(_First, _Last, _Ptr, (std.LevelItemAllocator*)((byte*)A_0 + 12), _Unchecked_tag);
 	}
 
-	internal unsafe static Collections.BasketItem* CopyBasketItems(Collections.BasketItem* _First, Collections.BasketItem* _Last, Collections.BasketItem* _Dest)
+	internal unsafe static std.BasketItem* CopyBasketItems(std.BasketItem* _First, std.BasketItem* _Last, std.BasketItem* _Dest)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return xle(_First, _Last, _Dest, _Unchecked_tag);
 	}
 
-	internal unsafe static Collections.BasketItem* ReallocateBasketItems(Collections.BasketItemVector* A_0, Collections.BasketItem* _First, Collections.BasketItem* _Last, Collections.BasketItem* _Ptr)
+	internal unsafe static std.BasketItem* ReallocateBasketItems(std.BasketItemVector* A_0, std.BasketItem* _First, std.BasketItem* _Last, std.BasketItem* _Ptr)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(Collections._Nonscalar_ptr_iterator_tag);
-		return xly(_First, _Last, _Ptr, (Collections.BasketItemAllocator*)((byte*)A_0 + 12), _Unchecked_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
+		return xly(_First, _Last, _Ptr, (std.BasketItemAllocator*)((byte*)A_0 + 12), _Unchecked_tag);
 	}
 
-	internal unsafe static void NoOpLevelDestroy(Collections.LevelItem* _First, Collections.LevelItem* _Last, Collections.LevelItemAllocator* _Al)
+	internal unsafe static void NoOpLevelDestroy(std.LevelItem* _First, std.LevelItem* _Last, std.LevelItemAllocator* _Al)
 	{
 	}
 
-	internal unsafe static void DestroyBasketItems(Collections.BasketItem* _First, Collections.BasketItem* _Last, Collections.BasketItemAllocator* _Al)
+	internal unsafe static void DestroyBasketItems(std.BasketItem* _First, std.BasketItem* _Last, std.BasketItemAllocator* _Al)
 	{
-		Collections.BasketItem* ptr = _First;
+		std.BasketItem* ptr = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				DestroySalesBasket((GasKit.CSalesBasket*)((byte*)ptr + 16));
-				ptr = (Collections.BasketItem*)((byte*)ptr + 160);
+				DestroySalesBasket((Selsavio.CSalesBasket*)((byte*)ptr + 16));
+				ptr = (std.BasketItem*)((byte*)ptr + 160);
 			}
 			while (ptr != _Last);
 		}
 	}
 
-	internal unsafe static Collections.LevelItem* MoveLevelItems(Collections.LevelItem* _First, Collections.LevelItem* _Last, Collections.LevelItem* _Dest)
+	internal unsafe static std.LevelItem* MoveLevelItems(std.LevelItem* _First, std.LevelItem* _Last, std.LevelItem* _Dest)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_tag = MakeLevelIteratorTag(_First, _Dest);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = MakeLevelIteratorTag(_First, _Dest);
 		return xli(_First, _Last, _Dest, _Unchecked_tag);
 	}
 
-	internal unsafe static Collections.BasketItem* MoveBasketItems(Collections.BasketItem* _First, Collections.BasketItem* _Last, Collections.BasketItem* _Dest)
+	internal unsafe static std.BasketItem* MoveBasketItems(std.BasketItem* _First, std.BasketItem* _Last, std.BasketItem* _Dest)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return xlk(_First, _Last, _Dest, _Unchecked_tag);
 	}
 
-	internal unsafe static void ReleaseSharedPtrImpl(GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_0, GasKit.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_1)
+	internal unsafe static void ReleaseSharedPtrImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_0, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_1)
 	{
-		GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
-		GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(GasKit.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
+		Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_1;
+		Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3* ptr2 = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock3**)A_0;
 		if (ptr != ptr2)
 		{
 			if (ptr == null)
@@ -877,18 +877,18 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static Collections._Nonscalar_ptr_iterator_tag MakeLevelIteratorTag(Collections.LevelItem* A_0, Collections.LevelItem* A_1)
+	internal unsafe static std._Nonscalar_ptr_iterator_tag MakeLevelIteratorTag(std.LevelItem* A_0, std.LevelItem* A_1)
 	{
-		Collections._Nonscalar_ptr_iterator_tag result = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal unsafe static Collections.LevelItem* CopyLevelItems(Collections.LevelItem* _First, Collections.LevelItem* _Last, Collections.LevelItem* _Dest, Collections._Nonscalar_ptr_iterator_tag _0)
+	internal unsafe static std.LevelItem* CopyLevelItems(std.LevelItem* _First, std.LevelItem* _Last, std.LevelItem* _Dest, std._Nonscalar_ptr_iterator_tag _0)
 	{
 		if (_First != _Last)
 		{
-			Collections.LevelItem* target = (Collections.LevelItem*)((byte*)_Dest + 12);
-			Collections.LevelItem* source = (Collections.LevelItem*)((byte*)_First + 12);
+			std.LevelItem* target = (std.LevelItem*)((byte*)_Dest + 12);
+			std.LevelItem* source = (std.LevelItem*)((byte*)_First + 12);
 			do
 			{
 				if ((byte*)source - 12 != _Dest)
@@ -928,18 +928,18 @@ internal partial class Module1
 						*(int*)target = ((int)merged ^ validBit) & 1 ^ (int)merged;
 					}
 				}
-				_Dest = (Collections.LevelItem*)((byte*)_Dest + 20);
-				target = (Collections.LevelItem*)((byte*)target + 20);
-				source = (Collections.LevelItem*)((byte*)source + 20);
+				_Dest = (std.LevelItem*)((byte*)_Dest + 20);
+				target = (std.LevelItem*)((byte*)target + 20);
+				source = (std.LevelItem*)((byte*)source + 20);
 			}
 			while ((byte*)source - 12 != _Last);
 		}
 		return _Dest;
 	}
 
-	internal unsafe static Collections.LevelItem* MoveLevelItemsAlloc(Collections.LevelItem* _First, Collections.LevelItem* _Last, Collections.LevelItem* _Dest, Collections.LevelItemAllocator* _Al)
+	internal unsafe static std.LevelItem* MoveLevelItemsAlloc(std.LevelItem* _First, std.LevelItem* _Last, std.LevelItem* _Dest, std.LevelItemAllocator* _Al)
 	{
-		Collections._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(Collections._Nonscalar_ptr_iterator_tag);
+		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return xlx(_First, _Last, _Dest, _Al, _Unchecked_tag);
 	}
 }

@@ -1,6 +1,6 @@
 using LibCoreCli;
-using GasKit;
-using GasKit.GkTypes;
+using Selsavio;
+using Selsavio.GkTypes;
 internal partial class Module1
 {
     #region AssignQuantityWithPrecision

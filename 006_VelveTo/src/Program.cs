@@ -1,17 +1,17 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Collections;
-using GasKit;
-using GasKit.AgentCommon;
-using GasKit.GkMisc;
-using GasKit.GkTypes;
-using GasKit.ISalesLocalProcessingDocGroups;
-using GasKit.SalesManagerAgent.CCardLocalProcessingDef;
-using GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef;
-using GasKit.SalesManagerAgent.CTypesDef;
-using GasKit.SharedPtr;
-using GasKit.SharedPtr._SharedPtr_Impl;
+using std;
+using Selsavio;
+using static Selsavio.AgentCommon;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
+using static Selsavio.ISalesLocalProcessingDocGroups;
+using Selsavio.SalesManagerAgent.CCardLocalProcessingDef;
+using Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef;
+using static Selsavio.SalesManagerAgent.CTypesDef;
+using Selsavio.SharedPtr;
+using static Selsavio.SharedPtr._SharedPtr_Impl;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl;
 
 internal partial class Module1

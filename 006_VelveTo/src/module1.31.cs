@@ -1,14 +1,14 @@
 using System;
 using System.Runtime.InteropServices;
-using Collections;
-using GasKit;
-using GasKit.AgentCommon;
-using GasKit.GkMisc;
-using GasKit.GkTypes;
-using GasKit.ISalesFuelPriceManager;
-using GasKit.SalesManagerAgent;
-using GasKit.SharedPtr;
-using GasKit.SharedPtr._SharedPtr_Impl;
+using std;
+using Selsavio;
+using static Selsavio.AgentCommon;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
+using static Selsavio.ISalesFuelPriceManager;
+using Selsavio.SalesManagerAgent;
+using Selsavio.SharedPtr;
+using static Selsavio.SharedPtr._SharedPtr_Impl;
 using VelveTo.SalesManager.FuelPriceManager.impl;
 
 internal unsafe partial class Module1
@@ -17,7 +17,7 @@ internal unsafe partial class Module1
     {
         if (a != b)
         {
-            if (!IsSameFlagHandle((GasKit.GkTypes.BasicDefinitions.AzjValue*)b, (FlagHandle*)a))
+            if (!IsSameFlagHandle((Selsavio.GkTypes.BasicDefinitions.AzjValue*)b, (FlagHandle*)a))
             {
                 *(int*)b = *(int*)b & -2;
             }
@@ -33,7 +33,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool FlagsMatch(GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct* b, MeasureValue* a)
+    internal static bool FlagsMatch(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* b, MeasureValue* a)
     {
         int other = *(int*)((byte*)a + 4);
         int own = *(int*)((byte*)b + 4);
@@ -51,7 +51,7 @@ internal unsafe partial class Module1
         if (a != b)
         {
             int* flags = (int*)((byte*)b + 4);
-            if (!FlagsMatch((GasKit.GkTypes.BasicDefinitions.AkhMeasureStruct*)b, a))
+            if (!FlagsMatch((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*)b, a))
             {
                 *flags = *flags & -2;
             }
@@ -88,7 +88,7 @@ internal unsafe partial class Module1
         return !IsFuelPriceSet(a);
     }
 
-    internal static void DestroyPayModeEntry(CTypesDef.PayModeEntry* a)
+    internal static void DestroyPayModeEntry(Selsavio.SalesManagerAgent.CTypesDef.PayModeEntry* a)
     {
     }
 
@@ -388,7 +388,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static void DestroyTypesDefEntry(CTypesDef.TypesDefEntry* a)
+    internal static void DestroyTypesDefEntry(Selsavio.SalesManagerAgent.CTypesDef.TypesDefEntry* a)
     {
         ClearVector((ByteBufferKv*)((byte*)a + 28));
     }

@@ -1,28 +1,28 @@
 internal partial class Module1
 {
-	internal static unsafe void DestroyRange(global::Collections.ElemGul* _First, global::Collections.ElemGul* _Last, global::Collections.MultiSwapper* _Al, global::Collections._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyRange(global::std.ElemGul* _First, global::std.ElemGul* _Last, global::std.MultiSwapper* _Al, global::std._Nonscalar_ptr_iterator_tag tag)
 	{
 		if ((nint)_First != (nint)_Last)
 		{
 			do
 			{
-				global::Collections.ByteBufferKv* buffer;
-				global::GasKit.TResultStuff.CResultHelper* current;
-				global::GasKit.TResultStuff.CResultHelper* end;
-				global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
-				record = (global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_First + 16);
-				buffer = (global::Collections.ByteBufferKv*)((nint)record + 60);
+				global::std.ByteBufferKv* buffer;
+				global::Selsavio.TResultStuff.CResultHelper* current;
+				global::Selsavio.TResultStuff.CResultHelper* end;
+				global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
+				record = (global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_First + 16);
+				buffer = (global::std.ByteBufferKv*)((nint)record + 60);
 				if (*(int*)buffer != 0)
 				{
-					aogi((global::Collections._Container_base0*)buffer);
-					end = *(global::GasKit.TResultStuff.CResultHelper**)((nint)buffer + 4);
-					current = *(global::GasKit.TResultStuff.CResultHelper**)buffer;
+					aogi((global::std._Container_base0*)buffer);
+					end = *(global::Selsavio.TResultStuff.CResultHelper**)((nint)buffer + 4);
+					current = *(global::Selsavio.TResultStuff.CResultHelper**)buffer;
 					if ((nint)current != (nint)end)
 					{
 						do
 						{
 							aogk(current);
-							current = (global::GasKit.TResultStuff.CResultHelper*)((nint)current + 4);
+							current = (global::Selsavio.TResultStuff.CResultHelper*)((nint)current + 4);
 						}
 						while ((nint)current != (nint)end);
 					}
@@ -31,46 +31,46 @@ internal partial class Module1
 				*(int*)buffer = 0;
 				*(int*)((nint)buffer + 4) = 0;
 				*(int*)((nint)buffer + 8) = 0;
-				_First = (global::Collections.ElemGul*)((nint)_First + 216);
+				_First = (global::std.ElemGul*)((nint)_First + 216);
 			}
 			while ((nint)_First != (nint)_Last);
 		}
 	}
 
-	internal static unsafe global::Collections._Nonscalar_ptr_iterator_tag GetIteratorTag(global::Collections.ElemGul* _First, global::Collections.ElemGul* _Last)
+	internal static unsafe global::std._Nonscalar_ptr_iterator_tag GetIteratorTag(global::std.ElemGul* _First, global::std.ElemGul* _Last)
 	{
-		global::Collections._Nonscalar_ptr_iterator_tag result = default(global::Collections._Nonscalar_ptr_iterator_tag);
+		global::std._Nonscalar_ptr_iterator_tag result = default(global::std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal static unsafe void DestroyRange(global::Collections.ElemGul* _First, global::Collections.ElemGul* _Last, global::Collections.MultiSwapper* _Al)
+	internal static unsafe void DestroyRange(global::std.ElemGul* _First, global::std.ElemGul* _Last, global::std.MultiSwapper* _Al)
 	{
-		global::Collections._Nonscalar_ptr_iterator_tag tag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+		global::std._Nonscalar_ptr_iterator_tag tag = default(global::std._Nonscalar_ptr_iterator_tag);
 		DestroyRange(_First, _Last, _Al, tag);
 	}
 
-	internal static unsafe void DestroyContainerRange(global::Collections.ElementLimitC* container, global::Collections.ElemGul* _First, global::Collections.ElemGul* _Last)
+	internal static unsafe void DestroyContainerRange(global::std.ElementLimitC* container, global::std.ElemGul* _First, global::std.ElemGul* _Last)
 	{
-		global::Collections._Nonscalar_ptr_iterator_tag tag;
-		global::Collections._Nonscalar_ptr_iterator_tag emptyTag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+		global::std._Nonscalar_ptr_iterator_tag tag;
+		global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 		tag = emptyTag;
-		DestroyRange(_First, _Last, (global::Collections.MultiSwapper*)((nint)container + 12), tag);
+		DestroyRange(_First, _Last, (global::std.MultiSwapper*)((nint)container + 12), tag);
 	}
 
-	internal static unsafe void DeallocateBlock(global::Collections.MultiSwapper* allocator, global::Collections.ElemGul* _Ptr, uint count)
+	internal static unsafe void DeallocateBlock(global::std.MultiSwapper* allocator, global::std.ElemGul* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void ResetContainer(global::Collections.ElementLimitC* container)
+	internal static unsafe void ResetContainer(global::std.ElementLimitC* container)
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::Collections._Container_base0*)container);
-			global::Collections._Nonscalar_ptr_iterator_tag tag;
-			global::Collections._Nonscalar_ptr_iterator_tag emptyTag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+			aogi((global::std._Container_base0*)container);
+			global::std._Nonscalar_ptr_iterator_tag tag;
+			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
-			DestroyRange(*(global::Collections.ElemGul**)container, *(global::Collections.ElemGul**)((nint)container + 4), (global::Collections.MultiSwapper*)((nint)container + 12), tag);
+			DestroyRange(*(global::std.ElemGul**)container, *(global::std.ElemGul**)((nint)container + 4), (global::std.MultiSwapper*)((nint)container + 12), tag);
 			delete(*(void**)container);
 		}
 		*(int*)container = 0;
@@ -78,15 +78,15 @@ internal partial class Module1
 		*(int*)((nint)container + 8) = 0;
 	}
 
-	internal static unsafe void ResetBuffer(global::Collections.ElementLimitC* container)
+	internal static unsafe void ResetBuffer(global::std.ElementLimitC* container)
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::Collections._Container_base0*)container);
-			global::Collections._Nonscalar_ptr_iterator_tag tag;
-			global::Collections._Nonscalar_ptr_iterator_tag emptyTag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+			aogi((global::std._Container_base0*)container);
+			global::std._Nonscalar_ptr_iterator_tag tag;
+			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
-			DestroyRange(*(global::Collections.ElemGul**)container, *(global::Collections.ElemGul**)((nint)container + 4), (global::Collections.MultiSwapper*)((nint)container + 12), tag);
+			DestroyRange(*(global::std.ElemGul**)container, *(global::std.ElemGul**)((nint)container + 4), (global::std.MultiSwapper*)((nint)container + 12), tag);
 			delete(*(void**)container);
 		}
 		*(int*)container = 0;
@@ -94,56 +94,56 @@ internal partial class Module1
 		*(int*)((nint)container + 8) = 0;
 	}
 
-	internal static unsafe void DisposeEmptyBlock(global::Collections.ReceiptLineVector* block)
+	internal static unsafe void DisposeEmptyBlock(global::std.ReceiptLineVector* block)
 	{
 	}
 
-	internal static unsafe void ReleaseFlags3(global::GasKit.GkTypes.gur.CFlags* flags)
+	internal static unsafe void ReleaseFlags3(global::Selsavio.GkTypes.gur.CFlags* flags)
 	{
 	}
 
-	internal static unsafe void ResetCardState(global::GasKit.GkTypes.gur* state)
+	internal static unsafe void ResetCardState(global::Selsavio.GkTypes.gur* state)
 	{
-		ClearVector((global::Collections.ByteBufferKv*)((nint)state + 60));
+		ClearVector((global::std.ByteBufferKv*)((nint)state + 60));
 	}
 
-	internal static unsafe void ResetAgentState(global::GasKit.AgentCommon.gus* state)
+	internal static unsafe void ResetAgentState(global::Selsavio.AgentCommon.gus* state)
 	{
-		ClearVector((global::Collections.ByteBufferKv*)((nint)state + 60));
+		ClearVector((global::std.ByteBufferKv*)((nint)state + 60));
 	}
 
-	internal static unsafe void ReleaseModeFlags(global::GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams.CModeFlags* flags)
-	{
-	}
-
-	internal static unsafe void ReleaseFuelSaleParams(global::GasKit.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams* saleParams)
+	internal static unsafe void ReleaseModeFlags(global::Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams.CModeFlags* flags)
 	{
 	}
 
-	internal static unsafe void ResetSalesState(global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record)
+	internal static unsafe void ReleaseFuelSaleParams(global::Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams* saleParams)
 	{
-		ClearVector((global::Collections.ByteBufferKv*)((nint)record + 60));
 	}
 
-	internal static unsafe void ResetSalesStateHolder(global::Collections.gut* holder)
+	internal static unsafe void ResetSalesState(global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record)
 	{
-		global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
-		record = (global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)holder + 16);
-		ClearVector((global::Collections.ByteBufferKv*)((nint)record + 60));
+		ClearVector((global::std.ByteBufferKv*)((nint)record + 60));
 	}
 
-	internal static unsafe void ResetSalesStateBlock(global::Collections.ElemGuu* block)
+	internal static unsafe void ResetSalesStateHolder(global::std.gut* holder)
 	{
-		global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
-		record = (global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)block + 16);
-		ClearVector((global::Collections.ByteBufferKv*)((nint)record + 60));
+		global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
+		record = (global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)holder + 16);
+		ClearVector((global::std.ByteBufferKv*)((nint)record + 60));
 	}
 
-	internal static unsafe void* DeleteSalesStateBlock(global::Collections.ElemGuu* block, uint flags)
+	internal static unsafe void ResetSalesStateBlock(global::std.ElemGuu* block)
 	{
-		global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
-		record = (global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)block + 16);
-		ClearVector((global::Collections.ByteBufferKv*)((nint)record + 60));
+		global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
+		record = (global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)block + 16);
+		ClearVector((global::std.ByteBufferKv*)((nint)record + 60));
+	}
+
+	internal static unsafe void* DeleteSalesStateBlock(global::std.ElemGuu* block, uint flags)
+	{
+		global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
+		record = (global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)block + 16);
+		ClearVector((global::std.ByteBufferKv*)((nint)record + 60));
 		if ((flags & 1) != 0)
 		{
 			delete((void*)block);
@@ -151,50 +151,50 @@ internal partial class Module1
 		return (void*)block;
 	}
 
-	internal static unsafe void ResetSalesStateItem(global::Collections.ElemGuu* _Ptr)
+	internal static unsafe void ResetSalesStateItem(global::std.ElemGuu* _Ptr)
 	{
-		global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
-		record = (global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_Ptr + 16);
-		ClearVector((global::Collections.ByteBufferKv*)((nint)record + 60));
+		global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
+		record = (global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_Ptr + 16);
+		ClearVector((global::std.ByteBufferKv*)((nint)record + 60));
 	}
 
-	internal static unsafe void ResetSalesStateAlloc(global::Collections.ValueSwapper* allocator, global::Collections.ElemGuu* _Ptr)
+	internal static unsafe void ResetSalesStateAlloc(global::std.ValueSwapper* allocator, global::std.ElemGuu* _Ptr)
 	{
-		global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
-		record = (global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_Ptr + 16);
-		ClearVector((global::Collections.ByteBufferKv*)((nint)record + 60));
+		global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
+		record = (global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_Ptr + 16);
+		ClearVector((global::std.ByteBufferKv*)((nint)record + 60));
 	}
 
-	internal static unsafe void ResetSalesStateAllocCopy(global::Collections.ValueSwapper* _Alval, global::Collections.ElemGuu* _Pdest)
+	internal static unsafe void ResetSalesStateAllocCopy(global::std.ValueSwapper* _Alval, global::std.ElemGuu* _Pdest)
 	{
-		global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
-		record = (global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_Pdest + 16);
-		ClearVector((global::Collections.ByteBufferKv*)((nint)record + 60));
+		global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
+		record = (global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_Pdest + 16);
+		ClearVector((global::std.ByteBufferKv*)((nint)record + 60));
 	}
 
-	internal static unsafe void DestroySalesStateRange(global::Collections.ElemGuu* _First, global::Collections.ElemGuu* _Last, global::Collections.ValueSwapper* _Al, global::Collections._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroySalesStateRange(global::std.ElemGuu* _First, global::std.ElemGuu* _Last, global::std.ValueSwapper* _Al, global::std._Nonscalar_ptr_iterator_tag tag)
 	{
 		if ((nint)_First != (nint)_Last)
 		{
 			do
 			{
-				global::Collections.ByteBufferKv* buffer;
-				global::GasKit.TResultStuff.CResultHelper* current;
-				global::GasKit.TResultStuff.CResultHelper* end;
-				global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
-				record = (global::GasKit.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_First + 16);
-				buffer = (global::Collections.ByteBufferKv*)((nint)record + 60);
+				global::std.ByteBufferKv* buffer;
+				global::Selsavio.TResultStuff.CResultHelper* current;
+				global::Selsavio.TResultStuff.CResultHelper* end;
+				global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* record;
+				record = (global::Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)_First + 16);
+				buffer = (global::std.ByteBufferKv*)((nint)record + 60);
 				if (*(int*)buffer != 0)
 				{
-					aogi((global::Collections._Container_base0*)buffer);
-					end = *(global::GasKit.TResultStuff.CResultHelper**)((nint)buffer + 4);
-					current = *(global::GasKit.TResultStuff.CResultHelper**)buffer;
+					aogi((global::std._Container_base0*)buffer);
+					end = *(global::Selsavio.TResultStuff.CResultHelper**)((nint)buffer + 4);
+					current = *(global::Selsavio.TResultStuff.CResultHelper**)buffer;
 					if ((nint)current != (nint)end)
 					{
 						do
 						{
 							aogk(current);
-							current = (global::GasKit.TResultStuff.CResultHelper*)((nint)current + 4);
+							current = (global::Selsavio.TResultStuff.CResultHelper*)((nint)current + 4);
 						}
 						while ((nint)current != (nint)end);
 					}
@@ -203,46 +203,46 @@ internal partial class Module1
 				*(int*)buffer = 0;
 				*(int*)((nint)buffer + 4) = 0;
 				*(int*)((nint)buffer + 8) = 0;
-				_First = (global::Collections.ElemGuu*)((nint)_First + 216);
+				_First = (global::std.ElemGuu*)((nint)_First + 216);
 			}
 			while ((nint)_First != (nint)_Last);
 		}
 	}
 
-	internal static unsafe global::Collections._Nonscalar_ptr_iterator_tag GetSalesStateIteratorTag(global::Collections.ElemGuu* _First, global::Collections.ElemGuu* _Last)
+	internal static unsafe global::std._Nonscalar_ptr_iterator_tag GetSalesStateIteratorTag(global::std.ElemGuu* _First, global::std.ElemGuu* _Last)
 	{
-		global::Collections._Nonscalar_ptr_iterator_tag result = default(global::Collections._Nonscalar_ptr_iterator_tag);
+		global::std._Nonscalar_ptr_iterator_tag result = default(global::std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal static unsafe void DestroySalesStateRange(global::Collections.ElemGuu* _First, global::Collections.ElemGuu* _Last, global::Collections.ValueSwapper* _Al)
+	internal static unsafe void DestroySalesStateRange(global::std.ElemGuu* _First, global::std.ElemGuu* _Last, global::std.ValueSwapper* _Al)
 	{
-		global::Collections._Nonscalar_ptr_iterator_tag tag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+		global::std._Nonscalar_ptr_iterator_tag tag = default(global::std._Nonscalar_ptr_iterator_tag);
 		DestroySalesStateRange(_First, _Last, _Al, tag);
 	}
 
-	internal static unsafe void DestroySalesStateContainerRange(global::Collections.ElementLimitD* container, global::Collections.ElemGuu* _First, global::Collections.ElemGuu* _Last)
+	internal static unsafe void DestroySalesStateContainerRange(global::std.ElementLimitD* container, global::std.ElemGuu* _First, global::std.ElemGuu* _Last)
 	{
-		global::Collections._Nonscalar_ptr_iterator_tag tag;
-		global::Collections._Nonscalar_ptr_iterator_tag emptyTag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+		global::std._Nonscalar_ptr_iterator_tag tag;
+		global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 		tag = emptyTag;
-		DestroySalesStateRange(_First, _Last, (global::Collections.ValueSwapper*)((nint)container + 12), tag);
+		DestroySalesStateRange(_First, _Last, (global::std.ValueSwapper*)((nint)container + 12), tag);
 	}
 
-	internal static unsafe void DeallocateSalesStateBlock(global::Collections.ValueSwapper* allocator, global::Collections.ElemGuu* _Ptr, uint count)
+	internal static unsafe void DeallocateSalesStateBlock(global::std.ValueSwapper* allocator, global::std.ElemGuu* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void ResetSalesStateContainer(global::Collections.ElementLimitD* container)
+	internal static unsafe void ResetSalesStateContainer(global::std.ElementLimitD* container)
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::Collections._Container_base0*)container);
-			global::Collections._Nonscalar_ptr_iterator_tag tag;
-			global::Collections._Nonscalar_ptr_iterator_tag emptyTag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+			aogi((global::std._Container_base0*)container);
+			global::std._Nonscalar_ptr_iterator_tag tag;
+			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
-			DestroySalesStateRange(*(global::Collections.ElemGuu**)container, *(global::Collections.ElemGuu**)((nint)container + 4), (global::Collections.ValueSwapper*)((nint)container + 12), tag);
+			DestroySalesStateRange(*(global::std.ElemGuu**)container, *(global::std.ElemGuu**)((nint)container + 4), (global::std.ValueSwapper*)((nint)container + 12), tag);
 			delete(*(void**)container);
 		}
 		*(int*)container = 0;
@@ -250,15 +250,15 @@ internal partial class Module1
 		*(int*)((nint)container + 8) = 0;
 	}
 
-	internal static unsafe void ResetSalesStateBuffer(global::Collections.ElementLimitD* container)
+	internal static unsafe void ResetSalesStateBuffer(global::std.ElementLimitD* container)
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::Collections._Container_base0*)container);
-			global::Collections._Nonscalar_ptr_iterator_tag tag;
-			global::Collections._Nonscalar_ptr_iterator_tag emptyTag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+			aogi((global::std._Container_base0*)container);
+			global::std._Nonscalar_ptr_iterator_tag tag;
+			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
-			DestroySalesStateRange(*(global::Collections.ElemGuu**)container, *(global::Collections.ElemGuu**)((nint)container + 4), (global::Collections.ValueSwapper*)((nint)container + 12), tag);
+			DestroySalesStateRange(*(global::std.ElemGuu**)container, *(global::std.ElemGuu**)((nint)container + 4), (global::std.ValueSwapper*)((nint)container + 12), tag);
 			delete(*(void**)container);
 		}
 		*(int*)container = 0;
@@ -266,30 +266,30 @@ internal partial class Module1
 		*(int*)((nint)container + 8) = 0;
 	}
 
-	internal static unsafe void ResetGroupDataCopy(global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData)
+	internal static unsafe void ResetGroupDataCopy(global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData)
 	{
-		zmr((global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
+		zmr((global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
 	}
 
-	internal static unsafe void ResetGroupDataHolder(global::Collections.guz* holder)
+	internal static unsafe void ResetGroupDataHolder(global::std.guz* holder)
 	{
-		global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
-		groupData = (global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)holder + 16);
-		zmr((global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
+		global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
+		groupData = (global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)holder + 16);
+		zmr((global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
 	}
 
-	internal static unsafe void ResetGroupDataBlock(global::Collections.TankReadingSlot* block)
+	internal static unsafe void ResetGroupDataBlock(global::std.TankReadingSlot* block)
 	{
-		global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
-		groupData = (global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)block + 16);
-		zmr((global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
+		global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
+		groupData = (global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)block + 16);
+		zmr((global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
 	}
 
-	internal static unsafe void* DeleteGroupDataBlock(global::Collections.TankReadingSlot* block, uint flags)
+	internal static unsafe void* DeleteGroupDataBlock(global::std.TankReadingSlot* block, uint flags)
 	{
-		global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
-		groupData = (global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)block + 16);
-		zmr((global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
+		global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
+		groupData = (global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)block + 16);
+		zmr((global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
 		if ((flags & 1) != 0)
 		{
 			delete((void*)block);
@@ -297,76 +297,76 @@ internal partial class Module1
 		return (void*)block;
 	}
 
-	internal static unsafe void ResetGroupDataItem(global::Collections.TankReadingSlot* _Ptr)
+	internal static unsafe void ResetGroupDataItem(global::std.TankReadingSlot* _Ptr)
 	{
-		global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
-		groupData = (global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)_Ptr + 16);
-		zmr((global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
+		global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
+		groupData = (global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)_Ptr + 16);
+		zmr((global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
 	}
 
-	internal static unsafe void ResetGroupDataAlloc(global::Collections.VectorSwapper* allocator, global::Collections.TankReadingSlot* _Ptr)
+	internal static unsafe void ResetGroupDataAlloc(global::std.VectorSwapper* allocator, global::std.TankReadingSlot* _Ptr)
 	{
-		global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
-		groupData = (global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)_Ptr + 16);
-		zmr((global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
+		global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
+		groupData = (global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)_Ptr + 16);
+		zmr((global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
 	}
 
-	internal static unsafe void ResetGroupDataAllocCopy(global::Collections.VectorSwapper* _Alval, global::Collections.TankReadingSlot* _Pdest)
+	internal static unsafe void ResetGroupDataAllocCopy(global::std.VectorSwapper* _Alval, global::std.TankReadingSlot* _Pdest)
 	{
-		global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
-		groupData = (global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)_Pdest + 16);
-		zmr((global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
+		global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
+		groupData = (global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)_Pdest + 16);
+		zmr((global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
 	}
 
-	internal static unsafe void DestroyGroupDataRange(global::Collections.TankReadingSlot* _First, global::Collections.TankReadingSlot* _Last, global::Collections.VectorSwapper* _Al, global::Collections._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyGroupDataRange(global::std.TankReadingSlot* _First, global::std.TankReadingSlot* _Last, global::std.VectorSwapper* _Al, global::std._Nonscalar_ptr_iterator_tag tag)
 	{
 		if ((nint)_First != (nint)_Last)
 		{
 			do
 			{
-				global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
-				groupData = (global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)_First + 16);
-				zmr((global::GasKit.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
-				_First = (global::Collections.TankReadingSlot*)((nint)_First + 488);
+				global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy* groupData;
+				groupData = (global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData_SpecCopy*)((nint)_First + 16);
+				zmr((global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
+				_First = (global::std.TankReadingSlot*)((nint)_First + 488);
 			}
 			while ((nint)_First != (nint)_Last);
 		}
 	}
 
-	internal static unsafe global::Collections._Nonscalar_ptr_iterator_tag GetGroupDataIteratorTag(global::Collections.TankReadingSlot* _First, global::Collections.TankReadingSlot* _Last)
+	internal static unsafe global::std._Nonscalar_ptr_iterator_tag GetGroupDataIteratorTag(global::std.TankReadingSlot* _First, global::std.TankReadingSlot* _Last)
 	{
-		global::Collections._Nonscalar_ptr_iterator_tag result = default(global::Collections._Nonscalar_ptr_iterator_tag);
+		global::std._Nonscalar_ptr_iterator_tag result = default(global::std._Nonscalar_ptr_iterator_tag);
 		return result;
 	}
 
-	internal static unsafe void DestroyGroupDataRange(global::Collections.TankReadingSlot* _First, global::Collections.TankReadingSlot* _Last, global::Collections.VectorSwapper* _Al)
+	internal static unsafe void DestroyGroupDataRange(global::std.TankReadingSlot* _First, global::std.TankReadingSlot* _Last, global::std.VectorSwapper* _Al)
 	{
-		global::Collections._Nonscalar_ptr_iterator_tag tag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+		global::std._Nonscalar_ptr_iterator_tag tag = default(global::std._Nonscalar_ptr_iterator_tag);
 		DestroyGroupDataRange(_First, _Last, _Al, tag);
 	}
 
-	internal static unsafe void DestroyGroupDataContainerRange(global::Collections.gvd* container, global::Collections.TankReadingSlot* _First, global::Collections.TankReadingSlot* _Last)
+	internal static unsafe void DestroyGroupDataContainerRange(global::std.gvd* container, global::std.TankReadingSlot* _First, global::std.TankReadingSlot* _Last)
 	{
-		global::Collections._Nonscalar_ptr_iterator_tag tag;
-		global::Collections._Nonscalar_ptr_iterator_tag emptyTag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+		global::std._Nonscalar_ptr_iterator_tag tag;
+		global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 		tag = emptyTag;
-		DestroyGroupDataRange(_First, _Last, (global::Collections.VectorSwapper*)((nint)container + 12), tag);
+		DestroyGroupDataRange(_First, _Last, (global::std.VectorSwapper*)((nint)container + 12), tag);
 	}
 
-	internal static unsafe void DeallocateGroupDataBlock(global::Collections.VectorSwapper* allocator, global::Collections.TankReadingSlot* _Ptr, uint count)
+	internal static unsafe void DeallocateGroupDataBlock(global::std.VectorSwapper* allocator, global::std.TankReadingSlot* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void ResetGroupDataContainer(global::Collections.gvd* container)
+	internal static unsafe void ResetGroupDataContainer(global::std.gvd* container)
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::Collections._Container_base0*)container);
-			global::Collections._Nonscalar_ptr_iterator_tag tag;
-			global::Collections._Nonscalar_ptr_iterator_tag emptyTag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+			aogi((global::std._Container_base0*)container);
+			global::std._Nonscalar_ptr_iterator_tag tag;
+			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
-			DestroyGroupDataRange(*(global::Collections.TankReadingSlot**)container, *(global::Collections.TankReadingSlot**)((nint)container + 4), (global::Collections.VectorSwapper*)((nint)container + 12), tag);
+			DestroyGroupDataRange(*(global::std.TankReadingSlot**)container, *(global::std.TankReadingSlot**)((nint)container + 4), (global::std.VectorSwapper*)((nint)container + 12), tag);
 			delete(*(void**)container);
 		}
 		*(int*)container = 0;
@@ -374,15 +374,15 @@ internal partial class Module1
 		*(int*)((nint)container + 8) = 0;
 	}
 
-	internal static unsafe void ResetGroupDataBuffer(global::Collections.gvd* container)
+	internal static unsafe void ResetGroupDataBuffer(global::std.gvd* container)
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::Collections._Container_base0*)container);
-			global::Collections._Nonscalar_ptr_iterator_tag tag;
-			global::Collections._Nonscalar_ptr_iterator_tag emptyTag = default(global::Collections._Nonscalar_ptr_iterator_tag);
+			aogi((global::std._Container_base0*)container);
+			global::std._Nonscalar_ptr_iterator_tag tag;
+			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
-			DestroyGroupDataRange(*(global::Collections.TankReadingSlot**)container, *(global::Collections.TankReadingSlot**)((nint)container + 4), (global::Collections.VectorSwapper*)((nint)container + 12), tag);
+			DestroyGroupDataRange(*(global::std.TankReadingSlot**)container, *(global::std.TankReadingSlot**)((nint)container + 4), (global::std.VectorSwapper*)((nint)container + 12), tag);
 			delete(*(void**)container);
 		}
 		*(int*)container = 0;
@@ -400,23 +400,11 @@ internal partial class Module1
 		return aohl(Addend);
 	}
 
-	internal static unsafe void ResetPriceVolume(global::GasKit.GkTypes.CPriceVolumeLitre* priceVolume)
+	internal static unsafe void ResetPriceVolume(global::Selsavio.GkTypes.CPriceVolumeLitre* priceVolume)
 	{
 	}
 
-	internal static unsafe global::GasKit.GkTypes.CbuValue* InitDoubleValue(global::GasKit.GkTypes.CbuValue* value)
-	{
-		*(double*)value = 0.0;
-		*(int*)((nint)value + 8) = 0;
-		*(int*)((nint)value + 8) &= -31;
-		*(int*)((nint)value + 8) &= -258881;
-		*(int*)((nint)value + 8) |= 3232;
-		*(int*)((nint)value + 8) &= -2147221505;
-		*(int*)((nint)value + 8) &= -2;
-		return value;
-	}
-
-	internal static unsafe global::GasKit.GkTypes.CJustValue* InitJustValue(global::GasKit.GkTypes.CJustValue* value)
+	internal static unsafe global::Selsavio.GkTypes.CbuValue* InitDoubleValue(global::Selsavio.GkTypes.CbuValue* value)
 	{
 		*(double*)value = 0.0;
 		*(int*)((nint)value + 8) = 0;
@@ -428,10 +416,22 @@ internal partial class Module1
 		return value;
 	}
 
-	internal static unsafe global::GasKit.GkTypes.CbtValue* InitMeasureQuantity(
-		global::GasKit.GkTypes.CbtValue* value, 
-		global::GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, 
-		global::GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, 
+	internal static unsafe global::Selsavio.GkTypes.CJustValue* InitJustValue(global::Selsavio.GkTypes.CJustValue* value)
+	{
+		*(double*)value = 0.0;
+		*(int*)((nint)value + 8) = 0;
+		*(int*)((nint)value + 8) &= -31;
+		*(int*)((nint)value + 8) &= -258881;
+		*(int*)((nint)value + 8) |= 3232;
+		*(int*)((nint)value + 8) &= -2147221505;
+		*(int*)((nint)value + 8) &= -2;
+		return value;
+	}
+
+	internal static unsafe global::Selsavio.GkTypes.CbtValue* InitMeasureQuantity(
+		global::Selsavio.GkTypes.CbtValue* value, 
+		global::Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, 
+		global::Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, 
 		int DefValPrecision, 
 		[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist
 	)
@@ -451,16 +451,16 @@ internal partial class Module1
 		return value;
 	}
 
-	internal static unsafe global::GasKit.GkTypes.CbtValue* ClearQuantityFlag(global::GasKit.GkTypes.CbtValue* value)
+	internal static unsafe global::Selsavio.GkTypes.CbtValue* ClearQuantityFlag(global::Selsavio.GkTypes.CbtValue* value)
 	{
 		*(int*)((nint)value + 8) &= -2;
 		return value;
 	}
 
-	internal static unsafe global::GasKit.GkTypes.CbvValue* InitMeasureQuantityFlagged(
-		global::GasKit.GkTypes.CbvValue* value, 
-		global::GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, 
-		global::GasKit.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, 
+	internal static unsafe global::Selsavio.GkTypes.CbvValue* InitMeasureQuantityFlagged(
+		global::Selsavio.GkTypes.CbvValue* value, 
+		global::Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, 
+		global::Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, 
 		int DefValPrecision, 
 		[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist
 	)
@@ -492,12 +492,12 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static unsafe void SetDoubleValue(global::GasKit.GkTypes.CbtValue* value, double* Val)
+	internal static unsafe void SetDoubleValue(global::Selsavio.GkTypes.CbtValue* value, double* Val)
 	{
 		*(double*)value = *Val;
 	}
 
-	internal static unsafe void SetFlagState(global::GasKit.GkTypes.CbtValue* value, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+	internal static unsafe void SetFlagState(global::Selsavio.GkTypes.CbtValue* value, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 	{
 		int stateBit;
 		if (!fState)
@@ -511,7 +511,7 @@ internal partial class Module1
 		*(int*)((nint)value + 8) ^= (*(int*)((nint)value + 8) ^ stateBit) & 1;
 	}
 
-	internal static unsafe global::GasKit.GkTypes.CbuValue* InitDoubleWithPrecision(global::GasKit.GkTypes.CbuValue* value, double Value, int ValuePrecision)
+	internal static unsafe global::Selsavio.GkTypes.CbuValue* InitDoubleWithPrecision(global::Selsavio.GkTypes.CbuValue* value, double Value, int ValuePrecision)
 	{
 		*(double*)value = 0.0;
 		*(int*)((nint)value + 8) = 0;
@@ -520,11 +520,11 @@ internal partial class Module1
 		*(int*)((nint)value + 8) |= 3232;
 		*(int*)((nint)value + 8) &= -2147221505;
 		*(int*)((nint)value + 8) &= -2;
-		znp((global::GasKit.GkTypes.CbvValue*)value, Value, ValuePrecision);
+		znp((global::Selsavio.GkTypes.CbvValue*)value, Value, ValuePrecision);
 		return value;
 	}
 
-	internal static unsafe global::GasKit.GkTypes.CJustValue* InitJustValueWithPrecision(global::GasKit.GkTypes.CJustValue* value, double Value, int ValuePrecision)
+	internal static unsafe global::Selsavio.GkTypes.CJustValue* InitJustValueWithPrecision(global::Selsavio.GkTypes.CJustValue* value, double Value, int ValuePrecision)
 	{
 		*(double*)value = 0.0;
 		*(int*)((nint)value + 8) = 0;
@@ -533,24 +533,24 @@ internal partial class Module1
 		*(int*)((nint)value + 8) |= 3232;
 		*(int*)((nint)value + 8) &= -2147221505;
 		*(int*)((nint)value + 8) &= -2;
-		znp((global::GasKit.GkTypes.CbvValue*)value, Value, ValuePrecision);
+		znp((global::Selsavio.GkTypes.CbvValue*)value, Value, ValuePrecision);
 		return value;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsGroupDataEmpty(global::GasKit.ISalesLocalProcessing.CCardGroups.CGroupData* groupData)
+	internal static unsafe bool IsGroupDataEmpty(global::Selsavio.ISalesLocalProcessing.CCardGroups.CGroupData* groupData)
 	{
 		return (byte)((!aqht(groupData)) ? 1 : 0) != 0;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsFuelSaleParamsEmpty(global::GasKit.ISalesLocalProcessing.CCardGroups.CGroupData.CFuelSaleParams* saleParams)
+	internal static unsafe bool IsFuelSaleParamsEmpty(global::Selsavio.ISalesLocalProcessing.CCardGroups.CGroupData.CFuelSaleParams* saleParams)
 	{
 		return (byte)((!aqhs(saleParams)) ? 1 : 0) != 0;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsGoodsSaleParamsEmpty(global::GasKit.ISalesLocalProcessing.CCardGroups.CGroupData.CGoodsSaleParams* saleParams)
+	internal static unsafe bool IsGoodsSaleParamsEmpty(global::Selsavio.ISalesLocalProcessing.CCardGroups.CGroupData.CGoodsSaleParams* saleParams)
 	{
 		return (byte)((!aqhr(saleParams)) ? 1 : 0) != 0;
 	}
@@ -571,7 +571,7 @@ internal partial class Module1
 		Obj = null;
 	}
 
-	internal static unsafe void* DeleteCardGroups(global::GasKit.ISalesLocalProcessing.CCardGroups* cardGroups, uint flags)
+	internal static unsafe void* DeleteCardGroups(global::Selsavio.ISalesLocalProcessing.CCardGroups* cardGroups, uint flags)
 	{
 		aqim(cardGroups);
 		if ((flags & 1) != 0)
@@ -582,13 +582,13 @@ internal partial class Module1
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsCardDataEmpty(global::GasKit.ISalesLocalProcessing.CCards.CCardData* cardData)
+	internal static unsafe bool IsCardDataEmpty(global::Selsavio.ISalesLocalProcessing.CCards.CCardData* cardData)
 	{
 		return (byte)((!aqjn(cardData)) ? 1 : 0) != 0;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsFuelDataEmpty(global::GasKit.ISalesLocalProcessing.CCards.CCardData.CFuelData* fuelData)
+	internal static unsafe bool IsFuelDataEmpty(global::Selsavio.ISalesLocalProcessing.CCards.CCardData.CFuelData* fuelData)
 	{
 		return (byte)((!aqjm(fuelData)) ? 1 : 0) != 0;
 	}
@@ -609,7 +609,7 @@ internal partial class Module1
 		Obj = null;
 	}
 
-	internal static unsafe void* DeleteCards(global::GasKit.ISalesLocalProcessing.CCards* cards, uint flags)
+	internal static unsafe void* DeleteCards(global::Selsavio.ISalesLocalProcessing.CCards* cards, uint flags)
 	{
 		aqjo(cards);
 		if ((flags & 1) != 0)
@@ -620,24 +620,24 @@ internal partial class Module1
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsPayModeEmpty(global::GasKit.ISalesPayModeManager.CSalesPayModeList.CSalesPayMode* payMode)
+	internal static unsafe bool IsPayModeEmpty(global::Selsavio.ISalesPayModeManager.CSalesPayModeList.CSalesPayMode* payMode)
 	{
 		return (byte)((!aqkt(payMode)) ? 1 : 0) != 0;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsFuelPriceEmpty(global::GasKit.ISalesPayModeManager.CSalesPayModeList.CSalesPayMode.CSalesFuelPrice* fuelPrice)
+	internal static unsafe bool IsFuelPriceEmpty(global::Selsavio.ISalesPayModeManager.CSalesPayModeList.CSalesPayMode.CSalesFuelPrice* fuelPrice)
 	{
 		return (byte)((!aqks(fuelPrice)) ? 1 : 0) != 0;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsPayModeListEmpty(global::GasKit.ISalesPayModeManager.CSalesPayModeList* payModeList)
+	internal static unsafe bool IsPayModeListEmpty(global::Selsavio.ISalesPayModeManager.CSalesPayModeList* payModeList)
 	{
 		return (byte)((!aqld(payModeList)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe void* DeletePayModeList(global::GasKit.ISalesPayModeManager.CSalesPayModeList* payModeList, uint flags)
+	internal static unsafe void* DeletePayModeList(global::Selsavio.ISalesPayModeManager.CSalesPayModeList* payModeList, uint flags)
 	{
 		aqlc(payModeList);
 		if ((flags & 1) != 0)
@@ -647,21 +647,21 @@ internal partial class Module1
 		return (void*)payModeList;
 	}
 
-	internal static unsafe global::GasKit.ISalesPayModeManager.CSalesPayModeList* CopyPayModeList(
-		global::GasKit.ISalesPayModeManager.CSalesPayModeList* target, 
-		global::GasKit.ISalesPayModeManager.CSalesPayModeList* source
+	internal static unsafe global::Selsavio.ISalesPayModeManager.CSalesPayModeList* CopyPayModeList(
+		global::Selsavio.ISalesPayModeManager.CSalesPayModeList* target, 
+		global::Selsavio.ISalesPayModeManager.CSalesPayModeList* source
 	)
 	{
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
-		global::GasKit.gxj* targetPtr;
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
-		global::GasKit.gxj* sourcePtr;
-		sourcePtr = (global::GasKit.gxj*)((nint)source + 4);
-		targetPtr = (global::GasKit.gxj*)((nint)target + 4);
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
+		global::Selsavio.gxj* targetPtr;
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
+		global::Selsavio.gxj* sourcePtr;
+		sourcePtr = (global::Selsavio.gxj*)((nint)source + 4);
+		targetPtr = (global::Selsavio.gxj*)((nint)target + 4);
 		if ((nint)sourcePtr != (nint)targetPtr)
 		{
-			sourceControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)sourcePtr;
-			targetControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)targetPtr;
+			sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)sourcePtr;
+			targetControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)targetPtr;
 			if ((nint)sourceControl != (nint)targetControl)
 			{
 				if (sourceControl == null)
@@ -671,19 +671,19 @@ internal partial class Module1
 				else
 				{
 					aohl((int*)sourceControl);
-					*(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)targetPtr = sourceControl;
+					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)targetPtr = sourceControl;
 				}
 				TryReleaseLast(targetControl);
 			}
 		}
 		*(int*)((nint)target + 8) = *(int*)((nint)source + 8);
-		AssignFlagsValue((global::GasKit.GkTypes.FlagValueC*)((nint)target + 12), (global::GasKit.GkTypes.FlagValueC*)((nint)source + 12));
+		AssignFlagsValue((global::Selsavio.GkTypes.FlagValueC*)((nint)target + 12), (global::Selsavio.GkTypes.FlagValueC*)((nint)source + 12));
 		return target;
 	}
 
-	internal static unsafe global::GasKit.ISalesPayModeManager.CSalesPayModeList.CDataFlags* AssignDataFlags3(
-		global::GasKit.ISalesPayModeManager.CSalesPayModeList.CDataFlags* target, 
-		global::GasKit.ISalesPayModeManager.CSalesPayModeList.CDataFlags* source
+	internal static unsafe global::Selsavio.ISalesPayModeManager.CSalesPayModeList.CDataFlags* AssignDataFlags3(
+		global::Selsavio.ISalesPayModeManager.CSalesPayModeList.CDataFlags* target, 
+		global::Selsavio.ISalesPayModeManager.CSalesPayModeList.CDataFlags* source
 	)
 	{
 		*(int*)target = *(int*)source;
@@ -691,27 +691,27 @@ internal partial class Module1
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe global::GasKit.ISalesPayModeManager.CSalesPayModeList.CDataFlags* AssignDataFlagsOp(
-		global::GasKit.ISalesPayModeManager.CSalesPayModeList.CDataFlags* target, 
-		global::GasKit.ISalesPayModeManager.CSalesPayModeList.CDataFlags* source
+	internal static unsafe global::Selsavio.ISalesPayModeManager.CSalesPayModeList.CDataFlags* AssignDataFlagsOp(
+		global::Selsavio.ISalesPayModeManager.CSalesPayModeList.CDataFlags* target, 
+		global::Selsavio.ISalesPayModeManager.CSalesPayModeList.CDataFlags* source
 	)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
-	internal static unsafe void ResetDataFlags(global::GasKit.ISalesPayModeManager.CSalesPayModeList.CDataFlags* flags)
+	internal static unsafe void ResetDataFlags(global::Selsavio.ISalesPayModeManager.CSalesPayModeList.CDataFlags* flags)
 	{
 	}
 
-	internal static unsafe global::GasKit.gxj* AssignSharedPtr(global::GasKit.gxj* target, global::GasKit.gxj* source)
+	internal static unsafe global::Selsavio.gxj* AssignSharedPtr(global::Selsavio.gxj* target, global::Selsavio.gxj* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
-			global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
-			sourceControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
-			targetControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target;
+			global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
+			global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
+			sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
+			targetControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target;
 			if ((nint)sourceControl != (nint)targetControl)
 			{
 				if (sourceControl == null)
@@ -721,7 +721,7 @@ internal partial class Module1
 				else
 				{
 					aohl((int*)sourceControl);
-					*(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
+					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 				}
 				TryReleaseLast(targetControl);
 			}
@@ -729,14 +729,14 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe global::GasKit.gxu* AssignSharedPtrWeak(global::GasKit.gxu* target, global::GasKit.gxu* source)
+	internal static unsafe global::Selsavio.gxu* AssignSharedPtrWeak(global::Selsavio.gxu* target, global::Selsavio.gxu* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
-			global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
-			sourceControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
-			targetControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target;
+			global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
+			global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
+			sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
+			targetControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target;
 			if ((nint)sourceControl != (nint)targetControl)
 			{
 				if (sourceControl == null)
@@ -746,7 +746,7 @@ internal partial class Module1
 				else
 				{
 					aohl((int*)sourceControl);
-					*(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
+					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 				}
 				TryReleaseLast(targetControl);
 			}
@@ -754,14 +754,14 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe global::GasKit.SharedPtr.gxv* AssignSharedPtrValue(global::GasKit.SharedPtr.gxv* target, global::GasKit.SharedPtr.gxv* source)
+	internal static unsafe global::Selsavio.SharedPtr.gxv* AssignSharedPtrValue(global::Selsavio.SharedPtr.gxv* target, global::Selsavio.SharedPtr.gxv* source)
 	{
 		if ((nint)source != (nint)target)
 		{
-			global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
-			global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
-			sourceControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
-			targetControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target;
+			global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
+			global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
+			sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
+			targetControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target;
 			if ((nint)sourceControl != (nint)targetControl)
 			{
 				if (sourceControl == null)
@@ -771,7 +771,7 @@ internal partial class Module1
 				else
 				{
 					aohl((int*)sourceControl);
-					*(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
+					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 				}
 				TryReleaseLast(targetControl);
 			}
@@ -779,17 +779,17 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrSlot* AssignSharedPtrImpl(
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrSlot* target, 
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrSlot* source
+	internal static unsafe global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrSlot* AssignSharedPtrImpl(
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrSlot* target, 
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrSlot* source
 	)
 	{
 		if ((nint)source != (nint)target)
 		{
-			global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
-			global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
-			sourceControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
-			targetControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target;
+			global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
+			global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* targetControl;
+			sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
+			targetControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target;
 			if ((nint)sourceControl != (nint)targetControl)
 			{
 				if (sourceControl == null)
@@ -799,7 +799,7 @@ internal partial class Module1
 				else
 				{
 					aohl((int*)sourceControl);
-					*(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
+					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 				}
 				TryReleaseLast(targetControl);
 			}
@@ -808,73 +808,73 @@ internal partial class Module1
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe global::GasKit.gxu* MoveSharedPtr(global::GasKit.gxu* target, global::GasKit.gxu* source)
+	internal static unsafe global::Selsavio.gxu* MoveSharedPtr(global::Selsavio.gxu* target, global::Selsavio.gxu* source)
 	{
 		*(int*)target = 0;
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
-		sourceControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
+		sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
 		if (sourceControl != null)
 		{
 			aohl((int*)sourceControl);
-			*(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
+			*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 			TryReleaseLast(null);
 		}
 		return target;
 	}
 
-	internal static unsafe void ReleaseSharedPtr(global::GasKit.gxu* pointer)
+	internal static unsafe void ReleaseSharedPtr(global::Selsavio.gxu* pointer)
 	{
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* control;
-		control = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)pointer;
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* control;
+		control = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)pointer;
 		*(int*)pointer = 0;
 		TryReleaseLast(control);
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe global::GasKit.SharedPtr.gxv* MoveSharedPtrValue(global::GasKit.SharedPtr.gxv* target, global::GasKit.SharedPtr.gxv* source)
+	internal static unsafe global::Selsavio.SharedPtr.gxv* MoveSharedPtrValue(global::Selsavio.SharedPtr.gxv* target, global::Selsavio.SharedPtr.gxv* source)
 	{
 		*(int*)target = 0;
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
-		sourceControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
+		sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
 		if (sourceControl != null)
 		{
 			aohl((int*)sourceControl);
-			*(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
+			*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 			TryReleaseLast(null);
 		}
 		return target;
 	}
 
-	internal static unsafe void ReleaseSharedPtrValue(global::GasKit.SharedPtr.gxv* pointer)
+	internal static unsafe void ReleaseSharedPtrValue(global::Selsavio.SharedPtr.gxv* pointer)
 	{
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* control;
-		control = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)pointer;
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* control;
+		control = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)pointer;
 		*(int*)pointer = 0;
 		TryReleaseLast(control);
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrSlot* MoveSharedPtrImpl(
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrSlot* target, 
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrSlot* source
+	internal static unsafe global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrSlot* MoveSharedPtrImpl(
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrSlot* target, 
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrSlot* source
 	)
 	{
 		*(int*)target = 0;
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
-		sourceControl = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* sourceControl;
+		sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
 		if (sourceControl != null)
 		{
 			aohl((int*)sourceControl);
-			*(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
+			*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 			TryReleaseLast(null);
 		}
 		return target;
 	}
 
-	internal static unsafe void ReleaseSharedPtrImpl(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrSlot* pointer)
+	internal static unsafe void ReleaseSharedPtrImpl(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrSlot* pointer)
 	{
-		global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3* control;
-		control = *(global::GasKit.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)pointer;
+		global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3* control;
+		control = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)pointer;
 		*(int*)pointer = 0;
 		TryReleaseLast(control);
 	}

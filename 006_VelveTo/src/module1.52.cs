@@ -1,8 +1,8 @@
 //---------------------------------------------------------------------------
 using System;
 using System.Runtime.Versioning;
-using GasKit.GkTypes;
-using Collections;
+using Selsavio.GkTypes;
+using std;
 using Microsoft.VisualC;
 using Microsoft.Win32;
 using System.Runtime.CompilerServices;

@@ -8,10 +8,10 @@
  * layouts must share those offsets.
  */
 using System.Runtime.InteropServices;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
-using Core.Cfg.Configurator.Validated;
-using CErrorAggregator = Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.Cfg.Configurator.Validated;
+using CErrorAggregator = Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator;
 
 unsafe partial class Module1
 {

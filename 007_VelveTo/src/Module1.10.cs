@@ -12,7 +12,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 
 using std;
 
@@ -22,7 +22,7 @@ internal partial class Module1
 	/// Native thiscall entry point taking a container base; ClearVector and ResetVector call it on
 	/// the vector storage while the buffer is still allocated.
 	/// </summary>
-	[DllImport("LibCliConfigurator.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("VelveTo.Configurator.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ajix(
@@ -32,7 +32,7 @@ internal partial class Module1
 	/// Native cdecl release routine; ClearVector, ResetVector and DeallocateBarcode pass it the raw
 	/// buffer address.
 	/// </summary>
-	[DllImport("LibCliConfigurator.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("VelveTo.Configurator.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void delete(
@@ -42,14 +42,14 @@ internal partial class Module1
 	/// True when the first word of the holder, the pointer written by StoreAstInAsi, is nonzero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAsiSet(Core.Cfg.Configurator.Validated.ValidatedAstHolder* holder)
+	internal static unsafe bool IsAsiSet(Selsavio.Cfg.Configurator.Validated.ValidatedAstHolder* holder)
 		=> *(int*)holder != 0;
 
 	/// <summary>
 	/// True when the first word, the pointer written by StoreAsqInAsj, is nonzero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAsjSet(Core.Cfg.Configurator.Validated.ValidatedAsqHolder* holder)
+	internal static unsafe bool IsAsjSet(Selsavio.Cfg.Configurator.Validated.ValidatedAsqHolder* holder)
 		=> *(int*)holder != 0;
 
 	/// <summary>
@@ -57,11 +57,11 @@ internal partial class Module1
 	/// gives false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAskBit1Set(Core.GkTypes.FlagHolderAsk.CFlags* flags)
+	internal static unsafe bool IsAskBit1Set(Selsavio.GkTypes.FlagHolderAsk.CFlags* flags)
 		=> (*(int*)flags >> 1 & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAslBit1Set(Core.GkTypes.FlagHolderAsl.CFlags* flags)
+	internal static unsafe bool IsAslBit1Set(Selsavio.GkTypes.FlagHolderAsl.CFlags* flags)
 		=> (*(int*)flags >> 1 & 1) != 0;
 
 	/// <summary>
@@ -78,7 +78,7 @@ internal partial class Module1
 		=> 8;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAslBit3Set(Core.GkTypes.FlagHolderAsl.CFlags* flags)
+	internal static unsafe bool IsAslBit3Set(Selsavio.GkTypes.FlagHolderAsl.CFlags* flags)
 		=> (*(int*)flags >> 3 & 1) != 0;
 
 	/// <summary>
@@ -86,14 +86,14 @@ internal partial class Module1
 	/// IsAslBit3Set does.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAslBit3SetAtOffset12(Core.GkTypes.FlagHolderAsl* holder)
+	internal static unsafe bool IsAslBit3SetAtOffset12(Selsavio.GkTypes.FlagHolderAsl* holder)
 		=> (*(int*)((byte*)holder + 12) >> 3 & 1) != 0;
 
 	internal static uint GetFlagMaskOne()
 		=> 1;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAslBit0Set(Core.GkTypes.FlagHolderAsl.CFlags* flags)
+	internal static unsafe bool IsAslBit0Set(Selsavio.GkTypes.FlagHolderAsl.CFlags* flags)
 		=> ((*(int*)flags & 1) != 0);
 
 	/// <summary>
@@ -102,7 +102,7 @@ internal partial class Module1
 	/// agree. Bit 0 and bits 27..31 are ignored, so two ids that differ only in bit 0 still match.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasMatchingTypeBitsAoi(Core.GkTypes.BasicDefinitions.MeasureHeader* header, Core.GkTypes.HeaderAoi* other)
+	internal static unsafe bool HasMatchingTypeBitsAoi(Selsavio.GkTypes.BasicDefinitions.MeasureHeader* header, Selsavio.GkTypes.HeaderAoi* other)
 	{
 		int otherBits = *(int*)((byte*)other + 4);
 		int headerBits = *(int*)((byte*)header + 4);
@@ -113,8 +113,8 @@ internal partial class Module1
 	/// x &amp; (x ^ 1) keeps every other bit of x and forces bit 0 to zero; e.g. 7 becomes 6 and 6
 	/// stays 6. The same pointer is returned for chaining.
 	/// </summary>
-	internal static unsafe Core.GkTypes.HeaderAoi* ClearAoiFlag0(
-		Core.GkTypes.HeaderAoi* value)
+	internal static unsafe Selsavio.GkTypes.HeaderAoi* ClearAoiFlag0(
+		Selsavio.GkTypes.HeaderAoi* value)
 	{
 		*(int*)((byte*)value + 4) &= *(int*)((byte*)value + 4) ^ 1;
 		return value;
@@ -126,15 +126,15 @@ internal partial class Module1
 	/// and only loses bit 0. When they match, the value word is copied and bit 0 of the target
 	/// flags becomes 1 exactly when IsAoiEmpty(source) is false.
 	/// </summary>
-	internal static unsafe Core.GkTypes.HeaderAoi* AssignAoi(
-		Core.GkTypes.HeaderAoi* target,
-		Core.GkTypes.HeaderAoi* source)
+	internal static unsafe Selsavio.GkTypes.HeaderAoi* AssignAoi(
+		Selsavio.GkTypes.HeaderAoi* target,
+		Selsavio.GkTypes.HeaderAoi* source)
 	{
 		if (source != target)
 		{
 			// In the matching branch, t ^= (t ^ v) & 1 writes v into bit 0 and leaves all other
 			// flag bits of the target as they were.
-			if (!HasMatchingTypeBitsAoi((Core.GkTypes.BasicDefinitions.MeasureHeader*)target, source))
+			if (!HasMatchingTypeBitsAoi((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target, source))
 			{
 				*(int*)((byte*)target + 4) &= *(int*)((byte*)target + 4) ^ 1;
 			}
@@ -151,19 +151,19 @@ internal partial class Module1
 	/// <summary>
 	/// Reinterprets both sides as HeaderAoi, so the same layout and copy rules apply.
 	/// </summary>
-	internal static unsafe Core.GkTypes.HeaderAoj* AssignAoj(
-		Core.GkTypes.HeaderAoj* target,
-		Core.GkTypes.HeaderAoj* source)
+	internal static unsafe Selsavio.GkTypes.HeaderAoj* AssignAoj(
+		Selsavio.GkTypes.HeaderAoj* target,
+		Selsavio.GkTypes.HeaderAoj* source)
 	{
-		AssignAoi((Core.GkTypes.HeaderAoi*)target, (Core.GkTypes.HeaderAoi*)source);
+		AssignAoi((Selsavio.GkTypes.HeaderAoi*)target, (Selsavio.GkTypes.HeaderAoi*)source);
 		return target;
 	}
 
-	internal static unsafe Core.GkTypes.CIdMisc* AssignCIdMisc(
-		Core.GkTypes.CIdMisc* target,
-		Core.GkTypes.CIdMisc* source)
+	internal static unsafe Selsavio.GkTypes.CIdMisc* AssignCIdMisc(
+		Selsavio.GkTypes.CIdMisc* target,
+		Selsavio.GkTypes.CIdMisc* source)
 	{
-		AssignAoi((Core.GkTypes.HeaderAoi*)target, (Core.GkTypes.HeaderAoi*)source);
+		AssignAoi((Selsavio.GkTypes.HeaderAoi*)target, (Selsavio.GkTypes.HeaderAoi*)source);
 		return target;
 	}
 
@@ -171,21 +171,21 @@ internal partial class Module1
 		=> 8;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAskBit3Set(Core.GkTypes.FlagHolderAsk.CFlags* flags)
+	internal static unsafe bool IsAskBit3Set(Selsavio.GkTypes.FlagHolderAsk.CFlags* flags)
 		=> (*(int*)flags >> 3 & 1) != 0;
 
 	/// <summary>
 	/// Same bit-3 test as IsAskBit3Set, read from the word 12 bytes into the holder.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAskBit3SetAtOffset12(Core.GkTypes.FlagHolderAsk* holder)
+	internal static unsafe bool IsAskBit3SetAtOffset12(Selsavio.GkTypes.FlagHolderAsk* holder)
 		=> (*(int*)((byte*)holder + 12) >> 3 & 1) != 0;
 
 	internal static uint GetFlagMaskOneAlt()
 		=> 1;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAskBit0Set(Core.GkTypes.FlagHolderAsk.CFlags* flags)
+	internal static unsafe bool IsAskBit0Set(Selsavio.GkTypes.FlagHolderAsk.CFlags* flags)
 		=> ((*(int*)flags & 1) != 0);
 
 	/// <summary>
@@ -193,14 +193,14 @@ internal partial class Module1
 	/// of the two words at offset 4 agree.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasMatchingTypeBitsAkm(Core.GkTypes.BasicDefinitions.MeasureHeader* header, Core.GkTypes.HeaderAkm* other)
+	internal static unsafe bool HasMatchingTypeBitsAkm(Selsavio.GkTypes.BasicDefinitions.MeasureHeader* header, Selsavio.GkTypes.HeaderAkm* other)
 	{
 		int otherBits = *(int*)((byte*)other + 4);
 		int headerBits = *(int*)((byte*)header + 4);
 		return ((headerBits ^ otherBits) & 16382) == 0 && ((headerBits ^ otherBits) & 134201344) == 0;
 	}
 
-	internal static unsafe Core.GkTypes.HeaderAkm* ClearAkmFlag0(Core.GkTypes.HeaderAkm* value)
+	internal static unsafe Selsavio.GkTypes.HeaderAkm* ClearAkmFlag0(Selsavio.GkTypes.HeaderAkm* value)
 	{
 		*(int*)((byte*)value + 4) &= *(int*)((byte*)value + 4) ^ 1;
 		return value;
@@ -210,13 +210,13 @@ internal partial class Module1
 	/// Same pattern as AssignAoi, except that target bit 0 is taken from nop(source): it becomes 1
 	/// when nop returns false and 0 when nop returns true.
 	/// </summary>
-	internal static unsafe Core.GkTypes.HeaderAkm* AssignAkm(
-		Core.GkTypes.HeaderAkm* target,
-		Core.GkTypes.HeaderAkm* source)
+	internal static unsafe Selsavio.GkTypes.HeaderAkm* AssignAkm(
+		Selsavio.GkTypes.HeaderAkm* target,
+		Selsavio.GkTypes.HeaderAkm* source)
 	{
 		if (source != target)
 		{
-			if (!HasMatchingTypeBitsAkm((Core.GkTypes.BasicDefinitions.MeasureHeader*)target, source))
+			if (!HasMatchingTypeBitsAkm((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target, source))
 			{
 				*(int*)((byte*)target + 4) &= *(int*)((byte*)target + 4) ^ 1;
 			}
@@ -233,15 +233,15 @@ internal partial class Module1
 	/// <summary>
 	/// Reinterprets both sides as HeaderAkm and reuses AssignAkm.
 	/// </summary>
-	internal static unsafe Core.GkTypes.HeaderAkl* AssignAkl(Core.GkTypes.HeaderAkl* target, Core.GkTypes.HeaderAkl* source)
+	internal static unsafe Selsavio.GkTypes.HeaderAkl* AssignAkl(Selsavio.GkTypes.HeaderAkl* target, Selsavio.GkTypes.HeaderAkl* source)
 	{
-		AssignAkm((Core.GkTypes.HeaderAkm*)target, (Core.GkTypes.HeaderAkm*)source);
+		AssignAkm((Selsavio.GkTypes.HeaderAkm*)target, (Selsavio.GkTypes.HeaderAkm*)source);
 		return target;
 	}
 
-	internal static unsafe Core.GkTypes.CIdFuelKind* AssignCIdFuelKind(Core.GkTypes.CIdFuelKind* target, Core.GkTypes.CIdFuelKind* source)
+	internal static unsafe Selsavio.GkTypes.CIdFuelKind* AssignCIdFuelKind(Selsavio.GkTypes.CIdFuelKind* target, Selsavio.GkTypes.CIdFuelKind* source)
 	{
-		AssignAkm((Core.GkTypes.HeaderAkm*)target, (Core.GkTypes.HeaderAkm*)source);
+		AssignAkm((Selsavio.GkTypes.HeaderAkm*)target, (Selsavio.GkTypes.HeaderAkm*)source);
 		return target;
 	}
 
@@ -266,7 +266,7 @@ internal partial class Module1
 	/// Stores the config's address as a 32-bit int in the element reference; GetConfigFromMa reads
 	/// it back.
 	/// </summary>
-	internal static unsafe std.ElementRef* StoreConfigInMa(std.ElementRef* element, Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* _Parg, std._Container_base0* _Pvector)
+	internal static unsafe std.ElementRef* StoreConfigInMa(std.ElementRef* element, Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)element = (int)_Parg;
 		return element;
@@ -315,14 +315,14 @@ internal partial class Module1
 	/// <summary>
 	/// Returns kind code 1002, the code that MatchesFuelKind and IsAklTypeCode2004 treat specially.
 	/// </summary>
-	internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKindDefault()
-		=> (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1002;
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKindDefault()
+		=> (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1002;
 
 	/// <summary>
 	/// Mask 16382 keeps bits 1..13 without shifting, so 2004 here is code 1002 shifted left by one.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAklTypeCode2004(Core.GkTypes.HeaderAkl* header)
+	internal static unsafe bool IsAklTypeCode2004(Selsavio.GkTypes.HeaderAkl* header)
 		=> (*(int*)((byte*)header + 4) & 16382) == 2004;
 
 	/// <summary>
@@ -331,7 +331,7 @@ internal partial class Module1
 	/// comparison on that side to the field in bits 14..26.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MatchesFuelKind(Core.GkTypes.HeaderAkl* header, Core.GkTypes.CIdFuelKind* fuelKind, [MarshalAs(UnmanagedType.U1)] bool fAssert)
+	internal static unsafe bool MatchesFuelKind(Selsavio.GkTypes.HeaderAkl* header, Selsavio.GkTypes.CIdFuelKind* fuelKind, [MarshalAs(UnmanagedType.U1)] bool fAssert)
 	{
 		if (nol(header))
 		{
@@ -373,7 +373,7 @@ internal partial class Module1
 	/// first (value) words. Every other combination gives false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsFuelKindEqual(Core.GkTypes.HeaderAkl* header, Core.GkTypes.CIdFuelKind* fuelKind)
+	internal static unsafe bool IsFuelKindEqual(Selsavio.GkTypes.HeaderAkl* header, Selsavio.GkTypes.CIdFuelKind* fuelKind)
 	{
 		if (!nol(header))
 		{
@@ -382,7 +382,7 @@ internal partial class Module1
 				return true;
 		}
 
-		if (nol(header) && !nop((Core.GkTypes.HeaderAkm*)fuelKind))
+		if (nol(header) && !nop((Selsavio.GkTypes.HeaderAkm*)fuelKind))
 		{
 			if (!MatchesFuelKind(header, fuelKind, false))
 				return false;
@@ -394,36 +394,36 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsFuelKindMatch(Core.GkTypes.HeaderAkl* header, Core.GkTypes.CIdFuelKind* fuelKind)
+	internal static unsafe bool IsFuelKindMatch(Selsavio.GkTypes.HeaderAkl* header, Selsavio.GkTypes.CIdFuelKind* fuelKind)
 		=> IsFuelKindEqual(header, fuelKind);
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsFuelKindDiffers(Core.GkTypes.HeaderAkl* header, Core.GkTypes.CIdFuelKind* fuelKind)
+	internal static unsafe bool IsFuelKindDiffers(Selsavio.GkTypes.HeaderAkl* header, Selsavio.GkTypes.CIdFuelKind* fuelKind)
 		=> !IsFuelKindEqual(header, fuelKind);
 
 	/// <summary>
 	/// The first fuel kind is cast to HeaderAkl, so it is read with the header layout.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsFuelKindDiffersPair(Core.GkTypes.CIdFuelKind* first, Core.GkTypes.CIdFuelKind* second)
-		=> !IsFuelKindEqual((Core.GkTypes.HeaderAkl*)first, second);
+	internal static unsafe bool IsFuelKindDiffersPair(Selsavio.GkTypes.CIdFuelKind* first, Selsavio.GkTypes.CIdFuelKind* second)
+		=> !IsFuelKindEqual((Selsavio.GkTypes.HeaderAkl*)first, second);
 
-	internal static unsafe Core.GkTypes.CIdFuelKind* CastAskToFuelKind(Core.GkTypes.FlagHolderAsk* holder) => (Core.GkTypes.CIdFuelKind*)holder;
+	internal static unsafe Selsavio.GkTypes.CIdFuelKind* CastAskToFuelKind(Selsavio.GkTypes.FlagHolderAsk* holder) => (Selsavio.GkTypes.CIdFuelKind*)holder;
 
 	/// <summary>
 	/// Reads back the address stored by StoreConfigInMa as a config pointer.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* GetConfigFromMa(std.ElementRef* element) => (Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig*)(*(int*)element);
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* GetConfigFromMa(std.ElementRef* element) => (Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig*)(*(int*)element);
 
-	internal static unsafe Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* GetConfigFromMaRef(std.ElementRef* element) => (Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig*)(*(int*)element);
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* GetConfigFromMaRef(std.ElementRef* element) => (Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig*)(*(int*)element);
 
 	/// <summary>
 	/// Writes the validated config at offset 0 and the original entry at offset 4;
 	/// IsEditorOriginalNull later tests offset 4, so a null original is detectable.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfigEditor* InitConfigEditor(
-		Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfigEditor* editor,
-		Core.Cfg.Configurator.Validated.CValidatedConfig* Config, Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* Original)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfigEditor* InitConfigEditor(
+		Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfigEditor* editor,
+		Selsavio.Cfg.Configurator.Validated.CValidatedConfig* Config, Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* Original)
 	{
 		*(int*)editor = (int)Config;
 		*(int*)((byte*)editor + 4) = (int)Original;
@@ -461,21 +461,21 @@ internal partial class Module1
 	/// negation of IsAoiEmpty on the same layout.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAojEmpty(Core.GkTypes.HeaderAoj* header)
+	internal static unsafe bool IsAojEmpty(Selsavio.GkTypes.HeaderAoj* header)
 	{
 		int bits = *(int*)((byte*)header + 4);
 		return (bits & 1) != 0 && (bits & 16382) != 0;
 	}
 
-	internal static unsafe uint GetAoiValue(Core.GkTypes.HeaderAoi* header) => (uint)(*(int*)header);
+	internal static unsafe uint GetAoiValue(Selsavio.GkTypes.HeaderAoi* header) => (uint)(*(int*)header);
 
-	internal static unsafe uint GetAoiRawValue(Core.GkTypes.HeaderAoi* header) => (uint)(*(int*)header);
+	internal static unsafe uint GetAoiRawValue(Selsavio.GkTypes.HeaderAoi* header) => (uint)(*(int*)header);
 
 	/// <summary>
 	/// Returns the value word only when IsAojEmpty is true, and 0 otherwise; e.g. flags 3 with
 	/// value 42 gives 42, and flags 2 gives 0.
 	/// </summary>
-	internal static unsafe uint GetAojValueOrZero(Core.GkTypes.HeaderAoj* header) => (uint)((!IsAojEmpty(header))
+	internal static unsafe uint GetAojValueOrZero(Selsavio.GkTypes.HeaderAoj* header) => (uint)((!IsAojEmpty(header))
 		? 0
 		: (*(int*)header));
 
@@ -484,7 +484,7 @@ internal partial class Module1
 	/// empty.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAoiEmpty(Core.GkTypes.HeaderAoi* header)
+	internal static unsafe bool IsAoiEmpty(Selsavio.GkTypes.HeaderAoi* header)
 	{
 		int bits = *(int*)((byte*)header + 4);
 		return !((bits & 1) != 0 && (bits & 16382) != 0);
@@ -493,7 +493,7 @@ internal partial class Module1
 	/// <summary>
 	/// Stores the record's address in the holder's first word, which IsAsjSet tests.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ValidatedAsqHolder* StoreAsqInAsj(Core.Cfg.Configurator.Validated.ValidatedAsqHolder* holder, Core.Cfg.Configurator.Validated.Record52* Obj)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedAsqHolder* StoreAsqInAsj(Selsavio.Cfg.Configurator.Validated.ValidatedAsqHolder* holder, Selsavio.Cfg.Configurator.Validated.Record52* Obj)
 	{
 		*(int*)holder = (int)Obj;
 		return holder;
@@ -502,14 +502,14 @@ internal partial class Module1
 	/// <summary>
 	/// Stores the address in the first word, which IsAsiSet tests.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ValidatedAstHolder* StoreAstInAsi(Core.Cfg.Configurator.Validated.ValidatedAstHolder* holder, Core.Cfg.Configurator.Validated.ValidatedAst* Obj)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedAstHolder* StoreAstInAsi(Selsavio.Cfg.Configurator.Validated.ValidatedAstHolder* holder, Selsavio.Cfg.Configurator.Validated.ValidatedAst* Obj)
 	{
 		*(int*)holder = (int)Obj;
 		return holder;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsEditorOriginalNull(Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfigEditor* editor)
+	internal static unsafe bool IsEditorOriginalNull(Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfigEditor* editor)
 		=> *(int*)((byte*)editor + 4) == 0;
 
 	internal static unsafe void ReserveVectorAtLeast(std.ReservableVector* _Vec, uint Rsrv)
@@ -535,7 +535,7 @@ internal partial class Module1
 	/// Adds 148 bytes per position to the base address in the list's first word; e.g. position 2
 	/// with base 0x2000 gives 0x2128.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* GetConfigAt(std.ItemList* list, uint _Pos) => (Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig*)((int)(_Pos * 148u) + (*(int*)list));
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig* GetConfigAt(std.ItemList* list, uint _Pos) => (Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPurseToFuelKindBindingConfig*)((int)(_Pos * 148u) + (*(int*)list));
 
 	internal static unsafe void ReserveVectorChecked(std.ReservableVector* _Vec, uint Rsrv)
 	{
@@ -624,13 +624,13 @@ internal partial class Module1
 	/// <summary>
 	/// Twenty-eight bytes per position; e.g. position 2 gives base + 56.
 	/// </summary>
-	internal static unsafe Core.CStr* GetCStrAt(std.CStrArray* array, uint _Pos) => (Core.CStr*)((int)(_Pos * 28u) + (*(int*)array));
+	internal static unsafe Selsavio.CStr* GetCStrAt(std.CStrArray* array, uint _Pos) => (Selsavio.CStr*)((int)(_Pos * 28u) + (*(int*)array));
 
 	/// <summary>
 	/// True when the count word at offset 8 is zero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAuwCountZero(Core.Cfg.Configurator.Validated.ValidatedCountedList* list)
+	internal static unsafe bool IsAuwCountZero(Selsavio.Cfg.Configurator.Validated.ValidatedCountedList* list)
 		=> *(int*)((byte*)list + 8) == 0;
 
 	/// <summary>
@@ -671,48 +671,48 @@ internal partial class Module1
 	/// <summary>
 	/// Four bytes per position from the buffer address in the first word.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* GetBarcodeProtocolAt(std.VectorStorage* storage, uint _Pos) => (Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols*)((int)(_Pos * 4u) + (*(int*)storage));
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* GetBarcodeProtocolAt(std.VectorStorage* storage, uint _Pos) => (Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols*)((int)(_Pos * 4u) + (*(int*)storage));
 
 	/// <summary>
 	/// Narrow and base ids keep their flags at offset 4; wide ids keep them at offset 8.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvfBit0Set(Core.GkTypes.FlaggedIdNarrow* id)
+	internal static unsafe bool IsAvfBit0Set(Selsavio.GkTypes.FlaggedIdNarrow* id)
 		=> (*(int*)((byte*)id + 4) & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvfBit1Set(Core.GkTypes.FlaggedIdNarrow* id)
+	internal static unsafe bool IsAvfBit1Set(Selsavio.GkTypes.FlaggedIdNarrow* id)
 		=> (*(int*)((byte*)id + 4) >> 1 & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvgBit0Set(Core.GkTypes.FlaggedIdWide* id)
+	internal static unsafe bool IsAvgBit0Set(Selsavio.GkTypes.FlaggedIdWide* id)
 		=> (*(int*)((byte*)id + 8) & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvgBit1Set(Core.GkTypes.FlaggedIdWide* id)
+	internal static unsafe bool IsAvgBit1Set(Selsavio.GkTypes.FlaggedIdWide* id)
 		=> (*(int*)((byte*)id + 8) >> 1 & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvhBit0Set(Core.GkTypes.FlaggedIdBase* id)
+	internal static unsafe bool IsAvhBit0Set(Selsavio.GkTypes.FlaggedIdBase* id)
 		=> (*(int*)((byte*)id + 4) & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvhBit1Set(Core.GkTypes.FlaggedIdBase* id)
+	internal static unsafe bool IsAvhBit1Set(Selsavio.GkTypes.FlaggedIdBase* id)
 		=> (*(int*)((byte*)id + 4) >> 1 & 1) != 0;
 
 	/// <summary>
 	/// True when the holder's first word is nonzero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAuzNull(Core.Cfg.Configurator.Validated.ConfigPointerHolder* holder)
+	internal static unsafe bool IsAuzNull(Selsavio.Cfg.Configurator.Validated.ConfigPointerHolder* holder)
 		=> *(int*)holder != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvaNull(Core.Cfg.Configurator.Validated.ValidatedAvaHandle* handle)
+	internal static unsafe bool IsAvaNull(Selsavio.Cfg.Configurator.Validated.ValidatedAvaHandle* handle)
 		=> *(int*)handle != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvbNull(Core.Cfg.Configurator.Validated.ValidatedAvbHandle* handle)
+	internal static unsafe bool IsAvbNull(Selsavio.Cfg.Configurator.Validated.ValidatedAvbHandle* handle)
 		=> *(int*)handle != 0;
 
 	/// <summary>
@@ -758,64 +758,64 @@ internal partial class Module1
 	/// These variants test a flags word addressed directly rather than through its owning id.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvfFlagBit0Set(Core.GkTypes.FlaggedIdNarrow.CFlags* flags)
+	internal static unsafe bool IsAvfFlagBit0Set(Selsavio.GkTypes.FlaggedIdNarrow.CFlags* flags)
 		=> (*(int*)flags & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvfFlagBit1Set(Core.GkTypes.FlaggedIdNarrow.CFlags* flags)
+	internal static unsafe bool IsAvfFlagBit1Set(Selsavio.GkTypes.FlaggedIdNarrow.CFlags* flags)
 		=> (*(int*)flags >> 1 & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvgFlagBit0Set(Core.GkTypes.FlaggedIdWide.CFlags* flags)
+	internal static unsafe bool IsAvgFlagBit0Set(Selsavio.GkTypes.FlaggedIdWide.CFlags* flags)
 		=> (*(int*)flags & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvgFlagBit1Set(Core.GkTypes.FlaggedIdWide.CFlags* flags)
+	internal static unsafe bool IsAvgFlagBit1Set(Selsavio.GkTypes.FlaggedIdWide.CFlags* flags)
 		=> (*(int*)flags >> 1 & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvhFlagBit0Set(Core.GkTypes.FlaggedIdBase.CFlags* flags)
+	internal static unsafe bool IsAvhFlagBit0Set(Selsavio.GkTypes.FlaggedIdBase.CFlags* flags)
 		=> (*(int*)flags & 1) != 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvhFlagBit1Set(Core.GkTypes.FlaggedIdBase.CFlags* flags)
+	internal static unsafe bool IsAvhFlagBit1Set(Selsavio.GkTypes.FlaggedIdBase.CFlags* flags)
 		=> (*(int*)flags >> 1 & 1) != 0;
 
-	internal static unsafe void ClearVectorRange(std.VectorStorage* storage, Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _First, Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _Last)
+	internal static unsafe void ClearVectorRange(std.VectorStorage* storage, Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _First, Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _Last)
 	{
 	}
 
 	/// <summary>
 	/// Releases the block at _Ptr through the native delete.
 	/// </summary>
-	internal static unsafe void DeallocateBarcode(std.NativeHandleD* allocator, Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _Ptr, uint count)
+	internal static unsafe void DeallocateBarcode(std.NativeHandleD* allocator, Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _Ptr, uint count)
 	{
 		delete(_Ptr);
 	}
 
-	internal static unsafe void DestroyBarcodeRange(Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _First, Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _Last, std.NativeHandleD* _Al)
+	internal static unsafe void DestroyBarcodeRange(Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _First, Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _Last, std.NativeHandleD* _Al)
 	{
 	}
 
 	/// <summary>
 	/// Returns a default tag value.
 	/// </summary>
-	internal static unsafe std._Scalar_ptr_iterator_tag GetScalarIteratorTag(Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* first, Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* last)
+	internal static unsafe std._Scalar_ptr_iterator_tag GetScalarIteratorTag(Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* first, Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* last)
 	{
 		std._Scalar_ptr_iterator_tag _Unused = default(std._Scalar_ptr_iterator_tag);
 		return _Unused;
 	}
 
-	internal static unsafe void DestroyBarcodeRangeTagged(Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _First, Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _Last, std.NativeHandleD* _Al, std._Scalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyBarcodeRangeTagged(Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _First, Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* _Last, std.NativeHandleD* _Al, std._Scalar_ptr_iterator_tag tag)
 	{
 	}
 
 	/// <summary>
 	/// Takes bits 1..15 of the first word; e.g. a word of 0x0B gives 5.
 	/// </summary>
-	internal static unsafe uint GetAvjTypeCode(Core.GkTypes.NumMeasure* measure) => (uint)(*(int*)measure >> 1 & 32767);
+	internal static unsafe uint GetAvjTypeCode(Selsavio.GkTypes.NumMeasure* measure) => (uint)(*(int*)measure >> 1 & 32767);
 
-	internal static unsafe uint GetAvkTypeCode(Core.GkTypes.BarcodeIdHandle* handle) => (uint)(*(int*)handle >> 1 & 32767);
+	internal static unsafe uint GetAvkTypeCode(Selsavio.GkTypes.BarcodeIdHandle* handle) => (uint)(*(int*)handle >> 1 & 32767);
 
 	internal static uint GetTypeMaskTwo()
 		=> 2;
@@ -840,7 +840,7 @@ internal partial class Module1
 	/// bits 23..29, so bits 0..15 and 30..31 never affect the result.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasMatchingAvjBits(Core.GkTypes.BasicDefinitions.BasicDefinitionFlags* flags, Core.GkTypes.NumMeasure* measure)
+	internal static unsafe bool HasMatchingAvjBits(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags* flags, Selsavio.GkTypes.NumMeasure* measure)
 	{
 		int measureBits = *(int*)measure;
 		int flagBits = *(int*)flags;
@@ -850,19 +850,19 @@ internal partial class Module1
 	/// <summary>
 	/// Clears bit 0 of the single word with the same x &amp; (x ^ 1) step; all other bits are kept.
 	/// </summary>
-	internal static unsafe Core.GkTypes.NumMeasure* ClearAvjFlag0(Core.GkTypes.NumMeasure* measure)
+	internal static unsafe Selsavio.GkTypes.NumMeasure* ClearAvjFlag0(Selsavio.GkTypes.NumMeasure* measure)
 	{
 		*(int*)measure &= *(int*)measure ^ 1;
 		return measure;
 	}
 
-	internal static unsafe uint GetAvjCode(Core.GkTypes.NumMeasure* measure) => (uint)(*(int*)measure >> 1 & 32767);
+	internal static unsafe uint GetAvjCode(Selsavio.GkTypes.NumMeasure* measure) => (uint)(*(int*)measure >> 1 & 32767);
 
 	/// <summary>
 	/// True unless bit 0 is set and bits 16..22 are nonzero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsAvjBit0Clear(Core.GkTypes.NumMeasure* measure)
+	internal static unsafe bool IsAvjBit0Clear(Selsavio.GkTypes.NumMeasure* measure)
 	{
 		uint bits = (uint)(*(int*)measure);
 		return !((bits & 1u) != 0 && (bits & 8323072u) != 0);
@@ -873,11 +873,11 @@ internal partial class Module1
 	/// bit 0 is cleared. On a match, bits 1..15 are copied through mask 65534, then bit 0 is set
 	/// from IsAvjBit0Clear(source); bits 30..31 of the target are never copied.
 	/// </summary>
-	internal static unsafe Core.GkTypes.NumMeasure* AssignAvj(Core.GkTypes.NumMeasure* target, Core.GkTypes.NumMeasure* source)
+	internal static unsafe Selsavio.GkTypes.NumMeasure* AssignAvj(Selsavio.GkTypes.NumMeasure* target, Selsavio.GkTypes.NumMeasure* source)
 	{
 		if (source != target)
 		{
-			if (!HasMatchingAvjBits((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, source))
+			if (!HasMatchingAvjBits((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, source))
 			{
 				*(int*)target &= *(int*)target ^ 1;
 			}
@@ -897,13 +897,13 @@ internal partial class Module1
 	/// <summary>
 	/// Same steps as AssignAvj, with both handles read through the NumMeasure layout.
 	/// </summary>
-	internal static unsafe Core.GkTypes.BarcodeIdHandle* AssignAvk(
-		Core.GkTypes.BarcodeIdHandle* target,
-		Core.GkTypes.BarcodeIdHandle* source)
+	internal static unsafe Selsavio.GkTypes.BarcodeIdHandle* AssignAvk(
+		Selsavio.GkTypes.BarcodeIdHandle* target,
+		Selsavio.GkTypes.BarcodeIdHandle* source)
 	{
 		if (source != target)
 		{
-			if (!HasMatchingAvjBits((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Core.GkTypes.NumMeasure*)source))
+			if (!HasMatchingAvjBits((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Selsavio.GkTypes.NumMeasure*)source))
 			{
 				*(int*)target &= *(int*)target ^ 1;
 			}
@@ -911,7 +911,7 @@ internal partial class Module1
 			{
 				*(int*)target ^= (*(int*)target ^ *(int*)source) & 65534;
 				uint bits = (uint)(*(int*)target);
-				*(int*)target = (int)(((!IsAvjBit0Clear((Core.GkTypes.NumMeasure*)source)? 1 : 0) ^ bits) & 1 ^ bits);
+				*(int*)target = (int)(((!IsAvjBit0Clear((Selsavio.GkTypes.NumMeasure*)source)? 1 : 0) ^ bits) & 1 ^ bits);
 			}
 		}
 
@@ -921,13 +921,13 @@ internal partial class Module1
 	/// <summary>
 	/// Same steps as AssignAvj, applied to barcode collector ids.
 	/// </summary>
-	internal static unsafe Core.GkTypes.CNumBarcodeCollector* AssignNumBarcodeCollector(
-		Core.GkTypes.CNumBarcodeCollector* target,
-		Core.GkTypes.CNumBarcodeCollector* source)
+	internal static unsafe Selsavio.GkTypes.CNumBarcodeCollector* AssignNumBarcodeCollector(
+		Selsavio.GkTypes.CNumBarcodeCollector* target,
+		Selsavio.GkTypes.CNumBarcodeCollector* source)
 	{
 		if (source != target)
 		{
-			if (!HasMatchingAvjBits((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Core.GkTypes.NumMeasure*)source))
+			if (!HasMatchingAvjBits((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Selsavio.GkTypes.NumMeasure*)source))
 			{
 				*(int*)target &= *(int*)target ^ 1;
 			}
@@ -935,7 +935,7 @@ internal partial class Module1
 			{
 				*(int*)target ^= (*(int*)target ^ *(int*)source) & 65534;
 				uint bits = (uint)(*(int*)target);
-				*(int*)target = (int)(((!IsAvjBit0Clear((Core.GkTypes.NumMeasure*)source)? 1 : 0) ^ bits) & 1 ^ bits);
+				*(int*)target = (int)(((!IsAvjBit0Clear((Selsavio.GkTypes.NumMeasure*)source)? 1 : 0) ^ bits) & 1 ^ bits);
 			}
 		}
 

@@ -5,7 +5,7 @@ internal partial class Module1
     /// pointer. The string and uint vector free and clear helpers below call it on a vector whose
     /// begin word is nonzero, before its elements and storage are released.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport("C:\\Projects\\VS2010Projects\\Lib\\MSVSC++2013\\Lib.x86.Vc18.CRT\\bin\\Debug\\LibCliTypes.dll", EntryPoint = "??1_Container_base0@std@@QAM@XZ", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+    [System.Runtime.InteropServices.DllImport("C:\\Projects\\VS2010Projects\\Lib\\MSVSC++2013\\Lib.x86.Vc18.CRT\\bin\\Debug\\CoreCs.BaseTypes.dll", EntryPoint = "??1_Container_base0@std@@QAM@XZ", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void ajix(std._Container_base0* p0);
@@ -15,7 +15,7 @@ internal partial class Module1
     /// out-of-line buffer of a long string, the element storage of a string or uint vector, and,
     /// when DisposeString is asked to, the string object itself.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport("C:\\Projects\\VS2010Projects\\Lib\\MSVSC++2013\\Lib.x86.Vc18.CRT\\bin\\Debug\\LibCliTypes.dll", EntryPoint = "?delete@@YAXPAX@Z", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+    [System.Runtime.InteropServices.DllImport("C:\\Projects\\VS2010Projects\\Lib\\MSVSC++2013\\Lib.x86.Vc18.CRT\\bin\\Debug\\CoreCs.BaseTypes.dll", EntryPoint = "?delete@@YAXPAX@Z", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0);
@@ -27,7 +27,7 @@ internal partial class Module1
     /// high bits. Example: primary 5 and secondary 2 give (5 &lt;&lt; 1) | (2 &lt;&lt; 14) = 0xA |
     /// 0x8000 = 0x800A, with bit 0 left clear.
     /// </summary>
-    internal static unsafe Core.GkTypes.MeasureId* InitMeasureKindsWithPrecision(Core.GkTypes.MeasureId* measureId, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.MeasureId* InitMeasureKindsWithPrecision(Selsavio.GkTypes.MeasureId* measureId, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *((int*)measureId) = 0;
         *(int*)((byte*)measureId + 4) = 0;
@@ -40,7 +40,7 @@ internal partial class Module1
     /// kinds are packed into the word at offset 4, then the value word is zeroed and bit 0 cleared,
     /// so the result always starts with no value present.
     /// </summary>
-    internal static unsafe Core.GkTypes.FlaggedValue* InitMeasureKinds(Core.GkTypes.FlaggedValue* value, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.FlaggedValue* InitMeasureKinds(Selsavio.GkTypes.FlaggedValue* value, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *((int*)value) = 0;
         *(int*)((byte*)value + 4) = 0;
@@ -55,9 +55,9 @@ internal partial class Module1
     /// Returns kind 1203. InitCollectorWithId writes the same number into the primary kind field
     /// through the constant 0x966, which is 1203 &lt;&lt; 1.
     /// </summary>
-    internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind4()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind4()
     {
-        return (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1203;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1203;
     }
 
     /// <summary>
@@ -65,7 +65,7 @@ internal partial class Module1
     /// Both kind fields stay as they were, so AreMeasureIdsEqual still matches the cleared id
     /// against ids of the same kinds.
     /// </summary>
-    internal static unsafe Core.GkTypes.FlaggedValue* ClearId(Core.GkTypes.FlaggedValue* value)
+    internal static unsafe Selsavio.GkTypes.FlaggedValue* ClearId(Selsavio.GkTypes.FlaggedValue* value)
     {
         *((int*)value) = 0;
         *(int*)((byte*)value + 4) = *(int*)((byte*)value + 4) & unchecked((int)0xFFFFFFFE);
@@ -77,7 +77,7 @@ internal partial class Module1
     /// the value word holds Val and bit 0 is set. Every other case ends in the same cleared state
     /// ClearId produces, so passing 0 empties an id through this method.
     /// </summary>
-    internal static unsafe Core.GkTypes.FlaggedValue* SetIdValue(Core.GkTypes.FlaggedValue* value, uint Val)
+    internal static unsafe Selsavio.GkTypes.FlaggedValue* SetIdValue(Selsavio.GkTypes.FlaggedValue* value, uint Val)
     {
         if (Val != unchecked((uint)0u))
         {
@@ -101,16 +101,16 @@ internal partial class Module1
     /// Treats the collector's first eight bytes as a flagged value and applies the SetIdValue
     /// rules. A zero Val, or a collector whose primary kind is 0 or 0x3E9, ends up with no value.
     /// </summary>
-    internal static unsafe void SetCollectorId(Core.GkTypes.CIdBarcodeCollector* collector, uint Val)
+    internal static unsafe void SetCollectorId(Selsavio.GkTypes.CIdBarcodeCollector* collector, uint Val)
     {
-        Module1.SetIdValue((Core.GkTypes.FlaggedValue*)collector, Val);
+        Module1.SetIdValue((Selsavio.GkTypes.FlaggedValue*)collector, Val);
     }
     /// <summary>
     /// Builds a collector id with primary kind 1203 and secondary kind 0, then hands Val to
     /// SetIdValue. Because 1203 is neither 0 nor 0x3E9, any nonzero Val is stored with bit 0 set,
     /// and Val 0 leaves the id empty. Example: Val 7 gives value word 7 and flag word 0x967.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdBarcodeCollector* InitCollectorWithId(Core.GkTypes.CIdBarcodeCollector* collector, uint Val)
+    internal static unsafe Selsavio.GkTypes.CIdBarcodeCollector* InitCollectorWithId(Selsavio.GkTypes.CIdBarcodeCollector* collector, uint Val)
     {
         *((int*)collector) = 0;
         *(int*)((byte*)collector + 4) = 0;
@@ -120,16 +120,16 @@ internal partial class Module1
         *(int*)((byte*)collector + 4) = *(int*)((byte*)collector + 4) & unchecked((int)0xFFFFFFFE);
         // Must run after the kind bits are written, because SetIdValue decides from the primary
         // kind whether to keep Val.
-        Module1.SetIdValue((Core.GkTypes.FlaggedValue*)collector, Val);
+        Module1.SetIdValue((Selsavio.GkTypes.FlaggedValue*)collector, Val);
         return collector;
     }
-    internal static unsafe void ReleaseMeasureId(Core.GkTypes.MeasureId* measureId)
+    internal static unsafe void ReleaseMeasureId(Selsavio.GkTypes.MeasureId* measureId)
     {
     }
-    internal static unsafe void ReleaseId(Core.GkTypes.FlaggedValue* value)
+    internal static unsafe void ReleaseId(Selsavio.GkTypes.FlaggedValue* value)
     {
     }
-    internal static unsafe void ReleaseIdCollector(Core.GkTypes.CIdBarcodeCollector* collector)
+    internal static unsafe void ReleaseIdCollector(Selsavio.GkTypes.CIdBarcodeCollector* collector)
     {
     }
 
@@ -139,13 +139,13 @@ internal partial class Module1
     /// that word sitting at offset 4.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCleverenceParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfigEditor* editor)
+    internal static unsafe bool IsCleverenceParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfigEditor* editor)
     {
         return (byte)(*(int*)((byte*)editor + 4) == 0 ? 1 : 0) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsAtolParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedAtolBarcodeCollectorParamsConfigEditor* editor)
+    internal static unsafe bool IsAtolParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedAtolBarcodeCollectorParamsConfigEditor* editor)
     {
         return (byte)(*(int*)((byte*)editor + 4) == 0 ? 1 : 0) != 0;
     }
@@ -154,14 +154,14 @@ internal partial class Module1
     /// Writes Obj into the holder's first pointer slot and returns the holder. Nothing is done with
     /// the pointer it replaces, and a null Obj is stored as is.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ConfigPointerHolder* AssignConfigPointer(Core.Cfg.Configurator.Validated.ConfigPointerHolder* holder, Core.Cfg.Configurator.Validated.CollectorConfigBase* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ConfigPointerHolder* AssignConfigPointer(Selsavio.Cfg.Configurator.Validated.ConfigPointerHolder* holder, Selsavio.Cfg.Configurator.Validated.CollectorConfigBase* Obj)
     {
-        *((Core.Cfg.Configurator.Validated.CollectorConfigBase**)holder) = Obj;
+        *((Selsavio.Cfg.Configurator.Validated.CollectorConfigBase**)holder) = Obj;
         return holder;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCipherLabParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfigEditor* editor)
+    internal static unsafe bool IsCipherLabParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfigEditor* editor)
     {
         return (byte)(*(int*)((byte*)editor + 4) == 0 ? 1 : 0) != 0;
     }
@@ -180,10 +180,10 @@ internal partial class Module1
     /// When bit 0 of flags is set, the string object itself is also passed to delete, and the
     /// returned pointer then no longer refers to live memory.
     /// </summary>
-    internal static unsafe void* DisposeString(Core.CStr* str, uint flags)
+    internal static unsafe void* DisposeString(Selsavio.CStr* str, uint flags)
     {
-        Core.CStr* capacity;
-        capacity = (Core.CStr*)((byte*)str + 20);
+        Selsavio.CStr* capacity;
+        capacity = (Selsavio.CStr*)((byte*)str + 20);
         // Capacity lives at offset 20. A capacity of 8 or more means the first word holds a
         // pointer to a separately allocated buffer; below 8 the characters are stored inline and
         // there is nothing to free. Afterwards, capacity 7, length 0 at offset 16 and a two-byte
@@ -209,10 +209,10 @@ internal partial class Module1
     /// argument. A string already in the empty state passes through unchanged, so repeated calls
     /// only rewrite the same empty state.
     /// </summary>
-    internal static unsafe void ResetString(Core.CStr* _Ptr)
+    internal static unsafe void ResetString(Selsavio.CStr* _Ptr)
     {
-        Core.CStr* capacity;
-        capacity = (Core.CStr*)((byte*)_Ptr + 20);
+        Selsavio.CStr* capacity;
+        capacity = (Selsavio.CStr*)((byte*)_Ptr + 20);
         if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
         {
             Module1.delete((void*)*(int*)_Ptr);
@@ -221,10 +221,10 @@ internal partial class Module1
         *(int*)((byte*)_Ptr + 16) = 0;
         *(short*)_Ptr = unchecked((short)0);
     }
-    internal static unsafe void ResetStringAlloc(std.NativeHandleR* allocator, Core.CStr* _Ptr)
+    internal static unsafe void ResetStringAlloc(std.NativeHandleR* allocator, Selsavio.CStr* _Ptr)
     {
-        Core.CStr* capacity;
-        capacity = (Core.CStr*)((byte*)_Ptr + 20);
+        Selsavio.CStr* capacity;
+        capacity = (Selsavio.CStr*)((byte*)_Ptr + 20);
         if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
         {
             Module1.delete((void*)*(int*)_Ptr);
@@ -233,10 +233,10 @@ internal partial class Module1
         *(int*)((byte*)_Ptr + 16) = 0;
         *(short*)_Ptr = unchecked((short)0);
     }
-    internal static unsafe void ResetStringDest(std.NativeHandleR* _Alval, Core.CStr* _Pdest)
+    internal static unsafe void ResetStringDest(std.NativeHandleR* _Alval, Selsavio.CStr* _Pdest)
     {
-        Core.CStr* capacity;
-        capacity = (Core.CStr*)((byte*)_Pdest + 20);
+        Selsavio.CStr* capacity;
+        capacity = (Selsavio.CStr*)((byte*)_Pdest + 20);
         if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
         {
             Module1.delete((void*)*(int*)_Pdest);
@@ -251,14 +251,14 @@ internal partial class Module1
     /// because the loop stops only on exact equality. An empty range, where _First equals _Last,
     /// does nothing.
     /// </summary>
-    internal static unsafe void DestroyStringRangeTagged(Core.CStr* _First, Core.CStr* _Last, std.NativeHandleR* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyStringRangeTagged(Selsavio.CStr* _First, Selsavio.CStr* _Last, std.NativeHandleR* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         if ((byte)((_First != _Last) ? 1 : 0) != 0)
         {
             do
             {
-                Core.CStr* capacity;
-                capacity = (Core.CStr*)((byte*)_First + 20);
+                Selsavio.CStr* capacity;
+                capacity = (Selsavio.CStr*)((byte*)_First + 20);
                 if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
                 {
                     Module1.delete((void*)*(int*)_First);
@@ -267,7 +267,7 @@ internal partial class Module1
                 *(int*)((byte*)_First + 16) = 0;
                 *(short*)_First = unchecked((short)0);
                 // Advances by the same 28-byte element size that GetVectorSize divides by.
-                _First = (Core.CStr*)((byte*)_First + 28);
+                _First = (Selsavio.CStr*)((byte*)_First + 28);
             }
             while ((byte)((_First != _Last) ? 1 : 0) != 0);
         }
@@ -276,7 +276,7 @@ internal partial class Module1
     /// <summary>
     /// Returns a default tag; the two pointers are not examined.
     /// </summary>
-    internal static unsafe std._Nonscalar_ptr_iterator_tag GetStringIteratorTag(Core.CStr* first, Core.CStr* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag GetStringIteratorTag(Selsavio.CStr* first, Selsavio.CStr* last)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
         return tag;
@@ -287,16 +287,16 @@ internal partial class Module1
     /// heap buffer is freed and the element reset, but the block that holds the elements is left to
     /// the caller.
     /// </summary>
-    internal static unsafe void DestroyStringRange(Core.CStr* _First, Core.CStr* _Last, std.NativeHandleR* _Al)
+    internal static unsafe void DestroyStringRange(Selsavio.CStr* _First, Selsavio.CStr* _Last, std.NativeHandleR* _Al)
     {
-        Core.CStr* current;
+        Selsavio.CStr* current;
         current = _First;
         if ((byte)((current != _Last) ? 1 : 0) != 0)
         {
             do
             {
-                Core.CStr* capacity;
-                capacity = (Core.CStr*)((byte*)current + 20);
+                Selsavio.CStr* capacity;
+                capacity = (Selsavio.CStr*)((byte*)current + 20);
                 if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
                 {
                     Module1.delete((void*)*(int*)current);
@@ -304,7 +304,7 @@ internal partial class Module1
                 *(int*)capacity = 7;
                 *(int*)((byte*)current + 16) = 0;
                 *(short*)current = unchecked((short)0);
-                current = (Core.CStr*)((byte*)current + 28);
+                current = (Selsavio.CStr*)((byte*)current + 28);
             }
             while ((byte)((current != _Last) ? 1 : 0) != 0);
         }
@@ -315,14 +315,14 @@ internal partial class Module1
     /// vector as the allocator handle. The begin, end and capacity pointers are not updated, so the
     /// caller must adjust them.
     /// </summary>
-    internal static unsafe void DestroyStringVectorRange(std.CStrArray* vector, Core.CStr* _First, Core.CStr* _Last)
+    internal static unsafe void DestroyStringVectorRange(std.CStrArray* vector, Selsavio.CStr* _First, Selsavio.CStr* _Last)
     {
         Module1.DestroyStringRange(_First, _Last, (std.NativeHandleR*)((byte*)vector + (uint)12));
     }
     /// <summary>
     /// count is not read; the whole block at _Ptr goes to delete.
     /// </summary>
-    internal static unsafe void DeallocateString(std.NativeHandleR* allocator, Core.CStr* _Ptr, uint count)
+    internal static unsafe void DeallocateString(std.NativeHandleR* allocator, Selsavio.CStr* _Ptr, uint count)
     {
         Module1.delete((void*)_Ptr);
     }
@@ -341,7 +341,7 @@ internal partial class Module1
             Module1.ajix((std._Container_base0*)vector);
             // Elements are reset before the block is deleted, because each long string's buffer
             // pointer is stored inside that block and could not be reached afterwards.
-            Module1.DestroyStringRange((Core.CStr*)*(int*)vector, (Core.CStr*)*(int*)((byte*)vector + 4), (std.NativeHandleR*)((byte*)vector + (uint)12));
+            Module1.DestroyStringRange((Selsavio.CStr*)*(int*)vector, (Selsavio.CStr*)*(int*)((byte*)vector + 4), (std.NativeHandleR*)((byte*)vector + (uint)12));
             Module1.delete((void*)*(int*)vector);
         }
         *(int*)vector = 0;
@@ -353,7 +353,7 @@ internal partial class Module1
         if (*(int*)vector != 0)
         {
             Module1.ajix((std._Container_base0*)vector);
-            Module1.DestroyStringRange((Core.CStr*)*(int*)vector, (Core.CStr*)*(int*)((byte*)vector + 4), (std.NativeHandleR*)((byte*)vector + (uint)12));
+            Module1.DestroyStringRange((Selsavio.CStr*)*(int*)vector, (Selsavio.CStr*)*(int*)((byte*)vector + 4), (std.NativeHandleR*)((byte*)vector + (uint)12));
             Module1.delete((void*)*(int*)vector);
         }
         *(int*)vector = 0;
@@ -481,7 +481,7 @@ internal partial class Module1
         *(int*)((byte*)vector + 8) = 0;
         return vector;
     }
-    internal static unsafe void ReleaseNumCollector(Core.GkTypes.CNumBarcodeCollector* collector)
+    internal static unsafe void ReleaseNumCollector(Selsavio.GkTypes.CNumBarcodeCollector* collector)
     {
     }
 
@@ -491,7 +491,7 @@ internal partial class Module1
     /// cut to 7 bits, so kinds above 127 wrap. Example: primary 27 and secondary 1 give (27 | 1
     /// &lt;&lt; 7) &lt;&lt; 16 = 155 &lt;&lt; 16 = 0x9B0000.
     /// </summary>
-    internal static unsafe Core.GkTypes.NumMeasure* InitNumMeasureKinds(Core.GkTypes.NumMeasure* measure, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.NumMeasure* InitNumMeasureKinds(Selsavio.GkTypes.NumMeasure* measure, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *((int*)measure) = ((int)PrimaryMeasureKind & 0x0000007F | ((int)SecondaryMeasureKind & 0x0000007F) << 0x7) << 0x10;
         return measure;
@@ -499,7 +499,7 @@ internal partial class Module1
     /// <summary>
     /// Uses the same packing as InitNumMeasureKinds, written into a handle.
     /// </summary>
-    internal static unsafe Core.GkTypes.BarcodeIdHandle* InitNumMeasureKindsPair(Core.GkTypes.BarcodeIdHandle* handle, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.BarcodeIdHandle* InitNumMeasureKindsPair(Selsavio.GkTypes.BarcodeIdHandle* handle, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *((int*)handle) = ((int)PrimaryMeasureKind & 0x0000007F | ((int)SecondaryMeasureKind & 0x0000007F) << 0x7) << 0x10;
         return handle;
@@ -508,15 +508,15 @@ internal partial class Module1
     /// Returns kind 27. InitNumCollector's constant 0x1B0000 is exactly this kind packed as primary
     /// with secondary 0, that is 27 &lt;&lt; 16.
     /// </summary>
-    internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultNumMeasureKind2()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultNumMeasureKind2()
     {
-        return (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)27;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)27;
     }
 
-    internal static unsafe void ReleaseNumMeasure(Core.GkTypes.NumMeasure* measure)
+    internal static unsafe void ReleaseNumMeasure(Selsavio.GkTypes.NumMeasure* measure)
     {
     }
-    internal static unsafe void ReleaseNumMeasurePair(Core.GkTypes.BarcodeIdHandle* handle)
+    internal static unsafe void ReleaseNumMeasurePair(Selsavio.GkTypes.BarcodeIdHandle* handle)
     {
     }
     /// <summary>
@@ -524,7 +524,7 @@ internal partial class Module1
     /// Only the low 15 bits of Val survive: Val 5 becomes 0xA in the word, while Val 0x8000 shifts
     /// out of the mask and stores 0.
     /// </summary>
-    internal static unsafe void SetNumMeasureValue(Core.GkTypes.NumMeasure* measure, uint* Val)
+    internal static unsafe void SetNumMeasureValue(Selsavio.GkTypes.NumMeasure* measure, uint* Val)
     {
         *(int*)measure = *(int*)measure ^ (*(int*)Val << 0x1 ^ *(int*)measure) & 0x0000FFFE;
     }
@@ -532,7 +532,7 @@ internal partial class Module1
     /// Writes fState into bit 0 only; the XOR-and-mask form copies one bit without touching the
     /// value or the kinds.
     /// </summary>
-    internal static unsafe void SetNumMeasureFlag(Core.GkTypes.NumMeasure* measure, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+    internal static unsafe void SetNumMeasureFlag(Selsavio.GkTypes.NumMeasure* measure, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
     {
         int state;
         if ((byte)(fState ? 1 : 0) == 0)
@@ -551,22 +551,22 @@ internal partial class Module1
     /// Clears the value and flag (the low 16 bits) and keeps both kinds. ClearNumCollectorValue
     /// does the same on a collector.
     /// </summary>
-    internal static unsafe Core.GkTypes.BarcodeIdHandle* ClearNumMeasureValue(Core.GkTypes.BarcodeIdHandle* handle)
+    internal static unsafe Selsavio.GkTypes.BarcodeIdHandle* ClearNumMeasureValue(Selsavio.GkTypes.BarcodeIdHandle* handle)
     {
         *(int*)handle = *(int*)handle & unchecked((int)0xFFFF0000);
         return handle;
     }
-    internal static unsafe void ClearNumCollectorValue(Core.GkTypes.CNumBarcodeCollector* collector)
+    internal static unsafe void ClearNumCollectorValue(Selsavio.GkTypes.CNumBarcodeCollector* collector)
     {
         *(int*)collector = *(int*)collector & unchecked((int)0xFFFF0000);
     }
-    internal static unsafe void DisposeNumCollector(Core.GkTypes.CNumBarcodeCollector* collector)
+    internal static unsafe void DisposeNumCollector(Selsavio.GkTypes.CNumBarcodeCollector* collector)
     {
     }
     /// <summary>
     /// Sets the whole word to 0x1B0000: primary kind 27, secondary kind 0, no value, flag clear.
     /// </summary>
-    internal static unsafe Core.GkTypes.CNumBarcodeCollector* InitNumCollector(Core.GkTypes.CNumBarcodeCollector* collector)
+    internal static unsafe Selsavio.GkTypes.CNumBarcodeCollector* InitNumCollector(Selsavio.GkTypes.CNumBarcodeCollector* collector)
     {
         *(int*)collector = 0x1B0000;
         return collector;
@@ -576,14 +576,14 @@ internal partial class Module1
     /// Stores Obj in the handle's first pointer slot and returns the handle.
     /// AssignCollectorParamsPointer does the same for params configs.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedAvaHandle* AssignCollectorConfigPointer(Core.Cfg.Configurator.Validated.ValidatedAvaHandle* handle, Core.Cfg.Configurator.Validated.ValidatedCollectorConfig* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedAvaHandle* AssignCollectorConfigPointer(Selsavio.Cfg.Configurator.Validated.ValidatedAvaHandle* handle, Selsavio.Cfg.Configurator.Validated.ValidatedCollectorConfig* Obj)
     {
-        *((Core.Cfg.Configurator.Validated.ValidatedCollectorConfig**)handle) = Obj;
+        *((Selsavio.Cfg.Configurator.Validated.ValidatedCollectorConfig**)handle) = Obj;
         return handle;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedAvbHandle* AssignCollectorParamsPointer(Core.Cfg.Configurator.Validated.ValidatedAvbHandle* handle, Core.Cfg.Configurator.Validated.ValidatedParamsConfig* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedAvbHandle* AssignCollectorParamsPointer(Selsavio.Cfg.Configurator.Validated.ValidatedAvbHandle* handle, Selsavio.Cfg.Configurator.Validated.ValidatedParamsConfig* Obj)
     {
-        *((Core.Cfg.Configurator.Validated.ValidatedParamsConfig**)handle) = Obj;
+        *((Selsavio.Cfg.Configurator.Validated.ValidatedParamsConfig**)handle) = Obj;
         return handle;
     }
 
@@ -596,7 +596,7 @@ internal partial class Module1
     /// True when bit 0 of the flags word is set.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagOneSet(Core.GkTypes.awd.CFlags* flags)
+    internal static unsafe bool IsFlagOneSet(Selsavio.GkTypes.awd.CFlags* flags)
     {
         return (byte)(*(int*)flags & 1) != 0;
     }
@@ -607,7 +607,7 @@ internal partial class Module1
     /// values differ. Example: 0x800A and 0x800B are equal; 0x800A and 0x800C are not.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool AreMeasureIdsEqual(Core.GkTypes.BasicDefinitions.MeasureHeader* header, Core.GkTypes.MeasureId* measureId)
+    internal static unsafe bool AreMeasureIdsEqual(Selsavio.GkTypes.BasicDefinitions.MeasureHeader* header, Selsavio.GkTypes.MeasureId* measureId)
     {
         int result;
         // XOR of the two words leaves a bit set wherever they differ, so a masked result of zero
@@ -633,20 +633,20 @@ internal partial class Module1
     /// <summary>
     /// Clears bit 0 only; the value word and both kinds are kept.
     /// </summary>
-    internal static unsafe Core.GkTypes.MeasureId* ClearMeasureIdFlag(Core.GkTypes.MeasureId* measureId)
+    internal static unsafe Selsavio.GkTypes.MeasureId* ClearMeasureIdFlag(Selsavio.GkTypes.MeasureId* measureId)
     {
         *(int*)((byte*)measureId + 4) = *(int*)((byte*)measureId + 4) & unchecked((int)0xFFFFFFFE);
         return measureId;
     }
-    internal static unsafe void SetMeasureIdValue(Core.GkTypes.MeasureId* measureId, uint* Val)
+    internal static unsafe void SetMeasureIdValue(Selsavio.GkTypes.MeasureId* measureId, uint* Val)
     {
         *(int*)measureId = *(int*)Val;
     }
-    internal static unsafe uint GetMeasureIdValue(Core.GkTypes.MeasureId* measureId)
+    internal static unsafe uint GetMeasureIdValue(Selsavio.GkTypes.MeasureId* measureId)
     {
         return (uint)(*(int*)measureId);
     }
-    internal static unsafe void SetMeasureIdFlag(Core.GkTypes.MeasureId* measureId, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+    internal static unsafe void SetMeasureIdFlag(Selsavio.GkTypes.MeasureId* measureId, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
     {
         int state;
         if ((byte)(fState ? 1 : 0) == 0)
@@ -668,7 +668,7 @@ internal partial class Module1
     /// target's bit 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsMeasureIdValid(Core.GkTypes.MeasureId* measureId)
+    internal static unsafe bool IsMeasureIdValid(Selsavio.GkTypes.MeasureId* measureId)
     {
         int result;
         if ((*(int*)((byte*)measureId + 4) & 1) != 0 && (*(int*)((byte*)measureId + 4) & 0x00003FFE) != 0)
@@ -689,13 +689,13 @@ internal partial class Module1
     /// and a nonzero primary kind. Example: source value 42 with word 0x800B into a target with
     /// word 0x800A gives target value 42 and word 0x800B.
     /// </summary>
-    internal static unsafe Core.GkTypes.MeasureId* CopyMeasureId(Core.GkTypes.MeasureId* target, Core.GkTypes.MeasureId* source)
+    internal static unsafe Selsavio.GkTypes.MeasureId* CopyMeasureId(Selsavio.GkTypes.MeasureId* target, Selsavio.GkTypes.MeasureId* source)
     {
         if (target != source)
         {
             // The target is read through the MeasureHeader view, which AreMeasureIdsEqual also
             // reads at offset 4, so the same kind fields are compared.
-            if ((byte)(!Module1.AreMeasureIdsEqual((Core.GkTypes.BasicDefinitions.MeasureHeader*)target, source) ? 1 : 0) != 0)
+            if ((byte)(!Module1.AreMeasureIdsEqual((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target, source) ? 1 : 0) != 0)
             {
                 *(int*)((byte*)target + 4) = *(int*)((byte*)target + 4) & unchecked((int)0xFFFFFFFE);
             }
@@ -725,26 +725,26 @@ internal partial class Module1
     /// apply unchanged. CopyIdCollector does the same for collectors, which depends on all three
     /// types sharing the same first eight bytes of layout.
     /// </summary>
-    internal static unsafe Core.GkTypes.FlaggedValue* CopyId(Core.GkTypes.FlaggedValue* target, Core.GkTypes.FlaggedValue* source)
+    internal static unsafe Selsavio.GkTypes.FlaggedValue* CopyId(Selsavio.GkTypes.FlaggedValue* target, Selsavio.GkTypes.FlaggedValue* source)
     {
-        Module1.CopyMeasureId((Core.GkTypes.MeasureId*)target, (Core.GkTypes.MeasureId*)source);
+        Module1.CopyMeasureId((Selsavio.GkTypes.MeasureId*)target, (Selsavio.GkTypes.MeasureId*)source);
         return target;
     }
-    internal static unsafe void DisposeIdCollector(Core.GkTypes.CIdBarcodeCollector* collector)
+    internal static unsafe void DisposeIdCollector(Selsavio.GkTypes.CIdBarcodeCollector* collector)
     {
     }
 
-    internal static unsafe Core.GkTypes.CIdBarcodeCollector* CopyIdCollector(Core.GkTypes.CIdBarcodeCollector* target, Core.GkTypes.CIdBarcodeCollector* source)
+    internal static unsafe Selsavio.GkTypes.CIdBarcodeCollector* CopyIdCollector(Selsavio.GkTypes.CIdBarcodeCollector* target, Selsavio.GkTypes.CIdBarcodeCollector* source)
     {
-        Module1.CopyMeasureId((Core.GkTypes.MeasureId*)target, (Core.GkTypes.MeasureId*)source);
+        Module1.CopyMeasureId((Selsavio.GkTypes.MeasureId*)target, (Selsavio.GkTypes.MeasureId*)source);
         return target;
     }
 
-    internal static unsafe void ClearErrorList(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, std.CStrArray* v)
+    internal static unsafe void ClearErrorList(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, std.CStrArray* v)
     {
     }
 
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorList(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, std.CStrArray* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorList(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, std.CStrArray* v)
     {
         return aggregator;
     }
@@ -754,39 +754,39 @@ internal partial class Module1
     /// pointer. The Demo, Atol, collector base, CipherLab, params, validated config and collector
     /// list versions below follow the same pattern with their own calls.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddCleverenceErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddCleverenceErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* v)
     {
         Module1.oqn(aggregator, v);
         return aggregator;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDemoErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedDemoBarcodeCollectorParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDemoErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedDemoBarcodeCollectorParamsConfig* v)
     {
         Module1.oqq(aggregator, v);
         return aggregator;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddAtolErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedAtolBarcodeCollectorParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddAtolErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedAtolBarcodeCollectorParamsConfig* v)
     {
         Module1.oqt(aggregator, v);
         return aggregator;
     }
 
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddCollectorConfigErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CollectorConfigBase* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddCollectorConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CollectorConfigBase* v)
     {
         Module1.oqw(aggregator, v);
         return aggregator;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddCipherLabErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddCipherLabErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfig* v)
     {
         Module1.oqz(aggregator, v);
         return aggregator;
     }
 
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddParamsErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedParamsConfig* v)
     {
         Module1.orc(aggregator, v);
         return aggregator;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedCollectorConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedCollectorConfig* v)
     {
         Module1.orf(aggregator, v);
         return aggregator;
@@ -818,7 +818,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddCollectorListErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedCollectorList* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddCollectorListErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedCollectorList* v)
     {
         Module1.ork(aggregator, v);
         return aggregator;
@@ -839,7 +839,7 @@ internal partial class Module1
     /// narrow id, params config or collector config base.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlag3Set(Core.GkTypes.FlaggedIdWide.CFlags* flags)
+    internal static unsafe bool IsFlag3Set(Selsavio.GkTypes.FlaggedIdWide.CFlags* flags)
     {
         int bit;
         bit = *(int*)flags >> 0x3 & 1;
@@ -847,7 +847,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlag3SetAt8(Core.GkTypes.FlaggedIdWide* id)
+    internal static unsafe bool IsFlag3SetAt8(Selsavio.GkTypes.FlaggedIdWide* id)
     {
         int bit;
         bit = *(int*)((byte*)id + 8) >> 0x3 & 1;
@@ -855,7 +855,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlag3SetValidated(Core.Cfg.Configurator.Validated.ValidatedCollectorConfig* Val)
+    internal static unsafe bool IsFlag3SetValidated(Selsavio.Cfg.Configurator.Validated.ValidatedCollectorConfig* Val)
     {
         int bit;
         bit = *(int*)((byte*)Val + 8) >> 0x3 & 1;
@@ -868,7 +868,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlag3SetFlags(Core.GkTypes.FlaggedIdBase.CFlags* flags)
+    internal static unsafe bool IsFlag3SetFlags(Selsavio.GkTypes.FlaggedIdBase.CFlags* flags)
     {
         int bit;
         bit = *(int*)flags >> 0x3 & 1;
@@ -876,7 +876,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlag3SetAtFour(Core.GkTypes.FlaggedIdBase* id)
+    internal static unsafe bool IsFlag3SetAtFour(Selsavio.GkTypes.FlaggedIdBase* id)
     {
         int bit;
         bit = *(int*)((byte*)id + 4) >> 0x3 & 1;
@@ -884,7 +884,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlag3SetParams(Core.Cfg.Configurator.Validated.ValidatedParamsConfig* Val)
+    internal static unsafe bool IsFlag3SetParams(Selsavio.Cfg.Configurator.Validated.ValidatedParamsConfig* Val)
     {
         int bit;
         bit = *(int*)((byte*)Val + 4) >> 0x3 & 1;
@@ -897,7 +897,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlag3SetAvf(Core.GkTypes.FlaggedIdNarrow.CFlags* flags)
+    internal static unsafe bool IsFlag3SetAvf(Selsavio.GkTypes.FlaggedIdNarrow.CFlags* flags)
     {
         int bit;
         bit = *(int*)flags >> 0x3 & 1;
@@ -905,7 +905,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlag3SetAvfAt4(Core.GkTypes.FlaggedIdNarrow* id)
+    internal static unsafe bool IsFlag3SetAvfAt4(Selsavio.GkTypes.FlaggedIdNarrow* id)
     {
         int bit;
         bit = *(int*)((byte*)id + 4) >> 0x3 & 1;
@@ -913,7 +913,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlag3SetAvoAt4(Core.Cfg.Configurator.Validated.CollectorConfigBase* Val)
+    internal static unsafe bool IsFlag3SetAvoAt4(Selsavio.Cfg.Configurator.Validated.CollectorConfigBase* Val)
     {
         int bit;
         bit = *(int*)((byte*)Val + 4) >> 0x3 & 1;
@@ -926,7 +926,7 @@ internal partial class Module1
     /// all three clear gives false. IsCipherLabFlagged forwards here.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCipherLabParamsFlagged(Core.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfig* config)
+    internal static unsafe bool IsCipherLabParamsFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfig* config)
     {
         if ((byte)(*(int*)((byte*)config + 4) >> 0x3 & 1) == 0)
         {
@@ -943,7 +943,7 @@ internal partial class Module1
         return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCipherLabFlagged(Core.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfig* Val)
+    internal static unsafe bool IsCipherLabFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfig* Val)
     {
         return Module1.IsCipherLabParamsFlagged(Val);
     }
@@ -953,7 +953,7 @@ internal partial class Module1
     /// through a byte temporary.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsAtolParamsFlagged(Core.Cfg.Configurator.Validated.CValidatedAtolBarcodeCollectorParamsConfig* config)
+    internal static unsafe bool IsAtolParamsFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedAtolBarcodeCollectorParamsConfig* config)
     {
         int bit;
         bit = *(int*)((byte*)config + 28) >> 0x3 & 1;
@@ -961,7 +961,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsAtolFlagged(Core.Cfg.Configurator.Validated.CValidatedAtolBarcodeCollectorParamsConfig* Val)
+    internal static unsafe bool IsAtolFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedAtolBarcodeCollectorParamsConfig* Val)
     {
         byte state;
         if ((byte)(*(int*)((byte*)Val + 28) >> 0x3 & 1) != 0)
@@ -981,7 +981,7 @@ internal partial class Module1
     /// Demo params carry a single checked word, at offset 4. IsDemoFlagged gives the same answer.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDemoParamsFlagged(Core.Cfg.Configurator.Validated.CValidatedDemoBarcodeCollectorParamsConfig* config)
+    internal static unsafe bool IsDemoParamsFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedDemoBarcodeCollectorParamsConfig* config)
     {
         int bit;
         bit = *(int*)((byte*)config + 4) >> 0x3 & 1;
@@ -989,7 +989,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDemoFlagged(Core.Cfg.Configurator.Validated.CValidatedDemoBarcodeCollectorParamsConfig* Val)
+    internal static unsafe bool IsDemoFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedDemoBarcodeCollectorParamsConfig* Val)
     {
         byte state;
         if ((byte)(*(int*)((byte*)Val + 4) >> 0x3 & 1) != 0)
@@ -1010,7 +1010,7 @@ internal partial class Module1
     /// offset 96. IsCleverenceFlagged computes the same result without the early return.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCleverenceParamsFlagged(Core.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* config)
+    internal static unsafe bool IsCleverenceParamsFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* config)
     {
         if ((byte)(*(int*)((byte*)config + 28) >> 0x3 & 1) == 0)
         {
@@ -1021,7 +1021,7 @@ internal partial class Module1
         return true;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCleverenceFlagged(Core.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* Val)
+    internal static unsafe bool IsCleverenceFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* Val)
     {
         byte result;
         if ((byte)(*(int*)((byte*)Val + 28) >> 0x3 & 1) != 0)
@@ -1052,9 +1052,9 @@ internal partial class Module1
     /// offsets must move with any change to the native layout.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBarcodeCollectorConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedBarcodeCollectorConfig* config)
+    internal static unsafe bool IsBarcodeCollectorConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedBarcodeCollectorConfig* config)
     {
-        if ((byte)(*(int*)((byte*)config + 60) >> 0x3 & 1) != 0 || (byte)(*(int*)((byte*)config + 104) >> 0x3 & 1) != 0 || (byte)(*(int*)((byte*)config + 156) >> 0x3 & 1) != 0 || (byte)(*(int*)((byte*)config + 224) >> 0x3 & 1) != 0 || Module1.IsCipherLabParamsFlagged((Core.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfig*)((byte*)config + 264)) || (byte)(*(int*)((byte*)config + 424) >> 0x3 & 1) != 0 || (byte)(*(int*)((byte*)config + 468) >> 0x3 & 1) != 0 || Module1.IsCleverenceFlagged((Core.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig*)((byte*)config + 508)))
+        if ((byte)(*(int*)((byte*)config + 60) >> 0x3 & 1) != 0 || (byte)(*(int*)((byte*)config + 104) >> 0x3 & 1) != 0 || (byte)(*(int*)((byte*)config + 156) >> 0x3 & 1) != 0 || (byte)(*(int*)((byte*)config + 224) >> 0x3 & 1) != 0 || Module1.IsCipherLabParamsFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfig*)((byte*)config + 264)) || (byte)(*(int*)((byte*)config + 424) >> 0x3 & 1) != 0 || (byte)(*(int*)((byte*)config + 468) >> 0x3 & 1) != 0 || Module1.IsCleverenceFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig*)((byte*)config + 508)))
         {
             return true;
         }

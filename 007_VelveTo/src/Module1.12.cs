@@ -8,14 +8,14 @@
  * before calling a setter. Vector helpers treat storage as begin and end pointers over 4-byte
  * elements plus a third word, and hand reservation and release to native routines.
  */
-using Core.GkTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
+using Selsavio.Cfg.Configurator.Validated;
 using std;
-using Core.Cfg;
-using Core.TResultStuff;
+using Selsavio.Cfg;
+using Selsavio.TResultStuff;
 using System;
-using Core.Thread;
-using Core.GkTypes.BasicDefinitions;
+using Selsavio.Thread;
+using static Selsavio.GkTypes.BasicDefinitions;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 

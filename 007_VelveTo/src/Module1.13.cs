@@ -8,13 +8,13 @@
  * ozr, nby and similar helpers.
  */
 using System.Runtime.CompilerServices;
-using Core.Cfg.Configurator.Validated;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using std;
-using ErrorAggregator = Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator;
-using IdMeasureKind = Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
-using NumMeasureKind = Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
+using ErrorAggregator = Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator;
+using IdMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using NumMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
 
 internal partial class Module1
 {

@@ -10,13 +10,13 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Core;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
-using Core.Cfg.Configurator;
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.ValidatedConfigExtras;
-using TMeasureKind = Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using Selsavio;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator.Validated;
+using static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
 
 internal partial class Module1
 {

@@ -5,7 +5,7 @@ internal partial class Module1
 	/// counts as absent, while the raw value word and the kind bits stay as they were. Returns the
 	/// same pointer so calls can be chained.
 	/// </summary>
-	internal unsafe static Core.GkTypes.DepartmentMeasure* ClearMarkBit(Core.GkTypes.DepartmentMeasure* measure)
+	internal unsafe static Selsavio.GkTypes.DepartmentMeasure* ClearMarkBit(Selsavio.GkTypes.DepartmentMeasure* measure)
 	{
 		*(int*)((byte*)measure + 4) &= -2;
 		return measure;
@@ -15,12 +15,12 @@ internal partial class Module1
 	/// Copies the 32-bit raw value into the first word without touching the mark bit. A value set
 	/// only this way still reads as null until SetMarkBit(measure, true) is called.
 	/// </summary>
-	internal unsafe static void AssignRawValue(Core.GkTypes.DepartmentMeasure* measure, uint* Val)
+	internal unsafe static void AssignRawValue(Selsavio.GkTypes.DepartmentMeasure* measure, uint* Val)
 	{
 		*(int*)measure = *(int*)Val;
 	}
 
-	internal unsafe static uint GetRawValue(Core.GkTypes.DepartmentMeasure* measure)
+	internal unsafe static uint GetRawValue(Selsavio.GkTypes.DepartmentMeasure* measure)
 	{
 		return (uint)(*(int*)measure);
 	}
@@ -30,7 +30,7 @@ internal partial class Module1
 	/// fState true, (0x2C ^ 1) &amp; 1 is 1, and 0x2C ^ 1 gives 0x2D. With fState false on 0x2D,
 	/// the same formula gives 0x2C back.
 	/// </summary>
-	internal unsafe static void SetMarkBit(Core.GkTypes.DepartmentMeasure* measure, bool fState)
+	internal unsafe static void SetMarkBit(Selsavio.GkTypes.DepartmentMeasure* measure, bool fState)
 	{
 		int flags = *(int*)((byte*)measure + 4);
 		int stateBit;
@@ -53,7 +53,7 @@ internal partial class Module1
 	/// field is bits 1 to 13 of the second word (mask 0x3FFE). A present value needs both a nonzero
 	/// kind and the mark set, whatever the raw value word holds.
 	/// </summary>
-	internal unsafe static bool IsNullValue(Core.GkTypes.DepartmentMeasure* measure)
+	internal unsafe static bool IsNullValue(Selsavio.GkTypes.DepartmentMeasure* measure)
 	{
 		return (byte)((*(int*)((byte*)measure + 4) & 0x3FFE) == 0 ? 1 : 0) != 0 || (byte)((*(int*)((byte*)measure + 4)) & 1) == 0;
 	}
@@ -64,11 +64,11 @@ internal partial class Module1
 	/// itself changes nothing, and the target's kind bits are never overwritten here, unlike in
 	/// CopyValue.
 	/// </summary>
-	internal unsafe static Core.GkTypes.DepartmentMeasure* AssignValue(Core.GkTypes.DepartmentMeasure* target, Core.GkTypes.DepartmentMeasure* source)
+	internal unsafe static Selsavio.GkTypes.DepartmentMeasure* AssignValue(Selsavio.GkTypes.DepartmentMeasure* target, Selsavio.GkTypes.DepartmentMeasure* source)
 	{
 		if (source != target)
 		{
-			if (!IsDepartmentMeasureMatching((Core.GkTypes.BasicDefinitions.MeasureHeader*)target,
+			if (!IsDepartmentMeasureMatching((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target,
 				source))
 			{
 				*(int*)((byte*)target + 4) &= -2;
@@ -101,13 +101,13 @@ internal partial class Module1
 	/// Treats both optionals as measures and runs AssignValue. This works only while the types
 	/// share the value word at offset 0 and the flags word at offset 4.
 	/// </summary>
-	internal unsafe static Core.GkTypes.OptionalDepartmentId* AssignOptional(Core.GkTypes.OptionalDepartmentId* target, Core.GkTypes.OptionalDepartmentId* source)
+	internal unsafe static Selsavio.GkTypes.OptionalDepartmentId* AssignOptional(Selsavio.GkTypes.OptionalDepartmentId* target, Selsavio.GkTypes.OptionalDepartmentId* source)
 	{
-		AssignValue((Core.GkTypes.DepartmentMeasure*)target, (Core.GkTypes.DepartmentMeasure*)source);
+		AssignValue((Selsavio.GkTypes.DepartmentMeasure*)target, (Selsavio.GkTypes.DepartmentMeasure*)source);
 		return target;
 	}
 
-	internal unsafe static void DisposeDepartmentId(Core.GkTypes.CIdDepartmentObj* value)
+	internal unsafe static void DisposeDepartmentId(Selsavio.GkTypes.CIdDepartmentObj* value)
 	{
 	}
 
@@ -115,9 +115,9 @@ internal partial class Module1
 	/// Same checked assignment as AssignOptional, through AssignValue on the shared two-word
 	/// layout.
 	/// </summary>
-	internal unsafe static Core.GkTypes.CIdDepartmentObj* AssignDepartmentId(Core.GkTypes.CIdDepartmentObj* target, Core.GkTypes.CIdDepartmentObj* source)
+	internal unsafe static Selsavio.GkTypes.CIdDepartmentObj* AssignDepartmentId(Selsavio.GkTypes.CIdDepartmentObj* target, Selsavio.GkTypes.CIdDepartmentObj* source)
 	{
-		AssignValue((Core.GkTypes.DepartmentMeasure*)target, (Core.GkTypes.DepartmentMeasure*)source);
+		AssignValue((Selsavio.GkTypes.DepartmentMeasure*)target, (Selsavio.GkTypes.DepartmentMeasure*)source);
 		return target;
 	}
 
@@ -125,10 +125,10 @@ internal partial class Module1
 	/// Passes the item header to CollectValidationErrors and returns the same aggregator, so
 	/// several Add calls can be chained on one collector.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidationErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedItemHeader* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidationErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedItemHeader* v)
 	{
-		CollectValidationErrors((Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Core.Cfg.Configurator.Validated.ValidatedItemHeader*)v);
+		CollectValidationErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
+			(Selsavio.Cfg.Configurator.Validated.ValidatedItemHeader*)v);
 		return aggregator;
 	}
 
@@ -165,10 +165,10 @@ internal partial class Module1
 	/// <summary>
 	/// Hands the group header to CollectValidationIssues and returns the aggregator for chaining.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidationIssues(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedGroupHeader* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidationIssues(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedGroupHeader* v)
 	{
-		CollectValidationIssues((Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Core.Cfg.Configurator.Validated.ValidatedGroupHeader*)v);
+		CollectValidationIssues((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
+			(Selsavio.Cfg.Configurator.Validated.ValidatedGroupHeader*)v);
 		return aggregator;
 	}
 
@@ -181,17 +181,17 @@ internal partial class Module1
 	/// Tests bit 3 of the flags word. IsFieldFlagThreeSetAt12 and IsValidatedFlagThreeSet test the
 	/// same bit on a flags word at byte offset 12 of the header.
 	/// </summary>
-	internal unsafe static bool IsFieldFlagThreeSet(Core.GkTypes.FieldHeader.CFlags* flags)
+	internal unsafe static bool IsFieldFlagThreeSet(Selsavio.GkTypes.FieldHeader.CFlags* flags)
 	{
 		return (*(int*)flags >> 3 & 1) != 0;
 	}
 
-	internal unsafe static bool IsFieldFlagThreeSetAt12(Core.GkTypes.FieldHeader* header)
+	internal unsafe static bool IsFieldFlagThreeSetAt12(Selsavio.GkTypes.FieldHeader* header)
 	{
 		return (*(int*)((byte*)header + 12) >> 3 & 1) != 0;
 	}
 
-	internal unsafe static bool IsValidatedFlagThreeSet(Core.Cfg.Configurator.Validated.ValidatedItemHeader* Val)
+	internal unsafe static bool IsValidatedFlagThreeSet(Selsavio.Cfg.Configurator.Validated.ValidatedItemHeader* Val)
 	{
 		return (*(int*)((byte*)Val + 12) >> 3 & 1) != 0;
 	}
@@ -200,7 +200,7 @@ internal partial class Module1
 	/// True when bit 3 is set in the flags word at byte offset 80 or in the one at offset 132. The
 	/// second word is read only when the first bit is clear.
 	/// </summary>
-	internal unsafe static bool IsDepartmentConfigFlagSet(Core.Cfg.Configurator.Validated.CValidatedDepartmentConfig* config)
+	internal unsafe static bool IsDepartmentConfigFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedDepartmentConfig* config)
 	{
 		if ((byte)((*(int*)((byte*)config + 80) >> 3 & 1) != 0 ? 1 : 0) != 0)
 		{
@@ -213,12 +213,12 @@ internal partial class Module1
 	/// Returns the opposite of IsNullValue on the same layout. It is true only when kind bits 1 to
 	/// 13 are nonzero and the mark bit is set, that is, when the optional holds a value.
 	/// </summary>
-	internal unsafe static bool IsOptionalEmpty(Core.GkTypes.OptionalDepartmentId* optional)
+	internal unsafe static bool IsOptionalEmpty(Selsavio.GkTypes.OptionalDepartmentId* optional)
 	{
 		return (byte)((byte)((*(int*)((byte*)optional + 4) & 0x3FFE) == 0 ? 1 : 0) != 0 || (byte)((*(int*)((byte*)optional + 4)) & 1) == 0 ? 1 : 0) == 0;
 	}
 
-	internal unsafe static uint GetValueBits(Core.GkTypes.DepartmentMeasure* measure)
+	internal unsafe static uint GetValueBits(Selsavio.GkTypes.DepartmentMeasure* measure)
 	{
 		return (uint)(*(int*)measure);
 	}
@@ -227,7 +227,7 @@ internal partial class Module1
 	/// Yields the stored word when IsOptionalEmpty reports true, meaning a value is present, and 0
 	/// otherwise. A stored 0 and an absent value therefore give the same result.
 	/// </summary>
-	internal unsafe static uint GetOptionalValue(Core.GkTypes.OptionalDepartmentId* optional)
+	internal unsafe static uint GetOptionalValue(Selsavio.GkTypes.OptionalDepartmentId* optional)
 	{
 		int result;
 		if (!IsOptionalEmpty(optional))
@@ -247,10 +247,10 @@ internal partial class Module1
 	/// AssignValue.
 	/// </summary>
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Core.GkTypes.DepartmentMeasure* CopyValue(Core.GkTypes.DepartmentMeasure* target, Core.GkTypes.DepartmentMeasure* source)
+	internal unsafe static Selsavio.GkTypes.DepartmentMeasure* CopyValue(Selsavio.GkTypes.DepartmentMeasure* target, Selsavio.GkTypes.DepartmentMeasure* source)
 	{
 		*(int*)target = *(int*)source;
-		Core.GkTypes.DepartmentMeasure* ptr = (Core.GkTypes.DepartmentMeasure*)((byte*)source + 4);
+		Selsavio.GkTypes.DepartmentMeasure* ptr = (Selsavio.GkTypes.DepartmentMeasure*)((byte*)source + 4);
 		*(int*)((byte*)target + 4) = *(int*)ptr;
 		return target;
 	}
@@ -259,10 +259,10 @@ internal partial class Module1
 	/// The same unchecked two-word copy as CopyValue, on the optional layout.
 	/// </summary>
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Core.GkTypes.OptionalDepartmentId* CopyOptional(Core.GkTypes.OptionalDepartmentId* target, Core.GkTypes.OptionalDepartmentId* source)
+	internal unsafe static Selsavio.GkTypes.OptionalDepartmentId* CopyOptional(Selsavio.GkTypes.OptionalDepartmentId* target, Selsavio.GkTypes.OptionalDepartmentId* source)
 	{
 		*(int*)target = *(int*)source;
-		Core.GkTypes.OptionalDepartmentId* ptr = (Core.GkTypes.OptionalDepartmentId*)((byte*)source + 4);
+		Selsavio.GkTypes.OptionalDepartmentId* ptr = (Selsavio.GkTypes.OptionalDepartmentId*)((byte*)source + 4);
 		*(int*)((byte*)target + 4) = *(int*)ptr;
 		return target;
 	}
@@ -271,10 +271,10 @@ internal partial class Module1
 	/// The same unchecked two-word copy as CopyValue, on the department id layout.
 	/// </summary>
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static Core.GkTypes.CIdDepartmentObj* CopyDepartmentId(Core.GkTypes.CIdDepartmentObj* target, Core.GkTypes.CIdDepartmentObj* source)
+	internal unsafe static Selsavio.GkTypes.CIdDepartmentObj* CopyDepartmentId(Selsavio.GkTypes.CIdDepartmentObj* target, Selsavio.GkTypes.CIdDepartmentObj* source)
 	{
 		*(int*)target = *(int*)source;
-		Core.GkTypes.CIdDepartmentObj* ptr = (Core.GkTypes.CIdDepartmentObj*)((byte*)source + 4);
+		Selsavio.GkTypes.CIdDepartmentObj* ptr = (Selsavio.GkTypes.CIdDepartmentObj*)((byte*)source + 4);
 		*(int*)((byte*)target + 4) = *(int*)ptr;
 		return target;
 	}
@@ -309,7 +309,7 @@ internal partial class Module1
 	/// True when the 32-bit word at byte offset 8 of the handle is zero. Widening it to long does
 	/// not change the result.
 	/// </summary>
-	internal unsafe static bool IsHandleZero(Core.Cfg.Configurator.Validated.ValidatedHandle2* handle)
+	internal unsafe static bool IsHandleZero(Selsavio.Cfg.Configurator.Validated.ValidatedHandle2* handle)
 	{
 		return (byte)((((long)(*(int*)((byte*)handle + 8))) == 0L) ? 1 : 0) != 0;
 	}
@@ -319,12 +319,12 @@ internal partial class Module1
 	/// of the same word, and IsItemFlagsZeroSet and IsItemFlagsOneSet test the same bits when given
 	/// the flags word directly.
 	/// </summary>
-	internal unsafe static bool IsItemFlagZeroSet(Core.GkTypes.DoubleIntRecord* record)
+	internal unsafe static bool IsItemFlagZeroSet(Selsavio.GkTypes.DoubleIntRecord* record)
 	{
 		return (*(int*)((byte*)record + 24) & 1) != 0;
 	}
 
-	internal unsafe static bool IsItemFlagOneSet(Core.GkTypes.DoubleIntRecord* record)
+	internal unsafe static bool IsItemFlagOneSet(Selsavio.GkTypes.DoubleIntRecord* record)
 	{
 		return (*(int*)((byte*)record + 24) >> 1 & 1) != 0;
 	}
@@ -333,12 +333,12 @@ internal partial class Module1
 	/// Feature flags sit at byte offset 4. This method reads bit 0 and IsFeatureFlagOneSet reads
 	/// bit 1.
 	/// </summary>
-	internal unsafe static bool IsFeatureFlagZeroSet(Core.GkTypes.FeatureHeader* feature)
+	internal unsafe static bool IsFeatureFlagZeroSet(Selsavio.GkTypes.FeatureHeader* feature)
 	{
 		return (*(int*)((byte*)feature + 4) & 1) != 0;
 	}
 
-	internal unsafe static bool IsFeatureFlagOneSet(Core.GkTypes.FeatureHeader* feature)
+	internal unsafe static bool IsFeatureFlagOneSet(Selsavio.GkTypes.FeatureHeader* feature)
 	{
 		return (*(int*)((byte*)feature + 4) >> 1 & 1) != 0;
 	}
@@ -347,7 +347,7 @@ internal partial class Module1
 	/// Returns true for any nonzero first word, such as the address stored by
 	/// AssignValidatedItemRef, and false when that word is 0.
 	/// </summary>
-	internal unsafe static bool IsItemRefEmpty(Core.Cfg.Configurator.Validated.ValidatedItemRef* itemRef)
+	internal unsafe static bool IsItemRefEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedItemRef* itemRef)
 	{
 		return (byte)((((long)(*(int*)itemRef)) != 0L) ? 1 : 0) != 0;
 	}
@@ -355,27 +355,27 @@ internal partial class Module1
 	/// <summary>
 	/// Same test on the first word of the config reference: true for any nonzero word.
 	/// </summary>
-	internal unsafe static bool IsResultRefEmpty(Core.Cfg.Configurator.Validated.ConfigRefE* configRef)
+	internal unsafe static bool IsResultRefEmpty(Selsavio.Cfg.Configurator.Validated.ConfigRefE* configRef)
 	{
 		return (byte)((((long)(*(int*)configRef)) != 0L) ? 1 : 0) != 0;
 	}
 
-	internal unsafe static bool IsItemFlagsZeroSet(Core.GkTypes.DoubleIntRecord.CFlags* flags)
+	internal unsafe static bool IsItemFlagsZeroSet(Selsavio.GkTypes.DoubleIntRecord.CFlags* flags)
 	{
 		return (*(int*)flags & 1) != 0;
 	}
 
-	internal unsafe static bool IsItemFlagsOneSet(Core.GkTypes.DoubleIntRecord.CFlags* flags)
+	internal unsafe static bool IsItemFlagsOneSet(Selsavio.GkTypes.DoubleIntRecord.CFlags* flags)
 	{
 		return (*(int*)flags >> 1 & 1) != 0;
 	}
 
-	internal unsafe static bool IsFeatureFlagsZeroSet(Core.GkTypes.FeatureHeader.CFlags* flags)
+	internal unsafe static bool IsFeatureFlagsZeroSet(Selsavio.GkTypes.FeatureHeader.CFlags* flags)
 	{
 		return (*(int*)flags & 1) != 0;
 	}
 
-	internal unsafe static bool IsFeatureFlagsOneSet(Core.GkTypes.FeatureHeader.CFlags* flags)
+	internal unsafe static bool IsFeatureFlagsOneSet(Selsavio.GkTypes.FeatureHeader.CFlags* flags)
 	{
 		return (*(int*)flags >> 1 & 1) != 0;
 	}
@@ -409,7 +409,7 @@ internal partial class Module1
 	/// bits 18 to 30 (2147221504). Bits 0 to 4 and bit 31 may differ. For example, flags 0x21 and
 	/// 0x20 differ only in bit 0 and compare equal.
 	/// </summary>
-	internal unsafe static bool AreDoubleHeadersEqualMask(Core.GkTypes.BasicDefinitions.BasicValue* target, Core.GkTypes.DoubleValue* source)
+	internal unsafe static bool AreDoubleHeadersEqualMask(Selsavio.GkTypes.BasicDefinitions.BasicValue* target, Selsavio.GkTypes.DoubleValue* source)
 	{
 		int sourceFlags = *(int*)((byte*)source + 8);
 		int targetFlags = *(int*)((byte*)target + 8);
@@ -419,7 +419,7 @@ internal partial class Module1
 	/// <summary>
 	/// True when bit 31 of the first word is set, which is the sign bit of a 32-bit int.
 	/// </summary>
-	internal unsafe static bool IsSignNegative(Core.GkTypes.BasicDefinitions.BasicPrecision* precision)
+	internal unsafe static bool IsSignNegative(Selsavio.GkTypes.BasicDefinitions.BasicPrecision* precision)
 	{
 		return (*(int*)precision >> 31 & 1) != 0;
 	}
@@ -429,11 +429,11 @@ internal partial class Module1
 	/// the mark in bit 0 sits at offset 8. A header mismatch only clears the target's mark, and
 	/// self-assignment is skipped.
 	/// </summary>
-	internal unsafe static Core.GkTypes.DoubleValue* AssignDoubleValue(Core.GkTypes.DoubleValue* target, Core.GkTypes.DoubleValue* source)
+	internal unsafe static Selsavio.GkTypes.DoubleValue* AssignDoubleValue(Selsavio.GkTypes.DoubleValue* target, Selsavio.GkTypes.DoubleValue* source)
 	{
 		if (source != target)
 		{
-			if (!AreDoubleHeadersEqualMask((Core.GkTypes.BasicDefinitions.BasicValue*)target,
+			if (!AreDoubleHeadersEqualMask((Selsavio.GkTypes.BasicDefinitions.BasicValue*)target,
 				source))
 			{
 				*(int*)((byte*)target + 8) &= -2;
@@ -465,27 +465,27 @@ internal partial class Module1
 	/// Reuses AssignDoubleValue, so this type must keep the double at offset 0 and the flags word
 	/// at offset 8.
 	/// </summary>
-	internal unsafe static Core.GkTypes.DoubleValueB* AssignTimeLimit(Core.GkTypes.DoubleValueB* target, Core.GkTypes.DoubleValueB* source)
+	internal unsafe static Selsavio.GkTypes.DoubleValueB* AssignTimeLimit(Selsavio.GkTypes.DoubleValueB* target, Selsavio.GkTypes.DoubleValueB* source)
 	{
-		AssignDoubleValue((Core.GkTypes.DoubleValue*)target,
-			(Core.GkTypes.DoubleValue*)source);
+		AssignDoubleValue((Selsavio.GkTypes.DoubleValue*)target,
+			(Selsavio.GkTypes.DoubleValue*)source);
 		return target;
 	}
 
 	/// <summary>
 	/// Same reuse of AssignDoubleValue as AssignTimeLimit, with the same layout needs.
 	/// </summary>
-	internal unsafe static Core.GkTypes.AmountInfo* AssignAmountInfo(Core.GkTypes.AmountInfo* target, Core.GkTypes.AmountInfo* source)
+	internal unsafe static Selsavio.GkTypes.AmountInfo* AssignAmountInfo(Selsavio.GkTypes.AmountInfo* target, Selsavio.GkTypes.AmountInfo* source)
 	{
-		AssignDoubleValue((Core.GkTypes.DoubleValue*)target,
-			(Core.GkTypes.DoubleValue*)source);
+		AssignDoubleValue((Selsavio.GkTypes.DoubleValue*)target,
+			(Selsavio.GkTypes.DoubleValue*)source);
 		return target;
 	}
 
-	internal unsafe static Core.GkTypes.CJustValue* AssignJustValue(Core.GkTypes.CJustValue* target, Core.GkTypes.CJustValue* source)
+	internal unsafe static Selsavio.GkTypes.CJustValue* AssignJustValue(Selsavio.GkTypes.CJustValue* target, Selsavio.GkTypes.CJustValue* source)
 	{
-		AssignDoubleValue((Core.GkTypes.DoubleValue*)target,
-			(Core.GkTypes.DoubleValue*)source);
+		AssignDoubleValue((Selsavio.GkTypes.DoubleValue*)target,
+			(Selsavio.GkTypes.DoubleValue*)source);
 		return target;
 	}
 
@@ -494,12 +494,12 @@ internal partial class Module1
 		return 8u;
 	}
 
-	internal unsafe static bool IsFlagThreeSetRecord(Core.GkTypes.DoubleIntRecord.CFlags* flags)
+	internal unsafe static bool IsFlagThreeSetRecord(Selsavio.GkTypes.DoubleIntRecord.CFlags* flags)
 	{
 		return (*(int*)flags >> 3 & 1) != 0;
 	}
 
-	internal unsafe static bool IsFlagThreeSetItem(Core.GkTypes.DoubleIntRecord* record)
+	internal unsafe static bool IsFlagThreeSetItem(Selsavio.GkTypes.DoubleIntRecord* record)
 	{
 		return (*(int*)((byte*)record + 24) >> 3 & 1) != 0;
 	}
@@ -511,7 +511,7 @@ internal partial class Module1
 	/// dropped. Example: primary 5 and secondary 2 give flags 10 | 32768 = 32778. The mark bit
 	/// stays clear, so the spec reads as null.
 	/// </summary>
-	internal unsafe static Core.GkTypes.IntegerWrapper* InitMeasureSpec(Core.GkTypes.IntegerWrapper* spec, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, bool IsDefPrecisionExist)
+	internal unsafe static Selsavio.GkTypes.IntegerWrapper* InitMeasureSpec(Selsavio.GkTypes.IntegerWrapper* spec, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, bool IsDefPrecisionExist)
 	{
 		*(int*)spec = 0;
 		*(int*)((byte*)spec + 4) = 0;
@@ -524,7 +524,7 @@ internal partial class Module1
 	/// Lays out the kind fields exactly as InitMeasureSpec does, then clears the value word and the
 	/// mark bit. A new discount therefore always starts empty.
 	/// </summary>
-	internal unsafe static Core.GkTypes.DiscountValue* InitDiscountValue(Core.GkTypes.DiscountValue* discount, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.DiscountValue* InitDiscountValue(Selsavio.GkTypes.DiscountValue* discount, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		*(int*)discount = 0;
 		*(int*)((byte*)discount + 4) = 0;
@@ -535,16 +535,16 @@ internal partial class Module1
 		return discount;
 	}
 
-	internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind7()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind7()
 	{
-		return (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1302;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1302;
 	}
 
 	/// <summary>
 	/// Empties the discount by zeroing the value word and clearing the mark, keeping both kind
 	/// fields.
 	/// </summary>
-	internal unsafe static Core.GkTypes.DiscountValue* ClearDiscountValue(Core.GkTypes.DiscountValue* discount)
+	internal unsafe static Selsavio.GkTypes.DiscountValue* ClearDiscountValue(Selsavio.GkTypes.DiscountValue* discount)
 	{
 		*(int*)discount = 0;
 		*(int*)((byte*)discount + 4) &= -2;
@@ -558,7 +558,7 @@ internal partial class Module1
 	/// brings bits 1 to 13 back down. Example: flags 2604 give kind 1302, so Val 7 is stored with
 	/// the mark set, while Val 0 empties it.
 	/// </summary>
-	internal unsafe static Core.GkTypes.DiscountValue* SetDiscountAmount(Core.GkTypes.DiscountValue* discount, uint Val)
+	internal unsafe static Selsavio.GkTypes.DiscountValue* SetDiscountAmount(Selsavio.GkTypes.DiscountValue* discount, uint Val)
 	{
 		if (Val != 0u)
 		{
@@ -575,9 +575,9 @@ internal partial class Module1
 		return discount;
 	}
 
-	internal unsafe static void SetDiscountIdAmount(Core.GkTypes.CIdDiscount* discountId, uint Val)
+	internal unsafe static void SetDiscountIdAmount(Selsavio.GkTypes.CIdDiscount* discountId, uint Val)
 	{
-		SetDiscountAmount((Core.GkTypes.DiscountValue*)discountId,
+		SetDiscountAmount((Selsavio.GkTypes.DiscountValue*)discountId,
 			Val);
 	}
 
@@ -587,7 +587,7 @@ internal partial class Module1
 	/// -134201345 clears the secondary kind in bits 14 to 26. Since the kind is neither 0 nor 1001,
 	/// SetDiscountAmount keeps any nonzero Val and marks it, and Val 0 leaves the id empty.
 	/// </summary>
-	internal unsafe static Core.GkTypes.CIdDiscount* InitDiscountId(Core.GkTypes.CIdDiscount* discountId, uint Val)
+	internal unsafe static Selsavio.GkTypes.CIdDiscount* InitDiscountId(Selsavio.GkTypes.CIdDiscount* discountId, uint Val)
 	{
 		*(int*)discountId = 0;
 		*(int*)((byte*)discountId + 4) = 0;
@@ -595,20 +595,20 @@ internal partial class Module1
 		*(int*)((byte*)discountId + 4) = (*(int*)((byte*)discountId + 4) & -134201345);
 		*(int*)discountId = 0;
 		*(int*)((byte*)discountId + 4) &= -2;
-		SetDiscountAmount((Core.GkTypes.DiscountValue*)discountId,
+		SetDiscountAmount((Selsavio.GkTypes.DiscountValue*)discountId,
 			Val);
 		return discountId;
 	}
 
-	internal unsafe static void ReleaseMeasureSpec(Core.GkTypes.IntegerWrapper* spec)
+	internal unsafe static void ReleaseMeasureSpec(Selsavio.GkTypes.IntegerWrapper* spec)
 	{
 	}
 
-	internal unsafe static void ReleaseDiscountValue(Core.GkTypes.DiscountValue* discount)
+	internal unsafe static void ReleaseDiscountValue(Selsavio.GkTypes.DiscountValue* discount)
 	{
 	}
 
-	internal unsafe static void ReleaseDiscountId(Core.GkTypes.CIdDiscount* discountId)
+	internal unsafe static void ReleaseDiscountId(Selsavio.GkTypes.CIdDiscount* discountId)
 	{
 	}
 
@@ -616,7 +616,7 @@ internal partial class Module1
 	/// Stores the object's address, cast to int, in the first word. IsItemRefEmpty then returns
 	/// true for any non-null Obj and false for null.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedItemRef* AssignValidatedItemRef(Core.Cfg.Configurator.Validated.ValidatedItemRef* itemRef, Core.Cfg.Configurator.Validated.ValidatedConfigObject* Obj)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedItemRef* AssignValidatedItemRef(Selsavio.Cfg.Configurator.Validated.ValidatedItemRef* itemRef, Selsavio.Cfg.Configurator.Validated.ValidatedConfigObject* Obj)
 	{
 		*(int*)itemRef = (int)Obj;
 		return itemRef;
@@ -630,7 +630,7 @@ internal partial class Module1
 	/// <summary>
 	/// Tests bit 0 of the state flags word.
 	/// </summary>
-	internal unsafe static bool IsStateFlagZeroSet(Core.GkTypes.StateHeader.CFlags* flags)
+	internal unsafe static bool IsStateFlagZeroSet(Selsavio.GkTypes.StateHeader.CFlags* flags)
 	{
 		return (*(int*)flags & 1) != 0;
 	}
@@ -639,25 +639,25 @@ internal partial class Module1
 	/// Kind bits 1 to 13 and bits 14 to 26 must agree, while bit 0 (the mark) and bits 27 to 31 may
 	/// differ. Example: flags 11 and 10 differ only in the mark and match, while 10 and 12 do not.
 	/// </summary>
-	internal unsafe static bool AreMeasureHeadersEqualMask(Core.GkTypes.BasicDefinitions.MeasureHeader* target, Core.GkTypes.IntegerWrapper* source)
+	internal unsafe static bool AreMeasureHeadersEqualMask(Selsavio.GkTypes.BasicDefinitions.MeasureHeader* target, Selsavio.GkTypes.IntegerWrapper* source)
 	{
 		int sourceFlags = *(int*)((byte*)source + 4);
 		int targetFlags = *(int*)((byte*)target + 4);
 		return (byte)((((targetFlags ^ sourceFlags) & 16382) == 0) ? 1 : 0) != 0 && (byte)((((targetFlags ^ sourceFlags) & 134201344) == 0) ? 1 : 0) != 0;
 	}
 
-	internal unsafe static Core.GkTypes.IntegerWrapper* ClearMeasureMark(Core.GkTypes.IntegerWrapper* spec)
+	internal unsafe static Selsavio.GkTypes.IntegerWrapper* ClearMeasureMark(Selsavio.GkTypes.IntegerWrapper* spec)
 	{
 		*(int*)((byte*)spec + 4) &= -2;
 		return spec;
 	}
 
-	internal unsafe static void AssignMeasureRawValue(Core.GkTypes.IntegerWrapper* spec, uint* Val)
+	internal unsafe static void AssignMeasureRawValue(Selsavio.GkTypes.IntegerWrapper* spec, uint* Val)
 	{
 		*(int*)spec = *(int*)Val;
 	}
 
-	internal unsafe static uint GetMeasureRawValue(Core.GkTypes.IntegerWrapper* spec)
+	internal unsafe static uint GetMeasureRawValue(Selsavio.GkTypes.IntegerWrapper* spec)
 	{
 		return (uint)(*(int*)spec);
 	}
@@ -665,7 +665,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same bit 0 update as SetMarkBit, applied to the spec's flags word at offset 4.
 	/// </summary>
-	internal unsafe static void SetMeasureMarkBit(Core.GkTypes.IntegerWrapper* spec, bool fState)
+	internal unsafe static void SetMeasureMarkBit(Selsavio.GkTypes.IntegerWrapper* spec, bool fState)
 	{
 		int flags = *(int*)((byte*)spec + 4);
 		int stateBit;
@@ -684,7 +684,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same null rule as IsNullValue: zero kind field or clear mark means null.
 	/// </summary>
-	internal unsafe static bool IsMeasureNullValue(Core.GkTypes.IntegerWrapper* spec)
+	internal unsafe static bool IsMeasureNullValue(Selsavio.GkTypes.IntegerWrapper* spec)
 	{
 		return (byte)((*(int*)((byte*)spec + 4) & 0x3FFE) == 0 ? 1 : 0) != 0 || (byte)((*(int*)((byte*)spec + 4)) & 1) == 0;
 	}
@@ -694,11 +694,11 @@ internal partial class Module1
 	/// match, the target gets the source value and a mark for the source's presence. When they
 	/// differ, only the target's mark is cleared, and its old value and kinds stay in place.
 	/// </summary>
-	internal unsafe static Core.GkTypes.IntegerWrapper* AssignMeasureSpec(Core.GkTypes.IntegerWrapper* target, Core.GkTypes.IntegerWrapper* source)
+	internal unsafe static Selsavio.GkTypes.IntegerWrapper* AssignMeasureSpec(Selsavio.GkTypes.IntegerWrapper* target, Selsavio.GkTypes.IntegerWrapper* source)
 	{
 		if (source != target)
 		{
-			if (!AreMeasureHeadersEqualMask((Core.GkTypes.BasicDefinitions.MeasureHeader*)target,
+			if (!AreMeasureHeadersEqualMask((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target,
 				source))
 			{
 				*(int*)((byte*)target + 4) &= -2;
@@ -727,14 +727,14 @@ internal partial class Module1
 	/// <summary>
 	/// Relies on DiscountValue sharing the two-word layout of IntegerWrapper.
 	/// </summary>
-	internal unsafe static Core.GkTypes.DiscountValue* AssignDiscountValue(Core.GkTypes.DiscountValue* target, Core.GkTypes.DiscountValue* source)
+	internal unsafe static Selsavio.GkTypes.DiscountValue* AssignDiscountValue(Selsavio.GkTypes.DiscountValue* target, Selsavio.GkTypes.DiscountValue* source)
 	{
-		AssignMeasureSpec((Core.GkTypes.IntegerWrapper*)target,
-			(Core.GkTypes.IntegerWrapper*)source);
+		AssignMeasureSpec((Selsavio.GkTypes.IntegerWrapper*)target,
+			(Selsavio.GkTypes.IntegerWrapper*)source);
 		return target;
 	}
 
-	internal unsafe static void ReleaseDiscountIdStorage(Core.GkTypes.CIdDiscount* discountId)
+	internal unsafe static void ReleaseDiscountIdStorage(Selsavio.GkTypes.CIdDiscount* discountId)
 	{
 	}
 
@@ -742,10 +742,10 @@ internal partial class Module1
 	/// Same checked copy through AssignMeasureSpec, so a discount id only takes values from an id
 	/// with matching kind fields.
 	/// </summary>
-	internal unsafe static Core.GkTypes.CIdDiscount* AssignDiscountId(Core.GkTypes.CIdDiscount* target, Core.GkTypes.CIdDiscount* source)
+	internal unsafe static Selsavio.GkTypes.CIdDiscount* AssignDiscountId(Selsavio.GkTypes.CIdDiscount* target, Selsavio.GkTypes.CIdDiscount* source)
 	{
-		AssignMeasureSpec((Core.GkTypes.IntegerWrapper*)target,
-			(Core.GkTypes.IntegerWrapper*)source);
+		AssignMeasureSpec((Selsavio.GkTypes.IntegerWrapper*)target,
+			(Selsavio.GkTypes.IntegerWrapper*)source);
 		return target;
 	}
 
@@ -768,7 +768,7 @@ internal partial class Module1
 	/// <summary>
 	/// Stores the record address as the iterator position; _Pvector is not read.
 	/// </summary>
-	internal unsafe static std.RecordIterator* MakeDepartmentListIterator(std.RecordIterator* iterator, Core.Cfg.Configurator.Validated.Record52* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.RecordIterator* MakeDepartmentListIterator(std.RecordIterator* iterator, Selsavio.Cfg.Configurator.Validated.Record52* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
@@ -786,7 +786,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std.RecordVector* CastToRecordIterator(Core.GkTypes.RecordHeader* header)
+	internal unsafe static std.RecordVector* CastToRecordIterator(Selsavio.GkTypes.RecordHeader* header)
 	{
 		return (std.RecordVector*)header;
 	}
@@ -823,23 +823,23 @@ internal partial class Module1
 	/// Turns the stored position back into a record pointer. The Ref and RefConst forms return the
 	/// same address.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.Record52* GetDepartmentRef(std.RecordIterator* iterator)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.Record52* GetDepartmentRef(std.RecordIterator* iterator)
 	{
-		return (Core.Cfg.Configurator.Validated.Record52*)(*(int*)iterator);
+		return (Selsavio.Cfg.Configurator.Validated.Record52*)(*(int*)iterator);
 	}
 
-	internal unsafe static Core.Cfg.Configurator.Validated.Record52* GetDepartmentRefConst(std.RecordIterator* iterator)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.Record52* GetDepartmentRefConst(std.RecordIterator* iterator)
 	{
-		return (Core.Cfg.Configurator.Validated.Record52*)(*(int*)iterator);
+		return (Selsavio.Cfg.Configurator.Validated.Record52*)(*(int*)iterator);
 	}
 
 	/// <summary>
 	/// Hands the record config to CollectRecordErrors and returns the aggregator for chaining.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddRecordErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedRecordConfig* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddRecordErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedRecordConfig* v)
 	{
-		CollectRecordErrors((Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Core.Cfg.Configurator.Validated.ValidatedRecordConfig*)v);
+		CollectRecordErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
+			(Selsavio.Cfg.Configurator.Validated.ValidatedRecordConfig*)v);
 		return aggregator;
 	}
 
@@ -859,7 +859,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std.ValueIterator* MakeShapeIterator(std.ValueIterator* iterator, Core.Cfg.Configurator.Validated.ConfigValue* _Parg, std._Container_base0* _Pvector)
+	internal unsafe static std.ValueIterator* MakeShapeIterator(std.ValueIterator* iterator, Selsavio.Cfg.Configurator.Validated.ConfigValue* _Parg, std._Container_base0* _Pvector)
 	{
 		*(int*)iterator = (int)_Parg;
 		return iterator;
@@ -877,7 +877,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std.ValueVector* CastToShapeIterator(Core.GkTypes.ShapeHeader* header)
+	internal unsafe static std.ValueVector* CastToShapeIterator(Selsavio.GkTypes.ShapeHeader* header)
 	{
 		return (std.ValueVector*)header;
 	}
@@ -911,43 +911,43 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the stored address as a config value pointer; the Const form is identical.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ConfigValue* GetShapeRef(std.ValueIterator* iterator)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ConfigValue* GetShapeRef(std.ValueIterator* iterator)
 	{
-		return (Core.Cfg.Configurator.Validated.ConfigValue*)(*(int*)iterator);
+		return (Selsavio.Cfg.Configurator.Validated.ConfigValue*)(*(int*)iterator);
 	}
 
-	internal unsafe static Core.Cfg.Configurator.Validated.ConfigValue* GetShapeRefConst(std.ValueIterator* iterator)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ConfigValue* GetShapeRefConst(std.ValueIterator* iterator)
 	{
-		return (Core.Cfg.Configurator.Validated.ConfigValue*)(*(int*)iterator);
+		return (Selsavio.Cfg.Configurator.Validated.ConfigValue*)(*(int*)iterator);
 	}
 
 	/// <summary>
 	/// Forwards to CollectPolicyErrors and returns the aggregator for chaining.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddPolicyErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedShapeConfig* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddPolicyErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedShapeConfig* v)
 	{
-		CollectPolicyErrors((Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Core.Cfg.Configurator.Validated.ValidatedShapeConfig*)v);
+		CollectPolicyErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
+			(Selsavio.Cfg.Configurator.Validated.ValidatedShapeConfig*)v);
 		return aggregator;
 	}
 
 	/// <summary>
 	/// Forwards to CollectFixedDiscountErrors and returns the aggregator for chaining.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddFixedDiscountErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfig* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddFixedDiscountErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfig* v)
 	{
-		CollectFixedDiscountErrors((Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Core.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfig*)v);
+		CollectFixedDiscountErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
+			(Selsavio.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfig*)v);
 		return aggregator;
 	}
 
 	/// <summary>
 	/// Forwards to CollectConfigObjectErrors and returns the aggregator for chaining.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddConfigObjectErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedConfigObject* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddConfigObjectErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedConfigObject* v)
 	{
-		CollectConfigObjectErrors((Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Core.Cfg.Configurator.Validated.ValidatedConfigObject*)v);
+		CollectConfigObjectErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
+			(Selsavio.Cfg.Configurator.Validated.ValidatedConfigObject*)v);
 		return aggregator;
 	}
 
@@ -979,10 +979,10 @@ internal partial class Module1
 	/// <summary>
 	/// Forwards the binding span to CollectRecordIssues and returns the aggregator for chaining.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddRecordIssues(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedBindingSpan* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddRecordIssues(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedBindingSpan* v)
 	{
-		CollectRecordIssues((Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Core.Cfg.Configurator.Validated.ValidatedBindingSpan*)v);
+		CollectRecordIssues((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
+			(Selsavio.Cfg.Configurator.Validated.ValidatedBindingSpan*)v);
 		return aggregator;
 	}
 
@@ -995,17 +995,17 @@ internal partial class Module1
 	/// Bit 3 of the feature flags word. The feature and config object forms read it at byte offset
 	/// 4.
 	/// </summary>
-	internal unsafe static bool IsFeatureFlagsThreeSet(Core.GkTypes.FeatureHeader.CFlags* flags)
+	internal unsafe static bool IsFeatureFlagsThreeSet(Selsavio.GkTypes.FeatureHeader.CFlags* flags)
 	{
 		return (*(int*)flags >> 3 & 1) != 0;
 	}
 
-	internal unsafe static bool IsFeatureFlagThreeSetFeature(Core.GkTypes.FeatureHeader* feature)
+	internal unsafe static bool IsFeatureFlagThreeSetFeature(Selsavio.GkTypes.FeatureHeader* feature)
 	{
 		return (*(int*)((byte*)feature + 4) >> 3 & 1) != 0;
 	}
 
-	internal unsafe static bool IsConfigObjectFlagThreeSet(Core.Cfg.Configurator.Validated.ValidatedConfigObject* Val)
+	internal unsafe static bool IsConfigObjectFlagThreeSet(Selsavio.Cfg.Configurator.Validated.ValidatedConfigObject* Val)
 	{
 		return (*(int*)((byte*)Val + 4) >> 3 & 1) != 0;
 	}
@@ -1015,7 +1015,7 @@ internal partial class Module1
 		return 8u;
 	}
 
-	internal unsafe static bool IsShapeFlagsThreeSet(Core.GkTypes.ShapeHeader.CFlags* flags)
+	internal unsafe static bool IsShapeFlagsThreeSet(Selsavio.GkTypes.ShapeHeader.CFlags* flags)
 	{
 		return (*(int*)flags >> 3 & 1) != 0;
 	}
@@ -1024,12 +1024,12 @@ internal partial class Module1
 	/// Bit 3 of the flags word at byte offset 16 of the shape. IsShapeHandleFlagThreeSet reads the
 	/// same offset on the validated config.
 	/// </summary>
-	internal unsafe static bool IsShapeFlagThreeSet(Core.GkTypes.ShapeHeader* shape)
+	internal unsafe static bool IsShapeFlagThreeSet(Selsavio.GkTypes.ShapeHeader* shape)
 	{
 		return (*(int*)((byte*)shape + 16) >> 3 & 1) != 0;
 	}
 
-	internal unsafe static bool IsShapeHandleFlagThreeSet(Core.Cfg.Configurator.Validated.ValidatedShapeConfig* Val)
+	internal unsafe static bool IsShapeHandleFlagThreeSet(Selsavio.Cfg.Configurator.Validated.ValidatedShapeConfig* Val)
 	{
 		return (*(int*)((byte*)Val + 16) >> 3 & 1) != 0;
 	}
@@ -1039,7 +1039,7 @@ internal partial class Module1
 		return 8u;
 	}
 
-	internal unsafe static bool IsRecordFlagsThreeSet(Core.GkTypes.RecordHeader.CFlags* flags)
+	internal unsafe static bool IsRecordFlagsThreeSet(Selsavio.GkTypes.RecordHeader.CFlags* flags)
 	{
 		return (*(int*)flags >> 3 & 1) != 0;
 	}
@@ -1048,12 +1048,12 @@ internal partial class Module1
 	/// Bit 3 of the flags word at byte offset 16 of the record. IsRecordHandleFlagThreeSet reads
 	/// the same offset on the validated config.
 	/// </summary>
-	internal unsafe static bool IsRecordFlagThreeSet(Core.GkTypes.RecordHeader* record)
+	internal unsafe static bool IsRecordFlagThreeSet(Selsavio.GkTypes.RecordHeader* record)
 	{
 		return (*(int*)((byte*)record + 16) >> 3 & 1) != 0;
 	}
 
-	internal unsafe static bool IsRecordHandleFlagThreeSet(Core.Cfg.Configurator.Validated.ValidatedRecordConfig* Val)
+	internal unsafe static bool IsRecordHandleFlagThreeSet(Selsavio.Cfg.Configurator.Validated.ValidatedRecordConfig* Val)
 	{
 		return (*(int*)((byte*)Val + 16) >> 3 & 1) != 0;
 	}

@@ -13,9 +13,9 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using TCliFixedDiscountParams = Core.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfig;
-using TCfgValidatedFixedDiscountParamsConfigEditor = Core.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfigEditor;
-using TCliFrPayType = Core.GkTypes.CNumFiscalRegPayType;
+using TCliFixedDiscountParams = Selsavio.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfig;
+using TCfgValidatedFixedDiscountParamsConfigEditor = Selsavio.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfigEditor;
+using TCliFrPayType = Selsavio.GkTypes.CNumFiscalRegPayType;
 
 internal partial class Module1
 {
@@ -26,7 +26,7 @@ internal partial class Module1
     /// variant calls it just before deleting that header's buffer, and the ThisCall convention
     /// passes the header as the receiver.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal unsafe static extern void ajix(std._Container_base0* p0);
 
@@ -34,7 +34,7 @@ internal partial class Module1
     /// Called with a buffer address read from word 0 of a vector header, and with element pointers
     /// from DeallocateElements and FreeIfFlagged.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal unsafe extern static void delete(void* p0);
 
@@ -79,7 +79,7 @@ internal partial class Module1
     /// 164 + 72, 164 + 128, 164 + 184).
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasAnyDiscountFlag(Core.Cfg.Configurator.Validated.CValidatedDiscountConfig* a)
+    internal unsafe static bool HasAnyDiscountFlag(Selsavio.Cfg.Configurator.Validated.CValidatedDiscountConfig* a)
     {
         if ((*(uint*)((byte*)a + 80) & 0x8u) != 0u)
         {
@@ -105,7 +105,7 @@ internal partial class Module1
     /// (mask 0x3ffe) is also set; h = 0x3 gives true, while h = 0x1 or h = 0x2 gives false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsValueEmpty(Core.GkTypes.DiscountValue* a)
+    internal unsafe static bool IsValueEmpty(Selsavio.GkTypes.DiscountValue* a)
     {
         int pd = 0;
         var h = *(uint*)((byte*)a + 4);
@@ -122,14 +122,14 @@ internal partial class Module1
     /// <summary>
     /// Reads only the first 32-bit word and ignores the word at offset 4.
     /// </summary>
-    internal unsafe static uint GetRawValue(Core.GkTypes.IntegerWrapper* a) => (*(uint*)a);
+    internal unsafe static uint GetRawValue(Selsavio.GkTypes.IntegerWrapper* a) => (*(uint*)a);
 
     /// <summary>
     /// Returns the first word when IsValueEmpty is true for a, and 0 otherwise, so the result
     /// depends on the bits of the word at offset 4.
     /// </summary>
     internal unsafe static
-    uint GetValueOrZero(Core.GkTypes.DiscountValue* a) => (IsValueEmpty(a)) ? *(uint*)a : 0u;
+    uint GetValueOrZero(Selsavio.GkTypes.DiscountValue* a) => (IsValueEmpty(a)) ? *(uint*)a : 0u;
 
     #region operator=
     /// <summary>
@@ -137,33 +137,33 @@ internal partial class Module1
     /// chaining; when a and b are the same record, each word is rewritten with its own value.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal unsafe static Core.GkTypes.IntegerWrapper* CopyAssign(Core.GkTypes.IntegerWrapper* b, Core.GkTypes.IntegerWrapper* a)
+    internal unsafe static Selsavio.GkTypes.IntegerWrapper* CopyAssign(Selsavio.GkTypes.IntegerWrapper* b, Selsavio.GkTypes.IntegerWrapper* a)
     {
         *(uint*)(b) = *(uint*)(a);
 
-        var h = (Core.GkTypes.IntegerWrapper*)((byte*)a + 4);
+        var h = (Selsavio.GkTypes.IntegerWrapper*)((byte*)a + 4);
 
         *(uint*)(((byte*)b) + 4) = *(uint*)(h);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal unsafe static Core.GkTypes.DiscountValue* CopyAssign(Core.GkTypes.DiscountValue* b, Core.GkTypes.DiscountValue* a)
+    internal unsafe static Selsavio.GkTypes.DiscountValue* CopyAssign(Selsavio.GkTypes.DiscountValue* b, Selsavio.GkTypes.DiscountValue* a)
     {
         *(uint*)(b) = *(uint*)(a);
 
-        var h = (Core.GkTypes.DiscountValue*)((byte*)a + 4);
+        var h = (Selsavio.GkTypes.DiscountValue*)((byte*)a + 4);
 
         *(uint*)(((byte*)b) + 4) = *(uint*)(h);
         return b;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal unsafe static Core.GkTypes.CIdDiscount* CopyAssign(Core.GkTypes.CIdDiscount* b, Core.GkTypes.CIdDiscount* a)
+    internal unsafe static Selsavio.GkTypes.CIdDiscount* CopyAssign(Selsavio.GkTypes.CIdDiscount* b, Selsavio.GkTypes.CIdDiscount* a)
     {
         *(uint*)(b) = *(uint*)(a);
 
-        var h = (Core.GkTypes.CIdDiscount*)((byte*)a + 4);
+        var h = (Selsavio.GkTypes.CIdDiscount*)((byte*)a + 4);
 
         *(uint*)(((byte*)b) + 4) = *(uint*)(h);
         return b;
@@ -230,8 +230,8 @@ internal partial class Module1
     /// 12; the caller must keep _Pos below the element count, because nothing here checks it.
     /// </summary>
     internal unsafe static
-    Core.TResultStuff.CResultHelper* ElementAt(std.ReservableVector* a,
-                  uint _Pos) => (Core.TResultStuff.CResultHelper*)(*(int*)a + (int)(_Pos * 4u));
+    Selsavio.TResultStuff.CResultHelper* ElementAt(std.ReservableVector* a,
+                  uint _Pos) => (Selsavio.TResultStuff.CResultHelper*)(*(int*)a + (int)(_Pos * 4u));
     #endregion
 
     /// <summary>
@@ -239,22 +239,22 @@ internal partial class Module1
     /// the record is zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsPayloadEmpty(Core.Cfg.Configurator.Validated.ValidatedRecordA* a) => (*(int*)((byte*)a + 8)) == 0;
+    internal unsafe static bool IsPayloadEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedRecordA* a) => (*(int*)((byte*)a + 8)) == 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsHeaderEmpty(Core.Cfg.Configurator.Validated.ValidatedRecordB* a) => (*(int*)((byte*)a + 8)) == 0;
+    internal unsafe static bool IsHeaderEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedRecordB* a) => (*(int*)((byte*)a + 8)) == 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsTrailerEmpty(Core.Cfg.Configurator.Validated.ValidatedRecordC* a) => (*(int*)((byte*)a + 8)) == 0;
+    internal unsafe static bool IsTrailerEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedRecordC* a) => (*(int*)((byte*)a + 8)) == 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsBodyEmpty(Core.Cfg.Configurator.Validated.ValidatedRecordD* a) => (*(int*)((byte*)a + 8)) == 0;
+    internal unsafe static bool IsBodyEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedRecordD* a) => (*(int*)((byte*)a + 8)) == 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsFooterEmpty(Core.Cfg.Configurator.Validated.ValidatedRecordE* a) => (*(int*)((byte*)a + 8)) == 0;
+    internal unsafe static bool IsFooterEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedRecordE* a) => (*(int*)((byte*)a + 8)) == 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsTagEmpty(Core.Cfg.Configurator.Validated.ValidatedRecordF* a) => (*(int*)((byte*)a + 8)) == 0;
+    internal unsafe static bool IsTagEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedRecordF* a) => (*(int*)((byte*)a + 8)) == 0;
 
     #region CNumFiscalRegPayTypes
     /// <summary>
@@ -344,7 +344,7 @@ internal partial class Module1
     /// Steps 4 bytes per element, in line with the shift in VectorCount.
     /// </summary>
     internal unsafe static
-    Core.Cfg.Configurator.Validated.TFiscalRegProtocols* VectorAt(std.FiscalRegProtocolVector* a, uint _Pos) => (Core.Cfg.Configurator.Validated.TFiscalRegProtocols*)(*(int*)a + (int)(_Pos * 4u));
+    Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* VectorAt(std.FiscalRegProtocolVector* a, uint _Pos) => (Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols*)(*(int*)a + (int)(_Pos * 4u));
     #endregion
     #region TOfdFfdVersions
 
@@ -387,7 +387,7 @@ internal partial class Module1
     /// Steps 4 bytes per element from the buffer address, with no bound check.
     /// </summary>
     internal unsafe static
-    Core.Cfg.TOfdFfdVersion* VectorAt(std.OfdFfdVersionVector* a, uint _Pos) => (Core.Cfg.TOfdFfdVersion*)(*(int*)a + (int)(_Pos * 4u));
+    Selsavio.Cfg.TOfdFfdVersion* VectorAt(std.OfdFfdVersionVector* a, uint _Pos) => (Selsavio.Cfg.TOfdFfdVersion*)(*(int*)a + (int)(_Pos * 4u));
     #endregion
 
     /// <summary>
@@ -396,87 +396,87 @@ internal partial class Module1
     /// FlagBlockE, FlagBlockF, BljRecord and BlkRecord.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasFirstFlag(Core.GkTypes.FlagBlockD* a) => (*(uint*)((byte*)a + 8) & 0x1u) != 0u;
+    internal unsafe static bool HasFirstFlag(Selsavio.GkTypes.FlagBlockD* a) => (*(uint*)((byte*)a + 8) & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasSecondFlag(Core.GkTypes.FlagBlockD* a) => (*(uint*)((byte*)a + 8) & 0x2u) != 0u;
+    internal unsafe static bool HasSecondFlag(Selsavio.GkTypes.FlagBlockD* a) => (*(uint*)((byte*)a + 8) & 0x2u) != 0u;
 
     /// <summary>
     /// Here the word is read at offset 4, not 8, so moving this field changes which overloads must
     /// be edited.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasFirstFlag(Core.GkTypes.FlagBlockE* a) => (*(uint*)((byte*)a + 4) & 0x1u) != 0u;
+    internal unsafe static bool HasFirstFlag(Selsavio.GkTypes.FlagBlockE* a) => (*(uint*)((byte*)a + 4) & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasSecondFlag(Core.GkTypes.FlagBlockE* a) => (*(uint*)((byte*)a + 4) & 0x2u) != 0u;
+    internal unsafe static bool HasSecondFlag(Selsavio.GkTypes.FlagBlockE* a) => (*(uint*)((byte*)a + 4) & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasFirstFlag(Core.GkTypes.FlagBlockF* a) => (*(uint*)((byte*)a + 4) & 0x1u) != 0u;
+    internal unsafe static bool HasFirstFlag(Selsavio.GkTypes.FlagBlockF* a) => (*(uint*)((byte*)a + 4) & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasSecondFlag(Core.GkTypes.FlagBlockF* a) => (*(uint*)((byte*)a + 4) & 0x2u) != 0u;
+    internal unsafe static bool HasSecondFlag(Selsavio.GkTypes.FlagBlockF* a) => (*(uint*)((byte*)a + 4) & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasFirstFlag(Core.GkTypes.BlgRecord* a) => (*(uint*)((byte*)a + 8) & 0x1u) != 0u;
+    internal unsafe static bool HasFirstFlag(Selsavio.GkTypes.BlgRecord* a) => (*(uint*)((byte*)a + 8) & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasSecondFlag(Core.GkTypes.BlgRecord* a) => (*(uint*)((byte*)a + 8) & 0x2u) != 0u;
+    internal unsafe static bool HasSecondFlag(Selsavio.GkTypes.BlgRecord* a) => (*(uint*)((byte*)a + 8) & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasFirstFlag(Core.GkTypes.FlagBlockH* a) => (*(uint*)((byte*)a + 8) & 0x1u) != 0u;
+    internal unsafe static bool HasFirstFlag(Selsavio.GkTypes.FlagBlockH* a) => (*(uint*)((byte*)a + 8) & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasSecondFlag(Core.GkTypes.FlagBlockH* a) => (*(uint*)((byte*)a + 8) & 0x2u) != 0u;
+    internal unsafe static bool HasSecondFlag(Selsavio.GkTypes.FlagBlockH* a) => (*(uint*)((byte*)a + 8) & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasFirstFlag(Core.GkTypes.BliRecord* a) => (*(uint*)((byte*)a + 8) & 0x1u) != 0u;
+    internal unsafe static bool HasFirstFlag(Selsavio.GkTypes.BliRecord* a) => (*(uint*)((byte*)a + 8) & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasSecondFlag(Core.GkTypes.BliRecord* a) => (*(uint*)((byte*)a + 8) & 0x2u) != 0u;
+    internal unsafe static bool HasSecondFlag(Selsavio.GkTypes.BliRecord* a) => (*(uint*)((byte*)a + 8) & 0x2u) != 0u;
 
     /// <summary>
     /// BljRecord and BlkRecord keep their flags at offset 4, like FlagBlockE and FlagBlockF.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasFirstFlag(Core.GkTypes.BljRecord* a) => (*(uint*)((byte*)a + 4) & 0x1u) != 0u;
+    internal unsafe static bool HasFirstFlag(Selsavio.GkTypes.BljRecord* a) => (*(uint*)((byte*)a + 4) & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasSecondFlag(Core.GkTypes.BljRecord* a) => (*(uint*)((byte*)a + 4) & 0x2u) != 0u;
+    internal unsafe static bool HasSecondFlag(Selsavio.GkTypes.BljRecord* a) => (*(uint*)((byte*)a + 4) & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasFirstFlag(Core.GkTypes.BlkRecord* a) => (*(uint*)((byte*)a + 4) & 0x1u) != 0u;
+    internal unsafe static bool HasFirstFlag(Selsavio.GkTypes.BlkRecord* a) => (*(uint*)((byte*)a + 4) & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasSecondFlag(Core.GkTypes.BlkRecord* a) => (*(uint*)((byte*)a + 4) & 0x2u) != 0u;
+    internal unsafe static bool HasSecondFlag(Selsavio.GkTypes.BlkRecord* a) => (*(uint*)((byte*)a + 4) & 0x2u) != 0u;
 
     /// <summary>
     /// Each IsNonZero overload looks only at the first 32-bit int and returns true for any nonzero
     /// value, negative ones included.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsNonZero(Core.Cfg.Configurator.Validated.ConfigRefC* a) => *(int*)(a) != 0;
+    internal unsafe static bool IsNonZero(Selsavio.Cfg.Configurator.Validated.ConfigRefC* a) => *(int*)(a) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsNonZero(Core.Cfg.Configurator.Validated.ConfigRefB* a) => *(int*)(a) != 0;
+    internal unsafe static bool IsNonZero(Selsavio.Cfg.Configurator.Validated.ConfigRefB* a) => *(int*)(a) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsNonZero(Core.Cfg.Configurator.Validated.ConfigRefA* a) => *(int*)(a) != 0;
+    internal unsafe static bool IsNonZero(Selsavio.Cfg.Configurator.Validated.ConfigRefA* a) => *(int*)(a) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsNonZero(Core.Cfg.Configurator.Validated.ValidatedCounterM* a) => *(int*)(a) != 0;
+    internal unsafe static bool IsNonZero(Selsavio.Cfg.Configurator.Validated.ValidatedCounterM* a) => *(int*)(a) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsNonZero(Core.Cfg.Configurator.Validated.ConfigRefD* a) => *(int*)(a) != 0;
+    internal unsafe static bool IsNonZero(Selsavio.Cfg.Configurator.Validated.ConfigRefD* a) => *(int*)(a) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsNonZero(Core.Cfg.Configurator.Validated.ValidatedCounterR* a) => *(int*)(a) != 0;
+    internal unsafe static bool IsNonZero(Selsavio.Cfg.Configurator.Validated.ValidatedCounterR* a) => *(int*)(a) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsNonZero(Core.Cfg.Configurator.Validated.ValidatedCounterS* a) => *(int*)(a) != 0;
+    internal unsafe static bool IsNonZero(Selsavio.Cfg.Configurator.Validated.ValidatedCounterS* a) => *(int*)(a) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsNonZero(Core.Cfg.Configurator.Validated.ValidatedCounterT* a) => *(int*)(a) != 0;
+    internal unsafe static bool IsNonZero(Selsavio.Cfg.Configurator.Validated.ValidatedCounterT* a) => *(int*)(a) != 0;
 
     /// <summary>
     /// Identical release sequence to FreeVector for the same header type: ajix and delete run only
@@ -626,26 +626,26 @@ internal partial class Module1
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasFirstFlag(Core.GkTypes.FlagBlockD.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
+    bool HasFirstFlag(Selsavio.GkTypes.FlagBlockD.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool HasSecondFlag(Core.GkTypes.FlagBlockD.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static
-    bool HasFirstFlag2(Core.GkTypes.FlagBlockE.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
+    internal unsafe static bool HasSecondFlag(Selsavio.GkTypes.FlagBlockD.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasSecondFlag2(Core.GkTypes.FlagBlockE.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
+    bool HasFirstFlag2(Selsavio.GkTypes.FlagBlockE.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasFirstFlag3(Core.GkTypes.FlagBlockF.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
+    bool HasSecondFlag2(Selsavio.GkTypes.FlagBlockE.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasSecondFlag3(Core.GkTypes.FlagBlockF.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
+    bool HasFirstFlag3(Selsavio.GkTypes.FlagBlockF.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static
+    bool HasSecondFlag3(Selsavio.GkTypes.FlagBlockF.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
 
     /// <summary>
     /// Only the second-flag test exists for BlgRecord.CFlags and FlagBlockH.CFlags; the first-flag
@@ -653,35 +653,35 @@ internal partial class Module1
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasSecondFlag4(Core.GkTypes.BlgRecord.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
+    bool HasSecondFlag4(Selsavio.GkTypes.BlgRecord.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasSecondFlag5(Core.GkTypes.FlagBlockH.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
+    bool HasSecondFlag5(Selsavio.GkTypes.FlagBlockH.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasFirstFlag4(Core.GkTypes.BliRecord.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
+    bool HasFirstFlag4(Selsavio.GkTypes.BliRecord.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasSecondFlag6(Core.GkTypes.BliRecord.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
+    bool HasSecondFlag6(Selsavio.GkTypes.BliRecord.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasFirstFlag5(Core.GkTypes.BljRecord.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
+    bool HasFirstFlag5(Selsavio.GkTypes.BljRecord.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasSecondFlag7(Core.GkTypes.BljRecord.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
+    bool HasSecondFlag7(Selsavio.GkTypes.BljRecord.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasFirstFlag6(Core.GkTypes.BlkRecord.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
+    bool HasFirstFlag6(Selsavio.GkTypes.BlkRecord.CFlags* a) => (*(uint*)a & 0x1u) != 0u;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool HasSecondFlag8(Core.GkTypes.BlkRecord.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
+    bool HasSecondFlag8(Selsavio.GkTypes.BlkRecord.CFlags* a) => (*(uint*)a & 0x2u) != 0u;
 
     /// <summary>
     /// Every DestroyRange and DestroyElement overload has an empty body, so elements get no
@@ -699,20 +699,20 @@ internal partial class Module1
     void DeallocateElements(std.NativeSwapKeyA* a, TCliFrPayType* _Ptr, uint __unnamed001) => delete(_Ptr);
 
     internal unsafe static
-    void DestroyRange(std.FiscalRegProtocolVector* a, Core.Cfg.Configurator.Validated.TFiscalRegProtocols* _First, Core.Cfg.Configurator.Validated.TFiscalRegProtocols* _Last)
+    void DestroyRange(std.FiscalRegProtocolVector* a, Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* _First, Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* _Last)
     {
     }
 
     internal unsafe static
-    void DeallocateElements(std.NativeSwapKeyB* a, Core.Cfg.Configurator.Validated.TFiscalRegProtocols* _Ptr, uint __unnamed001) => delete(_Ptr);
+    void DeallocateElements(std.NativeSwapKeyB* a, Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* _Ptr, uint __unnamed001) => delete(_Ptr);
 
     internal unsafe static
-    void DestroyRange(std.OfdFfdVersionVector* a, Core.Cfg.TOfdFfdVersion* _First, Core.Cfg.TOfdFfdVersion* _Last)
+    void DestroyRange(std.OfdFfdVersionVector* a, Selsavio.Cfg.TOfdFfdVersion* _First, Selsavio.Cfg.TOfdFfdVersion* _Last)
     {
     }
 
     internal unsafe static
-    void DeallocateElements(std.NativeSwapKeyC* a, Core.Cfg.TOfdFfdVersion* _Ptr, uint __unnamed001) => delete(_Ptr);
+    void DeallocateElements(std.NativeSwapKeyC* a, Selsavio.Cfg.TOfdFfdVersion* _Ptr, uint __unnamed001) => delete(_Ptr);
 
     internal unsafe static
     void DestroyRange(TCliFrPayType* _First, TCliFrPayType* _Last, std.NativeSwapKeyA* _Al)
@@ -720,12 +720,12 @@ internal partial class Module1
     }
 
     internal unsafe static
-    void DestroyRange(Core.Cfg.Configurator.Validated.TFiscalRegProtocols* _First, Core.Cfg.Configurator.Validated.TFiscalRegProtocols* _Last, std.NativeSwapKeyB* _Al)
+    void DestroyRange(Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* _First, Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* _Last, std.NativeSwapKeyB* _Al)
     {
     }
 
     internal unsafe static
-    void DestroyRange(Core.Cfg.TOfdFfdVersion* _First, Core.Cfg.TOfdFfdVersion* _Last, std.NativeSwapKeyC* _Al)
+    void DestroyRange(Selsavio.Cfg.TOfdFfdVersion* _First, Selsavio.Cfg.TOfdFfdVersion* _Last, std.NativeSwapKeyC* _Al)
     {
     }
 
@@ -747,7 +747,7 @@ internal partial class Module1
     }
 
     internal unsafe static
-    std._Scalar_ptr_iterator_tag GetIteratorTag(Core.Cfg.Configurator.Validated.TFiscalRegProtocols* a, Core.Cfg.Configurator.Validated.TFiscalRegProtocols* b)
+    std._Scalar_ptr_iterator_tag GetIteratorTag(Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* a, Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* b)
     {
         std._Scalar_ptr_iterator_tag ncpit = default;
 
@@ -755,12 +755,12 @@ internal partial class Module1
     }
 
     internal unsafe static
-    void DestroyRange(Core.Cfg.Configurator.Validated.TFiscalRegProtocols* _First, Core.Cfg.Configurator.Validated.TFiscalRegProtocols* _Last, std.NativeSwapKeyB* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+    void DestroyRange(Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* _First, Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* _Last, std.NativeSwapKeyB* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
     {
     }
 
     internal unsafe static
-    std._Scalar_ptr_iterator_tag GetIteratorTag(Core.Cfg.TOfdFfdVersion* a, Core.Cfg.TOfdFfdVersion* b)
+    std._Scalar_ptr_iterator_tag GetIteratorTag(Selsavio.Cfg.TOfdFfdVersion* a, Selsavio.Cfg.TOfdFfdVersion* b)
     {
         std._Scalar_ptr_iterator_tag ncpit = default;
 
@@ -768,7 +768,7 @@ internal partial class Module1
     }
 
     internal unsafe static
-    void DestroyRange(Core.Cfg.TOfdFfdVersion* _First, Core.Cfg.TOfdFfdVersion* _Last, std.NativeSwapKeyC* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+    void DestroyRange(Selsavio.Cfg.TOfdFfdVersion* _First, Selsavio.Cfg.TOfdFfdVersion* _Last, std.NativeSwapKeyC* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
     {
     }
 
@@ -810,22 +810,22 @@ internal partial class Module1
     /// &amp; 0x7FFF = 1, because bit 16 is masked off.
     /// </summary>
     internal unsafe static
-    uint GetIndexValue(Core.GkTypes.IndexBlockO* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
+    uint GetIndexValue(Selsavio.GkTypes.IndexBlockO* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
 
     internal unsafe static
-    uint GetIndexValue(Core.GkTypes.IndexBlockP* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
+    uint GetIndexValue(Selsavio.GkTypes.IndexBlockP* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
 
     internal unsafe static
-    uint GetIndexValue(Core.GkTypes.IndexBlockQ* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
+    uint GetIndexValue(Selsavio.GkTypes.IndexBlockQ* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
 
     internal unsafe static
-    uint GetIndexValue(Core.GkTypes.IndexBlockR* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
+    uint GetIndexValue(Selsavio.GkTypes.IndexBlockR* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
 
     internal unsafe static
-    uint GetIndexValue(Core.GkTypes.FiscalRegMeasure* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
+    uint GetIndexValue(Selsavio.GkTypes.FiscalRegMeasure* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
 
     internal unsafe static
-    uint GetIndexValue(Core.GkTypes.BitField* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
+    uint GetIndexValue(Selsavio.GkTypes.BitField* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
 
     /// <summary>
     /// Fixed constants with no inputs; every ReturnTwo returns 2 and every ReturnOne returns 1.
@@ -865,7 +865,7 @@ internal partial class Module1
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool AreFloatClassesEqual(Core.GkTypes.BasicDefinitions.BasicDefinitionFlags* b, Core.GkTypes.FiscalRegMeasure* a)
+    bool AreFloatClassesEqual(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags* b, Selsavio.GkTypes.FiscalRegMeasure* a)
     {
         var h = (0u == ((*(uint*)a ^ *(uint*)b) & 0x7F0000u)) && (0u == ((*(uint*)a ^ *(uint*)b) & 0x3F800000u));
         return h;
@@ -876,7 +876,7 @@ internal partial class Module1
     /// returns the same pointer.
     /// </summary>
     internal unsafe static
-    Core.GkTypes.FiscalRegMeasure* ClearFlagBit(Core.GkTypes.FiscalRegMeasure* a)
+    Selsavio.GkTypes.FiscalRegMeasure* ClearFlagBit(Selsavio.GkTypes.FiscalRegMeasure* a)
     {
         *(uint*)a = *(uint*)a & 0xFFFFFFFEu;
         return a;
@@ -886,7 +886,7 @@ internal partial class Module1
     /// Same extraction as GetIndexValue on this type: bits 1 to 15, shifted down.
     /// </summary>
     internal unsafe static
-    uint GetIndexValue2(Core.GkTypes.FiscalRegMeasure* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
+    uint GetIndexValue2(Selsavio.GkTypes.FiscalRegMeasure* a) => ((*(uint*)(a)) >> 1) & 0x7FFF;
 
     /// <summary>
     /// Returns false only when bit 0 is set and at least one of bits 16 to 22 is set; 0x00010001
@@ -894,19 +894,19 @@ internal partial class Module1
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static
-    bool IsPlainNumber(Core.GkTypes.FiscalRegMeasure* a) => ((0u != (*(uint*)a & 0x1u) && 0u != (*(uint*)a & 0x7F0000u)) ? (byte)0 : (byte)1) != 0;
+    bool IsPlainNumber(Selsavio.GkTypes.FiscalRegMeasure* a) => ((0u != (*(uint*)a & 0x1u) && 0u != (*(uint*)a & 0x7F0000u)) ? (byte)0 : (byte)1) != 0;
 
     /// <summary>
     /// Does nothing when both pointers are the same record; otherwise the result depends on whether
     /// AreFloatClassesEqual finds bits 16 to 29 equal in a and b.
     /// </summary>
     internal unsafe static
-    Core.GkTypes.FiscalRegMeasure* CopyWithSignFlag(Core.GkTypes.FiscalRegMeasure* b, Core.GkTypes.FiscalRegMeasure* a)
+    Selsavio.GkTypes.FiscalRegMeasure* CopyWithSignFlag(Selsavio.GkTypes.FiscalRegMeasure* b, Selsavio.GkTypes.FiscalRegMeasure* a)
     {
         if ((nint)a != (nint)b)
         {
             // When the high bit groups differ, b keeps every bit except bit 0, which is cleared.
-            if (!AreFloatClassesEqual((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)(b), a))
+            if (!AreFloatClassesEqual((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)(b), a))
             {
                 *(uint*)b = *(uint*)b & 0xFFFFFFFEu;
             }
@@ -930,11 +930,11 @@ internal partial class Module1
     /// reach AreFloatClassesEqual and IsPlainNumber.
     /// </summary>
     internal unsafe static
-       Core.GkTypes.BitField* CopyWithSignFlag(Core.GkTypes.BitField* b, Core.GkTypes.BitField* a)
+       Selsavio.GkTypes.BitField* CopyWithSignFlag(Selsavio.GkTypes.BitField* b, Selsavio.GkTypes.BitField* a)
     {
         if ((nint)a != (nint)b)
         {
-            if (!AreFloatClassesEqual((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)(b), (Core.GkTypes.FiscalRegMeasure*)a))
+            if (!AreFloatClassesEqual((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)(b), (Selsavio.GkTypes.FiscalRegMeasure*)a))
                 *(uint*)b = *(uint*)b & 0xFFFFFFFEu;
             else
             {
@@ -942,7 +942,7 @@ internal partial class Module1
                 var bbc0 = *(uint*)b;
                 // a's own bit 0 and bits 16 to 22 decide the new bit 0 of b, just as in the other
                 // overload.
-                var bbc1 = (IsPlainNumber((Core.GkTypes.FiscalRegMeasure*)(a)) ? 0u : 1u);
+                var bbc1 = (IsPlainNumber((Selsavio.GkTypes.FiscalRegMeasure*)(a)) ? 0u : 1u);
                 *(uint*)b = ((bbc0 ^ bbc1) & 0x1u) ^ bbc0;
             }
         }

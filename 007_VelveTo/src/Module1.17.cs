@@ -9,10 +9,10 @@
  */
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using Core.Cfg.Configurator.Validated.ValidatedConfigExtras;
-using Core.Cfg.Configurator.Validated;
-using Core.GkTypes.BasicDefinitions;
-using Core.GkTypes;
+using static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras;
+using Selsavio.Cfg.Configurator.Validated;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
 	
 internal unsafe partial class Module1
 {

@@ -8,13 +8,13 @@
  * settings to a matching append routine and return the aggregator so calls can be chained.
  */
 using System.Runtime.InteropServices;
-using Core;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.ValidatedConfigExtras;
+using Selsavio;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.Cfg.Configurator.Validated;
+using static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras;
 using std;
-using TMeasureKind = Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
 
 internal partial class Module1
 {

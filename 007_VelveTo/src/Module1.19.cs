@@ -7,10 +7,10 @@
  * overloads call VectorReserve only for a non-zero count.
  */
 using System.Windows.Forms;
-using Core;
-using Core.GkTypes;
-using Core.Cfg.Configurator;
-using Core.Cfg.Configurator.Validated;
+using Selsavio;
+using Selsavio.GkTypes;
+using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator.Validated;
 
 unsafe partial class Module1
 {

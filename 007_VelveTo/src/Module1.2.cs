@@ -2,8 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Selsavio;
-using Gk.GkTypes;
-using Gk.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using Selsavio.Cfg.Configurator.Validated;
 using std;
 

@@ -8,14 +8,14 @@
  * MeasureKinds words use another layout, with the kind in bits 1–15 and two class fields above it
  * that AssignMeasureKinds compares before copying.
  */
-using Core;
-using Core.GkTypes;
-using Core.GkMisc;
+using Selsavio;
+using Selsavio.GkTypes;
+using Selsavio.GkMisc;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using std;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using static Module1;
 
 internal unsafe partial class Module1
@@ -413,12 +413,12 @@ internal unsafe partial class Module1
         return *(byte*)((byte*)item + 4) != 0;
     }
 
-    internal static uint NullableUintValue(MyNullableValueDefs.NullableUint* item)
+    internal static uint NullableUintValue(Selsavio.GkMisc.MyNullableValueDefs.NullableUint* item)
     {
         return *(uint*)item;
     }
 
-    internal static bool NullableUintHasValue(MyNullableValueDefs.NullableUint* item)
+    internal static bool NullableUintHasValue(Selsavio.GkMisc.MyNullableValueDefs.NullableUint* item)
     {
         return *(byte*)((byte*)item + 4) != 0;
     }
@@ -426,7 +426,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same test as NullableUintHasValue.
     /// </summary>
-    internal static bool NullableUintIsSet(MyNullableValueDefs.NullableUint* item)
+    internal static bool NullableUintIsSet(Selsavio.GkMisc.MyNullableValueDefs.NullableUint* item)
     {
         return *(byte*)((byte*)item + 4) != 0;
     }
@@ -759,7 +759,7 @@ internal unsafe partial class Module1
     /// Copies the value word and the has-value byte and skips self-assignment; bytes past offset 4
     /// are not touched.
     /// </summary>
-    internal static MyNullableValueDefs.NullableUint* AssignNullableUint(MyNullableValueDefs.NullableUint* target, MyNullableValueDefs.NullableUint* source)
+    internal static Selsavio.GkMisc.MyNullableValueDefs.NullableUint* AssignNullableUint(Selsavio.GkMisc.MyNullableValueDefs.NullableUint* target, Selsavio.GkMisc.MyNullableValueDefs.NullableUint* source)
     {
         if (source != target)
         {

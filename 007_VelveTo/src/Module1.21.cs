@@ -7,7 +7,7 @@
  * of that brand's block. The measurement helpers pack a primary and a secondary measure kind into
  * the second word of a record and keep bit 0 of that word as a separate flag.
  */
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 
 internal partial class Module1
 {
@@ -15,7 +15,7 @@ internal partial class Module1
     /// Reads the first 32-bit word of the flags; only bit 3 decides the result, so a word of 12
     /// (binary 1100) gives true and a word of 7 (binary 0111) gives false.
     /// </summary>
-    internal static unsafe bool IsConfigBlockFlagsBit3Set(Core.GkTypes.ConfigBlock.CFlags* a)
+    internal static unsafe bool IsConfigBlockFlagsBit3Set(Selsavio.GkTypes.ConfigBlock.CFlags* a)
     {
         return ((byte)((((int)(*(int*)a)) >> 3) & 1) != 0);
     }
@@ -23,14 +23,14 @@ internal partial class Module1
     /// Applies the same bit-3 test to the word at byte offset 4 of the block, not to its first
     /// word.
     /// </summary>
-    internal static unsafe bool IsConfigBlockBit3Set(Core.GkTypes.ConfigBlock* a)
+    internal static unsafe bool IsConfigBlockBit3Set(Selsavio.GkTypes.ConfigBlock* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Same bit-3 test on the word at byte offset 4.
     /// </summary>
-    internal static unsafe bool IsValidatedBlockPBit3Set(Core.Cfg.Configurator.Validated.ValidatedBlockP* Val)
+    internal static unsafe bool IsValidatedBlockPBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBlockP* Val)
     {
         return ((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
     }
@@ -39,7 +39,7 @@ internal partial class Module1
     /// and is true if any one is set. The || chain stops at the first set bit, so later words are
     /// not read; the ?1:0 and the != 0 only turn the result back into a bool.
     /// </summary>
-    internal static unsafe bool HasAnyTokheimPumpFlag(Core.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfig* a)
+    internal static unsafe bool HasAnyTokheimPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfig* a)
     {
         checked
         {
@@ -54,7 +54,7 @@ internal partial class Module1
     /// <summary>
     /// Delegates to HasAnyTokheimPumpFlag, so the two always agree.
     /// </summary>
-    internal static unsafe bool IsTokheimPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfig* Val)
+    internal static unsafe bool IsTokheimPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfig* Val)
     {
         return HasAnyTokheimPumpFlag(Val);
     }
@@ -69,28 +69,28 @@ internal partial class Module1
     /// <summary>
     /// Same bit-3 test on the first word of the flags.
     /// </summary>
-    internal static unsafe bool IsInfoBlockFlagsBit3Set(Core.GkTypes.FlagPairJ.CFlags* a)
+    internal static unsafe bool IsInfoBlockFlagsBit3Set(Selsavio.GkTypes.FlagPairJ.CFlags* a)
     {
         return ((byte)((((int)(*(int*)a)) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Tests bit 3 of the word at byte offset 4.
     /// </summary>
-    internal static unsafe bool IsInfoBlockBit3Set(Core.GkTypes.FlagPairJ* a)
+    internal static unsafe bool IsInfoBlockBit3Set(Selsavio.GkTypes.FlagPairJ* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Tests bit 3 of the word at byte offset 4.
     /// </summary>
-    internal static unsafe bool IsValidatedBlockJBit3Set(Core.Cfg.Configurator.Validated.ValidatedBlockJ* Val)
+    internal static unsafe bool IsValidatedBlockJBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBlockJ* Val)
     {
         return ((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Four sub-records at offsets 4, 48, 92 and 136; true as soon as one has bit 3 set.
     /// </summary>
-    internal static unsafe bool HasAnyUzsgPumpFlag(Core.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfig* a)
+    internal static unsafe bool HasAnyUzsgPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfig* a)
     {
         checked
         {
@@ -104,7 +104,7 @@ internal partial class Module1
     /// <summary>
     /// Delegates to HasAnyUzsgPumpFlag.
     /// </summary>
-    internal static unsafe bool IsUzsgPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfig* Val)
+    internal static unsafe bool IsUzsgPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfig* Val)
     {
         return HasAnyUzsgPumpFlag(Val);
     }
@@ -112,7 +112,7 @@ internal partial class Module1
     /// Seven sub-records, from offset 4 up to 268 in steps of 44. The last word read starts at 268,
     /// so the struct must span at least 272 bytes for these reads to stay inside it.
     /// </summary>
-    internal static unsafe bool HasAnyWaynePumpFlag(Core.Cfg.Configurator.Validated.CValidatedWaynePumpParamsConfig* a)
+    internal static unsafe bool HasAnyWaynePumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedWaynePumpParamsConfig* a)
     {
         checked
         {
@@ -129,14 +129,14 @@ internal partial class Module1
     /// <summary>
     /// Delegates to HasAnyWaynePumpFlag.
     /// </summary>
-    internal static unsafe bool IsWaynePumpFlagged(Core.Cfg.Configurator.Validated.CValidatedWaynePumpParamsConfig* Val)
+    internal static unsafe bool IsWaynePumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedWaynePumpParamsConfig* Val)
     {
         return HasAnyWaynePumpFlag(Val);
     }
     /// <summary>
     /// Three sub-records at offsets 4, 48 and 92.
     /// </summary>
-    internal static unsafe bool HasAnyS4DartPumpFlag(Core.Cfg.Configurator.Validated.CValidatedS4DartPumpParamsConfig* a)
+    internal static unsafe bool HasAnyS4DartPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedS4DartPumpParamsConfig* a)
     {
         checked
         {
@@ -149,7 +149,7 @@ internal partial class Module1
     /// <summary>
     /// Delegates to HasAnyS4DartPumpFlag.
     /// </summary>
-    internal static unsafe bool IsS4DartPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedS4DartPumpParamsConfig* Val)
+    internal static unsafe bool IsS4DartPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedS4DartPumpParamsConfig* Val)
     {
         return HasAnyS4DartPumpFlag(Val);
     }
@@ -157,7 +157,7 @@ internal partial class Module1
     /// The first flag word here sits at offset 28 rather than 4, and the second is 44 bytes later
     /// at 72.
     /// </summary>
-    internal static unsafe bool HasAnyWayneFusionPumpFlag(Core.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfig* a)
+    internal static unsafe bool HasAnyWayneFusionPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfig* a)
     {
         checked
         {
@@ -170,28 +170,28 @@ internal partial class Module1
     /// Repeats the test of HasAnyWayneFusionPumpFlag inline instead of calling it.
     /// HasAnyPumpConfigFlag calls this one, so an offset change must be made in both.
     /// </summary>
-    internal static unsafe bool IsWayneFusionPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfig* Val)
+    internal static unsafe bool IsWayneFusionPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfig* Val)
     {
         return (((byte)((((int)(*(int*)((byte*)Val + 28))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)Val + 72))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Single flag word at offset 4.
     /// </summary>
-    internal static unsafe bool IsCenstarPumpFlagSet(Core.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfig* a)
+    internal static unsafe bool IsCenstarPumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfig* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Inline copy of IsCenstarPumpFlagSet; this is the form that HasAnyPumpConfigFlag calls.
     /// </summary>
-    internal static unsafe bool IsCenstarPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfig* Val)
+    internal static unsafe bool IsCenstarPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfig* Val)
     {
         return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Three sub-records at offsets 4, 48 and 92, with the same spacing as S4 Dart.
     /// </summary>
-    internal static unsafe bool HasAnyShelfPumpFlag(Core.Cfg.Configurator.Validated.CValidatedShelfPumpParamsConfig* a)
+    internal static unsafe bool HasAnyShelfPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedShelfPumpParamsConfig* a)
     {
         checked
         {
@@ -204,7 +204,7 @@ internal partial class Module1
     /// <summary>
     /// Delegates to HasAnyShelfPumpFlag.
     /// </summary>
-    internal static unsafe bool IsShelfPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedShelfPumpParamsConfig* Val)
+    internal static unsafe bool IsShelfPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedShelfPumpParamsConfig* Val)
     {
         return HasAnyShelfPumpFlag(Val);
     }
@@ -212,7 +212,7 @@ internal partial class Module1
     /// The gap between the first two words is 68 bytes (28 to 96), and the rest follow 44 bytes
     /// apart up to 228, so this block does not share the uniform spacing of the other brands.
     /// </summary>
-    internal static unsafe bool HasAnyDomsPumpFlag(Core.Cfg.Configurator.Validated.CValidatedDomsPumpParamsConfig* a)
+    internal static unsafe bool HasAnyDomsPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedDomsPumpParamsConfig* a)
     {
         checked
         {
@@ -227,14 +227,14 @@ internal partial class Module1
     /// <summary>
     /// Delegates to HasAnyDomsPumpFlag.
     /// </summary>
-    internal static unsafe bool IsDomsPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedDomsPumpParamsConfig* Val)
+    internal static unsafe bool IsDomsPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedDomsPumpParamsConfig* Val)
     {
         return HasAnyDomsPumpFlag(Val);
     }
     /// <summary>
     /// Two words at offsets 4 and 48.
     /// </summary>
-    internal static unsafe bool HasAnyFornovoPumpFlag(Core.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfig* a)
+    internal static unsafe bool HasAnyFornovoPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfig* a)
     {
         checked
         {
@@ -248,7 +248,7 @@ internal partial class Module1
     /// Inline copy of HasAnyFornovoPumpFlag; HasAnyPumpConfigFlag calls this one, so both must keep
     /// the same offsets.
     /// </summary>
-    internal static unsafe bool IsFornovoPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfig* Val)
+    internal static unsafe bool IsFornovoPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfig* Val)
     {
         return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0) ||
                 ((byte)((((int)(*(int*)((byte*)Val + 48))) >> 3) & 1) != 0));
@@ -256,11 +256,11 @@ internal partial class Module1
     /// <summary>
     /// Single flag word at offset 4; IsGrafPumpFlagged repeats the test inline.
     /// </summary>
-    internal static unsafe bool IsGrafPumpFlagSet(Core.Cfg.Configurator.Validated.CValidatedGrafPumpParamsConfig* a)
+    internal static unsafe bool IsGrafPumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedGrafPumpParamsConfig* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
-    internal static unsafe bool IsGrafPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedGrafPumpParamsConfig* Val)
+    internal static unsafe bool IsGrafPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedGrafPumpParamsConfig* Val)
     {
         return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
@@ -274,18 +274,18 @@ internal partial class Module1
     /// <summary>
     /// Same bit-3 test on the first word of the flags.
     /// </summary>
-    internal static unsafe bool IsAmountBlockFlagsBit3Set(Core.GkTypes.AmountBlock.CFlags* a)
+    internal static unsafe bool IsAmountBlockFlagsBit3Set(Selsavio.GkTypes.AmountBlock.CFlags* a)
     {
         return ((byte)((((int)(*(int*)a)) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Tests bit 3 of the word at byte offset 4 of the block.
     /// </summary>
-    internal static unsafe bool IsAmountBlockBit3Set(Core.GkTypes.AmountBlock* a)
+    internal static unsafe bool IsAmountBlockBit3Set(Selsavio.GkTypes.AmountBlock* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
-    internal static unsafe bool IsValidatedBlockNBit3Set(Core.Cfg.Configurator.Validated.ValidatedBlockN* Val)
+    internal static unsafe bool IsValidatedBlockNBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBlockN* Val)
     {
         return ((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
     }
@@ -293,7 +293,7 @@ internal partial class Module1
     /// Two words at offsets 4 and 48; IsTatsunoPdePumpFlagged below repeats the test inline, and
     /// that copy is the one HasAnyPumpConfigFlag calls.
     /// </summary>
-    internal static unsafe bool HasAnyTatsunoPdePumpFlag(Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig* a)
+    internal static unsafe bool HasAnyTatsunoPdePumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig* a)
     {
         checked
         {
@@ -302,7 +302,7 @@ internal partial class Module1
                         : 0) != 0;
         }
     }
-    internal static unsafe bool IsTatsunoPdePumpFlagged(Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig* Val)
+    internal static unsafe bool IsTatsunoPdePumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig* Val)
     {
         return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0) ||
                 ((byte)((((int)(*(int*)((byte*)Val + 48))) >> 3) & 1) != 0));
@@ -317,36 +317,36 @@ internal partial class Module1
     /// <summary>
     /// Same bit-3 test on the first word of the flags.
     /// </summary>
-    internal static unsafe bool IsAggregateBlockFlagsBit3Set(Core.GkTypes.AggregateBlock.CFlags* a)
+    internal static unsafe bool IsAggregateBlockFlagsBit3Set(Selsavio.GkTypes.AggregateBlock.CFlags* a)
     {
         return ((byte)((((int)(*(int*)a)) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Tests bit 3 of the word at byte offset 4 of the block.
     /// </summary>
-    internal static unsafe bool IsAggregateBlockBit3Set(Core.GkTypes.AggregateBlock* a)
+    internal static unsafe bool IsAggregateBlockBit3Set(Selsavio.GkTypes.AggregateBlock* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
-    internal static unsafe bool IsValidatedBlockHBit3Set(Core.Cfg.Configurator.Validated.ValidatedBlockH* Val)
+    internal static unsafe bool IsValidatedBlockHBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBlockH* Val)
     {
         return ((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Single flag word at offset 4; IsTatsunoStandardPumpFlagged repeats the test inline.
     /// </summary>
-    internal static unsafe bool IsTatsunoStandardPumpFlagSet(Core.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfig* a)
+    internal static unsafe bool IsTatsunoStandardPumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfig* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
-    internal static unsafe bool IsTatsunoStandardPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfig* Val)
+    internal static unsafe bool IsTatsunoStandardPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfig* Val)
     {
         return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Four sub-records at offsets 4, 48, 92 and 136, with the same layout as UZSG.
     /// </summary>
-    internal static unsafe bool HasAnyUnsgPumpFlag(Core.Cfg.Configurator.Validated.CValidatedUNSGPumpParamsConfig* a)
+    internal static unsafe bool HasAnyUnsgPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedUNSGPumpParamsConfig* a)
     {
         checked
         {
@@ -360,19 +360,19 @@ internal partial class Module1
     /// <summary>
     /// Delegates to HasAnyUnsgPumpFlag.
     /// </summary>
-    internal static unsafe bool IsUnsgPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedUNSGPumpParamsConfig* Val)
+    internal static unsafe bool IsUnsgPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedUNSGPumpParamsConfig* Val)
     {
         return HasAnyUnsgPumpFlag(Val);
     }
     /// <summary>
     /// Same two-word test as IsKwangShinPumpFlagged, which is the one HasAnyPumpConfigFlag calls.
     /// </summary>
-    internal static unsafe bool HasAnyKwangShinPumpFlag(Core.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfig* a)
+    internal static unsafe bool HasAnyKwangShinPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfig* a)
     {
         return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) ||
                 ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0));
     }
-    internal static unsafe bool IsKwangShinPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfig* Val)
+    internal static unsafe bool IsKwangShinPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfig* Val)
     {
         return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0) ||
                 ((byte)((((int)(*(int*)((byte*)Val + 48))) >> 3) & 1) != 0));
@@ -380,22 +380,22 @@ internal partial class Module1
     /// <summary>
     /// Single flag word at offset 4, repeated inline by IsKoreaEnePumpFlagged.
     /// </summary>
-    internal static unsafe bool IsKoreaEnePumpFlagSet(Core.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfig* a)
+    internal static unsafe bool IsKoreaEnePumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfig* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
-    internal static unsafe bool IsKoreaEnePumpFlagged(Core.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfig* Val)
+    internal static unsafe bool IsKoreaEnePumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfig* Val)
     {
         return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Single flag word at offset 4, repeated inline by IsJinxingComPumpFlagged.
     /// </summary>
-    internal static unsafe bool IsJinxingComPumpFlagSet(Core.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfig* a)
+    internal static unsafe bool IsJinxingComPumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfig* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
-    internal static unsafe bool IsJinxingComPumpFlagged(Core.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfig* Val)
+    internal static unsafe bool IsJinxingComPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfig* Val)
     {
         return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
@@ -407,7 +407,7 @@ internal partial class Module1
     /// at 4728 and its last at 4904. Evaluation stops at the first set bit. If a nested block
     /// changes size, every later offset here must move with it.
     /// </summary>
-    internal static unsafe bool HasAnyPumpConfigFlag(Core.Cfg.Configurator.Validated.CValidatedPumpConfig* a)
+    internal static unsafe bool HasAnyPumpConfigFlag(Selsavio.Cfg.Configurator.Validated.CValidatedPumpConfig* a)
     {
         return ((byte)((((int)(*(int*)((byte*)a + 60))) >> 3) & 1) != 0) ||
                ((byte)((((int)(*(int*)((byte*)a + 112))) >> 3) & 1) != 0) ||
@@ -425,51 +425,51 @@ internal partial class Module1
                ((byte)((((int)(*(int*)((byte*)a + 848))) >> 3) & 1) != 0) ||
                ((byte)((((int)(*(int*)((byte*)a + 900))) >> 3) & 1) != 0) ||
                ((byte)((((int)(*(int*)((byte*)a + 944))) >> 3) & 1) != 0) ||
-               DemoPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfig*)((byte*)a + 984)) ||
-               AscommPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfig*)((byte*)a + 1204)) ||
-               GascommPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfig*)((byte*)a + 1336)) ||
-               AdastPumpParamsInlineFlagSet((Core.Cfg.Configurator.Validated.CValidatedAdastPumpParamsConfig*)((byte*)a + 1468)) ||
-               Azt20PumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedAzt20PumpParamsConfig*)((byte*)a + 1556)) ||
-               Azt2NPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedAzt2NPumpParamsConfig*)((byte*)a + 2040)) ||
-               SankiAztPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedSankiAztPumpParamsConfig*)((byte*)a + 2348)) ||
-               BlueSkyPumpParamsInlineFlagSet((Core.Cfg.Configurator.Validated.CValidatedBlueSkyPumpParamsConfig*)((byte*)a + 2568)) ||
-               BlueSkyMPPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedBlueSkyMPPumpParamsConfig*)((byte*)a + 2656)) ||
-               ZendatorPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedZendatorPumpParamsConfig*)((byte*)a + 2920)) ||
-               EuroPumpPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedEuroPumpPumpParamsConfig*)((byte*)a + 3272)) ||
-               EC2000PumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedEC2000PumpParamsConfig*)((byte*)a + 3448)) ||
-               IskraPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedIskraPumpParamsConfig*)((byte*)a + 3624)) ||
-               LanfengPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedLanfengPumpParamsConfig*)((byte*)a + 3888)) ||
-               LivnyPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedLivnyPumpParamsConfig*)((byte*)a + 4020)) ||
-               PetroleumPumpParamsAnyFlagSet((Core.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfig*)((byte*)a + 4196)) ||
-               PumpControlGC22PumpParamsInlineFlagSet((Core.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfig*)((byte*)a + 4372)) ||
-               SankiPumpParamsInlineFlagSet((Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig*)((byte*)a + 4460)) ||
+               DemoPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfig*)((byte*)a + 984)) ||
+               AscommPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfig*)((byte*)a + 1204)) ||
+               GascommPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfig*)((byte*)a + 1336)) ||
+               AdastPumpParamsInlineFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedAdastPumpParamsConfig*)((byte*)a + 1468)) ||
+               Azt20PumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedAzt20PumpParamsConfig*)((byte*)a + 1556)) ||
+               Azt2NPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedAzt2NPumpParamsConfig*)((byte*)a + 2040)) ||
+               SankiAztPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedSankiAztPumpParamsConfig*)((byte*)a + 2348)) ||
+               BlueSkyPumpParamsInlineFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyPumpParamsConfig*)((byte*)a + 2568)) ||
+               BlueSkyMPPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyMPPumpParamsConfig*)((byte*)a + 2656)) ||
+               ZendatorPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedZendatorPumpParamsConfig*)((byte*)a + 2920)) ||
+               EuroPumpPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedEuroPumpPumpParamsConfig*)((byte*)a + 3272)) ||
+               EC2000PumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedEC2000PumpParamsConfig*)((byte*)a + 3448)) ||
+               IskraPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedIskraPumpParamsConfig*)((byte*)a + 3624)) ||
+               LanfengPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedLanfengPumpParamsConfig*)((byte*)a + 3888)) ||
+               LivnyPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedLivnyPumpParamsConfig*)((byte*)a + 4020)) ||
+               PetroleumPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfig*)((byte*)a + 4196)) ||
+               PumpControlGC22PumpParamsInlineFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfig*)((byte*)a + 4372)) ||
+               SankiPumpParamsInlineFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig*)((byte*)a + 4460)) ||
                ((byte)((((int)(*(int*)((byte*)a + 4552))) >> 3) & 1) != 0) ||
                ((byte)((((int)(*(int*)((byte*)a + 4596))) >> 3) & 1) != 0) ||
-               TimPumpParamsInlineFlagSet((Core.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfig*)((byte*)a + 4636)) ||
-               HasAnyTokheimPumpFlag((Core.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfig*)((byte*)a + 4724)) ||
-               HasAnyUzsgPumpFlag((Core.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfig*)((byte*)a + 4944)) ||
-               HasAnyWaynePumpFlag((Core.Cfg.Configurator.Validated.CValidatedWaynePumpParamsConfig*)((byte*)a + 5120)) ||
-               HasAnyS4DartPumpFlag((Core.Cfg.Configurator.Validated.CValidatedS4DartPumpParamsConfig*)((byte*)a + 5428)) ||
-               IsWayneFusionPumpFlagged((Core.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfig*)((byte*)a + 5560)) ||
-               IsCenstarPumpFlagged((Core.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfig*)((byte*)a + 5672)) ||
-               HasAnyShelfPumpFlag((Core.Cfg.Configurator.Validated.CValidatedShelfPumpParamsConfig*)((byte*)a + 5716)) ||
-               HasAnyDomsPumpFlag((Core.Cfg.Configurator.Validated.CValidatedDomsPumpParamsConfig*)((byte*)a + 5848)) ||
-               IsFornovoPumpFlagged((Core.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfig*)((byte*)a + 6116)) ||
-               IsGrafPumpFlagged((Core.Cfg.Configurator.Validated.CValidatedGrafPumpParamsConfig*)((byte*)a + 6204)) ||
-               IsTatsunoPdePumpFlagged((Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig*)((byte*)a + 6248)) ||
-               IsTatsunoStandardPumpFlagged((Core.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfig*)((byte*)a + 6336)) ||
-               HasAnyUnsgPumpFlag((Core.Cfg.Configurator.Validated.CValidatedUNSGPumpParamsConfig*)((byte*)a + 6380)) ||
-               IsKwangShinPumpFlagged((Core.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfig*)((byte*)a + 6556)) ||
-               IsKoreaEnePumpFlagged((Core.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfig*)((byte*)a + 6644)) ||
-               IsJinxingComPumpFlagged((Core.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfig*)((byte*)a + 6688));
+               TimPumpParamsInlineFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfig*)((byte*)a + 4636)) ||
+               HasAnyTokheimPumpFlag((Selsavio.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfig*)((byte*)a + 4724)) ||
+               HasAnyUzsgPumpFlag((Selsavio.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfig*)((byte*)a + 4944)) ||
+               HasAnyWaynePumpFlag((Selsavio.Cfg.Configurator.Validated.CValidatedWaynePumpParamsConfig*)((byte*)a + 5120)) ||
+               HasAnyS4DartPumpFlag((Selsavio.Cfg.Configurator.Validated.CValidatedS4DartPumpParamsConfig*)((byte*)a + 5428)) ||
+               IsWayneFusionPumpFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfig*)((byte*)a + 5560)) ||
+               IsCenstarPumpFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfig*)((byte*)a + 5672)) ||
+               HasAnyShelfPumpFlag((Selsavio.Cfg.Configurator.Validated.CValidatedShelfPumpParamsConfig*)((byte*)a + 5716)) ||
+               HasAnyDomsPumpFlag((Selsavio.Cfg.Configurator.Validated.CValidatedDomsPumpParamsConfig*)((byte*)a + 5848)) ||
+               IsFornovoPumpFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfig*)((byte*)a + 6116)) ||
+               IsGrafPumpFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedGrafPumpParamsConfig*)((byte*)a + 6204)) ||
+               IsTatsunoPdePumpFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig*)((byte*)a + 6248)) ||
+               IsTatsunoStandardPumpFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfig*)((byte*)a + 6336)) ||
+               HasAnyUnsgPumpFlag((Selsavio.Cfg.Configurator.Validated.CValidatedUNSGPumpParamsConfig*)((byte*)a + 6380)) ||
+               IsKwangShinPumpFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfig*)((byte*)a + 6556)) ||
+               IsKoreaEnePumpFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfig*)((byte*)a + 6644)) ||
+               IsJinxingComPumpFlagged((Selsavio.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfig*)((byte*)a + 6688));
     }
-    internal static unsafe void ResetMeasureBlockI(Core.GkTypes.FlagWord2* a)
+    internal static unsafe void ResetMeasureBlockI(Selsavio.GkTypes.FlagWord2* a)
     {
     }
-    internal static unsafe void ResetMeasureBlockJ(Core.GkTypes.FlagWordRef* a)
+    internal static unsafe void ResetMeasureBlockJ(Selsavio.GkTypes.FlagWordRef* a)
     {
     }
-    internal static unsafe void ResetIdFuelNozzle(Core.GkTypes.CIdFuelNozzle* a)
+    internal static unsafe void ResetIdFuelNozzle(Selsavio.GkTypes.CIdFuelNozzle* a)
     {
     }
     /// <summary>
@@ -479,7 +479,7 @@ internal partial class Module1
     /// and keeps the rest, so kind values wider than 13 bits lose their high bits. For primary 3
     /// and secondary 5, the word becomes 6 + 81920 = 81926.
     /// </summary>
-    internal static unsafe Core.GkTypes.FuelPumpBase* InitMeasureBlockVWithKinds(Core.GkTypes.FuelPumpBase* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.FuelPumpBase* InitMeasureBlockVWithKinds(Selsavio.GkTypes.FuelPumpBase* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, bool IsDefPrecisionExist)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -494,7 +494,7 @@ internal partial class Module1
     /// ClearMeasureBlockWFlag. The first word is zeroed again and bit 0 of the second word is
     /// cleared, which keeps the kind bits just written.
     /// </summary>
-    internal static unsafe Core.GkTypes.FlaggedRecord* InitMeasureBlockWWithKinds(Core.GkTypes.FlaggedRecord* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.FlaggedRecord* InitMeasureBlockWWithKinds(Selsavio.GkTypes.FlaggedRecord* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -508,16 +508,16 @@ internal partial class Module1
     /// <summary>
     /// Always returns mkCounterLitre; no lookup or state is involved.
     /// </summary>
-    internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind10()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind10()
     {
-        return Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind.mkCounterLitre;
+        return Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind.mkCounterLitre;
     }
     /// <summary>
     /// Copies the 32-bit value at Val into the first word only, keeping its bits, so a uint of
     /// 0xFFFFFFFF reads back as the int -1. The kinds and flag in the second word stay untouched,
     /// and Val must point to readable memory.
     /// </summary>
-    internal static unsafe void AssignMeasureBlockVFromValue(Core.GkTypes.FuelPumpBase* a, uint* Val)
+    internal static unsafe void AssignMeasureBlockVFromValue(Selsavio.GkTypes.FuelPumpBase* a, uint* Val)
     {
         *(int*)a = *(int*)Val;
     }
@@ -525,7 +525,7 @@ internal partial class Module1
     /// Sets bit 0 of the second word to fState and keeps all other bits, including both packed
     /// measure kinds.
     /// </summary>
-    internal static unsafe void SetMeasureBlockVFlag(Core.GkTypes.FuelPumpBase* a, bool fState)
+    internal static unsafe void SetMeasureBlockVFlag(Selsavio.GkTypes.FuelPumpBase* a, bool fState)
     {
         // With mask 1, x ^ ((x ^ b2) & 1) flips bit 0 only when it differs from b2. For a word of
         // 81926 and fState true, (81926 ^ 1) & 1 is 1, which gives 81927; calling again with true
@@ -537,7 +537,7 @@ internal partial class Module1
     /// Zeroes the first word and clears bit 0 of the second with &amp; -2, whose bits are all ones
     /// except bit 0, so the packed measure kinds survive.
     /// </summary>
-    internal static unsafe Core.GkTypes.FlaggedRecord* ClearMeasureBlockWFlag(Core.GkTypes.FlaggedRecord* a)
+    internal static unsafe Selsavio.GkTypes.FlaggedRecord* ClearMeasureBlockWFlag(Selsavio.GkTypes.FlaggedRecord* a)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) & -2;

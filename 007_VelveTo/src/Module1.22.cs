@@ -13,10 +13,10 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
-using Core.GkTypes.BasicDefinitions;
-using Core.GkTypes;
-using GkTypes = Core.GkTypes;
-using Configurator = Core.Cfg.Configurator;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using GkTypes = Selsavio.GkTypes;
+using Configurator = Selsavio.Cfg.Configurator;
 
 partial class Module1
 {
@@ -24,7 +24,7 @@ partial class Module1
     /// Imported with the thiscall convention, so the container pointer is passed as the implicit
     /// object argument of the native member; ReleaseContainer calls it before freeing the buffer.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal extern static unsafe void ajix(std._Container_base0* p0);
@@ -32,7 +32,7 @@ partial class Module1
     /// Imported cdecl free routine that every release path in this class ends in; ReleaseContainer
     /// reaches it only when the buffer word is nonzero.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal extern static unsafe void delete(void* p0);

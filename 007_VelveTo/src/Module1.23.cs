@@ -20,14 +20,14 @@ internal unsafe partial class Module1
     /// Each Release method calls ajix on the vector just before delete; with the thiscall
     /// convention the vector pointer is passed as the instance.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void ajix(std._Container_base0* container);
 
     /// <summary>
     /// Frees the memory at the given address; the Release methods pass the vector's first word here
     /// only when it is non-zero.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void delete(void* pointer);
 
     /// <summary>
@@ -37,7 +37,7 @@ internal unsafe partial class Module1
     /// 7) | 3 is 259 (0x103), and shifted by 16 the word is 0x01030000. A kind above 127 loses its
     /// high bits, so 130 is stored as 2.
     /// </summary>
-    internal static Core.GkTypes.MeasureKinds* InitMeasureKindsWithPrecision(Core.GkTypes.MeasureKinds* self, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static Selsavio.GkTypes.MeasureKinds* InitMeasureKindsWithPrecision(Selsavio.GkTypes.MeasureKinds* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *((int*)self) = (((((int)SecondaryMeasureKind & 127) << 7) | ((int)PrimaryMeasureKind & 127)) << 16);
         return self;
@@ -47,7 +47,7 @@ internal unsafe partial class Module1
     /// Same packing as InitMeasureKindsWithPrecision, written over the whole first word of a
     /// FuelNozzleField, so any earlier content of that word is replaced.
     /// </summary>
-    internal static Core.GkTypes.FuelNozzleField* InitMeasureKinds(Core.GkTypes.FuelNozzleField* self, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static Selsavio.GkTypes.FuelNozzleField* InitMeasureKinds(Selsavio.GkTypes.FuelNozzleField* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *((int*)self) = (((((int)SecondaryMeasureKind & 127) << 7) | ((int)PrimaryMeasureKind & 127)) << 16);
         return self;
@@ -56,20 +56,20 @@ internal unsafe partial class Module1
     /// <summary>
     /// Returns the fixed kind 15; InitNumFuelNozzle writes the same number into bit 16 upward.
     /// </summary>
-    internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind11()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind11()
     {
-        return (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)(15);
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)(15);
     }
 
     /// <summary>
     /// Has an empty body, as do the other Reset methods here, so calling them leaves the memory as
     /// it was.
     /// </summary>
-    internal static void ResetMeasureKinds(Core.GkTypes.MeasureKinds* self)
+    internal static void ResetMeasureKinds(Selsavio.GkTypes.MeasureKinds* self)
     {
     }
 
-    internal static void ResetShortMeasureKinds(Core.GkTypes.FuelNozzleField* self)
+    internal static void ResetShortMeasureKinds(Selsavio.GkTypes.FuelNozzleField* self)
     {
     }
 
@@ -81,7 +81,7 @@ internal unsafe partial class Module1
     /// 0x0001000B, so bits 1–15 hold 5 and the packed kinds above survive. Bits 15 and up of *Val
     /// are dropped.
     /// </summary>
-    internal static void XorSetMeasureBits(Core.GkTypes.MeasureKinds* self, uint* Val)
+    internal static void XorSetMeasureBits(Selsavio.GkTypes.MeasureKinds* self, uint* Val)
     {
         *((int*)self) = (*((int*)self) ^ ((*((int*)Val) << 1 ^ *((int*)self)) & 65534));
     }
@@ -90,7 +90,7 @@ internal unsafe partial class Module1
     /// Sets bit 0 to fState and keeps all other bits: (self ^ bit) &amp; 1 is 1 only when bit 0
     /// differs from the wanted value, so the outer XOR flips it just then.
     /// </summary>
-    internal static void SetMeasureFlagBit0(Core.GkTypes.MeasureKinds* self, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal static void SetMeasureFlagBit0(Selsavio.GkTypes.MeasureKinds* self, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int state, bit;
         if (fState is false)
@@ -109,7 +109,7 @@ internal unsafe partial class Module1
     /// Masking with -65536 (0xFFFF0000) zeroes the low 16 bits and keeps the upper half, so kinds
     /// packed by InitMeasureKinds are kept.
     /// </summary>
-    internal static Core.GkTypes.FuelNozzleField* ClearShortLowWord(Core.GkTypes.FuelNozzleField* self)
+    internal static Selsavio.GkTypes.FuelNozzleField* ClearShortLowWord(Selsavio.GkTypes.FuelNozzleField* self)
     {
         *((int*)self) = (*((int*)self) & -65536);
         return self;
@@ -118,12 +118,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same clearing of the low 16 bits on a CNumFuelNozzle word, without returning the pointer.
     /// </summary>
-    internal static void ClearNozzleLowWord(Core.GkTypes.CNumFuelNozzle* self)
+    internal static void ClearNozzleLowWord(Selsavio.GkTypes.CNumFuelNozzle* self)
     {
         *((int*)self) = (*((int*)self) & -65536);
     }
 
-    internal static void ResetNumFuelNozzle(Core.GkTypes.CNumFuelNozzle* self)
+    internal static void ResetNumFuelNozzle(Selsavio.GkTypes.CNumFuelNozzle* self)
     {
     }
 
@@ -131,7 +131,7 @@ internal unsafe partial class Module1
     /// Overwrites the word with 15 &lt;&lt; 16 (0x000F0000): the low 16 bits are zero, and the word
     /// equals what InitMeasureKinds builds for primary 15 and secondary 0.
     /// </summary>
-    internal static Core.GkTypes.CNumFuelNozzle* InitNumFuelNozzle(Core.GkTypes.CNumFuelNozzle* self)
+    internal static Selsavio.GkTypes.CNumFuelNozzle* InitNumFuelNozzle(Selsavio.GkTypes.CNumFuelNozzle* self)
     {
         *((int*)self) = (15 << 16);
         return self;
@@ -141,13 +141,13 @@ internal unsafe partial class Module1
     /// Stores the address of Obj, converted to int, in the first word of self; AssignValidatedObjB
     /// does the same for a ValidatedKey.
     /// </summary>
-    internal static Core.Cfg.Configurator.Validated.ValidatedId* AssignValidatedObjA(Core.Cfg.Configurator.Validated.ValidatedId* self, Core.Cfg.Configurator.Validated.ValidatedObjA2* Obj)
+    internal static Selsavio.Cfg.Configurator.Validated.ValidatedId* AssignValidatedObjA(Selsavio.Cfg.Configurator.Validated.ValidatedId* self, Selsavio.Cfg.Configurator.Validated.ValidatedObjA2* Obj)
     {
         *((int*)self) = (int)Obj;
         return self;
     }
 
-    internal static void ResetNullableFlagHolder(Core.GkMisc.NullableBool* self)
+    internal static void ResetNullableFlagHolder(Selsavio.GkMisc.NullableBool* self)
     {
     }
 
@@ -155,23 +155,23 @@ internal unsafe partial class Module1
     /// Writes 1 into the byte at offset 4 and leaves the first four bytes untouched, so a value
     /// stored there earlier is kept; SetNullableFlagHolderValue does the same for a NullableBool.
     /// </summary>
-    internal static Core.GkMisc.MyNullableValueDefs.NullableUint* SetNullableHasValue(Core.GkMisc.MyNullableValueDefs.NullableUint* self)
+    internal static Selsavio.GkMisc.MyNullableValueDefs.NullableUint* SetNullableHasValue(Selsavio.GkMisc.MyNullableValueDefs.NullableUint* self)
     {
         *((sbyte*)((nint)self + 4)) = 1;
         return self;
     }
 
-    internal static void ResetNullableValueHeader(Core.GkMisc.MyNullableValueDefs.NullableUint* self)
+    internal static void ResetNullableValueHeader(Selsavio.GkMisc.MyNullableValueDefs.NullableUint* self)
     {
     }
 
-    internal static Core.GkMisc.NullableBool* SetNullableFlagHolderValue(Core.GkMisc.NullableBool* self)
+    internal static Selsavio.GkMisc.NullableBool* SetNullableFlagHolderValue(Selsavio.GkMisc.NullableBool* self)
     {
         *((sbyte*)((nint)self + 4)) = 1;
         return self;
     }
 
-    internal static Core.Cfg.Configurator.Validated.ValidatedKey* AssignValidatedObjB(Core.Cfg.Configurator.Validated.ValidatedKey* self, Core.Cfg.Configurator.Validated.ValidatedObjB2* Obj)
+    internal static Selsavio.Cfg.Configurator.Validated.ValidatedKey* AssignValidatedObjB(Selsavio.Cfg.Configurator.Validated.ValidatedKey* self, Selsavio.Cfg.Configurator.Validated.ValidatedObjB2* Obj)
     {
         *((int*)self) = (int)Obj;
         return self;
@@ -186,7 +186,7 @@ internal unsafe partial class Module1
     /// True when bit 0 of the first word is set; all higher bits are ignored.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagWordSet(Core.GkTypes.ShiftRecord.CFlags* self)
+    internal static bool IsFlagWordSet(Selsavio.GkTypes.ShiftRecord.CFlags* self)
     {
         return ((*((int*)self) & 1) is not 0);
     }
@@ -198,7 +198,7 @@ internal unsafe partial class Module1
     /// the test is symmetric, so the order does not change the result.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AreFlagWordsEqual(Core.GkTypes.BasicDefinitions.MeasureHeader* other, Core.GkTypes.FlagWord2* self)
+    internal static bool AreFlagWordsEqual(Selsavio.GkTypes.BasicDefinitions.MeasureHeader* other, Selsavio.GkTypes.FlagWord2* self)
     {
         int equal;
         var ownBits = *((int*)((nint)self + 4));
@@ -217,7 +217,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Mask -2 has every bit but bit 0 set, so only bit 0 of the flag word at offset 4 is cleared.
     /// </summary>
-    internal static Core.GkTypes.FlagWord2* ClearFlagWordBit0(Core.GkTypes.FlagWord2* self)
+    internal static Selsavio.GkTypes.FlagWord2* ClearFlagWordBit0(Selsavio.GkTypes.FlagWord2* self)
     {
         *((int*)((nint)self + 4)) = (*((int*)((nint)self + 4)) & -2);
         return self;
@@ -227,12 +227,12 @@ internal unsafe partial class Module1
     /// Copies only the first word; the flag word at offset 4 is not touched. GetFlagWordRaw reads
     /// back the same first word.
     /// </summary>
-    internal static void SetFlagWordRaw(Core.GkTypes.FlagWord2* self, uint* Val)
+    internal static void SetFlagWordRaw(Selsavio.GkTypes.FlagWord2* self, uint* Val)
     {
         *((int*)self) = *((int*)Val);
     }
 
-    internal static uint GetFlagWordRaw(Core.GkTypes.FlagWord2* self)
+    internal static uint GetFlagWordRaw(Selsavio.GkTypes.FlagWord2* self)
     {
         return (uint)(*((int*)self));
     }
@@ -241,7 +241,7 @@ internal unsafe partial class Module1
     /// Sets bit 0 of the flag word at offset 4 to fState with the same merge as SetMeasureFlagBit0,
     /// keeping bits 1–31.
     /// </summary>
-    internal static void SetFlagWordBit0(Core.GkTypes.FlagWord2* self, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal static void SetFlagWordBit0(Selsavio.GkTypes.FlagWord2* self, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int state, bit;
         if (fState is false)
@@ -261,7 +261,7 @@ internal unsafe partial class Module1
     /// words 0x3 and 0x5 give false, while 0x1, 0x2 and 0 give true.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagWordClear(Core.GkTypes.FlagWord2* self)
+    internal static bool IsFlagWordClear(Selsavio.GkTypes.FlagWord2* self)
     {
         int result;
         var bits = *((int*)((nint)self + 4));
@@ -280,14 +280,14 @@ internal unsafe partial class Module1
     /// Copies other into self depending on how their flag words compare; only bit 0 of self's flag
     /// word is ever written here, never bits 1–31.
     /// </summary>
-    internal static Core.GkTypes.FlagWord2* AssignFlagWord(Core.GkTypes.FlagWord2* self, Core.GkTypes.FlagWord2* other)
+    internal static Selsavio.GkTypes.FlagWord2* AssignFlagWord(Selsavio.GkTypes.FlagWord2* self, Selsavio.GkTypes.FlagWord2* other)
     {
         // Assigning a structure to itself returns at once with nothing changed.
         if ((nint)other != (nint)self)
         {
             // When the flag words differ anywhere in bits 1–26, only bit 0 of self is cleared and
             // the first word is not copied.
-            if (AreFlagWordsEqual((Core.GkTypes.BasicDefinitions.MeasureHeader*)self, other) is false)
+            if (AreFlagWordsEqual((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)self, other) is false)
             {
                 *((int*)((nint)self + 4)) = (*((int*)((nint)self + 4)) & -2);
             }
@@ -320,22 +320,22 @@ internal unsafe partial class Module1
     /// Reuses AssignFlagWord by reinterpreting both pointers as FlagWord2, so this type must keep
     /// its first word at offset 0 and its flag word at offset 4.
     /// </summary>
-    internal static Core.GkTypes.FlagWordRef* AssignFlagWordRef(Core.GkTypes.FlagWordRef* self, Core.GkTypes.FlagWordRef* other)
+    internal static Selsavio.GkTypes.FlagWordRef* AssignFlagWordRef(Selsavio.GkTypes.FlagWordRef* self, Selsavio.GkTypes.FlagWordRef* other)
     {
-        AssignFlagWord((Core.GkTypes.FlagWord2*)self, (Core.GkTypes.FlagWord2*)other);
+        AssignFlagWord((Selsavio.GkTypes.FlagWord2*)self, (Selsavio.GkTypes.FlagWord2*)other);
         return self;
     }
 
-    internal static void ResetIdFuelNozzle2(Core.GkTypes.CIdFuelNozzle* self)
+    internal static void ResetIdFuelNozzle2(Selsavio.GkTypes.CIdFuelNozzle* self)
     {
     }
 
     /// <summary>
     /// Same reuse for CIdFuelNozzle, with the same layout requirement.
     /// </summary>
-    internal static Core.GkTypes.CIdFuelNozzle* AssignIdFuelNozzle(Core.GkTypes.CIdFuelNozzle* self, Core.GkTypes.CIdFuelNozzle* other)
+    internal static Selsavio.GkTypes.CIdFuelNozzle* AssignIdFuelNozzle(Selsavio.GkTypes.CIdFuelNozzle* self, Selsavio.GkTypes.CIdFuelNozzle* other)
     {
-        AssignFlagWord((Core.GkTypes.FlagWord2*)self, (Core.GkTypes.FlagWord2*)other);
+        AssignFlagWord((Selsavio.GkTypes.FlagWord2*)self, (Selsavio.GkTypes.FlagWord2*)other);
         return self;
     }
 
@@ -343,7 +343,7 @@ internal unsafe partial class Module1
     /// Hands the value to rdt and returns the same aggregator; the B to E variants below follow
     /// this shape with rte, rxo, rdr and rxv.
     /// </summary>
-    internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsA(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Core.Cfg.Configurator.Validated.ValidatedErrorSourceA* value)
+    internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsA(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceA* value)
     {
         rdt(self, value);
         return self;
@@ -367,7 +367,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Points the iterator at _Parg by storing its address in the iterator's only word.
     /// </summary>
-    internal static std.ContainerIterator* SetIteratorTarget(std.ContainerIterator* self, Core.Cfg.Configurator.Validated.ValidatedItem* _Parg, std._Container_base0* _Pvector)
+    internal static std.ContainerIterator* SetIteratorTarget(std.ContainerIterator* self, Selsavio.Cfg.Configurator.Validated.ValidatedItem* _Parg, std._Container_base0* _Pvector)
     {
         *((int*)self) = (int)_Parg;
         return self;
@@ -394,7 +394,7 @@ internal unsafe partial class Module1
     /// Returns the same address typed as a CgpVector, so the iterator helpers read an
     /// IdFlagHolder's words at offsets 0 and 4 as start and end.
     /// </summary>
-    internal static std.CgpVector* CastToIteratorBase(Core.GkTypes.IdFlagHolder* self)
+    internal static std.CgpVector* CastToIteratorBase(Selsavio.GkTypes.IdFlagHolder* self)
     {
         return (std.CgpVector*)self;
     }
@@ -434,29 +434,29 @@ internal unsafe partial class Module1
     /// Only reinterprets the stored address, reading no item memory, so using the result is valid
     /// only while the iterator lies before the end address; GetIteratorTargetB is identical.
     /// </summary>
-    internal static Core.Cfg.Configurator.Validated.ValidatedItem* GetIteratorTarget(std.ContainerIterator* self)
+    internal static Selsavio.Cfg.Configurator.Validated.ValidatedItem* GetIteratorTarget(std.ContainerIterator* self)
     {
-        return (Core.Cfg.Configurator.Validated.ValidatedItem*)(*((int*)self));
+        return (Selsavio.Cfg.Configurator.Validated.ValidatedItem*)(*((int*)self));
     }
 
-    internal static Core.Cfg.Configurator.Validated.ValidatedItem* GetIteratorTargetB(std.ContainerIterator* self)
+    internal static Selsavio.Cfg.Configurator.Validated.ValidatedItem* GetIteratorTargetB(std.ContainerIterator* self)
     {
-        return (Core.Cfg.Configurator.Validated.ValidatedItem*)(*((int*)self));
+        return (Selsavio.Cfg.Configurator.Validated.ValidatedItem*)(*((int*)self));
     }
 
-    internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsB(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Core.Cfg.Configurator.Validated.ValidatedErrorSourceB2* value)
+    internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsB(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceB2* value)
     {
         rte(self, value);
         return self;
     }
 
-    internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsC(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Core.Cfg.Configurator.Validated.ValidatedObjB2* value)
+    internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsC(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Selsavio.Cfg.Configurator.Validated.ValidatedObjB2* value)
     {
         rxo(self, value);
         return self;
     }
 
-    internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsD(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Core.Cfg.Configurator.Validated.ValidatedObjA2* value)
+    internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsD(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Selsavio.Cfg.Configurator.Validated.ValidatedObjA2* value)
     {
         rdr(self, value);
         return self;
@@ -489,7 +489,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsE(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Core.Cfg.Configurator.Validated.ValidatedErrorSourceC2* value)
+    internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateValidationErrorsE(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceC2* value)
     {
         rxv(self, value);
         return self;
@@ -505,7 +505,7 @@ internal unsafe partial class Module1
     /// give true and 7 gives false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetInFlags(Core.GkTypes.DisplayFlags.CFlags* self)
+    internal static bool IsBit3SetInFlags(Selsavio.GkTypes.DisplayFlags.CFlags* self)
     {
         return ((*((int*)self) >>> 3 & 1) is not 0);
     }
@@ -515,13 +515,13 @@ internal unsafe partial class Module1
     /// ValidatedObjA2, so both types keep these flags 8 bytes in.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetAt8(Core.GkTypes.DisplayFlags* self)
+    internal static bool IsBit3SetAt8(Selsavio.GkTypes.DisplayFlags* self)
     {
         return ((*((int*)((nint)self + 8)) >>> 3 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetValidated(Core.Cfg.Configurator.Validated.ValidatedObjA2* Val)
+    internal static bool IsBit3SetValidated(Selsavio.Cfg.Configurator.Validated.ValidatedObjA2* Val)
     {
         return ((*((int*)((nint)Val + 8)) >>> 3 & 1) is not 0);
     }
@@ -536,19 +536,19 @@ internal unsafe partial class Module1
     /// offset 8.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetInFlagsB(Core.GkTypes.ByteIntRecordBzf.CFlags* self)
+    internal static bool IsBit3SetInFlagsB(Selsavio.GkTypes.ByteIntRecordBzf.CFlags* self)
     {
         return ((*((int*)self) >>> 3 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetAt8B(Core.GkTypes.ByteIntRecordBzf* self)
+    internal static bool IsBit3SetAt8B(Selsavio.GkTypes.ByteIntRecordBzf* self)
     {
         return ((*((int*)((nint)self + 8)) >>> 3 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetValidatedB(Core.Cfg.Configurator.Validated.ValidatedObjB2* Val)
+    internal static bool IsBit3SetValidatedB(Selsavio.Cfg.Configurator.Validated.ValidatedObjB2* Val)
     {
         return ((*((int*)((nint)Val + 8)) >>> 3 & 1) is not 0);
     }
@@ -562,19 +562,19 @@ internal unsafe partial class Module1
     /// The C variants read bit 3 at offset 16 for IdFlagHolder and ValidatedErrorSourceB2.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetInFlagsC(Core.GkTypes.IdFlagHolder.CFlags* self)
+    internal static bool IsBit3SetInFlagsC(Selsavio.GkTypes.IdFlagHolder.CFlags* self)
     {
         return ((*((int*)self) >>> 3 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetAt16(Core.GkTypes.IdFlagHolder* self)
+    internal static bool IsBit3SetAt16(Selsavio.GkTypes.IdFlagHolder* self)
     {
         return ((*((int*)((nint)self + 16)) >>> 3 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetValidatedC(Core.Cfg.Configurator.Validated.ValidatedErrorSourceB2* Val)
+    internal static bool IsBit3SetValidatedC(Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceB2* Val)
     {
         return ((*((int*)((nint)Val + 16)) >>> 3 & 1) is not 0);
     }
@@ -588,19 +588,19 @@ internal unsafe partial class Module1
     /// The D variants read bit 3 at offset 24 for FlagHolderG and ValidatedErrorSourceA.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetInFlagsD(Core.GkTypes.FlagHolderG.CFlags* self)
+    internal static bool IsBit3SetInFlagsD(Selsavio.GkTypes.FlagHolderG.CFlags* self)
     {
         return ((*((int*)self) >>> 3 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetAt24(Core.GkTypes.FlagHolderG* self)
+    internal static bool IsBit3SetAt24(Selsavio.GkTypes.FlagHolderG* self)
     {
         return ((*((int*)((nint)self + 24)) >>> 3 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBit3SetValidatedD(Core.Cfg.Configurator.Validated.ValidatedErrorSourceA* Val)
+    internal static bool IsBit3SetValidatedD(Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceA* Val)
     {
         return ((*((int*)((nint)Val + 24)) >>> 3 & 1) is not 0);
     }
@@ -611,7 +611,7 @@ internal unsafe partial class Module1
     /// not the result. With bit 3 clear in all five, the result is false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasAnyErrorFlag(Core.Cfg.Configurator.Validated.CValidatedNozzleConfig* self)
+    internal static bool HasAnyErrorFlag(Selsavio.Cfg.Configurator.Validated.CValidatedNozzleConfig* self)
     {
         if ((*((int*)((nint)self + 60)) >>> 3 & 1) is not 0)
         {
@@ -648,7 +648,7 @@ internal unsafe partial class Module1
     /// false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsEmptyCount(Core.Cfg.Configurator.Validated.ValidatedCountHolder2* self)
+    internal static bool IsEmptyCount(Selsavio.Cfg.Configurator.Validated.ValidatedCountHolder2* self)
     {
         return (((*((int*)((nint)self + 8))) is 0)? 1 : 0) is not 0;
     }
@@ -657,9 +657,9 @@ internal unsafe partial class Module1
     /// Item _Pos lies _Pos × 12 bytes past the start address held in the first word, so item 3 is
     /// 36 bytes in. _Pos is not compared with an end, so callers must keep it below the item count.
     /// </summary>
-    internal static Core.GkTypes.CIdPumpChannel* GetPumpChannelAt(std.PumpChannelVector* self, uint _Pos)
+    internal static Selsavio.GkTypes.CIdPumpChannel* GetPumpChannelAt(std.PumpChannelVector* self, uint _Pos)
     {
-        return (Core.GkTypes.CIdPumpChannel*)((int)(_Pos * 12) + (*((int*)self)));
+        return (Selsavio.GkTypes.CIdPumpChannel*)((int)(_Pos * 12) + (*((int*)self)));
     }
 
     /// <summary>
@@ -705,9 +705,9 @@ internal unsafe partial class Module1
     /// Item _Pos lies _Pos × 4 bytes past the first word, matching the 4-byte step of the count
     /// methods; _Pos must stay below GetPumpChannelCount.
     /// </summary>
-    internal static Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* GetProtocolVersionAt(std.NativeVectorPtrs* self, uint _Pos)
+    internal static Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* GetProtocolVersionAt(std.NativeVectorPtrs* self, uint _Pos)
     {
-        return (Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion*)((int)(_Pos * 4) + (*((int*)self)));
+        return (Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion*)((int)(_Pos * 4) + (*((int*)self)));
     }
 
     /// <summary>
@@ -750,9 +750,9 @@ internal unsafe partial class Module1
     /// <summary>
     /// Returns the start address plus _Pos × 4 with no range check against the count.
     /// </summary>
-    internal static Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* GetProtocolKindAt(std.NativeVectorB* self, uint _Pos)
+    internal static Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* GetProtocolKindAt(std.NativeVectorB* self, uint _Pos)
     {
-        return (Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds*)((int)(_Pos * 4) + (*((int*)self)));
+        return (Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds*)((int)(_Pos * 4) + (*((int*)self)));
     }
 
     internal static std.ControllerKindBuffer* InitControllerKindVector(std.ControllerKindBuffer* self)
@@ -786,9 +786,9 @@ internal unsafe partial class Module1
         return (uint)((((*((int*)((nint)self + 4))) - (*((int*)self)))) >> 2);
     }
 
-    internal static Core.Cfg.CConfigUZSGPumpParams.TControllerKind* GetControllerKindAt(std.ControllerKindBuffer* self, uint _Pos)
+    internal static Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* GetControllerKindAt(std.ControllerKindBuffer* self, uint _Pos)
     {
-        return (Core.Cfg.CConfigUZSGPumpParams.TControllerKind*)((int)(_Pos * 4) + (*((int*)self)));
+        return (Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind*)((int)(_Pos * 4) + (*((int*)self)));
     }
 
     internal static std.NativeVectorD* InitNumberWidthVector(std.NativeVectorD* self)
@@ -823,9 +823,9 @@ internal unsafe partial class Module1
     /// Item _Pos is read _Pos × 4 bytes past the first word; _Pos must be below
     /// GetNumberWidthCount.
     /// </summary>
-    internal static Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* GetNumberWidthAt(std.NativeVectorD* self, uint _Pos)
+    internal static Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* GetNumberWidthAt(std.NativeVectorD* self, uint _Pos)
     {
-        return (Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth*)((int)(_Pos * 4) + (*((int*)self)));
+        return (Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth*)((int)(_Pos * 4) + (*((int*)self)));
     }
 
     /// <summary>
@@ -833,13 +833,13 @@ internal unsafe partial class Module1
     /// word of 2 gives false and true.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0Set(Core.GkTypes.FlagPairA* self)
+    internal static bool IsFlagBit0Set(Selsavio.GkTypes.FlagPairA* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1Set(Core.GkTypes.FlagPairA* self)
+    internal static bool IsFlagBit1Set(Selsavio.GkTypes.FlagPairA* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
@@ -849,133 +849,133 @@ internal unsafe partial class Module1
     /// same two bits at offset 4, so each of these types keeps its flag word 4 bytes in.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetB(Core.GkTypes.FlagPairB* self)
+    internal static bool IsFlagBit0SetB(Selsavio.GkTypes.FlagPairB* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetB(Core.GkTypes.FlagPairB* self)
+    internal static bool IsFlagBit1SetB(Selsavio.GkTypes.FlagPairB* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetC(Core.GkTypes.FlagPairC* self)
+    internal static bool IsFlagBit0SetC(Selsavio.GkTypes.FlagPairC* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetC(Core.GkTypes.FlagPairC* self)
+    internal static bool IsFlagBit1SetC(Selsavio.GkTypes.FlagPairC* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetD(Core.GkTypes.FlagPairD* self)
+    internal static bool IsFlagBit0SetD(Selsavio.GkTypes.FlagPairD* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetD(Core.GkTypes.FlagPairD* self)
+    internal static bool IsFlagBit1SetD(Selsavio.GkTypes.FlagPairD* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetE(Core.GkTypes.FlagPairE* self)
+    internal static bool IsFlagBit0SetE(Selsavio.GkTypes.FlagPairE* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetE(Core.GkTypes.FlagPairE* self)
+    internal static bool IsFlagBit1SetE(Selsavio.GkTypes.FlagPairE* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetF(Core.GkTypes.FlagPairF* self)
+    internal static bool IsFlagBit0SetF(Selsavio.GkTypes.FlagPairF* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetF(Core.GkTypes.FlagPairF* self)
+    internal static bool IsFlagBit1SetF(Selsavio.GkTypes.FlagPairF* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetG(Core.GkTypes.FlagPairG* self)
+    internal static bool IsFlagBit0SetG(Selsavio.GkTypes.FlagPairG* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetG(Core.GkTypes.FlagPairG* self)
+    internal static bool IsFlagBit1SetG(Selsavio.GkTypes.FlagPairG* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetH(Core.GkTypes.FlagPairH* self)
+    internal static bool IsFlagBit0SetH(Selsavio.GkTypes.FlagPairH* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetH(Core.GkTypes.FlagPairH* self)
+    internal static bool IsFlagBit1SetH(Selsavio.GkTypes.FlagPairH* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetI(Core.GkTypes.ConfigBlock* self)
+    internal static bool IsFlagBit0SetI(Selsavio.GkTypes.ConfigBlock* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetI(Core.GkTypes.ConfigBlock* self)
+    internal static bool IsFlagBit1SetI(Selsavio.GkTypes.ConfigBlock* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetJ(Core.GkTypes.FlagPairJ* self)
+    internal static bool IsFlagBit0SetJ(Selsavio.GkTypes.FlagPairJ* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetJ(Core.GkTypes.FlagPairJ* self)
+    internal static bool IsFlagBit1SetJ(Selsavio.GkTypes.FlagPairJ* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetK(Core.GkTypes.AmountBlock* self)
+    internal static bool IsFlagBit0SetK(Selsavio.GkTypes.AmountBlock* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetK(Core.GkTypes.AmountBlock* self)
+    internal static bool IsFlagBit1SetK(Selsavio.GkTypes.AmountBlock* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0SetL(Core.GkTypes.AggregateBlock* self)
+    internal static bool IsFlagBit0SetL(Selsavio.GkTypes.AggregateBlock* self)
     {
         return ((*((int*)((nint)self + 4)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1SetL(Core.GkTypes.AggregateBlock* self)
+    internal static bool IsFlagBit1SetL(Selsavio.GkTypes.AggregateBlock* self)
     {
         return ((*((int*)((nint)self + 4)) >>> 1 & 1) is not 0);
     }
@@ -984,13 +984,13 @@ internal unsafe partial class Module1
     /// These two read the flag word at offset 12 instead of 4.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0At12(Core.GkTypes.FlagWordAt12* self)
+    internal static bool IsFlagBit0At12(Selsavio.GkTypes.FlagWordAt12* self)
     {
         return ((*((int*)((nint)self + 12)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1At12(Core.GkTypes.FlagWordAt12* self)
+    internal static bool IsFlagBit1At12(Selsavio.GkTypes.FlagWordAt12* self)
     {
         return ((*((int*)((nint)self + 12)) >>> 1 & 1) is not 0);
     }
@@ -999,13 +999,13 @@ internal unsafe partial class Module1
     /// These two read the flag word at offset 8.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit0At8(Core.GkTypes.FlagWordAt8* self)
+    internal static bool IsFlagBit0At8(Selsavio.GkTypes.FlagWordAt8* self)
     {
         return ((*((int*)((nint)self + 8)) & 1) is not 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsFlagBit1At8(Core.GkTypes.FlagWordAt8* self)
+    internal static bool IsFlagBit1At8(Selsavio.GkTypes.FlagWordAt8* self)
     {
         return ((*((int*)((nint)self + 8)) >>> 1 & 1) is not 0);
     }
@@ -1015,7 +1015,7 @@ internal unsafe partial class Module1
     /// same for NonZeroHolderB through NonZeroHolderJ.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCif(Core.Cfg.Configurator.Validated.NonZeroHolderA* self)
+    internal static bool IsNonZeroCif(Selsavio.Cfg.Configurator.Validated.NonZeroHolderA* self)
     {
         int result;
         if ((*((int*)self)) is 0)
@@ -1030,7 +1030,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCig(Core.Cfg.Configurator.Validated.NonZeroHolderB* self)
+    internal static bool IsNonZeroCig(Selsavio.Cfg.Configurator.Validated.NonZeroHolderB* self)
     {
         int result;
         if ((*((int*)self)) is 0)
@@ -1045,7 +1045,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCih(Core.Cfg.Configurator.Validated.NonZeroHolderC* self)
+    internal static bool IsNonZeroCih(Selsavio.Cfg.Configurator.Validated.NonZeroHolderC* self)
     {
         int result;
         if ((*((int*)self)) is 0)
@@ -1060,7 +1060,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCii(Core.Cfg.Configurator.Validated.NonZeroHolderD* self)
+    internal static bool IsNonZeroCii(Selsavio.Cfg.Configurator.Validated.NonZeroHolderD* self)
     {
         int result;
         if ((*((int*)self)) is 0)
@@ -1075,7 +1075,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCij(Core.Cfg.Configurator.Validated.NonZeroHolderE* self)
+    internal static bool IsNonZeroCij(Selsavio.Cfg.Configurator.Validated.NonZeroHolderE* self)
     {
         int result;
         if ((*((int*)self)) is 0)
@@ -1090,7 +1090,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCik(Core.Cfg.Configurator.Validated.NonZeroHolderF* self)
+    internal static bool IsNonZeroCik(Selsavio.Cfg.Configurator.Validated.NonZeroHolderF* self)
     {
         int result;
         if ((*((int*)self)) is 0)
@@ -1105,7 +1105,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCil(Core.Cfg.Configurator.Validated.NonZeroHolderG* self)
+    internal static bool IsNonZeroCil(Selsavio.Cfg.Configurator.Validated.NonZeroHolderG* self)
     {
         int result;
         if ((*((int*)self)) is 0)
@@ -1120,7 +1120,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCim(Core.Cfg.Configurator.Validated.NonZeroHolderH* self)
+    internal static bool IsNonZeroCim(Selsavio.Cfg.Configurator.Validated.NonZeroHolderH* self)
     {
         int result;
         if ((*((int*)self)) is 0)
@@ -1135,7 +1135,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCin(Core.Cfg.Configurator.Validated.NonZeroHolderI* self)
+    internal static bool IsNonZeroCin(Selsavio.Cfg.Configurator.Validated.NonZeroHolderI* self)
     {
         int result;
         if ((*((int*)self)) is 0)
@@ -1153,7 +1153,7 @@ internal unsafe partial class Module1
     /// Last of the non-zero tests: result 1 for any non-zero first word, 0 only for exactly 0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsNonZeroCio(Core.Cfg.Configurator.Validated.NonZeroHolderJ* self)
+    internal static bool IsNonZeroCio(Selsavio.Cfg.Configurator.Validated.NonZeroHolderJ* self)
     {
         int result;
         if ((*((int*)self)) is 0)

@@ -1,12 +1,12 @@
 internal partial class Module1
 {
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void ajix(global::std._Container_base0* @container);
 
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal static extern unsafe void delete(void* @pointer);
@@ -17,7 +17,7 @@ internal partial class Module1
     /// The U1 return attribute marshals the bool to native callers as a single byte.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCipSet(global::Core.Cfg.Configurator.Validated.ValidatedHandleA* @handle)
+    internal static unsafe bool IsCipSet(global::Selsavio.Cfg.Configurator.Validated.ValidatedHandleA* @handle)
     {
         int @result;
         // Only zero counts as unset, so any other value gives true, including a negative one from
@@ -39,7 +39,7 @@ internal partial class Module1
     /// For example, after an object at a nonzero address is stored there, this returns true.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCiqSet(global::Core.Cfg.Configurator.Validated.ValidatedHandleB* @handle)
+    internal static unsafe bool IsCiqSet(global::Selsavio.Cfg.Configurator.Validated.ValidatedHandleB* @handle)
     {
         int @result;
         if (*(int*)@handle == 0)
@@ -58,7 +58,7 @@ internal partial class Module1
     /// read.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCirSet(global::Core.Cfg.Configurator.Validated.ValidatedHandleC* @handle)
+    internal static unsafe bool IsCirSet(global::Selsavio.Cfg.Configurator.Validated.ValidatedHandleC* @handle)
     {
         int @result;
         if (*(int*)@handle == 0)
@@ -77,7 +77,7 @@ internal partial class Module1
     /// gives false whatever follows it.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCisSet(global::Core.Cfg.Configurator.Validated.ValidatedHandleD* @handle)
+    internal static unsafe bool IsCisSet(global::Selsavio.Cfg.Configurator.Validated.ValidatedHandleD* @handle)
     {
         int @result;
         if (*(int*)@handle == 0)
@@ -308,7 +308,7 @@ internal partial class Module1
     /// byte cast keeps a value of 0 or 1 before the comparison.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagA(global::Core.GkTypes.FlagPairA.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagA(global::Selsavio.GkTypes.FlagPairA.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
@@ -318,7 +318,7 @@ internal partial class Module1
     /// bit 1 decides the result: 2 or 3 gives true, while 1 or 4 gives false.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagA(global::Core.GkTypes.FlagPairA.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagA(global::Selsavio.GkTypes.FlagPairA.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
@@ -328,13 +328,13 @@ internal partial class Module1
     /// method and bit 1 for each Secondary one, and each reads only the first 32-bit word.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagB(global::Core.GkTypes.FlagPairB.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagB(global::Selsavio.GkTypes.FlagPairB.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagB(global::Core.GkTypes.FlagPairB.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagB(global::Selsavio.GkTypes.FlagPairB.CFlags* @flags)
     {
         // Example: a FlagPairB word of 6 (binary 110) gives true here, and IsPrimaryFlagB gives
         // false for the same word.
@@ -342,73 +342,73 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagC(global::Core.GkTypes.FlagPairC.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagC(global::Selsavio.GkTypes.FlagPairC.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagC(global::Core.GkTypes.FlagPairC.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagC(global::Selsavio.GkTypes.FlagPairC.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagD(global::Core.GkTypes.FlagPairD.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagD(global::Selsavio.GkTypes.FlagPairD.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagD(global::Core.GkTypes.FlagPairD.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagD(global::Selsavio.GkTypes.FlagPairD.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagE(global::Core.GkTypes.FlagPairE.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagE(global::Selsavio.GkTypes.FlagPairE.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagE(global::Core.GkTypes.FlagPairE.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagE(global::Selsavio.GkTypes.FlagPairE.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagF(global::Core.GkTypes.FlagPairF.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagF(global::Selsavio.GkTypes.FlagPairF.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagF(global::Core.GkTypes.FlagPairF.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagF(global::Selsavio.GkTypes.FlagPairF.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagG(global::Core.GkTypes.FlagPairG.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagG(global::Selsavio.GkTypes.FlagPairG.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagG(global::Core.GkTypes.FlagPairG.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagG(global::Selsavio.GkTypes.FlagPairG.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagH(global::Core.GkTypes.FlagPairH.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagH(global::Selsavio.GkTypes.FlagPairH.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagH(global::Core.GkTypes.FlagPairH.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagH(global::Selsavio.GkTypes.FlagPairH.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
@@ -417,25 +417,25 @@ internal partial class Module1
     /// ConfigBlock flags are tested the same way: bit 0 here, bit 1 in IsSecondaryFlagI.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagI(global::Core.GkTypes.ConfigBlock.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagI(global::Selsavio.GkTypes.ConfigBlock.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagI(global::Core.GkTypes.ConfigBlock.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagI(global::Selsavio.GkTypes.ConfigBlock.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagJ(global::Core.GkTypes.FlagPairJ.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagJ(global::Selsavio.GkTypes.FlagPairJ.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagJ(global::Core.GkTypes.FlagPairJ.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagJ(global::Selsavio.GkTypes.FlagPairJ.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
@@ -444,13 +444,13 @@ internal partial class Module1
     /// AmountBlock flags use bit 0 here and bit 1 in IsSecondaryFlagK.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagK(global::Core.GkTypes.AmountBlock.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagK(global::Selsavio.GkTypes.AmountBlock.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagK(global::Core.GkTypes.AmountBlock.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagK(global::Selsavio.GkTypes.AmountBlock.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
@@ -459,13 +459,13 @@ internal partial class Module1
     /// AggregateBlock flags use bit 0 here and bit 1 in IsSecondaryFlagL.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagL(global::Core.GkTypes.AggregateBlock.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagL(global::Selsavio.GkTypes.AggregateBlock.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagL(global::Core.GkTypes.AggregateBlock.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagL(global::Selsavio.GkTypes.AggregateBlock.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
@@ -475,7 +475,7 @@ internal partial class Module1
     /// the unsigned shift brings in no sign bit and the mask keeps only bit 1.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagM(global::Core.GkTypes.FlagWordAt12.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagM(global::Selsavio.GkTypes.FlagWordAt12.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
@@ -484,7 +484,7 @@ internal partial class Module1
     /// Bit 0 test for FlagWordAt8; a word of -1 gives true because every bit is set.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagN(global::Core.GkTypes.FlagWordAt8.CFlags* @flags)
+    internal static unsafe bool IsPrimaryFlagN(global::Selsavio.GkTypes.FlagWordAt8.CFlags* @flags)
     {
         return ((byte)((*(int*)@flags & 1)) != 0);
     }
@@ -493,83 +493,83 @@ internal partial class Module1
     /// Bit 1 test for FlagWordAt8; a word of 1 gives false.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSecondaryFlagN(global::Core.GkTypes.FlagWordAt8.CFlags* @flags)
+    internal static unsafe bool IsSecondaryFlagN(global::Selsavio.GkTypes.FlagWordAt8.CFlags* @flags)
     {
         return ((byte)((((int)(((uint)(*(int*)@flags)) >> 1)) & 1)) != 0);
     }
     /// <summary>
     /// Reads neither the vector nor the range pointers, so the call changes no state.
     /// </summary>
-    internal static unsafe void ConstructNativeVectorPtrsRange(global::std.NativeVectorPtrs* @vector, global::Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_First, global::Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_Last)
+    internal static unsafe void ConstructNativeVectorPtrsRange(global::std.NativeVectorPtrs* @vector, global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_First, global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_Last)
     {
     }
     /// <summary>
     /// Passes _Ptr directly to the imported delete. Neither allocator nor count is read, so the
     /// whole block is released in one call whatever count says.
     /// </summary>
-    internal static unsafe void FreeAllocatorABuffer(global::std.NativePairOne* @allocator, global::Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_Ptr, uint @count)
+    internal static unsafe void FreeAllocatorABuffer(global::std.NativePairOne* @allocator, global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_Ptr, uint @count)
     {
         delete(((void*)@_Ptr));
     }
     /// <summary>
     /// Reads none of its arguments and changes no state.
     /// </summary>
-    internal static unsafe void ConstructNativeVectorBRange(global::std.NativeVectorB* @vector, global::Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_First, global::Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_Last)
+    internal static unsafe void ConstructNativeVectorBRange(global::std.NativeVectorB* @vector, global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_First, global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_Last)
     {
     }
     /// <summary>
     /// Hands _Ptr to delete; allocator and count play no part.
     /// </summary>
-    internal static unsafe void FreeAllocatorBBuffer(global::std.NativePairTwo* @allocator, global::Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_Ptr, uint @count)
+    internal static unsafe void FreeAllocatorBBuffer(global::std.NativePairTwo* @allocator, global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_Ptr, uint @count)
     {
         delete(((void*)@_Ptr));
     }
     /// <summary>
     /// Reads none of its arguments and changes no state.
     /// </summary>
-    internal static unsafe void ConstructNativeVectorCRange(global::std.ControllerKindBuffer* @vector, global::Core.Cfg.CConfigUZSGPumpParams.TControllerKind* @_First, global::Core.Cfg.CConfigUZSGPumpParams.TControllerKind* @_Last)
+    internal static unsafe void ConstructNativeVectorCRange(global::std.ControllerKindBuffer* @vector, global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @_First, global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @_Last)
     {
     }
     /// <summary>
     /// Hands _Ptr to delete; allocator and count play no part.
     /// </summary>
-    internal static unsafe void FreeAllocatorCBuffer(global::std.NativePairThree* @allocator, global::Core.Cfg.CConfigUZSGPumpParams.TControllerKind* @_Ptr, uint @count)
+    internal static unsafe void FreeAllocatorCBuffer(global::std.NativePairThree* @allocator, global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @_Ptr, uint @count)
     {
         delete(((void*)@_Ptr));
     }
     /// <summary>
     /// Reads none of its arguments and changes no state.
     /// </summary>
-    internal static unsafe void ConstructNativeVectorDRange(global::std.NativeVectorD* @vector, global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_First, global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_Last)
+    internal static unsafe void ConstructNativeVectorDRange(global::std.NativeVectorD* @vector, global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_First, global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_Last)
     {
     }
     /// <summary>
     /// Hands _Ptr to delete; allocator and count play no part.
     /// </summary>
-    internal static unsafe void FreeAllocatorDBuffer(global::std.NativePairFour* @allocator, global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_Ptr, uint @count)
+    internal static unsafe void FreeAllocatorDBuffer(global::std.NativePairFour* @allocator, global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_Ptr, uint @count)
     {
         delete(((void*)@_Ptr));
     }
     /// <summary>
     /// Reads none of its arguments and changes no state.
     /// </summary>
-    internal static unsafe void AllocateAllocatorARange(global::Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_First, global::Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_Last, global::std.NativePairOne* @_Al)
+    internal static unsafe void AllocateAllocatorARange(global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_First, global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_Last, global::std.NativePairOne* @_Al)
     {
     }
-    internal static unsafe void AllocateAllocatorBRange(global::Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_First, global::Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_Last, global::std.NativePairTwo* @_Al)
+    internal static unsafe void AllocateAllocatorBRange(global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_First, global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_Last, global::std.NativePairTwo* @_Al)
     {
     }
-    internal static unsafe void AllocateAllocatorCRange(global::Core.Cfg.CConfigUZSGPumpParams.TControllerKind* @_First, global::Core.Cfg.CConfigUZSGPumpParams.TControllerKind* @_Last, global::std.NativePairThree* @_Al)
+    internal static unsafe void AllocateAllocatorCRange(global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @_First, global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @_Last, global::std.NativePairThree* @_Al)
     {
     }
-    internal static unsafe void AllocateAllocatorDRange(global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_First, global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_Last, global::std.NativePairFour* @_Al)
+    internal static unsafe void AllocateAllocatorDRange(global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_First, global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_Last, global::std.NativePairFour* @_Al)
     {
     }
     /// <summary>
     /// Returns a default tag without reading first or last. Because of its type, the tag can be
     /// passed to the four-argument AllocateAllocatorARange overload.
     /// </summary>
-    internal static unsafe global::std._Scalar_ptr_iterator_tag GetProtocolVersionIteratorTag(global::Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @first, global::Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @last)
+    internal static unsafe global::std._Scalar_ptr_iterator_tag GetProtocolVersionIteratorTag(global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @first, global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @last)
     {
         global::std._Scalar_ptr_iterator_tag @tag = default(global::std._Scalar_ptr_iterator_tag);
         return @tag;
@@ -577,40 +577,40 @@ internal partial class Module1
     /// <summary>
     /// The tag overload also reads none of its arguments.
     /// </summary>
-    internal static unsafe void AllocateAllocatorARange(global::Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_First, global::Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_Last, global::std.NativePairOne* @_Al, global::std._Scalar_ptr_iterator_tag @tag)
+    internal static unsafe void AllocateAllocatorARange(global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_First, global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_Last, global::std.NativePairOne* @_Al, global::std._Scalar_ptr_iterator_tag @tag)
     {
     }
     /// <summary>
     /// Returns a default tag and ignores both pointers, like GetProtocolVersionIteratorTag.
     /// </summary>
-    internal static unsafe global::std._Scalar_ptr_iterator_tag GetProtocolKindsIteratorTag(global::Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @first, global::Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @last)
+    internal static unsafe global::std._Scalar_ptr_iterator_tag GetProtocolKindsIteratorTag(global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @first, global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @last)
     {
         global::std._Scalar_ptr_iterator_tag @tag = default(global::std._Scalar_ptr_iterator_tag);
         return @tag;
     }
-    internal static unsafe void AllocateAllocatorBRange(global::Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_First, global::Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_Last, global::std.NativePairTwo* @_Al, global::std._Scalar_ptr_iterator_tag @tag)
+    internal static unsafe void AllocateAllocatorBRange(global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_First, global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_Last, global::std.NativePairTwo* @_Al, global::std._Scalar_ptr_iterator_tag @tag)
     {
     }
     /// <summary>
     /// Returns a default tag and ignores both pointers.
     /// </summary>
-    internal static unsafe global::std._Scalar_ptr_iterator_tag GetControllerKindIteratorTag(global::Core.Cfg.CConfigUZSGPumpParams.TControllerKind* @first, global::Core.Cfg.CConfigUZSGPumpParams.TControllerKind* @last)
+    internal static unsafe global::std._Scalar_ptr_iterator_tag GetControllerKindIteratorTag(global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @first, global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @last)
     {
         global::std._Scalar_ptr_iterator_tag @tag = default(global::std._Scalar_ptr_iterator_tag);
         return @tag;
     }
-    internal static unsafe void AllocateAllocatorCRange(global::Core.Cfg.CConfigUZSGPumpParams.TControllerKind* @_First, global::Core.Cfg.CConfigUZSGPumpParams.TControllerKind* @_Last, global::std.NativePairThree* @_Al, global::std._Scalar_ptr_iterator_tag @tag)
+    internal static unsafe void AllocateAllocatorCRange(global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @_First, global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @_Last, global::std.NativePairThree* @_Al, global::std._Scalar_ptr_iterator_tag @tag)
     {
     }
     /// <summary>
     /// Returns a default tag and ignores both pointers.
     /// </summary>
-    internal static unsafe global::std._Scalar_ptr_iterator_tag GetNumberWidthIteratorTag(global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @first, global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @last)
+    internal static unsafe global::std._Scalar_ptr_iterator_tag GetNumberWidthIteratorTag(global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @first, global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @last)
     {
         global::std._Scalar_ptr_iterator_tag @tag = default(global::std._Scalar_ptr_iterator_tag);
         return @tag;
     }
-    internal static unsafe void AllocateAllocatorDRange(global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_First, global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_Last, global::std.NativePairFour* @_Al, global::std._Scalar_ptr_iterator_tag @tag)
+    internal static unsafe void AllocateAllocatorDRange(global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_First, global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_Last, global::std.NativePairFour* @_Al, global::std._Scalar_ptr_iterator_tag @tag)
     {
     }
 
@@ -620,7 +620,7 @@ internal partial class Module1
     /// Example: 3 gives true, 1 gives false, and 2 gives false because bit 0 is clear.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValidityWordActive(global::Core.GkTypes.FlagWordRef* @word)
+    internal static unsafe bool IsValidityWordActive(global::Selsavio.GkTypes.FlagWordRef* @word)
     {
         int @result;
         int @flags = *(int*)(((byte*)@word) + 4);
@@ -642,7 +642,7 @@ internal partial class Module1
     /// Returns the first 32-bit word reinterpreted as unsigned, so a stored -1 comes back as
     /// 4294967295.
     /// </summary>
-    internal static unsafe uint ReadValueWord(global::Core.GkTypes.FlagWord2* @word)
+    internal static unsafe uint ReadValueWord(global::Selsavio.GkTypes.FlagWord2* @word)
     {
         return ((uint)(*(int*)@word));
     }
@@ -651,7 +651,7 @@ internal partial class Module1
     /// 4, and 0 otherwise. A stored value of 0 therefore looks the same as an inactive word in this
     /// result.
     /// </summary>
-    internal static unsafe uint ReadValidityWordValue(global::Core.GkTypes.FlagWordRef* @word)
+    internal static unsafe uint ReadValidityWordValue(global::Selsavio.GkTypes.FlagWordRef* @word)
     {
         int @result;
         if (!IsValidityWordActive(@word))
@@ -670,14 +670,14 @@ internal partial class Module1
     /// Extracts bits 1 through 15 by shifting right one place and masking with 32767. Example:
     /// 0x10003 shifts to 0x8001 and masks to 1, so bit 0 and bit 16 never reach the result.
     /// </summary>
-    internal static unsafe uint ReadCodeWordIndex(global::Core.GkTypes.CodeWord* @code)
+    internal static unsafe uint ReadCodeWordIndex(global::Selsavio.GkTypes.CodeWord* @code)
     {
         return ((uint)(((int)(((uint)(*(int*)@code)) >> 1)) & 32767));
     }
     /// <summary>
     /// Same extraction for CodeWordB, so the result is always in the range 0 to 32767.
     /// </summary>
-    internal static unsafe uint ReadCodeWordBIndex(global::Core.GkTypes.CodeWordB* @code)
+    internal static unsafe uint ReadCodeWordBIndex(global::Selsavio.GkTypes.CodeWordB* @code)
     {
         return ((uint)(((int)(((uint)(*(int*)@code)) >> 1)) & 32767));
     }
@@ -803,7 +803,7 @@ internal partial class Module1
     /// and bits 30 and 31 may differ.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool CanMergeCodeWord(global::Core.GkTypes.BasicDefinitions.BasicDefinitionFlags* @definition, global::Core.GkTypes.CodeWord* @code)
+    internal static unsafe bool CanMergeCodeWord(global::Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags* @definition, global::Selsavio.GkTypes.CodeWord* @code)
     {
         int @result;
         int @definitionBits;
@@ -826,7 +826,7 @@ internal partial class Module1
     /// Clears only bit 0, since -2 has every bit set except bit 0, and returns the same pointer.
     /// Example: 0x10005 becomes 0x10004.
     /// </summary>
-    internal static unsafe global::Core.GkTypes.CodeWord* ClearCodeWordFlag(global::Core.GkTypes.CodeWord* @code)
+    internal static unsafe global::Selsavio.GkTypes.CodeWord* ClearCodeWordFlag(global::Selsavio.GkTypes.CodeWord* @code)
     {
         *(int*)@code = (*(int*)@code & -2);
         return @code;
@@ -834,7 +834,7 @@ internal partial class Module1
     /// <summary>
     /// Same extraction of bits 1 through 15 as ReadCodeWordIndex; 0x1F yields 15.
     /// </summary>
-    internal static unsafe uint ReadCodeWordValue(global::Core.GkTypes.CodeWord* @code)
+    internal static unsafe uint ReadCodeWordValue(global::Selsavio.GkTypes.CodeWord* @code)
     {
         return ((uint)(((int)(((uint)(*(int*)@code)) >> 1)) & 32767));
     }
@@ -844,7 +844,7 @@ internal partial class Module1
     /// gives false, while 1 and 0x10000 both give true.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCodeWordValid(global::Core.GkTypes.CodeWord* @code)
+    internal static unsafe bool IsCodeWordValid(global::Selsavio.GkTypes.CodeWord* @code)
     {
         int @result;
         uint @bits = ((uint)(*(int*)@code));
@@ -862,14 +862,14 @@ internal partial class Module1
     /// Merges source into target in place and returns target. When both pointers are the same,
     /// nothing is changed.
     /// </summary>
-    internal static unsafe global::Core.GkTypes.CodeWord* CopyCodeWordFlag(global::Core.GkTypes.CodeWord* @target, global::Core.GkTypes.CodeWord* @source)
+    internal static unsafe global::Selsavio.GkTypes.CodeWord* CopyCodeWordFlag(global::Selsavio.GkTypes.CodeWord* @target, global::Selsavio.GkTypes.CodeWord* @source)
     {
         if (@source != @target)
         {
             // The cast reads target's first word as a definition word. If bits 16 through 29 of
             // the two words differ, only bit 0 of the target is cleared and bits 1 through 15 keep
             // their old values.
-            if (!CanMergeCodeWord(((global::Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)@target), @source))
+            if (!CanMergeCodeWord(((global::Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)@target), @source))
             {
                 *(int*)@target = (*(int*)@target & -2);
             }
@@ -893,11 +893,11 @@ internal partial class Module1
     /// Same merge for CodeWordB. Both words are reinterpreted as CodeWord, so the same masks and
     /// the same validity test apply.
     /// </summary>
-    internal static unsafe global::Core.GkTypes.CodeWordB* CopyCodeWordBFlag(global::Core.GkTypes.CodeWordB* @target, global::Core.GkTypes.CodeWordB* @source)
+    internal static unsafe global::Selsavio.GkTypes.CodeWordB* CopyCodeWordBFlag(global::Selsavio.GkTypes.CodeWordB* @target, global::Selsavio.GkTypes.CodeWordB* @source)
     {
         if (@source != @target)
         {
-            if (!CanMergeCodeWord(((global::Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)@target), ((global::Core.GkTypes.CodeWord*)@source)))
+            if (!CanMergeCodeWord(((global::Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)@target), ((global::Selsavio.GkTypes.CodeWord*)@source)))
             {
                 *(int*)@target = (*(int*)@target & -2);
             }
@@ -907,7 +907,7 @@ internal partial class Module1
                 uint @bits = ((uint)(*(int*)@target));
                 // Bit 0 of the target will equal 1 exactly when the source word fails
                 // IsCodeWordValid.
-                int @invalid = (!IsCodeWordValid(((global::Core.GkTypes.CodeWord*)@source)) ? 1 : 0);
+                int @invalid = (!IsCodeWordValid(((global::Selsavio.GkTypes.CodeWord*)@source)) ? 1 : 0);
                 *(int*)@target = ((((int)@bits ^ @invalid) & 1) ^ ((int)@bits));
             }
         }
@@ -916,11 +916,11 @@ internal partial class Module1
     /// <summary>
     /// Same merge for CNumFuelPump; only the first 32-bit word of each object is read or written.
     /// </summary>
-    internal static unsafe global::Core.GkTypes.CNumFuelPump* CopyNumFuelPumpFlag(global::Core.GkTypes.CNumFuelPump* @target, global::Core.GkTypes.CNumFuelPump* @source)
+    internal static unsafe global::Selsavio.GkTypes.CNumFuelPump* CopyNumFuelPumpFlag(global::Selsavio.GkTypes.CNumFuelPump* @target, global::Selsavio.GkTypes.CNumFuelPump* @source)
     {
         if (@source != @target)
         {
-            if (!CanMergeCodeWord(((global::Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)@target), ((global::Core.GkTypes.CodeWord*)@source)))
+            if (!CanMergeCodeWord(((global::Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)@target), ((global::Selsavio.GkTypes.CodeWord*)@source)))
             {
                 *(int*)@target = (*(int*)@target & -2);
             }
@@ -930,7 +930,7 @@ internal partial class Module1
                 uint @bits = ((uint)(*(int*)@target));
                 // As in CopyCodeWordFlag, this decides the target's new bit 0; the bits copied
                 // under mask 65534 stay as they are.
-                int @invalid = (!IsCodeWordValid(((global::Core.GkTypes.CodeWord*)@source)) ? 1 : 0);
+                int @invalid = (!IsCodeWordValid(((global::Selsavio.GkTypes.CodeWord*)@source)) ? 1 : 0);
                 *(int*)@target = ((((int)@bits ^ @invalid) & 1) ^ ((int)@bits));
             }
         }
@@ -943,12 +943,12 @@ internal partial class Module1
     /// unchanged.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-    internal static unsafe global::Core.GkTypes.FlagWord2* AssignValueWord(global::Core.GkTypes.FlagWord2* @target, global::Core.GkTypes.FlagWord2* @source)
+    internal static unsafe global::Selsavio.GkTypes.FlagWord2* AssignValueWord(global::Selsavio.GkTypes.FlagWord2* @target, global::Selsavio.GkTypes.FlagWord2* @source)
     {
         *(int*)@target = *(int*)@source;
         // The second word is reached by a byte offset of 4 from source rather than by indexing, so
         // the copy covers exactly eight bytes.
-        global::Core.GkTypes.FlagWord2* @secondWord = ((global::Core.GkTypes.FlagWord2*)(((byte*)@source) + 4));
+        global::Selsavio.GkTypes.FlagWord2* @secondWord = ((global::Selsavio.GkTypes.FlagWord2*)(((byte*)@source) + 4));
         *(int*)(((byte*)@target) + 4) = *(int*)@secondWord;
         return @target;
     }
@@ -958,10 +958,10 @@ internal partial class Module1
     /// along with the value word, so the copy is active exactly when the source is.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-    internal static unsafe global::Core.GkTypes.FlagWordRef* AssignValidityWord(global::Core.GkTypes.FlagWordRef* @target, global::Core.GkTypes.FlagWordRef* @source)
+    internal static unsafe global::Selsavio.GkTypes.FlagWordRef* AssignValidityWord(global::Selsavio.GkTypes.FlagWordRef* @target, global::Selsavio.GkTypes.FlagWordRef* @source)
     {
         *(int*)@target = *(int*)@source;
-        global::Core.GkTypes.FlagWordRef* @secondWord = ((global::Core.GkTypes.FlagWordRef*)(((byte*)@source) + 4));
+        global::Selsavio.GkTypes.FlagWordRef* @secondWord = ((global::Selsavio.GkTypes.FlagWordRef*)(((byte*)@source) + 4));
         *(int*)(((byte*)@target) + 4) = *(int*)@secondWord;
         return @target;
     }
@@ -970,10 +970,10 @@ internal partial class Module1
     /// Same two-word copy for CIdFuelNozzle; bytes past offset 8 are not copied.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-    internal static unsafe global::Core.GkTypes.CIdFuelNozzle* AssignFuelNozzleId(global::Core.GkTypes.CIdFuelNozzle* @target, global::Core.GkTypes.CIdFuelNozzle* @source)
+    internal static unsafe global::Selsavio.GkTypes.CIdFuelNozzle* AssignFuelNozzleId(global::Selsavio.GkTypes.CIdFuelNozzle* @target, global::Selsavio.GkTypes.CIdFuelNozzle* @source)
     {
         *(int*)@target = *(int*)@source;
-        global::Core.GkTypes.CIdFuelNozzle* @secondWord = ((global::Core.GkTypes.CIdFuelNozzle*)(((byte*)@source) + 4));
+        global::Selsavio.GkTypes.CIdFuelNozzle* @secondWord = ((global::Selsavio.GkTypes.CIdFuelNozzle*)(((byte*)@source) + 4));
         *(int*)(((byte*)@target) + 4) = *(int*)@secondWord;
         return @target;
     }
@@ -983,7 +983,7 @@ internal partial class Module1
     /// offset 0 is not read.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsJinxingEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsJinxingEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -992,7 +992,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the KoreaEne editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsKoreaEneEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsKoreaEneEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1001,7 +1001,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the KwangShin editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsKwangShinEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsKwangShinEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1010,7 +1010,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the UNSG editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsUnsgEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedUNSGPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsUnsgEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedUNSGPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1018,7 +1018,7 @@ internal partial class Module1
     /// Stores the object's address as a 32-bit int in the handle's first word and returns the
     /// handle. IsCiqSet then reports true for any nonnull object and false for a null one.
     /// </summary>
-    internal static unsafe global::Core.Cfg.Configurator.Validated.ValidatedHandleB* SetValidatedHandleBObject(global::Core.Cfg.Configurator.Validated.ValidatedHandleB* @handle, global::Core.Cfg.Configurator.Validated.ValidatedBlockH* @Obj)
+    internal static unsafe global::Selsavio.Cfg.Configurator.Validated.ValidatedHandleB* SetValidatedHandleBObject(global::Selsavio.Cfg.Configurator.Validated.ValidatedHandleB* @handle, global::Selsavio.Cfg.Configurator.Validated.ValidatedBlockH* @Obj)
     {
         *(int*)@handle = ((int)@Obj);
         return @handle;
@@ -1028,7 +1028,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Tatsuno standard editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsTatsunoStandardEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsTatsunoStandardEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1036,7 +1036,7 @@ internal partial class Module1
     /// Stores the address in ValidatedHandleA's first word, the word IsCipSet tests, and returns
     /// the handle.
     /// </summary>
-    internal static unsafe global::Core.Cfg.Configurator.Validated.ValidatedHandleA* SetValidatedHandleAObject(global::Core.Cfg.Configurator.Validated.ValidatedHandleA* @handle, global::Core.Cfg.Configurator.Validated.ValidatedBlockN* @Obj)
+    internal static unsafe global::Selsavio.Cfg.Configurator.Validated.ValidatedHandleA* SetValidatedHandleAObject(global::Selsavio.Cfg.Configurator.Validated.ValidatedHandleA* @handle, global::Selsavio.Cfg.Configurator.Validated.ValidatedBlockN* @Obj)
     {
         *(int*)@handle = ((int)@Obj);
         return @handle;
@@ -1046,7 +1046,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Tatsuno PDE editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsTatsunoPdeEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsTatsunoPdeEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1055,7 +1055,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Fornovo editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFornovoEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsFornovoEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1064,7 +1064,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Doms editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDomsEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedDomsPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsDomsEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedDomsPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1073,7 +1073,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Censtar editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsCenstarEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsCenstarEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1082,7 +1082,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Shelf editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsShelfEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedShelfPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsShelfEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedShelfPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1091,7 +1091,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Wayne Fusion editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsWayneFusionEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsWayneFusionEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1100,7 +1100,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the S4Dart editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsS4DartEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedS4DartPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsS4DartEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedS4DartPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1109,7 +1109,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Wayne editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsWayneEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedWaynePumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsWayneEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedWaynePumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1117,7 +1117,7 @@ internal partial class Module1
     /// Writes the object's address into the first word of a NonZeroHolderJ and returns the holder;
     /// the holder's other bytes are left as they were.
     /// </summary>
-    internal static unsafe global::Core.Cfg.Configurator.Validated.NonZeroHolderJ* SetValidatedHandleEObject(global::Core.Cfg.Configurator.Validated.NonZeroHolderJ* @handle, global::Core.Cfg.Configurator.Validated.ValidatedBlockJ* @Obj)
+    internal static unsafe global::Selsavio.Cfg.Configurator.Validated.NonZeroHolderJ* SetValidatedHandleEObject(global::Selsavio.Cfg.Configurator.Validated.NonZeroHolderJ* @handle, global::Selsavio.Cfg.Configurator.Validated.ValidatedBlockJ* @Obj)
     {
         *(int*)@handle = ((int)@Obj);
         return @handle;
@@ -1127,14 +1127,14 @@ internal partial class Module1
     /// Same offset-4 zero test for the UZSG editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsUzsgEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsUzsgEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
     /// <summary>
     /// Writes the object's address into the first word of a NonZeroHolderI and returns the holder.
     /// </summary>
-    internal static unsafe global::Core.Cfg.Configurator.Validated.NonZeroHolderI* SetValidatedHandleFObject(global::Core.Cfg.Configurator.Validated.NonZeroHolderI* @handle, global::Core.Cfg.Configurator.Validated.ValidatedBlockP* @Obj)
+    internal static unsafe global::Selsavio.Cfg.Configurator.Validated.NonZeroHolderI* SetValidatedHandleFObject(global::Selsavio.Cfg.Configurator.Validated.NonZeroHolderI* @handle, global::Selsavio.Cfg.Configurator.Validated.ValidatedBlockP* @Obj)
     {
         *(int*)@handle = ((int)@Obj);
         return @handle;
@@ -1144,7 +1144,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Tokheim editor.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsTokheimEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsTokheimEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }
@@ -1153,7 +1153,7 @@ internal partial class Module1
     /// Same offset-4 zero test for the Tim editor; a nonzero word there, such as 1, gives false.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsTimEditorEmpty(global::Core.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfigEditor* @editor)
+    internal static unsafe bool IsTimEditorEmpty(global::Selsavio.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfigEditor* @editor)
     {
         return (*(int*)(((byte*)@editor) + 4) == 0);
     }

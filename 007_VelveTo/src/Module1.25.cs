@@ -35,7 +35,7 @@ partial class Module1
     /// Stores the address of Obj as a 32-bit integer in the holder's first word. There is no null
     /// check, so a null Obj simply leaves zero there.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.NonZeroHolderH* InitNonZeroHolderH(Core.Cfg.Configurator.Validated.NonZeroHolderH* a, Core.Cfg.Configurator.Validated.ValidatedCbxPumpParamsConfig* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.NonZeroHolderH* InitNonZeroHolderH(Selsavio.Cfg.Configurator.Validated.NonZeroHolderH* a, Selsavio.Cfg.Configurator.Validated.ValidatedCbxPumpParamsConfig* Obj)
     {
         *(int*)(a) = (int)Obj;
         // Returning the holder itself lets a caller initialize it and use it in one expression.
@@ -47,7 +47,7 @@ partial class Module1
     /// at readable memory.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsTaKznEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedTA_KZNPumpParamsConfigEditor* a)
+    internal unsafe static bool IsTaKznEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedTA_KZNPumpParamsConfigEditor* a)
     {
         // The byte flag and the 1/0 int are each compared with zero again, so the expression
         // reduces to the single test word == 0. A word of 0 gives true; a word of 5 or -1 gives
@@ -59,7 +59,7 @@ partial class Module1
     /// the result.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsBriririxEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedBriririxPumpParamsConfigEditor* a)
+    internal unsafe static bool IsBriririxEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedBriririxPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -67,7 +67,7 @@ partial class Module1
     /// Reports empty for a PumpControl GC22 editor exactly when its offset-4 word is 0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsPumpControlGc22EditorEmpty(Core.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfigEditor* a)
+    internal unsafe static bool IsPumpControlGc22EditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -75,7 +75,7 @@ partial class Module1
     /// Binds a ValidatedCdrPumpParamsConfig the same way as InitNonZeroHolderH: the address goes
     /// into the first word and the holder is returned.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.NonZeroHolderC* InitNonZeroHolderC(Core.Cfg.Configurator.Validated.NonZeroHolderC* a, Core.Cfg.Configurator.Validated.ValidatedCdrPumpParamsConfig* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.NonZeroHolderC* InitNonZeroHolderC(Selsavio.Cfg.Configurator.Validated.NonZeroHolderC* a, Selsavio.Cfg.Configurator.Validated.ValidatedCdrPumpParamsConfig* Obj)
     {
         *(int*)(a) = (int)Obj;
         return a;
@@ -85,14 +85,14 @@ partial class Module1
     /// as not empty.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsSankiAztEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedSankiAztPumpParamsConfigEditor* a)
+    internal unsafe static bool IsSankiAztEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedSankiAztPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
     /// <summary>
     /// Writes the address of the Ccf config into holder G's first word and hands the holder back.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.NonZeroHolderG* InitNonZeroHolderG(Core.Cfg.Configurator.Validated.NonZeroHolderG* a, Core.Cfg.Configurator.Validated.ValidatedCcfPumpParamsConfig* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.NonZeroHolderG* InitNonZeroHolderG(Selsavio.Cfg.Configurator.Validated.NonZeroHolderG* a, Selsavio.Cfg.Configurator.Validated.ValidatedCcfPumpParamsConfig* Obj)
     {
         *(int*)(a) = (int)Obj;
         return a;
@@ -101,7 +101,7 @@ partial class Module1
     /// Gives true for a Sanki editor whose word at offset 4 is zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsSankiEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfigEditor* a)
+    internal unsafe static bool IsSankiEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -109,7 +109,7 @@ partial class Module1
     /// Reads one int at offset 4 of the Petroleum editor; zero means empty.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsPetroleumEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfigEditor* a)
+    internal unsafe static bool IsPetroleumEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -117,14 +117,14 @@ partial class Module1
     /// Performs the same single-word zero check for a Livny editor.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsLivnyEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedLivnyPumpParamsConfigEditor* a)
+    internal unsafe static bool IsLivnyEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedLivnyPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
     /// <summary>
     /// Holder F receives the address of a ValidatedCcrPumpParamsConfig in its first word.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.NonZeroHolderF* InitNonZeroHolderF(Core.Cfg.Configurator.Validated.NonZeroHolderF* a, Core.Cfg.Configurator.Validated.ValidatedCcrPumpParamsConfig* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.NonZeroHolderF* InitNonZeroHolderF(Selsavio.Cfg.Configurator.Validated.NonZeroHolderF* a, Selsavio.Cfg.Configurator.Validated.ValidatedCcrPumpParamsConfig* Obj)
     {
         *(int*)(a) = (int)Obj;
         return a;
@@ -133,14 +133,14 @@ partial class Module1
     /// Reports a Lanfeng editor as empty only when its offset-4 word equals 0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsLanfengEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedLanfengPumpParamsConfigEditor* a)
+    internal unsafe static bool IsLanfengEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedLanfengPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
     /// <summary>
     /// Stores the Ccx config's address in holder E and returns E for chaining.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.NonZeroHolderE* InitNonZeroHolderE(Core.Cfg.Configurator.Validated.NonZeroHolderE* a, Core.Cfg.Configurator.Validated.ValidatedCcxPumpParamsConfig* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.NonZeroHolderE* InitNonZeroHolderE(Selsavio.Cfg.Configurator.Validated.NonZeroHolderE* a, Selsavio.Cfg.Configurator.Validated.ValidatedCcxPumpParamsConfig* Obj)
     {
         *(int*)(a) = (int)Obj;
         return a;
@@ -148,7 +148,7 @@ partial class Module1
     /// <summary>
     /// Stores the Cdb config's address in holder D; nothing else in D is written.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.NonZeroHolderD* InitNonZeroHolderD(Core.Cfg.Configurator.Validated.NonZeroHolderD* a, Core.Cfg.Configurator.Validated.ValidatedCdbPumpParamsConfig* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.NonZeroHolderD* InitNonZeroHolderD(Selsavio.Cfg.Configurator.Validated.NonZeroHolderD* a, Selsavio.Cfg.Configurator.Validated.ValidatedCdbPumpParamsConfig* Obj)
     {
         *(int*)(a) = (int)Obj;
         return a;
@@ -157,7 +157,7 @@ partial class Module1
     /// Runs the offset-4 zero test on an Iskra editor.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsIskraEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedIskraPumpParamsConfigEditor* a)
+    internal unsafe static bool IsIskraEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedIskraPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -165,7 +165,7 @@ partial class Module1
     /// Gives true for a Zendator editor whose offset-4 word is 0, and false otherwise.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsZendatorEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedZendatorPumpParamsConfigEditor* a)
+    internal unsafe static bool IsZendatorEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedZendatorPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -174,7 +174,7 @@ partial class Module1
     /// the attribute requires.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsEuroPumpEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedEuroPumpPumpParamsConfigEditor* a)
+    internal unsafe static bool IsEuroPumpEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedEuroPumpPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -182,7 +182,7 @@ partial class Module1
     /// Checks the EC2000 editor's offset-4 word for zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsEc2000EditorEmpty(Core.Cfg.Configurator.Validated.CValidatedEC2000PumpParamsConfigEditor* a)
+    internal unsafe static bool IsEc2000EditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedEC2000PumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -191,7 +191,7 @@ partial class Module1
     /// only by its parameter type.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsBlueSkyMpEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedBlueSkyMPPumpParamsConfigEditor* a)
+    internal unsafe static bool IsBlueSkyMpEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyMPPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -199,7 +199,7 @@ partial class Module1
     /// Reports a BlueSky editor as empty when its offset-4 word is zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsBlueSkyEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedBlueSkyPumpParamsConfigEditor* a)
+    internal unsafe static bool IsBlueSkyEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -207,14 +207,14 @@ partial class Module1
     /// Applies the offset-4 zero check to an Azt2N editor.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsAzt2NEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedAzt2NPumpParamsConfigEditor* a)
+    internal unsafe static bool IsAzt2NEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedAzt2NPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
     /// <summary>
     /// Holder B receives the Cdz config's address in its first word.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.NonZeroHolderB* InitNonZeroHolderB(Core.Cfg.Configurator.Validated.NonZeroHolderB* a, Core.Cfg.Configurator.Validated.ValidatedCdzPumpParamsConfig* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.NonZeroHolderB* InitNonZeroHolderB(Selsavio.Cfg.Configurator.Validated.NonZeroHolderB* a, Selsavio.Cfg.Configurator.Validated.ValidatedCdzPumpParamsConfig* Obj)
     {
         *(int*)(a) = (int)Obj;
         return a;
@@ -222,7 +222,7 @@ partial class Module1
     /// <summary>
     /// Holder A receives the Ced config's address in its first word and is returned.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.NonZeroHolderA* InitNonZeroHolderA(Core.Cfg.Configurator.Validated.NonZeroHolderA* a, Core.Cfg.Configurator.Validated.ValidatedCedPumpParamsConfig* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.NonZeroHolderA* InitNonZeroHolderA(Selsavio.Cfg.Configurator.Validated.NonZeroHolderA* a, Selsavio.Cfg.Configurator.Validated.ValidatedCedPumpParamsConfig* Obj)
     {
         *(int*)(a) = (int)Obj;
         return a;
@@ -231,7 +231,7 @@ partial class Module1
     /// Reports an Azt20 editor empty when its offset-4 word is 0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsAzt20EditorEmpty(Core.Cfg.Configurator.Validated.CValidatedAzt20PumpParamsConfigEditor* a)
+    internal unsafe static bool IsAzt20EditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedAzt20PumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -239,7 +239,7 @@ partial class Module1
     /// Applies the same single-word zero test to an Adast editor.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsAdastEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedAdastPumpParamsConfigEditor* a)
+    internal unsafe static bool IsAdastEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedAdastPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -247,7 +247,7 @@ partial class Module1
     /// Gives true for a Gascomm editor whose offset-4 word is zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsGascommEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfigEditor* a)
+    internal unsafe static bool IsGascommEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -255,7 +255,7 @@ partial class Module1
     /// Runs the offset-4 zero check on an Ascomm editor.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsAscommEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfigEditor* a)
+    internal unsafe static bool IsAscommEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -264,7 +264,7 @@ partial class Module1
     /// null check.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsDemoEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfigEditor* a)
+    internal unsafe static bool IsDemoEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfigEditor* a)
     {
         return ((*(int*)((int)((void*)a) + 4) == 0 ? (byte)1 : (byte)0) != 0 ? 1 : 0) != 0;
     }
@@ -283,7 +283,7 @@ partial class Module1
     /// Bit 0 of b decides whether the memory is freed. A b of 1 or 3 calls delete on a, while 0 or
     /// 2 leaves it in place; higher bits are ignored.
     /// </summary>
-    internal unsafe static void* DestroyPumpChannel(Core.GkTypes.CIdPumpChannel* a, uint b)
+    internal unsafe static void* DestroyPumpChannel(Selsavio.GkTypes.CIdPumpChannel* a, uint b)
     {
         if ((b & 1) != 0)
         {
@@ -293,13 +293,13 @@ partial class Module1
         // memory and may only be compared, not read.
         return ((void*)a);
     }
-    internal unsafe static void DestructPumpChannel(Core.GkTypes.CIdPumpChannel* _Ptr)
+    internal unsafe static void DestructPumpChannel(Selsavio.GkTypes.CIdPumpChannel* _Ptr)
     {
     }
-    internal unsafe static void DestroyChannelWithAllocator(std.NativePairFive* a, Core.GkTypes.CIdPumpChannel* _Ptr)
+    internal unsafe static void DestroyChannelWithAllocator(std.NativePairFive* a, Selsavio.GkTypes.CIdPumpChannel* _Ptr)
     {
     }
-    internal unsafe static void ConstructPumpChannel(std.NativePairFive* _Alval, Core.GkTypes.CIdPumpChannel* _Pdest)
+    internal unsafe static void ConstructPumpChannel(std.NativePairFive* _Alval, Selsavio.GkTypes.CIdPumpChannel* _Pdest)
     {
     }
     /// <summary>
@@ -307,28 +307,28 @@ partial class Module1
     /// bodies. Walking _First to _Last therefore does no per-element work, and only freeing the
     /// buffer releases channel memory.
     /// </summary>
-    internal unsafe static void DestroyChannelRange(Core.GkTypes.CIdPumpChannel* _First, Core.GkTypes.CIdPumpChannel* _Last, std.NativePairFive* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal unsafe static void DestroyChannelRange(Selsavio.GkTypes.CIdPumpChannel* _First, Selsavio.GkTypes.CIdPumpChannel* _Last, std.NativePairFive* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
     /// <summary>
     /// Returns a default tag without reading either pointer. Its type matches the last parameter of
     /// the four-argument DestroyChannelRange.
     /// </summary>
-    internal unsafe static std._Nonscalar_ptr_iterator_tag GetPtrIteratorCategory(Core.GkTypes.CIdPumpChannel* a, Core.GkTypes.CIdPumpChannel* b)
+    internal unsafe static std._Nonscalar_ptr_iterator_tag GetPtrIteratorCategory(Selsavio.GkTypes.CIdPumpChannel* a, Selsavio.GkTypes.CIdPumpChannel* b)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
-    internal unsafe static void DestroyChannelRange(Core.GkTypes.CIdPumpChannel* _First, Core.GkTypes.CIdPumpChannel* _Last, std.NativePairFive* _Al)
+    internal unsafe static void DestroyChannelRange(Selsavio.GkTypes.CIdPumpChannel* _First, Selsavio.GkTypes.CIdPumpChannel* _Last, std.NativePairFive* _Al)
     {
     }
-    internal unsafe static void DestroyChannels(std.PumpChannelVector* a, Core.GkTypes.CIdPumpChannel* _First, Core.GkTypes.CIdPumpChannel* _Last)
+    internal unsafe static void DestroyChannels(std.PumpChannelVector* a, Selsavio.GkTypes.CIdPumpChannel* _First, Selsavio.GkTypes.CIdPumpChannel* _Last)
     {
     }
     /// <summary>
     /// Frees the whole block at _Ptr in one call. Neither count nor the allocator is read, so _Ptr
     /// must be the start of a block that delete can release.
     /// </summary>
-    internal unsafe static void DeallocateChannels(std.NativePairFive* a, Core.GkTypes.CIdPumpChannel* _Ptr, uint count)
+    internal unsafe static void DeallocateChannels(std.NativePairFive* a, Selsavio.GkTypes.CIdPumpChannel* _Ptr, uint count)
     {
         Module1.delete((void*)_Ptr);
     }
@@ -410,12 +410,12 @@ partial class Module1
     /// Binds a ValidatedPumpConfigBxo the same way as the holder initializers: the address goes
     /// into the handle's first word and the handle is returned.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.ValidatedHandleC* InitValidatedHandleC(Core.Cfg.Configurator.Validated.ValidatedHandleC* a, Core.Cfg.Configurator.Validated.ValidatedPumpConfigBxo* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedHandleC* InitValidatedHandleC(Selsavio.Cfg.Configurator.Validated.ValidatedHandleC* a, Selsavio.Cfg.Configurator.Validated.ValidatedPumpConfigBxo* Obj)
     {
         *(int*)(a) = (int)Obj;
         return a;
     }
-    internal unsafe static void DestroyFuelPump(Core.GkTypes.CNumFuelPump* a)
+    internal unsafe static void DestroyFuelPump(Selsavio.GkTypes.CNumFuelPump* a)
     {
     }
     /// <summary>
@@ -423,7 +423,7 @@ partial class Module1
     /// go to bits 16 to 22 and the secondary kind's low 7 bits to bits 23 to 29. Bits 0 to 15 start
     /// at zero, ready for SetCodeWordValue and SetCodeWordState.
     /// </summary>
-    internal unsafe static Core.GkTypes.CodeWord* InitCodeWord(Core.GkTypes.CodeWord* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal unsafe static Selsavio.GkTypes.CodeWord* InitCodeWord(Selsavio.GkTypes.CodeWord* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)(a) = ((((int)SecondaryMeasureKind & 127) * 128) + ((int)PrimaryMeasureKind & 127)) << 16;
         // Example: primary 3 and secondary 2 give 2 * 128 + 3 = 259, shifted left 16 to 16973824.
@@ -434,7 +434,7 @@ partial class Module1
     /// Uses the same layout as InitCodeWord without any precision arguments, so bits 0 to 15 of a
     /// CodeWordB are always zero after this call.
     /// </summary>
-    internal unsafe static Core.GkTypes.CodeWordB* InitCodeWordB(Core.GkTypes.CodeWordB* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal unsafe static Selsavio.GkTypes.CodeWordB* InitCodeWordB(Selsavio.GkTypes.CodeWordB* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)(a) = ((((int)SecondaryMeasureKind & 127) * 128) + ((int)PrimaryMeasureKind & 127)) << 16;
         return a;
@@ -443,14 +443,14 @@ partial class Module1
     /// Always returns measure kind 14. CreateFuelPump's starting word holds this same value in the
     /// primary-kind bits.
     /// </summary>
-    internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind()
     {
-        return ((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)(14));
+        return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)(14));
     }
-    internal unsafe static void DestroyCodeWord(Core.GkTypes.CodeWord* a)
+    internal unsafe static void DestroyCodeWord(Selsavio.GkTypes.CodeWord* a)
     {
     }
-    internal unsafe static void DestroyCodeWordB(Core.GkTypes.CodeWordB* a)
+    internal unsafe static void DestroyCodeWordB(Selsavio.GkTypes.CodeWordB* a)
     {
     }
     /// <summary>
@@ -459,7 +459,7 @@ partial class Module1
     /// Example: word 0x00050001 with value 3 becomes 0x00050007. Only the value's low 15 bits
     /// survive, so 0x8001 is stored as 1.
     /// </summary>
-    internal unsafe static void SetCodeWordValue(Core.GkTypes.CodeWord* a, uint* Val)
+    internal unsafe static void SetCodeWordValue(Selsavio.GkTypes.CodeWord* a, uint* Val)
     {
         *(int*)(a) = *(int*)(a) ^ ((*(int*)(Val) * 2) ^ *(int*)(a)) & 65534;
     }
@@ -467,7 +467,7 @@ partial class Module1
     /// Copies fState into bit 0 alone. a ^ ((a ^ b) &amp; 1) flips that bit only when it differs
     /// from b, leaving the value and kind bits untouched.
     /// </summary>
-    internal unsafe static void SetCodeWordState(Core.GkTypes.CodeWord* a, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal unsafe static void SetCodeWordState(Selsavio.GkTypes.CodeWord* a, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int b;
         // b holds the flag as 0 or 1 so the merge below sees a single low bit.
@@ -485,7 +485,7 @@ partial class Module1
     /// Masks with -65536 (0xFFFF0000) to zero the value and state bits while keeping both measure
     /// kinds, then returns the word for chaining.
     /// </summary>
-    internal unsafe static Core.GkTypes.CodeWordB* ClearCodeWordB(Core.GkTypes.CodeWordB* a)
+    internal unsafe static Selsavio.GkTypes.CodeWordB* ClearCodeWordB(Selsavio.GkTypes.CodeWordB* a)
     {
         *(int*)(a) = *(int*)(a) & -65536;
         return a;
@@ -494,18 +494,18 @@ partial class Module1
     /// Clears bits 0 to 15 of the pump's first word with the same mask. The packed kinds remain,
     /// and the value and flag read as zero.
     /// </summary>
-    internal unsafe static void ClearFuelPump(Core.GkTypes.CNumFuelPump* a)
+    internal unsafe static void ClearFuelPump(Selsavio.GkTypes.CNumFuelPump* a)
     {
         *(int*)(a) = *(int*)(a) & -65536;
     }
-    internal unsafe static void ReleaseFuelPump(Core.GkTypes.CNumFuelPump* a)
+    internal unsafe static void ReleaseFuelPump(Selsavio.GkTypes.CNumFuelPump* a)
     {
     }
     /// <summary>
     /// Sets the first word to 917504, which is 14 &lt;&lt; 16. In the InitCodeWord layout that
     /// means primary kind 14, secondary kind 0 and a zero low half.
     /// </summary>
-    internal unsafe static Core.GkTypes.CNumFuelPump* CreateFuelPump(Core.GkTypes.CNumFuelPump* a)
+    internal unsafe static Selsavio.GkTypes.CNumFuelPump* CreateFuelPump(Selsavio.GkTypes.CNumFuelPump* a)
     {
         *(int*)(a) = 917504;
         return a;
@@ -514,7 +514,7 @@ partial class Module1
     /// Stores the address of a ValidatedPumpConfigCev in handle D's first word and returns the
     /// handle.
     /// </summary>
-    internal unsafe static Core.Cfg.Configurator.Validated.ValidatedHandleD* InitValidatedHandleD(Core.Cfg.Configurator.Validated.ValidatedHandleD* a, Core.Cfg.Configurator.Validated.ValidatedPumpConfigCev* Obj)
+    internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedHandleD* InitValidatedHandleD(Selsavio.Cfg.Configurator.Validated.ValidatedHandleD* a, Selsavio.Cfg.Configurator.Validated.ValidatedPumpConfigCev* Obj)
     {
         *(int*)(a) = (int)Obj;
         return a;

@@ -19,14 +19,14 @@ internal partial class Module1
     /// Called on an array header just before its buffer is passed to delete, by the Dispose and
     /// Reset helpers for both arrays.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ajix(std._Container_base0* container);
 
     /// <summary>
     /// Receives the native blocks this code releases: array buffers, single channels in
     /// ReleaseChannel, and blocks given to DeallocatePointerBuffer and FreeChannelBuffer.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void delete(void* memory);
 
     /// <summary>
@@ -34,13 +34,13 @@ internal partial class Module1
     /// same test to ValidatedSlotF.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsHeaderUnset(Core.Cfg.Configurator.Validated.ValidatedSlotA* self)
+    internal static unsafe bool IsHeaderUnset(Selsavio.Cfg.Configurator.Validated.ValidatedSlotA* self)
     {
         return *(int*)((nint)self + 8) == 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsTrailerUnset(Core.Cfg.Configurator.Validated.ValidatedSlotF* self)
+    internal static unsafe bool IsTrailerUnset(Selsavio.Cfg.Configurator.Validated.ValidatedSlotF* self)
     {
         return *(int*)((nint)self + 8) == 0;
     }
@@ -50,9 +50,9 @@ internal partial class Module1
     /// first word, so elements are 12 bytes, matching ChannelVectorSize. No bounds check is made,
     /// so _Pos must stay below ChannelVectorSize. Example: begin 0x1000 and _Pos 2 give 0x1018.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdLmChannel* ChannelAt(std.ChannelVector* self, uint _Pos)
+    internal static unsafe Selsavio.GkTypes.CIdLmChannel* ChannelAt(std.ChannelVector* self, uint _Pos)
     {
-        return (Core.GkTypes.CIdLmChannel*)(*(int*)self + (int)(_Pos * 12));
+        return (Selsavio.GkTypes.CIdLmChannel*)(*(int*)self + (int)(_Pos * 12));
     }
 
     /// <summary>
@@ -98,9 +98,9 @@ internal partial class Module1
     /// Returns the address of slot _Pos, begin + _Pos * 4, typed as a TTaxSystem pointer. The
     /// caller must keep _Pos below PointerVectorSize, as no check is made.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TTaxSystem* TaxSystemAt(std.PointerVector* self, uint _Pos)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TTaxSystem* TaxSystemAt(std.PointerVector* self, uint _Pos)
     {
-        return (Core.Cfg.Configurator.Validated.TTaxSystem*)(*(int*)self + (int)(_Pos * 4));
+        return (Selsavio.Cfg.Configurator.Validated.TTaxSystem*)(*(int*)self + (int)(_Pos * 4));
     }
 
     /// <summary>
@@ -108,73 +108,73 @@ internal partial class Module1
     /// O pairs read offset 4, M and Q read offset 8, and P reads offset 12.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryFlagL(Core.GkTypes.FlagWordL* self)
+    internal static unsafe bool HasPrimaryFlagL(Selsavio.GkTypes.FlagWordL* self)
     {
         return (*(int*)((nint)self + 4) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryFlagL(Core.GkTypes.FlagWordL* self)
+    internal static unsafe bool HasSecondaryFlagL(Selsavio.GkTypes.FlagWordL* self)
     {
         return (*(int*)((nint)self + 4) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryFlagM(Core.GkTypes.FlagWordM* self)
+    internal static unsafe bool HasPrimaryFlagM(Selsavio.GkTypes.FlagWordM* self)
     {
         return (*(int*)((nint)self + 8) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryFlagM(Core.GkTypes.FlagWordM* self)
+    internal static unsafe bool HasSecondaryFlagM(Selsavio.GkTypes.FlagWordM* self)
     {
         return (*(int*)((nint)self + 8) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryFlagN(Core.GkTypes.FlagWordN* self)
+    internal static unsafe bool HasPrimaryFlagN(Selsavio.GkTypes.FlagWordN* self)
     {
         return (*(int*)((nint)self + 4) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryFlagN(Core.GkTypes.FlagWordN* self)
+    internal static unsafe bool HasSecondaryFlagN(Selsavio.GkTypes.FlagWordN* self)
     {
         return (*(int*)((nint)self + 4) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryFlagO(Core.GkTypes.FlagWordO* self)
+    internal static unsafe bool HasPrimaryFlagO(Selsavio.GkTypes.FlagWordO* self)
     {
         return (*(int*)((nint)self + 4) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryFlagO(Core.GkTypes.FlagWordO* self)
+    internal static unsafe bool HasSecondaryFlagO(Selsavio.GkTypes.FlagWordO* self)
     {
         return (*(int*)((nint)self + 4) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryFlagP(Core.GkTypes.FlagWordP* self)
+    internal static unsafe bool HasPrimaryFlagP(Selsavio.GkTypes.FlagWordP* self)
     {
         return (*(int*)((nint)self + 12) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryFlagP(Core.GkTypes.FlagWordP* self)
+    internal static unsafe bool HasSecondaryFlagP(Selsavio.GkTypes.FlagWordP* self)
     {
         return (*(int*)((nint)self + 12) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryFlagQ(Core.GkTypes.FlagWordQ* self)
+    internal static unsafe bool HasPrimaryFlagQ(Selsavio.GkTypes.FlagWordQ* self)
     {
         return (*(int*)((nint)self + 8) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryFlagQ(Core.GkTypes.FlagWordQ* self)
+    internal static unsafe bool HasSecondaryFlagQ(Selsavio.GkTypes.FlagWordQ* self)
     {
         return (*(int*)((nint)self + 8) >> 1 & 1) != 0;
     }
@@ -185,7 +185,7 @@ internal partial class Module1
     /// same test.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsValidatedSlotBSet(Core.Cfg.Configurator.Validated.ValidatedSlotB* self)
+    internal static unsafe bool IsValidatedSlotBSet(Selsavio.Cfg.Configurator.Validated.ValidatedSlotB* self)
     {
         int result;
         if (*(int*)self != 0)
@@ -200,7 +200,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsValidatedSlotCSet(Core.Cfg.Configurator.Validated.ValidatedSlotC* self)
+    internal static unsafe bool IsValidatedSlotCSet(Selsavio.Cfg.Configurator.Validated.ValidatedSlotC* self)
     {
         int result;
         if (*(int*)self != 0)
@@ -215,7 +215,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsValidatedSlotDSet(Core.Cfg.Configurator.Validated.ValidatedSlotD* self)
+    internal static unsafe bool IsValidatedSlotDSet(Selsavio.Cfg.Configurator.Validated.ValidatedSlotD* self)
     {
         int result;
         if (*(int*)self != 0)
@@ -230,7 +230,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsValidatedSlotESet(Core.Cfg.Configurator.Validated.ValidatedSlotE* self)
+    internal static unsafe bool IsValidatedSlotESet(Selsavio.Cfg.Configurator.Validated.ValidatedSlotE* self)
     {
         int result;
         if (*(int*)self != 0)
@@ -245,7 +245,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsValidatedSlotGSet(Core.Cfg.Configurator.Validated.ValidatedSlotG* self)
+    internal static unsafe bool IsValidatedSlotGSet(Selsavio.Cfg.Configurator.Validated.ValidatedSlotG* self)
     {
         int result;
         if (*(int*)self != 0)
@@ -260,7 +260,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsValidatedSlotHSet(Core.Cfg.Configurator.Validated.ValidatedSlotH* self)
+    internal static unsafe bool IsValidatedSlotHSet(Selsavio.Cfg.Configurator.Validated.ValidatedSlotH* self)
     {
         int result;
         if (*(int*)self != 0)
@@ -328,49 +328,49 @@ internal partial class Module1
     /// word inside the enclosing structure.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryCFlagL(Core.GkTypes.FlagWordL.CFlags* self)
+    internal static unsafe bool HasPrimaryCFlagL(Selsavio.GkTypes.FlagWordL.CFlags* self)
     {
         return (*(int*)self & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryCFlagL(Core.GkTypes.FlagWordL.CFlags* self)
+    internal static unsafe bool HasSecondaryCFlagL(Selsavio.GkTypes.FlagWordL.CFlags* self)
     {
         return (*(int*)self >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryCFlagM(Core.GkTypes.FlagWordM.CFlags* self)
+    internal static unsafe bool HasPrimaryCFlagM(Selsavio.GkTypes.FlagWordM.CFlags* self)
     {
         return (*(int*)self & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryCFlagM(Core.GkTypes.FlagWordM.CFlags* self)
+    internal static unsafe bool HasSecondaryCFlagM(Selsavio.GkTypes.FlagWordM.CFlags* self)
     {
         return (*(int*)self >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryCFlagN(Core.GkTypes.FlagWordN.CFlags* self)
+    internal static unsafe bool HasPrimaryCFlagN(Selsavio.GkTypes.FlagWordN.CFlags* self)
     {
         return (*(int*)self & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryCFlagN(Core.GkTypes.FlagWordN.CFlags* self)
+    internal static unsafe bool HasSecondaryCFlagN(Selsavio.GkTypes.FlagWordN.CFlags* self)
     {
         return (*(int*)self >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryCFlagO(Core.GkTypes.FlagWordO.CFlags* self)
+    internal static unsafe bool HasPrimaryCFlagO(Selsavio.GkTypes.FlagWordO.CFlags* self)
     {
         return (*(int*)self & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryCFlagO(Core.GkTypes.FlagWordO.CFlags* self)
+    internal static unsafe bool HasSecondaryCFlagO(Selsavio.GkTypes.FlagWordO.CFlags* self)
     {
         return (*(int*)self >> 1 & 1) != 0;
     }
@@ -379,19 +379,19 @@ internal partial class Module1
     /// Reads bit 1 of P's CFlags word; the matching bit 0 test is IsPrimaryFlagP further down.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryCFlagP(Core.GkTypes.FlagWordP.CFlags* self)
+    internal static unsafe bool HasSecondaryCFlagP(Selsavio.GkTypes.FlagWordP.CFlags* self)
     {
         return (*(int*)self >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPrimaryCFlagQ(Core.GkTypes.FlagWordQ.CFlags* self)
+    internal static unsafe bool HasPrimaryCFlagQ(Selsavio.GkTypes.FlagWordQ.CFlags* self)
     {
         return (*(int*)self & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasSecondaryCFlagQ(Core.GkTypes.FlagWordQ.CFlags* self)
+    internal static unsafe bool HasSecondaryCFlagQ(Selsavio.GkTypes.FlagWordQ.CFlags* self)
     {
         return (*(int*)self >> 1 & 1) != 0;
     }
@@ -399,14 +399,14 @@ internal partial class Module1
     /// <summary>
     /// Has no body, so the header is left as is and no elements are built from the range.
     /// </summary>
-    internal static unsafe void InitPointerRange(std.PointerVector* self, Core.Cfg.Configurator.Validated.TTaxSystem* _First, Core.Cfg.Configurator.Validated.TTaxSystem* _Last)
+    internal static unsafe void InitPointerRange(std.PointerVector* self, Selsavio.Cfg.Configurator.Validated.TTaxSystem* _First, Selsavio.Cfg.Configurator.Validated.TTaxSystem* _Last)
     {
     }
 
     /// <summary>
     /// Hands the whole block to delete; count is not read.
     /// </summary>
-    internal static unsafe void DeallocatePointerBuffer(std.NativePairSix* self, Core.Cfg.Configurator.Validated.TTaxSystem* _Ptr, uint count)
+    internal static unsafe void DeallocatePointerBuffer(std.NativePairSix* self, Selsavio.Cfg.Configurator.Validated.TTaxSystem* _Ptr, uint count)
     {
         delete(_Ptr);
     }
@@ -414,7 +414,7 @@ internal partial class Module1
     /// <summary>
     /// Empty, so slots in the range are left untouched; the tag overload below is empty too.
     /// </summary>
-    internal static unsafe void DestroyPointerRange(Core.Cfg.Configurator.Validated.TTaxSystem* _First, Core.Cfg.Configurator.Validated.TTaxSystem* _Last, std.NativePairSix* _Al)
+    internal static unsafe void DestroyPointerRange(Selsavio.Cfg.Configurator.Validated.TTaxSystem* _First, Selsavio.Cfg.Configurator.Validated.TTaxSystem* _Last, std.NativePairSix* _Al)
     {
     }
 
@@ -422,12 +422,12 @@ internal partial class Module1
     /// Returns a default value of the tag type taken by the four-argument DestroyPointerRange
     /// overload.
     /// </summary>
-    internal static unsafe std._Scalar_ptr_iterator_tag PointerRangeTag(Core.Cfg.Configurator.Validated.TTaxSystem* first, Core.Cfg.Configurator.Validated.TTaxSystem* last)
+    internal static unsafe std._Scalar_ptr_iterator_tag PointerRangeTag(Selsavio.Cfg.Configurator.Validated.TTaxSystem* first, Selsavio.Cfg.Configurator.Validated.TTaxSystem* last)
     {
         return default(std._Scalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void DestroyPointerRange(Core.Cfg.Configurator.Validated.TTaxSystem* _First, Core.Cfg.Configurator.Validated.TTaxSystem* _Last, std.NativePairSix* _Al, std._Scalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyPointerRange(Selsavio.Cfg.Configurator.Validated.TTaxSystem* _First, Selsavio.Cfg.Configurator.Validated.TTaxSystem* _Last, std.NativePairSix* _Al, std._Scalar_ptr_iterator_tag tag)
     {
     }
 
@@ -436,12 +436,12 @@ internal partial class Module1
     /// 32767. Example: word 0x000C000B gives 0xB &gt;&gt; 1 = 5. PackedIdCode, PackedNumberBCode,
     /// PackedNumberXCode and the CodeB variants apply the identical formula to their types.
     /// </summary>
-    internal static unsafe uint PackedNumberCode(Core.GkTypes.PackedNumber* self)
+    internal static unsafe uint PackedNumberCode(Selsavio.GkTypes.PackedNumber* self)
     {
         return (uint)(*(int*)self >> 1 & 32767);
     }
 
-    internal static unsafe uint PackedIdCode(Core.GkTypes.NumericFlagField* self)
+    internal static unsafe uint PackedIdCode(Selsavio.GkTypes.NumericFlagField* self)
     {
         return (uint)(*(int*)self >> 1 & 32767);
     }
@@ -452,7 +452,7 @@ internal partial class Module1
     /// Example: second word 0x19 (flag set, kind 12) gives true; 0x18 gives false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsOptionalNumberEmpty(Core.GkTypes.LmChannelNode* self)
+    internal static unsafe bool IsOptionalNumberEmpty(Selsavio.GkTypes.LmChannelNode* self)
     {
         int result;
         int bits = *(int*)((nint)self + 4);
@@ -471,7 +471,7 @@ internal partial class Module1
     /// Returns the first word, which holds the value of a two-word FlagWordV; FlagWordVValue does
     /// the same.
     /// </summary>
-    internal static unsafe uint OptionalValue(Core.GkTypes.FlagWordV* self)
+    internal static unsafe uint OptionalValue(Selsavio.GkTypes.FlagWordV* self)
     {
         return (uint)(*(int*)self);
     }
@@ -481,7 +481,7 @@ internal partial class Module1
     /// is set and the primary kind is nonzero; otherwise it returns 0. Example: words {40, 0x19}
     /// give 40, and words {40, 0x18} give 0.
     /// </summary>
-    internal static unsafe uint OptionalNumberOrZero(Core.GkTypes.LmChannelNode* self)
+    internal static unsafe uint OptionalNumberOrZero(Selsavio.GkTypes.LmChannelNode* self)
     {
         int result;
         if (IsOptionalNumberEmpty(self))
@@ -495,12 +495,12 @@ internal partial class Module1
         return (uint)result;
     }
 
-    internal static unsafe uint PackedNumberBCode(Core.GkTypes.PackedNumberB* self)
+    internal static unsafe uint PackedNumberBCode(Selsavio.GkTypes.PackedNumberB* self)
     {
         return (uint)(*(int*)self >> 1 & 32767);
     }
 
-    internal static unsafe uint PackedNumberXCode(Core.GkTypes.FuelBitField* self)
+    internal static unsafe uint PackedNumberXCode(Selsavio.GkTypes.FuelBitField* self)
     {
         return (uint)(*(int*)self >> 1 & 32767);
     }
@@ -570,7 +570,7 @@ internal partial class Module1
     /// still be comparable.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreNumbersComparable(Core.GkTypes.BasicDefinitions.BasicDefinitionFlags* target, Core.GkTypes.PackedNumber* source)
+    internal static unsafe bool AreNumbersComparable(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags* target, Selsavio.GkTypes.PackedNumber* source)
     {
         int result;
         int sourceBits = *(int*)source;
@@ -589,13 +589,13 @@ internal partial class Module1
     /// <summary>
     /// Clears only bit 0, the filled flag; value and kinds stay.
     /// </summary>
-    internal static unsafe Core.GkTypes.PackedNumber* ClearPackedNumberFlag(Core.GkTypes.PackedNumber* self)
+    internal static unsafe Selsavio.GkTypes.PackedNumber* ClearPackedNumberFlag(Selsavio.GkTypes.PackedNumber* self)
     {
         *(int*)self = *(int*)self & unchecked((int)4294967294u);
         return self;
     }
 
-    internal static unsafe uint PackedNumberCodeB(Core.GkTypes.PackedNumber* self)
+    internal static unsafe uint PackedNumberCodeB(Selsavio.GkTypes.PackedNumber* self)
     {
         return (uint)(*(int*)self >> 1 & 32767);
     }
@@ -605,7 +605,7 @@ internal partial class Module1
     /// kind 0 still counts as empty. Example: 0x000C000B gives false, and 0x0000000B gives true.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsPackedNumberEmpty(Core.GkTypes.PackedNumber* self)
+    internal static unsafe bool IsPackedNumberEmpty(Selsavio.GkTypes.PackedNumber* self)
     {
         int result;
         uint bits = (uint)(*(int*)self);
@@ -626,11 +626,11 @@ internal partial class Module1
     /// target's while the target keeps its own bits 16-31, and then bit 0 is set to whether the
     /// source counts as filled.
     /// </summary>
-    internal static unsafe Core.GkTypes.PackedNumber* AssignPackedNumber(Core.GkTypes.PackedNumber* target, Core.GkTypes.PackedNumber* source)
+    internal static unsafe Selsavio.GkTypes.PackedNumber* AssignPackedNumber(Selsavio.GkTypes.PackedNumber* target, Selsavio.GkTypes.PackedNumber* source)
     {
         if (unchecked((nint)source != (nint)target))
         {
-            if (!AreNumbersComparable((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, source))
+            if (!AreNumbersComparable((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, source))
             {
                 *(int*)target = *(int*)target & unchecked((int)4294967294u);
             }
@@ -651,11 +651,11 @@ internal partial class Module1
     /// <summary>
     /// Same rules as AssignPackedNumber, applied to the first word of a NumericFlagField.
     /// </summary>
-    internal static unsafe Core.GkTypes.NumericFlagField* AssignPackedId(Core.GkTypes.NumericFlagField* target, Core.GkTypes.NumericFlagField* source)
+    internal static unsafe Selsavio.GkTypes.NumericFlagField* AssignPackedId(Selsavio.GkTypes.NumericFlagField* target, Selsavio.GkTypes.NumericFlagField* source)
     {
         if (unchecked((nint)source != (nint)target))
         {
-            if (!AreNumbersComparable((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Core.GkTypes.PackedNumber*)source))
+            if (!AreNumbersComparable((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Selsavio.GkTypes.PackedNumber*)source))
             {
                 *(int*)target = *(int*)target & unchecked((int)4294967294u);
             }
@@ -663,7 +663,7 @@ internal partial class Module1
             {
                 *(int*)target = *(int*)target ^ (*(int*)source ^ *(int*)target) & 65534;
                 uint bits = (uint)(*(int*)target);
-                int filledBit = ((!IsPackedNumberEmpty((Core.GkTypes.PackedNumber*)source)) ? 1 : 0);
+                int filledBit = ((!IsPackedNumberEmpty((Selsavio.GkTypes.PackedNumber*)source)) ? 1 : 0);
                 *(int*)target = (((int)bits ^ filledBit) & 1) ^ (int)bits;
             }
         }
@@ -675,11 +675,11 @@ internal partial class Module1
     /// InitLevelMeterDefault carries primary kind 12 and secondary kind 0, so it takes values only
     /// from sources with those kinds.
     /// </summary>
-    internal static unsafe Core.GkTypes.CNumFuelLevelMeter* AssignLevelMeter(Core.GkTypes.CNumFuelLevelMeter* target, Core.GkTypes.CNumFuelLevelMeter* source)
+    internal static unsafe Selsavio.GkTypes.CNumFuelLevelMeter* AssignLevelMeter(Selsavio.GkTypes.CNumFuelLevelMeter* target, Selsavio.GkTypes.CNumFuelLevelMeter* source)
     {
         if (unchecked((nint)source != (nint)target))
         {
-            if (!AreNumbersComparable((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Core.GkTypes.PackedNumber*)source))
+            if (!AreNumbersComparable((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Selsavio.GkTypes.PackedNumber*)source))
             {
                 *(int*)target = *(int*)target & unchecked((int)4294967294u);
             }
@@ -687,7 +687,7 @@ internal partial class Module1
             {
                 *(int*)target = *(int*)target ^ (*(int*)source ^ *(int*)target) & 65534;
                 uint bits = (uint)(*(int*)target);
-                int filledBit = ((!IsPackedNumberEmpty((Core.GkTypes.PackedNumber*)source)) ? 1 : 0);
+                int filledBit = ((!IsPackedNumberEmpty((Selsavio.GkTypes.PackedNumber*)source)) ? 1 : 0);
                 *(int*)target = (((int)bits ^ filledBit) & 1) ^ (int)bits;
             }
         }
@@ -698,7 +698,7 @@ internal partial class Module1
     /// Identical bit test to AreNumbersComparable, used for PackedNumberB and the types cast to it.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreNumbersComparableB(Core.GkTypes.BasicDefinitions.BasicDefinitionFlags* target, Core.GkTypes.PackedNumberB* source)
+    internal static unsafe bool AreNumbersComparableB(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags* target, Selsavio.GkTypes.PackedNumberB* source)
     {
         int result;
         int sourceBits = *(int*)source;
@@ -714,13 +714,13 @@ internal partial class Module1
         return (byte)result != 0;
     }
 
-    internal static unsafe Core.GkTypes.PackedNumberB* ClearPackedNumberBFlag(Core.GkTypes.PackedNumberB* self)
+    internal static unsafe Selsavio.GkTypes.PackedNumberB* ClearPackedNumberBFlag(Selsavio.GkTypes.PackedNumberB* self)
     {
         *(int*)self = *(int*)self & unchecked((int)4294967294u);
         return self;
     }
 
-    internal static unsafe uint PackedNumberBCodeB(Core.GkTypes.PackedNumberB* self)
+    internal static unsafe uint PackedNumberBCodeB(Selsavio.GkTypes.PackedNumberB* self)
     {
         return (uint)(*(int*)self >> 1 & 32767);
     }
@@ -730,7 +730,7 @@ internal partial class Module1
     /// set and kind bits 16-22 are nonzero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsPackedNumberBEmpty(Core.GkTypes.PackedNumberB* self)
+    internal static unsafe bool IsPackedNumberBEmpty(Selsavio.GkTypes.PackedNumberB* self)
     {
         int result;
         uint bits = (uint)(*(int*)self);
@@ -749,11 +749,11 @@ internal partial class Module1
     /// Same copy rules as AssignPackedNumber; AssignPackedNumberX and AssignNumFuelKind repeat them
     /// on FuelBitField and CNumFuelKind through the B helpers.
     /// </summary>
-    internal static unsafe Core.GkTypes.PackedNumberB* AssignPackedNumberB(Core.GkTypes.PackedNumberB* target, Core.GkTypes.PackedNumberB* source)
+    internal static unsafe Selsavio.GkTypes.PackedNumberB* AssignPackedNumberB(Selsavio.GkTypes.PackedNumberB* target, Selsavio.GkTypes.PackedNumberB* source)
     {
         if (unchecked((nint)source != (nint)target))
         {
-            if (!AreNumbersComparableB((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, source))
+            if (!AreNumbersComparableB((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, source))
             {
                 *(int*)target = *(int*)target & unchecked((int)4294967294u);
             }
@@ -768,11 +768,11 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe Core.GkTypes.FuelBitField* AssignPackedNumberX(Core.GkTypes.FuelBitField* target, Core.GkTypes.FuelBitField* source)
+    internal static unsafe Selsavio.GkTypes.FuelBitField* AssignPackedNumberX(Selsavio.GkTypes.FuelBitField* target, Selsavio.GkTypes.FuelBitField* source)
     {
         if (unchecked((nint)source != (nint)target))
         {
-            if (!AreNumbersComparableB((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Core.GkTypes.PackedNumberB*)source))
+            if (!AreNumbersComparableB((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Selsavio.GkTypes.PackedNumberB*)source))
             {
                 *(int*)target = *(int*)target & unchecked((int)4294967294u);
             }
@@ -780,18 +780,18 @@ internal partial class Module1
             {
                 *(int*)target = *(int*)target ^ (*(int*)source ^ *(int*)target) & 65534;
                 uint bits = (uint)(*(int*)target);
-                int filledBit = ((!IsPackedNumberBEmpty((Core.GkTypes.PackedNumberB*)source)) ? 1 : 0);
+                int filledBit = ((!IsPackedNumberBEmpty((Selsavio.GkTypes.PackedNumberB*)source)) ? 1 : 0);
                 *(int*)target = (((int)bits ^ filledBit) & 1) ^ (int)bits;
             }
         }
         return target;
     }
 
-    internal static unsafe Core.GkTypes.CNumFuelKind* AssignNumFuelKind(Core.GkTypes.CNumFuelKind* target, Core.GkTypes.CNumFuelKind* source)
+    internal static unsafe Selsavio.GkTypes.CNumFuelKind* AssignNumFuelKind(Selsavio.GkTypes.CNumFuelKind* target, Selsavio.GkTypes.CNumFuelKind* source)
     {
         if (unchecked((nint)source != (nint)target))
         {
-            if (!AreNumbersComparableB((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Core.GkTypes.PackedNumberB*)source))
+            if (!AreNumbersComparableB((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Selsavio.GkTypes.PackedNumberB*)source))
             {
                 *(int*)target = *(int*)target & unchecked((int)4294967294u);
             }
@@ -799,7 +799,7 @@ internal partial class Module1
             {
                 *(int*)target = *(int*)target ^ (*(int*)source ^ *(int*)target) & 65534;
                 uint bits = (uint)(*(int*)target);
-                int filledBit = ((!IsPackedNumberBEmpty((Core.GkTypes.PackedNumberB*)source)) ? 1 : 0);
+                int filledBit = ((!IsPackedNumberBEmpty((Selsavio.GkTypes.PackedNumberB*)source)) ? 1 : 0);
                 *(int*)target = (((int)bits ^ filledBit) & 1) ^ (int)bits;
             }
         }
@@ -815,7 +815,7 @@ internal partial class Module1
     /// Bit 0 of P's CFlags word, the primary counterpart of HasSecondaryCFlagP.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsPrimaryFlagP(Core.GkTypes.FlagWordP.CFlags* self)
+    internal static unsafe bool IsPrimaryFlagP(Selsavio.GkTypes.FlagWordP.CFlags* self)
     {
         return (*(int*)self & 1) != 0;
     }
@@ -826,7 +826,7 @@ internal partial class Module1
     /// only when both kinds match; the value word and the flag bit are ignored.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreFlagWordsComparable(Core.GkTypes.BasicDefinitions.MeasureHeader* target, Core.GkTypes.FlagWordV* source)
+    internal static unsafe bool AreFlagWordsComparable(Selsavio.GkTypes.BasicDefinitions.MeasureHeader* target, Selsavio.GkTypes.FlagWordV* source)
     {
         int result;
         int sourceBits = *(int*)((nint)source + 4);
@@ -845,13 +845,13 @@ internal partial class Module1
     /// <summary>
     /// Clears bit 0 of the second word, the filled flag; the value word and the kinds stay.
     /// </summary>
-    internal static unsafe Core.GkTypes.FlagWordV* ClearFlagWordV(Core.GkTypes.FlagWordV* self)
+    internal static unsafe Selsavio.GkTypes.FlagWordV* ClearFlagWordV(Selsavio.GkTypes.FlagWordV* self)
     {
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) & unchecked((int)4294967294u);
         return self;
     }
 
-    internal static unsafe uint FlagWordVValue(Core.GkTypes.FlagWordV* self)
+    internal static unsafe uint FlagWordVValue(Selsavio.GkTypes.FlagWordV* self)
     {
         return (uint)(*(int*)self);
     }
@@ -861,7 +861,7 @@ internal partial class Module1
     /// Example: second word 0x19 gives false, while 0x18 or 0x01 gives true.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsFlagWordVEmpty(Core.GkTypes.FlagWordV* self)
+    internal static unsafe bool IsFlagWordVEmpty(Selsavio.GkTypes.FlagWordV* self)
     {
         int result;
         int bits = *(int*)((nint)self + 4);
@@ -882,11 +882,11 @@ internal partial class Module1
     /// target's second word is then set to 1 when the source counts as filled and to 0 otherwise,
     /// and the target's kinds are kept.
     /// </summary>
-    internal static unsafe Core.GkTypes.FlagWordV* AssignFlagWordV(Core.GkTypes.FlagWordV* target, Core.GkTypes.FlagWordV* source)
+    internal static unsafe Selsavio.GkTypes.FlagWordV* AssignFlagWordV(Selsavio.GkTypes.FlagWordV* target, Selsavio.GkTypes.FlagWordV* source)
     {
         if (unchecked((nint)source != (nint)target))
         {
-            if (!AreFlagWordsComparable((Core.GkTypes.BasicDefinitions.MeasureHeader*)target, source))
+            if (!AreFlagWordsComparable((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target, source))
             {
                 *(int*)((nint)target + 4) = *(int*)((nint)target + 4) & unchecked((int)4294967294u);
             }
@@ -916,11 +916,11 @@ internal partial class Module1
     /// Same rules as AssignFlagWordV applied to a LmChannelNode; AssignChannelFlags repeats them
     /// for a CIdLmChannel.
     /// </summary>
-    internal static unsafe Core.GkTypes.LmChannelNode* AssignOptionalNumber(Core.GkTypes.LmChannelNode* target, Core.GkTypes.LmChannelNode* source)
+    internal static unsafe Selsavio.GkTypes.LmChannelNode* AssignOptionalNumber(Selsavio.GkTypes.LmChannelNode* target, Selsavio.GkTypes.LmChannelNode* source)
     {
         if (unchecked((nint)source != (nint)target))
         {
-            if (!AreFlagWordsComparable((Core.GkTypes.BasicDefinitions.MeasureHeader*)target, (Core.GkTypes.FlagWordV*)source))
+            if (!AreFlagWordsComparable((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target, (Selsavio.GkTypes.FlagWordV*)source))
             {
                 *(int*)((nint)target + 4) = *(int*)((nint)target + 4) & unchecked((int)4294967294u);
             }
@@ -928,7 +928,7 @@ internal partial class Module1
             {
                 *(int*)target = *(int*)source;
                 int filledBit;
-                byte filled = (byte)((!IsFlagWordVEmpty((Core.GkTypes.FlagWordV*)source)) ? 1 : 0);
+                byte filled = (byte)((!IsFlagWordVEmpty((Selsavio.GkTypes.FlagWordV*)source)) ? 1 : 0);
                 int bit;
                 if (unchecked((nint)filled == 0))
                 {
@@ -945,11 +945,11 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe Core.GkTypes.CIdLmChannel* AssignChannelFlags(Core.GkTypes.CIdLmChannel* target, Core.GkTypes.CIdLmChannel* source)
+    internal static unsafe Selsavio.GkTypes.CIdLmChannel* AssignChannelFlags(Selsavio.GkTypes.CIdLmChannel* target, Selsavio.GkTypes.CIdLmChannel* source)
     {
         if (unchecked((nint)source != (nint)target))
         {
-            if (!AreFlagWordsComparable((Core.GkTypes.BasicDefinitions.MeasureHeader*)target, (Core.GkTypes.FlagWordV*)source))
+            if (!AreFlagWordsComparable((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target, (Selsavio.GkTypes.FlagWordV*)source))
             {
                 *(int*)((nint)target + 4) = *(int*)((nint)target + 4) & unchecked((int)4294967294u);
             }
@@ -957,7 +957,7 @@ internal partial class Module1
             {
                 *(int*)target = *(int*)source;
                 int filledBit;
-                byte filled = (byte)((!IsFlagWordVEmpty((Core.GkTypes.FlagWordV*)source)) ? 1 : 0);
+                byte filled = (byte)((!IsFlagWordVEmpty((Selsavio.GkTypes.FlagWordV*)source)) ? 1 : 0);
                 int bit;
                 if (unchecked((nint)filled == 0))
                 {
@@ -987,7 +987,7 @@ internal partial class Module1
     /// Passes the channel to delete only when bit 0 of flags is set; with flags 0 nothing is
     /// released. Either way the same pointer is returned.
     /// </summary>
-    internal static unsafe void* ReleaseChannel(Core.GkTypes.CIdLmChannel* self, uint flags)
+    internal static unsafe void* ReleaseChannel(Selsavio.GkTypes.CIdLmChannel* self, uint flags)
     {
         if ((flags & 1) != 0)
         {
@@ -1000,19 +1000,19 @@ internal partial class Module1
     /// Empty, as are the channel slot deallocate, construct and range-destroy helpers below; they
     /// change no memory.
     /// </summary>
-    internal static unsafe void DestroyChannelAt(Core.GkTypes.CIdLmChannel* _Ptr)
+    internal static unsafe void DestroyChannelAt(Selsavio.GkTypes.CIdLmChannel* _Ptr)
     {
     }
 
-    internal static unsafe void DeallocateChannelSlot(std.NativePairSeven* self, Core.GkTypes.CIdLmChannel* _Ptr)
+    internal static unsafe void DeallocateChannelSlot(std.NativePairSeven* self, Selsavio.GkTypes.CIdLmChannel* _Ptr)
     {
     }
 
-    internal static unsafe void ConstructChannelSlot(std.NativePairSeven* _Alval, Core.GkTypes.CIdLmChannel* _Pdest)
+    internal static unsafe void ConstructChannelSlot(std.NativePairSeven* _Alval, Selsavio.GkTypes.CIdLmChannel* _Pdest)
     {
     }
 
-    internal static unsafe void DestroyChannelRange(Core.GkTypes.CIdLmChannel* _First, Core.GkTypes.CIdLmChannel* _Last, std.NativePairSeven* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyChannelRange(Selsavio.GkTypes.CIdLmChannel* _First, Selsavio.GkTypes.CIdLmChannel* _Last, std.NativePairSeven* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
@@ -1020,23 +1020,23 @@ internal partial class Module1
     /// Returns a default value of the tag type taken by the four-argument DestroyChannelRange
     /// overload.
     /// </summary>
-    internal static unsafe std._Nonscalar_ptr_iterator_tag ChannelRangeTag(Core.GkTypes.CIdLmChannel* first, Core.GkTypes.CIdLmChannel* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag ChannelRangeTag(Selsavio.GkTypes.CIdLmChannel* first, Selsavio.GkTypes.CIdLmChannel* last)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void DestroyChannelRange(Core.GkTypes.CIdLmChannel* _First, Core.GkTypes.CIdLmChannel* _Last, std.NativePairSeven* _Al)
+    internal static unsafe void DestroyChannelRange(Selsavio.GkTypes.CIdLmChannel* _First, Selsavio.GkTypes.CIdLmChannel* _Last, std.NativePairSeven* _Al)
     {
     }
 
-    internal static unsafe void InitChannelRange(std.ChannelVector* self, Core.GkTypes.CIdLmChannel* _First, Core.GkTypes.CIdLmChannel* _Last)
+    internal static unsafe void InitChannelRange(std.ChannelVector* self, Selsavio.GkTypes.CIdLmChannel* _First, Selsavio.GkTypes.CIdLmChannel* _Last)
     {
     }
 
     /// <summary>
     /// Passes the block to delete; count is not read.
     /// </summary>
-    internal static unsafe void FreeChannelBuffer(std.NativePairSeven* self, Core.GkTypes.CIdLmChannel* _Ptr, uint count)
+    internal static unsafe void FreeChannelBuffer(std.NativePairSeven* self, Selsavio.GkTypes.CIdLmChannel* _Ptr, uint count)
     {
         delete(_Ptr);
     }
@@ -1113,7 +1113,7 @@ internal partial class Module1
     /// <summary>
     /// Empty; the meter's packed word is left unchanged.
     /// </summary>
-    internal static unsafe void DestroyLevelMeter(Core.GkTypes.CNumFuelLevelMeter* self)
+    internal static unsafe void DestroyLevelMeter(Selsavio.GkTypes.CNumFuelLevelMeter* self)
     {
     }
 
@@ -1123,7 +1123,7 @@ internal partial class Module1
     /// DefValPrecision and IsDefPrecisionExist are not read. Example: primary 12 and secondary 3
     /// give (3 &lt;&lt; 7 | 12) &lt;&lt; 16 = 25952256.
     /// </summary>
-    internal static unsafe Core.GkTypes.PackedNumber* SetFuelMeasureKinds(Core.GkTypes.PackedNumber* self, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.PackedNumber* SetFuelMeasureKinds(Selsavio.GkTypes.PackedNumber* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)self = (((int)SecondaryMeasureKind & 0x7F) << 7 | ((int)PrimaryMeasureKind & 0x7F)) << 16;
         return self;
@@ -1132,7 +1132,7 @@ internal partial class Module1
     /// <summary>
     /// Same packing as SetFuelMeasureKinds, applied to a NumericFlagField.
     /// </summary>
-    internal static unsafe Core.GkTypes.NumericFlagField* SetPackedIdMeasures(Core.GkTypes.NumericFlagField* self, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    internal static unsafe Selsavio.GkTypes.NumericFlagField* SetPackedIdMeasures(Selsavio.GkTypes.NumericFlagField* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)self = (((int)SecondaryMeasureKind & 0x7F) << 7 | ((int)PrimaryMeasureKind & 0x7F)) << 16;
         return self;
@@ -1141,20 +1141,20 @@ internal partial class Module1
     /// <summary>
     /// Returns kind 12, the same primary kind InitLevelMeterDefault writes.
     /// </summary>
-    internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind DefaultMeasureKind()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind DefaultMeasureKind()
     {
-        return (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)12;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)12;
     }
 
     /// <summary>
     /// Empty, so the word is left unchanged; ClearPackedIdLow is the helper that zeroes the low
     /// half.
     /// </summary>
-    internal static unsafe void ClearPackedNumber(Core.GkTypes.PackedNumber* self)
+    internal static unsafe void ClearPackedNumber(Selsavio.GkTypes.PackedNumber* self)
     {
     }
 
-    internal static unsafe void ClearPackedId(Core.GkTypes.NumericFlagField* self)
+    internal static unsafe void ClearPackedId(Selsavio.GkTypes.NumericFlagField* self)
     {
     }
 
@@ -1163,7 +1163,7 @@ internal partial class Module1
     /// only its low 15 bits survive, so 32768 stores 0, while 5 stores 5 (low half 0x000A plus the
     /// old flag).
     /// </summary>
-    internal static unsafe void SetPackedNumberValue(Core.GkTypes.PackedNumber* self, uint* Val)
+    internal static unsafe void SetPackedNumberValue(Selsavio.GkTypes.PackedNumber* self, uint* Val)
     {
         *(int*)self = *(int*)self ^ (*(int*)Val << 1 ^ *(int*)self) & 65534;
     }
@@ -1171,7 +1171,7 @@ internal partial class Module1
     /// <summary>
     /// Sets bit 0 to 1 for true and to 0 for false, leaving bits 1-31 unchanged.
     /// </summary>
-    internal static unsafe void SetPackedNumberFlag(Core.GkTypes.PackedNumber* self, [MarshalAs(UnmanagedType.U1)] bool fState)
+    internal static unsafe void SetPackedNumberFlag(Selsavio.GkTypes.PackedNumber* self, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int bit;
         if (!fState)
@@ -1190,18 +1190,18 @@ internal partial class Module1
     /// Zeroes bits 0-15, the flag and value, and keeps both kinds; ClearLevelMeterLow does the same
     /// to a level meter.
     /// </summary>
-    internal static unsafe Core.GkTypes.NumericFlagField* ClearPackedIdLow(Core.GkTypes.NumericFlagField* self)
+    internal static unsafe Selsavio.GkTypes.NumericFlagField* ClearPackedIdLow(Selsavio.GkTypes.NumericFlagField* self)
     {
         *(int*)self = *(int*)self & -65536;
         return self;
     }
 
-    internal static unsafe void ClearLevelMeterLow(Core.GkTypes.CNumFuelLevelMeter* self)
+    internal static unsafe void ClearLevelMeterLow(Selsavio.GkTypes.CNumFuelLevelMeter* self)
     {
         *(int*)self = *(int*)self & -65536;
     }
 
-    internal static unsafe void DestroyLevelMeterBase(Core.GkTypes.CNumFuelLevelMeter* self)
+    internal static unsafe void DestroyLevelMeterBase(Selsavio.GkTypes.CNumFuelLevelMeter* self)
     {
     }
 
@@ -1209,7 +1209,7 @@ internal partial class Module1
     /// Stores 786432, which is 12 &lt;&lt; 16: primary kind 12 in bits 16-22, secondary kind 0,
     /// value 0 and flag clear.
     /// </summary>
-    internal static unsafe Core.GkTypes.CNumFuelLevelMeter* InitLevelMeterDefault(Core.GkTypes.CNumFuelLevelMeter* self)
+    internal static unsafe Selsavio.GkTypes.CNumFuelLevelMeter* InitLevelMeterDefault(Selsavio.GkTypes.CNumFuelLevelMeter* self)
     {
         *(int*)self = 786432;
         return self;
@@ -1219,7 +1219,7 @@ internal partial class Module1
     /// Stores the object pointer as a 32-bit int in the first word. After a non-null store
     /// IsValidatedSlotHSet returns true, and after a null store it returns false.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedSlotH* SetValidatedSlotObject(Core.Cfg.Configurator.Validated.ValidatedSlotH* self, Core.Cfg.Configurator.Validated.ValidatedObjectC* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedSlotH* SetValidatedSlotObject(Selsavio.Cfg.Configurator.Validated.ValidatedSlotH* self, Selsavio.Cfg.Configurator.Validated.ValidatedObjectC* Obj)
     {
         *(int*)self = (int)Obj;
         return self;
@@ -1228,13 +1228,13 @@ internal partial class Module1
     /// <summary>
     /// Stores the object pointer as a 32-bit int in the first word of the code.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedCode* SetValidatedHandleObject(Core.Cfg.Configurator.Validated.ValidatedCode* self, Core.Cfg.Configurator.Validated.ValidatedItem* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedCode* SetValidatedHandleObject(Selsavio.Cfg.Configurator.Validated.ValidatedCode* self, Selsavio.Cfg.Configurator.Validated.ValidatedItem* Obj)
     {
         *(int*)self = (int)Obj;
         return self;
     }
 
-    internal static unsafe void DestroyChannelValue(Core.GkTypes.CIdLmChannel* self)
+    internal static unsafe void DestroyChannelValue(Selsavio.GkTypes.CIdLmChannel* self)
     {
     }
 
@@ -1244,7 +1244,7 @@ internal partial class Module1
     /// Each kind keeps only its low 13 bits, the flag starts cleared, and the precision arguments
     /// are not read. Example: primary 12 and secondary 3 give a second word of 24 | 49152 = 49176.
     /// </summary>
-    internal static unsafe Core.GkTypes.FlagWordV* InitIdFlagsFromMeasures(Core.GkTypes.FlagWordV* self, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static unsafe Selsavio.GkTypes.FlagWordV* InitIdFlagsFromMeasures(Selsavio.GkTypes.FlagWordV* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;

@@ -9,11 +9,11 @@
  */
 using System.Runtime.InteropServices;
 
-using Core.Cfg;
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.ValidatedConfigExtras;
-using Core.GkTypes.BasicDefinitions;
-using Core.GkTypes;
+using Selsavio.Cfg;
+using Selsavio.Cfg.Configurator.Validated;
+using static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
 
 
 internal partial class Module1

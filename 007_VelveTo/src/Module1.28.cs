@@ -4,24 +4,24 @@ internal partial class Module1 {
     /// call leaves an error code that Marshal.GetLastWin32Error can read; the construct helpers
     /// below call it on their cleanup path.
     /// </summary>
-    [global::System.Runtime.InteropServices.DllImportAttribute("", EntryPoint = "", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", EntryPoint = "delete", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     extern static internal unsafe void @delete(void* p0);
     
     /// <summary>
-    /// Unmanaged constructor for a Core.Cfg.Keyboard.CKeystroke: it takes the target storage, a
+    /// Unmanaged constructor for a Selsavio.Cfg.Keyboard.CKeystroke: it takes the target storage, a
     /// 16-bit value and two flags, each marshalled as a one-byte bool, and returns a pointer to the
     /// keystroke.
     /// </summary>
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    extern static internal unsafe Core.Cfg.Keyboard.CKeystroke* ConstructKeystroke(Core.Cfg.Keyboard.CKeystroke* p0, ushort p1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
+    extern static internal unsafe Selsavio.Cfg.Keyboard.CKeystroke* ConstructKeystroke(Selsavio.Cfg.Keyboard.CKeystroke* p0, ushort p1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
     
     /// <summary>
     /// Identity helper: returns the same pointer it is given, with no copy and no null check.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* ReturnKeyStrokePointer(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* ReturnKeyStrokePointer(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg) {
         return _Arg;
     }
     
@@ -29,7 +29,7 @@ internal partial class Module1 {
     /// Copies the half-open range [_First, _Last) element by element into _Dest and returns the
     /// slot after the last one written; for three elements at _Dest it returns _Dest + 3.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRange(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, std._Nonscalar_ptr_iterator_tag iteratorTag) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRange(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, std._Nonscalar_ptr_iterator_tag iteratorTag) {
         // An empty range (_First equal to _Last) writes nothing, so the caller gets _Dest back
         // unchanged.
         if (_First != _Last) {
@@ -48,9 +48,9 @@ internal partial class Module1 {
     /// Copies from front to back through local cursors, so overlapping ranges come out right only
     /// when the destination starts at or before the source.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeOverlapping(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest) {
-        Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val = _Dest;
-        Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First1 = _First;
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeOverlapping(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest) {
+        Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val = _Dest;
+        Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First1 = _First;
         // With an empty range the loop is skipped and _Dest is returned unchanged.
         if (_First != _Last) {
             do  {
@@ -74,8 +74,8 @@ internal partial class Module1 {
     /// <summary>
     /// Stores _Parg as the first pointer-sized field of the holder; _Pvector is not read.
     /// </summary>
-    static internal unsafe std.PointerHolder* SetPointerHolder(std.PointerHolder* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Parg, std._Container_base0* _Pvector) {
-        *(Core.Cfg.CConfigUsbScannerParams.CKeyStroke**)a = _Parg;
+    static internal unsafe std.PointerHolder* SetPointerHolder(std.PointerHolder* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Parg, std._Container_base0* _Pvector) {
+        *(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke**)a = _Parg;
         return a;
     }
     
@@ -83,8 +83,8 @@ internal partial class Module1 {
     /// Same store as SetPointerHolder, but for a PointerSlot; the slot simply ends up pointing at
     /// _Parg.
     /// </summary>
-    static internal unsafe std.PointerSlot* SetPointerSlot(std.PointerSlot* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Parg, std._Container_base0* _Pvector) {
-        *(Core.Cfg.CConfigUsbScannerParams.CKeyStroke**)a = _Parg;
+    static internal unsafe std.PointerSlot* SetPointerSlot(std.PointerSlot* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Parg, std._Container_base0* _Pvector) {
+        *(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke**)a = _Parg;
         return a;
     }
     
@@ -100,7 +100,7 @@ internal partial class Module1 {
     /// <summary>
     /// Copies one 32-bit word from a into b and returns b; the handle is treated as a single int.
     /// </summary>
-    static internal unsafe Core.GkMisc.MiscHandle* CopyMiscHandle(Core.GkMisc.MiscHandle* b, Core.GkMisc.MiscHandle* a) {
+    static internal unsafe Selsavio.GkMisc.MiscHandle* CopyMiscHandle(Selsavio.GkMisc.MiscHandle* b, Selsavio.GkMisc.MiscHandle* a) {
         *(int*)b = *(int*)a;
         return b;
     }
@@ -109,7 +109,7 @@ internal partial class Module1 {
     /// Copies the single 32-bit flags word from b into a; note that the destination is the first
     /// argument here, the reverse of CopyMiscHandle.
     /// </summary>
-    static internal unsafe Core.Cfg.Keyboard.CKeystroke.CDataFlags* CopyKeystrokeDataFlags(Core.Cfg.Keyboard.CKeystroke.CDataFlags* a, Core.Cfg.Keyboard.CKeystroke.CDataFlags* b) {
+    static internal unsafe Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* CopyKeystrokeDataFlags(Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* a, Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* b) {
         *(int*)a = *(int*)b;
         return a;
     }
@@ -118,7 +118,7 @@ internal partial class Module1 {
     /// Copies a keyboard keystroke as three 32-bit words, 12 bytes in all, from b into a, and
     /// returns a.
     /// </summary>
-    static internal unsafe Core.Cfg.Keyboard.CKeystroke* CopyKeystroke(Core.Cfg.Keyboard.CKeystroke* a, Core.Cfg.Keyboard.CKeystroke* b) {
+    static internal unsafe Selsavio.Cfg.Keyboard.CKeystroke* CopyKeystroke(Selsavio.Cfg.Keyboard.CKeystroke* a, Selsavio.Cfg.Keyboard.CKeystroke* b) {
         ((int*)a)[0] = ((int*)b)[0];
         ((int*)a)[1] = ((int*)b)[1];
         ((int*)a)[2] = ((int*)b)[2];
@@ -128,7 +128,7 @@ internal partial class Module1 {
     /// <summary>
     /// Struct assignment of one scanner keystroke, using whatever size the CKeyStroke type has.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeValue(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* b) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeValue(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* b) {
         *a = *b;
         return a;
     }
@@ -137,7 +137,7 @@ internal partial class Module1 {
     /// Same forward element copy as CopyKeyStrokeRange: it returns _Dest advanced by the number of
     /// elements copied, and an empty range returns _Dest untouched.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeUnchecked(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, std._Nonscalar_ptr_iterator_tag iteratorTag) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeUnchecked(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, std._Nonscalar_ptr_iterator_tag iteratorTag) {
         if (_First != _Last) {
             do  {
                 *_Dest = *_First;
@@ -152,9 +152,9 @@ internal partial class Module1 {
     /// Front-to-back copy of [_First, _Last) into _Dest that returns the end of the written range;
     /// overlapping ranges need the destination at or before the source.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeShifted(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest) {
-        Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val = _Dest;
-        Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First1 = _First;
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeShifted(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest) {
+        Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val = _Dest;
+        Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First1 = _First;
         if (_First != _Last) {
             do  {
                 *_Val = *_First1;
@@ -169,8 +169,8 @@ internal partial class Module1 {
     /// Copy-constructs *_Val into the storage at _Ptr; a null _Ptr is accepted and leaves
     /// everything untouched.
     /// </summary>
-    static internal unsafe void ConstructKeyStrokeInPlace(std.NativeValueClass* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val) {
-        Core.Cfg.CConfigUsbScannerParams.CKeyStroke* allocated = _Ptr;
+    static internal unsafe void ConstructKeyStrokeInPlace(std.NativeValueClass* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val) {
+        Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* allocated = _Ptr;
         bool done = false;
         try  {
             // The done flag is set before returning, so the finally block does not run its cleanup
@@ -194,12 +194,12 @@ internal partial class Module1 {
     /// <summary>
     /// Identity helper; it returns its argument unchanged.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* ReturnKeyStrokeSource(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* ReturnKeyStrokeSource(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg) {
         return _Arg;
     }
     
-    static internal unsafe void ConstructKeyStrokeViaAllocator(std.NativeValueClass* _Alval, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Pdest, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Src) {
-        Core.Cfg.CConfigUsbScannerParams.CKeyStroke* allocated = _Pdest;
+    static internal unsafe void ConstructKeyStrokeViaAllocator(std.NativeValueClass* _Alval, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Pdest, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Src) {
+        Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* allocated = _Pdest;
         bool done = false;
         try  {
             if (_Pdest == null) {
@@ -220,7 +220,7 @@ internal partial class Module1 {
     /// Creates a default iterator tag and passes the range, destination and allocator on to tiv,
     /// returning whatever tiv returns.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeWithAllocator(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, std.NativeValueClass* _Al) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeWithAllocator(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, std.NativeValueClass* _Al) {
         std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
         return tiv(_First, _Last, _Dest, _Al, _Unchecked_tag);
     }
@@ -229,7 +229,7 @@ internal partial class Module1 {
     /// The allocator handed to tiv is the address 12 bytes into the vector header, so this helper
     /// depends on that header layout.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeToVectorBuffer(std.VectorHeader* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeToVectorBuffer(std.VectorHeader* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr) {
         std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
         return tiv(_First, _Last, _Ptr, (std.NativeValueClass*)((byte*)a + 12), _Unchecked_tag);
     }
@@ -245,7 +245,7 @@ internal partial class Module1 {
     /// Tests bit 3 of the flags word: a word of 8 (binary 1000) gives true, and 7 gives false.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool IsFlagsBit3Set(Core.GkTypes.FlagsBase.CFlags* a) {
+    static internal unsafe bool IsFlagsBit3Set(Selsavio.GkTypes.FlagsBase.CFlags* a) {
         return ((*(int*)a >> 3 & 1) != 0);
     }
     
@@ -254,7 +254,7 @@ internal partial class Module1 {
     /// sits inside it.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool IsFlagsBase3SetAtOffset(Core.GkTypes.FlagsBase* a) {
+    static internal unsafe bool IsFlagsBase3SetAtOffset(Selsavio.GkTypes.FlagsBase* a) {
         return ((*(int*)((byte*)a + 4) >> 3 & 1) != 0);
     }
     
@@ -269,7 +269,7 @@ internal partial class Module1 {
     /// Bit-3 test on a status flags word, matching IsFlagsBit3Set.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool IsStatusFlagBit3Set(Core.GkTypes.StatusFlagsBase.CFlags* a) {
+    static internal unsafe bool IsStatusFlagBit3Set(Selsavio.GkTypes.StatusFlagsBase.CFlags* a) {
         return ((*(int*)a >> 3 & 1) != 0);
     }
     
@@ -277,14 +277,14 @@ internal partial class Module1 {
     /// Bit-3 test on the word at offset 4 of a StatusFlagsBase.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool IsStatusFlagBit3SetAtOffset(Core.GkTypes.StatusFlagsBase* a) {
+    static internal unsafe bool IsStatusFlagBit3SetAtOffset(Selsavio.GkTypes.StatusFlagsBase* a) {
         return ((*(int*)((byte*)a + 4) >> 3 & 1) != 0);
     }
     
     /// <summary>
     /// The allocator argument is not passed on; only _Count, together with a 0, goes to tjj.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* AllocateKeyStrokes(std.NativeValueClass* a, uint _Count) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* AllocateKeyStrokes(std.NativeValueClass* a, uint _Count) {
         return tjj(_Count, 0);
     }
     
@@ -292,7 +292,7 @@ internal partial class Module1 {
     /// Assignment form of CopyMiscHandle: it copies one 32-bit word from a into b and returns b.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialName]
-    static internal unsafe Core.GkMisc.MiscHandle* AssignMiscHandle(Core.GkMisc.MiscHandle* b, Core.GkMisc.MiscHandle* a) {
+    static internal unsafe Selsavio.GkMisc.MiscHandle* AssignMiscHandle(Selsavio.GkMisc.MiscHandle* b, Selsavio.GkMisc.MiscHandle* a) {
         *(int*)b = *(int*)a;
         return b;
     }
@@ -301,7 +301,7 @@ internal partial class Module1 {
     /// Assignment form of CopyKeystrokeDataFlags, copying the single flags word from b into a.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialName]
-    static internal unsafe Core.Cfg.Keyboard.CKeystroke.CDataFlags* AssignKeystrokeDataFlags(Core.Cfg.Keyboard.CKeystroke.CDataFlags* a, Core.Cfg.Keyboard.CKeystroke.CDataFlags* b) {
+    static internal unsafe Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* AssignKeystrokeDataFlags(Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* a, Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* b) {
         *(int*)a = *(int*)b;
         return a;
     }
@@ -309,20 +309,20 @@ internal partial class Module1 {
     /// <summary>
     /// Empty destructor; a MiscHandle holds nothing to release.
     /// </summary>
-    static internal unsafe void DestroyMiscHandle(Core.GkMisc.MiscHandle* a) {
+    static internal unsafe void DestroyMiscHandle(Selsavio.GkMisc.MiscHandle* a) {
     }
     
     /// <summary>
     /// Empty destructor for the flags word.
     /// </summary>
-    static internal unsafe void DestroyKeystrokeDataFlags(Core.Cfg.Keyboard.CKeystroke.CDataFlags* a) {
+    static internal unsafe void DestroyKeystrokeDataFlags(Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* a) {
     }
     
     /// <summary>
     /// Assignment form of CopyKeystroke: it copies three 32-bit words and returns the destination.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialName]
-    static internal unsafe Core.Cfg.Keyboard.CKeystroke* AssignKeystroke(Core.Cfg.Keyboard.CKeystroke* a, Core.Cfg.Keyboard.CKeystroke* b) {
+    static internal unsafe Selsavio.Cfg.Keyboard.CKeystroke* AssignKeystroke(Selsavio.Cfg.Keyboard.CKeystroke* a, Selsavio.Cfg.Keyboard.CKeystroke* b) {
         ((int*)a)[0] = ((int*)b)[0];
         ((int*)a)[1] = ((int*)b)[1];
         ((int*)a)[2] = ((int*)b)[2];
@@ -333,13 +333,13 @@ internal partial class Module1 {
     /// Struct assignment of a scanner keystroke that returns the destination pointer.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialName]
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* AssignKeyStroke(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* b) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* AssignKeyStroke(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* b) {
         *a = *b;
         return a;
     }
     
-    static internal unsafe void ConstructKeyStrokeInPlaceAllocated(std.NativeValueClass* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val) {
-        Core.Cfg.CConfigUsbScannerParams.CKeyStroke* allocated = _Ptr;
+    static internal unsafe void ConstructKeyStrokeInPlaceAllocated(std.NativeValueClass* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val) {
+        Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* allocated = _Ptr;
         bool done = false;
         try  {
             if (_Ptr == null) {
@@ -359,7 +359,7 @@ internal partial class Module1 {
     /// <summary>
     /// Identity helper returning its argument.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* ReturnKeyStrokeTarget(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* ReturnKeyStrokeTarget(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg) {
         return _Arg;
     }
     
@@ -367,8 +367,8 @@ internal partial class Module1 {
     /// Copy-constructs *_Src into _Pdest, skipping null storage, with release on the exceptional
     /// path only.
     /// </summary>
-    static internal unsafe void ConstructKeyStrokeViaAllocatorChecked(std.NativeValueClass* _Alval, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Pdest, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Src) {
-        Core.Cfg.CConfigUsbScannerParams.CKeyStroke* allocated = _Pdest;
+    static internal unsafe void ConstructKeyStrokeViaAllocatorChecked(std.NativeValueClass* _Alval, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Pdest, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Src) {
+        Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* allocated = _Pdest;
         bool done = false;
         try  {
             if (_Pdest == null) {
@@ -388,7 +388,7 @@ internal partial class Module1 {
     /// <summary>
     /// Always returns null, whatever is passed in.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* GetNullKeyStroke(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* a) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* GetNullKeyStroke(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* a) {
         return null;
     }
     
@@ -396,18 +396,18 @@ internal partial class Module1 {
     /// Passes the range, destination and allocator to tjt, together with a null keystroke pointer
     /// and a default tag.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeAllocated(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, std.NativeValueClass* _Al) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeAllocated(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, std.NativeValueClass* _Al) {
         std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tjt(_First, _Last, _Dest, _Al, ((Core.Cfg.CConfigUsbScannerParams.CKeyStroke*)0), _Unchecked_tag);
+        return tjt(_First, _Last, _Dest, _Al, ((Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke*)0), _Unchecked_tag);
     }
     
     /// <summary>
     /// Uses the 12-byte offset into the vector header as the allocator, like
     /// CopyKeyStrokeRangeToVectorBuffer, but goes through tjt.
     /// </summary>
-    static internal unsafe Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeToVectorBufferAllocated(std.VectorHeader* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr) {
+    static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeToVectorBufferAllocated(std.VectorHeader* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr) {
         std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tjt(_First, _Last, _Ptr, (std.NativeValueClass*)((byte*)a + 12), ((Core.Cfg.CConfigUsbScannerParams.CKeyStroke*)0), _Unchecked_tag);
+        return tjt(_First, _Last, _Ptr, (std.NativeValueClass*)((byte*)a + 12), ((Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke*)0), _Unchecked_tag);
     }
     
     /// <summary>
@@ -451,7 +451,7 @@ internal partial class Module1 {
     /// is non-zero; every other combination reads as true.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool IsMeasureIdValid(Core.GkTypes.MeasureId2* a) {
+    static internal unsafe bool IsMeasureIdValid(Selsavio.GkTypes.MeasureId2* a) {
         int flags = ((int*)a)[1];
         // 16382 masks exactly bits 1..13, the field that the init helpers fill with the primary
         // measure kind.
@@ -463,7 +463,7 @@ internal partial class Module1 {
     /// field is non-zero.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool IsOptionalMeasureIdInvalid(Core.GkTypes.OptionalMeasureId* a) {
+    static internal unsafe bool IsOptionalMeasureIdInvalid(Selsavio.GkTypes.OptionalMeasureId* a) {
         int flags = ((int*)a)[1];
         return (((flags & 1) != 0) && ((flags & 16382) != 0));
     }
@@ -471,14 +471,14 @@ internal partial class Module1 {
     /// <summary>
     /// Returns the first 32-bit word as unsigned, without checking any flag.
     /// </summary>
-    static internal unsafe uint GetMeasureIdValue(Core.GkTypes.MeasureId2* a) {
+    static internal unsafe uint GetMeasureIdValue(Selsavio.GkTypes.MeasureId2* a) {
         return (uint)*(int*)a;
     }
     
     /// <summary>
     /// Same unchecked read of the first word as GetMeasureIdValue.
     /// </summary>
-    static internal unsafe uint GetMeasureIdRawValue(Core.GkTypes.MeasureId2* a) {
+    static internal unsafe uint GetMeasureIdRawValue(Selsavio.GkTypes.MeasureId2* a) {
         return ((uint)*(int*)a);
     }
     
@@ -486,7 +486,7 @@ internal partial class Module1 {
     /// Returns the stored value only when IsOptionalMeasureIdInvalid is true, that is, bit 0 is set
     /// and the kind field is non-zero; otherwise it returns 0.
     /// </summary>
-    static internal unsafe uint GetOptionalMeasureIdValue(Core.GkTypes.OptionalMeasureId* a) {
+    static internal unsafe uint GetOptionalMeasureIdValue(Selsavio.GkTypes.OptionalMeasureId* a) {
         return ((uint)(IsOptionalMeasureIdInvalid(a) ? *(int*)a : 0));
     }
     
@@ -494,7 +494,7 @@ internal partial class Module1 {
     /// Copies both 32-bit words, the value and the packed flags, from a into b.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialName]
-    static internal unsafe Core.GkTypes.MeasureId2* AssignMeasureId(Core.GkTypes.MeasureId2* b, Core.GkTypes.MeasureId2* a) {
+    static internal unsafe Selsavio.GkTypes.MeasureId2* AssignMeasureId(Selsavio.GkTypes.MeasureId2* b, Selsavio.GkTypes.MeasureId2* a) {
         ((int*)b)[0] = ((int*)a)[0];
         ((int*)b)[1] = ((int*)a)[1];
         return b;
@@ -504,7 +504,7 @@ internal partial class Module1 {
     /// Two-word copy for the optional form, so the value and the flags stay together.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialName]
-    static internal unsafe Core.GkTypes.OptionalMeasureId* AssignOptionalMeasureId(Core.GkTypes.OptionalMeasureId* b, Core.GkTypes.OptionalMeasureId* a) {
+    static internal unsafe Selsavio.GkTypes.OptionalMeasureId* AssignOptionalMeasureId(Selsavio.GkTypes.OptionalMeasureId* b, Selsavio.GkTypes.OptionalMeasureId* a) {
         ((int*)b)[0] = ((int*)a)[0];
         ((int*)b)[1] = ((int*)a)[1];
         return b;
@@ -514,7 +514,7 @@ internal partial class Module1 {
     /// Two-word copy of a user identifier, which has the same value-plus-flags layout.
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialName]
-    static internal unsafe Core.GkTypes.CIdUserActual* AssignUserIdActual(Core.GkTypes.CIdUserActual* b, Core.GkTypes.CIdUserActual* a) {
+    static internal unsafe Selsavio.GkTypes.CIdUserActual* AssignUserIdActual(Selsavio.GkTypes.CIdUserActual* b, Selsavio.GkTypes.CIdUserActual* a) {
         ((int*)b)[0] = ((int*)a)[0];
         ((int*)b)[1] = ((int*)a)[1];
         return b;
@@ -524,7 +524,7 @@ internal partial class Module1 {
     /// Zeroes both words, then packs the primary kind into bits 1..13 and the secondary kind into
     /// bits 14..26, leaving bit 0 clear; the precision arguments are not stored.
     /// </summary>
-    static internal unsafe Core.GkTypes.MeasureKindsId* InitMeasureKindsId(Core.GkTypes.MeasureKindsId* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist) {
+    static internal unsafe Selsavio.GkTypes.MeasureKindsId* InitMeasureKindsId(Selsavio.GkTypes.MeasureKindsId* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[1] ^= ((int)PrimaryMeasureKind << 1 ^ ((int*)a)[1]) & 16382;
@@ -536,7 +536,7 @@ internal partial class Module1 {
     /// Packs the kinds like InitMeasureKindsId, then clears the value word and bit 0, so a new
     /// token starts out empty with its kinds kept.
     /// </summary>
-    static internal unsafe Core.GkTypes.MeasureToken* InitMeasureToken(Core.GkTypes.MeasureToken* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind) {
+    static internal unsafe Selsavio.GkTypes.MeasureToken* InitMeasureToken(Selsavio.GkTypes.MeasureToken* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[1] ^= ((int)PrimaryMeasureKind << 1 ^ ((int*)a)[1]) & 16382;
@@ -549,14 +549,14 @@ internal partial class Module1 {
     /// <summary>
     /// Returns the constant 1506, the kind that InitUserToken writes into bits 1..13.
     /// </summary>
-    static internal Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind12() {
-        return ((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1506);
+    static internal Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind12() {
+        return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1506);
     }
     
     /// <summary>
     /// Stores *Val in the first word; the flag bits are left untouched.
     /// </summary>
-    static internal unsafe void SetMeasureKindsIdValue(Core.GkTypes.MeasureKindsId* a, uint* Val) {
+    static internal unsafe void SetMeasureKindsIdValue(Selsavio.GkTypes.MeasureKindsId* a, uint* Val) {
         ((int*)a)[0] = (int)*Val;
     }
     
@@ -564,7 +564,7 @@ internal partial class Module1 {
     /// Sets bit 0 of the second word to fState and keeps every other bit, including the packed
     /// kinds.
     /// </summary>
-    static internal unsafe void SetMeasureKindsIdFlag(Core.GkTypes.MeasureKindsId* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
+    static internal unsafe void SetMeasureKindsIdFlag(Selsavio.GkTypes.MeasureKindsId* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
         int _PState = (fState ? 1 : 0);
         ((int*)a)[1] ^= (((int*)a)[1] ^ _PState) & 1;
     }
@@ -572,7 +572,7 @@ internal partial class Module1 {
     /// <summary>
     /// Resets the value to 0 and clears bit 0, leaving the kind fields as they are.
     /// </summary>
-    static internal unsafe Core.GkTypes.MeasureToken* ClearMeasureToken(Core.GkTypes.MeasureToken* a) {
+    static internal unsafe Selsavio.GkTypes.MeasureToken* ClearMeasureToken(Selsavio.GkTypes.MeasureToken* a) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = ((int*)a)[1] & -2;
         return a;
@@ -582,7 +582,7 @@ internal partial class Module1 {
     /// Stores Val and sets bit 0, unless Val is 0 or the primary kind field is 0 or 1001; in those
     /// cases it clears the token instead.
     /// </summary>
-    static internal unsafe Core.GkTypes.MeasureToken* SetMeasureTokenValue(Core.GkTypes.MeasureToken* a, uint Val) {
+    static internal unsafe Selsavio.GkTypes.MeasureToken* SetMeasureTokenValue(Selsavio.GkTypes.MeasureToken* a, uint Val) {
         // The shifts (<< 18 then >> 19) pull bits 1..13 out as a signed field. With kind 5 and Val
         // 42, the first word becomes 42 and bit 0 is set; with Val 0, the token is cleared.
         if (Val == 0 || ((((int*)a)[1] << 18 >> 19 == 0) || (((int*)a)[1] << 18 >> 19 == 1001))) {
@@ -598,22 +598,22 @@ internal partial class Module1 {
     /// <summary>
     /// Empty destructor; nothing is released.
     /// </summary>
-    static internal unsafe void DestroyUserToken(Core.GkTypes.CIdUserToken* a) {
+    static internal unsafe void DestroyUserToken(Selsavio.GkTypes.CIdUserToken* a) {
     }
     
     /// <summary>
     /// A user token shares the MeasureToken layout, so setting its value reuses the same
     /// store-or-clear rule.
     /// </summary>
-    static internal unsafe void SetUserTokenValue(Core.GkTypes.CIdUserToken* a, uint Val) {
-        SetMeasureTokenValue((Core.GkTypes.MeasureToken*)a, Val);
+    static internal unsafe void SetUserTokenValue(Selsavio.GkTypes.CIdUserToken* a, uint Val) {
+        SetMeasureTokenValue((Selsavio.GkTypes.MeasureToken*)a, Val);
     }
     
     /// <summary>
     /// Writes kind 1506 into bits 1..13: the mask -13371 together with 3012 sets exactly that
     /// field, since 3012 is 1506 shifted left by one. It then clears bits 14..26 and bit 0.
     /// </summary>
-    static internal unsafe Core.GkTypes.CIdUserToken* InitUserToken(Core.GkTypes.CIdUserToken* a, uint Val) {
+    static internal unsafe Selsavio.GkTypes.CIdUserToken* InitUserToken(Selsavio.GkTypes.CIdUserToken* a, uint Val) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[1] = ((int*)a)[1] & -13371 | 3012;
@@ -622,27 +622,27 @@ internal partial class Module1 {
         ((int*)a)[1] = ((int*)a)[1] & -2;
         // The kind is set first because the store rule reads it; 1506 is neither 0 nor 1001, so
         // any non-zero Val is stored with bit 0 set.
-        SetMeasureTokenValue((Core.GkTypes.MeasureToken*)a, Val);
+        SetMeasureTokenValue((Selsavio.GkTypes.MeasureToken*)a, Val);
         return a;
     }
     
     /// <summary>
     /// Empty destructor.
     /// </summary>
-    static internal unsafe void DestroyMeasureKindsId(Core.GkTypes.MeasureKindsId* a) {
+    static internal unsafe void DestroyMeasureKindsId(Selsavio.GkTypes.MeasureKindsId* a) {
     }
     
-    static internal unsafe void DestroyMeasureToken(Core.GkTypes.MeasureToken* a) {
+    static internal unsafe void DestroyMeasureToken(Selsavio.GkTypes.MeasureToken* a) {
     }
     
-    static internal unsafe void ReleaseUserToken(Core.GkTypes.CIdUserToken* a) {
+    static internal unsafe void ReleaseUserToken(Selsavio.GkTypes.CIdUserToken* a) {
     }
     
     /// <summary>
     /// Same packing as InitMeasureKindsId: the primary kind goes to bits 1..13, the secondary kind
     /// to bits 14..26, and the value word is 0.
     /// </summary>
-    static internal unsafe Core.GkTypes.ValueHandle* InitPrecisionMeasureId(Core.GkTypes.ValueHandle* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist) {
+    static internal unsafe Selsavio.GkTypes.ValueHandle* InitPrecisionMeasureId(Selsavio.GkTypes.ValueHandle* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[1] ^= ((int)PrimaryMeasureKind << 1 ^ ((int*)a)[1]) & 16382;
@@ -654,7 +654,7 @@ internal partial class Module1 {
     /// Packs both kinds, then clears the value and bit 0, matching InitMeasureToken for this record
     /// type.
     /// </summary>
-    static internal unsafe Core.GkTypes.CzkRecord* InitPrecisionMeasureToken(Core.GkTypes.CzkRecord* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind) {
+    static internal unsafe Selsavio.GkTypes.CzkRecord* InitPrecisionMeasureToken(Selsavio.GkTypes.CzkRecord* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[1] ^= ((int)PrimaryMeasureKind << 1 ^ ((int*)a)[1]) & 16382;
@@ -667,21 +667,21 @@ internal partial class Module1 {
     /// <summary>
     /// Returns the constant 1210, the kind that InitTsTerminal writes.
     /// </summary>
-    static internal Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultPrecisionMeasureKind() {
-        return ((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1210);
+    static internal Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultPrecisionMeasureKind() {
+        return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1210);
     }
     
     /// <summary>
     /// Overwrites the value word with *Val; the flags word is unchanged.
     /// </summary>
-    static internal unsafe void SetPrecisionMeasureIdValue(Core.GkTypes.ValueHandle* a, uint* Val) {
+    static internal unsafe void SetPrecisionMeasureIdValue(Selsavio.GkTypes.ValueHandle* a, uint* Val) {
         ((int*)a)[0] = (int)*Val;
     }
     
     /// <summary>
     /// Replaces only bit 0 with fState.
     /// </summary>
-    static internal unsafe void SetPrecisionMeasureIdFlag(Core.GkTypes.ValueHandle* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
+    static internal unsafe void SetPrecisionMeasureIdFlag(Selsavio.GkTypes.ValueHandle* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
         int _PState = (fState ? 1 : 0);
         ((int*)a)[1] ^= (((int*)a)[1] ^ _PState) & 1;
     }
@@ -689,7 +689,7 @@ internal partial class Module1 {
     /// <summary>
     /// Clears the value word and bit 0, keeping both kind fields.
     /// </summary>
-    static internal unsafe Core.GkTypes.CzkRecord* ClearPrecisionMeasureToken(Core.GkTypes.CzkRecord* a) {
+    static internal unsafe Selsavio.GkTypes.CzkRecord* ClearPrecisionMeasureToken(Selsavio.GkTypes.CzkRecord* a) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = ((int*)a)[1] & -2;
         return a;
@@ -699,7 +699,7 @@ internal partial class Module1 {
     /// Same rule as SetMeasureTokenValue: a zero Val, or a kind field of 0 or 1001, clears the
     /// record; otherwise Val is stored and bit 0 is set.
     /// </summary>
-    static internal unsafe Core.GkTypes.CzkRecord* SetPrecisionMeasureTokenValue(Core.GkTypes.CzkRecord* a, uint Val) {
+    static internal unsafe Selsavio.GkTypes.CzkRecord* SetPrecisionMeasureTokenValue(Selsavio.GkTypes.CzkRecord* a, uint Val) {
         if (Val == 0 || ((((int*)a)[1] << 18 >> 19 == 0) || (((int*)a)[1] << 18 >> 19 == 1001))) {
             ((int*)a)[0] = 0;
             ((int*)a)[1] = ((int*)a)[1] & -2;
@@ -713,22 +713,22 @@ internal partial class Module1 {
     /// <summary>
     /// Empty destructor.
     /// </summary>
-    static internal unsafe void DestroyTsTerminal(Core.GkTypes.CIdTsTerminal* a) {
+    static internal unsafe void DestroyTsTerminal(Selsavio.GkTypes.CIdTsTerminal* a) {
     }
     
     /// <summary>
     /// A terminal identifier uses the CzkRecord layout, so its value goes through the same
     /// store-or-clear rule.
     /// </summary>
-    static internal unsafe void SetTsTerminalValue(Core.GkTypes.CIdTsTerminal* a, uint Val) {
-        SetPrecisionMeasureTokenValue((Core.GkTypes.CzkRecord*)a, Val);
+    static internal unsafe void SetTsTerminalValue(Selsavio.GkTypes.CIdTsTerminal* a, uint Val) {
+        SetPrecisionMeasureTokenValue((Selsavio.GkTypes.CzkRecord*)a, Val);
     }
     
     /// <summary>
     /// The mask -13963 together with 2420 puts kind 1210 (2420 shifted right by one) into bits
     /// 1..13, then clears the secondary field and bit 0.
     /// </summary>
-    static internal unsafe Core.GkTypes.CIdTsTerminal* InitTsTerminal(Core.GkTypes.CIdTsTerminal* a, uint Val) {
+    static internal unsafe Selsavio.GkTypes.CIdTsTerminal* InitTsTerminal(Selsavio.GkTypes.CIdTsTerminal* a, uint Val) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[1] = ((int*)a)[1] & -13963 | 2420;
@@ -737,27 +737,27 @@ internal partial class Module1 {
         ((int*)a)[1] = ((int*)a)[1] & -2;
         // With kind 1210 in place, a non-zero Val is stored and flagged, while 0 leaves the
         // terminal identifier empty.
-        SetPrecisionMeasureTokenValue((Core.GkTypes.CzkRecord*)a, Val);
+        SetPrecisionMeasureTokenValue((Selsavio.GkTypes.CzkRecord*)a, Val);
         return a;
     }
     
     /// <summary>
     /// Empty destructor.
     /// </summary>
-    static internal unsafe void DestroyPrecisionMeasureId(Core.GkTypes.ValueHandle* a) {
+    static internal unsafe void DestroyPrecisionMeasureId(Selsavio.GkTypes.ValueHandle* a) {
     }
     
-    static internal unsafe void DestroyPrecisionMeasureToken(Core.GkTypes.CzkRecord* a) {
+    static internal unsafe void DestroyPrecisionMeasureToken(Selsavio.GkTypes.CzkRecord* a) {
     }
     
-    static internal unsafe void ReleaseTsTerminal(Core.GkTypes.CIdTsTerminal* a) {
+    static internal unsafe void ReleaseTsTerminal(Selsavio.GkTypes.CIdTsTerminal* a) {
     }
     
     /// <summary>
     /// Packs the primary and secondary kinds into the second word with the value word zeroed; the
     /// precision arguments are not stored.
     /// </summary>
-    static internal unsafe Core.GkTypes.ScaleMeasureId* InitScaleMeasureId(Core.GkTypes.ScaleMeasureId* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist) {
+    static internal unsafe Selsavio.GkTypes.ScaleMeasureId* InitScaleMeasureId(Selsavio.GkTypes.ScaleMeasureId* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[1] ^= ((int)PrimaryMeasureKind << 1 ^ ((int*)a)[1]) & 16382;
@@ -768,7 +768,7 @@ internal partial class Module1 {
     /// <summary>
     /// Packs the kinds, then clears the value and bit 0, so the scale token starts out empty.
     /// </summary>
-    static internal unsafe Core.GkTypes.ScaleMeasureToken* InitScaleMeasureToken(Core.GkTypes.ScaleMeasureToken* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind) {
+    static internal unsafe Selsavio.GkTypes.ScaleMeasureToken* InitScaleMeasureToken(Selsavio.GkTypes.ScaleMeasureToken* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[1] ^= ((int)PrimaryMeasureKind << 1 ^ ((int*)a)[1]) & 16382;
@@ -781,21 +781,21 @@ internal partial class Module1 {
     /// <summary>
     /// Returns the constant 1207 on every call.
     /// </summary>
-    static internal Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultScaleMeasureKind() {
-        return ((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1207);
+    static internal Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultScaleMeasureKind() {
+        return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1207);
     }
     
     /// <summary>
     /// Stores *Val in the first word without touching the flags.
     /// </summary>
-    static internal unsafe void SetScaleMeasureIdValue(Core.GkTypes.ScaleMeasureId* a, uint* Val) {
+    static internal unsafe void SetScaleMeasureIdValue(Selsavio.GkTypes.ScaleMeasureId* a, uint* Val) {
         ((int*)a)[0] = (int)*Val;
     }
     
     /// <summary>
     /// Sets bit 0 to fState, leaving the kind fields intact.
     /// </summary>
-    static internal unsafe void SetScaleMeasureIdFlag(Core.GkTypes.ScaleMeasureId* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
+    static internal unsafe void SetScaleMeasureIdFlag(Selsavio.GkTypes.ScaleMeasureId* a, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
         int _PState = (fState ? 1 : 0);
         ((int*)a)[1] ^= (((int*)a)[1] ^ _PState) & 1;
     }
@@ -803,7 +803,7 @@ internal partial class Module1 {
     /// <summary>
     /// Clears the value and bit 0, leaving the scale token's kinds unchanged.
     /// </summary>
-    static internal unsafe Core.GkTypes.ScaleMeasureToken* ClearScaleMeasureToken(Core.GkTypes.ScaleMeasureToken* a) {
+    static internal unsafe Selsavio.GkTypes.ScaleMeasureToken* ClearScaleMeasureToken(Selsavio.GkTypes.ScaleMeasureToken* a) {
         ((int*)a)[0] = 0;
         ((int*)a)[1] = ((int*)a)[1] & -2;
         return a;

@@ -11,11 +11,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
-using Core.GkTypes;
-using Core.Cfg.Configurator.Validated;
-using TMeasureKind = Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
-using ConfigKeyStroke = Core.Cfg.CConfigUsbScannerParams.CKeyStroke;
-using KeyboardKeystroke = Core.Cfg.Keyboard.CKeystroke;
+using Selsavio.GkTypes;
+using Selsavio.Cfg.Configurator.Validated;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
+using ConfigKeyStroke = Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke;
+using KeyboardKeystroke = Selsavio.Cfg.Keyboard.CKeystroke;
 
 internal partial class Module1
 {
@@ -23,7 +23,7 @@ internal partial class Module1
   /// Native call made on the keystroke list header by ClearKeyStrokes before the elements are
   /// walked and freed; no other method here calls it.
   /// </summary>
-  [DllImport("", SetLastError = true, CallingConvention=CallingConvention.ThisCall, EntryPoint="")]
+  [DllImport("LibCliConfigurator.dll", SetLastError = true, CallingConvention=CallingConvention.ThisCall, EntryPoint = "ajix")]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity()]
   internal static unsafe extern void ajix(std._Container_base0* p0);
@@ -32,7 +32,7 @@ internal partial class Module1
   /// Native release of a block, used for one keystroke in DeleteKeyStroke, for an element array in
   /// DeallocateKeyStroke and for the whole array in ClearKeyStrokes.
   /// </summary>
-  [DllImport("", SetLastError = true, CallingConvention=CallingConvention.Cdecl, EntryPoint="")]
+  [DllImport("msvcr100.dll", SetLastError = true, CallingConvention=CallingConvention.Cdecl, EntryPoint = "delete")]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity()]
   internal static unsafe extern void delete(void* p0);

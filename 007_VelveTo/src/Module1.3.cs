@@ -13,23 +13,23 @@ unsafe internal partial class Module1 {
 /// <summary>
 /// These destroy helpers have empty bodies, so calling them leaves the record unchanged.
 /// </summary>
-internal static void DestroyMeasureWord (Core.GkTypes.BasicDefinitions.MeasureWord* self){}
-internal static void DestroyMeasureSlot (Core.GkTypes.BasicDefinitions.MeasureSlot* self){}
-internal static void DestroyMeasureValue (Core.GkTypes.BasicDefinitions.MeasureHeader* self){}
-internal static void DestroyMeasureRef (Core.GkTypes.BasicDefinitions.MeasureRef* self){}
-internal static void DestroyFlagWord (Core.GkTypes.FlagWord* self){}
-internal static void DestroyAccessRole (Core.GkTypes.AccessRole2* self){}
+internal static void DestroyMeasureWord (Selsavio.GkTypes.BasicDefinitions.MeasureWord* self){}
+internal static void DestroyMeasureSlot (Selsavio.GkTypes.BasicDefinitions.MeasureSlot* self){}
+internal static void DestroyMeasureValue (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* self){}
+internal static void DestroyMeasureRef (Selsavio.GkTypes.BasicDefinitions.MeasureRef* self){}
+internal static void DestroyFlagWord (Selsavio.GkTypes.FlagWord* self){}
+internal static void DestroyAccessRole (Selsavio.GkTypes.AccessRole2* self){}
 /// <summary>
 /// Zeroes the value word and clears bit 0 of the flag word (-2 is ~1), leaving both kind fields at
 /// offset 4 as they were.
 /// </summary>
-internal static Core.GkTypes.AccessRole2* ClearAccessRole (Core.GkTypes.AccessRole2* self){    (*((int*)((int)self))) = (0);    (*((int*)(((int)self)+4))) &= (-2);    return self;}
+internal static Selsavio.GkTypes.AccessRole2* ClearAccessRole (Selsavio.GkTypes.AccessRole2* self){    (*((int*)((int)self))) = (0);    (*((int*)(((int)self)+4))) &= (-2);    return self;}
 /// <summary>
 /// Stores Val and sets bit 0 only when Val is nonzero and the bits 1-13 kind field is neither 0 nor
 /// 1001. Every other case falls through to the same reset as ClearAccessRole, so a zero Val always
 /// clears the value.
 /// </summary>
-internal static Core.GkTypes.AccessRole2* SetAccessRoleValue (Core.GkTypes.AccessRole2* self,uint Val){    if (Val != 0u)
+internal static Selsavio.GkTypes.AccessRole2* SetAccessRoleValue (Selsavio.GkTypes.AccessRole2* self,uint Val){    if (Val != 0u)
     {
         // Shifting left 18 puts bit 13 at the sign bit, and the arithmetic right shift by 19
         // brings bit 1 down to bit 0. This gives bits 1-13 as a signed 13-bit number; for example,
@@ -49,12 +49,12 @@ internal static Core.GkTypes.AccessRole2* SetAccessRoleValue (Core.GkTypes.Acces
 /// Reinterprets the CIdAccessRole pointer as AccessRole2, so both types must share the value-at-0,
 /// flags-at-4 layout; the returned pointer is dropped.
 /// </summary>
-internal static void AssignAccessRoleValue (Core.GkTypes.CIdAccessRole* self,uint Val){    SetAccessRoleValue((Core.GkTypes.AccessRole2*)(self),Val);}
+internal static void AssignAccessRoleValue (Selsavio.GkTypes.CIdAccessRole* self,uint Val){    SetAccessRoleValue((Selsavio.GkTypes.AccessRole2*)(self),Val);}
 /// <summary>
 /// Builds the record from zero. After the flag word is zeroed, the and/or step leaves it at 3008,
 /// so the bits 1-13 kind field reads 1504; bits 14-26 and bit 0 are then cleared.
 /// </summary>
-internal static Core.GkTypes.CIdAccessRole* InitAccessRole (Core.GkTypes.CIdAccessRole* self,uint Val){    (*((int*)((int)self))) = (0);
+internal static Selsavio.GkTypes.CIdAccessRole* InitAccessRole (Selsavio.GkTypes.CIdAccessRole* self,uint Val){    (*((int*)((int)self))) = (0);
     (*((int*)(((int)self)+4))) = (0);
     (*((int*)(((int)self)+4))) = (((*((int*)(((int)self)+4))) & (-13375)) | (3008));
     (*((int*)(((int)self)+4))) &= (-134201345);
@@ -62,7 +62,7 @@ internal static Core.GkTypes.CIdAccessRole* InitAccessRole (Core.GkTypes.CIdAcce
     (*((int*)(((int)self)+4))) &= (-2);
     // Because the kind is now 1504, neither 0 nor 1001, a nonzero Val is stored with bit 0 set,
     // and a zero Val leaves the record cleared.
-    SetAccessRoleValue((Core.GkTypes.AccessRole2*)(self),Val);
+    SetAccessRoleValue((Selsavio.GkTypes.AccessRole2*)(self),Val);
     return self;}
 internal static std.NativeTraitsAlpha* AsHandleWrapper (std.NativeTraitsAlpha* self){return self;}
 /// <summary>
@@ -74,42 +74,42 @@ internal static std.NativeStringHandle* ResetBasicString (std.NativeStringHandle
 /// Makes the same three writes as ResetBasicString, applied to a CStr, so both types must share
 /// that layout.
 /// </summary>
-internal static Core.CStr* ResetCStr (Core.CStr* self){*((int*)(((int)self)+20))= (7);*((int*)(((int)self)+16))= (0);*((short*)((int)self))= (0);return self;}
+internal static Selsavio.CStr* ResetCStr (Selsavio.CStr* self){*((int*)(((int)self)+20))= (7);*((int*)(((int)self)+16))= (0);*((short*)((int)self))= (0);return self;}
 /// <summary>
 /// Stores only the address of Obj; the record is not copied.
 /// </summary>
-internal static Core.Cfg.Configurator.Validated.ValidatedConfigRef* AssignValidatedConfigRef (Core.Cfg.Configurator.Validated.ValidatedConfigRef* self,Core.Cfg.Configurator.Validated.ValidatedRecord68* Obj){*((int*)(((int)self)+0))= ((int)Obj);return self;}
+internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigRef* AssignValidatedConfigRef (Selsavio.Cfg.Configurator.Validated.ValidatedConfigRef* self,Selsavio.Cfg.Configurator.Validated.ValidatedRecord68* Obj){*((int*)(((int)self)+0))= ((int)Obj);return self;}
 internal static uint GetDefaultWeight (){return 1u;}
 /// <summary>
 /// Tests bit 0 of the first word of the flags record; MarshalAs U1 returns the bool as a single
 /// byte to native callers.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool IsFlagSet (Core.GkTypes.aho.CFlags* self){    return (((*((int*)(self))) & 1)) != 0;}
+internal static bool IsFlagSet (Selsavio.GkTypes.aho.CFlags* self){    return (((*((int*)(self))) & 1)) != 0;}
 /// <summary>
 /// Compares the bits 1-13 field of the flag word at offset 4 with MeasureKind. The field is
 /// sign-extended, so a stored field with bit 13 set compares as negative.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool HasMeasureKind (Core.GkTypes.BasicDefinitions.MeasureHeader* self,Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((((*((int*)(((int)self)+4))) << (18)) >> (19))== ((int)MeasureKind)) ? 1 : 0) != 0);}
+internal static bool HasMeasureKind (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* self,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((((*((int*)(((int)self)+4))) << (18)) >> (19))== ((int)MeasureKind)) ? 1 : 0) != 0);}
 /// <summary>
 /// Same test as HasMeasureKind but on bits 14-26: shifting left 5 moves bit 26 to the sign bit, and
 /// the right shift by 19 brings bit 14 down to bit 0.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool HasShiftedMeasureKind (Core.GkTypes.BasicDefinitions.MeasureHeader* self,Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((((*((int*)(((int)self)+4))) << (5)) >> (19))== ((int)MeasureKind)) ? 1 : 0) != 0);}
+internal static bool HasShiftedMeasureKind (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* self,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((((*((int*)(((int)self)+4))) << (5)) >> (19))== ((int)MeasureKind)) ? 1 : 0) != 0);}
 /// <summary>
 /// Reads bits 14-26 of the word at offset 0 of a MeasureWord, while GetMeasureKindOfValue reads the
 /// same bits from the word at offset 4 of a MeasureHeader.
 /// </summary>
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKind (Core.GkTypes.BasicDefinitions.MeasureWord* self){    return ((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(((*((int*)((int)self))) << (5)) >> (19)));}
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKindOfValue (Core.GkTypes.BasicDefinitions.MeasureHeader* self){    return ((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(((*((int*)(((int)self)+4))) << (5)) >> (19)));}
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKind (Selsavio.GkTypes.BasicDefinitions.MeasureWord* self){    return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(((*((int*)((int)self))) << (5)) >> (19)));}
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKindOfValue (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* self){    return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(((*((int*)(((int)self)+4))) << (5)) >> (19)));}
 /// <summary>
 /// True only when both kind fields agree. 16382 masks bits 1-13 and 134201344 masks bits 14-26, and
 /// XOR leaves bits set only where target and source differ. Bit 0 and the value word are ignored.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool SameMeasureBits (Core.GkTypes.BasicDefinitions.MeasureHeader* target,Core.GkTypes.FlagWord* source){{int result, targetBits, sourceBits;
+internal static bool SameMeasureBits (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* target,Selsavio.GkTypes.FlagWord* source){{int result, targetBits, sourceBits;
         sourceBits = (*((int*)(((int)source)+4)));
         targetBits = (*((int*)(((int)target)+4)));
         if ((((((targetBits ^sourceBits)& 16382))== 0) ? 1 : 0) != 0 && (((((targetBits ^sourceBits)& 134201344))== 0) ? 1 : 0) != 0)
@@ -123,28 +123,28 @@ result=0;}
 /// Isolates bit 27 of the word at offset 0, the bit just above the bits 14-26 field.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool IsBit27Set (Core.GkTypes.BasicDefinitions.MeasureWord* self){    return (((((*((int*)((int)self)))) >> (27)) & 1)) != 0;}
+internal static bool IsBit27Set (Selsavio.GkTypes.BasicDefinitions.MeasureWord* self){    return (((((*((int*)((int)self)))) >> (27)) & 1)) != 0;}
 /// <summary>
 /// Clears only bit 0 of the flag word, marking the value as unset without changing the value word.
 /// </summary>
-internal static Core.GkTypes.FlagWord* ClearFlagBit (Core.GkTypes.FlagWord* self){    (*((int*)(((int)self)+4))) &= (-2);    return self;}
+internal static Selsavio.GkTypes.FlagWord* ClearFlagBit (Selsavio.GkTypes.FlagWord* self){    (*((int*)(((int)self)+4))) &= (-2);    return self;}
 /// <summary>
 /// These three copy the 32-bit word that Val points to into offset 0; none of them touch the flag
 /// word at offset 4.
 /// </summary>
-internal static void AssignRawWordFromPointer (Core.GkTypes.BasicDefinitions.RawWord* self,uint* Val){    (*((int*)((int)self))) = (*((int*)((int)Val)));}
-internal static void AssignRawMeasureValue (Core.GkTypes.BasicDefinitions.MeasureHeader* self,uint* Val){    (*((int*)((int)self))) = (*((int*)((int)Val)));}
-internal static void AssignRawFlagWord (Core.GkTypes.FlagWord* self,uint* Val){    (*((int*)((int)self))) = (*((int*)((int)Val)));}
+internal static void AssignRawWordFromPointer (Selsavio.GkTypes.BasicDefinitions.RawWord* self,uint* Val){    (*((int*)((int)self))) = (*((int*)((int)Val)));}
+internal static void AssignRawMeasureValue (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* self,uint* Val){    (*((int*)((int)self))) = (*((int*)((int)Val)));}
+internal static void AssignRawFlagWord (Selsavio.GkTypes.FlagWord* self,uint* Val){    (*((int*)((int)self))) = (*((int*)((int)Val)));}
 /// <summary>
 /// Returns the word at offset 0 reinterpreted as unsigned, so a stored -1 reads back as 0xFFFFFFFF.
 /// </summary>
-internal static uint ReadRawWord (Core.GkTypes.BasicDefinitions.RawWord* self){    return ((uint)(*((int*)((int)self))));}
-internal static uint ReadRawMeasureValue (Core.GkTypes.BasicDefinitions.MeasureHeader* self){    return ((uint)(*((int*)((int)self))));}
-internal static uint ReadRawFlagWord (Core.GkTypes.FlagWord* self){    return ((uint)(*((int*)((int)self))));}
+internal static uint ReadRawWord (Selsavio.GkTypes.BasicDefinitions.RawWord* self){    return ((uint)(*((int*)((int)self))));}
+internal static uint ReadRawMeasureValue (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* self){    return ((uint)(*((int*)((int)self))));}
+internal static uint ReadRawFlagWord (Selsavio.GkTypes.FlagWord* self){    return ((uint)(*((int*)((int)self))));}
 /// <summary>
 /// Forces bit 0 of the word at offset 0 to fState, leaving every other bit unchanged.
 /// </summary>
-internal static void SetLowBitState (Core.GkTypes.BasicDefinitions.MeasureWord* self,[MarshalAs(UnmanagedType.U1)] bool fState){{int state, bit;
+internal static void SetLowBitState (Selsavio.GkTypes.BasicDefinitions.MeasureWord* self,[MarshalAs(UnmanagedType.U1)] bool fState){{int state, bit;
         if (!fState)
         {
 state=0;        }
@@ -160,7 +160,7 @@ state=1;        }
 /// <summary>
 /// Performs the same bit-0 write as SetLowBitState, but on the flag word at offset 4.
 /// </summary>
-internal static void SetFlagBitState (Core.GkTypes.FlagWord* self,[MarshalAs(UnmanagedType.U1)] bool fState){{int state, bit;
+internal static void SetFlagBitState (Selsavio.GkTypes.FlagWord* self,[MarshalAs(UnmanagedType.U1)] bool fState){{int state, bit;
         if (!fState)
         {
 state=0;        }
@@ -173,33 +173,33 @@ state=1;        }
 /// Reads bit 0 of the word at offset 0, the bit that SetLowBitState writes.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool IsLowBitSet (Core.GkTypes.BasicDefinitions.MeasureWord* self){    return (((((*((int*)((int)self)))) & 1)) != 0);}
+internal static bool IsLowBitSet (Selsavio.GkTypes.BasicDefinitions.MeasureWord* self){    return (((((*((int*)((int)self)))) & 1)) != 0);}
 /// <summary>
 /// True only for the kind value 0, one of the two kinds for which SetAccessRoleValue refuses to
 /// store a value.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool IsZeroMeasureKind (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((MeasureKind) == ((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(0))) ? 1 : 0) != 0);}
+internal static bool IsZeroMeasureKind (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((MeasureKind) == ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(0))) ? 1 : 0) != 0);}
 /// <summary>
 /// Returns the sign-extended bits 1-13 of the word at offset 0; GetMeasureKindField reads the same
 /// bits at offset 4.
 /// </summary>
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKindBits (Core.GkTypes.BasicDefinitions.MeasureWord* self){    return ((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(((*((int*)((int)self))) << (18)) >> (19)));}
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKindField (Core.GkTypes.BasicDefinitions.MeasureHeader* self){    return ((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(((*((int*)(((int)self)+4))) << (18)) >> (19)));}
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKindBits (Selsavio.GkTypes.BasicDefinitions.MeasureWord* self){    return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(((*((int*)((int)self))) << (18)) >> (19)));}
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKindField (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* self){    return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(((*((int*)(((int)self)+4))) << (18)) >> (19)));}
 /// <summary>
 /// HasNoMeasureBits and IsMeasureUnset are the same test: true when every bit of the bits 1-13
 /// field at offset 4 is zero, whatever bit 0 or bits 14-26 hold.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool HasNoMeasureBits (Core.GkTypes.BasicDefinitions.MeasureHeader* self){    return (((((*((int*)(((int)self)+4))) & 16382)== 0) ? 1 : 0) != 0);}
+internal static bool HasNoMeasureBits (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* self){    return (((((*((int*)(((int)self)+4))) & 16382)== 0) ? 1 : 0) != 0);}
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool IsMeasureUnset (Core.GkTypes.BasicDefinitions.MeasureHeader* self){    return (((((*((int*)(((int)self)+4))) & 16382)== 0) ? 1 : 0) != 0);}
+internal static bool IsMeasureUnset (Selsavio.GkTypes.BasicDefinitions.MeasureHeader* self){    return (((((*((int*)(((int)self)+4))) & 16382)== 0) ? 1 : 0) != 0);}
 /// <summary>
 /// Returns false only when bit 0 is set and the bits 1-13 field is nonzero; a clear bit 0 or a zero
 /// field gives true.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool IsFlagWordValid (Core.GkTypes.FlagWord* self){{int result, bits;        bits = (*((int*)(((int)self)+4)));
+internal static bool IsFlagWordValid (Selsavio.GkTypes.FlagWord* self){{int result, bits;        bits = (*((int*)(((int)self)+4)));
         if (((bits & 1))!= 0 && (((((bits)& 16382))== 0) ? 1 : 0) == 0)
         {
 result=0;        }
@@ -211,11 +211,11 @@ result=1;        }
 /// Copies source into target only when their kind fields match; otherwise it clears target's bit 0,
 /// so target's old value reads as unset. When both pointers are equal, target is left untouched.
 /// </summary>
-internal static Core.GkTypes.FlagWord* CopyFlagState (Core.GkTypes.FlagWord* target,Core.GkTypes.FlagWord* source){    if ((((int)source)) != (((int)target)))
+internal static Selsavio.GkTypes.FlagWord* CopyFlagState (Selsavio.GkTypes.FlagWord* target,Selsavio.GkTypes.FlagWord* source){    if ((((int)source)) != (((int)target)))
     {
         // SameMeasureBits reads offset 4 of both records, so target can be viewed as a
         // MeasureHeader with the same layout.
-        if (!SameMeasureBits((Core.GkTypes.BasicDefinitions.MeasureHeader*)(target),source))
+        if (!SameMeasureBits((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)(target),source))
         {
             (*((int*)(((int)target)+4))) &= (-2);
         }
@@ -239,22 +239,22 @@ state=1;
 /// Both copy helpers reinterpret their records as FlagWord and reuse CopyFlagState, so they follow
 /// the same kind-match rule.
 /// </summary>
-internal static Core.GkTypes.AccessRole2* CopyAccessRole (Core.GkTypes.AccessRole2* target,Core.GkTypes.AccessRole2* source){    CopyFlagState((Core.GkTypes.FlagWord*)(target),(Core.GkTypes.FlagWord*)(source));    return target;}
-internal static void DestroyCIdAccessRole (Core.GkTypes.CIdAccessRole* self){}
-internal static Core.GkTypes.CIdAccessRole* CopyCIdAccessRole (Core.GkTypes.CIdAccessRole* target,Core.GkTypes.CIdAccessRole* source){    CopyFlagState((Core.GkTypes.FlagWord*)(target),(Core.GkTypes.FlagWord*)(source));    return target;}
+internal static Selsavio.GkTypes.AccessRole2* CopyAccessRole (Selsavio.GkTypes.AccessRole2* target,Selsavio.GkTypes.AccessRole2* source){    CopyFlagState((Selsavio.GkTypes.FlagWord*)(target),(Selsavio.GkTypes.FlagWord*)(source));    return target;}
+internal static void DestroyCIdAccessRole (Selsavio.GkTypes.CIdAccessRole* self){}
+internal static Selsavio.GkTypes.CIdAccessRole* CopyCIdAccessRole (Selsavio.GkTypes.CIdAccessRole* target,Selsavio.GkTypes.CIdAccessRole* source){    CopyFlagState((Selsavio.GkTypes.FlagWord*)(target),(Selsavio.GkTypes.FlagWord*)(source));    return target;}
 /// <summary>
 /// Keeps only the address of the Errors vector, not a copy of it.
 /// </summary>
-internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* InitErrorAggregator (Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,std.ReservableVector* Errors){    (*((int*)(((int)self)+0))) = ((int)Errors);    return self;}
+internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* InitErrorAggregator (Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,std.ReservableVector* Errors){    (*((int*)(((int)self)+0))) = ((int)Errors);    return self;}
 /// <summary>
 /// Release has an empty body and Return hands back self; neither one reads the bool argument.
 /// </summary>
-internal static void ReleaseErrorAggregator (Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,bool* v){}
-internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* ReturnErrorAggregator (Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,bool* v){    return self;}
+internal static void ReleaseErrorAggregator (Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,bool* v){}
+internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* ReturnErrorAggregator (Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,bool* v){    return self;}
 /// <summary>
 /// The three Add methods forward to mys, mzg or mzj and return self, so calls can be chained.
 /// </summary>
-internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidationError (Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,Core.Cfg.Configurator.Validated.ValidationError* v){    mys(self,v);    return self;}
+internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidationError (Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,Selsavio.Cfg.Configurator.Validated.ValidationError* v){    mys(self,v);    return self;}
 /// <summary>
 /// Begin and end iterators both hold the given node address directly.
 /// </summary>
@@ -264,8 +264,8 @@ internal static std.TreeIterator* MakeTreeEndIterator (std.tr1.TreeNode* node,st
 /// Items are 44 bytes apart, so the iterator points _Off items past _Parg; for example, _Off 3
 /// gives _Parg + 132.
 /// </summary>
-internal static std.TreeIterator* MakeValidatedItemIterator (std.TreeIterator* iterator,Core.Cfg.Configurator.Validated.AhvSource* _Parg,uint _Off){    (*((int*)(((int)iterator)+0))) = ((int)((int)_Off * 44) + ((int)_Parg));    return iterator;}
-internal static Core.Cfg.Configurator.Validated.AhvSource* ReturnValidatedItem (Core.Cfg.Configurator.Validated.AhvSource* _Val){    return _Val;}
+internal static std.TreeIterator* MakeValidatedItemIterator (std.TreeIterator* iterator,Selsavio.Cfg.Configurator.Validated.AhvSource* _Parg,uint _Off){    (*((int*)(((int)iterator)+0))) = ((int)((int)_Off * 44) + ((int)_Parg));    return iterator;}
+internal static Selsavio.Cfg.Configurator.Validated.AhvSource* ReturnValidatedItem (Selsavio.Cfg.Configurator.Validated.AhvSource* _Val){    return _Val;}
 /// <summary>
 /// Both place the iterator 11528 bytes past node, which is 262 steps of 44 bytes, so a walk started
 /// by MakeTreeBeginIterator on the same node reaches it after 262 AdvanceTreeIterator calls.
@@ -287,10 +287,10 @@ internal static bool TreeIteratorNotEquals (std.TreeIterator* iterator,std.TreeI
 /// <summary>
 /// Both return the stored address as an item pointer without checking it against an end position.
 /// </summary>
-internal static Core.Cfg.Configurator.Validated.AhvSource* GetTreeIteratorTarget (std.TreeIterator* iterator){    return (((Core.Cfg.Configurator.Validated.AhvSource*)(*((int*)(((int)iterator)+0)))));}
-internal static Core.Cfg.Configurator.Validated.AhvSource* GetTreeIteratorTargetCopy (std.TreeIterator* iterator){    return (((Core.Cfg.Configurator.Validated.AhvSource*)(*((int*)(((int)iterator)+0)))));}
-internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorsFromTree (Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,std.tr1.TreeNode* v){    mzg(self,v);    return self;}
-internal static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddConfigItemError (Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,Core.Cfg.Configurator.Validated.ValidatedRecord68* v){    mzj(self,v);    return self;}
+internal static Selsavio.Cfg.Configurator.Validated.AhvSource* GetTreeIteratorTarget (std.TreeIterator* iterator){    return (((Selsavio.Cfg.Configurator.Validated.AhvSource*)(*((int*)(((int)iterator)+0)))));}
+internal static Selsavio.Cfg.Configurator.Validated.AhvSource* GetTreeIteratorTargetCopy (std.TreeIterator* iterator){    return (((Selsavio.Cfg.Configurator.Validated.AhvSource*)(*((int*)(((int)iterator)+0)))));}
+internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorsFromTree (Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,std.tr1.TreeNode* v){    mzg(self,v);    return self;}
+internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddConfigItemError (Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self,Selsavio.Cfg.Configurator.Validated.ValidatedRecord68* v){    mzj(self,v);    return self;}
 /// <summary>
 /// Allocator handles carry no state here: copying returns self unchanged, and GetAllocator returns
 /// its argument.
@@ -315,14 +315,14 @@ internal static void ClearElementVector (std.ReservableVector* vector){if (((*((
         {
 // Each 4-byte element from start up to used-end is passed to ajja, then the whole block goes to
 // delete. Slots between used-end and storage-end are not passed to ajja.
-Core.TResultStuff.CResultHelper* current, end;        end = ((Core.TResultStuff.CResultHelper*)(*((int*)(((int)vector)+4))));
-        current = ((Core.TResultStuff.CResultHelper*)(*((int*)(((int)vector)+0))));
+Selsavio.TResultStuff.CResultHelper* current, end;        end = ((Selsavio.TResultStuff.CResultHelper*)(*((int*)(((int)vector)+4))));
+        current = ((Selsavio.TResultStuff.CResultHelper*)(*((int*)(((int)vector)+0))));
         if ((((int)current)) != (((int)end)))
         {
             do
             {
                 ajja(current);
-                current = ((Core.TResultStuff.CResultHelper*)(((int)current)+4));
+                current = ((Selsavio.TResultStuff.CResultHelper*)(((int)current)+4));
             }
             while ((((int)current)) != (((int)end)));
         }}
@@ -348,7 +348,7 @@ internal static int ElementIteratorDifference (std.ElementIterator* iterator,std
 /// ajiy throws, constructed stays false, and the finally block calls the two-argument delete, whose
 /// body is empty, before the exception propagates.
 /// </summary>
-internal static void ConstructResultAt (Core.TResultStuff.CResultHelper* _Ptr,Core.TResultStuff.CResultHelper* _Val){{Core.TResultStuff.CResultHelper* target;        void* place = ((void*)_Ptr);
+internal static void ConstructResultAt (Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Ptr);
         target = _Ptr;
         var constructed = false;
         try
@@ -372,7 +372,7 @@ internal static void ConstructResultAt (Core.TResultStuff.CResultHelper* _Ptr,Co
 /// <summary>
 /// Uses the same null check and cleanup as ConstructResultAt; the allocator argument is not used.
 /// </summary>
-internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocator,Core.TResultStuff.CResultHelper* _Ptr,Core.TResultStuff.CResultHelper* _Val){{Core.TResultStuff.CResultHelper* target;        void* place = ((void*)_Ptr);
+internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Ptr);
         target = _Ptr;
         var constructed = false;
         try
@@ -393,12 +393,12 @@ internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocat
             }
         }
 }}
-internal static Core.TResultStuff.CResultHelper* ReturnResultHelper (Core.TResultStuff.CResultHelper* _Arg){    return _Arg;}
+internal static Selsavio.TResultStuff.CResultHelper* ReturnResultHelper (Selsavio.TResultStuff.CResultHelper* _Arg){    return _Arg;}
 /// <summary>
 /// Works like ConstructResultAt, with _Pdest as the place and _Src as the value; the allocator
 /// argument is not used.
 /// </summary>
-internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Core.TResultStuff.CResultHelper* _Pdest,Core.TResultStuff.CResultHelper* _Src){{Core.TResultStuff.CResultHelper* target;        void* place = ((void*)_Pdest);
+internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest,Selsavio.TResultStuff.CResultHelper* _Src){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Pdest);
         target = _Pdest;
         var constructed = false;
         try
@@ -423,52 +423,52 @@ internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Cor
 /// Returns a default nonscalar tag whatever the arguments, the same tag CopyRangeWithAllocator
 /// passes on to mzz.
 /// </summary>
-internal static std._Nonscalar_ptr_iterator_tag GetIteratorCategory (std.ElementIterator* iterator,Core.TResultStuff.CResultHelper** pointer){    std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return category;}
-internal static Core.TResultStuff.CResultHelper* CopyRangeWithAllocator (std.ElementIterator _First,std.ElementIterator _Last,Core.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return mzz(_First,_Last,_Dest,_Al,category);}}
+internal static std._Nonscalar_ptr_iterator_tag GetIteratorCategory (std.ElementIterator* iterator,Selsavio.TResultStuff.CResultHelper** pointer){    std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return category;}
+internal static Selsavio.TResultStuff.CResultHelper* CopyRangeWithAllocator (std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return mzz(_First,_Last,_Dest,_Al,category);}}
 /// <summary>
 /// Uses the allocator stored 12 bytes into the vector, and copies the iterator arguments into
 /// locals before passing them to mzz.
 /// </summary>
-internal static Core.TResultStuff.CResultHelper* CopyRangeToVector (std.ReservableVector* vector,std.ElementIterator _First,std.ElementIterator _Last,Core.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    std.ElementIterator last =(_Last), first =(_First);    return mzz(first,last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),category);}}
-internal static Core.TResultStuff.CResultHelper* ReturnResultPointer (Core.TResultStuff.CResultHelper* _Arg){    return _Arg;}
+internal static Selsavio.TResultStuff.CResultHelper* CopyRangeToVector (std.ReservableVector* vector,std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    std.ElementIterator last =(_Last), first =(_First);    return mzz(first,last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),category);}}
+internal static Selsavio.TResultStuff.CResultHelper* ReturnResultPointer (Selsavio.TResultStuff.CResultHelper* _Arg){    return _Arg;}
 /// <summary>
 /// Always returns null, whatever value is passed.
 /// </summary>
-internal static int* GetNullResultPointer (Core.TResultStuff.CResultHelper* value){    return ((int*)((0)));}
+internal static int* GetNullResultPointer (Selsavio.TResultStuff.CResultHelper* value){    return ((int*)((0)));}
 /// <summary>
 /// Passes the range straight to nag with both trailing arguments null; unlike RotateResultRange, it
 /// does not skip empty halves.
 /// </summary>
-internal static void RotateRandomAccessRange (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Mid,Core.TResultStuff.CResultHelper* _Last,std.random_access_iterator_tag __unnamed003){    nag(_First,_Mid,_Last,null,null);}
-internal static Core.TResultStuff.CResultHelper* ReturnSourceResult (Core.TResultStuff.CResultHelper* _Src){    return _Src;}
+internal static void RotateRandomAccessRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Mid,Selsavio.TResultStuff.CResultHelper* _Last,std.random_access_iterator_tag __unnamed003){    nag(_First,_Mid,_Last,null,null);}
+internal static Selsavio.TResultStuff.CResultHelper* ReturnSourceResult (Selsavio.TResultStuff.CResultHelper* _Src){    return _Src;}
 /// <summary>
 /// Offsets are counted in elements: _Off is multiplied by 4 through the shift, so -2 moves the
 /// pointer back 8 bytes. AdvanceResultPointerBy does the same.
 /// </summary>
-internal static void AdvanceResultPointer (Core.TResultStuff.CResultHelper** _Where,int _Off,std.random_access_iterator_tag __unnamed002){    (*((int*)(_Where))) += (((_Off) << (2)));}
-internal static void AdvanceResultPointerBy (Core.TResultStuff.CResultHelper** _Where,int _Off){    (*((int*)(_Where))) += (((_Off) << (2)));}
+internal static void AdvanceResultPointer (Selsavio.TResultStuff.CResultHelper** _Where,int _Off,std.random_access_iterator_tag __unnamed002){    (*((int*)(_Where))) += (((_Off) << (2)));}
+internal static void AdvanceResultPointerBy (Selsavio.TResultStuff.CResultHelper** _Where,int _Off){    (*((int*)(_Where))) += (((_Off) << (2)));}
 /// <summary>
 /// Adds the element count between _First and _Last to *_Off rather than overwriting it, so the
 /// caller must initialise it first; for example, *_Off 2 and a 20-byte range give 7.
 /// </summary>
-internal static void CountResultDistance (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last,int* _Off,std.random_access_iterator_tag __unnamed003){    (*_Off) = ((int)((*_Off)+ (((int)((int)_Last- (int)_First)) >> (2))));}
-internal static std.random_access_iterator_tag* GetRandomAccessTag (std.random_access_iterator_tag* tag,Core.TResultStuff.CResultHelper** pointer){    return tag;}
+internal static void CountResultDistance (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,int* _Off,std.random_access_iterator_tag __unnamed003){    (*_Off) = ((int)((*_Off)+ (((int)((int)_Last- (int)_First)) >> (2))));}
+internal static std.random_access_iterator_tag* GetRandomAccessTag (std.random_access_iterator_tag* tag,Selsavio.TResultStuff.CResultHelper** pointer){    return tag;}
 /// <summary>
 /// Returns (_Last - _First) / 4, which is negative when _Last lies before _First.
 /// </summary>
-internal static int ResultDistance (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last){    return ((int)((((int)_Last) - (((int)_First)) ) >> (2)));}
+internal static int ResultDistance (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last){    return ((int)((((int)_Last) - (((int)_First)) ) >> (2)));}
 /// <summary>
 /// When either half is empty, nag is not called and _First is returned. Otherwise the result is
 /// _First advanced by the element count from _Mid to _Last: _First 0x100, _Mid 0x108 and _Last
 /// 0x114 give 3 elements and return 0x10C.
 /// </summary>
-internal static Core.TResultStuff.CResultHelper* RotateResultRange (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Mid,Core.TResultStuff.CResultHelper* _Last){    if (((((int)_First)) != (((int)_Mid)))&& ((((int)_Mid)) != (((int)_Last))))
-    {        nag(_First,_Mid,_Last,null,null);        _First = ((Core.TResultStuff.CResultHelper*)((((((int)(((int)_Last) - (((int)_Mid)) ) >> (2)))* (4)))+ (((int)_First))));    }
+internal static Selsavio.TResultStuff.CResultHelper* RotateResultRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Mid,Selsavio.TResultStuff.CResultHelper* _Last){    if (((((int)_First)) != (((int)_Mid)))&& ((((int)_Mid)) != (((int)_Last))))
+    {        nag(_First,_Mid,_Last,null,null);        _First = ((Selsavio.TResultStuff.CResultHelper*)((((((int)(((int)_Last) - (((int)_Mid)) ) >> (2)))* (4)))+ (((int)_First))));    }
     return _First;}
 /// <summary>
 /// Has an empty body, so the vector is left unchanged.
 /// </summary>
-internal static void NoOpRangeInsert (std.ReservableVector* vector,Core.TResultStuff.CResultHelper* first,Core.TResultStuff.CResultHelper* last){}
+internal static void NoOpRangeInsert (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* first,Selsavio.TResultStuff.CResultHelper* last){}
 internal static std.random_access_iterator_tag* GetElementIteratorTag (std.random_access_iterator_tag* tag,std.ElementIterator* iterator){    return tag;}
 /// <summary>
 /// Passes a forward iterator tag to nar along with the insert position and the source range.
@@ -489,23 +489,23 @@ internal static std.ElementIterator* IncrementElementIterator (std.ElementIterat
 /// <summary>
 /// Both wrapper setters store the raw element address, which GetIteratorWrapperPointer reads back.
 /// </summary>
-internal static std.IteratorWrapper* AssignIteratorWrapper (std.IteratorWrapper* wrapper,Core.TResultStuff.CResultHelper* _Right){    (*((int*)(((int)wrapper)+0))) = ((int)_Right);    return wrapper;}
-internal static std.IteratorWrapper* SetIteratorWrapper (std.IteratorWrapper* _Iter,Core.TResultStuff.CResultHelper* _Right){    (*((int*)(((int)_Iter)+0))) = ((int)_Right);    return _Iter;}
+internal static std.IteratorWrapper* AssignIteratorWrapper (std.IteratorWrapper* wrapper,Selsavio.TResultStuff.CResultHelper* _Right){    (*((int*)(((int)wrapper)+0))) = ((int)_Right);    return wrapper;}
+internal static std.IteratorWrapper* SetIteratorWrapper (std.IteratorWrapper* _Iter,Selsavio.TResultStuff.CResultHelper* _Right){    (*((int*)(((int)_Iter)+0))) = ((int)_Right);    return _Iter;}
 /// <summary>
 /// Returns the first element for which ajiz(element, _Val) is true, or _Last when none matches. An
 /// empty range returns _First, which equals _Last, without calling ajiz.
 /// </summary>
-internal static Core.TResultStuff.CResultHelper* FindResultInRange (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last,Core.TResultStuff.CResultHelper* _Val){    if ((((int)_First)) != (((int)_Last)))
+internal static Selsavio.TResultStuff.CResultHelper* FindResultInRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Val){    if ((((int)_First)) != (((int)_Last)))
     {
         while (!ajiz(_First,_Val))
         {
-            _First = ((Core.TResultStuff.CResultHelper*)(((int)_First)+4));
+            _First = ((Selsavio.TResultStuff.CResultHelper*)(((int)_First)+4));
             if ((((int)_First)) == (((int)_Last)))
             {                break;
             }        }
     }
     return _First;}
-internal static Core.TResultStuff.CResultHelper* GetIteratorWrapperPointer (std.IteratorWrapper* wrapper){    return ((Core.TResultStuff.CResultHelper*)(*((int*)(((int)wrapper)+0))));}
+internal static Selsavio.TResultStuff.CResultHelper* GetIteratorWrapperPointer (std.IteratorWrapper* wrapper){    return ((Selsavio.TResultStuff.CResultHelper*)(*((int*)(((int)wrapper)+0))));}
 /// <summary>
 /// A zero request is skipped; any positive count is passed to nby.
 /// </summary>
@@ -533,18 +533,18 @@ internal static void NoOpIteratorAssign (std.ElementIterator* self,std.ElementIt
 internal static bool ElementIteratorsEqual (std.ElementIterator* iterator,std.ElementIterator* _Right){    return ((((*((int*)(((int)iterator)+0))) == (*((int*)(((int)_Right)+0)))) ? 1 : 0) != 0);}
 [return: MarshalAs(UnmanagedType.U1)]
 internal static bool ElementIteratorsNotEqual (std.ElementIterator* iterator,std.ElementIterator* _Right){    return ((((*((int*)(((int)iterator)+0))) == (*((int*)(((int)_Right)+0)))) ? 1 : 0) == 0);}
-internal static Core.TResultStuff.CResultHelper* ReturnResultReference (Core.TResultStuff.CResultHelper* _Arg){    return _Arg;}
+internal static Selsavio.TResultStuff.CResultHelper* ReturnResultReference (Selsavio.TResultStuff.CResultHelper* _Arg){    return _Arg;}
 /// <summary>
 /// Calls ajiw(dest, source) for each element in order and returns the slot after the last one
 /// written; an empty range returns _Dest unchanged.
 /// </summary>
-internal static Core.TResultStuff.CResultHelper* CopyResultRangeForward (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last,Core.TResultStuff.CResultHelper* _Dest,std._Nonscalar_ptr_iterator_tag __unnamed003){    if (((((int)_First)) != (((int)_Last))))
+internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeForward (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std._Nonscalar_ptr_iterator_tag __unnamed003){    if (((((int)_First)) != (((int)_Last))))
     {
         do
         {
             ajiw(_Dest,_First);
-            _Dest = ((Core.TResultStuff.CResultHelper*)(((int)_Dest)+4));
-            _First = ((Core.TResultStuff.CResultHelper*)(((int)_First)+4));
+            _Dest = ((Selsavio.TResultStuff.CResultHelper*)(((int)_Dest)+4));
+            _First = ((Selsavio.TResultStuff.CResultHelper*)(((int)_First)+4));
         }
         while ((((int)_First)) != (((int)_Last)));
     }
@@ -553,13 +553,13 @@ internal static Core.TResultStuff.CResultHelper* CopyResultRangeForward (Core.TR
 /// Runs the same element-wise loop as CopyResultRangeForward, using locals so the arguments
 /// themselves are not stepped.
 /// </summary>
-internal static Core.TResultStuff.CResultHelper* CopyResultRangeTo (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last,Core.TResultStuff.CResultHelper* _Dest){    Core.TResultStuff.CResultHelper* result ;    {Core.TResultStuff.CResultHelper* source;    Core.TResultStuff.CResultHelper* destination =_Dest;    source = _First;    if ((((int)_First)) != (((int)_Last)))
+internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeTo (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Dest){    Selsavio.TResultStuff.CResultHelper* result ;    {Selsavio.TResultStuff.CResultHelper* source;    Selsavio.TResultStuff.CResultHelper* destination =_Dest;    source = _First;    if ((((int)_First)) != (((int)_Last)))
     {
         do
         {
             ajiw(destination,source);
-            destination = ((Core.TResultStuff.CResultHelper*)(((int)destination)+4));
-            source = ((Core.TResultStuff.CResultHelper*)(((int)source)+4));
+            destination = ((Selsavio.TResultStuff.CResultHelper*)(((int)destination)+4));
+            source = ((Selsavio.TResultStuff.CResultHelper*)(((int)source)+4));
         }
         while ((((int)source)) != (((int)_Last)));
     }
@@ -571,48 +571,48 @@ internal static std.IteratorWrapper* GetVectorBeginIterator (std.ReservableVecto
 /// <summary>
 /// Passes the count and a typed null pointer to nbq; the allocator argument is not used.
 /// </summary>
-internal static Core.TResultStuff.CResultHelper* AllocateResults (std.NativeTraitsBeta* allocator,uint _Count){    return nbq(_Count,((Core.TResultStuff.CResultHelper*)((0))));}
+internal static Selsavio.TResultStuff.CResultHelper* AllocateResults (std.NativeTraitsBeta* allocator,uint _Count){    return nbq(_Count,((Selsavio.TResultStuff.CResultHelper*)((0))));}
 /// <summary>
 /// Both forward to nbs with a typed null and the nonscalar tag; the vector form below takes its
 /// allocator from offset 12.
 /// </summary>
-internal static Core.TResultStuff.CResultHelper* CopyResultRangeWithAllocator (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last,Core.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Dest,_Al,((Core.TResultStuff.CResultHelper*)((0))),category);}}
-internal static Core.TResultStuff.CResultHelper* CopyResultRangeIntoVector (std.ReservableVector* vector,Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last,Core.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),((Core.TResultStuff.CResultHelper*)((0))),category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeWithAllocator (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Dest,_Al,((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeIntoVector (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
 /// <summary>
 /// Runs ajja on each 4-byte element from _First up to _Last without freeing the block; an empty
 /// range does nothing. The two variants that follow loop the same way.
 /// </summary>
-internal static void DestroyResultRange (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last,std.NativeTraitsBeta* _Al,std._Nonscalar_ptr_iterator_tag __unnamed003){    if ((((int)_First)) != (((int)_Last)))
+internal static void DestroyResultRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,std.NativeTraitsBeta* _Al,std._Nonscalar_ptr_iterator_tag __unnamed003){    if ((((int)_First)) != (((int)_Last)))
     {
         do
         {
             ajja(_First);
-            _First = ((Core.TResultStuff.CResultHelper*)(((int)_First)+4));
+            _First = ((Selsavio.TResultStuff.CResultHelper*)(((int)_First)+4));
         }
         while ((((int)_First)) != (((int)_Last)));
     }}
-internal static void DestroyResultRangeSimple (Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last,std.NativeTraitsBeta* _Al){    {Core.TResultStuff.CResultHelper* current =_First;    if ((((int)_First)) != (((int)_Last)))
+internal static void DestroyResultRangeSimple (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,std.NativeTraitsBeta* _Al){    {Selsavio.TResultStuff.CResultHelper* current =_First;    if ((((int)_First)) != (((int)_Last)))
     {
         do
         {
             ajja(current);
-            current = ((Core.TResultStuff.CResultHelper*)(((int)current)+4));
+            current = ((Selsavio.TResultStuff.CResultHelper*)(((int)current)+4));
         }
         while ((((int)current)) != (((int)_Last)));
     }}}
-internal static void DestroyResultRangeInVector (std.ReservableVector* vector,Core.TResultStuff.CResultHelper* _First,Core.TResultStuff.CResultHelper* _Last){{Core.TResultStuff.CResultHelper* current =_First;    if ((((int)_First)) != (((int)_Last)))
+internal static void DestroyResultRangeInVector (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last){{Selsavio.TResultStuff.CResultHelper* current =_First;    if ((((int)_First)) != (((int)_Last)))
     {
         do
         {
             ajja(current);
-            current = ((Core.TResultStuff.CResultHelper*)(((int)current)+4));
+            current = ((Selsavio.TResultStuff.CResultHelper*)(((int)current)+4));
         }
         while ((((int)current)) != (((int)_Last)));
     }}}
 /// <summary>
 /// Passes the block to the one-argument delete; the count argument is ignored.
 /// </summary>
-internal static void DeallocateResults (std.NativeTraitsBeta* allocator,Core.TResultStuff.CResultHelper* _Ptr,uint __unnamed001){    delete((void*)(_Ptr));}
+internal static void DeallocateResults (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,uint __unnamed001){    delete((void*)(_Ptr));}
 /// <summary>
 /// Counts 4-byte slots from the start pointer up to offset 8, the storage end, rather than the
 /// used-end at offset 4.
@@ -653,7 +653,7 @@ internal static void delete (void* pointer,void* place){}
 /// Follows the same construct-or-cleanup pattern as ConstructResultAt, passing _Ptr as both delete
 /// arguments.
 /// </summary>
-internal static void ConstructResultSafe (std.NativeTraitsBeta* allocator,Core.TResultStuff.CResultHelper* _Ptr,Core.TResultStuff.CResultHelper* _Val){{Core.TResultStuff.CResultHelper* target;    target = _Ptr;    var constructed = false;
+internal static void ConstructResultSafe (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;    target = _Ptr;    var constructed = false;
     try
     {
         if ((((int)_Ptr)) == (0))
@@ -674,11 +674,11 @@ internal static void ConstructResultSafe (std.NativeTraitsBeta* allocator,Core.T
         }
     }
 }}
-internal static Core.TResultStuff.CResultHelper* ReturnResultCopy (Core.TResultStuff.CResultHelper* _Arg){    return _Arg;}
+internal static Selsavio.TResultStuff.CResultHelper* ReturnResultCopy (Selsavio.TResultStuff.CResultHelper* _Arg){    return _Arg;}
 /// <summary>
 /// Follows the same pattern as AssignResultWithAllocator; the allocator argument is unused.
 /// </summary>
-internal static void AssignResultSafe (std.NativeTraitsBeta* _Alval,Core.TResultStuff.CResultHelper* _Pdest,Core.TResultStuff.CResultHelper* _Src){{Core.TResultStuff.CResultHelper* target;    target = _Pdest;    var constructed = false;
+internal static void AssignResultSafe (std.NativeTraitsBeta* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest,Selsavio.TResultStuff.CResultHelper* _Src){{Selsavio.TResultStuff.CResultHelper* target;    target = _Pdest;    var constructed = false;
     try
     {
         if ((((int)_Pdest)) == (0))

@@ -17,7 +17,7 @@ internal partial class Module1
 	/// Called with a vector header just before ReleaseVector or ReleaseValidatedVector frees that
 	/// vector's buffer.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+	[DllImport("LibCliConfigurator.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void ajix(std._Container_base0* p0);
@@ -25,7 +25,7 @@ internal partial class Module1
 	/// Frees native memory. The release paths below go through it, and the construct helpers use it
 	/// to release a slot when a copy throws.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void delete(void* p0);
@@ -35,14 +35,14 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	internal static extern unsafe Core.CStr* CopyConstructString(Core.CStr* p0, Core.CStr* p1);
+	internal static extern unsafe Selsavio.CStr* CopyConstructString(Selsavio.CStr* p0, Selsavio.CStr* p1);
 	/// <summary>
 	/// Appends a copy of _Val at the end of the array, growing it first when it is full, then moves
 	/// the end word forward by one 28-byte record.
 	/// </summary>
-	internal unsafe static void PushBackElement(std.CStrArray* a, Core.CStr* _Val)
+	internal unsafe static void PushBackElement(std.CStrArray* a, Selsavio.CStr* _Val)
 	{
-		Core.CStr* _Last;
+		Selsavio.CStr* _Last;
 		// s is the current end, read from the word at offset 4. The word at offset 0 is the start
 		// and the word at offset 8 is the capacity end.
 		uint s = (uint)(*(int*)((nint)a + 4));
@@ -61,8 +61,8 @@ internal partial class Module1
 			{
 				ReserveSlots(a, 1u);
 			}
-			var src = (Core.CStr*)(num * 28 + *(int*)a);
-			var v = (Core.CStr*)(*(int*)((nint)a + 4));
+			var src = (Selsavio.CStr*)(num * 28 + *(int*)a);
+			var v = (Selsavio.CStr*)(*(int*)((nint)a + 4));
 			_Last = v;
 			// The flag stays false only if the copy throws; the finally block then releases the
 			// slot, and the exception skips advancing the end, so the count is unchanged.
@@ -92,7 +92,7 @@ internal partial class Module1
 			{
 				ReserveSlots(a, 1u);
 			}
-			var v2 = (Core.CStr*)(*(int*)((nint)a + 4));
+			var v2 = (Selsavio.CStr*)(*(int*)((nint)a + 4));
 			_Last = v2;
 			bool setWhenCompleted2 = false;
 			try
@@ -117,14 +117,14 @@ internal partial class Module1
 	/// True when _Ptr lies in [start, end) of the array; PushBackElement makes the same test before
 	/// it grows the array.
 	/// </summary>
-	internal unsafe static bool IsPointerInStorage(std.CStrArray* a, Core.CStr* _Ptr)
+	internal unsafe static bool IsPointerInStorage(std.CStrArray* a, Selsavio.CStr* _Ptr)
 	{
 		return (nuint)_Ptr < (uint)(*(int*)((nint)a + 4)) && (uint)(*(int*)a) <= (nuint)_Ptr;
 	}
-	internal unsafe static void ClearSlot(std.CStrArray* a, Core.CStr* b, Core.CStr* h)
+	internal unsafe static void ClearSlot(std.CStrArray* a, Selsavio.CStr* b, Selsavio.CStr* h)
 	{
 	}
-	internal unsafe static Core.CStr* ToAddress(Core.CStr* _Val)
+	internal unsafe static Selsavio.CStr* ToAddress(Selsavio.CStr* _Val)
 	{
 		return _Val;
 	}
@@ -164,7 +164,7 @@ internal partial class Module1
 	/// <summary>
 	/// The allocator pointer is ignored; AllocateRaw is asked for _Count elements.
 	/// </summary>
-	internal unsafe static Core.CStr* AllocateElements(std.NativeHandleR* a, uint _Count)
+	internal unsafe static Selsavio.CStr* AllocateElements(std.NativeHandleR* a, uint _Count)
 	{
 		return AllocateRaw(_Count, null);
 	}
@@ -172,9 +172,9 @@ internal partial class Module1
 	/// Copy-constructs _Val into _Ptr. A null slot is skipped, and if the copy throws the slot is
 	/// passed to delete before the exception continues. ConstructSlot takes the same steps.
 	/// </summary>
-	internal unsafe static void ConstructAt(std.NativeHandleR* a, Core.CStr* _Ptr, Core.CStr* _Val)
+	internal unsafe static void ConstructAt(std.NativeHandleR* a, Selsavio.CStr* _Ptr, Selsavio.CStr* _Val)
 	{
-		Core.CStr* _Last = _Ptr;
+		Selsavio.CStr* _Last = _Ptr;
 		bool setWhenCompleted = false;
 		try
 		{
@@ -192,13 +192,13 @@ internal partial class Module1
 			}
 		}
 	}
-	internal unsafe static Core.CStr* IdentityPointer(Core.CStr* _Arg)
+	internal unsafe static Selsavio.CStr* IdentityPointer(Selsavio.CStr* _Arg)
 	{
 		return _Arg;
 	}
-	internal unsafe static void ConstructSlot(std.NativeHandleR* _Alval, Core.CStr* _Pdest, Core.CStr* _Src)
+	internal unsafe static void ConstructSlot(std.NativeHandleR* _Alval, Selsavio.CStr* _Pdest, Selsavio.CStr* _Src)
 	{
-		Core.CStr* _Last = _Pdest;
+		Selsavio.CStr* _Last = _Pdest;
 		bool setWhenCompleted = false;
 		try
 		{
@@ -216,14 +216,14 @@ internal partial class Module1
 			}
 		}
 	}
-	internal unsafe static Core.CStr* GetNullPointer(Core.CStr* a)
+	internal unsafe static Selsavio.CStr* GetNullPointer(Selsavio.CStr* a)
 	{
 		return null;
 	}
 	/// <summary>
 	/// Forwards to UninitializedCopy with a default nonscalar pointer tag and returns its result.
 	/// </summary>
-	internal unsafe static Core.CStr* UninitializedCopyRange(Core.CStr* _First, Core.CStr* _Last, Core.CStr* _Dest, std.NativeHandleR* _Al)
+	internal unsafe static Selsavio.CStr* UninitializedCopyRange(Selsavio.CStr* _First, Selsavio.CStr* _Last, Selsavio.CStr* _Dest, std.NativeHandleR* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Ptr_iterator_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedCopy(_First, _Last, _Dest, _Al, null, _Ptr_iterator_tag);
@@ -232,7 +232,7 @@ internal partial class Module1
 	/// Same forwarding, but passes the word block at offset 12 of the array as the allocator
 	/// argument.
 	/// </summary>
-	internal unsafe static Core.CStr* UninitializedCopyIntoStorage(std.CStrArray* a, Core.CStr* _First, Core.CStr* _Last, Core.CStr* _Ptr)
+	internal unsafe static Selsavio.CStr* UninitializedCopyIntoStorage(std.CStrArray* a, Selsavio.CStr* _First, Selsavio.CStr* _Last, Selsavio.CStr* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag _Ptr_iterator_tag = default(std._Nonscalar_ptr_iterator_tag);
 		return UninitializedCopy(_First, _Last, _Ptr, (std.NativeHandleR*)((nint)a + 12), null, _Ptr_iterator_tag);
@@ -251,7 +251,7 @@ internal partial class Module1
 	/// Stores Val in bits 1..15 and sets bit 0 when it is valid. Otherwise, or when the control
 	/// field is 0 or 1, it clears bits 0..15 and keeps the upper half. Returns a for chaining.
 	/// </summary>
-	internal unsafe static Core.GkTypes.BitField* SetFieldValue(Core.GkTypes.BitField* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.BitField* SetFieldValue(Selsavio.GkTypes.BitField* a, uint Val)
 	{
 		if (Val >= 1 && Val <= 32767)
 		{
@@ -275,25 +275,25 @@ internal partial class Module1
 	/// Passes the fiscal-register number's pointer to SetFieldValue as a BitField, so both types
 	/// must share the same word layout.
 	/// </summary>
-	internal unsafe static void AssignFieldValue(Core.GkTypes.CNumFiscalReg* a, uint Val)
+	internal unsafe static void AssignFieldValue(Selsavio.GkTypes.CNumFiscalReg* a, uint Val)
 	{
-		SetFieldValue((Core.GkTypes.BitField*)a, Val);
+		SetFieldValue((Selsavio.GkTypes.BitField*)a, Val);
 	}
 	/// <summary>
 	/// Seeds the word with 1048576 so the bits 16..22 field reads 16 and SetFieldValue stores Val.
 	/// An invalid Val leaves 1048576 with bits 0..15 clear.
 	/// </summary>
-	internal unsafe static Core.GkTypes.CNumFiscalReg* CreateFiscalRegNumber(Core.GkTypes.CNumFiscalReg* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.CNumFiscalReg* CreateFiscalRegNumber(Selsavio.GkTypes.CNumFiscalReg* a, uint Val)
 	{
 		*(int*)a = 1048576;
-		SetFieldValue((Core.GkTypes.BitField*)a, Val);
+		SetFieldValue((Selsavio.GkTypes.BitField*)a, Val);
 		return a;
 	}
 	/// <summary>
 	/// Returns true when the second word, at offset 4, has bit 0 set and any of bits 1..13 (mask
 	/// 16382) set. A second word of 3 gives true, while 1 or 2 give false.
 	/// </summary>
-	internal unsafe static bool IsFlagUnset(Core.GkTypes.CompactFlagWordWrapper* a)
+	internal unsafe static bool IsFlagUnset(Selsavio.GkTypes.CompactFlagWordWrapper* a)
 	{
 		int num;
 		int h = *(int*)((nint)a + 4);
@@ -307,7 +307,7 @@ internal partial class Module1
 		}
 		return num == 0;
 	}
-	internal unsafe static uint GetRawValue(Core.GkTypes.CompactFlagWord* a)
+	internal unsafe static uint GetRawValue(Selsavio.GkTypes.CompactFlagWord* a)
 	{
 		return (uint)(*(int*)a);
 	}
@@ -315,7 +315,7 @@ internal partial class Module1
 	/// Returns the first word only when IsFlagUnset reports true; every other combination of
 	/// second-word bits yields 0.
 	/// </summary>
-	internal unsafe static uint GetFlaggedValueOrZero(Core.GkTypes.CompactFlagWordWrapper* a)
+	internal unsafe static uint GetFlaggedValueOrZero(Selsavio.GkTypes.CompactFlagWordWrapper* a)
 	{
 		int num;
 		if (!IsFlagUnset(a))
@@ -333,21 +333,21 @@ internal partial class Module1
 	/// chain. The other two-word assign methods below work the same way.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static Core.GkTypes.CompactFlagWord* AssignRawValue(Core.GkTypes.CompactFlagWord* b, Core.GkTypes.CompactFlagWord* a)
+	internal unsafe static Selsavio.GkTypes.CompactFlagWord* AssignRawValue(Selsavio.GkTypes.CompactFlagWord* b, Selsavio.GkTypes.CompactFlagWord* a)
 	{
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
 		return b;
 	}
 	[SpecialName]
-	internal unsafe static Core.GkTypes.CompactFlagWordWrapper* AssignFlaggedValue(Core.GkTypes.CompactFlagWordWrapper* b, Core.GkTypes.CompactFlagWordWrapper* a)
+	internal unsafe static Selsavio.GkTypes.CompactFlagWordWrapper* AssignFlaggedValue(Selsavio.GkTypes.CompactFlagWordWrapper* b, Selsavio.GkTypes.CompactFlagWordWrapper* a)
 	{
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
 		return b;
 	}
 	[SpecialName]
-	internal unsafe static Core.GkTypes.CIdFiscalReg* AssignFiscalRegId(Core.GkTypes.CIdFiscalReg* b, Core.GkTypes.CIdFiscalReg* a)
+	internal unsafe static Selsavio.GkTypes.CIdFiscalReg* AssignFiscalRegId(Selsavio.GkTypes.CIdFiscalReg* b, Selsavio.GkTypes.CIdFiscalReg* a)
 	{
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
@@ -411,7 +411,7 @@ internal partial class Module1
 	/// Same packing as SetFieldValue: Val goes to bits 1..15 with bit 0 set only when the bits
 	/// 16..22 field is not 0 or 1; otherwise bits 0..15 are cleared.
 	/// </summary>
-	internal unsafe static Core.GkTypes.FuelBitField* SetFuelFieldValue(Core.GkTypes.FuelBitField* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.FuelBitField* SetFuelFieldValue(Selsavio.GkTypes.FuelBitField* a, uint Val)
 	{
 		if (Val >= 1 && Val <= 32767)
 		{
@@ -426,18 +426,18 @@ internal partial class Module1
 		*(int*)a = *(int*)a & -65536;
 		return a;
 	}
-	internal unsafe static void AssignFuelFieldValue(Core.GkTypes.CNumFuelKind* a, uint Val)
+	internal unsafe static void AssignFuelFieldValue(Selsavio.GkTypes.CNumFuelKind* a, uint Val)
 	{
-		SetFuelFieldValue((Core.GkTypes.FuelBitField*)a, Val);
+		SetFuelFieldValue((Selsavio.GkTypes.FuelBitField*)a, Val);
 	}
 	/// <summary>
 	/// 655360 makes the bits 16..22 field read 10, so a valid Val is stored. Val 3 gives 655367,
 	/// while an invalid Val leaves 655360.
 	/// </summary>
-	internal unsafe static Core.GkTypes.CNumFuelKind* CreateFuelKindNumber(Core.GkTypes.CNumFuelKind* a, uint Val)
+	internal unsafe static Selsavio.GkTypes.CNumFuelKind* CreateFuelKindNumber(Selsavio.GkTypes.CNumFuelKind* a, uint Val)
 	{
 		*(int*)a = 655360;
-		SetFuelFieldValue((Core.GkTypes.FuelBitField*)a, Val);
+		SetFuelFieldValue((Selsavio.GkTypes.FuelBitField*)a, Val);
 		return a;
 	}
 	internal unsafe static void ReserveBuffer2(std.ReservableVector* _Vec, uint Rsrv)
@@ -462,30 +462,30 @@ internal partial class Module1
 	/// A list is empty when the word at offset 8 is zero. The four list checks below and
 	/// IsValidatedBufferEmpty read the same offset.
 	/// </summary>
-	internal unsafe static bool IsEntryListEmpty(Core.Cfg.Configurator.Validated.ValidatedEntryList* a)
+	internal unsafe static bool IsEntryListEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedEntryList* a)
 	{
 		return *(int*)((nint)a + 8) == 0;
 	}
-	internal unsafe static bool IsDeviceListEmpty(Core.Cfg.Configurator.Validated.ValidatedDeviceList* a)
+	internal unsafe static bool IsDeviceListEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedDeviceList* a)
 	{
 		return *(int*)((nint)a + 8) == 0;
 	}
-	internal unsafe static bool IsFuelListEmpty(Core.Cfg.Configurator.Validated.ValidatedFuelList* a)
+	internal unsafe static bool IsFuelListEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedFuelList* a)
 	{
 		return *(int*)((nint)a + 8) == 0;
 	}
-	internal unsafe static bool IsPumpListEmpty(Core.Cfg.Configurator.Validated.ValidatedPumpList* a)
+	internal unsafe static bool IsPumpListEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedPumpList* a)
 	{
 		return *(int*)((nint)a + 8) == 0;
 	}
-	internal unsafe static bool IsTankListEmpty(Core.Cfg.Configurator.Validated.ValidatedTankList* a)
+	internal unsafe static bool IsTankListEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedTankList* a)
 	{
 		return *(int*)((nint)a + 8) == 0;
 	}
 	/// <summary>
 	/// Tests bit 0 of the flag word.
 	/// </summary>
-	internal unsafe static bool IsDctFlagSet(Core.GkTypes.DeviceRecord.CFlags* a)
+	internal unsafe static bool IsDctFlagSet(Selsavio.GkTypes.DeviceRecord.CFlags* a)
 	{
 		return (*(int*)a & 1) != 0;
 	}
@@ -493,7 +493,7 @@ internal partial class Module1
 	/// Same test as IsFlagUnset: true only when the word at offset 4 has bit 0 and some of bits
 	/// 1..13 set.
 	/// </summary>
-	internal unsafe static bool IsFlaggedFieldUnset(Core.GkTypes.FlaggedRecord* a)
+	internal unsafe static bool IsFlaggedFieldUnset(Selsavio.GkTypes.FlaggedRecord* a)
 	{
 		int num;
 		int h = *(int*)((nint)a + 4);
@@ -507,14 +507,14 @@ internal partial class Module1
 		}
 		return num == 0;
 	}
-	internal unsafe static uint GetRecordRawValue(Core.GkTypes.FuelPumpBase* a)
+	internal unsafe static uint GetRecordRawValue(Selsavio.GkTypes.FuelPumpBase* a)
 	{
 		return (uint)(*(int*)a);
 	}
 	/// <summary>
 	/// Returns the first word when IsFlaggedFieldUnset is true, and 0 otherwise.
 	/// </summary>
-	internal unsafe static uint GetFlaggedFieldOrZero(Core.GkTypes.FlaggedRecord* a)
+	internal unsafe static uint GetFlaggedFieldOrZero(Selsavio.GkTypes.FlaggedRecord* a)
 	{
 		int num;
 		if (!IsFlaggedFieldUnset(a))
@@ -528,21 +528,21 @@ internal partial class Module1
 		return (uint)num;
 	}
 	[SpecialName]
-	internal unsafe static Core.GkTypes.FuelPumpBase* AssignRecordValue(Core.GkTypes.FuelPumpBase* b, Core.GkTypes.FuelPumpBase* a)
+	internal unsafe static Selsavio.GkTypes.FuelPumpBase* AssignRecordValue(Selsavio.GkTypes.FuelPumpBase* b, Selsavio.GkTypes.FuelPumpBase* a)
 	{
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
 		return b;
 	}
 	[SpecialName]
-	internal unsafe static Core.GkTypes.FlaggedRecord* AssignFlaggedField(Core.GkTypes.FlaggedRecord* b, Core.GkTypes.FlaggedRecord* a)
+	internal unsafe static Selsavio.GkTypes.FlaggedRecord* AssignFlaggedField(Selsavio.GkTypes.FlaggedRecord* b, Selsavio.GkTypes.FlaggedRecord* a)
 	{
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
 		return b;
 	}
 	[SpecialName]
-	internal unsafe static Core.GkTypes.CIdFuelPump* AssignFuelPumpId(Core.GkTypes.CIdFuelPump* b, Core.GkTypes.CIdFuelPump* a)
+	internal unsafe static Selsavio.GkTypes.CIdFuelPump* AssignFuelPumpId(Selsavio.GkTypes.CIdFuelPump* b, Selsavio.GkTypes.CIdFuelPump* a)
 	{
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
@@ -552,7 +552,7 @@ internal partial class Module1
 	/// Tests bit 3 of six words, at offsets 56 to 232 in 44-byte steps and then at 300. It returns
 	/// true at the first set bit and false when none is set.
 	/// </summary>
-	internal unsafe static bool HasAnyHotKeyEnabled(Core.Cfg.Configurator.Validated.CValidatedHotKeyConfigData* a)
+	internal unsafe static bool HasAnyHotKeyEnabled(Selsavio.Cfg.Configurator.Validated.CValidatedHotKeyConfigData* a)
 	{
 		if (((*(int*)((nint)a + 56) >> 3) & 1) != 0)
 		{
@@ -593,17 +593,17 @@ internal partial class Module1
 	/// Forwards to AppendValidatedError and returns the aggregator so additions can chain. The
 	/// warning, notice, issue and level-error adders follow the same pattern.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedErrorNode* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedErrorNode* v)
 	{
 		AppendValidatedError(a, v);
 		return a;
 	}
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedWarning(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedWarningNode* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedWarning(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedWarningNode* v)
 	{
 		AppendValidatedWarning(a, v);
 		return a;
 	}
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedNotice(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedNoticeNode* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedNotice(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedNoticeNode* v)
 	{
 		AppendValidatedNotice(a, v);
 		return a;
@@ -626,7 +626,7 @@ internal partial class Module1
 			ReserveVectorStorage(_Vec, Rsrv);
 		}
 	}
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedIssue(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedIssueNode* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedIssue(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedIssueNode* v)
 	{
 		AppendValidatedIssue(a, v);
 		return a;
@@ -642,15 +642,15 @@ internal partial class Module1
 	/// Bit 3 of the flag word. The matching Enabled methods read the same bit from the word at
 	/// offset 16 of the whole node.
 	/// </summary>
-	internal unsafe static bool IsOptionNodeFlagSet(Core.GkTypes.ValidatedOptionNode.CFlags* a)
+	internal unsafe static bool IsOptionNodeFlagSet(Selsavio.GkTypes.ValidatedOptionNode.CFlags* a)
 	{
 		return ((*(int*)a >> 3) & 1) != 0;
 	}
-	internal unsafe static bool IsOptionNodeEnabled(Core.GkTypes.ValidatedOptionNode* a)
+	internal unsafe static bool IsOptionNodeEnabled(Selsavio.GkTypes.ValidatedOptionNode* a)
 	{
 		return ((*(int*)((nint)a + 16) >> 3) & 1) != 0;
 	}
-	internal unsafe static bool IsIssueEnabled(Core.Cfg.Configurator.Validated.ValidatedIssueNode* Val)
+	internal unsafe static bool IsIssueEnabled(Selsavio.Cfg.Configurator.Validated.ValidatedIssueNode* Val)
 	{
 		return ((*(int*)((nint)Val + 16) >> 3) & 1) != 0;
 	}
@@ -658,15 +658,15 @@ internal partial class Module1
 	{
 		return 8u;
 	}
-	internal unsafe static bool IsOptionLeafFlagSet(Core.GkTypes.ValidatedOptionLeaf.CFlags* a)
+	internal unsafe static bool IsOptionLeafFlagSet(Selsavio.GkTypes.ValidatedOptionLeaf.CFlags* a)
 	{
 		return ((*(int*)a >> 3) & 1) != 0;
 	}
-	internal unsafe static bool IsOptionLeafEnabled(Core.GkTypes.ValidatedOptionLeaf* a)
+	internal unsafe static bool IsOptionLeafEnabled(Selsavio.GkTypes.ValidatedOptionLeaf* a)
 	{
 		return ((*(int*)((nint)a + 16) >> 3) & 1) != 0;
 	}
-	internal unsafe static bool IsValidatedNoticeEnabled(Core.Cfg.Configurator.Validated.ValidatedNoticeNode* Val)
+	internal unsafe static bool IsValidatedNoticeEnabled(Selsavio.Cfg.Configurator.Validated.ValidatedNoticeNode* Val)
 	{
 		return ((*(int*)((nint)Val + 16) >> 3) & 1) != 0;
 	}
@@ -674,15 +674,15 @@ internal partial class Module1
 	{
 		return 8u;
 	}
-	internal unsafe static bool IsOptionGroupFlagSet(Core.GkTypes.ValidatedOptionGroup.CFlags* a)
+	internal unsafe static bool IsOptionGroupFlagSet(Selsavio.GkTypes.ValidatedOptionGroup.CFlags* a)
 	{
 		return ((*(int*)a >> 3) & 1) != 0;
 	}
-	internal unsafe static bool IsOptionGroupEnabled(Core.GkTypes.ValidatedOptionGroup* a)
+	internal unsafe static bool IsOptionGroupEnabled(Selsavio.GkTypes.ValidatedOptionGroup* a)
 	{
 		return ((*(int*)((nint)a + 16) >> 3) & 1) != 0;
 	}
-	internal unsafe static bool IsValidatedWarningEnabled(Core.Cfg.Configurator.Validated.ValidatedWarningNode* Val)
+	internal unsafe static bool IsValidatedWarningEnabled(Selsavio.Cfg.Configurator.Validated.ValidatedWarningNode* Val)
 	{
 		return ((*(int*)((nint)Val + 16) >> 3) & 1) != 0;
 	}
@@ -690,15 +690,15 @@ internal partial class Module1
 	{
 		return 8u;
 	}
-	internal unsafe static bool IsOptionItemFlagSet(Core.GkTypes.ValidatedOptionItem.CFlags* a)
+	internal unsafe static bool IsOptionItemFlagSet(Selsavio.GkTypes.ValidatedOptionItem.CFlags* a)
 	{
 		return ((*(int*)a >> 3) & 1) != 0;
 	}
-	internal unsafe static bool IsOptionItemEnabled(Core.GkTypes.ValidatedOptionItem* a)
+	internal unsafe static bool IsOptionItemEnabled(Selsavio.GkTypes.ValidatedOptionItem* a)
 	{
 		return ((*(int*)((nint)a + 16) >> 3) & 1) != 0;
 	}
-	internal unsafe static bool IsValidatedErrorEnabled(Core.Cfg.Configurator.Validated.ValidatedErrorNode* Val)
+	internal unsafe static bool IsValidatedErrorEnabled(Selsavio.Cfg.Configurator.Validated.ValidatedErrorNode* Val)
 	{
 		return ((*(int*)((nint)Val + 16) >> 3) & 1) != 0;
 	}
@@ -706,7 +706,7 @@ internal partial class Module1
 	/// Tests bit 3 of eight words, from offset 68 to 460 in 56-byte steps, and returns at the first
 	/// set bit.
 	/// </summary>
-	internal unsafe static bool HasAnyHotKeysEnabled(Core.Cfg.Configurator.Validated.CValidatedHotKeysConfig* a)
+	internal unsafe static bool HasAnyHotKeysEnabled(Selsavio.Cfg.Configurator.Validated.CValidatedHotKeysConfig* a)
 	{
 		if (((*(int*)((nint)a + 68) >> 3) & 1) != 0)
 		{
@@ -748,21 +748,21 @@ internal partial class Module1
 		return num != 0;
 	}
 	[SpecialName]
-	internal unsafe static Core.GkTypes.HeaderAoi* AssignValueHandle(Core.GkTypes.HeaderAoi* b, Core.GkTypes.HeaderAoi* a)
+	internal unsafe static Selsavio.GkTypes.HeaderAoi* AssignValueHandle(Selsavio.GkTypes.HeaderAoi* b, Selsavio.GkTypes.HeaderAoi* a)
 	{
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
 		return b;
 	}
 	[SpecialName]
-	internal unsafe static Core.GkTypes.HeaderAoj* AssignValueSlot(Core.GkTypes.HeaderAoj* b, Core.GkTypes.HeaderAoj* a)
+	internal unsafe static Selsavio.GkTypes.HeaderAoj* AssignValueSlot(Selsavio.GkTypes.HeaderAoj* b, Selsavio.GkTypes.HeaderAoj* a)
 	{
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
 		return b;
 	}
 	[SpecialName]
-	internal unsafe static Core.GkTypes.CIdMisc* AssignMiscId(Core.GkTypes.CIdMisc* b, Core.GkTypes.CIdMisc* a)
+	internal unsafe static Selsavio.GkTypes.CIdMisc* AssignMiscId(Selsavio.GkTypes.CIdMisc* b, Selsavio.GkTypes.CIdMisc* a)
 	{
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
@@ -786,7 +786,7 @@ internal partial class Module1
 			ReserveVectorStorage(_Vec, Rsrv);
 		}
 	}
-	internal unsafe static bool IsValidatedBufferEmpty(Core.Cfg.Configurator.Validated.ValidatedBufferHeader* a)
+	internal unsafe static bool IsValidatedBufferEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedBufferHeader* a)
 	{
 		return *(int*)((nint)a + 8) == 0;
 	}
@@ -828,25 +828,25 @@ internal partial class Module1
 	/// The address is start + 4 × _Pos. Callers must keep _Pos below GetVectorCount because the
 	/// position is not checked here.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.TLevelMeterProtocols* GetElementAt(std.ValueVector* a, uint _Pos)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* GetElementAt(std.ValueVector* a, uint _Pos)
 	{
-		return (Core.Cfg.Configurator.Validated.TLevelMeterProtocols*)((int)(_Pos * 4u) + *(int*)a);
+		return (Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols*)((int)(_Pos * 4u) + *(int*)a);
 	}
 	/// <summary>
 	/// Bit 0 of the word at offset 4; IsConfigFlagSecondSet reads bit 1 of the same word.
 	/// </summary>
-	internal unsafe static bool IsConfigFlagSet(Core.GkTypes.ConfigFlags* a)
+	internal unsafe static bool IsConfigFlagSet(Selsavio.GkTypes.ConfigFlags* a)
 	{
 		return (*(int*)((nint)a + 4) & 1) != 0;
 	}
-	internal unsafe static bool IsConfigFlagSecondSet(Core.GkTypes.ConfigFlags* a)
+	internal unsafe static bool IsConfigFlagSecondSet(Selsavio.GkTypes.ConfigFlags* a)
 	{
 		return ((*(int*)((nint)a + 4) >> 1) & 1) != 0;
 	}
 	/// <summary>
 	/// True when the first word, where SetLevelMeterSource stores the source address, is nonzero.
 	/// </summary>
-	internal unsafe static bool HasLevelMeterHolder(Core.Cfg.Configurator.Validated.LevelMeterHolder* a)
+	internal unsafe static bool HasLevelMeterHolder(Selsavio.Cfg.Configurator.Validated.LevelMeterHolder* a)
 	{
 		int num;
 		if ((*(int*)a) == 0)
@@ -903,36 +903,36 @@ internal partial class Module1
 	/// These methods test bits 0, 1 and 3 of the flag word itself, and IsConfigFlagBit3SetAt tests
 	/// bit 3 of the word at offset 4.
 	/// </summary>
-	internal unsafe static bool IsConfigFlagBit0Set(Core.GkTypes.ConfigFlags.CFlags* a)
+	internal unsafe static bool IsConfigFlagBit0Set(Selsavio.GkTypes.ConfigFlags.CFlags* a)
 	{
 		return (*(int*)a & 1) != 0;
 	}
-	internal unsafe static bool IsConfigFlagBit1Set(Core.GkTypes.ConfigFlags.CFlags* a)
+	internal unsafe static bool IsConfigFlagBit1Set(Selsavio.GkTypes.ConfigFlags.CFlags* a)
 	{
 		return ((*(int*)a >> 1) & 1) != 0;
 	}
-	internal unsafe static void DestroyRange(std.ValueVector* a, Core.Cfg.Configurator.Validated.TLevelMeterProtocols* _First, Core.Cfg.Configurator.Validated.TLevelMeterProtocols* _Last)
+	internal unsafe static void DestroyRange(std.ValueVector* a, Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* _First, Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* _Last)
 	{
 	}
 	/// <summary>
 	/// Frees _Ptr with delete; the count p1 is not used.
 	/// </summary>
-	internal unsafe static void DeallocateElement(std.NativeOrderHelper1* a, Core.Cfg.Configurator.Validated.TLevelMeterProtocols* _Ptr, uint p1)
+	internal unsafe static void DeallocateElement(std.NativeOrderHelper1* a, Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* _Ptr, uint p1)
 	{
 		delete(_Ptr);
 	}
-	internal unsafe static void DeallocateRangeStorage(Core.Cfg.Configurator.Validated.TLevelMeterProtocols* _First, Core.Cfg.Configurator.Validated.TLevelMeterProtocols* _Last, std.NativeOrderHelper1* _Al)
+	internal unsafe static void DeallocateRangeStorage(Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* _First, Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* _Last, std.NativeOrderHelper1* _Al)
 	{
 	}
 	/// <summary>
 	/// Returns a default scalar tag whatever the range.
 	/// </summary>
-	internal unsafe static std._Scalar_ptr_iterator_tag GetScalarIteratorTag(Core.Cfg.Configurator.Validated.TLevelMeterProtocols* a, Core.Cfg.Configurator.Validated.TLevelMeterProtocols* b)
+	internal unsafe static std._Scalar_ptr_iterator_tag GetScalarIteratorTag(Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* a, Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* b)
 	{
 		std._Scalar_ptr_iterator_tag result = default(std._Scalar_ptr_iterator_tag);
 		return result;
 	}
-	internal unsafe static void DeallocateRangeStorage(Core.Cfg.Configurator.Validated.TLevelMeterProtocols* _First, Core.Cfg.Configurator.Validated.TLevelMeterProtocols* _Last, std.NativeOrderHelper1* _Al, std._Scalar_ptr_iterator_tag p3)
+	internal unsafe static void DeallocateRangeStorage(Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* _First, Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* _Last, std.NativeOrderHelper1* _Al, std._Scalar_ptr_iterator_tag p3)
 	{
 	}
 	/// <summary>
@@ -950,12 +950,12 @@ internal partial class Module1
 	/// Stores Obj's address as a 32-bit int in the first word, the word that HasLevelMeterHolder
 	/// tests, and returns the holder.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.LevelMeterHolder* SetLevelMeterSource(Core.Cfg.Configurator.Validated.LevelMeterHolder* a, Core.Cfg.Configurator.Validated.LevelMeterSource* Obj)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.LevelMeterHolder* SetLevelMeterSource(Selsavio.Cfg.Configurator.Validated.LevelMeterHolder* a, Selsavio.Cfg.Configurator.Validated.LevelMeterSource* Obj)
 	{
 		*(int*)a = (int)Obj;
 		return a;
 	}
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedLevelError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.LevelMeterSource* v)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedLevelError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.LevelMeterSource* v)
 	{
 		AppendValidatedLevelError(a, v);
 		return a;
@@ -982,18 +982,18 @@ internal partial class Module1
 	{
 		return 8u;
 	}
-	internal unsafe static bool IsConfigFlagBit3Set(Core.GkTypes.ConfigFlags.CFlags* a)
+	internal unsafe static bool IsConfigFlagBit3Set(Selsavio.GkTypes.ConfigFlags.CFlags* a)
 	{
 		return ((*(int*)a >> 3) & 1) != 0;
 	}
-	internal unsafe static bool IsConfigFlagBit3SetAt(Core.GkTypes.ConfigFlags* a)
+	internal unsafe static bool IsConfigFlagBit3SetAt(Selsavio.GkTypes.ConfigFlags* a)
 	{
 		return ((*(int*)((nint)a + 4) >> 3) & 1) != 0;
 	}
 	/// <summary>
 	/// Tests bit 3 of the word at offset 4 of the level-meter source.
 	/// </summary>
-	internal unsafe static bool IsLevelMeterFlag3Set(Core.Cfg.Configurator.Validated.LevelMeterSource* Val)
+	internal unsafe static bool IsLevelMeterFlag3Set(Selsavio.Cfg.Configurator.Validated.LevelMeterSource* Val)
 	{
 		return ((*(int*)((nint)Val + 4) >> 3) & 1) != 0;
 	}

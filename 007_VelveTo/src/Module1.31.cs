@@ -7,20 +7,20 @@
  * through ajix and delete. All state lives in memory the caller passes in, and nothing is kept
  * between calls.
  */
-using Core.GkMisc.MyNullableValueDefs;
-using Core.GkTypes; using Core.Cfg.Configurator.Validated; using std; using Core.GkMisc; 
+using Selsavio.GkMisc.MyNullableValueDefs;
+using Selsavio.GkTypes; using Selsavio.Cfg.Configurator.Validated; using std; using Selsavio.GkMisc; 
 internal partial class Module1
 {
 /// <summary>
 /// Native entry point called with the buffer header as its this pointer, just before the header's
 /// storage address is handed to delete.
 /// </summary>
-[System.Runtime.InteropServices.DllImport("", EntryPoint="", CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+[System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void ajix(_Container_base0* p0 );
 /// <summary>
 /// Native cdecl release routine, used by every release helper and Delete*Entries method below.
 /// </summary>
-[System.Runtime.InteropServices.DllImport("", EntryPoint="", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+[System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void delete(void* p0 );
 /// <summary>
 /// Returns true as soon as bit 3 is set in any of twelve 32-bit words at fixed byte offsets,

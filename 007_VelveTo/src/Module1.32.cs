@@ -21,7 +21,7 @@ internal partial class Module1
   /// ResetVector call it right before they free the buffer, so it always sees the buffer still
   /// allocated.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal extern static unsafe void ajix(std._Container_base0* p0);
@@ -30,7 +30,7 @@ internal partial class Module1
   /// Native release routine that takes a raw buffer address. DisposeVector and ResetVector pass it
   /// the vector's start word, and FreeBlock passes it the element pointer it was given.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal extern static unsafe void delete(void* p0);
@@ -94,10 +94,10 @@ internal partial class Module1
   /// Finds the element address as start plus _Pos times 4. There is no range check, so the caller
   /// must keep _Pos below CountVectorElements.
   /// </summary>
-  internal unsafe static Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* ElementPointerAt(std.ProcessingKindsVector* vector, uint _Pos)
+  internal unsafe static Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* ElementPointerAt(std.ProcessingKindsVector* vector, uint _Pos)
   {
     // Example: with start 0x1000, _Pos 2 gives 0x1000 + 8 = 0x1008.
-    return (Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds*)((int)(_Pos * 4) + *(int*)vector);
+    return (Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds*)((int)(_Pos * 4) + *(int*)vector);
   }
 
   /// <summary>
@@ -105,7 +105,7 @@ internal partial class Module1
   /// native callers.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsFirstFlagSet(Core.GkTypes.DjpRecord* record)
+  internal unsafe static bool IsFirstFlagSet(Selsavio.GkTypes.DjpRecord* record)
   {
     // Example: a word of 3 gives true here and in IsSecondFlagSet. A word of 2 gives false here
     // and true there.
@@ -113,7 +113,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsSecondFlagSet(Core.GkTypes.DjpRecord* record)
+  internal unsafe static bool IsSecondFlagSet(Selsavio.GkTypes.DjpRecord* record)
   {
     // Shifts right by one so that bit 1 of the same word lands in the lowest place.
     return (((*(int*)((byte*)record + 4) >> 1) & 1) != 0);
@@ -123,7 +123,7 @@ internal partial class Module1
   /// True when the first 32-bit word of the handle is non-zero. No other field is read.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsNonZeroHandle(Core.Cfg.Configurator.Validated.PayModeHandle* handle)
+  internal unsafe static bool IsNonZeroHandle(Selsavio.Cfg.Configurator.Validated.PayModeHandle* handle)
   {
     return (*(int*)handle != 0);
   }
@@ -186,7 +186,7 @@ internal partial class Module1
   /// of the record's word at offset 4.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsFirstCFlagSet(Core.GkTypes.DjpRecord.CFlags* flags)
+  internal unsafe static bool IsFirstCFlagSet(Selsavio.GkTypes.DjpRecord.CFlags* flags)
   {
     return ((*(int*)flags & 1) != 0);
   }
@@ -195,7 +195,7 @@ internal partial class Module1
   /// Tests bit 1 of the CFlags word. Example: a word of 2 gives true and a word of 1 gives false.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsSecondCFlagSet(Core.GkTypes.DjpRecord.CFlags* flags)
+  internal unsafe static bool IsSecondCFlagSet(Selsavio.GkTypes.DjpRecord.CFlags* flags)
   {
     return (((*(int*)flags >> 1) & 1) != 0);
   }
@@ -203,7 +203,7 @@ internal partial class Module1
   /// <summary>
   /// Has an empty body, so the elements between _First and _Last are left as they are.
   /// </summary>
-  internal unsafe static void DestroyRange(std.ProcessingKindsVector* vector, Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _First, Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _Last)
+  internal unsafe static void DestroyRange(std.ProcessingKindsVector* vector, Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _First, Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _Last)
   {
   }
 
@@ -211,7 +211,7 @@ internal partial class Module1
   /// Releases _Ptr through delete. Neither the allocator nor count is read, so the size passed has
   /// no effect.
   /// </summary>
-  internal unsafe static void FreeBlock(std.NativeOrderHelper4* allocator, Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _Ptr, uint count)
+  internal unsafe static void FreeBlock(std.NativeOrderHelper4* allocator, Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _Ptr, uint count)
   {
     delete(_Ptr);
   }
@@ -219,20 +219,20 @@ internal partial class Module1
   /// <summary>
   /// Has an empty body, and the same is true of the tagged form below.
   /// </summary>
-  internal unsafe static void DestroyElementsRange(Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _First, Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _Last, std.NativeOrderHelper4* _Al)
+  internal unsafe static void DestroyElementsRange(Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _First, Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _Last, std.NativeOrderHelper4* _Al)
   {
   }
 
   /// <summary>
   /// Returns a default-constructed tag whatever the two pointers are.
   /// </summary>
-  internal unsafe static std._Scalar_ptr_iterator_tag ScalarIteratorTagFor(Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* first, Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* last)
+  internal unsafe static std._Scalar_ptr_iterator_tag ScalarIteratorTagFor(Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* first, Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* last)
   {
     var tmp = new std._Scalar_ptr_iterator_tag();
     return tmp;
   }
 
-  internal unsafe static void DestroyElementsRangeTagged(Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _First, Core.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _Last, std.NativeOrderHelper4* _Al, std._Scalar_ptr_iterator_tag tag)
+  internal unsafe static void DestroyElementsRangeTagged(Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _First, Selsavio.Cfg.CBankCardTerminalDef.TCardTerminalProcessingKinds* _Last, std.NativeOrderHelper4* _Al, std._Scalar_ptr_iterator_tag tag)
   {
   }
 
@@ -257,25 +257,25 @@ internal partial class Module1
   /// so the caller can pass it straight on. Every Aggregate method below follows this shape with
   /// its own record type and Collect routine.
   /// </summary>
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregatePetrolPlusPayModeErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPayModeParamsConfig* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregatePetrolPlusPayModeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPayModeParamsConfig* config)
   {
     CollectPetrolPlusPayModeErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateFuelBusinessSberbankErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfig* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateFuelBusinessSberbankErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfig* config)
   {
     CollectFuelBusinessSberbankErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateLitreFundTerminalErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedLitreFundTerminalPayModeParamsConfig* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateLitreFundTerminalErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedLitreFundTerminalPayModeParamsConfig* config)
   {
     CollectLitreFundTerminalErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateLocalCardsErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedLocalCardsPayModeParamsConfig* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateLocalCardsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedLocalCardsPayModeParamsConfig* config)
   {
     CollectLocalCardsErrors(aggregator, config);
     return aggregator;
@@ -284,115 +284,115 @@ internal partial class Module1
   /// <summary>
   /// This one takes a PayModeRef and forwards it to CollectPayModeRefErrors.
   /// </summary>
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDkbErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.PayModeRef* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDkbErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.PayModeRef* config)
   {
     CollectPayModeRefErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateBankCardErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedBankCardPayModeParamsConfig* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateBankCardErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedBankCardPayModeParamsConfig* config)
   {
     CollectBankCardErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateSolroZoCardErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateSolroZoCardErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig* config)
   {
     CollectSolroZoCardErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDkjErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedPayModeConfigJ* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDkjErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedPayModeConfigJ* config)
   {
     CollectPayModeConfigJErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDknErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedFlagRecordH* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDknErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedFlagRecordH* config)
   {
     CollectFlagRecordHErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDkrErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedBufferView* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDkrErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedBufferView* config)
   {
     CollectBufferViewErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateSolroZoCardsPayModeErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeParamsConfig* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateSolroZoCardsPayModeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeParamsConfig* config)
   {
     CollectSolroZoCardsPayModeErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDkxErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedSimplePayBase* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDkxErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedSimplePayBase* config)
   {
     CollectSimplePayBaseErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateSimplePayModeErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.CValidatedSimplePayModeParamsConfig* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateSimplePayModeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedSimplePayModeParamsConfig* config)
   {
     CollectSimplePayModeErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDldErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedBitfieldF* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDldErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldF* config)
   {
     CollectBitfieldFErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDlhErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedDlgRecord* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDlhErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedDlgRecord* config)
   {
     CollectDlgRecordErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDllErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedDlkRecord* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDllErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedDlkRecord* config)
   {
     CollectDlkRecordErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDlpErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedBitfieldE* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDlpErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldE* config)
   {
     CollectBitfieldEErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDltErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedDlsRecord* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDltErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedDlsRecord* config)
   {
     CollectDlsRecordErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDlxErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedFlagRecordG* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDlxErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedFlagRecordG* config)
   {
     CollectFlagRecordGErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDmbErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedBitfieldD* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDmbErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldD* config)
   {
     CollectBitfieldDErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDmfErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedBitfieldC* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDmfErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldC* config)
   {
     CollectBitfieldCErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDmjErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedBitfieldB* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDmjErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldB* config)
   {
     CollectBitfieldBErrors(aggregator, config);
     return aggregator;
   }
 
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDmnErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedBitfieldA* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateDmnErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldA* config)
   {
     CollectBitfieldAErrors(aggregator, config);
     return aggregator;
@@ -422,7 +422,7 @@ internal partial class Module1
   /// <summary>
   /// Forwards a ValidatedMonitorBase to CollectTerminalErrors and returns the aggregator unchanged.
   /// </summary>
-  internal unsafe static Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateTerminalErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedMonitorBase* config)
+  internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AggregateTerminalErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedMonitorBase* config)
   {
     CollectTerminalErrors(aggregator, config);
     return aggregator;
@@ -441,7 +441,7 @@ internal partial class Module1
   /// because (0x07 &gt;&gt; 3) &amp; 1 is 0.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDmmCFlagBit3Set(Core.GkTypes.BitfieldA.CFlags* flags)
+  internal unsafe static bool IsDmmCFlagBit3Set(Selsavio.GkTypes.BitfieldA.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
@@ -450,7 +450,7 @@ internal partial class Module1
   /// Reads the word at byte offset 8 of the raw record.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDmmBit3Set(Core.GkTypes.BitfieldA* record)
+  internal unsafe static bool IsDmmBit3Set(Selsavio.GkTypes.BitfieldA* record)
   {
     return (((*(int*)((byte*)record + 8) >> 3) & 1) != 0);
   }
@@ -459,7 +459,7 @@ internal partial class Module1
   /// Reads the same offset 8 as the raw form above, so both give the same answer for matching data.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDmnBit3Set(Core.Cfg.Configurator.Validated.ValidatedBitfieldA* Val)
+  internal unsafe static bool IsValidatedDmnBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldA* Val)
   {
     return (((*(int*)((byte*)Val + 8) >> 3) & 1) != 0);
   }
@@ -470,13 +470,13 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDmiCFlagBit3Set(Core.GkTypes.BitfieldB.CFlags* flags)
+  internal unsafe static bool IsDmiCFlagBit3Set(Selsavio.GkTypes.BitfieldB.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDmiBit3Set(Core.GkTypes.BitfieldB* record)
+  internal unsafe static bool IsDmiBit3Set(Selsavio.GkTypes.BitfieldB* record)
   {
     // In this group the flag word sits at byte offset 4, and the validated form reads the same
     // offset.
@@ -484,7 +484,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDmjBit3Set(Core.Cfg.Configurator.Validated.ValidatedBitfieldB* Val)
+  internal unsafe static bool IsValidatedDmjBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldB* Val)
   {
     return (((*(int*)((byte*)Val + 4) >> 3) & 1) != 0);
   }
@@ -495,19 +495,19 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDmeCFlagBit3Set(Core.GkTypes.BitfieldC.CFlags* flags)
+  internal unsafe static bool IsDmeCFlagBit3Set(Selsavio.GkTypes.BitfieldC.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDmeBit3Set(Core.GkTypes.BitfieldC* record)
+  internal unsafe static bool IsDmeBit3Set(Selsavio.GkTypes.BitfieldC* record)
   {
     return (((*(int*)((byte*)record + 4) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDmfBit3Set(Core.Cfg.Configurator.Validated.ValidatedBitfieldC* Val)
+  internal unsafe static bool IsValidatedDmfBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldC* Val)
   {
     return (((*(int*)((byte*)Val + 4) >> 3) & 1) != 0);
   }
@@ -518,19 +518,19 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDmaCFlagBit3Set(Core.GkTypes.BitfieldD.CFlags* flags)
+  internal unsafe static bool IsDmaCFlagBit3Set(Selsavio.GkTypes.BitfieldD.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDmaBit3Set(Core.GkTypes.BitfieldD* record)
+  internal unsafe static bool IsDmaBit3Set(Selsavio.GkTypes.BitfieldD* record)
   {
     return (((*(int*)((byte*)record + 4) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDmbBit3Set(Core.Cfg.Configurator.Validated.ValidatedBitfieldD* Val)
+  internal unsafe static bool IsValidatedDmbBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldD* Val)
   {
     return (((*(int*)((byte*)Val + 4) >> 3) & 1) != 0);
   }
@@ -541,13 +541,13 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlwCFlagBit3Set(Core.GkTypes.FlagRecordG.CFlags* flags)
+  internal unsafe static bool IsDlwCFlagBit3Set(Selsavio.GkTypes.FlagRecordG.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlwBit3Set(Core.GkTypes.FlagRecordG* record)
+  internal unsafe static bool IsDlwBit3Set(Selsavio.GkTypes.FlagRecordG* record)
   {
     // In this group the flag word sits at byte offset 16, and the validated form reads the same
     // offset.
@@ -555,7 +555,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDlxBit3Set(Core.Cfg.Configurator.Validated.ValidatedFlagRecordG* Val)
+  internal unsafe static bool IsValidatedDlxBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedFlagRecordG* Val)
   {
     return (((*(int*)((byte*)Val + 16) >> 3) & 1) != 0);
   }
@@ -566,19 +566,19 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDloCFlagBit3Set(Core.GkTypes.BitfieldE.CFlags* flags)
+  internal unsafe static bool IsDloCFlagBit3Set(Selsavio.GkTypes.BitfieldE.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDloBit3Set(Core.GkTypes.BitfieldE* record)
+  internal unsafe static bool IsDloBit3Set(Selsavio.GkTypes.BitfieldE* record)
   {
     return (((*(int*)((byte*)record + 4) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDlpBit3Set(Core.Cfg.Configurator.Validated.ValidatedBitfieldE* Val)
+  internal unsafe static bool IsValidatedDlpBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldE* Val)
   {
     return (((*(int*)((byte*)Val + 4) >> 3) & 1) != 0);
   }
@@ -589,19 +589,19 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlcCFlagBit3Set(Core.GkTypes.BitfieldF.CFlags* flags)
+  internal unsafe static bool IsDlcCFlagBit3Set(Selsavio.GkTypes.BitfieldF.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlcBit3Set(Core.GkTypes.BitfieldF* record)
+  internal unsafe static bool IsDlcBit3Set(Selsavio.GkTypes.BitfieldF* record)
   {
     return (((*(int*)((byte*)record + 4) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDldBit3Set(Core.Cfg.Configurator.Validated.ValidatedBitfieldF* Val)
+  internal unsafe static bool IsValidatedDldBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldF* Val)
   {
     return (((*(int*)((byte*)Val + 4) >> 3) & 1) != 0);
   }
@@ -612,20 +612,20 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDkwCFlagBit3Set(Core.GkTypes.SimplePayBase.CFlags* flags)
+  internal unsafe static bool IsDkwCFlagBit3Set(Selsavio.GkTypes.SimplePayBase.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDkwBit3Set(Core.GkTypes.SimplePayBase* record)
+  internal unsafe static bool IsDkwBit3Set(Selsavio.GkTypes.SimplePayBase* record)
   {
     // In this group the flag word sits at byte offset 80.
     return (((*(int*)((byte*)record + 80) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDkxBit3Set(Core.Cfg.Configurator.Validated.ValidatedSimplePayBase* Val)
+  internal unsafe static bool IsValidatedDkxBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedSimplePayBase* Val)
   {
     return (((*(int*)((byte*)Val + 80) >> 3) & 1) != 0);
   }
@@ -635,13 +635,13 @@ internal partial class Module1
   /// the same test.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsSimplePayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedSimplePayModeParamsConfig* config)
+  internal unsafe static bool IsSimplePayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSimplePayModeParamsConfig* config)
   {
     return (((*(int*)((byte*)config + 80) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsSimplePayModeFlagSetByte(Core.Cfg.Configurator.Validated.CValidatedSimplePayModeParamsConfig* Val)
+  internal unsafe static bool IsSimplePayModeFlagSetByte(Selsavio.Cfg.Configurator.Validated.CValidatedSimplePayModeParamsConfig* Val)
   {
     return (((*(int*)((byte*)Val + 80) >> 3) & 1) != 0);
   }
@@ -652,20 +652,20 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDkqCFlagBit3Set(Core.GkTypes.BufferView.CFlags* flags)
+  internal unsafe static bool IsDkqCFlagBit3Set(Selsavio.GkTypes.BufferView.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDkqBit3Set(Core.GkTypes.BufferView* record)
+  internal unsafe static bool IsDkqBit3Set(Selsavio.GkTypes.BufferView* record)
   {
     // Reads offset 16, as the FlagRecordG and FlagRecordH groups do.
     return (((*(int*)((byte*)record + 16) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDkrBit3Set(Core.Cfg.Configurator.Validated.ValidatedBufferView* Val)
+  internal unsafe static bool IsValidatedDkrBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBufferView* Val)
   {
     return (((*(int*)((byte*)Val + 16) >> 3) & 1) != 0);
   }
@@ -676,19 +676,19 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDkmCFlagBit3Set(Core.GkTypes.FlagRecordH.CFlags* flags)
+  internal unsafe static bool IsDkmCFlagBit3Set(Selsavio.GkTypes.FlagRecordH.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDkmBit3Set(Core.GkTypes.FlagRecordH* record)
+  internal unsafe static bool IsDkmBit3Set(Selsavio.GkTypes.FlagRecordH* record)
   {
     return (((*(int*)((byte*)record + 16) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDknBit3Set(Core.Cfg.Configurator.Validated.ValidatedFlagRecordH* Val)
+  internal unsafe static bool IsValidatedDknBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedFlagRecordH* Val)
   {
     return (((*(int*)((byte*)Val + 16) >> 3) & 1) != 0);
   }
@@ -699,19 +699,19 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlsCFlagBit3Set(Core.GkTypes.DlsRecord.CFlags* flags)
+  internal unsafe static bool IsDlsCFlagBit3Set(Selsavio.GkTypes.DlsRecord.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlsBit3Set(Core.GkTypes.DlsRecord* record)
+  internal unsafe static bool IsDlsBit3Set(Selsavio.GkTypes.DlsRecord* record)
   {
     return (((*(int*)((byte*)record + 4) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDltBit3Set(Core.Cfg.Configurator.Validated.ValidatedDlsRecord* Val)
+  internal unsafe static bool IsValidatedDltBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedDlsRecord* Val)
   {
     return (((*(int*)((byte*)Val + 4) >> 3) & 1) != 0);
   }
@@ -722,13 +722,13 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsBmwCFlagBit3Set(Core.GkTypes.BmwRecord.CFlags* flags)
+  internal unsafe static bool IsBmwCFlagBit3Set(Selsavio.GkTypes.BmwRecord.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsBmwBit3Set(Core.GkTypes.BmwRecord* record)
+  internal unsafe static bool IsBmwBit3Set(Selsavio.GkTypes.BmwRecord* record)
   {
     // In this group the flag word sits at byte offset 12, and the validated monitor form reads the
     // same offset.
@@ -736,7 +736,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedBmxBit3Set(Core.Cfg.Configurator.Validated.ValidatedMonitorBase* Val)
+  internal unsafe static bool IsValidatedBmxBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedMonitorBase* Val)
   {
     return (((*(int*)((byte*)Val + 12) >> 3) & 1) != 0);
   }
@@ -747,19 +747,19 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlkCFlagBit3Set(Core.GkTypes.DlkRecord.CFlags* flags)
+  internal unsafe static bool IsDlkCFlagBit3Set(Selsavio.GkTypes.DlkRecord.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlkBit3Set(Core.GkTypes.DlkRecord* record)
+  internal unsafe static bool IsDlkBit3Set(Selsavio.GkTypes.DlkRecord* record)
   {
     return (((*(int*)((byte*)record + 4) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDllBit3Set(Core.Cfg.Configurator.Validated.ValidatedDlkRecord* Val)
+  internal unsafe static bool IsValidatedDllBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedDlkRecord* Val)
   {
     return (((*(int*)((byte*)Val + 4) >> 3) & 1) != 0);
   }
@@ -770,20 +770,20 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlgCFlagBit3Set(Core.GkTypes.DlgRecord.CFlags* flags)
+  internal unsafe static bool IsDlgCFlagBit3Set(Selsavio.GkTypes.DlgRecord.CFlags* flags)
   {
     return (((*(int*)flags >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsDlgBit3Set(Core.GkTypes.DlgRecord* record)
+  internal unsafe static bool IsDlgBit3Set(Selsavio.GkTypes.DlgRecord* record)
   {
     // Reads offset 4, as the DlkRecord and DlsRecord groups do.
     return (((*(int*)((byte*)record + 4) >> 3) & 1) != 0);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsValidatedDlhBit3Set(Core.Cfg.Configurator.Validated.ValidatedDlgRecord* Val)
+  internal unsafe static bool IsValidatedDlhBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedDlgRecord* Val)
   {
     return (((*(int*)((byte*)Val + 4) >> 3) & 1) != 0);
   }
@@ -794,7 +794,7 @@ internal partial class Module1
   /// result.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool HasAnySolroZoCardFlagSet(Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig* config)
+  internal unsafe static bool HasAnySolroZoCardFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig* config)
   {
     // Example: if the word at offset 4 is 0x08, the method returns true at once and the other five
     // words are not read.
@@ -817,7 +817,7 @@ internal partial class Module1
   /// Passes straight through to HasAnySolroZoCardFlagSet.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsAnySolroZoCardFlagSet(Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig* Val)
+  internal unsafe static bool IsAnySolroZoCardFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig* Val)
   {
     return HasAnySolroZoCardFlagSet(Val);
   }
@@ -828,7 +828,7 @@ internal partial class Module1
   /// result is true if any of them has the bit set.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool HasAnySolroZoCardsPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeParamsConfig* config)
+  internal unsafe static bool HasAnySolroZoCardsPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeParamsConfig* config)
   {
     if (((*(int*)((byte*)config + 28) >> 3) & 1) != 0)
       return true;
@@ -840,22 +840,22 @@ internal partial class Module1
       return true;
     // Each embedded record is checked with the full six-word test of HasAnySolroZoCardFlagSet, so a
     // flag in any one card record makes the whole config report true.
-    if (HasAnySolroZoCardFlagSet((Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig*)((byte*)config + 388)))
+    if (HasAnySolroZoCardFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig*)((byte*)config + 388)))
       return true;
-    if (HasAnySolroZoCardFlagSet((Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig*)((byte*)config + 664)))
+    if (HasAnySolroZoCardFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig*)((byte*)config + 664)))
       return true;
-    if (HasAnySolroZoCardFlagSet((Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig*)((byte*)config + 940)))
+    if (HasAnySolroZoCardFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig*)((byte*)config + 940)))
       return true;
     // The last card record sits at 1216, which is 388 plus 3 × 276. Its result becomes the
     // method's result.
-    return HasAnySolroZoCardFlagSet((Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig*)((byte*)config + 1216));
+    return HasAnySolroZoCardFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig*)((byte*)config + 1216));
   }
 
   /// <summary>
   /// Passes straight through to HasAnySolroZoCardsPayModeFlagSet.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsAnySolroZoCardsPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeParamsConfig* Val)
+  internal unsafe static bool IsAnySolroZoCardsPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeParamsConfig* Val)
   {
     return HasAnySolroZoCardsPayModeFlagSet(Val);
   }
@@ -864,7 +864,7 @@ internal partial class Module1
   /// Tests bit 3 of the word at byte offset 4.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsBankCardPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedBankCardPayModeParamsConfig* config)
+  internal unsafe static bool IsBankCardPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedBankCardPayModeParamsConfig* config)
   {
     return (((*(int*)((byte*)config + 4) >> 3) & 1) != 0);
   }
@@ -873,7 +873,7 @@ internal partial class Module1
   /// Does the same test on the same offset as IsBankCardPayModeFlagSet, so the two always agree.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal unsafe static bool IsBankCardPayModeFlagSetByte(Core.Cfg.Configurator.Validated.CValidatedBankCardPayModeParamsConfig* Val)
+  internal unsafe static bool IsBankCardPayModeFlagSetByte(Selsavio.Cfg.Configurator.Validated.CValidatedBankCardPayModeParamsConfig* Val)
   {
     return (((*(int*)((byte*)Val + 4) >> 3) & 1) != 0);
   }

@@ -5,7 +5,7 @@ internal partial class Module1
     /// Clear and Release methods below call it on a vector just before that vector's buffer is
     /// passed to delete.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall, EntryPoint="", SetLastError=true)]
+    [System.Runtime.InteropServices.DllImportAttribute("LibCliConfigurator.dll", CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall, EntryPoint = "ajix", SetLastError=true)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal extern static unsafe void ajix(std._Container_base0* p0);
@@ -15,7 +15,7 @@ internal partial class Module1
     /// even when the two ranges overlap. The copy helpers add the byte count to this return value
     /// to get their end pointer.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError=true)]
+    [System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "memmove", SetLastError=true)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal extern static unsafe void* memmove(void* p0, void* p1, uint p2);
@@ -25,7 +25,7 @@ internal partial class Module1
     /// which only call it after checking that pointer is non-null. DeallocatePriceSources also
     /// calls it, passing its pointer through without a check.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError=true)]
+    [System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "delete", SetLastError=true)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal extern static unsafe void delete(void* p0);
@@ -36,7 +36,7 @@ internal partial class Module1
     /// offset 96.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsAnyLocalCardsPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedLocalCardsPayModeParamsConfig* config)
+    internal static unsafe bool IsAnyLocalCardsPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedLocalCardsPayModeParamsConfig* config)
     {
         // Shifting right by 3 and masking with 1 isolates bit 3. For example, a byte of 12 shifts
         // to 1 and gives 1, while a byte of 4 shifts to 0 and gives 0.
@@ -67,7 +67,7 @@ internal partial class Module1
     /// pay-mode config.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasAnyLocalCardsPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedLocalCardsPayModeParamsConfig* Val)
+    internal static unsafe bool HasAnyLocalCardsPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedLocalCardsPayModeParamsConfig* Val)
     {
         byte result;
 
@@ -101,7 +101,7 @@ internal partial class Module1
     /// so the bool is marshalled as a single byte holding 0 or 1.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsLitreFundTerminalPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedLitreFundTerminalPayModeParamsConfig* config)
+    internal static unsafe bool IsLitreFundTerminalPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedLitreFundTerminalPayModeParamsConfig* config)
     {
         int result;
 
@@ -122,7 +122,7 @@ internal partial class Module1
     /// not change the value.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasLitreFundTerminalPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedLitreFundTerminalPayModeParamsConfig* Val)
+    internal static unsafe bool HasLitreFundTerminalPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedLitreFundTerminalPayModeParamsConfig* Val)
     {
         byte flag;
 
@@ -144,7 +144,7 @@ internal partial class Module1
     /// Plus configs.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFuelBusinessSberbankPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfig* config)
+    internal static unsafe bool IsFuelBusinessSberbankPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfig* config)
     {
         int result;
 
@@ -164,7 +164,7 @@ internal partial class Module1
     /// Gives the same result as IsFuelBusinessSberbankPayModeFlagSet, through an intermediate byte.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasFuelBusinessSberbankPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfig* Val)
+    internal static unsafe bool HasFuelBusinessSberbankPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfig* Val)
     {
         byte flag;
 
@@ -195,7 +195,7 @@ internal partial class Module1
     /// not the enclosing record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDjpFlagsBit3Set(Core.GkTypes.DjpRecord.CFlags* flags)
+    internal static unsafe bool IsDjpFlagsBit3Set(Selsavio.GkTypes.DjpRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags) >> 3) & 1)) != 0);
     }
@@ -204,7 +204,7 @@ internal partial class Module1
     /// Tests the same bit as IsDjpFlagsBit3Set, but takes the byte at offset 4 of the record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDjpRecordBit3Set(Core.GkTypes.DjpRecord* record)
+    internal static unsafe bool IsDjpRecordBit3Set(Selsavio.GkTypes.DjpRecord* record)
     {
         return (((int)((*((byte*)record + 4) >> 3) & 1)) != 0);
     }
@@ -213,7 +213,7 @@ internal partial class Module1
     /// Tests bit 3 of the byte at offset 4 of the pay-mode reference. Only that byte is read.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPayModeRefBit3Set(Core.Cfg.Configurator.Validated.PayModeRef* Val)
+    internal static unsafe bool IsPayModeRefBit3Set(Selsavio.Cfg.Configurator.Validated.PayModeRef* Val)
     {
         return (((int)((*((byte*)Val + 4) >> 3) & 1)) != 0);
     }
@@ -223,7 +223,7 @@ internal partial class Module1
     /// use.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsPetrolPlusPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPayModeParamsConfig* config)
+    internal static unsafe bool IsPetrolPlusPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPayModeParamsConfig* config)
     {
         int result;
 
@@ -243,7 +243,7 @@ internal partial class Module1
     /// Gives the same result as IsPetrolPlusPayModeFlagSet.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasPetrolPlusPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedPetrolPlusPayModeParamsConfig* Val)
+    internal static unsafe bool HasPetrolPlusPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPayModeParamsConfig* Val)
     {
         byte flag;
 
@@ -265,7 +265,7 @@ internal partial class Module1
     /// true at the first set bit found, so the blocks after a hit are never read.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasAnyPayModeFlagSet(Core.Cfg.Configurator.Validated.CValidatedPayModeConfig* config)
+    internal static unsafe bool HasAnyPayModeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedPayModeConfig* config)
     {
         // Each test reads one byte at a fixed offset from the start of config and keeps only bit
         // 3. For example, a byte of 8 at offset 60 returns true here without any further reads.
@@ -384,7 +384,7 @@ internal partial class Module1
 
         // For the block at offset 1412, the decision is delegated to
         // HasAnySolroZoCardsPayModeFlagSet instead of testing a single byte.
-        if (HasAnySolroZoCardsPayModeFlagSet(((Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeParamsConfig*)(((byte*)config + 1412)))))
+        if (HasAnySolroZoCardsPayModeFlagSet(((Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeParamsConfig*)(((byte*)config + 1412)))))
         {
             return true;
         }
@@ -396,7 +396,7 @@ internal partial class Module1
 
         // Delegates to HasAnyLocalCardsPayModeFlagSet for the block at offset 2980. In effect this
         // tests bytes 3008 and 3076 of config (2980 plus that method's own 28 and 96).
-        if (HasAnyLocalCardsPayModeFlagSet(((Core.Cfg.Configurator.Validated.CValidatedLocalCardsPayModeParamsConfig*)(((byte*)config + 2980)))))
+        if (HasAnyLocalCardsPayModeFlagSet(((Selsavio.Cfg.Configurator.Validated.CValidatedLocalCardsPayModeParamsConfig*)(((byte*)config + 2980)))))
         {
             return true;
         }
@@ -446,18 +446,18 @@ internal partial class Module1
     /// Stores Obj in the handle's first pointer-sized field and returns the same handle so calls
     /// can be chained. Obj is not checked and may be null.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.PayModeHandle* InitPayModeHandle(Core.Cfg.Configurator.Validated.PayModeHandle* handle, Core.Cfg.Configurator.Validated.PayModeRef* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.PayModeHandle* InitPayModeHandle(Selsavio.Cfg.Configurator.Validated.PayModeHandle* handle, Selsavio.Cfg.Configurator.Validated.PayModeRef* Obj)
     {
-        *((Core.Cfg.Configurator.Validated.PayModeRef**)handle) = Obj;
+        *((Selsavio.Cfg.Configurator.Validated.PayModeRef**)handle) = Obj;
         return handle;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBankCardEditorOriginalMissing(Core.Cfg.Configurator.Validated.CValidatedBankCardPayModeParamsConfigEditor* editor)
+    internal static unsafe bool IsBankCardEditorOriginalMissing(Selsavio.Cfg.Configurator.Validated.CValidatedBankCardPayModeParamsConfigEditor* editor)
     {
         // True when the pointer at offset 4 of the editor is null. No other part of the editor is
         // read.
-        return *((Core.Cfg.Configurator.Validated.PayModeRef**)((byte*)editor + 4)) == null;
+        return *((Selsavio.Cfg.Configurator.Validated.PayModeRef**)((byte*)editor + 4)) == null;
     }
 
     /// <summary>
@@ -490,11 +490,11 @@ internal partial class Module1
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFuelBusinessSberbankEditorOriginalMissing(Core.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfigEditor* editor)
+    internal static unsafe bool IsFuelBusinessSberbankEditorOriginalMissing(Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfigEditor* editor)
     {
         // Same test as IsBankCardEditorOriginalMissing: true only when the pointer at offset 4 of
         // the editor is null.
-        return *((Core.Cfg.Configurator.Validated.PayModeRef**)((byte*)editor + 4)) == null;
+        return *((Selsavio.Cfg.Configurator.Validated.PayModeRef**)((byte*)editor + 4)) == null;
     }
 
     /// <summary>
@@ -503,9 +503,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.dnm* InitPriceSourceVector(std.dnm* vector)
     {
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector) = null;
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) = null;
         return vector;
     }
 
@@ -516,26 +516,26 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ClearPriceSourceVector(std.dnm* vector)
     {
-        if ((*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector) != null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector) != null))
         {
             // Called while the vector still holds the old buffer pointer. The buffer is deleted
             // only after this call returns.
             ajix(((std._Container_base0*)(vector)));
-            delete(*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector));
+            delete(*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector));
         }
 
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector) = null;
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) = null;
     }
 
     /// <summary>
     /// The element address is first + _Pos * 4; for example, _Pos 3 gives first plus 12 bytes.
     /// Nothing checks the range, so the caller must keep _Pos below GetPriceSourceCount.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TPayModePriceSource* GetPriceSourceAt(std.dnm* vector, uint _Pos)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* GetPriceSourceAt(std.dnm* vector, uint _Pos)
     {
-        return ((Core.Cfg.Configurator.Validated.TPayModePriceSource*)((byte*)*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector) + (_Pos * 4)));
+        return ((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource*)((byte*)*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector) + (_Pos * 4)));
     }
 
     /// <summary>
@@ -544,9 +544,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.dnn* InitChequeKindVector(std.dnn* vector)
     {
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)vector) = null;
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 8)) = null;
         return vector;
     }
 
@@ -556,24 +556,24 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ClearChequeKindVector(std.dnn* vector)
     {
-        if ((*((Core.Cfg.Configurator.Validated.TChequeKind**)vector) != null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector) != null))
         {
             ajix(((std._Container_base0*)(vector)));
-            delete(*((Core.Cfg.Configurator.Validated.TChequeKind**)vector));
+            delete(*((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector));
         }
 
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)vector) = null;
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 8)) = null;
     }
 
     /// <summary>
     /// Uses a 4-byte stride from the first-element pointer, with no bounds check. _Pos must be
     /// below the used element count.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TChequeKind* GetChequeKindAt(std.dnn* vector, uint _Pos)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TChequeKind* GetChequeKindAt(std.dnn* vector, uint _Pos)
     {
-        return ((Core.Cfg.Configurator.Validated.TChequeKind*)((byte*)*((Core.Cfg.Configurator.Validated.TChequeKind**)vector) + (_Pos * 4)));
+        return ((Selsavio.Cfg.Configurator.Validated.TChequeKind*)((byte*)*((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector) + (_Pos * 4)));
     }
 
     /// <summary>
@@ -581,9 +581,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.dno* InitStornoKindVector(std.dno* vector)
     {
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)vector) = null;
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 8)) = null;
         return vector;
     }
 
@@ -593,49 +593,49 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ClearStornoKindVector(std.dno* vector)
     {
-        if ((*((Core.Cfg.Configurator.Validated.TStornoKind**)vector) != null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector) != null))
         {
             ajix(((std._Container_base0*)(vector)));
-            delete(*((Core.Cfg.Configurator.Validated.TStornoKind**)vector));
+            delete(*((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector));
         }
 
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)vector) = null;
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 8)) = null;
     }
 
     /// <summary>
     /// Uses a 4-byte stride, so _Pos 2 lands 8 bytes past the first element. There is no bounds
     /// check.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TStornoKind* GetStornoKindAt(std.dno* vector, uint _Pos)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TStornoKind* GetStornoKindAt(std.dno* vector, uint _Pos)
     {
-        return ((Core.Cfg.Configurator.Validated.TStornoKind*)((byte*)*((Core.Cfg.Configurator.Validated.TStornoKind**)vector) + (_Pos * 4)));
+        return ((Selsavio.Cfg.Configurator.Validated.TStornoKind*)((byte*)*((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector) + (_Pos * 4)));
     }
 
     /// <summary>
     /// Fuel-kind entries are 12 bytes apart, so _Pos 2 lands 24 bytes past the first element. There
     /// is no range check.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdFuelKind* GetFuelKindAt(std.PayModeVector* vector, uint _Pos)
+    internal static unsafe Selsavio.GkTypes.CIdFuelKind* GetFuelKindAt(std.PayModeVector* vector, uint _Pos)
     {
-        return ((Core.GkTypes.CIdFuelKind*)((byte*)*((Core.GkTypes.CIdFuelKind**)vector) + (_Pos * 12)));
+        return ((Selsavio.GkTypes.CIdFuelKind*)((byte*)*((Selsavio.GkTypes.CIdFuelKind**)vector) + (_Pos * 12)));
     }
 
     /// <summary>
     /// Computes the address as the first pointer-sized value of vector plus _Pos times 12, with no
     /// range check.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdDepartmentObj* GetDepartmentAt(std.iu* vector, uint _Pos)
+    internal static unsafe Selsavio.GkTypes.CIdDepartmentObj* GetDepartmentAt(std.iu* vector, uint _Pos)
     {
-        return ((Core.GkTypes.CIdDepartmentObj*)((byte*)*((Core.GkTypes.CIdDepartmentObj**)vector) + (_Pos * 12)));
+        return ((Selsavio.GkTypes.CIdDepartmentObj*)((byte*)*((Selsavio.GkTypes.CIdDepartmentObj**)vector) + (_Pos * 12)));
     }
 
     /// <summary>
     /// Tests bit 0 (mask 1) of the byte at offset 4 of the record. No shift is needed for bit 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlsRecordBit0Set(Core.GkTypes.DlsRecord* record)
+    internal static unsafe bool IsDlsRecordBit0Set(Selsavio.GkTypes.DlsRecord* record)
     {
         return (((int)((*((byte*)record + 4)) & 1)) != 0);
     }
@@ -644,7 +644,7 @@ internal partial class Module1
     /// Tests bit 1 (mask 2) of the same byte at offset 4.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlsRecordBit1Set(Core.GkTypes.DlsRecord* record)
+    internal static unsafe bool IsDlsRecordBit1Set(Selsavio.GkTypes.DlsRecord* record)
     {
         return (((int)((*((byte*)record + 4) >> 1) & 1)) != 0);
     }
@@ -653,7 +653,7 @@ internal partial class Module1
     /// Bmw records keep these bits in the byte at offset 12, not offset 4. This reads bit 0 there.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBmwRecordBit0Set(Core.GkTypes.BmwRecord* record)
+    internal static unsafe bool IsBmwRecordBit0Set(Selsavio.GkTypes.BmwRecord* record)
     {
         return (((int)((*((byte*)record + 12)) & 1)) != 0);
     }
@@ -662,7 +662,7 @@ internal partial class Module1
     /// Tests bit 1 of the byte at offset 12 of the Bmw record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBmwRecordBit1Set(Core.GkTypes.BmwRecord* record)
+    internal static unsafe bool IsBmwRecordBit1Set(Selsavio.GkTypes.BmwRecord* record)
     {
         return (((int)((*((byte*)record + 12) >> 1) & 1)) != 0);
     }
@@ -671,7 +671,7 @@ internal partial class Module1
     /// Tests bit 0 of the byte at offset 4, the same position used for Dls records.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlkRecordBit0Set(Core.GkTypes.DlkRecord* record)
+    internal static unsafe bool IsDlkRecordBit0Set(Selsavio.GkTypes.DlkRecord* record)
     {
         return (((int)((*((byte*)record + 4)) & 1)) != 0);
     }
@@ -680,7 +680,7 @@ internal partial class Module1
     /// Tests bit 1 of the byte at offset 4 of the Dlk record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlkRecordBit1Set(Core.GkTypes.DlkRecord* record)
+    internal static unsafe bool IsDlkRecordBit1Set(Selsavio.GkTypes.DlkRecord* record)
     {
         return (((int)((*((byte*)record + 4) >> 1) & 1)) != 0);
     }
@@ -689,7 +689,7 @@ internal partial class Module1
     /// Tests bit 0 of the byte at offset 4 of the Dlg record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlgRecordBit0Set(Core.GkTypes.DlgRecord* record)
+    internal static unsafe bool IsDlgRecordBit0Set(Selsavio.GkTypes.DlgRecord* record)
     {
         return (((int)((*((byte*)record + 4)) & 1)) != 0);
     }
@@ -698,7 +698,7 @@ internal partial class Module1
     /// Tests bit 1 of the byte at offset 4 of the Dlg record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlgRecordBit1Set(Core.GkTypes.DlgRecord* record)
+    internal static unsafe bool IsDlgRecordBit1Set(Selsavio.GkTypes.DlgRecord* record)
     {
         return (((int)((*((byte*)record + 4) >> 1) & 1)) != 0);
     }
@@ -707,7 +707,7 @@ internal partial class Module1
     /// Like Bmw records, Bgi records are read at offset 12. This tests bit 0 there.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBgiRecordBit0Set(Core.GkTypes.BgiRecord* record)
+    internal static unsafe bool IsBgiRecordBit0Set(Selsavio.GkTypes.BgiRecord* record)
     {
         return (((int)((*((byte*)record + 12)) & 1)) != 0);
     }
@@ -716,7 +716,7 @@ internal partial class Module1
     /// Tests bit 1 of the byte at offset 12 of the Bgi record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBgiRecordBit1Set(Core.GkTypes.BgiRecord* record)
+    internal static unsafe bool IsBgiRecordBit1Set(Selsavio.GkTypes.BgiRecord* record)
     {
         return (((int)((*((byte*)record + 12) >> 1) & 1)) != 0);
     }
@@ -725,11 +725,11 @@ internal partial class Module1
     /// True when the holder's first pointer-sized field is non-null. No flag bit is read.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDniFlagHolderSet(Core.Cfg.Configurator.Validated.DniFlagHolder* holder)
+    internal static unsafe bool IsDniFlagHolderSet(Selsavio.Cfg.Configurator.Validated.DniFlagHolder* holder)
     {
         int result;
 
-        if ((*((Core.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
         {
             result = 0;
         }
@@ -745,11 +745,11 @@ internal partial class Module1
     /// Same non-null test on the first pointer-sized field of the holder.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDnjFlagHolderSet(Core.Cfg.Configurator.Validated.DnjFlagHolder* holder)
+    internal static unsafe bool IsDnjFlagHolderSet(Selsavio.Cfg.Configurator.Validated.DnjFlagHolder* holder)
     {
         int result;
 
-        if ((*((Core.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
         {
             result = 0;
         }
@@ -765,11 +765,11 @@ internal partial class Module1
     /// Same non-null test on the first pointer-sized field of the holder.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDnkFlagHolderSet(Core.Cfg.Configurator.Validated.DnkFlagHolder* holder)
+    internal static unsafe bool IsDnkFlagHolderSet(Selsavio.Cfg.Configurator.Validated.DnkFlagHolder* holder)
     {
         int result;
 
-        if ((*((Core.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
         {
             result = 0;
         }
@@ -785,11 +785,11 @@ internal partial class Module1
     /// Same non-null test on the first pointer-sized field of the holder.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDnlFlagHolderSet(Core.Cfg.Configurator.Validated.DnlFlagHolder* holder)
+    internal static unsafe bool IsDnlFlagHolderSet(Selsavio.Cfg.Configurator.Validated.DnlFlagHolder* holder)
     {
         int result;
 
-        if ((*((Core.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
         {
             result = 0;
         }
@@ -807,15 +807,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleasePriceSourceVector(std.dnm* vector)
     {
-        if ((*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector) != null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector) != null))
         {
             ajix(((std._Container_base0*)(vector)));
-            delete(*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector));
+            delete(*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector));
         }
 
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector) = null;
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) = null;
     }
 
     /// <summary>
@@ -823,9 +823,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.dnw* InitPriceSourceStorage(std.dnw* storage, std.NativeOrderHelper5* _Al)
     {
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)storage) = null;
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)storage + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)storage + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)storage) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)storage + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)storage + 8)) = null;
         return storage;
     }
 
@@ -859,15 +859,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseChequeKindVector(std.dnn* vector)
     {
-        if ((*((Core.Cfg.Configurator.Validated.TChequeKind**)vector) != null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector) != null))
         {
             ajix(((std._Container_base0*)(vector)));
-            delete(*((Core.Cfg.Configurator.Validated.TChequeKind**)vector));
+            delete(*((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector));
         }
 
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)vector) = null;
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)((byte*)vector + 8)) = null;
     }
 
     /// <summary>
@@ -875,9 +875,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.dnx* InitChequeKindStorage(std.dnx* storage, std.NativeOrderHelper6* _Al)
     {
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)storage) = null;
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)((byte*)storage + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TChequeKind**)((byte*)storage + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)storage) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)((byte*)storage + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TChequeKind**)((byte*)storage + 8)) = null;
         return storage;
     }
 
@@ -910,15 +910,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseStornoKindVector(std.dno* vector)
     {
-        if ((*((Core.Cfg.Configurator.Validated.TStornoKind**)vector) != null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector) != null))
         {
             ajix(((std._Container_base0*)(vector)));
-            delete(*((Core.Cfg.Configurator.Validated.TStornoKind**)vector));
+            delete(*((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector));
         }
 
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)vector) = null;
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)((byte*)vector + 8)) = null;
     }
 
     /// <summary>
@@ -926,9 +926,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.dny* InitStornoKindStorage(std.dny* storage, std.NativeOrderHelper7* _Al)
     {
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)storage) = null;
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)((byte*)storage + 4)) = null;
-        *((Core.Cfg.Configurator.Validated.TStornoKind**)((byte*)storage + 8)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)storage) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)((byte*)storage + 4)) = null;
+        *((Selsavio.Cfg.Configurator.Validated.TStornoKind**)((byte*)storage + 8)) = null;
         return storage;
     }
 
@@ -960,11 +960,11 @@ internal partial class Module1
     /// True when the holder's first pointer-sized field is non-null, like the other holder checks.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDnpFlagHolderSet(Core.Cfg.Configurator.Validated.DnpFlagHolder* holder)
+    internal static unsafe bool IsDnpFlagHolderSet(Selsavio.Cfg.Configurator.Validated.DnpFlagHolder* holder)
     {
         int result;
 
-        if ((*((Core.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
+        if ((*((Selsavio.Cfg.Configurator.Validated.PayModeRef**)holder) == null))
         {
             result = 0;
         }
@@ -981,7 +981,7 @@ internal partial class Module1
     /// offset 4 of the record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlsFlagsBit0Set(Core.GkTypes.DlsRecord.CFlags* flags)
+    internal static unsafe bool IsDlsFlagsBit0Set(Selsavio.GkTypes.DlsRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags)) & 1)) != 0);
     }
@@ -990,7 +990,7 @@ internal partial class Module1
     /// Tests bit 1 of the flag byte that flags points at.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlsFlagsBit1Set(Core.GkTypes.DlsRecord.CFlags* flags)
+    internal static unsafe bool IsDlsFlagsBit1Set(Selsavio.GkTypes.DlsRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
     }
@@ -1000,7 +1000,7 @@ internal partial class Module1
     /// record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBmwFlagsBit1Set(Core.GkTypes.BmwRecord.CFlags* flags)
+    internal static unsafe bool IsBmwFlagsBit1Set(Selsavio.GkTypes.BmwRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
     }
@@ -1009,7 +1009,7 @@ internal partial class Module1
     /// Tests bit 0 of the flag byte that flags points at.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlkFlagsBit0Set(Core.GkTypes.DlkRecord.CFlags* flags)
+    internal static unsafe bool IsDlkFlagsBit0Set(Selsavio.GkTypes.DlkRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags)) & 1)) != 0);
     }
@@ -1018,7 +1018,7 @@ internal partial class Module1
     /// Tests bit 1 of the flag byte that flags points at.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlkFlagsBit1Set(Core.GkTypes.DlkRecord.CFlags* flags)
+    internal static unsafe bool IsDlkFlagsBit1Set(Selsavio.GkTypes.DlkRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
     }
@@ -1027,7 +1027,7 @@ internal partial class Module1
     /// Tests bit 0 of the flag byte that flags points at.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlgFlagsBit0Set(Core.GkTypes.DlgRecord.CFlags* flags)
+    internal static unsafe bool IsDlgFlagsBit0Set(Selsavio.GkTypes.DlgRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags)) & 1)) != 0);
     }
@@ -1036,7 +1036,7 @@ internal partial class Module1
     /// Tests bit 1 of the flag byte that flags points at.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsDlgFlagsBit1Set(Core.GkTypes.DlgRecord.CFlags* flags)
+    internal static unsafe bool IsDlgFlagsBit1Set(Selsavio.GkTypes.DlgRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
     }
@@ -1046,7 +1046,7 @@ internal partial class Module1
     /// record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBgiFlagsBit1Set(Core.GkTypes.BgiRecord.CFlags* flags)
+    internal static unsafe bool IsBgiFlagsBit1Set(Selsavio.GkTypes.BgiRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
     }
@@ -1110,7 +1110,7 @@ internal partial class Module1
     /// Tests bit 3 of the flag byte that flags points at.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBgiFlagsBit3Set(Core.GkTypes.BgiRecord.CFlags* flags)
+    internal static unsafe bool IsBgiFlagsBit3Set(Selsavio.GkTypes.BgiRecord.CFlags* flags)
     {
         return (((int)((*((byte*)flags) >> 3) & 1)) != 0);
     }
@@ -1119,7 +1119,7 @@ internal partial class Module1
     /// Tests the same bit 3, taken from the byte at offset 12 of the Bgi record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsBgiRecordBit3Set(Core.GkTypes.BgiRecord* record)
+    internal static unsafe bool IsBgiRecordBit3Set(Selsavio.GkTypes.BgiRecord* record)
     {
         return (((int)((*((byte*)record + 12) >> 3) & 1)) != 0);
     }
@@ -1128,10 +1128,10 @@ internal partial class Module1
     /// Writes Config at offset 0 and Original at offset 4, then returns editor. Neither pointer is
     /// checked, so a null Original leaves offset 4 null.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* InitSolroZoCardsCardParamsEditor(Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* editor, Core.Cfg.Configurator.Validated.CValidatedConfig* Config, Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig* Original)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* InitSolroZoCardsCardParamsEditor(Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* editor, Selsavio.Cfg.Configurator.Validated.CValidatedConfig* Config, Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig* Original)
     {
-        *((Core.Cfg.Configurator.Validated.CValidatedConfig**)editor) = Config;
-        *((Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig**)((byte*)editor + 4)) = Original;
+        *((Selsavio.Cfg.Configurator.Validated.CValidatedConfig**)editor) = Config;
+        *((Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig**)((byte*)editor + 4)) = Original;
         return editor;
     }
 
@@ -1149,7 +1149,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorsEqual(std.jy* iterator, std.jy* _Right)
     {
-        return *((Core.GkTypes.CPricePartObj**)iterator) == *((Core.GkTypes.CPricePartObj**)_Right);
+        return *((Selsavio.GkTypes.CPricePartObj**)iterator) == *((Selsavio.GkTypes.CPricePartObj**)_Right);
     }
 
     /// <summary>
@@ -1158,13 +1158,13 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorsNotEqual(std.jy* iterator, std.jy* _Right)
     {
-        return *((Core.GkTypes.CPricePartObj**)iterator) != *((Core.GkTypes.CPricePartObj**)_Right);
+        return *((Selsavio.GkTypes.CPricePartObj**)iterator) != *((Selsavio.GkTypes.CPricePartObj**)_Right);
     }
 
     /// <summary>
     /// The tag argument is not read, so this overload behaves the same as the tagless one.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TPayModePriceSource* CopyPriceSources(Core.Cfg.Configurator.Validated.TPayModePriceSource* _First, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Dest, std._Scalar_ptr_iterator_tag tag)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* CopyPriceSources(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _First, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Dest, std._Scalar_ptr_iterator_tag tag)
     {
         // Rounds the span down to whole 4-byte elements. For example, a 12-byte span copies 12
         // bytes (3 elements), and an empty span copies nothing.
@@ -1173,17 +1173,17 @@ internal partial class Module1
         memmove(_Dest, _First, byteCount);
         // Returns one past the last written element, for example _Dest plus 12 bytes after three
         // elements. With an empty range it returns _Dest itself.
-        return (((Core.Cfg.Configurator.Validated.TPayModePriceSource*)((int)(byteCount) + (byte*)_Dest)));
+        return (((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource*)((int)(byteCount) + (byte*)_Dest)));
     }
 
     /// <summary>
     /// Same byte copy and same return value as the tag overload above.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TPayModePriceSource* CopyPriceSources(Core.Cfg.Configurator.Validated.TPayModePriceSource* _First, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Dest)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* CopyPriceSources(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _First, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Dest)
     {
         uint byteCount = (uint)((((byte*)_Last - (byte*)_First) >> 2) * 4);
         memmove(_Dest, _First, byteCount);
-        return (((Core.Cfg.Configurator.Validated.TPayModePriceSource*)((int)(byteCount) + (byte*)_Dest)));
+        return (((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource*)((int)(byteCount) + (byte*)_Dest)));
     }
 
     /// <summary>
@@ -1192,25 +1192,25 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.dnz* GetPriceSourceEnd(std.dnm* vector, std.dnz* iterator)
     {
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)iterator) = *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4));
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)iterator) = *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4));
         return iterator;
     }
 
     /// <summary>
     /// Stores _Parg as the iterator's only written field. _Pvector is not read.
     /// </summary>
-    internal static unsafe std.jy* InitPriceIterator(std.jy* iterator, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.jy* InitPriceIterator(std.jy* iterator, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Parg, std._Container_base0* _Pvector)
     {
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)iterator) = _Parg;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)iterator) = _Parg;
         return iterator;
     }
 
     /// <summary>
     /// Stores _Parg in the iterator. _Pvector is not read.
     /// </summary>
-    internal static unsafe std.dnz* InitPriceSourceIterator(std.dnz* iterator, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.dnz* InitPriceSourceIterator(std.dnz* iterator, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Parg, std._Container_base0* _Pvector)
     {
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)iterator) = _Parg;
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)iterator) = _Parg;
         return iterator;
     }
 
@@ -1220,7 +1220,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.dnz* GetPriceSourceBegin(std.dnm* vector, std.dnz* iterator)
     {
-        *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)iterator) = *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector);
+        *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)iterator) = *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector);
         return iterator;
     }
 
@@ -1230,13 +1230,13 @@ internal partial class Module1
     /// outside.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsInsidePriceSourceVector(std.dnm* vector, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Ptr)
+    internal static unsafe bool IsInsidePriceSourceVector(std.dnm* vector, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Ptr)
     {
         int result;
 
         // "Not (_Ptr >= end)" means _Ptr lies strictly below the end of the used elements.
-        if (((_Ptr >= *((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4))) == false) 
-                    && (*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector) <= _Ptr))
+        if (((_Ptr >= *((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4))) == false) 
+                    && (*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector) <= _Ptr))
         {
             result = 1;
         }
@@ -1251,7 +1251,7 @@ internal partial class Module1
     /// <summary>
     /// Returns _Val unchanged.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TPayModePriceSource* UnwrapPriceSource(Core.Cfg.Configurator.Validated.TPayModePriceSource* _Val)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* UnwrapPriceSource(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Val)
     {
         return _Val;
     }
@@ -1260,7 +1260,7 @@ internal partial class Module1
     /// Passes _Count and 0 to uqk and returns whatever it returns. The allocator argument is not
     /// read.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TPayModePriceSource* AllocatePriceSources(std.NativeOrderHelper5* allocator, uint _Count)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* AllocatePriceSources(std.NativeOrderHelper5* allocator, uint _Count)
     {
         return uqk(_Count, 0);
     }
@@ -1269,18 +1269,18 @@ internal partial class Module1
     /// Does the same 4-byte-rounded memmove as CopyPriceSources. The allocator, valueTag and tag
     /// are not read.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TPayModePriceSource* MovePriceSourcesUninitialized(Core.Cfg.Configurator.Validated.TPayModePriceSource* _First, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Dest, std.NativeOrderHelper5* allocator, Core.Cfg.Configurator.Validated.TPayModePriceSource* valueTag, std._Scalar_ptr_iterator_tag tag)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* MovePriceSourcesUninitialized(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _First, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Dest, std.NativeOrderHelper5* allocator, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* valueTag, std._Scalar_ptr_iterator_tag tag)
     {
         uint byteCount = (uint)((((byte*)_Last - (byte*)_First) >> 2) * 4);
         // memmove returns _Dest, so the result is _Dest plus the copied byte count: one past the
         // last moved element.
-        return ((((Core.Cfg.Configurator.Validated.TPayModePriceSource*)((byte*)memmove(_Dest, _First, byteCount) + (int)(byteCount)))));
+        return ((((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource*)((byte*)memmove(_Dest, _First, byteCount) + (int)(byteCount)))));
     }
 
     /// <summary>
     /// Always returns null, whatever source is.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TPayModePriceSource* GetNullPriceSource(Core.Cfg.Configurator.Validated.TPayModePriceSource* source)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* GetNullPriceSource(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* source)
     {
         return null;
     }
@@ -1288,20 +1288,20 @@ internal partial class Module1
     /// <summary>
     /// Same copy and result as MovePriceSourcesUninitialized. _Al is not read.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TPayModePriceSource* CopyPriceSourcesUninitialized(Core.Cfg.Configurator.Validated.TPayModePriceSource* _First, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Dest, std.NativeOrderHelper5* _Al)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* CopyPriceSourcesUninitialized(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _First, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Dest, std.NativeOrderHelper5* _Al)
     {
         uint byteCount = (uint)((((byte*)_Last - (byte*)_First) >> 2) * 4);
-        return ((((Core.Cfg.Configurator.Validated.TPayModePriceSource*)((byte*)memmove(_Dest, _First, byteCount) + (int)(byteCount)))));
+        return ((((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource*)((byte*)memmove(_Dest, _First, byteCount) + (int)(byteCount)))));
     }
 
     /// <summary>
     /// Copies [_First, _Last) to _Ptr and returns the end of the written range. The vector argument
     /// is not read or updated.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TPayModePriceSource* MovePriceSourcesInto(std.dnm* vector, Core.Cfg.Configurator.Validated.TPayModePriceSource* _First, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Ptr)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* MovePriceSourcesInto(std.dnm* vector, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _First, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Last, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Ptr)
     {
         uint byteCount = (uint)((((byte*)_Last - (byte*)_First) >> 2) * 4);
-        return ((((Core.Cfg.Configurator.Validated.TPayModePriceSource*)((byte*)memmove(_Ptr, _First, byteCount) + (int)(byteCount)))));
+        return ((((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource*)((byte*)memmove(_Ptr, _First, byteCount) + (int)(byteCount)))));
     }
 
     /// <summary>
@@ -1310,14 +1310,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GetPriceSourceCount(std.dnm* vector)
     {
-        return ((uint)(((byte*)*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4)) 
-                    - (byte*)*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector)) >> 2));
+        return ((uint)(((byte*)*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 4)) 
+                    - (byte*)*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector)) >> 2));
     }
 
     /// <summary>
     /// Does nothing; no per-element teardown runs for price sources.
     /// </summary>
-    internal static unsafe void DestroyPriceSources(Core.Cfg.Configurator.Validated.TPayModePriceSource* _First, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Last, std.NativeOrderHelper5* _Al, std._Scalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyPriceSources(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _First, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Last, std.NativeOrderHelper5* _Al, std._Scalar_ptr_iterator_tag tag)
     {
     }
 
@@ -1325,7 +1325,7 @@ internal partial class Module1
     /// Returns a default tag. Both pointers are ignored, and the tag only selects the tag-taking
     /// overloads.
     /// </summary>
-    internal static unsafe std._Scalar_ptr_iterator_tag GetPriceSourceIteratorCategory(Core.Cfg.Configurator.Validated.TPayModePriceSource* first, Core.Cfg.Configurator.Validated.TPayModePriceSource* last)
+    internal static unsafe std._Scalar_ptr_iterator_tag GetPriceSourceIteratorCategory(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* first, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* last)
     {
         return new std._Scalar_ptr_iterator_tag();
     }
@@ -1333,21 +1333,21 @@ internal partial class Module1
     /// <summary>
     /// Does nothing; the range and _Al are not read.
     /// </summary>
-    internal static unsafe void DestroyPriceSources(Core.Cfg.Configurator.Validated.TPayModePriceSource* _First, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Last, std.NativeOrderHelper5* _Al)
+    internal static unsafe void DestroyPriceSources(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _First, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Last, std.NativeOrderHelper5* _Al)
     {
     }
 
     /// <summary>
     /// Does nothing; the vector and range are not changed.
     /// </summary>
-    internal static unsafe void DestroyPriceSourcesInVector(std.dnm* vector, Core.Cfg.Configurator.Validated.TPayModePriceSource* _First, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Last)
+    internal static unsafe void DestroyPriceSourcesInVector(std.dnm* vector, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _First, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Last)
     {
     }
 
     /// <summary>
     /// Hands the whole block to delete. The count and the allocator are not read.
     /// </summary>
-    internal static unsafe void DeallocatePriceSources(std.NativeOrderHelper5* allocator, Core.Cfg.Configurator.Validated.TPayModePriceSource* _Ptr, uint count)
+    internal static unsafe void DeallocatePriceSources(std.NativeOrderHelper5* allocator, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* _Ptr, uint count)
     {
         delete(_Ptr);
     }
@@ -1358,8 +1358,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GetPriceSourceCapacity(std.dnm* vector)
     {
-        return ((uint)(((byte*)*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) 
-                    - (byte*)*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector)) >> 2));
+        return ((uint)(((byte*)*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) 
+                    - (byte*)*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector)) >> 2));
     }
 
     /// <summary>
@@ -1391,8 +1391,8 @@ internal partial class Module1
         uint newCapacity;
 
         // Reads the capacity the same way GetPriceSourceCapacity does.
-        uint capacity = ((uint)(((byte*)*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) 
-                        - (byte*)*((Core.Cfg.Configurator.Validated.TPayModePriceSource**)vector)) >> 2));
+        uint capacity = ((uint)(((byte*)*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)((byte*)vector + 8)) 
+                        - (byte*)*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector)) >> 2));
 
         // Halving rounds down, so capacity 7 gives a half of 3 and growth to 10.
         uint half = capacity >> 1;
@@ -1428,7 +1428,7 @@ internal partial class Module1
     /// <summary>
     /// Does nothing; the vector and range are not read.
     /// </summary>
-    internal static unsafe void OrphanPriceSourceRange(std.dnm* vector, Core.Cfg.Configurator.Validated.TPayModePriceSource* first, Core.Cfg.Configurator.Validated.TPayModePriceSource* last)
+    internal static unsafe void OrphanPriceSourceRange(std.dnm* vector, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* first, Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* last)
     {
     }
 }

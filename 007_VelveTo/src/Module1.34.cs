@@ -10,10 +10,10 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using Core.Cfg.Configurator.Validated;
-using Core.GkMisc;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using std;
 
 unsafe partial class Module1
@@ -22,7 +22,7 @@ unsafe partial class Module1
 	/// Imported with ThisCall, so the native side receives p0 as its object pointer; every Tidy
 	/// variant calls it on the vector just before freeing the vector's buffer.
 	/// </summary>
-	[DllImport("",EntryPoint="",CallingConvention=CallingConvention.ThisCall,PreserveSig=true,SetLastError=true,BestFitMapping=true)]
+	[DllImport("LibCliConfigurator.dll",EntryPoint = "ajix",CallingConvention=CallingConvention.ThisCall,PreserveSig=true,SetLastError=true,BestFitMapping=true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	extern static internal void ajix(std._Container_base0* p0);
@@ -31,7 +31,7 @@ unsafe partial class Module1
 	/// Every buffer release in this class goes through this import, including Tidy, Deallocate and
 	/// DeleteFuelKind.
 	/// </summary>
-	[DllImport("",EntryPoint="",CallingConvention=CallingConvention.Cdecl,PreserveSig=true,SetLastError=true,BestFitMapping=true)]
+	[DllImport("msvcr100.dll",EntryPoint = "delete",CallingConvention=CallingConvention.Cdecl,PreserveSig=true,SetLastError=true,BestFitMapping=true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	extern static internal void delete(void* p0);

@@ -12,12 +12,12 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Core;
-using Core.Cfg;
-using Core.Cfg.Configurator;
-using Core.Cfg.Configurator.Validated;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
+using Selsavio;
+using Selsavio.Cfg;
+using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 
 using std;
 
@@ -27,10 +27,10 @@ internal partial class Module1
 	/// Called with a vector header just before delete frees that header's buffer in every clear
 	/// path below; with ThisCall the header is passed as the instance pointer.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+	[DllImport("LibCliConfigurator.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ajix(_Container_base0* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void delete(void* p0);
 
 	/// <summary>

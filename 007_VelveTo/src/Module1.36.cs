@@ -8,9 +8,9 @@
  * configuration records, store object addresses and test them for zero, pass records to
  * error-collection routines, and forward non-zero capacity requests to nby.
  */
-using Core;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
+using Selsavio;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using std;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -25,7 +25,7 @@ internal partial class Module1
 	/// primary 22 and secondary 3 give (3 &lt;&lt; 7 | 22) &lt;&lt; 16 = 406 &lt;&lt; 16 =
 	/// 26607616. Returns a so calls can be chained.
 	/// </summary>
-	internal static unsafe Core.GkTypes.duw* PackMeasureKinds(Core.GkTypes.duw* a, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+	internal static unsafe Selsavio.GkTypes.duw* PackMeasureKinds(Selsavio.GkTypes.duw* a, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
 	{
 		*(int*)a = (((int)SecondaryMeasureKind & 127) << 7 | ((int)PrimaryMeasureKind & 127)) << 16;
 		return a;
@@ -36,11 +36,11 @@ internal partial class Module1
 		return ((CGkTypesMesureKindsDefForNum.TMeasureKind)22);
 	}
 	
-	internal static unsafe void NoOpDuv(Core.GkTypes.duv* a)
+	internal static unsafe void NoOpDuv(Selsavio.GkTypes.duv* a)
 	{
 	}
 	
-	internal static unsafe void NoOpDuw(Core.GkTypes.duw* a)
+	internal static unsafe void NoOpDuw(Selsavio.GkTypes.duw* a)
 	{
 	}
 	
@@ -48,7 +48,7 @@ internal partial class Module1
 	/// Masked merge: bits 1–15 take the low 15 bits of *Val shifted left by one, while bit 0 and
 	/// bits 16–31 keep their contents. Example: word 0x160000 with *Val 5 becomes 0x16000A.
 	/// </summary>
-	internal static unsafe void SetDuvValue(Core.GkTypes.duv* a, uint* Val)
+	internal static unsafe void SetDuvValue(Selsavio.GkTypes.duv* a, uint* Val)
 	{
 		*(int*)a ^= (*(int*)Val << 1 ^ *(int*)a) & 65534;
 	}
@@ -56,7 +56,7 @@ internal partial class Module1
 	/// <summary>
 	/// Writes only bit 0, leaving the value in bits 1–15 and the kinds above it untouched.
 	/// </summary>
-	internal static unsafe void SetDuvFlag(Core.GkTypes.duv* a, [MarshalAs(UnmanagedType.U1)]bool fState)
+	internal static unsafe void SetDuvFlag(Selsavio.GkTypes.duv* a, [MarshalAs(UnmanagedType.U1)]bool fState)
 	{
 		int h4;
 		if (!fState) h4 = 0;
@@ -68,7 +68,7 @@ internal partial class Module1
 	/// <summary>
 	/// Clears the low 16 bits, which drops the value and the flag but keeps both packed kinds.
 	/// </summary>
-	internal static unsafe Core.GkTypes.duw* ResetDuwValue(Core.GkTypes.duw* a)
+	internal static unsafe Selsavio.GkTypes.duw* ResetDuwValue(Selsavio.GkTypes.duw* a)
 	{
 		*(int*)a = *(int*)a & -65536;
 		return a;
@@ -77,12 +77,12 @@ internal partial class Module1
 	/// <summary>
 	/// Same clearing as ResetDuwValue, applied to the pin pad word.
 	/// </summary>
-	internal static unsafe void ResetNumPinPadValue(Core.GkTypes.CNumPinPad* a)
+	internal static unsafe void ResetNumPinPadValue(Selsavio.GkTypes.CNumPinPad* a)
 	{
 		*(int*)a = *(int*)a & -65536;
 	}
 	
-	internal static unsafe void NoOpNumPinPad(Core.GkTypes.CNumPinPad* a)
+	internal static unsafe void NoOpNumPinPad(Selsavio.GkTypes.CNumPinPad* a)
 	{
 	}
 	
@@ -91,7 +91,7 @@ internal partial class Module1
 	/// PackMeasureKinds gives for primary 22 and secondary 0, with no value and the flag clear; 22
 	/// is also what GetDefaultMeasureKind13 returns.
 	/// </summary>
-	internal static unsafe Core.GkTypes.CNumPinPad* InitNumPinPad(Core.GkTypes.CNumPinPad* a)
+	internal static unsafe Selsavio.GkTypes.CNumPinPad* InitNumPinPad(Selsavio.GkTypes.CNumPinPad* a)
 	{
 		*(int*)a = 1441792;
 		return a;
@@ -100,7 +100,7 @@ internal partial class Module1
 	/// <summary>
 	/// Stores Obj's address as a 32-bit int in the first word and returns a.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.dup* SetValidatedObjRef(Core.Cfg.Configurator.Validated.dup* a, Core.Cfg.Configurator.Validated.dua* Obj)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.dup* SetValidatedObjRef(Selsavio.Cfg.Configurator.Validated.dup* a, Selsavio.Cfg.Configurator.Validated.dua* Obj)
 	{
 		*(int*)a = (int)Obj;
 		return a;
@@ -148,7 +148,7 @@ internal partial class Module1
 	/// neither 0 nor 1. Otherwise it clears the low 16 bits as ResetDuwValue does. The kind must
 	/// therefore be written first, as InitNumPinPad does.
 	/// </summary>
-	internal static unsafe Core.GkTypes.duw* SetDuwValue(Core.GkTypes.duw* a, uint Val)
+	internal static unsafe Selsavio.GkTypes.duw* SetDuwValue(Selsavio.GkTypes.duw* a, uint Val)
 	{
 		if (Val >= 1 && Val <= 32767u)
 		{
@@ -172,19 +172,19 @@ internal partial class Module1
 	/// <summary>
 	/// Reinterprets the pin pad as a duw, so the same range and kind rules apply.
 	/// </summary>
-	internal static unsafe void SetNumPinPadValue(Core.GkTypes.CNumPinPad* a, uint Val)
+	internal static unsafe void SetNumPinPadValue(Selsavio.GkTypes.CNumPinPad* a, uint Val)
 	{
-		SetDuwValue((Core.GkTypes.duw*)a, Val);
+		SetDuwValue((Selsavio.GkTypes.duw*)a, Val);
 	}
 	
 	/// <summary>
 	/// Writes the kind-22 word first so the kind check in SetDuwValue passes. An out-of-range Val
 	/// leaves the word at 1441792 with the flag clear.
 	/// </summary>
-	internal static unsafe Core.GkTypes.CNumPinPad* InitNumPinPadWithValue(Core.GkTypes.CNumPinPad* a, uint Val)
+	internal static unsafe Selsavio.GkTypes.CNumPinPad* InitNumPinPadWithValue(Selsavio.GkTypes.CNumPinPad* a, uint Val)
 	{
 		*(int*)a = 1441792;
-		SetDuwValue((Core.GkTypes.duw*)a, Val);
+		SetDuwValue((Selsavio.GkTypes.duw*)a, Val);
 		return a;
 	}
 	
@@ -193,7 +193,7 @@ internal partial class Module1
 	/// all zero; GetCzmValue depends on this sense of the result.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsCzmInvalid(Core.GkTypes.ScaleMeasureToken* a)
+	internal static unsafe bool IsCzmInvalid(Selsavio.GkTypes.ScaleMeasureToken* a)
 	{
 		bool h9;
 		int j9 = *(int*)((byte*)a + 4);
@@ -205,7 +205,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the first word as is, without checking the flag or the kinds.
 	/// </summary>
-	internal static unsafe uint GetCzlRawValue(Core.GkTypes.ScaleMeasureId* a)
+	internal static unsafe uint GetCzlRawValue(Selsavio.GkTypes.ScaleMeasureId* a)
 	{
 		return (uint)*(int*)a;
 	}
@@ -214,7 +214,7 @@ internal partial class Module1
 	/// Returns the first word only when IsCzmInvalid is true (flag set and kind non-zero);
 	/// otherwise returns 0, so an unset token reads as zero.
 	/// </summary>
-	internal static unsafe uint GetCzmValue(Core.GkTypes.ScaleMeasureToken* a)
+	internal static unsafe uint GetCzmValue(Selsavio.GkTypes.ScaleMeasureToken* a)
 	{
 		int h10;
 		if (!IsCzmInvalid(a)) h10 = 0;
@@ -226,10 +226,10 @@ internal partial class Module1
 	/// Copies the first two 32-bit words from a to b, one at a time, and returns b.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe Core.GkTypes.ScaleMeasureId* CopyCzl(Core.GkTypes.ScaleMeasureId* b, Core.GkTypes.ScaleMeasureId* a)
+	internal static unsafe Selsavio.GkTypes.ScaleMeasureId* CopyCzl(Selsavio.GkTypes.ScaleMeasureId* b, Selsavio.GkTypes.ScaleMeasureId* a)
 	{
 		*(int*)b = *(int*)a;
-		Core.GkTypes.ScaleMeasureId* h11 = (Core.GkTypes.ScaleMeasureId*)((byte*)a + 4);
+		Selsavio.GkTypes.ScaleMeasureId* h11 = (Selsavio.GkTypes.ScaleMeasureId*)((byte*)a + 4);
 		*(int*)((byte*)b + 4) = *(int*)h11;
 		return b;
 	}
@@ -238,10 +238,10 @@ internal partial class Module1
 	/// Same two-word copy for tokens.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe Core.GkTypes.ScaleMeasureToken* CopyCzm(Core.GkTypes.ScaleMeasureToken* b, Core.GkTypes.ScaleMeasureToken* a)
+	internal static unsafe Selsavio.GkTypes.ScaleMeasureToken* CopyCzm(Selsavio.GkTypes.ScaleMeasureToken* b, Selsavio.GkTypes.ScaleMeasureToken* a)
 	{
 		*(int*)b = *(int*)a;
-		Core.GkTypes.ScaleMeasureToken* h12 = (Core.GkTypes.ScaleMeasureToken*)((byte*)a + 4);
+		Selsavio.GkTypes.ScaleMeasureToken* h12 = (Selsavio.GkTypes.ScaleMeasureToken*)((byte*)a + 4);
 		*(int*)((byte*)b + 4) = *(int*)h12;
 		return b;
 	}
@@ -250,10 +250,10 @@ internal partial class Module1
 	/// Same two-word copy for ID pin pads.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe Core.GkTypes.CIdPinPad* CopyIdPinPad(Core.GkTypes.CIdPinPad* b, Core.GkTypes.CIdPinPad* a)
+	internal static unsafe Selsavio.GkTypes.CIdPinPad* CopyIdPinPad(Selsavio.GkTypes.CIdPinPad* b, Selsavio.GkTypes.CIdPinPad* a)
 	{
 		*(int*)b = *(int*)a;
-		Core.GkTypes.CIdPinPad* h13 = (Core.GkTypes.CIdPinPad*)((byte*)a + 4);
+		Selsavio.GkTypes.CIdPinPad* h13 = (Selsavio.GkTypes.CIdPinPad*)((byte*)a + 4);
 		*(int*)((byte*)b + 4) = *(int*)h13;
 		return b;
 	}
@@ -279,7 +279,7 @@ internal partial class Module1
 	/// True when the word at byte offset 8 is zero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvoEmpty(Core.Cfg.Configurator.Validated.dvo* a)
+	internal static unsafe bool IsDvoEmpty(Selsavio.Cfg.Configurator.Validated.dvo* a)
 	{
 		return ((*(int*)((byte*)a + 8)) == 0 ? 1 : 0) != 0;
 	}
@@ -288,7 +288,7 @@ internal partial class Module1
 	/// Tests bit 0 of the word at byte offset 12; GetDvrFirstBit returns the matching mask 1.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvrPrimaryFlagSet(Core.GkTypes.dvr* a)
+	internal static unsafe bool IsDvrPrimaryFlagSet(Selsavio.GkTypes.dvr* a)
 	{
 		return (byte)(*(int*)((byte*)a + 12) & 1) != 0;
 	}
@@ -297,7 +297,7 @@ internal partial class Module1
 	/// Tests bit 1 of the word at byte offset 12, which is mask 2 from GetDvrSecondBit.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvrSecondaryFlagSet(Core.GkTypes.dvr* a)
+	internal static unsafe bool IsDvrSecondaryFlagSet(Selsavio.GkTypes.dvr* a)
 	{
 		return (byte)(*(int*)((byte*)a + 12) >>> 1 & 1) != 0;
 	}
@@ -306,7 +306,7 @@ internal partial class Module1
 	/// Tests bit 0 of the word at byte offset 4.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvsPrimaryFlagSet(Core.GkTypes.dvs* a)
+	internal static unsafe bool IsDvsPrimaryFlagSet(Selsavio.GkTypes.dvs* a)
 	{
 		return (byte)(*(int*)((byte*)a + 4) & 1) != 0;
 	}
@@ -315,7 +315,7 @@ internal partial class Module1
 	/// Tests bit 1 of the word at byte offset 4.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvsSecondaryFlagSet(Core.GkTypes.dvs* a)
+	internal static unsafe bool IsDvsSecondaryFlagSet(Selsavio.GkTypes.dvs* a)
 	{
 		return (byte)(*(int*)((byte*)a + 4) >>> 1 & 1) != 0;
 	}
@@ -324,7 +324,7 @@ internal partial class Module1
 	/// True for any non-zero first word, which is where SetDvpObjRef stores an address.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvpSet(Core.Cfg.Configurator.Validated.dvp* a)
+	internal static unsafe bool IsDvpSet(Selsavio.Cfg.Configurator.Validated.dvp* a)
 	{
 		bool h14;
 		if ((*(int*)a) == 0) h14 = false;
@@ -336,7 +336,7 @@ internal partial class Module1
 	/// True for any non-zero first word, which is where SetDvqObjRef stores an address.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvqSet(Core.Cfg.Configurator.Validated.dvq* a)
+	internal static unsafe bool IsDvqSet(Selsavio.Cfg.Configurator.Validated.dvq* a)
 	{
 		bool h15;
 		if ((*(int*)a) == 0) h15 = false;
@@ -348,19 +348,19 @@ internal partial class Module1
 	/// The CFlags variants read the flags word directly at offset 0; this one tests bit 1.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvrFlagsSecondarySet(Core.GkTypes.dvr.CFlags* a)
+	internal static unsafe bool IsDvrFlagsSecondarySet(Selsavio.GkTypes.dvr.CFlags* a)
 	{
 		return (byte)(*(int*)a >>> 1 & 1) != 0;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvsFlagsPrimarySet(Core.GkTypes.dvs.CFlags* a)
+	internal static unsafe bool IsDvsFlagsPrimarySet(Selsavio.GkTypes.dvs.CFlags* a)
 	{
 		return (byte)(*(int*)a & 1) != 0;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvsFlagsSecondarySet(Core.GkTypes.dvs.CFlags* a)
+	internal static unsafe bool IsDvsFlagsSecondarySet(Selsavio.GkTypes.dvs.CFlags* a)
 	{
 		return (byte)(*(int*)a >>> 1 & 1) != 0;
 	}
@@ -370,7 +370,7 @@ internal partial class Module1
 	/// non-zero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvtInvalid(Core.GkTypes.PairRecordB* a)
+	internal static unsafe bool IsDvtInvalid(Selsavio.GkTypes.PairRecordB* a)
 	{
 		bool h16;
 		int j10 = *(int*)((byte*)a + 4);
@@ -382,7 +382,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the first word with no flag check.
 	/// </summary>
-	internal static unsafe uint GetDvuRawValue(Core.GkTypes.PairRecordA* a)
+	internal static unsafe uint GetDvuRawValue(Selsavio.GkTypes.PairRecordA* a)
 	{
 		return (uint)*(int*)a;
 	}
@@ -390,7 +390,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the stored value only when IsDvtInvalid is true; otherwise returns 0.
 	/// </summary>
-	internal static unsafe uint GetDvtValue(Core.GkTypes.PairRecordB* a)
+	internal static unsafe uint GetDvtValue(Selsavio.GkTypes.PairRecordB* a)
 	{
 		int h17;
 		if (!IsDvtInvalid(a)) h17 = 0;
@@ -425,7 +425,7 @@ internal partial class Module1
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvrFlagsPrimarySet(Core.GkTypes.dvr.CFlags* a)
+	internal static unsafe bool IsDvrFlagsPrimarySet(Selsavio.GkTypes.dvr.CFlags* a)
 	{
 		return (byte)(*(int*)a & 1) != 0;
 	}
@@ -436,7 +436,7 @@ internal partial class Module1
 	/// flag compare equal.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AreDvuMeasureKindsEqual(Core.GkTypes.BasicDefinitions.MeasureHeader* b, Core.GkTypes.PairRecordA* a)
+	internal static unsafe bool AreDvuMeasureKindsEqual(Selsavio.GkTypes.BasicDefinitions.MeasureHeader* b, Selsavio.GkTypes.PairRecordA* a)
 	{
 		bool h18;
 		int j11, h19;
@@ -450,7 +450,7 @@ internal partial class Module1
 	/// <summary>
 	/// Clears only bit 0 of the second word. The value word stays, but GetDvtValue then returns 0.
 	/// </summary>
-	internal static unsafe Core.GkTypes.PairRecordA* ClearDvuFlag(Core.GkTypes.PairRecordA* a)
+	internal static unsafe Selsavio.GkTypes.PairRecordA* ClearDvuFlag(Selsavio.GkTypes.PairRecordA* a)
 	{
 		*(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & -2;
 		return a;
@@ -459,7 +459,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same result as GetDvuRawValue.
 	/// </summary>
-	internal static unsafe uint GetDvuRawBits(Core.GkTypes.PairRecordA* a)
+	internal static unsafe uint GetDvuRawBits(Selsavio.GkTypes.PairRecordA* a)
 	{
 		return (uint)*(int*)a;
 	}
@@ -469,7 +469,7 @@ internal partial class Module1
 	/// zero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvuInvalid(Core.GkTypes.PairRecordA* a)
+	internal static unsafe bool IsDvuInvalid(Selsavio.GkTypes.PairRecordA* a)
 	{
 		bool h20;
 		int j12 = *(int*)((byte*)a + 4);
@@ -482,11 +482,11 @@ internal partial class Module1
 	/// Self-assignment returns b unchanged. When the kinds differ, b keeps its value word and only
 	/// loses its flag.
 	/// </summary>
-	internal static unsafe Core.GkTypes.PairRecordA* AssignDvu(Core.GkTypes.PairRecordA* b, Core.GkTypes.PairRecordA* a)
+	internal static unsafe Selsavio.GkTypes.PairRecordA* AssignDvu(Selsavio.GkTypes.PairRecordA* b, Selsavio.GkTypes.PairRecordA* a)
 	{
 		if ((byte*)a != (byte*)b)
 		{
-			if (!AreDvuMeasureKindsEqual((Core.GkTypes.BasicDefinitions.MeasureHeader*)b, a))
+			if (!AreDvuMeasureKindsEqual((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)b, a))
 			{
 				*(int*)((byte*)b + 4) = *(int*)((byte*)b + 4) & -2;
 			}
@@ -513,31 +513,31 @@ internal partial class Module1
 	/// Treats PairRecordB as PairRecordA, so the two layouts must agree for the kind comparison and
 	/// the copy.
 	/// </summary>
-	internal static unsafe Core.GkTypes.PairRecordB* AssignDvt(Core.GkTypes.PairRecordB* b, Core.GkTypes.PairRecordB* a)
+	internal static unsafe Selsavio.GkTypes.PairRecordB* AssignDvt(Selsavio.GkTypes.PairRecordB* b, Selsavio.GkTypes.PairRecordB* a)
 	{
-		AssignDvu((Core.GkTypes.PairRecordA*)b, (Core.GkTypes.PairRecordA*)a);
+		AssignDvu((Selsavio.GkTypes.PairRecordA*)b, (Selsavio.GkTypes.PairRecordA*)a);
 		return b;
 	}
 	
 	/// <summary>
 	/// Same delegation, applied to CIdReport.
 	/// </summary>
-	internal static unsafe Core.GkTypes.CIdReport* AssignIdReport(Core.GkTypes.CIdReport* b, Core.GkTypes.CIdReport* a)
+	internal static unsafe Selsavio.GkTypes.CIdReport* AssignIdReport(Selsavio.GkTypes.CIdReport* b, Selsavio.GkTypes.CIdReport* a)
 	{
-		AssignDvu((Core.GkTypes.PairRecordA*)b, (Core.GkTypes.PairRecordA*)a);
+		AssignDvu((Selsavio.GkTypes.PairRecordA*)b, (Selsavio.GkTypes.PairRecordA*)a);
 		return b;
 	}
 	
 	/// <summary>
 	/// Stores Obj's address in the first word, so IsDvqSet is true for any non-null Obj.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.dvq* SetDvqObjRef(Core.Cfg.Configurator.Validated.dvq* a, Core.Cfg.Configurator.Validated.dvv* Obj)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.dvq* SetDvqObjRef(Selsavio.Cfg.Configurator.Validated.dvq* a, Selsavio.Cfg.Configurator.Validated.dvv* Obj)
 	{
 		*(int*)a = (int)Obj;
 		return a;
 	}
 	
-	internal static unsafe void NoOpIdReport(Core.GkTypes.CIdReport* a)
+	internal static unsafe void NoOpIdReport(Selsavio.GkTypes.CIdReport* a)
 	{
 	}
 	
@@ -546,7 +546,7 @@ internal partial class Module1
 	/// bits 14–26, each cut to 13 bits; value and flag end up zero. Example: primary 5 and
 	/// secondary 2 give a second word of 5 &lt;&lt; 1 | 2 &lt;&lt; 14 = 32778.
 	/// </summary>
-	internal static unsafe Core.GkTypes.PairRecordA* InitDvuWithMeasureKinds(Core.GkTypes.PairRecordA* a, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)]bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.PairRecordA* InitDvuWithMeasureKinds(Selsavio.GkTypes.PairRecordA* a, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)]bool IsDefPrecisionExist)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -559,7 +559,7 @@ internal partial class Module1
 	/// Same layout as InitDvuWithMeasureKinds. The record starts with value 0 and its flag clear,
 	/// ready for SetDvtValue.
 	/// </summary>
-	internal static unsafe Core.GkTypes.PairRecordB* InitDvtWithMeasureKinds(Core.GkTypes.PairRecordB* a, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal static unsafe Selsavio.GkTypes.PairRecordB* InitDvtWithMeasureKinds(Selsavio.GkTypes.PairRecordB* a, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -578,18 +578,18 @@ internal partial class Module1
 		return ((CGkTypesMesureKindsDefForId.TMeasureKind)1315);
 	}
 	
-	internal static unsafe void NoOpDvu(Core.GkTypes.PairRecordA* a)
+	internal static unsafe void NoOpDvu(Selsavio.GkTypes.PairRecordA* a)
 	{
 	}
 	
-	internal static unsafe void NoOpDvt(Core.GkTypes.PairRecordB* a)
+	internal static unsafe void NoOpDvt(Selsavio.GkTypes.PairRecordB* a)
 	{
 	}
 	
 	/// <summary>
 	/// Copies *Val into the first word without touching the flag or the kinds, unlike SetDvtValue.
 	/// </summary>
-	internal static unsafe void SetDvuRawValue(Core.GkTypes.PairRecordA* a, uint* Val)
+	internal static unsafe void SetDvuRawValue(Selsavio.GkTypes.PairRecordA* a, uint* Val)
 	{
 		*(int*)a = *(int*)Val;
 	}
@@ -597,7 +597,7 @@ internal partial class Module1
 	/// <summary>
 	/// Sets bit 0 of the second word to fState, leaving bits 1–26 intact.
 	/// </summary>
-	internal static unsafe void SetDvuFlag(Core.GkTypes.PairRecordA* a, [MarshalAs(UnmanagedType.U1)]bool fState)
+	internal static unsafe void SetDvuFlag(Selsavio.GkTypes.PairRecordA* a, [MarshalAs(UnmanagedType.U1)]bool fState)
 	{
 		int h23;
 		if (!fState) h23 = 0;
@@ -610,7 +610,7 @@ internal partial class Module1
 	/// Clears the value word and bit 0 but keeps both kinds, so a later SetDvtValue sees the same
 	/// kinds.
 	/// </summary>
-	internal static unsafe Core.GkTypes.PairRecordB* ResetDvt(Core.GkTypes.PairRecordB* a)
+	internal static unsafe Selsavio.GkTypes.PairRecordB* ResetDvt(Selsavio.GkTypes.PairRecordB* a)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & -2;
@@ -621,7 +621,7 @@ internal partial class Module1
 	/// Stores Val and sets the flag only when Val is non-zero and the primary kind is neither 0 nor
 	/// 1001. Otherwise it clears the value and the flag, as ResetDvt does.
 	/// </summary>
-	internal static unsafe Core.GkTypes.PairRecordB* SetDvtValue(Core.GkTypes.PairRecordB* a, uint Val)
+	internal static unsafe Selsavio.GkTypes.PairRecordB* SetDvtValue(Selsavio.GkTypes.PairRecordB* a, uint Val)
 	{
 		int h24;
 		int h25;
@@ -646,16 +646,16 @@ internal partial class Module1
 		return a;
 	}
 	
-	internal static unsafe void NoOpIdReportReset(Core.GkTypes.CIdReport* a)
+	internal static unsafe void NoOpIdReportReset(Selsavio.GkTypes.CIdReport* a)
 	{
 	}
 	
 	/// <summary>
 	/// Reinterprets the report as a PairRecordB, so SetDvtValue's rules apply.
 	/// </summary>
-	internal static unsafe void SetIdReportValue(Core.GkTypes.CIdReport* a, uint Val)
+	internal static unsafe void SetIdReportValue(Selsavio.GkTypes.CIdReport* a, uint Val)
 	{
-		SetDvtValue((Core.GkTypes.PairRecordB*)a, Val);
+		SetDvtValue((Selsavio.GkTypes.PairRecordB*)a, Val);
 	}
 	
 	/// <summary>
@@ -663,7 +663,7 @@ internal partial class Module1
 	/// clears bits 14–26. This matches InitDvtWithMeasureKinds(a, 1315, 0), and Val is then stored
 	/// through SetDvtValue.
 	/// </summary>
-	internal static unsafe Core.GkTypes.CIdReport* InitIdReport(Core.GkTypes.CIdReport* a, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdReport* InitIdReport(Selsavio.GkTypes.CIdReport* a, uint Val)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
@@ -671,14 +671,14 @@ internal partial class Module1
 		*(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & -134201345;
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = *(int*)((byte*)a + 4) & -2;
-		SetDvtValue((Core.GkTypes.PairRecordB*)a, Val);
+		SetDvtValue((Selsavio.GkTypes.PairRecordB*)a, Val);
 		return a;
 	}
 	
 	/// <summary>
 	/// Stores Obj's address in the first word, so IsDvpSet is true for any non-null Obj.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.dvp* SetDvpObjRef(Core.Cfg.Configurator.Validated.dvp* a, Core.Cfg.Configurator.Validated.dvy* Obj)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.dvp* SetDvpObjRef(Selsavio.Cfg.Configurator.Validated.dvp* a, Selsavio.Cfg.Configurator.Validated.dvy* Obj)
 	{
 		*(int*)a = (int)Obj;
 		return a;
@@ -687,7 +687,7 @@ internal partial class Module1
 	/// <summary>
 	/// Passes v to vnw and returns a, so calls can be chained on one aggregator.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedItemErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.dvv* v)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedItemErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.dvv* v)
 	{
 		vnw(a, v);
 		return a;
@@ -696,7 +696,7 @@ internal partial class Module1
 	/// <summary>
 	/// Passes v to vnz and returns a for chaining.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedChildErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.dvy* v)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedChildErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.dvy* v)
 	{
 		vnz(a, v);
 		return a;
@@ -722,7 +722,7 @@ internal partial class Module1
 	/// <summary>
 	/// Passes v to muz and returns a.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddAgsErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ags* v)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddAgsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ags* v)
 	{
 		muz(a, v);
 		return a;
@@ -740,7 +740,7 @@ internal partial class Module1
 	/// Tests bit 3 of the flags word.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvrFlagsFourthSet(Core.GkTypes.dvr.CFlags* a)
+	internal static unsafe bool IsDvrFlagsFourthSet(Selsavio.GkTypes.dvr.CFlags* a)
 	{
 		return (byte)(*(int*)a >>> 3 & 1) != 0;
 	}
@@ -749,7 +749,7 @@ internal partial class Module1
 	/// Tests bit 3 of the word at byte offset 12.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvrFourthFlagSet(Core.GkTypes.dvr* a)
+	internal static unsafe bool IsDvrFourthFlagSet(Selsavio.GkTypes.dvr* a)
 	{
 		return (byte)(*(int*)((byte*)a + 12) >>> 3 & 1) != 0;
 	}
@@ -758,7 +758,7 @@ internal partial class Module1
 	/// Reads bit 3 at byte offset 12, the same position IsDvrFourthFlagSet reads in a dvr.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvyFourthFlagSet(Core.Cfg.Configurator.Validated.dvy* Val)
+	internal static unsafe bool IsDvyFourthFlagSet(Selsavio.Cfg.Configurator.Validated.dvy* Val)
 	{
 		return (byte)(*(int*)((byte*)Val + 12) >>> 3 & 1) != 0;
 	}
@@ -772,7 +772,7 @@ internal partial class Module1
 	/// Tests bit 3 of the flags word.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvsFlagsFourthSet(Core.GkTypes.dvs.CFlags* a)
+	internal static unsafe bool IsDvsFlagsFourthSet(Selsavio.GkTypes.dvs.CFlags* a)
 	{
 		return (byte)(*(int*)a >>> 3 & 1) != 0;
 	}
@@ -781,7 +781,7 @@ internal partial class Module1
 	/// Tests bit 3 of the word at byte offset 4.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvsFourthFlagSet(Core.GkTypes.dvs* a)
+	internal static unsafe bool IsDvsFourthFlagSet(Selsavio.GkTypes.dvs* a)
 	{
 		return (byte)(*(int*)((byte*)a + 4) >>> 3 & 1) != 0;
 	}
@@ -790,7 +790,7 @@ internal partial class Module1
 	/// Reads bit 3 at byte offset 4, the same position IsDvsFourthFlagSet reads.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDvvFourthFlagSet(Core.Cfg.Configurator.Validated.dvv* Val)
+	internal static unsafe bool IsDvvFourthFlagSet(Selsavio.Cfg.Configurator.Validated.dvv* Val)
 	{
 		return (byte)(*(int*)((byte*)Val + 4) >>> 3 & 1) != 0;
 	}
@@ -800,7 +800,7 @@ internal partial class Module1
 	/// at the first one set, and false only if all seven are clear.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasAnyReportFormFlag(Core.Cfg.Configurator.Validated.CValidatedReportFormConfig* a)
+	internal static unsafe bool HasAnyReportFormFlag(Selsavio.Cfg.Configurator.Validated.CValidatedReportFormConfig* a)
 	{
 		if ((byte)(*(int*)((byte*)a + 80) >>> 3 & 1) != 0) return true;
 		if ((byte)(*(int*)((byte*)a + 132) >>> 3 & 1) != 0) return true;
@@ -829,7 +829,7 @@ internal partial class Module1
 	/// True when the word at byte offset 8 is zero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwwEmpty(Core.Cfg.Configurator.Validated.dww* a)
+	internal static unsafe bool IsDwwEmpty(Selsavio.Cfg.Configurator.Validated.dww* a)
 	{
 		return ((*(int*)((byte*)a + 8)) == 0 ? 1 : 0) != 0;
 	}
@@ -838,7 +838,7 @@ internal partial class Module1
 	/// True when the word at byte offset 8 is zero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwvEmpty(Core.Cfg.Configurator.Validated.dwv* a)
+	internal static unsafe bool IsDwvEmpty(Selsavio.Cfg.Configurator.Validated.dwv* a)
 	{
 		return ((*(int*)((byte*)a + 8)) == 0 ? 1 : 0) != 0;
 	}
@@ -847,7 +847,7 @@ internal partial class Module1
 	/// Tests bit 0 of the word at byte offset 4.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwzPrimaryFlagSet(Core.GkTypes.dwz* a)
+	internal static unsafe bool IsDwzPrimaryFlagSet(Selsavio.GkTypes.dwz* a)
 	{
 		return (byte)(*(int*)((byte*)a + 4) & 1) != 0;
 	}
@@ -856,7 +856,7 @@ internal partial class Module1
 	/// Tests bit 1 of the word at byte offset 4.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwzSecondaryFlagSet(Core.GkTypes.dwz* a)
+	internal static unsafe bool IsDwzSecondaryFlagSet(Selsavio.GkTypes.dwz* a)
 	{
 		return (byte)(*(int*)((byte*)a + 4) >>> 1 & 1) != 0;
 	}
@@ -865,7 +865,7 @@ internal partial class Module1
 	/// Tests bit 0 of the word at byte offset 4.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDxaPrimaryFlagSet(Core.GkTypes.StatusBlock* a)
+	internal static unsafe bool IsDxaPrimaryFlagSet(Selsavio.GkTypes.StatusBlock* a)
 	{
 		return (byte)(*(int*)((byte*)a + 4) & 1) != 0;
 	}
@@ -874,7 +874,7 @@ internal partial class Module1
 	/// Tests bit 1 of the word at byte offset 4.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDxaSecondaryFlagSet(Core.GkTypes.StatusBlock* a)
+	internal static unsafe bool IsDxaSecondaryFlagSet(Selsavio.GkTypes.StatusBlock* a)
 	{
 		return (byte)(*(int*)((byte*)a + 4) >>> 1 & 1) != 0;
 	}
@@ -883,7 +883,7 @@ internal partial class Module1
 	/// True for any non-zero first word, which is where SetDwxObjRef stores an address.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwxSet(Core.Cfg.Configurator.Validated.dwx* a)
+	internal static unsafe bool IsDwxSet(Selsavio.Cfg.Configurator.Validated.dwx* a)
 	{
 		bool h27;
 		if ((*(int*)a) == 0) h27 = false;
@@ -895,7 +895,7 @@ internal partial class Module1
 	/// True for any non-zero first word, which is where SetDwyObjRef stores an address.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwySet(Core.Cfg.Configurator.Validated.dwy* a)
+	internal static unsafe bool IsDwySet(Selsavio.Cfg.Configurator.Validated.dwy* a)
 	{
 		bool h28;
 		if ((*(int*)a) == 0) h28 = false;
@@ -904,25 +904,25 @@ internal partial class Module1
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwzFlagsPrimarySet(Core.GkTypes.dwz.CFlags* a)
+	internal static unsafe bool IsDwzFlagsPrimarySet(Selsavio.GkTypes.dwz.CFlags* a)
 	{
 		return (byte)(*(int*)a & 1) != 0;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwzFlagsSecondarySet(Core.GkTypes.dwz.CFlags* a)
+	internal static unsafe bool IsDwzFlagsSecondarySet(Selsavio.GkTypes.dwz.CFlags* a)
 	{
 		return (byte)(*(int*)a >>> 1 & 1) != 0;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDxaFlagsPrimarySet(Core.GkTypes.StatusBlock.CFlags* a)
+	internal static unsafe bool IsDxaFlagsPrimarySet(Selsavio.GkTypes.StatusBlock.CFlags* a)
 	{
 		return (byte)(*(int*)a & 1) != 0;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDxaFlagsSecondarySet(Core.GkTypes.StatusBlock.CFlags* a)
+	internal static unsafe bool IsDxaFlagsSecondarySet(Selsavio.GkTypes.StatusBlock.CFlags* a)
 	{
 		return (byte)(*(int*)a >>> 1 & 1) != 0;
 	}
@@ -950,7 +950,7 @@ internal partial class Module1
 	/// <summary>
 	/// Passes v to pmz and returns a.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddAsqErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.Record52* v)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddAsqErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.Record52* v)
 	{
 		pmz(a, v);
 		return a;
@@ -960,7 +960,7 @@ internal partial class Module1
 	/// Checks bit 3 of the words at byte offsets 80 and 148, returning true if either is set.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasAnyReportElementFlag(Core.Cfg.Configurator.Validated.CValidatedReportElementConfig* a)
+	internal static unsafe bool HasAnyReportElementFlag(Selsavio.Cfg.Configurator.Validated.CValidatedReportElementConfig* a)
 	{
 		if ((byte)(*(int*)((byte*)a + 80) >>> 3 & 1) != 0) return true;
 		bool h29;
@@ -972,7 +972,7 @@ internal partial class Module1
 	/// <summary>
 	/// Stores Obj's address in the first word, which IsDwySet tests.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.dwy* SetDwyObjRef(Core.Cfg.Configurator.Validated.dwy* a, Core.Cfg.Configurator.Validated.ValidatedStatusEntry* Obj)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.dwy* SetDwyObjRef(Selsavio.Cfg.Configurator.Validated.dwy* a, Selsavio.Cfg.Configurator.Validated.ValidatedStatusEntry* Obj)
 	{
 		*(int*)a = (int)Obj;
 		return a;
@@ -981,7 +981,7 @@ internal partial class Module1
 	/// <summary>
 	/// Stores Obj's address in the first word, which IsDwxSet tests.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.dwx* SetDwxObjRef(Core.Cfg.Configurator.Validated.dwx* a, Core.Cfg.Configurator.Validated.dxh* Obj)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.dwx* SetDwxObjRef(Selsavio.Cfg.Configurator.Validated.dwx* a, Selsavio.Cfg.Configurator.Validated.dxh* Obj)
 	{
 		*(int*)a = (int)Obj;
 		return a;
@@ -990,7 +990,7 @@ internal partial class Module1
 	/// <summary>
 	/// Passes v to vrf and returns a.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDxlErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedControlEntry* v)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDxlErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedControlEntry* v)
 	{
 		vrf(a, v);
 		return a;
@@ -999,7 +999,7 @@ internal partial class Module1
 	/// <summary>
 	/// Passes v to vri and returns a.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDxeErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedStatusEntry* v)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDxeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedStatusEntry* v)
 	{
 		vri(a, v);
 		return a;
@@ -1008,7 +1008,7 @@ internal partial class Module1
 	/// <summary>
 	/// Passes v to vrl and returns a.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDxhErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.dxh* v)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDxhErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.dxh* v)
 	{
 		vrl(a, v);
 		return a;
@@ -1035,7 +1035,7 @@ internal partial class Module1
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwzFlagsFourthSet(Core.GkTypes.dwz.CFlags* a)
+	internal static unsafe bool IsDwzFlagsFourthSet(Selsavio.GkTypes.dwz.CFlags* a)
 	{
 		return (byte)(*(int*)a >>> 3 & 1) != 0;
 	}
@@ -1044,7 +1044,7 @@ internal partial class Module1
 	/// Tests bit 3 of the word at byte offset 4.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDwzFourthFlagSet(Core.GkTypes.dwz* a)
+	internal static unsafe bool IsDwzFourthFlagSet(Selsavio.GkTypes.dwz* a)
 	{
 		return (byte)(*(int*)((byte*)a + 4) >>> 3 & 1) != 0;
 	}
@@ -1053,7 +1053,7 @@ internal partial class Module1
 	/// Reads bit 3 at byte offset 4, the same position IsDwzFourthFlagSet reads.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDxhFourthFlagSet(Core.Cfg.Configurator.Validated.dxh* Val)
+	internal static unsafe bool IsDxhFourthFlagSet(Selsavio.Cfg.Configurator.Validated.dxh* Val)
 	{
 		return (byte)(*(int*)((byte*)Val + 4) >>> 3 & 1) != 0;
 	}
@@ -1070,7 +1070,7 @@ internal partial class Module1
 	/// Tests bit 3 of the flags word at offset 0.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsDxaFlagsFourthSet(Core.GkTypes.StatusBlock.CFlags* a)
+	internal static unsafe bool IsDxaFlagsFourthSet(Selsavio.GkTypes.StatusBlock.CFlags* a)
 	{
 		return (byte)(*(int*)a >>> 3 & 1) != 0;
 	}

@@ -9,10 +9,10 @@
  */
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Core;
-using Core.Cfg.Configurator.Validated;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
+using Selsavio;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 
 internal sealed partial class Module1
 {

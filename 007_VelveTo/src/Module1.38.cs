@@ -9,9 +9,9 @@
  * 0 and the end pointer at offset 4, and the release helpers zero all three header words so that a
  * second release does nothing.
  */
-using Core.Cfg.Configurator.Validated;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using std;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -23,9 +23,9 @@ internal unsafe partial class Module1
     /// Called by ReleaseVector and ClearVectorStorage on the vector header just before its buffer
     /// is passed to delete.
     /// </summary>
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("LibCliConfigurator.dll", EntryPoint = "KeystrokesEqual", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void ajix(_Container_base0* p0);
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("msvcr100.dll", EntryPoint = "KeystrokesEqual", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void delete(void* p0);
     /// <summary>
     /// Native keystroke comparison, reached by AreKeyStrokesEqual and AreKeyStrokesNotEqual after
@@ -34,7 +34,7 @@ internal unsafe partial class Module1
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool KeystrokesEqual(Core.Cfg.Keyboard.CKeystroke* p0, Core.Cfg.Keyboard.CKeystroke* p1);
+    internal static extern bool KeystrokesEqual(Selsavio.Cfg.Keyboard.CKeystroke* p0, Selsavio.Cfg.Keyboard.CKeystroke* p1);
 
     /// <summary>
     /// A zero request never reaches ReserveCapacity, so an empty reservation leaves the vector
@@ -150,7 +150,7 @@ internal unsafe partial class Module1
     /// destination is skipped without error. flag becomes true only after the copy, so the finally
     /// block calls delete only when the copy threw.
     /// </summary>
-    internal static void CopyKeyStrokeSafe(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val)
+    internal static void CopyKeyStrokeSafe(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val)
     {
         void* place = _Ptr;
         bool flag = false;
@@ -177,7 +177,7 @@ internal unsafe partial class Module1
     /// Same guarded three-word copy as CopyKeyStrokeSafe; the destination is handed to delete only
     /// if the copy throws.
     /// </summary>
-    internal static void ConstructKeyStrokeWithAllocator(NativeValueClass* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val)
+    internal static void ConstructKeyStrokeWithAllocator(NativeValueClass* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Val)
     {
         void* place = _Ptr;
         bool flag = false;
@@ -200,7 +200,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static Core.Cfg.CConfigUsbScannerParams.CKeyStroke* ReturnKeyStrokePointer2(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg)
+    internal static Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* ReturnKeyStrokePointer2(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg)
     {
         return _Arg;
     }
@@ -208,7 +208,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same guarded three-word copy from _Src into _Pdest; a null _Pdest is skipped.
     /// </summary>
-    internal static void AssignKeyStrokeWithAllocator(NativeValueClass* _Alval, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Pdest, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Src)
+    internal static void AssignKeyStrokeWithAllocator(NativeValueClass* _Alval, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Pdest, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Src)
     {
         void* place = _Pdest;
         bool flag = false;
@@ -234,12 +234,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// Reads the first word of the holder as the address of the current keystroke record.
     /// </summary>
-    internal static Core.Cfg.CConfigUsbScannerParams.CKeyStroke* DereferenceIterator(PointerHolder* a)
+    internal static Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* DereferenceIterator(PointerHolder* a)
     {
-        return (Core.Cfg.CConfigUsbScannerParams.CKeyStroke*)*(int*)a;
+        return (Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke*)*(int*)a;
     }
 
-    internal static _Nonscalar_ptr_iterator_tag GetIteratorTag(PointerHolder* a, Core.Cfg.CConfigUsbScannerParams.CKeyStroke** _Cat)
+    internal static _Nonscalar_ptr_iterator_tag GetIteratorTag(PointerHolder* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke** _Cat)
     {
         return default(_Nonscalar_ptr_iterator_tag);
     }
@@ -248,7 +248,7 @@ internal unsafe partial class Module1
     /// Forwards the range and destination to UninitializedCopyKeyStrokes with a default non-scalar
     /// iterator tag and returns its result.
     /// </summary>
-    internal static Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyRangeToKeyStrokes(PointerHolder _First, PointerHolder _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, NativeValueClass* _Al)
+    internal static Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyRangeToKeyStrokes(PointerHolder _First, PointerHolder _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, NativeValueClass* _Al)
     {
         _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
         return UninitializedCopyKeyStrokes(_First, _Last, _Dest, _Al, tag);
@@ -257,7 +257,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Runs the same copy, using the allocator found at byte offset 12 of the container header.
     /// </summary>
-    internal static Core.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyRangeFromContainer(VectorHeader* a, PointerHolder _First, PointerHolder _Last, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr)
+    internal static Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyRangeFromContainer(VectorHeader* a, PointerHolder _First, PointerHolder _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr)
     {
         _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
         PointerHolder last = _Last;
@@ -293,12 +293,12 @@ internal unsafe partial class Module1
         return (*(int*)a == *(int*)((byte*)a + 4));
     }
 
-    internal static Core.Cfg.CConfigUsbScannerParams.CKeyStroke* PassThroughKeyStroke(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg)
+    internal static Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* PassThroughKeyStroke(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Arg)
     {
         return _Arg;
     }
 
-    internal static void SwapKeyStrokes(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Left, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* _Right)
+    internal static void SwapKeyStrokes(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Left, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Right)
     {
         SwapKeyStrokeValues(_Left, _Right);
     }
@@ -311,15 +311,15 @@ internal unsafe partial class Module1
     /// <summary>
     /// Reads the iterator's first word as a keystroke address, as DereferenceIterator does.
     /// </summary>
-    internal static Core.Cfg.CConfigUsbScannerParams.CKeyStroke* DereferenceRandomAccessIterator(PointerSlot* a)
+    internal static Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* DereferenceRandomAccessIterator(PointerSlot* a)
     {
-        return (Core.Cfg.CConfigUsbScannerParams.CKeyStroke*)*(int*)a;
+        return (Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke*)*(int*)a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AreKeyStrokesEqual(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* b, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* a)
+    internal static bool AreKeyStrokesEqual(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* b, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* a)
     {
-        return KeystrokesEqual((Core.Cfg.Keyboard.CKeystroke*)b, (Core.Cfg.Keyboard.CKeystroke*)a);
+        return KeystrokesEqual((Selsavio.Cfg.Keyboard.CKeystroke*)b, (Selsavio.Cfg.Keyboard.CKeystroke*)a);
     }
 
     /// <summary>
@@ -327,9 +327,9 @@ internal unsafe partial class Module1
     /// pair.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AreKeyStrokesNotEqual(Core.Cfg.CConfigUsbScannerParams.CKeyStroke* b, Core.Cfg.CConfigUsbScannerParams.CKeyStroke* a)
+    internal static bool AreKeyStrokesNotEqual(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* b, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* a)
     {
-        return !KeystrokesEqual((Core.Cfg.Keyboard.CKeystroke*)b, (Core.Cfg.Keyboard.CKeystroke*)a);
+        return !KeystrokesEqual((Selsavio.Cfg.Keyboard.CKeystroke*)b, (Selsavio.Cfg.Keyboard.CKeystroke*)a);
     }
 
     internal static VectorHeader* ReinterpretAsContainer(ScanRecordC* a)

@@ -10,15 +10,15 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using Core.Cfg;
-using Core.Cfg.Configurator.Validated;
-using Core.GkTypes;
+using Selsavio.Cfg;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
 
 internal partial class Module1 {
     /// <summary>
     /// Native release entry point; DeallocateElement passes it the element storage pointer.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* pointer);

@@ -10,17 +10,17 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
-using Core;
-using Core.Cfg;
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Keyboard;
-using Core.GkMisc;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
-using Core.TResultStuff;
+using Selsavio;
+using Selsavio.Cfg;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Keyboard;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using Selsavio.TResultStuff;
 using std;
 using std.tr1;
-using VeldaNix.SysDef.Misc;
+using RenreTixLib.SysDef.Misc;
 
 internal partial class Module1
 {

@@ -13,11 +13,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
-using Core.Cfg.Configurator.Validated;
-using Core.GkTypes;
-using Core.GkTypes.BasicDefinitions;
-using CErrorAggregator = Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator;
-using TMeasureKind = Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using CErrorAggregator = Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator;
+using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind;
 
 internal partial class Module1
 {
@@ -25,7 +25,7 @@ internal partial class Module1
     /// Every Release helper calls this on the header before it deletes the buffer, so the header
     /// still holds its pointers when this runs.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void ajix(std._Container_base0* p0);
@@ -34,7 +34,7 @@ internal partial class Module1
     /// Single freeing call: every Release helper passes it the header's buffer word, and every
     /// Deallocate helper passes it the element pointer.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0);
@@ -984,7 +984,7 @@ internal partial class Module1
     /// <summary>
     /// Tests bit 0 of the first word only.
     /// </summary>
-    internal static unsafe bool HasCFlag(Core.GkTypes.egr.CFlags* flags)
+    internal static unsafe bool HasCFlag(Selsavio.GkTypes.egr.CFlags* flags)
     {
         return (*(int*)flags & 1) != 0;
     }

@@ -18,7 +18,7 @@ internal partial class Module1
 	/// ajix is bound with the thiscall convention, so the container pointer travels as the instance
 	/// argument; every vector teardown here calls it before the buffer reaches delete.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("LibCliConfigurator.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "ajix", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void ajix(std._Container_base0* container);
@@ -27,7 +27,7 @@ internal partial class Module1
 	/// Callers pass either the begin word of a vector header or an element pointer, and never touch
 	/// that block after the call.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void delete(void* memory);
@@ -38,7 +38,7 @@ internal partial class Module1
 	/// word is the flag MeasureValueHasValue checks, so the record reads as empty before
 	/// MeasureValueSetFromUint runs with Val.
 	/// </summary>
-	internal static unsafe Core.GkTypes.CIdTradeDisplay* IdTradeDisplayInit(Core.GkTypes.CIdTradeDisplay* self, uint Val)
+	internal static unsafe Selsavio.GkTypes.CIdTradeDisplay* IdTradeDisplayInit(Selsavio.GkTypes.CIdTradeDisplay* self, uint Val)
 	{
 		*(int*)self = 0;
 		*(int*)((nint)self + 4) = 0;
@@ -48,7 +48,7 @@ internal partial class Module1
 		*(int*)((nint)self + 4) = (int)(*(int*)((nint)self + 4) & unchecked((uint)-2));
 		// The measure setter gets the same address, so the id display shares the two-word layout
 		// of MeasureValue2.
-		MeasureValueSetFromUint((Core.GkTypes.MeasureValue2*)self, Val);
+		MeasureValueSetFromUint((Selsavio.GkTypes.MeasureValue2*)self, Val);
 		return self;
 	}
 
@@ -56,15 +56,15 @@ internal partial class Module1
 	/// The Release helpers for these plain records have empty bodies, so there is nothing to undo
 	/// for two-word values.
 	/// </summary>
-	internal static unsafe void MeasureRecordRelease(Core.GkTypes.MeasureRecord* self)
+	internal static unsafe void MeasureRecordRelease(Selsavio.GkTypes.MeasureRecord* self)
 	{
 	}
 
-	internal static unsafe void MeasureValueRelease(Core.GkTypes.MeasureValue2* self)
+	internal static unsafe void MeasureValueRelease(Selsavio.GkTypes.MeasureValue2* self)
 	{
 	}
 
-	internal static unsafe void IdTradeDisplayRelease(Core.GkTypes.CIdTradeDisplay* self)
+	internal static unsafe void IdTradeDisplayRelease(Selsavio.GkTypes.CIdTradeDisplay* self)
 	{
 	}
 
@@ -73,7 +73,7 @@ internal partial class Module1
 	/// words are not consulted.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ProtocolHandleIsEmpty(Core.Cfg.Configurator.Validated.ProtocolHandle* self)
+	internal static unsafe bool ProtocolHandleIsEmpty(Selsavio.Cfg.Configurator.Validated.ProtocolHandle* self)
 	{
 		return *(int*)((nint)self + 8) == 0;
 	}
@@ -119,9 +119,9 @@ internal partial class Module1
 	/// Returns begin + _Pos * 4 with no range check, so callers must keep _Pos below
 	/// PointerVector2Count.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* PointerVector2At(std.PointerVector2* self, uint _Pos)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* PointerVector2At(std.PointerVector2* self, uint _Pos)
 	{
-		return (Core.Cfg.Configurator.Validated.TTradeDisplayProtocols*)((nint)_Pos * 4 + *(int*)self);
+		return (Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols*)((nint)_Pos * 4 + *(int*)self);
 	}
 
 	/// <summary>
@@ -129,13 +129,13 @@ internal partial class Module1
 	/// the CFlags variants further down read the same bits from a pointer to the flag word itself.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EihRecordFlagBit0(Core.GkTypes.EihRecord* self)
+	internal static unsafe bool EihRecordFlagBit0(Selsavio.GkTypes.EihRecord* self)
 	{
 		return (*(int*)((nint)self + 8) & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EihRecordFlagBit1(Core.GkTypes.EihRecord* self)
+	internal static unsafe bool EihRecordFlagBit1(Selsavio.GkTypes.EihRecord* self)
 	{
 		return (*(int*)((nint)self + 8) >>> 1 & 1) != 0;
 	}
@@ -144,13 +144,13 @@ internal partial class Module1
 	/// EidRecord's flag word sits at offset 4, not 8.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EidRecordFlagBit0(Core.GkTypes.EidRecord* self)
+	internal static unsafe bool EidRecordFlagBit0(Selsavio.GkTypes.EidRecord* self)
 	{
 		return (*(int*)((nint)self + 4) & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EidRecordFlagBit1(Core.GkTypes.EidRecord* self)
+	internal static unsafe bool EidRecordFlagBit1(Selsavio.GkTypes.EidRecord* self)
 	{
 		return (*(int*)((nint)self + 4) >>> 1 & 1) != 0;
 	}
@@ -160,7 +160,7 @@ internal partial class Module1
 	/// nonzero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ProtocolRefIsSet(Core.Cfg.Configurator.Validated.ProtocolRef* self)
+	internal static unsafe bool ProtocolRefIsSet(Selsavio.Cfg.Configurator.Validated.ProtocolRef* self)
 	{
 		bool result;
 		if (*(int*)self == 0)
@@ -175,7 +175,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ProtocolPtrIsSet(Core.Cfg.Configurator.Validated.ProtocolPtr* self)
+	internal static unsafe bool ProtocolPtrIsSet(Selsavio.Cfg.Configurator.Validated.ProtocolPtr* self)
 	{
 		bool result;
 		if (*(int*)self == 0)
@@ -240,25 +240,25 @@ internal partial class Module1
 	/// offset 8 of the whole record.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EihFlagsBit0(Core.GkTypes.EihRecord.CFlags* self)
+	internal static unsafe bool EihFlagsBit0(Selsavio.GkTypes.EihRecord.CFlags* self)
 	{
 		return (*(int*)self & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EihFlagsBit1(Core.GkTypes.EihRecord.CFlags* self)
+	internal static unsafe bool EihFlagsBit1(Selsavio.GkTypes.EihRecord.CFlags* self)
 	{
 		return (*(int*)self >>> 1 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EidFlagsBit0(Core.GkTypes.EidRecord.CFlags* self)
+	internal static unsafe bool EidFlagsBit0(Selsavio.GkTypes.EidRecord.CFlags* self)
 	{
 		return (*(int*)self & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EidFlagsBit1(Core.GkTypes.EidRecord.CFlags* self)
+	internal static unsafe bool EidFlagsBit1(Selsavio.GkTypes.EidRecord.CFlags* self)
 	{
 		return (*(int*)self >>> 1 & 1) != 0;
 	}
@@ -267,7 +267,7 @@ internal partial class Module1
 	/// Destroying a range of protocol entries does nothing, so Destroy and Tidy only free the
 	/// buffer and never visit each slot.
 	/// </summary>
-	internal static unsafe void PointerVector2DestroyRange(std.PointerVector2* self, Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* _First, Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Last)
+	internal static unsafe void PointerVector2DestroyRange(std.PointerVector2* self, Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _First, Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Last)
 	{
 	}
 
@@ -275,12 +275,12 @@ internal partial class Module1
 	/// Frees the block at _Ptr with delete, the same release the vector Destroy helpers apply to
 	/// their begin word.
 	/// </summary>
-	internal static unsafe void NativeSlot9Deallocate(std.NativeSlot9* self, Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Ptr, uint count)
+	internal static unsafe void NativeSlot9Deallocate(std.NativeSlot9* self, Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void DestroyProtocolRange(Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* _First, Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Last, std.NativeSlot9* _Al)
+	internal static unsafe void DestroyProtocolRange(Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _First, Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Last, std.NativeSlot9* _Al)
 	{
 	}
 
@@ -288,12 +288,12 @@ internal partial class Module1
 	/// Returns a default tag, which selects the four-argument DestroyProtocolRange overload; that
 	/// overload also has an empty body.
 	/// </summary>
-	internal static unsafe std._Scalar_ptr_iterator_tag ProtocolIteratorTag(Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* first, Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* last)
+	internal static unsafe std._Scalar_ptr_iterator_tag ProtocolIteratorTag(Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* first, Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* last)
 	{
 		return default(std._Scalar_ptr_iterator_tag);
 	}
 
-	internal static unsafe void DestroyProtocolRange(Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* _First, Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Last, std.NativeSlot9* _Al, std._Scalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyProtocolRange(Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _First, Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Last, std.NativeSlot9* _Al, std._Scalar_ptr_iterator_tag tag)
 	{
 	}
 
@@ -301,7 +301,7 @@ internal partial class Module1
 	/// Drops the validity bit with a shift right by one, then masks with 0x7FFF to keep the 15-bit
 	/// amount; the word 0x1301F5 gives 0xFA, which is 250, whether or not bit 0 is set.
 	/// </summary>
-	internal static unsafe uint NumTradeValueGet(Core.GkTypes.NumTradeValue* self)
+	internal static unsafe uint NumTradeValueGet(Selsavio.GkTypes.NumTradeValue* self)
 	{
 		return (uint)(*(int*)self >>> 1) & 0x7FFF;
 	}
@@ -310,7 +310,7 @@ internal partial class Module1
 	/// NumTradeRef shares the NumTradeValue word layout, which is why the Assign and Set helpers
 	/// cast freely between the two.
 	/// </summary>
-	internal static unsafe uint NumTradeRefGet(Core.GkTypes.NumTradeRef* self)
+	internal static unsafe uint NumTradeRefGet(Selsavio.GkTypes.NumTradeRef* self)
 	{
 		return (uint)(*(int*)self >>> 1) & 0x7FFF;
 	}
@@ -345,7 +345,7 @@ internal partial class Module1
 	/// primary and secondary kind codes agree. The amount and validity bits are ignored.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool SameMeasureKinds(Core.GkTypes.BasicDefinitions.BasicDefinitionFlags* flags, Core.GkTypes.NumTradeValue* value)
+	internal static unsafe bool SameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags* flags, Selsavio.GkTypes.NumTradeValue* value)
 	{
 		int bits = *(int*)value ^ *(int*)flags;
 		return (byte)((bits & 8323072) == 0 ? 1 : 0) != 0 && (byte)((bits & 1065353216) == 0 ? 1 : 0) != 0;
@@ -355,13 +355,13 @@ internal partial class Module1
 	/// Clears only bit 0, so the amount and the kinds survive and a later
 	/// NumTradeValueSetValid(true) brings the value back.
 	/// </summary>
-	internal static unsafe Core.GkTypes.NumTradeValue* NumTradeValueInvalidate(Core.GkTypes.NumTradeValue* self)
+	internal static unsafe Selsavio.GkTypes.NumTradeValue* NumTradeValueInvalidate(Selsavio.GkTypes.NumTradeValue* self)
 	{
 		*(int*)self &= -2;
 		return self;
 	}
 
-	internal static unsafe uint NumTradeValueValue(Core.GkTypes.NumTradeValue* self)
+	internal static unsafe uint NumTradeValueValue(Selsavio.GkTypes.NumTradeValue* self)
 	{
 		return (uint)(*(int*)self >>> 1) & 0x7FFF;
 	}
@@ -372,7 +372,7 @@ internal partial class Module1
 	/// gives true.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool NumTradeValueIsUnset(Core.GkTypes.NumTradeValue* self)
+	internal static unsafe bool NumTradeValueIsUnset(Selsavio.GkTypes.NumTradeValue* self)
 	{
 		int bits = (int)(uint)(*(int*)self);
 		return (byte)(((bits & 1) != 0 && (byte)((bits & 8323072) == 0 ? 1 : 0) == 0) ? 0 : 1) != 0;
@@ -384,11 +384,11 @@ internal partial class Module1
 	/// never copied. On a kind mismatch only the target's validity bit is cleared, so it keeps its
 	/// old amount. Self-assignment returns at once.
 	/// </summary>
-	internal static unsafe Core.GkTypes.NumTradeValue* NumTradeValueAssign(Core.GkTypes.NumTradeValue* target, Core.GkTypes.NumTradeValue* source)
+	internal static unsafe Selsavio.GkTypes.NumTradeValue* NumTradeValueAssign(Selsavio.GkTypes.NumTradeValue* target, Selsavio.GkTypes.NumTradeValue* source)
 	{
 		if (source != target)
 		{
-			if (SameMeasureKinds((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, source))
+			if (SameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, source))
 			{
 				*(int*)target ^= unchecked((int)((uint)(*(int*)source ^ *(int*)target) & 0xFFFEu));
 				uint current = (uint)(*(int*)target);
@@ -410,15 +410,15 @@ internal partial class Module1
 	/// NumTradeValueIsUnset through pointer casts, so all three Assign helpers depend on the same
 	/// layout.
 	/// </summary>
-	internal static unsafe Core.GkTypes.NumTradeRef* NumTradeRefAssign(Core.GkTypes.NumTradeRef* target, Core.GkTypes.NumTradeRef* source)
+	internal static unsafe Selsavio.GkTypes.NumTradeRef* NumTradeRefAssign(Selsavio.GkTypes.NumTradeRef* target, Selsavio.GkTypes.NumTradeRef* source)
 	{
 		if (source != target)
 		{
-			if (SameMeasureKinds((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Core.GkTypes.NumTradeValue*)source))
+			if (SameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Selsavio.GkTypes.NumTradeValue*)source))
 			{
 				*(int*)target ^= unchecked((int)((uint)(*(int*)source ^ *(int*)target) & 0xFFFEu));
 				uint current = (uint)(*(int*)target);
-				int unsetBit = ((!NumTradeValueIsUnset((Core.GkTypes.NumTradeValue*)source)) ? 1 : 0);
+				int unsetBit = ((!NumTradeValueIsUnset((Selsavio.GkTypes.NumTradeValue*)source)) ? 1 : 0);
 				*(int*)target = (((int)current ^ unsetBit) & 1) ^ (int)current;
 			}
 			else
@@ -433,15 +433,15 @@ internal partial class Module1
 	/// Display values follow the same copy rule; a display whose kind codes differ from its source
 	/// keeps its old amount but loses validity.
 	/// </summary>
-	internal static unsafe Core.GkTypes.CNumTradeDisplay* NumTradeDisplayAssign(Core.GkTypes.CNumTradeDisplay* target, Core.GkTypes.CNumTradeDisplay* source)
+	internal static unsafe Selsavio.GkTypes.CNumTradeDisplay* NumTradeDisplayAssign(Selsavio.GkTypes.CNumTradeDisplay* target, Selsavio.GkTypes.CNumTradeDisplay* source)
 	{
 		if (source != target)
 		{
-			if (SameMeasureKinds((Core.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Core.GkTypes.NumTradeValue*)source))
+			if (SameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Selsavio.GkTypes.NumTradeValue*)source))
 			{
 				*(int*)target ^= unchecked((int)((uint)(*(int*)source ^ *(int*)target) & 0xFFFEu));
 				uint current = (uint)(*(int*)target);
-				int unsetBit = ((!NumTradeValueIsUnset((Core.GkTypes.NumTradeValue*)source)) ? 1 : 0);
+				int unsetBit = ((!NumTradeValueIsUnset((Selsavio.GkTypes.NumTradeValue*)source)) ? 1 : 0);
 				*(int*)target = (((int)current ^ unsetBit) & 1) ^ (int)current;
 			}
 			else
@@ -452,7 +452,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe void NumTradeDisplayRelease(Core.GkTypes.CNumTradeDisplay* self)
+	internal static unsafe void NumTradeDisplayRelease(Selsavio.GkTypes.CNumTradeDisplay* self)
 	{
 	}
 
@@ -461,13 +461,13 @@ internal partial class Module1
 	/// leaving amount 0 and validity clear. Primary 19 with secondary 0 gives 19 &lt;&lt; 16 =
 	/// 1245184, the word NumTradeDisplayInit writes.
 	/// </summary>
-	internal static unsafe Core.GkTypes.NumTradeValue* NumTradeValueInit(Core.GkTypes.NumTradeValue* self, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal static unsafe Selsavio.GkTypes.NumTradeValue* NumTradeValueInit(Selsavio.GkTypes.NumTradeValue* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		*(int*)self = (((int)SecondaryMeasureKind & 0x7F) << 7 | ((int)PrimaryMeasureKind & 0x7F)) << 16;
 		return self;
 	}
 
-	internal static unsafe Core.GkTypes.NumTradeRef* NumTradeRefInit(Core.GkTypes.NumTradeRef* self, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+	internal static unsafe Selsavio.GkTypes.NumTradeRef* NumTradeRefInit(Selsavio.GkTypes.NumTradeRef* self, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
 	{
 		*(int*)self = (((int)SecondaryMeasureKind & 0x7F) << 7 | ((int)PrimaryMeasureKind & 0x7F)) << 16;
 		return self;
@@ -477,16 +477,16 @@ internal partial class Module1
 	/// Returns kind code 19, the same primary kind that sits in the 1245184 NumTradeDisplayInit
 	/// stores.
 	/// </summary>
-	internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind DefaultMeasureKind()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind DefaultMeasureKind()
 	{
-		return (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)19;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)19;
 	}
 
-	internal static unsafe void NumTradeValueRelease(Core.GkTypes.NumTradeValue* self)
+	internal static unsafe void NumTradeValueRelease(Selsavio.GkTypes.NumTradeValue* self)
 	{
 	}
 
-	internal static unsafe void NumTradeRefRelease(Core.GkTypes.NumTradeRef* self)
+	internal static unsafe void NumTradeRefRelease(Selsavio.GkTypes.NumTradeRef* self)
 	{
 	}
 
@@ -494,7 +494,7 @@ internal partial class Module1
 	/// Replaces bits 1–15 with the low 15 bits of *Val and keeps validity and kinds; there is no
 	/// range check, so 32768 doubles to 0x10000, is masked away and stores amount 0.
 	/// </summary>
-	internal static unsafe void NumTradeValueSetRaw(Core.GkTypes.NumTradeValue* self, uint* Val)
+	internal static unsafe void NumTradeValueSetRaw(Selsavio.GkTypes.NumTradeValue* self, uint* Val)
 	{
 		*(int*)self ^= unchecked((int)((uint)(*(int*)Val * 2 ^ *(int*)self) & 0xFFFEu));
 	}
@@ -503,7 +503,7 @@ internal partial class Module1
 	/// Writes fState into bit 0 alone with the XOR-mask idiom, leaving the amount and kinds
 	/// untouched.
 	/// </summary>
-	internal static unsafe void NumTradeValueSetValid(Core.GkTypes.NumTradeValue* self, [MarshalAs(UnmanagedType.U1)] bool fState)
+	internal static unsafe void NumTradeValueSetValid(Selsavio.GkTypes.NumTradeValue* self, [MarshalAs(UnmanagedType.U1)] bool fState)
 	{
 		int stateBit = (fState ? 1 : 0);
 		*(int*)self ^= (*(int*)self ^ stateBit) & 1;
@@ -513,25 +513,25 @@ internal partial class Module1
 	/// Masking with -65536 keeps bits 16–31, so the kind codes survive while the amount and
 	/// validity drop to zero.
 	/// </summary>
-	internal static unsafe Core.GkTypes.NumTradeRef* NumTradeRefClear(Core.GkTypes.NumTradeRef* self)
+	internal static unsafe Selsavio.GkTypes.NumTradeRef* NumTradeRefClear(Selsavio.GkTypes.NumTradeRef* self)
 	{
 		*(int*)self &= -65536;
 		return self;
 	}
 
-	internal static unsafe void NumTradeDisplayClear(Core.GkTypes.CNumTradeDisplay* self)
+	internal static unsafe void NumTradeDisplayClear(Selsavio.GkTypes.CNumTradeDisplay* self)
 	{
 		*(int*)self &= -65536;
 	}
 
-	internal static unsafe void NumTradeDisplayDestroy(Core.GkTypes.CNumTradeDisplay* self)
+	internal static unsafe void NumTradeDisplayDestroy(Selsavio.GkTypes.CNumTradeDisplay* self)
 	{
 	}
 
 	/// <summary>
 	/// 1245184 is 19 &lt;&lt; 16: primary kind 19, secondary 0, amount 0, not valid.
 	/// </summary>
-	internal static unsafe Core.GkTypes.CNumTradeDisplay* NumTradeDisplayInit(Core.GkTypes.CNumTradeDisplay* self)
+	internal static unsafe Selsavio.GkTypes.CNumTradeDisplay* NumTradeDisplayInit(Selsavio.GkTypes.CNumTradeDisplay* self)
 	{
 		*(int*)self = 1245184;
 		return self;
@@ -541,13 +541,13 @@ internal partial class Module1
 	/// Stores the record address as one 32-bit word, which ProtocolPtrIsSet later tests against
 	/// zero.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.ProtocolPtr* ProtocolPtrInit(Core.Cfg.Configurator.Validated.ProtocolPtr* self, Core.Cfg.Configurator.Validated.ValidatedEiiRecord* Obj)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ProtocolPtr* ProtocolPtrInit(Selsavio.Cfg.Configurator.Validated.ProtocolPtr* self, Selsavio.Cfg.Configurator.Validated.ValidatedEiiRecord* Obj)
 	{
 		*(int*)self = (int)Obj;
 		return self;
 	}
 
-	internal static unsafe Core.Cfg.Configurator.Validated.ProtocolRef* ProtocolRefInit(Core.Cfg.Configurator.Validated.ProtocolRef* self, Core.Cfg.Configurator.Validated.ValidatedEieRecord* Obj)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.ProtocolRef* ProtocolRefInit(Selsavio.Cfg.Configurator.Validated.ProtocolRef* self, Selsavio.Cfg.Configurator.Validated.ValidatedEieRecord* Obj)
 	{
 		*(int*)self = (int)Obj;
 		return self;
@@ -613,7 +613,7 @@ internal partial class Module1
 	/// Stores Val and sets validity only when Val is in 1–32767 and the primary kind is neither 0
 	/// nor 1; otherwise the low 16 bits are cleared, as NumTradeRefClear does.
 	/// </summary>
-	internal static unsafe Core.GkTypes.NumTradeRef* NumTradeRefSet(Core.GkTypes.NumTradeRef* self, uint Val)
+	internal static unsafe Selsavio.GkTypes.NumTradeRef* NumTradeRefSet(Selsavio.GkTypes.NumTradeRef* self, uint Val)
 	{
 		if (Val >= 1 && Val <= 32767)
 		{
@@ -634,19 +634,19 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void NumTradeDisplaySet(Core.GkTypes.CNumTradeDisplay* self, uint Val)
+	internal static unsafe void NumTradeDisplaySet(Selsavio.GkTypes.CNumTradeDisplay* self, uint Val)
 	{
-		NumTradeRefSet((Core.GkTypes.NumTradeRef*)self, Val);
+		NumTradeRefSet((Selsavio.GkTypes.NumTradeRef*)self, Val);
 	}
 
 	/// <summary>
 	/// Starts from kind 19 and then applies NumTradeRefSet's checks, so Val 0 or 40000 leaves
 	/// 1245184: amount 0, validity clear.
 	/// </summary>
-	internal static unsafe Core.GkTypes.CNumTradeDisplay* NumTradeDisplayInit(Core.GkTypes.CNumTradeDisplay* self, uint Val)
+	internal static unsafe Selsavio.GkTypes.CNumTradeDisplay* NumTradeDisplayInit(Selsavio.GkTypes.CNumTradeDisplay* self, uint Val)
 	{
 		*(int*)self = 1245184;
-		NumTradeRefSet((Core.GkTypes.NumTradeRef*)self, Val);
+		NumTradeRefSet((Selsavio.GkTypes.NumTradeRef*)self, Val);
 		return self;
 	}
 
@@ -655,7 +655,7 @@ internal partial class Module1
 	/// 0x3FFE) is nonzero, so a flagged word with those bits all zero still reads as empty.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool MeasureValueHasValue(Core.GkTypes.MeasureValue2* self)
+	internal static unsafe bool MeasureValueHasValue(Selsavio.GkTypes.MeasureValue2* self)
 	{
 		bool result;
 		int bits = *(int*)((nint)self + 4);
@@ -673,7 +673,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the first word as it is, without the flag check MeasureValueGet applies.
 	/// </summary>
-	internal static unsafe uint MeasureRecordGet(Core.GkTypes.MeasureRecord* self)
+	internal static unsafe uint MeasureRecordGet(Selsavio.GkTypes.MeasureRecord* self)
 	{
 		return (uint)(*(int*)self);
 	}
@@ -682,7 +682,7 @@ internal partial class Module1
 	/// Gives 0 whenever MeasureValueHasValue fails, so an empty value and a stored zero look alike
 	/// to callers.
 	/// </summary>
-	internal static unsafe uint MeasureValueGet(Core.GkTypes.MeasureValue2* self)
+	internal static unsafe uint MeasureValueGet(Selsavio.GkTypes.MeasureValue2* self)
 	{
 		int result;
 		if (!MeasureValueHasValue(self))
@@ -701,7 +701,7 @@ internal partial class Module1
 	/// values.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe Core.GkTypes.MeasureRecord* MeasureRecordAssign(Core.GkTypes.MeasureRecord* target, Core.GkTypes.MeasureRecord* source)
+	internal static unsafe Selsavio.GkTypes.MeasureRecord* MeasureRecordAssign(Selsavio.GkTypes.MeasureRecord* target, Selsavio.GkTypes.MeasureRecord* source)
 	{
 		*(int*)target = *(int*)source;
 		*(int*)((nint)target + 4) = *(int*)((nint)source + 4);
@@ -709,7 +709,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe Core.GkTypes.MeasureValue2* MeasureValueAssign(Core.GkTypes.MeasureValue2* target, Core.GkTypes.MeasureValue2* source)
+	internal static unsafe Selsavio.GkTypes.MeasureValue2* MeasureValueAssign(Selsavio.GkTypes.MeasureValue2* target, Selsavio.GkTypes.MeasureValue2* source)
 	{
 		*(int*)target = *(int*)source;
 		*(int*)((nint)target + 4) = *(int*)((nint)source + 4);
@@ -717,7 +717,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe Core.GkTypes.CIdTradeDisplay* IdTradeDisplayAssign(Core.GkTypes.CIdTradeDisplay* target, Core.GkTypes.CIdTradeDisplay* source)
+	internal static unsafe Selsavio.GkTypes.CIdTradeDisplay* IdTradeDisplayAssign(Selsavio.GkTypes.CIdTradeDisplay* target, Selsavio.GkTypes.CIdTradeDisplay* source)
 	{
 		*(int*)target = *(int*)source;
 		*(int*)((nint)target + 4) = *(int*)((nint)source + 4);
@@ -748,7 +748,7 @@ internal partial class Module1
 	/// Empty when the word at offset 8 is zero, the same rule as ProtocolHandleIsEmpty.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool OrderSumHandleIsEmpty(Core.Cfg.Configurator.Validated.OrderSumHandle* self)
+	internal static unsafe bool OrderSumHandleIsEmpty(Selsavio.Cfg.Configurator.Validated.OrderSumHandle* self)
 	{
 		return *(int*)((nint)self + 8) == 0;
 	}
@@ -785,9 +785,9 @@ internal partial class Module1
 	/// <summary>
 	/// The element address is begin + _Pos * 4, so _Pos must stay below OrderSumVectorCount.
 	/// </summary>
-	internal static unsafe Core.Cfg.Configurator.Validated.TOrderSumMode* OrderSumVectorAt(std.OrderSumVector* self, uint _Pos)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.TOrderSumMode* OrderSumVectorAt(std.OrderSumVector* self, uint _Pos)
 	{
-		return (Core.Cfg.Configurator.Validated.TOrderSumMode*)((nint)_Pos * 4 + *(int*)self);
+		return (Selsavio.Cfg.Configurator.Validated.TOrderSumMode*)((nint)_Pos * 4 + *(int*)self);
 	}
 
 	internal static unsafe std.FuelTankVector* FuelTankVectorInit(std.FuelTankVector* self)
@@ -815,9 +815,9 @@ internal partial class Module1
 		return (uint)(*(int*)((nint)self + 4) - *(int*)self >> 2);
 	}
 
-	internal static unsafe Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* FuelTankVectorAt(std.FuelTankVector* self, uint _Pos)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* FuelTankVectorAt(std.FuelTankVector* self, uint _Pos)
 	{
-		return (Core.Cfg.Configurator.Validated.TFuelTankControlPolicy*)((nint)_Pos * 4 + *(int*)self);
+		return (Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy*)((nint)_Pos * 4 + *(int*)self);
 	}
 
 	internal static unsafe std.MarkedGoodsVector* MarkedGoodsVectorInit(std.MarkedGoodsVector* self)
@@ -845,9 +845,9 @@ internal partial class Module1
 		return (uint)(*(int*)((nint)self + 4) - *(int*)self >> 2);
 	}
 
-	internal static unsafe Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* MarkedGoodsVectorAt(std.MarkedGoodsVector* self, uint _Pos)
+	internal static unsafe Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* MarkedGoodsVectorAt(std.MarkedGoodsVector* self, uint _Pos)
 	{
-		return (Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy*)((nint)_Pos * 4 + *(int*)self);
+		return (Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy*)((nint)_Pos * 4 + *(int*)self);
 	}
 
 	/// <summary>
@@ -855,25 +855,25 @@ internal partial class Module1
 	/// DeviceStatusC keeps it at offset 8.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusAFlagBit0(Core.GkTypes.DeviceStatusA* self)
+	internal static unsafe bool DeviceStatusAFlagBit0(Selsavio.GkTypes.DeviceStatusA* self)
 	{
 		return (*(int*)((nint)self + 4) & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusAFlagBit1(Core.GkTypes.DeviceStatusA* self)
+	internal static unsafe bool DeviceStatusAFlagBit1(Selsavio.GkTypes.DeviceStatusA* self)
 	{
 		return (*(int*)((nint)self + 4) >>> 1 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool FuelTankEntryFlagBit0(Core.GkTypes.FuelTankEntry* self)
+	internal static unsafe bool FuelTankEntryFlagBit0(Selsavio.GkTypes.FuelTankEntry* self)
 	{
 		return (*(int*)((nint)self + 4) & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool FuelTankEntryFlagBit1(Core.GkTypes.FuelTankEntry* self)
+	internal static unsafe bool FuelTankEntryFlagBit1(Selsavio.GkTypes.FuelTankEntry* self)
 	{
 		return (*(int*)((nint)self + 4) >>> 1 & 1) != 0;
 	}
@@ -882,31 +882,31 @@ internal partial class Module1
 	/// Reads bit 3 of the same flag word, shifting right by three before masking.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool FuelTankEntryFlagBit3(Core.GkTypes.FuelTankEntry* self)
+	internal static unsafe bool FuelTankEntryFlagBit3(Selsavio.GkTypes.FuelTankEntry* self)
 	{
 		return (*(int*)((nint)self + 4) >>> 3 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusBFlagBit0(Core.GkTypes.DeviceStatusB* self)
+	internal static unsafe bool DeviceStatusBFlagBit0(Selsavio.GkTypes.DeviceStatusB* self)
 	{
 		return (*(int*)((nint)self + 4) & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusBFlagBit1(Core.GkTypes.DeviceStatusB* self)
+	internal static unsafe bool DeviceStatusBFlagBit1(Selsavio.GkTypes.DeviceStatusB* self)
 	{
 		return (*(int*)((nint)self + 4) >>> 1 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusCFlagBit0(Core.GkTypes.DeviceStatusC* self)
+	internal static unsafe bool DeviceStatusCFlagBit0(Selsavio.GkTypes.DeviceStatusC* self)
 	{
 		return (*(int*)((nint)self + 8) & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusCFlagBit1(Core.GkTypes.DeviceStatusC* self)
+	internal static unsafe bool DeviceStatusCFlagBit1(Selsavio.GkTypes.DeviceStatusC* self)
 	{
 		return (*(int*)((nint)self + 8) >>> 1 & 1) != 0;
 	}
@@ -915,7 +915,7 @@ internal partial class Module1
 	/// Each handle below is set when its first word is nonzero; no other field is checked.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ElkHandleIsSet(Core.Cfg.Configurator.Validated.ElkHandle* self)
+	internal static unsafe bool ElkHandleIsSet(Selsavio.Cfg.Configurator.Validated.ElkHandle* self)
 	{
 		bool result;
 		if (*(int*)self == 0)
@@ -930,7 +930,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ElhHandleIsSet(Core.Cfg.Configurator.Validated.ElhHandle* self)
+	internal static unsafe bool ElhHandleIsSet(Selsavio.Cfg.Configurator.Validated.ElhHandle* self)
 	{
 		bool result;
 		if (*(int*)self == 0)
@@ -945,7 +945,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EleHandleIsSet(Core.Cfg.Configurator.Validated.EleHandle* self)
+	internal static unsafe bool EleHandleIsSet(Selsavio.Cfg.Configurator.Validated.EleHandle* self)
 	{
 		bool result;
 		if (*(int*)self == 0)
@@ -960,7 +960,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ElbHandleIsSet(Core.Cfg.Configurator.Validated.ElbHandle* self)
+	internal static unsafe bool ElbHandleIsSet(Selsavio.Cfg.Configurator.Validated.ElbHandle* self)
 	{
 		bool result;
 		if (*(int*)self == 0)
@@ -1087,55 +1087,55 @@ internal partial class Module1
 	/// helpers above read offset 4 or 8.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusAFlagsBit0(Core.GkTypes.DeviceStatusA.CFlags* self)
+	internal static unsafe bool DeviceStatusAFlagsBit0(Selsavio.GkTypes.DeviceStatusA.CFlags* self)
 	{
 		return (*(int*)self & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusAFlagsBit1(Core.GkTypes.DeviceStatusA.CFlags* self)
+	internal static unsafe bool DeviceStatusAFlagsBit1(Selsavio.GkTypes.DeviceStatusA.CFlags* self)
 	{
 		return (*(int*)self >>> 1 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool FuelTankEntryFlagsBit0(Core.GkTypes.FuelTankEntry.CFlags* self)
+	internal static unsafe bool FuelTankEntryFlagsBit0(Selsavio.GkTypes.FuelTankEntry.CFlags* self)
 	{
 		return (*(int*)self & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool FuelTankEntryFlagsBit1(Core.GkTypes.FuelTankEntry.CFlags* self)
+	internal static unsafe bool FuelTankEntryFlagsBit1(Selsavio.GkTypes.FuelTankEntry.CFlags* self)
 	{
 		return (*(int*)self >>> 1 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool FuelTankEntryFlagsBit3(Core.GkTypes.FuelTankEntry.CFlags* self)
+	internal static unsafe bool FuelTankEntryFlagsBit3(Selsavio.GkTypes.FuelTankEntry.CFlags* self)
 	{
 		return (*(int*)self >>> 3 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusBFlagsBit0(Core.GkTypes.DeviceStatusB.CFlags* self)
+	internal static unsafe bool DeviceStatusBFlagsBit0(Selsavio.GkTypes.DeviceStatusB.CFlags* self)
 	{
 		return (*(int*)self & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusBFlagsBit1(Core.GkTypes.DeviceStatusB.CFlags* self)
+	internal static unsafe bool DeviceStatusBFlagsBit1(Selsavio.GkTypes.DeviceStatusB.CFlags* self)
 	{
 		return (*(int*)self >>> 1 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusCFlagsBit0(Core.GkTypes.DeviceStatusC.CFlags* self)
+	internal static unsafe bool DeviceStatusCFlagsBit0(Selsavio.GkTypes.DeviceStatusC.CFlags* self)
 	{
 		return (*(int*)self & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool DeviceStatusCFlagsBit1(Core.GkTypes.DeviceStatusC.CFlags* self)
+	internal static unsafe bool DeviceStatusCFlagsBit1(Selsavio.GkTypes.DeviceStatusC.CFlags* self)
 	{
 		return (*(int*)self >>> 1 & 1) != 0;
 	}
@@ -1144,7 +1144,7 @@ internal partial class Module1
 	/// The DestroyRange bodies are empty for order sums and marked goods too, so clearing these
 	/// vectors only frees the buffer.
 	/// </summary>
-	internal static unsafe void OrderSumVectorDestroyRange(std.OrderSumVector* self, Core.Cfg.Configurator.Validated.TOrderSumMode* _First, Core.Cfg.Configurator.Validated.TOrderSumMode* _Last)
+	internal static unsafe void OrderSumVectorDestroyRange(std.OrderSumVector* self, Selsavio.Cfg.Configurator.Validated.TOrderSumMode* _First, Selsavio.Cfg.Configurator.Validated.TOrderSumMode* _Last)
 	{
 	}
 
@@ -1152,16 +1152,16 @@ internal partial class Module1
 	/// Frees _Ptr with delete, the same release the vector Destroy helpers apply to their begin
 	/// word.
 	/// </summary>
-	internal static unsafe void NativeSlot10Deallocate(std.NativeSlot10* self, Core.Cfg.Configurator.Validated.TOrderSumMode* _Ptr, uint count)
+	internal static unsafe void NativeSlot10Deallocate(std.NativeSlot10* self, Selsavio.Cfg.Configurator.Validated.TOrderSumMode* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void FuelTankVectorDestroyRange(std.FuelTankVector* self, Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* _First, Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Last)
+	internal static unsafe void FuelTankVectorDestroyRange(std.FuelTankVector* self, Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _First, Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Last)
 	{
 	}
 
-	internal static unsafe void NativeSlot11Deallocate(std.NativeSlot11* self, Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Ptr, uint count)
+	internal static unsafe void NativeSlot11Deallocate(std.NativeSlot11* self, Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
@@ -1170,7 +1170,7 @@ internal partial class Module1
 	/// Like the other DestroyRange helpers, this has an empty body, so no element is visited before
 	/// the buffer is freed.
 	/// </summary>
-	internal static unsafe void MarkedGoodsVectorDestroyRange(std.MarkedGoodsVector* self, Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _First, Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _Last)
+	internal static unsafe void MarkedGoodsVectorDestroyRange(std.MarkedGoodsVector* self, Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _First, Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _Last)
 	{
 	}
 }

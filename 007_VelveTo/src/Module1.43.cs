@@ -4,7 +4,7 @@ internal partial class Module1
     /// Native routine called with the list header as its this pointer; ClearErrorList calls it just
     /// before the list's buffer is released with delete.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", ExactSpelling = false, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
+    [System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", ExactSpelling = false, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern internal static unsafe void ajix(std._Container_base0* p0);
@@ -13,7 +13,7 @@ internal partial class Module1
     /// Native release routine for a block of native memory; ReleaseMarkedGoodsBuffer and
     /// ClearErrorList both hand their buffers to it.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", ExactSpelling = false, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
+    [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", ExactSpelling = false, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     extern internal static unsafe void delete(void* p0);
@@ -23,7 +23,7 @@ internal partial class Module1
     /// are accepted but not read, so the whole block goes back in one call whatever count is
     /// passed.
     /// </summary>
-    internal static unsafe void ReleaseMarkedGoodsBuffer(std.NativeSlot12* a, Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _Ptr, uint __unnamed001)
+    internal static unsafe void ReleaseMarkedGoodsBuffer(std.NativeSlot12* a, Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }
@@ -36,23 +36,23 @@ internal partial class Module1
     /// Body is empty, so calling it changes neither the elements between _First and _Last nor the
     /// allocator slot.
     /// </summary>
-    internal static unsafe void DestroyOrderSumRange(Core.Cfg.Configurator.Validated.TOrderSumMode* _First, Core.Cfg.Configurator.Validated.TOrderSumMode* _Last, std.NativeSlot10* _Al) { }
+    internal static unsafe void DestroyOrderSumRange(Selsavio.Cfg.Configurator.Validated.TOrderSumMode* _First, Selsavio.Cfg.Configurator.Validated.TOrderSumMode* _Last, std.NativeSlot10* _Al) { }
     /// <summary>
     /// Same empty range teardown as DestroyOrderSumRange, for fuel tank policy elements; nothing is
     /// touched.
     /// </summary>
-    internal static unsafe void DestroyFuelTankRange(Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* _First, Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Last, std.NativeSlot11* _Al) { }
+    internal static unsafe void DestroyFuelTankRange(Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _First, Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Last, std.NativeSlot11* _Al) { }
     /// <summary>
     /// Same empty range teardown for marked goods price policy elements; freeing the storage itself
     /// is left to ReleaseMarkedGoodsBuffer.
     /// </summary>
-    internal static unsafe void DestroyMarkedGoodsRange(Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _First, Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _Last, std.NativeSlot12* _Al) { }
+    internal static unsafe void DestroyMarkedGoodsRange(Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _First, Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _Last, std.NativeSlot12* _Al) { }
     /// <summary>
     /// Ignores both pointers and returns a default tag whose type matches the extra parameter of
     /// the four-argument DestroyOrderSumRange, so a caller can pick that overload by passing the
     /// result.
     /// </summary>
-    internal static unsafe std._Scalar_ptr_iterator_tag GetOrderSumIteratorTag(Core.Cfg.Configurator.Validated.TOrderSumMode* a, Core.Cfg.Configurator.Validated.TOrderSumMode* b)
+    internal static unsafe std._Scalar_ptr_iterator_tag GetOrderSumIteratorTag(Selsavio.Cfg.Configurator.Validated.TOrderSumMode* a, Selsavio.Cfg.Configurator.Validated.TOrderSumMode* b)
     {
         std._Scalar_ptr_iterator_tag h = default;
         return h;
@@ -61,26 +61,26 @@ internal partial class Module1
     /// Tagged overload of the order sum range teardown; its body is empty too, so both overloads
     /// behave the same.
     /// </summary>
-    internal static unsafe void DestroyOrderSumRange(Core.Cfg.Configurator.Validated.TOrderSumMode* _First, Core.Cfg.Configurator.Validated.TOrderSumMode* _Last, std.NativeSlot10* _Al, std._Scalar_ptr_iterator_tag __unnamed003) { }
+    internal static unsafe void DestroyOrderSumRange(Selsavio.Cfg.Configurator.Validated.TOrderSumMode* _First, Selsavio.Cfg.Configurator.Validated.TOrderSumMode* _Last, std.NativeSlot10* _Al, std._Scalar_ptr_iterator_tag __unnamed003) { }
     /// <summary>
     /// Returns a default tag for the four-argument DestroyFuelTankRange; neither pointer is read.
     /// </summary>
-    internal static unsafe std._Scalar_ptr_iterator_tag GetFuelTankIteratorTag(Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* a, Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* b)
+    internal static unsafe std._Scalar_ptr_iterator_tag GetFuelTankIteratorTag(Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* a, Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* b)
     {
         std._Scalar_ptr_iterator_tag h = default;
         return h;
     }
-    internal static unsafe void DestroyFuelTankRange(Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* _First, Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Last, std.NativeSlot11* _Al, std._Scalar_ptr_iterator_tag __unnamed003) { }
+    internal static unsafe void DestroyFuelTankRange(Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _First, Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Last, std.NativeSlot11* _Al, std._Scalar_ptr_iterator_tag __unnamed003) { }
     /// <summary>
     /// Returns a default tag for the four-argument DestroyMarkedGoodsRange; neither pointer is
     /// read.
     /// </summary>
-    internal static unsafe std._Scalar_ptr_iterator_tag GetMarkedGoodsIteratorTag(Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* a, Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* b)
+    internal static unsafe std._Scalar_ptr_iterator_tag GetMarkedGoodsIteratorTag(Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* a, Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* b)
     {
         std._Scalar_ptr_iterator_tag h = default;
         return h;
     }
-    internal static unsafe void DestroyMarkedGoodsRange(Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _First, Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _Last, std.NativeSlot12* _Al, std._Scalar_ptr_iterator_tag __unnamed003) { }
+    internal static unsafe void DestroyMarkedGoodsRange(Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _First, Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _Last, std.NativeSlot12* _Al, std._Scalar_ptr_iterator_tag __unnamed003) { }
 
     /// <summary>
     /// Fixed element counts of 2 and 1 for each list kind; every pair returns the same two
@@ -100,22 +100,22 @@ internal partial class Module1
     /// returns the same handle so calls can be chained. The other three Assign*Handle methods below
     /// work the same way for their own entry types.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ElbHandle* AssignElbHandle(Core.Cfg.Configurator.Validated.ElbHandle* a, Core.Cfg.Configurator.Validated.ValidatedPriceEntry* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ElbHandle* AssignElbHandle(Selsavio.Cfg.Configurator.Validated.ElbHandle* a, Selsavio.Cfg.Configurator.Validated.ValidatedPriceEntry* Obj)
     {
         *(int*)a = (int)Obj;
         return a;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.EleHandle* AssignEleHandle(Core.Cfg.Configurator.Validated.EleHandle* a, Core.Cfg.Configurator.Validated.ValidatedTerminalEntry* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.EleHandle* AssignEleHandle(Selsavio.Cfg.Configurator.Validated.EleHandle* a, Selsavio.Cfg.Configurator.Validated.ValidatedTerminalEntry* Obj)
     {
         *(int*)a = (int)Obj;
         return a;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ElhHandle* AssignElhHandle(Core.Cfg.Configurator.Validated.ElhHandle* a, Core.Cfg.Configurator.Validated.ValidatedTerminalFlag* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ElhHandle* AssignElhHandle(Selsavio.Cfg.Configurator.Validated.ElhHandle* a, Selsavio.Cfg.Configurator.Validated.ValidatedTerminalFlag* Obj)
     {
         *(int*)a = (int)Obj;
         return a;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ElkHandle* AssignElkHandle(Core.Cfg.Configurator.Validated.ElkHandle* a, Core.Cfg.Configurator.Validated.ValidatedTerminalValue* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ElkHandle* AssignElkHandle(Selsavio.Cfg.Configurator.Validated.ElkHandle* a, Selsavio.Cfg.Configurator.Validated.ValidatedTerminalValue* Obj)
     {
         *(int*)a = (int)Obj;
         return a;
@@ -125,17 +125,17 @@ internal partial class Module1
     /// so several Add*Error calls can be chained on one collector. Every Add*Error method in this
     /// class follows this forward-then-return pattern.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedPriceError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedPriceEntry* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedPriceError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedPriceEntry* v)
     {
         CollectValidatedPriceError(a, v);
         return a;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedTerminalError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedTerminalEntry* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedTerminalError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedTerminalEntry* v)
     {
         CollectValidatedTerminalError(a, v);
         return a;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedTerminalFlagError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedTerminalFlag* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedTerminalFlagError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedTerminalFlag* v)
     {
         CollectValidatedTerminalFlagError(a, v);
         return a;
@@ -169,7 +169,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedTerminalValueError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedTerminalValue* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedTerminalValueError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedTerminalValue* v)
     {
         CollectValidatedTerminalValueError(a, v);
         return a;
@@ -182,16 +182,16 @@ internal partial class Module1
     /// Tests bit 3 of the first 4-byte word of the flags. With a word of 0x0C, masking with 8 gives
     /// 8, shifting right by 3 gives 1, so the result is true; a word of 0x04 gives false.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusAFlag(Core.GkTypes.DeviceStatusA.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusAFlag(Selsavio.GkTypes.DeviceStatusA.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
     /// <summary>
     /// Same bit 3 test, applied to the flags word found 4 bytes into the status A record.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusAFlagAt(Core.GkTypes.DeviceStatusA* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusAFlagAt(Selsavio.GkTypes.DeviceStatusA* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0;
     /// <summary>
     /// Reads the validated terminal value at the same 4-byte offset as the status A record and
     /// tests the same bit 3.
     /// </summary>
-    internal static unsafe bool HasValidatedTerminalFlag(Core.Cfg.Configurator.Validated.ValidatedTerminalValue* Val) => (((*(int*)((byte*)Val + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasValidatedTerminalFlag(Selsavio.Cfg.Configurator.Validated.ValidatedTerminalValue* Val) => (((*(int*)((byte*)Val + 4)) & (1 << (int)3)) >> (int)3) != 0;
     /// <summary>
     /// Fixed slot width of 8 for the status B group; it reads no state.
     /// </summary>
@@ -200,9 +200,9 @@ internal partial class Module1
     /// Bit 3 of the status B flags word; the two lines after it test the same bit 4 bytes into the
     /// status record and into the validated terminal entry.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusBFlag(Core.GkTypes.DeviceStatusB.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusBFlagAt(Core.GkTypes.DeviceStatusB* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedTerminalEntryFlag(Core.Cfg.Configurator.Validated.ValidatedTerminalEntry* Val) => (((*(int*)((byte*)Val + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusBFlag(Selsavio.GkTypes.DeviceStatusB.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusBFlagAt(Selsavio.GkTypes.DeviceStatusB* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasValidatedTerminalEntryFlag(Selsavio.Cfg.Configurator.Validated.ValidatedTerminalEntry* Val) => (((*(int*)((byte*)Val + 4)) & (1 << (int)3)) >> (int)3) != 0;
     /// <summary>
     /// Fixed slot width of 8 for the status C group; in this group the flags word sits 8 bytes into
     /// the record.
@@ -212,16 +212,16 @@ internal partial class Module1
     /// Bit 3 of the status C flags word; the next two lines test it 8 bytes into the status record
     /// and into the validated price entry.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusCFlag(Core.GkTypes.DeviceStatusC.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusCFlagAt(Core.GkTypes.DeviceStatusC* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedPriceFlag(Core.Cfg.Configurator.Validated.ValidatedPriceEntry* Val) => (((*(int*)((byte*)Val + 8)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusCFlag(Selsavio.GkTypes.DeviceStatusC.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusCFlagAt(Selsavio.GkTypes.DeviceStatusC* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasValidatedPriceFlag(Selsavio.Cfg.Configurator.Validated.ValidatedPriceEntry* Val) => (((*(int*)((byte*)Val + 8)) & (1 << (int)3)) >> (int)3) != 0;
 
     /// <summary>
     /// Checks bit 3 of the 4-byte words at 28 fixed offsets in the validated saler config, in
     /// rising order from 4 to 1696, and returns true at the first set bit. Later words are only
     /// read when every earlier one is clear, and false comes back only when all 28 bits are clear.
     /// </summary>
-    internal static unsafe bool HasAnyValidatedSalerAlarm(Core.Cfg.Configurator.Validated.CValidatedSalerConfig* a)
+    internal static unsafe bool HasAnyValidatedSalerAlarm(Selsavio.Cfg.Configurator.Validated.CValidatedSalerConfig* a)
     {
         // Each test below uses the same mask-and-shift form as HasDeviceStatusAFlag; only the byte
         // offset changes.
@@ -342,13 +342,13 @@ internal partial class Module1
     /// Empty body, so the id is left exactly as it was; the same holds for ResetIdValueB and
     /// ResetAnyDeviceId.
     /// </summary>
-    internal static unsafe void ResetIdValueA(Core.GkTypes.IdValueA* a)
+    internal static unsafe void ResetIdValueA(Selsavio.GkTypes.IdValueA* a)
     {
     }
-    internal static unsafe void ResetIdValueB(Core.GkTypes.IdValueB* a)
+    internal static unsafe void ResetIdValueB(Selsavio.GkTypes.IdValueB* a)
     {
     }
-    internal static unsafe void ResetAnyDeviceId(Core.GkTypes.CIdAnyDevice* a)
+    internal static unsafe void ResetAnyDeviceId(Selsavio.GkTypes.CIdAnyDevice* a)
     {
     }
 
@@ -357,7 +357,7 @@ internal partial class Module1
     /// field in bits 1 to 13 (mask 16382) is non-zero; any other word gives true. For example 0x03
     /// gives false, while 0x01 or 0x02 give true.
     /// </summary>
-    internal static unsafe bool IsIdValueAValid(Core.GkTypes.IdValueA* a)
+    internal static unsafe bool IsIdValueAValid(Selsavio.GkTypes.IdValueA* a)
     {
         int h = *(int*)((byte*)a + 4);
         return !((h & 1) != 0 && (h & 16382) != 0);
@@ -367,7 +367,7 @@ internal partial class Module1
     /// Opposite of IsIdValueAValid on the same word: true only when bit 0 is set and bits 1 to 13
     /// are not all zero. For example 0x05 gives true and 0x04 gives false.
     /// </summary>
-    internal static unsafe bool IsIdValueBValid(Core.GkTypes.IdValueB* a)
+    internal static unsafe bool IsIdValueBValid(Selsavio.GkTypes.IdValueB* a)
     {
         int h = *(int*)((byte*)a + 4);
         return (h & 1) != 0 && (h & 16382) != 0;
@@ -377,13 +377,13 @@ internal partial class Module1
     /// Both accessors return the first 4 bytes of the id as they are, without checking the status
     /// word.
     /// </summary>
-    internal static unsafe uint GetIdValueAValue(Core.GkTypes.IdValueA* a) => *((uint*)(a));
-    internal static unsafe uint GetIdValueAValueCopy(Core.GkTypes.IdValueA* a) => *((uint*)(a));
+    internal static unsafe uint GetIdValueAValue(Selsavio.GkTypes.IdValueA* a) => *((uint*)(a));
+    internal static unsafe uint GetIdValueAValueCopy(Selsavio.GkTypes.IdValueA* a) => *((uint*)(a));
     /// <summary>
     /// Returns the first 4 bytes only when IsIdValueBValid passes; otherwise it returns 0, so a
     /// caller cannot tell an invalid id from a stored 0.
     /// </summary>
-    internal static unsafe uint GetIdValueBValue(Core.GkTypes.IdValueB* a)
+    internal static unsafe uint GetIdValueBValue(Selsavio.GkTypes.IdValueB* a)
     {
         uint result = default;
         return IsIdValueBValid(a) ? (result = (*((uint*)(a)))) : result;
@@ -396,7 +396,7 @@ internal partial class Module1
     /// 0xF8003FFF clears bits 14 to 26 and bit 0 is cleared, so the id starts out marked as holding
     /// no value.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdPayMode* InitializePayModeId(Core.GkTypes.CIdPayMode* a, Core.GkTypes.CIdAnyDevice* Id)
+    internal static unsafe Selsavio.GkTypes.CIdPayMode* InitializePayModeId(Selsavio.GkTypes.CIdPayMode* a, Selsavio.GkTypes.CIdAnyDevice* Id)
     {
         *(int*)a = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -415,10 +415,10 @@ internal partial class Module1
         {
             // Repeats the validity test through IsIdValueBValid; it has already passed at this
             // point, so the source's first 4 bytes are taken.
-            uint s = IsIdValueBValid(((Core.GkTypes.IdValueB*)Id)) ? ((*((uint*)(Id)))) : ((uint)0);
+            uint s = IsIdValueBValid(((Selsavio.GkTypes.IdValueB*)Id)) ? ((*((uint*)(Id)))) : ((uint)0);
             // SetIdValueChecked stores the value into the new pay-mode id; when the condition
             // fails, the id keeps value 0 with bit 0 clear.
-            SetIdValueChecked(((Core.GkTypes.IdValue*)a), s);
+            SetIdValueChecked(((Selsavio.GkTypes.IdValue*)a), s);
         }
         // Returns the same pointer so the call can initialise and hand on the id in one
         // expression.
@@ -430,36 +430,36 @@ internal partial class Module1
     /// for their own types.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Core.GkTypes.DoubleValue* CopyDoubleValueA(Core.GkTypes.DoubleValue* b, Core.GkTypes.DoubleValue* a)
+    internal static unsafe Selsavio.GkTypes.DoubleValue* CopyDoubleValueA(Selsavio.GkTypes.DoubleValue* b, Selsavio.GkTypes.DoubleValue* a)
     {
         *(double*)(b) = *(double*)(a);
         // The pointer h is only used to read the 4-byte word at offset 8; its type has no effect
         // on what is copied.
-        Core.GkTypes.DoubleValue* h = (Core.GkTypes.DoubleValue*)((byte*)a + 8);
+        Selsavio.GkTypes.DoubleValue* h = (Selsavio.GkTypes.DoubleValue*)((byte*)a + 8);
         *(int*)((byte*)b + 8) = *(int*)h;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Core.GkTypes.DoubleValueB* CopyDoubleValueB(Core.GkTypes.DoubleValueB* b, Core.GkTypes.DoubleValueB* a)
+    internal static unsafe Selsavio.GkTypes.DoubleValueB* CopyDoubleValueB(Selsavio.GkTypes.DoubleValueB* b, Selsavio.GkTypes.DoubleValueB* a)
     {
         *(double*)(b) = *(double*)(a);
-        Core.GkTypes.DoubleValueB* h = (Core.GkTypes.DoubleValueB*)((byte*)a + 8);
+        Selsavio.GkTypes.DoubleValueB* h = (Selsavio.GkTypes.DoubleValueB*)((byte*)a + 8);
         *(int*)((byte*)b + 8) = *(int*)h;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Core.GkTypes.AmountInfo* CopyDoubleValueC(Core.GkTypes.AmountInfo* b, Core.GkTypes.AmountInfo* a)
+    internal static unsafe Selsavio.GkTypes.AmountInfo* CopyDoubleValueC(Selsavio.GkTypes.AmountInfo* b, Selsavio.GkTypes.AmountInfo* a)
     {
         *(double*)(b) = *(double*)(a);
-        Core.GkTypes.AmountInfo* h = (Core.GkTypes.AmountInfo*)((byte*)a + 8);
+        Selsavio.GkTypes.AmountInfo* h = (Selsavio.GkTypes.AmountInfo*)((byte*)a + 8);
         *(int*)((byte*)b + 8) = *(int*)h;
         return b;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Core.GkTypes.CJustValue* CopyDoubleValueD(Core.GkTypes.CJustValue* b, Core.GkTypes.CJustValue* a)
+    internal static unsafe Selsavio.GkTypes.CJustValue* CopyDoubleValueD(Selsavio.GkTypes.CJustValue* b, Selsavio.GkTypes.CJustValue* a)
     {
         *(double*)(b) = *(double*)(a);
-        Core.GkTypes.CJustValue* h = (Core.GkTypes.CJustValue*)((byte*)a + 8);
+        Selsavio.GkTypes.CJustValue* h = (Selsavio.GkTypes.CJustValue*)((byte*)a + 8);
         *(int*)((byte*)b + 8) = *(int*)h;
         return b;
     }
@@ -495,19 +495,19 @@ internal partial class Module1
     /// <summary>
     /// Tests bit 0 of the record's flags word, not bit 1.
     /// </summary>
-    internal static unsafe bool HasFlagBitOne(Core.GkTypes.EmiRecord.CFlags* a) => (((*(int*)(a)) & (1 << (int)0)) >> (int)0) != 0;
+    internal static unsafe bool HasFlagBitOne(Selsavio.GkTypes.EmiRecord.CFlags* a) => (((*(int*)(a)) & (1 << (int)0)) >> (int)0) != 0;
     /// <summary>
     /// Compares two handles by their status words at offset 4. The result is true when both the
     /// field in bits 1 to 13 (mask 16382) and the field in bits 14 to 26 (mask 134201344) are
     /// equal; bit 0 and the stored value are ignored. For example 0x00004003 and 0x00004002 compare
     /// equal.
     /// </summary>
-    internal static unsafe bool AreValueHandlesEqual(Core.GkTypes.BasicDefinitions.MeasureHeader* b, Core.GkTypes.ValueHandle* a) => (((((((*(int*)((byte*)b + 4)) ^ (*(int*)((byte*)a + 4)))) & 16382) == 0) ? 1 : 0) & ((((((*(int*)((byte*)b + 4)) ^ (*(int*)((byte*)a + 4)))) & 134201344) == 0) ? 1 : 0)) != 0;
+    internal static unsafe bool AreValueHandlesEqual(Selsavio.GkTypes.BasicDefinitions.MeasureHeader* b, Selsavio.GkTypes.ValueHandle* a) => (((((((*(int*)((byte*)b + 4)) ^ (*(int*)((byte*)a + 4)))) & 16382) == 0) ? 1 : 0) & ((((((*(int*)((byte*)b + 4)) ^ (*(int*)((byte*)a + 4)))) & 134201344) == 0) ? 1 : 0)) != 0;
     /// <summary>
     /// Clears only bit 0 of the status word, so the handle counts as holding no value while both
     /// fields stay as they were.
     /// </summary>
-    internal static unsafe Core.GkTypes.ValueHandle* ClearValueHandleFlag(Core.GkTypes.ValueHandle* a)
+    internal static unsafe Selsavio.GkTypes.ValueHandle* ClearValueHandleFlag(Selsavio.GkTypes.ValueHandle* a)
     {
         *(int*)((byte*)a + 4) &= unchecked((int)0xFFFFFFFE);
         return a;
@@ -515,12 +515,12 @@ internal partial class Module1
     /// <summary>
     /// Returns the first 4 bytes of the handle without checking its status word.
     /// </summary>
-    internal static unsafe uint GetValueHandleRaw(Core.GkTypes.ValueHandle* a) => *((uint*)(a));
+    internal static unsafe uint GetValueHandleRaw(Selsavio.GkTypes.ValueHandle* a) => *((uint*)(a));
     /// <summary>
     /// True when bit 0 is clear or the field in bits 1 to 13 is zero; this is the same test as
     /// IsIdValueAValid.
     /// </summary>
-    internal static unsafe bool IsValueHandleEmpty(Core.GkTypes.ValueHandle* a)
+    internal static unsafe bool IsValueHandleEmpty(Selsavio.GkTypes.ValueHandle* a)
     {
         int h = *(int*)((byte*)a + 4);
         return !((h & 1) != 0 && (h & 16382) != 0);
@@ -529,13 +529,13 @@ internal partial class Module1
     /// <summary>
     /// Assigns a handle in place and returns b. Assigning a handle to itself does nothing.
     /// </summary>
-    internal static unsafe Core.GkTypes.ValueHandle* AssignValueHandle(Core.GkTypes.ValueHandle* b, Core.GkTypes.ValueHandle* a)
+    internal static unsafe Selsavio.GkTypes.ValueHandle* AssignValueHandle(Selsavio.GkTypes.ValueHandle* b, Selsavio.GkTypes.ValueHandle* a)
     {
         if ((int)a != (int)b)
         {
             // If the two fields differ, nothing is copied and b is only marked as holding no value
             // by clearing its bit 0.
-            if (!AreValueHandlesEqual(((Core.GkTypes.BasicDefinitions.MeasureHeader*)b), a))
+            if (!AreValueHandlesEqual(((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)b), a))
             {
                 *(int*)((byte*)b + 4) &= unchecked((int)0xFFFFFFFE);
             }
@@ -553,9 +553,9 @@ internal partial class Module1
     /// Treats both records as value handles and uses AssignValueHandle's copy rules, returning the
     /// target record.
     /// </summary>
-    internal static unsafe Core.GkTypes.CzkRecord* AssignValueHandleRef(Core.GkTypes.CzkRecord* b, Core.GkTypes.CzkRecord* a)
+    internal static unsafe Selsavio.GkTypes.CzkRecord* AssignValueHandleRef(Selsavio.GkTypes.CzkRecord* b, Selsavio.GkTypes.CzkRecord* a)
     {
-        AssignValueHandle(((Core.GkTypes.ValueHandle*)b), ((Core.GkTypes.ValueHandle*)a));
+        AssignValueHandle(((Selsavio.GkTypes.ValueHandle*)b), ((Selsavio.GkTypes.ValueHandle*)a));
         return b;
     }
 
@@ -563,9 +563,9 @@ internal partial class Module1
     /// Terminal ids are assigned through the same handle rules, so a terminal id with different
     /// fields is cleared rather than overwritten.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdTsTerminal* AssignTsTerminalId(Core.GkTypes.CIdTsTerminal* b, Core.GkTypes.CIdTsTerminal* a)
+    internal static unsafe Selsavio.GkTypes.CIdTsTerminal* AssignTsTerminalId(Selsavio.GkTypes.CIdTsTerminal* b, Selsavio.GkTypes.CIdTsTerminal* a)
     {
-        AssignValueHandle(((Core.GkTypes.ValueHandle*)b), ((Core.GkTypes.ValueHandle*)a));
+        AssignValueHandle(((Selsavio.GkTypes.ValueHandle*)b), ((Selsavio.GkTypes.ValueHandle*)a));
         return b;
     }
 
@@ -573,27 +573,27 @@ internal partial class Module1
     /// Forwards the terminal parameters config to its collector and returns the aggregator for
     /// chaining.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddTs002ParamsError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddTs002ParamsError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig* v)
     {
         CollectTs002ParamsError(a, v);
         return a;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedSalerError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedSalerEntry* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedSalerError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedSalerEntry* v)
     {
         CollectValidatedSalerError(a, v);
         return a;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDemoParamsError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDemoParamsError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig* v)
     {
         CollectDemoParamsError(a, v);
         return a;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedDemoError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedDemoEntry* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedDemoError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedDemoEntry* v)
     {
         CollectValidatedDemoError(a, v);
         return a;
     }
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedSubError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.ValidatedObjectB* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedSubError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedObjectB* v)
     {
         CollectValidatedSubError(a, v);
         return a;
@@ -625,7 +625,7 @@ internal partial class Module1
     /// <summary>
     /// Forwards the entry to CollectValidatedNaError and returns the same aggregator.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedNaError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.EnaRecord* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidatedNaError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.EnaRecord* v)
     {
         CollectValidatedNaError(a, v);
         return a;
@@ -638,31 +638,31 @@ internal partial class Module1
     /// Bit 3 of the status D flags; the next two lines test the same bit 8 bytes into the record
     /// and into the validated sub-object.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusDFlag(Core.GkTypes.DeviceStatusD.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusDFlagAt(Core.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedSubFlag(Core.Cfg.Configurator.Validated.ValidatedObjectB* Val) => (((*(int*)((byte*)Val + 8)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusDFlag(Selsavio.GkTypes.DeviceStatusD.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusDFlagAt(Selsavio.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasValidatedSubFlag(Selsavio.Cfg.Configurator.Validated.ValidatedObjectB* Val) => (((*(int*)((byte*)Val + 8)) & (1 << (int)3)) >> (int)3) != 0;
     internal static uint GetSlotSizeF() => 8;
     /// <summary>
     /// Bit 3 of the status E flags; the next two lines test the same bit 4 bytes into the record
     /// and into the validated demo entry.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusEFlag(Core.GkTypes.DeviceStatusE.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusEFlagAt(Core.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedDemoFlag(Core.Cfg.Configurator.Validated.ValidatedDemoEntry* Val) => (((*(int*)((byte*)Val + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusEFlag(Selsavio.GkTypes.DeviceStatusE.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusEFlagAt(Selsavio.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasValidatedDemoFlag(Selsavio.Cfg.Configurator.Validated.ValidatedDemoEntry* Val) => (((*(int*)((byte*)Val + 4)) & (1 << (int)3)) >> (int)3) != 0;
     internal static uint GetSlotSizeG() => 8;
     /// <summary>
     /// Bit 3 of the status F flags; the next two lines test the same bit 16 bytes into the record
     /// and into the validated saler entry.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusFFlag(Core.GkTypes.DeviceStatusF.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusFFlagAt(Core.GkTypes.DeviceStatusF* a) => (((*(int*)((byte*)a + 16)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedSalerFlag(Core.Cfg.Configurator.Validated.ValidatedSalerEntry* Val) => (((*(int*)((byte*)Val + 16)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusFFlag(Selsavio.GkTypes.DeviceStatusF.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusFFlagAt(Selsavio.GkTypes.DeviceStatusF* a) => (((*(int*)((byte*)a + 16)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasValidatedSalerFlag(Selsavio.Cfg.Configurator.Validated.ValidatedSalerEntry* Val) => (((*(int*)((byte*)Val + 16)) & (1 << (int)3)) >> (int)3) != 0;
 
     /// <summary>
     /// True when bit 3 is set in the word at offset 28 or at offset 84; the word at 84 is read only
     /// when the first bit is clear.
     /// </summary>
-    internal static unsafe bool HasDemoParamsAlarm(Core.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig* a)
+    internal static unsafe bool HasDemoParamsAlarm(Selsavio.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig* a)
     {
         if ((((*(int*)((byte*)a + 28)) & (1 << (int)3)) >> (int)3) != 0)
         {
@@ -673,7 +673,7 @@ internal partial class Module1
     /// <summary>
     /// Gives the same result as HasDemoParamsAlarm, written as a single condition.
     /// </summary>
-    internal static unsafe bool HasDemoParamsAlarmValue(Core.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig* Val)
+    internal static unsafe bool HasDemoParamsAlarmValue(Selsavio.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig* Val)
     {
         if (((((*(int*)((byte*)Val + 28)) & (1 << (int)3)) >> (int)3) != 0) || ((((*(int*)((byte*)Val + 84)) & (1 << (int)3)) >> (int)3) != 0))
         {
@@ -688,7 +688,7 @@ internal partial class Module1
     /// Checks bit 3 in nine words spaced 44 bytes apart, from offset 4 to 356, and stops at the
     /// first one that is set.
     /// </summary>
-    internal static unsafe bool HasTs002ParamsAlarm(Core.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig* a)
+    internal static unsafe bool HasTs002ParamsAlarm(Selsavio.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig* a)
     {
         if ((((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0)
         {
@@ -727,12 +727,12 @@ internal partial class Module1
     /// <summary>
     /// Simply returns HasTs002ParamsAlarm's result.
     /// </summary>
-    internal static unsafe bool HasTs002ParamsAlarmValue(Core.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig* Val) => HasTs002ParamsAlarm(Val);
+    internal static unsafe bool HasTs002ParamsAlarmValue(Selsavio.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig* Val) => HasTs002ParamsAlarm(Val);
     /// <summary>
     /// Checks its own four alarm words first, at offsets 60, 104, 156 and 224. It then checks the
     /// nested demo parameters and the nested terminal parameters, which sit inside this config.
     /// </summary>
-    internal static unsafe bool HasTsTerminalAlarm(Core.Cfg.Configurator.Validated.CValidatedTsTerminalConfig* a)
+    internal static unsafe bool HasTsTerminalAlarm(Selsavio.Cfg.Configurator.Validated.CValidatedTsTerminalConfig* a)
     {
         if ((((*(int*)((byte*)a + 60)) & (1 << (int)3)) >> (int)3) != 0)
         {
@@ -752,22 +752,22 @@ internal partial class Module1
         }
         // The demo parameters start 264 bytes into the terminal config, so their words 28 and 84
         // sit at 292 and 348 from its start.
-        if (HasDemoParamsAlarmValue(((Core.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig*)((byte*)a + 264))))
+        if (HasDemoParamsAlarmValue(((Selsavio.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig*)((byte*)a + 264))))
         {
             return true;
         }
         // The terminal parameters block at offset 388 decides the result when nothing earlier is
         // set.
-        return (HasTs002ParamsAlarm(((Core.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig*)((byte*)a + 388))) ? 1 : 0) != 0;
+        return (HasTs002ParamsAlarm(((Selsavio.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig*)((byte*)a + 388))) ? 1 : 0) != 0;
     }
     /// <summary>
     /// Counts the editor as empty when the 4-byte word at offset 4 is zero.
     /// </summary>
-    internal static unsafe bool IsTs002ParamsEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfigEditor* a) => (((*(int*)((byte*)a + 4)) == 0) ? 1 : 0) != 0;
+    internal static unsafe bool IsTs002ParamsEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfigEditor* a) => (((*(int*)((byte*)a + 4)) == 0) ? 1 : 0) != 0;
     /// <summary>
     /// Counts the entry as empty when the 4-byte word at offset 8 is zero.
     /// </summary>
-    internal static unsafe bool IsValidatedTypeEntryEmpty(Core.Cfg.Configurator.Validated.ValidatedTypeEntry* a) => (((*(int*)((byte*)a + 8)) == 0) ? 1 : 0) != 0;
+    internal static unsafe bool IsValidatedTypeEntryEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedTypeEntry* a) => (((*(int*)((byte*)a + 8)) == 0) ? 1 : 0) != 0;
     /// <summary>
     /// Zeroes the three words of the list header. ClearErrorList and GetErrorListCount read the
     /// first as the buffer start and the second as the end, so a fresh list reports a count of 0.
@@ -805,17 +805,17 @@ internal partial class Module1
     /// Returns the address of item _Pos, which is the start plus 4 times _Pos. There is no range
     /// check, so callers must keep _Pos below GetErrorListCount.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TTsTerminalProtocols* GetErrorListItem(std.VectorStorage4* a, uint _Pos) => ((Core.Cfg.Configurator.Validated.TTsTerminalProtocols*)((byte*)((int)(*(int*)((byte*)a))) + _Pos * 4u));
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* GetErrorListItem(std.VectorStorage4* a, uint _Pos) => ((Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols*)((byte*)((int)(*(int*)((byte*)a))) + _Pos * 4u));
     /// <summary>
     /// Bits 0 and 1 of the status D word at offset 8, the same word whose bit 3
     /// HasDeviceStatusDFlagAt reads.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusDBitZero(Core.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)0)) >> (int)0) != 0;
-    internal static unsafe bool HasDeviceStatusDBitOne(Core.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)1)) >> (int)1) != 0;
+    internal static unsafe bool HasDeviceStatusDBitZero(Selsavio.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)0)) >> (int)0) != 0;
+    internal static unsafe bool HasDeviceStatusDBitOne(Selsavio.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)1)) >> (int)1) != 0;
     /// <summary>
     /// Bits 0 and 1 of the status E word at offset 4, the same word whose bit 3
     /// HasDeviceStatusEFlagAt reads.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusEBitZero(Core.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)0)) >> (int)0) != 0;
-    internal static unsafe bool HasDeviceStatusEBitOne(Core.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)1)) >> (int)1) != 0;
+    internal static unsafe bool HasDeviceStatusEBitZero(Selsavio.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)0)) >> (int)0) != 0;
+    internal static unsafe bool HasDeviceStatusEBitOne(Selsavio.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)1)) >> (int)1) != 0;
 }

@@ -5,7 +5,7 @@ internal partial class Module1
     /// instance the native entry runs on. The release helpers call it on a vector record before
     /// handing that record's start pointer to delete.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurityAttribute, System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [System.Runtime.InteropServices.DllImportAttribute("LibCliConfigurator.dll", EntryPoint = "ajix", CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurityAttribute, System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void
     ajix(std._Container_base0* p0);
 
@@ -14,7 +14,7 @@ internal partial class Module1
     /// here, both in the vector release helpers and in the Deallocate methods that receive an
     /// element pointer.
     /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurityAttribute, System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", EntryPoint = "delete", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurityAttribute, System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void
     delete(void* p0);
 
@@ -146,7 +146,7 @@ internal partial class Module1
     }
 
     internal static unsafe void
-    ClearTsProtocolRange(VectorStorage4* a, Core.Cfg.Configurator.Validated.TTsTerminalProtocols* _First, Core.Cfg.Configurator.Validated.TTsTerminalProtocols* _Last)
+    ClearTsProtocolRange(VectorStorage4* a, Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* _First, Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* _Last)
     {
     }
 
@@ -154,25 +154,25 @@ internal partial class Module1
     /// Releases the protocol element block by passing _Ptr straight to delete.
     /// </summary>
     internal static unsafe void
-    DeallocateTsProtocolBuffer(NativeSwapHelper01* a, Core.Cfg.Configurator.Validated.TTsTerminalProtocols* _Ptr, uint __unnamed001)
+    DeallocateTsProtocolBuffer(NativeSwapHelper01* a, Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
 
     internal static unsafe void
-    DestroyTsProtocolRange(Core.Cfg.Configurator.Validated.TTsTerminalProtocols* _First, Core.Cfg.Configurator.Validated.TTsTerminalProtocols* _Last, NativeSwapHelper01* _Al)
+    DestroyTsProtocolRange(Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* _First, Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* _Last, NativeSwapHelper01* _Al)
     {
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag
-    GetTsProtocolIteratorTag(Core.Cfg.Configurator.Validated.TTsTerminalProtocols* a, Core.Cfg.Configurator.Validated.TTsTerminalProtocols* b)
+    GetTsProtocolIteratorTag(Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* a, Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* b)
     {
         std._Scalar_ptr_iterator_tag h;
         return h;
     }
 
     internal static unsafe void
-    DestroyTsProtocolRangeTagged(Core.Cfg.Configurator.Validated.TTsTerminalProtocols* _First, Core.Cfg.Configurator.Validated.TTsTerminalProtocols* _Last, NativeSwapHelper01* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+    DestroyTsProtocolRangeTagged(Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* _First, Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* _Last, NativeSwapHelper01* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
     {
     }
 
@@ -335,8 +335,8 @@ internal partial class Module1
     /// Applies the same copy rules to CNumTsTerminal, whose first word follows the layout that
     /// InitNumTsTerminal writes.
     /// </summary>
-    internal static unsafe Core.GkTypes.CNumTsTerminal*
-    AssignNumTsTerminal(Core.GkTypes.CNumTsTerminal* b, Core.GkTypes.CNumTsTerminal* a)
+    internal static unsafe Selsavio.GkTypes.CNumTsTerminal*
+    AssignNumTsTerminal(Selsavio.GkTypes.CNumTsTerminal* b, Selsavio.GkTypes.CNumTsTerminal* a)
     {
         if ((nint)a != (nint)b) {
             if (!HasMatchingBasicKeyBits((BasicDefinitionFlags*)b, (NumFlagsA*)a)) {
@@ -364,7 +364,7 @@ internal partial class Module1
     }
 
     internal static unsafe void
-    ReleaseNumTsTerminal(Core.GkTypes.CNumTsTerminal* a)
+    ReleaseNumTsTerminal(Selsavio.GkTypes.CNumTsTerminal* a)
     {
     }
 
@@ -374,7 +374,7 @@ internal partial class Module1
     /// primary 3 and secondary 2 give ((2 &lt;&lt; 7) | 3) &lt;&lt; 16 = 16973824.
     /// </summary>
     internal static unsafe NumFlagsA*
-    SetNumFlagsAMeasureKinds(NumFlagsA* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+    SetNumFlagsAMeasureKinds(NumFlagsA* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool IsDefPrecisionExist)
     {
         *(int*)a = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
@@ -386,7 +386,7 @@ internal partial class Module1
     /// bits.
     /// </summary>
     internal static unsafe NumFlagsB*
-    SetNumFlagsBMeasureKinds(NumFlagsB* a, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
+    SetNumFlagsBMeasureKinds(NumFlagsB* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)a = (((int)SecondaryMeasureKind & 127) << 7 | (int)PrimaryMeasureKind & 127) << 16;
         return a;
@@ -395,10 +395,10 @@ internal partial class Module1
     /// <summary>
     /// Returns kind 31, the same primary kind that InitNumTsTerminal packs into its start word.
     /// </summary>
-    internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind
     GetDefaultMeasureKind15()
     {
-        return (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)31;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)31;
     }
 
     internal static unsafe void
@@ -455,13 +455,13 @@ internal partial class Module1
     /// SetNumFlagsBValue produces for a rejected value.
     /// </summary>
     internal static unsafe void
-    ClearNumTsTerminalValue(Core.GkTypes.CNumTsTerminal* a)
+    ClearNumTsTerminalValue(Selsavio.GkTypes.CNumTsTerminal* a)
     {
         *(int*)a = *(int*)a & -65536;
     }
 
     internal static unsafe void
-    FinalizeNumTsTerminal(Core.GkTypes.CNumTsTerminal* a)
+    FinalizeNumTsTerminal(Selsavio.GkTypes.CNumTsTerminal* a)
     {
     }
 
@@ -469,8 +469,8 @@ internal partial class Module1
     /// Starts the word at 2031616: primary kind 31 (31 &lt;&lt; 16), secondary kind 0, value 0 and
     /// bit 0 clear.
     /// </summary>
-    internal static unsafe Core.GkTypes.CNumTsTerminal*
-    InitNumTsTerminal(Core.GkTypes.CNumTsTerminal* a)
+    internal static unsafe Selsavio.GkTypes.CNumTsTerminal*
+    InitNumTsTerminal(Selsavio.GkTypes.CNumTsTerminal* a)
     {
         *(int*)a = 2031616;
         return a;
@@ -565,7 +565,7 @@ internal partial class Module1
     /// word.
     /// </summary>
     internal static unsafe void
-    SetNumTsTerminalValue(Core.GkTypes.CNumTsTerminal* a, uint Val)
+    SetNumTsTerminalValue(Selsavio.GkTypes.CNumTsTerminal* a, uint Val)
     {
         SetNumFlagsBValue((NumFlagsB*)a, Val);
     }
@@ -574,8 +574,8 @@ internal partial class Module1
     /// Combines InitNumTsTerminal with SetNumFlagsBValue. Kind 31 passes the kind test, so Val 5
     /// yields 2031627, while Val 0 or 40000 leaves 2031616.
     /// </summary>
-    internal static unsafe Core.GkTypes.CNumTsTerminal*
-    InitNumTsTerminalWithValue(Core.GkTypes.CNumTsTerminal* a, uint Val)
+    internal static unsafe Selsavio.GkTypes.CNumTsTerminal*
+    InitNumTsTerminalWithValue(Selsavio.GkTypes.CNumTsTerminal* a, uint Val)
     {
         *(int*)a = 2031616;
         SetNumFlagsBValue((NumFlagsB*)a, Val);
@@ -657,11 +657,11 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialNameAttribute]
-    internal static unsafe Core.GkTypes.CIdTsTerminal*
-    AssignIdTsTerminal(Core.GkTypes.CIdTsTerminal* b, Core.GkTypes.CIdTsTerminal* a)
+    internal static unsafe Selsavio.GkTypes.CIdTsTerminal*
+    AssignIdTsTerminal(Selsavio.GkTypes.CIdTsTerminal* b, Selsavio.GkTypes.CIdTsTerminal* a)
     {
         *(int*)b = *(int*)a;
-        Core.GkTypes.CIdTsTerminal* Res = (Core.GkTypes.CIdTsTerminal*)((nint)a + 4);
+        Selsavio.GkTypes.CIdTsTerminal* Res = (Selsavio.GkTypes.CIdTsTerminal*)((nint)a + 4);
         *(int*)((nint)b + 4) = *(int*)Res;
         return b;
     }
@@ -734,10 +734,10 @@ internal partial class Module1
     /// Returns the address at start plus 4 times _Pos. _Pos is not compared with
     /// GetVectorHandleCount, so callers must keep it below the count.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind*
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind*
     GetVectorHandleElementAt(VectorHandle2* a, uint _Pos)
     {
-        return (Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind*)((int)_Pos * 4 + *(int*)a);
+        return (Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind*)((int)_Pos * 4 + *(int*)a);
     }
 
     /// <summary>
@@ -842,7 +842,7 @@ internal partial class Module1
     }
 
     internal static unsafe void
-    ClearUnitControllerAppKindRange(VectorHandle2* a, Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _First, Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _Last)
+    ClearUnitControllerAppKindRange(VectorHandle2* a, Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _First, Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _Last)
     {
     }
 
@@ -850,25 +850,25 @@ internal partial class Module1
     /// Releases the mobile-pay app kind block by passing _Ptr straight to delete.
     /// </summary>
     internal static unsafe void
-    DeallocateUnitControllerAppKindBuffer(NativeSwapHelper02* a, Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _Ptr, uint __unnamed001)
+    DeallocateUnitControllerAppKindBuffer(NativeSwapHelper02* a, Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
 
     internal static unsafe void
-    DestroyUnitControllerAppKindRange(Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _First, Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _Last, NativeSwapHelper02* _Al)
+    DestroyUnitControllerAppKindRange(Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _First, Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _Last, NativeSwapHelper02* _Al)
     {
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag
-    GetUnitControllerAppKindIteratorTag(Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* a, Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* b)
+    GetUnitControllerAppKindIteratorTag(Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* a, Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* b)
     {
         std._Scalar_ptr_iterator_tag h;
         return h;
     }
 
     internal static unsafe void
-    DestroyUnitControllerAppKindRangeTagged(Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _First, Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _Last, NativeSwapHelper02* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+    DestroyUnitControllerAppKindRangeTagged(Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _First, Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* _Last, NativeSwapHelper02* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
     {
     }
 
@@ -895,7 +895,7 @@ internal partial class Module1
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool
-    IsEouFlagSet(Core.GkTypes.EouRecord.CFlags* a)
+    IsEouFlagSet(Selsavio.GkTypes.EouRecord.CFlags* a)
     {
         return (byte)(*(int*)a & 1) != 0;
     }
@@ -1011,23 +1011,23 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe Core.GkTypes.CIdUnitController*
-    AssignIdUnitController(Core.GkTypes.CIdUnitController* b, Core.GkTypes.CIdUnitController* a)
+    internal static unsafe Selsavio.GkTypes.CIdUnitController*
+    AssignIdUnitController(Selsavio.GkTypes.CIdUnitController* b, Selsavio.GkTypes.CIdUnitController* a)
     {
         AssignCzo((CzoRecord*)b, (CzoRecord*)a);
         return b;
     }
 
     internal static unsafe void
-    RecordMiscEowError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EowRecord* v)
+    RecordMiscEowError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EowRecord* v)
     {
     }
 
     /// <summary>
     /// Returns the aggregator as given, so a call with an EowRecord leaves it as it was.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    GetEowErrorAggregator(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EowRecord* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    GetEowErrorAggregator(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EowRecord* v)
     {
         return a;
     }
@@ -1036,20 +1036,20 @@ internal partial class Module1
     /// Passes the terminal section to xqp and returns the aggregator so that several Add calls can
     /// be chained.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    AddTsTerminalErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.CValidatedTsTerminalUnitControllerParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    AddTsTerminalErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedTsTerminalUnitControllerParamsConfig* v)
     {
         xqp(a, v);
         return a;
     }
 
     internal static unsafe void
-    RecordBoolError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.CBool* v)
+    RecordBoolError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.CBool* v)
     {
     }
 
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    GetBoolErrorAggregator(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.CBool* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    GetBoolErrorAggregator(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.CBool* v)
     {
         return a;
     }
@@ -1057,8 +1057,8 @@ internal partial class Module1
     /// <summary>
     /// Follows the same forwarding pattern with xqu, returning the aggregator for chaining.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    AddEozErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EozRecord* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    AddEozErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EozRecord* v)
     {
         xqu(a, v);
         return a;
@@ -1067,8 +1067,8 @@ internal partial class Module1
     /// <summary>
     /// Forwards the mobile-pay section to xqx and returns the aggregator for chaining.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    AddMobilePayErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.CValidatedMobilePayUnitControllerParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    AddMobilePayErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedMobilePayUnitControllerParamsConfig* v)
     {
         xqx(a, v);
         return a;
@@ -1077,20 +1077,20 @@ internal partial class Module1
     /// <summary>
     /// Forwards the pump monitor section to xra and returns the aggregator for chaining.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    AddPumpMonitorErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.CValidatedPumpMonitorUnitControllerParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    AddPumpMonitorErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedPumpMonitorUnitControllerParamsConfig* v)
     {
         xra(a, v);
         return a;
     }
 
     internal static unsafe void
-    RecordMiscEpgError(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EpgRecord* v)
+    RecordMiscEpgError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EpgRecord* v)
     {
     }
 
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    GetEpgErrorAggregator(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EpgRecord* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    GetEpgErrorAggregator(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EpgRecord* v)
     {
         return a;
     }
@@ -1098,8 +1098,8 @@ internal partial class Module1
     /// <summary>
     /// Forwards to xrf and returns the aggregator for chaining.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    AddEpiErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EpiRecord* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    AddEpiErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, EpiRecord* v)
     {
         xrf(a, v);
         return a;
@@ -1108,8 +1108,8 @@ internal partial class Module1
     /// <summary>
     /// Forwards the simple pump handler section to xri and returns the aggregator for chaining.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    AddSimplePumpErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Core.Cfg.Configurator.Validated.CValidatedSimplePumpHandlerUnitControllerParamsConfig* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    AddSimplePumpErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedSimplePumpHandlerUnitControllerParamsConfig* v)
     {
         xri(a, v);
         return a;
@@ -1118,8 +1118,8 @@ internal partial class Module1
     /// <summary>
     /// Forwards to xrl and returns the aggregator for chaining.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    AddEpoErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, ValidatedEpo* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    AddEpoErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, ValidatedEpo* v)
     {
         xrl(a, v);
         return a;
@@ -1154,8 +1154,8 @@ internal partial class Module1
     /// <summary>
     /// Forwards to xrq and returns the aggregator for chaining.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
-    AddEprErrors(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, ValidatedEpr* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
+    AddEprErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, ValidatedEpr* v)
     {
         xrq(a, v);
         return a;

@@ -12,10 +12,10 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
-using Core.Cfg.Configurator;
-using Core.Cfg.Configurator.Validated;
-using Core.GkMisc;
-using Core.GkTypes;
+using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
 using std;
 
 internal partial class Module1
@@ -25,7 +25,7 @@ internal partial class Module1
 	/// before the storage is freed. It uses the thiscall convention, so the header is passed as the
 	/// instance pointer.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.ThisCall, EntryPoint = "")]
+	[DllImport("LibCliConfigurator.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall, EntryPoint = "ajix")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ajix(_Container_base0* p0);
@@ -34,7 +34,7 @@ internal partial class Module1
 	/// Cdecl native routine that every release and deallocate helper here uses to free a block or a
 	/// single object.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport("msvcr100.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete")]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void delete(void* p0);

@@ -5,7 +5,7 @@ internal partial class Module1
     /// method in this class calls it on a vector just before that vector's buffer is passed to
     /// delete.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+    [System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void ajix(std._Container_base0* p0);
@@ -14,7 +14,7 @@ internal partial class Module1
     /// Native release routine behind every free in this class. It receives either the buffer
     /// pointer held in a vector's first word or the address of a single element.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0);
@@ -24,7 +24,7 @@ internal partial class Module1
     /// per-element teardown here; their storage is released only by DeallocateBlock or the Reset
     /// methods.
     /// </summary>
-    internal static unsafe void DestroyRangeTagged(Core.GkTypes.CIdTradeDisplay* _First, Core.GkTypes.CIdTradeDisplay* _Last, std.NativeSwapHelper06* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyRangeTagged(Selsavio.GkTypes.CIdTradeDisplay* _First, Selsavio.GkTypes.CIdTradeDisplay* _Last, std.NativeSwapHelper06* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
@@ -32,7 +32,7 @@ internal partial class Module1
     /// Ignores both pointers and always returns the default tag. The tag selects the tagged
     /// overload and carries no data.
     /// </summary>
-    internal static unsafe std._Nonscalar_ptr_iterator_tag MakeIteratorTag(Core.GkTypes.CIdTradeDisplay* first, Core.GkTypes.CIdTradeDisplay* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag MakeIteratorTag(Selsavio.GkTypes.CIdTradeDisplay* first, Selsavio.GkTypes.CIdTradeDisplay* last)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
@@ -41,7 +41,7 @@ internal partial class Module1
     /// Empty. Callers that destroy a range of trade displays before freeing storage get no effect
     /// from this step.
     /// </summary>
-    internal static unsafe void DestroyRange(Core.GkTypes.CIdTradeDisplay* _First, Core.GkTypes.CIdTradeDisplay* _Last, std.NativeSwapHelper06* _Al)
+    internal static unsafe void DestroyRange(Selsavio.GkTypes.CIdTradeDisplay* _First, Selsavio.GkTypes.CIdTradeDisplay* _Last, std.NativeSwapHelper06* _Al)
     {
     }
 
@@ -49,7 +49,7 @@ internal partial class Module1
     /// Leaves the vector and the range untouched. Initialising a trade display vector from a range
     /// has to be done elsewhere.
     /// </summary>
-    internal static unsafe void InitRangeContainer(std.TradeDisplayVector* vector, Core.GkTypes.CIdTradeDisplay* _First, Core.GkTypes.CIdTradeDisplay* _Last)
+    internal static unsafe void InitRangeContainer(std.TradeDisplayVector* vector, Selsavio.GkTypes.CIdTradeDisplay* _First, Selsavio.GkTypes.CIdTradeDisplay* _Last)
     {
     }
 
@@ -57,7 +57,7 @@ internal partial class Module1
     /// Frees the whole block at _Ptr through delete. The allocator and the element count are not
     /// used, so count may be any value.
     /// </summary>
-    internal static unsafe void DeallocateBlock(std.NativeSwapHelper06* allocator, Core.GkTypes.CIdTradeDisplay* _Ptr, uint count)
+    internal static unsafe void DeallocateBlock(std.NativeSwapHelper06* allocator, Selsavio.GkTypes.CIdTradeDisplay* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
@@ -155,7 +155,7 @@ internal partial class Module1
     /// Stores the entry address as a 32-bit int in the handle's first word, which assumes 32-bit
     /// pointers. HasValue-style checks later test that word against zero.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ErwRecord* SetValidatedHandle(Core.Cfg.Configurator.Validated.ErwRecord* handle, Core.Cfg.Configurator.Validated.ValidatedEpo* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ErwRecord* SetValidatedHandle(Selsavio.Cfg.Configurator.Validated.ErwRecord* handle, Selsavio.Cfg.Configurator.Validated.ValidatedEpo* Obj)
     {
         *(int*)handle = (int)Obj;
         return handle;
@@ -195,7 +195,7 @@ internal partial class Module1
     /// of bits 1 through 13 (mask 16382) is also set.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsEmptyFlag(Core.GkTypes.CzpRecord* record)
+    internal static unsafe bool IsEmptyFlag(Selsavio.GkTypes.CzpRecord* record)
     {
         int flags = *(int*)((nint)record + 4);
         // Trace: flags 3 has bit 0 set and 3 & 16382 = 2, so the inner value is 0 and the result
@@ -207,7 +207,7 @@ internal partial class Module1
     /// <summary>
     /// Returns the first word of the record as an unsigned value without looking at any flags.
     /// </summary>
-    internal static unsafe uint ReadRawValue(Core.GkTypes.CzoRecord* record)
+    internal static unsafe uint ReadRawValue(Selsavio.GkTypes.CzoRecord* record)
     {
         return (uint)*(int*)record;
     }
@@ -216,7 +216,7 @@ internal partial class Module1
     /// Returns the first word only when IsEmptyFlag is true, otherwise 0. A stored value of 0
     /// therefore looks the same as the not-set case.
     /// </summary>
-    internal static unsafe uint ReadValueIfSet(Core.GkTypes.CzpRecord* record)
+    internal static unsafe uint ReadValueIfSet(Selsavio.GkTypes.CzpRecord* record)
     {
         return (uint)(!IsEmptyFlag(record) ? 0 : *(int*)record);
     }
@@ -226,10 +226,10 @@ internal partial class Module1
     /// chaining. If both point to the same record, nothing changes.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Core.GkTypes.CzoRecord* CopyFirstPair(Core.GkTypes.CzoRecord* target, Core.GkTypes.CzoRecord* source)
+    internal static unsafe Selsavio.GkTypes.CzoRecord* CopyFirstPair(Selsavio.GkTypes.CzoRecord* target, Selsavio.GkTypes.CzoRecord* source)
     {
         *(int*)target = *(int*)source;
-        Core.GkTypes.CzoRecord* second = (Core.GkTypes.CzoRecord*)((nint)source + 4);
+        Selsavio.GkTypes.CzoRecord* second = (Selsavio.GkTypes.CzoRecord*)((nint)source + 4);
         *(int*)((nint)target + 4) = *(int*)second;
         return target;
     }
@@ -239,10 +239,10 @@ internal partial class Module1
     /// reads at offset 4.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Core.GkTypes.CzpRecord* CopySecondPair(Core.GkTypes.CzpRecord* target, Core.GkTypes.CzpRecord* source)
+    internal static unsafe Selsavio.GkTypes.CzpRecord* CopySecondPair(Selsavio.GkTypes.CzpRecord* target, Selsavio.GkTypes.CzpRecord* source)
     {
         *(int*)target = *(int*)source;
-        Core.GkTypes.CzpRecord* second = (Core.GkTypes.CzpRecord*)((nint)source + 4);
+        Selsavio.GkTypes.CzpRecord* second = (Selsavio.GkTypes.CzpRecord*)((nint)source + 4);
         *(int*)((nint)target + 4) = *(int*)second;
         return target;
     }
@@ -252,10 +252,10 @@ internal partial class Module1
     /// assignments can be chained.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe Core.GkTypes.CIdUnitController* CopyControllerPair(Core.GkTypes.CIdUnitController* target, Core.GkTypes.CIdUnitController* source)
+    internal static unsafe Selsavio.GkTypes.CIdUnitController* CopyControllerPair(Selsavio.GkTypes.CIdUnitController* target, Selsavio.GkTypes.CIdUnitController* source)
     {
         *(int*)target = *(int*)source;
-        Core.GkTypes.CIdUnitController* second = (Core.GkTypes.CIdUnitController*)((nint)source + 4);
+        Selsavio.GkTypes.CIdUnitController* second = (Selsavio.GkTypes.CIdUnitController*)((nint)source + 4);
         *(int*)((nint)target + 4) = *(int*)second;
         return target;
     }
@@ -293,7 +293,7 @@ internal partial class Module1
     /// True when the word at offset 8 of the list is zero. No other field is read.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsUnsetA(Core.Cfg.Configurator.Validated.ValidatedListA* list)
+    internal static unsafe bool IsUnsetA(Selsavio.Cfg.Configurator.Validated.ValidatedListA* list)
     {
         return *(int*)((nint)list + 8) == 0;
     }
@@ -302,7 +302,7 @@ internal partial class Module1
     /// Same test as IsUnsetA: the word at offset 8 compared with zero.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsUnsetB(Core.Cfg.Configurator.Validated.ValidatedListB* list)
+    internal static unsafe bool IsUnsetB(Selsavio.Cfg.Configurator.Validated.ValidatedListB* list)
     {
         return *(int*)((nint)list + 8) == 0;
     }
@@ -312,16 +312,16 @@ internal partial class Module1
     /// Position 2 with the buffer at 1000 gives 1024. There is no range check, so _Pos must be
     /// below GetElementCount.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdAccessRole* GetElementAt(std.AccessRoleVector* vector, uint _Pos)
+    internal static unsafe Selsavio.GkTypes.CIdAccessRole* GetElementAt(std.AccessRoleVector* vector, uint _Pos)
     {
-        return (Core.GkTypes.CIdAccessRole*)((int)(_Pos * 12u) + *(int*)vector);
+        return (Selsavio.GkTypes.CIdAccessRole*)((int)(_Pos * 12u) + *(int*)vector);
     }
 
     /// <summary>
     /// FlaggedTypeA keeps its flags word at offset 12. This returns bit 0 of that word.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitZeroA(Core.GkTypes.FlaggedTypeA* record)
+    internal static unsafe bool IsFlagBitZeroA(Selsavio.GkTypes.FlaggedTypeA* record)
     {
         return ((byte)(*(int*)((nint)record + 12) & 1) == 0 ? 0 : 1) != 0;
     }
@@ -331,7 +331,7 @@ internal partial class Module1
     /// gives false.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitOneA(Core.GkTypes.FlaggedTypeA* record)
+    internal static unsafe bool IsFlagBitOneA(Selsavio.GkTypes.FlaggedTypeA* record)
     {
         return ((byte)(*(int*)((nint)record + 12) >> 1 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -340,7 +340,7 @@ internal partial class Module1
     /// FlaggedTypeB keeps its flags word at offset 4. This returns bit 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitZeroB(Core.GkTypes.FlaggedTypeB* record)
+    internal static unsafe bool IsFlagBitZeroB(Selsavio.GkTypes.FlaggedTypeB* record)
     {
         return ((byte)(*(int*)((nint)record + 4) & 1) == 0 ? 0 : 1) != 0;
     }
@@ -349,7 +349,7 @@ internal partial class Module1
     /// Returns bit 1 of FlaggedTypeB's flags word at offset 4.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitOneB(Core.GkTypes.FlaggedTypeB* record)
+    internal static unsafe bool IsFlagBitOneB(Selsavio.GkTypes.FlaggedTypeB* record)
     {
         return ((byte)(*(int*)((nint)record + 4) >> 1 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -358,7 +358,7 @@ internal partial class Module1
     /// FlaggedTypeC keeps its flags word at offset 28. This returns bit 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitZeroC(Core.GkTypes.FlaggedTypeC* record)
+    internal static unsafe bool IsFlagBitZeroC(Selsavio.GkTypes.FlaggedTypeC* record)
     {
         return ((byte)(*(int*)((nint)record + 28) & 1) == 0 ? 0 : 1) != 0;
     }
@@ -367,7 +367,7 @@ internal partial class Module1
     /// Returns bit 1 of FlaggedTypeC's flags word at offset 28.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitOneC(Core.GkTypes.FlaggedTypeC* record)
+    internal static unsafe bool IsFlagBitOneC(Selsavio.GkTypes.FlaggedTypeC* record)
     {
         return ((byte)(*(int*)((nint)record + 28) >> 1 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -376,7 +376,7 @@ internal partial class Module1
     /// FlaggedTypeD keeps its flags word at offset 4, like FlaggedTypeB. This returns bit 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitZeroD(Core.GkTypes.FlaggedTypeD* record)
+    internal static unsafe bool IsFlagBitZeroD(Selsavio.GkTypes.FlaggedTypeD* record)
     {
         return ((byte)(*(int*)((nint)record + 4) & 1) == 0 ? 0 : 1) != 0;
     }
@@ -385,7 +385,7 @@ internal partial class Module1
     /// Returns bit 1 of FlaggedTypeD's flags word at offset 4.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitOneD(Core.GkTypes.FlaggedTypeD* record)
+    internal static unsafe bool IsFlagBitOneD(Selsavio.GkTypes.FlaggedTypeD* record)
     {
         return ((byte)(*(int*)((nint)record + 4) >> 1 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -395,7 +395,7 @@ internal partial class Module1
     /// filled by SetValidatedHandleB.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasValueB(Core.Cfg.Configurator.Validated.ValidatedHandleB* handle)
+    internal static unsafe bool HasValueB(Selsavio.Cfg.Configurator.Validated.ValidatedHandleB* handle)
     {
         return ((*(int*)handle == 0) ? 0 : 1) != 0;
     }
@@ -404,7 +404,7 @@ internal partial class Module1
     /// Nonzero test on the first word, which SetValidatedHandleC fills.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasValueC(Core.Cfg.Configurator.Validated.ValidatedHandleC* handle)
+    internal static unsafe bool HasValueC(Selsavio.Cfg.Configurator.Validated.ValidatedHandleC* handle)
     {
         return ((*(int*)handle == 0) ? 0 : 1) != 0;
     }
@@ -413,7 +413,7 @@ internal partial class Module1
     /// Nonzero test on the first word, which SetValidatedHandleD fills.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasValueD(Core.Cfg.Configurator.Validated.ValidatedHandleD* handle)
+    internal static unsafe bool HasValueD(Selsavio.Cfg.Configurator.Validated.ValidatedHandleD* handle)
     {
         return ((*(int*)handle == 0) ? 0 : 1) != 0;
     }
@@ -422,7 +422,7 @@ internal partial class Module1
     /// Nonzero test on the handle's first word.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasValueE(Core.Cfg.Configurator.Validated.ValidatedHandleE* handle)
+    internal static unsafe bool HasValueE(Selsavio.Cfg.Configurator.Validated.ValidatedHandleE* handle)
     {
         return ((*(int*)handle == 0) ? 0 : 1) != 0;
     }
@@ -432,7 +432,7 @@ internal partial class Module1
     /// one gives the same bit 1 that IsFlagBitOneA reads at offset 12 of the whole record.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitOneAFlags(Core.GkTypes.FlaggedTypeA.CFlags* flags)
+    internal static unsafe bool IsFlagBitOneAFlags(Selsavio.GkTypes.FlaggedTypeA.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 1 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -442,7 +442,7 @@ internal partial class Module1
     /// pointer.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitZeroBFlags(Core.GkTypes.FlaggedTypeB.CFlags* flags)
+    internal static unsafe bool IsFlagBitZeroBFlags(Selsavio.GkTypes.FlaggedTypeB.CFlags* flags)
     {
         return ((byte)(*(int*)flags & 1) == 0 ? 0 : 1) != 0;
     }
@@ -451,7 +451,7 @@ internal partial class Module1
     /// Bit 1 of the flags word, matching IsFlagBitOneB.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitOneBFlags(Core.GkTypes.FlaggedTypeB.CFlags* flags)
+    internal static unsafe bool IsFlagBitOneBFlags(Selsavio.GkTypes.FlaggedTypeB.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 1 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -460,7 +460,7 @@ internal partial class Module1
     /// Bit 0 of the flags word, matching IsFlagBitZeroC at record offset 28.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitZeroCFlags(Core.GkTypes.FlaggedTypeC.CFlags* flags)
+    internal static unsafe bool IsFlagBitZeroCFlags(Selsavio.GkTypes.FlaggedTypeC.CFlags* flags)
     {
         return ((byte)(*(int*)flags & 1) == 0 ? 0 : 1) != 0;
     }
@@ -469,7 +469,7 @@ internal partial class Module1
     /// Bit 1 of the flags word, matching IsFlagBitOneC.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitOneCFlags(Core.GkTypes.FlaggedTypeC.CFlags* flags)
+    internal static unsafe bool IsFlagBitOneCFlags(Selsavio.GkTypes.FlaggedTypeC.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 1 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -478,7 +478,7 @@ internal partial class Module1
     /// Bit 0 of the flags word, matching IsFlagBitZeroD.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitZeroDFlags(Core.GkTypes.FlaggedTypeD.CFlags* flags)
+    internal static unsafe bool IsFlagBitZeroDFlags(Selsavio.GkTypes.FlaggedTypeD.CFlags* flags)
     {
         return ((byte)(*(int*)flags & 1) == 0 ? 0 : 1) != 0;
     }
@@ -487,7 +487,7 @@ internal partial class Module1
     /// Bit 1 of the flags word, matching IsFlagBitOneD.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitOneDFlags(Core.GkTypes.FlaggedTypeD.CFlags* flags)
+    internal static unsafe bool IsFlagBitOneDFlags(Selsavio.GkTypes.FlaggedTypeD.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 1 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -534,7 +534,7 @@ internal partial class Module1
     /// Hands the assignment to AssignNativeString with start 0 and uint.MaxValue as the count, the
     /// widest range those arguments can express. It returns target for chaining.
     /// </summary>
-    internal static unsafe Core.CStrEncodable* CopyEncodable(Core.CStrEncodable* target, Core.CStrEncodable* source)
+    internal static unsafe Selsavio.CStrEncodable* CopyEncodable(Selsavio.CStrEncodable* target, Selsavio.CStrEncodable* source)
     {
         AssignNativeString((std.NativeStringHandle*)target, (std.NativeStringHandle*)source, 0u, uint.MaxValue);
         return target;
@@ -544,7 +544,7 @@ internal partial class Module1
     /// Same AssignNativeString call as CopyEncodable, with start 0 and count uint.MaxValue, applied
     /// to a user password value.
     /// </summary>
-    internal static unsafe Core.Cfg.CAccessUserPassword* CopyUserPassword(Core.Cfg.CAccessUserPassword* target, Core.Cfg.CAccessUserPassword* source)
+    internal static unsafe Selsavio.Cfg.CAccessUserPassword* CopyUserPassword(Selsavio.Cfg.CAccessUserPassword* target, Selsavio.Cfg.CAccessUserPassword* source)
     {
         AssignNativeString((std.NativeStringHandle*)target, (std.NativeStringHandle*)source, 0u, uint.MaxValue);
         return target;
@@ -562,7 +562,7 @@ internal partial class Module1
     /// Bit 3 of the flags word at offset 0. Flags 8 gives true and flags 7 gives false.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeAFlags(Core.GkTypes.FlaggedTypeA.CFlags* flags)
+    internal static unsafe bool IsFlagBitThreeAFlags(Selsavio.GkTypes.FlaggedTypeA.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -571,7 +571,7 @@ internal partial class Module1
     /// Bit 3 of FlaggedTypeA's flags word at offset 12.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeA(Core.GkTypes.FlaggedTypeA* record)
+    internal static unsafe bool IsFlagBitThreeA(Selsavio.GkTypes.FlaggedTypeA* record)
     {
         return ((byte)(*(int*)((nint)record + 12) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -580,17 +580,17 @@ internal partial class Module1
     /// The iterator is one 32-bit word holding the current element address. This returns that
     /// address as a work place pointer.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdWorkPlace* GetWorkPlace(std.WorkPlaceIterator* iterator)
+    internal static unsafe Selsavio.GkTypes.CIdWorkPlace* GetWorkPlace(std.WorkPlaceIterator* iterator)
     {
-        return (Core.GkTypes.CIdWorkPlace*)*(int*)iterator;
+        return (Selsavio.GkTypes.CIdWorkPlace*)*(int*)iterator;
     }
 
     /// <summary>
     /// Same single-word read as GetWorkPlace, for the const iterator.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdWorkPlace* GetWorkPlaceB(std.WorkPlaceConstIterator* iterator)
+    internal static unsafe Selsavio.GkTypes.CIdWorkPlace* GetWorkPlaceB(std.WorkPlaceConstIterator* iterator)
     {
-        return (Core.GkTypes.CIdWorkPlace*)*(int*)iterator;
+        return (Selsavio.GkTypes.CIdWorkPlace*)*(int*)iterator;
     }
 
     /// <summary>
@@ -651,7 +651,7 @@ internal partial class Module1
     /// <summary>
     /// Stores _Parg as the current address. _Pvector is accepted but not recorded.
     /// </summary>
-    internal static unsafe std.WorkPlaceIterator* InitCursor(std.WorkPlaceIterator* iterator, Core.GkTypes.CIdWorkPlace* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.WorkPlaceIterator* InitCursor(std.WorkPlaceIterator* iterator, Selsavio.GkTypes.CIdWorkPlace* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)iterator = (int)_Parg;
         return iterator;
@@ -660,7 +660,7 @@ internal partial class Module1
     /// <summary>
     /// Stores _Parg in the const iterator and ignores _Pvector.
     /// </summary>
-    internal static unsafe std.WorkPlaceConstIterator* InitCursorB(std.WorkPlaceConstIterator* iterator, Core.GkTypes.CIdWorkPlace* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.WorkPlaceConstIterator* InitCursorB(std.WorkPlaceConstIterator* iterator, Selsavio.GkTypes.CIdWorkPlace* _Parg, std._Container_base0* _Pvector)
     {
         *(int*)iterator = (int)_Parg;
         return iterator;
@@ -680,7 +680,7 @@ internal partial class Module1
     /// Bit 0 of flags decides whether the object's memory is released through delete. The same
     /// address is returned either way, so after a call with bit 0 set the caller must not use it.
     /// </summary>
-    internal static unsafe void* ReleaseWorkPlace(Core.GkTypes.CIdWorkPlace* self, uint flags)
+    internal static unsafe void* ReleaseWorkPlace(Selsavio.GkTypes.CIdWorkPlace* self, uint flags)
     {
         // Only bit 0 is tested. Flags 3 frees the object and flags 2 does not.
         if ((flags & 1) != 0u)
@@ -694,35 +694,35 @@ internal partial class Module1
     /// <summary>
     /// Empty. Work place elements get no per-element teardown.
     /// </summary>
-    internal static unsafe void NoOpDestroy(Core.GkTypes.CIdWorkPlace* _Ptr)
+    internal static unsafe void NoOpDestroy(Selsavio.GkTypes.CIdWorkPlace* _Ptr)
     {
     }
 
     /// <summary>
     /// Frees nothing. Releasing work place storage goes through DeallocateWorkPlaces.
     /// </summary>
-    internal static unsafe void NoOpDeallocate(std.NativeSwapHelper07* allocator, Core.GkTypes.CIdWorkPlace* _Ptr)
+    internal static unsafe void NoOpDeallocate(std.NativeSwapHelper07* allocator, Selsavio.GkTypes.CIdWorkPlace* _Ptr)
     {
     }
 
     /// <summary>
     /// Writes nothing to _Pdest, so the destination keeps whatever bytes it held.
     /// </summary>
-    internal static unsafe void NoOpConstruct(std.NativeSwapHelper07* _Alval, Core.GkTypes.CIdWorkPlace* _Pdest)
+    internal static unsafe void NoOpConstruct(std.NativeSwapHelper07* _Alval, Selsavio.GkTypes.CIdWorkPlace* _Pdest)
     {
     }
 
     /// <summary>
     /// Does nothing with the range, the allocator or the tag.
     /// </summary>
-    internal static unsafe void DestroyWorkPlaceRangeTagged(Core.GkTypes.CIdWorkPlace* _First, Core.GkTypes.CIdWorkPlace* _Last, std.NativeSwapHelper07* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyWorkPlaceRangeTagged(Selsavio.GkTypes.CIdWorkPlace* _First, Selsavio.GkTypes.CIdWorkPlace* _Last, std.NativeSwapHelper07* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
     /// <summary>
     /// Always returns the default tag, whatever the range.
     /// </summary>
-    internal static unsafe std._Nonscalar_ptr_iterator_tag MakeWorkPlaceIteratorTag(Core.GkTypes.CIdWorkPlace* first, Core.GkTypes.CIdWorkPlace* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag MakeWorkPlaceIteratorTag(Selsavio.GkTypes.CIdWorkPlace* first, Selsavio.GkTypes.CIdWorkPlace* last)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
@@ -730,21 +730,21 @@ internal partial class Module1
     /// <summary>
     /// Empty, like DestroyWorkPlaceRangeTagged.
     /// </summary>
-    internal static unsafe void DestroyWorkPlaceRange(Core.GkTypes.CIdWorkPlace* _First, Core.GkTypes.CIdWorkPlace* _Last, std.NativeSwapHelper07* _Al)
+    internal static unsafe void DestroyWorkPlaceRange(Selsavio.GkTypes.CIdWorkPlace* _First, Selsavio.GkTypes.CIdWorkPlace* _Last, std.NativeSwapHelper07* _Al)
     {
     }
 
     /// <summary>
     /// Leaves both the vector and the range unchanged.
     /// </summary>
-    internal static unsafe void InitWorkPlaceRange(std.WorkPlaceVector* vector, Core.GkTypes.CIdWorkPlace* _First, Core.GkTypes.CIdWorkPlace* _Last)
+    internal static unsafe void InitWorkPlaceRange(std.WorkPlaceVector* vector, Selsavio.GkTypes.CIdWorkPlace* _First, Selsavio.GkTypes.CIdWorkPlace* _Last)
     {
     }
 
     /// <summary>
     /// Frees the block at _Ptr through delete and ignores count and the allocator.
     /// </summary>
-    internal static unsafe void DeallocateWorkPlaces(std.NativeSwapHelper07* allocator, Core.GkTypes.CIdWorkPlace* _Ptr, uint count)
+    internal static unsafe void DeallocateWorkPlaces(std.NativeSwapHelper07* allocator, Selsavio.GkTypes.CIdWorkPlace* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
@@ -832,7 +832,7 @@ internal partial class Module1
     /// <summary>
     /// Stores the entry address as a 32-bit int. HasValueB later reads it back as a nonzero test.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedHandleB* SetValidatedHandleB(Core.Cfg.Configurator.Validated.ValidatedHandleB* handle, Core.Cfg.Configurator.Validated.ValidatedEntryM* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedHandleB* SetValidatedHandleB(Selsavio.Cfg.Configurator.Validated.ValidatedHandleB* handle, Selsavio.Cfg.Configurator.Validated.ValidatedEntryM* Obj)
     {
         *(int*)handle = (int)Obj;
         return handle;
@@ -841,7 +841,7 @@ internal partial class Module1
     /// <summary>
     /// Forwards the entry to AppendErrorM and returns the aggregator so calls can be chained.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorM(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedEntryM* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorM(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedEntryM* v)
     {
         AppendErrorM(aggregator, v);
         return aggregator;
@@ -856,7 +856,7 @@ internal partial class Module1
     /// Bit 3 of the flags word at offset 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeBFlags(Core.GkTypes.FlaggedTypeB.CFlags* flags)
+    internal static unsafe bool IsFlagBitThreeBFlags(Selsavio.GkTypes.FlaggedTypeB.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -865,7 +865,7 @@ internal partial class Module1
     /// Bit 3 of FlaggedTypeB's flags word at offset 4.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeB(Core.GkTypes.FlaggedTypeB* record)
+    internal static unsafe bool IsFlagBitThreeB(Selsavio.GkTypes.FlaggedTypeB* record)
     {
         return ((byte)(*(int*)((nint)record + 4) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -874,7 +874,7 @@ internal partial class Module1
     /// Reads bit 3 of the word at offset 4 of the entry, the same offset FlaggedTypeB uses.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeM(Core.Cfg.Configurator.Validated.ValidatedEntryM* Val)
+    internal static unsafe bool IsFlagBitThreeM(Selsavio.Cfg.Configurator.Validated.ValidatedEntryM* Val)
     {
         return ((byte)(*(int*)((nint)Val + 4) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -884,7 +884,7 @@ internal partial class Module1
     /// at the first word with bit 3 set, and the result is false only when all three are clear.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasAnyFlagBitThree(Core.Cfg.Configurator.Validated.CValidatedSoundEffectConfig* config)
+    internal static unsafe bool HasAnyFlagBitThree(Selsavio.Cfg.Configurator.Validated.CValidatedSoundEffectConfig* config)
     {
         bool firstSet = (byte)(*(int*)((nint)config + 56) >> 3 & 1) != 0;
         if (firstSet)
@@ -912,7 +912,7 @@ internal partial class Module1
     /// <summary>
     /// Frees through delete only when bit 0 of flags is set. The address is returned in both cases.
     /// </summary>
-    internal static unsafe void* ReleaseAccessRole(Core.GkTypes.CIdAccessRole* self, uint flags)
+    internal static unsafe void* ReleaseAccessRole(Selsavio.GkTypes.CIdAccessRole* self, uint flags)
     {
         if ((flags & 1) != 0u)
         {
@@ -925,35 +925,35 @@ internal partial class Module1
     /// <summary>
     /// Empty. Access roles get no per-element teardown.
     /// </summary>
-    internal static unsafe void NoOpDestroyRole(Core.GkTypes.CIdAccessRole* _Ptr)
+    internal static unsafe void NoOpDestroyRole(Selsavio.GkTypes.CIdAccessRole* _Ptr)
     {
     }
 
     /// <summary>
     /// Frees nothing. Role storage is released by DeallocateRoles.
     /// </summary>
-    internal static unsafe void NoOpDeallocateRole(std.NativeSwapHelper08* allocator, Core.GkTypes.CIdAccessRole* _Ptr)
+    internal static unsafe void NoOpDeallocateRole(std.NativeSwapHelper08* allocator, Selsavio.GkTypes.CIdAccessRole* _Ptr)
     {
     }
 
     /// <summary>
     /// Leaves _Pdest as it is.
     /// </summary>
-    internal static unsafe void NoOpConstructRole(std.NativeSwapHelper08* _Alval, Core.GkTypes.CIdAccessRole* _Pdest)
+    internal static unsafe void NoOpConstructRole(std.NativeSwapHelper08* _Alval, Selsavio.GkTypes.CIdAccessRole* _Pdest)
     {
     }
 
     /// <summary>
     /// No effect on the range, the allocator or the tag.
     /// </summary>
-    internal static unsafe void DestroyRoleRangeTagged(Core.GkTypes.CIdAccessRole* _First, Core.GkTypes.CIdAccessRole* _Last, std.NativeSwapHelper08* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyRoleRangeTagged(Selsavio.GkTypes.CIdAccessRole* _First, Selsavio.GkTypes.CIdAccessRole* _Last, std.NativeSwapHelper08* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
     /// <summary>
     /// Always returns the default tag.
     /// </summary>
-    internal static unsafe std._Nonscalar_ptr_iterator_tag MakeRoleIteratorTag(Core.GkTypes.CIdAccessRole* first, Core.GkTypes.CIdAccessRole* last)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag MakeRoleIteratorTag(Selsavio.GkTypes.CIdAccessRole* first, Selsavio.GkTypes.CIdAccessRole* last)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
@@ -961,21 +961,21 @@ internal partial class Module1
     /// <summary>
     /// Empty.
     /// </summary>
-    internal static unsafe void DestroyRoleRange(Core.GkTypes.CIdAccessRole* _First, Core.GkTypes.CIdAccessRole* _Last, std.NativeSwapHelper08* _Al)
+    internal static unsafe void DestroyRoleRange(Selsavio.GkTypes.CIdAccessRole* _First, Selsavio.GkTypes.CIdAccessRole* _Last, std.NativeSwapHelper08* _Al)
     {
     }
 
     /// <summary>
     /// Leaves the vector and the range unchanged.
     /// </summary>
-    internal static unsafe void InitRoleRange(std.AccessRoleVector* vector, Core.GkTypes.CIdAccessRole* _First, Core.GkTypes.CIdAccessRole* _Last)
+    internal static unsafe void InitRoleRange(std.AccessRoleVector* vector, Selsavio.GkTypes.CIdAccessRole* _First, Selsavio.GkTypes.CIdAccessRole* _Last)
     {
     }
 
     /// <summary>
     /// Frees the block at _Ptr and ignores count and the allocator.
     /// </summary>
-    internal static unsafe void DeallocateRoles(std.NativeSwapHelper08* allocator, Core.GkTypes.CIdAccessRole* _Ptr, uint count)
+    internal static unsafe void DeallocateRoles(std.NativeSwapHelper08* allocator, Selsavio.GkTypes.CIdAccessRole* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
@@ -1062,7 +1062,7 @@ internal partial class Module1
     /// <summary>
     /// Stores the entry address in the first word, which HasValueD tests.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedHandleD* SetValidatedHandleD(Core.Cfg.Configurator.Validated.ValidatedHandleD* handle, Core.Cfg.Configurator.Validated.ValidatedEntryV* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedHandleD* SetValidatedHandleD(Selsavio.Cfg.Configurator.Validated.ValidatedHandleD* handle, Selsavio.Cfg.Configurator.Validated.ValidatedEntryV* Obj)
     {
         *(int*)handle = (int)Obj;
         return handle;
@@ -1071,7 +1071,7 @@ internal partial class Module1
     /// <summary>
     /// Stores the entry address in the first word, which HasValueC tests.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedHandleC* SetValidatedHandleC(Core.Cfg.Configurator.Validated.ValidatedHandleC* handle, Core.Cfg.Configurator.Validated.ValidatedEntryY* Obj)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedHandleC* SetValidatedHandleC(Selsavio.Cfg.Configurator.Validated.ValidatedHandleC* handle, Selsavio.Cfg.Configurator.Validated.ValidatedEntryY* Obj)
     {
         *(int*)handle = (int)Obj;
         return handle;
@@ -1089,7 +1089,7 @@ internal partial class Module1
     /// Bit 0 of the flags word at offset 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitZeroEubFlags(Core.GkTypes.FlaggedTypeE.CFlags* flags)
+    internal static unsafe bool IsFlagBitZeroEubFlags(Selsavio.GkTypes.FlaggedTypeE.CFlags* flags)
     {
         return ((byte)(*(int*)flags & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1099,7 +1099,7 @@ internal partial class Module1
     /// bits 14 through 26 (mask 134201344). Bit 0 and bits 27 through 31 are ignored.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HaveSameFlags(Core.GkTypes.BasicDefinitions.MeasureHeader* header, Core.GkTypes.MeasureId2* value)
+    internal static unsafe bool HaveSameFlags(Selsavio.GkTypes.BasicDefinitions.MeasureHeader* header, Selsavio.GkTypes.MeasureId2* value)
     {
         int valueFlags = *(int*)((nint)value + 4);
         int headerFlags = *(int*)((nint)header + 4);
@@ -1114,7 +1114,7 @@ internal partial class Module1
     /// <summary>
     /// AND with -2 clears bit 0 of the flags word and keeps every other bit. Flags 5 becomes 4.
     /// </summary>
-    internal static unsafe Core.GkTypes.MeasureId2* ClearFlagBitZero(Core.GkTypes.MeasureId2* value)
+    internal static unsafe Selsavio.GkTypes.MeasureId2* ClearFlagBitZero(Selsavio.GkTypes.MeasureId2* value)
     {
         *(int*)((nint)value + 4) = *(int*)((nint)value + 4) & -2;
         return value;
@@ -1125,14 +1125,14 @@ internal partial class Module1
     /// bit 0 of the target is cleared and its value is kept. Otherwise the value word is copied and
     /// bit 0 is rewritten from IsMeasureIdValid.
     /// </summary>
-    internal static unsafe Core.GkTypes.MeasureId2* AssignFlaggedValue(Core.GkTypes.MeasureId2* target, Core.GkTypes.MeasureId2* source)
+    internal static unsafe Selsavio.GkTypes.MeasureId2* AssignFlaggedValue(Selsavio.GkTypes.MeasureId2* target, Selsavio.GkTypes.MeasureId2* source)
     {
         // Skipping self-assignment keeps the flag bits of the record untouched.
         if (source != target)
         {
             // A flag mismatch does not copy the source value. It only clears bit 0 of the target's
             // flags word.
-            if (!HaveSameFlags((Core.GkTypes.BasicDefinitions.MeasureHeader*)target, source))
+            if (!HaveSameFlags((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target, source))
             {
                 *(int*)((nint)target + 4) = *(int*)((nint)target + 4) & -2;
             }
@@ -1153,25 +1153,25 @@ internal partial class Module1
     /// <summary>
     /// Handles the optional id with the same layout as MeasureId2, via AssignFlaggedValue.
     /// </summary>
-    internal static unsafe Core.GkTypes.OptionalMeasureId* AssignFlaggedValueF(Core.GkTypes.OptionalMeasureId* target, Core.GkTypes.OptionalMeasureId* source)
+    internal static unsafe Selsavio.GkTypes.OptionalMeasureId* AssignFlaggedValueF(Selsavio.GkTypes.OptionalMeasureId* target, Selsavio.GkTypes.OptionalMeasureId* source)
     {
-        AssignFlaggedValue((Core.GkTypes.MeasureId2*)target, (Core.GkTypes.MeasureId2*)source);
+        AssignFlaggedValue((Selsavio.GkTypes.MeasureId2*)target, (Selsavio.GkTypes.MeasureId2*)source);
         return target;
     }
 
     /// <summary>
     /// Treats the user id as a MeasureId2 and follows the same assignment rules.
     /// </summary>
-    internal static unsafe Core.GkTypes.CIdUserActual* AssignUserActual(Core.GkTypes.CIdUserActual* target, Core.GkTypes.CIdUserActual* source)
+    internal static unsafe Selsavio.GkTypes.CIdUserActual* AssignUserActual(Selsavio.GkTypes.CIdUserActual* target, Selsavio.GkTypes.CIdUserActual* source)
     {
-        AssignFlaggedValue((Core.GkTypes.MeasureId2*)target, (Core.GkTypes.MeasureId2*)source);
+        AssignFlaggedValue((Selsavio.GkTypes.MeasureId2*)target, (Selsavio.GkTypes.MeasureId2*)source);
         return target;
     }
 
     /// <summary>
     /// Forwards to AppendErrorD and returns the aggregator.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorD(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedEntryFlags* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorD(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedEntryFlags* v)
     {
         AppendErrorD(aggregator, v);
         return aggregator;
@@ -1180,7 +1180,7 @@ internal partial class Module1
     /// <summary>
     /// Forwards to AppendErrorH and returns the aggregator.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorH(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedEntryH* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorH(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedEntryH* v)
     {
         AppendErrorH(aggregator, v);
         return aggregator;
@@ -1189,7 +1189,7 @@ internal partial class Module1
     /// <summary>
     /// Forwards to AppendErrorV and returns the aggregator.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorV(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedEntryV* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorV(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedEntryV* v)
     {
         AppendErrorV(aggregator, v);
         return aggregator;
@@ -1198,7 +1198,7 @@ internal partial class Module1
     /// <summary>
     /// Forwards to AppendErrorY and returns the aggregator.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorY(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedEntryY* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorY(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedEntryY* v)
     {
         AppendErrorY(aggregator, v);
         return aggregator;
@@ -1234,7 +1234,7 @@ internal partial class Module1
     /// <summary>
     /// Forwards to AppendErrorK and returns the aggregator.
     /// </summary>
-    internal static unsafe Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorK(Core.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Core.Cfg.Configurator.Validated.ValidatedEntryK* v)
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddErrorK(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedEntryK* v)
     {
         AppendErrorK(aggregator, v);
         return aggregator;
@@ -1252,7 +1252,7 @@ internal partial class Module1
     /// Bit 3 of the flags word at offset 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeCFlags2(Core.GkTypes.FlaggedTypeC.CFlags* flags)
+    internal static unsafe bool IsFlagBitThreeCFlags2(Selsavio.GkTypes.FlaggedTypeC.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1261,7 +1261,7 @@ internal partial class Module1
     /// Bit 3 of FlaggedTypeC's flags word at offset 28.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeC(Core.GkTypes.FlaggedTypeC* record)
+    internal static unsafe bool IsFlagBitThreeC(Selsavio.GkTypes.FlaggedTypeC* record)
     {
         return ((byte)(*(int*)((nint)record + 28) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1270,7 +1270,7 @@ internal partial class Module1
     /// Reads bit 3 of the word at offset 28 of the entry, the same offset FlaggedTypeC uses.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeY(Core.Cfg.Configurator.Validated.ValidatedEntryY* Val)
+    internal static unsafe bool IsFlagBitThreeY(Selsavio.Cfg.Configurator.Validated.ValidatedEntryY* Val)
     {
         return ((byte)(*(int*)((nint)Val + 28) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1287,7 +1287,7 @@ internal partial class Module1
     /// Bit 3 of the flags word at offset 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeDFlags(Core.GkTypes.FlaggedTypeD.CFlags* flags)
+    internal static unsafe bool IsFlagBitThreeDFlags(Selsavio.GkTypes.FlaggedTypeD.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1296,7 +1296,7 @@ internal partial class Module1
     /// Bit 3 of FlaggedTypeD's flags word at offset 4.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeD(Core.GkTypes.FlaggedTypeD* record)
+    internal static unsafe bool IsFlagBitThreeD(Selsavio.GkTypes.FlaggedTypeD* record)
     {
         return ((byte)(*(int*)((nint)record + 4) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1305,7 +1305,7 @@ internal partial class Module1
     /// Reads bit 3 of the word at offset 4, the same offset as FlaggedTypeD.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeV(Core.Cfg.Configurator.Validated.ValidatedEntryV* Val)
+    internal static unsafe bool IsFlagBitThreeV(Selsavio.Cfg.Configurator.Validated.ValidatedEntryV* Val)
     {
         return ((byte)(*(int*)((nint)Val + 4) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1322,7 +1322,7 @@ internal partial class Module1
     /// Bit 3 of the flags word at offset 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeEugFlags(Core.GkTypes.FlaggedTypeG.CFlags* flags)
+    internal static unsafe bool IsFlagBitThreeEugFlags(Selsavio.GkTypes.FlaggedTypeG.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1331,7 +1331,7 @@ internal partial class Module1
     /// FlaggedTypeG keeps its flags word at offset 16. This returns bit 3.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeEug(Core.GkTypes.FlaggedTypeG* record)
+    internal static unsafe bool IsFlagBitThreeEug(Selsavio.GkTypes.FlaggedTypeG* record)
     {
         return ((byte)(*(int*)((nint)record + 16) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1340,7 +1340,7 @@ internal partial class Module1
     /// Reads bit 3 of the word at offset 16 of the entry, the same offset as FlaggedTypeG.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeH(Core.Cfg.Configurator.Validated.ValidatedEntryH* Val)
+    internal static unsafe bool IsFlagBitThreeH(Selsavio.Cfg.Configurator.Validated.ValidatedEntryH* Val)
     {
         return ((byte)(*(int*)((nint)Val + 16) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1357,7 +1357,7 @@ internal partial class Module1
     /// Bit 3 of the flags word at offset 0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeEucFlags(Core.GkTypes.FlaggedTypeF.CFlags* flags)
+    internal static unsafe bool IsFlagBitThreeEucFlags(Selsavio.GkTypes.FlaggedTypeF.CFlags* flags)
     {
         return ((byte)(*(int*)flags >> 3 & 1) == 0 ? 0 : 1) != 0;
     }
@@ -1366,7 +1366,7 @@ internal partial class Module1
     /// FlaggedTypeF also keeps its flags word at offset 16. This returns bit 3 of that word.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFlagBitThreeEuc(Core.GkTypes.FlaggedTypeF* record)
+    internal static unsafe bool IsFlagBitThreeEuc(Selsavio.GkTypes.FlaggedTypeF* record)
     {
         return ((byte)(*(int*)((nint)record + 16) >> 3 & 1) == 0 ? 0 : 1) != 0;
     }

@@ -9,11 +9,11 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using Core.Cfg.Configurator.Validated;
-using Core.GkTypes;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
 using std;
-using GkMisc = Core.GkMisc;
-using ValidatedConfigExtras = Core.Cfg.Configurator.Validated.ValidatedConfigExtras;
+using GkMisc = Selsavio.GkMisc;
+using ValidatedConfigExtras = Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras;
 
 internal partial class Module1
 {

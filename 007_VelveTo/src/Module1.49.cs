@@ -1,6 +1,6 @@
 using Selsavio;
-using Gk.GkTypes;
-using Gk.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 internal partial class Module1
 {
 	[System.Runtime.CompilerServices.SpecialName]

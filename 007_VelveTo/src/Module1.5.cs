@@ -4,13 +4,13 @@ partial class Module1
 /// Native routine reached through a thiscall on the container header; ReleaseSimulationKindVector
 /// and ReleaseProtocolVector call it before handing the element buffer to delete.
 /// </summary>
-[System.Runtime.InteropServices.DllImport("",EntryPoint="?_Xlen@?$_Generic_error_category@H@std@@AAEXXZ",CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)][System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)][System.Security.SuppressUnmanagedCodeSecurity()]
+[System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll",EntryPoint="?_Xlen@?$_Generic_error_category@H@std@@AAEXXZ",CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)][System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)][System.Security.SuppressUnmanagedCodeSecurity()]
 internal static extern unsafe void ajix (std._Container_base0* p0);
 /// <summary>
 /// Native cdecl routine that both vector release helpers call to free the element buffer whose
 /// start they read from offset 0.
 /// </summary>
-[System.Runtime.InteropServices.DllImport("",EntryPoint="??3@YAXPAX@Z",CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)][System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)][System.Security.SuppressUnmanagedCodeSecurity()]
+[System.Runtime.InteropServices.DllImport("msvcr100.dll",EntryPoint="??3@YAXPAX@Z",CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)][System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)][System.Security.SuppressUnmanagedCodeSecurity()]
 internal static extern unsafe void delete (void* p0);
 /// <summary>
 /// Native routine with no managed body; its one-byte result is marshalled as a bool (nonzero is
@@ -18,7 +18,7 @@ internal static extern unsafe void delete (void* p0);
 /// </summary>
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)][System.Security.SuppressUnmanagedCodeSecurity()]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static extern unsafe bool ajjp (Core.TResultStuff.CResultHelper* p0);
+internal static extern unsafe bool ajjp (Selsavio.TResultStuff.CResultHelper* p0);
 /// <summary>
 /// Writes 0 to the 8-byte value at offset 0, then rebuilds the int at offset 8, which packs bit 0
 /// as a flag, bits 1–4 as precision, bits 5–17 (mask 262112) as the primary kind and bits 18–30
@@ -26,7 +26,7 @@ internal static extern unsafe bool ajjp (Core.TResultStuff.CResultHelper* p0);
 /// a plain store only because the word was just zeroed. Kinds keep only their low 13 bits, so 104
 /// becomes 104 &lt;&lt; 5 = 3328. The flag stays 0, and the pointer is returned for chaining.
 /// </summary>
-internal static unsafe Core.GkTypes.QuantityMeasure* InitQuantityWithKinds (Core.GkTypes.QuantityMeasure* @this, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+internal static unsafe Selsavio.GkTypes.QuantityMeasure* InitQuantityWithKinds (Selsavio.GkTypes.QuantityMeasure* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -50,7 +50,7 @@ return @this;
 /// Puts fState into bit 0 of the word at offset 8 and keeps every other bit. ((w ^ b) &amp; 1) ^ w
 /// leaves w as it is outside bit 0 and yields b inside it. The double at offset 0 is not touched.
 /// </summary>
-internal static unsafe void SetQuantityFlag (Core.GkTypes.QuantityMeasure* @this, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+internal static unsafe void SetQuantityFlag (Selsavio.GkTypes.QuantityMeasure* @this, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 {
 int h;
 // fState is reduced to 0 or 1, so the XOR merge can change only the lowest bit.
@@ -69,7 +69,7 @@ int b = h;
 /// ANDs the word with -2 (all ones except bit 0), which has the same effect as
 /// SetQuantityFlag(false), and returns the pointer.
 /// </summary>
-internal static unsafe Core.GkTypes.QuantityMeasure* ClearQuantityFlag (Core.GkTypes.QuantityMeasure* @this)
+internal static unsafe Selsavio.GkTypes.QuantityMeasure* ClearQuantityFlag (Selsavio.GkTypes.QuantityMeasure* @this)
 {
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
@@ -78,7 +78,7 @@ return @this;
 /// Packs the word exactly as InitQuantityWithKinds does, then ANDs it with -2. After the earlier
 /// zeroing this final step changes nothing, but the flag is guaranteed off when the method returns.
 /// </summary>
-internal static unsafe Core.GkTypes.QuantityMeasureBase* InitQuantityWithKindsNoFlag (Core.GkTypes.QuantityMeasureBase* @this, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+internal static unsafe Selsavio.GkTypes.QuantityMeasureBase* InitQuantityWithKindsNoFlag (Selsavio.GkTypes.QuantityMeasureBase* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -109,15 +109,15 @@ internal static int GetOne ()
 {
 return ((int)(1));
 }
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetDefaultMeasureKind ()
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetDefaultMeasureKind ()
 {
-return (((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(0)));
+return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(0)));
 }
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetAltMeasureKind ()
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetAltMeasureKind ()
 {
-return (((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(104)));
+return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(104)));
 }
-internal static unsafe Core.GkTypes.QuantityHandle* InitDefaultQuantity (Core.GkTypes.QuantityHandle* @this)
+internal static unsafe Selsavio.GkTypes.QuantityHandle* InitDefaultQuantity (Selsavio.GkTypes.QuantityHandle* @this)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -130,15 +130,15 @@ return @this;
 /// <summary>
 /// Does nothing, so calling it once, many times or never has the same effect on the object.
 /// </summary>
-internal static unsafe void ReleaseQuantity (Core.GkTypes.QuantityMeasure* @this)
+internal static unsafe void ReleaseQuantity (Selsavio.GkTypes.QuantityMeasure* @this)
 {
 return;
 }
-internal static unsafe void ReleaseQuantityBase (Core.GkTypes.QuantityMeasureBase* @this)
+internal static unsafe void ReleaseQuantityBase (Selsavio.GkTypes.QuantityMeasureBase* @this)
 {
 return;
 }
-internal static unsafe void ReleaseQuantityHandle (Core.GkTypes.QuantityHandle* @this)
+internal static unsafe void ReleaseQuantityHandle (Selsavio.GkTypes.QuantityHandle* @this)
 {
 return;
 }
@@ -146,7 +146,7 @@ return;
 /// Writes the same bits as InitDefaultQuantity: value 0, precision code 9 (precision 1), primary
 /// kind 104, secondary kind 0 and flag cleared.
 /// </summary>
-internal static unsafe Core.GkTypes.CTemperature* InitTemperature (Core.GkTypes.CTemperature* @this)
+internal static unsafe Selsavio.GkTypes.CTemperature* InitTemperature (Selsavio.GkTypes.CTemperature* @this)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -156,27 +156,27 @@ internal static unsafe Core.GkTypes.CTemperature* InitTemperature (Core.GkTypes.
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
-internal static unsafe void ReleaseBasicRange (Core.GkTypes.BasicDefinitions.BasicRange* @this)
+internal static unsafe void ReleaseBasicRange (Selsavio.GkTypes.BasicDefinitions.BasicRange* @this)
 {
 return;
 }
-internal static unsafe void ReleaseBasicWindow (Core.GkTypes.BasicDefinitions.BasicWindow* @this)
+internal static unsafe void ReleaseBasicWindow (Selsavio.GkTypes.BasicDefinitions.BasicWindow* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitSeven (Core.GkTypes.UnitSeven* @this)
+internal static unsafe void ReleaseUnitSeven (Selsavio.GkTypes.UnitSeven* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitSix (Core.GkTypes.UnitSix* @this)
+internal static unsafe void ReleaseUnitSix (Selsavio.GkTypes.UnitSix* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitVariant (Core.GkTypes.UnitVariant* @this)
+internal static unsafe void ReleaseUnitVariant (Selsavio.GkTypes.UnitVariant* @this)
 {
 return;
 }
-internal static unsafe void ReleaseDensityUnit (Core.GkTypes.CDensityUnit* @this)
+internal static unsafe void ReleaseDensityUnit (Selsavio.GkTypes.CDensityUnit* @this)
 {
 return;
 }
@@ -264,7 +264,7 @@ return (false);
 /// Copies only the 8-byte double from Val into offset 0. The packed word at offset 8, holding flag,
 /// precision and kinds, is left unchanged.
 /// </summary>
-internal static unsafe void SetValueQuantity (Core.GkTypes.DoubleFlagValue* @this, double* Val)
+internal static unsafe void SetValueQuantity (Selsavio.GkTypes.DoubleFlagValue* @this, double* Val)
 {
 (*((double*)@this))=(((*((double*)Val))));
 }
@@ -273,7 +273,7 @@ internal static unsafe void SetValueQuantity (Core.GkTypes.DoubleFlagValue* @thi
 /// precision 2. &amp; -258817 | 3296 gives primary kind 3296 &gt;&gt; 5 = 103. The secondary kind
 /// and the flag are then cleared. These match GetTwo and GetMeasureKind103.
 /// </summary>
-internal static unsafe Core.GkTypes.DoubleLevelValue* InitDoubleLevelValue (Core.GkTypes.DoubleLevelValue* @this, double Value, int ValuePrecision)
+internal static unsafe Selsavio.GkTypes.DoubleLevelValue* InitDoubleLevelValue (Selsavio.GkTypes.DoubleLevelValue* @this, double Value, int ValuePrecision)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -283,14 +283,14 @@ internal static unsafe Core.GkTypes.DoubleLevelValue* InitDoubleLevelValue (Core
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
 // The packed defaults are complete before this call, so nhz receives an initialised object, passed
 // as a ValueQuantityBase pointer, together with Value and ValuePrecision.
-nhz(((Core.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
+nhz(((Selsavio.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
 return @this;
 }
 /// <summary>
 /// Writes the same packed defaults as InitDoubleLevelValue (precision 2, kinds 103 and 0, flag off)
 /// and then hands Value and ValuePrecision to nhz in the same order.
 /// </summary>
-internal static unsafe Core.GkTypes.CLevel* InitLevel (Core.GkTypes.CLevel* @this, double Value, int ValuePrecision)
+internal static unsafe Selsavio.GkTypes.CLevel* InitLevel (Selsavio.GkTypes.CLevel* @this, double Value, int ValuePrecision)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -298,10 +298,10 @@ internal static unsafe Core.GkTypes.CLevel* InitLevel (Core.GkTypes.CLevel* @thi
 (*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
-nhz(((Core.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
+nhz(((Selsavio.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
 return @this;
 }
-internal static unsafe void ReleaseLevel (Core.GkTypes.CLevel* @this)
+internal static unsafe void ReleaseLevel (Selsavio.GkTypes.CLevel* @this)
 {
 return;
 }
@@ -310,7 +310,7 @@ return;
 /// DoubleFlagValue. The flag bit is left at 0 only because of the earlier zeroing; there is no
 /// explicit clear.
 /// </summary>
-internal static unsafe Core.GkTypes.DoubleFlagValue* InitValueQuantityWithKinds (Core.GkTypes.DoubleFlagValue* @this, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+internal static unsafe Selsavio.GkTypes.DoubleFlagValue* InitValueQuantityWithKinds (Selsavio.GkTypes.DoubleFlagValue* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -330,7 +330,7 @@ return @this;
 /// Sets bit 0 of the word at offset 8 to fState and preserves all other bits, using the same XOR
 /// merge as SetQuantityFlag.
 /// </summary>
-internal static unsafe void SetValueQuantityFlag (Core.GkTypes.DoubleFlagValue* @this, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+internal static unsafe void SetValueQuantityFlag (Selsavio.GkTypes.DoubleFlagValue* @this, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 {
 int h;
 if (!fState)
@@ -347,7 +347,7 @@ int b = h;
 /// <summary>
 /// Clears only bit 0 by ANDing with -2 and returns the pointer.
 /// </summary>
-internal static unsafe Core.GkTypes.DoubleFlagValue* ClearValueQuantityFlag (Core.GkTypes.DoubleFlagValue* @this)
+internal static unsafe Selsavio.GkTypes.DoubleFlagValue* ClearValueQuantityFlag (Selsavio.GkTypes.DoubleFlagValue* @this)
 {
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
@@ -356,7 +356,7 @@ return @this;
 /// Same packing as InitValueQuantityWithKinds, followed by an explicit &amp; -2 so the flag is off
 /// on return.
 /// </summary>
-internal static unsafe Core.GkTypes.ValueQuantityBase* InitValueQuantityBaseWithKinds (Core.GkTypes.ValueQuantityBase* @this, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+internal static unsafe Selsavio.GkTypes.ValueQuantityBase* InitValueQuantityBaseWithKinds (Selsavio.GkTypes.ValueQuantityBase* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -387,19 +387,19 @@ internal static int GetTwo ()
 {
 return ((int)(2));
 }
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetZeroMeasureKind ()
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetZeroMeasureKind ()
 {
-return (((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(0)));
+return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(0)));
 }
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetMeasureKind103 ()
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetMeasureKind103 ()
 {
-return (((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(103)));
+return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(103)));
 }
 /// <summary>
 /// Writes the same packed defaults as the two-argument InitDoubleLevelValue but calls nothing
 /// afterward, so the value stays 0.
 /// </summary>
-internal static unsafe Core.GkTypes.DoubleLevelValue* InitDoubleLevelValue (Core.GkTypes.DoubleLevelValue* @this)
+internal static unsafe Selsavio.GkTypes.DoubleLevelValue* InitDoubleLevelValue (Selsavio.GkTypes.DoubleLevelValue* @this)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -409,19 +409,19 @@ internal static unsafe Core.GkTypes.DoubleLevelValue* InitDoubleLevelValue (Core
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
-internal static unsafe void ReleaseValueQuantity (Core.GkTypes.DoubleFlagValue* @this)
+internal static unsafe void ReleaseValueQuantity (Selsavio.GkTypes.DoubleFlagValue* @this)
 {
 return;
 }
-internal static unsafe void ReleaseValueQuantityBase (Core.GkTypes.ValueQuantityBase* @this)
+internal static unsafe void ReleaseValueQuantityBase (Selsavio.GkTypes.ValueQuantityBase* @this)
 {
 return;
 }
-internal static unsafe void ReleaseValueQuantityHandle (Core.GkTypes.DoubleLevelValue* @this)
+internal static unsafe void ReleaseValueQuantityHandle (Selsavio.GkTypes.DoubleLevelValue* @this)
 {
 return;
 }
-internal static unsafe Core.GkTypes.CLevel* InitLevel (Core.GkTypes.CLevel* @this)
+internal static unsafe Selsavio.GkTypes.CLevel* InitLevel (Selsavio.GkTypes.CLevel* @this)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -584,14 +584,14 @@ return (unchecked((byte)(h))) != 0;
 /// <summary>
 /// Overwrites only the 8-byte value at offset 0 with *Val.
 /// </summary>
-internal static unsafe void SetBasicQuantityValue (Core.GkTypes.BasicDefinitions.BasicQuantity* @this, double* Val)
+internal static unsafe void SetBasicQuantityValue (Selsavio.GkTypes.BasicDefinitions.BasicQuantity* @this, double* Val)
 {
 (*((double*)@this))=(((*((double*)Val))));
 }
 /// <summary>
 /// Overwrites only the double at offset 0; the int at offset 8 keeps its current value.
 /// </summary>
-internal static unsafe void SetBasicValue (Core.GkTypes.BasicDefinitions.BasicValue* @this, double* Val)
+internal static unsafe void SetBasicValue (Selsavio.GkTypes.BasicDefinitions.BasicValue* @this, double* Val)
 {
 (*((double*)@this))=(((*((double*)Val))));
 }
@@ -599,7 +599,7 @@ internal static unsafe void SetBasicValue (Core.GkTypes.BasicDefinitions.BasicVa
 /// Overwrites the value at offset 0 and leaves the packed precision, kinds and flag at offset 8 as
 /// they are.
 /// </summary>
-internal static unsafe void SetPrecisionQuantityAltValue (Core.GkTypes.DoubleValue* @this, double* Val)
+internal static unsafe void SetPrecisionQuantityAltValue (Selsavio.GkTypes.DoubleValue* @this, double* Val)
 {
 (*((double*)@this))=(((*((double*)Val))));
 }
@@ -609,7 +609,7 @@ internal static unsafe void SetPrecisionQuantityAltValue (Core.GkTypes.DoubleVal
 /// are then cleared. After that, niv receives Value and ValuePrecision, with the object passed as a
 /// DoubleValueB pointer.
 /// </summary>
-internal static unsafe Core.GkTypes.AmountInfo* InitAmountInfo (Core.GkTypes.AmountInfo* @this, double Value, int ValuePrecision)
+internal static unsafe Selsavio.GkTypes.AmountInfo* InitAmountInfo (Selsavio.GkTypes.AmountInfo* @this, double Value, int ValuePrecision)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -619,14 +619,14 @@ internal static unsafe Core.GkTypes.AmountInfo* InitAmountInfo (Core.GkTypes.Amo
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
 // This call runs only after all packed defaults are in place, so niv receives an initialised
 // object.
-niv(((Core.GkTypes.DoubleValueB*)(@this)),(Value),(ValuePrecision));
+niv(((Selsavio.GkTypes.DoubleValueB*)(@this)),(Value),(ValuePrecision));
 return @this;
 }
 /// <summary>
 /// Writes the same bits as InitAmountInfo (precision field 0, primary kind 101, secondary kind 0,
 /// flag off) and then passes Value and ValuePrecision to niv.
 /// </summary>
-internal static unsafe Core.GkTypes.CJustValue* InitJustValue (Core.GkTypes.CJustValue* @this, double Value, int ValuePrecision)
+internal static unsafe Selsavio.GkTypes.CJustValue* InitJustValue (Selsavio.GkTypes.CJustValue* @this, double Value, int ValuePrecision)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -634,17 +634,17 @@ internal static unsafe Core.GkTypes.CJustValue* InitJustValue (Core.GkTypes.CJus
 (*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258881) | 3232)));
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
-niv(((Core.GkTypes.DoubleValueB*)(@this)),(Value),(ValuePrecision));
+niv(((Selsavio.GkTypes.DoubleValueB*)(@this)),(Value),(ValuePrecision));
 return @this;
 }
-internal static unsafe void ReleaseJustValue (Core.GkTypes.CJustValue* @this)
+internal static unsafe void ReleaseJustValue (Selsavio.GkTypes.CJustValue* @this)
 {
 return;
 }
 /// <summary>
 /// Stores InitVal as the 8-byte value at offset 0 and writes nothing else.
 /// </summary>
-internal static unsafe Core.GkTypes.BasicDefinitions.BasicQuantity* InitBasicQuantityValue (Core.GkTypes.BasicDefinitions.BasicQuantity* @this, double InitVal)
+internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicQuantity* InitBasicQuantityValue (Selsavio.GkTypes.BasicDefinitions.BasicQuantity* @this, double InitVal)
 {
 (*((double*)@this))=(InitVal);
 return @this;
@@ -653,7 +653,7 @@ return @this;
 /// BasicPrecision keeps its packed word at offset 0 rather than offset 8. A word of 0 means the
 /// flag is off, the precision field is cleared, and both kinds are 0.
 /// </summary>
-internal static unsafe Core.GkTypes.BasicDefinitions.BasicPrecision* InitBasicPrecisionZero (Core.GkTypes.BasicDefinitions.BasicPrecision* @this)
+internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicPrecision* InitBasicPrecisionZero (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this)
 {
 (*((int*)@this)) = ((int)(0));
 return @this;
@@ -661,7 +661,7 @@ return @this;
 /// <summary>
 /// Zeroes the 8-byte value at offset 0 and the int at offset 8.
 /// </summary>
-internal static unsafe Core.GkTypes.BasicDefinitions.BasicAmountPair* InitBasicAmountPairZero (Core.GkTypes.BasicDefinitions.BasicAmountPair* @this)
+internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicAmountPair* InitBasicAmountPairZero (Selsavio.GkTypes.BasicDefinitions.BasicAmountPair* @this)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -670,7 +670,7 @@ return @this;
 /// <summary>
 /// Zeroes the double at offset 0 and the int at offset 8.
 /// </summary>
-internal static unsafe Core.GkTypes.BasicDefinitions.BasicValue* InitBasicValueZero (Core.GkTypes.BasicDefinitions.BasicValue* @this)
+internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicValue* InitBasicValueZero (Selsavio.GkTypes.BasicDefinitions.BasicValue* @this)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -679,7 +679,7 @@ return @this;
 /// <summary>
 /// Zeroes both parts, the double at offset 0 and the int at offset 8.
 /// </summary>
-internal static unsafe Core.GkTypes.BasicDefinitions.BasicKey* InitBasicKeyZero (Core.GkTypes.BasicDefinitions.BasicKey* @this)
+internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicKey* InitBasicKeyZero (Selsavio.GkTypes.BasicDefinitions.BasicKey* @this)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -690,7 +690,7 @@ return @this;
 /// &amp; 30). Unlike the Init helpers, this works on a word that already holds data. For example,
 /// PrecisionValue 2 leaves 20 in those bits.
 /// </summary>
-internal static unsafe void SetBasicPrecision (Core.GkTypes.BasicDefinitions.BasicPrecision* @this, int PrecisionValue)
+internal static unsafe void SetBasicPrecision (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this, int PrecisionValue)
 {
 (*((int*)@this)) = ((int)((*((int*)@this)) ^ ((PrecisionValue * 2 - 15 ^ *((int*)@this)) & 30)));
 }
@@ -698,7 +698,7 @@ internal static unsafe void SetBasicPrecision (Core.GkTypes.BasicDefinitions.Bas
 /// ANDs with -31 (all ones except bits 1–4), which leaves field 0, the same code that precision 8
 /// produces.
 /// </summary>
-internal static unsafe void ClearBasicPrecision (Core.GkTypes.BasicDefinitions.BasicPrecision* @this)
+internal static unsafe void ClearBasicPrecision (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this)
 {
 (*((int*)@this)) = ((int)(((*((int*)@this)) & -31)));
 }
@@ -706,7 +706,7 @@ internal static unsafe void ClearBasicPrecision (Core.GkTypes.BasicDefinitions.B
 /// Stores the precision code when IsDefPrecExist is true and clears the field otherwise, matching
 /// the branch in the Init helpers.
 /// </summary>
-internal static unsafe void SetBasicPrecisionOrClear (Core.GkTypes.BasicDefinitions.BasicPrecision* @this, int PrecisionValue, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecExist)
+internal static unsafe void SetBasicPrecisionOrClear (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this, int PrecisionValue, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecExist)
 {
 if (IsDefPrecExist)
 {
@@ -721,7 +721,7 @@ else
 /// Shifts Value left by 5 and merges it into bits 5–17 without touching other bits. Only the low 13
 /// bits survive, so a kind above 8191 loses its high bits. For example, 101 becomes 3232.
 /// </summary>
-internal static unsafe void SetBasicPrimaryKind (Core.GkTypes.BasicDefinitions.BasicPrecision* @this, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind Value)
+internal static unsafe void SetBasicPrimaryKind (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind Value)
 {
 (*((int*)@this)) = ((int)((*((int*)@this)) ^ (((int)(Value) << 5 ^ (*((int*)@this))) & 262112)));
 }
@@ -729,7 +729,7 @@ internal static unsafe void SetBasicPrimaryKind (Core.GkTypes.BasicDefinitions.B
 /// Shifts Value left by 18 and merges it into bits 18–30. Bit 31 lies outside the mask and is never
 /// written here, so a kind above 8191 is truncated.
 /// </summary>
-internal static unsafe void SetBasicSecondaryKind (Core.GkTypes.BasicDefinitions.BasicPrecision* @this, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind Value)
+internal static unsafe void SetBasicSecondaryKind (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind Value)
 {
 (*((int*)@this)) = ((int)((*((int*)@this)) ^ (((int)(Value) << 18 ^ (*((int*)@this))) & 2147221504)));
 }
@@ -737,7 +737,7 @@ internal static unsafe void SetBasicSecondaryKind (Core.GkTypes.BasicDefinitions
 /// Packs a DoubleValue the same way as InitQuantityWithKinds: value 0, precision code or cleared
 /// field, and both kinds. The flag remains 0 from the initial zeroing.
 /// </summary>
-internal static unsafe Core.GkTypes.DoubleValue* InitPrecisionQuantityAltWithKinds (Core.GkTypes.DoubleValue* @this, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+internal static unsafe Selsavio.GkTypes.DoubleValue* InitPrecisionQuantityAltWithKinds (Selsavio.GkTypes.DoubleValue* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -757,7 +757,7 @@ return @this;
 /// Writes fState into bit 0 of the word at offset 0 and keeps the other bits, because ((w ^ b)
 /// &amp; 1) ^ w.
 /// </summary>
-internal static unsafe void SetBasicPrecisionFlag (Core.GkTypes.BasicDefinitions.BasicPrecision* @this, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+internal static unsafe void SetBasicPrecisionFlag (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 {
 int a;
 if (!fState)
@@ -774,7 +774,7 @@ int b = a;
 /// <summary>
 /// Writes fState into bit 0 of the word at offset 8 and keeps precision and kinds intact.
 /// </summary>
-internal static unsafe void SetPrecisionQuantityAltFlag (Core.GkTypes.DoubleValue* @this, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+internal static unsafe void SetPrecisionQuantityAltFlag (Selsavio.GkTypes.DoubleValue* @this, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
 {
 int a;
 if (!fState)
@@ -791,7 +791,7 @@ int b = a;
 /// <summary>
 /// Clears only the flag bit (AND with -2) and returns the pointer.
 /// </summary>
-internal static unsafe Core.GkTypes.DoubleValue* ClearPrecisionQuantityAltFlag (Core.GkTypes.DoubleValue* @this)
+internal static unsafe Selsavio.GkTypes.DoubleValue* ClearPrecisionQuantityAltFlag (Selsavio.GkTypes.DoubleValue* @this)
 {
 (*((int*)((nint)@this + 8 ))) = ((int)(((((*((int*)((nint)@this + 8 ))) & (-2))))));
 return @this;
@@ -799,7 +799,7 @@ return @this;
 /// <summary>
 /// Same packing as InitPrecisionQuantityAltWithKinds, followed by an explicit flag clear.
 /// </summary>
-internal static unsafe Core.GkTypes.DoubleValueB* InitPrecisionQuantityWithKinds (Core.GkTypes.DoubleValueB* @this, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+internal static unsafe Selsavio.GkTypes.DoubleValueB* InitPrecisionQuantityWithKinds (Selsavio.GkTypes.DoubleValueB* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -830,19 +830,19 @@ internal static int GetZeroInt ()
 {
 return ((int)(0));
 }
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetZeroMeasureKindAlt ()
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetZeroMeasureKindAlt ()
 {
-return (((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(0)));
+return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(0)));
 }
-internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetMeasureKind101 ()
+internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetMeasureKind101 ()
 {
-return (((Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(101)));
+return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(101)));
 }
 /// <summary>
 /// Writes the same packed bits as the three-argument InitAmountInfo but skips niv, so the value
 /// stays 0.
 /// </summary>
-internal static unsafe Core.GkTypes.AmountInfo* InitAmountInfo (Core.GkTypes.AmountInfo* @this)
+internal static unsafe Selsavio.GkTypes.AmountInfo* InitAmountInfo (Selsavio.GkTypes.AmountInfo* @this)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -855,15 +855,15 @@ return @this;
 /// <summary>
 /// Performs no work, so repeated or skipped calls leave the object unchanged.
 /// </summary>
-internal static unsafe void ReleasePrecisionQuantityAlt (Core.GkTypes.DoubleValue* @this)
+internal static unsafe void ReleasePrecisionQuantityAlt (Selsavio.GkTypes.DoubleValue* @this)
 {
 return;
 }
-internal static unsafe void ReleasePrecisionQuantity (Core.GkTypes.DoubleValueB* @this)
+internal static unsafe void ReleasePrecisionQuantity (Selsavio.GkTypes.DoubleValueB* @this)
 {
 return;
 }
-internal static unsafe void ReleaseAmountQuantity (Core.GkTypes.AmountInfo* @this)
+internal static unsafe void ReleaseAmountQuantity (Selsavio.GkTypes.AmountInfo* @this)
 {
 return;
 }
@@ -871,7 +871,7 @@ return;
 /// Writes the same bits as the no-argument InitAmountInfo: value 0, precision field cleared,
 /// primary kind 101, and flag and secondary kind off.
 /// </summary>
-internal static unsafe Core.GkTypes.CJustValue* InitJustValue (Core.GkTypes.CJustValue* @this)
+internal static unsafe Selsavio.GkTypes.CJustValue* InitJustValue (Selsavio.GkTypes.CJustValue* @this)
 {
 (*((double*)@this))=(0);
 (*((int*)((nint)@this + 8 ))) = ((int)(0));
@@ -881,75 +881,75 @@ internal static unsafe Core.GkTypes.CJustValue* InitJustValue (Core.GkTypes.CJus
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
-internal static unsafe void ReleaseUnitOne (Core.GkTypes.UnitOne* @this)
+internal static unsafe void ReleaseUnitOne (Selsavio.GkTypes.UnitOne* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitFour (Core.GkTypes.UnitFour* @this)
+internal static unsafe void ReleaseUnitFour (Selsavio.GkTypes.UnitFour* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitTwenty (Core.GkTypes.UnitTwenty* @this)
+internal static unsafe void ReleaseUnitTwenty (Selsavio.GkTypes.UnitTwenty* @this)
 {
 return;
 }
-internal static unsafe void ReleasePriceUnit (Core.GkTypes.CPriceUnit* @this)
+internal static unsafe void ReleasePriceUnit (Selsavio.GkTypes.CPriceUnit* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitPercent (Core.GkTypes.UnitPercent* @this)
+internal static unsafe void ReleaseUnitPercent (Selsavio.GkTypes.UnitPercent* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitDelta (Core.GkTypes.UnitDelta* @this)
+internal static unsafe void ReleaseUnitDelta (Selsavio.GkTypes.UnitDelta* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitUnion (Core.GkTypes.CodeHolder* @this)
+internal static unsafe void ReleaseUnitUnion (Selsavio.GkTypes.CodeHolder* @this)
 {
 return;
 }
-internal static unsafe void ReleaseSalableUnit (Core.GkTypes.CSalableUnit* @this)
+internal static unsafe void ReleaseSalableUnit (Selsavio.GkTypes.CSalableUnit* @this)
 {
 return;
 }
-internal static unsafe void ReleaseBonus (Core.GkTypes.CBonus* @this)
+internal static unsafe void ReleaseBonus (Selsavio.GkTypes.CBonus* @this)
 {
 return;
 }
-internal static unsafe void ReleaseBasicQuantity (Core.GkTypes.BasicDefinitions.BasicQuantity* @this)
+internal static unsafe void ReleaseBasicQuantity (Selsavio.GkTypes.BasicDefinitions.BasicQuantity* @this)
 {
 return;
 }
-internal static unsafe void ReleaseBasicPrecision (Core.GkTypes.BasicDefinitions.BasicPrecision* @this)
+internal static unsafe void ReleaseBasicPrecision (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this)
 {
 return;
 }
-internal static unsafe void ReleaseBasicAmountPair (Core.GkTypes.BasicDefinitions.BasicAmountPair* @this)
+internal static unsafe void ReleaseBasicAmountPair (Selsavio.GkTypes.BasicDefinitions.BasicAmountPair* @this)
 {
 return;
 }
-internal static unsafe void ReleaseBasicValue (Core.GkTypes.BasicDefinitions.BasicValue* @this)
+internal static unsafe void ReleaseBasicValue (Selsavio.GkTypes.BasicDefinitions.BasicValue* @this)
 {
 return;
 }
-internal static unsafe void ReleaseBasicKey (Core.GkTypes.BasicDefinitions.BasicKey* @this)
+internal static unsafe void ReleaseBasicKey (Selsavio.GkTypes.BasicDefinitions.BasicKey* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitQuota (Core.GkTypes.DoubleIntPairD* @this)
+internal static unsafe void ReleaseUnitQuota (Selsavio.GkTypes.DoubleIntPairD* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitEntry (Core.GkTypes.DoubleIntPairE* @this)
+internal static unsafe void ReleaseUnitEntry (Selsavio.GkTypes.DoubleIntPairE* @this)
 {
 return;
 }
-internal static unsafe void ReleaseUnitValue (Core.GkTypes.DoubleIntPairF* @this)
+internal static unsafe void ReleaseUnitValue (Selsavio.GkTypes.DoubleIntPairF* @this)
 {
 return;
 }
-internal static unsafe void ReleaseMoneyUnit (Core.GkTypes.CMoneyUnit* @this)
+internal static unsafe void ReleaseMoneyUnit (Selsavio.GkTypes.CMoneyUnit* @this)
 {
 return;
 }
@@ -957,7 +957,7 @@ return;
 /// Returns ajjp's result for the same pointer, with nothing added.
 /// </summary>
 [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool IsResultValid (Core.TResultStuff.CResultHelper* @this)
+internal static unsafe bool IsResultValid (Selsavio.TResultStuff.CResultHelper* @this)
 {
 return (ajjp(@this));
 }
@@ -990,7 +990,7 @@ nby(_Vec,(Rsrv));
 /// True exactly when the int at offset 8 of the configuration is 0.
 /// </summary>
 [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool IsEmptyValidated (Core.Cfg.Configurator.Validated.ValidatedConfig* @this)
+internal static unsafe bool IsEmptyValidated (Selsavio.Cfg.Configurator.Validated.ValidatedConfig* @this)
 {
 return (((((*((int*)((nint)@this + 8 ))) == (0)) ? (1) : (0))) != 0);
 }
@@ -999,9 +999,9 @@ return (((((*((int*)((nint)@this + 8 ))) == (0)) ? (1) : (0))) != 0);
 /// apart. For example, start 0x1000 and _Pos 2 give 0x1018. There is no bounds check, and the
 /// address is handled as a 32-bit int.
 /// </summary>
-internal static unsafe Core.GkTypes.CIdModule* GetIdModuleAt (std.VectorView* @this, uint _Pos)
+internal static unsafe Selsavio.GkTypes.CIdModule* GetIdModuleAt (std.VectorView* @this, uint _Pos)
 {
-return ((Core.GkTypes.CIdModule*)((int)(_Pos * 12) + *(int*)@this));
+return ((Selsavio.GkTypes.CIdModule*)((int)(_Pos * 12) + *(int*)@this));
 }
 /// <summary>
 /// Zeroes three 32-bit words: the element start at offset 0, the end of used elements at offset 4,
@@ -1042,9 +1042,9 @@ return ((((uint)(*((int*)((nint)@this + 4 )) - *((int*)@this))) >> 2));
 /// Returns start + _Pos * 4 without a bounds check. Only _Pos below GetSimulationKindCount
 /// addresses a stored element.
 /// </summary>
-internal static unsafe Core.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind* GetSimulationKindAt (std.SimulationKindVector* @this, uint _Pos)
+internal static unsafe Selsavio.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind* GetSimulationKindAt (std.SimulationKindVector* @this, uint _Pos)
 {
-return ((Core.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind*)((int)(_Pos * 4) + *(int*)@this));
+return ((Selsavio.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind*)((int)(_Pos * 4) + *(int*)@this));
 }
 /// <summary>
 /// Zeroes the start, used-end and third word so that the count is 0 and release skips the native
@@ -1084,8 +1084,8 @@ return ((((uint)(*((int*)((nint)@this + 4 )) - *((int*)@this))) >> 2));
 /// Adds _Pos * 4 to the start read from offset 0. No range check is made, so _Pos must stay below
 /// GetProtocolCount.
 /// </summary>
-internal static unsafe Core.Cfg.Configurator.Validated.TBankCardTerminalProtocols* GetProtocolAt (std.ProtocolVector* @this, uint _Pos)
+internal static unsafe Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* GetProtocolAt (std.ProtocolVector* @this, uint _Pos)
 {
-return ((Core.Cfg.Configurator.Validated.TBankCardTerminalProtocols*)((int)(_Pos * 4) + *((int*)@this)));
+return ((Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols*)((int)(_Pos * 4) + *((int*)@this)));
 }
 }

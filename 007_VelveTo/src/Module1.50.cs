@@ -1,7 +1,7 @@
 internal partial class Module1
 {
-[System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)] unsafe internal static extern void ajix(std._Container_base0* container);
-[System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)] unsafe internal static extern void delete(void* memory);
+[System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)] unsafe internal static extern void ajix(std._Container_base0* container);
+[System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)] unsafe internal static extern void delete(void* memory);
 unsafe internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind zhl() { return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(1322)); }
 unsafe internal static void zhm(Selsavio.GkTypes.CIdGkArchive* item) { }
 [System.Runtime.CompilerServices.SpecialName] unsafe internal static Selsavio.GkTypes.CIdUserInterface* zhn(Selsavio.GkTypes.CIdUserInterface* target, Selsavio.GkTypes.CIdUserInterface* source) { *((int*)(target)) = *((int*)(source)); { Selsavio.GkTypes.CIdUserInterface* second=(Selsavio.GkTypes.CIdUserInterface*)((byte*)source + 4); { *((int*)((byte*)target + 4)) = *((int*)(second)); } } return (target); }
@@ -132,6 +132,6 @@ unsafe internal static Gk_Global.TimeCounterEngine.gdz* zup(Gk_Global.TimeCounte
 unsafe internal static void zuq(Gk_Global.TimeCounterEngine.gdz* item) { }
 unsafe internal static void zuu(std.bcf* item) { if (*((int*)(item)) != 0) { ajix((std._Container_base0*)item); delete(*(void**)item); } *((int*)(item))=0; *((int*)((byte*)item + 4))=0; *((int*)((byte*)item + 8))=0; }
 unsafe internal static uint zuv(std.bcf* item) { return (uint)(*((int*)((byte*)item + 4)) - *((int*)(item))); }
-unsafe internal static void zuw(VSzLib.Misc.geb* item) { }
+unsafe internal static void zuw(RenreTixLib.Misc.geb* item) { }
 [System.Runtime.CompilerServices.SpecialName] unsafe internal static Selsavio.GkTypes.tx* ngm(Selsavio.GkTypes.tx* target, Selsavio.GkTypes.tx* source) { *((double*)(target)) = *((double*)(source)); { Selsavio.GkTypes.tx* second=(Selsavio.GkTypes.tx*)((byte*)source + 8); { *((int*)((byte*)target + 8)) = *((int*)(second)); } } return (target); }
 }

@@ -6,15 +6,15 @@ using System.Security;
 #pragma warning disable 162, 219, 414
 internal unsafe partial class Module1
 {
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+[DllImport("LibCliConfigurator.dll", EntryPoint = "OrphanIterators", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void OrphanIterators(std._Container_base0* container);
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void delete(void* memory);
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+[DllImport("LibCliConfigurator.dll", EntryPoint = "SwapIterators", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void SwapIterators(std._Container_base0* container, std._Container_base0* other);
@@ -213,7 +213,7 @@ internal static unsafe std.fcv* Construct(std.fcv* self, std.fct* _Al)
 internal static unsafe void Destroy(std.fcv* vector)
 {
 }
-internal static unsafe void Destroy(VeldaNix.Misc.fez* vector)
+internal static unsafe void Destroy(RenreTixLib.Misc.fez* vector)
 {
 }
 [SpecialName]

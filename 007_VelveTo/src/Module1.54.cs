@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Security;
 using Selsavio.Cfg.Configurator.Validated;
-using Gk.GkTypes;
+using Selsavio.GkTypes;
 using RenreTixLib.Misc;
 
 internal partial class Module1

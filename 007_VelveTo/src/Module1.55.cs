@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using Selsavio.GkTypes;
-using Selsavio.GkTypes.BasicDefinitions;
+using static Selsavio.GkTypes.BasicDefinitions;
 using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
 
 internal partial class Module1

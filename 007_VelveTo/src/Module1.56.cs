@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using Selsavio.GkTypes;
-using Selsavio.GkTypes.BasicDefinitions;
+using static Selsavio.GkTypes.BasicDefinitions;
 
 partial class Module1
 {

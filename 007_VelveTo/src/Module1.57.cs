@@ -1,5 +1,5 @@
 using Selsavio.GkTypes;
-using Selsavio.GkTypes.BasicDefinitions;
+using static Selsavio.GkTypes.BasicDefinitions;
 using Selsavio.Cfg.Configurator.Validated;
 
 internal unsafe partial class Module1

@@ -8,7 +8,7 @@
  * writable storage of at least eight bytes and a readable source, and no state is shared between
  * calls.
  */
-using Core.GkTypes;
+using Selsavio.GkTypes;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
@@ -20,7 +20,7 @@ internal partial class Module1
   /// last error after each call, and the security attribute skips the per-call stack walk for
   /// unmanaged code permission.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void delete(void* p0);

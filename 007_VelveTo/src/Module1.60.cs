@@ -4,12 +4,12 @@ using System.Security;
 
 using Selsavio.GkNetwork;
 using Selsavio.GkTypes;
-using Selsavio.GkTypes.BasicDefinitions;
+using static Selsavio.GkTypes.BasicDefinitions;
 using std;
 
 internal partial class Module1
 {
-[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete", SetLastError = true)]
 [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void delete(void* p0);
 internal static unsafe gkn* adhd(gkn* a, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)

@@ -10,10 +10,10 @@
  * because SetRecordValue reads the packed primary kind back.
  */
 using System;
-using Core.Cfg.Configurator.Validated;
-using Core.GkMisc;
-using Core.GkTypes;
-using Core.Cfg.Configurator;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
+using static Selsavio.Cfg.Configurator;
 using System.Runtime.InteropServices;
 
 unsafe partial class Module1
@@ -21,7 +21,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedDemoBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsDemoFlagSet(Core.Cfg.Configurator.Validated.CValidatedDemoBankCardTerminalParamsConfig* Val)
+    internal static bool IsDemoFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedDemoBankCardTerminalParamsConfig* Val)
     {
         // Shifting right by 3 and masking with 1 isolates bit 3 of fState. For example, fState 9
         // (binary 1001) gives 1, so the result is true, while fState 7 gives 0. The outer 1 &
@@ -34,7 +34,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedSberBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasSberFlagSet(Core.Cfg.Configurator.Validated.CValidatedSberBankCardTerminalParamsConfig* config)
+    internal static bool HasSberFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSberBankCardTerminalParamsConfig* config)
     {
         // Fields are checked in declaration order, and the first one with bit 3 set returns true
         // at once, so later fields are not read. The result is false only when TransactionType,
@@ -53,7 +53,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedSberBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsSberConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedSberBankCardTerminalParamsConfig* Val)
+    internal static bool IsSberConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedSberBankCardTerminalParamsConfig* Val)
     {
         // Gives the same answer as HasSberFlagSet for the same pointer; nothing is added or
         // checked here.
@@ -70,7 +70,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///flags: Core::GkTypes::FlagsHolder::CFlags*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsCFlagsSet(Core.GkTypes.FlagsHolder.CFlags* flags)
+    internal static bool IsCFlagsSet(Selsavio.GkTypes.FlagsHolder.CFlags* flags)
     {
         // Applies the same bit-3 test the terminal predicates use, but to the ReadOnly word. For
         // example, ReadOnly 8 gives true and ReadOnly 16 gives false.
@@ -80,7 +80,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///holder: Core::GkTypes::FlagsHolder*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsAkaFlagSet(Core.GkTypes.FlagsHolder* holder)
+    internal static bool IsAkaFlagSet(Selsavio.GkTypes.FlagsHolder* holder)
     {
         // Passes the address of the embedded Flags member, so the answer depends only on that
         // member's ReadOnly bit 3. The holder pointer must be non-null.
@@ -90,7 +90,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::AmuSource*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsValidatedFlagRecordSet(Core.Cfg.Configurator.Validated.AmuSource* Val)
+    internal static bool IsValidatedFlagRecordSet(Selsavio.Cfg.Configurator.Validated.AmuSource* Val)
     {
         // Goes two members deep, through Param and then Flags, and applies the bit-3 test to
         // ReadOnly. Every other bit and member of the record is ignored.
@@ -100,7 +100,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedUnitellerBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasUnitellerFlagSet(Core.Cfg.Configurator.Validated.CValidatedUnitellerBankCardTerminalParamsConfig* config)
+    internal static bool HasUnitellerFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedUnitellerBankCardTerminalParamsConfig* config)
     {
         // IP, Port and Password are checked in turn, and any one with bit 3 set gives true. For
         // example, if IP.fState is 0 and Port.fState is 8, the method returns at the Port check
@@ -119,7 +119,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedUnitellerBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsUnitellerConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedUnitellerBankCardTerminalParamsConfig* Val)
+    internal static bool IsUnitellerConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedUnitellerBankCardTerminalParamsConfig* Val)
     {
         // Delegates unchanged. HasAnyTerminalFlagSet reaches the Uniteller section through
         // HasUnitellerFlagSet directly, so both paths give identical answers.
@@ -129,7 +129,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasNorrodexFlagSet(Core.Cfg.Configurator.Validated.CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig* config)
+    internal static bool HasNorrodexFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig* config)
     {
         // Checks five fields in declaration order and returns early on the first hit. The result
         // is true if any of IP, Port, TerminalName, MerchantName or UseTestMode has bit 3 set.
@@ -155,7 +155,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsNorrodexConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig* Val)
+    internal static bool IsNorrodexConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig* Val)
     {
         // Pure delegation to HasNorrodexFlagSet.
         return Module1.HasNorrodexFlagSet(Val);
@@ -164,7 +164,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedInpasBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsInpasFlagSet(Core.Cfg.Configurator.Validated.CValidatedInpasBankCardTerminalParamsConfig* config)
+    internal static bool IsInpasFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedInpasBankCardTerminalParamsConfig* config)
     {
         // The result for the Inpas section rests on the IP field alone; no other member of the
         // configuration is read.
@@ -174,7 +174,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedInpasBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsInpasConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedInpasBankCardTerminalParamsConfig* Val)
+    internal static bool IsInpasConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedInpasBankCardTerminalParamsConfig* Val)
     {
         // Repeats the IsInpasFlagSet test inline rather than calling it, so the two must be
         // changed together if the set of checked fields changes.
@@ -184,7 +184,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedArcus2BankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsArcus2FlagSet(Core.Cfg.Configurator.Validated.CValidatedArcus2BankCardTerminalParamsConfig* config)
+    internal static bool IsArcus2FlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedArcus2BankCardTerminalParamsConfig* config)
     {
         // Only bit 3 of Terminal.fState decides the result.
         return (1 & (((*config).Terminal.fState >> 3) & 1)) != 0;
@@ -193,7 +193,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedArcus2BankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsArcus2ConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedArcus2BankCardTerminalParamsConfig* Val)
+    internal static bool IsArcus2ConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedArcus2BankCardTerminalParamsConfig* Val)
     {
         // Inline copy of the IsArcus2FlagSet test; keep both in step.
         return (1 & (((*Val).Terminal.fState >> 3) & 1)) != 0;
@@ -202,7 +202,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedPBFBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsPbfFlagSet(Core.Cfg.Configurator.Validated.CValidatedPBFBankCardTerminalParamsConfig* config)
+    internal static bool IsPbfFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedPBFBankCardTerminalParamsConfig* config)
     {
         // Only bit 3 of ClientCardReader.fState decides the result.
         return (1 & (((*config).ClientCardReader.fState >> 3) & 1)) != 0;
@@ -211,7 +211,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedPBFBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsPbfConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedPBFBankCardTerminalParamsConfig* Val)
+    internal static bool IsPbfConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedPBFBankCardTerminalParamsConfig* Val)
     {
         // Inline copy of the IsPbfFlagSet test; keep both in step.
         return (1 & (((*Val).ClientCardReader.fState >> 3) & 1)) != 0;
@@ -227,7 +227,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///flags: Core::GkTypes::FieldFlagsHolder::CFlags*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsFieldFlagsSet(Core.GkTypes.FieldFlagsHolder.CFlags* flags)
+    internal static bool IsFieldFlagsSet(Selsavio.GkTypes.FieldFlagsHolder.CFlags* flags)
     {
         // Applies the same bit-3 test to ReadOnly in the FieldFlagsHolder flags type.
         return (1 & (((*flags).ReadOnly >> 3) & 1)) != 0;
@@ -236,7 +236,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///holder: Core::GkTypes::FieldFlagsHolder*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsFieldFlagsHolderSet(Core.GkTypes.FieldFlagsHolder* holder)
+    internal static bool IsFieldFlagsHolderSet(Selsavio.GkTypes.FieldFlagsHolder* holder)
     {
         // Passes the address of the embedded Flags, so only that member's ReadOnly bit 3 matters.
         return Module1.IsFieldFlagsSet(& holder->Flags);
@@ -245,7 +245,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::ValidatedErrorSourceC*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsValidatedStatusRecordSet(Core.Cfg.Configurator.Validated.ValidatedErrorSourceC* Val)
+    internal static bool IsValidatedStatusRecordSet(Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceC* Val)
     {
         // Uses the same Param.Flags.ReadOnly path and bit-3 test as IsValidatedFlagRecordSet,
         // applied to a different record type.
@@ -255,7 +255,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedDushanbeCityBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasDushanbeFlagSet(Core.Cfg.Configurator.Validated.CValidatedDushanbeCityBankCardTerminalParamsConfig* config)
+    internal static bool HasDushanbeFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedDushanbeCityBankCardTerminalParamsConfig* config)
     {
         // IP, Port and TerminalNumber are checked in order with an early return. The result is
         // false only when all three have bit 3 clear.
@@ -273,7 +273,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedDushanbeCityBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsDushanbeConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedDushanbeCityBankCardTerminalParamsConfig* Val)
+    internal static bool IsDushanbeConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedDushanbeCityBankCardTerminalParamsConfig* Val)
     {
         // Delegates. HasAnyTerminalFlagSet calls HasDushanbeFlagSet directly on its DushanbeCity
         // member.
@@ -283,7 +283,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasFuelSberbankFlagSet(Core.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig* config)
+    internal static bool HasFuelSberbankFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig* config)
     {
         // Eleven fields are checked in declaration order, and the result is false only when all
         // eleven have bit 3 clear. For example, if only CancelResponseTimeout_mSec is set, all ten
@@ -334,7 +334,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsFuelSberbankConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig* Val)
+    internal static bool IsFuelSberbankConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig* Val)
     {
         // Pure delegation to HasFuelSberbankFlagSet.
         return Module1.HasFuelSberbankFlagSet(Val);
@@ -343,7 +343,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedCBTBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasCbtFlagSet(Core.Cfg.Configurator.Validated.CValidatedCBTBankCardTerminalParamsConfig* config)
+    internal static bool HasCbtFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedCBTBankCardTerminalParamsConfig* config)
     {
         // MerchantAcceptorId is checked first, then DeviceCommunicationProtocol decides the
         // result.
@@ -357,7 +357,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedCBTBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsCbtConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedCBTBankCardTerminalParamsConfig* Val)
+    internal static bool IsCbtConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedCBTBankCardTerminalParamsConfig* Val)
     {
         // Inline duplicate of HasCbtFlagSet. This variant is the one HasAnyTerminalFlagSet calls
         // for its CBT member.
@@ -371,7 +371,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedTrposBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasTrposFlagSet(Core.Cfg.Configurator.Validated.CValidatedTrposBankCardTerminalParamsConfig* config)
+    internal static bool HasTrposFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedTrposBankCardTerminalParamsConfig* config)
     {
         // IP is checked first, then Port decides the result.
         if ((1 & (((*config).IP.fState >> 3) & 1)) != 0)
@@ -384,7 +384,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedTrposBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsTrposConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedTrposBankCardTerminalParamsConfig* Val)
+    internal static bool IsTrposConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedTrposBankCardTerminalParamsConfig* Val)
     {
         // Inline duplicate of HasTrposFlagSet. HasAnyTerminalFlagSet calls this variant for its
         // Trpos member.
@@ -398,7 +398,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::AhvSource*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsValidatedTimeRecordSet(Core.Cfg.Configurator.Validated.AhvSource* Val)
+    internal static bool IsValidatedTimeRecordSet(Selsavio.Cfg.Configurator.Validated.AhvSource* Val)
     {
         // Applies the same Param.Flags.ReadOnly bit-3 test to the AhvSource record.
         return (1 & (((*Val).Param.Flags.ReadOnly >> 3) & 1)) != 0;
@@ -414,7 +414,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///flags: Core::GkTypes::RecordHolder::CFlags*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsRecordFlagsSet(Core.GkTypes.RecordHolder.CFlags* flags)
+    internal static bool IsRecordFlagsSet(Selsavio.GkTypes.RecordHolder.CFlags* flags)
     {
         // Applies the bit-3 test to ReadOnly in the RecordHolder flags type.
         return (1 & (((*flags).ReadOnly >> 3) & 1)) != 0;
@@ -423,7 +423,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///holder: Core::GkTypes::RecordHolder*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsRecordHolderSet(Core.GkTypes.RecordHolder* holder)
+    internal static bool IsRecordHolderSet(Selsavio.GkTypes.RecordHolder* holder)
     {
         // Passes the address of the embedded Flags; the holder must be non-null.
         return Module1.IsRecordFlagsSet(& holder->Flags);
@@ -432,7 +432,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::ValidatedErrorSourceB*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsValidatedLimitRecordSet(Core.Cfg.Configurator.Validated.ValidatedErrorSourceB* Val)
+    internal static bool IsValidatedLimitRecordSet(Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceB* Val)
     {
         // Applies the same Param.Flags.ReadOnly bit-3 test to ValidatedErrorSourceB.
         return (1 & (((*Val).Param.Flags.ReadOnly >> 3) & 1)) != 0;
@@ -441,7 +441,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedPetrolPlusBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasPetrolPlusFlagSet(Core.Cfg.Configurator.Validated.CValidatedPetrolPlusBankCardTerminalParamsConfig* config)
+    internal static bool HasPetrolPlusFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusBankCardTerminalParamsConfig* config)
     {
         // CommunicationType, PrivateKey, IpTcpAddress and ExternalTimeOut are checked in order,
         // returning at the first field with bit 3 set.
@@ -463,7 +463,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedPetrolPlusBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsPetrolPlusConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedPetrolPlusBankCardTerminalParamsConfig* Val)
+    internal static bool IsPetrolPlusConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusBankCardTerminalParamsConfig* Val)
     {
         // Pure delegation to HasPetrolPlusFlagSet.
         return Module1.HasPetrolPlusFlagSet(Val);
@@ -479,7 +479,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///flags: Core::GkTypes::ExtendedFlagsHolder::CFlags*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsExtendedFlagsSet(Core.GkTypes.ExtendedFlagsHolder.CFlags* flags)
+    internal static bool IsExtendedFlagsSet(Selsavio.GkTypes.ExtendedFlagsHolder.CFlags* flags)
     {
         // Applies the bit-3 test to ReadOnly in the ExtendedFlagsHolder flags type.
         return (1 & (((*flags).ReadOnly >> 3) & 1)) != 0;
@@ -488,7 +488,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///holder: Core::GkTypes::ExtendedFlagsHolder*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsExtendedFlagsHolderSet(Core.GkTypes.ExtendedFlagsHolder* holder)
+    internal static bool IsExtendedFlagsHolderSet(Selsavio.GkTypes.ExtendedFlagsHolder* holder)
     {
         // Passes the address of the embedded Flags, so the answer depends on that member only.
         return Module1.IsExtendedFlagsSet(& holder->Flags);
@@ -497,7 +497,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::AmpSource*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsValidatedOptionRecordSet(Core.Cfg.Configurator.Validated.AmpSource* Val)
+    internal static bool IsValidatedOptionRecordSet(Selsavio.Cfg.Configurator.Validated.AmpSource* Val)
     {
         // Applies the same Param.Flags.ReadOnly bit-3 test to the AmpSource record.
         return (1 & (((*Val).Param.Flags.ReadOnly >> 3) & 1)) != 0;
@@ -506,7 +506,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedTinkoffSBPBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasTinkoffSbpFlagSet(Core.Cfg.Configurator.Validated.CValidatedTinkoffSBPBankCardTerminalParamsConfig* config)
+    internal static bool HasTinkoffSbpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedTinkoffSBPBankCardTerminalParamsConfig* config)
     {
         // TerminalId, Token, ServerUrl, ServerUrlWithoutHttpPrefix and TestMode are checked in
         // order. The first field with bit 3 set ends the scan with true.
@@ -532,7 +532,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedTinkoffSBPBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsTinkoffSbpConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedTinkoffSBPBankCardTerminalParamsConfig* Val)
+    internal static bool IsTinkoffSbpConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedTinkoffSBPBankCardTerminalParamsConfig* Val)
     {
         // Pure delegation to HasTinkoffSbpFlagSet.
         return Module1.HasTinkoffSbpFlagSet(Val);
@@ -541,7 +541,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedKaspiPayBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasKaspiPayFlagSet(Core.Cfg.Configurator.Validated.CValidatedKaspiPayBankCardTerminalParamsConfig* config)
+    internal static bool HasKaspiPayFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedKaspiPayBankCardTerminalParamsConfig* config)
     {
         // Only EnableMultiMerchant decides the KaspiPay result.
         return (1 & (((*config).EnableMultiMerchant.fState >> 3) & 1)) != 0;
@@ -550,7 +550,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedKaspiPayBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsKaspiPayConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedKaspiPayBankCardTerminalParamsConfig* Val)
+    internal static bool IsKaspiPayConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedKaspiPayBankCardTerminalParamsConfig* Val)
     {
         // Inline copy of the HasKaspiPayFlagSet test; keep both in step.
         return (1 & (((*Val).EnableMultiMerchant.fState >> 3) & 1)) != 0;
@@ -559,7 +559,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedAzryBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasAzryFlagSet(Core.Cfg.Configurator.Validated.CValidatedAzryBankCardTerminalParamsConfig* config)
+    internal static bool HasAzryFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedAzryBankCardTerminalParamsConfig* config)
     {
         // ServerUrl is checked first, then IsVirtualMode decides the result.
         if ((1 & (((*config).ServerUrl.fState >> 3) & 1)) != 0)
@@ -572,7 +572,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedAzryBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsAzryConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedAzryBankCardTerminalParamsConfig* Val)
+    internal static bool IsAzryConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedAzryBankCardTerminalParamsConfig* Val)
     {
         // Inline duplicate of HasAzryFlagSet. HasAnyTerminalFlagSet calls this variant for its
         // Azry member.
@@ -586,7 +586,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedHalykBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasHalykFlagSet(Core.Cfg.Configurator.Validated.CValidatedHalykBankCardTerminalParamsConfig* config)
+    internal static bool HasHalykFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedHalykBankCardTerminalParamsConfig* config)
     {
         // Checks the same two field names as the Azry predicate, but on the Halyk configuration
         // type.
@@ -600,7 +600,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///Val: Core::Cfg::Configurator::Validated::CValidatedHalykBankCardTerminalParamsConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsHalykConfigFlagged(Core.Cfg.Configurator.Validated.CValidatedHalykBankCardTerminalParamsConfig* Val)
+    internal static bool IsHalykConfigFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedHalykBankCardTerminalParamsConfig* Val)
     {
         // Inline duplicate of HasHalykFlagSet, called as the last step of HasAnyTerminalFlagSet.
         if ((1 & (((*Val).ServerUrl.fState >> 3) & 1)) != 0)
@@ -613,7 +613,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///config: Core::Cfg::Configurator::Validated::CValidatedBankCardTerminalConfig*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool HasAnyTerminalFlagSet(Core.Cfg.Configurator.Validated.CValidatedBankCardTerminalConfig* config)
+    internal static bool HasAnyTerminalFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedBankCardTerminalConfig* config)
     {
         // Top-level fields and nested sections are checked in an interleaved fixed order,
         // returning at the first hit. Because the result is the OR of all checks, the order
@@ -711,7 +711,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///editor: Core::Cfg::Configurator::Validated::CValidatedHalykBankCardTerminalParamsConfigEditor*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsHalykEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedHalykBankCardTerminalParamsConfigEditor* editor)
+    internal static bool IsHalykEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedHalykBankCardTerminalParamsConfigEditor* editor)
     {
         // Returns true only when StateChange is exactly zero; any non-zero value means a change is
         // pending. No other member of the editor is read.
@@ -721,7 +721,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///editor: Core::Cfg::Configurator::Validated::CValidatedAzryBankCardTerminalParamsConfigEditor*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsAzryEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedAzryBankCardTerminalParamsConfigEditor* editor)
+    internal static bool IsAzryEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedAzryBankCardTerminalParamsConfigEditor* editor)
     {
         // Applies the same StateChange == 0 test to the Azry editor.
         return ((*editor).StateChange == 0);
@@ -730,7 +730,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///editor: Core::Cfg::Configurator::Validated::CValidatedKaspiPayBankCardTerminalParamsConfigEditor*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsKaspiPayEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedKaspiPayBankCardTerminalParamsConfigEditor* editor)
+    internal static bool IsKaspiPayEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedKaspiPayBankCardTerminalParamsConfigEditor* editor)
     {
         // Applies the same StateChange == 0 test to the KaspiPay editor.
         return ((*editor).StateChange == 0);
@@ -739,7 +739,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///editor: Core::Cfg::Configurator::Validated::CValidatedTinkoffSBPBankCardTerminalParamsConfigEditor*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsTinkoffSbpEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedTinkoffSBPBankCardTerminalParamsConfigEditor* editor)
+    internal static bool IsTinkoffSbpEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedTinkoffSBPBankCardTerminalParamsConfigEditor* editor)
     {
         // Applies the same StateChange == 0 test to the TinkoffSBP editor.
         return ((*editor).StateChange == 0);
@@ -757,7 +757,7 @@ unsafe partial class Module1
     
     /// Return Type: std::ItemList*
     ///holder: Core::GkTypes::RecordHolder*
-    internal static std.ItemList* AsItemList(Core.GkTypes.RecordHolder* holder)
+    internal static std.ItemList* AsItemList(Selsavio.GkTypes.RecordHolder* holder)
     {
         // Reinterprets the holder's address as an ItemList pointer without copying. The result
         // aliases the holder's memory, so writes through it change the holder, and
@@ -768,7 +768,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///editor: Core::Cfg::Configurator::Validated::CValidatedPetrolPlusBankCardTerminalParamsConfigEditor*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsPetrolPlusEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedPetrolPlusBankCardTerminalParamsConfigEditor* editor)
+    internal static bool IsPetrolPlusEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusBankCardTerminalParamsConfigEditor* editor)
     {
         // Applies the same StateChange == 0 test to the PetrolPlus editor.
         return ((*editor).StateChange == 0);
@@ -777,7 +777,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///editor: Core::Cfg::Configurator::Validated::CValidatedTrposBankCardTerminalParamsConfigEditor*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsTrposEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedTrposBankCardTerminalParamsConfigEditor* editor)
+    internal static bool IsTrposEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedTrposBankCardTerminalParamsConfigEditor* editor)
     {
         // Applies the same StateChange == 0 test to the Trpos editor.
         return ((*editor).StateChange == 0);
@@ -786,7 +786,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///editor: Core::Cfg::Configurator::Validated::CValidatedCBTBankCardTerminalParamsConfigEditor*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsCbtEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedCBTBankCardTerminalParamsConfigEditor* editor)
+    internal static bool IsCbtEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedCBTBankCardTerminalParamsConfigEditor* editor)
     {
         // Applies the same StateChange == 0 test to the CBT editor.
         return ((*editor).StateChange == 0);
@@ -795,7 +795,7 @@ unsafe partial class Module1
     /// Return Type: UHEU_BOOL->unsigned char
     ///editor: Core::Cfg::Configurator::Validated::CValidatedFuelBusinessSberbankBankCardTerminalParamsConfigEditor*
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool IsFuelSberbankEditorEmpty(Core.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankBankCardTerminalParamsConfigEditor* editor)
+    internal static bool IsFuelSberbankEditorEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankBankCardTerminalParamsConfigEditor* editor)
     {
         // Applies the same StateChange == 0 test to the FuelBusiness Sberbank editor.
         return ((*editor).StateChange == 0);
@@ -812,7 +812,7 @@ unsafe partial class Module1
     
     /// Return Type: UHEU_SIZE
     ///list: Core::GkMisc::IteratorCore*
-    internal static System.UInt32 GetMiscItemListCount(Core.GkMisc.IteratorCore* list)
+    internal static System.UInt32 GetMiscItemListCount(Selsavio.GkMisc.IteratorCore* list)
     {
         // Uses the same arithmetic and divisor 60 on IteratorCore, so for equal spans it matches
         // GetItemListShortCount.
@@ -825,7 +825,7 @@ unsafe partial class Module1
     ///SecondaryMeasureKind: Core::GkTypes::BasicDefinitions::CGkTypesMesureKindsDefForId::TMeasureKind
     ///DefValPrecision: uheu::s32
     ///IsDefPrecisionExist: UHEU_BOOL->unsigned char
-    internal static Core.GkTypes.HeaderAkm* InitMeasureKinds(Core.GkTypes.HeaderAkm* record, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, System.Int32 DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
+    internal static Selsavio.GkTypes.HeaderAkm* InitMeasureKinds(Selsavio.GkTypes.HeaderAkm* record, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, System.Int32 DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         // Value and Flags are zeroed first so the XOR merges below start from a clean word.
         // Without this, stale bits outside the two masks would survive, including bit 0.
@@ -847,7 +847,7 @@ unsafe partial class Module1
     ///record: Core::GkTypes::HeaderAkl*
     ///PrimaryMeasureKind: Core::GkTypes::BasicDefinitions::CGkTypesMesureKindsDefForId::TMeasureKind
     ///SecondaryMeasureKind: Core::GkTypes::BasicDefinitions::CGkTypesMesureKindsDefForId::TMeasureKind
-    internal static Core.GkTypes.HeaderAkl* InitMeasureKindsCleared(Core.GkTypes.HeaderAkl* record, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+    internal static Selsavio.GkTypes.HeaderAkl* InitMeasureKindsCleared(Selsavio.GkTypes.HeaderAkl* record, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         // Packs both kinds exactly as InitMeasureKinds does: zero first, then merge bits 1 to 13
         // and 14 to 26.
@@ -863,16 +863,16 @@ unsafe partial class Module1
     }
     
     /// Return Type: Core::GkTypes::BasicDefinitions::CGkTypesMesureKindsDefForId::TMeasureKind
-    internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind2()
+    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind2()
     {
         // Returns the fixed value 1100 cast to TMeasureKind; no state is read.
-        return (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1100;
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1100;
     }
     
     /// Return Type: void
     ///record: Core::GkTypes::HeaderAkm*
     ///Val: Core::GkTypes::MeasureValueType*
-    internal static void CopyValueToHolder(Core.GkTypes.HeaderAkm* record, System.UInt32* Val)
+    internal static void CopyValueToHolder(Selsavio.GkTypes.HeaderAkm* record, System.UInt32* Val)
     {
         // Writes only Value. Flags bit 0 keeps its old state, so pair this call with
         // SetHolderFlagState when the marker must match.
@@ -882,7 +882,7 @@ unsafe partial class Module1
     /// Return Type: void
     ///record: Core::GkTypes::HeaderAkm*
     ///fState: UHEU_BOOL->unsigned char
-    internal static void SetHolderFlagState(Core.GkTypes.HeaderAkm* record, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
+    internal static void SetHolderFlagState(Selsavio.GkTypes.HeaderAkm* record, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
     {
         int state;
         // Maps the bool to the integer 0 or 1 used as the new bit 0.
@@ -902,7 +902,7 @@ unsafe partial class Module1
 
     /// Return Type: Core::GkTypes::HeaderAkl*
     ///record: Core::GkTypes::HeaderAkl*
-    internal static Core.GkTypes.HeaderAkl* ClearMeasureKindsRecord(Core.GkTypes.HeaderAkl* record)
+    internal static Selsavio.GkTypes.HeaderAkl* ClearMeasureKindsRecord(Selsavio.GkTypes.HeaderAkl* record)
     {
         // Zeroes Value and clears bit 0. Since -2 has every bit set except bit 0, the measure
         // kinds packed in bits 1 to 26 are kept.
@@ -914,7 +914,7 @@ unsafe partial class Module1
     /// Return Type: Core::GkTypes::HeaderAkl*
     ///record: Core::GkTypes::HeaderAkl*
     ///Val: Core::GkTypes::MeasureValueType
-    internal static Core.GkTypes.HeaderAkl* SetRecordValue(Core.GkTypes.HeaderAkl* record, System.UInt32 Val)
+    internal static Selsavio.GkTypes.HeaderAkl* SetRecordValue(Selsavio.GkTypes.HeaderAkl* record, System.UInt32 Val)
     {
         // (Flags << 18) >> 19 keeps bits 1 to 13, the primary kind that InitMeasureKinds wrote. A
         // value is stored only when Val is non-zero and that kind is neither 0 nor 1001. For
@@ -939,11 +939,11 @@ unsafe partial class Module1
     /// Return Type: void
     ///fuelKind: Core::GkTypes::CIdFuelKind*
     ///Val: Core::GkTypes::MeasureValueType
-    internal static void SetFuelKindId(Core.GkTypes.CIdFuelKind* fuelKind, System.UInt32 Val)
+    internal static void SetFuelKindId(Selsavio.GkTypes.CIdFuelKind* fuelKind, System.UInt32 Val)
     {
         // Reinterprets the fuelKind address as a HeaderAkl, so the call reads and writes Val.Flags
         // and Val.Value at that address. The returned pointer is discarded; whether Val was stored
         // shows only in the record's bit 0 afterwards.
-        Module1.SetRecordValue((((Core.GkTypes.HeaderAkl*)(fuelKind))), Val);
+        Module1.SetRecordValue((((Selsavio.GkTypes.HeaderAkl*)(fuelKind))), Val);
     }
 }

@@ -18,7 +18,7 @@ internal partial class Module1
 	/// hold 1100. The secondary kind and the value are cleared again before SetRecordValue receives
 	/// Val.
 	/// </summary>
-	internal unsafe static Core.GkTypes.CIdFuelKind* InitFuelKind(Core.GkTypes.CIdFuelKind* fuelKind, uint Val)
+	internal unsafe static Selsavio.GkTypes.CIdFuelKind* InitFuelKind(Selsavio.GkTypes.CIdFuelKind* fuelKind, uint Val)
 	{
 		int* fields = (int*)fuelKind;
 		fields[0] = 0;
@@ -32,7 +32,7 @@ internal partial class Module1
 		fields[0] = 0;
 		// Clearing bit 0 marks no value present before the setter runs.
 		fields[1] &= -2;
-		Module1.SetRecordValue((Core.GkTypes.HeaderAkl*)fuelKind, Val);
+		Module1.SetRecordValue((Selsavio.GkTypes.HeaderAkl*)fuelKind, Val);
 		return fuelKind;
 	}
 
@@ -41,19 +41,19 @@ internal partial class Module1
 	/// The other Copy...Record and Copy...Id methods below do the same for their types.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static Core.GkTypes.HeaderAkm* CopyMeasureRecord(Core.GkTypes.HeaderAkm* target, Core.GkTypes.HeaderAkm* source)
+	internal unsafe static Selsavio.GkTypes.HeaderAkm* CopyMeasureRecord(Selsavio.GkTypes.HeaderAkm* target, Selsavio.GkTypes.HeaderAkm* source)
 	{
 		*(int*)target = *(int*)source;
-		Core.GkTypes.HeaderAkm* second = (Core.GkTypes.HeaderAkm*)((int*)source + 1);
+		Selsavio.GkTypes.HeaderAkm* second = (Selsavio.GkTypes.HeaderAkm*)((int*)source + 1);
 		((int*)target)[1] = *(int*)second;
 		return target;
 	}
 
 	[SpecialName]
-	internal unsafe static Core.GkTypes.HeaderAkl* CopyKindRecord(Core.GkTypes.HeaderAkl* target, Core.GkTypes.HeaderAkl* source)
+	internal unsafe static Selsavio.GkTypes.HeaderAkl* CopyKindRecord(Selsavio.GkTypes.HeaderAkl* target, Selsavio.GkTypes.HeaderAkl* source)
 	{
 		*(int*)target = *(int*)source;
-		Core.GkTypes.HeaderAkl* second = (Core.GkTypes.HeaderAkl*)((int*)source + 1);
+		Selsavio.GkTypes.HeaderAkl* second = (Selsavio.GkTypes.HeaderAkl*)((int*)source + 1);
 		((int*)target)[1] = *(int*)second;
 		return target;
 	}
@@ -62,15 +62,15 @@ internal partial class Module1
 	/// Empty body, like the other Release and Dispose methods here: calling it changes nothing in
 	/// the record.
 	/// </summary>
-	internal unsafe static void ReleaseFuelKind(Core.GkTypes.CIdFuelKind* fuelKind)
+	internal unsafe static void ReleaseFuelKind(Selsavio.GkTypes.CIdFuelKind* fuelKind)
 	{
 	}
 
 	[SpecialName]
-	internal unsafe static Core.GkTypes.CIdFuelKind* CopyFuelKind(Core.GkTypes.CIdFuelKind* target, Core.GkTypes.CIdFuelKind* source)
+	internal unsafe static Selsavio.GkTypes.CIdFuelKind* CopyFuelKind(Selsavio.GkTypes.CIdFuelKind* target, Selsavio.GkTypes.CIdFuelKind* source)
 	{
 		*(int*)target = *(int*)source;
-		Core.GkTypes.CIdFuelKind* second = (Core.GkTypes.CIdFuelKind*)((int*)source + 1);
+		Selsavio.GkTypes.CIdFuelKind* second = (Selsavio.GkTypes.CIdFuelKind*)((int*)source + 1);
 		((int*)target)[1] = *(int*)second;
 		return target;
 	}
@@ -118,7 +118,7 @@ internal partial class Module1
 		return cursor;
 	}
 
-	internal unsafe static std.MgCursor* ReadIteratorFromCore(Core.GkMisc.IteratorCore* core, std.MgCursor* cursor)
+	internal unsafe static std.MgCursor* ReadIteratorFromCore(Selsavio.GkMisc.IteratorCore* core, std.MgCursor* cursor)
 	{
 		*(int*)cursor = *(int*)core;
 		return cursor;
@@ -127,20 +127,20 @@ internal partial class Module1
 	/// <summary>
 	/// Reinterprets the pointer only; no data is read or copied.
 	/// </summary>
-	internal unsafe static Core.GkMisc.IteratorCore* CastSourceToCore(Core.GkTypes.FieldFlagsHolder* holder)
+	internal unsafe static Selsavio.GkMisc.IteratorCore* CastSourceToCore(Selsavio.GkTypes.FieldFlagsHolder* holder)
 	{
-		return (Core.GkMisc.IteratorCore*)holder;
+		return (Selsavio.GkMisc.IteratorCore*)holder;
 	}
 
-	internal unsafe static void ReleaseMeasureRecord(Core.GkTypes.HeaderAkm* record)
-	{
-	}
-
-	internal unsafe static void ReleaseKindRecord(Core.GkTypes.HeaderAkl* record)
+	internal unsafe static void ReleaseMeasureRecord(Selsavio.GkTypes.HeaderAkm* record)
 	{
 	}
 
-	internal unsafe static void DisposeFuelKind(Core.GkTypes.CIdFuelKind* fuelKind)
+	internal unsafe static void ReleaseKindRecord(Selsavio.GkTypes.HeaderAkl* record)
+	{
+	}
+
+	internal unsafe static void DisposeFuelKind(Selsavio.GkTypes.CIdFuelKind* fuelKind)
 	{
 	}
 
@@ -149,25 +149,25 @@ internal partial class Module1
 	/// Is...TerminalParamsEmpty method applies this test to its own editor type.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsDushanbeTerminalParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedDushanbeCityBankCardTerminalParamsConfigEditor* editor)
+	internal unsafe static bool IsDushanbeTerminalParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedDushanbeCityBankCardTerminalParamsConfigEditor* editor)
 	{
 		return ((int*)editor)[1] == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsPbfTerminalParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedPBFBankCardTerminalParamsConfigEditor* editor)
+	internal unsafe static bool IsPbfTerminalParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedPBFBankCardTerminalParamsConfigEditor* editor)
 	{
 		return ((int*)editor)[1] == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsArcus2TerminalParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedArcus2BankCardTerminalParamsConfigEditor* editor)
+	internal unsafe static bool IsArcus2TerminalParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedArcus2BankCardTerminalParamsConfigEditor* editor)
 	{
 		return ((int*)editor)[1] == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsInpasTerminalParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedInpasBankCardTerminalParamsConfigEditor* editor)
+	internal unsafe static bool IsInpasTerminalParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedInpasBankCardTerminalParamsConfigEditor* editor)
 	{
 		return ((int*)editor)[1] == 0;
 	}
@@ -176,50 +176,50 @@ internal partial class Module1
 	/// Stores the object's address in the holder's first word and returns the holder.
 	/// WrapAmuInHolder, WrapAhvInHolder and WrapAnkInHolder do the same.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.AmpHolder* WrapAmpInHolder(Core.Cfg.Configurator.Validated.AmpHolder* holder, Core.Cfg.Configurator.Validated.AmpSource* Obj)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.AmpHolder* WrapAmpInHolder(Selsavio.Cfg.Configurator.Validated.AmpHolder* holder, Selsavio.Cfg.Configurator.Validated.AmpSource* Obj)
 	{
 		*(int*)holder = (int)Obj;
 		return holder;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNorrodexTerminalParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedNorrodexMerchantApiBankCardTerminalParamsConfigEditor* editor)
+	internal unsafe static bool IsNorrodexTerminalParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedNorrodexMerchantApiBankCardTerminalParamsConfigEditor* editor)
 	{
 		return ((int*)editor)[1] == 0;
 	}
 
-	internal unsafe static Core.Cfg.Configurator.Validated.AmuHolder* WrapAmuInHolder(Core.Cfg.Configurator.Validated.AmuHolder* holder, Core.Cfg.Configurator.Validated.AmuSource* Obj)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.AmuHolder* WrapAmuInHolder(Selsavio.Cfg.Configurator.Validated.AmuHolder* holder, Selsavio.Cfg.Configurator.Validated.AmuSource* Obj)
 	{
 		*(int*)holder = (int)Obj;
 		return holder;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsUnitellerTerminalParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedUnitellerBankCardTerminalParamsConfigEditor* editor)
+	internal unsafe static bool IsUnitellerTerminalParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedUnitellerBankCardTerminalParamsConfigEditor* editor)
 	{
 		return ((int*)editor)[1] == 0;
 	}
 
-	internal unsafe static Core.Cfg.Configurator.Validated.AhvHolder* WrapAhvInHolder(Core.Cfg.Configurator.Validated.AhvHolder* holder, Core.Cfg.Configurator.Validated.AhvSource* Obj)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.AhvHolder* WrapAhvInHolder(Selsavio.Cfg.Configurator.Validated.AhvHolder* holder, Selsavio.Cfg.Configurator.Validated.AhvSource* Obj)
 	{
 		*(int*)holder = (int)Obj;
 		return holder;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsSberTerminalParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedSberBankCardTerminalParamsConfigEditor* editor)
+	internal unsafe static bool IsSberTerminalParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedSberBankCardTerminalParamsConfigEditor* editor)
 	{
 		return ((int*)editor)[1] == 0;
 	}
 
-	internal unsafe static Core.Cfg.Configurator.Validated.AnkHolder* WrapAnkInHolder(Core.Cfg.Configurator.Validated.AnkHolder* holder, Core.Cfg.Configurator.Validated.AnkSource* Obj)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.AnkHolder* WrapAnkInHolder(Selsavio.Cfg.Configurator.Validated.AnkHolder* holder, Selsavio.Cfg.Configurator.Validated.AnkSource* Obj)
 	{
 		*(int*)holder = (int)Obj;
 		return holder;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsDemoTerminalParamsEmpty(Core.Cfg.Configurator.Validated.CValidatedDemoBankCardTerminalParamsConfigEditor* editor)
+	internal unsafe static bool IsDemoTerminalParamsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedDemoBankCardTerminalParamsConfigEditor* editor)
 	{
 		return ((int*)editor)[1] == 0;
 	}
@@ -228,7 +228,7 @@ internal partial class Module1
 	/// Writes the int at offset 0 and sets the state byte at offset 4 to 0. HasNullableValue and
 	/// IsNullableEngaged then report false until SetNullableHasValue sets the byte to 1.
 	/// </summary>
-	internal unsafe static Core.GkMisc.MyNullableValueDefs.NullableInt* SetNullableIntValue(Core.GkMisc.MyNullableValueDefs.NullableInt* nullable, int* Val)
+	internal unsafe static Selsavio.GkMisc.MyNullableValueDefs.NullableInt* SetNullableIntValue(Selsavio.GkMisc.MyNullableValueDefs.NullableInt* nullable, int* Val)
 	{
 		((sbyte*)nullable)[4] = 0;
 		*(int*)nullable = *Val;
@@ -239,13 +239,13 @@ internal partial class Module1
 	/// Also resets the state byte to 0 before returning the int's address, so the byte reads 0
 	/// until SetNullableHasValue is called.
 	/// </summary>
-	internal unsafe static int* GetNullableIntAddress(Core.GkMisc.MyNullableValueDefs.NullableInt* nullable)
+	internal unsafe static int* GetNullableIntAddress(Selsavio.GkMisc.MyNullableValueDefs.NullableInt* nullable)
 	{
 		((sbyte*)nullable)[4] = 0;
 		return (int*)nullable;
 	}
 
-	internal unsafe static void ReleaseIdMisc(Core.GkTypes.CIdMisc* miscId)
+	internal unsafe static void ReleaseIdMisc(Selsavio.GkTypes.CIdMisc* miscId)
 	{
 	}
 
@@ -254,7 +254,7 @@ internal partial class Module1
 	/// word. The form x ^ ((y ^ x) &amp; m) replaces only the bits selected by m with those of y.
 	/// Example: primary 3 and secondary 2 give 6 + 32768 = 32774.
 	/// </summary>
-	internal unsafe static Core.GkTypes.HeaderAoi* InitMeasureKindsWithPrecision(Core.GkTypes.HeaderAoi* measure, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
+	internal unsafe static Selsavio.GkTypes.HeaderAoi* InitMeasureKindsWithPrecision(Selsavio.GkTypes.HeaderAoi* measure, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
 		int* fields = (int*)measure;
 		fields[0] = 0;
@@ -271,7 +271,7 @@ internal partial class Module1
 	/// Uses the same packing as InitMeasureKindsWithPrecision, then clears the value word and the
 	/// presence bit so the id starts empty.
 	/// </summary>
-	internal unsafe static Core.GkTypes.HeaderAoj* InitMeasureKinds(Core.GkTypes.HeaderAoj* measure, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
+	internal unsafe static Selsavio.GkTypes.HeaderAoj* InitMeasureKinds(Selsavio.GkTypes.HeaderAoj* measure, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
 	{
 		int* fields = (int*)measure;
 		fields[0] = 0;
@@ -286,16 +286,16 @@ internal partial class Module1
 	/// <summary>
 	/// 1003 is also the primary kind InitIdMisc writes, since 2006 shifted right by one is 1003.
 	/// </summary>
-	internal static Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind3()
+	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind3()
 	{
-		return (Core.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1003;
+		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1003;
 	}
 
-	internal unsafe static void ReleaseMeasureKindsId(Core.GkTypes.HeaderAoi* measure)
+	internal unsafe static void ReleaseMeasureKindsId(Selsavio.GkTypes.HeaderAoi* measure)
 	{
 	}
 
-	internal unsafe static void ReleaseMeasureKinds(Core.GkTypes.HeaderAoj* measure)
+	internal unsafe static void ReleaseMeasureKinds(Selsavio.GkTypes.HeaderAoj* measure)
 	{
 	}
 
@@ -303,7 +303,7 @@ internal partial class Module1
 	/// Overwrites only the value word; the presence bit and the kinds in the second word stay as
 	/// they were.
 	/// </summary>
-	internal unsafe static void AssignIdFromUint(Core.GkTypes.HeaderAoi* measure, uint* Val)
+	internal unsafe static void AssignIdFromUint(Selsavio.GkTypes.HeaderAoi* measure, uint* Val)
 	{
 		*(int*)measure = *(int*)Val;
 	}
@@ -312,7 +312,7 @@ internal partial class Module1
 	/// Maps fState to 0 or 1 and replaces bit 0 of the second word with it, leaving the kind bits
 	/// untouched.
 	/// </summary>
-	internal unsafe static void SetMeasureFlag(Core.GkTypes.HeaderAoi* measure, [MarshalAs(UnmanagedType.U1)] bool fState)
+	internal unsafe static void SetMeasureFlag(Selsavio.GkTypes.HeaderAoi* measure, [MarshalAs(UnmanagedType.U1)] bool fState)
 	{
 		byte state;
 		if (!fState)
@@ -334,7 +334,7 @@ internal partial class Module1
 	/// Clears the value and the presence bit but keeps both kinds, so SetMeasureKindFromValue can
 	/// later run on the same record.
 	/// </summary>
-	internal unsafe static Core.GkTypes.HeaderAoj* ClearMeasureKinds(Core.GkTypes.HeaderAoj* measure)
+	internal unsafe static Selsavio.GkTypes.HeaderAoj* ClearMeasureKinds(Selsavio.GkTypes.HeaderAoj* measure)
 	{
 		int* fields = (int*)measure;
 		fields[0] = 0;
@@ -347,7 +347,7 @@ internal partial class Module1
 	/// neither 0 nor 1001. Otherwise the record is cleared, so a rejected value never leaves an
 	/// older one behind.
 	/// </summary>
-	internal unsafe static Core.GkTypes.HeaderAoj* SetMeasureKindFromValue(Core.GkTypes.HeaderAoj* measure, uint Val)
+	internal unsafe static Selsavio.GkTypes.HeaderAoj* SetMeasureKindFromValue(Selsavio.GkTypes.HeaderAoj* measure, uint Val)
 	{
 		int* fields = (int*)measure;
 		// << 18 >> 19 isolates bits 1–13 as a signed 13-bit number through the arithmetic right
@@ -363,16 +363,16 @@ internal partial class Module1
 		return measure;
 	}
 
-	internal unsafe static void DisposeIdMisc(Core.GkTypes.CIdMisc* miscId)
+	internal unsafe static void DisposeIdMisc(Selsavio.GkTypes.CIdMisc* miscId)
 	{
 	}
 
 	/// <summary>
 	/// Reinterprets the misc id as a measure-kind record, so the same acceptance rules apply.
 	/// </summary>
-	internal unsafe static void SetIdMiscValue(Core.GkTypes.CIdMisc* miscId, uint Val)
+	internal unsafe static void SetIdMiscValue(Selsavio.GkTypes.CIdMisc* miscId, uint Val)
 	{
-		Module1.SetMeasureKindFromValue((Core.GkTypes.HeaderAoj*)miscId, Val);
+		Module1.SetMeasureKindFromValue((Selsavio.GkTypes.HeaderAoj*)miscId, Val);
 	}
 
 	/// <summary>
@@ -380,7 +380,7 @@ internal partial class Module1
 	/// clear), then stores Val through SetMeasureKindFromValue. Because 1003 passes that check, any
 	/// nonzero Val is kept and 0 leaves the id empty.
 	/// </summary>
-	internal unsafe static Core.GkTypes.CIdMisc* InitIdMisc(Core.GkTypes.CIdMisc* miscId, uint Val)
+	internal unsafe static Selsavio.GkTypes.CIdMisc* InitIdMisc(Selsavio.GkTypes.CIdMisc* miscId, uint Val)
 	{
 		int* fields = (int*)miscId;
 		fields[0] = 0;
@@ -391,31 +391,31 @@ internal partial class Module1
 		fields[1] &= -134201345;
 		fields[0] = 0;
 		fields[1] &= -2;
-		Module1.SetMeasureKindFromValue((Core.GkTypes.HeaderAoj*)miscId, Val);
+		Module1.SetMeasureKindFromValue((Selsavio.GkTypes.HeaderAoj*)miscId, Val);
 		return miscId;
 	}
 
-	internal unsafe static void ReleaseFlagHolder(Core.GkMisc.FlagHolder* holder)
+	internal unsafe static void ReleaseFlagHolder(Selsavio.GkMisc.FlagHolder* holder)
 	{
 	}
 
 	/// <summary>
 	/// Sets only the state byte; the int at offset 0 is left unchanged.
 	/// </summary>
-	internal unsafe static Core.GkMisc.MyNullableValueDefs.NullableInt* SetNullableHasValue(Core.GkMisc.MyNullableValueDefs.NullableInt* nullable)
+	internal unsafe static Selsavio.GkMisc.MyNullableValueDefs.NullableInt* SetNullableHasValue(Selsavio.GkMisc.MyNullableValueDefs.NullableInt* nullable)
 	{
 		((sbyte*)nullable)[4] = 1;
 		return nullable;
 	}
 
-	internal unsafe static void ReleaseNullableInt(Core.GkMisc.MyNullableValueDefs.NullableInt* nullable)
+	internal unsafe static void ReleaseNullableInt(Selsavio.GkMisc.MyNullableValueDefs.NullableInt* nullable)
 	{
 	}
 
 	/// <summary>
 	/// FlagHolder shares the nullable layout, with the flag in the byte at offset 4.
 	/// </summary>
-	internal unsafe static Core.GkMisc.FlagHolder* SetFlagHolderTrue(Core.GkMisc.FlagHolder* holder)
+	internal unsafe static Selsavio.GkMisc.FlagHolder* SetFlagHolderTrue(Selsavio.GkMisc.FlagHolder* holder)
 	{
 		((sbyte*)holder)[4] = 1;
 		return holder;
@@ -487,7 +487,7 @@ internal partial class Module1
 	/// outside 1–32767, or a kind of 0 or 1, clears the low 16 bits. Otherwise the value replaces
 	/// bits 1–15 and bit 0 is set, keeping the kind bits.
 	/// </summary>
-	internal unsafe static Core.GkTypes.NumKinds* SetRangeValue(Core.GkTypes.NumKinds* kinds, uint Val)
+	internal unsafe static Selsavio.GkTypes.NumKinds* SetRangeValue(Selsavio.GkTypes.NumKinds* kinds, uint Val)
 	{
 		int current = *(int*)kinds;
 		// << 9 >> 25 extracts bits 16–22 as a signed 7-bit number.
@@ -501,19 +501,19 @@ internal partial class Module1
 		return kinds;
 	}
 
-	internal unsafe static void SetNumTerminalValue(Core.GkTypes.CNumBankCardTerminal* terminal, uint Val)
+	internal unsafe static void SetNumTerminalValue(Selsavio.GkTypes.CNumBankCardTerminal* terminal, uint Val)
 	{
-		Module1.SetRangeValue((Core.GkTypes.NumKinds*)terminal, Val);
+		Module1.SetRangeValue((Selsavio.GkTypes.NumKinds*)terminal, Val);
 	}
 
 	/// <summary>
 	/// 1310720 puts 20 into the kind bits 16–22, which is neither 0 nor 1. A Val from 1 to 32767 is
 	/// therefore stored, and any other value leaves the number empty.
 	/// </summary>
-	internal unsafe static Core.GkTypes.CNumBankCardTerminal* InitNumTerminal(Core.GkTypes.CNumBankCardTerminal* terminal, uint Val)
+	internal unsafe static Selsavio.GkTypes.CNumBankCardTerminal* InitNumTerminal(Selsavio.GkTypes.CNumBankCardTerminal* terminal, uint Val)
 	{
 		*(int*)terminal = 1310720;
-		Module1.SetRangeValue((Core.GkTypes.NumKinds*)terminal, Val);
+		Module1.SetRangeValue((Selsavio.GkTypes.NumKinds*)terminal, Val);
 		return terminal;
 	}
 
@@ -522,7 +522,7 @@ internal partial class Module1
 	/// presence bit set but primary kind 0 still counts as invalid.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasValidValue(Core.GkTypes.OptionalValue* value)
+	internal unsafe static bool HasValidValue(Selsavio.GkTypes.OptionalValue* value)
 	{
 		int bits = ((int*)value)[1];
 		int invalid;
@@ -537,7 +537,7 @@ internal partial class Module1
 		return invalid == 0;
 	}
 
-	internal unsafe static uint GetRawKeyValue(Core.GkTypes.KeyRecord* record)
+	internal unsafe static uint GetRawKeyValue(Selsavio.GkTypes.KeyRecord* record)
 	{
 		return (uint)(*(int*)record);
 	}
@@ -546,7 +546,7 @@ internal partial class Module1
 	/// Returns 0 for an invalid record, so callers cannot tell an invalid record from a valid one
 	/// holding 0.
 	/// </summary>
-	internal unsafe static uint GetValueOrZero(Core.GkTypes.OptionalValue* value)
+	internal unsafe static uint GetValueOrZero(Selsavio.GkTypes.OptionalValue* value)
 	{
 		int result;
 		if (!Module1.HasValidValue(value))
@@ -561,28 +561,28 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static Core.GkTypes.KeyRecord* CopyKeyRecord(Core.GkTypes.KeyRecord* target, Core.GkTypes.KeyRecord* source)
+	internal unsafe static Selsavio.GkTypes.KeyRecord* CopyKeyRecord(Selsavio.GkTypes.KeyRecord* target, Selsavio.GkTypes.KeyRecord* source)
 	{
 		*(int*)target = *(int*)source;
-		Core.GkTypes.KeyRecord* second = (Core.GkTypes.KeyRecord*)((int*)source + 1);
+		Selsavio.GkTypes.KeyRecord* second = (Selsavio.GkTypes.KeyRecord*)((int*)source + 1);
 		((int*)target)[1] = *(int*)second;
 		return target;
 	}
 
 	[SpecialName]
-	internal unsafe static Core.GkTypes.OptionalValue* CopyOptionalValue(Core.GkTypes.OptionalValue* target, Core.GkTypes.OptionalValue* source)
+	internal unsafe static Selsavio.GkTypes.OptionalValue* CopyOptionalValue(Selsavio.GkTypes.OptionalValue* target, Selsavio.GkTypes.OptionalValue* source)
 	{
 		*(int*)target = *(int*)source;
-		Core.GkTypes.OptionalValue* second = (Core.GkTypes.OptionalValue*)((int*)source + 1);
+		Selsavio.GkTypes.OptionalValue* second = (Selsavio.GkTypes.OptionalValue*)((int*)source + 1);
 		((int*)target)[1] = *(int*)second;
 		return target;
 	}
 
 	[SpecialName]
-	internal unsafe static Core.GkTypes.CIdBankCardTerminal* CopyBankCardTerminalId(Core.GkTypes.CIdBankCardTerminal* target, Core.GkTypes.CIdBankCardTerminal* source)
+	internal unsafe static Selsavio.GkTypes.CIdBankCardTerminal* CopyBankCardTerminalId(Selsavio.GkTypes.CIdBankCardTerminal* target, Selsavio.GkTypes.CIdBankCardTerminal* source)
 	{
 		*(int*)target = *(int*)source;
-		Core.GkTypes.CIdBankCardTerminal* second = (Core.GkTypes.CIdBankCardTerminal*)((int*)source + 1);
+		Selsavio.GkTypes.CIdBankCardTerminal* second = (Selsavio.GkTypes.CIdBankCardTerminal*)((int*)source + 1);
 		((int*)target)[1] = *(int*)second;
 		return target;
 	}
@@ -722,12 +722,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool GetFlagHolderFlag(Core.GkMisc.FlagHolder* holder)
+	internal unsafe static bool GetFlagHolderFlag(Selsavio.GkMisc.FlagHolder* holder)
 	{
 		return ((byte*)holder)[4] != 0;
 	}
 
-	internal unsafe static int GetNullableIntValue(Core.GkMisc.MyNullableValueDefs.NullableInt* nullable)
+	internal unsafe static int GetNullableIntValue(Selsavio.GkMisc.MyNullableValueDefs.NullableInt* nullable)
 	{
 		return *(int*)nullable;
 	}
@@ -757,25 +757,25 @@ internal partial class Module1
 	/// of the same word.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasFlagOne(Core.GkTypes.CardRecord* card)
+	internal unsafe static bool HasFlagOne(Selsavio.GkTypes.CardRecord* card)
 	{
 		return (((int*)card)[2] & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasFlagTwo(Core.GkTypes.CardRecord* card)
+	internal unsafe static bool HasFlagTwo(Selsavio.GkTypes.CardRecord* card)
 	{
 		return (((int*)card)[2] >> 1 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasFlagEight(Core.GkTypes.CardRecord* card)
+	internal unsafe static bool HasFlagEight(Selsavio.GkTypes.CardRecord* card)
 	{
 		return (((int*)card)[2] >> 3 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasNullableValue(Core.GkMisc.MyNullableValueDefs.NullableInt* nullable)
+	internal unsafe static bool HasNullableValue(Selsavio.GkMisc.MyNullableValueDefs.NullableInt* nullable)
 	{
 		return ((byte*)nullable)[4] != 0;
 	}
@@ -784,7 +784,7 @@ internal partial class Module1
 	/// True when the first word, the stored address, is nonzero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasNonZeroHandle(Core.Cfg.Configurator.Validated.ValidatedHandle* handle)
+	internal unsafe static bool HasNonZeroHandle(Selsavio.Cfg.Configurator.Validated.ValidatedHandle* handle)
 	{
 		int hasHandle;
 		if (*(int*)handle == 0)
@@ -804,7 +804,7 @@ internal partial class Module1
 	/// taken before ncd runs. The address is then rebuilt from the current begin, so the copy comes
 	/// from the right element even if begin changes.
 	/// </summary>
-	internal unsafe static void EmplaceResultHelper(std.ReservableVector* vector, Core.TResultStuff.CResultHelper* _Val)
+	internal unsafe static void EmplaceResultHelper(std.ReservableVector* vector, Selsavio.TResultStuff.CResultHelper* _Val)
 	{
 		int* fields = (int*)vector;
 		uint last = (uint)fields[1];
@@ -829,9 +829,9 @@ internal partial class Module1
 			{
 				ncd(vector, 1U);
 			}
-			Core.TResultStuff.CResultHelper* element = (Core.TResultStuff.CResultHelper*)(index * 4 + fields[0]);
-			Core.TResultStuff.CResultHelper* slot = (Core.TResultStuff.CResultHelper*)fields[1];
-			Core.TResultStuff.CResultHelper* slotCopy = slot;
+			Selsavio.TResultStuff.CResultHelper* element = (Selsavio.TResultStuff.CResultHelper*)(index * 4 + fields[0]);
+			Selsavio.TResultStuff.CResultHelper* slot = (Selsavio.TResultStuff.CResultHelper*)fields[1];
+			Selsavio.TResultStuff.CResultHelper* slotCopy = slot;
 			bool constructed = false;
 			try
 			{
@@ -862,8 +862,8 @@ internal partial class Module1
 		{
 			ncd(vector, 1U);
 		}
-		Core.TResultStuff.CResultHelper* newSlot = (Core.TResultStuff.CResultHelper*)fields[1];
-		Core.TResultStuff.CResultHelper* newSlotCopy = newSlot;
+		Selsavio.TResultStuff.CResultHelper* newSlot = (Selsavio.TResultStuff.CResultHelper*)fields[1];
+		Selsavio.TResultStuff.CResultHelper* newSlotCopy = newSlot;
 		bool newConstructed = false;
 		try
 		{
@@ -889,7 +889,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsNullableEngaged(Core.GkMisc.MyNullableValueDefs.NullableInt* nullable)
+	internal unsafe static bool IsNullableEngaged(Selsavio.GkMisc.MyNullableValueDefs.NullableInt* nullable)
 	{
 		return ((byte*)nullable)[4] != 0;
 	}
@@ -899,19 +899,19 @@ internal partial class Module1
 	/// word itself rather than the card record's third word.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasCFlagOne(Core.GkTypes.CardRecord.CFlags* flags)
+	internal unsafe static bool HasCFlagOne(Selsavio.GkTypes.CardRecord.CFlags* flags)
 	{
 		return (*(int*)flags & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasCFlagTwo(Core.GkTypes.CardRecord.CFlags* flags)
+	internal unsafe static bool HasCFlagTwo(Selsavio.GkTypes.CardRecord.CFlags* flags)
 	{
 		return (*(int*)flags >> 1 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasCFlagEight(Core.GkTypes.CardRecord.CFlags* flags)
+	internal unsafe static bool HasCFlagEight(Selsavio.GkTypes.CardRecord.CFlags* flags)
 	{
 		return (*(int*)flags >> 3 & 1) != 0;
 	}
@@ -921,7 +921,7 @@ internal partial class Module1
 	/// returns false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsPointerInRange(std.ReservableVector* vector, Core.TResultStuff.CResultHelper* _Ptr)
+	internal unsafe static bool IsPointerInRange(std.ReservableVector* vector, Selsavio.TResultStuff.CResultHelper* _Ptr)
 	{
 		int* fields = (int*)vector;
 		int inRange;
@@ -956,7 +956,7 @@ internal partial class Module1
 		return false;
 	}
 
-	internal unsafe static Core.TResultStuff.CResultHelper* IdentityResultHelper(Core.TResultStuff.CResultHelper* _Val)
+	internal unsafe static Selsavio.TResultStuff.CResultHelper* IdentityResultHelper(Selsavio.TResultStuff.CResultHelper* _Val)
 	{
 		return _Val;
 	}
@@ -981,7 +981,7 @@ internal partial class Module1
 	/// Copies the int and the state byte unless both pointers are the same; only these five bytes
 	/// are written. CopyFlagHolder does the same.
 	/// </summary>
-	internal unsafe static Core.GkMisc.MyNullableValueDefs.NullableInt* CopyNullableInt(Core.GkMisc.MyNullableValueDefs.NullableInt* target, Core.GkMisc.MyNullableValueDefs.NullableInt* source)
+	internal unsafe static Selsavio.GkMisc.MyNullableValueDefs.NullableInt* CopyNullableInt(Selsavio.GkMisc.MyNullableValueDefs.NullableInt* target, Selsavio.GkMisc.MyNullableValueDefs.NullableInt* source)
 	{
 		if (source != target)
 		{
@@ -991,7 +991,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static Core.GkMisc.FlagHolder* CopyFlagHolder(Core.GkMisc.FlagHolder* target, Core.GkMisc.FlagHolder* source)
+	internal unsafe static Selsavio.GkMisc.FlagHolder* CopyFlagHolder(Selsavio.GkMisc.FlagHolder* target, Selsavio.GkMisc.FlagHolder* source)
 	{
 		if (source != target)
 		{
@@ -1024,7 +1024,7 @@ internal partial class Module1
 	/// <summary>
 	/// Stores a zero address, for which HasNonZeroHandle returns false.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedHandle* InitHandle(Core.Cfg.Configurator.Validated.ValidatedHandle* handle)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedHandle* InitHandle(Selsavio.Cfg.Configurator.Validated.ValidatedHandle* handle)
 	{
 		*(int*)handle = 0;
 		return handle;
@@ -1033,7 +1033,7 @@ internal partial class Module1
 	/// <summary>
 	/// Stores Obj's address; a null Obj gives the same state as the one-argument overload.
 	/// </summary>
-	internal unsafe static Core.Cfg.Configurator.Validated.ValidatedHandle* InitHandle(Core.Cfg.Configurator.Validated.ValidatedHandle* handle, Core.Cfg.Configurator.Validated.ValidatedCardConfig* Obj)
+	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedHandle* InitHandle(Selsavio.Cfg.Configurator.Validated.ValidatedHandle* handle, Selsavio.Cfg.Configurator.Validated.ValidatedCardConfig* Obj)
 	{
 		*(int*)handle = (int)Obj;
 		return handle;
@@ -1164,25 +1164,25 @@ internal partial class Module1
 	/// positions.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasAskFlagOne(Core.GkTypes.FlagHolderAsk* holder)
+	internal unsafe static bool HasAskFlagOne(Selsavio.GkTypes.FlagHolderAsk* holder)
 	{
 		return (((int*)holder)[3] & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasAskFlagTwo(Core.GkTypes.FlagHolderAsk* holder)
+	internal unsafe static bool HasAskFlagTwo(Selsavio.GkTypes.FlagHolderAsk* holder)
 	{
 		return (((int*)holder)[3] >> 1 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasAslFlagOne(Core.GkTypes.FlagHolderAsl* holder)
+	internal unsafe static bool HasAslFlagOne(Selsavio.GkTypes.FlagHolderAsl* holder)
 	{
 		return (((int*)holder)[3] & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasAslFlagTwo(Core.GkTypes.FlagHolderAsl* holder)
+	internal unsafe static bool HasAslFlagTwo(Selsavio.GkTypes.FlagHolderAsl* holder)
 	{
 		return (((int*)holder)[3] >> 1 & 1) != 0;
 	}

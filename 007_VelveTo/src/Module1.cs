@@ -1,6 +1,6 @@
 using Selsavio.Cfg.Configurator.Validated;
 using Selsavio.GkTypes;
-using Selsavio.GkTypes.BasicDefinitions;
+using static Selsavio.GkTypes.BasicDefinitions;
 using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind;
 
 internal partial class Module1 {

@@ -8,7 +8,7 @@ internal partial class Module1
     /// result a one-byte bool for native callers.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool DemoPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfig* @__this)
+    internal unsafe static bool DemoPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfig* @__this)
     {
         // Shifting and then masking isolates bit 3. A word of 12 (binary 1100) gives 12 >> 3 = 1
         // and 1 & 1 = 1, so the result is true. A word of 7 (binary 0111) gives 0, so it is false.
@@ -40,7 +40,7 @@ internal partial class Module1
     /// change to the offsets there therefore applies here too.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool DemoPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfig* Val)
+    internal unsafe static bool DemoPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfig* Val)
     {
         return Module1.DemoPumpParamsAnyFlagSet(Val);
     }
@@ -50,7 +50,7 @@ internal partial class Module1
     /// The structure must span at least 96 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool AscommPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfig* @__this)
+    internal unsafe static bool AscommPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -67,7 +67,7 @@ internal partial class Module1
     /// agree.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool AscommPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfig* Val)
+    internal unsafe static bool AscommPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfig* Val)
     {
         return Module1.AscommPumpParamsAnyFlagSet(Val);
     }
@@ -77,7 +77,7 @@ internal partial class Module1
     /// the first word with bit 3 set. It needs a valid pointer to at least 96 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool GascommPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfig* @__this)
+    internal unsafe static bool GascommPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -93,7 +93,7 @@ internal partial class Module1
     /// Forwards to GascommPumpParamsAnyFlagSet unchanged.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool GascommPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfig* Val)
+    internal unsafe static bool GascommPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfig* Val)
     {
         return Module1.GascommPumpParamsAnyFlagSet(Val);
     }
@@ -103,7 +103,7 @@ internal partial class Module1
     /// readable. A word of 8 at offset 48 alone is enough to return true.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool AdastPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedAdastPumpParamsConfig* @__this)
+    internal unsafe static bool AdastPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedAdastPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -118,7 +118,7 @@ internal partial class Module1
     /// made in both.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool AdastPumpParamsInlineFlagSet(Core.Cfg.Configurator.Validated.CValidatedAdastPumpParamsConfig* Val)
+    internal unsafe static bool AdastPumpParamsInlineFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedAdastPumpParamsConfig* Val)
     {
         return ((((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0) 
                     || (((*((int*)((byte*)Val + 48)) >> 3) & 1) != 0));
@@ -139,7 +139,7 @@ internal partial class Module1
     /// value of 8 or 9 gives true; 0 or 7 gives false.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCecFlagsBitSet(Core.GkTypes.FlagPairA.CFlags* @__this)
+    internal unsafe static bool IsCecFlagsBitSet(Selsavio.GkTypes.FlagPairA.CFlags* @__this)
     {
         return (((*((int*)@__this) >> 3) & 1) != 0);
     }
@@ -149,7 +149,7 @@ internal partial class Module1
     /// test, so the pointer must cover at least 8 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCecFlagSet(Core.GkTypes.FlagPairA* @__this)
+    internal unsafe static bool IsCecFlagSet(Selsavio.GkTypes.FlagPairA* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -159,7 +159,7 @@ internal partial class Module1
     /// multi-record checks above, and it reads nothing past byte 8.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCedFlagSet(Core.Cfg.Configurator.Validated.ValidatedCedPumpParamsConfig* Val)
+    internal unsafe static bool IsCedFlagSet(Selsavio.Cfg.Configurator.Validated.ValidatedCedPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -177,7 +177,7 @@ internal partial class Module1
     /// IsCecFlagsBitSet, applied to a different type.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCdyFlagsBitSet(Core.GkTypes.FlagPairB.CFlags* @__this)
+    internal unsafe static bool IsCdyFlagsBitSet(Selsavio.GkTypes.FlagPairB.CFlags* @__this)
     {
         return (((*((int*)@__this) >> 3) & 1) != 0);
     }
@@ -186,7 +186,7 @@ internal partial class Module1
     /// Reads offset 4 of FlagPairB, the second int in the 8-byte span.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCdyFlagSet(Core.GkTypes.FlagPairB* @__this)
+    internal unsafe static bool IsCdyFlagSet(Selsavio.GkTypes.FlagPairB* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -195,7 +195,7 @@ internal partial class Module1
     /// Tests bit 3 of the word at offset 4 of the Cdz parameters. Only one record is read.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCdzFlagSet(Core.Cfg.Configurator.Validated.ValidatedCdzPumpParamsConfig* Val)
+    internal unsafe static bool IsCdzFlagSet(Selsavio.Cfg.Configurator.Validated.ValidatedCdzPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -206,7 +206,7 @@ internal partial class Module1
     /// no bit set, all eleven words are read before false is returned.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool Azt20PumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedAzt20PumpParamsConfig* @__this)
+    internal unsafe static bool Azt20PumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedAzt20PumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -248,7 +248,7 @@ internal partial class Module1
     /// Forwards to Azt20PumpParamsAnyFlagSet, so both give the same answer.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool Azt20PumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedAzt20PumpParamsConfig* Val)
+    internal unsafe static bool Azt20PumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedAzt20PumpParamsConfig* Val)
     {
         return Module1.Azt20PumpParamsAnyFlagSet(Val);
     }
@@ -258,7 +258,7 @@ internal partial class Module1
     /// at least 272 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool Azt2NPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedAzt2NPumpParamsConfig* @__this)
+    internal unsafe static bool Azt2NPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedAzt2NPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -286,7 +286,7 @@ internal partial class Module1
     /// Forwards to Azt2NPumpParamsAnyFlagSet unchanged.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool Azt2NPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedAzt2NPumpParamsConfig* Val)
+    internal unsafe static bool Azt2NPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedAzt2NPumpParamsConfig* Val)
     {
         return Module1.Azt2NPumpParamsAnyFlagSet(Val);
     }
@@ -303,7 +303,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 0 of FlagPairC.CFlags.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCdqFlagsBitSet(Core.GkTypes.FlagPairC.CFlags* @__this)
+    internal unsafe static bool IsCdqFlagsBitSet(Selsavio.GkTypes.FlagPairC.CFlags* @__this)
     {
         return (((*((int*)@__this) >> 3) & 1) != 0);
     }
@@ -312,7 +312,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 4 of FlagPairC.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCdqFlagSet(Core.GkTypes.FlagPairC* @__this)
+    internal unsafe static bool IsCdqFlagSet(Selsavio.GkTypes.FlagPairC* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -321,7 +321,7 @@ internal partial class Module1
     /// Single-word check at offset 4 of the Cdr parameters.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCdrFlagSet(Core.Cfg.Configurator.Validated.ValidatedCdrPumpParamsConfig* Val)
+    internal unsafe static bool IsCdrFlagSet(Selsavio.Cfg.Configurator.Validated.ValidatedCdrPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -331,7 +331,7 @@ internal partial class Module1
     /// 184 readable bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool SankiAztPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedSankiAztPumpParamsConfig* @__this)
+    internal unsafe static bool SankiAztPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSankiAztPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -353,7 +353,7 @@ internal partial class Module1
     /// Forwards to SankiAztPumpParamsAnyFlagSet.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool SankiAztPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedSankiAztPumpParamsConfig* Val)
+    internal unsafe static bool SankiAztPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSankiAztPumpParamsConfig* Val)
     {
         return Module1.SankiAztPumpParamsAnyFlagSet(Val);
     }
@@ -362,7 +362,7 @@ internal partial class Module1
     /// Two-record check at offsets 4 and 48 for the BlueSky parameters. It needs at least 52 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool BlueSkyPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedBlueSkyPumpParamsConfig* @__this)
+    internal unsafe static bool BlueSkyPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -375,7 +375,7 @@ internal partial class Module1
     /// two words and returns the same result, so both must be edited together.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool BlueSkyPumpParamsInlineFlagSet(Core.Cfg.Configurator.Validated.CValidatedBlueSkyPumpParamsConfig* Val)
+    internal unsafe static bool BlueSkyPumpParamsInlineFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyPumpParamsConfig* Val)
     {
         return ((((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0) 
                     || (((*((int*)((byte*)Val + 48)) >> 3) & 1) != 0));
@@ -385,7 +385,7 @@ internal partial class Module1
     /// Six-record check at offsets 4 through 224. The pointer must cover at least 228 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool BlueSkyMPPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedBlueSkyMPPumpParamsConfig* @__this)
+    internal unsafe static bool BlueSkyMPPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyMPPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -410,7 +410,7 @@ internal partial class Module1
     /// Forwards to BlueSkyMPPumpParamsAnyFlagSet.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool BlueSkyMPPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedBlueSkyMPPumpParamsConfig* Val)
+    internal unsafe static bool BlueSkyMPPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyMPPumpParamsConfig* Val)
     {
         return Module1.BlueSkyMPPumpParamsAnyFlagSet(Val);
     }
@@ -420,7 +420,7 @@ internal partial class Module1
     /// 316 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ZendatorPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedZendatorPumpParamsConfig* @__this)
+    internal unsafe static bool ZendatorPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedZendatorPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -451,7 +451,7 @@ internal partial class Module1
     /// Forwards to ZendatorPumpParamsAnyFlagSet unchanged.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ZendatorPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedZendatorPumpParamsConfig* Val)
+    internal unsafe static bool ZendatorPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedZendatorPumpParamsConfig* Val)
     {
         return Module1.ZendatorPumpParamsAnyFlagSet(Val);
     }
@@ -460,7 +460,7 @@ internal partial class Module1
     /// Four-record check at offsets 4, 48, 92 and 136. It needs at least 140 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EuroPumpPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedEuroPumpPumpParamsConfig* @__this)
+    internal unsafe static bool EuroPumpPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedEuroPumpPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -478,7 +478,7 @@ internal partial class Module1
     /// Forwards to EuroPumpPumpParamsAnyFlagSet.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EuroPumpPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedEuroPumpPumpParamsConfig* Val)
+    internal unsafe static bool EuroPumpPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedEuroPumpPumpParamsConfig* Val)
     {
         return Module1.EuroPumpPumpParamsAnyFlagSet(Val);
     }
@@ -487,7 +487,7 @@ internal partial class Module1
     /// Four-record check at the same offsets as the EuroPump check, 4 through 136.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EC2000PumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedEC2000PumpParamsConfig* @__this)
+    internal unsafe static bool EC2000PumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedEC2000PumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -506,7 +506,7 @@ internal partial class Module1
     /// Forwards to EC2000PumpParamsAnyFlagSet.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EC2000PumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedEC2000PumpParamsConfig* Val)
+    internal unsafe static bool EC2000PumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedEC2000PumpParamsConfig* Val)
     {
         return Module1.EC2000PumpParamsAnyFlagSet(Val);
     }
@@ -523,7 +523,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 0 of FlagPairD.CFlags.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCdaFlagsBitSet(Core.GkTypes.FlagPairD.CFlags* @__this)
+    internal unsafe static bool IsCdaFlagsBitSet(Selsavio.GkTypes.FlagPairD.CFlags* @__this)
     {
         return (((*((int*)@__this) >> 3) & 1) != 0);
     }
@@ -532,7 +532,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 4 of FlagPairD.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCdaFlagSet(Core.GkTypes.FlagPairD* @__this)
+    internal unsafe static bool IsCdaFlagSet(Selsavio.GkTypes.FlagPairD* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -541,7 +541,7 @@ internal partial class Module1
     /// Single-word check at offset 4 of the Cdb parameters.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCdbFlagSet(Core.Cfg.Configurator.Validated.ValidatedCdbPumpParamsConfig* Val)
+    internal unsafe static bool IsCdbFlagSet(Selsavio.Cfg.Configurator.Validated.ValidatedCdbPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -558,7 +558,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 0 of FlagPairE.CFlags.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCcwFlagsBitSet(Core.GkTypes.FlagPairE.CFlags* @__this)
+    internal unsafe static bool IsCcwFlagsBitSet(Selsavio.GkTypes.FlagPairE.CFlags* @__this)
     {
         return (((*((int*)@__this) >> 3) & 1) != 0);
     }
@@ -567,7 +567,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 4 of FlagPairE.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCcwFlagSet(Core.GkTypes.FlagPairE* @__this)
+    internal unsafe static bool IsCcwFlagSet(Selsavio.GkTypes.FlagPairE* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -576,7 +576,7 @@ internal partial class Module1
     /// Single-word check at offset 4 of the Ccx parameters.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCcxFlagSet(Core.Cfg.Configurator.Validated.ValidatedCcxPumpParamsConfig* Val)
+    internal unsafe static bool IsCcxFlagSet(Selsavio.Cfg.Configurator.Validated.ValidatedCcxPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -586,7 +586,7 @@ internal partial class Module1
     /// least 228 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IskraPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedIskraPumpParamsConfig* @__this)
+    internal unsafe static bool IskraPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedIskraPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -610,7 +610,7 @@ internal partial class Module1
     /// Forwards to IskraPumpParamsAnyFlagSet.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IskraPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedIskraPumpParamsConfig* Val)
+    internal unsafe static bool IskraPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedIskraPumpParamsConfig* Val)
     {
         return Module1.IskraPumpParamsAnyFlagSet(Val);
     }
@@ -627,7 +627,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 0 of FlagPairF.CFlags.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCcqFlagsBitSet(Core.GkTypes.FlagPairF.CFlags* @__this)
+    internal unsafe static bool IsCcqFlagsBitSet(Selsavio.GkTypes.FlagPairF.CFlags* @__this)
     {
         return (((*((int*)@__this) >> 3) & 1) != 0);
     }
@@ -636,7 +636,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 4 of FlagPairF.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCcqFlagSet(Core.GkTypes.FlagPairF* @__this)
+    internal unsafe static bool IsCcqFlagSet(Selsavio.GkTypes.FlagPairF* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -645,7 +645,7 @@ internal partial class Module1
     /// Single-word check at offset 4 of the Ccr parameters.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCcrFlagSet(Core.Cfg.Configurator.Validated.ValidatedCcrPumpParamsConfig* Val)
+    internal unsafe static bool IsCcrFlagSet(Selsavio.Cfg.Configurator.Validated.ValidatedCcrPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -654,7 +654,7 @@ internal partial class Module1
     /// Three-record check at offsets 4, 48 and 92. It needs at least 96 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool LanfengPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedLanfengPumpParamsConfig* @__this)
+    internal unsafe static bool LanfengPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedLanfengPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -669,7 +669,7 @@ internal partial class Module1
     /// Forwards to LanfengPumpParamsAnyFlagSet.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool LanfengPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedLanfengPumpParamsConfig* Val)
+    internal unsafe static bool LanfengPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedLanfengPumpParamsConfig* Val)
     {
         return Module1.LanfengPumpParamsAnyFlagSet(Val);
     }
@@ -678,7 +678,7 @@ internal partial class Module1
     /// Four-record check at offsets 4 through 136. It needs at least 140 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool LivnyPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedLivnyPumpParamsConfig* @__this)
+    internal unsafe static bool LivnyPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedLivnyPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -696,7 +696,7 @@ internal partial class Module1
     /// Forwards to LivnyPumpParamsAnyFlagSet.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool LivnyPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedLivnyPumpParamsConfig* Val)
+    internal unsafe static bool LivnyPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedLivnyPumpParamsConfig* Val)
     {
         return Module1.LivnyPumpParamsAnyFlagSet(Val);
     }
@@ -705,7 +705,7 @@ internal partial class Module1
     /// Four-record check at offsets 4 through 136, the same layout as the Livny check.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool PetroleumPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfig* @__this)
+    internal unsafe static bool PetroleumPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -723,7 +723,7 @@ internal partial class Module1
     /// Forwards to PetroleumPumpParamsAnyFlagSet.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool PetroleumPumpParamsValAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfig* Val)
+    internal unsafe static bool PetroleumPumpParamsValAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfig* Val)
     {
         return Module1.PetroleumPumpParamsAnyFlagSet(Val);
     }
@@ -732,7 +732,7 @@ internal partial class Module1
     /// Two-record check at offsets 4 and 48. It needs at least 52 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool PumpControlGC22PumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfig* @__this)
+    internal unsafe static bool PumpControlGC22PumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -745,7 +745,7 @@ internal partial class Module1
     /// only when the word at 4 is clear.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool PumpControlGC22PumpParamsInlineFlagSet(Core.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfig* Val)
+    internal unsafe static bool PumpControlGC22PumpParamsInlineFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfig* Val)
     {
         return ((((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0) 
                     || (((*((int*)((byte*)Val + 48)) >> 3) & 1) != 0));
@@ -763,7 +763,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 0 of FlagPairG.CFlags.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCceFlagsBitSet(Core.GkTypes.FlagPairG.CFlags* @__this)
+    internal unsafe static bool IsCceFlagsBitSet(Selsavio.GkTypes.FlagPairG.CFlags* @__this)
     {
         return (((*((int*)@__this) >> 3) & 1) != 0);
     }
@@ -772,7 +772,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 4 of FlagPairG.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCceFlagSet(Core.GkTypes.FlagPairG* @__this)
+    internal unsafe static bool IsCceFlagSet(Selsavio.GkTypes.FlagPairG* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -781,7 +781,7 @@ internal partial class Module1
     /// Single-word check at offset 4 of the Ccf parameters.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCcfFlagSet(Core.Cfg.Configurator.Validated.ValidatedCcfPumpParamsConfig* Val)
+    internal unsafe static bool IsCcfFlagSet(Selsavio.Cfg.Configurator.Validated.ValidatedCcfPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -790,7 +790,7 @@ internal partial class Module1
     /// Two-record check at offsets 4 and 48 for the Sanki parameters.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool SankiPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig* @__this)
+    internal unsafe static bool SankiPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -803,7 +803,7 @@ internal partial class Module1
     /// together.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool SankiPumpParamsInlineFlagSet(Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig* Val)
+    internal unsafe static bool SankiPumpParamsInlineFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig* Val)
     {
         return ((((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0) 
                     || (((*((int*)((byte*)Val + 48)) >> 3) & 1) != 0));
@@ -814,7 +814,7 @@ internal partial class Module1
     /// the pointer needs to cover only 8 bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool BriririxPumpParamsFlagSet(Core.Cfg.Configurator.Validated.CValidatedBriririxPumpParamsConfig* @__this)
+    internal unsafe static bool BriririxPumpParamsFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedBriririxPumpParamsConfig* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -824,7 +824,7 @@ internal partial class Module1
     /// BriririxPumpParamsFlagSet. Both read offset 4 and must be kept in agreement.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool BriririxPumpParamsValFlagSet(Core.Cfg.Configurator.Validated.CValidatedBriririxPumpParamsConfig* Val)
+    internal unsafe static bool BriririxPumpParamsValFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedBriririxPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -841,7 +841,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 0 of FlagPairH.CFlags.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCbwFlagsBitSet(Core.GkTypes.FlagPairH.CFlags* @__this)
+    internal unsafe static bool IsCbwFlagsBitSet(Selsavio.GkTypes.FlagPairH.CFlags* @__this)
     {
         return (((*((int*)@__this) >> 3) & 1) != 0);
     }
@@ -850,7 +850,7 @@ internal partial class Module1
     /// Bit-3 test on the int at offset 4 of FlagPairH.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCbwFlagSet(Core.GkTypes.FlagPairH* @__this)
+    internal unsafe static bool IsCbwFlagSet(Selsavio.GkTypes.FlagPairH* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -859,7 +859,7 @@ internal partial class Module1
     /// Single-word check at offset 4 of the Cbx parameters.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool IsCbxFlagSet(Core.Cfg.Configurator.Validated.ValidatedCbxPumpParamsConfig* Val)
+    internal unsafe static bool IsCbxFlagSet(Selsavio.Cfg.Configurator.Validated.ValidatedCbxPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -869,7 +869,7 @@ internal partial class Module1
     /// true; a word of 0 gives false.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TAKZNPumpParamsFlagSet(Core.Cfg.Configurator.Validated.CValidatedTA_KZNPumpParamsConfig* @__this)
+    internal unsafe static bool TAKZNPumpParamsFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedTA_KZNPumpParamsConfig* @__this)
     {
         return (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0);
     }
@@ -879,7 +879,7 @@ internal partial class Module1
     /// mask.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TAKZNPumpParamsValFlagSet(Core.Cfg.Configurator.Validated.CValidatedTA_KZNPumpParamsConfig* Val)
+    internal unsafe static bool TAKZNPumpParamsValFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedTA_KZNPumpParamsConfig* Val)
     {
         return (((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0);
     }
@@ -888,7 +888,7 @@ internal partial class Module1
     /// Two-record check at offsets 4 and 48. It needs at least 52 readable bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TimPumpParamsAnyFlagSet(Core.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfig* @__this)
+    internal unsafe static bool TimPumpParamsAnyFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfig* @__this)
     {
         if (((*((int*)((byte*)@__this + 4)) >> 3) & 1) != 0) {
             return true;
@@ -901,7 +901,7 @@ internal partial class Module1
     /// result.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TimPumpParamsInlineFlagSet(Core.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfig* Val)
+    internal unsafe static bool TimPumpParamsInlineFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfig* Val)
     {
         return ((((*((int*)((byte*)Val + 4)) >> 3) & 1) != 0) 
                     || (((*((int*)((byte*)Val + 48)) >> 3) & 1) != 0));

@@ -22,6 +22,7 @@ using CoreCs.Sys;
 using CoreCs.Tools.Data;
 using GasKitUI.Helpers;
 using GasKitUI.Properties;
+using GasKitUI.Services;
 using GasKitUI.Views;
 using GasKitUI.Views.Sys;
 using ObraLix.Helpers;
@@ -198,6 +199,7 @@ namespace GasKitUI
                 Logs.Info(m_Log, "UI Automation enabled");
             }
 
+            IoC.Instance.RegisterInstance<IStartUpInfoProvider>(new StartUpInfoProvider(e.Args));
             IoC.Instance.RegisterType<IViewPropertySelector, CustomViewPropertySelector> ( RegistrationType.Singleton );
             RegisterMainWindowViewModelType();
             SettingsUtil.DoUpgrade(Settings.Default);

@@ -1,4 +1,4 @@
-using Gk.GkTypes;
+using Selsavio.GkTypes;
 
 partial class Module1
 {

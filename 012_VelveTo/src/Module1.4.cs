@@ -1,6 +1,6 @@
 using System;
-using Gk.GkTypes;
-using Gk.GkNetwork;
+using Selsavio.GkTypes;
+using Selsavio.GkNetwork;
 
 unsafe partial class Module1
 {
@@ -284,7 +284,7 @@ delete((void*)*(int*)((nint)self + 0));
         return (uint)(*(int *) ((nint)self + 4) - *(int *) ((nint)self + 0));
     }
 
-    internal static void brp(VeldaNix.Misc.mn* self)
+    internal static void brp(RenreTixLib.Misc.mn* self)
     {
     }
 

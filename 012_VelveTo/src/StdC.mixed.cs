@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Gk.GkTypes;
+using Selsavio.GkTypes;
 using RenreTixLib.Misc;
 using std;
 

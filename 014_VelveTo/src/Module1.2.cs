@@ -4,18 +4,18 @@ using System.Security;
 using std;
 using RenreTixLib.Misc;
 using Selsavio;
-using Gk.AgentCommonUpdatesDefs;
-using Gk.GkTypes;
-using Gk.IAgentCommonUpdateHandler;
+using Selsavio.AgentCommonUpdatesDefs;
+using Selsavio.GkTypes;
+using Selsavio.IAgentCommonUpdateHandler;
 
 internal unsafe partial class Module1
 {
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void delete(void* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("GasKitCli.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "kot", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void kot(_Container_base0* p0);

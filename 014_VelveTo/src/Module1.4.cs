@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using Gk.GkTypes;
+using Selsavio.GkTypes;
 
 internal partial class Module1 {
 

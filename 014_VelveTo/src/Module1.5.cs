@@ -1,4 +1,4 @@
-internal class Module1
+internal partial class Module1
 {
     private const int IdKindMask = 0x3FFE;
     private const int IdGroupMask = 0x7FFC000;

@@ -1,4 +1,4 @@
-using Gk.GkTypes;
+using Selsavio.GkTypes;
 
 internal partial class Module1
 {

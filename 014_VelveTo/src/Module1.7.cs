@@ -1,7 +1,7 @@
 using Selsavio.GkTypes;
 using std;
 using System.Runtime.InteropServices;
-using Selsavio.GkTypes.BasicDefinitions;
+using static Selsavio.GkTypes.BasicDefinitions;
 
 partial class Module1
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-static internal class Module1
+static internal partial class Module1
 {
     #region Fields
 

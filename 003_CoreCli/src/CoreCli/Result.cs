@@ -93,7 +93,7 @@ namespace CoreCli
 
         /// <summary>
         /// A null pointer is never read through; it stores a fixed code instead. Otherwise the code
-        /// comes from Module1.clu(Res).
+        /// comes from Module1.GetResultCode(Res).
         /// </summary>
         public unsafe Result(CResultHelper* Res)
         {
@@ -103,7 +103,7 @@ namespace CoreCli
             }
             else
             {
-                m_Value = (int) Module1.clu(Res);
+                m_Value = (int) Module1.GetResultCode(Res);
             }
         }
 
@@ -132,7 +132,7 @@ namespace CoreCli
             }
             else
             {
-                Result.m_Value = (int) Module1.clu(Res);
+                Result.m_Value = (int) Module1.GetResultCode(Res);
             }
 
             return Result;

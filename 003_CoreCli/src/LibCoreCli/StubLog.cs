@@ -29,6 +29,10 @@ namespace LibCoreCli
         {
         }
 
+        void IGkLog.Debug(string Format, params object[] Args)
+        {
+        }
+
         public virtual void Trace(string Format, params object[] Args)
         {
         }

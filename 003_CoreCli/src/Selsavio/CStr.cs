@@ -1,5 +1,6 @@
 using System.Diagnostics.Contracts;
 using System.Runtime.InteropServices;  // DllImport, StructLayout, FieldOffset
+using static Module1;
 
 namespace Selsavio
 {

@@ -4,12 +4,12 @@ namespace LibCliChief
 {
     internal partial class Module1
     {
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock03* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock03* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock03* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock03* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -22,24 +22,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock04* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock04* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock04* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock04* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock04* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock04* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock04* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock04* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -52,24 +52,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock05* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock05* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock05* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock05* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock05* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock05* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock05* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock05* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -82,24 +82,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock06* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock06* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock06* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock06* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock06* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock06* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock06* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock06* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -126,24 +126,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock07* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock07* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock07* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock07* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock07* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock07* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock07* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock07* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -156,24 +156,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.AtcValue* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.AtcValue* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.AtcValue* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.AtcValue* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.AtcValue* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.AtcValue* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.AtcValue* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.AtcValue* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -186,24 +186,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock09* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock09* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock09* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock09* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock09* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock09* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock09* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock09* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -216,24 +216,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock10* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock10* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock10* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock10* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock10* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock10* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock10* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock10* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -246,24 +246,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock11* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock11* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock11* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock11* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock11* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock11* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock11* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock11* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -276,24 +276,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock12* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock12* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock12* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock12* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock12* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock12* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock12* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock12* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -306,24 +306,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock13* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock13* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock13* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock13* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock13* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock13* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock13* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock13* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -336,24 +336,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock14* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock14* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock14* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock14* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock14* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock14* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock14* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock14* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -366,24 +366,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock15* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock15* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock15* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock15* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock15* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock15* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock15* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock15* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -396,24 +396,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.IntRecordC* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.IntRecordC* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.IntRecordC* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.IntRecordC* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.IntRecordC* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.IntRecordC* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.IntRecordC* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.IntRecordC* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -426,24 +426,24 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.IntRecordA* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.IntRecordA* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.IntRecordA* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.IntRecordA* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.IntRecordA* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.IntRecordA* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.IntRecordA* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.IntRecordA* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
@@ -456,30 +456,30 @@ namespace LibCliChief
             return inRange != 0;
         }
 
-        internal unsafe static bool IsValid(AppDomain.GkTypes.FieldBlock18* block)
+        internal unsafe static bool IsValid(Selsavio.GkTypes.FieldBlock18* block)
         {
             uint bits = (uint)*(int*)block;
             int valid = ((bits & 1) != 0 && (bits & 8323072) != 0) ? 0 : 1;
             return (byte)valid != 0;
         }
 
-        internal unsafe static uint GetValue(AppDomain.GkTypes.FieldBlock18* block)
+        internal unsafe static uint GetValue(Selsavio.GkTypes.FieldBlock18* block)
         {
             return (uint)((*(int*)block >> 1) & 32767);
         }
 
-        internal unsafe static void SetRawBits(AppDomain.GkTypes.FieldBlock18* block, uint* Val)
+        internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock18* block, uint* Val)
         {
             *(int*)block = *(int*)block ^ ((*(int*)Val << 1) ^ *(int*)block) & 65534;
         }
 
-        internal unsafe static void SetFlag(AppDomain.GkTypes.FieldBlock18* block, bool fState)
+        internal unsafe static void SetFlag(Selsavio.GkTypes.FieldBlock18* block, bool fState)
         {
             int bit = fState ? 1 : 0;
             *(int*)block = *(int*)block ^ (*(int*)block ^ bit) & 1;
         }
 
-        internal unsafe static bool IsZero(AppDomain.GkTypes.ZeroCheckedHandle* handle)
+        internal unsafe static bool IsZero(Selsavio.GkTypes.ZeroCheckedHandle* handle)
         {
             int nonZero = (*(int*)handle != 0) ? 1 : 0;
             return (byte)nonZero == 0;
@@ -490,12 +490,12 @@ namespace LibCliChief
             return 0;
         }
 
-        internal unsafe static uint GetRaw(AppDomain.GkTypes.ZeroCheckedHandle* handle)
+        internal unsafe static uint GetRaw(Selsavio.GkTypes.ZeroCheckedHandle* handle)
         {
             return (uint)*(int*)handle;
         }
 
-        internal unsafe static bool IsMinusOne(AppDomain.GkTypes.OpaqueRecordF* record)
+        internal unsafe static bool IsMinusOne(Selsavio.GkTypes.OpaqueRecordF* record)
         {
             int notMinusOne = (*(int*)record != -1) ? 1 : 0;
             return (byte)notMinusOne == 0;
@@ -506,12 +506,12 @@ namespace LibCliChief
             return uint.MaxValue;
         }
 
-        internal unsafe static uint GetRaw(AppDomain.GkTypes.OpaqueRecordF* record)
+        internal unsafe static uint GetRaw(Selsavio.GkTypes.OpaqueRecordF* record)
         {
             return (uint)*(int*)record;
         }
 
-        internal unsafe static bool IsMinusOne(AppDomain.GkTypes.OpaqueRecordD* record)
+        internal unsafe static bool IsMinusOne(Selsavio.GkTypes.OpaqueRecordD* record)
         {
             int notMinusOne = (*(int*)record != -1) ? 1 : 0;
             return (byte)notMinusOne == 0;
@@ -522,15 +522,15 @@ namespace LibCliChief
             return uint.MaxValue;
         }
 
-        internal unsafe static uint GetRaw(AppDomain.GkTypes.OpaqueRecordD* record)
+        internal unsafe static uint GetRaw(Selsavio.GkTypes.OpaqueRecordD* record)
         {
             return (uint)*(int*)record;
         }
 
-        internal unsafe static void CopyRangeToUninitialized(std.NativeRecord30* allocator, AppDomain.GkTypes.CIdSalesManager* _Ptr, AppDomain.GkTypes.CIdSalesManager* _Val)
+        internal unsafe static void CopyRangeToUninitialized(std.NativeRecord30* allocator, Selsavio.GkTypes.CIdSalesManager* _Ptr, Selsavio.GkTypes.CIdSalesManager* _Val)
         {
-            AppDomain.GkTypes.CIdSalesManager* source;
-            AppDomain.GkTypes.CIdSalesManager* target;
+            Selsavio.GkTypes.CIdSalesManager* source;
+            Selsavio.GkTypes.CIdSalesManager* target;
             void* targetMemory = (void*)_Ptr;
             target = _Ptr;
             bool constructed = false;
@@ -542,7 +542,7 @@ namespace LibCliChief
                     return;
                 }
                 *(int*)_Ptr = *(int*)_Val;
-                source = (AppDomain.GkTypes.CIdSalesManager*)((byte*)_Val + 4);
+                source = (Selsavio.GkTypes.CIdSalesManager*)((byte*)_Val + 4);
                 *(int*)((byte*)_Ptr + 4) = *(int*)source;
                 constructed = true;
             }
@@ -555,10 +555,10 @@ namespace LibCliChief
             }
         }
 
-        internal unsafe static void CopyRangeToUninitializedGuarded(std.NativeRecord30* allocator, AppDomain.GkTypes.CIdSalesManager* _Ptr, AppDomain.GkTypes.CIdSalesManager* _Val)
+        internal unsafe static void CopyRangeToUninitializedGuarded(std.NativeRecord30* allocator, Selsavio.GkTypes.CIdSalesManager* _Ptr, Selsavio.GkTypes.CIdSalesManager* _Val)
         {
-            AppDomain.GkTypes.CIdSalesManager* source;
-            AppDomain.GkTypes.CIdSalesManager* target = _Ptr;
+            Selsavio.GkTypes.CIdSalesManager* source;
+            Selsavio.GkTypes.CIdSalesManager* target = _Ptr;
             bool constructed = false;
             try
             {
@@ -568,7 +568,7 @@ namespace LibCliChief
                     return;
                 }
                 *(int*)_Ptr = *(int*)_Val;
-                source = (AppDomain.GkTypes.CIdSalesManager*)((byte*)_Val + 4);
+                source = (Selsavio.GkTypes.CIdSalesManager*)((byte*)_Val + 4);
                 *(int*)((byte*)_Ptr + 4) = *(int*)source;
                 constructed = true;
             }
@@ -581,10 +581,10 @@ namespace LibCliChief
             }
         }
 
-        internal unsafe static void CopyRangeToUninitialized(std.NativeRecord31* allocator, AppDomain.GkTypes.CIdAccessManager* _Ptr, AppDomain.GkTypes.CIdAccessManager* _Val)
+        internal unsafe static void CopyRangeToUninitialized(std.NativeRecord31* allocator, Selsavio.GkTypes.CIdAccessManager* _Ptr, Selsavio.GkTypes.CIdAccessManager* _Val)
         {
-            AppDomain.GkTypes.CIdAccessManager* source;
-            AppDomain.GkTypes.CIdAccessManager* target;
+            Selsavio.GkTypes.CIdAccessManager* source;
+            Selsavio.GkTypes.CIdAccessManager* target;
             void* targetMemory = (void*)_Ptr;
             target = _Ptr;
             bool constructed = false;
@@ -596,7 +596,7 @@ namespace LibCliChief
                     return;
                 }
                 *(int*)_Ptr = *(int*)_Val;
-                source = (AppDomain.GkTypes.CIdAccessManager*)((byte*)_Val + 4);
+                source = (Selsavio.GkTypes.CIdAccessManager*)((byte*)_Val + 4);
                 *(int*)((byte*)_Ptr + 4) = *(int*)source;
                 constructed = true;
             }
@@ -609,10 +609,10 @@ namespace LibCliChief
             }
         }
 
-        internal unsafe static void CopyRangeToUninitializedGuarded(std.NativeRecord31* allocator, AppDomain.GkTypes.CIdAccessManager* _Ptr, AppDomain.GkTypes.CIdAccessManager* _Val)
+        internal unsafe static void CopyRangeToUninitializedGuarded(std.NativeRecord31* allocator, Selsavio.GkTypes.CIdAccessManager* _Ptr, Selsavio.GkTypes.CIdAccessManager* _Val)
         {
-            AppDomain.GkTypes.CIdAccessManager* source;
-            AppDomain.GkTypes.CIdAccessManager* target = _Ptr;
+            Selsavio.GkTypes.CIdAccessManager* source;
+            Selsavio.GkTypes.CIdAccessManager* target = _Ptr;
             bool constructed = false;
             try
             {
@@ -622,7 +622,7 @@ namespace LibCliChief
                     return;
                 }
                 *(int*)_Ptr = *(int*)_Val;
-                source = (AppDomain.GkTypes.CIdAccessManager*)((byte*)_Val + 4);
+                source = (Selsavio.GkTypes.CIdAccessManager*)((byte*)_Val + 4);
                 *(int*)((byte*)_Ptr + 4) = *(int*)source;
                 constructed = true;
             }
@@ -635,10 +635,10 @@ namespace LibCliChief
             }
         }
 
-        internal unsafe static void CopyRangeToUninitialized(std.CppValueCopy17* allocator, AppDomain.GkTypes.CIdModule* _Ptr, AppDomain.GkTypes.CIdModule* _Val)
+        internal unsafe static void CopyRangeToUninitialized(std.CppValueCopy17* allocator, Selsavio.GkTypes.CIdModule* _Ptr, Selsavio.GkTypes.CIdModule* _Val)
         {
-            AppDomain.GkTypes.CIdModule* source;
-            AppDomain.GkTypes.CIdModule* target;
+            Selsavio.GkTypes.CIdModule* source;
+            Selsavio.GkTypes.CIdModule* target;
             void* targetMemory = (void*)_Ptr;
             target = _Ptr;
             bool constructed = false;
@@ -650,7 +650,7 @@ namespace LibCliChief
                     return;
                 }
                 *(int*)_Ptr = *(int*)_Val;
-                source = (AppDomain.GkTypes.CIdModule*)((byte*)_Val + 4);
+                source = (Selsavio.GkTypes.CIdModule*)((byte*)_Val + 4);
                 *(int*)((byte*)_Ptr + 4) = *(int*)source;
                 constructed = true;
             }
@@ -663,10 +663,10 @@ namespace LibCliChief
             }
         }
 
-        internal unsafe static void CopyRangeToUninitialized(std.NativeRecord32* allocator, AppDomain.GkTypes.CIdUserActual* _Ptr, AppDomain.GkTypes.CIdUserActual* _Val)
+        internal unsafe static void CopyRangeToUninitialized(std.NativeRecord32* allocator, Selsavio.GkTypes.CIdUserActual* _Ptr, Selsavio.GkTypes.CIdUserActual* _Val)
         {
-            AppDomain.GkTypes.CIdUserActual* source;
-            AppDomain.GkTypes.CIdUserActual* target;
+            Selsavio.GkTypes.CIdUserActual* source;
+            Selsavio.GkTypes.CIdUserActual* target;
             void* targetMemory = (void*)_Ptr;
             target = _Ptr;
             bool constructed = false;
@@ -678,7 +678,7 @@ namespace LibCliChief
                     return;
                 }
                 *(int*)_Ptr = *(int*)_Val;
-                source = (AppDomain.GkTypes.CIdUserActual*)((byte*)_Val + 4);
+                source = (Selsavio.GkTypes.CIdUserActual*)((byte*)_Val + 4);
                 *(int*)((byte*)_Ptr + 4) = *(int*)source;
                 constructed = true;
             }

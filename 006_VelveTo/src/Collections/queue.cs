@@ -13,7 +13,7 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-namespace Collections {
+namespace std {
     internal unsafe struct NativeStdBinaryOpA {
         public static void CopyAssign(NativeStdBinaryOpA* thisRef, NativeStdBinaryOpA* _Right) {
         }

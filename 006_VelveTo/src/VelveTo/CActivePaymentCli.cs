@@ -7,7 +7,7 @@ namespace VelveTo
 		using CoreCs.BaseTypes;
 		public class CActivePaymentCli: IGkActivePayment
 		{
-			public unsafe CActivePaymentCli(GasKit.CSalesBasket* SaleBasket, IGkLog Log)
+			public unsafe CActivePaymentCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)
 			{
 				this.m_SaleBasket = SaleBasket;
 				this.m_Log = Log;
@@ -23,7 +23,7 @@ namespace VelveTo
 				Id<CPaymentIncome> emptyId = default(Id<CPaymentIncome>);
 				this.m_ActivePaymentId = emptyId;
 			}
-			protected unsafe GasKit.CSalesBasket* m_SaleBasket;
+			protected unsafe Selsavio.CSalesBasket* m_SaleBasket;
 			protected Id<CPaymentIncome> m_ActivePaymentId;
 			protected Int32 m_Index;
 			protected IGkLog m_Log;

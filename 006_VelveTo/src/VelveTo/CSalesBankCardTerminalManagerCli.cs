@@ -11,15 +11,15 @@ namespace VelveTo
 			private EventHandler<ItemsChangedEventArgs> m_ItemsChanged;
 			private EventHandler<ItemsListChangedEventArgs> m_ItemsListChanged;
 			private CoreCli.Log.IGkLog m_Log;
-			private unsafe GasKit.ISalesBankCardTerminalManager* m_SalesBankCardTerminalManager;
-			private unsafe GasKit.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList* m_BankCardTerminalsList;
-			public unsafe CSalesBankCardTerminalManagerCli(GasKit.ISalesBankCardTerminalManager* SalesBankCardTerminalManager, CoreCli.Log.IGkLog Log)
+			private unsafe Selsavio.ISalesBankCardTerminalManager* m_SalesBankCardTerminalManager;
+			private unsafe Selsavio.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList* m_BankCardTerminalsList;
+			public unsafe CSalesBankCardTerminalManagerCli(Selsavio.ISalesBankCardTerminalManager* SalesBankCardTerminalManager, CoreCli.Log.IGkLog Log)
 			{
 				this.m_Log = Log;
 				this.m_SalesBankCardTerminalManager = SalesBankCardTerminalManager;
-				GasKit.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList* memAlloc = (GasKit.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList*)global::Module1.@new(24u);
+				Selsavio.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList* memAlloc = (Selsavio.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList*)global::Module1.@new(24u);
 				bool constructed = false;
-				GasKit.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList* list;
+				Selsavio.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList* list;
 				try
 				{
 					list = memAlloc != null ? global::Module1.ConstructBankCardTerminalsList(memAlloc) : null;
@@ -117,7 +117,7 @@ namespace VelveTo
 			{
 				this.raise_ItemsListChanged(this, Args);
 			}
-			public unsafe GasKit.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList* GetBankCardTerminalsList()
+			public unsafe Selsavio.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList* GetBankCardTerminalsList()
 			{
 				return this.m_BankCardTerminalsList;
 			}
@@ -131,7 +131,7 @@ namespace VelveTo
 				bool m_InUpdateMode = this.m_InUpdateMode;
 				return m_InUpdateMode;
 			}
-			private unsafe GasKit.ISalesBankCardTerminalManager* GetSalesBankCardTerminalManager()
+			private unsafe Selsavio.ISalesBankCardTerminalManager* GetSalesBankCardTerminalManager()
 			{
 				return this.m_SalesBankCardTerminalManager;
 			}

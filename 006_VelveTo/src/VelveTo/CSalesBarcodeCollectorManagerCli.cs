@@ -12,15 +12,15 @@ namespace VelveTo
 			private EventHandler<ItemsChangedEventArgs> m_ItemsChanged;
 			private EventHandler<ItemsListChangedEventArgs> m_ItemsListChanged;
 			private CoreCli.Log.IGkLog m_Log;
-			private unsafe GasKit.ISalesBarcodeCollectorManager* m_SalesBarcodeCollectorManager;
-			private unsafe GasKit.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* m_BarcodeCollectorsList;
-			public unsafe CSalesBarcodeCollectorManagerCli(GasKit.ISalesBarcodeCollectorManager* SalesBarcodeCollectorManager, CoreCli.Log.IGkLog Log)
+			private unsafe Selsavio.ISalesBarcodeCollectorManager* m_SalesBarcodeCollectorManager;
+			private unsafe Selsavio.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* m_BarcodeCollectorsList;
+			public unsafe CSalesBarcodeCollectorManagerCli(Selsavio.ISalesBarcodeCollectorManager* SalesBarcodeCollectorManager, CoreCli.Log.IGkLog Log)
 			{
 				this.m_Log = Log;
 				this.m_SalesBarcodeCollectorManager = SalesBarcodeCollectorManager;
-				GasKit.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* memAlloc = (GasKit.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState*)global::Module1.@new(4u);
+				Selsavio.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* memAlloc = (Selsavio.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState*)global::Module1.@new(4u);
 				bool constructed = false;
-				GasKit.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* state;
+				Selsavio.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* state;
 				try
 				{
 					state = memAlloc != null ? global::Module1.ConstructBarcodeCollectorsState(memAlloc) : null;
@@ -118,7 +118,7 @@ namespace VelveTo
 			{
 				this.raise_ItemsChanged(this, ChangedItems);
 			}
-			public unsafe GasKit.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* GetBarcodeCollectorsList()
+			public unsafe Selsavio.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* GetBarcodeCollectorsList()
 			{
 				return this.m_BarcodeCollectorsList;
 			}
@@ -132,7 +132,7 @@ namespace VelveTo
 				bool m_InUpdateMode = this.m_InUpdateMode;
 				return m_InUpdateMode;
 			}
-			private unsafe GasKit.ISalesBarcodeCollectorManager* GetSalesBarcodeCollectorManager()
+			private unsafe Selsavio.ISalesBarcodeCollectorManager* GetSalesBarcodeCollectorManager()
 			{
 				return this.m_SalesBarcodeCollectorManager;
 			}

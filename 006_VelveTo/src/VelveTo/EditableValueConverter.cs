@@ -13,9 +13,9 @@ namespace VelveTo
         #endregion
 
         #region Methods
-        private static unsafe double? MoneyToManaged(GasKit.GkTypes.CMoneyUnit* CppValue)
+        private static unsafe double? MoneyToManaged(Selsavio.GkTypes.CMoneyUnit* CppValue)
         {
-            if (global::Module1.IsValueUnset((GasKit.GkTypes.AmbValue*)CppValue))
+            if (global::Module1.IsValueUnset((Selsavio.GkTypes.AmbValue*)CppValue))
             {
                 return default;
             }
@@ -46,7 +46,7 @@ namespace VelveTo
         {
         }
 
-        private static unsafe double? GoodsAmountToManaged(GasKit.GkTypes.CGoodsAmountUnit* CppValue)
+        private static unsafe double? GoodsAmountToManaged(Selsavio.GkTypes.CGoodsAmountUnit* CppValue)
         {
             if (global::Module1.IsNonSpecialAmountUnit(CppValue))
             {
@@ -67,9 +67,9 @@ namespace VelveTo
             ManagedValue.UpdateValue(fullData, true, true, false, m_ErrorsList);
         }
 
-        private static unsafe double? SalableToManaged(GasKit.GkTypes.CSalableUnit* CppValue)
+        private static unsafe double? SalableToManaged(Selsavio.GkTypes.CSalableUnit* CppValue)
         {
-            if (global::Module1.IsNotDefined((GasKit.GkTypes.AmountQualifier*)CppValue))
+            if (global::Module1.IsNotDefined((Selsavio.GkTypes.AmountQualifier*)CppValue))
             {
                 return default;
             }

@@ -1,8 +1,8 @@
 using CoreCli;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
-using GasKit.GkTypes;
-using GasKit.GkTypes.BasicDefinitions;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
 using LibCoreCli;
 
 namespace VelveTo

@@ -10,21 +10,21 @@ namespace VelveTo
 {
     class UpdateHelper
     {
-        public static Result Update(IUpdatableValue<Measures> ManagedValue, GasKit.GkTypes.TGkSalableUnitKinds NativeValue)
+        public static Result Update(IUpdatableValue<Measures> ManagedValue, Selsavio.GkTypes.TGkSalableUnitKinds NativeValue)
         {
             switch (NativeValue)
             {
-                case GasKit.GkTypes.TGkSalableUnitKinds.kindPieces:
+                case Selsavio.GkTypes.TGkSalableUnitKinds.kindPieces:
                     return (ManagedValue == null)
                         ? (Result)ResCode._errNotAvailable
                         : SetMeasures(ManagedValue, Measures.None);
 
-                case GasKit.GkTypes.TGkSalableUnitKinds.kindKilograms:
+                case Selsavio.GkTypes.TGkSalableUnitKinds.kindKilograms:
                     return (ManagedValue == null)
                         ? (Result)ResCode._errNotAvailable
                         : SetMeasures(ManagedValue, Measures.Mass);
 
-                case GasKit.GkTypes.TGkSalableUnitKinds.kindDecisecondsTimerCounter:
+                case Selsavio.GkTypes.TGkSalableUnitKinds.kindDecisecondsTimerCounter:
                     return SetMeasures(ManagedValue, Measures.Time);
 
                 default:
@@ -32,7 +32,7 @@ namespace VelveTo
             }
         }
 
-        public unsafe static Result Update(IUpdatableValue<DateTime?> ManagedValue, GasKit.GkMisc.CDateTime* NativeValue)
+        public unsafe static Result Update(IUpdatableValue<DateTime?> ManagedValue, Selsavio.GkMisc.CDateTime* NativeValue)
         {
             DateTime? t = (NativeValue->IsNone)
                 ? (DateTime?)null

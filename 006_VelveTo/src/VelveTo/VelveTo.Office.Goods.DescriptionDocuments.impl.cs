@@ -3,12 +3,12 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using CoreCli.Log;
 using VelveTo.Common;
-using GasKit.Documents;
-using GasKit.DBaseAgentGoods.IDBaseDocGoodsList;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesAzs;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse;
-using GasKit.DBaseAgentGoods.IDBaseDocUnits;
+using Selsavio.Documents;
+using static Selsavio.DBaseAgentGoods.IDBaseDocGoodsList;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse;
+using static Selsavio.DBaseAgentGoods.IDBaseDocUnits;
 namespace VelveTo
 {
 	namespace Office
@@ -24,7 +24,7 @@ namespace VelveTo
 						private CGoodDescriptionListCli m_GoodCatalogManager;
 						private CGoodCli m_Good;
 						private unsafe CDocumentGoodsList* m_DocumentGoods;
-						public unsafe CGoodDescriptionDocumentCli( GasKit.Documents.IDocuments* Docs, CGoodDescriptionListCli GoodCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CGoodDescriptionDocumentCli" ) )
+						public unsafe CGoodDescriptionDocumentCli( Selsavio.Documents.IDocuments* Docs, CGoodDescriptionListCli GoodCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CGoodDescriptionDocumentCli" ) )
 						{
 							var InitSucceeded=false;
 							try

@@ -3,11 +3,11 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using CoreCli.Log;
 using VelveTo.Common;
-using GasKit.Documents;
-using GasKit.DBaseAgentGoods.IDBaseDocUnits;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesAzs;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse;
+using Selsavio.Documents;
+using static Selsavio.DBaseAgentGoods.IDBaseDocUnits;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse;
 namespace VelveTo
 {
 	namespace Office
@@ -77,7 +77,7 @@ namespace VelveTo
 						private CMeasureUnitDescriptionListCli m_MeasureUnitCatalogManager;
 						private CMeasureUnitCli m_MeasureUnit;
 						private unsafe CDocumentUnits* m_DocumentUnits;
-						public unsafe CMeasureUnitDescriptionDocumentCli( GasKit.Documents.IDocuments* Docs, CMeasureUnitDescriptionListCli MeasureUnitCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CMeasureUnitDescriptionDocumentCli" ) )
+						public unsafe CMeasureUnitDescriptionDocumentCli( Selsavio.Documents.IDocuments* Docs, CMeasureUnitDescriptionListCli MeasureUnitCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CMeasureUnitDescriptionDocumentCli" ) )
 						{
 							var InitSucceeded=false;
 							try

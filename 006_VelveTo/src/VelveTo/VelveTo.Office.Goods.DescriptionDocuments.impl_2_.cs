@@ -3,11 +3,11 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using CoreCli.Log;
 using VelveTo.Common;
-using GasKit.Documents;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesAzs;
-using GasKit.DBaseAgentGoods.IDBaseDocUnits;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse;
+using Selsavio.Documents;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs;
+using static Selsavio.DBaseAgentGoods.IDBaseDocUnits;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse;
 namespace VelveTo
 {
 	namespace Office
@@ -23,7 +23,7 @@ namespace VelveTo
 						private CStoreDescriptionListCli m_StoreCatalogManager;
 						private CStoreCli m_Store;
 						private unsafe CDocumentNodesAzs* m_DocumentStores;
-						public unsafe CStoreDescriptionDocumentCli( GasKit.Documents.IDocuments* Docs, CStoreDescriptionListCli StoreCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CStoreDescriptionDocumentCli" ) )
+						public unsafe CStoreDescriptionDocumentCli( Selsavio.Documents.IDocuments* Docs, CStoreDescriptionListCli StoreCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CStoreDescriptionDocumentCli" ) )
 						{
 							var InitSucceeded=false;
 							try
@@ -72,7 +72,7 @@ namespace VelveTo
 						}
 						public override unsafe uint GetCatalogItemsCount()
 						{
-							return Module1.GetNodesCount((GasKit.DBaseAgentGoods.CDocumentNodes*)GetNativeData());
+							return Module1.GetNodesCount((Selsavio.DBaseAgentGoods.CDocumentNodes*)GetNativeData());
 						}
 						public unsafe CDocumentNodesAzs* GetNativeData()
 						{

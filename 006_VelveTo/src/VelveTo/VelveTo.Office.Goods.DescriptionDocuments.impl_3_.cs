@@ -3,11 +3,11 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using CoreCli.Log;
 using VelveTo.Common;
-using GasKit.Documents;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesAzs;
-using GasKit.DBaseAgentGoods.IDBaseDocUnits;
-using GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse;
+using Selsavio.Documents;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs;
+using static Selsavio.DBaseAgentGoods.IDBaseDocUnits;
+using static Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse;
 namespace VelveTo
 {
 	namespace Office
@@ -23,7 +23,7 @@ namespace VelveTo
 						private CSupplierDescriptionListCli m_SupplierCatalogManager;
 						private CSupplierCli m_Supplier;
 						private unsafe CDocumentNodesSupplier* m_DocumentSuppliers;
-						public unsafe CSupplierDescriptionDocumentCli( GasKit.Documents.IDocuments* Docs, CSupplierDescriptionListCli SupplierCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CSupplierDescriptionDocumentCli" ) )
+						public unsafe CSupplierDescriptionDocumentCli( Selsavio.Documents.IDocuments* Docs, CSupplierDescriptionListCli SupplierCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CSupplierDescriptionDocumentCli" ) )
 						{
 							var InitSucceeded=false;
 							try
@@ -72,7 +72,7 @@ namespace VelveTo
 						}
 						public override unsafe uint GetCatalogItemsCount()
 						{
-							return Module1.GetNodesCount((GasKit.DBaseAgentGoods.CDocumentNodes*)GetNativeData());
+							return Module1.GetNodesCount((Selsavio.DBaseAgentGoods.CDocumentNodes*)GetNativeData());
 						}
 						public unsafe CDocumentNodesSupplier* GetNativeData()
 						{
@@ -170,7 +170,7 @@ namespace VelveTo
 						private CWarehouseDescriptionListCli m_WarehouseCatalogManager;
 						private CWarehouseCli m_Warehouse;
 						private unsafe CDocumentNodesWarehouse* m_DocumentWarehouses;
-						public unsafe CWarehouseDescriptionDocumentCli( GasKit.Documents.IDocuments* Docs, CWarehouseDescriptionListCli WarehouseCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CWarehouseDescriptionDocumentCli" ) )
+						public unsafe CWarehouseDescriptionDocumentCli( Selsavio.Documents.IDocuments* Docs, CWarehouseDescriptionListCli WarehouseCatalogManager, CoreCli.Log.IGkLog Log ) : base( Docs, Log.Duplicate( "CWarehouseDescriptionDocumentCli" ) )
 						{
 							var InitSucceeded=false;
 							try
@@ -219,7 +219,7 @@ namespace VelveTo
 						}
 						public override unsafe uint GetCatalogItemsCount()
 						{
-							return Module1.GetNodesCount((GasKit.DBaseAgentGoods.CDocumentNodes*)GetNativeData());
+							return Module1.GetNodesCount((Selsavio.DBaseAgentGoods.CDocumentNodes*)GetNativeData());
 						}
 						public unsafe CDocumentNodesWarehouse* GetNativeData()
 						{

@@ -6,7 +6,6 @@ namespace GasKitUI.Helpers
 	using VelveTo.Configurator;
 	using GasKitUI.Localization.converters;
 	using GasKitUI.Localization.enums;
-	using GasKitUIResourcesCSharp;
 
 	public class EnumLocalizationConverterAttributeHelper
 	{

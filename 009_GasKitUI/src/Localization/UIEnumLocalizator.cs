@@ -4,7 +4,6 @@ using ObraLix.Localization;
 
 namespace GasKitUI.Localization
 {
-    using LibCliTypes.Things;
 
     /// <summary>
     /// Локализатор перечислений под текущий интерфейс. 

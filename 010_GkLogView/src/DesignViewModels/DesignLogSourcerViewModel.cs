@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Media;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Log;
-using GkLogView.Models;
 using GkLogViewTypesLib.Models.DataSource;
 
 namespace GkLogView.DesignViewModels

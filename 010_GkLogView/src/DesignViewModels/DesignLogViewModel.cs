@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Media;
 using CoreCli.Log;
-using GkLogView.Helpers;
-using GkLogView.Models;
 
 namespace GkLogView.DesignViewModels
 {

@@ -1,5 +1,4 @@
 using System;
-using LibCsBaseControls.Attributes;
 
 namespace GkLogView.DesignViewModels
 {

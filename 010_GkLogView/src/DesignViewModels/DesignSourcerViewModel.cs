@@ -8,7 +8,6 @@ using LibCsServices;
 
 using CoreCs.Values.common.Value;
 
-using GkLogViewLib.ViewModels.Common;
 
 namespace GkLogView.DesignViewModels
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GkLogView.Helpers;
 
 namespace GkLogView.DesignViewModels
 {

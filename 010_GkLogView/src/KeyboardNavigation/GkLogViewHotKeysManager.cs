@@ -3,7 +3,10 @@ using LibCsServices.KeyboardNavigation.KeyboardControl;
 
 namespace GkLogView.KeyboardNavigation
 {
-    interface IGkLogViewHotKeysManager : IGkGkLogViewUpdatableHotKeysManager
+    public interface IGkGkLogViewUpdatableHotKeysManager : IHotKeysManager<UserActions>, IUpdatableKeyboardManager<UserActions>
+    { }
+
+    public interface IGkLogViewHotKeysManager : IGkGkLogViewUpdatableHotKeysManager
     { }
 
     class GkLogViewHotKeysManager : HotKeysManager<UserActions>,IGkLogViewHotKeysManager 

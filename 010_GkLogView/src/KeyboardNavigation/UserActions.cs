@@ -5,6 +5,11 @@ namespace GkLogView.KeyboardNavigation
 		Undefined,
 		OpenFile,
 		RefreshFilters,
-		CollapseSourcers
+		CollapseSourcers,
+		AddHighlight,
+		FindNext,
+		FindPrev,
+		FocusMessageSearch,
+		Cancel
 	}
 }

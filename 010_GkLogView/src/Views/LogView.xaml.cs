@@ -4,7 +4,6 @@ using System.Windows.Input;
 using Catel.Data;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using GkLogView.Actions;
 using GkLogViewLib.ViewModels;
 namespace GkLogView.Views
 {

@@ -10,7 +10,6 @@ using LibCsServices.Dialogs;
 using GkLogViewLib.ViewModels;
 using GkLogViewTypesLib.Helpers;
 using GkLogViewLib.Helpers;
-using CoreCs.Log;
 using LibCsServices.KeyboardNavigation;
 using System.Windows.Input;
 using KeyEventArgs = System.Windows.Input.KeyEventArgs;

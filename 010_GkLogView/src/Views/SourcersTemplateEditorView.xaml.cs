@@ -4,7 +4,6 @@ using System.Windows.Controls.Primitives;
 using CoreCli.Log;
 using CoreCs;
 using CoreCs.Containers;
-using CoreCs.Exceptions.Ext;
 using GkLogViewLib.ViewModels;
 using GkLogViewTypesLib.Models.LogViewManager.SourcersTree;
 using Catel.IoC;

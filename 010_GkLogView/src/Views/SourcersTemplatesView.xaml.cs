@@ -1,7 +1,6 @@
 using System.Windows;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using GkLogView.Actions;
 using GkLogViewLib.ViewModels;
 
 namespace GkLogView.Views

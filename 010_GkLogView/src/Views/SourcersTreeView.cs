@@ -13,7 +13,6 @@ using Catel.IoC;
 using CoreCli.Log;
 using CoreCs.Containers;
 using CoreCs.MethodExt;
-using GkLogViewTypesLib.Models.LogViewManager.Sourcer;
 using GkLogViewTypesLib.Models.LogViewManager.SourcersTree;
 using LibCsBaseControls.Helpers.VisualTreeHelper;
 using LibCsBaseControls.Helpers.VisualTreeHelper.impl;

@@ -460,8 +460,8 @@ namespace VelveTo.AccessManager
 		PermissionCommon_ImportGoodsDictsData,	// Возможность импорта данных по материалам в базу данных
 		PermissionCommon_ScreenRetailSales,		// РОЗНИЧНЫЕ ПРОДАЖИ
 
-		PermissionCommon_GkArchiveMake,			// На рабочей станции включается возможность архивирования электронного журнала GasKitSrv из GasKitCli
-		PermissionCommon_GkArchiveRestore,		// На рабочей станции включается возможность разархивирования электронного журнала GasKitSrv из GasKitCli
+		PermissionCommon_GkArchiveMake,			// На рабочей станции включается возможность архивирования электронного журнала GasKitSrv из VelveTo
+		PermissionCommon_GkArchiveRestore,		// На рабочей станции включается возможность разархивирования электронного журнала GasKitSrv из VelveTo
 		/// <summary>
 		/// Make, restore and the combined archive operation take 238, 239 and 240. The combined
 		/// right is its own member, not the union of the two before it, because here 238 | 239

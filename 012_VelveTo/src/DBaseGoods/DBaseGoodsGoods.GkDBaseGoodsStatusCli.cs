@@ -6,10 +6,10 @@ namespace VelveTo.DBaseGoods
     using CoreCs.TabCols;
 
     using CoreCli;
-    using GasKitCli.UserMessager;
+    using VelveTo.UserMessager;
     using LibCoreCli.LibCoreDotNet;
 
-    using LibCoreCs.RoundMath;
+    using CoreCs.RoundMath;
     using VelveTo.LogProvider;
 
     

@@ -2,7 +2,7 @@ namespace VelveTo.GasKitInfo
 {   using System;
     using CoreCli;
 
-    using GasKitCli.UserMessager;
+    using VelveTo.UserMessager;
     
     using System.Security.Cryptography.X509Certificates;
 

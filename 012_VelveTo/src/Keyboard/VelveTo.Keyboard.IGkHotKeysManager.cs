@@ -11,9 +11,9 @@ namespace VelveTo.Keyboard
     using CoreCs.ValueTypes;
 
     using CoreCs.RefValues;
-    using LibCoreCs.RoundMath;
-    using LibCoreCs.Operations;
-    using LibCoreCs.Collections;
+    using CoreCs.RoundMath;
+    using CoreCs.Operations;
+    using CoreCs.Collections;
 
     
     public interface IGkHotKeysManager

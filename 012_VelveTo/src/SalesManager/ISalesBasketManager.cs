@@ -9,7 +9,7 @@ using CoreCs.Units.material;
 using CoreCs.Units.material.v3;
 using VelveTo.Common.Enums;
 using VelveTo.SalesManager.BasketManager;
-using LibCoreCs.checks;
+using CoreCs.checks;
 using ISum = CoreCs.Units.common.v2.concrete.ISum;
 using IQuantity = CoreCs.Units.common.v2.concrete.IQuantity;
 using IVolume = CoreCs.Units.common.v2.concrete.IVolume;

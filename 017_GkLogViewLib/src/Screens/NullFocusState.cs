@@ -5,7 +5,6 @@ using GkLogViewTypesLib.Models.LogViewManager;
 using LibCsServices.ScreenNavigation.Focus;
 
 using LibCsServices.ScreenNavigation.impl;
-using LibCsServices.ScreenNavigation.modal;
 
 namespace GkLogViewLib.Screens 
 {

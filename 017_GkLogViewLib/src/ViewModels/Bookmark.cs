@@ -3,7 +3,6 @@ namespace GkLogViewLib.ViewModels
     using CoreCs.Values.common.Value;
 
     using GkLogViewTypesLib.Models.LogViewManager;
-    using GkLogViewTypesLib.ViewModels.RecordsCache;
 
     internal class Bookmark : IBookmark
     {

@@ -3,7 +3,6 @@ namespace GkLogViewLib.ViewModels
     using System.Collections.ObjectModel;
 
     using GkLogViewTypesLib.Models.LogViewManager;
-    using GkLogViewTypesLib.ViewModels.RecordsCache;
 
     internal class BookmarksManager : IBookmarksManager
     {

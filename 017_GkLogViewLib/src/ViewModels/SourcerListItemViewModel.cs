@@ -3,7 +3,6 @@ using Catel.MVVM;
 using LibCommonCs.Values.ValueEditor.factories;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
-using CoreCs.Values.factories;
 using GkLogViewTypesLib.Models.LogViewManager;
 
 namespace GkLogViewLib.ViewModels

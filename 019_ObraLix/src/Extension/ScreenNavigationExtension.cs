@@ -6,10 +6,6 @@ using CoreCs.Containers;
 using CoreCs.Events;
 using CoreCs.Events.impl;
 using KeyboardNavigation;
-using ObraLix.Navigation.cash;
-using ObraLix.Navigation.payment_acceptance.gkuser;
-using ObraLix.Navigation.ScreenNavigation.ui.extensions;
-using ObraLix.MainWindow;
 
 namespace ObraLix.Extension {
     public static class ScreenNavigationExtension {

@@ -113,6 +113,11 @@ namespace ObraLixImpl.Models.Common.impl
             return m_ItemSource.DiscardDocument(Id);
         }
 
+        public CoreCli.Result RemoveDocument()
+        {
+            return m_ItemSource.RemoveListItem(Id);
+        }
+
         public CoreCli.Result ChangeDocumentOwner()
         {
             return m_ItemSource.ChangeDocumentOwner(Id, Id<CUserToken>.Invalid);

@@ -6,7 +6,6 @@ using CoreCli.Objects;
 using CoreCli.Objects.Loading;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager;
-using GasKitCli.Sales.myponline;
 using ObraLix.Models.Pos.Sales;
 using System.Diagnostics.CodeAnalysis;
 

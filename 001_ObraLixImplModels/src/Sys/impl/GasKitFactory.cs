@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using LibCoreCs.Modules.UiChief.GasKit.Context;
 using CoreCs.Tasks.Executor;
 using Catel;
 using CoreCli.Log;
@@ -8,7 +7,6 @@ using CoreCs.Values.common.Value;
 using VelveTo.Common;
 using VelveTo.Configurator;
 using VelveTo.DBaseGoods;
-using GasKitCli.DBaseGoodsManager;
 using ObraLix.Models.ModulesAgent.factories;
 using ObraLixImpl.Models.Configuration.Manager.impl;
 using ObraLixImpl.Models.DBaseGoods.Manager.impl;

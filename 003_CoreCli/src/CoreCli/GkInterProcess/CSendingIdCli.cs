@@ -16,6 +16,15 @@ namespace CoreCli.GkInterProcess
         private bool m_Disposed;
 
         /// <summary>
+        /// Keeps its own native copy of the id.
+        /// </summary>
+        public unsafe CSendingIdCli(CGkInterProcessDefs.CSendingId Id)
+        {
+            m_Id = (CGkInterProcessDefs.CSendingId*) Module1.@new((uint) sizeof(CGkInterProcessDefs.CSendingId));
+            *m_Id = Id;
+        }
+
+        /// <summary>
         /// The flag is set before the pointer is passed to Module1.delete, so a re-entrant or
         /// repeated call finds m_Disposed already true and skips the release.
         /// </summary>

@@ -51,6 +51,17 @@ namespace CoreCli.Log
       Write(TLogLevel.LL_DEBUG, Format, Args);
     }
 
+    void IGkLog.Debug(String Format, params Object[] Args)
+    {
+      Write(TLogLevel.LL_DEBUG, Format, Args);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public Boolean IsLevel(TLogLevel Level)
+    {
+      return m_Logger.IsLevel(Level);
+    }
+
     public void Trace( String Format , params Object[] Args )
     {
       Write( TLogLevel.LL_TRACE, Format, Args );
@@ -117,6 +128,26 @@ namespace CoreCli.Log
 
     #region impl
 
+    /// <summary>
+    /// Text without arguments is written as it is; a format that does not fit its arguments is
+    /// written with a note instead of failing.
+    /// </summary>
+    private static String TryFormat(String Format, Object[] Args)
+    {
+      if (String.IsNullOrEmpty(Format))
+        return "";
+      if (Args == null || Args.Length == 0)
+        return Format;
+      try
+      {
+        return String.Format(Format, Args);
+      }
+      catch (FormatException)
+      {
+        return "Wrong format - " + Format;
+      }
+    }
+
     #region Unsafe
     private ILogger* GetLogger(
     )
@@ -141,6 +172,29 @@ namespace CoreCli.Log
     public CLoggerObjCli( CLoggerObj* Loggah )
     {
       m_Loggah = Loggah;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    virtual public Boolean IsLevel(TLogLevel Level)
+    {
+      return m_Loggah != null && m_Loggah->IsLevel(Level);
+    }
+
+    virtual public void Write(TLogLevel Level, String Name, String Text)
+    {
+      if (m_Loggah != null && m_Loggah->IsLevel(Level))
+        m_Loggah->Write(Level, Name, Text);
+    }
+
+    virtual public void SetLogLevel(TLogLevel LogLevel)
+    {
+      if (m_Loggah != null)
+        m_Loggah->SetLogLevel(LogLevel);
+    }
+
+    virtual public TLogLevel GetLogLevel()
+    {
+      return m_Loggah == null ? TLogLevel.LL_NONE : m_Loggah->GetLogLevel();
     }
 
     //IGkLogger
@@ -179,6 +233,19 @@ namespace CoreCli.Log
     }
 
     #endregion
+
+    private void DisposeLoggerObj()
+    {
+      CLoggerObj* Loggah = m_Loggah;
+      m_Loggah = null;
+      if (Loggah != null)
+        CLoggerObj.Destroy(Loggah);
+    }
+
+    ~CLoggerObjCli()
+    {
+      Dispose(false);
+    }
 
     #region fields
     protected CLoggerObj* m_Loggah = null;

@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using Selsavio;
 using Selsavio.File;
+using Selsavio.File.Log;
 
 namespace CoreCli.Log
 {
@@ -8,6 +9,25 @@ namespace CoreCli.Log
     {
         public CLogFactory()
         {
+        }
+
+        /// <summary>
+        /// The log file goes beside the module: LogFileName.gk_log in the directory of AppModulePath.
+        /// </summary>
+        public static IGkLoggerObj CreateLoggerObj(string LogFileName, string AppModulePath)
+        {
+            var LogDir = System.IO.Path.GetDirectoryName(AppModulePath);
+            return CreateLoggerObj(LogFileName, AppModulePath, LogDir ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Opens (or goes on with) the log file LogFileName.gk_log in LogDir and returns the logger
+        /// that writes to it, at level LL_INFO until SetLogLevel is called.
+        /// </summary>
+        public static IGkLoggerObj CreateLoggerObj(string LogFileName, string LogParamsModulePath, string LogDir)
+        {
+            var Path = System.IO.Path.Combine(LogDir, LogFileName + LogFileFormat.Extension);
+            return new CLoggerObjCli(CLoggerObj.Create(new LogFileWriter(Path)));
         }
     }
 }

@@ -14,6 +14,9 @@ namespace Selsavio.InterProcess
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     unsafe public struct CSendingId
     {
+      public uint SupervisorId;
+      public uint AppHandlerId;
+
       public static void Ctor(CSendingId* This)
       {
       }

@@ -1,7 +1,7 @@
 using VelveTo.ModulesAgent.impl;
 using CoreCli.Log;
 using Selsavio;
-using GasKitCli.KeyRing.impl;
+using VelveTo.KeyRing.impl;
 
 namespace VelveTo.ModulesAgent
 {

@@ -1,8 +1,8 @@
 using System;
 using VelveTo.ModulesAgent;
 using CoreCli.Log;
-using GasKitCli.SalesDataAgent.GkReceiptDescriptorList;
-using GasKitCli.ModesManager;
+using VelveTo.SalesDataAgent.GkReceiptDescriptorList;
+using VelveTo.ModesManager;
 
 namespace VelveTo.Native2Managed
 {

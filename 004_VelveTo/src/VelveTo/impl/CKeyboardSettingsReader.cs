@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using Selsavio.Cfg;
-using Gk.GkMisc;
+using Selsavio.GkMisc;
 using VelveTo.Configurator;
 
 // ReSharper disable CheckNamespace

@@ -1,6 +1,6 @@
 using CoreCs.BaseTypes;
 using Selsavio.Cfg;
-using Gk.GkMisc;
+using Selsavio.GkMisc;
 using VelveTo.Configurator;
 
 // ReSharper disable CheckNamespace

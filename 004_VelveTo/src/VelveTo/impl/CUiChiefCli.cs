@@ -516,7 +516,7 @@ namespace VelveTo.impl
 		{
 			Selsavio.GkTypes.TGkMoneyUnitKinds GkCurrency = m_AuthorizationClient.GetConfig()->Currency;
 			m_SystemCurrency = (VelveTo.Configurator.TCurrencies)GkCurrency;
-			LibCliCommon.UndefinedMeasurableHelper.SetCurrency(CMoneyConverter.FromNativeMoneyCfg(GkCurrency));
+			VelveTo.Common.UndefinedMeasurableHelper.SetCurrency(CMoneyConverter.FromNativeMoneyCfg(GkCurrency));
 			raise_SystemCurrencyChanged(this, EventArgs.Empty);
 		}
 

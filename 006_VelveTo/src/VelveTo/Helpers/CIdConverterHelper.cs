@@ -1,4 +1,4 @@
-using GkTypes = GasKit.GkTypes;
+using GkTypes = Selsavio.GkTypes;
 
 namespace VelveTo.Helpers
 {

@@ -4,9 +4,9 @@ namespace VelveTo.Helpers
     using CoreCs.BaseTypes;
 
 
-    class CValueConverter
+    partial class CValueConverter
     {
-        public static unsafe DateTime? ConvertN(GasKit.GkMisc.CDateTime* Val)
+        public static unsafe DateTime? ConvertN(Selsavio.GkMisc.CDateTime* Val)
         {
             if (global::Module1.IsDateTimeEmpty(Val))
             {
@@ -16,16 +16,16 @@ namespace VelveTo.Helpers
             return DateTime.FromOADate(*(double*)Val);
         }
 
-        public static unsafe Configurator.Scanner.CKeyStroke? ToManagedKeyStroke(GasKit.Cfg.CConfigUsbScannerParams.CKeyStroke* Stroke, GasKit.TResultStuff.CResultHelper* Res, ValueType Out)
+        public static unsafe Configurator.Scanner.CKeyStroke? ToManagedKeyStroke(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* Stroke, Selsavio.TResultStuff.CResultHelper* Res, ValueType Out)
         {
             if (global::Module1.IsResultNo(Res))
             {
                 return null;
             }
             var ManagedObject = new Configurator.Scanner.CKeyStroke(
-                global::Module1.GetFirstKey((GasKit.Cfg.Keyboard.CKeystroke*)Stroke),
-                global::Module1.GetSecondKey((GasKit.Cfg.Keyboard.CKeystroke*)Stroke),
-                global::Module1.GetThirdKey((GasKit.Cfg.Keyboard.CKeystroke*)Stroke));
+                global::Module1.GetFirstKey((Selsavio.Cfg.Keyboard.CKeystroke*)Stroke),
+                global::Module1.GetSecondKey((Selsavio.Cfg.Keyboard.CKeystroke*)Stroke),
+                global::Module1.GetThirdKey((Selsavio.Cfg.Keyboard.CKeystroke*)Stroke));
             return ManagedObject;
         }
 
@@ -33,7 +33,7 @@ namespace VelveTo.Helpers
         {
         }
 
-        public static unsafe Id<CPayMode> ToPayModeId(GasKit.GkTypes.CIdPayMode* Val)
+        public static unsafe Id<CPayMode> ToPayModeId(Selsavio.GkTypes.CIdPayMode* Val)
         {
             uint cppvalue;
             int state = *(int*)((byte*)Val + 4);
@@ -41,7 +41,7 @@ namespace VelveTo.Helpers
             {
                 return default;
             }
-            if (global::Module1.IsOptionalValueBUnset((GasKit.GkTypes.NativePayModeId*)Val))
+            if (global::Module1.IsOptionalValueBUnset((Selsavio.GkTypes.NativePayModeId*)Val))
             {
                 cppvalue = *(uint*)Val;
             }
@@ -53,7 +53,7 @@ namespace VelveTo.Helpers
             return managedvalue;
         }
 
-        public static unsafe Id<CPump> ToPumpId(GasKit.GkTypes.CIdFuelPump* Val)
+        public static unsafe Id<CPump> ToPumpId(Selsavio.GkTypes.CIdFuelPump* Val)
         {
             uint cppvalue;
             int state = *(int*)((byte*)Val + 4);
@@ -61,7 +61,7 @@ namespace VelveTo.Helpers
             {
                 return default;
             }
-            if (global::Module1.IsOptionalValueEmpty((GasKit.GkTypes.NativeFuelPumpId*)Val))
+            if (global::Module1.IsOptionalValueEmpty((Selsavio.GkTypes.NativeFuelPumpId*)Val))
             {
                 cppvalue = *(uint*)Val;
             }
@@ -73,7 +73,7 @@ namespace VelveTo.Helpers
             return managedvalue;
         }
 
-        public static unsafe Num<CNozzle> ToNozzleNum(GasKit.GkTypes.CNumFuelNozzle* Val)
+        public static unsafe Num<CNozzle> ToNozzleNum(Selsavio.GkTypes.CNumFuelNozzle* Val)
         {
             uint cppvalue = *(uint*)Val;
             if ((cppvalue & 1) == 0 || (cppvalue & 0x7F0000) == 0)
@@ -85,7 +85,7 @@ namespace VelveTo.Helpers
             return managedvalue;
         }
 
-        public static unsafe Id<CFuelKind> ToFuelKindId(GasKit.GkTypes.CIdFuelKind* Val)
+        public static unsafe Id<CFuelKind> ToFuelKindId(Selsavio.GkTypes.CIdFuelKind* Val)
         {
             uint cppvalue;
             int state = *(int*)((byte*)Val + 4);
@@ -93,7 +93,7 @@ namespace VelveTo.Helpers
             {
                 return default;
             }
-            if (global::Module1.IsNotOpenState((GasKit.GkTypes.GkDazRecord*)Val))
+            if (global::Module1.IsNotOpenState((Selsavio.GkTypes.GkDazRecord*)Val))
             {
                 cppvalue = *(uint*)Val;
             }
@@ -105,7 +105,7 @@ namespace VelveTo.Helpers
             return managedvalue;
         }
 
-        public static unsafe Id<CFuelTank> ToFuelTankId(GasKit.GkTypes.CIdFuelTank* Val)
+        public static unsafe Id<CFuelTank> ToFuelTankId(Selsavio.GkTypes.CIdFuelTank* Val)
         {
             uint cppvalue;
             int state = *(int*)((byte*)Val + 4);
@@ -113,7 +113,7 @@ namespace VelveTo.Helpers
             {
                 return default;
             }
-            if (global::Module1.IsOptionalCountEmpty((GasKit.GkTypes.GkDbxRecord*)Val))
+            if (global::Module1.IsOptionalCountEmpty((Selsavio.GkTypes.GkDbxRecord*)Val))
             {
                 cppvalue = *(uint*)Val;
             }
@@ -125,10 +125,10 @@ namespace VelveTo.Helpers
             return managedvalue;
         }
 
-        public static unsafe decimal ToPriceUnit(GasKit.GkTypes.CPriceUnit* Val)
+        public static unsafe decimal ToPriceUnit(Selsavio.GkTypes.CPriceUnit* Val)
         {
             double cppvalue;
-            if (global::Module1.IsEmptyQuantity((GasKit.GkTypes.DocAqpPart*)Val))
+            if (global::Module1.IsEmptyQuantity((Selsavio.GkTypes.DocAqpPart*)Val))
             {
                 return default;
             }
@@ -137,7 +137,7 @@ namespace VelveTo.Helpers
             return managedvalue;
         }
 
-        public static unsafe double ToFuelVolumeUnit(GasKit.GkTypes.CFuelVolumeUnit* Val)
+        public static unsafe double ToFuelVolumeUnit(Selsavio.GkTypes.CFuelVolumeUnit* Val)
         {
             double cppvalue;
             if (global::Module1.IsSpecialFuelUnit(Val))

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using Collections;
+using std;
 using CoreCli;
 
 namespace VelveTo.Helpers

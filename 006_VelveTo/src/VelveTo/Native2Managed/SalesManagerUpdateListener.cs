@@ -1,17 +1,17 @@
 using System;
 
-using GasKitCli.Data.Goods;
+using VelveTo.Data.Goods;
 using VelveTo.Common.Accursed;
-using GasKitCli.Accursed;
+using VelveTo.Accursed;
 using CoreCs;
 using CoreCs.NameAddr;
 using VelveTo.SalesManager;
-using GasKitCli.Devices;
+using VelveTo.Devices;
 using VelveTo.Common;
 using VelveTo.Office.Goods.Documents;
 using CoreCli.Log;
-using GasKit.Shared.Access;
-using GasKit.Shared.NameAddr;
+using Selsavio.Shared.Access;
+using Selsavio.Shared.NameAddr;
 using GasKitCommon.DataTypes;
 using CoreCs.BaseTypes;
 using GasKitGoodTypes.Goods;

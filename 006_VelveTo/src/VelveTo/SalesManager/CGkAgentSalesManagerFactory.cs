@@ -1,4 +1,4 @@
-using QuateVel;
+using Selsavio;
 using VelveTo.Authorization;
 using VelveTo.SalesManager.impl;
 using CoreCli.Log;

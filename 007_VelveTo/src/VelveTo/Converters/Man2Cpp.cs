@@ -8,8 +8,8 @@
  */
 using System.Runtime.InteropServices;
 
-using Core.GkTypes;
-using Core.Cfg;
+using Selsavio.GkTypes;
+using Selsavio.Cfg;
 
 namespace VelveTo.Converters
 {
@@ -25,12 +25,12 @@ namespace VelveTo.Converters
         /// still passes through, because C# enum casts never check the range. The same rule holds
         /// for every enum conversion below.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.TBankCardTerminalProtocols ToValidatedBankCardTerminalProtocols(
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols ToValidatedBankCardTerminalProtocols(
             VelveTo.Common.Enums.TBankCardTerminalProtocols Val,
-            Core.Cfg.Configurator.Validated.TBankCardTerminalProtocols* Out
+            Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* Out
         )
         {
-            return (Core.Cfg.Configurator.Validated.TBankCardTerminalProtocols)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols)Val;
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace VelveTo.Converters
         /// memory and size it for the type. At least the two 32-bit words at offsets 0 and 4 are
         /// written, and target itself is returned, not a copy.
         /// </summary>
-        public static unsafe Core.GkTypes.CIdModule* InitModuleId(Core.GkTypes.CIdModule* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CModule> Val, Core.GkTypes.CIdModule* Out)
+        public static unsafe Selsavio.GkTypes.CIdModule* InitModuleId(Selsavio.GkTypes.CIdModule* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CModule> Val, Selsavio.GkTypes.CIdModule* Out)
         {
             // The id is converted through the Id type's explicit uint conversion before any byte
             // of target is touched.
@@ -63,9 +63,9 @@ namespace VelveTo.Converters
         /// <summary>
         /// Number-for-number cast; the editor's simulation kinds must keep the native numbering.
         /// </summary>
-        public static unsafe Core.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind ToDemoSimulationKind(VelveTo.Configurator.BankCardTerminal.TDemoBankCardTerminalSimulationKinds Val, Core.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind* Out)
+        public static unsafe Selsavio.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind ToDemoSimulationKind(VelveTo.Configurator.BankCardTerminal.TDemoBankCardTerminalSimulationKinds Val, Selsavio.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind* Out)
         {
-            return (Core.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind)Val;
+            return (Selsavio.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind)Val;
         }
 
         /// <summary>
@@ -98,32 +98,32 @@ namespace VelveTo.Converters
         /// <summary>
         /// Number-for-number cast into the validated barcode collector protocol enum.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols ToValidatedBarcodeCollectorProtocols(VelveTo.Configurator.TBarcodeCollectorProtocols Val, Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols ToValidatedBarcodeCollectorProtocols(VelveTo.Configurator.TBarcodeCollectorProtocols Val, Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols)Val;
         }
 
         /// <summary>
         /// Number-for-number cast; the connection type values must line up on both sides.
         /// </summary>
-        public static unsafe Core.Cfg.CConfigCipherLabBarcodeCollectorParams.TConnectionType ToCipherLabConnectionType(VelveTo.Configurator.TConnectionType Val, Core.Cfg.CConfigCipherLabBarcodeCollectorParams.TConnectionType* Out)
+        public static unsafe Selsavio.Cfg.CConfigCipherLabBarcodeCollectorParams.TConnectionType ToCipherLabConnectionType(VelveTo.Configurator.TConnectionType Val, Selsavio.Cfg.CConfigCipherLabBarcodeCollectorParams.TConnectionType* Out)
         {
-            return (Core.Cfg.CConfigCipherLabBarcodeCollectorParams.TConnectionType)Val;
+            return (Selsavio.Cfg.CConfigCipherLabBarcodeCollectorParams.TConnectionType)Val;
         }
 
         /// <summary>
         /// Number-for-number cast into the validated bill acceptor protocol enum.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.TBillAcceptorProtocols ToValidatedBillAcceptorProtocols(VelveTo.Configurator.TBillAcceptorProtocols Val, Core.Cfg.Configurator.Validated.TBillAcceptorProtocols* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TBillAcceptorProtocols ToValidatedBillAcceptorProtocols(VelveTo.Configurator.TBillAcceptorProtocols Val, Selsavio.Cfg.Configurator.Validated.TBillAcceptorProtocols* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TBillAcceptorProtocols)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TBillAcceptorProtocols)Val;
         }
 
         /// <summary>
         /// Fills a native level struct laid out as a double at offset 0 followed by a 32-bit flags
         /// word at offset 8.
         /// </summary>
-        public static unsafe Core.GkTypes.CLevel* InitLevel(Core.GkTypes.CLevel* target, double? Val, Core.GkTypes.CLevel* Out)
+        public static unsafe Selsavio.GkTypes.CLevel* InitLevel(Selsavio.GkTypes.CLevel* target, double? Val, Selsavio.GkTypes.CLevel* Out)
         {
             // Null path: stores 0.0, builds the flags word from zero through the fixed mask
             // sequence and leaves bit 0 cleared.
@@ -161,7 +161,7 @@ namespace VelveTo.Converters
         /// All layout work is handed to Module1.zcf. The one-argument overload handles null, and
         /// the three-argument overload takes the number and a trailing 0 otherwise.
         /// </summary>
-        public static unsafe Core.GkTypes.CVolumeLitre* InitVolumeLitre(Core.GkTypes.CVolumeLitre* target, double? Val, Core.GkTypes.CVolumeLitre* Out)
+        public static unsafe Selsavio.GkTypes.CVolumeLitre* InitVolumeLitre(Selsavio.GkTypes.CVolumeLitre* target, double? Val, Selsavio.GkTypes.CVolumeLitre* Out)
         {
             if (!Val.HasValue)
             {
@@ -177,7 +177,7 @@ namespace VelveTo.Converters
         /// with its own mask constants. Bit 0 of the flags word is set only when Val has a value:
         /// 3.0 gives 3.0 with bit 0 = 1, and null gives 0.0 with bit 0 = 0.
         /// </summary>
-        public static unsafe Core.GkTypes.CJustValue* InitJustValue(Core.GkTypes.CJustValue* target, double? Val, Core.GkTypes.CJustValue* Out)
+        public static unsafe Selsavio.GkTypes.CJustValue* InitJustValue(Selsavio.GkTypes.CJustValue* target, double? Val, Selsavio.GkTypes.CJustValue* Out)
         {
             if (!Val.HasValue)
             {
@@ -208,24 +208,24 @@ namespace VelveTo.Converters
         /// <summary>
         /// Number-for-number cast of the fuel kind setting.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.TFuelKindFuelCfg ToValidatedFuelKindFuelCfg(VelveTo.Configurator.TFuelKindFuelCfg Val, Core.Cfg.Configurator.Validated.TFuelKindFuelCfg* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TFuelKindFuelCfg ToValidatedFuelKindFuelCfg(VelveTo.Configurator.TFuelKindFuelCfg Val, Selsavio.Cfg.Configurator.Validated.TFuelKindFuelCfg* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TFuelKindFuelCfg)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TFuelKindFuelCfg)Val;
         }
 
         /// <summary>
         /// Number-for-number cast of the tax system choice.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.TTaxSystem ToValidatedTaxSystem(VelveTo.Configurator.TTaxSystem Val, Core.Cfg.Configurator.Validated.TTaxSystem* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TTaxSystem ToValidatedTaxSystem(VelveTo.Configurator.TTaxSystem Val, Selsavio.Cfg.Configurator.Validated.TTaxSystem* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TTaxSystem)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TTaxSystem)Val;
         }
 
         /// <summary>
         /// Follows the same steps as InitModuleId with different constants for the word at offset
         /// 4. Here the id goes to Module1.SetRecordValue through a HeaderAkl view of target.
         /// </summary>
-        public static unsafe Core.GkTypes.CIdFuelKind* InitFuelKindId(Core.GkTypes.CIdFuelKind* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CFuelKind> Val, Core.GkTypes.CIdFuelKind* Out)
+        public static unsafe Selsavio.GkTypes.CIdFuelKind* InitFuelKindId(Selsavio.GkTypes.CIdFuelKind* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CFuelKind> Val, Selsavio.GkTypes.CIdFuelKind* Out)
         {
             uint id = (uint)Val;
             *(int*)target = 0;
@@ -242,98 +242,98 @@ namespace VelveTo.Converters
         /// <summary>
         /// Number-for-number cast of the alarm level control kind.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.TAlarmLevelControlKind ToValidatedAlarmLevelControlKind(VelveTo.Configurator.TAlarmLevelControlKind Val, Core.Cfg.Configurator.Validated.TAlarmLevelControlKind* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TAlarmLevelControlKind ToValidatedAlarmLevelControlKind(VelveTo.Configurator.TAlarmLevelControlKind Val, Selsavio.Cfg.Configurator.Validated.TAlarmLevelControlKind* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TAlarmLevelControlKind)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TAlarmLevelControlKind)Val;
         }
 
         /// <summary>
         /// Each pump family has its own native controller kind and rounding enums, so each one
         /// needs its own editor enum and cast.
         /// </summary>
-        public static unsafe Core.Cfg.CConfigAzt20PumpParams.TControllerKind ToAzt20ControllerKind(VelveTo.Configurator.TAzt20ControllerKind Val, Core.Cfg.CConfigAzt20PumpParams.TControllerKind* Out)
+        public static unsafe Selsavio.Cfg.CConfigAzt20PumpParams.TControllerKind ToAzt20ControllerKind(VelveTo.Configurator.TAzt20ControllerKind Val, Selsavio.Cfg.CConfigAzt20PumpParams.TControllerKind* Out)
         {
-            return (Core.Cfg.CConfigAzt20PumpParams.TControllerKind)Val;
+            return (Selsavio.Cfg.CConfigAzt20PumpParams.TControllerKind)Val;
         }
 
         /// <summary>
         /// Number-for-number cast; the rounding values must match the native numbering.
         /// </summary>
-        public static unsafe Core.Cfg.CConfigAzt20PumpParams.TRounding ToAzt20Rounding(VelveTo.Configurator.TAzt20Rounding Val, Core.Cfg.CConfigAzt20PumpParams.TRounding* Out)
+        public static unsafe Selsavio.Cfg.CConfigAzt20PumpParams.TRounding ToAzt20Rounding(VelveTo.Configurator.TAzt20Rounding Val, Selsavio.Cfg.CConfigAzt20PumpParams.TRounding* Out)
         {
-            return (Core.Cfg.CConfigAzt20PumpParams.TRounding)Val;
+            return (Selsavio.Cfg.CConfigAzt20PumpParams.TRounding)Val;
         }
 
         /// <summary>
         /// Number-for-number cast of the protocol choice.
         /// </summary>
-        public static unsafe Core.Cfg.CConfigIskraPumpParams.TProtocols ToIskraProtocols(VelveTo.Configurator.TIskraProtocols Val, Core.Cfg.CConfigIskraPumpParams.TProtocols* Out)
+        public static unsafe Selsavio.Cfg.CConfigIskraPumpParams.TProtocols ToIskraProtocols(VelveTo.Configurator.TIskraProtocols Val, Selsavio.Cfg.CConfigIskraPumpParams.TProtocols* Out)
         {
-            return (Core.Cfg.CConfigIskraPumpParams.TProtocols)Val;
+            return (Selsavio.Cfg.CConfigIskraPumpParams.TProtocols)Val;
         }
 
-        public static unsafe Core.Cfg.CConfigIskraPumpParams.TRounding ToIskraRounding(VelveTo.Configurator.TIskraRounding Val, Core.Cfg.CConfigIskraPumpParams.TRounding* Out)
+        public static unsafe Selsavio.Cfg.CConfigIskraPumpParams.TRounding ToIskraRounding(VelveTo.Configurator.TIskraRounding Val, Selsavio.Cfg.CConfigIskraPumpParams.TRounding* Out)
         {
-            return (Core.Cfg.CConfigIskraPumpParams.TRounding)Val;
+            return (Selsavio.Cfg.CConfigIskraPumpParams.TRounding)Val;
         }
 
         /// <summary>
         /// Number-for-number cast of the protocol version.
         /// </summary>
-        public static unsafe Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion ToLanfengProtocolVersion(VelveTo.Configurator.TPumpLanfengProtocolVersions Val, Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion* Out)
+        public static unsafe Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion ToLanfengProtocolVersion(VelveTo.Configurator.TPumpLanfengProtocolVersions Val, Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* Out)
         {
-            return (Core.Cfg.CConfigLanfengPumpParams.TProtocolVersion)Val;
+            return (Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion)Val;
         }
 
         /// <summary>
         /// The target enum is nested in the validated config type, not in a params type.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds ToValidatedSankiProtocolKinds(VelveTo.Configurator.TPumpSankiProtocolKinds Val, Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds ToValidatedSankiProtocolKinds(VelveTo.Configurator.TPumpSankiProtocolKinds Val, Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* Out)
         {
-            return (Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds)Val;
+            return (Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds)Val;
         }
 
-        public static unsafe Core.Cfg.CConfigSankiAztPumpParams.TRounding ToSankiAztRounding(VelveTo.Configurator.TSankiAztRounding Val, Core.Cfg.CConfigSankiAztPumpParams.TRounding* Out)
+        public static unsafe Selsavio.Cfg.CConfigSankiAztPumpParams.TRounding ToSankiAztRounding(VelveTo.Configurator.TSankiAztRounding Val, Selsavio.Cfg.CConfigSankiAztPumpParams.TRounding* Out)
         {
-            return (Core.Cfg.CConfigSankiAztPumpParams.TRounding)Val;
+            return (Selsavio.Cfg.CConfigSankiAztPumpParams.TRounding)Val;
         }
 
-        public static unsafe Core.Cfg.CConfigTA_KZNPumpParams.TRounding ToTaKznRounding(VelveTo.Configurator.TTA_KznRounding Val, Core.Cfg.CConfigTA_KZNPumpParams.TRounding* Out)
+        public static unsafe Selsavio.Cfg.CConfigTA_KZNPumpParams.TRounding ToTaKznRounding(VelveTo.Configurator.TTA_KznRounding Val, Selsavio.Cfg.CConfigTA_KZNPumpParams.TRounding* Out)
         {
-            return (Core.Cfg.CConfigTA_KZNPumpParams.TRounding)Val;
+            return (Selsavio.Cfg.CConfigTA_KZNPumpParams.TRounding)Val;
         }
 
-        public static unsafe Core.Cfg.CConfigTokheimPumpParams.TRounding ToTokheimRounding(VelveTo.Configurator.TTokheimRounding Val, Core.Cfg.CConfigTokheimPumpParams.TRounding* Out)
+        public static unsafe Selsavio.Cfg.CConfigTokheimPumpParams.TRounding ToTokheimRounding(VelveTo.Configurator.TTokheimRounding Val, Selsavio.Cfg.CConfigTokheimPumpParams.TRounding* Out)
         {
-            return (Core.Cfg.CConfigTokheimPumpParams.TRounding)Val;
+            return (Selsavio.Cfg.CConfigTokheimPumpParams.TRounding)Val;
         }
 
         /// <summary>
         /// Number-for-number cast of the controller kind.
         /// </summary>
-        public static unsafe Core.Cfg.CConfigUZSGPumpParams.TControllerKind ToUzsgControllerKind(VelveTo.Configurator.TPumpUZSGControllerKinds Val, Core.Cfg.CConfigUZSGPumpParams.TControllerKind* Out)
+        public static unsafe Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind ToUzsgControllerKind(VelveTo.Configurator.TPumpUZSGControllerKinds Val, Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* Out)
         {
-            return (Core.Cfg.CConfigUZSGPumpParams.TControllerKind)Val;
+            return (Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind)Val;
         }
 
         /// <summary>
         /// Number-for-number cast of the number width setting.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth ToValidatedTatsunoPdeNumberWidth(VelveTo.Configurator.TPumpTatsunoPDENumberWidth Val, Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth ToValidatedTatsunoPdeNumberWidth(VelveTo.Configurator.TPumpTatsunoPDENumberWidth Val, Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* Out)
         {
-            return (Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth)Val;
+            return (Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth)Val;
         }
 
-        public static unsafe Core.Cfg.CConfigTatsunoStandardPumpParams.TControllerKind ToTatsunoStandardControllerKind(VelveTo.Configurator.TTatsunoStandardControllerKind Val, Core.Cfg.CConfigTatsunoStandardPumpParams.TControllerKind* Out)
+        public static unsafe Selsavio.Cfg.CConfigTatsunoStandardPumpParams.TControllerKind ToTatsunoStandardControllerKind(VelveTo.Configurator.TTatsunoStandardControllerKind Val, Selsavio.Cfg.CConfigTatsunoStandardPumpParams.TControllerKind* Out)
         {
-            return (Core.Cfg.CConfigTatsunoStandardPumpParams.TControllerKind)Val;
+            return (Selsavio.Cfg.CConfigTatsunoStandardPumpParams.TControllerKind)Val;
         }
 
         /// <summary>
         /// Same zero-and-mask initialisation with its own constants. The id is passed to
         /// Module1.SetIdValueChecked through an IdValue view of target.
         /// </summary>
-        public static unsafe Core.GkTypes.CIdPayMode* InitPayModeId(Core.GkTypes.CIdPayMode* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPayMode> Val, Core.GkTypes.CIdPayMode* Out)
+        public static unsafe Selsavio.GkTypes.CIdPayMode* InitPayModeId(Selsavio.GkTypes.CIdPayMode* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPayMode> Val, Selsavio.GkTypes.CIdPayMode* Out)
         {
             uint id = (uint)Val;
             *(int*)target = 0;
@@ -350,30 +350,30 @@ namespace VelveTo.Converters
         /// <summary>
         /// The source enum comes from the UI side, not from the configurator.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.TUserScreen ToValidatedUserScreen(VelveTo.UiChief.TUserScreen Val, Core.Cfg.Configurator.Validated.TUserScreen* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TUserScreen ToValidatedUserScreen(VelveTo.UiChief.TUserScreen Val, Selsavio.Cfg.Configurator.Validated.TUserScreen* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TUserScreen)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TUserScreen)Val;
         }
 
-        public static unsafe Core.Cfg.Configurator.Validated.TScannerProtocols ToValidatedScannerProtocols(VelveTo.Configurator.TScannerProtocols Val, Core.Cfg.Configurator.Validated.TScannerProtocols* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TScannerProtocols ToValidatedScannerProtocols(VelveTo.Configurator.TScannerProtocols Val, Selsavio.Cfg.Configurator.Validated.TScannerProtocols* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TScannerProtocols)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TScannerProtocols)Val;
         }
 
         /// <summary>
         /// Number-for-number cast of the USB scanner kind.
         /// </summary>
-        public static unsafe Core.Cfg.CConfigUsbScannerParams.TUsbScannerKinds ToUsbScannerKinds(VelveTo.Configurator.TUsbScannerKinds Val, Core.Cfg.CConfigUsbScannerParams.TUsbScannerKinds* Out)
+        public static unsafe Selsavio.Cfg.CConfigUsbScannerParams.TUsbScannerKinds ToUsbScannerKinds(VelveTo.Configurator.TUsbScannerKinds Val, Selsavio.Cfg.CConfigUsbScannerParams.TUsbScannerKinds* Out)
         {
-            return (Core.Cfg.CConfigUsbScannerParams.TUsbScannerKinds)Val;
+            return (Selsavio.Cfg.CConfigUsbScannerParams.TUsbScannerKinds)Val;
         }
 
         /// <summary>
         /// Number-for-number cast of the magnetic track choice.
         /// </summary>
-        public static unsafe Core.Cfg.CConfigUsbScannerParams.TUsbMagneticCardReaderTracks ToUsbMagneticCardReaderTracks(VelveTo.Configurator.TUsbMagneticCardReaderTracks Val, Core.Cfg.CConfigUsbScannerParams.TUsbMagneticCardReaderTracks* Out)
+        public static unsafe Selsavio.Cfg.CConfigUsbScannerParams.TUsbMagneticCardReaderTracks ToUsbMagneticCardReaderTracks(VelveTo.Configurator.TUsbMagneticCardReaderTracks Val, Selsavio.Cfg.CConfigUsbScannerParams.TUsbMagneticCardReaderTracks* Out)
         {
-            return (Core.Cfg.CConfigUsbScannerParams.TUsbMagneticCardReaderTracks)Val;
+            return (Selsavio.Cfg.CConfigUsbScannerParams.TUsbMagneticCardReaderTracks)Val;
         }
 
         /// <summary>
@@ -384,9 +384,9 @@ namespace VelveTo.Converters
             return Val;
         }
 
-        public static unsafe Core.Cfg.Configurator.Validated.TMifareScannerPortTypes ToValidatedMifareScannerPortTypes(VelveTo.Configurator.TMifareScannerPortTypes Val, Core.Cfg.Configurator.Validated.TMifareScannerPortTypes* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TMifareScannerPortTypes ToValidatedMifareScannerPortTypes(VelveTo.Configurator.TMifareScannerPortTypes Val, Selsavio.Cfg.Configurator.Validated.TMifareScannerPortTypes* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TMifareScannerPortTypes)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TMifareScannerPortTypes)Val;
         }
 
         /// <summary>
@@ -402,7 +402,7 @@ namespace VelveTo.Converters
         /// Module1.SetIdValueIfValid through a CompactFlagWordWrapper view, so whether it is stored
         /// depends on that helper.
         /// </summary>
-        public static unsafe Core.GkTypes.CIdFiscalReg* InitFiscalRegId(Core.GkTypes.CIdFiscalReg* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CFiscalReg> Val, Core.GkTypes.CIdFiscalReg* Out)
+        public static unsafe Selsavio.GkTypes.CIdFiscalReg* InitFiscalRegId(Selsavio.GkTypes.CIdFiscalReg* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CFiscalReg> Val, Selsavio.GkTypes.CIdFiscalReg* Out)
         {
             uint id = (uint)Val;
             *(int*)target = 0;
@@ -419,38 +419,38 @@ namespace VelveTo.Converters
         /// <summary>
         /// Number-for-number cast of the unit controller kind.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.TUnitControllerKind ToValidatedUnitControllerKind(VelveTo.Configurator.TUnitControllerKind Val, Core.Cfg.Configurator.Validated.TUnitControllerKind* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TUnitControllerKind ToValidatedUnitControllerKind(VelveTo.Configurator.TUnitControllerKind Val, Selsavio.Cfg.Configurator.Validated.TUnitControllerKind* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TUnitControllerKind)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TUnitControllerKind)Val;
         }
 
-        public static unsafe Core.Cfg.Configurator.Validated.TPinPadProtocols ToValidatedPinPadProtocols(VelveTo.Configurator.TPinPadProtocols Val, Core.Cfg.Configurator.Validated.TPinPadProtocols* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TPinPadProtocols ToValidatedPinPadProtocols(VelveTo.Configurator.TPinPadProtocols Val, Selsavio.Cfg.Configurator.Validated.TPinPadProtocols* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TPinPadProtocols)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TPinPadProtocols)Val;
         }
 
-        public static unsafe Core.Cfg.Configurator.Validated.TTsTerminalProtocols ToValidatedTsTerminalProtocols(VelveTo.Configurator.TTsTerminalProtocols Val, Core.Cfg.Configurator.Validated.TTsTerminalProtocols* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols ToValidatedTsTerminalProtocols(VelveTo.Configurator.TTsTerminalProtocols Val, Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TTsTerminalProtocols)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols)Val;
         }
 
         /// <summary>
         /// Serial port parity, stop bits and data bits each map by number, so the editor enums must
         /// follow the native numbering.
         /// </summary>
-        public static unsafe Core.Cfg.Configurator.Validated.TComPortParity ToValidatedComPortParity(VelveTo.Configurator.TComPortParity Val, Core.Cfg.Configurator.Validated.TComPortParity* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TComPortParity ToValidatedComPortParity(VelveTo.Configurator.TComPortParity Val, Selsavio.Cfg.Configurator.Validated.TComPortParity* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TComPortParity)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TComPortParity)Val;
         }
 
-        public static unsafe Core.Cfg.Configurator.Validated.TComPortStopBits ToValidatedComPortStopBits(VelveTo.Configurator.TComPortStopBits Val, Core.Cfg.Configurator.Validated.TComPortStopBits* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TComPortStopBits ToValidatedComPortStopBits(VelveTo.Configurator.TComPortStopBits Val, Selsavio.Cfg.Configurator.Validated.TComPortStopBits* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TComPortStopBits)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TComPortStopBits)Val;
         }
 
-        public static unsafe Core.Cfg.Configurator.Validated.TComPortDataBits ToValidatedComPortDataBits(VelveTo.Configurator.TComPortDataBits Val, Core.Cfg.Configurator.Validated.TComPortDataBits* Out)
+        public static unsafe Selsavio.Cfg.Configurator.Validated.TComPortDataBits ToValidatedComPortDataBits(VelveTo.Configurator.TComPortDataBits Val, Selsavio.Cfg.Configurator.Validated.TComPortDataBits* Out)
         {
-            return (Core.Cfg.Configurator.Validated.TComPortDataBits)Val;
+            return (Selsavio.Cfg.Configurator.Validated.TComPortDataBits)Val;
         }
 
         /// <summary>

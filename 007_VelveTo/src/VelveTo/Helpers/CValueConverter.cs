@@ -15,12 +15,12 @@ namespace VelveTo.Helpers
     using CoreCs.BaseTypes;
     using CoreCs.Units.common.v2;
     using CoreCs.Units.common.v2.concrete;
-    using Core.Cfg;
-    using Core.Cfg.Keyboard;
-    using Core.GkMisc;
-    using Core.GkTypes;
-    using Core.GkTypes.BasicDefinitions;
-    using Core.TResultStuff;
+    using Selsavio.Cfg;
+    using Selsavio.Cfg.Keyboard;
+    using Selsavio.GkMisc;
+    using Selsavio.GkTypes;
+    using static Selsavio.GkTypes.BasicDefinitions;
+    using Selsavio.TResultStuff;
     using VelveTo.Common.Enums;
     using VelveTo.Configurator;
     using VelveTo.Configurator.BankCardTerminal;
@@ -335,7 +335,7 @@ namespace VelveTo.Helpers
         /// Maps the validated native protocol enum onto Common.Enums.TBankCardTerminalProtocols by
         /// number alone, so both enums must keep matching member values.
         /// </summary>
-        public static unsafe Common.Enums.TBankCardTerminalProtocols? ReadBankCardTerminalProtocols(Core.Cfg.Configurator.Validated.TBankCardTerminalProtocols* Val, CResultHelper* Res) {
+        public static unsafe Common.Enums.TBankCardTerminalProtocols? ReadBankCardTerminalProtocols(Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -363,7 +363,7 @@ namespace VelveTo.Helpers
         /// The barcode collector protocol is carried across by its underlying value. Nothing is
         /// looked up.
         /// </summary>
-        public static unsafe TBarcodeCollectorProtocols? ReadBarcodeCollectorProtocols(Core.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* Val, CResultHelper* Res) {
+        public static unsafe TBarcodeCollectorProtocols? ReadBarcodeCollectorProtocols(Selsavio.Cfg.Configurator.Validated.TBarcodeCollectorProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -418,7 +418,7 @@ namespace VelveTo.Helpers
         /// The native and managed bill state enums must share numeric values, because the cast is
         /// the whole mapping.
         /// </summary>
-        public static unsafe TBillStateTypes? ReadBillStateTypes(Core.Cfg.Configurator.Validated.TBillStateTypes* Val, CResultHelper* Res) {
+        public static unsafe TBillStateTypes? ReadBillStateTypes(Selsavio.Cfg.Configurator.Validated.TBillStateTypes* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -429,7 +429,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Casts the bill security mode without a range check.
         /// </summary>
-        public static unsafe TBillSecurityModes? ReadBillSecurityModes(Core.Cfg.Configurator.Validated.TBillSecurityModes* Val, CResultHelper* Res) {
+        public static unsafe TBillSecurityModes? ReadBillSecurityModes(Selsavio.Cfg.Configurator.Validated.TBillSecurityModes* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -440,7 +440,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// A plain numeric cast of the bill acceptor protocol, with null only on denied access.
         /// </summary>
-        public static unsafe TBillAcceptorProtocols? ReadBillAcceptorProtocols(Core.Cfg.Configurator.Validated.TBillAcceptorProtocols* Val, CResultHelper* Res) {
+        public static unsafe TBillAcceptorProtocols? ReadBillAcceptorProtocols(Selsavio.Cfg.Configurator.Validated.TBillAcceptorProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -482,7 +482,7 @@ namespace VelveTo.Helpers
         /// Discount types are mapped by value. The managed TDiscountTypes must mirror the validated
         /// native enum.
         /// </summary>
-        public static unsafe TDiscountTypes? ReadDiscountTypes(Core.Cfg.Configurator.Validated.TDiscountTypes* Val, CResultHelper* Res) {
+        public static unsafe TDiscountTypes? ReadDiscountTypes(Selsavio.Cfg.Configurator.Validated.TDiscountTypes* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -584,7 +584,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// A direct numeric cast of the fiscal register protocol.
         /// </summary>
-        public static unsafe TFiscalRegProtocols? ReadFiscalRegProtocols(Core.Cfg.Configurator.Validated.TFiscalRegProtocols* Val, CResultHelper* Res) {
+        public static unsafe TFiscalRegProtocols? ReadFiscalRegProtocols(Selsavio.Cfg.Configurator.Validated.TFiscalRegProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -641,7 +641,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Pump protocols are mapped by number. Keep the managed and native member values the same.
         /// </summary>
-        public static unsafe TPumpProtocols? ReadPumpProtocols(Core.Cfg.Configurator.Validated.TPumpProtocols* Val, CResultHelper* Res) {
+        public static unsafe TPumpProtocols? ReadPumpProtocols(Selsavio.Cfg.Configurator.Validated.TPumpProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -652,7 +652,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Converts the channel type enum by a cast, so no check is made that the value is defined.
         /// </summary>
-        public static unsafe TChannelType? ReadChannelType(Core.Cfg.Configurator.Validated.TChannelType* Val, CResultHelper* Res) {
+        public static unsafe TChannelType? ReadChannelType(Selsavio.Cfg.Configurator.Validated.TChannelType* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -663,7 +663,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Parity is carried across by numeric value, not by name.
         /// </summary>
-        public static unsafe TComPortParity? ReadComPortParity(Core.Cfg.Configurator.Validated.TComPortParity* Val, CResultHelper* Res) {
+        public static unsafe TComPortParity? ReadComPortParity(Selsavio.Cfg.Configurator.Validated.TComPortParity* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -675,7 +675,7 @@ namespace VelveTo.Helpers
         /// Stop bits are mapped by value. The managed and native enums must agree on the number for
         /// each member.
         /// </summary>
-        public static unsafe TComPortStopBits? ReadComPortStopBits(Core.Cfg.Configurator.Validated.TComPortStopBits* Val, CResultHelper* Res) {
+        public static unsafe TComPortStopBits? ReadComPortStopBits(Selsavio.Cfg.Configurator.Validated.TComPortStopBits* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -686,7 +686,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Data bits are converted with a plain cast from the validated native enum.
         /// </summary>
-        public static unsafe TComPortDataBits? ReadComPortDataBits(Core.Cfg.Configurator.Validated.TComPortDataBits* Val, CResultHelper* Res) {
+        public static unsafe TComPortDataBits? ReadComPortDataBits(Selsavio.Cfg.Configurator.Validated.TComPortDataBits* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -787,7 +787,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Alarm level control kinds are mapped by a numeric cast.
         /// </summary>
-        public static unsafe TAlarmLevelControlKind? ReadAlarmLevelControlKind(Core.Cfg.Configurator.Validated.TAlarmLevelControlKind* Val, CResultHelper* Res) {
+        public static unsafe TAlarmLevelControlKind? ReadAlarmLevelControlKind(Selsavio.Cfg.Configurator.Validated.TAlarmLevelControlKind* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -901,7 +901,7 @@ namespace VelveTo.Helpers
         /// The Sanki protocol kind comes from the validated Sanki params type and is cast to
         /// TPumpSankiProtocolKinds.
         /// </summary>
-        public static unsafe TPumpSankiProtocolKinds? ReadSankiProtocolKinds(Core.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* Val, CResultHelper* Res) {
+        public static unsafe TPumpSankiProtocolKinds? ReadSankiProtocolKinds(Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -958,7 +958,7 @@ namespace VelveTo.Helpers
         /// The Tatsuno PDE number width comes from the validated params type and is converted by a
         /// direct cast.
         /// </summary>
-        public static unsafe TPumpTatsunoPDENumberWidth? ReadTatsunoPdeNumberWidth(Core.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* Val, CResultHelper* Res) {
+        public static unsafe TPumpTatsunoPDENumberWidth? ReadTatsunoPdeNumberWidth(Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1027,7 +1027,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The fuel configuration kind of a fuel kind is converted by a numeric cast.
         /// </summary>
-        public static unsafe TFuelKindFuelCfg? ReadFuelKindFuelCfg(Core.Cfg.Configurator.Validated.TFuelKindFuelCfg* Val, CResultHelper* Res) {
+        public static unsafe TFuelKindFuelCfg? ReadFuelKindFuelCfg(Selsavio.Cfg.Configurator.Validated.TFuelKindFuelCfg* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1039,7 +1039,7 @@ namespace VelveTo.Helpers
         /// The tax system is cast from the validated native enum. The numeric values must match on
         /// both sides.
         /// </summary>
-        public static unsafe TTaxSystem? ReadTaxSystem(Core.Cfg.Configurator.Validated.TTaxSystem* Val, CResultHelper* Res) {
+        public static unsafe TTaxSystem? ReadTaxSystem(Selsavio.Cfg.Configurator.Validated.TTaxSystem* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1050,7 +1050,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Level meter protocols are mapped by value.
         /// </summary>
-        public static unsafe TLevelMeterProtocols? ReadLevelMeterProtocols(Core.Cfg.Configurator.Validated.TLevelMeterProtocols* Val, CResultHelper* Res) {
+        public static unsafe TLevelMeterProtocols? ReadLevelMeterProtocols(Selsavio.Cfg.Configurator.Validated.TLevelMeterProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1098,7 +1098,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Module types map onto Common.Enums.TModuleTypes purely by number.
         /// </summary>
-        public static unsafe Common.Enums.TModuleTypes? ReadModuleTypes(Core.Cfg.Configurator.Validated.TModuleTypes* Val, CResultHelper* Res) {
+        public static unsafe Common.Enums.TModuleTypes? ReadModuleTypes(Selsavio.Cfg.Configurator.Validated.TModuleTypes* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1110,7 +1110,7 @@ namespace VelveTo.Helpers
         /// Log levels are cast directly. An out-of-range native level is returned as an unnamed
         /// TLogLevels value.
         /// </summary>
-        public static unsafe TLogLevels? ReadLogLevels(Core.Cfg.Configurator.Validated.TLogLevels* Val, CResultHelper* Res) {
+        public static unsafe TLogLevels? ReadLogLevels(Selsavio.Cfg.Configurator.Validated.TLogLevels* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1133,7 +1133,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The price source of a pay mode is cast without validation.
         /// </summary>
-        public static unsafe TPayModePriceSource? ReadPayModePriceSource(Core.Cfg.Configurator.Validated.TPayModePriceSource* Val, CResultHelper* Res) {
+        public static unsafe TPayModePriceSource? ReadPayModePriceSource(Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1144,7 +1144,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Cheque kinds map by underlying value onto Common.Enums.TChequeKind.
         /// </summary>
-        public static unsafe Common.Enums.TChequeKind? ReadChequeKind(Core.Cfg.Configurator.Validated.TChequeKind* Val, CResultHelper* Res) {
+        public static unsafe Common.Enums.TChequeKind? ReadChequeKind(Selsavio.Cfg.Configurator.Validated.TChequeKind* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1155,7 +1155,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Storno kinds are carried across by a plain numeric cast.
         /// </summary>
-        public static unsafe Common.Enums.TStornoKind? ReadStornoKind(Core.Cfg.Configurator.Validated.TStornoKind* Val, CResultHelper* Res) {
+        public static unsafe Common.Enums.TStornoKind? ReadStornoKind(Selsavio.Cfg.Configurator.Validated.TStornoKind* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1197,7 +1197,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Pay mode types are converted by value from the validated native enum.
         /// </summary>
-        public static unsafe TPayModeTypes? ReadPayModeTypes(Core.Cfg.Configurator.Validated.TPayModeTypes* Val, CResultHelper* Res) {
+        public static unsafe TPayModeTypes? ReadPayModeTypes(Selsavio.Cfg.Configurator.Validated.TPayModeTypes* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1208,7 +1208,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The template source is cast directly to TPayModeTemplateSource.
         /// </summary>
-        public static unsafe TPayModeTemplateSource? ReadPayModeTemplateSource(Core.Cfg.Configurator.Validated.TPayModeTemplateSource* Val, CResultHelper* Res) {
+        public static unsafe TPayModeTemplateSource? ReadPayModeTemplateSource(Selsavio.Cfg.Configurator.Validated.TPayModeTemplateSource* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1220,7 +1220,7 @@ namespace VelveTo.Helpers
         /// The native enum is TPayModeDeviceCheckKind, and the managed result is
         /// TPayModeCheckTypes. The cast links them by number only.
         /// </summary>
-        public static unsafe TPayModeCheckTypes? ReadPayModeCheckTypes(Core.Cfg.Configurator.Validated.TPayModeDeviceCheckKind* Val, CResultHelper* Res) {
+        public static unsafe TPayModeCheckTypes? ReadPayModeCheckTypes(Selsavio.Cfg.Configurator.Validated.TPayModeDeviceCheckKind* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1231,7 +1231,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Activation kinds are mapped by numeric value.
         /// </summary>
-        public static unsafe TActivationKinds? ReadActivationKinds(Core.Cfg.Configurator.Validated.TActivationKind* Val, CResultHelper* Res) {
+        public static unsafe TActivationKinds? ReadActivationKinds(Selsavio.Cfg.Configurator.Validated.TActivationKind* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1242,7 +1242,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Pay kinds become Common.Enums.TPayKind through a cast, so the member values must agree.
         /// </summary>
-        public static unsafe Common.Enums.TPayKind? ReadPayKind(Core.Cfg.Configurator.Validated.TPayKind* Val, CResultHelper* Res) {
+        public static unsafe Common.Enums.TPayKind? ReadPayKind(Selsavio.Cfg.Configurator.Validated.TPayKind* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1254,7 +1254,7 @@ namespace VelveTo.Helpers
         /// The fuel order by sum setting is carried across by value, with null only on denied
         /// access.
         /// </summary>
-        public static unsafe Common.Enums.TFuelOrderBySumEnable? ReadFuelOrderBySumEnable(Core.Cfg.Configurator.Validated.TFuelOrderBySumEnable* Val, CResultHelper* Res) {
+        public static unsafe Common.Enums.TFuelOrderBySumEnable? ReadFuelOrderBySumEnable(Selsavio.Cfg.Configurator.Validated.TFuelOrderBySumEnable* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1281,7 +1281,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Pin pad protocols are converted with a direct cast.
         /// </summary>
-        public static unsafe TPinPadProtocols? ReadPinPadProtocols(Core.Cfg.Configurator.Validated.TPinPadProtocols* Val, CResultHelper* Res) {
+        public static unsafe TPinPadProtocols? ReadPinPadProtocols(Selsavio.Cfg.Configurator.Validated.TPinPadProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1317,7 +1317,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The report period kind is mapped by value onto ReportPeriodKinds.
         /// </summary>
-        public static unsafe ReportPeriodKinds? ReadReportPeriodKinds(Core.Cfg.Configurator.Validated.TReportPeriodKinds* Val, CResultHelper* Res) {
+        public static unsafe ReportPeriodKinds? ReadReportPeriodKinds(Selsavio.Cfg.Configurator.Validated.TReportPeriodKinds* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1328,7 +1328,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The report range kind is converted by a numeric cast.
         /// </summary>
-        public static unsafe ReportRangeKinds? ReadReportRangeKinds(Core.Cfg.Configurator.Validated.TReportRangeKinds* Val, CResultHelper* Res) {
+        public static unsafe ReportRangeKinds? ReadReportRangeKinds(Selsavio.Cfg.Configurator.Validated.TReportRangeKinds* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1351,7 +1351,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Mifare scanner port types pass through by number.
         /// </summary>
-        public static unsafe TMifareScannerPortTypes? ReadMifareScannerPortTypes(Core.Cfg.Configurator.Validated.TMifareScannerPortTypes* Val, CResultHelper* Res) {
+        public static unsafe TMifareScannerPortTypes? ReadMifareScannerPortTypes(Selsavio.Cfg.Configurator.Validated.TMifareScannerPortTypes* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1378,7 +1378,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Scanner protocols are cast from the validated native enum.
         /// </summary>
-        public static unsafe TScannerProtocols? ReadScannerProtocols(Core.Cfg.Configurator.Validated.TScannerProtocols* Val, CResultHelper* Res) {
+        public static unsafe TScannerProtocols? ReadScannerProtocols(Selsavio.Cfg.Configurator.Validated.TScannerProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1390,7 +1390,7 @@ namespace VelveTo.Helpers
         /// Currencies are mapped by underlying value. A code the managed enum lacks is still
         /// returned.
         /// </summary>
-        public static unsafe TCurrencies? ReadCurrencies(Core.Cfg.Configurator.Validated.TCurrencies* Val, CResultHelper* Res) {
+        public static unsafe TCurrencies? ReadCurrencies(Selsavio.Cfg.Configurator.Validated.TCurrencies* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1402,7 +1402,7 @@ namespace VelveTo.Helpers
         /// The native type is TLanguagesCfg and the result is TGkLanguage. They are linked by
         /// numeric value alone.
         /// </summary>
-        public static unsafe TGkLanguage? ReadGkLanguage(Core.Cfg.Configurator.Validated.TLanguagesCfg* Val, CResultHelper* Res) {
+        public static unsafe TGkLanguage? ReadGkLanguage(Selsavio.Cfg.Configurator.Validated.TLanguagesCfg* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1544,7 +1544,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Trade display protocols are mapped by value.
         /// </summary>
-        public static unsafe TTradeDisplayProtocols? ReadTradeDisplayProtocols(Core.Cfg.Configurator.Validated.TTradeDisplayProtocols* Val, CResultHelper* Res) {
+        public static unsafe TTradeDisplayProtocols? ReadTradeDisplayProtocols(Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1555,7 +1555,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The order sum mode is cast directly to TOrderSumMode.
         /// </summary>
-        public static unsafe TOrderSumMode? ReadOrderSumMode(Core.Cfg.Configurator.Validated.TOrderSumMode* Val, CResultHelper* Res) {
+        public static unsafe TOrderSumMode? ReadOrderSumMode(Selsavio.Cfg.Configurator.Validated.TOrderSumMode* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1566,7 +1566,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The tank control policy passes through by its numeric value.
         /// </summary>
-        public static unsafe TFuelTankControlPolicy? ReadFuelTankControlPolicy(Core.Cfg.Configurator.Validated.TFuelTankControlPolicy* Val, CResultHelper* Res) {
+        public static unsafe TFuelTankControlPolicy? ReadFuelTankControlPolicy(Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1577,7 +1577,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The marked goods price policy is converted by a plain cast.
         /// </summary>
-        public static unsafe TMarkedGoodsPricePolicy? ReadMarkedGoodsPricePolicy(Core.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* Val, CResultHelper* Res) {
+        public static unsafe TMarkedGoodsPricePolicy? ReadMarkedGoodsPricePolicy(Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1603,7 +1603,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// TS terminal protocols are mapped by underlying value.
         /// </summary>
-        public static unsafe TTsTerminalProtocols? ReadTsTerminalProtocols(Core.Cfg.Configurator.Validated.TTsTerminalProtocols* Val, CResultHelper* Res) {
+        public static unsafe TTsTerminalProtocols? ReadTsTerminalProtocols(Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1614,7 +1614,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The mobile pay app kind of the unit controller is carried across by a cast.
         /// </summary>
-        public static unsafe TUnitControllerMobilePayAppKind? ReadUnitControllerMobilePayAppKind(Core.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* Val, CResultHelper* Res) {
+        public static unsafe TUnitControllerMobilePayAppKind? ReadUnitControllerMobilePayAppKind(Selsavio.Cfg.Configurator.Validated.TUnitControllerMobilePayAppKind* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1641,7 +1641,7 @@ namespace VelveTo.Helpers
         /// This native enum comes from CSimplePumpHandlerUnitControllerParamsConfig rather than the
         /// Validated namespace. It is converted by value.
         /// </summary>
-        public static unsafe TUnitControllerSimplePumpHandlerKind? ReadUnitControllerSimplePumpHandlerKind(Core.Cfg.Configurator.CSimplePumpHandlerUnitControllerParamsConfig.TUnitControllerSimplePumpHandlerKind* Val, CResultHelper* Res) {
+        public static unsafe TUnitControllerSimplePumpHandlerKind? ReadUnitControllerSimplePumpHandlerKind(Selsavio.Cfg.Configurator.CSimplePumpHandlerUnitControllerParamsConfig.TUnitControllerSimplePumpHandlerKind* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1666,7 +1666,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The unit controller kind is mapped onto TUnitControllerKind by number.
         /// </summary>
-        public static unsafe TUnitControllerKind? ReadUnitControllerKind(Core.Cfg.Configurator.Validated.TUnitControllerKind* Val, CResultHelper* Res) {
+        public static unsafe TUnitControllerKind? ReadUnitControllerKind(Selsavio.Cfg.Configurator.Validated.TUnitControllerKind* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1692,7 +1692,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// The user screen setting is converted with a direct numeric cast.
         /// </summary>
-        public static unsafe TUserScreen? ReadUserScreen(Core.Cfg.Configurator.Validated.TUserScreen* Val, CResultHelper* Res) {
+        public static unsafe TUserScreen? ReadUserScreen(Selsavio.Cfg.Configurator.Validated.TUserScreen* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1704,7 +1704,7 @@ namespace VelveTo.Helpers
         /// Sound effects come from CWorkPlaceDef and are cast by value. If the native enum is a
         /// bit-flag set, combined flags pass through unchanged.
         /// </summary>
-        public static unsafe TSoundEffects? ReadSoundEffects(CWorkPlaceDef.TSoundEffects* Val, CResultHelper* Res) {
+        public static unsafe TSoundEffects? ReadSoundEffects(Selsavio.Cfg.CWorkPlaceDef.TSoundEffects* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1715,7 +1715,7 @@ namespace VelveTo.Helpers
         /// <summary>
         /// Pump icon placement is mapped onto TUIPumpIconsPlacement by number.
         /// </summary>
-        public static unsafe TUIPumpIconsPlacement? ReadUiPumpIconsPlacement(CWorkPlaceDef.TUIPumpIconsPlacement* Val, CResultHelper* Res) {
+        public static unsafe TUIPumpIconsPlacement? ReadUiPumpIconsPlacement(Selsavio.Cfg.CWorkPlaceDef.TUIPumpIconsPlacement* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;
@@ -1727,7 +1727,7 @@ namespace VelveTo.Helpers
         /// The UI layout is carried across by its underlying value. An undefined native value still
         /// comes back as a TUILayout.
         /// </summary>
-        public static unsafe TUILayout? ReadUiLayout(CWorkPlaceDef.TUILayout* Val, CResultHelper* Res) {
+        public static unsafe TUILayout? ReadUiLayout(Selsavio.Cfg.CWorkPlaceDef.TUILayout* Val, CResultHelper* Res) {
             if (Res->isAccessDenied()) {
                 AssertIfNotAccessDenied(Res);
                 return null;

@@ -8,12 +8,10 @@ using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Collections.impl;
-using CoreCs.Collections.Views;
 using CoreCs.Events;
 using CoreCs.Services.impl;
 using CoreCs.Values;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.impl.additional;
 
 namespace CoreCs.Collections
 {

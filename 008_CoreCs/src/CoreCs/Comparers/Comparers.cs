@@ -134,6 +134,12 @@ namespace CoreCs.Comparers
 	{
 		private readonly Func<T, T, int> m_CompareFunc;
 
+		public CustomComparer(Func<T, T, int> CompareFunc) : base((X, Y) => CompareFunc((T)X, (T)Y))
+		{
+			Argument.IsNotNull("CompareFunc", CompareFunc);
+			m_CompareFunc = CompareFunc;
+		}
+
 		public int Compare(T X, T Y)
 		{
 			int? result;
@@ -156,6 +162,15 @@ namespace CoreCs.Comparers
 
 		public CustomEqualityComparer(Func<T, T, bool> EqualsFunc) : this(EqualsFunc, CompareHelper.GetHashCodeDefault)
 		{
+		}
+
+		public CustomEqualityComparer(Func<T, T, bool> EqualsFunc, Func<T, int> GetHashCodeFunc)
+			: base((X, Y) => EqualsFunc((T)X, (T)Y), Obj => GetHashCodeFunc((T)Obj))
+		{
+			Argument.IsNotNull("EqualsFunc", EqualsFunc);
+			Argument.IsNotNull("GetHashCodeFunc", GetHashCodeFunc);
+			m_EqualsFunc = EqualsFunc;
+			m_GetHashCodeFunc = GetHashCodeFunc;
 		}
 
 		public bool Equals(T X, T Y)

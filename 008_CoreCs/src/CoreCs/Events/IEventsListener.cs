@@ -11,9 +11,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq.Expressions;
-using CoreCli.Messages;
-using CoreCs.Linq;
-using CoreCs.Linq.Expressions;
 using CoreCs.Values.common.Value;
 
 namespace CoreCs.Events

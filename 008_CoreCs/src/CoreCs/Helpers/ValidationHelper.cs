@@ -13,6 +13,7 @@ using CoreCs.Values.common.Value;
 
 using Infralution.Localization.Wpf;
 using LibCommonCs.Observable;
+using ObservableObject = LibCommonCs.Observable.ObservableObject;
 
 namespace CoreCs.Helpers
 {

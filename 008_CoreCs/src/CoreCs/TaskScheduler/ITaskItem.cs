@@ -7,7 +7,6 @@ using System.Windows.Threading;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Tasks.Executor;
-using CoreCs.TaskScheduler.impl;
 
 namespace CoreCs.TaskScheduler
 {

@@ -6,7 +6,6 @@ using System;
 using CoreCs.BaseTypes;
 using CoreCs.Tasks;
 using CoreCs.Tasks.Executor;
-using CoreCs.TaskScheduler.impl;
 
 namespace CoreCs.TaskScheduler
 {

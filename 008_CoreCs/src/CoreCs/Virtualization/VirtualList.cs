@@ -11,8 +11,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Catel.Data;
 using CoreCli;
-using CoreCs.Tasks.Collections;
-using LibCommonCs.Tasks.Collections;
 
 namespace CoreCs.Virtualization
 {

@@ -7,8 +7,6 @@ using GasKitUI.Views.Sys.Archive;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using GasKitUI.Configuration;
 using CoreCli.Utilities;
-using CliServicesChiefCs;
-using LibCoreCs.CliDependentChief;
 
 namespace GasKitUI.KeyboardNavigation.Handlers
 {

@@ -18,7 +18,6 @@ using VelveTo.SalesManager.ServiceInterface.GngSessions;
 using VelveTo.SalesManager.ServiceInterface.PosHistory.Good;
 using GasKitUI.Views.Pos.GngSession;
 using ObraLix.Services.KeyboardNavigation;
-using UITools;
 
 namespace GasKitUI.KeyboardNavigation.Handlers
 {

@@ -17,7 +17,6 @@ using GasKitUI.Views.Pos.CashierOperatorManagementCard;
 using GasKitUI.Views.Pos.CheckDelete;
 using GasKitUI.Views.Pos.GoodsReturn;
 using ObraLix.Services.KeyboardNavigation;
-using UITools;
 
 namespace GasKitUI.KeyboardNavigation.Handlers
 {

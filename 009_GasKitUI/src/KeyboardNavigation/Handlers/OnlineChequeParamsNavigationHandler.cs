@@ -14,7 +14,6 @@ using VelveTo.SalesManager;
 using VelveTo.SalesManager.TransportLayer;
 using GasKitUI.Views.Pos.Sales.Basket;
 using ObraLix.Services.KeyboardNavigation;
-using UITools;
 using ObraLix.Resources.Localization.Providers.Icons;
 
 namespace GasKitUI.KeyboardNavigation.Handlers

@@ -6,7 +6,6 @@ namespace GasKitUI.Localization.Services
     using System.Linq;
     using CoreCs;
     using CoreCs.MethodExt;
-    using LibCliTypes.Things;
 
     /// <summary>
     /// Работа с &lt;см. cref="Resources" /&gt;.

@@ -7,7 +7,6 @@ namespace GasKitUI.Localization.Services
     using Catel;
     using CoreCs;
     using CoreCs.MethodExt;
-    using LibCliTypes.Things;
 
     /// <summary>
     /// Файл ресурсов.

@@ -1,7 +1,6 @@
 namespace GasKitUI.Localization.enums
 {
 	using VelveTo.Authorization;
-	using GasKitUIResourcesCSharp;
 
 	internal class AuthorizationStateConverter : GenericEnumConverter<AuthorizationState>
 	{

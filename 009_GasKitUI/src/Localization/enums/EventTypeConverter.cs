@@ -1,5 +1,4 @@
 using VelveTo.SalesManager.EventsJournal;
-using GasKitUIResourcesCSharp;
 
 namespace GasKitUI.Localization.enums
 {

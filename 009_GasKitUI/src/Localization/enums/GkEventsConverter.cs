@@ -1,7 +1,6 @@
 namespace GasKitUI.Localization.enums
 {
 	using ObraLix.Services.GkStatus;
-	using GasKitUIResourcesCSharp;
 
 	class GkEventsConverter : GenericEnumConverter<GkEvents>
 	{

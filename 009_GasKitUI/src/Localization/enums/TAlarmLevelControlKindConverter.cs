@@ -1,7 +1,6 @@
 namespace GasKitUI.Localization.enums
 {
 	using VelveTo.Configurator;
-	using GasKitUIResourcesCSharp;
 
 	internal class TAlarmLevelControlKindConverter : GenericEnumConverter<TAlarmLevelControlKind>
 	{

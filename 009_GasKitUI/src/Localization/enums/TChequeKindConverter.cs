@@ -1,7 +1,6 @@
 namespace GasKitUI.Localization.enums
 {
 	using VelveTo.Common.Enums;
-	using GasKitUIResourcesCSharp;
 
 	internal class TChequeKindConverter : GenericEnumConverter<TChequeKind>
 	{

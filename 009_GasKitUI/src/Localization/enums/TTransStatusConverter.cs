@@ -1,5 +1,4 @@
 using VelveTo.SalesManager;
-using GasKitUIResourcesCSharp;
 
 namespace GasKitUI.Localization.enums
 {

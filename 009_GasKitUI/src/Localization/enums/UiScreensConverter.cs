@@ -1,7 +1,6 @@
 namespace GasKitUI.Localization.enums
 {
 	using VelveTo.Authorization;
-	using GasKitUIResourcesCSharp;
 
 	public class UiScreensConverter : GenericEnumConverter<UiScreens>
 	{

@@ -18,7 +18,6 @@ using Catel.Windows;
 using Catel.Windows.Threading;
 using VelveTo.Authorization;
 using GasKitUI.AppInitialization;
-using LibCliTypes;
 using LibCommonCs.Helpers;
 using LibCommonCs.GkInterProcess.factories;
 using LibCommonCs.GkInterProcess.impl;

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Threading;
 using CoreCli;
-using ZaldeTix.Views.Sys;
+using GasKitUI.Views.Sys;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Sys;
 using Catel;
@@ -14,7 +14,7 @@ using Catel.Data;
 using Catel.Windows;
 using IShowMessageBox = ObraLix.Services.Message.IShowMessageBox;
 
-namespace ZaldeTix.Services
+namespace GasKitUI.Services
 {
     public class ShowMessageBox : IShowMessageBox
     {  

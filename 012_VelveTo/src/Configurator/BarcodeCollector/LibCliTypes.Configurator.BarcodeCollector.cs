@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
-using GasKitCli.LibConfigurator;
+using VelveTo.LibConfigurator;
 using GasKitCs.DeviceApi;
 using LibCoreCli;
 

@@ -3,7 +3,7 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
 using GasKitCs.DeviceApi;
-using GasKitCli.LibConfigurator;
+using VelveTo.LibConfigurator;
 using LibCoreCli;
 
 namespace VelveTo.Configurator.BillAcceptor

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
 using GasKitCs.DeviceApi;
-using GasKitCli.LibConfigurator;
+using VelveTo.LibConfigurator;
 using CoreCli;
 using LibCoreCli;
 

@@ -3,7 +3,7 @@ namespace VelveTo.Configurator.WorkPlace
     using CoreCs.BaseTypes;
     using CoreCli;
     
-    using LibCoreCs.ValueTypes;
+    using CoreCs.ValueTypes;
     using CoreCs   .ValueTypes;
 
     using VelveTo.ConfiguratorV2;

@@ -4,10 +4,10 @@ namespace VelveTo.ModulesAgent.ArchiveManager
 
     using CoreCs.TabCols;
     using CoreCli;
-    using GasKitCli.UserMessager;
-    using GasKitCli.Devices;
-    using GasKitCli.Devices.Errors;
-    using GasKitCli.ItemsDataInfo;
+    using VelveTo.UserMessager;
+    using VelveTo.Devices;
+    using VelveTo.Devices.Errors;
+    using VelveTo.ItemsDataInfo;
     using LibCoreCli;
     
 

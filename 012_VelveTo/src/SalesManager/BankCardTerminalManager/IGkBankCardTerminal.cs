@@ -1,7 +1,7 @@
 using System;
 
 using LibCoreCli;
-using LibCoreCs.checks;
+using CoreCs.checks;
 using CoreCli;
 
 using CoreCs.BaseTypes;

@@ -2,7 +2,7 @@ using System;
 using CoreCs.BaseTypes;
 using CoreCli;
 using LibCoreCli;
-using LibCoreCs;
+using CoreCs;
 using CoreCs.Units.common;
 using CoreCs.Units.common.v2;
 

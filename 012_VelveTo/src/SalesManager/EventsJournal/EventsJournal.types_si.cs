@@ -1,7 +1,7 @@
 using CoreCs.BaseTypes;
 using CoreCli;
 using LibCoreCli;
-using LibCoreCs;
+using CoreCs;
 using CoreCs.Units.common;
 
 namespace VelveTo.SalesManager.EventsJournal

@@ -1,4 +1,4 @@
 namespace GkLogViewTypesLib.Models.LogViewManager
 {
-	public enum SearchDirections { Next, Prev };
+	public enum SearchDirections { Next, Prev, Forward = Next, Backward = Prev, Down = Next, Up = Prev };
 }

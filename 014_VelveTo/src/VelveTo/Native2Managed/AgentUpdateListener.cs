@@ -1,6 +1,6 @@
 using System;
 using CoreCs.BaseTypes;
-using Gk.Types;
+using Selsavio.Types;
 using CoreCli.Native2Managed;
 
 using Id = CoreCs.BaseTypes.Id<LibCoreCli.Types.DefNum32>;

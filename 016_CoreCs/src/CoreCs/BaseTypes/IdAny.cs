@@ -15,7 +15,7 @@ namespace CoreCs.BaseTypes {
 
 		public static IdAny Invalid()
 		{
-			return new IdAny( TypeIds.Undefined );
+			return new IdAny( TypeIds.msr_Undefined );
 		}
 
 		public uint Value { get; private set; }

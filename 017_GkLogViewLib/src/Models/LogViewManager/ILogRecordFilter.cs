@@ -2,7 +2,6 @@ using System;
 using GkLogViewTypesLib.Models.DataSource;
 using GkLogViewTypesLib.Models.LogViewManager;
 using GkLogViewTypesLib.Models.LogViewManager.SourcersTree;
-using GkLogViewTypesLib.ViewModels;
 
 namespace GkLogViewLib.Models.LogViewManager
 {

@@ -2,7 +2,7 @@ using GkLogViewTypesLib.Models.LogViewManager;
 
 namespace GkLogViewLib.Models.LogViewManager
 {
-    public interface ISourcerRestorer
+    public partial interface ISourcerRestorer
     {
         void Restore(ISourcer Sourcer);
     }

@@ -270,9 +270,8 @@ namespace GkLogViewLib.Models.LogViewManager {
                 return Direction == SearchDirections.Backward ? FirstRecordIndex() : LastRecordIndex();
             }
 
-            var stopIndex = Direction == SearchDirections.Forward ? PrevIndex(SelectedItemIndex) : NextIndex(SelectedItemIndex);
-
-            return stopIndex;
+            // the search wraps around and stops when it is back at the selected record
+            return SelectedItemIndex;
         }
 
         #region IndexStepFunctions

@@ -12,7 +12,7 @@ using GkLogViewTypesLib.Models.LogViewManager;
 
 namespace GkLogViewLib.Models.LogViewManager
 	{
-	public interface ISourcerRestorer
+	public partial interface ISourcerRestorer
 		{
 		}
 	public interface ISourcersDataStorage

@@ -18,8 +18,6 @@ namespace ObraLix.Models.Common {
     using ObraLix.Models.Pos.LocalProcessing.Cards;
     using ObraLix.Models.Pos.PayMode;
     using ObraLix.Models.Pos.Sales;
-    using ObraLix.Models.Pumps;
-    using WpfCs.mvvm.lang.model;
 
     #endregion
 

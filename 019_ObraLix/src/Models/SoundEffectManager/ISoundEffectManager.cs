@@ -2,7 +2,6 @@ using CoreCli.Log;
 using VelveTo.Configurator;
 using VelveTo.UiChief;
 using ObraLix.Models.AccessManager;
-using Kindred;
 using System;
 using System.Collections.ObjectModel;
 using LibCommonCs.Observable;

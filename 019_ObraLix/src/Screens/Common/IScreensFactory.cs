@@ -1,5 +1,4 @@
 using VelveTo.ModulesAgent;
-using GasKitCli.Scales;
 using ObraLix.Models.AccessManager;
 using ObraLix.Models.ModulesAgent;
 using ObraLix.Models.Pos;
@@ -7,10 +6,8 @@ using ObraLix.Models.TheChief;
 using ObraLix.Models.WorkPlaceManager;
 using ObraLix.Screens.Configuration;
 using ObraLix.Screens.Configuration.FuelPump;
-using ObraLix.Screens.Configuration.StationConfiguration;
 using ObraLix.Screens.Sys;
 using ObraLix.Services.KeyboardNavigation;
-using ObraLix.Services.ModulesAgentExchange;
 using LibCsControls.OnScreenKeyboard;
 using LibCsServices.KeyboardNavigation;
 using ObraLix.Services.StartingScreen;

@@ -26,7 +26,6 @@ using ObraLix.Screens.Navigation.factories;
 using ObraLix.Screens.Sys;
 using ObraLix.Screens.Sys.impl;
 using ObraLix.Screens.Sys.impl.Helpers;
-using ObraLix.Services.CoreServices.factories;
 using ObraLix.Services.ConfigurationSession.factories;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.KeyboardNavigation;

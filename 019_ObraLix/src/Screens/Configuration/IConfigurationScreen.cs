@@ -1,4 +1,3 @@
-using GasKitCli.GkAgentSettings;
 using ObraLix.Models.Configuration.Manager;
 using ObraLix.Models.Sys;
 using ObraLix.Services.StartingScreen;

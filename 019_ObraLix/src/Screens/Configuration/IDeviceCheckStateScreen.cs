@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using GasKitCli.GkAgentSettings;
 using ObraLix.Models.Configuration.Common;
 using LibCsServices.ScreenNavigation;
 

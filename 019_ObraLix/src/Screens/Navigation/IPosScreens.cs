@@ -35,8 +35,6 @@
   using ObraLix.Screens.Pos;
   using ObraLix.Screens.Pos.Sales.BasketList;
   using ObraLix.Services.GoodsExcelService.GoodsComon;
-  using ObraLix.ViewModels.Pos.Problems;
-  using ObraLix.ViewModels.Pos.Sales.ArchiveCreationConfirmation;
   using System.Collections.Generic;
 
   namespace ObraLix.Screens.Navigation

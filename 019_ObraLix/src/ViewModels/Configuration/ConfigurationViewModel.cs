@@ -13,7 +13,6 @@ namespace ObraLix.ViewModels.Configuration
     using CoreCs;
     using VelveTo.Configurator;
     using CoreCs.BaseTypes;
-    using GasKitCli.Manager.Configurator;
     using CoreCs.Events;
     using CoreCs.Logging;
     using CoreCs.Services;
@@ -25,10 +24,8 @@ namespace ObraLix.ViewModels.Configuration
     using ObraLix.Localization;
     using ObraLix.Models.Configuration.Common;
     using ObraLix.Models.Configuration.Manager;
-    using ObraLix.Models.Files;
     using ObraLix.Models.Pos.Manager;
     using ObraLix.Models.TheChief;
-    using ObraLix.Properties;
     using ObraLix.Screens;
     using ObraLix.Screens.Configuration;
     using ObraLix.Screens.Navigation;

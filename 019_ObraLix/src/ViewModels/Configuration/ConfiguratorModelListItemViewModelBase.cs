@@ -11,7 +11,6 @@ using ObraLix.Models.Configuration.Common;
 using ObraLix.Screens.Configuration.Common;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;
-using ObraLix.ViewModels.Common.GkScreen.GkScreenEvents;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
 

@@ -8,7 +8,6 @@ using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Module;
 using ObraLix.Screens.Configuration.Common;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Configuration.Common.Windows;
 using CoreCs.Values.common.Value;
 
 namespace ObraLix.ViewModels.Configuration

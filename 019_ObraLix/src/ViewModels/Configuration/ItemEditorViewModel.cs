@@ -18,7 +18,6 @@ namespace ObraLix.ViewModels.Configuration
   using ObraLix.Screens.Navigation;
   using ObraLix.Services.Message;
   using ObraLix.ViewModels.Commands.factories;
-  using ObraLix.ViewModels.Configuration.Common.ItemEditor.Events;
   using System.Collections.Specialized;
   using LibCsMvvm.Commands;
 

@@ -1,4 +1,3 @@
-using BaseControlsCsLib.Properties;
 using CoreCli;
 using CoreCs.Tasks.Executor;
 using CoreCs.Values.common.Value;

@@ -1,4 +1,3 @@
-using BaseControlsCsLib.Properties;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.Services;

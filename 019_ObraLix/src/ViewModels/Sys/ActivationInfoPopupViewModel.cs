@@ -1,6 +1,5 @@
 using CoreCli.Log;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Pos.Prices;
 
 namespace ObraLix.ViewModels.Sys
 {

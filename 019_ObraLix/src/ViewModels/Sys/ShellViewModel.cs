@@ -14,7 +14,6 @@ using ObraLix.Screens.Sys;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.Services.Windows;
 using ObraLix.ViewModels.Commands.factories;
-using LibCliTypes.Control;
 using LibCsBaseControls;
 using LibCsControls.OnScreenKeyboard;
 using LibCsMvvm.Commands;

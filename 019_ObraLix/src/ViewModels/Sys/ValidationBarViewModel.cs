@@ -5,8 +5,6 @@ using CoreCs.Events;
 using CoreCs.Log;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.Value.Ext;
-using ObraLix.Utils;
-using ObraLix.ViewModels.Commands.Ext;
 using ObraLix.ViewModels.Commands.factories;
 using Infralution.Localization.Wpf;
 using LibCsBaseControls.ValidationNavigationService;

@@ -28,7 +28,6 @@ using CoreCs.Values.common.Value;
 
 using VelveTo.Authorization;
 using VelveTo.Configurator;
-using GasKitCli.ServiceTypes;
 
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Station;
@@ -44,8 +43,6 @@ using ObraLix.Models.Configuration.Manager;
 using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Sys;
 using ObraLix.Screens.Configuration;
-using ObraLix.Services.Configurator.Managers;
-using ObraLix.Services.GkdDataExchange.ConfigHost;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.Help;
 using ObraLix.Services.Localization;

@@ -3,12 +3,10 @@ namespace ObraLixImpl.Models.Configuration.AccessRole.impl
     using Catel.Data;
     using CoreCs.BaseTypes;
     using CoreCs.Services;
-    using DataAnnotations;
     using VelveTo.ConfiguratorV2;
     using ObraLix.Models.Configuration.AccessRole;
     using ObraLix.Models.Configuration.Common;
     using ObraLixImpl.Models.Configuration.Common.impl;
-    using Serializable;
     using CoreCli.Log;
 
 
@@ -32,8 +30,6 @@ namespace ObraLixImpl.Models.Configuration.AccessRole.impl
     using CoreCs.Values.common.Value;
     using VelveTo.AccessManager;
     using VelveTo.Configurator.AccessRole.Reports;
-    using LibCoreCli.Log;
-    using Logger;
     using CoreCli;
     using Catel;
     using Catel.Data;

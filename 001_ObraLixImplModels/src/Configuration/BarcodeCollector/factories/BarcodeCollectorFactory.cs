@@ -9,8 +9,6 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.factories
     using ObraLixImpl.Models.Common.impl.factories;
     using ObraLixImpl.Models.Configuration.BarcodeCollector.impl;
     using ObraLixImpl.Models.Configuration.Common.impl;
-    using LibCoreCli.Log;
-    using Serializable;
     using CoreCli.Log;
 
     [ExcludeFromCodeCoverage]

@@ -10,7 +10,6 @@ namespace ObraLixImpl.Models.Configuration.Common.impl
     using CoreCs.BaseTypes;
     using CoreCs.Services;
     using CoreCs.Values.common.Value;
-    using DataAnnotations;
     using VelveTo;
     using VelveTo.ConfiguratorV2;
     using ObraLix.Models.Common;
@@ -18,11 +17,8 @@ namespace ObraLixImpl.Models.Configuration.Common.impl
     using ObraLix.Models.Configuration.Common;
     using ObraLixImpl.Models.Common.factories;
     using ObraLixImpl.Models.Common.impl;
-    using LibCoreCs.Observable.Collection;
-    using Serializable;
     using CoreCli.Log;
     using CoreCli;
-    using ViewModels;
 
 
     [Serializable]

@@ -9,7 +9,6 @@ using CoreCs.Services;
 using ObraLix.Models.Configuration.FuelTank;
 
 using Catel.Data;
-using CoreCs.Log;
 using CoreCs.Tasks.Executor;
 using CoreCs.Values;
 using CoreCs.Values.common.Value;

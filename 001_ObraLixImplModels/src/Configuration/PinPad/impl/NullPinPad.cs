@@ -12,7 +12,7 @@ using LibCsServices.KeyboardNavigation;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using LibCoreCs;
+using CoreCs;
 using LibCommonCs;
 
 namespace ObraLixImpl.Models.Configuration.PinPad.impl

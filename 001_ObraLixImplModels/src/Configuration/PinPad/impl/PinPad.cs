@@ -15,7 +15,7 @@ using CoreCli;
 using CoreCs.Values.common.Value;
 using CoreCli.Log;
 using LibCoreCli;
-using LibCoreCs;
+using CoreCs;
 
 namespace ObraLixImpl.Models.Configuration.PinPad.impl
 {

@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.ObjectModel;
-using CommonLibCs;
 using Catel.Collections;
 using CoreCli;
 using CoreCli.Log;

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using Catel.Collections;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Log.CentralLog;
 using CoreCs.Values.common.Value;
 using VelveTo.ConfiguratorV2;
 using VelveTo.Configurator;

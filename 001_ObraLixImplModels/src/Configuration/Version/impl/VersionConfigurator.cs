@@ -2,7 +2,6 @@ using System;
 using Catel;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Log.CentralLog;
 using CoreCs.Services;
 using VelveTo.Configurator;
 using VelveTo.ConfiguratorV2;

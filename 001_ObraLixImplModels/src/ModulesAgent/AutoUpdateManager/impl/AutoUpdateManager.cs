@@ -2,19 +2,15 @@ using System;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Log;
 using CoreCs.Security.Data;
 using CoreCs.Services;
 using CoreCs.Sys;
 using CoreCs.Threads;
 using VelveTo.ModulesAgent;
-using GasKitCli.UpdatePackage;
-using GasKitCli.UpdatePackage.Session;
 using ObraLix.Logic.Access;
 using ObraLix.Models.ModulesAgent.AutoUpdateManager;
 using ObraLix.ViewModels.ModulesAgent.AutoUpdateManager;
-using LibCliTypes.CertificateGuard;
-using LibCliTypes.EduAccess;
+using VelveTo.ModulesAgent.CertificateGuard;
 
 namespace ObraLixImpl.Models.ModulesAgent.AutoUpdateManager.impl
 {

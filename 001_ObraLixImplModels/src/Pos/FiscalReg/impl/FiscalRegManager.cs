@@ -8,7 +8,6 @@ using Catel.MVVM;
 using CoreCli;
 using VelveTo.SalesManager.FiscalRegManager;
 using VelveTo.UiChief.FiscalRegConfig;
-using GasKitCs.ControllerSrv;
 using ObraLix.Models.Pos.FiscalReg;
 using ObraLix.Models.Pos.FiscalReg.factories;
 using ObraLixImpl.Models.Common.impl;

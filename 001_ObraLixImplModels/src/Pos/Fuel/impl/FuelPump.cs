@@ -24,7 +24,6 @@ using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Fuel.factories;
 using ObraLix.Models.TheChief;
 using ObraLixImpl.Models.Common.impl;
-using LibCliTypes;
 
 #endregion
 

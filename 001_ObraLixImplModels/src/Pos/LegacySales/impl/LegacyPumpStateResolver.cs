@@ -8,7 +8,6 @@ using Catel;
 using Catel.MVVM;
 using ObraLix.ViewModels;
 using ObraLix.Views;
-using LibCliTypes.AppManager.LocalStorage;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;

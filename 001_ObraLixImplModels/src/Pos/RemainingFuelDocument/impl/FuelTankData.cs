@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Xml.Serialization;
 using VelveTo;
-using GasKitDB.DBStructures.SalesDocuments;
 using ObraLixImpl.ExceptionLib.impl;
 using ObraLixImpl.Models.Pos.DataGetHelpers;
 using ObraLixImpl.Models.Pos.RemainingFuelDocument.notImpl;
@@ -15,7 +14,6 @@ using LibCoreCli;
 using Catel.Data;
 using CoreCli;
 using VelveTo.SalesManager.RemainingFuelManager;
-using GasKitCli.Services.Data;
 using VelveTo.SalesManager;
 using ObraLixImpl.Models.Pos.RemainingFuelDocument.impl;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using CoreCs.BaseTypes;
-using DynamicBoolExpression;
 using ObraLix.Models.Pos.Sales;
 
 namespace ObraLixImpl.Models.Pos.Sales.PumpOrder

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using GasKitCli.GkItemSources;
 using VelveTo.SalesManager;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.Pos.Sales.factories;

@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using Catel;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using GasKitCli.GkItemSources;
 using VelveTo.SalesManager;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.Pos.Sales.factories;

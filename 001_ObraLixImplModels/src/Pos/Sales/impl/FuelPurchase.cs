@@ -12,7 +12,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using GasKitCli.ItemsChanged;
 using VelveTo.SalesManager;
 using ObraLix.Common.ValueDisplaing;
 using ObraLix.Common.xml.helper;
@@ -34,8 +33,6 @@ using ObraLixImpl.ErrorManager;
 using ObraLixImpl.Managers.CardAllowesList;
 using ObraLixImpl.Managers.File.TaxiDespatcher.Entities.impl;
 using ObraLixImpl.Models.Common.impl;
-using Loader;
-using LibCliTypes;
 using LibCoreCli;
 using Res = ObraLix.Properties.Resources;
 

@@ -12,6 +12,57 @@ namespace CoreCli.Log.impl
 {
 	partial class CLogFileReaderCli : ILogFileReader
 	{
+    unsafe public CLogFileReaderCli(String LogFilePath)
+    {
+      m_NativeLogFile = CLogFile.New();
+      m_NativeLogFile->Open(LogFilePath);
+    }
+
+    ~CLogFileReaderCli()
+    {
+      Dispose(false);
+    }
+
+    unsafe public virtual LogRecordData GetRecord(UInt32 Index)
+    {
+      UInt32 SourcerId;
+      DateTime Time;
+      Int32 Level;
+      String Text;
+      m_NativeLogFile->ReadRecord(Index, out SourcerId, out Time, out Level, out Text);
+      return new LogRecordData(SourcerId, Index + 1, Time, (TLogLevel)Level, Text);
+    }
+
+    unsafe public virtual SourcerData GetSourcer(UInt32 Index)
+    {
+      var Sourcer = m_NativeLogFile->GetSourcer(Index);
+      return new SourcerData(Sourcer.Key, Sourcer.Value);
+    }
+
+    /// <summary>
+    /// An id the file does not hold gives an empty SourcerData (id 0).
+    /// </summary>
+    unsafe public virtual SourcerData GetSourcerById(UInt32 Id)
+    {
+      String Name;
+      if (!m_NativeLogFile->TryGetSourcerName(Id, out Name))
+        return new SourcerData();
+      return new SourcerData(Id, Name);
+    }
+
+    /// <summary>
+    /// Reads what was added to the file since it was opened or last updated.
+    /// </summary>
+    unsafe public virtual void Update()
+    {
+      m_NativeLogFile->Update();
+    }
+
+    unsafe private static void delete(CLogFile* LogFile)
+    {
+      CLogFile.Free(LogFile);
+    }
+
     #region Disposing code overrides
 
     #region finalizer

@@ -2,15 +2,15 @@ using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using Selsavio;
-using Gk.Authorization;
-using Gk.ModuleAuthorization;
-using Gk.ModuleSettingsManager;
-using Gk.Settings;
+using Selsavio.Authorization;
+using Selsavio.ModuleAuthorization;
+using Selsavio.ModuleSettingsManager;
+using Selsavio.Settings;
 using Selsavio.Cfg;
 using VelveTo.Authorization;
 using VelveTo.Authorization.Types;
 using CoreCs.Types;
-using Gk.GkModuleStateManager;
+using Selsavio.GkModuleStateManager;
 
 namespace VelveTo.Authorization.impl
 {

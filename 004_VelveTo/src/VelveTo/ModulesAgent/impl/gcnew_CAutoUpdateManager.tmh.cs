@@ -4,7 +4,7 @@ using VelveTo.ModulesAgent;
 using System;
 
 using Selsavio;
-using Gk.GkModulesAgent;
+using Selsavio.GkModulesAgent;
 
 namespace VelveTo.ModulesAgent.impl
 {

@@ -6,7 +6,7 @@ namespace VelveTo.SalesManager.impl
 {
   unsafe public class CBasketNotificationsCli : IGkBasketNotifications
   {
-    public CBasketNotificationsCli(QuateVel.CSalesBasket* SaleBasket, IGkLog Log)
+    public CBasketNotificationsCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)
     {
       m_SaleBasket = SaleBasket;
       m_Log = Log;
@@ -354,7 +354,7 @@ namespace VelveTo.SalesManager.impl
       return m_PetrolPlusOperationResultParams;
     }
 
-    protected QuateVel.CSalesBasket* m_SaleBasket;
+    protected Selsavio.CSalesBasket* m_SaleBasket;
 
     protected int m_Index;
 

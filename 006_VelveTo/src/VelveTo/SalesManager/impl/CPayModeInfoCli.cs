@@ -6,7 +6,7 @@ namespace VelveTo.SalesManager.impl
   public class CPayModeInfoCli : IGkPayModeInfo
   {
     #region Конструктор
-    unsafe public CPayModeInfoCli(QuateVel.CSalesBasket* SaleBasket,  IGkLog Log)
+    unsafe public CPayModeInfoCli(Selsavio.CSalesBasket* SaleBasket,  IGkLog Log)
     {
       m_SaleBasket = SaleBasket;
       m_Log = Log;
@@ -28,7 +28,7 @@ namespace VelveTo.SalesManager.impl
     #endregion
 
     #region Данные
-    protected unsafe QuateVel.CSalesBasket* m_SaleBasket;
+    protected unsafe Selsavio.CSalesBasket* m_SaleBasket;
     protected Id<CPayModeToken> m_PayModeToken;
     protected int m_Index;
     protected IGkLog m_Log;

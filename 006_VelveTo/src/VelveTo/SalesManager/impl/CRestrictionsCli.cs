@@ -6,7 +6,7 @@ namespace VelveTo.SalesManager.impl
   unsafe public class CRestrictionsCli : IGkRestrictions
   {
     #region Конструктор
-    public CRestrictionsCli(QuateVel.CSalesBasket* SaleBasket, IGkLog Log)
+    public CRestrictionsCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)
     {
       m_SaleBasket = SaleBasket;
       m_Log = Log;
@@ -21,7 +21,7 @@ namespace VelveTo.SalesManager.impl
     #endregion
 
     #region Данные
-    protected QuateVel.CSalesBasket* m_SaleBasket;
+    protected Selsavio.CSalesBasket* m_SaleBasket;
     protected IGkLog m_Log;
     #endregion
   }

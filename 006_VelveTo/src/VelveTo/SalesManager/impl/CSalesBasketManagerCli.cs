@@ -17,9 +17,9 @@ namespace VelveTo.SalesManager.impl
 		private bool m_IsAutoCheque;
 		private bool m_IsCanUserCreateBasket;
 
-		unsafe private QuateVel.ISalesBasketManager* m_SaleBasketManager;
+		unsafe private Selsavio.ISalesBasketManager* m_SaleBasketManager;
 
-		unsafe public CSalesBasketManagerCli(QuateVel.ISalesBasketManager* SaleManagerAgent, IGkLog Log)
+		unsafe public CSalesBasketManagerCli(Selsavio.ISalesBasketManager* SaleManagerAgent, IGkLog Log)
 		{
 			m_Log = Log;
 			m_Basket = new CBasketCli(m_Log.DuplicateAdd("BasketCli"));

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs;
-using GasKit;
+using Selsavio;
 using VelveTo;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.BasketManager;

@@ -846,9 +846,9 @@ namespace VelveTo.SalesManager.impl
 
         private SalesManagerUpdateListener m_SalesmanagerUpdateListener = null;
 
-        private unsafe GasKit.IAgentSalesManager* m_SaleManagerAgent;
+        private unsafe Selsavio.IAgentSalesManager* m_SaleManagerAgent;
 
-        private unsafe GasKit.ISalesBasketManager* m_SaleBasketManager;
+        private unsafe Selsavio.ISalesBasketManager* m_SaleBasketManager;
 
         private CSalesBasketManagerCli m_SalesBasketManager = null;
 

@@ -59,8 +59,8 @@ using CoreCs.Blocks;
 using CoreCs.Log;
 using CoreCs.Util;
 using Common.Util;
-using Core.Cfg.Configurator;
-using Core.Cfg.Configurator.Validated;
+using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator.Validated;
 using System.Runtime.InteropServices;
 
 namespace VelveTo.Configurator.impl
@@ -70,7 +70,7 @@ namespace VelveTo.Configurator.impl
         /// <summary>
         /// A raw unmanaged pointer, which the garbage collector neither tracks nor frees.
         /// </summary>
-        private unsafe Core.IAgentConfigurator* m_Configurator;
+        private unsafe Selsavio.IAgentConfigurator* m_Configurator;
         /// <summary>
         /// Handed out unchanged by GetValidatedConfigurator.
         /// </summary>

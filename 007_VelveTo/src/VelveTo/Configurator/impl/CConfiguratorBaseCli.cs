@@ -7,15 +7,15 @@
  */
 using System;
 using System.Runtime.CompilerServices;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo;
 using VelveTo.Configurator;
 using VelveTo.Configurator.impl;
 using CoreCli;
 using LibCoreCli;
-using LibCoreCs;
-using LibCoreCs.BaseTypes;
-using LibCoreCs.Configurator;
+using CoreCs;
+using CoreCs.BaseTypes;
+using VelveTo.Configurator;
 
 namespace VelveTo.Configurator.impl
 {

@@ -8,10 +8,10 @@ namespace VelveTo.Configurator.impl
   using CoreCs.BaseTypes;
   using System.Collections.Generic;
   using System.Collections;
-  using LibCoreCs.Interop;
+  using CoreCs.Interop;
   using CoreCs;
-  using LibCliTypes;
-  using LibCliConfigurator;
+  using CoreCs.BaseTypes;
+  using VelveTo.Configurator;
   using LibCoreCli;
   using CoreCli;
 
@@ -20,7 +20,7 @@ namespace VelveTo.Configurator.impl
     private IList<Result> m_Errors;
     private Id<CFuelKind> m_Id;
     private CAgentConfiguratorCli m_Configurator;
-    private Core.Cfg.Configurator.Validated.IFuelKindConfigurator* m_NativeConfigurator;
+    private Selsavio.Cfg.Configurator.Validated.IFuelKindConfigurator* m_NativeConfigurator;
 
     public void SetId(Id<CFuelKind> Id)
     {

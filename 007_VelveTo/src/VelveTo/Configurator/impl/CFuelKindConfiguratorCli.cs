@@ -8,8 +8,8 @@
 using System;
 using System.Collections.Generic;
 
-using Core.GkTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
+using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.BaseTypes;
 using CoreCs.Cfg.DevCfg;
 using CoreCli.Cfg.DevType;

@@ -6,10 +6,10 @@
  */
 using System.Collections.Generic;
 
-using LibCoreCs;
+using CoreCs;
 using LibCoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.Log;
 using CoreCs.Validator;
 using CoreCli.Util;

@@ -6,7 +6,7 @@
 using System;
 using CoreCli.Log;
 
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.impl

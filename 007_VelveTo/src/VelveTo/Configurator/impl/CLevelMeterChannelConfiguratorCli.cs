@@ -4,10 +4,10 @@
  * overload. Fetching by id points the single shared CLevelMeterChannelCli wrapper at the requested
  * channel and returns it.
  */
-using Core.GkTypes;
+using Selsavio.GkTypes;
 using CoreCs.Cfg.DevCfg;
 using CoreCli.Cfg.DevType;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;

@@ -8,15 +8,15 @@ namespace VelveTo.Configurator.impl
   using System.Collections;
   using System.Collections.Generic;
 
-  using LibCoreCs.Interop;
+  using CoreCs.Interop;
   using LibCoreCli;
 
   using CoreCs;
   using CoreCs.BaseTypes;
   using CoreCli;
 
-  using LibCliTypes;
-  using LibCliConfigurator;
+  using CoreCs.BaseTypes;
+  using VelveTo.Configurator;
 
   internal unsafe class CLevelMeterCli : LevelMeterItemBase, IGkLevelMeter
   {
@@ -24,7 +24,7 @@ namespace VelveTo.Configurator.impl
     private IList<Result> m_Errors;
     private Id<CLevelMeter> m_Id;
     private CAgentConfiguratorCli m_Configurator;
-    private Core.Cfg.Configurator.Validated.ILevelMeterConfigurator* m_NativeConfigurator;
+    private Selsavio.Cfg.Configurator.Validated.ILevelMeterConfigurator* m_NativeConfigurator;
 
     public void SetId(Id<CLevelMeter> Id)
     {

@@ -7,8 +7,8 @@
  */
 using System;
 
-using Core.GkTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
+using Selsavio.Cfg.Configurator.Validated;
 
 using CoreCs.BaseTypes;
 using CoreCs.Cfg.DevCfg;

@@ -7,10 +7,10 @@
  */
 using System;
 
-using Core.GkTypes;
+using Selsavio.GkTypes;
 using CoreCs.Cfg.DevCfg;
 using CoreCli.Cfg.DevType;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.BaseTypes;
 using CoreCli.Log;
 using CoreCli;

@@ -6,15 +6,15 @@
  */
 using System;
 
-using Core.GkTypes;
+using Selsavio.GkTypes;
 using CoreCs.Cfg.DevCfg;
 using CoreCli.Cfg.DevType;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.BaseTypes;
 using CoreCli.Log;
 using CoreCli;
 
-using GasKitCli.User;
+using VelveTo.User;
 
 namespace VelveTo.Configurator.impl
 {

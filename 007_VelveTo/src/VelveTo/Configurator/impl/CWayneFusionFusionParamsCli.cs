@@ -6,21 +6,21 @@
 namespace VelveTo.Configurator.impl
 {
   using System.Collections.Generic;
-  using LibCliTypes;
-  using LibCliConfigurator;
+  using CoreCs.BaseTypes;
+  using VelveTo.Configurator;
 
   using CoreCs.BaseTypes;
   using CoreCli;
   using LibCoreCli;
-  using LibCoreCs.Interop;
+  using CoreCs.Interop;
 
   internal unsafe class CWayneFusionFusionParamsCli : IGkWayneFusionFusionParams
   {
     private Id<CLevelMeter> m_Id;
-    private Core.Cfg.Configurator.Validated.ILevelMeterConfigurator* m_Configurator;
+    private Selsavio.Cfg.Configurator.Validated.ILevelMeterConfigurator* m_Configurator;
     private IList<Result> m_Errors;
 
-    public CWayneFusionFusionParamsCli(Core.Cfg.Configurator.Validated.ILevelMeterConfigurator* Configurator)
+    public CWayneFusionFusionParamsCli(Selsavio.Cfg.Configurator.Validated.ILevelMeterConfigurator* Configurator)
     {
       m_Errors = new List<Result>();
       m_Configurator = Configurator;

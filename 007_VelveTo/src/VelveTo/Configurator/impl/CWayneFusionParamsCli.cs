@@ -5,14 +5,14 @@
 namespace VelveTo.Configurator.impl
 {
   using System.Collections.Generic;
-  using LibCliTypes;
-  using LibCliConfigurator;
+  using CoreCs.BaseTypes;
+  using VelveTo.Configurator;
   using CoreCli;
   using CoreCs.BaseTypes;
 
   internal unsafe class CWayneFusionParamsCli : IGkWayneFusionParams
   {
-    private Core.Cfg.Configurator.Validated.IFuelPumpConfigurator* m_FuelPumpConfigurator;
+    private Selsavio.Cfg.Configurator.Validated.IFuelPumpConfigurator* m_FuelPumpConfigurator;
     private Id<CPump> m_PumpId;
     private IList<Result> m_Errors;
 
@@ -23,7 +23,7 @@ namespace VelveTo.Configurator.impl
     /// <summary>
     /// Sets both values together; before this call the pointer is null and the id is default.
     /// </summary>
-    public void SetNativePumpConfigurator(Core.Cfg.Configurator.Validated.IFuelPumpConfigurator* FuelPumpConfigurator, Id<CPump> PumpId)
+    public void SetNativePumpConfigurator(Selsavio.Cfg.Configurator.Validated.IFuelPumpConfigurator* FuelPumpConfigurator, Id<CPump> PumpId)
     {
       m_FuelPumpConfigurator = FuelPumpConfigurator;
       m_PumpId = PumpId;

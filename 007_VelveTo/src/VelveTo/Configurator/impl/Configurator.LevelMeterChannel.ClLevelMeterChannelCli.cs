@@ -6,7 +6,7 @@
 using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 #pragma warning disable 1591, 1635, 1801
 
@@ -23,7 +23,7 @@ internal class CLevelMeterChannelCli : LevelMeterItemBase2, IGkLevelMeterChannel
     /// A raw pointer is not tracked by the garbage collector, so the native object it points to
     /// must outlive this wrapper.
     /// </summary>
-    private unsafe Core.Cfg.Configurator.Validated.ILmChannelConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.ILmChannelConfigurator* m_NativeConfigurator;
 
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
 

@@ -5,7 +5,7 @@
 using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 #pragma warning disable 1591, 1635, 1801
 
@@ -18,7 +18,7 @@ internal class CModuleCli : ModuleItemBase, VelveTo.Configurator.IGkModule
 
     private CAgentConfiguratorCli m_Configurator;
 
-    private unsafe Core.Cfg.Configurator.Validated.IModuleConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IModuleConfigurator* m_NativeConfigurator;
 
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
 

@@ -5,14 +5,14 @@
  */
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Core.Cfg.Configurator;
-using Core.Cfg.Configurator.Validated;
+using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator;
 using VelveTo.Configurator.impl;
 using CoreCli;
 using CoreCs.BaseTypes;
 using LibCoreCli;
-using LibCoreCs.BaseTypes;
+using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.impl
 {

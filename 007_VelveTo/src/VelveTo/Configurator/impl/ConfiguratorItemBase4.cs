@@ -8,17 +8,17 @@
 using System.Collections.Generic;
 
 using LibCoreCli;
-using LibCliCommon;
-using LibCoreCs;
+using VelveTo.Common;
+using CoreCs;
 using CoreCs.BaseTypes;
-using LibCliTypes;
+using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
 using VelveTo.App;
 using VelveTo.Cli;
 
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.Consts;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated.Consts;
 
 using VelveTo.Configurator.MobilePay.impl;
 using System.Runtime.InteropServices;

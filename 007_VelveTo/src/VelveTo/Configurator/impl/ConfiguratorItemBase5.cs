@@ -11,7 +11,7 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Container;
 
-using LibCoreCs.Access;
+using CoreCs.Access;
 using LibCoreCli;
 
 namespace VelveTo.Configurator.impl

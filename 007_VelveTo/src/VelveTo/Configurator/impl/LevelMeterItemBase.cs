@@ -5,8 +5,8 @@
 namespace VelveTo.Configurator.impl
 {
   using System.Collections.Generic;
-  using LibCliTypes;
-  using LibCliConfigurator;
+  using CoreCs.BaseTypes;
+  using VelveTo.Configurator;
   using LibCoreCli;
   using CoreCli;
 

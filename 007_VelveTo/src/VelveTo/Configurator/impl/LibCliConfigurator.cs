@@ -75,7 +75,7 @@ namespace VelveTo.Configurator.ReportForm.impl
     /// Raw unmanaged pointer, so it is only usable while the native configurator it points to is
     /// alive.
     /// </summary>
-    private unsafe Core.Cfg.Configurator.Validated.IReportFormConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IReportFormConfigurator* m_NativeConfigurator;
     
     /// <summary>
     /// Only stores the id; nothing is checked or sent to native code until another member uses it.
@@ -143,7 +143,7 @@ namespace VelveTo.Configurator.Report.impl
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReport> m_Id;
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
-    private unsafe Core.Cfg.Configurator.Validated.IReportConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IReportConfigurator* m_NativeConfigurator;
     /// <summary>
     /// Single element wrapper shared by every GetElement call; it is not one object per element.
     /// </summary>
@@ -184,7 +184,7 @@ namespace VelveTo.Configurator.Report.impl
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReport> m_ReportId;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> m_Id;
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
-    private unsafe Core.Cfg.Configurator.Validated.IReportConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IReportConfigurator* m_NativeConfigurator;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
     /// <summary>
@@ -224,13 +224,13 @@ namespace VelveTo.Configurator.Scanner.impl
     /// Receives the native configurator pointer from its creator and starts with an empty error
     /// list. The scanner id is set later through SetId.
     /// </summary>
-    public unsafe CEmMarineProxParamsCli(Core.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
+    public unsafe CEmMarineProxParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
       this.m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
       this.m_Configurator = Configurator;
     }
     
-    private unsafe Core.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CScanner> m_Id;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
@@ -249,13 +249,13 @@ namespace VelveTo.Configurator.Scanner.impl
   /// </summary>
   internal class CICT3K5ParamsCli : IGkICT3K5Params
   {
-    public unsafe CICT3K5ParamsCli(Core.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
+    public unsafe CICT3K5ParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
       this.m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
       this.m_Configurator = Configurator;
     }
     
-    private unsafe Core.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CScanner> m_Id;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
@@ -271,13 +271,13 @@ namespace VelveTo.Configurator.Scanner.impl
   /// </summary>
   internal class CMifareParamsCli : IGkMifareParams
   {
-    public unsafe CMifareParamsCli(Core.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
+    public unsafe CMifareParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
       this.m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
       this.m_Configurator = Configurator;
     }
     
-    private unsafe Core.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CScanner> m_Id;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
@@ -293,13 +293,13 @@ namespace VelveTo.Configurator.Scanner.impl
   /// </summary>
   internal class CMifareProxParamsCli : IGkMifareProxParams
   {
-    public unsafe CMifareProxParamsCli(Core.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
+    public unsafe CMifareProxParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
       this.m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
       this.m_Configurator = Configurator;
     }
     
-    private unsafe Core.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CScanner> m_Id;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
@@ -315,13 +315,13 @@ namespace VelveTo.Configurator.Scanner.impl
   /// </summary>
   internal class CMifareUemParamsCli : IGkMifareUemParams
   {
-    public unsafe CMifareUemParamsCli(Core.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
+    public unsafe CMifareUemParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
       this.m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
       this.m_Configurator = Configurator;
     }
     
-    private unsafe Core.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CScanner> m_Id;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
@@ -337,13 +337,13 @@ namespace VelveTo.Configurator.Scanner.impl
   /// </summary>
   internal class CMingteParamsCli : IGkMingteParams
   {
-    public unsafe CMingteParamsCli(Core.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
+    public unsafe CMingteParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
       this.m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
       this.m_Configurator = Configurator;
     }
     
-    private unsafe Core.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* m_Configurator;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CScanner> m_Id;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
@@ -418,7 +418,7 @@ namespace VelveTo.Configurator.Scanner.impl
     /// Native scanner configurator; the parameter group classes take a pointer of the same
     /// interface type in their constructors.
     /// </summary>
-    private unsafe Core.Cfg.Configurator.Validated.IScannerConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* m_NativeConfigurator;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
     /// Internal use only
@@ -533,7 +533,7 @@ namespace VelveTo.Configurator.ServiceFuelerWp.impl
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CWorkPlace> m_Id;
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
-    private unsafe Core.Cfg.Configurator.Validated.IServiceFuelerWpConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IServiceFuelerWpConfigurator* m_NativeConfigurator;
     
     /// <summary>
     /// Stores the workplace id that later calls target; no validation happens here.
@@ -561,7 +561,7 @@ namespace VelveTo.Configurator.impl
     /// <summary>
     /// The station talks to the general configurator interface, not a station-specific one.
     /// </summary>
-    private unsafe Core.Cfg.Configurator.Validated.IGeneralConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IGeneralConfigurator* m_NativeConfigurator;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
     public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CStation> Id)
@@ -618,7 +618,7 @@ namespace VelveTo.Configurator.Terminal.impl
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGkTerminal> m_Id;
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
-    private unsafe Core.Cfg.Configurator.Validated.ITerminalConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.ITerminalConfigurator* m_NativeConfigurator;
     
     public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGkTerminal> Id)
     {
@@ -643,14 +643,14 @@ namespace VelveTo.Configurator.TradeDisplay.impl
     /// <summary>
     /// Protected so that parameter subclasses can reach the native configurator directly.
     /// </summary>
-    protected unsafe Core.Cfg.Configurator.Validated.ITradeDisplayConfigurator* m_Configurator;
+    protected unsafe Selsavio.Cfg.Configurator.Validated.ITradeDisplayConfigurator* m_Configurator;
     protected System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
     /// <summary>
     /// The pointer is stored as given, and the error list starts empty so subclasses can append
     /// without a null check.
     /// </summary>
-    public unsafe CParamsBaseCli(Core.Cfg.Configurator.Validated.ITradeDisplayConfigurator* Configurator)
+    public unsafe CParamsBaseCli(Selsavio.Cfg.Configurator.Validated.ITradeDisplayConfigurator* Configurator)
     {
       this.m_Configurator = Configurator;
       this.m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
@@ -669,7 +669,7 @@ namespace VelveTo.Configurator.TradeDisplay.impl
   /// </summary>
   internal class CEpsonParamsCli : VelveTo.Configurator.TradeDisplay.impl.CParamsBaseCli, IGkEpsonParams
   {
-    public unsafe CEpsonParamsCli(Core.Cfg.Configurator.Validated.ITradeDisplayConfigurator* Configurator) : 
+    public unsafe CEpsonParamsCli(Selsavio.Cfg.Configurator.Validated.ITradeDisplayConfigurator* Configurator) : 
         base(Configurator)
     {
     }
@@ -721,7 +721,7 @@ namespace VelveTo.Configurator.TradeDisplay.impl
     private CEpsonParamsCli m_EpsonParams;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CTradeDisplay> m_Id;
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
-    private unsafe Core.Cfg.Configurator.Validated.ITradeDisplayConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.ITradeDisplayConfigurator* m_NativeConfigurator;
     
     /// Internal use only
     public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CTradeDisplay> Id)
@@ -763,7 +763,7 @@ namespace VelveTo.Configurator.Trade.impl
     /// <summary>
     /// Trade settings use the saler configurator interface.
     /// </summary>
-    private unsafe Core.Cfg.Configurator.Validated.ISalerConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.ISalerConfigurator* m_NativeConfigurator;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     
     public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> Id)
@@ -789,13 +789,13 @@ namespace VelveTo.Configurator.TsTerminal.impl
     /// Here the pointer is stored before the error list is created, the reverse of the scanner
     /// groups; neither step depends on the other.
     /// </summary>
-    public unsafe CTs002TsTerminalParamsCli(Core.Cfg.Configurator.Validated.ITsTerminalConfigurator* Configurator)
+    public unsafe CTs002TsTerminalParamsCli(Selsavio.Cfg.Configurator.Validated.ITsTerminalConfigurator* Configurator)
     {
       this.m_Configurator = Configurator;
       this.m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
     }
     
-    private unsafe Core.Cfg.Configurator.Validated.ITsTerminalConfigurator* m_Configurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.ITsTerminalConfigurator* m_Configurator;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CTsTerminal> m_Id;
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     

@@ -8,17 +8,17 @@
 using System.Collections.Generic;
 
 using LibCoreCli;
-using LibCliCommon;
-using LibCoreCs;
+using VelveTo.Common;
+using CoreCs;
 using CoreCs.BaseTypes;
-using LibCliTypes;
+using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
 using VelveTo.App;
 using VelveTo.Cli;
 
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.Consts;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated.Consts;
 
 using VelveTo.Configurator.MobilePay.impl;
 using System.Runtime.InteropServices;
@@ -58,7 +58,7 @@ namespace VelveTo.Configurator.impl
     class CUserCli : ConfiguratorItemBaseThree , IGkUser
     {
         CUserSoundTriggerCli m_UserSoundTrigger;
-        private unsafe Core.Cfg.Configurator.Validated.IUserConfigurator* m_NativeConfigurator;
+        private unsafe Selsavio.Cfg.Configurator.Validated.IUserConfigurator* m_NativeConfigurator;
         Id<CUser> m_Id;
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace VelveTo.Configurator.impl
     /// </summary>
     class CUserSoundTriggerCli : HotKeyItemBase , IGkUserSoundTrigger
     {
-        private unsafe Core.Cfg.Configurator.Validated.IUserConfigurator* m_NativeConfigurator;
+        private unsafe Selsavio.Cfg.Configurator.Validated.IUserConfigurator* m_NativeConfigurator;
 
         Id<CUser> m_UserId;
         Id<CMisc> m_Id;

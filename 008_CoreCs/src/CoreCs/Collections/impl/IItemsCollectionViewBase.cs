@@ -3,19 +3,13 @@
  * plus a read-only SelectedValue exposed as IValue<TKey>.
  */
 using CoreCli;
-using CoreCli.Messages;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Events;
-using CoreCs.Properties.CoreCs;
 using CoreCs.Services.impl;
 using CoreCs.Tasks.Executor;
-using CoreCs.Validation;
-using CoreCs.Validation.impl;
 using CoreCs.Values;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.impl;
-using CoreCs.Values.common.Value.impl.additional;
 
 namespace CoreCs.Collections.impl
 {

@@ -10,7 +10,7 @@ namespace CoreCs.Tools.Data
         /// <summary>
         ///     Resolves new entries
         /// </summary>
-        public static IList<TUpdated> Added<TExisting, TUpdated>(IList<TExisting> Exisiting, IList<TUpdated> Updated, Func<TExisting, TUpdated> ExistingToUpdated, IEqualityComparer<TExisting> ExistingComparer = null, IEqualityComparer<TUpdated> UpdatedComparer = null)
+        public static IList<TUpdated> Added<TExisting, TUpdated>(this IList<TExisting> Exisiting, IList<TUpdated> Updated, Func<TExisting, TUpdated> ExistingToUpdated, IEqualityComparer<TExisting> ExistingComparer = null, IEqualityComparer<TUpdated> UpdatedComparer = null)
         {
             var existingComparer = ExistingComparer ?? new CustomEqualityComparer<TExisting>((X, Y) => ExistingToUpdated(X).Equals(ExistingToUpdated(Y)));
             var updatedComparer = UpdatedComparer ?? new CustomEqualityComparer<TUpdated>();
@@ -56,7 +56,7 @@ namespace CoreCs.Tools.Data
         /// <summary>
         ///     Resolves removed entries
         /// </summary>
-        public static IList<TExisting> Removed<TExisting, TUpdated>(IList<TExisting> Exisiting, IList<TUpdated> Updated, Func<TExisting, TUpdated> ExistingToUpdated, IEqualityComparer<TExisting> ExistingComparer = null, IEqualityComparer<TUpdated> UpdatedComparer = null)
+        public static IList<TExisting> Removed<TExisting, TUpdated>(this IList<TExisting> Exisiting, IList<TUpdated> Updated, Func<TExisting, TUpdated> ExistingToUpdated, IEqualityComparer<TExisting> ExistingComparer = null, IEqualityComparer<TUpdated> UpdatedComparer = null)
         {
             var existingComparer = ExistingComparer ?? new CustomEqualityComparer<TExisting>((X, Y) => ExistingToUpdated(X).Equals(ExistingToUpdated(Y)));
             var updatedComparer = UpdatedComparer ?? new CustomEqualityComparer<TUpdated>();

@@ -4,6 +4,7 @@ using System.Globalization;
 
 namespace CoreCs.Tools.String
 {
+  using String = System.String;
   public static class DoubleFormatHelper
   {
     private const string m_GroupSeparator = "\u2009"; // разделитель тысяч thousands_sep (12 345)

@@ -4,6 +4,7 @@ using System.Linq;
 
 namespace CoreCs.Tools.String
 {
+  using String = System.String;
   public static class DoubleParseHelper
   {
     private static char m_Delimiter;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using CoreCli;
 using CoreCs.Helpers;
 using CoreCli.GkInterProcess;
-using CoreCs.Values.common.Factory;
 using LibCommonCs.GkInterProcess.factories;
 using CoreCli.GkInterProcess.factories;
 using CoreCs.Values.common.Value;

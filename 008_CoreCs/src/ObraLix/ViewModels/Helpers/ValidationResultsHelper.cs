@@ -5,6 +5,7 @@ using LibCommonCs.Sys;
 using CoreCs.Values.common.Value;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using Catel.Data;
 using System.Collections;
 using CoreCli;
 using ObraLix.Models.Configuration.Common;

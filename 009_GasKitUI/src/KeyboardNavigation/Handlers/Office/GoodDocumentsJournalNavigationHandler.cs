@@ -28,9 +28,6 @@ using LibCsMvvm.ComponentInterfaces.Layout.Workspace.Popup;
 using LibCsServices;
 using VelveTo.Configurator;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
-using GasKitCli.KKM.Cheque.Item;
-using GasKitCli.KKM.Cheques.Kind.Operations;
-using GasKitCli.KKM.Cheques.Kind.Shifts;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
 using VelveTo.SalesManager.ServiceInterface.PosHistory.Good;
@@ -60,8 +57,6 @@ using GasKitUI.Views.Pos.Office.Documents.Journal;
 using GasKitUI.Views.Pos.Office.Invoices;
 using GasKitUI.ViewsDesktopRes.Pos.Sales.Cheque.Payment.CashlessCashierOperator.ModelAddFields;
 using ObraLix.Services.KeyboardNavigation;
-using UITools;
-using UITools.DevExpress.Grid;
 using WindowsInput;
 
 namespace GasKitUI.KeyboardNavigation.Handlers.Office

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using GasKitCli.Development;
 using ObraLix.ViewModels.Configuration.BankCardTerminal;
 namespace GasKitUI.ViewModels.Configuration.BankCardTerminal {
 	[ExcludeFromCodeCoverage]

@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Input;
-using GasKitCli.Development;
 using ObraLix.ViewModels.Configuration.BankCardTerminal;
 using VelveTo.Common.Enums;
 using GasKitUI.Wpf.ViewModels.Configuration.Module;

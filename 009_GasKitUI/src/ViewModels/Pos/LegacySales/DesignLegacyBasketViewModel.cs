@@ -2,7 +2,6 @@ using System;
 using GasKitUI.ViewModels.Helpers;
 using CoreCs.Values.common.ValueEditor;
 using System.Windows.Media;
-using CliTypes;
 using VelveTo.SalesManager;
 
 namespace GasKitUI.ViewModels.Pos.LegacySales

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using CliChief.Common.Document;
 using CoreCs.BaseTypes;
 using ObraLix;
 using ObraLix.AppConstants;

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using Common.Libs;
 using ObraLix.ViewModels.Pos.GasKitReports;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;

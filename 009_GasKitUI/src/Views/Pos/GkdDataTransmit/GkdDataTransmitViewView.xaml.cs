@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using Common.Libs;
 using LibCsBaseControls.BaseLists;
 using LibCsBaseControls.Common;
 using ObraLix.ViewModels.Pos.GkdDataTransmit;

@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
-using Common.Libs;
 using ObraLix.ViewModels.Pos.GoodsReturn;
 using LibCsBaseControls;
 using LibCsBaseControls.BaseLists;

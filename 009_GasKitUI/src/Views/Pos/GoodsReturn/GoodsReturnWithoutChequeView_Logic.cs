@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
-using Common.Libs;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using ObraLix.ViewModels.Pos.GoodsReturn;

@@ -6,7 +6,6 @@ using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using ObraLix.Methods.Helpers;
 using ObraLix.ViewModels.Pos.PumpParams;
-using LibCoreCs.Methods.Params;
 using LibCsServices.Infos;
 using ObraLix.ViewModels.Pos.Inventory;
 

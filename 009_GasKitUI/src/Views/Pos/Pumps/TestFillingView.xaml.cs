@@ -6,7 +6,6 @@ using ObraLix.ViewModels.Pos.Pumps;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using ObraLix.Methods.Helpers;
-using LibCoreCs.Methods.Params;
 using LibCsServices.Infos;
 using ObraLix.ViewModels.Pos.Inventory;
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using GkInterops;
 using LibCsBaseControls.Base;
 using LibCsMvvm.Helpers;
 using ObraLix.Models.Pos.Sales;

@@ -1,7 +1,7 @@
 using System.Windows;
 using LibCsControls.ValidateableControls;
 
-namespace ZaldeTix.Views.Configuration
+namespace GasKitUI.Views.Configuration
 {
 	/// <summary>
 	/// Контрол со значением.

@@ -1,6 +1,6 @@
 using CoreCli.BaseTypes;
 using VelveTo;
-using ICommUser = GasKitCli.IGkUser;
+using ICommUser = VelveTo.IGkUser;
 using CoreCs.BaseTypes;
 
 namespace VelveTo.Common.impl

@@ -6,9 +6,9 @@ using VelveTo;
 using VelveTo.Native2Managed;
 using Selsavio;
 using System.Runtime.InteropServices;
-using Gk.Events;
-using Gk.Types;
-using Gk.Types.Config;
+using Selsavio.Events;
+using Selsavio.Types;
+using Selsavio.Types.Config;
 using CoreCs.BaseTypes;
 
 namespace VelveTo.Common.impl

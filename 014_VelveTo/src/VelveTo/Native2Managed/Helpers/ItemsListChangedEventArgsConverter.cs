@@ -1,9 +1,9 @@
 using System;
-using Gk.AgentCommonUpdatesDefs;
-using Gk.Events;
+using Selsavio.AgentCommonUpdatesDefs;
+using Selsavio.Events;
 using CoreCs.BaseTypes;
 using LibCoreCli.Types;
-using Gk.GkTypes;
+using Selsavio.GkTypes;
 
 namespace VelveTo.Native2Managed.Helpers
 {

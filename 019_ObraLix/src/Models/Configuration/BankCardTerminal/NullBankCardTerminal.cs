@@ -4,8 +4,6 @@ using CoreCs.Values.common.Value;
 using VelveTo.Common.Enums;
 using ObraLix.Models.Configuration.BankCardTerminal.Params;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Common.Num;
-using ObraLix.Models.Configuration.Common.UserComment;
 
 namespace ObraLix.Models.Configuration.BankCardTerminal
 {

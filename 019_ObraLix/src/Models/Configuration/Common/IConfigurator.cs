@@ -12,7 +12,6 @@ using VelveTo.Configurator.Common.Configurator.ChangingTable;
 using VelveTo.Configurator.Common.Configurator.Delegates;
 using VelveTo.Configurator.Methods.v2.concrete;
 using ObraLix.Models.Common;
-using ObraLix.Models.Services.Interfaces.Common;
 
 namespace ObraLix.Models.Configuration.Common
 {

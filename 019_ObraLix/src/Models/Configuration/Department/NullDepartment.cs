@@ -2,8 +2,6 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Common.Num;
-using ObraLix.Models.Configuration.Common.StringValue;
 
 namespace ObraLix.Models.Configuration.Department
 {

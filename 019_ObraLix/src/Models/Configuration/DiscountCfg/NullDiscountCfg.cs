@@ -3,8 +3,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Common.Num;
-using ObraLix.Models.Configuration.Common.StringValue;
 using ObraLix.Models.Configuration.DiscountCfg.Params;
 
 namespace ObraLix.Models.Configuration.DiscountCfg

@@ -3,7 +3,6 @@ using VelveTo.Configurator;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Common.ChequeTemplate;
 using ObraLix.Models.Configuration.Common.Findable.Data;
-using ObraLix.Properties;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;

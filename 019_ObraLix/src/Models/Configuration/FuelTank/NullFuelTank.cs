@@ -3,7 +3,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Properties;
 
 namespace ObraLix.Models.Configuration.FuelTank
 {

@@ -1,6 +1,6 @@
 using System;
-using QuateVelCli;
-using QuateVelCli.Configurator;
+using VelveTo;
+using VelveTo.Configurator;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.LevelMeter.Params;

@@ -1,7 +1,7 @@
 using Catel.Collections;
-using QuateVelCli;
-using QuateVelCli.Common.Enums;
-using QuateVelCli.Configurator;
+using VelveTo;
+using VelveTo.Common.Enums;
+using VelveTo.Configurator;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using CoreCli;

@@ -8,8 +8,6 @@ using CoreCs.Values.common.Value;
 using VelveTo.Configurator.Report;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Common.Deserializers;
-using ObraLix.Models.Configuration.Common.Serializers;
 using LibCommonCs.ValueErrorsManager;
 using LibCommonCs.Observable;
 

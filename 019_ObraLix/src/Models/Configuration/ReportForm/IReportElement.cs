@@ -1,7 +1,5 @@
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
-using ObraLix.Models.Configuration.Common.Deserializers;
-using ObraLix.Models.Configuration.Common.Serializers;
 using CoreCs.BaseTypes;
 using CoreCli;
 

@@ -6,8 +6,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Common.Deserializers;
-using ObraLix.Models.Configuration.Common.Serializers;
 using LibCommonCs.ValueErrorsManager;
 using LibCommonCs.Observable;
 

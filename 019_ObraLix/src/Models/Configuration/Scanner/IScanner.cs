@@ -6,8 +6,6 @@ using VelveTo.Configurator;
 using VelveTo.Configurator.Scanner;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Common.Deserializers;
-using ObraLix.Models.Configuration.Common.Serializers;
 using ObraLix.Models.Configuration.Scanner.Params;
 using LibCommonCs.ValueErrorsManager;
 using LibCommonCs.Observable;

@@ -5,7 +5,6 @@ namespace ObraLix.Models.Configuration.ServiceFuelerWp
 	using CoreCs.BaseTypes;
 	using CoreCs.Values.common.Value;
 	using ObraLix.Models.Configuration.Common;
-	using ObraLix.Models.Configuration.Common.DeviceParameter;
 	using CoreCli;
 
 	public interface IServiceFuelerWp : IConfiguratorModel<CWorkPlace>, IValidatableConfiguratorModel

@@ -1,6 +1,5 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using ObraLix.Models.Configuration.General;
 
 namespace ObraLix.Models.Configuration.User {
 	public interface ISoundTriggerFactory {

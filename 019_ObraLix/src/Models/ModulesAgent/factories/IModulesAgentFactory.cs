@@ -9,7 +9,6 @@ using ObraLix.Models.ModulesAgent.AutoUpdateManager;
 using ObraLix.Models.ModulesAgent.ArchiveManager.factories;
 using ObraLix.Models.ModulesAgent.ArchiveManager;
 using CoreCs.Services;
-using GasKitCli.AutoUpdate;
 using CoreCs.BaseTypes;
 using ObraLix.Models.TheChief;
 using ObraLix.Models.Sys;

@@ -9,7 +9,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using ObraLix.Models.Pos.ReferenceBook;
 
 namespace ObraLix.Models.Pos.Goods
 {

@@ -2,8 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
-using ObraLix.Models.Logical.Pos.PayMode;
-using ObraLix.Models.Logical.Funcs;
 using ObraLix.Models.Pos.Common;
 using ObraLix.Models.Pos.FuelPrice;
 using VelveTo.SalesManager;

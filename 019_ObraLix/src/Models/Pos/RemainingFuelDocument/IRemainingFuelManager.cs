@@ -69,3 +69,10 @@ namespace ObraLix.Models.Pos.RemainingFuelDocument
         CoreCs.Units.common.v2.concrete.IMass LmFuelWeight { get; }
     }
 }
+
+namespace ObraLix.Models.Pos.RemainingFuelDocument
+{
+    public interface IRemainingFuelManager : IDocumentManager<IRemainingFuelDocument>
+    {
+    }
+}

@@ -1,7 +1,7 @@
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 
-using QuateVelCli.SalesManager.ReportManager;
+using VelveTo.SalesManager.ReportManager;
 
 namespace ObraLix.Models.Pos.Report {
 	public interface IReportTemplate {

@@ -8,7 +8,7 @@ using CoreCs.Values.common.Value;
 using CoreCli;
 using CoreCli.Diagnostics;
 
-using QuateVelCli.SalesManager.BasketManager;
+using VelveTo.SalesManager.BasketManager;
 
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Sales.GoodsReturn;

@@ -10,8 +10,8 @@ using CoreCs.Values.common.Value;
 using CoreCli;
 using CoreCli.Diagnostics;
 
-using QuateVelCli.SalesManager;
-using QuateVelCli.SalesManager.BasketManager;
+using VelveTo.SalesManager;
+using VelveTo.SalesManager.BasketManager;
 
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Sales.GoodsReturn;

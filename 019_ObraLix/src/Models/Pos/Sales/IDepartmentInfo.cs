@@ -1,7 +1,7 @@
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 
-using QuateVelCli.Common.Enums;
+using VelveTo.Common.Enums;
 
 namespace ObraLix.Models.Pos.Sales {
 	/// <summary>

@@ -2,7 +2,7 @@ using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 
-using QuateVelCli.Common.Enums;
+using VelveTo.Common.Enums;
 
 namespace ObraLix.Models.Pos.Sales {
 	/// <summary>

@@ -1,7 +1,7 @@
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 
-using QuateVelCli.SalesManager;
+using VelveTo.SalesManager;
 
 namespace ObraLix.Models.Pos.Sales {
 	/// <summary>

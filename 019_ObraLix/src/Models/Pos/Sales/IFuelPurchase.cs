@@ -12,7 +12,6 @@ using Catel.MVVM;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2;
 using CoreCs.Values.common.Measures;
-using GasKitCli.ClientServer.EventsData;
 using CResult = CoreCli.Result;
 
 namespace ObraLix.Models.Pos.Sales

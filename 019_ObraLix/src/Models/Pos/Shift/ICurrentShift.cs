@@ -1,5 +1,4 @@
 using ObraLix.Models.Common;
-using Kindred;
 using System;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
@@ -7,10 +6,6 @@ using System.Collections.ObjectModel;
 using LibCommonCs.Observable;
 using CoreCs.BaseTypes;
 using CoreCs.AccessLevels;
-using CommonCs.NodaTime;
-using GasKitCli.TypesInfo;
-using GasKitCli.Users;
-using GasKitCli.Equipment.GkTerminal.Common.Enums;
 
 namespace ObraLix.Models.Pos.Shift {
   public interface ICurrentShift : IObservableObject, IDisposable {

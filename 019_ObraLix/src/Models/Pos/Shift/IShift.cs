@@ -1,14 +1,8 @@
 using ObraLix.Models.Common;
 using Catel.Data;
 using LibCommonCs.Observable;
-using Kindred;
 using CoreCs.BaseTypes;
 using CoreCs.AccessLevels;
-using CommonCs.NodaTime;
-using GasKitCli.TypesInfo;
-using GasKitCli.Users;
-using GasKitCli.Equipment.GkTerminal.Common.Enums;
-using ObraLix.Models.SalesKeys;
 using System;
 using System.Collections.ObjectModel;
 

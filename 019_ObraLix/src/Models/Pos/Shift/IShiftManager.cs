@@ -3,16 +3,12 @@ using Catel.Data;
 using CoreCli;
 using System.Collections.ObjectModel;
 using LibCommonCs.Observable;
-using Kindred;
 using System;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common;
 using VelveTo.SalesManager.ShiftManager;
 using CoreCs.BaseTypes;
 using CoreCs.AccessLevels;
-using GasKitCli.TypesInfo;
-using GasKitCli.Equipment.GkTerminal.Common.Enums;
-using GasKitCli.PeripheralDevices11;
 
 namespace ObraLix.Models.Pos.Shift {
   public interface IShiftManager : IManager<IShift, CShift>, IDisposable {

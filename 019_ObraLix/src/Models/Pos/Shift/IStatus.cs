@@ -2,9 +2,6 @@ using Catel.Data;
 using CoreCs.AccessLevels;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
-using GasKitCli.Equipment.GkTerminal.Common.Enums;
-using GasKitCli.TypesInfo;
-using GasKitCli.Users;
 using LibCommonCs.Observable;
 
 namespace ObraLix.Models.Pos.Shift {

@@ -3,9 +3,6 @@ using CoreCli;
 using CoreCs.AccessLevels;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
-using GasKitCli.Equipment.GkTerminal.Common.Enums;
-using GasKitCli.TypesInfo;
-using GasKitCli.Users;
 using LibCommonCs.Observable;
 using System;
 

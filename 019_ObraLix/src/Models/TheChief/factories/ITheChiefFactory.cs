@@ -2,14 +2,11 @@ using CoreCli.Log;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
 using VelveTo.ModulesAgent;
-using GasKitCli.Scales;
 using ObraLix.Models.AccessManager;
 using ObraLix.Models.ModulesAgent;
 using ObraLix.Models.Pos;
 using ObraLix.Models.Sys;
 using ObraLix.Models.WorkPlaceManager;
-using ObraLix.Services.KeyboardNavigationService;
-using ObraLix.Services.ModulesAgentExchange;
 
 namespace ObraLix.Models.TheChief.factories
 {

@@ -7,7 +7,6 @@ using ObraLix.Models.AccessManager.factories;
 using ObraLix.Models.SoundEffectManager.factories;
 using ObraLix.Models.TheChief.factories;
 using ObraLix.Models.WorkPlaceManager.factories;
-using ObraLix.Services.CoreServices.factories;
 using ObraLix.Services.SoundEffectService.factories;
 using ObraLix.Services.StartingScreen;
 

@@ -1,6 +1,5 @@
 using CoreCs.BaseTypes;
 using CoreCs.Funcs.common.funcs;
-using GasKitCli.GkAgentSettings;
 using ObraLix.Models.Configuration.Common;
 using System.Runtime.CompilerServices;
 

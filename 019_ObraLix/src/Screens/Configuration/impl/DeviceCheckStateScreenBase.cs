@@ -1,8 +1,6 @@
 using CoreCli.Log;
 using VelveTo.Authorization;
-using ObraLix.Helpers.ScreenModes;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Properties;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
 

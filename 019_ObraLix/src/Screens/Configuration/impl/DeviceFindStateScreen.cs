@@ -1,9 +1,7 @@
 using CoreCli.Helpers;
 using CoreCli.Log;
 using VelveTo.Authorization;
-using ObraLix.Helpers.ScreenModes;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Properties;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;

@@ -8,7 +8,6 @@ using ObraLix.Screens.Configuration.Module;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Common;
 using LibCoreCli.Log;
-using LibCoreCs.BaseTypes.Common;
 using CoreCli = LibCoreCli.Common.Cli;
 using LibCsControls.Behaviors;
 

@@ -4,7 +4,6 @@ using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Manager;
 using ObraLix.Screens.Common;
 using LibCoreCli.Log;
-using LibCoreCs.BaseTypes.Common;
 using LibCsServices.ScreenNavigation;
 using CoreCli = LibCoreCli.Common.Cli;
 

@@ -1,7 +1,6 @@
 using CoreCs.Units.own.system.measure.range;
 using CoreCli.Log;
 using VelveTo.Authorization;
-using GasKitCli.Logging.Tools;
 using ObraLix.Models.DBaseGoods.Manager;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.Common;

@@ -4,7 +4,6 @@ using CoreCli.Log;
 using Catel.Data;
 using VelveTo.Authorization;
 using ObraLix.Services.GoodsExcelService.GoodsComon;
-using ObraLix.Services.GoodsExcelService.GoodsImportFormat;
 using LibCsServices.ScreenNavigation;
 
 

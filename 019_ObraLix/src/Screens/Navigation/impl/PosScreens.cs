@@ -2,18 +2,12 @@ using System;
 using System.Collections.Generic;
 using Catel;
 
-using LibCliTypesCs;
-using LibCliTypesCs.BindableSourcesSelector;
 
-using LibCsScreenNavigation;
-using LibCsScreenNavigation.Selector;
-using LibCsScreenNavigation.Navigation;
 using LibCsMvvm.Services.DocumentService.DocumentSource;
 using LibCsServices.NavigationListService;
 using LibCsMvvm.Services.Buttons;
 
 using ObraLix.Models.Pos.Sales; using ObraLix.Models.Pos.Fuel;
-using ObraLix.Customs;
 using ObraLix.Models;
 using ObraLix.Services;
 using ObraLix.Screens.Pos;

@@ -6,7 +6,6 @@ namespace ObraLix.Screens.Pos.GasKitReports
     using CoreCs.BaseTypes;
     using VelveTo.Authorization;
     using ObraLix.Screens.Common;
-    using ObraLix.Screens.Pos.GasKitReports.Reports;
     using CoreCli.Log;
     using LibCsServices.ScreenNavigation;
     using ResCode = CoreCli.ResCode;

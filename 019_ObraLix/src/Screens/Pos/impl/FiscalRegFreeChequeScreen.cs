@@ -7,7 +7,6 @@ using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using VelveTo.Authorization;
 using VelveTo.SalesManager.FiscalRegManager;
-using GasKitCli.Settings.Pos.FiscalSettings;
 using ObraLix.Models.Pos.FiscalReg;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.TheChief;

@@ -4,13 +4,11 @@ using Catel;
 using Catel.Data;
 using CoreCli.Log;
 using VelveTo.Authorization;
-using ObraLix.Dialogs.GkDialogs;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.FuelIncomeDocument;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
-using ObraLix.Screens.Pos.Helpers.FuelIncomeHelpers;
 using LibCommonCs.Observable;
 using LibCsServices.ScreenNavigation;
 

@@ -20,14 +20,11 @@ using DataAnnotationsValidationResult = System.ComponentModel.DataAnnotations.Va
 using CoreCli.Log;
 using CoreCs.Event;
 using VelveTo.Authorization;
-using ObraLix.Presentation.Common;
 using ObraLix.Screens.Common;
-using ObraLix.Models.Gk.GkSourcerProvider;
 using ObraLix.Models.Pos.Shift;
 using ObraLix.Models.TheChief;
 using LibCsServices.ScreenNavigation;
 using LibCsServices.ScreenNavigation.ScreenSem;
-using UiCommon.Models.TheChief;
 
 namespace ObraLix.Screens.Pos.impl
 {

@@ -18,13 +18,11 @@ using DataAnnotationsValidationResult = System.ComponentModel.DataAnnotations.Va
 #endif
 using CoreCli.Log;
 using VelveTo.Authorization;
-using ObraLix.Presentation.Common;
 using ObraLix.Screens.Common;
 using ObraLix.Models.Pos.Manager;
 using ObraLix.Models.TheChief;
 using LibCsServices.ScreenNavigation;
 using LibCsServices.ScreenNavigation.ScreenSem;
-using UiCommon.Models.TheChief;
 
 namespace ObraLix.Screens.Sys.impl
 {

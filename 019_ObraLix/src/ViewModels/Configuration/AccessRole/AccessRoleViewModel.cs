@@ -1,10 +1,8 @@
 namespace ObraLix.ViewModels.Configuration.AccessRole
 {
-	using InfraCs.LocalizationManager;
 	using CoreCs.BaseTypes;
 	using CoreCs.Values.common.Value;
 	using ObraLix.Models.Configuration.AccessRole;
-	using ObraLix.Models.Configuration.Tracking;
 	using ObraLix.ViewModels.Commands.factories;
 }
 

@@ -1,12 +1,10 @@
 namespace ObraLix.ViewModels.Configuration.Computer
 {
-	using InfraCs.LocalizationManager;
 	using LibCsBaseControls.Controls.navigationButton;
 	using CoreCs.BaseTypes;
 	using CoreCs.Services;
 	using CoreCs.Values.common.Value;
 	using CoreCs.Values.Container;
-	using GasKitCli.alternate.Gk.LogWriter;
 	using ObraLix.Models.Configuration.Computer;
 	using ObraLix.Screens.Configuration.Computer;
 	using ObraLix.Screens.Navigation;

@@ -1,14 +1,7 @@
 namespace ObraLix.ViewModels.Configuration.Computer
 {
-	using InfraCs.LocalizationManager;
 	using CoreCs.Values.common.Value;
-	using GasKitCli.alternate.Gk.Pump;
-	using GasKitCli.alternate.Gk.System;
-	using GasKitCli.Log;
-	using ObraLix.Models.Configuration.Nozzle;
-	using ObraLix.Models.Configuration.Pump;
 	using ObraLix.Screens.Configuration.Common;
-	using ObraLix.Screens.Configuration.Log;
 	using ObraLix.Screens.Navigation;
 	using CoreCs.Values.common.ValueEditor;
 	using ObraLix.Services.Message;

@@ -2,9 +2,6 @@ namespace ObraLix.ViewModels.Configuration.Computer {
 using Catel;
 using Catel.IoC;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Configuration.factories;
-using ObraLix.ViewModels.Configuration.scanStrategy;
-using ObraLix.ViewModels.Configuration.spillCleanupStrategy;
 using CoreCli;
 using CoreCli.Disposables;
 using CoreCs.Values.common.Value;
@@ -14,7 +11,6 @@ using CoreCs.Values.general.ValueEditor.factories;
 using ObraLix.Models.Configuration.Computer;
 
 using ObraLix.Models.Configuration;
-using ObraLix.Models.Configuration.scanStrategy;
 
 using LibCsMvvm.Commands;
 using LibCsServices.Cli;
@@ -22,14 +18,8 @@ using LibCsServices.Cli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
-using ObraLix.Configuration.Models.common.MultiScanStrategy;
 using CoreCs.Values.general.ValueEditor;
 using CoreCs.Values.general.ValueEditor.factories;
-using ObraLix.Models.Configuration.Computer.CommandStrategy;
-using ObraLix.Models.Configuration.Computer.DisplayStrategy;
-using ObraLix.Models.Configuration.Computer.StartCycleStrategy;
-using LibCsViewModels.validation;
-using LibCsViewModels.validation.engines;
 using LibCoreCsValuesValueEditor = LibCoreCs.Values.ValueEditor;
 using CoreCliTypes = LibCliTypes;
 

@@ -8,8 +8,6 @@ using ObraLix.Models.Configuration;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Common.Findable.Data;
 using ObraLix.Screens.Configuration;
-using ObraLix.Services.Context;
-using ObraLix.Services.Context.impl.response.builder.fail;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Helpers;

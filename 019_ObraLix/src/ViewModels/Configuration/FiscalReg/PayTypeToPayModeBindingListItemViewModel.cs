@@ -5,7 +5,6 @@ using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.FiscalReg;
 using ObraLix.Models.Configuration.PayMode;
-using ObraLix.ViewModels.Base._ListItem;
 using ObraLix.ViewModels.Commands.factories;
 using LibCommonCs.Values.ValueEditor.factories;
 

@@ -7,8 +7,6 @@ namespace ObraLix.ViewModels.Configuration.FuelKind
     using CoreCs.Log;
     using CoreCs.Services;
 
-    using GasKitCli.Database;
-    using GasKitCli.Router;
 
     using ObraLix.Services.Message;
     using ObraLix.Models.Configuration.FuelKind;

@@ -21,9 +21,7 @@ namespace ObraLix.ViewModels.Configuration.FuelKind
     using ObraLix.Screens.Configuration.FuelKind;
     using ObraLix.Screens.Navigation;
     using ObraLix.Services.Message;
-    using ObraLix.Structures.Result;
     using ObraLix.ViewModels.Commands.factories;
-    using ObraLix.ViewModels.Configuration.Connectivity;
     using ObraLix.ViewModels.Configuration.Helpers;
 
     using Selsavio.Cfg;

@@ -1,11 +1,9 @@
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using GasKitCli.Pos.BusinessSession;
 using ObraLix.Models.Configuration.FuelKind;
 using ObraLix.Models.Pos.Shift;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Configuration.common.MasterDetails;
 using System.Windows.Media;
 
 namespace ObraLix.ViewModels.Configuration.FuelKind

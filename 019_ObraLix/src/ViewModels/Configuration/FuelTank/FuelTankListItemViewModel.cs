@@ -2,13 +2,11 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
-using GasKitCli.Pos.BusinessSession;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.FuelTank;
 using ObraLix.Models.Configuration.LevelMeter;
 using ObraLix.Models.Pos.Shift;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Configuration.common.MasterDetails;
 
 namespace ObraLix.ViewModels.Configuration.FuelTank
 {

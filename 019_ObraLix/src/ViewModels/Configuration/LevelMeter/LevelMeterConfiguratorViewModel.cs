@@ -1,7 +1,5 @@
 using CoreCli.Log;
 using CoreCs.Services;
-using ObraLix.LogTypes;
-using ObraLix.Models.Configuration.CommonConfigurator;
 using ObraLix.Models.Configuration.LevelMeter;
 using ObraLix.Screens.Configuration.LevelMeter;
 using ObraLix.Screens.Navigation;

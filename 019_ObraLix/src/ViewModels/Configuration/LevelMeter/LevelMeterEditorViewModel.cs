@@ -6,7 +6,6 @@ using CoreCs.Collections.impl;
 using CoreCs.Collections.impl.types;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
-using ObraLix.Models.Commands.sets;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.FuelTank;
 using ObraLix.Models.Configuration.LevelMeter;

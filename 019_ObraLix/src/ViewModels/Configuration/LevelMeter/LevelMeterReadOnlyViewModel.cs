@@ -2,7 +2,6 @@ using Catel;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.CommonConfigurator;
 using ObraLix.Models.Configuration.FuelTank;
 using ObraLix.Models.Configuration.LevelMeter;
 using ObraLix.Models.Configuration.LevelMeterChannel;

@@ -5,19 +5,13 @@ using VelveTo.Configurator;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.LevelMeterChannel;
 using ObraLix.Models.Configuration.Module;
-using ObraLix.Models.Configuration.common;
+using ObraLix.Models.Configuration.Common;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Configuration.common.MasterDetails;
 using ObraLix.ViewModels.Configuration.Helpers;
-using ObraLix.ViewModels.Configuration.LevelMeterChannel.Params;
-using ObraLix.ViewModels.Factories.Common;
 using Catel.Data;
 using Catel.MVVM;
 using Catel.Logging;
 using MessagingToolkit.QRCode.Helper;
-using ObraLix.ViewModels.Configuration.common.ParamsEditor;
-using ObraLix.ViewModels.Configuration.LevelMeterChannel.ValueSetter;
-using ObraLix.ViewModels.Configuration.common.AspectRatioEditor;
 using CoreCli;
 
 namespace ObraLix.ViewModels.Configuration.LevelMeterChannel

@@ -8,11 +8,9 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Events;
 using CoreCs.Services;
-using ObraLix.LogTypes;
 using ObraLix.Models.Configuration.LogManager;
 using ObraLix.Screens.Configuration.LogManager;
 using ObraLix.Screens.Navigation;
-using ObraLix.ViewModels.Collections;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
 

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 
-using LibCoreCs.Collections.Extensions;
 
 using ObraLix.Models.Configuration.Computer;
 using ObraLix.Models.Configuration.Module;
@@ -13,8 +12,7 @@ using ObraLix.Services;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Configuration.common;
-using ObraLix.ViewModels.ItemsCollection.factories;
+using ObraLix.ViewModels.Configuration.Common;
 
 using CoreCli;
 using VelveTo.Common.Enums;
@@ -26,7 +24,6 @@ using CoreCs.Values.common.ValueEditor;
 using Catel.Data;
 
 using VelveTo.Configurator;
-using ObraLix.Properties;
 using ObraLix.Services.Message;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.extra;

@@ -13,7 +13,6 @@ using ObraLix.Services.GkStatus;
 using ObraLix.Screens.Configuration.ReportForm;
 using ObraLix.ViewModels.Commands.factories;
 using CoreCli;
-using ObraLix.Infos.Errors;
 using CoreCs.Tasks.Executor;
 using CoreCs.Values.common.Value;
 using System.Linq;

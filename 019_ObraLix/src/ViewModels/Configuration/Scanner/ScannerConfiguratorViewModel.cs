@@ -3,7 +3,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Services;
 using CoreCs.Values.common.ValueEditor;
 using ObraLix.Models.Common;
-using ObraLix.Models.Configuration.Performance;
 using ObraLix.Models.Configuration.Scanner;
 using ObraLix.Models.Configuration.Trade;
 using ObraLix.Screens.Configuration.Scanner;

@@ -15,20 +15,16 @@ using ObraLix.Screens.Configuration.Module;
 using ObraLix.Screens.Configuration.Common;
 using ObraLix.Screens.Navigation;
 using ObraLix.Services.Message;
-using ObraLix.ViewModels.Commands.BaseTypes;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
 using ObraLix.ViewModels.Commands.factories;
 using VelveTo.Common.Enums;
 using VelveTo.Configurator;
-using GasKitCs.Communicator.Scanner;
 using ObraLix.Models.Configuration.Module;
 using ObraLix.Models.Configuration.Scanner;
 using CoreCs.Builders;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories;
 using LibCsMvvm.Commands;
-using GasKitCs.Communicator.BaseTypes;
 using ObraLix.Services.GkStatus;
-using ObraLix.Models.Common.Hardware.usb;
 
 
 namespace ObraLix.ViewModels.Configuration.Scanner {

@@ -8,7 +8,6 @@ using ObraLix.Models.Configuration.Scanner.Params;
 using ObraLix.ViewModels.Configuration.Scanner.Params;
 using ObraLix.Models.Configuration.Common;
 using CoreCs.Collections;
-using ObraLix.Models.ServiceClasses;
 using CoreCs.Values.common.Value;
 using CoreCli;
 using CoreCs.BaseTypes;

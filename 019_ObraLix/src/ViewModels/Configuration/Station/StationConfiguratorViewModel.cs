@@ -6,7 +6,6 @@ using CoreCli;
 using CoreCs.Builders;
 using CoreCs.Collections;
 using CoreCs.Values.common.ValueEditor;
-using ObraLix.Icons;
 using ObraLix.Models.Configuration.Station;
 using ObraLix.Screens.Configuration;
 using ObraLix.Screens.Navigation;

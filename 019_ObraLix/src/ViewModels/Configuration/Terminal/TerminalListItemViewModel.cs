@@ -9,7 +9,6 @@ using LibCommonCs.Values.ValueEditor.factories;
 using ObraLix.Models.Configuration.Module;
 using Catel.Data;
 using CoreCli.Control;
-using ObraLix.Core;
 
 namespace ObraLix.ViewModels.Configuration.Terminal
 {

@@ -2,24 +2,19 @@ using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Module;
 using ObraLix.Models.Configuration.TradeDisplay;
 using CoreCli;
-using ObraLix.Services.Commands.New;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
 using ObraLix.Screens.Configuration.Module;
 using ObraLix.Screens.Configuration.TradeDisplay;
-using ObraLix.Screens.Configuration.Module.TradeDisplay;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using CoreCs.Collections;
 using CoreCs.BaseTypes;
 using VelveTo.Configurator;
 using ObraLix.Screens.Navigation;
-using ObraLix.ViewModels.Navigation.Services;
 using VelveTo.Common.Enums;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Services.CheckItem;
 using ObraLix.Services.Message;
-using ObraLix.Services.Commands.New.Edit;
-using ObraLix.Services.Configurators.Common;
 using ObraLix.ViewModels.Commands.factories;
 
 namespace ObraLix.ViewModels.Configuration.TradeDisplay

@@ -5,7 +5,6 @@ using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Commands.factories;
 using VelveTo.Configurator;
 using CoreCli;
-using BrivitorCs.common.Models.Value;
 using CoreCs.Values.common.ValueEditor;
 
 namespace ObraLix.ViewModels.Configuration.TradeDisplay

@@ -3,7 +3,6 @@ using Catel.Data;
 using Catel.MVVM;
 using CoreCli;
 using VelveTo.Configurator;
-using ObraLix.Common;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.TsTerminal;
 using ObraLix.ViewModels.Commands.factories;

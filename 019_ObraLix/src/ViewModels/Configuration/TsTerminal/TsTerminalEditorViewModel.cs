@@ -15,8 +15,7 @@ using ObraLix.Screens.Configuration.TsTerminal;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
-using ObraLix.ViewModels.Configuration.Generic;
-using ObraLix.ViewModels.Navigation;
+using ObraLix.Screens.Navigation;
 using JetBrains.Annotations;
 using Catel;
 using Catel.Data;
@@ -25,8 +24,6 @@ using Catel.Runtime.Serialization;
 using CoreCs.Values.common.Value;
 using VelveTo.Common.Enums;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories;
-using ObraLix.ViewModels.Common.Edit;
-using ObraLix.ViewModels.Configuration.Common.Windows;
 using LibCsMvvm.Commands;
 
 namespace ObraLix.ViewModels.Configuration.TsTerminal

@@ -12,9 +12,7 @@ using ObraLix.Models.Configuration.FiscalReg;
 using ObraLix.Models.Configuration.Department;
 using ObraLix.ViewModels.Configuration.FiscalReg;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.StaticContext;
 using CoreCs.Visitors;
-using ObraLix.Models.ServiceClasses;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using CoreCli;
@@ -23,7 +21,6 @@ using LibCommonCs.Values.ValueInfo.factories;
 using System.Collections.ObjectModel;
 using LibCommonCs.Values.ValueEditor.factories;
 using CoreCli.Log;
-using ObraLix.Models.ValidationTools;
 using CoreCs.Collections.factories;
 using CoreCs.Values.factories.ValueEditor;
 

@@ -11,30 +11,20 @@ using CoreCs.Values.common.ValueEditor;
 using VelveTo.Common;
 using VelveTo.Common.Enums;
 using ObraLix.Models.Common;
-using ObraLix.Models.Infrastructure;
 using ObraLix.Screens.Navigation;
 using LibCsMvvm;
 using LibCsMvvm.Attr;
 using LibCsMvvm.Commands;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
-using CustomCoreCs;
 using ObraLix.Models.Configuration.BankCardTerminal;
 using ObraLix.Models.Configuration.WorkPlace;
 using CoreCs.Builders;
-using CoreCb;
 using ObraLix.Services.GkStatus;
-using LibCoreCs.Repeater;
-using ObraLix.Models.ViewModels.WorkPlace;
-using ObraLix.Models.Wrappers;
-using GasKitCli.CliObjects.Configuration.Common;
-using GasKitCli.CliObjects.Configuration.Wrappers;
-using GasKitCli.CliObjects.Configuration.WorkPlace.Models;
 using CoreCs.Helpers;
 using CoreCs.Validators.number;
 using ObraLix.Models.Configuration;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Common.Enums;
 
 #pragma warning disable 659
 

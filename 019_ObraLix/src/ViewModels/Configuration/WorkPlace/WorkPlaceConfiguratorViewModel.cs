@@ -12,7 +12,6 @@ using VelveTo.Common.Enums;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.BankCardTerminal;
 using ObraLix.Models.Configuration.ServiceFuelerWp;
-using ObraLix.Models.Infrastructure;
 using ObraLix.Screens.Navigation;
 using LibCsMvvm;
 using LibCsMvvm.Attr;
@@ -21,20 +20,13 @@ using ObraLix.ViewModels.Commands;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
 using CoreCs.Builders;
-using CoreCb;
 using ObraLix.Services.GkStatus;
 using ObraLix.Models.Configuration.WorkPlace;
 using ObraLix.Screens.Configuration.WorkPlace;
-using LibCoreCs.Repeater;
-using ObraLix.Models.Wrappers;
-using GasKitCli.CliObjects.Configuration.Common;
-using GasKitCli.CliObjects.Configuration.Wrappers;
-using GasKitCli.CliObjects.Configuration.WorkPlace.Models;
 using CoreCs.Helpers;
 using CoreCs.Validators.number;
 using ObraLix.Models.Configuration;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Common.Enums;
 
 namespace ObraLix.ViewModels.Configuration.WorkPlace
 {

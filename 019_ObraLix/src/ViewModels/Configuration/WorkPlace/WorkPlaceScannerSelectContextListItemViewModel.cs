@@ -10,7 +10,6 @@ using CoreCs.Helpers;
 using CoreCs.Tools.Data;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
-using ObraLix.Macros;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Scanner;
 using ObraLix.Screens.Navigation;

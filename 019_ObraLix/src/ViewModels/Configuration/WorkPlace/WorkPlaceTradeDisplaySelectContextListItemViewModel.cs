@@ -14,7 +14,6 @@ using ObraLix.Models.Configuration.TradeDisplay;
 using ObraLix.Models.Common;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories;
-using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories.impl;
 using LibCsMvvm.Commands;
 using CoreCs.Common.Converter;
 using CoreCs.Values.common.Value;

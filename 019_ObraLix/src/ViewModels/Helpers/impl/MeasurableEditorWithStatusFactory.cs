@@ -10,7 +10,6 @@ using LibCsServices.ScreenNavigation.ViewModel;
 using ObraLix.Services.GkStatus;
 using LibCommonCs.Units.common.v2.concrete;
 using LibCommonCs.Units.common.v2.Editor.concrete;
-using LibCoreCs.Base;
 
 #endregion
 

@@ -11,7 +11,6 @@ using LibCsMvvm.Services.KeyboardNavigation.Helpers;
 using LibCsMvvm.ViewModels;
 using ObraLix.Models.Common;
 using ObraLix.Models.TheChief;
-using ObraLix.Navigation;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;
 using ObraLix.Services.SoundEffectService;

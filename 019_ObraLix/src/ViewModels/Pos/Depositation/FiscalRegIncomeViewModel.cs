@@ -14,7 +14,6 @@ using ObraLix.ViewModels.Helpers.impl;
 using ObraLix.ViewModels.Pos.FiscalRegs;
 using ObraLix.Screens.Pos;
 using ObraLix.Models.Pos.FiscalReg;
-using ObraLix.Models.Pos.FiscalReg.types;
 using ObraLix.Services.GkStatus;
 using System;
 using System.ComponentModel;

@@ -14,7 +14,6 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs
 	using VelveTo.SalesManager.FiscalRegManager;
 
 	using ObraLix.Models.Pos.FiscalReg;
-	using ObraLix.Mvvm;
 
 	public class FiscalRegListItemViewModel : GkViewModelBase
 	{

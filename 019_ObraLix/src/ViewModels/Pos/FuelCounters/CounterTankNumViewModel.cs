@@ -1,6 +1,5 @@
 using Catel;
 using Catel.MVVM;
-using CustomExtensions;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Fuel;
 

@@ -26,7 +26,6 @@ using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using VelveTo.AccessManager;
 using VelveTo.SalesManager.FuelDecomeManager;
-using GasKitCli.ServerCommunication.FuelDecomes;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.FuelDecomeDocument;

@@ -4,7 +4,6 @@ using System;
 using System.Windows.Media;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using ObraLix.Services.ExtendedServices;
 
 #endregion
 

@@ -29,9 +29,7 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 
 	using ObraLix.Models.Common;
 	using ObraLix.Models.Pos.Report;
-	using ObraLix.Models.Pos.Report.impl;
 	using ObraLix.Models.Pos.Shift;
-	using ObraLix.Models.Pos.Shift.impl;
 	using ObraLix.Models.Sys;
 	using ObraLix.Models.TheChief;
 	using ObraLix.Screens.Pos.GasKitReports;

@@ -13,8 +13,6 @@ using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor.concrete;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
-using ObraLix.Localization.CLC.ru.pos.goodsreturn;
-using ObraLix.Models.ActivationViews;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Helpers;

@@ -4,7 +4,7 @@ using CoreCs.Collections;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Pos.Goods;
+using ObraLix.Models.Pos.Goods;
 
 namespace ObraLix.ViewModels.Pos.GoodsReturn
 {

@@ -15,7 +15,6 @@ using CoreCs.Services;
 using CoreCs.Tools.String;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.Pos.Sales.GoodsReturn;
-using ObraLix.Models.Pos.Sales.GoodsReturn.Data;
 using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Pos;
 using ObraLix.Screens.Pos.GoodsReturn;

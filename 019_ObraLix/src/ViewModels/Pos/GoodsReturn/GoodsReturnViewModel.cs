@@ -16,7 +16,6 @@ using ObraLix.Models.TheChief;
 using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Pos.GoodsReturn;
 using ObraLix.Services.GkStatus;
-using ObraLix.ViewModels.Base;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Pos.GoodsReturn.Data;
 using ObraLix.ViewModels.Pos.GoodsReturn.Helpers;

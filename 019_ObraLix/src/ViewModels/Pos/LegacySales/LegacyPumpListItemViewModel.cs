@@ -1,6 +1,5 @@
 using System.Windows.Media;
 
-using LibCliTypes.Args.common.Checking;
 
 using LibCommonCs.Res;
 
@@ -9,7 +8,6 @@ using LibCoreCli;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.LegacySales;
 using ObraLix.Models.Pos.Sales;
-using ObraLix.Models.Common.ForwardValue.AffectModel;
 
 using LibCsMvvm.Models.Base.Value;
 using LibCsMvvm.Models.Base.Value.Result;

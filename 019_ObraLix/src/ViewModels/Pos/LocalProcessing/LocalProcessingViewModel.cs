@@ -9,7 +9,6 @@ using ObraLix.Services.FileDialog;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.IPleaseWaitService;
 using ObraLix.Services.Message;
-using ObraLix.Tools.GK;
 using ObraLix.ViewModels.Commands;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Sys;

@@ -22,7 +22,6 @@ namespace ObraLix.ViewModels.Pos.Problem
 	using VelveTo.SalesManager;
 
 	using ObraLix.Models.Common;
-	using ObraLix.Models.Pos.Expenditures;
 	using ObraLix.Models.Pos.Fuel;
 	using ObraLix.Models.Pos.Shift;
 	using ObraLix.Screens.Pos.PumpParams;

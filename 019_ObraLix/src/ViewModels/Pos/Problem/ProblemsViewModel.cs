@@ -33,7 +33,6 @@ using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.FuelCounterDocument;
 using ObraLix.Models.Pos.FuelIncomeDocument;
 using ObraLix.Models.Pos.FuelPrice;
-using ObraLix.Models.Pos.FuelRegistrationDocument;
 using ObraLix.Models.Pos.LocalProcessing.CardsDocument;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;
 using ObraLix.Models.Pos.Problem;

@@ -45,7 +45,6 @@ using ObraLix.Models.Pos.Common;
 
 using ObraLix.ViewModels.Commands.factories;
 
-using LibCoreCs.Tasks.Executor.concrete;
 
 using CoreCs.Utils.Common;
 

@@ -30,7 +30,6 @@ using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Pos.Pumps;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Commands.helpers;
 using ObraLix.ViewModels.Helpers;
 
 namespace ObraLix.ViewModels.Pos.Pumps

@@ -13,7 +13,6 @@ using CoreCs.Values.common.Value;
 using CoreCs.Values.common.Value.impl;
 using CoreCs.Values.common.ValueEditor;
 using VelveTo.AccessManager;
-using GasKitCli.RemainingFuel;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.RemainingFuelDocument;

@@ -22,12 +22,10 @@ using System.Windows;
 using ObraLix.Services.GkStatus;
 using ObraLix.Screens.Pos;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.Models.Pos.Calculators;
 
 using ObraLix.Models.Pos.RemainingFuelDocument;
 using ObraLix.ViewModels.Pos.Common;
 using ObraLix.Models.Pos.FuelIncomeDocument;
-using ObraLix.Lib.Tables;
 using ObraLix.Models.Pos.UserPermissions;
 using ObraLix.Models.Pos.Fuel;
 using LibCsMvvm.Commands.impl;

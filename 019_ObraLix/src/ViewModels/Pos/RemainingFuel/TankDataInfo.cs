@@ -10,7 +10,6 @@ using CoreCs.Units.common;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using ObraLix.Annotations;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.RemainingFuelDocument;

@@ -7,7 +7,7 @@ using CoreCs.Values.Units.Temperatures.v2.concrete;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Fuel;
-using ObraLix.ViewModels.Pos.Fuel;
+using ObraLix.Models.Pos.Fuel;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 

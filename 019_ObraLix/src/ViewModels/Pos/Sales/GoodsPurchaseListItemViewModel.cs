@@ -6,7 +6,6 @@ using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.Pos.Sales;
-using ObraLix.ViewModels.Office.Goods.Base;
 using LibCommonCs.Observable;
 using LibCsBaseControls.Utilits;
 using LibCsMvvm.ViewModel;

@@ -10,7 +10,6 @@ namespace ObraLix.ViewModels.Pos.Shift
 	using ObraLix.Models.Sys;
 	using ObraLix.Services.GkStatus;
 	using ObraLix.ViewModels.Commands;
-	using ObraLix.ViewModels.Commands.Pool;
 	using ObraLix.ViewModels.Commands.factories;
 	using ObraLix.ViewModels.Helpers.impl;
 	using LibCommonCs.Values.ValueEditor.factories;

@@ -8,7 +8,6 @@ namespace ObraLix.ViewModels.Pos.Tanks
 	using ObraLix.Models.Common;
 	using ObraLix.Models.Pos.Common;
 	using ObraLix.Models.Pos.Fuel;
-	using ObraLix.ViewModels.Commands.Pool;
 	using Catel.MVVM;
 	using System;
 	using System.Windows.Media;

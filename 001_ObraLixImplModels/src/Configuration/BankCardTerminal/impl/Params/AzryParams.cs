@@ -75,7 +75,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 		{
 			if (Port == null)
 			{
-				return GKRes.s_ResCodesSet.MakeResult(GKRes.Invalid_Argument);
+				return ResCode.InvalidArguments;
 			}
 			Result result = m_GkBankCardTerminalConfigurator.SetAzryBankCardTerminalPort(Id, Port);
 			return result;
@@ -90,7 +90,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 		{
 			if (TerminalNumber == null)
 			{
-				return GKRes.s_ResCodesSet.MakeResult(GKRes.Invalid_Argument);
+				return ResCode.InvalidArguments;
 			}
 			Result result = m_GkBankCardTerminalConfigurator.SetAzryBankCardTerminalTerminalNumber(Id, TerminalNumber);
 			return result;

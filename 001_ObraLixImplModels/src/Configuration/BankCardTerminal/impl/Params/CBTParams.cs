@@ -75,7 +75,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 		{
 			if (URL == null)
 			{
-				return GKRes.s_ResCodesSet.MakeResult(GKRes.Invalid_Argument);
+				return ResCode.InvalidArguments;
 			}
 			Result result = m_GkBankCardTerminalConfigurator.SetCBTBankCardTerminalURL(Id, URL);
 			return result;
@@ -90,7 +90,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 		{
 			if (DeviceID == null)
 			{
-				return GKRes.s_ResCodesSet.MakeResult(GKRes.Invalid_Argument);
+				return ResCode.InvalidArguments;
 			}
 			Result result = m_GkBankCardTerminalConfigurator.SetCBTBankCardTerminalDeviceID(Id, DeviceID);
 			return result;

@@ -81,7 +81,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 		{
 			if (LibraryPath == null)
 			{
-				return GKRes.s_ResCodesSet.MakeResult(GKRes.Invalid_Argument);
+				return ResCode.InvalidArguments;
 			}
 			Result res = m_GkBankCardTerminalConfigurator.SetDushanbeCityBankCardTerminalPathToDll(Id, LibraryPath);
 			return res;
@@ -96,7 +96,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 		{
 			if (PrintAuthTransReports == null)
 			{
-				return GKRes.s_ResCodesSet.MakeResult(GKRes.Invalid_Argument);
+				return ResCode.InvalidArguments;
 			}
 			Result res = m_GkBankCardTerminalConfigurator.SetDushanbeCityBankCardTerminalPrintAuthTransReports(Id, (bool)PrintAuthTransReports);
 			return res;

@@ -39,6 +39,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 
         #region IPetrolPlusFuelKindToPurseBinding implementation
 
+        public Id < CFuelKind > FuelKindId { get; private set; }
+
         public IValidatableValue < Boolean? > IsGoods => m_IsGoods;
 
         public IValidatableValue < UInt32? > PurseNum => m_PurseNum;
@@ -49,6 +51,9 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
         }
 
         #endregion
+
+        private readonly ValidatableValue < Boolean? > m_IsGoods;
+        private readonly ValidatableValue < UInt32? > m_PurseNum;
 
     }; //end of PetrolPlusFuelKindToPurseBinding
 } //end of namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params

@@ -92,7 +92,13 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 			return m_GkBankCardTerminalConfigurator.SetPetrolPlusBankCardTerminalIsUnconditionalReturn(Id, IsUnconditionalReturn.Value);
 		}
 
+		public ObservableCollection<IPetrolPlusFuelKindToPurseBinding> FuelKindToPurseBindings { get; private set; }
+
 		#endregion
+
+		private readonly ValidatableValue<uint?> m_ComPortNumber;
+		private readonly ValidatableValue<uint?> m_ComPortBaudRate;
+		private readonly ValidatableValue<bool?> m_IsUnconditionalReturn;
 
 		// Привязка видов топлива к кошелькам
 		private void UpdateFuelKindToPurseBinding(IGkPetrolPlusBankCardTerminalParams PetrolPlusParams)

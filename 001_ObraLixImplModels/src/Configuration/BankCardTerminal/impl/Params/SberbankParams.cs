@@ -3,9 +3,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator.BankCardTerminal;
 using ObraLix.Models.Configuration.BankCardTerminal.Params;
-using LibCliTypes;
-using LibCommonCs.Assert;
-using LibCoreCs.Values.Value;
 using LibCoreCli;
 
 namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params

@@ -2,9 +2,6 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using VelveTo.Configurator.BankCardTerminal;
 using ObraLix.Models.Configuration.BankCardTerminal.Params;
-using LibCliTypes;
-using LibCommonCs.Assert;
-using LibCoreCs.Values.Value;
 using LibCoreCli;
 using CoreCs.Values.common.Value;
 

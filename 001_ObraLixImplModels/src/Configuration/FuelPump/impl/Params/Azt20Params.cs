@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using VelveTo.Configurator;
-using GasKitLibCs.Configurator;
 using ObraLix.Models.Configuration.FuelPump.Params;
 using Catel.MVVM;
 using CoreCli;

@@ -4,7 +4,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
 using ObraLix.Models.Configuration.FuelPump.Params;
-using LibCsServices.LibH;
 using LibCoreCli;
 
 namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params

@@ -5,7 +5,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
 using ObraLix.Models.Configuration.FuelPump.Params;
-using LibCsServices.LibH;
 using LibCoreCli;
 using Catel.Collections;
 using ObraLix.Models.Helpers;

@@ -8,7 +8,7 @@ using CoreCs.BaseTypes;
 using CoreCli;
 using CoreCs.Values.common.Value;
 using LibCoreCli;
-using LibCoreCs;
+using CoreCs;
 
 namespace ObraLixImpl.Models.Configuration.PayMode.impl.ChequeTemplate
 {

@@ -7,7 +7,6 @@ using VelveTo.Common.Enums;
 using VelveTo.Configurator.PayMode;
 using ObraLix.Models.Configuration.PayMode;
 using ObraLix.Models.Configuration.PayMode.Params;
-using UILibCs.Models.common;
 using ObraLix.Models.Helpers;
 using CoreCs.Values.common.Value;
 using CoreCli;

@@ -8,7 +8,6 @@ using VelveTo.Configurator.PayMode;
 using ObraLix.Models.Configuration.PayMode;
 using ObraLix.Models.Configuration.PayMode.Params;
 using ObraLix.Models.Helpers;
-using UILibCs.Models.common;
 using CoreCs.Values.common.Value;
 using CoreCli;
 

@@ -10,7 +10,6 @@ using ObraLix.Models.Configuration.PayMode.factories;
 using CoreCs.Tools.Data;
 using LibCoreCli;
 using CoreCs.Values.common.Value;
-using LibCoreCs.Nodes;
 using System.Linq;
 using Catel.Collections;
 using ObraLixImpl.Models.Configuration.PayMode.impl.Params.SolroZoCardsSpecificParams;

@@ -7,8 +7,6 @@ using CoreCs.Diagnostics;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using VelveTo;
-using GasKitCli.BasicTypes;
-using GasKitCli.CommonClasses;
 using VelveTo.SalesManager.ConfigurationManager;
 using VelveTo.SalesManager.DetachedSaleCheckManager;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupManager;
@@ -16,7 +14,6 @@ using ObraLix.Messages;
 using ObraLix.Models.Pos.LocalProcessing.CardGroups;
 using LibCommonCs.Observable;
 using LibCoreCli;
-using LibCoreCs.Value;
 
 
 namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl

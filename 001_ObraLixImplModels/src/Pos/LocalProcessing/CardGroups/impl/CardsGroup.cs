@@ -16,7 +16,6 @@ using System.Linq;
 using Catel.Collections;
 using CoreCs.Values.common;
 using CoreCli.Log;
-using LibCliTypes;
 
 namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl
 {

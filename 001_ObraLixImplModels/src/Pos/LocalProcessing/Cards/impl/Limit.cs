@@ -12,7 +12,6 @@ using VelveTo.SalesManager.LocalProcessing.CardsManager;
 using ObraLix.Models.Pos.LocalProcessing.Cards;
 using LibCommonCs.Observable;
 using LibCoreCli;
-using LibCoreCs.IdToObjectCrossReferencingContainer.impl;
 
 namespace ObraLixImpl.Models.Pos.LocalProcessing.Cards.impl
 {

@@ -16,7 +16,6 @@ using CoreCli;
 using CoreCli.Log;
 
 using VelveTo;
-using GasKitCli.BaseTypes;
 using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
 

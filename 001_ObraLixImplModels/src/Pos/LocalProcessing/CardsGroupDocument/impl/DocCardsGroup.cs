@@ -15,7 +15,6 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
     using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;
     using ObraLixImpl.Models.Common.impl;
     using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories;
-    using LibCliTypes;
     using Logs = CoreCli.Log.Logs;
 
     #region Класс DocCardsGroup

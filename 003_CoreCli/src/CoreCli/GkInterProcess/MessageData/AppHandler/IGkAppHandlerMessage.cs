@@ -10,7 +10,11 @@ namespace CoreCli.GkInterProcess.MessageData.AppHandler
 
         SlaveToMasterMessageRangeBegin = 2000000,
         SlaveToMasterMessageEmpty = 2000001,
-        SlaveToMasterMessageAppStoppedNotify = 2000002
+        SlaveToMasterMessageAppStoppedNotify = 2000002,
+
+        AHTestMessage = MessageUndefined,
+        StopRequestByUser = MasterToSlaveMessageStopRequest,
+        ShutDownByUser = SlaveToMasterMessageAppStoppedNotify
     }
     
     public interface IGkAppHandlerMessage

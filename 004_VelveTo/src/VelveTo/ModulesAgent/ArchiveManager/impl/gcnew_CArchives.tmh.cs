@@ -7,7 +7,7 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
 using Selsavio;
-using Gk.GkModulesAgent;
+using Selsavio.GkModulesAgent;
 
 namespace VelveTo.ModulesAgent.ArchiveManager.impl
 {

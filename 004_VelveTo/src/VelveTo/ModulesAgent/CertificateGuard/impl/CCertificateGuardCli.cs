@@ -1,5 +1,5 @@
 using System;
-using Gk.Guard;
+using Selsavio.Guard;
 using CoreCli.Log;
 
 namespace VelveTo.ModulesAgent.CertificateGuard.impl

@@ -2,9 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using CoreCs.BaseTypes;
 using Selsavio;
-using Gk.GkModulesAgent;
+using Selsavio.GkModulesAgent;
 using CoreCli.Log;
-using GasKitCli.ModesManager;
+using VelveTo.ModesManager;
 
 namespace VelveTo.ModulesAgent.ModuleStateData.impl
 {

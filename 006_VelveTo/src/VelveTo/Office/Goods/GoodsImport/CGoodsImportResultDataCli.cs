@@ -7,13 +7,13 @@ namespace VelveTo.Office.Goods.GoodsImport
     internal unsafe partial class CGoodsImportResultDataCli : IGkOfficeGoodsImportResultData, IDisposable
     {
         private IGkLog m_Log;
-        private QuateVel.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct* m_DBaseGoodsDictsImportResultStruct;
+        private Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct* m_DBaseGoodsDictsImportResultStruct;
 
-        public CGoodsImportResultDataCli(QuateVel.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct* ResultStruct)
+        public CGoodsImportResultDataCli(Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct* ResultStruct)
         {
 
             {
-                var Memory = (QuateVel.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct*)Module1.@new(64u);
+                var Memory = (Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseGoodsDictsImportResultStruct*)Module1.@new(64u);
                 bool Constructed = false;
                 try
                 {

@@ -11,13 +11,13 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
 unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCardAuthorizationProgressParams, IDisposable
 {
-    unsafe private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* m_NativeData;
+    unsafe private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
     
 
     public unsafe CBankCardAuthorizationProgressParamsCli(CBasketNotificationsCli BasketNotifications)
     { m_BasketNotifications = BasketNotifications;
-      var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress*)NativeModule.Allocate(96u);
+      var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress*)NativeModule.Allocate(96u);
       bool constructed = false;
       try
       {
@@ -66,7 +66,7 @@ unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCa
     /// <param name="Value"> значение параметра </param>
     GetProgressState(LibCoreCli.IUpdatableValue<TBankCardAuthorizationProgressStates> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
         if (d == null)
         {
             return UpdateHelper.SetCardAuthProgressState(Value, default(TBankCardAuthorizationProgressStates));
@@ -82,7 +82,7 @@ unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCa
     /// <param name="Value"> значение параметра </param>
     GetNewMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearSum(Value);
@@ -99,7 +99,7 @@ unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCa
     /// <param name="Value"> значение параметра </param>
     GetOldMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearSum(Value);
@@ -116,14 +116,14 @@ unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCa
     /// <param name="Value"> значение параметра </param>
      GetIsStorno(LibCoreCli.IUpdatableValue<Boolean> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress* d = GetNativeData();
         if (d == null)
         {
            UpdateHelper.SetBool(Value, false);
             return ;
         }
 
-      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::GasKit.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
+      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::Selsavio.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
          
     }
     #endregion
@@ -131,13 +131,13 @@ unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCa
 
 unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCardAuthorizationResultParams, IDisposable
 {
-    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* m_NativeData;
+    private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
 
     public unsafe CBankCardAuthorizationResultParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-        var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult*)NativeModule.Allocate(96u);
+        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult*)NativeModule.Allocate(96u);
         bool constructed = false;
         try
         {
@@ -166,7 +166,7 @@ unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCard
     /// <param name="Value"> значение параметра </param>
     GetNewMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearSum(Value);
@@ -182,7 +182,7 @@ unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCard
     /// <param name="Value"> значение параметра </param>
     GetOldMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearSum(Value);
@@ -198,14 +198,14 @@ unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCard
     /// <param name="Value"> значение параметра </param>
      GetIsStorno(LibCoreCli.IUpdatableValue<Boolean> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* d = GetNativeData();
         if (d == null)
         {
            UpdateHelper.SetBool(Value, false);
             return ;
         }
 
-      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::GasKit.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
+      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::Selsavio.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
         
     } 
     #endregion
@@ -213,12 +213,12 @@ unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCard
 
 unsafe internal partial class CBankCardConfirmPaymentsRemoveParamsCli: IGkBankCardConfirmPaymentsRemoveParams, IDisposable
 {
-    unsafe private  global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove* m_NativeData;
+    unsafe private  global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
     
     public unsafe CBankCardConfirmPaymentsRemoveParamsCli(CBasketNotificationsCli BasketNotifications)
     {    m_BasketNotifications = BasketNotifications;
-     var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove*)NativeModule.Allocate(44u);
+     var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove*)NativeModule.Allocate(44u);
      bool constructed = false;
      try
      {
@@ -253,13 +253,13 @@ unsafe internal partial class CBankCardConfirmPaymentsRemoveParamsCli: IGkBankCa
 
 unsafe internal partial class CBankCardPaymentSumTooLargeParamsCli: IGkBankCardPaymentSumTooLargeParams, IDisposable
 {
-    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge* m_NativeData;
+    private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
     
     public unsafe CBankCardPaymentSumTooLargeParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-        var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge*)NativeModule.Allocate(48u);
+        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge*)NativeModule.Allocate(48u);
         bool constructed = false;
         try
         {
@@ -285,7 +285,7 @@ unsafe internal partial class CBankCardPaymentSumTooLargeParamsCli: IGkBankCardP
     /// <param name="Value"> значение параметра </param>
     GetPaymentSum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearSum(Value);
@@ -303,7 +303,7 @@ unsafe internal partial class CBankCardPaymentSumTooLargeParamsCli: IGkBankCardP
     /// <param name="Value"> значение параметра </param>
     GetBasketSum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearSum(Value);
@@ -322,12 +322,12 @@ unsafe internal partial class CBankCardPaymentSumTooLargeParamsCli: IGkBankCardP
 
 unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkBankCardPrepareForSumAuthorizationParams, IDisposable
 {
-    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* m_NativeData;
+    private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
 
     public unsafe CBankCardPrepareForSumAuthorizationParamsCli(CBasketNotificationsCli BasketNotifications)
     { m_BasketNotifications = BasketNotifications;
-    var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization*)NativeModule.Allocate(80u);
+    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization*)NativeModule.Allocate(80u);
     bool constructed = false;
     try
     {
@@ -345,7 +345,7 @@ unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkB
     unsafe public virtual void
     GetNewMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearSum(Value);
@@ -364,7 +364,7 @@ unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkB
     /// <param name="Value"> значение параметра </param>
     GetOldMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
     {    
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearSum(Value);
@@ -383,7 +383,7 @@ unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkB
     /// <param name="Value"> значение параметра </param>
     GetIsStorno(LibCoreCli.IUpdatableValue<Boolean> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization* d = GetNativeData();
 
         if (d == null)
         {
@@ -391,7 +391,7 @@ unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkB
                 return ;
         }
 
-      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::GasKit.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
+      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::Selsavio.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
     }
 
     public void Dispose()
@@ -403,13 +403,13 @@ unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkB
 
 unsafe internal partial class CBreakedPumpingWithThresholdDiscountParamsCli: IGkBreakedPumpingWithThresholdDiscountParams, IDisposable
 {
-    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount* m_NativeData;
+    private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
 
     public unsafe CBreakedPumpingWithThresholdDiscountParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-        var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount*)NativeModule.Allocate(40u);
+        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount*)NativeModule.Allocate(40u);
         bool constructed = false;
         try
         {
@@ -445,7 +445,7 @@ unsafe internal partial class CBreakedPumpingWithThresholdDiscountParamsCli: IGk
     /// <param name="Value"> значение параметра </param>
     GetMoneySum(LibCoreCli.IUpdatableValue<MeasureData<ISum>> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearSum(Value);
@@ -465,12 +465,12 @@ unsafe internal partial class CBreakedPumpingWithThresholdDiscountParamsCli: IGk
 unsafe internal partial class CCardReadingExpiredParamsCli: IGkCardReadingExpiredParams, IDisposable
 {
 
-    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired* m_NativeData;
+    private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
     public unsafe CCardReadingExpiredParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-         var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired*)NativeModule.Allocate(44u);
+         var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired*)NativeModule.Allocate(44u);
          bool constructed = false;
          try
          {
@@ -511,14 +511,14 @@ unsafe internal partial class CCardReadingExpiredParamsCli: IGkCardReadingExpire
 
 internal unsafe partial class CChangingPayModeAfterPumpStartedParamsCli: IGkChangingPayModeAfterPumpStartedParams, IDisposable
 {
-    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted* m_NativeData;
+    private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
     
     public unsafe CChangingPayModeAfterPumpStartedParamsCli(CBasketNotificationsCli BasketNotifications)
    {
 
     m_BasketNotifications = BasketNotifications;
-    var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted*)NativeModule.Allocate(28u);
+    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted*)NativeModule.Allocate(28u);
     bool constructed = false;
     try
     {
@@ -542,13 +542,13 @@ internal unsafe partial class CChangingPayModeAfterPumpStartedParamsCli: IGkChan
 
 internal unsafe partial class CCheckingForcedMarkedCodeParamsCli: IGkCheckingForcedMarkedCodeParams, IDisposable
 {
-    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* m_NativeData;
+    private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
 
         public unsafe CCheckingForcedMarkedCodeParamsCli( CBasketNotificationsCli BasketNotifications)
         {
                 m_BasketNotifications = BasketNotifications;
-                 var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode*)NativeModule.Allocate(24u);
+                 var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode*)NativeModule.Allocate(24u);
                  bool constructed = false;
                  try
                  {
@@ -573,12 +573,12 @@ internal unsafe partial class CCheckingForcedMarkedCodeParamsCli: IGkCheckingFor
 unsafe internal partial class CChooseForcedMarkedPriceParamsCli: IGkChooseForcedMarkedPriceParams, IDisposable
 {
 
-    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* m_NativeData;
+    private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
     public  unsafe CChooseForcedMarkedPriceParamsCli(CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice*)NativeModule.Allocate(64u);
+            var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice*)NativeModule.Allocate(64u);
             bool constructed = false;
             try
             {
@@ -628,7 +628,7 @@ unsafe internal partial class CChooseForcedMarkedPriceParamsCli: IGkChooseForced
     /// <param name="Value"> значение параметра </param>
         GetForcedMarkedPrice(LibCoreCli.IUpdatableValue<MeasureData<IPrice>> Value)
     {
-        global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* d = GetNativeData();
+        global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice* d = GetNativeData();
         if (d == null)
         {
             UpdatableValueHelper.ClearPrice(Value);
@@ -644,13 +644,13 @@ unsafe internal partial class CChooseForcedMarkedPriceParamsCli: IGkChooseForced
 }
 
 internal unsafe partial class CEquipmentMonitorDataParamsCli: IGkEquipmentMonitorDataParams, IDisposable
-{  private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* m_NativeData;
+{  private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
 
 	  unsafe public virtual UInt32
     GetExpiredEquipmentsCount()
     {
-    global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* d =GetNativeData();
+    global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* d =GetNativeData();
     if (d == null)
                 return 0;
             
@@ -661,7 +661,7 @@ internal unsafe partial class CEquipmentMonitorDataParamsCli: IGkEquipmentMonito
   unsafe public virtual UInt32
   GetWarningEquipmentsCount()
   {
-    global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* d = GetNativeData();
+    global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* d = GetNativeData();
     if (d == null)
        return 0;
 
@@ -678,13 +678,13 @@ internal unsafe partial class CEquipmentMonitorDataParamsCli: IGkEquipmentMonito
 
 unsafe internal partial class CErrorOccuredWhileGisMtCheckParamsCli: IGkErrorOccuredWhileGisMtCheckParams, IDisposable
 {
-    private global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck* m_NativeData;
+    private global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck* m_NativeData;
     private CBasketNotificationsCli m_BasketNotifications;
 
     public unsafe CErrorOccuredWhileGisMtCheckParamsCli(CBasketNotificationsCli BasketNotifications)
     {
       m_BasketNotifications = BasketNotifications;
-       var p = (global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck*)NativeModule.Allocate(104u);
+       var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck*)NativeModule.Allocate(104u);
        bool constructed = false;
        try
        {

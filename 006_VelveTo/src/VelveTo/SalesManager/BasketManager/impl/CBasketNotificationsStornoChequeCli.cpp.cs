@@ -6,18 +6,18 @@ namespace VelveTo.SalesManager.BasketManager.impl
 {
 	internal class CStornoChequePaymentParamsCli : IGkStornoChequePaymentParams, IDisposable
 	{
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams* m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams* m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
 		private CPaymentsDataCli m_PaymentDataCli;
 
 		public unsafe CStornoChequePaymentParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{
 			this.m_BasketNotifications = BasketNotifications;
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams* value = (QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams*)Module1.@new(160u);
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams* value = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams*)Module1.@new(160u);
 			bool flag = false;
 			try
 			{
-				QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams* pCStornoChequePaymentParams;
+				Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams* pCStornoChequePaymentParams;
 				if (value != null)
 				{
 					pCStornoChequePaymentParams = Module1.ConstructStornoChequePaymentParams(value);

@@ -6,7 +6,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
   public class CChequeCli : IGkCheque
   {
     #region Конструктор
-    unsafe public CChequeCli(QuateVel.CSalesBasket* SaleBasket, bool IsReturnCheque, IGkLog Log)
+    unsafe public CChequeCli(Selsavio.CSalesBasket* SaleBasket, bool IsReturnCheque, IGkLog Log)
     {
       m_SaleBasket = SaleBasket;
       m_Log = Log;
@@ -27,7 +27,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
     #endregion
 
     #region Данные
-    unsafe protected QuateVel.CSalesBasket* m_SaleBasket;
+    unsafe protected Selsavio.CSalesBasket* m_SaleBasket;
     protected Id<CCheque> m_ChequeId;
     protected IGkLog m_Log;
     protected bool m_IsReturnCheque;

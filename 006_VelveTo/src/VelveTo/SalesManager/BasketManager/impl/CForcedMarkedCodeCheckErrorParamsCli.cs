@@ -16,13 +16,13 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using GasKit.CorePrecompiled;
+using Selsavio.CorePrecompiled;
 using CoreCs.Collections.common;
 using CoreCs.Collections.common.readOnlyValueContainer;
 using CoreCs.Collections.common.valueContainer;
-using GasKit.CoreType;
+using Selsavio.CoreType;
 using CoreCs.errorsys.common;
-using GasKit.TResultStuff;
+using Selsavio.TResultStuff;
 using CoreCs.Types.common.v2;
 using CoreCs.Types.common.v2.dateTime;
 
@@ -31,18 +31,18 @@ namespace VelveTo.SalesManager.BasketManager.impl
     unsafe partial class CForcedMarkedCodeCheckErrorParamsCli
         : IGkForcedMarkedCodeCheckErrorParams, IDisposable
     {
-        private GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* m_NativeData;
+        private Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* m_NativeData;
         private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
 
         public CForcedMarkedCodeCheckErrorParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* pData = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError*)global::Module1.@new(4u);
+            Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* pData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError*)global::Module1.@new(4u);
             try
             {
                 if (pData != null)
                 {
-                    global::Module1.InitResultHelper((GasKit.TResultStuff.CResultHelper*)pData);
+                    global::Module1.InitResultHelper((Selsavio.TResultStuff.CResultHelper*)pData);
                     m_NativeData = pData;
                 }
             }

@@ -16,13 +16,13 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using GasKit.CorePrecompiled;
+using Selsavio.CorePrecompiled;
 using CoreCs.Collections.common;
 using CoreCs.Collections.common.readOnlyValueContainer;
 using CoreCs.Collections.common.valueContainer;
-using GasKit.CoreType;
+using Selsavio.CoreType;
 using CoreCs.errorsys.common;
-using GasKit.TResultStuff;
+using Selsavio.TResultStuff;
 using CoreCs.Types.common.v2;
 using CoreCs.Types.common.v2.dateTime;
 
@@ -31,13 +31,13 @@ namespace VelveTo.SalesManager.BasketManager.impl
     unsafe partial class CForcedMarkedCodeCheckFailedParamsCli
         : IGkForcedMarkedCodeCheckFailedParams, IDisposable
     {
-        private GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed* m_NativeData;
+        private Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed* m_NativeData;
         private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
 
         public CForcedMarkedCodeCheckFailedParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed* pData = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed*)global::Module1.@new(60u);
+            Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed* pData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed*)global::Module1.@new(60u);
             try
             {
                 if (pData != null)

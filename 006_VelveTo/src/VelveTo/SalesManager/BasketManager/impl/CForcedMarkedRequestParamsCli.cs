@@ -16,13 +16,13 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using GasKit.CorePrecompiled;
+using Selsavio.CorePrecompiled;
 using CoreCs.Collections.common;
 using CoreCs.Collections.common.readOnlyValueContainer;
 using CoreCs.Collections.common.valueContainer;
-using GasKit.CoreType;
+using Selsavio.CoreType;
 using CoreCs.errorsys.common;
-using GasKit.TResultStuff;
+using Selsavio.TResultStuff;
 using CoreCs.Types.common.v2;
 using CoreCs.Types.common.v2.dateTime;
 
@@ -31,19 +31,19 @@ namespace VelveTo.SalesManager.BasketManager.impl
     unsafe partial class CForcedMarkedRequestParamsCli
         : IGkForcedMarkedRequestParams, IDisposable
     {
-        private GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* m_NativeData;
+        private Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* m_NativeData;
         private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
 
         public CForcedMarkedRequestParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* pData = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest*)global::Module1.@new(12u);
+            Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* pData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest*)global::Module1.@new(12u);
             try
             {
                 if (pData != null)
                 {
                     *(int*)pData = 0;
-                    GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* pData1 = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest*)(((byte*)pData) + 4);
+                    Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest* pData1 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedRequest*)(((byte*)pData) + 4);
                     *(int*)pData1 = 0;
                     *(int*)pData1 = (*(int*)pData1 & -13767) | 2616;
                     *(int*)pData1 = (*(int*)pData1 & -134201345);

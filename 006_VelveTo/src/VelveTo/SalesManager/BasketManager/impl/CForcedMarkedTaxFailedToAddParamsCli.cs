@@ -16,13 +16,13 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using GasKit.CorePrecompiled;
+using Selsavio.CorePrecompiled;
 using CoreCs.Collections.common;
 using CoreCs.Collections.common.readOnlyValueContainer;
 using CoreCs.Collections.common.valueContainer;
-using GasKit.CoreType;
+using Selsavio.CoreType;
 using CoreCs.errorsys.common;
-using GasKit.TResultStuff;
+using Selsavio.TResultStuff;
 using CoreCs.Types.common.v2;
 using CoreCs.Types.common.v2.dateTime;
 
@@ -31,19 +31,19 @@ namespace VelveTo.SalesManager.BasketManager.impl
     unsafe partial class CForcedMarkedTaxFailedToAddParamsCli
         : IGkForcedMarkedTaxFailedToAddParams, IDisposable
     {
-        private GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* m_NativeData;
+        private Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* m_NativeData;
         private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
 
         public CForcedMarkedTaxFailedToAddParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd*)global::Module1.@new(10u);
+            Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd*)global::Module1.@new(10u);
             try
             {
                 if (pData != null)
                 {
                     *(int*)pData = 1900544;
-                    GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData1 = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd*)(((byte*)pData) + 5);
+                    Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData1 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd*)(((byte*)pData) + 5);
                     *(int*)pData1 = 1900544;
                     m_NativeData = pData;
                 }
@@ -57,13 +57,13 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
         public virtual unsafe global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem GetBasketFnsTaxSystem()
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData = GetNativeData();
             return (global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem)(((pData != null) ? (((*(uint*)pData) >> 1) & unchecked((uint)32767)) : (0u)));
         }
 
         public virtual unsafe global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem GetGoodFnsTaxSystem()
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData = GetNativeData();
             return (global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem)(((pData != null) ? (((*(uint*)(((byte*)pData) + 5)) >> 1) & unchecked((uint)32767)) : (0u)));
         }
 

@@ -16,13 +16,13 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using GasKit.CorePrecompiled;
+using Selsavio.CorePrecompiled;
 using CoreCs.Collections.common;
 using CoreCs.Collections.common.readOnlyValueContainer;
 using CoreCs.Collections.common.valueContainer;
-using GasKit.CoreType;
+using Selsavio.CoreType;
 using CoreCs.errorsys.common;
-using GasKit.TResultStuff;
+using Selsavio.TResultStuff;
 using CoreCs.Types.common.v2;
 using CoreCs.Types.common.v2.dateTime;
 
@@ -31,13 +31,13 @@ namespace VelveTo.SalesManager.BasketManager.impl
     unsafe partial class CFuelBusinessSberbankOperationResultParamsCli
         : IGkFuelBusinessSberbankOperationResultParams, IDisposable
     {
-        private GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* m_NativeData;
+        private Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* m_NativeData;
         private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
 
         public CFuelBusinessSberbankOperationResultParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* pData = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult*)global::Module1.@new(96u);
+            Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* pData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult*)global::Module1.@new(96u);
             try
             {
                 if (pData != null)
@@ -54,29 +54,29 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
         public virtual unsafe global::CoreCli.Result GetNewMoneySum(global::LibCoreCli.IUpdatableValue<global::CoreCs.Units.common.v2.MeasureData<global::CoreCs.Units.common.v2.concrete.ISum>> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* pData = GetNativeData();
             if(pData == null)
             {
                 global::VelveTo.UpdatableValueHelper.ClearSum(Value);
                 return (global::CoreCli.Result)(global::CoreCli.ResCode.InvalidArg);
             }
-            return global::VelveTo.UpdatableValueHelper.Update((global::GasKit.GkTypes.CMoneyUnit*)(((byte*)pData) + 16), Value);
+            return global::VelveTo.UpdatableValueHelper.Update((global::Selsavio.GkTypes.CMoneyUnit*)(((byte*)pData) + 16), Value);
         }
 
         public virtual unsafe global::CoreCli.Result GetOldMoneySum(global::LibCoreCli.IUpdatableValue<global::CoreCs.Units.common.v2.MeasureData<global::CoreCs.Units.common.v2.concrete.ISum>> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* pData = GetNativeData();
             if(pData == null)
             {
                 global::VelveTo.UpdatableValueHelper.ClearSum(Value);
                 return (global::CoreCli.Result)(global::CoreCli.ResCode.InvalidArg);
             }
-            return global::VelveTo.UpdatableValueHelper.Update((global::GasKit.GkTypes.CMoneyUnit*)(((byte*)pData) + 40), Value);
+            return global::VelveTo.UpdatableValueHelper.Update((global::Selsavio.GkTypes.CMoneyUnit*)(((byte*)pData) + 40), Value);
         }
 
         public virtual unsafe global::CoreCli.Result GetStorno(global::LibCoreCli.IUpdatableValue<bool> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* pData = GetNativeData();
             if(pData == null)
             {
                 return global::VelveTo.UpdateHelper.SetBool(Value, false);

@@ -6,7 +6,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
   unsafe public class CGoodsReturnBasketDataCli : IGkGoodsReturnBasketData
   {
     #region Конструктор
-    public CGoodsReturnBasketDataCli(QuateVel.CSalesBasket* SaleBasket, IGkLog Log)
+    public CGoodsReturnBasketDataCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)
     {
       m_Log = Log;
       m_SalesBasket = SaleBasket;
@@ -59,7 +59,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
     #endregion
 
     #region Данные
-    protected QuateVel.CSalesBasket* m_SalesBasket;
+    protected Selsavio.CSalesBasket* m_SalesBasket;
     protected CGoodsReturnGoodsDataCli m_GoodsReturnData;
     protected CGoodsReturnChequeDataCli m_GoodsReturnChequeData;
     protected CGoodsReturnPurchaseDataCli m_GoodsReturnPurchaseData;

@@ -6,7 +6,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
   unsafe public class CGoodsReturnChequeDataCli : IGkGoodsReturnChequeData
   {
     #region Конструктор
-    public CGoodsReturnChequeDataCli(QuateVel.CSalesBasket* SaleBasket, IGkLog Log)
+    public CGoodsReturnChequeDataCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)
     {
       m_Log = Log;
       m_SalesBasket = SaleBasket;
@@ -28,7 +28,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
     #endregion
 
     #region Данные
-    protected QuateVel.CSalesBasket* m_SalesBasket;
+    protected Selsavio.CSalesBasket* m_SalesBasket;
     protected Id<CCheque> m_ChequeId;
     protected CGoodsReturnPurchaseDataCli m_Purchase;
     protected IGkLog m_Log;

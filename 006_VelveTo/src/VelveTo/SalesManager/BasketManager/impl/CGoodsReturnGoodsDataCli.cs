@@ -5,7 +5,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
   unsafe public class CGoodsReturnGoodsDataCli : IGkGoodsReturnGoodsData
   {
     #region Конструктор
-    public CGoodsReturnGoodsDataCli(QuateVel.CSalesBasket* SaleBasket, IGkLog Log)
+    public CGoodsReturnGoodsDataCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)
     {
       m_SaleBasket = SaleBasket;
       m_Log = Log;
@@ -30,7 +30,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
     #endregion
 
     #region Данные
-    protected QuateVel.CSalesBasket* m_SaleBasket;
+    protected Selsavio.CSalesBasket* m_SaleBasket;
 
     protected int m_Index;
 

@@ -3,10 +3,10 @@ namespace VelveTo.SalesManager.BasketManager.impl {
     using CoreCli.Log;
 
     public class CGoodsReturnPurchaseDataCli : IGkGoodsReturnPurchaseData {
-        protected unsafe global::GasKit.CSalesBasket* m_SalesBasket;
+        protected unsafe global::Selsavio.CSalesBasket* m_SalesBasket;
         protected Id<CPurchase> m_PurchaseId;
         protected IGkLog m_Log;
-        public unsafe CGoodsReturnPurchaseDataCli(global::GasKit.CSalesBasket* SaleBasket, IGkLog Log)
+        public unsafe CGoodsReturnPurchaseDataCli(global::Selsavio.CSalesBasket* SaleBasket, IGkLog Log)
         {
             m_Log = Log;
             m_SalesBasket = SaleBasket;

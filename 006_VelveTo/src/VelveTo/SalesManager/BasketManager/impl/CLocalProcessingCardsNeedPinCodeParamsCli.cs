@@ -8,7 +8,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		public unsafe CLocalProcessingCardsNeedPinCodeParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{
 			m_BasketNotifications = BasketNotifications;
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsNeedPinCode* data = (QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsNeedPinCode *) Module1.@new(48u);
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsNeedPinCode* data = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsNeedPinCode *) Module1.@new(48u);
 			try
 			{
 				m_NativeData = data != null ? Module1.InitLocalProcessingCardsNeedPinCode(data) : null;
@@ -22,7 +22,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
     	public unsafe virtual CoreCli.Result GetRestAttempts(LibCoreCli.IUpdatableValue<uint> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsNeedPinCode* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsNeedPinCode* data = GetNativeData();
 			if (data == null)
 				return UpdateHelper.SetNullableUInt(Value, 0);
 			return UpdateHelper.SetNullableUInt(Value, (uint)data->RestAttempts);
@@ -33,7 +33,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			System.GC.SuppressFinalize(this);
 		}
 
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsNeedPinCode * m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsNeedPinCode * m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
     }
 }

@@ -8,7 +8,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		public unsafe COverfillActionParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{
 			m_BasketNotifications = BasketNotifications;
-			m_NativeData = (QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.COverfillAction *) Module1.@new(16u);
+			m_NativeData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.COverfillAction *) Module1.@new(16u);
 			if (m_NativeData != null)
 			{
 				m_NativeData->Overfilled.start = null;
@@ -31,7 +31,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		}
 		public unsafe virtual uint GetOverfilledPurchasesCount()
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.COverfillAction* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.COverfillAction* data = GetNativeData();
 			if (data == null)
 				return 0;
 			return (uint)(((byte*)data->Overfilled.end - (byte*)data->Overfilled.start) / 12);
@@ -43,7 +43,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			System.GC.SuppressFinalize(this);
 		}
 
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.COverfillAction * m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.COverfillAction * m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
     }
 }

@@ -8,7 +8,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		public unsafe CPayModeWithoutPriceWhileOrderBySumParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{
 			m_BasketNotifications = BasketNotifications;
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModeWithoutPriceWhileOrderBySum* data = (QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModeWithoutPriceWhileOrderBySum *) Module1.@new(56u);
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModeWithoutPriceWhileOrderBySum* data = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModeWithoutPriceWhileOrderBySum *) Module1.@new(56u);
 			try
 			{
 				m_NativeData = data != null ? Module1.InitPayModeWithoutPrice(data) : null;
@@ -22,7 +22,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
 		public unsafe virtual uint GetOrdersCount()
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModeWithoutPriceWhileOrderBySum* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModeWithoutPriceWhileOrderBySum* data = GetNativeData();
 			if (data == null)
 				return 0;
 			return (uint)(((byte*)data->Orders.end - (byte*)data->Orders.start) / 88);
@@ -34,7 +34,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			System.GC.SuppressFinalize(this);
 		}
 
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModeWithoutPriceWhileOrderBySum * m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModeWithoutPriceWhileOrderBySum * m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
     }
 }

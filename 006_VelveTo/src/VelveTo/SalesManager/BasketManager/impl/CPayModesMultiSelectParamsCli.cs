@@ -8,7 +8,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		public unsafe CPayModesMultiSelectParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{
 			m_BasketNotifications = BasketNotifications;
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModesMultiSelect* data = (QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModesMultiSelect *) Module1.@new(32u);
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModesMultiSelect* data = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModesMultiSelect *) Module1.@new(32u);
 			try
 			{
 				m_NativeData = data != null ? Module1.InitPayModesMultiSelect(data) : null;
@@ -22,7 +22,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
 		public unsafe virtual uint GetPayModesCount()
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModesMultiSelect* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModesMultiSelect* data = GetNativeData();
 			if (data == null)
 				return 0;
 			return (uint)(((byte*)data->Info.end - (byte*)data->Info.start) / 12);
@@ -34,7 +34,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			System.GC.SuppressFinalize(this);
 		}
 
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModesMultiSelect * m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModesMultiSelect * m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
     }
 }

@@ -9,11 +9,11 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		public unsafe CPetrolPlusOperationProgressParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{
 			m_BasketNotifications = BasketNotifications;
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = (QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress *) Module1.@new(128u);
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress *) Module1.@new(128u);
 			try
 			{
 				if (data != null)
-					Module1.InitAuthorizationData((QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusAuthorizationData *) data);
+					Module1.InitAuthorizationData((Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusAuthorizationData *) data);
 			}
 			catch
 			{
@@ -25,7 +25,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
     	public unsafe virtual CoreCli.Result GetNewFuelVolume(LibCoreCli.IUpdatableValue<CoreCs.Units.common.v2.MeasureData<CoreCs.Units.common.v2.concrete.IVolume>> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
 			if (data == null)
 			{
 				UpdatableValueHelper.ClearVolume(Value);
@@ -36,7 +36,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
     	public unsafe virtual CoreCli.Result GetOldFuelVolume(LibCoreCli.IUpdatableValue<CoreCs.Units.common.v2.MeasureData<CoreCs.Units.common.v2.concrete.IVolume>> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
 			if (data == null)
 			{
 				UpdatableValueHelper.ClearVolume(Value);
@@ -47,7 +47,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
   		public unsafe virtual CoreCli.Result GetNewMoneySum(LibCoreCli.IUpdatableValue<CoreCs.Units.common.v2.MeasureData<CoreCs.Units.common.v2.concrete.ISum>> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
 			if (data == null)
 			{
 				UpdatableValueHelper.ClearSum(Value);
@@ -58,7 +58,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
     	public unsafe virtual CoreCli.Result GetOldMoneySum(LibCoreCli.IUpdatableValue<CoreCs.Units.common.v2.MeasureData<CoreCs.Units.common.v2.concrete.ISum>> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
 			if (data == null)
 			{
 				UpdatableValueHelper.ClearSum(Value);
@@ -69,7 +69,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
    		public unsafe virtual CoreCli.Result GetStorno(LibCoreCli.IUpdatableValue<bool> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress* data = GetNativeData();
 			if (data == null)
 				return UpdateHelper.SetBool(Value, false);
 			int res = (int)(data->Flags >> 6) & 1;
@@ -82,7 +82,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			System.GC.SuppressFinalize(this);
 		}
 
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress * m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationProgress * m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
    }
 }

@@ -8,7 +8,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 	{
     	public unsafe virtual CoreCli.Result GetNewFuelVolume(LibCoreCli.IUpdatableValue<CoreCs.Units.common.v2.MeasureData<CoreCs.Units.common.v2.concrete.IVolume>> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
 			if (data == null)
 			{
 				UpdatableValueHelper.ClearVolume(Value);
@@ -19,7 +19,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
     	public unsafe virtual CoreCli.Result GetOldFuelVolume(LibCoreCli.IUpdatableValue<CoreCs.Units.common.v2.MeasureData<CoreCs.Units.common.v2.concrete.IVolume>> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
 			if (data == null)
 			{
 				UpdatableValueHelper.ClearVolume(Value);
@@ -30,7 +30,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
   		public unsafe virtual CoreCli.Result GetNewMoneySum(LibCoreCli.IUpdatableValue<CoreCs.Units.common.v2.MeasureData<CoreCs.Units.common.v2.concrete.ISum>> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
 			if (data == null)
 			{
 				UpdatableValueHelper.ClearSum(Value);
@@ -41,7 +41,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
     	public unsafe virtual CoreCli.Result GetOldMoneySum(LibCoreCli.IUpdatableValue<CoreCs.Units.common.v2.MeasureData<CoreCs.Units.common.v2.concrete.ISum>> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
 			if (data == null)
 			{
 				UpdatableValueHelper.ClearSum(Value);
@@ -52,7 +52,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
    		public unsafe virtual CoreCli.Result GetStorno(LibCoreCli.IUpdatableValue<bool> Value)
 		{
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* data = GetNativeData();
 			if (data == null)
 				return UpdateHelper.SetBool(Value, false);
 			int res = (int)(data->Flags >> 6) & 1;
@@ -65,7 +65,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			System.GC.SuppressFinalize(this);
 		}
 
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult * m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult * m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
     }
 }

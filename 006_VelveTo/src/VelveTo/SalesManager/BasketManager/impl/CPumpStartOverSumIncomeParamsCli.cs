@@ -8,7 +8,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		public unsafe CPumpStartOverSumIncomeParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{
 			m_BasketNotifications = BasketNotifications;
-			m_NativeData = (QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartOverSumIncome *) Module1.@new(12u);
+			m_NativeData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartOverSumIncome *) Module1.@new(12u);
 			if (m_NativeData != null)
 			{
 				m_NativeData->FuelrackId = (uint)0;
@@ -25,7 +25,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			System.GC.SuppressFinalize(this);
 		}
 
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartOverSumIncome * m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartOverSumIncome * m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
     }
 }

@@ -8,7 +8,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		public unsafe CResetBasketPaymentsParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{
 			m_BasketNotifications = BasketNotifications;
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments* data = (QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments *) Module1.@new(40u);
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments* data = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments *) Module1.@new(40u);
 			try
 			{
 				m_NativeData = data != null ? Module1.InitResetBasketPayments(data) : null;
@@ -38,7 +38,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			System.GC.SuppressFinalize(this);
 		}
 
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments * m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments * m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
     }
 }

@@ -8,7 +8,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		public unsafe CSelectedPayModeFailedParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{
 			m_BasketNotifications = BasketNotifications;
-			QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed* data = (QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed *) Module1.@new(16u);
+			Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed* data = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed *) Module1.@new(16u);
 			try
 			{
 				m_NativeData = data != null ? Module1.InitSelectedPayModeFailed(data) : null;
@@ -25,7 +25,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			System.GC.SuppressFinalize(this);
 		}
 
-		private unsafe QuateVel.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed * m_NativeData;
+		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed * m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
     }
 }

@@ -17,13 +17,13 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using GasKit.CorePrecompiled;
+using Selsavio.CorePrecompiled;
 using CoreCs.Collections.common;
 using CoreCs.Collections.common.readOnlyValueContainer;
 using CoreCs.Collections.common.valueContainer;
-using GasKit.CoreType;
+using Selsavio.CoreType;
 using CoreCs.errorsys.common;
-using GasKit.TResultStuff;
+using Selsavio.TResultStuff;
 using CoreCs.Types.common.v2;
 using CoreCs.Types.common.v2.dateTime;
 
@@ -32,13 +32,13 @@ namespace VelveTo.SalesManager.BasketManager.impl
     unsafe partial class CSolroZoCardsBonusParamsCli
         : IGkSolroZoCardsBonusParams, IDisposable
     {
-        private GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* m_NativeData;
+        private Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* m_NativeData;
         private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
 
         public CSolroZoCardsBonusParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* pData = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams*)global::Module1.@new(88u);
+            Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* pData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams*)global::Module1.@new(88u);
             try
             {
                 if (pData != null)
@@ -65,7 +65,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
         public virtual unsafe global::CoreCli.Result GetPinRestAttempts(global::LibCoreCli.IUpdatableValue<uint> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* pData = GetNativeData();
             if(pData == null)
             {
                 return global::VelveTo.UpdateHelper.SetNullableUInt(Value, 0u);
@@ -75,24 +75,24 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
         public virtual unsafe void GetMaxBonusCount(global::LibCoreCli.IUpdatableValue<global::CoreCs.Units.common.v2.MeasureData<global::CoreCs.Units.common.v2.concrete.ISum>> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* pData = GetNativeData();
             if(pData == null)
             {
                 global::VelveTo.UpdatableValueHelper.ClearSum(Value);
                 return ;
             }
-            global::VelveTo.UpdatableValueHelper.UpdateFromBonusSum((global::GasKit.GkTypes.CBonus*)(((byte*)pData) + 40), Value);
+            global::VelveTo.UpdatableValueHelper.UpdateFromBonusSum((global::Selsavio.GkTypes.CBonus*)(((byte*)pData) + 40), Value);
         }
 
         public virtual unsafe void GetBonusPrice(global::LibCoreCli.IUpdatableValue<global::CoreCs.Units.common.v2.MeasureData<global::CoreCs.Units.common.v2.concrete.IPrice>> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsBonusParams* pData = GetNativeData();
             if(pData == null)
             {
                 global::VelveTo.UpdatableValueHelper.ClearPrice(Value);
                 return ;
             }
-            global::VelveTo.UpdatableValueHelper.UpdateFromPriceBonus((global::GasKit.GkTypes.CPriceBonus*)(((byte*)pData) + 64), Value);
+            global::VelveTo.UpdatableValueHelper.UpdateFromPriceBonus((global::Selsavio.GkTypes.CPriceBonus*)(((byte*)pData) + 64), Value);
         }
 
         [HandleProcessCorruptedStateExceptions]

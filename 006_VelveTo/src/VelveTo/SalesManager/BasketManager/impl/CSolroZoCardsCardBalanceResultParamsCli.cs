@@ -16,13 +16,13 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using GasKit.CorePrecompiled;
+using Selsavio.CorePrecompiled;
 using CoreCs.Collections.common;
 using CoreCs.Collections.common.readOnlyValueContainer;
 using CoreCs.Collections.common.valueContainer;
-using GasKit.CoreType;
+using Selsavio.CoreType;
 using CoreCs.errorsys.common;
-using GasKit.TResultStuff;
+using Selsavio.TResultStuff;
 using CoreCs.Types.common.v2;
 using CoreCs.Types.common.v2.dateTime;
 
@@ -31,13 +31,13 @@ namespace VelveTo.SalesManager.BasketManager.impl
     unsafe partial class CSolroZoCardsCardBalanceResultParamsCli
         : IGkSolroZoCardsCardBalanceResultParams, IDisposable
     {
-        private GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* m_NativeData;
+        private Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* m_NativeData;
         private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
 
         public CSolroZoCardsCardBalanceResultParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult*)global::Module1.@new(208u);
+            Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult*)global::Module1.@new(208u);
             try
             {
                 if (pData != null)
@@ -54,7 +54,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
         public virtual unsafe global::CoreCli.Result GetCardType(global::LibCoreCli.IUpdatableValue<Nullable<global::TSolroZoCardsTypes>> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
             Nullable<global::TSolroZoCardsTypes> uVal;
             if(pData == null)
             {
@@ -70,7 +70,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
         public virtual unsafe void GetTotalSumLimit(global::LibCoreCli.IUpdatableValue<global::CoreCs.Units.common.v2.MeasureData<global::CoreCs.Units.common.v2.concrete.ISum>> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
             if(pData == null)
             {
                 global::VelveTo.UpdatableValueHelper.ClearSum(Value);
@@ -78,13 +78,13 @@ namespace VelveTo.SalesManager.BasketManager.impl
             }
             else
             {
-                global::VelveTo.UpdatableValueHelper.Update((global::GasKit.GkTypes.CMoneyUnit*)(((byte*)pData) + 128), Value);
+                global::VelveTo.UpdatableValueHelper.Update((global::Selsavio.GkTypes.CMoneyUnit*)(((byte*)pData) + 128), Value);
             }
         }
 
         public virtual unsafe void GetTotalAvailableBonuses(global::LibCoreCli.IUpdatableValue<global::CoreCs.Units.common.v2.MeasureData<global::CoreCs.Units.common.v2.concrete.ISum>> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
             if(pData == null)
             {
                 global::VelveTo.UpdatableValueHelper.ClearSum(Value);
@@ -92,14 +92,14 @@ namespace VelveTo.SalesManager.BasketManager.impl
             }
             else
             {
-                global::VelveTo.UpdatableValueHelper.UpdateFromBonusSum((global::GasKit.GkTypes.CBonus*)(((byte*)pData) + 152), Value);
+                global::VelveTo.UpdatableValueHelper.UpdateFromBonusSum((global::Selsavio.GkTypes.CBonus*)(((byte*)pData) + 152), Value);
             }
         }
 
         public virtual unsafe uint GetDepartmentsCount()
         {
             uint result;
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
             if(pData == null)
             {
                 result = 0u;
@@ -113,14 +113,14 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
         public virtual unsafe uint GetFuelInfosCount()
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
             return ((pData != null) ? (uint)((*(int*)((((byte*)pData) + 76) + 4) - *(int*)(((byte*)pData) + 76)) >> 6) : (0u));
         }
 
         public virtual unsafe uint GetConflictedDepartmentsCount()
         {
             uint result;
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
             if(pData == null)
             {
                 result = 0u;
@@ -135,7 +135,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
         public virtual unsafe uint GetConflictedFuelKindsCount()
         {
             uint result;
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
             if(pData == null)
             {
                 result = 0u;

@@ -16,13 +16,13 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using GasKit.CorePrecompiled;
+using Selsavio.CorePrecompiled;
 using CoreCs.Collections.common;
 using CoreCs.Collections.common.readOnlyValueContainer;
 using CoreCs.Collections.common.valueContainer;
-using GasKit.CoreType;
+using Selsavio.CoreType;
 using CoreCs.errorsys.common;
-using GasKit.TResultStuff;
+using Selsavio.TResultStuff;
 using CoreCs.Types.common.v2;
 using CoreCs.Types.common.v2.dateTime;
 
@@ -31,13 +31,13 @@ namespace VelveTo.SalesManager.BasketManager.impl
     unsafe partial class CSolroZoCardsNeedPinCodeParamsCli
         : IGkSolroZoCardsNeedPinCodeParams, IDisposable
     {
-        private GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* m_NativeData;
+        private Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* m_NativeData;
         private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;
 
         public CSolroZoCardsNeedPinCodeParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* pData = (GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode*)global::Module1.@new(48u);
+            Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* pData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode*)global::Module1.@new(48u);
             try
             {
                 if (pData != null)
@@ -54,7 +54,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 
         public virtual unsafe global::CoreCli.Result GetRestAttempts(global::LibCoreCli.IUpdatableValue<uint> Value)
         {
-            global::GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* pData = GetNativeData();
+            global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* pData = GetNativeData();
             if(pData == null)
             {
                 return global::VelveTo.UpdateHelper.SetNullableUInt(Value, 0u);

@@ -1,8 +1,8 @@
 namespace VelveTo.SalesManager.BasketManager.impl
 {
     using System;
-    using GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions;
-    using GasKit.GkTypes;
+    using static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions;
+    using Selsavio.GkTypes;
     using VelveTo.SalesManager.impl;
     using CoreCli;
     using LibCoreCli;

@@ -1,7 +1,7 @@
 namespace VelveTo.SalesManager.BasketManager.impl
 {
     using System;
-    using GasKit.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions;
+    using static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions;
     using VelveTo.SalesManager.impl;
     using CoreCli;
     using CoreCs.Units.common.v2;

@@ -1,7 +1,7 @@
 using CoreCli;
 using CoreCli.Log;
 using LibCli;
-using LibCliCommon;
+using VelveTo.Common;
 using LibCoreCli;
 using System;
 
@@ -38,7 +38,7 @@ namespace VelveTo.SalesManager.EventsJournal.impl
          m_EventInfo      = new CEventInfoCli (this, Log);
          m_EventInfoFilter= new CEventInfoFilterCli (this, Log);
 
-         // Native memory is taken with Gk.AllocInst and then built in place by Ctor; if allocation
+         // Native memory is taken with Selsavio.AllocInst and then built in place by Ctor; if allocation
          // returns null the Ctor is skipped and the field stays null, so every later use of
          // m_Journal passes that null to the native calls.
          m_Journal     = (Selsavio.ISalesJournal.CJournal *)Selsavio.AllocInst (sizeof (Selsavio.ISalesJournal.CJournal));     if (m_Journal      != null) m_Journal     = Selsavio.ISalesJournal.CJournal.Ctor (m_Journal);

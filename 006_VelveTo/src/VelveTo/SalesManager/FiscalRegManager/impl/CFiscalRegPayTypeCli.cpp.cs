@@ -27,7 +27,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 			return this.m_Num;
 		}
 
-		private unsafe QuateVel.GkTypes.CNumFiscalRegPayType* GetNativePayTypeNum(QuateVel.GkTypes.CNumFiscalRegPayType* NativePayTypeNum)
+		private unsafe Selsavio.GkTypes.CNumFiscalRegPayType* GetNativePayTypeNum(Selsavio.GkTypes.CNumFiscalRegPayType* NativePayTypeNum)
 		{
 			VelveTo.Helpers.CIdConverterHelper.Convert(NativePayTypeNum, this.m_Num);
 			return NativePayTypeNum;

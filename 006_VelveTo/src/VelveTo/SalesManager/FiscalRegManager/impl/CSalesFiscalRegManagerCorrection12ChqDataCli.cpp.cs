@@ -6,16 +6,16 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 {
 	internal class CSalesFiscalRegManagerCorrection12ChqDataCli : IGkSalesFiscalChequeCorrection12Data, IDisposable
 	{
-		private unsafe QuateVel.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* m_CorrectedChequeData;
-		private unsafe QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* m_FoundChequeDataHelper;
+		private unsafe Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* m_CorrectedChequeData;
+		private unsafe Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* m_FoundChequeDataHelper;
 
 		public unsafe CSalesFiscalRegManagerCorrection12ChqDataCli()
 		{
-			QuateVel.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* value = (QuateVel.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData*)Module1.@new(16u);
+			Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* value = (Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData*)Module1.@new(16u);
 			bool flag = false;
 			try
 			{
-				QuateVel.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* pCSalesFiscalRegCorrectedChequeData;
+				Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* pCSalesFiscalRegCorrectedChequeData;
 				if (value != null)
 				{
 					*(int*)value = 0;
@@ -47,19 +47,19 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 
 		private unsafe void _dtor()
 		{
-			QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
+			Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
 			if (pCSalesFiscalRegFoundChequeDataHelper != null)
 			{
 				Module1.DestroyFoundChequeDataHelper(pCSalesFiscalRegFoundChequeDataHelper);
 				Module1.delete((void*)pCSalesFiscalRegFoundChequeDataHelper);
 				this.m_FoundChequeDataHelper = null;
 			}
-			QuateVel.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* pCSalesFiscalRegCorrectedChequeData = this.m_CorrectedChequeData;
+			Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* pCSalesFiscalRegCorrectedChequeData = this.m_CorrectedChequeData;
 			if (pCSalesFiscalRegCorrectedChequeData != null)
 			{
 				if (*(int*)pCSalesFiscalRegCorrectedChequeData != 0)
 				{
-					Module1.aogi((Collections._Container_base0*)pCSalesFiscalRegCorrectedChequeData);
+					Module1.aogi((std._Container_base0*)pCSalesFiscalRegCorrectedChequeData);
 					Module1.delete((void*)(*(int*)pCSalesFiscalRegCorrectedChequeData));
 				}
 				*(int*)pCSalesFiscalRegCorrectedChequeData = 0;
@@ -73,19 +73,19 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual unsafe bool GetIsChequeStorno()
 		{
-			QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
+			Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
 			return Module1.GetFoundChequeIsStorno(pCSalesFiscalRegFoundChequeDataHelper);
 		}
 
 		public virtual unsafe uint GetPurchasesCount()
 		{
-			QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
+			Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
 			return Module1.GetFoundChequePurchasesCount(pCSalesFiscalRegFoundChequeDataHelper);
 		}
 
 		public virtual unsafe uint GetPaymentsCount()
 		{
-			QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
+			Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
 			return Module1.GetFoundChequePaymentsCount(pCSalesFiscalRegFoundChequeDataHelper);
 		}
 
@@ -105,24 +105,24 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 			return null;
 		}
 
-		public unsafe void SetCorrectedChequeData(QuateVel.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* CorrectedChequeData)
+		public unsafe void SetCorrectedChequeData(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* CorrectedChequeData)
 		{
-			QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
+			Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
 			if (pCSalesFiscalRegFoundChequeDataHelper != null)
 			{
 				Module1.DestroyFoundChequeDataHelper(pCSalesFiscalRegFoundChequeDataHelper);
 				Module1.delete((void*)pCSalesFiscalRegFoundChequeDataHelper);
 				this.m_FoundChequeDataHelper = null;
 			}
-			Module1.AssignByteVector((Collections.RawBuffer*)this.m_CorrectedChequeData, (Collections.RawBuffer*)CorrectedChequeData);
-			Collections.RawBuffer* ptr = (Collections.RawBuffer*)this.m_CorrectedChequeData;
+			Module1.AssignByteVector((std.RawBuffer*)this.m_CorrectedChequeData, (std.RawBuffer*)CorrectedChequeData);
+			std.RawBuffer* ptr = (std.RawBuffer*)this.m_CorrectedChequeData;
 			if (*(int*)ptr != *(int*)((byte*)ptr + 4))
 			{
-				QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* value = (QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper*)Module1.@new(4u);
+				Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* value = (Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper*)Module1.@new(4u);
 				bool flag = false;
 				try
 				{
-					QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper2;
+					Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper2;
 					if (value != null)
 					{
 						pCSalesFiscalRegFoundChequeDataHelper2 = Module1.ConstructFoundChequeDataHelper(value, this.m_CorrectedChequeData);
@@ -148,12 +148,12 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsCorrectedChequeDataValid()
 		{
-			QuateVel.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* pCSalesFiscalRegCorrectedChequeData = this.m_CorrectedChequeData;
+			Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* pCSalesFiscalRegCorrectedChequeData = this.m_CorrectedChequeData;
 			if (pCSalesFiscalRegCorrectedChequeData == null)
 			{
 				return false;
 			}
-			QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
+			Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* pCSalesFiscalRegFoundChequeDataHelper = this.m_FoundChequeDataHelper;
 			if (pCSalesFiscalRegFoundChequeDataHelper == null)
 			{
 				return false;
@@ -161,7 +161,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 			return Module1.IsFoundChequeDataValid(pCSalesFiscalRegFoundChequeDataHelper);
 		}
 
-		public unsafe QuateVel.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* GetCorrectedChequeData()
+		public unsafe Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* GetCorrectedChequeData()
 		{
 			if (!this.IsCorrectedChequeDataValid())
 			{
@@ -170,7 +170,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 			return this.m_CorrectedChequeData;
 		}
 
-		public unsafe QuateVel.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* FoundChequeData()
+		public unsafe Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* FoundChequeData()
 		{
 			return this.m_FoundChequeDataHelper;
 		}

@@ -11,7 +11,7 @@ namespace VelveTo.SalesManager.FuelCounterManager.impl
 	{
 		private CFuelPumpBindingCli m_FuelPumpBinding;
 		private IList<CoreCli.Result> m_Errors;
-		private unsafe QuateVel.ISalesFuelCounterManager.CDocumentFuelCounters* m_FuelCountersDocument;
+		private unsafe Selsavio.ISalesFuelCounterManager.CDocumentFuelCounters* m_FuelCountersDocument;
 		private CSalesFuelCounterManagerCli m_SalesFuelCounterManager;
 
 		private void _dtor2()
@@ -40,7 +40,7 @@ namespace VelveTo.SalesManager.FuelCounterManager.impl
 			return VelveTo.UpdateHelper.SetOptionalBool(Value, flag);
 		}
 
-		public unsafe QuateVel.ISalesFuelCounterManager.CDocumentFuelCounters* GetNativeData()
+		public unsafe Selsavio.ISalesFuelCounterManager.CDocumentFuelCounters* GetNativeData()
 		{
 			return this.m_FuelCountersDocument;
 		}

@@ -126,11 +126,11 @@ namespace VelveTo.SalesManager.FuelCounterManager.impl
         #endregion
 
         #region Native fields
-        private GasKit.ISalesFuelCounterManager* m_FuelCounterManager;
+        private Selsavio.ISalesFuelCounterManager* m_FuelCounterManager;
         #endregion
 
         #region Native methods
-        private GasKit.ISalesFuelCounterManager* GetFuelCounterManager()
+        private Selsavio.ISalesFuelCounterManager* GetFuelCounterManager()
         {
             return m_FuelCounterManager;
         }

@@ -9,7 +9,7 @@ namespace VelveTo.SalesManager.FuelDecomeManager.impl
 	internal partial class CFuelDecomeDocumentCli : CDocumentBaseCli, IGkFuelDecomeDocument
 	{
 		private IList<CoreCli.Result> m_Errors;
-		private unsafe QuateVel.ISalesFuelDecomeManager.CDocumentFuelDecome* m_FuelDecomeDocument;
+		private unsafe Selsavio.ISalesFuelDecomeManager.CDocumentFuelDecome* m_FuelDecomeDocument;
 		private CSalesFuelDecomeManagerCli m_SalesFuelDecomeManager;
 
 		[HandleProcessCorruptedStateExceptions]
@@ -39,7 +39,7 @@ namespace VelveTo.SalesManager.FuelDecomeManager.impl
 			}
 		}
 
-		public unsafe QuateVel.ISalesFuelDecomeManager.CDocumentFuelDecome* GetNative()
+		public unsafe Selsavio.ISalesFuelDecomeManager.CDocumentFuelDecome* GetNative()
 		{
 			return this.m_FuelDecomeDocument;
 		}

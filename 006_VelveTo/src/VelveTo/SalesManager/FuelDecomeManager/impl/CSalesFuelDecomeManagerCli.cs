@@ -126,11 +126,11 @@ namespace VelveTo.SalesManager.FuelDecomeManager.impl
         #endregion
 
         #region Native fields
-        private GasKit.ISalesFuelDecomeManager* m_FuelDecomeManager;
+        private Selsavio.ISalesFuelDecomeManager* m_FuelDecomeManager;
         #endregion
 
         #region Native methods
-        private GasKit.ISalesFuelDecomeManager* GetFuelDecomeManager()
+        private Selsavio.ISalesFuelDecomeManager* GetFuelDecomeManager()
         {
             return m_FuelDecomeManager;
         }

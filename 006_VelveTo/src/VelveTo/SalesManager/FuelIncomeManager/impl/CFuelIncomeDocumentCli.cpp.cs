@@ -9,7 +9,7 @@ namespace VelveTo.SalesManager.FuelIncomeManager.impl
 	internal partial class CFuelIncomeDocumentCli : CDocumentBaseCli, IGkFuelIncomeDocument
 	{
 		private IList<CoreCli.Result> m_Errors;
-		private unsafe QuateVel.ISalesFuelIncomeManager.CDocumentFuelIncome* m_FuelIncomeDocument;
+		private unsafe Selsavio.ISalesFuelIncomeManager.CDocumentFuelIncome* m_FuelIncomeDocument;
 		private CSalesFuelIncomeManagerCli m_SalesFuelIncomeManager;
 
 		[HandleProcessCorruptedStateExceptions]
@@ -39,7 +39,7 @@ namespace VelveTo.SalesManager.FuelIncomeManager.impl
 			}
 		}
 
-		public unsafe QuateVel.ISalesFuelIncomeManager.CDocumentFuelIncome* GetNative()
+		public unsafe Selsavio.ISalesFuelIncomeManager.CDocumentFuelIncome* GetNative()
 		{
 			return this.m_FuelIncomeDocument;
 		}

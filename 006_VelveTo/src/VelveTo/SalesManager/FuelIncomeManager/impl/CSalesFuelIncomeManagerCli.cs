@@ -126,11 +126,11 @@ namespace VelveTo.SalesManager.FuelIncomeManager.impl
         #endregion
 
         #region Native fields
-        private GasKit.ISalesFuelIncomeManager* m_FuelIncomeManager;
+        private Selsavio.ISalesFuelIncomeManager* m_FuelIncomeManager;
         #endregion
 
         #region Native methods
-        private GasKit.ISalesFuelIncomeManager* GetFuelIncomeManager()
+        private Selsavio.ISalesFuelIncomeManager* GetFuelIncomeManager()
         {
             return m_FuelIncomeManager;
         }

@@ -1,8 +1,8 @@
 using CoreCs.BaseTypes;
 using CoreCli;
 using VelveTo.Common;
-using LibCliCommon;
-using LibCliTypes;
+using VelveTo.Common;
+using CoreCs.BaseTypes;
 using LibCoreCli;
 using VelveTo.Common.impl;
 using LayoutManager;

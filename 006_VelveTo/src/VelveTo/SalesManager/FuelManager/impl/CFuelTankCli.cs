@@ -3,8 +3,8 @@ using VelveTo.SalesEnvironment;
 using VelveTo.SalesEnvironment.impl;
 using CoreCli;
 using VelveTo.Common;
-using LibCliCommon;
-using LibCliTypes;
+using VelveTo.Common;
+using CoreCs.BaseTypes;
 using VelveTo.Common.impl;
 using LayoutManager;
 

@@ -7,14 +7,14 @@ namespace VelveTo.SalesManager.FuelManager.impl
 	{
 		IGkLog m_Log;
 
-		unsafe public CSalesFuelManagerCli(QuateVel.ISalesFuelManager* SalesFuelManager, IGkLog Log)
+		unsafe public CSalesFuelManagerCli(Selsavio.ISalesFuelManager* SalesFuelManager, IGkLog Log)
 		{
 			m_SalesFuelManager = SalesFuelManager;
 			m_Log = Log;
 	
 			unsafe
 			{
-				var state = (QuateVel.ISalesFuelManager.CFuelState*)global::Module1.@new(48u);
+				var state = (Selsavio.ISalesFuelManager.CFuelState*)global::Module1.@new(48u);
 				try
 				{
 					m_FuelState = state != null ? global::Module1.ConstructFuelState(state) : null;
@@ -38,9 +38,9 @@ namespace VelveTo.SalesManager.FuelManager.impl
 		CFuelTankManagerCli m_FuelTankManager;
 		CFuelKindManagerCli m_FuelKindManager;
 
-		unsafe QuateVel.ISalesFuelManager* m_SalesFuelManager;
+		unsafe Selsavio.ISalesFuelManager* m_SalesFuelManager;
 
-		unsafe QuateVel.ISalesFuelManager.CFuelState* m_FuelState;
+		unsafe Selsavio.ISalesFuelManager.CFuelState* m_FuelState;
 
 
 		private void DisposeCore()
@@ -113,7 +113,7 @@ namespace VelveTo.SalesManager.FuelManager.impl
 			if (m != null)
 				m.FuelKindItemsListUpdated(Args);
 		}
-		unsafe public void SalesStatusUpdated(QuateVel.SalesManagerAgent.CCommonDef.CSalesStatus* SalesStatus)
+		unsafe public void SalesStatusUpdated(Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* SalesStatus)
 		{
 			var m = m_FuelPumpManager;
 			if (m != null)
@@ -121,11 +121,11 @@ namespace VelveTo.SalesManager.FuelManager.impl
 		}
 
 
-		unsafe public QuateVel.ISalesFuelManager.CFuelState* GetFuelState()
+		unsafe public Selsavio.ISalesFuelManager.CFuelState* GetFuelState()
 		{
 			return m_FuelState;
 		}
-		unsafe public QuateVel.ISalesFuelManager* GetSalesFuelManager()
+		unsafe public Selsavio.ISalesFuelManager* GetSalesFuelManager()
 		{
 			return m_SalesFuelManager;
 		}

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using QuateVel;
+using Selsavio;
 using VelveTo.Common;
 using VelveTo.Common.impl;
 using VelveTo.SalesManager;
@@ -8,13 +8,13 @@ using VelveTo.SalesManager.impl;
 using VelveTo.SalesManager.FuelPriceManager;
 using VelveTo.SalesManager.FuelPriceManager.impl;
 using RtfZmq;
-using QuateVel.SalesManagerAgent;
-using QuateVel.SalesManagerAgent.CMessagesToAgent;
+using Selsavio.SalesManagerAgent;
+using Selsavio.SalesManagerAgent.CMessagesToAgent;
 using LayoutManager;
-using LibCliTypes;
+using CoreCs.BaseTypes;
 using CoreCs.BaseTypes;
 using CoreCli;
-using LibCliCommon;
+using VelveTo.Common;
 using CoreCli.Log;
 
 namespace VelveTo.SalesManager.FuelPriceManager.impl
@@ -63,7 +63,7 @@ namespace VelveTo.SalesManager.FuelPriceManager.impl
         {
             unsafe
             {
-                return QuateVel.ISalesFuelPriceManager.CDocumentFuelPrices.get_PayModeBindingCount(GetNativeData());
+                return Selsavio.ISalesFuelPriceManager.CDocumentFuelPrices.get_PayModeBindingCount(GetNativeData());
             }
         }
         public virtual IGkPayModeBinding GetPayModeBindingById(
@@ -78,7 +78,7 @@ namespace VelveTo.SalesManager.FuelPriceManager.impl
         #endregion 
 
         #region Methods
-        public unsafe QuateVel.ISalesFuelPriceManager.CDocumentFuelPrices* GetNativeData()
+        public unsafe Selsavio.ISalesFuelPriceManager.CDocumentFuelPrices* GetNativeData()
         {
             return m_FuelPriceDocument;
         }
@@ -88,7 +88,7 @@ namespace VelveTo.SalesManager.FuelPriceManager.impl
         #region Member Variables
         CPayModeBindingCli m_PayModeBinding;
         IList<Result> m_Errors;
-        unsafe QuateVel.ISalesFuelPriceManager.CDocumentFuelPrices* m_FuelPriceDocument;
+        unsafe Selsavio.ISalesFuelPriceManager.CDocumentFuelPrices* m_FuelPriceDocument;
         CSalesFuelPriceManagerCli m_SalesFuelPriceManager;
 
         #endregion 

@@ -3,7 +3,7 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.Common;
 using VelveTo.SalesManager.GoodsManager;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.GoodsManager.impl
 {

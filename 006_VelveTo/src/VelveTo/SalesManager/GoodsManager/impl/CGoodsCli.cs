@@ -4,7 +4,7 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.Common;
 using VelveTo.SalesManager.GoodsManager;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.GoodsManager.impl
 {
@@ -47,7 +47,7 @@ namespace VelveTo.SalesManager.GoodsManager.impl
         }
 
         /** Преобразовать native единицу продажи в тип клиента */
-        private unsafe GkSalableUnitCfg NativeSalableUnitToCli(GasKit.GkTypes.CSalableUnit* SalableUnit)
+        private unsafe GkSalableUnitCfg NativeSalableUnitToCli(Selsavio.GkTypes.CSalableUnit* SalableUnit)
         {
             GkSalableUnitCfg Res;
 

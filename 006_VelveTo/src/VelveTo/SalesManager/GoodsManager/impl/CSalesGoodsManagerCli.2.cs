@@ -1,6 +1,6 @@
 using System;
 
-using GasKit;
+using Selsavio;
 
 using VelveTo;
 using VelveTo.Common;

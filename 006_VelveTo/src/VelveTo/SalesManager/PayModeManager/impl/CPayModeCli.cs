@@ -1,7 +1,7 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager.PayModeManager;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.PayModeManager.impl
 {

@@ -2,9 +2,9 @@ using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using VelveTo.Common.impl;
-using GasKit;
-using GasKit.GkMisc;
-using GasKit.SalesManagerAgent;
+using Selsavio;
+using Selsavio.GkMisc;
+using Selsavio.SalesManagerAgent;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
@@ -13,7 +13,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
         /** Объект для доступа к API - Проблема агента продаж */
         private CProblemCli m_Problem;
         /** Данные */
-        private unsafe CProblemsDef.CSalesProblemActiveBasketStruct* m_Data;
+        private unsafe Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemActiveBasketStruct* m_Data;
 
         /** Конструктор */
         public unsafe CProblemActiveBasketParamsCli(CProblemCli Problem)

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using QuateVel.GkMisc;
-using QuateVel.SalesManagerAgent.CProblemsDef;
+using Selsavio.GkMisc;
+using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {

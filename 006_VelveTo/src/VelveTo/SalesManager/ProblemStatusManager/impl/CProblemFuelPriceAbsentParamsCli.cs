@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using QuateVel.SalesManagerAgent.CProblemsDef;
+using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using CoreCli.Log;
 using VelveTo.Common.impl;
-using GasKitCli.IProblemsDataManager;
+using VelveTo.IProblemsDataManager;
 using LibCoreCli;
 using CoreCs.BaseTypes;
 
@@ -11,21 +11,21 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
     unsafe class CProblemUncompleteDocCountersParamsCli : IGkProblemUncompleteDocCountersParams, IDisposable
     {
         private CProblemCli m_Problem;
-        private GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocCountersStruct* m_Data;
+        private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocCountersStruct* m_Data;
 
         //-----------------------------------------------------------------------------
         public CProblemUncompleteDocCountersParamsCli(CProblemCli Problem)
         {
             m_Problem = Problem;
 
-            m_Data = GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocCountersStruct.create();
+            m_Data = Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocCountersStruct.create();
         }
 
         // Dispose pattern: http://msdn.microsoft.com/en-us/library/b1yfkh5e.aspx
         private void mFinalize()
         {
             if (m_Data != null)
-                GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocCountersStruct.delete(m_Data);
+                Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocCountersStruct.delete(m_Data);
             m_Data = null;
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -41,7 +41,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
                 // Managed resources cleanup
 
                 if (m_Data != null)
-                    GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocCountersStruct.delete(m_Data);
+                    Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocCountersStruct.delete(m_Data);
                 m_Data = null;
             }
         }

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using CoreCli.Log;
 using VelveTo.Common.impl;
-using GasKitCli.IProblemsDataManager;
+using VelveTo.IProblemsDataManager;
 using LibCoreCli;
 using CoreCs.BaseTypes;
 
@@ -11,20 +11,20 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
     unsafe class CProblemUserNotInShiftParamsCli : IGkProblemUserNotInShiftParams, IDisposable
     {
         private CProblemCli m_Problem;
-        private GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct* m_Data;
+        private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct* m_Data;
 
         //-----------------------------------------------------------------------------
         public CProblemUserNotInShiftParamsCli(CProblemCli Problem)
         {
             m_Problem = Problem;
-            m_Data = GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct.create();
+            m_Data = Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct.create();
         }
 
         // Dispose pattern: http://msdn.microsoft.com/en-us/library/b1yfkh5e.aspx
         private void mFinalize()
         {
             if (m_Data != null)
-                GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct.delete(m_Data);
+                Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct.delete(m_Data);
             m_Data = null;
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -40,7 +40,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
                 // Managed resources cleanup
 
                 if (m_Data != null)
-                    GasKit.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct.delete(m_Data);
+                    Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct.delete(m_Data);
                 m_Data = null;
             }
         }

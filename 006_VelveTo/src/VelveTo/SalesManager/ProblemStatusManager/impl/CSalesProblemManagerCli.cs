@@ -50,14 +50,14 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
 		/// <summary>
 		/// Создаем  менеджера проблемных ситуаций для АЗС
 		/// </summary>
-		public unsafe CSalesProblemManagerCli(QuateVel.IAgentSalesManager* SalesAgent, CoreCli.Log.IGkLog Log)
+		public unsafe CSalesProblemManagerCli(Selsavio.IAgentSalesManager* SalesAgent, CoreCli.Log.IGkLog Log)
 		{
 			m_Log = Log;
 
 			m_SalesAgent = SalesAgent;
 
-			QuateVel.CSalesProblemsList* sSalesProblems_Nem = (QuateVel.CSalesProblemsList*)Module1.@new(4u);
-			QuateVel.CSalesProblemsList* sSalesProblems_Nat;
+			Selsavio.CSalesProblemsList* sSalesProblems_Nem = (Selsavio.CSalesProblemsList*)Module1.@new(4u);
+			Selsavio.CSalesProblemsList* sSalesProblems_Nat;
 			bool fConstructed = false;
 			try
 			{
@@ -97,7 +97,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
 
 		private unsafe void DisposeImpl()
 		{
-			QuateVel.CSalesProblemsList* sSalesProblems_Nat = m_SalesProblemsList;
+			Selsavio.CSalesProblemsList* sSalesProblems_Nat = m_SalesProblemsList;
 			if (sSalesProblems_Nat != null)
 			{
 				Module1.aqlq(sSalesProblems_Nat);
@@ -108,7 +108,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
 
 		private unsafe void FinalizeImpl()
 		{
-			QuateVel.CSalesProblemsList* sSalesProblems_Nat = m_SalesProblemsList;
+			Selsavio.CSalesProblemsList* sSalesProblems_Nat = m_SalesProblemsList;
 			if (sSalesProblems_Nat != null)
 			{
 				Module1.aqlq(sSalesProblems_Nat);
@@ -210,7 +210,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
 		/// <summary>
 		///Wydaet ukazatyl na kol-e problem
 		/// </summary>
-		public unsafe QuateVel.CSalesProblemsList* GetSalesProblemsList()
+		public unsafe Selsavio.CSalesProblemsList* GetSalesProblemsList()
 		{
 			return m_SalesProblemsList;
 		}
@@ -249,8 +249,8 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
 
 		//////////////////////////////////////////////////////////////////////////
 		#region PrivatePole
-		private unsafe QuateVel.CSalesProblemsList* m_SalesProblemsList;
-		private unsafe QuateVel.IAgentSalesManager* m_SalesAgent;
+		private unsafe Selsavio.CSalesProblemsList* m_SalesProblemsList;
+		private unsafe Selsavio.IAgentSalesManager* m_SalesAgent;
 		private CoreCli.Log.IGkLog m_Log;
 
 		private volatile bool m_IsInUpdateModeFlag;

@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
-using GasKit.ErrorDef;
-using GasKit.ISalesFuelTankDataManager;
-using GasKit.SalesManagerAgent;
+using Selsavio.ErrorDef;
+using static Selsavio.ISalesFuelTankDataManager;
+using Selsavio.SalesManagerAgent;
 using CoreCs.BaseTypes;
 using CoreCs.BaseTypes.Unions;
 using LibCoreCli;
@@ -13,7 +13,7 @@ using CoreCli.Log;
 using Result = CoreCli.Result;
 using Success = CoreCli.Success;
 using Fail = CoreCli.Fail;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.RemainingFuelManager.impl
 {

@@ -126,11 +126,11 @@ namespace VelveTo.SalesManager.RemainingFuelManager.impl
         #endregion
 
         #region Native fields
-        private GasKit.ISalesFuelTankDataManager* m_FuelTankDataManager;
+        private Selsavio.ISalesFuelTankDataManager* m_FuelTankDataManager;
         #endregion
 
         #region Native methods
-        private GasKit.ISalesFuelTankDataManager* GetFuelTankDataManager()
+        private Selsavio.ISalesFuelTankDataManager* GetFuelTankDataManager()
         {
             return m_FuelTankDataManager;
         }

@@ -18,11 +18,11 @@ namespace VelveTo.SalesManager.ShiftManager.impl
 
 		private volatile bool m_IsInUpdateModeFlag;
 
-		unsafe private QuateVel.IAgentSalesManager* m_SalesAgent;
-		unsafe private QuateVel.ISalesShiftManager* m_NativeSalesShiftManger;
-		unsafe private QuateVel.CSalesCurrentShiftState* m_ShiftState; // Cтруктура с состоянием
-		unsafe private QuateVel.CSalesShiftsList* m_SalesShiftsList; // Список смен
-		unsafe private QuateVel.CSalesShiftBradetoSendQueriesList* m_SalesShiftBradetoSendQueriesList; // Гнф
+		unsafe private Selsavio.IAgentSalesManager* m_SalesAgent;
+		unsafe private Selsavio.ISalesShiftManager* m_NativeSalesShiftManger;
+		unsafe private Selsavio.CSalesCurrentShiftState* m_ShiftState; // Cтруктура с состоянием
+		unsafe private Selsavio.CSalesShiftsList* m_SalesShiftsList; // Список смен
+		unsafe private Selsavio.CSalesShiftBradetoSendQueriesList* m_SalesShiftBradetoSendQueriesList; // Гнф
 		private CShiftOperatorCli m_ShiftOperator; // Тоже кэш
 		private CShiftCli m_Shift;
 		private CShiftBradetoSendQueryCli m_ShiftBradetoSendQuery;
@@ -184,17 +184,17 @@ namespace VelveTo.SalesManager.ShiftManager.impl
 			raise_ShiftUpdated(this, EventArgs.Empty);
 		}
 
-		unsafe public QuateVel.CSalesCurrentShiftState* GetShiftState()
+		unsafe public Selsavio.CSalesCurrentShiftState* GetShiftState()
 		{
 			return m_ShiftState;
 		}
 
-		unsafe public QuateVel.CSalesShiftsList* GetSalesShiftsList()
+		unsafe public Selsavio.CSalesShiftsList* GetSalesShiftsList()
 		{
 			return m_SalesShiftsList;
 		}
 
-		unsafe public QuateVel.CSalesShiftBradetoSendQueriesList* GetSalesShiftBradetoSendQueriesList()
+		unsafe public Selsavio.CSalesShiftBradetoSendQueriesList* GetSalesShiftBradetoSendQueriesList()
 		{
 			return m_SalesShiftBradetoSendQueriesList;
 		}

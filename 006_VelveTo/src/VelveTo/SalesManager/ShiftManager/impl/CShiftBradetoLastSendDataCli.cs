@@ -1,5 +1,5 @@
-using LibCliCommon;
-using LibCliTypes;
+using VelveTo.Common;
+using CoreCs.BaseTypes;
 using LibCoreCli;
 using CoreCli.Log;
 namespace VelveTo.SalesManager.ShiftManager.impl

@@ -8,9 +8,9 @@ using CoreCs;
 using CoreCs.BaseTypes;
 using CoreCs.Container;
 using CoreCli;
-using LibCliTypes.Session;
-using LibCoreCs.Entities;
-using LibCoreCs;
+using CoreCs.BaseTypes.Session;
+using CoreCs.Entities;
+using CoreCs;
 using LibCoreCli;
 
 using VelveTo.Configurator.impl;
@@ -27,7 +27,7 @@ namespace VelveTo.Configurator.AccessRole.impl
         private IList<Id<CWorkPlace>> m_PermittedWorkPlaces = new List<Id<CWorkPlace>>();
 		private Id<CAccessRole> m_Id;
         private CAgentConfiguratorCli m_Configurator = null;
-        unsafe private Core.Cfg.Configurator.Validated.IAccessRoleConfigurator* m_NativeConfigurator = null;
+        unsafe private Selsavio.Cfg.Configurator.Validated.IAccessRoleConfigurator* m_NativeConfigurator = null;
         private IList<Result> m_Errors = new List<Result>();
 
         /// <summary>

@@ -4,8 +4,8 @@
  * reused CAccessRoleCli object that is retargeted to the requested id.
  */
 using System;
-using Core.Cfg.Configurator.Validated;
-using Core.CoreCs.Cfg.ProxyModels;
+using Selsavio.Cfg.Configurator.Validated;
+using CoreCs.Cfg.ProxyModels;
 using VelveTo;
 using VelveTo.Configurator;
 using VelveTo.Configurator.impl;
@@ -15,9 +15,9 @@ using CoreCli.ProxyModels;
 using CoreCs;
 using CoreCs.BaseTypes;
 using LibCoreCli;
-using LibCoreCs;
-using LibCoreCs.BaseTypes;
-using LibCoreCs.Configurator;
+using CoreCs;
+using CoreCs.BaseTypes;
+using VelveTo.Configurator;
 
 namespace VelveTo.Configurator.AccessRole.impl
 {

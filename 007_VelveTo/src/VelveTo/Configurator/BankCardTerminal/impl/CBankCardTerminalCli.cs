@@ -7,8 +7,8 @@
  * getter is called again. Two calls to one getter return the identical object.
  */
 using System.Collections.Generic;
-using Core.Cfg.Configurator.Validated;
-using Core.CoreCs.Cfg.ProxyModels;
+using Selsavio.Cfg.Configurator.Validated;
+using CoreCs.Cfg.ProxyModels;
 using VelveTo;
 using VelveTo.Configurator;
 using VelveTo.Configurator.impl;
@@ -18,9 +18,9 @@ using CoreCli.ProxyModels;
 using CoreCs;
 using CoreCs.BaseTypes;
 using LibCoreCli;
-using LibCoreCs;
-using LibCoreCs.BaseTypes;
-using LibCoreCs.Configurator;
+using CoreCs;
+using CoreCs.BaseTypes;
+using VelveTo.Configurator;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {

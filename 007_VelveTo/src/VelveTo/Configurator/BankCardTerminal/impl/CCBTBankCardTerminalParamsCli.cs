@@ -3,14 +3,14 @@
  * pointer, the current terminal id and an error list.
  */
 using System.Collections.Generic;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo;
 using VelveTo.Configurator;
 using VelveTo.Configurator.impl;
 using CoreCli;
 using CoreCs.BaseTypes;
-using LibCoreCs;
-using LibCoreCs.BaseTypes;
+using CoreCs;
+using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {

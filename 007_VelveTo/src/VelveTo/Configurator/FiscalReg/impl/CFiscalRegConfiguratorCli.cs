@@ -7,13 +7,13 @@
  */
 using System;
 
-using Core.GkTypes;
+using Selsavio.GkTypes;
 using CoreCs.BaseTypes;
 using CoreCs.Cfg.DevCfg;
 using CoreCli.Cfg.DevType;
 using CoreCli.Log;
 using CoreCli.Cfg.DevCfg;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using CoreCli;
 
 using VelveTo.Configurator.impl;

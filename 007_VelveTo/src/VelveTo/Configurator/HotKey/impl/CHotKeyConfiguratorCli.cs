@@ -8,7 +8,7 @@
 using System;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -39,7 +39,7 @@ namespace VelveTo.Configurator.HotKey.impl
 		/// <summary>
 		/// Native HotKey configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.IHotKeysConfigurator* m_HotKeyConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.IHotKeysConfigurator* m_HotKeyConfigurator;
 
 		#endregion
 		#region IGkHotKeyConfigurator Members
@@ -86,13 +86,13 @@ namespace VelveTo.Configurator.HotKey.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Gives the base class the native hot-keys configurator as its base device interface.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_HotKeyConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_HotKeyConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.IHotKeysConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.IHotKeysConfigurator* GetConfigurator()
 		{
 			return m_HotKeyConfigurator;
 		}

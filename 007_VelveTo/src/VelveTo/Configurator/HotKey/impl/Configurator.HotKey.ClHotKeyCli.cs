@@ -9,7 +9,7 @@
 using System;
 using CoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 #pragma warning disable 1591, 1635, 1801
 
@@ -22,7 +22,7 @@ internal class CHotKeyCli : HotKeyItemBase, VelveTo.Configurator.IGkHotKey
 
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
 
-    private unsafe Core.Cfg.Configurator.Validated.IHotKeysConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IHotKeysConfigurator* m_NativeConfigurator;
 
     /// <summary>
     /// Entry objects are kept one per kind and re-aimed on each call. A getter moves only its own

@@ -8,14 +8,14 @@
  * also target Id<CPayMode>.
  */
 using System;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 
 
 namespace VelveTo.Configurator.HotKey.impl
 {
-	using Core.Cfg.Configurator.Validated;
+	using Selsavio.Cfg.Configurator.Validated;
 	using CoreCs.BaseTypes;
-	using Core.Cfg.CWorkPlaceDef;
+	using Selsavio.Cfg.CWorkPlaceDef;
 	using CoreCli;
 	using VelveTo.Configurator.impl;
 
@@ -150,7 +150,7 @@ namespace VelveTo.Configurator.HotKey.impl
 	internal abstract partial class ActionHotKeyEntryBase : IGkHotKeyEntry<VelveTo.Configurator.TUserActions>
 	{
 		// Methods
-		private unsafe static VelveTo.Configurator.TUserActions ToUserAction (Core.Cfg.CWorkPlaceDef.TUserActions* Val, ref VelveTo.Configurator.TUserActions Out)
+		private unsafe static VelveTo.Configurator.TUserActions ToUserAction (Selsavio.Cfg.CWorkPlaceDef.TUserActions* Val, ref VelveTo.Configurator.TUserActions Out)
 		{
 			// Reads the native enum's storage as an int and casts it to the managed enum. This
 			// relies on both enums using the same numeric values; for example, a stored 3 becomes

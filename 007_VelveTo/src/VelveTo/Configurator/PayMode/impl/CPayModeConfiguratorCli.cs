@@ -10,7 +10,7 @@ using System;
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -41,7 +41,7 @@ namespace VelveTo.Configurator.PayMode.impl
 		/// <summary>
 		/// Native PayMode configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.IPayModeConfigurator* m_PayModeConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* m_PayModeConfigurator;
 
 		#endregion
 		#region IGkPayModeConfigurator Members
@@ -98,12 +98,12 @@ namespace VelveTo.Configurator.PayMode.impl
 		/// <summary>
 		/// Gives the base class the same native object, typed as the shared base device interface.
 		/// </summary>
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_PayModeConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_PayModeConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.IPayModeConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* GetConfigurator()
 		{
 			return m_PayModeConfigurator;
 		}

@@ -5,7 +5,7 @@
 using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 #pragma warning disable 1591, 1635, 1801
 
@@ -16,7 +16,7 @@ internal class CParamsBaseCli
 
     protected CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPayMode> m_Id;
 
-    protected unsafe Core.Cfg.Configurator.Validated.IPayModeConfigurator* m_Configurator;
+    protected unsafe Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* m_Configurator;
 
     protected System.Collections.Generic.IList<CoreCli.Result> m_Errors;
 
@@ -24,7 +24,7 @@ internal class CParamsBaseCli
     /// Every view built on this base receives the same native pointer from its owner. Each view
     /// still starts with its own empty error list.
     /// </summary>
-    public unsafe CParamsBaseCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator)
+    public unsafe CParamsBaseCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator)
     {
         m_Configurator = Configurator;
         m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
@@ -39,7 +39,7 @@ internal class CParamsBaseCli
 internal class CBankCardParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkBankCardParams
 {
 
-    public unsafe CBankCardParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CBankCardParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }

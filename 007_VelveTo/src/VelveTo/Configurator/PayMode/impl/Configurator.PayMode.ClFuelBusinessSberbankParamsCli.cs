@@ -9,7 +9,7 @@
 using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 #pragma warning disable 1591, 1635, 1801
 
@@ -18,7 +18,7 @@ namespace VelveTo.Configurator.PayMode.impl
 internal class CFuelBusinessSberbankParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkFuelBusinessSberbankParams
 {
 
-    public unsafe CFuelBusinessSberbankParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CFuelBusinessSberbankParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }
@@ -38,7 +38,7 @@ internal class CSolroZoCardsParamsCli : VelveTo.Configurator.PayMode.impl.CParam
     /// base(Configurator) runs first, so m_Id is still unset when the sub-views are made. Ids reach
     /// the sub-views only later, through the getters.
     /// </summary>
-    public unsafe CSolroZoCardsParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CSolroZoCardsParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
         m_SolroZoCardsParamsAccountCardsParams = new VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsAccountCardsParamsCli(Configurator);
         m_SolroZoCardsParamsDiscountCardsParams = new VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsDiscountCardsParamsCli(Configurator);
@@ -86,11 +86,11 @@ internal abstract class CSolroZoCardsParamsSpecificParamsBaseCli
 {
     protected CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPayMode> m_Id;
 
-    protected unsafe Core.Cfg.Configurator.Validated.IPayModeConfigurator* m_Configurator;
+    protected unsafe Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* m_Configurator;
 
     protected System.Collections.Generic.IList<CoreCli.Result> m_Errors;
 
-    public unsafe CSolroZoCardsParamsSpecificParamsBaseCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator)
+    public unsafe CSolroZoCardsParamsSpecificParamsBaseCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator)
     {
         m_Configurator = Configurator;
         m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
@@ -105,13 +105,13 @@ internal abstract class CSolroZoCardsParamsSpecificParamsBaseCli
     /// Abstract hook that takes an editor pointer and returns an editor pointer. Each concrete card
     /// kind must supply the body, because this base has no code of its own to choose one.
     /// </summary>
-    protected abstract unsafe Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* GetNativeData(Core.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* Editor);
+    protected abstract unsafe Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* GetNativeData(Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* Editor);
 }
 
 internal class CSolroZoCardsParamsAccountCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.IGkSolroZoCardsParamsAccountCardsParams
 {
 
-    public unsafe CSolroZoCardsParamsAccountCardsParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CSolroZoCardsParamsAccountCardsParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }
@@ -119,7 +119,7 @@ internal class CSolroZoCardsParamsAccountCardsParamsCli : VelveTo.Configurator.P
 internal class CSolroZoCardsParamsDiscountCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.IGkSolroZoCardsParamsDiscountCardsParams
 {
 
-    public unsafe CSolroZoCardsParamsDiscountCardsParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CSolroZoCardsParamsDiscountCardsParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }
@@ -127,7 +127,7 @@ internal class CSolroZoCardsParamsDiscountCardsParamsCli : VelveTo.Configurator.
 internal class CSolroZoCardsParamsMoneyFundCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.IGkSolroZoCardsParamsMoneyFundCardsParams
 {
 
-    public unsafe CSolroZoCardsParamsMoneyFundCardsParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CSolroZoCardsParamsMoneyFundCardsParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }
@@ -135,7 +135,7 @@ internal class CSolroZoCardsParamsMoneyFundCardsParamsCli : VelveTo.Configurator
 internal class CSolroZoCardsParamsLiterFundCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.IGkSolroZoCardsParamsLiterFundCardsParams
 {
 
-    public unsafe CSolroZoCardsParamsLiterFundCardsParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CSolroZoCardsParamsLiterFundCardsParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }

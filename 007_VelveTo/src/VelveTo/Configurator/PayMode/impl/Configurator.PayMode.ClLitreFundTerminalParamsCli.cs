@@ -5,7 +5,7 @@
  */
 using CoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 #pragma warning disable 1591, 1635, 1801
 
@@ -14,7 +14,7 @@ namespace VelveTo.Configurator.PayMode.impl
 internal class CLitreFundTerminalParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkLitreFundTerminalParams
 {
 
-    public unsafe CLitreFundTerminalParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CLitreFundTerminalParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }
@@ -25,7 +25,7 @@ internal class CLitreFundTerminalParamsCli : VelveTo.Configurator.PayMode.impl.C
 internal class CLocalCardsPayModeParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkLocalCardsPayModeParams
 {
 
-    public unsafe CLocalCardsPayModeParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CLocalCardsPayModeParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }
@@ -33,7 +33,7 @@ internal class CLocalCardsPayModeParamsCli : VelveTo.Configurator.PayMode.impl.C
 internal class CPetrolPlusParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkPetrolPlusParams
 {
 
-    public unsafe CPetrolPlusParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CPetrolPlusParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }
@@ -41,7 +41,7 @@ internal class CPetrolPlusParamsCli : VelveTo.Configurator.PayMode.impl.CParamsB
 internal class CSimpleCashParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkSimpleCashParams
 {
 
-    public unsafe CSimpleCashParamsCli(Core.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
+    public unsafe CSimpleCashParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
     {
     }
 }

@@ -7,7 +7,7 @@
 using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 #pragma warning disable 1591, 1635, 1801
 
@@ -39,7 +39,7 @@ internal class CPayModeCli : VelveTo.Configurator.impl.PayModeItemBase, VelveTo.
 
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
 
-    private unsafe Core.Cfg.Configurator.Validated.IPayModeConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* m_NativeConfigurator;
 
     public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPayMode> Id)
     {

@@ -9,7 +9,7 @@ using System;
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -40,7 +40,7 @@ namespace VelveTo.Configurator.PinPad.impl
 		/// <summary>
 		/// Native PinPad configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.IPinPadConfigurator* m_PinPadConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.IPinPadConfigurator* m_PinPadConfigurator;
 
 		#endregion
 		#region IGkPinPadConfigurator Members
@@ -95,13 +95,13 @@ namespace VelveTo.Configurator.PinPad.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Presents the PIN-pad native object to the base class as the base device interface.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_PinPadConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_PinPadConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.IPinPadConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.IPinPadConfigurator* GetConfigurator()
 		{
 			return m_PinPadConfigurator;
 		}

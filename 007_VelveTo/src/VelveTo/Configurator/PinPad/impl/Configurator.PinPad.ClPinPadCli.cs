@@ -5,7 +5,7 @@
 using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 #pragma warning disable 1591, 1635, 1801
 
@@ -22,7 +22,7 @@ internal class CPinPadCli : VelveTo.Configurator.impl.PinPadItemBase, VelveTo.Co
 
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
 
-    private unsafe Core.Cfg.Configurator.Validated.IPinPadConfigurator* m_NativeConfigurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IPinPadConfigurator* m_NativeConfigurator;
 
     public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPinPad> Id)
     {

@@ -5,7 +5,7 @@
 using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 #pragma warning disable 1591, 1635, 1801
 
@@ -14,7 +14,7 @@ namespace VelveTo.Configurator.PinPad.impl
 internal class CUnitellerPinPadParamsCli : VelveTo.Configurator.IGkUnitellerPinPadParams
 {
 
-    private unsafe Core.Cfg.Configurator.Validated.IPinPadConfigurator* m_Configurator;
+    private unsafe Selsavio.Cfg.Configurator.Validated.IPinPadConfigurator* m_Configurator;
 
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPinPad> m_Id;
 
@@ -24,7 +24,7 @@ internal class CUnitellerPinPadParamsCli : VelveTo.Configurator.IGkUnitellerPinP
     /// The error list is created before the pointer is stored, so a new instance always starts with
     /// an empty, non-null list.
     /// </summary>
-    public unsafe CUnitellerPinPadParamsCli(Core.Cfg.Configurator.Validated.IPinPadConfigurator* Configurator)
+    public unsafe CUnitellerPinPadParamsCli(Selsavio.Cfg.Configurator.Validated.IPinPadConfigurator* Configurator)
     {
         m_Errors = new System.Collections.Generic.List<CoreCli.Result>();
 

@@ -8,7 +8,7 @@
 using System;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -39,7 +39,7 @@ namespace VelveTo.Configurator.Report.impl
 		/// <summary>
 		/// Native QuateVelReport configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.IReportConfigurator* m_QuateVelReportConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.IReportConfigurator* m_QuateVelReportConfigurator;
 		#endregion
 
 		#region IGkReportConfigurator Members
@@ -104,13 +104,13 @@ namespace VelveTo.Configurator.Report.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Lets the base class drive the report section through its base device interface.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_QuateVelReportConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_QuateVelReportConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.IReportConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.IReportConfigurator* GetConfigurator()
 		{
 			return m_QuateVelReportConfigurator;
 		}

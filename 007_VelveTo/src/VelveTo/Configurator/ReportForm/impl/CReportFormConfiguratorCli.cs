@@ -8,7 +8,7 @@
 using System;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -39,7 +39,7 @@ namespace VelveTo.Configurator.ReportForm.impl
 		/// <summary>
 		/// Native ReportForm configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.IReportFormConfigurator* m_ReportFormConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.IReportFormConfigurator* m_ReportFormConfigurator;
 
 		#endregion
 		#region IGkReportFormConfigurator Members
@@ -85,13 +85,13 @@ namespace VelveTo.Configurator.ReportForm.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Gives the base class the report-form native object as its base device interface.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_ReportFormConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_ReportFormConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.IReportFormConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.IReportFormConfigurator* GetConfigurator()
 		{
 			return m_ReportFormConfigurator;
 		}

@@ -6,8 +6,8 @@
  */
 using System.Collections.Generic;
 
-using Core.GkTypes;
-using Core.Cfg.Configurator.Validated;
+using Selsavio.GkTypes;
+using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.Cfg.DevCfg;
 using CoreCs.BaseTypes;
 using CoreCli;

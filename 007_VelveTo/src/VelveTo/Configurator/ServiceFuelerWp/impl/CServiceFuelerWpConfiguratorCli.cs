@@ -10,7 +10,7 @@ using System;
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -41,7 +41,7 @@ namespace VelveTo.Configurator.ServiceFuelerWp.impl
 		/// <summary>
 		/// Native ServiceFuelerWp configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.IServiceFuelerWpConfigurator* m_ServiceFuelerWpConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.IServiceFuelerWpConfigurator* m_ServiceFuelerWpConfigurator;
 
 		#endregion
 		#region IGkServiceFuelerWpConfigurator Members
@@ -98,14 +98,14 @@ namespace VelveTo.Configurator.ServiceFuelerWp.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Passes this section's native configurator to the base class typed as the base device
 			// interface.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_ServiceFuelerWpConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_ServiceFuelerWpConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.IServiceFuelerWpConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.IServiceFuelerWpConfigurator* GetConfigurator()
 		{
 			return m_ServiceFuelerWpConfigurator;
 		}

@@ -9,7 +9,7 @@ using System;
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -40,7 +40,7 @@ namespace VelveTo.Configurator.Terminal.impl
 		/// <summary>
 		/// Native Terminal configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.ITerminalConfigurator* m_TerminalConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.ITerminalConfigurator* m_TerminalConfigurator;
 
 		#endregion
 		#region IGkTerminalConfigurator Members
@@ -98,14 +98,14 @@ namespace VelveTo.Configurator.Terminal.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Overrides the base hook so common configurator logic reaches the terminal native
 			// object.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_TerminalConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_TerminalConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.ITerminalConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.ITerminalConfigurator* GetConfigurator()
 		{
 			return m_TerminalConfigurator;
 		}

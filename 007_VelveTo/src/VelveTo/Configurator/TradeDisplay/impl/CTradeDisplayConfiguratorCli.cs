@@ -9,7 +9,7 @@
 using System;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -40,7 +40,7 @@ namespace VelveTo.Configurator.TradeDisplay.impl
 		/// <summary>
 		/// Native TradeDisplay configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.ITradeDisplayConfigurator* m_TradeDisplayConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.ITradeDisplayConfigurator* m_TradeDisplayConfigurator;
 
 		#endregion
 		#region IGkTradeDisplayConfigurator Members
@@ -87,14 +87,14 @@ namespace VelveTo.Configurator.TradeDisplay.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Exposes this section's native configurator to the base class as its base device
 			// interface.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_TradeDisplayConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_TradeDisplayConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.ITradeDisplayConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.ITradeDisplayConfigurator* GetConfigurator()
 		{
 			return m_TradeDisplayConfigurator;
 		}

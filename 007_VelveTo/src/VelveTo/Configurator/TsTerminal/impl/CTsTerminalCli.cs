@@ -6,17 +6,17 @@
 using System.Collections.Generic;
 
 using LibCoreCli;
-using LibCliCommon;
-using LibCoreCs;
+using VelveTo.Common;
+using CoreCs;
 using CoreCs.BaseTypes;
-using LibCliTypes;
+using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
 using VelveTo.App;
 using VelveTo.Cli;
 
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.Consts;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated.Consts;
 using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.TsTerminal.impl
@@ -28,7 +28,7 @@ namespace VelveTo.Configurator.TsTerminal.impl
 
         CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CTsTerminal> m_Id;
 
-        private unsafe Core.Cfg.Configurator.Validated.ITsTerminalConfigurator* m_NativeConfigurator;
+        private unsafe Selsavio.Cfg.Configurator.Validated.ITsTerminalConfigurator* m_NativeConfigurator;
 
         CAgentConfiguratorCli m_Configurator;
 

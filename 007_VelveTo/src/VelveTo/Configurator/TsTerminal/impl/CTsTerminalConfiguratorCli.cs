@@ -9,7 +9,7 @@ using System;
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -40,7 +40,7 @@ namespace VelveTo.Configurator.TsTerminal.impl
 		/// <summary>
 		/// Native TsTerminal configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.ITsTerminalConfigurator* m_TsTerminalConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.ITsTerminalConfigurator* m_TsTerminalConfigurator;
 
 		#endregion
 		#region IGkTsTerminalConfigurator Members
@@ -95,14 +95,14 @@ namespace VelveTo.Configurator.TsTerminal.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Hands the base class the TS-terminal native object typed as the base device
 			// interface.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_TsTerminalConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_TsTerminalConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.ITsTerminalConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.ITsTerminalConfigurator* GetConfigurator()
 		{
 			return m_TsTerminalConfigurator;
 		}

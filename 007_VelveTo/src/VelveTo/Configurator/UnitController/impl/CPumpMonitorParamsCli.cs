@@ -3,23 +3,23 @@
  * pointer to the shared base, which holds the pointer, the controller id and the errors.
  */
 using LibCoreCli;
-using LibCliCommon;
-using LibCoreCs;
+using VelveTo.Common;
+using CoreCs;
 using CoreCs.BaseTypes;
-using LibCliTypes;
+using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
 using VelveTo.App;
 using VelveTo.Cli;
 
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.Consts;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated.Consts;
 
 namespace VelveTo.Configurator.UnitController.impl
 {
     unsafe class CPumpMonitorParamsCli : CParamsBaseCli, IGkPumpMonitorParams
     {
-        public unsafe CPumpMonitorParamsCli(Core.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
+        public unsafe CPumpMonitorParamsCli(Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
             : base(Configurator)
         {
         }

@@ -10,7 +10,7 @@ using System;
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -41,7 +41,7 @@ namespace VelveTo.Configurator.UnitController.impl
 		/// <summary>
 		/// Native UnitController configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.IUnitControllerConfigurator* m_UnitControllerConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* m_UnitControllerConfigurator;
 
 		#endregion
 		#region IGkUnitControllerConfigurator Members
@@ -95,14 +95,14 @@ namespace VelveTo.Configurator.UnitController.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Casts the unit-controller native pointer to the base device interface the base class
 			// works with.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_UnitControllerConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_UnitControllerConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.IUnitControllerConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* GetConfigurator()
 		{
 			return m_UnitControllerConfigurator;
 		}

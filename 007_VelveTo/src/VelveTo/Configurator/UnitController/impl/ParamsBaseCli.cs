@@ -7,27 +7,27 @@
 using System.Collections.Generic;
 
 using LibCoreCli;
-using LibCliCommon;
-using LibCoreCs;
+using VelveTo.Common;
+using CoreCs;
 using CoreCs.BaseTypes;
-using LibCliTypes;
+using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
 using VelveTo.App;
 using VelveTo.Cli;
 
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.Consts;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated.Consts;
 
 namespace VelveTo.Configurator.UnitController.impl
 {
     unsafe class CParamsBaseCli
     {
         protected Id<CUnitController> m_Id;
-        protected Core.Cfg.Configurator.Validated.IUnitControllerConfigurator* m_Configurator;
+        protected Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* m_Configurator;
         protected IList<Result> m_Errors;
 
-        public unsafe CParamsBaseCli(Core.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
+        public unsafe CParamsBaseCli(Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
         {
             // The pointer is stored as given, and this class never allocates or frees it.
             m_Configurator = Configurator;
@@ -45,7 +45,7 @@ namespace VelveTo.Configurator.UnitController.impl
     /// </summary>
     class CMobilePayParamsCli : CParamsBaseCli, IGkMobilePayParams
     {
-        unsafe public CMobilePayParamsCli(Core.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
+        unsafe public CMobilePayParamsCli(Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
             : base(Configurator)
         {
         }

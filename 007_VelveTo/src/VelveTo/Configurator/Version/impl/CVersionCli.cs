@@ -5,17 +5,17 @@
 using System;
 
 using LibCoreCli;
-using LibCliCommon;
-using LibCoreCs;
+using VelveTo.Common;
+using CoreCs;
 using CoreCs.BaseTypes;
-using LibCliTypes;
+using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
 using VelveTo.App;
 using VelveTo.Cli;
 
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.Consts;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated.Consts;
 using VelveTo.Configurator.impl;
 using VelveTo.Configurator.UnitController.Backup.impl;
 
@@ -23,7 +23,7 @@ namespace VelveTo.Configurator.Version.impl
 {
     class CVersionCli : VelveTo.Configurator.impl.HotKeyItemBase, IGkVersion
     {
-        private unsafe Core.Cfg.Configurator.Validated.IVersionsConfigurator* m_NativeConfigurator;
+        private unsafe Selsavio.Cfg.Configurator.Validated.IVersionsConfigurator* m_NativeConfigurator;
         CVersionEntryCli m_VersionEntry;
 
         Id<CMisc> m_Id;

@@ -8,7 +8,7 @@
 using System;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -39,7 +39,7 @@ namespace VelveTo.Configurator.Version.impl
 		/// <summary>
 		/// Native Version configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.IVersionsConfigurator* m_VersionConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.IVersionsConfigurator* m_VersionConfigurator;
 
 		#endregion
 		#region IGkVersionConfigurator Members
@@ -89,14 +89,14 @@ namespace VelveTo.Configurator.Version.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Supplies the native versions configurator to the base class as its base device
 			// interface.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_VersionConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_VersionConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.IVersionsConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.IVersionsConfigurator* GetConfigurator()
 		{
 			return m_VersionConfigurator;
 		}

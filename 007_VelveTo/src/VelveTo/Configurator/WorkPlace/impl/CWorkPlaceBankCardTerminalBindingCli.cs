@@ -9,17 +9,17 @@ using System;
 using System.Collections.Generic;
 
 using LibCoreCli;
-using LibCliCommon;
-using LibCoreCs;
+using VelveTo.Common;
+using CoreCs;
 using CoreCs.BaseTypes;
-using LibCliTypes;
+using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
 using VelveTo.App;
 using VelveTo.Cli;
 
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.Consts;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated.Consts;
 using VelveTo.Configurator.UnitController.Backup.impl;
 using VelveTo.Configurator.impl;
 
@@ -31,7 +31,7 @@ namespace VelveTo.Configurator.WorkPlace.impl
         protected UInt32 m_Index;
 
         protected CAgentConfiguratorCli m_Configurator;
-        protected unsafe Core.Cfg.Configurator.Validated.IWorkPlaceConfigurator* m_NativeConfigurator;
+        protected unsafe Selsavio.Cfg.Configurator.Validated.IWorkPlaceConfigurator* m_NativeConfigurator;
         protected IList<Result> m_Errors;
 
         /// <summary>

@@ -8,17 +8,17 @@
 using System.Collections.Generic;
 
 using LibCoreCli;
-using LibCliCommon;
-using LibCoreCs;
+using VelveTo.Common;
+using CoreCs;
 using CoreCs.BaseTypes;
-using LibCliTypes;
+using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
 using VelveTo.App;
 using VelveTo.Cli;
 
-using Core.Cfg.Configurator.Validated;
-using Core.Cfg.Configurator.Validated.Consts;
+using Selsavio.Cfg.Configurator.Validated;
+using Selsavio.Cfg.Configurator.Validated.Consts;
 using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.WorkPlace.impl
@@ -30,7 +30,7 @@ namespace VelveTo.Configurator.WorkPlace.impl
         CAgentConfiguratorCli m_Configurator;
         private IList<Result> m_Errors;
 
-        private unsafe Core.Cfg.Configurator.Validated.IWorkPlaceConfigurator* m_NativeConfigurator;
+        private unsafe Selsavio.Cfg.Configurator.Validated.IWorkPlaceConfigurator* m_NativeConfigurator;
 
         /// <summary>
         /// There is one reusable object per binding kind. They are separate instances, so fetching

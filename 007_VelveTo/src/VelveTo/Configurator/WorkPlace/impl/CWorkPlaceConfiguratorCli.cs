@@ -9,7 +9,7 @@
 using System;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Core.Cfg.Reader;
+using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 
@@ -40,7 +40,7 @@ namespace VelveTo.Configurator.WorkPlace.impl
 		/// <summary>
 		/// Native WorkPlace configurator.
 		/// </summary>
-		unsafe private Core.Cfg.Configurator.Validated.IWorkPlaceConfigurator* m_WorkPlaceConfigurator;
+		unsafe private Selsavio.Cfg.Configurator.Validated.IWorkPlaceConfigurator* m_WorkPlaceConfigurator;
 		#endregion
 
 		#region IGkWorkPlaceConfigurator Members
@@ -87,14 +87,14 @@ namespace VelveTo.Configurator.WorkPlace.impl
 		#endregion
 
 		#region Mathod for CConfiguratorBaseCli
-		unsafe protected override Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
+		unsafe protected override Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator* GetBaseConfigurator()
 		{
 			// Overrides the base-class hook so shared configurator logic acts on this section's
 			// native object.
-			return (Core.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_WorkPlaceConfigurator;
+			return (Selsavio.Cfg.Configurator.Validated.IBaseDeviceConfigurator*)m_WorkPlaceConfigurator;
 		}
 		#endregion
-		unsafe private Core.Cfg.Configurator.Validated.IWorkPlaceConfigurator* GetConfigurator()
+		unsafe private Selsavio.Cfg.Configurator.Validated.IWorkPlaceConfigurator* GetConfigurator()
 		{
 			return m_WorkPlaceConfigurator;
 		}

@@ -1,6 +1,5 @@
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Result_Codes;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
 using CoreCs.Values.common.Value;

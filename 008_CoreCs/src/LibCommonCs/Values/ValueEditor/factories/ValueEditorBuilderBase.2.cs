@@ -1,10 +1,7 @@
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Result_Codes;
-using CoreCs.Lib;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
-using CoreCs.Values.common.SubValue;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using System;

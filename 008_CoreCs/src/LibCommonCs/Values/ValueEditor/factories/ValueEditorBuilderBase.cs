@@ -1,10 +1,8 @@
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.Builders;
-using CoreCs.Lib;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
-using CoreCs.Values.common.SubValue;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using System;

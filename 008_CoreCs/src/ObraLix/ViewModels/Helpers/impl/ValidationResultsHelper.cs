@@ -15,7 +15,6 @@ using CoreCs.Collections.impl;
 using CoreCs.Events;
 using CoreCs.Events.impl;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.impl;
 using ObraLix.Models.Configuration.Common;
 using LibCommonCs.Observable;
 

@@ -1,5 +1,4 @@
 using System.Windows;
-using GkInterops;
 using LibCsMvvm.Helpers;
 using LibCsControls.Helpers;
 using ObraLix.ViewModels.Pos.Sales.Basket;

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using ZaldeTix.ViewModels.Helpers;
+using GasKitUI.ViewModels.Helpers;
 
-namespace ZaldeTix.ViewModels.Configuration.AccessRole
+namespace GasKitUI.ViewModels.Configuration.AccessRole
 {
     [ExcludeFromCodeCoverage]
     class DesignGroupedAccessRoleScreenViewModel

@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using CoreCs.Values.common.ValueEditor;
 using LibCsMvvm.Commands;
 
-namespace ZaldeTix.ViewModels.Configuration.Activation
+namespace GasKitUI.ViewModels.Configuration.Activation
 {
     [ExcludeFromCodeCoverage]
     internal class DesignTimeActivationScreenViewModel

@@ -1,7 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 
-namespace ZaldeTix.ViewModels.Configuration.BarcodeCollector
+namespace GasKitUI.ViewModels.Configuration.BarcodeCollector
 {
     [ExcludeFromCodeCoverage]
     internal class DesignBarcodeCollectorConfiguratorViewModel

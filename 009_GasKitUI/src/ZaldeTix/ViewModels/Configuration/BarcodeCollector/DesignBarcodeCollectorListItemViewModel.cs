@@ -1,8 +1,8 @@
 using System.Diagnostics.CodeAnalysis;
-using QuateVelCli.Configurator;
-using ZaldeTix.ViewModels.Helpers;
+using VelveTo.Configurator;
+using GasKitUI.ViewModels.Helpers;
 
-namespace ZaldeTix.ViewModels.Configuration.BarcodeCollector
+namespace GasKitUI.ViewModels.Configuration.BarcodeCollector
 {
     [ExcludeFromCodeCoverage]
     internal class DesignBarcodeCollectorListItemViewModel

@@ -1,9 +1,9 @@
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
-using QuateVelCli.Configurator;
-using ZaldeTix.ViewModels.Helpers;
+using VelveTo.Configurator;
+using GasKitUI.ViewModels.Helpers;
 
-namespace ZaldeTix.ViewModels.Configuration.BillAcceptor
+namespace GasKitUI.ViewModels.Configuration.BillAcceptor
 {
     [ExcludeFromCodeCoverage]
     internal class DesignBillAcceptorConfiguratorViewModel

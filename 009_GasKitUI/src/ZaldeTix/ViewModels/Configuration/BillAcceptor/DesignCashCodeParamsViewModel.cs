@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
-namespace ZaldeTix.ViewModels.Configuration.BillAcceptor
+namespace GasKitUI.ViewModels.Configuration.BillAcceptor
 {
     [ExcludeFromCodeCoverage]
     internal class DesignCashCodeParamsItemViewModel

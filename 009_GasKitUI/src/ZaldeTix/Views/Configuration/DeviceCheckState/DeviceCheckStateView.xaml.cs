@@ -3,7 +3,7 @@ using ObraLix.ViewModels.Configuration.DeviceCheckState;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 
-namespace ZaldeTix.Views.Configuration.DeviceCheckState
+namespace GasKitUI.Views.Configuration.DeviceCheckState
 {
 	/// <summary>
 	/// Вид для проверки состояния устройств.

@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using ObraLix.ViewModels.Configuration.FiscalReg;
 using LibCsBaseControls;
 
-namespace ZaldeTix.Views.Configuration.FiscalReg
+namespace GasKitUI.Views.Configuration.FiscalReg
 {
 	/// <summary>
 	/// Контрол для отображения свойств ФР, доступных только для чтения.

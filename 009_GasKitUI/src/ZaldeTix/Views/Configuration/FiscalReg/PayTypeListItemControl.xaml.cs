@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using LibCsBaseControls;
 using ObraLix.ViewModels.Configuration.FiscalReg;
 
-namespace ZaldeTix.Views.Configuration.FiscalReg
+namespace GasKitUI.Views.Configuration.FiscalReg
 {
 	/// <summary>
 	/// Контрол для элемента списка типов ОП.

@@ -3,7 +3,7 @@ using ObraLix.ViewModels.Configuration.FuelKind;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 
-namespace ZaldeTix.Views.Configuration.FuelKind
+namespace GasKitUI.Views.Configuration.FuelKind
 {
 	/// <summary>
 	/// Окно редактирования свойств нефтепродукта.

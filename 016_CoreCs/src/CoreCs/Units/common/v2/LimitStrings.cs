@@ -4,6 +4,11 @@ namespace CoreCs.Units.common.v2
 	{
 		OutOfRange = 0,
 		RangeFrom,
-		RangeTo
+		RangeTo,
+
+		// The names the editors read.
+		MinMax = OutOfRange,
+		Min = RangeFrom,
+		Max = RangeTo
 	}
 }

@@ -176,6 +176,11 @@ namespace CoreCs.Units.common.v2 {
 			return MeasureData<T>.CreateFull( Measurable.Value, Measurable.Measure, NoSecondMeasure, Measurable.DefaultDecimalPrecision, Measurable.Min, Measurable.Max );
 		}
 
+		public static MeasureData<T> ForMeasurable<T>( T Measurable ) where T : class, IMeasurable
+		{
+			return ForMeasurable<T>( (IMeasurable) Measurable );
+		}
+
 		public static MeasureData<T> ForDoubleMeasurable<T>( IDoubleMeasurable Measurable )
 		{
 			if( Measurable == null )

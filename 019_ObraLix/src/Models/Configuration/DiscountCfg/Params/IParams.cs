@@ -3,8 +3,6 @@
 using VelveTo.Configurator.Methods.v2.concrete;
 
 using ObraLix.Models.Common;
-using ObraLix.Models.Utils;
-using ObraLix.Models.Utils.ext;
 
 using Catel.Data;
 

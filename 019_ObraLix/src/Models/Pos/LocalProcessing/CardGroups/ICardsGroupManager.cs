@@ -15,16 +15,10 @@ using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardGroups.factories;
 using VelveTo;
 using CoreCs.Values.common.DataContainer;
-using GasKitCli.Logs;
 using VelveTo.UiChief.GkProblems;
 using VelveTo.SalesManager;
-using ObraLix.Services.ResultService;
 using CoreCli.Safety;
 using Catel.Windows.Threading;
-using ObraLix.Models.Common.Localizable;
-using ObraLix.Models.Common.LocalizableFaults;
-using ObraLix.BsaLocalProcessing;
-using LibCsBase.разное;
 
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardGroups

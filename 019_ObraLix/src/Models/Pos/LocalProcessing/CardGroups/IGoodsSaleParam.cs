@@ -12,16 +12,9 @@ using Catel.Runtime.Serialization;
 using CoreCs.Values.common.Value;
 using VelveTo;
 using ObraLix.Models.Common;
-using ObraLix.Models.Common.Faults;
-using ObraLix.Models.Common.Localizable;
-using ObraLix.Services.ResultService;
 using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupManager;
-using GasKitCli.Logs;
 using ObraLix.Models.Pos.LocalProcessing.CardGroups.factories;
-using ObraLix.Models.Common.LocalizableFaults;
-using ObraLix.BsaLocalProcessing;
-using LibCsBase.разное;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardGroups
 {

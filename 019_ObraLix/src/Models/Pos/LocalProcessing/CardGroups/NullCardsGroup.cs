@@ -10,7 +10,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using ObraLix.Models.Pos.SaleInfo;
 using LibCommonCs.Observable;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardGroups

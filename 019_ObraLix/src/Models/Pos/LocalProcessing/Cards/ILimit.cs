@@ -9,17 +9,12 @@ using CoreCs.Units.common.v2;
 using CoreCs.Values.common.Value;
 using CoreCs.Units.common.Measures.Func;
 using ObraLix.Models.Common;
-using ObraLix.Models.Common.Faults;
-using ObraLix.Models.Common.Localizable;
 using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsManager;
 using ObraLix.Models.Pos.LocalProcessing.Cards.factories;
 using LibCommonCs.Exceptions;
 using LibCommonCs.Observable;
 using VelveTo;
-using GasKitCli.Logs;
-using ObraLix.BsaLocalProcessing;
-using LibCsBase.разное;
 
 namespace ObraLix.Models.Pos.LocalProcessing.Cards
 {

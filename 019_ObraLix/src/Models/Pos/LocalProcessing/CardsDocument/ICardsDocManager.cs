@@ -5,21 +5,15 @@ using ObraLix.Models.Common;
 using CoreCs.АвтоматизированнаяАЗС.Localize;
 using Catel.Windows.Threading;
 using CoreCs.Log;
-using ObraLix.Models.Common.Faults;
-using GasKitCli.Logs;
 using VelveTo.SalesManager;
 using LibCommonCs.Observable.Collections;
 using LibCommonCs.Observable;
-using ObraLix.Properties;
-using ObraLix.Models.Common.Localizable;
 using ObraLix.Models.Pos.LocalProcessing.CardsDocument.factories;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
 using CoreCs.Values.common.Value;
 using VelveTo.UiChief.GkProblems.Problems;
 using VelveTo;
 using CoreCs.Values.common.DataContainer;
-using ObraLix.BsaLocalProcessing;
-using LibCsBase.разное;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsDocument
 {

@@ -11,16 +11,12 @@ using CoreCs.Values.common.Value;
 using CoreCs.Values.common.DataContainer;
 using VelveTo.UiChief.GkProblems.Problems;
 using ObraLix.Models.Common;
-using ObraLix.Models.Common.Faults;
-using ObraLix.Models.Common.Localizable;
 using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsDocument.factories;
 using LibCommonCs.Exceptions;
 using LibCommonCs.Observable;
 using VelveTo;
-using GasKitCli.Logs;
-using ObraLix.BsaLocalProcessing;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsDocument
 {

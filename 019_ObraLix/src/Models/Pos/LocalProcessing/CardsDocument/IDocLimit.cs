@@ -6,17 +6,11 @@ using CoreCs.Units.common.v2.concrete;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Values.common.Value;
-using GasKitCli.Logs;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
-using ObraLix.Models.Common.Faults;
 using ObraLix.Models.Pos.LocalProcessing.CardsDocument.factories;
-using ObraLix.Services.ResultService;
 using LibCommonCs.Observable;
 using VelveTo;
-using ObraLix.Models.Common.LocalizableFaults;
-using ObraLix.BsaLocalProcessing;
-using LibCsBase.разное;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsDocument
 {

@@ -4,12 +4,9 @@ using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using ObraLix.Models.Common.Faults;
 using LibCommonCs.Observable;
-using ObraLix.Models.Common.Localizable;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
-using ObraLix.BsaLocalProcessing;
 using CoreCs.Values.common.DataContainer;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument

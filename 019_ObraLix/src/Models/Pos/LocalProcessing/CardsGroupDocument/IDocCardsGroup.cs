@@ -8,16 +8,12 @@ using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using VelveTo.UiChief.GkProblems.Problems;
 using ObraLix.Models.Common;
-using ObraLix.Models.Common.Faults;
-using ObraLix.Models.Common.Localizable;
 using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories;
 using LibCommonCs.Exceptions;
 using LibCommonCs.Observable;
 using VelveTo;
-using GasKitCli.Logs;
-using ObraLix.BsaLocalProcessing;
 using CoreCs.Units.common.v2;
 using CoreCs.Values.common.DataContainer;
 

@@ -1,6 +1,6 @@
 using CoreCs.BaseTypes;
 
-using QuateVelCli.SalesManager.RemainingFuelManager;
+using VelveTo.SalesManager.RemainingFuelManager;
 
 namespace ObraLix.Models.Pos.RemainingFuelDocument.factories {
 	public interface IFuelTankDataFactory {

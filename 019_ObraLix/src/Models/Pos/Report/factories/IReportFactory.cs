@@ -1,4 +1,4 @@
-using QuateVelCli.SalesManager.ReportManager;
+using VelveTo.SalesManager.ReportManager;
 
 namespace ObraLix.Models.Pos.Report.factories {
 	public interface IReportFactory {

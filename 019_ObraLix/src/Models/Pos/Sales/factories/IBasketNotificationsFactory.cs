@@ -1,9 +1,6 @@
 using Catel.Data;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager;
-using LibCmTypes.Equipment.Models.Dispensers;
-using LibCmTypes.SalesManager;
-using LibCmTypes.SalesManager.FastTypes;
 using CoreCli.Log;
 using LibCommonCs.Observable;
 using ObraLix.Models.Pos.Sales.Notifications.Params;

@@ -1,15 +1,10 @@
 using CoreCs.BaseTypes;
 using CoreCs.AccessLevels;
-using CommonCs.NodaTime;
-using GasKitCli.TypesInfo;
-using GasKitCli.Equipment.GkTerminal.Common.Enums;
 using VelveTo.SalesManager;
 using CoreCli.Log;
 using CoreCs.Values.common;
 using LibCommonCs.Observable;
 using CoreCs.Values.common.Value;
-using ObraLix.Models.Pos.Core;
-using ObraLix.Models.SalesKeys;
 
 namespace ObraLix.Models.Pos.Sales.factories {
   public interface IBasketRestrictionsFactory {

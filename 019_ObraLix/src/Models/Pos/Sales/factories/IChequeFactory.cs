@@ -1,13 +1,9 @@
 using Catel.Data;
-using CommonCs.NodaTime;
 using CoreCs.AccessLevels;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
 using VelveTo.SalesManager;
-using GasKitCli.TypesInfo;
-using ObraLix.Models.Pos.Core;
-using ObraLix.Models.SalesKeys;
 using LibCommonCs.Observable;
 
 namespace ObraLix.Models.Pos.Sales.factories {

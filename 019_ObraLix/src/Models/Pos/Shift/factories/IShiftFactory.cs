@@ -1,4 +1,3 @@
-using CommonCs.NodaTime;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager.ShiftManager;
 using System;
@@ -7,11 +6,7 @@ using CoreCs.AccessLevels;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
 using LibCommonCs.Observable;
-using GasKitCli.TypesInfo;
-using GasKitCli.Users;
-using GasKitCli.Equipment.GkTerminal.Common.Enums;
 using ObraLix.Models.Pos.Common;
-using ObraLix.Models.SalesKeys;
 
 namespace ObraLix.Models.Pos.Shift.factories {
   public interface IShiftFactory {

@@ -7,14 +7,12 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Check;
 using VelveTo.Authorization;
-using ObraLix.Models.Auth;
 using ObraLix.Models.Configuration.ServiceFuelerWp;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.TsTerminal.impl;
 using ObraLix.Screens.Navigation;
-using ObraLix.Services.AuthorizationService;
 using LibCsServices.ScreenNavigation;
 
 

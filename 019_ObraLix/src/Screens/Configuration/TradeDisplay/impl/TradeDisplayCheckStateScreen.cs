@@ -1,9 +1,7 @@
 using CoreCli.Log;
 using VelveTo.Authorization;
-using ObraLix.Helpers.ScreenModes;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.TradeDisplay;
-using ObraLix.Properties;
 using ObraLix.Screens.Configuration.impl;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;

@@ -9,12 +9,11 @@ using CoreCs.BaseTypes.DecimalTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 
-using QuateVelCli;
-using QuateVelCli.SalesManager.FiscalRegManager;
+using VelveTo;
+using VelveTo.SalesManager.FiscalRegManager;
 
 using ObraLix.Models.Pos;
 using ObraLix.Models.Pos.FiscalReg;
-using ObraLix.Models.Pos.Dtos;
 
 
 namespace ObraLix.Screens.Pos.Sales.impl

@@ -21,11 +21,6 @@ using ObraLix.Models.Helpers;
 using OfficeOpenXml;
 using ObraLix.Services.GoodsExcelService.Comon.Reader;
 using ObraLix.Services.GoodsExcelService.Comon.Writer;
-using ObraLix.Services.GoodsExcelService.GoodsComon.impl.Catalogs.Country;
-using ObraLix.Services.GoodsExcelService.GoodsComon.impl.Catalogs.Department;
-using ObraLix.Services.GoodsExcelService.GoodsComon.impl.Catalogs.Goods;
-using ObraLix.Services.GoodsExcelService.GoodsComon.impl.Catalogs.MeasureUnit;
-using ObraLix.Services.GoodsExcelService.GoodsComon.impl.Catalogs.Nodes.ChildNode;
 
 namespace ObraLix.Services.GoodsExcelService.GoodsComon.impl {
     /// <summary>

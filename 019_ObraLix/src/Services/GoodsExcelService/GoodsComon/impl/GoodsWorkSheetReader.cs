@@ -11,7 +11,6 @@ using System.Linq;
 using ObraLix.Models.Helpers;
 using ObraLix.Services.GoodsExcelService.Comon;
 using ObraLix.Services.GoodsExcelService.Comon.Reader;
-using ObraLix.Services.GoodsExcelService.Comon.impl.Readers;
 using ObraLix.Services.GoodsExcelService.GoodsWorkSheetInfos;
 using Infralution.Localization.Wpf;
 using OfficeOpenXml;

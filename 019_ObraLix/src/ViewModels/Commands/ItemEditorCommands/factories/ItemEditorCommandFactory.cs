@@ -2,7 +2,6 @@ using CoreCs.Services;
 using CoreCs.Tasks.Executor;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Manager;
-using ObraLix.Models.Database.Common;
 using ObraLix.Models.Common;
 using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;

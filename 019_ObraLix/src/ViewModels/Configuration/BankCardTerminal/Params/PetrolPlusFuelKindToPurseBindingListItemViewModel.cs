@@ -14,11 +14,9 @@ using LibCommonCs.Values.ValueEditor;
 using LibCommonCs.Values.ValueEditor.factories;
 
 using ObraLix.Models.Common;
-using ObraLix.Models.Configuration.Device;
 using ObraLix.ViewModels.Configuration.Helpers;
 using ObraLix.Helpers;
 using ObraLix.Models.Configuration.BankCardTerminal.Params;
-using ObraLix.Models.Configuration.Log;
 
 namespace ObraLix.ViewModels.Configuration.BankCardTerminal.Params
 {

@@ -10,7 +10,6 @@ using LibCommonCs.Values.ValueEditor;
 using LibCommonCs.Values.ValueEditor.factories;
 
 using ObraLix.Models.Common;
-using ObraLix.Models.Configuration.BarcodeCollector.BarcodeCollectorKind;
 using ObraLix.Models.Configuration.BarcodeCollector.Params;
 using ObraLix.ViewModels.Configuration.Helpers;
 

@@ -4,14 +4,12 @@ using ObraLix.Models.Configuration.BillAcceptor.Params;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
 using Catel;
-using LibCoreCs.Event;
 using ObraLix.ViewModels.Configuration.Helpers;
 using VelveTo.Configurator;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
 using CoreCs.Builders;
-using LibCoreCs.Structures;
-using LibCoreCs.Containers;
+using CoreCs.Containers;
 using LibCommonCs.Values.ValueEditor;
 
 namespace ObraLix.ViewModels.Configuration.BillAcceptor.Params

@@ -6,10 +6,9 @@ using VelveTo.Configurator.BillAcceptor;
 using VelveTo.Configurator.common.Ex.events;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.BillAcceptor.Params;
-using ObraLix.Models.Configuration.common;
+using ObraLix.Models.Configuration.Common;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Configuration.Helpers;
-using ObraLix.ViewModels.Configuration.common.ParamsEditor;
 using Catel.Data;
 using Catel.MVVM;
 

@@ -11,7 +11,6 @@ using CoreCs.Units.common.v2.Editor.impl;
 using CoreCs.Units.common.v2.impl;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.DiscountCfg.Params;
-using ObraLix.ViewModels.Enums;
 using LibCsMvvm.Commands;
 using System;
 using System.Collections.ObjectModel;

@@ -11,7 +11,6 @@ using Catel;
 using CoreCs.Collections;
 using CoreCs.Values;
 using CoreCs.Values.common.ValueEditor;
-using ObraLix.Models.Resources.languages;
 
 namespace ObraLix.ViewModels.Configuration.FuelPump.Params
 {

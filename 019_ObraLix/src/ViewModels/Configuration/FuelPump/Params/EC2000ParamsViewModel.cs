@@ -1,4 +1,3 @@
-using ObraLix.Exceptions;
 using ObraLix.Models.Configuration.FuelPump.Params;
 using Catel.Data;
 using Catel.MVVM;

@@ -1,13 +1,11 @@
 using Catel.MVVM;
 using CoreCs.Values.common.ValueEditor;
 using CoreCs.Values.common.ValueEditorLogics;
-using ObraLix.Common;
 using ObraLix.Models.Configuration.FuelPump.Params;
 using ObraLix.ViewModels.Common;
 using global::CoreCs.Exceptions.ExceptionsChain;
 using LibCommonCs.Values.ValueEditor;
 using LibCommonCs.Values.ValueEditor.factories;
-using ObraLix.Common.ValueEditor;
 
 
 namespace ObraLix.ViewModels.Configuration.FuelPump.Params

@@ -4,7 +4,6 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
-using ObraLix.Models.Configuration.AdditionalPayment;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.HotKey;
 using ObraLix.Models.Configuration.PayMode;

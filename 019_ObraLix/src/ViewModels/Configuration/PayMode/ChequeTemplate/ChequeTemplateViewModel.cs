@@ -4,7 +4,6 @@ using CoreCs.BaseTypes;
 using ObraLix.Models.Configuration.PayMode;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Configuration.PayMode.RestrictedDepartment;
 using Catel;
 using Catel.Data;
 using Catel.MVVM;

@@ -1,5 +1,5 @@
 using CoreCs.Values.common.ValueEditor;
-using ObraLix.Models.Configuration.PinPad.Params;
+using ObraLix.ViewModels.Configuration.PinPad.Params;
 
 namespace ObraLix.ViewModels.Configuration.PinPad.Params
 {

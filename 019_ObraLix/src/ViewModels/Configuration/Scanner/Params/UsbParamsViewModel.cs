@@ -1,6 +1,5 @@
 using ObraLix.Models.Configuration.Scanner;
 using ObraLix.Models.Configuration.Scanner.Params;
-using ObraLix.Resources;
 using ObraLix.ViewModels.Configuration.Helpers;
 using VelveTo.Configurator;
 using LibCommonCs.Values.ValueEditor.factories;
@@ -10,7 +9,6 @@ using CoreCs.Helpers;
 using CoreCli;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
-using LibCmn;
 using LibCsControls;
 using LibCsMvvm;
 using Catel.Data;

@@ -1,6 +1,4 @@
 using Catel.MVVM;
-using ObraLix.Services.UserInformer;
-using ObraLix.Services.DialogService;
 using Catel.Data;
 
 namespace ObraLix.ViewModels.Configuration.TradeDisplay.Params

@@ -17,7 +17,6 @@ using ObraLix.Models.Configuration.WorkPlace;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
-using ObraLix.ViewModels.Commands.ItemEditorCommands.factories.extantions;
 using ObraLix.ViewModels.Helpers.impl;
 using LibCsMvvm.Commands;
 

@@ -13,9 +13,7 @@ using ObraLix.Services.Browser;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Commands.factories;
-using LibCliWpf;
 using LibCsMvvm.Commands;
-using WpfControlsGK.Controls.screen.dbaseGoods.goods.office;
 using ILog = CoreCli.Log.ILog;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments

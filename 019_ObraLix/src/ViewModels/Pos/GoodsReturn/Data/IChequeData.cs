@@ -12,7 +12,6 @@ using LibCommonCs.Observable;
 using ObraLix.Models.Pos.Sales;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
-using ObraLix.Utils;
 
 #endregion
 

@@ -43,7 +43,6 @@ using LibCommonCs.Values.ValueEditor.factories;
 using LibCsControls;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
-using MethodExtension;
 
 namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument
 {

@@ -6,13 +6,12 @@ using CoreCs.Cli.Data;
 using CoreCs.Logics;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.Pos.Common.Value;
-using ObraLix.Controllers.Pos;
-using ObraLix.Controllers.Pos.Problem;
+using ObraLix.ViewModels.Pos;
+using ObraLix.ViewModels.Pos.Problem;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Common;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.PayMode;
-using ObraLix.Models.Pos.PriceNozzle;
 using ObraLix.Models.Pos.Problem;
 using ObraLix.Models.Pos.Problem.Params;
 

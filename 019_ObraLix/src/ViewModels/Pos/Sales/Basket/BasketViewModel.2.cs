@@ -12,23 +12,14 @@ using Catel.MVVM;
 using CoreCs.WaitHandles;
 using ObraLix.Helpers;
 using ObraLix.Models.Pos.Sales;
-using ObraLix.Models.Pos.Sales.Pay;
 using ObraLix.Services;
-using ObraLix.Services.GkNavigation;
-using ObraLix.Services.GkNavigation.Models;
-using ObraLix.Services.GkSettings;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;
-using ObraLix.Services.Message.Forms;
-using ObraLix.Services.Popup.Decorators;
 using ObraLix.ViewModels.Helpers;
-using ObraLix.ViewModels.Pos.Fuel.PumpsLayout.CItem;
 using ObraLix.ViewModels.Pos.Sales.OrderCreator;
-using ObraLix.ViewModels.Screens;
 using LibCsMvvm.Commands;
 using LibCsMvvm.DispatcherServices.ViewModels;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Pos.Fuel.PumpsLayout;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket
 {

@@ -7,13 +7,10 @@ using CoreCs.Events;
 using CoreCs.Services;
 using CoreCs.Values;
 using CoreCs.Values.common;
-using ObraLix.Core.Screens;
-using ObraLix.Core.Typedefs;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Goods;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Screens.Navigation;
-using ObraLix.ViewModels.Pos.Evotor;
 using ObraLix.ViewModels.Pos.Sales.OrderCreator;
 using LibCsMvvm.Commands;
 

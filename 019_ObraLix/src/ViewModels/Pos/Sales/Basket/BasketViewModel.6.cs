@@ -13,13 +13,10 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
     using CoreCs.Units.common.v2;
     using CoreCs.Units.common.v2.concrete;
     using CoreCs.Values.common;
-    using ObraLix.Models.Hw.Printer;
     using ObraLix.Models.Pos.Common;
     using ObraLix.Models.Pos.Sales;
     using ObraLix.Models.Sys;
     using ObraLix.Screens.Pos;
-    using ObraLix.Services.ESF;
-    using ObraLix.Services.GKServers;
     using ObraLix.Services.GkStatus;
     using ObraLix.ViewModels.Helpers;
     using ObraLix.ViewModels.Sys;
@@ -29,13 +26,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
     using CoreCs.Common.Notification;
     using ObraLix.ViewModels.Pos.Common;
     using CoreCs.Values.pos;
-    using ObraLix.Models.Pos.Base;
-    using ObraLix.Models.Pos.FE;
-    using ObraLix.Models.Pos.FE.Dispensing;
-    using ObraLix.Models.Sys.Settings;
     using ObraLix.Services;
-    using ObraLix.Services.Messenger;
-    using ObraLix.ViewModels.Messages;
 
     /// <summary>
     /// BasketViewModel.

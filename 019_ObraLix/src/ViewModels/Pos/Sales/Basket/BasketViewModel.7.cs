@@ -9,10 +9,6 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket {
     using CoreCli;
     using CoreCs;
     using CoreCs.Values.common.Value;
-    using CoreServices.Ui.Ask;
-    using GasKitCli.CoreCli;
-    using GasKitCli.DataServices.Equipping;
-    using GasKitCli.DataServices.Organizing.Employing;
     using CoreCs.Common;
     using VelveTo.SalesManager;
     using VelveTo.SalesManager.PurchaseState;
@@ -33,7 +29,6 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket {
     using CoreCs.ValueStoring.Token;
     using CoreCs.Values.common.Time.Span.Manner.Value.Fault;
     using CoreCs.Values.common.Value.Fault;
-    using GasKitCli.DataWetController.Equipping;
     using VelveTo;
     using ObraLix.Models.Pos.Sales;
     using System.Windows.Threading;

@@ -1,4 +1,4 @@
-using QuateVelCli.Common.Enums;
+using VelveTo.Common.Enums;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket
 {

@@ -7,7 +7,6 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager;
 using ObraLix.Models.Pos.Sales;
-using ObraLix.Views.Pos.Common;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket {
     internal class ChequeButtonHelper : ObservableObjectBase {

@@ -18,7 +18,6 @@ using CoreCs.Events.Any.descr;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor.concrete;
 
-using ObraLix.Config;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.Services.GkStatus;
 using ObraLix.Models.Pos.Sales;
@@ -26,7 +25,6 @@ using ObraLix.ViewModels.Helpers;
 using ObraLix.Models.Pos.Fuel;
 using CoreCs.Collections;
 using ObraLix.Models.Pos.PayMode;
-using ObraLix.Services.LogicalDeviceData;
 
 using Catel;
 using CoreCli;

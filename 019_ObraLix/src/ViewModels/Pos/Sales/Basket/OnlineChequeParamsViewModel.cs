@@ -3,7 +3,6 @@ using CoreCli;
 using CoreCs.Services;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
-using ObraLix.Extensions;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Pos.Sales;

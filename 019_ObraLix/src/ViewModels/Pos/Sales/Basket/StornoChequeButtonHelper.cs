@@ -7,7 +7,6 @@ using CoreCs.Events;
 using CoreCs.Events.impl;
 using CoreCs.Values;
 using CoreCs.Values.common.Value;
-using ObraLix.Models.Pos.Printing;
 using ObraLix.Models.Pos.Sales;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket

@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.Windows.Controls;
 using Catel.Windows;
 using CoreCli;
-using CoreCliExt;
 using CoreCs;
 using CoreCs.Events;
 using CoreCs.Values.common;
@@ -12,12 +11,7 @@ using ObraLix.Screens.Pos.Sales.BasketList;
 using ObraLix.Services;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
-using LibCs.Data.Db.Sdo;
-using LibCsExt;
 using LibCsMvvm.Commands;
-using LibCsMvvmExt;
-using LibCsMvvmExt.Commands;
-using LibCsMvvmExt.ViewModels;
 
 namespace ObraLix.ViewModels.Pos.Sales.BasketList
 {

@@ -8,15 +8,13 @@ using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Services;
 using ObraLix.Models.Common;
-using ObraLix.Models.Pos.OpenCount;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Pos.Sales.BasketList.Lists;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Models.Pos.General;
-using ObraLix.ViewModels.Navigation;
+using ObraLix.Screens.Navigation;
 using LibCsMvvm.Commands;
 
 namespace ObraLix.ViewModels.Pos.Sales.BasketList

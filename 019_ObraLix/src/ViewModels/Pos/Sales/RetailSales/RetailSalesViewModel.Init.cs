@@ -2,7 +2,6 @@ using Catel.Data;
 using Catel.IoC;
 using Catel.MVVM;
 using CoreCli;
-using Core.Implementation;
 using CoreCs;
 using CoreCs.BaseTypes;
 using CoreCs.ExternalInterfaces;
@@ -17,22 +16,14 @@ using CoreCs.FnsOperations;
 using CoreCs.FnsOperations.Arguments;
 using CoreCs.FnsOperations.Enums;
 using CoreCs.GkOperations;
-using ObraLix.Models.Pos.Misc.Dispensers;
 using ObraLix.Models.Pos.Sales;
-using ObraLix.Presenters;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
-using ObraLix.ViewModels.Commands.factories.names;
-using ObraLix.ViewModels.Commands.Info;
 using ObraLix.ViewModels.Helpers;
 using ObraLix.ViewModels.Pos.Sales.Basket;
 using ObraLix.ViewModels.Pos.Sales.OrderCreator;
-using ObraLix.ViewModels.Pos.Sales.RetailSales.Basket.MoreActions;
-using NullGuard;
-using ObraLix.ViewModels.Pos.Sales.RetailSales.PayParams;
-using ObraLix.Services.GkStatus.GkOperations;
-using LibCoreCs;
+using CoreCs;
 
 namespace ObraLix.ViewModels.Pos.Sales.RetailSales
 {

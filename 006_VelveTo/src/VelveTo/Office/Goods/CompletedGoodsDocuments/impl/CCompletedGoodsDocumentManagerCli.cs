@@ -1,6 +1,6 @@
 using System;
 using VelveTo.DBaseGoods;
-using GasKit.DBaseAgentGoods;
+using Selsavio.DBaseAgentGoods;
 using VelveTo.Office.Goods.CompletedGoodsDocuments;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;

@@ -4,10 +4,10 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
         : CDescriptionDocumentListCli<IGkCountryDescriptionDocument, IGkCountry, CoreCs.BaseTypes.COfficeCountry>
          , IGkCountryDescriptionList
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseDocCountries* m_DBaseDocCountries;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseDocCountries* m_DBaseDocCountries;
         CCountryDescriptionDocumentCli m_CountryDescriptionDocument;
 
-        public unsafe CCountryDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocCountries* DBaseDocCountries, CoreCli.Log.IGkLog Log)
+        public unsafe CCountryDescriptionListCli(Selsavio.DBaseAgentGoods.IDBaseDocCountries* DBaseDocCountries, CoreCli.Log.IGkLog Log)
             : base(Log.Duplicate("CCountryDescriptionDocumentList"))
         {
             bool fSucceeded = false;
@@ -20,12 +20,12 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             finally { if (!fSucceeded) base.Dispose(true); }
         }
 
-        public unsafe GasKit.DBaseAgentGoods.IDBaseDocCountries* GetDBaseDocCountriesManager()
+        public unsafe Selsavio.DBaseAgentGoods.IDBaseDocCountries* GetDBaseDocCountriesManager()
         {
             return m_DBaseDocCountries;
         }
 
-        // GasKitCli.Common.impl.CDocumentBaseCli
+        // VelveTo.Common.impl.CDocumentBaseCli
         protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
         {
             return m_CountryDescriptionDocument;

@@ -7,10 +7,10 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
         : CDescriptionDocumentListCli<IGkDepartmentDescriptionDocument, IGkDepartment, CoreCs.BaseTypes.COfficeDepartment>
          , IGkDepartmentDescriptionList
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseDocDepartments* m_DBaseDocDepartments;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseDocDepartments* m_DBaseDocDepartments;
         CDepartmentDescriptionDocumentCli m_DepartmentCatalog;
 
-        public unsafe CDepartmentDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocDepartments* DBaseDocDepartments, CoreCli.Log.IGkLog Log)
+        public unsafe CDepartmentDescriptionListCli(Selsavio.DBaseAgentGoods.IDBaseDocDepartments* DBaseDocDepartments, CoreCli.Log.IGkLog Log)
             : base(Log.Duplicate("CDepartmentCatalogList"))
         {
             bool fSucceeded = false;
@@ -23,12 +23,12 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             finally { if (!fSucceeded) base.Dispose(true); }
         }
 
-        public unsafe GasKit.DBaseAgentGoods.IDBaseDocDepartments* GetDBaseDocDepartmentsManager()
+        public unsafe Selsavio.DBaseAgentGoods.IDBaseDocDepartments* GetDBaseDocDepartmentsManager()
         {
             return m_DBaseDocDepartments;
         }
 
-        // GasKitCli.Common.impl.CDocumentBaseCli
+        // VelveTo.Common.impl.CDocumentBaseCli
         protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
         {
             return m_DepartmentCatalog;

@@ -4,7 +4,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
         : IGkDescriptionDocumentManager
          , System.IDisposable
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseGoods* m_DBaseGoods;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseGoods* m_DBaseGoods;
         CoreCli.Log.IGkLog m_Log;
 
         // ведение иерархии справочников

@@ -7,10 +7,10 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
         : CDescriptionDocumentListCli<IGkGoodDescriptionDocument, IGkGood, CoreCs.BaseTypes.COfficeGood>
          , IGkGoodDescriptionList
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseDocGoodsList* m_DBaseDocGoods;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseDocGoodsList* m_DBaseDocGoods;
         CGoodDescriptionDocumentCli m_GoodCatalog;
 
-        public unsafe CGoodDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocGoodsList* DBaseDocGoods, CoreCli.Log.IGkLog Log)
+        public unsafe CGoodDescriptionListCli(Selsavio.DBaseAgentGoods.IDBaseDocGoodsList* DBaseDocGoods, CoreCli.Log.IGkLog Log)
             : base(Log.Duplicate("CGoodCatalogManager"))
         {
             bool fSucceeded = false;
@@ -23,12 +23,12 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             finally { if (!fSucceeded) base.Dispose(true); }
         }
 
-        public unsafe GasKit.DBaseAgentGoods.IDBaseDocGoodsList* GetDBaseDocGoodsManager()
+        public unsafe Selsavio.DBaseAgentGoods.IDBaseDocGoodsList* GetDBaseDocGoodsManager()
         {
             return m_DBaseDocGoods;
         }
 
-        // GasKitCli.Common.impl.CDocumentBaseCli
+        // VelveTo.Common.impl.CDocumentBaseCli
         protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
         {
             return m_GoodCatalog;

@@ -7,10 +7,10 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
         : CDescriptionDocumentListCli<IGkMeasureUnitDescriptionDocument, IGkMeasureUnit, CoreCs.BaseTypes.COfficeMeasureUnit>
          , IGkMeasureUnitDescriptionList
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseDocUnits* m_DBaseDocUnits;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseDocUnits* m_DBaseDocUnits;
         CMeasureUnitDescriptionDocumentCli m_MeasureUnitCatalog;
 
-        public unsafe CMeasureUnitDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocUnits* DBaseDocUnits, CoreCli.Log.IGkLog Log)
+        public unsafe CMeasureUnitDescriptionListCli(Selsavio.DBaseAgentGoods.IDBaseDocUnits* DBaseDocUnits, CoreCli.Log.IGkLog Log)
             : base(Log.Duplicate("CMeasureUnitCatalogManager"))
         {
             bool fSucceeded = false;
@@ -23,12 +23,12 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             finally { if (!fSucceeded) base.Dispose(true); }
         }
 
-        public unsafe GasKit.DBaseAgentGoods.IDBaseDocUnits* GetDBaseDocUnitsManager()
+        public unsafe Selsavio.DBaseAgentGoods.IDBaseDocUnits* GetDBaseDocUnitsManager()
         {
             return m_DBaseDocUnits;
         }
 
-        // GasKitCli.Common.impl.CDocumentBaseCli
+        // VelveTo.Common.impl.CDocumentBaseCli
         protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
         {
             return m_MeasureUnitCatalog;

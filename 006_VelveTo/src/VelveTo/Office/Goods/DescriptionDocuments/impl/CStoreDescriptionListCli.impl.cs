@@ -7,10 +7,10 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
         : CDescriptionDocumentListCli<IGkStoreDescriptionDocument, IGkStore, CoreCs.BaseTypes.COfficeStore>
          , IGkStoreDescriptionList
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesAzs* m_DBaseDocNodesAzs;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs* m_DBaseDocNodesAzs;
         CStoreDescriptionDocumentCli m_StoreCatalog;
 
-        public unsafe CStoreDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocNodesAzs* DBaseDocNodesAzs, CoreCli.Log.IGkLog Log)
+        public unsafe CStoreDescriptionListCli(Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs* DBaseDocNodesAzs, CoreCli.Log.IGkLog Log)
             : base(Log.Duplicate("CStoreCatalogManager"))
         {
             bool fSucceeded = false;
@@ -23,12 +23,12 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             finally { if (!fSucceeded) base.Dispose(true); }
         }
 
-        public unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesAzs* GetDBaseDocNodesAzsManager()
+        public unsafe Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs* GetDBaseDocNodesAzsManager()
         {
             return m_DBaseDocNodesAzs;
         }
 
-        // GasKitCli.Common.impl.CDocumentBaseCli
+        // VelveTo.Common.impl.CDocumentBaseCli
         protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
         {
             return m_StoreCatalog;

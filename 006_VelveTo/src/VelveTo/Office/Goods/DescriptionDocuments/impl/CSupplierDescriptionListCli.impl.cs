@@ -7,10 +7,10 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
         : CDescriptionDocumentListCli<IGkSupplierDescriptionDocument, IGkSupplier, CoreCs.BaseTypes.COfficeSupplier>
          , IGkSupplierDescriptionList
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier* m_DBaseDocNodesSupplier;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier* m_DBaseDocNodesSupplier;
         CSupplierDescriptionDocumentCli m_SupplierCatalog;
 
-        public unsafe CSupplierDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier* DBaseDocNodesSupplier, CoreCli.Log.IGkLog Log)
+        public unsafe CSupplierDescriptionListCli(Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier* DBaseDocNodesSupplier, CoreCli.Log.IGkLog Log)
             : base(Log.Duplicate("CSupplierCatalogManager"))
         {
             bool fSucceeded = false;
@@ -23,12 +23,12 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             finally { if (!fSucceeded) base.Dispose(true); }
         }
 
-        public unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesSupplier* GetDBaseDocNodesSupplierManager()
+        public unsafe Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier* GetDBaseDocNodesSupplierManager()
         {
             return m_DBaseDocNodesSupplier;
         }
 
-        // GasKitCli.Common.impl.CDocumentBaseCli
+        // VelveTo.Common.impl.CDocumentBaseCli
         protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
         {
             return m_SupplierCatalog;

@@ -7,10 +7,10 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
         : CDescriptionDocumentListCli<IGkWarehouseDescriptionDocument, IGkWarehouse, CoreCs.BaseTypes.COfficeWarehouse>
          , IGkWarehouseDescriptionList
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse* m_DBaseDocNodesWarehouse;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse* m_DBaseDocNodesWarehouse;
         CWarehouseDescriptionDocumentCli m_WarehouseCatalog;
 
-        public unsafe CWarehouseDescriptionListCli(GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse* DBaseDocNodesWarehouse, CoreCli.Log.IGkLog Log)
+        public unsafe CWarehouseDescriptionListCli(Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse* DBaseDocNodesWarehouse, CoreCli.Log.IGkLog Log)
             : base(Log.Duplicate("CWarehouseCatalogManager"))
         {
             bool fSucceeded = false;
@@ -23,12 +23,12 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             finally { if (!fSucceeded) base.Dispose(true); }
         }
 
-        public unsafe GasKit.DBaseAgentGoods.IDBaseDocNodesWarehouse* GetDBaseDocNodesWarehouseManager()
+        public unsafe Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse* GetDBaseDocNodesWarehouseManager()
         {
             return m_DBaseDocNodesWarehouse;
         }
 
-        // GasKitCli.Common.impl.CDocumentBaseCli
+        // VelveTo.Common.impl.CDocumentBaseCli
         protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
         {
             return m_WarehouseCatalog;

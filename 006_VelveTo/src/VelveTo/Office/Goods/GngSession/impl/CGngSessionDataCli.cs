@@ -20,7 +20,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
         
         public virtual CoreCli.Result IsDataValid(LibCoreCli.IUpdatableValue<bool> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -31,7 +31,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result IsExchangeInProgress(LibCoreCli.IUpdatableValue<bool> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -42,7 +42,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result IsExchangeComplete(LibCoreCli.IUpdatableValue<bool> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -59,7 +59,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetNodesRemoved(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -70,7 +70,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetNodesAdded(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -81,7 +81,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetNodesChanged(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -98,7 +98,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetDepartmentsRemoved(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -109,7 +109,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetDepartmentsAdded(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -119,7 +119,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
         }
         public virtual CoreCli.Result GetDepartmentsChanged(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession(); 
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession(); 
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -136,7 +136,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetUnitsRemoved(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -147,7 +147,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetUnitsAdded(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -158,7 +158,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetUnitsChanged(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -175,7 +175,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetCountriesRemoved(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -186,7 +186,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetCountriesAdded(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -197,7 +197,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetCountriesChanged(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -214,7 +214,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetGoodsListRemoved(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -225,7 +225,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetGoodsListAdded(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -236,7 +236,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetGoodsListChanged(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -253,7 +253,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetDocActivationActivated(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -270,7 +270,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetGngDocsRemoved(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -281,7 +281,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
 
         public virtual CoreCli.Result GetGngDocsAdded(LibCoreCli.IUpdatableValue<uint?> Value)
         {
-            QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
+            Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GngSession = m_GngSessionManager.GetGngSession();
             if (!Module1.GkDBaseAgentGoodsIsGngSession(GngSession))
             {
                 return (CoreCli.Result)CoreCli.ResCode.GNG_SESSION_NOT_OBJ;
@@ -296,7 +296,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
             return m_GngSessionStatus;
         }
 
-        public QuateVel.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GetNativeData()
+        public Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* GetNativeData()
         {
             return m_GngSessionManager.GetGngSession();
         }

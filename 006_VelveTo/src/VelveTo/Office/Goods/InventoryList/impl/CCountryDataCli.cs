@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     internal class CCountryDataCli : IGkCountryData, IDisposable
     {
         private IGkLog m_Log;
-        private BaseTypes.Id<BaseTypes.COfficeCountry> m_Id;
+        private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeCountry> m_Id;
         private CCountriesDictionaryCli m_DictionaryCli;
 
         public CCountryDataCli(
@@ -26,11 +26,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
         {
         }
 
-        public virtual BaseTypes.Id<BaseTypes.COfficeCountry> GetId()
+        public virtual CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeCountry> GetId()
         {
             return m_Id;
         }
-        public void SetId(BaseTypes.Id<BaseTypes.COfficeCountry> Id)
+        public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeCountry> Id)
         {
             m_Id = Id;
         }

@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     internal class CDepartmentDataCli : IGkDepartmentData, IDisposable
     {
         private IGkLog m_Log;
-        private BaseTypes.Id<BaseTypes.CDepartment> m_Id;
+        private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CDepartment> m_Id;
         private CDepartmentsDictionaryCli m_DictionaryCli;
 
         public CDepartmentDataCli(
@@ -26,11 +26,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
         {
         }
 
-        public virtual BaseTypes.Id<BaseTypes.CDepartment> GetId()
+        public virtual CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CDepartment> GetId()
         {
             return m_Id;
         }
-        public void SetId(BaseTypes.Id<BaseTypes.CDepartment> Id)
+        public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CDepartment> Id)
         {
             m_Id = Id;
         }

@@ -6,7 +6,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     using VelveTo;
     using VelveTo.Common;
     using VelveTo.Office.Goods.InventoryList;
-    using GasKit.DBaseAgentGoods;
+    using Selsavio.DBaseAgentGoods;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

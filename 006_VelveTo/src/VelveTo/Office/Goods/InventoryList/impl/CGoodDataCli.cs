@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     internal class CGoodDataCli : IGkGoodData, IDisposable
     {
         private IGkLog m_Log;
-        private BaseTypes.Id<BaseTypes.CGoods> m_Id;
+        private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGoods> m_Id;
         private CGoodsDictionaryCli m_DictionaryCli;
 
         public CGoodDataCli(
@@ -26,11 +26,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
         {
         }
 
-        public virtual BaseTypes.Id<BaseTypes.CGoods> GetId()
+        public virtual CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGoods> GetId()
         {
             return m_Id;
         }
-        public void SetId(BaseTypes.Id<BaseTypes.CGoods> Id)
+        public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGoods> Id)
         {
             m_Id = Id;
         }

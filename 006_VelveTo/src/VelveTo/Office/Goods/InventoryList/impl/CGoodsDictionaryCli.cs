@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using VelveTo;
 using VelveTo.Common;
-using GasKit.DBaseAgentGoods;
+using Selsavio.DBaseAgentGoods;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs;

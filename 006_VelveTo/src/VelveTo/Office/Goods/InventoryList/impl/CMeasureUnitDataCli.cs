@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     internal class CMeasureUnitDataCli : IGkMeasureUnitData, IDisposable
     {
         private IGkLog m_Log;
-        private BaseTypes.Id<BaseTypes.COfficeMeasureUnit> m_Id;
+        private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeMeasureUnit> m_Id;
         private CMeasureUnitsDictionaryCli m_DictionaryCli;
 
         public CMeasureUnitDataCli(
@@ -26,11 +26,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
         {
         }
 
-        public virtual BaseTypes.Id<BaseTypes.COfficeMeasureUnit> GetId()
+        public virtual CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeMeasureUnit> GetId()
         {
             return m_Id;
         }
-        public void SetId(BaseTypes.Id<BaseTypes.COfficeMeasureUnit> Id)
+        public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeMeasureUnit> Id)
         {
             m_Id = Id;
         }

@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     internal class CNodeDataCli : IGkNodeData, IDisposable
     {
         private IGkLog m_Log;
-        private BaseTypes.Id<BaseTypes.COfficeGoodsNode> m_Id;
+        private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeGoodsNode> m_Id;
         private CNodesDictionaryCli m_DictionaryCli;
 
         public CNodeDataCli(
@@ -26,11 +26,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
         {
         }
 
-        public virtual BaseTypes.Id<BaseTypes.COfficeGoodsNode> GetId()
+        public virtual CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeGoodsNode> GetId()
         {
             return m_Id;
         }
-        public void SetId(BaseTypes.Id<BaseTypes.COfficeGoodsNode> Id)
+        public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeGoodsNode> Id)
         {
             m_Id = Id;
         }

@@ -10,16 +10,16 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
     {
         private CDecomeDocumentManagerCli m_Manager;
         private CDecomeDocumentItemCli m_Item;
-        private QuateVel.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome* m_NativeDocument;
+        private Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome* m_NativeDocument;
 
-        public CDecomeDocumentCli(QuateVel.Documents.IDocuments* Docs, CDecomeDocumentManagerCli Manager, IGkLog Log)
+        public CDecomeDocumentCli(Selsavio.Documents.IDocuments* Docs, CDecomeDocumentManagerCli Manager, IGkLog Log)
             : base(Docs, Log.Duplicate("CDecomeDocumentCli"))
         {
 
             m_Manager = Manager;
 
             {
-                var Memory = (QuateVel.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome*)Module1.@new(28u);
+                var Memory = (Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome*)Module1.@new(28u);
                 bool Constructed = false;
                 try
                 {
@@ -44,7 +44,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
             OnFinalize();
         }
 
-        public override IGkIdentifiable<BaseTypes.CMisc> GetDocumentItemById(BaseTypes.Id<BaseTypes.CMisc> Id)
+        public override IGkIdentifiable<CoreCs.BaseTypes.CMisc> GetDocumentItemById(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> Id)
         {
             if (!Id)
                 return null;
@@ -57,7 +57,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
             return Module1.CDocumentEditGoodsDecomeGetNumItems(GetNativeData());
         }
 
-        public QuateVel.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome* GetNativeData()
+        public Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome* GetNativeData()
         {
             return m_NativeDocument;
         }

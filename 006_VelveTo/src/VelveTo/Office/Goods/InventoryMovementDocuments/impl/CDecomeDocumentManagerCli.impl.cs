@@ -4,9 +4,9 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
         : CGoodDocumentManagerCli<IGkDecomeDocument, IGkDecomeDocumentItem>
          , IGkDecomeDocumentManager
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseDocEditGoodsDecome* m_DBaseNativeManager;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome* m_DBaseNativeManager;
         CDecomeDocumentCli m_Document;
-        public unsafe CDecomeDocumentManagerCli(GasKit.DBaseAgentGoods.IDBaseDocEditGoodsDecome* DBaseNativeManager, CoreCli.Log.IGkLog Log)
+        public unsafe CDecomeDocumentManagerCli(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome* DBaseNativeManager, CoreCli.Log.IGkLog Log)
             : base(Log.Duplicate("CDecomeDocumentManagerCli"))
         {
             bool fSucceeded = false;
@@ -19,11 +19,11 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
             finally { if (!fSucceeded) base.Dispose(true); }
         }
 
-        public unsafe GasKit.DBaseAgentGoods.IDBaseDocEditGoodsDecome* GetDBaseNativeManager() {
+        public unsafe Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome* GetDBaseNativeManager() {
             return m_DBaseNativeManager;
         }
 
-        // GasKitCli.Common.impl.CDocumentBaseCli
+        // VelveTo.Common.impl.CDocumentBaseCli
         protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
         {
             return m_Document;

@@ -18,10 +18,10 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
         {
             base.Dispose(Disposing);
         }
-        public abstract Result SetGoodArticle(BaseTypes.Id<BaseTypes.CDocument> DocumentId, BaseTypes.Id<BaseTypes.CMisc> Id, BaseTypes.Num<BaseTypes.COfficeGood> Value);
+        public abstract Result SetGoodArticle(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CDocument> DocumentId, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> Id, CoreCs.BaseTypes.Num<CoreCs.BaseTypes.COfficeGood> Value);
 
-        public abstract IGkIdentifiable<BaseTypes.CMisc> GetDocumentItemByIndex(uint Index);
-        public abstract IGkIdentifiable<BaseTypes.CMisc> GetDocumentItemById(BaseTypes.Id<BaseTypes.CMisc> Id);
+        public abstract IGkIdentifiable<CoreCs.BaseTypes.CMisc> GetDocumentItemByIndex(uint Index);
+        public abstract IGkIdentifiable<CoreCs.BaseTypes.CMisc> GetDocumentItemById(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> Id);
 
         public abstract uint GetDocumentItemsCount();
 

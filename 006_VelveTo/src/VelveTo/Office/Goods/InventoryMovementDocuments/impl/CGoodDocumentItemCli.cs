@@ -12,9 +12,9 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
     {
         protected IGkLog m_Log;
         protected IList<Result> m_Errors;
-        private BaseTypes.Id<BaseTypes.CMisc> m_Id;
+        private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> m_Id;
 
-        public abstract void GetGoodsArticle(IUpdatableValue<BaseTypes.Num<BaseTypes.COfficeGood>> Value);
+        public abstract void GetGoodsArticle(IUpdatableValue<CoreCs.BaseTypes.Num<CoreCs.BaseTypes.COfficeGood>> Value);
 
         public abstract IList<Result> GetAlarm();
 
@@ -31,11 +31,11 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
         {
         }
 
-        public virtual BaseTypes.Id<BaseTypes.CMisc> GetId()
+        public virtual CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> GetId()
         {
             return m_Id;
         }
-        public void SetId(BaseTypes.Id<BaseTypes.CMisc> Id)
+        public void SetId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> Id)
         {
             m_Id = Id;
         }

@@ -6,7 +6,7 @@ using CoreCs.BaseTypes;
 using GasKitGoodTypes.Goods;
 using GasKitCford;
 using VelveTo.Common;
-using GasKit.DBaseAgentGoods.IDBaseDocEditGoodsIncome;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsIncome;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
@@ -17,7 +17,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
 	unsafe CDocumentEditGoodsIncome* m_NativeDocument;
 
-	public unsafe CIncomeDocumentCli(GasKit.Documents.IDocuments* Docs, CIncomeDocumentManagerCli Manager, IGkLog Log)
+	public unsafe CIncomeDocumentCli(Selsavio.Documents.IDocuments* Docs, CIncomeDocumentManagerCli Manager, IGkLog Log)
 	    :base(Docs, Log.Duplicate("CIncomeDocumentCli"))
 	{
 	    try

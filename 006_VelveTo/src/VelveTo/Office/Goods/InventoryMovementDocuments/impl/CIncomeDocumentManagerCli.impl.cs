@@ -4,9 +4,9 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
         : CGoodDocumentManagerCli<IGkIncomeDocument, IGkIncomeDocumentItem>
          , IGkIncomeDocumentManager
     {
-        unsafe GasKit.DBaseAgentGoods.IDBaseDocEditGoodsIncome* m_DBaseNativeManager;
+        unsafe Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsIncome* m_DBaseNativeManager;
         CIncomeDocumentCli m_Document;
-        public unsafe CIncomeDocumentManagerCli(GasKit.DBaseAgentGoods.IDBaseDocEditGoodsIncome* DBaseNativeManager, CoreCli.Log.IGkLog Log)
+        public unsafe CIncomeDocumentManagerCli(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsIncome* DBaseNativeManager, CoreCli.Log.IGkLog Log)
             : base(Log.Duplicate("CIncomeDocumentManagerCli"))
         {
             bool fSucceeded = false;
@@ -19,11 +19,11 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
             finally { if (!fSucceeded) base.Dispose(true); }
         }
 
-        public unsafe GasKit.DBaseAgentGoods.IDBaseDocEditGoodsIncome* GetDBaseNativeManager() {
+        public unsafe Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsIncome* GetDBaseNativeManager() {
             return m_DBaseNativeManager;
         }
 
-        // GasKitCli.Common.impl.CDocumentBaseCli
+        // VelveTo.Common.impl.CDocumentBaseCli
         protected override VelveTo.Common.impl.CDocumentBaseCli GetDocumentBase()
         {
             return m_Document;

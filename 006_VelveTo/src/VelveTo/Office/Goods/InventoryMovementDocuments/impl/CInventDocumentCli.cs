@@ -6,7 +6,7 @@ using CoreCs.BaseTypes;
 using GasKitGoodTypes.Goods;
 using GasKitCford;
 using VelveTo.Common;
-using GasKit.DBaseAgentGoods.IDBaseDocEditGoodsInvent;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsInvent;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
@@ -17,7 +17,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
 	unsafe CDocumentEditGoodsInvent* m_NativeDocument;
 
-	public unsafe CInventDocumentCli(GasKit.Documents.IDocuments* Docs, CInventDocumentManagerCli Manager, IGkLog Log)
+	public unsafe CInventDocumentCli(Selsavio.Documents.IDocuments* Docs, CInventDocumentManagerCli Manager, IGkLog Log)
 	    :base(Docs, Log.Duplicate("CInventDocumentCli"))
 	{
 	    try

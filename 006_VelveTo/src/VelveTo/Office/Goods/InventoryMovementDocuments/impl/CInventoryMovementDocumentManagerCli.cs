@@ -3,7 +3,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
     using CoreCli.Log;
     using VelveTo;
     using VelveTo.Office.Goods.InventoryMovementDocuments;
-    using GasKit.DBaseAgentGoods;
+    using Selsavio.DBaseAgentGoods;
     using System;
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;

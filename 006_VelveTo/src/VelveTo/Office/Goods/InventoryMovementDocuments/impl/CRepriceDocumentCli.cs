@@ -6,7 +6,7 @@ using CoreCs.BaseTypes;
 using GasKitGoodTypes.Goods;
 using GasKitCford;
 using VelveTo.Common;
-using GasKit.DBaseAgentGoods.IDBaseDocEditGoodsReprice;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsReprice;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
@@ -17,7 +17,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
 	unsafe CDocumentEditGoodsReprice* m_NativeDocument;
 
-	public unsafe CRepriceDocumentCli(GasKit.Documents.IDocuments* Docs, CRepriceDocumentManagerCli Manager, IGkLog Log)
+	public unsafe CRepriceDocumentCli(Selsavio.Documents.IDocuments* Docs, CRepriceDocumentManagerCli Manager, IGkLog Log)
 	    :base(Docs, Log.Duplicate("CRepriceDocumentCli"))
 	{
 	    try

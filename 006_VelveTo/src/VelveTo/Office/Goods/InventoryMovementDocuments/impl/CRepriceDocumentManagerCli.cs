@@ -2,7 +2,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
     using CoreCli.Log;
     using VelveTo.Common.impl;
-    using GasKit.DBaseAgentGoods;
+    using Selsavio.DBaseAgentGoods;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.ExceptionServices;

@@ -6,7 +6,7 @@ using CoreCs.BaseTypes;
 using GasKitGoodTypes.Goods;
 using GasKitCford;
 using VelveTo.Common;
-using GasKit.DBaseAgentGoods.IDBaseDocEditGoodsReturn;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsReturn;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
@@ -17,7 +17,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
 	unsafe CDocumentEditGoodsReturn* m_NativeDocument;
 
-	public unsafe CReturnDocumentCli(GasKit.Documents.IDocuments* Docs, CReturnDocumentManagerCli Manager, IGkLog Log)
+	public unsafe CReturnDocumentCli(Selsavio.Documents.IDocuments* Docs, CReturnDocumentManagerCli Manager, IGkLog Log)
 	    :base(Docs, Log.Duplicate("CReturnDocumentCli"))
 	{
 	    try

@@ -6,7 +6,7 @@ using CoreCs.BaseTypes;
 using GasKitGoodTypes.Goods;
 using GasKitCford;
 using VelveTo.Common;
-using GasKit.DBaseAgentGoods.IDBaseDocEditGoodsTransfer;
+using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsTransfer;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
@@ -17,7 +17,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
 	unsafe CDocumentEditGoodsTransfer* m_NativeDocument;
 
-	public unsafe CTransferDocumentCli(GasKit.Documents.IDocuments* Docs, CTransferDocumentManagerCli Manager, IGkLog Log)
+	public unsafe CTransferDocumentCli(Selsavio.Documents.IDocuments* Docs, CTransferDocumentManagerCli Manager, IGkLog Log)
 	    :base(Docs, Log.Duplicate("CTransferDocumentCli"))
 	{
 	    try

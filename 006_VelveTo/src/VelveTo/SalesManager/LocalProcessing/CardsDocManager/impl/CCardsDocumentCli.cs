@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.Common.impl;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl
 {

@@ -118,7 +118,7 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl
 
 		#endregion UpdateMode
 
-		private unsafe QuateVel.ISalesLocalProcessingDocCards* GetCardsDocManager() { return this.m_CardsDocManager; }
+		private unsafe Selsavio.ISalesLocalProcessingDocCards* GetCardsDocManager() { return this.m_CardsDocManager; }
 		
 
 		#endregion
@@ -126,7 +126,7 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl
 		////////////////////////////////////////////////////////////////////////////////
 		#region PrivatForElem
 		///*-----------------------------------------------*/
-		private unsafe QuateVel.ISalesLocalProcessingDocCards* m_CardsDocManager;
+		private unsafe Selsavio.ISalesLocalProcessingDocCards* m_CardsDocManager;
 
 		CCardsDocumentCli m_CardsDocument;
 

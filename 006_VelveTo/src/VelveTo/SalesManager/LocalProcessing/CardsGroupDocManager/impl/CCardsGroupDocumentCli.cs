@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.Common.impl;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 {
@@ -13,7 +13,7 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
         /** Объект для доступа к API - группа операторов в документе групп операторов */
         private CDocCardsGroupCli m_DocCardsGroup;
         /** Документ групп карт (нативный) */
-        private unsafe ISalesLocalProcessingDocGroups.CDocumentLocalGroups* m_CardsGroupDocument;
+        private unsafe Selsavio.ISalesLocalProcessingDocGroups.CDocumentLocalGroups* m_CardsGroupDocument;
         /** Менеджер групп карт (регистр) */
         private CSalesCardsGroupDocManagerCli m_SalesCardsGroupDocManager;
 
@@ -67,7 +67,7 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
         }
 
         /** Получить данные */
-        public unsafe ISalesLocalProcessingDocGroups.CDocumentLocalGroups* GetNativeData()
+        public unsafe Selsavio.ISalesLocalProcessingDocGroups.CDocumentLocalGroups* GetNativeData()
         {
             return m_CardsGroupDocument;
         }

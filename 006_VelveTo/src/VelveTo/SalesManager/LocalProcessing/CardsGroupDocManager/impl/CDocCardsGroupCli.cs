@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 {

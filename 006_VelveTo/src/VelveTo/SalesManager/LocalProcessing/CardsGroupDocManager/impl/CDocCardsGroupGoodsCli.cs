@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 {

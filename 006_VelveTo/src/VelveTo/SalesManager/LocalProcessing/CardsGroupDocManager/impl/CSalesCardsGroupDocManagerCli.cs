@@ -121,13 +121,13 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 
 		#endregion UpdateMode
 
-        private unsafe QuateVel.ISalesLocalProcessingDocGroups* GetCardsGroupDocManager() { return this.m_CardsGroupDocManager; }
+        private unsafe Selsavio.ISalesLocalProcessingDocGroups* GetCardsGroupDocManager() { return this.m_CardsGroupDocManager; }
 
 		#endregion
 		////////////////////////////////////////////////////////////////////////////////
 		#region PrivatForElem
 		///*-----------------------------------------------*/
-		private unsafe QuateVel.ISalesLocalProcessingDocGroups* m_CardsGroupDocManager;
+		private unsafe Selsavio.ISalesLocalProcessingDocGroups* m_CardsGroupDocManager;
 		CCardsGroupDocumentCli m_CardsGroupDocument;
 
         private bool m_InUpdateMode;

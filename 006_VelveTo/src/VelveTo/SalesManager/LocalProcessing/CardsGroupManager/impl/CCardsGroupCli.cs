@@ -1,7 +1,7 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupManager;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
 {

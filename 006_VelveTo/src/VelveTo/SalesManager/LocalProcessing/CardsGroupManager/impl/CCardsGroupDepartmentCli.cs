@@ -1,6 +1,6 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
 {

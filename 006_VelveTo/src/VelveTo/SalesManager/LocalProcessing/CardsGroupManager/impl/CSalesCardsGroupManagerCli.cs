@@ -60,14 +60,14 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
 		#endregion
 		////////////////////////////////////////////////////////////////////////////
 		#region ConstDestr
-        public unsafe CSalesCardsGroupManagerCli(QuateVel.ISalesLocalProcessing* CardLocalProcessingManager, CoreCli.Log.IGkLog Log)
+        public unsafe CSalesCardsGroupManagerCli(Selsavio.ISalesLocalProcessing* CardLocalProcessingManager, CoreCli.Log.IGkLog Log)
         {
 			m_Log = Log;
 
 			m_CardLocalProcessingManager = CardLocalProcessingManager;
 
-			QuateVel.ISalesLocalProcessing.CCardGroups* sCardGroups_Nem = (QuateVel.ISalesLocalProcessing.CCardGroups*)Module1.@new(24u);
-			QuateVel.ISalesLocalProcessing.CCardGroups* sCardGroups_Nat;
+			Selsavio.ISalesLocalProcessing.CCardGroups* sCardGroups_Nem = (Selsavio.ISalesLocalProcessing.CCardGroups*)Module1.@new(24u);
+			Selsavio.ISalesLocalProcessing.CCardGroups* sCardGroups_Nat;
 			bool fConstructed = false;
 			try
 			{
@@ -172,7 +172,7 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
 
         #region IGkCardsGroupManager Implementation
 
-        public unsafe QuateVel.ISalesLocalProcessing.CCardGroups* GetСardGroupsState()
+        public unsafe Selsavio.ISalesLocalProcessing.CCardGroups* GetСardGroupsState()
         {
             return this.m_СardGroupsState;
         }
@@ -211,8 +211,8 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
 
 		private volatile bool m_InUpdateMode;
 		private CoreCli.Log.IGkLog m_Log;
-		private unsafe QuateVel.ISalesLocalProcessing* m_CardLocalProcessingManager;
-		private unsafe QuateVel.ISalesLocalProcessing.CCardGroups* m_СardGroupsState;
+		private unsafe Selsavio.ISalesLocalProcessing* m_CardLocalProcessingManager;
+		private unsafe Selsavio.ISalesLocalProcessing.CCardGroups* m_СardGroupsState;
         #endregion
 	}
 }

@@ -1,7 +1,7 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager.LocalProcessing.CardsManager;
-using GasKit;
+using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsManager.impl
 {

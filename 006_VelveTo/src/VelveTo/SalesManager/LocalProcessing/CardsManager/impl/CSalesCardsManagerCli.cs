@@ -60,14 +60,14 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsManager.impl
 		#endregion
 		////////////////////////////////////////////////////////////////////////////
 		#region ConstDestr
-        public unsafe CSalesCardsManagerCli(QuateVel.ISalesLocalProcessing* CardLocalProcessingManager, CoreCli.Log.IGkLog Log)
+        public unsafe CSalesCardsManagerCli(Selsavio.ISalesLocalProcessing* CardLocalProcessingManager, CoreCli.Log.IGkLog Log)
         {
 			m_Log = Log;
 
 			m_CardLocalProcessingManager = CardLocalProcessingManager;
 
-            QuateVel.ISalesLocalProcessing.CCards* sCards_Nem = (QuateVel.ISalesLocalProcessing.CCards*)Module1.@new(40u);
-			QuateVel.ISalesLocalProcessing.CCards* sCards_Nat;
+            Selsavio.ISalesLocalProcessing.CCards* sCards_Nem = (Selsavio.ISalesLocalProcessing.CCards*)Module1.@new(40u);
+			Selsavio.ISalesLocalProcessing.CCards* sCards_Nat;
 			bool fConstructed = false;
 			try
 			{
@@ -174,7 +174,7 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsManager.impl
 
         #region IGkCardsManager Implementation
 
-        public unsafe QuateVel.ISalesLocalProcessing.CCards* GetCardsState()
+        public unsafe Selsavio.ISalesLocalProcessing.CCards* GetCardsState()
         {
             return this.m_СardsState;
         }
@@ -213,8 +213,8 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsManager.impl
 
 		private volatile bool m_InUpdateMode;
 		private CoreCli.Log.IGkLog m_Log;
-		private unsafe QuateVel.ISalesLocalProcessing* m_CardLocalProcessingManager;
-		private unsafe QuateVel.ISalesLocalProcessing.CCards* m_СardsState;
+		private unsafe Selsavio.ISalesLocalProcessing* m_CardLocalProcessingManager;
+		private unsafe Selsavio.ISalesLocalProcessing.CCards* m_СardsState;
 		#endregion
 
 	}

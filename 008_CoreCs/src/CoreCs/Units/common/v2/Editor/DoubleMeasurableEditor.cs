@@ -7,14 +7,12 @@ using System.Linq;
 using Catel;
 using CoreCli;
 using CoreCli.Log;
-using CoreCs.Runtime.common.Decorator;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
 using CoreCs.Tools.String;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor;
-using CoreCs.Units.common.v2.Editor.Converter;
 using CoreCs.Units.common.v2.Editor.MinMaxStrategy;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
@@ -27,7 +25,7 @@ namespace CoreCs.Units.common.v2.Editor {
 	/// 値がdouble型の単位種別に紐付いた値のエディタ基底クラス
 	/// </summary>
 	abstract class DoubleMeasurableEditor<TMeasurable> : ValidatableValueEditorBase<double?, MeasureData<TMeasurable>>,
-	    IDoubleMeasurableEditor
+	    IDoubleMeasurableEditor, IMeasurableEditorMinMaxStrategySetter
 		where TMeasurable  :class, IDoubleMeasurable {
 		
 		private static readonly List<Result> m_EmptyErrorList = new List<Result>();

@@ -8,7 +8,6 @@ using Catel;
 using CoreCli;
 using CoreCli.Log;
 
-using CoreCs.Runtime.common.Decorator;
 
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
@@ -16,7 +15,6 @@ using CoreCs.Tools.String;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor;
-using CoreCs.Units.common.v2.Editor.Converter;
 using CoreCs.Units.common.v2.Editor.MinMaxStrategy;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
@@ -29,7 +27,7 @@ namespace CoreCs.Units.common.v2.Editor {
 	/// 単位種別に紐付いた値のエディタ基底クラス
 	/// </summary>
 	abstract class MeasurableEditor<TMeasurable> : ValidatableValueEditorBase<double?, MeasureData<TMeasurable>>,
-	    IMeasurableEditor
+	    IMeasurableEditor, IMeasurableEditorMinMaxStrategySetter
 		where TMeasurable  :class, IMeasurable {
 		
 		private static readonly List<Result> m_EmptyErrorList = new List<Result>();

@@ -5,7 +5,6 @@ namespace CoreCs.Units.common.v2.Editor
     using Catel;
     using CoreCs.Units.common.v2.concrete;
     using CoreCs.Values.common.Value;
-    using CoreCs.Units.v2.Service;
     using CoreCs.Values.common.ValueEditor;
     using CoreCli.Log;
     using CoreCli;

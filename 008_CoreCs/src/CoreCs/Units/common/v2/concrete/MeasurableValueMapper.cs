@@ -2,7 +2,6 @@ using Catel.MVVM;
 using Catel.Windows;
 using CoreCs.Units.common.v2.Editor.concrete;
 using LibCoreCli;
-using loc = LibCoreCs.Localization;
 
 namespace CoreCs.Units.common.v2.concrete
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using loc = LibCoreCs.Localization;
 
 namespace CoreCs.Units.common.v2.concrete
 {
@@ -190,6 +189,11 @@ namespace CoreCs.Units.common.v2.concrete
         public static MeasureData<IUnknown> Sub(this IUnknown Value, IUnknown OtherValue)
         {
             return ((IDoubleMeasurable)Value).Sub<IUnknown>((IDoubleMeasurable)OtherValue);
+        }
+
+        public static MeasureData<ISum> Mul(this IPrice Price, IMeasurable Count)
+        {
+            return ((IDoubleMeasurable)Price).Mul<ISum>(Count);
         }
 
         public static MeasureData<ISum> SubEmpty(this ISum Value, ISum OtherValue)

@@ -5,7 +5,6 @@ namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
 
 	using ObraLix.ViewModels.Configuration.FuelPump.Params;
 
-	using LibCoreCs.Extensions;
 
 	using LibCsBaseControls;
 	using LibCsControls.Controls.ValueEditor;

@@ -10,7 +10,6 @@ namespace GasKitUI.Views.Pos.Problem.Params.Aggregated
 
   using LibCsBaseControls;
 
-  using WPFToolkit.Extended.Behaviours;
 
   /// <summary>
   /// Interaction logic for AggregatedProblemFuelPriceAbsentParamsView.xaml

@@ -9,7 +9,6 @@ namespace GasKitUI.Views.Pos.Problem.Params.Aggregated
 
   using LibCsBaseControls;
 
-  using WPFToolkit.Extended.Behaviours;
 
   /// <summary>
   /// Логика взаимодействия для AggregatedProblemFuelTanksDiffParamsView.xaml

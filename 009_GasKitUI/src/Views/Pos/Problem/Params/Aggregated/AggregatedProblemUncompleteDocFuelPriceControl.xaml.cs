@@ -7,7 +7,6 @@ namespace GasKitUI.Views.Pos.Problem.Params.Aggregated
 
   using ObraLix.ViewModels.Pos.Problem.Aggregated;
 
-  using WPFToolkit.Extended.Behaviours;
   using LibCsBaseControls;
 
   /// <summary>

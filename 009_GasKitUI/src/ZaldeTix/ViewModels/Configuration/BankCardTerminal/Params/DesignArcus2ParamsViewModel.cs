@@ -1,6 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 
-namespace ZaldeTix.ViewModels.Configuration.BankCardTerminal.Params
+namespace GasKitUI.ViewModels.Configuration.BankCardTerminal.Params
 {
     [ExcludeFromCodeCoverage]
     internal class DesignArcus2ParamsViewModel

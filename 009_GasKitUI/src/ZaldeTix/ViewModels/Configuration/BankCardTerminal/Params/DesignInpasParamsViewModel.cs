@@ -1,7 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
-using ZaldeTix.ViewModels.Helpers;
+using GasKitUI.ViewModels.Helpers;
 
-namespace ZaldeTix.ViewModels.Configuration.BankCardTerminal.Params
+namespace GasKitUI.ViewModels.Configuration.BankCardTerminal.Params
 {
     [ExcludeFromCodeCoverage]
     internal class DesignInpasParamsViewModel

@@ -4,7 +4,7 @@ using ObraLix.ViewModels.Configuration.FiscalReg.Params;
 using LibCsBaseControls;
 using Catel.MVVM.Views;
 
-namespace ZaldeTix.Views.Configuration.FiscalReg.Params
+namespace GasKitUI.Views.Configuration.FiscalReg.Params
 {
 	/// <summary>
 	/// Контрол дополнительных свойств для прима.

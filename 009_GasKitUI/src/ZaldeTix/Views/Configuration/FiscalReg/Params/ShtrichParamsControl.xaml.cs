@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using ObraLix.ViewModels.Configuration.FiscalReg.Params;
 using LibCsBaseControls;
 
-namespace ZaldeTix.Views.Configuration.FiscalReg.Params
+namespace GasKitUI.Views.Configuration.FiscalReg.Params
 {
 	/// <summary>
 	/// Контрол дополнительных свойств для штриха.

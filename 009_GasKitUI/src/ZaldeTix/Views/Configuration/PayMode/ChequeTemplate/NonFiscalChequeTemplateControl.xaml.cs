@@ -1,7 +1,7 @@
 using ObraLix.ViewModels.Configuration.PayMode.ChequeTemplate;
 using LibCsBaseControls;
 
-namespace ZaldeTix.Views.Configuration.PayMode.ChequeTemplate
+namespace GasKitUI.Views.Configuration.PayMode.ChequeTemplate
 {
 	/// <summary>
 	/// Контрол шаблонов печати для служебных чеков.

@@ -6,7 +6,7 @@ using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using Catel.MVVM.Views;
 
-namespace ZaldeTix.Views.Configuration.PayMode.ChequeTemplate
+namespace GasKitUI.Views.Configuration.PayMode.ChequeTemplate
 {
     /// <summary>
     /// Контрол шаблонов печати для обычных чеков/служебных чеков.

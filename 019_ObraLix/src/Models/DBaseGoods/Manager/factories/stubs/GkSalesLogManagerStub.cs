@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using CoreCli;
 
 using VelveTo.Configurator;
-using GasKitCli.Fuel;
 using VelveTo.Office.Goods.Logs;
 
 using LibCoreCli;

@@ -5,7 +5,6 @@ using CoreCs.БизнесЛогика.АЗС.TheChief.Mir.Implementations.Log;
 using CoreCs.Units.common.v2;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;
-using LibCoreCs.Таблицы;
 
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Pos.Sales;
-using ObraLix.Screens.Pos.Sales.BasketList.Items;
 
 namespace ObraLix.Screens.Pos.Sales.BasketList.Lists
 {

@@ -1,5 +1,4 @@
 using ObraLix.Models.Pos.Sales;
-using ObraLix.Screens.Pos.Sales.BasketList.Items;
 
 namespace ObraLix.Screens.Pos.Sales.BasketList.Lists
 {

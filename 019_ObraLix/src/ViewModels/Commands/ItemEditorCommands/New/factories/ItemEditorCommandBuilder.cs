@@ -7,7 +7,6 @@ using CoreCs.Tasks.Executor;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Manager;
-using ObraLix.Models.Database.Common;
 using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;
 using LibCsMvvm.Commands;

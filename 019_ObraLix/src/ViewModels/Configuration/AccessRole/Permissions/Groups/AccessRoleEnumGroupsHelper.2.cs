@@ -6,7 +6,6 @@ using CoreCs.Collections;
 using System.Collections.ObjectModel;
 using CoreCs.Reflection;
 using VelveTo.AccessManager;
-using ObraLix.ViewModels.Services.ReportForm;
 using CoreCli;
 using ObraLix.Models.Configuration.ReportForm;
 using CoreCs.Concurrency;

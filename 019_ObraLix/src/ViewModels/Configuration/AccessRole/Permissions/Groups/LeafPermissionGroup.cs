@@ -1,6 +1,5 @@
 using CoreCs.Collections;
 using ObraLix.Models.Configuration.Manager;
-using ObraLix.ViewModels.Configuration.AccessRole.Permissions.Permissions;
 
 namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions.Groups
 {

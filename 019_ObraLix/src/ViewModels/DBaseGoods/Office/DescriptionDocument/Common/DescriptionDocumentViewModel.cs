@@ -22,8 +22,6 @@ using CoreCs.Values.common.ValueEditor.impl;
 using CoreCs.Tasks.Executor;
 using CoreCli;
 using VelveTo.AccessManager;
-using GasKitCli.Conditions.common.condition.impl;
-using GasKitCli.Conditions.common.condition.single;
 using VelveTo.Configurator;
 using ObraLix.Localization;
 using ObraLix.Models.Common;

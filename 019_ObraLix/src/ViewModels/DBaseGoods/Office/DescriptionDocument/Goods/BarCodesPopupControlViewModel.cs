@@ -9,7 +9,6 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 	using LibCsMvvm.Commands;
 	using ObraLix.Services.GkStatus;
 	using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods;
-	using ObraLix.ViewModels.Commands.EventArguments;
 	using ObraLix.ViewModels.Commands.factories;
 	using ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods.Data;
 	using CoreCli;

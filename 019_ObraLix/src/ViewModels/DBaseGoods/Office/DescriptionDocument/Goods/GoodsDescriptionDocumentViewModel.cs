@@ -46,7 +46,6 @@ using LibCsBaseControls.ValidationNavigationService;
 using LibCsMvvm.Commands;
 using Catel.Data;
 using System.Text.RegularExpressions;
-using ObraLix.Services.GkStatus.ViewModel;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 {

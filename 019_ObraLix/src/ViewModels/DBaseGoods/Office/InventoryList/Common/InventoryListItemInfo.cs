@@ -6,7 +6,6 @@ using CoreCs.Tools.String;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Common;
-using LibCsBaseTypes.Desc;
 using LibCsMvvm;
 using LibCsMvvm.Base.view_models;
 

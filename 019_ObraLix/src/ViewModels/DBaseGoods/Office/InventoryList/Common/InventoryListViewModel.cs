@@ -21,7 +21,6 @@ using ObraLix.Models.Sys;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common;
 using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;
-using ObraLix.ViewModels.Base;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;

@@ -1,15 +1,10 @@
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Countries;
-using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Base;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Countries;
 using ObraLix.Models.Pos.Common;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Countries;
 using ObraLix.Screens.Navigation;
-using ObraLix.ViewModels.Base;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Common;
-using LibCsBaseTypes.App;
-using LibCsBaseTypes.Code;
-using LibCsBaseTypes.Desc;
 using LibCsControls.screens;
 using LibCsMvvm.Commands;
 using LibCsServices.KeyboardNavigation;

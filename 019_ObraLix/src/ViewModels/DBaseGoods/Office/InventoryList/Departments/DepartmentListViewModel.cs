@@ -13,7 +13,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
 using ObraLix.Models.Pos.Common;
 using ObraLix.Models.Common;
 using ObraLix.Models.TheChief;
-using ObraLix.Properties;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Departments;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Commands.factories;

@@ -10,7 +10,6 @@ using Catel;
 using VelveTo;
 using ObraLix.Models.DBaseGoods.Manager;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
-using ObraLix.Properties;
 using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;

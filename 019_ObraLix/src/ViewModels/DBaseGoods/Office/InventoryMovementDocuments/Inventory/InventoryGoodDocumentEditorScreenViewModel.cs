@@ -10,7 +10,6 @@ using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using VelveTo.AccessManager;
 using ObraLix.Models.Common;
-using ObraLix.Models.Common.priceTypes;
 using ObraLix.Models.DBaseGoods.Manager;
 using ObraLix.Models.DBaseGoods.Office.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inventory;
@@ -35,8 +34,6 @@ using CoreCs.Builders;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList;
-using ObraLix.Models.Pos.AdvertisingDevice;
-using ObraLix.Models.DBaseGoods.Office.Goods.Common;
 using ObraLix.ViewModels.Pos.AdditionalCommands;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Inventory {

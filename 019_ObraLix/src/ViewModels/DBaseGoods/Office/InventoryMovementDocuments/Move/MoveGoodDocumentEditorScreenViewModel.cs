@@ -26,21 +26,14 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Move
   using VelveTo.AccessManager;
   using VelveTo.Office.Goods.InventoryList;
 
-  using ObraLix.Models.Barcode;
   using ObraLix.Models.Common;
-  using ObraLix.Models.DAccessRights;
   using ObraLix.Models.DBaseGoods.Manager;
   using ObraLix.Models.DBaseGoods.Office.Goods;
   using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
   using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;
   using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
   using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Move;
-  using ObraLix.Models.DBaseGoods.Office.Goods.PosTerminal;
-  using ObraLix.Models.DBaseGoods.Office.Goods.PosTerminal.ELement;
-  using ObraLix.Models.Pos.Node;
-  using ObraLix.Models.Pos.Repository;
   using ObraLix.Models.TheChief;
-  using ObraLix.Modules.calc.v988.kernel;
   using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.MoveGoodDocumentManager;
   using ObraLix.Screens.Navigation;
   using ObraLix.Services.GkStatus;
@@ -50,7 +43,6 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Move
   using ObraLix.ViewModels.Commands.factories;
   using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common;
   using ObraLix.ViewModels.Helpers;
-  using ObraLix.ViewModels.Helpers.factories;
   using ObraLix.ViewModels.Pos.AdditionalCommands;
 
   using LibCommonCs.Collections;

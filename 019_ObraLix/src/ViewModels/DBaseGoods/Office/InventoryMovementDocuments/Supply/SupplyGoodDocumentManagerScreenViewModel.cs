@@ -3,7 +3,6 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
   using CoreCs.Collections;
   using CoreCs.Values.common.Value;
   using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Supply;
-  using ObraLix.Printer.replacements;
   using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.SupplyGoodDocumentManager;
   using ObraLix.Services.IPleaseWaitService;
   using ObraLix.ViewModels.Commands.factories;

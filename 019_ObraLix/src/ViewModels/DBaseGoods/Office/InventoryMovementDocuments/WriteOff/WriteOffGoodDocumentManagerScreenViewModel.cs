@@ -3,7 +3,6 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.WriteO
   using CoreCs.Collections;
   using CoreCs.Values.common.Value;
   using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff;
-  using ObraLix.Printer.replacements;
   using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOffGoodDocumentManager;
   using ObraLix.Services.IPleaseWaitService;
   using ObraLix.ViewModels.Commands.factories;

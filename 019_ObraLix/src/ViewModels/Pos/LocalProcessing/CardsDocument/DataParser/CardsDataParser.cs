@@ -8,7 +8,6 @@ using CoreCs.Converters;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
-using GkKfViewModels.LocalProcessing.CardsDocument;
 
 interface ICardsDataParser
 {

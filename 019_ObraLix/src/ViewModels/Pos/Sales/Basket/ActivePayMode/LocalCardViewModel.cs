@@ -1,6 +1,5 @@
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using ObraLix.Views.Common.Value;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode

@@ -3,9 +3,7 @@ using Catel.MVVM;
 using CoreCli.Log;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using ObraLix.Controls.FormsCreator.Generator;
-using ObraLix.ViewModels.ImplicitStyle;
-using ObraLix.ViewModels.Pos.Fuel;
+using ObraLix.Models.Pos.Fuel;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode

@@ -22,11 +22,7 @@ using CoreCs.MethodExt;
 using VelveTo;
 using ObraLix.Models.Pos.Sales;
 
-using ObraLix.Screens.Core;
-using ObraLix.Services.GkMainContext.Data.LoyaltyCard;
-using ObraLix.Services.GkMainContext.Data.NetLoyaltyCard;
 using ObraLix.ViewModels.Pos.AdditionalCommands;
-using ObraLix.ViewModels.Pos.ReceiptPayment;
 using ObraLix.Services.GkStatus;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands

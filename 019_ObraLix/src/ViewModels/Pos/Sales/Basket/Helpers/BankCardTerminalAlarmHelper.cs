@@ -4,7 +4,6 @@ using CoreCs.Events.impl;
 using CoreCs.Values.base_classes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos;
-using ObraLix.Models.Pos.Printing;
 using ObraLix.Models.Pos.Sales;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.Helpers

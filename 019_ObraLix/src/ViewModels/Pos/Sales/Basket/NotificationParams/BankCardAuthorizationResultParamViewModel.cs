@@ -1,7 +1,6 @@
 using CoreCli.Log;
 using CoreCs.Events;
 using ObraLix.Models.Pos.PayMode;
-using ObraLix.Models.Pos.Sales.Items;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.ViewModels.Commands.factories;
 using CoreCs.Values.common.Value;

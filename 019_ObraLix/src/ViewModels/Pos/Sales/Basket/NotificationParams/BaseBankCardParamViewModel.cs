@@ -5,14 +5,10 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using ObraLix.Commands;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.PayMode;
 using ObraLix.Models.Pos.Sales.Notifications;
-using ObraLix.Properties;
 using ObraLix.Services.Message;
-using ObraLix.ViewModels.Sys.Helpers;
-using ObraLix.ViewModels.Sys.MessageBox;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 {

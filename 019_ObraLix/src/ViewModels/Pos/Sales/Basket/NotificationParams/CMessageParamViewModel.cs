@@ -1,7 +1,6 @@
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager;
 using ObraLix.Models.Pos.Goods;
-using ObraLix.Models.Pos.Sales.Items;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using LibCsBaseControls;
 using ObraLix.ViewModels.Commands.factories;

@@ -6,7 +6,6 @@ using ObraLix.Models.Common;
 using ObraLix.Models.Pos.PayMode;
 using ObraLix.Models.Pos.Sales.Notifications;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
-using ObraLix.Resources.Localization.PosBasket;
 using ObraLix.ViewModels.Commands.factories;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams

@@ -3,7 +3,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using VelveTo.SalesManager;
-using ObraLix.Models.Measurable;
 using ObraLix.Models.Pos.Sales.Notifications;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams

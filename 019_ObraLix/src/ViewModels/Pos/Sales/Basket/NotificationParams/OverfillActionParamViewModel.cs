@@ -8,7 +8,6 @@ using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales.Notifications;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
-using ObraLix.Resources.Localization.PosBasket;
 using ObraLix.ViewModels.Commands.factories;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using CoreCs.Units.common.v2.concrete;
-using DataTypings.CommandArgs.TransObj;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos;
 using ObraLix.Models.Pos.Sales;

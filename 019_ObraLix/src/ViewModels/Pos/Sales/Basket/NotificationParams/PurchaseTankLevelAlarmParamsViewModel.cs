@@ -11,20 +11,12 @@ using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.Pos.Sales.Notifications;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
-using ObraLix.Models.Pos.Holding;
-using ObraLix.Models.Pos.Organizations;
 using ObraLix.Models.Pos.PayMode;
-using ObraLix.Models.Pos.PayForm;
-using ObraLix.Models.Pos.PersonalizedCards;
-using ObraLix.Utils.equip.GasStation;
 using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Commands.factories;
-using DataTypings.CommandArgs.TransObj;
 using CoreCs.Commands.common.v3.AsCommands;
-using ObraLix.ViewModels.Commands.Command.AsCommands;
 using CoreCs.Log.Stateful;
 using CoreCs.BaseTypes;
-using ObraLix.ViewModels.Commands.factories.Methods;
 using CoreCs.Units.common.v2.concrete;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams

@@ -3,7 +3,6 @@ using CoreCli.Log;
 using CoreCs.Events.impl;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
-using ObraLix.Resources.Localization.PosBasket;
 using ObraLix.ViewModels.Commands.factories;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams

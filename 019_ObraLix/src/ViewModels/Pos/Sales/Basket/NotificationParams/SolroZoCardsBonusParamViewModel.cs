@@ -13,8 +13,6 @@ using CoreCs.Values.common.ValueEditor;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.BasketManager;
 using ObraLix.Models.Pos.Goods;
-using ObraLix.Models.Pos.Sales.Items;
-using ObraLix.Models.Pos.Sales.Items.Visitor;
 using ObraLix.Models.Pos.Sales.Notifications;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.ViewModels.Commands.factories;

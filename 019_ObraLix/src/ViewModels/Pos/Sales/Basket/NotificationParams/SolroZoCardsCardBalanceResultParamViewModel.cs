@@ -7,7 +7,6 @@ using VelveTo.SalesManager.BasketManager;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Goods;
-using ObraLix.Models.Pos.Sales.Items;
 using ObraLix.Models.Pos.Sales.Notifications;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.ViewModels.Commands.factories;

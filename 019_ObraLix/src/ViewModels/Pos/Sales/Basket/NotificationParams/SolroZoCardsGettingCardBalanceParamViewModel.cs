@@ -1,4 +1,3 @@
-using ObraLix.Models.Pos.Sales.Items;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.ViewModels.Commands.factories;
 using CoreCs.Values.common.Value;

@@ -20,7 +20,6 @@ using CoreCs.Logic;
 using CoreCs.Values.common.classes;
 using CoreCs.Values.common.classes.impl;
 using CoreCs.Values.common.Value;
-using StoredProcedures.SprocController;
 using VelveTo;
 using VelveTo.Office.Goods;
 using VelveTo.Office.Goods.InventoryMovementDocuments;

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using LibCliTypes;
 using LibCoreCli;
 
 using CoreCs.BaseTypes;

@@ -8,8 +8,7 @@ using VelveTo.Office.Goods.InventoryMovementDocuments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff.factories;
 using ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common.impl;
-using LibCliTypes;
-using LibCoreCs;
+using CoreCs;
 
 namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff.impl
 {

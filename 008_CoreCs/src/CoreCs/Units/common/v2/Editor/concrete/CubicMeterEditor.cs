@@ -1,7 +1,6 @@
 using System;
 
 using CoreCs.Units.common.v2.Editor;
-using CoreCs.Units.common.v2.Editor.Converter;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2;
 using CoreCli;
@@ -16,7 +15,6 @@ namespace CoreCs.Units.common.v2.Editor.concrete {
 
 	using Catel.Linq;
 
-	using CoreCs.Services.Commands;
 	using CoreCs.Units.common.v2.concrete;
 	using CoreCs.Tools.String;
 

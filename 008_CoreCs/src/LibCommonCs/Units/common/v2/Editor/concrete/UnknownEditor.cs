@@ -1,7 +1,6 @@
 using System;
 
 using CoreCs.Units.common.v2.Editor;
-using CoreCs.Units.common.v2.Editor.Converter;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2;
 using CoreCli;

@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using ObraLix.ViewModels.Configuration.FuelPump.Params;
 using LibCsBaseControls;
 
-namespace ZaldeTix.Views.Configuration.FuelPump.Editor.Params
+namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
 {
 	/// <summary>
 	/// Контрол дополнительных свойств для ТРК.

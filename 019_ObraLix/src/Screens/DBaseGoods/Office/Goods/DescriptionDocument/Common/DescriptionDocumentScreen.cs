@@ -2,7 +2,6 @@ using System;
 using CoreCli;
 using CoreCli.Log;
 using VelveTo.Authorization;
-using ObraLix.Infos.Errors;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;

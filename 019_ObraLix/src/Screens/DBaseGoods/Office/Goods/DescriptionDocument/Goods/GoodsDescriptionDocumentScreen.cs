@@ -11,11 +11,9 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Countries;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits;
-using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Suppliers;
+using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Suppliers;
 using ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Common;
 using ObraLix.Screens.Navigation;
-using ObraLix.Screens.Navigation.ModalNavigation;
-using ObraLix.Screens.Navigation.ModalNavigation.PosNavigation;
 using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Goods

@@ -9,7 +9,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
-using ObraLix.Models.Manager;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;

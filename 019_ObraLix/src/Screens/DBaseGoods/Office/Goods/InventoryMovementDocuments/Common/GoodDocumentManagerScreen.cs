@@ -2,13 +2,11 @@ using CoreCli;
 using CoreCli.Log;
 using VelveTo.Authorization;
 using VelveTo.AccessManager;
-using ObraLix.Models.DBaseGoods.Common.ManagerEvents;
 using ObraLix.Models.DBaseGoods.Manager;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.DBaseGoods.Common;
 using ObraLix.Screens.Navigation;
-using ObraLix.Screens.Navigation.ModalNavigation.PosNavigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common
 {

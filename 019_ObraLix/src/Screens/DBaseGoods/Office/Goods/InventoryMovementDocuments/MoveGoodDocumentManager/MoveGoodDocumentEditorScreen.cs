@@ -7,7 +7,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Move;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Screens.Navigation;
-using ObraLix.Screens.Navigation.ModalNavigation.PosNavigation;
 using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.MoveGoodDocumentManager

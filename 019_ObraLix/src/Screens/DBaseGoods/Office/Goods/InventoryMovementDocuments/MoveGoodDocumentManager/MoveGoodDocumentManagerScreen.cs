@@ -8,7 +8,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Move;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Screens.Navigation;
-using ObraLix.Screens.Navigation.ModalNavigation.PosNavigation;
 
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.MoveGoodDocumentManager

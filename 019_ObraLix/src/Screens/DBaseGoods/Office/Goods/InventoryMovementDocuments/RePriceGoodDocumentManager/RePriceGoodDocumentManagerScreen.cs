@@ -6,7 +6,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.RePrice;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Screens.Navigation;
-using ObraLix.Screens.Navigation.ModalNavigation.PosNavigation;
 using VelveTo.Authorization;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.RePriceGoodDocumentManager

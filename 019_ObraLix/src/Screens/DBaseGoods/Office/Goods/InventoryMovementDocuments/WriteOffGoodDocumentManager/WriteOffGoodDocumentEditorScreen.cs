@@ -2,13 +2,11 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.AccessManager;
 using VelveTo.Authorization;
-using GasKitCs.BaseTypes;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
-using ObraLix.Screens.DBaseGoods.Setup.Units;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
 

@@ -9,13 +9,9 @@ using LibCsControls.Screens;
 using CoreCli.Log;
 using CoreCs.ScreenNavigation;
 using VelveTo.Authorization;
-using ObraLix.Screens.Services.ModalScreen;
-using ObraLix.Screens.Services.NavigateToScreen;
 using ObraLix.Screens.Navigation;
 using ObraLix.Models.DBaseGoods.Office.Goods.Logs.SalesLog;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Supply;
-using GasKitCS.SalesLogEvent;
-using GasKitLocalization;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Return;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff;
 

@@ -1,6 +1,5 @@
 using System.Linq;
 using CoreCli.Log;
-using GasKitCli.Settings.Gui;
 using CoreCs.Tools.String;
 using VelveTo.Authorization;
 using VelveTo.SalesManager;

@@ -13,7 +13,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Countries;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits;
-using ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Common.Data;
 using ObraLix.ViewModels.Helpers.impl;
 using Infralution.Localization.Wpf;
 using LibCommonCs.Values.common;

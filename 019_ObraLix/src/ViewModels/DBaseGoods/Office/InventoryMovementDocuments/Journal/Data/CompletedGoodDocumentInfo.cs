@@ -19,15 +19,11 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.RePrice;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Return;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Supply;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff;
-using ObraLix.Models.InternetOrder;
-using ObraLix.Models.InternetOrder.InternetOrderDocuments;
-using ObraLix.Models.InternetOrder.InternetOrderDocuments.Common.DocumentServiceStatus;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.IPleaseWaitService;
 using CoreCs.Exceptions;
-using ObraLix.Models.Common.Helpers;
 using Catel.Data;
 using LibCommonCs.Observable;
 

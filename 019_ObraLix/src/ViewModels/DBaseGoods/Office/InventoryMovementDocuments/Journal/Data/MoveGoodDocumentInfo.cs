@@ -3,7 +3,6 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using CoreCsValues.binding;
 using VelveTo.SalesManager;
 using ObraLix.Models.Common;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;

@@ -3,7 +3,7 @@ using System;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 
-using QuateVelCli.Common.Enums;
+using VelveTo.Common.Enums;
 
 using ObraLix.Models.Pos.Sales;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData;

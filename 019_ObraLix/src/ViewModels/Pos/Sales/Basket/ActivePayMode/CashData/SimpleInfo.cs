@@ -9,7 +9,6 @@ using CoreCs.Units.common.v2.concrete;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales;
-using ObraLix.Views.Common.Value;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData;
 
 using VelveTo.Common.Enums;

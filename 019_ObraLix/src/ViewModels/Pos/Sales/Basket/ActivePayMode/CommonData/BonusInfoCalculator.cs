@@ -8,7 +8,6 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData
     using CoreCs.Units.common.v2.concrete;
 
     using ObraLix.Models.Pos.Sales;
-    using ObraLix.Models.Pos.Sales.Computable;
 
     /// <summary>
     /// Калькулятор информации о бонусах.

@@ -15,7 +15,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales;
 
-using ObraLix.Views.Common.Value;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData
 {

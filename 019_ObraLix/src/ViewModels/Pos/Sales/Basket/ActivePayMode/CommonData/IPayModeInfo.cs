@@ -2,7 +2,7 @@ using System;
 
 using CoreCs.Values.common.Value;
 
-using QuateVelCli.Common.Enums;
+using VelveTo.Common.Enums;
 
 using ObraLix.Models.Pos.Sales;
 

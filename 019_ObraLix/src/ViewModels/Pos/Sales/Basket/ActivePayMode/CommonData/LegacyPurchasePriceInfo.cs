@@ -1,5 +1,3 @@
-using CommonServices;
-using CommonServices.Log;
 using CoreCs.Units.common.v2;
 using CoreCs.Values.common.Value;
 using Catel;

@@ -1,6 +1,4 @@
 using System.Linq;
-using CommonServices;
-using CommonServices.Log;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
@@ -14,11 +12,9 @@ using ObraLix.Models.Pos.Sales;
 using LibCommonCs.Observable;
 using LibCsMvvm.ViewModels;
 using CoreCs.Logs;
-using LibCliTypes.Types;
-using LibCliTypes.Types.v2;
+using CoreCs.Types;
+using CoreCs.Units.common.v2;
 using System.Collections.Specialized;
-using ObraLix.Models.Properties.Meta.Attributes;
-using ObraLix.Models.Pos.Sales.Dto;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData
 {

@@ -1,0 +1,6 @@
+namespace CoreCli.GkInterProcess
+{
+    public interface IGkMessageBody
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace CoreCli.GkInterProcess.MessageData.AppHandler
+{
+    public interface IGkStopRequestMessageData : IGkMessageBody
+    {
+    }
+}

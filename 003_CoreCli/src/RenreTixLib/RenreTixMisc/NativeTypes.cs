@@ -1,0 +1,8 @@
+// Native types of the CoreCli assembly, opaque to the managed code (pointer targets, offsets).
+namespace RenreTixLib.RenreTixMisc
+{
+  //  NativeCppClass
+  unsafe internal partial struct CSingleCopyDataHolderAssertMaker
+  {
+  }
+}

@@ -1,0 +1,9 @@
+using VelveTo.SalesManager.EventsJournal;
+using System.Runtime.Serialization;
+
+namespace ObraLix.Json.Events
+{
+    public interface IFuelIncomeRemoveEventData
+    {
+    }
+}

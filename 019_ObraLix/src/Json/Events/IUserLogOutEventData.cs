@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+using VelveTo.SalesManager.EventsJournal;
+
+namespace ObraLix.Json.Events
+{
+    public interface IUserLogOutEventData : IJsonEventData
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using CoreCs.BaseTypes;
+using VelveTo.Configurator.BankCardTerminal;
+
+namespace ObraLix.Models.Configuration.BankCardTerminal.Params
+{
+    public interface IArcus2Params : IParams
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Diagnostics.CodeAnalysis;
+using CoreCs.BaseTypes;
+using VelveTo.ConfiguratorV2;
+using ObraLix.Models.Configuration.BillAcceptor.factories;
+using ObraLix.Models.Configuration.Common;
+using ObraLix.Models.Common.factories;
+
+namespace ObraLix.Models.Configuration.BillAcceptor
+{
+    public interface IBillAcceptorFactory : IItemFactory<IBillAcceptor, CBillAcceptor, IGkConfigurator<CBillAcceptor>>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using CoreCli.Log;
+using CoreCs.Services;
+using VelveTo.Configurator.FiscalReg;
+using ObraLix.Models.Configuration.FiscalReg.factories;
+using ObraLix.Models.Configuration.Common;
+
+namespace ObraLix.Models.Configuration.FiscalReg
+{
+    public interface IFiscalRegConfigurator : IConfigurator<ObraLix.Models.Configuration.FiscalReg.IFiscalReg, CoreCs.BaseTypes.CFiscalReg>
+    {
+    }
+}

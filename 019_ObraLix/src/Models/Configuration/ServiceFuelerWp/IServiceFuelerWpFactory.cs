@@ -1,0 +1,10 @@
+using System.Diagnostics.CodeAnalysis;
+using VelveTo.ConfiguratorV2;
+using ObraLix.Models.Common.factories;
+
+namespace ObraLix.Models.Configuration.ServiceFuelerWp
+{
+    public interface IServiceFuelerWpFactory : IItemFactory<IServiceFuelerWp, CoreCs.BaseTypes.CWorkPlace, IGkConfigurator<CoreCs.BaseTypes.CWorkPlace>>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using CoreCs.BaseTypes;
+using System.Diagnostics.CodeAnalysis;
+using VelveTo.ConfiguratorV2;
+using ObraLix.Models.Common.factories;
+
+namespace ObraLix.Models.Configuration.Terminal
+{
+    public interface ITerminalFactory : IItemFactory<ITerminal, CGkTerminal, IGkConfigurator<CGkTerminal>>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using VelveTo.ConfiguratorV2;
+using CoreCs.BaseTypes;
+using System.Diagnostics.CodeAnalysis;
+using ObraLix.Models.Common.factories;
+
+namespace ObraLix.Models.Configuration.Trade
+{
+    public interface ITradeFactory : IItemFactory<ITrade, CMisc, IGkConfigurator<CMisc>>
+    {
+    }
+}

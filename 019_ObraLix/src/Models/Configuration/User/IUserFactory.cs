@@ -1,0 +1,13 @@
+using System.Diagnostics.CodeAnalysis;
+using Catel;
+using CoreCs.BaseTypes;
+using VelveTo.Configurator;
+using VelveTo.ConfiguratorV2;
+using ObraLix.Models.Common.factories;
+
+namespace ObraLix.Models.Configuration.User
+{
+    public interface IUserFactory : IItemFactory<IUser, CUser, IGkConfigurator<CUser>>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Diagnostics.CodeAnalysis;
+using CoreCs.BaseTypes;
+using VelveTo.Configurator.Version;
+using VelveTo.ConfiguratorV2;
+using ObraLix.Models.Common.factories;
+
+namespace ObraLix.Models.Configuration.Version
+{
+    public interface IVersionFactory : IItemFactory<IVersion, CMisc, IGkConfigurator<CMisc>>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using CoreCs.BaseTypes;
+using VelveTo.Office.Goods.DescriptionDocuments;
+using ObraLix.Models.Common.factories;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.factories;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departments;
+using System.Diagnostics.CodeAnalysis;
+
+namespace ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departments.factories
+{
+    public interface IDepartmentCatatalogFactory : IListManagerItemFactory<IDepartmentDescriptionDocument, IGkDepartmentDescriptionDocument, CDocument, IGkDepartmentDescriptionList>, IItemFactory<IDepartmentDescriptionDocument, CDocument, IGkDepartmentDescriptionList>
+    {
+    }
+}

@@ -1,0 +1,7 @@
+
+namespace ObraLix.Models.DBaseGoods.Office.Goods.GngSession.factories
+{
+    public interface IGngSessionFactory
+    {
+    }
+}

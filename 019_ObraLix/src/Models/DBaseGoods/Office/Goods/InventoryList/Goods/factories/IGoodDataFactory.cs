@@ -1,0 +1,14 @@
+using System.Diagnostics.CodeAnalysis;
+using CoreCli;
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Office.Goods.InventoryList;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
+using ObraLix.Models.Common.factories;
+
+namespace ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods.factories
+{
+    public interface IGoodDataFactory : IItemFactory<IGoodData, CGoods, IGkGoodList>
+    {
+    }
+}

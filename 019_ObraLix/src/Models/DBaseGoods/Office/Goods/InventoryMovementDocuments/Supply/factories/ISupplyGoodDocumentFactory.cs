@@ -1,0 +1,13 @@
+using System.Diagnostics.CodeAnalysis;
+using CoreCs.BaseTypes;
+using CoreCli.Log;
+using VelveTo.Office.Goods.InventoryMovementDocuments;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Supply;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common.factories;
+
+namespace ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Supply.factories
+{
+    public interface ISupplyGoodDocumentFactory : IGoodDocumentFactory<ISupplyGoodDocument, ISupplyGoodDocumentItem, IGkIncomeDocumentItem, IGkIncomeDocument, IGkIncomeDocumentManager>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using CoreCs.Services;
+using VelveTo.SalesManager;
+using VelveTo.SalesManager.FuelManager;
+using ObraLix.Models.Pos.Fuel.factories;
+using ObraLix.Models.Common;
+
+namespace ObraLix.Models.Pos.Fuel
+{
+    public interface IFuelKindsManager : IManager<IFuelKind, CFuelKind>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using VelveTo.SalesManager.GoodsManager;
+using ObraLix.Models.Pos.Goods.factories;
+using ObraLix.Models.Common;
+
+namespace ObraLix.Models.Pos.Goods
+{
+    public interface ISalesDepartmentsManager : IManager<IDepartment, CoreCs.BaseTypes.CDepartment>
+    {
+    }
+}

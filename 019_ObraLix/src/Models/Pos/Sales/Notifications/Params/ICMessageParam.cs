@@ -1,0 +1,8 @@
+using CoreCli.Log;
+
+namespace ObraLix.Models.Pos.Sales.Notifications.Params
+{
+    public interface ICMessageParam : ISimpleParams
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using CoreCli.Log;
+using VelveTo.Authorization;
+using ObraLix.Helpers.TabIndexHelper;
+using ObraLix.Models.Configuration.BarcodeCollector;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Configuration.Common;
+
+namespace ObraLix.Screens.Configuration.BarcodeCollector
+{
+    public interface IBarcodeCollectorScreen : ICheckableItemScreen<IBarcodeCollector, CoreCs.BaseTypes.CBarcodeCollector>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using CoreCli.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.Common;
+
+namespace ObraLix.Screens.Configuration.Common
+{
+    public interface ICheckableFindableItemScreen<TItem, TId> : IConfiguratorItemScreen<TItem, TId>
+        where TItem : class, ICheckable, IFindable, IConfiguratorModel<TId> where TId : struct
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using CoreCli.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.DiscountCfg;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Configuration.Common;
+
+namespace ObraLix.Screens.Configuration.DiscountCfg
+{
+    public interface IDiscountCfgScreen : IConfiguratorItemScreen<IDiscountCfg, CoreCs.BaseTypes.CDiscount>
+    {
+    }
+}

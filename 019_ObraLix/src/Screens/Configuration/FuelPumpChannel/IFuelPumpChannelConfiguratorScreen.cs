@@ -1,0 +1,13 @@
+using CoreCli.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.FuelPumpChannel;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Navigation;
+using ObraLix.Screens.Configuration.Common;
+
+namespace ObraLix.Screens.Configuration.FuelPumpChannel
+{
+    public interface IFuelPumpChannelConfiguratorScreen : IConfiguratorScreen<IFuelPumpChannel, CoreCs.BaseTypes.CPumpChannel>
+    {
+    }
+}

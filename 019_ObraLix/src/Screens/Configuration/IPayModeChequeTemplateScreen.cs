@@ -1,0 +1,13 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration;
+using ObraLix.Models.Configuration.PayMode;
+using ObraLix.Screens.Configuration.Common;
+
+namespace ObraLix.Screens.Configuration
+{
+    public interface IPayModeChequeTemplateScreen : IConfiguratorItemScreen<IPayMode, CPayMode>
+    {
+    }
+}

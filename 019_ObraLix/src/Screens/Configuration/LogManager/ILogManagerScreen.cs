@@ -1,0 +1,13 @@
+using Catel;
+using VelveTo.Authorization;
+using CoreCli.Log;
+using ObraLix.Models.Configuration.LogManager;
+using ObraLix.Screens.Common;
+
+namespace ObraLix.Screens.Configuration.LogManager
+{
+    public interface ILogManagerScreen
+    {
+        ILogManager LogManager { get; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.Module;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Navigation;
+using ObraLix.ViewModels.Common;
+using LibCsControls.Behaviors;
+using ObraLix.Screens.Configuration.Common;
+using CoreCli;
+
+namespace ObraLix.Screens.Configuration.Module
+{
+    public interface IModuleConfiguratorScreen : IConfiguratorScreen<IModule, CModule>
+    {
+        IValue<ModuleGrouping?> CurrentGrouping { get; }
+
+        IExpanderStateStorage ExpanderStates { get; }
+
+        CoreCli.Result SetGrouping(ModuleGrouping? Value);
+    }
+}

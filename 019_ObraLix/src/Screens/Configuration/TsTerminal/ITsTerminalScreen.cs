@@ -1,0 +1,12 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using ObraLix.Models.Configuration.TsTerminal;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Configuration.Common;
+
+namespace ObraLix.Screens.Configuration.TsTerminal
+{
+    public interface ITsTerminalScreen : IConfiguratorItemScreen<ITsTerminal, CTsTerminal>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using VelveTo.Authorization;
+using ObraLix.Models.Configuration.User;
+using ObraLix.Screens.Configuration.Common.impl;
+using ObraLix.Screens.Configuration.Common;
+
+namespace ObraLix.Screens.Configuration.User
+{
+    public interface IUserScreen : ICheckableItemScreen<IUser, CoreCs.BaseTypes.CUser>
+    {
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using CoreCli;
+using CoreCli.Log;
+using VelveTo.Authorization;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common;
+using ObraLix.Screens.Common;
+using ObraLix.Screens.Navigation;
+using Catel;
+using Catel.Data;
+
+namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Common
+{
+    public interface IDescriptionDocumentScreen<TId, TCatalog, TItem>
+        where TId : struct where TCatalog : class, IDescriptionDocument<TId, TItem> where TItem : class, IDescriptionDocumentItem<TId>
+    {
+        /// <summary>
+        /// item manager
+        /// </summary>
+        IDescriptionList<TCatalog, TItem, TId> DescriptionList { get; }
+
+        /// <summary>
+        /// last selected value
+        /// </summary>
+        TItem LastSelectedItem { get; set; }
+
+        /// <summary>
+        /// back to prev screen
+        /// </summary>
+        /// <returns></returns>
+        Result Back();
+    }
+}

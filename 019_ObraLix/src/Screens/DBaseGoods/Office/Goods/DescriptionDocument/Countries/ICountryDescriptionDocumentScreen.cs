@@ -1,0 +1,13 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Authorization;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Countries;
+using ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Common;
+using ObraLix.Screens.Navigation;
+
+namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Countries
+{
+    public interface ICountryDescriptionDocumentScreen : IDescriptionDocumentScreen<COfficeCountry, ICountryDescriptionDocument, ICountry>
+    {
+    }
+}

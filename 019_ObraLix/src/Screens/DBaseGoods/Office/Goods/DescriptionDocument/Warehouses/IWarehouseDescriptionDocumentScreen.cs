@@ -1,0 +1,13 @@
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Authorization;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Warehouse;
+using ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Common;
+using ObraLix.Screens.Navigation;
+
+namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Warehouses
+{
+    public interface IWarehouseDescriptionDocumentScreen : IDescriptionDocumentScreen<COfficeWarehouse, IWarehouseDescriptionDocument, IWarehouse>
+    {
+    }
+}

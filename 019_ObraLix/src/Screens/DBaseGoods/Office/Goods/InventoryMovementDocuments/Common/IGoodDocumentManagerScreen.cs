@@ -1,0 +1,20 @@
+using CoreCli;
+using CoreCli.Log;
+using VelveTo.Authorization;
+using VelveTo.AccessManager;
+using ObraLix.Models.DBaseGoods.Manager;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
+using ObraLix.Models.TheChief;
+using ObraLix.Screens.DBaseGoods.Common;
+using ObraLix.Screens.Navigation;
+
+namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common
+{
+    public interface IGoodDocumentManagerScreen<TDocument, TItem, TDocumentManager>
+        where TDocument : class, IGoodDocument<TItem> where TItem : class, IGoodDocumentItem where TDocumentManager : IGoodDocumentManager<TDocument, TItem>
+    {
+        TDocumentManager DocumentManager { get; }
+
+        Result OpenDocumentScreen(TDocument GoodDocument);
+    }
+}

@@ -1,0 +1,18 @@
+using CoreCli;
+using CoreCli.Log;
+using VelveTo.Authorization;
+using VelveTo.AccessManager;
+using ObraLix.Models.DBaseGoods.Manager;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;
+using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Move;
+using ObraLix.Models.TheChief;
+using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
+using ObraLix.Screens.Navigation;
+
+namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.MoveGoodDocumentManager
+{
+    public interface IMoveGoodDocumentManagerScreen : IGoodDocumentManagerScreen<IMoveGoodDocument, IMoveGoodDocumentItem, IMoveGoodDocumentManager>
+    {
+        INodeList NodeList { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using LibCsServices.ScreenNavigation;
+using LibCsServices.ScreenNavigation.impl;
+
+namespace ObraLix.Screens.Pos
+{
+    public interface INewBasketState
+    {
+    }
+}

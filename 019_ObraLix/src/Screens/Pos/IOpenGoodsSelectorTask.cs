@@ -1,0 +1,8 @@
+using LibCsServices.ScreenNavigation;
+
+namespace ObraLix.Screens.Pos
+{
+    public interface IOpenGoodsSelectorTask
+    {
+    }
+}

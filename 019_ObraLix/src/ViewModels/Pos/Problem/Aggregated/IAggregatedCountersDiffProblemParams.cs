@@ -1,0 +1,12 @@
+using System.Linq;
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+using ObraLix.Models.Pos.Problem;
+using ObraLix.Models.Pos.Problem.Params.Aggregated;
+
+namespace ObraLix.ViewModels.Pos.Problem.Aggregated
+{
+    public interface IAggregatedCountersDiffProblemParams : IAggregatedParams
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Linq;
+using CoreCs.Values.common.Value;
+using ObraLix.Models.Pos.Problem;
+using ObraLix.Models.Pos.Problem.Params.Aggregated;
+
+namespace ObraLix.ViewModels.Pos.Problem.Aggregated
+{
+    public interface IAggregatedProblemBasketParams : IAggregatedParams
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+using ObraLix.Models.Pos.Problem;
+using ObraLix.Models.Pos.Problem.Params.Aggregated;
+using System.Linq;
+
+namespace ObraLix.ViewModels.Pos.Problem.Aggregated
+{
+    public interface IAggregatedProblemFuelPriceAbsentParams : IAggregatedParams
+    {
+    }
+}

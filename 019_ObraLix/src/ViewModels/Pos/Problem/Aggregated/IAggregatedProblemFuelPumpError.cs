@@ -1,0 +1,9 @@
+using ObraLix.Models.Pos.Problem;
+using ObraLix.Models.Pos.Problem.Params.Aggregated;
+
+namespace ObraLix.ViewModels.Pos.Problem.Aggregated
+{
+    public interface IAggregatedProblemFuelPumpError : IAggregatedProblem
+    {
+    }
+}

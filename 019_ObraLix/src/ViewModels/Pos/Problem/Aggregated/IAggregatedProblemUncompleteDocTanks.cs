@@ -1,0 +1,10 @@
+using VelveTo.SalesManager.ProblemStatusManager;
+using ObraLix.Models.Pos.Problem;
+using ObraLix.Models.Pos.Problem.Params.Aggregated;
+
+namespace ObraLix.ViewModels.Pos.Problem.Aggregated
+{
+    public interface IAggregatedProblemUncompleteDocTanks : IAggregatedProblem
+    {
+    }
+}

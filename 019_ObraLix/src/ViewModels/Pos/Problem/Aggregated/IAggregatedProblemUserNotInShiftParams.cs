@@ -1,0 +1,15 @@
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.Value;
+using System.Linq;
+using ObraLix.Models.Pos.Problem;
+using ObraLix.Models.Pos.Problem.Params.Aggregated;
+
+namespace ObraLix.ViewModels.Pos.Problem.Aggregated
+{
+    public interface IAggregatedProblemUserNotInShiftParams : IAggregatedParams
+    {
+        IValue<Id<CUser>> UserId { get; }
+
+        IValue<Id<CWorkPlace>> WorkPlaceId { get; }
+    }
+}

@@ -1,0 +1,8 @@
+using LibCsMvvm.Commands;
+
+namespace ObraLix.ViewModels.Pos.Sales.OrderCreator
+{
+    public interface IOrderCreator
+    {
+    }
+}

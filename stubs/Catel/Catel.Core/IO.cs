@@ -1,0 +1,13 @@
+// Stand-in for Catel (Catel.Core): path helpers.
+namespace Catel.IO
+{
+    public static class Path
+    {
+        /// <summary>The directory that holds the given file or directory.</summary>
+        public static string GetParentDirectory(string path)
+        {
+            Argument.IsNotNullOrWhitespace(nameof(path), path);
+            return System.IO.Path.GetDirectoryName(path.TrimEnd(System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar));
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Threading;
+using CoreCli;
+using CoreCli.Log;
+using CoreCs;
+using CoreCs.Tasks.Executor;
+using CoreCs.Units.common.v2;
+using CoreCs.Units.common.v2.concrete;
+using LibCommonCs.Units.common.v2;
+using LibCoreCli;
+using Xunit;
+
+namespace GasKit.Tests.Core
+{
+    // The executors and the measurable editors as Instances (the program's start) joins them.
+    public class ExecutorsAndEditorsTests
+    {
+        static ExecutorsAndEditorsTests()
+        {
+            Instances.Init(Logs.Create("Core", new StubLoggerObj()));
+        }
+
+        [Fact]
+        public void OrderedExecutor_RunsOneTaskAtATimeAndSkipsAQueuedTaskOvertakenByItsGroup()
+        {
+            var release = new ManualResetEventSlim();
+            var ran = new ConcurrentQueue<int>();
+            var skipped = new ConcurrentQueue<bool>();
+            var done = new CountdownEvent(3);
+            var executor = Instances.OrderedAsyncExecutorFactory.Create<int>(Number =>
+            {
+                if (Number == 1)
+                    release.Wait(5000);
+                ran.Enqueue(Number);
+                return ResCode.Ok;
+            }, true, "Sum");
+            executor.Executed += (Sender, Args) => { skipped.Enqueue(Args.IsSkipped); done.Signal(); };
+
+            executor.Run(1);
+            executor.Run(2);
+            executor.Run(3);
+            release.Set();
+
+            Assert.True(done.Wait(5000));
+            Assert.Equal(new[] { 1, 3 }, ran);
+            Assert.Single(skipped, IsSkipped => IsSkipped);
+        }
+
+        [Fact]
+        public void BlockingExecutor_RunsAtOnceAndHandsOnTheResult()
+        {
+            Result handed = ResCode.Cancelled;
+            var executor = Instances.BlockingExecutorFactory.Create<int>(Number => Number > 0 ? ResCode.Ok : ResCode.InvalidArgument, "Check");
+            executor.Run(-1, (Sender, Args) => handed = Args.Result);
+            Assert.Equal(ResCode.InvalidArgument, (ResCode)handed);
+        }
+
+        [Fact]
+        public void SumEditor_RefusesValuesOverItsLimit()
+        {
+            var sum = new Sum();
+            sum.UpdateValue(MeasureData.Full<ISum>(150, Measures.RusRub, Measures.Undefined, 2, 0, 100), true, true, false, null);
+            var set = new List<double?>();
+            var editor = Instances.BlockingMeasurableEditorFactory.Create(sum, Data =>
+            {
+                set.Add(Data.Value);
+                sum.SetData(Data);
+                return ResCode.Ok;
+            }, "Sum");
+
+            // Over the maximum already: only a smaller value may be entered.
+            editor.Value = 160;
+            editor.Value = 120;
+            Assert.Equal(new double?[] { 120 }, set);
+
+            // With a fixed ceiling nothing above it passes.
+            editor.SetMinMaxStrategyNotExeedMaxLimit(50);
+            editor.Value = 60;
+            editor.Value = 40;
+            Assert.Equal(new double?[] { 120, 40 }, set);
+            Assert.Equal(40.0, sum.Value.Value, 6);
+        }
+    }
+}
