@@ -10,7 +10,14 @@ namespace LibCsServices.KeyboardNavigation
         Handled,
         ModalReached,
         PassToWpf,
-        RepeatRejected
+        RepeatRejected,
+        Ignored,
+        NoActive,
+        Processing,
+        EscapKeyProcessed,
+        Null,
+        NullHandled,
+        HandledNotModify
     }
 
     public interface INavigationHandler

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using Catel.MVVM;
+using Catel.MVVM.Views;
 using CoreCs.Helpers;
 using LibCsBaseControls.Common;
 using LibCsServices.KeyboardNavigation.impl;
@@ -135,6 +136,32 @@ namespace LibCsServices.KeyboardNavigation
         public Type ControlToHandle { get { return typeof(TViewType); } }
         public IList<HintsManager.IHint> Hints { get { return m_Hints; } }
         public object ControlTag { get { return m_ControlTag; } }
+
+        /// <summary>
+        /// Runs the actions of the first trigger whose conditions match the event: Handled or Ignored
+        /// with that trigger, NotHandled when no trigger matches or its actions do not handle it.
+        /// </summary>
+        public HandleResult HandleKeyboardEvent(IUserControl ParentControl, FrameworkElement FocusedElement, KeyboardEventArgs e)
+        {
+            var view = ParentControl as TViewType;
+            var viewModel = ParentControl == null ? null : ParentControl.ViewModel as TViewModelType;
+            if (view == null || viewModel == null)
+                return HandleResult.NotHandled;
+
+            var trigger = FindCheckedTrigger(view, viewModel, FocusedElement, e);
+            if (trigger == null)
+                return HandleResult.NotHandled;
+
+            switch (trigger.Do(view, viewModel, FocusedElement))
+            {
+                case ActionResults.Handled:
+                    return new HandleResult(HandleResults.Handled, trigger);
+                case ActionResults.Ignored:
+                    return new HandleResult(HandleResults.Ignored, trigger);
+                default:
+                    return new HandleResult(HandleResults.NotHandled, trigger);
+            }
+        }
         #endregion
     }
 

@@ -178,7 +178,7 @@ internal partial class Module1 {
         }
     }
 	
-    internal static unsafe void ResetSharedHandle(SharedHandle* self) {
+    internal static unsafe void ResetSharedHandle(Selsavio.SharedHandle* self) {
         SharedStringHolder* holder = (SharedStringHolder*) *(int*)self;
         *(int*)self = 0;
         if (holder != null && (byte)(rmn((int*)holder) == 0 ? 1 : 0) != 0) {
@@ -385,7 +385,7 @@ internal partial class Module1 {
         return self;
     }
 	
-    internal static unsafe BitField* SetFlagsFromValue(BitField* self, uint* Val) {
+    internal static unsafe Selsavio.GkMisc.BitField* SetFlagsFromValue(Selsavio.GkMisc.BitField* self, uint* Val) {
         *(uint*)self = *(uint*)Val;
         return self;
     }
@@ -464,19 +464,19 @@ internal partial class Module1 {
         return self;
     }
 	
-    internal static unsafe void SetFlagsMasked(BitField* self, uint FlgMsk, uint Value) {
+    internal static unsafe void SetFlagsMasked(Selsavio.GkMisc.BitField* self, uint FlgMsk, uint Value) {
         *(uint*)self &= ~FlgMsk;
         *(uint*)self |= Value;
         return;
     }
 	
-    internal static unsafe void SetBitsMasked(BitField* self, uint Bit, uint BtMsk, uint Value) {
+    internal static unsafe void SetBitsMasked(Selsavio.GkMisc.BitField* self, uint Bit, uint BtMsk, uint Value) {
         *(uint*)self &= ~(BtMsk << (int) Bit);
         *(uint*)self |= (Value & BtMsk) << (int) Bit;
         return;
     }
 	
-    internal static unsafe BitField* SetBitsFromPointers(BitField* self, uint Bit, uint* BtMsk, uint* Value) {
+    internal static unsafe Selsavio.GkMisc.BitField* SetBitsFromPointers(Selsavio.GkMisc.BitField* self, uint Bit, uint* BtMsk, uint* Value) {
         uint mask = *(uint*)BtMsk;
         *(uint*)self &= ~(mask << (int) Bit);
         *(uint*)self |= (uint) ((*(int*)Value & (int) mask) << (int) Bit);

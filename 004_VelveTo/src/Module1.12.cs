@@ -11,8 +11,6 @@ using Selsavio.GkTypes;
 using static Selsavio.GkTypes.BasicDefinitions;
 using Selsavio.ModuleAuthorization.AuthorizationClient;
 using Selsavio.ModuleAuthorization.AuthorizationClient.CModuleStateSpecificDef;
-using Selsavio.SettingsStorage;
-using Selsavio.SettingsStorage.CSettingsStorageDefs;
 using Selsavio.SharedPtr;
 using static Selsavio.SharedPtr._SharedPtr_Impl;
 using Selsavio.TResultStuff;
@@ -77,17 +75,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static int DecrementRefCount(int* Addend)
-	{
-		int result = rmn(Addend);
-		return result;
-	}
 
-	internal unsafe static int IncrementRefCount(int* Addend)
-	{
-		int result = IncrementRefCount2(Addend);
-		return result;
-	}
 
 	internal unsafe static IteratorWf* AssignStringRange(IteratorWf* target, IteratorWf* _Right)
 	{
@@ -117,7 +105,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void DestroyModuleStatus(Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData.CStatus* status)
+	internal unsafe static void DestroyModuleStatus(CCommonDef.CGkModuleStateData.CStatus* status)
 	{
 	}
 
@@ -169,7 +157,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData.CStatus* CopyModuleStatus(Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData.CStatus* target, Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData.CStatus* source)
+	internal unsafe static CCommonDef.CGkModuleStateData.CStatus* CopyModuleStatus(CCommonDef.CGkModuleStateData.CStatus* target, CCommonDef.CGkModuleStateData.CStatus* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
@@ -265,11 +253,11 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void DestroyUserRights(Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights* rights)
+	internal unsafe static void DestroyUserRights(CCommonDef.CGkModulesManagerUsersData.CUserRights* rights)
 	{
 	}
 
-	internal unsafe static void DestroyRights(Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* rights)
+	internal unsafe static void DestroyRights(CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* rights)
 	{
 	}
 
@@ -282,14 +270,14 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights* CopyUserRights(Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights* target, Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights* source)
+	internal unsafe static CCommonDef.CGkModulesManagerUsersData.CUserRights* CopyUserRights(CCommonDef.CGkModulesManagerUsersData.CUserRights* target, CCommonDef.CGkModulesManagerUsersData.CUserRights* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
 	}
 
 	[SpecialName]
-	internal unsafe static Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* CopyRights(Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* target, Selsavio.GkModulesAgent.CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* source)
+	internal unsafe static CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* CopyRights(CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* target, CCommonDef.CGkModulesManagerUsersData.CUserRights.CRights* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
@@ -609,17 +597,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static int IncrementRefCountAlt(int* Addend)
-	{
-		int result = IncrementRefCount2(Addend);
-		return result;
-	}
 
-	internal unsafe static int DecrementRefCountAlt(int* Addend)
-	{
-		int result = rmn(Addend);
-		return result;
-	}
 
 	internal unsafe static ModuleKey* InitMeasureKindsWithPrecision(ModuleKey* key, TMeasureKind PrimaryMeasureKind, TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
@@ -719,9 +697,6 @@ internal partial class Module1
 		return module;
 	}
 
-	internal unsafe static void DestroyIdModule(CIdModule* module)
-	{
-	}
 
 	internal unsafe static axg* AssignSharedPtr(axg* target, axg* source)
 	{

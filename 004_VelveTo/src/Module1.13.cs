@@ -832,7 +832,7 @@ internal partial class Module1
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasMaskedFlag(
-    BitField* a, 
+    Selsavio.GkMisc.BitField* a, 
     uint* Msk)
     {   
             
@@ -847,7 +847,7 @@ internal partial class Module1
     
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasFlagMask(
-    BitField* a, 
+    Selsavio.GkMisc.BitField* a, 
     uint* FlgMsk)
     {   
             int d;

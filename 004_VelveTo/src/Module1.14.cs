@@ -187,12 +187,12 @@ internal partial class Module1
 		return (uint)num;
 	}
 
-	internal static unsafe uint ReadBitField(BitField* a, uint Bit, uint BtMsk)
+	internal static unsafe uint ReadBitField(Selsavio.GkMisc.BitField* a, uint Bit, uint BtMsk)
 	{
 		return ((uint)(*(int*)a) >> (int)Bit) & BtMsk;
 	}
 
-	internal static unsafe uint ReadBitFieldMasked(BitField* a, uint Bit, uint* BtMsk)
+	internal static unsafe uint ReadBitFieldMasked(Selsavio.GkMisc.BitField* a, uint Bit, uint* BtMsk)
 	{
 		return ((uint)(*(int*)a) >> (int)Bit) & *BtMsk;
 	}

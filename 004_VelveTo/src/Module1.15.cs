@@ -663,7 +663,7 @@ internal partial class Module1
 
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal static unsafe bool WriteAccessListChange(DataPacker* packer, pz* v)
+	internal static unsafe bool WriteAccessListChange(DataPacker* packer, Selsavio.GkTypes.BasicDefinitions.pz* v)
 	{
 		return krx((AccessCommonDef.CAccessListChangeInfo*)v, *(InputBufferStream**)packer);
 	}
@@ -864,19 +864,9 @@ internal partial class Module1
 
 
 
-	internal static unsafe int IncrementRefCount(int* Addend)
-	{
-
-		return IncrementRefCount2(Addend);
-	}
 
 
 
-	internal static unsafe int DecrementRefCount(int* Addend)
-	{
-
-		return rmn(Addend);
-	}
 
 
 

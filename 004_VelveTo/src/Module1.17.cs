@@ -553,10 +553,6 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe void DestroyIdFuelKind(CIdFuelKind* target)
-    {
-
-    }
 
     internal static unsafe CIdFuelKind* AssignIdFuelKindCore(CIdFuelKind* dest, CIdFuelKind* source)
     {
@@ -600,10 +596,6 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe void DestroyIdFuelTank(CIdFuelTank* target)
-    {
-
-    }
 
     internal static unsafe CIdFuelTank* AssignIdFuelTankCore(CIdFuelTank* dest, CIdFuelTank* source)
     {

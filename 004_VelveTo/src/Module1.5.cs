@@ -50,7 +50,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe FuelPumpBase* ConstructPair(FuelPumpBase* self, CIdFuelPump* _Val1, CConfigHotKey* _Val2)
+    internal static unsafe Selsavio.GkTypes.FuelPumpBase* ConstructPair(Selsavio.GkTypes.FuelPumpBase* self, CIdFuelPump* _Val1, CConfigHotKey* _Val2)
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Val1 + 4);
@@ -994,13 +994,13 @@ internal partial class Module1
             }
             else
             {
-                Misc.InputBufferStream* buffer = (Misc.InputBufferStream*)*(int*)((byte*)self + 4);
+                RenreTixLib.Misc.InputBufferStream* buffer = (RenreTixLib.Misc.InputBufferStream*)*(int*)((byte*)self + 4);
                 result = hmu(*(int*)self, buffer);
             }
         }
         else
         {
-            Misc.InputBufferStream* buffer = (Misc.InputBufferStream*)*(int*)((byte*)self + 4);
+            RenreTixLib.Misc.InputBufferStream* buffer = (RenreTixLib.Misc.InputBufferStream*)*(int*)((byte*)self + 4);
             result = hgs(*(int*)self, buffer);
         }
         return result;

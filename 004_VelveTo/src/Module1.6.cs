@@ -41,11 +41,6 @@ internal partial class Module1
     return (void*) taxSection;
   }
 
-  internal static unsafe CConfigHotKey.CKeyParams* CopyKeyParams(CConfigHotKey.CKeyParams* target, CConfigHotKey.CKeyParams* source)
-  {
-    *(int*) target = *(int*) source;
-    return target;
-  }
 
   internal static unsafe CConfigUserActualForWorkPlace.CFlags* CopyUserActualFlags(CConfigUserActualForWorkPlace.CFlags* target, CConfigUserActualForWorkPlace.CFlags* source)
   {
@@ -124,7 +119,7 @@ internal partial class Module1
       }
       else
       {
-        Module1.ConstructFuelPumpHotKey((FuelPumpBase*) _Ptr, (CIdFuelPump*) _Val, (CConfigHotKey*) ((IntPtr) _Val + 12));
+        Module1.ConstructFuelPumpHotKey((Selsavio.GkTypes.FuelPumpBase*) _Ptr, (CIdFuelPump*) _Val, (CConfigHotKey*) ((IntPtr) _Val + 12));
         constructed = true;
       }
     }
@@ -170,7 +165,7 @@ internal partial class Module1
       }
       else
       {
-        Module1.ConstructUserActionsHotKey((UserActionsBase*) _Ptr, (CWorkPlaceDef.TUserActions*) _Val, (CConfigHotKey*) ((IntPtr) _Val + 4));
+        Module1.ConstructUserActionsHotKey((UserActionsBase*) _Ptr, (Selsavio.Cfg.CWorkPlaceDef.TUserActions*) _Val, (CConfigHotKey*) ((IntPtr) _Val + 4));
         constructed = true;
       }
     }

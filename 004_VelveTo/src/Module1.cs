@@ -83,10 +83,6 @@ internal partial class Module1
 	{
 		return (uint)(*(int*)((byte*)a + 16));
 	}
-	internal unsafe static char* wmemmove(char* _S1, char* _S2, uint _N)
-	{
-		return (char*)Module1.memmove((void*)_S1, (void*)_S2, _N << 1);
-	}
 	internal unsafe static char* MoveWideChars(char* _First1, char* _First2, uint _Count)
 	{
 		return (char*)Module1.memmove((void*)_First1, (void*)_First2, _Count << 1);
@@ -666,7 +662,7 @@ internal partial class Module1
 		*(int*)a = *(int*)_Right;
 		return a;
 	}
-	internal unsafe static BitField* CopyMiscRecord(BitField* _Left, BitField* _Right)
+	internal unsafe static Selsavio.GkMisc.BitField* CopyMiscRecord(Selsavio.GkMisc.BitField* _Left, Selsavio.GkMisc.BitField* _Right)
 	{
 		*(int*)_Left = *(int*)_Right;
 		return _Left;

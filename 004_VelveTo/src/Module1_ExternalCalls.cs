@@ -10,10 +10,6 @@ using relative = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum;
 
 internal partial class Module1
 {
-    [DllImport("msvcrt.dll", EntryPoint = "memmove", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasSameMeasureKinds(BitWordBase* h, FuelPumpId* a)

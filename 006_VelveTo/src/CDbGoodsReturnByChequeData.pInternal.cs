@@ -3,15 +3,11 @@ using Selsavio.GkTypes;
 using std;
 
 internal partial class Module1 {
-    [System.Runtime.InteropServices.DllImportAttribute("QuateVelCli.dll", EntryPoint = "aogi", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
+    [System.Runtime.InteropServices.DllImportAttribute("VelveTo.dll", EntryPoint = "aogi", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     internal unsafe static extern void aogi(_Container_base0* p0);
     
-    [System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", EntryPoint = "delete", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal unsafe static extern void delete(void* p0);
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -352,7 +348,7 @@ internal partial class Module1 {
     }
     
     internal unsafe static Descriptor* CopyDscValue(Descriptor* b, Descriptor* a) {
-        CopyMeasureTwentyFour(((ActivePaymentBase*)(b)), ((ActivePaymentBase*)(a)));
+        CopyMeasureTwentyFour(((Selsavio.GkTypes.ActivePaymentBase*)(b)), ((Selsavio.GkTypes.ActivePaymentBase*)(a)));
         return b;
     }
     

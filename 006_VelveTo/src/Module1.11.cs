@@ -602,10 +602,6 @@ unsafe partial class Module1
         *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
         return a;
     }
-    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind4()
-    {
-        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1319;
-    }
     internal static void SetRawMeasureKinds(Selsavio.GkTypes.CamHandle* a, uint* Val)
     {
         *(int*)a = *(int*)Val;

@@ -5,15 +5,7 @@ using System.Security;
 
 internal partial class Module1
 {
-    [DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void aogi(std._Container_base0* p0);
 
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void delete(void* p0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -526,14 +518,6 @@ internal partial class Module1
         return b;
     }
 
-    [SpecialName]
-    internal static unsafe Selsavio.GkTypes.CIdJob* AssignIdJob(Selsavio.GkTypes.CIdJob* b, Selsavio.GkTypes.CIdJob* a)
-    {
-        *(int*) b = *(int*) a;
-        Selsavio.GkTypes.CIdJob* h = (Selsavio.GkTypes.CIdJob*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) b + 4) = *(int*) h;
-        return b;
-    }
 
     [SpecialName]
     internal static unsafe Selsavio.GkTypes.BarcodeCollectorBase* AssignBarcodeCollectorBase(Selsavio.GkTypes.BarcodeCollectorBase* b, Selsavio.GkTypes.BarcodeCollectorBase* a)
@@ -562,9 +546,6 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe void DestroyIdJob(Selsavio.GkTypes.CIdJob* a)
-    {
-    }
 
     internal static unsafe void DestroyGkDgdPair(Selsavio.GkTypes.GkDgdPair* a)
     {
@@ -719,9 +700,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyIdFuelKind(Selsavio.GkTypes.CIdFuelKind* a)
-    {
-    }
 
     internal static unsafe void DestroyGkDayRecord(Selsavio.GkTypes.GkDayRecord* a)
     {
@@ -771,13 +749,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyDensityUnit(Selsavio.GkTypes.CDensityUnit* a)
-    {
-    }
 
-    internal static unsafe void DestroyFuelVolumeUnit(Selsavio.GkTypes.CFuelVolumeUnit* a)
-    {
-    }
 
     internal static unsafe void DestroyLevel(Selsavio.GkTypes.CLevel* a)
     {
@@ -795,9 +767,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyIdFuelTank(Selsavio.GkTypes.CIdFuelTank* a)
-    {
-    }
 
     internal static unsafe void DestroyGkDbwRecord(Selsavio.GkTypes.GkDbwRecord* a)
     {
@@ -926,10 +895,6 @@ internal partial class Module1
         return a;
     }
 
-    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBankCardTerminalMeasureKind()
-    {
-        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind) 1205;
-    }
 
     internal static unsafe void SetFlaggedValue(Selsavio.GkTypes.FlaggedValue* a, uint* Val)
     {

@@ -19,10 +19,6 @@ internal partial class Module1 {
     return a;
   }
 
-  internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind5()
-  {
-    return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind) 1200;
-  }
 
   internal static unsafe void SetRawValue(Selsavio.GkTypes.DdsValue *a, uint *Val) {
     *((int*) (IntPtr) a) = *((int*) (IntPtr) Val);
@@ -170,9 +166,6 @@ internal partial class Module1 {
     return a;
   }
 
-  internal static unsafe void SetBarcodeCollectorValue(Selsavio.GkTypes.CIdBarcodeCollector *a, uint Val) {
-    Module1.SetValueIfValidAlt((Selsavio.GkTypes.GkDfsPair*) a, Val);
-  }
 
   internal static unsafe Selsavio.GkTypes.CIdBarcodeCollector* InitBarcodeCollectorId(Selsavio.GkTypes.CIdBarcodeCollector *a, uint Val) {
     *((int*) (IntPtr) a) = 0;
@@ -536,17 +529,7 @@ internal partial class Module1 {
     return b;
   }
 
-  internal static unsafe void ReleaseActivePaymentId(Selsavio.GkTypes.CIdActivePayment *a)
-  {
-  }
 
-  [System.Runtime.CompilerServices.SpecialName]
-  internal static unsafe Selsavio.GkTypes.CIdActivePayment* CopyActivePaymentId(Selsavio.GkTypes.CIdActivePayment *b, Selsavio.GkTypes.CIdActivePayment *a) {
-    *((int*) (IntPtr) b) = *((int*) (IntPtr) a);
-    int* numPtr = (int*) (IntPtr) a + 1;
-    *((int*) (IntPtr) b + 1) = *numPtr;
-    return b;
-  }
 
   internal static unsafe void ReleaseThirdSlot(Selsavio.GkTypes.ActivePaymentBase *a)
   {

@@ -4,10 +4,6 @@ using System.Security;
 
 internal unsafe partial class Module1
 {
-    [DllImport("QuateVelCli.dll", EntryPoint = "IsValidMeasureFlags", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    extern internal static void aogi(std._Container_base0* container);
-    [DllImport("msvcr100.dll", EntryPoint = "IsValidMeasureFlags", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    extern internal static void delete(void* pointer);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     extern internal static int aohk(int* addend);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
@@ -99,9 +95,6 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void DestroyPriceUnit(Selsavio.GkTypes.CPriceUnit* _Ptr)
-    {
-    }
 
     internal static void DestroyPriceUnitWithAllocator(std.NativeValueA* self, Selsavio.GkTypes.CPriceUnit* _Ptr)
     {
@@ -406,10 +399,6 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void SetPayModeValue(Selsavio.GkTypes.CIdPayMode* self, uint Val)
-    {
-        SetMeasureKindValue((Selsavio.GkTypes.NativePayModeId*)self, Val);
-    }
 
     internal static Selsavio.GkTypes.CIdPayMode* InitPayModeId(Selsavio.GkTypes.CIdPayMode* self, uint Val)
     {

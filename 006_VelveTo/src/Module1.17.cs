@@ -680,10 +680,6 @@ bool fState)
     return a;
   }
 
-  internal static void SetPayModeTokenValue(Selsavio.GkTypes.CIdPayModeToken* a, uint Val)
-  {
-    SetOptionalValue(((Selsavio.GkTypes.NativePayModeTokenId*)a), Val);
-  }
 
   internal static Selsavio.GkTypes.CIdPayModeToken* InitPayModeToken(Selsavio.GkTypes.CIdPayModeToken* a, uint Val)
   {

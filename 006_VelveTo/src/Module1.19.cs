@@ -9,15 +9,7 @@ using std;
 
 internal partial class Module1
 {
-    [DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void aogi(_Container_base0* p0);
     
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void delete(void* p0);
     
     internal static unsafe CIdFuelKind* InitFuelKind(CIdFuelKind* self, uint Val)
     {
@@ -60,7 +52,7 @@ internal partial class Module1
         return (uint)(IsNotOpenState(self) ? ((*(int*)(self))) : 0);
     }
     
-    internal static unsafe void ResetCardsInfo(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsInfo* self)
+    internal static unsafe void ResetCardsInfo(CSalesBasketNotificationsDefinitions.CSolroZoCardsInfo* self)
     {
         {
             CSalesBasketNotificationsDefinitions.CSolroZoCardsInfo* local = ((CSalesBasketNotificationsDefinitions.CSolroZoCardsInfo*)(((byte*)self) + 20));
@@ -613,7 +605,7 @@ internal partial class Module1
         *(int*)(((byte*)self) + 8) = 0;
     }
     
-    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsGettingCardBalance* InitCardBalance(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsGettingCardBalance* self)
+    internal static unsafe CSalesBasketNotificationsDefinitions.CSolroZoCardsGettingCardBalance* InitCardBalance(CSalesBasketNotificationsDefinitions.CSolroZoCardsGettingCardBalance* self)
     {
         *(int*)(self) = 0;
         int* state = (int*)(((byte*)self) + 4);
@@ -632,7 +624,7 @@ internal partial class Module1
         return self;
     }
     
-    internal static unsafe void* FreeCardBalanceIf(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsGettingCardBalance* self, uint flags)
+    internal static unsafe void* FreeCardBalanceIf(CSalesBasketNotificationsDefinitions.CSolroZoCardsGettingCardBalance* self, uint flags)
     {
         {
             CStr* local = ((CStr*)(((byte*)self) + 12));
@@ -651,7 +643,7 @@ internal partial class Module1
         return (void*)self;
     }
     
-    internal static unsafe void ResetCardBalanceStrings(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsGettingCardBalance* self)
+    internal static unsafe void ResetCardBalanceStrings(CSalesBasketNotificationsDefinitions.CSolroZoCardsGettingCardBalance* self)
     {
         {
             CStr* local = ((CStr*)(((byte*)self) + 12));
@@ -665,7 +657,7 @@ internal partial class Module1
         }
     }
     
-    internal static unsafe void* FreePinCodeIf(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* self, uint flags)
+    internal static unsafe void* FreePinCodeIf(CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* self, uint flags)
     {
         una(self);
         if ((((uint)flags) & 1) != 0)
@@ -675,17 +667,17 @@ internal partial class Module1
         return (void*)self;
     }
     
-    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* GetDiscountsAt(eow* self, uint _Pos)
+    internal static unsafe CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* GetDiscountsAt(eow* self, uint _Pos)
     {
         return (CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts*)(unchecked((int)(_Pos * 48u)) + (*(int*)(((byte*)self) + 0)));
     }
     
-    internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* GetPurchaseAt(VectorStorage2* self, uint _Pos)
+    internal static unsafe CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* GetPurchaseAt(VectorStorage2* self, uint _Pos)
     {
         return (CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)(unchecked((int)(_Pos * 200u)) + (*(int*)(((byte*)self) + 0)));
     }
     
-    internal static unsafe void* FreeOperationProgressIf(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchasesOperationProgress* self, uint flags)
+    internal static unsafe void* FreeOperationProgressIf(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchasesOperationProgress* self, uint flags)
     {
         unh(self);
         if ((((uint)flags) & 1) != 0)
@@ -705,7 +697,7 @@ internal partial class Module1
         return (uint)((int)((((int)((int)((*(int*)(((byte*)self) + 4))) - (int)((*(int*)(((byte*)self) + 0))))) / unchecked((int)200))));
     }
     
-    internal static unsafe void ClearPurchases(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases* self)
+    internal static unsafe void ClearPurchases(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases* self)
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
@@ -752,11 +744,11 @@ internal partial class Module1
     {
     }
     
-    internal static unsafe void ReleaseDiscount(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* self)
+    internal static unsafe void ReleaseDiscount(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* self)
     {
     }
     
-    internal static unsafe void* FreeDiscountIf(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* self, uint flags)
+    internal static unsafe void* FreeDiscountIf(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* self, uint flags)
     {
         if ((((uint)flags) & 1) != 0)
         {
@@ -765,37 +757,37 @@ internal partial class Module1
         return (void*)self;
     }
     
-    internal static unsafe void DestroyDiscount(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Ptr)
+    internal static unsafe void DestroyDiscount(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Ptr)
     {
     }
     
-    internal static unsafe void DestroyDiscountAllocated(NativeBuffer* self, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Ptr)
+    internal static unsafe void DestroyDiscountAllocated(NativeBuffer* self, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Ptr)
     {
     }
     
-    internal static unsafe void ConstructDiscountPointer(NativeBuffer* _Alval, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Pdest)
+    internal static unsafe void ConstructDiscountPointer(NativeBuffer* _Alval, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Pdest)
     {
     }
     
-    internal static unsafe void DestroyDiscountRangeTagged(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _First, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Last, NativeBuffer* _Al, _Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyDiscountRangeTagged(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _First, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Last, NativeBuffer* _Al, _Nonscalar_ptr_iterator_tag tag)
     {
     }
     
-    internal static unsafe _Nonscalar_ptr_iterator_tag GetDiscountIteratorTag(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* first, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* last)
+    internal static unsafe _Nonscalar_ptr_iterator_tag GetDiscountIteratorTag(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* first, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* last)
     {
         _Nonscalar_ptr_iterator_tag _Dest = new _Nonscalar_ptr_iterator_tag();
         return _Dest;
     }
     
-    internal static unsafe void DestroyDiscountRange(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _First, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Last, NativeBuffer* _Al)
+    internal static unsafe void DestroyDiscountRange(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _First, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Last, NativeBuffer* _Al)
     {
     }
     
-    internal static unsafe void FillDiscountRange(eow* self, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _First, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Last)
+    internal static unsafe void FillDiscountRange(eow* self, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _First, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Last)
     {
     }
     
-    internal static unsafe void DeallocateDiscountBlock(NativeBuffer* self, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Ptr, uint count)
+    internal static unsafe void DeallocateDiscountBlock(NativeBuffer* self, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
@@ -824,7 +816,7 @@ internal partial class Module1
         *(int*)(((byte*)self) + 8) = 0;
     }
     
-    internal static unsafe void ClearPurchaseDiscounts(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* self)
+    internal static unsafe void ClearPurchaseDiscounts(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* self)
     {
         eow* _Pvector = ((eow*)(((byte*)self) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
@@ -837,7 +829,7 @@ internal partial class Module1
         *(int*)(((byte*)_Pvector) + 8) = 0;
     }
     
-    internal static unsafe void* FreePurchaseIf(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* self, uint flags)
+    internal static unsafe void* FreePurchaseIf(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* self, uint flags)
     {
         eow* _Pvector = ((eow*)(((byte*)self) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
@@ -855,7 +847,7 @@ internal partial class Module1
         return (void*)self;
     }
     
-    internal static unsafe void ResetPurchaseDiscounts(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Ptr)
+    internal static unsafe void ResetPurchaseDiscounts(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Ptr)
     {
         eow* _Pvector = ((eow*)(((byte*)_Ptr) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
@@ -868,7 +860,7 @@ internal partial class Module1
         *(int*)(((byte*)_Pvector) + 8) = 0;
     }
     
-    internal static unsafe void DestroyPurchaseDiscounts(NativeBlock* self, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Ptr)
+    internal static unsafe void DestroyPurchaseDiscounts(NativeBlock* self, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Ptr)
     {
         eow* _Pvector = ((eow*)(((byte*)_Ptr) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
@@ -881,7 +873,7 @@ internal partial class Module1
         *(int*)(((byte*)_Pvector) + 8) = 0;
     }
     
-    internal static unsafe void ConstructPurchasePointer(NativeBlock* _Alval, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Pdest)
+    internal static unsafe void ConstructPurchasePointer(NativeBlock* _Alval, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Pdest)
     {
         eow* _Pvector = ((eow*)(((byte*)_Pdest) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
@@ -894,7 +886,7 @@ internal partial class Module1
         *(int*)(((byte*)_Pvector) + 8) = 0;
     }
     
-    internal static unsafe void DestroyPurchaseRangeTagged(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _First, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Last, NativeBlock* _Al, _Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe void DestroyPurchaseRangeTagged(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _First, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Last, NativeBlock* _Al, _Nonscalar_ptr_iterator_tag tag)
     {
         while ((&(*_First)) != (&(*_Last)))
         {
@@ -911,24 +903,24 @@ internal partial class Module1
         }
     }
     
-    internal static unsafe _Nonscalar_ptr_iterator_tag GetPurchaseIteratorTag(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* first, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* last)
+    internal static unsafe _Nonscalar_ptr_iterator_tag GetPurchaseIteratorTag(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* first, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* last)
     {
         _Nonscalar_ptr_iterator_tag _Dest = new _Nonscalar_ptr_iterator_tag();
         return _Dest;
     }
     
-    internal static unsafe void DestroyPurchaseRange(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _First, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Last, NativeBlock* _Al)
+    internal static unsafe void DestroyPurchaseRange(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _First, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Last, NativeBlock* _Al)
     {
         _Nonscalar_ptr_iterator_tag tag = new _Nonscalar_ptr_iterator_tag();
         DestroyPurchaseRangeTagged(_First, _Last, _Al, tag);
     }
     
-    internal static unsafe void FillPurchaseRange(VectorStorage2* self, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _First, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Last)
+    internal static unsafe void FillPurchaseRange(VectorStorage2* self, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _First, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Last)
     {
         DestroyPurchaseRangeTagged(_First, _Last, ((NativeBlock*)(((byte*)self) + 12)), new _Nonscalar_ptr_iterator_tag());
     }
     
-    internal static unsafe void DeallocatePurchaseBlock(NativeBlock* self, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Ptr, uint count)
+    internal static unsafe void DeallocatePurchaseBlock(NativeBlock* self, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }

@@ -306,11 +306,6 @@ internal partial class Module1
       return (byte) (*(int*) ((IntPtr) quantity + 8) << 1 >> 19 == (int) MeasureKind ? 1 : 0) != 0;
     }
 
-    internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetNoneMeasureKind()
-    {
-      return CGkTypesMesureKindsDefForQuantity.TMeasureKind.mkNo;
-    }
-
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe
       bool
@@ -364,7 +359,7 @@ internal partial class Module1
 
     internal static unsafe double
       ReadDoubleValue(
-        DoubleValue* value
+        Selsavio.GkTypes.BasicDefinitions.DoubleValue* value
       )
     {
       return *(double*) value;
@@ -504,7 +499,7 @@ internal partial class Module1
 
     internal static unsafe void
       ReleaseDoubleValue(
-        DoubleValue* value
+        Selsavio.GkTypes.BasicDefinitions.DoubleValue* value
       )
     {
     }
@@ -558,13 +553,6 @@ internal partial class Module1
     }
 
     internal static unsafe void
-      ReleaseMoneyUnit(
-        CMoneyUnit* value
-      )
-    {
-    }
-
-    internal static unsafe void
       ReleaseRawIntBox(
         NodeHandleValue* value
       )
@@ -606,56 +594,6 @@ internal partial class Module1
       AssignCompletedGoodsList(
         Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* target,
         Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* source
-      )
-    {
-      if ((IntPtr) source != (IntPtr) target)
-      {
-        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
-        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
-        if ((IntPtr) sourceHolder != (IntPtr) targetHolder)
-        {
-          if (sourceHolder == null)
-            *(int*) target = 0;
-          else
-          {
-            aohl((int*)sourceHolder);
-            *(int*) target = (int) sourceHolder;
-          }
-          TryReleaseHolder(targetHolder);
-        }
-      }
-      return target;
-    }
-
-    internal static unsafe Selsavio.SharedPtrA*
-      AssignSharedPtrA(
-        Selsavio.SharedPtrA* target,
-        Selsavio.SharedPtrA* source
-      )
-    {
-      if ((IntPtr) source != (IntPtr) target)
-      {
-        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* sourceHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) source;
-        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* targetHolder = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) *(int*) target;
-        if ((IntPtr) sourceHolder != (IntPtr) targetHolder)
-        {
-          if (sourceHolder == null)
-            *(int*) target = 0;
-          else
-          {
-            aohl((int*)sourceHolder);
-            *(int*) target = (int) sourceHolder;
-          }
-          TryReleaseHolder(targetHolder);
-        }
-      }
-      return target;
-    }
-
-    internal static unsafe Selsavio.SharedPtrB*
-      AssignSharedPtrB(
-        Selsavio.SharedPtrB* target,
-        Selsavio.SharedPtrB* source
       )
     {
       if ((IntPtr) source != (IntPtr) target)
@@ -770,14 +708,6 @@ internal partial class Module1
         }
         TryReleaseHolder(targetHolder);
       }
-    }
-
-    internal static unsafe void
-      ReleaseSharedPtrControl(
-        Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* holder
-      )
-    {
-      aohl((int*)holder);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1226,13 +1156,6 @@ internal partial class Module1
     }
 
     internal static unsafe void
-      ReleaseSalableUnit(
-        CSalableUnit* value
-      )
-    {
-    }
-
-    internal static unsafe void
       ReleaseGoodsAmountUnit(
         CGoodsAmountUnit* value
       )
@@ -1256,13 +1179,6 @@ internal partial class Module1
     internal static unsafe void
       ReleaseDocAqpPart(
         Selsavio.GkTypes.DocAqpPart* value
-      )
-    {
-    }
-
-    internal static unsafe void
-      ReleasePriceUnit(
-        CPriceUnit* value
       )
     {
     }

@@ -80,10 +80,6 @@ internal partial class Module1
     {
     }
 
-    internal static uint GetRecordSize()
-    {
-        return 64u;
-    }
 
     internal static unsafe bool GetAuthorizedFlag(Defs.CLitreFundTerminalAuthorizationData.CFlags* self) {
         return (*(int*)self >> 6 & 1) != 0;

@@ -644,12 +644,6 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe Selsavio.GkTypes.CBonus* CopyBonus(Selsavio.GkTypes.CBonus* a, Selsavio.GkTypes.CBonus* b)
-    {
-        *(double*)a = *(double*)b;
-        *(int*)((IntPtr)a + 8) = *(int*)((IntPtr)b + 8);
-        return a;
-    }
 
     internal static unsafe std.NativeSwapHelperAlpha* AssignAllocator(std.NativeSwapHelperAlpha* a, std.NativeSwapHelperAlpha* b)
     {

@@ -602,11 +602,6 @@ internal partial class Module1
 		return;
 	}
 
-	internal unsafe static Selsavio.GkTypes.CNumFiscalRegPayType* InitPayType(Selsavio.GkTypes.CNumFiscalRegPayType* _This)
-	{
-		*(int*)_This = 1114112;
-		return _This;
-	}
 
 	internal unsafe static Selsavio.GkTypes.DfaValue* SetNumMeasureKinds(Selsavio.GkTypes.DfaValue* _RetVal, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{

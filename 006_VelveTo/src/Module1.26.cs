@@ -437,25 +437,8 @@ internal unsafe partial class Module1
         return target;
     }
 
-    internal static Selsavio.GkTypes.CIdWorkPlace* AssignWorkPlaceId(Selsavio.GkTypes.CIdWorkPlace* target, Selsavio.GkTypes.CIdWorkPlace* source)
-    {
-        AssignFlagsValue((Selsavio.GkTypes.FlagValueC*)target, (Selsavio.GkTypes.FlagValueC*)source);
-        return target;
-    }
 
-    internal static byte* CopyBytes(byte* _First, byte* _Last, byte* _Dest, std._Scalar_ptr_iterator_tag tag)
-    {
-        int count = (int)(_Last - _First);
-        memmove(_Dest, _First, (uint)count);
-        return _Dest + count;
-    }
 
-    internal static byte* CopyBytes(byte* _First, byte* _Last, byte* _Dest)
-    {
-        int count = (int)(_Last - _First);
-        memmove(_Dest, _First, (uint)count);
-        return _Dest + count;
-    }
 
     internal static std.ByteIterator* AssignByteVectorEnd(std.RawBuffer* buffer, std.ByteIterator* result)
     {

@@ -22,19 +22,11 @@ using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefFor
 
 internal partial class Module1
 {
-	[DllImport("QuateVelCli.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true, EntryPoint = "aogi")]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void aogi(_Container_base0* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void aogk(CResultHelper* p0);
 
-	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = "delete")]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0);
 
 	internal static unsafe PurchVector* InitContainerState(PurchVector* a)
 	{

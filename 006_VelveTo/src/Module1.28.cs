@@ -112,10 +112,6 @@ internal static unsafe DocAqoPart* GetRoundedPrecision(DocAqoPart* self)
 	return wix(self, precision, 0.5001);
 }
 
-internal static unsafe double AbsoluteValue(double* v)
-{
-	return (*v < 0.0) ? (0.0 - *v) : *v;
-}
 
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool AreEqualWithinThreshold(double* v1, double* v2, double* Threshold)
@@ -123,11 +119,6 @@ internal static unsafe bool AreEqualWithinThreshold(double* v1, double* v2, doub
 	return Math.Abs(*v1 - *v2) < *Threshold;
 }
 
-[return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool IsNearZero(double* v1, double* Threshold)
-{
-	return Math.Abs(*v1 - 0.0) < *Threshold;
-}
 
 internal static unsafe long RoundToLong(double* v, double* round)
 {
@@ -191,7 +182,7 @@ internal static unsafe int GetLimitPrecision(DocAqlPart* self)
 	return (int)((precisionBits != 0) ? (precisionBits - 8u) : 0u);
 }
 
-internal static unsafe void ClearTypesDefEntry(Selsavio.SalesManagerAgent.CTypesDef.TypesDefEntry* self)
+internal static unsafe void ClearTypesDefEntry(CTypesDef.TypesDefEntry* self)
 {
 }
 
@@ -225,7 +216,7 @@ internal static unsafe bool IsNozzleNotEmpty(ISalesFuelCounterManager.CDocumentF
 	return !apua(self);
 }
 
-internal static unsafe void ClearTypesDefItem(Selsavio.SalesManagerAgent.CTypesDef.TypesDefItem* self)
+internal static unsafe void ClearTypesDefItem(CTypesDef.TypesDefItem* self)
 {
 }
 
@@ -565,7 +556,7 @@ internal static unsafe void ClearCounter(CCounter* self)
 {
 }
 
-internal static unsafe DoubleValue* InitWithValue(DoubleValue* self, double InitVal)
+internal static unsafe Selsavio.GkTypes.BasicDefinitions.DoubleValue* InitWithValue(Selsavio.GkTypes.BasicDefinitions.DoubleValue* self, double InitVal)
 {
 	*(double*)self = InitVal;
 	return self;

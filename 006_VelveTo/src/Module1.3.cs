@@ -213,9 +213,6 @@ internal partial class Module1 {
 		return aohk(Addend);
 	}
 
-	internal unsafe static bool IsCounterZero(InterlockedCounter* counter) {
-		return aohk((int*)counter) == 0;
-	}
 
 	internal unsafe static int AddToCounter(int* Addend) {
 		return aohl(Addend);
@@ -630,12 +627,7 @@ internal partial class Module1 {
 		return AllocateElements(_Count, null);
 	}
 
-	internal unsafe static void* PlacementAllocate(uint size, void* _Where) {
-		return _Where;
-	}
 
-	internal unsafe static void delete(void* pointer, void* place) {
-	}
 
 	internal unsafe static void ConstructGuarded(ResultAllocator* allocator, CResultHelper* _Ptr, CResultHelper* _Val) {
 		CResultHelper* target = _Ptr;

@@ -434,17 +434,6 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe Selsavio.GkTypes.CTemperature* InitTemperature(Selsavio.GkTypes.CTemperature* self, double Value, int ValuePrecision)
-	{
-		*(double*)self = 0.0;
-		*(int*)((nint)self + 8) = 0;
-		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -13 | 18;
-		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -258785 | 3328;
-		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2147221505;
-		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2;
-		xev((Selsavio.GkTypes.FrequencyValue*)self, Value, ValuePrecision);
-		return self;
-	}
 
 	internal static unsafe Selsavio.GkTypes.DecimalValue* InitDecimalValue(Selsavio.GkTypes.DecimalValue* self, double Value, int ValuePrecision)
 	{

@@ -9,8 +9,6 @@ using Selsavio.GkTypes;
 
 internal partial class Module1
 {
-    [DllImport("QuateVelCli.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "HasShiftData", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* pointer);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DestroyShiftState(CSalesCurrentShiftState* state);

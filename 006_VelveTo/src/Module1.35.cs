@@ -4,8 +4,6 @@ using System.Security;
 
 internal partial class Module1
 {
-    [DllImport("QuateVelCli.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true, EntryPoint = "AlwaysEqual"), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void @delete(void* pointer);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int aohl(int* addend);
     internal static unsafe Selsavio.SharedHandle* AssignSharedHandle(Selsavio.SharedHandle* target, Selsavio.SharedHandle* source)

@@ -21,22 +21,9 @@ internal partial class Module1
 {
     #region Native imports
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void aogk(CResultHelper* result);
 
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* pointer);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe int aohk(int* addend);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe int aohl(int* addend);
 
     #endregion
 
@@ -371,15 +358,7 @@ internal partial class Module1
         return *(uint*)((byte*)tree + 8);
     }
 
-    internal static unsafe int DecrementRefCount(int* addend)
-    {
-        return aohl(addend);
-    }
 
-    internal static unsafe int IncrementRefCount(int* addend)
-    {
-        return aohk(addend);
-    }
 
     internal static unsafe bool ReadBasicDefinitions(AkhMeasureStruct* data, InputPackBuffer* inputBuffer, byte structVer, byte realStructVer)
     {
@@ -544,7 +523,7 @@ internal partial class Module1
         return false;
     }
 
-    internal static unsafe FlagWord* SetCounterValue(FlagWord* word, uint* value)
+    internal static unsafe Selsavio.GkMisc.FlagWord* SetCounterValue(Selsavio.GkMisc.FlagWord* word, uint* value)
     {
         *(uint*)word = *value;
         return word;

@@ -599,20 +599,6 @@
       return 0;
     }
 
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static ATL.CComBSTR* CopyBstr(ATL.CComBSTR* self, ATL.CComBSTR* src)
-    {
-      char* source = (char*) *(int*) src;
-      char* copy;
-      if (source == null)
-        copy = null;
-      else
-        copy = SysAllocStringByteLen((sbyte*) source, SysStringByteLen(source));
-      *(int*) self = (int) copy;
-      if (*(int*) src != 0 && copy == null)
-        abmc(-2147024882);
-      return self;
-    }
 
     internal static char* GetBstrCopy(ATL.CComBSTR* self)
     {
@@ -622,25 +608,7 @@
       return SysAllocStringByteLen((sbyte*) source, SysStringByteLen(source));
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsBstrEmpty(ATL.CComBSTR* self)
-    {
-      return *(int*) self == 0;
-    }
 
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static ATL.CComVariant* CopyVariant(ATL.CComVariant* self, ATL.CComVariant* varSrc)
-    {
-      *(short*) self = (short) 0;
-      int hr = VariantCopy((tagVARIANT*) self, (tagVARIANT*) varSrc);
-      if (hr < 0)
-      {
-        *(short*) self = (short) 10;
-        *(int*) ((IntPtr) self + 8) = hr;
-        abmc(hr);
-      }
-      return self;
-    }
 
     internal static int CopyVariantFrom(ATL.CComVariant* self, tagVARIANT* pSrc)
     {
@@ -658,26 +626,8 @@
       }
     }
 
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static ATL.CHandle* MoveHandle(ATL.CHandle* self, ATL.CHandle* h)
-    {
-      void* handle = (void*) *(int*) h;
-      *(int*) h = 0;
-      *(int*) self = (int) handle;
-      return self;
-    }
 
-    internal static void AttachHandle(ATL.CHandle* self, void* h)
-    {
-      *(int*) self = (int) h;
-    }
 
-    internal static void* DetachHandle(ATL.CHandle* self)
-    {
-      int handle = *(int*) self;
-      *(int*) self = 0;
-      return (void*) handle;
-    }
 
     internal static ATL.CAtlReleaseManagedClassFactories* GetReleaseFactoriesSelf(ATL.CAtlReleaseManagedClassFactories* self)
     {
@@ -689,50 +639,10 @@
       _atexit_m((delegate*<void>) &aboa);
     }
 
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static ATL.CRegKey* MoveRegKey(ATL.CRegKey* self, ATL.CRegKey* key)
-    {
-      HKEY__* hKey = (HKEY__*) *(int*) key;
-      *(int*) key = 0;
-      *(int*) ((IntPtr) key + 4) = 0;
-      *(int*) ((IntPtr) key + 8) = 0;
-      *(int*) self = (int) hKey;
-      *(int*) ((IntPtr) self + 4) = 0;
-      *(int*) ((IntPtr) self + 8) = 0;
-      return self;
-    }
 
-    internal static HKEY__* DetachRegKey(ATL.CRegKey* self)
-    {
-      int hKey = *(int*) self;
-      *(int*) self = 0;
-      *(int*) ((IntPtr) self + 4) = 0;
-      *(int*) ((IntPtr) self + 8) = 0;
-      return (HKEY__*) hKey;
-    }
 
-    internal static void AttachRegKey(ATL.CRegKey* self, HKEY__* hKey)
-    {
-      *(int*) self = (int) hKey;
-      *(int*) ((IntPtr) self + 4) = 0;
-      *(int*) ((IntPtr) self + 8) = 0;
-    }
 
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static std._Exception_ptr* CopyExceptionPtr(std._Exception_ptr* self, std._Exception_ptr* _Rhs)
-    {
-      __ExceptionPtrCopy((void*) self, (void*) _Rhs);
-      return self;
-    }
 
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static std._Iterator_base12* CopyIteratorBase(std._Iterator_base12* self, std._Iterator_base12* _Right)
-    {
-      *(int*) self = 0;
-      *(int*) ((IntPtr) self + 4) = 0;
-      abog(self, _Right);
-      return self;
-    }
 
     internal static void DisposeIteratorBase(std._Iterator_base12* self)
     {
@@ -749,14 +659,6 @@
       aohx((std.exception*) self);
     }
 
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static std.locale* AssignLocale(std.locale* self, std.locale* _Right)
-    {
-      int impl = *(int*) _Right;
-      *(int*) self = impl;
-      aqqm(impl);
-      return self;
-    }
 
     internal static void DisposeSystemError(std.system_error* self)
     {

@@ -6,11 +6,6 @@ internal partial class Module1
 	{
 		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1202;
 	}
-	internal static unsafe Selsavio.GkTypes.CIdBarcodeCollector* AssignBarcodeCollectorBase(Selsavio.GkTypes.CIdBarcodeCollector* dest, Selsavio.GkTypes.CIdBarcodeCollector* src)
-	{
-		CopyMeasureFour((Selsavio.GkTypes.BarcodeCollectorBase*)dest, (Selsavio.GkTypes.BarcodeCollectorBase*)src);
-		return dest;
-	}
 	[SpecialName]
 	internal static unsafe Selsavio.GkTypes.CIdCardReader* CopyCardReader(Selsavio.GkTypes.CIdCardReader* dest, Selsavio.GkTypes.CIdCardReader* src)
 	{
@@ -33,15 +28,6 @@ internal partial class Module1
 		SetMeasureSevenValue((Selsavio.GkTypes.BillAcceptorSettings*)obj, Val);
 		return obj;
 	}
-	internal static unsafe Selsavio.GkTypes.CIdBillAcceptor* AssignBillAcceptorBase(Selsavio.GkTypes.CIdBillAcceptor* dest, Selsavio.GkTypes.CIdBillAcceptor* src)
-	{
-		CopyMeasureSix((Selsavio.GkTypes.BillAcceptorBase*)dest, (Selsavio.GkTypes.BillAcceptorBase*)src);
-		return dest;
-	}
-	internal static unsafe void SetBillAcceptorValue(Selsavio.GkTypes.CIdBillAcceptor* obj, uint Val)
-	{
-		SetMeasureSevenValue((Selsavio.GkTypes.BillAcceptorSettings*)obj, Val);
-	}
 	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBillAcceptorKind()
 	{
 		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1206;
@@ -56,15 +42,6 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
 		SetMeasureNineValue((Selsavio.GkTypes.DacValue*)obj, Val);
 		return obj;
-	}
-	internal static unsafe Selsavio.GkTypes.CIdPinPad* AssignPinPadBase(Selsavio.GkTypes.CIdPinPad* dest, Selsavio.GkTypes.CIdPinPad* src)
-	{
-		CopyMeasureEight((Selsavio.GkTypes.DabValue*)dest, (Selsavio.GkTypes.DabValue*)src);
-		return dest;
-	}
-	internal static unsafe void SetPinPadValue(Selsavio.GkTypes.CIdPinPad* obj, uint Val)
-	{
-		SetMeasureNineValue((Selsavio.GkTypes.DacValue*)obj, Val);
 	}
 	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetPinPadKind()
 	{
@@ -81,25 +58,8 @@ internal partial class Module1
 		SetMeasureElevenValue((Selsavio.GkTypes.FlagRecordTau*)obj, Val);
 		return obj;
 	}
-	[SpecialName]
-	internal static unsafe Selsavio.GkTypes.CIdUnitController* CopyUnitController(Selsavio.GkTypes.CIdUnitController* dest, Selsavio.GkTypes.CIdUnitController* src)
-	{
-		*(int*)dest = *(int*)src;
-		Selsavio.GkTypes.CIdUnitController* srcHigh = (Selsavio.GkTypes.CIdUnitController*)((sbyte*)src + 4);
-		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
-		return dest;
-	}
 	internal static unsafe void ReleaseUnitController(Selsavio.GkTypes.CIdUnitController* obj)
 	{
-	}
-	internal static unsafe Selsavio.GkTypes.CIdUnitController* AssignUnitControllerBase(Selsavio.GkTypes.CIdUnitController* dest, Selsavio.GkTypes.CIdUnitController* src)
-	{
-		CopyMeasureTen((Selsavio.GkTypes.FlagRecordUpsilon*)dest, (Selsavio.GkTypes.FlagRecordUpsilon*)src);
-		return dest;
-	}
-	internal static unsafe void SetUnitControllerValue(Selsavio.GkTypes.CIdUnitController* obj, uint Val)
-	{
-		SetMeasureElevenValue((Selsavio.GkTypes.FlagRecordTau*)obj, Val);
 	}
 	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetUnitControllerKind()
 	{
@@ -130,15 +90,6 @@ internal partial class Module1
 		SetMeasureFourteenValue((Selsavio.GkTypes.FlagRecordPhi*)obj, Val);
 		return obj;
 	}
-	internal static unsafe Selsavio.GkTypes.CIdTsTerminal* AssignTsTerminalBase(Selsavio.GkTypes.CIdTsTerminal* dest, Selsavio.GkTypes.CIdTsTerminal* src)
-	{
-		CopyMeasureThirteen((Selsavio.GkTypes.FlagRecordChi*)dest, (Selsavio.GkTypes.FlagRecordChi*)src);
-		return dest;
-	}
-	internal static unsafe void SetTsTerminalValue(Selsavio.GkTypes.CIdTsTerminal* obj, uint Val)
-	{
-		SetMeasureFourteenValue((Selsavio.GkTypes.FlagRecordPhi*)obj, Val);
-	}
 	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetTsTerminalKind()
 	{
 		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1210;
@@ -146,11 +97,6 @@ internal partial class Module1
 	internal static unsafe Selsavio.GkTypes.CIdPayMode* AssignPayModeBase(Selsavio.GkTypes.CIdPayMode* dest, Selsavio.GkTypes.CIdPayMode* src)
 	{
 		CopyMeasureFifteen((Selsavio.GkTypes.FlagRecordPsi*)dest, (Selsavio.GkTypes.FlagRecordPsi*)src);
-		return dest;
-	}
-	internal static unsafe Selsavio.GkTypes.CIdPayModeToken* AssignPayModeTokenBase(Selsavio.GkTypes.CIdPayModeToken* dest, Selsavio.GkTypes.CIdPayModeToken* src)
-	{
-		CopyMeasureSixteen((Selsavio.GkTypes.FirstSlot*)dest, (Selsavio.GkTypes.FirstSlot*)src);
 		return dest;
 	}
 	internal static unsafe Selsavio.GkTypes.CIdDiscount* InitDiscount(Selsavio.GkTypes.CIdDiscount* obj, uint Val)
@@ -164,25 +110,8 @@ internal partial class Module1
 		SetMeasureEighteenValue((Selsavio.GkTypes.DiscountSettings*)obj, Val);
 		return obj;
 	}
-	[SpecialName]
-	internal static unsafe Selsavio.GkTypes.CIdDiscount* CopyDiscount(Selsavio.GkTypes.CIdDiscount* dest, Selsavio.GkTypes.CIdDiscount* src)
-	{
-		*(int*)dest = *(int*)src;
-		Selsavio.GkTypes.CIdDiscount* srcHigh = (Selsavio.GkTypes.CIdDiscount*)((sbyte*)src + 4);
-		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
-		return dest;
-	}
 	internal static unsafe void ReleaseDiscount(Selsavio.GkTypes.CIdDiscount* obj)
 	{
-	}
-	internal static unsafe Selsavio.GkTypes.CIdDiscount* AssignDiscountBase(Selsavio.GkTypes.CIdDiscount* dest, Selsavio.GkTypes.CIdDiscount* src)
-	{
-		CopyMeasureSeventeen((Selsavio.GkTypes.DiscountBase*)dest, (Selsavio.GkTypes.DiscountBase*)src);
-		return dest;
-	}
-	internal static unsafe void SetDiscountValue(Selsavio.GkTypes.CIdDiscount* obj, uint Val)
-	{
-		SetMeasureEighteenValue((Selsavio.GkTypes.DiscountSettings*)obj, Val);
 	}
 	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDiscountKind()
 	{
@@ -213,15 +142,6 @@ internal partial class Module1
 	internal static unsafe void ReleaseDepartmentObj(Selsavio.GkTypes.CIdDepartmentObj* obj)
 	{
 	}
-	internal static unsafe Selsavio.GkTypes.CIdDepartmentObj* AssignDepartmentObjBase(Selsavio.GkTypes.CIdDepartmentObj* dest, Selsavio.GkTypes.CIdDepartmentObj* src)
-	{
-		CopyMeasureNineteen((Selsavio.GkTypes.DepartmentObjBase*)dest, (Selsavio.GkTypes.DepartmentObjBase*)src);
-		return dest;
-	}
-	internal static unsafe void SetDepartmentObjValue(Selsavio.GkTypes.CIdDepartmentObj* obj, uint Val)
-	{
-		SetMeasureTwentyValue((Selsavio.GkTypes.DepartmentObjSettings*)obj, Val);
-	}
 	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDepartmentObjKind()
 	{
 		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1304;
@@ -236,9 +156,6 @@ internal partial class Module1
 		Selsavio.GkTypes.CIdFiscalDocNum* srcHigh = (Selsavio.GkTypes.CIdFiscalDocNum*)((sbyte*)src + 4);
 		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
 		return dest;
-	}
-	internal static unsafe void ReleaseFiscalDocNum(Selsavio.GkTypes.CIdFiscalDocNum* obj)
-	{
 	}
 	internal static unsafe Selsavio.GkTypes.CIdPurchase* AssignPurchaseBase(Selsavio.GkTypes.CIdPurchase* dest, Selsavio.GkTypes.CIdPurchase* src)
 	{
@@ -276,14 +193,6 @@ internal partial class Module1
 		SetMeasureTwentyEightValue((Selsavio.GkTypes.LeaseState*)obj, Val);
 		return obj;
 	}
-	[SpecialName]
-	internal static unsafe Selsavio.GkTypes.CIdReport* CopyReport(Selsavio.GkTypes.CIdReport* dest, Selsavio.GkTypes.CIdReport* src)
-	{
-		*(int*)dest = *(int*)src;
-		Selsavio.GkTypes.CIdReport* srcHigh = (Selsavio.GkTypes.CIdReport*)((sbyte*)src + 4);
-		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
-		return dest;
-	}
 	internal static unsafe void ReleaseReport(Selsavio.GkTypes.CIdReport* obj)
 	{
 	}
@@ -303,25 +212,10 @@ internal partial class Module1
 	internal static unsafe void FinishReport(Selsavio.GkTypes.CIdReport* obj)
 	{
 	}
-	internal static unsafe Selsavio.GkTypes.CIdReportForm* InitReportForm(Selsavio.GkTypes.CIdReportForm* obj, uint Val)
-	{
-		*(int*)obj = 0;
-		*(int*)((sbyte*)obj + 4) = 0;
-		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -13751 | 2632;
-		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -134201345;
-		*(int*)obj = 0;
-		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
-		SetHsgValue((Selsavio.GkTypes.BitFlagsG*)obj, Val);
-		return obj;
-	}
 	internal static unsafe Selsavio.GkTypes.CIdReportForm* AssignReportFormBase(Selsavio.GkTypes.CIdReportForm* dest, Selsavio.GkTypes.CIdReportForm* src)
 	{
 		CopyMeasureTwentyNine((Selsavio.GkTypes.BitFlagsF*)dest, (Selsavio.GkTypes.BitFlagsF*)src);
 		return dest;
-	}
-	internal static unsafe void SetReportFormValue(Selsavio.GkTypes.CIdReportForm* obj, uint Val)
-	{
-		SetHsgValue((Selsavio.GkTypes.BitFlagsG*)obj, Val);
 	}
 	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetReportFormKind()
 	{
@@ -353,14 +247,6 @@ internal partial class Module1
 		*(int*)((sbyte*)obj + 4) = *(int*)((sbyte*)obj + 4) & -2;
 		SetJfqValue((Selsavio.GkTypes.GkArchiveSettings*)obj, Val);
 		return obj;
-	}
-	[SpecialName]
-	internal static unsafe Selsavio.GkTypes.CIdGkArchive* CopyGkArchive(Selsavio.GkTypes.CIdGkArchive* dest, Selsavio.GkTypes.CIdGkArchive* src)
-	{
-		*(int*)dest = *(int*)src;
-		Selsavio.GkTypes.CIdGkArchive* srcHigh = (Selsavio.GkTypes.CIdGkArchive*)((sbyte*)src + 4);
-		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
-		return dest;
 	}
 	internal static unsafe void ReleaseGkArchive(Selsavio.GkTypes.CIdGkArchive* obj)
 	{
@@ -512,25 +398,8 @@ internal partial class Module1
 		SetJfxValue((Selsavio.GkTypes.ComputerSettings*)obj, Val);
 		return obj;
 	}
-	[SpecialName]
-	internal static unsafe Selsavio.GkTypes.CIdComputer* CopyComputer(Selsavio.GkTypes.CIdComputer* dest, Selsavio.GkTypes.CIdComputer* src)
-	{
-		*(int*)dest = *(int*)src;
-		Selsavio.GkTypes.CIdComputer* srcHigh = (Selsavio.GkTypes.CIdComputer*)((sbyte*)src + 4);
-		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
-		return dest;
-	}
 	internal static unsafe void ReleaseComputer(Selsavio.GkTypes.CIdComputer* obj)
 	{
-	}
-	internal static unsafe Selsavio.GkTypes.CIdComputer* AssignComputerBase(Selsavio.GkTypes.CIdComputer* dest, Selsavio.GkTypes.CIdComputer* src)
-	{
-		AssignJml((Selsavio.GkTypes.ComputerBase*)dest, (Selsavio.GkTypes.ComputerBase*)src);
-		return dest;
-	}
-	internal static unsafe void SetComputerValue(Selsavio.GkTypes.CIdComputer* obj, uint Val)
-	{
-		SetJfxValue((Selsavio.GkTypes.ComputerSettings*)obj, Val);
 	}
 	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetComputerKind()
 	{
@@ -588,20 +457,7 @@ internal partial class Module1
 		SetJfzValue((Selsavio.GkTypes.GkTerminalSettings*)obj, Val);
 		return obj;
 	}
-	[SpecialName]
-	internal static unsafe Selsavio.GkTypes.CIdGkTerminal* CopyGkTerminal(Selsavio.GkTypes.CIdGkTerminal* dest, Selsavio.GkTypes.CIdGkTerminal* src)
-	{
-		*(int*)dest = *(int*)src;
-		Selsavio.GkTypes.CIdGkTerminal* srcHigh = (Selsavio.GkTypes.CIdGkTerminal*)((sbyte*)src + 4);
-		*(int*)((sbyte*)dest + 4) = *(int*)srcHigh;
-		return dest;
-	}
 	internal static unsafe void ReleaseGkTerminal(Selsavio.GkTypes.CIdGkTerminal* obj)
 	{
-	}
-	internal static unsafe Selsavio.GkTypes.CIdGkTerminal* AssignGkTerminalBase(Selsavio.GkTypes.CIdGkTerminal* dest, Selsavio.GkTypes.CIdGkTerminal* src)
-	{
-		AssignJmn((Selsavio.GkTypes.FrameHeader*)dest, (Selsavio.GkTypes.FrameHeader*)src);
-		return dest;
 	}
 }

@@ -1,6 +1,5 @@
 using System;
 using VelveTo;
-using GkCommonDefs;
 using VelveTo.Office.Goods.DescriptionDocuments.impl;
 internal unsafe partial class Module1 {
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -82,9 +81,6 @@ internal unsafe partial class Module1 {
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -2;
     return (Selsavio.GkTypes.IdValue*)(self);
   }
-  internal static  Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind(){
-    return Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind.KindOfMeasure_CountryDescriptor;
-  }
   internal static unsafe  void SetFromPointer(Selsavio.GkTypes.FlagRecordAlpha* self,System.UInt32* Val){
     *(int*)(self) = *(int*)(Val);
   }
@@ -139,9 +135,6 @@ internal unsafe partial class Module1 {
   }
   internal static unsafe  System.UInt32 GetLength(std.TextBuffer* self){
     return (System.UInt32)(*(int*)((nuint)(self) + 16));
-  }
-  internal static unsafe  System.Char* wmemmove(System.Char* _S1,System.Char* _S2,System.UInt32 _N){
-    return (System.Char*)(memmove((void*)(_S1),(void*)(_S2),_N << 1));
   }
   internal static unsafe  System.Char* MoveChars(System.Char* _First1,System.Char* _First2,System.UInt32 _Count){
     return (System.Char*)(memmove((void*)(_First1),(void*)(_First2),_Count << 1));
@@ -495,8 +488,6 @@ internal unsafe partial class Module1 {
   internal static unsafe  void ReleaseGoodsEntry(Selsavio.GkTypes.FlagValueC* self){
   }
   internal static unsafe  void ReleaseGoodsItem(Selsavio.GkTypes.FlagValueD* self){
-  }
-  internal static unsafe  void ReleaseWorkPlace(Selsavio.GkTypes.CIdWorkPlace* self){
   }
   internal static unsafe  void DestroyDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* self){
     ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8));

@@ -7,19 +7,11 @@ using NumMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefF
 
 internal unsafe partial class Module1
 {
-  [DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-  [MethodImpl(MethodImplOptions.Unmanaged)]
-  [SuppressUnmanagedCodeSecurity]
-  internal static extern void aogi(std._Container_base0* container);
 
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyDateTime(Selsavio.GkMisc.CDateTime* dateTime);
 
-  [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-  [MethodImpl(MethodImplOptions.Unmanaged)]
-  [SuppressUnmanagedCodeSecurity]
-  internal static extern void delete(void* memory);
 
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   [SuppressUnmanagedCodeSecurity]
@@ -85,12 +77,6 @@ internal unsafe partial class Module1
   {
   }
 
-  internal static CIdUserToken* AssignIdUserToken(CIdUserToken* target, CIdUserToken* source)
-  {
-    *(int*)target = *(int*)source;
-    *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
-    return target;
-  }
 
   internal static CIdUserToken* CopyIdUserTokenState(CIdUserToken* target, CIdUserToken* source)
   {
@@ -121,15 +107,7 @@ internal unsafe partial class Module1
   {
   }
 
-  internal static void ReleaseNumAny(CNumAny* number)
-  {
-  }
 
-  internal static CNumFuelKind* InitFuelKind(CNumFuelKind* number)
-  {
-    *(int*)number = 0x000A0000;
-    return number;
-  }
 
   internal static CNumFuelKind* InitFuelKindValue(CNumFuelKind* number, uint value)
   {
@@ -143,21 +121,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetFuelKindValue(CNumFuelKind* number, uint value)
-  {
-    SetFlvValue((FlvHandle*)number, value);
-  }
 
-  internal static NumMeasureKind GetFuelKindMeasureKind()
-  {
-    return NumMeasureKind.FuelKind;
-  }
 
-  internal static CNumFuelTank* InitFuelTank(CNumFuelTank* number)
-  {
-    *(int*)number = 0x000B0000;
-    return number;
-  }
 
   internal static CNumFuelTank* InitFuelTankValue(CNumFuelTank* number, uint value)
   {
@@ -171,21 +136,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetFuelTankValue(CNumFuelTank* number, uint value)
-  {
-    SetFkwValue((FkwHandle*)number, value);
-  }
 
-  internal static NumMeasureKind GetFuelTankMeasureKind()
-  {
-    return NumMeasureKind.FuelTank;
-  }
 
-  internal static CNumFuelLevelMeter* InitFuelLevelMeter(CNumFuelLevelMeter* number)
-  {
-    *(int*)number = 0x000C0000;
-    return number;
-  }
 
   internal static CNumFuelLevelMeter* InitFuelLevelMeterValue(CNumFuelLevelMeter* number, uint value)
   {
@@ -205,15 +157,7 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetFuelLevelMeterValue(CNumFuelLevelMeter* number, uint value)
-  {
-    SetHkbValue((FuelLevelMeterCore*)number, value);
-  }
 
-  internal static NumMeasureKind GetFuelLevelMeterMeasureKind()
-  {
-    return NumMeasureKind.FuelLevelMeter;
-  }
 
   internal static void DestroyFuelLevelMeter(CNumFuelLevelMeter* number)
   {
@@ -229,11 +173,6 @@ internal unsafe partial class Module1
   {
   }
 
-  internal static CNumFuelPump* InitFuelPump(CNumFuelPump* number)
-  {
-    *(int*)number = 0x000E0000;
-    return number;
-  }
 
   internal static CNumFuelPump* InitFuelPumpValue(CNumFuelPump* number, uint value)
   {
@@ -247,21 +186,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetFuelPumpValue(CNumFuelPump* number, uint value)
-  {
-    SetMeasureFlagsCode((FuelPumpCore*)number, value);
-  }
 
-  internal static NumMeasureKind GetFuelPumpMeasureKind()
-  {
-    return NumMeasureKind.FuelPump;
-  }
 
-  internal static CNumFiscalReg* InitFiscalReg(CNumFiscalReg* number)
-  {
-    *(int*)number = 0x00100000;
-    return number;
-  }
 
   internal static CNumFiscalReg* InitFiscalRegValue(CNumFiscalReg* number, uint value)
   {
@@ -275,21 +201,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetFiscalRegValue(CNumFiscalReg* number, uint value)
-  {
-    SetDisplayFormatCode((DfhValue*)number, value);
-  }
 
-  internal static NumMeasureKind GetFiscalRegMeasureKind()
-  {
-    return NumMeasureKind.FiscalReg;
-  }
 
-  internal static CNumTradeDisplay* InitTradeDisplay(CNumTradeDisplay* number)
-  {
-    *(int*)number = 0x00130000;
-    return number;
-  }
 
   internal static CNumTradeDisplay* InitTradeDisplayValue(CNumTradeDisplay* number, uint value)
   {
@@ -303,21 +216,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetTradeDisplayValue(CNumTradeDisplay* number, uint value)
-  {
-    SetColumnDescriptorCode((ColumnDescriptor*)number, value);
-  }
 
-  internal static NumMeasureKind GetTradeDisplayMeasureKind()
-  {
-    return NumMeasureKind.TradeDisplay;
-  }
 
-  internal static CNumBankCardTerminal* InitBankCardTerminal(CNumBankCardTerminal* number)
-  {
-    *(int*)number = 0x00140000;
-    return number;
-  }
 
   internal static CNumBankCardTerminal* InitBankCardTerminalValue(CNumBankCardTerminal* number, uint value)
   {
@@ -331,15 +231,7 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetBankCardTerminalValue(CNumBankCardTerminal* number, uint value)
-  {
-    SetCollectionOptionsCode((BankCardTerminalCore*)number, value);
-  }
 
-  internal static NumMeasureKind GetBankCardTerminalMeasureKind()
-  {
-    return NumMeasureKind.BankCardTerminal;
-  }
 
   internal static CNumCardReader* AssignCardReader(CNumCardReader* target, CNumCardReader* source)
   {
@@ -351,11 +243,6 @@ internal unsafe partial class Module1
   {
   }
 
-  internal static CNumScanner* InitScanner(CNumScanner* number)
-  {
-    *(int*)number = 0x00150000;
-    return number;
-  }
 
   internal static CNumScanner* InitScannerValue(CNumScanner* number, uint value)
   {
@@ -369,21 +256,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetScannerValue(CNumScanner* number, uint value)
-  {
-    SetAccountInfoCode((AccountInfo*)number, value);
-  }
 
-  internal static NumMeasureKind GetScannerMeasureKind()
-  {
-    return NumMeasureKind.Scanner;
-  }
 
-  internal static CNumPinPad* InitPinPad(CNumPinPad* number)
-  {
-    *(int*)number = 0x00160000;
-    return number;
-  }
 
   internal static CNumPinPad* InitPinPadValue(CNumPinPad* number, uint value)
   {
@@ -397,21 +271,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetPinPadValue(CNumPinPad* number, uint value)
-  {
-    SetAccountAddressCode((AccountAddress*)number, value);
-  }
 
-  internal static NumMeasureKind GetPinPadMeasureKind()
-  {
-    return NumMeasureKind.PinPad;
-  }
 
-  internal static CNumPayMode* InitPayMode(CNumPayMode* number)
-  {
-    *(int*)number = 0x00170000;
-    return number;
-  }
 
   internal static CNumPayMode* InitPayModeValue(CNumPayMode* number, uint value)
   {
@@ -425,21 +286,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetPayModeValue(CNumPayMode* number, uint value)
-  {
-    SetDocumentOptionsCode((DdoValue*)number, value);
-  }
 
-  internal static NumMeasureKind GetPayModeMeasureKind()
-  {
-    return NumMeasureKind.PayMode;
-  }
 
-  internal static CNumBillAcceptor* InitBillAcceptor(CNumBillAcceptor* number)
-  {
-    *(int*)number = 0x00180000;
-    return number;
-  }
 
   internal static CNumBillAcceptor* InitBillAcceptorValue(CNumBillAcceptor* number, uint value)
   {
@@ -453,21 +301,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetBillAcceptorValue(CNumBillAcceptor* number, uint value)
-  {
-    SetArrayEntryCode((ArrayEntry*)number, value);
-  }
 
-  internal static NumMeasureKind GetBillAcceptorMeasureKind()
-  {
-    return NumMeasureKind.BillAcceptor;
-  }
 
-  internal static CNumBarcodeCollector* InitBarcodeCollector(CNumBarcodeCollector* number)
-  {
-    *(int*)number = 0x001B0000;
-    return number;
-  }
 
   internal static CNumBarcodeCollector* InitBarcodeCollectorValue(CNumBarcodeCollector* number, uint value)
   {
@@ -481,21 +316,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetBarcodeCollectorValue(CNumBarcodeCollector* number, uint value)
-  {
-    SetByteBufferCode((BarcodeCollectorCore*)number, value);
-  }
 
-  internal static NumMeasureKind GetBarcodeCollectorMeasureKind()
-  {
-    return NumMeasureKind.BarcodeCollector;
-  }
 
-  internal static CNumBill* InitBill(CNumBill* number)
-  {
-    *(int*)number = 0x00190000;
-    return number;
-  }
 
   internal static CNumBill* InitBillValue(CNumBill* number, uint value)
   {
@@ -519,19 +341,8 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetBillValue(CNumBill* number, uint value)
-  {
-    SetGroupFilterCode((BillCore*)number, value);
-  }
 
-  internal static NumMeasureKind GetBillMeasureKind()
-  {
-    return NumMeasureKind.Bill;
-  }
 
-  internal static void ReleaseBill(CNumBill* number)
-  {
-  }
 
   internal static CNumGkTerminal* InitGkTerminal(CNumGkTerminal* number)
   {
@@ -566,20 +377,11 @@ internal unsafe partial class Module1
     SetGroupEntryCode((GkTerminalCore*)number, value);
   }
 
-  internal static NumMeasureKind GetGkTerminalMeasureKind()
-  {
-    return NumMeasureKind.GkTerminal;
-  }
 
   internal static void ReleaseGkTerminal(CNumGkTerminal* number)
   {
   }
 
-  internal static CNumTsTerminal* InitTsTerminal(CNumTsTerminal* number)
-  {
-    *(int*)number = 0x001F0000;
-    return number;
-  }
 
   internal static CNumTsTerminal* InitTsTerminalValue(CNumTsTerminal* number, uint value)
   {
@@ -593,15 +395,7 @@ internal unsafe partial class Module1
     *(int*)number &= ~0xFFFF;
   }
 
-  internal static void SetTsTerminalValue(CNumTsTerminal* number, uint value)
-  {
-    SetZoneWindowCode((NativeTsTerminalNumId*)number, value);
-  }
 
-  internal static NumMeasureKind GetTsTerminalMeasureKind()
-  {
-    return NumMeasureKind.TsTerminal;
-  }
 
   // Config, agent and database records
 

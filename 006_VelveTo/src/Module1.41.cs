@@ -3,15 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    [DllImport("_dll_here", EntryPoint = "_js_Getal", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity()]
-    internal static extern unsafe void aogi(std._Container_base0* _Container);
 
-    [DllImport("_dll_here", EntryPoint = "_js_Pdel", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity()]
-    internal static extern unsafe void delete(void* _Ptr);
 
     internal static unsafe void InsertAccessRole(std.AccessRoleVector* a, Selsavio.GkTypes.CIdAccessRole* _Val)
     { // insert _Val into *a

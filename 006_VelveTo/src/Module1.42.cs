@@ -8,24 +8,17 @@ using System.Security;
 using Microsoft.VisualC;
 
 using RenreTixLib;
-using RenreTixLib.Auto;
 using RenreTixLib.Misc;
-using RenreTixLib.Windows;
 
 using Selsavio.DBaseAgent;
-using Selsavio.GkCommon;
 using Selsavio.GkTypes;
 
 using std;
 
 internal partial class Module1
 {
-    [DllImport("QuateVelCli.dll", EntryPoint = "ContainsWorkPlace", CallingConvention = CallingConvention.ThisCall, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal extern static unsafe void aogi(std._Container_base0* p0);
-    [DllImport("msvcr100.dll", EntryPoint = "ContainsWorkPlace", CallingConvention = CallingConvention.Cdecl, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal extern static unsafe void delete(void* p0);
 
-    [DllImport("QuateVelCli.dll", EntryPoint = "ContainsWorkPlace", CallingConvention = CallingConvention.ThisCall, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("VelveTo.dll", EntryPoint = "MoveContainerBase", CallingConvention = CallingConvention.ThisCall, SetLastError=true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal extern static unsafe void MoveContainerBase(std._Container_base0* p0, std._Container_base0* p1);
 
     internal unsafe static GoodsUnitContainerProxy* InitVector(GoodsUnitContainerProxy* a)

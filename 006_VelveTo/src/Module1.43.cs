@@ -8,20 +8,8 @@ using CDbGoodsReturnByChequeData = Selsavio.DBaseAgent.CReportsDef.CDbGoodsRetur
 
 partial class Module1
 {
-    [DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void aogi(_Container_base0 * _This);
 
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void delete(void * p0);
 
-    [DllImport("QuateVelCli.dll", EntryPoint = "MoveContainerBase", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void MoveContainerBase(_Container_base0 * _This, _Container_base0 * _Src);
 
     internal static unsafe uint SaleGoodsCopyCount(PumpPortList * _This)
     {

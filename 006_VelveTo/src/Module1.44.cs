@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 internal partial class Module1 {
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void delete(void* p0);
     internal static unsafe std.GoodsUnitIterator* GoodsUnitVectorBegin(std.GoodsUnitContainerProxy* vector, std.GoodsUnitIterator* result) {
         *(int*)result = *(int*)vector;
         return result;

@@ -1,9 +1,5 @@
 internal partial class Module1
 {
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
-    internal static extern unsafe void delete(void* block);
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Selsavio.GkTypes.KeyDescriptor* CopyKeyDescriptor(Selsavio.GkTypes.KeyDescriptor* target, Selsavio.GkTypes.KeyDescriptor* source)

@@ -4,10 +4,6 @@ using System.Security;
 
 internal unsafe partial class Module1
 {
-	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("msvcr100.dll", EntryPoint = "delete", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-	internal static extern void delete(void* p0);
 
 	internal static void ConstructFuelNozzleFlag(std.NativeRecord43* _Alval, Selsavio.GkTypes.CIdFuelNozzle* _Pdest, Selsavio.GkTypes.CIdFuelNozzle* _Src)
 	{

@@ -52,10 +52,6 @@ internal partial class Module1
     {
         return aohk(Addend);
     }
-    internal unsafe static int DecrementRefCount2(int* Addend)
-    {
-        return aohl(Addend);
-    }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool AreEquivalentKeys(BasicDefinitions.AkhMeasureStruct* b, DepartmentsPartB* a)
     {

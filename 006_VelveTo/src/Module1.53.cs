@@ -7,8 +7,6 @@ using Microsoft.VisualC;
 
 internal partial class Module1
 {
-	[DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void delete(void* p0);
 	internal static unsafe void CopyIdReportForm( std.NativeRecord58* pThis,Selsavio.GkTypes.CIdReportForm* _Ptr, Selsavio.GkTypes.CIdReportForm* _Val)
 	{
 		Selsavio.GkTypes.CIdReportForm* pCIdReportForm;

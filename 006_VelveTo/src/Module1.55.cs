@@ -27,10 +27,6 @@ using System.Security;
 
 internal partial class Module1
 {
-	[DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* p0);
 
 	internal unsafe static ChunkRecord* PackMeasureKindsCzz(ChunkRecord* record, BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
@@ -208,10 +204,6 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static CIdPayMode* ForwardPayMode(CIdPayMode* _Arg)
-	{
-		return _Arg;
-	}
 
 	internal unsafe static CIdPurchase* UninitializedCopyPurchase(CIdPurchase* _First, CIdPurchase* _Last, CIdPurchase* _Dest, std.NativeAssignHelperF* _Al)
 	{
@@ -497,10 +489,6 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static CIdFiscalReg* ForwardFiscalReg(CIdFiscalReg* _Arg)
-	{
-		return _Arg;
-	}
 
 	internal unsafe static CIdGkDocument* UninitializedCopyGkDocument(CIdGkDocument* _First, CIdGkDocument* _Last, CIdGkDocument* _Dest, std.CppSwapHelper28* _Al)
 	{

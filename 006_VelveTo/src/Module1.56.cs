@@ -4,11 +4,7 @@ using System.Security;
 
 internal unsafe partial class Module1
 {
-    [DllImport("std_std.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity]
-    internal static extern void aogi(std._Container_base0* p0);
 
-    [DllImport("std_std.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
-    internal static extern void @delete(void* p0);
 
     internal static Selsavio.GkTypes.CIdFuelLevelMeter* RelocateFuelLevelMeters(Selsavio.GkTypes.CIdFuelLevelMeter* _First, Selsavio.GkTypes.CIdFuelLevelMeter* _Last, Selsavio.GkTypes.CIdFuelLevelMeter* _Dest, std._Nonscalar_ptr_iterator_tag _2)
     {

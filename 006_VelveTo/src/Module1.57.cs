@@ -7,37 +7,8 @@ using Selsavio.GkTypes;
 
 internal partial class Module1
 {
-    [DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void aogi(_Container_base0* p0);
 
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
 
-    internal static unsafe void CopyGkTerminalId(CIdGkTerminal* _Ptr, CIdGkTerminal* _Val)
-    {
-        void* place = _Ptr;
-        bool done = false;
-        try
-        {
-            if (_Ptr != null)
-            {
-                *(int*)_Ptr = *(int*)_Val;
-                *(int*)((byte*)_Ptr + 4) = *(int*)((byte*)_Val + 4);
-            }
-            done = true;
-        }
-        finally
-        {
-            if (!done)
-            {
-                delete(place, place);
-            }
-        }
-    }
 
     internal static unsafe void CopyUnitControllerId(CIdUnitController* _Ptr, CIdUnitController* _Val)
     {
@@ -105,27 +76,6 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void CopyReportId(CIdReport* _Ptr, CIdReport* _Val)
-    {
-        void* place = _Ptr;
-        bool done = false;
-        try
-        {
-            if (_Ptr != null)
-            {
-                *(int*)_Ptr = *(int*)_Val;
-                *(int*)((byte*)_Ptr + 4) = *(int*)((byte*)_Val + 4);
-            }
-            done = true;
-        }
-        finally
-        {
-            if (!done)
-            {
-                delete(place, place);
-            }
-        }
-    }
 
     internal static unsafe void CopyReportFormId(CIdReportForm* _Ptr, CIdReportForm* _Val)
     {
@@ -193,93 +143,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void CopyGoodsCountryId(CIdGoodsCountry* _Ptr, CIdGoodsCountry* _Val)
-    {
-        void* place = _Ptr;
-        bool done = false;
-        try
-        {
-            if (_Ptr != null)
-            {
-                *(int*)_Ptr = *(int*)_Val;
-                *(int*)((byte*)_Ptr + 4) = *(int*)((byte*)_Val + 4);
-            }
-            done = true;
-        }
-        finally
-        {
-            if (!done)
-            {
-                delete(place, place);
-            }
-        }
-    }
 
-    internal static unsafe void CopyGoodsUnitId(CIdGoodsUnit* _Ptr, CIdGoodsUnit* _Val)
-    {
-        void* place = _Ptr;
-        bool done = false;
-        try
-        {
-            if (_Ptr != null)
-            {
-                *(int*)_Ptr = *(int*)_Val;
-                *(int*)((byte*)_Ptr + 4) = *(int*)((byte*)_Val + 4);
-            }
-            done = true;
-        }
-        finally
-        {
-            if (!done)
-            {
-                delete(place, place);
-            }
-        }
-    }
 
-    internal static unsafe void CopyGoodsNodeId(CIdGoodsNode* _Ptr, CIdGoodsNode* _Val)
-    {
-        void* place = _Ptr;
-        bool done = false;
-        try
-        {
-            if (_Ptr != null)
-            {
-                *(int*)_Ptr = *(int*)_Val;
-                *(int*)((byte*)_Ptr + 4) = *(int*)((byte*)_Val + 4);
-            }
-            done = true;
-        }
-        finally
-        {
-            if (!done)
-            {
-                delete(place, place);
-            }
-        }
-    }
 
-    internal static unsafe void CopyGkArchiveId(CIdGkArchive* _Ptr, CIdGkArchive* _Val)
-    {
-        void* place = _Ptr;
-        bool done = false;
-        try
-        {
-            if (_Ptr != null)
-            {
-                *(int*)_Ptr = *(int*)_Val;
-                *(int*)((byte*)_Ptr + 4) = *(int*)((byte*)_Val + 4);
-            }
-            done = true;
-        }
-        finally
-        {
-            if (!done)
-            {
-                delete(place, place);
-            }
-        }
-    }
 
     internal static unsafe uint ReadLeadingUInt(FlagRecordGamma* a)
     {
@@ -893,10 +759,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe CIdWorkPlace* ForwardWorkPlace(CIdWorkPlace* _Arg)
-    {
-        return _Arg;
-    }
 
     internal static unsafe CIdLocalCardGroup* ForwardLocalCardGroup2(CIdLocalCardGroup* _Arg)
     {
@@ -948,10 +810,6 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe CIdSalesManager* ForwardSalesManager(CIdSalesManager* _Arg)
-    {
-        return _Arg;
-    }
 
     internal static unsafe CIdAccessManager* ForwardAccessManager(CIdAccessManager* _Arg)
     {
@@ -963,10 +821,6 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe CIdUserActual* ForwardUserActual(CIdUserActual* _Arg)
-    {
-        return _Arg;
-    }
 
     internal static unsafe CIdUserToken* ForwardUserToken(CIdUserToken* _Arg)
     {

@@ -17,23 +17,9 @@ using SharedImpl = Selsavio.SharedPtr._SharedPtr_Impl;
 
 internal partial class Module1
 {
-    [DllImport("QuateVelCli.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "aogi", SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void aogi(_Container_base0* p0);
 
-    [DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete", SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe int aohk(int* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe int aohl(int* p0);
 
     [SpecialName]
     internal static unsafe CDbRegGoodsSaleData.CGoodsSale* CopyGoodsSale(CDbRegGoodsSaleData.CGoodsSale* target, CDbRegGoodsSaleData.CGoodsSale* source)

@@ -629,7 +629,6 @@ internal partial class Module1
 		return item;
 	}
 
-	internal static BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind2() => BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind.mes30dDayHourMinSecWeek;
 
 	internal static unsafe void NoOpItem(NumItem* item)
 	{

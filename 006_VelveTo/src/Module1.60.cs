@@ -4,20 +4,8 @@ using System.Security;
 
 internal partial class Module1
 {
-    [SuppressUnmanagedCodeSecurity]
-    [DllImport("QuateVelCli.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall, EntryPoint = "#1117")]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal extern static unsafe void aogi(std._Container_base0* container);
 
-    [SuppressUnmanagedCodeSecurity]
-    [DllImport("msvcr100.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "??3@YAXPAX@Z")]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal extern static unsafe void delete(void* pointer);
 
-    [SuppressUnmanagedCodeSecurity]
-    [DllImport("QuateVelCli.dll", SetLastError = true, EntryPoint = "#108")]
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal extern static unsafe int aohl(int* counter);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsNotEqual(std.NotificationsIterator* iterator, std.NotificationsIterator* _Right)

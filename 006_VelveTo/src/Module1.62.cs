@@ -2,10 +2,6 @@ using System;
 
 partial class Module1
 {
-	[System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal unsafe extern static void delete(void* p0);
 
 	[System.Runtime.CompilerServices.SpecialName]
 	internal unsafe static std.hkf* AssignTankFuelState(std.hkf* target, std.hkf* source)

@@ -9,27 +9,13 @@ using GK = Selsavio.GkTypes.BasicDefinitions;
 
 partial class Module1
 {
-    [System.Runtime.InteropServices.DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
-    [System.Security.SuppressUnmanagedCodeSecurity()]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void aogi(std._Container_base0* p0);
 
-    [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity()]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void delete(void* p0);
 
     [System.Security.SuppressUnmanagedCodeSecurity()]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DeallocateSized(void* p0, uint p1);
 
-    [System.Security.SuppressUnmanagedCodeSecurity()]
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int aohk(Int32* p0);
 
-    [System.Security.SuppressUnmanagedCodeSecurity()]
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int aohl(Int32* p0);
 
     internal static unsafe GK.AzjValue* InitEmptyMeasureUnit(GK.AzjValue* a)
     {
@@ -69,10 +55,6 @@ partial class Module1
         return a;
     }
 
-    internal static GK.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind3()
-    {
-        return GK.CGkTypesMesureKindsDefForNum.TMeasureKind.MEASURE_ERROR;
-    }
 
     internal static unsafe void DestroyMeasureValue(GK.AzkValue* a)
     {
@@ -144,9 +126,6 @@ partial class Module1
         return a;
     }
 
-    internal static unsafe void DestroyDepartment(Selsavio.GkTypes.CIdDepartment* a)
-    {
-    }
 
     internal static unsafe Selsavio.GkTypes.IdMeasureKindPair* InitIdMeasureKindPair(Selsavio.GkTypes.IdMeasureKindPair* a, GK.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, GK.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
@@ -706,15 +685,7 @@ partial class Module1
         ClearDepartmentDataVector(((std.DepartmentDataVector*)a));
     }
 
-    internal static unsafe int DecrementRefCount3(int* Addend)
-    {
-        return aohk(Addend);
-    }
 
-    internal static unsafe int IncrementRefCount3(int* Addend)
-    {
-        return aohl(Addend);
-    }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsGoodsRecordFlagSet(Selsavio.GkTypes.GoodsRecord* a)

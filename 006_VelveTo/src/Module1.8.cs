@@ -83,12 +83,6 @@ internal partial class Module1
     }
   }
 
-  internal static uint SharedControlSize()
-  {
-    {
-      return 40u;
-    }
-  }
 
   internal static unsafe void DestroySharedControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl2* pMy)
   {
@@ -581,10 +575,6 @@ internal partial class Module1
     return (byte)(!aojw(goods) ? 1 : 0) != 0;
   }
 
-  internal static unsafe uint GetElementCount(Selsavio.GkMisc.ElementVector* vector)
-  {
-    return (uint)((*(int*)((nint)vector + 4) - *(int*)vector) / 12);
-  }
 
   internal static unsafe IteratorWrapper* CopyVectorBegin(Selsavio.GkMisc.ElementVector* vector, IteratorWrapper* iterator)
   {
@@ -690,25 +680,25 @@ internal partial class Module1
     return (byte)(*(int*)((nint)status + 12) >>> 3 & 1) != 0;
   }
 
-  internal static unsafe void ReleaseAgentBls(Selsavio.AgentCommon.AgentRecordA* record)
+  internal static unsafe void ReleaseAgentBls(AgentCommon.AgentRecordA* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseAgentBlt(Selsavio.AgentCommon.AgentRecordB* record)
+  internal static unsafe void ReleaseAgentBlt(AgentCommon.AgentRecordB* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseAgentBlu(Selsavio.AgentCommon.AgentRecordC* record)
+  internal static unsafe void ReleaseAgentBlu(AgentCommon.AgentRecordC* record)
   {
     {
     }
   }
 
-  internal static unsafe void ReleaseAgentBlv(Selsavio.AgentCommon.AgentRecordD* record)
+  internal static unsafe void ReleaseAgentBlv(AgentCommon.AgentRecordD* record)
   {
     {
     }
@@ -861,7 +851,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsOptionalCountEmpty(GkTypes.IdValue2* value)
+  internal static unsafe bool IsOptionalCountEmpty(Selsavio.GkTypes.IdValue2* value)
   {
     int missing;
     int bits = *(int*)((nint)value + 4);
@@ -872,14 +862,14 @@ internal partial class Module1
     return (byte)((byte)missing == 0 ? 1 : 0) != 0;
   }
 
-  internal static unsafe uint GetSetValue(GkTypes.IdMeasure* value)
+  internal static unsafe uint GetSetValue(Selsavio.GkTypes.IdMeasure* value)
   {
     {
       return (uint)(*(int*)value);
     }
   }
 
-  internal static unsafe uint GetOptionalCount(GkTypes.IdValue2* value)
+  internal static unsafe uint GetOptionalCount(Selsavio.GkTypes.IdValue2* value)
   {
     int result;
     if (!IsOptionalCountEmpty(value))
@@ -890,7 +880,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsOptionalValueEmpty(GkTypes.GoodsIdRange* value)
+  internal static unsafe bool IsOptionalValueEmpty(Selsavio.GkTypes.GoodsIdRange* value)
   {
     int missing;
     int bits = *(int*)((nint)value + 4);
@@ -901,14 +891,14 @@ internal partial class Module1
     return (byte)((byte)missing == 0 ? 1 : 0) != 0;
   }
 
-  internal static unsafe uint GetSetHandle(GkTypes.GoodsIdPair* value)
+  internal static unsafe uint GetSetHandle(Selsavio.GkTypes.GoodsIdPair* value)
   {
     {
       return (uint)(*(int*)value);
     }
   }
 
-  internal static unsafe uint GetOptionalValue(GkTypes.GoodsIdRange* value)
+  internal static unsafe uint GetOptionalValue(Selsavio.GkTypes.GoodsIdRange* value)
   {
     int result;
     if (!IsOptionalValueEmpty(value))
@@ -919,7 +909,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsRefBaseOptionalEmpty(GkTypes.DocItemPart* value)
+  internal static unsafe bool IsRefBaseOptionalEmpty(Selsavio.GkTypes.DocItemPart* value)
   {
     int missing;
     int bits = *(int*)((nint)value + 4);
@@ -930,14 +920,14 @@ internal partial class Module1
     return (byte)((byte)missing == 0 ? 1 : 0) != 0;
   }
 
-  internal static unsafe uint GetRefBase(GkTypes.DocEntryPart* value)
+  internal static unsafe uint GetRefBase(Selsavio.GkTypes.DocEntryPart* value)
   {
     {
       return (uint)(*(int*)value);
     }
   }
 
-  internal static unsafe uint GetRefBaseOptional(GkTypes.DocItemPart* value)
+  internal static unsafe uint GetRefBaseOptional(Selsavio.GkTypes.DocItemPart* value)
   {
     int result;
     if (!IsRefBaseOptionalEmpty(value))
@@ -976,7 +966,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsSameSetValueKind(GkTypes.BasicDefinitions.AkhMeasureStruct* target, GkTypes.IdMeasure* source)
+  internal static unsafe bool IsSameSetValueKind(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* target, Selsavio.GkTypes.IdMeasure* source)
   {
     int same;
     int targetBits;
@@ -989,13 +979,13 @@ internal partial class Module1
     return (byte)same != 0;
   }
 
-  internal static unsafe GkTypes.IdMeasure* ClearSetValueFlag(GkTypes.IdMeasure* value)
+  internal static unsafe Selsavio.GkTypes.IdMeasure* ClearSetValueFlag(Selsavio.GkTypes.IdMeasure* value)
   {
     *(int*)((nint)value + 4) = *(int*)((nint)value + 4) & -2;
     return value;
   }
 
-  internal static unsafe uint GetSetValueRaw(GkTypes.IdMeasure* value)
+  internal static unsafe uint GetSetValueRaw(Selsavio.GkTypes.IdMeasure* value)
   {
     {
       return (uint)(*(int*)value);
@@ -1003,7 +993,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsSetValueEmpty(GkTypes.IdMeasure* value)
+  internal static unsafe bool IsSetValueEmpty(Selsavio.GkTypes.IdMeasure* value)
   {
     int missing;
     int bits = *(int*)((nint)value + 4);
@@ -1014,7 +1004,7 @@ internal partial class Module1
     return (byte)missing != 0;
   }
 
-  internal static unsafe GkTypes.IdMeasure* AssignSetValue(GkTypes.IdMeasure* target, GkTypes.IdMeasure* source)
+  internal static unsafe Selsavio.GkTypes.IdMeasure* AssignSetValue(Selsavio.GkTypes.IdMeasure* target, Selsavio.GkTypes.IdMeasure* source)
   {
     if ((nint)source != (nint)target)
     {
@@ -1039,7 +1029,7 @@ internal partial class Module1
     return target;
   }
 
-  internal static unsafe GkTypes.IdValue2* AssignOptionalCount(GkTypes.IdValue2* target, GkTypes.IdValue2* source)
+  internal static unsafe Selsavio.GkTypes.IdValue2* AssignOptionalCount(Selsavio.GkTypes.IdValue2* target, Selsavio.GkTypes.IdValue2* source)
   {
     {
       AssignSetValue((GkTypes.IdMeasure*)target, (GkTypes.IdMeasure*)source);
@@ -1056,7 +1046,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsSameSetHandleKind(GkTypes.BasicDefinitions.AkhMeasureStruct* target, GkTypes.GoodsIdPair* source)
+  internal static unsafe bool IsSameSetHandleKind(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* target, Selsavio.GkTypes.GoodsIdPair* source)
   {
     int same;
     int targetBits;
@@ -1069,13 +1059,13 @@ internal partial class Module1
     return (byte)same != 0;
   }
 
-  internal static unsafe GkTypes.GoodsIdPair* ClearSetHandleFlag(GkTypes.GoodsIdPair* value)
+  internal static unsafe Selsavio.GkTypes.GoodsIdPair* ClearSetHandleFlag(Selsavio.GkTypes.GoodsIdPair* value)
   {
     *(int*)((nint)value + 4) = *(int*)((nint)value + 4) & -2;
     return value;
   }
 
-  internal static unsafe uint GetSetHandleRaw(GkTypes.GoodsIdPair* value)
+  internal static unsafe uint GetSetHandleRaw(Selsavio.GkTypes.GoodsIdPair* value)
   {
     {
       return (uint)(*(int*)value);
@@ -1083,7 +1073,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsSetHandleEmpty(GkTypes.GoodsIdPair* value)
+  internal static unsafe bool IsSetHandleEmpty(Selsavio.GkTypes.GoodsIdPair* value)
   {
     int missing;
     int bits = *(int*)((nint)value + 4);
@@ -1094,7 +1084,7 @@ internal partial class Module1
     return (byte)missing != 0;
   }
 
-  internal static unsafe GkTypes.GoodsIdPair* AssignSetHandle(GkTypes.GoodsIdPair* target, GkTypes.GoodsIdPair* source)
+  internal static unsafe Selsavio.GkTypes.GoodsIdPair* AssignSetHandle(Selsavio.GkTypes.GoodsIdPair* target, Selsavio.GkTypes.GoodsIdPair* source)
   {
     if ((nint)source != (nint)target)
     {
@@ -1119,7 +1109,7 @@ internal partial class Module1
     return target;
   }
 
-  internal static unsafe GkTypes.GoodsIdRange* AssignOptionalValue(GkTypes.GoodsIdRange* target, GkTypes.GoodsIdRange* source)
+  internal static unsafe Selsavio.GkTypes.GoodsIdRange* AssignOptionalValue(Selsavio.GkTypes.GoodsIdRange* target, Selsavio.GkTypes.GoodsIdRange* source)
   {
     {
       AssignSetHandle((GkTypes.GoodsIdPair*)target, (GkTypes.GoodsIdPair*)source);
@@ -1136,7 +1126,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsSameRefBaseKind(GkTypes.BasicDefinitions.AkhMeasureStruct* target, GkTypes.DocEntryPart* source)
+  internal static unsafe bool IsSameRefBaseKind(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* target, Selsavio.GkTypes.DocEntryPart* source)
   {
     int same;
     int targetBits;
@@ -1149,13 +1139,13 @@ internal partial class Module1
     return (byte)same != 0;
   }
 
-  internal static unsafe GkTypes.DocEntryPart* ClearRefBaseFlag(GkTypes.DocEntryPart* value)
+  internal static unsafe Selsavio.GkTypes.DocEntryPart* ClearRefBaseFlag(Selsavio.GkTypes.DocEntryPart* value)
   {
     *(int*)((nint)value + 4) = *(int*)((nint)value + 4) & -2;
     return value;
   }
 
-  internal static unsafe uint GetRefBaseRaw(GkTypes.DocEntryPart* value)
+  internal static unsafe uint GetRefBaseRaw(Selsavio.GkTypes.DocEntryPart* value)
   {
     {
       return (uint)(*(int*)value);
@@ -1163,7 +1153,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool IsRefBaseEmpty(GkTypes.DocEntryPart* value)
+  internal static unsafe bool IsRefBaseEmpty(Selsavio.GkTypes.DocEntryPart* value)
   {
     int missing;
     int bits = *(int*)((nint)value + 4);

@@ -5,14 +5,6 @@ using static Selsavio.GkTypes.BasicDefinitions;
 
 internal partial class Module1 {
   [System.Security.SuppressUnmanagedCodeSecurity]
-  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-  [System.Runtime.InteropServices.DllImport("QuateVelCli.dll", EntryPoint = "aogi", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
-  internal static extern unsafe void aogi(_Container_base0 * p0);
-  [System.Security.SuppressUnmanagedCodeSecurity]
-  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-  [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
-  internal static extern unsafe void delete(void * p0);
-  [System.Security.SuppressUnmanagedCodeSecurity]
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
   internal static extern unsafe CStr * asmo(CStr * p0, CStr * p1);
 

@@ -282,11 +282,7 @@ internal unsafe partial class Module1
 		return handle;
 	} //~SetHandleValueAlt
 
-	internal static Selsavio.GkTypes.CDbLiteIdUnit* SetDbLiteIdUnitValue(Selsavio.GkTypes.CDbLiteIdUnit* id, uint Val)
-	{
-		*(uint*)id = Val;
-		return id;
-	} //~SetDbLiteIdUnitValue
+ //~SetDbLiteIdUnitValue
 	#endregion
 
 	#region Units holders

@@ -6,15 +6,7 @@ using System.Text;
 
 partial class Module1
 {
-    [DllImport("QuateVelCli.dll", CallingConvention = CallingConvention.ThisCall, ExactSpelling = false, EntryPoint = "aogi", SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void aogi(std._Container_base0* container);
 
-    [DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, EntryPoint = "delete", SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void delete(void* pointer);
 
     internal unsafe static Selsavio.DBaseAgent.CCommonDef.CDBaseStateData.CDBaseStatus* InitStatus(Selsavio.DBaseAgent.CCommonDef.CDBaseStateData.CDBaseStatus* status)
     {
@@ -437,9 +429,6 @@ partial class Module1
     {
     }
 
-    internal unsafe static void DestroyAnyDevice(Selsavio.GkTypes.CIdAnyDevice* device)
-    {
-    }
 
     internal unsafe static void DestroyNetIp(Selsavio.GkNetwork.CNetIp* ip)
     {
@@ -536,10 +525,6 @@ partial class Module1
         return Encoding.Unicode.GetString(bytes);
     }
 
-    internal unsafe static string CStrToString(Selsavio.CStr* @string)
-    {
-        return pbj((std.TextBuffer*)@string);
-    }
 
     internal unsafe static Selsavio.GkTypes.AkbRef* InitMeasureSpec(Selsavio.GkTypes.AkbRef* spec, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
@@ -619,17 +604,6 @@ partial class Module1
         SetUserTokenValue((Selsavio.GkTypes.NativeUserTokenId*)token, Val);
     }
 
-    internal unsafe static Selsavio.GkTypes.CIdUserToken* InitUserToken(Selsavio.GkTypes.CIdUserToken* token, uint Val)
-    {
-        *(int*)token = 0;
-        *(int*)((int)token + 4) = 0;
-        *(int*)((int)token + 4) = ((*(int*)((int)token + 4)) & -13371 | 3012);
-        *(int*)((int)token + 4) = (*(int*)((int)token + 4) & -134201345);
-        *(int*)token = 0;
-        *(int*)((int)token + 4) = (*(int*)((int)token + 4) & -2);
-        SetUserTokenValue((Selsavio.GkTypes.NativeUserTokenId*)token, Val);
-        return token;
-    }
 
     internal unsafe static void DestroyMeasureSpec(Selsavio.GkTypes.AkbRef* spec)
     {
@@ -715,11 +689,6 @@ partial class Module1
         return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1505U;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsNoMeasureKind(Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind)
-    {
-        return MeasureKind == Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind.MkNotDef;
-    }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasNoMeasureKind(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* pair)
@@ -821,17 +790,6 @@ partial class Module1
         SetMeasureDefinitionValue((Selsavio.GkTypes.FlagValueE*)user, Val);
     }
 
-    internal unsafe static Selsavio.GkTypes.CIdUserActual* InitUserActual(Selsavio.GkTypes.CIdUserActual* user, uint Val)
-    {
-        *(int*)user = 0;
-        *(int*)((int)user + 4) = 0;
-        *(int*)((int)user + 4) = (*(int*)((int)user + 4) & -13373 | 3010);
-        *(int*)((int)user + 4) = (*(int*)((int)user + 4) & -134201345);
-        *(int*)user = 0;
-        *(int*)((int)user + 4) = (*(int*)((int)user + 4) & -2);
-        SetMeasureDefinitionValue((Selsavio.GkTypes.FlagValueE*)user, Val);
-        return user;
-    }
 
     internal unsafe static void DestroyValueHolder(Selsavio.GkTypes.BasicDefinitions.RawValue* holder)
     {

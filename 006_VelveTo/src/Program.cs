@@ -319,23 +319,18 @@ internal partial class Module1
         return;
     }
 
-    internal static unsafe CVolumeLitre* AssignVolumeLitre(CVolumeLitre* target, CVolumeLitre* source)
-    {
-        apuf((CFuelVolumeUnit*)target, (CFuelVolumeUnit*)source);
-        return target;
-    }
 
-    internal static unsafe void SetFlagMask(FlagWord* word, uint FlgMsk, uint Value)
+    internal static unsafe void SetFlagMask(Selsavio.GkMisc.FlagWord* word, uint FlgMsk, uint Value)
     {
         *(int*)word = ~(int)FlgMsk & *(int*)word | (int)Value;
     }
 
-    internal static unsafe void SetBitField(FlagWord* word, uint Bit, uint BtMsk, uint Value)
+    internal static unsafe void SetBitField(Selsavio.GkMisc.FlagWord* word, uint Bit, uint BtMsk, uint Value)
     {
         *(int*)word = ~((int)BtMsk << (int)Bit) & *(int*)word | (int)(BtMsk & Value) << (int)Bit;
     }
 
-    internal static unsafe FlagWord* SetBitFieldByRef(FlagWord* word, uint Bit, uint* BtMsk, uint* Value)
+    internal static unsafe Selsavio.GkMisc.FlagWord* SetBitFieldByRef(Selsavio.GkMisc.FlagWord* word, uint Bit, uint* BtMsk, uint* Value)
     {
         uint mask = *BtMsk;
         *(int*)word = ~((int)mask << (int)Bit) & *(int*)word | ((int)*Value & (int)mask) << (int)Bit;
@@ -359,7 +354,7 @@ internal partial class Module1
         return flags;
     }
 
-    internal static unsafe FlagWord* SetMaskState(FlagWord* word, uint* Msk, bool* fState)
+    internal static unsafe Selsavio.GkMisc.FlagWord* SetMaskState(Selsavio.GkMisc.FlagWord* word, uint* Msk, bool* fState)
     {
         if (*(byte*)fState != 0)
         {
@@ -373,7 +368,7 @@ internal partial class Module1
         return word;
     }
 
-    internal static unsafe FlagWord* SetFlagState(FlagWord* word, uint* FlgMsk, bool* fState)
+    internal static unsafe Selsavio.GkMisc.FlagWord* SetFlagState(Selsavio.GkMisc.FlagWord* word, uint* FlgMsk, bool* fState)
     {
         if (*(byte*)fState != 0)
         {

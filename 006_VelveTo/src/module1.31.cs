@@ -88,7 +88,7 @@ internal unsafe partial class Module1
         return !IsFuelPriceSet(a);
     }
 
-    internal static void DestroyPayModeEntry(Selsavio.SalesManagerAgent.CTypesDef.PayModeEntry* a)
+    internal static void DestroyPayModeEntry(CTypesDef.PayModeEntry* a)
     {
     }
 
@@ -388,7 +388,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static void DestroyTypesDefEntry(Selsavio.SalesManagerAgent.CTypesDef.TypesDefEntry* a)
+    internal static void DestroyTypesDefEntry(CTypesDef.TypesDefEntry* a)
     {
         ClearVector((ByteBufferKv*)((byte*)a + 28));
     }

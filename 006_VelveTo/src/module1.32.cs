@@ -524,18 +524,6 @@ internal partial class Module1
 		return value;
 	}
 
-	internal static unsafe global::Selsavio.GkTypes.CJustValue* InitJustValueWithPrecision(global::Selsavio.GkTypes.CJustValue* value, double Value, int ValuePrecision)
-	{
-		*(double*)value = 0.0;
-		*(int*)((nint)value + 8) = 0;
-		*(int*)((nint)value + 8) &= -31;
-		*(int*)((nint)value + 8) &= -258881;
-		*(int*)((nint)value + 8) |= 3232;
-		*(int*)((nint)value + 8) &= -2147221505;
-		*(int*)((nint)value + 8) &= -2;
-		znp((global::Selsavio.GkTypes.CbvValue*)value, Value, ValuePrecision);
-		return value;
-	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsGroupDataEmpty(global::Selsavio.ISalesLocalProcessing.CCardGroups.CGroupData* groupData)

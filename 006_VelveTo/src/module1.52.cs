@@ -13,9 +13,6 @@ unsafe partial class Module1
 {
 [DllImport("*", CallingConvention=CallingConvention.Cdecl,
  SetLastError=true)]
-[SuppressUnmanagedCodeSecurity]
-[MethodImpl(MethodImplOptions.Unmanaged)]
-internal static extern  void delete(void* p0);
 internal static Boolean IsPositiveCount(UInt32* Val)
 {return (*Val > 0 && *Val <= 32767);
 }

@@ -105,15 +105,6 @@ unsafe partial class Module1
 		return target;
 	}
 
-	/// <summary>
-	/// Also forwards to the double-plus-flag copy, so the same offset-0 and offset-8 layout must
-	/// hold for this type.
-	/// </summary>
-	internal static CLevel* AssignLevelValue( CLevel* target,  CLevel* source)
-	{
-		AssignDoubleFlagValue(((DoubleFlagValue*)target), ((DoubleFlagValue*)source));
-		return target;
-	}
 
 	/// <summary>
 	/// Compares the first words of both records. lowMask covers bits 16 to 22 and highMask covers

@@ -11,13 +11,11 @@ using _Word = System.UInt16;
 
 internal partial class Module1
 {
-	[DllImport("LibCliConfigurator.dll", EntryPoint = "aaxd", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+	[DllImport("VelveTo.Configurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ajix(std._Container_base0* p0);
 	
-	[DllImport("msvcr100.dll", EntryPoint = "aaxd", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0);
 	
-	[DllImport("LibCliConfigurator.dll", EntryPoint = "aaxd", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+	[DllImport("VelveTo.Configurator.dll", EntryPoint = "ajkb", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ajkb(std._Container_base0* p0, std._Container_base0* p1);
 	
 	

@@ -18,25 +18,7 @@ using std;
 
 internal partial class Module1
 {
-	/// <summary>
-	/// Native thiscall entry point taking a container base; ClearVector and ResetVector call it on
-	/// the vector storage while the buffer is still allocated.
-	/// </summary>
-	[DllImport("VelveTo.Configurator.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ajix(
-		std._Container_base0* p0);
 
-	/// <summary>
-	/// Native cdecl release routine; ClearVector, ResetVector and DeallocateBarcode pass it the raw
-	/// buffer address.
-	/// </summary>
-	[DllImport("VelveTo.Configurator.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(
-		void* p0);
 
 	/// <summary>
 	/// True when the first word of the holder, the pointer written by StoreAstInAsi, is nonzero.

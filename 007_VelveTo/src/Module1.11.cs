@@ -1,24 +1,6 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// Imported native routine called with the thiscall convention, so p0 travels as the object
-    /// pointer. The string and uint vector free and clear helpers below call it on a vector whose
-    /// begin word is nonzero, before its elements and storage are released.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImport("C:\\Projects\\VS2010Projects\\Lib\\MSVSC++2013\\Lib.x86.Vc18.CRT\\bin\\Debug\\CoreCs.BaseTypes.dll", EntryPoint = "??1_Container_base0@std@@QAM@XZ", CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void ajix(std._Container_base0* p0);
 
-    /// <summary>
-    /// Imported native release routine that every heap block in this class goes back to: the
-    /// out-of-line buffer of a long string, the element storage of a string or uint vector, and,
-    /// when DisposeString is asked to, the string object itself.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImport("C:\\Projects\\VS2010Projects\\Lib\\MSVSC++2013\\Lib.x86.Vc18.CRT\\bin\\Debug\\CoreCs.BaseTypes.dll", EntryPoint = "?delete@@YAXPAX@Z", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
 
     /// <summary>
     /// Builds an empty measure id in place. The value word at offset 0 becomes zero. The word at
@@ -51,14 +33,6 @@ internal partial class Module1
         return value;
     }
 
-    /// <summary>
-    /// Returns kind 1203. InitCollectorWithId writes the same number into the primary kind field
-    /// through the constant 0x966, which is 1203 &lt;&lt; 1.
-    /// </summary>
-    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind4()
-    {
-        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1203;
-    }
 
     /// <summary>
     /// Drops the stored value by zeroing the value word and clearing bit 0 of the word at offset 4.
@@ -1061,36 +1035,4 @@ internal partial class Module1
         return false;
     }
 
-    /// <summary>
-    /// True for 1 through 32767 inclusive. The value is read as a signed int, so anything at or
-    /// above 0x80000000 counts as negative and fails. Examples: 0 is false, 1 is true, 32767 is
-    /// true, 32768 is false.
-    /// </summary>
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsValueInRange(uint* Val)
-    {
-        byte inRange;
-        int value;
-        value = *(int*)Val;
-        if (value < 1)
-        {
-            inRange = 0;
-        }
-        else
-        {
-            byte belowMax;
-            if (value <= 32767)
-            {
-                belowMax = 1;
-            }
-            else
-            {
-                belowMax = 0;
-            }
-            inRange = belowMax;
-        }
-        byte result;
-        result = inRange;
-        return (byte)(result != 0 ? 1 : 0) != 0;
-    }
 }

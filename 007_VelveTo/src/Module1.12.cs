@@ -643,16 +643,6 @@ internal partial class Module1 {
 
     internal static unsafe uint GetMeasureFieldB(MeasureHandleView* self) => (uint) ((int) *(int*) self >> 1 & 32767);
 
-    /// <summary>
-    /// Hands both objects to ajiy as CResultHelper pointers and returns target.
-    /// </summary>
-    [SpecialName]
-    internal static unsafe CThreadStopException* AssignThreadStopException(
-      CThreadStopException* target,
-      CThreadStopException* source) {
-        ajiy((CResultHelper*) target, (CResultHelper*) source);
-        return target;
-    }
 
     /// <summary>
     /// These return fixed codes, 2 or 1, and read no state.
@@ -852,12 +842,6 @@ internal partial class Module1 {
         return self;
     }
 
-    /// <summary>
-    /// Returns the fixed kind 1206; InitIdBillAcceptor's preset places the same number in bits
-    /// 1–13.
-    /// </summary>
-    internal static CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind5() =>
-      (CGkTypesMesureKindsDefForId.TMeasureKind) 1206;
 
     /// <summary>
     /// Drops the value and the flag and keeps both kind fields.

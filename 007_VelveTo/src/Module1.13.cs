@@ -50,11 +50,6 @@ internal partial class Module1
 		return slot;
 	}
 
-	internal static IdMeasureKind DefaultIdMeasureKind()
-	{
-		// Matches the primary kind that InitIdJob writes into a job's flags word.
-		return (IdMeasureKind)1011;
-	}
 
 	/// <summary>
 	/// Has no body, so calling it leaves the descriptor's words as they are.
@@ -119,9 +114,6 @@ internal partial class Module1
 		return slot;
 	}
 
-	internal static unsafe void DestroyIdJob(CIdJob* job)
-	{
-	}
 
 	internal static unsafe void SetIdJobValue(CIdJob* job, uint Val)
 	{

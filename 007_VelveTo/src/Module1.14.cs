@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 using Selsavio;
 using Selsavio.GkTypes;
 using static Selsavio.GkTypes.BasicDefinitions;
-using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator;
 using Selsavio.Cfg.Configurator.Validated;
 using static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras;
 using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
@@ -205,29 +205,7 @@ internal partial class Module1
         return a;
     }
 
-    /// <summary>
-    /// Packs the kinds the same way as InitTaggedMeasure, then zeroes the value word and clears bit
-    /// 0, so the measure starts with no value until SetOptionalValue fills it.
-    /// </summary>
-    internal static unsafe OptionalMeasure* InitOptionalMeasure(OptionalMeasure * a, TMeasureKind PrimaryMeasureKind, TMeasureKind SecondaryMeasureKind)
-    {
-        *(int*)a = 0;
-        *(int*)((sbyte*)a + 4) = 0;
-        uint v6 = (uint)(*(int*)((sbyte*)a + 4));
-        int v7 = (((int)PrimaryMeasureKind << 1) ^ (int)v6) & 16382;
-        v6 ^= (uint)v7;
-        *(int*)((sbyte*)a + 4) = (int)v6;
-        v6 ^= (uint)(((int)SecondaryMeasureKind << 14) ^ (int)v6) & 134201344;
-        *(int*)((sbyte*)a + 4) = (int)v6;
-        *(int*)a = 0;
-        *(int*)((sbyte*)a + 4) = *(int*)((sbyte*)a + 4) & -2;
-        return a;
-    }
 
-    internal static TMeasureKind GetDefaultMeasureKind6()
-    {
-        return TMeasureKind.dsnCash;
-    }
 
     /// <summary>
     /// Drops the value by zeroing the value word and clearing bit 0, but keeps both kind fields, so
@@ -265,14 +243,6 @@ internal partial class Module1
         return a;
     }
 
-    /// <summary>
-    /// Casts and forwards to SetOptionalValue, which relies on CIdComputer having the same two-word
-    /// layout.
-    /// </summary>
-    internal static unsafe void SetComputerValue(CIdComputer * a, uint Val)
-    {
-        SetOptionalValue((OptionalMeasure*)a, Val);
-    }
 
     /// <summary>
     /// Builds an ID with a fixed primary field and a zero secondary field, then applies Val through
@@ -441,15 +411,6 @@ internal partial class Module1
         return b;
     }
 
-    /// <summary>
-    /// Casts to TaggedMeasure and reuses AssignTaggedMeasure, so the kind-matching rule applies;
-    /// AssignIdComputer does the same.
-    /// </summary>
-    internal static unsafe OptionalMeasure* AssignOptionalMeasure(OptionalMeasure * b, [In] OptionalMeasure* a)
-    {
-        AssignTaggedMeasure((TaggedMeasure*)b, (TaggedMeasure*)a);
-        return b;
-    }
 
     internal static unsafe void ReleaseIdComputerState(CIdComputer * a)
     {
@@ -799,11 +760,6 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe CIdDepartment* AssignDepartmentId(CIdDepartment * b, [In] CIdDepartment* a)
-    {
-        AssignDepartmentTag((DepartmentTag*)b, (DepartmentTag*)a);
-        return b;
-    }
 
     /// <summary>
     /// Packs the kinds the same way as InitTaggedMeasure, with the primary kind in bits 1–13, the
@@ -840,10 +796,6 @@ internal partial class Module1
         return a;
     }
 
-    internal static TMeasureKind GetDepartmentMeasureKind()
-    {
-        return TMeasureKind.dsnGirl;
-    }
 
     /// <summary>
     /// Zeroes the value and clears bit 0, keeping the kind fields.
@@ -876,30 +828,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void SetDepartmentObjValue(CIdDepartmentObj * a, uint Val)
-    {
-        SetOptionalDepartmentValue((OptionalDepartmentId*)a, Val);
-    }
 
-    /// <summary>
-    /// Works like InitIdComputer, but the bits 1–13 field becomes 2608 (1304 after the shift) and
-    /// the secondary field is zeroed. SetOptionalDepartmentValue then stores any nonzero Val with
-    /// bit 0 set.
-    /// </summary>
-    internal static unsafe CIdDepartmentObj* InitDepartmentObj(CIdDepartmentObj * a, uint Val)
-    {
-        *(int*)a = 0;
-        *(int*)((sbyte*)a + 4) = 0;
-        uint v4 = (uint)(*(int*)((sbyte*)a + 4));
-        v4 = (v4 & 4294953521U) | 2608U;
-        *(int*)((sbyte*)a + 4) = (int)v4;
-        v4 &= 4160765951U;
-        *(int*)((sbyte*)a + 4) = (int)v4;
-        *(int*)a = 0;
-        *(int*)((sbyte*)a + 4) = *(int*)((sbyte*)a + 4) & -2;
-        SetOptionalDepartmentValue((OptionalDepartmentId*)a, Val);
-        return a;
-    }
 
     internal static unsafe void DisposeDepartmentMeasure(DepartmentMeasure * a)
     {
@@ -909,9 +838,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ReleaseDepartmentObj(CIdDepartmentObj * a)
-    {
-    }
 
     internal static unsafe void ReleaseDepartmentId(CIdDepartment * a)
     {
@@ -1021,14 +947,6 @@ internal partial class Module1
     {
     }
 
-    /// <summary>
-    /// Casts to OptionalDepartmentTag, so the store-or-clear rule of SetOptionalDepartmentTagValue
-    /// applies.
-    /// </summary>
-    internal static unsafe void SetDepartmentIdValue(CIdDepartment * a, uint Val)
-    {
-        SetOptionalDepartmentTagValue((OptionalDepartmentTag*)a, Val);
-    }
 
     /// <summary>
     /// Same steps as InitDepartmentObj, but the bits 1–13 field becomes 2606 (1303 after the shift)

@@ -394,15 +394,7 @@ internal partial class Module1
 		return 1u;
 	}
 
-	internal static uint GetFlagTwoMask()
-	{
-		return 2u;
-	}
 
-	internal static uint GetFlagOneMask()
-	{
-		return 1u;
-	}
 
 	/// <summary>
 	/// Compares the flags words at byte offset 8 in two masked ranges: bits 5 to 17 (262112) and
@@ -535,10 +527,6 @@ internal partial class Module1
 		return discount;
 	}
 
-	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind7()
-	{
-		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1302;
-	}
 
 	/// <summary>
 	/// Empties the discount by zeroing the value word and clearing the mark, keeping both kind

@@ -21,22 +21,7 @@ internal partial class Module1
 {
     #region DllImport
 
-    /// <summary>
-    /// Receives a vector header cast to std._Container_base0*; each FreeVector and FreeVector2
-    /// variant calls it just before deleting that header's buffer, and the ThisCall convention
-    /// passes the header as the receiver.
-    /// </summary>
-    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal unsafe static extern void ajix(std._Container_base0* p0);
 
-    /// <summary>
-    /// Called with a buffer address read from word 0 of a vector header, and with element pointers
-    /// from DeallocateElements and FreeIfFlagged.
-    /// </summary>
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal unsafe extern static void delete(void* p0);
 
     #endregion
 

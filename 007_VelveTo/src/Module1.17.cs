@@ -69,10 +69,6 @@ internal unsafe partial class Module1
         *(int*)((int)target + 4) = *(int*)((int)target + 4) & -2;
         return target;
     }
-    internal static CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultIdMeasureKind2()
-    {
-        return CGkTypesMesureKindsDefForId.TMeasureKind.FiscalReg;
-    }
     /// <summary>
     /// Marks the value unset by zeroing the raw value and clearing bit 0, while keeping both kind
     /// fields.
@@ -186,14 +182,6 @@ internal unsafe partial class Module1
     {
         *(int*)target = *(int*)source;
         IdValue* flags = (IdValue*)((int)source + 4);
-        *(int*)((int)target + 4) = *(int*)flags;
-        return target;
-    }
-    [SpecialName]
-    internal static CIdPayMode* AssignPayMode(CIdPayMode* target, CIdPayMode* source)
-    {
-        *(int*)target = *(int*)source;
-        CIdPayMode* flags = (CIdPayMode*)((int)source + 4);
         *(int*)((int)target + 4) = *(int*)flags;
         return target;
     }
@@ -340,11 +328,6 @@ internal unsafe partial class Module1
     internal static void ClearTaxSectionPrecision(CNumFiscalRegTaxSection* target)
     {
         *(int*)target = *(int*)target & -65536;
-    }
-    internal static CNumFiscalRegTaxSection* InitTaxSection(CNumFiscalRegTaxSection* target)
-    {
-        *(int*)target = 1179648;
-        return target;
     }
     internal static uint GetDefaultNumFlag()
     {
@@ -532,9 +515,6 @@ internal unsafe partial class Module1
             result = ((byte)((*(int*)((int)target + 144) >> 3 & 1)));
         return result != 0;
     }
-    internal static void ReleasePayMode(CIdPayMode* target)
-    {
-    }
     /// <summary>
     /// Same packing as InitIdMeasureWithPrecision, for IdPayValue; bit 0 ends clear.
     /// </summary>
@@ -595,26 +575,6 @@ internal unsafe partial class Module1
             *(int*)target = 0;
             *(int*)((int)target + 4) = *(int*)((int)target + 4) & -2;
         }
-        return target;
-    }
-    internal static void SetPayModeValue(CIdPayMode* target, uint Val)
-    {
-        Module1.SetIdValueChecked((IdValue*)target, Val);
-    }
-    /// <summary>
-    /// Follows InitIdFiscalReg with other constants. After zeroing, the masked OR leaves flags =
-    /// 2600, so the primary field reads 1300 and the secondary is cleared to 0. SetIdValueChecked
-    /// then decides whether Val is kept.
-    /// </summary>
-    internal static CIdPayMode* InitPayMode(CIdPayMode* target, uint Val)
-    {
-        *(int*)target = 0;
-        *(int*)((int)target + 4) = 0;
-        *(int*)((int)target + 4) = *(int*)((int)target + 4) & -13783 | 2600;
-        *(int*)((int)target + 4) = *(int*)((int)target + 4) & -134201345;
-        *(int*)target = 0;
-        *(int*)((int)target + 4) = *(int*)((int)target + 4) & -2;
-        Module1.SetIdValueChecked((IdValue*)target, Val);
         return target;
     }
     internal static uint GetDefaultPayModeFlag()

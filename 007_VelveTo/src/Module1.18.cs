@@ -129,10 +129,6 @@ internal partial class Module1
     return self;
   }
 
-  internal static TMeasureKind GetDefaultMeasureKind8()
-  {
-    return TMeasureKind.FiscalRegPayType;
-  }
 
   internal static unsafe void ReleaseMeasuredNumber(IndexBlockQ* self)
   {

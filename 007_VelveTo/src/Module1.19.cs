@@ -9,7 +9,7 @@
 using System.Windows.Forms;
 using Selsavio;
 using Selsavio.GkTypes;
-using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator;
 using Selsavio.Cfg.Configurator.Validated;
 
 unsafe partial class Module1
@@ -492,19 +492,6 @@ unsafe partial class Module1
     internal static void SetFiscalRegPayType(CNumFiscalRegPayType* payType, uint Val)
     {
         SetIndexBlockR((IndexBlockR*)payType, Val);
-    }
-    /// <summary>
-    /// Overwrites the whole first word before setting the value, so any earlier contents of the pay
-    /// type are dropped.
-    /// </summary>
-    internal static CNumFiscalRegPayType* InitFiscalRegPayType(CNumFiscalRegPayType* payType, uint Val)
-    {
-        *(int*)payType = 1114112;
-        // The preset word 1114112 has 17 in bits 16 to 22, so the kind test always passes and any
-        // Val from 0 to 32767 is stored; a Val of 40000 leaves the word at 1114112 with bit 0
-        // clear.
-        SetIndexBlockR((IndexBlockR*)payType, Val);
-        return payType;
     }
     internal static void ReserveVectorC(std.ReservableVector* _Vec, uint Rsrv)
     {

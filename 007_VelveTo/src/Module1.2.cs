@@ -98,7 +98,7 @@ internal partial class Module1
         return (int)(*v + *round);
     }
 
-    internal static unsafe double mtd(uw* a)
+    internal static unsafe double mtd(std.uw* a)
     {
         return *(double*)a;
     }
@@ -114,7 +114,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mtg(tu* a, char* _Ptr)
+    internal static unsafe bool mtg(std.tu* a, char* _Ptr)
     {
         if ((nint)_Ptr != 0)
         {
@@ -133,7 +133,7 @@ internal partial class Module1
         return false;
     }
 
-    internal static unsafe tu* mti(tu* a, char* _Ptr, uint _Count)
+    internal static unsafe std.tu* mti(std.tu* a, char* _Ptr, uint _Count)
     {
         *(uint*)((nint)a + 20) = 7u;
         *(uint*)((nint)a + 16) = 0u;
@@ -272,17 +272,17 @@ internal partial class Module1
         return 1u;
     }
 
-    internal static unsafe tu* mth(tu* a, tu* _Right)
+    internal static unsafe std.tu* mth(std.tu* a, std.tu* _Right)
     {
         return mth(a, _Right, 0u, uint.MaxValue);
     }
 
-    internal static unsafe tu* muc(tu* a, tu* _Right)
+    internal static unsafe std.tu* muc(std.tu* a, std.tu* _Right)
     {
         return mth(a, _Right, 0u, uint.MaxValue);
     }
 
-    internal static unsafe tu* mud(CStr* a)
+    internal static unsafe std.tu* mud(CStr* a)
     {
         return (tu*)a;
     }
@@ -333,7 +333,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool muo(vl* b, vm* a)
+    internal unsafe static bool muo(Selsavio.GkTypes.BasicDefinitions.vl* b, vm* a)
     {
         int num = *(int*)((nint)a + 4);
         int num2 = *(int*)((nint)b + 4);
@@ -350,7 +350,7 @@ internal partial class Module1
     {
         if ((nint)a != (nint)b)
         {
-            if (!muo((vl*)b, a))
+            if (!muo((Selsavio.GkTypes.BasicDefinitions.vl*)b, a))
             {
                 *(int*)((nint)b + 4) &= -2;
             }
@@ -578,7 +578,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal unsafe static vl* mwl(vl* b, vl* a)
+    internal unsafe static Selsavio.GkTypes.BasicDefinitions.vl* mwl(Selsavio.GkTypes.BasicDefinitions.vl* b, Selsavio.GkTypes.BasicDefinitions.vl* a)
     {
         *(int*)b = *(int*)a;
         *(int*)((nint)b + 4) = *(int*)((nint)a + 4);
@@ -640,7 +640,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static vl* mwl(vl* a)
+    internal unsafe static Selsavio.GkTypes.BasicDefinitions.vl* mwl(Selsavio.GkTypes.BasicDefinitions.vl* a)
     {
         *(int*)a = 0;
         *(int*)((nint)a + 4) = 0;

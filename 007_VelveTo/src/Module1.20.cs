@@ -149,32 +149,7 @@ internal unsafe partial class Module1
         return (*(uint*)((byte*)item + 644) >> 3 & 1) != 0;
     }
 
-    /// <summary>
-    /// Passes the reserve request to nby only when it is positive, so a zero request never reaches
-    /// it.
-    /// </summary>
-    internal static void ReserveVector(ReservableVector* _Vec, uint Rsrv)
-    {
-        if (Rsrv > 0)
-        {
-            nby(_Vec, Rsrv);
-        }
-    }
 
-    /// <summary>
-    /// Uses the larger of the two requests: 10 and 25 reserve 25, while 0 and 0 call nothing.
-    /// </summary>
-    internal static void ReserveVector(ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
-    {
-        if (Rsrv < RsrvEx)
-        {
-            Rsrv = RsrvEx;
-        }
-        if (Rsrv > 0)
-        {
-            nby(_Vec, Rsrv);
-        }
-    }
 
     /// <summary>
     /// Empty means the count word at byte 8 is zero.
@@ -746,14 +721,6 @@ internal unsafe partial class Module1
         return 2u;
     }
 
-    /// <summary>
-    /// Copies through the general volume unit routine and returns the target pointer for chaining.
-    /// </summary>
-    internal static CVolumeLitre* AssignVolumeLitre(CVolumeLitre* target, CVolumeLitre* source)
-    {
-        _ = AssignFuelVolumeUnit((CFuelVolumeUnit*)target, (CFuelVolumeUnit*)source);
-        return target;
-    }
 
     /// <summary>
     /// Copies the value word and the has-value byte and skips self-assignment; bytes past offset 4

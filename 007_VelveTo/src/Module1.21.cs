@@ -506,13 +506,6 @@ internal partial class Module1
         return a;
     }
     /// <summary>
-    /// Always returns mkCounterLitre; no lookup or state is involved.
-    /// </summary>
-    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind10()
-    {
-        return Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind.mkCounterLitre;
-    }
-    /// <summary>
     /// Copies the 32-bit value at Val into the first word only, keeping its bits, so a uint of
     /// 0xFFFFFFFF reads back as the int -1. The kinds and flag in the second word stay untouched,
     /// and Val must point to readable memory.

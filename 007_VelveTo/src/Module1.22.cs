@@ -20,22 +20,6 @@ using Configurator = Selsavio.Cfg.Configurator;
 
 partial class Module1
 {
-    /// <summary>
-    /// Imported with the thiscall convention, so the container pointer is passed as the implicit
-    /// object argument of the native member; ReleaseContainer calls it before freeing the buffer.
-    /// </summary>
-    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern static unsafe void ajix(std._Container_base0* p0);
-    /// <summary>
-    /// Imported cdecl free routine that every release path in this class ends in; ReleaseContainer
-    /// reaches it only when the buffer word is nonzero.
-    /// </summary>
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern static unsafe void delete(void* p0);
 
     /// <summary>
     /// Stores an identifier and marks it present only when both the value and the record's primary
@@ -96,9 +80,6 @@ partial class Module1
     {
     }
     internal unsafe static void ReleaseFuelPumpBits(GkTypes.FlaggedRecord* self)
-    {
-    }
-    internal unsafe static void ReleaseIdFuelPump(GkTypes.CIdFuelPump* self)
     {
     }
     /// <summary>
@@ -500,18 +481,6 @@ partial class Module1
         AssignPumpId((GkTypes.FuelTankLink*)target, (GkTypes.FuelTankLink*)source);
         return target;
     }
-    internal unsafe static void ReleaseIdFuelTank(GkTypes.CIdFuelTank* self)
-    {
-    }
-    /// <summary>
-    /// Delegates the same way for full tank identifiers and, as in AssignPumpId, returns the
-    /// target.
-    /// </summary>
-    internal unsafe static GkTypes.CIdFuelTank* AssignIdFuelTank(GkTypes.CIdFuelTank* target, GkTypes.CIdFuelTank* source)
-    {
-        AssignPumpId((GkTypes.FuelTankLink*)target, (GkTypes.FuelTankLink*)source);
-        return target;
-    }
     internal unsafe static void ReleaseErrorAggregator(Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* self, GkTypes.TGkSalableUnitKinds* v)
     {
     }
@@ -855,9 +824,6 @@ partial class Module1
         return self;
     }
     internal unsafe static void ReleaseVolumeUnit(GkTypes.CFuelVolumeUnit* self)
-    {
-    }
-    internal unsafe static void ReleaseVolumeLitre(GkTypes.CVolumeLitre* self)
     {
     }
 

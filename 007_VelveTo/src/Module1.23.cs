@@ -16,19 +16,7 @@ using System.Security;
 
 internal unsafe partial class Module1
 {
-    /// <summary>
-    /// Each Release method calls ajix on the vector just before delete; with the thiscall
-    /// convention the vector pointer is passed as the instance.
-    /// </summary>
-    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void ajix(std._Container_base0* container);
 
-    /// <summary>
-    /// Frees the memory at the given address; the Release methods pass the vector's first word here
-    /// only when it is non-zero.
-    /// </summary>
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void delete(void* pointer);
 
     /// <summary>
     /// Builds one 32-bit word: each kind is masked to 7 bits, the secondary kind is shifted above
@@ -53,13 +41,6 @@ internal unsafe partial class Module1
         return self;
     }
 
-    /// <summary>
-    /// Returns the fixed kind 15; InitNumFuelNozzle writes the same number into bit 16 upward.
-    /// </summary>
-    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind11()
-    {
-        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)(15);
-    }
 
     /// <summary>
     /// Has an empty body, as do the other Reset methods here, so calling them leaves the memory as
@@ -127,15 +108,6 @@ internal unsafe partial class Module1
     {
     }
 
-    /// <summary>
-    /// Overwrites the word with 15 &lt;&lt; 16 (0x000F0000): the low 16 bits are zero, and the word
-    /// equals what InitMeasureKinds builds for primary 15 and secondary 0.
-    /// </summary>
-    internal static Selsavio.GkTypes.CNumFuelNozzle* InitNumFuelNozzle(Selsavio.GkTypes.CNumFuelNozzle* self)
-    {
-        *((int*)self) = (15 << 16);
-        return self;
-    }
 
     /// <summary>
     /// Stores the address of Obj, converted to int, in the first word of self; AssignValidatedObjB

@@ -1,15 +1,7 @@
 internal partial class Module1
 {
-    [global::System.Runtime.InteropServices.DllImportAttribute("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void ajix(global::std._Container_base0* @container);
 
 
-    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void delete(void* @pointer);
 
     /// <summary>
     /// Reports whether the handle's first 32-bit word is nonzero, which is the word

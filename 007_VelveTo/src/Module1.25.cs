@@ -15,23 +15,6 @@ using System.Security;
 partial class Module1
 {
     /// <summary>
-    /// Native entry that takes the vector cast to its container base, using the this-call
-    /// convention. TidyChannelVector and ClearChannelVector call it while the start word still
-    /// holds the buffer address, before that buffer is freed.
-    /// </summary>
-    [DllImport("src_path_0050515d8486469b.cpp", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void ajix(std._Container_base0* container);
-    /// <summary>
-    /// Native cdecl release of a block. Every free in these helpers goes through it, and the
-    /// pointer it is given must not be read afterwards.
-    /// </summary>
-    [DllImport("src_path_0050515d8486469b.cpp", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void delete(void* ptr);
-    /// <summary>
     /// Stores the address of Obj as a 32-bit integer in the holder's first word. There is no null
     /// check, so a null Obj simply leaves zero there.
     /// </summary>
@@ -392,9 +375,6 @@ partial class Module1
     {
         return a;
     }
-    internal unsafe static void DestroyVectorStorage(std.VectorStorage* a)
-    {
-    }
     /// <summary>
     /// Sets the start, end and third word to zero. The new vector reports 0 channels, and Tidy and
     /// Clear will not try to free it.
@@ -438,14 +418,6 @@ partial class Module1
     {
         *(int*)(a) = ((((int)SecondaryMeasureKind & 127) * 128) + ((int)PrimaryMeasureKind & 127)) << 16;
         return a;
-    }
-    /// <summary>
-    /// Always returns measure kind 14. CreateFuelPump's starting word holds this same value in the
-    /// primary-kind bits.
-    /// </summary>
-    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind()
-    {
-        return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)(14));
     }
     internal unsafe static void DestroyCodeWord(Selsavio.GkTypes.CodeWord* a)
     {
@@ -498,9 +470,6 @@ partial class Module1
     {
         *(int*)(a) = *(int*)(a) & -65536;
     }
-    internal unsafe static void ReleaseFuelPump(Selsavio.GkTypes.CNumFuelPump* a)
-    {
-    }
     /// <summary>
     /// Sets the first word to 917504, which is 14 &lt;&lt; 16. In the InitCodeWord layout that
     /// means primary kind 14, secondary kind 0 and a zero low half.
@@ -547,16 +516,6 @@ partial class Module1
         }
     }
     /// <summary>
-    /// Forwards a positive count to ReserveStorage unchanged, as ReserveVector1 does.
-    /// </summary>
-    internal unsafe static void ReserveVector2(std.ReservableVector* _Vec, uint Rsrv)
-    {
-        if (Rsrv > 0)
-        {
-            Module1.ReserveStorage(_Vec, Rsrv);
-        }
-    }
-    /// <summary>
     /// Takes the maximum of the two counts before the zero check, so RsrvEx acts as a lower bound
     /// on Rsrv.
     /// </summary>
@@ -566,16 +525,6 @@ partial class Module1
         {
             Rsrv = RsrvEx;
         }
-        if (Rsrv > 0)
-        {
-            Module1.ReserveStorage(_Vec, Rsrv);
-        }
-    }
-    /// <summary>
-    /// Skips ReserveStorage entirely when Rsrv is 0.
-    /// </summary>
-    internal unsafe static void ReserveVector3(std.ReservableVector* _Vec, uint Rsrv)
-    {
         if (Rsrv > 0)
         {
             Module1.ReserveStorage(_Vec, Rsrv);

@@ -15,19 +15,7 @@ using System.Security;
 
 internal partial class Module1
 {
-    /// <summary>
-    /// Called on an array header just before its buffer is passed to delete, by the Dispose and
-    /// Reset helpers for both arrays.
-    /// </summary>
-    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void ajix(std._Container_base0* container);
 
-    /// <summary>
-    /// Receives the native blocks this code releases: array buffers, single channels in
-    /// ReleaseChannel, and blocks given to DeallocatePointerBuffer and FreeChannelBuffer.
-    /// </summary>
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void delete(void* memory);
 
     /// <summary>
     /// True when the 32-bit word at byte offset 8 of the slot is zero; IsTrailerUnset applies the
@@ -787,24 +775,6 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe Selsavio.GkTypes.CNumFuelKind* AssignNumFuelKind(Selsavio.GkTypes.CNumFuelKind* target, Selsavio.GkTypes.CNumFuelKind* source)
-    {
-        if (unchecked((nint)source != (nint)target))
-        {
-            if (!AreNumbersComparableB((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)target, (Selsavio.GkTypes.PackedNumberB*)source))
-            {
-                *(int*)target = *(int*)target & unchecked((int)4294967294u);
-            }
-            else
-            {
-                *(int*)target = *(int*)target ^ (*(int*)source ^ *(int*)target) & 65534;
-                uint bits = (uint)(*(int*)target);
-                int filledBit = ((!IsPackedNumberBEmpty((Selsavio.GkTypes.PackedNumberB*)source)) ? 1 : 0);
-                *(int*)target = (((int)bits ^ filledBit) & 1) ^ (int)bits;
-            }
-        }
-        return target;
-    }
 
     internal static uint DefaultKind1F()
     {
@@ -1138,13 +1108,6 @@ internal partial class Module1
         return self;
     }
 
-    /// <summary>
-    /// Returns kind 12, the same primary kind InitLevelMeterDefault writes.
-    /// </summary>
-    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind DefaultMeasureKind()
-    {
-        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)12;
-    }
 
     /// <summary>
     /// Empty, so the word is left unchanged; ClearPackedIdLow is the helper that zeroes the low

@@ -536,10 +536,6 @@ internal partial class Module1
         *(int*)a = *(int*)a & -65536;
     }
 
-    internal static unsafe void ReleaseFuelKind(CNumFuelKind* a)
-    {
-
-    }
 
     /// <summary>
     /// 655360 is 10 &lt;&lt; 16. This puts 10 in the primary kind field, zero in the secondary
@@ -760,32 +756,7 @@ internal partial class Module1
         return (b != 0);
     }
 
-    /// <summary>
-    /// Asks for storage only when Rsrv is positive, so a zero request never reaches ReserveStorage.
-    /// </summary>
-    internal static unsafe void ReserveVector4(std.ReservableVector* _Vec, uint Rsrv)
-    {
-        if (Rsrv > 0)
-        {
-            ReserveStorage(_Vec, Rsrv);
-        }
-    }
 
-    /// <summary>
-    /// Reserves the larger of the two counts. Example: Rsrv 4 and RsrvEx 10 reserve 10. Nothing is
-    /// reserved when both are zero.
-    /// </summary>
-    internal static unsafe void ReserveVector2(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
-    {
-        if (Rsrv < RsrvEx)
-        {
-            Rsrv = RsrvEx;
-        }
-        if (Rsrv > 0)
-        {
-            ReserveStorage(_Vec, Rsrv);
-        }
-    }
 
     /// <summary>
     /// Appends one 12-byte key stroke. The header holds first, last and end pointers as consecutive

@@ -1,22 +1,5 @@
 internal partial class Module1 {
-    /// <summary>
-    /// Native release routine, declared with the cdecl convention and SetLastError, so a failing
-    /// call leaves an error code that Marshal.GetLastWin32Error can read; the construct helpers
-    /// below call it on their cleanup path.
-    /// </summary>
-    [global::System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", EntryPoint = "delete", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
-    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    extern static internal unsafe void @delete(void* p0);
     
-    /// <summary>
-    /// Unmanaged constructor for a Selsavio.Cfg.Keyboard.CKeystroke: it takes the target storage, a
-    /// 16-bit value and two flags, each marshalled as a one-byte bool, and returns a pointer to the
-    /// keystroke.
-    /// </summary>
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    [global::System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    extern static internal unsafe Selsavio.Cfg.Keyboard.CKeystroke* ConstructKeystroke(Selsavio.Cfg.Keyboard.CKeystroke* p0, ushort p1, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
     
     /// <summary>
     /// Identity helper: returns the same pointer it is given, with no copy and no null check.
@@ -318,16 +301,6 @@ internal partial class Module1 {
     static internal unsafe void DestroyKeystrokeDataFlags(Selsavio.Cfg.Keyboard.CKeystroke.CDataFlags* a) {
     }
     
-    /// <summary>
-    /// Assignment form of CopyKeystroke: it copies three 32-bit words and returns the destination.
-    /// </summary>
-    [global::System.Runtime.CompilerServices.SpecialName]
-    static internal unsafe Selsavio.Cfg.Keyboard.CKeystroke* AssignKeystroke(Selsavio.Cfg.Keyboard.CKeystroke* a, Selsavio.Cfg.Keyboard.CKeystroke* b) {
-        ((int*)a)[0] = ((int*)b)[0];
-        ((int*)a)[1] = ((int*)b)[1];
-        ((int*)a)[2] = ((int*)b)[2];
-        return a;
-    }
     
     /// <summary>
     /// Struct assignment of a scanner keystroke that returns the destination pointer.
@@ -546,12 +519,6 @@ internal partial class Module1 {
         return a;
     }
     
-    /// <summary>
-    /// Returns the constant 1506, the kind that InitUserToken writes into bits 1..13.
-    /// </summary>
-    static internal Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind12() {
-        return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1506);
-    }
     
     /// <summary>
     /// Stores *Val in the first word; the flag bits are left untouched.
@@ -601,30 +568,7 @@ internal partial class Module1 {
     static internal unsafe void DestroyUserToken(Selsavio.GkTypes.CIdUserToken* a) {
     }
     
-    /// <summary>
-    /// A user token shares the MeasureToken layout, so setting its value reuses the same
-    /// store-or-clear rule.
-    /// </summary>
-    static internal unsafe void SetUserTokenValue(Selsavio.GkTypes.CIdUserToken* a, uint Val) {
-        SetMeasureTokenValue((Selsavio.GkTypes.MeasureToken*)a, Val);
-    }
     
-    /// <summary>
-    /// Writes kind 1506 into bits 1..13: the mask -13371 together with 3012 sets exactly that
-    /// field, since 3012 is 1506 shifted left by one. It then clears bits 14..26 and bit 0.
-    /// </summary>
-    static internal unsafe Selsavio.GkTypes.CIdUserToken* InitUserToken(Selsavio.GkTypes.CIdUserToken* a, uint Val) {
-        ((int*)a)[0] = 0;
-        ((int*)a)[1] = 0;
-        ((int*)a)[1] = ((int*)a)[1] & -13371 | 3012;
-        ((int*)a)[1] = ((int*)a)[1] & -134201345;
-        ((int*)a)[0] = 0;
-        ((int*)a)[1] = ((int*)a)[1] & -2;
-        // The kind is set first because the store rule reads it; 1506 is neither 0 nor 1001, so
-        // any non-zero Val is stored with bit 0 set.
-        SetMeasureTokenValue((Selsavio.GkTypes.MeasureToken*)a, Val);
-        return a;
-    }
     
     /// <summary>
     /// Empty destructor.
@@ -710,36 +654,8 @@ internal partial class Module1 {
         return a;
     }
     
-    /// <summary>
-    /// Empty destructor.
-    /// </summary>
-    static internal unsafe void DestroyTsTerminal(Selsavio.GkTypes.CIdTsTerminal* a) {
-    }
     
-    /// <summary>
-    /// A terminal identifier uses the CzkRecord layout, so its value goes through the same
-    /// store-or-clear rule.
-    /// </summary>
-    static internal unsafe void SetTsTerminalValue(Selsavio.GkTypes.CIdTsTerminal* a, uint Val) {
-        SetPrecisionMeasureTokenValue((Selsavio.GkTypes.CzkRecord*)a, Val);
-    }
     
-    /// <summary>
-    /// The mask -13963 together with 2420 puts kind 1210 (2420 shifted right by one) into bits
-    /// 1..13, then clears the secondary field and bit 0.
-    /// </summary>
-    static internal unsafe Selsavio.GkTypes.CIdTsTerminal* InitTsTerminal(Selsavio.GkTypes.CIdTsTerminal* a, uint Val) {
-        ((int*)a)[0] = 0;
-        ((int*)a)[1] = 0;
-        ((int*)a)[1] = ((int*)a)[1] & -13963 | 2420;
-        ((int*)a)[1] = ((int*)a)[1] & -134201345;
-        ((int*)a)[0] = 0;
-        ((int*)a)[1] = ((int*)a)[1] & -2;
-        // With kind 1210 in place, a non-zero Val is stored and flagged, while 0 leaves the
-        // terminal identifier empty.
-        SetPrecisionMeasureTokenValue((Selsavio.GkTypes.CzkRecord*)a, Val);
-        return a;
-    }
     
     /// <summary>
     /// Empty destructor.

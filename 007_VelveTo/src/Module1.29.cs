@@ -19,23 +19,7 @@ using KeyboardKeystroke = Selsavio.Cfg.Keyboard.CKeystroke;
 
 internal partial class Module1
 {
-  /// <summary>
-  /// Native call made on the keystroke list header by ClearKeyStrokes before the elements are
-  /// walked and freed; no other method here calls it.
-  /// </summary>
-  [DllImport("LibCliConfigurator.dll", SetLastError = true, CallingConvention=CallingConvention.ThisCall, EntryPoint = "ajix")]
-  [MethodImpl(MethodImplOptions.Unmanaged)]
-  [SuppressUnmanagedCodeSecurity()]
-  internal static unsafe extern void ajix(std._Container_base0* p0);
 
-  /// <summary>
-  /// Native release of a block, used for one keystroke in DeleteKeyStroke, for an element array in
-  /// DeallocateKeyStroke and for the whole array in ClearKeyStrokes.
-  /// </summary>
-  [DllImport("msvcr100.dll", SetLastError = true, CallingConvention=CallingConvention.Cdecl, EntryPoint = "delete")]
-  [MethodImpl(MethodImplOptions.Unmanaged)]
-  [SuppressUnmanagedCodeSecurity()]
-  internal static unsafe extern void delete(void* p0);
 
   /// <summary>
   /// Destroys one keystroke element in place; the keystroke helpers below call it once per 12-byte
@@ -81,14 +65,6 @@ internal partial class Module1
     {
     }
 
-  /// <summary>
-  /// The cast is valid because every identifier record here uses the same value-then-flags layout,
-  /// so the shared assign routine applies its kind check unchanged.
-  /// </summary>
-  internal static unsafe void SetPinPadValue(CIdPinPad* self, uint Val)
-    {
-        AssignPinPadValue((ScaleMeasureToken*)self, Val);
-    }
 
   /// <summary>
   /// Builds a pin pad identifier from raw memory; the record is fully overwritten, so earlier
@@ -120,9 +96,6 @@ internal partial class Module1
     {
     }
 
-  internal static unsafe void DestroyPinPad(CIdPinPad* self)
-    {
-    }
 
   /// <summary>
   /// Zeroes the record, then merges each kind into its field. Because flags starts at 0, the result
@@ -231,20 +204,7 @@ internal partial class Module1
         return self;
     }
 
-  /// <summary>
-  /// Empty body, so nothing is released.
-  /// </summary>
-  internal static unsafe void DestroyUnitController(CIdUnitController* self)
-    {
-    }
 
-  /// <summary>
-  /// Forwards to the shared assign routine, relying on the shared value-then-flags layout.
-  /// </summary>
-  internal static unsafe void SetUnitControllerValue(CIdUnitController* self, uint Val)
-    {
-        AssignPinPadMeasureValue((CzpRecord*)self, Val);
-    }
 
   /// <summary>
   /// Same sequence as ConstructPinPad with a different primary-kind pattern.
@@ -273,9 +233,6 @@ internal partial class Module1
     {
     }
 
-  internal static unsafe void ReleaseUnitController(CIdUnitController* self)
-    {
-    }
 
   /// <summary>
   /// Zeroes the record and packs both kinds into bits 1–13 and 14–26, leaving no value present.
@@ -523,13 +480,6 @@ internal partial class Module1
     {
     }
 
-  /// <summary>
-  /// Uses the terminal assign routine, which reads the same offsets.
-  /// </summary>
-  internal static unsafe void SetWorkPlaceValue(CIdWorkPlace* self, uint Val)
-    {
-        AssignTerminalMeasureValue((IndexPair*)self, Val);
-    }
 
   /// <summary>
   /// Builds a workplace identifier by the same sequence as the other constructors.
@@ -557,9 +507,6 @@ internal partial class Module1
     {
     }
 
-  internal static unsafe void DestroyWorkPlace(CIdWorkPlace* self)
-    {
-    }
 
   /// <summary>
   /// Packs both kinds into the flags word with no value present.
@@ -663,13 +610,6 @@ internal partial class Module1
     {
     }
 
-  /// <summary>
-  /// Shared assign through a layout-compatible cast.
-  /// </summary>
-  internal static unsafe void SetScannerValue(CIdScanner* self, uint Val)
-    {
-        AssignWorkPlaceMeasureValue((TaggedBlockAlt*)self, Val);
-    }
 
   /// <summary>
   /// Builds a scanner identifier with its own kind pattern.
@@ -697,9 +637,6 @@ internal partial class Module1
     {
     }
 
-  internal static unsafe void DestroyScanner(CIdScanner* self)
-    {
-    }
 
   /// <summary>
   /// Stores the entry pointer in the holder's first word and returns the holder; the entry itself
@@ -1056,11 +993,6 @@ internal partial class Module1
     {
     }
 
-  internal static unsafe void SetUserActualValue(CIdUserActual* self, uint Val)
-    {
-        // Delegates through a layout-compatible cast.
-        AssignUserActualMeasureValue((OptionalMeasureId*)self, Val);
-    }
 
   /// <summary>
   /// Builds a user identifier with its own kind pattern, following the same sequence as the other

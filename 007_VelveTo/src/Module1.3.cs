@@ -71,11 +71,6 @@ internal static std.NativeTraitsAlpha* AsHandleWrapper (std.NativeTraitsAlpha* s
 /// </summary>
 internal static std.NativeStringHandle* ResetBasicString (std.NativeStringHandle* self){*((int*)(((int)self)+20))= (7);*((int*)(((int)self)+16))= (0);*((short*)((int)self))= (0);return self;}
 /// <summary>
-/// Makes the same three writes as ResetBasicString, applied to a CStr, so both types must share
-/// that layout.
-/// </summary>
-internal static Selsavio.CStr* ResetCStr (Selsavio.CStr* self){*((int*)(((int)self)+20))= (7);*((int*)(((int)self)+16))= (0);*((short*)((int)self))= (0);return self;}
-/// <summary>
 /// Stores only the address of Obj; the record is not copied.
 /// </summary>
 internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigRef* AssignValidatedConfigRef (Selsavio.Cfg.Configurator.Validated.ValidatedConfigRef* self,Selsavio.Cfg.Configurator.Validated.ValidatedRecord68* Obj){*((int*)(((int)self)+0))= ((int)Obj);return self;}
@@ -644,11 +639,6 @@ internal static uint CalculateVectorGrowth (std.ReservableVector* vector,uint _C
 /// Returns _Where itself; no memory is allocated.
 /// </summary>
 internal static void* PlacementNew (uint __unnamed000,void* _Where){    return ((void*)(_Where));}
-/// <summary>
-/// This two-argument delete pairs with PlacementNew and has an empty body, so the cleanup calls in
-/// the construct helpers release nothing.
-/// </summary>
-internal static void delete (void* pointer,void* place){}
 /// <summary>
 /// Follows the same construct-or-cleanup pattern as ConstructResultAt, passing _Ptr as both delete
 /// arguments.

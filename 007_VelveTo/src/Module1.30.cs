@@ -14,22 +14,6 @@ using System.Security;
 internal partial class Module1
 {
 	/// <summary>
-	/// Called with a vector header just before ReleaseVector or ReleaseValidatedVector frees that
-	/// vector's buffer.
-	/// </summary>
-	[DllImport("LibCliConfigurator.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
-	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void ajix(std._Container_base0* p0);
-	/// <summary>
-	/// Frees native memory. The release paths below go through it, and the construct helpers use it
-	/// to release a slot when a copy throws.
-	/// </summary>
-	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void delete(void* p0);
-	/// <summary>
 	/// Copies the string record at the second pointer into the raw slot at the first and returns
 	/// the slot. The callers here never pass it a null slot.
 	/// </summary>
@@ -192,10 +176,6 @@ internal partial class Module1
 			}
 		}
 	}
-	internal unsafe static Selsavio.CStr* IdentityPointer(Selsavio.CStr* _Arg)
-	{
-		return _Arg;
-	}
 	internal unsafe static void ConstructSlot(std.NativeHandleR* _Alval, Selsavio.CStr* _Pdest, Selsavio.CStr* _Src)
 	{
 		Selsavio.CStr* _Last = _Pdest;
@@ -352,33 +332,6 @@ internal partial class Module1
 		*(int*)b = *(int*)a;
 		*(int*)((nint)b + 4) = *(int*)((nint)a + 4);
 		return b;
-	}
-	/// <summary>
-	/// A zero request is skipped, so ReserveVectorStorage only sees positive counts;
-	/// ReserveCapacity2, ReserveBuffer2, ReserveItems4, ReserveList and ReserveStorage3 behave the
-	/// same.
-	/// </summary>
-	internal unsafe static void ReserveVector5(std.ReservableVector* _Vec, uint Rsrv)
-	{
-		if (Rsrv != 0)
-		{
-			ReserveVectorStorage(_Vec, Rsrv);
-		}
-	}
-	/// <summary>
-	/// Reserves the larger of the two counts, so 3 and 8 reserve 8, and two zeros reserve nothing.
-	/// The other two-count reserve methods repeat this.
-	/// </summary>
-	internal unsafe static void ReserveVector3(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
-	{
-		if (Rsrv < RsrvEx)
-		{
-			Rsrv = RsrvEx;
-		}
-		if (Rsrv != 0)
-		{
-			ReserveVectorStorage(_Vec, Rsrv);
-		}
 	}
 	internal unsafe static void ReserveCapacity2(std.ReservableVector* _Vec, uint Rsrv)
 	{

@@ -12,17 +12,6 @@ using Selsavio.GkTypes; using Selsavio.Cfg.Configurator.Validated; using std; us
 internal partial class Module1
 {
 /// <summary>
-/// Native entry point called with the buffer header as its this pointer, just before the header's
-/// storage address is handed to delete.
-/// </summary>
-[System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-internal static extern unsafe void ajix(_Container_base0* p0 );
-/// <summary>
-/// Native cdecl release routine, used by every release helper and Delete*Entries method below.
-/// </summary>
-[System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-internal static extern unsafe void delete(void* p0 );
-/// <summary>
 /// Returns true as soon as bit 3 is set in any of twelve 32-bit words at fixed byte offsets,
 /// checked in order. The offsets are unevenly spaced (steps of 44, then 72, 68 and 52), so each one
 /// is written out.
@@ -278,14 +267,6 @@ internal static unsafe CNumFuelLevelMeter* CreateFuelLevelMeter(CNumFuelLevelMet
 	return a;
 }
 
-/// <summary>
-/// Keeps the existing upper bits of a, so Val is stored only if a's bits 16–22 hold a field other
-/// than 0 or 1, as CreateFuelLevelMeter sets up.
-/// </summary>
-internal static unsafe void SetFuelLevelMeterValue(CNumFuelLevelMeter* a, uint Val)
-{
-	SetBoundedValue((NumericFlagField*)a, Val);
-}
 
 /// <summary>
 /// Two-word copy, the same as AssignLmChannelId.
@@ -437,14 +418,6 @@ internal static unsafe CNumFuelNozzle* CreateFuelNozzle(CNumFuelNozzle* a, uint 
 	return a;
 }
 
-/// <summary>
-/// Stores Val only if a already holds a bits 16–22 field other than 0 or 1, as after
-/// CreateFuelNozzle.
-/// </summary>
-internal static unsafe void SetFuelNozzleValue(CNumFuelNozzle* a, uint Val)
-{
-	SetNozzleValue((FuelNozzleField*)a, Val);
-}
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static unsafe bool IsPositiveBoundedIndex(uint* Val)

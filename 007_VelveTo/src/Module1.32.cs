@@ -16,24 +16,7 @@ using System.Security;
 
 internal partial class Module1
 {
-  /// <summary>
-  /// Native import that takes the vector viewed as a _Container_base0. DisposeVector and
-  /// ResetVector call it right before they free the buffer, so it always sees the buffer still
-  /// allocated.
-  /// </summary>
-  [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-  [MethodImpl(MethodImplOptions.Unmanaged)]
-  [SuppressUnmanagedCodeSecurity]
-  internal extern static unsafe void ajix(std._Container_base0* p0);
 
-  /// <summary>
-  /// Native release routine that takes a raw buffer address. DisposeVector and ResetVector pass it
-  /// the vector's start word, and FreeBlock passes it the element pointer it was given.
-  /// </summary>
-  [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-  [MethodImpl(MethodImplOptions.Unmanaged)]
-  [SuppressUnmanagedCodeSecurity]
-  internal extern static unsafe void delete(void* p0);
 
   /// <summary>
   /// Reserves the larger of the two requests, so RsrvEx acts as a floor on Rsrv. ReserveStorage is

@@ -1,34 +1,7 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// Declared with ThisCall, so the container pointer travels as the implicit this argument. The
-    /// Clear and Release methods below call it on a vector just before that vector's buffer is
-    /// passed to delete.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("LibCliConfigurator.dll", CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall, EntryPoint = "ajix", SetLastError=true)]
-    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal extern static unsafe void ajix(std._Container_base0* p0);
     
-    /// <summary>
-    /// Standard C memmove: copies p2 bytes from p1 to p0 and returns p0, and the result is correct
-    /// even when the two ranges overlap. The copy helpers add the byte count to this return value
-    /// to get their end pointer.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "memmove", SetLastError=true)]
-    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal extern static unsafe void* memmove(void* p0, void* p1, uint p2);
     
-    /// <summary>
-    /// Receives the first-element pointer of a vector buffer from the Clear and Release methods,
-    /// which only call it after checking that pointer is non-null. DeallocatePriceSources also
-    /// calls it, passing its pointer through without a check.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "delete", SetLastError=true)]
-    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal extern static unsafe void delete(void* p0);
 
     /// <summary>
     /// True when bit 3 (mask 8) is set in the byte at offset 28 or in the byte at offset 96 of
@@ -472,22 +445,6 @@ internal partial class Module1
         }
     }
 
-    /// <summary>
-    /// Uses the larger of the two requests. For example, Rsrv 3 with RsrvEx 8 passes 8 to nby, Rsrv
-    /// 9 with RsrvEx 8 passes 9, and 0 with 0 calls nothing.
-    /// </summary>
-    internal static unsafe void ReserveVector(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
-    {
-        if ((Rsrv < RsrvEx))
-        {
-            Rsrv = RsrvEx;
-        }
-
-        if ((Rsrv > 0))
-        {
-            nby(_Vec, Rsrv);
-        }
-    }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsFuelBusinessSberbankEditorOriginalMissing(Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfigEditor* editor)

@@ -18,23 +18,7 @@ using std;
 
 unsafe partial class Module1
 {
-	/// <summary>
-	/// Imported with ThisCall, so the native side receives p0 as its object pointer; every Tidy
-	/// variant calls it on the vector just before freeing the vector's buffer.
-	/// </summary>
-	[DllImport("LibCliConfigurator.dll",EntryPoint = "ajix",CallingConvention=CallingConvention.ThisCall,PreserveSig=true,SetLastError=true,BestFitMapping=true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	extern static internal void ajix(std._Container_base0* p0);
 
-	/// <summary>
-	/// Every buffer release in this class goes through this import, including Tidy, Deallocate and
-	/// DeleteFuelKind.
-	/// </summary>
-	[DllImport("msvcr100.dll",EntryPoint = "delete",CallingConvention=CallingConvention.Cdecl,PreserveSig=true,SetLastError=true,BestFitMapping=true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	extern static internal void delete(void* p0);
 
 	/// <summary>
 	/// Writes null into the holder's first word and returns the same holder, so a call can be
@@ -46,15 +30,6 @@ unsafe partial class Module1
 		return holder;
 	}
 
-	/// <summary>
-	/// Overwrites the holder's first word with Obj; whatever pointer was there before is replaced,
-	/// not freed.
-	/// </summary>
-	static internal ValidatedAstHolder* StoreAstInAsi(ValidatedAstHolder* holder, ValidatedAst* Obj)
-	{
-		*(ValidatedAst**)holder = Obj;
-		return holder;
-	}
 
 	/// <summary>
 	/// Reads the current element pointer kept in the iterator's first word; the mutable variant

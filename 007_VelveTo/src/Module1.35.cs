@@ -14,7 +14,7 @@ using System.Security;
 
 using Selsavio;
 using Selsavio.Cfg;
-using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator;
 using Selsavio.Cfg.Configurator.Validated;
 using Selsavio.GkTypes;
 using static Selsavio.GkTypes.BasicDefinitions;
@@ -23,15 +23,7 @@ using std;
 
 internal partial class Module1
 {
-	/// <summary>
-	/// Called with a vector header just before delete frees that header's buffer in every clear
-	/// path below; with ThisCall the header is passed as the instance pointer.
-	/// </summary>
-	[DllImport("LibCliConfigurator.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ajix(_Container_base0* p0);
 
-	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0);
 
 	/// <summary>
 	/// Copies a's value into b only when SameDsvFlags finds their kinds equal. b's own kind bits
@@ -308,10 +300,6 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static CGkTypesMesureKindsDefForNum.TMeasureKind DefaultMeasureKind2()
-	{
-		return CGkTypesMesureKindsDefForNum.TMeasureKind.mk_Undefined;
-	}
 
 	internal static unsafe void ResetDsv(ScaledNumber* a)
 	{

@@ -31,10 +31,6 @@ internal partial class Module1
 		return a;
 	}
 	
-	internal static CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind13()
-	{
-		return ((CGkTypesMesureKindsDefForNum.TMeasureKind)22);
-	}
 	
 	internal static unsafe void NoOpDuv(Selsavio.GkTypes.duv* a)
 	{

@@ -14,7 +14,7 @@ using Selsavio.Cfg.Configurator.Validated;
 using Selsavio.GkTypes;
 using static Selsavio.GkTypes.BasicDefinitions;
 
-internal sealed partial class Module1
+internal partial class Module1
 {
 	/// <summary>
 	/// Tests bit 3 of the byte at offset 4 of the status block; U1 marshaling hands the result to
@@ -452,10 +452,6 @@ internal sealed partial class Module1
 		}
 	}
 
-	internal static uint GetBlockSize()
-	{
-		return 8u;
-	}
 
 	/// <summary>
 	/// Tests mask 8 of the ScanRecordA flags word.
@@ -484,10 +480,6 @@ internal sealed partial class Module1
 		return (((byte*)Val)[8] >> 3 & 1) != 0;
 	}
 
-	internal static uint GetRecordSize()
-	{
-		return 8u;
-	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsScanRecordBFlagSet(ScanRecordB.CFlags* flags)

@@ -20,14 +20,6 @@ using System.Security;
 internal unsafe partial class Module1
 {
     /// <summary>
-    /// Called by ReleaseVector and ClearVectorStorage on the vector header just before its buffer
-    /// is passed to delete.
-    /// </summary>
-    [DllImport("LibCliConfigurator.dll", EntryPoint = "KeystrokesEqual", CallingConvention = CallingConvention.ThisCall, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal static extern void ajix(_Container_base0* p0);
-    [DllImport("msvcr100.dll", EntryPoint = "KeystrokesEqual", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal static extern void delete(void* p0);
-    /// <summary>
     /// Native keystroke comparison, reached by AreKeyStrokesEqual and AreKeyStrokesNotEqual after
     /// they cast the scanner keystroke pointer to the keyboard keystroke type; U1 marshals the
     /// result as a single byte.
@@ -729,10 +721,6 @@ internal unsafe partial class Module1
         return a;
     }
 
-    internal static CGkTypesMesureKindsDefForNum.TMeasureKind GetDefaultMeasureKind14()
-    {
-        return CGkTypesMesureKindsDefForNum.TMeasureKind.mkDefault;
-    }
 
     internal static void DestroyNumMeasure(NumMeasure* a)
     {
@@ -751,23 +739,6 @@ internal unsafe partial class Module1
         *(int*)a = *(int*)a ^ (*(int*)Val << 1 ^ *(int*)a) & 65534;
     }
 
-    /// <summary>
-    /// Turns fState into 0 or 1 and replaces only bit 0 with it.
-    /// </summary>
-    internal static void SetNumMeasureFlag(NumMeasure* a, [In, MarshalAs(UnmanagedType.U1)] bool fState)
-    {
-        int num;
-        if (!fState)
-        {
-            num = 0;
-        }
-        else
-        {
-            num = 1;
-        }
-        int num2 = num;
-        *(int*)a = *(int*)a ^ (*(int*)a ^ num2) & 1;
-    }
 
     /// <summary>
     /// Masking with -65536 (0xFFFF0000) clears the value and flag bits and keeps both kind fields.

@@ -15,13 +15,6 @@ using Selsavio.Cfg.Configurator.Validated;
 using Selsavio.GkTypes;
 
 internal partial class Module1 {
-    /// <summary>
-    /// Native release entry point; DeallocateElement passes it the element storage pointer.
-    /// </summary>
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* pointer);
 
     /// <summary>
     /// Reads the pair's first 32-bit word as the result and ignores the second word.

@@ -358,19 +358,7 @@ internal partial class Module1
 		return result != 0;
 	}
 
-	/// <summary>
-	/// The value is the first 8 bytes of the object read as a double; GetDateTimeValue reads
-	/// CDateTime the same way.
-	/// </summary>
-	internal unsafe static double GetMyDateTimeValue(CMyDateTime* dateTime)
-	{
-		return *(double*)dateTime;
-	}
 
-	internal unsafe static double GetDateTimeValue(CDateTime* dateTime)
-	{
-		return *(double*)dateTime;
-	}
 
 	/// <summary>
 	/// The allocator argument is ignored and the proxy is returned unchanged.
@@ -394,19 +382,7 @@ internal partial class Module1
 		return (uint)(*(int*)((IntPtr)(void*)str + 16));
 	}
 
-	/// <summary>
-	/// char is 2 bytes, so the count is doubled into bytes for memmove, and 5 characters move 10
-	/// bytes. Because memmove is used, the source and destination may overlap.
-	/// </summary>
-	internal unsafe static char* wmemmove(char* _S1, char* _S2, uint _N)
-	{
-		return (char*)memmove((void*)_S1, (void*)_S2, _N << 1);
-	}
 
-	internal unsafe static char* MoveChars(char* _First1, char* _First2, uint _Count)
-	{
-		return (char*)memmove((void*)_First1, (void*)_First2, _Count << 1);
-	}
 
 	/// <summary>
 	/// These limits are constants and do not depend on their arguments.
@@ -472,10 +448,6 @@ internal partial class Module1
 		return Encoding.Unicode.GetString(bytes);
 	}
 
-	internal unsafe static string CStrToString(CStr* @string)
-	{
-		return nfd((NativeStringHandle*)@string);
-	}
 
 	/// <summary>
 	/// The heap buffer is freed only when the capacity at offset 20 is at least 8. Smaller
@@ -550,10 +522,6 @@ internal partial class Module1
 		*(short*)str = 0;
 	}
 
-	internal unsafe static void DestroyKeyStroke(CConfigUsbScannerParams.CKeyStroke* keyStroke)
-	{
-		ajjo((CKeystroke*)keyStroke);
-	}
 
 	/// <summary>
 	/// Passes the virtual-key code and the key-up and extended flags to tjp, then returns the same
@@ -605,7 +573,7 @@ internal partial class Module1
 	/// 101 with bit 0 set) is not empty, while 3232 is empty.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsValueEmpty(DoubleValue* value)
+	internal unsafe static bool IsValueEmpty(Selsavio.GkTypes.BasicDefinitions.DoubleValue* value)
 	{
 		int result;
 		uint bits = (uint)((int)(*(int*)((nint)value + 8)));
@@ -753,85 +721,6 @@ internal partial class Module1
 	{
 	}
 
-	/// <summary>
-	/// Precision runs from -10 to 10, and Scale becomes 10 to that power. Precision -2 gives switch
-	/// case 8 and a scale of 0.01.
-	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool TryGetPrecisionScale(int Precision, double* Scale)
-	{
-		switch (Precision + 10)
-		{
-		case 0:
-			*(double*)Scale = 0.0000000001;
-			return true;
-		case 1:
-			*(double*)Scale = 0.000000001;
-			return true;
-		case 2:
-			*(double*)Scale = 0.00000001;
-			return true;
-		case 3:
-			*(double*)Scale = 0.0000001;
-			return true;
-		case 4:
-			*(double*)Scale = 0.000001;
-			return true;
-		case 5:
-			*(double*)Scale = 0.00001;
-			return true;
-		case 6:
-			*(double*)Scale = 0.0001;
-			return true;
-		case 7:
-			*(double*)Scale = 0.001;
-			return true;
-		case 8:
-			*(double*)Scale = 0.01;
-			return true;
-		case 9:
-			*(double*)Scale = 0.1;
-			return true;
-		case 10:
-			*(double*)Scale = 1;
-			return true;
-		case 11:
-			*(double*)Scale = 10;
-			return true;
-		case 12:
-			*(double*)Scale = 100;
-			return true;
-		case 13:
-			*(double*)Scale = 1000;
-			return true;
-		case 14:
-			*(double*)Scale = 10000;
-			return true;
-		case 15:
-			*(double*)Scale = 100000;
-			return true;
-		case 16:
-			*(double*)Scale = 1000000;
-			return true;
-		case 17:
-			*(double*)Scale = 10000000;
-			return true;
-		case 18:
-			*(double*)Scale = 100000000;
-			return true;
-		case 19:
-			*(double*)Scale = 1000000000;
-			return true;
-		case 20:
-			*(double*)Scale = 10000000000;
-			return true;
-		// Any Precision outside -10 to 10 sets Scale to 0 and returns false, so callers must check
-		// the result before using Scale.
-		default:
-			*(double*)Scale = 0;
-			return false;
-		}
-	}
 
 	internal unsafe static void AssignValue(MeasuredNumber* number, double* Val)
 	{
@@ -858,22 +747,6 @@ internal partial class Module1
 		return measure;
 	}
 
-	/// <summary>
-	/// Builds the same default flag word as InitDefaultMeasure (precision bits 20, primary kind
-	/// 102, no secondary kind, bit 0 clear) before passing the value and precision to ngl.
-	/// </summary>
-	internal unsafe static CCounter* InitCounter(CCounter* counter, double Value, int ValuePrecision)
-	{
-		*(double*)counter = 0;
-		*(int*)((nint)counter + 8) = 0;
-		*(int*)((nint)counter + 8) = *(int*)((nint)counter + 8) & -11 | 20;
-		int bits = *(int*)((nint)counter + 8);
-		*(int*)((nint)counter + 8) = bits & -258849 | 3264;
-		*(int*)((nint)counter + 8) = *(int*)((nint)counter + 8) & -2147221505;
-		*(int*)((nint)counter + 8) = *(int*)((nint)counter + 8) & -2;
-		ngl((MeasureBase*)counter, Value, ValuePrecision);
-		return counter;
-	}
 
 	internal unsafe static void DestroyCounter(CCounter* counter)
 	{
@@ -973,10 +846,6 @@ internal partial class Module1
 		return true;
 	}
 
-	internal static int GetDefaultPrecision()
-	{
-		return 2;
-	}
 
 	internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetDefaultSecondaryKind()
 	{
@@ -1016,20 +885,6 @@ internal partial class Module1
 	{
 	}
 
-	/// <summary>
-	/// Builds the same default word as the InitCounter that takes a value, and also skips ngl.
-	/// </summary>
-	internal unsafe static CCounter* InitCounter(CCounter* counter)
-	{
-		*(double*)counter = 0;
-		*(int*)((nint)counter + 8) = 0;
-		*(int*)((nint)counter + 8) = *(int*)((nint)counter + 8) & -11 | 20;
-		int bits = *(int*)((nint)counter + 8);
-		*(int*)((nint)counter + 8) = bits & -258849 | 3264;
-		*(int*)((nint)counter + 8) = *(int*)((nint)counter + 8) & -2147221505;
-		*(int*)((nint)counter + 8) = *(int*)((nint)counter + 8) & -2;
-		return counter;
-	}
 
 	/// <summary>
 	/// Gives exactly the same results as TryGetPrecisionScale: 10 to the power Precision for -10 to
@@ -1134,24 +989,5 @@ internal partial class Module1
 		return quantity;
 	}
 
-	/// <summary>
-	/// Builds the same flag word as InitDefaultQuantity (precision field 9, primary kind 104), then
-	/// passes the value and precision to nhc.
-	/// </summary>
-	internal unsafe static CTemperature* InitTemperature(CTemperature* temperature, double Value, int ValuePrecision)
-	{
-		*(double*)temperature = 0;
-		*(int*)((nint)temperature + 8) = 0;
-		*(int*)((nint)temperature + 8) = *(int*)((nint)temperature + 8) & -13 | 18;
-		int bits = *(int*)((nint)temperature + 8);
-		*(int*)((nint)temperature + 8) = bits & -258785 | 3328;
-		*(int*)((nint)temperature + 8) = *(int*)((nint)temperature + 8) & -2147221505;
-		*(int*)((nint)temperature + 8) = *(int*)((nint)temperature + 8) & -2;
-		nhc((QuantityMeasureBase*)temperature, Value, ValuePrecision);
-		return temperature;
-	}
 
-	internal unsafe static void DestroyTemperature(CTemperature* temperature)
-	{
-	}
 }

@@ -21,23 +21,7 @@ using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefFor
 
 internal partial class Module1
 {
-    /// <summary>
-    /// Every Release helper calls this on the header before it deletes the buffer, so the header
-    /// still holds its pointers when this runs.
-    /// </summary>
-    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void ajix(std._Container_base0* p0);
 
-    /// <summary>
-    /// Single freeing call: every Release helper passes it the header's buffer word, and every
-    /// Deallocate helper passes it the element pointer.
-    /// </summary>
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
 
     /// <summary>
     /// Frees a list header's buffer and leaves the header in the all-zero state that InitVector
@@ -148,9 +132,6 @@ internal partial class Module1
         return (void*)terminal;
     }
 
-    internal static unsafe void DestroyBankCardTerminal(CIdBankCardTerminal* terminal)
-    {
-    }
 
     internal static unsafe void ConstructBankCardTerminal(std.NativeSlot3* allocator, CIdBankCardTerminal* terminal)
     {
@@ -320,22 +301,6 @@ internal partial class Module1
         delete((void*)pinPad);
     }
 
-    /// <summary>
-    /// Pin-pad header release: ajix, then delete of a non-zero buffer word, then all three words
-    /// set to zero, so a repeat call frees nothing.
-    /// </summary>
-    internal static unsafe void ReleasePinPadVector(std.PinPadVector* vector)
-    {
-        int* fields = (int*)vector;
-        if (fields[0] != 0)
-        {
-            ajix((std._Container_base0*)vector);
-            delete((void*)fields[0]);
-        }
-        fields[0] = 0;
-        fields[1] = 0;
-        fields[2] = 0;
-    }
 
     internal static unsafe void ReleasePinPadVectorCopy(std.PinPadVector* vector)
     {
@@ -656,9 +621,6 @@ internal partial class Module1
         return (void*)acceptor;
     }
 
-    internal static unsafe void DestroyBillAcceptor(CIdBillAcceptor* acceptor)
-    {
-    }
 
     internal static unsafe void ConstructBillAcceptor(std.NativeSlot7* allocator, CIdBillAcceptor* acceptor)
     {
@@ -690,21 +652,6 @@ internal partial class Module1
         delete((void*)acceptor);
     }
 
-    /// <summary>
-    /// Bill-acceptor header release, following the same zero-check and reset.
-    /// </summary>
-    internal static unsafe void ReleaseBillAcceptorVector(std.BillAcceptorVector* vector)
-    {
-        int* fields = (int*)vector;
-        if (fields[0] != 0)
-        {
-            ajix((std._Container_base0*)vector);
-            delete((void*)fields[0]);
-        }
-        fields[0] = 0;
-        fields[1] = 0;
-        fields[2] = 0;
-    }
 
     internal static unsafe void ReleaseBillAcceptorVectorCopy(std.BillAcceptorVector* vector)
     {
@@ -896,13 +843,6 @@ internal partial class Module1
         return kinds;
     }
 
-    /// <summary>
-    /// Returns 26, the same number that InitNumTerminal writes into the primary-kind field.
-    /// </summary>
-    internal static TMeasureKind DefaultMeasureKind3()
-    {
-        return (TMeasureKind)26;
-    }
 
     internal static unsafe void DestroyMeasureKindsWithPrecision(MeasureKindsWithPrecision* kinds)
     {
@@ -1289,16 +1229,6 @@ internal partial class Module1
         return aggregator;
     }
 
-    /// <summary>
-    /// A request of 0 makes no call to nby; any positive count is passed through as it is.
-    /// </summary>
-    internal static unsafe void ReserveVector7(std.ReservableVector* vector, uint reserve)
-    {
-        if (reserve > 0u)
-        {
-            nby(vector, reserve);
-        }
-    }
 
     /// <summary>
     /// Raises the request to the minimum before the zero test, so reserve 3 with minimum 5 asks nby

@@ -109,15 +109,6 @@ internal static uint RangeRecordGetValue(Selsavio.GkTypes.BoolFlagSequence* reco
 internal static Selsavio.GkTypes.BoolFlag* CopyPackedValue(Selsavio.GkTypes.BoolFlag* target,Selsavio.GkTypes.BoolFlag* source){*((int*)(target))=*((int*)(source));Selsavio.GkTypes.BoolFlag* second=(((Selsavio.GkTypes.BoolFlag*)((long)(source) + 4)));*((int*)((long)(target) + 4))=*((int*)(second));return target;}
 internal static Selsavio.GkTypes.BoolFlagSequence* CopyRangeRecord(Selsavio.GkTypes.BoolFlagSequence* target,Selsavio.GkTypes.BoolFlagSequence* source){*((int*)(target))=*((int*)(source));Selsavio.GkTypes.BoolFlagSequence* second=(((Selsavio.GkTypes.BoolFlagSequence*)((long)(source) + 4)));*((int*)((long)(target) + 4))=*((int*)(second));return target;}
 internal static Selsavio.GkTypes.CIdGkTerminal* CopyIdGkTerminal(Selsavio.GkTypes.CIdGkTerminal* target,Selsavio.GkTypes.CIdGkTerminal* source){*((int*)(target))=*((int*)(source));Selsavio.GkTypes.CIdGkTerminal* second=(((Selsavio.GkTypes.CIdGkTerminal*)((long)(source) + 4)));*((int*)((long)(target) + 4))=*((int*)(second));return target;}
-/// <summary>
-/// A zero request never reaches ReservableVectorReserve.
-/// </summary>
-internal static void ReserveVector8(std.ReservableVector* _Vec,uint Rsrv){if(Rsrv >0){ReservableVectorReserve(_Vec,Rsrv);}}
-/// <summary>
-/// Reserves the larger of Rsrv and RsrvEx. For example, Rsrv 3 with RsrvEx 10 reserves 10, and the
-/// call is skipped only when both are 0.
-/// </summary>
-internal static void ReserveVector4(std.ReservableVector* _Vec,uint Rsrv,uint RsrvEx){if(Rsrv <RsrvEx){Rsrv =RsrvEx;}if(Rsrv >0){ReservableVectorReserve(_Vec,Rsrv);}}
 internal static uint DefaultFlagValue(){return 1;}
 /// <summary>
 /// Unlike the bit-3 helpers, this one tests bit 0 of the flag word.
@@ -172,8 +163,6 @@ internal static Selsavio.GkTypes.CIdTradeDisplay* IdTradeDisplayAssign(Selsavio.
 internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* ErrorAggregatorAddEpsonParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator,Selsavio.Cfg.Configurator.Validated.CValidatedEpsonTradeDisplayParamsConfig* v){ErrorAggregatorAppendEpsonParams(aggregator,v);return aggregator;}
 internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* ErrorAggregatorAddEie(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator,Selsavio.Cfg.Configurator.Validated.ValidatedEieRecord* v){ErrorAggregatorAppendEie(aggregator,v);return aggregator;}
 internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* ErrorAggregatorAddEii(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator,Selsavio.Cfg.Configurator.Validated.ValidatedEiiRecord* v){ErrorAggregatorAppendEii(aggregator,v);return aggregator;}
-internal static void ReserveVector9(std.ReservableVector* _Vec,uint Rsrv){if(Rsrv >0){ReservableVectorReserve(_Vec,Rsrv);}}
-internal static void ReserveVector5(std.ReservableVector* _Vec,uint Rsrv,uint RsrvEx){if(Rsrv <RsrvEx){Rsrv =RsrvEx;}if(Rsrv >0){ReservableVectorReserve(_Vec,Rsrv);}}
 internal static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* ErrorAggregatorAddEil(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator,Selsavio.Cfg.Configurator.Validated.EilRecord* v){ErrorAggregatorAppendEil(aggregator,v);return aggregator;}
 internal static uint ValidatedEilSize(){return 8;}
 internal static bool EihFlagWordBit3Set(Selsavio.GkTypes.EihRecord.CFlags* flags){return(byte)(((*((int*)(flags))) >>(3)) & (1)) !=(0);}
@@ -199,8 +188,6 @@ internal static bool ValidatedTradeDisplayHasAnyFlag(Selsavio.Cfg.Configurator.V
 /// Treats the editor as empty when the 32-bit word at offset 4 is zero.
 /// </summary>
 internal static bool ValidatedEpsonParamsEditorIsEmpty(Selsavio.Cfg.Configurator.Validated.CValidatedEpsonTradeDisplayParamsConfigEditor* editor){return(byte)((*((int*)((long)(editor) + 4))==(0)) ? 1 : 0)!=(0);}
-internal static void ReserveVector10(std.ReservableVector* _Vec,uint Rsrv){if(Rsrv >0){ReservableVectorReserve(_Vec,Rsrv);}}
-internal static void ReserveVector6(std.ReservableVector* _Vec,uint Rsrv,uint RsrvEx){if(Rsrv <RsrvEx){Rsrv =RsrvEx;}if(Rsrv >0){ReservableVectorReserve(_Vec,Rsrv);}}
 /// <summary>
 /// Zeroes both words, then packs the primary kind into bits 1–13 and the secondary kind into bits
 /// 14–26 with the same masked-XOR pattern as MeasureRecordSetBit0. A kind too wide for its field
@@ -225,7 +212,6 @@ internal static Selsavio.GkTypes.MeasureValue2* MeasureValueInit(Selsavio.GkType
 *((int*)(record))=0;
 *((int*)((long)(record) + 4))=*((int*)((long)(record) + 4)) & -2;
 }return record;}
-internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind DefaultMeasureKind4(){return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(1201);}
 /// <summary>
 /// Zeroes the value and clears bit 0 but keeps both kind fields, so the record can be assigned
 /// again later with the same kinds.

@@ -14,23 +14,7 @@ using System.Security;
 
 internal partial class Module1
 {
-	/// <summary>
-	/// ajix is bound with the thiscall convention, so the container pointer travels as the instance
-	/// argument; every vector teardown here calls it before the buffer reaches delete.
-	/// </summary>
-	[DllImport("LibCliConfigurator.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "ajix", SetLastError = true)]
-	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void ajix(std._Container_base0* container);
 
-	/// <summary>
-	/// Callers pass either the begin word of a vector header or an element pointer, and never touch
-	/// that block after the call.
-	/// </summary>
-	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete", SetLastError = true)]
-	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void delete(void* memory);
 
 	/// <summary>
 	/// Builds an id display in place over two words: the first ends as zero and, traced through the
@@ -473,14 +457,6 @@ internal partial class Module1
 		return self;
 	}
 
-	/// <summary>
-	/// Returns kind code 19, the same primary kind that sits in the 1245184 NumTradeDisplayInit
-	/// stores.
-	/// </summary>
-	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind DefaultMeasureKind()
-	{
-		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)19;
-	}
 
 	internal static unsafe void NumTradeValueRelease(Selsavio.GkTypes.NumTradeValue* self)
 	{
@@ -696,33 +672,8 @@ internal partial class Module1
 		return (uint)result;
 	}
 
-	/// <summary>
-	/// Copies both words, flag word included; assigning a record to itself rewrites the same
-	/// values.
-	/// </summary>
-	[SpecialName]
-	internal static unsafe Selsavio.GkTypes.MeasureRecord* MeasureRecordAssign(Selsavio.GkTypes.MeasureRecord* target, Selsavio.GkTypes.MeasureRecord* source)
-	{
-		*(int*)target = *(int*)source;
-		*(int*)((nint)target + 4) = *(int*)((nint)source + 4);
-		return target;
-	}
 
-	[SpecialName]
-	internal static unsafe Selsavio.GkTypes.MeasureValue2* MeasureValueAssign(Selsavio.GkTypes.MeasureValue2* target, Selsavio.GkTypes.MeasureValue2* source)
-	{
-		*(int*)target = *(int*)source;
-		*(int*)((nint)target + 4) = *(int*)((nint)source + 4);
-		return target;
-	}
 
-	[SpecialName]
-	internal static unsafe Selsavio.GkTypes.CIdTradeDisplay* IdTradeDisplayAssign(Selsavio.GkTypes.CIdTradeDisplay* target, Selsavio.GkTypes.CIdTradeDisplay* source)
-	{
-		*(int*)target = *(int*)source;
-		*(int*)((nint)target + 4) = *(int*)((nint)source + 4);
-		return target;
-	}
 
 	internal static unsafe void ReserveEntries(std.ReservableVector* _Vec, uint Rsrv)
 	{
@@ -732,17 +683,6 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ReserveEntries(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
-	{
-		if (Rsrv < RsrvEx)
-		{
-			Rsrv = RsrvEx;
-		}
-		if (Rsrv > 0)
-		{
-			nby(_Vec, Rsrv);
-		}
-	}
 
 	/// <summary>
 	/// Empty when the word at offset 8 is zero, the same rule as ProtocolHandleIsEmpty.

@@ -1,22 +1,6 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// Native routine called with the list header as its this pointer; ClearErrorList calls it just
-    /// before the list's buffer is released with delete.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", ExactSpelling = false, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    extern internal static unsafe void ajix(std._Container_base0* p0);
 
-    /// <summary>
-    /// Native release routine for a block of native memory; ReleaseMarkedGoodsBuffer and
-    /// ClearErrorList both hand their buffers to it.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", ExactSpelling = false, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    extern internal static unsafe void delete(void* p0);
 
     /// <summary>
     /// Frees the block that _Ptr points to through delete. The list slot a and the count argument

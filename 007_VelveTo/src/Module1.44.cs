@@ -1,22 +1,5 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// Bound with the thiscall convention, so the container pointer passed as p0 becomes the
-    /// instance the native entry runs on. The release helpers call it on a vector record before
-    /// handing that record's start pointer to delete.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("LibCliConfigurator.dll", EntryPoint = "ajix", CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurityAttribute, System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void
-    ajix(std._Container_base0* p0);
-
-    /// <summary>
-    /// Imported with cdecl and a raw pointer argument. Every buffer release in this class ends
-    /// here, both in the vector release helpers and in the Deallocate methods that receive an
-    /// element pointer.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImportAttribute("msvcr100.dll", EntryPoint = "delete", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true), System.Security.SuppressUnmanagedCodeSecurityAttribute, System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void
-    delete(void* p0);
 
     /// <summary>
     /// Reports whether the first 4-byte word of the record is non-zero. That word holds the address

@@ -12,7 +12,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
-using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator;
 using Selsavio.Cfg.Configurator.Validated;
 using Selsavio.GkMisc;
 using Selsavio.GkTypes;
@@ -20,24 +20,7 @@ using std;
 
 internal partial class Module1
 {
-	/// <summary>
-	/// External native routine that every release helper here calls with the list header just
-	/// before the storage is freed. It uses the thiscall convention, so the header is passed as the
-	/// instance pointer.
-	/// </summary>
-	[DllImport("LibCliConfigurator.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall, EntryPoint = "ajix")]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ajix(_Container_base0* p0);
 
-	/// <summary>
-	/// Cdecl native routine that every release and deallocate helper here uses to free a block or a
-	/// single object.
-	/// </summary>
-	[DllImport("msvcr100.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete")]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0);
 
 	/// <summary>
 	/// Returns true as soon as one of eight status words has bit 3 set. The words sit at byte
@@ -1181,9 +1164,6 @@ internal partial class Module1
 		return (void*)display;
 	}
 
-	internal static unsafe void DestroyTradeDisplay(CIdTradeDisplay* _Ptr)
-	{
-	}
 
 	internal static unsafe void DestroyTradeDisplayAt(NativeSwapHelper06* self, CIdTradeDisplay* _Ptr)
 	{

@@ -1,23 +1,6 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// Native member function called with a container header as its this pointer. Every Reset
-    /// method in this class calls it on a vector just before that vector's buffer is passed to
-    /// delete.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void ajix(std._Container_base0* p0);
 
-    /// <summary>
-    /// Native release routine behind every free in this class. It receives either the buffer
-    /// pointer held in a vector's first word or the address of a single element.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
 
     /// <summary>
     /// Does nothing with the range, the allocator or the tag. Trade display elements get no

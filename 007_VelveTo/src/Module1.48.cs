@@ -122,7 +122,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void ReserveVector1(to* _Vec, size_t Rsrv)
+    internal static unsafe void ReserveVector1(std.to* _Vec, size_t Rsrv)
     {
         if (Rsrv > 0)
         {
@@ -130,27 +130,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReserveVector1(to* _Vec, size_t Rsrv, size_t RsrvEx)
-    {
-        if (Rsrv < RsrvEx)
-        {
-            Rsrv = RsrvEx;
-        }
-        if (Rsrv > 0)
-        {
-            nby(_Vec, Rsrv);
-        }
-    }
-
-    internal static unsafe void ReserveVector2(to* _Vec, size_t Rsrv)
-    {
-        if (Rsrv > 0)
-        {
-            nby(_Vec, Rsrv);
-        }
-    }
-
-    internal static unsafe void ReserveVector2(to* _Vec, size_t Rsrv, size_t RsrvEx)
+    internal static unsafe void ReserveVector1(std.to* _Vec, size_t Rsrv, size_t RsrvEx)
     {
         if (Rsrv < RsrvEx)
         {
@@ -162,7 +142,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReserveVector3(to* _Vec, size_t Rsrv)
+    internal static unsafe void ReserveVector2(std.to* _Vec, size_t Rsrv)
     {
         if (Rsrv > 0)
         {
@@ -170,7 +150,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReserveVector3(to* _Vec, size_t Rsrv, size_t RsrvEx)
+    internal static unsafe void ReserveVector2(std.to* _Vec, size_t Rsrv, size_t RsrvEx)
     {
         if (Rsrv < RsrvEx)
         {
@@ -182,7 +162,27 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe System.Collections.Generic.IList<CoreCli.Result> CopyResults(to* SourceList, System.Collections.Generic.IList<CoreCli.Result> DestList)
+    internal static unsafe void ReserveVector3(std.to* _Vec, size_t Rsrv)
+    {
+        if (Rsrv > 0)
+        {
+            nby(_Vec, Rsrv);
+        }
+    }
+
+    internal static unsafe void ReserveVector3(std.to* _Vec, size_t Rsrv, size_t RsrvEx)
+    {
+        if (Rsrv < RsrvEx)
+        {
+            Rsrv = RsrvEx;
+        }
+        if (Rsrv > 0)
+        {
+            nby(_Vec, Rsrv);
+        }
+    }
+
+    internal static unsafe System.Collections.Generic.IList<CoreCli.Result> CopyResults(std.to* SourceList, System.Collections.Generic.IList<CoreCli.Result> DestList)
     {
         if (DestList == null)
         {
@@ -204,7 +204,7 @@ internal partial class Module1
         return DestList;
     }
 
-    internal static unsafe CResultHelper* GetResultAt(to* self, uint _Pos)
+    internal static unsafe CResultHelper* GetResultAt(std.to* self, uint _Pos)
     {
         return (CResultHelper*)((int)(_Pos * 4u) + *(int*)self);
     }
@@ -825,33 +825,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* InitPacketDataHandler(Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* self, void* Data, DWORD DataByteSize)
-    {
-        *(int*)self = (int)Data;
-        *(int*)((IntPtr)self + 4) = (int)DataByteSize;
-        return self;
-    }
 
     internal static unsafe void DestroyPacketDataHandler(Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* self)
     {
     }
 
-    internal static unsafe CMyBufferByPacketData* InitBufferByPacketData(CMyBufferByPacketData* self, void* PktData, DWORD PktDataByteSize)
-    {
-        CMyBufferByPacketData* ptr = (CMyBufferByPacketData*)((IntPtr)self + 12);
-        *(int*)self = (int)ptr;
-        *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 8) = 0;
-        *(int*)ptr = (int)PktData;
-        *(int*)((IntPtr)ptr + 4) = (int)PktDataByteSize;
-        return self;
-    }
 
-    internal static unsafe CAtlException* InitAtlException(CAtlException* self, HRESULT hr)
-    {
-        *(int*)self = hr;
-        return self;
-    }
 
     internal static unsafe int TermCriticalSection(CComCriticalSection* self)
     {
@@ -890,11 +869,6 @@ internal partial class Module1
         return SysAllocStringByteLen((sbyte*)(*(int*)self), SysStringByteLen((char*)num));
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsBstrEmpty(CComBSTR* self)
-    {
-        return ((((*((System.Int32*)self))) == 0) ? 1 : 0) != 0;
-    }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe CComVariant* AssignVariant(CComVariant* self, CComVariant* varSrc)
@@ -935,27 +909,13 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void AttachHandle(CHandle* self, void* h)
-    {
-        *(int*)self = (int)h;
-    }
 
-    internal static unsafe void* DetachHandle(CHandle* self)
-    {
-        System.Int32 result = (*(System.Int32*)self);
-        *(int*)self = 0;
-        return (void*)result;
-    }
 
     internal static unsafe CAtlReleaseManagedClassFactories* InitReleaseManagedClassFactories(CAtlReleaseManagedClassFactories* self)
     {
         return self;
     }
 
-    internal static unsafe void RegisterReleaseManagedClassFactories()
-    {
-        _atexit_m((delegate*<void>)(&zaa));
-    }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe CRegKey* AssignRegKey(CRegKey* self, CRegKey* key)
@@ -970,12 +930,4 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe HKEY__* DetachRegKey(CRegKey* self)
-    {
-        HKEY__* result = (HKEY__*)(*(int*)self);
-        *(int*)self = 0;
-        *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 8) = 0;
-        return result;
-    }
 }

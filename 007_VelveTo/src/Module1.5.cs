@@ -1,18 +1,6 @@
 partial class Module1
 {
 /// <summary>
-/// Native routine reached through a thiscall on the container header; ReleaseSimulationKindVector
-/// and ReleaseProtocolVector call it before handing the element buffer to delete.
-/// </summary>
-[System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll",EntryPoint="?_Xlen@?$_Generic_error_category@H@std@@AAEXXZ",CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall, SetLastError = true)][System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)][System.Security.SuppressUnmanagedCodeSecurity()]
-internal static extern unsafe void ajix (std._Container_base0* p0);
-/// <summary>
-/// Native cdecl routine that both vector release helpers call to free the element buffer whose
-/// start they read from offset 0.
-/// </summary>
-[System.Runtime.InteropServices.DllImport("msvcr100.dll",EntryPoint="??3@YAXPAX@Z",CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)][System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)][System.Security.SuppressUnmanagedCodeSecurity()]
-internal static extern unsafe void delete (void* p0);
-/// <summary>
 /// Native routine with no managed body; its one-byte result is marshalled as a bool (nonzero is
 /// true), and IsResultValid returns it unchanged.
 /// </summary>
@@ -105,14 +93,6 @@ internal static bool IsAlwaysTrue ()
 {
 return (true);
 }
-internal static int GetOne ()
-{
-return ((int)(1));
-}
-internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetDefaultMeasureKind ()
-{
-return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(0)));
-}
 internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetAltMeasureKind ()
 {
 return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(104)));
@@ -142,20 +122,6 @@ internal static unsafe void ReleaseQuantityHandle (Selsavio.GkTypes.QuantityHand
 {
 return;
 }
-/// <summary>
-/// Writes the same bits as InitDefaultQuantity: value 0, precision code 9 (precision 1), primary
-/// kind 104, secondary kind 0 and flag cleared.
-/// </summary>
-internal static unsafe Selsavio.GkTypes.CTemperature* InitTemperature (Selsavio.GkTypes.CTemperature* @this)
-{
-(*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -13) | 18)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258785) | 3328)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
-return @this;
-}
 internal static unsafe void ReleaseBasicRange (Selsavio.GkTypes.BasicDefinitions.BasicRange* @this)
 {
 return;
@@ -175,90 +141,6 @@ return;
 internal static unsafe void ReleaseUnitVariant (Selsavio.GkTypes.UnitVariant* @this)
 {
 return;
-}
-internal static unsafe void ReleaseDensityUnit (Selsavio.GkTypes.CDensityUnit* @this)
-{
-return;
-}
-/// <summary>
-/// For Precision from -10 to 10, writes 10 to the power Precision into *Scale and returns true.
-/// Adding 10 maps that range onto cases 0 to 20. For example, Precision -2 reaches case 8 and
-/// writes 0.01, and Precision 3 reaches case 13 and writes 1000. Fractional scales are the nearest
-/// double values, not exact decimals.
-/// </summary>
-[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool GetScaleForPrecision (int Precision, double* Scale)
-{
-switch (Precision + 10)
-{
-case 00:
-(*Scale) = ((double)(0.0000000001));
-return (true);
-case 1:
-(*Scale) = ((double)(0.000000001));
-return (true);
-case 2:
-(*Scale) = ((double)(0.00000001));
-return (true);
-case 3:
-(*Scale) = ((double)(0.0000001));
-return (true);
-case 4:
-(*Scale) = ((double)(0.000001));
-return (true);
-case 5:
-(*Scale) = ((double)(0.00001));
-return (true);
-case 6:
-(*Scale) = ((double)(0.0001));
-return (true);
-case 7:
-(*Scale) = ((double)(0.001));
-return (true);
-case 8:
-(*Scale) = ((double)(0.01));
-return (true);
-case 9:
-(*Scale) = ((double)(0.1));
-return (true);
-case 10:
-(*Scale) = ((double)(1));
-return (true);
-case 11:
-(*Scale) = ((double)(10));
-return (true);
-case 12:
-(*Scale) = ((double)(100));
-return (true);
-case 13:
-(*Scale) = ((double)(1000));
-return (true);
-case 14:
-(*Scale) = ((double)(10000));
-return (true);
-case 15:
-(*Scale) = ((double)(100000));
-return (true);
-case 16:
-(*Scale) = ((double)(1000000));
-return (true);
-case 17:
-(*Scale) = ((double)(10000000));
-return (true);
-case 18:
-(*Scale) = ((double)(100000000));
-return (true);
-case 19:
-(*Scale) = ((double)(1000000000));
-return (true);
-case 20:
-(*Scale) = ((double)(10000000000));
-return (true);
-}
-(*Scale) = ((double)(0));
-// Any precision outside -10 to 10 stores 0 and returns false, so *Scale is meaningful only when
-// the result is true.
-return (false);
 }
 /// <summary>
 /// Copies only the 8-byte double from Val into offset 0. The packed word at offset 8, holding flag,
@@ -300,10 +182,6 @@ internal static unsafe Selsavio.GkTypes.CLevel* InitLevel (Selsavio.GkTypes.CLev
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
 nhz(((Selsavio.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
 return @this;
-}
-internal static unsafe void ReleaseLevel (Selsavio.GkTypes.CLevel* @this)
-{
-return;
 }
 /// <summary>
 /// Packs value 0, precision and both kinds the same way as InitQuantityWithKinds, here for a
@@ -382,14 +260,6 @@ return @this;
 internal static bool IsAlwaysTrueAlt ()
 {
 return (true);
-}
-internal static int GetTwo ()
-{
-return ((int)(2));
-}
-internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetZeroMeasureKind ()
-{
-return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(0)));
 }
 internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetMeasureKind103 ()
 {
@@ -525,35 +395,6 @@ a = (v[0]);
 return (a);
 }
 /// <summary>
-/// True only when |v1 - v2| is strictly below *Threshold. A threshold of 0 or less never matches,
-/// and NaN in any input makes the test false. For example, 1.004 against 1.0 differs by about
-/// 0.004, which gives true with threshold 0.005 and false with 0.001.
-/// </summary>
-[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool AreEqualWithinThreshold (double* v1, double* v2, double* Threshold)
-{
-double a = (v1[0] - v2[0]);
-double b;
-if (a < 0)
-{
-b = -a;
-}
-else
-{
-b = (a);
-}
-int h;
-if (b < Threshold[0])
-{
-h = 1;
-}
-else
-{
-h = 0;
-}
-return (unchecked((byte)(h))) != 0;
-}
-/// <summary>
 /// Applies the same strict test as AreEqualWithinThreshold with v2 fixed at 0. For example, 0.0004
 /// with threshold 0.001 gives true.
 /// </summary>
@@ -636,10 +477,6 @@ internal static unsafe Selsavio.GkTypes.CJustValue* InitJustValue (Selsavio.GkTy
 (*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
 niv(((Selsavio.GkTypes.DoubleValueB*)(@this)),(Value),(ValuePrecision));
 return @this;
-}
-internal static unsafe void ReleaseJustValue (Selsavio.GkTypes.CJustValue* @this)
-{
-return;
 }
 /// <summary>
 /// Stores InitVal as the 8-byte value at offset 0 and writes nothing else.
@@ -867,20 +704,6 @@ internal static unsafe void ReleaseAmountQuantity (Selsavio.GkTypes.AmountInfo* 
 {
 return;
 }
-/// <summary>
-/// Writes the same bits as the no-argument InitAmountInfo: value 0, precision field cleared,
-/// primary kind 101, and flag and secondary kind off.
-/// </summary>
-internal static unsafe Selsavio.GkTypes.CJustValue* InitJustValue (Selsavio.GkTypes.CJustValue* @this)
-{
-(*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -31) | 0)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258881) | 3232)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
-return @this;
-}
 internal static unsafe void ReleaseUnitOne (Selsavio.GkTypes.UnitOne* @this)
 {
 return;
@@ -893,10 +716,6 @@ internal static unsafe void ReleaseUnitTwenty (Selsavio.GkTypes.UnitTwenty* @thi
 {
 return;
 }
-internal static unsafe void ReleasePriceUnit (Selsavio.GkTypes.CPriceUnit* @this)
-{
-return;
-}
 internal static unsafe void ReleaseUnitPercent (Selsavio.GkTypes.UnitPercent* @this)
 {
 return;
@@ -906,14 +725,6 @@ internal static unsafe void ReleaseUnitDelta (Selsavio.GkTypes.UnitDelta* @this)
 return;
 }
 internal static unsafe void ReleaseUnitUnion (Selsavio.GkTypes.CodeHolder* @this)
-{
-return;
-}
-internal static unsafe void ReleaseSalableUnit (Selsavio.GkTypes.CSalableUnit* @this)
-{
-return;
-}
-internal static unsafe void ReleaseBonus (Selsavio.GkTypes.CBonus* @this)
 {
 return;
 }
@@ -949,10 +760,6 @@ internal static unsafe void ReleaseUnitValue (Selsavio.GkTypes.DoubleIntPairF* @
 {
 return;
 }
-internal static unsafe void ReleaseMoneyUnit (Selsavio.GkTypes.CMoneyUnit* @this)
-{
-return;
-}
 /// <summary>
 /// Returns ajjp's result for the same pointer, with nothing added.
 /// </summary>
@@ -960,31 +767,6 @@ return;
 internal static unsafe bool IsResultValid (Selsavio.TResultStuff.CResultHelper* @this)
 {
 return (ajjp(@this));
-}
-/// <summary>
-/// Calls nby only for a nonzero request, so a reserve of 0 never reaches it.
-/// </summary>
-internal static unsafe void ReserveVector (std.ReservableVector* _Vec, uint Rsrv)
-{
-if (Rsrv > 0)
-{
-nby(_Vec,(Rsrv));
-}
-}
-/// <summary>
-/// Takes the larger of Rsrv and RsrvEx before the same zero check. For example, Rsrv 3 and RsrvEx
-/// 10 reserve 10, while 0 and 0 do nothing.
-/// </summary>
-internal static unsafe void ReserveVector (std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
-{
-if (Rsrv < RsrvEx)
-{
-Rsrv = RsrvEx;
-}
-if (Rsrv > 0)
-{
-nby(_Vec,(Rsrv));
-}
 }
 /// <summary>
 /// True exactly when the int at offset 8 of the configuration is 0.
@@ -1047,17 +829,6 @@ internal static unsafe Selsavio.Cfg.CConfigDemoBankCardTerminalParams.TSimulatio
 return ((Selsavio.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind*)((int)(_Pos * 4) + *(int*)@this));
 }
 /// <summary>
-/// Zeroes the start, used-end and third word so that the count is 0 and release skips the native
-/// calls.
-/// </summary>
-internal static unsafe std.ProtocolVector* InitProtocolVector (std.ProtocolVector* @this)
-{
-(*((int*)@this)) = ((int)(0));
-(*((int*)((nint)@this + 4 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-return @this;
-}
-/// <summary>
 /// Frees through ajix and delete only for a nonzero start, then zeroes all three words, so the
 /// vector can be released again safely or reused after InitProtocolVector.
 /// </summary>
@@ -1079,13 +850,5 @@ delete(((void*)(*((int*)((nint)@this)))));
 internal static unsafe uint GetProtocolCount (std.ProtocolVector* @this)
 {
 return ((((uint)(*((int*)((nint)@this + 4 )) - *((int*)@this))) >> 2));
-}
-/// <summary>
-/// Adds _Pos * 4 to the start read from offset 0. No range check is made, so _Pos must stay below
-/// GetProtocolCount.
-/// </summary>
-internal static unsafe Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* GetProtocolAt (std.ProtocolVector* @this, uint _Pos)
-{
-return ((Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols*)((int)(_Pos * 4) + *((int*)@this)));
 }
 }

@@ -1,7 +1,5 @@
 internal partial class Module1
 {
-[System.Runtime.InteropServices.DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)] unsafe internal static extern void ajix(std._Container_base0* container);
-[System.Runtime.InteropServices.DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)] unsafe internal static extern void delete(void* memory);
 unsafe internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind zhl() { return ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(1322)); }
 unsafe internal static void zhm(Selsavio.GkTypes.CIdGkArchive* item) { }
 [System.Runtime.CompilerServices.SpecialName] unsafe internal static Selsavio.GkTypes.CIdUserInterface* zhn(Selsavio.GkTypes.CIdUserInterface* target, Selsavio.GkTypes.CIdUserInterface* source) { *((int*)(target)) = *((int*)(source)); { Selsavio.GkTypes.CIdUserInterface* second=(Selsavio.GkTypes.CIdUserInterface*)((byte*)source + 4); { *((int*)((byte*)target + 4)) = *((int*)(second)); } } return (target); }

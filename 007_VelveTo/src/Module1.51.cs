@@ -6,15 +6,11 @@ using System.Security;
 #pragma warning disable 162, 219, 414
 internal unsafe partial class Module1
 {
-[DllImport("LibCliConfigurator.dll", EntryPoint = "OrphanIterators", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+[DllImport("VelveTo.Configurator.dll", EntryPoint = "OrphanIterators", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void OrphanIterators(std._Container_base0* container);
-[DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-[MethodImpl(MethodImplOptions.Unmanaged)]
-[SuppressUnmanagedCodeSecurity]
-internal static extern unsafe void delete(void* memory);
-[DllImport("LibCliConfigurator.dll", EntryPoint = "SwapIterators", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+[DllImport("VelveTo.Configurator.dll", EntryPoint = "SwapIterators", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void SwapIterators(std._Container_base0* container, std._Container_base0* other);

@@ -4,9 +4,6 @@ using System.Security;
 
 internal partial class Module1
 {
-	[DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void delete(void* p0);
 
 	internal unsafe static void algm(std.ii* vec, Selsavio.GkTypes.CIdBankCardTerminal* _Val)
 	{

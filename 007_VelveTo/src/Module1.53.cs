@@ -4,10 +4,6 @@ using System.Security;
 
 internal partial class Module1
 {
-	[DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* p0);
 
 	internal unsafe static void algw(std.ht* _Pvector, Selsavio.GkTypes.CIdGoodsUnit* _Val)
 	{

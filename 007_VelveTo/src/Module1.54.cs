@@ -10,8 +10,6 @@ internal partial class Module1
 {
     [DllImport("msvcr100.dll", EntryPoint = "??3@YAXPAX@Z", SetLastError = true,
       CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void delete(void* pointer);
 
     internal unsafe static CIdBankCardTerminal* BankCardTerminalIteratorGet(std.lk* iterator)
     {

@@ -45,7 +45,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeof((vl*)target, source))
+			if (!aeof((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -114,7 +114,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeoh((vl*)target, source))
+			if (!aeoh((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -183,7 +183,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeoj((vl*)target, source))
+			if (!aeoj((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -243,7 +243,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeol((vl*)target, source))
+			if (!aeol((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -303,7 +303,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeon((vl*)target, source))
+			if (!aeon((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -363,7 +363,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeop((vl*)target, source))
+			if (!aeop((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -423,7 +423,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeor((vl*)target, source))
+			if (!aeor((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -483,7 +483,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeot((vl*)target, source))
+			if (!aeot((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -543,7 +543,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeov((vl*)target, source))
+			if (!aeov((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -603,7 +603,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!aeox((vl*)target, source))
+			if (!aeox((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}

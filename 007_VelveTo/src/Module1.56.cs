@@ -31,7 +31,7 @@ partial class Module1
     {
         if (source != target)
         {
-            if (!aeoz((vl*)target, source))
+            if (!aeoz((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -97,7 +97,7 @@ partial class Module1
     {
         if (source != target)
         {
-            if (!aepb((vl*)target, source))
+            if (!aepb((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -156,7 +156,7 @@ partial class Module1
     {
         if (source != target)
         {
-            if (!aepd((vl*)target, source))
+            if (!aepd((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -215,7 +215,7 @@ partial class Module1
     {
         if (source != target)
         {
-            if (!aepf((vl*)target, source))
+            if (!aepf((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -274,7 +274,7 @@ partial class Module1
     {
         if (source != target)
         {
-            if (!aeph((vl*)target, source))
+            if (!aeph((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -347,7 +347,7 @@ partial class Module1
     {
         if (source != target)
         {
-            if (!aepj((vl*)target, source))
+            if (!aepj((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -406,7 +406,7 @@ partial class Module1
     {
         if (source != target)
         {
-            if (!aepl((vl*)target, source))
+            if (!aepl((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -479,7 +479,7 @@ partial class Module1
     {
         if (source != target)
         {
-            if (!aepn((vl*)target, source))
+            if (!aepn((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }

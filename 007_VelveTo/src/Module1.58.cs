@@ -1,8 +1,6 @@
 using Selsavio.GkTypes;
 
 internal partial class Module1 {
-    [System.Runtime.InteropServices.DllImport("msvcr100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "delete", SetLastError = true), System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal unsafe extern static void delete(void* p0);
 
     internal unsafe static bool IsFlagConsistent(gkv* item) {
         uint flags = ((uint*)item)[1];

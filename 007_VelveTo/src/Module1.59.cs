@@ -15,15 +15,6 @@ using System.Security;
 
 internal partial class Module1
 {
-  /// <summary>
-  /// Native release routine bound with the C calling convention. The runtime captures the thread's
-  /// last error after each call, and the security attribute skips the per-call stack walk for
-  /// unmanaged code permission.
-  /// </summary>
-  [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-  [MethodImpl(MethodImplOptions.Unmanaged)]
-  [SuppressUnmanagedCodeSecurity]
-  internal static extern unsafe void delete(void* p0);
 
   /// <summary>
   /// Copies the access manager identifier at _Val into _Ptr. For example, source integers 3 and 15

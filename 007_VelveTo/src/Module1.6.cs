@@ -6,15 +6,7 @@ using BasicDefinitions = Selsavio.GkTypes.BasicDefinitions;
 
 unsafe internal partial class Module1
 {
-    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern static void ajix(std._Container_base0* p0);
 
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern static void delete(void* p0);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool nmj(ajy* self)

@@ -2,8 +2,6 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    [DllImport("LibCliConfigurator.dll", EntryPoint = "aexa", SetLastError=true, CallingConvention=CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern static unsafe void delete(void* p0);
     internal unsafe static void aewm(std.gju* a, Selsavio.GkTypes.CIdGoodsCountry* _Ptr, Selsavio.GkTypes.CIdGoodsCountry* _Val)
     {
         Selsavio.GkTypes.CIdGoodsCountry* ptr2 = _Ptr;

@@ -6,10 +6,6 @@ using System.Security;
 
 internal partial class Module1
 {
-	[DllImport("msvcr100.dll", EntryPoint = "??3@YAXPAX@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0);
 
 	internal static unsafe Selsavio.GkTypes.CIdGoodsCountry* aegl(
 		Selsavio.GkTypes.CIdGoodsCountry* _First,

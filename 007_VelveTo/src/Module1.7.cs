@@ -20,16 +20,8 @@ using Selsavio.TResultStuff;
 
 internal partial class Module1
 {
-    [DllImport("LibCliConfigurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void ajix(_Container_base0* p0);
 
 
-    [DllImport("msvcr100.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
 
 
     internal static unsafe void ReleaseRange(VectorView* target, CIdModule* _First, CIdModule* _Last)
@@ -126,9 +118,6 @@ internal partial class Module1
     }
 
 
-    internal static unsafe void DestroyIdModule(CIdModule* target)
-    {
-    }
 
 
     /// <summary>
@@ -163,14 +152,6 @@ internal partial class Module1
     }
 
 
-    /// <summary>
-    /// Returns kind 1501. InitModuleId writes this same number as the primary kind (3002 &gt;&gt;
-    /// 1).
-    /// </summary>
-    internal static CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultIdMeasureKind()
-    {
-        return (CGkTypesMesureKindsDefForId.TMeasureKind)1501;
-    }
 
 
     internal static unsafe void DestroyMeasureValue(MeasureValue* target)
@@ -875,17 +856,6 @@ internal partial class Module1
     }
 
 
-    /// <summary>
-    /// Calls GrowVectorCapacity only for a positive request, so a request of 0 leaves the vector as
-    /// it is.
-    /// </summary>
-    internal static unsafe void ReserveVector(ReservableVector* _Vec, uint Rsrv)
-    {
-        if (Rsrv > 0U)
-        {
-            Module1.GrowVectorCapacity(_Vec, Rsrv);
-        }
-    }
 
 
     /// <summary>

@@ -13,7 +13,7 @@ using System;
 using Selsavio.Cfg.Configurator.Validated;
 using Selsavio.GkMisc;
 using Selsavio.GkTypes;
-using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator;
 using System.Runtime.InteropServices;
 
 unsafe partial class Module1
@@ -862,12 +862,6 @@ unsafe partial class Module1
         return record;
     }
     
-    /// Return Type: Core::GkTypes::BasicDefinitions::CGkTypesMesureKindsDefForId::TMeasureKind
-    internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind2()
-    {
-        // Returns the fixed value 1100 cast to TMeasureKind; no state is read.
-        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1100;
-    }
     
     /// Return Type: void
     ///record: Core::GkTypes::HeaderAkm*

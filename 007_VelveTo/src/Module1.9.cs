@@ -13,28 +13,6 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	/// <summary>
-	/// Zeroes both words, then writes 2200 into the second word, so bit 0 stays clear and bits 1–13
-	/// hold 1100. The secondary kind and the value are cleared again before SetRecordValue receives
-	/// Val.
-	/// </summary>
-	internal unsafe static Selsavio.GkTypes.CIdFuelKind* InitFuelKind(Selsavio.GkTypes.CIdFuelKind* fuelKind, uint Val)
-	{
-		int* fields = (int*)fuelKind;
-		fields[0] = 0;
-		fields[1] = 0;
-		// -14183 is the complement of 14182, so the AND clears those bits before 2200 is ORed in.
-		// Since the word was just zeroed, the result is exactly 2200.
-		fields[1] = (fields[1] & -14183) | 2200;
-		// -134201345 is the complement of 134201344, which covers bits 14–26, so this clears the
-		// secondary kind.
-		fields[1] &= -134201345;
-		fields[0] = 0;
-		// Clearing bit 0 marks no value present before the setter runs.
-		fields[1] &= -2;
-		Module1.SetRecordValue((Selsavio.GkTypes.HeaderAkl*)fuelKind, Val);
-		return fuelKind;
-	}
 
 	/// <summary>
 	/// Copies both 32-bit words from source to target, treating the record as exactly eight bytes.
@@ -245,9 +223,6 @@ internal partial class Module1
 		return (int*)nullable;
 	}
 
-	internal unsafe static void ReleaseIdMisc(Selsavio.GkTypes.CIdMisc* miscId)
-	{
-	}
 
 	/// <summary>
 	/// Packs the primary kind into bits 1–13 and the secondary kind into bits 14–26 of the second
@@ -283,13 +258,6 @@ internal partial class Module1
 		return measure;
 	}
 
-	/// <summary>
-	/// 1003 is also the primary kind InitIdMisc writes, since 2006 shifted right by one is 1003.
-	/// </summary>
-	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetDefaultMeasureKind3()
-	{
-		return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1003;
-	}
 
 	internal unsafe static void ReleaseMeasureKindsId(Selsavio.GkTypes.HeaderAoi* measure)
 	{
@@ -367,13 +335,6 @@ internal partial class Module1
 	{
 	}
 
-	/// <summary>
-	/// Reinterprets the misc id as a measure-kind record, so the same acceptance rules apply.
-	/// </summary>
-	internal unsafe static void SetIdMiscValue(Selsavio.GkTypes.CIdMisc* miscId, uint Val)
-	{
-		Module1.SetMeasureKindFromValue((Selsavio.GkTypes.HeaderAoj*)miscId, Val);
-	}
 
 	/// <summary>
 	/// Builds an id whose second word is 2006 (primary kind 1003, no secondary kind, presence
@@ -1079,13 +1040,6 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReserveEntries(std.ReservableVector* _Vec, uint Rsrv)
-	{
-		if (Rsrv > 0U)
-		{
-			nby(_Vec, Rsrv);
-		}
-	}
 
 	internal unsafe static void ReserveEntriesAtLeast(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
 	{

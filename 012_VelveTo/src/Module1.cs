@@ -60,7 +60,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern Selsavio.CStr* LanguageKindName(Selsavio.CStr* result, Selsavio.Cfg.CLanguagesDef.TLanguageKinds kind);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "ThrowLengthError", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+       [DllImport("VelveTo.dll", EntryPoint = "ThrowLengthError", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void ThrowLengthError(SByte* message);
@@ -70,7 +70,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void* memmove(void* destination, void* source, UInt32 count);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "ThrowOutOfRange", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+       [DllImport("VelveTo.dll", EntryPoint = "ThrowOutOfRange", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void ThrowOutOfRange(SByte* message);
@@ -80,22 +80,22 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void* @new(UInt32 size);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "ExceptionConstruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "ExceptionConstruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.exception* ExceptionConstruct(std.exception* exception, SByte** message);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "FreeMemory", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+       [DllImport("VelveTo.dll", EntryPoint = "FreeMemory", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void FreeMemory(void* memory);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "ExceptionDestruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "ExceptionDestruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void ExceptionDestruct(std.exception* exception);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "ExceptionConstruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "ExceptionConstruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.exception* ExceptionConstruct(std.exception* exception, std.exception* source);
@@ -140,22 +140,22 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void delete(void* memory);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "GetCurrentThreadId", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "GetCurrentThreadId", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern UInt32 GetCurrentThreadId();
 
-       [DllImport("GasKitCli.dll", EntryPoint = "OrphanAll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "OrphanAll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void OrphanAll(std._Container_base0* container);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "FacetIncref", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "FacetIncref", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void FacetIncref(std.locale.facet* facet);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "DeleteCriticalSection", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "DeleteCriticalSection", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* criticalSection);
@@ -196,12 +196,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void __ExceptionPtrCopy(void* destination, void* source);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "LockitConstruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "LockitConstruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std._Lockit* LockitConstruct(std._Lockit* lockit, Int32 kind);
 
-       [DllImport("GasKitCli.dll", EntryPoint = "LockitDestruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "LockitDestruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void LockitDestruct(std._Lockit* lockit);
@@ -219,7 +219,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern void __security_init_cookie();
 
-       [DllImport("GasKitCli.dll", EntryPoint = "Sleep", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+       [DllImport("VelveTo.dll", EntryPoint = "Sleep", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void Sleep(UInt32 milliseconds);

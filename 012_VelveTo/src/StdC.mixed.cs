@@ -759,7 +759,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal static unsafe void bzk(ie* a)
+	internal static unsafe void bzk(RenreTixLib.Misc.ie* a)
 	{
 	}
 
@@ -992,7 +992,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void cbg(tg* a)
+	internal static unsafe void cbg(std.tg* a)
 	{
 	}
 
@@ -1020,7 +1020,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void cbn(to* a)
+	internal static unsafe void cbn(std.to* a)
 	{
 	}
 
@@ -1044,7 +1044,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void cbt(tu* a)
+	internal static unsafe void cbt(std.tu* a)
 	{
 	}
 
@@ -1160,7 +1160,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void ccw(uw* a)
+	internal static unsafe void ccw(std.uw* a)
 	{
 	}
 

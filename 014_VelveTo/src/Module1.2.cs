@@ -4,18 +4,12 @@ using System.Security;
 using std;
 using RenreTixLib.Misc;
 using Selsavio;
-using Selsavio.AgentCommonUpdatesDefs;
 using Selsavio.GkTypes;
-using Selsavio.IAgentCommonUpdateHandler;
 
 internal unsafe partial class Module1
 {
-	[DllImport("msvcr100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete", SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern void delete(void* p0);
 
-	[DllImport("GasKitCli.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "kot", SetLastError = true)]
+	[DllImport("VelveTo.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "kot", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void kot(_Container_base0* p0);

@@ -23,9 +23,6 @@ internal partial class Module1 {
         return true;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag GetTsTerminalIteratorTag(CIdTsTerminal* first, CIdTsTerminal* last) {
-        return default(std._Nonscalar_ptr_iterator_tag);
-    }
 
     internal static unsafe void ReleaseTsTerminalRange(CIdTsTerminal* first, CIdTsTerminal* last, std.TsTerminalAllocator* al, std._Nonscalar_ptr_iterator_tag tag) {
     }

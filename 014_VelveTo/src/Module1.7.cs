@@ -161,10 +161,6 @@ partial class Module1
     {
         return null;
     }
-    internal unsafe static CIdModule* NullModule (CIdModule* id)
-    {
-        return null;
-    }
     internal unsafe static CIdUserActual* NullUserActual (CIdUserActual* id)
     {
         return null;
@@ -182,10 +178,6 @@ partial class Module1
         return null;
     }
     internal unsafe static CIdCheque* NullCheque (CIdCheque* id)
-    {
-        return null;
-    }
-    internal unsafe static CIdBasket* NullBasket (CIdBasket* id)
     {
         return null;
     }
@@ -476,63 +468,7 @@ partial class Module1
     internal unsafe static void AllocConstructGkArchive (GkArchiveAllocator* _Alval, CIdGkArchive* _Pdest)
     {
     }
-    internal unsafe static CIdSalesManager* ForwardSalesManager (CIdSalesManager* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdAccessManager* ForwardAccessManager (CIdAccessManager* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdModule* ForwardModule (CIdModule* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdUserActual* ForwardUserActual (CIdUserActual* _Arg)
-    {
-        return _Arg;
-    }
     internal unsafe static CIdShift* ForwardShift (CIdShift* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdUserToken* ForwardUserToken (CIdUserToken* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdPurchase* ForwardPurchase (CIdPurchase* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdCheque* ForwardCheque (CIdCheque* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdBasket* ForwardBasket (CIdBasket* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdFuelKind* ForwardFuelKind (CIdFuelKind* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdGoods* ForwardGoods (CIdGoods* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdFuelPump* ForwardFuelPump (CIdFuelPump* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdFuelNozzle* ForwardFuelNozzle (CIdFuelNozzle* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdPayMode* ForwardPayMode (CIdPayMode* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdPayModeToken* ForwardPayModeToken (CIdPayModeToken* _Arg)
     {
         return _Arg;
     }
@@ -540,103 +476,11 @@ partial class Module1
     {
         return _Arg;
     }
-    internal unsafe static CIdPaymentSource* ForwardPaymentSource (CIdPaymentSource* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdFuelTank* ForwardFuelTank (CIdFuelTank* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdFuelLevelMeter* ForwardFuelLevelMeter (CIdFuelLevelMeter* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdLmChannel* ForwardLmChannel (CIdLmChannel* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdDepartment* ForwardDepartment (CIdDepartment* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdDepartmentObj* ForwardDepartmentObj (CIdDepartmentObj* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdWorkPlace* ForwardWorkPlace (CIdWorkPlace* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdFiscalReg* ForwardFiscalReg (CIdFiscalReg* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdScanner* ForwardScanner (CIdScanner* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdPumpChannel* ForwardPumpChannel (CIdPumpChannel* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdDiscount* ForwardDiscount (CIdDiscount* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdComputer* ForwardComputer (CIdComputer* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdAccessRole* ForwardAccessRole (CIdAccessRole* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdTradeDisplay* ForwardTradeDisplay (CIdTradeDisplay* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdGkDocument* ForwardGkDocument (CIdGkDocument* _Arg)
-    {
-        return _Arg;
-    }
     internal unsafe static CIdBankCardTerminal* ForwardBankCardTerminal (CIdBankCardTerminal* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static CIdGkTerminal* ForwardGkTerminal (CIdGkTerminal* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdUnitController* ForwardUnitController (CIdUnitController* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdBarcodeCollector* ForwardBarcodeCollector (CIdBarcodeCollector* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdBillAcceptor* ForwardBillAcceptor (CIdBillAcceptor* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdMisc* ForwardMisc (CIdMisc* _Arg)
-    {
-        return _Arg;
-    }
     internal unsafe static CIdReport* ForwardReport (CIdReport* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdReportForm* ForwardReportForm (CIdReportForm* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdLocalCard* ForwardLocalCard (CIdLocalCard* _Arg)
-    {
-        return _Arg;
-    }
-    internal unsafe static CIdLocalCardGroup* ForwardLocalCardGroup (CIdLocalCardGroup* _Arg)
     {
         return _Arg;
     }
@@ -808,25 +652,13 @@ partial class Module1
     internal unsafe static void DestroyModule (CIdModule* _Ptr)
     {
     }
-    internal unsafe static void DestroyUserActual (CIdUserActual* _Ptr)
-    {
-    }
     internal unsafe static void DestroyShift (CIdShift* _Ptr)
-    {
-    }
-    internal unsafe static void DestroyUserToken (CIdUserToken* _Ptr)
     {
     }
     internal unsafe static void DestroyPurchase (CIdPurchase* _Ptr)
     {
     }
     internal unsafe static void DestroyCheque (CIdCheque* _Ptr)
-    {
-    }
-    internal unsafe static void DestroyBasket (CIdBasket* _Ptr)
-    {
-    }
-    internal unsafe static void DestroyFuelKind (CIdFuelKind* _Ptr)
     {
     }
 }

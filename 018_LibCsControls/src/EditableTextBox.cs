@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using LibCsControls.Interfaces;
 
 namespace LibCsControls
 {

@@ -13,13 +13,8 @@ using LibCsBaseControls.Helpers;
 using LibCsBaseControls.Helpers.FocusHelper;
 using LibCsControls;
 using LibCsControls.OnScreenKeyboard;
-using LibCsServices.Helpers;
 using Catel.IoC;
 using CoreCs.Containers;
-using LibCsBaseControls.Controls.common.ValueEditor;
-using LibCsServices.Model;
-using LogEntry___Exception_log___in_Tracking_plugin.log_extentions;
-using ServicesCmn.ExceptionLogging;
 
 
 namespace LibCsControls

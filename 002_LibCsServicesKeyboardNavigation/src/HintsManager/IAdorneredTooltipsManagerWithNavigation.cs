@@ -1,4 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
+using JetBrains.Annotations;
 using LibCsBaseControls;
 using LibCsServices.ScreenNavigation;
 

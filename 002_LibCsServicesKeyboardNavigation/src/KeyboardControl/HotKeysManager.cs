@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Catel;
-using CoreCli.ExceptionsExt;
 using CoreCli.Log;
 
 namespace LibCsServices.KeyboardNavigation.KeyboardControl

@@ -4,7 +4,6 @@ namespace GasKitUI.Helpers
 	using System.ComponentModel;
 	using VelveTo.Authorization;
 	using VelveTo.Configurator;
-	using GasKitUI.Localization.converters;
 	using GasKitUI.Localization.enums;
 
 	public class EnumLocalizationConverterAttributeHelper

@@ -16,7 +16,6 @@ using ObraLix.Screens.Pos.Sales.BasketList;
 using VelveTo.SalesManager.FuelManager;
 using CoreCs.BaseTypes;
 using ObraLix;
-using LibCliChief;
 using ObraLix.Screens.Sys;
 using LibCsServices.ScreenNavigation;
 

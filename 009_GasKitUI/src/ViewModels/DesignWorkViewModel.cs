@@ -32,7 +32,6 @@ using ObraLix.Screens.Pos.Shift;
 using ObraLix.Screens.SysAdmin;
 using ObraLix.Screens.SysService;
 using ObraLix.ViewModels.Charts;
-using LibCliChief;
 
 namespace GasKitUI.ViewModels
 {

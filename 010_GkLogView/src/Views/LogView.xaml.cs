@@ -23,6 +23,7 @@ namespace GkLogView.Views
 
             ViewModelPropertyChanged += (sender, arg) =>
             {
+                if (arg.PropertyName == "ScrollIntoView") ScrollSelectedIntoView();
                 if (m_AlreadySubscribedForUpdateEvents) return;
                 m_AlreadySubscribedForUpdateEvents = true;
             };

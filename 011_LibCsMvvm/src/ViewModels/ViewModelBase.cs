@@ -73,8 +73,7 @@ namespace LibCsMvvm.ViewModels
         /// Hides the Catel property only to attach MustUseReturnValue; the value returned is the
         /// base one.
         /// </summary>
-        [MustUseReturnValue("Check for initialized state")]
-        public new bool IsInitialized { get { return base.IsInitialized; } }
+        public new bool IsInitialized { [MustUseReturnValue("Check for initialized state")] get { return base.IsInitialized; } }
 #endregion
 
 

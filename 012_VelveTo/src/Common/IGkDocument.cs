@@ -2,7 +2,6 @@ namespace VelveTo.Common
 {
 	using System;
 	using CoreCli;
-	using LibCoreCli.Tree;
 	using CoreCs.BaseTypes;
 	using LibCoreCli;
 

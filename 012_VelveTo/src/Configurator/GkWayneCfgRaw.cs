@@ -6,8 +6,6 @@ using CoreCli;
 using LibCoreCli;
 
 using VelveTo;
-using VelveTo.UiScreens;
-using VelveTo.DrawHelper;
 
 namespace VelveTo.Configurator
 {

@@ -6,25 +6,7 @@ using CoreCs;
 using CoreCli;
 using LibCoreCli;
 
-using VelveTo.BillAcceptor;
-using VelveTo.NetServer;
-using VelveTo.PumpControl;
-using VelveTo.Pss;
-using VelveTo.PssController;
-using VelveTo.Equipments;
-using VelveTo.DiscDevices;
-using VelveTo.Devices;
-using VelveTo.Storages;
-using VelveTo.Uss;
-using VelveTo.UiScreens;
-using VelveTo.UiTradeScreen;
-using VelveTo.UiReps;
 using VelveTo;
-using VelveTo.FiscalReg;
-using VelveTo.Payment;
-using VelveTo.FuelLib;
-using QuateVelCs;
-using CliTypes;
 
 namespace VelveTo.ConfiguratorV2
 {

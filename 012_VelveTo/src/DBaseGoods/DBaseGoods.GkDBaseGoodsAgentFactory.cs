@@ -6,10 +6,7 @@ namespace VelveTo.DBaseGoods
     using CoreCli.Log;
     using VelveTo.Configurator;
     
-    using LibCoreCli.LibCoreDotNet;
 
-    using EvGasKit;
-    using EvGasKitDbOperLog;
 
     
     /// <summary>

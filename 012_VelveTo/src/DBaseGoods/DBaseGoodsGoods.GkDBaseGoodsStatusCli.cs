@@ -6,8 +6,6 @@ namespace VelveTo.DBaseGoods
     using CoreCs.TabCols;
 
     using CoreCli;
-    using VelveTo.UserMessager;
-    using LibCoreCli.LibCoreDotNet;
 
     using CoreCs.RoundMath;
     using VelveTo.LogProvider;

@@ -7,9 +7,7 @@ namespace VelveTo.DBaseGoods
     using VelveTo.Office.Goods;
     using VelveTo.Configurator;
     
-    using LibCoreCli.LibCoreDotNet;
     
-    using EvGasKitDbOperLog;
 
 	
 	/// <summary>

@@ -2,7 +2,6 @@ namespace VelveTo.GasKitInfo
 {   using System;
     using CoreCli;
 
-    using VelveTo.UserMessager;
     
     using System.Security.Cryptography.X509Certificates;
 

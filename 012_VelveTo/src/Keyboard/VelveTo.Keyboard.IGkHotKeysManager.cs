@@ -6,7 +6,6 @@ namespace VelveTo.Keyboard
 
     using VelveTo.Configurator;
     using VelveTo.ModulesAgent;
-    using VelveTo.ModulesAgent.DataObjectsLoader;
 
     using CoreCs.ValueTypes;
 

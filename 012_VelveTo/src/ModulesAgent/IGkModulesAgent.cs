@@ -7,7 +7,6 @@ namespace VelveTo.ModulesAgent
     using VelveTo.ModulesAgent.ArchiveManager;
     using VelveTo.ModulesAgent.CertificateGuard;
     using VelveTo.ModulesAgent.ModuleStateData;
-    using VelveTo.ModulesAgent.ModulesGuard;
 
     public interface IGkModulesAgent
         : IGkAgent<ModulesAgentUpdateArgs>

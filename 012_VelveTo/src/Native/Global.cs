@@ -488,6 +488,15 @@ unsafe internal partial struct CGkAuthorizationClientStateHelper
 }
 
 //  NativeCppClass
+unsafe internal partial struct CGkGoodsForcedMarkedCode
+{
+  //  NativeCppClass
+  unsafe internal partial struct CGisMtReqData
+  {
+  }
+}
+
+//  NativeCppClass
 unsafe internal partial struct CGkModulesListData
 {
 }
@@ -621,11 +630,6 @@ unsafe internal partial struct CSalesProblemFuelCountersDiffStruct
 
 //  NativeCppClass
 unsafe internal partial struct CSalesProblemFuelOverfillStruct
-{
-}
-
-//  NativeCppClass
-unsafe internal partial struct CTicksEngine
 {
 }
 
@@ -2216,6 +2220,11 @@ unsafe internal partial struct InsertPair
 }
 
 //  NativeCppClass
+unsafe internal partial struct IntPtr
+{
+}
+
+//  NativeCppClass
 unsafe internal partial struct IntRecordBeq
 {
   //  NativeCppClass
@@ -3365,6 +3374,11 @@ unsafe internal partial struct PackableVector
 }
 
 //  NativeCppClass
+unsafe internal partial struct PackedCorruptFailCounter
+{
+}
+
+//  NativeCppClass
 unsafe internal partial struct PackedGoodsDictsChanges
 {
 }
@@ -3752,6 +3766,46 @@ unsafe internal partial struct RawNodeMfc
 }
 
 //  NativeCppClass
+unsafe internal partial struct RawNzg
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct RawNzh
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct RawNzi
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct RawNzj
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct RawNzk
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct RawNzl
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct RawNzm
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct RawNzn
+{
+}
+
+//  NativeCppClass
 unsafe internal partial struct RawPair
 {
 }
@@ -3966,6 +4020,36 @@ unsafe internal partial struct SessionHandle
 
 //  NativeCppClass
 unsafe internal partial struct SharedBasketListWrapper
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct SharedBlockFxi
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct SharedBlockFxs
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct SharedBlockFyy
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct SharedBlockGaa
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct SharedBlockGaj
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct SharedBlockMox
 {
 }
 
@@ -5265,6 +5349,31 @@ unsafe internal partial struct WorkPlaceVector
 }
 
 //  NativeCppClass
+unsafe internal partial struct adl
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct adt
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct adu
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct adv
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct adw
+{
+}
+
+//  NativeCppClass
 unsafe internal partial struct agz
 {
 }
@@ -5536,6 +5645,11 @@ unsafe internal partial struct bzq
 
 //  NativeCppClass
 unsafe internal partial struct cjj
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct cob
 {
 }
 
@@ -6034,22 +6148,7 @@ unsafe internal partial struct np
 }
 
 //  NativeCppClass
-unsafe internal partial struct nq
-{
-}
-
-//  NativeCppClass
-unsafe internal partial struct nr
-{
-}
-
-//  NativeCppClass
 unsafe internal partial struct ns
-{
-}
-
-//  NativeCppClass
-unsafe internal partial struct nt
 {
 }
 
@@ -6064,27 +6163,12 @@ unsafe internal partial struct nv
 }
 
 //  NativeCppClass
-unsafe internal partial struct ob
-{
-}
-
-//  NativeCppClass
-unsafe internal partial struct oc
-{
-}
-
-//  NativeCppClass
 unsafe internal partial struct oe
 {
 }
 
 //  NativeCppClass
 unsafe internal partial struct oi
-{
-}
-
-//  NativeCppClass
-unsafe internal partial struct oj
 {
 }
 
@@ -6125,6 +6209,16 @@ unsafe internal partial struct qx
 
 //  NativeCppClass
 unsafe internal partial struct rj
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct rs
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct ru
 {
 }
 
@@ -6265,6 +6359,11 @@ unsafe internal partial struct wi
 
 //  NativeCppClass
 unsafe internal partial struct ww
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct ze
 {
 }
 

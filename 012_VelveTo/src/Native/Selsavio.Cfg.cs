@@ -839,6 +839,11 @@ namespace Selsavio.Cfg.Configurator.Validated
   }
 
   //  NativeCppClass
+  unsafe internal partial struct CValidatedVersionConfig
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct CValidatedWayneFusionLmParamsConfig
   {
   }
@@ -2098,6 +2103,16 @@ namespace Selsavio.Cfg.Configurator.Validated
   }
 
   //  NativeCppClass
+  unsafe internal partial struct ahk
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct ahv
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct ajm
   {
   }
@@ -2124,6 +2139,46 @@ namespace Selsavio.Cfg.Configurator.Validated
 
   //  NativeCppClass
   unsafe internal partial struct ajr
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct amp
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct ank
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct aqb
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct bmx
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct cah
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct cbx
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct dkb
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct dkx
   {
   }
 
@@ -2184,6 +2239,16 @@ namespace Selsavio.Cfg.Configurator.Validated
 
   //  NativeCppClass
   unsafe internal partial struct dxh
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct iig
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct iij
   {
   }
 }
@@ -2444,6 +2509,11 @@ namespace Selsavio.Cfg
   }
 
   //  NativeCppClass
+  unsafe internal partial struct CConfigLevelMeterDrvParams
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct CConfigLog
   {
     //  NativeCppClass
@@ -2528,6 +2598,19 @@ namespace Selsavio.Cfg
   }
 
   //  NativeCppClass
+  unsafe internal partial struct CConfigPumpAdditionalImportedData
+  {
+    //  NativeCppClass
+    unsafe internal partial struct CPumpData
+    {
+      //  NativeCppClass
+      unsafe internal partial struct CNozzleData
+      {
+      }
+    }
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct CConfigPumpComPort
   {
   }
@@ -2539,6 +2622,11 @@ namespace Selsavio.Cfg
     unsafe internal partial struct CConnectionConfig
     {
     }
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct CConfigPumpDrvParams
+  {
   }
 
   //  NativeCppClass
@@ -2594,6 +2682,11 @@ namespace Selsavio.Cfg
       unsafe internal partial struct CFuel
       {
       }
+
+      //  NativeCppClass
+      unsafe internal partial struct CFuel_SpecCopy
+      {
+      }
     }
 
     //  NativeCppClass
@@ -2610,6 +2703,11 @@ namespace Selsavio.Cfg
       }
 
       //  NativeCppClass
+      unsafe internal partial struct CFuel_SpecCopy
+      {
+      }
+
+      //  NativeCppClass
       unsafe internal partial struct CStatus
       {
       }
@@ -2617,6 +2715,15 @@ namespace Selsavio.Cfg
 
     //  NativeCppClass
     unsafe internal partial struct CLocalGroup_SpecCopy
+    {
+    }
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct CConfigSalesFuelPump
+  {
+    //  NativeCppClass
+    unsafe internal partial struct CNozzleData
     {
     }
   }
@@ -2825,6 +2932,11 @@ namespace Selsavio.Cfg
 
   //  NativeCppClass
   unsafe internal partial struct ConnectionConfigCore
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct ConnectionSettingsBase
   {
   }
 

@@ -15,6 +15,11 @@ namespace Selsavio.DBaseAgent.CCommonDef
     }
 
     //  NativeCppClass
+    unsafe internal partial struct CUser
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct CWorkPlace
     {
       //  NativeCppClass
@@ -419,6 +424,11 @@ namespace Selsavio.DBaseAgent.CRegisterDef
 
 namespace Selsavio.DBaseAgent.CReportsDef
 {
+  //  NativeCppClass
+  unsafe internal partial struct CDbEventData
+  {
+  }
+
   //  NativeCppClass
   unsafe internal partial struct CDbGoodsFreeReturnData
   {

@@ -74,6 +74,24 @@ namespace Selsavio.DBaseAgentGoods
   }
 
   //  NativeCppClass
+  unsafe internal partial struct CDocEditGoodsDef
+  {
+    //  NativeCppClass
+    unsafe internal partial struct CEditGoodsDocumentStruct
+    {
+      //  NativeCppClass
+      unsafe internal partial struct CEditGoodsData
+      {
+      }
+
+      //  NativeCppClass
+      unsafe internal partial struct CEditGoodsData_SpecCopy
+      {
+      }
+    }
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct CDocGoodsListDef
   {
     //  NativeCppClass

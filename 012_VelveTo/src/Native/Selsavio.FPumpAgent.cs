@@ -6,8 +6,18 @@ namespace Selsavio.FPumpAgent
   unsafe internal partial struct CFPumpStateDef
   {
     //  NativeCppClass
+    unsafe internal partial struct CFPumpDataStruct
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct CFPumpStateDataStruct
     {
+      //  NativeCppClass
+      unsafe internal partial struct CNozzleInfoDataStruct_SpecCopy
+      {
+      }
+
       //  NativeCppClass
       unsafe internal partial struct CStatuses
       {

@@ -15,6 +15,11 @@ namespace Selsavio.FTankAgent
     }
 
     //  NativeCppClass
+    unsafe internal partial struct CFTankFuelInfoDataStruct
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct CFTankLevelMeterDataStruct
     {
       //  NativeCppClass

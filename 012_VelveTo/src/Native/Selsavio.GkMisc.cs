@@ -71,6 +71,11 @@ namespace Selsavio.GkMisc
   }
 
   //  NativeCppClass
+  unsafe internal partial struct ExtraDataCore
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct FcbVector
   {
   }
@@ -156,6 +161,11 @@ namespace Selsavio.GkMisc
   }
 
   //  NativeCppClass
+  unsafe internal partial struct MiscBlock
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct MiscHandle
   {
   }
@@ -201,6 +211,11 @@ namespace Selsavio.GkMisc
 
   //  NativeCppClass
   unsafe internal partial struct RecordList
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct TankFuelHolder
   {
   }
 

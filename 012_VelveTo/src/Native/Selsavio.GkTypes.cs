@@ -615,6 +615,11 @@ namespace Selsavio.GkTypes
   }
 
   //  NativeCppClass
+  unsafe internal partial struct BitFlagsG
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct BitWord
   {
   }
@@ -1130,6 +1135,11 @@ namespace Selsavio.GkTypes
   }
 
   //  NativeCppClass
+  unsafe internal partial struct CPricePartObj
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct CamHandle
   {
   }
@@ -1286,6 +1296,11 @@ namespace Selsavio.GkTypes
     unsafe internal partial struct CFlags
     {
     }
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct CounterQuantity
+  {
   }
 
   //  NativeCppClass
@@ -1865,6 +1880,11 @@ namespace Selsavio.GkTypes
   }
 
   //  NativeCppClass
+  unsafe internal partial struct ErbValue
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct ExtendedFlagsHolder
   {
     //  NativeCppClass
@@ -2012,6 +2032,11 @@ namespace Selsavio.GkTypes
 
   //  NativeCppClass
   unsafe internal partial struct FiscalRegTaxSectionBase
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct FkwHandle
   {
   }
 
@@ -3585,6 +3610,16 @@ namespace Selsavio.GkTypes
   }
 
   //  NativeCppClass
+  unsafe internal partial struct MeasureValueB
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct MeasureValueC
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct ModeWord
   {
   }
@@ -3601,6 +3636,11 @@ namespace Selsavio.GkTypes
 
   //  NativeCppClass
   unsafe internal partial struct NativeAnyDeviceId
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct NativeFnsItemTypeNumId
   {
   }
 
@@ -4543,6 +4583,11 @@ namespace Selsavio.GkTypes
   }
 
   //  NativeCppClass
+  unsafe internal partial struct czg
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct ddm
   {
     //  NativeCppClass
@@ -5067,7 +5112,27 @@ namespace Selsavio.GkTypes
   }
 
   //  NativeCppClass
+  unsafe internal partial struct gff
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gfg
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct gfl
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gfo
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gfp
   {
   }
 

@@ -433,6 +433,14 @@ namespace Selsavio.SalesManagerAgent
       //  NativeCppClass
       unsafe internal partial struct CStornoChequePaymentParams
       {
+        //  NativeCppClass
+        unsafe internal partial struct CPaymentsData
+        {
+          //  NativeCppClass
+          unsafe internal partial struct CApmSum
+          {
+          }
+        }
       }
     }
 
@@ -694,6 +702,11 @@ namespace Selsavio.SalesManagerAgent
       unsafe internal partial struct CCounterData
       {
       }
+
+      //  NativeCppClass
+      unsafe internal partial struct CNozzleData
+      {
+      }
     }
   }
 
@@ -794,6 +807,11 @@ namespace Selsavio.SalesManagerAgent
     {
       //  NativeCppClass
       unsafe internal partial struct CPriceValue
+      {
+      }
+
+      //  NativeCppClass
+      unsafe internal partial struct CPriceValue_SpecCopy
       {
       }
     }
@@ -972,6 +990,16 @@ namespace Selsavio.SalesManagerAgent
 
     //  NativeCppClass
     unsafe internal partial struct CTypesDefGogStruct
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct CTypesDefRecordG
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct CounterRecord
     {
     }
 

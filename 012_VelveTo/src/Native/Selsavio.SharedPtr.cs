@@ -216,6 +216,11 @@ namespace Selsavio.SharedPtr
     }
 
     //  NativeCppClass
+    unsafe internal partial struct BonusSpecBlock
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct ControlBlock
     {
     }
@@ -232,6 +237,11 @@ namespace Selsavio.SharedPtr
 
     //  NativeCppClass
     unsafe internal partial struct CounterBlock
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct FlagsBlock
     {
     }
 
@@ -266,12 +276,22 @@ namespace Selsavio.SharedPtr
     }
 
     //  NativeCppClass
+    unsafe internal partial struct LastSendRef
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct NodesHolder
     {
     }
 
     //  NativeCppClass
     unsafe internal partial struct OwnedRef
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct ProfileBlock
     {
     }
 
@@ -291,6 +311,11 @@ namespace Selsavio.SharedPtr
     }
 
     //  NativeCppClass
+    unsafe internal partial struct SharedBasketList
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct SharedBasketListPtr
     {
     }
@@ -301,12 +326,57 @@ namespace Selsavio.SharedPtr
     }
 
     //  NativeCppClass
+    unsafe internal partial struct SharedBlockFxs
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedBlockGaa
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedBlockMcv
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedBlockMcw
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedBlockMox
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedBlockNyy
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedBlockNyz
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedChequeImpl
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct SharedControl
     {
     }
 
     //  NativeCppClass
     unsafe internal partial struct SharedControlBlock
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedControlBlock3
     {
     }
 
@@ -341,6 +411,16 @@ namespace Selsavio.SharedPtr
     }
 
     //  NativeCppClass
+    unsafe internal partial struct SharedHolderFxk
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedHolderFzl
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct SharedHolderMkt
     {
     }
@@ -356,12 +436,27 @@ namespace Selsavio.SharedPtr
     }
 
     //  NativeCppClass
+    unsafe internal partial struct SharedPaymentsImpl
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedPointerBlock
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct SharedPointerImplRef
     {
     }
 
     //  NativeCppClass
     unsafe internal partial struct SharedPointerImplRefAlt
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedPtrBlock
     {
     }
 
@@ -517,6 +612,11 @@ namespace Selsavio.SharedPtr
 
     //  NativeCppClass
     unsafe internal partial struct gau
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct gax
     {
     }
 

@@ -837,12 +837,27 @@ namespace Selsavio
   }
 
   //  NativeCppClass
+  unsafe internal partial struct ModulesStateRecord
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct ObjectHandle
   {
   }
 
   //  NativeCppClass
   unsafe internal partial struct PackedCommonDicts
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct PackedGoodsInfo
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct PackedStateData
   {
   }
 
@@ -1068,6 +1083,16 @@ namespace Selsavio
 
   //  NativeCppClass
   unsafe internal partial struct hju
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct mgg
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct mgj
   {
   }
 

@@ -277,6 +277,11 @@ namespace std
   }
 
   //  NativeCppClass
+  unsafe internal partial struct ByteVector
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct ByteVectorBase
   {
   }
@@ -458,6 +463,11 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct CopySpecCursor
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct CopyableDataBlock
   {
   }
 
@@ -927,6 +937,11 @@ namespace std
   }
 
   //  NativeCppClass
+  unsafe internal partial struct FbiAllocator
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct FcfVector
   {
   }
@@ -938,6 +953,11 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct FiscalRegAllocatorBase
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct FiscalRegBase
   {
   }
 
@@ -1172,6 +1192,11 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct GradTableEntryRef
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct GradientTableBlock
   {
   }
 
@@ -1506,6 +1531,11 @@ namespace std
   }
 
   //  NativeCppClass
+  unsafe internal partial struct LevelMeterLinkBase
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct LmChannelCursor
   {
   }
@@ -1562,6 +1592,11 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct MiscAch
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct MmValue
   {
   }
 
@@ -1677,6 +1712,11 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct NativeBagSort
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct NativeBlock
   {
   }
 
@@ -1962,6 +2002,11 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct NativeRecord21
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct NativeRecord23
   {
   }
 
@@ -2661,6 +2706,11 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct NodePair
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct NodeTree
   {
   }
 
@@ -3772,6 +3822,11 @@ namespace std
   }
 
   //  NativeCppClass
+  unsafe internal partial struct UserActualNode
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct UserActualVector
   {
   }
@@ -4426,6 +4481,11 @@ namespace std
   }
 
   //  NativeCppClass
+  unsafe internal partial struct eq
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct esb
   {
   }
@@ -4487,6 +4547,11 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct fnm
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct forward_iterator_tag
   {
   }
 
@@ -5139,7 +5204,52 @@ namespace std
   }
 
   //  NativeCppClass
+  unsafe internal partial struct gtu
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gtw
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gty
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gua
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gue
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gug
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gui
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct guk
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gum
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct guo
   {
   }
 
@@ -5149,12 +5259,57 @@ namespace std
   }
 
   //  NativeCppClass
+  unsafe internal partial struct guw
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct guy
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct guz
   {
   }
 
   //  NativeCppClass
+  unsafe internal partial struct gva
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gvc
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct gvd
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gvi
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gvk
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gvm
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gvo
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct gvq
   {
   }
 
@@ -5340,6 +5495,11 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct ih
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct iht
   {
   }
 
@@ -5669,6 +5829,11 @@ namespace std
   }
 
   //  NativeCppClass
+  unsafe internal partial struct mff
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct mku
   {
   }
@@ -5780,6 +5945,16 @@ namespace std
 
   //  NativeCppClass
   unsafe internal partial struct tg
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct to
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct tu
   {
   }
 

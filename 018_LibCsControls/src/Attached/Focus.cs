@@ -5,7 +5,6 @@ using Catel.IoC;
 using CoreCli.Log;
 using CoreCs.Containers;
 using LibCsBaseControls.Helpers.FocusHelper;
-using LibCsBaseControls.Interfaces;
 
 namespace LibCsControls.Attached
 {

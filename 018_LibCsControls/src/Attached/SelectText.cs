@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using Catel.IoC;
 using CoreCli.Log;
 using CoreCs.Containers;
-using LibCsControls.Controls;
 
 namespace LibCsControls.Attached
 {

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using Catel.IoC;
 using CoreCs.Containers;
-using LibCsBaseControls.Behaviors;
 using LibCsBaseControls.Helpers.FocusHelper;
 using CoreCli.Log;
 

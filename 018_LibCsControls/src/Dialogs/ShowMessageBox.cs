@@ -9,7 +9,7 @@ using System.Windows.Threading;
 using Catel;
 using Catel.Windows;
 using CoreCli;
-using LibCsServices.Dialogs;
+using LibCsControls.Dialogs;
 
 namespace LibCsControls.Dialogs
 {

@@ -1,5 +1,5 @@
 using Catel;
-using LibCsServices.Dialogs;
+using LibCsControls.Dialogs;
 
 
 namespace LibCsControls.Dialogs

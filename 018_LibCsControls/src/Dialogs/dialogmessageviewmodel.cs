@@ -6,10 +6,10 @@ using System.Windows.Media.Imaging;
 using Catel;
 using Catel.Data;
 using CoreCli;
-using LibCoreCs;
+using CoreCs;
 using LibCsMvvm.Commands;
 using LibCsMvvm.ViewModels;
-using LibCsServices.Dialogs;
+using LibCsControls.Dialogs;
 
 
 namespace LibCsControls.Dialogs

@@ -1,6 +1,6 @@
 using Catel;
 using CoreCli;
-using LibCsServices.Dialogs;
+using LibCsControls.Dialogs;
 
 
 namespace LibCsControls.Dialogs

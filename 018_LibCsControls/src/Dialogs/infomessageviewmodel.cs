@@ -8,10 +8,10 @@ using Catel;
 using Catel.Data;
 using CoreCli;
 using Infralution.Localization.Wpf;
-using LibCoreCs;
+using CoreCs;
 using LibCsMvvm.Commands;
 using LibCsMvvm.ViewModels;
-using LibCsServices.Dialogs;
+using LibCsControls.Dialogs;
 
 
 namespace LibCsControls.Dialogs

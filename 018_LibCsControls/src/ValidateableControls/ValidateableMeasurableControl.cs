@@ -4,10 +4,8 @@ namespace LibCsControls.ValidateableControls
 	using System.Windows;
 	using System.Windows.Controls;
 	using System.Windows.Data;
-	using LibCoreCs.Values.Common.SimpleDataContainer;
 	using LibCsBaseControls.Common;
 	using LibCsBaseControls.Helpers;
-	using LibCsControls.Application.KeyboardNavigation;
 	using LibCsControls.Attached.Adorners;
 	using OnScreenKeyboard;
 

@@ -22,11 +22,6 @@ namespace Catel
             return System.Enum.TryParse(input, out result);
         }
 
-        public static bool TryParse(string input, bool ignoreCase, out TEnum result)
-        {
-            return System.Enum.TryParse(input, ignoreCase, out result);
-        }
-
         public static class Flags
         {
             public static TEnum SetFlag(TEnum flags, TEnum flagToSet)

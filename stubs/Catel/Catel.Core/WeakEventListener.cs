@@ -1,6 +1,6 @@
 // Stand-in for Catel (Catel.Core): weak event subscriptions. The source keeps only the
-// listener alive; the subscriber (target) is held weakly, and once it has been collected the
-// listener unsubscribes itself the next time the event fires.
+// listener alive; the listener holds the subscriber (target) and the source weakly, and once
+// the target has been collected it unsubscribes itself the next time the event fires.
 using System;
 using System.Collections.Specialized;
 using System.ComponentModel;
@@ -50,7 +50,7 @@ namespace Catel
             private readonly WeakReference m_HandlerTarget;
             private readonly MethodInfo m_HandlerMethod;
             private readonly Delegate m_StrongHandler;
-            private object m_Source;
+            private WeakReference m_Source;
             private EventInfo m_Event;
             private Delegate m_Subscription;
 
@@ -76,17 +76,16 @@ namespace Catel
                 Argument.IsNotNullOrWhitespace(nameof(eventName), eventName);
                 Argument.IsNotNull(nameof(handler), handler);
 
-                var sourceType = source as Type;
-                var eventInfo = (sourceType ?? source.GetType()).GetEvent(eventName, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                var eventInfo = source.GetType().GetEvent(eventName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                     ?? FindInterfaceEvent(source.GetType(), eventName);
                 if (eventInfo == null)
                     throw new InvalidOperationException($"Event '{eventName}' not found on '{source.GetType().FullName}'");
 
                 var listener = new Listener(target, handler);
-                listener.m_Source = sourceType != null ? null : source;
+                listener.m_Source = new WeakReference(source);
                 listener.m_Event = eventInfo;
                 listener.m_Subscription = CreateForwarder(eventInfo.EventHandlerType, listener);
-                eventInfo.GetAddMethod(true).Invoke(listener.m_Source, new object[] { listener.m_Subscription });
+                eventInfo.GetAddMethod(true).Invoke(source, new object[] { listener.m_Subscription });
                 return listener;
             }
 
@@ -115,9 +114,9 @@ namespace Catel
                 return System.Linq.Expressions.Expression.Lambda(eventHandlerType, call, senderParam, argsParam).Compile();
             }
 
-            public object Source => m_Source;
+            public object Source => m_Event != null ? m_Source.Target : null;
 
-            public bool IsSourceAlive => m_Event != null;
+            public bool IsSourceAlive => m_Event != null && m_Source.IsAlive;
 
             public bool IsTargetAlive => m_Target.IsAlive;
 
@@ -166,9 +165,10 @@ namespace Catel
             {
                 if (m_Event == null)
                     return;
-                m_Event.GetRemoveMethod(true).Invoke(m_Source, new object[] { m_Subscription });
+                object source = m_Source.Target;
+                if (source != null)
+                    m_Event.GetRemoveMethod(true).Invoke(source, new object[] { m_Subscription });
                 m_Event = null;
-                m_Source = null;
             }
         }
     }

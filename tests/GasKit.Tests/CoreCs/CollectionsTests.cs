@@ -4,7 +4,7 @@ using CoreCs.Collections;
 using CoreCs.Collections.impl;
 using Xunit;
 
-namespace GasKit.Tests.Core
+namespace GasKit.Tests.CoreCs
 {
     // The collections the view models build over the models' lists.
     public class CollectionsTests

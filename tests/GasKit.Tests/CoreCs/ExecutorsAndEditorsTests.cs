@@ -5,21 +5,23 @@ using System.Threading;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs;
+using CoreCs.Services;
 using CoreCs.Tasks.Executor;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
+using CoreCs.Units.common.v2.Editor;
 using LibCommonCs.Units.common.v2;
 using LibCoreCli;
 using Xunit;
 
-namespace GasKit.Tests.Core
+namespace GasKit.Tests.CoreCs
 {
     // The executors and the measurable editors as Instances (the program's start) joins them.
     public class ExecutorsAndEditorsTests
     {
         static ExecutorsAndEditorsTests()
         {
-            Instances.Init(Logs.Create("Core", new StubLoggerObj()));
+            Instances.Init(Logs.Create("Core", new StubLoggerObj(new StubLog())));
         }
 
         [Fact]
@@ -63,7 +65,10 @@ namespace GasKit.Tests.Core
             var sum = new Sum();
             sum.UpdateValue(MeasureData.Full<ISum>(150, Measures.RusRub, Measures.Undefined, 2, 0, 100), true, true, false, null);
             var set = new List<double?>();
-            var editor = Instances.BlockingMeasurableEditorFactory.Create(sum, Data =>
+            // Instances' dispatcher wraps WPF's, which Mono lacks: the same factory over an inline one.
+            var dispatcher = new InlineDispatcher();
+            var factory = new BlockingMeasurableEditorFactoryImpl(new BlockingExecutorFactory(dispatcher), dispatcher, Logs.Create("Editor", new StubLoggerObj(new StubLog())));
+            var editor = factory.Create(sum, Data =>
             {
                 set.Add(Data.Value);
                 sum.SetData(Data);
@@ -81,6 +86,17 @@ namespace GasKit.Tests.Core
             editor.Value = 40;
             Assert.Equal(new double?[] { 120, 40 }, set);
             Assert.Equal(40.0, sum.Value.Value, 6);
+        }
+
+        private class InlineDispatcher : IDispatcherService
+        {
+            public void BeginInvoke(Action Action) { Action(); }
+            public void BeginInvoke(System.Windows.Threading.DispatcherPriority Priority, Delegate Method) { Method.DynamicInvoke(); }
+            public void BeginInvokeIfRequired(Action Action) { Action(); }
+            public void Invoke(Action Action) { Action(); }
+            public object InvokeWithResult(Delegate Method, params object[] Args) { return Method.DynamicInvoke(Args); }
+            public T InvokeWithResult<T>(Func<T> Func, params object[] Args) { return Func(); }
+            public bool CheckAccess() { return true; }
         }
     }
 }

@@ -2,7 +2,7 @@ using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using Xunit;
 
-namespace GasKit.Tests.Core
+namespace GasKit.Tests.CoreCs
 {
     // Money, volume and price values as the sales models hold them (Sum, Volume, Price filled by SetData).
     public class UnitsTests
@@ -24,6 +24,10 @@ namespace GasKit.Tests.Core
             var euro = new Sum();
             euro.SetData(MeasureData.ForMeasurable<ISum>(1, Measures.Euro, 2));
             Assert.True(Rub(100).Sub(euro).IsEmpty());
+
+            // SubEmpty takes a missing side as zero; nothing less nothing stays nothing.
+            Assert.Equal(100, Rub(100).SubEmpty(new Sum()).Value);
+            Assert.True(new Sum().SubEmpty(new Sum()).IsEmpty());
         }
 
         [Fact]

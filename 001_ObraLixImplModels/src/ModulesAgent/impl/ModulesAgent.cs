@@ -4,6 +4,7 @@ using Catel.Data;
 using Catel.Logging;
 using Catel.MVVM;
 using CoreCli.Log;
+using ILog = CoreCli.Log.ILog;
 using CoreCs.BaseTypes;
 using CoreCs.Services;
 using CoreCs.Sys;

@@ -29,7 +29,7 @@ namespace LibCsServices.KeyboardNavigation.impl.Condition
             {
                 if (false == object.Equals(elementToback.Name, m_ParentElementName))
                 {
-                    elementToback = m_VisualTreeHelper.FindVisualParent<FrameworkElement>(elementToback, null);
+                    elementToback = m_VisualTreeHelper.FindVisualParent<FrameworkElement>(elementToback, (string)null);
                     continue;
                 }
                 return true;

@@ -10,7 +10,7 @@ using LibCsServices.KeyboardNavigation.impl.Condition;
 namespace LibCsServices.KeyboardNavigation.impl.Trigger
 {
     internal class Trigger<TViewType, TViewModelType> :
-        ITrigger<TViewType, TViewModelType>
+        ITrigger<TViewType, TViewModelType>, IConditionStorage<TViewType, TViewModelType>, IActionStorage<TViewType, TViewModelType>
         where TViewType : IGkUiNavigationHostElement
         where TViewModelType : IViewModel
     {

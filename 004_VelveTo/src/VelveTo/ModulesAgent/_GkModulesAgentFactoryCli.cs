@@ -1,7 +1,6 @@
 using VelveTo.ModulesAgent.impl;
 using CoreCli.Log;
 using Selsavio;
-using VelveTo.KeyRing.impl;
 
 namespace VelveTo.ModulesAgent
 {

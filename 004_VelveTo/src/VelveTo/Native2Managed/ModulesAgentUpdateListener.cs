@@ -1,8 +1,6 @@
 using System;
 using VelveTo.ModulesAgent;
 using CoreCli.Log;
-using VelveTo.SalesDataAgent.GkReceiptDescriptorList;
-using VelveTo.ModesManager;
 
 namespace VelveTo.Native2Managed
 {

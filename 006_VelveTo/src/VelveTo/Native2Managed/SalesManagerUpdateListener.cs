@@ -1,22 +1,11 @@
 using System;
 
-using VelveTo.Data.Goods;
-using VelveTo.Common.Accursed;
-using VelveTo.Accursed;
 using CoreCs;
 using CoreCs.NameAddr;
 using VelveTo.SalesManager;
-using VelveTo.Devices;
 using VelveTo.Common;
-using VelveTo.Office.Goods.Documents;
 using CoreCli.Log;
-using Selsavio.Shared.Access;
-using Selsavio.Shared.NameAddr;
-using GasKitCommon.DataTypes;
 using CoreCs.BaseTypes;
-using GasKitGoodTypes.Goods;
-using GasKitMoneyTypes.Money;
-using GasKitPaymentsTypes.Payments;
 
 namespace VelveTo.Native2Managed
 {

@@ -5,7 +5,6 @@ using ObraLix.ViewModels.Sys.Archive;
 using ObraLix.Services.KeyboardNavigation;
 using GasKitUI.Views.Sys.Archive;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
-using GasKitUI.Configuration;
 using CoreCli.Utilities;
 
 namespace GasKitUI.KeyboardNavigation.Handlers

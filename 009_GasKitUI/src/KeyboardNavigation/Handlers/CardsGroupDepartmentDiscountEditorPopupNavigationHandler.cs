@@ -2,7 +2,6 @@ using CoreCli.Log;
 using CoreCs.Builders;
 using CoreCs.Factory;
 using VelveTo.Configurator;
-using GasKitUI.Configuration;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels;
 using ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument;

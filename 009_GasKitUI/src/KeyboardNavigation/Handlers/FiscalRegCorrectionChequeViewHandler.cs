@@ -3,7 +3,6 @@ using CoreCli.Log;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using LibCsServices.KeyboardNavigation.Expressions.FocusPositions;
 using LibCsServices.KeyboardNavigation.Navigators;
-using GasKitUI.KeyboardNavigation.Extenders;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.KeyboardNavigation.Contextual.Proxies.CustomActions;
 

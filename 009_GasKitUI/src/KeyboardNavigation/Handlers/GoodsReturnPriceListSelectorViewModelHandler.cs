@@ -13,8 +13,6 @@ using VelveTo.Configurator;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.TransportLayer;
-using GasKitUI.Views.Pos.CashierOperatorManagementCard;
-using GasKitUI.Views.Pos.CheckDelete;
 using GasKitUI.Views.Pos.GoodsReturn;
 using ObraLix.Services.KeyboardNavigation;
 

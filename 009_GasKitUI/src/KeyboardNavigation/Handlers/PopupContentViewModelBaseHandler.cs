@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using VelveTo.Configurator;
-using GasKitUI.App;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels;
 using LibCsServices.KeyboardNavigation.KeyboardControl;

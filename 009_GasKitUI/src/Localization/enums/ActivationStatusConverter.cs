@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using ObraLix.ViewModels.Sys;
 using System.Windows;
 using System.Windows.Controls;

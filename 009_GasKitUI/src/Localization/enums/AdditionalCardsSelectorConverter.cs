@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams;
 using System.Windows;
 using System.Windows.Controls;

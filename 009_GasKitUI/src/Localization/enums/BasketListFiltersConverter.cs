@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using ObraLix.Screens.Pos.Sales.BasketList;
 using System.Windows;
 using System.Windows.Controls;

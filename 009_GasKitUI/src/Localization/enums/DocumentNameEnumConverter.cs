@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using System.Windows;
 using System.Windows.Controls;

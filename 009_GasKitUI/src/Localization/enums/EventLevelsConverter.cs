@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using ObraLix.Services.GkStatus;
 using System.Windows;
 using System.Windows.Controls;

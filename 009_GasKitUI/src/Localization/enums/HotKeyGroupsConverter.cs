@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using CoreCli.IocUtils;
 using ObraLix.ViewModels.Configuration.HotKey;
 
 namespace GasKitUI.Localization.enums

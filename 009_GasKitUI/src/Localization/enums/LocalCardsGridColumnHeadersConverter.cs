@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using ObraLix.ViewModels.Pos.LocalProcessing;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using System.Windows;
 using System.Windows.Controls;

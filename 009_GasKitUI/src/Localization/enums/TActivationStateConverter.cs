@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using VelveTo.ModulesAgent;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using VelveTo.SalesManager.BasketManager;
 
 namespace GasKitUI.Localization.enums

@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using VelveTo.SalesManager.BankCardTerminalManager;
 
 namespace GasKitUI.Localization.enums

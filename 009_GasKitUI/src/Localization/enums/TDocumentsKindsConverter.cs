@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 
 namespace GasKitUI.Localization.enums
 {

@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using VelveTo.SalesManager.LocalProcessing;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using VelveTo.GasKitInfo;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;

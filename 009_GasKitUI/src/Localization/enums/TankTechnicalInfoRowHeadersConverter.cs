@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using ObraLix.ViewModels.Pos.RemainingFuel;
 using System.Windows;
 using System.Windows.Controls;

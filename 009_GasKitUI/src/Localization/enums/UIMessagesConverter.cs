@@ -1,4 +1,3 @@
-using CoreCli.IocUtils;
 using ObraLix.Services.Message;
 using System.Windows;
 using System.Windows.Controls;

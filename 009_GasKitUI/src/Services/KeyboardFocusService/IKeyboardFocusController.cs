@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using Catel.MVVM;
 using Catel.IoC;
-using GasKitUI.Model;
 
 namespace GasKitUI.Services.KeyboardFocusService
 {

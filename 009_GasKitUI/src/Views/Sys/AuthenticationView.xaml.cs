@@ -55,6 +55,15 @@ namespace GasKitUI.Views.Sys
             SubscribeAndFocusInnerTextBox();
         }
 
+        private void Password_OnPasswordChanged(object Sender, RoutedEventArgs Args)
+        {
+            var viewModel = ViewModel as AuthenticationViewModel;
+            if (viewModel != null)
+            {
+                viewModel.Password = Password.Password;
+            }
+        }
+
         private void UserTextBoxOnIsEnabledChanged(object Sender, DependencyPropertyChangedEventArgs PropertyChangedEventArgs)
         {
             if (m_UserTextBox.IsEnabled && IsActive.Value)

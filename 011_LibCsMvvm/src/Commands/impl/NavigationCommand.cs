@@ -43,7 +43,7 @@ namespace LibCsMvvm.Commands.impl
                 return null;
 
             Result Res = default(Result);
-            INavigationItem Item = Tree.FindItem(new NavigationPath(Path), ref Res);
+            INavigationItem Item = Tree.FindItem(new NavigationPath(Path), out Res);
             if (!Res || Item == null)
                 return null;
 

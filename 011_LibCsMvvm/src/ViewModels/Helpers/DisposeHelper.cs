@@ -129,7 +129,7 @@ namespace LibCsMvvm.ViewModels.Helpers
         public IWeakEventListener RegisterWeakValueChangedEvent<T>(object Target, IValue<T> Source,
             EventHandler<System.EventArgs> Handler)
         {
-            var listener = Source.SubscribeToWeakValueChangedEvent(Target, Handler);
+            var listener = Target.SubscribeToWeakValueChangedEvent(Source, Handler);
             m_WeakEventListeners.Add(listener);
             return listener;
         }

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
-using VelveTo.LibConfigurator;
-using GasKitCs.DeviceApi;
 using LibCoreCli;
 
 namespace VelveTo.Configurator.BarcodeCollector

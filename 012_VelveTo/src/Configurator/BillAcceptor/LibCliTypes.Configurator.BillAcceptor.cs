@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using CoreCli;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
-using GasKitCs.DeviceApi;
-using VelveTo.LibConfigurator;
 using LibCoreCli;
 
 namespace VelveTo.Configurator.BillAcceptor

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
-using GasKitCs.DeviceApi;
-using VelveTo.LibConfigurator;
 using CoreCli;
 using LibCoreCli;
 

@@ -4,10 +4,6 @@ namespace VelveTo.ModulesAgent.ArchiveManager
 
     using CoreCs.TabCols;
     using CoreCli;
-    using VelveTo.UserMessager;
-    using VelveTo.Devices;
-    using VelveTo.Devices.Errors;
-    using VelveTo.ItemsDataInfo;
     using LibCoreCli;
     
 

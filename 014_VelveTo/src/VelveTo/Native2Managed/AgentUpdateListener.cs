@@ -1,6 +1,5 @@
 using System;
 using CoreCs.BaseTypes;
-using Selsavio.Types;
 using CoreCli.Native2Managed;
 
 using Id = CoreCs.BaseTypes.Id<LibCoreCli.Types.DefNum32>;

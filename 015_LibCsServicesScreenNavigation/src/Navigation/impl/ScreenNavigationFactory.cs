@@ -10,12 +10,12 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl
         public INavigationItem CreateNavigationItem(string Name, IScreen Screen, string Path)
         {
             return new Navigation.impl.NavigationItem(Name, Screen,
-                                                      new Navigation.impl.NavigationPath(Path));
+                                                      new NavigationPath(Path));
         }
 
         public INavigationPath CreateNavigationPath(string Path)
         {
-            return new Navigation.impl.NavigationPath(Path);
+            return new NavigationPath(Path);
         }
 
         public IScreenNavigationService CreateScreenNavigationService(INavigationTree NavigationTree,

@@ -29,6 +29,12 @@ namespace CoreCs.BaseTypes
 			}
 		}
 
+		public uint Value {
+			get {
+				return m_Value;
+			}
+		}
+
 		#endregion // PROPERTIES
 
 		#region METHODS
@@ -87,7 +93,7 @@ namespace CoreCs.BaseTypes
 			return Id.GetValue();
 		}
 
-		public static explicit operator bool(Id<T> Id)
+		public static implicit operator bool(Id<T> Id)
 		{
 			return !!Id;
 		}

@@ -123,7 +123,7 @@ namespace CoreCs.BaseTypes
 			return Num.GetValue();
 		}
 
-		public static explicit operator bool(Num<T> Num)
+		public static implicit operator bool(Num<T> Num)
 		{
 			return Num.CheckIsValid();
 		}

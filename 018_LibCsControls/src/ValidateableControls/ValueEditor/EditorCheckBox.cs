@@ -9,7 +9,6 @@ using LibCsControls.Attached.Adorners;
 using LibCsControls.Common;
 using LibCsBaseControls.Helpers;
 using LibCsBaseControls.ValidationNavigationService;
-using IElementFocusable = LibCsBaseControls.Helpers.FocusHelper.IElementFocusable;
 using FocusHelper = LibCsBaseControls.Helpers.FocusHelper.FocusHelper;
 using CoreCs.Values.common.Value;
 

@@ -18,7 +18,6 @@ using Catel.Reflection;
 
 using CoreCs.Collections;
 
-using LibCsBaseControls.Common.KeyboardNavigation;
 using LibCsBaseControls.Helpers;
 using LibCsControls.Attached.Adorners;
 using LibCsControls.Common;

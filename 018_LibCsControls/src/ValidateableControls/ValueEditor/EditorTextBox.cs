@@ -15,7 +15,6 @@ using System.Windows.Data;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using LibCsBaseControls.Helpers;
-using LibCsControls.ValidateableControls.Interface;
 
 namespace LibCsControls.ValidateableControls.ValueEditor
 {

@@ -16,7 +16,7 @@ using LibCsMvvm.ViewModels;
 
 namespace LibCsBaseControls.Common
 {
-  public class GkPopupContentControlBase : RegisterableGkControl, IGkPopupControl
+  public class GkPopupContentControlBase : RegisterableGkControl, IGkPopupControl, IGkScreenControlActiveController
   {
     #region constructor
 

@@ -14,7 +14,7 @@ namespace LibCsBaseControls.Common
     /// <summary>
     /// Класс экранного контрола
     /// </summary>
-    public class GkScreenControl : RegisterableGkControl, IGkScreenControl
+    public class GkScreenControl : RegisterableGkControl, IGkScreenControl, IGkScreenControlActiveController
     {
         public static readonly DependencyProperty IsVirtualKeyboardExpectedProperty =
             DependencyProperty.Register("IsVirtualKeyboardExpected", typeof (bool),
@@ -408,7 +408,7 @@ namespace LibCsBaseControls.Common
         /// </summary>
         private void SetParentScreenControl()
         {
-            var parentScreen = VisualTreeHelper.FindVisualParent<IGkScreenControl>(this, null);
+            var parentScreen = VisualTreeHelper.FindVisualParent<IGkScreenControl>(this, (string)null);
             if (parentScreen == null)
             {
                 return;

@@ -12,7 +12,6 @@ using LibCsBaseControls.Helpers.VisualTreeHelper;
 using Catel.MVVM.Views;
 using Catel.Windows.Controls;
 using Catel.IoC;
-using CoreCs.Utils;
 using LibCsMvvm.ViewModels;
 
 namespace LibCsBaseControls.Common

@@ -6,7 +6,6 @@ using Catel.MVVM;
 using Catel.MVVM.Views;
 using JetBrains.Annotations;
 using LibCsMvvm.ViewModels;
-using CoreCs.Disposables.Trackable.TrackableDisposable;
 using CoreCs.Values.common.Value;
 
 namespace LibCsBaseControls.Common

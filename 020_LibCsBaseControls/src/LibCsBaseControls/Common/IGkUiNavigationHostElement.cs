@@ -1,7 +1,5 @@
 using Catel.MVVM;
-using CoreCs.Disposables.Trackable.TrackableDisposable;
 using CoreCs.Values.common.Value;
-using ObraLix.Interfaces.ScreenNavigation;
 
 namespace LibCsBaseControls.Common
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using ObraLix.Controls;
-using ObraLix.Controls.IItemsControlHeader;
 using ObraLix.ViewModels.Helpers;
-using ObraLix.Windows.UserControls.Frames;
 
 namespace LibCsBaseControls.ValidationNavigationService {
     internal interface IItemsControlValidationHelper : IDisposable {

@@ -6,7 +6,6 @@ using System.Windows;
 using ObraLix.ViewModels.Helpers;
 using LibCsBaseControls.ValidationNavigationService;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.DispProps;
 
 namespace LibCsBaseControls.ValidationNavigationService
 {

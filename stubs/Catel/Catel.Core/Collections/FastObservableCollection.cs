@@ -29,8 +29,6 @@ namespace Catel.Collections
         /// <summary>When set, notifications are raised on the dispatcher of the current application.</summary>
         public bool AutomaticallyDispatchChangeNotifications { get; set; } = true;
 
-        public bool NotificationsSuspended => m_SuspendCount > 0;
-
         /// <summary>Suspends notifications until the returned token is disposed.</summary>
         public IDisposable SuspendChangeNotifications()
         {
@@ -43,6 +41,7 @@ namespace Catel.Collections
             AddItems((IEnumerable)collection);
         }
 
+        /// <summary>Adds the items, each cast to T (so a list of values fills a collection of nullable values).</summary>
         public void AddItems(IEnumerable collection)
         {
             Argument.IsNotNull(nameof(collection), collection);
@@ -53,32 +52,12 @@ namespace Catel.Collections
             }
         }
 
-        public void InsertItems(IEnumerable<T> collection, int index)
-        {
-            InsertItems((IEnumerable)collection, index);
-        }
-
-        public void InsertItems(IEnumerable collection, int index)
-        {
-            Argument.IsNotNull(nameof(collection), collection);
-            using (SuspendChangeNotifications())
-            {
-                foreach (var item in collection.Cast<T>().ToList())
-                    Insert(index++, item);
-            }
-        }
-
         public void RemoveItems(IEnumerable<T> collection)
         {
-            RemoveItems((IEnumerable)collection);
-        }
-
-        public void RemoveItems(IEnumerable collection)
-        {
             Argument.IsNotNull(nameof(collection), collection);
             using (SuspendChangeNotifications())
             {
-                foreach (var item in collection.Cast<T>().ToList())
+                foreach (var item in collection.ToList())
                     Remove(item);
             }
         }

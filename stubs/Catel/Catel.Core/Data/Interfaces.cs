@@ -1,4 +1,6 @@
-// Stand-in for Catel (Catel.Core): the model interfaces the code names.
+// Stand-in for Catel (Catel.Core): the model interfaces the code names. The warning and
+// edit-session interfaces stand in System.ComponentModel, where every caller names them
+// (beside IDataErrorInfo and IEditableObject).
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -9,11 +11,6 @@ namespace Catel.Data
     public interface IParent
     {
         IParent Parent { get; }
-    }
-
-    /// <summary>IEditableObject whose edit session can be started, ended and cancelled.</summary>
-    public interface IAdvancedEditableObject : IEditableObject
-    {
     }
 
     public interface IModelEditor
@@ -34,6 +31,14 @@ namespace Catel.Data
     }
 
     public interface IModel : INotifyPropertyChanging, INotifyPropertyChanged, IParent, IAdvancedEditableObject, IModelEditor, IModelValidation, IModelSerialization
+    {
+    }
+}
+
+namespace System.ComponentModel
+{
+    /// <summary>IEditableObject whose edit session can be started, ended and cancelled.</summary>
+    public interface IAdvancedEditableObject : IEditableObject
     {
     }
 

@@ -156,11 +156,6 @@ namespace Catel.Data
             return excluded;
         }
 
-        public bool IsPropertyRegistered(string name)
-        {
-            return m_Properties.ContainsKey(name);
-        }
-
         private PropertyData GetPropertyData(string name)
         {
             PropertyData property;
@@ -179,7 +174,7 @@ namespace Catel.Data
             return GetValue(property.Name);
         }
 
-        public object GetValue(string name)
+        protected object GetValue(string name)
         {
             GetPropertyData(name);
             return m_Values[name];
@@ -201,7 +196,7 @@ namespace Catel.Data
             SetValue(property.Name, value);
         }
 
-        public void SetValue(string name, object value)
+        protected void SetValue(string name, object value)
         {
             var property = GetPropertyData(name);
             if (value != null && !property.Type.IsInstanceOfType(value))
@@ -264,8 +259,6 @@ namespace Catel.Data
         public bool HasErrors => m_ValidationResults.Any(r => r.ValidationResultType == ValidationResultType.Error);
 
         public bool HasWarnings => m_ValidationResults.Any(r => r.ValidationResultType == ValidationResultType.Warning);
-
-        public bool IsValidated => m_IsValidated;
 
         /// <summary>Runs the field validation. Without force, a model already validated is left as it is.</summary>
         public void Validate(bool force = false)

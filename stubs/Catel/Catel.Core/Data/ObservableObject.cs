@@ -26,11 +26,6 @@ namespace Catel.Data
             RaisePropertyChanged(ExpressionHelper.GetPropertyName(propertyExpression));
         }
 
-        protected void RaisePropertyChanged(string propertyName, object oldValue, object newValue)
-        {
-            RaisePropertyChanged(this, new AdvancedPropertyChangedEventArgs(this, propertyName, oldValue, newValue));
-        }
-
         protected virtual void RaisePropertyChanged(object sender, AdvancedPropertyChangedEventArgs e)
         {
             if (CatelEnvironment.DisablePropertyChangeNotifications)

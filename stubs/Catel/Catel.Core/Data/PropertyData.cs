@@ -39,8 +39,16 @@ namespace Catel.Data
         public object GetDefaultValue()
         {
             object value = m_CreateDefaultValue != null ? m_CreateDefaultValue() : null;
-            if (value == null && Type.IsValueType && Nullable.GetUnderlyingType(Type) == null)
-                value = Activator.CreateInstance(Type);
+            if (value == null)
+                return Type.IsValueType && Nullable.GetUnderlyingType(Type) == null ? Activator.CreateInstance(Type) : null;
+            if (Type.IsInstanceOfType(value))
+                return value;
+            // A literal of another primitive type, such as 0 for a uint property.
+            var target = Nullable.GetUnderlyingType(Type) ?? Type;
+            if (target.IsEnum)
+                return Enum.ToObject(target, value);
+            if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(target))
+                return Convert.ChangeType(value, target, System.Globalization.CultureInfo.InvariantCulture);
             return value;
         }
 

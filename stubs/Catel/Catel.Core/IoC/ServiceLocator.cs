@@ -16,32 +16,20 @@ namespace Catel.IoC
 
     public class TypeRegisteredEventArgs : EventArgs
     {
-        public TypeRegisteredEventArgs(Type serviceType, Type serviceImplementationType, object tag, RegistrationType registrationType)
+        public TypeRegisteredEventArgs(Type serviceType)
         {
             ServiceType = serviceType;
-            ServiceImplementationType = serviceImplementationType;
-            Tag = tag;
-            RegistrationType = registrationType;
         }
 
         public Type ServiceType { get; }
-
-        public Type ServiceImplementationType { get; }
-
-        public object Tag { get; }
-
-        public RegistrationType RegistrationType { get; }
     }
 
     public class TypeNotRegisteredException : Exception
     {
-        public TypeNotRegisteredException(Type requestedType, string message)
+        public TypeNotRegisteredException(string message)
             : base(message)
         {
-            RequestedType = requestedType;
         }
-
-        public Type RequestedType { get; }
     }
 
     /// <summary>No constructor of the type could be filled from the given values and the registered services.</summary>
@@ -56,7 +44,7 @@ namespace Catel.IoC
         public Type Type { get; }
     }
 
-    public interface IServiceLocator : IServiceProvider
+    public interface IServiceLocator
     {
         event EventHandler<TypeRegisteredEventArgs> TypeRegistered;
 
@@ -82,8 +70,6 @@ namespace Catel.IoC
 
     public interface IDependencyResolver
     {
-        bool CanResolve(Type type, object tag = null);
-
         object Resolve(Type type, object tag = null);
     }
 
@@ -94,10 +80,6 @@ namespace Catel.IoC
             return (T)dependencyResolver.Resolve(typeof(T), tag);
         }
 
-        public static T TryResolve<T>(this IDependencyResolver dependencyResolver, object tag = null)
-        {
-            return dependencyResolver.CanResolve(typeof(T), tag) ? (T)dependencyResolver.Resolve(typeof(T), tag) : default(T);
-        }
     }
 
     public class ServiceLocator : IServiceLocator, IDependencyResolver
@@ -153,7 +135,7 @@ namespace Catel.IoC
             Argument.IsNotNull(nameof(instance), instance);
             lock (m_Lock)
                 m_Registrations[new Key(serviceType, tag)] = new Registration(instance.GetType(), RegistrationType.Singleton) { Instance = instance };
-            TypeRegistered?.Invoke(this, new TypeRegisteredEventArgs(serviceType, instance.GetType(), tag, RegistrationType.Singleton));
+            TypeRegistered?.Invoke(this, new TypeRegisteredEventArgs(serviceType));
         }
 
         public void RegisterType(Type serviceType, Type serviceImplementationType, object tag = null,
@@ -168,7 +150,7 @@ namespace Catel.IoC
                     return;
                 m_Registrations[key] = new Registration(serviceImplementationType, registrationType);
             }
-            TypeRegistered?.Invoke(this, new TypeRegisteredEventArgs(serviceType, serviceImplementationType, tag, registrationType));
+            TypeRegistered?.Invoke(this, new TypeRegisteredEventArgs(serviceType));
         }
 
         public object ResolveType(Type serviceType, object tag = null)
@@ -182,7 +164,7 @@ namespace Catel.IoC
                     // A concrete class that nobody registered is built on the spot (not kept).
                     if (tag == null && !serviceType.IsAbstract && !serviceType.IsInterface && !serviceType.IsValueType && serviceType != typeof(string))
                         return m_TypeFactory.CreateInstance(serviceType);
-                    throw new TypeNotRegisteredException(serviceType, $"The type '{serviceType.FullName}' is not registered");
+                    throw new TypeNotRegisteredException($"The type '{serviceType.FullName}' is not registered");
                 }
                 if (registration.Instance != null)
                     return registration.Instance;
@@ -205,16 +187,6 @@ namespace Catel.IoC
         {
             lock (m_Lock)
                 m_Registrations.Remove(new Key(serviceType, tag));
-        }
-
-        public object GetService(Type serviceType)
-        {
-            return IsTypeRegistered(serviceType) ? ResolveType(serviceType) : null;
-        }
-
-        bool IDependencyResolver.CanResolve(Type type, object tag)
-        {
-            return IsTypeRegistered(type, tag);
         }
 
         object IDependencyResolver.Resolve(Type type, object tag)
@@ -355,11 +327,6 @@ namespace Catel.IoC
         public static object TryResolveType(this IServiceLocator serviceLocator, Type serviceType, object tag = null)
         {
             return serviceLocator.IsTypeRegistered(serviceType, tag) ? serviceLocator.ResolveType(serviceType, tag) : null;
-        }
-
-        public static bool IsTypeRegistered<T>(this IServiceLocator serviceLocator, object tag = null)
-        {
-            return serviceLocator.IsTypeRegistered(typeof(T), tag);
         }
 
         public static void RegisterInstance<T>(this IServiceLocator serviceLocator, T instance, object tag = null)

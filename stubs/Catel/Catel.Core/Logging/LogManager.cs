@@ -12,51 +12,32 @@ namespace Catel.Logging
         Error
     }
 
+    /// <summary>The log a message was written to.</summary>
     public interface ILog
     {
-        string TargetType { get; }
-
-        void WriteWithData(LogEvent logEvent, string message, object extraData);
     }
 
     public interface ILogListener
     {
-        bool IsDebugEnabled { get; set; }
-        bool IsInfoEnabled { get; set; }
-        bool IsWarningEnabled { get; set; }
-        bool IsErrorEnabled { get; set; }
-
         void Write(ILog log, string message, LogEvent logEvent, object extraData, DateTime time);
     }
 
-    /// <summary>Base of the listeners: filters by level, then hands the message to Write.</summary>
+    /// <summary>Base of the listeners: hands each message to Write.</summary>
     public abstract class LogListenerBase : ILogListener
     {
+        private readonly bool m_IgnoreCatelLogging;
+
+        /// <param name="ignoreCatelLogging">When set, the framework's own messages are not passed on.</param>
         protected LogListenerBase(bool ignoreCatelLogging = false)
         {
-            IgnoreCatelLogging = ignoreCatelLogging;
-            IsDebugEnabled = true;
-            IsInfoEnabled = true;
-            IsWarningEnabled = true;
-            IsErrorEnabled = true;
+            m_IgnoreCatelLogging = ignoreCatelLogging;
         }
-
-        public bool IgnoreCatelLogging { get; set; }
-        public bool IsDebugEnabled { get; set; }
-        public bool IsInfoEnabled { get; set; }
-        public bool IsWarningEnabled { get; set; }
-        public bool IsErrorEnabled { get; set; }
 
         void ILogListener.Write(ILog log, string message, LogEvent logEvent, object extraData, DateTime time)
         {
-            if (IgnoreCatelLogging && log is Log own && own.IsCatelLogging)
+            if (m_IgnoreCatelLogging && log is Log own && own.IsCatelLogging)
                 return;
-            bool enabled = logEvent == LogEvent.Debug ? IsDebugEnabled
-                : logEvent == LogEvent.Info ? IsInfoEnabled
-                : logEvent == LogEvent.Warning ? IsWarningEnabled
-                : IsErrorEnabled;
-            if (enabled)
-                Write(log, message, logEvent, extraData, time);
+            Write(log, message, logEvent, extraData, time);
         }
 
         protected virtual void Write(ILog log, string message, LogEvent logEvent, object extraData, DateTime time)
@@ -68,35 +49,21 @@ namespace Catel.Logging
     {
         public Log(Type targetType)
         {
-            TargetType = targetType.FullName;
-            IsCatelLogging = TargetType.StartsWith("Catel.", StringComparison.Ordinal);
+            IsCatelLogging = targetType.FullName.StartsWith("Catel.", StringComparison.Ordinal);
         }
-
-        public string TargetType { get; }
 
         public bool IsCatelLogging { get; }
 
-        public void WriteWithData(LogEvent logEvent, string message, object extraData)
-        {
-            LogManager.Write(this, logEvent, message, extraData);
-        }
+        public void Debug(string format, params object[] args) => LogManager.Write(this, LogEvent.Debug, string.Format(format, args));
 
-        public void Debug(string format, params object[] args) => WriteWithData(LogEvent.Debug, Format(format, args), null);
-        public void Info(string format, params object[] args) => WriteWithData(LogEvent.Info, Format(format, args), null);
-        public void Warning(string format, params object[] args) => WriteWithData(LogEvent.Warning, Format(format, args), null);
-        public void Error(Exception ex, string format, params object[] args) => WriteWithData(LogEvent.Error, Format(format, args) + (ex != null ? ": " + ex : string.Empty), null);
-
-        private static string Format(string format, object[] args)
-        {
-            return args == null || args.Length == 0 ? format : string.Format(format, args);
-        }
+        public void Warning(string format, params object[] args) => LogManager.Write(this, LogEvent.Warning, string.Format(format, args));
     }
 
     public static class LogManager
     {
         private static readonly List<ILogListener> s_Listeners = new List<ILogListener>();
 
-        /// <summary>Null lets each listener decide; false switches the level off for all listeners.</summary>
+        /// <summary>False switches the level off for all listeners.</summary>
         public static bool? IsDebugEnabled { get; set; }
         public static bool? IsInfoEnabled { get; set; }
         public static bool? IsWarningEnabled { get; set; }
@@ -109,18 +76,12 @@ namespace Catel.Logging
                 s_Listeners.Add(listener);
         }
 
-        public static void RemoveListener(ILogListener listener)
-        {
-            lock (s_Listeners)
-                s_Listeners.Remove(listener);
-        }
-
         internal static Log GetLogger(Type type)
         {
             return new Log(type);
         }
 
-        internal static void Write(ILog log, LogEvent logEvent, string message, object extraData)
+        internal static void Write(ILog log, LogEvent logEvent, string message)
         {
             bool? enabled = logEvent == LogEvent.Debug ? IsDebugEnabled
                 : logEvent == LogEvent.Info ? IsInfoEnabled
@@ -133,7 +94,7 @@ namespace Catel.Logging
                 listeners = s_Listeners.ToArray();
             var time = DateTime.Now;
             foreach (var listener in listeners)
-                listener.Write(log, message, logEvent, extraData, time);
+                listener.Write(log, message, logEvent, null, time);
         }
     }
 }

@@ -16,16 +16,9 @@ namespace Catel.MVVM
         public bool SupportIEditableObject { get; set; }
     }
 
-    public enum ViewModelToModelMode
-    {
-        TwoWay,
-        OneWay,
-        OneWayToSource
-    }
-
     /// <summary>
-    /// Maps a view model property onto a property of a model: the model and the property name
-    /// default to the only model of the view model and to the property's own name.
+    /// Maps a view model property, both ways, onto a property of a model: the model and the
+    /// property name default to the only model of the view model and to the property's own name.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public sealed class ViewModelToModelAttribute : Attribute
@@ -34,14 +27,11 @@ namespace Catel.MVVM
         {
             Model = model ?? string.Empty;
             Property = property ?? string.Empty;
-            Mode = ViewModelToModelMode.TwoWay;
         }
 
         public string Model { get; }
 
         public string Property { get; }
-
-        public ViewModelToModelMode Mode { get; set; }
     }
 
     /// <summary>Makes the view model receive property changes and executed commands of view models of the given type.</summary>
@@ -74,11 +64,8 @@ namespace Catel.MVVM.Views
 {
     public enum ViewToViewModelMappingType
     {
-        TwoWayDoNothing,
-        TwoWayViewWins,
-        TwoWayViewModelWins,
-        ViewToViewModel,
-        ViewModelToView
+        /// <summary>The view's value is written into the view model when it is attached and on each change.</summary>
+        ViewToViewModel
     }
 
     /// <summary>
@@ -91,7 +78,7 @@ namespace Catel.MVVM.Views
         public ViewToViewModelAttribute(string viewModelPropertyName = "")
         {
             ViewModelPropertyName = viewModelPropertyName ?? string.Empty;
-            MappingType = ViewToViewModelMappingType.TwoWayViewWins;
+            MappingType = ViewToViewModelMappingType.ViewToViewModel;
         }
 
         public string ViewModelPropertyName { get; }

@@ -15,10 +15,6 @@ namespace Catel.MVVM
 
         bool IsClosed { get; }
 
-        event EventHandler<EventArgs> Initialized;
-
-        event EventHandler<EventArgs> Closing;
-
         event EventHandler<ViewModelClosedEventArgs> Closed;
 
         /// <summary>Runs Initialize once; the view calls it when the view model is attached.</summary>

@@ -42,10 +42,6 @@ namespace Catel.MVVM
             ViewModelManager.Register(this);
         }
 
-        public event EventHandler<EventArgs> Initialized;
-
-        public event EventHandler<EventArgs> Closing;
-
         public event EventHandler<ViewModelClosedEventArgs> Closed;
 
         public int UniqueIdentifier { get; }
@@ -77,7 +73,6 @@ namespace Catel.MVVM
             await Initialize();
             IsInitialized = true;
             OnInitialized();
-            Initialized?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Called once Initialize has run.</summary>
@@ -98,7 +93,6 @@ namespace Catel.MVVM
                 return false;
 
             s_Log.Debug("Closing view model '{0}' ({1})", GetType().Name, UniqueIdentifier);
-            Closing?.Invoke(this, EventArgs.Empty);
             OnClosing();
 
             foreach (var modelName in m_Models.Keys.ToList())
@@ -141,7 +135,7 @@ namespace Catel.MVVM
             else if (m_SyncingFromModel == 0)
             {
                 ViewModelToModelMapping mapping;
-                if (m_Metadata.Mappings.TryGetValue(name, out mapping) && mapping.Mode != ViewModelToModelMode.OneWay)
+                if (m_Metadata.Mappings.TryGetValue(name, out mapping))
                     WriteToModel(mapping, e.NewValue);
             }
 
@@ -163,7 +157,7 @@ namespace Catel.MVVM
             if (m_SupportIEditableObject && m_Metadata.Models[modelName].SupportIEditableObject && model is IEditableObject editable)
                 editable.BeginEdit();
 
-            foreach (var mapping in m_Metadata.Mappings.Values.Where(m => m.ModelName == modelName && m.Mode != ViewModelToModelMode.OneWayToSource))
+            foreach (var mapping in m_Metadata.Mappings.Values.Where(m => m.ModelName == modelName))
                 ReadFromModel(mapping, model);
         }
 
@@ -195,7 +189,7 @@ namespace Catel.MVVM
             {
                 foreach (var mapping in m_Metadata.Mappings.Values)
                 {
-                    if (mapping.ModelName != entry.Key || mapping.Mode == ViewModelToModelMode.OneWayToSource)
+                    if (mapping.ModelName != entry.Key)
                         continue;
                     if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == mapping.ModelPropertyName)
                         ReadFromModel(mapping, sender);
@@ -356,7 +350,7 @@ namespace Catel.MVVM
                     if (!metadata.Models.ContainsKey(modelName))
                         throw new InvalidOperationException($"[ViewModelToModel] on '{type.Name}.{property.Name}' names '{modelName}', which is not a [Model] property");
                     metadata.Mappings.Add(property.Name, new ViewModelToModelMapping(property.Name, modelName,
-                        string.IsNullOrEmpty(mapping.Property) ? property.Name : mapping.Property, mapping.Mode));
+                        string.IsNullOrEmpty(mapping.Property) ? property.Name : mapping.Property));
                 }
                 return metadata;
             }
@@ -364,12 +358,11 @@ namespace Catel.MVVM
 
         private sealed class ViewModelToModelMapping
         {
-            public ViewModelToModelMapping(string viewModelPropertyName, string modelName, string modelPropertyName, ViewModelToModelMode mode)
+            public ViewModelToModelMapping(string viewModelPropertyName, string modelName, string modelPropertyName)
             {
                 ViewModelPropertyName = viewModelPropertyName;
                 ModelName = modelName;
                 ModelPropertyName = modelPropertyName;
-                Mode = mode;
             }
 
             public string ViewModelPropertyName { get; }
@@ -377,8 +370,6 @@ namespace Catel.MVVM
             public string ModelName { get; }
 
             public string ModelPropertyName { get; }
-
-            public ViewModelToModelMode Mode { get; }
         }
     }
 }

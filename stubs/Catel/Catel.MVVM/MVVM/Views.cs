@@ -16,7 +16,6 @@ namespace Catel.MVVM.Views
 
     public interface IUserControl : IView
     {
-        bool CloseViewModelOnUnloaded { get; set; }
     }
 
     public interface IViewPropertySelector

@@ -30,7 +30,7 @@ namespace Catel.Windows
         Inline
     }
 
-    public class DataWindow : Window, IView
+    public class DataWindow : Window
     {
         private readonly bool m_SetOwnerAndFocus;
         private readonly ViewToViewModelMappings m_ViewToViewModelMappings;
@@ -38,18 +38,8 @@ namespace Catel.Windows
         private bool m_IsInitialized;
         private bool m_ClosingFromViewModel;
 
-        public DataWindow()
-            : this(DataWindowMode.Custom)
-        {
-        }
-
         public DataWindow(DataWindowMode mode)
             : this(null, mode)
-        {
-        }
-
-        public DataWindow(IViewModel viewModel)
-            : this(viewModel, DataWindowMode.Custom)
         {
         }
 
@@ -57,7 +47,6 @@ namespace Catel.Windows
             DataWindowDefaultButton defaultButton = DataWindowDefaultButton.None, bool setOwnerAndFocus = true,
             InfoBarMessageControlGenerationMode infoBarMessageControlGenerationMode = InfoBarMessageControlGenerationMode.Inline)
         {
-            Mode = mode;
             m_SetOwnerAndFocus = setOwnerAndFocus;
             if (DesignerProperties.GetIsInDesignMode(this))
                 return;
@@ -67,20 +56,10 @@ namespace Catel.Windows
             Loaded += OnDataWindowLoaded;
         }
 
-        public event EventHandler<EventArgs> ViewModelChanged;
-
-        public event EventHandler<PropertyChangedEventArgs> ViewModelPropertyChanged;
-
-        public DataWindowMode Mode { get; }
-
         public IViewModel ViewModel => m_ViewModel;
 
         /// <summary>Called once when the window is loaded and has its view model.</summary>
         protected virtual void Initialize()
-        {
-        }
-
-        protected virtual void OnViewModelChanged()
         {
         }
 
@@ -126,25 +105,12 @@ namespace Catel.Windows
             if (ReferenceEquals(m_ViewModel, viewModel))
                 return;
             if (m_ViewModel != null)
-            {
-                m_ViewModel.PropertyChanged -= OnViewModelPropertyChangedInternal;
                 m_ViewModel.Closed -= OnViewModelClosed;
-            }
             m_ViewModel = viewModel;
             if (m_ViewModel != null)
-            {
-                m_ViewModel.PropertyChanged += OnViewModelPropertyChangedInternal;
                 m_ViewModel.Closed += OnViewModelClosed;
-            }
             DataContext = m_ViewModel;
             m_ViewToViewModelMappings?.Attach(m_ViewModel);
-            ViewModelChanged?.Invoke(this, EventArgs.Empty);
-            OnViewModelChanged();
-        }
-
-        private void OnViewModelPropertyChangedInternal(object sender, PropertyChangedEventArgs e)
-        {
-            ViewModelPropertyChanged?.Invoke(this, e);
         }
 
         private void OnViewModelClosed(object sender, ViewModelClosedEventArgs e)

@@ -16,13 +16,13 @@ namespace Catel.Windows.Controls
     {
         private readonly ViewToViewModelMappings m_ViewToViewModelMappings;
         private IViewModel m_ViewModel;
+        private IViewModel m_ContentViewModel;
         private object m_ViewModelDataContext;
         private bool m_ViewModelIsDataContext;
         private bool m_IsLoaded;
 
         public UserControl()
         {
-            CloseViewModelOnUnloaded = true;
             if (DesignerProperties.GetIsInDesignMode(this))
                 return;
             m_ViewToViewModelMappings = new ViewToViewModelMappings(this);
@@ -48,15 +48,6 @@ namespace Catel.Windows.Controls
 
         public IViewModel ViewModel => m_ViewModel;
 
-        /// <summary>When set, the view model is closed when the control is unloaded, and rebuilt when it is loaded again.</summary>
-        public bool CloseViewModelOnUnloaded { get; set; }
-
-        /// <summary>The view model type of the control; by default the one registered in IViewModelLocator.</summary>
-        protected virtual Type GetViewModelType()
-        {
-            return ViewModelHost.ResolveViewModelType(GetType());
-        }
-
         protected virtual void OnLoaded(EventArgs e)
         {
         }
@@ -69,10 +60,6 @@ namespace Catel.Windows.Controls
         {
         }
 
-        protected virtual void OnViewModelPropertyChanged(PropertyChangedEventArgs e)
-        {
-        }
-
         protected virtual void OnViewModelClosed(object sender, ViewModelClosedEventArgs e)
         {
         }
@@ -80,8 +67,9 @@ namespace Catel.Windows.Controls
         protected override void OnContentChanged(object oldContent, object newContent)
         {
             base.OnContentChanged(oldContent, newContent);
-            if (oldContent is FrameworkElement oldElement && m_ViewModel != null && ReferenceEquals(oldElement.DataContext, m_ViewModel))
+            if (oldContent is FrameworkElement oldElement && m_ContentViewModel != null && ReferenceEquals(oldElement.ReadLocalValue(DataContextProperty), m_ContentViewModel))
                 oldElement.ClearValue(DataContextProperty);
+            m_ContentViewModel = null;
             ApplyViewModelToContent();
         }
 
@@ -96,8 +84,7 @@ namespace Catel.Windows.Controls
         {
             m_IsLoaded = false;
             OnUnloaded(e);
-            if (CloseViewModelOnUnloaded)
-                SetViewModel(null, null, false);
+            SetViewModel(null, null, false);
         }
 
         private void OnDataContextChangedInternal()
@@ -112,7 +99,7 @@ namespace Catel.Windows.Controls
             if (m_ViewModel != null && !m_ViewModel.IsClosed && ReferenceEquals(dataContext, m_ViewModelDataContext))
                 return;
 
-            var viewModelType = GetViewModelType();
+            var viewModelType = ViewModelHost.ResolveViewModelType(GetType());
             if (viewModelType == null)
             {
                 SetViewModel(null, null, false);
@@ -130,10 +117,10 @@ namespace Catel.Windows.Controls
 
             if (oldViewModel != null)
             {
-                oldViewModel.PropertyChanged -= OnViewModelPropertyChangedInternal;
-                oldViewModel.Closed -= OnViewModelClosedInternal;
                 if (!m_ViewModelIsDataContext)
                     oldViewModel.CloseViewModel(null);
+                oldViewModel.PropertyChanged -= OnViewModelPropertyChangedInternal;
+                oldViewModel.Closed -= OnViewModelClosedInternal;
             }
 
             m_ViewModel = viewModel;
@@ -160,15 +147,22 @@ namespace Catel.Windows.Controls
             if (!(Content is FrameworkElement content))
                 return;
             if (m_ViewModel != null)
+            {
                 content.DataContext = m_ViewModel;
-            else
-                content.ClearValue(DataContextProperty);
+                m_ContentViewModel = m_ViewModel;
+            }
+            else if (m_ContentViewModel != null)
+            {
+                // Only the view model this control put there is taken away.
+                if (ReferenceEquals(content.ReadLocalValue(DataContextProperty), m_ContentViewModel))
+                    content.ClearValue(DataContextProperty);
+                m_ContentViewModel = null;
+            }
         }
 
         private void OnViewModelPropertyChangedInternal(object sender, PropertyChangedEventArgs e)
         {
             ViewModelPropertyChanged?.Invoke(this, e);
-            OnViewModelPropertyChanged(e);
         }
 
         private void OnViewModelClosedInternal(object sender, ViewModelClosedEventArgs e)

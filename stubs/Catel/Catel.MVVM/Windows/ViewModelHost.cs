@@ -1,6 +1,6 @@
 // Stand-in for Catel (Catel.MVVM): what the user control and the data window share: finding
-// the view model type of a view, building the view model, and mapping [ViewToViewModel]
-// properties of the view onto it.
+// the view model type of a view, building the view model, and writing [ViewToViewModel]
+// properties of the view into it.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,6 +16,8 @@ namespace Catel.Windows
 {
     internal static class ViewModelHost
     {
+        private static readonly Catel.Logging.Log s_Log = Catel.Logging.LogManager.GetLogger(typeof(ViewModelHost));
+
         /// <summary>The registered view model type of the view, or null when it has none.</summary>
         public static Type ResolveViewModelType(Type viewType)
         {
@@ -31,21 +33,21 @@ namespace Catel.Windows
             {
                 return factory.CreateViewModel(viewModelType, dataContext);
             }
-            catch (TypeNotConstructableException)
+            catch (TypeNotConstructableException ex)
             {
+                s_Log.Warning("No view model '{0}' for data context '{1}': {2}", viewModelType.Name, dataContext?.GetType().Name ?? "null", ex.Message);
                 return null;
             }
         }
     }
 
-    /// <summary>Keeps the [ViewToViewModel] dependency properties of a view and its view model in step.</summary>
+    /// <summary>Writes the [ViewToViewModel] dependency properties of a view into its view model.</summary>
     internal sealed class ViewToViewModelMappings
     {
         private static readonly Dictionary<Type, List<Mapping>> s_Cache = new Dictionary<Type, List<Mapping>>();
 
         private readonly FrameworkElement m_View;
         private readonly List<Mapping> m_Mappings;
-        private readonly List<Tuple<DependencyPropertyDescriptor, EventHandler>> m_Subscriptions = new List<Tuple<DependencyPropertyDescriptor, EventHandler>>();
         private IViewModel m_ViewModel;
 
         public ViewToViewModelMappings(FrameworkElement view)
@@ -55,48 +57,21 @@ namespace Catel.Windows
             foreach (var mapping in m_Mappings)
             {
                 var descriptor = DependencyPropertyDescriptor.FromProperty(mapping.Property, view.GetType());
-                if (descriptor == null)
-                    continue;
-                EventHandler handler = (s, e) => OnViewPropertyChanged(mapping);
-                descriptor.AddValueChanged(view, handler);
-                m_Subscriptions.Add(Tuple.Create(descriptor, handler));
+                descriptor?.AddValueChanged(view, (s, e) => WriteToViewModel(mapping));
             }
         }
 
         public void Attach(IViewModel viewModel)
         {
-            if (m_ViewModel != null)
-                m_ViewModel.PropertyChanged -= OnViewModelPropertyChanged;
             m_ViewModel = viewModel;
-            if (m_ViewModel == null)
-                return;
-            m_ViewModel.PropertyChanged += OnViewModelPropertyChanged;
             foreach (var mapping in m_Mappings)
-            {
-                if (mapping.MappingType == ViewToViewModelMappingType.ViewModelToView || mapping.MappingType == ViewToViewModelMappingType.TwoWayViewModelWins)
-                    WriteToView(mapping);
-                else if (mapping.MappingType != ViewToViewModelMappingType.TwoWayDoNothing)
-                    WriteToViewModel(mapping);
-            }
-        }
-
-        private void OnViewPropertyChanged(Mapping mapping)
-        {
-            if (m_ViewModel != null && mapping.MappingType != ViewToViewModelMappingType.ViewModelToView)
                 WriteToViewModel(mapping);
-        }
-
-        private void OnViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
-        {
-            foreach (var mapping in m_Mappings.Where(m => m.ViewModelPropertyName == e.PropertyName))
-            {
-                if (mapping.MappingType != ViewToViewModelMappingType.ViewToViewModel)
-                    WriteToView(mapping);
-            }
         }
 
         private void WriteToViewModel(Mapping mapping)
         {
+            if (m_ViewModel == null)
+                return;
             object value = m_View.GetValue(mapping.Property);
             var property = m_ViewModel.GetType().GetProperty(mapping.ViewModelPropertyName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (property != null && property.CanWrite)
@@ -109,16 +84,6 @@ namespace Catel.Windows
                 if (!Equals(editor.GetValue(mapping.ViewModelPropertyName), value))
                     editor.SetValue(mapping.ViewModelPropertyName, value);
             }
-        }
-
-        private void WriteToView(Mapping mapping)
-        {
-            var property = m_ViewModel.GetType().GetProperty(mapping.ViewModelPropertyName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (property == null || !property.CanRead)
-                return;
-            object value = property.GetValue(m_ViewModel, null);
-            if (!Equals(m_View.GetValue(mapping.Property), value))
-                m_View.SetCurrentValue(mapping.Property, value);
         }
 
         private static List<Mapping> GetMappings(Type viewType)
@@ -139,8 +104,7 @@ namespace Catel.Windows
                     if (dependencyProperty == null)
                         throw new InvalidOperationException($"[ViewToViewModel] on '{viewType.Name}.{property.Name}' needs a dependency property '{property.Name}Property'");
                     mappings.Add(new Mapping(dependencyProperty,
-                        string.IsNullOrEmpty(attribute.ViewModelPropertyName) ? property.Name : attribute.ViewModelPropertyName,
-                        attribute.MappingType));
+                        string.IsNullOrEmpty(attribute.ViewModelPropertyName) ? property.Name : attribute.ViewModelPropertyName));
                 }
                 s_Cache[viewType] = mappings;
                 return mappings;
@@ -160,18 +124,15 @@ namespace Catel.Windows
 
         private sealed class Mapping
         {
-            public Mapping(DependencyProperty property, string viewModelPropertyName, ViewToViewModelMappingType mappingType)
+            public Mapping(DependencyProperty property, string viewModelPropertyName)
             {
                 Property = property;
                 ViewModelPropertyName = viewModelPropertyName;
-                MappingType = mappingType;
             }
 
             public DependencyProperty Property { get; }
 
             public string ViewModelPropertyName { get; }
-
-            public ViewToViewModelMappingType MappingType { get; }
         }
     }
 }

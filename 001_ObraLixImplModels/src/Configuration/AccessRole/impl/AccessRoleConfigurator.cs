@@ -5,6 +5,7 @@ namespace ObraLixImpl.Models.Configuration.AccessRole.impl
     using CoreCs.Services;
     using VelveTo.ConfiguratorV2;
     using ObraLix.Models.Configuration.AccessRole;
+    using ObraLix.Models.Common.factories;
     using ObraLix.Models.Configuration.Common;
     using ObraLixImpl.Models.Configuration.Common.impl;
     using CoreCli.Log;
@@ -17,7 +18,7 @@ namespace ObraLixImpl.Models.Configuration.AccessRole.impl
         /// <param name="ItemFactory">The item factory.</param>
         /// <param name="DispatcherService">The dispatcher service.</param>
         /// <param name="Log">The log.</param>
-        public AccessRoleConfigurator(IGkConfigurator<CAccessRole> GkConfigurator, IConfigurationItemFactory<IAccessRole, CAccessRole> ItemFactory, IDispatcherService DispatcherService, ILog Log)
+        public AccessRoleConfigurator(IGkConfigurator<CAccessRole> GkConfigurator, IItemFactory<IAccessRole, CAccessRole, IGkConfigurator<CAccessRole>> ItemFactory, IDispatcherService DispatcherService, ILog Log)
                 : base(GkConfigurator, ItemFactory, DispatcherService, Log)
         {
         }
@@ -83,7 +84,7 @@ namespace ObraLixImpl.Models.Configuration.AccessRole.impl
         /// <param name="Value">if set to <c>true</c> [value].</param>
         public Result Set(bool? Value)
         {
-            if (Value == null) return TCommonResults.RES_ARGUMENT_NULL_EXCEPTION;
+            if (Value == null) return ResCode.ArgumentIsNull;
             return Value == true ? m_AcccessRole.SetPermission(AccessPermission) : m_AcccessRole.ResetPermission(AccessPermission);
         }
         /// <summary>

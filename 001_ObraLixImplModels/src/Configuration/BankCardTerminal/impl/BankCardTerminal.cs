@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Catel;
 using Catel.Collections;
@@ -8,7 +9,6 @@ using ObraLix.Models.Configuration.BankCardTerminal;
 using ObraLix.Models.Configuration.BankCardTerminal.factories;
 using ObraLix.Models.Configuration.BankCardTerminal.Params;
 using ObraLixImpl.Models.Configuration.Common.impl;
-using ObraLixImpl.Models.Configuration.Common.impl.Ext;
 using VelveTo.Configurator.BankCardTerminal;
 using VelveTo.ConfiguratorV2;
 using VelveTo.Common.Enums;
@@ -29,6 +29,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl
         ///     Фабрика параметров.
         /// </summary>
         private readonly IParamsFactory m_ParamsFactory;
+        private readonly IGkBankCardTerminalConfigurator m_GkBankCardTerminalConfigurator;
 
         /// <summary>
         ///     Параметры.

@@ -6,7 +6,6 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.factories
     using VelveTo.ConfiguratorV2;
     using ObraLix.Models.Configuration.BarcodeCollector;
     using ObraLix.Models.Configuration.BarcodeCollector.factories;
-    using ObraLixImpl.Models.Common.impl.factories;
     using ObraLixImpl.Models.Configuration.BarcodeCollector.impl;
     using ObraLixImpl.Models.Configuration.Common.impl;
     using CoreCli.Log;

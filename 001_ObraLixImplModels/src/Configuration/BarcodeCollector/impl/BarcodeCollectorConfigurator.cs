@@ -7,6 +7,7 @@ using VelveTo.Configurator.BarcodeCollector;
 using VelveTo.ConfiguratorV2;
 
 using ObraLix.Models.Configuration.BarcodeCollector;
+using ObraLix.Models.Common.factories;
 using ObraLix.Models.Configuration.Common;
 
 using ObraLixImpl.Models.Configuration.Common.impl;
@@ -19,7 +20,7 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl
 	{
 		public BarcodeCollectorConfigurator(
 			IGkConfigurator<CBarcodeCollector>       GkConfigurator,
-			IConfigurationItemFactory<IBarcodeCollector, CBarcodeCollector>  ItemFactory,
+			IItemFactory<IBarcodeCollector, CBarcodeCollector, IGkConfigurator<CBarcodeCollector>>  ItemFactory,
 			IDispatcherService        DispatcherService,
 			ILog                      Log
 			)

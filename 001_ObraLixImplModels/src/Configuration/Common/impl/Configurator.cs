@@ -75,7 +75,7 @@ namespace ObraLixImpl.Models.Configuration.Common.impl
         /// <summary>
         /// The m_ item factory
         /// </summary>
-        private readonly IConfigurationItemFactory<TItem, TId> m_ItemFactory;
+        private readonly IItemFactory<TItem, TId, IGkConfigurator<TId>> m_ItemFactory;
         /// <summary>
         /// Initializes a new instance of the <see cref="Configurator{TItem, TId}" /> class.
         /// </summary>
@@ -83,7 +83,7 @@ namespace ObraLixImpl.Models.Configuration.Common.impl
         /// <param name="ItemFactory">The item factory.</param>
         /// <param name="DispatcherService">The dispatcher service.</param>
         /// <param name="Log">The log.</param>
-        public Configurator(IGkConfigurator<TId> GkConfigurator, IConfigurationItemFactory<TItem, TId> ItemFactory, IDispatcherService DispatcherService, ILog Log)
+        public Configurator(IGkConfigurator<TId> GkConfigurator, IItemFactory<TItem, TId, IGkConfigurator<TId>> ItemFactory, IDispatcherService DispatcherService, ILog Log)
         {
             Argument.IsNotNull("DispatcherService", DispatcherService);
             Argument.IsNotNull("GkConfigurator", GkConfigurator);

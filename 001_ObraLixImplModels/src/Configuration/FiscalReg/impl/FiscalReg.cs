@@ -22,7 +22,6 @@ using ObraLix.Models.Configuration.Common.ChequeTemplate;
 using ObraLix.Models.Helpers;
 using ObraLix.Properties;
 using ObraLixImpl.Models.Configuration.Common.impl;
-using ObraLixImpl.Models.Configuration.Common.impl.results;
 using CoreCs.Tools.Data;
 
 namespace ObraLixImpl.Models.Configuration.FiscalReg.impl

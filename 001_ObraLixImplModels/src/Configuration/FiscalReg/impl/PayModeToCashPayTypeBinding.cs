@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Catel.Collections;
 using CoreCli;
 using CoreCli.Log;

@@ -15,6 +15,7 @@ using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
 using VelveTo.ConfiguratorV2;
 using VelveTo.SalesManager.FuelManager;
+using IGkFuelPump = VelveTo.Configurator.IGkFuelPump;
 using ObraLix.Models.Common.Comparer;
 using ObraLix.Models.Configuration.FuelPump.Params.OperationParams;
 using ObraLix.Models.Configuration.FuelPump.Params.TrsParams;

@@ -8,6 +8,7 @@ namespace ObraLixImpl.Models.Configuration.HotKey.impl
     using VelveTo.Configurator.HotKey;
     using VelveTo.ConfiguratorV2;
 
+    using ObraLix.Models.Common.factories;
     using ObraLix.Models.Configuration.Common;
     using ObraLix.Models.Configuration.HotKey;
 
@@ -15,7 +16,7 @@ namespace ObraLixImpl.Models.Configuration.HotKey.impl
 
     internal class HotKeyConfigurator : Configurator<IHotKeyEntriesList, CMisc>, IHotKeyConfigurator
     {
-        public HotKeyConfigurator(IGkConfigurator<CMisc> GkConfigurator, IConfigurationItemFactory<IHotKeyEntriesList, CMisc> ItemFactory, IDispatcherService DispatcherService, ILog Log)
+        public HotKeyConfigurator(IGkConfigurator<CMisc> GkConfigurator, IItemFactory<IHotKeyEntriesList, CMisc, IGkConfigurator<CMisc>> ItemFactory, IDispatcherService DispatcherService, ILog Log)
             : base(GkConfigurator, ItemFactory, DispatcherService, Log)
         {
         }

@@ -302,7 +302,7 @@ namespace ObraLixImpl.Models.Configuration.Manager.impl {
     }
     private CoreCli.Result ResetUserInfoProc() {
       m_AgentConfigurator.ResetUserInfo();
-      return (CoreCli.Result)CoreCliConsts.ErrorCodes.Success;
+      return (CoreCli.Result)CoreCli.ResCode.Success;
     }
     private void AgentConfiguratorOnRevisionReset(object Sender, EventArgs E) {
       m_DispatcherService.BeginInvoke(AgentConfiguratorOnRevisionReset);
@@ -392,7 +392,7 @@ namespace ObraLixImpl.Models.Configuration.Manager.impl {
     private CoreCli.Result SetUserInfoProc() {
       m_AgentConfigurator.SetUserInfo(m_UserToken);
       m_Log.Info("UserInfo set");
-      return (CoreCli.Result)CoreCliConsts.ErrorCodes.Success;
+      return (CoreCli.Result)CoreCli.ResCode.Success;
     }
     protected virtual void OnWasDisposed() {
       Disposed?.Invoke(this, EventArgs.Empty);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using VelveTo.Common.Enums;
 using VelveTo.Configurator;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 using VelveTo.ConfiguratorV2;
 using ObraLixImpl.Models.Configuration.Common.impl;
 using Catel.Collections;
@@ -77,7 +78,7 @@ namespace ObraLixImpl.Models.Configuration.Module.impl
 		public Result SetModuleType(TModuleTypes? ModuleType)
 		{
 			if (ModuleType == null)
-				return CommonResults.ArgumentIsNull;
+				return ResCode.ArgumentIsNull;
 			return m_GkModulesConfigurator.SetModuleType(Id, (TModuleTypes)ModuleType);
 		}
 
@@ -88,13 +89,13 @@ namespace ObraLixImpl.Models.Configuration.Module.impl
 		public Result SetIsConfigured(bool? IsConfigured)
 		{
 			if (IsConfigured == null)
-				return CommonResults.ArgumentIsNull;
+				return ResCode.ArgumentIsNull;
 			return m_GkModulesConfigurator.SetIsConfigured(Id, (bool)IsConfigured);
 		}
 		public Result SetLogLevel(TLogLevels? LogLevel)
 		{
 			if (LogLevel == null)
-				return CommonResults.ArgumentIsNull;
+				return ResCode.ArgumentIsNull;
 			return m_GkModulesConfigurator.SetLogLevel(Id, (TLogLevels)LogLevel);
 		}
 

@@ -1,4 +1,5 @@
 using VelveTo.ConfiguratorV2;
+using ObraLix.Models.Common.factories;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.PinPad;
 using ObraLixImpl.Models.Configuration.Common.impl;
@@ -10,7 +11,7 @@ namespace ObraLixImpl.Models.Configuration.PinPad.impl
 {
   internal class PinPadConfigurator : Configurator<IPinPad, CPinPad>, IPinPadConfigurator
   {
-    public PinPadConfigurator(IGkConfigurator<CPinPad> GkConfigurator, IConfigurationItemFactory<IPinPad, CPinPad> ItemFactory,
+    public PinPadConfigurator(IGkConfigurator<CPinPad> GkConfigurator, IItemFactory<IPinPad, CPinPad, IGkConfigurator<CPinPad>> ItemFactory,
                               IDispatcherService DispatcherService, ILog Log)
       : base(GkConfigurator, ItemFactory, DispatcherService, Log)
     {

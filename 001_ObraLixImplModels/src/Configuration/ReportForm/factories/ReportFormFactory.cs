@@ -10,7 +10,7 @@ namespace ObraLixImpl.Models.Configuration.ReportForm.factories
 	[ExcludeFromCodeCoverage]
 	public class ReportFormFactory : ConfigurationItemFactory<IReportForm, CReportForm>, IReportFormFactory
 	{
-		public ReportFormFactory() : base(typeof(ReportForm))
+		public ReportFormFactory() : base(typeof(ObraLixImpl.Models.Configuration.ReportForm.impl.ReportForm))
 		{
 		}
 	}

@@ -2,6 +2,7 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Services;
 using VelveTo.Configurator.Report;
+using ObraLix.Models.Common.factories;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.ReportForm;
 using ObraLixImpl.Models.Configuration.Common.impl;
@@ -11,7 +12,7 @@ namespace ObraLixImpl.Models.Configuration.ReportForm.impl
 	internal class ReportConfigurator : Configurator<IReport, CReport>, IReportConfigurator
 	{
 		public ReportConfigurator(IGkReportConfigurator GkConfigurator,
-		                          IConfigurationItemFactory<IReport, CReport> ItemFactory,
+		                          IItemFactory<IReport, CReport, IGkConfigurator<CReport>> ItemFactory,
 		                          IDispatcherService DispatcherService,
 		                          ILog Log) :
 			base(GkConfigurator,

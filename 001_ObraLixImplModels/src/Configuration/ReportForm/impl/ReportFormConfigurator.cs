@@ -1,6 +1,7 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Services;
+using ObraLix.Models.Common.factories;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.ReportForm;
 using VelveTo.ConfiguratorV2;
@@ -11,7 +12,7 @@ namespace ObraLixImpl.Models.Configuration.ReportForm.impl
 	internal class ReportFormConfigurator : Configurator<IReportForm, CReportForm>, IReportFormConfigurator
 	{
 		public ReportFormConfigurator(IGkConfigurator<CReportForm> GkConfigurator,
-		                              IConfigurationItemFactory<IReportForm, CReportForm> ItemFactory,
+		                              IItemFactory<IReportForm, CReportForm, IGkConfigurator<CReportForm>> ItemFactory,
 		                              IDispatcherService DispatcherService,
 		                              ILog Log) :
 			base(GkConfigurator,

@@ -1,3 +1,4 @@
+using CoreCli;
 using VelveTo.Configurator.Trade;
 using CoreCs.Values.common.Value;
 using ObraLixImpl.Models.Configuration.Common.ChequeTemplate.impl;

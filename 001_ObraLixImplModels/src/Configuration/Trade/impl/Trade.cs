@@ -16,7 +16,6 @@ using ObraLix.Models.Configuration.Common.ChequeTemplate;
 using ObraLix.Models.Configuration.Trade;
 using ObraLix.Models.Helpers;
 using ObraLixImpl.Models.Configuration.Common.impl;
-using ObraLixImpl.Models.Configuration.ProductPresentation.impl;
 using Catel.Data;
 using Catel.MVVM;
 

@@ -9,6 +9,7 @@ using CoreCli.Log;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Main;
 using ObraLix.Models.Configuration.Trade;
+using ObraLix.Models.Common.factories;
 using ObraLix.Models.Configuration.Common;
 
 using ObraLixImpl.Models.Configuration.Common.impl;
@@ -20,7 +21,7 @@ namespace ObraLixImpl.Models.Configuration.Trade.impl
     internal class TradeConfigurator : Configurator<ITrade, CMisc>,
                                        ITradeConfigurator
     {
-        public TradeConfigurator(IGkConfigurator<CMisc> GkConfigurator, IConfigurationItemFactory<ITrade, CMisc> ItemFactory, IDispatcherService DispatcherService, ILog Log)
+        public TradeConfigurator(IGkConfigurator<CMisc> GkConfigurator, IItemFactory<ITrade, CMisc, IGkConfigurator<CMisc>> ItemFactory, IDispatcherService DispatcherService, ILog Log)
         : base(GkConfigurator, ItemFactory, DispatcherService, Log)
         {}
     }

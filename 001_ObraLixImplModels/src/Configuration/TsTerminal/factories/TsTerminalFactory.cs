@@ -27,7 +27,7 @@ namespace ObraLixImpl.Models.Configuration.TsTerminal.factories
                                      ITsTerminalFactory
     {
         public TsTerminalFactory(IParamsFactory ParamsFactory)
-        : base( typeof(TsTerminal) )
+        : base( typeof(ObraLixImpl.Models.Configuration.TsTerminal.impl.TsTerminal) )
         {
             m_ParamsFactory = ParamsFactory;
         }

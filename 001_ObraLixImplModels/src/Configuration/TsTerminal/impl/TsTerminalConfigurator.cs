@@ -12,6 +12,7 @@ using VelveTo.Configurator.TsTerminal;
 
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.TsTerminal;
+using ObraLix.Models.Common.factories;
 using ObraLix.Models.Configuration.Common;
 
 using ObraLixImpl.Models.Configuration.Common.impl;
@@ -23,7 +24,7 @@ namespace ObraLixImpl.Models.Configuration.TsTerminal.impl
     internal class TsTerminalConfigurator : Configurator<ITsTerminal, CTsTerminal>,
                                        ITsTerminalConfigurator
     {
-        public TsTerminalConfigurator(IGkConfigurator<CTsTerminal> GkConfigurator, IConfigurationItemFactory<ITsTerminal, CTsTerminal> ItemFactory, IDispatcherService DispatcherService, ILog Log)
+        public TsTerminalConfigurator(IGkConfigurator<CTsTerminal> GkConfigurator, IItemFactory<ITsTerminal, CTsTerminal, IGkConfigurator<CTsTerminal>> ItemFactory, IDispatcherService DispatcherService, ILog Log)
         : base(GkConfigurator, ItemFactory, DispatcherService, Log)
         {
             m_Comparer = new NumableComparer<CTsTerminal>();

@@ -7,6 +7,7 @@ using VelveTo.Configurator;
 using VelveTo.ConfiguratorV2;
 using VelveTo;
 using VelveTo.Configurator.Version;
+using ObraLix.Models.Common.factories;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Version;
 
@@ -17,7 +18,7 @@ namespace ObraLixImpl.Models.Configuration.Version.impl
     internal class VersionConfigurator : Configurator<IVersion, CMisc>, IVersionConfigurator
     {
         private readonly IGkConfigurator<CMisc> m_GkConfigurator;
-        public VersionConfigurator(IGkConfigurator<CMisc> GkConfigurator, IConfigurationItemFactory<IVersion, CMisc> ItemFactory, IDispatcherService DispatcherService, ILog Log)
+        public VersionConfigurator(IGkConfigurator<CMisc> GkConfigurator, IItemFactory<IVersion, CMisc, IGkConfigurator<CMisc>> ItemFactory, IDispatcherService DispatcherService, ILog Log)
             : base(GkConfigurator, ItemFactory, DispatcherService, Log)
         {
             m_GkConfigurator = GkConfigurator;

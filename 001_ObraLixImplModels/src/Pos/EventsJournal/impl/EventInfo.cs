@@ -2,6 +2,7 @@ namespace ObraLixImpl.Models.Pos.EventsJournal.impl
 {
     using System;
 
+    using Catel;
     using Catel.Data;
 
     using CoreCs.BaseTypes;

@@ -7,6 +7,7 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common;
 using VelveTo.SalesManager.EventsJournal;
 using ObraLix.Models.Pos.EventsJournal;
+using CoreCs.Values.common.Value;
 
 #endregion
 

@@ -4,6 +4,7 @@ using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
 using VelveTo.SalesManager.FuelManager;
+using IGkFuelPump = VelveTo.SalesManager.FuelManager.IGkFuelPump;
 using ObraLix.Models.Helpers;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.TheChief;

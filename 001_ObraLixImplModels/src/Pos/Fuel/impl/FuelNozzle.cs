@@ -1,3 +1,4 @@
+using CoreCli;
 using System;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
@@ -16,6 +17,7 @@ using VelveTo.SalesManager.FuelManager;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Fuel;
 using ObraLixImpl.Models.Common.impl;
+using FuelDataSources = Selsavio.SalesManagerAgent.UpdateDeviceList;
 
 namespace ObraLixImpl.Models.Pos.Fuel.impl {
     internal class FuelNozzle : UpdatableModel<CNozzle, IGkFuelPumpManager>, IFuelNozzle {

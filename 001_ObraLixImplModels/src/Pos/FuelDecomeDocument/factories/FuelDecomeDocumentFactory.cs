@@ -12,7 +12,7 @@ namespace ObraLixImpl.Models.Pos.FuelDecomeDocument.factories
     public class FuelDecomeDocumentFactory : ListManagerItemFactory<CDocument, IFuelDecomeDocument, IGkFuelDecomeDocument, IGkSalesFuelDecomeManager>, IFuelDecomeDocumentFactory
     {
         public FuelDecomeDocumentFactory()
-            : base(typeof(FuelDecomeDocument))
+            : base(typeof(ObraLixImpl.Models.Pos.FuelDecomeDocument.impl.FuelDecomeDocument))
         {
         }
     }

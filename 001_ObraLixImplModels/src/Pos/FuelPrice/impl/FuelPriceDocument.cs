@@ -3,6 +3,7 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
     using CoreCli.Log;
     using VelveTo;
     using VelveTo.SalesManager.FuelPriceManager;
+    using m_Codes = Selsavio.SalesManagerAgent.UpdateDeviceList;
     using ObraLix.Models.Common;
     using ObraLix.Models.Pos.FuelPrice;
     using Catel;

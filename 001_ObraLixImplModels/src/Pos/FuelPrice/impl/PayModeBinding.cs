@@ -15,6 +15,7 @@ using ObraLix.Models.Pos.FuelPrice.factories;
 using ObraLixImpl.Models.Common.impl;
 using Catel;
 using Catel.Collections;
+using UpdateKindId = Selsavio.SalesManagerAgent.UpdateDeviceList;
 
 namespace ObraLixImpl.Models.Pos.FuelPrice.impl
 {

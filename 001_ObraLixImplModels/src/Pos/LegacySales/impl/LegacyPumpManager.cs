@@ -13,6 +13,7 @@ using ObraLix.Models.Pos.LegacySales.factories;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.TheChief;
 using ObraLixImpl.Models.Pos.Common.impl;
+using CoreCs.Values.common.Value;
 
 namespace ObraLixImpl.Models.Pos.LegacySales.impl
 {

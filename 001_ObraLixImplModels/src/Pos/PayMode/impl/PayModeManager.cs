@@ -11,7 +11,6 @@ using ObraLix.Models.Common;
 using ObraLix.Models.Pos.PayMode;
 using ObraLix.Models.Pos.PayMode.factories;
 using ObraLixImpl.Models.Common.impl;
-using ObraLixImpl.Models.Pos.PayMode.impl.Params;
 using LibCoreCli;
 using IPayModeFactory = ObraLix.Models.Pos.PayMode.factories.IPayModeFactory;
 

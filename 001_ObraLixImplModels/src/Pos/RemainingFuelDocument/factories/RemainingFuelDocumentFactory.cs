@@ -16,7 +16,7 @@ namespace ObraLixImpl.Models.Pos.RemainingFuelDocument.factories
         private readonly IFuelTankDataFactory m_FuelTankDataFactory;
 
         public RemainingFuelDocumentFactory(IFuelTankDataFactory FuelTankDataFactory)
-            : base(typeof(RemainingFuelDocument))
+            : base(typeof(ObraLixImpl.Models.Pos.RemainingFuelDocument.impl.RemainingFuelDocument))
         {
             Catel.Argument.IsNotNull("FuelTankDataFactory", FuelTankDataFactory);
             m_FuelTankDataFactory = FuelTankDataFactory;

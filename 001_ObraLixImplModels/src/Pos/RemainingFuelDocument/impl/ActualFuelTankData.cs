@@ -1,5 +1,3 @@
-using ObraLixImpl.Models.Pos.DataGetHelpers;
-using ObraLixImpl.Models.Pos.RemainingFuelDocument.notImpl;
 using CoreCs.Units.common.v2.concrete;
 using VelveTo.SalesManager.RemainingFuelManager;
 using ObraLix.Models.Pos.RemainingFuelDocument;

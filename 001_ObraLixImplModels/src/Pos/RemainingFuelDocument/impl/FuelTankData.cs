@@ -1,16 +1,13 @@
 using System.Linq;
 using System.Xml.Serialization;
 using VelveTo;
-using ObraLixImpl.ExceptionLib.impl;
-using ObraLixImpl.Models.Pos.DataGetHelpers;
-using ObraLixImpl.Models.Pos.RemainingFuelDocument.notImpl;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.RemainingFuelDocument;
-using ObraLixImpl.Models.Pos.DataGetHelpers.CliTypesDocuments;
 using LibCoreCli;
+using Catel;
 using Catel.Data;
 using CoreCli;
 using VelveTo.SalesManager.RemainingFuelManager;

@@ -1,4 +1,3 @@
-using ObraLixImpl.Models.Pos.DataGetHelpers;
 using CoreCs.Units.common.v2.concrete;
 using VelveTo.SalesManager.RemainingFuelManager;
 using ObraLix.Models.Pos.RemainingFuelDocument;

@@ -1,6 +1,5 @@
 using VelveTo.SalesManager.RemainingFuelManager;
 using ObraLix.Models.Pos.RemainingFuelDocument;
-using ObraLixImpl.Models.Pos.DataGetHelpers;
 using CoreCs.Units.common.v2.concrete;
 using LibCoreCli;
 

@@ -9,6 +9,7 @@ using Catel.Collections;
 using Catel.Data;
 using Catel.Logging;
 using CoreCli.Log;
+using ILog = CoreCli.Log.ILog;
 using CoreCs.BaseTypes;
 using CoreCs.Diagnostics;
 using CoreCs.Model;
@@ -320,21 +321,21 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 		private string DeviceListKindToString(int DeviceListKind)
 		{
 			switch(DeviceListKind) {
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketStatus: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketStatus);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketOwner: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketOwner);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketDisplayFuelTransState: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketDisplayFuelTransState);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketTime: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketTime);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketUniqueID: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketUniqueID);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketIsAlarm: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketIsAlarm);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketDefaultPayMode: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketDefaultPayMode);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketChange: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketChange);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPayModesInfoList: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPayModesInfoList);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPaymentSourcesList: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPaymentSourcesList);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPurchasesList: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPurchasesList);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketActivePaymentsList: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketActivePaymentsList);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketChequesList: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketChequesList);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketEventsList: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketEventsList);
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketRestrictions: return nameof(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketRestrictions);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketStatus: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketStatus);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketOwner: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketOwner);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketDisplayFuelTransState: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketDisplayFuelTransState);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketTime: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketTime);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketUniqueID: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketUniqueID);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketIsAlarm: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketIsAlarm);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketDefaultPayMode: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketDefaultPayMode);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChange: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChange);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPayModesInfoList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPayModesInfoList);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPaymentSourcesList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPaymentSourcesList);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchasesList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchasesList);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketActivePaymentsList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketActivePaymentsList);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChequesList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChequesList);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketEventsList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketEventsList);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketRestrictions: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketRestrictions);
 			default: return DeviceListKind.ToString();
 			}
 		}
@@ -346,79 +347,79 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 			gkBasket.IsBasketForSales(m_IsBasketForSales); // Определить корзина для продаж или для корректировки
 
 			switch(UpdateData.DeviceListKind) {
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketStatus:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketStatus:
 				UpdateHelper.Handle_gcSalesBasketStatus(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketTime:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketTime:
 				UpdateHelper.Handle_gcSalesBasketTime(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketDefaultPayMode:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketDefaultPayMode:
 				UpdateHelper.Handle_gcSalesBasketDefaultPayMode(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketOwner:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketOwner:
 				UpdateHelper.Handle_gcSalesBasketOwner(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketDisplayFuelTransState:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketDisplayFuelTransState:
 				UpdateHelper.Handle_gcSalesBasketDisplayFuelTransState(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketUniqueID:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketUniqueID:
 				UpdateHelper.Handle_gcSalesBasketUniqueID(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketChange:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChange:
 				UpdateHelper.Handle_gcSalesBasketChange(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPayModesInfoList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPayModesInfoList:
 				UpdateHelper.Handle_gcSalesBasketPayModesInfoList(this, gkBasket, UpdateData);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPaymentSourcesList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPaymentSourcesList:
 				UpdateHelper.Handle_gcSalesBasketPaymentSourcesList(this, gkBasket, UpdateData);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPurchasesList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchasesList:
 				UpdateHelper.Handle_gcSalesBasketPurchasesList(this, gkBasket, UpdateData);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketActivePaymentsList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketActivePaymentsList:
 				UpdateHelper.Handle_gcSalesBasketActivePaymentsList(this, gkBasket, UpdateData);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketChequesList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChequesList:
 				UpdateHelper.Handle_gcSalesBasketChequesList(this, gkBasket, UpdateData);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketEventsList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketEventsList:
 				UpdateHelper.Handle_gcSalesBasketNotifications(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketRestrictions:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketRestrictions:
 				UpdateHelper.Handle_gcSalesBasketRestrictions(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketIsAlarm:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketIsAlarm:
 				UpdateHelper.Handle_gcSalesBasketIsAlarm(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketFiscalRegOfdData:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketFiscalRegOfdData:
 				UpdateHelper.Handle_gcSalesBasketFiscalRegOfdData(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturn:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturn:
 				UpdateHelper.Handle_gcSalesBasketGoodsReturn(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnAvailGoods:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnAvailGoods:
 				UpdateHelper.Handle_gcSalesBasketGoodsReturnAvailGoods(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnPurchasesList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPurchasesList:
 				UpdateHelper.Handle_gcSalesBasketGoodsReturnPurchasesList(this, gkBasket, UpdateData);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnFoundChequesList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnFoundChequesList:
 				UpdateHelper.Handle_gcSalesBasketGoodsReturnFoundChequesList(this, gkBasket, UpdateData);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnFoundChequeAllData:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnFoundChequeAllData:
 				UpdateHelper.Handle_gcSalesBasketGoodsReturnFoundChequeAllData(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnPrintedChequeAllData:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequeAllData:
 				UpdateHelper.Handle_gcSalesBasketGoodsReturnPrintedChequeAllData(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnPrintedChequeList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequeList:
 				UpdateHelper.Handle_gcSalesBasketGoodsReturnPrintedChequeList(this, gkBasket, UpdateData);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketFuelTestMeasuredVolume:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketFuelTestMeasuredVolume:
 				UpdateHelper.Handle_gcSalesBasketFuelTestMeasuredVolume(this, gkBasket);
 				break;
-			case mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketFuelTestAddInfo:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketFuelTestAddInfo:
 				UpdateHelper.Handle_gcSalesBasketFuelTestAddInfo(this, gkBasket);
 				break;
 			default:
@@ -829,7 +830,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
 				GkBasket.GetDisplayFuelTransState(BasketToUpdate.m_FuelTransState);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketDisplayFuelTransState));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketDisplayFuelTransState));
 			}
 
 			public static void Handle_gcSalesBasketOwner(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -838,7 +839,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 				GkBasket.GetOwner(BasketToUpdate.m_Owner);
 				GkBasket.GetOwnerWorkPlace(BasketToUpdate.m_OwnerWorkPlace);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketOwner));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketOwner));
 			}
 
 			public static void Handle_gcSalesBasketUniqueID(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -846,7 +847,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
 				GkBasket.GetUniqueID(BasketToUpdate.m_UniqueID);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketUniqueID));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketUniqueID));
 			}
 
 			public static void Handle_gcSalesBasketChange(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -855,7 +856,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 				// Update - DisplayChangeSumMoney
 				GkBasket.GetDisplayChangeSumMoney(BasketToUpdate.m_DisplayChangeSumMoney);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketChange));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChange));
 			}
 
 			public static void Handle_gcSalesBasketTime(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -864,7 +865,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 				GkBasket.GetOpenTime(BasketToUpdate.m_OpenTime);
 				GkBasket.GetCloseTime(BasketToUpdate.m_CloseTime);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketTime));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketTime));
 			}
 
 			public static void Handle_gcSalesBasketStatus(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -937,7 +938,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 				GkBasket.GetIsPersonalCard(BasketToUpdate.m_IsPersonalCard);
 
 				if(Log.IsTrace()) Log.Trace(BasketToUpdate.m_Prefix, "active:{0}, forsale:{1}", BasketToUpdate.IsActive.ToSign(), BasketToUpdate.IsBasketForSales.ToSign());
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketStatus));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketStatus));
 			}
 
 			public static void Handle_gcSalesBasketDefaultPayMode(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -946,7 +947,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 				GkBasket.GetDefaultPayModeId(BasketToUpdate.m_DefaultPayMode);
 				GkBasket.GetDefaultPayModeTokenId(BasketToUpdate.m_DefaultPayModeToken);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketDefaultPayMode));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketDefaultPayMode));
 			}
 
 			public static void Handle_gcSalesBasketPaymentSourcesList(Basket BasketToUpdate, IGkBasket GkBasket, ItemsListChangedData UpdateData) {
@@ -966,7 +967,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 						source.Update(UpdateDataItem);
 					}
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPaymentSourcesList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPaymentSourcesList));
 			}
 
 			public static void Handle_gcSalesBasketPurchasesList(Basket BasketToUpdate, IGkBasket GkBasket, ItemsListChangedData UpdateData) {
@@ -1005,7 +1006,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 						purchase.Update(UpdateDataItem);
 					}
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPurchasesList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchasesList));
 			}
 
 			public static void Handle_gcSalesBasketChequesList(Basket BasketToUpdate, IGkBasket GkBasket, ItemsListChangedData UpdateData) {
@@ -1033,7 +1034,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
 				BasketToUpdate.UpdatePrintingFlags();
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketChequesList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChequesList));
 			}
 
 			public static void Handle_gcSalesBasketPayModesInfoList(Basket BasketToUpdate, IGkBasket GkBasket, ItemsListChangedData UpdateData) {
@@ -1055,7 +1056,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 						activePayMode.Update(UpdateDataItem);
 					}
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketPayModesInfoList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPayModesInfoList));
 			}
 
 			public static void Handle_gcSalesBasketActivePaymentsList(Basket BasketToUpdate, IGkBasket GkBasket, ItemsListChangedData UpdateData) {
@@ -1079,7 +1080,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 					UpdateDisplayIncome(BasketToUpdate, GkBasket);
 				}
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketActivePaymentsList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketActivePaymentsList));
 			}
 
 			public static void Handle_gcSalesBasketNotifications(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -1112,7 +1113,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 						}
 					}
 				}
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketEventsList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketEventsList));
 			}
 
 			public static void Handle_gcSalesBasketRestrictions(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -1127,7 +1128,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
 				restrictions.Update(GkBasket);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketRestrictions));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketRestrictions));
 			}
 
 			/// <summary>
@@ -1141,7 +1142,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
 				GkBasket.IsAlarm(BasketToUpdate.m_IsAlarm);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketIsAlarm));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketIsAlarm));
 			}
 
 			public static void Handle_gcSalesBasketFiscalRegOfdData(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -1151,14 +1152,14 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 				GkBasket.GetOfdCustomerName(BasketToUpdate.m_CustomerName);
 				GkBasket.GetOfdCustomerInn(BasketToUpdate.m_CustomerInn);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketFiscalRegOfdData));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketFiscalRegOfdData));
 			}
 
 			public static void Handle_gcSalesBasketGoodsReturn(Basket Basket, IGkBasket GkBasket) {
 				if(Basket.ReturnData != null)
 					Basket.m_ReturnData.UpdateState(GkBasket);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturn));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturn));
 			}
 
 			public static void Handle_gcSalesBasketGoodsReturnAvailGoods(Basket Basket, IGkBasket GkBasket) {
@@ -1166,7 +1167,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 				if(Basket.m_ReturnData != null)
 					Basket.m_ReturnData.UpdateAvailGoods(GkBasket);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnAvailGoods));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnAvailGoods));
 			}
 
 			public static void Handle_gcSalesBasketGoodsReturnPurchasesList(Basket Basket, IGkBasket GkBasket, ItemsListChangedData UpdateData) {
@@ -1188,7 +1189,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 						}
 				}
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnPurchasesList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPurchasesList));
 			}
 
 			public static void Handle_gcSalesBasketGoodsReturnFoundChequesList(Basket Basket, IGkBasket GkBasket, ItemsListChangedData UpdateData) {
@@ -1210,17 +1211,17 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 						}
 				}
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnFoundChequesList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnFoundChequesList));
 			}
 
 			public static void Handle_gcSalesBasketGoodsReturnFoundChequeAllData(Basket Basket, IGkBasket GkBasket) {
 				var availCheque = Basket.m_ReturnData;
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnFoundChequeAllData));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnFoundChequeAllData));
 			}
 
 			public static void Handle_gcSalesBasketGoodsReturnPrintedChequeAllData(Basket Basket, IGkBasket GkBasket) {
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnPrintedChequeAllData));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequeAllData));
 			}
 
 			public static void Handle_gcSalesBasketGoodsReturnPrintedChequeList(Basket Basket, IGkBasket GkBasket, ItemsListChangedData UpdateData) {
@@ -1242,19 +1243,19 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 						}
 				}
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketGoodsReturnPrintedChequeList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequeList));
 			}
 
 			public static void Handle_gcSalesBasketFuelTestMeasuredVolume(Basket Basket, IGkBasket GkBasket) {
 				GkBasket.GetFuelTestMeasuredVolume(Basket.m_FuelTestMeasuredVolume);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketFuelTestMeasuredVolume));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketFuelTestMeasuredVolume));
 			}
 
 			public static void Handle_gcSalesBasketFuelTestAddInfo(Basket Basket, IGkBasket GkBasket) {
 				GkBasket.GetFuelTestComment(Basket.m_FuelTestComment);
 
-				OnHandlerCalled(new UpdateKindEventArgs(mGasKitSalesManagerAgent.CDeviceInfo.gcSalesBasketFuelTestAddInfo));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketFuelTestAddInfo));
 			}
 
 

@@ -18,6 +18,7 @@ using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.Pos.Sales.GoodsReturn;
 
 using ObraLixImpl.Models.Common.impl;
+using UpdateKind = Selsavio.SalesManagerAgent.UpdateDeviceList;
 
 namespace ObraLixImpl.Models.Pos.Sales.impl
 {

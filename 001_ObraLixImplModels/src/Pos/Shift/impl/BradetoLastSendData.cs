@@ -11,7 +11,6 @@ using ObraLix.Models.Pos.Shift;
 using ObraLix.Models.Sys.property;
 using ObraLixImpl.Models.Common.impl;
 using ObraLixImpl.Models.Sys.impl;
-using ObraLixImpl.Tools.Data;
 using Log = CoreCli.Log.Logs;
 
 namespace ObraLixImpl.Models.Pos.Shift.impl

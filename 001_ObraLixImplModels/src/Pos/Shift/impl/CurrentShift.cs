@@ -12,7 +12,6 @@ using VelveTo.SalesManager.ShiftManager;
 using ObraLix.Models.Pos.Common;
 using ObraLix.Models.Pos.Shift;
 using ObraLix.Models.Pos.Shift.factories;
-using ObraLixImpl.Tools.Data;
 using LibCommonCs.Observable;
 using Log = CoreCli.Log.Logs;
 

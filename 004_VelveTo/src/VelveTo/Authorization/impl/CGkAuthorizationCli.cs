@@ -2,15 +2,10 @@ using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using Selsavio;
-using Selsavio.Authorization;
 using Selsavio.ModuleAuthorization;
-using Selsavio.ModuleSettingsManager;
-using Selsavio.Settings;
 using Selsavio.Cfg;
 using VelveTo.Authorization;
-using VelveTo.Authorization.Types;
 using CoreCs.Types;
-using Selsavio.GkModuleStateManager;
 
 namespace VelveTo.Authorization.impl
 {

@@ -1,15 +1,11 @@
 using System;
-using CSharpWrapper;
 using Selsavio;
 using CoreCli.Log;
 using CoreCli;
 using VelveTo.Native2Managed;
-using VelveTo.ModulesAgent.AutoUpdate;
 using VelveTo.ModulesAgent.CertificateGuard;
 using VelveTo.Common;
 using VelveTo.Common.impl;
-using VelveTo.SalesDataAgent.GkReceiptDescriptorList;
-using VelveTo.ModesManager;
 using VelveTo.ModulesAgent.ModuleStateData.impl;
 using VelveTo.ModulesAgent.CertificateGuard.impl;
 using VelveTo.ModulesAgent.ArchiveManager.impl;

@@ -16,7 +16,6 @@ using CoreCli.Cfg.DevType;
 using CoreCli.Log;
 using CoreCli;
 
-using VelveTo.Configurator.FuelKind.impl;
 
 namespace VelveTo.Configurator.impl
 {

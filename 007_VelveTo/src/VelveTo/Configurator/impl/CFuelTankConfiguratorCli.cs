@@ -14,7 +14,6 @@ using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.BaseTypes;
 using CoreCli.Log;
 using CoreCli;
-using VelveTo.Configurator.FuelTank.impl;
 
 namespace VelveTo.Configurator.impl
 {

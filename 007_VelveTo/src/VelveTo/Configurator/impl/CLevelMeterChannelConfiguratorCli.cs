@@ -12,7 +12,6 @@ using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 
-using VelveTo.Configurator.LevelMeterChannel.impl;
 
 namespace VelveTo.Configurator.impl
 {

@@ -15,7 +15,6 @@ using CoreCli.Cfg.DevType;
 using CoreCli.Log;
 using CoreCli;
 
-using VelveTo.Configurator.LevelMeter.impl;
 
 namespace VelveTo.Configurator.impl
 {

@@ -16,7 +16,6 @@ using CoreCli.Cfg.DevType;
 using CoreCli;
 using CoreCli.Log;
 
-using VelveTo.Configurator.Module.impl;
 
 namespace VelveTo.Configurator.impl
 {

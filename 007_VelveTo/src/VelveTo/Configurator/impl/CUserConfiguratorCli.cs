@@ -14,7 +14,6 @@ using CoreCs.BaseTypes;
 using CoreCli.Log;
 using CoreCli;
 
-using VelveTo.User;
 
 namespace VelveTo.Configurator.impl
 {

@@ -5,7 +5,7 @@
  */
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using static Selsavio.Cfg.Configurator;
+using Selsavio.Cfg.Configurator;
 using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator;
 using VelveTo.Configurator.impl;

@@ -14,13 +14,9 @@ using CoreCs.BaseTypes;
 using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
-using VelveTo.App;
-using VelveTo.Cli;
 
 using Selsavio.Cfg.Configurator.Validated;
-using Selsavio.Cfg.Configurator.Validated.Consts;
 
-using VelveTo.Configurator.MobilePay.impl;
 using System.Runtime.InteropServices;
 
 namespace VelveTo.Configurator.impl

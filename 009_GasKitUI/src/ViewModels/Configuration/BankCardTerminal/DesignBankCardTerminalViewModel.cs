@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows.Input;
 using ObraLix.ViewModels.Configuration.BankCardTerminal;
 using VelveTo.Common.Enums;
-using GasKitUI.Wpf.ViewModels.Configuration.Module;
 using CoreCs.Collections;
 using GasKitUI.ViewModels.Helpers;
 namespace GasKitUI.ViewModels.Configuration.BankCardTerminal {

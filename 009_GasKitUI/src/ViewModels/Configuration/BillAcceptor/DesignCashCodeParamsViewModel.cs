@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 using GasKitUI.ViewModels.Configuration.BillAcceptor;
-using GasKitUI.ViewModels.Configuration.Module.ActionStates;
 using VelveTo.Common.Enums;
 using CoreCs.Values.common.Value;
 using GasKitUI.ViewModels.Helpers;

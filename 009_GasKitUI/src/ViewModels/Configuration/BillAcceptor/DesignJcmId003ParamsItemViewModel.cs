@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using CoreCs.Collections;
 using CoreCs.Values.common.ValueEditor;
 using VelveTo.Configurator;
-using GasKitUI.Wpf.BaseControls.CsValues;
 using ObraLix.Models.Language;
 using ObraLix.ValueNames;
 using ObraLix.ValueNames.Configuration.BillAcceptor;

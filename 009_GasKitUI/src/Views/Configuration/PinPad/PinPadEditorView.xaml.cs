@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
-using GasKitUI.Common;
 using ObraLix.ViewModels.Configuration.PinPad;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;

@@ -2,7 +2,6 @@ namespace GasKitUI.Views.Pos.ModulesStateData
 {
     using System.Windows;
     using ObraLix.ViewModels.Pos.ModulesStateData;
-    using LibCliChief.UIAtaps;
     using LibCsBaseControls;
     using LibCsBaseControls.Common;
     using LibCsBaseControls.Helpers;

@@ -1,4 +1,3 @@
-using GasKitUI.Model;
 
 namespace GasKitUI.Views.Pos.Sales
 {

@@ -6,9 +6,6 @@ using VelveTo;
 using VelveTo.Native2Managed;
 using Selsavio;
 using System.Runtime.InteropServices;
-using Selsavio.Events;
-using Selsavio.Types;
-using Selsavio.Types.Config;
 using CoreCs.BaseTypes;
 
 namespace VelveTo.Common.impl

@@ -1,6 +1,4 @@
 using System;
-using Selsavio.AgentCommonUpdatesDefs;
-using Selsavio.Events;
 using CoreCs.BaseTypes;
 using LibCoreCli.Types;
 using Selsavio.GkTypes;

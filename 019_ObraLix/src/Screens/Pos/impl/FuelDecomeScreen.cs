@@ -9,6 +9,7 @@ using ObraLix.Models.Pos.FuelDecomeDocument;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
+using ObraLix.Models.TheChief;
 
 namespace ObraLix.Screens.Pos.impl
 {

@@ -14,6 +14,7 @@ using LibCommonCs.Values.ValueEditor.factories;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Models.Base;
 using LibCsMvvm.Models.ItemView;
+using ObraLix.Screens.Pos;
 
 namespace ObraLix.ViewModels.Configuration.BankCardTerminal
 {

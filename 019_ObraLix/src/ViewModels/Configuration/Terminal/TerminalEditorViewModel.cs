@@ -55,6 +55,7 @@ namespace ObraLix.ViewModels.Configuration.Terminal {
     using ObraLix.ViewModels.Configuration.Common;
     using CoreCs.Services;
     using CoreCs.MethodExt.ObserableCollectionExt;
+    using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
     public class TerminalEditorViewModel : ItemEditorViewModel<ITerminal, CGkTerminal> {
         #region fields
 

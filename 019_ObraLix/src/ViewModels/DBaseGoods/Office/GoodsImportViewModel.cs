@@ -10,6 +10,7 @@ using ObraLix.Services.GoodsExcelService.GoodsComon;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
+using ObraLix.Screens.DBaseGoods.Office;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office
 {

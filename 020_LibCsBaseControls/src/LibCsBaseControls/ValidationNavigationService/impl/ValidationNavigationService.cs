@@ -11,7 +11,7 @@ using CoreCs.Comparers;
 using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Helpers;
 using JetBrains.Annotations;
-using LibCoreCs.Containers;
+using CoreCs.Containers;
 using LibCsBaseControls.Helpers;
 
 namespace LibCsBaseControls.ValidationNavigationService.impl

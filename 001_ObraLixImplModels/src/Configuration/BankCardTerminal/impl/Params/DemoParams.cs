@@ -20,6 +20,9 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
 	public partial class DemoParams : ParamsBase, IDemoParams
 	{
+		private readonly FastObservableCollection<TDemoBankCardTerminalSimulationKinds?> m_AppropriateSimulationKinds;
+		private readonly ValidatableValue<TDemoBankCardTerminalSimulationKinds?> m_SimulationKind;
+
 		public DemoParams(Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator) :
 			base(BankCardTerminalId, GkBankCardTerminalConfigurator)
 		{

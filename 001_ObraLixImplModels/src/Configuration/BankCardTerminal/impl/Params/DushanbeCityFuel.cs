@@ -13,6 +13,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 
     internal partial class DushanbeCityFuel : ObservableObject, IDushanbeCityFuel
     {
+        private readonly IGkBankCardTerminalConfigurator m_GkBankCardTerminalConfigurator;
+
         /// <summary>
         /// The m_ gas kit fuel kind id
         /// </summary>

@@ -13,6 +13,18 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
     public partial class FuelBusinessSberbankParams : ParamsBase, IFuelBusinessSberbankParams
     {
+        private readonly ValidatableValue<String> m_BankAcquireID;
+        private readonly ValidatableValue<String> m_BankMerchantID;
+        private readonly ValidatableValue<String> m_BankTerminalID;
+        private readonly ValidatableValue<String> m_FuelBusinessSberbankServiceSsl;
+        private readonly ValidatableValue<String> m_FuelBusinessSberbankServiceUrl;
+        private readonly ValidatableValue<String> m_HostId;
+        private readonly ValidatableValue<Boolean?> m_PassCardHashForStorno;
+        private readonly ValidatableValue<String> m_PathToPilotLibrary;
+        private readonly ValidatableValue<String> m_ReserveServiceSsl;
+        private readonly ValidatableValue<String> m_ReserveServiceUrl;
+        private readonly ValidatableValue<Boolean?> m_UseSetGUIHandlers;
+
         public FuelBusinessSberbankParams ( Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator ) :
             base ( BankCardTerminalId, GkBankCardTerminalConfigurator )
         {

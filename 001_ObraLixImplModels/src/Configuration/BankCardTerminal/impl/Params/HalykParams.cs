@@ -17,6 +17,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
     public partial class HalykParams : ParamsBase, IHalykParams
     {
+        private readonly ValidatableValue<String> m_Url;
+
         public HalykParams ( Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator ) :
             base ( BankCardTerminalId, GkBankCardTerminalConfigurator )
         {

@@ -17,6 +17,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
     public partial class InpasParams : ParamsBase, IInpasParams
     {
+        private readonly ValidatableValue<String> m_TerminalNumber;
+
         public InpasParams ( Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator ) :
             base ( BankCardTerminalId, GkBankCardTerminalConfigurator )
         {

@@ -17,6 +17,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
     public partial class KaspiPayParams : ParamsBase, IKaspiPayParams
     {
+        private readonly ValidatableValue<String> m_Url;
+
         public KaspiPayParams ( Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator ) :
             base ( BankCardTerminalId, GkBankCardTerminalConfigurator )
         {

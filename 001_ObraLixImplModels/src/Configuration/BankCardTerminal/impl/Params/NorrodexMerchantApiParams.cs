@@ -17,6 +17,12 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
     public partial class NorrodexMerchantApiParams : ParamsBase, INorrodexMerchantApiParams
     {
+        private readonly ValidatableValue<UInt32?> m_NorrodexOperationTimeout;
+        private readonly ValidatableValue<String> m_NorrodexSecretKey;
+        private readonly ValidatableValue<String> m_NorrodexServiceSsl;
+        private readonly ValidatableValue<String> m_NorrodexServiceUrl;
+        private readonly ValidatableValue<String> m_NorrodexTerminalNumber;
+
         public NorrodexMerchantApiParams ( Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator ) :
             base ( BankCardTerminalId, GkBankCardTerminalConfigurator )
         {

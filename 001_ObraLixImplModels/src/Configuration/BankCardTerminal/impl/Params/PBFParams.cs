@@ -17,6 +17,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
     public partial class PBFParams : ParamsBase, IPBFParams
     {
+        private readonly ValidatableValue<String> m_TerminalNumber;
+
         public PBFParams ( Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator ) :
             base ( BankCardTerminalId, GkBankCardTerminalConfigurator )
         {

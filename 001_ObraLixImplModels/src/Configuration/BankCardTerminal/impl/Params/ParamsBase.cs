@@ -11,7 +11,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 	/// <summary>
 	/// Базовый класс параметров банковских терминалов.
 	/// </summary>
-	public abstract class ParamsBase : Common.impl.UpdatableModel<CBankCardTerminal, IGkBankCardTerminalConfigurator>, IParams
+	public abstract class ParamsBase : ObraLixImpl.Models.Common.impl.UpdatableModel<CBankCardTerminal, IGkBankCardTerminalConfigurator>, IParams
 	{
 		#region Конструкторы
 

@@ -9,6 +9,10 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
 	public partial class SberbankParams : ParamsBase, ISberbankParams
 	{
+		private readonly ValidatableValue<string> m_LibraryPath;
+		private readonly ValidatableValue<bool?> m_PassCardHashForStorno;
+		private readonly ValidatableValue<bool?> m_UseSetGUIHandlers;
+
 		public SberbankParams(Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator)
 			: base(BankCardTerminalId, GkBankCardTerminalConfigurator)
 		{

@@ -17,6 +17,12 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
 	public partial class TinkoffSBPParams :  ParamsBase, ITinkoffSBPParams
 	{
+		private readonly ValidatableValue<uint?> m_ReferenceLiveMinutes;
+		private readonly ValidatableValue<string> m_ServiceSsl;
+		private readonly ValidatableValue<string> m_ServiceUrl;
+		private readonly ValidatableValue<string> m_TerminalKey;
+		private readonly ValidatableValue<string> m_TokenPassword;
+
 		public TinkoffSBPParams(Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator) :
 			base(BankCardTerminalId, GkBankCardTerminalConfigurator)
 		{

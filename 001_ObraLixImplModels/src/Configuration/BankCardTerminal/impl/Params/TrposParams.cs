@@ -17,6 +17,9 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
 	public partial class TrposParams : ParamsBase, ITrposParams
 	{
+		private readonly ValidatableValue<string> m_ConfigFileName;
+		private readonly ValidatableValue<uint?> m_EcrNumber;
+
 		public TrposParams(Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator) :
 			base(BankCardTerminalId, GkBankCardTerminalConfigurator)
 		{

@@ -9,6 +9,10 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 {
 	public partial class UnitellerParams : ParamsBase, IUnitellerParams
 	{
+		private readonly ValidatableValue<string> m_TerminalNumber;
+		private readonly ValidatableValue<string> m_UnitellerIp;
+		private readonly ValidatableValue<uint?> m_UnitellerPort;
+
 		public UnitellerParams(Id<CBankCardTerminal> BankCardTerminalId, IGkBankCardTerminalConfigurator GkBankCardTerminalConfigurator)
 			: base(BankCardTerminalId, GkBankCardTerminalConfigurator)
 		{

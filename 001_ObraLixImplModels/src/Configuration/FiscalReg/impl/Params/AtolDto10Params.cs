@@ -42,7 +42,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl.Params
         public CoreCli.Result SetExtDrvPath (string ExtDrvPath)
         {
             if (ExtDrvPath == null)
-                return GkResult.SetParamError;
+                return CoreCli.ResCode.InvalidParameter;
 
             return m_FiscalRegConfigurator.SetAtolDto10ExtDrvPath (Id, ExtDrvPath);
         }

@@ -50,7 +50,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl.Params
         public CoreCli.Result SetIsZBuffer (bool? IsZBuffer)
         {
             if (!IsZBuffer.HasValue)
-                return GkResult.SetParamError;
+                return CoreCli.ResCode.InvalidParameter;
 
             return m_FiscalRegConfigurator.SetAtolDto9IsZBuffer (Id, IsZBuffer.Value);
         }
@@ -58,7 +58,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl.Params
         public CoreCli.Result SetNoCut (bool? NoCut)
         {
             if (!NoCut.HasValue)
-                return GkResult.SetParamError;
+                return CoreCli.ResCode.InvalidParameter;
 
             return m_FiscalRegConfigurator.SetAtolDto9NoCut (Id, NoCut.Value);
         }

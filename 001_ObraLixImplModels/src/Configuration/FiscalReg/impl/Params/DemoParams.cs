@@ -83,7 +83,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl.Params
         public CoreCli.Result SetFailSum (double? FailSum)
         {
             if (!FailSum.HasValue)
-                return GkResult.SetParamError;
+                return CoreCli.ResCode.InvalidParameter;
 
             return m_FiscalRegConfigurator.SetDemoFailSum (Id, FailSum.Value);
         }
@@ -91,7 +91,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl.Params
         public CoreCli.Result SetIsClearMoney (bool? IsClearMoney)
         {
             if (!IsClearMoney.HasValue)
-                return GkResult.SetParamError;
+                return CoreCli.ResCode.InvalidParameter;
 
             return m_FiscalRegConfigurator.SetDemoIsClearMoney (Id, IsClearMoney.Value);
         }
@@ -99,7 +99,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl.Params
         public CoreCli.Result SetOfdFfdVersion (TOfdFfdVersions? OfdFfdVersion)
         {
             if (!OfdFfdVersion.HasValue)
-                return GkResult.SetParamError;
+                return CoreCli.ResCode.InvalidParameter;
 
             return m_FiscalRegConfigurator.SetDemoOfdFfdVersion (Id, OfdFfdVersion.Value);
         }
@@ -107,7 +107,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl.Params
         public CoreCli.Result SetIsNonFiscalPrinter (bool? IsNonFiscalPrinter)
         {
             if (!IsNonFiscalPrinter.HasValue)
-                return GkResult.SetParamError;
+                return CoreCli.ResCode.InvalidParameter;
 
             return m_FiscalRegConfigurator.SetDemoIsNonFiscalPrinter (Id, IsNonFiscalPrinter.Value);
         }
@@ -115,7 +115,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl.Params
         public CoreCli.Result SetIsForcedMarkedCodeFail (bool? IsForcedMarkedCodeFail)
         {
             if (!IsForcedMarkedCodeFail.HasValue)
-                return GkResult.SetParamError;
+                return CoreCli.ResCode.InvalidParameter;
 
             return m_FiscalRegConfigurator.SetDemoIsForcedMarkedCodeFail (Id, IsForcedMarkedCodeFail.Value);
         }

@@ -29,7 +29,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (CountersDivisor == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.AdastSetCountersDivisor(Id, CountersDivisor.Value);
     }
@@ -48,7 +48,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (IsQueryElectronicCounters == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.AdastSetIsQueryElectronicCounters(Id, 
         IsQueryElectronicCounters.Value);

@@ -29,7 +29,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (MoneyDecimalPos == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.AscommSetMoneyDecimalPos(Id, MoneyDecimalPos.Value);
     }
@@ -48,7 +48,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (PriceDecimalPos == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.AscommSetPriceDecimalPos(Id, PriceDecimalPos.Value);
     }
@@ -67,7 +67,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (DelayBeforeNozzleDown == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.AscommSetDelayBeforeNozzleDown(Id,
         DelayBeforeNozzleDown.Value);

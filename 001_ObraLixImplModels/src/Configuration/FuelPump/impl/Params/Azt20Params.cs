@@ -81,7 +81,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (ControllerKind == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetControllerKind(Id, ControllerKind.Value);
     }
@@ -91,7 +91,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (Rounding == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetRounding(Id, Rounding.Value);
     }
@@ -101,7 +101,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (IsDisablePause == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetIsDisablePause(Id, IsDisablePause.Value);
     }
@@ -111,7 +111,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (VolumeDigits == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetVolumeDigits(Id, VolumeDigits.Value);
     }
@@ -121,7 +121,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (PriceDigits == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetPriceDigits(Id, PriceDigits.Value);
     }
@@ -131,7 +131,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (SumDigits == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetSumDigits(Id, SumDigits.Value);
     }
@@ -141,7 +141,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (AfterStopDelay == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetAfterStopDelay(Id, AfterStopDelay.Value);
     }
@@ -151,7 +151,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (Density == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetDensity(Id, Density.Value);
     }
@@ -161,7 +161,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (IsDontWaitForNozzleToStart == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetIsDontWaitForNozzleToStart(Id,
         IsDontWaitForNozzleToStart.Value);
@@ -172,7 +172,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (IsDontWaitForNozzleToEnd == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetIsDontWaitForNozzleToEnd(Id,
         IsDontWaitForNozzleToEnd.Value);
@@ -183,7 +183,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
     {
       if (IsDontSendForceStart == null)
       {
-        return CbnEmptyValue;
+        return ResCode.DbNullValue;
       }
       return m_GkPumpConfigurator.Azt20SetIsDontSendForceStart(Id,
         IsDontSendForceStart.Value);

@@ -6,7 +6,6 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 	using CoreCs.Values.common.Value;
 	using VelveTo.Configurator;
 	using ObraLix.Models.Configuration.FuelPump.Params;
-	using ResCodes = GasKitCliRes.Configurator.ResCodes;
 
 	public class IskraParams: ParamsBase, IIskraParams {
 
@@ -26,7 +25,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsInverseNozzle(bool? IsInverseNozzle) {
 			if(!IsInverseNozzle.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.IskraSetIsInverseNozzle(Id, IsInverseNozzle.Value);
@@ -39,7 +38,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 		public CoreCli.Result SetProtocol(
 			TIskraProtocols? Protocol) {
 			if(!Protocol.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.IskraSetProtocol(
@@ -53,7 +52,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 		public CoreCli.Result SetRounding(
 			TIskraRounding? Rounding) {
 			if(!Rounding.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.IskraSetRounding(
@@ -66,7 +65,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsReverseCountdown(bool? IsReverseCountdown) {
 			if(!IsReverseCountdown.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.IskraSetIsReverseCountdown(Id, IsReverseCountdown.Value);
@@ -78,7 +77,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsResumePossible(bool? IsResumePossible) {
 			if(!IsResumePossible.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.IskraSetIsResumePossible(Id, IsResumePossible.Value);
@@ -90,7 +89,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsNoCountersQuery(bool? IsNoCountersQuery) {
 			if(!IsNoCountersQuery.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.IskraSetIsNoCountersQuery(Id, IsNoCountersQuery.Value);

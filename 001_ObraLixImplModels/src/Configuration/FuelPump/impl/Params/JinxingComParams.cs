@@ -2,11 +2,11 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 	using System;
 	using System.Collections.Generic;
 
+	using CoreCli;
 	using CoreCs.BaseTypes;
 	using CoreCs.Values.common.Value;
 	using VelveTo.Configurator;
 	using ObraLix.Models.Configuration.FuelPump.Params;
-	using ResCodes = GasKitCliRes.Configurator.ResCodes;
 
 	public class JinxingComParams: ParamsBase, IJinxingComParams {
 
@@ -26,7 +26,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetDensity(UInt32? Density) {
 			if(!Density.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.JinxingComSetDensity(Id, Density.Value);

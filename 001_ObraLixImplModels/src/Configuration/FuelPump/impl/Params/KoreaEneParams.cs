@@ -6,7 +6,6 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 	using CoreCs.Values.common.Value;
 	using VelveTo.Configurator;
 	using ObraLix.Models.Configuration.FuelPump.Params;
-	using ResCodes = GasKitCliRes.Configurator.ResCodes;
 
 	public class KoreaEneParams: ParamsBase, IKoreaEneParams {
 
@@ -26,7 +25,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsSevenDigitsDisplay(bool? IsSevenDigitsDisplay) {
 			if(!IsSevenDigitsDisplay.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.KoreaEneSetIsSevenDigitsDisplay(Id, IsSevenDigitsDisplay.Value);

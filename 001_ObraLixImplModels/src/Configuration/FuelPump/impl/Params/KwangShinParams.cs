@@ -6,7 +6,6 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 	using CoreCs.Values.common.Value;
 	using VelveTo.Configurator;
 	using ObraLix.Models.Configuration.FuelPump.Params;
-	using ResCodes = GasKitCliRes.Configurator.ResCodes;
 
 	public class KwangShinParams: ParamsBase, IKwangShinParams {
 
@@ -26,7 +25,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsSendPrice(bool? IsSendPrice) {
 			if(!IsSendPrice.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.KwangShinSetIsSendPrice(Id, IsSendPrice.Value);
@@ -38,7 +37,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsSendOrderDoze(bool? IsSendOrderDoze) {
 			if(!IsSendOrderDoze.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.KwangShinSetIsSendOrderDoze(Id, IsSendOrderDoze.Value);

@@ -21,7 +21,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetRounding(TTA_KznRounding? Rounding)
         {
             if(Rounding == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.TA_KZNSetRounding(Id, (TTA_KznRounding)Rounding);
         }
 

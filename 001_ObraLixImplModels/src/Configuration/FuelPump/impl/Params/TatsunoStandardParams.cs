@@ -21,7 +21,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetControllerKind(TTatsunoStandardControllerKind? ControllerKind)
         {
             if(ControllerKind == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.TatsunoStandardSetControllerKind(Id, (TTatsunoStandardControllerKind)ControllerKind);
         }
 

@@ -23,7 +23,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetIsSetDoseFromTrk(bool? IsSetDoseFromTrk)
         {
             if(IsSetDoseFromTrk == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.TimSetIsSetDoseFromTrk(Id, (bool)IsSetDoseFromTrk);
         }
 
@@ -32,7 +32,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetIsStartFromTrk(bool? IsStartFromTrk)
         {
             if(IsStartFromTrk == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.TimSetIsStartFromTrk(Id, (bool)IsStartFromTrk);
         }
 

@@ -29,7 +29,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetCountersDecimalPos(uint? CountersDecimalPos)
         {
             if(CountersDecimalPos == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.TokheimSetCountersDecimalPos(Id, (uint)CountersDecimalPos);
         }
 
@@ -38,7 +38,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetVolumeDecimalPos(uint? VolumeDecimalPos)
         {
             if(VolumeDecimalPos == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.TokheimSetVolumeDecimalPos(Id, (uint)VolumeDecimalPos);
         }
 
@@ -47,7 +47,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetMoneyDecimalPos(uint? MoneyDecimalPos)
         {
             if(MoneyDecimalPos == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.TokheimSetMoneyDecimalPos(Id, (uint)MoneyDecimalPos);
         }
 
@@ -56,7 +56,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetIsResumePossible(bool? IsResumePossible)
         {
             if(IsResumePossible == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.TokheimSetIsResumePossible(Id, (bool)IsResumePossible);
         }
 
@@ -65,7 +65,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetRounding(TTokheimRounding? Rounding)
         {
             if(Rounding == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.TokheimSetRounding(Id, (TTokheimRounding)Rounding);
         }
 

@@ -27,7 +27,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetIsGasCylinderFueling(bool? IsGasCylinderFueling)
         {
             if(IsGasCylinderFueling == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.UNSGSetIsGasCylinderFueling(Id, (bool)IsGasCylinderFueling);
         }
 
@@ -36,7 +36,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetIsDoNotSendStartCmd(bool? IsDoNotSendStartCmd)
         {
             if(IsDoNotSendStartCmd == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.UNSGSetIsDoNotSendStartCmd(Id, (bool)IsDoNotSendStartCmd);
         }
 
@@ -45,7 +45,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetIsSynchNozzleWithWeightMachine(bool? IsSynchNozzleWithWeightMachine)
         {
             if(IsSynchNozzleWithWeightMachine == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.UNSGSetIsSynchNozzleWithWeightMachine(Id, (bool)IsSynchNozzleWithWeightMachine);
         }
 
@@ -54,7 +54,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetIsPanoilWorkaround(bool? IsPanoilWorkaround)
         {
             if(IsPanoilWorkaround == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.UNSGSetIsPanoilWorkaround(Id, (bool)IsPanoilWorkaround);
         }
 

@@ -40,28 +40,28 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
         public Result SetControllerKind(TPumpUZSGControllerKinds? ControllerKind)
         {
             if (ControllerKind == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.UZSGSetControllerKind(Id, (TPumpUZSGControllerKinds)ControllerKind);
         }
 
         public Result SetIsQueryCounter2(bool? IsQueryCounter2)
         {
             if (IsQueryCounter2 == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.UZSGSetIsQueryCounter2(Id, (bool)IsQueryCounter2);
         }
 
         public Result SetIsDoNotSendStartCmd(bool? IsDoNotSendStartCmd)
         {
             if (IsDoNotSendStartCmd == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.UZSGSetIsDoNotSendStartCmd(Id, (bool)IsDoNotSendStartCmd);
         }
 
         public Result SetIsAutoCloseTrans(bool? IsAutoCloseTrans)
         {
             if (IsAutoCloseTrans == null)
-                return TGuiResCodes.RES_PARAMETER_DATA_INVALID;
+                return ResCode.InvalidParameter;
             return m_GkPumpConfigurator.UZSGSetIsAutoCloseTrans(Id, (bool)IsAutoCloseTrans);
         }
 

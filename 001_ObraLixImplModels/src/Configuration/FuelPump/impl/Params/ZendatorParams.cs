@@ -7,7 +7,6 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 	using CoreCs.Values.common.Value;
 	using VelveTo.Configurator;
 	using ObraLix.Models.Configuration.FuelPump.Params;
-	using ResCodes = GasKitCliRes.Configurator.ResCodes;
 
 	public class ZendatorParams: ParamsBase, IZendatorParams {
 
@@ -73,7 +72,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetCurDataMoneyDivisor(uint? CurDataMoneyDivisor) {
 			if(!CurDataMoneyDivisor.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.ZendatorSetCurDataMoneyDivisor(Id, CurDataMoneyDivisor.Value);
@@ -81,7 +80,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetCurDataVolumeDivisor(uint? CurDataVolumeDivisor) {
 			if(!CurDataVolumeDivisor.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.ZendatorSetCurDataVolumeDivisor(Id, CurDataVolumeDivisor.Value);
@@ -89,7 +88,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsCurDataInMoney(bool? IsCurDataInMoney) {
 			if(!IsCurDataInMoney.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.ZendatorSetIsCurDataInMoney(Id, IsCurDataInMoney.Value);
@@ -97,7 +96,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsIgnoreNozzle(bool? IsIgnoreNozzle) {
 			if(!IsIgnoreNozzle.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.ZendatorSetIsIgnoreNozzle(Id, IsIgnoreNozzle.Value);
@@ -105,7 +104,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsIgnoreFinalSum(bool? IsIgnoreFinalSum) {
 			if(!IsIgnoreFinalSum.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.ZendatorSetIsIgnoreFinalSum(Id, IsIgnoreFinalSum.Value);
@@ -113,7 +112,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsDontGetTotalsInBState(bool? IsDontGetTotalsInBState) {
 			if(!IsDontGetTotalsInBState.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.ZendatorSetIsDontGetTotalsInBState(Id, IsDontGetTotalsInBState.Value);
@@ -121,7 +120,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetIsDontGetTotalsInCState(bool? IsDontGetTotalsInCState) {
 			if(!IsDontGetTotalsInCState.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.ZendatorSetIsDontGetTotalsInCState(Id, IsDontGetTotalsInCState.Value);
@@ -129,7 +128,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 
 		public CoreCli.Result SetVersion(TZendatorVersion? Version) {
 			if(!Version.HasValue) {
-				return ResCodes.ArgWrong;
+				return ResCode.WrongArg;
 			}
 
 			return m_GkPumpConfigurator.ZendatorSetIsVersion886(

@@ -26,7 +26,7 @@ namespace ObraLixImpl.Models.Configuration.PayMode.impl.ChequeTemplate
 		public override CoreCli.Result SetSource(TPayModeTemplateSource? PayModeTemplateSource)
 		{
 			if (PayModeTemplateSource == null)
-				return CommonResults.ArgumentIsNull;
+				return CoreCli.ResCode.ArgumentIsNull;
 			return m_GkPayModeConfigurator.SetNonFiscalTemplateSource(m_Id, (TPayModeTemplateSource)PayModeTemplateSource);
 		}
 		public override CoreCli.Result SetSourcePayMode(Id<CPayMode> SourcePayMode)
@@ -37,10 +37,10 @@ namespace ObraLixImpl.Models.Configuration.PayMode.impl.ChequeTemplate
 		public override CoreCli.Result SetTemplate(string Template)
 		{
 			if (Template == null)
-				return CommonResults.ArgumentIsNull;
+				return CoreCli.ResCode.ArgumentIsNull;
 			string[] templates = SplitTemplate(Template);
 			if (templates == null)
-				return CommonResults.ArgumentIsNull;
+				return CoreCli.ResCode.ArgumentIsNull;
 
 			BalanceStringsCount(m_Template, (uint)templates.Length);
 

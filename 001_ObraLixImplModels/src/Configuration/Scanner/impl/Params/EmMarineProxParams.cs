@@ -1,3 +1,4 @@
+using CoreCli;
 using System.Collections.ObjectModel;
 using System.Linq;
 using CoreCs.BaseTypes;

@@ -73,11 +73,11 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
     public Boolean IsManagerReady { get; private set; }
     public IDescriptionDocumentManager CatalogsManager { get { return m_DescriptionDocumentManager; } }
     public IInventoryMovementDocumentsManager DocumentsManager { get { return m_InventoryMovementDocumentsManager; } }
-    public GoodsImport.IGoodsImport GoodsImport { get; private set; }
+    public ObraLix.Models.DBaseGoods.Office.Goods.GoodsImport.IGoodsImport GoodsImport { get; private set; }
     public IInventoryListManager DictionariesManager { get { return m_InventoryListManager; } }
     public IGoodsLogsManager LogsManager { get { return m_GoodsLogsManager; } }
-    public CompletedGoodsDocuments.ICompletedGoodsDocumentManager CompletedGoodsDocumentManager { get { return m_CompletedGoodsDocumentManager; } }
-    public GngSession.IGngSessionManager GngSessionManager { get { return m_GngSessionManager; } }
+    public ObraLix.Models.DBaseGoods.Office.Goods.CompletedGoodsDocuments.ICompletedGoodsDocumentManager CompletedGoodsDocumentManager { get { return m_CompletedGoodsDocumentManager; } }
+    public ObraLix.Models.DBaseGoods.Office.Goods.GngSession.IGngSessionManager GngSessionManager { get { return m_GngSessionManager; } }
     public IDocumentPrintFormsManager DocumentPrintFormsManager { get { return m_DocumentPrintFormsManager; } }
     private void OnManagerReady (Object Sender, EventArgs E)
       {
@@ -146,8 +146,8 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
     private readonly IInventoryMovementDocumentsManager m_InventoryMovementDocumentsManager;
     private readonly IInventoryListManager m_InventoryListManager;
     private readonly IGoodsLogsManager m_GoodsLogsManager;
-    private readonly CompletedGoodsDocuments.ICompletedGoodsDocumentManager m_CompletedGoodsDocumentManager;
-    private readonly GngSession.IGngSessionManager m_GngSessionManager;
+    private readonly ObraLix.Models.DBaseGoods.Office.Goods.CompletedGoodsDocuments.ICompletedGoodsDocumentManager m_CompletedGoodsDocumentManager;
+    private readonly ObraLix.Models.DBaseGoods.Office.Goods.GngSession.IGngSessionManager m_GngSessionManager;
     private readonly IDocumentPrintFormsManager m_DocumentPrintFormsManager;
     #endregion
     }

@@ -7,7 +7,6 @@ using ObraLix.Models.Pos.Json.SubEvents;
 using VelveTo.SalesManager.EventsJournal;
 using ObraLixImpl.Models.Pos.Json.SubEvents.impl;
 using CoreCs.BaseTypes;
-using ObraLixImpl.Models.Pos.Json.Enums;
 using ObraLix.Json.SubEvents;
 
 

@@ -17,8 +17,8 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
         {
             // A missing id becomes 0. The ulong is narrowed to uint unchecked, so values above
             // 4294967295 keep only their low 32 bits, e.g. 4294967297 becomes 1.
-            GoodId           = new Id<CGoods>((uint)(ulong)(GoodIncomeOutcomeSubEventData.GoodId     .GetValueOrDefault(0UL)));
-            SectionId        = new Id<CDepartment>  ((uint)(ulong)(GoodIncomeOutcomeSubEventData.SectionId  .GetValueOrDefault(0UL)));
+            GoodId           = new Id<CGoods>((uint)(ulong)(GoodIncomeOutcomeSubEventData.GoodId     .GetValueOrDefault(0)));
+            SectionId        = new Id<CDepartment>  ((uint)(ulong)(GoodIncomeOutcomeSubEventData.SectionId  .GetValueOrDefault(0)));
             // The numeric fields are copied as nullable, so an absent value stays null rather than
             // 0.
             Number = GoodIncomeOutcomeSubEventData.Number;

@@ -17,8 +17,8 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
         {
             // A missing id maps to 0, and the unchecked narrowing to uint drops the high 32 bits
             // of larger values.
-            GoodId    = new Id<CGoods>         ((uint)(ulong)(GoodInventorySubEventData.GoodId     .GetValueOrDefault(0UL)));
-            SectionId = new Id<CDepartment>    ((uint)(ulong)(GoodInventorySubEventData.SectionId  .GetValueOrDefault(0UL)));
+            GoodId    = new Id<CGoods>         ((uint)(ulong)(GoodInventorySubEventData.GoodId     .GetValueOrDefault(0)));
+            SectionId = new Id<CDepartment>    ((uint)(ulong)(GoodInventorySubEventData.SectionId  .GetValueOrDefault(0)));
             // Difference and the other figures stay nullable; null means the record carried no
             // value.
             Difference       = GoodInventorySubEventData.Difference;

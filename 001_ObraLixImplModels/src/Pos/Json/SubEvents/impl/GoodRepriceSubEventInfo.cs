@@ -15,8 +15,8 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
         public GoodRepriceSubEventInfo(IGoodRepriceSubEventData GoodRepriceSubEventData)
         {
             // A null id becomes 0, and values above the uint range wrap to their low 32 bits.
-            GoodId    = new Id<CGoods>         ((uint)(ulong)(GoodRepriceSubEventData.GoodId     .GetValueOrDefault(0UL)));
-            SectionId = new Id<CDepartment>    ((uint)(ulong)(GoodRepriceSubEventData.SectionId  .GetValueOrDefault(0UL)));
+            GoodId    = new Id<CGoods>         ((uint)(ulong)(GoodRepriceSubEventData.GoodId     .GetValueOrDefault(0)));
+            SectionId = new Id<CDepartment>    ((uint)(ulong)(GoodRepriceSubEventData.SectionId  .GetValueOrDefault(0)));
             // Either price may be null independently; no check ties OldPrice to NewPrice.
             OldPrice = GoodRepriceSubEventData.OldPrice;
             NewPrice = GoodRepriceSubEventData.NewPrice;

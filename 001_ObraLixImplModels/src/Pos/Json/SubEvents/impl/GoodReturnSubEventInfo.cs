@@ -16,8 +16,8 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
         {
             // A missing id yields 0, and the unchecked cast keeps only the low 32 bits of larger
             // ids.
-            GoodId         = new Id<CGoods>        ((uint)(ulong)(GoodReturnSubEventData.GoodId     .GetValueOrDefault(0UL)));
-            SectionId      = new Id<CDepartment>   ((uint)(ulong)(GoodReturnSubEventData.SectionId  .GetValueOrDefault(0UL)));
+            GoodId         = new Id<CGoods>        ((uint)(ulong)(GoodReturnSubEventData.GoodId     .GetValueOrDefault(0)));
+            SectionId      = new Id<CDepartment>   ((uint)(ulong)(GoodReturnSubEventData.SectionId  .GetValueOrDefault(0)));
             // DocumentNumber is the only integer field here; it and the doubles keep null when
             // absent.
             DocumentNumber = GoodReturnSubEventData.DocumentNumber;

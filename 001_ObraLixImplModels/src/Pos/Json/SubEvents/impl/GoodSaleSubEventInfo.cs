@@ -15,8 +15,8 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
         public GoodSaleSubEventInfo(IGoodSaleSubEventData GoodSaleSubEventData)
         {
             // A null id becomes 0, and an id over the uint range wraps, e.g. 4294967296 becomes 0.
-            GoodId    = new Id<CGoods>       ((uint)(ulong)(GoodSaleSubEventData.GoodId     .GetValueOrDefault(0UL)));
-            SectionId = new Id<CDepartment>  ((uint)(ulong)(GoodSaleSubEventData.SectionId  .GetValueOrDefault(0UL)));
+            GoodId    = new Id<CGoods>       ((uint)(ulong)(GoodSaleSubEventData.GoodId     .GetValueOrDefault(0)));
+            SectionId = new Id<CDepartment>  ((uint)(ulong)(GoodSaleSubEventData.SectionId  .GetValueOrDefault(0)));
             // All numeric fields pass through unchanged, so null stays null.
             ReturnNumber = GoodSaleSubEventData.ReturnNumber;
             Number       = GoodSaleSubEventData.Number;

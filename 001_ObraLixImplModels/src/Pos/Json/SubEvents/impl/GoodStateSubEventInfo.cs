@@ -19,10 +19,10 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
         {
             // Throws before any field is read, so no partly filled object is produced.
             Argument.IsNotNull("GoodState", GoodState);
-            GoodId    = new Id<CGoods>       ((uint)(ulong)(GoodState.GoodId     .GetValueOrDefault(0UL)));
-            SectionId = new Id<CDepartment>  ((uint)(ulong)(GoodState.SectionId  .GetValueOrDefault(0UL)));
+            GoodId    = new Id<CGoods>       ((uint)(ulong)(GoodState.GoodId     .GetValueOrDefault(0)));
+            SectionId = new Id<CDepartment>  ((uint)(ulong)(GoodState.SectionId  .GetValueOrDefault(0)));
             // Any nonzero lock value counts as locked, and a missing value counts as unlocked.
-            Lock      = (GoodState.Lock.GetValueOrDefault(0UL) != 0);
+            Lock      = (GoodState.Lock.GetValueOrDefault(0) != 0);
             Bprice = GoodState.Bprice;
             Count  = GoodState.Count;
         }

@@ -19,13 +19,13 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
             // Throws on a null source before any id is read.
             Argument.IsNotNull("NozzleState", NozzleState);
             // Each missing id becomes 0, and the unchecked uint cast keeps only the low 32 bits.
-            TankId = new Id<CFuelTank>((uint)(ulong)(NozzleState.TankId.GetValueOrDefault(0UL)));
-            FuelId = new Id<CFuelKind>((uint)(ulong)(NozzleState.FuelId.GetValueOrDefault(0UL)));
-            PumpId = new Id<CPump>     ((uint)(ulong)(NozzleState.PumpId.GetValueOrDefault(0UL)));
-            NozzleId = new Id<CNozzle> ((uint)(ulong)(NozzleState.NozzleId.GetValueOrDefault(0UL)));
+            TankId = new Id<CFuelTank>((uint)(ulong)(NozzleState.TankId.GetValueOrDefault(0)));
+            FuelId = new Id<CFuelKind>((uint)(ulong)(NozzleState.FuelId.GetValueOrDefault(0)));
+            PumpId = new Id<CPump>     ((uint)(ulong)(NozzleState.PumpId.GetValueOrDefault(0)));
+            NozzleId = new Id<CNozzle> ((uint)(ulong)(NozzleState.NozzleId.GetValueOrDefault(0)));
             // Locked only when the value is present and nonzero, e.g. 2 gives true and null gives
             // false.
-            Lock     = (NozzleState.Lock.GetValueOrDefault(0UL) != 0);
+            Lock     = (NozzleState.Lock.GetValueOrDefault(0) != 0);
             // Counter and delta stay nullable, so an absent reading is not shown as 0.
             Ecounter = NozzleState.Ecounter;
             Delta    = NozzleState.Delta;

@@ -32,7 +32,7 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
         /// </summary>
         private void InitProperties(IPreviousTankStateSubEventData PreviousTankState)
         {
-            Lock         = PreviousTankState.Lock.GetValueOrDefault(0UL) != 0;
+            Lock         = PreviousTankState.Lock.GetValueOrDefault(0) != 0;
             Volume       = PreviousTankState.Volume;
             Level        = PreviousTankState.Level;
             Density      = PreviousTankState.Density;
@@ -45,13 +45,13 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
         {
             // Casts straight from ulong to uint without the extra ulong cast used elsewhere; the
             // result is the same low 32 bits, and null gives 0.
-            FuelId = new Id<CFuelKind>((uint)PreviousTankState.FuelId.GetValueOrDefault(0UL));
+            FuelId = new Id<CFuelKind>((uint)PreviousTankState.FuelId.GetValueOrDefault(0));
         }
 
         private void SetTankId(IPreviousTankStateSubEventData PreviousTankState)
         {
             // A missing tank id becomes 0, and larger ids wrap to their low 32 bits.
-            TankId = new Id<CFuelTank>((uint)PreviousTankState.TankId.GetValueOrDefault(0UL));
+            TankId = new Id<CFuelTank>((uint)PreviousTankState.TankId.GetValueOrDefault(0));
         }
 
         public Id<CFuelTank> TankId

@@ -19,10 +19,10 @@ namespace ObraLixImpl.Models.Pos.Json.SubEvents.impl
             // Throws on a null source before any field is accessed.
             Argument.IsNotNull("TankState", TankState);
             // A null id maps to 0, and ids above the uint range wrap to their low 32 bits.
-            TankId = new Id<CFuelTank>((uint)(ulong)(TankState.TankId.GetValueOrDefault(0UL)));
-            FuelId = new Id<CFuelKind>((uint)(ulong)(TankState.FuelId.GetValueOrDefault(0UL)));
+            TankId = new Id<CFuelTank>((uint)(ulong)(TankState.TankId.GetValueOrDefault(0)));
+            FuelId = new Id<CFuelKind>((uint)(ulong)(TankState.FuelId.GetValueOrDefault(0)));
             // Any nonzero value means locked, and null means unlocked.
-            Lock         = TankState.Lock.GetValueOrDefault(0UL) != 0;
+            Lock         = TankState.Lock.GetValueOrDefault(0) != 0;
             // Volume, level, density, temperature and water figures stay nullable, so absence is
             // kept apart from 0.
             Volume       = TankState.Volume;

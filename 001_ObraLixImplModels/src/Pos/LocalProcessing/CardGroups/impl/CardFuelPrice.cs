@@ -14,6 +14,7 @@ using ObraLix.Messages;
 using ObraLix.Models.Pos.LocalProcessing.CardGroups;
 using LibCommonCs.Observable;
 using LibCoreCli;
+using DataEventKind = Selsavio.SalesManagerAgent.UpdateDeviceList;
 
 
 namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl

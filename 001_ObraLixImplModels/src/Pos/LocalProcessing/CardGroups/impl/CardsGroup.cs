@@ -16,6 +16,7 @@ using System.Linq;
 using Catel.Collections;
 using CoreCs.Values.common;
 using CoreCli.Log;
+using EGkSalesDevice = Selsavio.SalesManagerAgent.UpdateDeviceList;
 
 namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl
 {

@@ -20,6 +20,7 @@ using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
 
 using ObraLixImpl.Models.Common.impl;
+using DevListKinds = Selsavio.SalesManagerAgent.UpdateDeviceList;
 
 
 namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl

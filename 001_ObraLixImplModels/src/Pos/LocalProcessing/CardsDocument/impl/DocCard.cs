@@ -15,11 +15,11 @@ using ObraLix.Models.Pos.LocalProcessing.CardsGroupList;
 using System.Diagnostics;
 using System.Linq;
 using Catel.Collections;
-using ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupList.impl;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
+using gcGkEventReason = Selsavio.SalesManagerAgent.UpdateDeviceList;
 namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
 {
     internal class DocCard : UpdatableModel<CLocalCard, IGkSalesCardsDocManager>, IDocCard

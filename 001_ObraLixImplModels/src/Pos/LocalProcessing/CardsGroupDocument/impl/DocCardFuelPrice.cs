@@ -11,6 +11,7 @@ using VelveTo;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;
 using LibCommonCs.Observable;
+using ObservableObject = LibCommonCs.Observable.ObservableObject;
 
 namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 {

@@ -12,6 +12,7 @@ using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;
 using LibCommonCs.Observable;
 using LibCoreCli;
+using e_LocDeviceCode = Selsavio.SalesManagerAgent.UpdateDeviceList;
 
 namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 {

@@ -15,6 +15,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
     using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;
     using ObraLixImpl.Models.Common.impl;
     using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories;
+    using ListKind = Selsavio.SalesManagerAgent.UpdateDeviceList;
     using Logs = CoreCli.Log.Logs;
 
     #region Класс DocCardsGroup

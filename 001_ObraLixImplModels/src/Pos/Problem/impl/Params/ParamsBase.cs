@@ -11,7 +11,6 @@ using Catel.Collections;
 using Catel;
 using Catel.Logging;
 using ObraLix.Models.Pos.Problem.Params;
-using ObraLixImpl.Models.Pos.Problem.impl.WorkplaseBaskets.impl;
 using LibCoreCli;
 
 namespace ObraLixImpl.Models.Pos.Problem.impl.Params {

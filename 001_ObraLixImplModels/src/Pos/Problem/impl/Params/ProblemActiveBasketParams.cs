@@ -6,7 +6,6 @@ using CoreCs.Values.common.Value;
 using LibCoreCli;
 using System.Collections.Generic;
 using ObraLix.Models.Pos.Problem;
-using ObraLixImpl.Models.Pos.Problem.impl.WorkplaseBaskets.impl;
 
 namespace ObraLixImpl.Models.Pos.Problem.impl.Params {
     public class ProblemActiveBasketParams : ProblemBasketParamsBase {

@@ -25,7 +25,7 @@ namespace ObraLixImpl.Models.Pos.Shift.factories.impl
 
 		public IShift CreateShift(Id<CShift> ShiftId, IGkSalesShiftManager GkSalesShiftManager, ILog Log)
 		{
-			return new Shift(ShiftId, GkSalesShiftManager, Log);
+			return new ObraLixImpl.Models.Pos.Shift.impl.Shift(ShiftId, GkSalesShiftManager, Log);
 		}
 
 		public IShift CreateShift(uint Index, IGkSalesShiftManager GkSalesShiftManager, ILog Log)

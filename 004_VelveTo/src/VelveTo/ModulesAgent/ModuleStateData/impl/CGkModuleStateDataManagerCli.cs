@@ -4,7 +4,6 @@ using CoreCs.BaseTypes;
 using Selsavio;
 using Selsavio.GkModulesAgent;
 using CoreCli.Log;
-using VelveTo.ModesManager;
 
 namespace VelveTo.ModulesAgent.ModuleStateData.impl
 {

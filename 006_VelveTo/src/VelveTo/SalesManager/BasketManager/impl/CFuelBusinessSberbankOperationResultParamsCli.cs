@@ -16,11 +16,9 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using Selsavio.CorePrecompiled;
 using CoreCs.Collections.common;
 using CoreCs.Collections.common.readOnlyValueContainer;
 using CoreCs.Collections.common.valueContainer;
-using Selsavio.CoreType;
 using CoreCs.errorsys.common;
 using Selsavio.TResultStuff;
 using CoreCs.Types.common.v2;

@@ -1,6 +1,5 @@
 using CoreCli;
 using CoreCli.Log;
-using LibCli;
 using VelveTo.Common;
 using LibCoreCli;
 using System;

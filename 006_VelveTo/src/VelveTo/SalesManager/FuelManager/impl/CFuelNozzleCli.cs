@@ -5,7 +5,6 @@ using VelveTo.Common;
 using CoreCs.BaseTypes;
 using LibCoreCli;
 using VelveTo.Common.impl;
-using LayoutManager;
 
 namespace VelveTo.SalesManager.FuelManager.impl
 {

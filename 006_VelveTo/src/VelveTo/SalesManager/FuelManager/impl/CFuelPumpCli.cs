@@ -1,4 +1,3 @@
-using VelveTo.SalesEnvironment;
 using CoreCs.BaseTypes;
 using CoreCli;
 using VelveTo.Common;
@@ -6,8 +5,6 @@ using VelveTo.Common;
 using CoreCs.BaseTypes;
 using LibCoreCli;
 using VelveTo.Common.impl;
-using LayoutManager;
-using TransactionCs.Common;
 
 namespace VelveTo.SalesManager.FuelManager.impl
 {

@@ -1,20 +1,15 @@
 using System;
 using VelveTo.Common;
 using VelveTo.Common.impl;
-using VelveTo.SalesEnvironment;
-using VelveTo.SalesEnvironment.impl;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.impl;
 using Selsavio;
-using RtfZmq;
 using Selsavio.SalesManagerAgent;
-using LayoutManager;
 using CoreCs.BaseTypes;
 using VelveTo.Common;
 using LibCoreCli;
 using CoreCs.BaseTypes;
 using CoreCli;
-using TransactionCs.Common;
 using VelveTo.Authorization;
 using CoreCli.Log;
 

@@ -1,12 +1,9 @@
 using CoreCs.BaseTypes;
-using VelveTo.SalesEnvironment;
-using VelveTo.SalesEnvironment.impl;
 using CoreCli;
 using VelveTo.Common;
 using VelveTo.Common;
 using CoreCs.BaseTypes;
 using VelveTo.Common.impl;
-using LayoutManager;
 
 namespace VelveTo.SalesManager.FuelManager.impl
 {

@@ -1,19 +1,14 @@
 using System;
 using CoreCs.BaseTypes;
-using VelveTo.SalesEnvironment;
-using VelveTo.SalesEnvironment.impl;
 using VelveTo.Common;
 using VelveTo.Common.impl;
 using Selsavio;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.impl;
-using RtfZmq;
 using Selsavio.SalesManagerAgent;
-using LayoutManager;
 using CoreCs.BaseTypes;
 using VelveTo.Common;
 using CoreCli;
-using TransactionCs.Common;
 using CoreCli.Log;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using CoreCli.Log;
 using VelveTo.Common.impl;
-using VelveTo.IProblemsDataManager;
 using LibCoreCli;
 using CoreCs.BaseTypes;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
-using Selsavio.ErrorDef;
 using static Selsavio.ISalesFuelTankDataManager;
 using Selsavio.SalesManagerAgent;
 using CoreCs.BaseTypes;

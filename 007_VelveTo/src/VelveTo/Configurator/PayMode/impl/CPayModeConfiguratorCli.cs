@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 

@@ -8,7 +8,6 @@
 using System;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 

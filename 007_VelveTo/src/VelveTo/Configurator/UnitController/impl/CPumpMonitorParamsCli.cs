@@ -9,11 +9,8 @@ using CoreCs.BaseTypes;
 using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
-using VelveTo.App;
-using VelveTo.Cli;
 
 using Selsavio.Cfg.Configurator.Validated;
-using Selsavio.Cfg.Configurator.Validated.Consts;
 
 namespace VelveTo.Configurator.UnitController.impl
 {

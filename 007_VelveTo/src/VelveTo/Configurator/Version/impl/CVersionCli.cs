@@ -11,13 +11,9 @@ using CoreCs.BaseTypes;
 using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
-using VelveTo.App;
-using VelveTo.Cli;
 
 using Selsavio.Cfg.Configurator.Validated;
-using Selsavio.Cfg.Configurator.Validated.Consts;
 using VelveTo.Configurator.impl;
-using VelveTo.Configurator.UnitController.Backup.impl;
 
 namespace VelveTo.Configurator.Version.impl
 {

@@ -12,13 +12,9 @@ using CoreCs.BaseTypes;
 using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
-using VelveTo.App;
-using VelveTo.Cli;
 
 using Selsavio.Cfg.Configurator.Validated;
-using Selsavio.Cfg.Configurator.Validated.Consts;
 using VelveTo.Configurator.impl;
-using VelveTo.Configurator.BackupPlc;
 
 namespace VelveTo.Configurator.Version.impl
 {

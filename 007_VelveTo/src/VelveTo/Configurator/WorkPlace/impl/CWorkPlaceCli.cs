@@ -14,11 +14,8 @@ using CoreCs.BaseTypes;
 using CoreCs.BaseTypes;
 using CoreCs;
 using CoreCli;
-using VelveTo.App;
-using VelveTo.Cli;
 
 using Selsavio.Cfg.Configurator.Validated;
-using Selsavio.Cfg.Configurator.Validated.Consts;
 using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.WorkPlace.impl

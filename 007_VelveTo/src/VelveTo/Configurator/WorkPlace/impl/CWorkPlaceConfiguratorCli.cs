@@ -9,7 +9,6 @@
 using System;
 using CoreCs.BaseTypes;
 using CoreCli;
-using Selsavio.Cfg.Reader;
 using CoreCli.Log;
 
 

@@ -102,7 +102,7 @@ namespace CoreCs.Values.common.Value
     {
         protected abstract T CovertSetterParamenter( TSetter SetterParam );
 
-        public virtual void UpdateValue( TSetter Value, bool CanEdit, bool CanView, bool IsChanged, IList<Result> Errors )
+        public virtual void UpdateValue( TSetter Value, bool CanEdit = true, bool CanView = true, bool IsChanged = false, IList<Result> Errors = null )
         {
             this.Value = CovertSetterParamenter( Value );
         }
@@ -169,7 +169,7 @@ namespace CoreCs.Values.common.Value
 
         public IList<Result> ValidationResult { get; private set; }
 
-        public override void UpdateValue( TSetter Value, bool CanEdit, bool CanView, bool IsChanged, IList<Result> Errors )
+        public override void UpdateValue( TSetter Value, bool CanEdit = true, bool CanView = true, bool IsChanged = false, IList<Result> Errors = null )
         {
             this.CanEdit = CanEdit;
             this.CanView = CanView;

@@ -3,8 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using CoreCli.Log;
 using VelveTo.Configurator;
-using GasKitUI.Views.DBaseGoods.Office.InventoryMovement.Common;
-using GasKitUI.Views.DBaseGoods.Office.IncomingInvoice;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common;

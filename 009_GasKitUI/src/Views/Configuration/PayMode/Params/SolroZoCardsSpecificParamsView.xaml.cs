@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using GasKitUI.Common;
 using Catel.Windows.Controls;
 using ObraLix.ViewModels.Configuration.PayMode.Params;
 using LibCsBaseControls;

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using GasKitUI.Common;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using ObraLix.ViewModels.Configuration.PayMode.PayModeDiscount;

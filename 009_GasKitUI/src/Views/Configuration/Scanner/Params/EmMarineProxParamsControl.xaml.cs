@@ -41,8 +41,6 @@ namespace GasKitUI.Views.Configuration.Scanner.Params
 
     using LibCsMvvm.ViewModels;
 
-	using GasKitUI.UiCommon.ThisApp.Common; 
-	using GasKitUI.UiCommon.ThisApp.MarkupExt;
     
 
                             

@@ -2,7 +2,6 @@ namespace GasKitUI.Views.Pos.ModulesStateData.DBaseServer
 {
     using System.Windows;
     using ObraLix.ViewModels.Pos.ModulesStateData.DBaseServer;
-    using LibCliChief.UIAtaps;
     using LibCsBaseControls;
     using LibCsBaseControls.Common;
     using LibCsBaseControls.Helpers;

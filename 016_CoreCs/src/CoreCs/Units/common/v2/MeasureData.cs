@@ -6,7 +6,7 @@ using Math = System.Math;
 namespace CoreCs.Units.common.v2 {
 	[SuppressMessage( "ReSharper", "InconsistentNaming" )]
 	public static class MeasuresExt {
-		public static Measures DensUnitByVolumeUnit( Measures VolumeUnit )
+		public static Measures DensUnitByVolumeUnit( this Measures VolumeUnit )
 		{
 			switch( VolumeUnit ) {
 			case Measures.VolumeLiter:

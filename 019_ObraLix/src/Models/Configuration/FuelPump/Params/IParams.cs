@@ -4,6 +4,7 @@ namespace ObraLix.Models.Configuration.FuelPump.Params
     using Common;
     using CoreCs.BaseTypes;
     using CoreCs.Values.common.Value;
+    using ObraLix.Models.Common;
 
     public interface IParams : IUpdatableModel<CPump>
     {

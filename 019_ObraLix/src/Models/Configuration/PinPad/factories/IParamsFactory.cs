@@ -2,6 +2,7 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.Main.Structs.Configuration;
 using VelveTo.Configurator;
 using VelveTo.Configurator.PinPad;
+using ObraLix.Screens.Navigation;
 
 namespace ObraLix.Models.Configuration.PinPad.factories
 {

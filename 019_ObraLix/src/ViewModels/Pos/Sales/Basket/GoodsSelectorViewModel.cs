@@ -38,7 +38,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
             RegisterProperty("SelectedGoods", typeof(IGoods));
 
 
-        private readonly IQuateVelNavigation m_QuateVelNavigation;
+        private readonly IGasKitNavigation m_QuateVelNavigation;
         private readonly IGoodsSelectorScreen m_GoodsSelectorScreen;
         private readonly ILog m_Log;
         private readonly ISalesGoodsManager m_SalesGoodsManager;
@@ -48,7 +48,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 
         public GoodsSelectorViewModel(IGoodsSelectorScreen GoodsSelectorScreen,
             ObraLix.ViewModels.Commands.factories.IGkCommandFactory GkCommandFactory,
-            IQuateVelNavigation QuateVelNavigation, ISalesGoodsManager SalesGoodsManager, ILog Log)
+            IGasKitNavigation QuateVelNavigation, ISalesGoodsManager SalesGoodsManager, ILog Log)
         {
             Argument.IsNotNull("Log", Log);
             m_QuateVelNavigation = QuateVelNavigation;

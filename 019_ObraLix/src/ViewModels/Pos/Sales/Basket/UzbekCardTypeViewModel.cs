@@ -38,7 +38,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 		//--- Fields region ---//
 
 		private readonly IDispatcherService m_DispatcherService;
-		private readonly IQuateVelNavigation m_QuateVelNavigation;
+		private readonly IGasKitNavigation m_QuateVelNavigation;
 
 		private readonly ValidatableValue<TUzbekCardType?> m_CardType = new ValidatableValue<TUzbekCardType?>();
 		private TUzbekCardType m_CardTypeValue;
@@ -49,7 +49,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 		(
 			IUzbekCardTypeScreen Screen,
 			IDispatcherService DispatcherService,
-			IQuateVelNavigation QuateVelNavigation,
+			IGasKitNavigation QuateVelNavigation,
 			IGkCommandFactory CommandFactory,
 			IItemsCollectionViewFactory AsyncItemsCollectionViewFactory
 		)

@@ -4,7 +4,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
 
     using CoreCli.Log;
 
-    using CoreCs.Annotations;
+    using JetBrains.Annotations;
     using CoreCs.BaseTypes;
 
     using VelveTo.SalesManager;

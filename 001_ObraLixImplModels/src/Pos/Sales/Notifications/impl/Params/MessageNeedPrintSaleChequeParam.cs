@@ -2,7 +2,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
 {
     using CoreCli.Log;
 
-    using CoreCs.Annotations;
+    using JetBrains.Annotations;
 
     using VelveTo.SalesManager;
 

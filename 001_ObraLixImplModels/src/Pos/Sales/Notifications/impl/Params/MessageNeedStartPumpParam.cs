@@ -1,6 +1,6 @@
 using CoreCli.Log;
 
-using CoreCs.Annotations;
+using JetBrains.Annotations;
 
 using VelveTo.SalesManager;
 

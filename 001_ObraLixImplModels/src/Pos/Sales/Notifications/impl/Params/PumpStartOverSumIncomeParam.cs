@@ -1,5 +1,5 @@
 using CoreCli.Log;
-using CoreCs.Annotations;
+using JetBrains.Annotations;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.SalesManager;

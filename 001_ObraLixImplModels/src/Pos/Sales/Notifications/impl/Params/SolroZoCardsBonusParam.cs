@@ -91,17 +91,17 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
         public Result SetPin(string NewPin)
         {
             if (NewPin == null)
-                return RefRes.R_INVALID_PARAM;
+                return CoreCli.ResCode.InvalidParameter;
 
             m_EnteredPin.Value = NewPin;
-            return RefRes.R_OK;
+            return CoreCli.ResCode.Ok;
         }
 
         public Result SetBonusCount(MeasureData<ISum> NewBonusCount)
         {
             ((Measurable<ISum>)m_EnteredBonus).SetData(NewBonusCount);
             ((Measurable<ISum>)m_EnteredBonusSum).SetData((((IDoubleMeasurable)m_BonusPrice).Mul<ISum>((IMeasurable)m_EnteredBonus)));
-            return RefRes.R_OK;
+            return CoreCli.ResCode.Ok;
         }
     }
 }

@@ -5,7 +5,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
 
     using CoreCli.Log;
 
-    using CoreCs.Annotations;
+    using JetBrains.Annotations;
     using CoreCs.BaseTypes;
     using CoreCs.MethodExt;
     using CoreCs.Tools.Data;

@@ -1,10 +1,7 @@
 using System;
 using CoreCli.Log;
 using CoreCs.NameAddr;
-using GasKitCommon.Businesses;
 using CoreCs.BaseTypes;
-using GasKitGoodTypes.Goods;
-using GasKitCford;
 using VelveTo.Common;
 using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsIncome;
 

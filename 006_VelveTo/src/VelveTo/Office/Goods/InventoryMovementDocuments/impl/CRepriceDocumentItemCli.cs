@@ -1,9 +1,6 @@
 using CoreCli.Log;
 using CoreCs.NameAddr;
-using GasKitCommon.Businesses;
 using CoreCs.BaseTypes;
-using GasKitGoodTypes.Goods;
-using GasKitCford;
 using VelveTo.Common;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl

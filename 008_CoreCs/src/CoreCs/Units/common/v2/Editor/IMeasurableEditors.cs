@@ -3,9 +3,12 @@ using CoreCs.Values.common.ValueEditor;
 
 namespace CoreCs.Units.common.v2.Editor
 {
-	public interface IMeasurableEditor : IValueEditor<double?>, IMeasurable { }
+	// What editor controls bind to, whether the value has one measure or two.
+	public interface IBaseMeasurableEditor : IValueEditor<double?>, IBaseMeasurable { }
 
-	public interface IDoubleMeasurableEditor : IValueEditor<double?>, IDoubleMeasurable { }
+	public interface IMeasurableEditor : IBaseMeasurableEditor, IMeasurable { }
+
+	public interface IDoubleMeasurableEditor : IBaseMeasurableEditor, IDoubleMeasurable { }
 
 	public interface IAsyncMeasurableEditorFactory : IMeasurableEditorFactory { }
 

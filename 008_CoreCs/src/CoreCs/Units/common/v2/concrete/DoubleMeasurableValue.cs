@@ -106,7 +106,7 @@ namespace CoreCs.Units.common.v2.concrete
             }
         }
 
-        public override void UpdateValue( MeasureData<T> Value, bool CanEdit, bool CanView, bool IsChanged, IList<Result> Errors )
+        public override void UpdateValue( MeasureData<T> Value, bool CanEdit = true, bool CanView = true, bool IsChanged = false, IList<Result> Errors = null )
         {
             base.UpdateValue( Value, CanEdit, CanView, IsChanged, Errors );
 

@@ -21,8 +21,8 @@ namespace CoreCs.Units.common.v2.concrete
         public static bool IsUndefined(this IDoubleMeasurable Value) { return (Value.Measure == Measures.Undefined || Value.SecondMeasure == Measures.Undefined); }
 
         public static bool IsEmpty<T>(this MeasureData<T> Value) { return Value.Equals(MeasureData<T>.Empty); }
-        public static bool IsEmpty<T>(this IMeasurable Value) { return Value.Data<IMeasurable>().Equals(MeasureData<T>.Empty); }
-        public static bool IsEmpty<T>(this IDoubleMeasurable Value) { return Value.DoubleData<IDoubleMeasurable>().Equals(MeasureData<T>.Empty); }
+        public static bool IsEmpty<T>(this IMeasurable Value) { return Value.Data<IMeasurable>().CastTo<T>().Equals(MeasureData<T>.Empty); }
+        public static bool IsEmpty<T>(this IDoubleMeasurable Value) { return Value.DoubleData<IDoubleMeasurable>().CastTo<T>().Equals(MeasureData<T>.Empty); }
 
         #region Private
         static bool AreEqualInternal<T>(this IMeasurable Value, MeasureData<T> Data)

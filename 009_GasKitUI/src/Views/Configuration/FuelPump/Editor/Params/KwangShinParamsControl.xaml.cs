@@ -42,8 +42,6 @@ namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
 
     using LibCsMvvm.ViewModels;
 
-	using GasKitUI.UiCommon.ThisApp.Common; 
-	using GasKitUI.UiCommon.ThisApp.MarkupExt;
     
 
                             

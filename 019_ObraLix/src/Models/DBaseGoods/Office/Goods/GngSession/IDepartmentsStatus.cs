@@ -9,7 +9,7 @@ using VelveTo.Office.Goods.GngSession;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.GngSession
 {
-    public interface IDepartmentsStatus : IGngCountable
+    public interface IDepartmentsStatus : IGngCountableDataStatus
     {
     }
 }

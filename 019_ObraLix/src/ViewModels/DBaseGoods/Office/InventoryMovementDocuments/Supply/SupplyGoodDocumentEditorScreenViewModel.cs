@@ -1,3 +1,4 @@
+using ObraLix.Models.Pos.BarcodeCollector;
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
 {
     using global::VelveTo.AccessManager;

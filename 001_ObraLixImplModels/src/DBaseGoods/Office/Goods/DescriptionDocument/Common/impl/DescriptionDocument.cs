@@ -75,7 +75,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.
         public Result SetFilter(string FilterString)
         {
             if (FilterString == null)
-                return Results.InvalidArg;
+                return Result.InvalidArg;
             m_Filter.Value = FilterString;
             return Result.Ok;
         }

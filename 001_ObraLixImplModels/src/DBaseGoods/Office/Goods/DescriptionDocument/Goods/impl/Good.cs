@@ -318,7 +318,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods.i
         {
             if(!LockStatus.HasValue)
             {
-                return CommonResults.BAD_OBJECT;
+                return ResCode.InvalidObject;
             }
             return m_GkGoodCatalog.SetLockStatus(DocumentId, Id, LockStatus.Value);
         }
@@ -327,7 +327,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods.i
         {
             if(!ForcedMarked.HasValue)
             {
-                return CommonResults.BAD_OBJECT;
+                return ResCode.InvalidObject;
             }
             return m_GkGoodCatalog.SetForcedMarked(DocumentId, Id, ForcedMarked.Value);
         }
@@ -336,7 +336,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods.i
         {
             if(!WeightGoods.HasValue)
             {
-                return CommonResults.BAD_OBJECT;
+                return ResCode.InvalidObject;
             }
             return m_GkGoodCatalog.SetWeightGoods(DocumentId, Id, WeightGoods.Value);
         }

@@ -26,7 +26,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods.i
             var item = m_ItemSource.GetListItemById(Id) as IGkGoodDescriptionDocument;
             if (item == null)
             {
-                return ImplResults.InvalidOperation;
+                return CoreCli.ResCode.InvalidOperation;
             }
             return item.RestoreRemovedGoods(Id, ItemId);
         }
@@ -36,7 +36,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods.i
             var item = m_ItemSource.GetListItemById(Id) as IGkGoodDescriptionDocument;
             if (item == null)
             {
-                return ImplResults.InvalidOperation;
+                return CoreCli.ResCode.InvalidOperation;
             }
             return item.RemoveUnusedGoods(Id, Interval);
         }

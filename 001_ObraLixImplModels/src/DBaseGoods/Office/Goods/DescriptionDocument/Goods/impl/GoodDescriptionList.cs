@@ -9,7 +9,6 @@ using CoreCli.Log;
 using VelveTo.Office.Goods.DescriptionDocuments;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods;
 using ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.impl;
-using ObraLixImpl.Models.Common.factories.impl;
 using ObraLix.ViewModels;
 
 namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods.impl

@@ -84,7 +84,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Warehou
         {
            if(Organisations == null)
            {
-                return CResult.RESULT_CONTINUE;
+                return CoreCli.ResCode.ArgumentIsNull;
            }
            return m_GkWarehouseCatalog.SetOrganisations(DocumentId, Id, Organisations);
         }
@@ -93,7 +93,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Warehou
         {
             if (Address == null)
             {
-                return CResult.RESULT_CONTINUE;
+                return CoreCli.ResCode.ArgumentIsNull;
             }
             return m_GkWarehouseCatalog.SetAddress(DocumentId, Id, Address);
         }
@@ -102,7 +102,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Warehou
         {
             if (Comment == null)
             {
-                return CResult.RESULT_CONTINUE;
+                return CoreCli.ResCode.ArgumentIsNull;
             }
             return m_GkWarehouseCatalog.SetComment(DocumentId, Id, Comment);
         }

@@ -18,7 +18,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits.
 
     protected override Id<COfficeMeasureUnit> GetItemId (uint Index, IGkMeasureUnitList ItemDataSource, out CoreCli.Result Res)
     {
-      Res = TStandardResult.Success;
+      Res = CoreCli.ResCode.Success;
       return ItemDataSource.GetListItemByIndex (Index).GetId ();
     }
   }

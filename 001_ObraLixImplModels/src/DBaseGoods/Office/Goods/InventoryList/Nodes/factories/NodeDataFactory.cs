@@ -19,7 +19,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryList.Nodes.factori
 
     protected override Id<COfficeGoodsNode> GetItemId (uint Index, IGkNodeList ItemDataSource, out CoreCli.Result Res)
     {
-      Res = TStandardResult.Success;
+      Res = CoreCli.ResCode.Success;
       return ItemDataSource.GetListItemByIndex (Index).GetId ();
     }
   }

@@ -17,6 +17,7 @@ using ObraLix.ViewModels.Helpers.impl;
 using Infralution.Localization.Wpf;
 using LibCommonCs.Values.common;
 using CoreCli.Log;
+using ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Common;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods.Data
 {

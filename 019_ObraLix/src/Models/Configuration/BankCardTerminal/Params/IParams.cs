@@ -1,0 +1,12 @@
+using CoreCs.BaseTypes;
+using ObraLix.Models.Common;
+
+namespace ObraLix.Models.Configuration.BankCardTerminal.Params
+{
+    /// <summary>
+    /// Параметры протокола устройства
+    /// </summary>
+    public interface IParams : IUpdatableModel<CBankCardTerminal>
+    {
+    }
+}
