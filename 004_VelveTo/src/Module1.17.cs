@@ -6,7 +6,7 @@ using Selsavio.GkMisc;
 using static Selsavio.GkMisc.MyBuffStuff;
 using Selsavio.GkTypes;
 using static Selsavio.GkTypes.BasicDefinitions;
-using Gk_Global.TimerTickEngine;
+using static Gk_Global.TimerTickEngine;
 
 internal partial class Module1
 {

@@ -11,8 +11,8 @@ internal static unsafe partial class Module1
     internal static unsafe Gk_Global.TimerIntervalEngine.IntervalTimerState* InitIntervalTimer(Gk_Global.TimerIntervalEngine.IntervalTimerState* h, Gk_Global.TimerTickEngine.CTicksEngine* Ticks, Gk_Global.TimerIntervalEngine.IntervalTimerState* a)
     {
         *(int*)h = (int)Ticks;
-        *(int*)((IntPtr) h + 4) = *(int*)((IntPtr) a + 4);
-        *(int*)((IntPtr) h + 8) = *(int*)((IntPtr) a + 8);
+        *(int*)((nint) h + 4) = *(int*)((nint) a + 4);
+        *(int*)((nint) h + 8) = *(int*)((nint) a + 8);
         return h;
     }
 
@@ -23,8 +23,8 @@ internal static unsafe partial class Module1
     internal static unsafe Gk_Global.TimeCounterEngine.TimeCounterState* InitTimeCounter(Gk_Global.TimeCounterEngine.TimeCounterState* h, Gk_Global.TimerTickEngine.CTicksEngine* Ticks, Gk_Global.TimeCounterEngine.TimeCounterState* a)
     {
         *(int*)h = (int)Ticks;
-        *(int*)((IntPtr) h + 4) = *(int*)((IntPtr) a + 4);
-        *(int*)((IntPtr) h + 8) = *(int*)((IntPtr) a + 8);
+        *(int*)((nint) h + 4) = *(int*)((nint) a + 4);
+        *(int*)((nint) h + 8) = *(int*)((nint) a + 8);
         return h;
     }
 
@@ -35,8 +35,8 @@ internal static unsafe partial class Module1
     internal static unsafe DoubleIntRecord* CopyDoubleIntRecord(DoubleIntRecord* h, DoubleIntRecord* a)
     {
         *(double*) h = *(double*) a;
-        DoubleIntRecord* sourcePtr = (DoubleIntRecord*) ((IntPtr) a + 8);
-        *(int*) ((IntPtr) h + 8) = *(int*) sourcePtr;
+        DoubleIntRecord* sourcePtr = (DoubleIntRecord*) ((nint) a + 8);
+        *(int*) ((nint) h + 8) = *(int*) sourcePtr;
         return h;
     }
 
@@ -47,8 +47,8 @@ internal static unsafe partial class Module1
     internal static unsafe IntPairRecord* CopyIntPairRecord(IntPairRecord* h, IntPairRecord* a)
     {
         *(int*) h = *(int*) a;
-        IntPairRecord* sourcePtr = (IntPairRecord*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        IntPairRecord* sourcePtr = (IntPairRecord*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -61,8 +61,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord09* CopyPackedRecord09(PackedRecord09* h, PackedRecord09* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord09* sourcePtr = (PackedRecord09*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord09* sourcePtr = (PackedRecord09*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -73,8 +73,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord10* CopyPackedRecord10(PackedRecord10* h, PackedRecord10* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord10* sourcePtr = (PackedRecord10*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord10* sourcePtr = (PackedRecord10*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -85,8 +85,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedSlot* CopyPackedRecord11(FlaggedSlot* h, FlaggedSlot* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedSlot* sourcePtr = (FlaggedSlot*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedSlot* sourcePtr = (FlaggedSlot*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -103,8 +103,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedEntry* CopyPackedRecord13(FlaggedEntry* h, FlaggedEntry* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedEntry* sourcePtr = (FlaggedEntry*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedEntry* sourcePtr = (FlaggedEntry*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -121,8 +121,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedNode* CopyPackedRecord15(FlaggedNode* h, FlaggedNode* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedNode* sourcePtr = (FlaggedNode*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedNode* sourcePtr = (FlaggedNode*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -139,8 +139,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedTag* CopyPackedRecord17(FlaggedTag* h, FlaggedTag* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedTag* sourcePtr = (FlaggedTag*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedTag* sourcePtr = (FlaggedTag*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -157,8 +157,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedMark* CopyPackedRecord19(FlaggedMark* h, FlaggedMark* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedMark* sourcePtr = (FlaggedMark*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedMark* sourcePtr = (FlaggedMark*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -175,8 +175,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedToken* CopyPackedRecord21(FlaggedToken* h, FlaggedToken* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedToken* sourcePtr = (FlaggedToken*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedToken* sourcePtr = (FlaggedToken*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -193,8 +193,8 @@ internal static unsafe partial class Module1
     internal static unsafe MeasureHandleA* CopyPackedRecord23(MeasureHandleA* h, MeasureHandleA* a)
     {
         *(int*) h = *(int*) a;
-        MeasureHandleA* sourcePtr = (MeasureHandleA*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        MeasureHandleA* sourcePtr = (MeasureHandleA*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -211,8 +211,8 @@ internal static unsafe partial class Module1
     internal static unsafe MeasureHandleB* CopyPackedRecord25(MeasureHandleB* h, MeasureHandleB* a)
     {
         *(int*) h = *(int*) a;
-        MeasureHandleB* sourcePtr = (MeasureHandleB*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        MeasureHandleB* sourcePtr = (MeasureHandleB*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -229,8 +229,8 @@ internal static unsafe partial class Module1
     internal static unsafe BarcodeCollectorValue* CopyPackedRecord27(BarcodeCollectorValue* h, BarcodeCollectorValue* a)
     {
         *(int*) h = *(int*) a;
-        BarcodeCollectorValue* sourcePtr = (BarcodeCollectorValue*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        BarcodeCollectorValue* sourcePtr = (BarcodeCollectorValue*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -247,8 +247,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord29* CopyPackedRecord29(PackedRecord29* h, PackedRecord29* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord29* sourcePtr = (PackedRecord29*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord29* sourcePtr = (PackedRecord29*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -259,8 +259,8 @@ internal static unsafe partial class Module1
     internal static unsafe BankCardTerminalValue* CopyPackedRecord30(BankCardTerminalValue* h, BankCardTerminalValue* a)
     {
         *(int*) h = *(int*) a;
-        BankCardTerminalValue* sourcePtr = (BankCardTerminalValue*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        BankCardTerminalValue* sourcePtr = (BankCardTerminalValue*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -277,8 +277,8 @@ internal static unsafe partial class Module1
     internal static unsafe BillAcceptorValue* CopyPackedRecord32(BillAcceptorValue* h, BillAcceptorValue* a)
     {
         *(int*) h = *(int*) a;
-        BillAcceptorValue* sourcePtr = (BillAcceptorValue*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        BillAcceptorValue* sourcePtr = (BillAcceptorValue*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -295,8 +295,8 @@ internal static unsafe partial class Module1
     internal static unsafe MeasureHandleF* CopyPackedRecord34(MeasureHandleF* h, MeasureHandleF* a)
     {
         *(int*) h = *(int*) a;
-        MeasureHandleF* sourcePtr = (MeasureHandleF*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        MeasureHandleF* sourcePtr = (MeasureHandleF*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -313,8 +313,8 @@ internal static unsafe partial class Module1
     internal static unsafe MeasureHandleG* CopyPackedRecord36(MeasureHandleG* h, MeasureHandleG* a)
     {
         *(int*) h = *(int*) a;
-        MeasureHandleG* sourcePtr = (MeasureHandleG*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        MeasureHandleG* sourcePtr = (MeasureHandleG*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -331,8 +331,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord38* CopyPackedRecord38(PackedRecord38* h, PackedRecord38* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord38* sourcePtr = (PackedRecord38*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord38* sourcePtr = (PackedRecord38*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -343,8 +343,8 @@ internal static unsafe partial class Module1
     internal static unsafe MeasureHandleH* CopyPackedRecord39(MeasureHandleH* h, MeasureHandleH* a)
     {
         *(int*) h = *(int*) a;
-        MeasureHandleH* sourcePtr = (MeasureHandleH*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        MeasureHandleH* sourcePtr = (MeasureHandleH*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -361,8 +361,8 @@ internal static unsafe partial class Module1
     internal static unsafe Beacon* CopyPackedRecord41(Beacon* h, Beacon* a)
     {
         *(int*) h = *(int*) a;
-        Beacon* sourcePtr = (Beacon*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        Beacon* sourcePtr = (Beacon*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -379,8 +379,8 @@ internal static unsafe partial class Module1
     internal static unsafe DiscountValue* CopyPackedRecord43(DiscountValue* h, DiscountValue* a)
     {
         *(int*) h = *(int*) a;
-        DiscountValue* sourcePtr = (DiscountValue*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        DiscountValue* sourcePtr = (DiscountValue*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -402,8 +402,8 @@ internal static unsafe partial class Module1
     internal static unsafe DepartmentObjValue* CopyPackedRecord47(DepartmentObjValue* h, DepartmentObjValue* a)
     {
         *(int*) h = *(int*) a;
-        DepartmentObjValue* sourcePtr = (DepartmentObjValue*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        DepartmentObjValue* sourcePtr = (DepartmentObjValue*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -425,8 +425,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord51* CopyPackedRecord51(PackedRecord51* h, PackedRecord51* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord51* sourcePtr = (PackedRecord51*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord51* sourcePtr = (PackedRecord51*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -437,8 +437,8 @@ internal static unsafe partial class Module1
     internal static unsafe BasketIdStorage* CopyPackedRecord52(BasketIdStorage* h, BasketIdStorage* a)
     {
         *(int*) h = *(int*) a;
-        BasketIdStorage* sourcePtr = (BasketIdStorage*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        BasketIdStorage* sourcePtr = (BasketIdStorage*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -455,8 +455,8 @@ internal static unsafe partial class Module1
     internal static unsafe Crate* CopyPackedRecord54(Crate* h, Crate* a)
     {
         *(int*) h = *(int*) a;
-        Crate* sourcePtr = (Crate*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        Crate* sourcePtr = (Crate*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -473,8 +473,8 @@ internal static unsafe partial class Module1
     internal static unsafe MeasureKindsKey25* CopyPackedRecord56(MeasureKindsKey25* h, MeasureKindsKey25* a)
     {
         *(int*) h = *(int*) a;
-        MeasureKindsKey25* sourcePtr = (MeasureKindsKey25*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        MeasureKindsKey25* sourcePtr = (MeasureKindsKey25*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -491,8 +491,8 @@ internal static unsafe partial class Module1
     internal static unsafe ActivePaymentIdStorage* CopyPackedRecord58(ActivePaymentIdStorage* h, ActivePaymentIdStorage* a)
     {
         *(int*) h = *(int*) a;
-        ActivePaymentIdStorage* sourcePtr = (ActivePaymentIdStorage*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        ActivePaymentIdStorage* sourcePtr = (ActivePaymentIdStorage*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -514,8 +514,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedCellD* CopyPackedRecord62(FlaggedCellD* h, FlaggedCellD* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedCellD* sourcePtr = (FlaggedCellD*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedCellD* sourcePtr = (FlaggedCellD*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -537,8 +537,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedCellH* CopyPackedRecord66(FlaggedCellH* h, FlaggedCellH* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedCellH* sourcePtr = (FlaggedCellH*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedCellH* sourcePtr = (FlaggedCellH*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -555,8 +555,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedCellJ* CopyPackedRecord68(FlaggedCellJ* h, FlaggedCellJ* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedCellJ* sourcePtr = (FlaggedCellJ*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedCellJ* sourcePtr = (FlaggedCellJ*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -578,8 +578,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord72* CopyPackedRecord72(PackedRecord72* h, PackedRecord72* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord72* sourcePtr = (PackedRecord72*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord72* sourcePtr = (PackedRecord72*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -590,8 +590,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedCellN* CopyPackedRecord73(FlaggedCellN* h, FlaggedCellN* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedCellN* sourcePtr = (FlaggedCellN*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedCellN* sourcePtr = (FlaggedCellN*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -608,8 +608,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedCellP* CopyPackedRecord75(FlaggedCellP* h, FlaggedCellP* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedCellP* sourcePtr = (FlaggedCellP*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedCellP* sourcePtr = (FlaggedCellP*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -626,8 +626,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedCellR* CopyPackedRecord77(FlaggedCellR* h, FlaggedCellR* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedCellR* sourcePtr = (FlaggedCellR*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedCellR* sourcePtr = (FlaggedCellR*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -649,8 +649,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord81* CopyPackedRecord81(PackedRecord81* h, PackedRecord81* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord81* sourcePtr = (PackedRecord81*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord81* sourcePtr = (PackedRecord81*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -661,8 +661,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord82* CopyPackedRecord82(PackedRecord82* h, PackedRecord82* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord82* sourcePtr = (PackedRecord82*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord82* sourcePtr = (PackedRecord82*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -673,8 +673,8 @@ internal static unsafe partial class Module1
     internal static unsafe AccessManagerIdStorage* CopyPackedRecord83(AccessManagerIdStorage* h, AccessManagerIdStorage* a)
     {
         *(int*) h = *(int*) a;
-        AccessManagerIdStorage* sourcePtr = (AccessManagerIdStorage*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        AccessManagerIdStorage* sourcePtr = (AccessManagerIdStorage*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -691,8 +691,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedCellW* CopyPackedRecord85(FlaggedCellW* h, FlaggedCellW* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedCellW* sourcePtr = (FlaggedCellW*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedCellW* sourcePtr = (FlaggedCellW*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -709,8 +709,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord87* CopyPackedRecord87(PackedRecord87* h, PackedRecord87* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord87* sourcePtr = (PackedRecord87*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord87* sourcePtr = (PackedRecord87*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -721,8 +721,8 @@ internal static unsafe partial class Module1
     internal static unsafe PackedRecord88* CopyPackedRecord88(PackedRecord88* h, PackedRecord88* a)
     {
         *(int*) h = *(int*) a;
-        PackedRecord88* sourcePtr = (PackedRecord88*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        PackedRecord88* sourcePtr = (PackedRecord88*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -733,8 +733,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedCellY* CopyPackedRecord89(FlaggedCellY* h, FlaggedCellY* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedCellY* sourcePtr = (FlaggedCellY*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedCellY* sourcePtr = (FlaggedCellY*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 
@@ -751,8 +751,8 @@ internal static unsafe partial class Module1
     internal static unsafe FlaggedCellAA* CopyPackedRecord91(FlaggedCellAA* h, FlaggedCellAA* a)
     {
         *(int*) h = *(int*) a;
-        FlaggedCellAA* sourcePtr = (FlaggedCellAA*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) h + 4) = *(int*) sourcePtr;
+        FlaggedCellAA* sourcePtr = (FlaggedCellAA*) ((nint) a + 4);
+        *(int*) ((nint) h + 4) = *(int*) sourcePtr;
         return h;
     }
 

@@ -15,12 +15,12 @@ internal partial class Module1
 {
   internal static unsafe void* ResetPayType(CConfigFiscalRegForWorkPlace.CPayType* payType, uint flags)
   {
-    CStr* text = (CStr*) ((IntPtr) payType + 8);
-    CStr* capacityField = (CStr*) ((IntPtr) text + 20);
+    CStr* text = (CStr*) ((nint) payType + 8);
+    CStr* capacityField = (CStr*) ((nint) text + 20);
     if (8U <= (uint) *(int*) capacityField)
       Module1.delete((void*) *(int*) text);
     *(int*) capacityField = 7;
-    *(int*) ((IntPtr) text + 16) = 0;
+    *(int*) ((nint) text + 16) = 0;
     *(short*) text = (short) 0;
     if (((int) flags & 1) != 0)
       Module1.delete((void*) payType);
@@ -29,12 +29,12 @@ internal partial class Module1
 
   internal static unsafe void* ResetTaxSection(CConfigFiscalRegForWorkPlace.CTaxSection* taxSection, uint flags)
   {
-    CStr* text = (CStr*) ((IntPtr) taxSection + 8);
-    CStr* capacityField = (CStr*) ((IntPtr) text + 20);
+    CStr* text = (CStr*) ((nint) taxSection + 8);
+    CStr* capacityField = (CStr*) ((nint) text + 20);
     if (8U <= (uint) *(int*) capacityField)
       Module1.delete((void*) *(int*) text);
     *(int*) capacityField = 7;
-    *(int*) ((IntPtr) text + 16) = 0;
+    *(int*) ((nint) text + 16) = 0;
     *(short*) text = (short) 0;
     if (((int) flags & 1) != 0)
       Module1.delete((void*) taxSection);
@@ -63,18 +63,18 @@ internal partial class Module1
   internal static unsafe NetAddressQd* InitEmptyVector(NetAddressQd* vector)
   {
     *(int*) vector = 0;
-    *(int*) ((IntPtr) vector + 4) = 0;
-    *(int*) ((IntPtr) vector + 8) = 0;
+    *(int*) ((nint) vector + 4) = 0;
+    *(int*) ((nint) vector + 8) = 0;
     return vector;
   }
 
   internal static unsafe NetAddressQd* AssignVector(NetAddressQd* vector, NetAddressQd* _Right)
   {
-    if ((IntPtr) vector != (IntPtr) _Right)
+    if ((nint) vector != (nint) _Right)
     {
       Module1.ReleaseIteratorProxy((_Container_base0*) vector);
       int sourceFirst = *(int*) _Right;
-      int newCount = (*(int*) ((IntPtr) _Right + 4) - sourceFirst) / 12;
+      int newCount = (*(int*) ((nint) _Right + 4) - sourceFirst) / 12;
       if (newCount == 0)
       {
         Module1.ClearNetAddresses(vector);
@@ -82,25 +82,25 @@ internal partial class Module1
       else
       {
         int first = *(int*) vector;
-        int oldCount = (*(int*) ((IntPtr) vector + 4) - first) / 12;
+        int oldCount = (*(int*) ((nint) vector + 4) - first) / 12;
         if ((uint) newCount <= (uint) oldCount)
         {
-          Module1.CopyNetFullAddressRangeOffset((CNetFullAddress*) sourceFirst, (CNetFullAddress*) *(int*) ((IntPtr) _Right + 4), (CNetFullAddress*) first);
-          *(int*) ((IntPtr) vector + 4) = (*(int*) ((IntPtr) _Right + 4) - *(int*) _Right) / 12 * 12 + *(int*) vector;
+          Module1.CopyNetFullAddressRangeOffset((CNetFullAddress*) sourceFirst, (CNetFullAddress*) *(int*) ((nint) _Right + 4), (CNetFullAddress*) first);
+          *(int*) ((nint) vector + 4) = (*(int*) ((nint) _Right + 4) - *(int*) _Right) / 12 * 12 + *(int*) vector;
         }
-        else if ((uint) newCount <= (uint) ((*(int*) ((IntPtr) vector + 8) - first) / 12))
+        else if ((uint) newCount <= (uint) ((*(int*) ((nint) vector + 8) - first) / 12))
         {
           CNetFullAddress* cnetFullAddressPtr = (CNetFullAddress*) (oldCount * 12 + sourceFirst);
           Module1.CopyNetFullAddressRangeOffset((CNetFullAddress*) sourceFirst, cnetFullAddressPtr, (CNetFullAddress*) first);
-          *(int*) ((IntPtr) vector + 4) = (int) Module1.MoveNetFullAddressRange2(vector, cnetFullAddressPtr, (CNetFullAddress*) *(int*) ((IntPtr) _Right + 4), (CNetFullAddress*) *(int*) ((IntPtr) vector + 4));
+          *(int*) ((nint) vector + 4) = (int) Module1.MoveNetFullAddressRange2(vector, cnetFullAddressPtr, (CNetFullAddress*) *(int*) ((nint) _Right + 4), (CNetFullAddress*) *(int*) ((nint) vector + 4));
         }
         else
         {
           if (first != 0)
             Module1.delete((void*) first);
-          uint count = (uint) ((*(int*) ((IntPtr) _Right + 4) - *(int*) _Right) / 12);
+          uint count = (uint) ((*(int*) ((nint) _Right + 4) - *(int*) _Right) / 12);
           if (Module1.AllocateNetAddresses(vector, count))
-            *(int*) ((IntPtr) vector + 4) = (int) Module1.MoveNetFullAddressRange2(vector, (CNetFullAddress*) *(int*) _Right, (CNetFullAddress*) *(int*) ((IntPtr) _Right + 4), (CNetFullAddress*) *(int*) vector);
+            *(int*) ((nint) vector + 4) = (int) Module1.MoveNetFullAddressRange2(vector, (CNetFullAddress*) *(int*) _Right, (CNetFullAddress*) *(int*) ((nint) _Right + 4), (CNetFullAddress*) *(int*) vector);
         }
       }
     }
@@ -113,13 +113,13 @@ internal partial class Module1
     bool constructed = false;
     try
     {
-      if ((IntPtr) _Ptr == IntPtr.Zero)
+      if ((nint) _Ptr == IntPtr.Zero)
       {
         constructed = true;
       }
       else
       {
-        Module1.ConstructFuelPumpHotKey((Selsavio.GkTypes.FuelPumpBase*) _Ptr, (CIdFuelPump*) _Val, (CConfigHotKey*) ((IntPtr) _Val + 12));
+        Module1.ConstructFuelPumpHotKey((Selsavio.GkTypes.FuelPumpBase*) _Ptr, (CIdFuelPump*) _Val, (CConfigHotKey*) ((nint) _Val + 12));
         constructed = true;
       }
     }
@@ -136,13 +136,13 @@ internal partial class Module1
     bool constructed = false;
     try
     {
-      if ((IntPtr) _Ptr == IntPtr.Zero)
+      if ((nint) _Ptr == IntPtr.Zero)
       {
         constructed = true;
       }
       else
       {
-        Module1.ConstructPayModeHotKey((PayModeBase*) _Ptr, (CIdPayMode*) _Val, (CConfigHotKey*) ((IntPtr) _Val + 12));
+        Module1.ConstructPayModeHotKey((PayModeBase*) _Ptr, (CIdPayMode*) _Val, (CConfigHotKey*) ((nint) _Val + 12));
         constructed = true;
       }
     }
@@ -159,13 +159,13 @@ internal partial class Module1
     bool constructed = false;
     try
     {
-      if ((IntPtr) _Ptr == IntPtr.Zero)
+      if ((nint) _Ptr == IntPtr.Zero)
       {
         constructed = true;
       }
       else
       {
-        Module1.ConstructUserActionsHotKey((UserActionsBase*) _Ptr, (Selsavio.Cfg.CWorkPlaceDef.TUserActions*) _Val, (CConfigHotKey*) ((IntPtr) _Val + 4));
+        Module1.ConstructUserActionsHotKey((UserActionsBase*) _Ptr, (Selsavio.Cfg.CWorkPlaceDef.TUserActions*) _Val, (CConfigHotKey*) ((nint) _Val + 4));
         constructed = true;
       }
     }
@@ -182,13 +182,13 @@ internal partial class Module1
     bool constructed = false;
     try
     {
-      if ((IntPtr) _Ptr == IntPtr.Zero)
+      if ((nint) _Ptr == IntPtr.Zero)
       {
         constructed = true;
       }
       else
       {
-        Module1.ConstructReportFormHotKey((ReportFormBase*) _Ptr, (CIdReportForm*) _Val, (CConfigHotKey*) ((IntPtr) _Val + 12));
+        Module1.ConstructReportFormHotKey((ReportFormBase*) _Ptr, (CIdReportForm*) _Val, (CConfigHotKey*) ((nint) _Val + 12));
         constructed = true;
       }
     }
@@ -205,16 +205,16 @@ internal partial class Module1
     bool constructed = false;
     try
     {
-      if ((IntPtr) _Ptr == IntPtr.Zero)
+      if ((nint) _Ptr == IntPtr.Zero)
       {
         constructed = true;
       }
       else
       {
         *(int*) _Ptr = *(int*) _Val;
-        LargeRecordEntry* sourceField = (LargeRecordEntry*) ((IntPtr) _Val + 4);
-        *(int*) ((IntPtr) _Ptr + 4) = *(int*) sourceField;
-        Module1.CopyModuleIdentificator((CConfigModuleIdentificator*) ((IntPtr) _Ptr + 12), (CConfigModuleIdentificator*) ((IntPtr) _Val + 12));
+        LargeRecordEntry* sourceField = (LargeRecordEntry*) ((nint) _Val + 4);
+        *(int*) ((nint) _Ptr + 4) = *(int*) sourceField;
+        Module1.CopyModuleIdentificator((CConfigModuleIdentificator*) ((nint) _Ptr + 12), (CConfigModuleIdentificator*) ((nint) _Val + 12));
         constructed = true;
       }
     }
@@ -231,13 +231,13 @@ internal partial class Module1
     bool constructed = false;
     try
     {
-      if ((IntPtr) _Ptr == IntPtr.Zero)
+      if ((nint) _Ptr == IntPtr.Zero)
       {
         constructed = true;
       }
       else
       {
-        Module1.ConstructUserActualForWorkPlace((UserActualBase*) _Ptr, (CIdUserActual*) _Val, (CConfigUserActualForWorkPlace*) ((IntPtr) _Val + 12));
+        Module1.ConstructUserActualForWorkPlace((UserActualBase*) _Ptr, (CIdUserActual*) _Val, (CConfigUserActualForWorkPlace*) ((nint) _Val + 12));
         constructed = true;
       }
     }
@@ -254,13 +254,13 @@ internal partial class Module1
     bool constructed = false;
     try
     {
-      if ((IntPtr) _Ptr == IntPtr.Zero)
+      if ((nint) _Ptr == IntPtr.Zero)
       {
         constructed = true;
       }
       else
       {
-        Module1.ConstructFiscalRegForWorkPlace((FiscalRegBase*) _Ptr, (CIdFiscalReg*) _Val, (CConfigFiscalRegForWorkPlace*) ((IntPtr) _Val + 12));
+        Module1.ConstructFiscalRegForWorkPlace((FiscalRegBase*) _Ptr, (CIdFiscalReg*) _Val, (CConfigFiscalRegForWorkPlace*) ((nint) _Val + 12));
         constructed = true;
       }
     }
@@ -271,7 +271,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void DestroyArchiveFileData(Selsavio.SharedPtr._SharedPtr_Impl.ArchiveHolder* holder) => Module1.DestroyArchiveFileDataStruct((CModuleArchiveFileDefs.CArchiveFileDataStruct*) ((IntPtr) holder + 4));
+  internal static unsafe void DestroyArchiveFileData(Selsavio.SharedPtr._SharedPtr_Impl.ArchiveHolder* holder) => Module1.DestroyArchiveFileDataStruct((CModuleArchiveFileDefs.CArchiveFileDataStruct*) ((nint) holder + 4));
 
   internal static unsafe OldSocketConnectionIterator* GetBeginIterator(OldSocketConnectionVector* vector, OldSocketConnectionIterator* result)
   {
@@ -281,7 +281,7 @@ internal partial class Module1
 
   internal static unsafe OldSocketConnectionIterator* GetEndIterator(OldSocketConnectionVector* vector, OldSocketConnectionIterator* result)
   {
-    *(int*) result = *(int*) ((IntPtr) vector + 4);
+    *(int*) result = *(int*) ((nint) vector + 4);
     return result;
   }
 
@@ -298,8 +298,8 @@ internal partial class Module1
   internal static unsafe PointerBuffer* InitPointerBuffer(PointerBuffer* buffer)
   {
     *(int*) buffer = 0;
-    *(int*) ((IntPtr) buffer + 4) = 0;
-    *(int*) ((IntPtr) buffer + 8) = 0;
+    *(int*) ((nint) buffer + 4) = 0;
+    *(int*) ((nint) buffer + 8) = 0;
     return buffer;
   }
 
@@ -311,15 +311,15 @@ internal partial class Module1
       Module1.delete((void*) *(int*) buffer);
     }
     *(int*) buffer = 0;
-    *(int*) ((IntPtr) buffer + 4) = 0;
-    *(int*) ((IntPtr) buffer + 8) = 0;
+    *(int*) ((nint) buffer + 4) = 0;
+    *(int*) ((nint) buffer + 8) = 0;
   }
 
   internal static unsafe HandleBuffer* InitHandleBuffer(HandleBuffer* buffer)
   {
     *(int*) buffer = 0;
-    *(int*) ((IntPtr) buffer + 4) = 0;
-    *(int*) ((IntPtr) buffer + 8) = 0;
+    *(int*) ((nint) buffer + 4) = 0;
+    *(int*) ((nint) buffer + 8) = 0;
     return buffer;
   }
 
@@ -327,7 +327,7 @@ internal partial class Module1
 
   internal static unsafe AllocatorQf* ReturnSelf(AllocatorQf* allocator) => allocator;
 
-  internal static unsafe uint GetElementCount(OldSocketConnectionVector* vector) => (uint) ((*(int*) ((IntPtr) vector + 4) - *(int*) vector) / 52);
+  internal static unsafe uint GetElementCount(OldSocketConnectionVector* vector) => (uint) ((*(int*) ((nint) vector + 4) - *(int*) vector) / 52);
 
   internal static unsafe OldSocketConnectionIterator* SetIteratorPointer(
     OldSocketConnectionIterator* iterator,
@@ -351,8 +351,8 @@ internal partial class Module1
   internal static unsafe IntSlotRange* InitVectorBuffer(IntSlotRange* range)
   {
     *(int*) range = 0;
-    *(int*) ((IntPtr) range + 4) = 0;
-    *(int*) ((IntPtr) range + 8) = 0;
+    *(int*) ((nint) range + 4) = 0;
+    *(int*) ((nint) range + 8) = 0;
     return range;
   }
 
@@ -364,21 +364,21 @@ internal partial class Module1
       Module1.delete((void*) *(int*) range);
     }
     *(int*) range = 0;
-    *(int*) ((IntPtr) range + 4) = 0;
-    *(int*) ((IntPtr) range + 8) = 0;
+    *(int*) ((nint) range + 4) = 0;
+    *(int*) ((nint) range + 8) = 0;
   }
 
   internal static unsafe UserActualRange* InitNodeBuffer(UserActualRange* range)
   {
     *(int*) range = 0;
-    *(int*) ((IntPtr) range + 4) = 0;
-    *(int*) ((IntPtr) range + 8) = 0;
+    *(int*) ((nint) range + 4) = 0;
+    *(int*) ((nint) range + 8) = 0;
     return range;
   }
 
   internal static unsafe void ReleaseNodeBuffer(UserActualRange* range) => Module1.ReleaseNodeList(range);
 
-  internal static unsafe uint GetCapacity(OldSocketConnectionVector* vector) => (uint) ((*(int*) ((IntPtr) vector + 8) - *(int*) vector) / 52);
+  internal static unsafe uint GetCapacity(OldSocketConnectionVector* vector) => (uint) ((*(int*) ((nint) vector + 8) - *(int*) vector) / 52);
 
   internal static unsafe uint GetMaxSize(
     OldSocketConnectionVector* vector)
@@ -391,7 +391,7 @@ internal partial class Module1
     uint _Count)
   {
     uint capacity;
-    uint oldCapacity = capacity = (uint) ((*(int*) ((IntPtr) vector + 8) - *(int*) vector) / 52);
+    uint oldCapacity = capacity = (uint) ((*(int*) ((nint) vector + 8) - *(int*) vector) / 52);
     uint half = capacity >> 1;
     uint grown = 82595524U - half < oldCapacity ? 0U : half + oldCapacity;
     return grown < _Count ? _Count : grown;
@@ -424,15 +424,15 @@ internal partial class Module1
       Module1.delete((void*) *(int*) range);
     }
     *(int*) range = 0;
-    *(int*) ((IntPtr) range + 4) = 0;
-    *(int*) ((IntPtr) range + 8) = 0;
+    *(int*) ((nint) range + 4) = 0;
+    *(int*) ((nint) range + 8) = 0;
   }
 
   internal static unsafe IntSlotVectorValue* InitAllocatorVector(IntSlotVectorValue* vector, CppValueCopy14* _Al)
   {
     *(int*) vector = 0;
-    *(int*) ((IntPtr) vector + 4) = 0;
-    *(int*) ((IntPtr) vector + 8) = 0;
+    *(int*) ((nint) vector + 4) = 0;
+    *(int*) ((nint) vector + 8) = 0;
     return vector;
   }
 
@@ -450,21 +450,21 @@ internal partial class Module1
     if (*(int*) range != 0)
     {
       Module1.ReleaseIteratorProxy((_Container_base0*) range);
-      NullableAltCursor* last = (NullableAltCursor*) *(int*) ((IntPtr) range + 4);
-      for (NullableAltCursor* current = (NullableAltCursor*) *(int*) range; (IntPtr) current != (IntPtr) last; current = (NullableAltCursor*) ((IntPtr) current + 28))
+      NullableAltCursor* last = (NullableAltCursor*) *(int*) ((nint) range + 4);
+      for (NullableAltCursor* current = (NullableAltCursor*) *(int*) range; (nint) current != (nint) last; current = (NullableAltCursor*) ((nint) current + 28))
         Module1.ClearNodeContents((UserActualNode*) current);
       Module1.delete((void*) *(int*) range);
     }
     *(int*) range = 0;
-    *(int*) ((IntPtr) range + 4) = 0;
-    *(int*) ((IntPtr) range + 8) = 0;
+    *(int*) ((nint) range + 4) = 0;
+    *(int*) ((nint) range + 8) = 0;
   }
 
   internal static unsafe UserActualVectorValue* InitListHead(UserActualVectorValue* vector, CppValueCopy15* _Al)
   {
     *(int*) vector = 0;
-    *(int*) ((IntPtr) vector + 4) = 0;
-    *(int*) ((IntPtr) vector + 8) = 0;
+    *(int*) ((nint) vector + 4) = 0;
+    *(int*) ((nint) vector + 8) = 0;
     return vector;
   }
 
@@ -505,14 +505,14 @@ internal partial class Module1
   internal static unsafe void DestroyNodeRange(UserActualRange* range, NullableAltCursor* _First, NullableAltCursor* _Last)
   {
     NullableAltCursor* current = _First;
-    if ((IntPtr) _First == (IntPtr) _Last)
+    if ((nint) _First == (nint) _Last)
       return;
     do
     {
       Module1.ClearNodeContents((UserActualNode*) current);
-      current = (NullableAltCursor*) ((IntPtr) current + 28);
+      current = (NullableAltCursor*) ((nint) current + 28);
     }
-    while ((IntPtr) current != (IntPtr) _Last);
+    while ((nint) current != (nint) _Last);
   }
 
   internal static unsafe void DeallocateNodeBlock(CppValueCopy15* allocator, NullableAltCursor* _Ptr, uint count) => Module1.delete((void*) _Ptr);
@@ -533,7 +533,7 @@ internal partial class Module1
   {
     if (RealVersion != 0)
       return false;
-    InputBufferStream* inputBuffer = *(InputBufferStream**) ((IntPtr) settings + 4);
+    InputBufferStream* inputBuffer = *(InputBufferStream**) ((nint) settings + 4);
     return Module1.ReadWorkPlaceConfig(*(CConfigWorkPlace**) settings, inputBuffer);
   }
 
@@ -547,15 +547,15 @@ internal partial class Module1
 
   internal static unsafe DataPacker* LatchFailureFromPointerBuffer(DataPacker* packer, PointerBuffer* buffer)
   {
-    if (*(sbyte*) ((IntPtr) packer + 4) == (sbyte) 0 && !Module1.ReadPointerBuffer(packer, buffer))
-      *(sbyte*) ((IntPtr) packer + 4) = (sbyte) 1;
+    if (*(sbyte*) ((nint) packer + 4) == (sbyte) 0 && !Module1.ReadPointerBuffer(packer, buffer))
+      *(sbyte*) ((nint) packer + 4) = (sbyte) 1;
     return packer;
   }
 
   internal static unsafe DataPacker* LatchFailureFromHandleBuffer(DataPacker* packer, HandleBuffer* buffer)
   {
-    if (*(sbyte*) ((IntPtr) packer + 4) == (sbyte) 0 && !Module1.ReadHandleBuffer(packer, buffer))
-      *(sbyte*) ((IntPtr) packer + 4) = (sbyte) 1;
+    if (*(sbyte*) ((nint) packer + 4) == (sbyte) 0 && !Module1.ReadHandleBuffer(packer, buffer))
+      *(sbyte*) ((nint) packer + 4) = (sbyte) 1;
     return packer;
   }
 
@@ -575,11 +575,11 @@ internal partial class Module1
 
   internal static unsafe void ClearSmallString(OldSocketConnectionAllocator* _Alval, COldConfigSocketConnection_obsolete* _Pdest)
   {
-    COldConfigSocketConnection_obsolete* capacityField = (COldConfigSocketConnection_obsolete*) ((IntPtr) _Pdest + 20);
+    COldConfigSocketConnection_obsolete* capacityField = (COldConfigSocketConnection_obsolete*) ((nint) _Pdest + 20);
     if (8U <= (uint) *(int*) capacityField)
       Module1.delete((void*) *(int*) _Pdest);
     *(int*) capacityField = 7;
-    *(int*) ((IntPtr) _Pdest + 16) = 0;
+    *(int*) ((nint) _Pdest + 16) = 0;
     *(short*) _Pdest = (short) 0;
   }
 
@@ -591,15 +591,15 @@ internal partial class Module1
     CConfigConsumerSocketConnection* _Dest,
     _Nonscalar_ptr_iterator_tag tag)
   {
-    if ((IntPtr) _First != (IntPtr) _Last)
+    if ((nint) _First != (nint) _Last)
     {
-      int* source = (int*) ((IntPtr) _First + 4);
+      int* source = (int*) ((nint) _First + 4);
       do
       {
         if (source - 1 != (int*) _Dest)
         {
           int sourceFlags = *source;
-          int destFlags = *(int*) ((IntPtr) _Dest + 4);
+          int destFlags = *(int*) ((nint) _Dest + 4);
           int sameKind;
           if ((((sourceFlags ^ destFlags) & 16382) == 0 ? 1 : 0) != 0 && (((sourceFlags ^ destFlags) & 134201344) == 0 ? 1 : 0) != 0)
             sameKind = 1;
@@ -615,14 +615,14 @@ internal partial class Module1
             else
               unset = 1;
             int isSet = unset == 0 ? 1 : 0;
-            *(int*) ((IntPtr) _Dest + 4) = *(int*) ((IntPtr) _Dest + 4) ^ (*(int*) ((IntPtr) _Dest + 4) ^ isSet) & 1;
+            *(int*) ((nint) _Dest + 4) = *(int*) ((nint) _Dest + 4) ^ (*(int*) ((nint) _Dest + 4) ^ isSet) & 1;
           }
           else
-            *(int*) ((IntPtr) _Dest + 4) = *(int*) ((IntPtr) _Dest + 4) & -2;
+            *(int*) ((nint) _Dest + 4) = *(int*) ((nint) _Dest + 4) & -2;
         }
-        Module1.AssignString((IteratorWf*) ((IntPtr) _Dest + 12), (IteratorWf*) ((IntPtr) source + 8), 0U, uint.MaxValue);
-        Module1.AssignVector((NetAddressQd*) ((IntPtr) _Dest + 40), (NetAddressQd*) ((IntPtr) source + 36));
-        _Dest = (CConfigConsumerSocketConnection*) ((IntPtr) _Dest + 56);
+        Module1.AssignString((IteratorWf*) ((nint) _Dest + 12), (IteratorWf*) ((nint) source + 8), 0U, uint.MaxValue);
+        Module1.AssignVector((NetAddressQd*) ((nint) _Dest + 40), (NetAddressQd*) ((nint) source + 36));
+        _Dest = (CConfigConsumerSocketConnection*) ((nint) _Dest + 56);
         source += 14;
       }
       while (source - 1 != (int*) _Last);
@@ -656,17 +656,17 @@ internal partial class Module1
     CNetFullAddress* _Dest,
     _Nonscalar_ptr_iterator_tag tag)
   {
-    if ((IntPtr) _First != (IntPtr) _Last)
+    if ((nint) _First != (nint) _Last)
     {
       do
       {
         *(int*) _Dest = *(int*) _First;
-        *(int*) ((IntPtr) _Dest + 4) = *(int*) ((IntPtr) _First + 8 - 4);
-        *(int*) ((IntPtr) _Dest + 8) = *(int*) ((IntPtr) _First + 8);
-        _Dest = (CNetFullAddress*) ((IntPtr) _Dest + 12);
-        _First = (CNetFullAddress*) ((IntPtr) _First + 12);
+        *(int*) ((nint) _Dest + 4) = *(int*) ((nint) _First + 8 - 4);
+        *(int*) ((nint) _Dest + 8) = *(int*) ((nint) _First + 8);
+        _Dest = (CNetFullAddress*) ((nint) _Dest + 12);
+        _First = (CNetFullAddress*) ((nint) _First + 12);
       }
-      while ((IntPtr) _First != (IntPtr) _Last);
+      while ((nint) _First != (nint) _Last);
     }
     return _Dest;
   }
@@ -677,15 +677,15 @@ internal partial class Module1
     CConfigConsumerSocketConnection* _Dest,
     _Nonscalar_ptr_iterator_tag tag)
   {
-    if ((IntPtr) _First != (IntPtr) _Last)
+    if ((nint) _First != (nint) _Last)
     {
-      int* source = (int*) ((IntPtr) _First + 4);
+      int* source = (int*) ((nint) _First + 4);
       do
       {
         if (source - 1 != (int*) _Dest)
         {
           int sourceFlags = *source;
-          int destFlags = *(int*) ((IntPtr) _Dest + 4);
+          int destFlags = *(int*) ((nint) _Dest + 4);
           int sameKind;
           if ((((sourceFlags ^ destFlags) & 16382) == 0 ? 1 : 0) != 0 && (((sourceFlags ^ destFlags) & 134201344) == 0 ? 1 : 0) != 0)
             sameKind = 1;
@@ -701,14 +701,14 @@ internal partial class Module1
             else
               unset = 1;
             int isSet = unset == 0 ? 1 : 0;
-            *(int*) ((IntPtr) _Dest + 4) = *(int*) ((IntPtr) _Dest + 4) ^ (*(int*) ((IntPtr) _Dest + 4) ^ isSet) & 1;
+            *(int*) ((nint) _Dest + 4) = *(int*) ((nint) _Dest + 4) ^ (*(int*) ((nint) _Dest + 4) ^ isSet) & 1;
           }
           else
-            *(int*) ((IntPtr) _Dest + 4) = *(int*) ((IntPtr) _Dest + 4) & -2;
+            *(int*) ((nint) _Dest + 4) = *(int*) ((nint) _Dest + 4) & -2;
         }
-        Module1.AssignString((IteratorWf*) ((IntPtr) _Dest + 12), (IteratorWf*) ((IntPtr) source + 8), 0U, uint.MaxValue);
-        Module1.AssignVector((NetAddressQd*) ((IntPtr) _Dest + 40), (NetAddressQd*) ((IntPtr) source + 36));
-        _Dest = (CConfigConsumerSocketConnection*) ((IntPtr) _Dest + 56);
+        Module1.AssignString((IteratorWf*) ((nint) _Dest + 12), (IteratorWf*) ((nint) source + 8), 0U, uint.MaxValue);
+        Module1.AssignVector((NetAddressQd*) ((nint) _Dest + 40), (NetAddressQd*) ((nint) source + 36));
+        _Dest = (CConfigConsumerSocketConnection*) ((nint) _Dest + 56);
         source += 14;
       }
       while (source - 1 != (int*) _Last);
@@ -722,15 +722,15 @@ internal partial class Module1
     ConfigHotKeyPointer* _Dest,
     _Nonscalar_ptr_iterator_tag tag)
   {
-    if ((IntPtr) _First != (IntPtr) _Last)
+    if ((nint) _First != (nint) _Last)
     {
-      int* source = (int*) ((IntPtr) _First + 4);
+      int* source = (int*) ((nint) _First + 4);
       do
       {
         if (source - 1 != (int*) _Dest)
         {
           int sourceFlags = *source;
-          int destFlags = *(int*) ((IntPtr) _Dest + 4);
+          int destFlags = *(int*) ((nint) _Dest + 4);
           int sameKind;
           if ((((sourceFlags ^ destFlags) & 16382) == 0 ? 1 : 0) != 0 && (((sourceFlags ^ destFlags) & 134201344) == 0 ? 1 : 0) != 0)
             sameKind = 1;
@@ -746,14 +746,14 @@ internal partial class Module1
             else
               unset = 1;
             int isSet = unset == 0 ? 1 : 0;
-            *(int*) ((IntPtr) _Dest + 4) = *(int*) ((IntPtr) _Dest + 4) ^ (*(int*) ((IntPtr) _Dest + 4) ^ isSet) & 1;
+            *(int*) ((nint) _Dest + 4) = *(int*) ((nint) _Dest + 4) ^ (*(int*) ((nint) _Dest + 4) ^ isSet) & 1;
           }
           else
-            *(int*) ((IntPtr) _Dest + 4) = *(int*) ((IntPtr) _Dest + 4) & -2;
+            *(int*) ((nint) _Dest + 4) = *(int*) ((nint) _Dest + 4) & -2;
         }
-        *(int*) ((IntPtr) _Dest + 12) = *(int*) ((IntPtr) source + 8);
-        Module1.AssignString((IteratorWf*) ((IntPtr) _Dest + 16), (IteratorWf*) ((IntPtr) source + 12), 0U, uint.MaxValue);
-        _Dest = (ConfigHotKeyPointer*) ((IntPtr) _Dest + 44);
+        *(int*) ((nint) _Dest + 12) = *(int*) ((nint) source + 8);
+        Module1.AssignString((IteratorWf*) ((nint) _Dest + 16), (IteratorWf*) ((nint) source + 12), 0U, uint.MaxValue);
+        _Dest = (ConfigHotKeyPointer*) ((nint) _Dest + 44);
         source += 11;
       }
       while (source - 1 != (int*) _Last);
@@ -787,15 +787,15 @@ internal partial class Module1
     HotKeyHolderB* _Dest,
     _Nonscalar_ptr_iterator_tag tag)
   {
-    if ((IntPtr) _First != (IntPtr) _Last)
+    if ((nint) _First != (nint) _Last)
     {
-      int* source = (int*) ((IntPtr) _First + 4);
+      int* source = (int*) ((nint) _First + 4);
       do
       {
         if (source - 1 != (int*) _Dest)
         {
           int sourceFlags = *source;
-          int destFlags = *(int*) ((IntPtr) _Dest + 4);
+          int destFlags = *(int*) ((nint) _Dest + 4);
           int sameKind;
           if ((((sourceFlags ^ destFlags) & 16382) == 0 ? 1 : 0) != 0 && (((sourceFlags ^ destFlags) & 134201344) == 0 ? 1 : 0) != 0)
             sameKind = 1;
@@ -811,14 +811,14 @@ internal partial class Module1
             else
               unset = 1;
             int isSet = unset == 0 ? 1 : 0;
-            *(int*) ((IntPtr) _Dest + 4) = *(int*) ((IntPtr) _Dest + 4) ^ (*(int*) ((IntPtr) _Dest + 4) ^ isSet) & 1;
+            *(int*) ((nint) _Dest + 4) = *(int*) ((nint) _Dest + 4) ^ (*(int*) ((nint) _Dest + 4) ^ isSet) & 1;
           }
           else
-            *(int*) ((IntPtr) _Dest + 4) = *(int*) ((IntPtr) _Dest + 4) & -2;
+            *(int*) ((nint) _Dest + 4) = *(int*) ((nint) _Dest + 4) & -2;
         }
-        *(int*) ((IntPtr) _Dest + 12) = *(int*) ((IntPtr) source + 8);
-        Module1.AssignString((IteratorWf*) ((IntPtr) _Dest + 16), (IteratorWf*) ((IntPtr) source + 12), 0U, uint.MaxValue);
-        _Dest = (HotKeyHolderB*) ((IntPtr) _Dest + 44);
+        *(int*) ((nint) _Dest + 12) = *(int*) ((nint) source + 8);
+        Module1.AssignString((IteratorWf*) ((nint) _Dest + 16), (IteratorWf*) ((nint) source + 12), 0U, uint.MaxValue);
+        _Dest = (HotKeyHolderB*) ((nint) _Dest + 44);
         source += 11;
       }
       while (source - 1 != (int*) _Last);
@@ -852,18 +852,18 @@ internal partial class Module1
     HotKeyHolderC* _Dest,
     _Nonscalar_ptr_iterator_tag tag)
   {
-    if ((IntPtr) _First != (IntPtr) _Last)
+    if ((nint) _First != (nint) _Last)
     {
       do
       {
         *(int*) _Dest = *(int*) _First;
-        HotKeyHolderC* source = (HotKeyHolderC*) ((IntPtr) _First + 4);
-        *(int*) ((IntPtr) _Dest + 4) = *(int*) source;
-        Module1.AssignString((IteratorWf*) ((IntPtr) _Dest + 8), (IteratorWf*) ((IntPtr) source + 4), 0U, uint.MaxValue);
-        _Dest = (HotKeyHolderC*) ((IntPtr) _Dest + 36);
-        _First = (HotKeyHolderC*) ((IntPtr) _First + 36);
+        HotKeyHolderC* source = (HotKeyHolderC*) ((nint) _First + 4);
+        *(int*) ((nint) _Dest + 4) = *(int*) source;
+        Module1.AssignString((IteratorWf*) ((nint) _Dest + 8), (IteratorWf*) ((nint) source + 4), 0U, uint.MaxValue);
+        _Dest = (HotKeyHolderC*) ((nint) _Dest + 36);
+        _First = (HotKeyHolderC*) ((nint) _First + 36);
       }
-      while ((IntPtr) _First != (IntPtr) _Last);
+      while ((nint) _First != (nint) _Last);
     }
     return _Dest;
   }

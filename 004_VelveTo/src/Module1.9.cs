@@ -6,19 +6,19 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.RawMeasureDefinition* InitMeasureDefinition(Selsavio.GkTypes.RawMeasureDefinition * a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)a + 4)) & 16382;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)a + 4)) & 134201344;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)a + 4)) & 16382;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)a + 4)) & 134201344;
         return a;
     }
     internal static unsafe Selsavio.GkTypes.RawMeasureValue* InitMeasureDefinitionCleared(Selsavio.GkTypes.RawMeasureValue * a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)a + 4)) & 16382;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)a + 4)) & 134201344;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)a + 4)) & 16382;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)a + 4)) & 134201344;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         return a;
     }
     internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind CreateDefaultMeasureKind()
@@ -41,25 +41,25 @@ internal partial class Module1
             stateValue = 1;
         }
         int stateBit = stateValue;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ (*(int*)((IntPtr)a + 4) ^ stateBit) & 1;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ (*(int*)((nint)a + 4) ^ stateBit) & 1;
     }
     internal static unsafe Selsavio.GkTypes.RawMeasureValue* ResetValue(Selsavio.GkTypes.RawMeasureValue * a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         return a;
     }
     internal static unsafe Selsavio.GkTypes.RawMeasureValue* SetCheckedValue(Selsavio.GkTypes.RawMeasureValue * a, uint Val)
     {
-        if (Val != 0u && (*(int*)((IntPtr)a + 4) << 18 >> 19) != 0 && (*(int*)((IntPtr)a + 4) << 18 >> 19) != 1001)
+        if (Val != 0u && (*(int*)((nint)a + 4) << 18 >> 19) != 0 && (*(int*)((nint)a + 4) << 18 >> 19) != 1001)
         {
             *(int*)a = (int)Val;
-            *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) | 1;
+            *(int*)((nint)a + 4) = *(int*)((nint)a + 4) | 1;
         }
         else
         {
             *(int*)a = 0;
-            *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+            *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         }
         return a;
     }
@@ -70,30 +70,30 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.CIdReportForm* InitReportForm(Selsavio.GkTypes.CIdReportForm * a, uint Val)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & -13751 | 2632);
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -134201345;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & -13751 | 2632);
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         Module1.SetCheckedValue((Selsavio.GkTypes.RawMeasureValue*)a, Val);
         return a;
     }
     internal static unsafe Selsavio.GkTypes.FlagWordAlt* InitSecondaryMeasureDefinition(Selsavio.GkTypes.FlagWordAlt * a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)a + 4)) & 16382;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)a + 4)) & 134201344;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)a + 4)) & 16382;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)a + 4)) & 134201344;
         return a;
     }
     internal static unsafe Selsavio.GkTypes.FlagWordJ* InitPayModeDefinitionCleared(Selsavio.GkTypes.FlagWordJ * a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)a + 4)) & 16382;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)a + 4)) & 134201344;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)a + 4)) & 16382;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)a + 4)) & 134201344;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         return a;
     }
     internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind CreatePayModeMeasureKind()
@@ -116,25 +116,25 @@ internal partial class Module1
             stateValue = 1;
         }
         int stateBit = stateValue;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ (*(int*)((IntPtr)a + 4) ^ stateBit) & 1;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ (*(int*)((nint)a + 4) ^ stateBit) & 1;
     }
     internal static unsafe Selsavio.GkTypes.FlagWordJ* ResetPayModeValue(Selsavio.GkTypes.FlagWordJ * a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         return a;
     }
     internal static unsafe Selsavio.GkTypes.FlagWordJ* SetPayModeCheckedValue(Selsavio.GkTypes.FlagWordJ * a, uint Val)
     {
-        if (Val != 0u && (*(int*)((IntPtr)a + 4) << 18 >> 19) != 0 && (*(int*)((IntPtr)a + 4) << 18 >> 19) != 1001)
+        if (Val != 0u && (*(int*)((nint)a + 4) << 18 >> 19) != 0 && (*(int*)((nint)a + 4) << 18 >> 19) != 1001)
         {
             *(int*)a = (int)Val;
-            *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) | 1;
+            *(int*)((nint)a + 4) = *(int*)((nint)a + 4) | 1;
         }
         else
         {
             *(int*)a = 0;
-            *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+            *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         }
         return a;
     }
@@ -149,30 +149,30 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.CIdPayMode* InitPayMode(Selsavio.GkTypes.CIdPayMode * a, uint Val)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & -13783 | 2600);
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -134201345;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & -13783 | 2600);
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         Module1.SetPayModeCheckedValue((Selsavio.GkTypes.FlagWordJ*)a, Val);
         return a;
     }
     internal static unsafe Selsavio.GkTypes.FuelPumpId* InitTertiaryMeasureDefinition(Selsavio.GkTypes.FuelPumpId * a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)a + 4)) & 16382;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)a + 4)) & 134201344;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)a + 4)) & 16382;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)a + 4)) & 134201344;
         return a;
     }
     internal static unsafe Selsavio.GkTypes.FlagWordK* InitFuelPumpDefinitionCleared(Selsavio.GkTypes.FlagWordK * a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)a + 4)) & 16382;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)a + 4)) & 134201344;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)a + 4)) & 16382;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ ((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)a + 4)) & 134201344;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         return a;
     }
     internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind CreateFuelMeasureKind()
@@ -195,25 +195,25 @@ internal partial class Module1
             stateValue = 1;
         }
         int stateBit = stateValue;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) ^ (*(int*)((IntPtr)a + 4) ^ stateBit) & 1;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) ^ (*(int*)((nint)a + 4) ^ stateBit) & 1;
     }
     internal static unsafe Selsavio.GkTypes.FlagWordK* ResetFuelPumpValue(Selsavio.GkTypes.FlagWordK * a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         return a;
     }
     internal static unsafe Selsavio.GkTypes.FlagWordK* SetFuelPumpCheckedValue(Selsavio.GkTypes.FlagWordK * a, uint Val)
     {
-        if (Val != 0u && (*(int*)((IntPtr)a + 4) << 18 >> 19) != 0 && (*(int*)((IntPtr)a + 4) << 18 >> 19) != 1001)
+        if (Val != 0u && (*(int*)((nint)a + 4) << 18 >> 19) != 0 && (*(int*)((nint)a + 4) << 18 >> 19) != 1001)
         {
             *(int*)a = (int)Val;
-            *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) | 1;
+            *(int*)((nint)a + 4) = *(int*)((nint)a + 4) | 1;
         }
         else
         {
             *(int*)a = 0;
-            *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+            *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         }
         return a;
     }
@@ -228,11 +228,11 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.CIdFuelPump* InitFuelPump(Selsavio.GkTypes.CIdFuelPump * a, uint Val)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -14173 | 2210;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -134201345;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -14173 | 2210;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -134201345;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         Module1.SetFuelPumpCheckedValue((Selsavio.GkTypes.FlagWordK*)a, Val);
         return a;
     }
@@ -240,8 +240,8 @@ internal partial class Module1
     internal static unsafe bool AreDefinitionsEqual(Selsavio.GkTypes.BasicDefinitions.BitWordBase* h, Selsavio.GkTypes.DefinitionFlags * a)
     {
         int result;
-        int sourceWord = *(int*)((IntPtr)a + 4);
-        int targetWord = *(int*)((IntPtr)h + 4);
+        int sourceWord = *(int*)((nint)a + 4);
+        int targetWord = *(int*)((nint)h + 4);
         if (((byte)(((targetWord ^ sourceWord) & 16382) == 0 ? 1 : 0) != 0 ? 1 : 0) != 0 && (((byte)(((targetWord ^ sourceWord) & 134201344) == 0 ? 1 : 0) != 0 ? 1 : 0) != 0 ? 1 : 0) != 0)
         {
             result = 1;
@@ -254,7 +254,7 @@ internal partial class Module1
     }
     internal static unsafe Selsavio.GkTypes.DefinitionFlags* ClearFlagBit(Selsavio.GkTypes.DefinitionFlags * a)
     {
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & -2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & -2;
         return a;
     }
     internal static unsafe uint GetRawValue(Selsavio.GkTypes.DefinitionFlags * a)
@@ -267,7 +267,7 @@ internal partial class Module1
         {
             if (!Module1.AreDefinitionsEqual((Selsavio.GkTypes.BasicDefinitions.BitWordBase*)h, a))
             {
-                *(int*)((IntPtr)h + 4) = *(int*)((IntPtr)h + 4) & -2;
+                *(int*)((nint)h + 4) = *(int*)((nint)h + 4) & -2;
             }
             else
             {
@@ -284,7 +284,7 @@ internal partial class Module1
                     stateValue = 1;
                 }
                 stateBit = stateValue;
-                *(int*)((IntPtr)h + 4) = *(int*)((IntPtr)h + 4) ^ (*(int*)((IntPtr)h + 4) ^ stateBit) & 1;
+                *(int*)((nint)h + 4) = *(int*)((nint)h + 4) ^ (*(int*)((nint)h + 4) ^ stateBit) & 1;
             }
         }
         return h;
@@ -302,7 +302,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasMeasureKind(Selsavio.GkTypes.BasicDefinitions.BitWordBase* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind)
     {
-        return (((byte)((*(int*)((IntPtr)a + 4) << 5 >> 19 == (int)MeasureKind ? 1 : 0)) != 0 ? 1 : 0)) != 0;
+        return (((byte)((*(int*)((nint)a + 4) << 5 >> 19 == (int)MeasureKind ? 1 : 0)) != 0 ? 1 : 0)) != 0;
     }
     internal static unsafe Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKindOf(Selsavio.GkTypes.BasicDefinitions.MeasureKindView* a)
     {
@@ -310,7 +310,7 @@ internal partial class Module1
     }
     internal static unsafe Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKind(Selsavio.GkTypes.BasicDefinitions.BitWordBase* a)
     {
-        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(*(int*)((IntPtr)a + 4) << 5 >> 19);
+        return (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(*(int*)((nint)a + 4) << 5 >> 19);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFlagSet(Selsavio.GkTypes.BasicDefinitions.MeasureKindView* a)
@@ -319,12 +319,12 @@ internal partial class Module1
     }
     internal static unsafe void ResetStringBuffer(std.StringBuffer * a)
     {
-        if (16u <= (uint)(*(int*)((IntPtr)a + 20)))
+        if (16u <= (uint)(*(int*)((nint)a + 20)))
         {
             Module1.delete((void*)*(int*)a);
         }
-        *(int*)((IntPtr)a + 20) = 15;
-        *(int*)((IntPtr)a + 16) = 0;
+        *(int*)((nint)a + 20) = 15;
+        *(int*)((nint)a + 16) = 0;
         *(byte*)a = 0;
     }
     internal static unsafe std.AllocatorHolder* InitAllocatorHolder(std.AllocatorHolder * a, std.Allocator* _Al)
@@ -349,21 +349,21 @@ internal partial class Module1
     }
     internal static unsafe std.StringBuffer* InitStringBuffer(std.StringBuffer * a)
     {
-        *(int*)((IntPtr)a + 20) = 15;
-        *(int*)((IntPtr)a + 16) = 0;
+        *(int*)((nint)a + 20) = 15;
+        *(int*)((nint)a + 16) = 0;
         *(byte*)a = 0;
         return a;
     }
     internal static unsafe Selsavio.DataPackerStuff.DataPacker* InitDataPacker(Selsavio.DataPackerStuff.DataPacker * a, RenreTixLib.Misc.InputBufferStream* Buf)
     {
         *(int*)a = (int)Buf;
-        *(byte*)((IntPtr)a + 4) = 0;
+        *(byte*)((nint)a + 4) = 0;
         return a;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsPackerEmpty(Selsavio.DataPackerStuff.DataPacker * a)
     {
-        return ((byte)(*(byte*)((IntPtr)a + 4) == 0 ? 1 : 0) != 0 ? 1 : 0) != 0;
+        return ((byte)(*(byte*)((nint)a + 4) == 0 ? 1 : 0) != 0 ? 1 : 0) != 0;
     }
     internal static unsafe void ReleaseReportRecordF(Selsavio.GkTypes.FiscalRegId * a)
     {
@@ -411,13 +411,13 @@ internal partial class Module1
         int blockAddress = *(int*)a;
         std.BufferBlock* capacityBlock = (std.BufferBlock*)blockAddress;
         std.BufferBlock* sizeBlock = (std.BufferBlock*)blockAddress;
-        required = (uint)(*(int*)((IntPtr)sizeBlock + 4) + *(int*)((IntPtr)a + 12) - *(int*)sizeBlock) + nAddRes;
-        if ((uint)(*(int*)((IntPtr)capacityBlock + 8) - *(int*)capacityBlock) < required)
+        required = (uint)(*(int*)((nint)sizeBlock + 4) + *(int*)((nint)a + 12) - *(int*)sizeBlock) + nAddRes;
+        if ((uint)(*(int*)((nint)capacityBlock + 8) - *(int*)capacityBlock) < required)
         {
-            if ((uint)(*(int*)((IntPtr)a + 16)) > 1u)
+            if ((uint)(*(int*)((nint)a + 16)) > 1u)
             {
                 uint granularity;
-                granularity = (uint)(*(int*)((IntPtr)a + 16));
+                granularity = (uint)(*(int*)((nint)a + 16));
                 required = (required + granularity - 1u) / granularity * granularity;
             }
             Module1.ReserveBlock((std.BufferBlock*)blockAddress, required);
@@ -439,7 +439,7 @@ internal partial class Module1
     }
     internal unsafe static std.BufferIterator* GetEndIterator(std.BufferBlock* a, std.BufferIterator* _Result)
     {
-        *(int*)_Result = *(int*)((IntPtr)a + 4);
+        *(int*)_Result = *(int*)((nint)a + 4);
         return _Result;
     }
     internal unsafe static std.IteratorOffset* AdvanceIteratorOffset(std.IteratorOffset * a, int _Off)
@@ -465,7 +465,7 @@ internal partial class Module1
     internal unsafe static uint CalculateGrowCapacity(std.BufferBlock* a, uint _Count)
     {
         uint capacity;
-        capacity = (uint)(*(int*)((IntPtr)a + 8) - *(int*)a);
+        capacity = (uint)(*(int*)((nint)a + 8) - *(int*)a);
         uint grown;
         uint half;
         half = capacity >> 1;
@@ -493,7 +493,7 @@ internal partial class Module1
             {
                 *_Dest = *_Val;
                 _Count -= 1u;
-                _Dest = (byte*)((IntPtr)_Dest + 1);
+                _Dest = (byte*)((nint)_Dest + 1);
             }
             while (_Count > 0u);
         }
@@ -504,11 +504,11 @@ internal partial class Module1
         std.BufferBlock* block;
         int blockAddress = *(int*)a;
         block = (std.BufferBlock*)blockAddress;
-        Module1.ResizeBlock((std.BufferBlock*)blockAddress, (uint)(*(int*)((IntPtr)block + 4) - *(int*)block) + AddSize);
+        Module1.ResizeBlock((std.BufferBlock*)blockAddress, (uint)(*(int*)((nint)block + 4) - *(int*)block) + AddSize);
     }
     internal unsafe static uint GetReserveSize(RenreTixLib.Misc.ReserveBuffer* a)
     {
-        return (uint)(*(int*)((IntPtr)a + 4));
+        return (uint)(*(int*)((nint)a + 4));
     }
     internal static unsafe int IncrementCounter(int* Addend)
     {
@@ -521,7 +521,7 @@ internal partial class Module1
     internal unsafe static uint GetExcessOverReserve(RenreTixLib.Misc.ReserveBuffer* a, uint val)
     {
         uint reserve;
-        reserve = (uint)(*(int*)((IntPtr)a + 8));
+        reserve = (uint)(*(int*)((nint)a + 8));
         int excess;
         if (val < reserve)
         {
@@ -545,7 +545,7 @@ internal partial class Module1
     {
         std.BufferBlock* _Ptr;
         _Ptr = (std.BufferBlock*)*(int*)a;
-        return (uint)(*(int*)((IntPtr)_Ptr + 4) - *(int*)_Ptr);
+        return (uint)(*(int*)((nint)_Ptr + 4) - *(int*)_Ptr);
     }
     internal unsafe static uint GetSizeAboveReserve(RenreTixLib.Misc.ReserveBuffer* a)
     {
@@ -553,8 +553,8 @@ internal partial class Module1
         uint used;
         std.BufferBlock* _Ptr;
         _Ptr = (std.BufferBlock*)*(int*)a;
-        used = (uint)(*(int*)((IntPtr)_Ptr + 4) - *(int*)_Ptr);
-        reserve = (uint)(*(int*)((IntPtr)a + 8));
+        used = (uint)(*(int*)((nint)_Ptr + 4) - *(int*)_Ptr);
+        reserve = (uint)(*(int*)((nint)a + 8));
         int excess;
         if (used < reserve)
         {
@@ -572,35 +572,35 @@ internal partial class Module1
     }
     internal unsafe static void ResetMemBufferMedium(Selsavio.GkMisc.CMyMemBufferMedium * a)
     {
-        std.BufferBlock* _Myvec = (std.BufferBlock*)((IntPtr)a + 20);
+        std.BufferBlock* _Myvec = (std.BufferBlock*)((nint)a + 20);
         if (*(int*)_Myvec != 0)
         {
             Module1.ReleaseIteratorProxy((std._Container_base0*)_Myvec);
             Module1.delete((void*)*(int*)_Myvec);
         }
         *(int*)_Myvec = 0;
-        *(int*)((IntPtr)_Myvec + 4) = 0;
-        *(int*)((IntPtr)_Myvec + 8) = 0;
+        *(int*)((nint)_Myvec + 4) = 0;
+        *(int*)((nint)_Myvec + 8) = 0;
     }
     internal unsafe static RenreTixLib.Misc.ReserveBuffer* InitReserveBuffer(RenreTixLib.Misc.ReserveBuffer* a, std.BufferBlock* Buff, RenreTixLib.Misc.ReserveBuffer.CInitMode* InitMode)
     {
         *(int*)a = (int)Buff;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 8) = 0;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 8) = 0;
         return a;
     }
     internal unsafe static RenreTixLib.Misc.ResizableBuffer* InitResizableBuffer(RenreTixLib.Misc.ResizableBuffer* a, std.BufferBlock* Buff, RenreTixLib.Misc.ReserveBuffer.CInitMode* InitMode)
     {
         *(int*)a = (int)Buff;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 8) = 0;
-        *(int*)((IntPtr)a + 12) = *(int*)((IntPtr)InitMode + 4);
-        *(int*)((IntPtr)a + 16) = *(int*)((IntPtr)InitMode + 8);
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 8) = 0;
+        *(int*)((nint)a + 12) = *(int*)((nint)InitMode + 4);
+        *(int*)((nint)a + 16) = *(int*)((nint)InitMode + 8);
         return a;
     }
     internal unsafe static uint GetBufferCapacity(std.BufferBlock* a)
     {
-        return (uint)(*(int*)((IntPtr)a + 8) - *(int*)a);
+        return (uint)(*(int*)((nint)a + 8) - *(int*)a);
     }
     internal unsafe static byte* CopyBytesWithAllocator(byte* _First, byte* _Last, byte* _Dest, std.AllocatorTag* __unnamed003, byte* __unnamed004, std._Scalar_ptr_iterator_tag __unnamed005)
     {
@@ -639,15 +639,15 @@ internal partial class Module1
     internal unsafe static RenreTixLib.Misc.ReserveBuffer.CInitMode* InitBufferMode(RenreTixLib.Misc.ReserveBuffer.CInitMode* a, uint cbReserve, uint cbResizeReserveMinRest, uint cbResizeReserve)
     {
         *(int*)a = (int)cbReserve;
-        *(int*)((IntPtr)a + 4) = (int)cbResizeReserveMinRest;
-        *(int*)((IntPtr)a + 8) = (int)cbResizeReserve;
+        *(int*)((nint)a + 4) = (int)cbResizeReserveMinRest;
+        *(int*)((nint)a + 8) = (int)cbResizeReserve;
         return a;
     }
     internal unsafe static RenreTixLib.Misc.ReserveBuffer.DefaultBufferMode* InitDefaultBufferMode(RenreTixLib.Misc.ReserveBuffer.DefaultBufferMode* a)
     {
         *(int*)a = 65536;
-        *(int*)((IntPtr)a + 4) = 4096;
-        *(int*)((IntPtr)a + 8) = 65536;
+        *(int*)((nint)a + 4) = 4096;
+        *(int*)((nint)a + 8) = 65536;
         return a;
     }
     internal unsafe static void ReleaseReserveBuffer(RenreTixLib.Misc.ReserveBuffer* a)
@@ -660,15 +660,15 @@ internal partial class Module1
     }
     internal unsafe static void ResetBufferMemory(Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory * a)
     {
-        std.BufferBlock* _Myvec = (std.BufferBlock*)((IntPtr)a + 20);
+        std.BufferBlock* _Myvec = (std.BufferBlock*)((nint)a + 20);
         if (*(int*)_Myvec != 0)
         {
             Module1.ReleaseIteratorProxy((std._Container_base0*)_Myvec);
             Module1.delete((void*)*(int*)_Myvec);
         }
         *(int*)_Myvec = 0;
-        *(int*)((IntPtr)_Myvec + 4) = 0;
-        *(int*)((IntPtr)_Myvec + 8) = 0;
+        *(int*)((nint)_Myvec + 4) = 0;
+        *(int*)((nint)_Myvec + 8) = 0;
     }
     internal unsafe static void ReleaseResultHelper(Selsavio.Thread.CThreadStopException * a)
     {
@@ -678,8 +678,8 @@ internal partial class Module1
     {
         uint reserve;
         uint position;
-        position = (uint)(*(int*)((IntPtr)a + 4));
-        reserve = (uint)(*(int*)((IntPtr)a + 8));
+        position = (uint)(*(int*)((nint)a + 4));
+        reserve = (uint)(*(int*)((nint)a + 8));
         int result;
         if (position < reserve)
         {
@@ -694,7 +694,7 @@ internal partial class Module1
     internal unsafe static uint GetExcessAboveValue(RenreTixLib.Misc.InputBufferStream* a, uint val)
     {
         uint reserve;
-        reserve = (uint)(*(int*)((IntPtr)a + 8));
+        reserve = (uint)(*(int*)((nint)a + 8));
         int excess;
         if (val < reserve)
         {
@@ -715,7 +715,7 @@ internal partial class Module1
         }
         else
         {
-            length = *(int*)((IntPtr)a + 4);
+            length = *(int*)((nint)a + 4);
         }
         return (uint)length;
     }
@@ -733,7 +733,7 @@ internal partial class Module1
         }
         else
         {
-            size = *(int*)((IntPtr)handler + 4);
+            size = *(int*)((nint)handler + 4);
         }
         return (uint)size;
     }
@@ -747,10 +747,10 @@ internal partial class Module1
         }
         else
         {
-            size = (uint)(*(int*)((IntPtr)handler + 4));
+            size = (uint)(*(int*)((nint)handler + 4));
         }
         uint reserve;
-        reserve = (uint)(*(int*)((IntPtr)a + 8));
+        reserve = (uint)(*(int*)((nint)a + 8));
         int excess;
         if (size < reserve)
         {
@@ -770,8 +770,8 @@ internal partial class Module1
         uint position;
         Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* handler;
         uint available;
-        position = (uint)(*(int*)((IntPtr)a + 4));
-        reserve = (uint)(*(int*)((IntPtr)a + 8));
+        position = (uint)(*(int*)((nint)a + 4));
+        reserve = (uint)(*(int*)((nint)a + 8));
         int used;
         if (position < reserve)
         {
@@ -788,7 +788,7 @@ internal partial class Module1
         }
         else
         {
-            size = (uint)(*(int*)((IntPtr)handler + 4));
+            size = (uint)(*(int*)((nint)handler + 4));
         }
         if (size < reserve)
         {
@@ -819,15 +819,15 @@ internal partial class Module1
     }
     internal unsafe static uint GetPosition(RenreTixLib.Misc.InputBufferStream* a)
     {
-        return (uint)(*(int*)((IntPtr)a + 4));
+        return (uint)(*(int*)((nint)a + 4));
     }
     internal unsafe static uint AdvancePosition(RenreTixLib.Misc.InputBufferStream* a, int val)
     {
         int position;
-        position = *(int*)((IntPtr)a + 4) + val;
+        position = *(int*)((nint)a + 4) + val;
         int result;
         result = position;
-        *(int*)((IntPtr)a + 4) = position;
+        *(int*)((nint)a + 4) = position;
         return (uint)result;
     }
 }

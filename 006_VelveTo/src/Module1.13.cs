@@ -14,12 +14,12 @@ internal partial class Module1
 
     internal static unsafe void DestroySalesTypesDefMw(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMw* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 16));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 16));
     }
 
     internal static unsafe void DestroySalesTypesDefNc(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefNc* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 8));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 8));
     }
 
     internal static unsafe void DestroyGkDawFlags(Selsavio.GkTypes.GkDawRecord.CFlags* a)
@@ -28,17 +28,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDawRecord(Selsavio.GkTypes.GkDawRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 16));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 16));
     }
 
     internal static unsafe void DestroyAgentDaxRecord(Selsavio.AgentCommon.AgentDaxRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 16));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 16));
     }
 
     internal static unsafe void DestroySalesTypesDefMq(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMq* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 16));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 16));
     }
 
     internal static unsafe void DestroyGkDauFlags(Selsavio.GkTypes.GkDauRecord.CFlags* a)
@@ -47,17 +47,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDauRecord(Selsavio.GkTypes.GkDauRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroyAgentDavRecord(Selsavio.AgentCommon.AgentDavRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroySalesTypesDefMt(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMt* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroyGkCduFlags(Selsavio.GkTypes.GkCduRecord.CFlags* a)
@@ -70,17 +70,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDblRecord(Selsavio.GkTypes.GkDblRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroyAgentDbmRecord(Selsavio.AgentCommon.AgentDbmRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroySalesTypesDefMk(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMk* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroyGkDbgFlags(Selsavio.GkTypes.GkDbgRecord.CFlags* a)
@@ -89,17 +89,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDbgRecord(Selsavio.GkTypes.GkDbgRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroyAgentDbhRecord(Selsavio.AgentCommon.AgentDbhRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroySalesTypesDefMn(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMn* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroyGkDbaFlags(Selsavio.GkTypes.GkDbaRecord.CFlags* a)
@@ -108,17 +108,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDbaRecord(Selsavio.GkTypes.GkDbaRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroyAgentDbbRecord(Selsavio.AgentCommon.AgentDbbRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroySalesTypesDefMh(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMh* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroyGkDbsFlags(Selsavio.GkTypes.GkDbsRecord.CFlags* a)
@@ -127,22 +127,22 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDbsRecord(Selsavio.GkTypes.GkDbsRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroyAgentDbtRecord(Selsavio.AgentCommon.AgentDbtRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe void DestroySalesTypesDefLl(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefLl* a)
     {
-        ClearVector((std.ByteBufferKv*) ((IntPtr) a + 28));
+        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
     }
 
     internal static unsafe std.StdOfPointer* GetPayloadEnd(std.BankCardPayload* a, std.StdOfPointer* b)
     {
-        *(int*) b = *(int*) ((IntPtr) a + 4);
+        *(int*) b = *(int*) ((nint) a + 4);
         return b;
     }
 
@@ -504,8 +504,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.GkDgdPair* AssignGkDgdPair(Selsavio.GkTypes.GkDgdPair* b, Selsavio.GkTypes.GkDgdPair* a)
     {
         *(int*) b = *(int*) a;
-        Selsavio.GkTypes.GkDgdPair* h = (Selsavio.GkTypes.GkDgdPair*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) b + 4) = *(int*) h;
+        Selsavio.GkTypes.GkDgdPair* h = (Selsavio.GkTypes.GkDgdPair*) ((nint) a + 4);
+        *(int*) ((nint) b + 4) = *(int*) h;
         return b;
     }
 
@@ -513,8 +513,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.GkDgePair* AssignGkDgePair(Selsavio.GkTypes.GkDgePair* b, Selsavio.GkTypes.GkDgePair* a)
     {
         *(int*) b = *(int*) a;
-        Selsavio.GkTypes.GkDgePair* h = (Selsavio.GkTypes.GkDgePair*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) b + 4) = *(int*) h;
+        Selsavio.GkTypes.GkDgePair* h = (Selsavio.GkTypes.GkDgePair*) ((nint) a + 4);
+        *(int*) ((nint) b + 4) = *(int*) h;
         return b;
     }
 
@@ -523,8 +523,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.BarcodeCollectorBase* AssignBarcodeCollectorBase(Selsavio.GkTypes.BarcodeCollectorBase* b, Selsavio.GkTypes.BarcodeCollectorBase* a)
     {
         *(int*) b = *(int*) a;
-        Selsavio.GkTypes.BarcodeCollectorBase* h = (Selsavio.GkTypes.BarcodeCollectorBase*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) b + 4) = *(int*) h;
+        Selsavio.GkTypes.BarcodeCollectorBase* h = (Selsavio.GkTypes.BarcodeCollectorBase*) ((nint) a + 4);
+        *(int*) ((nint) b + 4) = *(int*) h;
         return b;
     }
 
@@ -532,8 +532,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.GkDfsPair* AssignGkDfsPair(Selsavio.GkTypes.GkDfsPair* b, Selsavio.GkTypes.GkDfsPair* a)
     {
         *(int*) b = *(int*) a;
-        Selsavio.GkTypes.GkDfsPair* h = (Selsavio.GkTypes.GkDfsPair*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) b + 4) = *(int*) h;
+        Selsavio.GkTypes.GkDfsPair* h = (Selsavio.GkTypes.GkDfsPair*) ((nint) a + 4);
+        *(int*) ((nint) b + 4) = *(int*) h;
         return b;
     }
 
@@ -541,8 +541,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.CIdBarcodeCollector* AssignIdBarcodeCollector(Selsavio.GkTypes.CIdBarcodeCollector* b, Selsavio.GkTypes.CIdBarcodeCollector* a)
     {
         *(int*) b = *(int*) a;
-        Selsavio.GkTypes.CIdBarcodeCollector* h = (Selsavio.GkTypes.CIdBarcodeCollector*) ((IntPtr) a + 4);
-        *(int*) ((IntPtr) b + 4) = *(int*) h;
+        Selsavio.GkTypes.CIdBarcodeCollector* h = (Selsavio.GkTypes.CIdBarcodeCollector*) ((nint) a + 4);
+        *(int*) ((nint) b + 4) = *(int*) h;
         return b;
     }
 
@@ -622,8 +622,8 @@ internal partial class Module1
             delete((void*) *(int*) a);
         }
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = 0;
-        *(int*) ((IntPtr) a + 8) = 0;
+        *(int*) ((nint) a + 4) = 0;
+        *(int*) ((nint) a + 8) = 0;
     }
 
     internal static unsafe void DestroyRawBuffer(std.RawBuffer* a)
@@ -634,8 +634,8 @@ internal partial class Module1
             delete((void*) *(int*) a);
         }
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = 0;
-        *(int*) ((IntPtr) a + 8) = 0;
+        *(int*) ((nint) a + 4) = 0;
+        *(int*) ((nint) a + 8) = 0;
     }
 
     [SpecialName]
@@ -647,8 +647,8 @@ internal partial class Module1
     internal static unsafe std.StdDluBuffer* InitStdDluBuffer(std.StdDluBuffer* a, std.CppSwapHelper19* _Al)
     {
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = 0;
-        *(int*) ((IntPtr) a + 8) = 0;
+        *(int*) ((nint) a + 4) = 0;
+        *(int*) ((nint) a + 8) = 0;
         return a;
     }
 
@@ -782,26 +782,26 @@ internal partial class Module1
 
     internal static unsafe uint GetRawBufferSize(std.RawBuffer* a)
     {
-        return *(uint*) ((IntPtr) a + 4) - *(uint*) a;
+        return *(uint*) ((nint) a + 4) - *(uint*) a;
     }
 
     internal static unsafe Selsavio.GkTypes.FlagValueC* InitFlagValueC(Selsavio.GkTypes.FlagValueC* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ (int) PrimaryMeasureKind << 1) & 16382;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ (int) SecondaryMeasureKind << 14) & 134201344;
+        *(int*) ((nint) a + 4) = 0;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ (int) PrimaryMeasureKind << 1) & 16382;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ (int) SecondaryMeasureKind << 14) & 134201344;
         return a;
     }
 
     internal static unsafe Selsavio.GkTypes.FlagValueD* InitFlagValueD(Selsavio.GkTypes.FlagValueD* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ (int) PrimaryMeasureKind << 1) & 16382;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ (int) SecondaryMeasureKind << 14) & 134201344;
+        *(int*) ((nint) a + 4) = 0;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ (int) PrimaryMeasureKind << 1) & 16382;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ (int) SecondaryMeasureKind << 14) & 134201344;
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -2;
         return a;
     }
 
@@ -823,27 +823,27 @@ internal partial class Module1
         else
             h = 1;
         int val = h;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ val) & 1;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ val) & 1;
     }
 
     internal static unsafe Selsavio.GkTypes.FlagValueD* ResetFlagValueD(Selsavio.GkTypes.FlagValueD* a)
     {
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -2;
         return a;
     }
 
     internal static unsafe Selsavio.GkTypes.FlagValueD* SetFlagValueD(Selsavio.GkTypes.FlagValueD* a, uint Val)
     {
-        if (Val != 0U && *(int*) ((IntPtr) a + 4) << 18 >> 19 != 0 && *(int*) ((IntPtr) a + 4) << 18 >> 19 != 1001)
+        if (Val != 0U && *(int*) ((nint) a + 4) << 18 >> 19 != 0 && *(int*) ((nint) a + 4) << 18 >> 19 != 1001)
         {
             *(int*) a = (int) Val;
-            *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) | 1;
+            *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) | 1;
         }
         else
         {
             *(int*) a = 0;
-            *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
+            *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -2;
         }
         return a;
     }
@@ -860,11 +860,11 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.CIdWorkPlace* InitIdWorkPlace(Selsavio.GkTypes.CIdWorkPlace* a, uint Val)
     {
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -13379 | 3004;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -134201345;
+        *(int*) ((nint) a + 4) = 0;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -13379 | 3004;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -134201345;
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -2;
         SetFlagValueD((Selsavio.GkTypes.FlagValueD*) a, Val);
         return a;
     }
@@ -878,20 +878,20 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.FlaggedValue* InitFlaggedValue(Selsavio.GkTypes.FlaggedValue* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ (int) PrimaryMeasureKind << 1) & 16382;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ (int) SecondaryMeasureKind << 14) & 134201344;
+        *(int*) ((nint) a + 4) = 0;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ (int) PrimaryMeasureKind << 1) & 16382;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ (int) SecondaryMeasureKind << 14) & 134201344;
         return a;
     }
 
     internal static unsafe Selsavio.GkTypes.InvertedFlaggedValue* InitInvertedFlaggedValue(Selsavio.GkTypes.InvertedFlaggedValue* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ (int) PrimaryMeasureKind << 1) & 16382;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ (int) SecondaryMeasureKind << 14) & 134201344;
+        *(int*) ((nint) a + 4) = 0;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ (int) PrimaryMeasureKind << 1) & 16382;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ (int) SecondaryMeasureKind << 14) & 134201344;
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -2;
         return a;
     }
 
@@ -909,27 +909,27 @@ internal partial class Module1
         else
             h = 1;
         int val = h;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) ^ (*(int*) ((IntPtr) a + 4) ^ val) & 1;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) ^ (*(int*) ((nint) a + 4) ^ val) & 1;
     }
 
     internal static unsafe Selsavio.GkTypes.InvertedFlaggedValue* ResetInvertedFlaggedValue(Selsavio.GkTypes.InvertedFlaggedValue* a)
     {
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -2;
         return a;
     }
 
     internal static unsafe Selsavio.GkTypes.InvertedFlaggedValue* SetInvertedFlaggedValue(Selsavio.GkTypes.InvertedFlaggedValue* a, uint Val)
     {
-        if (Val != 0U && *(int*) ((IntPtr) a + 4) << 18 >> 19 != 0 && *(int*) ((IntPtr) a + 4) << 18 >> 19 != 1001)
+        if (Val != 0U && *(int*) ((nint) a + 4) << 18 >> 19 != 0 && *(int*) ((nint) a + 4) << 18 >> 19 != 1001)
         {
             *(int*) a = (int) Val;
-            *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) | 1;
+            *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) | 1;
         }
         else
         {
             *(int*) a = 0;
-            *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
+            *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -2;
         }
         return a;
     }
@@ -942,11 +942,11 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.CIdBankCardTerminal* InitIdBankCardTerminal(Selsavio.GkTypes.CIdBankCardTerminal* a, uint Val)
     {
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -13973 | 2410;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -134201345;
+        *(int*) ((nint) a + 4) = 0;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -13973 | 2410;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -134201345;
         *(int*) a = 0;
-        *(int*) ((IntPtr) a + 4) = *(int*) ((IntPtr) a + 4) & -2;
+        *(int*) ((nint) a + 4) = *(int*) ((nint) a + 4) & -2;
         SetInvertedFlaggedValue((Selsavio.GkTypes.InvertedFlaggedValue*) a, Val);
         return a;
     }

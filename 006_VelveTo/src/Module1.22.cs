@@ -17,32 +17,32 @@ internal partial class Module1
     internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusAuthorizationData* InitAuthorizationData(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusAuthorizationData* a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4 + 4) = 0;
-        *(int*)((IntPtr)a + 4 + 4) = (*(int*)((IntPtr)a + 4 + 4) & ~0x35D4) | 0xA2A;
-        *(int*)((IntPtr)a + 4 + 4) = *(int*)((IntPtr)a + 4 + 4) & ~0x7FFC000;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4 + 4) = (*(int*)((IntPtr)a + 4 + 4) & ~0x1) | 0x0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4 + 4) = (*(int*)((IntPtr)a + 4 + 4) & ~0x1) | 0x0;
-        *(int*)((IntPtr)a + 16) = 0;
-        *(int*)((IntPtr)a + 16 + 4) = 0;
-        *(int*)((IntPtr)a + 16 + 4) = (*(int*)((IntPtr)a + 16 + 4) & ~0x3766) | 0x898;
-        *(int*)((IntPtr)a + 16 + 4) = *(int*)((IntPtr)a + 16 + 4) & ~0x7FFC000;
-        *(int*)((IntPtr)a + 16) = 0;
-        *(int*)((IntPtr)a + 16 + 4) = (*(int*)((IntPtr)a + 16 + 4) & ~0x1) | 0x0;
-        *(int*)((IntPtr)a + 16) = 0;
-        *(int*)((IntPtr)a + 16 + 4) = (*(int*)((IntPtr)a + 16 + 4) & ~0x1) | 0x0;
-        CopyFuelVolumeUnit((Selsavio.GkTypes.CFuelVolumeUnit*)((IntPtr)a + 32));
-        CopyMoney((Selsavio.GkTypes.CMoneyUnit*)((IntPtr)a + 56));
-        CopyFuelVolumeUnit((Selsavio.GkTypes.CFuelVolumeUnit*)((IntPtr)a + 80));
-        CopyMoney((Selsavio.GkTypes.CMoneyUnit*)((IntPtr)a + 104));
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4 + 4) = 0;
+        *(int*)((nint)a + 4 + 4) = (*(int*)((nint)a + 4 + 4) & ~0x35D4) | 0xA2A;
+        *(int*)((nint)a + 4 + 4) = *(int*)((nint)a + 4 + 4) & ~0x7FFC000;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4 + 4) = (*(int*)((nint)a + 4 + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4 + 4) = (*(int*)((nint)a + 4 + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 16) = 0;
+        *(int*)((nint)a + 16 + 4) = 0;
+        *(int*)((nint)a + 16 + 4) = (*(int*)((nint)a + 16 + 4) & ~0x3766) | 0x898;
+        *(int*)((nint)a + 16 + 4) = *(int*)((nint)a + 16 + 4) & ~0x7FFC000;
+        *(int*)((nint)a + 16) = 0;
+        *(int*)((nint)a + 16 + 4) = (*(int*)((nint)a + 16 + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 16) = 0;
+        *(int*)((nint)a + 16 + 4) = (*(int*)((nint)a + 16 + 4) & ~0x1) | 0x0;
+        CopyFuelVolumeUnit((Selsavio.GkTypes.CFuelVolumeUnit*)((nint)a + 32));
+        CopyMoney((Selsavio.GkTypes.CMoneyUnit*)((nint)a + 56));
+        CopyFuelVolumeUnit((Selsavio.GkTypes.CFuelVolumeUnit*)((nint)a + 80));
+        CopyMoney((Selsavio.GkTypes.CMoneyUnit*)((nint)a + 104));
         return a;
     }
 
     internal static unsafe void* DeleteOperationResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* a, uint b)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((IntPtr)a + 128));
+        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 128));
         if ((b & 1) != 0)
         {
             delete((void*)a);
@@ -52,19 +52,19 @@ internal partial class Module1
 
     internal static unsafe void ReleaseOperationResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* a)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((IntPtr)a + 128));
+        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 128));
     }
 
     internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpReStartWhenFullT* InitPumpRestart(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpReStartWhenFullT* a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x35C6) | 0xA38;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & ~0x7FFC000;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x35C6) | 0xA38;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & ~0x7FFC000;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         return a;
     }
 
@@ -83,7 +83,7 @@ internal partial class Module1
 
     internal static unsafe void* DeletePumpStartError(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartError* a, uint b)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((IntPtr)a + 12));
+        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
         if ((b & 1) != 0)
         {
             delete((void*)a);
@@ -93,13 +93,13 @@ internal partial class Module1
 
     internal static unsafe void ReleasePumpStartError(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartError* a)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((IntPtr)a + 12));
+        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsMeasureValueSet(Selsavio.GkTypes.MeasureValue* a)
     {
-        int b = *(int*)((IntPtr)a + 4);
+        int b = *(int*)((nint)a + 4);
         int tmp0;
         if ((b & 1) != 0 && (b & 0x3FFE) != 0)
         {
@@ -115,7 +115,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsOptionalValueEmpty(Selsavio.GkTypes.NativeFuelPumpId* a)
     {
-        int b = *(int*)((IntPtr)a + 4);
+        int b = *(int*)((nint)a + 4);
         int tmp0;
         if ((b & 1) != 0 && (b & 0x3FFE) != 0)
         {
@@ -155,41 +155,41 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.MeasureValue* CopyMeasureValue(Selsavio.GkTypes.MeasureValue* b, Selsavio.GkTypes.MeasureValue* a)
     {
         *(int*)b = *(int*)a;
-        *(int*)((IntPtr)b + 4) = *(int*)((IntPtr)a + 4);
+        *(int*)((nint)b + 4) = *(int*)((nint)a + 4);
         return b;
     }
 
     internal static unsafe Selsavio.GkTypes.NativeFuelPumpId* CopyOptionalValue(Selsavio.GkTypes.NativeFuelPumpId* b, Selsavio.GkTypes.NativeFuelPumpId* a)
     {
         *(int*)b = *(int*)a;
-        *(int*)((IntPtr)b + 4) = *(int*)((IntPtr)a + 4);
+        *(int*)((nint)b + 4) = *(int*)((nint)a + 4);
         return b;
     }
 
     internal static unsafe Selsavio.GkTypes.CIdFuelPump* CopyIdFuelPump(Selsavio.GkTypes.CIdFuelPump* b, Selsavio.GkTypes.CIdFuelPump* a)
     {
         *(int*)b = *(int*)a;
-        *(int*)((IntPtr)b + 4) = *(int*)((IntPtr)a + 4);
+        *(int*)((nint)b + 4) = *(int*)((nint)a + 4);
         return b;
     }
 
     internal static unsafe Selsavio.GkTypes.MeasureValue* InitMeasureValueKinds(Selsavio.GkTypes.MeasureValue* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) ^= ((int)PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)a + 4)) & 0x3FFE;
-        *(int*)((IntPtr)a + 4) ^= ((int)SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)a + 4)) & 0x7FFC000;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) ^= ((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)a + 4)) & 0x3FFE;
+        *(int*)((nint)a + 4) ^= ((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)a + 4)) & 0x7FFC000;
         return a;
     }
 
     internal static unsafe Selsavio.GkTypes.NativeFuelPumpId* InitOptionalValueKinds(Selsavio.GkTypes.NativeFuelPumpId* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) ^= ((int)PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)a + 4)) & 0x3FFE;
-        *(int*)((IntPtr)a + 4) ^= ((int)SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)a + 4)) & 0x7FFC000;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) ^= ((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)a + 4)) & 0x3FFE;
+        *(int*)((nint)a + 4) ^= ((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)a + 4)) & 0x7FFC000;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         return a;
     }
 
@@ -206,13 +206,13 @@ internal partial class Module1
     internal static unsafe void SetMeasureValueFlag(Selsavio.GkTypes.MeasureValue* a, [MarshalAs(UnmanagedType.U1)] bool fState)
     {
         int b = !fState ? 0 : 1;
-        *(int*)((IntPtr)a + 4) ^= (*(int*)((IntPtr)a + 4) ^ b) & 0x1;
+        *(int*)((nint)a + 4) ^= (*(int*)((nint)a + 4) ^ b) & 0x1;
     }
 
     internal static unsafe Selsavio.GkTypes.NativeFuelPumpId* ResetOptionalValue(Selsavio.GkTypes.NativeFuelPumpId* a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         return a;
     }
 
@@ -220,16 +220,16 @@ internal partial class Module1
     {
         if (Val != 0)
         {
-            int b = *(int*)((IntPtr)a + 4) << 18 >> 19;
+            int b = *(int*)((nint)a + 4) << 18 >> 19;
             if (b != 0 && b != 1001)
             {
                 *(int*)a = (int)Val;
-                *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x1;
+                *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x1;
                 return a;
             }
         }
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         return a;
     }
 
@@ -245,11 +245,11 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.CIdFuelPump* InitIdFuelPump(Selsavio.GkTypes.CIdFuelPump* a, uint Val)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x375C) | 0x8A2;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & ~0x7FFC000;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x375C) | 0x8A2;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & ~0x7FFC000;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         SetOptionalValue((Selsavio.GkTypes.NativeFuelPumpId*)a, Val);
         return a;
     }
@@ -269,13 +269,13 @@ internal partial class Module1
     internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartOverSumIncome* InitPumpStartOverSumIncome(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartOverSumIncome* a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x35C6) | 0xA38;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & ~0x7FFC000;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x35C6) | 0xA38;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & ~0x7FFC000;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         return a;
     }
 
@@ -295,8 +295,8 @@ internal partial class Module1
     internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPurchaseOverfill* InitPurchaseOverfill(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPurchaseOverfill* a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 8) = 0;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 8) = 0;
         return a;
     }
 
@@ -308,8 +308,8 @@ internal partial class Module1
             delete(*(void**)a);
         }
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 8) = 0;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 8) = 0;
         if ((b & 1) != 0)
         {
             delete((void*)a);
@@ -325,20 +325,20 @@ internal partial class Module1
             delete(*(void**)a);
         }
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 8) = 0;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 8) = 0;
     }
 
     internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPurchaseTankLevelAlarm* InitPurchaseTankLevelAlarm(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPurchaseTankLevelAlarm* a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x35C6) | 0xA38;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)a + 4) & ~0x7FFC000;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x35C6) | 0xA38;
+        *(int*)((nint)a + 4) = *(int*)((nint)a + 4) & ~0x7FFC000;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = (*(int*)((IntPtr)a + 4) & ~0x1) | 0x0;
+        *(int*)((nint)a + 4) = (*(int*)((nint)a + 4) & ~0x1) | 0x0;
         return a;
     }
 
@@ -358,7 +358,7 @@ internal partial class Module1
     internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments* InitResetBasketPayments(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments* a)
     {
         *(int*)a = 0;
-        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments* b = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments*)((IntPtr)a + 4);
+        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments* b = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments*)((nint)a + 4);
         *(int*)b = 0;
         *(int*)b = (*(int*)b & ~0x35D6) | 0xA28;
         *(int*)b = *(int*)b & ~0x7FFC000;
@@ -366,19 +366,19 @@ internal partial class Module1
         *(int*)b = (*(int*)b & ~0x1) | 0x0;
         *(int*)a = 0;
         *(int*)b = (*(int*)b & ~0x1) | 0x0;
-        Selsavio.GkTypes.CIdPayMode* c = (Selsavio.GkTypes.CIdPayMode*)((IntPtr)a + 12);
+        Selsavio.GkTypes.CIdPayMode* c = (Selsavio.GkTypes.CIdPayMode*)((nint)a + 12);
         *(int*)c = 0;
-        *(int*)((IntPtr)c + 4) = 0;
-        *(int*)((IntPtr)c + 4) = (*(int*)((IntPtr)c + 4) & ~0x35D6) | 0xA28;
-        *(int*)((IntPtr)c + 4) = *(int*)((IntPtr)c + 4) & ~0x7FFC000;
+        *(int*)((nint)c + 4) = 0;
+        *(int*)((nint)c + 4) = (*(int*)((nint)c + 4) & ~0x35D6) | 0xA28;
+        *(int*)((nint)c + 4) = *(int*)((nint)c + 4) & ~0x7FFC000;
         *(int*)c = 0;
-        *(int*)((IntPtr)c + 4) = (*(int*)((IntPtr)c + 4) & ~0x1) | 0x0;
+        *(int*)((nint)c + 4) = (*(int*)((nint)c + 4) & ~0x1) | 0x0;
         *(int*)c = 0;
-        *(int*)((IntPtr)c + 4) = (*(int*)((IntPtr)c + 4) & ~0x1) | 0x0;
-        std.BankCardPayload* d = (std.BankCardPayload*)((IntPtr)a + 24);
+        *(int*)((nint)c + 4) = (*(int*)((nint)c + 4) & ~0x1) | 0x0;
+        std.BankCardPayload* d = (std.BankCardPayload*)((nint)a + 24);
         *(int*)d = 0;
-        *(int*)((IntPtr)d + 4) = 0;
-        *(int*)((IntPtr)d + 8) = 0;
+        *(int*)((nint)d + 4) = 0;
+        *(int*)((nint)d + 8) = 0;
         return a;
     }
 
@@ -394,21 +394,21 @@ internal partial class Module1
 
     internal static unsafe void ClearResetBasketPaymentsContainer(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CResetBasketPayments* a)
     {
-        std.BankCardPayload* tmp14 = (std.BankCardPayload*)((IntPtr)a + 24);
+        std.BankCardPayload* tmp14 = (std.BankCardPayload*)((nint)a + 24);
         if (*(int*)tmp14 != 0)
         {
             aogi((std._Container_base0*)tmp14);
-            DestroyStringRange(*(CStr**)tmp14, *(CStr**)((IntPtr)tmp14 + 4), (std.NativeBagMap*)((IntPtr)tmp14 + 12));
+            DestroyStringRange(*(CStr**)tmp14, *(CStr**)((nint)tmp14 + 4), (std.NativeBagMap*)((nint)tmp14 + 12));
             delete(*(void**)tmp14);
         }
         *(int*)tmp14 = 0;
-        *(int*)((IntPtr)tmp14 + 4) = 0;
-        *(int*)((IntPtr)tmp14 + 8) = 0;
+        *(int*)((nint)tmp14 + 4) = 0;
+        *(int*)((nint)tmp14 + 8) = 0;
     }
 
     internal static unsafe void* DeleteSelectedPayModeFailed(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed* a, uint b)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((IntPtr)a + 12));
+        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
         if ((b & 1) != 0)
         {
             delete((void*)a);
@@ -418,12 +418,12 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSelectedPayModeFailed(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed* a)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((IntPtr)a + 12));
+        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
     }
 
     internal static unsafe uint GetObjectVectorCount(Selsavio.GkMisc.CountedBuffer* a)
     {
-        return (uint)((*(int*)((IntPtr)a + 4) - *(int*)a) >> 6);
+        return (uint)((*(int*)((nint)a + 4) - *(int*)a) >> 6);
     }
 
     internal static unsafe std.PointerCursor* CopyObjectVectorBegin(Selsavio.GkMisc.CountedBuffer* a, std.PointerCursor* b)
@@ -440,13 +440,13 @@ internal partial class Module1
 
     internal static unsafe std.PointerWrapper* CopyExeLastOk(std.ExceptionBuffer* a, std.PointerWrapper* b)
     {
-        *(int*)b = *(int*)((IntPtr)a + 4);
+        *(int*)b = *(int*)((nint)a + 4);
         return b;
     }
 
     internal static unsafe std.ElementPtr* CopyRangeToPointer(std.ExceptionBuffer* a, std.PointerWrapper _First, std.PointerWrapper _Last, std.ElementPtr* _Ptr)
     {
-        return MoveRangeTagged(_First, _Last, _Ptr, (std.NativeSwapHelperAlpha*)((IntPtr)a + 12), default(std._Nonscalar_ptr_iterator_tag));
+        return MoveRangeTagged(_First, _Last, _Ptr, (std.NativeSwapHelperAlpha*)((nint)a + 12), default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe std.ElementPtr* CopyRangeWithAllocator(std.PointerWrapper _First, std.PointerWrapper _Last, std.ElementPtr* _Dest, std.NativeSwapHelperAlpha* _Al)
@@ -490,15 +490,15 @@ internal partial class Module1
             if (_Ptr != null)
             {
                 *(int*)_Ptr = *(int*)_Val;
-                *(int*)((IntPtr)_Ptr + 4) = *(int*)((IntPtr)_Val + 4);
-                Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp13 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)_Val + 16);
-                Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp11 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)_Ptr + 16);
+                *(int*)((nint)_Ptr + 4) = *(int*)((nint)_Val + 4);
+                Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp13 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)_Val + 16);
+                Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp11 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)_Ptr + 16);
                 *(double*)tmp11 = *(double*)tmp13;
-                *(int*)((IntPtr)tmp11 + 8) = *(int*)((IntPtr)tmp13 + 8);
-                Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp10 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)tmp13 + 24);
-                Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp8 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)tmp11 + 24);
+                *(int*)((nint)tmp11 + 8) = *(int*)((nint)tmp13 + 8);
+                Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp10 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)tmp13 + 24);
+                Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp8 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)tmp11 + 24);
                 *(double*)tmp8 = *(double*)tmp10;
-                *(int*)((IntPtr)tmp8 + 8) = *(int*)((IntPtr)tmp10 + 8);
+                *(int*)((nint)tmp8 + 8) = *(int*)((nint)tmp10 + 8);
             }
             tryFinally = true;
         }
@@ -514,28 +514,28 @@ internal partial class Module1
     internal static unsafe std.ElementPtr* AssignPaymentSum(std.ElementPtr* a, std.ElementPtr* b)
     {
         *(int*)a = *(int*)b;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)b + 4);
-        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp13 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)b + 16);
-        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp11 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)a + 16);
+        *(int*)((nint)a + 4) = *(int*)((nint)b + 4);
+        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp13 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)b + 16);
+        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp11 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)a + 16);
         *(double*)tmp11 = *(double*)tmp13;
-        *(int*)((IntPtr)tmp11 + 8) = *(int*)((IntPtr)tmp13 + 8);
-        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp10 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)tmp13 + 24);
-        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp8 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)tmp11 + 24);
+        *(int*)((nint)tmp11 + 8) = *(int*)((nint)tmp13 + 8);
+        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp10 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)tmp13 + 24);
+        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp8 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)tmp11 + 24);
         *(double*)tmp8 = *(double*)tmp10;
-        *(int*)((IntPtr)tmp8 + 8) = *(int*)((IntPtr)tmp10 + 8);
+        *(int*)((nint)tmp8 + 8) = *(int*)((nint)tmp10 + 8);
         return a;
     }
 
     internal static unsafe std.PaymentSumPair* AssignPaymentSumFromRight(std.PaymentSumPair* a, std.PaymentSumPair* _Right)
     {
         *(int*)a = *(int*)_Right;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)_Right + 4);
-        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp0 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)_Right + 16);
-        *(double*)((IntPtr)a + 16) = *(double*)tmp0;
-        *(int*)((IntPtr)a + 16 + 8) = *(int*)((IntPtr)tmp0 + 8);
-        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp1 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((IntPtr)tmp0 + 24);
-        *(double*)((IntPtr)a + 16 + 24) = *(double*)tmp1;
-        *(int*)((IntPtr)a + 16 + 24 + 8) = *(int*)((IntPtr)tmp1 + 8);
+        *(int*)((nint)a + 4) = *(int*)((nint)_Right + 4);
+        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp0 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)_Right + 16);
+        *(double*)((nint)a + 16) = *(double*)tmp0;
+        *(int*)((nint)a + 16 + 8) = *(int*)((nint)tmp0 + 8);
+        Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum* tmp1 = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams.CPaymentsData.CApmSum*)((nint)tmp0 + 24);
+        *(double*)((nint)a + 16 + 24) = *(double*)tmp1;
+        *(int*)((nint)a + 16 + 24 + 8) = *(int*)((nint)tmp1 + 8);
         return a;
     }
 
@@ -574,16 +574,16 @@ internal partial class Module1
     internal static unsafe std.KeyPair* ConstructActivePaymentPair(std.KeyPair* a, Selsavio.GkTypes.CIdActivePayment* _Val1, uint* _Val2)
     {
         *(int*)a = *(int*)_Val1;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)_Val1 + 4);
-        *(int*)((IntPtr)a + 12) = (int)*_Val2;
+        *(int*)((nint)a + 4) = *(int*)((nint)_Val1 + 4);
+        *(int*)((nint)a + 12) = (int)*_Val2;
         return a;
     }
 
     internal static unsafe std.NodeValue* CopyConstructSlot(std.NodeValue* a, std.NodeValue* _Right)
     {
         *(int*)a = *(int*)_Right;
-        *(int*)((IntPtr)a + 4) = *(int*)((IntPtr)_Right + 4);
-        *(int*)((IntPtr)a + 12) = *(int*)((IntPtr)_Right + 12);
+        *(int*)((nint)a + 4) = *(int*)((nint)_Right + 4);
+        *(int*)((nint)a + 12) = *(int*)((nint)_Right + 12);
         return a;
     }
 
@@ -596,8 +596,8 @@ internal partial class Module1
             if (_Ptr != null)
             {
                 *(int*)_Ptr = *(int*)_Val;
-                *(int*)((IntPtr)_Ptr + 4) = *(int*)((IntPtr)_Val + 4);
-                *(int*)((IntPtr)_Ptr + 12) = *(int*)((IntPtr)_Val + 12);
+                *(int*)((nint)_Ptr + 4) = *(int*)((nint)_Val + 4);
+                *(int*)((nint)_Ptr + 12) = *(int*)((nint)_Val + 12);
             }
             tryFinally = true;
         }
@@ -619,8 +619,8 @@ internal partial class Module1
             if (_Pdest != null)
             {
                 *(int*)_Pdest = *(int*)_Src;
-                *(int*)((IntPtr)_Pdest + 4) = *(int*)((IntPtr)_Src + 4);
-                *(int*)((IntPtr)_Pdest + 12) = *(int*)((IntPtr)_Src + 12);
+                *(int*)((nint)_Pdest + 4) = *(int*)((nint)_Src + 4);
+                *(int*)((nint)_Pdest + 12) = *(int*)((nint)_Src + 12);
             }
             tryFinally = true;
         }
@@ -653,8 +653,8 @@ internal partial class Module1
     internal static unsafe std.SlotBase* InitExsContainer(std.SlotBase* a, std.NativeSwapHelperAlpha* _Al)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 8) = 0;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 8) = 0;
         return a;
     }
 
@@ -666,8 +666,8 @@ internal partial class Module1
     internal static unsafe std.ExceptionBuffer* InitExeContainer(std.ExceptionBuffer* a)
     {
         *(int*)a = 0;
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 8) = 0;
+        *(int*)((nint)a + 4) = 0;
+        *(int*)((nint)a + 8) = 0;
         return a;
     }
 

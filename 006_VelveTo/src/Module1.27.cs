@@ -31,8 +31,8 @@ internal partial class Module1
 	internal static unsafe PurchVector* InitContainerState(PurchVector* a)
 	{
 		*(int*)a = 0;
-		*(int*)((IntPtr)a + 4) = 0;
-		*(int*)((IntPtr)a + 8) = 0;
+		*(int*)((nint)a + 4) = 0;
+		*(int*)((nint)a + 8) = 0;
 		return a;
 	}
 
@@ -42,25 +42,25 @@ internal partial class Module1
 
 	internal static unsafe void ClearPurchData(CSalesFiscalRegCorrectionChequeData.CPurchData* a)
 	{
-		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((IntPtr)((void*)a) + 20);
+		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((nint)((void*)a) + 20);
 		if (8U <= (uint)(*(int*)ptr))
 		{
 			delete((void*)(*(int*)a));
 		}
 		*(int*)ptr = 7;
-		*(int*)((IntPtr)((void*)a) + 16) = 0;
+		*(int*)((nint)((void*)a) + 16) = 0;
 		*(short*)a = 0;
 	}
 
 	internal static unsafe void* ClearPurchDataAndFree(CSalesFiscalRegCorrectionChequeData.CPurchData* a, uint b)
 	{
-		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((IntPtr)((void*)a) + 20);
+		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((nint)((void*)a) + 20);
 		if (8U <= (uint)(*(int*)ptr))
 		{
 			delete((void*)(*(int*)a));
 		}
 		*(int*)ptr = 7;
-		*(int*)((IntPtr)((void*)a) + 16) = 0;
+		*(int*)((nint)((void*)a) + 16) = 0;
 		*(short*)a = 0;
 		if ((b & 1U) != 0U)
 		{
@@ -71,37 +71,37 @@ internal partial class Module1
 
 	internal static unsafe void ResetPurchDataState(CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr)
 	{
-		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((IntPtr)((void*)_Ptr) + 20);
+		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((nint)((void*)_Ptr) + 20);
 		if (8U <= (uint)(*(int*)ptr))
 		{
 			delete((void*)(*(int*)_Ptr));
 		}
 		*(int*)ptr = 7;
-		*(int*)((IntPtr)((void*)_Ptr) + 16) = 0;
+		*(int*)((nint)((void*)_Ptr) + 16) = 0;
 		*(short*)_Ptr = 0;
 	}
 
 	internal static unsafe void ClearPurchDataWithAllocator(NativeSwapHelperIota* a, CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr)
 	{
-		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((IntPtr)((void*)_Ptr) + 20);
+		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((nint)((void*)_Ptr) + 20);
 		if (8U <= (uint)(*(int*)ptr))
 		{
 			delete((void*)(*(int*)_Ptr));
 		}
 		*(int*)ptr = 7;
-		*(int*)((IntPtr)((void*)_Ptr) + 16) = 0;
+		*(int*)((nint)((void*)_Ptr) + 16) = 0;
 		*(short*)_Ptr = 0;
 	}
 
 	internal static unsafe void ConstructPurchData(NativeSwapHelperIota* _Alval, CSalesFiscalRegCorrectionChequeData.CPurchData* _Pdest)
 	{
-		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((IntPtr)((void*)_Pdest) + 20);
+		CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((nint)((void*)_Pdest) + 20);
 		if (8U <= (uint)(*(int*)ptr))
 		{
 			delete((void*)(*(int*)_Pdest));
 		}
 		*(int*)ptr = 7;
-		*(int*)((IntPtr)((void*)_Pdest) + 16) = 0;
+		*(int*)((nint)((void*)_Pdest) + 16) = 0;
 		*(short*)_Pdest = 0;
 	}
 
@@ -111,15 +111,15 @@ internal partial class Module1
 		{
 			do
 			{
-				CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((IntPtr)((void*)_First) + 20);
+				CSalesFiscalRegCorrectionChequeData.CPurchData* ptr = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((nint)((void*)_First) + 20);
 				if (8U <= (uint)(*(int*)ptr))
 				{
 					delete((void*)(*(int*)_First));
 				}
 				*(int*)ptr = 7;
-				*(int*)((IntPtr)((void*)_First) + 16) = 0;
+				*(int*)((nint)((void*)_First) + 16) = 0;
 				*(short*)_First = 0;
-				_First = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((IntPtr)((void*)_First) + 56);
+				_First = (CSalesFiscalRegCorrectionChequeData.CPurchData*)((nint)((void*)_First) + 56);
 			}
 			while (_First != _Last);
 		}
@@ -140,7 +140,7 @@ internal partial class Module1
 	internal static unsafe void DestroyPurchDataRangeInVector(PurchVector* a, CSalesFiscalRegCorrectionChequeData.CPurchData* _First, CSalesFiscalRegCorrectionChequeData.CPurchData* _Last)
 	{
 		_Nonscalar_ptr_iterator_tag obj = default(_Nonscalar_ptr_iterator_tag);
-		DestroyPurchDataRange(_First, _Last, (NativeSwapHelperIota*)((IntPtr)((void*)a) + 12), obj);
+		DestroyPurchDataRange(_First, _Last, (NativeSwapHelperIota*)((nint)((void*)a) + 12), obj);
 	}
 
 	internal static unsafe void FreePurchDataBlock(NativeSwapHelperIota* a, CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr, uint __unnamed001)
@@ -154,12 +154,12 @@ internal partial class Module1
 		{
 			aogi((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-			DestroyPurchDataRange((CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)a), (CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)((IntPtr)((void*)a) + 4)), (NativeSwapHelperIota*)((IntPtr)((void*)a) + 12), tag);
+			DestroyPurchDataRange((CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)a), (CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)((nint)((void*)a) + 4)), (NativeSwapHelperIota*)((nint)((void*)a) + 12), tag);
 			delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 	}
 
 	internal static unsafe void ClearPurchBuffer(PurchVector* a)
@@ -168,12 +168,12 @@ internal partial class Module1
 		{
 			aogi((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-			DestroyPurchDataRange((CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)a), (CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)((IntPtr)((void*)a) + 4)), (NativeSwapHelperIota*)((IntPtr)((void*)a) + 12), tag);
+			DestroyPurchDataRange((CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)a), (CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)((nint)((void*)a) + 4)), (NativeSwapHelperIota*)((nint)((void*)a) + 12), tag);
 			delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 	}
 
 	[SpecialName]
@@ -185,8 +185,8 @@ internal partial class Module1
 	internal static unsafe PosVector* InitPosVector(PosVector* a, NativeSwapHelperKappa* _Al)
 	{
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 		return a;
 	}
 
@@ -198,8 +198,8 @@ internal partial class Module1
 	internal static unsafe PayVector* InitPayVector(PayVector* a)
 	{
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 		return a;
 	}
 
@@ -263,8 +263,8 @@ internal partial class Module1
 			delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 	}
 
 	internal static unsafe void ClearPayBuffer(PayVector* a)
@@ -275,8 +275,8 @@ internal partial class Module1
 			delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 	}
 
 	internal static unsafe CProperties* InitChequeProperties(CProperties* a)
@@ -294,8 +294,8 @@ internal partial class Module1
 	internal static unsafe ItemVector* InitItemVector(ItemVector* a, NativeSwapHelperLambda* _Al)
 	{
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 		return a;
 	}
 
@@ -307,8 +307,8 @@ internal partial class Module1
 	internal static unsafe ItemPtrVector* InitItemPtrVector(ItemPtrVector* a)
 	{
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 		return a;
 	}
 
@@ -321,8 +321,8 @@ internal partial class Module1
 	internal static unsafe PaymentVector* InitPaymentVector(PaymentVector* a, NativeSwapHelperMu* _Al)
 	{
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 		return a;
 	}
 
@@ -334,8 +334,8 @@ internal partial class Module1
 	internal static unsafe PaymentPtrVector* InitPaymentPtrVector(PaymentPtrVector* a)
 	{
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 		return a;
 	}
 
@@ -348,9 +348,9 @@ internal partial class Module1
 	internal static unsafe CFiscalRegChequeAttributes* InitChequeAttributes(CFiscalRegChequeAttributes* a)
 	{
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
-		*(int*)((IntPtr)((void*)a) + 12) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 12) = 0;
 		return a;
 	}
 
@@ -417,7 +417,7 @@ internal partial class Module1
 			do
 			{
 				DestroyPurchaseItem((CPurchaseItem*)_First);
-				_First = (CPurchaseItem_SpecCopy*)((IntPtr)((void*)_First) + 488);
+				_First = (CPurchaseItem_SpecCopy*)((nint)((void*)_First) + 488);
 			}
 			while (_First != _Last);
 		}
@@ -437,7 +437,7 @@ internal partial class Module1
 			do
 			{
 				DestroyPurchaseItem((CPurchaseItem*)first);
-				first = (CPurchaseItem_SpecCopy*)((IntPtr)((void*)first) + 488);
+				first = (CPurchaseItem_SpecCopy*)((nint)((void*)first) + 488);
 			}
 			while (first != _Last);
 		}
@@ -451,7 +451,7 @@ internal partial class Module1
 			do
 			{
 				DestroyPurchaseItem((CPurchaseItem*)ptr);
-				ptr = (CPurchaseItem_SpecCopy*)((IntPtr)((void*)ptr) + 488);
+				ptr = (CPurchaseItem_SpecCopy*)((nint)((void*)ptr) + 488);
 			}
 			while (ptr != _Last);
 		}
@@ -467,22 +467,22 @@ internal partial class Module1
 		if (*(int*)a != 0)
 		{
 			aogi((_Container_base0*)a);
-			CPurchaseItem_SpecCopy* last = (CPurchaseItem_SpecCopy*)(*(int*)((IntPtr)((void*)a) + 4));
+			CPurchaseItem_SpecCopy* last = (CPurchaseItem_SpecCopy*)(*(int*)((nint)((void*)a) + 4));
 			CPurchaseItem_SpecCopy* ptr = (CPurchaseItem_SpecCopy*)(*(int*)a);
 			if (ptr != last)
 			{
 				do
 				{
 					DestroyPurchaseItem((CPurchaseItem*)ptr);
-					ptr = (CPurchaseItem_SpecCopy*)((IntPtr)((void*)ptr) + 488);
+					ptr = (CPurchaseItem_SpecCopy*)((nint)((void*)ptr) + 488);
 				}
 				while (ptr != last);
 			}
 			delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 	}
 
 	internal static unsafe void ClearPurchaseItemBuffer(ItemPtrVector* a)
@@ -500,40 +500,40 @@ internal partial class Module1
 
 	internal static unsafe void ClearUzPaymentData(CUzSpecificPaymentData* a)
 	{
-		CStr* ptr = (CStr*)((IntPtr)((void*)a) + 4);
-		CStr* ptr2 = (CStr*)((IntPtr)((void*)ptr) + 20);
+		CStr* ptr = (CStr*)((nint)((void*)a) + 4);
+		CStr* ptr2 = (CStr*)((nint)((void*)ptr) + 20);
 		if (8U <= (uint)(*(int*)ptr2))
 		{
 			delete((void*)(*(int*)ptr));
 		}
 		*(int*)ptr2 = 7;
-		*(int*)((IntPtr)((void*)ptr) + 16) = 0;
+		*(int*)((nint)((void*)ptr) + 16) = 0;
 		*(short*)ptr = 0;
 	}
 
 	internal static unsafe void ClearPaymentItemUzData(CPaymentItem* a)
 	{
-		CStr* ptr = (CStr*)((IntPtr)((void*)((CUzSpecificPaymentData*)((IntPtr)((void*)a) + 32))) + 4);
-		CStr* ptr2 = (CStr*)((IntPtr)((void*)ptr) + 20);
+		CStr* ptr = (CStr*)((IntPtr)((void*)((CUzSpecificPaymentData*)((nint)((void*)a) + 32))) + 4);
+		CStr* ptr2 = (CStr*)((nint)((void*)ptr) + 20);
 		if (8U <= (uint)(*(int*)ptr2))
 		{
 			delete((void*)(*(int*)ptr));
 		}
 		*(int*)ptr2 = 7;
-		*(int*)((IntPtr)((void*)ptr) + 16) = 0;
+		*(int*)((nint)((void*)ptr) + 16) = 0;
 		*(short*)ptr = 0;
 	}
 
 	internal static unsafe void ClearPaymentItemCopy(CPaymentItem_SpecCopy* a)
 	{
-		CStr* ptr = (CStr*)((IntPtr)((void*)((CUzSpecificPaymentData*)((IntPtr)((void*)((CPaymentItem*)a)) + 32))) + 4);
-		CStr* ptr2 = (CStr*)((IntPtr)((void*)ptr) + 20);
+		CStr* ptr = (CStr*)((IntPtr)((void*)((CUzSpecificPaymentData*)((nint)((void*)((CPaymentItem*)a)) + 32))) + 4);
+		CStr* ptr2 = (CStr*)((nint)((void*)ptr) + 20);
 		if (8U <= (uint)(*(int*)ptr2))
 		{
 			delete((void*)(*(int*)ptr));
 		}
 		*(int*)ptr2 = 7;
-		*(int*)((IntPtr)((void*)ptr) + 16) = 0;
+		*(int*)((nint)((void*)ptr) + 16) = 0;
 		*(short*)ptr = 0;
 	}
 
@@ -568,16 +568,16 @@ internal partial class Module1
 		{
 			do
 			{
-				CStr* ptr = (CStr*)((IntPtr)((void*)((CUzSpecificPaymentData*)((IntPtr)((void*)((CPaymentItem*)_First)) + 32))) + 4);
-				CStr* ptr2 = (CStr*)((IntPtr)((void*)ptr) + 20);
+				CStr* ptr = (CStr*)((IntPtr)((void*)((CUzSpecificPaymentData*)((nint)((void*)((CPaymentItem*)_First)) + 32))) + 4);
+				CStr* ptr2 = (CStr*)((nint)((void*)ptr) + 20);
 				if (8U <= (uint)(*(int*)ptr2))
 				{
 					delete((void*)(*(int*)ptr));
 				}
 				*(int*)ptr2 = 7;
-				*(int*)((IntPtr)((void*)ptr) + 16) = 0;
+				*(int*)((nint)((void*)ptr) + 16) = 0;
 				*(short*)ptr = 0;
-				_First = (CPaymentItem_SpecCopy*)((IntPtr)((void*)_First) + 64);
+				_First = (CPaymentItem_SpecCopy*)((nint)((void*)_First) + 64);
 			}
 			while (_First != _Last);
 		}
@@ -598,7 +598,7 @@ internal partial class Module1
 	internal static unsafe void DestroyPaymentItemRangeInVector(PaymentPtrVector* a, CPaymentItem_SpecCopy* _First, CPaymentItem_SpecCopy* _Last)
 	{
 		_Nonscalar_ptr_iterator_tag obj = default(_Nonscalar_ptr_iterator_tag);
-		DestroyPaymentItemRange(_First, _Last, (NativeSwapHelperMu*)((IntPtr)((void*)a) + 12), obj);
+		DestroyPaymentItemRange(_First, _Last, (NativeSwapHelperMu*)((nint)((void*)a) + 12), obj);
 	}
 
 	internal static unsafe void FreePaymentItemBlock(NativeSwapHelperMu* a, CPaymentItem_SpecCopy* _Ptr, uint __unnamed001)
@@ -612,12 +612,12 @@ internal partial class Module1
 		{
 			aogi((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-			DestroyPaymentItemRange((CPaymentItem_SpecCopy*)(*(int*)a), (CPaymentItem_SpecCopy*)(*(int*)((IntPtr)((void*)a) + 4)), (NativeSwapHelperMu*)((IntPtr)((void*)a) + 12), tag);
+			DestroyPaymentItemRange((CPaymentItem_SpecCopy*)(*(int*)a), (CPaymentItem_SpecCopy*)(*(int*)((nint)((void*)a) + 4)), (NativeSwapHelperMu*)((nint)((void*)a) + 12), tag);
 			delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 	}
 
 	internal static unsafe void ClearPaymentItemBuffer(PaymentPtrVector* a)
@@ -626,12 +626,12 @@ internal partial class Module1
 		{
 			aogi((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-			DestroyPaymentItemRange((CPaymentItem_SpecCopy*)(*(int*)a), (CPaymentItem_SpecCopy*)(*(int*)((IntPtr)((void*)a) + 4)), (NativeSwapHelperMu*)((IntPtr)((void*)a) + 12), tag);
+			DestroyPaymentItemRange((CPaymentItem_SpecCopy*)(*(int*)a), (CPaymentItem_SpecCopy*)(*(int*)((nint)((void*)a) + 4)), (NativeSwapHelperMu*)((nint)((void*)a) + 12), tag);
 			delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
-		*(int*)((IntPtr)((void*)a) + 4) = 0;
-		*(int*)((IntPtr)((void*)a) + 8) = 0;
+		*(int*)((nint)((void*)a) + 4) = 0;
+		*(int*)((nint)((void*)a) + 8) = 0;
 	}
 
 	internal static unsafe void ReleaseChequeParams(CParams* a)
@@ -640,15 +640,15 @@ internal partial class Module1
 
 	internal static unsafe void ClearChequeAttributes(CFiscalRegChequeAttributes* a)
 	{
-		RawBuffer* ptr = (RawBuffer*)((IntPtr)((void*)a) + 4);
+		RawBuffer* ptr = (RawBuffer*)((nint)((void*)a) + 4);
 		if (*(int*)ptr != 0)
 		{
 			aogi((_Container_base0*)ptr);
 			delete((void*)(*(int*)ptr));
 		}
 		*(int*)ptr = 0;
-		*(int*)((IntPtr)((void*)ptr) + 4) = 0;
-		*(int*)((IntPtr)((void*)ptr) + 8) = 0;
+		*(int*)((nint)((void*)ptr) + 4) = 0;
+		*(int*)((nint)((void*)ptr) + 8) = 0;
 	}
 
 	internal static unsafe CPrescription.CFlags* InitPrescriptionFlags(CPrescription.CFlags* a)

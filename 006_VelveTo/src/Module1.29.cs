@@ -9,11 +9,11 @@ internal partial class Module1
       int ValuePrecision)
     {
       *(double*) counter = 0.0;
-      *(int*) ((IntPtr) counter + 8) = 0;
-      *(int*) ((IntPtr) counter + 8) = *(int*) ((IntPtr) counter + 8) & -11 | 20;
-      *(int*) ((IntPtr) counter + 8) = *(int*) ((IntPtr) counter + 8) & -258849 | 3264;
-      *(int*) ((IntPtr) counter + 8) = *(int*) ((IntPtr) counter + 8) & -2147221505;
-      *(int*) ((IntPtr) counter + 8) = *(int*) ((IntPtr) counter + 8) & -2;
+      *(int*) ((nint) counter + 8) = 0;
+      *(int*) ((nint) counter + 8) = *(int*) ((nint) counter + 8) & -11 | 20;
+      *(int*) ((nint) counter + 8) = *(int*) ((nint) counter + 8) & -258849 | 3264;
+      *(int*) ((nint) counter + 8) = *(int*) ((nint) counter + 8) & -2147221505;
+      *(int*) ((nint) counter + 8) = *(int*) ((nint) counter + 8) & -2;
       Module1.InitCounterQuantity((Selsavio.GkTypes.CounterQuantity*) counter, Value, ValuePrecision);
       return counter;
     }
@@ -67,145 +67,145 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbsBit0Set(Selsavio.GkTypes.GkDbsRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) & 1) != 0;
+      return (*(int*) ((nint) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbsBit1Set(Selsavio.GkTypes.GkDbsRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbsBit3Set(Selsavio.GkTypes.GkDbsRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbaBit0Set(Selsavio.GkTypes.GkDbaRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) & 1) != 0;
+      return (*(int*) ((nint) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbaBit1Set(Selsavio.GkTypes.GkDbaRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbaBit3Set(Selsavio.GkTypes.GkDbaRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDblBit0Set(Selsavio.GkTypes.GkDblRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) & 1) != 0;
+      return (*(int*) ((nint) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDblBit1Set(Selsavio.GkTypes.GkDblRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDblBit3Set(Selsavio.GkTypes.GkDblRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbgBit0Set(Selsavio.GkTypes.GkDbgRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) & 1) != 0;
+      return (*(int*) ((nint) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbgBit1Set(Selsavio.GkTypes.GkDbgRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbgBit3Set(Selsavio.GkTypes.GkDbgRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDawBit0Set(Selsavio.GkTypes.GkDawRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 12) & 1) != 0;
+      return (*(int*) ((nint) record + 12) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDawBit1Set(Selsavio.GkTypes.GkDawRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 12) >> 1 & 1) != 0;
+      return (*(int*) ((nint) record + 12) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDawBit3Set(Selsavio.GkTypes.GkDawRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 12) >> 3 & 1) != 0;
+      return (*(int*) ((nint) record + 12) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDauBit0Set(Selsavio.GkTypes.GkDauRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) & 1) != 0;
+      return (*(int*) ((nint) record + 24) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDauBit1Set(Selsavio.GkTypes.GkDauRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 1 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDauBit3Set(Selsavio.GkTypes.GkDauRecord* record)
     {
-      return (*(int*) ((IntPtr) record + 24) >> 3 & 1) != 0;
+      return (*(int*) ((nint) record + 24) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbuBit0Set(Selsavio.GkTypes.MeasureFlagsBU* record)
     {
-      return (*(int*) ((IntPtr) record + 12) & 1) != 0;
+      return (*(int*) ((nint) record + 12) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbuBit1Set(Selsavio.GkTypes.MeasureFlagsBU* record)
     {
-      return (*(int*) ((IntPtr) record + 12) >> 1 & 1) != 0;
+      return (*(int*) ((nint) record + 12) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDbuBit3Set(Selsavio.GkTypes.MeasureFlagsBU* record)
     {
-      return (*(int*) ((IntPtr) record + 12) >> 3 & 1) != 0;
+      return (*(int*) ((nint) record + 12) >> 3 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCxzBit0Set(Selsavio.GkTypes.MeasureFlagsCX* record)
     {
-      return (*(int*) ((IntPtr) record + 4) & 1) != 0;
+      return (*(int*) ((nint) record + 4) & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCxzBit1Set(Selsavio.GkTypes.MeasureFlagsCX* record)
     {
-      return (*(int*) ((IntPtr) record + 4) >> 1 & 1) != 0;
+      return (*(int*) ((nint) record + 4) >> 1 & 1) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCxzBit3Set(Selsavio.GkTypes.MeasureFlagsCX* record)
     {
-      return (*(int*) ((IntPtr) record + 4) >> 3 & 1) != 0;
+      return (*(int*) ((nint) record + 4) >> 3 & 1) != 0;
     }
 
     internal static unsafe void DisposeCommonHandleQ(Selsavio.AgentCommon.CommonHandleQ* handle)
@@ -536,8 +536,8 @@ internal partial class Module1
     internal static unsafe bool IsSameMeasureKindDbw(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* target, Selsavio.GkTypes.GkDbwRecord* source)
     {
       int same;
-      int sourceBits = *(int*) ((IntPtr) source + 4);
-      int targetBits = *(int*) ((IntPtr) target + 4);
+      int sourceBits = *(int*) ((nint) source + 4);
+      int targetBits = *(int*) ((nint) target + 4);
       if (((targetBits ^ sourceBits) & 16382) == 0 && ((targetBits ^ sourceBits) & 134201344) == 0)
         same = 1;
       else
@@ -547,23 +547,23 @@ internal partial class Module1
 
     internal static unsafe Selsavio.GkTypes.GkDbwRecord* ClearDbwValidFlag(Selsavio.GkTypes.GkDbwRecord* record)
     {
-      *(int*) ((IntPtr) record + 4) = *(int*) ((IntPtr) record + 4) & -2;
+      *(int*) ((nint) record + 4) = *(int*) ((nint) record + 4) & -2;
       return record;
     }
 
     internal static unsafe Selsavio.GkTypes.GkDbwRecord* AssignDbwValue(Selsavio.GkTypes.GkDbwRecord* target, Selsavio.GkTypes.GkDbwRecord* source)
     {
-      if ((IntPtr) source != (IntPtr) target)
+      if ((nint) source != (nint) target)
       {
         if (!Module1.IsSameMeasureKindDbw((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*) target, source))
         {
-          *(int*) ((IntPtr) target + 4) = *(int*) ((IntPtr) target + 4) & -2;
+          *(int*) ((nint) target + 4) = *(int*) ((nint) target + 4) & -2;
         }
         else
         {
           *(int*) target = *(int*) source;
           int flag = Module1.IsRawCountSet(source) ? 0 : 1;
-          *(int*) ((IntPtr) target + 4) = *(int*) ((IntPtr) target + 4) ^ (*(int*) ((IntPtr) target + 4) ^ flag) & 1;
+          *(int*) ((nint) target + 4) = *(int*) ((nint) target + 4) ^ (*(int*) ((nint) target + 4) ^ flag) & 1;
         }
       }
       return target;
@@ -585,8 +585,8 @@ internal partial class Module1
     internal static unsafe bool IsSameMeasureKindDay(Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct* target, Selsavio.GkTypes.GkDayRecord* source)
     {
       int same;
-      int sourceBits = *(int*) ((IntPtr) source + 4);
-      int targetBits = *(int*) ((IntPtr) target + 4);
+      int sourceBits = *(int*) ((nint) source + 4);
+      int targetBits = *(int*) ((nint) target + 4);
       if (((targetBits ^ sourceBits) & 16382) == 0 && ((targetBits ^ sourceBits) & 134201344) == 0)
         same = 1;
       else
@@ -596,23 +596,23 @@ internal partial class Module1
 
     internal static unsafe Selsavio.GkTypes.GkDayRecord* ClearDayValidFlag(Selsavio.GkTypes.GkDayRecord* record)
     {
-      *(int*) ((IntPtr) record + 4) = *(int*) ((IntPtr) record + 4) & -2;
+      *(int*) ((nint) record + 4) = *(int*) ((nint) record + 4) & -2;
       return record;
     }
 
     internal static unsafe Selsavio.GkTypes.GkDayRecord* AssignDayValue(Selsavio.GkTypes.GkDayRecord* target, Selsavio.GkTypes.GkDayRecord* source)
     {
-      if ((IntPtr) source != (IntPtr) target)
+      if ((nint) source != (nint) target)
       {
         if (!Module1.IsSameMeasureKindDay((Selsavio.GkTypes.BasicDefinitions.AkhMeasureStruct*) target, source))
         {
-          *(int*) ((IntPtr) target + 4) = *(int*) ((IntPtr) target + 4) & -2;
+          *(int*) ((nint) target + 4) = *(int*) ((nint) target + 4) & -2;
         }
         else
         {
           *(int*) target = *(int*) source;
           int flag = Module1.IsOpenState(source) ? 0 : 1;
-          *(int*) ((IntPtr) target + 4) = *(int*) ((IntPtr) target + 4) ^ (*(int*) ((IntPtr) target + 4) ^ flag) & 1;
+          *(int*) ((nint) target + 4) = *(int*) ((nint) target + 4) ^ (*(int*) ((nint) target + 4) ^ flag) & 1;
         }
       }
       return target;
@@ -634,8 +634,8 @@ internal partial class Module1
     internal static unsafe bool IsSameMeasureKindDbi(Selsavio.GkTypes.BasicDefinitions.BasicValueAlz* target, Selsavio.GkTypes.DurationValue* source)
     {
       int same;
-      int sourceBits = *(int*) ((IntPtr) source + 8);
-      int targetBits = *(int*) ((IntPtr) target + 8);
+      int sourceBits = *(int*) ((nint) source + 8);
+      int targetBits = *(int*) ((nint) target + 8);
       if (((targetBits ^ sourceBits) & 262112) == 0 && ((targetBits ^ sourceBits) & 2147221504) == 0)
         same = 1;
       else
@@ -650,17 +650,17 @@ internal partial class Module1
 
     internal static unsafe Selsavio.GkTypes.DurationValue* AssignDbiValue(Selsavio.GkTypes.DurationValue* target, Selsavio.GkTypes.DurationValue* source)
     {
-      if ((IntPtr) source != (IntPtr) target)
+      if ((nint) source != (nint) target)
       {
         if (!Module1.IsSameMeasureKindDbi((Selsavio.GkTypes.BasicDefinitions.BasicValueAlz*) target, source))
         {
-          *(int*) ((IntPtr) target + 8) = *(int*) ((IntPtr) target + 8) & -2;
+          *(int*) ((nint) target + 8) = *(int*) ((nint) target + 8) & -2;
         }
         else
         {
           *(double*) target = *(double*) source;
           int flag = Module1.IsDurationUndefined(source) ? 0 : 1;
-          *(int*) ((IntPtr) target + 8) = *(int*) ((IntPtr) target + 8) ^ (*(int*) ((IntPtr) target + 8) ^ flag) & 1;
+          *(int*) ((nint) target + 8) = *(int*) ((nint) target + 8) ^ (*(int*) ((nint) target + 8) ^ flag) & 1;
         }
       }
       return target;
@@ -689,7 +689,7 @@ internal partial class Module1
     {
       if (Module1.IsSpecialLengthKind(value, true))
         return true;
-      return (*(int*) ((IntPtr) value + 8) & 2147221504) == 52690944;
+      return (*(int*) ((nint) value + 8) & 2147221504) == 52690944;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -703,7 +703,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsSpecialBasicKind(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
     {
-      int kind = *(int*) ((IntPtr) value + 8) << 14 >> 19;
+      int kind = *(int*) ((nint) value + 8) << 14 >> 19;
       if (kind != 190 && kind != 205)
         return false;
       return true;
@@ -712,7 +712,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsSpecialDensityUnitKind(Selsavio.GkTypes.CDensityUnit* unit)
     {
-      int kind = *(int*) ((IntPtr) unit + 8) << 14 >> 19;
+      int kind = *(int*) ((nint) unit + 8) << 14 >> 19;
       if (kind != 190 && kind != 205)
         return false;
       return true;
@@ -721,25 +721,25 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsBasicKindA(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
     {
-      return (*(int*) ((IntPtr) value + 8) & 2147221504) == 52690944;
+      return (*(int*) ((nint) value + 8) & 2147221504) == 52690944;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsBasicKindB(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
     {
-      return (*(int*) ((IntPtr) value + 8) & 2147221504) == 52953088;
+      return (*(int*) ((nint) value + 8) & 2147221504) == 52953088;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsBasicKindC(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* value)
     {
-      return (*(int*) ((IntPtr) value + 8) & 2147221504) == 54525952;
+      return (*(int*) ((nint) value + 8) & 2147221504) == 54525952;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsAllowedDensityUnitKind(Selsavio.GkTypes.CDensityUnit* unit)
     {
-      int kind = *(int*) ((IntPtr) unit + 8) << 1 >> 19;
+      int kind = *(int*) ((nint) unit + 8) << 1 >> 19;
       if (kind != 201 && kind != 202 && kind != 208)
         return false;
       return true;
@@ -748,12 +748,12 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CanAssignMeasureValueDensity(Selsavio.GkTypes.GkDbrRecord* target, Selsavio.GkTypes.GkDbrRecord* source)
     {
-      if (Module1.IsSpecialMeasureKind4(*(int*) ((IntPtr) source + 8) << 14 >> 19) && Module1.IsAllowedDensityUnitKind((Selsavio.GkTypes.CDensityUnit*) source))
+      if (Module1.IsSpecialMeasureKind4(*(int*) ((nint) source + 8) << 14 >> 19) && Module1.IsAllowedDensityUnitKind((Selsavio.GkTypes.CDensityUnit*) source))
       {
-        if (!Module1.IsSpecialLengthKind(target, true) && *(int*) ((IntPtr) target + 8) << 14 >> 19 != *(int*) ((IntPtr) source + 8) << 14 >> 19)
+        if (!Module1.IsSpecialLengthKind(target, true) && *(int*) ((nint) target + 8) << 14 >> 19 != *(int*) ((nint) source + 8) << 14 >> 19)
           return false;
-        int kind = *(int*) ((IntPtr) target + 8) << 1 >> 19;
-        if (kind != 201 && kind != *(int*) ((IntPtr) source + 8) << 1 >> 19)
+        int kind = *(int*) ((nint) target + 8) << 1 >> 19;
+        if (kind != 201 && kind != *(int*) ((nint) source + 8) << 1 >> 19)
           return false;
         return true;
       }
@@ -770,8 +770,8 @@ internal partial class Module1
       Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* source)
     {
       *(double*) target = *(double*) source;
-      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* flags = (Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord*) ((IntPtr) source + 8);
-      *(int*) ((IntPtr) target + 8) = *(int*) flags;
+      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* flags = (Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord*) ((nint) source + 8);
+      *(int*) ((nint) target + 8) = *(int*) flags;
       return target;
     }
 
@@ -780,8 +780,8 @@ internal partial class Module1
       Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* source)
     {
       *(double*) target = *(double*) source;
-      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* flags = (Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord*) ((IntPtr) source + 8);
-      *(int*) ((IntPtr) target + 8) = *(int*) flags;
+      Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord* flags = (Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDboRecord*) ((nint) source + 8);
+      *(int*) ((nint) target + 8) = *(int*) flags;
       return target;
     }
 
@@ -789,8 +789,8 @@ internal partial class Module1
     internal static unsafe bool IsSameBasicValueAsMeasureP(Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord* target, Selsavio.GkTypes.GkDbpRecord* source)
     {
       int same;
-      int sourceBits = *(int*) ((IntPtr) source + 8);
-      int targetBits = *(int*) ((IntPtr) target + 8);
+      int sourceBits = *(int*) ((nint) source + 8);
+      int targetBits = *(int*) ((nint) target + 8);
       if (((targetBits ^ sourceBits) & 262112) == 0 && ((targetBits ^ sourceBits) & 2147221504) == 0)
         same = 1;
       else
@@ -810,17 +810,17 @@ internal partial class Module1
 
     internal static unsafe Selsavio.GkTypes.GkDbpRecord* AssignMeasureValueP(Selsavio.GkTypes.GkDbpRecord* target, Selsavio.GkTypes.GkDbpRecord* source)
     {
-      if ((IntPtr) source != (IntPtr) target)
+      if ((nint) source != (nint) target)
       {
         if (!Module1.IsSameBasicValueAsMeasureP((Selsavio.GkTypes.BasicDefinitions.BasicDefinitionsDbnRecord*) target, source))
         {
-          *(int*) ((IntPtr) target + 8) = *(int*) ((IntPtr) target + 8) & -2;
+          *(int*) ((nint) target + 8) = *(int*) ((nint) target + 8) & -2;
         }
         else
         {
           *(double*) target = *(double*) source;
           int flag = Module1.HasDefinedMeasure(source) ? 0 : 1;
-          *(int*) ((IntPtr) target + 8) = *(int*) ((IntPtr) target + 8) ^ (*(int*) ((IntPtr) target + 8) ^ flag) & 1;
+          *(int*) ((nint) target + 8) = *(int*) ((nint) target + 8) ^ (*(int*) ((nint) target + 8) ^ flag) & 1;
         }
       }
       return target;

@@ -4,7 +4,7 @@ using float64 = System.Double;
 using Selsavio;
 using usize = System.UInt32;
 using std;
-using Selsavio.CLog;
+using static Selsavio.CLog;
 using Selsavio.GkTypes;
 using Selsavio.GkMisc;
 using Selsavio.SharedPtr;

@@ -22,7 +22,7 @@
 
     internal static Selsavio.GkTypes.CIdGoods* GetNodeValuePointer(std.beo._Node* _Pnode)
     {
-      return (Selsavio.GkTypes.CIdGoods*) ((IntPtr) _Pnode + 12);
+      return (Selsavio.GkTypes.CIdGoods*) ((nint) _Pnode + 12);
     }
 
     internal static void FreeTreeNode(std.NodeAllocator2* allocator, std.beo._Node* _Ptr, uint count)
@@ -32,17 +32,17 @@
 
     internal static sbyte* GetNodeNamePointer(std.beo._Node* _Pnode)
     {
-      return (sbyte*) ((IntPtr) _Pnode + 25);
+      return (sbyte*) ((nint) _Pnode + 25);
     }
 
     internal static std.beo._Node** GetNodeLeftLink(std.beo._Node* _Pnode)
     {
-      return (std.beo._Node**) ((IntPtr) _Pnode + 4);
+      return (std.beo._Node**) ((nint) _Pnode + 4);
     }
 
     internal static std.beo._Node** GetNodeRightLink(std.beo._Node* _Pnode)
     {
-      return (std.beo._Node**) ((IntPtr) _Pnode + 8);
+      return (std.beo._Node**) ((nint) _Pnode + 8);
     }
 
     internal static std.IteratorResult* ResetIteratorResult(std.IteratorResult* self)
@@ -53,7 +53,7 @@
 
     internal static std.IteratorResult* ReadIteratorIndex(std.TreeIteratorBase* self, std.IteratorResult* result)
     {
-      *(int*) result = *(int*) ((IntPtr) self + 4);
+      *(int*) result = *(int*) ((nint) self + 4);
       return result;
     }
 
@@ -76,7 +76,7 @@
 
     internal static std.beo._Node** GetIteratorNode(std.TreeIteratorBase* self)
     {
-      return (std.beo._Node**) *(int*) ((IntPtr) self + 4);
+      return (std.beo._Node**) *(int*) ((nint) self + 4);
     }
 
     internal static void DisposeGoodsDictsChanges(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData* self)
@@ -161,24 +161,24 @@
     internal static RenreTixLib.Misc.bbt* InitBufferFromHandler(RenreTixLib.Misc.bbt* self, Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* Buff, RenreTixLib.Misc.bbt.CInitMode* InitMode)
     {
       *(int*) self = (int) Buff;
-      *(int*) ((IntPtr) self + 4) = 0;
-      *(int*) ((IntPtr) self + 8) = 0;
+      *(int*) ((nint) self + 4) = 0;
+      *(int*) ((nint) self + 8) = 0;
       return self;
     }
 
     internal static RenreTixLib.Misc.bbt.CInitMode* SetBufferInitMode(RenreTixLib.Misc.bbt.CInitMode* self, uint cbReserve, uint cbResizeReserveMinRest, uint cbResizeReserve)
     {
       *(int*) self = (int) cbReserve;
-      *(int*) ((IntPtr) self + 4) = (int) cbResizeReserveMinRest;
-      *(int*) ((IntPtr) self + 8) = (int) cbResizeReserve;
+      *(int*) ((nint) self + 4) = (int) cbResizeReserveMinRest;
+      *(int*) ((nint) self + 8) = (int) cbResizeReserve;
       return self;
     }
 
     internal static RenreTixLib.Misc.bbt.bbu* ResetBufferState(RenreTixLib.Misc.bbt.bbu* self)
     {
       *(int*) self = 0;
-      *(int*) ((IntPtr) self + 4) = 0;
-      *(int*) ((IntPtr) self + 8) = 0;
+      *(int*) ((nint) self + 4) = 0;
+      *(int*) ((nint) self + 8) = 0;
       return self;
     }
 
@@ -189,7 +189,7 @@
     internal static Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* InitPacketDataHandler(Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* self, void* Data, uint DataByteSize)
     {
       *(int*) self = (int) Data;
-      *(int*) ((IntPtr) self + 4) = (int) DataByteSize;
+      *(int*) ((nint) self + 4) = (int) DataByteSize;
       return self;
     }
 
@@ -199,12 +199,12 @@
 
     internal static Selsavio.GkMisc.CMyBufferByPacketData* InitPacketBuffer(Selsavio.GkMisc.CMyBufferByPacketData* self, void* PktData, uint PktDataByteSize)
     {
-      Selsavio.GkMisc.CMyBufferByPacketData* handler = (Selsavio.GkMisc.CMyBufferByPacketData*) ((IntPtr) self + 12);
+      Selsavio.GkMisc.CMyBufferByPacketData* handler = (Selsavio.GkMisc.CMyBufferByPacketData*) ((nint) self + 12);
       *(int*) self = (int) handler;
-      *(int*) ((IntPtr) self + 4) = 0;
-      *(int*) ((IntPtr) self + 8) = 0;
+      *(int*) ((nint) self + 4) = 0;
+      *(int*) ((nint) self + 8) = 0;
       *(int*) handler = (int) PktData;
-      *(int*) ((IntPtr) handler + 4) = (int) PktDataByteSize;
+      *(int*) ((nint) handler + 4) = (int) PktDataByteSize;
       return self;
     }
 
@@ -240,19 +240,19 @@
 
     internal static Selsavio.SalesManagerAgent.CUpdateDataEventScan* ResetEventScan(Selsavio.SalesManagerAgent.CUpdateDataEventScan* self)
     {
-      *(int*) ((IntPtr) self + 20) = 7;
-      *(int*) ((IntPtr) self + 16) = 0;
+      *(int*) ((nint) self + 20) = 7;
+      *(int*) ((nint) self + 16) = 0;
       *(short*) self = (short) 0;
       return self;
     }
 
     internal static void ClearEventScan(Selsavio.SalesManagerAgent.CUpdateDataEventScan* self)
     {
-      Selsavio.SalesManagerAgent.CUpdateDataEventScan* ptr = (Selsavio.SalesManagerAgent.CUpdateDataEventScan*) ((IntPtr) self + 20);
+      Selsavio.SalesManagerAgent.CUpdateDataEventScan* ptr = (Selsavio.SalesManagerAgent.CUpdateDataEventScan*) ((nint) self + 20);
       if (8U <= (uint) *(int*) ptr)
         delete((void*) *(int*) self);
       *(int*) ptr = 7;
-      *(int*) ((IntPtr) self + 16) = 0;
+      *(int*) ((nint) self + 16) = 0;
       *(short*) self = (short) 0;
     }
 
@@ -294,14 +294,14 @@
     internal static Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* InitSalesStatusReader(Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* self, Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
       *(int*) self = (int) St;
-      *(int*) ((IntPtr) self + 4) = (int) arg_InputPackBuffer_;
+      *(int*) ((nint) self + 4) = (int) arg_InputPackBuffer_;
       return self;
     }
 
     internal static Selsavio.SalesManagerAgent.CUpdateDataEventScan.cpo* InitEventScanReader(Selsavio.SalesManagerAgent.CUpdateDataEventScan.cpo* self, Selsavio.SalesManagerAgent.CUpdateDataEventScan* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
       *(int*) self = (int) St;
-      *(int*) ((IntPtr) self + 4) = (int) arg_InputPackBuffer_;
+      *(int*) ((nint) self + 4) = (int) arg_InputPackBuffer_;
       return self;
     }
 
@@ -310,7 +310,7 @@
     {
       if (RealVersion != 0)
         return false;
-      RenreTixLib.Misc.bbt* buffer = (RenreTixLib.Misc.bbt*) *(int*) ((IntPtr) self + 4);
+      RenreTixLib.Misc.bbt* buffer = (RenreTixLib.Misc.bbt*) *(int*) ((nint) self + 4);
       return abjz((Selsavio.SalesManagerAgent.CUpdateDataEventScan*) *(int*) self, buffer);
     }
 
@@ -348,11 +348,11 @@
 
     internal static Selsavio.DataPackerStuff.bcn* ReadStatusStateIfNeeded(Selsavio.DataPackerStuff.bcn* self, Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* v)
     {
-      if (*(byte*) ((IntPtr) self + 4) == (byte) 0)
+      if (*(byte*) ((nint) self + 4) == (byte) 0)
       {
         *(int*) v = 0;
         if (!abkn(v, (RenreTixLib.Misc.bbt*) *(int*) self))
-          *(sbyte*) ((IntPtr) self + 4) = (sbyte) 1;
+          *(sbyte*) ((nint) self + 4) = (sbyte) 1;
       }
       return self;
     }
@@ -395,7 +395,7 @@
     internal static Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.cku* InitStatusStateReader(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData.cku* self, Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
       *(int*) self = (int) St;
-      *(int*) ((IntPtr) self + 4) = (int) arg_InputPackBuffer_;
+      *(int*) ((nint) self + 4) = (int) arg_InputPackBuffer_;
       return self;
     }
 
@@ -411,8 +411,8 @@
 
     internal static std.bih* InitSmallString(std.bih* self)
     {
-      *(int*) ((IntPtr) self + 20) = 15;
-      *(int*) ((IntPtr) self + 16) = 0;
+      *(int*) ((nint) self + 20) = 15;
+      *(int*) ((nint) self + 16) = 0;
       *(sbyte*) self = (sbyte) 0;
       return self;
     }
@@ -423,10 +423,10 @@
 
     internal static void DisposeSmallString(std.bih* self)
     {
-      if (16U <= (uint) *(int*) ((IntPtr) self + 20))
+      if (16U <= (uint) *(int*) ((nint) self + 20))
         delete((void*) *(int*) self);
-      *(int*) ((IntPtr) self + 20) = 15;
-      *(int*) ((IntPtr) self + 16) = 0;
+      *(int*) ((nint) self + 20) = 15;
+      *(int*) ((nint) self + 16) = 0;
       *(sbyte*) self = (sbyte) 0;
     }
 
@@ -457,7 +457,7 @@
 
     internal static void ResizeStringWithFill(std.bih* self, uint _Newsize, sbyte _Ch)
     {
-      uint num = (uint) *(int*) ((IntPtr) self + 16);
+      uint num = (uint) *(int*) ((nint) self + 16);
       if (_Newsize <= num)
         abku(self, _Newsize, uint.MaxValue);
       else
@@ -466,7 +466,7 @@
 
     internal static void ResizeString(std.bih* self, uint _Newsize)
     {
-      uint num = (uint) *(int*) ((IntPtr) self + 16);
+      uint num = (uint) *(int*) ((nint) self + 16);
       if (_Newsize <= num)
         abku(self, _Newsize, uint.MaxValue);
       else
@@ -498,7 +498,7 @@
     internal static std.bij* GetStringDataIterator(std.bih* self, std.bij* result)
     {
       sbyte* sbytePtr;
-      if (16U <= (uint) *(int*) ((IntPtr) self + 20))
+      if (16U <= (uint) *(int*) ((nint) self + 20))
         sbytePtr = (sbyte*) *(int*) self;
       else
         sbytePtr = (sbyte*) self;
@@ -508,8 +508,8 @@
 
     internal static Selsavio.DataPackerStuff.bcn* ReadStringIfNeeded(Selsavio.DataPackerStuff.bcn* self, Selsavio.CStr* v)
     {
-      if (*(byte*) ((IntPtr) self + 4) == (byte) 0 && !abbe(self, v))
-        *(sbyte*) ((IntPtr) self + 4) = (sbyte) 1;
+      if (*(byte*) ((nint) self + 4) == (byte) 0 && !abbe(self, v))
+        *(sbyte*) ((nint) self + 4) = (sbyte) 1;
       return self;
     }
 
@@ -532,8 +532,8 @@
 
     internal static std.TextBuffer* InitWideStringFromPointer(std.TextBuffer* self, char* _Ptr)
     {
-      *(int*) ((IntPtr) self + 20) = 7;
-      *(int*) ((IntPtr) self + 16) = 0;
+      *(int*) ((nint) self + 20) = 7;
+      *(int*) ((nint) self + 16) = 0;
       *(short*) self = (short) 0;
       char* end = _Ptr;
       while (*end != '\0')
@@ -621,7 +621,7 @@
       if (hr < 0)
       {
         *(short*) self = (short) 10;
-        *(int*) ((IntPtr) self + 8) = hr;
+        *(int*) ((nint) self + 8) = hr;
         abmc(hr);
       }
     }
@@ -677,65 +677,65 @@
     [System.Runtime.CompilerServices.SpecialName]
     internal static Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* MoveMemoryBuffer(Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* self, Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* source)
     {
-      Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* storage = (Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory*) ((IntPtr) self + 20);
+      Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* storage = (Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory*) ((nint) self + 20);
       *(int*) self = (int) storage;
-      *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) source + 4);
-      *(int*) ((IntPtr) self + 8) = *(int*) ((IntPtr) source + 8);
-      *(int*) ((IntPtr) self + 12) = *(int*) ((IntPtr) source + 12);
-      *(int*) ((IntPtr) self + 16) = *(int*) ((IntPtr) source + 16);
-      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((IntPtr) source + 20));
+      *(int*) ((nint) self + 4) = *(int*) ((nint) source + 4);
+      *(int*) ((nint) self + 8) = *(int*) ((nint) source + 8);
+      *(int*) ((nint) self + 12) = *(int*) ((nint) source + 12);
+      *(int*) ((nint) self + 16) = *(int*) ((nint) source + 16);
+      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((nint) source + 20));
       return self;
     }
 
     internal static void DisposeMemoryBuffer(Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* self)
     {
-      std.RawBuffer* storage = (std.RawBuffer*) ((IntPtr) self + 20);
+      std.RawBuffer* storage = (std.RawBuffer*) ((nint) self + 20);
       if (*(int*) storage != 0)
       {
         aogi((std._Container_base0*) storage);
         delete((void*) *(int*) storage);
       }
       *(int*) storage = 0;
-      *(int*) ((IntPtr) storage + 4) = 0;
-      *(int*) ((IntPtr) storage + 8) = 0;
+      *(int*) ((nint) storage + 4) = 0;
+      *(int*) ((nint) storage + 8) = 0;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static Selsavio.GkMisc.CMyMemBufferMin* MoveMinBuffer(Selsavio.GkMisc.CMyMemBufferMin* self, Selsavio.GkMisc.CMyMemBufferMin* source)
     {
-      Selsavio.GkMisc.CMyMemBufferMin* storage = (Selsavio.GkMisc.CMyMemBufferMin*) ((IntPtr) self + 20);
+      Selsavio.GkMisc.CMyMemBufferMin* storage = (Selsavio.GkMisc.CMyMemBufferMin*) ((nint) self + 20);
       *(int*) self = (int) storage;
-      *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) source + 4);
-      *(int*) ((IntPtr) self + 8) = *(int*) ((IntPtr) source + 8);
-      *(int*) ((IntPtr) self + 12) = *(int*) ((IntPtr) source + 12);
-      *(int*) ((IntPtr) self + 16) = *(int*) ((IntPtr) source + 16);
-      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((IntPtr) source + 20));
+      *(int*) ((nint) self + 4) = *(int*) ((nint) source + 4);
+      *(int*) ((nint) self + 8) = *(int*) ((nint) source + 8);
+      *(int*) ((nint) self + 12) = *(int*) ((nint) source + 12);
+      *(int*) ((nint) self + 16) = *(int*) ((nint) source + 16);
+      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((nint) source + 20));
       return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static Selsavio.GkMisc.CMyMemBufferSmall* MoveSmallBuffer(Selsavio.GkMisc.CMyMemBufferSmall* self, Selsavio.GkMisc.CMyMemBufferSmall* source)
     {
-      Selsavio.GkMisc.CMyMemBufferSmall* storage = (Selsavio.GkMisc.CMyMemBufferSmall*) ((IntPtr) self + 20);
+      Selsavio.GkMisc.CMyMemBufferSmall* storage = (Selsavio.GkMisc.CMyMemBufferSmall*) ((nint) self + 20);
       *(int*) self = (int) storage;
-      *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) source + 4);
-      *(int*) ((IntPtr) self + 8) = *(int*) ((IntPtr) source + 8);
-      *(int*) ((IntPtr) self + 12) = *(int*) ((IntPtr) source + 12);
-      *(int*) ((IntPtr) self + 16) = *(int*) ((IntPtr) source + 16);
-      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((IntPtr) source + 20));
+      *(int*) ((nint) self + 4) = *(int*) ((nint) source + 4);
+      *(int*) ((nint) self + 8) = *(int*) ((nint) source + 8);
+      *(int*) ((nint) self + 12) = *(int*) ((nint) source + 12);
+      *(int*) ((nint) self + 16) = *(int*) ((nint) source + 16);
+      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((nint) source + 20));
       return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static Selsavio.GkMisc.CMyMemBufferMedium* MoveMediumBuffer(Selsavio.GkMisc.CMyMemBufferMedium* self, Selsavio.GkMisc.CMyMemBufferMedium* source)
     {
-      Selsavio.GkMisc.CMyMemBufferMedium* storage = (Selsavio.GkMisc.CMyMemBufferMedium*) ((IntPtr) self + 20);
+      Selsavio.GkMisc.CMyMemBufferMedium* storage = (Selsavio.GkMisc.CMyMemBufferMedium*) ((nint) self + 20);
       *(int*) self = (int) storage;
-      *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) source + 4);
-      *(int*) ((IntPtr) self + 8) = *(int*) ((IntPtr) source + 8);
-      *(int*) ((IntPtr) self + 12) = *(int*) ((IntPtr) source + 12);
-      *(int*) ((IntPtr) self + 16) = *(int*) ((IntPtr) source + 16);
-      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((IntPtr) source + 20));
+      *(int*) ((nint) self + 4) = *(int*) ((nint) source + 4);
+      *(int*) ((nint) self + 8) = *(int*) ((nint) source + 8);
+      *(int*) ((nint) self + 12) = *(int*) ((nint) source + 12);
+      *(int*) ((nint) self + 16) = *(int*) ((nint) source + 16);
+      srw((std.RawBuffer*) storage, (std.RawBuffer*) ((nint) source + 20));
       return self;
     }
   }

@@ -181,14 +181,14 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.FlagRecordAlpha* ClearFlagAlpha(Selsavio.GkTypes.FlagRecordAlpha* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetBeta(Selsavio.GkTypes.FlagRecordBeta* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -203,7 +203,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetGamma(Selsavio.GkTypes.FlagRecordGamma* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -216,7 +216,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.FlagRecordGamma* ClearFlagGamma(Selsavio.GkTypes.FlagRecordGamma* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawGamma(Selsavio.GkTypes.FlagRecordGamma* record)
@@ -239,13 +239,13 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetDelta(Selsavio.GkTypes.FlagRecordDelta* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -260,7 +260,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -273,7 +273,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.FlagRecordEpsilon* ClearFlagEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record)
@@ -296,13 +296,13 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetZeta(Selsavio.GkTypes.FlagRecordZeta* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -317,7 +317,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetEta(Selsavio.GkTypes.FlagRecordEta* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -330,7 +330,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.FlagRecordEta* ClearFlagEta(Selsavio.GkTypes.FlagRecordEta* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawEta(Selsavio.GkTypes.FlagRecordEta* record)
@@ -353,13 +353,13 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetTheta(Selsavio.GkTypes.FlagRecordTheta* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -374,7 +374,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetIota(Selsavio.GkTypes.FlagRecordIota* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -387,7 +387,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.FlagRecordIota* ClearFlagIota(Selsavio.GkTypes.FlagRecordIota* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawIota(Selsavio.GkTypes.FlagRecordIota* record)
@@ -410,18 +410,18 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		internal unsafe static Selsavio.GkTypes.DdsValue* ClearFlagKappa(Selsavio.GkTypes.DdsValue* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetLambda(Selsavio.GkTypes.FlagRecordLambda* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -436,7 +436,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetMu(Selsavio.GkTypes.CountRecord* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -449,7 +449,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.CountRecord* ClearFlagMu(Selsavio.GkTypes.CountRecord* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawMu(Selsavio.GkTypes.CountRecord* record)
@@ -472,13 +472,13 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetNu(Selsavio.GkTypes.FlagRecordNu* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -493,7 +493,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetXi(Selsavio.GkTypes.FlagRecordXi* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -506,7 +506,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.FlagRecordXi* ClearFlagXi(Selsavio.GkTypes.FlagRecordXi* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawXi(Selsavio.GkTypes.FlagRecordXi* record)
@@ -529,18 +529,18 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		internal unsafe static Selsavio.GkTypes.BarcodeCollectorBase* ClearFlagNun(Selsavio.GkTypes.BarcodeCollectorBase* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetOmicron(Selsavio.GkTypes.BillAcceptorSettings* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -555,7 +555,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetPi(Selsavio.GkTypes.BillAcceptorBase* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -568,7 +568,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.BillAcceptorBase* ClearFlagPi(Selsavio.GkTypes.BillAcceptorBase* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawPi(Selsavio.GkTypes.BillAcceptorBase* record)
@@ -591,13 +591,13 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetRho(Selsavio.GkTypes.DacValue* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -612,7 +612,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetSigma(Selsavio.GkTypes.DabValue* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -625,7 +625,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.DabValue* ClearFlagSigma(Selsavio.GkTypes.DabValue* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawSigma(Selsavio.GkTypes.DabValue* record)
@@ -648,13 +648,13 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetTau(Selsavio.GkTypes.FlagRecordTau* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -669,7 +669,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -682,7 +682,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.FlagRecordUpsilon* ClearFlagUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record)
@@ -705,13 +705,13 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetPhi(Selsavio.GkTypes.FlagRecordPhi* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -726,7 +726,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetChi(Selsavio.GkTypes.FlagRecordChi* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -739,7 +739,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.FlagRecordChi* ClearFlagChi(Selsavio.GkTypes.FlagRecordChi* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawChi(Selsavio.GkTypes.FlagRecordChi* record)
@@ -762,23 +762,23 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		internal unsafe static Selsavio.GkTypes.FlagRecordPsi* ClearFlagPsi(Selsavio.GkTypes.FlagRecordPsi* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static Selsavio.GkTypes.FirstSlot* ClearFlagOmega(Selsavio.GkTypes.FirstSlot* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetAlef(Selsavio.GkTypes.DiscountSettings* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -793,7 +793,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetBet(Selsavio.GkTypes.DiscountBase* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -806,7 +806,7 @@ internal partial class Module1
 		}
 		internal unsafe static Selsavio.GkTypes.DiscountBase* ClearFlagBet(Selsavio.GkTypes.DiscountBase* record)
 		{
-			*(int*)((IntPtr)record + 4) &= -2;
+			*(int*)((nint)record + 4) &= -2;
 			return record;
 		}
 		internal unsafe static uint ReadRawBet(Selsavio.GkTypes.DiscountBase* record)
@@ -829,13 +829,13 @@ internal partial class Module1
 				state = 1;
 			}
 			int bit = state;
-			*(int*)((IntPtr)record + 4) ^= (*(int*)((IntPtr)record + 4) ^ bit) & 1;
+			*(int*)((nint)record + 4) ^= (*(int*)((nint)record + 4) ^ bit) & 1;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool IsNotSetGimel(Selsavio.GkTypes.DepartmentObjSettings* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;
@@ -850,7 +850,7 @@ internal partial class Module1
 		internal unsafe static bool IsSetDalet(Selsavio.GkTypes.DepartmentObjBase* record)
 		{
 			int state;
-			int flags = *(int*)((IntPtr)record + 4);
+			int flags = *(int*)((nint)record + 4);
 			if ((flags & 1) != 0 && (flags & 16382) != 0)
 			{
 				state = 0;

@@ -108,7 +108,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyWorkPlace(std.NativeSwapHelperZeta* allocator, CIdWorkPlace* _Ptr, CIdWorkPlace* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -141,7 +141,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyLocalCardGroup(std.NativeRecord* allocator, CIdLocalCardGroup* _Ptr, CIdLocalCardGroup* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -184,7 +184,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyPayMode(std.NativeAssignHelperQ* allocator, CIdPayMode* _Ptr, CIdPayMode* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -218,7 +218,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyPurchase(std.NativeAssignHelperF* allocator, CIdPurchase* _Ptr, CIdPurchase* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -256,7 +256,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyActivePayment(std.NativeValueC* allocator, CIdActivePayment* _Ptr, CIdActivePayment* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -284,7 +284,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyBankCardTerminal(std.NativeValueB* allocator, CIdBankCardTerminal* _Ptr, CIdBankCardTerminal* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -322,7 +322,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyDepartment(std.NativeStdBinaryOpD* allocator, CIdDepartment* _Ptr, CIdDepartment* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -355,7 +355,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyFuelKind(std.NativeStdBinaryOpC* allocator, CIdFuelKind* _Ptr, CIdFuelKind* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -393,7 +393,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyFuelLevelMeter(std.NativeRecord20* allocator, CIdFuelLevelMeter* _Ptr, CIdFuelLevelMeter* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -431,7 +431,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyFuelTank(std.NativeValue01* allocator, CIdFuelTank* _Ptr, CIdFuelTank* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -469,7 +469,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyFiscalReg(std.NativeRecord21* allocator, CIdFiscalReg* _Ptr, CIdFiscalReg* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -503,7 +503,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyGkDocument(std.CppSwapHelper28* allocator, CIdGkDocument* _Ptr, CIdGkDocument* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -541,7 +541,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyMisc(std.NativeBagHeap* allocator, CIdMisc* _Ptr, CIdMisc* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -569,7 +569,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyFuelPump(std.NativeRecord24* allocator, CIdFuelPump* _Ptr, CIdFuelPump* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -607,7 +607,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyLocalCard(std.NativeRecord25* allocator, CIdLocalCard* _Ptr, CIdLocalCard* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -670,7 +670,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopySalesManager(std.NativeRecord37* allocator, CIdSalesManager* _Ptr, CIdSalesManager* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{
@@ -708,7 +708,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructCopyAccessManager(std.NativeRecord38* allocator, CIdAccessManager* _Ptr, CIdAccessManager* _Val)
 	{
-		IntPtr ptr = (IntPtr)(void*)_Ptr;
+		IntPtr ptr = (nint)(void*)_Ptr;
 		bool flag = false;
 		try
 		{

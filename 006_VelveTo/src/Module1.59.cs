@@ -6,9 +6,9 @@ internal partial class Module1
     internal unsafe static CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* CopyNozzleData(CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* a, CConfigPumpAdditionalImportedData.CPumpData.CNozzleData* b)
     {
         *(double*)a = *(double*)b;
-        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
-        *((double*)((IntPtr)a + 24)) = *((double*)((IntPtr)b + 24));
-        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
+        *((int*)((nint)a + 8)) = *((int*)((nint)b + 8));
+        *((double*)((nint)a + 24)) = *((double*)((nint)b + 24));
+        *((int*)((nint)a + (0x18 + 8))) = *((int*)((nint)b + (0x18 + 8)));
 
         return a;
     }
@@ -21,8 +21,8 @@ internal partial class Module1
 
     internal unsafe static CConfigSalesMobilePayServer* CopyMobilePayServerConfig(CConfigSalesMobilePayServer* a, CConfigSalesMobilePayServer* b)
     {
-        *((int*)((IntPtr)a + 20)) = 7;
-        *((int*)((IntPtr)a + 16)) = 0;
+        *((int*)((nint)a + 20)) = 7;
+        *((int*)((nint)a + 16)) = 0;
         *((short*)a) = 0;
         AssignText((std.TextBuffer*)a, (std.TextBuffer*)b, 0, 0xffffffff);
         return a;
@@ -31,41 +31,41 @@ internal partial class Module1
     internal unsafe static CConfigSalesFuelTank* CopyFuelTankConfig(CConfigSalesFuelTank* a, CConfigSalesFuelTank* b)
     {
         *((int*)a) = *((int*)b);
-        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
-        *((int*)((IntPtr)a + 12)) = *((int*)((IntPtr)b + 12));
-        *((int*)((IntPtr)a + 20)) = *((int*)((IntPtr)b + 20));
+        *((int*)((nint)a + 8)) = *((int*)((nint)b + 8));
+        *((int*)((nint)a + 12)) = *((int*)((nint)b + 12));
+        *((int*)((nint)a + 20)) = *((int*)((nint)b + 20));
         return a;
     }
 
     internal unsafe static CConfigSalesFiscalReg* CopyFiscalRegConfig(CConfigSalesFiscalReg* a, CConfigSalesFiscalReg* b)
     {
         *((int*)a) = *((int*)b);
-        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
-        CopyGisMtParams((CConfigSalesFiscalReg.CGisMtParams*)((IntPtr)a + 12), (CConfigSalesFiscalReg.CGisMtParams*)((IntPtr)b + 12));
+        *((int*)((nint)a + 8)) = *((int*)((nint)b + 8));
+        CopyGisMtParams((CConfigSalesFiscalReg.CGisMtParams*)((nint)a + 12), (CConfigSalesFiscalReg.CGisMtParams*)((nint)b + 12));
         return a;
     }
 
     internal unsafe static CConfigSalesBankCardTerminal* CopyBankCardTerminalConfig(CConfigSalesBankCardTerminal* a, CConfigSalesBankCardTerminal* b)
     {
         *((int*)a) = *((int*)b);
-        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
+        *((int*)((nint)a + 8)) = *((int*)((nint)b + 8));
         return a;
     }
 
     internal unsafe static CConfigSalesBillAcceptor* CopyBillAcceptorConfig(CConfigSalesBillAcceptor* a, CConfigSalesBillAcceptor* b)
     {
         *((int*)a) = *((int*)b);
-        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
-        *((int*)((IntPtr)a + (8 + 4))) = *((int*)((IntPtr)b + (8 + 4)));
+        *((int*)((nint)a + 8)) = *((int*)((nint)b + 8));
+        *((int*)((nint)a + (8 + 4))) = *((int*)((nint)b + (8 + 4)));
         return a;
     }
 
     internal unsafe static CConfigSalesTradeDisplay* CopyTradeDisplayConfig(CConfigSalesTradeDisplay* a, CConfigSalesTradeDisplay* b)
     {
         *((int*)a) = *((int*)b);
-        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
-        *((int*)((IntPtr)a + 12)) = *((int*)((IntPtr)b + 12));
-        *((int*)((IntPtr)a + (12 + 4))) = *((int*)((IntPtr)b + (12 + 4)));
+        *((int*)((nint)a + 8)) = *((int*)((nint)b + 8));
+        *((int*)((nint)a + 12)) = *((int*)((nint)b + 12));
+        *((int*)((nint)a + (12 + 4))) = *((int*)((nint)b + (12 + 4)));
         return a;
     }
 
@@ -90,22 +90,22 @@ internal partial class Module1
     internal unsafe static Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* CopyPurchItem(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* a, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalPetrolPlusExtraData.CPurchItem* b)
     {
         *((int*)a) = *((int*)b);
-        *((int*)((IntPtr)a + 4)) = *((int*)((IntPtr)b + 4));
-        *((int*)((IntPtr)a + 12)) = *((int*)((IntPtr)b + 12));
-        *((double*)((IntPtr)a + 24)) = *((double*)((IntPtr)b + 24));
-        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
-        *((double*)((IntPtr)a + 0x30)) = *((double*)((IntPtr)b + 0x30));
-        *((int*)((IntPtr)a + (0x30 + 8))) = *((int*)((IntPtr)b + (0x30 + 8)));
-        *((double*)((IntPtr)a + 0x48)) = *((double*)((IntPtr)b + 0x48));
-        *((int*)((IntPtr)a + (0x48 + 8))) = *((int*)((IntPtr)b + (0x48 + 8)));
-        *((double*)((IntPtr)a + 0x60)) = *((double*)((IntPtr)b + 0x60));
-        *((int*)((IntPtr)a + (0x60 + 8))) = *((int*)((IntPtr)b + (0x60 + 8)));
-        *((double*)((IntPtr)a + 120)) = *((double*)((IntPtr)b + 120));
-        *((int*)((IntPtr)a + (120 + 8))) = *((int*)((IntPtr)b + (120 + 8)));
-        *((double*)((IntPtr)a + 0x90)) = *((double*)((IntPtr)b + 0x90));
-        *((int*)((IntPtr)a + (0x90 + 8))) = *((int*)((IntPtr)b + (0x90 + 8)));
-        *((double*)((IntPtr)a + 0xa8)) = *((double*)((IntPtr)b + 0xa8));
-        *((int*)((IntPtr)a + (0xa8 + 8))) = *((int*)((IntPtr)b + (0xa8 + 8)));
+        *((int*)((nint)a + 4)) = *((int*)((nint)b + 4));
+        *((int*)((nint)a + 12)) = *((int*)((nint)b + 12));
+        *((double*)((nint)a + 24)) = *((double*)((nint)b + 24));
+        *((int*)((nint)a + (0x18 + 8))) = *((int*)((nint)b + (0x18 + 8)));
+        *((double*)((nint)a + 0x30)) = *((double*)((nint)b + 0x30));
+        *((int*)((nint)a + (0x30 + 8))) = *((int*)((nint)b + (0x30 + 8)));
+        *((double*)((nint)a + 0x48)) = *((double*)((nint)b + 0x48));
+        *((int*)((nint)a + (0x48 + 8))) = *((int*)((nint)b + (0x48 + 8)));
+        *((double*)((nint)a + 0x60)) = *((double*)((nint)b + 0x60));
+        *((int*)((nint)a + (0x60 + 8))) = *((int*)((nint)b + (0x60 + 8)));
+        *((double*)((nint)a + 120)) = *((double*)((nint)b + 120));
+        *((int*)((nint)a + (120 + 8))) = *((int*)((nint)b + (120 + 8)));
+        *((double*)((nint)a + 0x90)) = *((double*)((nint)b + 0x90));
+        *((int*)((nint)a + (0x90 + 8))) = *((int*)((nint)b + (0x90 + 8)));
+        *((double*)((nint)a + 0xa8)) = *((double*)((nint)b + 0xa8));
+        *((int*)((nint)a + (0xa8 + 8))) = *((int*)((nint)b + (0xa8 + 8)));
 
         return a;
     }
@@ -113,10 +113,10 @@ internal partial class Module1
     internal unsafe static Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* CopyFuelSaleParams(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* a, Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CFuelSaleParams_SpecCopy* b)
     {
         *((int*)a) = *((int*)b);
-        *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
-        *((int*)((IntPtr)a + (8 + 8))) = *((int*)((IntPtr)b + (8 + 8)));
-        *((double*)((IntPtr)a + 0x20)) = *((double*)((IntPtr)b + 0x20));
-        *((int*)((IntPtr)a + (0x20 + 8))) = *((int*)((IntPtr)b + (0x20 + 8)));
+        *((double*)((nint)a + 8)) = *((double*)((nint)b + 8));
+        *((int*)((nint)a + (8 + 8))) = *((int*)((nint)b + (8 + 8)));
+        *((double*)((nint)a + 0x20)) = *((double*)((nint)b + 0x20));
+        *((int*)((nint)a + (0x20 + 8))) = *((int*)((nint)b + (0x20 + 8)));
 
         return a;
     }
@@ -124,36 +124,36 @@ internal partial class Module1
     internal unsafe static Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* CopyGoodsSaleParams(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* a, Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams_SpecCopy* b)
     {
         *((int*)a) = *((int*)b);
-        *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
-        *((int*)((IntPtr)a + (8 + 8))) = *((int*)((IntPtr)b + (8 + 8)));
+        *((double*)((nint)a + 8)) = *((double*)((nint)b + 8));
+        *((int*)((nint)a + (8 + 8))) = *((int*)((nint)b + (8 + 8)));
         return a;
     }
 
     internal unsafe static Selsavio.DBaseAgent.CCommonDef.CDbTankData* CopyDbTankRecord(Selsavio.DBaseAgent.CCommonDef.CDbTankData* a, Selsavio.DBaseAgent.CCommonDef.CDbTankData* b)
     {
         *((double*)a) = *((double*)b);
-        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
-        *((double*)((IntPtr)a + 0x18)) = *((double*)((IntPtr)b + 0x18));
-        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
-        *((double*)((IntPtr)a + 0x30)) = *((double*)((IntPtr)b + 0x30));
-        *((int*)((IntPtr)a + (0x30 + 8))) = *((int*)((IntPtr)b + (0x30 + 8)));
-        *((double*)((IntPtr)a + 0x48)) = *((double*)((IntPtr)b + 0x48));
-        *((int*)((IntPtr)a + (0x48 + 8))) = *((int*)((IntPtr)b + (0x48 + 8)));
-        *((double*)((IntPtr)a + 0x60)) = *((double*)((IntPtr)b + 0x60));
-        *((int*)((IntPtr)a + (0x60 + 8))) = *((int*)((IntPtr)b + (0x60 + 8)));
-        *((double*)((IntPtr)a + 120)) = *((double*)((IntPtr)b + 120));
-        *((int*)((IntPtr)a + (120 + 8))) = *((int*)((IntPtr)b + (120 + 8)));
-        *((double*)((IntPtr)a + 0x90)) = *((double*)((IntPtr)b + 0x90));
-        *((int*)((IntPtr)a + (0x90 + 8))) = *((int*)((IntPtr)b + (0x90 + 8)));
+        *((int*)((nint)a + 8)) = *((int*)((nint)b + 8));
+        *((double*)((nint)a + 0x18)) = *((double*)((nint)b + 0x18));
+        *((int*)((nint)a + (0x18 + 8))) = *((int*)((nint)b + (0x18 + 8)));
+        *((double*)((nint)a + 0x30)) = *((double*)((nint)b + 0x30));
+        *((int*)((nint)a + (0x30 + 8))) = *((int*)((nint)b + (0x30 + 8)));
+        *((double*)((nint)a + 0x48)) = *((double*)((nint)b + 0x48));
+        *((int*)((nint)a + (0x48 + 8))) = *((int*)((nint)b + (0x48 + 8)));
+        *((double*)((nint)a + 0x60)) = *((double*)((nint)b + 0x60));
+        *((int*)((nint)a + (0x60 + 8))) = *((int*)((nint)b + (0x60 + 8)));
+        *((double*)((nint)a + 120)) = *((double*)((nint)b + 120));
+        *((int*)((nint)a + (120 + 8))) = *((int*)((nint)b + (120 + 8)));
+        *((double*)((nint)a + 0x90)) = *((double*)((nint)b + 0x90));
+        *((int*)((nint)a + (0x90 + 8))) = *((int*)((nint)b + (0x90 + 8)));
         return a;
     }
 
     internal unsafe static Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* CopyPriceValue(Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* a, Selsavio.SalesManagerAgent.CPayModeDef.CFuelPrices.CPriceValue* b)
     {
         *((double*)a) = *((double*)b);
-        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
-        *((double*)((IntPtr)a + 0x18)) = *((double*)((IntPtr)b + 0x18));
-        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
+        *((int*)((nint)a + 8)) = *((int*)((nint)b + 8));
+        *((double*)((nint)a + 0x18)) = *((double*)((nint)b + 0x18));
+        *((int*)((nint)a + (0x18 + 8))) = *((int*)((nint)b + (0x18 + 8)));
         return a;
     }
 
@@ -214,8 +214,8 @@ internal partial class Module1
     internal unsafe static CPayModesDef.CPayModeProperties* CopyPayModeSettings(CPayModesDef.CPayModeProperties* a, CPayModesDef.CPayModeProperties* b)
     {
         *((int*)a) = *((int*)b);
-        *((int*)((IntPtr)a + 4)) = *((int*)((IntPtr)b + 4));
-        *((int*)((IntPtr)a + (4 + 4))) = *((int*)((IntPtr)b + (4 + 4)));
+        *((int*)((nint)a + 4)) = *((int*)((nint)b + 4));
+        *((int*)((nint)a + (4 + 4))) = *((int*)((nint)b + (4 + 4)));
         return a;
     }
 
@@ -228,33 +228,33 @@ internal partial class Module1
     internal unsafe static CConfigTankFuelKind* CopyTankFuelKind(CConfigTankFuelKind* a, CConfigTankFuelKind* b)
     {
         *((int*)a) = *((int*)b);
-        *((int*)((IntPtr)a + 4)) = *((int*)((IntPtr)b + 4));
+        *((int*)((nint)a + 4)) = *((int*)((nint)b + 4));
         return a;
     }
 
     internal unsafe static CConfigTankTechnicalInfo* CopyTankTechnicalInfo(CConfigTankTechnicalInfo* a, CConfigTankTechnicalInfo* b)
     {
         *((double*)a) = *((double*)b);
-        *((int*)((IntPtr)a + 8)) = *((int*)((IntPtr)b + 8));
-        *((double*)((IntPtr)a + 0x18)) = *((double*)((IntPtr)b + 0x18));
-        *((int*)((IntPtr)a + (0x18 + 8))) = *((int*)((IntPtr)b + (0x18 + 8)));
-        *((double*)((IntPtr)a + 0x30)) = *((double*)((IntPtr)b + 0x30));
-        *((int*)((IntPtr)a + (0x30 + 8))) = *((int*)((IntPtr)b + (0x30 + 8)));
-        *((double*)((IntPtr)a + 0x48)) = *((double*)((IntPtr)b + 0x48));
-        *((int*)((IntPtr)a + (0x48 + 8))) = *((int*)((IntPtr)b + (0x48 + 8)));
-        *((double*)((IntPtr)a + 0x60)) = *((double*)((IntPtr)b + 0x60));
-        *((int*)((IntPtr)a + (0x60 + 8))) = *((int*)((IntPtr)b + (0x60 + 8)));
+        *((int*)((nint)a + 8)) = *((int*)((nint)b + 8));
+        *((double*)((nint)a + 0x18)) = *((double*)((nint)b + 0x18));
+        *((int*)((nint)a + (0x18 + 8))) = *((int*)((nint)b + (0x18 + 8)));
+        *((double*)((nint)a + 0x30)) = *((double*)((nint)b + 0x30));
+        *((int*)((nint)a + (0x30 + 8))) = *((int*)((nint)b + (0x30 + 8)));
+        *((double*)((nint)a + 0x48)) = *((double*)((nint)b + 0x48));
+        *((int*)((nint)a + (0x48 + 8))) = *((int*)((nint)b + (0x48 + 8)));
+        *((double*)((nint)a + 0x60)) = *((double*)((nint)b + 0x60));
+        *((int*)((nint)a + (0x60 + 8))) = *((int*)((nint)b + (0x60 + 8)));
         return a;
     }
 
     internal unsafe static CConfigGradTable* CopyGradTable(CConfigGradTable* a, CConfigGradTable* b)
     {
         *((int*)a) = *((int*)b);
-        *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
-        *((int*)((IntPtr)a + (8 + 8))) = *((int*)((IntPtr)b + (8 + 8)));
-        *((double*)((IntPtr)a + 0x20)) = *((double*)((IntPtr)b + 0x20));
-        *((int*)((IntPtr)a + (0x20 + 8))) = *((int*)((IntPtr)b + (0x20 + 8)));
-        CopyGradientTableBlock((std.GradientTableBlock*)((IntPtr)a + 0x38), (std.GradientTableBlock*)((IntPtr)b + 0x38));
+        *((double*)((nint)a + 8)) = *((double*)((nint)b + 8));
+        *((int*)((nint)a + (8 + 8))) = *((int*)((nint)b + (8 + 8)));
+        *((double*)((nint)a + 0x20)) = *((double*)((nint)b + 0x20));
+        *((int*)((nint)a + (0x20 + 8))) = *((int*)((nint)b + (0x20 + 8)));
+        CopyGradientTableBlock((std.GradientTableBlock*)((nint)a + 0x38), (std.GradientTableBlock*)((nint)b + 0x38));
         return a;
     }
 
@@ -309,8 +309,8 @@ internal partial class Module1
     internal unsafe static Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* CopyGoodsSaleParamsData(Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* a, Selsavio.SalesManagerAgent.CCardLocalProcessingDef.CSalesLocalCardGroupDataStruct.CGoodsSaleParams* b)
     {
         *((int*)a) = *((int*)b);
-        *((double*)((IntPtr)a + 8)) = *((double*)((IntPtr)b + 8));
-        *((int*)((IntPtr)a + (8 + 8))) = *((int*)((IntPtr)b + (8 + 8)));
+        *((double*)((nint)a + 8)) = *((double*)((nint)b + 8));
+        *((int*)((nint)a + (8 + 8))) = *((int*)((nint)b + (8 + 8)));
         return a;
     }
 
@@ -329,15 +329,15 @@ internal partial class Module1
     internal unsafe static Selsavio.Cfg.ConnectionConfigCore* CopyDriverConnection(Selsavio.Cfg.ConnectionConfigCore* a, Selsavio.Cfg.ConnectionConfigCore* b)
     {
         *((int*)a) = *((int*)b);
-        CConfigPumpComPort* port = (CConfigPumpComPort*)((IntPtr)a + 4);
-        *((int*)port) = *((int*)((IntPtr)b + 4));
-        *((int*)((IntPtr)port + 4)) = *((int*)((IntPtr)b + (4 + 4)));
-        *((int*)((IntPtr)port + 8)) = *((int*)((IntPtr)b + (4 + 8)));
-        Selsavio.CStr* str = (Selsavio.CStr*)((IntPtr)a + 0x10);
-        *((int*)((IntPtr)str + 20)) = 7;
-        *((int*)((IntPtr)str + 0x10)) = 0;
+        CConfigPumpComPort* port = (CConfigPumpComPort*)((nint)a + 4);
+        *((int*)port) = *((int*)((nint)b + 4));
+        *((int*)((nint)port + 4)) = *((int*)((nint)b + (4 + 4)));
+        *((int*)((nint)port + 8)) = *((int*)((nint)b + (4 + 8)));
+        Selsavio.CStr* str = (Selsavio.CStr*)((nint)a + 0x10);
+        *((int*)((nint)str + 20)) = 7;
+        *((int*)((nint)str + 0x10)) = 0;
         *((short*)str) = 0;
-        AssignText((std.TextBuffer*)str, (std.TextBuffer*)((IntPtr)b + 0x10), 0, 0xffffffff);
+        AssignText((std.TextBuffer*)str, (std.TextBuffer*)((nint)b + 0x10), 0, 0xffffffff);
         return a;
     }
 }

@@ -11,8 +11,6 @@ using System.Security;
 //---------------------------------------------------------------------------
 unsafe partial class Module1
 {
-[DllImport("*", CallingConvention=CallingConvention.Cdecl,
- SetLastError=true)]
 internal static Boolean IsPositiveCount(UInt32* Val)
 {return (*Val > 0 && *Val <= 32767);
 }

@@ -72,7 +72,7 @@ internal partial class Module1 {
     internal static unsafe bool IsFlagUnset(FlaggedValue* self) {
         int result;
         // The flag word sits 4 bytes in; the mask 16382 covers bits 1–13.
-        int flags = *(int*) ((IntPtr) self + 4);
+        int flags = *(int*) ((nint) self + 4);
         if ((flags & 1) != 0 && (flags & 16382) != 0)
             result = 0;
         else
@@ -109,16 +109,16 @@ internal partial class Module1 {
     [SpecialName]
     internal static unsafe MeasureId* AssignFromRawValue(MeasureId* target, MeasureId* source) {
         *(int*) target = *(int*) source;
-        MeasureId* secondField = (MeasureId*) ((IntPtr) source + 4);
-        *(int*) ((IntPtr) target + 4) = *(int*) secondField;
+        MeasureId* secondField = (MeasureId*) ((nint) source + 4);
+        *(int*) ((nint) target + 4) = *(int*) secondField;
         return target;
     }
 
     [SpecialName]
     internal static unsafe FlaggedValue* AssignFromFlaggedValue(FlaggedValue* target, FlaggedValue* source) {
         *(int*) target = *(int*) source;
-        FlaggedValue* secondField = (FlaggedValue*) ((IntPtr) source + 4);
-        *(int*) ((IntPtr) target + 4) = *(int*) secondField;
+        FlaggedValue* secondField = (FlaggedValue*) ((nint) source + 4);
+        *(int*) ((nint) target + 4) = *(int*) secondField;
         return target;
     }
 
@@ -127,8 +127,8 @@ internal partial class Module1 {
       CIdBarcodeCollector* target,
       CIdBarcodeCollector* source) {
         *(int*) target = *(int*) source;
-        CIdBarcodeCollector* secondField = (CIdBarcodeCollector*) ((IntPtr) source + 4);
-        *(int*) ((IntPtr) target + 4) = *(int*) secondField;
+        CIdBarcodeCollector* secondField = (CIdBarcodeCollector*) ((nint) source + 4);
+        *(int*) ((nint) target + 4) = *(int*) secondField;
         return target;
     }
 
@@ -218,7 +218,7 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasNoCapacity(ValidatedFieldA* self) =>
-      (byte) (*(int*) ((IntPtr) self + 8) == 0 ? 1 : 0) != 0;
+      (byte) (*(int*) ((nint) self + 8) == 0 ? 1 : 0) != 0;
 
     /// <summary>
     /// Zeroes the three words without releasing anything; FreeVector is the path that releases an
@@ -226,8 +226,8 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe VectorStorage2* ClearVectorFields(VectorStorage2* self) {
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = 0;
-        *(int*) ((IntPtr) self + 8) = 0;
+        *(int*) ((nint) self + 4) = 0;
+        *(int*) ((nint) self + 8) = 0;
         return self;
     }
 
@@ -243,8 +243,8 @@ internal partial class Module1 {
         }
 
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = 0;
-        *(int*) ((IntPtr) self + 8) = 0;
+        *(int*) ((nint) self + 4) = 0;
+        *(int*) ((nint) self + 8) = 0;
     }
 
     /// <summary>
@@ -252,7 +252,7 @@ internal partial class Module1 {
     /// begin 4096 and end 4108 give 12 &gt;&gt; 2 = 3.
     /// </summary>
     internal static unsafe uint VectorSize(VectorStorage2* self) =>
-      (uint) (*(int*) ((IntPtr) self + 4) - *(int*) self >> 2);
+      (uint) (*(int*) ((nint) self + 4) - *(int*) self >> 2);
 
     /// <summary>
     /// Returns begin plus _Pos times 4 without comparing _Pos to VectorSize, so callers must keep
@@ -267,38 +267,38 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagOne(FlagsOne* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 4) & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 4) & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagTwo(FlagsOne* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 4) >> 1 & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 4) >> 1 & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagOneS(FlagsTwo* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 4) & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 4) & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagTwoS(FlagsTwo* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 4) >> 1 & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 4) >> 1 & 1) != 0;
 
     /// <summary>
     /// This record keeps its flags word at offset 8 rather than 4.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagOneT(ConfigFlagsRecordA* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 8) & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 8) & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagTwoT(ConfigFlagsRecordA* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 8) >> 1 & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 8) >> 1 & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagOneU(ConfigFlagsRecordB* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 4) & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 4) & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagTwoU(ConfigFlagsRecordB* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 4) >> 1 & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 4) >> 1 & 1) != 0;
 
     /// <summary>
     /// True exactly when the first word is nonzero; IsNonZeroB, C and D repeat this check for their
@@ -365,8 +365,8 @@ internal partial class Module1 {
         }
 
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = 0;
-        *(int*) ((IntPtr) self + 8) = 0;
+        *(int*) ((nint) self + 4) = 0;
+        *(int*) ((nint) self + 8) = 0;
     }
 
     /// <summary>
@@ -374,8 +374,8 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe VectorAllocatorHolder* InitVectorAllocator(VectorAllocatorHolder* self, NativeHandleP* _Al) {
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = 0;
-        *(int*) ((IntPtr) self + 8) = 0;
+        *(int*) ((nint) self + 4) = 0;
+        *(int*) ((nint) self + 8) = 0;
         return self;
     }
 
@@ -494,9 +494,9 @@ internal partial class Module1 {
       CConfigCashCodeBillAcceptorParams.CBillParams* target,
       CConfigCashCodeBillAcceptorParams.CBillParams* source) {
         *(double*) target = *(double*) source;
-        CConfigCashCodeBillAcceptorParams.CBillParams* secondField = (CConfigCashCodeBillAcceptorParams.CBillParams*) ((IntPtr) source + 8);
-        *(int*) ((IntPtr) target + 8) = *(int*) secondField;
-        *(int*) ((IntPtr) target + 24) = *(int*) ((IntPtr) source + 24);
+        CConfigCashCodeBillAcceptorParams.CBillParams* secondField = (CConfigCashCodeBillAcceptorParams.CBillParams*) ((nint) source + 8);
+        *(int*) ((nint) target + 8) = *(int*) secondField;
+        *(int*) ((nint) target + 24) = *(int*) ((nint) source + 24);
         return target;
     }
 
@@ -509,12 +509,12 @@ internal partial class Module1 {
       CConfigJcmId003BillAcceptorParams.CBillParams* target,
       CConfigJcmId003BillAcceptorParams.CBillParams* source) {
         *(int*) target = *(int*) source;
-        CMoneyUnit* moneyUnit = (CMoneyUnit*) ((IntPtr) source + 8);
-        *(double*) ((IntPtr) target + 8) = *(double*) moneyUnit;
+        CMoneyUnit* moneyUnit = (CMoneyUnit*) ((nint) source + 8);
+        *(double*) ((nint) target + 8) = *(double*) moneyUnit;
         // moneyPrecision lands at source+16, which matches the target+16 write below.
-        CMoneyUnit* moneyPrecision = (CMoneyUnit*) ((IntPtr) moneyUnit + 8);
-        *(int*) ((IntPtr) target + 8 + 8) = *(int*) moneyPrecision;
-        *(int*) ((IntPtr) target + 32) = *(int*) ((IntPtr) source + 32);
+        CMoneyUnit* moneyPrecision = (CMoneyUnit*) ((nint) moneyUnit + 8);
+        *(int*) ((nint) target + 8 + 8) = *(int*) moneyPrecision;
+        *(int*) ((nint) target + 32) = *(int*) ((nint) source + 32);
         return target;
     }
 
@@ -543,56 +543,56 @@ internal partial class Module1 {
     [SpecialName]
     internal static unsafe BasicAmountPair* AssignDoubleIntPair(BasicAmountPair* target, BasicAmountPair* source) {
         *(double*) target = *(double*) source;
-        BasicAmountPair* secondField = (BasicAmountPair*) ((IntPtr) source + 8);
-        *(int*) ((IntPtr) target + 8) = *(int*) secondField;
+        BasicAmountPair* secondField = (BasicAmountPair*) ((nint) source + 8);
+        *(int*) ((nint) target + 8) = *(int*) secondField;
         return target;
     }
 
     [SpecialName]
     internal static unsafe BasicValue* AssignDoubleIntPairB(BasicValue* target, BasicValue* source) {
         *(double*) target = *(double*) source;
-        BasicValue* secondField = (BasicValue*) ((IntPtr) source + 8);
-        *(int*) ((IntPtr) target + 8) = *(int*) secondField;
+        BasicValue* secondField = (BasicValue*) ((nint) source + 8);
+        *(int*) ((nint) target + 8) = *(int*) secondField;
         return target;
     }
 
     [SpecialName]
     internal static unsafe BasicKey* AssignDoubleIntPairC(BasicKey* target, BasicKey* source) {
         *(double*) target = *(double*) source;
-        BasicKey* secondField = (BasicKey*) ((IntPtr) source + 8);
-        *(int*) ((IntPtr) target + 8) = *(int*) secondField;
+        BasicKey* secondField = (BasicKey*) ((nint) source + 8);
+        *(int*) ((nint) target + 8) = *(int*) secondField;
         return target;
     }
 
     [SpecialName]
     internal static unsafe DoubleIntPairD* AssignDoubleIntPairD(DoubleIntPairD* target, DoubleIntPairD* source) {
         *(double*) target = *(double*) source;
-        DoubleIntPairD* secondField = (DoubleIntPairD*) ((IntPtr) source + 8);
-        *(int*) ((IntPtr) target + 8) = *(int*) secondField;
+        DoubleIntPairD* secondField = (DoubleIntPairD*) ((nint) source + 8);
+        *(int*) ((nint) target + 8) = *(int*) secondField;
         return target;
     }
 
     [SpecialName]
     internal static unsafe DoubleIntPairE* AssignDoubleIntPairE(DoubleIntPairE* target, DoubleIntPairE* source) {
         *(double*) target = *(double*) source;
-        DoubleIntPairE* secondField = (DoubleIntPairE*) ((IntPtr) source + 8);
-        *(int*) ((IntPtr) target + 8) = *(int*) secondField;
+        DoubleIntPairE* secondField = (DoubleIntPairE*) ((nint) source + 8);
+        *(int*) ((nint) target + 8) = *(int*) secondField;
         return target;
     }
 
     [SpecialName]
     internal static unsafe DoubleIntPairF* AssignDoubleIntPairF(DoubleIntPairF* target, DoubleIntPairF* source) {
         *(double*) target = *(double*) source;
-        DoubleIntPairF* secondField = (DoubleIntPairF*) ((IntPtr) source + 8);
-        *(int*) ((IntPtr) target + 8) = *(int*) secondField;
+        DoubleIntPairF* secondField = (DoubleIntPairF*) ((nint) source + 8);
+        *(int*) ((nint) target + 8) = *(int*) secondField;
         return target;
     }
 
     [SpecialName]
     internal static unsafe CMoneyUnit* AssignMoneyUnit(CMoneyUnit* target, CMoneyUnit* source) {
         *(double*) target = *(double*) source;
-        CMoneyUnit* secondField = (CMoneyUnit*) ((IntPtr) source + 8);
-        *(int*) ((IntPtr) target + 8) = *(int*) secondField;
+        CMoneyUnit* secondField = (CMoneyUnit*) ((nint) source + 8);
+        *(int*) ((nint) target + 8) = *(int*) secondField;
         return target;
     }
 
@@ -610,7 +610,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEmptyBam(FlaggedBits* self) {
         int result;
-        int flags = *(int*) ((IntPtr) self + 4);
+        int flags = *(int*) ((nint) self + 4);
         if ((flags & 1) != 0 && (flags & 16382) != 0)
             result = 0;
         else
@@ -626,7 +626,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsValidBat(BitValue* self) {
         int result;
-        int flags = *(int*) ((IntPtr) self + 4);
+        int flags = *(int*) ((nint) self + 4);
         if ((flags & 1) != 0 && (flags & 16382) != 0)
             result = 0;
         else
@@ -712,7 +712,7 @@ internal partial class Module1 {
     /// bits 16–29 of the two words match.
     /// </summary>
     internal static unsafe MeasureHandle* AssignMeasureHandle(MeasureHandle* target, MeasureHandle* source) {
-        if ((IntPtr) source != (IntPtr) target) {
+        if ((nint) source != (nint) target) {
             // When the kind fields differ, only the target's flag is cleared and its value bits
             // stay. When they match, bits 1–15 are copied from source.
             if (!IsSameFlagRegion((BasicDefinitionFlags*) target, source)) {
@@ -737,7 +737,7 @@ internal partial class Module1 {
     /// pointers.
     /// </summary>
     internal static unsafe MeasureHandleView* AssignMeasureHandleView(MeasureHandleView* target, MeasureHandleView* source) {
-        if ((IntPtr) source != (IntPtr) target) {
+        if ((nint) source != (nint) target) {
             if (!IsSameFlagRegion((BasicDefinitionFlags*) target, (MeasureHandle*) source)) {
                 *(int*) target = *(int*) target & -2;
             }
@@ -759,7 +759,7 @@ internal partial class Module1 {
     internal static unsafe CNumBillAcceptor* AssignNumBillAcceptor(
       CNumBillAcceptor* target,
       CNumBillAcceptor* source) {
-        if ((IntPtr) source != (IntPtr) target) {
+        if ((nint) source != (nint) target) {
             if (!IsSameFlagRegion((BasicDefinitionFlags*) target, (MeasureHandle*) source)) {
                 *(int*) target = *(int*) target & -2;
             }
@@ -789,7 +789,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFlagBitThreeS(FlagsTwo* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 4) >> 3 & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 4) >> 3 & 1) != 0;
 
     internal static uint GetCodeEightB() => 8;
 
@@ -799,7 +799,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFlagBitThreeR(FlagsOne* self) =>
-      (byte) ((int) *(int*) ((IntPtr) self + 4) >> 3 & 1) != 0;
+      (byte) ((int) *(int*) ((nint) self + 4) >> 3 & 1) != 0;
 
     /// <summary>
     /// Clears both words, then writes PrimaryMeasureKind into bits 1–13 and SecondaryMeasureKind
@@ -813,11 +813,11 @@ internal partial class Module1 {
       int DefValPrecision,
       [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist) {
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = 0;
-        *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) ^
-                                   (((int) PrimaryMeasureKind << 1 ^ *(int*) ((IntPtr) self + 4)) & 16382);
-        *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) ^
-                                   (((int) SecondaryMeasureKind << 14 ^ *(int*) ((IntPtr) self + 4)) &
+        *(int*) ((nint) self + 4) = 0;
+        *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) ^
+                                   (((int) PrimaryMeasureKind << 1 ^ *(int*) ((nint) self + 4)) & 16382);
+        *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) ^
+                                   (((int) SecondaryMeasureKind << 14 ^ *(int*) ((nint) self + 4)) &
                                           134201344);
         return self;
     }
@@ -831,14 +831,14 @@ internal partial class Module1 {
       CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,
       CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind) {
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = 0;
-        *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) ^
-                                   (((int) PrimaryMeasureKind << 1 ^ *(int*) ((IntPtr) self + 4)) & 16382);
-        *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) ^
-                                   (((int) SecondaryMeasureKind << 14 ^ *(int*) ((IntPtr) self + 4)) &
+        *(int*) ((nint) self + 4) = 0;
+        *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) ^
+                                   (((int) PrimaryMeasureKind << 1 ^ *(int*) ((nint) self + 4)) & 16382);
+        *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) ^
+                                   (((int) SecondaryMeasureKind << 14 ^ *(int*) ((nint) self + 4)) &
                                           134201344);
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) & -2;
+        *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) & -2;
         return self;
     }
 
@@ -848,7 +848,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe BillAcceptorHandle* ResetBillAcceptorHandle(BillAcceptorHandle* self) {
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) & -2;
+        *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) & -2;
         return self;
     }
 
@@ -861,16 +861,16 @@ internal partial class Module1 {
         if (Val != 0U) {
             // Shifting left by 18 puts bit 13 in the sign position, and the right shift by 19
             // drops bit 0 and sign-extends bits 1–13.
-            int kind = *(int*) ((IntPtr) self + 4) << 18 >> 19;
+            int kind = *(int*) ((nint) self + 4) << 18 >> 19;
             if ((byte) (kind == 0 ? 1 : 0) == 0 && (byte) (kind == 1001 ? 1 : 0) == 0) {
                 *(int*) self = (int) Val;
-                *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) | 1;
+                *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) | 1;
                 return self;
             }
         }
 
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) & -2;
+        *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) & -2;
         return self;
     }
 
@@ -886,11 +886,11 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe CIdBillAcceptor* InitIdBillAcceptor(CIdBillAcceptor* self, uint Val) {
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = 0;
-        *(int*) ((IntPtr) self + 4) = (*(int*) ((IntPtr) self + 4) & -13971) | 2412;
-        *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) & -134201345;
+        *(int*) ((nint) self + 4) = 0;
+        *(int*) ((nint) self + 4) = (*(int*) ((nint) self + 4) & -13971) | 2412;
+        *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) & -134201345;
         *(int*) self = 0;
-        *(int*) ((IntPtr) self + 4) = *(int*) ((IntPtr) self + 4) & -2;
+        *(int*) ((nint) self + 4) = *(int*) ((nint) self + 4) & -2;
         SetBillAcceptorValue((BillAcceptorHandle*) self, Val);
         return self;
     }

@@ -145,7 +145,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static IteratorWrapper* GetVectorEnd(ReservableVector* vector, IteratorWrapper* result)
 	{
-		*(int*)result = *(int*)((IntPtr)(void*)vector + 4);
+		*(int*)result = *(int*)((nint)(void*)vector + 4);
 		return result;
 	}
 
@@ -156,7 +156,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static uint GetVectorSize(ReservableVector* vector)
 	{
-		return (uint)(((*(int*)((IntPtr)(void*)vector + 4) - (*(int*)vector)) >> 2));
+		return (uint)(((*(int*)((nint)(void*)vector + 4) - (*(int*)vector)) >> 2));
 	}
 
 	internal unsafe static CResultHelper* DereferenceIterator(ElementIterator* iterator)
@@ -198,7 +198,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsMarked(FlagsRecord* record)
 	{
-		return (byte)(((uint)(*(int*)((IntPtr)(void*)record + 28))) >> 3 & 1) != 0;
+		return (byte)(((uint)(*(int*)((nint)(void*)record + 28))) >> 3 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -229,7 +229,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsMarked(ByteRecordTr* record)
 	{
-		return (byte)(((uint)(*(int*)((IntPtr)(void*)record + 4))) >> 3 & 1) != 0;
+		return (byte)(((uint)(*(int*)((nint)(void*)record + 4))) >> 3 & 1) != 0;
 	}
 
 	/// <summary>
@@ -320,7 +320,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsMarked(FlagsHolder* holder)
 	{
-		return (byte)(((uint)(*(int*)((IntPtr)(void*)holder + 16))) >> 3 & 1) != 0;
+		return (byte)(((uint)(*(int*)((nint)(void*)holder + 16))) >> 3 & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -379,7 +379,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static uint GetStringLength(NativeStringHandle* str)
 	{
-		return (uint)(*(int*)((IntPtr)(void*)str + 16));
+		return (uint)(*(int*)((nint)(void*)str + 16));
 	}
 
 
@@ -412,8 +412,8 @@ internal partial class Module1
 	[SpecialName]
 	internal unsafe static NativeStringHandle* CopyBasicString(NativeStringHandle* target, NativeStringHandle* _Right)
 	{
-		*(int*)((IntPtr)(void*)target + 20) = 7;
-		*(int*)((IntPtr)(void*)target + 16) = 0;
+		*(int*)((nint)(void*)target + 20) = 7;
+		*(int*)((nint)(void*)target + 16) = 0;
 		*(short*)target = 0;
 		// Copies from position 0 with a count of uint.MaxValue, so there is no upper bound on how
 		// many characters are taken.
@@ -428,8 +428,8 @@ internal partial class Module1
 	[SpecialName]
 	internal unsafe static CStr* CopyCStr(CStr* target, CStr* source)
 	{
-		*(int*)((IntPtr)(void*)target + 20) = 7;
-		*(int*)((IntPtr)(void*)target + 16) = 0;
+		*(int*)((nint)(void*)target + 20) = 7;
+		*(int*)((nint)(void*)target + 16) = 0;
 		*(short*)target = 0;
 		mth((NativeStringHandle*)target, (NativeStringHandle*)source, 0u, uint.MaxValue);
 		return target;
@@ -437,7 +437,7 @@ internal partial class Module1
 
 	internal unsafe static uint GetStringSize(NativeStringHandle* str)
 	{
-		return (uint)(*(int*)((IntPtr)(void*)str + 16));
+		return (uint)(*(int*)((nint)(void*)str + 16));
 	}
 
 	/// <summary>
@@ -464,7 +464,7 @@ internal partial class Module1
 			delete((void*)(*(int*)str));
 		}
 		*(int*)_Bx = 7;
-		*(int*)((IntPtr)(void*)str + 16) = 0;
+		*(int*)((nint)(void*)str + 16) = 0;
 		*(short*)str = 0;
 	}
 
@@ -492,11 +492,11 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void SetStringLength(NativeStringHandle* str, uint _Newsize)
 	{
-		*(int*)((IntPtr)(void*)str + 16) = (int)_Newsize;
+		*(int*)((nint)(void*)str + 16) = (int)_Newsize;
 		// The same capacity rule as ClearCStr decides where the characters are: 8 or more means
 		// the pointer at offset 0, anything less means the object's own bytes.
 		char* _Ptr;
-		if (8u <= (uint)(*(int*)((IntPtr)(void*)str + 20)))
+		if (8u <= (uint)(*(int*)((nint)(void*)str + 20)))
 		{
 			_Ptr = (char*)(*(int*)str);
 		}
@@ -513,12 +513,12 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void TidyString(NativeStringHandle* str)
 	{
-		if (8u <= (uint)(*(int*)((IntPtr)(void*)str + 20)))
+		if (8u <= (uint)(*(int*)((nint)(void*)str + 20)))
 		{
 			delete((void*)(*(int*)str));
 		}
-		*(int*)((IntPtr)(void*)str + 20) = 7;
-		*(int*)((IntPtr)(void*)str + 16) = 0;
+		*(int*)((nint)(void*)str + 20) = 7;
+		*(int*)((nint)(void*)str + 16) = 0;
 		*(short*)str = 0;
 	}
 

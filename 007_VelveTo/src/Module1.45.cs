@@ -31,37 +31,37 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnySimplePumpFlag(CValidatedSimplePumpHandlerUnitControllerParamsConfig* self)
 	{
-		if (((*(uint*)((IntPtr)(void*)self + 4) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 4) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 56) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 56) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 108) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 108) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 160) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 160) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 204) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 204) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 248) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 248) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 292) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 292) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
 		// The last word decides the result only when the seven earlier words are all clear, so a
 		// struct with no bit 3 set anywhere returns false.
-		int result = ((((*(uint*)((IntPtr)(void*)self + 336) >> 3) & 1u) == 0) ? 0 : 1);
+		int result = ((((*(uint*)((nint)(void*)self + 336) >> 3) & 1u) == 0) ? 0 : 1);
 		return result != 0;
 	}
 
@@ -81,7 +81,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool GetPumpMonitorFlag(CValidatedPumpMonitorUnitControllerParamsConfig* self)
 	{
-		int result = ((((*(uint*)((IntPtr)(void*)self + 12) >> 3) & 1) == 0) ? 0 : 1);
+		int result = ((((*(uint*)((nint)(void*)self + 12) >> 3) & 1) == 0) ? 0 : 1);
 		return result != 0;
 	}
 
@@ -92,7 +92,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsPumpMonitorEnabled(CValidatedPumpMonitorUnitControllerParamsConfig* Val)
 	{
-		sbyte value = (sbyte)(((((*(uint*)((IntPtr)(void*)Val + 12) >> 3) & 1) == 0) ? 0 : 1));
+		sbyte value = (sbyte)(((((*(uint*)((nint)(void*)Val + 12) >> 3) & 1) == 0) ? 0 : 1));
 		sbyte result = value;
 		return result != 0;
 	}
@@ -118,7 +118,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEorFlagSet(EorRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 4) >> 3) & 1) != 0;
+		return ((*(uint*)((nint)(void*)self + 4) >> 3) & 1) != 0;
 	}
 
 	/// <summary>
@@ -127,7 +127,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEozFlagSet(EozRecord* Val)
 	{
-		return ((*(uint*)((IntPtr)(void*)Val + 4) >> 3) & 1) != 0;
+		return ((*(uint*)((nint)(void*)Val + 4) >> 3) & 1) != 0;
 	}
 
 	/// <summary>
@@ -139,55 +139,55 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyMobilePayFlag(CValidatedMobilePayUnitControllerParamsConfig* self)
 	{
-		if (((*(uint*)((IntPtr)(void*)self + 4) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 4) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 72) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 72) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 140) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 140) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 192) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 192) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 244) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 244) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 296) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 296) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 348) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 348) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 400) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 400) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 452) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 452) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 504) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 504) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 556) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 556) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 600) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 600) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		int result = ((((*(uint*)((IntPtr)(void*)self + 644) >> 3) & 1u) == 0) ? 0 : 1);
+		int result = ((((*(uint*)((nint)(void*)self + 644) >> 3) & 1u) == 0) ? 0 : 1);
 		return result != 0;
 	}
 
@@ -215,7 +215,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEmiFlagSet(EmiRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 12) >> 3) & 1) != 0;
+		return ((*(uint*)((nint)(void*)self + 12) >> 3) & 1) != 0;
 	}
 
 	/// <summary>
@@ -224,7 +224,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEnaFlagSet(EnaRecord* Val)
 	{
-		return ((*(uint*)((IntPtr)(void*)Val + 12) >> 3) & 1) != 0;
+		return ((*(uint*)((nint)(void*)Val + 12) >> 3) & 1) != 0;
 	}
 
 	/// <summary>
@@ -233,19 +233,19 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyTsTerminalFlag(CValidatedTsTerminalUnitControllerParamsConfig* self)
 	{
-		if (((*(uint*)((IntPtr)(void*)self + 12) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 12) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 64) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 64) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 108) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 108) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		int result = ((((*(uint*)((IntPtr)(void*)self + 152) >> 3) & 1u) == 0) ? 0 : 1);
+		int result = ((((*(uint*)((nint)(void*)self + 152) >> 3) & 1u) == 0) ? 0 : 1);
 		return result != 0;
 	}
 
@@ -266,37 +266,37 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyUnitControllerFlag(CValidatedUnitControllerConfig* self)
 	{
-		if (((*(uint*)((IntPtr)(void*)self + 56) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 56) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 124) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 124) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 192) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 192) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 260) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 260) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (HasAnySimplePumpFlag((CValidatedSimplePumpHandlerUnitControllerParamsConfig*)((IntPtr)(void*)self + 300)))
+		if (HasAnySimplePumpFlag((CValidatedSimplePumpHandlerUnitControllerParamsConfig*)((nint)(void*)self + 300)))
 		{
 			return true;
 		}
-		if (((*(uint*)((IntPtr)(void*)self + 704) >> 3) & 1u) != 0)
+		if (((*(uint*)((nint)(void*)self + 704) >> 3) & 1u) != 0)
 		{
 			return true;
 		}
-		if (HasAnyMobilePayFlag((CValidatedMobilePayUnitControllerParamsConfig*)((IntPtr)(void*)self + 744)))
+		if (HasAnyMobilePayFlag((CValidatedMobilePayUnitControllerParamsConfig*)((nint)(void*)self + 744)))
 		{
 			return true;
 		}
 		// The terminal block is tested last, and its result is the answer only when every earlier
 		// check failed.
-		int result = (HasAnyTsTerminalFlag((CValidatedTsTerminalUnitControllerParamsConfig*)((IntPtr)(void*)self + 1432)) ? 1 : 0);
+		int result = (HasAnyTsTerminalFlag((CValidatedTsTerminalUnitControllerParamsConfig*)((nint)(void*)self + 1432)) ? 1 : 0);
 		return (byte)result != 0;
 	}
 
@@ -318,7 +318,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsMobilePayEditorEmpty(CValidatedMobilePayUnitControllerParamsConfigEditor* self)
 	{
-		sbyte value = unchecked((sbyte)((*(int*)((IntPtr)(void*)self + 4) == 0) ? 1 : 0));
+		sbyte value = unchecked((sbyte)((*(int*)((nint)(void*)self + 4) == 0) ? 1 : 0));
 		sbyte result = value;
 		return result != 0;
 	}
@@ -354,7 +354,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsPumpMonitorEditorEmpty(CValidatedPumpMonitorUnitControllerParamsConfigEditor* self)
 	{
-		sbyte value = unchecked((sbyte)((*(int*)((IntPtr)(void*)self + 4) == 0) ? 1 : 0));
+		sbyte value = unchecked((sbyte)((*(int*)((nint)(void*)self + 4) == 0) ? 1 : 0));
 		sbyte result = value;
 		return result != 0;
 	}
@@ -366,8 +366,8 @@ internal partial class Module1
 	internal static unsafe SimplePumpHandlerKindVector* ResetVector(SimplePumpHandlerKindVector* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 		return self;
 	}
 
@@ -384,8 +384,8 @@ internal partial class Module1
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 	}
 
 	/// <summary>
@@ -395,7 +395,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint GetVectorSize(SimplePumpHandlerKindVector* self)
 	{
-		return (uint)(*(int*)((IntPtr)(void*)self + 4) - *(int*)self >> 2);
+		return (uint)(*(int*)((nint)(void*)self + 4) - *(int*)self >> 2);
 	}
 
 	/// <summary>
@@ -415,13 +415,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEphFlag0Set(EphRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 4) & 1) > 0) ? true : false;
+		return ((*(uint*)((nint)(void*)self + 4) & 1) > 0) ? true : false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEphFlag1Set(EphRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 4) >> 1) & 1) != 0;
+		return ((*(uint*)((nint)(void*)self + 4) >> 1) & 1) != 0;
 	}
 
 	/// <summary>
@@ -430,13 +430,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEhxFlag0Set(EhxRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 12) & 1) > 0) ? true : false;
+		return ((*(uint*)((nint)(void*)self + 12) & 1) > 0) ? true : false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEhxFlag1Set(EhxRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 12) >> 1) & 1) != 0;
+		return ((*(uint*)((nint)(void*)self + 12) >> 1) & 1) != 0;
 	}
 
 	/// <summary>
@@ -473,8 +473,8 @@ internal partial class Module1
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 	}
 
 	/// <summary>
@@ -483,8 +483,8 @@ internal partial class Module1
 	internal static unsafe SimplePumpHandlerKindVectorValue* InitEquAllocator(SimplePumpHandlerKindVectorValue* self, NativeSwapHelper03* _Al)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 		return self;
 	}
 
@@ -570,7 +570,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint GetEpgCount(EpgRecord* self)
 	{
-		return (uint)((*(int*)((IntPtr)(void*)self + 4) - *(int*)self) / 12);
+		return (uint)((*(int*)((nint)(void*)self + 4) - *(int*)self) / 12);
 	}
 
 	/// <summary>
@@ -667,7 +667,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsSimplePumpEditorEmpty(CValidatedSimplePumpHandlerUnitControllerParamsConfigEditor* self)
 	{
-		sbyte value = unchecked((sbyte)((*(int*)((IntPtr)(void*)self + 4) == 0) ? 1 : 0));
+		sbyte value = unchecked((sbyte)((*(int*)((nint)(void*)self + 4) == 0) ? 1 : 0));
 		sbyte result = value;
 		return result != 0;
 	}
@@ -679,13 +679,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEmiFlag0Set(EmiRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 12) & 1) > 0) ? true : false;
+		return ((*(uint*)((nint)(void*)self + 12) & 1) > 0) ? true : false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEmiFlag1Set(EmiRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 12) >> 1) & 1) != 0;
+		return ((*(uint*)((nint)(void*)self + 12) >> 1) & 1) != 0;
 	}
 
 	/// <summary>
@@ -715,7 +715,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint GetEowCount(EowRecord* self)
 	{
-		return (uint)((*(int*)((IntPtr)(void*)self + 4) - *(int*)self) / 12);
+		return (uint)((*(int*)((nint)(void*)self + 4) - *(int*)self) / 12);
 	}
 
 	internal static unsafe CIdFuelPump* GetKfPointer(ForwardIterator* self)
@@ -785,7 +785,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsTsTerminalEditorEmpty(CValidatedTsTerminalUnitControllerParamsConfigEditor* self)
 	{
-		sbyte value = unchecked((sbyte)((*(int*)((IntPtr)(void*)self + 4) == 0) ? 1 : 0));
+		sbyte value = unchecked((sbyte)((*(int*)((nint)(void*)self + 4) == 0) ? 1 : 0));
 		sbyte result = value;
 		return result != 0;
 	}
@@ -820,7 +820,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEovEmpty(EovRecord* self)
 	{
-		sbyte value = unchecked((sbyte)((*(int*)((IntPtr)(void*)self + 8) == 0) ? 1 : 0));
+		sbyte value = unchecked((sbyte)((*(int*)((nint)(void*)self + 8) == 0) ? 1 : 0));
 		sbyte result = value;
 		return result != 0;
 	}
@@ -848,8 +848,8 @@ internal partial class Module1
 	internal static unsafe UnitControllerKindVector* InitErx(UnitControllerKindVector* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 		return self;
 	}
 
@@ -865,8 +865,8 @@ internal partial class Module1
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 	}
 
 	/// <summary>
@@ -874,7 +874,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint GetErxCount(UnitControllerKindVector* self)
 	{
-		return (uint)(*(int*)((IntPtr)(void*)self + 4) - *(int*)self >> 2);
+		return (uint)(*(int*)((nint)(void*)self + 4) - *(int*)self >> 2);
 	}
 
 	/// <summary>
@@ -891,13 +891,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEpnFlag0Set(EpnRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 4) & 1) > 0) ? true : false;
+		return ((*(uint*)((nint)(void*)self + 4) & 1) > 0) ? true : false;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEpnFlag1Set(EpnRecord* self)
 	{
-		return ((*(uint*)((IntPtr)(void*)self + 4) >> 1) & 1) != 0;
+		return ((*(uint*)((nint)(void*)self + 4) >> 1) & 1) != 0;
 	}
 
 	/// <summary>
@@ -922,8 +922,8 @@ internal partial class Module1
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 	}
 
 	/// <summary>
@@ -932,8 +932,8 @@ internal partial class Module1
 	internal static unsafe UnitControllerKindVectorValue* InitEsaAllocator(UnitControllerKindVectorValue* self, NativeSwapHelper04* _Al)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 		return self;
 	}
 
@@ -1010,7 +1010,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint GetHvCount(TsTerminalVector* self)
 	{
-		return (uint)((*(int*)((IntPtr)(void*)self + 4) - *(int*)self) / 12);
+		return (uint)((*(int*)((nint)(void*)self + 4) - *(int*)self) / 12);
 	}
 
 	/// <summary>
@@ -1082,8 +1082,8 @@ internal partial class Module1
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 	}
 
 	/// <summary>
@@ -1098,8 +1098,8 @@ internal partial class Module1
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 	}
 
 	[SpecialName]
@@ -1114,8 +1114,8 @@ internal partial class Module1
 	internal static unsafe TsTerminalVectorValue* InitEsdAllocator(TsTerminalVectorValue* self, NativeSwapHelper05* _Al)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 		return self;
 	}
 
@@ -1134,8 +1134,8 @@ internal partial class Module1
 	internal static unsafe TsTerminalVector* InitHv(TsTerminalVector* self)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)(void*)self + 4) = 0;
-		*(int*)((IntPtr)(void*)self + 8) = 0;
+		*(int*)((nint)(void*)self + 4) = 0;
+		*(int*)((nint)(void*)self + 8) = 0;
 		return self;
 	}
 
@@ -1144,7 +1144,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe uint GetIkCount(TradeDisplayVector* self)
 	{
-		return (uint)((*(int*)((IntPtr)(void*)self + 4) - *(int*)self) / 12);
+		return (uint)((*(int*)((nint)(void*)self + 4) - *(int*)self) / 12);
 	}
 
 	/// <summary>

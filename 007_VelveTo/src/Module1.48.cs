@@ -19,19 +19,19 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsExdFlag1Set(exd* self)
     {
-        return ((byte)(*(int*)((IntPtr)self + 4) >> 1 & 1) != 0 ? true : false);
+        return ((byte)(*(int*)((nint)self + 4) >> 1 & 1) != 0 ? true : false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEwzFlag0Set(ewz* self)
     {
-        return ((byte)(*(int*)((IntPtr)self + 4) & 1) != 0 ? true : false);
+        return ((byte)(*(int*)((nint)self + 4) & 1) != 0 ? true : false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEwzFlag1Set(ewz* self)
     {
-        return ((byte)(*(int*)((IntPtr)self + 4) >> 1 & 1) != 0 ? true : false);
+        return ((byte)(*(int*)((nint)self + 4) >> 1 & 1) != 0 ? true : false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -93,21 +93,21 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsDepartmentBindingMarked(CValidatedFiscalRegToDepartmentBindingConfig* self)
     {
-        if ((byte)(*(int*)((IntPtr)self + 64) >> 3 & 1) != 0)
+        if ((byte)(*(int*)((nint)self + 64) >> 3 & 1) != 0)
         {
             return true;
         }
-        return ((byte)(*(int*)((IntPtr)self + 108) >> 3 & 1) != 0 ? true : false);
+        return ((byte)(*(int*)((nint)self + 108) >> 3 & 1) != 0 ? true : false);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFuelKindBindingMarked(CValidatedFiscalRegToFuelKindBindingConfig* self)
     {
-        if ((byte)(*(int*)((IntPtr)self + 64) >> 3 & 1) != 0)
+        if ((byte)(*(int*)((nint)self + 64) >> 3 & 1) != 0)
         {
             return true;
         }
-        return ((byte)(*(int*)((IntPtr)self + 108) >> 3 & 1) != 0 ? true : false);
+        return ((byte)(*(int*)((nint)self + 108) >> 3 & 1) != 0 ? true : false);
     }
 
     internal static unsafe ezd* AssignEzd(ezd* self, exa* Obj)
@@ -190,7 +190,7 @@ internal partial class Module1
         }
         DestList.Clear();
         uint num = 0;
-        uint num2 = (uint)(*(int*)((IntPtr)SourceList + 4) - *(int*)SourceList >> 2);
+        uint num2 = (uint)(*(int*)((nint)SourceList + 4) - *(int*)SourceList >> 2);
         if (0u < num2)
         {
             do
@@ -212,7 +212,7 @@ internal partial class Module1
     internal static unsafe CUpdateDataConfiguratorPasswordStateChanged* InitPasswordStateChanged(CUpdateDataConfiguratorPasswordStateChanged* self)
     {
         *(int*)self = 0;
-        *(sbyte*)((IntPtr)self + 4) = 0;
+        *(sbyte*)((nint)self + 4) = 0;
         return self;
     }
 
@@ -230,14 +230,14 @@ internal partial class Module1
     internal static unsafe fbi* InitFbi(fbi* self)
     {
         *(int*)self = 0;
-        *(sbyte*)((IntPtr)self + 4) = 0;
+        *(sbyte*)((nint)self + 4) = 0;
         return self;
     }
 
     internal static unsafe fbj* InitFbj(fbj* self)
     {
         *(int*)self = 0;
-        *(sbyte*)((IntPtr)self + 4) = 0;
+        *(sbyte*)((nint)self + 4) = 0;
         return self;
     }
 
@@ -274,21 +274,21 @@ internal partial class Module1
     internal static unsafe CUpdateDataConfiguratorPasswordStateChanged.fax* InitPasswordStateChangedReader(CUpdateDataConfiguratorPasswordStateChanged.fax* self, CUpdateDataConfiguratorPasswordStateChanged* St, azy* arg_InputPackBuffer_)
     {
         *(int*)self = (int)St;
-        *(int*)((IntPtr)self + 4) = (int)arg_InputPackBuffer_;
+        *(int*)((nint)self + 4) = (int)arg_InputPackBuffer_;
         return self;
     }
 
     internal static unsafe CUpdateDataConfiguratorCanApplyConfigurationStateChanged.faz* InitCanApplyConfigurationStateChangedReader(CUpdateDataConfiguratorCanApplyConfigurationStateChanged.faz* self, CUpdateDataConfiguratorCanApplyConfigurationStateChanged* St, azy* arg_InputPackBuffer_)
     {
         *(int*)self = (int)St;
-        *(int*)((IntPtr)self + 4) = (int)arg_InputPackBuffer_;
+        *(int*)((nint)self + 4) = (int)arg_InputPackBuffer_;
         return self;
     }
 
     internal static unsafe CUpdateDataConfiguratorRevisionChanged.fbd* InitRevisionChangedReader(CUpdateDataConfiguratorRevisionChanged.fbd* self, CUpdateDataConfiguratorRevisionChanged* St, azy* arg_InputPackBuffer_)
     {
         *(int*)self = (int)St;
-        *(int*)((IntPtr)self + 4) = (int)arg_InputPackBuffer_;
+        *(int*)((nint)self + 4) = (int)arg_InputPackBuffer_;
         return self;
     }
 
@@ -312,9 +312,9 @@ internal partial class Module1
 
     internal static unsafe ban* PackValue(ban* self, fbi* v)
     {
-        if (*(sbyte*)((IntPtr)self + 4) == 0 && !yuv(self, v))
+        if (*(sbyte*)((nint)self + 4) == 0 && !yuv(self, v))
         {
-            *(sbyte*)((IntPtr)self + 4) = 1;
+            *(sbyte*)((nint)self + 4) = 1;
         }
         return self;
     }
@@ -323,8 +323,8 @@ internal partial class Module1
     internal static unsafe CConfiguratorSectionsState* AssignSectionsState(CConfiguratorSectionsState* self, CConfiguratorSectionsState* other)
     {
         *(int*)self = *(int*)other;
-        *(int*)((IntPtr)self + 4) = *(int*)((IntPtr)other + 4);
-        yuy((fck*)((IntPtr)self + 8), (fck*)((IntPtr)other + 8));
+        *(int*)((nint)self + 4) = *(int*)((nint)other + 4);
+        yuy((fck*)((nint)self + 8), (fck*)((nint)other + 8));
         return self;
     }
 
@@ -336,7 +336,7 @@ internal partial class Module1
 
     internal static unsafe mj* DeviceVectorEnd(fck* self, mj* iterator)
     {
-        *(int*)iterator = *(int*)((IntPtr)self + 4);
+        *(int*)iterator = *(int*)((nint)self + 4);
         return iterator;
     }
 
@@ -345,7 +345,7 @@ internal partial class Module1
         mj _Last2 = _Last;
         mj _First2 = _First;
         _Nonscalar_ptr_iterator_tag _Unchecked_type = default(_Nonscalar_ptr_iterator_tag);
-        return yve(_First2, _Last2, _Ptr, (fcl*)((IntPtr)self + 12), _Unchecked_type);
+        return yve(_First2, _Last2, _Ptr, (fcl*)((nint)self + 12), _Unchecked_type);
     }
 
     internal static unsafe CIdAnyDevice* UninitializedCopyDevices(mj _First, mj _Last, CIdAnyDevice* _Dest, fcl* _Al)
@@ -362,7 +362,7 @@ internal partial class Module1
 
     internal static unsafe void ConstructDevice(fcl* _Alval, CIdAnyDevice* _Pdest, CIdAnyDevice* _Src)
     {
-        CIdAnyDevice* ptr = (CIdAnyDevice*)((IntPtr)_Src + 4);
+        CIdAnyDevice* ptr = (CIdAnyDevice*)((nint)_Src + 4);
         CIdAnyDevice* ptr2;
         void* ptr3 = (void*)(ptr2 = _Pdest);
         bool ok = false;
@@ -375,7 +375,7 @@ internal partial class Module1
             else
             {
                 *(int*)_Pdest = *(int*)_Src;
-                *(int*)((IntPtr)ptr2 + 4) = *(int*)ptr;
+                *(int*)((nint)ptr2 + 4) = *(int*)ptr;
                 ok = true;
             }
         }
@@ -390,7 +390,7 @@ internal partial class Module1
 
     internal static unsafe void AllocatorConstructDevice(fcl* self, CIdAnyDevice* _Ptr, CIdAnyDevice* _Val)
     {
-        CIdAnyDevice* ptr = (CIdAnyDevice*)((IntPtr)_Val + 4);
+        CIdAnyDevice* ptr = (CIdAnyDevice*)((nint)_Val + 4);
         CIdAnyDevice* ptr2;
         void* ptr3 = (void*)(ptr2 = _Ptr);
         bool ok = false;
@@ -403,7 +403,7 @@ internal partial class Module1
             else
             {
                 *(int*)_Ptr = *(int*)_Val;
-                *(int*)((IntPtr)ptr2 + 4) = *(int*)ptr;
+                *(int*)((nint)ptr2 + 4) = *(int*)ptr;
                 ok = true;
             }
         }
@@ -423,7 +423,7 @@ internal partial class Module1
 
     internal static unsafe void ConstructDeviceAt(CIdAnyDevice* _Ptr, CIdAnyDevice* _Val)
     {
-        CIdAnyDevice* ptr = (CIdAnyDevice*)((IntPtr)_Val + 4);
+        CIdAnyDevice* ptr = (CIdAnyDevice*)((nint)_Val + 4);
         CIdAnyDevice* ptr2;
         void* ptr3 = (void*)(ptr2 = _Ptr);
         bool ok = false;
@@ -436,7 +436,7 @@ internal partial class Module1
             else
             {
                 *(int*)_Ptr = *(int*)_Val;
-                *(int*)((IntPtr)ptr2 + 4) = *(int*)ptr;
+                *(int*)((nint)ptr2 + 4) = *(int*)ptr;
                 ok = true;
             }
         }
@@ -468,8 +468,8 @@ internal partial class Module1
     internal static unsafe ely* AssignEly(ely* self, ely* other)
     {
         *(int*)self = *(int*)other;
-        ely* secondField = (ely*)((IntPtr)other + 4);
-        *(int*)((IntPtr)self + 4) = *(int*)secondField;
+        ely* secondField = (ely*)((nint)other + 4);
+        *(int*)((nint)self + 4) = *(int*)secondField;
         return self;
     }
 
@@ -477,8 +477,8 @@ internal partial class Module1
     internal static unsafe elz* AssignElz(elz* self, elz* other)
     {
         *(int*)self = *(int*)other;
-        elz* secondField = (elz*)((IntPtr)other + 4);
-        *(int*)((IntPtr)self + 4) = *(int*)secondField;
+        elz* secondField = (elz*)((nint)other + 4);
+        *(int*)((nint)self + 4) = *(int*)secondField;
         return self;
     }
 
@@ -486,14 +486,14 @@ internal partial class Module1
     internal static unsafe CIdAnyDevice* AssignDevice(CIdAnyDevice* self, CIdAnyDevice* other)
     {
         *(int*)self = *(int*)other;
-        CIdAnyDevice* secondField = (CIdAnyDevice*)((IntPtr)other + 4);
-        *(int*)((IntPtr)self + 4) = *(int*)secondField;
+        CIdAnyDevice* secondField = (CIdAnyDevice*)((nint)other + 4);
+        *(int*)((nint)self + 4) = *(int*)secondField;
         return self;
     }
 
     internal static unsafe uint DeviceVectorSize(fck* self)
     {
-        return (uint)((*(int*)((IntPtr)self + 4) - *(int*)self) / 12);
+        return (uint)((*(int*)((nint)self + 4) - *(int*)self) / 12);
     }
 
     internal static unsafe mj* InitDeviceIterator(mj* self, CIdAnyDevice* _Parg, _Container_base0* _Pvector)
@@ -542,8 +542,8 @@ internal partial class Module1
     internal static unsafe fcr* InitDeviceVectorValue(fcr* self, fcl* _Al)
     {
         *(int*)self = 0;
-        *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 8) = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
         return self;
     }
 
@@ -603,8 +603,8 @@ internal partial class Module1
             delete((void*)(*(int*)self));
         }
         *(int*)self = 0;
-        *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 8) = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
     }
 
     internal static unsafe void ClearDeviceVectorStorage(fck* self)
@@ -615,15 +615,15 @@ internal partial class Module1
             delete((void*)(*(int*)self));
         }
         *(int*)self = 0;
-        *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 8) = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
     }
 
     internal static unsafe ban* PackValue(ban* self, CResultHelper* v)
     {
-        if (*(sbyte*)((IntPtr)self + 4) == 0 && !ywr(self, v))
+        if (*(sbyte*)((nint)self + 4) == 0 && !ywr(self, v))
         {
-            *(sbyte*)((IntPtr)self + 4) = 1;
+            *(sbyte*)((nint)self + 4) = 1;
         }
         return self;
     }
@@ -631,14 +631,14 @@ internal partial class Module1
     internal static unsafe ban* InitPacker(ban* self, azy* Buf)
     {
         *(int*)self = (int)Buf;
-        *(sbyte*)((IntPtr)self + 4) = 0;
+        *(sbyte*)((nint)self + 4) = 0;
         return self;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsPackerOk(ban* self)
     {
-        return ((*(sbyte*)((IntPtr)self + 4) == 0) ? 1 : 0) != 0;
+        return ((*(sbyte*)((nint)self + 4) == 0) ? 1 : 0) != 0;
     }
 
     internal static unsafe void DestroyThreadStopException(CThreadStopException* self)
@@ -648,8 +648,8 @@ internal partial class Module1
 
     internal static unsafe DWORD GetPosition(azy* self)
     {
-        DWORD num = (uint)(*(int*)((IntPtr)self + 4));
-        DWORD num2 = (uint)(*(int*)((IntPtr)self + 8));
+        DWORD num = (uint)(*(int*)((nint)self + 4));
+        DWORD num2 = (uint)(*(int*)((nint)self + 8));
         int result;
         if (num < num2)
         {
@@ -664,7 +664,7 @@ internal partial class Module1
 
     internal static unsafe DWORD GetRelativeOffset(azy* self, DWORD val)
     {
-        DWORD num = (uint)(*(int*)((IntPtr)self + 8));
+        DWORD num = (uint)(*(int*)((nint)self + 8));
         int result;
         if (val < num)
         {
@@ -686,7 +686,7 @@ internal partial class Module1
         }
         else
         {
-            result = *(int*)((IntPtr)self + 4);
+            result = *(int*)((nint)self + 4);
         }
         return (uint)result;
     }
@@ -706,7 +706,7 @@ internal partial class Module1
         }
         else
         {
-            result = *(int*)((IntPtr)ptr + 4);
+            result = *(int*)((nint)ptr + 4);
         }
         return (uint)result;
     }
@@ -714,8 +714,8 @@ internal partial class Module1
     internal static unsafe DWORD GetAvailableSize(azy* self)
     {
         Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* ptr = (Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler*)(*(int*)self);
-        DWORD num = *(int*)ptr == 0 ? 0u : (uint)(*(int*)((IntPtr)ptr + 4));
-        DWORD num2 = (uint)(*(int*)((IntPtr)self + 8));
+        DWORD num = *(int*)ptr == 0 ? 0u : (uint)(*(int*)((nint)ptr + 4));
+        DWORD num2 = (uint)(*(int*)((nint)self + 8));
         int result;
         if (num < num2)
         {
@@ -731,8 +731,8 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CanRead(azy* self, DWORD DataSize)
     {
-        DWORD num = (uint)(*(int*)((IntPtr)self + 4));
-        DWORD num2 = (uint)(*(int*)((IntPtr)self + 8));
+        DWORD num = (uint)(*(int*)((nint)self + 4));
+        DWORD num2 = (uint)(*(int*)((nint)self + 8));
         int num3;
         if (num < num2)
         {
@@ -750,7 +750,7 @@ internal partial class Module1
         }
         else
         {
-            num5 = (uint)(*(int*)((IntPtr)ptr + 4));
+            num5 = (uint)(*(int*)((nint)ptr + 4));
         }
         uint num4;
         if (num5 < num2)
@@ -776,14 +776,14 @@ internal partial class Module1
 
     internal static unsafe DWORD GetRawPosition(azy* self)
     {
-        return (uint)(*(int*)((IntPtr)self + 4));
+        return (uint)(*(int*)((nint)self + 4));
     }
 
     internal static unsafe DWORD AdvancePosition(azy* self, int val)
     {
-        int num = *(int*)((IntPtr)self + 4) + val;
+        int num = *(int*)((nint)self + 4) + val;
         int num2 = num;
-        *(int*)((IntPtr)self + 4) = num;
+        *(int*)((nint)self + 4) = num;
         return (uint)num2;
     }
 
@@ -800,24 +800,24 @@ internal partial class Module1
     internal static unsafe azy* InitBuffer(azy* self, Selsavio.GkMisc.MyBuffStuff.CPacketDataHandler* Buff, azy.CInitMode* InitMode)
     {
         *(int*)self = (int)Buff;
-        *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 8) = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
         return self;
     }
 
     internal static unsafe azy.CInitMode* InitBufferInitMode(azy.CInitMode* self, uint cbReserve, uint cbResizeReserveMinRest, uint cbResizeReserve)
     {
         *(int*)self = (int)cbReserve;
-        *(int*)((IntPtr)self + 4) = (int)cbResizeReserveMinRest;
-        *(int*)((IntPtr)self + 8) = (int)cbResizeReserve;
+        *(int*)((nint)self + 4) = (int)cbResizeReserveMinRest;
+        *(int*)((nint)self + 8) = (int)cbResizeReserve;
         return self;
     }
 
     internal static unsafe azy.azz* InitAzz(azy.azz* self)
     {
         *(int*)self = 0;
-        *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 8) = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
         return self;
     }
 
@@ -878,7 +878,7 @@ internal partial class Module1
         if (num < 0)
         {
             *(short*)self = 10;
-            *(int*)((IntPtr)self + 8) = num;
+            *(int*)((nint)self + 8) = num;
             yyc(num);
         }
         return self;
@@ -895,7 +895,7 @@ internal partial class Module1
         if (num < 0)
         {
             *(short*)self = 10;
-            *(int*)((IntPtr)self + 8) = num;
+            *(int*)((nint)self + 8) = num;
             yyc(num);
         }
     }
@@ -922,11 +922,11 @@ internal partial class Module1
     {
         HKEY__* result = (HKEY__*)(*(int*)key);
         *(int*)key = 0;
-        *(int*)((IntPtr)key + 4) = 0;
-        *(int*)((IntPtr)key + 8) = 0;
+        *(int*)((nint)key + 4) = 0;
+        *(int*)((nint)key + 8) = 0;
         *(int*)self = (int)result;
-        *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 8) = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
         return self;
     }
 

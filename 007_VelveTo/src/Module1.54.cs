@@ -8,9 +8,6 @@ using RenreTixLib.Misc;
 
 internal partial class Module1
 {
-    [DllImport("msvcr100.dll", EntryPoint = "??3@YAXPAX@Z", SetLastError = true,
-      CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-
     internal unsafe static CIdBankCardTerminal* BankCardTerminalIteratorGet(std.lk* iterator)
     {
         return (CIdBankCardTerminal*)(*(int*)iterator);

@@ -194,8 +194,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cec* Assign(Selsavio.GkTypes.cec* a, Selsavio.GkTypes.cec* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -203,8 +203,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cdy* Assign(Selsavio.GkTypes.cdy* a, Selsavio.GkTypes.cdy* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -212,8 +212,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cdq* Assign(Selsavio.GkTypes.cdq* a, Selsavio.GkTypes.cdq* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -221,8 +221,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cda* Assign(Selsavio.GkTypes.cda* a, Selsavio.GkTypes.cda* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -230,8 +230,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.ccw* Assign(Selsavio.GkTypes.ccw* a, Selsavio.GkTypes.ccw* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -239,8 +239,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.ccq* Assign(Selsavio.GkTypes.ccq* a, Selsavio.GkTypes.ccq* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -248,8 +248,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cce* Assign(Selsavio.GkTypes.cce* a, Selsavio.GkTypes.cce* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -257,8 +257,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cbw* Assign(Selsavio.GkTypes.cbw* a, Selsavio.GkTypes.cbw* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -266,8 +266,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cbo* Assign(Selsavio.GkTypes.cbo* a, Selsavio.GkTypes.cbo* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -275,8 +275,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cbi* Assign(Selsavio.GkTypes.cbi* a, Selsavio.GkTypes.cbi* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -284,8 +284,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cam* Assign(Selsavio.GkTypes.cam* a, Selsavio.GkTypes.cam* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -293,8 +293,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cag* Assign(Selsavio.GkTypes.cag* a, Selsavio.GkTypes.cag* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -372,8 +372,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.ble* Assign(Selsavio.GkTypes.ble* a, Selsavio.GkTypes.ble* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -381,8 +381,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.blf* Assign(Selsavio.GkTypes.blf* a, Selsavio.GkTypes.blf* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -411,8 +411,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cyv* Assign(Selsavio.GkTypes.cyv* a, Selsavio.GkTypes.cyv* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -420,8 +420,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.cyw* Assign(Selsavio.GkTypes.cyw* a, Selsavio.GkTypes.cyw* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -429,8 +429,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.dyy* Assign(Selsavio.GkTypes.dyy* a, Selsavio.GkTypes.dyy* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -466,8 +466,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.ajz* Assign(Selsavio.GkTypes.ajz* a, Selsavio.GkTypes.ajz* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -517,8 +517,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.avf* Assign(Selsavio.GkTypes.avf* a, Selsavio.GkTypes.avf* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -588,8 +588,8 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe CAccessUserPassword* Assign(CAccessUserPassword* a, CAccessUserPassword* b)
     {
-        *((int*) (((IntPtr) a) + 20)) = 7;
-        *((int*) (((IntPtr) a) + 16)) = 0;
+        *((int*) (((nint) a) + 20)) = 7;
+        *((int*) (((nint) a) + 16)) = 0;
         *((short*) a) = 0;
         mth((std.tu*) a, (std.tu*) b, 0u, uint.MaxValue);
         return a;
@@ -690,8 +690,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.exd* Assign(Selsavio.GkTypes.exd* a, Selsavio.GkTypes.exd* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -699,8 +699,8 @@ internal partial class Module1
     internal static unsafe Selsavio.GkTypes.ewz* Assign(Selsavio.GkTypes.ewz* a, Selsavio.GkTypes.ewz* b)
     {
         *((int*) a) = *((int*) b);
-        *((int*) (((IntPtr) a) + 4)) = *((int*) (((IntPtr) b) + 4));
-        mzn((std.to*) (((IntPtr) a) + 8), (std.to*) (((IntPtr) b) + 8));
+        *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
+        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 

@@ -33,8 +33,6 @@ using ObraLix.ViewModels.Sys;
 using LibCommonCs.Tools;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using LibCsBaseControls.Common.Enums;
-using LibCsBaseControls.Controls;
 using LibCsBaseControls.Helpers.FocusHelper;
 using LibCsBaseControls.Helpers.GkVisualTreeHelper;
 using LibCsBaseControls.Helpers.LogicalTreeHelper;

@@ -23,7 +23,7 @@ internal partial class Module1
 	internal static unsafe void DestroyRange (std.afv* self, Selsavio.Cfg.CConfigSoundEffect* _First, Selsavio.Cfg.CConfigSoundEffect* _Last)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		DestroyRange(_First, _Last, (std.agr*)((IntPtr)self + 12), category);
+		DestroyRange(_First, _Last, (std.agr*)((nint)self + 12), category);
 	}
 
 	internal static unsafe void Deallocate (std.agr* self, Selsavio.Cfg.CConfigSoundEffect* _Ptr, uint count)
@@ -39,7 +39,7 @@ internal partial class Module1
 	internal static unsafe void DestroyRange (std.afw* self, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _First, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Last)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		DestroyRange(_First, _Last, (std.agt*)((IntPtr)self + 12), category);
+		DestroyRange(_First, _Last, (std.agt*)((nint)self + 12), category);
 	}
 
 	internal static unsafe void Deallocate (std.agt* self, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Ptr, uint count)
@@ -55,7 +55,7 @@ internal partial class Module1
 	internal static unsafe void DestroyRange (std.afx* self, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _First, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Last)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		DestroyRange(_First, _Last, (std.agv*)((IntPtr)self + 12), category);
+		DestroyRange(_First, _Last, (std.agv*)((nint)self + 12), category);
 	}
 
 	internal static unsafe void Deallocate (std.agv* self, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Ptr, uint count)
@@ -107,19 +107,19 @@ internal partial class Module1
 	internal static unsafe Selsavio.Cfg.CConfigHotKey* CopyConstruct (Selsavio.Cfg.CConfigHotKey* self, Selsavio.Cfg.CConfigHotKey* source)
 	{
 		*(int*)self = *(int*)source;
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 4);
-		*(int*)((IntPtr)text + 20) = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 4);
+		*(int*)((nint)text + 20) = 7;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
-		bdw((std.eq*)text, (std.eq*)((IntPtr)source + 4), 0u, uint.MaxValue);
+		bdw((std.eq*)text, (std.eq*)((nint)source + 4), 0u, uint.MaxValue);
 		return self;
 	}
 
 	[SpecialName]
 	internal static unsafe Selsavio.Cfg.CConfigUserActualForWorkPlace* CopyConstruct (Selsavio.Cfg.CConfigUserActualForWorkPlace* self, Selsavio.Cfg.CConfigUserActualForWorkPlace* source)
 	{
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)source + 4);
-		cnz((std.afv*)((IntPtr)self + 8), (std.afv*)((IntPtr)source + 8));
+		*(int*)((nint)self + 4) = *(int*)((nint)source + 4);
+		cnz((std.afv*)((nint)self + 8), (std.afv*)((nint)source + 8));
 		return self;
 	}
 
@@ -186,7 +186,7 @@ internal partial class Module1
 
 	internal static unsafe std.ay* End (std.rg* self, std.ay* result)
 	{
-		*(int*)result = *(int*)((IntPtr)self + 4);
+		*(int*)result = *(int*)((nint)self + 4);
 		return result;
 	}
 
@@ -198,7 +198,7 @@ internal partial class Module1
 
 	internal static unsafe std.bc* End (std.afv* self, std.bc* result)
 	{
-		*(int*)result = *(int*)((IntPtr)self + 4);
+		*(int*)result = *(int*)((nint)self + 4);
 		return result;
 	}
 
@@ -210,7 +210,7 @@ internal partial class Module1
 
 	internal static unsafe std.bd* End (std.afw* self, std.bd* result)
 	{
-		*(int*)result = *(int*)((IntPtr)self + 4);
+		*(int*)result = *(int*)((nint)self + 4);
 		return result;
 	}
 
@@ -222,7 +222,7 @@ internal partial class Module1
 
 	internal static unsafe std.be* End (std.afx* self, std.be* result)
 	{
-		*(int*)result = *(int*)((IntPtr)self + 4);
+		*(int*)result = *(int*)((nint)self + 4);
 		return result;
 	}
 
@@ -251,63 +251,63 @@ internal partial class Module1
 	internal static unsafe Selsavio.GkNetwork.CNetIp* UninitializedCopy (std.rg* self, std.ay _First, std.ay _Last, Selsavio.GkNetwork.CNetIp* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cpz(_First, _Last, _Ptr, (std.rn*)((IntPtr)self + 12), category);
+		return cpz(_First, _Last, _Ptr, (std.rn*)((nint)self + 12), category);
 	}
 
 	internal static unsafe Selsavio.Cfg.CConfigSoundEffect* UninitializedCopy (std.afv* self, std.bc _First, std.bc _Last, Selsavio.Cfg.CConfigSoundEffect* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cqb(_First, _Last, _Ptr, (std.agr*)((IntPtr)self + 12), category);
+		return cqb(_First, _Last, _Ptr, (std.agr*)((nint)self + 12), category);
 	}
 
 	internal static unsafe Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* UninitializedCopy (std.afw* self, std.bd _First, std.bd _Last, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cqd(_First, _Last, _Ptr, (std.agt*)((IntPtr)self + 12), category);
+		return cqd(_First, _Last, _Ptr, (std.agt*)((nint)self + 12), category);
 	}
 
 	internal static unsafe Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* UninitializedCopy (std.afx* self, std.be _First, std.be _Last, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cqf(_First, _Last, _Ptr, (std.agv*)((IntPtr)self + 12), category);
+		return cqf(_First, _Last, _Ptr, (std.agv*)((nint)self + 12), category);
 	}
 
 	internal static unsafe void Destruct (Selsavio.Cfg.CConfigSoundEffect* self)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 12);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 12);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
 	internal static unsafe void Destruct (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* self)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
 	internal static unsafe void Destruct (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* self)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
@@ -327,8 +327,8 @@ internal partial class Module1
 	internal static unsafe std.afo* ConstructStorage (std.afo* self, std.afp* _Al)
 	{
 		*(int*)self = 0;
-		*(int*)((IntPtr)self + 4) = 0;
-		*(int*)((IntPtr)self + 8) = 0;
+		*(int*)((nint)self + 4) = 0;
+		*(int*)((nint)self + 8) = 0;
 		return self;
 	}
 
@@ -374,16 +374,16 @@ internal partial class Module1
 		{
 			do
 			{
-				Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_First + 12);
-				Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+				Selsavio.CStr* text = (Selsavio.CStr*)((nint)_First + 12);
+				Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 				if (8u <= *(uint*)capacity)
 				{
 					delete(*(void**)text);
 				}
 				*(int*)capacity = 7;
-				*(int*)((IntPtr)text + 16) = 0;
+				*(int*)((nint)text + 16) = 0;
 				*(short*)text = 0;
-				_First = (Selsavio.Cfg.CConfigSoundEffect*)((IntPtr)_First + 40);
+				_First = (Selsavio.Cfg.CConfigSoundEffect*)((nint)_First + 40);
 			}
 			while (_First != _Last);
 		}
@@ -395,16 +395,16 @@ internal partial class Module1
 		{
 			do
 			{
-				Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_First + 8);
-				Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+				Selsavio.CStr* text = (Selsavio.CStr*)((nint)_First + 8);
+				Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 				if (8u <= *(uint*)capacity)
 				{
 					delete(*(void**)text);
 				}
 				*(int*)capacity = 7;
-				*(int*)((IntPtr)text + 16) = 0;
+				*(int*)((nint)text + 16) = 0;
 				*(short*)text = 0;
-				_First = (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType*)((IntPtr)_First + 36);
+				_First = (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType*)((nint)_First + 36);
 			}
 			while (_First != _Last);
 		}
@@ -416,16 +416,16 @@ internal partial class Module1
 		{
 			do
 			{
-				Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_First + 8);
-				Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+				Selsavio.CStr* text = (Selsavio.CStr*)((nint)_First + 8);
+				Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 				if (8u <= *(uint*)capacity)
 				{
 					delete(*(void**)text);
 				}
 				*(int*)capacity = 7;
-				*(int*)((IntPtr)text + 16) = 0;
+				*(int*)((nint)text + 16) = 0;
 				*(short*)text = 0;
-				_First = (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection*)((IntPtr)_First + 36);
+				_First = (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection*)((nint)_First + 36);
 			}
 			while (_First != _Last);
 		}
@@ -457,40 +457,40 @@ internal partial class Module1
 
 	internal static unsafe void DestroyValue (std.agr* _Alval, Selsavio.Cfg.CConfigSoundEffect* _Pdest)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_Pdest + 12);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)_Pdest + 12);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
 	internal static unsafe void DestroyValue (std.agt* _Alval, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Pdest)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_Pdest + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)_Pdest + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
 	internal static unsafe void DestroyValue (std.agv* _Alval, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Pdest)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_Pdest + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)_Pdest + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
@@ -520,40 +520,40 @@ internal partial class Module1
 
 	internal static unsafe void AllocatorDestroy (std.agr* self, Selsavio.Cfg.CConfigSoundEffect* _Ptr)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_Ptr + 12);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)_Ptr + 12);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
 	internal static unsafe void AllocatorDestroy (std.agt* self, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Ptr)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_Ptr + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)_Ptr + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
 	internal static unsafe void AllocatorDestroy (std.agv* self, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Ptr)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_Ptr + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)_Ptr + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
@@ -561,22 +561,22 @@ internal partial class Module1
 	internal static unsafe Selsavio.Cfg.CConfigProviderSocketConnection* CopyConstruct (Selsavio.Cfg.CConfigProviderSocketConnection* self, Selsavio.Cfg.CConfigProviderSocketConnection* source)
 	{
 		*(int*)self = *(int*)source;
-		Selsavio.Cfg.CConfigProviderSocketConnection* field = (Selsavio.Cfg.CConfigProviderSocketConnection*)((IntPtr)source + 4);
-		*(int*)((IntPtr)self + 4) = *(int*)field;
-		cnu((Selsavio.GkNetwork.CNetComputerInfo*)((IntPtr)self + 12), (Selsavio.GkNetwork.CNetComputerInfo*)((IntPtr)source + 12));
+		Selsavio.Cfg.CConfigProviderSocketConnection* field = (Selsavio.Cfg.CConfigProviderSocketConnection*)((nint)source + 4);
+		*(int*)((nint)self + 4) = *(int*)field;
+		cnu((Selsavio.GkNetwork.CNetComputerInfo*)((nint)self + 12), (Selsavio.GkNetwork.CNetComputerInfo*)((nint)source + 12));
 		return self;
 	}
 
 	[SpecialName]
 	internal static unsafe Selsavio.Cfg.CConfigSoundEffect* CopyConstruct (Selsavio.Cfg.CConfigSoundEffect* self, Selsavio.Cfg.CConfigSoundEffect* source)
 	{
-		*(int*)((IntPtr)self + 4) = *(int*)((IntPtr)source + 4);
-		*(byte*)((IntPtr)self + 8) = *(byte*)((IntPtr)source + 8);
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 12);
-		*(int*)((IntPtr)text + 20) = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)self + 4) = *(int*)((nint)source + 4);
+		*(byte*)((nint)self + 8) = *(byte*)((nint)source + 8);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 12);
+		*(int*)((nint)text + 20) = 7;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
-		bdw((std.eq*)text, (std.eq*)((IntPtr)source + 12), 0u, uint.MaxValue);
+		bdw((std.eq*)text, (std.eq*)((nint)source + 12), 0u, uint.MaxValue);
 		return self;
 	}
 
@@ -584,11 +584,11 @@ internal partial class Module1
 	internal static unsafe Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* CopyConstruct (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* self, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* source)
 	{
 		*(int*)self = *(int*)source;
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 8);
-		*(int*)((IntPtr)text + 20) = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 8);
+		*(int*)((nint)text + 20) = 7;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
-		bdw((std.eq*)text, (std.eq*)((IntPtr)source + 8), 0u, uint.MaxValue);
+		bdw((std.eq*)text, (std.eq*)((nint)source + 8), 0u, uint.MaxValue);
 		return self;
 	}
 
@@ -596,11 +596,11 @@ internal partial class Module1
 	internal static unsafe Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* CopyConstruct (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* self, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* source)
 	{
 		*(int*)self = *(int*)source;
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 8);
-		*(int*)((IntPtr)text + 20) = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 8);
+		*(int*)((nint)text + 20) = 7;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
-		bdw((std.eq*)text, (std.eq*)((IntPtr)source + 8), 0u, uint.MaxValue);
+		bdw((std.eq*)text, (std.eq*)((nint)source + 8), 0u, uint.MaxValue);
 		return self;
 	}
 
@@ -619,7 +619,7 @@ internal partial class Module1
 
 	internal static unsafe std.az* End (std.afn* self, std.az* result)
 	{
-		*(int*)result = *(int*)((IntPtr)self + 4);
+		*(int*)result = *(int*)((nint)self + 4);
 		return result;
 	}
 
@@ -636,7 +636,7 @@ internal partial class Module1
 				return;
 			}
 			*(int*)_Pdest = *(int*)_Src;
-			*(int*)((IntPtr)_Pdest + 4) = *(int*)((IntPtr)_Src + 4);
+			*(int*)((nint)_Pdest + 4) = *(int*)((nint)_Src + 4);
 			constructed = true;
 		}
 		finally
@@ -684,59 +684,59 @@ internal partial class Module1
 
 	internal static unsafe void DestroyObject (Selsavio.Cfg.CConfigSoundEffect* _Ptr)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_Ptr + 12);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)_Ptr + 12);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
 	internal static unsafe void DestroyObject (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Ptr)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_Ptr + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)_Ptr + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
 	internal static unsafe void DestroyObject (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Ptr)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)_Ptr + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)_Ptr + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 	}
 
 	internal static unsafe Selsavio.GkNetwork.CNetFullAddress* UninitializedCopy (std.afn* self, std.az _First, std.az _Last, Selsavio.GkNetwork.CNetFullAddress* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return crt(_First, _Last, _Ptr, (std.afp*)((IntPtr)self + 12), category);
+		return crt(_First, _Last, _Ptr, (std.afp*)((nint)self + 12), category);
 	}
 
 	internal static unsafe void* ScalarDelete (Selsavio.Cfg.CConfigSoundEffect* self, uint flags)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 12);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 12);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 		if ((flags & 1) != 0)
 		{
@@ -747,14 +747,14 @@ internal partial class Module1
 
 	internal static unsafe void* ScalarDelete (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* self, uint flags)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 		if ((flags & 1) != 0)
 		{
@@ -765,14 +765,14 @@ internal partial class Module1
 
 	internal static unsafe void* ScalarDelete (Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* self, uint flags)
 	{
-		Selsavio.CStr* text = (Selsavio.CStr*)((IntPtr)self + 8);
-		Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)text + 20);
+		Selsavio.CStr* text = (Selsavio.CStr*)((nint)self + 8);
+		Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)text + 20);
 		if (8u <= *(uint*)capacity)
 		{
 			delete(*(void**)text);
 		}
 		*(int*)capacity = 7;
-		*(int*)((IntPtr)text + 16) = 0;
+		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
 		if ((flags & 1) != 0)
 		{
@@ -794,7 +794,7 @@ internal partial class Module1
 				return;
 			}
 			*(int*)_Ptr = *(int*)_Val;
-			*(int*)((IntPtr)_Ptr + 4) = *(int*)((IntPtr)_Val + 4);
+			*(int*)((nint)_Ptr + 4) = *(int*)((nint)_Val + 4);
 			constructed = true;
 		}
 		finally

@@ -253,20 +253,20 @@ internal partial class Module1
 
     internal unsafe static UInt32 WStringSize(std.WString* str)
     {
-        return (UInt32)(*(Int32*)((IntPtr)str + 16));
+        return (UInt32)(*(Int32*)((nint)str + 16));
     }
 
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static Boolean WStringEmpty(std.WString* str)
     {
-        return *(Int32*)((IntPtr)str + 16) == 0;
+        return *(Int32*)((nint)str + 16) == 0;
     }
 
 
     internal unsafe static UInt32 WStringLength(std.WString* str)
     {
-        return (UInt32)(*(Int32*)((IntPtr)str + 16));
+        return (UInt32)(*(Int32*)((nint)str + 16));
     }
 
 
@@ -303,8 +303,8 @@ internal partial class Module1
     [SpecialName]
     internal unsafe static std.WString* WStringConstruct(std.WString* str, std.WString* source)
     {
-        *(Int32*)((IntPtr)str + 20) = 7;
-        *(Int32*)((IntPtr)str + 16) = 0;
+        *(Int32*)((nint)str + 20) = 7;
+        *(Int32*)((nint)str + 16) = 0;
         *(Int16*)str = 0;
         WStringAssign(str, source, 0u, 4294967295u);
         return str;
@@ -314,8 +314,8 @@ internal partial class Module1
     [SpecialName]
     internal unsafe static Selsavio.CStr* CStrConstruct(Selsavio.CStr* str, Selsavio.CStr* source)
     {
-        *(Int32*)((IntPtr)str + 20) = 7;
-        *(Int32*)((IntPtr)str + 16) = 0;
+        *(Int32*)((nint)str + 20) = 7;
+        *(Int32*)((nint)str + 16) = 0;
         *(Int16*)str = 0;
         WStringAssign((std.WString*)str, (std.WString*)source, 0u, 4294967295u);
         return str;
@@ -324,13 +324,13 @@ internal partial class Module1
 
     internal unsafe static void CStrTidy(Selsavio.CStr* str)
     {
-        Selsavio.CStr* capacity = (Selsavio.CStr*)((IntPtr)str + 20);
+        Selsavio.CStr* capacity = (Selsavio.CStr*)((nint)str + 20);
         if (8u <= (UInt32)(*(Int32*)capacity))
         {
             delete(*(void**)str);
         }
         *(Int32*)capacity = 7;
-        *(Int32*)((IntPtr)str + 16) = 0;
+        *(Int32*)((nint)str + 16) = 0;
         *(Int16*)str = 0;
     }
 
@@ -356,8 +356,8 @@ internal partial class Module1
 
     internal unsafe static std.WString* WStringConstruct(std.WString* str)
     {
-        *(Int32*)((IntPtr)str + 20) = 7;
-        *(Int32*)((IntPtr)str + 16) = 0;
+        *(Int32*)((nint)str + 20) = 7;
+        *(Int32*)((nint)str + 16) = 0;
         *(Int16*)str = 0;
         return str;
     }
@@ -365,8 +365,8 @@ internal partial class Module1
 
     internal unsafe static Selsavio.CStr* CStrConstruct(Selsavio.CStr* str)
     {
-        *(Int32*)((IntPtr)str + 20) = 7;
-        *(Int32*)((IntPtr)str + 16) = 0;
+        *(Int32*)((nint)str + 20) = 7;
+        *(Int32*)((nint)str + 16) = 0;
         *(Int16*)str = 0;
         return str;
     }
@@ -391,9 +391,9 @@ internal partial class Module1
 
     internal unsafe static void WStringEos(std.WString* str, UInt32 newSize)
     {
-        *(Int32*)((IntPtr)str + 16) = (Int32)newSize;
+        *(Int32*)((nint)str + 16) = (Int32)newSize;
         Char* chars;
-        if (8u <= (UInt32)(*(Int32*)((IntPtr)str + 20)))
+        if (8u <= (UInt32)(*(Int32*)((nint)str + 20)))
         {
             chars = *(Char**)str;
         }
@@ -401,18 +401,18 @@ internal partial class Module1
         {
             chars = (Char*)str;
         }
-        *(Int16*)((IntPtr)chars + (Int32)(newSize * 2u)) = 0;
+        *(Int16*)((nint)chars + (Int32)(newSize * 2u)) = 0;
     }
 
 
     internal unsafe static void WStringTidy(std.WString* str)
     {
-        if (8u <= (UInt32)(*(Int32*)((IntPtr)str + 20)))
+        if (8u <= (UInt32)(*(Int32*)((nint)str + 20)))
         {
             delete(*(void**)str);
         }
-        *(Int32*)((IntPtr)str + 20) = 7;
-        *(Int32*)((IntPtr)str + 16) = 0;
+        *(Int32*)((nint)str + 20) = 7;
+        *(Int32*)((nint)str + 16) = 0;
         *(Int16*)str = 0;
     }
 
@@ -479,7 +479,7 @@ internal partial class Module1
         if (result < 0)
         {
             *(Int16*)variant = 10;
-            *(Int32*)((IntPtr)variant + 8) = result;
+            *(Int32*)((nint)variant + 8) = result;
             AtlThrow(result);
         }
         return variant;
@@ -498,7 +498,7 @@ internal partial class Module1
         if (result < 0)
         {
             *(Int16*)variant = 10;
-            *(Int32*)((IntPtr)variant + 8) = result;
+            *(Int32*)((nint)variant + 8) = result;
             AtlThrow(result);
         }
     }
@@ -545,11 +545,11 @@ internal partial class Module1
     {
         HKEY__* keyHandle = *(HKEY__**)source;
         *(Int32*)source = 0;
-        *(Int32*)((IntPtr)source + 4) = 0;
-        *(Int32*)((IntPtr)source + 8) = 0;
+        *(Int32*)((nint)source + 4) = 0;
+        *(Int32*)((nint)source + 8) = 0;
         *(HKEY__**)key = keyHandle;
-        *(Int32*)((IntPtr)key + 4) = 0;
-        *(Int32*)((IntPtr)key + 8) = 0;
+        *(Int32*)((nint)key + 4) = 0;
+        *(Int32*)((nint)key + 8) = 0;
         return key;
     }
 
@@ -558,8 +558,8 @@ internal partial class Module1
     {
         HKEY__* keyHandle = *(HKEY__**)key;
         *(Int32*)key = 0;
-        *(Int32*)((IntPtr)key + 4) = 0;
-        *(Int32*)((IntPtr)key + 8) = 0;
+        *(Int32*)((nint)key + 4) = 0;
+        *(Int32*)((nint)key + 8) = 0;
         return keyHandle;
     }
 
@@ -567,8 +567,8 @@ internal partial class Module1
     internal unsafe static void RegKeyAttach(ATL.CRegKey* key, HKEY__* keyHandle)
     {
         *(HKEY__**)key = keyHandle;
-        *(Int32*)((IntPtr)key + 4) = 0;
-        *(Int32*)((IntPtr)key + 8) = 0;
+        *(Int32*)((nint)key + 4) = 0;
+        *(Int32*)((nint)key + 8) = 0;
     }
 
 
@@ -600,7 +600,7 @@ internal partial class Module1
     internal unsafe static std._Iterator_base12* IteratorBase12CopyConstruct(std._Iterator_base12* iterator, std._Iterator_base12* source)
     {
         *(Int32*)iterator = 0;
-        *(Int32*)((IntPtr)iterator + 4) = 0;
+        *(Int32*)((nint)iterator + 4) = 0;
         IteratorBase12Assign(iterator, source);
         return iterator;
     }
@@ -654,41 +654,41 @@ internal partial class Module1
     [SpecialName]
     internal unsafe static Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* BufferMemoryCopyConstruct(Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* buffer, Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* source)
     {
-        Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* storage = (Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory*)((IntPtr)buffer + 20);
+        Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* storage = (Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory*)((nint)buffer + 20);
         *(Int32*)buffer = (Int32)storage;
-        *(Int32*)((IntPtr)buffer + 4) = *(Int32*)((IntPtr)source + 4);
-        *(Int32*)((IntPtr)buffer + 8) = *(Int32*)((IntPtr)source + 8);
-        *(Int32*)((IntPtr)buffer + 12) = *(Int32*)((IntPtr)source + 12);
-        *(Int32*)((IntPtr)buffer + 16) = *(Int32*)((IntPtr)source + 16);
-        ByteVectorCopyConstruct((std.ByteVector*)storage, (std.ByteVector*)((IntPtr)source + 20));
+        *(Int32*)((nint)buffer + 4) = *(Int32*)((nint)source + 4);
+        *(Int32*)((nint)buffer + 8) = *(Int32*)((nint)source + 8);
+        *(Int32*)((nint)buffer + 12) = *(Int32*)((nint)source + 12);
+        *(Int32*)((nint)buffer + 16) = *(Int32*)((nint)source + 16);
+        ByteVectorCopyConstruct((std.ByteVector*)storage, (std.ByteVector*)((nint)source + 20));
         return buffer;
     }
 
 
     internal unsafe static void BufferMemoryTidy(Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* buffer)
     {
-        std.ByteVector* vector = (std.ByteVector*)((IntPtr)buffer + 20);
+        std.ByteVector* vector = (std.ByteVector*)((nint)buffer + 20);
         if (*(Int32*)vector != 0)
         {
             OrphanAll((std._Container_base0*)vector);
             delete(*(void**)vector);
         }
         *(Int32*)vector = 0;
-        *(Int32*)((IntPtr)buffer + 24) = 0;
-        *(Int32*)((IntPtr)buffer + 28) = 0;
+        *(Int32*)((nint)buffer + 24) = 0;
+        *(Int32*)((nint)buffer + 28) = 0;
     }
 
 
     [SpecialName]
     internal unsafe static Selsavio.GkMisc.CMyMemBufferMin* MemBufferMinCopyConstruct(Selsavio.GkMisc.CMyMemBufferMin* buffer, Selsavio.GkMisc.CMyMemBufferMin* source)
     {
-        Selsavio.GkMisc.CMyMemBufferMin* storage = (Selsavio.GkMisc.CMyMemBufferMin*)((IntPtr)buffer + 20);
+        Selsavio.GkMisc.CMyMemBufferMin* storage = (Selsavio.GkMisc.CMyMemBufferMin*)((nint)buffer + 20);
         *(Int32*)buffer = (Int32)storage;
-        *(Int32*)((IntPtr)buffer + 4) = *(Int32*)((IntPtr)source + 4);
-        *(Int32*)((IntPtr)buffer + 8) = *(Int32*)((IntPtr)source + 8);
-        *(Int32*)((IntPtr)buffer + 12) = *(Int32*)((IntPtr)source + 12);
-        *(Int32*)((IntPtr)buffer + 16) = *(Int32*)((IntPtr)source + 16);
-        ByteVectorCopyConstruct((std.ByteVector*)storage, (std.ByteVector*)((IntPtr)source + 20));
+        *(Int32*)((nint)buffer + 4) = *(Int32*)((nint)source + 4);
+        *(Int32*)((nint)buffer + 8) = *(Int32*)((nint)source + 8);
+        *(Int32*)((nint)buffer + 12) = *(Int32*)((nint)source + 12);
+        *(Int32*)((nint)buffer + 16) = *(Int32*)((nint)source + 16);
+        ByteVectorCopyConstruct((std.ByteVector*)storage, (std.ByteVector*)((nint)source + 20));
         return buffer;
     }
 }

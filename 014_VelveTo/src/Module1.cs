@@ -28,7 +28,5 @@ static internal partial class Module1
     [FixedAddressValueType]
     unsafe static internal void* ExitHandle;
 
-    [FixedAddressValueType]
-    static internal int ExitFlag;
     #endregion
 }

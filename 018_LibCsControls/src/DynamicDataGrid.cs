@@ -15,6 +15,7 @@ namespace LibCsControls
     using System.Windows.Controls.Primitives;
     using System.Windows.Data;
     using System.Windows.Input;
+    using KeyboardFocusChangedEventArgs = System.Windows.Input.KeyboardFocusChangedEventArgs;
     using System.Windows.Interactivity;
     using System.Windows.Markup;
     using System.Windows.Media;

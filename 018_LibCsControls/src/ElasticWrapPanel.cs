@@ -104,7 +104,7 @@ namespace LibCsControls
                             var contentControl = child as ContentControl;
                             var ContentPending = false;
                             child = ContentControlHelper.GetContentControlContent(contentControl,
-                                __ => InvalidateMeasure(), ref ContentPending);
+                                __ => InvalidateMeasure(), out ContentPending);
                             if (ContentPending)
                             {
                                 CanApply = false;

@@ -27,7 +27,6 @@ namespace GasKitUI.AppInitialization
 
     using VelveTo;
     using VelveTo.Configurator;
-    using VelveTo.Configurator.Helpers;
     using VelveTo.Helpers;
 
     using GasKitUI.Localization.enums;
@@ -36,9 +35,6 @@ namespace GasKitUI.AppInitialization
     using GasKitUI.Services.KeyboardFocusService.impl;
 
     using ObraLix.Localization;
-    using ObraLix.Measure;
-    using ObraLix.Measure.Balance;
-    using ObraLix.Measure.Texts;
     using ObraLix.Models.AccessManager.factories;
     using ObraLix.Models.Configuration.Manager.factories;
     using ObraLix.Models.Configuration.Module.impl;
@@ -58,7 +54,6 @@ namespace GasKitUI.AppInitialization
     using ObraLix.Models.Support.Manager.factories;
     using ObraLix.Models.Support.Tickets.factories;
     using ObraLix.Models.Sys;
-    using ObraLix.Models.Sys.impl;
     using ObraLix.Models.TheChief.factories;
     using ObraLix.Models.WorkPlaceManager.factories;
     using ObraLix.Screens.Common;
@@ -89,7 +84,6 @@ namespace GasKitUI.AppInitialization
     using ObraLixImpl.Models.Pos.Fuel.factories.impl;
     using ObraLixImpl.Models.Pos.Sales.Notifications.Params.factory;
     using ObraLixImpl.Models.Sys.impl;
-    using ObraLixImpl.Utils.Pos.Fuel.factories.impl;
 
     using LibCsBaseControls;
     using LibCsBaseControls.Helpers.FocusHelper;
@@ -111,7 +105,6 @@ namespace GasKitUI.AppInitialization
     using LibCsServices.KeyboardNavigation.Helpers;
     using LibCsServices.ScreenNavigation;
     using LibCsServices.ScreenNavigation.Navigation.impl;
-    using LibCsServices.ScreenNavigation.Navigation.impl.FirstRunInitializer;
     using LibCsServices.SystemLayout;
 
 

@@ -10,7 +10,6 @@ using LibCsBaseControls.Helpers.GkVisualTreeHelper;
 
 namespace GasKitUI.Services
 {
-    using CoreCli.Log.Extenssions;
 
     /// <summary>
     /// Сервис, слушающий сообщения, при которых все открытые попапы должны с себя сбросится

@@ -8,7 +8,6 @@
  */
 using System.Windows.Input;
 
-using LibCsMvvm.Bind;
 
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.KeyboardControl;

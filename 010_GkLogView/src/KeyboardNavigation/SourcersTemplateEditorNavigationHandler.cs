@@ -5,7 +5,6 @@
  */
 using System.Windows.Input;
 
-using LibCsMvvm.Bind;
 
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.KeyboardControl;

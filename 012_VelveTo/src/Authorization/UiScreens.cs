@@ -1,8 +1,5 @@
 using CoreCs.BaseTypes;
 using CoreCs.Types;
-using CoreCs.Types.GkGuiClasses;
-using CoreCs.Types.GkGuiClasses.Authorization;
-using CoreCs.Types.GkGuiClasses.Common;
 
 namespace VelveTo.Authorization
 {

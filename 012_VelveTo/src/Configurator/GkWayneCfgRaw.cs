@@ -1,6 +1,5 @@
 using CoreCs;
 using CoreCs.BaseTypes;
-using CoreCs.BaseSettings;
 
 using CoreCli;
 using LibCoreCli;

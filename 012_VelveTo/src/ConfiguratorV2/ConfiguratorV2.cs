@@ -60,7 +60,5 @@ namespace VelveTo.ConfiguratorV2
 		DialogResult TryShowModalDialog(System.Windows.Forms.IWin32Window owner, ILibCoreConfigurator Config, uint Flags);
 	}
 
-	public interface IGkConfigurator<TCm> : ILibCoreConfigurator<TCm> {
-	}
 
 }

@@ -3,11 +3,9 @@ namespace VelveTo.DBaseGoods
     using System.Runtime.InteropServices;
     
     using CoreCs.BaseTypes;
-    using CoreCs.TabCols;
 
     using CoreCli;
 
-    using CoreCs.RoundMath;
     using VelveTo.LogProvider;
 
     

@@ -7,11 +7,7 @@ namespace VelveTo.Keyboard
     using VelveTo.Configurator;
     using VelveTo.ModulesAgent;
 
-    using CoreCs.ValueTypes;
 
-    using CoreCs.RefValues;
-    using CoreCs.RoundMath;
-    using CoreCs.Operations;
     using CoreCs.Collections;
 
     

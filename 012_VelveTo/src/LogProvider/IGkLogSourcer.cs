@@ -4,7 +4,6 @@ namespace VelveTo.LogProvider
     using CoreCs.BaseTypes;
     using CoreCli.Log;
     using VelveTo.LogProvider;
-    using CoreCs.ValueTypes;
     
     
     public interface IGkLogSourcer

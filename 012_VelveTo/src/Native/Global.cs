@@ -176,7 +176,7 @@ unsafe internal partial struct CAccessManagerUserDataList
 }
 
 //  NativeCppClass
-unsafe internal partial struct CAgentCommonDeviceListState
+unsafe public partial struct CAgentCommonDeviceListState
 {
   //  NativeCppClass
   unsafe internal partial struct DeviceListStateHandler
@@ -1618,20 +1618,20 @@ unsafe internal partial struct EmptyVectorProxy
 }
 
 //  NativeCppClass
-unsafe internal partial struct Enums
+unsafe public partial struct Enums
 {
   //  NativeCppEnum
-  internal enum TChequeKind : int
+  public enum TChequeKind : int
   {
   }
 
   //  NativeCppEnum
-  internal enum TPayKind : int
+  public enum TPayKind : int
   {
   }
 
   //  NativeCppEnum
-  internal enum TStornoKind : int
+  public enum TStornoKind : int
   {
   }
 }
@@ -2145,7 +2145,7 @@ unsafe internal partial struct HolderGamma
 }
 
 //  NativeCppClass
-unsafe internal partial struct IAgentGkModules
+unsafe public partial struct IAgentGkModules
 {
 }
 
@@ -2222,6 +2222,7 @@ unsafe internal partial struct InsertPair
 //  NativeCppClass
 unsafe internal partial struct IntPtr
 {
+  public static int Zero;
 }
 
 //  NativeCppClass
@@ -2589,6 +2590,8 @@ unsafe internal partial struct MeasuredNumber
 //  NativeCppClass
 unsafe internal partial struct MeasuredValueCyx
 {
+  public int Val;
+  public int PreBin;
 }
 
 //  NativeCppClass

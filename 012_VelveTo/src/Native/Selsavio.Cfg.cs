@@ -38,6 +38,7 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct AhvSource
   {
+    public int Param;
   }
 
   //  NativeCppClass
@@ -48,6 +49,7 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct AmpSource
   {
+    public int Param;
   }
 
   //  NativeCppClass
@@ -58,6 +60,7 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct AmuSource
   {
+    public int Param;
   }
 
   //  NativeCppClass
@@ -88,6 +91,7 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedArcus2BankCardTerminalParamsConfig
   {
+    public int Terminal;
   }
 
   //  NativeCppClass
@@ -123,11 +127,14 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedAzryBankCardTerminalParamsConfig
   {
+    public int ServerUrl;
+    public int IsVirtualMode;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CValidatedAzryBankCardTerminalParamsConfigEditor
   {
+    public int StateChange;
   }
 
   //  NativeCppClass
@@ -163,6 +170,26 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedBankCardTerminalConfig
   {
+    public int IncassationEnabled;
+    public int InternetLogin;
+    public int InternetPassword;
+    public int VatValue;
+    public int DigitainsHostIP;
+    public int Sber;
+    public int Uniteller;
+    public int NorrodexMerchantApi;
+    public int Atol11FDVersion;
+    public int Atol11FDMinCheckPrintTime_sec;
+    public int Atol11FDTypeDownloadingFFD12;
+    public int DushanbeCity;
+    public int SberbankFuelBusiness;
+    public int CBT;
+    public int Trpos;
+    public int PetrolPlus;
+    public int TinkoffSBP;
+    public int AtolKkmTerminals;
+    public int Azry;
+    public int Halyk;
   }
 
   //  NativeCppClass
@@ -203,11 +230,14 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedCBTBankCardTerminalParamsConfig
   {
+    public int MerchantAcceptorId;
+    public int DeviceCommunicationProtocol;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CValidatedCBTBankCardTerminalParamsConfigEditor
   {
+    public int StateChange;
   }
 
   //  NativeCppClass
@@ -248,6 +278,7 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedDemoBankCardTerminalParamsConfig
   {
+    public int Enabled;
   }
 
   //  NativeCppClass
@@ -298,6 +329,9 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedDushanbeCityBankCardTerminalParamsConfig
   {
+    public int IP;
+    public int Port;
+    public int TerminalNumber;
   }
 
   //  NativeCppClass
@@ -368,11 +402,23 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig
   {
+    public int Terminal;
+    public int MerchantPassword;
+    public int MerchantSvid;
+    public int MerchantHandKey;
+    public int MerchantHandKeyCRC;
+    public int StationIdent;
+    public int ResponseTimeout_mSec;
+    public int ShiftOpenTimeout_mSec;
+    public int ShiftCloseTimeout_mSec;
+    public int SpecialResponseTimeout_mSec;
+    public int CancelResponseTimeout_mSec;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CValidatedFuelBusinessSberbankBankCardTerminalParamsConfigEditor
   {
+    public int StateChange;
   }
 
   //  NativeCppClass
@@ -413,11 +459,14 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedHalykBankCardTerminalParamsConfig
   {
+    public int ServerUrl;
+    public int IsVirtualMode;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CValidatedHalykBankCardTerminalParamsConfigEditor
   {
+    public int StateChange;
   }
 
   //  NativeCppClass
@@ -433,6 +482,7 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedInpasBankCardTerminalParamsConfig
   {
+    public int IP;
   }
 
   //  NativeCppClass
@@ -463,11 +513,13 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedKaspiPayBankCardTerminalParamsConfig
   {
+    public int EnableMultiMerchant;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CValidatedKaspiPayBankCardTerminalParamsConfigEditor
   {
+    public int StateChange;
   }
 
   //  NativeCppClass
@@ -528,6 +580,11 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig
   {
+    public int IP;
+    public int Port;
+    public int TerminalName;
+    public int MerchantName;
+    public int UseTestMode;
   }
 
   //  NativeCppClass
@@ -543,6 +600,7 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedPBFBankCardTerminalParamsConfig
   {
+    public int ClientCardReader;
   }
 
   //  NativeCppClass
@@ -558,11 +616,16 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedPetrolPlusBankCardTerminalParamsConfig
   {
+    public int CommunicationType;
+    public int PrivateKey;
+    public int IpTcpAddress;
+    public int ExternalTimeOut;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CValidatedPetrolPlusBankCardTerminalParamsConfigEditor
   {
+    public int StateChange;
   }
 
   //  NativeCppClass
@@ -662,6 +725,9 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedSberBankCardTerminalParamsConfig
   {
+    public int TransactionType;
+    public int CurrencyCode;
+    public int OperatorId;
   }
 
   //  NativeCppClass
@@ -756,11 +822,17 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedTinkoffSBPBankCardTerminalParamsConfig
   {
+    public int TerminalId;
+    public int Token;
+    public int ServerUrl;
+    public int ServerUrlWithoutHttpPrefix;
+    public int TestMode;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CValidatedTinkoffSBPBankCardTerminalParamsConfigEditor
   {
+    public int StateChange;
   }
 
   //  NativeCppClass
@@ -781,11 +853,14 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedTrposBankCardTerminalParamsConfig
   {
+    public int IP;
+    public int Port;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CValidatedTrposBankCardTerminalParamsConfigEditor
   {
+    public int StateChange;
   }
 
   //  NativeCppClass
@@ -831,6 +906,9 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedUnitellerBankCardTerminalParamsConfig
   {
+    public int IP;
+    public int Port;
+    public int Password;
   }
 
   //  NativeCppClass
@@ -1740,6 +1818,7 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct ValidatedErrorSourceB
   {
+    public int Param;
   }
 
   //  NativeCppClass
@@ -1750,6 +1829,7 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct ValidatedErrorSourceC
   {
+    public int Param;
   }
 
   //  NativeCppClass
@@ -2579,7 +2659,7 @@ namespace Selsavio.Cfg
   }
 
   //  NativeCppClass
-  unsafe internal partial struct CConfigMsgConsumer
+  unsafe public partial struct CConfigMsgConsumer
   {
     //  NativeCppClass
     unsafe internal partial struct MsgConsumerVersion
@@ -2836,7 +2916,7 @@ namespace Selsavio.Cfg
   }
 
   //  NativeCppClass
-  unsafe internal partial struct CConfigWorkPlace
+  unsafe public partial struct CConfigWorkPlace
   {
     //  NativeCppClass
     unsafe internal partial struct CParameters

@@ -113,6 +113,7 @@ namespace Selsavio.GkMisc
   //  NativeCppClass
   unsafe internal partial struct IteratorCore
   {
+    public int Data;
   }
 
   //  NativeCppClass

@@ -146,7 +146,7 @@ namespace Selsavio.GkModulesAgent
   }
 
   //  NativeCppClass
-  unsafe internal partial struct IGkModulesAgentGkAutoUpdateManager
+  unsafe public partial struct IGkModulesAgentGkAutoUpdateManager
   {
   }
 }

@@ -45,11 +45,15 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct ActivePaymentIdSnapshot
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
   unsafe internal partial struct ActivePaymentIdStorage
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
@@ -309,6 +313,17 @@ namespace Selsavio.GkTypes
       //  NativeCppEnum
       internal enum TMeasureKind : int
       {
+        id,
+        GkTerminal,
+        AccessRole,
+        dsnNum,
+        PayMode,
+        kiExtUnspecServiceData,
+        kiUndefined,
+        IdFuelNozzle,
+        MesKindFuelVolume,
+        MesKindOtsValue,
+        mqLiters,
       }
     }
 
@@ -318,6 +333,10 @@ namespace Selsavio.GkTypes
       //  NativeCppEnum
       internal enum TMeasureKind : int
       {
+        TaxSection,
+        FiscalReg,
+        MesKindFuelVolume,
+        mqLiters,
       }
     }
 
@@ -327,6 +346,31 @@ namespace Selsavio.GkTypes
       //  NativeCppEnum
       internal enum TMeasureKind : int
       {
+        MeasureKindUndefined,
+        MeasureKindWeight,
+        MeasureKindCurrency,
+        MeasureKindPiece,
+        MeasureKindPercent,
+        MeasureKindPrice,
+        unLiter,
+        EtalonKindDate,
+        EtalonKindMoney,
+        Last,
+        kbdCalcArea,
+        kbdObliqInteriorThreadedAngularInclurement,
+        kbdDiscount,
+        kbdUndefined,
+        Litre,
+        MeasureKindTonnage,
+        MeasureKindAmount,
+        MeasureKindFuel,
+        MeasureKindDistance,
+        MeasureKindAngle,
+        MeasureKindAmountUnit,
+        AmountUnitPack6,
+        AmountUnitPack,
+        MeasureKindChash,
+        MeasureKindNone,
       }
     }
 
@@ -549,11 +593,15 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct BasketIdSnapshot
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
   unsafe internal partial struct BasketIdStorage
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
@@ -573,6 +621,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct Beam
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
@@ -1306,6 +1356,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct Crate
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
@@ -1386,6 +1438,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct DepartmentObjBase
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
@@ -1396,11 +1450,15 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct DepartmentObjValue
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
   unsafe internal partial struct DepartmentValue
   {
+    public int PreBin;
+    public int Val;
   }
 
   //  NativeCppClass
@@ -1887,9 +1945,12 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct ExtendedFlagsHolder
   {
+    public int Flags;
+
     //  NativeCppClass
     unsafe internal partial struct CFlags
     {
+      public int ReadOnly;
     }
   }
 
@@ -1915,6 +1976,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct Fiber
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
@@ -1990,9 +2053,12 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct FieldFlagsHolder
   {
+    public int Flags;
+
     //  NativeCppClass
     unsafe internal partial struct CFlags
     {
+      public int ReadOnly;
     }
   }
 
@@ -2539,21 +2605,29 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct FlaggedCellD
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
   unsafe internal partial struct FlaggedCellE
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
   unsafe internal partial struct FlaggedCellH
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
   unsafe internal partial struct FlaggedCellI
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
@@ -2564,6 +2638,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct FlaggedCellK
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
@@ -2782,9 +2858,12 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct FlagsHolder
   {
+    public int Flags;
+
     //  NativeCppClass
     unsafe internal partial struct CFlags
     {
+      public int ReadOnly;
     }
   }
 
@@ -3146,11 +3225,13 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct HeaderAkl
   {
+    public int Val;
   }
 
   //  NativeCppClass
   unsafe internal partial struct HeaderAkm
   {
+    public int Val;
   }
 
   //  NativeCppClass
@@ -3195,31 +3276,43 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct IdPairA
   {
+    public int PreBin;
+    public int Val;
   }
 
   //  NativeCppClass
   unsafe internal partial struct IdPairB
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
   unsafe internal partial struct IdPairC
   {
+    public int PreBin;
+    public int Val;
   }
 
   //  NativeCppClass
   unsafe internal partial struct IdPairD
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
   unsafe internal partial struct IdPairE
   {
+    public int PreBin;
+    public int Val;
   }
 
   //  NativeCppClass
   unsafe internal partial struct IdPairF
   {
+    public int PreBin;
+    public int Val;
   }
 
   //  NativeCppClass
@@ -3577,6 +3670,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct MeasureKindsKey25
   {
+    public int Val;
+    public int PreBin;
   }
 
   //  NativeCppClass
@@ -3829,9 +3924,12 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct RecordHolder
   {
+    public int Flags;
+
     //  NativeCppClass
     unsafe internal partial struct CFlags
     {
+      public int ReadOnly;
     }
   }
 

@@ -343,7 +343,7 @@ namespace Selsavio
   }
 
   //  NativeCppClass
-  unsafe internal partial struct CSalesBasket
+  unsafe public partial struct CSalesBasket
   {
     //  NativeCppClass
     unsafe internal partial struct CActivePayment
@@ -505,7 +505,7 @@ namespace Selsavio
   }
 
   //  NativeCppClass
-  unsafe internal partial struct IAgentCommonInterface
+  unsafe public partial struct IAgentCommonInterface
   {
     //  NativeCppClass
     unsafe internal partial struct CAgentConnectorInfoData
@@ -519,7 +519,7 @@ namespace Selsavio
   }
 
   //  NativeCppClass
-  unsafe internal partial struct IAgentSalesManager
+  unsafe public partial struct IAgentSalesManager
   {
   }
 
@@ -685,10 +685,10 @@ namespace Selsavio
   }
 
   //  NativeCppClass
-  unsafe internal partial struct ISalesGoodsManager
+  unsafe public partial struct ISalesGoodsManager
   {
     //  NativeCppClass
-    unsafe internal partial struct CAvailableGoods
+    unsafe public partial struct CAvailableGoods
     {
       //  NativeCppClass
       unsafe internal partial struct CDepartmentInfo
@@ -703,15 +703,15 @@ namespace Selsavio
   }
 
   //  NativeCppClass
-  unsafe internal partial struct ISalesJournal
+  unsafe public partial struct ISalesJournal
   {
     //  NativeCppClass
-    unsafe internal partial struct CFiltersList
+    unsafe public partial struct CFiltersList
     {
     }
 
     //  NativeCppClass
-    unsafe internal partial struct CJournal
+    unsafe public partial struct CJournal
     {
       //  NativeCppClass
       unsafe internal partial struct CRowData

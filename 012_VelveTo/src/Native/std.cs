@@ -239,6 +239,8 @@ namespace std
   //  NativeCppClass
   unsafe internal partial struct ByteBufferKv
   {
+    public int _Mylast;
+    public int _Myfirst;
   }
 
   //  NativeCppClass
@@ -1263,11 +1265,13 @@ namespace std
   //  NativeCppClass
   unsafe internal partial struct ItemList
   {
+    public int Data;
   }
 
   //  NativeCppClass
   unsafe internal partial struct ItemListShort
   {
+    public int Data;
   }
 
   //  NativeCppClass

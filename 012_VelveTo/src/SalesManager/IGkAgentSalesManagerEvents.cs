@@ -11,13 +11,6 @@ namespace VelveTo.SalesManager
     /// <summary>
     /// Информирует об считанном кассой штрих-кодом товара
     /// </summary>
-    public class BarcodeReadEventArgs : EventArgs 
-    {
-        #region ------- aux get-set ------
-        public String   BarCode       { get; set; }
-        public DateTime BarCodeReadTime    { get; set; }
-        #endregion
-    }
     #endregion
 
     /// <summary>

@@ -1,5 +1,3 @@
-using CoreCs.JSInfo;
-using CoreCs.Models;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using LibCoreCli;

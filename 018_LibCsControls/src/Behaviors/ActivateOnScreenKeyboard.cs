@@ -8,6 +8,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Input;
+using KeyboardFocusChangedEventArgs = System.Windows.Input.KeyboardFocusChangedEventArgs;
 using Catel.IoC;
 using CoreCs.Containers;
 using LibCsBaseControls;

@@ -10,6 +10,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using Catel;
+using IWeakEventListener = Catel.IWeakEventListener;
 using Catel.Windows.Interactivity;
 using CoreCli.Log;
 using LibCsBaseControls.Helpers.FocusHelper;

@@ -110,7 +110,7 @@ namespace LibCsControls.Behaviors
                 if (AssociatedObject.SelectedIndex < 0)
                     AssociatedObject.SelectedIndex = 0;
 
-                FocusElementAtIndex(suppressLogs: false);
+                FocusElementAtIndex(WaitForContainersGenerated: false);
             }
             else
             {
@@ -123,7 +123,7 @@ namespace LibCsControls.Behaviors
                                                         SelectionChangedEventArgs SelectionChangedEventArgs)
         {
             m_Log.Debug("ItemsCountChanged() - ItemsCount: 0, focusing whole ListBox");
-            FocusElementAtIndex(suppressLogs: false);
+            FocusElementAtIndex(WaitForContainersGenerated: false);
         }
     }
 }

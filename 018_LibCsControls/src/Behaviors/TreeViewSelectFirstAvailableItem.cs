@@ -13,10 +13,12 @@ using System.Linq;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using Catel;
 using Catel.Windows.Interactivity;
 using LibCsBaseControls.Helpers;
 using LibCsControls.Common;
+using LibCsControls.Helpers;
 
 namespace LibCsControls.Behaviors
 {

@@ -6,6 +6,7 @@ namespace LibCsControls.ValidateableControls
 	using Infralution.Localization.Wpf;
 	using LibCsBaseControls.Common;
 	using LibCsBaseControls.Helpers.FocusHelper;
+	using Xceed.Wpf.Toolkit;
 
 	public class ValidateableColorPicker : ColorPicker, IFocusable
 	{

@@ -13,7 +13,7 @@ namespace LibCsControls.ValidateableControls {
 
 		public ValidateableMeasurableTextBlock() {
 			ValidateableControlHelper.InitializeValidateableControl(this, ValidatorProperty);
-			var binding = BindingCreator.CreateBinding(MeasurableProperty, this, mode: BindingMode.OneWay, valueConverter: new ValidationSourceConverter());
+			var binding = BindingCreator.CreateBinding(MeasurableProperty, this, Mode: BindingMode.OneWay, Converter: new ValidationSourceConverter());
 			SetBinding(ValidatorProperty, binding);
 
 			SetValue(ValidateableControlAdorner.PropertyNameProperty, "Value");

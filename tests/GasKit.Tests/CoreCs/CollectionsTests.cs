@@ -1,7 +1,10 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
+using CoreCli.Log;
+using LibCoreCli;
 using Xunit;
 
 namespace GasKit.Tests.CoreCs
@@ -10,20 +13,19 @@ namespace GasKit.Tests.CoreCs
     public class CollectionsTests
     {
         [Fact]
-        public void Mapper_FollowsTheSourceBehindItsAdditionalItems()
+        public void Aggregate_JoinsItemsThePredicateMatchesAndReleasesFormerJoints()
         {
-            var source = new ObservableCollection<int> { 1, 2 };
-            var mapper = new ObservableCollectionMapper<string, int>(source, Number => "#" + Number, new[] { "all" });
-            Assert.Equal(new[] { "all", "#1", "#2" }, mapper);
+            var source = new ObservableCollection<string> { "b1", "a1", "a2" };
+            var released = new List<string>();
+            var problems = new AggregateObservableCollection<string>(source, Logs.Create("Problems", new StubLoggerObj(new StubLog())),
+                (Left, Right) => Left[0] == Right[0], (Left, Right) => Left + Right, released.Add,
+                SortComparer: (Left, Right) => string.CompareOrdinal(Left, Right));
+            Assert.Equal(new[] { "a1a2", "b1" }, problems);
 
-            source.Insert(0, 0);
-            source.Remove(2);
-            source.Add(3);
-            source.Move(2, 0);
-            Assert.Equal(new[] { "all", "#3", "#0", "#1" }, mapper);
-
-            source.Clear();
-            Assert.Equal(new[] { "all" }, mapper);
+            source.Remove("a2");
+            source.Add("b2");
+            Assert.Equal(new[] { "a1", "b1b2" }, problems);
+            Assert.Equal(new[] { "a1a2" }, released);
         }
 
         [Fact]

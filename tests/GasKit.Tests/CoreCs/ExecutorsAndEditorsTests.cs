@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using System.Threading;
 using CoreCli;
 using CoreCli.Log;
-using CoreCs;
 using CoreCs.Services;
+using CoreCs.TaskScheduler;
 using CoreCs.Tasks.Executor;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
@@ -16,13 +16,15 @@ using Xunit;
 
 namespace GasKit.Tests.CoreCs
 {
-    // The executors and the measurable editors as Instances (the program's start) joins them.
+    // The executors and the measurable editors joined as Instances.Init joins them, over an inline
+    // dispatcher (Instances' own wraps WPF's, which Mono lacks).
     public class ExecutorsAndEditorsTests
     {
-        static ExecutorsAndEditorsTests()
-        {
-            Instances.Init(Logs.Create("Core", new StubLoggerObj(new StubLog())));
-        }
+        private static readonly ILog m_Log = Logs.Create("Core", new StubLoggerObj(new StubLog()));
+        private static readonly IDispatcherService m_Dispatcher = new InlineDispatcher();
+        private static readonly IAsyncExecutorFactory m_OrderedExecutors =
+            new AsyncExecutorFactory(new OrderedTaskScheduler(m_Log), new FinishableStorage(m_Log), m_Dispatcher);
+        private static readonly IBlockingExecutorFactory m_BlockingExecutors = new BlockingExecutorFactory(m_Dispatcher);
 
         [Fact]
         public void OrderedExecutor_RunsOneTaskAtATimeAndSkipsAQueuedTaskOvertakenByItsGroup()
@@ -31,7 +33,7 @@ namespace GasKit.Tests.CoreCs
             var ran = new ConcurrentQueue<int>();
             var skipped = new ConcurrentQueue<bool>();
             var done = new CountdownEvent(3);
-            var executor = Instances.OrderedAsyncExecutorFactory.Create<int>(Number =>
+            var executor = m_OrderedExecutors.Create<int>(Number =>
             {
                 if (Number == 1)
                     release.Wait(5000);
@@ -54,7 +56,7 @@ namespace GasKit.Tests.CoreCs
         public void BlockingExecutor_RunsAtOnceAndHandsOnTheResult()
         {
             Result handed = ResCode.Cancelled;
-            var executor = Instances.BlockingExecutorFactory.Create<int>(Number => Number > 0 ? ResCode.Ok : ResCode.InvalidArgument, "Check");
+            var executor = m_BlockingExecutors.Create<int>(Number => Number > 0 ? ResCode.Ok : ResCode.InvalidArgument, "Check");
             executor.Run(-1, (Sender, Args) => handed = Args.Result);
             Assert.Equal(ResCode.InvalidArgument, (ResCode)handed);
         }
@@ -65,9 +67,7 @@ namespace GasKit.Tests.CoreCs
             var sum = new Sum();
             sum.UpdateValue(MeasureData.Full<ISum>(150, Measures.RusRub, Measures.Undefined, 2, 0, 100), true, true, false, null);
             var set = new List<double?>();
-            // Instances' dispatcher wraps WPF's, which Mono lacks: the same factory over an inline one.
-            var dispatcher = new InlineDispatcher();
-            var factory = new BlockingMeasurableEditorFactoryImpl(new BlockingExecutorFactory(dispatcher), dispatcher, Logs.Create("Editor", new StubLoggerObj(new StubLog())));
+            var factory = new BlockingMeasurableEditorFactoryImpl(m_BlockingExecutors, m_Dispatcher, m_Log);
             var editor = factory.Create(sum, Data =>
             {
                 set.Add(Data.Value);

@@ -41,6 +41,11 @@ namespace ObraLixImpl.Models.Common.factories
 
         protected abstract Id<TId> GetItemId(uint Index, TItemDataSource ItemDataSource, out CoreCli.Result Res);
 
+        protected TItem CreateInstance(params object[] Params)
+        {
+            return CreateInstance(ComposeAllParams(Params));
+        }
+
         protected virtual TItem CreateInstance(List<object> AllParams)
         {
             return Activator.CreateInstance(ConcreteItemType, AllParams.ToArray()) as TItem;

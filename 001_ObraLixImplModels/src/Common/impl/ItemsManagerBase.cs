@@ -14,11 +14,10 @@ using ObraLixImpl.Models.Common.factories;
 using Catel.Data;
 using CoreCs.Services;
 using Catel;
-using CoreCs.Extensions;
 
 namespace ObraLixImpl.Models.Common.impl
 {
-    public abstract class ManagerBase<TItem, TId> : ModelBase, IManager<TItem, TId> where TItem: class, IUpdatableModel<TId> where TId: struct
+    public abstract class ManagerBase<TItem, TId> : ModelBase, IManager<TItem, TId>, IItemsSource<TItem, TId> where TItem: class, IUpdatableModel<TId> where TId: struct
     {
         public event EventHandler ManagerReady;
         private readonly ISyncronizableCollection<TItem, TId> m_ItemsCollection;
@@ -65,12 +64,12 @@ namespace ObraLixImpl.Models.Common.impl
         /// </returns>
         public bool IsItemExist(Id<TId> ItemId)
         {
-            return Items.FirstOrDefault(Item => Item.ItemId.Value.Equals(ItemId.Value)) != null;
+            return Items.FirstOrDefault(Item => Item.Id.Value.Equals(ItemId.Value)) != null;
         }
 
         public TItem FindItem(Id<TId> Id)
         {
-            return Items.FirstOrDefault(Item => Item.ItemId.Value.Equals(Id.Value));
+            return Items.FirstOrDefault(Item => Item.Id.Value.Equals(Id.Value));
         }
 
         public abstract TItem FetchItem(Id<TId> Id);

@@ -197,8 +197,57 @@ namespace ObraLixImpl.Models.Common.impl
             }
         }
 
-        #endregion
+        private bool InsertItem(TItem NewItem)
+        {
+            if (IsItemExists(NewItem.Id))
+            {
+                Logs.Warning(m_Log, "InsertItem({0})=>item exists", NewItem.Id);
+                return false;
+            }
 
-        
+            Items.Add(NewItem);
+            RaiseEvent(Added, NewItem);
+            return true;
+        }
+
+        protected virtual void DeleteItem(TItem ItemToDelete)
+        {
+            m_Cache.RemoveItem(ItemToDelete.Id);
+            Items.Remove(ItemToDelete);
+            RaiseEvent(Deleted, ItemToDelete);
+        }
+
+        private void UpdateExisting(TItem ExistingItem)
+        {
+            RaiseEvent(Updating, ExistingItem);
+            ExistingItem.Update();
+            RaiseEvent(Updated, ExistingItem);
+        }
+
+        private void UpdateExisting(TItem ExistingItem, ItemsListChangedData UpdatedData)
+        {
+            RaiseEvent(Updating, ExistingItem);
+            ExistingItem.Update(UpdatedData);
+            RaiseEvent(Updated, ExistingItem);
+        }
+
+        private void RaiseEvent(EventHandler<CollectionChangedArg<TItem>> Handler, TItem Item)
+        {
+            if (Handler != null)
+            {
+                Handler(this, new CollectionChangedArg<TItem>(Item));
+            }
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    ///     Источник изменения элемента: DeviceListKind 0 - изменился сам элемент списка (обновляется целиком),
+    ///     иначе - отдельный вид его данных.
+    /// </summary>
+    internal static class ItemsChangingSource
+    {
+        public const int ItemsList = 0;
     }
 }

@@ -8,8 +8,6 @@ using ILog = CoreCli.Log.ILog;
 using CoreCs.BaseTypes;
 using CoreCs.Services;
 using CoreCs.Sys;
-using CoreCs.Threads;
-using CoreCs.Utils;
 using VelveTo;
 using VelveTo.ModulesAgent;
 using ObraLix.Models.ModulesAgent;

@@ -40,6 +40,8 @@ using ObraLix.Models.WorkPlaceManager;
 using ObraLix.Models.Support.Manager;
 using ObraLix.Models.Configuration.Manager;
 using ObraLix.Models.DBaseGoods.Manager;
+using ObraLix.Models.Pos.Manager;
+using ObraLix.Models.ModulesAgent;
 
 namespace ObraLixImpl.Models.Sys.impl
     {

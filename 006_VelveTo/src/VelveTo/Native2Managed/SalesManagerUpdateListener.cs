@@ -1,7 +1,6 @@
 using System;
 
 using CoreCs;
-using CoreCs.NameAddr;
 using VelveTo.SalesManager;
 using VelveTo.Common;
 using CoreCli.Log;

@@ -11,11 +11,7 @@
 using System;
 
 using CoreCs.BaseTypes;
-using CoreCs.Cfg;
-using CoreCs.Cfg.DevCfg;
-using CoreCs.Cfg.DevType;
 using CoreCli.Log;
-using CoreCli.Cfg.DevCfg;
 using VelveTo.Configurator;
 
 namespace VelveTo.Native2Managed

@@ -32,12 +32,12 @@ namespace CoreCli.Log
          return String.Format("{0}:{1}", Name, Val);
       }
 
-      public static String ToSign(Boolean Val)
+      public static String ToSign(this Boolean Val)
       {
          return Val ? "+" : "-";
       }
 
-      public static String ToSign(Boolean Val, String Name)
+      public static String ToSign(this Boolean Val, String Name)
       {
          return Val ? "+" + Name : "-" + Name;
       }
@@ -61,7 +61,7 @@ namespace CoreCli.Log
          return ToSign(Val.Value);
       }
 
-      public static String ToSign(Boolean? Val)
+      public static String ToSign(this Boolean? Val)
       {
          if (!Val.HasValue)
             return "?";
@@ -82,7 +82,7 @@ namespace CoreCli.Log
          return ToSign(Val.Value, Name);
       }
 
-      public static String ToSign(Boolean? Val, String Name)
+      public static String ToSign(this Boolean? Val, String Name)
       {
          if (!Val.HasValue)
             return "?" + Name;

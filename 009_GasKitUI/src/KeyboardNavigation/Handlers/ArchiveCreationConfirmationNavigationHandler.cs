@@ -5,8 +5,6 @@ using ObraLix.ViewModels.Sys.Archive;
 using ObraLix.Services.KeyboardNavigation;
 using GasKitUI.Views.Sys.Archive;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
-using CoreCli.Utilities;
-
 namespace GasKitUI.KeyboardNavigation.Handlers
 {
 	class ArchiveCreationConfirmationNavigationHandler

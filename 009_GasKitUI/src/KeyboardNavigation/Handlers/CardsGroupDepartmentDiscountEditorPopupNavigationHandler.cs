@@ -1,6 +1,5 @@
 using CoreCli.Log;
 using CoreCs.Builders;
-using CoreCs.Factory;
 using VelveTo.Configurator;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels;
@@ -8,11 +7,6 @@ using ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument;
 using GasKitUI.Views.Pos.LocalProcessing.CardsGroupDocument;
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
-using LibCsMvvm.Models.Session;
-using LibCsMvvm.Services.Lang;
-using LibCsMvvm.Services.Logging;
-using LibCsMvvm.Services.Popup;
-using LibCsControls.Editors;
 using System.Diagnostics.CodeAnalysis;
 
 namespace GasKitUI.KeyboardNavigation.Handlers

@@ -1,8 +1,6 @@
 using GasKitUI.Views.Pos.FiscalRegs;
 using CoreCli.Log;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
-using LibCsServices.KeyboardNavigation.Expressions.FocusPositions;
-using LibCsServices.KeyboardNavigation.Navigators;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.KeyboardNavigation.Contextual.Proxies.CustomActions;
 

@@ -15,7 +15,6 @@ using CoreCs.BaseTypes;
 using CoreCs.MethodExt;
 using CoreCs.Values.common.Value;
 using ObraLix.Services.KeyboardNavigation;
-using ObraLix.Values.Pos;
 
 namespace GasKitUI.KeyboardNavigation.Handlers
 {

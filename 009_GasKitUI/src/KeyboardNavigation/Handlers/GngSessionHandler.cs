@@ -1,21 +1,14 @@
 using ObraLix;
 using ObraLix.ViewModels;
 using ObraLix.ViewModels.DBaseGoods;
-using ObraLix.ViewModels.DBaseGoods.Goods;
-using ObraLix.ViewModels.DBaseGoods.Market;
-using ObraLix.ViewModels.DBaseGoods.PosHistory;
 using ObraLix.ViewModels.Pos.GngSession;
 using CoreCli.Log;
-using CoreCs.Instrumentation;
-using CoreCs.Trace;
 using LibCsControls;
 using LibCsMvvm;
 using LibCsServices;
 using VelveTo.Configurator;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using VelveTo.SalesManager;
-using VelveTo.SalesManager.ServiceInterface.GngSessions;
-using VelveTo.SalesManager.ServiceInterface.PosHistory.Good;
 using GasKitUI.Views.Pos.GngSession;
 using ObraLix.Services.KeyboardNavigation;
 

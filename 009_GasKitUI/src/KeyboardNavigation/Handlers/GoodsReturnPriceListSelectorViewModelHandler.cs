@@ -2,17 +2,13 @@ using ObraLix;
 using ObraLix.ViewModels;
 using ObraLix.ViewModels.DBaseGoods;
 using ObraLix.ViewModels.DBaseGoods.Goods;
-using ObraLix.ViewModels.DBaseGoods.Market;
-using ObraLix.ViewModels.Pos.CheckDelete;
 using ObraLix.ViewModels.Pos.GoodsReturn;
 using CoreCli.Log;
-using CoreCs.Trace;
 using LibCsMvvm;
 using LibCsServices;
 using VelveTo.Configurator;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using VelveTo.SalesManager;
-using VelveTo.SalesManager.TransportLayer;
 using GasKitUI.Views.Pos.GoodsReturn;
 using ObraLix.Services.KeyboardNavigation;
 

@@ -1,21 +1,15 @@
 using ObraLix;
 using ObraLix.ViewModels;
 using ObraLix.ViewModels.DBaseGoods;
-using ObraLix.ViewModels.DBaseGoods.Goods;
-using ObraLix.ViewModels.DBaseGoods.Market;
 using ObraLix.ViewModels.Pos.Sales.Basket;
 using CoreCli.Log;
 using LibCsMvvm;
-using LibCsMvvm.Input;
 using LibCsServices;
 using VelveTo.Configurator;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using VelveTo.SalesManager;
-using VelveTo.SalesManager.TransportLayer;
 using GasKitUI.Views.Pos.Sales.Basket;
 using ObraLix.Services.KeyboardNavigation;
-using ObraLix.Resources.Localization.Providers.Icons;
-
 namespace GasKitUI.KeyboardNavigation.Handlers
 {
     internal class OnlineChequeParamsNavigationHandler : GasKitNavigationHandler<OnlineChequeParamsView, OnlineChequeParamsViewModel>

@@ -14,8 +14,6 @@ using ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams;
 
 namespace GasKitUI.KeyboardNavigation.Handlers
 {
-    using ObraLix.Services.Dialogs.Pos.MessageBox;
-
     using LibCsServices.KeyboardNavigation;
     using LibCsServices.KeyboardNavigation.KeyboardControl;
 

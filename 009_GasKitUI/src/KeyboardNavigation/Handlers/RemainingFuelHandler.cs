@@ -3,7 +3,6 @@ using VelveTo.Configurator;
 using GasKitUI.Views.Pos.RemainingFuel;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.Pos.RemainingFuel;
-using ObraLix.Views.Pos.Base;
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using System.Linq.Expressions;

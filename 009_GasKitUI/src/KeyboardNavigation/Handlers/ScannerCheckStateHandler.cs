@@ -4,7 +4,6 @@ using GasKitUI.Views.Configuration.Scanner;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels;
 using ObraLix.ViewModels.Configuration.Scanner;
-using ObraLix.Views.Pos.Base;
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using System.Linq.Expressions;

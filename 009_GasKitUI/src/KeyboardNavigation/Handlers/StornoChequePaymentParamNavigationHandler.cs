@@ -5,7 +5,6 @@ using GasKitUI.Views.Pos.Sales.Basket.Notifications.Params;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels;
 using ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams;
-using ObraLix.Views.Pos.Base;
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using System.Linq.Expressions;

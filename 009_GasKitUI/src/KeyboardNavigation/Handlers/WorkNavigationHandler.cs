@@ -12,7 +12,6 @@ using ObraLix.Screens.Navigation.Pos;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.Pos;
 using ObraLix.ViewModels.Sys;
-using ObraLix.Views.Pos.Report;
 using LibCsControls.Behaviors;
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.KeyboardControl;

@@ -1,6 +1,4 @@
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
-using LibCsControls.Localization.Enums;
-
 namespace GasKitUI.Localization.enums
 {
     /// <summary>

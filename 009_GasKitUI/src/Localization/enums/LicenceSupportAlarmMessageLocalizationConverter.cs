@@ -1,4 +1,3 @@
-using ObraLix.Services.Message.LicenceSupportAlarmHelper;
 using GasKitUI.Localization;
 
 namespace GasKitUI.Localization.enums

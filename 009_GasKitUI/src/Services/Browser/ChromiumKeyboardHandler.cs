@@ -11,7 +11,6 @@ namespace GasKitUI.Services.Browser
 
     using Catel;
 
-    using LibCsBaseControls.Controls;
 
     internal class ChromiumKeyboardHandler : IKeyboardHandler, IDisposable
     {

@@ -18,13 +18,11 @@ namespace GasKitUI.Services.Browser
     using CoreCs.Tasks.Executor;
 
     using ObraLix.Services.Browser;
-    using ObraLix.Services.Browser.Controls;
     using ObraLix.Services.Message;
 
     using LibCsServices.KeyboardNavigation;
 
     using LibCsBaseControls.Helpers.FocusHelper;
-    using LibCsBaseControls.Helpers.TroubleHelper;
 
     using Catel;
 

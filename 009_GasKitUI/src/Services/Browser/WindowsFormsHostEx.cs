@@ -4,9 +4,6 @@ namespace GasKitUI.Services.Browser
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Forms.Integration;
-
-    using LibCsBaseControls.Helpers.TroubleHelper;
-
     class WindowsFormsHostEx : WindowsFormsHost
     {
         private bool m_ParentUnloaded;

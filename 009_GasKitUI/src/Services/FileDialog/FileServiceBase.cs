@@ -5,8 +5,6 @@ using Catel.IO;
 
 namespace GasKitUI.Services.FileDialog
 {
-    using CoreCli.Log.Extenssions;
-
     /// <summary>
     /// Базовый класс файловых сервисов
     /// <remarks>

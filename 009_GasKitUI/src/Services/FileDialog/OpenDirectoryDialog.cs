@@ -2,7 +2,6 @@ namespace GasKitUI.Services.FileDialog
 {
     using System;
     using System.Windows;
-    using CoreCli.Log.Extenssions;
     using System.Windows.Forms;
     using CoreCli.Log;
     using ObraLix.Services.FileDialog;

@@ -5,7 +5,6 @@ namespace GasKitUI.Services.FileDialog
     using System.Windows;
     using Microsoft.Win32;
     using CoreCli.Log;
-    using CoreCli.Log.Extenssions;
     using ObraLix.Services.FileDialog;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using Microsoft.Win32;
 using CoreCli.Log;
-using CoreCli.Log.Extenssions;
 using ObraLix.Services.FileDialog;
 
 namespace GasKitUI.Services.FileDialog

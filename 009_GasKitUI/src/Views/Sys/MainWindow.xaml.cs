@@ -30,7 +30,6 @@ using GasKitUI.Helpers;
 using GasKitUI.Services;
 using ObraLix.Models.Sys;
 using ObraLix.Models.TheChief;
-using ObraLix.Services.Authorization;
 using ObraLix.Services.Message;
 using ObraLix.Services.Windows;
 using ObraLix.ViewModels.Sys;

@@ -6,20 +6,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Effects;
-using CoreCli.Stl.Definition;
-using ObraLix.Definition;
-using ObraLix.ErrorHandling;
 using ObraLix.Helpers;
 using ObraLix.ViewModels.Sys;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using ObraLix.Services;
 using LibCsMvvm;
-using CoreCli.Pty;
 using Catel.Data;
-using ObraLix.Services.Authorization;
 using ObraLix.Services.Message;
-using LibCsBaseControls.Controls;
 using LibCsServices.ScreenNavigation;
 using LibCsBaseControls.Helpers.FocusHelper;
 using LibCsBaseControls.Helpers.GkVisualTreeHelper;
@@ -28,9 +22,6 @@ using Catel.IoC;
 using Catel.MVVM;
 using GasKitUI;
 using CoreCli;
-using CoreCli.Param;
-
-
 #endregion
 
 

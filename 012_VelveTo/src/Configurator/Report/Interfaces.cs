@@ -1,11 +1,9 @@
 using CoreCli;
 using CoreCs;
 using CoreCs.BaseTypes;
-using CoreCs.Common;
 using VelveTo.Common;
 using VelveTo.ConfiguratorV2;
 using CoreCs;
-using CoreCs.Common;
 using LibCoreCli;
 using System;
 using System.Collections.Generic;

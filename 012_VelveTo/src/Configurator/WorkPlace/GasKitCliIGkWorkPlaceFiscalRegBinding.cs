@@ -2,7 +2,6 @@ namespace VelveTo.Configurator.WorkPlace
 {   using System;
 
     using CoreCs.BaseTypes;
-    using CoreCs.ValueTypes;
     using LibCoreCli;
 
     using CoreCs   .ValueTypes;

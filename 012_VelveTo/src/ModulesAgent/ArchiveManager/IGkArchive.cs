@@ -2,7 +2,6 @@ namespace VelveTo.ModulesAgent.ArchiveManager
 {   using System;
     using CoreCs.BaseTypes;
 
-    using CoreCs.TabCols;
     using CoreCli;
     using LibCoreCli;
     

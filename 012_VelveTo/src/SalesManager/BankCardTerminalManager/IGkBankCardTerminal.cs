@@ -1,13 +1,9 @@
 using System;
 
 using LibCoreCli;
-using CoreCs.checks;
 using CoreCli;
 
 using CoreCs.BaseTypes;
-using CoreCs.Units.currency.v2.concrete;
-using CoreCs.Units.material.v3.concrete;
-using CoreCs.Units.material;
 using CoreCs.Units.common.v2;
 using ISum = CoreCs.Units.common.v2.concrete.ISum;
 

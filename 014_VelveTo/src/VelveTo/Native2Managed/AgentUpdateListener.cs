@@ -1,6 +1,5 @@
 using System;
 using CoreCs.BaseTypes;
-using CoreCli.Native2Managed;
 
 using Id = CoreCs.BaseTypes.Id<LibCoreCli.Types.DefNum32>;
 using CoreCli.Log;

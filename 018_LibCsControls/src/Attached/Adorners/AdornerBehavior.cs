@@ -8,6 +8,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
+using IValueConverter = System.Windows.Data.IValueConverter;
 using System.Windows.Documents;
 using System.Windows.Threading;
 using LibCsBaseControls.Helpers;

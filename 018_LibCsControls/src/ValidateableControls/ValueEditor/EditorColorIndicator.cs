@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using IValueConverter = System.Windows.Data.IValueConverter;
 using CoreCs.Values.common.Value;
 using LibCsBaseControls.Helpers;
 using Catel.MVVM.Converters;

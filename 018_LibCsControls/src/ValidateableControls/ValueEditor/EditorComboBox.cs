@@ -123,7 +123,7 @@ namespace LibCsControls.ValidateableControls.ValueEditor
 			if (!EditorControlHelper.AlreadyBound(this, SelectedItemProperty) &&
 				!IsEditable)
 			{
-				Binding = BindingCreator.CreateBinding("ItemsCollectionView.Selected", this, mode: BindingMode.TwoWay, updateTrigger: UpdateSourceTrigger.PropertyChanged);
+				Binding = BindingCreator.CreateBinding("ItemsCollectionView.Selected", this, Mode: BindingMode.TwoWay, UpdateTrigger: UpdateSourceTrigger.PropertyChanged);
 				SetBinding(SelectedItemProperty, Binding);
 			}
 
@@ -170,12 +170,12 @@ namespace LibCsControls.ValidateableControls.ValueEditor
 			{
 				// Typed text goes back to Value only when focus leaves (or on Enter, see
 				// OnKeyDown), passing through the shared converter.
-				var Binding = BindingCreator.CreateBinding("ItemsCollectionView.Value", this, mode: BindingMode.TwoWay, updateTrigger: UpdateSourceTrigger.LostFocus, Converter: m_TextConveter);
+				var Binding = BindingCreator.CreateBinding("ItemsCollectionView.Value", this, Mode: BindingMode.TwoWay, UpdateTrigger: UpdateSourceTrigger.LostFocus, Converter: m_TextConveter);
 				SetBinding(TextProperty, Binding);
 			}
 			else
 			{
-				var Binding = BindingCreator.CreateBinding("ItemsCollectionView.Selected", this, mode: BindingMode.TwoWay, updateTrigger: UpdateSourceTrigger.PropertyChanged);
+				var Binding = BindingCreator.CreateBinding("ItemsCollectionView.Selected", this, Mode: BindingMode.TwoWay, UpdateTrigger: UpdateSourceTrigger.PropertyChanged);
 				SetBinding(SelectedItemProperty, Binding);
 			}
 		}

@@ -56,11 +56,11 @@ namespace LibCsControls.ValidateableControls.ValueEditor
         {
             TraceLog("GridEditorTextBox.UpdateTextBinding()");
 
-            var parent = UiHelper.FindVisualParent<DataGridCell>(this, null);
+            var parent = UiHelper.FindVisualParent<DataGridCell>(this, (string)null);
             bool isContentFound;
 
             if (parent != null &&
-                UiHelper.FindVisualParent<DynamicDataGrid>(parent, null) != null &&
+                UiHelper.FindVisualParent<DynamicDataGrid>(parent, (string)null) != null &&
                 ReferenceEquals(this, ContentControlHelper.GetDataGridCellContent(parent, null, out isContentFound)))
             {
                 TraceLog("GridEditorTextBox.UpdateTextBinding() found DataGridCell parent, setting Text`s UpdateSourceTrigger to Explicit");

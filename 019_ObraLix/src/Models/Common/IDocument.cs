@@ -3,7 +3,6 @@ namespace ObraLix.Models.Common
   using CoreCs.BaseTypes;
   using CoreCs.User.Models;
   using CoreCs.Values.common.Value;
-  using LibCsMvvm.Catel.Models.Interfaces;
 
   public interface IDocument : IUpdatableModel<CDocument>, IUpdatable
   {

@@ -6,7 +6,6 @@ namespace ObraLix.Models.Common {
     using System.Windows.Media;
     using Catel.Data;
     using CoreCli;
-    using CoreCli.Cls;
     using CoreCs.BaseTypes;
     using CoreCs.Units.common.v2;
     using CoreCs.Units.common.v2.concrete;

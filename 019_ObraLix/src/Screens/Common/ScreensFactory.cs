@@ -1,6 +1,4 @@
-using CoreCli.CoreEnums.Base;
 using CoreCli.Log;
-using CoreCli.ResultDescriptor;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;
 using CoreCs.Services;

@@ -7,7 +7,7 @@ using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration
 {
-    public interface IFiscalRegChequeTemplateScreen : IConfiguratorItemScreen<IFiscalReg, CFiscalReg>
+    public interface IFiscalRegChequeTemplateScreen : ITemplateScreen<IFiscalReg, CFiscalReg>
     {
     }
 }

@@ -7,7 +7,7 @@ using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration
 {
-    public interface IPayModeChequeTemplateScreen : IConfiguratorItemScreen<IPayMode, CPayMode>
+    public interface IPayModeChequeTemplateScreen : ITemplateScreen<IPayMode, CPayMode>
     {
     }
 }

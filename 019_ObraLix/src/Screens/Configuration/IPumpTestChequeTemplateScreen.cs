@@ -7,7 +7,7 @@ using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration
 {
-    public interface IPumpTestChequeTemplateScreen : IConfiguratorItemScreen<ITrade, CMisc>
+    public interface IPumpTestChequeTemplateScreen : ITemplateScreen<ITrade, CMisc>
     {
     }
 }

@@ -3,7 +3,6 @@ namespace ObraLix.Screens.Helpers
     using System.Collections.Generic;
 
     using LibCsServices.ScreenNavigation;
-    using LibCsServices.ScreenNavigation.ServiceParams;
 
     /// <summary>
     /// хелпер, который обеспечивает обновление экрана по требованию

@@ -9,9 +9,7 @@ using System.Linq;
 using System.Windows.Data;
 using CoreCs.Collections.impl;
 using CoreCs.System.ext;
-using LibCsControls.Linq;
 using Catel.Collections;
-using LibCsControls.ext;
 
 #endregion
 

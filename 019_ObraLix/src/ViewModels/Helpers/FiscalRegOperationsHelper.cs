@@ -1,6 +1,6 @@
 using Catel;
 using CoreCli.Log;
-using CoreCli.Result;
+using CoreCli;
 using CoreCs.Builders;
 using CoreCs.Events;
 using CoreCs.Events.impl;

@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 using CoreCli.Log;
-using CoreCli.Result;
+using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Values.common.Value;

@@ -20,7 +20,6 @@ namespace ObraLix.ViewModels.Pos
    using ObraLix.Models.Pos.Shift;
    using ObraLix.Models.TheChief;
    using ObraLix.Screens.Navigation;
-   using ObraLix.Screens.Navigation.Pos;
    using ObraLix.Screens.Pos;
    using ObraLix.Services.GkStatus;
    using ObraLix.ViewModels.Commands.factories;

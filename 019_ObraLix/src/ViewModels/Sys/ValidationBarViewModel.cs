@@ -2,13 +2,10 @@ using System;
 using CoreCli.Log;
 using CoreCs.Builders;
 using CoreCs.Events;
-using CoreCs.Log;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.Ext;
 using ObraLix.ViewModels.Commands.factories;
 using Infralution.Localization.Wpf;
 using LibCsBaseControls.ValidationNavigationService;
-using LibCsMvvm.Model;
 using LibCsMvvm.ViewModels;
 using LibCsMvvm.Commands;
 

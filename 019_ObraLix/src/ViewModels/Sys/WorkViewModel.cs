@@ -12,8 +12,6 @@ using LibCsMvvm.Commands;
 
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Log.Factory;
-using CoreCli.ResultStatuses;
 
 using CoreCs.Builders;
 using CoreCs.BaseTypes;

@@ -12,7 +12,7 @@ namespace LibCsBaseControls.Helpers
         /// <param name="Element">Элемент, событие загрузки которого обрабатывается.</param>
         /// <param name="OnLoaded">Обработчик событий загрузки.</param>
         /// <param name="IfLoaded">Действие, выполняемое, если элемент уже загружен.</param>
-        public static void HandleLoadedEvent<T>(T Element, RoutedEventHandler OnLoaded, Action<T> IfLoaded = null)
+        public static void HandleLoadedEvent<T>(this T Element, RoutedEventHandler OnLoaded, Action<T> IfLoaded = null)
             where T : FrameworkElement
         {
             if (Element.IsLoaded && (IfLoaded != null))
@@ -44,7 +44,7 @@ namespace LibCsBaseControls.Helpers
         /// <param name="OnLoaded">Обработчик события загрузки</param>
         /// <param name="OnUnLoaded">Обработчик события выгрузки</param>
         /// <param name="IfLoaded">Действие, выполняемое, если элемент уже загружен.</param>
-        public static void HandleElementEvents<T>(T Element, RoutedEventHandler OnLoaded, RoutedEventHandler OnUnLoaded, Action<T> IfLoaded = null)
+        public static void HandleElementEvents<T>(this T Element, RoutedEventHandler OnLoaded, RoutedEventHandler OnUnLoaded, Action<T> IfLoaded = null)
             where T : FrameworkElement
         {
             HandleLoadedEvent(Element, OnLoaded, IfLoaded);

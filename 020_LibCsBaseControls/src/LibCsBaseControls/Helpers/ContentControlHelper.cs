@@ -36,7 +36,7 @@ namespace LibCsBaseControls.Helpers
         /// <param name="OnContainersGenerated">Действие, которое нужно выполнить, когда контейнеры будут сгенерированы.</param>
         /// <param name="NotYetGenerated">Признак того, что контейнер еще не сгенерирован</param>
         /// <returns>Контент контрола</returns>
-        public static FrameworkElement GetDataGridCellContent(DataGridCell Control, System.Action<ContentControl> OnContainersGenerated, out bool NotYetGenerated)
+        public static FrameworkElement GetDataGridCellContent(this DataGridCell Control, System.Action<ContentControl> OnContainersGenerated, out bool NotYetGenerated)
         {
             var content = CheckContentControlLoaded(Control, OnContainersGenerated, out NotYetGenerated);
             if (content == null || NotYetGenerated)

@@ -14,7 +14,6 @@ using Catel;
 using Catel.Collections;
 using ObraLixImpl.Models.Configuration.Common.impl;
 using VelveTo.Configurator;
-using CoreCs.Tools.Extension.Value;
 using CoreCs.Tools.String;
 using CoreCli;
 
@@ -182,7 +181,7 @@ namespace ObraLixImpl.Models.Configuration.AccessRole.impl
                     i < reportPermissionsCount;
                     ++i)
                 {
-                    Id<CReportForm> formId = data.GetReportFormPermissionForm(i, ref result);
+                    Id<CReportForm> formId = data.GetReportFormPermissionForm(i, out result);
 
                     if ((bool)result)
                     {

@@ -30,7 +30,6 @@ namespace ObraLixImpl.Models.Configuration.AccessRole.impl
     using CoreCs.BaseTypes;
     using CoreCs.Values.common.Value;
     using VelveTo.AccessManager;
-    using VelveTo.Configurator.AccessRole.Reports;
     using CoreCli;
     using Catel;
     using Catel.Data;

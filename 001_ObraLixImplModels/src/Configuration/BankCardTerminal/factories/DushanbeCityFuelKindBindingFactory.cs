@@ -3,7 +3,6 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.factories
     using System.Diagnostics.CodeAnalysis;
     using CoreCs.BaseTypes;
     using VelveTo.Configurator.BankCardTerminal;
-    using VelveTo.Configurator.BankCardTerminal.Params.factories;
     using ObraLix.Models.Configuration.BankCardTerminal.factories;
     using ObraLix.Models.Configuration.BankCardTerminal.Params;
     using ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params;

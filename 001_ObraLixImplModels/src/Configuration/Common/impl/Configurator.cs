@@ -22,7 +22,7 @@ namespace ObraLixImpl.Models.Configuration.Common.impl
 
 
     [Serializable]
-    internal class Configurator<TItem, TId> : ModelBase, IConfigurator<TItem, TId> where TItem : class, IUpdatableModel<TId> where TId : struct
+    internal class Configurator<TItem, TId> : ModelBase, IConfigurator<TItem, TId>, IItemsSource<TItem, TId> where TItem : class, IUpdatableModel<TId> where TId : struct
     {
         /// <summary>
         /// The m_ comparer
@@ -193,7 +193,7 @@ namespace ObraLixImpl.Models.Configuration.Common.impl
         /// <returns></returns>
         public bool IsItemExist(Id<TId> ItemId)
         {
-            return new UnvaluedId<TId>(ItemId.GetValue()) != new UnvaluedId<TId>() &&
+            return new Id<TId>(ItemId.GetValue()) != new Id<TId>() &&
                    Items.FirstOrDefault(X => new Id<TId>(X.Id.GetValue()) == ItemId) != null;
         }
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Catel;
 using CoreCli.Log;
-using CoreCs.Tools.Extension.Value;
 using ObraLix.Models.Configuration.Common;
 using ObraLixImpl.Models.Common.impl;
 using VelveTo;

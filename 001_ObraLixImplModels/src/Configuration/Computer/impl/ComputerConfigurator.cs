@@ -5,7 +5,6 @@ using Catel.Data;
 using Catel.Messaging;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Extensions;
 using CoreCs.Services;
 using VelveTo.Configurator;
 using ObraLix.Models.Configuration.Computer;

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Catel;
 using CoreCs.BaseTypes;
-using CoreCs.Extensions.Parsers;
 using VelveTo.Configurator.Discount;
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Configuration.DiscountCfg;

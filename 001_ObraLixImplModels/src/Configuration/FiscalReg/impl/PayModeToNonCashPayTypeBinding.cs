@@ -20,7 +20,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl
 
         #region construction & destruction
         public PayModeToNonCashPayTypeBinding(Id<CFiscalReg> Id, IGkFiscalRegConfigurator Configurator, ILog Log, Id<CPayMode> PayMode)
-            : base(Id: Id, Configurator: Configurator, Log: Log)
+            : base(Id: Id, ItemSource: Configurator, Log: Log)
         {
             this.PayMode = PayMode;
             m_GkFiscalRegConfigurator = Configurator;

@@ -16,6 +16,7 @@ using VelveTo.Configurator;
 using VelveTo.ConfiguratorV2;
 using VelveTo.SalesManager.FuelManager;
 using IGkFuelPump = VelveTo.Configurator.IGkFuelPump;
+using IGkFuelNozzle = VelveTo.Configurator.IGkFuelNozzle;
 using ObraLix.Models.Common.Comparer;
 using ObraLix.Models.Configuration.FuelPump.Params.OperationParams;
 using ObraLix.Models.Configuration.FuelPump.Params.TrsParams;

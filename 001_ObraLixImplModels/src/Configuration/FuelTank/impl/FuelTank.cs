@@ -11,7 +11,6 @@ using ObraLix.Models.Configuration.FuelTank;
 
 using Catel;
 
-using CoreCs.Exceptions;
 
 using ObraLixImpl.Models.Configuration.Common.impl;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using VelveTo.Common.Enums;
 using VelveTo.Configurator;
 using TModuleTypes = VelveTo.Configurator.TModuleTypes;

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Configuration.ReportForm;
-using ObraLix.Models.Configuration.ReportForm.factories;
 using ObraLixImpl.Models.Configuration.Common.impl;
 using ObraLixImpl.Models.Configuration.ReportForm.impl;
 

@@ -4,7 +4,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Services;
 using VelveTo.Configurator.ServiceFuelerWp;
 using ObraLix.Models.Configuration.ServiceFuelerWp;
-using ObraLix.Models.Configuration.ServiceFuelerWp.factories;
 using ObraLixImpl.Models.Configuration.Common.impl;
 
 namespace ObraLixImpl.Models.Configuration.ServiceFuelerWp.impl

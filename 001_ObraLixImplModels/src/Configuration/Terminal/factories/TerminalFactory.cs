@@ -1,6 +1,5 @@
 using ObraLix.Models.Configuration.Terminal;
 using CoreCs.BaseTypes;
-using ObraLix.Models.Configuration.Terminal.factories;
 using System.Diagnostics.CodeAnalysis;
 using ObraLixImpl.Models.Configuration.Common.impl;
 

@@ -1,7 +1,6 @@
 using VelveTo.Configurator.Terminal;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Terminal;
-using ObraLix.Models.Configuration.Terminal.factories;
 using CoreCs.BaseTypes;
 using CoreCs.Services;
 using CoreCli.Log;

@@ -1,7 +1,6 @@
 #region using
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Configuration.Trade;
-using ObraLix.Models.Configuration.Trade.factories;
 using CoreCs.BaseTypes;
 using ObraLixImpl.Models.Configuration.Trade.impl;
 using System.Diagnostics.CodeAnalysis;

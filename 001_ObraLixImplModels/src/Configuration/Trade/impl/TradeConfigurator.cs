@@ -7,7 +7,6 @@ using CoreCs.Services;
 using CoreCli.Log;
 
 using ObraLix.Models.Common;
-using ObraLix.Models.Configuration.Main;
 using ObraLix.Models.Configuration.Trade;
 using ObraLix.Models.Common.factories;
 using ObraLix.Models.Configuration.Common;

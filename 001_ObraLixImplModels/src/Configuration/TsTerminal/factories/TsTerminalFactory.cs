@@ -8,7 +8,6 @@ using VelveTo.Configurator.TsTerminal;
 
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Common.Params;
 using ObraLix.Models.Configuration.Module;
 using ObraLix.Models.Configuration.TsTerminal;
 using ObraLix.Models.Configuration.TsTerminal.factories;

@@ -20,7 +20,6 @@ using ObraLix.Models.Configuration.TsTerminal;
 using ObraLix.Models.Configuration.TsTerminal.factories;
 using ObraLix.Models.Configuration.TsTerminal.Params;
 using ObraLix.Models.Helpers;
-using ObraLix.Utils;
 
 using ObraLixImpl.Models.Common.impl;
 using ObraLixImpl.Models.Configuration.Common.impl;

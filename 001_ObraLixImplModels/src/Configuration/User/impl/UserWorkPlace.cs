@@ -9,7 +9,6 @@ using VelveTo.Configurator;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.User;
 using ObraLix.Models.Helpers;
-using ObraLix.Models.Messages;
 
 namespace ObraLixImpl.Models.Configuration.User.impl
 {

@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using VelveTo.Configurator.Version;
 using ObraLix.Models.Configuration.Version;
-using ObraLix.Models.Configuration.Version.factories;
 using ObraLixImpl.Models.Configuration.Common.impl;
 
 namespace ObraLixImpl.Models.Configuration.Version.factories

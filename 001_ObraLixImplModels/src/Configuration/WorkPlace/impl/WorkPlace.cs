@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using Catel.Collections;
 using CoreCli;
 using CoreCs.BaseTypes;
-using CoreCs.Data.common.Float;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
 using VelveTo.Configurator.WorkPlace;

@@ -2,14 +2,10 @@ using System;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Security.Data;
 using CoreCs.Services;
 using CoreCs.Sys;
-using CoreCs.Threads;
 using VelveTo.ModulesAgent;
-using ObraLix.Logic.Access;
 using ObraLix.Models.ModulesAgent.AutoUpdateManager;
-using ObraLix.ViewModels.ModulesAgent.AutoUpdateManager;
 using VelveTo.ModulesAgent.CertificateGuard;
 
 namespace ObraLixImpl.Models.ModulesAgent.AutoUpdateManager.impl

@@ -8,7 +8,6 @@ using ObraLix.Models.ModulesAgent.CertificateGuard;
 using ObraLix.Models.ModulesAgent.ModuleStateData;
 using ObraLix.Models.ModulesAgent.ModuleStateData.factories;
 using ObraLix.Models.Sys;
-using ObraLix.ViewModels.ModulesAgent.ModuleStateData;
 
 namespace ObraLixImpl.Models.ModulesAgent.ModuleStateData.factories
 {

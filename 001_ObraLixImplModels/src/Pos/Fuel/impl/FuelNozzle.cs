@@ -10,7 +10,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Types;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
-using CoreCs.Units.common.v2.kinds;
 using CoreCs.Values.common.Value;
 using VelveTo;
 using VelveTo.SalesManager.FuelManager;

@@ -7,7 +7,6 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
     using Catel;
     using CoreCli.Log;
     using System;
-    using CoreCs.LogBase;
     using CoreCs.Services;
     using CoreCs.Values;
     using CoreCs.Values.common.Value;

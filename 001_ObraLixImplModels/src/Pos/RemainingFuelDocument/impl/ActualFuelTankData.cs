@@ -44,25 +44,25 @@ namespace ObraLixImpl.Models.Pos.RemainingFuelDocument.impl
 
       switch (UpdateData.DeviceListKind)
       {
-        case DevicesDescriptors.ActualFuelTankDataKinds.FuelLevel:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelTankDataActualFuelLevel:
           FuelTankData.GetFuelLevel(m_FuelLevel);
           break;
-        case DevicesDescriptors.ActualFuelTankDataKinds.FuelVolume:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelTankDataActualFuelVolume:
           FuelTankData.GetFuelVolume(m_FuelVolume);
           break;
-        case DevicesDescriptors.ActualFuelTankDataKinds.FuelDensity:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelTankDataActualFuelDensity:
           FuelTankData.GetFuelDensity(m_FuelDensity);
           break;
-        case DevicesDescriptors.ActualFuelTankDataKinds.FuelTemperature:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelTankDataActualTemperature:
           FuelTankData.GetTemperature(m_FuelTemp);
           break;
-        case DevicesDescriptors.ActualFuelTankDataKinds.FuelMass:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelTankDataActualFuelMassa:
           FuelTankData.GetFuelMassa(m_Mass);
           break;
-        case DevicesDescriptors.ActualFuelTankDataKinds.WaterLevel:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelTankDataActualWaterLevel:
           FuelTankData.GetWaterLevel(m_WaterLevel);
           break;
-        case DevicesDescriptors.ActualFuelTankDataKinds.WaterVolume:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelTankDataActualWaterVolume:
           FuelTankData.GetWaterVolume(m_WaterVolume);
           break;
         default:

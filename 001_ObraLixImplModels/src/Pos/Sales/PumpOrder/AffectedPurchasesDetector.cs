@@ -62,7 +62,7 @@ namespace ObraLixImpl.Models.Pos.Sales.PumpOrder
 
         private IList<IBasket> BasketsWithUpdatedStatus(BasketManagerListUpdate Data)
         {
-            var idList = UpdatedBasket(Data, CSalesManagerUpdateKind.BASKET_STATUS);
+            var idList = UpdatedBasket(Data, Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketStatus);
             return GetBasketsById(idList);
         }
 
@@ -101,7 +101,7 @@ namespace ObraLixImpl.Models.Pos.Sales.PumpOrder
             var purchasePairs = new List<BasketPurchasePair>();
             foreach(ItemUpdate<CBasket> itemUpdate in BasketManagerUpdate.Updated)
             {
-                if(itemUpdate.DeviceListKind != CSalesManagerUpdateKind.BASKET_PURCHASELIST)
+                if(itemUpdate.DeviceListKind != Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchasesList)
                     continue;
 
                 var basket0 = UpdateWrapper.ToBasketPurchases(itemUpdate.Data);
@@ -122,7 +122,7 @@ namespace ObraLixImpl.Models.Pos.Sales.PumpOrder
         {
             var purchaseCandidateList = new List<BasketPurchasePair>();
 
-            var basketUpdates = UpdateWrapper.FilterByUpdate(Data, CSalesManagerUpdateKind.BASKET_PURCHASELIST);
+            var basketUpdates = UpdateWrapper.FilterByUpdate(Data, Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchasesList);
 
             foreach(var itemUpdate in basketUpdates)
             {
@@ -131,8 +131,8 @@ namespace ObraLixImpl.Models.Pos.Sales.PumpOrder
 
                 var purchaseUpdates = UpdateWrapper.FilterByUpdate(
                     purchaseUpdate,
-                    CBasketUpdateKind.PURCHASE_STATUS,
-                    CBasketUpdateKind.PURCHASE_DATA
+                    Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchaseStatus,
+                    Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchaseAllData
                 );
 
                 foreach(var itemPurchaseUpdate in purchaseUpdates)

@@ -325,11 +325,11 @@ using CoreCli.Extensions.Collections;
 
       switch (UpdateData.DeviceListKind)
       {
-        case EnumGCSPayModesInfoChanged.GCSFuelInfos_CHANGED:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPayModesInfoFuelPrices:
           UpdateFuelInfos (GkPayModeInfo);
           break;
 
-        case EnumGCSPayModesInfoChanged.GCSLastOperation_CHANGED:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPayModesInfoLastMessage:
           GkPayModeInfo.GetLastOperationResult (m_LastOperationResult);
           GkPayModeInfo.GetLastOperationMessage (m_LastOperationMessage);
 
@@ -343,7 +343,7 @@ using CoreCli.Extensions.Collections;
 
           break;
 
-        case EnumGCSPayModesInfoChanged.GCSPayModesInfo_CHANGED:
+        case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPayModesInfoId:
           HandlegcSalesBasketPayModesInfoId (GkPayModeInfo);
           break;
       }

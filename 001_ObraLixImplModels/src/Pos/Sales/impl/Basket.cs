@@ -334,7 +334,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchasesList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPurchasesList);
 			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketActivePaymentsList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketActivePaymentsList);
 			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChequesList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChequesList);
-			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketEventsList: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketEventsList);
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketNotifications: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketNotifications);
 			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketRestrictions: return nameof(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketRestrictions);
 			default: return DeviceListKind.ToString();
 			}
@@ -383,7 +383,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChequesList:
 				UpdateHelper.Handle_gcSalesBasketChequesList(this, gkBasket, UpdateData);
 				break;
-			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketEventsList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketNotifications:
 				UpdateHelper.Handle_gcSalesBasketNotifications(this, gkBasket);
 				break;
 			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketRestrictions:
@@ -413,7 +413,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequeAllData:
 				UpdateHelper.Handle_gcSalesBasketGoodsReturnPrintedChequeAllData(this, gkBasket);
 				break;
-			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequeList:
+			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequesList:
 				UpdateHelper.Handle_gcSalesBasketGoodsReturnPrintedChequeList(this, gkBasket, UpdateData);
 				break;
 			case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketFuelTestMeasuredVolume:
@@ -666,7 +666,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 		private void UpdateDefautlIncome() {
 			var DefaultIncome = Incomes.FirstOrDefault(Income => Income.PayModeId == DefaultPayMode.Value);
 			if(DefaultIncome == null) {
-				m_DefaultPaymentIncomeId = Id<CPaymentIncome>.Empty;
+				m_DefaultPaymentIncomeId = Id<CPaymentIncome>.Invalid;
 				if(m_Log.IsTrace()) m_Log.Trace(LogId.MakePrefix(Id), "DefaultPaymentIncome '{0}' not found", DefaultPayMode.Value);
 				return;
 			}
@@ -1113,7 +1113,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 						}
 					}
 				}
-				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketEventsList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketNotifications));
 			}
 
 			public static void Handle_gcSalesBasketRestrictions(Basket BasketToUpdate, IGkBasket GkBasket) {
@@ -1243,7 +1243,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 						}
 				}
 
-				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequeList));
+				OnHandlerCalled(new UpdateKindEventArgs(Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequesList));
 			}
 
 			public static void Handle_gcSalesBasketFuelTestMeasuredVolume(Basket Basket, IGkBasket GkBasket) {

@@ -7,11 +7,11 @@ using CoreCs.Tools.Data;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.Common;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.BasketManager;
 using ObraLix.Models.Pos.Sales.GoodsReturn;
 using LibCoreCli;
+using ObraLix.Models.Pos.Sales;
 using IGkGoodsReturnBasketData = VelveTo.SalesManager.BasketManager.IGkGoodsReturnBasketData;
 
 namespace ObraLixImpl.Models.Pos.Sales.impl

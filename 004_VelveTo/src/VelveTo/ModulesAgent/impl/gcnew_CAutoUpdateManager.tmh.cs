@@ -1,4 +1,3 @@
-using CoreCli.BaseTypes;
 using CoreCs.Types;
 using VelveTo.ModulesAgent;
 using System;

@@ -8,7 +8,6 @@ namespace VelveTo.Configurator.impl
   using CoreCs.BaseTypes;
   using System.Collections.Generic;
   using System.Collections;
-  using CoreCs.Interop;
   using CoreCs;
   using CoreCs.BaseTypes;
   using VelveTo.Configurator;

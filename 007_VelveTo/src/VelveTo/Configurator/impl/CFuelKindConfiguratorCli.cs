@@ -11,8 +11,6 @@ using System.Collections.Generic;
 using Selsavio.GkTypes;
 using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.BaseTypes;
-using CoreCs.Cfg.DevCfg;
-using CoreCli.Cfg.DevType;
 using CoreCli.Log;
 using CoreCli;
 

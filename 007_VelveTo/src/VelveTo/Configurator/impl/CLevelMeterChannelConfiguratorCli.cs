@@ -5,8 +5,6 @@
  * channel and returns it.
  */
 using Selsavio.GkTypes;
-using CoreCs.Cfg.DevCfg;
-using CoreCli.Cfg.DevType;
 using Selsavio.Cfg.Configurator.Validated;
 using CoreCli;
 using CoreCli.Log;

@@ -8,7 +8,6 @@ namespace VelveTo.Configurator.impl
   using System.Collections;
   using System.Collections.Generic;
 
-  using CoreCs.Interop;
   using LibCoreCli;
 
   using CoreCs;

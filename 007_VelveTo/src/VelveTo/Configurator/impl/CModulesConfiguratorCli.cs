@@ -11,8 +11,6 @@ using Selsavio.GkTypes;
 using Selsavio.Cfg.Configurator.Validated;
 
 using CoreCs.BaseTypes;
-using CoreCs.Cfg.DevCfg;
-using CoreCli.Cfg.DevType;
 using CoreCli;
 using CoreCli.Log;
 

@@ -7,8 +7,6 @@
 using System;
 
 using Selsavio.GkTypes;
-using CoreCs.Cfg.DevCfg;
-using CoreCli.Cfg.DevType;
 using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.BaseTypes;
 using CoreCli.Log;

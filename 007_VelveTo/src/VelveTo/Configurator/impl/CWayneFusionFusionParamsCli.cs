@@ -12,7 +12,6 @@ namespace VelveTo.Configurator.impl
   using CoreCs.BaseTypes;
   using CoreCli;
   using LibCoreCli;
-  using CoreCs.Interop;
 
   internal unsafe class CWayneFusionFusionParamsCli : IGkWayneFusionFusionParams
   {

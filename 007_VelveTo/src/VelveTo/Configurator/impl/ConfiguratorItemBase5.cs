@@ -9,9 +9,7 @@ using CoreCs;
 
 using CoreCli;
 using CoreCs.BaseTypes;
-using CoreCs.Container;
 
-using CoreCs.Access;
 using LibCoreCli;
 
 namespace VelveTo.Configurator.impl

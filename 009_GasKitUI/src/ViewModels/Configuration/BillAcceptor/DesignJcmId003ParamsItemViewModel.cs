@@ -2,9 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using CoreCs.Collections;
 using CoreCs.Values.common.ValueEditor;
 using VelveTo.Configurator;
-using ObraLix.Models.Language;
-using ObraLix.ValueNames;
-using ObraLix.ValueNames.Configuration.BillAcceptor;
 namespace GasKitUI.ViewModels.Configuration.BillAcceptor {
 	[ExcludeFromCodeCoverage]
 	internal class DesignJcmId003ParamsItemViewModel {

@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
-using ObraLix.ViewModels.Configuration.GasKitReport;
 using GasKitUI.ViewModels.Helpers;
 namespace GasKitUI.ViewModels.Configuration.GasKitReport {
 	[ExcludeFromCodeCoverage]

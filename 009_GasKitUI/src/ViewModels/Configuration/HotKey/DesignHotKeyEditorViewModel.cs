@@ -4,7 +4,6 @@ using System.Windows.Input;
 using Catel.Data;
 using CoreCli;
 using CoreCs.BaseTypes;
-using CoreCs.Values.common.EditValue;
 using CoreCs.Values.common.Value;
 using VelveTo;
 using VelveTo.Configurator;

@@ -11,7 +11,6 @@ using ObraLix.Models.Configuration.FuelTank;
 using ObraLix.Models.Configuration.PayMode;
 using ObraLix.Models.Pos.Goods;
 using ObraLix.Models.Sys;
-using ObraLix.ViewModels.Widgets;
 using LibCsMvvm.Commands;
 using EventType = VelveTo.SalesManager.EventsJournal.EventType;
 

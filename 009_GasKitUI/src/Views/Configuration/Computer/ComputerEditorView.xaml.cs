@@ -4,8 +4,6 @@ namespace GasKitUI.Views.Configuration.Computer
     using LibCsBaseControls;
     using LibCsBaseControls.Common;
     using LibCsControls.ValidateableControls.ValueEditor;
-    using LibCsControls.ValidateableControls.ValueEditor.Helper;
-
     /// <summary>
     /// Редактирование компьютера в конфигурации
     /// </summary>

@@ -5,11 +5,6 @@ namespace GasKitUI.Views.Configuration.Department
     using ObraLix.ViewModels.Configuration.Department;
     using LibCsBaseControls;
     using LibCsBaseControls.Common;
-    using LibCsBaseControls.ViewModelBase;
-    using LibCsControls.HelperWindow;
-    using LibCsControls.HelperWindow.WindowModels;
-    using LibCsControls.ValidateableControls.Notification;
-    using LibCsControls.ValidateableControls.Notification.WindowModels;
     using LibCsControls.ValidateableControls.ValueEditor;
 
     /// <summary>

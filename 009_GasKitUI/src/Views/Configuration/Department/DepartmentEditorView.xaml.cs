@@ -1,12 +1,9 @@
 namespace GasKitUI.Views.Configuration.Department
 {
-    using ObraLix.ViewModels.Configuration.AmountType;
     using ObraLix.ViewModels.Configuration.Department;
     using LibCsBaseControls;
     using LibCsBaseControls.Common;
     using LibCsControls.ValidateableControls.ValueEditor;
-    using LibCsControls.ValidateableControls.ValueEditor.Helper;
-
     /// <summary>
     ///     Редактирование отдела в конфигурации
     /// </summary>

@@ -4,8 +4,6 @@ using ObraLix.ViewModels.Configuration.DiscountCfg;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using LibCsControls.ValidateableControls;
-using LibCsMvvm.Common.Global;
-
 namespace GasKitUI.Views.Configuration.DiscountCfg
 {
     [ViewModelType(typeof(DiscountCfgConfiguratorViewModel))]

@@ -3,8 +3,6 @@ using GasKitUI.Views.Common.Scripts;
 using ObraLix.ViewModels.Configuration.DiscountCfg;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using LibCsMvvm.Common.Global;
-
 namespace GasKitUI.Views.Configuration.DiscountCfg
 {
     [ViewModelType(typeof(DiscountCfgEditorViewModel))]

@@ -1,7 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using ObraLix.AccessRights.Common.AppAccessRights.Configuration.FiscalReg;
-using ObraLix.AccessRights.Common.AppAccessRights.Configuration.FiscalReg.Common;
-using ObraLix.AccessRights.Lib;
 using ObraLix.ViewModels.Configuration.FiscalReg;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;

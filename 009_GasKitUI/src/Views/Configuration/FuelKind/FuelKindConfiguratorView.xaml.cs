@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using ObraLix.AccessRights.Lib;
 using ObraLix.ViewModels.Configuration.FuelKind;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using ObraLix.AccessRights.Lib;
 using ObraLix.ViewModels.Configuration.FuelPumpChannel;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;

@@ -3,8 +3,6 @@ using ObraLix.ViewModels.Configuration.FuelTank;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using LibCsControls;
-using LibCsServices.Logging;
-
 namespace GasKitUI.Views.Configuration.FuelTank
 {
     [ExcludeFromCodeCoverage]

@@ -3,7 +3,6 @@ using Catel.MVVM;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using LibCommonCs;
-using LibCsMvvm.ViewModelServices;
 using ObraLix.ViewModels.Configuration;
 using ObraLix.ViewModels.Configuration.ReportForm;
 

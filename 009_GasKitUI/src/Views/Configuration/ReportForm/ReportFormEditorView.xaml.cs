@@ -3,7 +3,6 @@ using Catel.MVVM;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using LibCsControls.Attached.Adorners;
-using LibCsMvvm.ViewModelServices;
 using ObraLix.ViewModels.Configuration.ReportForm;
 
 #pragma warning disable 1591

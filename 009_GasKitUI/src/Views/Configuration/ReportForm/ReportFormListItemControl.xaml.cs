@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using Catel.MVVM;
 using Catel.Windows.Controls;
 using LibCsBaseControls;
-using LibCsMvvm.ViewModelServices;
 using ObraLix.ViewModels.Configuration.ReportForm;
 
 #pragma warning disable 1591

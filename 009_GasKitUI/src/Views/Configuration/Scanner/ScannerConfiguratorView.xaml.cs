@@ -4,9 +4,6 @@ using LibCsBaseControls.Helpers;
 using LibCsBaseControls.Helpers.FocusHelper;
 using ObraLix.ViewModels;
 using ObraLix.ViewModels.Configuration.Scanner;
-using ObraLix.ViewModels.Configuration.WorkMode;
-using ObraLix.ViewModels.Utils.ScreenNavigator;
-
 namespace GasKitUI.Views.Configuration.Scanner
 {
 	/// <summary>

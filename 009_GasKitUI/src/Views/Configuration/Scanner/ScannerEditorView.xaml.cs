@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using ObraLix.ViewModels.Configuration.Scanner;
 using ObraLix.ViewModels.Configuration.Scanner.Params;
-using ObraLix.ViewModels.Utils.ScreenNavigator;
 using LibCsBaseControls;
 
 namespace GasKitUI.Views.Configuration.Scanner

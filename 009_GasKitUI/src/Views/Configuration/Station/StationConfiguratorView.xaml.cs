@@ -2,9 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using LibCsBaseControls;
 using LibCsBaseControls.Helpers.FocusHelper;
 using ObraLix.ViewModels.Configuration.Station;
-using ObraLix.ViewModels.Configuration.WorkMode;
-using ObraLix.ViewModels.Utils.ScreenNavigator;
-
 namespace GasKitUI.Views.Configuration.Station
 {
 	/// <summary>

@@ -37,8 +37,6 @@ namespace GasKitUI.Views.Configuration.TsTerminal
     using LibCsBaseControls.Common;
 
     using LibCsControls.Common;
-    using LibCsControls.Common.MarkupExt.Local;
-
     using LibCsMvvm.ViewModels;
 
     

@@ -3,7 +3,6 @@ using Catel.MVVM;
 using LibCommonCs;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using LibCsMvvm.ViewModelServices;
 using ObraLix.ViewModels.Configuration.UnitController;
 
 namespace GasKitUI.Views.Configuration.UnitController

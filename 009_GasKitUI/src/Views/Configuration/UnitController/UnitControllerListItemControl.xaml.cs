@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using Catel.MVVM;
 using Catel.Windows.Controls;
 using LibCsBaseControls;
-using LibCsMvvm.ViewModelServices;
 using ObraLix.ViewModels.Configuration.UnitController;
 
 #pragma warning disable 1591

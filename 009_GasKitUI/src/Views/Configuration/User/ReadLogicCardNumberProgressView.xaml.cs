@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using Catel.MVVM;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using LibCsMvvm.ViewModelServices;
 using ObraLix.ViewModels.Configuration.Scanner;
 
 #pragma warning disable 1591

@@ -8,17 +8,9 @@ namespace GasKitUI.Views.Configuration.WorkPlace
     using ObraLix.ViewModels.Configuration.WorkPlace;
     using Infralution.Localization.Wpf;
     using LibCsBaseControls;
-    using LibCsBaseControls.BaseControlsLocalization;
     using LibCsBaseControls.Common;
-    using LibCsBaseControls.Common.CatelRelative.Validation;
-    using LibCsBaseControls.Views;
-    using LibCsControls.Attached.Native;
-    using LibCsControls.Attached.Native.GridView;
-    using LibCsControls.Styles;
     using LibCsControls.ValidateableControls;
     using LibCsControls.ValidateableControls.ValueEditor;
-    using LibCsMvvm.Contracts;
-
     /// <summary>
     /// Interaction logic for BankCardTerminalToFuelKindBindingListItemControl.xaml
     /// </summary>

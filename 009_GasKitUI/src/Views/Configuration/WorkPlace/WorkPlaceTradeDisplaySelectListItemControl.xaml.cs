@@ -5,12 +5,8 @@ namespace GasKitUI.Views.Configuration.WorkPlace
     using Catel.Windows.Controls;
     using ObraLix.ViewModels.Configuration.WorkPlace;
     using LibCsBaseControls;
-    using LibCsBaseControls.BaseControlsLocalization;
     using LibCsBaseControls.Common;
     using LibCsControls.Attached.Adorners;
-    using LibCsControls.Attached.Native;
-    using LibCsControls.Attached.Native.GridView;
-    using LibCsControls.Styles;
     using LibCsControls.ValidateableControls;
     using LibCsControls.ValidateableControls.ValueEditor;
 

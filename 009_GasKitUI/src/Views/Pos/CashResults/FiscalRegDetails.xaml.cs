@@ -2,8 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using Catel.Windows.Controls;
 using ObraLix.ViewModels.Pos.CashResults;
 using LibCsBaseControls;
-using LibCsControls.Commands;
-
 namespace GasKitUI.Views.Pos.CashResults
 {
     /// <summary>

@@ -10,8 +10,6 @@ using System.Diagnostics.CodeAnalysis;
 using LibCsBaseControls.Common;
 using System.ComponentModel;
 using System.Windows;
-using CoreCs.Exceptions;
-using CoreCs.Logs;
 using LibCsControls;
 using ObraLix.ViewModels.Pos.Common;
 using CoreCs.Units.common.v2.Editor;

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using ObraLix;
-using ObraLix.AppConstants;
 using ObraLix.Models;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.ViewModels;

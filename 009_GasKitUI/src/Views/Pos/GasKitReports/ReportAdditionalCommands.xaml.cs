@@ -10,7 +10,6 @@ using LibCsBaseControls.Helpers;
 using LibCsBaseControls.Helpers.FocusHelper;
 using LibCsControls;
 using LibCsControls.ValidateableControls;
-using LibCsControls.ValidateableControls.MultiSelectors.Buttons;
 
 namespace GasKitUI.Views.Pos.GasKitReports
 {

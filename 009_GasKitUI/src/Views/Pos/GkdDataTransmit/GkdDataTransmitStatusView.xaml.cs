@@ -1,9 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
-using LibCsBaseControls.BaseLists;
 using LibCsBaseControls.Common;
 using ObraLix.ViewModels.Pos.GkdDataTransmit;
 using LibCsBaseControls;
-using LibCsBaseControls.Helpers.ListHelper;
 using LibCsControls.ValidateableControls;
 
 namespace GasKitUI.Views.Pos.GkdDataTransmit

@@ -4,7 +4,6 @@ using ObraLix.ViewModels.Pos.GngSession;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using LibCsBaseControls.Helpers.FocusHelper;
-using LibCsBaseControls.Helpers.ListHelper;
 using LibCsControls;
 using LibCsControls.ValidateableControls;
 

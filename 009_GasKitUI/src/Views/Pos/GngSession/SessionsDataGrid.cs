@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using ObraLix.ViewModels.Pos.GngSession;
-using LibCsBaseControls.BaseLists;
-using LibCsBaseControls.Helpers.ListHelper;
 using LibCsControls;
 
 namespace GasKitUI.Views.Pos.GngSession

@@ -1,8 +1,6 @@
 using ObraLix.ViewModels.Pos.GoodsReturn;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using LibCsBaseControls.Helpers.ListHelper;
-
 namespace GasKitUI.Views.Pos.GoodsReturn
 {
     /// <summary>

@@ -2,10 +2,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using ObraLix.ViewModels.Pos.GoodsReturn;
 using LibCsBaseControls;
-using LibCsBaseControls.BaseLists;
 using LibCsBaseControls.Common;
 using LibCsBaseControls.Helpers.FocusHelper;
-using LibCsBaseControls.Helpers.ListHelper;
 using LibCsControls;
 
 namespace GasKitUI.Views.Pos.GoodsReturn

@@ -3,8 +3,6 @@ using System.Windows;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using ObraLix.ViewModels.Pos.GoodsReturn;
-using LibCsMvvm.Helpers.ModelsHelper;
-
 namespace GasKitUI.Views.Pos.GoodsReturn
 {
     public partial class GoodsReturnWithoutChequeView

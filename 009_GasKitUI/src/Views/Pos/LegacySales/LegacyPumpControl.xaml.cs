@@ -1,4 +1,3 @@
-using ObraLix.Models.Pos.Nodes;
 using System.Windows;
 using System.Windows.Controls;
 using ObraLix.ViewModels.Pos.LegacySales;

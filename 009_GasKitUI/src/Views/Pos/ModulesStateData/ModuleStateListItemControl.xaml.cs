@@ -8,19 +8,11 @@ namespace GasKitUI.Views.Pos.ModulesStateData
     using ObraLix.ViewModels.Configuration.Module;
     using Infralution.Localization.Wpf;
     using LibCsBaseControls;
-    using LibCsBaseControls.BaseControlsLocalization;
     using LibCsBaseControls.Common;
-    using LibCsBaseControls.Common.CatelRelative.Validation;
     using LibCsBaseControls.Helpers;
-    using LibCsBaseControls.Views;
     using LibCsControls.Attached.Adorners;
-    using LibCsControls.Attached.Native;
-    using LibCsControls.Attached.Native.GridView;
-    using LibCsControls.Styles;
     using LibCsControls.ValidateableControls;
     using LibCsControls.ValidateableControls.ValueEditor;
-    using LibCsMvvm.Contracts;
-
     /// <summary>
     /// Interaction logic for ModuleStateListItemControl.xaml
     /// </summary>

@@ -5,7 +5,6 @@ namespace GasKitUI.Views.Pos.ModulesStateData
     using LibCsBaseControls;
     using LibCsBaseControls.Common;
     using LibCsBaseControls.Helpers;
-    using LibCsBaseControls.Interfaces;
     using LibCsControls.Attached.Adorners;
 
     /// <summary>

@@ -2,11 +2,8 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Controls;
 using ObraLix.ViewModels.Pos.Problem;
-using ObraLix.Methods.Helpers;
 using LibCsControls.ValidateableControls.ValueEditor;
 using LibCsBaseControls;
-using ObraLix.ViewModels.Pos.Inventory;
-
 namespace GasKitUI.Views.Pos.Problem
 {
     /// <summary>

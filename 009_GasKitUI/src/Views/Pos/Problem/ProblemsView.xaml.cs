@@ -8,9 +8,6 @@ using ObraLix.ViewModels.Pos.Problem;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using LibCsBaseControls.Helpers;
-using ObraLix.Methods.Helpers;
-using ObraLix.ViewModels.Pos.Inventory;
-
 namespace GasKitUI.Views.Pos.Problem
 {
     /// <summary>

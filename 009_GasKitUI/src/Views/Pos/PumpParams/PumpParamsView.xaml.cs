@@ -4,11 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using ObraLix.Methods.Helpers;
 using ObraLix.ViewModels.Pos.PumpParams;
-using LibCsServices.Infos;
-using ObraLix.ViewModels.Pos.Inventory;
-
 namespace GasKitUI.Views.Pos.PumpParams
 {
     /// <summary>

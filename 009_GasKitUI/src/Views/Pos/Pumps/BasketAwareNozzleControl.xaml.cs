@@ -1,11 +1,9 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Controls;
-using ObraLix.Methods.Helpers;
 using ObraLix.ViewModels.Pos.Pumps;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using ObraLix.ViewModels.Pos.Inventory;
 using System.Windows.Markup;
 
 namespace GasKitUI.Views.Pos.Pumps

@@ -5,10 +5,6 @@ using System.Windows.Controls;
 using ObraLix.ViewModels.Pos.Pumps;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using ObraLix.Methods.Helpers;
-using LibCsServices.Infos;
-using ObraLix.ViewModels.Pos.Inventory;
-
 namespace GasKitUI.Views.Pos.Pumps
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Windows.Input;
-using ObraLix.Methods.Helpers;
 using ObraLix.ViewModels.Pos.RemainingFuel;
 using LibCsBaseControls.Helpers.FocusHelper;
 using LibCsBaseControls;
@@ -9,8 +8,6 @@ using LibCsMvvm.ViewModels;
 using System.Windows;
 using System.Windows.Markup;
 using System.Windows.Controls;
-using ObraLix.ViewModels.Pos.Inventory;
-
 namespace GasKitUI.Views.Pos.RemainingFuel
 {
     /// <summary>

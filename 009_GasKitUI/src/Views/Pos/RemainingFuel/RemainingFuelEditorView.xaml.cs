@@ -11,8 +11,6 @@ using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using LibCsControls;
 using LibCsControls.ValidateableControls.ValueEditor;
-using LibCsControls.ValidateableControls.ValueEditor.Controls;
-using LibCsControls.ValidateableControls.ValueEditor.Controls.TimeInput;
 using LibCsMvvm.ViewModels;
 
 namespace GasKitUI.Views.Pos.RemainingFuel

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using LibCsBaseControls.Base;
 using LibCsMvvm.Helpers;
 using ObraLix.Models.Pos.Sales;
 using System.Windows.Media.Animation;

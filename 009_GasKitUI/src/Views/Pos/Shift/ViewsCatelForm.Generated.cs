@@ -28,8 +28,6 @@ namespace GasKitUI.Views.Pos.Shift
     using LibCsControls;
     using LibCsControls.AdornedControl;
     using ObraLix.ViewModels.Pos.Shift;
-    using ObraLix.Views;
-
     /// <summary>
     /// ShiftView view.
     /// </summary>
@@ -117,7 +115,6 @@ namespace GasKitUI.Views.Sys.Archive
     using LibCsBaseControls;
     using LibCsControls;
     using LibCsControls.ValidateableControls;
-    using LibCsControls.Window;
     using ObraLix.ViewModels.Sys.Archive;
 
     /// <summary>
@@ -206,13 +203,10 @@ namespace GasKitUI.Views.Pos.Pumps
     using System.Windows;
     using System.Windows.Controls;
     using LibCsControls;
-    using LibCsControls.InlineView;
     using ObraLix.ViewModels.Pos;
     using ObraLix.ViewModels.Pos.Problem;
     using ObraLix.ViewModels.Pos.Pumps;
     using ObraLix.ViewModels.Pos.Shift;
-    using LibCsControls.Services;
-
     /// <summary>
     /// CheckControl view.
     /// </summary>

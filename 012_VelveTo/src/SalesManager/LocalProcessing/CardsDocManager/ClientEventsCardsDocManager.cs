@@ -3,7 +3,6 @@ using CoreCs.BaseTypes;
 using System.Diagnostics.Contracts;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2;
-using CoreCs.Geneva;
 using System.Runtime.InteropServices;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager

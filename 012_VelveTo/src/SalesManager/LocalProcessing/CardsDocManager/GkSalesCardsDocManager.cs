@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using CoreCs.BaseTypes;
-using CoreCs.FeatureClasses.Local;
 using CoreCli;
 using LibCoreCli;
 

@@ -1,7 +1,6 @@
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2;
-using CoreCs.Geneva;
 using System.Runtime.InteropServices;
 
 

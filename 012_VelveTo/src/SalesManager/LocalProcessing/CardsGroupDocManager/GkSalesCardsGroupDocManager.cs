@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using CoreCs.BaseTypes;
-using CoreCs.FeatureClasses.Local;
 using CoreCli;
 using LibCoreCli;
 

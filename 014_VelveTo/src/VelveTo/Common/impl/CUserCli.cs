@@ -1,4 +1,3 @@
-using CoreCli.BaseTypes;
 using VelveTo;
 using ICommUser = VelveTo.IGkUser;
 using CoreCs.BaseTypes;

@@ -1,6 +1,5 @@
 using System;
 using CoreCli;
-using CoreCli.BaseTypes;
 using CoreCli.Log;
 using VelveTo;
 using VelveTo.Native2Managed;
@@ -22,6 +21,8 @@ namespace VelveTo.Common.impl
         protected unsafe Selsavio.Cfg.CConfigMsgConsumer* m_ConsumerConfig;
 
         protected bool m_IsAgentRunning;
+
+        protected bool m_IsAgentReady;
 
         protected bool m_Finalized;
         
@@ -55,14 +56,14 @@ namespace VelveTo.Common.impl
         {
             m_Log = Log;            
             m_Agent = Agent;
-            Selsavio.Cfg.CConfigMsgConsumer* Consumer = (Selsavio.Cfg.CConfigMsgConsumer*)NativeModule.@new(32u);
+            Selsavio.Cfg.CConfigMsgConsumer* Consumer = (Selsavio.Cfg.CConfigMsgConsumer*)Module1.@new(32u);
             try
             {
-                m_ConsumerConfig = Consumer != null ? NativeModule.ConstructConfigMsgConsumer(Consumer) : null;
+                m_ConsumerConfig = Consumer != null ? Module1.ConstructConfigMsgConsumer(Consumer) : null;
             }
             catch
             {
-                NativeModule.delete(Consumer);
+                Module1.delete(Consumer);
                 throw;
             }
             m_IsAgentRunning = false;
@@ -77,8 +78,8 @@ namespace VelveTo.Common.impl
             m_Finalized = true;
             if (m_ConsumerConfig != null)
             {
-                NativeModule.DestroyConnectionVector((std.ConnectionVectorBase*)((byte*)m_ConsumerConfig + 16));
-                NativeModule.delete(m_ConsumerConfig);
+                Module1.DestroyConnectionVector((std.ConnectionVectorBase*)((byte*)m_ConsumerConfig + 16));
+                Module1.delete(m_ConsumerConfig);
             }
             GC.SuppressFinalize(this);
         }
@@ -90,6 +91,41 @@ namespace VelveTo.Common.impl
         public virtual bool IsAgentRunning()
         {
             return m_IsAgentRunning;
+        }
+
+        public virtual bool IsAgentReady()
+        {
+            return m_IsAgentReady;
+        }
+
+        public virtual bool IsConfigureWorkable()
+        {
+            return IsConfigurationValid() && m_IsAgentReady;
+        }
+
+        public virtual Result StartAgent()
+        {
+            if (!m_IsAgentRunning)
+            {
+                Subscribe();
+                m_IsAgentRunning = true;
+            }
+            return Result.Ok;
+        }
+
+        public virtual Result StopAgent()
+        {
+            if (m_IsAgentRunning)
+            {
+                UnSubscribe();
+                m_IsAgentRunning = false;
+            }
+            return Result.Ok;
+        }
+
+        public virtual Result BlockingStopAgent()
+        {
+            return StopAgent();
         }
 
         public virtual unsafe bool IsConfigurationValid()
@@ -148,6 +184,7 @@ namespace VelveTo.Common.impl
 
         protected void IsAgentReadyUpdateHandler(Object Sender, IsAgentReadyChangedEventArgs Args)
         {
+            m_IsAgentReady = Args.IsAgentReady;
             this.raise_IsReadyChanged(this, Args);
         }
 
@@ -171,8 +208,8 @@ namespace VelveTo.Common.impl
                 m_Finalized = true;
                 if (m_ConsumerConfig != null)
                 {
-                    NativeModule.DestroyConfigMsgConsumer(m_ConsumerConfig);
-                    NativeModule.delete(m_ConsumerConfig);
+                    Module1.DestroyConfigMsgConsumer(m_ConsumerConfig);
+                    Module1.delete(m_ConsumerConfig);
                 }
                 GC.SuppressFinalize(this);
             }

@@ -14,7 +14,7 @@ namespace VelveTo.Native2Managed.Helpers
 
         private static unsafe IdAny ToIdAny(CIdAnyDevice* DeviceId)
         {
-            int RawId = NativeModule.IsDeviceIdValid(DeviceId) ? *(int*)DeviceId : 0;
+            int RawId = Module1.IsDeviceIdValid(DeviceId) ? *(int*)DeviceId : 0;
             int TypeBits = *(int*)((byte*)DeviceId + 4);
             return IdAny.Create((uint) RawId, (TypeIds) ((TypeBits << 5) >> 19));
         }

@@ -6,7 +6,7 @@ using VelveTo.Configurator;
 
 namespace ObraLix.Models.Configuration.HotKey
 {
-    public interface IActionHotKeyEntry : IHotKeyEntry<GkCfg.TUserActions>
+    public interface IActionHotKeyEntry : IHotKeyEntry<VelveTo.Configurator.TUserActions>
     {
     }
 }

@@ -2,7 +2,6 @@ namespace ObraLix.Models.Configuration.LevelMeter {
 	using System.Collections.ObjectModel;
 
 	using CoreCli;
-	using CoreCli.Check;
 	using CoreCli.Log;
 
 	using CoreCs.BaseTypes;

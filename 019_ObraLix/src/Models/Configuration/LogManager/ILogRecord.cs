@@ -1,7 +1,6 @@
 namespace ObraLix.Models.Configuration.LogManager {
 	using System;
 
-	using CoreCli.Check;
 	using CoreCli.Log;
 	using CoreCs.BaseTypes;
 

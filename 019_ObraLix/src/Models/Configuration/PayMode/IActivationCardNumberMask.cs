@@ -2,7 +2,7 @@ using System;
 
 using Catel.MVVM;
 using CoreCli;
-using CoreCli.Values.Common;
+using CoreCs.Values.common;
 using CoreCs.Values.Common.Extensions;
 using CoreCs.Values.common.Value;
 using LibCommonCs;

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 
 using Catel.MVVM;
 using CoreCli;
-using CoreCli.Values.Common;
+using CoreCs.Values.common;
 using CoreCs.BaseTypes;
 using CoreCs.Values.Common.Extensions;
 using CoreCs.Values.common.Value;

@@ -10,7 +10,7 @@ using VelveTo.Configurator.PinPadSpecific;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.PinPad.factories;
-using ObraLix.ViewModels.Configuration.PinPad.Params;
+using ObraLix.Models.Configuration.PinPad.Params;
 using LibCommonCs.ValueErrorsManager;
 using LibCommonCs.Observable;
 

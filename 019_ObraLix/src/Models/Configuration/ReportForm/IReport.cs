@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 
 using CoreCli;
-using CoreCli.Values.Common;
+using CoreCs.Values.common;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator.Report;

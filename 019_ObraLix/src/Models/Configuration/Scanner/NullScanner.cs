@@ -8,7 +8,6 @@ using VelveTo;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Scanner.Params;
-using ObraLix.Models.Configuration.BillAcceptor.Params;
 
 namespace ObraLix.Models.Configuration.Scanner
 {

@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using VelveTo.Configurator;
 using CoreCli;
-using CoreCli.ResponseMessaging.common;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;

@@ -6,6 +6,7 @@ using CoreCs.BaseTypes;
 using CoreCli;
 using CoreCs.Properties;
 using CoreCs.Values.common;
+using Value = CoreCs.Values.common.Value;
 
 
 namespace ObraLix.Models.ModulesAgent.ArchiveManager {

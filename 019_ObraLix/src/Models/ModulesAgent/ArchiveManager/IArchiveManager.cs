@@ -4,6 +4,7 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCli;
 using CoreCs.Values.common;
+using Value = CoreCs.Values.common.Value;
 
 
 namespace ObraLix.Models.ModulesAgent.ArchiveManager {

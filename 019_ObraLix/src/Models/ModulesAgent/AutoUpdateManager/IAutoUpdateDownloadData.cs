@@ -6,6 +6,7 @@ using CoreCli;
 using ObraLix.Models.Common;
 using CoreCs.Properties;
 using CoreCs.Values.common;
+using Value = CoreCs.Values.common.Value;
 
 namespace ObraLix.Models.ModulesAgent.AutoUpdateManager {
   public interface IAutoUpdateDownloadData : IUpdatable {

@@ -5,6 +5,7 @@ using CoreCli;
 using VelveTo.ModulesAgent;
 using VelveTo.ModulesAgent.CertificateGuard;
 using CoreCs.Values.common;
+using Value = CoreCs.Values.common.Value;
 
 namespace ObraLix.Models.ModulesAgent.CertificateGuard {
   public interface ICertificateGuard : IDisposable {

@@ -3,6 +3,7 @@ using System;
 using VelveTo.ModulesAgent.ModuleStateData;
 using CoreCli;
 using CoreCs.Values.common;
+using Value = CoreCs.Values.common.Value;
 
 namespace ObraLix.Models.ModulesAgent.ModuleStateData
 {

@@ -11,6 +11,7 @@ using VelveTo.Authorization;
 using VelveTo.ModulesAgent.ModuleStateData;
 using System.Collections.ObjectModel;
 using CoreCs.Values.common;
+using Value = CoreCs.Values.common.Value;
 
 
 namespace ObraLix.Models.ModulesAgent.ModuleStateData {

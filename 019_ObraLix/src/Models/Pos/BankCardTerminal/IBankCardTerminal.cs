@@ -10,6 +10,7 @@ using CoreCs.Properties;
 using CoreCli;
 using VelveTo.SalesManager.BankCardTerminalManager;
 using CoreCs.Values.common;
+using Value = CoreCs.Values.common.Value;
 
 namespace ObraLix.Models.Pos.BankCardTerminal {
   public interface IBankCardTerminal : IUpdatableModel<CBankCardTerminal> {

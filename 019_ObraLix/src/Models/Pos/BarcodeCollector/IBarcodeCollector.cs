@@ -6,6 +6,7 @@ using Catel.Data;
 using CoreCs.Properties;
 using CoreCli;
 using CoreCs.Values.common;
+using Value = CoreCs.Values.common.Value;
 
 namespace ObraLix.Models.Pos.BarcodeCollector {
   public interface IBarcodeCollector : IUpdatableModel<CBarcodeCollector>,

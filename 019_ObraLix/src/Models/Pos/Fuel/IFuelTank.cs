@@ -1,7 +1,6 @@
 using System;
 using Catel.Data;
 using Catel.MVVM;
-using CoreCli.Coroutine;
 using CoreCli.Log;
 using CoreCs.Alarm.common.item;
 using CoreCs.BaseTypes;

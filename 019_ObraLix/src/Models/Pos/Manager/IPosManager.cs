@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using CoreCli;
-using CoreCli.BusinessLogic.АЗС.TheChief.PosR2.Const;
 using CoreCs.Sys;
 using CoreCs.БизнесЛогика.АЗС.TheChief.Mir.Implementations.Log;
 using LibCommonCs.Exceptions;
@@ -44,11 +43,10 @@ using ObraLix.Models.Pos.UserPermissions;
 using ObraLix.Models.Pos.BankCardTerminal;
 using ObraLix.Models.Pos.BarcodeCollector;
 using VelveTo.SalesManager.Orders;
-using CoreCs.Log;
+using CoreCli.Log;
 using VelveTo.UiChief.Handlers.Sales;
 using VelveTo.UiChief.Configurations.Models;
 using VelveTo.UiChief.GkProblems.Problems;
-using CoreCli.Safety;
 using VelveTo.UiChief.Handlers.Cross.Status;
 
 namespace ObraLix.Models.Pos.Manager

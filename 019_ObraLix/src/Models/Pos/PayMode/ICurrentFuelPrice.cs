@@ -3,7 +3,6 @@ using ObraLix.Models.Common;
 using ObraLix.Models.TheChief;
 using LibCommonCs.Attributes;
 using LibCommonCs.Data.Owner;
-using LibCsControls.Combobox.ComboboxMandatorySelection;
 using LibCsControls.Grid.grid.@base;
 using CoreCs.BaseTypes;
 using VelveTo;

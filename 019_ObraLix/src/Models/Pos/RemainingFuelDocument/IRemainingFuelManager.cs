@@ -52,13 +52,6 @@ namespace ObraLix.Models.Pos.RemainingFuelDocument
     }
 
     /// <summary>
-    /// Интерфейс данных остатка РВС на начало смены
-    /// </summary>
-    public interface IShiftBeginFuelTankData : IFuelTankDataStatic
-    {
-    }
-
-    /// <summary>
     /// Интерфейс данных остатка РВС c ИУ
     /// </summary>
     public interface ILevelMeterFuelTankData : IFuelTankDataStatic

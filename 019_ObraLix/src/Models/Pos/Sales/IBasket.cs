@@ -8,7 +8,6 @@ using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 
 using CoreCli;
-using CoreCli.Diagnostics;
 
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.BasketManager;

@@ -4,7 +4,6 @@ using Catel.Data;
 using VelveTo.SalesManager;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Common;
-using CoreCli.Vals;
 using CoreCs.BaseTypes;
 using CoreCs.Units;
 using CoreCs.Values.common.Value;

@@ -1,6 +1,5 @@
 using Catel.Data;
 using Catel.MVVM;
-using CoreCli.Vals;
 using CoreCs.BaseTypes;
 using CoreCs.Units;
 using CoreCs.Units.common.v2;

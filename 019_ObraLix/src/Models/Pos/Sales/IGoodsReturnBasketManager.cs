@@ -1,4 +1,3 @@
-using CoreCli.Vals;
 using CoreCs.BaseTypes;
 using CResult = CoreCli.Result;
 

@@ -1,5 +1,4 @@
 using Catel.Data;
-using CoreCli.Vals;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Measures;
 using CoreCs.Values.common.Value;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 
-using CoreCli.Vals;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 

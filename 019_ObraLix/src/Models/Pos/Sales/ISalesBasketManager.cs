@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Catel.Collections;
 using Catel.Data;
 using Catel.Messaging;
-using CoreCli.Vals;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;

@@ -4,6 +4,7 @@ using CoreCli;
 using System.Collections.ObjectModel;
 using LibCommonCs.Observable;
 using System;
+using System.Collections.Generic;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common;
 using VelveTo.SalesManager.ShiftManager;

@@ -5,7 +5,7 @@ using ObraLix.Models.Configuration.LevelMeterChannel;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.LevelMeterChannel;
 using ObraLix.Screens.Navigation;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using CoreCli = LibCoreCli.Common.Cli;
 using CliMixedTypes = LibCoreCli.Types.Common.MixedTypes;
 using LibCsControls.Behaviors;

@@ -5,7 +5,7 @@ using ObraLix.Models.Configuration.LevelMeter;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.LevelMeter;
 using ObraLix.Screens.Navigation;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using CoreCli = LibCoreCli.Common.Cli;
 using CliMixedTypes = LibCoreCli.Types.Common.MixedTypes;
 using LibCsControls.Behaviors;

@@ -7,7 +7,7 @@ using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Module;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Common;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using CoreCli = LibCoreCli.Common.Cli;
 using LibCsControls.Behaviors;
 

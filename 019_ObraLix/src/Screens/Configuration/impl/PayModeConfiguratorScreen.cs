@@ -4,7 +4,7 @@ using ObraLix.Models.Configuration.PayMode;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.PayMode;
 using ObraLix.Screens.Navigation;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using CoreCli = LibCoreCli.Common.Cli;
 
 namespace ObraLix.Screens.Configuration.impl

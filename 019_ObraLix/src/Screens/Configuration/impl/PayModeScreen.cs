@@ -3,7 +3,7 @@ using VelveTo.Authorization;
 using ObraLix.Models.Configuration.PayMode;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.PayMode;
-using LibCoreCli.Log;
+using CoreCli.Log;
 
 namespace ObraLix.Screens.Configuration.impl
 {

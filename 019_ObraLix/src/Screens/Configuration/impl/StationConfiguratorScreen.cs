@@ -2,7 +2,7 @@ using System;
 using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Station;
 using ObraLix.Screens.Configuration.Common.impl;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using CoreCli = LibCoreCli.Common.Cli;
 
 

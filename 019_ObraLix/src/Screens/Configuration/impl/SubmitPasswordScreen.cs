@@ -1,4 +1,3 @@
-using CoreCli.Helpers;
 using CoreCli.Log;
 using CoreCs.Tasks.Executor;
 using VelveTo.Authorization;

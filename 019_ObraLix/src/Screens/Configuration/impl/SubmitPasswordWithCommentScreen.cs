@@ -3,7 +3,7 @@ using CoreCs.BaseTypes;
 using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Manager;
 using ObraLix.Screens.Common;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using LibCsServices.ScreenNavigation;
 using CoreCli = LibCoreCli.Common.Cli;
 

@@ -1,7 +1,7 @@
 using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Trade;
 using ObraLix.Screens.Configuration.Common.impl;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using CoreCli = LibCoreCli.Common.Cli;
 
 

@@ -3,7 +3,7 @@ using ObraLix.Models.Configuration.TradeDisplay;
 using CoreCs.BaseTypes;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.TradeDisplay;
-using LibCoreCli.Log;
+using CoreCli.Log;
 
 namespace ObraLix.Screens.Configuration.impl
 {

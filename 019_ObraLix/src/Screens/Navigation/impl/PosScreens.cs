@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using Catel;
 
 
-using LibCsMvvm.Services.DocumentService.DocumentSource;
 using LibCsServices.NavigationListService;
-using LibCsMvvm.Services.Buttons;
 
 using ObraLix.Models.Pos.Sales; using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models;
@@ -480,7 +478,7 @@ namespace ObraLix.Screens.Navigation.impl
         }
         public Result CardsImportErrors(
             Models.Pos.LocalProcessing.CardsDocument.ICardsDocument CardsDocument,
-            IList<QuateVelCli.SalesManager.LocalProcessing.CardsDocManager.CardData> ParsingResult)
+            IList<VelveTo.SalesManager.LocalProcessing.CardsDocManager.CardData> ParsingResult)
         {
             m_ScreenSelector.SetPath("Pos/LocalProcessing/Cards/CardsDocument/CardsImportErrors");
             m_ScreenSelector.AddParam("CardsDocument", CardsDocument);

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using CoreCli.CoreEnums.Base;
 using CoreCli.Log;
-using CoreCli.ResultDescriptor;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Values;
 using VelveTo.Authorization;

@@ -1,5 +1,4 @@
 using CoreCli.Log;
-using CoreCs.Log;
 using VelveTo.Authorization;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Screens.Common;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CoreCli.CoreEnums.Base;
 using CoreCli.Log;
 using CoreCs.Tasks.Executor;
 using VelveTo.Authorization;

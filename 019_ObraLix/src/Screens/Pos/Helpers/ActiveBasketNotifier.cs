@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Log;
 using CoreCs.Tasks.Executor;
 using VelveTo.Authorization;
 using ObraLix.Models.Common;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CoreCli.Log;
-using CoreCs.Log;
 using CoreCs.Tasks.Executor;
 using VelveTo.Authorization;
 using ObraLix.Models.Common;

@@ -12,7 +12,7 @@ using ObraLix.Screens.Navigation;
 using Catel;
 using LibCommonCs;
 using LibCommonCs.Observable;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos.LegacySales {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CoreCli.Log;
-using CoreCli.ScreenNavigation;
 using CoreCs.BaseTypes;
 using CoreCs.Tools.Rx;
 using CoreCs.Units.common.v2.concrete;

@@ -2,7 +2,6 @@ using System;
 using Catel;
 using Catel.Data;
 using CoreCli.Log;
-using CoreCs.Log;
 using VelveTo.Authorization;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.FuelDecomeDocument;

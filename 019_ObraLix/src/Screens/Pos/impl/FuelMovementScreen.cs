@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Catel;
 using CoreCli.Log;
-using CoreCs.Log;
 using VelveTo.Authorization;
 using ObraLix.Models.Pos.FuelDecomeDocument;
 using ObraLix.Models.Pos.FuelIncomeDocument;

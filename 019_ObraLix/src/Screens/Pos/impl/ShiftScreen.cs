@@ -24,7 +24,6 @@ using ObraLix.Screens.Common;
 using ObraLix.Models.Pos.Shift;
 using ObraLix.Models.TheChief;
 using LibCsServices.ScreenNavigation;
-using LibCsServices.ScreenNavigation.ScreenSem;
 
 namespace ObraLix.Screens.Pos.impl
 {

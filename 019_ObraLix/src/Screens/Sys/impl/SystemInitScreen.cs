@@ -22,7 +22,6 @@ using ObraLix.Screens.Common;
 using ObraLix.Models.Pos.Manager;
 using ObraLix.Models.TheChief;
 using LibCsServices.ScreenNavigation;
-using LibCsServices.ScreenNavigation.ScreenSem;
 
 namespace ObraLix.Screens.Sys.impl
 {

@@ -56,7 +56,6 @@ using LibCsMvvm.Helpers;
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.HintsManager;
 using LibCsServices.ScreenNavigation;
-using LibCsServices.ScreenNavigation.Tree;
 
 namespace ObraLix.Screens.Sys.impl
 {

@@ -1,5 +1,5 @@
 using CoreCli.Log;
-using CoreCli.Result;
+using CoreCli;
 using CoreCs.Services;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;

@@ -1,7 +1,5 @@
-using CoreCli.Conversion;
-using CoreCli.Extensions.common.result;
 using CoreCli.Log;
-using CoreCli.Result;
+using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Events;

@@ -4,10 +4,6 @@ namespace ObraLix.ViewModels.Configuration.AccessRole
 	using CoreCs.Values.common.Value;
 	using ObraLix.Models.Configuration.AccessRole;
 	using ObraLix.ViewModels.Commands.factories;
-}
-
-namespace ObraLix.ViewModels.Configuration.AccessRole
-{
 	using ObraLix.Models.Common;
 	using ObraLix.ViewModels.Common;
 	using ObraLix.ViewModels.Configuration;

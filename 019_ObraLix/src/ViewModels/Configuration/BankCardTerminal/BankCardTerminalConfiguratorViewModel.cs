@@ -5,7 +5,6 @@ using ObraLix.Screens.Configuration.BankCardTerminal;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Commands.factories;
 using LibCommonCs.Helpers;
-using LibCsMvvm.Models.Base;
 
 namespace ObraLix.ViewModels.Configuration.BankCardTerminal
 {

@@ -12,9 +12,6 @@ using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
 using LibCommonCs.Values.ValueEditor.factories;
 using LibCsMvvm.Commands;
-using LibCsMvvm.Models.Base;
-using LibCsMvvm.Models.ItemView;
-using ObraLix.Screens.Pos;
 
 namespace ObraLix.ViewModels.Configuration.BankCardTerminal
 {

@@ -9,10 +9,6 @@ namespace ObraLix.ViewModels.Configuration.Computer
 	using ObraLix.Screens.Configuration.Computer;
 	using ObraLix.Screens.Navigation;
 	using ObraLix.ViewModels.Commands.factories;
-}
-
-namespace ObraLix.ViewModels.Configuration.Computer
-{
 	#region Class: ComputerConfiguratorViewModel
 
 	public class ComputerConfiguratorViewModel

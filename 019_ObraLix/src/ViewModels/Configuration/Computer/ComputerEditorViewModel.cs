@@ -11,10 +11,6 @@ namespace ObraLix.ViewModels.Configuration.Computer
 	using ObraLix.Models.Configuration.Computer;
 	using ObraLix.Screens.Configuration.Computer;
 	using ObraLix.ViewModels.Commands.factories;
-}
-
-namespace ObraLix.ViewModels.Configuration.Computer
-{
 	#region Class: ComputerEditorViewModel
 
 	public class ComputerEditorViewModel

@@ -3,7 +3,6 @@ using Catel;
 using Catel.IoC;
 using ObraLix.ViewModels.Commands.factories;
 using CoreCli;
-using CoreCli.Disposables;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using CoreCs.BaseTypes;
@@ -20,8 +19,6 @@ using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using CoreCs.Values.general.ValueEditor;
 using CoreCs.Values.general.ValueEditor.factories;
-using LibCoreCsValuesValueEditor = LibCoreCs.Values.ValueEditor;
-using CoreCliTypes = LibCliTypes;
 
 
 public class ComputerListItemViewModel : 

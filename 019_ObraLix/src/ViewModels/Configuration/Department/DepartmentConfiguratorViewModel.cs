@@ -1,5 +1,4 @@
 using ObraLix.ViewModels.Commands.factories;
-using CoreCli.Messaging;
 using ObraLix.Screens.Configuration.Department;
 using ObraLix.Models.Configuration.Department;
 using ObraLix.Models.Configuration.Manager;

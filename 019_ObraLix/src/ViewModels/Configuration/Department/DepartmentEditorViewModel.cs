@@ -1,6 +1,5 @@
 using CoreCs.BaseTypes;
 using ObraLix.Models.Configuration.Department;
-using CoreCli.Messaging;
 using ObraLix.Screens.Configuration.Department;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.Services.Message;

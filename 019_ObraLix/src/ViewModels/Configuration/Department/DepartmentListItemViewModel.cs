@@ -1,5 +1,4 @@
 using ObraLix.Models.Configuration.Department;
-using CoreCli.Messaging;
 using ObraLix.ViewModels.Commands.factories;
 using CoreCs.Values.common.Value;
 using CoreCs.BaseTypes;

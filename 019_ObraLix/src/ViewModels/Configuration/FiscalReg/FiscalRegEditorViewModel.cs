@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using Catel.IoC;
 using CoreCli;
-using CoreCli.Common;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;

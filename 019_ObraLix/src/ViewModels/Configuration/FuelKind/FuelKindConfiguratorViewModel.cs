@@ -4,7 +4,7 @@ namespace ObraLix.ViewModels.Configuration.FuelKind
 
     using CoreCli;
     using CoreCs.Collections;
-    using CoreCs.Log;
+    using CoreCli.Log;
     using CoreCs.Services;
 
 

@@ -9,7 +9,7 @@ namespace ObraLix.ViewModels.Configuration.FuelKind
 
     using CoreCs.BaseTypes;
     using CoreCs.Collections;
-    using CoreCs.Log;
+    using CoreCli.Log;
     using CoreCs.Services;
     using CoreCs.Values.common.Value;
     using CoreCs.Values.common.ValueEditor;

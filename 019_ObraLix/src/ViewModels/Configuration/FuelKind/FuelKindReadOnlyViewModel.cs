@@ -9,7 +9,7 @@ namespace ObraLix.ViewModels.Configuration.FuelKind
     using Catel.Messaging;
 
     using CoreCs.BaseTypes;
-    using CoreCs.Log;
+    using CoreCli.Log;
     using CoreCs.Values.common.Value;
 
     using ObraLix.Models.Configuration.FuelKind;

@@ -6,7 +6,6 @@ using System.Linq;
 using Catel;
 using Catel.Collections;
 using Catel.Data;
-using CoreCli.Values.common.result;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;

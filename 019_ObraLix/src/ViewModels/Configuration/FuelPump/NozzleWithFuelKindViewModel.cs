@@ -8,7 +8,6 @@ using Catel.Data;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
-using LibCsMvvm.Data.Validation;
 
 using ObraLix.Models.Configuration.FuelPump;
 using ObraLix.Models.Configuration.FuelKind;

@@ -6,7 +6,6 @@ using Catel.Data;
 using Catel.MVVM;
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Values.common.types;
 using CoreCs.Extensions;
 using CoreCs.Services;
 using CoreCs.Values.common.types;

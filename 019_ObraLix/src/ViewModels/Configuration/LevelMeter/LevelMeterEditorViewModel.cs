@@ -12,7 +12,6 @@ using ObraLix.Models.Configuration.LevelMeter;
 using ObraLix.Models.Configuration.LevelMeter.Params;
 using ObraLix.Models.Configuration.LevelMeterChannel;
 using ObraLix.Screens.Configuration.LevelMeter;
-using LibCommonCs.BaseTypes;
 using LibCommonCs.Values.ValueEditor.factories;
 using LibCsMvvm.Commands;
 using LibCsMvvm.ViewModels;

@@ -26,7 +26,6 @@ using Catel.Data;
 using VelveTo.Configurator;
 using ObraLix.Services.Message;
 using LibCsMvvm.Commands;
-using LibCsMvvm.Commands.extra;
 
 using CoreCs.Values.common.Value;
 using CoreCs.BaseTypes;

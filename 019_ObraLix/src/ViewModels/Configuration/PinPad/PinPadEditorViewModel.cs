@@ -15,7 +15,7 @@ using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.Models.Configuration.Module;
 using ObraLix.Models.Configuration.PinPad;
-using ObraLix.ViewModels.Configuration.PinPad.Params;
+using ObraLix.Models.Configuration.PinPad.Params;
 
 namespace ObraLix.ViewModels.Configuration.PinPad
 {

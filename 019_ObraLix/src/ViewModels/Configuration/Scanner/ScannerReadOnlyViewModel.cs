@@ -2,7 +2,6 @@ using CoreCli.Log;
 using ObraLix.Models.Configuration.Scanner;
 using Catel.Data;
 using Catel.MVVM;
-using CoreCli.Collections.MyBindingList;
 using CoreCs.Builders;
 using ObraLix.Models.Configuration.Scanner.Params;
 using ObraLix.ViewModels.Configuration.Scanner.Params;

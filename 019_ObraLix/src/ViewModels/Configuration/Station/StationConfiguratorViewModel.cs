@@ -17,7 +17,6 @@ using VelveTo.Configurator;
 using VelveTo;
 using LibCommonCs.Values.ValueEditor.factories;
 using ObraLix.Screens.Common;
-using LibCsControls.Controls.WaitingPopup;
 using System.Windows.Threading;
 using ObraLix.Services.Localization;
 using ObraLix.ViewModels.Commands.factories;

@@ -8,7 +8,6 @@ using ObraLix.ViewModels.Commands.factories;
 using LibCommonCs.Values.ValueEditor.factories;
 using ObraLix.Models.Configuration.Module;
 using Catel.Data;
-using CoreCli.Control;
 
 namespace ObraLix.ViewModels.Configuration.Terminal
 {

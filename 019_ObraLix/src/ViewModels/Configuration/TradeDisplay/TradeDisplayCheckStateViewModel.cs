@@ -10,7 +10,6 @@ using ObraLix.ViewModels.Commands.factories;
 using CoreCs.Values.common.Value;
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Control;
 
 namespace ObraLix.ViewModels.Configuration.TradeDisplay
 {

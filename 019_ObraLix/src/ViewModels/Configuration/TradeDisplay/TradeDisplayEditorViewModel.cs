@@ -13,7 +13,6 @@ using VelveTo.Configurator;
 using ObraLix.Screens.Navigation;
 using VelveTo.Common.Enums;
 using LibCsMvvm.Commands;
-using LibCsMvvm.Services.CheckItem;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ObraLix.Models.Configuration.WorkPlace;
-using CoreCli.Collections.MyBindingList;
 using ObraLix.ViewModels.Common;
 using Catel.Data;
 using Catel.MVVM;

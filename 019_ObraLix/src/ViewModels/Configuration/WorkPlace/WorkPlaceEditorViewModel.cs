@@ -1,6 +1,5 @@
 #region Using Directives
 
-extern alias LibCliTypes;
 
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
@@ -14,7 +13,6 @@ using ObraLix.Models.Configuration.FiscalReg;
 
 using VelveTo.Configurator;
 
-using CoreCli = LibCliTypes::CoreCli;
 
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.WorkPlace;

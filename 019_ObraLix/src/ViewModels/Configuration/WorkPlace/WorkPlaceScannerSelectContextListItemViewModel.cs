@@ -15,7 +15,6 @@ using ObraLix.Models.Configuration.Scanner;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
 using ObraLix.ViewModels.Common;
-using LibCsControls.Forms.SubForm;
 using LibCsMvvm.Commands;
 using CoreCli.Log;
 

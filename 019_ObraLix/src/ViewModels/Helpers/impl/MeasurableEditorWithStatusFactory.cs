@@ -6,9 +6,7 @@ using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor;
 using CoreCs.Units.common.v2.Editor.concrete;
-using LibCsServices.ScreenNavigation.ViewModel;
 using ObraLix.Services.GkStatus;
-using LibCommonCs.Units.common.v2.concrete;
 using LibCommonCs.Units.common.v2.Editor.concrete;
 
 #endregion

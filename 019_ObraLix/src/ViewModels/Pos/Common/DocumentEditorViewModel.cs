@@ -7,7 +7,6 @@ using Infralution.Localization.Wpf;
 using LibCsControls;
 using LibCsMvvm;
 using LibCsMvvm.Commands;
-using LibCsMvvm.Services.KeyboardNavigation.Helpers;
 using LibCsMvvm.ViewModels;
 using ObraLix.Models.Common;
 using ObraLix.Models.TheChief;

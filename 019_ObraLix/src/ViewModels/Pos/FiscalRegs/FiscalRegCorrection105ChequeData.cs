@@ -1,6 +1,5 @@
 using System;
 using Catel;
-using CoreCli.Help;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Identity;

@@ -1,5 +1,4 @@
 using Catel;
-using CoreCli.Help;
 using CoreCli.Log;
 using CoreCs.Identity;
 using CoreCs.Values.common;

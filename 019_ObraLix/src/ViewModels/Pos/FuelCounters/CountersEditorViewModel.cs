@@ -6,8 +6,6 @@ using Catel.Data;
 
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.CoreGenKit;
-using CoreCli.MesLogger.MesCommon.LogContext;
 
 using CoreCs.Logging;
 using CoreCs.Services;
@@ -22,7 +20,6 @@ using CoreCs;
 using LibCsControls;
 using LibCsMvvm.Commands;
 using LibCsServices.ScreenNavigation;
-using LibCsServices.ScreenNavigation.Container;
 
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.FuelCounterDocument;

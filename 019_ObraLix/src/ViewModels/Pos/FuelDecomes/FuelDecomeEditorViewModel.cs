@@ -45,15 +45,9 @@ using LibCsBaseControls.Controls;
 using LibCsControls;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
-using LibCsMvvm.Logic;
-using LibCsMvvm.Logic.enums;
-using LibCsMvvm.Logic.interfaces;
 using LibCsMvvm.ViewModels;
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.ScreenNavigation;
-using LibCsServices.ScreenNavigation.navigation;
-using LibCsServices.ScreenNavigation.navigation.page;
-using LibCsServices.ScreenNavigation.navigation.window;
 using Common = ObraLix.ViewModels.Common;
 
 namespace ObraLix.ViewModels.Pos.FuelDecomes

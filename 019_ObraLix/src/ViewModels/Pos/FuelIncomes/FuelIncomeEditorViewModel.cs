@@ -4,7 +4,6 @@ namespace ObraLix.ViewModels.Pos.FuelIncomes
 	using CoreCli;
 	using Catel;
 	using CoreCs;
-	using CoreCli.Ext;
 	using CoreCli.Log;
 	using System;
 	using System.Collections.Generic;
@@ -34,7 +33,6 @@ namespace ObraLix.ViewModels.Pos.FuelIncomes
 	using CoreCs.Events.impl;
 	using CoreCs.Streams;
 	using ObraLix.ViewModels.Commands.factories;
-	using CoreCli.Log.Ext;
 	using CoreCs.Services;
 	using LibCommonCs.Values.Converters;
 	using CoreCs.Units.common.Converters.Measures;

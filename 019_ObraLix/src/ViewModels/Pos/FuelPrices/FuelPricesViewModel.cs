@@ -20,7 +20,6 @@ using Catel;
 using Catel.Data;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
-using LibCsMvvm.Models;
 
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Common;

@@ -1,5 +1,4 @@
 using CoreCli;
-using CoreCli.MarkerInterface;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Values.common.Value;

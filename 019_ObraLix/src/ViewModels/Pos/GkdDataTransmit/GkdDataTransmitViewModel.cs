@@ -5,9 +5,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Catel.Data;
 using CoreCli;
-using CoreCli.Disposable;
 using CoreCli.Log;
-using CoreCli.MarkerInterface;
 using CoreCs.Collections.impl;
 using CoreCs.Comparers;
 using CoreCs.BaseTypes;
@@ -27,7 +25,6 @@ using Catel;
 using CoreCs.Events;
 using LibCsServices.ScreenNavigation;
 using CoreCli.Log.impl;
-using CoreCli.Log.helper.instances;
 
 
 namespace ObraLix.ViewModels.Pos.GkdDataTransmit

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.MarkerInterface;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using ObraLix.ViewModels.Pos.Common;

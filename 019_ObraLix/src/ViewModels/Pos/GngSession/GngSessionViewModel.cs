@@ -7,7 +7,6 @@ namespace ObraLix.ViewModels.Pos.GngSession
 	using Catel.MVVM;
 	using Catel.MVVM.Providers;
 
-	using CoreCli.Extensions;
 	using CoreCli.Log;
 
 	using CoreCs.Values.common;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CoreCli;
-using CoreCli.types.config;
 using CoreCs;
 using CoreCs.Aggregation;
 using CoreCs.BaseTypes;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using CoreCli;
-using CoreCli.Assert;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;

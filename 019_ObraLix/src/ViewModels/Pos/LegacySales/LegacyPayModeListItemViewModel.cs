@@ -1,4 +1,3 @@
-using CoreCli.MarkerInterface;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.PayMode;

@@ -9,8 +9,6 @@ using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.LegacySales;
 using ObraLix.Models.Pos.Sales;
 
-using LibCsMvvm.Models.Base.Value;
-using LibCsMvvm.Models.Base.Value.Result;
 
 using CoreCs.Values.common.Value;
 
@@ -24,7 +22,6 @@ using Catel;
 using Catel.MVVM;
 using CoreCs.Collections;
 
-using LibCsMvvm.ViewModels.ValueEditor.Impl.Vm;
 
 namespace ObraLix.ViewModels.Pos.LegacySales
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using CoreCli.Log;
-using CoreCli.Result;
+using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Collections.impl;

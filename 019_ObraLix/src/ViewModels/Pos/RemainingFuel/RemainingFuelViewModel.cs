@@ -2,7 +2,6 @@ using Catel;
 using Catel.Data;
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Log.Includes;
 using CoreCs.BaseTypes;
 using CoreCs.Builders.impl;
 using CoreCs.Collections;

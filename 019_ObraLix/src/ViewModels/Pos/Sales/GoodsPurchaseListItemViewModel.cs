@@ -8,8 +8,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.Pos.Sales;
 using LibCommonCs.Observable;
 using LibCsBaseControls.Utilits;
-using LibCsMvvm.ViewModel;
-using LibCsMvvm.ViewModel.VMPages;
 using CoreCs.BaseTypes;
 using CoreCli;
 

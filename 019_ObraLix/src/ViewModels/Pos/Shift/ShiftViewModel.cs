@@ -49,7 +49,6 @@ using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Pos;
 using LibCsMvvm.Commands;
 using CoreCs.Builders;
-using CoreCs.Values.common.Value.Ext;
 using CoreCli;
 using Infralution.Localization.Wpf;
 using ObraLix.Services.GkStatus;

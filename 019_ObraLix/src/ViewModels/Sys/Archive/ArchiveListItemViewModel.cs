@@ -2,7 +2,6 @@ using System;
 using Catel.Data;
 using Catel.Runtime.Serialization;
 using CoreCli;
-using CoreCli.DataModel.Sys;
 using CoreCs.ErrorHandling;
 using CoreCs.Log.common;
 using Catel;

@@ -7,7 +7,6 @@ using Catel.Data;
 using Catel.Windows.Controls;
 using CoreCli.Log;
 using CoreCli;
-using CoreCli.DataModel.Sys;
 using CoreCs.DataModel.Sys;
 using CoreCs.Builders;
 using CoreCs.Values.common.ValueEditor;
@@ -19,10 +18,7 @@ using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;
 using CoreCs.Log.common;
 using LibCsServices.ScreenNavigation;
-using LibCsServices.ScreenNavigation.application;
 using LibCsMvvm.Commands;
-using LibCsMvvm.Common.screen;
-using LibCsMvvm.Common.viewmodel;
 
 namespace ObraLix.ViewModels.Sys.Archive
 {

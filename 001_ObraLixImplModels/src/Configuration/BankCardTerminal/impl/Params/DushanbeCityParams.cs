@@ -9,7 +9,6 @@ using ObraLix.Models.Configuration.BankCardTerminal.Params;
 using LibCoreCli;
 using CoreCs.BaseTypes;
 using Catel.Collections;
-using CoreCs.Tools.common;
 using ObraLix.Models.Configuration.BankCardTerminal.factories;
 
 namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params

@@ -55,17 +55,17 @@ namespace ObraLixImpl.Models.Configuration.BillAcceptor.impl.Params
         }
         public Result SetSecurityMode(TBillSecurityModes? SecurityMode)
         {
-            if (SecurityMode == null) return ObraLix.Models.Result.InvalidInputData;
+            if (SecurityMode == null) return ResCode.GkInvalidInputData;
             return m_GkBillAcceptorConfigurator.SetJcmId003BillSecurityMode(m_Id, m_Num, SecurityMode.Value);
         }
         public Result SetNominal(uint? Nominal)
         {
-            if (Nominal == null) return ObraLix.Models.Result.InvalidInputData;
+            if (Nominal == null) return ResCode.GkInvalidInputData;
             return m_GkBillAcceptorConfigurator.SetJcmId003BillNominal(m_Id, m_Num, Nominal.Value);
         }
         public Result SetEscrowCode(uint? EscrowCode)
         {
-            if (EscrowCode == null) return ObraLix.Models.Result.InvalidInputData;
+            if (EscrowCode == null) return ResCode.GkInvalidInputData;
             return m_GkBillAcceptorConfigurator.SetJcmId003EscrowCode(m_Id, m_Num, EscrowCode.Value);
         }
     }

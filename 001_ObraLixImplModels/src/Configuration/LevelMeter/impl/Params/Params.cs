@@ -2,7 +2,6 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
-using ObraLix.Models.Common.Extensions;
 using ObraLix.Models.Configuration.LevelMeter.Params;
 using ObraLixImpl.Models.Common.impl;
 using ObraLixImpl.Models.Configuration.LevelMeter.factories;

@@ -1,6 +1,7 @@
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.TradeDisplay.Params;
 using CoreCs.Values.common.Value;
+using ObraLix.Models.Configuration.TradeDisplay;
 
 namespace ObraLixImpl.Models.Configuration.TradeDisplay.impl.Params
 {

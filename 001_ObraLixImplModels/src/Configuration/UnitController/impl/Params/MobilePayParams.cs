@@ -145,7 +145,7 @@ namespace ObraLixImpl.Models.Configuration.UnitController.impl.Params
 
         public Result SetMobilePayAppKind(TUnitControllerMobilePayAppKind? MobilePayAppKind)
         {
-            if (!MobilePayAppKind.HasValue) return CoreResult.ResCodeInvalidArgument1;
+            if (!MobilePayAppKind.HasValue) return CoreCli.ResCode.InvalidArgument;
             return m_UnitControllerConfigurator.SetMobilePayParamsMobilePayAppKind(Id, MobilePayAppKind.Value);
         }
 
@@ -201,13 +201,13 @@ namespace ObraLixImpl.Models.Configuration.UnitController.impl.Params
 
         public Result SetIsNeedPrintCheque(bool? IsNeedPrintCheque)
         {
-            if (!IsNeedPrintCheque.HasValue) return CoreResult.ResCodeInvalidArgument1;
+            if (!IsNeedPrintCheque.HasValue) return CoreCli.ResCode.InvalidArgument;
             return m_UnitControllerConfigurator.SetMobilePayParamsNeedPrintCheque(Id, IsNeedPrintCheque.Value);
         }
 
         public Result SetIdleTimeoutMinute(uint? IdleTimeoutMinute)
         {
-            if (!IdleTimeoutMinute.HasValue) return CoreResult.ResCodeInvalidArgument1;
+            if (!IdleTimeoutMinute.HasValue) return CoreCli.ResCode.InvalidArgument;
             return m_UnitControllerConfigurator.SetMobilePayParamsIdleTimeoutMinute(Id, IdleTimeoutMinute.Value);
         }
 

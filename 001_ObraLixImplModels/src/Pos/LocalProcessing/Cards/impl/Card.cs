@@ -5,7 +5,6 @@ using System.Linq;
 using Catel.Collections;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Extensions.For.IdTypeExtensions;
 using CoreCs.Values.common.Value;
 using VelveTo;
 using VelveTo.SalesManager.LocalProcessing;

@@ -1,10 +1,7 @@
 using System;
 using System.Diagnostics;
 using CoreCli.Log;
-using CoreCli.ObjectCloner;
-using CoreCli.ObjectCloner.data;
 using CoreCs.BaseTypes;
-using CoreCs.Exceptions;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;

@@ -11,7 +11,6 @@ using ObraLix.Models.Pos.LocalProcessing.CardsDocument;
 using ObraLix.Models.Pos.LocalProcessing.CardsDocument.factories;
 using ObraLixImpl.Models.Common.impl;
 using CoreCli.Log;
-using ObraLix.Models.Pos.LocalProcessing.CardsGroupList;
 using System.Diagnostics;
 using System.Linq;
 using Catel.Collections;

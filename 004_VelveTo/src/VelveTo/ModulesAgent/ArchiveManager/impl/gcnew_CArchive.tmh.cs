@@ -1,4 +1,3 @@
-using CoreCli.BaseTypes;
 using VelveTo.ModulesAgent;
 using Selsavio;
 

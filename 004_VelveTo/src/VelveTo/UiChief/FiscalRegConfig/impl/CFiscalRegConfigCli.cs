@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
-using CoreCs.BusinessRequestTypes.ModulesStateSnapshot;
-using CoreCs.BusinessRequestTypes.SetConfiguration;
 
 using Selsavio.GkModulesAgent;
 

@@ -17,31 +17,31 @@ unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCa
 
     public unsafe CBankCardAuthorizationProgressParamsCli(CBasketNotificationsCli BasketNotifications)
     { m_BasketNotifications = BasketNotifications;
-      var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress*)NativeModule.Allocate(96u);
+      var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress*)Module1.Allocate(96u);
       bool constructed = false;
       try
       {
           if (p != null)
-              m_NativeData = NativeModule.InitBankCardAuthorizationProgress(p);
+              m_NativeData = Module1.InitBankCardAuthorizationProgress(p);
           constructed = true;
       }
       finally
       {
           if (!constructed)
-              NativeModule.Free(p);
+              Module1.Free(p);
       }
     }
 
    unsafe private void
    FinalizeNativeData()
    {
-       NativeModule.DeleteBankCardAuthorizationProgress(ref m_NativeData);
+       Module1.DeleteBankCardAuthorizationProgress(ref m_NativeData);
    }
 
    unsafe private void
    DestroyNativeData()
    {
-       NativeModule.DeleteBankCardAuthorizationProgress(ref m_NativeData);
+       Module1.DeleteBankCardAuthorizationProgress(ref m_NativeData);
    }
 
    unsafe protected virtual void
@@ -123,7 +123,7 @@ unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCa
             return ;
         }
 
-      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::Selsavio.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
+      UpdateHelper.SetBool(Value, false==Module1.IsValueUnset((global::Selsavio.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
          
     }
     #endregion
@@ -137,18 +137,18 @@ unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCard
     public unsafe CBankCardAuthorizationResultParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult*)NativeModule.Allocate(96u);
+        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult*)Module1.Allocate(96u);
         bool constructed = false;
         try
         {
             if (p != null)
-                m_NativeData = NativeModule.InitBankCardAuthorizationResult(p);
+                m_NativeData = Module1.InitBankCardAuthorizationResult(p);
             constructed = true;
         }
         finally
         {
             if (!constructed)
-                NativeModule.Free(p);
+                Module1.Free(p);
         }
     }
 
@@ -205,7 +205,7 @@ unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCard
             return ;
         }
 
-      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::Selsavio.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
+      UpdateHelper.SetBool(Value, false==Module1.IsValueUnset((global::Selsavio.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
         
     } 
     #endregion
@@ -218,18 +218,18 @@ unsafe internal partial class CBankCardConfirmPaymentsRemoveParamsCli: IGkBankCa
     
     public unsafe CBankCardConfirmPaymentsRemoveParamsCli(CBasketNotificationsCli BasketNotifications)
     {    m_BasketNotifications = BasketNotifications;
-     var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove*)NativeModule.Allocate(44u);
+     var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove*)Module1.Allocate(44u);
      bool constructed = false;
      try
      {
          if (p != null)
-             m_NativeData = NativeModule.InitBankCardConfirmPaymentsRemove(p);
+             m_NativeData = Module1.InitBankCardConfirmPaymentsRemove(p);
          constructed = true;
      }
      finally
      {
          if (!constructed)
-             NativeModule.Free(p);
+             Module1.Free(p);
      }
     }
 
@@ -259,14 +259,14 @@ unsafe internal partial class CBankCardPaymentSumTooLargeParamsCli: IGkBankCardP
     public unsafe CBankCardPaymentSumTooLargeParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge*)NativeModule.Allocate(48u);
+        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge*)Module1.Allocate(48u);
         bool constructed = false;
         try
         {
             if (p != null)
             {
-                NativeModule.InitMoneyUnit(&(p->MinMoneyState));
-                NativeModule.InitMoneyUnit(&(p->MaxMoneyState));
+                Module1.InitMoneyUnit(&(p->MinMoneyState));
+                Module1.InitMoneyUnit(&(p->MaxMoneyState));
                 m_NativeData = p;
             }
             constructed = true;
@@ -274,7 +274,7 @@ unsafe internal partial class CBankCardPaymentSumTooLargeParamsCli: IGkBankCardP
         finally
         {
             if (!constructed)
-                NativeModule.Free(p);
+                Module1.Free(p);
         }
     }
 
@@ -327,18 +327,18 @@ unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkB
 
     public unsafe CBankCardPrepareForSumAuthorizationParamsCli(CBasketNotificationsCli BasketNotifications)
     { m_BasketNotifications = BasketNotifications;
-    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization*)NativeModule.Allocate(80u);
+    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization*)Module1.Allocate(80u);
     bool constructed = false;
     try
     {
         if (p != null)
-            m_NativeData = NativeModule.InitBankCardPrepareForSumAuthorization(p);
+            m_NativeData = Module1.InitBankCardPrepareForSumAuthorization(p);
         constructed = true;
     }
     finally
     {
         if (!constructed)
-            NativeModule.Free(p);
+            Module1.Free(p);
     }
     }
 
@@ -391,7 +391,7 @@ unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkB
                 return ;
         }
 
-      UpdateHelper.SetBool(Value, false==NativeModule.IsValueUnset((global::Selsavio.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
+      UpdateHelper.SetBool(Value, false==Module1.IsValueUnset((global::Selsavio.GkTypes.AmbValue*)&(d->OldMoneyState))?true:false);
     }
 
     public void Dispose()
@@ -409,7 +409,7 @@ unsafe internal partial class CBreakedPumpingWithThresholdDiscountParamsCli: IGk
     public unsafe CBreakedPumpingWithThresholdDiscountParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount*)NativeModule.Allocate(40u);
+        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount*)Module1.Allocate(40u);
         bool constructed = false;
         try
         {
@@ -425,7 +425,7 @@ unsafe internal partial class CBreakedPumpingWithThresholdDiscountParamsCli: IGk
                 *flags = *flags & -2;
                 *head = 0;
                 *flags = *flags & -2;
-                NativeModule.InitMoneyUnit(&(p->MoneyState));
+                Module1.InitMoneyUnit(&(p->MoneyState));
                 m_NativeData = p;
             }
             constructed = true;
@@ -433,7 +433,7 @@ unsafe internal partial class CBreakedPumpingWithThresholdDiscountParamsCli: IGk
         finally
         {
             if (!constructed)
-                NativeModule.Free(p);
+                Module1.Free(p);
         }
     }
 
@@ -470,18 +470,18 @@ unsafe internal partial class CCardReadingExpiredParamsCli: IGkCardReadingExpire
     public unsafe CCardReadingExpiredParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-         var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired*)NativeModule.Allocate(44u);
+         var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired*)Module1.Allocate(44u);
          bool constructed = false;
          try
          {
              if (p != null)
-                 m_NativeData = NativeModule.InitCardReadingExpired(p);
+                 m_NativeData = Module1.InitCardReadingExpired(p);
              constructed = true;
          }
          finally
          {
              if (!constructed)
-                 NativeModule.Free(p);
+                 Module1.Free(p);
          }
     }
 
@@ -518,18 +518,18 @@ internal unsafe partial class CChangingPayModeAfterPumpStartedParamsCli: IGkChan
    {
 
     m_BasketNotifications = BasketNotifications;
-    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted*)NativeModule.Allocate(28u);
+    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted*)Module1.Allocate(28u);
     bool constructed = false;
     try
     {
         if (p != null)
-            m_NativeData = NativeModule.InitChangingPayModeAfterPumpStarted(p);
+            m_NativeData = Module1.InitChangingPayModeAfterPumpStarted(p);
         constructed = true;
     }
     finally
     {
         if (!constructed)
-            NativeModule.Free(p);
+            Module1.Free(p);
     }
    }
 
@@ -548,18 +548,18 @@ internal unsafe partial class CCheckingForcedMarkedCodeParamsCli: IGkCheckingFor
         public unsafe CCheckingForcedMarkedCodeParamsCli( CBasketNotificationsCli BasketNotifications)
         {
                 m_BasketNotifications = BasketNotifications;
-                 var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode*)NativeModule.Allocate(24u);
+                 var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode*)Module1.Allocate(24u);
                  bool constructed = false;
                  try
                  {
                      if (p != null)
-                         m_NativeData = NativeModule.InitCheckingForcedMarkedCode(p);
+                         m_NativeData = Module1.InitCheckingForcedMarkedCode(p);
                      constructed = true;
                  }
                  finally
                  {
                      if (!constructed)
-                         NativeModule.Free(p);
+                         Module1.Free(p);
                  }
         }
 
@@ -578,31 +578,31 @@ unsafe internal partial class CChooseForcedMarkedPriceParamsCli: IGkChooseForced
     public  unsafe CChooseForcedMarkedPriceParamsCli(CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice*)NativeModule.Allocate(64u);
+            var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice*)Module1.Allocate(64u);
             bool constructed = false;
             try
             {
                 if (p != null)
-                    m_NativeData = NativeModule.InitChooseForcedMarkedPrice(p);
+                    m_NativeData = Module1.InitChooseForcedMarkedPrice(p);
                 constructed = true;
             }
             finally
             {
                 if (!constructed)
-                    NativeModule.Free(p);
+                    Module1.Free(p);
             }
         }
 
     unsafe private void
     FinalizeNativeData()
     {
-        NativeModule.DeleteChooseForcedMarkedPrice(ref m_NativeData);
+        Module1.DeleteChooseForcedMarkedPrice(ref m_NativeData);
     }
 
     unsafe private void
     DestroyNativeData()
     {
-        NativeModule.DeleteChooseForcedMarkedPrice(ref m_NativeData);
+        Module1.DeleteChooseForcedMarkedPrice(ref m_NativeData);
     }
 
     unsafe protected virtual void
@@ -684,18 +684,18 @@ unsafe internal partial class CErrorOccuredWhileGisMtCheckParamsCli: IGkErrorOcc
     public unsafe CErrorOccuredWhileGisMtCheckParamsCli(CBasketNotificationsCli BasketNotifications)
     {
       m_BasketNotifications = BasketNotifications;
-       var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck*)NativeModule.Allocate(104u);
+       var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck*)Module1.Allocate(104u);
        bool constructed = false;
        try
        {
            if (p != null)
-               m_NativeData = NativeModule.InitErrorOccuredWhileGisMtCheck(p);
+               m_NativeData = Module1.InitErrorOccuredWhileGisMtCheck(p);
            constructed = true;
        }
        finally
        {
            if (!constructed)
-               NativeModule.Free(p);
+               Module1.Free(p);
        }
     }
 

@@ -16,13 +16,7 @@ using Microsoft.VisualC;
 
 using System.Windows.Forms;
 
-using CoreCs.Collections.common;
-using CoreCs.Collections.common.readOnlyValueContainer;
-using CoreCs.Collections.common.valueContainer;
-using CoreCs.errorsys.common;
 using Selsavio.TResultStuff;
-using CoreCs.Types.common.v2;
-using CoreCs.Types.common.v2.dateTime;
 
 namespace VelveTo.SalesManager.BasketManager.impl
 {

@@ -8,7 +8,6 @@ using Selsavio;
 using Selsavio.SalesManagerAgent;
 using VelveTo.SalesManager.FuelManager;
 using VelveTo.SalesManager.FuelManager.impl;
-using CoreCs.Common;
 using VelveTo.Common;
 using CoreCs.BaseTypes;
 using CoreCli;

@@ -10,7 +10,6 @@ using VelveTo.SalesManager.FuelPriceManager;
 using VelveTo.SalesManager.FuelPriceManager.impl;
 using VelveTo.Common;
 using CoreCs.BaseTypes;
-using CoreCs.Common;
 using CoreCli;
 using CoreCli.Log;
 

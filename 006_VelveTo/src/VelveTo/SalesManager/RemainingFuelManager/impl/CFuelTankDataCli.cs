@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
-using CoreCs.BaseTypes.Unions;
 using System.Diagnostics.CodeAnalysis;
 using LibCoreCli;
 using CoreCli.Log;

@@ -5,7 +5,6 @@ using System.Runtime.ExceptionServices;
 using static Selsavio.ISalesFuelTankDataManager;
 using Selsavio.SalesManagerAgent;
 using CoreCs.BaseTypes;
-using CoreCs.BaseTypes.Unions;
 using LibCoreCli;
 using VelveTo.Common.impl;
 using CoreCli.Log;

@@ -6,10 +6,7 @@ using System.Collections.Generic;
 
 using CoreCs;
 using CoreCs.BaseTypes;
-using CoreCs.Container;
 using CoreCli;
-using CoreCs.BaseTypes.Session;
-using CoreCs.Entities;
 using CoreCs;
 using LibCoreCli;
 

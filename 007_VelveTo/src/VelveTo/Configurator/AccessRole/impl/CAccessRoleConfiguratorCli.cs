@@ -5,13 +5,11 @@
  */
 using System;
 using Selsavio.Cfg.Configurator.Validated;
-using CoreCs.Cfg.ProxyModels;
 using VelveTo;
 using VelveTo.Configurator;
 using VelveTo.Configurator.impl;
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.ProxyModels;
 using CoreCs;
 using CoreCs.BaseTypes;
 using LibCoreCli;

@@ -9,10 +9,7 @@ using System;
 
 using Selsavio.GkTypes;
 using CoreCs.BaseTypes;
-using CoreCs.Cfg.DevCfg;
-using CoreCli.Cfg.DevType;
 using CoreCli.Log;
-using CoreCli.Cfg.DevCfg;
 using Selsavio.Cfg.Configurator.Validated;
 using CoreCli;
 

@@ -10,8 +10,6 @@ using System;
 using Selsavio.GkTypes;
 using Selsavio.Cfg.Configurator.Validated;
 using CoreCs.BaseTypes;
-using CoreCs.Cfg.DevCfg;
-using CoreCli.Cfg.DevType;
 using CoreCli.Log;
 using CoreCli;
 

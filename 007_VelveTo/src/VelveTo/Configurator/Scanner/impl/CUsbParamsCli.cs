@@ -8,7 +8,6 @@ using System.Collections.Generic;
 
 using Selsavio.GkTypes;
 using Selsavio.Cfg.Configurator.Validated;
-using CoreCs.Cfg.DevCfg;
 using CoreCs.BaseTypes;
 using CoreCli;
 

@@ -2,8 +2,8 @@ using CoreCs.Values.common.Value;
 
 namespace CoreCs.Values.common.ValueEditor
 {
-	// The untyped side of IValueEditor<T>, what editor controls bind to (CanEdit, and Value by name).
-	public interface IValueEditor : ICanEditable
+	// The untyped side of IValueEditor<T>, what editor controls bind to (CanEdit, Value by name, fallback).
+	public interface IValueEditor : ICanEditable, ICanFallback
 	{
 	}
 }

@@ -1,12 +1,9 @@
 using CoreCli.Log;
-using CoreCs.MemberSearchers;
 using VelveTo.Configurator;
 using GasKitUI.Views.Pos.Office.Catalogs.Warehouses;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Warehouses;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
-using LibCsServices.KeyboardNavigation.ResultTranslators;
-
 namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
 {
     internal class WarehousesCatalogNavigationHandler : GasKitNavigationHandler<WarehousesCatalogView, WarehousesDescriptionDocumentScreenViewModel>

@@ -6,7 +6,6 @@ using VelveTo.Configurator;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common;
-using ObraLix.Views.DBaseGoods.Office.InventoryMovement.Common;
 using LibCsBaseControls.Common;
 using LibCsControls;
 using LibCsServices.KeyboardNavigation;

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using ObraLix.ViewModels.Common_;
 using ObraLix.ViewModels.Configuration.BankCardTerminal.Params;
 
 using LibCsBaseControls;

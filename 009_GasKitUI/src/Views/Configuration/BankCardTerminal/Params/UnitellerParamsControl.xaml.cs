@@ -4,8 +4,6 @@ namespace GasKitUI.Views.Configuration.BankCardTerminal.Params
     using ObraLix.ViewModels.Configuration.BankCardTerminal.Params;
     using LibCsBaseControls;
     using LibCsBaseControls.Common;
-    using LibCsControls.ValidateableControls.Notification;
-
     /// <summary>
     ///     Параметры Uniteller
     /// </summary>

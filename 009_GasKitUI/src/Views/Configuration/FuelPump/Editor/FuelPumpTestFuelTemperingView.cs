@@ -3,8 +3,6 @@ using GasKitUI.Views.Common.Scripts;
 using ObraLix.ViewModels.Configuration.FuelPump;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using LibCsMvvm.Common.Global;
-
 namespace GasKitUI.Views.Configuration.FuelPump.Editor
 {
     [ViewModelType(typeof (FuelPumpTestFuelTemperingViewModel))]

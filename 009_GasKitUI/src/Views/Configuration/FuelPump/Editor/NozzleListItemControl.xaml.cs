@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using ObraLix.ViewModels.Configuration.FuelPump;
-using LibCsServices.Logging;
 using LibCsControls.Attached.Adorners;
 
 namespace GasKitUI.Views.Configuration.FuelPump.Editor

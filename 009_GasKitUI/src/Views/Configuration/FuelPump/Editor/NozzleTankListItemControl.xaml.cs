@@ -2,9 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using ObraLix.ViewModels.Configuration.FuelPump;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
-using LibCsServices.Logging;
-
-
 namespace GasKitUI.Views.Configuration.FuelPump.Editor
 {
     /// <summary>

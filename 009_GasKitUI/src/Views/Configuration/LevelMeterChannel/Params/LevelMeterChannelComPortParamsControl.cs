@@ -1,10 +1,6 @@
 namespace GasKitUI.Views.Configuration.LevelMeterChannel.Params
 {
 	using System.Windows;
-
-	using LibCsControls.Controls.ValueEditor;
-	using LibCsControls.Services;
-
 	/// <summary>
 	/// Interaction logic for LevelMeterChannelComPortParamsControl.xaml
 	/// </summary>

@@ -1,5 +1,4 @@
 using ObraLix.ViewModels.Configuration.PayMode.Params;
-using ObraLix.ViewModels.Services;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using Catel.Windows.Controls;

@@ -4,7 +4,6 @@ using Catel.Windows.Controls;
 using LibCsBaseControls;
 using LibCsControls.Common;
 using LibCommonCs;
-using LibCsMvvm.ViewModelServices;
 using ObraLix.ViewModels.Configuration;
 using ObraLix.ViewModels.Configuration.UnitController;
 using ObraLix.ViewModels.Configuration.UnitController.Params;

@@ -7,7 +7,6 @@ using ObraLix.Models.Pos.Fuel;
 using System.Windows.Controls;
 using ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument;
 using ObraLix.ViewModels.Pos.Common;
-using LibCsMvvm.DocumentManager.DocumentPanel;
 using ObraLix.ViewModels.Pos.LocalProcessing;
 using Catel.Windows.Controls;
 using LibCsBaseControls;

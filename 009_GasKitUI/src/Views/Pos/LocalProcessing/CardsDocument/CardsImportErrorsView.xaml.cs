@@ -8,7 +8,6 @@ using Catel.Linq;
 using System.Windows.Controls;
 using Catel.Windows.Controls;
 using LibCsBaseControls;
-using ObraLix.Models.Pos.Nodes;
 using ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument;
 
 namespace GasKitUI.Views.Pos.LocalProcessing.CardsDocument

@@ -8,7 +8,6 @@
 using CoreCli.Log;
 using GasKitUI.Services.Browser;
 using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments;
-using ObraLix.Views;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
 using LibCsServices.KeyboardNavigation;

@@ -8,10 +8,8 @@ namespace GasKitUI.Views.Pos.Sales.Basket
 	using System.Windows;
 	using System.Windows.Controls;
 	using CoreCli.Log;
-	using CoreCli.Log.Helpers;
 	using LibCsBaseControls;
 	using LibCsBaseControls.Common;
-	using LibCsMvvm.Views.Converters;
 
 	#endregion
 

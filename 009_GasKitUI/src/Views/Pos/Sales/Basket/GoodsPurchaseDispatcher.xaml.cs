@@ -3,8 +3,6 @@ namespace GasKitUI.Views.Pos.Sales.Basket
 	using System.Windows;
 	using ObraLix.ViewModels.Pos.Sales.Basket;
 	using LibCsBaseControls;
-	using LibCsMvvm.Views.Converters;
-
 	#region
 
 	using System.Diagnostics.CodeAnalysis;

@@ -10,8 +10,6 @@ namespace GasKitUI.Views.Pos.Sales.Basket
 
 	using LibCsBaseControls;
 	using LibCsBaseControls.Common;
-	using LibCsMvvm.ViewModels.Common;
-
 	using ObraLix.ViewModels.Pos.Sales.RetailSales;
 
 	/// <summary>

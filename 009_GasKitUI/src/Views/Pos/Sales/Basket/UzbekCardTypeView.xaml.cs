@@ -1,5 +1,4 @@
 using ObraLix.ViewModels.Pos.Sales.Basket;
-using ObraLix.ViewModels.Pos.Sales.SalesDocManager.Common;
 using LibCsBaseControls;
 
 namespace GasKitUI.Views.Pos.Sales.Basket

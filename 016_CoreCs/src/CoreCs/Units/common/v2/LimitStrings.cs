@@ -4,11 +4,6 @@ namespace CoreCs.Units.common.v2
 	{
 		OutOfRange = 0,
 		RangeFrom,
-		RangeTo,
-
-		// The names the editors read.
-		MinMax = OutOfRange,
-		Min = RangeFrom,
-		Max = RangeTo
+		RangeTo
 	}
 }

@@ -48,12 +48,8 @@ namespace CoreCs.Units.common.v2
 		TanzanianShilling,
 		WestAfricanFranc,
 
-		// Names the format helper and callers read; the first three mean Undefined.
-		Invalid = Undefined,
-		NoMeasure = Undefined,
-		None = Undefined,
-
-		Dimensionless = WestAfricanFranc + 1,
+		// The units MeasurableFormatHelper tells apart as well.
+		Dimensionless,
 		Length,
 		Weight,
 		Time,

@@ -1,11 +1,9 @@
-using CoreCs.BaseTypes;
-using VelveTo.Configurator.BillAcceptor;
-using CoreCs.Tools.Data;
-using ObraLix.Models.Common;
-
 namespace ObraLix.Models.Configuration.BillAcceptor.Params
 {
-    public interface INullParams : IUpdatableModel<CBillAcceptor>
+    /// <summary>
+    /// Параметры, когда протокол не требует параметров
+    /// </summary>
+    public interface INullParams : IParams
     {
     }
 }

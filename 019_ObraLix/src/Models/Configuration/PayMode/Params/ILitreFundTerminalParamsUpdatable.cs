@@ -1,16 +1,6 @@
-using System.Collections.Generic;
-using Catel.Collections;
-using CoreCs.BaseTypes;
-using VelveTo.Common.Enums;
-using VelveTo.Configurator.PayMode;
-using ObraLix.Models.Configuration.PayMode;
-using ObraLix.Models.Helpers;
-using CoreCs.Values.common.Value;
-using CoreCli;
-
 namespace ObraLix.Models.Configuration.PayMode.Params
 {
-    public interface ILitreFundTerminalParamsUpdatable : IParams
+    public interface ILitreFundTerminalParamsUpdatable : ILitreFundTerminalParams, IParamsUpdatable
     {
     }
 }

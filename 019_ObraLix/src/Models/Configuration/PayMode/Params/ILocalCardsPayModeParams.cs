@@ -4,7 +4,7 @@ using CoreCs.Values.Main.Structs.Configuration;
 using LibCommonCs;
 using LibCommonCs.Observable;
 using CoreCs.BaseTypes;
-using CoreCli.Values.Common;
+using CoreCs.Values.common;
 using CoreCli;
 using VelveTo.Common.Resources.ConfiguratorResources;
 

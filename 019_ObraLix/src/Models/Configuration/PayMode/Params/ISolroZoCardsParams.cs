@@ -1,7 +1,7 @@
 using System.Collections.ObjectModel;
 
 using CoreCli;
-using CoreCli.Values.Common;
+using CoreCs.Values.common;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.PayMode.Params.SolroZoCardsSpecificParams;

@@ -17,7 +17,6 @@ using VelveTo;
 using CoreCs.Values.common.DataContainer;
 using VelveTo.UiChief.GkProblems;
 using VelveTo.SalesManager;
-using CoreCli.Safety;
 using Catel.Windows.Threading;
 
 

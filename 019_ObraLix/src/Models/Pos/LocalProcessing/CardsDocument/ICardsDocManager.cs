@@ -4,7 +4,7 @@ using CoreCs.Sys;
 using ObraLix.Models.Common;
 using CoreCs.АвтоматизированнаяАЗС.Localize;
 using Catel.Windows.Threading;
-using CoreCs.Log;
+using CoreCli.Log;
 using VelveTo.SalesManager;
 using LibCommonCs.Observable.Collections;
 using LibCommonCs.Observable;

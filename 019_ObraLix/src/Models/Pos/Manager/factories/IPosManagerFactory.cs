@@ -1,4 +1,3 @@
-using CoreCli.BusinessLogic.АЗС.TheChief.PosR2.Const;
 using CoreCs.BaseTypes;
 using CoreCli.Log;
 using CoreCs.БизнесЛогика.АЗС.TheChief.Mir.Implementations.Log;

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using Catel.Collections;
 using Catel.Data;
 
-using CoreCli.Vals;
 using CoreCs.BaseTypes;
 using CoreCs.Units;
 using CoreCs.Values.common.Value;

@@ -1,7 +1,6 @@
 using Catel.Data;
 
 using CoreCs.BaseTypes;
-using CoreCli.Vals;
 using CoreCs.Units;
 using CoreCs.Values.common.Value;
 using CoreCs.Units.common.v2.concrete;

@@ -3,7 +3,6 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Configuration.BankCardTerminal;
 using ObraLix.Screens.Configuration.Common.impl;
-using ObraLix.Screens.Pos;
 
 namespace ObraLix.Screens.Configuration.BankCardTerminal.impl {
 	public class BankCardTerminalScreen : CheckableItemScreen<IBankCardTerminal, CBankCardTerminal>, IBankCardTerminalScreen {

@@ -1,6 +1,4 @@
-using CoreCli.CoreEnums.Base;
 using CoreCli.Log;
-using CoreCli.ResultDescriptor;
 using CoreCs.BaseTypes;
 using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Department;

@@ -1,4 +1,3 @@
-using CoreCli.CoreEnums.Base;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.Authorization;

@@ -1,11 +1,9 @@
-using CoreCli.Helpers;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.Authorization;
 using ObraLix.Models.Configuration.PinPad;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Navigation;
-using Type = PeripheryTypes.FromCliTypes.DEVICEINFO_TYPE;
 
 namespace ObraLix.Screens.Configuration.PinPad.impl
 {

@@ -4,7 +4,7 @@ using CoreCs.BaseTypes;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Scanner;
 using ObraLix.Screens.Navigation;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using CoreCli = LibCoreCli.Common.Cli;
 
 namespace ObraLix.Screens.Configuration.Scanner.impl

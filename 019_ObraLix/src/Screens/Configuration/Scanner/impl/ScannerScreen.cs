@@ -2,7 +2,7 @@ using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Scanner;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Scanner;
-using LibCoreCli.Log;
+using CoreCli.Log;
 
 namespace ObraLix.Screens.Configuration.Scanner.impl
 {

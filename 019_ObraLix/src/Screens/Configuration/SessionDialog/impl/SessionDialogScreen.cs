@@ -1,4 +1,3 @@
-using CoreCli.Helpers;
 using CoreCli.Log;
 using VelveTo.Authorization;
 using ObraLix.Screens.Common;

@@ -4,7 +4,7 @@ using VelveTo.Authorization;
 using ObraLix.Models.Configuration.User;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Navigation;
-using LibCoreCli.Log;
+using CoreCli.Log;
 using LibCsControls.Behaviors;
 using CoreCli = LibCoreCli.Common.Cli;
 using CliMixedTypes = LibCoreCli.Types.Common.MixedTypes;

@@ -2,7 +2,7 @@ using System;
 using VelveTo.Authorization;
 using ObraLix.Models.Configuration.User;
 using ObraLix.Screens.Configuration.Common.impl;
-using LibCoreCli.Log;
+using CoreCli.Log;
 
 namespace ObraLix.Screens.Configuration.User.impl
 {

@@ -8,7 +8,7 @@ using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories;
 using CoreCli.Log;
 using System;
-using CoreCli.Result;
+using CoreCli;
 
 namespace ObraLix.ViewModels.Commands.ItemEditorCommands.factories
 {

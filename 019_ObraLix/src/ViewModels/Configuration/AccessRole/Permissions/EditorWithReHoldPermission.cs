@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using CoreCli.Loc;
 using CoreCs.Collections;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.AccessRole;

@@ -12,7 +12,6 @@ using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
-using LibCsMvvm.Result;
 
 namespace ObraLix.ViewModels.Configuration.PayMode.Params
 {

@@ -8,7 +8,6 @@ using VelveTo.Configurator;
 using CoreCs.BaseTypes;
 using CoreCli;
 using ObraLix.Models.Configuration.Scanner.Params;
-using CoreCli.Collections.MyBindingList;
 using LibCommonCs.Values.ValueEditor.factories;
 using LibCommonCs.Values.ValueInfo.factories;
 

@@ -1,6 +1,5 @@
 using ObraLix.Models.Configuration.TradeDisplay.Params;
 using Catel.Data;
-using CoreCli.Control;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 

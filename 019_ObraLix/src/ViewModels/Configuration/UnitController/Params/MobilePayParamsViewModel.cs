@@ -20,7 +20,6 @@ using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
 using CoreCli;
-using LibCsMvvm.ViewModel;
 
 namespace ObraLix.ViewModels.Configuration.UnitController.Params
 {

@@ -1,12 +1,10 @@
 using System;
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.MethodExt.Ext;
 using CoreCs.Builders;
 using CoreCs.Collections;
 using CoreCs.Configuration.provider;
 using CoreCs.Helpers;
-using CoreCs.Log;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
 using ObraLix.Services.Browser;

@@ -26,7 +26,6 @@ using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
-using LibCsMvvm.Messaging;
 using LibCommonCs.Values.ValueEditor.factories;
 using System;
 using System.Collections.Generic;

@@ -39,10 +39,6 @@ using ObraLix.ViewModels.Helpers.impl;
 using ObraLix.ViewModels.Pos.Common;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
-using LibCsMvvm.ExecutorHandler;
-using LibCsMvvm.ExecutorHandler.Models;
-using LibCsMvvm.ExecutorHandler.Models.impl;
-using LibCsMvvm.Menu.impl;
 using LibCsServices.ScreenNavigation;
 using LibCsControls;
 

@@ -1,6 +1,5 @@
 using System;
 using CoreCli;
-using CoreCli.Error.Code.impl;
 using CoreCli.Log;
 using CoreCs.Builders;
 using CoreCs.Values.common.ValueEditor;

@@ -6,7 +6,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Cli.Data;
 using CoreCs.Logics;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.Pos.Common.Value;
 using ObraLix.ViewModels.Pos;
 using ObraLix.ViewModels.Pos.Problem;
 using ObraLix.Models.Common;

@@ -4,7 +4,6 @@ using Catel.Logging;
 using CoreCs.BaseTypes;
 using CoreCs.Cli.Data;
 using CoreCs.Logics;
-using CoreCs.Values.Pos.Common.Value;
 using ObraLix.ViewModels.Pos;
 using ObraLix.ViewModels.Pos.Problem;
 using ObraLix.Models.Common;

@@ -1,7 +1,4 @@
 using CoreCli;
-using CoreCli.Services.FileCache.data;
-using CoreCli.Services.FileCache.impl;
-using CoreCli.Services.FileCache.interfaces;
 using CoreCs;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
@@ -18,7 +15,6 @@ using ObraLix.Services.Message;
 using ObraLix.ViewModels.Helpers;
 using ObraLix.ViewModels.Pos.Sales.OrderCreator;
 using LibCsMvvm.Commands;
-using LibCsMvvm.DispatcherServices.ViewModels;
 using ObraLix.ViewModels.Commands.factories;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket

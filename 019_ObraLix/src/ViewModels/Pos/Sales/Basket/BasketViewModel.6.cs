@@ -2,10 +2,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 {
     using System;
     using CoreCli;
-    using CoreCli.Dictionaries;
     using CoreCli.Log;
-    using CoreCli.Results;
-    using CoreCli.Units.common.v2;
     using CoreCs.BaseTypes;
     using CoreCs.Common;
     using CoreCs.Common.Data;

@@ -5,6 +5,7 @@ using CoreCli;
 using CoreCs;
 using CoreCs.Events;
 using CoreCs.Values.common;
+using Value = CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Pos.Sales.BasketList;

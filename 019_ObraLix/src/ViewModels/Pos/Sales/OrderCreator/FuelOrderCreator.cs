@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using CoreCs.BaseTypes;
-using CoreCs.MethodExt.EnumearbleExt;
+using CoreCs.MethodExt;
 using CoreCs.Values.common.Value;
 using CoreCli.Log;
 using ObraLix.Models.Common;

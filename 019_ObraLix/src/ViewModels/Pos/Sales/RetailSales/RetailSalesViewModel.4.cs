@@ -26,7 +26,6 @@ using ObraLix.ViewModels.Pos.Sales.Basket;
 using ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands;
 using ObraLix.ViewModels.Pos.Sales.Basket.Helpers;
 using LibCsMvvm.Commands;
-using CoreCli.Background.v2.common;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Helpers.impl;
 using LibCsServices.WindowsServices;

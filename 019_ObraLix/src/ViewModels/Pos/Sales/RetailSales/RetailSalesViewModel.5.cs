@@ -3,7 +3,6 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
     using ObraLix.Models.Pos.Sales;
     using ObraLix.Services.GkStatus;
     using ObraLix.ViewModels.Pos.Sales.Basket;
-    using LibCsMvvm.Services.SaleSystemCommands;
     using CoreCli;
     using ObraLix.ViewModels.Helpers;
 

@@ -11,9 +11,6 @@ using CoreCs.Values.ValueExtensions;
 using CoreCs.Values.Writable;
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Types;
-using CoreCli.Types.SALE;
-using CoreCli.Types.SALE.FISCAL;
 using ObraLix.Localization;
 using ObraLix.Models.Pos.FiscalReg;
 using ObraLix.Models.Pos.Fuel;
@@ -58,9 +55,6 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
         private readonly IPumpOrderManager m_PumpOrderManager;
         protected readonly ILog m_Log;
         private readonly IBackgroundMeasurableEditorWithStatusFactory m_MeasurableEditorWithStatusFactory;
-        private readonly DispatcherEditableValue<bool> m_IsTotalBaseSumMoneyVisible;
-        private readonly DispatcherEditableValue<bool> m_IsTakeBasketVisible;
-        private readonly DispatcherEditableValue<bool> m_IsSaleChequeDoneVisible;
 
 
         #endregion
@@ -143,9 +137,6 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
 
         #region Поля для управления фокусом на экранах РМ КАССИРА
 
-        private bool m_IsAddGoodsButtonFocused;
-        private bool m_IsAddFuelButtonFocused;
-        private bool m_IsSalesButtonFocused;
         private bool m_FocusPurchase;
 
         #endregion

@@ -2,7 +2,6 @@ namespace ObraLix.ViewModels.Pos.Shift.ProblemsParams
 {
 	using System.Collections.ObjectModel;
 	using System.Linq;
-	using BaseTypes;
 	using CoreCs.BaseTypes;
 	using CoreCs.Values.common.Value;
 	using Models.Pos.Common;

@@ -43,11 +43,11 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.CompletedGoodsDocuments.imp
         }
         protected override void UpdateImpl(IGkCompletedGoodsDocumentManager GkCompletedGoodsDocumentManager, ItemsListChangedData UpdateData)
         {
-            Logs.Trace(m_Log, "DeviceListKind: {0}", UpdateData.DeviceListKind.ToString());
+            CoreCli.Log.Logs.Trace(m_Log, "DeviceListKind: {0}", UpdateData.DeviceListKind.ToString());
             IGkCompletedDoc CompletedDoc = GkCompletedGoodsDocumentManager.GetCompletedDocById(Id);
             if (CompletedDoc == null)
             {
-                Logs.Warning(m_Log, "UpdateImpl for non existing CompletedGoodsDocument {0}", Id);
+                CoreCli.Log.Logs.Warning(m_Log, "UpdateImpl for non existing CompletedGoodsDocument {0}", Id);
                 return;
             }
 
@@ -59,7 +59,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.CompletedGoodsDocuments.imp
                     } break;
                 default:
                     {
-                        Logs.Warning(m_Log, "Unhandled CompletedGoodsDocument update kind: {0}", UpdateData.DeviceListKind);
+                        CoreCli.Log.Logs.Warning(m_Log, "Unhandled CompletedGoodsDocument update kind: {0}", UpdateData.DeviceListKind);
                     } break;
             }
         }
@@ -189,7 +189,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.CompletedGoodsDocuments.imp
             private static void StopWatch(ILog Log, String Message)
             {
                 m_Watch.Stop();
-                Logs.Debug(Log, "{0}({1} ms)", Message, m_Watch.ElapsedMilliseconds);
+                CoreCli.Log.Logs.Debug(Log, "{0}({1} ms)", Message, m_Watch.ElapsedMilliseconds);
             }
 
             private static void StartWatch()

@@ -25,8 +25,8 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.GngSession.impl
 
             OnSessionUpdated();
             
-            if (Logs.IsTrace(m_Log))
-                Logs.Trace(m_Log, "Updated");
+            if (CoreCli.Log.Logs.IsTrace(m_Log))
+                CoreCli.Log.Logs.Trace(m_Log, "Updated");
 
             if (!IsManagerReady)
             {

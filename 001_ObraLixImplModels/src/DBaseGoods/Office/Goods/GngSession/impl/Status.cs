@@ -6,7 +6,6 @@ using LibCoreCli;
 
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Office.Goods.GngSession;
 
 using CoreCs.Values.common.Value;
 

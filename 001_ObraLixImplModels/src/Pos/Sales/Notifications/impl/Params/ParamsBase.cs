@@ -6,7 +6,6 @@ using CoreCs.Values.common.Value;
 using VelveTo.SalesManager;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.Pos.Sales.Notifications;
-using ObraLix.Models.Pos.PaySummors;
 
 
 namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params

@@ -1,5 +1,4 @@
 using System;
-using CoreCs.Data;
 
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {

@@ -1,6 +1,5 @@
 using System;
 using CoreCli.Log;
-using CoreCs.NameAddr;
 using CoreCs.BaseTypes;
 using VelveTo.Common;
 using static Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsReprice;

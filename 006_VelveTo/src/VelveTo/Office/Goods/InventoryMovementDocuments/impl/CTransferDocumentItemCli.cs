@@ -1,5 +1,4 @@
 using CoreCli.Log;
-using CoreCs.NameAddr;
 using CoreCs.BaseTypes;
 using VelveTo.Common;
 

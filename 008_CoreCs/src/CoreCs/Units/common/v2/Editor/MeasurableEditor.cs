@@ -261,7 +261,7 @@ namespace CoreCs.Units.common.v2.Editor {
 				
 
 				// 最低値・最大値の両方が設定されている場合
-				var MinMaxMsg = ResourceEnumConverter.ConvertToString(LimitStrings.MinMax);
+				var MinMaxMsg = ResourceEnumConverter.ConvertToString(LimitStrings.OutOfRange);
 				return string.Format(
 						MinMaxMsg,
 						this.MinToString(Value),
@@ -272,7 +272,7 @@ namespace CoreCs.Units.common.v2.Editor {
 			// 最低値だけの場合
 			if(Value.Min != null){
 				
-				var MinMsg = ResourceEnumConverter.ConvertToString(LimitStrings.Min);
+				var MinMsg = ResourceEnumConverter.ConvertToString(LimitStrings.RangeFrom);
 
 				return string.Format(
 						MinMsg,
@@ -282,7 +282,7 @@ namespace CoreCs.Units.common.v2.Editor {
 			
 			// 最高値だけの場合
 			{
-				var MaxMsg = ResourceEnumConverter.ConvertToString(LimitStrings.Max);
+				var MaxMsg = ResourceEnumConverter.ConvertToString(LimitStrings.RangeTo);
 
 				return string.Format(
 						MaxMsg,

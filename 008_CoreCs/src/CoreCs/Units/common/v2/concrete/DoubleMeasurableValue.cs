@@ -16,7 +16,7 @@ namespace CoreCs.Units.common.v2.concrete
         private int? m_DefaultDecimalPrecision;
 
         protected DoubleMeasurable()
-            : this( Measures.Invalid, Measures.Invalid )
+            : this( Measures.Undefined, Measures.Undefined )
         {
         }
 
@@ -110,8 +110,8 @@ namespace CoreCs.Units.common.v2.concrete
         {
             base.UpdateValue( Value, CanEdit, CanView, IsChanged, Errors );
 
-            Measure = CanView ? Value.Measure : Measures.Invalid;
-            SecondMeasure = CanView ? Value.SecondMeasure : Measures.Invalid;
+            Measure = CanView ? Value.Measure : Measures.Undefined;
+            SecondMeasure = CanView ? Value.SecondMeasure : Measures.Undefined;
             DefaultDecimalPrecision = CanView ? Value.DefaultDecimalPrecision : (int?) null;
             Min = CanView ? Value.Min : 0;
             Max = CanView ? Value.Max : 0;

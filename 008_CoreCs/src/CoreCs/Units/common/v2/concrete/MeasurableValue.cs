@@ -15,7 +15,7 @@ namespace CoreCs.Units.common.v2.concrete
         private int? m_DefaultDecimalPrecision;
 
         protected Measurable()
-            : this( Measures.Invalid )
+            : this( Measures.Undefined )
         {
         }
 
@@ -94,7 +94,7 @@ namespace CoreCs.Units.common.v2.concrete
         {
             base.UpdateValue( Value, CanEdit, CanView, IsChanged, Errors );
 
-            Measure = CanView ? Value.Measure : Measures.Invalid;
+            Measure = CanView ? Value.Measure : Measures.Undefined;
             DefaultDecimalPrecision = CanView ? Value.DefaultDecimalPrecision : (int?) null;
             Min = CanView ? Value.Min : 0;
             Max = CanView ? Value.Max : 0;

@@ -151,7 +151,7 @@ namespace CoreCs.Units.common.v2.concrete
             }
             Value.Value = Data.Value;
             Value.DefaultDecimalPrecision = Data.DefaultDecimalPrecision;
-            if (Data.Measure != Measures.NoMeasure) {
+            if (Data.Measure != Measures.Undefined) {
                 Value.Measure = Data.Measure;
             }
         }
@@ -168,10 +168,10 @@ namespace CoreCs.Units.common.v2.concrete
             }
             Value.Value = Data.Value;
             Value.DefaultDecimalPrecision = Data.DefaultDecimalPrecision;
-            if (Data.Measure != Measures.NoMeasure) {
+            if (Data.Measure != Measures.Undefined) {
                 Value.Measure = Data.Measure;
             }
-            if (Data.SecondMeasure != Measures.NoMeasure) {
+            if (Data.SecondMeasure != Measures.Undefined) {
                 Value.SecondMeasure = Data.SecondMeasure;
             }
         }

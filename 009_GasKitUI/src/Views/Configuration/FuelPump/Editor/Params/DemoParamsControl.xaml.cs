@@ -1,7 +1,4 @@
 using ObraLix.ViewModels.Configuration.FuelPump.Params;
-using LibCsServices.Logging;
-
-
 namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
 {
     /// <summary>

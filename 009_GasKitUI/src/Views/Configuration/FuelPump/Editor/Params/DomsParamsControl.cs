@@ -8,9 +8,6 @@ namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
 	using ObraLix.ViewModels.Configuration.FuelPump.Params;
 
 	using LibCsBaseControls;
-	using LibCsControls.Controls.ValueEditor;
-	using LibCsControls.Services;
-
 	/// <summary>
 	/// Interaction logic for DomsParamsControl.xaml
 	/// </summary>

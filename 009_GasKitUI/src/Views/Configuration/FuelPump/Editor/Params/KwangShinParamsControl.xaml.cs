@@ -38,8 +38,6 @@ namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
     using LibCsBaseControls.Common;
 
     using LibCsControls.Common;
-    using LibCsControls.Common.MarkupExt.Local;
-
     using LibCsMvvm.ViewModels;
 
     

@@ -7,9 +7,6 @@ namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
 
 
 	using LibCsBaseControls;
-	using LibCsControls.Controls.ValueEditor;
-	using LibCsControls.Services;
-
 	/// <summary>
 	/// Interaction logic for PumpControlGc22ParamsControl.xaml
 	/// </summary>

@@ -6,9 +6,6 @@ namespace GasKitUI.Views.Configuration.FuelPump.Editor.Params
 	using ObraLix.ViewModels.Configuration.FuelPump.Params;
 
 	using LibCsBaseControls;
-	using LibCsControls.Controls.ValueEditor;
-	using LibCsControls.Services;
-
 	/// <summary>
 	/// Interaction logic for S4DartParamsControl.xaml
 	/// </summary>

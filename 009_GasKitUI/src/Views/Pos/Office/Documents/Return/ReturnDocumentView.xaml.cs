@@ -5,7 +5,6 @@ namespace GasKitUI.Views.Pos.Office.Documents.Return
     using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Return;
     using ObraLix.Services.Windows;
     using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Return;
-    using ObraLix.ViewModels.DBaseGoods.Reports.AbstractReportHelpers;
     using LibCsBaseControls;
 
     /// <summary>

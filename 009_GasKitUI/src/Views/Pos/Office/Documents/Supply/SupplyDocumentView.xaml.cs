@@ -5,7 +5,6 @@ namespace GasKitUI.Views.Pos.Office.Documents.Supply
     using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Supply;
     using ObraLix.Services.Windows;
     using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply;
-    using ObraLix.ViewModels.DBaseGoods.Reports.AbstractReportHelpers;
     using LibCsBaseControls;
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace GasKitUI.Views.Pos.Office.Documents.WriteOff
     using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff;
     using ObraLix.Services.Windows;
     using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.WriteOff;
-    using ObraLix.ViewModels.DBaseGoods.Reports.AbstractReportHelpers;
     using LibCsBaseControls;
 
     /// <summary>

@@ -1,5 +1,5 @@
 using CoreCli.Log;
-using CoreCli.Result;
+using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Extensions.common;

@@ -11,7 +11,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Errors;
 using CoreCs.Events;
 using CoreCs.Events.impl;
-using CoreCs.Log;
 using CoreCs.Services;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;

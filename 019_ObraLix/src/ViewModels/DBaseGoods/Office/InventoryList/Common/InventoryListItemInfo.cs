@@ -7,7 +7,6 @@ using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Common;
 using LibCsMvvm;
-using LibCsMvvm.Base.view_models;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Common
 {

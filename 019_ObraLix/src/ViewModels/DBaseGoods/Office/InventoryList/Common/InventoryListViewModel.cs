@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Catel.Data;
 using CoreCli;
-using CoreCli.Data;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;

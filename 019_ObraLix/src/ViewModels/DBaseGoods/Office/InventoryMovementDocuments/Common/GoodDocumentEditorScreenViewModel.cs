@@ -9,7 +9,6 @@ using Catel.Data;
 using Catel.MVVM;
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Text;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;

@@ -1,7 +1,6 @@
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.WriteOff
 {
   using CoreCli;
-  using CoreCli.Contracts;
   using CoreCli.Log;
   using CoreCs.Collections;
   using CoreCs.Services;

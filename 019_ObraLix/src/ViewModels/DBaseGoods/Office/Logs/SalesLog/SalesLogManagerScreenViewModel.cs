@@ -15,8 +15,6 @@ using ObraLix.Screens.DBaseGoods.Office.Goods.Logs.SalesLog;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
-using LibCsMvvm.Commands.Status;
-using LibCsMvvm.Commands.Status.factories;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;

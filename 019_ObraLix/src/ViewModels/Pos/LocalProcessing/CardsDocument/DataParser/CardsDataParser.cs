@@ -2,7 +2,6 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument.DataParser;
 
 using System;
 using System.Collections.Generic;
-using CoreCli.Collections;
 using CoreCs.BaseTypes;
 using CoreCs.Converters;
 using CoreCs.Units.common.v2;

@@ -6,7 +6,6 @@ using ObraLix.Models.Pos.PayMode;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.ViewModels.Commands.factories;
 using Catel;
-using CoreCli.BankCardTerminal;
 using CoreCs.BaseTypes;
 using CoreCs.Events;
 using VelveTo.SalesManager.BasketComponents.GoodsAvailability;

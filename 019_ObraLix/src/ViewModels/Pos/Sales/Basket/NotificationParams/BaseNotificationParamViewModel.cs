@@ -8,7 +8,6 @@ using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
-using LibCsMvvm.Events;
 using Catel;
 using Catel.MVVM;
 

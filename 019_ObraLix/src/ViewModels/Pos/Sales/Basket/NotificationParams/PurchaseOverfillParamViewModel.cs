@@ -1,12 +1,9 @@
 using System.Collections.ObjectModel;
 using Catel;
-using CoreCli.BaseTypes2;
 using CoreCli.Log;
-using CoreCli.Times;
 using CoreCs.Collections.impl;
 using CoreCs.Enums;
 using CoreCli;
-using CoreCli.Units.__v2;
 using CoreCs.Collections;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Common;

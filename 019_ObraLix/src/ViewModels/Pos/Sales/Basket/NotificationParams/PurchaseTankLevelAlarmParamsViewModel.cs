@@ -1,10 +1,7 @@
-using CoreCli.BaseTypes2;
 using CoreCli.Log;
-using CoreCli.Times;
 using CoreCs.Collections;
 using CoreCs.Enums;
 using CoreCli;
-using CoreCli.Units.__v2;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos;
 using ObraLix.Models.Pos.Fuel;

@@ -240,6 +240,15 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
             m_Items.Add(Item);
         }
 
+        private void UpdateItem(ItemsListChangedData UpdateData)
+        {
+            var Item = m_Items.FirstOrDefault(t => t.Id == UpdateData.OwnerDeviceId.To<CMisc>());
+            if (Item != null)
+            {
+                Item.Update(UpdateData);
+            }
+        }
+
         protected virtual void UpdateDocument(TGkDocumentManager ItemSource)
         {
         }

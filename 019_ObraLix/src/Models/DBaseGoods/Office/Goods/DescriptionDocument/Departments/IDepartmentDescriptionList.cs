@@ -7,7 +7,7 @@ using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departments
 {
-    public interface IDepartmentDescriptionList : IDescriptionList<UIDepartmentDescriptionDocument, UIDepartment, COfficeDepartment>
+    public interface IDepartmentDescriptionList : IDescriptionList<IDepartmentDescriptionDocument, IDepartment, COfficeDepartment>
     {
     }
 }

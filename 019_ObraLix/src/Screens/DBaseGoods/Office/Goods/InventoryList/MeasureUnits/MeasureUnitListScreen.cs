@@ -1,6 +1,5 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Log;
 using VelveTo.Authorization;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common;

@@ -1,6 +1,5 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Log;
 using VelveTo.Authorization;
 using ObraLix.Models.Common;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;

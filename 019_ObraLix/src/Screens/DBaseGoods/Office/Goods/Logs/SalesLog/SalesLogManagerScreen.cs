@@ -5,7 +5,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Screens.Common;
 using LibCsServices.ScreenNavigation;
-using LibCsControls.Screens;
 using CoreCli.Log;
 using CoreCs.ScreenNavigation;
 using VelveTo.Authorization;

@@ -1,6 +1,5 @@
 using CoreCs.Tools.String;
 using CoreCli.Log;
-using CoreCli.Settings.Pos.FuelSettings;
 using ObraLix.Models.Pos.Sales;
 
 namespace ObraLix.Screens.Pos.Sales.BasketList.Lists.Filters

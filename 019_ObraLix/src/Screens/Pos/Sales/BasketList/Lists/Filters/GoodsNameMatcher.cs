@@ -1,6 +1,5 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Log;
 using CoreCs.Tools.String;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.Pos.Sales;

@@ -1,6 +1,5 @@
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using ObraLix.Models.Pos.LocalProcessing.Cards;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData
 {

@@ -7,7 +7,6 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData
     using ObraLix.Models.Pos.Fuel;
     using ObraLix.Models.Pos.Sales;
     using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData;
-    using ObraLix.Models.Pos.LocalProcessing.Cards;
 
 
     public class LocalCard : ILocalCard, ICard, IDisposable

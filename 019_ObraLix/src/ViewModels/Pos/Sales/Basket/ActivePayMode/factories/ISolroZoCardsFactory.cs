@@ -1,7 +1,6 @@
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData;
-using ObraLix.Models.Pos.LocalProcessing.Cards;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.factories
 {

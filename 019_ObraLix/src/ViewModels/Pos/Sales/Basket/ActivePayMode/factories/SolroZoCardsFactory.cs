@@ -5,7 +5,6 @@ using VelveTo.SalesManager.BasketManager;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData;
-using ObraLix.Models.Pos.LocalProcessing.Cards;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.factories
 {

@@ -1,7 +1,7 @@
 using CoreCs.BaseTypes;
 using ObraLix.Models.Common;
 
-namespace ObraLix.Models.Configuration.UnitController.Params
+namespace ObraLix.Models.Configuration.UnitController
 {
     /// <summary>
     /// Параметры протокола устройства

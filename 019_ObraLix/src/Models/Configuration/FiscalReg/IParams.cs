@@ -1,7 +1,7 @@
 using CoreCs.BaseTypes;
 using ObraLix.Models.Common;
 
-namespace ObraLix.Models.Configuration.FiscalReg.Params
+namespace ObraLix.Models.Configuration.FiscalReg
 {
     /// <summary>
     /// Параметры протокола устройства
