@@ -139,7 +139,7 @@ namespace LibCsServices.KeyboardNavigation
 
         /// <summary>
         /// Runs the actions of the first trigger whose conditions match the event: Handled or Ignored
-        /// with that trigger, NotHandled when no trigger matches or its actions do not handle it.
+        /// with that trigger, NotHandled when no trigger matches or its actions leave the event.
         /// </summary>
         public HandleResult HandleKeyboardEvent(IUserControl ParentControl, FrameworkElement FocusedElement, KeyboardEventArgs e)
         {
@@ -159,7 +159,7 @@ namespace LibCsServices.KeyboardNavigation
                 case ActionResults.Ignored:
                     return new HandleResult(HandleResults.Ignored, trigger);
                 default:
-                    return new HandleResult(HandleResults.NotHandled, trigger);
+                    return HandleResult.NotHandled;
             }
         }
         #endregion

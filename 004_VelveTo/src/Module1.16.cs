@@ -114,7 +114,7 @@ internal partial class Module1
             newCount = (rightLast - rightFirst) / 12;
             if (newCount == 0)
             {
-                ClearVector(target);
+                ClearVector((global::std.qr*)(target));
             }
             else
             {

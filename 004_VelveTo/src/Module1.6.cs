@@ -119,7 +119,7 @@ internal partial class Module1
       }
       else
       {
-        Module1.ConstructFuelPumpHotKey((Selsavio.GkTypes.FuelPumpBase*) _Ptr, (CIdFuelPump*) _Val, (CConfigHotKey*) ((nint) _Val + 12));
+        Module1.ConstructFuelPumpHotKey((global::std.FuelPumpBase*)((Selsavio.GkTypes.FuelPumpBase*) _Ptr), (CIdFuelPump*) _Val, (CConfigHotKey*) ((nint) _Val + 12));
         constructed = true;
       }
     }
@@ -534,7 +534,7 @@ internal partial class Module1
     if (RealVersion != 0)
       return false;
     InputBufferStream* inputBuffer = *(InputBufferStream**) ((nint) settings + 4);
-    return Module1.ReadWorkPlaceConfig(*(CConfigWorkPlace**) settings, inputBuffer);
+    return Module1.ReadWorkPlaceConfig((global::Selsavio.Cfg.CConfigWorkPlace.WorkPlaceConfigBlockA*)(*(CConfigWorkPlace**) settings), inputBuffer);
   }
 
   internal static unsafe bool ReadWorkPlaceRecord(

@@ -76,7 +76,7 @@ partial class Module1 {
 	}
 	
 	internal unsafe static std.ConfigHotKeyPointer* AssignHotKey(std.ConfigHotKeyPointer* self, std.ConfigHotKeyPointer* _Right) {
-		AssignFuelPumpId((Selsavio.GkTypes.FuelPumpId*)self, (Selsavio.GkTypes.FuelPumpId*)_Right);
+		AssignFuelPumpId((global::Selsavio.GkTypes.CIdFuelPump*)((Selsavio.GkTypes.FuelPumpId*)self), (global::Selsavio.GkTypes.CIdFuelPump*)((Selsavio.GkTypes.FuelPumpId*)_Right));
 		Selsavio.Cfg.CConfigHotKey* target, source = (Selsavio.Cfg.CConfigHotKey*)((byte*)_Right + 12);
 		target = (Selsavio.Cfg.CConfigHotKey*)((byte*)self + 12);
 		*(int*)target = *(int*)source;
@@ -85,7 +85,7 @@ partial class Module1 {
 	}
 	
 	internal unsafe static std.ConfigHotKeyPointer* AssignHotKeyCopy(std.ConfigHotKeyPointer* self, std.ConfigHotKeyPointer* _Right) {
-		AssignFuelPumpId((Selsavio.GkTypes.FuelPumpId*)self, (Selsavio.GkTypes.FuelPumpId*)_Right);
+		AssignFuelPumpId((global::Selsavio.GkTypes.CIdFuelPump*)((Selsavio.GkTypes.FuelPumpId*)self), (global::Selsavio.GkTypes.CIdFuelPump*)((Selsavio.GkTypes.FuelPumpId*)_Right));
 		Selsavio.Cfg.CConfigHotKey* target, source = (Selsavio.Cfg.CConfigHotKey*)((byte*)_Right + 12);
 		target = (Selsavio.Cfg.CConfigHotKey*)((byte*)self + 12);
 		*(int*)target = *(int*)source;
@@ -277,7 +277,7 @@ partial class Module1 {
 		int handle = *(int*)self;
 		*(int*)self = 0;
 		released = handle;
-		ReleaseSharedHolder((Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerBlock*)released);
+		ReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.agp*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerBlock*)released));
 	}
 	
 	internal unsafe static void ReleaseSharedPtrRef(Selsavio.SharedPtr.SharedPointerHolderAlt* self) {
@@ -285,7 +285,7 @@ partial class Module1 {
 		int handle = *(int*)self;
 		*(int*)self = 0;
 		released = handle;
-		ReleaseSharedHolder((Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerBlock*)released);
+		ReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.agp*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerBlock*)released));
 	}
 	
 	internal unsafe static void AssignSharedPtrImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerImplRef* self, Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerImplRef* right) {
@@ -306,7 +306,7 @@ partial class Module1 {
 		int handle = *(int*)self;
 		*(int*)self = 0;
 		released = handle;
-		ReleaseSharedHolder((Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerBlock*)released);
+		ReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.agp*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerBlock*)released));
 	}
 	
 	internal unsafe static void AssignSharedPtrRef(Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerImplRefAlt* self, Selsavio.SharedPtr._SharedPtr_Impl.SharedPointerImplRefAlt* right) {
@@ -318,7 +318,7 @@ partial class Module1 {
 				IncrementRefCount2((int*)incoming);
 				*(int*)self = (int)incoming;
 			}
-			ReleaseSharedHolder(current);
+			ReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.agp*)(current));
 		}
 	}
 	

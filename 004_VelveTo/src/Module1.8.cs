@@ -436,7 +436,7 @@ internal unsafe partial class Module1
         {
             if (_Pdest != null)
             {
-                Module1.CopyConstructElement(_Pdest, _Src);
+                Module1.CopyConstructElement((global::std.ElementPointer2*)(_Pdest), (global::std.ElementPointer2*)(_Src));
             }
             constructed = true;
         }
@@ -456,7 +456,7 @@ internal unsafe partial class Module1
         {
             if (_Ptr != null)
             {
-                Module1.CopyConstructElement(_Ptr, _Val);
+                Module1.CopyConstructElement((global::std.ElementPointer2*)(_Ptr), (global::std.ElementPointer2*)(_Val));
             }
             constructed = true;
         }
@@ -481,7 +481,7 @@ internal unsafe partial class Module1
         {
             if (_Ptr != null)
             {
-                Module1.CopyConstructElement(_Ptr, _Val);
+                Module1.CopyConstructElement((global::std.ElementPointer2*)(_Ptr), (global::std.ElementPointer2*)(_Val));
             }
             constructed = true;
         }

@@ -274,7 +274,7 @@ internal partial class Module1
                 *(int*)h = *(int*)a;
                 int stateValue;
                 int stateBit;
-                byte hasValue = (byte)(!Module1.IsValueEmpty(a) ? 1 : 0);
+                byte hasValue = (byte)(!Module1.IsValueEmpty((global::Selsavio.GkTypes.DiscountValue*)(a)) ? 1 : 0);
                 if (hasValue == 0)
                 {
                     stateValue = 0;

@@ -686,7 +686,7 @@ internal partial class Module1
 			bool flag2 = num3 == 0;
 			if (flag2)
 			{
-				Module1.ClearElementVector(_Left);
+				Module1.ClearElementVector((global::std.ReservableVector*)(_Left));
 			}
 			else
 			{
@@ -765,7 +765,7 @@ internal partial class Module1
 		{
 			Module1.ReleaseIteratorProxy((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-			Module1.DestroyAcwRange((adt*)(*(int*)a), (adt*)(*(int*)((byte*)a + 4)), (CppValueCopy03*)((byte*)a + 12), tag);
+			Module1.DestroyAcwRange((global::std.ConfigHotKeyPointer*)((adt*)(*(int*)a)), (global::std.ConfigHotKeyPointer*)((adt*)(*(int*)((byte*)a + 4))), (CppValueCopy03*)((byte*)a + 12), tag);
 			Module1.delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
@@ -786,7 +786,7 @@ internal partial class Module1
 		{
 			Module1.ReleaseIteratorProxy((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-			Module1.DestroyAcyRange((adu*)(*(int*)a), (adu*)(*(int*)((byte*)a + 4)), (CppValueCopy04*)((byte*)a + 12), tag);
+			Module1.DestroyAcyRange((global::std.HotKeyHolderB*)((adu*)(*(int*)a)), (global::std.HotKeyHolderB*)((adu*)(*(int*)((byte*)a + 4))), (CppValueCopy04*)((byte*)a + 12), tag);
 			Module1.delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
@@ -807,7 +807,7 @@ internal partial class Module1
 		{
 			Module1.ReleaseIteratorProxy((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-			Module1.DestroyAdaRange((adv*)(*(int*)a), (adv*)(*(int*)((byte*)a + 4)), (CppValueCopy05*)((byte*)a + 12), tag);
+			Module1.DestroyAdaRange((global::std.HotKeyHolderC*)((adv*)(*(int*)a)), (global::std.HotKeyHolderC*)((adv*)(*(int*)((byte*)a + 4))), (CppValueCopy05*)((byte*)a + 12), tag);
 			Module1.delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
@@ -828,7 +828,7 @@ internal partial class Module1
 		{
 			Module1.ReleaseIteratorProxy((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-			Module1.DestroyAdcRange((adw*)(*(int*)a), (adw*)(*(int*)((byte*)a + 4)), (CppValueCopy06*)((byte*)a + 12), tag);
+			Module1.DestroyAdcRange((global::std.HotKeyHolderD*)((adw*)(*(int*)a)), (global::std.HotKeyHolderD*)((adw*)(*(int*)((byte*)a + 4))), (CppValueCopy06*)((byte*)a + 12), tag);
 			Module1.delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;

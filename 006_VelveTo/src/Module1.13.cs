@@ -14,12 +14,12 @@ internal partial class Module1
 
     internal static unsafe void DestroySalesTypesDefMw(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMw* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 16));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 16)));
     }
 
     internal static unsafe void DestroySalesTypesDefNc(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefNc* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 8));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 8)));
     }
 
     internal static unsafe void DestroyGkDawFlags(Selsavio.GkTypes.GkDawRecord.CFlags* a)
@@ -28,17 +28,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDawRecord(Selsavio.GkTypes.GkDawRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 16));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 16)));
     }
 
     internal static unsafe void DestroyAgentDaxRecord(Selsavio.AgentCommon.AgentDaxRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 16));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 16)));
     }
 
     internal static unsafe void DestroySalesTypesDefMq(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMq* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 16));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 16)));
     }
 
     internal static unsafe void DestroyGkDauFlags(Selsavio.GkTypes.GkDauRecord.CFlags* a)
@@ -47,17 +47,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDauRecord(Selsavio.GkTypes.GkDauRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroyAgentDavRecord(Selsavio.AgentCommon.AgentDavRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroySalesTypesDefMt(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMt* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroyGkCduFlags(Selsavio.GkTypes.GkCduRecord.CFlags* a)
@@ -70,17 +70,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDblRecord(Selsavio.GkTypes.GkDblRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroyAgentDbmRecord(Selsavio.AgentCommon.AgentDbmRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroySalesTypesDefMk(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMk* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroyGkDbgFlags(Selsavio.GkTypes.GkDbgRecord.CFlags* a)
@@ -89,17 +89,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDbgRecord(Selsavio.GkTypes.GkDbgRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroyAgentDbhRecord(Selsavio.AgentCommon.AgentDbhRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroySalesTypesDefMn(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMn* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroyGkDbaFlags(Selsavio.GkTypes.GkDbaRecord.CFlags* a)
@@ -108,17 +108,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDbaRecord(Selsavio.GkTypes.GkDbaRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroyAgentDbbRecord(Selsavio.AgentCommon.AgentDbbRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroySalesTypesDefMh(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefMh* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroyGkDbsFlags(Selsavio.GkTypes.GkDbsRecord.CFlags* a)
@@ -127,17 +127,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyGkDbsRecord(Selsavio.GkTypes.GkDbsRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroyAgentDbtRecord(Selsavio.AgentCommon.AgentDbtRecord* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe void DestroySalesTypesDefLl(Selsavio.SalesManagerAgent.CTypesDef.SalesTypesDefLl* a)
     {
-        ClearVector((std.ByteBufferKv*) ((nint) a + 28));
+        ClearVector((global::std.qr*)((std.ByteBufferKv*) ((nint) a + 28)));
     }
 
     internal static unsafe std.StdOfPointer* GetPayloadEnd(std.BankCardPayload* a, std.StdOfPointer* b)

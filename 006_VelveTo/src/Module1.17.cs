@@ -360,12 +360,12 @@ internal unsafe partial class Module1
 
   internal static Selsavio.CStr* AssignStrFromNative(Selsavio.CStr* a, Native.CharString* Value)
   {
-    return CopyStrContent(a, (sbyte*)Value);
+    return CopyStrContent(a, (global::Selsavio.CStr*)((sbyte*)Value));
   }
 
   internal static Selsavio.CStr* AssignStrFromStdString(Selsavio.CStr* a, std.TextBuffer* Value)
   {
-    return CopyStrContent(a, Value);
+    return CopyStrContent(a, (global::Selsavio.CStr*)(Value));
   }
 
   internal static void* DeleteEquipmentMonitorData(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* a, uint b)
@@ -380,12 +380,12 @@ internal unsafe partial class Module1
 
   internal static Selsavio.CStr* CopyStrFromStdString(Selsavio.CStr* b, std.TextBuffer* a)
   {
-    return CopyStrContent(b, a);
+    return CopyStrContent(b, (global::Selsavio.CStr*)(a));
   }
 
   internal static Selsavio.CStr* CopyStrFromCharPointer(Selsavio.CStr* a, sbyte** szStr)
   {
-    return CopyStrContent(a, *szStr);
+    return CopyStrContent(a, (global::Selsavio.CStr*)(*szStr));
   }
 
   internal static std.TextBuffer* AssignString(std.TextBuffer* a, std.TextBuffer* _Right)

@@ -9,7 +9,7 @@ internal partial class Module1
         if (*(int*)self != 0) {
             aogi((std._Container_base0*)self);
             std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-            DestroyPurchaseRangeTagged((CPurchase*)*(int*)self, (CPurchase*)*(int*)((nint)self + 4), (std.NativeBlock*)((nint)self + 12), tag);
+            DestroyPurchaseRangeTagged((global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)((CPurchase*)*(int*)self), (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)((CPurchase*)*(int*)((nint)self + 4)), (NativeBlock*)((std.NativeBlock*)((nint)self + 12)), tag);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;

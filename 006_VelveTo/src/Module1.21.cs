@@ -310,7 +310,7 @@ internal partial class Module1
             nint index = ((nint)_Val - *(int*)vector) / 88;
             if ((int)last == *((int*)((nint)vector + (nint)8)))
             {
-                ReserveVector(vector, 1u);
+                ReserveVector((ReservableVector*)(vector), 1u);
             }
             ElementPointer2* insideTarget;
             ElementPointer2* source = (ElementPointer2*)(index * 88 + *(int*)vector);
@@ -338,7 +338,7 @@ internal partial class Module1
         {
             if ((int)last == *((int*)((nint)vector + (nint)8)))
             {
-                ReserveVector(vector, 1u);
+                ReserveVector((ReservableVector*)(vector), 1u);
             }
             endSlot = *((ElementPointer2**)((nint)vector + (nint)4));
             endTarget = endSlot;
@@ -889,7 +889,7 @@ internal partial class Module1
 
     unsafe internal static CPetrolPlusOperationProgress* ReleaseOperationProgress(CPetrolPlusOperationProgress* progress)
     {
-        InitAuthorizationData((CPetrolPlusAuthorizationData*)progress);
+        InitAuthorizationData((global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusAuthorizationData*)((CPetrolPlusAuthorizationData*)progress));
         return progress;
     }
 

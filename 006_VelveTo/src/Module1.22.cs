@@ -398,7 +398,7 @@ internal partial class Module1
         if (*(int*)tmp14 != 0)
         {
             aogi((std._Container_base0*)tmp14);
-            DestroyStringRange(*(CStr**)tmp14, *(CStr**)((nint)tmp14 + 4), (std.NativeBagMap*)((nint)tmp14 + 12));
+            DestroyStringRange((global::Selsavio.CStr*)(*(CStr**)tmp14), (global::Selsavio.CStr*)(*(CStr**)((nint)tmp14 + 4)), (std.NativeBagMap*)((nint)tmp14 + 12));
             delete(*(void**)tmp14);
         }
         *(int*)tmp14 = 0;

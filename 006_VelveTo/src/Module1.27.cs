@@ -513,7 +513,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearPaymentItemUzData(CPaymentItem* a)
 	{
-		CStr* ptr = (CStr*)((IntPtr)((void*)((CUzSpecificPaymentData*)((nint)((void*)a) + 32))) + 4);
+		CStr* ptr = (CStr*)((nint)((void*)((CUzSpecificPaymentData*)((nint)((void*)a) + 32))) + 4);
 		CStr* ptr2 = (CStr*)((nint)((void*)ptr) + 20);
 		if (8U <= (uint)(*(int*)ptr2))
 		{
@@ -526,7 +526,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearPaymentItemCopy(CPaymentItem_SpecCopy* a)
 	{
-		CStr* ptr = (CStr*)((IntPtr)((void*)((CUzSpecificPaymentData*)((nint)((void*)((CPaymentItem*)a)) + 32))) + 4);
+		CStr* ptr = (CStr*)((nint)((void*)((CUzSpecificPaymentData*)((nint)((void*)((CPaymentItem*)a)) + 32))) + 4);
 		CStr* ptr2 = (CStr*)((nint)((void*)ptr) + 20);
 		if (8U <= (uint)(*(int*)ptr2))
 		{
@@ -568,7 +568,7 @@ internal partial class Module1
 		{
 			do
 			{
-				CStr* ptr = (CStr*)((IntPtr)((void*)((CUzSpecificPaymentData*)((nint)((void*)((CPaymentItem*)_First)) + 32))) + 4);
+				CStr* ptr = (CStr*)((nint)((void*)((CUzSpecificPaymentData*)((nint)((void*)((CPaymentItem*)_First)) + 32))) + 4);
 				CStr* ptr2 = (CStr*)((nint)((void*)ptr) + 20);
 				if (8U <= (uint)(*(int*)ptr2))
 				{

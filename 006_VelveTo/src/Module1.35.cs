@@ -34,7 +34,7 @@ internal partial class Module1
                 aohl((int*)incoming);
                 *(int*)target = (int)incoming;
             }
-            TryReleaseSharedShift(current);
+            TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));
         }
     }
     internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* AssignSharedPointer(Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* target, Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* source)
@@ -54,7 +54,7 @@ internal partial class Module1
                     aohl((int*)incoming);
                     *(int*)target = (int)incoming;
                 }
-                TryReleaseSharedShift(current);
+                TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));
             }
         }
         return target;
@@ -76,7 +76,7 @@ internal partial class Module1
                     aohl((int*)incoming);
                     *(int*)target = (int)incoming;
                 }
-                TryReleaseSharedShift(current);
+                TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));
             }
         }
         return target;
@@ -98,7 +98,7 @@ internal partial class Module1
                     aohl((int*)incoming);
                     *(int*)target = (int)incoming;
                 }
-                TryReleaseSharedShift(current);
+                TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));
             }
         }
         return target;
@@ -120,7 +120,7 @@ internal partial class Module1
                     aohl((int*)incoming);
                     *(int*)target = (int)incoming;
                 }
-                TryReleaseSharedShift(current);
+                TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));
             }
         }
         return target;

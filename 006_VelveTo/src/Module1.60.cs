@@ -105,14 +105,14 @@ internal partial class Module1
     {
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockMcv**)(holder);
         *(int*)(holder) = 0;
-        ReleaseSharedBlockMcv(block);
+        ReleaseSharedBlockMcv((ControlBlockOne*)(block));
     }
 
     internal static unsafe void ReleaseNimHandle(Selsavio.SharedPtr.SharedPtrCopyHolderAlt* holder)
     {
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockMcw**)(holder);
         *(int*)(holder) = 0;
-        ReleaseSharedBlockMcw(block);
+        ReleaseSharedBlockMcw((ControlBlockTwo*)(block));
     }
 
     internal static unsafe void ResetMjk(std.ResettableBuffer* buffer)
@@ -201,7 +201,7 @@ internal partial class Module1
     {
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockNyy**)(holder);
         *(int*)(holder) = 0;
-        ReleaseSharedBlockNyy(block);
+        ReleaseSharedBlockNyy((SharedBlockNyy*)(block));
     }
 
     [SpecialName]
@@ -222,7 +222,7 @@ internal partial class Module1
     internal static unsafe Selsavio.SharedPtr.SharedPtrFzl* AssignFzk(Selsavio.SharedPtr.SharedPtrFzl* target, Selsavio.SharedPtr.SharedPtrFzl* source)
     {
         *(int*)(target) = 0;
-        AssignSharedHolderFzl((Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFzl*)target, (Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFzl*)source);
+        AssignSharedHolderFzl((SharedHolderFzl*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFzl*)target), (SharedHolderFzl*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFzl*)source));
         return target;
     }
 
@@ -244,7 +244,7 @@ internal partial class Module1
     internal static unsafe Selsavio.SharedPtr.SharedPtrFxk* AssignFxj(Selsavio.SharedPtr.SharedPtrFxk* target, Selsavio.SharedPtr.SharedPtrFxk* source)
     {
         *(int*)(target) = 0;
-        AssignSharedHolderFxk((Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFxk*)target, (Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFxk*)source);
+        AssignSharedHolderFxk((SharedHolderFxk*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFxk*)target), (SharedHolderFxk*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderFxk*)source));
         return target;
     }
 
@@ -266,7 +266,7 @@ internal partial class Module1
     {
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockNyz**)(holder);
         *(int*)(holder) = 0;
-        ReleaseSharedBlockNyz(block);
+        ReleaseSharedBlockNyz((SharedBlockNyz*)(block));
     }
 
     [SpecialName]

@@ -205,7 +205,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)target = *(int*)source;
-				*(int*)((byte*)target + 4) ^= (*(int*)((byte*)target + 4) ^ (!nop(source)? 1 : 0)) & 1;
+				*(int*)((byte*)target + 4) ^= (*(int*)((byte*)target + 4) ^ (!nop((akm*)(source))? 1 : 0)) & 1;
 			}
 		}
 
@@ -315,7 +315,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool MatchesFuelKind(Selsavio.GkTypes.HeaderAkl* header, Selsavio.GkTypes.CIdFuelKind* fuelKind, [MarshalAs(UnmanagedType.U1)] bool fAssert)
 	{
-		if (nol(header))
+		if (nol((akl*)(header)))
 		{
 			int kindBits = *(int*)((byte*)fuelKind + 4);
 			if ((kindBits & 1) != 0 && (kindBits & 16382) != 0)
@@ -357,14 +357,14 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsFuelKindEqual(Selsavio.GkTypes.HeaderAkl* header, Selsavio.GkTypes.CIdFuelKind* fuelKind)
 	{
-		if (!nol(header))
+		if (!nol((akl*)(header)))
 		{
 			int kindBits = *(int*)((byte*)fuelKind + 4);
 			if (!((kindBits & 1) != 0 && (kindBits & 16382) != 0))
 				return true;
 		}
 
-		if (nol(header) && !nop((Selsavio.GkTypes.HeaderAkm*)fuelKind))
+		if (nol((akl*)(header)) && !nop((akm*)((Selsavio.GkTypes.HeaderAkm*)fuelKind)))
 		{
 			if (!MatchesFuelKind(header, fuelKind, false))
 				return false;

@@ -68,7 +68,7 @@ internal partial class Module1
 	{
 		if (source != target)
 		{
-			if (!IsDepartmentMeasureMatching((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target,
+			if (!IsDepartmentMeasureMatching((MeasureHeader*)((Selsavio.GkTypes.BasicDefinitions.MeasureHeader*)target),
 				source))
 			{
 				*(int*)((byte*)target + 4) &= -2;

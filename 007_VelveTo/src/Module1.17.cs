@@ -27,7 +27,7 @@ internal unsafe partial class Module1
         // Self-assignment is skipped, so copying a value onto itself leaves it untouched.
         if (source != target)
         {
-            if (!AreFloatClassesEqual((BasicDefinitionFlags*)target, (FiscalRegMeasure*)source))
+            if (!AreFloatClassesEqual((global::Selsavio.GkTypes.BasicDefinitions.BasicDefinitionFlags*)((BasicDefinitionFlags*)target), (FiscalRegMeasure*)source))
                 *(int*)target = *(int*)target & -2;
             else
             {

@@ -284,12 +284,12 @@ internal partial class Module1
 
     internal static unsafe std.tu* mud(CStr* a)
     {
-        return (tu*)a;
+        return (std.tu*)a;
     }
 
     internal static unsafe CStr* mue(CStr* b, CStr* a)
     {
-        mth((tu*)b, (tu*)a, 0u, uint.MaxValue);
+        mth((std.tu*)b, (std.tu*)a, 0u, uint.MaxValue);
         return b;
     }
 

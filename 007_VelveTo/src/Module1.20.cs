@@ -616,7 +616,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static bool IsNotFuelVolume(CFuelVolumeUnit* item)
     {
-        return (msr((CodeHolder*)item) || (*(uint*)((byte*)item + 8) << 14 >> 19 != 202 && *(uint*)((byte*)item + 8) << 14 >> 19 != 290 && *(uint*)((byte*)item + 8) << 14 >> 19 != 208)) ? true : false;
+        return (msr((global::Selsavio.GkTypes.uu*)((CodeHolder*)item)) || (*(uint*)((byte*)item + 8) << 14 >> 19 != 202 && *(uint*)((byte*)item + 8) << 14 >> 19 != 290 && *(uint*)((byte*)item + 8) << 14 >> 19 != 208)) ? true : false;
     }
 
     internal static BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind LitreMeasureKind()

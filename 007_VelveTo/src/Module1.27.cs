@@ -575,7 +575,7 @@ internal partial class Module1
     {
         // The T object goes through ReportCodeError, unlike the other wrappers, which call
         // Collect* methods.
-        ReportCodeError(((CErrorAggregator*)(a)), ((ValidatedObjectT*)(v)));
+        ReportCodeError(((CErrorAggregator*)(a)), ((uint*)((ValidatedObjectT*)(v))));
         return a;
     }
 

@@ -43,7 +43,7 @@ internal partial class Module1
 			// before writing.
 			if ((int)s == *(int*)((nint)a + 8))
 			{
-				ReserveSlots(a, 1u);
+				ReserveSlots((global::std.ReservableVector*)(a), 1u);
 			}
 			var src = (Selsavio.CStr*)(num * 28 + *(int*)a);
 			var v = (Selsavio.CStr*)(*(int*)((nint)a + 4));
@@ -74,7 +74,7 @@ internal partial class Module1
 			// and cannot move.
 			if ((int)s == *(int*)((nint)a + 8))
 			{
-				ReserveSlots(a, 1u);
+				ReserveSlots((global::std.ReservableVector*)(a), 1u);
 			}
 			var v2 = (Selsavio.CStr*)(*(int*)((nint)a + 4));
 			_Last = v2;

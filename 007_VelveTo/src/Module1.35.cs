@@ -388,7 +388,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -404,7 +404,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -481,7 +481,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -496,7 +496,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -660,7 +660,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -675,7 +675,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 

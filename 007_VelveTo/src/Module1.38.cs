@@ -36,7 +36,7 @@ internal unsafe partial class Module1
     {
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -52,7 +52,7 @@ internal unsafe partial class Module1
         }
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -72,7 +72,7 @@ internal unsafe partial class Module1
     {
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -88,7 +88,7 @@ internal unsafe partial class Module1
         }
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -108,7 +108,7 @@ internal unsafe partial class Module1
     {
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -123,7 +123,7 @@ internal unsafe partial class Module1
         }
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -796,7 +796,7 @@ internal unsafe partial class Module1
     {
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -811,7 +811,7 @@ internal unsafe partial class Module1
         }
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -932,7 +932,7 @@ internal unsafe partial class Module1
     {
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -947,7 +947,7 @@ internal unsafe partial class Module1
         }
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -1060,7 +1060,7 @@ internal unsafe partial class Module1
     {
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 
@@ -1075,7 +1075,7 @@ internal unsafe partial class Module1
         }
         if (Rsrv > 0u)
         {
-            ReserveCapacity(_Vec, Rsrv);
+            ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
         }
     }
 

@@ -331,7 +331,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -347,7 +347,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -623,7 +623,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -639,7 +639,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -757,7 +757,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -772,7 +772,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -794,7 +794,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 
@@ -809,7 +809,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0u)
 		{
-			ReserveCapacity(_Vec, Rsrv);
+			ReserveCapacity((global::RenreTixLib.Misc.ResizableBuffer*)(_Vec), Rsrv);
 		}
 	}
 

@@ -305,14 +305,14 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
 
-        aegp(_First, _Last, (std.gwn*)((void*)((IntPtr)((void*)vector) + 12)), tag);
+        aegp(_First, _Last, (std.gwn*)((void*)((nint)((void*)vector) + 12)), tag);
     }
 
     internal unsafe static std.gvz* VectorValInit1(std.gvz* vectorVal, std.gwn* _Al)
     {
         *(int*)vectorVal = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 4)) = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 8)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 4)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 8)) = 0;
         return vectorVal;
     }
 
@@ -331,14 +331,14 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
 
-        aegq(_First, _Last, (std.gwp*)((void*)((IntPtr)((void*)vector) + 12)), tag);
+        aegq(_First, _Last, (std.gwp*)((void*)((nint)((void*)vector) + 12)), tag);
     }
 
     internal unsafe static std.gwa* VectorValInit2(std.gwa* vectorVal, std.gwp* _Al)
     {
         *(int*)vectorVal = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 4)) = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 8)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 4)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 8)) = 0;
         return vectorVal;
     }
 
@@ -362,8 +362,8 @@ internal partial class Module1
         {
             do
             {
-                afws((aqb*)((void*)((IntPtr)((void*)current) + 12)));
-                current = (std.any*)((void*)((IntPtr)((void*)current) + 60));
+                afws((aqb*)((void*)((nint)((void*)current) + 12)));
+                current = (std.any*)((void*)((nint)((void*)current) + 60));
             }
             while (current != _Last);
         }
@@ -372,8 +372,8 @@ internal partial class Module1
     internal unsafe static std.gwc* VectorValInit3(std.gwc* vectorVal, std.gwr* _Al)
     {
         *(int*)vectorVal = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 4)) = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 8)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 4)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 8)) = 0;
         return vectorVal;
     }
 
@@ -397,8 +397,8 @@ internal partial class Module1
         {
             do
             {
-                afwt((iig*)((void*)((IntPtr)((void*)current) + 12)));
-                current = (std.gwz*)((void*)((IntPtr)((void*)current) + 68));
+                afwt((iig*)((void*)((nint)((void*)current) + 12)));
+                current = (std.gwz*)((void*)((nint)((void*)current) + 68));
             }
             while (current != _Last);
         }
@@ -407,8 +407,8 @@ internal partial class Module1
     internal unsafe static std.gwg* VectorValInit4(std.gwg* vectorVal, std.gwt* _Al)
     {
         *(int*)vectorVal = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 4)) = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 8)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 4)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 8)) = 0;
         return vectorVal;
     }
 
@@ -432,8 +432,8 @@ internal partial class Module1
         {
             do
             {
-                afwu((iij*)((void*)((IntPtr)((void*)current) + 12)));
-                current = (std.gxa*)((void*)((IntPtr)((void*)current) + 68));
+                afwu((iij*)((void*)((nint)((void*)current) + 12)));
+                current = (std.gxa*)((void*)((nint)((void*)current) + 68));
             }
             while (current != _Last);
         }
@@ -442,8 +442,8 @@ internal partial class Module1
     internal unsafe static std.gwh* VectorValInit5(std.gwh* vectorVal, std.gwv* _Al)
     {
         *(int*)vectorVal = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 4)) = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 8)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 4)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 8)) = 0;
         return vectorVal;
     }
 
@@ -462,14 +462,14 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
 
-        aegu(_First, _Last, (std.gwx*)((void*)((IntPtr)((void*)vector) + 12)), tag);
+        aegu(_First, _Last, (std.gwx*)((void*)((nint)((void*)vector) + 12)), tag);
     }
 
     internal unsafe static std.gwi* VectorValInit6(std.gwi* vectorVal, std.gwx* _Al)
     {
         *(int*)vectorVal = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 4)) = 0;
-        *(int*)((void*)((IntPtr)((void*)vectorVal) + 8)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 4)) = 0;
+        *(int*)((void*)((nint)((void*)vectorVal) + 8)) = 0;
         return vectorVal;
     }
 
@@ -939,10 +939,10 @@ internal partial class Module1
     internal unsafe static geb* BufferCopy(geb* target, std.bcf* Buff, geb* source)
     {
         *(int*)target = (int)Buff;
-        *(int*)((void*)((IntPtr)((void*)target) + 4)) = *(int*)((void*)((IntPtr)((void*)source) + 4));
-        *(int*)((void*)((IntPtr)((void*)target) + 8)) = *(int*)((void*)((IntPtr)((void*)source) + 8));
-        *(int*)((void*)((IntPtr)((void*)target) + 12)) = *(int*)((void*)((IntPtr)((void*)source) + 12));
-        *(int*)((void*)((IntPtr)((void*)target) + 16)) = *(int*)((void*)((IntPtr)((void*)source) + 16));
+        *(int*)((void*)((nint)((void*)target) + 4)) = *(int*)((void*)((nint)((void*)source) + 4));
+        *(int*)((void*)((nint)((void*)target) + 8)) = *(int*)((void*)((nint)((void*)source) + 8));
+        *(int*)((void*)((nint)((void*)target) + 12)) = *(int*)((void*)((nint)((void*)source) + 12));
+        *(int*)((void*)((nint)((void*)target) + 16)) = *(int*)((void*)((nint)((void*)source) + 16));
         return target;
     }
 
@@ -955,7 +955,7 @@ internal partial class Module1
     internal unsafe static un* DoubleIntCopy1(un* target, un* source)
     {
         *(double*)target = *(double*)source;
-        *(int*)((void*)((IntPtr)((void*)target) + 8)) = *(int*)((void*)((IntPtr)((void*)source) + 8));
+        *(int*)((void*)((nint)((void*)target) + 8)) = *(int*)((void*)((nint)((void*)source) + 8));
         return target;
     }
 
@@ -963,7 +963,7 @@ internal partial class Module1
     internal unsafe static ul* DoubleIntCopy2(ul* target, ul* source)
     {
         *(double*)target = *(double*)source;
-        *(int*)((void*)((IntPtr)((void*)target) + 8)) = *(int*)((void*)((IntPtr)((void*)source) + 8));
+        *(int*)((void*)((nint)((void*)target) + 8)) = *(int*)((void*)((nint)((void*)source) + 8));
         return target;
     }
 
@@ -971,7 +971,7 @@ internal partial class Module1
     internal unsafe static um* DoubleIntCopy3(um* target, um* source)
     {
         *(double*)target = *(double*)source;
-        *(int*)((void*)((IntPtr)((void*)target) + 8)) = *(int*)((void*)((IntPtr)((void*)source) + 8));
+        *(int*)((void*)((nint)((void*)target) + 8)) = *(int*)((void*)((nint)((void*)source) + 8));
         return target;
     }
 
@@ -979,7 +979,7 @@ internal partial class Module1
     internal unsafe static gqb* DoubleIntCopy4(gqb* target, gqb* source)
     {
         *(double*)target = *(double*)source;
-        *(int*)((void*)((IntPtr)((void*)target) + 8)) = *(int*)((void*)((IntPtr)((void*)source) + 8));
+        *(int*)((void*)((nint)((void*)target) + 8)) = *(int*)((void*)((nint)((void*)source) + 8));
         return target;
     }
 
@@ -987,7 +987,7 @@ internal partial class Module1
     internal unsafe static us* DoubleIntCopy5(us* target, us* source)
     {
         *(double*)target = *(double*)source;
-        *(int*)((void*)((IntPtr)((void*)target) + 8)) = *(int*)((void*)((IntPtr)((void*)source) + 8));
+        *(int*)((void*)((nint)((void*)target) + 8)) = *(int*)((void*)((nint)((void*)source) + 8));
         return target;
     }
 
@@ -995,7 +995,7 @@ internal partial class Module1
     internal unsafe static up* DoubleIntCopy6(up* target, up* source)
     {
         *(double*)target = *(double*)source;
-        *(int*)((void*)((IntPtr)((void*)target) + 8)) = *(int*)((void*)((IntPtr)((void*)source) + 8));
+        *(int*)((void*)((nint)((void*)target) + 8)) = *(int*)((void*)((nint)((void*)source) + 8));
         return target;
     }
 
@@ -1003,7 +1003,7 @@ internal partial class Module1
     internal unsafe static uo* DoubleIntCopy7(uo* target, uo* source)
     {
         *(double*)target = *(double*)source;
-        *(int*)((void*)((IntPtr)((void*)target) + 8)) = *(int*)((void*)((IntPtr)((void*)source) + 8));
+        *(int*)((void*)((nint)((void*)target) + 8)) = *(int*)((void*)((nint)((void*)source) + 8));
         return target;
     }
 
@@ -1011,7 +1011,7 @@ internal partial class Module1
     internal unsafe static geh* IntPairCopy1(geh* target, geh* source)
     {
         *(int*)target = *(int*)source;
-        *(int*)((void*)((IntPtr)((void*)target) + 4)) = *(int*)((void*)((IntPtr)((void*)source) + 4));
+        *(int*)((void*)((nint)((void*)target) + 4)) = *(int*)((void*)((nint)((void*)source) + 4));
         return target;
     }
 
@@ -1019,7 +1019,7 @@ internal partial class Module1
     internal unsafe static bat* IntPairCopy2(bat* target, bat* source)
     {
         *(int*)target = *(int*)source;
-        *(int*)((void*)((IntPtr)((void*)target) + 4)) = *(int*)((void*)((IntPtr)((void*)source) + 4));
+        *(int*)((void*)((nint)((void*)target) + 4)) = *(int*)((void*)((nint)((void*)source) + 4));
         return target;
     }
 }

@@ -84,7 +84,7 @@ unsafe partial class Module1
     {
         // Passes the address of the embedded Flags member, so the answer depends only on that
         // member's ReadOnly bit 3. The holder pointer must be non-null.
-        return Module1.IsCFlagsSet(& holder->Flags);
+        return Module1.IsCFlagsSet((global::Selsavio.GkTypes.FlagsHolder.CFlags*)(& holder->Flags));
     }
     
     /// Return Type: UHEU_BOOL->unsigned char
@@ -239,7 +239,7 @@ unsafe partial class Module1
     internal static bool IsFieldFlagsHolderSet(Selsavio.GkTypes.FieldFlagsHolder* holder)
     {
         // Passes the address of the embedded Flags, so only that member's ReadOnly bit 3 matters.
-        return Module1.IsFieldFlagsSet(& holder->Flags);
+        return Module1.IsFieldFlagsSet((global::Selsavio.GkTypes.FieldFlagsHolder.CFlags*)(& holder->Flags));
     }
     
     /// Return Type: UHEU_BOOL->unsigned char
@@ -426,7 +426,7 @@ unsafe partial class Module1
     internal static bool IsRecordHolderSet(Selsavio.GkTypes.RecordHolder* holder)
     {
         // Passes the address of the embedded Flags; the holder must be non-null.
-        return Module1.IsRecordFlagsSet(& holder->Flags);
+        return Module1.IsRecordFlagsSet((global::Selsavio.GkTypes.RecordHolder.CFlags*)(& holder->Flags));
     }
     
     /// Return Type: UHEU_BOOL->unsigned char
@@ -491,7 +491,7 @@ unsafe partial class Module1
     internal static bool IsExtendedFlagsHolderSet(Selsavio.GkTypes.ExtendedFlagsHolder* holder)
     {
         // Passes the address of the embedded Flags, so the answer depends on that member only.
-        return Module1.IsExtendedFlagsSet(& holder->Flags);
+        return Module1.IsExtendedFlagsSet((global::Selsavio.GkTypes.ExtendedFlagsHolder.CFlags*)(& holder->Flags));
     }
     
     /// Return Type: UHEU_BOOL->unsigned char
@@ -642,15 +642,15 @@ unsafe partial class Module1
         }
         // Each nested section is passed as the address of the embedded member, so the helper reads
         // the aggregate's own storage. The config pointer must stay valid for the whole call.
-        if (Module1.HasSberFlagSet((& config->Sber)))
+        if (Module1.HasSberFlagSet(((global::Selsavio.Cfg.Configurator.Validated.CValidatedSberBankCardTerminalParamsConfig*)(& config->Sber))))
         {
             return true;
         }
-        if (Module1.HasUnitellerFlagSet((& config->Uniteller)))
+        if (Module1.HasUnitellerFlagSet(((global::Selsavio.Cfg.Configurator.Validated.CValidatedUnitellerBankCardTerminalParamsConfig*)(& config->Uniteller))))
         {
             return true;
         }
-        if (Module1.HasNorrodexFlagSet((& config->NorrodexMerchantApi)))
+        if (Module1.HasNorrodexFlagSet(((global::Selsavio.Cfg.Configurator.Validated.CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig*)(& config->NorrodexMerchantApi))))
         {
             return true;
         }
@@ -668,30 +668,30 @@ unsafe partial class Module1
         {
             return true;
         }
-        if (Module1.HasDushanbeFlagSet((& config->DushanbeCity)))
+        if (Module1.HasDushanbeFlagSet(((global::Selsavio.Cfg.Configurator.Validated.CValidatedDushanbeCityBankCardTerminalParamsConfig*)(& config->DushanbeCity))))
         {
             return true;
         }
-        if (Module1.HasFuelSberbankFlagSet((& config->SberbankFuelBusiness)))
+        if (Module1.HasFuelSberbankFlagSet(((global::Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig*)(& config->SberbankFuelBusiness))))
         {
             return true;
         }
         // For CBT, Trpos, Azry and Halyk, the inline Is…ConfigFlagged variants are called rather
         // than the Has… ones. Both check the same fields, so swapping them leaves the result
         // unchanged.
-        if (Module1.IsCbtConfigFlagged((& config->CBT)))
+        if (Module1.IsCbtConfigFlagged(((global::Selsavio.Cfg.Configurator.Validated.CValidatedCBTBankCardTerminalParamsConfig*)(& config->CBT))))
         {
             return true;
         }
-        if (Module1.IsTrposConfigFlagged((& config->Trpos)))
+        if (Module1.IsTrposConfigFlagged(((global::Selsavio.Cfg.Configurator.Validated.CValidatedTrposBankCardTerminalParamsConfig*)(& config->Trpos))))
         {
             return true;
         }
-        if (Module1.HasPetrolPlusFlagSet((& config->PetrolPlus)))
+        if (Module1.HasPetrolPlusFlagSet(((global::Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusBankCardTerminalParamsConfig*)(& config->PetrolPlus))))
         {
             return true;
         }
-        if (Module1.HasTinkoffSbpFlagSet((& config->TinkoffSBP)))
+        if (Module1.HasTinkoffSbpFlagSet(((global::Selsavio.Cfg.Configurator.Validated.CValidatedTinkoffSBPBankCardTerminalParamsConfig*)(& config->TinkoffSBP))))
         {
             return true;
         }
@@ -699,13 +699,13 @@ unsafe partial class Module1
         {
             return true;
         }
-        if(Module1.IsAzryConfigFlagged((& config->Azry)))
+        if(Module1.IsAzryConfigFlagged(((global::Selsavio.Cfg.Configurator.Validated.CValidatedAzryBankCardTerminalParamsConfig*)(& config->Azry))))
         {
             return true;
         }
         // This last check supplies the whole method's result. Reaching it means every earlier
         // check found bit 3 clear.
-        return Module1.IsHalykConfigFlagged((& config->Halyk));
+        return Module1.IsHalykConfigFlagged(((global::Selsavio.Cfg.Configurator.Validated.CValidatedHalykBankCardTerminalParamsConfig*)(& config->Halyk)));
     }
     
     /// Return Type: UHEU_BOOL->unsigned char

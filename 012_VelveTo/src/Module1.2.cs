@@ -10,52 +10,52 @@ internal partial class Module1
 		[SpecialName]
 		internal unsafe static CMyMemBufferSmall* CopyMemBufferSmall(CMyMemBufferSmall* target, CMyMemBufferSmall* source)
 		{
-			CMyMemBufferSmall* ptr = (CMyMemBufferSmall*)((IntPtr)(void*)target + 20);
+			CMyMemBufferSmall* ptr = (CMyMemBufferSmall*)((nint)(void*)target + 20);
 			*(int*)target = (int)ptr;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
-			*(int*)((IntPtr)(void*)target + 12) = *(int*)((IntPtr)(void*)source + 12);
-			*(int*)((IntPtr)(void*)target + 16) = *(int*)((IntPtr)(void*)source + 16);
-			brm((std.mm*)ptr, (std.mm*)((IntPtr)(void*)source + 20));
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
+			*(int*)((nint)(void*)target + 12) = *(int*)((nint)(void*)source + 12);
+			*(int*)((nint)(void*)target + 16) = *(int*)((nint)(void*)source + 16);
+			brm((std.mm*)ptr, (std.mm*)((nint)(void*)source + 20));
 			return target;
 		}
 
 		[SpecialName]
 		internal unsafe static CMyMemBufferMedium* CopyMemBufferMedium(CMyMemBufferMedium* target, CMyMemBufferMedium* source)
 		{
-			CMyMemBufferMedium* ptr = (CMyMemBufferMedium*)((IntPtr)(void*)target + 20);
+			CMyMemBufferMedium* ptr = (CMyMemBufferMedium*)((nint)(void*)target + 20);
 			*(int*)target = (int)ptr;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
-			*(int*)((IntPtr)(void*)target + 12) = *(int*)((IntPtr)(void*)source + 12);
-			*(int*)((IntPtr)(void*)target + 16) = *(int*)((IntPtr)(void*)source + 16);
-			brm((std.mm*)ptr, (std.mm*)((IntPtr)(void*)source + 20));
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
+			*(int*)((nint)(void*)target + 12) = *(int*)((nint)(void*)source + 12);
+			*(int*)((nint)(void*)target + 16) = *(int*)((nint)(void*)source + 16);
+			brm((std.mm*)ptr, (std.mm*)((nint)(void*)source + 20));
 			return target;
 		}
 
 		[SpecialName]
 		internal unsafe static CMyMemBufferLarge* CopyMemBufferLarge(CMyMemBufferLarge* target, CMyMemBufferLarge* source)
 		{
-			CMyMemBufferLarge* ptr = (CMyMemBufferLarge*)((IntPtr)(void*)target + 20);
+			CMyMemBufferLarge* ptr = (CMyMemBufferLarge*)((nint)(void*)target + 20);
 			*(int*)target = (int)ptr;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
-			*(int*)((IntPtr)(void*)target + 12) = *(int*)((IntPtr)(void*)source + 12);
-			*(int*)((IntPtr)(void*)target + 16) = *(int*)((IntPtr)(void*)source + 16);
-			brm((std.mm*)ptr, (std.mm*)((IntPtr)(void*)source + 20));
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
+			*(int*)((nint)(void*)target + 12) = *(int*)((nint)(void*)source + 12);
+			*(int*)((nint)(void*)target + 16) = *(int*)((nint)(void*)source + 16);
+			brm((std.mm*)ptr, (std.mm*)((nint)(void*)source + 20));
 			return target;
 		}
 
 		[SpecialName]
 		internal unsafe static CMyMemBufferAuto* CopyMemBufferAuto(CMyMemBufferAuto* target, CMyMemBufferAuto* source)
 		{
-			CMyMemBufferAuto* ptr = (CMyMemBufferAuto*)((IntPtr)(void*)target + 20);
+			CMyMemBufferAuto* ptr = (CMyMemBufferAuto*)((nint)(void*)target + 20);
 			*(int*)target = (int)ptr;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
-			*(int*)((IntPtr)(void*)target + 12) = *(int*)((IntPtr)(void*)source + 12);
-			*(int*)((IntPtr)(void*)target + 16) = *(int*)((IntPtr)(void*)source + 16);
-			brm((std.mm*)ptr, (std.mm*)((IntPtr)(void*)source + 20));
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
+			*(int*)((nint)(void*)target + 12) = *(int*)((nint)(void*)source + 12);
+			*(int*)((nint)(void*)target + 16) = *(int*)((nint)(void*)source + 16);
+			brm((std.mm*)ptr, (std.mm*)((nint)(void*)source + 20));
 			return target;
 		}
 
@@ -88,7 +88,7 @@ internal partial class Module1
 		internal unsafe static CJustValue* CopyJustValue(CJustValue* target, CJustValue* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -96,7 +96,7 @@ internal partial class Module1
 		internal unsafe static CCounter* CopyCounter(CCounter* target, CCounter* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -104,7 +104,7 @@ internal partial class Module1
 		internal unsafe static CLevel* CopyLevel(CLevel* target, CLevel* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -112,7 +112,7 @@ internal partial class Module1
 		internal unsafe static CTemperature* CopyTemperature(CTemperature* target, CTemperature* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -120,7 +120,7 @@ internal partial class Module1
 		internal unsafe static CPressure* CopyPressure(CPressure* target, CPressure* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -128,7 +128,7 @@ internal partial class Module1
 		internal unsafe static CDensityUnit* CopyDensityUnit(CDensityUnit* target, CDensityUnit* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -140,7 +140,7 @@ internal partial class Module1
 		internal unsafe static CDensityLitre* CopyDensityLitre(CDensityLitre* target, CDensityLitre* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -148,7 +148,7 @@ internal partial class Module1
 		internal unsafe static CDensityCubicMeter* CopyDensityCubicMeter(CDensityCubicMeter* target, CDensityCubicMeter* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -156,7 +156,7 @@ internal partial class Module1
 		internal unsafe static CSalableUnit* CopySalableUnit(CSalableUnit* target, CSalableUnit* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -168,7 +168,7 @@ internal partial class Module1
 		internal unsafe static CFuelVolumeUnit* CopyFuelVolumeUnit(CFuelVolumeUnit* target, CFuelVolumeUnit* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -180,7 +180,7 @@ internal partial class Module1
 		internal unsafe static CGoodsAmountUnit* CopyGoodsAmountUnit(CGoodsAmountUnit* target, CGoodsAmountUnit* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -192,7 +192,7 @@ internal partial class Module1
 		internal unsafe static CVolumeLitre* CopyVolumeLitre(CVolumeLitre* target, CVolumeLitre* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -200,7 +200,7 @@ internal partial class Module1
 		internal unsafe static CVolumeCubicMeter* CopyVolumeCubicMeter(CVolumeCubicMeter* target, CVolumeCubicMeter* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -208,7 +208,7 @@ internal partial class Module1
 		internal unsafe static CAmount* CopyAmount(CAmount* target, CAmount* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -216,7 +216,7 @@ internal partial class Module1
 		internal unsafe static CWeightAmount* CopyWeightAmount(CWeightAmount* target, CWeightAmount* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -224,7 +224,7 @@ internal partial class Module1
 		internal unsafe static CLength* CopyLength(CLength* target, CLength* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -232,7 +232,7 @@ internal partial class Module1
 		internal unsafe static CMassa* CopyMassa(CMassa* target, CMassa* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -240,7 +240,7 @@ internal partial class Module1
 		internal unsafe static CBonus* CopyBonus(CBonus* target, CBonus* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -248,7 +248,7 @@ internal partial class Module1
 		internal unsafe static CMoneyUnit* CopyMoneyUnit(CMoneyUnit* target, CMoneyUnit* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -260,7 +260,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyRusRub* CopySumMoneyRusRub(CSumMoneyRusRub* target, CSumMoneyRusRub* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -268,7 +268,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyBelRub* CopySumMoneyBelRub(CSumMoneyBelRub* target, CSumMoneyBelRub* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -276,7 +276,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyKazTenge* CopySumMoneyKazTenge(CSumMoneyKazTenge* target, CSumMoneyKazTenge* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -284,7 +284,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyMongTughrik* CopySumMoneyMongTughrik(CSumMoneyMongTughrik* target, CSumMoneyMongTughrik* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -292,7 +292,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyTadjSomoni* CopySumMoneyTadjSomoni(CSumMoneyTadjSomoni* target, CSumMoneyTadjSomoni* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -300,7 +300,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyKirgizSom* CopySumMoneyKirgizSom(CSumMoneyKirgizSom* target, CSumMoneyKirgizSom* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -308,7 +308,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyUzbekSum2* CopySumMoneyUzbekSum2(CSumMoneyUzbekSum2* target, CSumMoneyUzbekSum2* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -316,7 +316,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyUzbekSum0* CopySumMoneyUzbekSum0(CSumMoneyUzbekSum0* target, CSumMoneyUzbekSum0* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -324,7 +324,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyGruzinLari* CopySumMoneyGruzinLari(CSumMoneyGruzinLari* target, CSumMoneyGruzinLari* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -332,7 +332,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyNaira2* CopySumMoneyNaira2(CSumMoneyNaira2* target, CSumMoneyNaira2* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -340,7 +340,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyNaira0* CopySumMoneyNaira0(CSumMoneyNaira0* target, CSumMoneyNaira0* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -348,7 +348,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyPhilippinePeso* CopySumMoneyPhilippinePeso(CSumMoneyPhilippinePeso* target, CSumMoneyPhilippinePeso* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -356,7 +356,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyPakistaniRupee* CopySumMoneyPakistaniRupee(CSumMoneyPakistaniRupee* target, CSumMoneyPakistaniRupee* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -364,7 +364,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyGhanaianCedi* CopySumMoneyGhanaianCedi(CSumMoneyGhanaianCedi* target, CSumMoneyGhanaianCedi* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -372,7 +372,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyTanzanianShilling* CopySumMoneyTanzanianShilling(CSumMoneyTanzanianShilling* target, CSumMoneyTanzanianShilling* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -380,7 +380,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyWestAfricanFranc* CopySumMoneyWestAfricanFranc(CSumMoneyWestAfricanFranc* target, CSumMoneyWestAfricanFranc* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -388,7 +388,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyUSD* CopySumMoneyUSD(CSumMoneyUSD* target, CSumMoneyUSD* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -396,7 +396,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyEURO* CopySumMoneyEURO(CSumMoneyEURO* target, CSumMoneyEURO* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -404,7 +404,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyGBP* CopySumMoneyGBP(CSumMoneyGBP* target, CSumMoneyGBP* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -412,7 +412,7 @@ internal partial class Module1
 		internal unsafe static CSumMoneyJPY* CopySumMoneyJPY(CSumMoneyJPY* target, CSumMoneyJPY* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -420,7 +420,7 @@ internal partial class Module1
 		internal unsafe static CPriceUnit* CopyPriceUnit(CPriceUnit* target, CPriceUnit* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -432,7 +432,7 @@ internal partial class Module1
 		internal unsafe static CPriceVolumeLitre* CopyPriceVolumeLitre(CPriceVolumeLitre* target, CPriceVolumeLitre* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -440,7 +440,7 @@ internal partial class Module1
 		internal unsafe static CPriceVolumeCubicMeter* CopyPriceVolumeCubicMeter(CPriceVolumeCubicMeter* target, CPriceVolumeCubicMeter* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -448,7 +448,7 @@ internal partial class Module1
 		internal unsafe static CPriceAmount* CopyPriceAmount(CPriceAmount* target, CPriceAmount* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -456,7 +456,7 @@ internal partial class Module1
 		internal unsafe static CPriceWeightAmount* CopyPriceWeightAmount(CPriceWeightAmount* target, CPriceWeightAmount* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -464,7 +464,7 @@ internal partial class Module1
 		internal unsafe static CPriceBonus* CopyPriceBonus(CPriceBonus* target, CPriceBonus* source)
 		{
 			*(double*)target = *(double*)source;
-			*(int*)((IntPtr)(void*)target + 8) = *(int*)((IntPtr)(void*)source + 8);
+			*(int*)((nint)(void*)target + 8) = *(int*)((nint)(void*)source + 8);
 			return target;
 		}
 
@@ -473,7 +473,7 @@ internal partial class Module1
 		{
 			int num = *(int*)source;
 			*(int*)target = num;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
 			return target;
 		}
 
@@ -485,7 +485,7 @@ internal partial class Module1
 		internal unsafe static CIdMisc* CopyIdMisc(CIdMisc* target, CIdMisc* source)
 		{
 			*(int*)target = *(int*)source;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
 			return target;
 		}
 
@@ -497,7 +497,7 @@ internal partial class Module1
 		internal unsafe static CIdMsgConnector* CopyIdMsgConnector(CIdMsgConnector* target, CIdMsgConnector* source)
 		{
 			*(int*)target = *(int*)source;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
 			return target;
 		}
 
@@ -513,7 +513,7 @@ internal partial class Module1
 		internal unsafe static CIdJob* CopyIdJob(CIdJob* target, CIdJob* source)
 		{
 			*(int*)target = *(int*)source;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
 			return target;
 		}
 
@@ -525,7 +525,7 @@ internal partial class Module1
 		internal unsafe static CIdQuery* CopyIdQuery(CIdQuery* target, CIdQuery* source)
 		{
 			*(int*)target = *(int*)source;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
 			return target;
 		}
 
@@ -537,7 +537,7 @@ internal partial class Module1
 		internal unsafe static CIdFuelKind* CopyIdFuelKind(CIdFuelKind* target, CIdFuelKind* source)
 		{
 			*(int*)target = *(int*)source;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
 			return target;
 		}
 
@@ -549,7 +549,7 @@ internal partial class Module1
 		internal unsafe static CIdFuelTank* CopyIdFuelTank(CIdFuelTank* target, CIdFuelTank* source)
 		{
 			*(int*)target = *(int*)source;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
 			return target;
 		}
 
@@ -561,7 +561,7 @@ internal partial class Module1
 		internal unsafe static CIdLmChannel* CopyIdLmChannel(CIdLmChannel* target, CIdLmChannel* source)
 		{
 			*(int*)target = *(int*)source;
-			*(int*)((IntPtr)(void*)target + 4) = *(int*)((IntPtr)(void*)source + 4);
+			*(int*)((nint)(void*)target + 4) = *(int*)((nint)(void*)source + 4);
 			return target;
 		}
 

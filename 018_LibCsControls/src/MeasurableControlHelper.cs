@@ -10,7 +10,7 @@ namespace LibCsControls
             return GetMeasurableControlData((object)Measurable);
         }
 
-        public static MeasurableControlData GetMeasurableControlData(IBaseMeasurableEditor MeasurableEditor)
+        public static MeasurableControlData GetMeasurableControlData(this IBaseMeasurableEditor MeasurableEditor)
         {
             return GetMeasurableControlData((object)MeasurableEditor);
         }

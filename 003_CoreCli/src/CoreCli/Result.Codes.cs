@@ -16,9 +16,10 @@ namespace CoreCli
         }
 
         /// <summary>
-        /// A Result tests as a condition (if (Res), if (!Res), (bool)Res): true when it is good.
+        /// A Result tests as a condition (if (Res), if (!Res), Res && ..., Res == false): true when
+        /// it is good.
         /// </summary>
-        public static explicit operator bool(Result Res)
+        public static implicit operator bool(Result Res)
         {
             return Res.IsGood();
         }

@@ -9,12 +9,12 @@ namespace LibCoreCli
         void UpdateValue(
                                T Value, 
                                [MarshalAs(UnmanagedType.U1)] 
-                               bool CanEdit, 
+                               bool CanEdit = true, 
                                [MarshalAs(UnmanagedType.U1)] 
-                               bool CanView, 
+                               bool CanView = true, 
                                [MarshalAs(UnmanagedType.U1)]
-                               bool IsChanged,
-                               IList<Result> Errors
+                               bool IsChanged = false,
+                               IList<Result> Errors = null
                            );
     }
 }

@@ -6,7 +6,6 @@ using LibCsBaseControls.Common;
 using GkLogView.Properties;
 using CoreCs.Containers;
 using LibCsControls.Dialogs;
-using LibCsServices.Dialogs;
 using GkLogViewLib.ViewModels;
 using GkLogViewTypesLib.Helpers;
 using GkLogViewLib.Helpers;

@@ -2220,12 +2220,6 @@ unsafe internal partial struct InsertPair
 }
 
 //  NativeCppClass
-unsafe internal partial struct IntPtr
-{
-  public static int Zero;
-}
-
-//  NativeCppClass
 unsafe internal partial struct IntRecordBeq
 {
   //  NativeCppClass

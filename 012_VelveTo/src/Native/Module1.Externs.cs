@@ -5,61 +5,64 @@ using System.Security;
 
 unsafe internal partial class Module1
 {
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AddValidationErrorCore", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AddValidationErrorCore", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AddValidationErrorCore(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ConfigValue* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AddValidationIssueCore", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AddValidationIssueCore", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AddValidationIssueCore(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ConfigIssue* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AdoptIteratorBase", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AdoptIteratorBase(std._Iterator_base12* p0, std._Iterator_base12* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AdvanceTreeCursor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AdvanceTreeCursor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AdvanceTreeCursor(std.TreeNodeCursor* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateAccessManagerArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateAccessManagerArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAccessManager* AllocateAccessManagerArray(uint p0, Selsavio.GkTypes.CIdAccessManager* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateActivePaymentStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateActivePaymentStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdActivePayment* AllocateActivePaymentStorage(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateBankCardTerminalStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateBankCardTerminalStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdBankCardTerminal* AllocateBankCardTerminalStorage(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateCardGroupStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateCardGroupStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdLocalCardGroup* AllocateCardGroupStorage(uint p0, int p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AllocateCharBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern char* AllocateCharBlock(uint p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateChequeArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "AllocateChars", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern char* AllocateChars(uint p0, char* p1);
+
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateChequeArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdCheque* AllocateChequeArray(uint p0, Selsavio.GkTypes.CIdCheque* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateChequeEntries", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateChequeEntries", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.SalesChequeEntry* AllocateChequeEntries(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateDepartmentStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateDepartmentStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdDepartment* AllocateDepartmentStorage(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateElementBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateElementBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.ElementPointer2* AllocateElementBlock(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateFuelKindStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateFuelKindStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdFuelKind* AllocateFuelKindStorage(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateFuelNozzleArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateFuelNozzleArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdFuelNozzle* AllocateFuelNozzleArray(uint p0, Selsavio.GkTypes.CIdFuelNozzle* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateGoodsItemRecords", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateGoodsItemRecords", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.GoodsItemRecord* AllocateGoodsItemRecords(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateIdShiftBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateIdShiftBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdShift* AllocateIdShiftBlock(uint p0, Selsavio.GkTypes.CIdShift* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateItemSlots", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateItemSlots", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.ItemSlot* AllocateItemSlots(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateModuleArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateModuleArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdModule* AllocateModuleArray(uint p0, Selsavio.GkTypes.CIdModule* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AllocateModuleBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -68,208 +71,208 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "AllocateNetAddresses", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool AllocateNetAddresses(std.NetAddressQd* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateNodeArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateNodeArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern TreeNodeBase._Node* AllocateNodeArray(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateNotifications", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateNotifications", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsStruct* AllocateNotifications(uint p0, int p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AllocateOldSocketConnections", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.COldConfigSocketConnection_obsolete* AllocateOldSocketConnections(uint p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocatePayModeStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocatePayModeStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPayMode* AllocatePayModeStorage(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocatePayModeTokenArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocatePayModeTokenArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPayModeToken* AllocatePayModeTokenArray(uint p0, Selsavio.GkTypes.CIdPayModeToken* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocatePayTypeBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocatePayTypeBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* AllocatePayTypeBlock(uint p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocatePriceUnitStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocatePriceUnitStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CPriceUnit* AllocatePriceUnitStorage(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocatePurchBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocatePurchBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* AllocatePurchBlock(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocatePurchaseStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocatePurchaseStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPurchase* AllocatePurchaseStorage(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateRaw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateRaw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.Node* AllocateRaw(uint p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateSalesManagerArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateSalesManagerArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdSalesManager* AllocateSalesManagerArray(uint p0, Selsavio.GkTypes.CIdSalesManager* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateSlotEntries", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateSlotEntries", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.SlotEntry* AllocateSlotEntries(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateSoundEffectBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateSoundEffectBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigSoundEffect* AllocateSoundEffectBlock(uint p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateSpecCopyBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateSpecCopyBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.ElementPointer3* AllocateSpecCopyBlock(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateStringBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateStringBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.CStr* AllocateStringBlock(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateTaxSectionBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateTaxSectionBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* AllocateTaxSectionBlock(uint p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateTreeNodeBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateTreeNodeBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.TreeBase._Node* AllocateTreeNodeBlock(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateUserActualArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateUserActualArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdUserActual* AllocateUserActualArray(uint p0, Selsavio.GkTypes.CIdUserActual* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateUserTokenArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateUserTokenArray", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdUserToken* AllocateUserTokenArray(uint p0, Selsavio.GkTypes.CIdUserToken* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AllocateWorkingPayments", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AllocateWorkingPayments", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketDataStruct.CSalesWorkingPaymentDataStruct_SpecCopy* AllocateWorkingPayments(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendAtolDto10ParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendAtolDto10ParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendAtolDto10ParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedAtolDto10FiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendAtolDto9ParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendAtolDto9ParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendAtolDto9ParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedAtolDto9FiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendAzryParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendAzryParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendAzryParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedAzryFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBmaErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBmaErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBmaErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ConfigItemA* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBmdErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBmdErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBmdErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ConfigItemB* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBmgErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBmgErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBmgErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ConfigItemC* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBnhErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBnhErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBnhErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedItemHandle* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBnkErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBnkErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBnkErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedKeyHandle* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBnqErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBnqErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBnqErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedValueHandle* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBpcErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBpcErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBpcErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedPoolItemC* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBpgErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBpgErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBpgErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedPoolItemG* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBpkErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBpkErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBpkErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedPoolItemK* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBpoErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBpoErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBpoErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedPoolItemO* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBpsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBpsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBpsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedPoolItemS* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendBpvErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendBpvErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendBpvErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBpvRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendDemoParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendDemoParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendDemoParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedDemoFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendErrorD", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendErrorD", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendErrorD(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEntryFlags* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendErrorH", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendErrorH", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendErrorH(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEntryH* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendErrorK", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendErrorK", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendErrorK(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEntryK* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendErrorM", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendErrorM", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendErrorM(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEntryM* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendErrorV", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendErrorV", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendErrorV(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEntryV* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendErrorY", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendErrorY", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendErrorY(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEntryY* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedErrorSet* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendFarozParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendFarozParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendFarozParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedFarozFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendFelix80FParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendFelix80FParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendFelix80FParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedFelix80FFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendFelixParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendFelixParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendFelixParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedFelixFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendFiscalBoxParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendFiscalBoxParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendFiscalBoxParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedFiscalBoxFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendFiscatParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendFiscatParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendFiscatParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedFiscatFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendPrimAzimuthParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendPrimAzimuthParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendPrimAzimuthParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedPrimAzimuthFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendReceiptPrinterParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendReceiptPrinterParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendReceiptPrinterParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedReceiptPrinterFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendRrElectroParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendRrElectroParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendRrElectroParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedRrElectroFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendShtrichParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendShtrichParamsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendShtrichParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedShtrichFiscalRegParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendValidatedError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendValidatedError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendValidatedError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedErrorNode* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendValidatedIssue", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendValidatedIssue", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendValidatedIssue(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedIssueNode* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendValidatedLevelError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendValidatedLevelError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendValidatedLevelError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.LevelMeterSource* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendValidatedNotice", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendValidatedNotice", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendValidatedNotice(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedNoticeNode* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendValidatedWarning", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendValidatedWarning", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendValidatedWarning(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedWarningNode* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "AppendValidationIssue", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "AppendValidationIssue", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AppendValidationIssue(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBer* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignActivePayment", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignActivePayment", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignActivePayment(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct* p0, Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketActivePaymentStruct* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AssignAdlRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignAdlRange(void* p0, void* p1, std.CppValueCopy01* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignChequeData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignChequeData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignChequeData(Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct* p0, Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignCounterRecord", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignCounterRecord", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignCounterRecord(void* p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AssignEffectVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignEffectVector(std.EffectVector* p0, std.EffectVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignGoodsItem", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignGoodsItem", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignGoodsItem(Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem* p0, Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignGoodsNodeVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignGoodsNodeVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignGoodsNodeVector(std.GoodsNodeContainerProxy* p0, std.GoodsNodeContainerProxy* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignGoodsUnitVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignGoodsUnitVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignGoodsUnitVector(std.GoodsUnitContainerProxy* p0, std.GoodsUnitContainerProxy* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignItemData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignItemData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignItemData(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData* p0, Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CSaleData.COldData.CItemData* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignLastSendRef", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignLastSendRef", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignLastSendRef(void* p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AssignPayTypeHolder", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -278,13 +281,13 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "AssignRawMeasureDefinition", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignRawMeasureDefinition(Selsavio.GkTypes.RawMeasureDefinition* p0, Selsavio.GkTypes.RawMeasureDefinition* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignSharedPtrEdr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignSharedPtrEdr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignSharedPtrEdr(Selsavio.SharedPtr._SharedPtr_Impl.edr* p0, Selsavio.SharedPtr._SharedPtr_Impl.edr* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignSharedPtrGau", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignSharedPtrGau", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignSharedPtrGau(Selsavio.SharedPtr._SharedPtr_Impl.gau* p0, Selsavio.SharedPtr._SharedPtr_Impl.gau* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignStateData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignStateData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignStateData(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AssignSubstring", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -293,190 +296,190 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "AssignTaxSectionHolder", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignTaxSectionHolder(std.RecordBase36Alloc* p0, std.RecordBase36Alloc* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignText", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignText", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignText(std.TextBuffer* p0, std.TextBuffer* p1, uint p2, uint p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignTextRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignTextRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignTextRange(std.TextBuffer* p0, std.TextBuffer* p1, uint p2, uint p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AssignTreeBase", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "AssignTreeBase", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignTreeBase(std.TreeBase2* p0, std.TreeBase2* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AssignWorkPlaceBase", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignWorkPlaceBase(Selsavio.GkTypes.WorkPlaceBase* p0, Selsavio.GkTypes.WorkPlaceBase* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "AtlThrow", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "AtlThrow", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AtlThrow(int p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "BeginPackerBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool BeginPackerBlock(RenreTixLib.Misc.ReserveBuffer* p0, ushort p1, byte p2);
 
-  [DllImport("VelveTo.dll", EntryPoint = "BuildTreeNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "BuildTreeNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void BuildTreeNode(void* p0, std.MapNode* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "BuyPurchaseNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "BuyPurchaseNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void BuyPurchaseNode(FreeListHolder* p0, std.EteElementRef* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ByteVectorCopyConstruct", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "ByteVectorCopyConstruct", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ByteVectorCopyConstruct(void* p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ChangeRefCount", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int ChangeRefCount(int* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckAdastPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckAdastPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckAdastPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedAdastPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckAscommPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckAscommPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckAscommPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckAzt20PumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckAzt20PumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckAzt20PumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedAzt20PumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckAzt2NPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckAzt2NPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckAzt2NPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedAzt2NPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckBlueSkyMpPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckBlueSkyMpPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckBlueSkyMpPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyMPPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckBlueSkyPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckBlueSkyPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckBlueSkyPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedBlueSkyPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckBriririxPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckBriririxPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckBriririxPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedBriririxPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCahPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCahPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCahPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBlockH* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCanPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCanPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCanPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBlockN* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCbjPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCbjPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCbjPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBlockJ* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCbpPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCbpPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCbpPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBlockP* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCbxPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCbxPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCbxPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCbxPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCcfPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCcfPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCcfPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCcfPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCcrPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCcrPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCcrPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCcrPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCcxPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCcxPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCcxPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCcxPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCdbPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCdbPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCdbPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCdbPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCdrPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCdrPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCdrPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCdrPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCdzPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCdzPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCdzPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCdzPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCedPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCedPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCedPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCedPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCenstarPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCenstarPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCenstarPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCerPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCerPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCerPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedPumpConfigCer* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCevPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCevPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCevPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedPumpConfigCev* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckCeyPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckCeyPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckCeyPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedSlotConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckDemoPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckDemoPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckDemoPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckDomsPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckDomsPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckDomsPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedDomsPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckEc2000PumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckEc2000PumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckEc2000PumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedEC2000PumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckEuroPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckEuroPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckEuroPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedEuroPumpPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckFornovoPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckFornovoPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckFornovoPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckGascommPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckGascommPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckGascommPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckGrafPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckGrafPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckGrafPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedGrafPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckIskraPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckIskraPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckIskraPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedIskraPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckJinxingComPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckJinxingComPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckJinxingComPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckKoreaEnePumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckKoreaEnePumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckKoreaEnePumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckKwangShinPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckKwangShinPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckKwangShinPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckLanfengPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckLanfengPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckLanfengPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedLanfengPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckLivnyPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckLivnyPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckLivnyPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedLivnyPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckPetroleumPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckPetroleumPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckPetroleumPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckPumpControlGc22PumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckPumpControlGc22PumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckPumpControlGc22PumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckS4DartPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckS4DartPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckS4DartPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedS4DartPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckSankiAztPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckSankiAztPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckSankiAztPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedSankiAztPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckSankiPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckSankiPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckSankiPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckShelfPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckShelfPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckShelfPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedShelfPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckTaKznPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckTaKznPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckTaKznPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTA_KZNPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckTatsunoPdePumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckTatsunoPdePumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckTatsunoPdePumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckTatsunoStandardPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckTatsunoStandardPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckTatsunoStandardPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckTimPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckTimPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckTimPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckTokheimPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckTokheimPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckTokheimPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckUnsgPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckUnsgPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckUnsgPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedUNSGPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckUzsgPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckUzsgPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckUzsgPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckWayneFusionPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckWayneFusionPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckWayneFusionPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckWaynePumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckWaynePumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckWaynePumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedWaynePumpParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CheckZendatorPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CheckZendatorPumpParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CheckZendatorPumpParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedZendatorPumpParamsConfig* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ClearAcsStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -494,7 +497,7 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "ClearHotKeyName", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ClearHotKeyName(std.ConfigHotKeyPointer* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ClearMapTree", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ClearMapTree", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ClearMapTree(MapHeader* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ClearNetAddresses", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -503,307 +506,313 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "ClearNodeContents", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ClearNodeContents(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ClearNozzleInfoCopy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ClearNozzleInfoCopy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ClearNozzleInfoCopy(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ClearTransSpecCopyStrings", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ClearTransSpecCopyStrings", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ClearTransSpecCopyStrings(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy* p0, Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy* p1, std.NativeRecord34* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ClearTree", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ClearTree", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ClearTree(std.CapacityHolder* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAhvErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAhvErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAhvErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.AhvSource* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAkxErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAkxErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAkxErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedObjRefB* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAlaErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAlaErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAlaErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedPtrB* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAleErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAleErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAleErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedPtrD* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAlsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAlsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAlsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceB* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAmeErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAmeErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAmeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceC* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAmpErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAmpErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAmpErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.AmpSource* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAmuErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAmuErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAmuErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.AmuSource* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAnaErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAnaErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAnaErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedAnaRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAnfErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAnfErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAnfErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.RecordA* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAnkErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAnkErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAnkErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.AnkSource* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAnpErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAnpErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAnpErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.RecordB* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectArcus2ConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectArcus2ConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectArcus2ConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedArcus2BankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectAzryConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectAzryConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectAzryConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedAzryBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectBankCardErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectBankCardErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectBankCardErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedBankCardPayModeParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectBitfieldAErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectBitfieldAErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectBitfieldAErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldA* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectBitfieldBErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectBitfieldBErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectBitfieldBErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldB* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectBitfieldCErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectBitfieldCErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectBitfieldCErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldC* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectBitfieldDErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectBitfieldDErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectBitfieldDErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldD* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectBitfieldEErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectBitfieldEErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectBitfieldEErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldE* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectBitfieldFErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectBitfieldFErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectBitfieldFErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBitfieldF* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectBufferViewErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectBufferViewErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectBufferViewErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBufferView* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectCbtConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectCbtConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectCbtConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedCBTBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedObjectF* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectConfigObjectErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectConfigObjectErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectConfigObjectErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDadErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDadErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDadErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedDadEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDagErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDagErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDagErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedDagEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDakErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDakErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDakErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedDakEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDemoConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDemoConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDemoConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedDemoBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDemoParamsError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDemoParamsError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDemoParamsError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDlgRecordErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDlgRecordErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDlgRecordErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedDlgRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDlkRecordErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDlkRecordErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDlkRecordErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedDlkRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDlsRecordErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDlsRecordErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDlsRecordErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedDlsRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDushanbeCityConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDushanbeCityConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDushanbeCityConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedDushanbeCityBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDyzErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDyzErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDyzErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedDyzEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDzjErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDzjErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDzjErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedDzjEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectDznErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectDznErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectDznErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedDznEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectEmMarineProxScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectEmMarineProxScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectEmMarineProxScannerErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedEmMarineProxScannerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectErrorsFromObjectC", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectErrorsFromObjectC", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectErrorsFromObjectC(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedObjectC2* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectErrorsFromObjectF", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectErrorsFromObjectF", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectErrorsFromObjectF(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedObjectF* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectFixedDiscountErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectFixedDiscountErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectFixedDiscountErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectFlagRecordGErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectFlagRecordGErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectFlagRecordGErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedFlagRecordG* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectFlagRecordHErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectFlagRecordHErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectFlagRecordHErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedFlagRecordH* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectFuelBusinessSberbankConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectFuelBusinessSberbankConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectFuelBusinessSberbankConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectFuelBusinessSberbankErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectFuelBusinessSberbankErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectFuelBusinessSberbankErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedFuelBusinessSberbankPayModeParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectHalykConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectHalykConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectHalykConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedHalykBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectICT3K5ScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectICT3K5ScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectICT3K5ScannerErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedICT3K5ScannerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectInpasConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectInpasConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectInpasConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedInpasBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectKaspiPayConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectKaspiPayConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectKaspiPayConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedKaspiPayBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectLitreFundTerminalErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectLitreFundTerminalErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectLitreFundTerminalErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedLitreFundTerminalPayModeParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectLocalCardsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectLocalCardsErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectLocalCardsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedLocalCardsPayModeParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectMifareProxScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectMifareProxScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectMifareProxScannerErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedMifareProxScannerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectMifareScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectMifareScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectMifareScannerErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedMifareScannerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectMifareUemScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectMifareUemScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectMifareUemScannerErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedMifareUemScannerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectMingteScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectMingteScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectMingteScannerErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedMingteScannerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectNorrodexMerchantApiConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectNorrodexMerchantApiConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectNorrodexMerchantApiConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectObjectCErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectObjectCErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectObjectCErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjectC* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectObjectLErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectObjectLErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectObjectLErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedObjectL* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectObjectQErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectObjectQErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectObjectQErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedObjectQ* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectObjectWErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectObjectWErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectObjectWErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedObjectW* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectObjectZErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectObjectZErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectObjectZErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedObjectZ* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectPayModeConfigJErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectPayModeConfigJErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectPayModeConfigJErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedPayModeConfigJ* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectPayModeRefErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectPayModeRefErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectPayModeRefErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.PayModeRef* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectPbfConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectPbfConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectPbfConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedPBFBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectPetrolPlusConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectPetrolPlusConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectPetrolPlusConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectPetrolPlusPayModeErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectPetrolPlusPayModeErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectPetrolPlusPayModeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedPetrolPlusPayModeParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectPolicyErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectPolicyErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectPolicyErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectRecordErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectRecordErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectRecordErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectRecordIssues", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectRecordIssues", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectRecordIssues(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectSberConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectSberConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectSberConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedSberBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectSberbankErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectSberbankErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectSberbankErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedSberbankPinPadParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectSimplePayBaseErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectSimplePayBaseErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectSimplePayBaseErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedSimplePayBase* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectSimplePayModeErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectSimplePayModeErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectSimplePayModeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedSimplePayModeParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectSolroZoCardErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectSolroZoCardErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectSolroZoCardErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectSolroZoCardsPayModeErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectSolroZoCardsPayModeErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectSolroZoCardsPayModeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectTerminalErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectTerminalErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectTerminalErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedMonitorBase* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectTinkoffSbpConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectTinkoffSbpConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectTinkoffSbpConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTinkoffSBPBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectTrposConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectTrposConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectTrposConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTrposBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectTs002ParamsError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectTs002ParamsError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectTs002ParamsError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectUnitellerConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectUnitellerConfigErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectUnitellerConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedUnitellerBankCardTerminalParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectUnitellerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectUnitellerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectUnitellerErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedUnitellerPinPadParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectUsbScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectUsbScannerErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectUsbScannerErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedUsbScannerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedDemoError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedDemoError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedDemoError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedDemoEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedErrorsDtw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedErrorsDtw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedErrorsDtw(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedFlagsW* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedErrorsDua", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedErrorsDua", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedErrorsDua(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedFlagsA* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedNaError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedNaError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedNaError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.EnaRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedPriceError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedPriceError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedPriceError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedPriceEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedSalerError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedSalerError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedSalerError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedSalerEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedSubError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedSubError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedSubError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjectB* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedTerminalError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedTerminalError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedTerminalError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedTerminalEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedTerminalFlagError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedTerminalFlagError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedTerminalFlagError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedTerminalFlag* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidatedTerminalValueError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidatedTerminalValueError", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidatedTerminalValueError(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedTerminalValue* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidationErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidationErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidationErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectValidationIssues", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectValidationIssues", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectValidationIssues(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "CollectWayneFusionLmErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CollectWayneFusionLmErrors", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CollectWayneFusionLmErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedWayneFusionLmParamsConfig* p1);
+
+  [DllImport("GasKitCli.dll", EntryPoint = "ConstructConfigMsgConsumer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern Selsavio.Cfg.CConfigMsgConsumer* ConstructConfigMsgConsumer(Selsavio.Cfg.CConfigMsgConsumer* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ConstructFiscalRegForWorkPlace", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ConstructFiscalRegForWorkPlace(void* p0, Selsavio.GkTypes.CIdFiscalReg* p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace* p2);
 
+  [DllImport("GasKitCli.dll", EntryPoint = "ConvertFrom", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void ConvertFrom(void* p0);
+
   [DllImport("LibCliChief.dll", EntryPoint = "CopyAccessManagerRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAccessManager* CopyAccessManagerRange(Selsavio.GkTypes.CIdAccessManager* p0, Selsavio.GkTypes.CIdAccessManager* p1, Selsavio.GkTypes.CIdAccessManager* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyComPortSettings", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyComPortSettings", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyComPortSettings(void* p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "CopyConstructConsumerSocketConnection", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -818,28 +827,28 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "CopyConstructReportTemplate", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyConstructReportTemplate(Selsavio.Cfg.CConfigReportTemplate* p0, Selsavio.Cfg.CConfigReportTemplate* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyDataBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyDataBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyDataBlock(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyDateTime", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyDateTime", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyDateTime(Selsavio.GkMisc.CDateTime* p0, Selsavio.GkMisc.CDateTime* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyElementRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyElementRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.ElementPointer2* CopyElementRange(std.ElementPointer2* p0, std.ElementPointer2* p1, std.ElementPointer2* p2, NativeAssignHelperI* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyGisMtParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyGisMtParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyGisMtParams(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyGradientTableBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyGradientTableBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyGradientTableBlock(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyLevelMeterLinkBase", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyLevelMeterLinkBase", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyLevelMeterLinkBase(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyLocalCardData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyLocalCardData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyLocalCardData(Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalCard* p0, Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalCard* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyLocalGroupData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyLocalGroupData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyLocalGroupData(Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup* p0, Selsavio.Cfg.CConfigSalesAdditionalImportedData.CLocalGroup* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "CopyNetFullAddressRangeOffset", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -848,7 +857,7 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "CopyPayType2", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyPayType2(std.CppValueCopy11* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p2);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyPayTypesUnchecked", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyPayTypesUnchecked", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* CopyPayTypesUnchecked(std.PayTypeIterator p0, std.PayTypeIterator p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p2, std.NativeRecord04* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliChief.dll", EntryPoint = "CopyRangeGkArchive", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -887,22 +896,25 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "CopySocketConnections", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.COldConfigSocketConnection_obsolete* CopySocketConnections(Selsavio.Cfg.COldConfigSocketConnection_obsolete* p0, Selsavio.Cfg.COldConfigSocketConnection_obsolete* p1, Selsavio.Cfg.COldConfigSocketConnection_obsolete* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopySoundEffectsUnchecked", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopySoundEffectsUnchecked", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigSoundEffect* CopySoundEffectsUnchecked(SoundEffectIterator p0, SoundEffectIterator p1, Selsavio.Cfg.CConfigSoundEffect* p2, std.NativeRecord03* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliChief.dll", EntryPoint = "CopyTaxSection2", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CopyTaxSection2(std.CppValueCopy12* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p2);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CopyTaxSectionsUnchecked", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "CopyTaxSectionsUnchecked", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* CopyTaxSectionsUnchecked(TaxSectionIterator p0, TaxSectionIterator p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p2, std.NativeRecord05* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliChief.dll", EntryPoint = "CopyUserActualRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdUserActual* CopyUserActualRange(Selsavio.GkTypes.CIdUserActual* p0, Selsavio.GkTypes.CIdUserActual* p1, Selsavio.GkTypes.CIdUserActual* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "CreateIdGoodsNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "CreateConfigurators", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void CreateConfigurators();
+
+  [DllImport("QuateVelCli.dll", EntryPoint = "CreateIdGoodsNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void CreateIdGoodsNode(std.TreeList* p0, Selsavio.GkTypes.CIdGoods* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DeinitializeSalesRegsState", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DeinitializeSalesRegsState", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DeinitializeSalesRegsState(Selsavio.ISalesFiscalRegManager.CSalesFiscalRegsState* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "DestroyAccessUserDataList", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -911,34 +923,40 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "DestroyArchiveFileDataStruct", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyArchiveFileDataStruct(Selsavio.Archivation.CModuleArchiveFileDefs.CArchiveFileDataStruct* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyBankCardReportRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyBankCardReportRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyBankCardReportRange();
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyCardBalanceResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyCardBalanceResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyCardBalanceResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyEquipmentMonitorData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "DestroyConfigMsgConsumer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void DestroyConfigMsgConsumer(Selsavio.Cfg.CConfigMsgConsumer* p0);
+
+  [DllImport("GasKitCli.dll", EntryPoint = "DestroyConnectionVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void DestroyConnectionVector(std.ConnectionVectorBase* p0);
+
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyEquipmentMonitorData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyEquipmentMonitorData(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyExtraDataCore", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyExtraDataCore", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyExtraDataCore(void* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "DestroyFiscalRegForWorkPlace", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyFiscalRegForWorkPlace(Selsavio.Cfg.CConfigFiscalRegForWorkPlace* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyForcedMarkedCodeCheckFailed", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyForcedMarkedCodeCheckFailed", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyForcedMarkedCodeCheckFailed(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyFuelOperationResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyFuelOperationResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyFuelOperationResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CFuelBusinessSberbankOperationResult* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyGisMtCheck", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyGisMtCheck", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyGisMtCheck(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyGisMtReqData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyGisMtReqData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyGisMtReqData(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyGoodsData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyGoodsData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyGoodsData(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CGoodsData* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "DestroyModuleIdentificator", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -947,148 +965,172 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "DestroyOldConfigSocketRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyOldConfigSocketRange(Selsavio.Cfg.COldConfigSocketConnection_obsolete* p0, Selsavio.Cfg.COldConfigSocketConnection_obsolete* p1, std.qs* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyOperator", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyOperator", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyOperator(Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct.COperator* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyPumpDrvParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyPumpDrvParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyPumpDrvParams(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyPurchaseItem", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyPurchaseItem", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyPurchaseItem(Selsavio.FiscalRegAgent.CFiscalRegChequeDataDef.CFiscalRegChequeBasicData.CPurchaseItem* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyPurchaseNodeList", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyPurchaseNodeList", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyPurchaseNodeList(PurchaseNodeList* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyScanDataFields", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "DestroyReleaseManagedClassFactories", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void DestroyReleaseManagedClassFactories();
+
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyScanDataFields", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyScanDataFields(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestroyShiftStruct", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestroyShiftStruct", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyShiftStruct(Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DestructFuelDecomeDocument", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DestructFuelDecomeDocument", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestructFuelDecomeDocument(Selsavio.ISalesFuelDecomeManager.CDocumentFuelDecome* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "DisposeDbEventData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "DisposeDbEventData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DisposeDbEventData(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ErrorAggregatorAppendEie", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ErrorAggregatorAppendEie", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ErrorAggregatorAppendEie(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEieRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ErrorAggregatorAppendEii", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ErrorAggregatorAppendEii", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ErrorAggregatorAppendEii(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEiiRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ErrorAggregatorAppendEil", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ErrorAggregatorAppendEil", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ErrorAggregatorAppendEil(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.EilRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ErrorAggregatorAppendEpsonParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ErrorAggregatorAppendEpsonParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ErrorAggregatorAppendEpsonParams(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedEpsonTradeDisplayParamsConfig* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "FillOldSocketConnectionsTagged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void FillOldSocketConnectionsTagged(Selsavio.Cfg.COldConfigSocketConnection_obsolete* p0, uint p1, Selsavio.Cfg.COldConfigSocketConnection_obsolete* p2, std.OldSocketAllocator* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "FindPurchaseLowerBound", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "FindPurchaseLowerBound", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int FindPurchaseLowerBound(MapHeader* p0, Selsavio.GkTypes.CIdPurchase* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "GrowCStrVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliChief.dll", EntryPoint = "GetGkNetwork", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void GetGkNetwork();
+
+  [DllImport("QuateVelCli.dll", EntryPoint = "GrowCStrVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void GrowCStrVector(std.BankCardPayload* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "GrowIdShiftVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "GrowIdShiftVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void GrowIdShiftVector(std.IdShiftVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "GrowSmallVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "GrowSmallVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void GrowSmallVector(std.PayVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "GrowStateVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "GrowStateVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void GrowStateVector(std.PurchVector* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "GrowStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "GrowStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void GrowStorage(std.VectorHeader* p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "GrowVectorCapacity", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "GrowVectorCapacity", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void GrowVectorCapacity(ReservableVector* p0, uint p1);
+
+  [DllImport("LibCliChief.dll", EntryPoint = "HandleActivationStateChanged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void HandleActivationStateChanged(void* p0, void* p1);
+
+  [DllImport("LibCliChief.dll", EntryPoint = "HandleGotActivationResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void HandleGotActivationResult(void* p0, void* p1);
+
+  [DllImport("LibCliChief.dll", EntryPoint = "HandleModulesStateChanged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void HandleModulesStateChanged(void* p0, void* p1);
+
+  [DllImport("QuateVelCli.dll", EntryPoint = "HandleScanEvent", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void HandleScanEvent(void* p0, void* p1);
+
+  [DllImport("QuateVelCli.dll", EntryPoint = "HandleStateUpdateNotify", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void HandleStateUpdateNotify(void* p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "HasAccessUserData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool HasAccessUserData(CAccessManagerUserDataList* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "HasFuelDecomeData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "HasFuelDecomeData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool HasFuelDecomeData(Selsavio.ISalesFuelDecomeManager.CDocumentFuelDecome.CFuelDecomeData* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "HasMatchingKindBits", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "HasMatchingKindBits", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool HasMatchingKindBits(BasicDefinitionFlags* p0, Selsavio.GkTypes.MeasureKinds* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InitCounterQuantity", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InitCounterQuantity", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InitCounterQuantity(void* p0, double p1, int p2);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InitFuelVolumeUnit", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InitFuelVolumeUnit", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InitFuelVolumeUnit(Selsavio.GkTypes.CFuelVolumeUnit* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InitMoney", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InitMoney", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InitMoney(Selsavio.GkTypes.CMoneyUnit* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InitPriceUnit", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InitPriceUnit", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InitPriceUnit(Selsavio.GkTypes.CPriceUnit* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InitPurchaseNodeList", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InitPurchaseNodeList", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InitPurchaseNodeList(PurchaseNodeList* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InitResultHelper", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InitResultHelper", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InitResultHelper(Selsavio.TResultStuff.CResultHelper* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InitVolume", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InitVolume", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InitVolume(Selsavio.GkTypes.CVolumeLitre* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InsertAtLink", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InsertAtLink", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InsertAtLink(void* p0, void* p1, void* p2, void* p3);
 
   [DllImport("LibCliChief.dll", EntryPoint = "InsertNetIpRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int InsertNetIpRange(MmValue* p0, Selsavio.GkNetwork.CNetIp* p1, Selsavio.GkNetwork.CNetIp* p2, Selsavio.GkNetwork.CNetIp* p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InsertNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InsertNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InsertNode(void* p0, void* p1, void* p2, void* p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InsertNodeAt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InsertNodeAt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void InsertNodeAt(void* p0, void* p1, void* p2, void* p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "InterlockedExchange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "InterlockedExchange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int InterlockedExchange(int* p0, int p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "IsActiveSpec", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsActiveSpec(Selsavio.GkTypes.MeasureSpec* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "IsBradetoSendQueryDataValid", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "IsBradetoSendQueryDataValid", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsBradetoSendQueryDataValid(Selsavio.CSalesShiftBradetoSendQueriesList.CBradetoSendQueryData* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "IsDoubleFlagClear", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "IsDeviceIdValid", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern bool IsDeviceIdValid(Selsavio.GkTypes.CIdAnyDevice* p0);
+
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "IsDoubleFlagClear", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsDoubleFlagClear(Selsavio.GkTypes.DoubleFlagValue* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "IsDoubleNullValue", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "IsDoubleNullValue", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsDoubleNullValue(Selsavio.GkTypes.DoubleValue* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "IsDsvFlagSet", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "IsDsvFlagSet", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsDsvFlagSet(ScaledNumber* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "IsKindFlagClear", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "IsKindFlagClear", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsKindFlagClear(Selsavio.GkTypes.MeasureKinds* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "IsLastBradetoSendDataValid", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "IsLastBradetoSendDataValid", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsLastBradetoSendDataValid(Selsavio.CSalesShiftBradetoSendQueriesList.CLastBradetoSendData* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "IsLinkEmpty", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "IsLinkEmpty", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsLinkEmpty(Selsavio.GkTypes.FuelLevelMeterLink* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "IsNullBitWord", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsNullBitWord(Selsavio.GkTypes.BitWord* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "IsShiftOperatorValid", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "IsShiftOperatorValid", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsShiftOperatorValid(Selsavio.CSalesShiftsList.CShiftData.CShiftOperator* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "IsValidatedRecord68Set", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "IsValidatedRecord68Set", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool IsValidatedRecord68Set(Selsavio.Cfg.Configurator.Validated.ValidatedRecord68* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "IteratorBase12Assign", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "IteratorBase12Assign", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void IteratorBase12Assign(std._Iterator_base12* p0, std._Iterator_base12* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "LowerBound", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "LowerBound", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int LowerBound(std.NodeMapBase* p0, Selsavio.GkTypes.CIdFuelKind* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "MoveActivePayments", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1139,7 +1181,7 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "MovePurchases", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPurchase* MovePurchases(Selsavio.GkTypes.CIdPurchase* p0, Selsavio.GkTypes.CIdPurchase* p1, Selsavio.GkTypes.CIdPurchase* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "MoveRangeTagged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "MoveRangeTagged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.ElementPtr* MoveRangeTagged(std.PointerWrapper p0, std.PointerWrapper p1, std.ElementPtr* p2, std.NativeSwapHelperAlpha* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliChief.dll", EntryPoint = "MoveShiftEntries", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1163,19 +1205,19 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "ReadBitWord", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadBitWord(Selsavio.GkTypes.BitWord* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReadCommonDictsChangesData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReadCommonDictsChangesData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadCommonDictsChangesData(Selsavio.DBaseAgent.CCommonDef.CDBaseCommonDictsChangesData* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReadCorruptFailOtherVersion", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReadCorruptFailOtherVersion", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadCorruptFailOtherVersion(CDbCorruptFailCounter.VersionReader* p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReadDocEntryPart", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReadDocEntryPart", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadDocEntryPart(Selsavio.GkTypes.DocEntryPart* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ReadFlagWordAlt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadFlagWordAlt(Selsavio.GkTypes.FlagWordAlt* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReadGngSessionChangesData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReadGngSessionChangesData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadGngSessionChangesData(Selsavio.DBaseAgent.CCommonDef.CDBaseGngSessionChangesData* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ReadHandleBuffer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1190,10 +1232,10 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "ReadNetPort", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadNetPort(Selsavio.GkNetwork.CNetPort* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReadPackedGoodsInfo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReadPackedGoodsInfo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadPackedGoodsInfo(Selsavio.DataPackerStuff.PackReader* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReadPackedStateData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReadPackedStateData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadPackedStateData(Selsavio.DataPackerStuff.PackReader* p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ReadPointerBuffer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1202,46 +1244,46 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "ReadWorkPlaceByVersion", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReadWorkPlaceByVersion(Selsavio.Cfg.CConfigWorkPlace.WorkPlaceConfigBlockA* p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseChooseCardNumber", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseChooseCardNumber", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseChooseCardNumber(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsChooseCardNumber* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ReleaseEffectBuffer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseEffectBuffer(std.EffectVector* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseGisMtCodeCheckFailed", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseGisMtCodeCheckFailed", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseGisMtCodeCheckFailed(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CGisMtForcedMarkedCodeCheckFailed* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ReleaseIteratorProxy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseIteratorProxy(std._Container_base0* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseListIterator", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseListIterator", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseListIterator(ListIterator* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseListIteratorCopy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseListIteratorCopy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseListIteratorCopy(ListIterator* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseLitreFundTerminalResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseLitreFundTerminalResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseLitreFundTerminalResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLitreFundTerminalOperationResult* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseLocalCardsActivationResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseLocalCardsActivationResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseLocalCardsActivationResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsActivationResult* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ReleaseMnBuffer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseMnBuffer(std.MnValue* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseNeedPinCode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseNeedPinCode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseNeedPinCode(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CLocalProcessingCardsNeedPinCode* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleasePayModesMultiSelect", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleasePayModesMultiSelect", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleasePayModesMultiSelect(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPayModesMultiSelect* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseSolroZoCardsPurchasesResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseSolroZoCardsPurchasesResult", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseSolroZoCardsPurchasesResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchasesOperationResult* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseStateData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseStateData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseStateData(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReleaseTankFuelHolder", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReleaseTankFuelHolder", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseTankFuelHolder(void* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ReleaseTemporary", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1250,7 +1292,7 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "ReleaseUserActualList", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReleaseUserActualList(Selsavio.Cfg.CConfigUserActualForWorkPlace* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReserveArchives", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReserveArchives", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReserveArchives(std.ArchiveVector* p0, uint p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ReserveBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1262,40 +1304,61 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "ReserveElementVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ReserveElementVector(MmValue* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReserveForInsert", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReserveForInsert", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReserveForInsert(std.NodeVector2* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReserveGoodsNodes", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReserveGoodsNodes", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReserveGoodsNodes(std.GoodsNodeContainerProxy* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReserveGoodsUnits", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReserveGoodsUnits", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReserveGoodsUnits(std.GoodsUnitContainerProxy* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ReserveStringSlots", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ReserveStringSlots", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReserveStringSlots(std.BankCardPayload* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ReserveVectorStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ReserveVectorStorage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReserveVectorStorage(void* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ResetGoodsGngStatus", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ResetGoodsGngStatus", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ResetGoodsGngStatus(Selsavio.DBaseAgent.CGoodsManagerDef.CDBaseGoodsGngSessionStruct.CStatus* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ResetGoodsInfoChangesData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ResetGoodsInfoChangesData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ResetGoodsInfoChangesData(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsInfoChangesData* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ResetHeader", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ResetHeader", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ResetHeader(std.NodeHeader* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ResetStateData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ResetStateData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ResetStateData(Selsavio.DBaseAgent.CCommonDef.CDBaseStateData* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ResizeBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ResizeBlock(std.BufferBlock* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "SameDsvFlags", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "SameDsvFlags", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool SameDsvFlags(BasicDefinitionFlags* p0, ScaledNumber* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "SwapKeyStrokeValues", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliChief.dll", EntryPoint = "SetFiscalRegConfig", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void SetFiscalRegConfig();
+
+  [DllImport("LibCliChief.dll", EntryPoint = "SetLogLevel", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void SetLogLevel();
+
+  [DllImport("LibCliChief.dll", EntryPoint = "SetShowOnScreenKeyboard", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void SetShowOnScreenKeyboard();
+
+  [DllImport("LibCliChief.dll", EntryPoint = "SetStartingScreens", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void SetStartingScreens();
+
+  [DllImport("LibCliChief.dll", EntryPoint = "SetSystemCurrency", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void SetSystemCurrency();
+
+  [DllImport("LibCliChief.dll", EntryPoint = "SetSystemLanguage", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void SetSystemLanguage();
+
+  [DllImport("LibCliChief.dll", EntryPoint = "SetUiSettings", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void SetUiSettings();
+
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "SwapKeyStrokeValues", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void SwapKeyStrokeValues(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p0, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ThrowAtlException", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1304,70 +1367,70 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "TryAllocateVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool TryAllocateVector(std.IteratorCoreC* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "TryReleaseBonusBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "TryReleaseBonusBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void TryReleaseBonusBlock(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "TryReleaseFuelKindParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "TryReleaseFuelKindParams", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void TryReleaseFuelKindParams(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "TryReleaseMetrics", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "TryReleaseMetrics", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void TryReleaseMetrics(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "TryReleaseProfileBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "TryReleaseProfileBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void TryReleaseProfileBlock(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "TryReleaseSalesFuelPumpState", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "TryReleaseSalesFuelPumpState", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void TryReleaseSalesFuelPumpState(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "TryReleaseSharedBasketList", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "TryReleaseSharedBasketList", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void TryReleaseSharedBasketList(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "TryReleaseSharedPtrBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "TryReleaseSharedPtrBlock", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void TryReleaseSharedPtrBlock(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "TryWriteCorruptFailCounter", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "TryWriteCorruptFailCounter", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool TryWriteCorruptFailCounter(CPackStream* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "TryWriteVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "TryWriteVector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool TryWriteVector(CPackStream* p0, PackableVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyAccessManager", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyAccessManager", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAccessManager* UninitCopyAccessManager(Selsavio.GkTypes.CIdAccessManager* p0, Selsavio.GkTypes.CIdAccessManager* p1, Selsavio.GkTypes.CIdAccessManager* p2, std.NativeRecord38* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyActivePayment", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyActivePayment", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdActivePayment* UninitCopyActivePayment(Selsavio.GkTypes.CIdActivePayment* p0, Selsavio.GkTypes.CIdActivePayment* p1, Selsavio.GkTypes.CIdActivePayment* p2, std.NativeValueC* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyBankCardTerminal", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyBankCardTerminal", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdBankCardTerminal* UninitCopyBankCardTerminal(Selsavio.GkTypes.CIdBankCardTerminal* p0, Selsavio.GkTypes.CIdBankCardTerminal* p1, Selsavio.GkTypes.CIdBankCardTerminal* p2, std.NativeValueB* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyDepartment", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyDepartment", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdDepartment* UninitCopyDepartment(Selsavio.GkTypes.CIdDepartment* p0, Selsavio.GkTypes.CIdDepartment* p1, Selsavio.GkTypes.CIdDepartment* p2, std.NativeStdBinaryOpD* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyFiscalReg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyFiscalReg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdFiscalReg* UninitCopyFiscalReg(Selsavio.GkTypes.CIdFiscalReg* p0, Selsavio.GkTypes.CIdFiscalReg* p1, Selsavio.GkTypes.CIdFiscalReg* p2, std.NativeRecord21* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyFuelKind", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyFuelKind", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdFuelKind* UninitCopyFuelKind(Selsavio.GkTypes.CIdFuelKind* p0, Selsavio.GkTypes.CIdFuelKind* p1, Selsavio.GkTypes.CIdFuelKind* p2, std.NativeStdBinaryOpC* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyFuelLevelMeter", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyFuelLevelMeter", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdFuelLevelMeter* UninitCopyFuelLevelMeter(Selsavio.GkTypes.CIdFuelLevelMeter* p0, Selsavio.GkTypes.CIdFuelLevelMeter* p1, Selsavio.GkTypes.CIdFuelLevelMeter* p2, std.NativeRecord20* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyFuelPump", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyFuelPump", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdFuelPump* UninitCopyFuelPump(Selsavio.GkTypes.CIdFuelPump* p0, Selsavio.GkTypes.CIdFuelPump* p1, Selsavio.GkTypes.CIdFuelPump* p2, std.NativeRecord24* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyFuelTank", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyFuelTank", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdFuelTank* UninitCopyFuelTank(Selsavio.GkTypes.CIdFuelTank* p0, Selsavio.GkTypes.CIdFuelTank* p1, Selsavio.GkTypes.CIdFuelTank* p2, std.NativeValue01* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyGkDocument", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyGkDocument", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGkDocument* UninitCopyGkDocument(Selsavio.GkTypes.CIdGkDocument* p0, Selsavio.GkTypes.CIdGkDocument* p1, Selsavio.GkTypes.CIdGkDocument* p2, std.CppSwapHelper28* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyLocalCard", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyLocalCard", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdLocalCard* UninitCopyLocalCard(Selsavio.GkTypes.CIdLocalCard* p0, Selsavio.GkTypes.CIdLocalCard* p1, Selsavio.GkTypes.CIdLocalCard* p2, std.NativeRecord25* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyLocalCardGroup", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyLocalCardGroup", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdLocalCardGroup* UninitCopyLocalCardGroup(Selsavio.GkTypes.CIdLocalCardGroup* p0, Selsavio.GkTypes.CIdLocalCardGroup* p1, Selsavio.GkTypes.CIdLocalCardGroup* p2, std.NativeRecord* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyMisc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyMisc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdMisc* UninitCopyMisc(Selsavio.GkTypes.CIdMisc* p0, Selsavio.GkTypes.CIdMisc* p1, Selsavio.GkTypes.CIdMisc* p2, std.NativeBagHeap* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UninitCopyNetFullAddressesTagged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1376,16 +1439,16 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "UninitCopyOldSocketConnectionsTagged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.COldConfigSocketConnection_obsolete* UninitCopyOldSocketConnectionsTagged(Selsavio.Cfg.COldConfigSocketConnection_obsolete* p0, Selsavio.Cfg.COldConfigSocketConnection_obsolete* p1, Selsavio.Cfg.COldConfigSocketConnection_obsolete* p2, std.OldSocketAllocator* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyPayMode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyPayMode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPayMode* UninitCopyPayMode(Selsavio.GkTypes.CIdPayMode* p0, Selsavio.GkTypes.CIdPayMode* p1, Selsavio.GkTypes.CIdPayMode* p2, std.NativeAssignHelperQ* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UninitCopyPayTypesTagged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* UninitCopyPayTypesTagged(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p2, std.CppValueCopy11* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyPurchase", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyPurchase", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPurchase* UninitCopyPurchase(Selsavio.GkTypes.CIdPurchase* p0, Selsavio.GkTypes.CIdPurchase* p1, Selsavio.GkTypes.CIdPurchase* p2, std.NativeAssignHelperF* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopySalesManager", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopySalesManager", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdSalesManager* UninitCopySalesManager(Selsavio.GkTypes.CIdSalesManager* p0, Selsavio.GkTypes.CIdSalesManager* p1, Selsavio.GkTypes.CIdSalesManager* p2, std.NativeRecord37* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UninitCopySoundEffectsTagged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1394,7 +1457,7 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "UninitCopyTaxSectionsTagged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* UninitCopyTaxSectionsTagged(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p2, std.CppValueCopy12* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitCopyWorkPlace", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitCopyWorkPlace", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdWorkPlace* UninitCopyWorkPlace(Selsavio.GkTypes.CIdWorkPlace* p0, Selsavio.GkTypes.CIdWorkPlace* p1, Selsavio.GkTypes.CIdWorkPlace* p2, std.NativeSwapHelperZeta* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UninitializedCopyAdt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1418,10 +1481,10 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "UninitializedCopyConsumerConnections", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigConsumerSocketConnection* UninitializedCopyConsumerConnections(Selsavio.Cfg.CConfigConsumerSocketConnection* p0, Selsavio.Cfg.CConfigConsumerSocketConnection* p1, Selsavio.Cfg.CConfigConsumerSocketConnection* p2, std.AllocatorMr* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UninitializedCopyIdShifts", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UninitializedCopyIdShifts", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdShift* UninitializedCopyIdShifts(Selsavio.GkTypes.CIdShift* p0, Selsavio.GkTypes.CIdShift* p1, Selsavio.GkTypes.CIdShift* p2, std.NativeRecord14* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "UninitializedCopyKeyStrokes", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "UninitializedCopyKeyStrokes", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* UninitializedCopyKeyStrokes(std.PointerHolder p0, std.PointerHolder p1, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p2, std.NativeValueClass* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UninitializedCopyModules", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1439,67 +1502,67 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "UninitializedFillModules", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void UninitializedFillModules(Selsavio.GkTypes.CIdModule* p0, uint p1, Selsavio.GkTypes.CIdModule* p2, std.CppValueCopy17* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyAccessRole", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyAccessRole", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAccessRole* UniqueCopyAccessRole(Selsavio.GkTypes.CIdAccessRole* p0, Selsavio.GkTypes.CIdAccessRole* p1, Selsavio.GkTypes.CIdAccessRole* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyBarcodeCollector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyBarcodeCollector", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdBarcodeCollector* UniqueCopyBarcodeCollector(Selsavio.GkTypes.CIdBarcodeCollector* p0, Selsavio.GkTypes.CIdBarcodeCollector* p1, Selsavio.GkTypes.CIdBarcodeCollector* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyBillAcceptor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyBillAcceptor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdBillAcceptor* UniqueCopyBillAcceptor(Selsavio.GkTypes.CIdBillAcceptor* p0, Selsavio.GkTypes.CIdBillAcceptor* p1, Selsavio.GkTypes.CIdBillAcceptor* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyComputer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyComputer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdComputer* UniqueCopyComputer(Selsavio.GkTypes.CIdComputer* p0, Selsavio.GkTypes.CIdComputer* p1, Selsavio.GkTypes.CIdComputer* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyDepartmentObj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyDepartmentObj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdDepartmentObj* UniqueCopyDepartmentObj(Selsavio.GkTypes.CIdDepartmentObj* p0, Selsavio.GkTypes.CIdDepartmentObj* p1, Selsavio.GkTypes.CIdDepartmentObj* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyDiscount", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyDiscount", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdDiscount* UniqueCopyDiscount(Selsavio.GkTypes.CIdDiscount* p0, Selsavio.GkTypes.CIdDiscount* p1, Selsavio.GkTypes.CIdDiscount* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyGkArchive", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyGkArchive", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGkArchive* UniqueCopyGkArchive(Selsavio.GkTypes.CIdGkArchive* p0, Selsavio.GkTypes.CIdGkArchive* p1, Selsavio.GkTypes.CIdGkArchive* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyGkTerminal", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyGkTerminal", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGkTerminal* UniqueCopyGkTerminal(Selsavio.GkTypes.CIdGkTerminal* p0, Selsavio.GkTypes.CIdGkTerminal* p1, Selsavio.GkTypes.CIdGkTerminal* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyGoodsCountry", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyGoodsCountry", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGoodsCountry* UniqueCopyGoodsCountry(Selsavio.GkTypes.CIdGoodsCountry* p0, Selsavio.GkTypes.CIdGoodsCountry* p1, Selsavio.GkTypes.CIdGoodsCountry* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyGoodsNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyGoodsNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGoodsNode* UniqueCopyGoodsNode(Selsavio.GkTypes.CIdGoodsNode* p0, Selsavio.GkTypes.CIdGoodsNode* p1, Selsavio.GkTypes.CIdGoodsNode* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyGoodsUnit", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyGoodsUnit", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGoodsUnit* UniqueCopyGoodsUnit(Selsavio.GkTypes.CIdGoodsUnit* p0, Selsavio.GkTypes.CIdGoodsUnit* p1, Selsavio.GkTypes.CIdGoodsUnit* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyLmChannel", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyLmChannel", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdLmChannel* UniqueCopyLmChannel(Selsavio.GkTypes.CIdLmChannel* p0, Selsavio.GkTypes.CIdLmChannel* p1, Selsavio.GkTypes.CIdLmChannel* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyPaymentSource", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyPaymentSource", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPaymentSource* UniqueCopyPaymentSource(Selsavio.GkTypes.CIdPaymentSource* p0, Selsavio.GkTypes.CIdPaymentSource* p1, Selsavio.GkTypes.CIdPaymentSource* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyPinPad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyPinPad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPinPad* UniqueCopyPinPad(Selsavio.GkTypes.CIdPinPad* p0, Selsavio.GkTypes.CIdPinPad* p1, Selsavio.GkTypes.CIdPinPad* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyPumpChannel", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyPumpChannel", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPumpChannel* UniqueCopyPumpChannel(Selsavio.GkTypes.CIdPumpChannel* p0, Selsavio.GkTypes.CIdPumpChannel* p1, Selsavio.GkTypes.CIdPumpChannel* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyReport", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyReport", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdReport* UniqueCopyReport(Selsavio.GkTypes.CIdReport* p0, Selsavio.GkTypes.CIdReport* p1, Selsavio.GkTypes.CIdReport* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyReportForm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyReportForm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdReportForm* UniqueCopyReportForm(Selsavio.GkTypes.CIdReportForm* p0, Selsavio.GkTypes.CIdReportForm* p1, Selsavio.GkTypes.CIdReportForm* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyScanner", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyScanner", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdScanner* UniqueCopyScanner(Selsavio.GkTypes.CIdScanner* p0, Selsavio.GkTypes.CIdScanner* p1, Selsavio.GkTypes.CIdScanner* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyTradeDisplay", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyTradeDisplay", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdTradeDisplay* UniqueCopyTradeDisplay(Selsavio.GkTypes.CIdTradeDisplay* p0, Selsavio.GkTypes.CIdTradeDisplay* p1, Selsavio.GkTypes.CIdTradeDisplay* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyTsTerminal", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyTsTerminal", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdTsTerminal* UniqueCopyTsTerminal(Selsavio.GkTypes.CIdTsTerminal* p0, Selsavio.GkTypes.CIdTsTerminal* p1, Selsavio.GkTypes.CIdTsTerminal* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UniqueCopyUnitController", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UniqueCopyUnitController", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdUnitController* UniqueCopyUnitController(Selsavio.GkTypes.CIdUnitController* p0, Selsavio.GkTypes.CIdUnitController* p1, Selsavio.GkTypes.CIdUnitController* p2, std._Nonscalar_ptr_iterator_tag p3);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UnpackConsumerSocketConnection", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1508,13 +1571,13 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "UnpackConsumersForWorkPlace", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackConsumersForWorkPlace(Selsavio.Cfg.CConfigConsumersForWorkPlace* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UnpackCorruptFailCounterV1", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UnpackCorruptFailCounterV1", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackCorruptFailCounterV1(CDbCorruptFailCounter* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UnpackGoodsDictsChanges", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UnpackGoodsDictsChanges", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackGoodsDictsChanges(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsDictsChangesData* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UnpackGoodsInfoChanges", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UnpackGoodsInfoChanges", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackGoodsInfoChanges(Selsavio.DBaseAgent.CCommonDef.CDBaseGoodsInfoChangesData* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UnpackHotKey", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1559,19 +1622,19 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "UnpackReportTemplateV1", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackReportTemplateV1(Selsavio.Cfg.CConfigReportTemplate* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UnpackSessionChanges", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UnpackSessionChanges", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackSessionChanges(Selsavio.DBaseAgent.CCommonDef.CDBaseGngSessionChangesData* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UnpackSoundEffect", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackSoundEffect(Selsavio.Cfg.CConfigSoundEffect* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UnpackStateDataV0", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UnpackStateDataV0", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackStateDataV0(Selsavio.DBaseAgent.CCommonDef.CDBaseStateData* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UnpackStateDataV1", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UnpackStateDataV1", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackStateDataV1(Selsavio.DBaseAgent.CCommonDef.CDBaseStateData* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "UnpackStateDataV2", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UnpackStateDataV2", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackStateDataV2(Selsavio.DBaseAgent.CCommonDef.CDBaseStateData* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UnpackTaxSection", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -1580,752 +1643,761 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "UnpackUserActual", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool UnpackUserActual(Selsavio.Cfg.CConfigUserActualForWorkPlace* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "VectorMoveAssign", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "UpdateData", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void UpdateData();
+
+  [DllImport("QuateVelCli.dll", EntryPoint = "VectorMoveAssign", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void VectorMoveAssign(std.ArchiveVector* p0, std.ArchiveVector* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "VectorReserve", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "VectorReserve", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void VectorReserve(std.ReservableVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "WStringAssign", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "WStringAssign", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void WStringAssign(std.WString* p0, std.WString* p1, uint p2, uint p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "WStringToString", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "WStringToString", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern string WStringToString(std.WString* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "_atexit_m", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void _atexit_m(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aaun", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aaun", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aaun(std.bnv* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "abhq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "abhq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abhq(std.TreeIterator* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "abjz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "abjz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool abjz(Selsavio.SalesManagerAgent.CUpdateDataEventScan* p0, RenreTixLib.Misc.bbt* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "abkn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "abkn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool abkn(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* p0, RenreTixLib.Misc.bbt* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "abku", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "abku", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abku(std.bih* p0, uint p1, uint p2);
 
-  [DllImport("VelveTo.dll", EntryPoint = "abli", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "abli", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abli(std.bih* p0, uint p1, sbyte p2);
 
-  [DllImport("VelveTo.dll", EntryPoint = "abmc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "abmc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abmc(int p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abme", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abme", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abme(std.ii* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abmo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abmo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abmo(std.ih* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abnd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abnd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abnd(std.ig* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abns", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abns", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abns(std.ie* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abof", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abof", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abof(std.ic* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abop", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abop", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abop(std.ia* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abpe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abpe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abpe(std.hy* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abpr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abpr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abpr(std.hw* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abpz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abpz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abpz(std.hv* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abqj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abqj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abqj(std.hu* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abqy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abqy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abqy(std.ht* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abrn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abrn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abrn(std.hs* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "absc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "absc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void absc(std.hq* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abta", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abta", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abta(std.bof* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abtw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abtw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abtw(std.bhz* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abty", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abty", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abty(std.bhu* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abvk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abvk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abvk(std.gnc* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abwb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abwb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abwb(std.eyk* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abwd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abwd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abwd(std.eyf* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abwf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abwf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abwf(std.eya* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abwp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abwp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abwp(std.egy* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abwr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abwr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abwr(std.egt* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "abxl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "abxl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abxl(std.gnx* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "abze", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "abze", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abze(Selsavio.SalesManagerAgent.CBasketsDef.CSalesPurchaseDataStruct.CGoodsReturnData.CGoodsItem* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "acbr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "acbr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void acbr(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CGoodsData* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "accf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "accf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void accf(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "acnc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "acnc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void acnc(std.anw* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "acoz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "acoz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void acoz(std.gre* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "acpf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "acpf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void acpf(std.grg* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adka", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adka", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adka(void* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adkg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adkg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adkg(std.BarcodeCollectorVector* p0, std.BarcodeCollectorVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adkm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adkm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adkm(std.BarcodeCollectorVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adkv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adkv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adkv(std.BillAcceptorVector* p0, std.BillAcceptorVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adlb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adlb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adlb(std.BillAcceptorVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adlk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adlk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adlk(std.ReportVector* p0, std.ReportVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adlq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adlq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adlq(std.ReportVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adlz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adlz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adlz(std.ReportFormVector* p0, std.ReportFormVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "admf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "admf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void admf(std.ReportFormVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "admo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "admo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void admo(std.PinPadVector* p0, std.PinPadVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "admu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "admu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void admu(std.PinPadVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adnd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adnd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adnd(std.TsTerminalVector* p0, std.TsTerminalVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adnj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adnj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adnj(std.TsTerminalVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adns", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adns", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adns(std.GoodsCountryVector* p0, std.GoodsCountryVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "adny", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "adny", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adny(std.GoodsCountryVector* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adti", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adti", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdLocalCardGroup* adti(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adtm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adtm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdMisc* adtm(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adtp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adtp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdFuelPump* adtp(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adts", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adts", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdScanner* adts(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adtw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adtw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdDepartment* adtw(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adua", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adua", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdReportForm* adua(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adud", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adud", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdFuelTank* adud(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aduh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aduh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdSalesManager* aduh(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adul", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adul", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAccessManager* adul(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aduo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aduo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdModule* aduo(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "adus", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "adus", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdUserActual* adus(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aduw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aduw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdShift* aduw(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aedw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aedw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aedw(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aedx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aedx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aedx(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aedy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aedy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aedy(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeee", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeee", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeee(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeeg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeeg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeeg(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeeh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeeh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeeh(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeei", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeei", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeei(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeej", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeej", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeej(int p0, int p1, std.guk* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeek", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeek", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeek(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeel", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeel", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeel(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeep", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeep", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeep(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeeq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeeq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeeq(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeer(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aees", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aees", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aees(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeev", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeev", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeev(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeew", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeew", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeew(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeex", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeex", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeex(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeey", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeey", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeey(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeez", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeez", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aeez(int p0, int p1, void* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aegp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aegp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aegp(int p0, int p1, std.gwn* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aegq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aegq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aegq(int p0, int p1, std.gwp* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aegu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aegu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aegu(int p0, int p1, std.gwx* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aegx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aegx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aegx(Selsavio.GkTypes.gkk* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aehd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aehd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aehd(Selsavio.GkTypes.gkl* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aehi", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aehi", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aehi(geo* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aehj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aehj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aehj(Selsavio.GkTypes.gkn* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeho", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeho", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeho(gep* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aehp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aehp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aehp(Selsavio.GkTypes.gko* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aehu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aehu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aehu(geq* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aehv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aehv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aehv(Selsavio.GkTypes.gkp* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeia", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeia", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeia(ger* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeib", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeib", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeib(Selsavio.GkTypes.gkq* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeig", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeig", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeig(ges* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeih", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeih", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeih(Selsavio.GkTypes.gkr* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeim", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeim", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeim(geu* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aein", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aein", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aein(Selsavio.GkTypes.gks* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeis", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeis", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeis(gev* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeit", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeit", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeit(Selsavio.GkTypes.gkt* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeiy(gew* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeiz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeiz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeiz(Selsavio.GkTypes.gku* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeje", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeje", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeje(gex* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aejf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aejf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aejf(Selsavio.GkTypes.gkv* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aejk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aejk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aejk(gez* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aejl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aejl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aejl(Selsavio.GkTypes.gkx* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aejq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aejq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aejq(gfa* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aejr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aejr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aejr(Selsavio.GkTypes.gky* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aejw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aejw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aejw(gfb* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aejx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aejx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aejx(Selsavio.GkTypes.gkz* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aekc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aekc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aekc(gfc* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aekd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aekd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aekd(Selsavio.GkTypes.gla* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeki", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeki", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeki(gff* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aekj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aekj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aekj(Selsavio.GkTypes.gld* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeko", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeko", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeko(gfg* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aekp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aekp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aekp(Selsavio.GkTypes.gle* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeku", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeku", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeku(czh* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aekv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aekv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aekv(czg* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeof", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeof", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeof(Selsavio.GkTypes.BasicDefinitions.vl* p0, Selsavio.GkTypes.gkk* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "aeoh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "aeoh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aeoh(Selsavio.GkTypes.BasicDefinitions.vl* p0, Selsavio.GkTypes.gkl* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afer", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern byte* afer(std.ju p0, std.ju p1, byte* p2, std.fct* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afeu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afeu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdLocalCardGroup* afeu(Selsavio.GkTypes.CIdLocalCardGroup* p0, Selsavio.GkTypes.CIdLocalCardGroup* p1, Selsavio.GkTypes.CIdLocalCardGroup* p2, std.ghm* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afif", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afif", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGoodsUnit* afif(Selsavio.GkTypes.CIdGoodsUnit* p0, Selsavio.GkTypes.CIdGoodsUnit* p1, Selsavio.GkTypes.CIdGoodsUnit* p2, std.gjw* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afih", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afih", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGoodsNode* afih(Selsavio.GkTypes.CIdGoodsNode* p0, Selsavio.GkTypes.CIdGoodsNode* p1, Selsavio.GkTypes.CIdGoodsNode* p2, std.gjy* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afij", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afij", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGkArchive* afij(Selsavio.GkTypes.CIdGkArchive* p0, Selsavio.GkTypes.CIdGkArchive* p1, Selsavio.GkTypes.CIdGkArchive* p2, std.gka* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afwa", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afwa", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void afwa(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afwc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afwc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void afwc(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afws", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afws", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void afws(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afwt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afwt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void afwt(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "afwu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "afwu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void afwu(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aggv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aggv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.DBaseAgent.CTypesDef.ElemAsw* aggv(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahgu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahgu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdWorkPlace* ahgu(Selsavio.GkTypes.CIdWorkPlace* p0, Selsavio.GkTypes.CIdWorkPlace* p1, Selsavio.GkTypes.CIdWorkPlace* p2, std.NativeSwapHelperZeta* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahgw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahgw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdLocalCardGroup* ahgw(Selsavio.GkTypes.CIdLocalCardGroup* p0, Selsavio.GkTypes.CIdLocalCardGroup* p1, Selsavio.GkTypes.CIdLocalCardGroup* p2, std.NativeRecord* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahgy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahgy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPayMode* ahgy(Selsavio.GkTypes.CIdPayMode* p0, Selsavio.GkTypes.CIdPayMode* p1, Selsavio.GkTypes.CIdPayMode* p2, std.NativeAssignHelperQ* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahha", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahha", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPurchase* ahha(Selsavio.GkTypes.CIdPurchase* p0, Selsavio.GkTypes.CIdPurchase* p1, Selsavio.GkTypes.CIdPurchase* p2, std.NativeAssignHelperF* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahhc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahhc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdActivePayment* ahhc(Selsavio.GkTypes.CIdActivePayment* p0, Selsavio.GkTypes.CIdActivePayment* p1, Selsavio.GkTypes.CIdActivePayment* p2, std.NativeValueC* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahhe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahhe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdBankCardTerminal* ahhe(Selsavio.GkTypes.CIdBankCardTerminal* p0, Selsavio.GkTypes.CIdBankCardTerminal* p1, Selsavio.GkTypes.CIdBankCardTerminal* p2, std.NativeValueB* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahhg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahhg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdDepartment* ahhg(Selsavio.GkTypes.CIdDepartment* p0, Selsavio.GkTypes.CIdDepartment* p1, Selsavio.GkTypes.CIdDepartment* p2, std.NativeStdBinaryOpD* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahio", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahio", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPayModeToken* ahio(Selsavio.GkTypes.CIdPayModeToken* p0, Selsavio.GkTypes.CIdPayModeToken* p1, Selsavio.GkTypes.CIdPayModeToken* p2, std.NativeRecord44* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahiq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahiq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPaymentSource* ahiq(Selsavio.GkTypes.CIdPaymentSource* p0, Selsavio.GkTypes.CIdPaymentSource* p1, Selsavio.GkTypes.CIdPaymentSource* p2, std.NativeRecord45* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahis", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahis", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdLmChannel* ahis(Selsavio.GkTypes.CIdLmChannel* p0, Selsavio.GkTypes.CIdLmChannel* p1, Selsavio.GkTypes.CIdLmChannel* p2, std.NativeRecord46* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahiu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahiu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdDepartmentObj* ahiu(Selsavio.GkTypes.CIdDepartmentObj* p0, Selsavio.GkTypes.CIdDepartmentObj* p1, Selsavio.GkTypes.CIdDepartmentObj* p2, std.NativeRecord47* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahiw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahiw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdScanner* ahiw(Selsavio.GkTypes.CIdScanner* p0, Selsavio.GkTypes.CIdScanner* p1, Selsavio.GkTypes.CIdScanner* p2, std.NativeRecord48* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdPumpChannel* ahiy(Selsavio.GkTypes.CIdPumpChannel* p0, Selsavio.GkTypes.CIdPumpChannel* p1, Selsavio.GkTypes.CIdPumpChannel* p2, std.NativeRecord49* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahja", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahja", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdDiscount* ahja(Selsavio.GkTypes.CIdDiscount* p0, Selsavio.GkTypes.CIdDiscount* p1, Selsavio.GkTypes.CIdDiscount* p2, std.NativeRecord50* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahjc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahjc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdComputer* ahjc(Selsavio.GkTypes.CIdComputer* p0, Selsavio.GkTypes.CIdComputer* p1, Selsavio.GkTypes.CIdComputer* p2, std.NativeRecord51* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahje", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahje", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAccessRole* ahje(Selsavio.GkTypes.CIdAccessRole* p0, Selsavio.GkTypes.CIdAccessRole* p1, Selsavio.GkTypes.CIdAccessRole* p2, std.NativeRecord52* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahjg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahjg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdTradeDisplay* ahjg(Selsavio.GkTypes.CIdTradeDisplay* p0, Selsavio.GkTypes.CIdTradeDisplay* p1, Selsavio.GkTypes.CIdTradeDisplay* p2, std.NativeRecord53* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahji", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahji", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdGkTerminal* ahji(Selsavio.GkTypes.CIdGkTerminal* p0, Selsavio.GkTypes.CIdGkTerminal* p1, Selsavio.GkTypes.CIdGkTerminal* p2, std.NativeRecord54* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahjk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahjk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdUnitController* ahjk(Selsavio.GkTypes.CIdUnitController* p0, Selsavio.GkTypes.CIdUnitController* p1, Selsavio.GkTypes.CIdUnitController* p2, std.NativeRecord55* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahjm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahjm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdBarcodeCollector* ahjm(Selsavio.GkTypes.CIdBarcodeCollector* p0, Selsavio.GkTypes.CIdBarcodeCollector* p1, Selsavio.GkTypes.CIdBarcodeCollector* p2, std.CppSwapHelper15* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahjo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahjo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdBillAcceptor* ahjo(Selsavio.GkTypes.CIdBillAcceptor* p0, Selsavio.GkTypes.CIdBillAcceptor* p1, Selsavio.GkTypes.CIdBillAcceptor* p2, std.NativeRecord56* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ahuz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ahuz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ahuz(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aiep", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aiep", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CTypesDef.CSalesDisableReason* aiep(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aiey", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aiey", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aiey(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aift", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aift", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aift(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aiga", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aiga", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aiga(Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* p0, Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aigb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aigb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aigb(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aihm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aihm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aihm(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aijg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aijg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aijg(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ajff", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ajff", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajff(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ajfj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ajfj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajfj(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ajgr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ajgr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajgr(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ajhl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ajhl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajhl(Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct* p0, Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ajiw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ajiw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajiw(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ajiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ajiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajiy(Selsavio.TResultStuff.CResultHelper* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ajiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ajiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajiy(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ajiz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ajiz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ajiz(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ajja", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ajja", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajja(Selsavio.TResultStuff.CResultHelper* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ajys", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ajys", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajys(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aknr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aknr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aknr(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "akty", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "akty", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void akty(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "albp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "albp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void albp(std.RawBufferNvi* p0, std.RawBufferNvi* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "alcg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "alcg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void alcg(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "alcn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "alcn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void alcn(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "alkf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "alkf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void alkf(Selsavio.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amjm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amjm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CNumFuelTank* amjm(IterAbp p0, IterAbp p1, Selsavio.GkTypes.CNumFuelTank* p2, std.NativeTraits88* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amjr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amjr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* amjr(std.ChequePurchaseCursor p0, std.ChequePurchaseCursor p1, Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePurchase_SpecCopy* p2, NativeValue17* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amjt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amjt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* amjt(std.ChequePaymentCursor p0, std.ChequePaymentCursor p1, Selsavio.SalesManagerAgent.CBasketsDef.CSalesChequeDataStruct.CChequePayment_SpecCopy* p2, NativeValue18* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amjw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amjw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.ElemJrb* amjw(std.IterPb p0, std.IterPb p1, std.ElemJrb* p2, std.NativeRecord67* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amol", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amol", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void amol(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amom", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amom", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void amom(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amon", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amon", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void amon(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amoo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amoo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void amoo(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amop", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amop", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void amop(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amoq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amoq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void amoq(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amor", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void amor(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "amos", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "amos", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void amos(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ancb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ancb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ancb(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct* p0, Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalStateDataStruct* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ancl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ancl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ancl(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ancn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ancn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ancn(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ancs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ancs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ancs(std.BankCardReportVector* p0, std.BankCardReportVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ancv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ancv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ancv(std.fyj* p0, std.fyj* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ancy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ancy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ancy(std.dra* p0, std.dra* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "andb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "andb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void andb(std.nys* p0, std.nys* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aohx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aohx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aohx(std.exception* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "apkl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "apkl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool apkl(Selsavio.CSalesBasket.CPayModeInfo.CDepartmentInfo* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "apkm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "apkm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool apkm(Selsavio.CSalesBasket.CPayModeInfo.CFuelInfo* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "apkn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "apkn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool apkn(Selsavio.CSalesBasket.CPayModeInfo.CFuelPrice* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aplc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aplc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aplc(Selsavio.CSalesBasket.CNotification* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "apob", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "apob", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool apob(Selsavio.CSalesBasket.CPurchase* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "apoo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "apoo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool apoo(Selsavio.CSalesBasket.CRestrictions* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "apop", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "apop", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool apop(Selsavio.CSalesBasket* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aprx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aprx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aprx(Selsavio.ISalesFiscalRegManager.CSalesFiscalRegsState.CFiscalReg* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "apyc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "apyc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool apyc(Selsavio.ISalesFuelManager.CFuelState.CTank* p0, bool p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "apyd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "apyd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool apyd(Selsavio.ISalesFuelManager.CFuelState.CPump.CNozzle.CLinkCfg* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aqaa", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aqaa", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aqaa(Selsavio.ISalesFuelManager.CFuelState.CPump.CNozzle* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aqab", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aqab", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aqab(Selsavio.ISalesFuelManager.CFuelState.CPump* p0, bool p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aqcc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aqcc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aqcc(Selsavio.ISalesFuelManager.CFuelState.CTank.CLevelMeter.CLmSensor* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aqcd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aqcd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool aqcd(Selsavio.ISalesFuelManager.CFuelState.CTank.CLevelMeter* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "aqch", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "aqch", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aqch(Selsavio.ISalesFuelManager.CFuelState* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "bdw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "bdw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void bdw(void* p0, void* p1, uint p2, uint p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cke", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "brm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void brm(std.mm* p0, std.mm* p1);
+
+  [DllImport("GasKitCli.dll", EntryPoint = "cke", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern byte* cke(std.ax p0, std.ax p1, byte* p2, std.rl* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cnu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cnu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void cnu(Selsavio.GkNetwork.CNetComputerInfo* p0, Selsavio.GkNetwork.CNetComputerInfo* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cnz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cnz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void cnz(std.afv* p0, std.afv* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cot", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cot", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void cot(Selsavio.Cfg.CConfigSoundEffect* p0, Selsavio.Cfg.CConfigSoundEffect* p1, std.agr* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cou", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cou", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void cou(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p1, std.agt* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cov", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cov", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void cov(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p1, std.agv* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cox", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cox", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkNetwork.CNetFullAddress* cox(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "coz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "coz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigSoundEffect* coz(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cpb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cpb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* cpb(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cpd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cpd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* cpd(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cpz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cpz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkNetwork.CNetIp* cpz(std.ay p0, std.ay p1, Selsavio.GkNetwork.CNetIp* p2, std.rn* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cqb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cqb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigSoundEffect* cqb(std.bc p0, std.bc p1, Selsavio.Cfg.CConfigSoundEffect* p2, std.agr* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cqd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cqd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* cqd(std.bd p0, std.bd p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p2, std.agt* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cqf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cqf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* cqf(std.be p0, std.be p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p2, std.agv* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "crq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "crq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void crq(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "crr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "crr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void crr(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "crt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "crt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkNetwork.CNetFullAddress* crt(std.az p0, std.az p1, Selsavio.GkNetwork.CNetFullAddress* p2, std.afp* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cun", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cun", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void cun(std._Container_base0* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cup", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cup", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int cup(int* p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "cus", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "cus", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void cus(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dat", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dat", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void dat(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dau", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dau", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void dau(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dbe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dbe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void dbe(CAgentCommonDeviceListState* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dbh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dbh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void dbh(void* p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dbm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dbm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void dbm(zs* p0, zs* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dgj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dgj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAnyDevice* dgj(zh p0, zh p1, Selsavio.GkTypes.CIdAnyDevice* p2, NativeCppStruct17* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dgk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dgk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAnyDevice* dgk(Selsavio.GkTypes.CIdAnyDevice* p0, Selsavio.GkTypes.CIdAnyDevice* p1, Selsavio.GkTypes.CIdAnyDevice* p2, NativeCppStruct17* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dgm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dgm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern CAgentCommonDeviceListState* dgm(zi p0, zi p1, CAgentCommonDeviceListState* p2, NativeCppStruct18* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dgn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dgn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern CAgentCommonDeviceListState* dgn(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1, CAgentCommonDeviceListState* p2, NativeCppStruct18* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dhw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dhw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool dhw(CAgentCommonSectionsState* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "dhx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("GasKitCli.dll", EntryPoint = "dhx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool dhx(CAgentCommonDeviceListState* p0, RenreTixLib.Misc.InputPackBuffer* p1);
+
+  [DllImport("LibCliChief.dll", EntryPoint = "ewt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void ewt(std.BufferBlock* p0, std.BufferBlock* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "exv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdReportForm* exv(uint p0, void* p1);
@@ -2579,7 +2651,7 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "kye", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool kye(Selsavio.GkModulesAgent.CUpdateDataGkActivationResult* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "mqb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "mqb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int mqb(Selsavio.GkTypes.tl* p0, int p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "mthDoubleIdRecordE_Assign", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -2588,124 +2660,124 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "mthDoubleIdRecordH_Assign", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void mthDoubleIdRecordH_Assign(Selsavio.GkTypes.DoubleIdRecordH* p0, double p1, int p2);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "muz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "muz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void muz(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ags* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "mys", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "mys", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void mys(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidationError* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "mzg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "mzg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void mzg(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, std.tr1.TreeNode* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "mzj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "mzj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void mzj(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedRecord68* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "mzn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "mzn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void mzn(void* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "mzz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "mzz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.TResultStuff.CResultHelper* mzz(std.ElementIterator p0, std.ElementIterator p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nag", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nag", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void nag(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1, Selsavio.TResultStuff.CResultHelper* p2, void* p3, void* p4);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nar", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void nar(void* p0, void* p1, void* p2, void* p3, void* p4);
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nar", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void nar(std.ReservableVector* p0, std.ElementIterator p1, std.ElementIterator p2, std.ElementIterator p3, std.forward_iterator_tag p4);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nbq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nbq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.TResultStuff.CResultHelper* nbq(uint p0, Selsavio.TResultStuff.CResultHelper* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nbs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nbs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.TResultStuff.CResultHelper* nbs(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, Selsavio.TResultStuff.CResultHelper* p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nby", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nby", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void nby(void* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ncd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ncd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ncd(std.ReservableVector* p0, uint p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nck", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nck", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void nck(Selsavio.TResultStuff.CResultHelper* p0, uint p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, void* p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ndc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ndc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ndc(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBindingRange* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "neu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "neu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern char* neu(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ngl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ngl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ngl(MeasureBase* p0, double p1, int p2);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nhc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nhc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void nhc(Selsavio.GkTypes.QuantityMeasureBase* p0, double p1, int p2);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nhz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nhz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void nhz(Selsavio.GkTypes.ValueQuantityBase* p0, double p1, int p2);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "niv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "niv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void niv(Selsavio.GkTypes.DoubleValueB* p0, double p1, int p2);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nvx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nvx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void nvx(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryG* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "nwv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "nwv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void nwv(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryB* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "oqn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "oqn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void oqn(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "oqq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "oqq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void oqq(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedDemoBarcodeCollectorParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "oqt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "oqt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void oqt(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedAtolBarcodeCollectorParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "oqw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "oqw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void oqw(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CollectorConfigBase* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "oqz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "oqz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void oqz(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedCipherLabBarcodeCollectorParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "orc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "orc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void orc(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "orf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "orf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void orf(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCollectorConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ork", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ork", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ork(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCollectorList* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ozr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ozr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ozr(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBillRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ozu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ozu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ozu(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedJcmId003BillAcceptorParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ozx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ozx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ozx(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedCashCodeBase* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "paa", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "paa", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void paa(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedCashCodeBillAcceptorParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "pad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "pad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void pad(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBillConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "pag", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "pag", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void pag(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBillParams* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "pal", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "pal", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void pal(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedBbwRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "pmz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "pmz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void pmz(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.Record52* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "por", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "por", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.TextBuffer* por(std.TextBuffer* p0, void* p1, uint p2);
 
-  [DllImport("VelveTo.dll", EntryPoint = "por", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "por", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.TextBuffer* por(std.TextBuffer* p0, void* p1, uint p2, uint p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "pzc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "pzc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void pzc(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedAst* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "qwh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -2729,17 +2801,20 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "qwt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdCheque* qwt(Selsavio.GkTypes.CIdCheque* p0, Selsavio.GkTypes.CIdCheque* p1, Selsavio.GkTypes.CIdCheque* p2, std.NativeRecord36* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rdr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rdr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rdr(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjA2* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rdt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rdt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rdt(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceA* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rjw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rjw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rjw(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ConfigValidationError* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rko", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rko(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
+
+  [DllImport("LibCliChief.dll", EntryPoint = "rlb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  internal static extern void rlb(std.exception* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rll(Selsavio.TResultStuff.CResultHelper* p0);
@@ -2756,313 +2831,313 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "rsk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool rsk(Selsavio.Guard.LicenceData.CLicenceData* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rsp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rsp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rsp(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjE* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rss", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rss", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rss(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjC* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rst", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int rst(int* p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rsv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rsv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rsv(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjD* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rsy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rsy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rsy(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjB* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rtc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rtc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rtc(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjA* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rte", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rte", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rte(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rxo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rxo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rxo(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjB2* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "rxv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "rxv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rxv(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedErrorSourceC2* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "srg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "srg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool srg(std.RawBuffer* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "srw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "srw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void srw(std.RawBuffer* p0, std.RawBuffer* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "tcf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "tcf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void tcf(Selsavio.GkNetwork.CNetComputerInfo* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "tiv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "tiv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* tiv(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p0, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p1, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p2, std.NativeValueClass* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "tjj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "tjj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* tjj(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "tjp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "tjp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void tjp(Selsavio.Cfg.Keyboard.CKeystroke* p0, ushort p1, bool p2, bool p3);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "tjt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "tjt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* tjt(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p0, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p1, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p2, std.NativeValueClass* p3, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "tju", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "tju", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void tju(Selsavio.GkTypes.FlagValueD* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "tkc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "tkc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void tkc(Selsavio.GkTypes.InvertedFlaggedValue* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "txg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "txg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void txg(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "txm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "txm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void txm(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "tzr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "tzr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void tzr(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "udp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "udp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void udp(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedDim* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "uds", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "uds", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void uds(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedDip* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ugg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ugg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ugg(Selsavio.GkTypes.CMoneyUnit* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ujf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ujf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern enk._Node* ujf(uint p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ulc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ulc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ulc(std.NodeHeader* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "ulk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "ulk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ulk(std.NodeMapBase* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "una", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "una", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void una(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "unh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "unh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void unh(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchasesOperationProgress* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "uqk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "uqk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* uqk(uint p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "vbs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "vbs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vbs(Selsavio.GkMisc.CountedBuffer* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "vdc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "vdc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vdc(Selsavio.GkTypes.CBonus* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "vdx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "vdx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vdx(std.ExceptionBuffer* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "vii", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "vii", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vii(Selsavio.GkMisc.CountedBuffer* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "vnp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "vnp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdBasket* vnp(uint p0, Selsavio.GkTypes.CIdBasket* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "vnu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "vnu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdBasket* vnu(Selsavio.GkTypes.CIdBasket* p0, Selsavio.GkTypes.CIdBasket* p1, Selsavio.GkTypes.CIdBasket* p2, std.NativeSwapHelperDelta* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "vnw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "vnw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vnw(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.dvv* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "vnz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "vnz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vnz(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.dvy* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "voe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "voe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void voe(std.BasketList* p0, int p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "vqf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "vqf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vqf(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "vqr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "vqr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vqr(std.ElementVectorBase* p0, std.ElementVectorBase* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "vrf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "vrf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vrf(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedControlEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "vri", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "vri", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vri(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedStatusEntry* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "vrl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "vrl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vrl(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.dxh* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "vyh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "vyh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vyh(int p0, int p1, std.NativeSwapHelperEpsilon* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "wco", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "wco", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* wco(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "wcq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "wcq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* wcq(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "wcr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "wcr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* wcr(uint p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "wcx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "wcx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void wcx(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p0, uint p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p2, std.NativeSwapHelperIota* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "wda", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "wda", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void wda(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p0, uint p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p2, std.NativeSwapHelperKappa* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "wdc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "wdc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void wdc(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "wdi", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "wdi", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* wdi(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p2, std.NativeSwapHelperIota* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "wdk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "wdk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* wdk(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p2, std.NativeSwapHelperKappa* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
-  [DllImport("VelveTo.dll", EntryPoint = "weg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "weg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void weg(std.RawBuffer* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "wtc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "wtc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void wtc(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "wtv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "wtv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void wtv(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ConfigEntryInfo* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "wua", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "wua", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void wua(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidationError2* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "wxj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "wxj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void wxj(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryL* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xhe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xhe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xhe(Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xjm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xjm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xjm(std.BasketItemVector* p0, std.BasketItemVector* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xjq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xjq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xjq(std.LevelItemVector* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xjr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xjr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool xjr(std.LevelItemVector* p0, uint p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xle", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xle", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.BasketItem* xle(std.BasketItem* p0, std.BasketItem* p1, std.BasketItem* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xli", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xli", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.LevelItem* xli(std.LevelItem* p0, std.LevelItem* p1, std.LevelItem* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xlj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xlj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.LevelItem* xlj(uint p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xlk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xlk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.BasketItem* xlk(std.BasketItem* p0, std.BasketItem* p1, std.BasketItem* p2, std._Nonscalar_ptr_iterator_tag p3);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.BasketItem* xll(uint p0, void* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xlw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xlw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xlw(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xlx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xlx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.LevelItem* xlx(std.LevelItem* p0, std.LevelItem* p1, std.LevelItem* p2, std.LevelItemAllocator* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xly", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xly", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.BasketItem* xly(std.BasketItem* p0, std.BasketItem* p1, std.BasketItem* p2, std.BasketItemAllocator* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "xqp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "xqp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xqp(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTsTerminalUnitControllerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "xqu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "xqu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xqu(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, EozRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "xqx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "xqx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xqx(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedMobilePayUnitControllerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "xra", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "xra", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xra(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedPumpMonitorUnitControllerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "xrf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "xrf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xrf(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, EpiRecord* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "xri", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "xri", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xri(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedSimplePumpHandlerUnitControllerParamsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "xrl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "xrl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xrl(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEpo* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "xrq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "xrq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xrq(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEpr* p1);
 
-  [DllImport("VelveTo.dll", EntryPoint = "xtb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "xtb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xtb(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "yid", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "yid", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void yid(void* p0);
 
-  [DllImport("VelveTo.dll", EntryPoint = "yje", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("QuateVelCli.dll", EntryPoint = "yje", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void yje(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "yld", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "yld", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void yld(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedUiSettingsRef* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ylg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ylg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ylg(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryE* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ylj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ylj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ylj(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedUISettingsConfig* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ylm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ylm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ylm(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEntryK* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ylp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ylp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ylp(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryO* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "yls", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "yls", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void yls(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryS* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ylv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ylv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ylv(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryW* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "yuv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "yuv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool yuv(ban* p0, fbi* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "yuy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "yuy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void yuy(fck* p0, fck* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "yve", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "yve", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAnyDevice* yve(mj p0, mj p1, Selsavio.GkTypes.CIdAnyDevice* p2, fcl* p3, std._Nonscalar_ptr_iterator_tag p4);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "yvk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "yvk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdAnyDevice* yvk(uint p0, int p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "ywr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "ywr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ywr(ban* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "yyc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "yyc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void yyc(int p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "zjs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "zjs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zjs(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "zju", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "zju", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zju(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "zkc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "zkc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zkc(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "zks", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "zks", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zks(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "zmz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "zmz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zmz(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "znd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "znd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void znd(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "zpu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "zpu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zpu(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "zrn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "zrn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zrn(void* p0);
 
-  [DllImport("VelveTo.Configurator.dll", EntryPoint = "zrs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [DllImport("LibCliConfigurator.dll", EntryPoint = "zrs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zrs(void* p0);
 
 }

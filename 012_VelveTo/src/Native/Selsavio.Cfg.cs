@@ -38,7 +38,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct AhvSource
   {
-    public int Param;
+    public ParamField Param;
+    public struct ParamField { public struct FlagsField { public int ReadOnly; } public FlagsField Flags; }
   }
 
   //  NativeCppClass
@@ -49,7 +50,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct AmpSource
   {
-    public int Param;
+    public ParamField Param;
+    public struct ParamField { public struct FlagsField { public int ReadOnly; } public FlagsField Flags; }
   }
 
   //  NativeCppClass
@@ -60,7 +62,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct AmuSource
   {
-    public int Param;
+    public ParamField Param;
+    public struct ParamField { public struct FlagsField { public int ReadOnly; } public FlagsField Flags; }
   }
 
   //  NativeCppClass
@@ -91,7 +94,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedArcus2BankCardTerminalParamsConfig
   {
-    public int Terminal;
+    public TerminalField Terminal;
+    public struct TerminalField { public int fState; }
   }
 
   //  NativeCppClass
@@ -127,8 +131,10 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedAzryBankCardTerminalParamsConfig
   {
-    public int ServerUrl;
-    public int IsVirtualMode;
+    public ServerUrlField ServerUrl;
+    public IsVirtualModeField IsVirtualMode;
+    public struct ServerUrlField { public int fState; }
+    public struct IsVirtualModeField { public int fState; }
   }
 
   //  NativeCppClass
@@ -170,26 +176,35 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedBankCardTerminalConfig
   {
-    public int IncassationEnabled;
-    public int InternetLogin;
-    public int InternetPassword;
-    public int VatValue;
-    public int DigitainsHostIP;
+    public IncassationEnabledField IncassationEnabled;
+    public InternetLoginField InternetLogin;
+    public InternetPasswordField InternetPassword;
+    public VatValueField VatValue;
+    public DigitainsHostIPField DigitainsHostIP;
     public int Sber;
     public int Uniteller;
     public int NorrodexMerchantApi;
-    public int Atol11FDVersion;
-    public int Atol11FDMinCheckPrintTime_sec;
-    public int Atol11FDTypeDownloadingFFD12;
+    public Atol11FDVersionField Atol11FDVersion;
+    public Atol11FDMinCheckPrintTime_secField Atol11FDMinCheckPrintTime_sec;
+    public Atol11FDTypeDownloadingFFD12Field Atol11FDTypeDownloadingFFD12;
     public int DushanbeCity;
     public int SberbankFuelBusiness;
     public int CBT;
     public int Trpos;
     public int PetrolPlus;
     public int TinkoffSBP;
-    public int AtolKkmTerminals;
+    public AtolKkmTerminalsField AtolKkmTerminals;
     public int Azry;
     public int Halyk;
+    public struct IncassationEnabledField { public int fState; }
+    public struct InternetLoginField { public int fState; }
+    public struct InternetPasswordField { public int fState; }
+    public struct VatValueField { public int fState; }
+    public struct DigitainsHostIPField { public int fState; }
+    public struct Atol11FDVersionField { public int fState; }
+    public struct Atol11FDMinCheckPrintTime_secField { public int fState; }
+    public struct Atol11FDTypeDownloadingFFD12Field { public int fState; }
+    public struct AtolKkmTerminalsField { public int fState; }
   }
 
   //  NativeCppClass
@@ -230,8 +245,10 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedCBTBankCardTerminalParamsConfig
   {
-    public int MerchantAcceptorId;
-    public int DeviceCommunicationProtocol;
+    public MerchantAcceptorIdField MerchantAcceptorId;
+    public DeviceCommunicationProtocolField DeviceCommunicationProtocol;
+    public struct MerchantAcceptorIdField { public int fState; }
+    public struct DeviceCommunicationProtocolField { public int fState; }
   }
 
   //  NativeCppClass
@@ -278,7 +295,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedDemoBankCardTerminalParamsConfig
   {
-    public int Enabled;
+    public EnabledField Enabled;
+    public struct EnabledField { public int fState; }
   }
 
   //  NativeCppClass
@@ -329,9 +347,12 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedDushanbeCityBankCardTerminalParamsConfig
   {
-    public int IP;
-    public int Port;
-    public int TerminalNumber;
+    public IPField IP;
+    public PortField Port;
+    public TerminalNumberField TerminalNumber;
+    public struct IPField { public int fState; }
+    public struct PortField { public int fState; }
+    public struct TerminalNumberField { public int fState; }
   }
 
   //  NativeCppClass
@@ -402,17 +423,28 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedFuelBusinessSberbankBankCardTerminalParamsConfig
   {
-    public int Terminal;
-    public int MerchantPassword;
-    public int MerchantSvid;
-    public int MerchantHandKey;
-    public int MerchantHandKeyCRC;
-    public int StationIdent;
-    public int ResponseTimeout_mSec;
-    public int ShiftOpenTimeout_mSec;
-    public int ShiftCloseTimeout_mSec;
-    public int SpecialResponseTimeout_mSec;
-    public int CancelResponseTimeout_mSec;
+    public TerminalField Terminal;
+    public MerchantPasswordField MerchantPassword;
+    public MerchantSvidField MerchantSvid;
+    public MerchantHandKeyField MerchantHandKey;
+    public MerchantHandKeyCRCField MerchantHandKeyCRC;
+    public StationIdentField StationIdent;
+    public ResponseTimeout_mSecField ResponseTimeout_mSec;
+    public ShiftOpenTimeout_mSecField ShiftOpenTimeout_mSec;
+    public ShiftCloseTimeout_mSecField ShiftCloseTimeout_mSec;
+    public SpecialResponseTimeout_mSecField SpecialResponseTimeout_mSec;
+    public CancelResponseTimeout_mSecField CancelResponseTimeout_mSec;
+    public struct TerminalField { public int fState; }
+    public struct MerchantPasswordField { public int fState; }
+    public struct MerchantSvidField { public int fState; }
+    public struct MerchantHandKeyField { public int fState; }
+    public struct MerchantHandKeyCRCField { public int fState; }
+    public struct StationIdentField { public int fState; }
+    public struct ResponseTimeout_mSecField { public int fState; }
+    public struct ShiftOpenTimeout_mSecField { public int fState; }
+    public struct ShiftCloseTimeout_mSecField { public int fState; }
+    public struct SpecialResponseTimeout_mSecField { public int fState; }
+    public struct CancelResponseTimeout_mSecField { public int fState; }
   }
 
   //  NativeCppClass
@@ -459,8 +491,10 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedHalykBankCardTerminalParamsConfig
   {
-    public int ServerUrl;
-    public int IsVirtualMode;
+    public ServerUrlField ServerUrl;
+    public IsVirtualModeField IsVirtualMode;
+    public struct ServerUrlField { public int fState; }
+    public struct IsVirtualModeField { public int fState; }
   }
 
   //  NativeCppClass
@@ -482,7 +516,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedInpasBankCardTerminalParamsConfig
   {
-    public int IP;
+    public IPField IP;
+    public struct IPField { public int fState; }
   }
 
   //  NativeCppClass
@@ -513,7 +548,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedKaspiPayBankCardTerminalParamsConfig
   {
-    public int EnableMultiMerchant;
+    public EnableMultiMerchantField EnableMultiMerchant;
+    public struct EnableMultiMerchantField { public int fState; }
   }
 
   //  NativeCppClass
@@ -580,11 +616,16 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedNorrodexMerchantApiBankCardTerminalParamsConfig
   {
-    public int IP;
-    public int Port;
-    public int TerminalName;
-    public int MerchantName;
-    public int UseTestMode;
+    public IPField IP;
+    public PortField Port;
+    public TerminalNameField TerminalName;
+    public MerchantNameField MerchantName;
+    public UseTestModeField UseTestMode;
+    public struct IPField { public int fState; }
+    public struct PortField { public int fState; }
+    public struct TerminalNameField { public int fState; }
+    public struct MerchantNameField { public int fState; }
+    public struct UseTestModeField { public int fState; }
   }
 
   //  NativeCppClass
@@ -600,7 +641,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedPBFBankCardTerminalParamsConfig
   {
-    public int ClientCardReader;
+    public ClientCardReaderField ClientCardReader;
+    public struct ClientCardReaderField { public int fState; }
   }
 
   //  NativeCppClass
@@ -616,10 +658,14 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedPetrolPlusBankCardTerminalParamsConfig
   {
-    public int CommunicationType;
-    public int PrivateKey;
-    public int IpTcpAddress;
-    public int ExternalTimeOut;
+    public CommunicationTypeField CommunicationType;
+    public PrivateKeyField PrivateKey;
+    public IpTcpAddressField IpTcpAddress;
+    public ExternalTimeOutField ExternalTimeOut;
+    public struct CommunicationTypeField { public int fState; }
+    public struct PrivateKeyField { public int fState; }
+    public struct IpTcpAddressField { public int fState; }
+    public struct ExternalTimeOutField { public int fState; }
   }
 
   //  NativeCppClass
@@ -725,9 +771,12 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedSberBankCardTerminalParamsConfig
   {
-    public int TransactionType;
-    public int CurrencyCode;
-    public int OperatorId;
+    public TransactionTypeField TransactionType;
+    public CurrencyCodeField CurrencyCode;
+    public OperatorIdField OperatorId;
+    public struct TransactionTypeField { public int fState; }
+    public struct CurrencyCodeField { public int fState; }
+    public struct OperatorIdField { public int fState; }
   }
 
   //  NativeCppClass
@@ -822,11 +871,16 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedTinkoffSBPBankCardTerminalParamsConfig
   {
-    public int TerminalId;
-    public int Token;
-    public int ServerUrl;
-    public int ServerUrlWithoutHttpPrefix;
-    public int TestMode;
+    public TerminalIdField TerminalId;
+    public TokenField Token;
+    public ServerUrlField ServerUrl;
+    public ServerUrlWithoutHttpPrefixField ServerUrlWithoutHttpPrefix;
+    public TestModeField TestMode;
+    public struct TerminalIdField { public int fState; }
+    public struct TokenField { public int fState; }
+    public struct ServerUrlField { public int fState; }
+    public struct ServerUrlWithoutHttpPrefixField { public int fState; }
+    public struct TestModeField { public int fState; }
   }
 
   //  NativeCppClass
@@ -853,8 +907,10 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedTrposBankCardTerminalParamsConfig
   {
-    public int IP;
-    public int Port;
+    public IPField IP;
+    public PortField Port;
+    public struct IPField { public int fState; }
+    public struct PortField { public int fState; }
   }
 
   //  NativeCppClass
@@ -906,9 +962,12 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct CValidatedUnitellerBankCardTerminalParamsConfig
   {
-    public int IP;
-    public int Port;
-    public int Password;
+    public IPField IP;
+    public PortField Port;
+    public PasswordField Password;
+    public struct IPField { public int fState; }
+    public struct PortField { public int fState; }
+    public struct PasswordField { public int fState; }
   }
 
   //  NativeCppClass
@@ -1818,7 +1877,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct ValidatedErrorSourceB
   {
-    public int Param;
+    public ParamField Param;
+    public struct ParamField { public struct FlagsField { public int ReadOnly; } public FlagsField Flags; }
   }
 
   //  NativeCppClass
@@ -1829,7 +1889,8 @@ namespace Selsavio.Cfg.Configurator.Validated
   //  NativeCppClass
   unsafe internal partial struct ValidatedErrorSourceC
   {
-    public int Param;
+    public ParamField Param;
+    public struct ParamField { public struct FlagsField { public int ReadOnly; } public FlagsField Flags; }
   }
 
   //  NativeCppClass

@@ -113,7 +113,8 @@ namespace Selsavio.GkMisc
   //  NativeCppClass
   unsafe internal partial struct IteratorCore
   {
-    public int Data;
+    public DataField Data;
+    public struct DataField { public int first; public int last; }
   }
 
   //  NativeCppClass

@@ -324,6 +324,9 @@ namespace Selsavio.GkTypes
         MesKindFuelVolume,
         MesKindOtsValue,
         mqLiters,
+        MES_KIND_MISC_ID,
+        MES_KIND_FUEL,
+        MES_KIND_FUEL_TANK,
       }
     }
 
@@ -877,211 +880,294 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct CIdAccessManager
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdAccessRole
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdActivePayment
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdBasket
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdCheque
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdComputer
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdConfigurator
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdDBase
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdDepartment
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdDepartmentObj
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdDiscount
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdFiscalDocNum
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdGkArchive
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdGkDocument
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdGkGate
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdGkTerminal
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdGoods
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdGoodsCountry
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdGoodsNode
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdGoodsUnit
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdLocalCard
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdLocalCardGroup
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdLocalCardTrans
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdMobilePayTransport
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdModule
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdPayMode
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdPayModeToken
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdPaymentSource
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdPinPad
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdPurchase
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdReport
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdReportForm
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdSalesManager
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdShift
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdTestDevice
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdTsTerminal
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdUnitController
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdUserActual
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdUserInterface
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdUserToken
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdWorkPlace
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CNumAny
   {
+    public int Number;
   }
 
   //  NativeCppClass
@@ -1132,16 +1218,19 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct CNumFuelKind
   {
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CNumFuelLevelMeter
   {
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CNumFuelLmSensor
   {
+    public int Number;
   }
 
   //  NativeCppClass
@@ -1157,6 +1246,7 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct CNumFuelTank
   {
+    public int Number;
   }
 
   //  NativeCppClass
@@ -1945,7 +2035,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct ExtendedFlagsHolder
   {
-    public int Flags;
+    public FlagsField Flags;
+    public struct FlagsField { public int ReadOnly; }
 
     //  NativeCppClass
     unsafe internal partial struct CFlags
@@ -2053,7 +2144,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct FieldFlagsHolder
   {
-    public int Flags;
+    public FlagsField Flags;
+    public struct FlagsField { public int ReadOnly; }
 
     //  NativeCppClass
     unsafe internal partial struct CFlags
@@ -2858,7 +2950,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct FlagsHolder
   {
-    public int Flags;
+    public FlagsField Flags;
+    public struct FlagsField { public int ReadOnly; }
 
     //  NativeCppClass
     unsafe internal partial struct CFlags
@@ -3924,7 +4017,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct RecordHolder
   {
-    public int Flags;
+    public FlagsField Flags;
+    public struct FlagsField { public int ReadOnly; }
 
     //  NativeCppClass
     unsafe internal partial struct CFlags

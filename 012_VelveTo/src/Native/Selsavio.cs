@@ -286,6 +286,12 @@ namespace Selsavio
     }
   }
 
+  //  NativeCppEnum
+  internal enum AgentCommonNativeUpdateKinds : int
+  {
+    AGENT_NATIVE_ADDITIONAL_UPDATE,
+  }
+
   //  NativeCppClass
   unsafe internal partial struct CBool
   {
@@ -514,7 +520,7 @@ namespace Selsavio
   }
 
   //  NativeCppClass
-  unsafe internal partial struct IAgentConfigurator
+  unsafe public partial struct IAgentConfigurator
   {
   }
 

@@ -419,6 +419,11 @@ namespace std
   }
 
   //  NativeCppClass
+  unsafe internal partial struct ConnectionVectorBase
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct ConnectorInfoItem
   {
   }
@@ -1265,13 +1270,15 @@ namespace std
   //  NativeCppClass
   unsafe internal partial struct ItemList
   {
-    public int Data;
+    public DataField Data;
+    public struct DataField { public int first; public int last; }
   }
 
   //  NativeCppClass
   unsafe internal partial struct ItemListShort
   {
-    public int Data;
+    public DataField Data;
+    public struct DataField { public int first; public int last; }
   }
 
   //  NativeCppClass

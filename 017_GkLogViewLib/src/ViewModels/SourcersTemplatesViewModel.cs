@@ -20,7 +20,7 @@ namespace GkLogViewLib.ViewModels
     using LibCsMvvm.Commands;
     using LibCsMvvm.ViewModels;
 
-    using LibCsServices.Dialogs;
+    using LibCsControls.Dialogs;
 
     public class SourcersTemplatesViewModel : UiElementViewModelBase
     {

@@ -1,4 +1,5 @@
 #region Using Directives
+using Catel.IoC;
 using Catel.Windows.Interactivity;
 
 using System.ComponentModel;

@@ -1,6 +1,7 @@
 #region Using Directives
 using LibCsBaseControls.Helpers;
 
+using Catel.IoC;
 using Catel.Windows.Interactivity;
 using System;
 using System.Collections.Generic;

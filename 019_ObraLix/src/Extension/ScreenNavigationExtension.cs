@@ -5,7 +5,6 @@ using CoreCs.MethodExt;
 using CoreCs.Containers;
 using CoreCs.Events;
 using CoreCs.Events.impl;
-using KeyboardNavigation;
 
 namespace ObraLix.Extension {
     public static class ScreenNavigationExtension {

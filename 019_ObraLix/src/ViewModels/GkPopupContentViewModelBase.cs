@@ -1,6 +1,5 @@
 using CoreCli;
 using CoreCli.Log;
-using CoreCs.Common.Language.MultiLanguage;
 using LibCsMvvm.ViewModels;
 using LibCsMvvm.ViewModels.Helpers;
 using ObraLix.ViewModels.Commands.factories;

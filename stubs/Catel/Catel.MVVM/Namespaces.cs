@@ -5,5 +5,4 @@ namespace Catel.MVVM.Providers { internal static class NamespaceMarker { } }
 namespace Catel.MVVM.Services { internal static class NamespaceMarker { } }
 namespace Catel.MVVM.Commands { internal static class NamespaceMarker { } }
 namespace Catel.Windows.Input { internal static class NamespaceMarker { } }
-namespace Catel.Windows.Threading { internal static class NamespaceMarker { } }
 namespace Catel.Windows.Markup { internal static class NamespaceMarker { } }

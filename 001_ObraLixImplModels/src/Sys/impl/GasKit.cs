@@ -19,7 +19,6 @@ using ObraLix.Models.Configuration.Manager.factories;
 using ObraLix.Models.DBaseGoods.Manager.factories;
 using ObraLix.Models.Pos.Common;
 using ObraLix.Models.Pos.Manager.factories;
-using ObraLix.Models.Pos.XReport;
 using ObraLix.Models.Support.Manager.factories;
 using ObraLix.Models.TheChief;
 using ObraLix.Services.GoodsExcelService.GoodsComon;

@@ -183,7 +183,7 @@ namespace VelveTo.Helpers
 			{
 				return default(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeMeasureUnit>);
 			}
-			uint value = Module1.IsOptionalCountEmpty((GkTypes.IdValue2*)IdToConvert) ? (uint)*(int*)IdToConvert : 0u;
+			uint value = Module1.IsOptionalCountEmpty((global::Selsavio.GkTypes.GkDbxRecord*)((GkTypes.IdValue2*)IdToConvert)) ? (uint)*(int*)IdToConvert : 0u;
 			return new CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeMeasureUnit>(value);
 		}
 		unsafe public static GkTypes.CDbLiteIdUnit* ToNativeDbLiteUnitId(GkTypes.CDbLiteIdUnit* target, CoreCs.BaseTypes.Num<CoreCs.BaseTypes.COfficeMeasureUnit> IdToConvert)
@@ -214,7 +214,7 @@ namespace VelveTo.Helpers
 			{
 				return default(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeCountry>);
 			}
-			uint value = Module1.IsOptionalValueEmpty((GkTypes.GoodsIdRange*)IdToConvert) ? (uint)*(int*)IdToConvert : 0u;
+			uint value = Module1.IsOptionalValueEmpty((global::Selsavio.GkTypes.NativeFuelPumpId*)((GkTypes.GoodsIdRange*)IdToConvert)) ? (uint)*(int*)IdToConvert : 0u;
 			return new CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeCountry>(value);
 		}
 		unsafe public static GkTypes.CDbLiteIdCountry* ToNativeDbLiteCountryId(GkTypes.CDbLiteIdCountry* target, CoreCs.BaseTypes.Num<CoreCs.BaseTypes.COfficeCountry> IdToConvert)
@@ -320,7 +320,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13757, 2626);
-			Module1.SetMeasureIdValue((GkTypes.FlagValueL*)target, value);
+			Module1.SetMeasureIdValue((global::Selsavio.GkTypes.MeasureId*)((GkTypes.FlagValueL*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CLocalCardsGroup> FromNativeLocalCardGroupId(GkTypes.CIdLocalCardGroup* IdToConvert)
@@ -341,7 +341,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13755, 2628);
-			Module1.SetErbValue((GkTypes.ErbValue*)target, value);
+			Module1.SetErbValue((ErbValue*)((GkTypes.ErbValue*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CLocalCard> FromNativeLocalCardId(GkTypes.CIdLocalCard* IdToConvert)
@@ -350,7 +350,7 @@ namespace VelveTo.Helpers
 			{
 				return default(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CLocalCard>);
 			}
-			uint value = Module1.IsErbValid((GkTypes.ErbValue*)IdToConvert) ? (uint)*(int*)IdToConvert : 0u;
+			uint value = Module1.IsErbValid((ErbValue*)((GkTypes.ErbValue*)IdToConvert)) ? (uint)*(int*)IdToConvert : 0u;
 			return new CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CLocalCard>(value);
 		}
 		unsafe public static GkTypes.CIdReportForm* ToNativeReportFormId(GkTypes.CIdReportForm* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReportForm> IdToConvert)
@@ -362,7 +362,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13751, 2632);
-			Module1.SetHsgValue((GkTypes.BitFlagsG*)target, value);
+			Module1.SetHsgValue((BitFlagsG*)((GkTypes.BitFlagsG*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReportForm> FromNativeReportFormId(GkTypes.CIdReportForm* IdToConvert)
@@ -371,7 +371,7 @@ namespace VelveTo.Helpers
 			{
 				return default(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReportForm>);
 			}
-			uint value = Module1.HasNoValueG((GkTypes.BitFlagsG*)IdToConvert) ? (uint)*(int*)IdToConvert : 0u;
+			uint value = Module1.HasNoValueG((BitFlagsG*)((GkTypes.BitFlagsG*)IdToConvert)) ? (uint)*(int*)IdToConvert : 0u;
 			return new CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReportForm>(value);
 		}
 		unsafe public static GkTypes.CIdReport* ToNativeReportId(GkTypes.CIdReport* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReport> IdToConvert)
@@ -404,7 +404,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -14377, 2006);
-			Module1.SetIdValue((GkTypes.IdValue*)target, value);
+			Module1.SetIdValue((global::Selsavio.GkTypes.NativeShiftId*)((GkTypes.IdValue*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> FromNativeMiscId(GkTypes.CIdMisc* IdToConvert)
@@ -635,7 +635,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13759, 2624);
-			Module1.SetIdValue((GkTypes.MeasureIdValue*)target, value);
+			Module1.SetIdValue((global::Selsavio.GkTypes.NativeShiftId*)((GkTypes.MeasureIdValue*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CDocument> FromNativeGkDocumentId(GkTypes.CIdGkDocument* IdToConvert)
@@ -656,7 +656,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = (uint)IdToConvert.GetValue();
 			*(int*)target = 1966080;
-			Module1.SetItemValue((GkTypes.NativeFnsItemTypeNumId*)target, value);
+			Module1.SetItemValue((NativeFnsItemTypeNumId*)((GkTypes.NativeFnsItemTypeNumId*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Num<CoreCs.BaseTypes.CFnsItemType> FromNativeFnsItemTypeNum(GkTypes.CNumFnsItemType* IdToConvert)
@@ -698,7 +698,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = (uint)IdToConvert.GetValue();
 			*(int*)target = 1179648;
-			Module1.SetOptionalValue((GkTypes.DecimalValueRef*)target, value);
+			Module1.SetOptionalValue((global::Selsavio.GkTypes.NativePayModeTokenId*)((GkTypes.DecimalValueRef*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Num<CoreCs.BaseTypes.CFrTaxSection> FromNativeFrTaxSectionNum(GkTypes.CNumFiscalRegTaxSection* IdToConvert)
@@ -845,7 +845,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13371, 3012);
-			Module1.SetUserTokenValue((GkTypes.NativeUserTokenId*)target, value);
+			Module1.SetUserTokenValue((global::Selsavio.GkTypes.CIdUserToken*)((GkTypes.NativeUserTokenId*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CUserToken> FromNativeUserTokenId(GkTypes.CIdUserToken* IdToConvert)
@@ -866,7 +866,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13767, 2616);
-			Module1.SetMeasureValueB((GkTypes.MeasureValueB*)target, value);
+			Module1.SetMeasureValueB((MeasureValueB*)((GkTypes.MeasureValueB*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPurchase> FromNativePurchaseId(GkTypes.CIdPurchase* IdToConvert)
@@ -875,7 +875,7 @@ namespace VelveTo.Helpers
 			{
 				return default(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPurchase>);
 			}
-			uint value = Module1.IsMeasureValueBUnset((GkTypes.MeasureValueB*)IdToConvert) ? (uint)*(int*)IdToConvert : 0u;
+			uint value = Module1.IsMeasureValueBUnset((MeasureValueB*)((GkTypes.MeasureValueB*)IdToConvert)) ? (uint)*(int*)IdToConvert : 0u;
 			return new CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPurchase>(value);
 		}
 		unsafe public static GkTypes.CIdCheque* ToNativeChequeId(GkTypes.CIdCheque* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CCheque> IdToConvert)
@@ -887,7 +887,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13761, 2622);
-			Module1.SetMeasureValueC((GkTypes.MeasureValueC*)target, value);
+			Module1.SetMeasureValueC((MeasureValueC*)((GkTypes.MeasureValueC*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CCheque> FromNativeChequeId(GkTypes.CIdCheque* IdToConvert)
@@ -896,7 +896,7 @@ namespace VelveTo.Helpers
 			{
 				return default(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CCheque>);
 			}
-			uint value = Module1.IsMeasureValueCSet((GkTypes.MeasureValueC*)IdToConvert) ? (uint)*(int*)IdToConvert : 0u;
+			uint value = Module1.IsMeasureValueCSet((MeasureValueC*)((GkTypes.MeasureValueC*)IdToConvert)) ? (uint)*(int*)IdToConvert : 0u;
 			return new CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CCheque>(value);
 		}
 		unsafe public static GkTypes.CIdBasket* ToNativeBasketId(GkTypes.CIdBasket* target, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CBasket> IdToConvert)
@@ -971,7 +971,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13773, 2610);
-			Module1.AssignIdValue((GkTypes.DocItemPart*)target, value);
+			Module1.AssignIdValue((global::Selsavio.GkTypes.CIdShift*)((GkTypes.DocItemPart*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGoods> FromNativeGoodsId(GkTypes.CIdGoods* IdToConvert)
@@ -1202,7 +1202,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = (uint)IdToConvert.GetValue();
 			*(int*)target = 720896;
-			Module1.SetFkwValue((GkTypes.FkwHandle*)target, value);
+			Module1.SetFkwValue((FkwHandle*)((GkTypes.FkwHandle*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Num<CoreCs.BaseTypes.CFuelTank> FromNativeFuelTankNum(GkTypes.CNumFuelTank* IdToConvert)
@@ -1854,7 +1854,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = (uint)IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13773, 2610);
-			Module1.AssignIdValue((GkTypes.DocItemPart*)target, value);
+			Module1.AssignIdValue((global::Selsavio.GkTypes.CIdShift*)((GkTypes.DocItemPart*)target), value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.IdAny FromNativeAnyDeviceId(GkTypes.CIdAnyDevice* NativeId)

@@ -3,15 +3,14 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Dynamic;
-using System.Linq;
 
 namespace CoreCs.Dynamics
 {
 	/// <summary>
 	/// A row of named cells for grids whose columns are known only at run time: a dictionary of
 	/// property name to value, readable as dynamic members. Adding or removing a cell raises
-	/// CollectionChanged (the grid adds or drops the column); changing a cell raises PropertyChanged
-	/// with the old and the new value.
+	/// CollectionChanged with the property name (the grid adds or drops that column); a new or
+	/// changed cell raises PropertyChanged with the old and the new value.
 	/// </summary>
 	public class ObservableDynamicObject : DynamicObject, IDictionary<string, object>, INotifyCollectionChanged, INotifyPropertyChanged
 	{
@@ -43,19 +42,14 @@ namespace CoreCs.Dynamics
 			set
 			{
 				object oldValue;
-				if( m_Properties.TryGetValue( Key, out oldValue ) )
+				if( !m_Properties.TryGetValue( Key, out oldValue ) )
 				{
-					if( Equals( oldValue, value ) )
-						return;
-					m_Properties[Key] = value;
-					OnCollectionChanged( new NotifyCollectionChangedEventArgs( NotifyCollectionChangedAction.Replace,
-						new KeyValuePair<string, object>( Key, value ), new KeyValuePair<string, object>( Key, oldValue ) ) );
+					Add( Key, value );
+					return;
 				}
-				else
-				{
-					m_Properties.Add( Key, value );
-					OnCollectionChanged( new NotifyCollectionChangedEventArgs( NotifyCollectionChangedAction.Add, new KeyValuePair<string, object>( Key, value ) ) );
-				}
+				if( Equals( oldValue, value ) )
+					return;
+				m_Properties[Key] = value;
 				OnPropertyChanged( Key, oldValue, value );
 			}
 		}
@@ -68,7 +62,7 @@ namespace CoreCs.Dynamics
 		public void Add( string Key, object Value )
 		{
 			m_Properties.Add( Key, Value );
-			OnCollectionChanged( new NotifyCollectionChangedEventArgs( NotifyCollectionChangedAction.Add, new KeyValuePair<string, object>( Key, Value ) ) );
+			OnCollectionChanged( new NotifyCollectionChangedEventArgs( NotifyCollectionChangedAction.Add, Key ) );
 			OnPropertyChanged( Key, null, Value );
 		}
 
@@ -76,12 +70,9 @@ namespace CoreCs.Dynamics
 
 		public bool Remove( string Key )
 		{
-			object oldValue;
-			if( !m_Properties.TryGetValue( Key, out oldValue ) )
+			if( !m_Properties.Remove( Key ) )
 				return false;
-			m_Properties.Remove( Key );
-			OnCollectionChanged( new NotifyCollectionChangedEventArgs( NotifyCollectionChangedAction.Remove, new KeyValuePair<string, object>( Key, oldValue ) ) );
-			OnPropertyChanged( Key, oldValue, null );
+			OnCollectionChanged( new NotifyCollectionChangedEventArgs( NotifyCollectionChangedAction.Remove, Key ) );
 			return true;
 		}
 
@@ -92,8 +83,8 @@ namespace CoreCs.Dynamics
 
 		public void Clear()
 		{
-			foreach( var key in m_Properties.Keys.ToList() )
-				Remove( key );
+			m_Properties.Clear();
+			OnCollectionChanged( new NotifyCollectionChangedEventArgs( NotifyCollectionChangedAction.Reset ) );
 		}
 
 		public bool ContainsKey( string Key ) { return m_Properties.ContainsKey( Key ); }

@@ -1,5 +1,3 @@
-using VelveTo.SalesManager.EventsJournal;
-using System.Runtime.Serialization;
 
 namespace ObraLix.Json.Events
 {

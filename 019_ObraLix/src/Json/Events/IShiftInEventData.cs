@@ -1,5 +1,3 @@
-using System.Runtime.Serialization;
-using VelveTo.SalesManager.EventsJournal;
 
 namespace ObraLix.Json.Events
 {

@@ -3,7 +3,6 @@ namespace ObraLix.Models.AccessManager
   using CoreCli;
   using CoreCli.Log;
   using CoreCs.BaseTypes;
-  using CoreCs.User.Models;
   using CoreCs.Values.common.Value;
   using VelveTo.AccessManager;
   using ObraLix.Models.Common;

@@ -3,6 +3,7 @@ namespace ObraLix.Models.Common
   using CoreCs.BaseTypes;
   using CoreCs.User.Models;
   using CoreCs.Values.common.Value;
+  using CoreCli;
 
   public interface IDocument : IUpdatableModel<CDocument>, IUpdatable
   {

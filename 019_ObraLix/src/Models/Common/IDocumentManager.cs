@@ -1,8 +1,4 @@
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Services;
-using VelveTo.SalesManager;
-using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.Common
 {

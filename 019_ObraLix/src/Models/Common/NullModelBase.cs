@@ -9,7 +9,6 @@ namespace ObraLix.Models.Common {
     using CoreCs.BaseTypes;
     using CoreCs.Units.common.v2;
     using CoreCs.Units.common.v2.concrete;
-    using CoreCs.Units.common.v2.imp;
     using CoreCs.Values.common.Value;
     using VelveTo.SalesManager;
     using ObraLix.Models.Pos.Fuel;

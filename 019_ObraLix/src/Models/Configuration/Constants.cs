@@ -7,7 +7,28 @@ namespace ObraLix.Models.Configuration
 	{
 		public const string BarcodeCollectorProtocolsPage = "BarcodeCollectorProtocolsPage";
 		public const string BarcodeCollectorProtocolsPageDesc = "BarcodeCollectorProtocolsPageDesc";
-		public const string BarcodeCollectorTypes = "BarcodeCollectorTypes";
+		public static class BarcodeCollectorTypes
+		{
+			public static class Atol
+			{
+				public const string UrlPage = "BarcodeCollectorTypes.Atol.UrlPage";
+				public const string UrlPageDesc = "BarcodeCollectorTypes.Atol.UrlPageDesc";
+			}
+			public static class CipherLab
+			{
+				public const string BaudRatePage = "BarcodeCollectorTypes.CipherLab.BaudRatePage";
+				public const string BaudRatePageDesc = "BarcodeCollectorTypes.CipherLab.BaudRatePageDesc";
+				public const string ComPortPage = "BarcodeCollectorTypes.CipherLab.ComPortPage";
+				public const string ComPortPageDesc = "BarcodeCollectorTypes.CipherLab.ComPortPageDesc";
+			}
+			public static class Cleverence
+			{
+				public const string DeviceIdPage = "BarcodeCollectorTypes.Cleverence.DeviceIdPage";
+				public const string DeviceIdPageDesc = "BarcodeCollectorTypes.Cleverence.DeviceIdPageDesc";
+				public const string UrlPage = "BarcodeCollectorTypes.Cleverence.UrlPage";
+				public const string UrlPageDesc = "BarcodeCollectorTypes.Cleverence.UrlPageDesc";
+			}
+		}
 		public const string BillAcceptorProtocolsDescPage = "BillAcceptorProtocolsDescPage";
 		public const string BillAcceptorProtocolsPage = "BillAcceptorProtocolsPage";
 		public const string BillPermissionPage = "BillPermissionPage";
@@ -20,7 +41,11 @@ namespace ObraLix.Models.Configuration
 		public const string ComPortBaudRatePageDesc = "ComPortBaudRatePageDesc";
 		public const string ComPortNumberPage = "ComPortNumberPage";
 		public const string ComPortNumberPageDesc = "ComPortNumberPageDesc";
-		public const string ConnectionTypes = "ConnectionTypes";
+		public static class ConnectionTypes
+		{
+			public const string RNdisPage = "ConnectionTypes.RNdisPage";
+			public const string RNdisPageDesc = "ConnectionTypes.RNdisPageDesc";
+		}
 		public const string DenominationPage = "DenominationPage";
 		public const string DenominationPageDesc = "DenominationPageDesc";
 		public const string EscrowPage = "EscrowPage";

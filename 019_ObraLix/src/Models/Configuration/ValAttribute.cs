@@ -1,5 +1,6 @@
 using System;
 
+
 namespace ObraLix.Models.Configuration
 {
 	/// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using Catel.Data;
-using CoreCs.Properties;
-using LibCommonCs.Xml;
 using CoreCs.Sys;
 
 

@@ -5,7 +5,6 @@ using Catel.Data;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.AccessManager;
-using LibCommonCs.Exceptions;
 using VelveTo.ModulesAgent;
 using ObraLix.Models.Configuration.Manager;
 using ObraLix.Models.DBaseGoods.Manager;

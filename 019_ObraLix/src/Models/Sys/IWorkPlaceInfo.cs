@@ -2,7 +2,6 @@ using Catel;
 using Catel.Data;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using LibCommonCs.Exceptions;
 
 namespace ObraLix.Models.Sys
 {

@@ -6,7 +6,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.WorkPlaces;
 using ObraLix.Models.Sys;
-using LibCommonCs.Exceptions;
 
 namespace ObraLix.Models.WorkPlaceManager
 {

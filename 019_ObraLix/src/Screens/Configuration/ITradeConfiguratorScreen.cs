@@ -1,5 +1,4 @@
 using ObraLix.Models.Configuration.Trade;
-using ObraLix.Screens.Configuration.Trade;
 
 namespace ObraLix.Screens.Configuration
 {

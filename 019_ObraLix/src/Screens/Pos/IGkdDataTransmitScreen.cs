@@ -1,8 +1,4 @@
-using CoreCli;
-using VelveTo.Authorization;
-using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
-using CoreCli.Log;
 using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos

@@ -1,9 +1,3 @@
-using CoreCli;
-using VelveTo.Authorization;
-using ObraLix.Models.TheChief;
-using ObraLix.Screens.Common;
-using CoreCli.Log;
-using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos
 {

@@ -1,9 +1,8 @@
 using LibCsServices.ScreenNavigation;
-using LibCsServices.ScreenNavigation.impl;
 
 namespace ObraLix.Screens.Pos
 {
-    public interface INewBasketState
+    public interface INewBasketState : LibCsServices.ScreenNavigation.IScreenTask
     {
     }
 }

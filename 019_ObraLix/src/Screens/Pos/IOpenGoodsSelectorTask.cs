@@ -2,7 +2,7 @@ using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos
 {
-    public interface IOpenGoodsSelectorTask
+    public interface IOpenGoodsSelectorTask : LibCsServices.ScreenNavigation.IScreenTask
     {
     }
 }

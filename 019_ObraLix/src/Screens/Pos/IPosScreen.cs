@@ -1,13 +1,4 @@
-using System;
-using System.ComponentModel.Composition;
-using Catel.Data;
-using CoreCli;
-using CoreCli.Log;
-using VelveTo.Authorization;
-using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
-using LibCommonCs.Observable;
-using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos
 {

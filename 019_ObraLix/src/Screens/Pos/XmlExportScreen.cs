@@ -3,6 +3,7 @@ using VelveTo.Authorization;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.Pos
 {

@@ -1,6 +1,3 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
-using ObraLix.Screens.Common;
 
 namespace ObraLix.Screens.Sys
 {

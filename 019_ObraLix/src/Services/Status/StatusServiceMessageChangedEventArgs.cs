@@ -10,7 +10,6 @@ namespace ObraLix.Services.Status {
 
     using ObraLix.Services.GkStatus;
 
-    using LibCsServices.ExtensionProvider;
 
     public class StatusServiceMessageChangedEventArgs : EventArgs {
         public StatusServiceMessageChangedEventArgs(EventLevels MessageType, string AlertMessage) {

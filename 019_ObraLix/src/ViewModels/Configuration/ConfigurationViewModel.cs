@@ -14,7 +14,6 @@ namespace ObraLix.ViewModels.Configuration
     using VelveTo.Configurator;
     using CoreCs.BaseTypes;
     using CoreCs.Events;
-    using CoreCs.Logging;
     using CoreCs.Services;
     using CoreCs.Tasks.Executor;
     using CoreCs.Values;

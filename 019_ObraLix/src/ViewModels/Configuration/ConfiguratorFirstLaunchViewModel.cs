@@ -97,6 +97,18 @@ namespace ObraLix.ViewModels.Configuration
 			return base.Initialize ();
 			}
 
+		private CoreCli.Result OnSubmitExecute (LoginData Data)
+			{
+			// the screen stays locked until the first administrator is set and the screen closes
+			LockScreen ();
+
+			var Result = m_ConfigurationManager.SetCurrentUserCredentials (Data.Name, Data.Password);
+			if (!Result.IsGood ())
+				RemoveScreenLock ();
+
+			return Result;
+			}
+
 		private CoreCli.Result OnButtonExitExecute ()
 			{
 			m_AppManager.StopApp (false);

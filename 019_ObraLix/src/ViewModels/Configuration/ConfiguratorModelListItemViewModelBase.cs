@@ -6,7 +6,6 @@ using CoreCs.Events;
 using CoreCs.Helpers;
 using CoreCs.Values.common.Value;
 using CoreCli;
-using CoreCs.Values.classes.Value;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Screens.Configuration.Common;
 using ObraLix.Services.GkStatus;

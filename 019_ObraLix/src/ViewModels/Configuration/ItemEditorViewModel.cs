@@ -8,7 +8,6 @@ namespace ObraLix.ViewModels.Configuration
   using CoreCli;
   using CoreCs;
   using CoreCs.Events;
-  using CoreCs.Exceptions;
   using CoreCs.Values.common;
   using CoreCs.Values.common.Value;
   using ObraLix.Models.Configuration.Common;

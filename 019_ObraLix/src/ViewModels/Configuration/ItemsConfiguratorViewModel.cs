@@ -5,7 +5,6 @@ namespace ObraLix.ViewModels.Configuration
     using System.Linq;
     using Catel.Data;
     using CoreCli;
-    using CoreCs.EventMsgData;
     using CoreCli.Log;
     using CoreCs.BaseTypes;
     using CoreCs.Collections.impl;

@@ -2,7 +2,6 @@
 
 using System;
 using System.Diagnostics.CodeAnalysis;
-using CoreCs.Tasks.task;
 using ObraLix.Services.GkStatus;
 using CoreCs.Tasks.Executor;
 using CoreCli;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Windows.Data;
-using LibCsBaseControls.model;
 using Catel.Collections;
 
 #endregion

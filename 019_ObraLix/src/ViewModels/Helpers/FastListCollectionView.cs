@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Data;
 using CoreCs.Collections.impl;
-using CoreCs.System.ext;
 using Catel.Collections;
 
 #endregion

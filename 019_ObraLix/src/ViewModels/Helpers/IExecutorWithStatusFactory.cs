@@ -2,7 +2,6 @@ using System;
 using CoreCs.Helpers;
 using CoreCli;
 using CoreCs.Tasks.Executor;
-using CoreCs.Concurrency;
 using ObraLix.Services.GkStatus;
 
 namespace ObraLix.ViewModels.Helpers

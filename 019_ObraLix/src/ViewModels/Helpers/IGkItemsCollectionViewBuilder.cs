@@ -1,21 +1,14 @@
-using System;
-using System.Collections.Generic;
-using Catel;
-using CoreCli;
-using CoreCli.Log;
 using CoreCs.Collections;
-using CoreCs.Collections.impl;
-using CoreCs.Services;
-using CoreCs.Tasks;
-using CoreCs.Tasks.Executor;
-using CoreCs.Values.common.Value;
-using CoreCs.Values.common.ValueEditor;
-using ObraLix.Services.GkStatus;
-using LibCommonCs.Values.ValueEditor.factories;
+using ObraLix.ViewModels.Helpers.impl;
 
 namespace ObraLix.ViewModels.Helpers
 {
-    public interface IGkItemsCollectionViewBuilder<TItem, TParam>
+    /// <summary>
+    /// Items collection view builder that can report the result of the selection to the status bar.
+    /// </summary>
+    public interface IGkItemsCollectionViewBuilder<TItem, TParam> :
+        IItemsCollectionViewBuilderBase<IGkItemsCollectionViewBuilder<TItem, TParam>, TItem, TParam>,
+        IGkValueEditorBuilderCore<TParam, IGkItemsCollectionViewBuilder<TItem, TParam>>
     {
     }
 }

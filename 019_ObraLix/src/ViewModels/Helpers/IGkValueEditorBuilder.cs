@@ -1,17 +1,23 @@
-using System;
-using Catel;
-using CoreCli;
-using CoreCli.Log;
-using CoreCs.Services;
-using CoreCs.Tasks;
-using CoreCs.Tasks.Executor;
-using CoreCs.Values.common.Value;
-using ObraLix.Services.GkStatus;
 using LibCommonCs.Values.ValueEditor.factories;
+using ObraLix.ViewModels.Helpers.impl;
 
 namespace ObraLix.ViewModels.Helpers
 {
-    public interface IGkValueEditorBuilder<TItem>
+    /// <summary>
+    /// Value editor builder that can report the result of the edit to the status bar.
+    /// </summary>
+    public interface IGkValueEditorBuilder<TItem> :
+        IValueEditorBuilderBase<IGkValueEditorBuilder<TItem>, TItem>,
+        IGkValueEditorBuilderCore<TItem, IGkValueEditorBuilder<TItem>>
+    {
+    }
+
+    /// <summary>
+    /// Value editor builder whose setter takes TParam converted from the value; reports the result to the status bar.
+    /// </summary>
+    public interface IGkValueEditorBuilder<TItem, TParam> :
+        IValueEditorBuilderBase<IGkValueEditorBuilder<TItem, TParam>, TItem, TParam>,
+        IGkValueEditorBuilderCore<TItem, IGkValueEditorBuilder<TItem, TParam>>
     {
     }
 }

@@ -14,7 +14,6 @@ namespace ObraLix.ViewModels.Sys
     using CoreCli;
     using LibCsMvvm.Commands;
 
-    using CoreCs.Models.Reports;
 
     using Infralution.Localization.Wpf;
 

@@ -15,12 +15,9 @@ using CoreCli.Log;
 
 using CoreCs.Builders;
 using CoreCs.BaseTypes;
-using CoreCs.BaseTypes.GkDevices;
 using CoreCs.Collections.impl;
-using CoreCs.Events.extensions;
 using CoreCs.Events.impl;
 using CoreCs.Services;
-using CoreCs.ResultStatuses;
 using CoreCs.Tasks.Executor;
 using CoreCs.Values.common.Value;
 

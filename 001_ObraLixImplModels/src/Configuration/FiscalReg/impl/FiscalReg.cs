@@ -9,7 +9,6 @@ using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.Interfaces;
 using VelveTo.Configurator;
 using VelveTo.Configurator.FiscalReg;
 using VelveTo.ConfiguratorV2;
@@ -20,7 +19,6 @@ using ObraLix.Models.Configuration.FiscalReg;
 using ObraLix.Models.Configuration.FiscalReg.factories;
 using ObraLix.Models.Configuration.Common.ChequeTemplate;
 using ObraLix.Models.Helpers;
-using ObraLix.Properties;
 using ObraLixImpl.Models.Configuration.Common.impl;
 using CoreCs.Tools.Data;
 

@@ -12,7 +12,6 @@ using ObraLix.Models.Common;
 using ObraLix.Models.Configuration;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Common.Findable.Data;
-using ObraLix.Models.Configuration.DetectorChannel;
 using ObraLix.Models.Configuration.FuelPumpChannel;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.Module;

@@ -7,7 +7,6 @@ using VelveTo.Configurator;
 using VelveTo.Configurator.TsTerminal;
 
 using ObraLix.Models.Common;
-using ObraLix.Models.Configuration.Common.Params;
 using ObraLix.Models.Configuration.TsTerminal.Params;
 using ObraLix.Models.Configuration.TsTerminal.factories;
 

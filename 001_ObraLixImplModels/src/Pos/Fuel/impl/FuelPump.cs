@@ -11,7 +11,6 @@ using Catel.Collections;
 using Catel.Data;
 using Catel.MVVM;
 using CoreCli;
-using CoreCli.ClientCore.Commands;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Tools.Data;

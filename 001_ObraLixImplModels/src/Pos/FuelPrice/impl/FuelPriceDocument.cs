@@ -13,7 +13,6 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
     using System.Collections.Generic;
     using System.Diagnostics;
     using CoreCs.BaseTypes;
-    using CoreCs.LogBase;
     using CoreCs.Values;
     using CoreCs.Values.common.Value;
     using ObraLix.Models.Pos.FuelPrice.factories;

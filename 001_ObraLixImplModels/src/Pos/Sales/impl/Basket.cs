@@ -12,7 +12,6 @@ using CoreCli.Log;
 using ILog = CoreCli.Log.ILog;
 using CoreCs.BaseTypes;
 using CoreCs.Diagnostics;
-using CoreCs.Model;
 using CoreCs.Tools.Data;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
@@ -24,7 +23,6 @@ using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.Pos.Sales.factories;
 using ObraLix.Models.Pos.Sales.GoodsReturn;
 using ObraLix.Models.Pos.Sales.Notifications;
-using ObraLix.Tools.KeyboardNavigation;
 using ObraLixImpl.Models.Common.impl;
 
 namespace ObraLixImpl.Models.Pos.Sales.impl

@@ -6,6 +6,7 @@ using VelveTo.Native2Managed;
 using VelveTo.ModulesAgent.CertificateGuard;
 using VelveTo.Common;
 using VelveTo.Common.impl;
+using VelveTo.ModulesAgent.ModuleStateData;
 using VelveTo.ModulesAgent.ModuleStateData.impl;
 using VelveTo.ModulesAgent.CertificateGuard.impl;
 using VelveTo.ModulesAgent.ArchiveManager.impl;
@@ -23,6 +24,28 @@ namespace VelveTo.ModulesAgent.impl
 		private CCertificateGuardCli m_GkCertificateGuard;
 		private CAutoUpdateManagerCli m_AutoUpdateManager;
 		private CArchiveManagerCli m_ArchiveManager;
+
+		public unsafe CModulesAgentCli( IAgentGkModules *Agent, IGkLog Log )
+			: base( ( IAgentCommonInterface* )Agent, Log.Duplicate( "CModulesAgentCli" ) )
+		{
+			m_Agent = Agent;
+			m_UpdateListener = new ModulesAgentUpdateListener( Log.DuplicateAdd( "ModulesAgent.UpdateListener" ) );
+			m_Listener = m_UpdateListener;
+			m_GkModuleStateDataManager = new CGkModuleStateDataManagerCli( Agent, Log.DuplicateAdd( "ModuleStateDataManager" ) );
+			m_GkCertificateGuard = new CCertificateGuardCli( Module1.GetModulesAgentCertificateGuardManager( Agent ), Log.DuplicateAdd( "CertificateGuard" ) );
+			m_AutoUpdateManager = new CAutoUpdateManagerCli( Module1.GetModulesAgentAutoUpdateManager( Agent ), Log.DuplicateAdd( "AutoUpdateManager" ) );
+			m_ArchiveManager = new CArchiveManagerCli( Module1.GetModulesAgentArchiveManager( Agent ), Log.DuplicateAdd( "ArchiveManager" ) );
+		}
+
+		public virtual unsafe void SetupUserInfo( CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CUser> UserId, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CUserToken> UserToken, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CWorkPlace> WorkPlaceId )
+		{
+			Module1.ModulesAgentSetupUserInfo( m_Agent, UserId.Value, UserToken.Value, WorkPlaceId.Value );
+		}
+
+		protected override void AgentStateUpdateHandler( object Sender, ModulesAgentUpdateArgs Args )
+		{
+			raise_StateChanged( this, Args );
+		}
 
 
 		#region For IDisposable

@@ -1,7 +1,4 @@
-using System;
-using System.Diagnostics.CodeAnalysis;
 using CoreCli;
-using CoreCs.BaseTypes;
 using VelveTo.Common;
 using VelveTo.SalesManager;
 using ObraLix.Models.Common;

@@ -1,5 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-using CoreCli;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Common.factories;

@@ -1,7 +1,4 @@
 using CoreCs.BaseTypes;
-using CoreCs.Services;
-using VelveTo.Configurator.BillAcceptor;
-using ObraLix.Models.Configuration.BillAcceptor.factories;
 using ObraLix.Models.Configuration.Common;
 
 namespace ObraLix.Models.Configuration.BillAcceptor

@@ -1,8 +1,5 @@
-using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
-using ObraLix.Models.Configuration.BillAcceptor.factories;
-using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.Configuration.BillAcceptor

@@ -6,11 +6,6 @@ using Catel.Services;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs;
-using VelveTo.Configurator.Common.BaseData;
-using VelveTo.Configurator.Common.Configurator;
-using VelveTo.Configurator.Common.Configurator.ChangingTable;
-using VelveTo.Configurator.Common.Configurator.Delegates;
-using VelveTo.Configurator.Methods.v2.concrete;
 using ObraLix.Models.Common;
 
 namespace ObraLix.Models.Configuration.Common

@@ -1,15 +1,7 @@
-using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Catel;
-using CoreCli.Log;
-using VelveTo;
-using VelveTo.ConfiguratorV2;
-using VelveTo.Configurator;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using CoreCli;
-using Catel.Collections;
 using ObraLix.Models.Common;
 
 namespace ObraLix.Models.Configuration.Common

@@ -1,4 +1,3 @@
-using VelveTo.Configurator.Common.Configurator.Findable;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common.Findable.Data;
 using Catel.Data;

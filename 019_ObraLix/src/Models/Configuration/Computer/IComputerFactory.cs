@@ -1,7 +1,4 @@
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.Remoting;
 using CoreCs.BaseTypes;
-using VelveTo.Configurator;
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Common.factories;
 

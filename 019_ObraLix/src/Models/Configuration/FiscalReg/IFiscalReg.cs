@@ -1,8 +1,6 @@
 #region Using Directives
 
 using System.Collections.ObjectModel;
-using VelveTo.Configurator.Common.Configurator.DiscountRecharge;
-using VelveTo.Configurator.Printer;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common.ChequeTemplate;
 using ObraLix.Models.Configuration.Common;

@@ -1,7 +1,3 @@
-using CoreCli.Log;
-using CoreCs.Services;
-using VelveTo.Configurator.FiscalReg;
-using ObraLix.Models.Configuration.FiscalReg.factories;
 using ObraLix.Models.Configuration.Common;
 
 namespace ObraLix.Models.Configuration.FiscalReg

@@ -2,7 +2,6 @@ using CoreCli;
 using CoreCs;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using VelveTo.Configurator.Common.BaseData.PriceModifier;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 

@@ -3,7 +3,6 @@ using CoreCli.Log;
 using CoreCs;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using VelveTo.Configurator.Common.BaseData.PriceModifier;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using Catel.Collections;

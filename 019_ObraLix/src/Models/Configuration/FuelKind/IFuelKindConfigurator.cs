@@ -1,6 +1,4 @@
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using VelveTo.Configurator;
 using ObraLix.Models.Configuration.Common;
 
 namespace ObraLix.Models.Configuration.FuelKind

@@ -1,8 +1,5 @@
-using System.Diagnostics.CodeAnalysis;
 using VelveTo.ConfiguratorV2;
 using CoreCs.BaseTypes;
-using CoreCs.Services;
-using CoreCli.Log;
 using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.Configuration.FuelPumpChannel

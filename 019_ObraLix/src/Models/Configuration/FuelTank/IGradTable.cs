@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using Catel.Data;
 using CoreCs.BaseTypes;
-using CoreCs.Exceptions;
 using ObraLix.Models.Common;
 
 namespace ObraLix.Models.Configuration.FuelTank

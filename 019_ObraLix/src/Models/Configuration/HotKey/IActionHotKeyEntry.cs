@@ -1,7 +1,3 @@
-using CoreCs.BaseTypes;
-using System.Xml.Serialization;
-using LibCsServices.KeyboardNavigation.KeyboardControl;
-using System.Windows.Input;
 using VelveTo.Configurator;
 
 namespace ObraLix.Models.Configuration.HotKey

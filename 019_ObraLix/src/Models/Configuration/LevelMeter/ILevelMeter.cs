@@ -7,7 +7,6 @@ namespace ObraLix.Models.Configuration.LevelMeter {
 	using CoreCs.BaseTypes;
 	using CoreCs.Values.common.Value;
 
-	using VelveTo.Common.PortParams;
 	using VelveTo.Configurator;
 
 	using ObraLix.Models.Configuration.Common;

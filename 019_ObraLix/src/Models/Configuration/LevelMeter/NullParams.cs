@@ -7,7 +7,6 @@ using ObraLix.Models.Configuration.LevelMeter.Params;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.valueRange;
 
 namespace ObraLix.Models.Configuration.LevelMeter
 {

@@ -4,15 +4,12 @@ namespace ObraLix.Models.Configuration.LevelMeterChannel {
 	using CoreCs.BaseTypes;
 	using CoreCli.Log;
 	using CoreCs.Values.common.Value;
-	using VelveTo.Common.PortParams;
 	using VelveTo.Common.Enums;
 	using VelveTo.Configurator;
 	using CoreCli;
-	using CoreCs.Result;
 	
 	using ObraLix.Models.Configuration.Common;
 
-	using LibCommonCs.Checks;
 	
 	public interface ILevelMeterChannel : IConfiguratorModel<CLevelMeterChannel>, IFindable, IValidatableConfiguratorModel {
 		IValidatableValue<TLevelMeterProtocols?> Protocol { get; }

@@ -1,4 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Common.factories;

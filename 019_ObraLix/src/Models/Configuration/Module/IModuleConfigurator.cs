@@ -1,8 +1,4 @@
-using VelveTo.Configurator;
-using CoreCli;
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Services;
 using ObraLix.Models.Configuration.Common;
 
 namespace ObraLix.Models.Configuration.Module

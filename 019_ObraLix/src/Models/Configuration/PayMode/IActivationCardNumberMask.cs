@@ -3,7 +3,6 @@ using System;
 using Catel.MVVM;
 using CoreCli;
 using CoreCs.Values.common;
-using CoreCs.Values.Common.Extensions;
 using CoreCs.Values.common.Value;
 using LibCommonCs;
 using LibCommonCs.Observable;

@@ -5,14 +5,9 @@ using Catel.MVVM;
 using CoreCli;
 using CoreCs.Values.common;
 using CoreCs.BaseTypes;
-using CoreCs.Values.Common.Extensions;
 using CoreCs.Values.common.Value;
 using VelveTo.Common.Enums;
-using VelveTo.Common.Resources.ConfiguratorResources;
 using VelveTo.Configurator;
-using VelveTo.Configurator.Observable;
-using VelveTo.Configurator.OperatorConfiguration.DealerCard;
-using VelveTo.Configurator.OperatorConfiguration.Discountcards;
 using VelveTo.Configurator.PayMode;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
@@ -20,10 +15,7 @@ using ObraLix.Models.Configuration.Common.ChequeTemplate;
 using ObraLix.Models.Configuration.PayMode.Params;
 using ObraLix.Models.Configuration.PayMode.factories;
 using LibCommonCs;
-using LibCommonCs.ValueErrorsManager;
-using LibCommonCs.ValueChangedHandling;
 using LibCommonCs.Observable;
-using LibCommonCs.Observable.UtilityClasses;
 
 namespace ObraLix.Models.Configuration.PayMode
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using CoreCs.Values.common.Value;
 using Catel.Data;
 using LibCommonCs.Observable;
+using ObservableObject = LibCommonCs.Observable.ObservableObject;
 
 namespace ObraLix.Models.Configuration.PayMode
 {

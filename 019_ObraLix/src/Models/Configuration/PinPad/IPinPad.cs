@@ -6,12 +6,10 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
 using VelveTo.Configurator.PinPad;
-using VelveTo.Configurator.PinPadSpecific;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.PinPad.factories;
 using ObraLix.Models.Configuration.PinPad.Params;
-using LibCommonCs.ValueErrorsManager;
 using LibCommonCs.Observable;
 
 namespace ObraLix.Models.Configuration.PinPad

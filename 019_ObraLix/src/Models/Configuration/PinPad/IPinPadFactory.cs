@@ -1,6 +1,4 @@
-using System.Diagnostics.CodeAnalysis;
 using VelveTo.ConfiguratorV2;
-using ObraLix.Models.Configuration.PinPad.factories;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Common.factories;
 

@@ -8,7 +8,6 @@ using CoreCs.Values.common.Value;
 using VelveTo.Configurator.Report;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
-using LibCommonCs.ValueErrorsManager;
 using LibCommonCs.Observable;
 
 namespace ObraLix.Models.Configuration.ReportForm

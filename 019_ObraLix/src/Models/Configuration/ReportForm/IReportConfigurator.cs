@@ -1,7 +1,4 @@
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Services;
-using VelveTo.Configurator.Report;
 using ObraLix.Models.Configuration.Common;
 
 namespace ObraLix.Models.Configuration.ReportForm

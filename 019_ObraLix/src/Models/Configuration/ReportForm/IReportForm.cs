@@ -6,7 +6,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
-using LibCommonCs.ValueErrorsManager;
 using LibCommonCs.Observable;
 
 namespace ObraLix.Models.Configuration.ReportForm

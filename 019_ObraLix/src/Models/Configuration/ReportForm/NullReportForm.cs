@@ -9,7 +9,6 @@ using CoreCli;
 
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.support;
 
 using VelveTo;
 using VelveTo.ConfiguratorV2;

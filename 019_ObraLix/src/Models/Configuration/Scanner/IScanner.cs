@@ -7,7 +7,6 @@ using VelveTo.Configurator.Scanner;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Scanner.Params;
-using LibCommonCs.ValueErrorsManager;
 using LibCommonCs.Observable;
 
 namespace ObraLix.Models.Configuration.Scanner

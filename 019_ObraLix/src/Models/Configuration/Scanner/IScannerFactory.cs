@@ -1,5 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-using ObraLix.Models.Configuration.Scanner.Params;
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Common.factories;
 

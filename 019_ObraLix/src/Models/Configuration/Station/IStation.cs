@@ -6,7 +6,6 @@ namespace ObraLix.Models.Configuration.Station
 	using CoreCs.Values.common.Value;
 	using ObraLix.Models.Configuration.Common;
 	using VelveTo.Configurator;
-	using VelveTo.Configurator.Station;
 	using CoreCli;
 
 	public interface IStation : IConfiguratorModel<CStation>, IValidatableConfiguratorModel

@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using System.Diagnostics.CodeAnalysis;
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Common.factories;
 

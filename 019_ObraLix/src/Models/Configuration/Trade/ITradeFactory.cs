@@ -1,6 +1,5 @@
 using VelveTo.ConfiguratorV2;
 using CoreCs.BaseTypes;
-using System.Diagnostics.CodeAnalysis;
 using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.Configuration.Trade

@@ -1,8 +1,5 @@
 using VelveTo.ConfiguratorV2;
-using ObraLix.Models.Configuration.TradeDisplay.factories;
-using Catel;
 using CoreCs.BaseTypes;
-using System.Diagnostics.CodeAnalysis;
 using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.Configuration.TradeDisplay

@@ -1,8 +1,4 @@
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Services;
-using VelveTo.Configurator.UnitController;
-using ObraLix.Models.Configuration.UnitController.factories;
 using ObraLix.Models.Configuration.Common;
 
 namespace ObraLix.Models.Configuration.UnitController

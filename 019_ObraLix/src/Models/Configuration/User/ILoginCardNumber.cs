@@ -1,6 +1,5 @@
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using CoreCs.ValuesValidator.Validator;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.User;

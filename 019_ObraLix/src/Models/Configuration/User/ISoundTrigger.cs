@@ -1,6 +1,5 @@
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using CoreCs.ValuesValidator.Validator;
 using VelveTo.Configurator;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;

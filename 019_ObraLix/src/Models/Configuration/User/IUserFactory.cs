@@ -1,7 +1,4 @@
-using System.Diagnostics.CodeAnalysis;
-using Catel;
 using CoreCs.BaseTypes;
-using VelveTo.Configurator;
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Common.factories;
 

@@ -1,6 +1,4 @@
-using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
-using VelveTo.Configurator.Version;
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Common.factories;
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Catel.Data;
 using CoreCs.BaseTypes;
 using CoreCli;
-using CoreCs.Properties;
 using CoreCs.Values.common;
 using Value = CoreCs.Values.common.Value;
 

@@ -4,7 +4,6 @@ using VelveTo.ModulesAgent;
 using CoreCs.BaseTypes;
 using CoreCli;
 using ObraLix.Models.Common;
-using CoreCs.Properties;
 using CoreCs.Values.common;
 using Value = CoreCs.Values.common.Value;
 

@@ -5,7 +5,6 @@ using VelveTo.Common.Enums;
 using ObraLix.Models.Common;
 using CoreCs.BaseTypes;
 using Catel.Data;
-using CoreCs.Properties;
 using CoreCli;
 using VelveTo.Authorization;
 using VelveTo.ModulesAgent.ModuleStateData;

@@ -6,7 +6,6 @@ using ObraLix.Models.Common;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 using Catel.Data;
-using CoreCs.Properties;
 using CoreCli;
 using VelveTo.SalesManager.BankCardTerminalManager;
 using CoreCs.Values.common;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using ObraLix.Models.Common;
 using CoreCs.BaseTypes;
 using Catel.Data;
-using CoreCs.Properties;
 using CoreCli;
 using CoreCs.Values.common;
 using Value = CoreCs.Values.common.Value;

@@ -13,6 +13,7 @@ namespace ObraLix.Models.Pos.FiscalReg
 	using VelveTo.SalesManager;
 	using VelveTo.SalesManager.SaleDocManager;
 	using VelveTo.SalesManager.FiscalRegManager;
+	using CoreCs.Units.common.v2;
 
 	[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 	public class NullFiscalReg : ObraLix.Models.Pos.Common.NullPosModelBase<CoreCs.BaseTypes.CFiscalReg>,

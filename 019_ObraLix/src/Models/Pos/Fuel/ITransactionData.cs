@@ -1,8 +1,6 @@
 using System.Collections.ObjectModel;
 using CoreCs.Values.common.Value;
-using CoreCs.Common.v2.Item;
 using CoreCs.Values.common;
-using CoreCs.Extented.BaseTypes.Items;
 using CoreCs.BaseTypes;
 
 namespace ObraLix.Models.Pos.Fuel

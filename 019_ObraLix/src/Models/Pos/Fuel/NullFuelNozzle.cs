@@ -12,7 +12,6 @@ namespace ObraLix.Models.Pos.Fuel
 
 	using VelveTo.SalesManager;
 
-	using BackRefCollections = ObraLix.Models.Common.Collections.BackRef;
 
 	[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 	internal class NullFuelNozzle :

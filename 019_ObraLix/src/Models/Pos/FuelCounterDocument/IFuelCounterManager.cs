@@ -1,7 +1,3 @@
-using CoreCli.Log;
-using CoreCs.Services;
-using VelveTo.SalesManager.FuelCounterManager;
-using ObraLix.Models.Pos.FuelCounterDocument.factories;
 using ObraLix.Models.Common;
 
 namespace ObraLix.Models.Pos.FuelCounterDocument

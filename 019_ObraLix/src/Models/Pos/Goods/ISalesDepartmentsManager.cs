@@ -1,5 +1,3 @@
-using VelveTo.SalesManager.GoodsManager;
-using ObraLix.Models.Pos.Goods.factories;
 using ObraLix.Models.Common;
 
 namespace ObraLix.Models.Pos.Goods

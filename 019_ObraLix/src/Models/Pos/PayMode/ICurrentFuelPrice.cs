@@ -1,13 +1,10 @@
 using VelveTo.SalesManager.PayModeManager;
 using ObraLix.Models.Common;
 using ObraLix.Models.TheChief;
-using LibCommonCs.Attributes;
-using LibCommonCs.Data.Owner;
 using LibCsControls.Grid.grid.@base;
 using CoreCs.BaseTypes;
 using VelveTo;
 using LibCommonCs.Observable;
-using LibCommonCs.TypedItem;
 using CoreCs.Units.common.v2.concrete;
 
 namespace ObraLix.Models.Pos.PayMode

@@ -4,7 +4,6 @@ using ObraLix.Models.Common;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using LibCommonCs.TypedItem;
 
 namespace ObraLix.Models.Pos.PayMode
 {

@@ -1,10 +1,7 @@
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using VelveTo.SalesManager.RemainingFuelManager;
-using LibCommonCs.Data.Owner;
-using LibCommonCs.Extensions;
 using LibCommonCs.Observable;
-using LibCommonCs.TypedItem;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;

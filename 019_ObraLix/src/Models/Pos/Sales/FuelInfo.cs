@@ -3,7 +3,6 @@ using VelveTo.SalesManager;
 using LibCoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
-using CoreCs.Units.common.v2.concrete.impl;
 using CoreCs.Values.common.Value;
 
 namespace ObraLix.Models.Pos.Sales {

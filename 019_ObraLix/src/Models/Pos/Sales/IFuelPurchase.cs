@@ -10,7 +10,6 @@ using CoreCs.Values.common.Value;
 using Catel.MVVM;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2;
-using CoreCs.Values.common.Measures;
 using CResult = CoreCli.Result;
 
 namespace ObraLix.Models.Pos.Sales

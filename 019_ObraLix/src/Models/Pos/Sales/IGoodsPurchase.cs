@@ -5,7 +5,6 @@ using CoreCs.Units;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Measures;
 using VelveTo.SalesManager;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Common;

@@ -1,9 +1,7 @@
 using Catel.Data;
 using CoreCs.BaseTypes;
-using CoreCs.Values.common.Measures;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common;
-using CoreCs.Values.common.Collections;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2;
 using ObraLix.Models.Common;

@@ -3,7 +3,6 @@ using Catel.Data;
 using CoreCli;
 using LibCommonCs.Observable;
 using CoreCs.BaseTypes;
-using CoreCs.AccessLevels;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.Sales.Notifications;

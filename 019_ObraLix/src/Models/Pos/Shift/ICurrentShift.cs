@@ -5,7 +5,6 @@ using CoreCs.Values.common.Value;
 using System.Collections.ObjectModel;
 using LibCommonCs.Observable;
 using CoreCs.BaseTypes;
-using CoreCs.AccessLevels;
 
 namespace ObraLix.Models.Pos.Shift {
   public interface ICurrentShift : IObservableObject, IDisposable {

@@ -2,7 +2,6 @@ using ObraLix.Models.Common;
 using Catel.Data;
 using LibCommonCs.Observable;
 using CoreCs.BaseTypes;
-using CoreCs.AccessLevels;
 using System;
 using System.Collections.ObjectModel;
 

@@ -9,7 +9,6 @@ using CoreCs.Values.common.Value;
 using CoreCs.Values.common;
 using VelveTo.SalesManager.ShiftManager;
 using CoreCs.BaseTypes;
-using CoreCs.AccessLevels;
 
 namespace ObraLix.Models.Pos.Shift {
   public interface IShiftManager : IManager<IShift, CShift>, IDisposable {

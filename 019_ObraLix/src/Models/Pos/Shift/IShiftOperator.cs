@@ -4,7 +4,6 @@ using CoreCli;
 using LibCommonCs.Observable;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Sys;
-using CoreCs.AccessLevels;
 using System;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;

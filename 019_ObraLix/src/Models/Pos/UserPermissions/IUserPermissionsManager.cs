@@ -1,6 +1,5 @@
 using Catel.Data;
 using CoreCli;
-using CoreCs.AccessLevels;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
 using LibCommonCs.Observable;

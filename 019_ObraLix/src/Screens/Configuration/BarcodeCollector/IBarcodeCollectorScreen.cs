@@ -1,8 +1,4 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
-using ObraLix.Helpers.TabIndexHelper;
 using ObraLix.Models.Configuration.BarcodeCollector;
-using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.BarcodeCollector

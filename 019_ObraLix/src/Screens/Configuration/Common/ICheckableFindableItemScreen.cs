@@ -1,5 +1,3 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.Common

@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using CoreCs.Funcs.common.funcs;
 using ObraLix.Models.Configuration.Common;
 using System.Runtime.CompilerServices;
 

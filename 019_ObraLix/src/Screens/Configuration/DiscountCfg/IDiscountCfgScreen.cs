@@ -1,7 +1,4 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
 using ObraLix.Models.Configuration.DiscountCfg;
-using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.DiscountCfg

@@ -1,8 +1,4 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
 using ObraLix.Models.Configuration.FuelPumpChannel;
-using ObraLix.Screens.Configuration.Common.impl;
-using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.FuelPumpChannel

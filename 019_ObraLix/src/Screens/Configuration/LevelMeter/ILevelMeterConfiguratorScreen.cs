@@ -1,10 +1,5 @@
-using System;
 using CoreCs.BaseTypes;
-using VelveTo.Authorization;
 using ObraLix.Models.Configuration.LevelMeter;
-using ObraLix.Screens.Configuration.Common.impl;
-using ObraLix.Screens.Navigation;
-using LibCsControls.Behaviors;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.LevelMeter

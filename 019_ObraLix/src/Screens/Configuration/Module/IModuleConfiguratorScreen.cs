@@ -1,10 +1,6 @@
-using System;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Module;
-using ObraLix.Screens.Configuration.Common.impl;
-using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Common;
 using LibCsControls.Behaviors;
 using ObraLix.Screens.Configuration.Common;

@@ -1,7 +1,4 @@
-using System;
-using VelveTo.Authorization;
 using ObraLix.Models.Configuration.PayMode;
-using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.PayMode

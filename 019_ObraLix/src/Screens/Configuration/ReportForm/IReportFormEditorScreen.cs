@@ -1,8 +1,4 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
-using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.ReportForm;
-using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.ReportForm

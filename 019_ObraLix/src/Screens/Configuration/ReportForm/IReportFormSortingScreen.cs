@@ -1,7 +1,3 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
-using ObraLix.Models.Configuration.ReportForm;
-using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.ReportForm

@@ -1,10 +1,4 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Common;
-using ObraLix.Models.Configuration.Scanner;
-using ObraLix.Screens.Configuration.impl;
-using ObraLix.Screens.Navigation;
-using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Configuration.Scanner
 {

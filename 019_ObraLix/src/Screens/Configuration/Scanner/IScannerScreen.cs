@@ -1,6 +1,4 @@
-using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Scanner;
-using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.Scanner

@@ -1,11 +1,5 @@
-using VelveTo.Authorization;
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using Catel.Data;
-using CoreCli;
 using ObraLix.Models.Configuration.Terminal;
-using ObraLix.Screens.Configuration.Common.impl;
-using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.Terminal

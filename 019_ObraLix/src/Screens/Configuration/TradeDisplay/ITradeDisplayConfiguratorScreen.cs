@@ -1,8 +1,5 @@
-using VelveTo.Authorization;
 using ObraLix.Models.Configuration.TradeDisplay;
 using CoreCs.BaseTypes;
-using ObraLix.Screens.Configuration.Common.impl;
-using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.TradeDisplay

@@ -1,7 +1,5 @@
-using CoreCli.Log;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Configuration.TsTerminal;
-using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.TsTerminal

@@ -1,7 +1,3 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
-using ObraLix.Screens.Configuration.Scanner.impl;
-using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Configuration.Scanner;
 
 namespace ObraLix.Screens.Configuration.User

@@ -1,8 +1,5 @@
-using VelveTo.Authorization;
-using CoreCli.Log;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Configuration.WorkPlace;
-using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Common;
 
 namespace ObraLix.Screens.Configuration.WorkPlace

@@ -25,7 +25,7 @@ namespace ObraLix.Screens.Configuration.impl
         /// <summary>
         /// Интерфейс доступа к конфигурации
         /// </summary>
-        [ScreenParam(paramName: "ConfiguratorPassword", isMandatory: true)]
+        [ScreenParam(ParamName: "ConfiguratorPassword", Required: true)]
         public IConfiguratorAccess ConfiguratorAccess
         {
             get { return GetValue<IConfiguratorAccess>(ConfiguratorAccessProperty); }
@@ -38,7 +38,7 @@ namespace ObraLix.Screens.Configuration.impl
         /// <summary>
         /// Делегат, который будет вызван с результатом запроса
         /// </summary>
-        [ScreenParam(paramName: "PasswordSubmittedCallBack", isMandatory: false)]
+        [ScreenParam(ParamName: "PasswordSubmittedCallBack", Required: false)]
         public Action<Result> PasswordSubmittedCallBack { get; private set; }
 
         #endregion

@@ -6,8 +6,6 @@ using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.LevelMeter;
 using ObraLix.Screens.Navigation;
 using CoreCli.Log;
-using CoreCli = LibCoreCli.Common.Cli;
-using CliMixedTypes = LibCoreCli.Types.Common.MixedTypes;
 using LibCsControls.Behaviors;
 
 namespace ObraLix.Screens.Configuration.impl

@@ -8,7 +8,6 @@ using ObraLix.Screens.Configuration.Module;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Common;
 using CoreCli.Log;
-using CoreCli = LibCoreCli.Common.Cli;
 using LibCsControls.Behaviors;
 
 namespace ObraLix.Screens.Configuration.impl

@@ -5,7 +5,6 @@ using ObraLix.Models.Configuration.Manager;
 using ObraLix.Screens.Common;
 using CoreCli.Log;
 using LibCsServices.ScreenNavigation;
-using CoreCli = LibCoreCli.Common.Cli;
 
 namespace ObraLix.Screens.Configuration.impl
 {

@@ -2,7 +2,6 @@ using VelveTo.Authorization;
 using ObraLix.Models.Configuration.Trade;
 using ObraLix.Screens.Configuration.Common.impl;
 using CoreCli.Log;
-using CoreCli = LibCoreCli.Common.Cli;
 
 
 namespace ObraLix.Screens.Configuration.impl

@@ -1,4 +1,3 @@
-using CoreCs.Units.own.system.measure.range;
 using CoreCli.Log;
 using VelveTo.Authorization;
 using ObraLix.Models.DBaseGoods.Manager;

@@ -10,7 +10,7 @@ using LibCsServices.ScreenNavigation;
 namespace ObraLix.Screens.DBaseGoods.Office
 {
     /// <summary>   Goods import errors screen. </summary>
-    public class GoodsImportErrorsScreen : Common.GkScreenBase, IGoodsImportErrorsScreen
+    public class GoodsImportErrorsScreen : ObraLix.Screens.Common.GkScreenBase, IGoodsImportErrorsScreen
     {
 
         #region CONSTRUCTION

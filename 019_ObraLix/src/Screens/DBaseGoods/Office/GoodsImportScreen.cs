@@ -6,7 +6,7 @@ using GasKitUI;
 namespace ObraLix.Screens.DBaseGoods.Office
 {
     /// <summary>   Goods import screen. </summary>
-    public class GoodsImportScreen : Common.GkScreenBase, IGoodsImportScreen
+    public class GoodsImportScreen : ObraLix.Screens.Common.GkScreenBase, IGoodsImportScreen
     {
 
         #region CONSTRUCTION

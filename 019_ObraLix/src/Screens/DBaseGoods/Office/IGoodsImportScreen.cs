@@ -1,6 +1,3 @@
-using CoreCli.Log;
-using VelveTo.Authorization;
-using GasKitUI;
 
 namespace ObraLix.Screens.DBaseGoods.Office
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Catel;
 
 
-using LibCsServices.NavigationListService;
 
 using ObraLix.Models.Pos.Sales; using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models;
@@ -508,9 +507,9 @@ namespace ObraLix.Screens.Navigation.impl
 
             return m_ScreenSelector.Show();
         }
-        public Result QuateVelReports(Models.Pos.Report.IReportTemplate ReportTemplate = null)
+        public Result GasKitReports(Models.Pos.Report.IReportTemplate ReportTemplate = null)
         {
-            m_ScreenSelector.SetPath("Pos/QuateVelReports");
+            m_ScreenSelector.SetPath("Pos/GasKitReports");
 
             if (ReportTemplate != null)
                 m_ScreenSelector.AddParam("ReportTemplate", ReportTemplate.Id.GetVal());

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Values.common.Values;
 using VelveTo.Authorization;
 using VelveTo.SalesManager.BasketManager;
 using ObraLix.Models.Pos.Sales;

@@ -3,6 +3,7 @@ using VelveTo.Authorization;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Screens.Common;
 using LibCsServices.ScreenNavigation;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.Pos.GoodsReturn
 {
@@ -12,7 +13,7 @@ namespace ObraLix.Screens.Pos.GoodsReturn
         {
         }
 
-        [ScreenParam("Basket", isRequired: true)]
+        [ScreenParam("Basket", Required: true)]
         public IBasket Basket { get; private set; }
     }
 }

@@ -9,6 +9,7 @@ using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.Pos.Helpers
 {

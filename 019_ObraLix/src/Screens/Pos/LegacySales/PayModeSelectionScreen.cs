@@ -20,7 +20,7 @@ namespace ObraLix.Screens.Pos.LegacySales
 
         #region ScreenInputParams
 
-        [ScreenParam("LegacyPump", NullForbidden: true)]
+        [ScreenParam("LegacyPump", Required: true)]
         public ILegacyPump LegacyPump { get; private set; }
 
         #endregion ScreenInputParams

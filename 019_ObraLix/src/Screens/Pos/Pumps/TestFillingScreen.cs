@@ -4,6 +4,7 @@ using ObraLix.Models.TheChief;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.Pos.Pumps
 {

@@ -5,6 +5,7 @@ using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Pos.GngSession;
 using LibCsServices.ScreenNavigation;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.Pos.SolroZoGoodsSession
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Tools.Rx;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using VelveTo.Authorization;
@@ -11,6 +10,7 @@ using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.TheChief;
 using ObraLix.Screens.Common;
 using CoreCli;
+using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos.impl
 {

@@ -1,6 +1,5 @@
 using CoreCli;
 using CoreCli.Log;
-using CoreCs.Tools.Rx;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using Catel.Data;
@@ -8,6 +7,7 @@ using Catel.MVVM;
 using VelveTo.Authorization;
 using ObraLix.Models.Pos.FiscalReg;
 using ObraLix.Screens.Common;
+using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos.impl
 {

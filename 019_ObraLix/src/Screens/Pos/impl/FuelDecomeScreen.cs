@@ -9,6 +9,7 @@ using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
 using ObraLix.Models.TheChief;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.Pos.impl
 {
@@ -29,7 +30,7 @@ namespace ObraLix.Screens.Pos.impl
             this.FuelKindsManager = FuelKindsManager;
         }
 
-        [ScreenParam("FuelDecome", isRequired: true)]
+        [ScreenParam("FuelDecome", Required: true)]
         public IFuelDecomeDocument FuelDecomeDocument
         {
             get

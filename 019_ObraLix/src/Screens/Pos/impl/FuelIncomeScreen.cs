@@ -35,7 +35,7 @@ namespace ObraLix.Screens.Pos.impl
             this.FuelKindsManager = FuelKindsManager;
         }
 
-        [ScreenParam(ParamName: "FuelIncome", ThrowExcIfNotPresent: true)]
+        [ScreenParam(ParamName: "FuelIncome", Required: true)]
         public IFuelIncomeDocument FuelIncomeDocument { get { return GetValue <IFuelIncomeDocument>(FuelIncomeDocumentProperty); } private set { SetValue(FuelIncomeDocumentProperty, value); } }
 
         public IFuelTanksManager FuelTanksManager { get; private set; }

@@ -9,6 +9,7 @@ using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Pos.FuelMovement.Data;
 using LibCsServices.ScreenNavigation;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.Pos.impl
 {

@@ -12,7 +12,6 @@ using ObraLix.Models.TheChief;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using LibCommonCs.Observable;
-using LibCsServices.ErrorManipulation.ErrReactor;
 using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos.impl

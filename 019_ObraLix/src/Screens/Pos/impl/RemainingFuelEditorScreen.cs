@@ -21,7 +21,7 @@ namespace ObraLix.Screens.Pos.impl
         #endregion
         #region ScreenInputParams
 
-        [ScreenParam("RemainingFuelEditor", NullForbidden: true)]
+        [ScreenParam("RemainingFuelEditor", Required: true)]
         public IRemainingFuelDocument RemainingFuelDocument { get { return GetValue<IRemainingFuelDocument>(RemainingFuelDocumentProperty); } private set { SetValue(RemainingFuelDocumentProperty, value); } }
         public static readonly PropertyData RemainingFuelDocumentProperty = RegisterProperty<RemainingFuelEditorScreen, IRemainingFuelDocument>(x => x.RemainingFuelDocument);
         #endregion ScreenInputParams

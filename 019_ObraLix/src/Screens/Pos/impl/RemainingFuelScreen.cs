@@ -34,7 +34,7 @@ namespace ObraLix.Screens.Pos.impl
         #endregion
         #region ScreenInputParams
 
-        [ScreenParam("SelectedTank", NullForbidden: false)]
+        [ScreenParam("SelectedTank", Required: false)]
         public IFuelTank SelectedTank { get; set; }
 
         #endregion ScreenInputParams

@@ -17,27 +17,12 @@ using ObraLix.ViewModels.Pos.Sales;
 using LibCommonCs.Observable;
 using LibCsServices.ScreenNavigation;
 using CoreCs.Collections;
-using CoreCs.Long;
-using CoreCs.Threading.Locking.Common.Semaphores;
-using CoreCs.Threading.Locking.impl.Semaphores;
-using CoreCs.Threading.Waiters.Parameters.common;
 using CoreCs.Values;
-using CoreCs.Common.Currency;
 using CoreCs.Tasks.Executor;
-using CoreCs.Tasks.impl;
-using LibCommonCs.Singleton;
 using LibCommonCs.Values.ValueEditor.factories;
 using CoreCs.Values.common.ValueEditor;
 using CoreCs.Builders;
-using LibCsBaseControls.behavior.View_Model;
-using CoreCs.Common.Collections;
-using CoreCs.Query;
-using LibCsServices.ScreensRoot;
 using LibCsServices.KeyboardNavigation;
-using CoreCs.Files;
-using CoreCs.Collections.Pages;
-using CoreCs.Tasks.Executor.Observable;
-using CoreCs.Action;
 
 namespace ObraLix.Screens.Pos.impl
 {

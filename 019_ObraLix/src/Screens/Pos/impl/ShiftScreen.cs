@@ -18,7 +18,6 @@ using DataAnnotations = Catel.Data.DataAnnotations;
 using DataAnnotationsValidationResult = System.ComponentModel.DataAnnotations.ValidationResult;
 #endif
 using CoreCli.Log;
-using CoreCs.Event;
 using VelveTo.Authorization;
 using ObraLix.Screens.Common;
 using ObraLix.Models.Pos.Shift;

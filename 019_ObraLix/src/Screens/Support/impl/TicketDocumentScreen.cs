@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Support.impl
         #endregion
         #region ScreenInputParams
 
-        [ScreenParam("TicketDocument", NullForbidden: true)]
+        [ScreenParam("TicketDocument", Required: true)]
         public ITicketDocument TicketDocument { get { return GetValue<ITicketDocument>(TicketDocumentProperty); } private set { SetValue(TicketDocumentProperty, value); } }
         public static readonly PropertyData TicketDocumentProperty = RegisterProperty<TicketDocumentScreen, ITicketDocument>(x => x.TicketDocument);
         #endregion ScreenInputParams

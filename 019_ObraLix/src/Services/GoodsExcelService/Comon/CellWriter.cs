@@ -4,8 +4,6 @@ using VelveTo.SalesManager;
 using ObraLix.Helpers;
 using ObraLix.Models.Helpers;
 using CoreCs.BaseTypes;
-using CoreCs.BaseTypes.Enums;
-using CoreCs.Format.common.impl.DateTime;
 using CoreCs.Units.common.v2;
 using CoreCs.Values.common.Value;
 using Infralution.Localization.Wpf;

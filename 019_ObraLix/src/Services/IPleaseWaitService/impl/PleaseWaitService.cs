@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using CoreCli.Log;
-using CoreCs.Tasks.common.Tools;
 using CoreCs.Values.common.Value;
 using Catel;
 using LibCommonCs.Observable;
-using LibCsBaseControls.PleaseWait;
 
 namespace ObraLix.Services.IPleaseWaitService.impl
 {

@@ -3,7 +3,6 @@ namespace ObraLix.Services.Status.factories {
 
     using ObraLix.Services.Status.impl;
 
-    using LibCsServices.ExtensionProvider;
 
     using System.Diagnostics.CodeAnalysis;
 

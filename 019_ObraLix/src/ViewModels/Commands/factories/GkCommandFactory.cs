@@ -3,8 +3,6 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Events;
-using CoreCs.Extensions.common;
-using CoreCs.Functions;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
 using ObraLix.Models.Configuration.Common;

@@ -1,6 +1,5 @@
 namespace ObraLix.ViewModels.Configuration.AccessRole
 {
-	using LibCsBaseControls.Controls.navigationButton;
 	using CoreCs.Services;
 	using ObraLix.Models.Configuration.AccessRole;
 	using ObraLix.Screens.Configuration.AccessRole;

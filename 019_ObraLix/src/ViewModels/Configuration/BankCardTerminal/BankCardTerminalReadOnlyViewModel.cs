@@ -10,7 +10,6 @@ using ObraLix.ViewModels.Configuration.Helpers;
 using Catel.Data;
 using Catel.MVVM;
 using Catel.Logging;
-using MessagingToolkit.QRCode.Helper;
 
 namespace ObraLix.ViewModels.Configuration.BankCardTerminal
 {

@@ -4,7 +4,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
-using CoreCs.Common.log;
 using CoreCs.Types;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;

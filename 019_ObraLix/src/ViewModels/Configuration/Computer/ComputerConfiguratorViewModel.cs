@@ -1,10 +1,8 @@
 namespace ObraLix.ViewModels.Configuration.Computer
 {
-	using LibCsBaseControls.Controls.navigationButton;
 	using CoreCs.BaseTypes;
 	using CoreCs.Services;
 	using CoreCs.Values.common.Value;
-	using CoreCs.Values.Container;
 	using ObraLix.Models.Configuration.Computer;
 	using ObraLix.Screens.Configuration.Computer;
 	using ObraLix.Screens.Navigation;

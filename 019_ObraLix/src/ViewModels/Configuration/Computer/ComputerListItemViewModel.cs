@@ -6,19 +6,15 @@ using CoreCli;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using CoreCs.BaseTypes;
-using CoreCs.Values.general.ValueEditor.factories;
 using ObraLix.Models.Configuration.Computer;
 
 using ObraLix.Models.Configuration;
 
 using LibCsMvvm.Commands;
-using LibCsServices.Cli;
 
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
-using CoreCs.Values.general.ValueEditor;
-using CoreCs.Values.general.ValueEditor.factories;
 
 
 public class ComputerListItemViewModel : 

@@ -13,7 +13,6 @@ using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Configuration.Helpers;
 using LibCommonCs.Values.ValueEditor;
 using LibCommonCs.Values.ValueEditor.factories;
-using CoreCs.Items;
 
 namespace ObraLix.ViewModels.Configuration.DiscountCfg
 {

@@ -9,7 +9,6 @@ using ObraLix.ViewModels.Configuration.Helpers;
 using Catel.Data;
 using Catel.MVVM;
 using Catel.Logging;
-using MessagingToolkit.QRCode.Helper;
 using VelveTo.Configurator;
 
 namespace ObraLix.ViewModels.Configuration.FiscalReg

@@ -2,7 +2,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Values.common.ValueEditor;
 using CoreCs.Values.common.Value;
 using LibCommonCs.Values.ValueEditor.factories;
-using CoreCs.Values.common.ModShell;
 using ObraLix.Models.Configuration.FuelPump;
 using VelveTo.Configurator;
 

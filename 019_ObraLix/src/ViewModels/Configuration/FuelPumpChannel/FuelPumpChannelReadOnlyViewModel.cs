@@ -8,13 +8,10 @@ using ObraLix.ViewModels.Configuration.Helpers;
 using Catel.Data;
 using Catel.MVVM;
 using Catel.Logging;
-using MessagingToolkit.QRCode.Helper;
 using ObraLix.Models.Configuration.FuelTank;
 using VelveTo.Configurator;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Pos.Shift;
-using CoreCs.Ex;
-using LibCoreCli.ex;
 using ObraLix.Models.Pos;
 
 namespace ObraLix.ViewModels.Configuration.FuelPumpChannel

@@ -1,7 +1,6 @@
 using CoreCli;
 using CoreCs;
 using VelveTo.Configurator;
-using CoreCs.Accounting;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;
 using CoreCs.Values.common.ValueEditor;

@@ -3,7 +3,6 @@ using Catel.Data;
 using Catel.MVVM;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.concrete;
 using VelveTo.Configurator;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.FuelKind;

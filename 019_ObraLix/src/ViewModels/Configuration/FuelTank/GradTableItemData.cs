@@ -1,7 +1,6 @@
 using System;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
-using CoreCs.Values.common.Value.concrete;
 using ObraLix.Models.Configuration.FuelTank;
 using LibCsMvvm.Commands;
 using ObraLix.ViewModels.Commands.factories;

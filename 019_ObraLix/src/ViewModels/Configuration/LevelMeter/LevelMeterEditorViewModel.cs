@@ -3,7 +3,6 @@ using CoreCs.Builders;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
-using CoreCs.Collections.impl.types;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using ObraLix.Models.Configuration.Common;

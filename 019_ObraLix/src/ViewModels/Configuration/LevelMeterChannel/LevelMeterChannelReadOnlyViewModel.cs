@@ -11,7 +11,6 @@ using ObraLix.ViewModels.Configuration.Helpers;
 using Catel.Data;
 using Catel.MVVM;
 using Catel.Logging;
-using MessagingToolkit.QRCode.Helper;
 using CoreCli;
 
 namespace ObraLix.ViewModels.Configuration.LevelMeterChannel

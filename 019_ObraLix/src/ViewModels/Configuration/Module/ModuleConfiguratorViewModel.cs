@@ -9,7 +9,6 @@ using CoreCs.Builders;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
 using CoreCs.Services;
-using CoreCs.Values.common.ValueEditor.factories;
 using ObraLix.Models.Configuration.Computer;
 using ObraLix.Models.Configuration.Module;
 using ObraLix.Screens.Configuration.Module;

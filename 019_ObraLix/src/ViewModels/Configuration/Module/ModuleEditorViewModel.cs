@@ -31,6 +31,7 @@ using CoreCs.Values.common.Value;
 using CoreCs.BaseTypes;
 
 using LibCsMvvm.Commands.impl;
+using JetBrains.Annotations;
 
 namespace ObraLix.ViewModels.Configuration.Module;
 

@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using CoreCs.Values.classes.Value;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.ServiceFuelerWp;
 using ObraLix.ViewModels.Commands.factories;

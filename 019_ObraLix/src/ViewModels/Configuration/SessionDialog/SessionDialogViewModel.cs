@@ -18,6 +18,7 @@ using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Sys;
 using LibCsMvvm.Commands;
 using LibCsServices.ScreenNavigation;
+using IUser = ObraLix.Models.Configuration.User.IUser;
 
 namespace ObraLix.ViewModels.Configuration.SessionDialog
 {

@@ -5,7 +5,6 @@ using CoreCs.Builders;
 using CoreCs.Collections;
 using CoreCs.Services;
 using CoreCs.Values.common.ValueEditor;
-using CoreCs.Values.common.ValueEditor.factories;
 using VelveTo.Configurator;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Station;

@@ -11,7 +11,6 @@ namespace ObraLix.ViewModels.Configuration.Terminal {
     using LibCommonCs.Values.ValueEditor;
     using Catel;
     using Catel.Collections;
-    using CoreCs.Methods;
     using CoreCs.Tasks.Executor;
     using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories;
     using ObraLix.ViewModels.Commands.factories;
@@ -24,17 +23,12 @@ namespace ObraLix.ViewModels.Configuration.Terminal {
     using CoreCs.Values.common.ValueEditor;
     using CoreCs.Values.common.Value;
     using CoreCs.Builders;
-    using CoreCs.Values.common.Value.impl;
-    using CoreCs.Collections.factory;
     using ObraLix.Models.Configuration.Common;
     using ObraLix.Models.Configuration.Terminal;
     using ObraLix.Models.Configuration.PayMode;
-    using CoreCs.Values.common.Collection;
     using ObraLix.Models.Common;
     using ObraLix.Models.Configuration.FuelPump;
     using ObraLix.Models.Configuration.Scanner;
-    using CoreCs.Methods.EnumExt;
-    using CoreCs.Values.impl;
     using ObraLix.Models.Configuration.BillAcceptor;
     using System.IO;
     using VelveTo.Configurator;
@@ -43,18 +37,15 @@ namespace ObraLix.ViewModels.Configuration.Terminal {
     using MessagingToolkit.QRCode.Codec;
     using ObraLix.Models.Configuration.PinPad;
     using ObraLix.Models.Configuration.BankCardTerminal;
-    using CoreCs.Methods.Localized;
     using CoreCs.MethodExt;
     using ObraLix.Screens.Configuration.Terminal;
     using Helpers;
     using ObraLix.Screens.Navigation;
     using ObraLix.Services.Message;
-    using CoreCs.Values.common.Collection.impl;
     using CoreCs.Collections.impl;
     using ObraLix.ViewModels.Helpers;
     using ObraLix.ViewModels.Configuration.Common;
     using CoreCs.Services;
-    using CoreCs.MethodExt.ObserableCollectionExt;
     using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
     public class TerminalEditorViewModel : ItemEditorViewModel<ITerminal, CGkTerminal> {
         #region fields

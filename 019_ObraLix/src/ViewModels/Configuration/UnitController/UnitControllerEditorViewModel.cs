@@ -3,7 +3,6 @@ using Catel.Services;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;
-using CoreCs.Exceptions.inner;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using VelveTo.Configurator;

@@ -4,7 +4,6 @@ using CoreCli;
 using CoreCs.Events;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
-using CoreCs.Values.common.ValueEditor.factories;
 using ObraLix.Models.Configuration.User;
 using LibCommonCs.Values.ValueEditor.factories;
 //==============================================================

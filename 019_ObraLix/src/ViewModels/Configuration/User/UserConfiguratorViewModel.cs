@@ -11,7 +11,6 @@ using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
 using CoreCs.Services;
-using CoreCs.Values.common.ValueEditor.factories;
 using MessageData_GkEvents = ObraLix.Services.GkStatus.MessageData<ObraLix.Services.GkStatus.GkEvents>;
 using CUser = CoreCs.BaseTypes.CUser;
 

@@ -22,6 +22,7 @@ using LibCommonCs.Values.ValueEditor.factories;
 using CoreCli.Log;
 using CoreCs.Collections.factories;
 using CoreCs.Values.factories.ValueEditor;
+using CoreCs.Values.common.ValueEditor;
 
 
 

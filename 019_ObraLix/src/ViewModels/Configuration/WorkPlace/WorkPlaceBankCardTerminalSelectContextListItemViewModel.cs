@@ -20,7 +20,6 @@ using ObraLix.Models.Configuration.WorkPlace;
 using CoreCs.Builders;
 using ObraLix.Services.GkStatus;
 using CoreCs.Helpers;
-using CoreCs.Validators.number;
 using ObraLix.Models.Configuration;
 using ObraLix.Models.Configuration.Common;
 

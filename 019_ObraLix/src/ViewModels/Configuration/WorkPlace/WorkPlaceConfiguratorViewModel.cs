@@ -22,7 +22,6 @@ using ObraLix.Services.GkStatus;
 using ObraLix.Models.Configuration.WorkPlace;
 using ObraLix.Screens.Configuration.WorkPlace;
 using CoreCs.Helpers;
-using CoreCs.Validators.number;
 using ObraLix.Models.Configuration;
 using ObraLix.Models.Configuration.Common;
 

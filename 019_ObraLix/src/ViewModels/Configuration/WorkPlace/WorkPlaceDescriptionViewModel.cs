@@ -3,7 +3,6 @@
 using Catel;
 using Catel.Data;
 using CoreCs.BaseTypes;
-using CoreCs.Macros;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Module;

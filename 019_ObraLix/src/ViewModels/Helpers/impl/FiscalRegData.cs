@@ -1,5 +1,4 @@
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.vals;
 using VelveTo.SalesManager.FiscalRegManager;
 using ObraLix.Models.Pos.FiscalReg;
 

@@ -3,7 +3,6 @@ using CoreCs.BaseTypes;
 using CoreCs.MethodExt;
 using CoreCs.Values.common.Value;
 using VelveTo.SalesManager.FuelManager;
-using VelveTo.SalesManager.FuelManager.Ext;
 using ObraLix.Models.Pos.Fuel;
 
 namespace ObraLix.ViewModels.Helpers.impl

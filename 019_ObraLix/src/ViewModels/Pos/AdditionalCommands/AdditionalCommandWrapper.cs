@@ -1,5 +1,4 @@
 using System;
-using CoreCs.Common.Extentions;
 using CoreCs.Tasks.Executor;
 using CoreCli;
 using ObraLix.ViewModels.Commands.factories;

@@ -16,7 +16,6 @@ using ObraLix.Services.SoundEffectService;
 using ObraLix.ViewModels.Helpers;
 using CoreCli;
 using CoreCs;
-using CoreCs.Identity;
 using CoreCs.Tasks.Executor;
 using CoreCli.Log;
 using CoreCs.Values.common;

@@ -7,7 +7,6 @@ using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor;
 using CoreCs.Units.common.v2.Editor.concrete;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.impl;
 using CoreCs.Values.common.ValueEditor;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Helpers.impl;

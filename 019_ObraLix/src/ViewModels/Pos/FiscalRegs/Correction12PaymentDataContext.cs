@@ -10,7 +10,7 @@ using CoreCs.Values.common.ValueEditor;
 using ObraLix.Models.Pos.FiscalReg;
 using ObraLix.Screens.Pos.Sales;
 using LibCommonCs.Values.ValueEditor.factories;
-using ObservableObjectBase = CoreCs.Values.ObservableObjectBase;
+using ObservableObjectBase = ObraLix.ViewModels.ObservableObjectBase;
 
 namespace ObraLix.ViewModels.Pos.FiscalRegs
 {

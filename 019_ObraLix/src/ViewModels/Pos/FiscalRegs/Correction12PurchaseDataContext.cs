@@ -14,9 +14,7 @@ using ObraLix.Models.Pos.FiscalReg;
 using ObraLix.Screens.Pos.Sales;
 using ObraLix.ViewModels.Configuration.Helpers;
 using LibCommonCs.Values.ValueEditor.factories;
-using LibCommonCs.Values.ValueEditor.impl.fallbackSupport;
-using LibCommonCs.Values.ValueEditor.services;
-using ObservableObjectBase = CoreCs.Values.ObservableObjectBase;
+using ObservableObjectBase = ObraLix.ViewModels.ObservableObjectBase;
 
 namespace ObraLix.ViewModels.Pos.FiscalRegs
 {

@@ -1,6 +1,5 @@
 using Catel;
 using CoreCli.Log;
-using CoreCs.Identity;
 using CoreCs.Values.common;
 using VelveTo.AccessManager;
 using ObraLix.Models.Common;

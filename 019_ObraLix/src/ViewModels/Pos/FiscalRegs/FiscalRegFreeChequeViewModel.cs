@@ -42,7 +42,6 @@ using ObraLix.ViewModels.Sys;
 using Infralution.Localization.Wpf;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
-using LibCsServices.MessageBox;
 
 namespace ObraLix.ViewModels.Pos.FiscalRegs
 {

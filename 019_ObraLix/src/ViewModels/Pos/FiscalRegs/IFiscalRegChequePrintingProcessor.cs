@@ -6,9 +6,7 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
-using CoreCs.ValidationRules.common.v2;
 using CoreCs.Values.common.Value;
-using VelveTo.SalesManager.CorrespondentManager;
 
 #endregion
 

@@ -7,7 +7,6 @@ using ObraLix.Models.Pos.Shift;
 using VelveTo.SalesManager.FiscalRegManager;
 using CoreCli;
 using CoreCs.Units.common.v2.concrete;
-using VelveTo.SalesManager.GasKitUnitsManager;
 
 #endregion
 

@@ -7,7 +7,6 @@ using Catel.Data;
 using CoreCli;
 using CoreCli.Log;
 
-using CoreCs.Logging;
 using CoreCs.Services;
 using CoreCs.Units.common.v2.Editor.concrete;
 using CoreCs.Values.common.ValueEditor;

@@ -6,7 +6,6 @@ using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.FuelDecomeDocument;
 using Catel;
-using CoreCs.typing;
 using ObraLix.Models.Common;
 namespace ObraLix.ViewModels.Pos.FuelDecomes
 {

@@ -1,6 +1,5 @@
 namespace ObraLix.ViewModels.Pos.FuelIncomes
 {
-	using LibCsBaseControls.common;
 	using CoreCli;
 	using Catel;
 	using CoreCs;
@@ -31,11 +30,8 @@ namespace ObraLix.ViewModels.Pos.FuelIncomes
 	using ObraLix.Screens.Pos;
 	using ObraLix.Screens.Navigation;
 	using CoreCs.Events.impl;
-	using CoreCs.Streams;
 	using ObraLix.ViewModels.Commands.factories;
 	using CoreCs.Services;
-	using LibCommonCs.Values.Converters;
-	using CoreCs.Units.common.Converters.Measures;
 	using LibCommonCs.Values.ValueEditor.factories;
 	using CoreCs.BaseTypes;
 	using ObraLix.ViewModels.Helpers.impl;

@@ -10,7 +10,6 @@ using CoreCs.Builders;
 using CoreCs.Collections.impl;
 using CoreCs.Comparers;
 using CoreCs.Values.common;
-using CoreCs.Values.common.Handle;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.FuelDecomeDocument;

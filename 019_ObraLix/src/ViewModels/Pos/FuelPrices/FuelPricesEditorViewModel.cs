@@ -38,7 +38,6 @@ namespace ObraLix.ViewModels.Pos.FuelPrices {
     using CoreCs.Services;
     using CoreCs.Values.common.ValueEditor;
     using CoreCs.Values.common.Value;
-    using CoreCs.Values.common.Value.Impl;
     using ObraLix.ViewModels.Pos.Common;
     #endregion
     ///<summary>Реализует прикладное состояние ViewModel Редактора цен</summary>

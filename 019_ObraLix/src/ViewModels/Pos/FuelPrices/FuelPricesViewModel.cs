@@ -8,7 +8,6 @@ using CoreCli.Log;
 
 using CoreCs.Builders;
 using CoreCs.BaseTypes;
-using CoreCs.Collections.Interface;
 using CoreCs.Collections.impl;
 using CoreCs.Comparers;
 using CoreCs.Dynamics;

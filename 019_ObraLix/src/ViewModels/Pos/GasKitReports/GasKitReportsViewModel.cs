@@ -16,7 +16,6 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 	using CoreCs.Collections.impl;
 	using CoreCs.Comparers;
 	using CoreCs.Events.impl;
-	using CoreCs.Utils.common;
 	using CoreCs.Values.common.Value;
 	using CoreCs.Values.common.ValueEditor;
 

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using CoreCli;
 using CoreCs;
-using CoreCs.Aggregation;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Collections;
-using CoreCs.Enumerators;
 using CoreCs.Services;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;

@@ -9,8 +9,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
 using CoreCs.Comparers;
-using CoreCs.Data.Exceptions;
-using CoreCs.Data.Executors;
 using CoreCs.Services;
 using CoreCs.Tools.String;
 using ObraLix.Models.Pos.Sales;

@@ -48,6 +48,7 @@ using LibCommonCs.Units.common.v2;
 using LibCommonCs.Values.ValueEditor.factories;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
+using CommandExecutedEventArgs = LibCsMvvm.Commands.CommandExecutedEventArgs;
 
 namespace ObraLix.ViewModels.Pos.LegacySales
 {

@@ -1,7 +1,6 @@
 using System.Windows.Media;
 
 
-using LibCommonCs.Res;
 
 using LibCoreCli;
 

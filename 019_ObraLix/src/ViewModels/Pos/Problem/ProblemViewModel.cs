@@ -14,7 +14,6 @@ namespace ObraLix.ViewModels.Pos.Problem
 	using CoreCs.BaseTypes;
 	using CoreCs.Collections;
 	using CoreCs.Collections.impl;
-	using CoreCs.Helpers.IdGenerator;
 	using CoreCs.Services;
 	using CoreCs.Values.common.Value;
 	using CoreCs.Values.common.ValueEditor;
@@ -31,6 +30,7 @@ namespace ObraLix.ViewModels.Pos.Problem
 
 	using LibCsMvvm.Commands;
 	using ObraLix.Models.Pos.Problem;
+	using ILog = CoreCli.Log.ILog;
 
 	/// <summary>
 	/// The problem view model.

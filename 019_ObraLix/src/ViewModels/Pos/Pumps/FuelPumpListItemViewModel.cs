@@ -27,7 +27,6 @@ using CoreCs.Tasks.Executor;
 
 
 
-using CoreCs.Utils.Reflection;
 
 
 
@@ -46,9 +45,7 @@ using ObraLix.Models.Pos.Common;
 using ObraLix.ViewModels.Commands.factories;
 
 
-using CoreCs.Utils.Common;
 
-using CoreCs.Utils.Extension;
 
 
 
@@ -56,7 +53,6 @@ using System.Windows.Media;
 
 
 
-using CoreCs.Services.common.Service;
 
 
 using LibCsMvvm.Commands;

@@ -15,8 +15,6 @@ namespace ObraLix.ViewModels.Pos.Pumps
 	using Catel.MVVM;
 	using Catel.MVVM.Services;
 	using CoreCs.BaseTypes;
-	using CoreCs.Dto;
-	using CoreCs.Facades;
 	using CoreCs.Values.common.Value;
 	using ObraLix.Models.Common;
 	using ObraLix.Models.Pos.Common;

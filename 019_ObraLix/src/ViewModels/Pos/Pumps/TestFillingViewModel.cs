@@ -5,7 +5,6 @@ using Catel.Data;
 using CoreCli;
 using CoreCli.Log;
 
-using CoreCs.Attributes.DescriptionAttribute;
 using CoreCs.Builders;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;

@@ -16,9 +16,9 @@ using ObraLix.Models.Pos.RemainingFuelDocument;
 using ObraLix.ViewModels.Common;
 using ObraLix.ViewModels.Helpers.impl;
 using ObraLix.ViewModels.Pos.RemainingFuel;
-using Utils = CoreCli.Utils;
 using System.Windows;
 using System.Windows.Controls;
+using JetBrains.Annotations;
 
 namespace ObraLix.ViewModels.Pos.RemainingFuel
 {

@@ -15,6 +15,7 @@ using ObraLix.Models.Pos.Common;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.ViewModels.Common;
 using ObraLix.ViewModels.Pos.RemainingFuel;
+using JetBrains.Annotations;
 
 namespace ObraLix.ViewModels.Pos.RemainingFuel
 {

@@ -7,9 +7,7 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager.LocalProcessing;
 using CoreCs.Collections.impl;
-using CoreCs.Collections.info;
 using CoreCs.Comparers;
-using CoreCs.Exceptions;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
@@ -25,6 +23,7 @@ using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CashData;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.factories;
 using LibCsMvvm.Commands;
+using ICard = ObraLix.Models.Pos.LocalProcessing.Cards.ICard;
 
 namespace ObraLix.ViewModels.Pos.Sales
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Media;
 using CoreCs.Units.common.v2;
-using CoreCs.Units.Temperatures.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;

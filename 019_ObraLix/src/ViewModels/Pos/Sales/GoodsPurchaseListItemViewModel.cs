@@ -7,7 +7,6 @@ using ObraLix.Models.Common;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.Pos.Sales;
 using LibCommonCs.Observable;
-using LibCsBaseControls.Utilits;
 using CoreCs.BaseTypes;
 using CoreCli;
 

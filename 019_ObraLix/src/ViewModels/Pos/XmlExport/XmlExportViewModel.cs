@@ -15,7 +15,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Collections.impl;
 using CoreCs.Comparers;
-using CoreCs.Delegate;
 using CoreCs.Events;
 using CoreCs.Events.impl;
 using CoreCs.Services;

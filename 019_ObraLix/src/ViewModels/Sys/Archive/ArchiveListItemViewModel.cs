@@ -2,8 +2,6 @@ using System;
 using Catel.Data;
 using Catel.Runtime.Serialization;
 using CoreCli;
-using CoreCs.ErrorHandling;
-using CoreCs.Log.common;
 using Catel;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.ModulesAgent.ArchiveManager;

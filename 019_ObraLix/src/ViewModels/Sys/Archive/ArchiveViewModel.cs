@@ -7,7 +7,6 @@ using Catel.Data;
 using Catel.Windows.Controls;
 using CoreCli.Log;
 using CoreCli;
-using CoreCs.DataModel.Sys;
 using CoreCs.Builders;
 using CoreCs.Values.common.ValueEditor;
 using ObraLix.ViewModels.Commands.factories;
@@ -16,7 +15,6 @@ using ObraLix.Services.Message;
 using ObraLix.Screens.Sys;
 using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;
-using CoreCs.Log.common;
 using LibCsServices.ScreenNavigation;
 using LibCsMvvm.Commands;
 

@@ -1,6 +1,5 @@
 using System;
 using Catel;
-using CoreCli.BaseDataObjects;
 using CoreCli.Log;
 using CoreCs.Services;
 

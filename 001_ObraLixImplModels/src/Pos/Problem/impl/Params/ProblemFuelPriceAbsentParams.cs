@@ -4,11 +4,8 @@ using CoreCs.Values.common.Value;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.ProblemStatusManager;
 using ObraLix.Models.Common;
-using ObraLix.Models.Entities.PosDevices;
 using ObraLix.Models.Pos.Problem;
 using ObraLix.Models.Pos.Problem.Params;
-using ObraLix.Models.Pos.Problem.Params.Enums;
-using ObraLix.Models.Pos.PumpStation;
 using LibCoreCli;
 
 namespace ObraLixImpl.Models.Pos.Problem.impl.Params

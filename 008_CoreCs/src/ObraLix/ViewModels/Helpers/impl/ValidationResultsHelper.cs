@@ -557,7 +557,7 @@ namespace ObraLix.ViewModels.Helpers.impl
 					m_Errors.Add( result );
 					}
 				else
-				if( (bool)result && result != ResCode.DELETE_COMBINATION_NOT_ALLOWED )
+				if( result && result != ResCode.DELETE_COMBINATION_NOT_ALLOWED )
 					{
 					m_Warnings.Add( result );
 					}
@@ -573,7 +573,7 @@ namespace ObraLix.ViewModels.Helpers.impl
 
 			foreach( var result in ValidatableModel.Warnings )
 				{
-				if( (bool)result && result != ResCode.DELETE_COMBINATION_NOT_ALLOWED ) m_Warnings.Add( result );
+				if( result && result != ResCode.DELETE_COMBINATION_NOT_ALLOWED ) m_Warnings.Add( result );
 				}
 			}
 
@@ -593,7 +593,7 @@ namespace ObraLix.ViewModels.Helpers.impl
 
 				foreach( var result in validatableModel.Key.Warnings )
 					{
-					if( (bool)result && result != ResCode.DELETE_COMBINATION_NOT_ALLOWED && validatableModel.Value.Contains( result ) ) m_Warnings.Add( result );
+					if( result && result != ResCode.DELETE_COMBINATION_NOT_ALLOWED && validatableModel.Value.Contains( result ) ) m_Warnings.Add( result );
 					}
 				}
 			}
@@ -607,7 +607,7 @@ namespace ObraLix.ViewModels.Helpers.impl
 					if( validatable.Value.Contains( result ) )
 						{
 						if( !result ) m_Errors.Add( result );
-						if( (bool)result && result != ResCode.DELETE_COMBINATION_NOT_ALLOWED ) m_Warnings.Add( result );
+						if( result && result != ResCode.DELETE_COMBINATION_NOT_ALLOWED ) m_Warnings.Add( result );
 						}
 					}
 				}

@@ -1,5 +1,3 @@
-using CoreCs.BaseTypes;
-using VelveTo.Configurator.BankCardTerminal;
 
 namespace ObraLix.Models.Configuration.BankCardTerminal.Params
 {

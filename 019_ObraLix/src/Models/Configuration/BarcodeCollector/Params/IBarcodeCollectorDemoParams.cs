@@ -1,5 +1,3 @@
-using CoreCs.BaseTypes;
-using VelveTo.Configurator.BarcodeCollector;
 using ObraLix.Models.Common;
 
 namespace ObraLix.Models.Configuration.BarcodeCollector.Params

@@ -1,6 +1,5 @@
 #region Using Directives
 
-using VelveTo.Configurator.Methods.v2.concrete;
 
 using ObraLix.Models.Common;
 

@@ -1,7 +1,5 @@
-using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
-using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.HotKey;
 using ObraLix.Models.Common.factories;
 

@@ -3,10 +3,7 @@ namespace ObraLix.Models.Configuration.Manager.factories {
 	using VelveTo.Configurator.FiscalReg;
 	using LibCommonCs.Log;
 	using ObraLix.Models.Configuration.FiscalReg;
-	using VelveTo.Configurator.FuelPump;
-	using VelveTo.Configurator.FuelPumpChannel;
 	using ObraLix.Models.Configuration.FuelPumpChannel;
-	using VelveTo.Configurator.Computer;
 	using ObraLix.Models.Configuration.Computer;
 	using ObraLix.Models.Configuration.FuelPump;
 	using ObraLix.Models.Configuration.FuelKind;

@@ -1,12 +1,9 @@
-using CoreCs.Values.Main.Structs;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.Main.Structs.Configuration;
 using LibCommonCs;
 using LibCommonCs.Observable;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common;
 using CoreCli;
-using VelveTo.Common.Resources.ConfiguratorResources;
 
 namespace ObraLix.Models.Configuration.PayMode.Params
 {

@@ -1,5 +1,4 @@
 using CoreCs.Values.common.Value;
-using CoreCs.Values.Main.Structs.Configuration;
 using LibCommonCs;
 using LibCommonCs.Observable;
 using CoreCli;

@@ -1,7 +1,6 @@
 using System;
 
 using CoreCs.BaseTypes;
-using CoreCs.Values.Main.Structs.Configuration;
 using ObraLix.Models.Configuration.PayMode.Params;
 
 namespace ObraLix.Models.Configuration.PayMode.factories

@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using CoreCs.Values.Main.Structs.Configuration;
 using VelveTo.Configurator;
 using VelveTo.Configurator.PinPad;
 using ObraLix.Screens.Navigation;

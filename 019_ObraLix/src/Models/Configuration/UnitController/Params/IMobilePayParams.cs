@@ -6,7 +6,6 @@ using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;
 using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
-using CoreCs.ValuesValidator.Validator;
 using CoreCs.BaseTypes;
 using System.Xml.Serialization;
 using Result = CoreCli.Result;

@@ -1,7 +1,6 @@
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager.FuelIncomeManager;
 using ObraLix.Models.Pos.FuelIncomeDocument;
-using System.Diagnostics.CodeAnalysis;
 using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.Pos.FuelIncomeDocument.factories

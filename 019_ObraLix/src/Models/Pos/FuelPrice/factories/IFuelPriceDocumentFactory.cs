@@ -1,5 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-using Catel;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager.FuelPriceManager;
 using ObraLix.Models.Pos.FuelPrice;

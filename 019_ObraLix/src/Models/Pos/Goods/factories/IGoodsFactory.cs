@@ -1,5 +1,4 @@
 using CoreCli.Log;
-using CoreCs.Access.Searcher;
 using VelveTo.SalesManager.GoodsManager;
 
 namespace ObraLix.Models.Pos.Goods.factories

@@ -3,7 +3,6 @@ using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using VelveTo;
-using VelveTo.SalesManager.GoodsManager.clc;
 using LibCommonCs.Observable;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardGroups

@@ -3,7 +3,6 @@ using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Sys;
-using CoreCs.BaseTypes.Min;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using Catel.Data;

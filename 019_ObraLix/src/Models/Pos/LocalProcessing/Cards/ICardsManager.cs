@@ -6,9 +6,7 @@ using CoreCli;
 using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsManager;
 using VelveTo;
-using CoreCs.Values.common.DataContainer;
 using ObraLix.Models.Pos.LocalProcessing.Cards.factories;
-using VelveTo.UiChief.GkProblems.Problems;
 
 namespace ObraLix.Models.Pos.LocalProcessing.Cards
 {

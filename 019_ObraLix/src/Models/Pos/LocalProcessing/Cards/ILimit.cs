@@ -1,18 +1,14 @@
 using CoreCli;
-using CoreCs.АвтоматизированнаяАЗС.Localize;
-using CoreCs.BaseTypes.Min;
 using CoreCs.Units.common.v2.concrete;
 using Catel.Data;
 using Catel.Runtime.Serialization;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Values.common.Value;
-using CoreCs.Units.common.Measures.Func;
 using ObraLix.Models.Common;
 using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsManager;
 using ObraLix.Models.Pos.LocalProcessing.Cards.factories;
-using LibCommonCs.Exceptions;
 using LibCommonCs.Observable;
 using VelveTo;
 

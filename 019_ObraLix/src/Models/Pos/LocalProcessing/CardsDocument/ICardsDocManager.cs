@@ -2,18 +2,14 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Sys;
 using ObraLix.Models.Common;
-using CoreCs.АвтоматизированнаяАЗС.Localize;
 using Catel.Windows.Threading;
 using CoreCli.Log;
 using VelveTo.SalesManager;
-using LibCommonCs.Observable.Collections;
 using LibCommonCs.Observable;
 using ObraLix.Models.Pos.LocalProcessing.CardsDocument.factories;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
 using CoreCs.Values.common.Value;
-using VelveTo.UiChief.GkProblems.Problems;
 using VelveTo;
-using CoreCs.Values.common.DataContainer;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsDocument
 {

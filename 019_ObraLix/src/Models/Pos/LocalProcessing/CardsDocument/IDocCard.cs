@@ -1,20 +1,15 @@
 using System.Collections.ObjectModel;
 using CoreCli;
-using CoreCs.АвтоматизированнаяАЗС.Localize;
-using CoreCs.BaseTypes.Min;
 using CoreCs.Units.common.v2.concrete;
 using Catel.Data;
 using Catel.Runtime.Serialization;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.DataContainer;
-using VelveTo.UiChief.GkProblems.Problems;
 using ObraLix.Models.Common;
 using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsDocument.factories;
-using LibCommonCs.Exceptions;
 using LibCommonCs.Observable;
 using VelveTo;
 

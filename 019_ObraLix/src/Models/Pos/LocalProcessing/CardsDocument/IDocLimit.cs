@@ -1,7 +1,4 @@
-using LibCommonCs.Exceptions;
 using CoreCli;
-using CoreCs.АвтоматизированнаяАЗС.Localize;
-using CoreCs.BaseTypes.Min;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;

@@ -8,6 +8,7 @@ using LibCommonCs.Observable;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
 using CoreCs.Values.common.DataContainer;
+using VelveTo;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument
 {

@@ -1,21 +1,17 @@
 using System.Collections.ObjectModel;
 using CoreCli;
-using CoreCs.АвтоматизированнаяАЗС.Localize;
 using Catel.Data;
 using Catel.Runtime.Serialization;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using VelveTo.UiChief.GkProblems.Problems;
 using ObraLix.Models.Common;
 using VelveTo.SalesManager.LocalProcessing;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories;
-using LibCommonCs.Exceptions;
 using LibCommonCs.Observable;
 using VelveTo;
 using CoreCs.Units.common.v2;
-using CoreCs.Values.common.DataContainer;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument
 {

@@ -1,11 +1,9 @@
 using CoreCs.BaseTypes;
 using CoreCli.Log;
-using CoreCs.БизнесЛогика.АЗС.TheChief.Mir.Implementations.Log;
 using Catel.IoC;
 using VelveTo.SalesManager;
 using ObraLix.Models.Pos.Manager;
 using VelveTo.UiChief;
-using VelveTo.UiChief.FiscalReg.Configurations;
 using VelveTo.UiChief.FiscalRegConfig;
 using ObraLix.Models.Pos.Common;
 using ObraLix.Models.Pos.Sales;

@@ -1,4 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager.RemainingFuelManager;
 using ObraLix.Models.Pos.RemainingFuelDocument;

@@ -6,7 +6,6 @@ using CoreCs.Values.common.Value;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values;
 using CoreCs.Units;
-using CoreCs.Values.common.Collections;
 
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.BasketManager;

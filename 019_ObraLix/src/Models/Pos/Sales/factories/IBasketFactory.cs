@@ -1,6 +1,5 @@
 using Catel.Data;
 using CoreCli.Log;
-using CoreCs.AccessLevels;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;

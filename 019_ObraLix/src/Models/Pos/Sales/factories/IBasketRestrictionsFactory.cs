@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using CoreCs.AccessLevels;
 using VelveTo.SalesManager;
 using CoreCli.Log;
 using CoreCs.Values.common;

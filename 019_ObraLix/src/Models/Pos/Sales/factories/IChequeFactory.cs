@@ -1,5 +1,4 @@
 using Catel.Data;
-using CoreCs.AccessLevels;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;

@@ -1,5 +1,4 @@
 using CoreCli.Log;
-using CoreCs.AccessLevels;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;

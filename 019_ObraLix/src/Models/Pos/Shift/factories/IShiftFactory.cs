@@ -2,7 +2,6 @@ using CoreCs.BaseTypes;
 using VelveTo.SalesManager.ShiftManager;
 using System;
 using CoreCli.Log;
-using CoreCs.AccessLevels;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
 using LibCommonCs.Observable;

@@ -1,4 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
 using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.Support.Tickets.factories

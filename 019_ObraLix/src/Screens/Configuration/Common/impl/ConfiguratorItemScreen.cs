@@ -1,5 +1,4 @@
 using CoreCli.Log;
-using CoreCs.Check;
 using VelveTo.Authorization;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Common;

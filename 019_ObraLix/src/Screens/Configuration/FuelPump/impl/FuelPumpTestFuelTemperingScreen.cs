@@ -4,6 +4,7 @@ using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.FuelPump;
 using ObraLix.Screens.Configuration.impl;
 using ObraLix.Screens.Navigation;
+using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Configuration.FuelPump.impl
 {

@@ -5,7 +5,6 @@ using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Configuration.Scanner;
 using ObraLix.Screens.Navigation;
 using CoreCli.Log;
-using CoreCli = LibCoreCli.Common.Cli;
 
 namespace ObraLix.Screens.Configuration.Scanner.impl
 {

@@ -5,7 +5,6 @@ using Catel.MVVM;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Check;
 using VelveTo.Authorization;
 using ObraLix.Models.Configuration.ServiceFuelerWp;
 using ObraLix.Models.TheChief;

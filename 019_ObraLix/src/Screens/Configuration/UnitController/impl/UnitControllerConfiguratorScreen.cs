@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Check;
 using VelveTo.Authorization;
 using ObraLix.Models.Configuration.UnitController;
 using ObraLix.Screens.Configuration.Common.impl;

@@ -6,8 +6,6 @@ using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Navigation;
 using CoreCli.Log;
 using LibCsControls.Behaviors;
-using CoreCli = LibCoreCli.Common.Cli;
-using CliMixedTypes = LibCoreCli.Types.Common.MixedTypes;
 
 namespace ObraLix.Screens.Configuration.User.impl
 {

@@ -3,9 +3,7 @@ using System.Collections.ObjectModel;
 
 using CoreCli;
 using CoreCs.BaseTypes;
-using CoreCs.Values.common.CoreValues;
 using CoreCs.Values.common.Value;
-using CoreCs.BaseTypes.DecimalTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 

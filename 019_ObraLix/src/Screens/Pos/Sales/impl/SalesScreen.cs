@@ -60,10 +60,10 @@ namespace ObraLix.Screens.Pos.Sales.impl
 
         public IBasketListManager BasketListManager { get; private set; }
 
-        [ScreenParam(ParamName: "CurrentBasketListTab", ThrowExcIfNotPresent : false)]
+        [ScreenParam(ParamName: "CurrentBasketListTab", Required: false)]
         public BasketListFilters BasketListToOpen { get; set; }
 
-        [ScreenParam(ParamName: "SearchQuery", ThrowExcIfNotPresent: false)]
+        [ScreenParam(ParamName: "SearchQuery", Required: false)]
         public String SearchQuery { get; set; }
 
         public bool IsFirstTimeAllBasketsTabOpen { get; set; }

@@ -5,9 +5,7 @@ using ObraLix.ViewModels.Configuration.Helpers;
 using Catel.Data;
 using Catel.MVVM;
 using CoreCs.Collections;
-using VelveTo.Configurator.Pump;
 using CoreCli;
-using LibCommonCs.Values.ValueEditor.prop;
 
 namespace ObraLix.ViewModels.Configuration.BankCardTerminal.Params
 {

@@ -1,10 +1,6 @@
-using LibCommonCs.Values.Value.types;
 
 using Catel;
-using CoreCs.Values.Check.Locality;
 using CoreCs.Values.common.ValueEditor;
-using LibCommonCs.Values.Value.types.v2;
-using LibCommonCs.Values.Value.types.validatable.simple;
 using LibCommonCs.Values.ValueEditor;
 using LibCommonCs.Values.ValueEditor.factories;
 

@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 
-using LibCommonCs.Values.Value.types;
 
 using Catel;
-using CoreCs.Values.Check.Locality;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using ObraLix.Models.Configuration.FuelKind;
 using CoreCs.BaseTypes;
-using LibCommonCs.Values.Value.types.v2;
-using LibCommonCs.Values.Value.types.validatable.simple;
 using LibCommonCs.Values.ValueEditor;
 using LibCommonCs.Values.ValueEditor.factories;
 

@@ -3,7 +3,6 @@ using CoreCli;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
 using VelveTo.Configurator.BillAcceptor;
-using VelveTo.Configurator.common.Ex.events;
 using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.BillAcceptor.Params;
 using ObraLix.Models.Configuration.Common;

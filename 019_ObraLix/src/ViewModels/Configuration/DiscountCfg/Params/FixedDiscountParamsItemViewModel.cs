@@ -7,8 +7,6 @@ using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor;
 using CoreCs.Units.common.v2.Editor.concrete;
-using CoreCs.Units.common.v2.Editor.impl;
-using CoreCs.Units.common.v2.impl;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.DiscountCfg.Params;
 using LibCsMvvm.Commands;

@@ -10,7 +10,6 @@ using CoreCs.Events.impl;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.Editor;
 using CoreCs.Units.common.v2.Editor.concrete;
-using CoreCs.Units.common.v2.Editor.impl;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.DiscountCfg.Params;
 using ObraLix.Services.GkStatus;
@@ -20,6 +19,7 @@ using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
 using LibCsMvvm.ViewModels;
 using System;
+using ILog = CoreCli.Log.ILog;
 
 namespace ObraLix.ViewModels.Configuration.DiscountCfg.Params {
     public class FixedDiscountParamsViewModel : GkViewModelBase, IEditableViewModel {

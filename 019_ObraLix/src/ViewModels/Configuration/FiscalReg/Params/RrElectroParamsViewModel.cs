@@ -5,7 +5,6 @@ using CoreCs.Values.common.Value;
 using LibCommonCs.Values.ValueEditor.factories;
 using CoreCli;
 using Catel;
-using CoreCs.Values.common.ModShell;
 using ObraLix.Models.Configuration.FiscalReg.Params;
 
 

@@ -2,7 +2,6 @@ using ObraLix.Models.Configuration.FuelPump.Params;
 using Catel.Data;
 using Catel.MVVM;
 using CoreCs.Values.common.ValueEditor;
-using LibCommonCs.Values.ValueEditor.editors.list;
 using LibCsMvvm.Commands;
 using LibCsMvvm.ViewModels;
 

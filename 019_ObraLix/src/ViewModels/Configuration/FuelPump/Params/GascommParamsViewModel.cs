@@ -1,6 +1,5 @@
 using Catel.MVVM;
 using CoreCs.Values.common.ValueEditor;
-using CoreCs.Values.common.ValueEditorLogics;
 using ObraLix.Models.Configuration.FuelPump.Params;
 using ObraLix.ViewModels.Common;
 using global::CoreCs.Exceptions.ExceptionsChain;

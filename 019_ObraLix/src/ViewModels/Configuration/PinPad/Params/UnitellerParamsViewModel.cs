@@ -1,6 +1,5 @@
 using CoreCs.Values.common.ValueEditor;
 using ObraLix.Models.Configuration.PinPad.Params;
-using ObraLix.Models.Configuration.BankCardTerminal.Params;
 
 namespace ObraLix.ViewModels.Configuration.PinPad.Params
 {

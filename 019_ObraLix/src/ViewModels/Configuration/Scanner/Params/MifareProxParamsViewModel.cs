@@ -9,7 +9,6 @@ using CoreCs.BaseTypes;
 using CoreCli;
 using ObraLix.Models.Configuration.Scanner.Params;
 using LibCommonCs.Values.ValueEditor.factories;
-using LibCommonCs.Values.ValueInfo.factories;
 
 
 

@@ -4,7 +4,6 @@ using Catel.MVVM;
 using CoreCli;
 using VelveTo.Configurator;
 using CoreCs.Values.common.ValueEditor;
-using CoreCs.Values.impl.ValueEditor.Validators;
 using ObraLix.ViewModels.Configuration.Helpers;
 using LibCommonCs.Values.ValueEditor.factories;
 using ObraLix.Models.Configuration.TsTerminal.Params;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Catel;
 using Catel.Data;
 using CoreCs.BaseTypes;
-using CoreCs.Exceptions;
 using CoreCs.Collections;
 using CoreCs.Values.common.Value;
 using Catel.MVVM;

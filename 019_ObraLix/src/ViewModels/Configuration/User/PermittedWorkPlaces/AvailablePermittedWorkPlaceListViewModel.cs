@@ -15,7 +15,6 @@ using ObraLix.Models.Configuration.WorkPlace;
 using ObraLix.ViewModels.Commands.factories;
 using CoreCli.Log;
 using LibCsMvvm.Helpers;
-using LibCsServices.UIStateManagement;
 
 #endregion
 

@@ -3,7 +3,6 @@ using CoreCli;
 using CoreCli.Log;
 using CoreCs.Builders;
 using CoreCs.Collections;
-using CoreCs.Configuration.provider;
 using CoreCs.Helpers;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;

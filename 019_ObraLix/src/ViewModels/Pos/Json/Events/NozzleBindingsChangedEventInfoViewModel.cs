@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using GkViewModelBase = ObraLix.ViewModels.MainWindow.GkViewModelBase;
+using GkViewModelBase = ObraLix.ViewModels.GkViewModelBase;
 using ObraLix.Models.Pos.Json.Events;
 using ObraLix.Models.Pos.Json.SubEvents;
 

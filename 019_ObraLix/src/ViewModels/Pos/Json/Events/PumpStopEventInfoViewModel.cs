@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using GkViewModelBase = ObraLix.ViewModels.MainWindow.GkViewModelBase;
+using GkViewModelBase = ObraLix.ViewModels.GkViewModelBase;
 using ObraLix.Models.Pos.Json.Events;
 using ObraLix.Models.Pos.Json.SubEvents;
 using ObraLix.Models.Pos.Sales;

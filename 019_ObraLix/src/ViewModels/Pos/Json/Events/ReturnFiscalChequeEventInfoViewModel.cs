@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.Json.Events;
-using GkViewModelBase = ObraLix.ViewModels.MainWindow.GkViewModelBase;
+using GkViewModelBase = ObraLix.ViewModels.GkViewModelBase;
 using ObraLix.Models.Pos.FiscalReg;
 using ObraLix.Models.Pos.Json.SubEvents;
 using ObraLix.Models.Pos.PayMode;

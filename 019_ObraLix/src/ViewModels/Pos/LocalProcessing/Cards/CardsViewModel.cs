@@ -21,7 +21,6 @@ using CoreCs.Events.impl;
 using CoreCs.MethodExt;
 using CoreCs.Services;
 using CoreCs.Tools.String;
-using CoreCs.Types.impl;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using LibCsMvvm.Commands;

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Catel.Data;
 using CoreCli.Log;
-using CoreCs.Algorithms.ActionExecuting;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;

@@ -3,7 +3,6 @@ using CoreCli;
 using CoreCli.Log;
 using CoreCs.Builders;
 using CoreCs.Values.common.ValueEditor;
-using CoreCs.Values.common.ValueEditor.impl;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;

@@ -8,7 +8,6 @@ using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Common;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Pos.Problem.Params;
-using Kinds = VelveTo.SalesManager.ProblemStatusManager.TProblemKinds;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using CoreCs.Values.common.Value;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Pos.Problem.Params;
-using Kinds = VelveTo.SalesManager.ProblemStatusManager.TProblemKinds;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {

@@ -1,6 +1,5 @@
 using Catel;
 using CoreCs.BaseTypes;
-using CoreCs.Values.generic.Dependent;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.FiscalReg;
 using ObraLix.Models.Pos.Problem.Params.Aggregated;

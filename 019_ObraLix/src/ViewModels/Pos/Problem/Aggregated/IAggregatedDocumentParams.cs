@@ -1,8 +1,5 @@
-using System.Linq;
-using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo.SalesManager;
-using ObraLix.Models.Pos.Problem;
 using ObraLix.Models.Pos.Problem.Params.Aggregated;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated

@@ -1,5 +1,3 @@
-using VelveTo.SalesManager.ProblemStatusManager;
-using ObraLix.Models.Pos.Problem;
 using ObraLix.Models.Pos.Problem.Params.Aggregated;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated

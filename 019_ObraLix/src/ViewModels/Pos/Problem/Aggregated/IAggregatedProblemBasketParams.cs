@@ -1,6 +1,3 @@
-using System.Linq;
-using CoreCs.Values.common.Value;
-using ObraLix.Models.Pos.Problem;
 using ObraLix.Models.Pos.Problem.Params.Aggregated;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated

@@ -1,9 +1,4 @@
-using CoreCs.BaseTypes;
-using CoreCs.Values.common.Value;
-using ObraLix.Models.Pos.FiscalReg;
-using ObraLix.Models.Pos.Problem;
 using ObraLix.Models.Pos.Problem.Params.Aggregated;
-using System.Linq;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {

@@ -1,7 +1,5 @@
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
-using System.Linq;
-using ObraLix.Models.Pos.Problem;
 using ObraLix.Models.Pos.Problem.Params.Aggregated;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated

@@ -2,7 +2,6 @@ using System;
 using Catel;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.Problem;
-using TProblemKinds = VelveTo.SalesManager.ProblemStatusManager.TProblemKinds;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {

@@ -3,8 +3,6 @@ using Catel;
 using Catel.Data;
 using Catel.Logging;
 using CoreCs.BaseTypes;
-using CoreCs.Cli.Data;
-using CoreCs.Logics;
 using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Pos;
 using ObraLix.ViewModels.Pos.Problem;

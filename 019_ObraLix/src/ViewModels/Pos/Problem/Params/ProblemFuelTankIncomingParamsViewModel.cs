@@ -2,8 +2,6 @@ using Catel;
 using Catel.Data;
 using Catel.Logging;
 using CoreCs.BaseTypes;
-using CoreCs.Cli.Data;
-using CoreCs.Logics;
 using ObraLix.ViewModels.Pos;
 using ObraLix.ViewModels.Pos.Problem;
 using ObraLix.Models.Common;

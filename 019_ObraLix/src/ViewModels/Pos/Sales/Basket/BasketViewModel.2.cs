@@ -6,7 +6,6 @@ using CoreCs.Comparers;
 using CoreCs.Tasks.Executor;
 using Catel.Logging;
 using Catel.MVVM;
-using CoreCs.WaitHandles;
 using ObraLix.Helpers;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Services;

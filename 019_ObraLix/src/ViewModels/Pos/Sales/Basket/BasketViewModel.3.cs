@@ -2,7 +2,6 @@ using System;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Diagnostics.exception;
 using CoreCs.Events;
 using CoreCs.Services;
 using CoreCs.Values;

@@ -5,7 +5,6 @@ using System.Collections.Specialized;
 using System.Linq;
 using CoreCli.Log;
 using CoreCs.Collections.impl;
-using CoreCs.Extensions;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using VelveTo.SalesManager;
@@ -20,17 +19,10 @@ using ObraLix.Screens.Pos;
 using ObraLix.Services.GkStatus;
 using LibCsMvvm.Commands;
 using CoreCs.BaseTypes;
-using CoreCs.ConfigurationManagers;
 using CoreCs.Events;
 using CoreCs.Events.impl;
-using CoreCs.Extensions.Events;
 using CoreCs.Tasks;
 using CoreCs.Units.common.v2;
-using CoreCs.Values.common.ConfigManager;
-using CoreCs.Values.common.Storages;
-using CoreCs.Values.common.Utility;
-using CoreCs.Collections.Enumerable;
-using CoreCs.Utility;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket
 {

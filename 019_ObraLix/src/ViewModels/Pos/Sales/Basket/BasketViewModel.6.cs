@@ -4,8 +4,6 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
     using CoreCli;
     using CoreCli.Log;
     using CoreCs.BaseTypes;
-    using CoreCs.Common;
-    using CoreCs.Common.Data;
     using CoreCs.Tasks.Executor;
     using CoreCs.Units.common.v2;
     using CoreCs.Units.common.v2.concrete;
@@ -20,9 +18,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
     using Catel.Data;
     using Catel.MVVM;
     using Catel.Messaging;
-    using CoreCs.Common.Notification;
     using ObraLix.ViewModels.Pos.Common;
-    using CoreCs.Values.pos;
     using ObraLix.Services;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System.Linq;
 
 using CoreCli.Log;
 
-using CoreCs.Logging.Level;
 using Catel.MVVM;
 using Catel.Data;
 
@@ -13,8 +12,6 @@ using CoreCs.Values.common;
 using CoreCs.Values.common.Value;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.Editor;
-using CoreCs.Observing.Events;
-using CoreCs.Events.Any.descr;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor.concrete;
 

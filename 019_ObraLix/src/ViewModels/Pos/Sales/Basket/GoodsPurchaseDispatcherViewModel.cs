@@ -6,7 +6,6 @@ using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Events.impl;
-using CoreCs.Units.common.v2.Editor.BackgroundServices;
 using CoreCs.Units.common.v2.Editor.concrete;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;

@@ -1,4 +1,3 @@
-using LibCsMvvm.Commands;
 
 namespace ObraLix.ViewModels.Pos.Sales.OrderCreator
 {

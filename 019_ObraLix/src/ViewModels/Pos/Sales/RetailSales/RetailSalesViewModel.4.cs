@@ -7,14 +7,11 @@ using System.Linq.Expressions;
 using Catel.Data;
 using Catel.MVVM;
 using CoreCli.Log;
-using CoreCs.Arguments;
 using CoreCs.BaseTypes;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
 using CoreCs.Events;
-using CoreCs.Events.common;
 using CoreCs.Events.impl;
-using CoreCs.Exceptions;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
@@ -28,7 +25,6 @@ using ObraLix.ViewModels.Pos.Sales.Basket.Helpers;
 using LibCsMvvm.Commands;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Helpers.impl;
-using LibCsServices.WindowsServices;
 
 namespace ObraLix.ViewModels.Pos.Sales.RetailSales
 {

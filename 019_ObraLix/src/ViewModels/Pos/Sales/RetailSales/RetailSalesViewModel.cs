@@ -7,8 +7,6 @@ using CoreCs.Services;
 using CoreCs.Tasks.Executor;
 using CoreCs.Values;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.ValueExtensions;
-using CoreCs.Values.Writable;
 using CoreCli;
 using CoreCli.Log;
 using ObraLix.Localization;

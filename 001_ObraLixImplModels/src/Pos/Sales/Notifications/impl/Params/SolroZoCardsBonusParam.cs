@@ -7,7 +7,6 @@ using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.Sales.Notifications;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using VelveTo.SalesManager;
-using CoreCs.modules.Vars;
 using LibCoreCli;
 
 namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params

@@ -1,6 +1,3 @@
-using CoreCs.BaseTypes;
-using VelveTo.Configurator;
-using VelveTo.ConfiguratorV2;
 
 namespace ObraLix.Models.Configuration.Common.Findable.Data
 {

@@ -6,7 +6,6 @@ using VelveTo.Office.Goods.InventoryMovementDocuments;
 using VelveTo.Office.Goods.GoodsImport;
 using VelveTo.Office.Goods;
 using ObraLix.Services.PhpReporterService;
-using VelveTo.Office.Logs;
 using VelveTo.Office.Goods.Logs;
 using ObraLix.Models.DBaseGoods.Office.Goods.Logs.SalesLog.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.Logs.GoodHistory.factories;

@@ -1,6 +1,5 @@
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.БизнесЛогика.АЗС.TheChief.Mir.Implementations.Log;
 using Catel.IoC;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupManager;
 

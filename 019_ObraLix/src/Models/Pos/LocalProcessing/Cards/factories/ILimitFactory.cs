@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using CoreCs.BaseTypes.Min;
 using CoreCs.Units.common.v2;
 using VelveTo.SalesManager.LocalProcessing.CardsManager;
 namespace ObraLix.Models.Pos.LocalProcessing.Cards.factories

@@ -1,5 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-using Catel;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsDocument;
 using ObraLix.Models.Common.factories;

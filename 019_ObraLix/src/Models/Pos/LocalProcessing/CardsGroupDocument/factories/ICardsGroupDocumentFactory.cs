@@ -1,8 +1,6 @@
-using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;
-using Catel;
 using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories

@@ -1,7 +1,5 @@
 using Catel.IoC;
-using CoreCs.AzsTypes;
 using CoreCs.BaseTypes;
-using CoreCs.БизнесЛогика.АЗС.TheChief.Mir.Implementations.Log;
 using CoreCs.Units.common.v2;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument;

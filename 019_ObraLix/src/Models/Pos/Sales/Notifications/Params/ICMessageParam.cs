@@ -1,4 +1,3 @@
-using CoreCli.Log;
 
 namespace ObraLix.Models.Pos.Sales.Notifications.Params
 {

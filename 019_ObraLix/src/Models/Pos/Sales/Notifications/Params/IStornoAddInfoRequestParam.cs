@@ -1,7 +1,4 @@
-using CoreCs.BaseTypes;
-using VelveTo.SalesManager;
 using ObraLix.Models.Pos.Sales.Notifications;
-using LibCoreCli;
 
 namespace ObraLix.Models.Pos.Sales.Notifications.Params
 {

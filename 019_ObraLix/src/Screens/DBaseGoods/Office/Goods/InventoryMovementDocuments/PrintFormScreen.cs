@@ -4,6 +4,7 @@ using ObraLix.Models.DBaseGoods.Office.Goods;
 using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments
 {
@@ -13,10 +14,10 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments
         {
         }
 
-        [ScreenParam("PrintForm", isRequired: true)]
+        [ScreenParam("PrintForm", Required: true)]
         public IDocumentPrintForm PrintForm { get; private set; }
 
-        [ScreenParam("JsonData", isRequired: true)]
+        [ScreenParam("JsonData", Required: true)]
         public string JsonData { get; private set; }
     }
 }

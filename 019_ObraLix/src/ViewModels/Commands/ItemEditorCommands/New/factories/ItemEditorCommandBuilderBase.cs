@@ -2,8 +2,6 @@ using CoreCli.Log;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Builders;
-using CoreCs.Extensions.common;
-using CoreCs.Functions;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
 using CoreCs.Values.common.Value;

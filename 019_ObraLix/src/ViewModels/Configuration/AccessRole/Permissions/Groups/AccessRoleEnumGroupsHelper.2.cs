@@ -8,7 +8,6 @@ using CoreCs.Reflection;
 using VelveTo.AccessManager;
 using CoreCli;
 using ObraLix.Models.Configuration.ReportForm;
-using CoreCs.Concurrency;
 using CoreCs.Services;
 using CoreCs;
 

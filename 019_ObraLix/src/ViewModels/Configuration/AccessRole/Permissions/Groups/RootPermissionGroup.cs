@@ -8,6 +8,7 @@ using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;
 using ObraLix.Models.Configuration.Manager;
 using LibCommonCs.Observable;
+using ObservableObject = LibCommonCs.Observable.ObservableObject;
 
 namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions.Groups
 {

@@ -10,15 +10,11 @@ using CoreCs.BaseTypes;
 using CoreCs.Builders;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
-using CoreCs.Conditions.common.Condition;
 using CoreCs.Events;
 using CoreCs.Events.impl;
-using CoreCs.Events.Value.impl;
 using CoreCs.Services;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.impl;
 using CoreCs.Values.common.ValueEditor;
-using CoreCs.Values.common.ValueEditor.impl;
 using CoreCs.Tasks.Executor;
 using CoreCli;
 using VelveTo.AccessManager;
@@ -43,8 +39,7 @@ using LibCsControls;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
 using LibCsServices.KeyboardNavigation;
-using LibCsServices.KeyboardNavigation.enums;
-using LibCsServices.KeyboardNavigation.Extensions;
+using CommandExecutedEventArgs = LibCsMvvm.Commands.CommandExecutedEventArgs;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Common
 {

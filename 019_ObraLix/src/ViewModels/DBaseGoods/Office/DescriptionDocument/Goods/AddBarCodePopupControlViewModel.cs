@@ -1,7 +1,7 @@
 namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 {
 	using Catel;
-	using LibCommonCs.Values.ValueEditor.factories; 	using CoreCs.Values.common.ConfigurableValue;
+	using LibCommonCs.Values.ValueEditor.factories; 	
 	using CoreCs.Values.common.ValueEditor;
 	using LibCsMvvm;
 	using ObraLix.Services.GkStatus;

@@ -3,7 +3,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 	using System.Collections.ObjectModel;
 	using System.Windows.Input;
 	using Catel;
-	using LibCommonCs.Values.ValueEditor.factories; 	using CoreCs.Values.common.ConfigurableValue;
+	using LibCommonCs.Values.ValueEditor.factories; 	
 	using CoreCs.Values.common.ValueEditor;
 	using LibCsMvvm;
 	using LibCsMvvm.Commands;

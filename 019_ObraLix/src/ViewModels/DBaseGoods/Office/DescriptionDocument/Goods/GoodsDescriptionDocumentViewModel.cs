@@ -8,7 +8,6 @@ using CoreCs.Builders;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
 using CoreCs.BaseTypes;
-using CoreCs.Errors;
 using CoreCs.Events;
 using CoreCs.Events.impl;
 using CoreCs.Services;

@@ -1,5 +1,4 @@
 using CoreCli;
-using CoreCs.Common.Extentions;
 using CoreCs.Tasks.Executor;
 using VelveTo.Office.Goods.DescriptionDocuments;
 using ObraLix.ViewModels.Commands.factories;

@@ -4,7 +4,6 @@ using System.Windows;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Extensions;
 using CoreCs.Services;
 using Catel;
 using VelveTo;

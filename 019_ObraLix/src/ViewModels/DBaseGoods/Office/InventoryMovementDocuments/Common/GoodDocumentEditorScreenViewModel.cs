@@ -48,6 +48,7 @@ using LibCsBaseControls.ValidationNavigationService;
 using LibCsControls;
 using LibCsMvvm.Commands;
 using LibCsServices.KeyboardNavigation;
+using CommandExecutedEventArgs = LibCsMvvm.Commands.CommandExecutedEventArgs;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
 {

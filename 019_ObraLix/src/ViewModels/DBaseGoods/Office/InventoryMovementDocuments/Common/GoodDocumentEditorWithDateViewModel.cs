@@ -1,5 +1,4 @@
 using Catel.Data;
-using CoreCs.Helpers.Common;
 using CoreCs.Tasks.Executor;
 using CoreCs.Values.common.Value;
 using CoreCs.Values.common.ValueEditor;

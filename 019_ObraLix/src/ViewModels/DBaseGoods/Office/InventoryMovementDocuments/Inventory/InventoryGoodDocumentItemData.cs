@@ -1,6 +1,5 @@
 using CoreCli.Log;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.impl;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inventory;
 using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common;

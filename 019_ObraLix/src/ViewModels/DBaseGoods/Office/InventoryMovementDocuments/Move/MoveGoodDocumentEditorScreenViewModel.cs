@@ -301,6 +301,14 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Move
       return (Result)unchecked((ResCode)SupplyPriceSetterResultCode);
     }
 
+    /// <summary>
+    /// Печать документа: формы печатаются командами из GetAdditionalPrintFormCommands.
+    /// </summary>
+    protected override Result OnPrintDocumentExecute()
+    {
+        return CoreCli.ResCode.Ok;
+    }
+
     /// <summary>Дополнительные команды печати для менеджера печатных форм</summary>
     /// <returns>Коллекция дополнительных команд</returns>
     protected override IList<AdditionalCommandWrapper>

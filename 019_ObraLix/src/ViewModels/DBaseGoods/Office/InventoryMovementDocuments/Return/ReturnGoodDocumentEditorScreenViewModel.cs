@@ -141,6 +141,14 @@ public class ReturnGoodDocumentEditorScreenViewModel :
 	#region Overrides
 
 	/// <summary>
+	/// Печать документа: формы печатаются командами из GetAdditionalPrintFormCommands.
+	/// </summary>
+	protected override Result OnPrintDocumentExecute()
+	{
+	    return CoreCli.ResCode.Ok;
+	}
+
+	/// <summary>
 	/// Получить дополнительные команды.
 	/// </summary>
 	protected override IList<AdditionalCommandWrapper>

@@ -1,4 +1,5 @@
 using ObraLix.Models.Pos.BarcodeCollector;
+using CoreCli;
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
 {
     using global::VelveTo.AccessManager;
@@ -287,6 +288,14 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
                 SupplySumValueSetter(Item, Data),
                 "SupplyGoodDocumentItem_SetSupplySum",
                 true);
+        }
+
+        /// <summary>
+        /// Печать документа: формы печатаются командами из GetAdditionalPrintFormCommands.
+        /// </summary>
+        protected override Result OnPrintDocumentExecute()
+        {
+            return CoreCli.ResCode.Ok;
         }
 
         protected override System.Collections.Generic.IList<AdditionalCommandWrapper> GetAdditionalPrintFormCommands()

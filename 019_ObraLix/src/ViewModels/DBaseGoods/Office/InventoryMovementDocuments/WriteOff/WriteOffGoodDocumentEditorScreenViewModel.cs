@@ -48,6 +48,14 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.WriteO
       private set { SetValue(CurrentAmountEditorProperty, value); }
     }
 
+    /// <summary>
+    /// Печать документа: формы печатаются командами из GetAdditionalPrintFormCommands.
+    /// </summary>
+    protected override Result OnPrintDocumentExecute()
+    {
+        return CoreCli.ResCode.Ok;
+    }
+
     protected override IList<AdditionalCommandWrapper> GetAdditionalPrintFormCommands()
     {
       var result = new List<AdditionalCommandWrapper>();

@@ -7,7 +7,6 @@ using Catel.Data;
 using CoreCli;
 using CoreCs.Events;
 using CoreCs.Values.common.ValueEditor;
-using CoreCs.Values.common.ValueEditor.ChainExp;
 using ObraLix.Models.DBaseGoods.Office.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.Logs.SalesLog;

@@ -3,7 +3,6 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument.DataParser;
 using System;
 using System.Collections.Generic;
 using CoreCs.BaseTypes;
-using CoreCs.Converters;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using VelveTo.SalesManager.LocalProcessing.CardsDocManager;

@@ -4,7 +4,6 @@ using System.Linq;
 using Catel;
 using CoreCli.Log;
 using CoreCs.Events;
-using CoreCs.Messaging.Context;
 using CoreCs.Services;
 using CoreCs.Values.common;
 using CoreCs.Values.common.Value;

@@ -4,7 +4,6 @@ using System.Linq;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Events;
-using CoreCs.Messaging.Context;
 using CoreCs.Tasks.Executor;
 using CoreCli;
 using LibCsMvvm.Commands;

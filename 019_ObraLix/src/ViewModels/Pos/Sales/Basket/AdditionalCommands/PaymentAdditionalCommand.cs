@@ -10,7 +10,6 @@ using ObraLix.ViewModels.Pos.AdditionalCommands;
 using ObraLix.ViewModels.Helpers;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Collections.Collections;
 using CoreCs.Tasks.Executor;
 using CoreCs.Values.common.Value;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using CoreCs.BaseTypes;
-using CoreCs.Errors;
 using CoreCs.Helpers;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;

@@ -1,7 +1,6 @@
 using System;
 using Catel.Data;
 using CoreCs.Events.impl;
-using CoreCs.Values.base_classes;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos;
 using ObraLix.Models.Pos.Sales;

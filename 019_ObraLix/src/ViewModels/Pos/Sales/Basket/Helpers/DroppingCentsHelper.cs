@@ -4,7 +4,6 @@ using CoreCs.Events.impl;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.handlers;
 using ObraLix.Models.Pos.Sales;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.Helpers

@@ -8,7 +8,6 @@ using ObraLix.ViewModels.Commands.factories;
 using Catel;
 using CoreCs.BaseTypes;
 using CoreCs.Events;
-using VelveTo.SalesManager.BasketComponents.GoodsAvailability;
 using ObraLix.Models.Pos.Sales.Notifications;
 using CoreCs.Values.common.Value;
 using CoreCs.Builders;

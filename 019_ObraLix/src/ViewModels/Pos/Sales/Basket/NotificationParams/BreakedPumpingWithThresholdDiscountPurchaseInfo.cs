@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using CoreCs.Common;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Common;
@@ -9,8 +8,6 @@ using ObraLix.Models.Pos.Sales;
 #region Import from LibCsFormatting - Formats class
 
 using System.ComponentModel;
-using CoreCs.Checkers.common;
-using CoreCs.Formatting;
 
 #endregion
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams

@@ -1,3 +1,4 @@
+using VelveTo.SalesManager;
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 {
 	using global::ObraLix.ViewModels.Commands.factories;

@@ -6,7 +6,6 @@ using CoreCs.Collections.impl;
 using CoreCs.Units.common.v2.concrete;
 using CoreCli.Log;
 using CoreCs.Collections;
-using CoreCs.Enums;
 using CoreCli;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos;
@@ -17,8 +16,6 @@ using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.Models.Pos.PayMode;
 using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Commands.factories;
-using CoreCs.Commands.common.v3.AsCommands;
-using CoreCs.Log.Stateful;
 
 
 

@@ -10,7 +10,6 @@ using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor.concrete;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.helper;
 using VelveTo.SalesManager;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Sales.Notifications;

@@ -1,6 +1,5 @@
 using CoreCli.Log;
 using CoreCs.Collections;
-using CoreCs.Enums;
 using CoreCli;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos;
@@ -11,8 +10,6 @@ using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.Models.Pos.PayMode;
 using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Commands.factories;
-using CoreCs.Commands.common.v3.AsCommands;
-using CoreCs.Log.Stateful;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 

@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using Catel;
 using CoreCli.Log;
 using CoreCs.Collections.impl;
-using CoreCs.Enums;
 using CoreCli;
 using CoreCs.Collections;
 using CoreCs.BaseTypes;
@@ -15,7 +14,6 @@ using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.Models.Pos.PayMode;
 using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Commands.factories;
-using CoreCs.Log.Stateful;
 using System.Windows.Threading;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams

@@ -1,7 +1,6 @@
 using Catel;
 using CoreCli.Log;
 using CoreCs.Collections;
-using CoreCs.Enums;
 using CoreCli;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos;
@@ -12,8 +11,6 @@ using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.Models.Pos.PayMode;
 using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Commands.factories;
-using CoreCs.Commands.common.v3.AsCommands;
-using CoreCs.Log.Stateful;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2.concrete;
 

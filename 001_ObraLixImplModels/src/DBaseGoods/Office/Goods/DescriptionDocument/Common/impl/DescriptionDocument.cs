@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Catel.Collections;
 using CoreCli;
-using CoreCli.Common;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using VelveTo;

@@ -16,9 +16,6 @@ using CoreCli;
 using LibCoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Helpers;
-using CoreCs.Logic;
-using CoreCs.Values.common.classes;
-using CoreCs.Values.common.classes.impl;
 using CoreCs.Values.common.Value;
 using VelveTo;
 using VelveTo.Office.Goods;
@@ -26,13 +23,8 @@ using VelveTo.Office.Goods.InventoryMovementDocuments;
 using ObraLix.Models.Common;
 using ObraLix.Models.Common.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
-using ObraLix.Models.DBaseMainCatalog.CatalogWorkplaces;
-using ObraLix.Models.Common.impl;
-using ObraLix.Models.DBaseGoods.Goods;
-using ObraLix.Models.DBaseGoods.Goods.impl;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common.factories;
 using ObraLix.Models.Helpers;
-using ObraLix.Models.Common.DataMock;
 using ObraLixImpl.Models.Common.impl;
 
 namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common.impl

@@ -1,7 +1,3 @@
-using CoreCs.BaseTypes;
-using CoreCs.Services;
-using VelveTo.Office.Goods.InventoryMovementDocuments;
-using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inventory.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inventory

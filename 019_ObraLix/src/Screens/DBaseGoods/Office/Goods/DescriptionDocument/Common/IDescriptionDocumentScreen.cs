@@ -1,12 +1,6 @@
-using System;
 using CoreCli;
-using CoreCli.Log;
-using VelveTo.Authorization;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common;
-using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
-using Catel;
-using Catel.Data;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Common
 {

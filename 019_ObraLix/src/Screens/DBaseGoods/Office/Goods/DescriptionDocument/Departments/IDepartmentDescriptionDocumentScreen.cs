@@ -1,5 +1,3 @@
-using VelveTo.Authorization;
-using CoreCli.Log;
 using CoreCs.BaseTypes;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departments;
 using ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Common;

@@ -1,11 +1,5 @@
 using CoreCli;
-using CoreCli.Log;
-using CoreCs;
 using CoreCs.BaseTypes;
-using VelveTo.Authorization;
-using ObraLix.Models.DBaseGoods.Office;
-using ObraLix.Models.DBaseGoods.Office.Goods;
-using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Countries;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
@@ -13,7 +7,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits;
 using ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Common;
 using ObraLix.Screens.Navigation;
-using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Goods
 {

@@ -1,6 +1,4 @@
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using VelveTo.Authorization;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Suppliers;
 using ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Common;
 using ObraLix.Screens.Navigation;

@@ -1,11 +1,6 @@
 using CoreCli;
-using VelveTo.Authorization;
 using ObraLix.Models.Common;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Common;
-using ObraLix.Screens.Common;
-using Catel;
-using Catel.Data;
-using CoreCli.Log;
 using ObraLix.Screens.Navigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common

@@ -1,14 +1,10 @@
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using VelveTo.Authorization;
-using ObraLix.Models.Common;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Countries;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Departments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common;
 using ObraLix.Screens.Navigation;
-using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Goods
 {

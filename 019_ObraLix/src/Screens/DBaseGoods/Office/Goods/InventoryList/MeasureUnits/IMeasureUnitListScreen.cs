@@ -1,10 +1,7 @@
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using VelveTo.Authorization;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common;
 using ObraLix.Screens.Navigation;
-using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.MeasureUnits
 {

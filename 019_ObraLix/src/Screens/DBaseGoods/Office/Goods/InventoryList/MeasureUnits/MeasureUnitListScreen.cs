@@ -5,6 +5,7 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.MeasureUnits
 {

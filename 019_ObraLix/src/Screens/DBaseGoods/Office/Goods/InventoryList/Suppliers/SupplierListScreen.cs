@@ -6,6 +6,7 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Suppliers
 {

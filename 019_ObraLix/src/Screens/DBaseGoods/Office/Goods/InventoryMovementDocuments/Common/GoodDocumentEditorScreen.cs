@@ -1,7 +1,6 @@
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Events.Common.ValueEvents;
 using CoreCs.Values.common.Value;
 using VelveTo.Authorization;
 using VelveTo.AccessManager;

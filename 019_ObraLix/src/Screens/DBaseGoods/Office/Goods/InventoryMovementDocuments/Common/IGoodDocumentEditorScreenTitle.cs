@@ -1,4 +1,3 @@
-using LibCsServices.ScreenNavigation.impl;
 using ObraLix.Screens.Navigation;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 

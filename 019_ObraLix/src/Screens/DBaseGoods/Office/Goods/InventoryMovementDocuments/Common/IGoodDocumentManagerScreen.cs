@@ -1,11 +1,5 @@
 using CoreCli;
-using CoreCli.Log;
-using VelveTo.Authorization;
-using VelveTo.AccessManager;
-using ObraLix.Models.DBaseGoods.Manager;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
-using ObraLix.Models.TheChief;
-using ObraLix.Screens.DBaseGoods.Common;
 using ObraLix.Screens.Navigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common

@@ -1,9 +1,6 @@
 using CoreCli;
-using VelveTo.Authorization;
-using ObraLix.Screens.Common;
 using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journal.Data;
 using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journal;
-using LibCsServices.ScreenNavigation;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Screens.Navigation;
 

@@ -1,11 +1,5 @@
-using CoreCli;
-using CoreCli.Log;
-using VelveTo.Authorization;
-using VelveTo.AccessManager;
-using ObraLix.Models.DBaseGoods.Manager;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Move;
-using ObraLix.Models.TheChief;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Screens.Navigation;
 

@@ -1,12 +1,5 @@
-using Catel;
-using CoreCli.Log;
-using CoreCs.BaseTypes;
-using VelveTo.AccessManager;
-using VelveTo.Authorization;
-using ObraLix.Models.DBaseGoods.Manager;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Supply;
-using ObraLix.Models.TheChief;
 using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
 using ObraLix.Screens.Navigation;
 

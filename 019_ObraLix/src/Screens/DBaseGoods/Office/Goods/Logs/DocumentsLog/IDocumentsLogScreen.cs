@@ -1,19 +1,13 @@
-using System;
 using System.Windows.Data;
-using Catel;
 using CoreCli;
-using VelveTo.Authorization;
-using ObraLix.Models.DBaseGoods.Office.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inventory;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Move;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.RePrice;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Return;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Supply;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff;
-using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using CoreCli.Log;
-using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.Logs.DocumentsLog
 {

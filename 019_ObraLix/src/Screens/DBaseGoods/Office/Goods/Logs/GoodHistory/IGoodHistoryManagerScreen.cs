@@ -1,10 +1,6 @@
-using Catel.MVVM;
 using CoreCli.Log;
-using VelveTo.Authorization;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.Logs.GoodHistory;
-using ObraLix.Screens.Common;
-using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.DBaseGoods.Office.Goods.Logs.GoodHistory
 {

@@ -6,7 +6,6 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Screens.Common;
 using LibCsServices.ScreenNavigation;
 using CoreCli.Log;
-using CoreCs.ScreenNavigation;
 using VelveTo.Authorization;
 using ObraLix.Screens.Navigation;
 using ObraLix.Models.DBaseGoods.Office.Goods.Logs.SalesLog;

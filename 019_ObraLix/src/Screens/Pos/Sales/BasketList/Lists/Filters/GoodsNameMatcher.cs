@@ -3,6 +3,7 @@ using CoreCs.BaseTypes;
 using CoreCs.Tools.String;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.Pos.Sales;
+using JetBrains.Annotations;
 
 namespace ObraLix.Screens.Pos.Sales.BasketList.Lists.Filters
 {

@@ -3,7 +3,6 @@ using Catel;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Helpers.Common;
 using CoreCs.Tasks.Executor;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
@@ -23,7 +22,6 @@ using ObraLix.Models.TheChief;
 using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.IPleaseWaitService;
-using CoreCs.Exceptions;
 using Catel.Data;
 using LibCommonCs.Observable;
 

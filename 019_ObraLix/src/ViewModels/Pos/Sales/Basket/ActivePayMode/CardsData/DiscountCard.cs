@@ -6,6 +6,7 @@ using VelveTo.SalesManager.BasketManager;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData;
+using FuelInfo = ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData.FuelInfo;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData
 {

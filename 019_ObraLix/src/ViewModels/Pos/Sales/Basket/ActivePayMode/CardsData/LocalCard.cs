@@ -7,6 +7,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData
     using ObraLix.Models.Pos.Fuel;
     using ObraLix.Models.Pos.Sales;
     using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData;
+    using FuelInfo = ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData.FuelInfo;
 
 
     public class LocalCard : ILocalCard, ICard, IDisposable

@@ -6,6 +6,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData
     using CoreCli.Log;
     using CoreCs.Units.common.v2.concrete;
     using CoreCs.Values.common.Value;
+    using FuelInfo = ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData.FuelInfo;
 
     /// <summary>
     /// Имплементация карты с ограничениями типа: "Денежный фонд".

@@ -12,6 +12,8 @@ using ObraLix.Models.Pos.Sales;
 using ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData;
 
 using VelveTo.Common.Enums;
+using Log = CoreCli.Log;
+using FuelInfo = ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData.FuelInfo;
 
 using DiscountType = ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData.DiscountType;
 

@@ -14,6 +14,7 @@ using ObraLix.Models.DBaseGoods.Office.Goods;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales;
+using Log = CoreCli.Log;
 
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData

@@ -11,7 +11,6 @@ using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales;
 using LibCommonCs.Observable;
 using LibCsMvvm.ViewModels;
-using CoreCs.Logs;
 using CoreCs.Types;
 using CoreCs.Units.common.v2;
 using System.Collections.Specialized;

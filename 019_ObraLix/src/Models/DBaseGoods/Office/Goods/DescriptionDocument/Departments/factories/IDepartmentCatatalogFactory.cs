@@ -1,9 +1,7 @@
 using CoreCs.BaseTypes;
 using VelveTo.Office.Goods.DescriptionDocuments;
 using ObraLix.Models.Common.factories;
-using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departments;
-using System.Diagnostics.CodeAnalysis;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departments.factories
 {

@@ -1,7 +1,5 @@
-using System.Diagnostics.CodeAnalysis;
 using CoreCs.BaseTypes;
 using VelveTo.Office.Goods.DescriptionDocuments;
-using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods;
 using ObraLix.Models.Common.factories;
 

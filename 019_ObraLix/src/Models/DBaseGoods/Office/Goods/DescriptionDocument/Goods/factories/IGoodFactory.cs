@@ -1,7 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-using CoreCs.BaseTypes;
-using VelveTo.Office.Goods.DescriptionDocuments;
-using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.factories;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods.factories
 {

@@ -1,9 +1,6 @@
 using CoreCs.BaseTypes;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Warehouse;
 using VelveTo.Office.Goods.DescriptionDocuments;
-using System.Diagnostics.CodeAnalysis;
-using Catel;
-using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.factories;
 using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Warehouse.factories

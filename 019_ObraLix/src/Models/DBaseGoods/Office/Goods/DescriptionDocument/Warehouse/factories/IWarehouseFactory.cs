@@ -1,10 +1,3 @@
-using CoreCs.BaseTypes;
-using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Warehouse;
-using VelveTo.Office.Goods.DescriptionDocuments;
-using System.Diagnostics.CodeAnalysis;
-using Catel;
-using LibCoreCli;
-using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.factories;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Warehouse.factories
 {

@@ -1,9 +1,4 @@
-using System.Diagnostics.CodeAnalysis;
-using VelveTo;
-using VelveTo.Office.Goods.InventoryList;
-using VelveTo.SalesManager;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Countries;
-using CoreCli;
 using CoreCs.BaseTypes;
 using ObraLix.Models.Common.factories;
 

@@ -1,8 +1,4 @@
-using System.Diagnostics.CodeAnalysis;
-using CoreCli;
-using CoreCli.Log;
 using CoreCs.BaseTypes;
-using VelveTo.Office.Goods.InventoryList;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Goods;
 using ObraLix.Models.Common.factories;
 

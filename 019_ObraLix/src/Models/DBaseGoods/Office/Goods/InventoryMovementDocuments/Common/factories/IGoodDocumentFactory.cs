@@ -1,9 +1,6 @@
-using System;
-using Catel;
 using CoreCs.BaseTypes;
 using VelveTo.Office.Goods.InventoryMovementDocuments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common;
-using System.Diagnostics.CodeAnalysis;
 using ObraLix.Models.Common.factories;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common.factories

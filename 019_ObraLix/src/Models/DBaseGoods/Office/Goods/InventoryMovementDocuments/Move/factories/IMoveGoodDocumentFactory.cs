@@ -1,5 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-using CoreCs.BaseTypes;
 using VelveTo.Office.Goods.InventoryMovementDocuments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Move;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common.factories;

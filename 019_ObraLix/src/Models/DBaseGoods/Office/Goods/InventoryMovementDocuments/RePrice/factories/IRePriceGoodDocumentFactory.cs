@@ -1,4 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
 using VelveTo.Office.Goods.InventoryMovementDocuments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.RePrice;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common.factories;

@@ -1,7 +1,5 @@
-using CoreCs.BaseTypes;
 using VelveTo.Office.Goods.InventoryMovementDocuments;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff;
-using System.Diagnostics.CodeAnalysis;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common.factories;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff.factories

@@ -1,0 +1,15 @@
+// Stand-in for Catel (Catel.Core): reflection helpers on Type.
+using System;
+
+namespace Catel.Reflection
+{
+    public static class TypeExtensions
+    {
+        /// <summary>True when the type is the interface itself or implements it.</summary>
+        public static bool ImplementsInterfaceEx<TInterface>(this Type type)
+        {
+            Argument.IsNotNull(nameof(type), type);
+            return typeof(TInterface).IsAssignableFrom(type);
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using CoreCli;
+using CoreCli.Log;
+using LibCoreCli;
+using LibCsServices.ScreenNavigation;
+using LibCsServices.ScreenNavigation.Focus;
+using LibCsServices.ScreenNavigation.impl;
+using LibCsServices.ScreenNavigation.Navigation.impl;
+using Xunit;
+
+namespace GasKit.Tests.UiLibs
+{
+    // The screen navigation service as the program builds it: a tree of ScreenBase screens from
+    // ScreenNavigationFactory, and the service over it.
+    public class ScreenNavigationTests
+    {
+        private static readonly ILog m_Log = Logs.Create("UiLibs", new StubLoggerObj(new StubLog()));
+
+        private class TestScreen : ScreenBase
+        {
+            public TestScreen(int ScreenType) : base(ScreenType, m_Log) { }
+
+            public override IFocusState FocusState { get; protected set; }
+
+            public void SetCanClose(Result Value) { CanClose = Value; }
+
+            protected override IScreenTitleController CreateTitle() { return new ScreenTitle(); }
+
+            private class ScreenTitle : ScreenTitleBase { }
+        }
+
+        private readonly TestScreen m_List = new TestScreen(1);
+        private readonly TestScreen m_Details = new TestScreen(2);
+        private readonly TestScreen m_Dialog = new TestScreen(3);
+        private readonly IScreenNavigationService m_Navigation;
+
+        public ScreenNavigationTests()
+        {
+            var factory = new ScreenNavigationFactory();
+            INavigationTreeBuilder tree = factory.CreateNavigationTree(m_Log);
+            tree.Add(factory.CreateNavigationItem("List", m_List, "Pos/List"));
+            tree.Add(factory.CreateNavigationItem("Details", m_Details, "Pos/Details"));
+            tree.Add(factory.CreateNavigationItem("Dialog", m_Dialog, "Pos/Dialog"));
+            m_Navigation = factory.CreateScreenNavigationService(tree, 10, m_Log);
+        }
+
+        [Fact]
+        public void OpenThenBack_ClosesTheNewScreenAndReopensThePreviousOne()
+        {
+            Assert.True((bool)m_Navigation.OpenNormal("Pos/List"));
+            Assert.True((bool)m_Navigation.OpenNormal("Pos/Details"));
+            Assert.Equal(ScreenStates.Closed, m_List.State);
+            Assert.True(m_Navigation.CanBack);
+
+            Assert.True((bool)m_Navigation.Back());
+
+            Assert.Same(m_List, m_Navigation.CurrentItem.Screen);
+            Assert.Equal(ScreenStates.Open, m_List.State);
+            Assert.Equal(ScreenStates.Closed, m_Details.State);
+            Assert.False(m_Navigation.CanBack);
+        }
+
+        [Fact]
+        public void BackWithModalOpen_HidesOnlyTheModal()
+        {
+            m_Navigation.OpenNormal("Pos/List");
+            m_Navigation.OpenNormal("Pos/Details");
+            bool closed = false;
+            m_Navigation.ModalClosed += (Sender, Args) => closed = true;
+
+            Assert.True((bool)m_Navigation.OpenModal("Pos/Dialog"));
+            Assert.Equal(ScreenPositions.Modal, m_Dialog.Position);
+
+            Assert.True((bool)m_Navigation.Back());
+
+            Assert.True(closed);
+            Assert.Null(m_Navigation.ModalItem);
+            Assert.Equal(ScreenStates.Closed, m_Dialog.State);
+            Assert.Same(m_Details, m_Navigation.CurrentItem.Screen);
+        }
+
+        [Fact]
+        public void ScreenThatRefusesToClose_KeepsNavigationWhereItIs()
+        {
+            m_Navigation.OpenNormal("Pos/List");
+            m_List.SetCanClose(ResCode.AccessDenied);
+
+            Result res = m_Navigation.OpenNormal("Pos/Details");
+
+            Assert.False((bool)res);
+            Assert.Same(m_List, m_Navigation.CurrentItem.Screen);
+            Assert.Equal(ScreenStates.Open, m_List.State);
+            Assert.NotEqual(ScreenStates.Open, m_Details.State);
+        }
+    }
+}
