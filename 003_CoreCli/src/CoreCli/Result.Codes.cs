@@ -16,6 +16,34 @@ namespace CoreCli
         }
 
         /// <summary>
+        /// The two top bits of a code give its severity, as in the service's raw codes (0xE402....
+        /// is an error): 0 success, 1 information, 2 warning, 3 error. The named failures are
+        /// small negative numbers, so they read as errors.
+        /// </summary>
+        private uint Severity()
+        {
+            return (uint) m_Value >> 30;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool IsError()
+        {
+            return Severity() == 3;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool IsWarning()
+        {
+            return Severity() == 2;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool IsInfo()
+        {
+            return Severity() == 1;
+        }
+
+        /// <summary>
         /// A Result tests as a condition (if (Res), if (!Res), Res && ..., Res == false): true when
         /// it is good.
         /// </summary>
@@ -205,9 +233,12 @@ namespace CoreCli
         public static Result ResCanNotExecute { get { return new Result(ResCode.ResCanNotExecute); } }
         public static Result ResInvalidParam { get { return new Result(ResCode.ResInvalidParam); } }
         public static Result ResInvalidParamState { get { return new Result(ResCode.ResInvalidParamState); } }
+        public static Result ResNo { get { return new Result(ResCode.ResNo); } }
+        public static Result ResNotAllow { get { return new Result(ResCode.ResNotAllow); } }
         public static Result ResOK { get { return new Result(ResCode.ResOK); } }
         public static Result ResOk { get { return new Result(ResCode.ResOk); } }
         public static Result ResWarning { get { return new Result(ResCode.ResWarning); } }
+        public static Result ResYes { get { return new Result(ResCode.ResYes); } }
         public static Result SalesBasketNullObject { get { return new Result(ResCode.SalesBasketNullObject); } }
         public static Result SaleZeroOrder { get { return new Result(ResCode.SaleZeroOrder); } }
         public static Result StateIsAlreadySet { get { return new Result(ResCode.StateIsAlreadySet); } }
@@ -232,6 +263,11 @@ namespace CoreCli
     public static class ResCodeExtensions
     {
         public static Result R(this ResCode Code)
+        {
+            return new Result(Code);
+        }
+
+        public static Result Cli(this ResCode Code)
         {
             return new Result(Code);
         }

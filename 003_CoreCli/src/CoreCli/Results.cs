@@ -12,6 +12,11 @@ namespace CoreCli
         public static Result ParamNotPresent { get { return new Result(ResCode.ParamNotPresent); } }
         public static Result NullReference { get { return new Result(ResCode.NullReference); } }
         public static Result ValueIsNotSet { get { return new Result(ResCode.ValueIsNotSet); } }
+        public static Result FeatureIsNotAccessable { get { return new Result(ResCode.FeatureIsNotAccessable); } }
+        public static Result FuelPumpIsBusy { get { return new Result(ResCode.FuelPumpIsBusy); } }
+        public static Result FiscalRegistry_OutcomeValueIsEmpty { get { return new Result(ResCode.FiscalRegistry_OutcomeValueIsEmpty); } }
+        public static Result FiscalRegistry_OutcomeValueIsNegative { get { return new Result(ResCode.FiscalRegistry_OutcomeValueIsNegative); } }
+        public static Result ScreenYouAreTryingToOpenWasRemoved { get { return new Result(ResCode.ScreenYouAreTryingToOpenWasRemoved); } }
 
         public static class Common
         {

@@ -1184,6 +1184,15 @@ unsafe internal partial struct ChequeVectorBase
 }
 
 //  NativeCppClass
+unsafe internal partial struct CliTypes
+{
+  //  NativeCppEnum
+  internal enum TGkClientKind : int
+  {
+  }
+}
+
+//  NativeCppClass
 unsafe internal partial struct ComparerHolder
 {
 }
@@ -3937,13 +3946,13 @@ unsafe internal partial struct SalesManagerVectorBase
 }
 
 //  NativeCppClass
-unsafe internal partial struct SalesStateManager
+unsafe public partial struct SalesStateManager
 {
   //  NativeCppClass
-  unsafe internal partial struct SalesRegCli
+  unsafe public partial struct SalesRegCli
   {
     //  NativeCppClass
-    unsafe internal partial struct BankCardNumber
+    unsafe public partial struct BankCardNumber
     {
     }
   }
@@ -4502,10 +4511,10 @@ unsafe internal partial struct UserTokenVectorBase
 }
 
 //  NativeCppClass
-unsafe internal partial struct Uss
+unsafe public partial struct Uss
 {
   //  NativeCppClass
-  unsafe internal partial struct CUnitRole
+  unsafe public partial struct CUnitRole
   {
   }
 }
@@ -6145,7 +6154,22 @@ unsafe internal partial struct np
 }
 
 //  NativeCppClass
+unsafe internal partial struct nq
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct nr
+{
+}
+
+//  NativeCppClass
 unsafe internal partial struct ns
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct nt
 {
 }
 
@@ -6160,12 +6184,27 @@ unsafe internal partial struct nv
 }
 
 //  NativeCppClass
+unsafe internal partial struct ob
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct oc
+{
+}
+
+//  NativeCppClass
 unsafe internal partial struct oe
 {
 }
 
 //  NativeCppClass
 unsafe internal partial struct oi
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct oj
 {
 }
 

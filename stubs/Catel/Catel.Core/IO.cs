@@ -9,5 +9,14 @@ namespace Catel.IO
             Argument.IsNotNullOrWhitespace(nameof(path), path);
             return System.IO.Path.GetDirectoryName(path.TrimEnd(System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar));
         }
+
+        /// <summary>The path with a directory separator at its end (added when missing).</summary>
+        public static string AppendTrailingSlash(string path)
+        {
+            Argument.IsNotNull(nameof(path), path);
+            if (path.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) || path.EndsWith(System.IO.Path.AltDirectorySeparatorChar.ToString()))
+                return path;
+            return path + System.IO.Path.DirectorySeparatorChar;
+        }
     }
 }

@@ -140,29 +140,8 @@ namespace GasKit.Tests.GkLogView
             Assert.Equal(5u, reader.ReadRecordsCount);
         }
 
-        private struct Line : IRecord
-        {
-            public Line(uint Number, string Message) : this()
-            {
-                this.Number = Number;
-                this.Message = Message;
-            }
-
-            public Id<CLogSupplier> LogSupplierId { get { return new Id<CLogSupplier>(1); } }
-            public uint Number { get; private set; }
-            public TLogLevel Level { get { return TLogLevel.Info; } }
-            public ISourcer Sourcer { get { return null; } }
-            public DateTime Time { get { return DateTime.MinValue; } }
-            public string Message { get; private set; }
-            public int CompareTo(IRecord Other) { return Number.CompareTo(Other.Number); }
-        }
-
-        private class NoRestorer : ISourcerRestorer
-        {
-            public void Restore(ISourcer Sourcer) { }
-        }
-
-        // Runs each task at once on the calling thread (App takes Instances.MultithreadedAsyncExecutorFactory).
+        // Runs each task at once on the calling thread. App takes Instances.MultithreadedAsyncExecutorFactory,
+        // but Instances.Init builds WPF-typed editors that Mono cannot load.
         private class InlineExecutors : IAsyncExecutorFactory
         {
             public IExecutor<P, Result> Create<P>(Func<P, Result> Function, object Tag) { return new Inline<P, Result>(Function); }
@@ -189,17 +168,6 @@ namespace GasKit.Tests.GkLogView
                     OnExecuted(this, new TaskExecutedEventArgs<P, R>(new Id<CTask>(1), Param, result));
                 return new Id<CTask>(1);
             }
-        }
-
-        private class InlineDispatcher : IDispatcherService
-        {
-            public void BeginInvoke(Action Action) { Action(); }
-            public void BeginInvoke(System.Windows.Threading.DispatcherPriority Priority, Delegate Method) { Method.DynamicInvoke(); }
-            public void BeginInvokeIfRequired(Action Action) { Action(); }
-            public void Invoke(Action Action) { Action(); }
-            public object InvokeWithResult(Delegate Method, params object[] Args) { return Method.DynamicInvoke(Args); }
-            public T InvokeWithResult<T>(Func<T> Func, params object[] Args) { return Func(); }
-            public bool CheckAccess() { return true; }
         }
     }
 }

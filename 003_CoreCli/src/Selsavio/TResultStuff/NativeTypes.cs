@@ -13,5 +13,14 @@ namespace Selsavio.TResultStuff
   //  NativeCppClass
   unsafe public partial struct CResultHelper
   {
+    /// <summary>True when the helper holds one of the access-denied codes.</summary>
+    public bool isAccessDenied()
+    {
+      fixed (CResultHelper* Self = &this)
+      {
+        var Code = (CoreCli.ResCode) Module1.GetResultCode(Self);
+        return Code == CoreCli.ResCode.AccessDenied || Code == CoreCli.ResCode.ACCESS_DENIED || Code == CoreCli.ResCode.AccessDeniedForCurrentUser;
+      }
+    }
   }
 }

@@ -4,7 +4,6 @@ namespace VelveTo.Configurator.WorkPlace
     using CoreCs.BaseTypes;
     using LibCoreCli;
 
-    using CoreCs   .ValueTypes;
 
     
     public interface IGkWorkPlaceFiscalRegToFuelKindBinding

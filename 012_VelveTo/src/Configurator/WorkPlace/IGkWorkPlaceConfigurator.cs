@@ -3,7 +3,6 @@ namespace VelveTo.Configurator.WorkPlace
     using CoreCs.BaseTypes;
     using CoreCli;
     
-    using CoreCs   .ValueTypes;
 
     using VelveTo.ConfiguratorV2;
 

@@ -7,7 +7,7 @@ namespace CoreCli.Log {
 			return new SkeletalLog( Name, Logger );
 		}
 
-		public static IGkLog ToGkLog( ILog Log )
+		public static IGkLog ToGkLog( this ILog Log )
 		{
 			return new CLogCli( Log.GetName(), Log.GetGkLoggerObj() );
 		}

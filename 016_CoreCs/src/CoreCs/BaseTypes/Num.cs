@@ -102,6 +102,12 @@ namespace CoreCs.BaseTypes
 			return true;
 		}
 
+		public bool IsValid {
+			get {
+				return CheckIsValid();
+			}
+		}
+
 		public bool CheckIsValid()
 		{
 			if (!m_Initialized)

@@ -10,6 +10,7 @@ namespace LibCsControls.Attached.Adorners {
 	using CoreCs.Comparers;
 	using CoreCs.Containers;
 	using global::Catel.Collections;
+	using global::Catel.Data;
 	using global::Catel.IoC;
 	using LibCsBaseControls.Helpers;
 	using LibCsBaseControls.ValidationNavigationService;

@@ -1,7 +1,6 @@
 namespace ObraLix.Models.Common
 { 
   using CoreCs.BaseTypes;
-  using CoreCs.User.Models;
   using CoreCs.Values.common.Value;
   using CoreCli;
 

@@ -18,7 +18,7 @@ namespace ObraLix.Models.Sys
     /// <summary>
     /// GasKit model.
     /// </summary>
-    public interface IGasKit : Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, System.ComponentModel.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, System.ComponentModel.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, System.ComponentModel.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, CoreCs.Sys.IAsyncDisposable, LibCommonCs.Sys.IDisposableEx, System.IDisposable
+    public interface IGasKit : Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, Catel.Data.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, Catel.Data.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, Catel.Data.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, CoreCs.Sys.IAsyncDisposable, LibCommonCs.Sys.IDisposableEx, System.IDisposable
     {
         CoreCs.Values.common.Value.IValue<string> UserName { get; }
         ObraLix.Models.Pos.Manager.IPosManager PosManager { get; }

@@ -5,7 +5,7 @@ using VelveTo.AccessManager;
 
 namespace ObraLix.Models.Sys
 {
-    public interface IUser : ObraLix.Models.Common.IUpdatableModel<CoreCs.BaseTypes.CUser>, Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, System.ComponentModel.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, System.ComponentModel.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, System.ComponentModel.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, ObraLix.Models.Common.IUpdatable, ObraLix.Models.Common.IUpdatableListItem, CoreCs.BaseTypes.IIdentifiable<CoreCs.BaseTypes.CUser>
+    public interface IUser : ObraLix.Models.Common.IUpdatableModel<CoreCs.BaseTypes.CUser>, Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, Catel.Data.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, Catel.Data.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, Catel.Data.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, ObraLix.Models.Common.IUpdatable, ObraLix.Models.Common.IUpdatableListItem, CoreCs.BaseTypes.IIdentifiable<CoreCs.BaseTypes.CUser>
     {
         IValue<string> DisplayLoginName { get; }
 

@@ -5,7 +5,7 @@ using CoreCs.Values.common.Value;
 
 namespace ObraLix.Models.Sys
 {
-    public interface IWorkPlaceInfo : Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, System.ComponentModel.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, System.ComponentModel.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, System.ComponentModel.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, CoreCs.BaseTypes.IIdentifiable<CoreCs.BaseTypes.CWorkPlace>
+    public interface IWorkPlaceInfo : Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, Catel.Data.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, Catel.Data.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, Catel.Data.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, CoreCs.BaseTypes.IIdentifiable<CoreCs.BaseTypes.CWorkPlace>
     {
         string ModuleName { get; }
 

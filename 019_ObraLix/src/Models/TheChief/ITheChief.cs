@@ -11,7 +11,7 @@ using ObraLix.Services.SoundEffectService;
 
 namespace ObraLix.Models.TheChief
 {
-    public interface ITheChief : IUiState, IAuthorizationState, Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, System.ComponentModel.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, System.ComponentModel.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, System.ComponentModel.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, IGasKitUiSettings, ISystemInfo, CoreCs.Sys.IAsyncDisposable, LibCommonCs.Sys.IDisposableEx, System.IDisposable
+    public interface ITheChief : IUiState, IAuthorizationState, Catel.Data.IModel, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Catel.Data.IParent, Catel.Data.IAdvancedEditableObject, System.ComponentModel.IEditableObject, Catel.Data.IModelEditor, Catel.Data.IModelValidation, System.ComponentModel.INotifyDataErrorInfo, Catel.Data.INotifyDataWarningInfo, System.ComponentModel.IDataErrorInfo, Catel.Data.IDataWarningInfo, Catel.Data.IModelSerialization, System.Xml.Serialization.IXmlSerializable, System.Runtime.Serialization.ISerializable, IGasKitUiSettings, ISystemInfo, CoreCs.Sys.IAsyncDisposable, LibCommonCs.Sys.IDisposableEx, System.IDisposable
     {
         VelveTo.SalesManager.IGkAgentSalesManager GkAgentSalesManager { get; }
 

@@ -22,8 +22,8 @@ namespace ObraLix.ViewModels.Helpers
 
     private bool m_RefreshFlag;
     private ObservableCollectionMapper<object, object> m_GroupsMapper;
-    private ReadOnlyObservableCollection<object> m_Groups;
-    private ReadOnlyObservableCollection<object> m_LastBaseGroups;
+    private System.Collections.ObjectModel.ReadOnlyObservableCollection<object> m_Groups;
+    private System.Collections.ObjectModel.ReadOnlyObservableCollection<object> m_LastBaseGroups;
     private bool m_LastBaseIsGrouping;
 
     #endregion
@@ -81,7 +81,7 @@ namespace ObraLix.ViewModels.Helpers
         m_GroupsMapper =
           new ObservableCollectionMapper<object, object>( m_LastBaseGroups,
                                                           O => new ExtendedGroup( O as CollectionViewGroup ) );
-        m_Groups = new ReadOnlyObservableCollection<object>( m_GroupsMapper );
+        m_Groups = new System.Collections.ObjectModel.ReadOnlyObservableCollection<object>( m_GroupsMapper );
       }
       else
       {

@@ -6,7 +6,13 @@ namespace Catel.Collections
 {
     public static class CollectionExtensions
     {
-        public static void ForEach<T>(this IEnumerable<T> collection, Action<T> action)
+        /// <summary>Calls the action for each item.</summary>
+        /// <remarks>
+        /// CoreCs.MethodExt has a ForEach of the same form, and some files import both namespaces.
+        /// The trailing optional parameter (unused) makes C# prefer that one there, which does the
+        /// same work, instead of reporting an ambiguous call.
+        /// </remarks>
+        public static void ForEach<T>(this IEnumerable<T> collection, Action<T> action, object unused = null)
         {
             Argument.IsNotNull(nameof(collection), collection);
             Argument.IsNotNull(nameof(action), action);

@@ -1,6 +1,4 @@
-// Stand-in for Catel (Catel.Core): the model interfaces the code names. The warning and
-// edit-session interfaces stand in System.ComponentModel, where every caller names them
-// (beside IDataErrorInfo and IEditableObject).
+// Stand-in for Catel (Catel.Core): the model interfaces the code names.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -33,10 +31,7 @@ namespace Catel.Data
     public interface IModel : INotifyPropertyChanging, INotifyPropertyChanged, IParent, IAdvancedEditableObject, IModelEditor, IModelValidation, IModelSerialization
     {
     }
-}
 
-namespace System.ComponentModel
-{
     /// <summary>IEditableObject whose edit session can be started, ended and cancelled.</summary>
     public interface IAdvancedEditableObject : IEditableObject
     {

@@ -11,7 +11,6 @@ namespace ObraLix.Models.Pos.FiscalReg
 	using ObraLix.Models.Common;
 
 	using VelveTo.SalesManager;
-	using VelveTo.SalesManager.SaleDocManager;
 	using VelveTo.SalesManager.FiscalRegManager;
 	using CoreCs.Units.common.v2;
 

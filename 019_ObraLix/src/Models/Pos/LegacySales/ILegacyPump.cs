@@ -28,7 +28,7 @@ namespace ObraLix.Models.Pos.LegacySales
         Resume          // Выполняется продолжение работы колонки
     }
 
-    public interface ILegacyPump : IStateUpdateController, INotifyPropertyChanged, INumable<CPump>, IDisposable
+    public interface ILegacyPump : IStateUpdateController, INotifyPropertyChanged, INumable<CPump>, IIdentifiable<CPump>, IDisposable
     {
         ObservableCollection<IFuelNozzle> Nozzles { get; }
         IValue<bool> IsOrderByVolume { get; }

@@ -1,7 +1,6 @@
 using VelveTo.SalesManager.PayModeManager;
 using ObraLix.Models.Common;
 using ObraLix.Models.TheChief;
-using LibCsControls.Grid.grid.@base;
 using CoreCs.BaseTypes;
 using VelveTo;
 using LibCommonCs.Observable;

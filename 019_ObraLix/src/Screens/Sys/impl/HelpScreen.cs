@@ -6,7 +6,7 @@ namespace ObraLix.Screens.Sys.impl
 
 	using ObraLix.Screens.Common;
 
-	using ResCodes = CoreCli.ResCodes;
+	using ResCodes = CoreCli.ResCode;
 
 	/// <summary>
 	/// Help screen

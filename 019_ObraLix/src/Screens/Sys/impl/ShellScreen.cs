@@ -39,7 +39,7 @@ namespace ObraLix.Screens.Sys.impl
 	using LibCsServices.KeyboardNavigation;
 	using LibCsServices.ScreenNavigation;
 
-	using ResCodes = CoreCli.ResCodes;
+	using ResCodes = CoreCli.ResCode;
 
 	/// <summary>
 	/// Shell screen

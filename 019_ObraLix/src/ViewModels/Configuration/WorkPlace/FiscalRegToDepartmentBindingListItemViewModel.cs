@@ -5,23 +5,18 @@ using Catel.Data;
 using Catel.MVVM;
 using Catel.MVVM.Commands;
 using ObraLix.Models.Common;
-using CoreCs.Extensions.LinqExtended;
 using CoreCs.Collections;
 using ObraLix.Models.Configuration.FiscalReg;
 using ObraLix.Models.Configuration.Department;
 using ObraLix.ViewModels.Configuration.FiscalReg;
 using ObraLix.Models.Configuration.Common;
-using CoreCs.Visitors;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using CoreCli;
 using VelveTo.Configurator;
-using LibCommonCs.Values.ValueInfo.factories;
 using System.Collections.ObjectModel;
 using LibCommonCs.Values.ValueEditor.factories;
 using CoreCli.Log;
-using CoreCs.Collections.factories;
-using CoreCs.Values.factories.ValueEditor;
 using CoreCs.Values.common.ValueEditor;
 
 

@@ -22,7 +22,6 @@ using CoreCs.Units.common.v2.concrete;
 using CoreCs.Units.common.v2.Editor;
 using CoreCs.Units.common.v2.Editor.concrete;
 using CoreCs.Values.common.Value;
-using CoreCs.Values.common.Value.@base;
 using CoreCs.Values.common.ValueEditor;
 using VelveTo.SalesManager;
 using ObraLix.Localization;

@@ -11,7 +11,6 @@ using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.FuelIncomeDocument;
 using ObraLix.Models.Pos.FuelDecomeDocument;
 using Catel.MVVM;
-using CoreCs.Units.common.v2.@base;
 
 namespace ObraLix.ViewModels.Pos.RemainingFuel
 {

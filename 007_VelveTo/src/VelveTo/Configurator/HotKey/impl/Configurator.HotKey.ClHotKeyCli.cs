@@ -15,7 +15,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.HotKey.impl
 {
-internal class CHotKeyCli : HotKeyItemBase, VelveTo.Configurator.IGkHotKey
+internal class CHotKeyCli : HotKeyItemBase, VelveTo.Configurator.HotKey.IGkHotKey
 {
 
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> m_Id; 

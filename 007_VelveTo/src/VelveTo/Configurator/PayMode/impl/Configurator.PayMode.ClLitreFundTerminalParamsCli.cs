@@ -11,7 +11,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.PayMode.impl
 {
-internal class CLitreFundTerminalParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkLitreFundTerminalParams
+internal class CLitreFundTerminalParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkLitreFundTerminalParams
 {
 
     public unsafe CLitreFundTerminalParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
@@ -22,7 +22,7 @@ internal class CLitreFundTerminalParamsCli : VelveTo.Configurator.PayMode.impl.C
 /// <summary>
 /// A view with no members of its own. It gets its id only when CPayModeCli hands it out.
 /// </summary>
-internal class CLocalCardsPayModeParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkLocalCardsPayModeParams
+internal class CLocalCardsPayModeParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkLocalCardsPayModeParams
 {
 
     public unsafe CLocalCardsPayModeParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
@@ -30,7 +30,7 @@ internal class CLocalCardsPayModeParamsCli : VelveTo.Configurator.PayMode.impl.C
     }
 }
 
-internal class CPetrolPlusParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkPetrolPlusParams
+internal class CPetrolPlusParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkPetrolPlusParams
 {
 
     public unsafe CPetrolPlusParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
@@ -38,7 +38,7 @@ internal class CPetrolPlusParamsCli : VelveTo.Configurator.PayMode.impl.CParamsB
     }
 }
 
-internal class CSimpleCashParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.IGkSimpleCashParams
+internal class CSimpleCashParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkSimpleCashParams
 {
 
     public unsafe CSimpleCashParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)

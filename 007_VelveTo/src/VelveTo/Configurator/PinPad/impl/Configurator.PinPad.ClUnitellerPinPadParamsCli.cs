@@ -11,7 +11,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.PinPad.impl
 {
-internal class CUnitellerPinPadParamsCli : VelveTo.Configurator.IGkUnitellerPinPadParams
+internal class CUnitellerPinPadParamsCli : VelveTo.Configurator.PinPad.IGkUnitellerPinPadParams
 {
 
     private unsafe Selsavio.Cfg.Configurator.Validated.IPinPadConfigurator* m_Configurator;

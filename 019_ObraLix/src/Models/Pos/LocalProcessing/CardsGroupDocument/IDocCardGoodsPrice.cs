@@ -1,5 +1,4 @@
 using CoreCli;
-using CoreCs.АвтоматизированнаяАЗС.Localize;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
@@ -7,7 +6,6 @@ using CoreCs.Values.common.Value;
 using LibCommonCs.Observable;
 using ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument.factories;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
-using CoreCs.Values.common.DataContainer;
 using VelveTo;
 
 namespace ObraLix.Models.Pos.LocalProcessing.CardsGroupDocument

@@ -2,7 +2,6 @@ using Catel.MVVM;
 using CoreCs.Values.common.ValueEditor;
 using ObraLix.Models.Configuration.FuelPump.Params;
 using ObraLix.ViewModels.Common;
-using global::CoreCs.Exceptions.ExceptionsChain;
 using LibCommonCs.Values.ValueEditor;
 using LibCommonCs.Values.ValueEditor.factories;
 

@@ -66,6 +66,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     #endregion
 
 
+    public virtual void BeginUpdate() { m_InUpdateMode = true; }
     public virtual void EndUpdate() { m_InUpdateMode = false; }
 
     public virtual IGkBarcodeData GetListItemById(string Id)

@@ -135,6 +135,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
             return (CoreCli.Result) CoreCli.ResCode.NotImplemented;
         }
 
+        public virtual void BeginUpdate()
+        {
+            this.m_InUpdateMode = true;
+        }
+
         public virtual void EndUpdate()
         {
             this.m_InUpdateMode = false;

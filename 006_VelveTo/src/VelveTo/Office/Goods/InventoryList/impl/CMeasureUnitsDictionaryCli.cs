@@ -67,6 +67,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     #endregion
 
 
+    public virtual void BeginUpdate() { m_InUpdateMode = true; }
     public virtual void EndUpdate() { m_InUpdateMode = false; }
 
     public virtual IGkIdentifiable<COfficeMeasureUnit> GetListItemById(Id<COfficeMeasureUnit> Id)

@@ -21,14 +21,10 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
     using global::ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common;
     using global::ObraLix.ViewModels.Helpers;
     using global::ObraLix.ViewModels.Pos.AdditionalCommands;
-    using global::ObraLix.ViewModels.Pos.Common.BaseCommands.PrintCommands;
     using global::LibCsBaseControls.ValidationNavigationService;
     using global::LibCsMvvm.Commands;
-    using global::CoreCli.ResultsEx;
-    using global::CoreCli.Services.Misc;
     using global::CoreCs.BaseTypes;
     using global::CoreCs.Collections;
-    using global::CoreCs.Extensions;
     using global::CoreCs.Reflection;
     using global::CoreCs.Services;
     using global::CoreCs.Tasks.Executor;

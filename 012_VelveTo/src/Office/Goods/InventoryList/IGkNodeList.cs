@@ -1,0 +1,18 @@
+using CoreCli;
+using CoreCs.BaseTypes;
+using System;
+using VelveTo.Common;
+
+namespace VelveTo.Office.Goods.InventoryList
+{
+    /// <summary>
+    /// Элементы справочника узлов.
+    /// </summary>
+    public interface IGkNodeList : IGkManager
+    {
+        IGkIdentifiable<COfficeGoodsNode> GetListItemById(Id<COfficeGoodsNode> Id);
+        UInt32 GetListItemsCount();
+        Result CreateNewListItem(out Id<COfficeGoodsNode> NewItemId);
+        Result RemoveListItem(Id<COfficeGoodsNode> Id);
+    }
+}
