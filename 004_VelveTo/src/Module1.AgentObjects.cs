@@ -51,6 +51,58 @@ unsafe internal partial class Module1
     [DllImport("LibCliChief.dll", EntryPoint = "DestroyConfiguratorAgentObj", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void DestroyConfiguratorAgentObj(Selsavio.ConfiguratorAgent.CConfiguratorAgentObj* Obj);
 
+    // configurator agent: editing session, transactions, import/export
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorSetUserInfo", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void ConfiguratorSetUserInfo(IAgentConfigurator* Agent, uint UserToken);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorResetUserInfo", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void ConfiguratorResetUserInfo(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorCanRead", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ConfiguratorCanRead(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorCanEdit", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ConfiguratorCanEdit(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorCanStartSession", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorCanStartSession(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorIsFirstLaunch", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ConfiguratorIsFirstLaunch(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorApplyChanges", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorApplyChanges(IAgentConfigurator* Agent, string Comment, string Password);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorStartSession", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorStartSession(IAgentConfigurator* Agent, [MarshalAs(UnmanagedType.U1)] bool DiscardPreviousChanges);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorStopSession", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorStopSession(IAgentConfigurator* Agent, [MarshalAs(UnmanagedType.U1)] bool IsDiscardSettings);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorCanCancelSession", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorCanCancelSession(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorIsEditing", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ConfiguratorIsEditing(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorCanApplyChanges", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorCanApplyChanges(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorBeginTransaction", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorBeginTransaction(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorEndTransaction", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorEndTransaction(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorUndo", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorUndo(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorRedo", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorRedo(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorRevision", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern uint ConfiguratorRevision(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorImportGk7", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorImportGk7(IAgentConfigurator* Agent, string ConfigFilePath);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorImportGk9", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorImportGk9(IAgentConfigurator* Agent, string ConfigFilePath);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorExportGk9", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorExportGk9(IAgentConfigurator* Agent, string ConfigFilePath);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorSetUserCredentials", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorSetUserCredentials(IAgentConfigurator* Agent, string Login, string Password);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorGetSessionAuthor", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern uint ConfiguratorGetSessionAuthor(IAgentConfigurator* Agent);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfiguratorUpdateDepartmentsFromDB", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ConfiguratorUpdateDepartmentsFromDB(IAgentConfigurator* Agent);
+
     [DllImport("LibCliChief.dll", EntryPoint = "CreateSalesManagerAgentObj", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern Selsavio.SalesManagerAgent.CSalesManagerAgentObj* CreateSalesManagerAgentObj(Selsavio.GkNetwork.CGkNetwork* Network);
     [DllImport("LibCliChief.dll", EntryPoint = "GetSalesManagerAgent", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

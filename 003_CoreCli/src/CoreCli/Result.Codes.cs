@@ -95,6 +95,8 @@ namespace CoreCli
             public static class General
             {
                 public static Result Success { get { return new Result(ResCode.Success); } }
+                public static Result Error { get { return new Result(ResCode.Error); } }
+                public static Result InternalError { get { return new Result(ResCode.InternalError); } }
             }
         }
 
@@ -259,7 +261,11 @@ namespace CoreCli
         public static Result Well { get { return new Result(ResCode.Well); } }
         public static Result Yes { get { return new Result(ResCode.Yes); } }
     }
+}
 
+// The short forms stand in CoreCli.Log, the namespace that every caller of them imports.
+namespace CoreCli.Log
+{
     public static class ResCodeExtensions
     {
         public static Result R(this ResCode Code)

@@ -27,7 +27,7 @@ namespace GkLogView.KeyboardNavigation
 		{
 			using (TriggerAdder<SourcersTreeControl, SourcersTreeViewModel, UserActions> TriggerAdder =
 				NewTriggerAdder("ToggleCollapsedSourcers")
-					.ForHotKey(new HotKeyInfo(ModifierKeys.None, Key.Multiply), DuppressKeyDown: false)
+					.ForHotKey(new HotKeyInfo(ModifierKeys.None, Key.Multiply))
 					.WithNoHint()
 					.Build())
 			{
@@ -40,7 +40,7 @@ namespace GkLogView.KeyboardNavigation
 		{
 			using (TriggerAdder<SourcersTreeControl, SourcersTreeViewModel, UserActions> TriggerAdder =
 				NewTriggerAdder("ExpandAndSelectSourcers")
-					.ForHotKey(new HotKeyInfo(ModifierKeys.Shift, Key.Multiply), DuppressKeyDown: false)
+					.ForHotKey(new HotKeyInfo(ModifierKeys.Shift, Key.Multiply))
 					.WithNoHint()
 					.Build())
 			{
@@ -53,7 +53,7 @@ namespace GkLogView.KeyboardNavigation
 		{
 			using (TriggerAdder<SourcersTreeControl, SourcersTreeViewModel, UserActions> TriggerAdder =
 				NewTriggerAdder("FocusSourcersTree")
-					.ForHotKey(new HotKeyInfo(ModifierKeys.None, Key.Return), DuppressKeyDown: false)
+					.ForHotKey(new HotKeyInfo(ModifierKeys.None, Key.Return))
 					.WithNoHint()
 					.Build())
 			{
@@ -65,7 +65,7 @@ namespace GkLogView.KeyboardNavigation
 		{
 			using (TriggerAdder<SourcersTreeControl, SourcersTreeViewModel, UserActions> TriggerAdder =
 				NewTriggerAdder("FocusSourcerFilter")
-					.ForHotKey(new HotKeyInfo(ModifierKeys.Control, Key.S, "Ctrl + S"), DuppressKeyDown: false)
+					.ForHotKey(new HotKeyInfo(ModifierKeys.Control, Key.S, "Ctrl + S"))
 					.ForControl((SourcersTreeControl View) => View.textBoxSourcerFilter)
 					.Build())
 			{

@@ -30,8 +30,8 @@ namespace VelveTo.Configurator
 	//-------------------------------------------------------------------------
 	public interface IGkLangChecker : IGkConfiguratorItem
 	{
-		uint GetItemCount(IGkConfigurator Config);
-		TResult GetItem(IGkConfigurator Config, uint Index, out IGkLangCheck Value);
-		void Check(IGkConfigurator Config);
+		uint GetItemCount(IGkAgentConfigurator Config);
+		Result GetItem(IGkAgentConfigurator Config, uint Index, out IGkLangCheck Value);
+		void Check(IGkAgentConfigurator Config);
 	};
 }

@@ -7,6 +7,8 @@ using CoreCli;
 using LibCoreCli;
 
 using VelveTo;
+using VelveTo.Configurator;
+using static CliTypes;
 
 namespace VelveTo.ConfiguratorV2
 {
@@ -52,7 +54,7 @@ namespace VelveTo.ConfiguratorV2
 	public interface IGkGlobalCore 
 	{
 		CoreCli.ILibCore GetLibCore();
-		TResult RequestOperatorLanguage(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CUser> OperatorId);
+		Result RequestOperatorLanguage(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CUser> OperatorId);
 	};
 
 //---------------------------------------------

@@ -1184,10 +1184,10 @@ unsafe internal partial struct ChequeVectorBase
 }
 
 //  NativeCppClass
-unsafe internal partial struct CliTypes
+unsafe public partial struct CliTypes
 {
   //  NativeCppEnum
-  internal enum TGkClientKind : int
+  public enum TGkClientKind : int
   {
   }
 }
@@ -3945,6 +3945,8 @@ unsafe internal partial struct SalesManagerVectorBase
 {
 }
 
+namespace VelveTo
+{
 //  NativeCppClass
 unsafe public partial struct SalesStateManager
 {
@@ -3955,7 +3957,12 @@ unsafe public partial struct SalesStateManager
     unsafe public partial struct BankCardNumber
     {
     }
+    //  NativeCppClass
+    unsafe public partial struct CardTypeNumber
+    {
+    }
   }
+}
 }
 
 //  NativeCppClass

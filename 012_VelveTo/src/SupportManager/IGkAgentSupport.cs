@@ -1,6 +1,7 @@
 using System;
 
 using System.Runtime.InteropServices;
+using VelveTo.SupportManager.TicketsManager;
 
 namespace VelveTo.SupportManager
 {

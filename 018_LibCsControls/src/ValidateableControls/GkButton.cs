@@ -129,7 +129,7 @@ namespace LibCsControls.ValidateableControls
 			}
 			else
 			{
-				CanExecuteGkCommand = !GkCommand.Tip.HasValue || (bool)GkCommand.Tip.Value;
+				CanExecuteGkCommand = !GkCommand.Tip.HasValue || GkCommand.Tip.Value;
 				AutomationProperties.SetHelpText(this, CanExecuteGkCommand.ToString());
 				GkToolTip = !GkCommand.Tip.HasValue ? (ResCode?) null : GkCommand.Tip.Value.Value;
 			}

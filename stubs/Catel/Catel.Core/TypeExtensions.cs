@@ -1,4 +1,4 @@
-// Stand-in for Catel (Catel.Core): reflection helpers on Type.
+// Stand-in for Catel (Catel.Core): reflection helpers on Type, and the exception for a member not found.
 using System;
 
 namespace Catel.Reflection
@@ -10,6 +10,15 @@ namespace Catel.Reflection
         {
             Argument.IsNotNull(nameof(type), type);
             return typeof(TInterface).IsAssignableFrom(type);
+        }
+    }
+
+    /// <summary>Thrown when a member looked up by name does not exist.</summary>
+    public class PropertyNotFoundException : Exception
+    {
+        public PropertyNotFoundException(string message)
+            : base(message)
+        {
         }
     }
 }

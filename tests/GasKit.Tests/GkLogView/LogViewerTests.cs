@@ -140,6 +140,57 @@ namespace GasKit.Tests.GkLogView
             Assert.Equal(5u, reader.ReadRecordsCount);
         }
 
+        [Fact]
+        public void SearchWrapsAroundFromTheSelectedRecord()
+        {
+            var manager = new LogViewManagerFactory(new LogDataMerger(), new SourcerFactory(new NoRestorer()),
+                    new SourcersTemplatesManagerFactory(), Executors(), new InlineDispatcher())
+                .Create(new LogSuppliersManagerFactory(new LogSupplierFactory(null, new LogFactory(), null)).Create(m_ViewerLog), m_ViewerLog);
+            foreach (var text in new[] { "pump started", "tank low", "pump stopped", "shift closed" })
+            {
+                manager.Records.Add(new Line((uint)manager.Records.Count + 1, text));
+            }
+            var found = new BlockingCollection<IRecord>();
+            manager.SearchFinished += (Sender, Args) => found.Add(Args.LogRecord);
+            Func<string, SearchDirections, IRecord> search = (Text, Direction) =>
+            {
+                manager.StartSearch(Text, Direction);
+                IRecord record;
+                Assert.True(found.TryTake(out record, 5000), "search did not finish");
+                return record;
+            };
+
+            // the record just before (after) the selection is reached after the wrap
+            manager.SetSelectedLogRecord(manager.Records[2]);
+            Assert.Equal(2u, search("TANK", SearchDirections.Forward).Number);
+            manager.SetSelectedLogRecord(manager.Records[0]);
+            Assert.Equal(2u, search("tank", SearchDirections.Backward).Number);
+            Assert.Equal(3u, search("pump", SearchDirections.Backward).Number);
+            Assert.Null(search("fuel", SearchDirections.Forward));
+        }
+
+        private struct Line : IRecord
+        {
+            public Line(uint Number, string Message) : this()
+            {
+                this.Number = Number;
+                this.Message = Message;
+            }
+
+            public Id<CLogSupplier> LogSupplierId { get { return new Id<CLogSupplier>(1); } }
+            public uint Number { get; private set; }
+            public TLogLevel Level { get { return TLogLevel.Info; } }
+            public ISourcer Sourcer { get { return null; } }
+            public DateTime Time { get { return DateTime.MinValue; } }
+            public string Message { get; private set; }
+            public int CompareTo(IRecord Other) { return Number.CompareTo(Other.Number); }
+        }
+
+        private class NoRestorer : ISourcerRestorer
+        {
+            public void Restore(ISourcer Sourcer) { }
+        }
+
         // Runs each task at once on the calling thread. App takes Instances.MultithreadedAsyncExecutorFactory,
         // but Instances.Init builds WPF-typed editors that Mono cannot load.
         private class InlineExecutors : IAsyncExecutorFactory
@@ -168,6 +219,17 @@ namespace GasKit.Tests.GkLogView
                     OnExecuted(this, new TaskExecutedEventArgs<P, R>(new Id<CTask>(1), Param, result));
                 return new Id<CTask>(1);
             }
+        }
+
+        private class InlineDispatcher : IDispatcherService
+        {
+            public void BeginInvoke(Action Action) { Action(); }
+            public void BeginInvoke(System.Windows.Threading.DispatcherPriority Priority, Delegate Method) { Method.DynamicInvoke(); }
+            public void BeginInvokeIfRequired(Action Action) { Action(); }
+            public void Invoke(Action Action) { Action(); }
+            public object InvokeWithResult(Delegate Method, params object[] Args) { return Method.DynamicInvoke(Args); }
+            public T InvokeWithResult<T>(Func<T> Func, params object[] Args) { return Func(); }
+            public bool CheckAccess() { return true; }
         }
     }
 }

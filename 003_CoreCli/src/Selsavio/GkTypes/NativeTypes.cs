@@ -140,26 +140,36 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct CIdBankCardTerminal
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdBarcodeCollector
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdBillAcceptor
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdCardReader
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdFiscalReg
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
@@ -170,16 +180,22 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct CIdFuelLevelMeter
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdFuelNozzle
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdFuelPump
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
@@ -210,6 +226,8 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct CIdPumpChannel
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
@@ -220,11 +238,15 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct CIdScanner
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass
   unsafe internal partial struct CIdTradeDisplay
   {
+    public int TypeObject;
+    public int Number;
   }
 
   //  NativeCppClass

@@ -42,7 +42,7 @@ namespace CoreCli.Log
          return Val ? "+" + Name : "-" + Name;
       }
 
-      public static String ToCase(Boolean Val, String Str)
+      public static String ToCase(this Boolean Val, String Str)
       {
          return Val ? Str.ToUpperInvariant() : Str.ToLowerInvariant();
       }

@@ -281,7 +281,7 @@ public class Command<TParam> : ObservableObject, ICommand<TParam>
     Guid opGuid;
     Result canExecute = DoCanExecute(Parameter, false, out opGuid);
     UpdateTip(canExecute);
-    return (bool)canExecute;
+    return canExecute;
   }
 
   ////

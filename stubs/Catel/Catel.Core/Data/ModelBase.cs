@@ -103,6 +103,11 @@ namespace Catel.Data
                 ToEventHandler(propertyChangedEventHandler), includeInSerialization, includeInBackup, setParent);
         }
 
+        public static PropertyData RegisterProperty<TModel, TValue>(Expression<Func<TModel, TValue>> propertyExpression, Action<TModel> propertyChangedCallback)
+        {
+            return RegisterProperty<TModel, TValue>(propertyExpression, (object)null, (model, e) => propertyChangedCallback(model));
+        }
+
         private static EventHandler<AdvancedPropertyChangedEventArgs> ToEventHandler<TModel>(Action<TModel, AdvancedPropertyChangedEventArgs> handler)
         {
             if (handler == null)

@@ -49,7 +49,7 @@ namespace Catel.MVVM
         public virtual string Title
         {
             get { return GetValue<string>(TitleProperty); }
-            set { SetValue(TitleProperty, value); }
+            protected set { SetValue(TitleProperty, value); }
         }
 
         public bool IsInitialized { get; private set; }

@@ -91,6 +91,7 @@ namespace Catel.MVVM
             serviceLocator.RegisterType(typeof(IViewModelLocator), typeof(ViewModelLocator), null, RegistrationType.Singleton, false);
             serviceLocator.RegisterType(typeof(IViewModelFactory), typeof(ViewModelFactory), null, RegistrationType.Singleton, false);
             serviceLocator.RegisterType(typeof(Catel.Services.IOpenFileService), typeof(Catel.Services.OpenFileService), null, RegistrationType.Singleton, false);
+            serviceLocator.RegisterType(typeof(Catel.Services.IMessageService), typeof(Catel.Services.MessageService), null, RegistrationType.Singleton, false);
             serviceLocator.RegisterType(typeof(Catel.Services.ISaveFileService), typeof(Catel.Services.SaveFileService), null, RegistrationType.Singleton, false);
         }
     }

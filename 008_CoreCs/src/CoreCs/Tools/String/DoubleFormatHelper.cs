@@ -75,7 +75,7 @@ namespace CoreCs.Tools.String
       return AddGroupSeparator(m_GroupSeparator, m_NumbersPerGroup, result, m_CurrencySeparator);
     }
 
-    public static string ToNumberString(double? DoubleValue, int? DigitsAfterDecimalDelimiter)
+    public static string ToNumberString(double? DoubleValue, int? DigitsAfterDecimalDelimiter = null)
     {
       return ToString(DoubleValue, DigitsAfterDecimalDelimiter, m_NumberFormat);
     }

@@ -71,7 +71,7 @@ namespace CoreCs.Tools.String
       return DoubleValue.Replace(m_NotDelimiter, m_Delimiter);
     }
 
-    public static double? StringToDouble(string DoubleValue)
+    public static double? StringToDouble(this string DoubleValue)
     {
       if (string.IsNullOrEmpty(DoubleValue))
       {
@@ -140,7 +140,7 @@ namespace CoreCs.Tools.String
       }
     }
 
-    public static bool IsFormatValid(string DoubleValue)
+    public static bool IsFormatValid(this string DoubleValue)
     {
       if (!IsCustomFormatValid(DoubleValue))
       {

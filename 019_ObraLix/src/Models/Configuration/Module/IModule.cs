@@ -9,6 +9,7 @@ namespace ObraLix.Models.Configuration.Module {
 	using ObraLix.Models.Configuration.Common;
 
 	using Catel.Collections;
+	using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 	public interface IModule : IConfiguratorModel<CModule>, IValidatableConfiguratorModel {
 		IValidatableValue<Id<CComputer>> ComputerId { get; }

@@ -7,6 +7,7 @@ using ObraLix.Models.Configuration.Common;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.Models.Configuration.Module
 {

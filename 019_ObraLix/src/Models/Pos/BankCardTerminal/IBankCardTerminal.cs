@@ -9,6 +9,7 @@ using Catel.Data;
 using CoreCli;
 using VelveTo.SalesManager.BankCardTerminalManager;
 using CoreCs.Values.common;
+using TBankCardTerminalProtocols = VelveTo.Common.Enums.TBankCardTerminalProtocols;
 using Value = CoreCs.Values.common.Value;
 
 namespace ObraLix.Models.Pos.BankCardTerminal {

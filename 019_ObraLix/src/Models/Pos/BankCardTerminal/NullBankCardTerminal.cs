@@ -10,6 +10,7 @@ namespace ObraLix.Models.Pos.BankCardTerminal
     using ObraLix.Models.Pos.Common;
     using System;
     using System.Diagnostics.CodeAnalysis;
+    using TBankCardTerminalProtocols = VelveTo.Common.Enums.TBankCardTerminalProtocols;
 
     [ExcludeFromCodeCoverage]
     public class NullBankCardTerminal : NullPosModelBase<CBankCardTerminal>, IBankCardTerminal

@@ -12,7 +12,6 @@ using System.Security;
 using CoreCs.Values.common;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
-using fuel_v2 = CoreCs.Common.v2.Item.fuel.v2;
 
 namespace ObraLix.Models.Pos.Fuel
   {

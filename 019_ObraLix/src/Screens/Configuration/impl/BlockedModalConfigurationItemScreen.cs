@@ -3,6 +3,7 @@ using VelveTo.Authorization;
 using ObraLix.Screens.Configuration.Common.impl;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
+using CoreCli;
 
 namespace ObraLix.Screens.Configuration.impl
 {

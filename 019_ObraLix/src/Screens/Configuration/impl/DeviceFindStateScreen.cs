@@ -5,6 +5,7 @@ using ObraLix.Screens.Common;
 using ObraLix.Screens.Navigation;
 using LibCsServices.ScreenNavigation;
 using ObraLix.Screens.Configuration.Common.impl;
+using CoreCli;
 
 namespace ObraLix.Screens.Configuration.impl
 {

@@ -4,6 +4,7 @@ using VelveTo.Authorization;
 using ObraLix.Helpers;
 using ObraLix.Screens.Common;
 using LibCsServices.ScreenNavigation;
+using CoreCli;
 
 namespace ObraLix.Screens.Configuration.impl
 {

@@ -32,6 +32,7 @@ using CoreCs.BaseTypes;
 
 using LibCsMvvm.Commands.impl;
 using JetBrains.Annotations;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.Module;
 

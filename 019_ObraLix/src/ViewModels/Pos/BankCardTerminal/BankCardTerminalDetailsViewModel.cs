@@ -13,6 +13,7 @@ using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
+using TBankCardTerminalProtocols = VelveTo.Common.Enums.TBankCardTerminalProtocols;
 
 namespace ObraLix.ViewModels.Pos.BankCardTerminal
 {

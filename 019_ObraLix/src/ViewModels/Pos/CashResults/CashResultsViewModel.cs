@@ -20,6 +20,7 @@ using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
 using CoreCs.BaseTypes;
+using Catel;
 
 namespace ObraLix.ViewModels.Pos.CashResults
 {

@@ -20,6 +20,7 @@ using LibCsControls;
 using LibCsMvvm;
 using LibCsMvvm.Commands;
 using LibCsMvvm.ViewModels.Helpers;
+using TTaxSystem = VelveTo.SalesManager.FiscalRegManager.TTaxSystem;
 
 namespace ObraLix.ViewModels.Pos.FiscalRegs
 {

@@ -42,6 +42,7 @@ using ObraLix.ViewModels.Sys;
 using Infralution.Localization.Wpf;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
+using Catel;
 
 namespace ObraLix.ViewModels.Pos.FiscalRegs
 {

@@ -39,6 +39,7 @@ namespace ObraLix.ViewModels.Pos.FuelPrices {
     using CoreCs.Values.common.ValueEditor;
     using CoreCs.Values.common.Value;
     using ObraLix.ViewModels.Pos.Common;
+    using CoreCli;
     #endregion
     ///<summary>Реализует прикладное состояние ViewModel Редактора цен</summary>
     public class FuelPricesEditorViewModel : DocumentEditorViewModel<PriceCell> {

@@ -24,7 +24,6 @@ using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
 using CommandCatel = Catel.MVVM.Command;
 using ICommand = LibCsMvvm.Commands.ICommand;
-using ICommandCatel = Catel.MVVM.ICommand;
 using ObraLix.Models.Common;
 using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.FiscalReg;

@@ -39,6 +39,7 @@ using VelveTo;
 using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common;
+using Catel;
 
 
 namespace ObraLix.ViewModels.Pos.Problem

@@ -62,7 +62,7 @@ namespace CoreCs.Units.common.v2 {
 		/// MeasurableFormatHelper.FormatKind.Currencyが返る。
 		/// 上記以外にMeasurableFormatHelper.FormatKind.Undefinedを返す場合がある。
 		/// </returns>
-		public static FormatKind GetFormatKind(Measures Measure){
+		public static FormatKind GetFormatKind(this Measures Measure){
 			
 			switch(Measure){
 			

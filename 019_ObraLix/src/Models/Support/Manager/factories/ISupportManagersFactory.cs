@@ -1,4 +1,3 @@
-using CoreCs.Funcs.common.ext;
 using VelveTo.SupportManager.TicketsManager;
 using ObraLix.Models.Support.Tickets;
 

@@ -12,6 +12,7 @@ using VelveTo.SalesManager.FiscalRegManager;
 
 using ObraLix.Models.Pos;
 using ObraLix.Models.Pos.FiscalReg;
+using Catel;
 
 
 namespace ObraLix.Screens.Pos.Sales.impl

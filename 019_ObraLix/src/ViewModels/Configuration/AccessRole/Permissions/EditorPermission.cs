@@ -4,6 +4,7 @@ using CoreCs.Collections;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.AccessRole;
 using ObraLix.Models.Configuration.Manager;
+using IModelPermission = ObraLix.Models.Configuration.AccessRole.IPermission;
 
 namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 {
@@ -11,8 +12,8 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 	{
 		#region Member Variables
 
-		private readonly IPermission m_ViewPermission;
-		private readonly IPermission m_EditPermission;
+		private readonly IModelPermission m_ViewPermission;
+		private readonly IModelPermission m_EditPermission;
 
 		private bool m_IsReadOnly;
 
@@ -26,8 +27,8 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 								PermissionName Name,
 								ITransactionControl TransactionControl,
 								IItemsCollectionViewFactory CollectionViewFactory,
-								IPermission ViewPermission,
-								IPermission EditPermission)
+								IModelPermission ViewPermission,
+								IModelPermission EditPermission)
 			: base(Parent, Name, TransactionControl, CollectionViewFactory, false)
 		{
 			Catel.Argument.IsNotNull("ViewPermission", ViewPermission);

@@ -4,6 +4,7 @@ using CoreCs.Collections;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Configuration.AccessRole;
 using ObraLix.Models.Configuration.Manager;
+using IModelPermission = ObraLix.Models.Configuration.AccessRole.IPermission;
 
 namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 {
@@ -11,9 +12,9 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 	{
 		#region Member Variables
 
-		private readonly IPermission m_ViewPermission;
-		private readonly IPermission m_EditPermission;
-		private readonly IPermission m_ReHoldPermission;
+		private readonly IModelPermission m_ViewPermission;
+		private readonly IModelPermission m_EditPermission;
+		private readonly IModelPermission m_ReHoldPermission;
 
 		private bool m_IsReadOnly;
 
@@ -24,9 +25,9 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 											PermissionName Name,
 											ITransactionControl TransactionControl,
 											IItemsCollectionViewFactory CollectionViewFactory,
-											IPermission ViewPermission,
-											IPermission EditPermission,
-											IPermission ReHoldPermission)
+											IModelPermission ViewPermission,
+											IModelPermission EditPermission,
+											IModelPermission ReHoldPermission)
 			: base(Parent, Name, TransactionControl, CollectionViewFactory, false)
 		{
 			Catel.Argument.IsNotNull("ViewPermission", ViewPermission);

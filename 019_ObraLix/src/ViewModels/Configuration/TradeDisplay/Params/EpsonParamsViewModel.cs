@@ -8,7 +8,7 @@ namespace ObraLix.ViewModels.Configuration.TradeDisplay.Params
 /**
  * @brief  Ftp_0_1::Params::Epson model.
  */
-public class EpsonParamsViewModel : CoreCs.Controls.GkViewModelBase
+public class EpsonParamsViewModel : ObraLix.ViewModels.GkViewModelBase
 {
     #region FIELDS
 

@@ -3,7 +3,7 @@ using Catel.Data;
 
 namespace ObraLix.ViewModels.Configuration.TradeDisplay.Params
 {
-public class NullParamsViewModel : CoreCs.Controls.GkViewModelBase
+public class NullParamsViewModel : ObraLix.ViewModels.GkViewModelBase
 {
      public NullParamsViewModel () {} 
 }
