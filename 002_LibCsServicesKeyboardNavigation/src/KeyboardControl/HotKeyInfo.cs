@@ -4,7 +4,7 @@ namespace LibCsServices.KeyboardNavigation.KeyboardControl
 {
 	public class HotKeyInfo
 	{
-		public HotKeyInfo(ModifierKeys Modifiers, Key Key, string HintText)
+		public HotKeyInfo(ModifierKeys Modifiers, Key Key, string HintText = null)
 		{
 			this.Modifiers = Modifiers;
 			this.Key = Key;

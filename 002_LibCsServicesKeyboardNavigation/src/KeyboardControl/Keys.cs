@@ -56,5 +56,17 @@ namespace LibCsServices.KeyboardNavigation.KeyboardControl
 		{
 			get { return new HotKeyInfo(ModifierKeys.None, Key.Insert, null); }
 		}
+		public static HotKeyInfo F3
+		{
+			get { return new HotKeyInfo(ModifierKeys.None, Key.F3, null); }
+		}
+		public static HotKeyInfo Shift_F3
+		{
+			get { return new HotKeyInfo(ModifierKeys.Shift, Key.F3, null); }
+		}
+		public static HotKeyInfo Control_F
+		{
+			get { return new HotKeyInfo(ModifierKeys.Control, Key.F, null); }
+		}
 	}
 }

@@ -39,6 +39,15 @@ namespace LibCsMvvm.ViewModels
         }
 
         /// <summary>
+        /// Просмотр модели UI-элемента, чьи команды строит CommandFactory
+        /// </summary>
+        protected UiElementViewModelBase(Commands.ICommandFactory CommandFactory)
+            : this()
+        {
+            Argument.IsNotNull(nameof(CommandFactory), CommandFactory);
+        }
+
+        /// <summary>
         /// Объект свойства активности элемента управления
         /// </summary>
         private readonly DispatcherEditableValue<bool> m_IsControlActive = new DispatcherEditableValue<bool> ();
