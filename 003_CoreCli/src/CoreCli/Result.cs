@@ -142,7 +142,7 @@ namespace CoreCli
         /// false becomes 0, which prints as "undefined". true becomes 1, which is then read as
         /// whichever ResCode has that number.
         /// </summary>
-        public static explicit operator Result([MarshalAs(UnmanagedType.U1)] bool Res)
+        public static implicit operator Result([MarshalAs(UnmanagedType.U1)] bool Res)
         {
             Result Result;
             Result.m_Value = !Res ? 0 : 1;
