@@ -239,7 +239,7 @@ internal partial class Module1 {
     internal static unsafe void FreeVector(VectorStorage2* self) {
         if (*(int*) self != 0) {
             ajix((_Container_base0*) self);
-            delete(*(int*) self);
+            delete((void*)*(int*) self);
         }
 
         *(int*) self = 0;
@@ -361,7 +361,7 @@ internal partial class Module1 {
     internal static unsafe void FreeVectorStorage(VectorStorage2* self) {
         if (*(int*) self != 0) {
             ajix((_Container_base0*) self);
-            delete(*(int*) self);
+            delete((void*)*(int*) self);
         }
 
         *(int*) self = 0;

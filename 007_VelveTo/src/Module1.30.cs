@@ -150,7 +150,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static Selsavio.CStr* AllocateElements(std.NativeHandleR* a, uint _Count)
 	{
-		return AllocateRaw(_Count, null);
+		return (Selsavio.CStr*)AllocateRaw(_Count, null);
 	}
 	/// <summary>
 	/// Copy-constructs _Val into _Ptr. A null slot is skipped, and if the copy throws the slot is

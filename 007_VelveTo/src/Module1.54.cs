@@ -305,7 +305,7 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
 
-        aegp(_First, _Last, (std.gwn*)((void*)((nint)((void*)vector) + 12)), tag);
+        aegp((int)_First, (int)_Last, (std.gwn*)((void*)((nint)((void*)vector) + 12)), tag);
     }
 
     internal unsafe static std.gvz* VectorValInit1(std.gvz* vectorVal, std.gwn* _Al)
@@ -331,7 +331,7 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
 
-        aegq(_First, _Last, (std.gwp*)((void*)((nint)((void*)vector) + 12)), tag);
+        aegq((int)_First, (int)_Last, (std.gwp*)((void*)((nint)((void*)vector) + 12)), tag);
     }
 
     internal unsafe static std.gwa* VectorValInit2(std.gwa* vectorVal, std.gwp* _Al)
@@ -462,7 +462,7 @@ internal partial class Module1
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
 
-        aegu(_First, _Last, (std.gwx*)((void*)((nint)((void*)vector) + 12)), tag);
+        aegu((int)_First, (int)_Last, (std.gwx*)((void*)((nint)((void*)vector) + 12)), tag);
     }
 
     internal unsafe static std.gwi* VectorValInit6(std.gwi* vectorVal, std.gwx* _Al)

@@ -25,5 +25,22 @@ global using ShiftResults = CoreCli.ResCode;
 global using GkResList = CoreCli.ResCode;
 global using GkInfoEx = CoreCli.ResCode;
 global using CoreResult = CoreCli.ResCode;
+global using GasKitCommonResult = CoreCli.ResCode;
+global using ObraLixResult = CoreCli.ResCode;
+global using RentetroResults = CoreCli.ResCode;
+global using GkResult = CoreCli.ResCode;
+global using CommandCoreResult = CoreCli.ResCode;
+global using SharedResultCode = CoreCli.ResCode;
+global using ButtonResCode = CoreCli.ResCode;
+global using CoreResList = CoreCli.ResCode;
+global using eResCode = CoreCli.ResCode;
+global using FiscalRegErrors = CoreCli.ResCode;
+global using DtErrorType = CoreCli.ResCode;
+global using GkCommandStatus = CoreCli.ResCode;
+global using GkDataGridStatus = CoreCli.ResCode;
+// The screen, permission and problem-kind enums under the names some callers give them.
+global using eUiScreens = VelveTo.Authorization.UiScreens;
+global using GkAccessPermissionKind = VelveTo.AccessManager.TAccessPermissions;
+global using Kinds = VelveTo.SalesManager.ProblemStatusManager.TProblemKinds;
 // Callers write GkStatus.GkEvents / GkStatus.EventLevels for the status-service namespace.
 global using GkStatus = ObraLix.Services.GkStatus;

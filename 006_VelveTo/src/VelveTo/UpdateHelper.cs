@@ -8,7 +8,7 @@ using VelveTo.SalesManager;
 
 namespace VelveTo
 {
-    class UpdateHelper
+    partial class UpdateHelper
     {
         public static Result Update(IUpdatableValue<Measures> ManagedValue, Selsavio.GkTypes.TGkSalableUnitKinds NativeValue)
         {

@@ -67,7 +67,7 @@ namespace GasKitUI.Services
         /// <param name="Message">Параметр локализации сообщения из перечислимых типов</param>
         /// <param name="Focus">Фокус при показе сообщения</param>
         /// <returns>true - Сообщение закрыто кнопкой "ok"</returns>
-        public bool ShowDialog(UIMessages Message, FocusElement Focus = FocusElement.Cancel)
+        public bool ShowDialog(UIMessages Message, FocusElement Focus = FocusElement.No)
         {
             return m_MessageService.ShowDialog(m_MessageLocalizator.Localize(Message), Focus);
         }

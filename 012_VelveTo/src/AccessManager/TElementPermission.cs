@@ -14,7 +14,10 @@ namespace VelveTo.AccessManager
         EPAllowed = 1,
 
         //! Операция с пользователем запрещена в данном состоянии. 
-        EPDisallowed = 2
-        
+        EPDisallowed = 2,
+        // Names the ObraLix callers use.
+        Allowed = EPAllowed,
+        Denied = EPDisallowed,
+        Undefined = EPNone,
     }
 }

@@ -472,5 +472,14 @@ namespace VelveTo.Authorization
 		sys_connect,
 		sys_info,
 		system_shell,
+		// Names the ObraLix callers use.
+		Configuration_FiscalRegs = 1000,
+		WndCfgTradeChequeTemplate = 1001,
+		Archive = screen_COMMON_ARCHIVE,
+		ArchiveCreationConfirmation = screen_COMMON_ARCHIVECREATIONCONFIRMATION,
+		BackOfficeCfgTerminalEditor = CfgTerminalEditor,
+		// Names the ObraLix callers use.
+		SHIFT_SCREEN = screen_OPERATOR_SHIFT,
+		SYSTEM_INIT_SCREEN = screen_COMMON_SYSTEMINIT,
 	};
 }

@@ -12,6 +12,36 @@ namespace VelveTo.Configurator
     /// </summary>
     public class CCurrencyHelper
     {
+        /// <summary>
+        /// ISO 4217 code of the currency the station is set to; null for a currency without one.
+        /// </summary>
+        public static string GetISO3CurrencyCode(TCurrencies Currency)
+        {
+            switch (Currency)
+            {
+                case TCurrencies.GK_MONEY_CFG_RUS_RUB: return "RUB";
+                case TCurrencies.GK_MONEY_CFG_BEL_RUB: return "BYN";
+                case TCurrencies.GK_MONEY_CFG_KAZ_TENGE: return "KZT";
+                case TCurrencies.GK_MONEY_CFG_MONG_TUGHRIK: return "MNT";
+                case TCurrencies.GK_MONEY_CFG_TADJ_SOMONI: return "TJS";
+                case TCurrencies.GK_MONEY_CFG_KIRGIZ_SOM: return "KGS";
+                case TCurrencies.GK_MONEY_CFG_UZBEK_SUM_2:
+                case TCurrencies.GK_MONEY_CFG_UZBEK_SUM_0: return "UZS";
+                case TCurrencies.GK_MONEY_CFG_GRUZIN_LARI: return "GEL";
+                case TCurrencies.GK_MONEY_CFG_NAIRA_2:
+                case TCurrencies.GK_MONEY_CFG_NAIRA_0: return "NGN";
+                case TCurrencies.GK_MONEY_CFG_PHP: return "PHP";
+                case TCurrencies.GK_MONEY_CFG_PKR: return "PKR";
+                case TCurrencies.GK_MONEY_CFG_GNS: return "GHS";
+                case TCurrencies.GK_MONEY_CFG_TZS: return "TZS";
+                case TCurrencies.GK_MONEY_CFG_XOF: return "XOF";
+                case TCurrencies.GK_MONEY_CFG_USD: return "USD";
+                case TCurrencies.GK_MONEY_CFG_EURO: return "EUR";
+                case TCurrencies.GK_MONEY_CFG_GBP: return "GBP";
+                case TCurrencies.GK_MONEY_CFG_JPY: return "JPY";
+                default: return null;
+            }
+        }
     }
 
     /// <summary>
@@ -19,6 +49,23 @@ namespace VelveTo.Configurator
     /// </summary>
     public class CLanguageHelper
     {
+        /// <summary>
+        /// ISO 639-1 code of the interface language; null for an unknown language.
+        /// </summary>
+        public static string GetISO2LangCode(TGkLanguage Language)
+        {
+            switch (Language)
+            {
+                case TGkLanguage.LTRussian: return "RU";
+                case TGkLanguage.LTEnglish: return "EN";
+                case TGkLanguage.LTBelorussian: return "BE";
+                case TGkLanguage.LTKazakh: return "KK";
+                case TGkLanguage.LTKirgiz: return "KY";
+                case TGkLanguage.LTUzbek: return "UZ";
+                case TGkLanguage.LTGeorgia: return "KA";
+                default: return null;
+            }
+        }
     }
 
     public struct ConfigurationSectionUpdate

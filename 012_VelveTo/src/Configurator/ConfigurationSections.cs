@@ -37,5 +37,40 @@ namespace VelveTo.Configurator
 		CSServiceFuelerWps,
 
 		CSCount, // Всегда в конце
+
+		// the names the agent configurator keys its section configurators by
+		evNone = CSGeneral,
+		evModules = CSModules,
+		evFuelPump = CSPumps,
+		evFuelTank = CSTanks,
+		evFuelKind = CSFuelKinds,
+		evLevelMeter = CSLevelMeters,
+		evChannel = CSPumpChannels,
+		cgFiscalReg = CSFiscalRegs,
+		evLevelMeterChannel = CSLmChannels,
+		cgScanner = CSScanners,
+		cgTradeDisplay = CSTradeDisplays,
+		cgBankCardTerminal = CSBankCardTerminals,
+		cgBillAcceptor = CSBillAcceptors,
+		cgBarcodeCollector = CSBarcodeCollectors,
+		cgPinPad = CSPinPads,
+		cgDiscount = CSDiscounts,
+		cgPaymentMode = CSPayModes,
+		evUser = CSUsers,
+		evAccessRole = CSAccessRoles,
+		evWorkPlace = CSWorkPlaces,
+		evTerminal = CSGkTerminals,
+		evStation = CSGeneralSettings,
+		evComputer = CSComputers,
+		evTrade = CSSaler,
+		cgHotKey = CSHotKeys,
+		evVersion = CSVersions,
+		evReport = CSReports,
+		cgReportForm = CSReportForms,
+		evDepartment = CSDepartments,
+		evUnitController = CSUnitControllers,
+		evTsTerminal = CSTsTerminals,
+		evServiceFuelerWp = CSServiceFuelerWps,
+
 	};
 }

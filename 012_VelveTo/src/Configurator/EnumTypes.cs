@@ -62,7 +62,11 @@ namespace VelveTo.Configurator
         MTGkTerminal = 3,        // Платежные терминалы
         MTGkTradeEqServer = 2,   // Управление торговым оборудованием
         MTGasKitUI = 1,          // Графический интерфейс для SOLRONIAКИТ
-        MTUndefined = 0          // Неопределенный тип
+        MTUndefined = 0,          // Неопределенный тип
+        // Names the ObraLix callers use.
+        Module = 1000,
+        PlannedModule = 1001,
+        SpecialModule = 1002,
     }
 
     /// <summary>

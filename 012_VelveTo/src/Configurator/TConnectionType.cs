@@ -6,6 +6,9 @@ namespace VelveTo.Configurator
 		Bluetooth_SPP = 3
 		,Cable = 2
 		,IR_Cradle = 1
-		,UndefinedConnection = 0
+		,UndefinedConnection = 0,
+		// Names the ObraLix callers use.
+		Tcp = 1000,
+		RS232 = Cable,
 	}
 }

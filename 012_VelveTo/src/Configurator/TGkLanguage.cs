@@ -10,6 +10,19 @@ namespace VelveTo.Configurator
 		,LTBelorussian = 3
 		,LTRussian = 2
 		,LTEnglish = 1
-		,LTUnknown = 0
+		,LTUnknown = 0,
+		// Names the ObraLix callers use.
+		GkLanguageDortebex = 1000,
+		GkLanguageDortebexDisplay = 1001,
+		GkLanguageEnd10 = 1002,
+		GkLanguageEnd10_1 = 1003,
+		GkLanguageEnd10_2 = 1004,
+		GkLanguageEnd11 = 1005,
+		GkLanguageEnd9 = 1006,
+		English = LTEnglish,
+		Georgian = LTGeorgia,
+		Kazakh = LTKazakh,
+		Russian = LTRussian,
+		Uzbek = LTUzbek,
 	}
 }

@@ -10,6 +10,8 @@ namespace VelveTo.Configurator
 		,LLInfo = 3
 		,LLTrace = 2
 		,LLDebug = 1
-		,LLNone = 0
+		,LLNone = 0,
+		// Names the ObraLix callers use.
+		GkTopLogLevel = 1000,
 	}
 }

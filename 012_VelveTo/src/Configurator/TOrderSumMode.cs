@@ -7,6 +7,8 @@ namespace VelveTo.Configurator
 		,OrderSumModeBySum = 3
 		,OrderSumModeVolumeRoundUpByChange = 2
 		,OrderSumModeVolumeRoundDown = 1
-		,OrderSumModeUndefined = 0
+		,OrderSumModeUndefined = 0,
+		// Names the ObraLix callers use.
+		Count = 1000,
 	}
 }

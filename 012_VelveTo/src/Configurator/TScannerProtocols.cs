@@ -12,6 +12,13 @@ namespace VelveTo.Configurator
 		,SPUniteller = 3
 		,SPICT3K5 = 2
 		,SPUsb = 1
-		,SPUnknown = 0
+		,SPUnknown = 0,
+		// Names the ObraLix callers use.
+		Cdc = 1000,
+		Com = 1001,
+		Lpt = 1002,
+		Undefined_ScannerCommunicator = 1003,
+		Virtual = 1004,
+		Usb = SPUsb,
 	}
 }

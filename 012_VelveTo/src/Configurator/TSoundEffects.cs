@@ -13,6 +13,17 @@ namespace VelveTo.Configurator
 		,SEToggleAutoFill = 3
 		,SENozzleDown = 2
 		,SENozzleUp = 1
-		,SEUndefined = 0
+		,SEUndefined = 0,
+		// Names the ObraLix callers use.
+		Beep_5 = 1000,
+		LegacyPumpIsStarted = 1001,
+		Error = SEError,
+		FiscalRegIsPrinting = SEDemoChequePrinting,
+		FuelingIsStarted = SEPumpStartedFuelling,
+		Information = SEMessage,
+		NozzleIsRemoved = SENozzleUp,
+		NozzleIsReturned = SENozzleDown,
+		StartEditing = SEDataEditing,
+		Warning = SEWarning,
 	}
 }

@@ -5,6 +5,9 @@ namespace VelveTo.Configurator
 	{
 		TDPQrViewerMertech = 2
 		,TDPEpson = 1
-		,TDPUnknown = 0
+		,TDPUnknown = 0,
+		// Names the ObraLix callers use.
+		Atol = 1000,
+		Epson = TDPEpson,
 	}
 }

@@ -7,6 +7,8 @@ namespace VelveTo.Configurator
 		,SUCMobilePay = 3
 		,SUCPumpMonitor = 2
 		,SUCSimplePumpHandler = 1
-		,SUCUndefined = 0
+		,SUCUndefined = 0,
+		// Names the ObraLix callers use.
+		mobilepay = SUCMobilePay,
 	}
 }

@@ -9,6 +9,9 @@ namespace VelveTo.Configurator
 		,MobilePayAppTypeFuelUp = 3
 		,MobilePayAppTypeYandex = 2
 		,MobilePayAppTypeSolroZoCardsMobile = 1
-		,MobilePayAppTypeUndefined = 0
+		,MobilePayAppTypeUndefined = 0,
+		// Names the ObraLix callers use.
+		Undefine = MobilePayAppTypeUndefined,
+		unknown = MobilePayAppTypeUndefined,
 	}
 }

@@ -5,6 +5,9 @@ namespace VelveTo.Configurator
 	{
 		GKPKHandleRfid = 2
 		,GKPKStandard = 1
-		,GKPKUndefined = 0
+		,GKPKUndefined = 0,
+		// Names the ObraLix callers use.
+		Rfid = GKPKHandleRfid,
+		Standard = GKPKStandard,
 	}
 }

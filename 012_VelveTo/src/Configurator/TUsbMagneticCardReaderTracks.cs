@@ -7,6 +7,8 @@ namespace VelveTo.Configurator
 		,MCRTTrack2 = 3
 		,MCRTTrack1 = 2
 		,MCRTAuto = 1
-		,MCRTUndefined = 0
+		,MCRTUndefined = 0,
+		// Names the ObraLix callers use.
+		TRACK_1 = MCRTTrack1,
 	}
 }

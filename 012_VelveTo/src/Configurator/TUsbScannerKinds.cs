@@ -6,6 +6,8 @@ namespace VelveTo.Configurator
 		USBSK2DScanner = 3
 		,USBSKBarcodeScanner = 2
 		,USBSKMagneticCardReader = 1
-		,USBSKUndefined = 0
+		,USBSKUndefined = 0,
+		// Names the ObraLix callers use.
+		BARCODE = USBSKBarcodeScanner,
 	}
 }

@@ -12,6 +12,8 @@ namespace VelveTo.GasKitInfo
         LicenceKind_TrialMode       = 2,
         LicenceKind_Certificate     = 3,
         LicenceKind_GuardantKey     = 4,
+        // Names the ObraLix callers use.
+        NfcKey = 1000,
     }
 
 
@@ -21,6 +23,12 @@ namespace VelveTo.GasKitInfo
         LicenceState_TemporaryValid = 2,
         LicenceState_Restricted     = 3,
         LicenceState_DemoMode       = 4,
+        // Names the ObraLix callers use.
+        Functional = 1000,
+        Full = LicenceState_FullValid,
+        Restricted = LicenceState_Restricted,
+        TOT_DEMO_VERSION = LicenceState_DemoMode,
+        Unknown = LicenceState_Undefine,
     };
 
 
@@ -63,6 +71,10 @@ namespace VelveTo.GasKitInfo
         LicenceSupportAlarm_NoAlarm     = 1,
         LicenceSupportAlarm_PreAlarm    = 2,
         LicenceSupportAlarm_Alarm       = 3,
+        // Names the ObraLix callers use.
+        HomeSupportAlarm = 1000,
+        LicenceExpireDate = 1001,
+        None = LicenceSupportAlarm_NoAlarm,
     }
 
 
@@ -75,6 +87,30 @@ namespace VelveTo.GasKitInfo
         LicenceRegional_Kazakhstan   = 5,
         LicenceRegional_Global       = 6,
         LicenceRegional_Georgia      = 7,
+        // Names the ObraLix callers use.
+        Belorussian = 1000,
+        Kazakh = LicenceRegional_Kazakhstan,
+        LicenceRegional_MOLDOVA = 1002,
+        Org_Office = LicenceRegional_Russia,
+        Org_OfficeKz = LicenceRegional_Kazakhstan,
+        REGIONAL_1 = 1005,
+        REGIONAL_3 = 1006,
+        REGIONAL_4 = 1007,
+        Russian = LicenceRegional_Russia,
+        TLicenceBy = 1009,
+        krUz = LicenceRegional_Uzbekistan,
+        uz = LicenceRegional_Uzbekistan,
+        KAZAKHSTAN = LicenceRegional_Kazakhstan,
+        LicenceRegional_KAZAKHSTAN = LicenceRegional_Kazakhstan,
+        LicenceRegional_RUSSIA = LicenceRegional_Russia,
+        LicenceRegional_UZBEKISTAN = LicenceRegional_Uzbekistan,
+        RF = LicenceRegional_Russia,
+        RUSSIAN_FEDERATION = LicenceRegional_Russia,
+        TLicenceKz = LicenceRegional_Kazakhstan,
+        TLicenceRu = LicenceRegional_Russia,
+        TLicenceUz = LicenceRegional_Uzbekistan,
+        UZBEKISTAN = LicenceRegional_Uzbekistan,
+        Uzbekistan = LicenceRegional_Uzbekistan,
     };
 
 

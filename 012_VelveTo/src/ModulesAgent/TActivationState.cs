@@ -21,5 +21,8 @@ namespace VelveTo.ModulesAgent
         SCGMManualOnlineCheckRequestPreparing   = 14,
         SCGMWaitingManualOnlineCheckResponse    = 15,
         SCGMManualOnlineCheckResponseAppling    = 16,
+        // Names the ObraLix callers use.
+        CertificateReceived = 1000,
+        Workable = SCGMIdle,
     }
 }

@@ -3318,13 +3318,13 @@ namespace Selsavio.GkTypes
   //  NativeCppClass
   unsafe internal partial struct HeaderAkl
   {
-    public int Val;
+    public HeaderAkValue Val;
   }
 
   //  NativeCppClass
   unsafe internal partial struct HeaderAkm
   {
-    public int Val;
+    public HeaderAkValue Val;
   }
 
   //  NativeCppClass

@@ -13,5 +13,8 @@ namespace VelveTo.SalesManager
         FuelTransOverfill = 8,
         FuelTransClosed = 9,
         FuelTransError = 10,
+        // Names the ObraLix callers use.
+        OVERFILL_STATE = FuelTransOverfill,
+        Overfill = FuelTransOverfill,
     }
 }

@@ -6,5 +6,19 @@ namespace VelveTo.SalesManager
         MeOwner = 1,
         AnotherOwner = 2,
         NoOwner = 3,
+        // Names the ObraLix callers use.
+        Closed = 1000,
+        Free = 1001,
+        HeldByUser = 1002,
+        Holded = 1003,
+        LOST = 1004,
+        NO = 1005,
+        Normal = 1006,
+        OWNER = 1007,
+        OnHold = 1008,
+        ANOTHER = AnotherOwner,
+        HoldedThis = MeOwner,
+        Mine = MeOwner,
+        NotHolded = NotActive,
     }
 }

@@ -97,7 +97,27 @@ namespace VelveTo.SalesManager
         PetrolPlusPayModeRangeBegin = 5000, // диапазон PETROLPLUS
         PetrolPlusOperationProgress = 5001, //  прогресс
         PetrolPlusOperationResult = 5002,   // результат
-
+        // Names the ObraLix callers use.
+        CheckExtCard = 1000,
+        CheckPassSPCard = 1001,
+        GncCardCheckCanceled = 1002,
+        GncCardCheckDataError = 1003,
+        GncOperationSerialTruncationRequested = 1004,
+        GncSaveTransactionError = 1005,
+        GncSaveTransactionFinished = 1006,
+        GncTransactionCanceled = 1007,
+        GncTransactionError = 1008,
+        GncTransactionStarted = 1009,
+        GncUpdatingError = 1010,
+        GncUpdatingFinished = 1011,
+        Package = 1012,
+        PreCheckDiscountExtCard = 1013,
+        RegisterCardsActivationResult = 1014,
+        SolroZoCardsBalances = 1015,
+        SolroZoCardsPassSPOperationResult = 1016,
+        SolroZoCardsPreCheckDiscountOperationResult = 1017,
+        SolroZoCardsPurchasesOperationResult = 1018,
+        UseAccountCardBalancesRequested = 1019,
 	}
 
     /// <summary>

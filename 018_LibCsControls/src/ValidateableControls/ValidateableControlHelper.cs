@@ -16,7 +16,7 @@ namespace LibCsControls.ValidateableControls
 	{
 		public static readonly DependencyProperty ValidatorProperty = DependencyProperty.RegisterAttached("Validator", typeof(object), typeof(ValidateableControlHelper), new PropertyMetadata(default(object), PropertyChangedCallback));
 
-		public static void InitializeValidateableControl(FrameworkElement Control, DependencyProperty ValidatorProperty)
+		public static void InitializeValidateableControl(this FrameworkElement Control, DependencyProperty ValidatorProperty)
 		{
 			Argument.IsNotNull("Control", Control);
 			Argument.IsNotNull("ValidatorProperty", ValidatorProperty);

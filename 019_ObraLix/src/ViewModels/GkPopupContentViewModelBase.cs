@@ -49,7 +49,7 @@ namespace ObraLix.ViewModels
 
         protected override IDisposeHelper CreateDisposeHelper()
         {
-            return new DisposeHelper();
+            return new Helpers.impl.DisposeHelper();
         }
     }
 }

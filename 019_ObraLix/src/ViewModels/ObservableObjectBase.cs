@@ -49,7 +49,7 @@ namespace ObraLix.ViewModels
         }
         #endregion
 
-        private readonly IDisposeHelper<GkEvents> m_DisposeHelper = new DisposeHelper();
+        private readonly IDisposeHelper<GkEvents> m_DisposeHelper = new Helpers.impl.DisposeHelper();
 
         protected virtual void OnDisposing()
         {

@@ -64,7 +64,7 @@ namespace ObraLix.ViewModels
 
         protected override IDisposeHelper CreateDisposeHelper()
         {
-            return new DisposeHelper();
+            return new Helpers.impl.DisposeHelper();
         }
 
         private IDisposeHelper<GkEvents> GasKitDisposeHelper

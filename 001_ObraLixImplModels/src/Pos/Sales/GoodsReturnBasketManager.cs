@@ -2,8 +2,6 @@ using Catel;
 
 using CoreCli;
 using CoreCli.Log;
-using CoreCli.Objects;
-using CoreCli.Objects.Loading;
 using CoreCs.BaseTypes;
 using VelveTo.SalesManager;
 using ObraLix.Models.Pos.Sales;

@@ -9,7 +9,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
   internal class ActivePayModeDetailHandler :
     PopupContentViewModelBaseHandler<ActivePayModeDetailsView, ActivePayModeDetailsViewModel>
   {
-    public ActivePayModeDetailHandler(IGasKitHotKeysManager HotKeysManager, Log.ILog Log)
+    public ActivePayModeDetailHandler(IGasKitHotKeysManager HotKeysManager, CoreCli.Log.ILog Log)
       : base(HotKeysManager, Log)
     {
     }

@@ -9,7 +9,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
   internal class AllBasketListHandler :
     GasKitNavigationHandler<AllBasketListControl, AllBasketListViewModel>
   {
-    public AllBasketListHandler(IGasKitHotKeysManager HotKeysManager, Log.ILog Log)
+    public AllBasketListHandler(IGasKitHotKeysManager HotKeysManager, CoreCli.Log.ILog Log)
       : base(HotKeysManager, Log)
     {
     }

@@ -1,6 +1,6 @@
 using System.Windows;
 using CoreCli.Log;
-using CoreCs.MethodExt.EnumearbleExt;
+using CoreCs.MethodExt;
 using VelveTo.Configurator;
 using GasKitUI.Views.Pos;
 using ObraLix.Services.KeyboardNavigation;

@@ -9,7 +9,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
   internal class SolroZoCardsBonusParamNavigationHandler :
     GasKitNavigationHandler<SolroZoCardsBonusParamView, SolroZoCardsBonusParamViewModel>
   {
-    public SolroZoCardsBonusParamNavigationHandler(IGasKitHotKeysManager HotKeysManager, Log.ILog Log)
+    public SolroZoCardsBonusParamNavigationHandler(IGasKitHotKeysManager HotKeysManager, CoreCli.Log.ILog Log)
       : base(HotKeysManager, Log)
     {
     }

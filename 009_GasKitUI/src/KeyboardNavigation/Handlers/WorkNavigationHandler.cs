@@ -8,7 +8,6 @@ using CoreCs.MethodExt;
 using CoreCs.Values.common;
 using VelveTo.Configurator;
 using ObraLix.Models.Pos.Report;
-using ObraLix.Screens.Navigation.Pos;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.Pos;
 using ObraLix.ViewModels.Sys;

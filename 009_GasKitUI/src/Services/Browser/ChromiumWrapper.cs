@@ -212,7 +212,7 @@ namespace GasKitUI.Services.Browser
         {
             var isInitialized = BrowserInitializedChangedEventArgs.IsBrowserInitialized;
             m_Log.Debug("BrowserOnIsBrowserInitializedChanged() - {0}",
-                        isInitialized.Arg("isInitialized"));
+                        CoreCli.Log.LogExtension.Arg(isInitialized, "isInitialized"));
 
             m_IsBrowserInitialized = BrowserInitializedChangedEventArgs.IsBrowserInitialized;
         }

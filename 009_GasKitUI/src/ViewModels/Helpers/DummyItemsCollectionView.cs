@@ -14,6 +14,11 @@ namespace GasKitUI.ViewModels.Helpers
 		{
 			this.Available = new ObservableCollection<T>(Available);
 		}
+
+		public DummyItemsCollectionView(params T[] Available)
+			: this((IList<T>)Available)
+		{
+		}
 		#endregion
 
 		#region Public Properties

@@ -39,6 +39,7 @@ using WindowsInput.Native;
 using Size = System.Windows.Size;
 using KeyboardEventArgs = LibCsServices.KeyboardNavigation.KeyboardEventArgs;
 using KeyboardFocusChangedEventArgs = System.Windows.Input.KeyboardFocusChangedEventArgs;
+using ILog = CoreCli.Log.ILog;
 
 namespace GasKitUI.Views.Sys
 {

@@ -12,5 +12,9 @@ namespace VelveTo.Common.Enums
 		MTGkDBaseServer,
 		MTGkSalesServer,
 		MTGkMngrServer,
+		// Names the ObraLix callers use.
+		ModuleBankCardTerminal = 1001,
+		Dbs = MTGkDBaseServer,
+		Sales = MTGkSalesServer,
 	};
 }

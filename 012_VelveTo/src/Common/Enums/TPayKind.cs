@@ -6,5 +6,9 @@ namespace VelveTo.Common.Enums
 		PAY_CASH,
 		PAY_NON_CASH,
 		PAY_AUTO,
+		// Names the ObraLix callers use.
+		Cash = PAY_CASH,
+		No = PAY_INVALID,
+		NonCash = PAY_NON_CASH,
 	};
 }

@@ -10,5 +10,10 @@ namespace VelveTo.Common.Enums
 		STORNO_FULL,
 		STORNO_PARTIAL,
 		STORNO_AUTO,
+		// Names the ObraLix callers use.
+		Allowed = 1000,
+		Halt = 1001,
+		Full = STORNO_FULL,
+		Partial = STORNO_PARTIAL,
 	};
 }

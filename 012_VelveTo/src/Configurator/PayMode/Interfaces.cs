@@ -14,7 +14,10 @@ namespace VelveTo.Configurator.PayMode
     {
         TSUnknown,
         TSSelf,
-        TSOtherPayMode
+        TSOtherPayMode,
+        // Names the ObraLix callers use.
+        Free = 1000,
+        Standard = 1001,
     }
 
     public enum TPayModePriceSource

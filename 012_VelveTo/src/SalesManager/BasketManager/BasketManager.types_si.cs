@@ -18,6 +18,12 @@ namespace VelveTo.SalesManager.BasketManager
 		ChequePrintAccepted = 2,
 		ChequePrintBegining = 1,
 		NoCheque = 0,
+		// Names the ObraLix callers use.
+		Closed = 1000,
+		Opened = 1001,
+		Pending = 1002,
+		FAILED = ChequeFailed,
+		Failed = ChequeFailed,
 	}
 
 	public enum TStateMode
@@ -26,6 +32,12 @@ namespace VelveTo.SalesManager.BasketManager
 		STMReturnByCheque = 2,
 		STMChequesFinding = 1,
 		STMUndefined = 0, // Режим не определён.
+		// Names the ObraLix callers use.
+		ByGoodCardsReady = 1000,
+		GOODS_RETURN_WITH_CHEQUE_ID = 1001,
+		PaymentsImported = 1002,
+		Cheque = STMReturnByCheque,
+		GOODS_RETURN_WITHOUT_CHEQUE = STMFreeReturn,
 	} // TStateMode
 
 	/// <summary>
@@ -42,6 +54,10 @@ namespace VelveTo.SalesManager.BasketManager
 		BankCardAuthorizationNeedCardInsert = 2, // Банковская карта: Вставьте карту
 		BankCardAuthorizationIdle = 1, // Банковская карта: Терминал запущен, ожидается выполнение запроса
 		BankCardAuthorizationUndefined = 0, // Банковская карта: Неопределено
+		// Names the ObraLix callers use.
+		BCAS_ENTER_PIN = BankCardAuthorizationPinCodeInput,
+		BCAS_IN_PROGRESS = BankCardAuthorizationInProgress,
+		BCAS_QR_CODE = BankCardAuthorizationQRCodeView,
 	} // IGkBankCardAuthorizationProgress.TBankCardAuthorizationProgressStates
 
 	public enum TSolroZoCardsTypes
@@ -51,6 +67,11 @@ namespace VelveTo.SalesManager.BasketManager
 		SolroZoCardsTypeFuelLimit = 3,
 		SolroZoCardsTypeDiscount = 2,
 		SolroZoCardsTypeId = 1,
+		// Names the ObraLix callers use.
+		DISCOUNT = SolroZoCardsTypeDiscount,
+		FUEL_FOUND = SolroZoCardsTypeFuelLimit,
+		MONEY_FUND = SolroZoCardsTypeMoneyFund,
+		NoType = SolroZoCardsTypeUndefined,
 	} // IGkSolroZoCardAuthorizationParams.TSolroZoCardsTypes
 
 	public enum TSalesBasketNotifyConfirmButtons
@@ -61,6 +82,20 @@ namespace VelveTo.SalesManager.BasketManager
 		ButtonConfirmationYes = 3, // Ответ при вопросе. 
 		ButtonConfirmationNo = 4, // Ответ при вопросе.
 		ButtonConfirmationConfirm = 5, // Для вопросов на печать; либо Да, либо Отмена.
+		// Names the ObraLix callers use.
+		ConfirmButtonInvalid = 1000,
+		Fail = 1001,
+		Undefinated = 1002,
+		Cancel = ButtonConfirmationCancel,
+		CancelButtonPressed = ButtonConfirmationCancel,
+		Confirm = ButtonConfirmationConfirm,
+		ConfirmButtonPressed = ButtonConfirmationConfirm,
+		NoButtonPressed = ButtonConfirmationNo,
+		None = ButtonConfirmationUndefined,
+		Ok = ButtonConfirmationOk,
+		OkButtonPressed = ButtonConfirmationOk,
+		Yes = ButtonConfirmationYes,
+		YesButtonPressed = ButtonConfirmationYes,
 	}
 
 	public interface IGkPumpReStartWhenFullTParams

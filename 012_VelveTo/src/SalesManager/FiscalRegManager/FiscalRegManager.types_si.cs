@@ -17,7 +17,16 @@ namespace VelveTo.SalesManager.FiscalRegManager
 		Ready = 3,
 		Busy = 4,
 		PaperError = 5,
-		HardwareError = 6
+		HardwareError = 6,
+		// Names the ObraLix callers use.
+		Active_IsPrinting = 1000,
+		STATE_ERROR = 1001,
+		STATE_IDLE = 1002,
+		STATE_INCORRECT_ANSWER = 1003,
+		STATE_IS_OFFLINE = 1004,
+		STATE_ONLINE = 1005,
+		STATE_OPEN_SHIFT = 1006,
+		STATE_REJECTED = 1007,
 	} // TFiscalRegState
 
 	public enum FiscalRegFnStates

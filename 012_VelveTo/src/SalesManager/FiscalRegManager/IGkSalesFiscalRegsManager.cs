@@ -19,6 +19,8 @@ namespace VelveTo.SalesManager.FiscalRegManager
     FRPFiscat,             // Fiscal Element FEFE
     FRPRrElectro,          // RR-Electronics RRCM
     FRPAzry,               // Azimuth FPrint-11
+    // Names the ObraLix callers use.
+    MAIN = 1000,
   };
 
   public enum TFfdVersions
@@ -46,6 +48,18 @@ namespace VelveTo.SalesManager.FiscalRegManager
     FRFnsTaxSystemTadjSimplified2 = 0x0800|0x0004, // Смета Отм/Скид примен. к упрощенной СН (доходы минус расходы) Режим корректировки системы налогообложения
     FRFnsTaxSystemTadjSimplified3 = 0x0800|0x0008, // Смета Отм/Скид примен. к ЕНВД Режим корректировки системы налогообложения
     FRFnsTaxSystemTadjSpecial     = 0x0800|0x0010, // Специальный режим корректировки системы налогообложения
+    // Names the ObraLix callers use.
+    OrgtaxAutoFarm = 1000,
+    OrgtaxPatentWithoutVat = 1001,
+    OrgtaxTotalTurnoverTax = 1002,
+    OrgtaxTotalTurnoverTaxUserReport = 1003,
+    OrgtaxTotalTurnoverTaxUserReportWithoutVat = 1004,
+    OrgtaxENVD = FRFnsTaxSystemRusEnvd,
+    OrgtaxESHD = FRFnsTaxSystemRusEsn,
+    OrgtaxGeneral = FRFnsTaxSystemRusOsn,
+    OrgtaxPatent = FRFnsTaxSystemRusPsn,
+    OrgtaxUSN_Income = FRFnsTaxSystemRusUsnInc,
+    OrgtaxUSN_IncomeOutcome = FRFnsTaxSystemRusUsnIncOut,
   };
 
   public enum TFnsPayItemTypes // Признак предмета расчета
@@ -108,18 +122,35 @@ namespace VelveTo.SalesManager.FiscalRegManager
     FnsUnits_Kilogramms = 2, // Килограмм
     FnsUnits_Liters    = 3, // Литры
     FnsUnits_CubicMeter = 4, // Кубические метры
+    // Names the ObraLix callers use.
+    Day = 1000,
+    GRAMM = 1001,
+    METR = 1002,
+    Month = 1003,
+    Number = 1004,
+    QUAN_PURE = 1005,
+    Unknown = 1006,
+    Year = 1007,
+    KILLOGRAMM = FnsUnits_Kilogramms,
+    LITRE = FnsUnits_Liters,
+    TypeNone = FnsUnits_Undefined,
   };
 
   public enum TOfdCorrection12Type // Тип корректировочного чека второй версии в соответствии с ФФД 1.1
   {
     OC12TSale = 1, // Чек прихода   
-    OC12TStorno = 2, // Чек расхода   
+    OC12TStorno = 2, // Чек расхода
+    // Names the ObraLix callers use.
+    Selfmade = 1000,
+    Stornoation = OC12TStorno,
   };
 
   public enum TOfdCorrection105Type // Тип корректировочного чека версии 1.05
   {
     OC105TIncome = 1, // Корректировка прихода
     OC105TOutcome = 2, // Корректировка расхода
+    // Names the ObraLix callers use.
+    ByOrder = 1000,
   };
 
   public interface IGkSalesFiscalRegsManager : IGkManager

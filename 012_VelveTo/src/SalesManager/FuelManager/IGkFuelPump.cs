@@ -37,7 +37,12 @@ namespace VelveTo.SalesManager.FuelManager {
         /// <summary> ТРК находится в состояни Начало взаимодействия ТРК </summary>
         Disconnect = 2,
         /// <summary> Неизвестное состояние </summary>
-        Invalid = 0 // -- Кранец неизвестное состояние
+        Invalid = 0, // -- Кранец неизвестное состояние
+        // Names the ObraLix callers use.
+        Calling = 1000,
+        None = 1001,
+        NozzleTearOff = 1002,
+        Fueling = Filling,
     }
     /// <summary>
     /// Интерфейс доступа к данным TРК

@@ -18,6 +18,18 @@ namespace VelveTo.SalesManager.ReportManager
         RPKMonth,//Месяц
         RPKYear,//Год
         RPKNow,//текущий момент/период
+        // Names the ObraLix callers use.
+        All = 1000,
+        Custom = 1001,
+        DateTime = 1002,
+        None = 1003,
+        WithoutDates = 1004,
+        Day = RPKDay,
+        Month = RPKMonth,
+        Shift = RPKShift,
+        Time = RPKTime,
+        Undefined = RPKUndefined,
+        Year = RPKYear,
     };
 
     public enum ReportRangeKinds
@@ -25,6 +37,8 @@ namespace VelveTo.SalesManager.ReportManager
         RRKUndefined, //Неопределено
         RRKTime,//Любое
         RRKDay,//Сутки
+        // Names the ObraLix callers use.
+        Range = 1000,
     };
 
  	public interface IGkReportTemplate

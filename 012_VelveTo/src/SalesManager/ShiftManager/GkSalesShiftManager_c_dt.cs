@@ -68,5 +68,7 @@ namespace VelveTo.SalesManager.ShiftManager
     GNFU_Error20,
     GNFU_DashboardInvalidSqlList,
     GNFU_DashboardApplySqlListFail,
+    // Names the ObraLix callers use.
+    SkvOk = 1000,
   };
 }

@@ -1,3 +1,4 @@
+using System;
 namespace CoreCli.Log {
     public class MutableEntityLog {
         private readonly ILog m_Log;

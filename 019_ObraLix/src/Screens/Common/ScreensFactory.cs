@@ -102,7 +102,7 @@ namespace ObraLix.Screens.Common
             if(m_ShellScreen == null)
             {
                 m_ShellScreen = new ShellScreen(m_TheChiefFactory, this, KeyboardNavigation, GasKitHotKeysManager, m_LanguageService, m_DispatcherService, m_AsyncExecutorFactory, OnScreenKeyboardServiceConfigurator, GetLogForScreen("ShellScreen"), m_LocalizedMessageService);
-                m_ShellScreen.Open(null);
+                m_ShellScreen.Open(null, ScreenPositions.Normal);
             }
             return m_ShellScreen;
         }

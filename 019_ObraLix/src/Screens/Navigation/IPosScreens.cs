@@ -62,7 +62,7 @@
           Result GoodsSelector(IBasket Basket);
           Result Help();
           Result Pos();
-          Result SystemInit(bool CloseOnManagersReady);
+          Result SystemInit(bool CloseOnManagersReady = false);
           Result Pumps();
           Result Sales();
           Result Sales(BasketListFilters FilterTab);

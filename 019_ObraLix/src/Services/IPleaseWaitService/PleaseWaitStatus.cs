@@ -17,5 +17,7 @@ namespace ObraLix.Services.IPleaseWaitService
         Sales_GooodsScreen_NoRightsToCreate                       = 0x40,
         LocalProcessing_Updating                                  = 0x80,
         SalesShiftManager_ShiftsAdding                            = 0x100,
+        // Names the ObraLix callers use.
+        Undefined,
     }
 }

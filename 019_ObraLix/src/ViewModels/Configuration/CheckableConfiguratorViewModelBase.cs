@@ -9,6 +9,7 @@ using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
+using CoreCs.Values.common.Value;
 
 
 namespace ObraLix.ViewModels.Configuration

@@ -168,7 +168,7 @@ namespace ObraLix.ViewModels.Sys
             InitCommands(GkCommandFactory);
 
             m_OnScreenKeyboardServiceConfigurator.CurrentKeyboardChanged += OnScreenKeyboardServiceConfiguratorOnCurrentKeyboardChanged;
-            OnScreenKeyboard = m_OnScreenKeyboardServiceConfigurator.SetCurrentKeyboard(KeyboardTypes.EnglishWithNumbers);
+            OnScreenKeyboard = m_OnScreenKeyboardServiceConfigurator.SetCurrentKeyboard(KeyboardTypes.En);
             UpdateKeyboardVisibility();
 
             /// Регистрация зависимостей

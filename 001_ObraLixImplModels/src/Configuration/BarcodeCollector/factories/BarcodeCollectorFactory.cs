@@ -2,7 +2,6 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.factories
 {
     using System.Diagnostics.CodeAnalysis;
     using CoreCs.BaseTypes;
-    using VelveTo.Configurator.Params.BarcodeCollector;
     using VelveTo.ConfiguratorV2;
     using ObraLix.Models.Configuration.BarcodeCollector;
     using ObraLix.Models.Configuration.BarcodeCollector.factories;

@@ -1,5 +1,4 @@
 using ObraLix.Models.Configuration.Department;
-using ObraLix.Models.Configuration.Department.factories;
 using ObraLixImpl.Models.Configuration.Common.impl;
 using CoreCs.BaseTypes;
 using ObraLixImpl.Models.Configuration.Department.impl;

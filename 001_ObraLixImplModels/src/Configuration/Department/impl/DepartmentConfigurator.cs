@@ -3,7 +3,6 @@ using CoreCs.BaseTypes;
 using CoreCs.Services;
 using VelveTo.Configurator.Department;
 using ObraLix.Models.Configuration.Department;
-using ObraLix.Models.Configuration.Department.factories;
 using ObraLixImpl.Models.Configuration.Common.impl;
 
 namespace ObraLixImpl.Models.Configuration.Department.impl

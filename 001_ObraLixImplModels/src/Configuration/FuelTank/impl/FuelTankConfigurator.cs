@@ -4,7 +4,6 @@ using CoreCli;
 using CoreCli.Log;
 
 using CoreCs.BaseTypes;
-using CoreCs.Exceptions;
 using CoreCs.Services;
 
 using VelveTo.Configurator;

@@ -1,7 +1,6 @@
 using Catel;
 
 using CoreCs.BaseTypes;
-using CoreCs.Exceptions;
 
 using VelveTo.ConfiguratorV2;
 

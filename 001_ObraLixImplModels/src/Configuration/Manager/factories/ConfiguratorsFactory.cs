@@ -101,7 +101,7 @@ namespace ObraLixImpl.Models.Configuration.Manager.factories
         private readonly IFuelPumpFactory m_FuelPumpFactory;
         private readonly IModuleFactory m_ModuleFactory;
         private readonly IUserFactory m_UserFactory;
-        private readonly ObraLix.Models.Configuration.FiscalReg.factories.IFiscalRegFactory m_FiscalRegFactory;
+        private readonly ObraLix.Models.Configuration.FiscalReg.IFiscalRegFactory m_FiscalRegFactory;
         private readonly ILevelMeterChannelFactory m_LevelMeterChannelFactory;
         private readonly ILevelMeterFactory m_LevelMeterFactory;
         private readonly IStationFactory m_StationFactory;
@@ -109,25 +109,25 @@ namespace ObraLixImpl.Models.Configuration.Manager.factories
         private readonly IComputerFactory m_ComputerFactory;
         private readonly IScannerFactory m_ScannerFactory;
         private readonly IAccessRoleFactory m_AccessRoleFactory;
-        private readonly ObraLix.Models.Configuration.PayMode.factories.IPayModeFactory m_PayModeFactory;
+        private readonly ObraLix.Models.Configuration.PayMode.IPayModeFactory m_PayModeFactory;
         private readonly IWorkPlaceFactory m_WorkPlaceFactory;
-        private readonly ObraLix.Models.Configuration.Trade.factories.ITradeFactory m_TradeFactory;
-        private readonly ObraLix.Models.Configuration.TradeDisplay.factories.ITradeDisplayFactory m_TradeDisplayFactory;
-        private readonly ObraLix.Models.Configuration.Version.factories.IVersionFactory m_VersionFactory;
+        private readonly ObraLix.Models.Configuration.Trade.ITradeFactory m_TradeFactory;
+        private readonly ObraLix.Models.Configuration.TradeDisplay.ITradeDisplayFactory m_TradeDisplayFactory;
+        private readonly ObraLix.Models.Configuration.Version.IVersionFactory m_VersionFactory;
         private readonly IHotKeyEntriesListFactory m_HotKeyEntriesListFactory;
         private readonly ILogManagerFactory m_LogManagerFactory;
-        private readonly ObraLix.Models.Configuration.BankCardTerminal.factories.IBankCardTerminalFactory m_BankCardTerminalFactory;
-        private readonly ObraLix.Models.Configuration.ServiceFuelerWp.factories.IServiceFuelerWpFactory m_ServiceFuelerWpFactory;
-        private readonly ObraLix.Models.Configuration.Terminal.factories.ITerminalFactory m_TerminalFactory;
-        private readonly ObraLix.Models.Configuration.UnitController.factories.IUnitControllerFactory m_UnitControllerFactory;
-        private readonly ObraLix.Models.Configuration.BillAcceptor.factories.IBillAcceptorFactory m_BillAcceptorFactory;
-        private readonly ObraLix.Models.Configuration.ReportForm.factories.IReportFactory m_ReportFactory;
-        private readonly ObraLix.Models.Configuration.ReportForm.factories.IReportFormFactory m_ReportFormFactory;
-        private readonly ObraLix.Models.Configuration.BarcodeCollector.factories.IBarcodeCollectorFactory m_BarcodeCollectorFactory;
-        private readonly ObraLix.Models.Configuration.DiscountCfg.factories.IDiscountCfgFactory m_DiscountCfgFactory;
-        private readonly ObraLix.Models.Configuration.PinPad.factories.IPinPadFactory m_PinPadFactory;
-        private readonly ObraLix.Models.Configuration.TsTerminal.factories.ITsTerminalFactory m_TsTerminalFactory;
-        private readonly ObraLix.Models.Configuration.Department.factories.IDepartmentFactory m_DepartmentFactory;
+        private readonly ObraLix.Models.Configuration.BankCardTerminal.IBankCardTerminalFactory m_BankCardTerminalFactory;
+        private readonly ObraLix.Models.Configuration.ServiceFuelerWp.IServiceFuelerWpFactory m_ServiceFuelerWpFactory;
+        private readonly ObraLix.Models.Configuration.Terminal.ITerminalFactory m_TerminalFactory;
+        private readonly ObraLix.Models.Configuration.UnitController.IUnitControllerFactory m_UnitControllerFactory;
+        private readonly ObraLix.Models.Configuration.BillAcceptor.IBillAcceptorFactory m_BillAcceptorFactory;
+        private readonly ObraLix.Models.Configuration.ReportForm.IReportFactory m_ReportFactory;
+        private readonly ObraLix.Models.Configuration.ReportForm.IReportFormFactory m_ReportFormFactory;
+        private readonly ObraLix.Models.Configuration.BarcodeCollector.IBarcodeCollectorFactory m_BarcodeCollectorFactory;
+        private readonly ObraLix.Models.Configuration.DiscountCfg.IDiscountCfgFactory m_DiscountCfgFactory;
+        private readonly ObraLix.Models.Configuration.PinPad.IPinPadFactory m_PinPadFactory;
+        private readonly ObraLix.Models.Configuration.TsTerminal.ITsTerminalFactory m_TsTerminalFactory;
+        private readonly ObraLix.Models.Configuration.Department.IDepartmentFactory m_DepartmentFactory;
 
 
 
@@ -137,33 +137,33 @@ namespace ObraLixImpl.Models.Configuration.Manager.factories
             IFuelPumpChannelFactory FuelPumpChannelFactory,
             IModuleFactory ModuleFactory,
             IUserFactory UserFactory,
-            ObraLix.Models.Configuration.FiscalReg.factories.IFiscalRegFactory FiscalRegFactory,
+            ObraLix.Models.Configuration.FiscalReg.IFiscalRegFactory FiscalRegFactory,
             ILevelMeterChannelFactory LevelMeterChannelFactory,
             ILevelMeterFactory LevelMeterFactory,
             IStationFactory StationFactory,
             IComputerFactory ComputerFactory,
             IScannerFactory ScannerFactory,
             IAccessRoleFactory AccessRoleFactory,
-            ObraLix.Models.Configuration.PayMode.factories.IPayModeFactory PayModeFactory,
+            ObraLix.Models.Configuration.PayMode.IPayModeFactory PayModeFactory,
             IWorkPlaceFactory WorkPlaceFactory,
-            ObraLix.Models.Configuration.Trade.factories.ITradeFactory TradeFactory,
-            ObraLix.Models.Configuration.TradeDisplay.factories.ITradeDisplayFactory TradeDisplayFactory,
-            ObraLix.Models.Configuration.Version.factories.IVersionFactory VersionFactory,
+            ObraLix.Models.Configuration.Trade.ITradeFactory TradeFactory,
+            ObraLix.Models.Configuration.TradeDisplay.ITradeDisplayFactory TradeDisplayFactory,
+            ObraLix.Models.Configuration.Version.IVersionFactory VersionFactory,
             IHotKeyEntriesListFactory HotKeyEntriesListFactory,
             ILogManagerFactory LogManagerFactory,
-            ObraLix.Models.Configuration.BankCardTerminal.factories.IBankCardTerminalFactory BankCardTerminalFactory,
-            ObraLix.Models.Configuration.PinPad.factories.IPinPadFactory PinPadFactory,
-            ObraLix.Models.Configuration.ServiceFuelerWp.factories.IServiceFuelerWpFactory ServiceFuelerWpFactory,
-            ObraLix.Models.Configuration.Terminal.factories.ITerminalFactory TerminalFactory,
-            ObraLix.Models.Configuration.TsTerminal.factories.ITsTerminalFactory TsTerminalFactory,
-            ObraLix.Models.Configuration.UnitController.factories.IUnitControllerFactory UnitControllerFactory,
-            ObraLix.Models.Configuration.BillAcceptor.factories.IBillAcceptorFactory BillAcceptorFactory,
-            ObraLix.Models.Configuration.ReportForm.factories.IReportFactory ReportFactory,
-            ObraLix.Models.Configuration.ReportForm.factories.IReportFormFactory ReportFormFactory,
-            ObraLix.Models.Configuration.BarcodeCollector.factories.IBarcodeCollectorFactory BarcodeCollectorFactory,
+            ObraLix.Models.Configuration.BankCardTerminal.IBankCardTerminalFactory BankCardTerminalFactory,
+            ObraLix.Models.Configuration.PinPad.IPinPadFactory PinPadFactory,
+            ObraLix.Models.Configuration.ServiceFuelerWp.IServiceFuelerWpFactory ServiceFuelerWpFactory,
+            ObraLix.Models.Configuration.Terminal.ITerminalFactory TerminalFactory,
+            ObraLix.Models.Configuration.TsTerminal.ITsTerminalFactory TsTerminalFactory,
+            ObraLix.Models.Configuration.UnitController.IUnitControllerFactory UnitControllerFactory,
+            ObraLix.Models.Configuration.BillAcceptor.IBillAcceptorFactory BillAcceptorFactory,
+            ObraLix.Models.Configuration.ReportForm.IReportFactory ReportFactory,
+            ObraLix.Models.Configuration.ReportForm.IReportFormFactory ReportFormFactory,
+            ObraLix.Models.Configuration.BarcodeCollector.IBarcodeCollectorFactory BarcodeCollectorFactory,
             IDispatcherService DispatcherService,
-            ObraLix.Models.Configuration.DiscountCfg.factories.IDiscountCfgFactory DiscountCfgFactory,
-            ObraLix.Models.Configuration.Department.factories.IDepartmentFactory DepartmentFactory)
+            ObraLix.Models.Configuration.DiscountCfg.IDiscountCfgFactory DiscountCfgFactory,
+            ObraLix.Models.Configuration.Department.IDepartmentFactory DepartmentFactory)
         {
             Argument.IsNotNull("HotKeyFactory", HotKeyEntriesListFactory);
             Argument.IsNotNull("VersionFactory", VersionFactory);

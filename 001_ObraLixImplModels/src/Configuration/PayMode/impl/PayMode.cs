@@ -365,7 +365,7 @@ namespace ObraLixImpl.Models.Configuration.PayMode.impl
 
 			if (OldPayModeType != NewPayModeType)
 			{
-				m_ParamsUpdatable = m_ParamsFactory.Create((TPayModeTypes)NewPayModeType, this, m_GkPayModeConfigurator);
+				m_ParamsUpdatable = (IParamsUpdatable)m_ParamsFactory.Create((TPayModeTypes)NewPayModeType, this, m_GkPayModeConfigurator);
 				m_Params.Value = m_ParamsUpdatable;
 			}
 

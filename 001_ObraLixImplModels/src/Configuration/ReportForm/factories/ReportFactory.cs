@@ -3,7 +3,6 @@ using CoreCs;
 using CoreCs.BaseTypes;
 using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Configuration.ReportForm;
-using ObraLix.Models.Configuration.ReportForm.factories;
 using ObraLixImpl.Models.Configuration.Common.impl;
 using ObraLixImpl.Models.Configuration.ReportForm.impl;
 

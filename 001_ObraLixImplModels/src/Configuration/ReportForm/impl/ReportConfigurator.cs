@@ -2,6 +2,7 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Services;
 using VelveTo.Configurator.Report;
+using VelveTo.ConfiguratorV2;
 using ObraLix.Models.Common.factories;
 using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.ReportForm;

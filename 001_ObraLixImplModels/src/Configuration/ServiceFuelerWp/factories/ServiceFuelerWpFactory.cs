@@ -1,9 +1,8 @@
 using System.Diagnostics.CodeAnalysis;
 using ObraLix.Models.Configuration.ServiceFuelerWp;
-using ObraLix.Models.Configuration.ServiceFuelerWp.factories;
 using ObraLixImpl.Models.Configuration.Common.impl;
 using ObraLixImpl.Models.Configuration.ServiceFuelerWp.impl;
-using IServiceFuelerWpFactory = ObraLix.Models.Configuration.ServiceFuelerWp.factories.IServiceFuelerWpFactory;
+using IServiceFuelerWpFactory = ObraLix.Models.Configuration.ServiceFuelerWp.IServiceFuelerWpFactory;
 
 namespace ObraLixImpl.Models.Configuration.ServiceFuelerWp.factories
 {

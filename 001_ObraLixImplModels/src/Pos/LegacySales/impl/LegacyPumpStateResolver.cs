@@ -7,15 +7,12 @@ using ObraLix.Models.Pos.Sales;
 using Catel;
 using Catel.MVVM;
 using ObraLix.ViewModels;
-using ObraLix.Views;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Values.common.Value;
 using LibCommonCs.Log;
 
 using VelveTo.SalesManager;
-using VelveTo.SalesManager.CommercialManager.TaxDocumentsManager;
-using VelveTo.SalesManager.FuelManager.Requests;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupManager;
 using Object = System.Object;
 using PumpListener = VelveTo.SalesManager.FuelManager.IPumpListener;

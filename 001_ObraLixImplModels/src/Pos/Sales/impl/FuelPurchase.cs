@@ -13,18 +13,12 @@ using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
+using VelveTo;
 using VelveTo.SalesManager;
-using ObraLix.Common.ValueDisplaing;
-using ObraLix.Common.xml.helper;
-using ObraLix.Common.xml.serializer;
-using ObraLix.Managers.data.Basket.OrderPurchase.Fuel;
-using ObraLix.Managers.ErrorManager;
 using ObraLix.Models.Pos.Sales;
-using ObraLix.Models.Pos.Validatable.Number;
 using ObraLixImpl.Models.Common.impl;
 using LibCoreCli;
 using DLKind = Selsavio.SalesManagerAgent.UpdateDeviceList;
-using Res = ObraLix.Properties.Resources;
 
 namespace ObraLixImpl.Models.Pos.Sales.impl
 {

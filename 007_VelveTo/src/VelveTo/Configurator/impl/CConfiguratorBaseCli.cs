@@ -19,7 +19,7 @@ using VelveTo.Configurator;
 
 namespace VelveTo.Configurator.impl
 {
-	internal abstract class CConfiguratorBaseCli : IGkConfiguratorEvents, IGkConfiguratorAccess
+	internal abstract partial class CConfiguratorBaseCli : IGkConfiguratorEvents, IGkConfiguratorAccess
 	{
 		/// <summary>
 		/// Backing invocation list for ItemsChanged. It is null until the first handler is added,
@@ -172,12 +172,12 @@ namespace VelveTo.Configurator.impl
 		}
 
 		/// <summary>
-		/// Passes the caller's Value and the cached flag to UpdateHelper.akfv and returns its
+		/// Passes the caller's Value and the cached flag to UpdateHelper.SetValue and returns its
 		/// Result unchanged.
 		/// </summary>
 		public virtual Result IsPasswordOk(IUpdatableValue<bool> Value)
 		{
-			return VelveTo.UpdateHelper.akfv(Value, this.m_IsPasswordOk);
+			return VelveTo.UpdateHelper.SetValue(Value, this.m_IsPasswordOk);
 		}
 
 		/// <summary>

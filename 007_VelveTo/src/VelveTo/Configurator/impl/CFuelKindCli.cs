@@ -14,7 +14,7 @@ namespace VelveTo.Configurator.impl
   using LibCoreCli;
   using CoreCli;
 
-  internal unsafe class CFuelKindCli : ConfiguratorItemBase3, IGkFuelKind
+  internal unsafe partial class CFuelKindCli : ConfiguratorItemBase3, IGkFuelKind
   {
     private IList<Result> m_Errors;
     private Id<CFuelKind> m_Id;

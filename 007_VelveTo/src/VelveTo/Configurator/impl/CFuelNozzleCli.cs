@@ -48,7 +48,7 @@ namespace VelveTo.Configurator.impl
         }
     }
 
-    internal class CFuelNozzleCli : FuelNozzleItemBaseCli, IGkFuelNozzle
+    internal partial class CFuelNozzleCli : FuelNozzleItemBaseCli, IGkFuelNozzle
     {
         private Num<CNozzle>                m_Id;
         private Id<CPump>                   m_PumpId;

@@ -20,7 +20,7 @@ namespace VelveTo.Configurator.impl
 
         public virtual CoreCli.Result AddItem()
         {
-            Id<CPumpChannel>            Id      = null;
+            Id<CPumpChannel>            Id      = new Id<CPumpChannel>();
             // The new Id from the out overload is dropped here; callers that need it use that
             // overload.
             return AddItem(out Id);
@@ -28,7 +28,7 @@ namespace VelveTo.Configurator.impl
 
         public virtual IGkConfiguratorItem FetchItem(uint Index)
         {
-            Id<CPumpChannel>            Id      = null;
+            Id<CPumpChannel>            Id      = new Id<CPumpChannel>();
             CoreCli.Result              Res     = null;
 
             // Whatever Id comes back goes straight to FetchItem(Id), whose test decides between

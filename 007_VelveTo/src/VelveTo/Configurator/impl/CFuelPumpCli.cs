@@ -53,7 +53,7 @@ namespace VelveTo.Configurator.impl
         }
     }
 
-    internal class CFuelPumpCli : FuelPumpItemBaseCli, IGkFuelPump
+    internal partial class CFuelPumpCli : FuelPumpItemBaseCli, IGkFuelPump
     {
         private Id<CPump>                       m_Id;
         private CAgentConfiguratorCli           m_Configurator;

@@ -21,7 +21,7 @@ namespace VelveTo.Configurator.impl
     /// Demo settings; one instance serves every pump in turn, and only the pair stored by the last
     /// binding counts.
     /// </summary>
-    internal class CDemoParamsCli : IGkDemoParams
+    internal partial class CDemoParamsCli : IGkDemoParams
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;
@@ -51,7 +51,7 @@ namespace VelveTo.Configurator.impl
     /// Ascomm settings; the stored pointer has the same type as every other protocol wrapper's, so
     /// the pump Id is what ties it to one pump.
     /// </summary>
-    internal class CAscommParamsCli : IGkAscommParams
+    internal partial class CAscommParamsCli : IGkAscommParams
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                m_PumpId;
@@ -73,7 +73,7 @@ namespace VelveTo.Configurator.impl
     /// Gascomm settings; before the first binding the pointer and the pump Id both hold their
     /// defaults, null.
     /// </summary>
-    internal class CGascommParamsCli : IGkGascommParams
+    internal partial class CGascommParamsCli : IGkGascommParams
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;
@@ -94,7 +94,7 @@ namespace VelveTo.Configurator.impl
     /// <summary>
     /// Adast settings; PumpId is stored as given, null included, since no check is made.
     /// </summary>
-    internal class CAdastParamsCli : IGkAdastParams
+    internal partial class CAdastParamsCli : IGkAdastParams
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;
@@ -116,7 +116,7 @@ namespace VelveTo.Configurator.impl
     /// Azt20 settings, kept apart from the Azt2N wrapper, so binding one leaves the other as it
     /// was.
     /// </summary>
-    internal class CAzt20ParamsCli : IGkAzt20Params
+    internal partial class CAzt20ParamsCli : IGkAzt20Params
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;
@@ -134,7 +134,7 @@ namespace VelveTo.Configurator.impl
         }
     }
 
-    internal class CAzt2NParamsCli : IGkAzt2NParams
+    internal partial class CAzt2NParamsCli : IGkAzt2NParams
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;
@@ -155,7 +155,7 @@ namespace VelveTo.Configurator.impl
     /// <summary>
     /// BlueSky settings; BlueSkyMP has its own list and its own binding.
     /// </summary>
-    internal class CBlueSkyParamsCli : IGkBlueSkyParams
+    internal partial class CBlueSkyParamsCli : IGkBlueSkyParams
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;
@@ -173,7 +173,7 @@ namespace VelveTo.Configurator.impl
         }
     }
 
-    internal class CBlueSkyMPParamsCli : IGkBlueSkyMPParams
+    internal partial class CBlueSkyMPParamsCli : IGkBlueSkyMPParams
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;
@@ -194,7 +194,7 @@ namespace VelveTo.Configurator.impl
     /// <summary>
     /// EC2000 settings; rebinding costs two field writes and calls nothing native.
     /// </summary>
-    internal class CEC2000ParamsCli : IGkEC2000Params
+    internal partial class CEC2000ParamsCli : IGkEC2000Params
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;
@@ -215,7 +215,7 @@ namespace VelveTo.Configurator.impl
     /// <summary>
     /// EuroPump settings; binding the same pump twice leaves the wrapper as it was.
     /// </summary>
-    internal class CEuroPumpParamsCli : IGkEuroPumpParams
+    internal partial class CEuroPumpParamsCli : IGkEuroPumpParams
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;
@@ -236,7 +236,7 @@ namespace VelveTo.Configurator.impl
     /// <summary>
     /// Zendator settings, built on the same two-field binding as the other wrappers.
     /// </summary>
-    internal class CZendatorParamsCli : IGkZendatorParams
+    internal partial class CZendatorParamsCli : IGkZendatorParams
     {
         private unsafe IFuelPumpConfigurator * m_FuelPumpConfigurator;
         private Id<CPump>                   m_PumpId;

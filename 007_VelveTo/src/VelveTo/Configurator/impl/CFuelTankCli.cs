@@ -48,7 +48,7 @@ namespace VelveTo.Configurator.impl
         }
     }
 
-    internal class CFuelTankCli : FuelTankItemBaseCli, IGkFuelTank
+    internal partial class CFuelTankCli : FuelTankItemBaseCli, IGkFuelTank
     {
         private IList<Result>              m_Errors;
         private Id<CFuelTank>              m_Id;

@@ -17,7 +17,7 @@ namespace VelveTo.Configurator.impl
   using CoreCs.BaseTypes;
   using VelveTo.Configurator;
 
-  internal unsafe class CLevelMeterCli : LevelMeterItemBase, IGkLevelMeter
+  internal unsafe partial class CLevelMeterCli : LevelMeterItemBase, IGkLevelMeter
   {
     private CWayneFusionFusionParamsCli m_WayneFusionFusionParams;
     private IList<Result> m_Errors;

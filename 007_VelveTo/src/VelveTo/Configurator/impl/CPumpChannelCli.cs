@@ -50,7 +50,7 @@ namespace VelveTo.Configurator.impl
         }
     }
 
-    internal class CPumpChannelCli : PumpChannelItemBaseCli, IGkFuelPumpChannel
+    internal partial class CPumpChannelCli : PumpChannelItemBaseCli, IGkFuelPumpChannel
     {
         private IList<Result>               m_Errors;
 

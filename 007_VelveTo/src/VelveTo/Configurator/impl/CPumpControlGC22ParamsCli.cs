@@ -10,7 +10,7 @@ namespace VelveTo.Configurator.impl
   using CoreCli;
   using CoreCs.BaseTypes;
 
-  internal unsafe class CPumpControlGC22ParamsCli : IGkPumpControlGC22Params
+  internal unsafe partial class CPumpControlGC22ParamsCli : IGkPumpControlGC22Params
   {
     private Selsavio.Cfg.Configurator.Validated.IFuelPumpConfigurator* m_FuelPumpConfigurator;
     private Id<CPump> m_PumpId;

@@ -10,7 +10,7 @@ namespace VelveTo.Configurator.impl
   using CoreCli;
   using CoreCs.BaseTypes;
 
-  internal unsafe class CS4DartParamsCli : IGkS4DartParams
+  internal unsafe partial class CS4DartParamsCli : IGkS4DartParams
   {
     private Selsavio.Cfg.Configurator.Validated.IFuelPumpConfigurator* m_FuelPumpConfigurator;
     private Id<CPump> m_PumpId;

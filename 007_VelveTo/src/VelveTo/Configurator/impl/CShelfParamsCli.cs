@@ -10,7 +10,7 @@ namespace VelveTo.Configurator.impl
   using CoreCli;
   using CoreCs.BaseTypes;
 
-  internal unsafe class CShelfParamsCli : IGkShelfParams
+  internal unsafe partial class CShelfParamsCli : IGkShelfParams
   {
     private Selsavio.Cfg.Configurator.Validated.IFuelPumpConfigurator* m_FuelPumpConfigurator;
     private Id<CPump> m_PumpId;

@@ -10,7 +10,7 @@ namespace VelveTo.Configurator.impl
   using CoreCli;
   using CoreCs.BaseTypes;
 
-  internal unsafe class CTA_KZNParamsCli : IGkTA_KZNParams
+  internal unsafe partial class CTA_KZNParamsCli : IGkTA_KZNParams
   {
     private Selsavio.Cfg.Configurator.Validated.IFuelPumpConfigurator* m_FuelPumpConfigurator;
     private Id<CPump> m_PumpId;

@@ -13,7 +13,7 @@ namespace VelveTo.Configurator.impl
   using CoreCli;
   using LibCoreCli;
 
-  internal unsafe class CWayneFusionFusionParamsCli : IGkWayneFusionFusionParams
+  internal unsafe partial class CWayneFusionFusionParamsCli : IGkWayneFusionFusionParams
   {
     private Id<CLevelMeter> m_Id;
     private Selsavio.Cfg.Configurator.Validated.ILevelMeterConfigurator* m_Configurator;

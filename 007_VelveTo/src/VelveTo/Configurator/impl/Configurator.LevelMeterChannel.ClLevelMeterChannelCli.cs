@@ -12,7 +12,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.impl
 {
-internal class CLevelMeterChannelCli : LevelMeterItemBase2, IGkLevelMeterChannel
+internal partial class CLevelMeterChannelCli : LevelMeterItemBase2, IGkLevelMeterChannel
 {
 
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CLevelMeterChannel> m_Id; 

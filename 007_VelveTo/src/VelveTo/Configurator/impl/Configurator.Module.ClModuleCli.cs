@@ -11,7 +11,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.impl
 {
-internal class CModuleCli : ModuleItemBase, VelveTo.Configurator.IGkModule
+internal partial class CModuleCli : ModuleItemBase, VelveTo.Configurator.IGkModule
 {
 
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CModule> m_Id; 

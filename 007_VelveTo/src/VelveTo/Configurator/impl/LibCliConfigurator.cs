@@ -66,7 +66,7 @@ namespace VelveTo.Configurator.ReportForm.impl
   /// <summary>
   /// Report form wrapper; beyond the base state it carries only the form id that its calls target.
   /// </summary>
-  internal class CReportFormCli : VelveTo.Configurator.impl.ReportFormItemBase, IGkReportForm
+  internal partial class CReportFormCli : VelveTo.Configurator.impl.ReportFormItemBase, IGkReportForm
   {
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReportForm> m_Id;
@@ -135,7 +135,7 @@ namespace VelveTo.Configurator.Report.impl
   /// <summary>
   /// Report wrapper that also serves the elements of the report through one reused element object.
   /// </summary>
-  internal class CReportCfgDataCli : VelveTo.Configurator.impl.ReportItemBase, IGkReport
+  internal partial class CReportCfgDataCli : VelveTo.Configurator.impl.ReportItemBase, IGkReport
   {
     /// <summary>
     /// A private list of its own, separate from the base class lists.
@@ -179,7 +179,7 @@ namespace VelveTo.Configurator.Report.impl
   /// Report element wrapper addressed by a pair of ids, the owning report and the element within
   /// it. Both ids must be set before use.
   /// </summary>
-  internal class CReportElementCli : IGkReportElement
+  internal partial class CReportElementCli : IGkReportElement
   {
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReport> m_ReportId;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> m_Id;
@@ -218,7 +218,7 @@ namespace VelveTo.Configurator.Scanner.impl
   /// Parameter group for one scanner model. It shares the scanner's native configurator and is
   /// pointed at a scanner by id.
   /// </summary>
-  internal class CEmMarineProxParamsCli : IGkEmMarineProxParams
+  internal partial class CEmMarineProxParamsCli : IGkEmMarineProxParams
   {
     /// <summary>
     /// Receives the native configurator pointer from its creator and starts with an empty error
@@ -247,7 +247,7 @@ namespace VelveTo.Configurator.Scanner.impl
   /// Same pattern as the other scanner parameter groups: native configurator pointer from the
   /// constructor, id through SetId, its own error list.
   /// </summary>
-  internal class CICT3K5ParamsCli : IGkICT3K5Params
+  internal partial class CICT3K5ParamsCli : IGkICT3K5Params
   {
     public unsafe CICT3K5ParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
@@ -269,7 +269,7 @@ namespace VelveTo.Configurator.Scanner.impl
   /// <summary>
   /// Scanner parameter group built the same way as its siblings.
   /// </summary>
-  internal class CMifareParamsCli : IGkMifareParams
+  internal partial class CMifareParamsCli : IGkMifareParams
   {
     public unsafe CMifareParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
@@ -291,7 +291,7 @@ namespace VelveTo.Configurator.Scanner.impl
   /// <summary>
   /// Scanner parameter group built the same way as its siblings.
   /// </summary>
-  internal class CMifareProxParamsCli : IGkMifareProxParams
+  internal partial class CMifareProxParamsCli : IGkMifareProxParams
   {
     public unsafe CMifareProxParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
@@ -313,7 +313,7 @@ namespace VelveTo.Configurator.Scanner.impl
   /// <summary>
   /// Scanner parameter group built the same way as its siblings.
   /// </summary>
-  internal class CMifareUemParamsCli : IGkMifareUemParams
+  internal partial class CMifareUemParamsCli : IGkMifareUemParams
   {
     public unsafe CMifareUemParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
@@ -335,7 +335,7 @@ namespace VelveTo.Configurator.Scanner.impl
   /// <summary>
   /// Scanner parameter group built the same way as its siblings.
   /// </summary>
-  internal class CMingteParamsCli : IGkMingteParams
+  internal partial class CMingteParamsCli : IGkMingteParams
   {
     public unsafe CMingteParamsCli(Selsavio.Cfg.Configurator.Validated.IScannerConfigurator* Configurator)
     {
@@ -395,7 +395,7 @@ namespace VelveTo.Configurator.Scanner.impl
   /// Scanner wrapper that owns one object for each parameter group and hands it out stamped with
   /// this scanner's id.
   /// </summary>
-  internal class CScannerCli : VelveTo.Configurator.impl.ScannerItemBase, IGkScanner
+  internal partial class CScannerCli : VelveTo.Configurator.impl.ScannerItemBase, IGkScanner
   {
     /// <summary>
     /// One reused instance per parameter group; repeated getter calls return the same object each
@@ -528,7 +528,7 @@ namespace VelveTo.Configurator.ServiceFuelerWp.impl
   /// Workplace wrapper keyed by a work place id and backed by the native service fueler workplace
   /// configurator.
   /// </summary>
-  internal class CServiceFuelerWpCli : VelveTo.Configurator.impl.ServiceFuelerWpItemBase, IGkServiceFuelerWp
+  internal partial class CServiceFuelerWpCli : VelveTo.Configurator.impl.ServiceFuelerWpItemBase, IGkServiceFuelerWp
   {
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CWorkPlace> m_Id;
@@ -554,7 +554,7 @@ namespace VelveTo.Configurator.impl
   /// <summary>
   /// Station wrapper built on HotKeyItemBase rather than a dedicated station base.
   /// </summary>
-  internal class CStationCli : HotKeyItemBase, IGkStation
+  internal partial class CStationCli : HotKeyItemBase, IGkStation
   {
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CStation> m_Id;
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
@@ -613,7 +613,7 @@ namespace VelveTo.Configurator.Terminal.impl
   /// <summary>
   /// Terminal wrapper keyed by a terminal id and backed by the native terminal configurator.
   /// </summary>
-  internal class CTerminalCli : VelveTo.Configurator.impl.TerminalItemBase, IGkTerminal
+  internal partial class CTerminalCli : VelveTo.Configurator.impl.TerminalItemBase, IGkTerminal
   {
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGkTerminal> m_Id;
@@ -667,7 +667,7 @@ namespace VelveTo.Configurator.TradeDisplay.impl
   /// Epson parameter group; it adds nothing to the base here and only forwards the configurator
   /// pointer.
   /// </summary>
-  internal class CEpsonParamsCli : VelveTo.Configurator.TradeDisplay.impl.CParamsBaseCli, IGkEpsonParams
+  internal partial class CEpsonParamsCli : VelveTo.Configurator.TradeDisplay.impl.CParamsBaseCli, IGkEpsonParams
   {
     public unsafe CEpsonParamsCli(Selsavio.Cfg.Configurator.Validated.ITradeDisplayConfigurator* Configurator) : 
         base(Configurator)
@@ -716,7 +716,7 @@ namespace VelveTo.Configurator.TradeDisplay.impl
   /// Trade display wrapper that hands out its single Epson parameter object stamped with the
   /// display id.
   /// </summary>
-  internal class CTradeDisplayCli : VelveTo.Configurator.impl.TradeDisplayItemBase, IGkTradeDisplay
+  internal partial class CTradeDisplayCli : VelveTo.Configurator.impl.TradeDisplayItemBase, IGkTradeDisplay
   {
     private CEpsonParamsCli m_EpsonParams;
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CTradeDisplay> m_Id;
@@ -756,7 +756,7 @@ namespace VelveTo.Configurator.Trade.impl
   /// <summary>
   /// Trade wrapper on HotKeyItemBase, keyed by a CMisc id rather than a trade-specific id type.
   /// </summary>
-  internal class CTradeCli : VelveTo.Configurator.impl.HotKeyItemBase, IGkTrade
+  internal partial class CTradeCli : VelveTo.Configurator.impl.HotKeyItemBase, IGkTrade
   {
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> m_Id;
     private VelveTo.Configurator.impl.CAgentConfiguratorCli m_Configurator;
@@ -783,7 +783,7 @@ namespace VelveTo.Configurator.TsTerminal.impl
   /// Parameter group for one payment terminal model, pointed at a terminal by id and sharing that
   /// terminal's native configurator.
   /// </summary>
-  internal class CTs002TsTerminalParamsCli : IGkTs002TsTerminalParams
+  internal partial class CTs002TsTerminalParamsCli : IGkTs002TsTerminalParams
   {
     /// <summary>
     /// Here the pointer is stored before the error list is created, the reverse of the scanner

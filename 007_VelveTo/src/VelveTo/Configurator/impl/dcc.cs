@@ -51,7 +51,7 @@ namespace VelveTo.Configurator.impl
         }
     }
 
-    class CUserCli : ConfiguratorItemBaseThree , IGkUser
+    partial class CUserCli : ConfiguratorItemBaseThree , IGkUser
     {
         CUserSoundTriggerCli m_UserSoundTrigger;
         private unsafe Selsavio.Cfg.Configurator.Validated.IUserConfigurator* m_NativeConfigurator;
@@ -85,7 +85,7 @@ namespace VelveTo.Configurator.impl
     /// Sound trigger entry keyed by a user id plus a trigger id. It keeps its own pointer to the
     /// native user configurator.
     /// </summary>
-    class CUserSoundTriggerCli : HotKeyItemBase , IGkUserSoundTrigger
+    partial class CUserSoundTriggerCli : HotKeyItemBase , IGkUserSoundTrigger
     {
         private unsafe Selsavio.Cfg.Configurator.Validated.IUserConfigurator* m_NativeConfigurator;
 

@@ -17,6 +17,13 @@ namespace VelveTo.Office.Goods.DescriptionDocuments
         UGIThreeMonths = 3,
         UGIHalfYear = 2,
         UGIYear = 1,
-        UGIUndefined = 0
+        UGIUndefined = 0,
+        // Names the ObraLix callers use.
+        HalfYear = UGIHalfYear,
+        Month = UGIOneMonth,
+        None = UGIUndefined,
+        ThreeMonths = UGIThreeMonths,
+        TwoMonths = UGITwoMonths,
+        Year = UGIYear,
     }
 }

@@ -24,6 +24,24 @@ namespace VelveTo.Office.Goods.InventoryList
         Debt = 3,
         Sale = 2,
         AZS = 1,
-        Undefined = 0
+        Undefined = 0,
+        // Names the ObraLix callers use.
+        Department = 1000,
+        MainStock = 1001,
+        NT_SHOP = 1002,
+        Nt1C = 1003,
+        NtDepartment = 1004,
+        NtDepartments = 1005,
+        NtGroup = 1006,
+        NtProviders = 1007,
+        Suppliers = 1008,
+        Warehouses = 1009,
+        NT_SUPPLIER = Supplier,
+        NT_WAREHOUSE = Warehouse,
+        NtNone = Undefined,
+        NtProvider = Supplier,
+        NtStore = AZS,
+        POSSale = Sale,
+        Station = AZS,
     }
 }

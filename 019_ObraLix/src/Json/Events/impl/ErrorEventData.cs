@@ -3,6 +3,7 @@ using ObraLix.Json.SubEvents.impl;
 
 using VelveTo.SalesManager.EventsJournal;
 using System.Runtime.Serialization;
+using CoreCli.Log;
 
 namespace ObraLix.Json.Events.impl
 {

@@ -57,9 +57,9 @@ namespace ObraLix.Models.Pos.Sales {
 		public void Update ( IGkPayModeInfo GkPayModeInfo ) {
 			GkPayModeInfo.GetFuelPriceCash( Id, m_CashPrice );
 			GkPayModeInfo.GetFuelPriceNonCash( Id, m_NonCashPrice );
-			m_PayKind.Value = GkPayModeInfo.GetFuelPayKind( Id );
-			m_StornoKind.Value = GkPayModeInfo.GetFuelStornoKind( Id );
-			m_ChequeKind.Value = GkPayModeInfo.GetFuelChequeKind( Id );
+			m_PayKind.Value = (TPayKind)GkPayModeInfo.GetFuelPayKind( Id );
+			m_StornoKind.Value = (TStornoKind)GkPayModeInfo.GetFuelStornoKind( Id );
+			m_ChequeKind.Value = (TChequeKind)GkPayModeInfo.GetFuelChequeKind( Id );
 		}
 	}
 }

@@ -9,6 +9,7 @@ using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Common;
 using CoreCli.Log;
 using LibCsControls.Behaviors;
+using CoreCli;
 
 namespace ObraLix.Screens.Configuration.impl
 {

@@ -38,6 +38,7 @@ namespace ObraLix.Screens.Sys.impl
 
 	using LibCsServices.KeyboardNavigation;
 	using LibCsServices.ScreenNavigation;
+	using CoreCs.Values.common.Value;
 
 	using ResCodes = CoreCli.ResCode;
 
@@ -554,7 +555,7 @@ namespace ObraLix.Screens.Sys.impl
 		{
 			var keyboardTypesImporting = new List<KeyboardTypes>
 				{
-					KeyboardTypes.Ru,
+					KeyboardTypes.Rus,
 					KeyboardTypes.En
 				};
 
@@ -686,7 +687,7 @@ namespace ObraLix.Screens.Sys.impl
 				Logs.Trace(Log, "ShowScreen() - begin");
 			}
 			// Check screen
-			var screenCheck = NewScreen.CheckCanOpen();
+			var screenCheck = NewScreen.CheckCanOpen(null, ScreenPositions.Normal);
 			if (!screenCheck)
 			{
 				if (Logs.IsWarning(Log))
@@ -697,7 +698,7 @@ namespace ObraLix.Screens.Sys.impl
 			}
 
 			// Open screen
-			NewScreen.Open();
+			NewScreen.Open(null, ScreenPositions.Normal);
 
 			// Override current screen
 			var lastScreen = CurrentScreen;

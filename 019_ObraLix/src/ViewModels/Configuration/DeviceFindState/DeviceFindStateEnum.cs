@@ -6,6 +6,8 @@ namespace ObraLix.ViewModels.Configuration.DeviceFindState
         FindingDevice,
         FindSuccess,
         FindWarning,
-        FindFailed
+        FindFailed,
+        // Names the ObraLix callers use.
+        FindCanceled,
     }
 }

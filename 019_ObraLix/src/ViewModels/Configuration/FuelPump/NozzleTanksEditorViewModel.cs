@@ -20,6 +20,7 @@ using LibCsMvvm.Commands;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Helpers;
 using ObraLix.ViewModels.Helpers.impl;
+using CoreCli;
 
 namespace ObraLix.ViewModels.Configuration.FuelPump
 {

@@ -47,6 +47,8 @@ namespace ObraLix.ViewModels.Configuration.Terminal {
     using ObraLix.ViewModels.Configuration.Common;
     using CoreCs.Services;
     using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
+    using LibCommonCs.Values.ValueEditor.factories;
+    using Log = CoreCli.Log;
     public class TerminalEditorViewModel : ItemEditorViewModel<ITerminal, CGkTerminal> {
         #region fields
 

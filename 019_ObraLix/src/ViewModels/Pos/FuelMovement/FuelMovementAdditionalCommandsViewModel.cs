@@ -17,6 +17,7 @@ using ObraLix.ViewModels.Pos.AdditionalCommands;
 using ObraLix.ViewModels.Pos.FuelIncomes;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
+using System.Collections.Generic;
 
 namespace ObraLix.ViewModels.Pos.FuelMovement
 {

@@ -5,6 +5,7 @@ using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.Models.Pos.Goods;
+using System.Collections.Generic;
 
 namespace ObraLix.ViewModels.Pos.GoodsReturn
 {

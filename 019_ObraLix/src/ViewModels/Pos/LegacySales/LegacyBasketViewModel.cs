@@ -47,6 +47,7 @@ using LibCommonCs.Units.common.v2;
 using LibCommonCs.Values.ValueEditor.factories;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
+using Log = CoreCli.Log;
 using CommandExecutedEventArgs = LibCsMvvm.Commands.CommandExecutedEventArgs;
 
 namespace ObraLix.ViewModels.Pos.LegacySales

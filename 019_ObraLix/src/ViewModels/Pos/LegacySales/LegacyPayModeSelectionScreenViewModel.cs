@@ -13,6 +13,7 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using CoreCs.Services;
 using CoreCs.Values.common.Value;
+using System.Collections.Generic;
 
 
 #endregion

@@ -24,6 +24,7 @@ namespace ObraLix.ViewModels.Pos.Pumps
     using CoreCli.Log;
     using CoreCs.Values.common.Value;
     using LibCsMvvm.Commands;
+    using System.Collections.Generic;
     using MsgData = ObraLix.Services.GkStatus.MessageData<ObraLix.Services.GkStatus.GkEvents>;
 
     public class CountersViewModel : SingleDocumentViewModel<IFuelCounterDocument>

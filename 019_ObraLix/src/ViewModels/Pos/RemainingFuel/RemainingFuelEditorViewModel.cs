@@ -30,6 +30,7 @@ using LibCommonCs.Values.ValueEditor.factories;
 using LibCsControls;
 using LibCsMvvm.Commands;
 using LibCsMvvm.Commands.impl;
+using System.Collections.Generic;
 
 namespace ObraLix.ViewModels.Pos.RemainingFuel
 {

@@ -29,6 +29,7 @@ using LibCsMvvm.Commands.impl;
 using ObraLix.Screens.Navigation;
 using ObraLix.Models.Pos.FuelDecomeDocument;
 using ObraLix.Models.Pos.Common;
+using System.Collections.Generic;
 
 namespace ObraLix.ViewModels.Pos.RemainingFuel
 {

@@ -17,6 +17,7 @@ using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;
 using LibCsServices.ScreenNavigation;
 using LibCsMvvm.Commands;
+using CoreCs.Values.common.Value;
 
 namespace ObraLix.ViewModels.Sys.Archive
 {

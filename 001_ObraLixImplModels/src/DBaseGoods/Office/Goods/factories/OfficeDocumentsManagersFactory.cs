@@ -1,6 +1,4 @@
 using VelveTo.Office.Goods.InventoryMovementDocuments;
-using VelveTo.Office.Goods.InventoryMovementDocuments.Move;
-using VelveTo.Office.Goods.InventoryMovementDocuments.Supply;
 using ObraLix.Models.DBaseGoods.Office.Goods.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.RePrice;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.RePrice.factories;

@@ -17,7 +17,7 @@ using VelveTo.Configurator.impl;
 //
 namespace VelveTo.Configurator.AccessRole.impl
 {
-	internal class CAccessRoleCli :
+	internal partial class CAccessRoleCli :
 		ConfiguratorItemBase5,
 		IGkAccessRole
 	{

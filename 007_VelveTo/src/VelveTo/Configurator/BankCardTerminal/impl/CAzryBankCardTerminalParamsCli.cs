@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CAzryBankCardTerminalParamsCli : IGkAzryBankCardTerminalParams
+	internal partial class CAzryBankCardTerminalParamsCli : IGkAzryBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

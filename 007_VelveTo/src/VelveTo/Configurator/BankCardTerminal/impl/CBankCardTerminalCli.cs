@@ -22,7 +22,7 @@ using VelveTo.Configurator;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CBankCardTerminalCli : ConfiguratorItemBase, IGkBankCardTerminal
+	internal partial class CBankCardTerminalCli : ConfiguratorItemBase, IGkBankCardTerminal
 	{
 		/// <summary>
 		/// One long-lived parameter object per terminal kind. None of them is recreated when the

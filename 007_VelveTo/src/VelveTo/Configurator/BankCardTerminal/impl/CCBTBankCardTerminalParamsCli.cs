@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CCBTBankCardTerminalParamsCli : IGkCBTBankCardTerminalParams
+	internal partial class CCBTBankCardTerminalParamsCli : IGkCBTBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

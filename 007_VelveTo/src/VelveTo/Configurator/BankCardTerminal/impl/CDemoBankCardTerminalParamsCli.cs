@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CDemoBankCardTerminalParamsCli : IGkDemoBankCardTerminalParams
+	internal partial class CDemoBankCardTerminalParamsCli : IGkDemoBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

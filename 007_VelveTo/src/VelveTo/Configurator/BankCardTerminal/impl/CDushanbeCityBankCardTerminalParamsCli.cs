@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CDushanbeCityBankCardTerminalParamsCli : IGkDushanbeCityBankCardTerminalParams
+	internal partial class CDushanbeCityBankCardTerminalParamsCli : IGkDushanbeCityBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

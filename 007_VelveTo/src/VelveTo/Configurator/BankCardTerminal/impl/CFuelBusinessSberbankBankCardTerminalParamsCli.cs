@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CFuelBusinessSberbankBankCardTerminalParamsCli : IGkFuelBusinessSberbankBankCardTerminalParams
+	internal partial class CFuelBusinessSberbankBankCardTerminalParamsCli : IGkFuelBusinessSberbankBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CHalykBankCardTerminalParamsCli : IGkHalykBankCardTerminalParams
+	internal partial class CHalykBankCardTerminalParamsCli : IGkHalykBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

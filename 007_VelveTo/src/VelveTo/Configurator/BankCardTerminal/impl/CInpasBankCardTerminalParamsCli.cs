@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CInpasBankCardTerminalParamsCli : IGkInpasBankCardTerminalParams
+	internal partial class CInpasBankCardTerminalParamsCli : IGkInpasBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CKaspiPayBankCardTerminalParamsCli : IGkKaspiPayBankCardTerminalParams
+	internal partial class CKaspiPayBankCardTerminalParamsCli : IGkKaspiPayBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

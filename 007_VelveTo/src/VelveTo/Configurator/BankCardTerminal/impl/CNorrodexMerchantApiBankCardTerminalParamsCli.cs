@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CNorrodexMerchantApiBankCardTerminalParamsCli : IGkNorrodexMerchantApiBankCardTerminalParams
+	internal partial class CNorrodexMerchantApiBankCardTerminalParamsCli : IGkNorrodexMerchantApiBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

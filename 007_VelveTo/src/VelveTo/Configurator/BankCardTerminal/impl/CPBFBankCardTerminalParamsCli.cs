@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CPBFBankCardTerminalParamsCli : IGkPBFBankCardTerminalParams
+	internal partial class CPBFBankCardTerminalParamsCli : IGkPBFBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

@@ -15,7 +15,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CPetrolPlusBankCardTerminalParamsCli : IGkPetrolPlusBankCardTerminalParams
+	internal partial class CPetrolPlusBankCardTerminalParamsCli : IGkPetrolPlusBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

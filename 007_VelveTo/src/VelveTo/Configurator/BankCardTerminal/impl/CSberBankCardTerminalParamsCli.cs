@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CSberBankCardTerminalParamsCli : IGkSberBankCardTerminalParams
+	internal partial class CSberBankCardTerminalParamsCli : IGkSberBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CTinkoffSBPBankCardTerminalParamsCli : IGkTinkoffSBPBankCardTerminalParams
+	internal partial class CTinkoffSBPBankCardTerminalParamsCli : IGkTinkoffSBPBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CTrposBankCardTerminalParamsCli : IGkTrposBankCardTerminalParams
+	internal partial class CTrposBankCardTerminalParamsCli : IGkTrposBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

@@ -14,7 +14,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
-	internal class CUnitellerBankCardTerminalParamsCli : IGkUnitellerBankCardTerminalParams
+	internal partial class CUnitellerBankCardTerminalParamsCli : IGkUnitellerBankCardTerminalParams
 	{
 		private unsafe IBankCardTerminalConfigurator* m_Configurator;
 

@@ -15,7 +15,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.HotKey.impl
 {
-internal class CHotKeyCli : HotKeyItemBase, VelveTo.Configurator.HotKey.IGkHotKey
+internal partial class CHotKeyCli : HotKeyItemBase, VelveTo.Configurator.HotKey.IGkHotKey
 {
 
     private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CMisc> m_Id; 

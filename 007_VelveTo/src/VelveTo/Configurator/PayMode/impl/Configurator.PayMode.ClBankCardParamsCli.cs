@@ -36,7 +36,7 @@ internal class CParamsBaseCli
     }
 }
 
-internal class CBankCardParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkBankCardParams
+internal partial class CBankCardParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkBankCardParams
 {
 
     public unsafe CBankCardParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)

@@ -15,7 +15,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.PayMode.impl
 {
-internal class CFuelBusinessSberbankParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkFuelBusinessSberbankParams
+internal partial class CFuelBusinessSberbankParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkFuelBusinessSberbankParams
 {
 
     public unsafe CFuelBusinessSberbankParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
@@ -23,7 +23,7 @@ internal class CFuelBusinessSberbankParamsCli : VelveTo.Configurator.PayMode.imp
     }
 }
 
-internal class CSolroZoCardsParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParams
+internal partial class CSolroZoCardsParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParams
 {
 
     private CSolroZoCardsParamsAccountCardsParamsCli m_SolroZoCardsParamsAccountCardsParams;
@@ -108,7 +108,7 @@ internal abstract class CSolroZoCardsParamsSpecificParamsBaseCli
     protected abstract unsafe Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* GetNativeData(Selsavio.Cfg.Configurator.Validated.CValidatedSolroZoCardsPayModeCardParamsConfigEditor* Editor);
 }
 
-internal class CSolroZoCardsParamsAccountCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParamsAccountCardsParams
+internal partial class CSolroZoCardsParamsAccountCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParamsAccountCardsParams
 {
 
     public unsafe CSolroZoCardsParamsAccountCardsParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
@@ -116,7 +116,7 @@ internal class CSolroZoCardsParamsAccountCardsParamsCli : VelveTo.Configurator.P
     }
 }
 
-internal class CSolroZoCardsParamsDiscountCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParamsDiscountCardsParams
+internal partial class CSolroZoCardsParamsDiscountCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParamsDiscountCardsParams
 {
 
     public unsafe CSolroZoCardsParamsDiscountCardsParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
@@ -124,7 +124,7 @@ internal class CSolroZoCardsParamsDiscountCardsParamsCli : VelveTo.Configurator.
     }
 }
 
-internal class CSolroZoCardsParamsMoneyFundCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParamsMoneyFundCardsParams
+internal partial class CSolroZoCardsParamsMoneyFundCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParamsMoneyFundCardsParams
 {
 
     public unsafe CSolroZoCardsParamsMoneyFundCardsParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
@@ -132,7 +132,7 @@ internal class CSolroZoCardsParamsMoneyFundCardsParamsCli : VelveTo.Configurator
     }
 }
 
-internal class CSolroZoCardsParamsLiterFundCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParamsLiterFundCardsParams
+internal partial class CSolroZoCardsParamsLiterFundCardsParamsCli : VelveTo.Configurator.PayMode.impl.CSolroZoCardsParamsSpecificParamsBaseCli, VelveTo.Configurator.PayMode.IGkSolroZoCardsParamsLiterFundCardsParams
 {
 
     public unsafe CSolroZoCardsParamsLiterFundCardsParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)

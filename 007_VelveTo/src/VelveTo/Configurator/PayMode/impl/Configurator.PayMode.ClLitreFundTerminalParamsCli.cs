@@ -11,7 +11,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.PayMode.impl
 {
-internal class CLitreFundTerminalParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkLitreFundTerminalParams
+internal partial class CLitreFundTerminalParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkLitreFundTerminalParams
 {
 
     public unsafe CLitreFundTerminalParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
@@ -22,7 +22,7 @@ internal class CLitreFundTerminalParamsCli : VelveTo.Configurator.PayMode.impl.C
 /// <summary>
 /// A view with no members of its own. It gets its id only when CPayModeCli hands it out.
 /// </summary>
-internal class CLocalCardsPayModeParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkLocalCardsPayModeParams
+internal partial class CLocalCardsPayModeParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkLocalCardsPayModeParams
 {
 
     public unsafe CLocalCardsPayModeParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)
@@ -30,7 +30,7 @@ internal class CLocalCardsPayModeParamsCli : VelveTo.Configurator.PayMode.impl.C
     }
 }
 
-internal class CPetrolPlusParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkPetrolPlusParams
+internal partial class CPetrolPlusParamsCli : VelveTo.Configurator.PayMode.impl.CParamsBaseCli, VelveTo.Configurator.PayMode.IGkPetrolPlusParams
 {
 
     public unsafe CPetrolPlusParamsCli(Selsavio.Cfg.Configurator.Validated.IPayModeConfigurator* Configurator) : base(Configurator)

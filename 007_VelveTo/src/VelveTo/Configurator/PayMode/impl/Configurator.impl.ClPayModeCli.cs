@@ -13,7 +13,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.PayMode.impl
 {
-internal class CPayModeCli : VelveTo.Configurator.impl.PayModeItemBase, VelveTo.Configurator.PayMode.IGkPayMode
+internal partial class CPayModeCli : VelveTo.Configurator.impl.PayModeItemBase, VelveTo.Configurator.PayMode.IGkPayMode
 {
 
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;

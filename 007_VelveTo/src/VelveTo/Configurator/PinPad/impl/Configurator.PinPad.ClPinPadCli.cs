@@ -11,7 +11,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.PinPad.impl
 {
-internal class CPinPadCli : VelveTo.Configurator.impl.PinPadItemBase, VelveTo.Configurator.PinPad.IGkPinPad
+internal partial class CPinPadCli : VelveTo.Configurator.impl.PinPadItemBase, VelveTo.Configurator.PinPad.IGkPinPad
 {
 
     private System.Collections.Generic.IList<CoreCli.Result> m_Errors;

@@ -18,7 +18,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.TsTerminal.impl
 {
-    class CTsTerminalCli : ConfiguratorItemBase4, IGkTsTerminal
+    partial class CTsTerminalCli : ConfiguratorItemBase4, IGkTsTerminal
     {
         private IList<Result> m_Errors;
         private CTs002TsTerminalParamsCli m_Ts002TsTerminalParams;

@@ -14,7 +14,7 @@ using Selsavio.Cfg.Configurator.Validated;
 
 namespace VelveTo.Configurator.UnitController.impl
 {
-    unsafe class CPumpMonitorParamsCli : CParamsBaseCli, IGkPumpMonitorParams
+    unsafe partial class CPumpMonitorParamsCli : CParamsBaseCli, IGkPumpMonitorParams
     {
         public unsafe CPumpMonitorParamsCli(Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
             : base(Configurator)

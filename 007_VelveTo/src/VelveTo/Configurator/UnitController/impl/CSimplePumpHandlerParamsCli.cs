@@ -14,7 +14,7 @@ using Selsavio.Cfg.Configurator.Validated;
 
 namespace VelveTo.Configurator.UnitController.impl
 {
-    unsafe class CSimplePumpHandlerParamsCli : CParamsBaseCli, IGkSimplePumpHandlerParams
+    unsafe partial class CSimplePumpHandlerParamsCli : CParamsBaseCli, IGkSimplePumpHandlerParams
     {
         public unsafe CSimplePumpHandlerParamsCli(Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
             : base(Configurator)

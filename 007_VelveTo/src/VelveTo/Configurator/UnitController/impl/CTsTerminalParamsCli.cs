@@ -14,7 +14,7 @@ using Selsavio.Cfg.Configurator.Validated;
 
 namespace VelveTo.Configurator.UnitController.impl
 {
-    unsafe class CTsTerminalParamsCli : CParamsBaseCli, IGkTsTerminalParams
+    unsafe partial class CTsTerminalParamsCli : CParamsBaseCli, IGkTsTerminalParams
     {
         public unsafe CTsTerminalParamsCli(Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
             : base(Configurator)

@@ -18,7 +18,7 @@ using Selsavio.Cfg.Configurator.Validated;
 using VelveTo.Configurator.impl;
 namespace VelveTo.Configurator.UnitController.impl
 {
-    class CUnitControllerCli : ConfiguratorItemBaseTwo, IGkUnitController
+    partial class CUnitControllerCli : ConfiguratorItemBaseTwo, IGkUnitController
     {
         private IList<Result> m_Errors;
 

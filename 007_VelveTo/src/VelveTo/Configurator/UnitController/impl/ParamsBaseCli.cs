@@ -40,7 +40,7 @@ namespace VelveTo.Configurator.UnitController.impl
     /// <summary>
     /// Mobile pay parameters add nothing beyond the shared pointer, id and error list.
     /// </summary>
-    class CMobilePayParamsCli : CParamsBaseCli, IGkMobilePayParams
+    partial class CMobilePayParamsCli : CParamsBaseCli, IGkMobilePayParams
     {
         unsafe public CMobilePayParamsCli(Selsavio.Cfg.Configurator.Validated.IUnitControllerConfigurator* Configurator)
             : base(Configurator)

@@ -17,7 +17,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.Version.impl
 {
-    class CVersionCli : VelveTo.Configurator.impl.HotKeyItemBase, IGkVersion
+    partial class CVersionCli : VelveTo.Configurator.impl.HotKeyItemBase, IGkVersion
     {
         private unsafe Selsavio.Cfg.Configurator.Validated.IVersionsConfigurator* m_NativeConfigurator;
         CVersionEntryCli m_VersionEntry;

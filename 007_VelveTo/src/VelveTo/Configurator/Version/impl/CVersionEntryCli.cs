@@ -18,7 +18,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.Version.impl
 {
-    class CVersionEntryCli : IGkVersionEntry
+    partial class CVersionEntryCli : IGkVersionEntry
     {
         private unsafe Selsavio.Cfg.Configurator.Validated.IVersionsConfigurator* m_NativeConfigurator;
 

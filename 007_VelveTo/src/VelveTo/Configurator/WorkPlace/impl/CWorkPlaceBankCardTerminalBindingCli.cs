@@ -21,7 +21,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.WorkPlace.impl
 {
-    abstract class CWorkPlaceBankCardTerminalBindingCli : IGkWorkPlaceBankCardTerminalBinding
+    abstract partial class CWorkPlaceBankCardTerminalBindingCli : IGkWorkPlaceBankCardTerminalBinding
     {
         protected Id<CWorkPlace> m_WorkPlaceId;
         protected UInt32 m_Index;
@@ -39,7 +39,7 @@ namespace VelveTo.Configurator.WorkPlace.impl
         }
     }
 
-    class CWorkPlaceBankCardTerminalToFuelKindBindingCli : CWorkPlaceBankCardTerminalBindingCli, IGkWorkPlaceBankCardTerminalToFuelKindBinding
+    partial class CWorkPlaceBankCardTerminalToFuelKindBindingCli : CWorkPlaceBankCardTerminalBindingCli, IGkWorkPlaceBankCardTerminalToFuelKindBinding
     {
         protected Id<CFuelKind> m_FuelKind;
 
@@ -59,7 +59,7 @@ namespace VelveTo.Configurator.WorkPlace.impl
         }
     }
 
-    class CWorkPlaceBankCardTerminalToDepartmentBindingCli : CWorkPlaceBankCardTerminalBindingCli, IGkWorkPlaceBankCardTerminalToDepartmentBinding
+    partial class CWorkPlaceBankCardTerminalToDepartmentBindingCli : CWorkPlaceBankCardTerminalBindingCli, IGkWorkPlaceBankCardTerminalToDepartmentBinding
     {
         protected Id<CDepartmentCfg> m_Department;
 

@@ -20,7 +20,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.WorkPlace.impl
 {
-    class CWorkPlaceCli : ServiceFuelerWpItemBase, IGkWorkPlace
+    partial class CWorkPlaceCli : ServiceFuelerWpItemBase, IGkWorkPlace
     {
         Id<CWorkPlace> m_Id;
 

@@ -21,7 +21,7 @@ using VelveTo.Configurator.impl;
 
 namespace VelveTo.Configurator.WorkPlace.impl
 {
-    abstract class CWorkPlaceFiscalRegBindingCli : IGkWorkPlaceFiscalRegBinding
+    abstract partial class CWorkPlaceFiscalRegBindingCli : IGkWorkPlaceFiscalRegBinding
     {
         protected Id<CWorkPlace> m_WorkPlaceId;
         protected UInt32 m_Index;
@@ -39,7 +39,7 @@ namespace VelveTo.Configurator.WorkPlace.impl
         }
     }
 
-    class CWorkPlaceFiscalRegToFuelKindBindingCli : CWorkPlaceFiscalRegBindingCli, IGkWorkPlaceFiscalRegToFuelKindBinding
+    partial class CWorkPlaceFiscalRegToFuelKindBindingCli : CWorkPlaceFiscalRegBindingCli, IGkWorkPlaceFiscalRegToFuelKindBinding
     {
         protected Id<CFuelKind> m_FuelKind;
 
@@ -57,7 +57,7 @@ namespace VelveTo.Configurator.WorkPlace.impl
         }
     }
 
-    class CWorkPlaceFiscalRegToDepartmentBindingCli : CWorkPlaceFiscalRegBindingCli, IGkWorkPlaceFiscalRegToDepartmentBinding
+    partial class CWorkPlaceFiscalRegToDepartmentBindingCli : CWorkPlaceFiscalRegBindingCli, IGkWorkPlaceFiscalRegToDepartmentBinding
     {
         protected Id<CDepartmentCfg> m_Department;
 

@@ -1,4 +1,5 @@
 using ObraLix.Models.Common.factories;
+using VelveTo.SupportManager.TicketsManager;
 
 namespace ObraLix.Models.Support.Tickets.factories
 {

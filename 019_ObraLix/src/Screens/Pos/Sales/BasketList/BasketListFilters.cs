@@ -9,6 +9,8 @@ namespace ObraLix.Screens.Pos.Sales.BasketList
         Merge = 1,
         Filter = 2,
         Active = 3,
-        All = 4
+        All = 4,
+        // Names the ObraLix callers use.
+        Invalid,
     }
 }

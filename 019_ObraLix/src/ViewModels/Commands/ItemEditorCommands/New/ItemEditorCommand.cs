@@ -12,6 +12,7 @@ using ObraLix.Models.Configuration.Common;
 using ObraLix.Models.Configuration.Manager;
 using ObraLix.Screens.Navigation;
 using ObraLix.Services.GkStatus;
+using CoreCs.Values.common.Value;
 
 namespace ObraLix.ViewModels.Commands.ItemEditorCommands.New
 {

@@ -9,6 +9,8 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
         Read,
         Edit,
         EditWithPassword,
-        ReHold
+        ReHold,
+        // Names the ObraLix callers use.
+        Invalid,
     }
 }

@@ -9,6 +9,9 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
         SimpleWithPassword,
         Editor,
         EditorWithPassword,
-        EditorReHold
+        EditorReHold,
+        // Names the ObraLix callers use.
+        Invalid,
+        Undefined = Invalid,
     }
 }

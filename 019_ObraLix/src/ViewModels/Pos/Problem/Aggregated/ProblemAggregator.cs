@@ -2,6 +2,7 @@ using System;
 using Catel;
 using CoreCs.Values.common.Value;
 using ObraLix.Models.Pos.Problem;
+using VelveTo.SalesManager.ProblemStatusManager;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {

@@ -11,6 +11,7 @@ using ObraLix.Models.Pos.Sales.Notifications;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using System;
 using System.Linq;
+using CoreCs.Values.common.Value;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket {
     /// <summary>

@@ -12,6 +12,8 @@ using ObraLix.Models.Pos.Sales;
 using ObraLix.Screens.Navigation;
 using ObraLix.ViewModels.Pos.Sales.OrderCreator;
 using LibCsMvvm.Commands;
+using CoreCs.Values.common.Value;
+using System.Collections.Generic;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket
 {

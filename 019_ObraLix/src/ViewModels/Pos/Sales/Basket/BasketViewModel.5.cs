@@ -23,6 +23,7 @@ using CoreCs.Events;
 using CoreCs.Events.impl;
 using CoreCs.Tasks;
 using CoreCs.Units.common.v2;
+using CoreCli;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket
 {

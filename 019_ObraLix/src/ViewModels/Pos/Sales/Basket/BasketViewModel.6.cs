@@ -20,6 +20,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
     using Catel.Messaging;
     using ObraLix.ViewModels.Pos.Common;
     using ObraLix.Services;
+    using CoreCs.Values.common.Value;
 
     /// <summary>
     /// BasketViewModel.

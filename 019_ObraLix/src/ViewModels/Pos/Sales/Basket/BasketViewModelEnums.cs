@@ -51,6 +51,9 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 	public enum TUzbekCardType
 	{
 		Personal,
-		Corporate
+		Corporate,
+		// Names the ObraLix callers use.
+		CashUzbEk,
+		PersonalCard,
 	}
 }

@@ -19,6 +19,7 @@ using ObraLix.Services.GkStatus;
 using LibCsMvvm.Commands;
 using LibCsServices.ScreenNavigation;
 using CoreCli;
+using System.Collections.Generic;
 
 
 // ReSharper disable once CheckNamespace

@@ -12,6 +12,7 @@ using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Helpers;
 using ObraLix.ViewModels.Helpers.impl;
 using LibCsMvvm.Commands;
+using System.Collections.Generic;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket
 {

@@ -13,6 +13,7 @@ using ObraLix.Services;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
 using LibCsMvvm.Commands;
+using System.Collections.Generic;
 
 namespace ObraLix.ViewModels.Pos.Sales.BasketList
 {

@@ -227,9 +227,9 @@ namespace ObraLix.ViewModels.Pos.Sales.BasketList
           mergedBasketId,
           Basket => m_GasKitNavigation.Window.Pos.Basket(Basket),
           new FluentHandling<IBasket>()
-              .OnDeleted(m_GasKitNavigation.Window.Pos.MainMenu)
-              .OnArchived(m_GasKitNavigation.Window.Pos.MainMenu)
-              .OnAborted(m_GasKitNavigation.Window.Pos.MainMenu),
+              .OnDeleted(m_GasKitNavigation.Window.Pos.Pos)
+              .OnArchived(m_GasKitNavigation.Window.Pos.Pos)
+              .OnAborted(m_GasKitNavigation.Window.Pos.Pos),
           m_SalesBasketManager
         ));
     }

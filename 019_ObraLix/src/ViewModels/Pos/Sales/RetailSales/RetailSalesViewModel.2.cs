@@ -16,6 +16,7 @@ using LibCsMvvm;
 using LibCsMvvm.Commands;
 using CoreCli;
 using CoreCli.Log;
+using System.Collections.Generic;
 using Void = CoreCs.BaseTypes.Void;
 
 namespace ObraLix.ViewModels.Pos.Sales.RetailSales

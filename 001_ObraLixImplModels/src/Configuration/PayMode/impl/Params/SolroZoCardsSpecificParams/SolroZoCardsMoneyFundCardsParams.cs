@@ -1,13 +1,11 @@
 #region Using directives
 
 using VelveTo.Configurator.PayMode;
-using VelveTo.Configurator.PayMode.PayModeSpecificParams;
 using CoreCli;
 using ObraLix.Models.Configuration.PayMode;
 using ObraLix.Models.Configuration.PayMode.Params.SolroZoCardsSpecificParams;
 using VelveTo.Common.Enums;
 using CoreCs.BaseTypes;
-using CoreCs.Values.ProgramOptions;
 using CoreCs.Values.common.Value;
 
 #endregion

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using ObraLix.Json;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.RePrice;
+using CoreCs.Values.common.Value;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.PrintData
 {

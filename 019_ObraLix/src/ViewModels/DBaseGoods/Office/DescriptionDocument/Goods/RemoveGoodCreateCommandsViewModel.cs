@@ -16,6 +16,9 @@ using ObraLix.Services.GkStatus;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 {
+    // Logs here is the log helper, not the namespace ObraLix.ViewModels.DBaseGoods.Office.Logs.
+    using Logs = CoreCli.Log.Logs;
+
     public class RemoveGoodCreateCommandsViewModel : AdditionalCommandsViewModelBase
     {
         #region Data structures

@@ -26,6 +26,9 @@ using LibCsMvvm.Commands.impl;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Common
 {
+    // Logs here is the log helper, not the namespace ObraLix.ViewModels.DBaseGoods.Office.Logs.
+    using Logs = CoreCli.Log.Logs;
+
     public abstract partial class InventoryListViewModel<
         TId,
         TItemData,

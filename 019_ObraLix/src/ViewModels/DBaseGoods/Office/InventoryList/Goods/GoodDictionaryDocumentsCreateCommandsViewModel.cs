@@ -17,6 +17,9 @@ using ObraLix.Models.Common;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Goods
 {
+    // Logs here is the log helper, not the namespace ObraLix.ViewModels.DBaseGoods.Office.Logs.
+    using Logs = CoreCli.Log.Logs;
+
   public class GoodDictionaryDocumentCreateCommand : AdditionalCommandWrapper
   {
     #region Constructors

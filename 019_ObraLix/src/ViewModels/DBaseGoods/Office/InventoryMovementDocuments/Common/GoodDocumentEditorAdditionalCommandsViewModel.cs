@@ -20,6 +20,9 @@ using ObraLix.ViewModels.Pos.AdditionalCommands;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
 {
+    // Logs here is the log helper, not the namespace ObraLix.ViewModels.DBaseGoods.Office.Logs.
+    using Logs = CoreCli.Log.Logs;
+
 	public abstract class GoodDocumentEditorAdditionalCommandsViewModel<TDocument, TItem> : AdditionalCommandsViewModelBase
 		where TDocument : class, IGoodDocument<TItem>
 		where TItem : class, IGoodDocumentItem

@@ -52,6 +52,9 @@ using CommandExecutedEventArgs = LibCsMvvm.Commands.CommandExecutedEventArgs;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
 {
+    // Logs here is the log helper, not the namespace ObraLix.ViewModels.DBaseGoods.Office.Logs.
+    using Logs = CoreCli.Log.Logs;
+
     /// <summary>
     /// Класс - модель представления документа товарной номенклатуры
     /// </summary>

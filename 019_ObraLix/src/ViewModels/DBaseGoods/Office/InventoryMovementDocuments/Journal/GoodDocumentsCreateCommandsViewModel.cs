@@ -19,9 +19,13 @@ using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Pos.AdditionalCommands;
 using VelveTo.SalesManager;
+using System.Collections.Generic;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journal
 {
+    // Logs here is the log helper, not the namespace ObraLix.ViewModels.DBaseGoods.Office.Logs.
+    using Logs = CoreCli.Log.Logs;
+
     public class GoodDocumentsCreateCommandsViewModel : AdditionalCommandsViewModelBase
     {
         private readonly IGkCommandFactory m_GkCommandFactory;

@@ -23,6 +23,7 @@ using ObraLix.Models.Pos.Sales;
 
 using ObraLix.ViewModels.Pos.AdditionalCommands;
 using ObraLix.Services.GkStatus;
+using System.Collections.Generic;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands
 {

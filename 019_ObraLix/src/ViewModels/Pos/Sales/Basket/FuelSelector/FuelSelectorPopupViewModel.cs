@@ -24,6 +24,7 @@ using ObraLix.Models.Pos.Fuel;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Services.GkStatus;
 using ObraLix.ViewModels.Commands.factories;
+using CoreCs.Values.common.Value;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.FuelSelector
 {

@@ -7,6 +7,7 @@ using ObraLix.Models.Pos.PayMode;
 using ObraLix.Models.Pos.Sales.Notifications;
 using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.ViewModels.Commands.factories;
+using CoreCs.BaseTypes;
 
 namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 {

@@ -18,6 +18,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 	using global::VelveTo.SalesManager;
 
 	using LibCsMvvm.Commands;
+	using System.Collections.Generic;
 
 	using ResultLibCs = global::CoreCli.Result;
 

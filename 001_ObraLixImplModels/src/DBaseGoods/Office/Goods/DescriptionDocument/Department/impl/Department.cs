@@ -2,7 +2,6 @@ using System;
 using CoreCli;
 using CoreCs;
 using CoreCs.BaseTypes;
-using CoreCs.Mathem2;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;

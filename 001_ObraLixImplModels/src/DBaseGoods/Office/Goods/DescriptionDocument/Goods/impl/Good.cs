@@ -9,12 +9,9 @@ using VelveTo.Office.Goods.DescriptionDocuments;
 using ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.impl;
 using CoreCs.Values.common.Value;
 using CoreCs.Units.common.v2.concrete;
-using CoreCs.SpecEntity.Classifier.ModelComponents;
 using CoreCli;
-using CoreCli.Attributes;
 using CoreCs.Units.common.v2;
 using Catel.Collections;
-using CoreCs.EtalonComponents.fns543_002_2012_05_08.ValueTypes.attr;
 
 namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Goods.impl
 {

@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using CoreCs.Errors;
 using VelveTo.Office.Goods.InventoryList;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits.factories;

@@ -1,5 +1,4 @@
 using CoreCs.BaseTypes;
-using CoreCs.Errors;
 using CoreCs.Services;
 using VelveTo;
 using VelveTo.Office.Goods.InventoryList;

@@ -1,14 +1,12 @@
 using Catel;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
-using CoreCs.Errors;
 using CoreCs.Services;
 using CoreCs.Values.common.Value;
 using VelveTo.Office.Goods.InventoryList;
 using ObraLix.Models.Common;
 using ObraLix.Models.DBaseGoods.Office;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Nodes;
-using ObraLix.Models.Pos.Common.dicts;
 using ObraLixImpl.Models.Common.impl;
 using ObraLixImpl.Models.Pos.Common.impl;
 using LibCoreCli;

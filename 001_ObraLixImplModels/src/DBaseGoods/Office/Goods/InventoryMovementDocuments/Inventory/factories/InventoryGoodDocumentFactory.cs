@@ -6,7 +6,6 @@ using CoreCs.Services;
 using VelveTo.Common;
 using VelveTo.Office.Goods;
 using VelveTo.Office.Goods.InventoryMovementDocuments;
-using ObraLix.Models.DBaseGoods.Common.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inventory;
 using ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Common.factories;
 using ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inventory.impl;

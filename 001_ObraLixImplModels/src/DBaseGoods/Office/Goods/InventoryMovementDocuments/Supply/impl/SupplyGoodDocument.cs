@@ -1,7 +1,6 @@
 using System;
 using CoreCli;
 using CoreCs.BaseTypes;
-using CoreCs.Estimations.common.Impl;
 using CoreCli.Log;
 using CoreCs.Units.common.v2.concrete;
 using CoreCs.Values.common.Value;

@@ -1,6 +1,5 @@
 using CoreCli;
 using CoreCs.BaseTypes;
-using CoreCs.Values.ValueReferences.HVDataReferences;
 using VelveTo;
 using VelveTo.Office.Goods.InventoryMovementDocuments;
 using ObraLix.Models.Common;

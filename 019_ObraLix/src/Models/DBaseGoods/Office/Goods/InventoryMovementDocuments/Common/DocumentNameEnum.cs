@@ -8,6 +8,8 @@ namespace ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Comm
         Reprice,
         Return,
         Supply,
-        Writeoff
+        Writeoff,
+        // Names the ObraLix callers use.
+        AllDocuments,
     }
 }

@@ -26,6 +26,9 @@ using Catel.Data;
 using LibCommonCs.Observable;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journal.Data {
+    // Logs here is the log helper, not the namespace ObraLix.ViewModels.DBaseGoods.Office.Logs.
+    using Logs = CoreCli.Log.Logs;
+
     public class CompletedGoodDocumentInfo : ObservableObjectBase, IGoodDocumentInfo {
         private readonly IRePriceGoodDocumentManager m_RePriceDocumentsManager;
         private readonly IWriteOffGoodDocumentManager m_WriteOffDocumentsManager;

@@ -1,6 +1,7 @@
 using CoreCs.BaseTypes;
 using ObraLix.Models.Common.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Countries;
+using VelveTo.Office.Goods.DescriptionDocuments;
 
 namespace ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Countries.factories
 {

@@ -1,0 +1,21 @@
+// Constructors of the configurator wrappers in CVersionEntryCli.cs: each takes its native section configurator
+// from the agent configurator that creates it, and creates the wrappers it hands out.
+using System;
+using System.Collections.Generic;
+using CoreCli;
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Configurator.impl;
+using Selsavio.Cfg.Configurator.Validated;
+
+namespace VelveTo.Configurator.Version.impl
+{
+	unsafe partial class CVersionEntryCli
+	{
+		public unsafe CVersionEntryCli(CAgentConfiguratorCli Configurator)
+		{
+			m_Configurator = Configurator;
+			m_NativeConfigurator = Module1.ValidatedConfiguratorGetVersionsConfigurator(Configurator.GetValidatedConfigurator());
+		}
+	}
+}

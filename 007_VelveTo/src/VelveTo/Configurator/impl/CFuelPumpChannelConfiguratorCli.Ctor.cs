@@ -1,0 +1,23 @@
+// Constructors of the configurator wrappers in CFuelPumpChannelConfiguratorCli.cs: each takes its native section configurator
+// from the agent configurator that creates it, and creates the wrappers it hands out.
+using System;
+using System.Collections.Generic;
+using CoreCli;
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Configurator.impl;
+using Selsavio.Cfg.Configurator.Validated;
+
+namespace VelveTo.Configurator.impl
+{
+	unsafe partial class CFuelPumpChannelConfiguratorCli
+	{
+		public unsafe CFuelPumpChannelConfiguratorCli(CAgentConfiguratorCli Configurator, IGkLog Log)
+		{
+			m_Configurator = Configurator;
+			m_Log = Log;
+			m_PumpChannelConfigurator = Module1.ValidatedConfiguratorGetPumpChannelConfigurator(Configurator.GetValidatedConfigurator());
+			m_PumpChannel = new CPumpChannelCli(Configurator);
+		}
+	}
+}

@@ -1,0 +1,23 @@
+// Constructors of the configurator wrappers in CFuelPumpConfiguratorCli.cs: each takes its native section configurator
+// from the agent configurator that creates it, and creates the wrappers it hands out.
+using System;
+using System.Collections.Generic;
+using CoreCli;
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Configurator.impl;
+using Selsavio.Cfg.Configurator.Validated;
+
+namespace VelveTo.Configurator.impl
+{
+	unsafe partial class CFuelPumpConfiguratorCli
+	{
+		public unsafe CFuelPumpConfiguratorCli(CAgentConfiguratorCli Configurator, IGkLog Log)
+		{
+			m_Configurator = Configurator;
+			m_Log = Log;
+			m_FuelPumpConfigurator = Module1.ValidatedConfiguratorGetFuelPumpConfigurator(Configurator.GetValidatedConfigurator());
+			m_FuelPump = new CFuelPumpCli(Configurator);
+		}
+	}
+}

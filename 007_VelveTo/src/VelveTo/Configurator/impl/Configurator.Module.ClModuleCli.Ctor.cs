@@ -1,0 +1,22 @@
+// Constructors of the configurator wrappers in Configurator.Module.ClModuleCli.cs: each takes its native section configurator
+// from the agent configurator that creates it, and creates the wrappers it hands out.
+using System;
+using System.Collections.Generic;
+using CoreCli;
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using VelveTo.Configurator.impl;
+using Selsavio.Cfg.Configurator.Validated;
+
+namespace VelveTo.Configurator.impl
+{
+	unsafe partial class CModuleCli
+	{
+		public unsafe CModuleCli(CAgentConfiguratorCli Configurator)
+		{
+			m_Configurator = Configurator;
+			m_NativeConfigurator = Module1.ValidatedConfiguratorGetModuleConfigurator(Configurator.GetValidatedConfigurator());
+			m_Errors = new List<Result>();
+		}
+	}
+}
