@@ -591,10 +591,10 @@ namespace LibCsControls
                     case nameof(IBaseMeasurableEditor.CanEdit):
                         m_DispatcherService.Invoke(this.OnEditorCanEditChanged);
                         break;
-                    case nameof(IBaseMeasurableEditor.Measure):
-                    case nameof(IBaseMeasurableEditor.SecondMeasure):
-                    case nameof(IBaseMeasurableEditor.FormatString):
-                    case nameof(IBaseMeasurableEditor.DoubleFormatString):
+                    case "Measure":
+                    case "SecondMeasure":
+                    case "FormatString":
+                    case "DoubleFormatString":
                     case nameof(IBaseMeasurableEditor.DefaultDecimalPrecision):
                         m_DispatcherService.Invoke(this.FormatValueAndUpdateRepresentation);
                         break;
@@ -736,7 +736,7 @@ namespace LibCsControls
                 }
                 else
                 {
-                    var editorFormatKind = (this.ValueEditor != null ? mcData.Measure : Measures.None).GetFormatKind();
+                    var editorFormatKind = (this.ValueEditor != null ? mcData.Measure : Measures.Undefined).GetFormatKind();
                     correctValue = MeasurableFormatHelper.CoercePrecision(correctValue, editorFormatKind, this.ValueEditor == null ? (int?)null : mcData.Precision);
                 }
             }

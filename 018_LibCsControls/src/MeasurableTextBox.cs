@@ -611,7 +611,7 @@ namespace LibCsControls
                 }
                 else
                 {
-                    MeasurableFormatHelper.FormatKind secondFormatKind = MeasurableFormatHelper.GetFormatKind((ValueEditor != null) ? data.Measure : Measures.NONE);
+                    MeasurableFormatHelper.FormatKind secondFormatKind = MeasurableFormatHelper.GetFormatKind((ValueEditor != null) ? data.Measure : Measures.Undefined);
                     CoercedValue = MeasurableFormatHelper.CoercePrecision(CoercedValue, 
                                                                           secondFormatKind, 
                                                                           ValueEditor == null ? null : data.Precision);

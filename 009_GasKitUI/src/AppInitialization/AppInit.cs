@@ -37,9 +37,7 @@ namespace GasKitUI.AppInitialization
     using ObraLix.Localization;
     using ObraLix.Models.AccessManager.factories;
     using ObraLix.Models.Configuration.Manager.factories;
-    using ObraLix.Models.Configuration.Module.impl;
     using ObraLix.Models.Configuration.PayMode.factories;
-    using ObraLix.Models.Configuration.WorkPlace.impl;
     using ObraLix.Models.DBaseGoods.Manager.factories;
     using ObraLix.Models.DBaseGoods.Office.Goods.factories;
     using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.factories;

@@ -20,12 +20,12 @@ namespace GasKitUI.Converters
 
             switch (Type)
             {
-                case DiscountType.percent:
+                case DiscountType.Percent:
                     if (Par == "Percent")
                         return Visibility.Visible;
                     break;
 
-                case DiscountType.amount:
+                case DiscountType.Amount:
                     if (Par == "Amount")
                         return Visibility.Visible;
                     break;

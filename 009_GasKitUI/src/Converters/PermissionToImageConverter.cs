@@ -37,21 +37,21 @@ namespace GasKitUI.Converters
             var permVal = (PermissionValue)Value;
             switch (permVal)
             {
-                case PermissionValue.mtMixed:
+                case PermissionValue.Mixed:
                     return m_mixedSource;
-                case PermissionValue.mtNoAccess:
+                case PermissionValue.NoAccess:
                     return m_noAccessSource;
-                case PermissionValue.mtHasAccess:
+                case PermissionValue.HasAccess:
                     return m_hasAccessSource;
-                case PermissionValue.mtUndefined:
+                case PermissionValue.Undefined:
                     return m_undefinedSource;
-                case PermissionValue.mtRead:
+                case PermissionValue.Read:
                     return m_readSource;
-                case PermissionValue.mtEdit:
+                case PermissionValue.Edit:
                     return m_editSource;
-                case PermissionValue.mtEditWithPass:
+                case PermissionValue.EditWithPassword:
                     return m_editWithPassSource;
-                case PermissionValue.mtReHold:
+                case PermissionValue.ReHold:
                     return m_reHoldSource;
                 default:
                     return m_mixedSource;

@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Data;
 using System.Globalization;
 using ObraLix.Services;
+using IPleaseWaitService = ObraLix.Services.IPleaseWaitService;
 
 namespace GasKitUI.Converters
 {
@@ -10,12 +11,12 @@ namespace GasKitUI.Converters
     {
         public object Convert(object Value, Type TargetType, object Parameter, CultureInfo Culture)
         {
-            var status = IPleaseWaitService.PleaseWaitStatus.Off;
+            var status = IPleaseWaitService.PleaseWaitStatus.None;
             if (Value is IPleaseWaitService.PleaseWaitStatus)
             {
                 status = (IPleaseWaitService.PleaseWaitStatus)Value;
             }
-            if (status == IPleaseWaitService.PleaseWaitStatus.Off)
+            if (status == IPleaseWaitService.PleaseWaitStatus.None)
             {
                 return TargetType == typeof(Visibility) ? (object)Visibility.Hidden : false;
             }

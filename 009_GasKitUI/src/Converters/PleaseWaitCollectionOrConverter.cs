@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Data;
 using System.Globalization;
 using ObraLix.Services;
+using IPleaseWaitService = ObraLix.Services.IPleaseWaitService;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -14,13 +15,13 @@ namespace GasKitUI.Converters
     {
         public object Convert(object Value, Type TargetType, object Parameter, CultureInfo Culture)
         {
-            var status = IPleaseWaitService.PleaseWaitStatus.Off;
+            var status = IPleaseWaitService.PleaseWaitStatus.None;
             if (Value is IPleaseWaitService.PleaseWaitStatus)
             {
                 status = (IPleaseWaitService.PleaseWaitStatus)Value;
             }
             var statuses = Parameter as IEnumerable<IPleaseWaitService.PleaseWaitStatus>;
-            if (status == IPleaseWaitService.PleaseWaitStatus.Off || CheckOrFunc(status, statuses))
+            if (status == IPleaseWaitService.PleaseWaitStatus.None || CheckOrFunc(status, statuses))
             {
                 return TargetType == typeof(Visibility) ? (object)Visibility.Hidden : false;
             }

@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Data;
 using System.Globalization;
 using ObraLix.Services;
+using IPleaseWaitService = ObraLix.Services.IPleaseWaitService;
 
 namespace GasKitUI.Converters
 {
@@ -12,17 +13,17 @@ namespace GasKitUI.Converters
     {
         public object Convert(object Value, Type TargetType, object Parameter, CultureInfo Culture)
         {
-            var status = IPleaseWaitService.PleaseWaitStatus.Off;
+            var status = IPleaseWaitService.PleaseWaitStatus.None;
             if (Value is IPleaseWaitService.PleaseWaitStatus)
             {
                 status = (IPleaseWaitService.PleaseWaitStatus)Value;
             }
-            var parameterStatus = IPleaseWaitService.PleaseWaitStatus.Off;
+            var parameterStatus = IPleaseWaitService.PleaseWaitStatus.None;
             if (Parameter is IPleaseWaitService.PleaseWaitStatus)
             {
                 parameterStatus = (IPleaseWaitService.PleaseWaitStatus)Parameter;
             }
-            if (status == IPleaseWaitService.PleaseWaitStatus.Off || ((status & parameterStatus) != parameterStatus))
+            if (status == IPleaseWaitService.PleaseWaitStatus.None || ((status & parameterStatus) != parameterStatus))
             {
                 return TargetType == typeof(Visibility) ? (object)Visibility.Hidden : false;
             }

@@ -39,37 +39,37 @@ namespace GasKitUI.Services
 			string cultureName;
 			switch (Language)
 			{
-				case TGkLanguage.RUSSIA:
+				case TGkLanguage.LTRussian:
 					{
 						cultureName = "ru-RU";
 						break;
 					}
-				case TGkLanguage.BELARUS:
+				case TGkLanguage.LTBelorussian:
 					{
 						cultureName = "be-BY";
 						break;
 					}
-				case TGkLanguage.KAZAKHSTAN:
+				case TGkLanguage.LTKazakh:
 					{
 						cultureName = "kk-KZ";
 						break;
 					}
-				case TGkLanguage.KIRGIZSTAN:
+				case TGkLanguage.LTKirgiz:
 					{
 						cultureName = "ky-KG";
 						break;
 					}
-				case TGkLanguage.UZBEKISTAN:
+				case TGkLanguage.LTUzbek:
 					{
 						cultureName = "uz-Latn-UZ";
 						break;
 					}
-				case TGkLanguage.GEORGIA:
+				case TGkLanguage.LTGeorgia:
 					{
 						cultureName = "ka-GE";
 						break;
 					}
-				case TGkLanguage.ENGLAND:
+				case TGkLanguage.LTEnglish:
 				default:
 					{
 						cultureName = "en-US";

@@ -42,7 +42,7 @@ namespace GasKitUI.Services
         /// </param>
         public void ShowResult(UIMessages Message)
         {
-            m_MessageService.ShowResult(m_MessageLocalizator.Localize(Message), MessageBoxType.ok);
+            m_MessageService.ShowResult(m_MessageLocalizator.Localize(Message), MessageBoxType.Info);
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace GasKitUI.Services
         public void ShowResult(UIMessages Message, System.Exception Exception)
         {
             string resultMessage = System.String.Format(m_MessageLocalizator.Localize(Message), Exception.Message);
-            m_MessageService.ShowResult(resultMessage, MessageBoxType.ok);
+            m_MessageService.ShowResult(resultMessage, MessageBoxType.Info);
         }
         
         /// <summary>

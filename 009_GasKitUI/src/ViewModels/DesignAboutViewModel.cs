@@ -4,6 +4,7 @@ using Catel.IoC;
 using CoreCli;
 using CoreCs.Units.common.v2.concrete;
 using VelveTo;
+using GasKitInfo = VelveTo.GasKitInfo;
 using ObraLix.Models.ModulesAgent.AutoUpdateManager;
 using ObraLix.ViewModels.Sys;
 

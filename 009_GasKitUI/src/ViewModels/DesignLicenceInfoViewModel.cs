@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using VelveTo;
+using GasKitInfo = VelveTo.GasKitInfo;
 using LibCsMvvm.Commands;
 
 namespace GasKitUI.ViewModels

@@ -671,7 +671,6 @@ namespace VelveTo.AccessManager
 		permis_panel_imp_exp = PermissionCommon_ImportGoodsDictsData,
 		sp_SupplyGoodDocumentEditorActn = PermissionDocs_Goods_DocIncome_Edit,
 		sp_SupplyGoodDocumentReincarnateActn = PermissionDocs_Goods_DocIncome_ReHold,
-		// Names the ObraLix callers use.
 		Hold_LocalProcessingCards = PermissionDocs_Management_LocalCards_ReHoldDocument,
 	}
 }

@@ -478,7 +478,6 @@ namespace VelveTo.Authorization
 		Archive = screen_COMMON_ARCHIVE,
 		ArchiveCreationConfirmation = screen_COMMON_ARCHIVECREATIONCONFIRMATION,
 		BackOfficeCfgTerminalEditor = CfgTerminalEditor,
-		// Names the ObraLix callers use.
 		SHIFT_SCREEN = screen_OPERATOR_SHIFT,
 		SYSTEM_INIT_SCREEN = screen_COMMON_SYSTEMINIT,
 	};

@@ -47,5 +47,7 @@ namespace VelveTo.Keyboard
         Alt=        0x0004,
         Shift=      0x0008,
         Win=        0x0010,
+        // The name the hot-key converter uses.
+        Windows=    Win,
     }
 }

@@ -4,6 +4,7 @@ using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument;
 using CoreCli.Log;
 using LibCsServices.KeyboardNavigation;
+using KeyboardControl = LibCsServices.KeyboardNavigation.KeyboardControl;
 
 namespace GasKitUI.KeyboardNavigation.Handlers
 {

@@ -323,7 +323,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                     Vm.Screen.Open(new Dictionary<string, object>{
                                 { "ReportTemplate", ReportFormInfo.DeviceId }
                             },
-                            ScreenPositions.Top);
+                            ScreenPositions.Normal);
                     return true;
                 });
             }

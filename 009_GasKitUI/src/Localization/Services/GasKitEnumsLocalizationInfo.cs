@@ -483,7 +483,7 @@ namespace GasKitUI.Localization.Services
         {
             return new List<Enum>()
             {
-                FreeChequeKinds.Undefined,
+                FreeChequeKinds.NotSet,
                 UiScreens.Undefined
             };
         }

@@ -94,7 +94,6 @@ namespace VelveTo.SalesManager.ProblemStatusManager
         goods_return_active = PKActiveGoodsReturn,
         sale_active = PKActiveBasket,
         sale_fuel_overfill = PKFuelOverfill,
-        // Names the ObraLix callers use.
         FUEL_PUMP_BLOCKED = 1000,
         FUEL_TANK_HIGH_LEVEL = 1001,
         BANK_CARD_TERMINAL_SHIFT_OPEN = PKBankCardTerminalShiftOpen,
@@ -121,7 +120,6 @@ namespace VelveTo.SalesManager.ProblemStatusManager
         SHIFT_NOT_OPENED = PKShiftNotOpened,
         TEST_FUEL_FILLING_ACTIVE = PKActiveFuelTestFilling,
         USER_NOT_IN_SHIFT = PKUserNotInShift,
-        // Names the ObraLix callers use.
         FuelTanksDiff = PKFuelTanksDiff,
         GradTblAbsent = PKFuelTankGradTblAbsent,
         Incoming = PKFuelTankIncoming,

@@ -7,12 +7,12 @@ namespace ObraLix.Services.GkStatus
 {
     public class MessageData<T>
     {
-        public MessageData( SeverityLevels Level, T EventType, Result Res )
+        public MessageData( SeverityLevels Severity, T MessageId, Result Result )
         {
-            this.EventType = EventType;
-            this.Res = Res;
-            IsShowStatus = !Res;
-            this.Level = Level;
+            this.EventType = MessageId;
+            this.Res = Result;
+            IsShowStatus = !Result;
+            this.Level = Severity;
         }
 
         public MessageData( SeverityLevels Level, Result Res, string Message )

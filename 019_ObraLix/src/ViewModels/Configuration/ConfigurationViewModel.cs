@@ -1138,7 +1138,7 @@ namespace ObraLix.ViewModels.Configuration
 
         private Result OpenPosWhenNoChangesProc()
         {
-            return ConfigurationManager.StopEditing(alwaysOpenPos: true);
+            return ConfigurationManager.StopEditing(true);
         }
     }
 }

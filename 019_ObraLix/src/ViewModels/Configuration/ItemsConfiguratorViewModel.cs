@@ -21,7 +21,7 @@ namespace ObraLix.ViewModels.Configuration
         where TItem : class, IConfiguratorModel<TId>
         where TId :struct
     {
-        public static readonly PropertyData CurrentProperty = RegisterProperty(model => model.Current);
+        public static readonly PropertyData CurrentProperty = RegisterProperty<ItemsConfiguratorViewModel<TItem, TId>, IConfiguratorModelContext<TItem, TId>>(model => model.Current);
 
         private readonly IDispatcherService m_DispatcherService;
 

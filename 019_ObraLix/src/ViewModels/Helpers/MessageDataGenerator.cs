@@ -5,11 +5,11 @@ namespace ObraLix.ViewModels.Helpers
 {
     internal class MessageDataGenerator
     {
-        public static MessageData<GkEvents> WitoutUiErrors(SeverityLevels SeverityLevel, GkEvents Event, Result Res)
+        public static MessageData<GkEvents> WitoutUiErrors(SeverityLevels Severity, GkEvents MessageId, Result Result)
         {
-            return new MessageData<GkEvents>(SeverityLevel, Event, Res)
+            return new MessageData<GkEvents>(Severity, MessageId, Result)
             {
-                IsShowStatus = !Res.IsFacilityUi() && !(bool)Res
+                IsShowStatus = !Result.IsFacilityUi() && !(bool)Result
             };
         }
 

@@ -271,46 +271,46 @@ namespace ObraLix.ViewModels.Sys
         {
             RegisterCommand(SelectFiscalRegOperation = m_FiscalRegOperationsHelper.SelectFiscalRegOperation);
 
-            RegisterCommand(Logout = GkCommandFactory.CreateAsyncCommand(() => Void.Value, OnLogoutExecute, ExecuteMethodName:"WorkingScreen_Logout")
+            RegisterCommand(Logout = GkCommandFactory.CreateAsyncCommand(() => Void.Value, OnLogoutExecute, Tag: "WorkingScreen_Logout")
                 .CanExecute(OnLogoutCanExecute, (param, result) => OnForbiddenCommandExecuteWithParam(param, result, GkEvents.Logout),
                                 Depends().On(m_GasKitNavigation.CurrentMode).On(m_ConfigurationManager.IsFirstLaunch).On(m_ConfigurationInfoManager, x => x.IsAccessManagerAgentReady))
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Blocking, GkEvents.Logout))
                 .Build());
 
-            RegisterCommand(SwitchHints = GkCommandFactory.CreateCommand(OnSwitchHintsExecute, ExecuteMethodName:"WorkViewModel_SwitchHints").Build());
+            RegisterCommand(SwitchHints = GkCommandFactory.CreateCommand(OnSwitchHintsExecute, Tag: "WorkViewModel_SwitchHints").Build());
 
-            RegisterCommand(OpenScreenWithData = GkCommandFactory.CreateCommand<ScreenNavigationData>(OnShowScreenExecute, ExecuteMethodName:"WorkingScreen_ActivateScreen")
+            RegisterCommand(OpenScreenWithData = GkCommandFactory.CreateCommand<ScreenNavigationData>(OnShowScreenExecute, Tag: "WorkingScreen_ActivateScreen")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Background, GkEvents.Navigation_Open)).Build());
-            RegisterCommand(ShowScreen = GkCommandFactory.CreateCommand<string>(OnShowScreenExecute, ExecuteMethodName:"WorkingScreen_ActivateScreen")
+            RegisterCommand(ShowScreen = GkCommandFactory.CreateCommand<string>(OnShowScreenExecute, Tag: "WorkingScreen_ActivateScreen")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Background, GkEvents.Navigation_Open)).Build());
    
-            RegisterCommand(ButtonExit = GkCommandFactory.CreateCommand(OnButtonExitExecute, ExecuteMethodName:"WorkViewModel_Exit").Build());
-            RegisterCommand(Back = GkCommandFactory.CreateCommand(OnBackExecute, ExecuteMethodName:"NavigationService_Back")
+            RegisterCommand(ButtonExit = GkCommandFactory.CreateCommand(OnButtonExitExecute, Tag: "WorkViewModel_Exit").Build());
+            RegisterCommand(Back = GkCommandFactory.CreateCommand(OnBackExecute, Tag: "NavigationService_Back")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Background, GkEvents.Navigation_Back)).Build());
-            RegisterCommand(Home = GkCommandFactory.CreateCommand(OnHomeExecute, ExecuteMethodName:"NavigationService_NavigateToPos")
+            RegisterCommand(Home = GkCommandFactory.CreateCommand(OnHomeExecute, Tag: "NavigationService_NavigateToPos")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Background, GkEvents.Navigation_Open)).Build());
-             RegisterCommand(ClosePopup = GkCommandFactory.CreateCommand(OnClosePopupExecute, ExecuteMethodName:"NavigationService_HideModal")
+             RegisterCommand(ClosePopup = GkCommandFactory.CreateCommand(OnClosePopupExecute, Tag: "NavigationService_HideModal")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Background, GkEvents.Navigation_HideModal)).Build());
 
-            RegisterCommand(ShowHelp = GkCommandFactory.CreateCommand(OnShowHelpExecute, ExecuteMethodName:"HelpService_ShowContextHelp")
+            RegisterCommand(ShowHelp = GkCommandFactory.CreateCommand(OnShowHelpExecute, Tag: "HelpService_ShowContextHelp")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Blocking, GkEvents.Navigation_Open)).Build());
 
-            RegisterCommand(Undo = GkCommandFactory.CreateCommand(OnUndoExecute, ExecuteMethodName:"ConfiguratorUndo")
+            RegisterCommand(Undo = GkCommandFactory.CreateCommand(OnUndoExecute, Tag: "ConfiguratorUndo")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Background, GkEvents.Configurator_Undo)).Build());
-            RegisterCommand(Redo = GkCommandFactory.CreateCommand(OnRedoExecute, ExecuteMethodName:"ConfiguratorRedo")
+            RegisterCommand(Redo = GkCommandFactory.CreateCommand(OnRedoExecute, Tag: "ConfiguratorRedo")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Background, GkEvents.Configurator_Redo)).Build());
 
-            RegisterCommand(ShowHomeScreen = GkCommandFactory.CreateCommand(OnShowHomeScreenExecute, ExecuteMethodName:"ShowHomeScreen")
+            RegisterCommand(ShowHomeScreen = GkCommandFactory.CreateCommand(OnShowHomeScreenExecute, Tag: "ShowHomeScreen")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Blocking, GkEvents.Navigation_Open)).Build());
 
-            RegisterCommand(ShowShiftFuelReport = GkCommandFactory.CreateCommand(OnShowShiftFuelReportExecute, ExecuteMethodName:"ShowShiftFuelReport")
+            RegisterCommand(ShowShiftFuelReport = GkCommandFactory.CreateCommand(OnShowShiftFuelReportExecute, Tag: "ShowShiftFuelReport")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Blocking, GkEvents.Navigation_Open)).Build());
 
-            RegisterCommand(OpenConfigurator = GkCommandFactory.CreateCommand(OpenConfiguratorExecute, ExecuteMethodName: "OpenConfiguratorExecute")
+            RegisterCommand(OpenConfigurator = GkCommandFactory.CreateCommand(OpenConfiguratorExecute, Tag: "OpenConfiguratorExecute")
                 .CanExecute(CanOpenConfiguratorExecute, Res => OnForbiddenCommandExecuteWithoutParam(Res, GkEvents.Navigation_Open), Depends().On(m_ConfigurationManager, manager => manager.CanReadConfiguration))
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Blocking, GkEvents.Navigation_Open)).Build());
             
-            RegisterCommand(OpenGkdDataTransmit = GkCommandFactory.CreateCommand(OnOpenGkdDataTransmitExecute, ExecuteMethodName: "OpenGkdDataTransmit")
+            RegisterCommand(OpenGkdDataTransmit = GkCommandFactory.CreateCommand(OnOpenGkdDataTransmitExecute, Tag: "OpenGkdDataTransmit")
                 .WithStatus(Result => Result.ToMessageData(SeverityLevels.Blocking, GkEvents.Navigation_Open)).Build());
         }
 

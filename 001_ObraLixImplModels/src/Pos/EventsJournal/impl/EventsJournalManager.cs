@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using CoreCli.Log;
 using CoreCs.Services;
 using CoreCs.Values.common.Value;
 using ObraLix.Json.Common;

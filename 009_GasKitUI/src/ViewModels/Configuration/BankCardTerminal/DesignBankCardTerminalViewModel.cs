@@ -17,7 +17,7 @@ namespace GasKitUI.ViewModels.Configuration.BankCardTerminal {
 		public DesignBankCardTerminalViewModel() {
 			this.ModuleComment = new DummyValue<string>("Debug Module");
 			this.UserComment = new DummyValue<string>("Комментарий");
-			this.Protocol = new DummyValue<TBankCardTerminalProtocols>(TBankCardTerminalProtocols.tcpSberbank);
+			this.Protocol = new DummyValue<TBankCardTerminalProtocols>(TBankCardTerminalProtocols.BCTSberbank);
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace GasKitUI.ViewModels.Configuration.Scanner
         {
             ModuleComment = new DummyValue<string>("Debug Module");
             ScannerComment = new DummyValue<string>("Scanner Comment");
-            Protocol = TScannerProtocols.USB;
+            Protocol = TScannerProtocols.SPUsb;
             CurrentCheckState = CResultCheckScanner.ConnectionError;
             Num = new DummyValue<int>(2);
         }

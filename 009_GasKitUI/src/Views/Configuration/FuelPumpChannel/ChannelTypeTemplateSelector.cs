@@ -17,11 +17,11 @@ namespace GasKitUI.Views.Configuration.FuelPumpChannel
             var channelType = (TChannelType)item;
             switch (channelType)
             {
-                case TChannelType.ctTCP:
+                case TChannelType.CTNetwork:
                     return (NetworkTemplate);
-                case TChannelType.ctCOM:
+                case TChannelType.CTComPort:
                     return (ComPortTemplate);
-                case TChannelType.ctNONE:
+                case TChannelType.CTNoConnection:
                     return (NoConnectionTemplate);
                 default:
                     return (null);

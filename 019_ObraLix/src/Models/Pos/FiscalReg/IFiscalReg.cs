@@ -377,7 +377,7 @@ namespace ObraLix.Models.Pos.FiscalReg
         /// </summary>
         /// <param name="AddInfo"></param>
         /// <returns></returns>
-        Result OpenMoneyBox(string AddInfo);
+        Result OpenMoneyBox(string AddInfo = "");
 
         /// <summary>
         /// Разблокировка ФР

@@ -38,9 +38,9 @@ namespace ObraLix.Models.Pos.Sales {
 		#endregion
 
 		public void Update ( IGkPayModeInfo GkPayModeInfo ) {
-			m_PayKind.Value = GkPayModeInfo.GetDepartmentPayKind( Id );
-			m_StornoKind.Value = GkPayModeInfo.GetDepartmentStornoKind( Id );
-			m_ChequeKind.Value = GkPayModeInfo.GetDepartmentChequeKind( Id );
+			m_PayKind.Value = (TPayKind)GkPayModeInfo.GetDepartmentPayKind( Id );
+			m_StornoKind.Value = (TStornoKind)GkPayModeInfo.GetDepartmentStornoKind( Id );
+			m_ChequeKind.Value = (TChequeKind)GkPayModeInfo.GetDepartmentChequeKind( Id );
 		}
 	}
 }

@@ -47,8 +47,8 @@ namespace ObraLix.Screens.Configuration.impl
         /// </summary>
         private void ConfigurationItemDeleted(object sender, System.EventArgs e)
         {
-            SetCanOpen(ResCode.Success.AsResult());
-            CanClose = ResCode.Success.AsResult();
+            SetCanOpen((Result)ResCode.Success);
+            CanClose = (Result)ResCode.Success;
         }
     }
 }

@@ -10,6 +10,7 @@ using CoreCs.BaseTypes;
 using CoreCs.Services;
 using VelveTo.Authorization;
 using System;
+using Resources = CoreCli.ResCode;
 
 namespace ObraLix.Screens.Configuration.impl
 {

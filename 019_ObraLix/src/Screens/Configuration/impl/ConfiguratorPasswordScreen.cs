@@ -10,6 +10,7 @@ using CoreCli.Log;
 using Catel.Data;
 using CoreCli;
 using VelveTo.Authorization;
+using Resources = CoreCli.ResCode;
 
 namespace ObraLix.Screens.Configuration.impl
 {

@@ -22,7 +22,7 @@ namespace ObraLix.Screens.Configuration.impl
         public DeviceFindStateScreen(IGasKitNavigation GasKitNavigation, ILog Log)
             : base(GasKitNavigation, UiScreens.FindableDeviceFindState, Log)
         {
-            SetCanOpen(ResCode.Success.AsResult());
+            SetCanOpen((Result)ResCode.Success);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace ObraLix.Screens.Configuration.impl
         /// </summary>
         private void ConfigurationItemInfo_Deleted(object sender, System.EventArgs e)
         {
-            CanClose = ResCode.Success.AsResult();
+            CanClose = (Result)ResCode.Success;
         }
     }
 }

@@ -47,10 +47,10 @@ namespace ObraLix.Screens.Configuration.impl
 
 		public CoreCli.Result SetGrouping(ModuleGrouping? Value)
 		{
-			if (!Value.HasValue) return CoreCli.ResSo(Result.InvalidState);
+			if (!Value.HasValue) return Result.InvalidState;
 
 			m_CurrentGrouping.Value = Value;
-			return CoreCli.ResSoOk();
+			return CoreCli.Result.Ok;
 		}
 	}
 }

@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.impl
         /// <param name="Log">Журнал сообщений.</param>
         public SubmitPasswordScreen(ILog Log) : base(UiScreens.ConfigurationAccessPassword, Log)
         {
-            SetCanOpen(ResCode.Success.AsResult());
+            SetCanOpen((Result)ResCode.Success);
         }
 
         /// <summary>

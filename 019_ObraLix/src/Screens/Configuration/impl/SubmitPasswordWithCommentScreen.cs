@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.impl
 		{
 			Catel.Argument.IsNotNull("ConfigurationManager", ConfigurationManager);
 			m_ConfigurationManager = ConfigurationManager;
-			SetCanOpen(CoreCli.ResSoOk());
+			SetCanOpen(CoreCli.Result.Ok);
 		}
 
 

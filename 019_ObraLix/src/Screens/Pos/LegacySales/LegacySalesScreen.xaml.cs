@@ -46,7 +46,7 @@ namespace ObraLix.Screens.Pos.LegacySales {
             this.LegacyPumpManager = LegacyPumpManager;
             this.GasKitUiSettings = GasKitUiSettings;
 
-            SetCanOpen(Res.RES_OK);
+            SetCanOpen(Res.Ok);
         }
 
         private Result NotifyActiveBasketId(Id<CBasket> BasketId) => m_BasketManager.NotifyCurrentOpennedBasket(BasketId);

@@ -7,6 +7,7 @@ using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Values.common.Value;
 using Infralution.Localization.Wpf;
+using FiscalRegManager = VelveTo.SalesManager.FiscalRegManager;
 
 namespace ObraLix.Services.GoodsExcelService.Comon
 {

@@ -934,7 +934,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg
 		protected virtual Result OnGetGisMtInfoExecute()
 		{
 			m_FiscalReg.SetCheckDeviceStateNeedGisMtInfo();
-			return GasKitNavigation.Modal.Cfg.DeviceCheckState(m_FiscalReg, ConfiguratorItemScreen.ConfigurationItemInfo, handleTaskResult: false);
+			return GasKitNavigation.Modal.Cfg.DeviceCheckState(m_FiscalReg, ConfiguratorItemScreen.ConfigurationItemInfo, false);
 		}
 
 		private Result OnGetGisMtInfoCanExecute()

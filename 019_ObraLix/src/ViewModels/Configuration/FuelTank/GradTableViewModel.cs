@@ -323,17 +323,17 @@ namespace ObraLix.ViewModels.Configuration.FuelTank
             CurrentLevelEditor = m_MeasurableEditorFactory.Create(Item.Level,
                                                                   Data => Item.Item.SetLevel(Data.Value),
                                                                   "SetLevel",
-                                                                  no_range: true);
+                                                                  true);
 
             CurrentVolumeEditor = m_MeasurableEditorFactory.Create(Item.Volume,
                                                                    Data => Item.Item.SetVolume(Data.Value),
                                                                    "SetVolume",
-                                                                   no_range: true);
+                                                                   true);
 
             CurrentDeltaEditor = m_MeasurableEditorFactory.Create(Item.Delta,
                                                                   Data => Item.Item.SetDelta(Data.Value),
                                                                   "SetDelta",
-                                                                  no_range: true);
+                                                                  true);
         }
 
         private void ClearEditors()

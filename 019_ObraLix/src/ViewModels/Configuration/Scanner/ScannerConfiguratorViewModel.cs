@@ -35,10 +35,10 @@ namespace ObraLix.ViewModels.Configuration.Scanner
             m_TradeConfigurator  = TradeConfigurator;
 
             RegisterDisposable(new ItemsCollectionBasedItemMapper<ITrade, CMisc>(
-                Id     : new Id<CMisc>(1u),
-                Default: NullTrade.Instance,
+                new Id<CMisc>(1u),
+                NullTrade.Instance,
                 Setter : TradeSetter,
-                Subject: m_TradeConfigurator
+                m_TradeConfigurator
             ));
         }
 

@@ -20,7 +20,7 @@ namespace ObraLix.ViewModels.Configuration.Trade {
 
 			m_Trade = Screen.ConfiguratorItem;
 
-			TemplatePreviewWidth = ValueEditorFactory.Create(m_Trade.TemplatePreviewWidth, param => m_Trade.SetTemplatePreviewWidth(param), ExecutorName: "Trade_SetTemplatePreviewWidth")
+			TemplatePreviewWidth = ValueEditorFactory.Create(m_Trade.TemplatePreviewWidth, param => m_Trade.SetTemplatePreviewWidth(param), "Trade_SetTemplatePreviewWidth")
 							    .Async(EditorAsyncMode.AsyncCallerThread)
 							    .Build();
 		}

@@ -74,10 +74,10 @@ namespace ObraLix.ViewModels.Configuration.UnitController
       { //выбор
         UnitControllerKinds = AsyncItemsCollectionViewFactory
           .Create(
-                Items: m_UnitController.AppropriateUnitControllerKinds,
-                SelectedItem: m_UnitController.UnitControllerKind,
-                SelectSelector: Item => Item,
-                Setter: param => m_UnitController.SetUnitControllerKind(param),
+                m_UnitController.AppropriateUnitControllerKinds,
+                m_UnitController.UnitControllerKind,
+                Item => Item,
+                param => m_UnitController.SetUnitControllerKind(param),
                 Signature: "UnitController_SetUnitControllerKind")
                 .Async(Modif: LibCommonCs.Values.ValueEditor.factories.EditorAsyncMode.Both)
                 .Build();
@@ -86,24 +86,24 @@ namespace ObraLix.ViewModels.Configuration.UnitController
       Name = ValueEditorFactory
           .Create(
               Value: m_UnitController.Name,
-              Setter: param => m_UnitController.SetName(param),
-              Signature: "UnitController_SetName")
+              param => m_UnitController.SetName(param),
+              "UnitController_SetName")
           .Async()
           .Build();
 
       ChequeName = ValueEditorFactory
           .Create(
               Value: m_UnitController.ChequeName,
-              Setter: param => m_UnitController.SetChequeName(param),
-              Signature: "UnitController_SetChequeName")
+              param => m_UnitController.SetChequeName(param),
+              "UnitController_SetChequeName")
           .Async()
           .Build();
 
       Inn = ValueEditorFactory
           .Create(
               Value: m_UnitController.ChequeInn,
-              Setter: param => m_UnitController.SetChequeInn(param),
-              Signature: "UnitController_SetChequeInn")
+              param => m_UnitController.SetChequeInn(param),
+              "UnitController_SetChequeInn")
           .Async()
           .Build();
     }

@@ -22,7 +22,7 @@ namespace ObraLix.ViewModels.Configuration.User {
 
 			m_SoundTrigger = SoundTrigger;
 
-			IsEnabled = ValueEditorFactory.Create<bool?>(SoundTrigger.IsEnabled, SoundTrigger.SetIsEnabled, ExecutorName: "SoundTrigger_SetIsEnabled")
+			IsEnabled = ValueEditorFactory.Create<bool?>(SoundTrigger.IsEnabled, SoundTrigger.SetIsEnabled, "SoundTrigger_SetIsEnabled")
 						          .Async(EditorAsyncMode.AsyncCallerThread)
 						          .Build();
 

@@ -195,7 +195,7 @@ namespace ObraLix.ViewModels.Configuration.Version
         }
 
         public static readonly PropertyData VersionEntriesProperty =
-            RegisterProperty(model => model.VersionEntries);
+            RegisterProperty<VersionConfiguratorViewModel, ObservableCollection<IVersionEntry>>(model => model.VersionEntries);
 
         public IVersionEntry SelectedVersionEntry
         {
@@ -210,7 +210,7 @@ namespace ObraLix.ViewModels.Configuration.Version
         }
 
         public static readonly PropertyData SelectedVersionEntryProperty =
-            RegisterProperty(model => model.SelectedVersionEntry, null, (Model, Args) => Model.UpdateCanApply());
+            RegisterProperty<VersionConfiguratorViewModel, IVersionEntry>(model => model.SelectedVersionEntry, null, (Model, Args) => Model.UpdateCanApply());
 
         public Boolean CanApply
         {
@@ -225,7 +225,7 @@ namespace ObraLix.ViewModels.Configuration.Version
         }
 
         public static readonly PropertyData CanApplyProperty =
-            RegisterProperty(model => model.CanApply);
+            RegisterProperty<VersionConfiguratorViewModel, Boolean>(model => model.CanApply);
 
         private readonly IVersionConfiguratorScreen      m_Screen;
         public static readonly PropertyData              CurrentVersionProperty         = RegisterProperty("CurrentVersion", typeof (IValue<IVersionEntry>));

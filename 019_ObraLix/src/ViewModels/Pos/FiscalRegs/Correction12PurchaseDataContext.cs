@@ -55,13 +55,13 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs
 				MeasurableEditorFactory.Create(m_PurchaseData.Quantity
 					, m_PurchaseData.SetPurchQuantity
 					, "SetPurchQuantity"
-					, strictValidation: true);
+					, true);
 
 			PurchPriceEditor =
 				MeasurableEditorFactory.Create(m_PurchaseData.Price
 					, m_PurchaseData.SetPurchPrice
 					, "SetPurchPrice"
-					, strictValidation: true);
+					, true);
 
 			PurchTaxSectionEditor =
 				((IValueEditorBuilderCore<IFiscalRegTaxSection, IBuilder<IItemsCollectionView<IFiscalRegTaxSection>, IItemsCollectionView<IFiscalRegTaxSection>>>)

@@ -55,10 +55,10 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
             // TanksManager::
             m_FuelTanksMapper =
                 new ManagerBasedItemMapper<IFuelTank, CFuelTank>(
-                    TgtItemIdVal: m_FuelNozzle.TankIdVal,
-                    BlankItem: NullFuelTank.Instance,
-                    BlankItemPropertiesSetterHandler: SetTankNum,
-                    ItemsManager: m_FuelTanksManager
+                    m_FuelNozzle.TankIdVal,
+                    NullFuelTank.Instance,
+                    SetTankNum,
+                    m_FuelTanksManager
                     );
             RegisterDisposable(m_FuelTanksMapper);
         }

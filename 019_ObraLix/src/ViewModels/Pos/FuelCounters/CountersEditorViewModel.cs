@@ -282,7 +282,7 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
             Comment = m_ValueEditorWithStatusFactory
                 .Create(m_FuelCounterDocument.Comment,
                     Param => m_FuelCounterDocument.SetComment(Param),
-                    EventId: "FuelCounterDocument_SetComment")
+                    "FuelCounterDocument_SetComment")
                 .WithStatus(Result => new MessageData<GkEvents>(SeverityLevels.Blocking,
                     GkEvents.FuelCounterDocument_SetComment, Result))
                 .Async()
@@ -528,7 +528,7 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
                 DocumentNozzle.ActualCounter.CounterValue,
                 DocumentNozzle.SetCounterValue,
                 Result => new MessageData<GkEvents>(SeverityLevels.Background, GkEvents.DocumentNozzle_SetCounterValue, Result),
-                EventId: "DocumentNozzle_SetCounterValue"
+                "DocumentNozzle_SetCounterValue"
                 );
         }
 

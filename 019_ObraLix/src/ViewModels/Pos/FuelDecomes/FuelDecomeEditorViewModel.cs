@@ -558,7 +558,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
         m_FuelDecomeDocument.InvoiceTemperature,
         param => SetInvoiceTemperature(param),
         "FuelDecomeDocument_SetDecomeValueInvoiceTemperature",
-        validityCheck: false);
+        false);
       RaisePropertyChanged("InvoiceTemperature");
 
       TankerDriver = ValueEditorFactory.Create(m_FuelDecomeDocument.TankerDriver,

@@ -131,8 +131,8 @@ namespace ObraLix.ViewModels.Pos.Problem
                 Aggregator.AggregatePredicate,
                 Agregator: Aggregator.Agregator,
                 Releaser: Aggregator.Releaser,
-                EventNamesProducingUpdate: new[] {nameof(IProblem.ViewedChanged), nameof(IProblem.Updated)},
-                Comparison: (Problem, Problem1) => Problem.StartTime.GetVal().CompareTo(Problem1.StartTime.GetVal()))
+                new[] {nameof(IProblem.ViewedChanged), nameof(IProblem.Updated)},
+                (Problem, Problem1) => Problem.StartTime.GetVal().CompareTo(Problem1.StartTime.GetVal()))
                 ;
 
             var ResollLog = m_Log.DuplicateAdd(typeof(ProblemResolverNavigation).Name);

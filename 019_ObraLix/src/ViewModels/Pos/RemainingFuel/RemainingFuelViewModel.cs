@@ -208,11 +208,11 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
         private void InitCommands(IGkCommandFactory GkCommandFactory)
         {
             RegisterCommand(OpenRemainingFuelDocument = GkCommandFactory.CreateAsyncCommand(
-                Param:     () => m_UserPermissionsManager.CanUserEditTankData.GetVal(Result.Forbidden),
-                OnExecute: OnOpenRemainingFuelDocumentExecute,
-                Name:      "OpenRemainingFuelDocument")
+                () => m_UserPermissionsManager.CanUserEditTankData.GetVal(Result.Forbidden),
+                OnOpenRemainingFuelDocumentExecute,
+                "OpenRemainingFuelDocument")
                 .CanExecute(
-                    CanExecute:               OnOpenRemainingFuelDocumentCanExecute,
+                    OnOpenRemainingFuelDocumentCanExecute,
                     OnForbiddenCommandParam:  (Param, Result) => OnForbiddenCommandExecuteWithParam(Param, Result, GkEvents.RemainingFuelManager_CreateNewItem),
                     EventInfoCollection:      Depends().On(m_UserPermissionsManager.CanUserEditTankData)
                 )
@@ -224,21 +224,21 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
 
 
             RegisterCommand(PrevTank = GkCommandFactory.CreateCommand(
-                OnExecute: OnPrevTankExecute,
-                Name:      "PrevTank")
+                OnPrevTankExecute,
+                "PrevTank")
                 .Build());
 
             RegisterCommand(NextTank = GkCommandFactory.CreateCommand(
-                OnExecute: OnNextTankExecute,
-                Name:      "NextTank")
+                OnNextTankExecute,
+                "NextTank")
                 .Build());
 
             RegisterCommand(AddFuelIncome = GkCommandFactory.CreateCommand(
-                OnExecute: OnAddFuelIncomeExecute,
-                Name:      "AddFuelIncome")
+                OnAddFuelIncomeExecute,
+                "AddFuelIncome")
                 .CanExecute(
-                    CanExecute:            OnAddFuelIncomeCanExecute,
-                    OnForbiddenCommand:    Result => OnForbiddenCommandExecuteWithoutParam(Result, GkEvents.RemainingFuelDocument_AddFuelIncome),
+                    OnAddFuelIncomeCanExecute,
+                    Result => OnForbiddenCommandExecuteWithoutParam(Result, GkEvents.RemainingFuelDocument_AddFuelIncome),
                     EventInfoCollection:   Depends()
                         .On(m_UserPermissionsManager.CanUserEditFuelIncomes)
                         .On<RemainingFuelViewModel, ITankInfo>(this, X => X.Selected)
@@ -248,11 +248,11 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
             
 
             RegisterCommand(AddFuelDecome = GkCommandFactory.CreateCommand(
-                OnExecute: OnAddFuelDecomeExecute,
-                Name:      "AddFuelDecome")
+                OnAddFuelDecomeExecute,
+                "AddFuelDecome")
                 .CanExecute(
-                    CanExecute:            OnAddFuelDecomeCanExecute,
-                    OnForbiddenCommand:    Result => OnForbiddenCommandExecuteWithoutParam(Result, GkEvents.RemainingFuelDocument_AddFuelDecome),
+                    OnAddFuelDecomeCanExecute,
+                    Result => OnForbiddenCommandExecuteWithoutParam(Result, GkEvents.RemainingFuelDocument_AddFuelDecome),
                     EventInfoCollection:   Depends()
                         .On(m_UserPermissionsManager.CanUserEditFuelDecomes)
                         .On<RemainingFuelViewModel, ITankInfo>(this, X => X.Selected)
@@ -410,7 +410,7 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
         {
             RegisterDisposable(Tanks = new ObservableCollectionMapper<ITankInfo, IFuelTank>(
                 Source: m_FuelTanksManager.Items, 
-                Map: FuelTank => new TankInfo(FuelTank, m_FuelKindsManager)));
+                FuelTank => new TankInfo(FuelTank, m_FuelKindsManager)));
 
             InitSelected();
         }

@@ -197,26 +197,26 @@ public class ShiftViewModel : GkViewModelBase
         RegisterDisposable(source);
 
         m_FilteredProblems = new AggregateObservableCollection<IProblem>(
-                source: source,
-                log: m_Log,
-                aggregatePredicate: problemAggregator.AggregatePredicate,
-                itemsAggregator: problemAggregator.Agregator,
+                source,
+                m_Log,
+                problemAggregator.AggregatePredicate,
+                problemAggregator.Agregator,
                 releaser: problemAggregator.Releaser,
                 addRemoveAggregator: null,
                 refreshAllOnAddRemove: false,
                 itemPropertyChangedPropertyNames: new[] { "ViewedChanged", "Updated" },
                 sortComparison: CompareFunc);
 
-        ShiftProblems = BlockingItemsCollectionViewFactory.Create(items: m_FilteredProblems,
-                                                                  selectedItem: m_SelectedProblem,
-                                                                  selectItem: Problem => Problem,
-                                                                  onSelectedItemChanged: Problem => { m_SelectedProblem.Value = Problem; return GkResCodes.Ok; },
+        ShiftProblems = BlockingItemsCollectionViewFactory.Create(m_FilteredProblems,
+                                                                  m_SelectedProblem,
+                                                                  Problem => Problem,
+                                                                  Problem => { m_SelectedProblem.Value = Problem; return GkResCodes.Ok; },
                                                                   dependsOn: "ShiftView_SelectedProblem").Build();
         // m_ShiftManager.ShiftOperators
-        ShiftOperators = BlockingItemsCollectionViewFactory.Create(items: m_ShiftManager.ShiftOperators,
-                                                                  selectedItem: m_SelectedOperator,
-                                                                  selectItem: Operator => Operator,
-                                                                  onSelectedItemChanged: Operator => { m_SelectedOperator.Value = Operator; return GkResCodes.Ok; },
+        ShiftOperators = BlockingItemsCollectionViewFactory.Create(m_ShiftManager.ShiftOperators,
+                                                                  m_SelectedOperator,
+                                                                  Operator => Operator,
+                                                                  Operator => { m_SelectedOperator.Value = Operator; return GkResCodes.Ok; },
                                                                   dependsOn: "ShiftView_SelectedOperator").Build();
 
         RegisterDisposable(m_ProblemResolverNavigation =

@@ -130,5 +130,13 @@ namespace CoreCs.Units.common.v2
 		rub = RusRub,
 		undefined = Undefined,
 		uzbek = UzbekSum2,
+		Money = Amount,
+		Currency = Amount,
+		RUR = RusRub,
+		Litre = VolumeLiter,
+		Cubic_Meter = VolumeCubicMeter,
+		NONE = Undefined,
+		VOLUME = VolumeLiter,
+		WEIGHT = Kilogram,
 	}
 }

@@ -27,7 +27,7 @@ namespace ObraLix.Screens.Pos.Sales.BasketList
         public Result SetSelectedBasket(IBasket Basket)
         {
             ((EditableValue<IBasket>)m_SelectedBasket).Value = Basket;
-            return Res.RES_OK;
+            return Res.Ok;
         }
 
         public void Dispose()

@@ -137,6 +137,32 @@ namespace ObraLix.Services.GoodsExcelService.GoodsComon.impl {
             m_ImportGoodsExecutor.Run(FilePath, (Sender, Args) => m_IsWorking.Value = false, true);
         }
 
+        // Reads every work sheet of the file; a file with format errors is not imported.
+        private Result ImportGoodsExecute(string FilePath) {
+            m_DispatcherService.BeginInvoke(() => SetState(GoodsCatalogUpdateStateType.ReadingExcel));
+            IGoodsExcelReadResult readResult;
+            using (var package = new ExcelPackage(new FileInfo(FilePath))) {
+                m_GoodsReader = new GoodsWorkSheetReader(package.Workbook.Worksheets, m_WorkSheetReader, m_CurrencyHelperThreadSafe);
+                readResult = new GoodsExcelReadResult(m_GoodsReader.Read(m_GoodsWorkSheetInfo),
+                                                      m_GoodsReader.Read(m_DepartmentWorkSheetInfo),
+                                                      m_GoodsReader.Read(m_CountriesWorkSheetInfo),
+                                                      m_GoodsReader.Read(m_MeasureUnitWorkSheetInfo),
+                                                      m_GoodsReader.Read(m_StoresWorkSheetInfo),
+                                                      m_GoodsReader.Read(m_SuppliersWorkSheetInfo),
+                                                      m_GoodsReader.Read(m_WarehousesWorkSheetInfo));
+            }
+            m_DispatcherService.BeginInvoke(() => SetExcelFormatErrorState(readResult));
+            if (readResult.HasErrors) {
+                return ResCode.DataHasInvalidFormat;
+            }
+
+            m_DispatcherService.BeginInvoke(() => SetState(GoodsCatalogUpdateStateType.Importing));
+            Result res = ImportData(readResult);
+            IGoodsImportResult importResult = m_GoodsImport.GetImportResult();
+            m_DispatcherService.BeginInvoke(() => SetImportFinishedState(importResult));
+            return res;
+        }
+
         private void SetExcelFormatErrorState(IGoodsExcelReadResult Result) {
             m_GoodsUpdateState.SetExcelFormatState(Result.Goods);
             m_DepartmentUpdateState.SetExcelFormatState(Result.Departments);

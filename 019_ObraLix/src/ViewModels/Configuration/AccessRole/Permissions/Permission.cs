@@ -81,10 +81,10 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 				t.Sort();
 			});
 
-			m_SlavePermissions.Sort((Left, Rigth) =>
+			m_SlavePermissions.SortCollection(Comparer<IPermission>.Create((Left, Rigth) =>
 			{
 				return Left.CompareTo(Rigth);
-			});
+			}));
 		}
 
 		public virtual int CompareTo(IPermission Other)

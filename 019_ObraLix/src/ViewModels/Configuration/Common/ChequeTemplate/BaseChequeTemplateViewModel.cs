@@ -212,7 +212,7 @@ namespace ObraLix.ViewModels.Configuration.Common.ChequeTemplate
 
         private Result OnAddTokenExecute(IEditableTextBox TextBox)
         {
-            TextBox.InsertText(SelectedToken.TokenText, CaretPosition.After);
+            TextBox.InsertText(SelectedToken.TokenText, CaretPosition.AfterText);
             IsTemplateTextFocused = true;
             IsTemplateTextFocused = false;
 

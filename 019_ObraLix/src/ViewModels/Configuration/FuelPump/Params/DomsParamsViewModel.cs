@@ -27,11 +27,11 @@ namespace ObraLix.ViewModels.Configuration.FuelPump.Params {
 			m_Params = Params;
 			IValueEditorFactory factory = ValueEditorFactory;
 
-			DomsIP = factory.Create<string>(Params.DomsIP, param => Params.SetDomsIP(param), ExecutorName: "Doms_SetDomsIP")
+			DomsIP = factory.Create<string>(Params.DomsIP, param => Params.SetDomsIP(param), "Doms_SetDomsIP")
 							.Async(EditorAsyncMode.AsyncCallerThread)
 							.Build();
 
-			PosPassword = factory.Create<string>(Params.PosPassword, param => Params.SetPosPassword(param), ExecutorName: "Doms_SetPosPassword")
+			PosPassword = factory.Create<string>(Params.PosPassword, param => Params.SetPosPassword(param), "Doms_SetPosPassword")
 							     .Async(EditorAsyncMode.AsyncCallerThread)
 							     .Build();
 

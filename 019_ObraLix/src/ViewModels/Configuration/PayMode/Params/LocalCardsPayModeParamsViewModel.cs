@@ -19,11 +19,11 @@ namespace ObraLix.ViewModels.Configuration.PayMode.Params {
 
 			IValueEditorFactory factory = ValueEditorFactory;
 
-			CardGroupsWhiteList = factory.Create<string>(m_Params.CardGroupsWhiteList, S => m_Params.SetLocalCardsCardGroupsWhiteList(S), ExecutorName: "SetLocalCardsCardGroupsWhiteList")
+			CardGroupsWhiteList = factory.Create<string>(m_Params.CardGroupsWhiteList, S => m_Params.SetLocalCardsCardGroupsWhiteList(S), "SetLocalCardsCardGroupsWhiteList")
 							         .Async(EditorAsyncMode.AsyncCallerThread)
 							         .Build();
 
-			CardGroupsBlackList = factory.Create<string>(m_Params.CardGroupsBlackList, S => m_Params.SetLocalCardsCardGroupsBlackList(S), ExecutorName: "SetLocalCardsCardGroupsBlackList")
+			CardGroupsBlackList = factory.Create<string>(m_Params.CardGroupsBlackList, S => m_Params.SetLocalCardsCardGroupsBlackList(S), "SetLocalCardsCardGroupsBlackList")
 							         .Async(EditorAsyncMode.AsyncCallerThread)
 							         .Build();
 		}

@@ -205,7 +205,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroup
                 new ObservableCollectionMapper<ObservableDynamicObject, CardsGroupGridRowController>(m_FilteredRowControllers,
                     CreateCardsGroupRow));
 
-            m_ItemsCountListener = new EventsListener(Log: null, Events: Depends()
+            m_ItemsCountListener = new EventsListener(Log: null, Depends()
                 .On(RowControllers)
                 .On(m_FilteredRowControllers));
 

@@ -371,7 +371,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument
             Data = RegisterDisposable(new ObservableCollectionMapper<ObservableDynamicObject, GroupGridRowDocumentController>(
                     m_FilteredRowControllers,
                     CreateCardsGroupRow,
-                    throwExceptionIfDataIsNull: false));
+                    false));
 
             CreateDataGrid();
 

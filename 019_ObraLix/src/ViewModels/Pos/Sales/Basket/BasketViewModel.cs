@@ -1,6 +1,8 @@
 #region
 
 using System;
+using System.Collections.ObjectModel;
+using VelveTo.SalesManager;
 using CoreCli.Log;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
@@ -251,13 +253,13 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
         ///     Заявки
         /// </summary>
         public static readonly PropertyData PurchasesProperty = RegisterProperty(
-            "Purchases", typeof (ICollectionScrollController<bool, IPurchase>));
+            "Purchases", typeof (ObservableCollection<IPurchase>));
 
         /// <summary>
         ///     Выбранная заявка
         /// </summary>
         public static readonly PropertyData SelectedPurchaseProperty = RegisterProperty(
-            "SelectedPurchase", typeof(PurchaseVM));
+            "SelectedPurchase", typeof(IPurchase));
 
         /// <summary>
         ///     Поступления
@@ -350,7 +352,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
         /// Состояние корзины
         /// </summary>
         public static readonly PropertyData HoldStateProperty =
-            RegisterProperty("HoldState", typeof (BasketHoldState));
+            RegisterProperty("HoldState", typeof (IValue<DisplayHoldState>));
 
         /// <summary>
         /// Является ли корзина активной в данный момент времени (можно ли на неё назначить выполнение операций)
@@ -392,7 +394,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
         /// Начисление бонусов
         /// </summary>
         public static readonly PropertyData BonusIncomesProperty =
-            RegisterProperty("BonusIncomes", typeof (IEnumerable<IBonusIncomeContext>));
+            RegisterProperty("BonusIncomes", typeof (ObservableCollection<IPaymentIncomeContext>));
 
         /// <summary>
         /// Свойство, имеется ли в навигационном магазине ТРК с детектированным отказом по авторизации для дальнейшей навигации в корзину

@@ -93,7 +93,7 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
                     FuelPumpsManager: m_FuelPumpsManager,
                     GasKitNavigation: m_GasKitNavigation,
                     GasKitStatusService: m_GasKitStatusService,
-                    CommandFactory: GkCommandFactory,
+                    GkCommandFactory,
                     ExecutorFactory: ExecutorFactory,
                     DispatcherService: m_DispatcherService,
                     Log: m_Log.DuplicateAdd ("OrderCreatorCommands")

@@ -26,8 +26,8 @@ namespace ObraLix.ViewModels.Pos.Shift.ProblemsParams
 			m_ProblemBaskets = ProblemBasketParams.ProblemBaskets;
 			RegisterDisposable(
 				new LibCommonCs.Mappers.ObservableCollectionListener<IWorkplaceBaskets>(m_ProblemBaskets,
-					Callbacks: () => SetWorkplaceBasket(m_ProblemBaskets.FirstOrDefault()), 
-					FireOnSubscribe: true));
+					() => SetWorkplaceBasket(m_ProblemBaskets.FirstOrDefault()), 
+					true));
 		}
 
 		private void SetWorkplaceBasket(IWorkplaceBaskets WorkplaceBaskets)
@@ -37,8 +37,8 @@ namespace ObraLix.ViewModels.Pos.Shift.ProblemsParams
 			if (WorkplaceBaskets == null) return;
 			RegisterDisposable(m_BasketsListener =
 				new LibCommonCs.Mappers.ObservableCollectionListener<Id<CBasket>>(WorkplaceBaskets.BasketsId,
-					Callbacks: () => SetBasket(WorkplaceBaskets.BasketsId.FirstOrDefault()),
-					FireOnSubscribe: true));
+					() => SetBasket(WorkplaceBaskets.BasketsId.FirstOrDefault()),
+					true));
 		}
 
 		private void SetBasket(Id<CBasket>? BasketId)
@@ -49,8 +49,8 @@ namespace ObraLix.ViewModels.Pos.Shift.ProblemsParams
 			RegisterDisposable(m_BasketMapper =
 				new ObraLix.Models.Common.ObservableCollectionItemIdMapper<IBasket, CBasket>(BasketId.Value,
 					NullObject: NullBasket.Instance,
-					SetMethod: SetOwner,
-					Items: m_SalesBasketManager.Items));
+					SetOwner,
+					m_SalesBasketManager.Items));
 		}
 
 		private void SetOwner(IBasket Basket)
@@ -61,8 +61,8 @@ namespace ObraLix.ViewModels.Pos.Shift.ProblemsParams
 			RegisterDisposable(m_OwnerMapper =
 				new ObraLix.Models.Common.ObservableCollectionItemIdMapper<IUser, CUser>(Basket.Owner,
 					NullObject: NullUser.Instance,
-					SetMethod: Item => m_Owner.Value = Item,
-					Items: m_ConfigurationInfoManager.Users));
+					Item => m_Owner.Value = Item,
+					m_ConfigurationInfoManager.Users));
 		}
 
 		public IValue<IUser> Owner { get { return m_Owner; } }

@@ -272,8 +272,8 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions.Groups
         {
             m_Groups.ForEach(t => t.Sort());
             m_Permissions.ForEach(t => t.Sort());
-            m_Groups.Sort(m_PermissionGroupComparer.Compare);
-            m_Permissions.Sort((Left, Rigth) => Left.CompareTo(Rigth));
+            m_Groups.SortCollection(m_PermissionGroupComparer);
+            m_Permissions.SortCollection(Comparer<IPermission>.Create((Left, Rigth) => Left.CompareTo(Rigth)));
         }
 
         #endregion

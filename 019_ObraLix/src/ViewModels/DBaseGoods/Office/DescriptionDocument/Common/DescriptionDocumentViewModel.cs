@@ -786,6 +786,14 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Common
 				ClearEditors();
 		}
 
+		// The editors of the row being edited: its code and name, then those of the derived view model.
+		private void UpdateEditors(TDescriptionDocumentItem Item)
+		{
+			CurrentNumEditor  = ValueEditorFactory.Create(Item.Code, Item.SetCode, "SetCode").Async().WithFallBackSupport().Build();
+			CurrentNameEditor = ValueEditorFactory.Create(Item.Name, Item.SetName, "SetName").Async().WithFallBackSupport().Build();
+			UpdateItemEditors(Item);
+		}
+
 		private void ClearEditors()
 		{
 			CurrentNumEditor  = null;

@@ -247,7 +247,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Departments
                 ValueEditorFactory.Create(
                         Item.ServiceTag,
                         Item.SetServiceTag,
-                        support: "Department_SetServiceTag")
+                        "Department_SetServiceTag")
                     .Async()
                     .WithFallBackSupport()
                     .Build();
@@ -256,7 +256,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Departments
                 ValueEditorFactory.Create(
                         Item.ForcedMarked,
                         Item.SetForcedMarked,
-                        support: "Department_SetForcedMarked")
+                        "Department_SetForcedMarked")
                     .Async()
                     .WithFallBackSupport()
                     .Build();
@@ -265,7 +265,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Departments
                 ValueEditorFactory.Create(
                         Item.WeightGoods,
                         Item.SetWeightGoods,
-                        support: "Department_SetWeightGoods")
+                        "Department_SetWeightGoods")
                     .Async()
                     .WithFallBackSupport()
                     .Build();
@@ -274,7 +274,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Departments
                 ValueEditorFactory.Create(
                         Item.Color,
                         Item.SetColor,
-                        support: "Department_SetColor")
+                        "Department_SetColor")
                     .Async()
                     .WithFallBackSupport()
                     .Build();
@@ -286,7 +286,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Departments
                         Item.TaxSystem,
                         TaxSystem => TaxSystem.HasValue ? new Num<CFnsTaxSystem>((int)TaxSystem.Value) : Num<CFnsTaxSystem>.Invalid,
                         Item.SetTaxSystem,
-                        support: "Department_SetTaxSystem")
+                        "Department_SetTaxSystem")
                     .Async()
                     .WithFallBackSupport()
                     .Build();
@@ -297,7 +297,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Departments
                         Item.SellItemType,
                         SellItemType => SellItemType.HasValue ? new Num<CFnsItemType>((int)SellItemType.Value) : Num<CFnsItemType>.Invalid,
                         Item.SetSellItemType,
-                        support: "Department_SetSellItemType")
+                        "Department_SetSellItemType")
                     .Async()
                     .WithFallBackSupport()
                     .Build();
@@ -306,8 +306,8 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Departments
                 MeasurableEditorFactory.Create(
                     Item.UnifiedMinimalPrice,
                     Data => PriceSetter(Item, Data),
-                    support: "Department_SetUnifiedMinimalPrice",
-                    preciseSupport: true);
+                    "Department_SetUnifiedMinimalPrice",
+                    true);
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ public sealed class AddGoodsByDepartmentAdditionalCommand  : AdditionalCommandWr
 
 	private Result OnCanExecute()
 	{
-		 return m_RealCommand.CanExecute() ? (Result)TResCodes.cOK : m_RealCommand.Tip.GetValueOrDefault();
+		 return m_RealCommand.CanExecute() ? (Result)TResCodes.Ok : m_RealCommand.Tip.GetValueOrDefault();
 	}
 
 	private Result OnExecute()
@@ -44,7 +44,7 @@ public sealed class AddGoodsByDepartmentAdditionalCommand  : AdditionalCommandWr
 		m_RealCommand.Execute(m_DepartmentData.Id);
 
 		RaiseInvoked();
-		return TResCodes.cOK;
+		return TResCodes.Ok;
 	}
 
 	public IValue<string> DepartmentName {get { return m_DepartmentData.Name; }}

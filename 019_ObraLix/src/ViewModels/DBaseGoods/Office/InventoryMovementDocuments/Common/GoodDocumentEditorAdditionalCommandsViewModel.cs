@@ -136,7 +136,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
 			if (m_EditPermission.HasAccess.Value == false) return TResCodes.cEDIT_PERMISSION_REQUIRED;
 			if (AddGoodsByDepartmentData.GoodDocument.IsEditingBegun.GetVal() == false) return TResCodes.cEDITING_IS_NOT_BEGUN;
 			if (AddGoodsByDepartmentData.GoodDocument.IsDocumentMine.GetVal() == false) return TResCodes.cDOCUMENT_NOT_MINE;
-			return TResCodes.cOK;
+			return TResCodes.Ok;
 		}
 	}
 }

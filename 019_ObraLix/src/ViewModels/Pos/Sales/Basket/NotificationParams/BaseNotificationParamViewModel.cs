@@ -202,7 +202,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		{
 			if (Params.Button == TSalesBasketNotifyConfirmButtons.ConfirmButtonInvalid)
 			{
-				return Result.Fail(GkStatusCodes.GkInternalError);
+				return GkStatusCodes.GkInternalError;
 			}
 
 			return this.Success();
@@ -212,7 +212,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		{
 			if (Params.Button == TSalesBasketNotifyConfirmButtons.ConfirmButtonInvalid)
 			{
-				return Result.Fail(GkStatusCodes.GkInternalError);
+				return GkStatusCodes.GkInternalError;
 			}
 
 			return Params.Processing.ConfirmNotificationButtons(Params.NotificationId, Params.Button);
@@ -262,7 +262,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
 		protected Result Success() { return Result.SuccessOperation; }
 
-		protected Result Fail() { return Result.Fail(GkStatusCodes.GkInternalError); }
+		protected Result Fail() { return GkStatusCodes.GkInternalError; }
 
 		#endregion
 

@@ -40,12 +40,12 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
         Logs.Trace(m_Log, "PaymentModification() - PaymentIncomeId: {0}, PayModeId: {1}, sale sum: {2}, storno sum: {3}",
                           PaymentIncomeId, PayModeId, SalePayment.PaySum, StornoPayment.PaySum);
       UpdatedSum= EditorFactory.Create(m_StornoPayment.PaySum,
-                                       SetPaySum: new Func<MeasureData<ISum>, CoreCli.Result>(OnUpdatedSumModified),
-                                       FormatResult: delegate(CoreCli.Result Result)
+                                       new Func<MeasureData<ISum>, CoreCli.Result>(OnUpdatedSumModified),
+                                       delegate(CoreCli.Result Result)
                                                      { return new MessageData<GkEvents>(SeverityLevels.Background,
                                                                                         GkEvents.BasketNotification_UpdateStornoIncome,
                                                                                         Result); },
-                                       PropertyName: "SetPaySumValue");
+                                       "SetPaySumValue");
       RegisterDisposable(new ManagerBasedItemMapper<IPayMode, CPayMode>(m_PayModeId, NullPayMode.Instance, UpdatePayModeName, m_PayModeManager));
       UpdateDiffSum();
       }

@@ -3,6 +3,7 @@ using VelveTo.Office.Goods.DescriptionDocuments;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Countries;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Countries.factories;
 using System.Diagnostics.CodeAnalysis;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Country.factories;
 
 namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Country.factories
 {

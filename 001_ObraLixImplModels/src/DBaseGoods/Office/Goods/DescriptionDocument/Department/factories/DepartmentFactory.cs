@@ -5,6 +5,7 @@ using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.factorie
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departments;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departments.factories;
 using ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Department.impl;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Department.factories;
 
 
 

@@ -4,6 +4,7 @@ using VelveTo.Office.Goods.DescriptionDocuments;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.MeasureUnits;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.MeasureUnits.factories;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.MeasureUnit.factories;
 
 namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.MeasureUnit.factories
 {

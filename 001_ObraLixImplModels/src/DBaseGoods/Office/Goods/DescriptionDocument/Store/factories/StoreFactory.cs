@@ -4,6 +4,7 @@ using VelveTo.Office.Goods.DescriptionDocuments;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.factories;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Stores;
 using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Stores.factories;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Store.factories;
 
 namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Store.factories
 {

@@ -8,6 +8,7 @@ using UIModels = ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.
 using Catel;
 using VelveTo;
 using System.Diagnostics.CodeAnalysis;
+using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Supplier.factories;
 
 namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Supplier.factories
     {
