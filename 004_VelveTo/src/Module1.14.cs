@@ -254,7 +254,7 @@ internal partial class Module1
 
 	internal static unsafe Selsavio.Cfg.CWorkPlaceDef.TUserScreen ReadUserScreen(CConfigUserActualForWorkPlace* a)
 	{
-		return (CWorkPlaceDef.TUserScreen)(byte)((byte)(*(int*)((long)a + 4L)) & 31);
+		return (Selsavio.Cfg.CWorkPlaceDef.TUserScreen)(byte)((byte)(*(int*)((long)a + 4L)) & 31);
 	}
 
 	internal static uint GetPreferencesZeroShift()
@@ -414,7 +414,7 @@ internal partial class Module1
 
 	internal static unsafe Selsavio.Cfg.CWorkPlaceDef.TUILayout ReadUiLayoutFromConfig(CConfigWorkPlace* a)
 	{
-		return (CWorkPlaceDef.TUILayout)(byte)((byte)((uint)(*(int*)((long)a + 192L)) >> 21) & 7);
+		return (Selsavio.Cfg.CWorkPlaceDef.TUILayout)(byte)((byte)((uint)(*(int*)((long)a + 192L)) >> 21) & 7);
 	}
 
 	internal static unsafe TGkMoneyUnitKinds ReadMoneyUnitKind(CConfigWorkPlace* a)

@@ -227,16 +227,6 @@ unsafe internal partial class Module1
         return target;
     }
 
-    internal static void DisposeGoodDescriptionDocument(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CGoodDescriptionDocumentCli Obj)
-    {
-        var cgoodDescriptionDocumentCli = Obj;
-        if ((object)cgoodDescriptionDocumentCli != null)
-        {
-            ((System.IDisposable)cgoodDescriptionDocumentCli).Dispose();
-        }
-
-        Obj = null;
-    }
 
     internal static void CopyAssignBmaHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHandleE* source)
     {

@@ -137,16 +137,6 @@ unsafe partial class Module1
     {
         return 4;
     }
-    internal static void DisposeSupplier(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CSupplierCli Obj)
-    {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CSupplierCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
     internal static void* DestroyDocumentNodesSupplier(Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier.CDocumentNodesSupplier* a, uint b)
     {
         DestructDocumentNodesSupplier(a);
@@ -166,16 +156,6 @@ unsafe partial class Module1
         AssignDocumentNodes(_Left, _Right);
         return a;
     }
-    internal static void DisposeSupplierDescriptionDocument(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CSupplierDescriptionDocumentCli Obj)
-    {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CSupplierDescriptionDocumentCli a = Obj;
-        if (!object.Equals(a, null))
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
     internal static int DecrementSupplierRefCount(int* Addend)
     {
         int a;
@@ -189,16 +169,6 @@ unsafe partial class Module1
 
         b = aohl(Addend);
         return b;
-    }
-    internal static void DisposeWarehouse(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CWarehouseCli Obj)
-    {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CWarehouseCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
     }
     internal static void* DestroyDocumentNodesWarehouse(Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* a, uint b)
     {
@@ -218,16 +188,6 @@ unsafe partial class Module1
         _Left = (Selsavio.DBaseAgentGoods.CDocumentNodes*)a;
         AssignDocumentNodes(_Left, _Right);
         return a;
-    }
-    internal static void DisposeWarehouseDescriptionDocument(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CWarehouseDescriptionDocumentCli Obj)
-    {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CWarehouseDescriptionDocumentCli a = Obj;
-        if (!object.Equals(a, null))
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
     }
     internal static int DecrementWarehouseRefCount(int* Addend)
     {
@@ -330,16 +290,6 @@ unsafe partial class Module1
         }
         return a;
     }
-    internal static void DisposeBarcodeData(ref VelveTo.Office.Goods.InventoryList.impl.CBarcodeDataCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CBarcodeDataCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
     internal static void* DestroyCountriesDict(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictCountries* a, uint b)
     {
         DestructCountriesDict(a);
@@ -348,16 +298,6 @@ unsafe partial class Module1
             delete(a);
         }
         return a;
-    }
-    internal static void DisposeCountryData(ref VelveTo.Office.Goods.InventoryList.impl.CCountryDataCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CCountryDataCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
     }
     [System.Runtime.CompilerServices.SpecialName]
     internal static Selsavio.GkTypes.GoodsIdPair* CopyGoodsIdPair(Selsavio.GkTypes.GoodsIdPair* b, Selsavio.GkTypes.GoodsIdPair* a)
@@ -391,16 +331,6 @@ unsafe partial class Module1
             delete(a);
         }
         return a;
-    }
-    internal static void DisposeDepartmentData(ref VelveTo.Office.Goods.InventoryList.impl.CDepartmentDataCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CDepartmentDataCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
     }
     internal static bool IsSpecialMeasureKind2(int MeasureKind)
     {
@@ -452,76 +382,6 @@ unsafe partial class Module1
         }
         return a;
     }
-    internal static void DisposeGoodData(ref VelveTo.Office.Goods.InventoryList.impl.CGoodDataCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CGoodDataCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
-    internal static void DisposeCountriesDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CCountriesDictionaryCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CCountriesDictionaryCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
-    internal static void DisposeDepartmentsDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CDepartmentsDictionaryCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CDepartmentsDictionaryCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
-    internal static void DisposeGoodsDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CGoodsDictionaryCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CGoodsDictionaryCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
-    internal static void DisposeMeasureUnitsDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CMeasureUnitsDictionaryCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CMeasureUnitsDictionaryCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
-    internal static void DisposeNodesDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CNodesDictionaryCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CNodesDictionaryCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
-    internal static void DisposeBarcodesDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CBarcodesDictionaryCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CBarcodesDictionaryCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
-    }
     internal static void* DestroyUnitsDict(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictUnits* a, uint b)
     {
         DestructUnitsDict(a);
@@ -530,16 +390,6 @@ unsafe partial class Module1
             delete(a);
         }
         return a;
-    }
-    internal static void DisposeMeasureUnitData(ref VelveTo.Office.Goods.InventoryList.impl.CMeasureUnitDataCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CMeasureUnitDataCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
     }
     [System.Runtime.CompilerServices.SpecialName]
     internal static Selsavio.GkTypes.IdMeasure* CopyUnitIdPair(Selsavio.GkTypes.IdMeasure* b, Selsavio.GkTypes.IdMeasure* a)
@@ -573,16 +423,6 @@ unsafe partial class Module1
             delete(a);
         }
         return a;
-    }
-    internal static void DisposeNodeData(ref VelveTo.Office.Goods.InventoryList.impl.CNodeDataCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryList.impl.CNodeDataCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
     }
     internal static Selsavio.GkTypes.CamHandle* InitMeasureKindsWithPrecision(Selsavio.GkTypes.CamHandle* a, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, bool IsDefPrecisionExist)
     {
@@ -823,16 +663,6 @@ unsafe partial class Module1
     internal static uint GetCommonFlagMask3()
     {
         return 8;
-    }
-    internal static void DisposeDecomeDocumentItem(ref VelveTo.Office.Goods.InventoryMovementDocuments.impl.CDecomeDocumentItemCli Obj)
-    {
-        VelveTo.Office.Goods.InventoryMovementDocuments.impl.CDecomeDocumentItemCli a = Obj;
-        if (a != null)
-        {
-            a.Dispose();
-        }
-        Obj = null;
-        return;
     }
     internal static void* DestroyDocumentEditGoodsDecome(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome.CDocumentEditGoodsDecome* a, uint b)
     {

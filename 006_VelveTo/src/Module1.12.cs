@@ -1,9 +1,5 @@
-using VelveTo.Office.Goods.CompletedGoodsDocuments.impl;
-using VelveTo.Office.Goods.DescriptionDocuments.impl;
-using VelveTo.Office.Goods.GngSession.impl;
 using VelveTo.Office.Goods.GoodsImport;
 using VelveTo.Office.Goods.impl;
-using VelveTo.Office.Goods.InventoryList.impl;
 using VelveTo.Office.Goods.InventoryMovementDocuments.impl;
 using VelveTo.Office.Goods.Logs;
 using static Selsavio.AgentCommon;
@@ -289,13 +285,6 @@ internal partial class Module1
     return b;
   }
 
-  internal static void DisposeDecomeDocument(ref CDecomeDocumentCli Obj)
-  {
-    CDecomeDocumentCli decomeDocumentCli = Obj;
-    if (decomeDocumentCli != null)
-      ((IDisposable) decomeDocumentCli).Dispose();
-    Obj = (CDecomeDocumentCli) null;
-  }
 
   internal static unsafe IteratorWrapper* GetFirstSlot(MiscContainer* a, IteratorWrapper* b)
   {
@@ -384,13 +373,6 @@ internal partial class Module1
 
   internal static uint GetFlagEight() => 8;
 
-  internal static void DisposeIncomeDocumentItem(ref CIncomeDocumentItemCli Obj)
-  {
-    CIncomeDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CIncomeDocumentItemCli) null;
-  }
 
   internal static unsafe void* DestroyIncomeDocument(CDocumentEditGoodsIncome* a, uint b)
   {
@@ -400,13 +382,6 @@ internal partial class Module1
     return (void*) a;
   }
 
-  internal static void DisposeIncomeDocument(ref CIncomeDocumentCli Obj)
-  {
-    CIncomeDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CIncomeDocumentCli) null;
-  }
 
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsInventDocumentLocked(CDocumentEditGoodsInvent* a) => !aoru((CDBaseDocumentEditGoods*) a);
@@ -414,13 +389,6 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsInventRecordLocked(CDocumentEditGoodsInvent.CDocInventData* a) => !aorq((CDBaseDocumentEditGoods.CDocRecord*) a);
 
-  internal static void DisposeInventDocumentItem(ref CInventDocumentItemCli Obj)
-  {
-    CInventDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CInventDocumentItemCli) null;
-  }
 
   internal static unsafe void* DestroyInventDocument(CDocumentEditGoodsInvent* a, uint b)
   {
@@ -430,61 +398,12 @@ internal partial class Module1
     return (void*) a;
   }
 
-  internal static void DisposeInventDocument(ref CInventDocumentCli Obj)
-  {
-    CInventDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CInventDocumentCli) null;
-  }
 
-  internal static void DisposeDecomeDocumentManager(ref CDecomeDocumentManagerCli Obj)
-  {
-    CDecomeDocumentManagerCli decomeDocumentManagerCli = Obj;
-    if (decomeDocumentManagerCli != null)
-      ((IDisposable) decomeDocumentManagerCli).Dispose();
-    Obj = (CDecomeDocumentManagerCli) null;
-  }
 
-  internal static void DisposeIncomeDocumentManager(ref CIncomeDocumentManagerCli Obj)
-  {
-    CIncomeDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CIncomeDocumentManagerCli) null;
-  }
 
-  internal static void DisposeInventDocumentManager(ref CInventDocumentManagerCli Obj)
-  {
-    CInventDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CInventDocumentManagerCli) null;
-  }
 
-  internal static void DisposeRepriceDocumentManager(ref CRepriceDocumentManagerCli Obj)
-  {
-    CRepriceDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CRepriceDocumentManagerCli) null;
-  }
 
-  internal static void DisposeReturnDocumentManager(ref CReturnDocumentManagerCli Obj)
-  {
-    CReturnDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CReturnDocumentManagerCli) null;
-  }
 
-  internal static void DisposeTransferDocumentManager(ref CTransferDocumentManagerCli Obj)
-  {
-    CTransferDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CTransferDocumentManagerCli) null;
-  }
 
   internal static unsafe int IncrementAtomic(int* Addend) => aohl(Addend);
 
@@ -496,13 +415,6 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsRepriceRecordLocked(CDocumentEditGoodsReprice.CDocRepriceData* a) => !aorq((CDBaseDocumentEditGoods.CDocRecord*) a);
 
-  internal static void DisposeRepriceDocumentItem(ref CRepriceDocumentItemCli Obj)
-  {
-    CRepriceDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CRepriceDocumentItemCli) null;
-  }
 
   internal static unsafe void* DestroyRepriceDocument(CDocumentEditGoodsReprice* a, uint b)
   {
@@ -512,13 +424,6 @@ internal partial class Module1
     return (void*) a;
   }
 
-  internal static void DisposeRepriceDocument(ref CRepriceDocumentCli Obj)
-  {
-    CRepriceDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CRepriceDocumentCli) null;
-  }
 
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsReturnDocumentLocked(CDocumentEditGoodsReturn* a) => !aoru((CDBaseDocumentEditGoods*) a);
@@ -526,13 +431,6 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsReturnRecordLocked(CDocumentEditGoodsReturn.CDocReturnData* a) => !aorq((CDBaseDocumentEditGoods.CDocRecord*) a);
 
-  internal static void DisposeReturnDocumentItem(ref CReturnDocumentItemCli Obj)
-  {
-    CReturnDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CReturnDocumentItemCli) null;
-  }
 
   internal static unsafe void* DestroyReturnDocument(CDocumentEditGoodsReturn* a, uint b)
   {
@@ -542,13 +440,6 @@ internal partial class Module1
     return (void*) a;
   }
 
-  internal static void DisposeReturnDocument(ref CReturnDocumentCli Obj)
-  {
-    CReturnDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CReturnDocumentCli) null;
-  }
 
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsTransferDocumentLocked(CDocumentEditGoodsTransfer* a) => !aoru((CDBaseDocumentEditGoods*) a);
@@ -556,13 +447,6 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsTransferRecordLocked(CDocumentEditGoodsTransfer.CDocTransferData* a) => !aorq((CDBaseDocumentEditGoods.CDocRecord*) a);
 
-  internal static void DisposeTransferDocumentItem(ref CTransferDocumentItemCli Obj)
-  {
-    CTransferDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CTransferDocumentItemCli) null;
-  }
 
   internal static unsafe void* DestroyTransferDocument(CDocumentEditGoodsTransfer* a, uint b)
   {
@@ -572,13 +456,6 @@ internal partial class Module1
     return (void*) a;
   }
 
-  internal static void DisposeTransferDocument(ref CTransferDocumentCli Obj)
-  {
-    CTransferDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CTransferDocumentCli) null;
-  }
 
   internal static void DisposeGoodHistoryManager(ref IGkGoodHistoryManager Obj)
   {
@@ -604,21 +481,7 @@ internal partial class Module1
     Obj = (IGkSalesLogManager) null;
   }
 
-  internal static void DisposeDescriptionDocumentManager(ref CDescriptionDocumentManagerCli Obj)
-  {
-    CDescriptionDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CDescriptionDocumentManagerCli) null;
-  }
 
-  internal static void DisposeInventoryMovementDocumentManager(ref CInventoryMovementDocumentManagerCli Obj)
-  {
-    CInventoryMovementDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CInventoryMovementDocumentManagerCli) null;
-  }
 
   internal static void DisposeOfficeGoodsLogsManager(ref COfficeGoodsLogsManagerCli Obj)
   {
@@ -628,35 +491,7 @@ internal partial class Module1
     Obj = (COfficeGoodsLogsManagerCli) null;
   }
 
-  internal static void DisposeInventoryListManager(ref CInventoryListManagerCli Obj)
-  {
-    CInventoryListManagerCli inventoryListManagerCli = Obj;
-    if (inventoryListManagerCli != null)
-      ((IDisposable) inventoryListManagerCli).Dispose();
-    Obj = (CInventoryListManagerCli) null;
-  }
 
-  internal static void DisposeGoodsImport(ref CGoodsImportCli Obj)
-  {
-    CGoodsImportCli cgoodsImportCli = Obj;
-    if (cgoodsImportCli != null)
-      ((IDisposable) cgoodsImportCli).Dispose();
-    Obj = (CGoodsImportCli) null;
-  }
 
-  internal static void DisposeCompletedGoodsDocumentManager(ref CCompletedGoodsDocumentManagerCli Obj)
-  {
-    CCompletedGoodsDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CCompletedGoodsDocumentManagerCli) null;
-  }
 
-  internal static void DisposeGngSessionManager(ref CGngSessionManagerCli Obj)
-  {
-    CGngSessionManagerCli sessionManagerCli = Obj;
-    if (sessionManagerCli != null)
-      ((IDisposable) sessionManagerCli).Dispose();
-    Obj = (CGngSessionManagerCli) null;
-  }
 }

@@ -216,13 +216,6 @@ internal partial class Module1 {
     return b;
   }
 
-  internal static void DisposeCollectorCli(ref VelveTo.SalesManager.BarcodeCollectorManager.impl.CBarcodeCollectorCli Obj)
-  {
-    VelveTo.SalesManager.BarcodeCollectorManager.impl.CBarcodeCollectorCli barcodeCollectorCli = Obj;
-    if (barcodeCollectorCli != null && (object) barcodeCollectorCli is IDisposable disposable)
-      disposable.Dispose();
-    Obj = null;
-  }
 
   internal static unsafe void* DestroyCollectorsState(Selsavio.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState *a, uint b)
   {

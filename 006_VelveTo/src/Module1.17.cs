@@ -12,7 +12,7 @@ internal unsafe partial class Module1
     if (*(int*)_Ptr != 0)
     {
       aogi((std._Container_base0*)_Ptr);
-      delete(*(int*)_Ptr);
+      delete((void*)(*(int*)_Ptr));
     }
     *(int*)_Ptr = 0;
     *(int*)((byte*)_Ptr + 4) = 0;
@@ -24,7 +24,7 @@ internal unsafe partial class Module1
     if (*(int*)_Ptr != 0)
     {
       aogi((std._Container_base0*)_Ptr);
-      delete(*(int*)_Ptr);
+      delete((void*)(*(int*)_Ptr));
     }
     *(int*)_Ptr = 0;
     *(int*)((byte*)_Ptr + 4) = 0;
@@ -36,7 +36,7 @@ internal unsafe partial class Module1
     if (*(int*)_Pdest != 0)
     {
       aogi((std._Container_base0*)_Pdest);
-      delete(*(int*)_Pdest);
+      delete((void*)(*(int*)_Pdest));
     }
     *(int*)_Pdest = 0;
     *(int*)((byte*)_Pdest + 4) = 0;
@@ -52,7 +52,7 @@ internal unsafe partial class Module1
         if (*(int*)_First != 0)
         {
           aogi((std._Container_base0*)_First);
-          delete(*(int*)_First);
+          delete((void*)(*(int*)_First));
         }
 
         *(int*)_First = 0;
@@ -94,7 +94,7 @@ internal unsafe partial class Module1
       aogi((std._Container_base0*)a);
       std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
       DestroyTrackBarcodeRange((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)a, (Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)((byte*)a + 4), (std.NativeValueD*)((byte*)a + 12), b);
-      delete(*(int*)a);
+      delete((void*)(*(int*)a));
     }
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -108,7 +108,7 @@ internal unsafe partial class Module1
       aogi((std._Container_base0*)a);
       std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
       DestroyTrackBarcodeRange((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)a, (Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)((byte*)a + 4), (std.NativeValueD*)((byte*)a + 12), b);
-      delete(*(int*)a);
+      delete((void*)(*(int*)a));
     }
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -234,7 +234,7 @@ internal unsafe partial class Module1
     Selsavio.CStr* s = (Selsavio.CStr*)((byte*)h + 20);
     if (8u <= (uint)(*(int*)s))
     {
-      delete(*(int*)h);
+      delete((void*)(*(int*)h));
     }
 
     *(int*)s = 7;
@@ -253,7 +253,7 @@ internal unsafe partial class Module1
     Selsavio.CStr* h = (Selsavio.CStr*)((byte*)b + 20);
     if (8u <= (uint)(*(int*)h))
     {
-      delete(*(int*)b);
+      delete((void*)(*(int*)b));
     }
 
     *(int*)h = 7;
@@ -294,7 +294,7 @@ internal unsafe partial class Module1
       aogi((std._Container_base0*)a);
       std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
       DestroyEquipmentItemRange((Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)a, (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)((byte*)a + 4), (std.NativeValueE*)((byte*)a + 12), b);
-      delete(*(int*)a);
+      delete((void*)(*(int*)a));
     }
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;
@@ -311,7 +311,7 @@ internal unsafe partial class Module1
     *(int*)((byte*)a + 20) = 7;
     *(int*)((byte*)a + 16) = 0;
     *(short*)a = 0;
-    AssignSubstring(a, _Right, _Roff, _Count);
+    AssignSubstring(a, _Right, (int)(_Roff), _Count);
     return a;
   }
 
@@ -322,7 +322,7 @@ internal unsafe partial class Module1
       aogi((std._Container_base0*)a);
       std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
       DestroyEquipmentItemRange((Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)a, (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)((byte*)a + 4), (std.NativeValueE*)((byte*)a + 12), b);
-      delete(*(int*)a);
+      delete((void*)(*(int*)a));
     }
     *(int*)a = 0;
     *(int*)((byte*)a + 4) = 0;

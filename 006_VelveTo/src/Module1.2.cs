@@ -664,20 +664,6 @@ internal partial class Module1
       }
       return target;
     }
-    internal static void
- DisposeCompletedDocClient(
-   ref VelveTo.Office.Goods.CompletedGoodsDocuments.impl.CCompletedDocCli Obj
- )
-    {
-      Object obj1 = (Object) Obj;
-      if (obj1 != null)
-      {
-        Object obj2 = (Object) obj1 as IDisposable;
-        if (obj2 != null)
-          ((IDisposable) obj2).Dispose();
-      }
-      Obj = (VelveTo.Office.Goods.CompletedGoodsDocuments.impl.CCompletedDocCli) null;
-    }
 
     internal static unsafe void* DestroyCompletedGoodsList(
       Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* list,

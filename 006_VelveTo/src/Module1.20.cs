@@ -1,5 +1,6 @@
 using Selsavio.GkMisc;
 using Selsavio.GkTypes;
+using CPurchase = Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase;
 using Defs = Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions;
 using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind;
 

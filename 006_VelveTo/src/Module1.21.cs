@@ -12,7 +12,7 @@ internal partial class Module1
         if (*(int*)vector != 0)
         {
             aogi((_Container_base0*)vector);
-            delete(*(int*)vector);
+            delete((void*)(*(int*)vector));
         }
         *(int*)vector = 0;
         *((int*)((nint)vector + (nint)4)) = 0;
@@ -728,7 +728,7 @@ internal partial class Module1
 
     unsafe internal static void FreeListHead(FreeListHolder* holder)
     {
-        delete(*(int*)((nint)holder + (nint)4));
+        delete((void*)(*(int*)((nint)holder + (nint)4)));
     }
 
     unsafe internal static void DestroyTreeNodes(MapHeader* map, TreeBase._Node* _Rootnode)

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
+using CStr = Selsavio.CStr;
 
 internal partial class Module1
 {
@@ -33,10 +34,10 @@ internal partial class Module1
         *(int*)((nint)a + 16 + 4) = (*(int*)((nint)a + 16 + 4) & ~0x1) | 0x0;
         *(int*)((nint)a + 16) = 0;
         *(int*)((nint)a + 16 + 4) = (*(int*)((nint)a + 16 + 4) & ~0x1) | 0x0;
-        CopyFuelVolumeUnit((Selsavio.GkTypes.CFuelVolumeUnit*)((nint)a + 32));
-        CopyMoney((Selsavio.GkTypes.CMoneyUnit*)((nint)a + 56));
-        CopyFuelVolumeUnit((Selsavio.GkTypes.CFuelVolumeUnit*)((nint)a + 80));
-        CopyMoney((Selsavio.GkTypes.CMoneyUnit*)((nint)a + 104));
+        InitFuelVolumeUnit((Selsavio.GkTypes.CFuelVolumeUnit*)((nint)a + 32));
+        InitMoney((Selsavio.GkTypes.CMoneyUnit*)((nint)a + 56));
+        InitFuelVolumeUnit((Selsavio.GkTypes.CFuelVolumeUnit*)((nint)a + 80));
+        InitMoney((Selsavio.GkTypes.CMoneyUnit*)((nint)a + 104));
         return a;
     }
 

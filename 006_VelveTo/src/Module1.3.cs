@@ -26,7 +26,6 @@ using AgentBlockA = Selsavio.AgentCommon.AgentBlockA;
 using AgentBlockB = Selsavio.AgentCommon.AgentBlockB;
 using FlagWord = Selsavio.GkMisc.FlagWord;
 using CDocumentCountries = Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries;
-using CCountryCli = VelveTo.Office.Goods.DescriptionDocuments.impl.CCountryCli;
 
 internal partial class Module1 {
 	internal unsafe static void ReleaseBlock(ElemAqr* _Ptr) {
@@ -381,13 +380,6 @@ internal partial class Module1 {
 		return 8u;
 	}
 
-	internal static void ReleaseCountryCli(ref CCountryCli Obj) {
-		CCountryCli country = Obj;
-		if (country != null) {
-			((System.IDisposable)country).Dispose();
-		}
-		Obj = null;
-	}
 
 	internal unsafe static void* DeleteCountries(CDocumentCountries* countries, uint flags) {
 		DestroyDocumentCountries(countries);
@@ -680,11 +672,11 @@ internal partial class Module1 {
 	}
 
 	internal unsafe static TextBuffer* CompareStrings(TextBuffer* text, TextBuffer* _Right) {
-		return AssignSubstring(text, _Right, 0u, uint.MaxValue);
+		return (TextBuffer*)AssignSubstring(text, _Right, (int)(0u), uint.MaxValue);
 	}
 
 	internal unsafe static TextBuffer* CompareStringsOrdinal(TextBuffer* text, TextBuffer* _Right) {
-		return AssignSubstring(text, _Right, 0u, uint.MaxValue);
+		return (TextBuffer*)AssignSubstring(text, _Right, (int)(0u), uint.MaxValue);
 	}
 
 	internal unsafe static TextBuffer* CastToStringRef(CStr* text) {
@@ -692,7 +684,7 @@ internal partial class Module1 {
 	}
 
 	internal unsafe static CStr* AssignString(CStr* target, CStr* source) {
-		AssignSubstring((TextBuffer*)target, (TextBuffer*)source, 0u, uint.MaxValue);
+		AssignSubstring((TextBuffer*)target, (TextBuffer*)source, (int)(0u), uint.MaxValue);
 		return target;
 	}
 

@@ -275,7 +275,7 @@ internal partial class Module1
 		{
 			aohl((int*)sourceHolder);
 			*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
-			ReleaseHolder(null);
+			ReleaseHolder((Selsavio.SharedPtr._SharedPtr_Impl.fqb*)null);
 		}
 		return target;
 	}
@@ -296,7 +296,7 @@ internal partial class Module1
 		{
 			aohl((int*)sourceHolder);
 			*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
-			ReleaseHolder(null);
+			ReleaseHolder((Selsavio.SharedPtr._SharedPtr_Impl.fqb*)null);
 		}
 		return target;
 	}
@@ -317,7 +317,7 @@ internal partial class Module1
 		{
 			aohl((int*)sourceHolder);
 			*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
-			ReleaseHolder(null);
+			ReleaseHolder((Selsavio.SharedPtr._SharedPtr_Impl.fqb*)null);
 		}
 		return target;
 	}

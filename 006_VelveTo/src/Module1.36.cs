@@ -401,7 +401,7 @@ internal partial class Module1
 
     internal static unsafe IteratorResult* ResetContainer(IteratorResult* iterator)
     {
-        InitTreeIterator((TreeIterator*)iterator);
+        InitTreeIterator((global::TreeConstIterator*)((TreeIterator*)iterator));
         return iterator;
     }
 

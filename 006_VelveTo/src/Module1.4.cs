@@ -1,6 +1,5 @@
 using System;
 using VelveTo;
-using VelveTo.Office.Goods.DescriptionDocuments.impl;
 internal unsafe partial class Module1 {
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
   internal static unsafe  bool IsNullMeasure(Selsavio.GkTypes.IdValue* self){
@@ -400,13 +399,6 @@ internal unsafe partial class Module1 {
     }
     return (Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl*)(target);
   }
-  internal static  void DisposeCountryDocument(ref CCountryDescriptionDocumentCli Obj){
-    CCountryDescriptionDocumentCli document;
-    if((document = Obj) != null){
-      ((System.IDisposable)(document)).Dispose();
-    }
-    Obj = null;
-  }
   internal static unsafe  void ResetSharedImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* target,Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* source){
     Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
     Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* oldHolder;
@@ -656,10 +648,10 @@ internal unsafe partial class Module1 {
     return *(std.TreeTraits._Node**)(self);
   }
   internal static unsafe  std.TreeTraits._Node** GetHeadRightLink(std.TreeBase* self){
-    return (std.TreeTraits._Node**)((nint)*(int*)((nuint)(self) + 4) + 8);
+    return (std.TreeTraits._Node**)((nint)(*(int*)((nuint)(self) + 4)) + 8);
   }
   internal static unsafe  std.TreeTraits._Node** GetHeadLeftLink(std.TreeBase* self){
-    return (std.TreeTraits._Node**)((nint)*(int*)((nuint)(self) + 4) + 4);
+    return (std.TreeTraits._Node**)((nint)(*(int*)((nuint)(self) + 4)) + 4);
   }
   internal static unsafe  System.SByte* GetNodeIsNil(std.TreeTraits._Node* _Pnode){
     return (System.SByte*)((nuint)(_Pnode) + 28);

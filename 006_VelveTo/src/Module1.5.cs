@@ -503,15 +503,6 @@ internal partial class Module1
     {
         return 8u;
     }
-    internal static void DisposeDepartmentCli(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CDepartmentCli Obj)
-    {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CDepartmentCli department = Obj;
-        if (department != null)
-        {
-            ((IDisposable)department).Dispose();
-        }
-        Obj = null;
-    }
     internal unsafe static void* DeleteDocumentDepartments(Selsavio.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* a, uint b)
     {
         DestroyDocumentDepartments(a);

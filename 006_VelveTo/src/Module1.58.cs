@@ -267,7 +267,7 @@ internal partial class Module1
         {
             aohl((int*)block);
             *(int*)target = (int)block;
-            TryReleaseSharedHolder((SharedImpl.SharedChequeImpl*)null);
+            TryReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq*)((SharedImpl.SharedChequeImpl*)null));
         }
         return target;
     }
@@ -423,7 +423,7 @@ internal partial class Module1
         {
             aohl((int*)block);
             *(int*)target = (int)block;
-            TryReleaseSharedHolder((SharedImpl.SharedChequeImpl*)null);
+            TryReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq*)((SharedImpl.SharedChequeImpl*)null));
         }
         return target;
     }
@@ -686,7 +686,7 @@ internal partial class Module1
         {
             aohl((int*)block);
             *(int*)target = (int)block;
-            TryReleaseSharedHolder((SharedImpl.SharedChequeImpl*)null);
+            TryReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq*)((SharedImpl.SharedChequeImpl*)null));
         }
         return target;
     }

@@ -278,7 +278,7 @@ internal partial class Module1
         {
             aohl((int*)block);
             *(int*)(target) = (int)block;
-            TryReleaseHolder(null);
+            TryReleaseHolder((Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockAqc*)null);
         }
         return target;
     }

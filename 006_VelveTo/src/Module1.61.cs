@@ -336,7 +336,7 @@ internal partial class Module1
         if (*(int*)_Pdest != 0)
         {
             aogi((_Container_base0*)_Pdest);
-            delete(*(int*)_Pdest);
+            delete((void*)(*(int*)_Pdest));
         }
         *(int*)_Pdest = 0;
         *(int*)((byte*)_Pdest + 4) = 0;
@@ -397,7 +397,7 @@ internal partial class Module1
         if (*(int*)ptr != 0)
         {
             aogi((_Container_base0*)ptr);
-            delete(*(int*)ptr);
+            delete((void*)(*(int*)ptr));
         }
         *(int*)ptr = 0;
         *(int*)((byte*)ptr + 4) = 0;
@@ -471,7 +471,7 @@ internal partial class Module1
         if (*(int*)ptr != 0)
         {
             aogi((_Container_base0*)ptr);
-            delete(*(int*)ptr);
+            delete((void*)(*(int*)ptr));
         }
         *(int*)ptr = 0;
         *(int*)((byte*)ptr + 4) = 0;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using VelveTo.Office.Goods.DescriptionDocuments.impl;
 using GK = Selsavio.GkTypes.BasicDefinitions;
 
 #pragma warning disable 1591
@@ -349,16 +348,6 @@ partial class Module1
         return b;
     }
 
-    internal static void DisposeDepartmentDescriptionDocument(ref CDepartmentDescriptionDocumentCli Obj)
-    {
-        CDepartmentDescriptionDocumentCli a = Obj;
-        if ((object)a != null)
-        {
-            ((IDisposable)a).Dispose();
-        }
-
-        Obj = null;
-    }
 
     internal static unsafe void CopyRefCountedBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl* b, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl* a)
     {
@@ -704,82 +693,12 @@ partial class Module1
         return 4;
     }
 
-    internal static void DisposeDepartmentDescriptionList(ref CDepartmentDescriptionListCli Obj)
-    {
-        CDepartmentDescriptionListCli a = Obj;
-        if (a != null)
-        {
-            ((IDisposable)a).Dispose();
-        }
 
-        Obj = null;
-    }
 
-    internal static void DisposeGoodDescriptionList(ref CGoodDescriptionListCli Obj)
-    {
-        CGoodDescriptionListCli a = Obj;
-        if (a != null)
-        {
-            ((IDisposable)a).Dispose();
-        }
 
-        Obj = null;
-    }
 
-    internal static void DisposeCountryDescriptionList(ref CCountryDescriptionListCli Obj)
-    {
-        CCountryDescriptionListCli a = Obj;
-        if (a != null)
-        {
-            ((IDisposable)a).Dispose();
-        }
 
-        Obj = null;
-    }
 
-    internal static void DisposeMeasureUnitDescriptionList(ref CMeasureUnitDescriptionListCli Obj)
-    {
-        CMeasureUnitDescriptionListCli a = Obj;
-        if (a != null)
-        {
-            ((IDisposable)a).Dispose();
-        }
-
-        Obj = null;
-    }
-
-    internal static void DisposeStoreDescriptionList(ref CStoreDescriptionListCli Obj)
-    {
-        CStoreDescriptionListCli a = Obj;
-        if (a != null)
-        {
-            ((IDisposable)a).Dispose();
-        }
-
-        Obj = null;
-    }
-
-    internal static void DisposeSupplierDescriptionList(ref CSupplierDescriptionListCli Obj)
-    {
-        CSupplierDescriptionListCli a = Obj;
-        if (a != null)
-        {
-            ((IDisposable)a).Dispose();
-        }
-
-        Obj = null;
-    }
-
-    internal static void DisposeWarehouseDescriptionList(ref CWarehouseDescriptionListCli Obj)
-    {
-        CWarehouseDescriptionListCli a = Obj;
-        if (a != null)
-        {
-            ((IDisposable)a).Dispose();
-        }
-
-        Obj = null;
-    }
 
     [SpecialName]
     internal static unsafe std.NativeBagDelta* AssignStdBdg(std.NativeBagDelta* a, std.NativeBagDelta* b)

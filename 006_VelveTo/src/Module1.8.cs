@@ -4,7 +4,10 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using VelveTo.Office.Goods.DescriptionDocuments.impl;
+using GkMisc = Selsavio.GkMisc;
+using GkTypes = Selsavio.GkTypes;
+using SharedPtr = Selsavio.SharedPtr;
+using TResultStuff = Selsavio.TResultStuff;
 
 internal partial class Module1
 {
@@ -832,13 +835,6 @@ internal partial class Module1
     }
   }
 
-  internal static void DisposeGoodCli(ref CGoodCli Obj)
-  {
-    CGoodCli goods = Obj;
-    if (goods != null)
-      ((IDisposable)goods).Dispose();
-    Obj = (CGoodCli)null;
-  }
 
   internal static unsafe void* DeleteDocumentGoodsList(Selsavio.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* list, uint flags)
   {

@@ -216,15 +216,6 @@ internal unsafe partial class Module1
 	#endregion
 
 	#region Measure units
-	internal static void DisposeMeasureUnit(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CMeasureUnitCli Obj)
-	{
-		var unit = Obj;
-		if (unit != null)
-		{
-			((System.IDisposable)unit).Dispose();
-		}
-		Obj = null;
-	} //~DisposeMeasureUnit
 
 	internal static void* DestroyDocumentUnits(Selsavio.DBaseAgentGoods.IDBaseDocUnits.CDocumentUnits* document, uint flags)
 	{
@@ -383,15 +374,6 @@ internal unsafe partial class Module1
 		return target;
 	} //~AssignSharedHolderBpy
 
-	internal static void DisposeMeasureUnitDescription(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CMeasureUnitDescriptionDocumentCli Obj)
-	{
-		var document = Obj;
-		if ((object)document != null)
-		{
-			((System.IDisposable)document).Dispose();
-		}
-		Obj = null;
-	} //~DisposeMeasureUnitDescription
 
 	internal static void CopySharedHolderBpy(Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBpy* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBpy* source)
 	{
@@ -653,15 +635,6 @@ internal unsafe partial class Module1
 	#endregion
 
 	#region Stores
-	internal static void DisposeStoreCli(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CStoreCli Obj)
-	{
-		var store = Obj;
-		if (store != null)
-		{
-			((System.IDisposable)store).Dispose();
-		}
-		Obj = null;
-	} //~DisposeStoreCli
 
 	internal static void* DestroyNodesAzs(Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs.CDocumentNodesAzs* document, uint flags)
 	{
@@ -811,15 +784,6 @@ internal unsafe partial class Module1
 		return target;
 	} //~AssignSharedHolderBrv
 
-	internal static void DisposeStoreDescriptionDocument(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CStoreDescriptionDocumentCli Obj)
-	{
-		var document = Obj;
-		if ((object)document != null)
-		{
-			((System.IDisposable)document).Dispose();
-		}
-		Obj = null;
-	} //~DisposeStoreDescriptionDocument
 
 	internal static void CopySharedHolderBrv(Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBrv* target, Selsavio.SharedPtr._SharedPtr_Impl.SharedHolderBrv* source)
 	{

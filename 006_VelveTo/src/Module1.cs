@@ -207,15 +207,6 @@ partial class Module1
         return iterator;
     }
 
-    internal static void DisposeGoodsManager(ref VelveTo.Office.Goods.impl.COfficeGoodsManagerCli Obj)
-    {
-        VelveTo.Office.Goods.impl.COfficeGoodsManagerCli manager = Obj;
-        if (manager != null)
-        {
-            ((IDisposable)manager).Dispose();
-        }
-        Obj = null;
-    }
 
     internal unsafe static void DestroyRange(std.ConnectorInfoItem* _First, std.ConnectorInfoItem* _Last, std.ElementAllocator* _Al)
     {

@@ -20,7 +20,7 @@ internal partial class Module1
                     aohl((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
+                ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
             }
         }
         return target;
@@ -43,7 +43,7 @@ internal partial class Module1
                     aohl((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
+                ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
             }
         }
         return target;
@@ -66,7 +66,7 @@ internal partial class Module1
                     aohl((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
+                ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
             }
         }
         return target;
@@ -89,7 +89,7 @@ internal partial class Module1
                     aohl((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl);
+                ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
             }
         }
         return target;
@@ -385,15 +385,6 @@ internal partial class Module1
         return 8;
     }
 
-    internal static void ReleaseDocCard(ref VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardCli Obj)
-    {
-        VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardCli tmp = Obj;
-        if (tmp != null)
-        {
-            ((IDisposable)tmp).Dispose();
-        }
-        Obj = null;
-    }
 
     internal static unsafe void* DestroyDocumentLocalCards(Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards* cards, uint flags)
     {
@@ -600,20 +591,6 @@ internal partial class Module1
     internal static uint GetGoiBit3Mask()
     {
         return 8;
-    }
-    internal static void ReleaseDocCardFuel(ref VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardFuelCli Obj)
-    {
-        VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardFuelCli tmpObj = Obj;
-        object obj;
-        if (tmpObj != null)
-        {
-            obj = tmpObj as IDisposable;
-            if (obj != null)
-            {
-                ((IDisposable)obj).Dispose();
-            }
-        }
-        Obj = null;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFuelLimitValid(Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards.CCardData.CFuelLimit* value)

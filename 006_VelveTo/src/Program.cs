@@ -12,7 +12,6 @@ using Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef;
 using static Selsavio.SalesManagerAgent.CTypesDef;
 using Selsavio.SharedPtr;
 using static Selsavio.SharedPtr._SharedPtr_Impl;
-using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl;
 
 internal partial class Module1
 {
@@ -404,16 +403,6 @@ internal partial class Module1
         return flags;
     }
 
-    internal static void DisposeCardsGroupCli(ref CDocCardsGroupCli Obj)
-    {
-        CDocCardsGroupCli cDocCardsGroupCli = Obj;
-        if (cDocCardsGroupCli != null)
-        {
-            ((IDisposable)cDocCardsGroupCli).Dispose();
-        }
-
-        Obj = null;
-    }
 
     internal static unsafe void* DeleteDocumentLocalGroups(CDocumentLocalGroups* groups, uint flags)
     {
@@ -583,20 +572,6 @@ internal partial class Module1
         return 8u;
     }
 
-    internal static void DisposeCardsGroupFuelCli(ref CDocCardsGroupFuelCli Obj)
-    {
-        CDocCardsGroupFuelCli cDocCardsGroupFuelCli = Obj;
-        if (cDocCardsGroupFuelCli != null)
-        {
-            IDisposable disposable = cDocCardsGroupFuelCli as IDisposable;
-            if (disposable != null)
-            {
-                disposable.Dispose();
-            }
-        }
-
-        Obj = null;
-    }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasNoGoodsValues(CDocumentLocalGroups.CGroupData.CGoodsValues* goodsValues)
@@ -739,16 +714,6 @@ internal partial class Module1
         return target;
     }
 
-    internal static void DisposeCardsGroupDocument(ref CCardsGroupDocumentCli Obj)
-    {
-        CCardsGroupDocumentCli cCardsGroupDocumentCli = Obj;
-        if ((object)cCardsGroupDocumentCli != null)
-        {
-            ((IDisposable)cCardsGroupDocumentCli).Dispose();
-        }
-
-        Obj = null;
-    }
 
     internal static unsafe gtz* AssignSharedImpl(gtz* target, gtz* source)
     {

@@ -50,24 +50,6 @@ internal partial class Module1
         CopyNodeVector((TerminalNodeVector*)b, (TerminalNodeVector*)a);
         return b;
     }
-    internal static void DisposeTerminalClient(ref VelveTo.SalesManager.BankCardTerminalManager.impl.CBankCardTerminalCli Obj)
-    {
-        IDisposable CBankCardTerminalCli;
-
-        VelveTo.SalesManager.BankCardTerminalManager.impl.CBankCardTerminalCli b = Obj;
-
-        if (b != null)
-        {
-            CBankCardTerminalCli = b as System.IDisposable;
-
-            if (CBankCardTerminalCli != null)
-            {
-                CBankCardTerminalCli.Dispose();
-            }
-        }
-
-        Obj = null;
-    }
     internal static unsafe TerminalNode* CopyNodesForward(TerminalNode* _First, TerminalNode* _Last, TerminalNode* _Dest)
     {
         _Nonscalar_ptr_iterator_tag iteratorTag = default(_Nonscalar_ptr_iterator_tag);
@@ -256,7 +238,7 @@ internal partial class Module1
         {
             aohl((int*)holder);
             *(SharedPtrHolder**)b = holder;
-            ReleaseSharedHolder(null);
+            ReleaseSharedHolder((SharedPtrHolder*)null);
         }
 
         return b;
@@ -271,7 +253,7 @@ internal partial class Module1
         {
             aohl((int*)holder);
             *(SharedPtrHolder**)b = holder;
-            ReleaseSharedHolder(null);
+            ReleaseSharedHolder((SharedPtrHolder*)null);
         }
 
         return b;
@@ -286,7 +268,7 @@ internal partial class Module1
         {
             aohl((int*)holder);
             *(SharedPtrHolder**)b = holder;
-            ReleaseSharedHolder(null);
+            ReleaseSharedHolder((SharedPtrHolder*)null);
         }
 
         return b;

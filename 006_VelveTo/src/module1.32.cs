@@ -543,21 +543,6 @@ internal partial class Module1
 		return (byte)((!aqhr(saleParams)) ? 1 : 0) != 0;
 	}
 
-	internal static void DisposeCardsGroup(ref global::VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl.CCardsGroupCli Obj)
-	{
-		global::VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl.CCardsGroupCli obj;
-		global::System.IDisposable disposable;
-		obj = Obj;
-		if (obj != null)
-		{
-			disposable = (object)obj as global::System.IDisposable;
-			if (disposable != null)
-			{
-				disposable.Dispose();
-			}
-		}
-		Obj = null;
-	}
 
 	internal static unsafe void* DeleteCardGroups(global::Selsavio.ISalesLocalProcessing.CCardGroups* cardGroups, uint flags)
 	{
@@ -581,21 +566,6 @@ internal partial class Module1
 		return (byte)((!aqjm(fuelData)) ? 1 : 0) != 0;
 	}
 
-	internal static void DisposeCard(ref global::VelveTo.SalesManager.LocalProcessing.CardsManager.impl.CCardCli Obj)
-	{
-		global::VelveTo.SalesManager.LocalProcessing.CardsManager.impl.CCardCli obj;
-		global::System.IDisposable disposable;
-		obj = Obj;
-		if (obj != null)
-		{
-			disposable = (object)obj as global::System.IDisposable;
-			if (disposable != null)
-			{
-				disposable.Dispose();
-			}
-		}
-		Obj = null;
-	}
 
 	internal static unsafe void* DeleteCards(global::Selsavio.ISalesLocalProcessing.CCards* cards, uint flags)
 	{

@@ -1,7 +1,5 @@
 using System;
 
-namespace LibCliChief
-{
     internal partial class Module1
     {
         internal unsafe static void SetRawBits(Selsavio.GkTypes.FieldBlock03* block, uint* Val)
@@ -692,4 +690,3 @@ namespace LibCliChief
         }
 
     }
-}

@@ -112,7 +112,7 @@ namespace VelveTo
 							}
 						}
 					}
-					internal class CGoodCli : CDescriptionDocumentItemCli<COfficeGood>, IGkGood
+					internal partial class CGoodCli : CDescriptionDocumentItemCli<COfficeGood>, IGkGood
 					{
 						private CGoodDescriptionDocumentCli m_GoodCatalog;
 						private CGoodDescriptionListCli m_GoodCatalogManager;

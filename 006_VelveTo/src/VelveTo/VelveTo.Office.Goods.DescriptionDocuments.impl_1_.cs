@@ -18,7 +18,7 @@ namespace VelveTo
 			{
 				namespace impl
 				{
-					internal class CMeasureUnitCli : CDescriptionDocumentItemCli<COfficeMeasureUnit>, IGkMeasureUnit
+					internal partial class CMeasureUnitCli : CDescriptionDocumentItemCli<COfficeMeasureUnit>, IGkMeasureUnit
 					{
 						private CMeasureUnitDescriptionDocumentCli m_MeasureUnitCatalog;
 						private CMeasureUnitDescriptionListCli m_MeasureUnitCatalogManager;

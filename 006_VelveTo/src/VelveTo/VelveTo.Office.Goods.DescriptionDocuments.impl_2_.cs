@@ -111,7 +111,7 @@ namespace VelveTo
 							}
 						}
 					}
-					internal class CStoreCli : CDescriptionDocumentItemCli<COfficeStore>, IGkStore
+					internal partial class CStoreCli : CDescriptionDocumentItemCli<COfficeStore>, IGkStore
 					{
 						private CStoreDescriptionDocumentCli m_StoreCatalog;
 						private CStoreDescriptionListCli m_StoreCatalogManager;

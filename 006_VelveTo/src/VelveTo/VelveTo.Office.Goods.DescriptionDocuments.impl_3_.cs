@@ -111,7 +111,7 @@ namespace VelveTo
 							}
 						}
 					}
-					internal class CSupplierCli : CDescriptionDocumentItemCli<COfficeSupplier>, IGkSupplier
+					internal partial class CSupplierCli : CDescriptionDocumentItemCli<COfficeSupplier>, IGkSupplier
 					{
 						private CSupplierDescriptionDocumentCli m_SupplierCatalog;
 						private CSupplierDescriptionListCli m_SupplierCatalogManager;
@@ -258,7 +258,7 @@ namespace VelveTo
 							}
 						}
 					}
-					internal class CWarehouseCli : CDescriptionDocumentItemCli<COfficeWarehouse>, IGkWarehouse
+					internal partial class CWarehouseCli : CDescriptionDocumentItemCli<COfficeWarehouse>, IGkWarehouse
 					{
 						private CWarehouseDescriptionDocumentCli m_WarehouseCatalog;
 						private CWarehouseDescriptionListCli m_WarehouseCatalogManager;

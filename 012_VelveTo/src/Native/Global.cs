@@ -1,6 +1,21 @@
 // Native types of the VelveTo assembly, opaque to the managed code (pointer targets, offsets).
 
 //  NativeCppClass
+unsafe internal partial struct BufferBase
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct ElementStorage
+{
+}
+
+//  NativeCppClass
+unsafe internal partial struct TerminalNodeEntry
+{
+}
+
+//  NativeCppClass
 unsafe internal partial struct AccessManagerContainer
 {
 }
@@ -305,6 +320,11 @@ unsafe internal partial struct CConfigPumpDrvParams
 //  NativeCppClass
 unsafe internal partial struct CConfigPumpLevelMetersLink
 {
+  //  NativeCppClass
+  unsafe internal partial struct CLevelMeterConnect
+  {
+  }
+
 }
 
 //  NativeCppClass
@@ -324,6 +344,11 @@ unsafe internal partial struct CConfigSalesBillAcceptor
 //  NativeCppClass
 unsafe internal partial struct CConfigSalesFiscalReg
 {
+  //  NativeCppClass
+  unsafe internal partial struct CGisMtParams
+  {
+  }
+
   //  NativeCppClass
   unsafe internal partial struct CProperties
   {
@@ -465,6 +490,11 @@ unsafe internal partial struct CFuelPriceDef
   //  NativeCppClass
   unsafe internal partial struct CSalesFuelPriceDocumentStruct
   {
+    //  NativeCppClass
+    unsafe internal partial struct CPriceValue
+    {
+    }
+
     //  NativeCppClass
     unsafe internal partial struct CFuelPrices
     {

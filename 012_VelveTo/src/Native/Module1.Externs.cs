@@ -291,7 +291,7 @@ unsafe internal partial class Module1
   internal static extern void AssignStateData(Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AssignSubstring", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void AssignSubstring(void* p0, void* p1, int p2, uint p3);
+  internal static extern void* AssignSubstring(void* p0, void* p1, int p2, uint p3);
 
   [DllImport("LibCliChief.dll", EntryPoint = "AssignTaxSectionHolder", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void AssignTaxSectionHolder(std.RecordBase36Alloc* p0, std.RecordBase36Alloc* p1);
@@ -315,10 +315,10 @@ unsafe internal partial class Module1
   internal static extern bool BeginPackerBlock(RenreTixLib.Misc.ReserveBuffer* p0, ushort p1, byte p2);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "BuildTreeNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void BuildTreeNode(void* p0, std.MapNode* p1);
+  internal static extern void* BuildTreeNode(void* p0, std.MapNode* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "BuyPurchaseNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void BuyPurchaseNode(FreeListHolder* p0, std.EteElementRef* p1);
+  internal static extern void* BuyPurchaseNode(FreeListHolder* p0, std.EteElementRef* p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "ByteVectorCopyConstruct", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ByteVectorCopyConstruct(void* p0, void* p1);
@@ -912,7 +912,11 @@ unsafe internal partial class Module1
   internal static extern void CreateConfigurators();
 
   [DllImport("QuateVelCli.dll", EntryPoint = "CreateIdGoodsNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void CreateIdGoodsNode(std.TreeList* p0, Selsavio.GkTypes.CIdGoods* p1);
+  internal static extern void* CreateIdGoodsNode(std.TreeList* p0, Selsavio.GkTypes.CIdGoods* p1);
+
+  [DllImport("QuateVelCli.dll", EntryPoint = "DateTimeIsNone", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool DateTimeIsNone(Selsavio.GkMisc.CDateTime* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "DeinitializeSalesRegsState", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DeinitializeSalesRegsState(Selsavio.ISalesFiscalRegManager.CSalesFiscalRegsState* p0);
@@ -1077,16 +1081,16 @@ unsafe internal partial class Module1
   internal static extern void InitVolume(Selsavio.GkTypes.CVolumeLitre* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "InsertAtLink", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void InsertAtLink(void* p0, void* p1, void* p2, void* p3);
+  internal static extern void InsertAtLink(void* p0, void* p1, std.NodeLink p2, void* p3);
 
   [DllImport("LibCliChief.dll", EntryPoint = "InsertNetIpRange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int InsertNetIpRange(MmValue* p0, Selsavio.GkNetwork.CNetIp* p1, Selsavio.GkNetwork.CNetIp* p2, Selsavio.GkNetwork.CNetIp* p3);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "InsertNode", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void InsertNode(void* p0, void* p1, void* p2, void* p3);
+  internal static extern void InsertNode(void* p0, void* p1, void* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "InsertNodeAt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void InsertNodeAt(void* p0, void* p1, void* p2, void* p3);
+  internal static extern void InsertNodeAt(void* p0, void* p1, TreeIterator4 p2, void* p3);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "InterlockedExchange", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int InterlockedExchange(int* p0, int p1);
@@ -1497,7 +1501,7 @@ unsafe internal partial class Module1
   internal static extern Selsavio.GkNetwork.CNetIp* UninitializedCopyTagged(void* p0, void* p1, void* p2, void* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UninitializedCopyTagged", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.GkNetwork.CNetIp* UninitializedCopyTagged(void* p0, void* p1, void* p2, void* p3, std._Nonscalar_ptr_iterator_tag p4, std._Nonscalar_ptr_iterator_tag p5);
+  internal static extern Selsavio.CStr* UninitializedCopyTagged(void* p0, void* p1, void* p2, void* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliChief.dll", EntryPoint = "UninitializedFillModules", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void UninitializedFillModules(Selsavio.GkTypes.CIdModule* p0, uint p1, Selsavio.GkTypes.CIdModule* p2, std.CppValueCopy17* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);

@@ -3,6 +3,15 @@
 namespace Selsavio.DBaseAgentGoods
 {
   //  NativeCppClass
+  unsafe internal partial struct CDBaseDocumentEditGoods
+  {
+    //  NativeCppClass
+    unsafe internal partial struct CDocRecord
+    {
+    }
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct CDBaseAgentGoodsDictBarcodes
   {
   }
@@ -61,6 +70,11 @@ namespace Selsavio.DBaseAgentGoods
     //  NativeCppClass
     unsafe internal partial struct CCountriesDocumentStruct
     {
+      //  NativeCppClass
+      unsafe internal partial struct CCountryData
+      {
+      }
+
     }
   }
 
@@ -70,6 +84,11 @@ namespace Selsavio.DBaseAgentGoods
     //  NativeCppClass
     unsafe internal partial struct CDepartmentsDocumentStruct
     {
+      //  NativeCppClass
+      unsafe internal partial struct CDepartmentData
+      {
+      }
+
     }
   }
 
@@ -98,6 +117,11 @@ namespace Selsavio.DBaseAgentGoods
     unsafe internal partial struct CGoodsListDocumentStruct
     {
       //  NativeCppClass
+      unsafe internal partial struct COtherDepGoodsData
+      {
+      }
+
+      //  NativeCppClass
       unsafe internal partial struct CGoodsData
       {
       }
@@ -115,6 +139,11 @@ namespace Selsavio.DBaseAgentGoods
     //  NativeCppClass
     unsafe internal partial struct CNodesDocumentStruct
     {
+      //  NativeCppClass
+      unsafe internal partial struct CNodeData
+      {
+      }
+
     }
   }
 
@@ -124,6 +153,11 @@ namespace Selsavio.DBaseAgentGoods
     //  NativeCppClass
     unsafe internal partial struct CUnitsDocumentStruct
     {
+      //  NativeCppClass
+      unsafe internal partial struct CUnitData
+      {
+      }
+
     }
   }
 

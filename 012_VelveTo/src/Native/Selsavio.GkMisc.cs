@@ -21,6 +21,21 @@ namespace Selsavio.GkMisc.MyNullableValueDefs
 namespace Selsavio.GkMisc
 {
   //  NativeCppClass
+  unsafe internal partial struct MiscPartHandle
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct bfv
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct GkMiscBlock
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct BasketVectorHolder
   {
   }
@@ -33,6 +48,26 @@ namespace Selsavio.GkMisc
   //  NativeCppClass
   unsafe internal partial struct ByteVectorWrapper
   {
+  }
+
+  //  NativeCppClass: an OLE Automation date (double at offset 0); whether it is set is asked of the native module
+  unsafe internal partial struct CDateTime
+  {
+    public bool IsNone
+    {
+      get
+      {
+        fixed (CDateTime* self = &this)
+        {
+          return Module1.DateTimeIsNone(self);
+        }
+      }
+    }
+
+    public bool IsNull()
+    {
+      return IsNone;
+    }
   }
 
   //  NativeCppClass

@@ -265,6 +265,7 @@ namespace Selsavio.GkTypes
     //  NativeCppClass
     unsafe internal partial struct BasicFlags
     {
+      public int mType;
     }
 
     //  NativeCppClass
@@ -327,6 +328,8 @@ namespace Selsavio.GkTypes
         MES_KIND_MISC_ID,
         MES_KIND_FUEL,
         MES_KIND_FUEL_TANK,
+        eLitre = 1101,
+        MEASURE_ERROR = 1001,
       }
     }
 
@@ -374,6 +377,11 @@ namespace Selsavio.GkTypes
         AmountUnitPack,
         MeasureKindChash,
         MeasureKindNone,
+        eUndefined = 0,
+        eArea = 103,
+        Undefined = 0,
+        None = 0,
+        mkNo = 0,
       }
     }
 
@@ -4099,6 +4107,9 @@ namespace Selsavio.GkTypes
   //  NativeCppEnum
   internal enum TGkSalableUnitKinds : int
   {
+    kindPieces,
+    kindKilograms,
+    kindDecisecondsTimerCounter,
   }
 
   //  NativeCppClass

@@ -70,6 +70,11 @@ namespace Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef
   unsafe internal partial struct CSalesLocalCardGroupDocumentStruct
   {
     //  NativeCppClass
+    unsafe internal partial struct CGroupData
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct CGroupData_SpecCopy
     {
     }

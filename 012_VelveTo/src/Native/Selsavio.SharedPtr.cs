@@ -211,6 +211,26 @@ namespace Selsavio.SharedPtr
   unsafe internal partial struct _SharedPtr_Impl
   {
     //  NativeCppClass
+    unsafe internal partial struct SharedPtrImplGit
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedPtrControl3
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedControlBlock4
+    {
+    }
+
+    //  NativeCppClass
+    unsafe internal partial struct SharedControlBlock2
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct ArchiveHolder
     {
     }

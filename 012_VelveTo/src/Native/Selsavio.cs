@@ -6,6 +6,11 @@ namespace Selsavio
   unsafe internal partial struct AgentCommon
   {
     //  NativeCppClass
+    unsafe internal partial struct AgentCommonItemAwk
+    {
+    }
+
+    //  NativeCppClass
     unsafe internal partial struct AgentBlockA
     {
     }

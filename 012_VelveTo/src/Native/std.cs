@@ -3,6 +3,21 @@
 namespace std
 {
   //  NativeCppClass
+  unsafe internal partial struct ElementBufferBase
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct PointerRangeBase
+  {
+  }
+
+  //  NativeCppClass
+  unsafe internal partial struct FuelPricesList
+  {
+  }
+
+  //  NativeCppClass
   unsafe internal partial struct AccessManagerAllocator
   {
   }

@@ -84,4 +84,13 @@ namespace ObraLix.Services.GkStatus
             }
         }
     }
+
+    public static class MessageDataExt
+    {
+        // The status message of a command's result: Result.ToMessageData(Severity, Event).
+        public static MessageData<GkEvents> ToMessageData(this Result Result, SeverityLevels Severity, GkEvents MessageId)
+        {
+            return new MessageData<GkEvents>(Severity, MessageId, Result);
+        }
+    }
 }

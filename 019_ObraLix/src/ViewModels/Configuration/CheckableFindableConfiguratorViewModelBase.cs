@@ -73,10 +73,10 @@ namespace ObraLix.ViewModels.Configuration
       Result result;
 
       if (!CanEdit)
-        return ResultCodes.NoAccessRigths;
+        return ResultCodes.NoAccessRight;
 
       if (Item.IsDeleted.GetVal())
-        return ResultCodes.NoAccessRigths;
+        return ResultCodes.NoAccessRight;
 
       result = CanCheckConnectionExecute();
 
@@ -89,10 +89,10 @@ namespace ObraLix.ViewModels.Configuration
     private Result OnFindDeviceCanExecute()
     {
       if (!CanEdit)
-        return ResultCodes.NoAccessRigths;
+        return ResultCodes.NoAccessRight;
 
       if (Item.IsDeleted.GetVal())
-        return ResultCodes.NoAccessRigths;
+        return ResultCodes.NoAccessRight;
 
       return Item.CanStartFind.GetVal() ? ResultsCodesGk.Success : ((Result)ResultsCodesGk.Configurator_DeviceFindUnavaible);
     }

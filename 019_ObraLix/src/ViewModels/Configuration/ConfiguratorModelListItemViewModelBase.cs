@@ -158,7 +158,7 @@ namespace ObraLix.ViewModels.Configuration
         private Result OnOpenItemExecute()
         {
             if( !Configurator.IsItemExist( Item.Id ) )
-                return RentetroResults.ConfiguratorItemNotExists;
+                return RentetroResults.ItemDoesntExists;
 
             return ConfiguratorScreen.SaveCurrentAndOpenItem( Item.Id );
         }

@@ -176,7 +176,7 @@ namespace ObraLix.ViewModels.Configuration
     protected override CoreCli.Result OnEnterPasswordCanExecute()
     {
       if ((Item != null) && Item.IsDeleted.GetVal())
-        return (ResCode)ObraLixResult.CannotOperateDeletedItem;
+        return (ResCode)ObraLixResult.CommandForbidden_ItemWasDeleted;
       return base.OnEnterPasswordCanExecute();
     }
   }

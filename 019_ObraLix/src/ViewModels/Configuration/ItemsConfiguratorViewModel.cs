@@ -88,7 +88,7 @@ namespace ObraLix.ViewModels.Configuration
         {
             if (!CanEdit)
             {
-                return ObraLixResult.NotAvailableInCurrentCondition;
+                return ObraLixResult.InvalidOperationInCurrentState;
             }
 
             var res = AdditionalOnAddItemCanExecute();

@@ -13,7 +13,7 @@ namespace VelveTo.DBaseGoods.impl
     /// <summary>
     /// Back-office goods database agent over the native goods database agent.
     /// </summary>
-    internal unsafe class CDBaseGoodsAgentCli : GkAgentBase<DBaseGoodsUpdateArg>, IGkDBaseGoodsAgent
+    internal unsafe partial class CDBaseGoodsAgentCli : GkAgentBase<DBaseGoodsUpdateArg>, IGkDBaseGoodsAgent
     {
         private IAgentDBaseGoods* m_DBaseGoods;
         private IGkOfficeGoodsManager m_OfficeGoodsManager;
@@ -23,7 +23,12 @@ namespace VelveTo.DBaseGoods.impl
         {
             m_DBaseGoods = DBaseGoods;
             m_Listener = new DBaseGoodsUpdateListener(Log.DuplicateAdd("DBaseGoods.UpdateListener"));
+            CreateOfficeGoodsManager(Log);
         }
+
+        partial void CreateOfficeGoodsManager(IGkLog Log);
+
+        partial void OfficeGoodsItemsListUpdated(ItemsListChangedEventArgs Args);
 
         #region IGkDBaseGoodsAgent Members
 
@@ -81,6 +86,7 @@ namespace VelveTo.DBaseGoods.impl
 
         protected override void AgentItemsListChangedUpdateHandler(object Sender, ItemsListChangedEventArgs Args)
         {
+            OfficeGoodsItemsListUpdated(Args);
             raise_ItemsListChanged(this, Args);
         }
 

@@ -44,6 +44,20 @@ namespace VelveTo.ModulesAgent.impl
 
 		protected override void AgentStateUpdateHandler( object Sender, ModulesAgentUpdateArgs Args )
 		{
+			switch ( Args.TypeOfUpdate )
+			{
+				case UpdateType.ItemsChangedArgs:
+					m_GkModuleStateDataManager.GkModuleStateDataUpdated( Args );
+					break;
+
+				case UpdateType.ActivationState:
+					m_GkCertificateGuard.ActivationStateUpdated( Args.OldState, Args.NewState );
+					break;
+
+				case UpdateType.ActivationResult:
+					m_GkCertificateGuard.ActivationResultReceived( Args.ActivationResult );
+					break;
+			}
 			raise_StateChanged( this, Args );
 		}
 

@@ -7,7 +7,7 @@ using Selsavio.GkModulesAgent;
 
 namespace VelveTo.ModulesAgent.impl
 {
-    unsafe class CAutoUpdateManagerCli : IGkAutoUpdateManager
+    unsafe partial class CAutoUpdateManagerCli : IGkAutoUpdateManager
     {
         #region Constructor
 
@@ -86,7 +86,7 @@ namespace VelveTo.ModulesAgent.impl
         #endregion
     }
 
-    public unsafe class CVersionActualInfoDataCli : IGkVersionActualInfoData
+    public unsafe partial class CVersionActualInfoDataCli : IGkVersionActualInfoData
     {
         #region Constructor
 
@@ -105,7 +105,7 @@ namespace VelveTo.ModulesAgent.impl
         #endregion
     }
 
-    public unsafe class CAutoUpdateDownloadDataCli : IGkAutoUpdateDownloadData
+    public unsafe partial class CAutoUpdateDownloadDataCli : IGkAutoUpdateDownloadData
     {
         #region Constructor
 

@@ -7,7 +7,7 @@ namespace VelveTo.UiChief.impl
     /// <summary>
     /// Wraps IGkStartingScreenService impelemention on C++/CLI layer
     /// </summary>
-    internal class CStartingScreenServiceCli : IGkStartingScreenService
+    internal partial class CStartingScreenServiceCli : IGkStartingScreenService
     {
 
         public CStartingScreenServiceCli()

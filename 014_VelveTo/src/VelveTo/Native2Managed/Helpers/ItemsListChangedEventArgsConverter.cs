@@ -5,7 +5,7 @@ using Selsavio.GkTypes;
 
 namespace VelveTo.Native2Managed.Helpers
 {
-    public class ItemsListChangedEventArgsConverter
+    public partial class ItemsListChangedEventArgsConverter
     {
         public static unsafe ItemsListChangedEventArgs Convert(CAgentCommonDeviceListState* State)
         {

@@ -56,7 +56,7 @@ namespace ObraLix.Screens.Configuration.impl
 
             m_StartingScreenService = StartingScreenService;
             m_DispatcherService = DispatcherService;
-            SetCanOpen(Resources.IncorrectScreenParameterValue);
+            SetCanOpen(Resources.InvalidParameter);
         }
         #endregion
         #region Operations
@@ -99,7 +99,7 @@ namespace ObraLix.Screens.Configuration.impl
             }
             else
             {
-                return Resources.IncorrectScreenParameterValue;
+                return Resources.InvalidParameter;
             }
         }
 

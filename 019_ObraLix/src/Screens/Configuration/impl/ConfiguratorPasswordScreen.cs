@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.impl
         public ConfiguratorPasswordScreen(IGasKitNavigation GasKitNavigation, ILog Log)
             :base(GasKitNavigation, UiScreens.ConfiguratorPassword, Log)
         {
-            SetCanOpen(Resources.IncorrectScreenParameterValue);
+            SetCanOpen(Resources.InvalidParameter);
         }
         #region Params
 
@@ -48,7 +48,7 @@ namespace ObraLix.Screens.Configuration.impl
         {
             if (ConfiguratorAccess == null)
             {
-                return Resources.ConfiguratorUnavaliable;
+                return Resources.ComponentUnavailable;
             }
 
             var GetRes = ConfiguratorAccess.EnterPassword(Password);

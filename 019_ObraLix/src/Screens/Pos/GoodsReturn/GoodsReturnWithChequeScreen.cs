@@ -26,13 +26,13 @@ namespace ObraLix.Screens.Pos.GoodsReturn
         protected override CoreCli.Result DoSpecificCanOpenChecks(
             CoreCli.Result BaseResult, IDictionary<string, object> Params)
         {
-            if (!Params.ContainsKey("Cheque")) return ResCodesBase.ScreenParamIsNotSet;
+            if (!Params.ContainsKey("Cheque")) return ResCodesBase.ParamNotPresent;
 
             var AnyCheque = Params["Cheque"]  as IChequeData;
             if (AnyCheque == null)
             {
                 Logs.Warning(Log, "Basket is null.");
-                return ResCodesBase.ScreenParamIsNotSet;
+                return ResCodesBase.ParamNotPresent;
             }
             else
             {

@@ -25,13 +25,13 @@ namespace ObraLix.Screens.Pos.GoodsReturn
         protected override CoreCli.Result DoSpecificCanOpenChecks(
             CoreCli.Result BaseResult, IDictionary<string, object> Params)
         {
-            if (!Params.ContainsKey("Basket")) return ResCodesBase.ScreenParamIsNotSet;
+            if (!Params.ContainsKey("Basket")) return ResCodesBase.ParamNotPresent;
 
             var AnyBasket = Params["Basket"] as IBasket;
             if (AnyBasket == null)
             {
                 Logs.Warning(Log, "Basket is null.");
-                return ResCodesBase.ScreenParamIsNotSet;
+                return ResCodesBase.ParamNotPresent;
             }
             else
             {

@@ -101,7 +101,7 @@ namespace ObraLix.ViewModels.Commands.factories
                 {
                     if (!m_LocalizedMessageService.ShowDialog(ConfirmationMessage, Focus))
                     {
-                        return CommandCoreResult.CommandCoreCanceled;
+                        return CommandCoreResult.Canceled;
                     }
                 }
                 return Result.NoError;

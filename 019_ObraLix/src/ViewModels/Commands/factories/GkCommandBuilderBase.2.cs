@@ -66,8 +66,8 @@ namespace ObraLix.ViewModels.Commands.factories
             HandleException((Ex, Source) =>
             {
                 GasKitStatusService.ShowStatus(new
-                    MessageData<GkEvents>(SeverityLevels.Background, GkEvents.CommandExecution, CommandCoreResult.CommandCoreUnknownError));
-                return CommandCoreResult.CommandCoreUnknownError;
+                    MessageData<GkEvents>(SeverityLevels.Background, GkEvents.CommandExecution, CommandCoreResult.UnknownError));
+                return CommandCoreResult.UnknownError;
             });
         }
 
@@ -106,7 +106,7 @@ namespace ObraLix.ViewModels.Commands.factories
                 {
                     if (!m_LocalizedMessageService.ShowDialog(ConfirmationMessage, Focus))
                     {
-                        return CommandCoreResult.CommandCoreCanceled;
+                        return CommandCoreResult.Canceled;
                     }
                 }
                 return Result.NoError;

@@ -263,7 +263,7 @@ namespace ObraLix.ViewModels.Configuration.ReportForm
 
       if (SelectedReportIndex == Reports.Count - 1)
       {
-        return GkInfoEx.CommandCantRun;
+        return GkInfoEx.CannotExecuteCommand;
       }
 
       return Result.SUCCESS;
@@ -283,7 +283,7 @@ namespace ObraLix.ViewModels.Configuration.ReportForm
 
       if (SelectedReportIndex == 0)
       {
-        return GkInfoEx.CommandCantRun;
+        return GkInfoEx.CannotExecuteCommand;
       }
 
       return Result.SUCCESS;

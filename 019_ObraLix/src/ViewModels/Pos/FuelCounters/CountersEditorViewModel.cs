@@ -322,7 +322,7 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
             if (Data.Document == null)
             {
                 m_Log.Warning("OnApplyChangesExecute(): Data.Document == null");
-                return GkResultCode.NullError__DataDocument_EqualsNull;
+                return GkResultCode.Gk_DataDocumentIsNull;
             }
             //>>---------------------
 
@@ -371,7 +371,7 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
             //-----если документ не мой
             if (!m_FuelCounterDocument.IsDocumentMine.GetVal())
             {
-                return GkResultCode.CannotExecute__IsDocumentMine_NotTrue;
+                return GkResultCode.DocumentNotMine;
             }
             //-----если нет возможности завершить редактирования документа
             if (!m_FuelCounterDocument.CanStopEditing.GetVal())
@@ -396,7 +396,7 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
             if (Data.Document == null)
             {
                 m_Log.Warning("OnCancelChangesExecute(): Data.Document == null");
-                return GkResultCode.NullError__DataDocument_EqualsNull;
+                return GkResultCode.Gk_DataDocumentIsNull;
             }
             //>>---------------------
 
@@ -423,12 +423,12 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
             //-----если документ не мой
             if (!m_FuelCounterDocument.IsDocumentMine.GetVal())
             {
-                return GkResultCode.CannotExecute__IsDocumentMine_NotTrue;
+                return GkResultCode.DocumentNotMine;
             }
             //-----если стадия редактирования документа не начата
             if (!m_FuelCounterDocument.IsEditingBegun.GetVal())
             {
-                return GkResultCode.CannotExecute__IsEditingBegun_NotTrue;
+                return GkResultCode.EditingNotBegun;
             }
 
             //-----выполняем команду
@@ -446,7 +446,7 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
             if (Data.Document == null)
             {
                 m_Log.Warning("OnLeadToReportExecute(): Data.Document == null");
-                return GkResultCode.NullError__DataDocument_EqualsNull;
+                return GkResultCode.Gk_DataDocumentIsNull;
             }
             //>>---------------------
 
@@ -463,7 +463,7 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
             //-----если документ не мой
             if (!m_FuelCounterDocument.IsDocumentMine.GetVal())
             {
-                return GkResultCode.CannotExecute__IsDocumentMine_NotTrue;
+                return GkResultCode.DocumentNotMine;
             }
             //-----если недоступно изменение фактических значений счетчиков то мы не можем сформировать отчет
             if (!m_FuelCounterDocument.IsCanAdjustBySales.GetVal())

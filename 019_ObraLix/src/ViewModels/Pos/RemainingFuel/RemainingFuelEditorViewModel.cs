@@ -384,11 +384,11 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
         {
             if (!m_RemainingFuelDocument.IsDocumentMine.GetVal())
             {
-                return GkRemainingFuelResult.RemainingFuelDocument_CantApply_NotMyDocument;
+                return GkRemainingFuelResult.DocumentNotMine;
             }
             if (!m_RemainingFuelDocument.CanStopEditing.GetVal())
             {
-                return GkRemainingFuelResult.RemainingFuelDocument_CantApply_CantStopEditing;
+                return GkRemainingFuelResult.CannotStopEditing;
             }
             return Result.Ok;
         }
@@ -418,11 +418,11 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
         {
             if (!m_RemainingFuelDocument.IsDocumentMine.GetVal())
             {
-                return GkRemainingFuelResult.RemainingFuelDocument_CantApply_NotMyDocument;
+                return GkRemainingFuelResult.DocumentNotMine;
             }
             if (!m_RemainingFuelDocument.IsEditingBegun.GetVal())
             {
-                return GkRemainingFuelResult.RemainingFuelDocument_CantApply_CantStopEditing;
+                return GkRemainingFuelResult.CannotStopEditing;
             }
             return Result.Ok;
         }
@@ -442,11 +442,11 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
         {
             if (!m_RemainingFuelDocument.IsDocumentMine.GetVal())
             {
-                return GkRemainingFuelResult.RemainingFuelDocument_CantApply_NotMyDocument;
+                return GkRemainingFuelResult.DocumentNotMine;
             }
             if (!m_RemainingFuelDocument.IsCanAdjustByJournal.GetVal())
             {
-                return GkRemainingFuelResult.RemainingFuelDocument_CantApply_CantStopEditing;
+                return GkRemainingFuelResult.CannotStopEditing;
             }
             return Result.Ok;
         }
@@ -482,11 +482,11 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
         {
             if (!m_RemainingFuelDocument.IsDocumentMine.GetVal())
             {
-                return GkRemainingFuelResult.RemainingFuelDocument_CantApply_NotMyDocument;
+                return GkRemainingFuelResult.DocumentNotMine;
             }
             if (!m_RemainingFuelDocument.IsCanUpdateByLevelMeters.GetVal())
             {
-                return GkRemainingFuelResult.RemainingFuelDocument_CantApply_CantStopEditing;
+                return GkRemainingFuelResult.CannotStopEditing;
             }
             return Result.Ok;
         }

@@ -410,7 +410,7 @@ namespace ObraLix.ViewModels.Pos.Sales
         private Result OnRefreshPricesExecute(PayModeInfoData Data) {
             if (Data.PayModeInfo == null) {
                 Logs.Warning(m_Log, "OnRefreshPricesExecute(): Data.PaManagerInfo == null");
-                return Res.BadInputParam_Err;
+                return Res.BadParam;
             }
 
             return Data.PayModeInfo.UpdatePrices();
@@ -418,7 +418,7 @@ namespace ObraLix.ViewModels.Pos.Sales
 
         private Result OnRefreshPricesCanExecute(PayModeInfoData Data) {
             if (Data.PayModeInfo == null) {
-                return Res.WrongDataState_Err;
+                return Res.WrongState;
             }
 
             return Basket.IsCanRefreshPayModePrices.GetVal();

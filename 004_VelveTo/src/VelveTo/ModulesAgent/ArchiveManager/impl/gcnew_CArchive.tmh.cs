@@ -3,7 +3,7 @@ using Selsavio;
 
 namespace VelveTo.ModulesAgent.ArchiveManager.impl
 {
-    class CArchiveCli : IGkArchive
+    partial class CArchiveCli : IGkArchive
     {
         public CArchiveCli(CArchiveManagerCli ArchiveManager, CoreCli.Log.IGkLog Log)
         {

@@ -4,7 +4,7 @@ using CoreCli.Log;
 
 namespace VelveTo.ModulesAgent.CertificateGuard.impl
 {
-	internal class CCertificateGuardCli : IGkCertificateGuard, IDisposable
+	internal partial class CCertificateGuardCli : IGkCertificateGuard, IDisposable
 	{
 		public virtual event EventHandler<ActivationStateChangedEventArgs> ActivationStateChanged;
 		public virtual event EventHandler<GotActivationResultEventArgs> GotActivationResult;

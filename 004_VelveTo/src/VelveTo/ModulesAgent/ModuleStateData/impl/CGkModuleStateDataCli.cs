@@ -5,7 +5,7 @@ using CoreCli.Log;
 
 namespace VelveTo.ModulesAgent.ModuleStateData.impl
 {
-	internal class CGkModuleStateDataCli : IGkModuleStateData
+	internal partial class CGkModuleStateDataCli : IGkModuleStateData
 	{
 		private IGkLog m_Log;
 

@@ -12,7 +12,7 @@ namespace VelveTo.UiChief.FiscalRegConfig.impl
 {
     //////////////////////////////////////////////////////////////////////////
 
-    internal class CFiscalRegConfigCli : IGkFiscalRegConfig
+    internal partial class CFiscalRegConfigCli : IGkFiscalRegConfig
     {
         private Id< CFiscalReg > m_Id;
         private IList< PayType > m_PayTypes;
@@ -39,7 +39,7 @@ namespace VelveTo.UiChief.FiscalRegConfig.impl
     //////////////////////////////////////////////////////////////////////////
 
     
-    public class CFiscalRegConfigManagerCli : IGkFiscalRegConfigManager
+    public partial class CFiscalRegConfigManagerCli : IGkFiscalRegConfigManager
     {
         public virtual event EventHandler< EventArgs > ItemsChanged;
 

@@ -5,7 +5,7 @@ using CoreCs.BaseTypes;
 namespace VelveTo.SalesManager.FuelCounterManager.impl
 {
 	/// <summary>Fuel nozzle document implementation class</summary>
-	internal class CFuelNozzleDocumentCli : IGkFuelNozzleDocument
+	internal partial class CFuelNozzleDocumentCli : IGkFuelNozzleDocument
 	{
 		private IGkLog m_Log;
 		private Num<CNozzle> m_Num;

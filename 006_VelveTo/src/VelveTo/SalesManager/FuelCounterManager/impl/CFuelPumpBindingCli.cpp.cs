@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 namespace VelveTo.SalesManager.FuelCounterManager.impl
 {
 	/// <summary>Fuel pump binding implementation class</summary>
-	internal class CFuelPumpBindingCli : IGkFuelPumpBinding, IDisposable
+	internal partial class CFuelPumpBindingCli : IGkFuelPumpBinding, IDisposable
 	{
 		private CFuelNozzleDocumentCli m_FuelNozzleDocument;
 		private IGkLog m_Log;

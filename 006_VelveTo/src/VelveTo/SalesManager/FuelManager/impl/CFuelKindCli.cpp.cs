@@ -2,7 +2,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.FuelManager.impl
 {
-	internal class CFuelKindCli : IGkFuelKind
+	internal partial class CFuelKindCli : IGkFuelKind
 	{
 		private Id<CFuelKind> m_Id;
 		private CSalesFuelManagerCli m_SalesFuelManagerCli;

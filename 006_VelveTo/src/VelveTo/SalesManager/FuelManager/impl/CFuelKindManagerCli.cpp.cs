@@ -6,7 +6,7 @@ using VelveTo;
 namespace VelveTo.SalesManager.FuelManager.impl
 {
 	/// <summary>Provides operations with specific fuel kind.</summary>
-	internal class CFuelKindManagerCli : IGkFuelKindManager
+	internal partial class CFuelKindManagerCli : IGkFuelKindManager
 	{
 		private IGkLog m_Log;
 		private EventHandler<ItemsChangedEventArgs> m_ItemsChanged;

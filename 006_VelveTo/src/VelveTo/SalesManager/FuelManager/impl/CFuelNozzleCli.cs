@@ -8,7 +8,7 @@ using VelveTo.Common.impl;
 
 namespace VelveTo.SalesManager.FuelManager.impl
 {
-    internal class CFuelNozzleCli : IGkFuelNozzle
+    internal partial class CFuelNozzleCli : IGkFuelNozzle
     {
         private Id<CPump> m_PumpId;
         private Num<CNozzle> m_NozzleNum;

@@ -5,6 +5,7 @@ using VelveTo.SalesManager;
 using VelveTo.SalesManager.impl;
 using Selsavio;
 using Selsavio.SalesManagerAgent;
+using static Selsavio.ISalesFuelManager;
 using CoreCs.BaseTypes;
 using VelveTo.Common;
 using LibCoreCli;
@@ -15,7 +16,7 @@ using CoreCli.Log;
 
 namespace VelveTo.SalesManager.FuelManager.impl
 {
-    internal class CFuelPumpManagerCli : IGkFuelPumpManager
+    internal partial class CFuelPumpManagerCli : IGkFuelPumpManager
     {
         #region Constructor
         public CFuelPumpManagerCli(CSalesFuelManagerCli SalesFuelManagerCli, IGkLog Log)
@@ -52,7 +53,7 @@ namespace VelveTo.SalesManager.FuelManager.impl
                 evt(sender, e);
         }
 
-        public virtual uint GetFuelPumpsCount()
+        public virtual unsafe uint GetFuelPumpsCount()
         {
             var data = m_SalesFuelManagerCli.GetFuelState();
             return CFuelState.get_FuelPumpsCount(data);
@@ -98,9 +99,9 @@ namespace VelveTo.SalesManager.FuelManager.impl
         }
         public unsafe void FuelPumpsManagerStateUpdated(CCommonDef.CSalesStatus* SalesStatus)
         {
-            m_IsAutostartPumpsEnabled = (*SalesStatus & CCommonDef.CSalesStatus.F_SALESSTATUS_AUTOSTART_PUMPS_ENABLED) != 0;
-            m_CanStopAllPumps = (*SalesStatus & CCommonDef.CSalesStatus.F_SALESSTATUS_CAN_STOPALLPUMPS) != 0;
-            m_CanAutostart = (*SalesStatus & CCommonDef.CSalesStatus.F_SALESSTATUS_CANAUTOSTART) != 0;
+            m_IsAutostartPumpsEnabled = Module1.SalesStatusIsAutostartPumpsEnabled(SalesStatus);
+            m_CanStopAllPumps = Module1.SalesStatusCanStopAllPumps(SalesStatus);
+            m_CanAutostart = Module1.SalesStatusCanAutostart(SalesStatus);
 
             raise_ManagerStateChanged(this, EventArgs.Empty);
         }

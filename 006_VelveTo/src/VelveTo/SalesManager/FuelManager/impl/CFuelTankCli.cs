@@ -7,7 +7,7 @@ using VelveTo.Common.impl;
 
 namespace VelveTo.SalesManager.FuelManager.impl
 {
-    internal class CFuelTankCli : IGkFuelTank
+    internal partial class CFuelTankCli : IGkFuelTank
     {
         CSalesFuelManagerCli m_SalesFuelManagerCli;
         private Id<CFuelTank> m_Id;

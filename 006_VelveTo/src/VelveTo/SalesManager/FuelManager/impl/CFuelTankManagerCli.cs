@@ -6,6 +6,7 @@ using Selsavio;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.impl;
 using Selsavio.SalesManagerAgent;
+using static Selsavio.ISalesFuelManager;
 using CoreCs.BaseTypes;
 using VelveTo.Common;
 using CoreCli;
@@ -14,7 +15,7 @@ using CoreCli.Log;
 
 namespace VelveTo.SalesManager.FuelManager.impl
 {
-    internal class CFuelTankManagerCli : IGkFuelTankManager
+    internal partial class CFuelTankManagerCli : IGkFuelTankManager
     {
         #region Member Variables
         
@@ -54,7 +55,7 @@ namespace VelveTo.SalesManager.FuelManager.impl
                 evt(sender, e);
         }
 
-        public virtual uint GetFuelTanksCount()
+        public virtual unsafe uint GetFuelTanksCount()
         {
             var data = m_SalesFuelManagerCli.GetFuelState();
             return CFuelState.get_FuelTanksCount(data);

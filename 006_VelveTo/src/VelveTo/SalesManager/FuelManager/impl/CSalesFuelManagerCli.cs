@@ -3,7 +3,7 @@ namespace VelveTo.SalesManager.FuelManager.impl
 	using System;
 	using global::CoreCli.Log;
 
-	internal class CSalesFuelManagerCli : IGkSalesFuelManager, IDisposable
+	internal partial class CSalesFuelManagerCli : IGkSalesFuelManager, IDisposable
 	{
 		IGkLog m_Log;
 

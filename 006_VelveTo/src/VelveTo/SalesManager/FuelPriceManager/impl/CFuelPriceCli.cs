@@ -15,7 +15,7 @@ using CoreCli.Log;
 
 namespace VelveTo.SalesManager.FuelPriceManager.impl
 {
-    internal class CFuelPriceCli : IGkFuelPrice
+    internal partial class CFuelPriceCli : IGkFuelPrice
     {
         #region Constructor
         public CFuelPriceCli(CPayModeBindingCli PayModeBinding, CSalesFuelPriceManagerCli SalesFuelPriceManager, IGkLog Log)

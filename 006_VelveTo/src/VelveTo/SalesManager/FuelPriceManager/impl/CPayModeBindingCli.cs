@@ -15,7 +15,7 @@ using CoreCli.Log;
 
 namespace VelveTo.SalesManager.FuelPriceManager.impl
 {
-    internal class CPayModeBindingCli : IGkPayModeBinding, IDisposable
+    internal partial class CPayModeBindingCli : IGkPayModeBinding, IDisposable
     {
         #region Constructor
 

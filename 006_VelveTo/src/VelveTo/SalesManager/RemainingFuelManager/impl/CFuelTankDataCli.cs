@@ -7,7 +7,7 @@ using Result = CoreCli.Result;
 
 namespace VelveTo.SalesManager.RemainingFuelManager.impl
 {
-    unsafe class CFuelTankDataCli : IGkFuelTankData
+    unsafe partial class CFuelTankDataCli : IGkFuelTankData
     {
         private IGkLog m_Log;
         private Id<CFuelTank> m_Id; // Идентификатор любого бака, учавствующего в операции за документом

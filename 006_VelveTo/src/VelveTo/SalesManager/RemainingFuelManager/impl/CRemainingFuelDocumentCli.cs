@@ -9,8 +9,6 @@ using LibCoreCli;
 using VelveTo.Common.impl;
 using CoreCli.Log;
 using Result = CoreCli.Result;
-using Success = CoreCli.Success;
-using Fail = CoreCli.Fail;
 using Selsavio;
 
 namespace VelveTo.SalesManager.RemainingFuelManager.impl

@@ -164,6 +164,11 @@ namespace CoreCs.Units.common.v2 {
 			return MeasureData<T>.CreateFull( Value, Measure, NoSecondMeasure, Precision, NoMin, NoMax );
 		}
 
+		public static MeasureData<T> ForMeasurable<T>( double? Value, Measures Measure )
+		{
+			return ForMeasurable<T>( Value, Measure, NullPrecision );
+		}
+
 		public static MeasureData<T> ForDoubleMeasurable<T>( double? Value, Measures Measure, Measures SecondMeasure, int? Precision )
 		{
 			return MeasureData<T>.CreateFull( Value, Measure, SecondMeasure, Precision, NoMin, NoMax );

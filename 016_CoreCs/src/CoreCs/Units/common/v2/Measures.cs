@@ -138,5 +138,7 @@ namespace CoreCs.Units.common.v2
 		NONE = Undefined,
 		VOLUME = VolumeLiter,
 		WEIGHT = Kilogram,
+		Mass = Kilogram,
+		Numeral = Dimensionless,
 	}
 }

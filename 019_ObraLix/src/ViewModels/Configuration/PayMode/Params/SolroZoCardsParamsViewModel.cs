@@ -63,7 +63,7 @@ namespace ObraLix.ViewModels.Configuration.PayMode.Params
 
         private Result OnClearBindingsCanExecute(ClearBindingsData Data)
         {
-            return ((Data.Params.FuelKindBindings.Any() || Data.Params.DepartmentBindings.Any()) ? ButtonResCode.Enabled : ButtonResCode.DisabledDueToLogic);
+            return ((Data.Params.FuelKindBindings.Any() || Data.Params.DepartmentBindings.Any()) ? ButtonResCode.Ok : ButtonResCode.CommandIsDisabled);
         }
 
     }

@@ -111,7 +111,7 @@ namespace ObraLix.ViewModels.Configuration.User.PermittedWorkPlaces
 		private CoreCli.Result OnIsSelectedChanged( bool? SelectedValue )
 		{
 			if( SelectedValue == null )
-				return GkResultCode.WrongValue;
+				return GkResultCode.IncorrectValue;
 
 			var res = SelectedValue.Value ? User.AddAccessRole( m_UserWorkPlace.WorkPlaceId, m_AccessRole.Id )
 				: User.RemoveAccessRole( m_UserWorkPlace.WorkPlaceId, m_AccessRole.Id );

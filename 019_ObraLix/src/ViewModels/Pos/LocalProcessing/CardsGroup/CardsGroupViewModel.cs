@@ -189,7 +189,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroup
                 return;
             }
 
-            var Result = m_CardsGroupManager.CanUserViewCardGroupData.GetVal(ConfigurationInfoResultCodes.CommonErr);
+            var Result = m_CardsGroupManager.CanUserViewCardGroupData.GetVal(ConfigurationInfoResultCodes.Err_Common);
             m_CanUserViewCardGroupData.Value = Result;
             m_Log.Info("CanUserViewCardGroupData Result: {0}", Result);
             m_Log.Info("CanUserViewCardGroupData: {0}", CanUserViewCardGroupData.GetVal());
@@ -432,9 +432,9 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroup
         {
             if (m_CardsGroupManager.CanUserEditCardGroupData == null)
             {
-                return ConfigurationInfoResultCodes.CommonErr;
+                return ConfigurationInfoResultCodes.Err_Common;
             }
-            return m_CardsGroupManager.CanUserEditCardGroupData.GetVal(ConfigurationInfoResultCodes.CommonErr);
+            return m_CardsGroupManager.CanUserEditCardGroupData.GetVal(ConfigurationInfoResultCodes.Err_Common);
         }
 
         private Result OnOpenCardsGroupDocumentExecute(Result CanUserEditCardGroupData)
@@ -460,7 +460,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroup
 
             if (Document == null)
             {
-                return ConfigurationInfoResultCodes.DocNotFoundDataBase;
+                return ConfigurationInfoResultCodes.DocumentNotFound;
             }
 
             var Result = OpenDocumentScreen(Document);
@@ -483,7 +483,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroup
             {
                 m_Log.Error("CardsGroupDocument {0} not found", DocumentId);
                 m_GasKitStatusService.ShowStatus(new MessageData<GkEvents>(
-                    SeverityLevels.Background, GkEvents.CardsGroupDocManager_CreateNewItem, ConfigurationInfoResultCodes.DocNotFoundDataBase));
+                    SeverityLevels.Background, GkEvents.CardsGroupDocManager_CreateNewItem, ConfigurationInfoResultCodes.DocumentNotFound));
                 return Document;
             }
             return Document;
@@ -507,7 +507,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroup
 
         protected override Result DocumentNotFound()
         {
-            return ConfigurationInfoResultCodes.DocNotFoundDataBase;
+            return ConfigurationInfoResultCodes.DocumentNotFound;
         }
 
         protected override Result OpenDocumentScreen(ICardsGroupDocument Document)

@@ -412,7 +412,7 @@ namespace ObraLix.ViewModels.Pos.ModulesStateData.DBaseServer
         /// <returns>Код результата выполнения команды.</returns>
         private Result OnAddShiftsCanExecute(Result IsCanAddArhivedShifts)
         {
-            return m_ShiftManager.IsCanAddArhivedShifts.GetVal(CommonResultCodes.UiNotImplement);
+            return m_ShiftManager.IsCanAddArhivedShifts.GetVal(CommonResultCodes.NotImplemented);
         }
 
         /// <summary>
@@ -422,9 +422,9 @@ namespace ObraLix.ViewModels.Pos.ModulesStateData.DBaseServer
         private Result OnRemoveShiftCanExecute(RemoveItemCommandData Data)
         {
             if (!Data.SelectedItemId.IsValid)
-                return CommonResultCodes.UiInvalidParameter;
+                return CommonResultCodes.InvalidParameter;
 
-            return m_ShiftManager.IsCanRemoveArchivedShift.GetVal(CommonResultCodes.UiNotImplement);
+            return m_ShiftManager.IsCanRemoveArchivedShift.GetVal(CommonResultCodes.NotImplemented);
         }
 
         private struct RemoveItemCommandData

@@ -1,6 +1,6 @@
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {
-    internal class CCountryDescriptionListCli
+    internal partial class CCountryDescriptionListCli
         : CDescriptionDocumentListCli<IGkCountryDescriptionDocument, IGkCountry, CoreCs.BaseTypes.COfficeCountry>
          , IGkCountryDescriptionList
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {
-    internal class CDepartmentDescriptionListCli
+    internal partial class CDepartmentDescriptionListCli
         : CDescriptionDocumentListCli<IGkDepartmentDescriptionDocument, IGkDepartment, CoreCs.BaseTypes.COfficeDepartment>
          , IGkDepartmentDescriptionList
     {

@@ -1,6 +1,6 @@
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {
-    internal class CDescriptionDocumentManagerCli
+    internal partial class CDescriptionDocumentManagerCli
         : IGkDescriptionDocumentManager
          , System.IDisposable
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {
-    internal class CGoodDescriptionListCli
+    internal partial class CGoodDescriptionListCli
         : CDescriptionDocumentListCli<IGkGoodDescriptionDocument, IGkGood, CoreCs.BaseTypes.COfficeGood>
          , IGkGoodDescriptionList
     {

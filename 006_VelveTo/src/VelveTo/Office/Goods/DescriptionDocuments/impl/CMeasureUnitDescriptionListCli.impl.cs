@@ -2,7 +2,7 @@ using System;
 
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {
-    internal class CMeasureUnitDescriptionListCli
+    internal partial class CMeasureUnitDescriptionListCli
         : CDescriptionDocumentListCli<IGkMeasureUnitDescriptionDocument, IGkMeasureUnit, CoreCs.BaseTypes.COfficeMeasureUnit>
          , IGkMeasureUnitDescriptionList
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {
-    internal class CStoreDescriptionListCli
+    internal partial class CStoreDescriptionListCli
         : CDescriptionDocumentListCli<IGkStoreDescriptionDocument, IGkStore, CoreCs.BaseTypes.COfficeStore>
          , IGkStoreDescriptionList
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {
-    internal class CSupplierDescriptionListCli
+    internal partial class CSupplierDescriptionListCli
         : CDescriptionDocumentListCli<IGkSupplierDescriptionDocument, IGkSupplier, CoreCs.BaseTypes.COfficeSupplier>
          , IGkSupplierDescriptionList
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {
-    internal class CWarehouseDescriptionListCli
+    internal partial class CWarehouseDescriptionListCli
         : CDescriptionDocumentListCli<IGkWarehouseDescriptionDocument, IGkWarehouse, CoreCs.BaseTypes.COfficeWarehouse>
          , IGkWarehouseDescriptionList
     {

@@ -2,7 +2,7 @@ using CoreCli.Log;
 
 namespace VelveTo.Office.Goods.GngSession.impl
 {
-    internal unsafe class CGngSessionDataCli : IGkGngSessionData
+    internal unsafe partial class CGngSessionDataCli : IGkGngSessionData
     {
         private IGkLog m_Log;
         private CGngSessionStatusCli m_GngSessionStatus;

@@ -2,7 +2,7 @@ using CoreCli.Log;
 
 namespace VelveTo.Office.Goods.GngSession.impl
 {
-    internal class CGngSessionStatusCli : IGkGngSessionStatus
+    internal partial class CGngSessionStatusCli : IGkGngSessionStatus
     {
         private IGkLog m_Log;
         private StatusKinds m_Kind;

@@ -5,7 +5,7 @@ using BaseTypes = CoreCs.BaseTypes;
 namespace VelveTo.Office.Goods.InventoryList.impl
 {
 
-    internal class CBarcodeDataCli : IGkBarcodeData, IDisposable
+    internal partial class CBarcodeDataCli : IGkBarcodeData, IDisposable
     {
         private IGkLog m_Log;
         private string m_Id;

@@ -11,7 +11,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.Office.Goods.InventoryList.impl
 {
-  internal unsafe class CBarcodesDictionaryCli : IGkBarcodeList, IDisposable
+  internal unsafe partial class CBarcodesDictionaryCli : IGkBarcodeList, IDisposable
   {
     #region IGkBarcodeList Members
 

@@ -5,7 +5,7 @@ using BaseTypes = CoreCs.BaseTypes;
 namespace VelveTo.Office.Goods.InventoryList.impl
 {
 
-    internal class CCountryDataCli : IGkCountryData, IDisposable
+    internal partial class CCountryDataCli : IGkCountryData, IDisposable
     {
         private IGkLog m_Log;
         private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeCountry> m_Id;

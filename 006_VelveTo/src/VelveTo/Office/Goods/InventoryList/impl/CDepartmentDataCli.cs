@@ -5,7 +5,7 @@ using BaseTypes = CoreCs.BaseTypes;
 namespace VelveTo.Office.Goods.InventoryList.impl
 {
 
-    internal class CDepartmentDataCli : IGkDepartmentData, IDisposable
+    internal partial class CDepartmentDataCli : IGkDepartmentData, IDisposable
     {
         private IGkLog m_Log;
         private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CDepartment> m_Id;

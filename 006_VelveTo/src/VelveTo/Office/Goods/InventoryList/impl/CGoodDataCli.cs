@@ -5,7 +5,7 @@ using BaseTypes = CoreCs.BaseTypes;
 namespace VelveTo.Office.Goods.InventoryList.impl
 {
 
-    internal class CGoodDataCli : IGkGoodData, IDisposable
+    internal partial class CGoodDataCli : IGkGoodData, IDisposable
     {
         private IGkLog m_Log;
         private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGoods> m_Id;

@@ -5,7 +5,7 @@ using BaseTypes = CoreCs.BaseTypes;
 namespace VelveTo.Office.Goods.InventoryList.impl
 {
 
-    internal class CMeasureUnitDataCli : IGkMeasureUnitData, IDisposable
+    internal partial class CMeasureUnitDataCli : IGkMeasureUnitData, IDisposable
     {
         private IGkLog m_Log;
         private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeMeasureUnit> m_Id;

@@ -5,7 +5,7 @@ using BaseTypes = CoreCs.BaseTypes;
 namespace VelveTo.Office.Goods.InventoryList.impl
 {
 
-    internal class CNodeDataCli : IGkNodeData, IDisposable
+    internal partial class CNodeDataCli : IGkNodeData, IDisposable
     {
         private IGkLog m_Log;
         private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.COfficeGoodsNode> m_Id;

@@ -4,7 +4,7 @@ using VelveTo.Common;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
-    unsafe class CDecomeDocumentItemCli : CGoodDocumentItemCli, IGkDecomeDocumentItem
+    unsafe partial class CDecomeDocumentItemCli : CGoodDocumentItemCli, IGkDecomeDocumentItem
     {
 	CDecomeDocumentCli m_Document;
 	CDecomeDocumentManagerCli m_Manager;

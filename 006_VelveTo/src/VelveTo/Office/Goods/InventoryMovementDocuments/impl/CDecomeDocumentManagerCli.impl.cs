@@ -1,6 +1,6 @@
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
-    internal class CDecomeDocumentManagerCli
+    internal partial class CDecomeDocumentManagerCli
         : CGoodDocumentManagerCli<IGkDecomeDocument, IGkDecomeDocumentItem>
          , IGkDecomeDocumentManager
     {

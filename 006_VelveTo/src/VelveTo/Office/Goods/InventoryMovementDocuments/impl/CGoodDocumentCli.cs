@@ -9,7 +9,7 @@ using BaseTypes = CoreCs.BaseTypes;
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
 
-    internal abstract class CGoodDocumentCli<TItem> : VelveTo.Common.impl.CDocumentBaseCli, IGkGoodDocument<TItem>
+    internal abstract partial class CGoodDocumentCli<TItem> : VelveTo.Common.impl.CDocumentBaseCli, IGkGoodDocument<TItem>
         where TItem : class, IGkGoodDocumentItem
     {
         protected IList<Result> m_Errors;

@@ -4,7 +4,7 @@ using VelveTo.Common;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
-    unsafe class CIncomeDocumentItemCli : CGoodDocumentItemCli, IGkIncomeDocumentItem
+    unsafe partial class CIncomeDocumentItemCli : CGoodDocumentItemCli, IGkIncomeDocumentItem
     {
 	CIncomeDocumentCli m_Document;
 	CIncomeDocumentManagerCli m_Manager;

@@ -1,6 +1,6 @@
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
-    internal class CIncomeDocumentManagerCli
+    internal partial class CIncomeDocumentManagerCli
         : CGoodDocumentManagerCli<IGkIncomeDocument, IGkIncomeDocumentItem>
          , IGkIncomeDocumentManager
     {

@@ -4,7 +4,7 @@ using VelveTo.Common;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
-    unsafe class CInventDocumentItemCli : CGoodDocumentItemCli, IGkInventDocumentItem
+    unsafe partial class CInventDocumentItemCli : CGoodDocumentItemCli, IGkInventDocumentItem
     {
 	CInventDocumentCli m_Document;
 	CInventDocumentManagerCli m_Manager;

@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    internal class CInventDocumentManagerCli : CGoodDocumentManagerCli<IGkInventDocument, IGkInventDocumentItem>, IGkInventDocumentManager
+    internal partial class CInventDocumentManagerCli : CGoodDocumentManagerCli<IGkInventDocument, IGkInventDocumentItem>, IGkInventDocumentManager
     {
         private CInventDocumentCli m_Document;
         private unsafe IDBaseDocEditGoodsInvent* m_DBaseNativeManager;

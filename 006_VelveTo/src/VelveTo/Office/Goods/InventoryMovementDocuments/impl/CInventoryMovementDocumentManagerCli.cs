@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    internal class CInventoryMovementDocumentManagerCli : IGkInventoryMovementDocumentManager, IDisposable
+    internal partial class CInventoryMovementDocumentManagerCli : IGkInventoryMovementDocumentManager, IDisposable
     {
         private unsafe IDBaseGoods* m_DBaseGoods;
         private CoreCli.Log.IGkLog m_Log;

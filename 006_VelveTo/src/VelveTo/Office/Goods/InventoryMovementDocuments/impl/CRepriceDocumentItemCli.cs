@@ -4,7 +4,7 @@ using VelveTo.Common;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
-    unsafe class CRepriceDocumentItemCli : CGoodDocumentItemCli, IGkRepriceDocumentItem
+    unsafe partial class CRepriceDocumentItemCli : CGoodDocumentItemCli, IGkRepriceDocumentItem
     {
 	CRepriceDocumentCli m_Document;
 	CRepriceDocumentManagerCli m_Manager;

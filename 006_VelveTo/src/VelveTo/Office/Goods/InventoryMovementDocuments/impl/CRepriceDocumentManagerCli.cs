@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    internal class CRepriceDocumentManagerCli : CGoodDocumentManagerCli<IGkRepriceDocument, IGkRepriceDocumentItem>, IGkRepriceDocumentManager
+    internal partial class CRepriceDocumentManagerCli : CGoodDocumentManagerCli<IGkRepriceDocument, IGkRepriceDocumentItem>, IGkRepriceDocumentManager
     {
         private CRepriceDocumentCli m_Document;
         private unsafe IDBaseDocEditGoodsReprice* m_DBaseNativeManager;

@@ -4,7 +4,7 @@ using VelveTo.Common;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
-    unsafe class CReturnDocumentItemCli : CGoodDocumentItemCli, IGkReturnDocumentItem
+    unsafe partial class CReturnDocumentItemCli : CGoodDocumentItemCli, IGkReturnDocumentItem
     {
 	CReturnDocumentCli m_Document;
 	CReturnDocumentManagerCli m_Manager;

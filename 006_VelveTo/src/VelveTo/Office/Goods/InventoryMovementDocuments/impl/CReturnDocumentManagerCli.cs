@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    internal class CReturnDocumentManagerCli : CGoodDocumentManagerCli<IGkReturnDocument, IGkReturnDocumentItem>, IGkReturnDocumentManager
+    internal partial class CReturnDocumentManagerCli : CGoodDocumentManagerCli<IGkReturnDocument, IGkReturnDocumentItem>, IGkReturnDocumentManager
     {
         private CReturnDocumentCli m_Document;
         private unsafe IDBaseDocEditGoodsReturn* m_DBaseNativeManager;

@@ -4,7 +4,7 @@ using VelveTo.Common;
 
 namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 {
-    unsafe class CTransferDocumentItemCli : CGoodDocumentItemCli, IGkTransferDocumentItem
+    unsafe partial class CTransferDocumentItemCli : CGoodDocumentItemCli, IGkTransferDocumentItem
     {
 	CTransferDocumentCli m_Document;
 	CTransferDocumentManagerCli m_Manager;

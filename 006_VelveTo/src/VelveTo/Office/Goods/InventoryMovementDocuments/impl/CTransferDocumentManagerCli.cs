@@ -8,7 +8,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
 
-    internal class CTransferDocumentManagerCli : CGoodDocumentManagerCli<IGkTransferDocument, IGkTransferDocumentItem>, IGkTransferDocumentManager
+    internal partial class CTransferDocumentManagerCli : CGoodDocumentManagerCli<IGkTransferDocument, IGkTransferDocumentItem>, IGkTransferDocumentManager
     {
         private CTransferDocumentCli m_Document;
         private unsafe IDBaseDocEditGoodsTransfer* m_DBaseNativeManager;

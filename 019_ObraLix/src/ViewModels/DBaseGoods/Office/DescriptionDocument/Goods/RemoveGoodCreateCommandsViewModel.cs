@@ -261,11 +261,11 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
             }
             if (!descriptionDocument.EditPermissionHasAccess.Value)
             {
-                return Result.FromCode(StatusCodes_KitCommon.Msg_Office_NoEditPermissionToEditDocument);
+                return Result.FromCode(StatusCodes_KitCommon.NoEditPermission);
             }
             if (!descriptionDocument.GoodDescriptionDocument.IsEditingBegun.GetVal())
             {
-                return Result.FromCode(StatusCodes_KitCommon.Msg_Office_DescriptionDocumentNotInEdit);
+                return Result.FromCode(StatusCodes_KitCommon.Document_IsNotEdited);
             }
             if (!descriptionDocument.GoodDescriptionDocument.IsDocumentMine.GetVal())
             {

@@ -133,9 +133,9 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
 
 		private Result AddGoodsByDepartmentCanExecute(AddGoodsByDepartmentData AddGoodsByDepartmentData)
 		{
-			if (m_EditPermission.HasAccess.Value == false) return TResCodes.cEDIT_PERMISSION_REQUIRED;
-			if (AddGoodsByDepartmentData.GoodDocument.IsEditingBegun.GetVal() == false) return TResCodes.cEDITING_IS_NOT_BEGUN;
-			if (AddGoodsByDepartmentData.GoodDocument.IsDocumentMine.GetVal() == false) return TResCodes.cDOCUMENT_NOT_MINE;
+			if (m_EditPermission.HasAccess.Value == false) return TResCodes.NoEditPermission;
+			if (AddGoodsByDepartmentData.GoodDocument.IsEditingBegun.GetVal() == false) return TResCodes.EditingNotBegun;
+			if (AddGoodsByDepartmentData.GoodDocument.IsDocumentMine.GetVal() == false) return TResCodes.DocumentNotMine;
 			return TResCodes.Ok;
 		}
 	}

@@ -93,7 +93,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
 		private bool UpdateIsShowLastResult()
 		{
-			return IsShowLastResult = LastResult.GetVal() != ResultCodes.cWrongValue;
+			return IsShowLastResult = LastResult.GetVal() != ResultCodes.IncorrectValue;
 		}
 
 		///////////////////////////////////////////////////////////////////////////////////////////////////
@@ -116,7 +116,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		{
 			if (Params.Button == TSalesBasketNotifyConfirmButtons.None)
 			{
-				return ResultCodes.cNotAllowed;
+				return ResultCodes.NotAllowed;
 			}
 
 			return ProcessCanExecute(Params,
@@ -128,7 +128,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		{
 			if (Params.Button == TSalesBasketNotifyConfirmButtons.None)
 			{
-				return ResultCodes.cNotAllowed;
+				return ResultCodes.NotAllowed;
 			}
 
 			return ProcessExecute(Params,

@@ -168,42 +168,42 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journa
             case TDocumentsKinds.GoodReprice:
                 var rpReprice = FindGoodsDocument(m_RePriceDocumentsManager);
                 if (rpReprice == null)
-                    return ResDbCode.Document_DocNotFoundInMemory;
+                    return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.RePriceGoodDocument(rpReprice);
 
             case TDocumentsKinds.GoodWriteoff:
                 var wrDoc = FindGoodsDocument(m_WriteOffDocumentsManager);
                 if (wrDoc == null)
-                    return ResDbCode.Document_DocNotFoundInMemory;
+                    return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.WriteOffGoodDocument(wrDoc);
 
             case TDocumentsKinds.GoodMove:
                 var mvDoc = FindGoodsDocument(m_MoveDocumentsManager);
                 if (mvDoc == null)
-                    return ResDbCode.Document_DocNotFoundInMemory;
+                    return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.MoveGoodDocument(mvDoc);
 
             case TDocumentsKinds.GoodInven:
                 var invenDoc = FindGoodsDocument(m_InventoryDocumentsManager);
                 if (invenDoc == null)
-                    return ResDbCode.Document_DocNotFoundInMemory;
+                    return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.InventoryGoodDocument(invenDoc);
 
             case TDocumentsKinds.GoodReturn:
                 var retDoc = FindGoodsDocument(m_ReturnDocumentsManager);
                 if (retDoc == null)
-                    return ResDbCode.Document_DocNotFoundInMemory;
+                    return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.ReturnGoodDocument(retDoc );
 
             case TDocumentsKinds.GoodSupply:
                 var suppDoc = FindGoodsDocument(m_SupplyDocumentsManager);
                 if (suppDoc == null)
-                    return ResDbCode.Document_DocNotFoundInMemory;
+                    return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.SupplyGoodDocument(suppDoc);
 

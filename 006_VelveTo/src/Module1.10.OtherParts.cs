@@ -1,0 +1,16 @@
+// Helpers of Module1.10.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+
+unsafe internal partial class Module1
+{
+    internal static void DisposeGoodDescriptionDocument(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CGoodDescriptionDocumentCli Obj)
+    {
+        var cgoodDescriptionDocumentCli = Obj;
+        if ((object)cgoodDescriptionDocumentCli != null)
+        {
+            ((System.IDisposable)cgoodDescriptionDocumentCli).Dispose();
+        }
+
+        Obj = null;
+    }
+
+}

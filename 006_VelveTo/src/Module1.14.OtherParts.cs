@@ -1,0 +1,14 @@
+// Helpers of Module1.14.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+using System;
+
+unsafe internal partial class Module1
+{
+    internal static void DisposeCollectorCli(ref VelveTo.SalesManager.BarcodeCollectorManager.impl.CBarcodeCollectorCli Obj)
+  {
+    VelveTo.SalesManager.BarcodeCollectorManager.impl.CBarcodeCollectorCli barcodeCollectorCli = Obj;
+    if (barcodeCollectorCli != null && (object) barcodeCollectorCli is IDisposable disposable)
+      disposable.Dispose();
+    Obj = null;
+  }
+
+}

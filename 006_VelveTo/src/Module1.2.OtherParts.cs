@@ -1,0 +1,27 @@
+// Helpers of Module1.2.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using Selsavio.GkTypes;
+using static Selsavio.GkTypes.BasicDefinitions;
+using RenreTixLib.SysDef.Misc;
+using std;
+
+unsafe internal partial class Module1
+{
+    internal static void
+ DisposeCompletedDocClient(
+   ref VelveTo.Office.Goods.CompletedGoodsDocuments.impl.CCompletedDocCli Obj
+ )
+    {
+      Object obj1 = (Object) Obj;
+      if (obj1 != null)
+      {
+        Object obj2 = (Object) obj1 as IDisposable;
+        if (obj2 != null)
+          ((IDisposable) obj2).Dispose();
+      }
+      Obj = (VelveTo.Office.Goods.CompletedGoodsDocuments.impl.CCompletedDocCli) null;
+    }
+
+}

@@ -1,0 +1,16 @@
+// Helpers of Module1.4.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+using System;
+using VelveTo;
+using VelveTo.Office.Goods.DescriptionDocuments.impl;
+
+unsafe internal partial class Module1
+{
+    internal static  void DisposeCountryDocument(ref CCountryDescriptionDocumentCli Obj){
+    CCountryDescriptionDocumentCli document;
+    if((document = Obj) != null){
+      ((System.IDisposable)(document)).Dispose();
+    }
+    Obj = null;
+  }
+
+}

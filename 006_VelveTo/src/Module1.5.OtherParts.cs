@@ -1,0 +1,19 @@
+// Helpers of Module1.5.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+using System;
+using System.Runtime.InteropServices;
+using Selsavio.GkTypes;
+using BasicDefinitions = Selsavio.GkTypes.BasicDefinitions;
+
+unsafe internal partial class Module1
+{
+    internal static void DisposeDepartmentCli(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CDepartmentCli Obj)
+    {
+        VelveTo.Office.Goods.DescriptionDocuments.impl.CDepartmentCli department = Obj;
+        if (department != null)
+        {
+            ((IDisposable)department).Dispose();
+        }
+        Obj = null;
+    }
+
+}

@@ -1,0 +1,99 @@
+// Helpers of Module1.7.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using VelveTo.Office.Goods.DescriptionDocuments.impl;
+using GK = Selsavio.GkTypes.BasicDefinitions;
+
+unsafe internal partial class Module1
+{
+    internal static void DisposeDepartmentDescriptionDocument(ref CDepartmentDescriptionDocumentCli Obj)
+    {
+        CDepartmentDescriptionDocumentCli a = Obj;
+        if ((object)a != null)
+        {
+            ((IDisposable)a).Dispose();
+        }
+
+        Obj = null;
+    }
+
+    internal static void DisposeDepartmentDescriptionList(ref CDepartmentDescriptionListCli Obj)
+    {
+        CDepartmentDescriptionListCli a = Obj;
+        if (a != null)
+        {
+            ((IDisposable)a).Dispose();
+        }
+
+        Obj = null;
+    }
+
+    internal static void DisposeGoodDescriptionList(ref CGoodDescriptionListCli Obj)
+    {
+        CGoodDescriptionListCli a = Obj;
+        if (a != null)
+        {
+            ((IDisposable)a).Dispose();
+        }
+
+        Obj = null;
+    }
+
+    internal static void DisposeCountryDescriptionList(ref CCountryDescriptionListCli Obj)
+    {
+        CCountryDescriptionListCli a = Obj;
+        if (a != null)
+        {
+            ((IDisposable)a).Dispose();
+        }
+
+        Obj = null;
+    }
+
+    internal static void DisposeMeasureUnitDescriptionList(ref CMeasureUnitDescriptionListCli Obj)
+    {
+        CMeasureUnitDescriptionListCli a = Obj;
+        if (a != null)
+        {
+            ((IDisposable)a).Dispose();
+        }
+
+        Obj = null;
+    }
+
+    internal static void DisposeStoreDescriptionList(ref CStoreDescriptionListCli Obj)
+    {
+        CStoreDescriptionListCli a = Obj;
+        if (a != null)
+        {
+            ((IDisposable)a).Dispose();
+        }
+
+        Obj = null;
+    }
+
+    internal static void DisposeSupplierDescriptionList(ref CSupplierDescriptionListCli Obj)
+    {
+        CSupplierDescriptionListCli a = Obj;
+        if (a != null)
+        {
+            ((IDisposable)a).Dispose();
+        }
+
+        Obj = null;
+    }
+
+    internal static void DisposeWarehouseDescriptionList(ref CWarehouseDescriptionListCli Obj)
+    {
+        CWarehouseDescriptionListCli a = Obj;
+        if (a != null)
+        {
+            ((IDisposable)a).Dispose();
+        }
+
+        Obj = null;
+    }
+
+}

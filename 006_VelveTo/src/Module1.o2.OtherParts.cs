@@ -1,0 +1,32 @@
+// Helpers of Module1.o2.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+using System;
+using System.Runtime.InteropServices;
+
+unsafe internal partial class Module1
+{
+    internal static void ReleaseDocCard(ref VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardCli Obj)
+    {
+        VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardCli tmp = Obj;
+        if (tmp != null)
+        {
+            ((IDisposable)tmp).Dispose();
+        }
+        Obj = null;
+    }
+
+    internal static void ReleaseDocCardFuel(ref VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardFuelCli Obj)
+    {
+        VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardFuelCli tmpObj = Obj;
+        object obj;
+        if (tmpObj != null)
+        {
+            obj = tmpObj as IDisposable;
+            if (obj != null)
+            {
+                ((IDisposable)obj).Dispose();
+            }
+        }
+        Obj = null;
+    }
+
+}

@@ -1,0 +1,57 @@
+// Helpers of Program.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using std;
+using Selsavio;
+using static Selsavio.AgentCommon;
+using Selsavio.GkMisc;
+using Selsavio.GkTypes;
+using static Selsavio.ISalesLocalProcessingDocGroups;
+using Selsavio.SalesManagerAgent.CCardLocalProcessingDef;
+using Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef;
+using static Selsavio.SalesManagerAgent.CTypesDef;
+using Selsavio.SharedPtr;
+using static Selsavio.SharedPtr._SharedPtr_Impl;
+using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl;
+
+unsafe internal partial class Module1
+{
+    internal static void DisposeCardsGroupCli(ref CDocCardsGroupCli Obj)
+    {
+        CDocCardsGroupCli cDocCardsGroupCli = Obj;
+        if (cDocCardsGroupCli != null)
+        {
+            ((IDisposable)cDocCardsGroupCli).Dispose();
+        }
+
+        Obj = null;
+    }
+
+    internal static void DisposeCardsGroupFuelCli(ref CDocCardsGroupFuelCli Obj)
+    {
+        CDocCardsGroupFuelCli cDocCardsGroupFuelCli = Obj;
+        if (cDocCardsGroupFuelCli != null)
+        {
+            IDisposable disposable = cDocCardsGroupFuelCli as IDisposable;
+            if (disposable != null)
+            {
+                disposable.Dispose();
+            }
+        }
+
+        Obj = null;
+    }
+
+    internal static void DisposeCardsGroupDocument(ref CCardsGroupDocumentCli Obj)
+    {
+        CCardsGroupDocumentCli cCardsGroupDocumentCli = Obj;
+        if ((object)cCardsGroupDocumentCli != null)
+        {
+            ((IDisposable)cCardsGroupDocumentCli).Dispose();
+        }
+
+        Obj = null;
+    }
+
+}

@@ -1,0 +1,62 @@
+using CoreCli.Log;
+using CoreCli;
+using CoreCs.BaseTypes;
+using CoreCs.Units.common.v2.concrete;
+using CoreCs.Units.common.v2;
+using LibCoreCli;
+using System.Collections.Generic;
+using System;
+using VelveTo.Common;
+using VelveTo.Office.Goods.InventoryMovementDocuments.impl;
+using VelveTo.Office.Goods.InventoryMovementDocuments;
+
+namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
+{
+    // Members of CInventDocumentItemCli over its native object.
+    partial class CInventDocumentItemCli
+    {
+        public override unsafe IList<Result> GetAlarm()
+        {
+            m_Errors.Clear();
+            uint Count = Module1.DocumentEditGoodsInventItemGetAlarmsCount(m_Document.GetNativeData(), GetId().Value);
+            for (uint Index = 0; Index < Count; Index++)
+                m_Errors.Add(new Result(Module1.DocumentEditGoodsInventItemGetAlarm(m_Document.GetNativeData(), GetId().Value, Index)));
+            return m_Errors;
+        }
+
+        public override unsafe void GetGoodsArticle(IUpdatableValue<Num<COfficeGood>> Value)
+        {
+            UpdateHelper.SetValue(Value, new Num<COfficeGood>(Module1.DocumentEditGoodsInventItemGetGoodsArticle(m_Document.GetNativeData(), GetId().Value)));
+        }
+
+        public override unsafe void GetIncPercent(IUpdatableValue<int?> Value)
+        {
+            UpdateHelper.SetValue(Value, (int?)Module1.DocumentEditGoodsInventItemGetIncPercent(m_Document.GetNativeData(), GetId().Value));
+        }
+
+        public virtual unsafe void GetBPrice(IUpdatableValue<MeasureData<IPrice>> Value)
+        {
+            UpdatableValueHelper.UpdateFromPriceUnit(Module1.DocumentEditGoodsInventItemGetBPrice(m_Document.GetNativeData(), GetId().Value), Value);
+        }
+
+        public virtual unsafe void GetIncomePrice(IUpdatableValue<MeasureData<IPrice>> Value)
+        {
+            UpdatableValueHelper.UpdateFromPriceUnit(Module1.DocumentEditGoodsInventItemGetIncomePrice(m_Document.GetNativeData(), GetId().Value), Value);
+        }
+
+        public virtual unsafe void GetNewAmount(IUpdatableValue<MeasureData<IQuantity>> Value)
+        {
+            UpdatableValueHelper.UpdateFromGoodsAmount(Module1.DocumentEditGoodsInventItemGetNewAmount(m_Document.GetNativeData(), GetId().Value), Value);
+        }
+
+        public virtual unsafe void GetOldAmount(IUpdatableValue<MeasureData<IQuantity>> Value)
+        {
+            UpdatableValueHelper.UpdateFromGoodsAmount(Module1.DocumentEditGoodsInventItemGetOldAmount(m_Document.GetNativeData(), GetId().Value), Value);
+        }
+
+        public virtual unsafe void GetSumB(IUpdatableValue<MeasureData<ISum>> Value)
+        {
+            UpdatableValueHelper.Update(Module1.DocumentEditGoodsInventItemGetSumB(m_Document.GetNativeData(), GetId().Value), Value);
+        }
+    }
+}

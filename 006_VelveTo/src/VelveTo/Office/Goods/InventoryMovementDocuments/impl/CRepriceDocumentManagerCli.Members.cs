@@ -1,0 +1,60 @@
+using CoreCli.Log;
+using CoreCli;
+using CoreCs.BaseTypes;
+using CoreCs.Units.common.v2.concrete;
+using CoreCs.Units.common.v2;
+using LibCoreCli;
+using Selsavio.DBaseAgentGoods;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System;
+using VelveTo.Common.impl;
+using VelveTo.Common;
+using VelveTo.Office.Goods.InventoryMovementDocuments.impl;
+using VelveTo.Office.Goods.InventoryMovementDocuments;
+
+namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
+{
+    // Members of CRepriceDocumentManagerCli over its native object.
+    partial class CRepriceDocumentManagerCli
+    {
+        public virtual unsafe Result SetDate(Id<CDocument> DocumentId, DateTime Value)
+        {
+            return new Result(Module1.DBaseDocEditGoodsRepriceSetDate(GetDBaseNativeManager(), DocumentId.Value, Value.ToOADate()));
+        }
+
+        public override unsafe CoreCli.Result AddGoodsByDepartment(Id<CDocument> DocumentId, Id<CDepartment> DepartmentId, List<Id<CMisc>> NewItemList)
+        {
+            Result Res = new Result(Module1.DBaseDocEditGoodsRepriceAddGoodsByDepartment(GetDBaseNativeManager(), DocumentId.Value, DepartmentId.Value));
+            uint Count = Module1.DBaseDocEditGoodsRepriceGetAddedItemsCount(GetDBaseNativeManager());
+            for (uint Index = 0; Index < Count; Index++)
+                NewItemList.Add(new Id<CMisc>(Module1.DBaseDocEditGoodsRepriceGetAddedItemId(GetDBaseNativeManager(), Index)));
+            return Res;
+        }
+
+        public override unsafe CoreCli.Result CreateNewDocumentItem(Id<CDocument> DocumentId, out Id<CMisc> NewItemId)
+        {
+            uint NewNewItemId = 0;
+            Result Res = new Result(Module1.DBaseDocEditGoodsRepriceCreateNewDocumentItem(GetDBaseNativeManager(), DocumentId.Value, &NewNewItemId));
+            NewItemId = new Id<CMisc>(NewNewItemId);
+            return Res;
+        }
+
+        public override unsafe CoreCli.Result RemoveDocumentItem(Id<CDocument> DocumentId, Id<CMisc> Id)
+        {
+            return new Result(Module1.DBaseDocEditGoodsRepriceRemoveDocumentItem(GetDBaseNativeManager(), DocumentId.Value, Id.Value));
+        }
+
+        public override unsafe CoreCli.Result SetGoodDocumentComment(Id<CDocument> DocumentId, string Value)
+        {
+            return new Result(Module1.DBaseDocEditGoodsRepriceSetGoodDocumentComment(GetDBaseNativeManager(), DocumentId.Value, Value));
+        }
+
+        public override unsafe CoreCli.Result SetGoodDocumentNumber(Id<CDocument> DocumentId, string Value)
+        {
+            return new Result(Module1.DBaseDocEditGoodsRepriceSetGoodDocumentNumber(GetDBaseNativeManager(), DocumentId.Value, Value));
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using CoreCli.Log;
+using CoreCli;
+using CoreCs.BaseTypes;
+using CoreCs.Units.common.v2.concrete;
+using CoreCs.Units.common.v2;
+using LibCoreCli;
+using System.Collections.Generic;
+using System;
+using VelveTo.Common;
+using VelveTo.Office.Goods.InventoryMovementDocuments.impl;
+using VelveTo.Office.Goods.InventoryMovementDocuments;
+
+namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
+{
+    // Members of CReturnDocumentItemCli over its native object.
+    partial class CReturnDocumentItemCli
+    {
+        public override unsafe IList<Result> GetAlarm()
+        {
+            m_Errors.Clear();
+            uint Count = Module1.DocumentEditGoodsReturnItemGetAlarmsCount(m_Document.GetNativeData(), GetId().Value);
+            for (uint Index = 0; Index < Count; Index++)
+                m_Errors.Add(new Result(Module1.DocumentEditGoodsReturnItemGetAlarm(m_Document.GetNativeData(), GetId().Value, Index)));
+            return m_Errors;
+        }
+
+        public override unsafe void GetGoodsArticle(IUpdatableValue<Num<COfficeGood>> Value)
+        {
+            UpdateHelper.SetValue(Value, new Num<COfficeGood>(Module1.DocumentEditGoodsReturnItemGetGoodsArticle(m_Document.GetNativeData(), GetId().Value)));
+        }
+
+        public override unsafe void GetIncPercent(IUpdatableValue<int?> Value)
+        {
+            UpdateHelper.SetValue(Value, (int?)Module1.DocumentEditGoodsReturnItemGetIncPercent(m_Document.GetNativeData(), GetId().Value));
+        }
+
+        public virtual unsafe void GetAmount(IUpdatableValue<MeasureData<IQuantity>> Value)
+        {
+            UpdatableValueHelper.UpdateFromGoodsAmount(Module1.DocumentEditGoodsReturnItemGetAmount(m_Document.GetNativeData(), GetId().Value), Value);
+        }
+
+        public virtual unsafe void GetSumB(IUpdatableValue<MeasureData<ISum>> Value)
+        {
+            UpdatableValueHelper.Update(Module1.DocumentEditGoodsReturnItemGetSumB(m_Document.GetNativeData(), GetId().Value), Value);
+        }
+
+        public virtual unsafe void GetSumP(IUpdatableValue<MeasureData<ISum>> Value)
+        {
+            UpdatableValueHelper.Update(Module1.DocumentEditGoodsReturnItemGetSumP(m_Document.GetNativeData(), GetId().Value), Value);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+// Helpers of module1.32.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+
+unsafe internal partial class Module1
+{
+    internal static void DisposeCardsGroup(ref global::VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl.CCardsGroupCli Obj)
+	{
+		global::VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl.CCardsGroupCli obj;
+		global::System.IDisposable disposable;
+		obj = Obj;
+		if (obj != null)
+		{
+			disposable = (object)obj as global::System.IDisposable;
+			if (disposable != null)
+			{
+				disposable.Dispose();
+			}
+		}
+		Obj = null;
+	}
+
+    internal static void DisposeCard(ref global::VelveTo.SalesManager.LocalProcessing.CardsManager.impl.CCardCli Obj)
+	{
+		global::VelveTo.SalesManager.LocalProcessing.CardsManager.impl.CCardCli obj;
+		global::System.IDisposable disposable;
+		obj = Obj;
+		if (obj != null)
+		{
+			disposable = (object)obj as global::System.IDisposable;
+			if (disposable != null)
+			{
+				disposable.Dispose();
+			}
+		}
+		Obj = null;
+	}
+
+}
