@@ -629,7 +629,7 @@ internal partial class Module1 {
         if (shared != null) {
             IncrementRefCount2((int*)shared);
             *(int*)self = (int) shared;
-            ReleaseSharedObject(null);
+            ReleaseSharedObject((SharedObjectHolder*)null);
         }
         return self;
     }
@@ -660,7 +660,7 @@ internal partial class Module1 {
         if (shared != null) {
             IncrementRefCount2((int*)shared);
             *(int*)self = (int) shared;
-            ReleaseSharedObject(null);
+            ReleaseSharedObject((SharedObjectHolder*)null);
         }
         return self;
     }
@@ -699,7 +699,7 @@ internal partial class Module1 {
         if (shared != null) {
             IncrementRefCount2((int*)shared);
             *(int*)self = (int) shared;
-            ReleaseSharedObject(null);
+            ReleaseSharedObject((SharedObjectHolder*)null);
         }
         return self;
     }

@@ -935,7 +935,7 @@ internal partial class Module1
 
     internal static unsafe void RegisterExitHandler()
     {
-        _atexit_m(&RunExitHandler);
+        _atexit_m((delegate*<void>)(&DestroyReleaseManagedClassFactories));
     }
 
     [SpecialName]

@@ -26,7 +26,7 @@ internal partial class Module1
     {
         int handle = *(int*)source;
         *(int*)dest = handle;
-        rss(handle);
+        FacetIncref((std.locale.facet*)handle);
         return dest;
     }
 

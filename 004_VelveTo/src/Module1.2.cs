@@ -34,7 +34,7 @@ internal partial class Module1
         }
         *(int*)((int)St + 0) = 0;
         *(int*)((int)St + 4) = 0;
-        if (ReadNetIp((global::Selsavio.GkNetwork.CNetIp*)St, arg_InputPackBuffer_))
+        if (ReadNetIp(null, (global::Selsavio.GkNetwork.CNetIp*)St, arg_InputPackBuffer_))
         {
             global::Selsavio.GkNetwork.CNetPort* St2 = (global::Selsavio.GkNetwork.CNetPort*)((int)St + 8);
             *(int*)((int)St2 + 0) = 0;
@@ -289,7 +289,7 @@ internal partial class Module1
         {
             do
             {
-                DestroyConsumerSocketConnection(_First);
+                DestroyConsumerSocketConnection(_Al, _First);
                 _First = (Selsavio.Cfg.CConfigConsumerSocketConnection*)((int)_First + 56);
             }
             while (_First != _Last);
@@ -308,7 +308,7 @@ internal partial class Module1
         {
             do
             {
-                DestroyReportTemplate(_First);
+                DestroyReportTemplate(_Al, _First);
                 _First = (Selsavio.Cfg.CConfigReportTemplate*)((int)_First + 132);
             }
             while (_First != _Last);

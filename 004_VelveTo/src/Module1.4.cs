@@ -127,14 +127,14 @@ internal unsafe partial class Module1
     {
         *(uint*)value = 0u;
         *(uint*)((byte*)value + 4) = 0u;
-        return fln((Selsavio.GkNetwork.CNetIp*)value, *(int*)packer);
+        return fln((Selsavio.GkNetwork.CNetIp*)value, *(RenreTixLib.Misc.InputBufferStream**)packer);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool TryReadNetPort(Selsavio.DataPackerStuff.DataPacker* packer, Selsavio.oo* value)
     {
         *(uint*)value = 0u;
-        return flo((Selsavio.GkNetwork.CNetPort*)value, *(int*)packer);
+        return flo((Selsavio.GkNetwork.CNetPort*)value, *(RenreTixLib.Misc.InputBufferStream**)packer);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -113,7 +113,7 @@ internal partial class Module1
     {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Val1 + 4);
-        gex((CConfigModuleIdentificator*)((byte*)self + 12), _Val2);
+        CopyConstructModuleIdentificator((CConfigModuleIdentificator*)((byte*)self + 12), _Val2);
         return self;
     }
 
@@ -123,7 +123,7 @@ internal partial class Module1
         *(int*)((byte*)self + 4) = *(int*)((byte*)_Val1 + 4);
         CConfigUserActualForWorkPlace* userActual = (CConfigUserActualForWorkPlace*)((byte*)self + 12);
         *(int*)((byte*)userActual + 4) = *(int*)((byte*)_Val2 + 4);
-        InitAgz((EffectVector*)((byte*)userActual + 8), (EffectVector*)((byte*)_Val2 + 8));
+        CopyConstructEffectVector((EffectVector*)((byte*)userActual + 8), (EffectVector*)((byte*)_Val2 + 8));
         return self;
     }
 
@@ -274,7 +274,7 @@ internal partial class Module1
     internal static unsafe CConfigUserActualForWorkPlace* InitUserActual(CConfigUserActualForWorkPlace* self, CConfigUserActualForWorkPlace* source)
     {
         *(int*)((byte*)self + 4) = *(int*)((byte*)source + 4);
-        InitAgz((EffectVector*)((byte*)self + 8), (EffectVector*)((byte*)source + 8));
+        CopyConstructEffectVector((EffectVector*)((byte*)self + 8), (EffectVector*)((byte*)source + 8));
         return self;
     }
 
@@ -995,13 +995,13 @@ internal partial class Module1
             else
             {
                 RenreTixLib.Misc.InputBufferStream* buffer = (RenreTixLib.Misc.InputBufferStream*)*(int*)((byte*)self + 4);
-                result = hmu(*(int*)self, buffer);
+                result = hmu(*(CConfigWorkPlace**)self, buffer);
             }
         }
         else
         {
             RenreTixLib.Misc.InputBufferStream* buffer = (RenreTixLib.Misc.InputBufferStream*)*(int*)((byte*)self + 4);
-            result = hgs(*(int*)self, buffer);
+            result = hgs(*(CConfigWorkPlace**)self, buffer);
         }
         return result;
     }

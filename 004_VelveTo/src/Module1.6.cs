@@ -534,7 +534,7 @@ internal partial class Module1
     if (RealVersion != 0)
       return false;
     InputBufferStream* inputBuffer = *(InputBufferStream**) ((nint) settings + 4);
-    return Module1.ReadWorkPlaceConfig((global::Selsavio.Cfg.CConfigWorkPlace.WorkPlaceConfigBlockA*)(*(CConfigWorkPlace**) settings), inputBuffer);
+    return Module1.hmu(*(CConfigWorkPlace**) settings, inputBuffer);
   }
 
   internal static unsafe bool ReadWorkPlaceRecord(

@@ -672,7 +672,7 @@ internal partial class Module1
     }
     internal unsafe static void ReleaseResultHelper(Selsavio.Thread.CThreadStopException * a)
     {
-        Module1.DestroyResultHelper((Selsavio.TResultStuff.CResultHelper*)a);
+        Module1.DestroyResultHelper((Selsavio.TResultStuff.CResultHelper*)a, 0u);
     }
     internal unsafe static uint GetAvailableSize(RenreTixLib.Misc.InputBufferStream* a)
     {

@@ -695,7 +695,7 @@ internal partial class Module1
 				bool flag3 = (uint)num3 <= (uint)num5;
 				if (flag3)
 				{
-					Module1.CopyNetIpRange((CNetIp*)num, (CNetIp*)num2, (CNetIp*)num4);
+					Module1.CopyNetIpRange((CNetIp*)num, (CNetIp*)num2, (CNetIp*)num4, default(_Nonscalar_ptr_iterator_tag));
 					*(int*)((byte*)_Left + 4) = (*(int*)((byte*)_Right + 4) - *(int*)_Right >> 3) * 8 + *(int*)_Left;
 				}
 				else
@@ -704,7 +704,7 @@ internal partial class Module1
 					if (flag4)
 					{
 						CNetIp* ptr = (CNetIp*)(num5 * 8 + num);
-						Module1.CopyNetIpRange((CNetIp*)num, ptr, (CNetIp*)num4);
+						Module1.CopyNetIpRange((CNetIp*)num, ptr, (CNetIp*)num4, default(_Nonscalar_ptr_iterator_tag));
 						*(int*)((byte*)_Left + 4) = (int)Module1.InsertNetIpRange(_Left, ptr, (CNetIp*)(*(int*)((byte*)_Right + 4)), (CNetIp*)(*(int*)((byte*)_Left + 4)));
 					}
 					else

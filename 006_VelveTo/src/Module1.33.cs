@@ -15,7 +15,7 @@ using VelveTo.SalesManager.RemainingFuelManager.impl;
 using static Selsavio.ISalesFuelTankDataManager;
 using System.Linq;
 using ProblemsDef = Selsavio.SalesManagerAgent.CProblemsDef;
-using SharedHolder = Selsavio.SharedPtr._SharedPtr_Impl.hjc;
+using TankDataHolder = Selsavio.SharedPtr._SharedPtr_Impl.hjc;
 using SharedHandle = Selsavio.SharedPtr._SharedPtr_Impl.hjb;
 using TankDataDocument = Selsavio.SalesManagerAgent.CFuelTankDataDef.CSalesTankDataDocumentStruct;
 using FuelTankDocument = Selsavio.ISalesFuelTankDataManager.CDocumentFuelTankData;
@@ -303,20 +303,20 @@ internal partial class Module1
     // The first slot of every shared pointer holds the reference-counted holder.
     private static unsafe void AssignHolderSlot(void* target, void* source)
     {
-        SharedHolder* incoming = *(SharedHolder**)source;
-        SharedHolder* current = *(SharedHolder**)target;
+        TankDataHolder* incoming = *(TankDataHolder**)source;
+        TankDataHolder* current = *(TankDataHolder**)target;
         if (incoming == current)
         {
             return;
         }
         if (incoming == null)
         {
-            *(SharedHolder**)target = null;
+            *(TankDataHolder**)target = null;
         }
         else
         {
             aohl((int*)incoming);
-            *(SharedHolder**)target = incoming;
+            *(TankDataHolder**)target = incoming;
         }
         ReleaseSharedPointerHolder(current);
     }
@@ -381,17 +381,17 @@ internal partial class Module1
         AssignHolderSlot(target, source);
     }
 
-    internal static unsafe void ReleaseSharedPointerControl(SharedHolder* holder)
+    internal static unsafe void ReleaseSharedPointerControl(TankDataHolder* holder)
     {
         aohl((int*)holder);
     }
 
-    private static unsafe TankDataDocument* DocumentOf(SharedHolder* holder)
+    private static unsafe TankDataDocument* DocumentOf(TankDataHolder* holder)
     {
         return (TankDataDocument*)((byte*)holder + TankDataDocumentOffset);
     }
 
-    internal static unsafe bool ReleaseSharedPointerHolder(SharedHolder* holder)
+    internal static unsafe bool ReleaseSharedPointerHolder(TankDataHolder* holder)
     {
         if (holder == null)
         {
@@ -415,7 +415,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe TankDataDocument* GetTankDataDocument(SharedHolder* holder)
+    internal static unsafe TankDataDocument* GetTankDataDocument(TankDataHolder* holder)
     {
         if (aohk((int*)holder) == 0)
         {
@@ -424,7 +424,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe void ResetTankDataDocumentHolder(SharedHolder* holder)
+    internal static unsafe void ResetTankDataDocumentHolder(TankDataHolder* holder)
     {
         if (holder != null)
         {
@@ -433,13 +433,13 @@ internal partial class Module1
         DeallocateSized(holder, TankDataDocumentHolderSize);
     }
 
-    internal static unsafe void* DeleteTankDataDocumentHolder(SharedHolder* holder, uint flags)
+    internal static unsafe void* DeleteTankDataDocumentHolder(TankDataHolder* holder, uint flags)
     {
         zzu(DocumentOf(holder));
         return DeleteWhenFlagged(holder, flags);
     }
 
-    internal static unsafe void ReleaseTankDataDocumentHolder(SharedHolder* holder)
+    internal static unsafe void ReleaseTankDataDocumentHolder(TankDataHolder* holder)
     {
         zzu(DocumentOf(holder));
     }

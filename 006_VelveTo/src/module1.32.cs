@@ -487,11 +487,6 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static int GetZero()
-	{
-		return 0;
-	}
-
 	internal static unsafe void SetDoubleValue(global::Selsavio.GkTypes.CbtValue* value, double* Val)
 	{
 		*(double*)value = *Val;

@@ -6,132 +6,132 @@ internal unsafe partial class Module1
 {
     internal static CIdActivePayment* CopyRange(CIdActivePayment* first, CIdActivePayment* last, CIdActivePayment* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdPaymentSource* CopyRange(CIdPaymentSource* first, CIdPaymentSource* last, CIdPaymentSource* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdFuelLevelMeter* CopyRange(CIdFuelLevelMeter* first, CIdFuelLevelMeter* last, CIdFuelLevelMeter* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdLmChannel* CopyRange(CIdLmChannel* first, CIdLmChannel* last, CIdLmChannel* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdDepartmentObj* CopyRange(CIdDepartmentObj* first, CIdDepartmentObj* last, CIdDepartmentObj* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdWorkPlace* CopyRange(CIdWorkPlace* first, CIdWorkPlace* last, CIdWorkPlace* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdFiscalReg* CopyRange(CIdFiscalReg* first, CIdFiscalReg* last, CIdFiscalReg* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdPumpChannel* CopyRange(CIdPumpChannel* first, CIdPumpChannel* last, CIdPumpChannel* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdDiscount* CopyRange(CIdDiscount* first, CIdDiscount* last, CIdDiscount* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdComputer* CopyRange(CIdComputer* first, CIdComputer* last, CIdComputer* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdAccessRole* CopyRange(CIdAccessRole* first, CIdAccessRole* last, CIdAccessRole* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdTradeDisplay* CopyRange(CIdTradeDisplay* first, CIdTradeDisplay* last, CIdTradeDisplay* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdGkDocument* CopyRange(CIdGkDocument* first, CIdGkDocument* last, CIdGkDocument* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdBankCardTerminal* CopyRange(CIdBankCardTerminal* first, CIdBankCardTerminal* last, CIdBankCardTerminal* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdGkTerminal* CopyRange(CIdGkTerminal* first, CIdGkTerminal* last, CIdGkTerminal* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdUnitController* CopyRange(CIdUnitController* first, CIdUnitController* last, CIdUnitController* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdBarcodeCollector* CopyRange(CIdBarcodeCollector* first, CIdBarcodeCollector* last, CIdBarcodeCollector* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdBillAcceptor* CopyRange(CIdBillAcceptor* first, CIdBillAcceptor* last, CIdBillAcceptor* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdReport* CopyRange(CIdReport* first, CIdReport* last, CIdReport* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdLocalCard* CopyRange(CIdLocalCard* first, CIdLocalCard* last, CIdLocalCard* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdPinPad* CopyRange(CIdPinPad* first, CIdPinPad* last, CIdPinPad* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdTsTerminal* CopyRange(CIdTsTerminal* first, CIdTsTerminal* last, CIdTsTerminal* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdGoodsCountry* CopyRange(CIdGoodsCountry* first, CIdGoodsCountry* last, CIdGoodsCountry* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdGoodsUnit* CopyRange(CIdGoodsUnit* first, CIdGoodsUnit* last, CIdGoodsUnit* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdGoodsNode* CopyRange(CIdGoodsNode* first, CIdGoodsNode* last, CIdGoodsNode* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static CIdGkArchive* CopyRange(CIdGkArchive* first, CIdGkArchive* last, CIdGkArchive* dest)
     {
-        return CopyRange(first, last, (global::Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(dest), default(std._Nonscalar_ptr_iterator_tag));
+        return CopyRange(first, last, dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static void DestroyRange(std.doi* first, std.doi* last, std.gwn* allocator)
@@ -148,7 +148,7 @@ internal unsafe partial class Module1
     {
         for (byte* item = (byte*)first; item != (byte*)last; item += 60)
         {
-            DestroyValue((aqb*)(item + 12));
+            afws((aqb*)(item + 12));
         }
     }
 
@@ -156,7 +156,7 @@ internal unsafe partial class Module1
     {
         for (byte* item = (byte*)first; item != (byte*)last; item += 68)
         {
-            DestroyValue((iig*)(item + 12));
+            afwt((iig*)(item + 12));
         }
     }
 
@@ -164,7 +164,7 @@ internal unsafe partial class Module1
     {
         for (byte* item = (byte*)first; item != (byte*)last; item += 68)
         {
-            DestroyValue((iij*)(item + 12));
+            afwu((iij*)(item + 12));
         }
     }
 

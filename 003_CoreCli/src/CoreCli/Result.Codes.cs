@@ -44,6 +44,42 @@ namespace CoreCli
         }
 
         /// <summary>
+        /// Below the severity, bits 16 to 27 give the facility that raised the code, as in the
+        /// service's raw codes (0xE402.... comes from facility 0x402). The named failures of
+        /// ResCode are small negative numbers, so all their facility bits are set: they are the
+        /// program's own (user interface) codes, not the service's.
+        /// </summary>
+        private const uint FacilityUi = 0xFFF;
+
+        private uint Facility()
+        {
+            return ((uint) m_Value >> 16) & 0xFFF;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool IsFacilityUi()
+        {
+            return !IsGood() && Facility() == FacilityUi;
+        }
+
+        /// <summary>
+        /// Good, a failure the program itself found (a validation error, see IsFacilityUi), or a
+        /// failure the service reported.
+        /// </summary>
+        public ResultType ResultType
+        {
+            get
+            {
+                if (IsGood())
+                {
+                    return ResultType.Good;
+                }
+
+                return IsFacilityUi() ? ResultType.ValidationError : ResultType.ServiceError;
+            }
+        }
+
+        /// <summary>
         /// A Result tests as a condition (if (Res), if (!Res), Res && ..., Res == false): true when
         /// it is good.
         /// </summary>
@@ -260,6 +296,22 @@ namespace CoreCli
         public static Result WaitingForAnotherProcessEnd { get { return new Result(ResCode.WaitingForAnotherProcessEnd); } }
         public static Result Well { get { return new Result(ResCode.Well); } }
         public static Result Yes { get { return new Result(ResCode.Yes); } }
+    }
+
+    public enum ResultType
+    {
+        Good,
+        ValidationError,
+        ServiceError,
+    }
+
+    public static class ResultTypeExt
+    {
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool IsValidationError(this ResultType Type)
+        {
+            return Type == ResultType.ValidationError;
+        }
     }
 }
 

@@ -475,10 +475,6 @@ namespace VelveTo.Authorization
 		// Names the ObraLix callers use.
 		Configuration_FiscalRegs = 1000,
 		WndCfgTradeChequeTemplate = 1001,
-		Archive = screen_COMMON_ARCHIVE,
-		ArchiveCreationConfirmation = screen_COMMON_ARCHIVECREATIONCONFIRMATION,
 		BackOfficeCfgTerminalEditor = CfgTerminalEditor,
-		SHIFT_SCREEN = screen_OPERATOR_SHIFT,
-		SYSTEM_INIT_SCREEN = screen_COMMON_SYSTEMINIT,
 	};
 }

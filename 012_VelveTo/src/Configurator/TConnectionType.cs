@@ -9,6 +9,5 @@ namespace VelveTo.Configurator
 		,UndefinedConnection = 0,
 		// Names the ObraLix callers use.
 		Tcp = 1000,
-		RS232 = Cable,
 	}
 }

@@ -12,6 +12,7 @@ namespace VelveTo.Configurator
 		,LTEnglish = 1
 		,LTUnknown = 0,
 		// Names the ObraLix callers use.
+		kLanguageNone = LTUnknown,
 		GkLanguageDortebex = 1000,
 		GkLanguageDortebexDisplay = 1001,
 		GkLanguageEnd10 = 1002,
@@ -19,10 +20,5 @@ namespace VelveTo.Configurator
 		GkLanguageEnd10_2 = 1004,
 		GkLanguageEnd11 = 1005,
 		GkLanguageEnd9 = 1006,
-		English = LTEnglish,
-		Georgian = LTGeorgia,
-		Kazakh = LTKazakh,
-		Russian = LTRussian,
-		Uzbek = LTUzbek,
 	}
 }

@@ -7,6 +7,5 @@ namespace VelveTo.Configurator
 		,TMifareScannerPortType_ACR120_Usb = 1
 		,TMifareScannerPortType_None = 0,
 		// Names the ObraLix callers use.
-		Undefined = TMifareScannerPortType_None,
 	}
 }

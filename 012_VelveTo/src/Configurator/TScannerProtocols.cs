@@ -19,6 +19,5 @@ namespace VelveTo.Configurator
 		Lpt = 1002,
 		Undefined_ScannerCommunicator = 1003,
 		Virtual = 1004,
-		Usb = SPUsb,
 	}
 }

@@ -17,13 +17,5 @@ namespace VelveTo.Configurator
 		// Names the ObraLix callers use.
 		Beep_5 = 1000,
 		LegacyPumpIsStarted = 1001,
-		Error = SEError,
-		FiscalRegIsPrinting = SEDemoChequePrinting,
-		FuelingIsStarted = SEPumpStartedFuelling,
-		Information = SEMessage,
-		NozzleIsRemoved = SENozzleUp,
-		NozzleIsReturned = SENozzleDown,
-		StartEditing = SEDataEditing,
-		Warning = SEWarning,
 	}
 }

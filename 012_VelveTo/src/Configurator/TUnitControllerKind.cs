@@ -9,6 +9,5 @@ namespace VelveTo.Configurator
 		,SUCSimplePumpHandler = 1
 		,SUCUndefined = 0,
 		// Names the ObraLix callers use.
-		mobilepay = SUCMobilePay,
 	}
 }

@@ -11,7 +11,5 @@ namespace VelveTo.Configurator
 		,MobilePayAppTypeSolroZoCardsMobile = 1
 		,MobilePayAppTypeUndefined = 0,
 		// Names the ObraLix callers use.
-		Undefine = MobilePayAppTypeUndefined,
-		unknown = MobilePayAppTypeUndefined,
 	}
 }

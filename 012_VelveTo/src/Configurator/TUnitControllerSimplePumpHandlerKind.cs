@@ -7,7 +7,5 @@ namespace VelveTo.Configurator
 		,GKPKStandard = 1
 		,GKPKUndefined = 0,
 		// Names the ObraLix callers use.
-		Rfid = GKPKHandleRfid,
-		Standard = GKPKStandard,
 	}
 }

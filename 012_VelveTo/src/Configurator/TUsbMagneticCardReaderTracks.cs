@@ -9,6 +9,5 @@ namespace VelveTo.Configurator
 		,MCRTAuto = 1
 		,MCRTUndefined = 0,
 		// Names the ObraLix callers use.
-		TRACK_1 = MCRTTrack1,
 	}
 }

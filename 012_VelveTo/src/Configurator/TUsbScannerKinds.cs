@@ -8,6 +8,5 @@ namespace VelveTo.Configurator
 		,USBSKMagneticCardReader = 1
 		,USBSKUndefined = 0,
 		// Names the ObraLix callers use.
-		BARCODE = USBSKBarcodeScanner,
 	}
 }

@@ -25,10 +25,6 @@ namespace VelveTo.GasKitInfo
         LicenceState_DemoMode       = 4,
         // Names the ObraLix callers use.
         Functional = 1000,
-        Full = LicenceState_FullValid,
-        Restricted = LicenceState_Restricted,
-        TOT_DEMO_VERSION = LicenceState_DemoMode,
-        Unknown = LicenceState_Undefine,
     };
 
 
@@ -100,17 +96,6 @@ namespace VelveTo.GasKitInfo
         TLicenceBy = 1009,
         krUz = LicenceRegional_Uzbekistan,
         uz = LicenceRegional_Uzbekistan,
-        KAZAKHSTAN = LicenceRegional_Kazakhstan,
-        LicenceRegional_KAZAKHSTAN = LicenceRegional_Kazakhstan,
-        LicenceRegional_RUSSIA = LicenceRegional_Russia,
-        LicenceRegional_UZBEKISTAN = LicenceRegional_Uzbekistan,
-        RF = LicenceRegional_Russia,
-        RUSSIAN_FEDERATION = LicenceRegional_Russia,
-        TLicenceKz = LicenceRegional_Kazakhstan,
-        TLicenceRu = LicenceRegional_Russia,
-        TLicenceUz = LicenceRegional_Uzbekistan,
-        UZBEKISTAN = LicenceRegional_Uzbekistan,
-        Uzbekistan = LicenceRegional_Uzbekistan,
     };
 
 

@@ -23,6 +23,5 @@ namespace VelveTo.ModulesAgent
         SCGMManualOnlineCheckResponseAppling    = 16,
         // Names the ObraLix callers use.
         CertificateReceived = 1000,
-        Workable = SCGMIdle,
     }
 }

@@ -2413,7 +2413,7 @@ unsafe internal partial class Module1
   internal static extern string fbw(std.IteratorWf* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "feq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void feq(std.IteratorWf* p0, std.IteratorWf* p1, uint p2, uint p3);
+  internal static extern std.IteratorWf* feq(std.IteratorWf* p0, std.IteratorWf* p1, uint p2, uint p3);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fhl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void fhl(void* p0, void* p1);

@@ -328,6 +328,9 @@ namespace Selsavio.GkTypes
         MES_KIND_MISC_ID,
         MES_KIND_FUEL,
         MES_KIND_FUEL_TANK,
+        Invalid,
+        Archive,
+        mkOther,
         eLitre = 1101,
         MEASURE_ERROR = 1001,
       }

@@ -14,7 +14,5 @@ namespace VelveTo.SalesManager
         FuelTransClosed = 9,
         FuelTransError = 10,
         // Names the ObraLix callers use.
-        OVERFILL_STATE = FuelTransOverfill,
-        Overfill = FuelTransOverfill,
     }
 }

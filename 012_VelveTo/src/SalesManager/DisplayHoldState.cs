@@ -16,9 +16,5 @@ namespace VelveTo.SalesManager
         Normal = 1006,
         OWNER = 1007,
         OnHold = 1008,
-        ANOTHER = AnotherOwner,
-        HoldedThis = MeOwner,
-        Mine = MeOwner,
-        NotHolded = NotActive,
     }
 }

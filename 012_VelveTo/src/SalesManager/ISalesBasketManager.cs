@@ -251,24 +251,6 @@ namespace VelveTo.SalesManager
         return_goods = 1021,
         supply = 1022,
         write_off = 1023,
-        FuelDecomeDocument = gkdoc_FuelDecome,
-        FuelIncomeDocument = gkdoc_FuelIncome,
-        GoodInven = gkdoc_GoodsEditGoodsInvent,
-        GoodMove = gkdoc_GoodsEditGoodsTransfer,
-        GoodReprice = gkdoc_GoodsEditGoodsReprice,
-        GoodReturn = gkdoc_GoodsEditGoodsReturn,
-        GoodSupply = gkdoc_GoodsEditGoodsIncome,
-        GoodWriteoff = gkdoc_GoodsEditGoodsDecome,
-        dkCardsDoc = gkdoc_LocalProcessingCards,
-        dkCardsGroupDoc = gkdoc_LocalProcessingGroups,
-        dkCatalogGoodItem = gkdoc_GoodsGoodsList,
-        dkCatalogSupplierItem = gkdoc_GoodsNodesSupplier,
-        dkCountryItem = gkdoc_GoodsCountries,
-        dkDepartmentItem = gkdoc_GoodsDepartments,
-        dkMeasureUnitItem = gkdoc_GoodsUnits,
-        dkStoreItem = gkdoc_GoodsNodesAzs,
-        dkWarehouseItem = gkdoc_GoodsNodesWarehouse,
-        itNone = gkdoc_Undefined,
     }
 
     [Flags]
@@ -304,10 +286,6 @@ namespace VelveTo.SalesManager
         TS_TERMINAL_IN_SCREEN = 1004,
         TS_TERMINAL_OPERATE = 1005,
         TSkipped = 1006,
-        IDLE = TransIdle,
-        NONE = TransUndefined,
-        TS_IDLE = TransIdle,
-        TS_NONE = TransUndefined,
     };
 
     public struct SalesStatusCli

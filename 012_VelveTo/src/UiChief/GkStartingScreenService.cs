@@ -20,11 +20,6 @@ namespace VelveTo.UiChief
     USLastValue = 5,
     // Names the ObraLix callers use.
     Care = 1000,
-    Configurator = USConfigurator,
-    LegacySales = USLegacySales,
-    Pos = USMainMenu,
-    Sales = USSales,
-    Unknown = USUndefined,
   }
 
   [Guid("6B78108B-B21B-474E-92E5-43497B5A3C3A")]

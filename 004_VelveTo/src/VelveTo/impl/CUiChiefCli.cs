@@ -522,7 +522,7 @@ namespace VelveTo.impl
 
 		protected void SetLogLevel()
 		{
-			Selsavio.File.CLogLevelDefinitions.TLogLevel LogLevel = (Selsavio.File.CLogLevelDefinitions.TLogLevel) m_AuthorizationClient.GetConfig()->LogLevel;
+			CoreCli.Log.TLogLevel LogLevel = (CoreCli.Log.TLogLevel) m_AuthorizationClient.GetConfig()->LogLevel;
 			m_Log.GetLoggerObj().SetLogLevel(LogLevel);
 		}
 

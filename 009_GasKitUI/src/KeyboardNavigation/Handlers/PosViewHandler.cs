@@ -1,6 +1,6 @@
 using System.Windows;
 using CoreCli.Log;
-using CoreCs.MethodExt;
+using static CoreCs.MethodExt.EnumearbleExt;
 using VelveTo.Configurator;
 using GasKitUI.Views.Pos;
 using ObraLix.Services.KeyboardNavigation;

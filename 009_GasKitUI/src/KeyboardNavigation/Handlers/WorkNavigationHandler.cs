@@ -8,6 +8,7 @@ using CoreCs.MethodExt;
 using CoreCs.Values.common;
 using VelveTo.Configurator;
 using ObraLix.Models.Pos.Report;
+using static ObraLix.Screens.Navigation.Pos;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.Pos;
 using ObraLix.ViewModels.Sys;
@@ -70,9 +71,9 @@ namespace GasKitUI.KeyboardNavigation.Handlers
       RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Sales, ObraLix.Screens.Navigation.Pos.Sales.Path);
       RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Sale_Transport_Deliver_Submenu, LegacySales.Path);
       RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Local_Processing, LocalProcessing.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Problems, ObraLix.Screens.Navigation.Pos.Problems.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Problems, ObraLix.Screens.Navigation.Pos.ProblemStatuses.Path);
       RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_About, ObraLix.Screens.Navigation.Pos.About.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_SystemInit, ObraLix.Screens.Navigation.Pos.SystemInit.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_SystemInit, ObraLix.Screens.Navigation.Pos.SysInit.Path);
       RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_BankCardTerminals, BankCardTerminals.Path);
       RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Pump_Test_Filling, ObraLix.Screens.Navigation.Pos.PumpTestFilling.Path);
 
@@ -112,7 +113,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
-        TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.XRegReport);
+        TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.XReport);
       }
     }
 
@@ -126,7 +127,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
-        TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.ZRegReport);
+        TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.ZReport);
       }
     }
 
@@ -168,7 +169,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
-        TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.CloseFreeCheque);
+        TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.FreeCheque);
       }
     }
 
@@ -182,7 +183,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
-        TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.OpenBox);
+        TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.OpenCashbox);
       }
     }
 

@@ -14,7 +14,5 @@ namespace VelveTo.Common.Enums
 		MTGkMngrServer,
 		// Names the ObraLix callers use.
 		ModuleBankCardTerminal = 1001,
-		Dbs = MTGkDBaseServer,
-		Sales = MTGkSalesServer,
 	};
 }

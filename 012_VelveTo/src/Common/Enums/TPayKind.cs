@@ -7,8 +7,5 @@ namespace VelveTo.Common.Enums
 		PAY_NON_CASH,
 		PAY_AUTO,
 		// Names the ObraLix callers use.
-		Cash = PAY_CASH,
-		No = PAY_INVALID,
-		NonCash = PAY_NON_CASH,
 	};
 }

@@ -13,7 +13,5 @@ namespace VelveTo.Common.Enums
 		// Names the ObraLix callers use.
 		Allowed = 1000,
 		Halt = 1001,
-		Full = STORNO_FULL,
-		Partial = STORNO_PARTIAL,
 	};
 }

@@ -55,9 +55,6 @@ namespace VelveTo.SalesManager.BasketManager
 		BankCardAuthorizationIdle = 1, // Банковская карта: Терминал запущен, ожидается выполнение запроса
 		BankCardAuthorizationUndefined = 0, // Банковская карта: Неопределено
 		// Names the ObraLix callers use.
-		BCAS_ENTER_PIN = BankCardAuthorizationPinCodeInput,
-		BCAS_IN_PROGRESS = BankCardAuthorizationInProgress,
-		BCAS_QR_CODE = BankCardAuthorizationQRCodeView,
 	} // IGkBankCardAuthorizationProgress.TBankCardAuthorizationProgressStates
 
 	public enum TSolroZoCardsTypes
@@ -68,10 +65,6 @@ namespace VelveTo.SalesManager.BasketManager
 		SolroZoCardsTypeDiscount = 2,
 		SolroZoCardsTypeId = 1,
 		// Names the ObraLix callers use.
-		DISCOUNT = SolroZoCardsTypeDiscount,
-		FUEL_FOUND = SolroZoCardsTypeFuelLimit,
-		MONEY_FUND = SolroZoCardsTypeMoneyFund,
-		NoType = SolroZoCardsTypeUndefined,
 	} // IGkSolroZoCardAuthorizationParams.TSolroZoCardsTypes
 
 	public enum TSalesBasketNotifyConfirmButtons

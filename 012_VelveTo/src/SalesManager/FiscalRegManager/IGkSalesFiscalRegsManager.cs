@@ -54,12 +54,6 @@ namespace VelveTo.SalesManager.FiscalRegManager
     OrgtaxTotalTurnoverTax = 1002,
     OrgtaxTotalTurnoverTaxUserReport = 1003,
     OrgtaxTotalTurnoverTaxUserReportWithoutVat = 1004,
-    OrgtaxENVD = FRFnsTaxSystemRusEnvd,
-    OrgtaxESHD = FRFnsTaxSystemRusEsn,
-    OrgtaxGeneral = FRFnsTaxSystemRusOsn,
-    OrgtaxPatent = FRFnsTaxSystemRusPsn,
-    OrgtaxUSN_Income = FRFnsTaxSystemRusUsnInc,
-    OrgtaxUSN_IncomeOutcome = FRFnsTaxSystemRusUsnIncOut,
   };
 
   public enum TFnsPayItemTypes // Признак предмета расчета
@@ -131,9 +125,6 @@ namespace VelveTo.SalesManager.FiscalRegManager
     QUAN_PURE = 1005,
     Unknown = 1006,
     Year = 1007,
-    KILLOGRAMM = FnsUnits_Kilogramms,
-    LITRE = FnsUnits_Liters,
-    TypeNone = FnsUnits_Undefined,
   };
 
   public enum TOfdCorrection12Type // Тип корректировочного чека второй версии в соответствии с ФФД 1.1
@@ -142,7 +133,6 @@ namespace VelveTo.SalesManager.FiscalRegManager
     OC12TStorno = 2, // Чек расхода
     // Names the ObraLix callers use.
     Selfmade = 1000,
-    Stornoation = OC12TStorno,
   };
 
   public enum TOfdCorrection105Type // Тип корректировочного чека версии 1.05

@@ -97,7 +97,7 @@ namespace ObraLix.Models.Helpers
             this MeasureData<T> Data,
             CurrencyHelperThreadSafe CurrencyHelper )
         {
-            if (Data.Measure != Measures.undefined)
+            if (Data.Measure != Measures.Undefined)
                 return Data;
 
             return Data.WithDoubleMeasure( CurrencyHelper.GetCurrencyMeasure( ), Measures.amount_of_money );
@@ -107,12 +107,12 @@ namespace ObraLix.Models.Helpers
         {
             switch (SystemCurrency)
             {
-                case TCurrencies.tcr_US:
-                    return Measures.dollar;
-                case TCurrencies.tcr_EUR:
-                    return Measures.euro;
-                case TCurrencies.tcr_RUS_WITH_PENNI:
-                    return Measures.rub;
+                case TCurrencies.GK_MONEY_CFG_USD:
+                    return Measures.Usd;
+                case TCurrencies.GK_MONEY_CFG_EURO:
+                    return Measures.Euro;
+                case TCurrencies.GK_MONEY_CFG_RUS_RUB:
+                    return Measures.RusRub;
                 case TCurrencies.tcr_RUS_WITHOUT_PENNI:
                     return Measures.wholerub;
                 case TCurrencies.tcr_H_RUS_WITH_PENNI:
@@ -123,12 +123,12 @@ namespace ObraLix.Models.Helpers
                     return Measures.discountry;
                 case TCurrencies.tcr_ARMENIA:
                     return Measures.dolar_armenia;
-                case TCurrencies.tcr_KAZAHSTAN:
-                    return Measures.kazahstan;
+                case TCurrencies.GK_MONEY_CFG_KAZ_TENGE:
+                    return Measures.KazTenge;
                 case TCurrencies.tcr_UKRAINE:
                     return Measures.griven_ukraine;
-                case TCurrencies.tcr_BELORUSSIA:
-                    return Measures.belarus_ruble;
+                case TCurrencies.GK_MONEY_CFG_BEL_RUB:
+                    return Measures.BelRub;
                 case TCurrencies.tcr_MOLDAVIA:
                     return Measures.moldova;
                 case TCurrencies.tcr_LITVA:
@@ -137,10 +137,10 @@ namespace ObraLix.Models.Helpers
                     return Measures.eston;
                 case TCurrencies.tcr_LATVIA:
                     return Measures.latvia;
-                case TCurrencies.tcr_KIRGIZIA:
-                    return Measures.kyrgyz;
-                case TCurrencies.tcr_UZBEKISTANA:
-                    return Measures.uzbek;
+                case TCurrencies.GK_MONEY_CFG_KIRGIZ_SOM:
+                    return Measures.KirgizSom;
+                case TCurrencies.GK_MONEY_CFG_UZBEK_SUM_2:
+                    return Measures.UzbekSum2;
                 case TCurrencies.tcr_ALBANIA:
                     return Measures.albania;
                 case TCurrencies.tcr_HORVATIA:
@@ -149,10 +149,10 @@ namespace ObraLix.Models.Helpers
                     return Measures.germany;
                 case TCurrencies.tcr_CHINA:
                     return Measures.china;
-                case TCurrencies.tcr_NO:
-                    return Measures.undefined;
+                case TCurrencies.GK_MONEY_CFG_UNDEFINED:
+                    return Measures.Undefined;
                 default:
-                    return Measures.undefined;
+                    return Measures.Undefined;
             }
         }
     }

@@ -68,12 +68,12 @@ namespace ObraLix.Services.StartingScreen {
         public bool IsPosScreen {
             get {
                 switch (StartingScreen) {
-                    case TUserScreen.Pos:
-                    case TUserScreen.Sales:
-                    case TUserScreen.LegacySales:
+                    case TUserScreen.USMainMenu:
+                    case TUserScreen.USSales:
+                    case TUserScreen.USLegacySales:
                         return true;
 
-                    case TUserScreen.Configurator:
+                    case TUserScreen.USConfigurator:
                         return false;
 
                     default: // Unknown
@@ -122,7 +122,7 @@ namespace ObraLix.Services.StartingScreen {
             Result res;
 
             switch (StartingScreen) {
-                case TUserScreen.LegacySales:
+                case TUserScreen.USLegacySales:
                     if(m_GasKitNavigation.CurrentScreen.Value is ILegacySalesScreen) {
                         return ResCode.ScreenAlreadyCreated;
                     }
@@ -135,7 +135,7 @@ namespace ObraLix.Services.StartingScreen {
 
                     break;
 
-                case TUserScreen.Sales:
+                case TUserScreen.USSales:
                     res = m_GasKitNavigation.Window.Pos.Sales();
                     Logs.Info(m_Log, "Navigate to Sales: {0}", res);
 
@@ -145,7 +145,7 @@ namespace ObraLix.Services.StartingScreen {
 
                     break;
 
-                case TUserScreen.Pos:
+                case TUserScreen.USMainMenu:
                     res = m_GasKitNavigation.Window.Pos.Pos();
                     Logs.Info(m_Log, "Navigate to MainMenu: {0}", res);
 
@@ -155,7 +155,7 @@ namespace ObraLix.Services.StartingScreen {
 
                     break;
 
-                case TUserScreen.Configurator:
+                case TUserScreen.USConfigurator:
                     res = m_GasKitNavigation.Window.Cfg.Configuration();
                     Logs.Info(m_Log, "Navigate to Configuration: {0}", res);
                     break;
@@ -240,16 +240,16 @@ namespace ObraLix.Services.StartingScreen {
 
         void NavigateToStartingScreen() {
             switch (StartingScreen) {
-                case TUserScreen.Pos:
-                case TUserScreen.Sales:
-                case TUserScreen.LegacySales:
+                case TUserScreen.USMainMenu:
+                case TUserScreen.USSales:
+                case TUserScreen.USLegacySales:
                     Result res = NavigateToCurrentStartingScreen(true);
                     if(Logs.IsInfo(m_Log)) {
                         Logs.Info(m_Log, "Navigate to SystemInit: {0}", res);
                     }
                     break;
 
-                case TUserScreen.Configurator:
+                case TUserScreen.USConfigurator:
                     res = m_GasKitNavigation.Window.Cfg.Configuration();
                     if(Logs.IsInfo(m_Log)) {
                         Logs.Info(m_Log, "Navigate to Configuration: {0}", res);
@@ -290,7 +290,7 @@ namespace ObraLix.Services.StartingScreen {
 
             TUserScreen startingScreen = m_GkStartingScreenService.GetStartingScreen(m_AccessManager.UserId.GetVal());
 
-            if(startingScreen == TUserScreen.Unknown) {
+            if(startingScreen == TUserScreen.USUndefined) {
                 if(Logs.IsTrace(m_Log)) {
                     Logs.Trace(m_Log, "StartingScreen is not set");
                 }

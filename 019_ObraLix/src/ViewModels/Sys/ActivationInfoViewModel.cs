@@ -77,16 +77,16 @@ public class ActivationInfoViewModel : GkViewModelBase
 
       switch( GasKitInfo.GasKitLicenceState )
       {
-         case TLicenceState.Full:
+         case TLicenceState.LicenceState_FullValid:
             return ActivationStatus.FullWorkMode;
 
          case TLicenceState.Functional:
             return ActivationStatus.FunctionalTemporaryValidMode;
 
-         case TLicenceState.Restricted:
+         case TLicenceState.LicenceState_Restricted:
             return ActivationStatus.RestrictedWorkMode;
 
-         case TLicenceState.Unknown:
+         case TLicenceState.LicenceState_Undefine:
          default:
             if( IsOnlineCheckFailed(GasKitInfo) )
             {
@@ -110,7 +110,7 @@ public class ActivationInfoViewModel : GkViewModelBase
 
    private static Boolean IsOnlineCheckFailed( IGasKitInfo GasKitInfo )
    {
-      if( GasKitInfo.GasKitLicenceState != TLicenceState.Unknown )
+      if( GasKitInfo.GasKitLicenceState != TLicenceState.LicenceState_Undefine )
       {
          return false;
       }

@@ -214,7 +214,7 @@ namespace ObraLix.ViewModels.Sys
 
     private Result CanExecuteBack()
     {
-      return CurrentState.GetVal() == TActivationState.Workable ? Result.Ok : Result.NotOk;
+      return CurrentState.GetVal() == TActivationState.SCGMIdle ? Result.Ok : Result.NotOk;
     }
 
     private Result OnBackExecute()
@@ -237,7 +237,7 @@ namespace ObraLix.ViewModels.Sys
     {
       if (m_ConfigurationManager.IsFirstLaunch.GetVal())
         return Result.NotOk;
-      if (CurrentState.GetVal() != TActivationState.Workable)
+      if (CurrentState.GetVal() != TActivationState.SCGMIdle)
         return Result.NotOk;
       return !string.IsNullOrEmpty(Data.LicenceCode) ? Result.Ok : Result.NotOk;
     }
@@ -280,7 +280,7 @@ namespace ObraLix.ViewModels.Sys
     )
     {
       m_OperationInProgress.Value = !(m_ActivationScreen.ActivationClient.ActivationState.GetVal() ==
-                                      TActivationState.Workable);
+                                      TActivationState.SCGMIdle);
 
       m_DispatcherService.Invoke(() =>
       {

@@ -50,7 +50,7 @@ namespace ObraLix.ViewModels.Sys
             get
             {
                 return m_GasKitInfo == null
-                       || m_GasKitInfo.GasKitLicenceState == VelveTo.GasKitInfo.TLicenceState.TOT_DEMO_VERSION;
+                       || m_GasKitInfo.GasKitLicenceState == VelveTo.GasKitInfo.TLicenceState.LicenceState_DemoMode;
             }
         }
 

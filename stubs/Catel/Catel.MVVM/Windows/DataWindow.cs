@@ -38,6 +38,11 @@ namespace Catel.Windows
         private bool m_IsInitialized;
         private bool m_ClosingFromViewModel;
 
+        public DataWindow()
+            : this(DataWindowMode.Custom)
+        {
+        }
+
         public DataWindow(DataWindowMode mode)
             : this(null, mode)
         {

@@ -48,6 +48,9 @@ namespace Catel.Windows.Controls
 
         public IViewModel ViewModel => m_ViewModel;
 
+        /// <summary>When set, the control builds no view model: one that is its DataContext is taken as it is.</summary>
+        public bool PreventViewModelCreation { get; set; }
+
         protected virtual void OnLoaded(EventArgs e)
         {
         }
@@ -99,6 +102,11 @@ namespace Catel.Windows.Controls
             if (m_ViewModel != null && !m_ViewModel.IsClosed && ReferenceEquals(dataContext, m_ViewModelDataContext))
                 return;
 
+            if (PreventViewModelCreation)
+            {
+                SetViewModel(dataContext as IViewModel, dataContext, dataContext is IViewModel);
+                return;
+            }
             var viewModelType = ViewModelHost.ResolveViewModelType(GetType());
             if (viewModelType == null)
             {

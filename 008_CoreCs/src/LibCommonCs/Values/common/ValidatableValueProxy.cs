@@ -9,7 +9,7 @@ using ObraLix.Models.Common;
 
 namespace LibCommonCs.Values.common
 {
-    public class ValidatableValueProxy<TTarget, TSource> : ModelBase, IValidatableValue<TTarget>
+    public class ValidatableValueProxy<TTarget, TSource> : ModelBase, IValidatableValue<TTarget>, IDisposable
     {
 
         #region Init & Dispose

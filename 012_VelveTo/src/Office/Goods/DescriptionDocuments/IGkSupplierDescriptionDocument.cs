@@ -19,11 +19,5 @@ namespace VelveTo.Office.Goods.DescriptionDocuments
         UGIYear = 1,
         UGIUndefined = 0,
         // Names the ObraLix callers use.
-        HalfYear = UGIHalfYear,
-        Month = UGIOneMonth,
-        None = UGIUndefined,
-        ThreeMonths = UGIThreeMonths,
-        TwoMonths = UGITwoMonths,
-        Year = UGIYear,
     }
 }

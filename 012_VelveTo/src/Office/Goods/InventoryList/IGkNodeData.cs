@@ -36,12 +36,5 @@ namespace VelveTo.Office.Goods.InventoryList
         NtProviders = 1007,
         Suppliers = 1008,
         Warehouses = 1009,
-        NT_SUPPLIER = Supplier,
-        NT_WAREHOUSE = Warehouse,
-        NtNone = Undefined,
-        NtProvider = Supplier,
-        NtStore = AZS,
-        POSSale = Sale,
-        Station = AZS,
     }
 }

@@ -19,9 +19,6 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager
 		// Names the ObraLix callers use.
 		CARDS_GROUP_IS_INVALID = 1000,
 		CARD_LIMIT_TYPE_INVALID = 1001,
-		CARD_NUMBER_DUPLICATED = NumberDuplicated,
-		CARD_NUMBER_IS_EMPTY = NumberNotSet,
-		INVALID_CARD_FIELDS_COUNT = WrongFormat,
 	}
 
 	// Интерфейс объекта "Пластик на продажу"

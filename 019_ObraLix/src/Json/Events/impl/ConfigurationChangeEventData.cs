@@ -19,7 +19,7 @@ namespace ObraLix.Json.Events.impl
         /// <summary>
         ///   Тип события.
         /// </summary>
-        public EventType EventType { get { return EventType.ConfigChange; } }
+        public EventType EventType { get { return EventType.dbevent_ET_CFG; } }
 
         
         /// <summary>

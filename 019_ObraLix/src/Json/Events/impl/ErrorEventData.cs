@@ -19,7 +19,7 @@ namespace ObraLix.Json.Events.impl
         /// <summary>
         ///   Тип события.
         /// </summary>
-        public EventType EventType { get { return EventType.Error; } }
+        public EventType EventType { get { return EventType.dbevent_ET_ER; } }
 
         /// <summary>
         /// Код ошибки.

@@ -16,7 +16,7 @@ namespace ObraLix.Json.Events.impl
         /// <summary>
         ///   Тип события.
         /// </summary>
-        public EventType EventType { get { return EventType.FuelIncomeСorrection; } }
+        public EventType EventType { get { return EventType.dbevent_ET_IFC; } }
 
         /// <summary>
         /// Номер РВС

@@ -16,7 +16,7 @@ namespace ObraLix.Json.Events.impl
         /// <summary>
         ///   Тип события.
         /// </summary>
-        public EventType EventType { get { return EventType.FuelIncome; } }
+        public EventType EventType { get { return EventType.dbevent_ET_IF; } }
 
         /// <summary>
         /// Номер РВС

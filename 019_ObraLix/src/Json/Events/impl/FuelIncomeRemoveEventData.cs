@@ -14,7 +14,7 @@ namespace ObraLix.Json.Events.impl
         /// <summary>
         ///   Тип события.
         /// </summary>
-        public EventType EventType { get { return EventType.FuelIncomeRemove; } }
+        public EventType EventType { get { return EventType.dbevent_ET_IFD; } }
         
     }//FuelIncomeRemoveEventData
 }

@@ -17,7 +17,7 @@ namespace ObraLix.Json.Events.impl
         /// <summary>
         /// Тип события.
         /// </summary>
-        public EventType EventType { get { return EventType.LevelMeter; } }
+        public EventType EventType { get { return EventType.dbevent_ET_LM; } }
 
         /// <summary>
         /// Номер РВС

@@ -8,7 +8,7 @@ namespace ObraLix.Json.Events.impl
     [DataContract]
     public class PumpStartEventData : IPumpStartEventData, IJsonEventData
     {
-        public EventType EventType { get { return EventType.PumpStart; } }
+        public EventType EventType { get { return EventType.dbevent_ET_PS; } }
         [DataMember(Name = "Basket")]
         public int? Basket { get; set; }
         [DataMember(Name = "TID")]

@@ -6,6 +6,6 @@ namespace ObraLix.Json.Events.impl
     [DataContract]
     public class ShiftInEventData : IShiftInEventData, IJsonEventData
     {
-        public EventType EventType { get { return EventType.ShiftIn; } }
+        public EventType EventType { get { return EventType.dbevent_ET_USI; } }
     }
 }

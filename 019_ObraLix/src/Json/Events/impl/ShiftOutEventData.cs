@@ -6,6 +6,6 @@ namespace ObraLix.Json.Events.impl
     [DataContract]
     public class ShiftOutEventData : IShiftOutEventData, IJsonEventData
     {
-        public EventType EventType { get { return EventType.ShiftOut; } }
+        public EventType EventType { get { return EventType.dbevent_ET_USO; } }
     }
 }

@@ -6,6 +6,6 @@ namespace ObraLix.Json.Events.impl
     [DataContract]
     public class UserLogInEventData : IUserLogInEventData, IJsonEventData
     {
-        public EventType EventType { get { return EventType.UserLogIn; } }
+        public EventType EventType { get { return EventType.dbevent_ET_UI; } }
     }
 }

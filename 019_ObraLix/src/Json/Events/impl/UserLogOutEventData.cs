@@ -6,6 +6,6 @@ namespace ObraLix.Json.Events.impl
     [DataContract]
     public class UserLogOutEventData : IUserLogOutEventData, IJsonEventData
     {
-        public EventType EventType { get { return EventType.UserLogOut; } }
+        public EventType EventType { get { return EventType.dbevent_ET_UO; } }
     }
 }

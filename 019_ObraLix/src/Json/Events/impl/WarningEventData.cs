@@ -6,7 +6,7 @@ namespace ObraLix.Json.Events.impl
     [DataContract]
     public class WarningEventData : IWarningEventData
     {
-        public EventType EventType { get { return EventType.WARNING; } }
+        public EventType EventType { get { return EventType.dbevent_ET_WR; } }
 
         [DataMember(Name = "Code")]
         public int Code { get; set; }

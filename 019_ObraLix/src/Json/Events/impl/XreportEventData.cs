@@ -8,7 +8,7 @@ namespace ObraLix.Json.Events.impl
     [DataContract]
     public class XreportEventData : IXreportEventData
     {
-        public EventType EventType { get { return EventType.X_REPORT; } }
+        public EventType EventType { get { return EventType.dbevent_ET_KX; } }
 
         [DataMember(Name = "FRID")]
         public int FiscalRegId { get; set; }

@@ -8,7 +8,7 @@ namespace ObraLix.Json.Events.impl
     [DataContract]
     public class ZreportEventData : IZreportEventData
     {
-        public EventType EventType { get { return EventType.Z_REPORT; } }
+        public EventType EventType { get { return EventType.dbevent_ET_KZ; } }
 
         [DataMember(Name = "FRID")]
         public int FiscalRegId { get; set; }

@@ -11,7 +11,7 @@ namespace ObraLix.Models.Pos.Fuel
 
 		public System.Collections.Generic.IList<Result> ValidationResult { get { return new CoreCli.Result[0]; } }
 		public double? Value { get { return null; } }
-		public CoreCs.Units.common.v2.Measures Measure { get { return CoreCs.Units.common.v2.Measures.None; } }
+		public CoreCs.Units.common.v2.Measures Measure { get { return CoreCs.Units.common.v2.Measures.Undefined; } }
 		public int? DefaultDecimalPrecision { get { return null; } }
 		public double? Min { get { return null; } }
 		public double? Max { get { return null; } }

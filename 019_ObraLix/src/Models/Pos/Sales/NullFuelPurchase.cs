@@ -551,7 +551,7 @@ namespace ObraLix.Models.Pos.Sales
         {
             get
             {
-                return TTransStatus.TS_NONE;
+                return TTransStatus.TransUndefined;
             }
         }
 

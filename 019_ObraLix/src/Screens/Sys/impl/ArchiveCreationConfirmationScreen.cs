@@ -8,7 +8,7 @@ namespace ObraLix.Screens.Sys.impl
     public class ArchiveCreationConfirmationScreen : GkScreenBase, IArchiveCreationConfirmationScreen
     {
         public ArchiveCreationConfirmationScreen(ILog Log)
-            : base(VelveTo.Authorization.UiScreens.ArchiveCreationConfirmation, Log)
+            : base(VelveTo.Authorization.UiScreens.screen_COMMON_ARCHIVECREATIONCONFIRMATION, Log)
         {
             SetCanOpen(Result.Succeeded);
         }

@@ -10,7 +10,7 @@ namespace ObraLix.Screens.Sys.impl
     public class ArchiveScreen : ScreenWithNavigation, IArchiveScreen
     {
         public ArchiveScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, VelveTo.Authorization.UiScreens.Archive, Log)
+            : base(GasKitNavigation, VelveTo.Authorization.UiScreens.screen_COMMON_ARCHIVE, Log)
         {
         }
 

@@ -107,7 +107,7 @@ namespace ObraLix.Services.GoodsExcelService.Comon
             {
                 double val;
                 return double.TryParse(CellData.Data.ToString(), out val) ? (double?)val : null;
-            }, V => new Quantity().WithValue(V).WithMeasure(Measures.Volume));
+            }, V => new Quantity().WithValue(V).WithMeasure(Measures.VolumeLiter));
         }
 
         #endregion

@@ -12,6 +12,7 @@ using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.factories;
 using LibCommonCs.Values.ValueEditor.factories;
 using LibCsMvvm.Commands;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.BankCardTerminal
 {
@@ -62,7 +63,7 @@ namespace ObraLix.ViewModels.Configuration.BankCardTerminal
 
 			RegisterCommand(AddAndOpenModuleEditor = ItemEditorCommandFactory.Create(m_ModuleConfigurator, Module => GasKitNavigation.Window.Cfg.Module(Module), "AddAndOpenModuleEditor")
 				.OnItemAdded(BankCardTerminal.SetModuleId)
-				.OnItemAdded(M => M.SetModuleType(TModuleTypes.ModuleBankCardTerminal))
+				.OnItemAdded(M => M.SetModuleType(TModuleTypes.MTGkTerminal))
 				.CheckCanEdit(BankCardTerminal.ModuleId)
 				.CheckItemDeleted(BankCardTerminal)
 				.Build());

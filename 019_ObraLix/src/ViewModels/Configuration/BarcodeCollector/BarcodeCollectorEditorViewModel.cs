@@ -25,6 +25,7 @@ using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories;
 using LibCommonCs.Values.ValueEditor;
 using LibCommonCs.Values.ValueEditor.factories;
 using LibCsMvvm.Commands;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.BarcodeCollector
   {

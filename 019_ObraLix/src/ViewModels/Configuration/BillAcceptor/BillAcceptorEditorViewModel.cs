@@ -22,6 +22,7 @@ using ObraLix.ViewModels.Configuration.Helpers;
 using LibCommonCs.Values.ValueEditor.factories;
 using LibCsMvvm.Commands;
 using LibCsMvvm.ViewModels;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.BillAcceptor
 {

@@ -24,6 +24,7 @@ using ObraLix.ViewModels.Helpers;
 using ObraLix.ViewModels.Helpers.impl;
 using VelveTo.GasKitInfo;
 using LibCsMvvm.Commands;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.FiscalReg
 {
@@ -596,7 +597,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg
 		{
 			get
 			{
-				return m_GasKitInfo.GetLicenceRegional == TLicenceRegional.RF;
+				return m_GasKitInfo.GetLicenceRegional == TLicenceRegional.LicenceRegional_Russia;
 			}
 		}
 

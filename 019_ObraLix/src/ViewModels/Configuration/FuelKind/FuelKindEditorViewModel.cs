@@ -54,24 +54,24 @@ using CoreCli;
         
         public bool IsRussiaRegional
         {
-            get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_RUSSIA; }
+            get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Russia; }
         }
 
         public bool IsUzbekistanRegional
         {
-            get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_UZBEKISTAN; }
+            get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Uzbekistan; }
         }
 
         public bool IsKazakhstanRegional
         {
-            get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_KAZAKHSTAN; }
+            get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Kazakhstan; }
         }
 
         public bool IsTaxSystemVisible
         {
             get
             {
-                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_RUSSIA
+                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Russia
                     || m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_MOLDOVA;
             }
         }

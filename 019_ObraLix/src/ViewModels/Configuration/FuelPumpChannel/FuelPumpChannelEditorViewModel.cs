@@ -16,6 +16,7 @@ using ObraLix.Screens.Navigation;
 using ObraLix.Services.Message;
 using VelveTo.Common.Enums;
 using LibCsMvvm.Commands;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.FuelPumpChannel
 {
@@ -255,7 +256,7 @@ namespace ObraLix.ViewModels.Configuration.FuelPumpChannel
 				.Create(m_ModuleConfigurator, Module => GasKitNavigation.Window.Cfg.Module(Module), "AddAndOpenModuleEditor") // команда добавления + открытия формы редактирования
 				.OnItemAdded(Module =>
 				{
-					Module.SetModuleType(TModuleTypes.Fuelpump);
+					Module.SetModuleType(TModuleTypes.MTGkFPumpServer);
 				})
 				.OnItemAdded(m_FuelPumpChannel.SetModuleId)
 				.CheckCanEdit(m_FuelPumpChannel.ModuleId)

@@ -4,6 +4,7 @@ using VelveTo.Common.Enums;
 using ObraLix.Models.Configuration.Module;
 using Catel;
 using System.Collections.ObjectModel;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.Helpers
     {

@@ -19,6 +19,7 @@ namespace ObraLix.ViewModels.Configuration.LevelMeterChannel
     using ObraLix.ViewModels.Configuration.Helpers;
 	using LibCommonCs.Values.ValueEditor.factories;
 	using LibCsMvvm.Commands;
+	using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 	public class LevelMeterChannelEditorViewModel : FindableConfiguratorViewModelBase<ILevelMeterChannel, CLevelMeterChannel>
 	{
@@ -50,7 +51,7 @@ namespace ObraLix.ViewModels.Configuration.LevelMeterChannel
 			IsExtendedComPortParams = ValueEditorFactory.Create(m_LevelMeterChannel.IsExtendedComPortParams, param => m_LevelMeterChannel.SetIsExtendedComPortParams(param), "LevelMeterChannel_IsExtendedComPortParams").Async().Build();
 
 			AddAndOpenModuleEditor = ItemEditorCommandFactory.Create(m_ModuleConfigurator, Module => GasKitNavigation.Window.Cfg.Module(Module), "AddAndOpenModuleEditor")
-				.OnItemAdded(M => M.SetModuleType(TModuleTypes.LevelMeter))
+				.OnItemAdded(M => M.SetModuleType(TModuleTypes.MTGkFTankServer))
 				.OnItemAdded(m_LevelMeterChannel.SetModuleId)
 				.CheckCanEdit(m_LevelMeterChannel.ModuleId)
 				.CheckItemDeleted(m_LevelMeterChannel)

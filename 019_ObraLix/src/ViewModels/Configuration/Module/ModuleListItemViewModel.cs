@@ -6,6 +6,7 @@ using ObraLix.Models.Common;
 using ObraLix.Models.Configuration.Computer;
 using ObraLix.Models.Configuration.Module;
 using ObraLix.ViewModels.Commands.factories;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.Module
 {

@@ -16,6 +16,7 @@ using ObraLix.ViewModels.Commands.factories;
 using ObraLix.Models.Configuration.Module;
 using ObraLix.Models.Configuration.PinPad;
 using ObraLix.Models.Configuration.PinPad.Params;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.PinPad
 {

@@ -25,6 +25,7 @@ using CoreCs.Builders;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories;
 using LibCsMvvm.Commands;
 using ObraLix.Services.GkStatus;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 
 namespace ObraLix.ViewModels.Configuration.Scanner {
@@ -60,7 +61,7 @@ namespace ObraLix.ViewModels.Configuration.Scanner {
 
             RegisterCommand(AddAndOpenModuleEditor = ItemEditorCommandFactory
                 .Create(m_ModuleConfigurator, Module => GasKitNavigation.Window.Cfg.Module(Module), "AddAndOpenModuleEditor")
-                    .OnItemAdded(M => M.SetModuleType(TModuleTypes.Scanner))
+                    .OnItemAdded(M => M.SetModuleType(TModuleTypes.MTGkTradeEqServer))
                     .OnItemAdded(Scanner.SetModuleId)
                     .CheckCanEdit(Scanner.ModuleId)
                     .CheckItemDeleted(Scanner)
@@ -140,7 +141,7 @@ namespace ObraLix.ViewModels.Configuration.Scanner {
                 return ResCode.CommandForbidden_ValuesWasNotSet;
             }
 
-            if (Scanner.Protocol.GetVal() == TScannerProtocols.Usb) {
+            if (Scanner.Protocol.GetVal() == TScannerProtocols.SPUsb) {
                 return ResCode.CommandForbidden_ValuesWasNotSet;
             }
 
@@ -157,7 +158,7 @@ namespace ObraLix.ViewModels.Configuration.Scanner {
                 return ResCode.CommandForbidden_WrongModel;
             }
 
-            if(Scanner.Protocol.GetVal() != TScannerProtocols.Usb) {
+            if(Scanner.Protocol.GetVal() != TScannerProtocols.SPUsb) {
                 return ResCode.CommandForbidden_ValuesWasNotSet;
             }
 

@@ -557,11 +557,11 @@ namespace ObraLix.ViewModels.Configuration.Station
 				TCurrencies.GkCurrencyINR,
 				TCurrencies.GkCurrencyISK,
 				TCurrencies.GkCurrencyITL,
-				TCurrencies.GkCurrencyJPY,
+				TCurrencies.GK_MONEY_CFG_JPY,
 				TCurrencies.GkCurrencyKRW,
 				TCurrencies.GkCurrencyLUF,
-				TCurrencies.GkCurrencyUSD,
-				TCurrencies.GkCurrencyEUR
+				TCurrencies.GK_MONEY_CFG_USD,
+				TCurrencies.GK_MONEY_CFG_EURO
 			};
 
 			Currencies = AsyncItemsCollectionViewFactory.Create<TCurrencies?, TCurrencies?>(

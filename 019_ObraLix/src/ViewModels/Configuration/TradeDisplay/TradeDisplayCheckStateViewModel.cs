@@ -128,7 +128,7 @@ namespace ObraLix.ViewModels.Configuration.TradeDisplay
                 break;
             }
 
-            case VelveTo.Configurator.TTradeDisplayProtocols.Epson:
+            case VelveTo.Configurator.TTradeDisplayProtocols.TDPEpson:
             {
                 TestStringIsEnabled = true;
                 break;

@@ -15,6 +15,7 @@ using VelveTo.Common.Enums;
 using LibCsMvvm.Commands;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.TradeDisplay
 {
@@ -84,7 +85,7 @@ namespace ObraLix.ViewModels.Configuration.TradeDisplay
         AddAndOpenModuleEditor  = ItemEditorCommandFactory
                                   .Create( m_ModuleConfigurator, (Module) => GasKitNavigation.Window.Cfg.Module( Module ), "AddAndOpenModuleEditor" )
                                   .OnItemAdded( m_TradeDisplay.SetModuleId )
-                                  .OnItemAdded( (M) => M.SetModuleType( TModuleTypes.TradeDisplay ) )
+                                  .OnItemAdded( (M) => M.SetModuleType( TModuleTypes.MTGkTradeEqServer ) )
                                   .CheckCanEdit( m_TradeDisplay.ModuleId )
                                   .CheckItemDeleted( m_TradeDisplay )
                                   .Build()

@@ -25,6 +25,7 @@ using CoreCs.Values.common.Value;
 using VelveTo.Common.Enums;
 using ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories;
 using LibCsMvvm.Commands;
+using TModuleTypes = VelveTo.Configurator.TModuleTypes;
 
 namespace ObraLix.ViewModels.Configuration.TsTerminal
 {
@@ -102,7 +103,7 @@ namespace ObraLix.ViewModels.Configuration.TsTerminal
                         Module => GasKitNavigation.Window.Cfg.Module(Module),
                         "AddAndOpenModuleEditor")
                     .OnItemAdded(TsTerminal.SetModuleId)
-                    .OnItemAdded(M => M.SetModuleType(TModuleTypes.TERMINAL_SERVER))
+                    .OnItemAdded(M => M.SetModuleType(TModuleTypes.MTGkTerminal))
                     .CheckItemDeleted(TsTerminal)
                     .CheckCanEdit(TsTerminal.ModuleId)
                     .Build()

@@ -40,7 +40,7 @@ namespace ObraLix.ViewModels.Configuration.UnitController
             {
                 if (Item.UnitControllerKind.HasValue())
                 {
-                    return Item.UnitControllerKind.Value == TUnitControllerKind.mobilepay;
+                    return Item.UnitControllerKind.Value == TUnitControllerKind.SUCMobilePay;
                 }
                 return false;
             }
@@ -52,23 +52,23 @@ namespace ObraLix.ViewModels.Configuration.UnitController
             {
                 if (!IsMobilePay)
                 {
-                    return TUnitControllerMobilePayAppKind.unknown;
+                    return TUnitControllerMobilePayAppKind.MobilePayAppTypeUndefined;
                 }
 
                 if (Item.Params.Value == null)
                 {
-                    return TUnitControllerMobilePayAppKind.unknown;
+                    return TUnitControllerMobilePayAppKind.MobilePayAppTypeUndefined;
                 }
 
                 var MobilePayParams = Item.Params.Value as IMobilePayParams;
                 if (MobilePayParams == null)
                 {
-                    return TUnitControllerMobilePayAppKind.unknown;
+                    return TUnitControllerMobilePayAppKind.MobilePayAppTypeUndefined;
                 }
 
                 if (!MobilePayParams.MobilePayAppKind.HasValue())
                 {
-                    return TUnitControllerMobilePayAppKind.unknown;
+                    return TUnitControllerMobilePayAppKind.MobilePayAppTypeUndefined;
                 }
 
                 return MobilePayParams.MobilePayAppKind.Value.Value;

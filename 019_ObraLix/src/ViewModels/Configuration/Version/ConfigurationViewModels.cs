@@ -67,25 +67,25 @@ namespace ObraLix.ViewModels.Configuration.Version
         {
             if (m_Version == null)
             {
-                return CoreCs.Results.Results.F_OPERATION_UNAVAILABLE;
+                return ResCode.Result_Command_Is_Not_Available;
             }
             if (SelectedVersionEntry == null)
             {
-                return CoreCs.Results.Results.F_OPERATION_UNAVAILABLE;
+                return ResCode.Result_Command_Is_Not_Available;
             }
-            return CoreCs.Results.CommonResults.S_OK;
+            return CommonResults.S_OK;
         }
 
         private Result OnApplyExecute ()
         {
             if (SelectedVersionEntry == null)
             {
-                return CoreCs.Results.Results.F_OPERATION_UNAVAILABLE;
+                return ResCode.Result_Command_Is_Not_Available;
             }
             var version = SelectedVersionEntry.Version.Value;
             if (version == null)
             {
-                return CoreCs.Results.Results.F_OPERATION_UNAVAILABLE;
+                return ResCode.Result_Command_Is_Not_Available;
             }
             var ApplyConfiguration = m_Screen.ApplyConfiguration(GetVersion(), (UInt32) version);
             return ApplyConfiguration;

@@ -293,17 +293,17 @@ namespace ObraLix.ViewModels.Helpers.impl
         }
         private void NotifyIsNozzleTakenChanged(Boolean IsTaken)
         {
-            var name = IsTaken ? TSoundEffects.NozzleIsRemoved : TSoundEffects.NozzleIsReturned;
+            var name = IsTaken ? TSoundEffects.SENozzleUp : TSoundEffects.SENozzleDown;
             PlaySoundEffect(name);
         }
         private bool IsPumpStartedFuelling(PumpStates OldPumpState, PumpStates NewPumpState)
         {
             if (NewPumpState == OldPumpState) return false;
-            return NewPumpState == PumpStates.Fueling;
+            return NewPumpState == PumpStates.Filling;
         }
         private void NotifyPumpStartedFuelling()
         {
-            var name = TSoundEffects.FuelingIsStarted;
+            var name = TSoundEffects.SEPumpStartedFuelling;
             PlaySoundEffect(name);
         }
         #endregion
@@ -332,14 +332,14 @@ namespace ObraLix.ViewModels.Helpers.impl
             switch (MessageType)
             {
                 case EventLevels.Info:
-                    PlaySoundEffect(TSoundEffects.Information);
+                    PlaySoundEffect(TSoundEffects.SEMessage);
                     break;
                 case EventLevels.Warning:
-                    PlaySoundEffect(TSoundEffects.Warning);
+                    PlaySoundEffect(TSoundEffects.SEWarning);
                     break;
                 case EventLevels.Error:
                 case EventLevels.Critical:
-                    PlaySoundEffect(TSoundEffects.Error);
+                    PlaySoundEffect(TSoundEffects.SEError);
                     break;
             }
         }
@@ -348,13 +348,13 @@ namespace ObraLix.ViewModels.Helpers.impl
             switch (MessageType)
             {
                 case MessageBoxType.Info:
-                    PlaySoundEffect(TSoundEffects.Information);
+                    PlaySoundEffect(TSoundEffects.SEMessage);
                     break;
                 case MessageBoxType.Warning:
-                    PlaySoundEffect(TSoundEffects.Warning);
+                    PlaySoundEffect(TSoundEffects.SEWarning);
                     break;
                 case MessageBoxType.Error:
-                    PlaySoundEffect(TSoundEffects.Error);
+                    PlaySoundEffect(TSoundEffects.SEError);
                     break;
             }
         }
@@ -376,7 +376,7 @@ namespace ObraLix.ViewModels.Helpers.impl
         }
         private void NotifyFiscalRegStartedPrintingCheque()
         {
-            var name = TSoundEffects.FiscalRegIsPrinting;
+            var name = TSoundEffects.SEDemoChequePrinting;
 
             PlaySoundEffect(name);
         }

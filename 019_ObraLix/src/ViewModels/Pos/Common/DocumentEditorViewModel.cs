@@ -249,7 +249,7 @@ namespace ObraLix.ViewModels.Pos.Common
         {
             if (DataGridIsEditingArgs.IsEditing)
             {
-                m_SoundEffectService.PlaySoundEffect(TSoundEffects.StartEditing);
+                m_SoundEffectService.PlaySoundEffect(TSoundEffects.SEDataEditing);
 
                 TItem item = DataGridIsEditingArgs.Item;
                 if (item == null)

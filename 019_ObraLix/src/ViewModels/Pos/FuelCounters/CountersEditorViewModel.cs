@@ -378,7 +378,7 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
             {
                 return
                     GkResultCode
-                        .CannotExecute__CanStopEditing_NotTrue;
+                        .CannotStopEditing;
             }
 
             //-----выполняем команду

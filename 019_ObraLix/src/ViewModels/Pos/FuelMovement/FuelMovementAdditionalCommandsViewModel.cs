@@ -128,7 +128,7 @@ namespace ObraLix.ViewModels.Pos.FuelMovement
 		{
 			FuelDocumentCreateCommand CreateFuelIncomeDocumentSearcher =
 				new FuelDocumentCreateCommand(
-					TDocumentsKinds.FuelIncomeDocument,
+					TDocumentsKinds.gkdoc_FuelIncome,
 					CreateFuelIncome,
 					m_GkCommandFactory,
 					"DoCreateFuelIncomeDocumentCommand"
@@ -138,7 +138,7 @@ namespace ObraLix.ViewModels.Pos.FuelMovement
 
 			FuelDocumentCreateCommand CreateFuelDecomeDocumentSearcher =
 				new FuelDocumentCreateCommand(
-					TDocumentsKinds.FuelDecomeDocument,
+					TDocumentsKinds.gkdoc_FuelDecome,
 					CreateFuelDecome,
 					m_GkCommandFactory,
 					"DoCreateFuelDecomeDocumentCommand"

@@ -276,7 +276,7 @@ namespace ObraLix.ViewModels.Pos.LegacySales
 
         private bool InitProblemShiftNotOpened()
         {
-            if (m_ProblemManager.Items.FirstOrDefault(Problem => Problem.ProblemKind.Value == ProblemStatusManager.TProblemKinds.TPK_ShiftNotOpened) == null) return false;
+            if (m_ProblemManager.Items.FirstOrDefault(Problem => Problem.ProblemKind.Value == ProblemStatusManager.TProblemKinds.PKShiftNotOpened) == null) return false;
             m_GasKitStatusService.ShowStatus(new MessageData<GkEvents>(SeverityLevels.Background, GkEvents.LegacySales_Problem, DtErrorType.ShiftIsNotOpened)
             {
                 ReactionCallback = () => m_GasKitNavigation.Window.Pos.Shift()

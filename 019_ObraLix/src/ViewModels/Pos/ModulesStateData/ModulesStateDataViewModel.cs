@@ -147,10 +147,10 @@ namespace ObraLix.ViewModels.Pos.ModulesStateData
 
             switch (Module.ModuleType.Value)
             {
-                case TModuleTypes.Dbs:
+                case TModuleTypes.MTGkDBaseServer:
                     m_Screen.SetCurrentModule(Module);
                     return m_GasKitNavigation.Window.Pos.ModulesStateDataDBaseServer(Module);
-                case TModuleTypes.Sales:
+                case TModuleTypes.MTGkSalesServer:
                     m_Screen.SetCurrentModule(Module);
                     return m_GasKitNavigation.Window.Pos.ModulesStateDataSalesServer(Module);
                 default:

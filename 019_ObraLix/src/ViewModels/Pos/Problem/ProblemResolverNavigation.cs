@@ -178,13 +178,13 @@ namespace ObraLix.ViewModels.Pos.Problem
                     Logs.Trace(m_Log, "NavigateToShift: {0}", res);
                     return res; // Открывает экран Смена
                 }
-                case ProblemStatusManager.TProblemKinds.PkFuelPrice:
+                case ProblemStatusManager.TProblemKinds.PKFuelPriceAbsent:
                 {
                     res = m_GasKitNavigation.Window.Pos.FuelPrices();
                     Logs.Trace(m_Log, "NavigateToFuelPrices: {0}", res);
                     return res; // Открывает экран установки цен
                 }
-                case ProblemStatusManager.TProblemKinds.PkFuelIncoming:
+                case ProblemStatusManager.TProblemKinds.PKFuelTankIncoming:
                 {
                     res = m_GasKitNavigation.Window.Pos.RemainingFuel(null);
                     Logs.Trace(m_Log, "NavigateToRemainigFuel: {0}", res);
@@ -214,16 +214,16 @@ namespace ObraLix.ViewModels.Pos.Problem
                     Logs.Trace(m_Log, "NavigateToSales: {0}", res);
                     return res; // Открывает экран Продажи
                 }
-                case ProblemStatusManager.TProblemKinds.PkActiveBaskets:
+                case ProblemStatusManager.TProblemKinds.PKActiveBasket:
                 {
                     return NavigateToProblemBasketsResolverScreen(Params,
                         (Screens) => Screens.Sales(BasketListFilters.Active));
                 }
-                case ProblemStatusManager.TProblemKinds.PkActiveGoodReturnBaskets:
+                case ProblemStatusManager.TProblemKinds.PKActiveGoodsReturn:
                 {
                     return NavigateToProblemActiveGoodsReturnScreen(Params);
                 }
-                case ProblemStatusManager.TProblemKinds.PkPumpingTest:
+                case ProblemStatusManager.TProblemKinds.PKActiveFuelTestFilling:
                 {
                     res = m_GasKitNavigation.Window.Pos.FillingTest();
                     Logs.Trace(m_Log, "NavigateToFillingTest: {0}", res);
@@ -236,7 +236,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     Logs.Trace(m_Log, "NavigateToSalesWithSearch: {0}", res);
                     return res;
                 }
-                case ProblemStatusManager.TProblemKinds.ProblemFiscalRegError:
+                case ProblemStatusManager.TProblemKinds.PKFiscalRegError:
                 {
                     var args = Params as IProblemFiscalRegErrorParams;
                     if (args == null)
@@ -250,7 +250,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     }
                     return ResCode.NoError;
                 }
-                case ProblemStatusManager.TProblemKinds.PkFiscalRegShiftOpen:
+                case ProblemStatusManager.TProblemKinds.PKFiscalRegShiftOpen:
                 {
                     var args = Params as IProblemFiscalRegShiftOpenParams;
                     if (args == null)
@@ -264,7 +264,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     }
                     return NavigateToCashResultsScreen(args.FiscalRegId.Value); // Открывает экран Чековая лента
                 }
-                case ProblemStatusManager.TProblemKinds.PkBankCardTerminalShiftOpen:
+                case ProblemStatusManager.TProblemKinds.PKBankCardTerminalShiftOpen:
                 {
                     var args = Params as IProblemBankCardTerminalShiftOpenParams;
                     if (args == null)
@@ -302,30 +302,30 @@ namespace ObraLix.ViewModels.Pos.Problem
                     Logs.Trace(m_Log, "NavigateToFuelMovement: {0}", res);
                     return res; // Открывает экран Движения ТГФ
                 }
-                case ProblemStatusManager.TProblemKinds.PkUncompleteDocFuelPrice:
+                case ProblemStatusManager.TProblemKinds.PKUncompleteDocFuelPrice:
                 {
                     return NavigateToFuelPricesDocumentScreen(Params);
                 }
-                case ProblemStatusManager.TProblemKinds.PkUncompleteDocTanks:
+                case ProblemStatusManager.TProblemKinds.PKUncompleteDocTanks:
                 {
                     return NavigateToRemainingFuelEditorScreen(Params);
                 }
-                case ProblemStatusManager.TProblemKinds.PkUncompleteDocCounters:
+                case ProblemStatusManager.TProblemKinds.PKUncompleteDocCounters:
                 {
                     return NavigateToCountersEditorScreen(Params);
                 }
-                case ProblemStatusManager.TProblemKinds.PkUncompleteDocLocalCards:
+                case ProblemStatusManager.TProblemKinds.PKUncompleteDocLocalCards:
                 {
                     return NavigateToCardDocumentScreen(Params);
                 }
-                case ProblemStatusManager.TProblemKinds.PkUncompleteDocGoods:
+                case ProblemStatusManager.TProblemKinds.PKUncompleteDocGoods:
                 {
                     return m_DBaseDBaseManagerStarter.Start(m_DBaseGoodsManager
                         , PleaseWaitStatus.Sales_GooodsScreen_ManagerStarting
                         , () => NavigateToGoodsDocumentScreen(Params));
 
                 }
-                case ProblemStatusManager.TProblemKinds.PkRemainsFuelCritical:
+                case ProblemStatusManager.TProblemKinds.PKFuelTankLowLevel:
                 {
                     return ResCode.NoError;
                 }
@@ -402,7 +402,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     return m_GasKitNavigation.Window
                         .Pos.RePriceGoodDocument(m_RePriceGoodDocumentManager.FindItem(docId));
 
-                case TDocumentsKinds.dkCatalogGoodItem:
+                case TDocumentsKinds.gkdoc_GoodsGoodsList:
                     if (!m_GoodDescriptionList.IsItemExist(docId))
                     {
                         return ResCode.ProblemDocumentDeleteOrInvisible;
@@ -410,7 +410,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     return m_GasKitNavigation.Window
                         .Pos.CatalogGoods(m_GoodDescriptionList.FindItem(docId));
 
-                case TDocumentsKinds.dkCatalogSupplierItem:
+                case TDocumentsKinds.gkdoc_GoodsNodesSupplier:
                     if (!m_SupplierDescriptionList.IsItemExist(docId))
                     {
                         return ResCode.ProblemDocumentDeleteOrInvisible;
@@ -418,7 +418,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     return m_GasKitNavigation.Window
                         .Pos.CatalogSuppliers(m_SupplierDescriptionList.FindItem(docId));
 
-                case TDocumentsKinds.dkWarehouseItem:
+                case TDocumentsKinds.gkdoc_GoodsNodesWarehouse:
                     if (!m_WarehouseDescriptionList.IsItemExist(docId))
                     {
                         return ResCode.ProblemDocumentDeleteOrInvisible;
@@ -426,7 +426,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     return m_GasKitNavigation.Window
                         .Pos.CatalogWarehouses(m_WarehouseDescriptionList.FindItem(docId));
 
-                case TDocumentsKinds.dkStoreItem:
+                case TDocumentsKinds.gkdoc_GoodsNodesAzs:
                     if (!m_StoreDescriptionList.IsItemExist(docId))
                     {
                         return ResCode.ProblemDocumentDeleteOrInvisible;
@@ -434,7 +434,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     return m_GasKitNavigation.Window
                         .Pos.CatalogStores(m_StoreDescriptionList.FindItem(docId));
 
-                case TDocumentsKinds.dkMeasureUnitItem:
+                case TDocumentsKinds.gkdoc_GoodsUnits:
                     if (!m_MeasureUnitDescriptionList.IsItemExist(docId))
                     {
                         return ResCode.ProblemDocumentDeleteOrInvisible;
@@ -442,7 +442,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     return m_GasKitNavigation.Window
                         .Pos.CatalogMeasurableUnits(m_MeasureUnitDescriptionList.FindItem(docId));
 
-                case TDocumentsKinds.dkCountryItem:
+                case TDocumentsKinds.gkdoc_GoodsCountries:
                     if (!m_CountryDescriptionList.IsItemExist(docId))
                     {
                         return ResCode.ProblemDocumentDeleteOrInvisible;
@@ -450,7 +450,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     return m_GasKitNavigation.Window
                         .Pos.CatalogCountries(m_CountryDescriptionList.FindItem(docId));
 
-                case TDocumentsKinds.dkDepartmentItem:
+                case TDocumentsKinds.gkdoc_GoodsDepartments:
                     if (!m_DepartmentCatalogList.IsItemExist(docId))
                     {
                         return ResCode.ProblemDocumentDeleteOrInvisible;
@@ -464,8 +464,8 @@ namespace ObraLix.ViewModels.Pos.Problem
                 case TDocumentsKinds.dkReturnItemGood:
                 case TDocumentsKinds.dkSupplyItemGood:
                 case TDocumentsKinds.dkWriteOffItemGood:
-                case TDocumentsKinds.dkCardsGroupDoc:
-                case TDocumentsKinds.dkCardsDoc:
+                case TDocumentsKinds.gkdoc_LocalProcessingGroups:
+                case TDocumentsKinds.gkdoc_LocalProcessingCards:
                     return m_GasKitNavigation.Window.Pos.Goods();
 
                 default:
@@ -569,13 +569,13 @@ namespace ObraLix.ViewModels.Pos.Problem
 
             switch (args.DocumentKind.Value)
             {
-                case TDocumentsKinds.dkCardsDoc:
+                case TDocumentsKinds.gkdoc_LocalProcessingCards:
                     return NavigateToDocumentScreen(args.DocumentId.Value,
                         m_CardsDocManager.FindItem,
                         m_GasKitNavigation.Window.Pos.LocalProcessingCards,
                         m_GasKitNavigation.Window.Pos.CardsDocument);
 
-                case TDocumentsKinds.dkCardsGroupDoc:
+                case TDocumentsKinds.gkdoc_LocalProcessingGroups:
                     return NavigateToDocumentScreen(args.DocumentId.Value,
                         m_CardsGroupDocManager.FindItem,
                         m_GasKitNavigation.Window.Pos.LocalProcessingGroups,

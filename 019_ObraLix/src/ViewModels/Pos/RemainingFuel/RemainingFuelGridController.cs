@@ -123,11 +123,11 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
             UpdateDensityRow(densityRow);
 
             var assertRow = new ObservableDynamicObject();
-            assertRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Mass, Measures.__Mass);
+            assertRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Mass, Measures.Kilogram);
             UpdateMassRow(assertRow);
 
             var temperatureRow = new ObservableDynamicObject();
-            temperatureRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Temperature, Measures.__Temperature);
+            temperatureRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Temperature, Measures.CelsiusDegree);
             UpdateTemperatureRow(temperatureRow);
 
             var waterLevelRow = new ObservableDynamicObject();

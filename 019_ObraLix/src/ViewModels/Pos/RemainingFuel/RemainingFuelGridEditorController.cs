@@ -113,7 +113,7 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
             var DensityMeas = FuelSpecies.DensUnitByVolumeUnit();
 
             ObservableDynamicObject LevelRow = new ObservableDynamicObject();
-            LevelRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Level, Measures.Level_m);
+            LevelRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Level, Measures.Meter);
             UpdateLevelRow(LevelRow);
             
             ObservableDynamicObject VolumeRow = new ObservableDynamicObject();
@@ -125,15 +125,15 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
             UpdateDensityRow(DensityRow);
 
             ObservableDynamicObject MassRow = new ObservableDynamicObject();
-            MassRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Mass, Measures.Mass_kg);
+            MassRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Mass, Measures.Kilogram);
             UpdateMassRow(MassRow);
 
             ObservableDynamicObject TemperatureRow = new ObservableDynamicObject();
-            TemperatureRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Temperature, Measures.Temperature_C);
+            TemperatureRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.Temperature, Measures.CelsiusDegree);
             UpdateTemperatureRow(TemperatureRow);
 
             ObservableDynamicObject WaterLevelRow = new ObservableDynamicObject();
-            WaterLevelRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.WaterLevel, Measures.Level_m);
+            WaterLevelRow[m_NameColumn] = new TankInfoRowHeaderData(RemainingFuelRowHeaders.WaterLevel, Measures.Meter);
             UpdateWaterLevelRow(WaterLevelRow);
 
             ObservableDynamicObject WaterVolumeRow = new ObservableDynamicObject();

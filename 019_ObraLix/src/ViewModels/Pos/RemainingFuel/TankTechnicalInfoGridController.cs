@@ -90,7 +90,7 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
             UpdateAlarmVolumeRow(alarmValue);
 
             ObservableDynamicObject prognosis = new ObservableDynamicObject();
-            prognosis[m_NameColumn] = new TankTechnicalInfoRowHeaderData(TankTechnicalInfoRowHeaders.FuelPrognosis, Measures.Hour);
+            prognosis[m_NameColumn] = new TankTechnicalInfoRowHeaderData(TankTechnicalInfoRowHeaders.FuelPrognosis, Measures.TimeHours);
             UpdateFuelPrognosisRow(prognosis);
 
             m_Collection.Add(freeSpace);

@@ -317,7 +317,7 @@ namespace ObraLix.ViewModels.Pos.Sales
 
         private void OnTransStatusChanged()
         {
-            IsTransStatusIdle = (TransStatus == TTransStatus.TS_IDLE || TransStatus == TTransStatus.TS_NA);
+            IsTransStatusIdle = (TransStatus == TTransStatus.TransIdle || TransStatus == TTransStatus.TS_NA);
         }
 
         private void UpdatePumpNum(object Sender, EventArgs Args)

@@ -12,7 +12,7 @@ namespace ObraLix.ViewModels.Pos.Sales
 {
     public class SalesListItemFuelPurchaseViewModel: FuelPurchaseViewModelBase
     {
-        public static readonly PropertyData TransStatusProperty = RegisterProperty<SalesListItemFuelPurchaseViewModel, TTransStatus>(model => model.TransStatus, TTransStatus.NONE, (s, e) => s.OnTransStatusChanged(), true, true, true);
+        public static readonly PropertyData TransStatusProperty = RegisterProperty<SalesListItemFuelPurchaseViewModel, TTransStatus>(model => model.TransStatus, TTransStatus.TransUndefined, (s, e) => s.OnTransStatusChanged(), true, true, true);
         public static readonly PropertyData IsTransStatusIdleProperty = RegisterProperty<bool>("IsTransStatusIdle", typeof(bool), false, null, false, true, true);
         public static readonly PropertyData FuelingProgressProperty = RegisterProperty<SalesListItemFuelPurchaseViewModel, double>(model => model.FuelingProgress, 0d, null, false, true, true);
         public static readonly PropertyData IsFuelOrderModeBySumProperty = RegisterProperty<SalesListItemFuelPurchaseViewModel, bool>(model => model.IsFuelOrderModeBySum, false, null, false, true, true);
@@ -133,7 +133,7 @@ namespace ObraLix.ViewModels.Pos.Sales
 
         private void OnTransStatusChanged()
         {
-            IsTransStatusIdle = (TransStatus == TTransStatus.IDLE || TransStatus == TTransStatus.NONE);
+            IsTransStatusIdle = (TransStatus == TTransStatus.TransIdle || TransStatus == TTransStatus.TransUndefined);
         }
     }
 }

@@ -425,7 +425,7 @@ public class ShiftViewModel : GkViewModelBase
             case TProblemKinds.GkTerminal_RestoreSession:
             case TProblemKinds.FpriShiftClosingExceed24Hour:
             case TProblemKinds.GkTerminal_NotSupportedSalesOffline:
-            case TProblemKinds.ShiftIsOpenForMoreThan24Hour:
+            case TProblemKinds.PKShiftExpired:
             case TProblemKinds.InventoryOpened:
             case TProblemKinds.WorkMode:
                 return true;

@@ -113,6 +113,8 @@ namespace CoreCs.Units.common.v2
 		moldova = 1017,
 		wholehrub = 1018,
 		wholerub = 1019,
+		// The measure VelveTo gives discounts (CValueConverter.ConvertDiscountMeasure).
+		Discount = 1020,
 		Hour = TimeHours,
 		Level_m = Meter,
 		Mass_kg = Kilogram,

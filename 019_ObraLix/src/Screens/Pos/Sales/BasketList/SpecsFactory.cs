@@ -133,7 +133,7 @@ namespace ObraLix.Screens.Pos.Sales.BasketList
 
             public static bool IsMineOrNoOwnerBasket(BasketFilterData FilterData)
             {
-                return DisplayHoldState.NotHolded == FilterData.HoldState || DisplayHoldState.HoldedThis == FilterData.HoldState;
+                return DisplayHoldState.NotActive == FilterData.HoldState || DisplayHoldState.MeOwner == FilterData.HoldState;
             }
 
             public static bool IsNotEmptyLegacy(BasketFilterData FilterData)
@@ -158,13 +158,13 @@ namespace ObraLix.Screens.Pos.Sales.BasketList
 
             public static bool IsMineBasket(BasketFilterData FilterData)
             {
-                return DisplayHoldState.HoldedThis == FilterData.HoldState;
+                return DisplayHoldState.MeOwner == FilterData.HoldState;
             }
 
             public static bool IsNotMineBasket(BasketFilterData FilterData)
             {
                 return DisplayHoldState.Holded == FilterData.HoldState ||
-                       DisplayHoldState.NotHolded == FilterData.HoldState;
+                       DisplayHoldState.NotActive == FilterData.HoldState;
             }
 
             public static bool IsClosedBasket(BasketFilterData FilterData)

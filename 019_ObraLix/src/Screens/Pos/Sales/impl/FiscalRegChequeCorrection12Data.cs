@@ -245,7 +245,7 @@ namespace ObraLix.Screens.Pos.Sales.impl
     public bool GetIsChequeStorno()
     {
       if (CorrectionType.Value != null)
-        return CorrectionType.Value == TOfdCorrection12Type.Stornoation;
+        return CorrectionType.Value == TOfdCorrection12Type.OC12TStorno;
 
       return false;
     }
@@ -270,9 +270,9 @@ namespace ObraLix.Screens.Pos.Sales.impl
     public TFnsUnitsTypes GetPurchFrUnitsTypes(uint PurchIndx)
     {
       if (PurchIndx >= GetPurchasesCount())
-        return TFnsUnitsTypes.TypeNone;
+        return TFnsUnitsTypes.FnsUnits_Undefined;
 
-      return Purchases[(int)PurchIndx].FrUnitsType.Value ?? TFnsUnitsTypes.TypeNone;
+      return Purchases[(int)PurchIndx].FrUnitsType.Value ?? TFnsUnitsTypes.FnsUnits_Undefined;
     }
 
     public double GetPurchQuantity(uint PurchIndx)
@@ -391,7 +391,7 @@ namespace ObraLix.Screens.Pos.Sales.impl
           return Result.ForFlags;
 
         var rUnitsType = rPurchData.FrUnitsType.Value;
-        if ((rUnitsType == null) || (rPurchData.FrUnitsType.Value == TFnsUnitsTypes.TypeNone))
+        if ((rUnitsType == null) || (rPurchData.FrUnitsType.Value == TFnsUnitsTypes.FnsUnits_Undefined))
           return Result.InvalidSave;
 
         if (!rPurchData.IsQuantityValueOk)
@@ -505,7 +505,7 @@ namespace ObraLix.Screens.Pos.Sales.impl
     private void UpdateDataByFoundCheque(IGkSalesFiscalChequeCorrection12Data FoundData)
     {
       m_CorrectionType.Value = FoundData.GetIsChequeStorno() ?
-                               TOfdCorrection12Type.Stornoation :
+                               TOfdCorrection12Type.OC12TStorno :
                                TOfdCorrection12Type.Selfmade;
 
       m_TaxSystem.Value = FoundData.GetTaxSystems();

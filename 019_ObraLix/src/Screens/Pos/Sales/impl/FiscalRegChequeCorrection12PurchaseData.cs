@@ -77,11 +77,11 @@ namespace ObraLix.Screens.Pos.Sales.impl
 
                 switch (FrUnitsType.Value)
                 {
-                    case TFnsUnitsTypes.LITRE:
+                    case TFnsUnitsTypes.FnsUnits_Liters:
                         minVal = 0.5; break;
                     case TFnsUnitsTypes.GRAMM:
                         minVal = 0.0005; break;
-                    case TFnsUnitsTypes.KILLOGRAMM:
+                    case TFnsUnitsTypes.FnsUnits_Kilogramms:
                         minVal = 0.005; break;//0.005 kg
                     case TFnsUnitsTypes.METR:
                         minVal = 0.0005; break;

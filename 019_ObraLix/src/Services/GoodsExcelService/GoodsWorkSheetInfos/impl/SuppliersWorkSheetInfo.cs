@@ -7,7 +7,7 @@ namespace ObraLix.Services.GoodsExcelService.GoodsWorkSheetInfos.impl
   internal class SuppliersWorkSheetInfo : NodeWorkSheetInfoBase<COfficeSupplier>
   {
     #region construction
-    public SuppliersWorkSheetInfo() : base(GoodsExcelWorkSheetName.Suppliers, TNodeTypes.NT_SUPPLIER) { }
+    public SuppliersWorkSheetInfo() : base(GoodsExcelWorkSheetName.Suppliers, TNodeTypes.Supplier) { }
     #endregion
 
     #region properties

@@ -8,7 +8,7 @@ namespace ObraLix.Services.GoodsExcelService.GoodsWorkSheetInfos.impl
   {
     #region construction
 
-    public WarehousesWorkSheetInfo() : base(GoodsExcelWorkSheetName.Warehouses, TNodeTypes.NT_WAREHOUSE) { }
+    public WarehousesWorkSheetInfo() : base(GoodsExcelWorkSheetName.Warehouses, TNodeTypes.Warehouse) { }
     #endregion
 
     #region properties

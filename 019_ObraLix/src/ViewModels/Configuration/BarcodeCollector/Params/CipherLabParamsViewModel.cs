@@ -33,7 +33,7 @@ namespace ObraLix.ViewModels.Configuration.BarcodeCollector.Params
         .Build();
 
 
-      ConnectionType = AsyncItemsCollectionViewFactory.Create(EnumItemsListGenerator.GetItems(TConnectionType.RS232),
+      ConnectionType = AsyncItemsCollectionViewFactory.Create(EnumItemsListGenerator.GetItems(TConnectionType.Cable),
         m_Params.ConnectionType, Item => new TConnectionType?(Item), m_Params.SetConnectionType,
         "CipherLab_SetConnectionType")
                                                   .Async()

@@ -529,17 +529,17 @@ namespace ObraLix.ViewModels.Configuration.PayMode.Params
                 case null:
                 case TStornoKind.Halt:
                 case TStornoKind.Allowed:
-                    bResult = BoundCollection.Available.Contains(TStornoKind.Partial);
+                    bResult = BoundCollection.Available.Contains(TStornoKind.STORNO_PARTIAL);
 
                     break;
 
-                case TStornoKind.Full:
-                    bResult = BoundCollection.Available.Contains(TStornoKind.Partial) &&
+                case TStornoKind.STORNO_FULL:
+                    bResult = BoundCollection.Available.Contains(TStornoKind.STORNO_PARTIAL) &&
                         BoundCollection.Available.Contains(TStornoKind.Allowed);
 
                     break;
 
-                case TStornoKind.Partial:
+                case TStornoKind.STORNO_PARTIAL:
                     bResult = BoundCollection.Available.Contains(TStornoKind.Allowed);
 
                     break;
@@ -554,12 +554,12 @@ namespace ObraLix.ViewModels.Configuration.PayMode.Params
                 case null:
                 case TStornoKind.Halt:
                 case TStornoKind.Allowed:
-                    BoundCollection.Selected = TStornoKind.Partial;
+                    BoundCollection.Selected = TStornoKind.STORNO_PARTIAL;
 
                     return ResCode.OK;
 
-                case TStornoKind.Full:
-                case TStornoKind.Partial:
+                case TStornoKind.STORNO_FULL:
+                case TStornoKind.STORNO_PARTIAL:
                     BoundCollection.Selected = TStornoKind.Allowed;
 
                     return ResCode.OK;
@@ -575,13 +575,13 @@ namespace ObraLix.ViewModels.Configuration.PayMode.Params
                 case null:
                 case TStornoKind.Halt:
                 case TStornoKind.Allowed:
-                case TStornoKind.Partial:
-                    bResult = BoundCollection.Available.Contains(TStornoKind.Full);
+                case TStornoKind.STORNO_PARTIAL:
+                    bResult = BoundCollection.Available.Contains(TStornoKind.STORNO_FULL);
 
                     break;
 
-                case TStornoKind.Full:
-                    bResult = BoundCollection.Available.Contains(TStornoKind.Partial) ||
+                case TStornoKind.STORNO_FULL:
+                    bResult = BoundCollection.Available.Contains(TStornoKind.STORNO_PARTIAL) ||
                         BoundCollection.Available.Contains(TStornoKind.Allowed);
 
                     break;
@@ -596,14 +596,14 @@ namespace ObraLix.ViewModels.Configuration.PayMode.Params
                 case null:
                 case TStornoKind.Halt:
                 case TStornoKind.Allowed:
-                case TStornoKind.Partial:
-                    BoundCollection.Selected = TStornoKind.Full;
+                case TStornoKind.STORNO_PARTIAL:
+                    BoundCollection.Selected = TStornoKind.STORNO_FULL;
 
                     return ResCode.OK;
 
-                case TStornoKind.Full:
-                    Boolean bResult = BoundCollection.Available.Contains(TStornoKind.Partial);
-                    BoundCollection.Selected = bResult ? TStornoKind.Partial : TStornoKind.Allowed;
+                case TStornoKind.STORNO_FULL:
+                    Boolean bResult = BoundCollection.Available.Contains(TStornoKind.STORNO_PARTIAL);
+                    BoundCollection.Selected = bResult ? TStornoKind.STORNO_PARTIAL : TStornoKind.Allowed;
 
                     return ResCode.OK;
             }

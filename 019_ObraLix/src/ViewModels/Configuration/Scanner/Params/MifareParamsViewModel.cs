@@ -25,7 +25,7 @@ namespace ObraLix.ViewModels.Configuration.Scanner.Params
                 .Async()
                 .Build();
             PortType = ItemsCollectionViewFactory.Create(
-                EnumItemsListGenerator.GetNullableItems(TMifareScannerPortTypes.Undefined),
+                EnumItemsListGenerator.GetNullableItems(TMifareScannerPortTypes.TMifareScannerPortType_None),
                 Params.PortType,
                 Types => Types,
                 Types => Params.SetPortType(Types), "Mifare_SetPortType")

@@ -199,7 +199,7 @@ namespace ObraLix.ViewModels.Configuration.Scanner.Params
             // Get items collection.
             IList<TUsbScannerKinds?> itemsCollection =
                 EnumItemsListGenerator.GetNullableItems<TUsbScannerKinds>(
-                            TUsbScannerKinds.BARCODE);
+                            TUsbScannerKinds.USBSKBarcodeScanner);
 
             // Create an items collection view.
             UsbScannerKinds =
@@ -223,7 +223,7 @@ namespace ObraLix.ViewModels.Configuration.Scanner.Params
             // Get items collection.
             IList<TUsbMagneticCardReaderTracks?> itemsCollection =
                 EnumItemsListGenerator.GetNullableItems<TUsbMagneticCardReaderTracks>(
-                            TUsbMagneticCardReaderTracks.TRACK_1);
+                            TUsbMagneticCardReaderTracks.MCRTTrack1);
 
             // Create an items collection view.
             CardReaderTracks =

@@ -298,7 +298,7 @@ namespace ObraLix.ViewModels.Configuration.UnitController.Params
 		}
 		Result OnCheckMobilePayServerUrlCanExecute()
 		{
-			if(m_Params.MobilePayAppKind.GetVal()==TUnitControllerMobilePayAppKind.Undefine) return Result.Error;
+			if(m_Params.MobilePayAppKind.GetVal()==TUnitControllerMobilePayAppKind.MobilePayAppTypeUndefined) return Result.Error;
 			if(m_Params.MobilePayServerUrl.GetVal().Length==0) return Result.Error;
 			return Result.Ok;
 		}

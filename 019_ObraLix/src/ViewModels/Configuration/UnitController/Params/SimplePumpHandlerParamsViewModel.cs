@@ -97,8 +97,8 @@ namespace ObraLix.ViewModels.Configuration.UnitController.Params
         public IValueEditor<bool?> IsProhibitScanAfterPumpStarted { get; private set; }
         public IValueEditor<uint?> IdleTimeout { get; private set; }
 
-        public bool IsModeStandard { get { return m_Params.SimplePumpHandlerKind.GetVal() == TUnitControllerSimplePumpHandlerKind.Standard; } }
-        public bool IsModeRfid { get { return m_Params.SimplePumpHandlerKind.GetVal() == TUnitControllerSimplePumpHandlerKind.Rfid; } }
+        public bool IsModeStandard { get { return m_Params.SimplePumpHandlerKind.GetVal() == TUnitControllerSimplePumpHandlerKind.GKPKStandard; } }
+        public bool IsModeRfid { get { return m_Params.SimplePumpHandlerKind.GetVal() == TUnitControllerSimplePumpHandlerKind.GKPKHandleRfid; } }
         public bool IsAnyMode { get { return IsModeStandard || IsModeRfid; } }
 
         private void InitCommands(

@@ -6,7 +6,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated {
 
     public class AggregatedCountersDiffProblem : AggregatedProblemBase, IAggregatedCountersDiffProblem {
 
-        public AggregatedCountersDiffProblem(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.fuel_meter_read, new AggregatedCountersDiffProblemParams(Left, Right), Left, Right) { }
+        public AggregatedCountersDiffProblem(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.PKFuelCountersDiff, new AggregatedCountersDiffProblemParams(Left, Right), Left, Right) { }
 
     }
 }

@@ -6,6 +6,6 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated {
 
     public class AggregatedProblemActiveBasket :AggregatedProblemBase, IAggregatedProblemBaskets {
 
-        public AggregatedProblemActiveBasket(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.sale_active, new AggregatedProblemBasketsParams(Left, Right), Left, Right) {}
+        public AggregatedProblemActiveBasket(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.PKActiveBasket, new AggregatedProblemBasketsParams(Left, Right), Left, Right) {}
     }
 }

@@ -5,6 +5,6 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated {
     using ObraLix.Models.Pos.Problem.Params.Aggregated;
 
     public class AggregatedProblemActiveFuelTestFilling : AggregatedProblemBase, IAggregatedProblemBaskets {
-        public AggregatedProblemActiveFuelTestFilling(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.fuel_test_filling, new AggregatedProblemBasketsParams(Left, Right), Left, Right) { }
+        public AggregatedProblemActiveFuelTestFilling(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.PKActiveFuelTestFilling, new AggregatedProblemBasketsParams(Left, Right), Left, Right) { }
     }
 }

@@ -6,6 +6,6 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated {
 
     public class AggregatedProblemActiveGoodsReturn : AggregatedProblemBase, IAggregatedProblemBaskets {
 
-        public AggregatedProblemActiveGoodsReturn(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.goods_return_active, new AggregatedProblemBasketsParams(Left, Right), Left, Right) { }
+        public AggregatedProblemActiveGoodsReturn(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.PKActiveGoodsReturn, new AggregatedProblemBasketsParams(Left, Right), Left, Right) { }
     }
 }

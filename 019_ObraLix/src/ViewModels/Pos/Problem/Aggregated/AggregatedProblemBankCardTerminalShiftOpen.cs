@@ -7,7 +7,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 	public class AggregatedProblemBankCardTerminalShiftOpen:AggregatedProblemBase, IAggregatedProblemBankCardTerminalShiftOpen 
 	{
 		public AggregatedProblemBankCardTerminalShiftOpen(IProblem Left, IProblem Right) 
-			: base(TProblemKinds.BankCardTerminalShiftOpen,new AggregatedProblemBankCardTerminalShiftOpenParams(Left, Right), Left, Right) 
+			: base(TProblemKinds.PKBankCardTerminalShiftOpen,new AggregatedProblemBankCardTerminalShiftOpenParams(Left, Right), Left, Right) 
 		{
 		}
     }

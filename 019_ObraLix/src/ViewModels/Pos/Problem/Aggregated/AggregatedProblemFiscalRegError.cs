@@ -6,6 +6,6 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated {
 
     public class AggregatedProblemFiscalRegError : AggregatedProblemBase, IAggregatedProblemFiscalRegError {
     
-        public AggregatedProblemFiscalRegError(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.fiscal_reg_error, new AggregatedProblemFiscalRegErrorParams(Left, Right), Left, Right) { }
+        public AggregatedProblemFiscalRegError(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.PKFiscalRegError, new AggregatedProblemFiscalRegErrorParams(Left, Right), Left, Right) { }
     }
 }

@@ -5,7 +5,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {
 	public class AggregatedProblemFiscalRegShiftOpen : AggregatedProblemBase, IAggregatedProblemFiscalRegShiftOpen
 	{
-		public AggregatedProblemFiscalRegShiftOpen(IProblem Left, IProblem Right) : base(VelveTo.SalesManager.ProblemStatusManager.TProblemKinds.ETOPK_FISCAL_REG_OPEN_SHIFT_PROBLEM, new AggregatedProblemFiscalRegShiftOpenParams(Left, Right), new[] { Left, Right })
+		public AggregatedProblemFiscalRegShiftOpen(IProblem Left, IProblem Right) : base(VelveTo.SalesManager.ProblemStatusManager.TProblemKinds.PKFiscalRegShiftOpen, new AggregatedProblemFiscalRegShiftOpenParams(Left, Right), new[] { Left, Right })
 		{
 		}
 	}

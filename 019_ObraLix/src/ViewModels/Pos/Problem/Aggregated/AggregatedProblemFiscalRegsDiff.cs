@@ -6,6 +6,6 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated {
 
     public class AggregatedProblemFiscalRegsDiff : AggregatedProblemBase, IAggregatedProblemFiscalRegsDiff {
     
-        public AggregatedProblemFiscalRegsDiff(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.fiscal_reg_error, new AggregatedProblemFiscalRegsDiffParams(Left, Right), Left, Right) { }
+        public AggregatedProblemFiscalRegsDiff(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.PKFiscalRegError, new AggregatedProblemFiscalRegsDiffParams(Left, Right), Left, Right) { }
     }
 }

@@ -5,6 +5,6 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated {
     using ObraLix.Models.Pos.Problem.Params.Aggregated;
 
     public class AggregatedProblemFuelOverfill : AggregatedProblemBase, IAggregatedProblemBaskets {
-        public AggregatedProblemFuelOverfill(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.sale_fuel_overfill, new AggregatedProblemBasketsParams(Left, Right), Left, Right) { }
+        public AggregatedProblemFuelOverfill(IProblem Left, IProblem Right) : base(ProblemStatusManager.TProblemKinds.PKFuelOverfill, new AggregatedProblemBasketsParams(Left, Right), Left, Right) { }
     }
 }

@@ -5,7 +5,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {
 	public class AggregatedProblemFuelPriceAbsent : AggregatedProblemBase, IAggregatedProblemFuelPriceAbsent
 	{		
-		public AggregatedProblemFuelPriceAbsent(IProblem Left, IProblem Right) : base(VelveTo.SalesManager.ProblemStatusManager.TProblemKinds.ETOPK_FUELPRICE_ABSENT_PROBLEM, new AggregatedProblemFuelPriceAbsentParams(Left, Right), new[] { Left, Right })
+		public AggregatedProblemFuelPriceAbsent(IProblem Left, IProblem Right) : base(VelveTo.SalesManager.ProblemStatusManager.TProblemKinds.PKFuelPriceAbsent, new AggregatedProblemFuelPriceAbsentParams(Left, Right), new[] { Left, Right })
 		{
 		}
 	}

@@ -5,7 +5,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {
 	public class AggregatedProblemFuelPumpError : AggregatedProblemBase, IAggregatedProblemFuelPumpError
 	{
-		public AggregatedProblemFuelPumpError(IProblem Left, IProblem Right) : base(VelveTo.SalesManager.ProblemStatusManager.TProblemKinds.ETOPK_FUELDISPENSER_ERROR_PROBLEM, new AggregatedProblemFuelPumpErrorParams(Left, Right), new[] { Left, Right })
+		public AggregatedProblemFuelPumpError(IProblem Left, IProblem Right) : base(VelveTo.SalesManager.ProblemStatusManager.TProblemKinds.PKFuelPumpError, new AggregatedProblemFuelPumpErrorParams(Left, Right), new[] { Left, Right })
 		{			
 		}
 	}

@@ -18,7 +18,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 			IProblem Right
 			)
 			: base(
-			Kinds.GradTblAbsent,
+			Kinds.PKFuelTankGradTblAbsent,
 			new AggregatedProblemFuelTankGradTblAbsentParams(Left, Right),
 			new[] { Left, Right }
 			)

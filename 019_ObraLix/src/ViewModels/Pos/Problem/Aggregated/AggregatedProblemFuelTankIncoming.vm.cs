@@ -18,7 +18,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 			IProblem Right
 			)
 			: base(
-			Kinds.Incoming,
+			Kinds.PKFuelTankIncoming,
 			new AggregatedProblemFuelTankIncomingParams(Left, Right),
 			new[] { Left, Right }
 			)

@@ -18,7 +18,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 			IProblem Right
 			)
 			: base(
-			Kinds.LowLevel,
+			Kinds.PKFuelTankLowLevel,
 			new AggregatedProblemFuelTankLowLevelParams(Left, Right),
 			new[] { Left, Right }
 			)

@@ -18,7 +18,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 			IProblem Right
 			)
 			: base(
-			Kinds.FuelTanksDiff,
+			Kinds.PKFuelTanksDiff,
 			new AggregatedProblemFuelTanksDiffParams(Left, Right),
 			new[] { Left, Right }
 			)

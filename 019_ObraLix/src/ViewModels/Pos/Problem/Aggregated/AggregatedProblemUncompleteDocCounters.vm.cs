@@ -15,7 +15,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 			IProblem Right
 			)
 			: base(
-			Kinds.UncompleteDocCounters,
+			Kinds.PKUncompleteDocCounters,
 			new AggregatedProblemUncompleteDocCountersParams(Left, Right),
 			new[] { Left, Right }
 			)

@@ -7,7 +7,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
     public class AggregatedProblemUncompleteDocFuelPrice : AggregatedProblemBase, IAggregatedProblemUncompleteDocFuelPrice
     {
         public AggregatedProblemUncompleteDocFuelPrice(IProblem Left, IProblem Right)
-            : base(TProblemKinds.KindUncompleteDoc_FuelPrice, new AggregatedProblemUncompleteDocFuelPriceParams(Left, Right), Left, Right)
+            : base(TProblemKinds.PKUncompleteDocFuelPrice, new AggregatedProblemUncompleteDocFuelPriceParams(Left, Right), Left, Right)
         {
         }
     }

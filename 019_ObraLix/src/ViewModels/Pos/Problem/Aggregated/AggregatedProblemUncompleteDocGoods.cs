@@ -7,7 +7,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
     public class AggregatedProblemUncompleteDocGoods : AggregatedProblemBase, IAggregatedProblemUncompleteDocGoods
     {
         public AggregatedProblemUncompleteDocGoods(IProblem Left, IProblem Right)
-            : base(TProblemKinds.KindUncompleteDoc_Goods, new AggregatedProblemUncompleteDocGoodsParams(Left, Right), Left, Right)
+            : base(TProblemKinds.PKUncompleteDocGoods, new AggregatedProblemUncompleteDocGoodsParams(Left, Right), Left, Right)
         {
         }
     }

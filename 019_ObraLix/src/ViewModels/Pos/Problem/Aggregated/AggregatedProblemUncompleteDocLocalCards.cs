@@ -7,7 +7,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
     public class AggregatedProblemUncompleteDocLocalCards : AggregatedProblemBase, IAggregatedProblemUncompleteDocLocalCards
     {
         public AggregatedProblemUncompleteDocLocalCards(IProblem Left, IProblem Right)
-            : base(TProblemKinds.KindUncompleteDoc_LocalCards, new AggregatedProblemUncompleteDocLocalCardsParams(Left, Right), Left, Right)
+            : base(TProblemKinds.PKUncompleteDocLocalCards, new AggregatedProblemUncompleteDocLocalCardsParams(Left, Right), Left, Right)
         {
         }
     }

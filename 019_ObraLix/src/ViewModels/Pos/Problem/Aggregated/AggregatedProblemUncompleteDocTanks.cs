@@ -7,7 +7,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
     public class AggregatedProblemUncompleteDocTanks : AggregatedProblemBase, IAggregatedProblemUncompleteDocTanks
     {
         public AggregatedProblemUncompleteDocTanks(IProblem Left, IProblem Right)
-            : base(TProblemKinds.KindUncompleteDoc_Tanks, new AggregatedProblemUncompleteDocTanksParams(Left, Right), Left, Right)
+            : base(TProblemKinds.PKUncompleteDocTanks, new AggregatedProblemUncompleteDocTanksParams(Left, Right), Left, Right)
         {
         }
     }

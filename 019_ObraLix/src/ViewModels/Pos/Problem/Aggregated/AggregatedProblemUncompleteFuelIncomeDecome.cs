@@ -7,7 +7,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
     public class AggregatedProblemUncompleteFuelIncomeDecome : AggregatedProblemBase, IAggregatedProblemUncompleteFuelIncomeDecome
     {
         public AggregatedProblemUncompleteFuelIncomeDecome(IProblem Left, IProblem Right)
-            : base(TProblemKinds.KindUncompleteDoc_FuelIncomeDecome, new AggregatedProblemUncompleteFuelIncomeDecomeParams(Left, Right), Left, Right)
+            : base(TProblemKinds.PKUncompleteFuelIncomeDecome, new AggregatedProblemUncompleteFuelIncomeDecomeParams(Left, Right), Left, Right)
         {
         }
     }

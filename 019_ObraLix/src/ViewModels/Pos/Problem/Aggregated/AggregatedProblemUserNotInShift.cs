@@ -7,7 +7,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
     public class AggregatedProblemUserNotInShift : AggregatedProblemBase, IAggregatedProblemUserNotInShift
     {
         public AggregatedProblemUserNotInShift(IProblem Left, IProblem Right)
-            : base(TProblemKinds.KindUserNotInShift, new AggregatedProblemUserNotInShiftParams(Left, Right), Left, Right)
+            : base(TProblemKinds.PKUserNotInShift, new AggregatedProblemUserNotInShiftParams(Left, Right), Left, Right)
         {
         }
     }

@@ -30,53 +30,53 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 		{
 			switch (Left.ProblemKind.GetVal())
 			{
-			case TProblemKinds.PUMP_ERROR:
+			case TProblemKinds.PKFuelPumpError:
 				return RegisterAggregatedProblem(new AggregatedProblemFuelPumpError(Left, Right));
-			case TProblemKinds.FUEL_TANK_LOW_LEVEL:
+			case TProblemKinds.PKFuelTankLowLevel:
 				return RegisterAggregatedProblem(new AggregatedProblemFuelTankLowLevel(Left, Right));
-			case TProblemKinds.FUEL_TANK_INCOMING:
+			case TProblemKinds.PKFuelTankIncoming:
 				return RegisterAggregatedProblem(new AggregatedProblemFuelTankIncoming(Left, Right));
-			case TProblemKinds.FUEL_PUMP_FILLING:
+			case TProblemKinds.PKFuelPumpFilling:
 				return RegisterAggregatedProblem(new AggregatedProblemFuelPumpFilling(Left, Right));
-			case TProblemKinds.FUEL_PRICE_ABSENT:
+			case TProblemKinds.PKFuelPriceAbsent:
 				return RegisterAggregatedProblem(new AggregatedProblemFuelPriceAbsent(Left, Right));
-			case TProblemKinds.FUEL_TANK_GRG_TBL_ABSENT:
+			case TProblemKinds.PKFuelTankGradTblAbsent:
 				return RegisterAggregatedProblem(new AggregatedProblemFuelTankGradTblAbsent(Left, Right));
-			case TProblemKinds.USER_NOT_IN_SHIFT:
+			case TProblemKinds.PKUserNotInShift:
 				return RegisterAggregatedProblem(new AggregatedProblemUserNotInShift(Left, Right));
-			case TProblemKinds.BASKET_ACTIVE:
+			case TProblemKinds.PKActiveBasket:
 				return RegisterAggregatedProblem(new AggregatedProblemActiveBasket(Left, Right));
-			case TProblemKinds.GOODS_RETURN_ACTIVE:
+			case TProblemKinds.PKActiveGoodsReturn:
 				return RegisterAggregatedProblem(new AggregatedProblemActiveGoodsReturn(Left, Right));
-			case TProblemKinds.FISCAL_REGISTRAR_ERROR:
+			case TProblemKinds.PKFiscalRegError:
 				return RegisterAggregatedProblem(new AggregatedProblemFiscalRegError(Left, Right));
-			case TProblemKinds.FISCAL_REGISTRAR_SHIFT_OPEN:
+			case TProblemKinds.PKFiscalRegShiftOpen:
 				return RegisterAggregatedProblem(new AggregatedProblemFiscalRegShiftOpen(Left, Right));
-			case TProblemKinds.CLOSE_SHIFT_COUNTER_DIFF:
+			case TProblemKinds.PKFuelCountersDiff:
 				return RegisterAggregatedProblem(new AggregatedCountersDiffProblem(Left, Right));
-			case TProblemKinds.CLOSE_SHIFT_FUELTANK_DIFF:
+			case TProblemKinds.PKFuelTanksDiff:
 				return RegisterAggregatedProblem(new AggregatedProblemFuelTanksDiff(Left, Right));
-			case TProblemKinds.CLOSE_SHIFT_FISCALREGS_DIFF:
+			case TProblemKinds.PKFiscalRegsDiff:
 				return RegisterAggregatedProblem(new AggregatedProblemFiscalRegsDiff(Left, Right));
-			case TProblemKinds.FUEL_INCOME_DECOME_NOT_CLOSED:
+			case TProblemKinds.PKUncompleteFuelIncomeDecome:
 				return RegisterAggregatedProblem(new AggregatedProblemUncompleteFuelIncomeDecome(Left, Right));
-			case TProblemKinds.EXIST_NOT_POSTED_FUEL_PRICE_DOCUMENTS:
+			case TProblemKinds.PKUncompleteDocFuelPrice:
 				return RegisterAggregatedProblem(new AggregatedProblemUncompleteDocFuelPrice(Left, Right));
-			case TProblemKinds.EXIST_NOT_POSTED_TANKS_DOCUMENTS:
+			case TProblemKinds.PKUncompleteDocTanks:
 				return RegisterAggregatedProblem(new AggregatedProblemUncompleteDocTanks(Left, Right));
-			case TProblemKinds.EXIST_NOT_POSTED_COUNTERS_DOCUMENTS:
+			case TProblemKinds.PKUncompleteDocCounters:
 				return RegisterAggregatedProblem(new AggregatedProblemUncompleteDocCounters(Left, Right));
-			case TProblemKinds.EXIST_NOT_POSTED_LOCAL_CARDS_DOCUMENTS:
+			case TProblemKinds.PKUncompleteDocLocalCards:
 				return RegisterAggregatedProblem(new AggregatedProblemUncompleteDocLocalCards(Left, Right));
-			case TProblemKinds.EXIST_NOT_POSTED_GOODS_DOCUMENTS:
+			case TProblemKinds.PKUncompleteDocGoods:
 				return RegisterAggregatedProblem(new AggregatedProblemUncompleteDocGoods(Left, Right));
-			case TProblemKinds.FUEL_OVERFILL_DETECTED:
+			case TProblemKinds.PKFuelOverfill:
 				return RegisterAggregatedProblem(new AggregatedProblemFuelOverfill(Left, Right));
-			case TProblemKinds.BANK_CARD_TERMINAL_SHIFT_OPEN:
+			case TProblemKinds.PKBankCardTerminalShiftOpen:
 				return RegisterAggregatedProblem(new AggregatedProblemBankCardTerminalShiftOpen(Left, Right));
-			case TProblemKinds.TEST_FUEL_FILLING_ACTIVE:
+			case TProblemKinds.PKActiveFuelTestFilling:
 				return RegisterAggregatedProblem(new AggregatedProblemActiveFuelTestFilling(Left, Right));
-			case TProblemKinds.SHIFT_NOT_OPENED:
+			case TProblemKinds.PKShiftNotOpened:
 			case TProblemKinds.FUEL_TANK_HIGH_LEVEL:
 			case TProblemKinds.FUEL_PUMP_BLOCKED:
 				return RegisterAggregatedProblem(new AggregatedProblemStub(
@@ -114,16 +114,16 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 		{
 			switch (Problem.ProblemKind.Value)
 			{
-			case TProblemKinds.SHIFT_NOT_OPENED:
-			case TProblemKinds.USER_NOT_IN_SHIFT:
-			case TProblemKinds.FUEL_TANK_GRG_TBL_ABSENT:
-			case TProblemKinds.FUEL_TANK_INCOMING:
-			case TProblemKinds.FUEL_PUMP_FILLING:
-			case TProblemKinds.PUMP_ERROR:
-			case TProblemKinds.BASKET_ACTIVE:
-			case TProblemKinds.FISCAL_REGISTRAR_ERROR:
-			case TProblemKinds.FISCAL_REGISTRAR_SHIFT_OPEN:
-			case TProblemKinds.FUEL_OVERFILL_DETECTED:
+			case TProblemKinds.PKShiftNotOpened:
+			case TProblemKinds.PKUserNotInShift:
+			case TProblemKinds.PKFuelTankGradTblAbsent:
+			case TProblemKinds.PKFuelTankIncoming:
+			case TProblemKinds.PKFuelPumpFilling:
+			case TProblemKinds.PKFuelPumpError:
+			case TProblemKinds.PKActiveBasket:
+			case TProblemKinds.PKFiscalRegError:
+			case TProblemKinds.PKFiscalRegShiftOpen:
+			case TProblemKinds.PKFuelOverfill:
 			case TProblemKinds.FUEL_TANK_HIGH_LEVEL:
 			case TProblemKinds.FUEL_PUMP_BLOCKED:
 				return false;

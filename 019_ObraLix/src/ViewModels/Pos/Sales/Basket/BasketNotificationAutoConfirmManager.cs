@@ -260,7 +260,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket {
                 this.AutoConfirmButton = AutoConfirmButton;
                 this.NotificationId = NotificationId;
 
-                IsBasketMine = Notification.Basket != null && Notification.Basket.HoldState.GetVal() == DisplayHoldState.Mine;
+                IsBasketMine = Notification.Basket != null && Notification.Basket.HoldState.GetVal() == DisplayHoldState.MeOwner;
             }
         }
 
@@ -362,7 +362,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket {
         }
 
         private bool IsBasketMine(IBasketNotification Notification) {
-            return Notification.Basket != null && Notification.Basket.HoldState.GetVal() == DisplayHoldState.Mine;
+            return Notification.Basket != null && Notification.Basket.HoldState.GetVal() == DisplayHoldState.MeOwner;
         }
         #endregion
     }

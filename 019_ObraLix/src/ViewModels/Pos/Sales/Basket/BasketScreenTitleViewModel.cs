@@ -159,7 +159,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket {
             if (Basket.HoldState.Value == DisplayHoldState.LOST) {
                 return BasketKinds.NoOwner;
             }
-            if (Basket.HoldState.Value == DisplayHoldState.ANOTHER) {
+            if (Basket.HoldState.Value == DisplayHoldState.AnotherOwner) {
                 return BasketKinds.AnotherOwner;
             }
             return BasketKinds.Undefined;

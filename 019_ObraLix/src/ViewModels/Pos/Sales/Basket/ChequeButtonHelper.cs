@@ -57,7 +57,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket {
                 }
                 SetPrintChequeButtonVisible();
             } else {
-                if (m_Basket.FuelTransState.Value == DisplayFuelTransState.OVERFILL_STATE && m_Basket.IsSaleChequeDone.Value) {
+                if (m_Basket.FuelTransState.Value == DisplayFuelTransState.FuelTransOverfill && m_Basket.IsSaleChequeDone.Value) {
                     if( m_Log.IsTrace() ) {
                         m_Log.Trace(GetPrefix(), "Overfill && IsSaleChequeDone => IsCloseBasketButtonVisible = true");
                     }

@@ -91,7 +91,7 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
 			}
 
 
-		    if (m_Basket.FuelTransState.Value == DisplayFuelTransState.Overfill && m_Basket.IsSaleChequeDone.Value)
+		    if (m_Basket.FuelTransState.Value == DisplayFuelTransState.FuelTransOverfill && m_Basket.IsSaleChequeDone.Value)
 		    {
 		        if (m_Log.IsTrace())
 		        {

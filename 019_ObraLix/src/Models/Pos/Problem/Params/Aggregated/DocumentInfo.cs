@@ -16,7 +16,7 @@ namespace ObraLix.Models.Pos.Problem.Params.Aggregated
       private static readonly IValue<Id<CDocument>> m_InvalidDocumentId =
          new DispatcherEditableValue<Id<CDocument>>(Id<CDocument>.Invalid);
       private static readonly IValue<TDocumentsKinds> m_InvalidDocumentKind =
-         new DispatcherEditableValue<TDocumentsKinds>(TDocumentsKinds.itNone);
+         new DispatcherEditableValue<TDocumentsKinds>(TDocumentsKinds.gkdoc_Undefined);
 
       protected sealed override void InitValues()
       {

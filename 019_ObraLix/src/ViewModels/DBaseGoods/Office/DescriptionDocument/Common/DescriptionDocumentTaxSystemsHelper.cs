@@ -12,21 +12,21 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Common
 
             if (LicenceRegional == TLicenceRegional.Org_Office)
             {
-                result.Add(TTaxSystem.OrgtaxGeneral);
-                result.Add(TTaxSystem.OrgtaxUSN_Income);
-                result.Add(TTaxSystem.OrgtaxUSN_IncomeOutcome);
-                result.Add(TTaxSystem.OrgtaxENVD);
-                result.Add(TTaxSystem.OrgtaxESHD);
-                result.Add(TTaxSystem.OrgtaxPatent);
+                result.Add(TTaxSystem.FRFnsTaxSystemRusOsn);
+                result.Add(TTaxSystem.FRFnsTaxSystemRusUsnInc);
+                result.Add(TTaxSystem.FRFnsTaxSystemRusUsnIncOut);
+                result.Add(TTaxSystem.FRFnsTaxSystemRusEnvd);
+                result.Add(TTaxSystem.FRFnsTaxSystemRusEsn);
+                result.Add(TTaxSystem.FRFnsTaxSystemRusPsn);
                 result.Add(TTaxSystem.OrgtaxAutoFarm);
             }
             else if (LicenceRegional == TLicenceRegional.Org_OfficeKz)
             {
-                result.Add(TTaxSystem.OrgtaxGeneral);
+                result.Add(TTaxSystem.FRFnsTaxSystemRusOsn);
                 result.Add(TTaxSystem.OrgtaxTotalTurnoverTaxUserReport);
                 result.Add(TTaxSystem.OrgtaxTotalTurnoverTaxUserReportWithoutVat);
                 result.Add(TTaxSystem.OrgtaxTotalTurnoverTax);
-                result.Add(TTaxSystem.OrgtaxPatent);
+                result.Add(TTaxSystem.FRFnsTaxSystemRusPsn);
                 result.Add(TTaxSystem.OrgtaxPatentWithoutVat);
             }
             return result;

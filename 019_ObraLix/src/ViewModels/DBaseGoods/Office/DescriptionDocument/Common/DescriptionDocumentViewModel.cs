@@ -778,7 +778,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Common
 				if (ItemData == null)
 					return;
 
-				m_SoundEffectService.PlaySoundEffect(TSoundEffects.StartEditing);
+				m_SoundEffectService.PlaySoundEffect(TSoundEffects.SEDataEditing);
 
 				UpdateEditors(ItemData.DescriptionDocumentItem);
 			}

@@ -196,19 +196,19 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Departments
         /// <summary>
         /// Регион: Россия
         /// </summary>
-        public bool IsRussiaRegional => m_GasKitInfo.GetLicenceRegional == TLicenceRegional.RUSSIAN_FEDERATION;
+        public bool IsRussiaRegional => m_GasKitInfo.GetLicenceRegional == TLicenceRegional.LicenceRegional_Russia;
 
         /// <summary>
         /// Регион: Узбекистан
         /// </summary>
-        public bool IsUzbekistanRegional => m_GasKitInfo.GetLicenceRegional == TLicenceRegional.UZBEKISTAN;
+        public bool IsUzbekistanRegional => m_GasKitInfo.GetLicenceRegional == TLicenceRegional.LicenceRegional_Uzbekistan;
 
         /// <summary>
         /// Видимость свойства ТИП НАЛОГООБЛОЖЕНИЯ
         /// </summary>
         public bool IsTaxSystemVisible =>
-            m_GasKitInfo.GetLicenceRegional == TLicenceRegional.RUSSIAN_FEDERATION ||
-            m_GasKitInfo.GetLicenceRegional == TLicenceRegional.KAZAKHSTAN;
+            m_GasKitInfo.GetLicenceRegional == TLicenceRegional.LicenceRegional_Russia ||
+            m_GasKitInfo.GetLicenceRegional == TLicenceRegional.LicenceRegional_Kazakhstan;
         #endregion
 
         #region overrided

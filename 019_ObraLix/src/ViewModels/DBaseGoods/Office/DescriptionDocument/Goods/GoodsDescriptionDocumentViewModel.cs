@@ -401,7 +401,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 		/// </summary>
 		public bool IsRussiaRegional
 		{
-			get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.TLicenceRu; }
+			get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Russia; }
 		}
 
 		/// <summary>
@@ -409,7 +409,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 		/// </summary>
 		public bool IsUzbekistanRegional
 		{
-			get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.TLicenceUz; }
+			get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Uzbekistan; }
 		}
 
 		/// <summary>
@@ -417,7 +417,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 		/// </summary>
 		public bool IsKazakhstanRegional
 		{
-			get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.TLicenceKz; }
+			get { return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Kazakhstan; }
 		}
 
 		/// <summary>
@@ -427,7 +427,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 		{
 			get
 			{
-				return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.TLicenceRu ||
+				return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Russia ||
 						m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.TLicenceBy;
 			}
 		}

@@ -164,58 +164,58 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
         private void InitCreateCommands()
         {
             RemoveGoodCreateCommand removeGoodCurrentCreateCommand = new RemoveGoodCreateCommand(
-                TUnusedGoodsInterval.None, RemoveCurrent, m_GkCommandFactory, "DoCreateRemoveCurrentCommand");
+                TUnusedGoodsInterval.UGIUndefined, RemoveCurrent, m_GkCommandFactory, "DoCreateRemoveCurrentCommand");
             AddAdditionalCommandWrapper(removeGoodCurrentCreateCommand);
 
             RemoveGoodCreateCommand removeGoodUnUsedYearCreateCommand = new RemoveGoodCreateCommand(
-                TUnusedGoodsInterval.Year, RemoveUnusedYear, m_GkCommandFactory, "DoCreateRemoveUnusedYearCommand");
+                TUnusedGoodsInterval.UGIYear, RemoveUnusedYear, m_GkCommandFactory, "DoCreateRemoveUnusedYearCommand");
             AddAdditionalCommandWrapper(removeGoodUnUsedYearCreateCommand);
 
             RemoveGoodCreateCommand removeGoodUnUsedHalfYearCreateCommand = new RemoveGoodCreateCommand(
-                TUnusedGoodsInterval.HalfYear, RemoveUnusedHalfYear, m_GkCommandFactory, "DoCreateRemoveUnusedHalfYearCommand");
+                TUnusedGoodsInterval.UGIHalfYear, RemoveUnusedHalfYear, m_GkCommandFactory, "DoCreateRemoveUnusedHalfYearCommand");
             AddAdditionalCommandWrapper(removeGoodUnUsedHalfYearCreateCommand);
 
             RemoveGoodCreateCommand removeGoodUnUsedThreeMonthsCreateCommand = new RemoveGoodCreateCommand(
-                TUnusedGoodsInterval.ThreeMonths, RemoveUnusedThreeMonths, m_GkCommandFactory, "DoCreateRemoveUnusedThreeMonthsCommand");
+                TUnusedGoodsInterval.UGIThreeMonths, RemoveUnusedThreeMonths, m_GkCommandFactory, "DoCreateRemoveUnusedThreeMonthsCommand");
             AddAdditionalCommandWrapper(removeGoodUnUsedThreeMonthsCreateCommand);
 
             RemoveGoodCreateCommand removeGoodUnUsedTwoMonthsCreateCommand = new RemoveGoodCreateCommand(
-                TUnusedGoodsInterval.TwoMonths, RemoveUnusedTwoMonths, m_GkCommandFactory, "DoCreateRemoveUnusedTwoMonthsCommand");
+                TUnusedGoodsInterval.UGITwoMonths, RemoveUnusedTwoMonths, m_GkCommandFactory, "DoCreateRemoveUnusedTwoMonthsCommand");
             AddAdditionalCommandWrapper(removeGoodUnUsedTwoMonthsCreateCommand);
 
             RemoveGoodCreateCommand removeGoodUnUsedOneMonthCreateCommand = new RemoveGoodCreateCommand(
-                TUnusedGoodsInterval.Month, RemoveUnusedOneMonth, m_GkCommandFactory, "DoCreateRemoveUnusedOneMonthCommand");
+                TUnusedGoodsInterval.UGIOneMonth, RemoveUnusedOneMonth, m_GkCommandFactory, "DoCreateRemoveUnusedOneMonthCommand");
             AddAdditionalCommandWrapper(removeGoodUnUsedOneMonthCreateCommand);
         }
 
         private RemoveGoodsData RemoveCurrentDataFactory()
         {
-            return new RemoveGoodsData(TUnusedGoodsInterval.None);
+            return new RemoveGoodsData(TUnusedGoodsInterval.UGIUndefined);
         }
 
         private RemoveGoodsData RemoveUnusedYearDataFactory()
         {
-            return new RemoveGoodsData(TUnusedGoodsInterval.Year);
+            return new RemoveGoodsData(TUnusedGoodsInterval.UGIYear);
         }
 
         private RemoveGoodsData RemoveUnusedHalfYearDataFactory()
         {
-            return new RemoveGoodsData(TUnusedGoodsInterval.HalfYear);
+            return new RemoveGoodsData(TUnusedGoodsInterval.UGIHalfYear);
         }
 
         private RemoveGoodsData RemoveUnusedThreeMonthsDataFactory()
         {
-            return new RemoveGoodsData(TUnusedGoodsInterval.ThreeMonths);
+            return new RemoveGoodsData(TUnusedGoodsInterval.UGIThreeMonths);
         }
 
         private RemoveGoodsData RemoveUnusedTwoMonthsDataFactory()
         {
-            return new RemoveGoodsData(TUnusedGoodsInterval.TwoMonths);
+            return new RemoveGoodsData(TUnusedGoodsInterval.UGITwoMonths);
         }
 
         private RemoveGoodsData RemoveUnusedOneMonthDataFactory()
         {
-            return new RemoveGoodsData(TUnusedGoodsInterval.Month);
+            return new RemoveGoodsData(TUnusedGoodsInterval.UGIOneMonth);
         }
 
         private Result RemoveGoodsExecute(RemoveGoodsData Data)
@@ -228,7 +228,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
                 return Result.FromCode(StatusCodes_KitCommon.Msg_Office_DescriptionDocumentInvalid);
             }
 
-            if (Data.UnusedInterval == TUnusedGoodsInterval.None)
+            if (Data.UnusedInterval == TUnusedGoodsInterval.UGIUndefined)
             {
                 if (ReferenceEquals(goodsDescriptionDocument.SelectedGoods, null))
                 {
@@ -271,7 +271,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
             {
                 return Result.FromCode(StatusCodes_KitCommon.Msg_Office_DescriptionDocumentCantBeEdited);
             }
-            if (Data.UnusedInterval == TUnusedGoodsInterval.None)
+            if (Data.UnusedInterval == TUnusedGoodsInterval.UGIUndefined)
             {
                 if (Equals(descriptionDocument.SelectedGoods, null))
                 {

@@ -83,7 +83,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Goods
         {
             get
             {
-                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.Uzbekistan;
+                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Uzbekistan;
             }
         }
 

@@ -70,14 +70,14 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Stores
             switch (NodeType)
             {
                 case VelveTo.Office.Goods.InventoryList.TNodeTypes.Nt1C:
-                case VelveTo.Office.Goods.InventoryList.TNodeTypes.NtStore:
+                case VelveTo.Office.Goods.InventoryList.TNodeTypes.AZS:
                 case VelveTo.Office.Goods.InventoryList.TNodeTypes.NtGroup:
                 case VelveTo.Office.Goods.InventoryList.TNodeTypes.NtProviders:
                 case VelveTo.Office.Goods.InventoryList.TNodeTypes.NtDepartments:
                     return true;
 
-                case VelveTo.Office.Goods.InventoryList.TNodeTypes.NtNone:
-                case VelveTo.Office.Goods.InventoryList.TNodeTypes.NtProvider:
+                case VelveTo.Office.Goods.InventoryList.TNodeTypes.Undefined:
+                case VelveTo.Office.Goods.InventoryList.TNodeTypes.Supplier:
                 case VelveTo.Office.Goods.InventoryList.TNodeTypes.NtDepartment:
                     return false;
             }

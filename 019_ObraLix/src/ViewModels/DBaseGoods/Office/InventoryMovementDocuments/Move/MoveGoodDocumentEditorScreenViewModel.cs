@@ -159,7 +159,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Move
           NodeList.Items,
           DBaseGoodsManager.StationNumber,
           TNodeTypes.MainStock, TNodeTypes.Department,
-          TNodeTypes.Station
+          TNodeTypes.AZS
         );
 
       //--- освобождаем коллекцию узлов при закрытии

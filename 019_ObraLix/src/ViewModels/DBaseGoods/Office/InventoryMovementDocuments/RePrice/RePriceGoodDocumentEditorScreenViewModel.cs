@@ -312,11 +312,11 @@ public class RePriceGoodDocumentEditorScreenViewModel :
 	private IList<TGkLanguage?> GetEnumLanguages() =>
 		new List<TGkLanguage?>
 		{
-			TGkLanguage.Russian,
-			TGkLanguage.Kazakh,
-			TGkLanguage.Uzbek,
-			TGkLanguage.Georgian,
-			TGkLanguage.English
+			TGkLanguage.LTRussian,
+			TGkLanguage.LTKazakh,
+			TGkLanguage.LTUzbek,
+			TGkLanguage.LTGeorgia,
+			TGkLanguage.LTEnglish
 		};
 
 
@@ -354,12 +354,12 @@ public class RePriceGoodDocumentEditorScreenViewModel :
 	private TGkLanguage ConvLangCodeToGkLang(string Lang) =>
 		Lang switch
 		{
-			"ru" or "RU" => TGkLanguage.Russian,
-			"en" or "EN" => TGkLanguage.English,
-			"kk" or "KK" => TGkLanguage.Kazakh,
-			"uz" or "UZ" => TGkLanguage.Uzbek,
-			"ka" or "KA" => TGkLanguage.Georgian,
-			_ => TGkLanguage.Russian
+			"ru" or "RU" => TGkLanguage.LTRussian,
+			"en" or "EN" => TGkLanguage.LTEnglish,
+			"kk" or "KK" => TGkLanguage.LTKazakh,
+			"uz" or "UZ" => TGkLanguage.LTUzbek,
+			"ka" or "KA" => TGkLanguage.LTGeorgia,
+			_ => TGkLanguage.LTRussian
 		};
 
 	/// <summary>
@@ -368,11 +368,11 @@ public class RePriceGoodDocumentEditorScreenViewModel :
 	private string ConvGkLangToLangCode(TGkLanguage Lang) =>
 		Lang switch
 		{
-			TGkLanguage.Russian => "ru",
-			TGkLanguage.English => "en",
-			TGkLanguage.Kazakh => "kk",
-			TGkLanguage.Uzbek => "uz",
-			TGkLanguage.Georgian => "ka",
+			TGkLanguage.LTRussian => "ru",
+			TGkLanguage.LTEnglish => "en",
+			TGkLanguage.LTKazakh => "kk",
+			TGkLanguage.LTUzbek => "uz",
+			TGkLanguage.LTGeorgia => "ka",
 			_ => "ru", //unknown
 		};
 

@@ -134,7 +134,7 @@ public class ReturnGoodDocumentEditorScreenViewModel :
 
 		// Получить список узлов без текущей станции.
 		m_Nodes = GetNodesWithoutCurrentStation(NodeList.Items, 
-			DBaseGoodsManager.StationNumber, TNodeTypes.POSSale);
+			DBaseGoodsManager.StationNumber, TNodeTypes.Sale);
 		RegisterDisposable(m_Nodes as IDisposable);
 	}
 

@@ -109,10 +109,10 @@ class CardsDataParser : ICardsDataParser
 
 	private static void AddNumberDuplicatedError(CardData cardData)
 	{
-		if( cardData.ParsingErrors.Contains(CardParsingErrors.CARD_NUMBER_DUPLICATED) )
+		if( cardData.ParsingErrors.Contains(CardParsingErrors.NumberDuplicated) )
 			return;
 
-		cardData.ParsingErrors.Add(CardParsingErrors.CARD_NUMBER_DUPLICATED);
+		cardData.ParsingErrors.Add(CardParsingErrors.NumberDuplicated);
 	}
 
 	private CardData TryParseData(int LineNumber, string Line)
@@ -120,7 +120,7 @@ class CardsDataParser : ICardsDataParser
 		var lDataList = new Fields(Line, CARD_FIELD_DIVIDER);
 		if( lDataList.Count < MINIMAL_RECOGNIZED_CARD_FIELD_COUNT )//не достаточно параметров, поэтому дальше не парсим
 		{
-			var lErr = new List<CardParsingErrors> { CardParsingErrors.INVALID_CARD_FIELDS_COUNT };
+			var lErr = new List<CardParsingErrors> { CardParsingErrors.WrongFormat };
 			return EmptyCardData(lErr, LineNumber);
 		}
 
@@ -128,7 +128,7 @@ class CardsDataParser : ICardsDataParser
 		var lCard = CardsDataParserHelper.ParseFields(lDataList, lConverter);
 		var lErrors = Validate(lDataList);
 		if( string.IsNullOrWhiteSpace( lCard.LocalCardNum ) )
-			lErrors.Add( CardParsingErrors.CARD_NUMBER_IS_EMPTY );
+			lErrors.Add( CardParsingErrors.NumberNotSet );
 		if ( !lCard.CardsGroupId )
 			lErrors.Add( CardParsingErrors.CARDS_GROUP_IS_INVALID );
 		if( !lCard.LimitTypeValue.HasValue )
@@ -151,7 +151,7 @@ class CardsDataParser : ICardsDataParser
 		var lErrors = new List<CardParsingErrors>();
 		if( Fields.Count < MINIMAL_RECOGNIZED_CARD_FIELD_COUNT )
 		{
-			lErrors.Add( CardParsingErrors.CARD_NUMBER_IS_EMPTY );
+			lErrors.Add( CardParsingErrors.NumberNotSet );
 			lErrors.Add( CardParsingErrors.CARDS_GROUP_IS_INVALID );
 			lErrors.Add( CardParsingErrors.CARD_LIMIT_TYPE_INVALID);
 		}

@@ -21,7 +21,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode
         private readonly Price m_Price = new Price();
 
 
-        private readonly DispatcherEditableValue<TPayKind?> m_PayKind = new DispatcherEditableValue<TPayKind?>(TPayKind.No);
+        private readonly DispatcherEditableValue<TPayKind?> m_PayKind = new DispatcherEditableValue<TPayKind?>(TPayKind.PAY_INVALID);
         private readonly DispatcherEditableValue<TStornoKind?> m_StornoKind = new DispatcherEditableValue<TStornoKind?>(default(TStornoKind));
         private readonly DispatcherEditableValue<TChequeKind?> m_ChequeKind = new DispatcherEditableValue<TChequeKind?>(default(TChequeKind));
 
@@ -84,7 +84,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode
             DestroyListener(m_PayKindChangedListener);
             m_PayKindChangedListener = this.RegisterWeakValueChangedEvent(PayKind, OnPayKindChanged);
 
-            m_Allowed.Value = (PayKind.GetVal<TPayKind>(TPayKind.No) != TPayKind.No);
+            m_Allowed.Value = (PayKind.GetVal<TPayKind>(TPayKind.PAY_INVALID) != TPayKind.PAY_INVALID);
             RaiseInfosChanged();
 
 
@@ -132,10 +132,10 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode
         {
             switch(PayKind.GetVal<TPayKind>())
             {
-                case TPayKind.Cash:
+                case TPayKind.PAY_CASH:
                     Price = m_CashPrice;
                     break;
-                case TPayKind.NonCash:
+                case TPayKind.PAY_NON_CASH:
                     Price = m_NonCashPrice;
                     break;
                 default:
@@ -170,7 +170,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode
         private void OnPayKindChanged(object Sender, System.EventArgs Args)
         {
             SelectPrice();
-            m_Allowed.Value = (PayKind.GetVal<TPayKind>(TPayKind.No) != TPayKind.No);
+            m_Allowed.Value = (PayKind.GetVal<TPayKind>(TPayKind.PAY_INVALID) != TPayKind.PAY_INVALID);
         }
 
     }

@@ -81,9 +81,9 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
         private void UpdateProperties()
         {
-            IsPinCodeInput = (Params.ProgressState.Value == TBankCardAuthorizationProgressStates.BCAS_ENTER_PIN);
-            IsInProgress = (Params.ProgressState.Value == TBankCardAuthorizationProgressStates.BCAS_IN_PROGRESS);
-            IsQrCode = (Params.ProgressState.Value == TBankCardAuthorizationProgressStates.BCAS_QR_CODE);
+            IsPinCodeInput = (Params.ProgressState.Value == TBankCardAuthorizationProgressStates.BankCardAuthorizationPinCodeInput);
+            IsInProgress = (Params.ProgressState.Value == TBankCardAuthorizationProgressStates.BankCardAuthorizationInProgress);
+            IsQrCode = (Params.ProgressState.Value == TBankCardAuthorizationProgressStates.BankCardAuthorizationQRCodeView);
 
             if (IsQrCode)
             {

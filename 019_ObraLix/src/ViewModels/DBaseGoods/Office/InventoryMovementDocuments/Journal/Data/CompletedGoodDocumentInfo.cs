@@ -102,22 +102,22 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journa
         
         private void Init() {
             switch (CompletedGoodsDoc.DocKind.GetVal()) {
-            case TDocumentsKinds.GoodReprice:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsReprice:
                 DocumentTypeName = DocumentNameEnum.Reprice;
                 break;
-            case TDocumentsKinds.GoodWriteoff:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsDecome:
                 DocumentTypeName = DocumentNameEnum.Writeoff;
                 break;
-            case TDocumentsKinds.GoodMove:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsTransfer:
                 DocumentTypeName = DocumentNameEnum.Move;
                 break;
-            case TDocumentsKinds.GoodInven:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsInvent:
                 DocumentTypeName = DocumentNameEnum.Invent;
                 break;
-            case TDocumentsKinds.GoodReturn:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsReturn:
                 DocumentTypeName = DocumentNameEnum.Return;
                 break;
-            case TDocumentsKinds.GoodSupply:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsIncome:
                 DocumentTypeName = DocumentNameEnum.Supply;
                 break;
             default:
@@ -165,42 +165,42 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journa
 
         private Result OpenDocument() {
             switch (CompletedGoodsDoc.DocKind.GetVal()) {
-            case TDocumentsKinds.GoodReprice:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsReprice:
                 var rpReprice = FindGoodsDocument(m_RePriceDocumentsManager);
                 if (rpReprice == null)
                     return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.RePriceGoodDocument(rpReprice);
 
-            case TDocumentsKinds.GoodWriteoff:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsDecome:
                 var wrDoc = FindGoodsDocument(m_WriteOffDocumentsManager);
                 if (wrDoc == null)
                     return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.WriteOffGoodDocument(wrDoc);
 
-            case TDocumentsKinds.GoodMove:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsTransfer:
                 var mvDoc = FindGoodsDocument(m_MoveDocumentsManager);
                 if (mvDoc == null)
                     return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.MoveGoodDocument(mvDoc);
 
-            case TDocumentsKinds.GoodInven:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsInvent:
                 var invenDoc = FindGoodsDocument(m_InventoryDocumentsManager);
                 if (invenDoc == null)
                     return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.InventoryGoodDocument(invenDoc);
 
-            case TDocumentsKinds.GoodReturn:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsReturn:
                 var retDoc = FindGoodsDocument(m_ReturnDocumentsManager);
                 if (retDoc == null)
                     return ResDbCode.DocumentNotFound;
 
                 return m_GasKitNavigation.Window.Pos.ReturnGoodDocument(retDoc );
 
-            case TDocumentsKinds.GoodSupply:
+            case TDocumentsKinds.gkdoc_GoodsEditGoodsIncome:
                 var suppDoc = FindGoodsDocument(m_SupplyDocumentsManager);
                 if (suppDoc == null)
                     return ResDbCode.DocumentNotFound;

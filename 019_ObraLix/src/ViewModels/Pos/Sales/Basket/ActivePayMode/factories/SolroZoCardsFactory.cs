@@ -31,13 +31,13 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.factories
 			}
 			switch (ActivePayMode.SolroZoCardType.GetVal())
 			{
-				case TSolroZoCardsTypes.DISCOUNT:
+				case TSolroZoCardsTypes.SolroZoCardsTypeDiscount:
 					return new DiscountCard(Basket, ActivePayMode, FuelKindsManager, m_Log);
-				case TSolroZoCardsTypes.FUEL_FOUND:
+				case TSolroZoCardsTypes.SolroZoCardsTypeFuelLimit:
 					return new FuelFundCard(Basket, ActivePayMode, FuelKindsManager, m_Log);
-				case TSolroZoCardsTypes.MONEY_FUND:
+				case TSolroZoCardsTypes.SolroZoCardsTypeMoneyFund:
 					return new MoneyFundCard(Basket, ActivePayMode, FuelKindsManager, m_Log);
-				case TSolroZoCardsTypes.NoType:
+				case TSolroZoCardsTypes.SolroZoCardsTypeUndefined:
 					return new AccountCard(Basket, ActivePayMode, FuelKindsManager, m_Log);
 				default:
 					Logs.Error(m_Log, "Не удалось создать информацию по карте. Неизвестрый тип: {0}",
