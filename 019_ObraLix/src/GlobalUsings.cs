@@ -38,6 +38,9 @@ global using FiscalRegErrors = CoreCli.ResCode;
 global using DtErrorType = CoreCli.ResCode;
 global using GkCommandStatus = CoreCli.ResCode;
 global using GkDataGridStatus = CoreCli.ResCode;
+global using Codes = CoreCli.ResCode;
+global using ErrResults = CoreCli.ResCode;
+global using GkPlanMessages = CoreCli.ResCode;
 // The screen, permission and problem-kind enums under the names some callers give them.
 global using eUiScreens = VelveTo.Authorization.UiScreens;
 global using GkAccessPermissionKind = VelveTo.AccessManager.TAccessPermissions;

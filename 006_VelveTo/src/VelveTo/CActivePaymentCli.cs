@@ -5,7 +5,7 @@ namespace VelveTo
 		using System;
 		using CoreCli.Log;
 		using CoreCs.BaseTypes;
-		public class CActivePaymentCli: IGkActivePayment
+		public partial class CActivePaymentCli: IGkActivePayment
 		{
 			public unsafe CActivePaymentCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)
 			{

@@ -104,6 +104,8 @@ namespace GasKitUI.AppInitialization
     using LibCsServices.ScreenNavigation;
     using LibCsServices.ScreenNavigation.Navigation.impl;
     using LibCsServices.SystemLayout;
+    using IFocusStateService = ObraLix.Services.FocusService.IFocusStateService;
+    using KeyboardFocusTracker = GasKitUI.Services.KeyboardFocusService.impl.KeyboardFocusTracker;
 
 
     public class AppInit : IAppInit
@@ -423,7 +425,7 @@ namespace GasKitUI.AppInitialization
             Instances.Init(m_Log);
             this.RegisterDataBindingErrorLogger();
             this.RegisterValidationNavigationService();
-            this.RegisterDispatcherService(Cont);
+            RegisterDispatcherService(Cont);
             this.RegisterAdorneredTooltipService();
             this.RegisterStatusService();
             this.RegisterLanguageService();
@@ -435,7 +437,7 @@ namespace GasKitUI.AppInitialization
             this.RegisterOnScreenKeyboardService(Cont);
             this.RegisterExecutorFactory();
             this.RegisterGkCommandFactory();
-            this.RegisterAutoCompletionService(Cont);
+            RegisterAutoCompletionService(Cont);
             this.RegisterWorkingScreensFactories();
             this.RegisterValueEditorFactory();
             this.RegisterBlockingMeasurableEditorFactory();

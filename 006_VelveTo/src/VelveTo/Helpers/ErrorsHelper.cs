@@ -18,7 +18,7 @@ namespace VelveTo.Helpers
 
             for (uint i = 0; i < (SourceList->_Mylast - SourceList->_Myfirst) / sizeof(int); ++i)
             {
-                Result Current = (int) (i * sizeof(int) + SourceList->_Myfirst);
+                Result Current = new Result(*(int*)(i * sizeof(int) + SourceList->_Myfirst));
                 DestList.Add(Current);
             }
 

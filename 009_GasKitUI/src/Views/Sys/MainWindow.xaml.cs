@@ -117,7 +117,7 @@ namespace GasKitUI.Views.Sys
             if (wnd_width > 0 && wnd_height > 0)
             {
                 Int32 max_client_width = m_UILayout != null
-                    && m_UILayout.Value == TUILayout.Compact ? 510 : 750;
+                    && m_UILayout.Value == TUILayout.UILEnlarged ? 510 : 750;
 
                 Double scaleRatio = wnd_height / max_client_width;
 
@@ -304,7 +304,7 @@ namespace GasKitUI.Views.Sys
         private void InterProcessChannelOnMessageRecieved(Object Sender, MessageRecievedEventArgs Args)
         {
             var message = Args.Message as IGkAppHandlerMessage;
-            if (message.GetMessageKind() == GkMessageKind.StopRequestByUser)
+            if (message.GetMessageKind() == TAppHandlerInterprocessMessageKind.StopRequestByUser)
             {
                 var data = message.GetMessageBody() as IGkStopRequestMessageData;
                 m_InterProcessStopRequested = true;

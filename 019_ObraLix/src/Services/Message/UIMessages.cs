@@ -87,5 +87,6 @@ namespace ObraLix.Services.Message
         RemoveArchivedShiftConfirmationMessage,
         RemoveArchivedShiftOpenDialogTitle,
         BankCardTerminal,
+        InternalError,
     }
 }

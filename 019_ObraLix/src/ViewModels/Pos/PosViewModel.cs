@@ -339,7 +339,7 @@ namespace ObraLix.ViewModels.Pos
       void InitCommands(IGkCommandFactory GkCommandFactory)
       {
          RegisterCommand(OpenSale = GkCommandFactory.CreateNavigationCommand("Pos/Sales"));
-         RegisterCommand(OpenLegacySale = GkCommandFactory.CreateNavigationCommand(LegacySales.Path));
+         RegisterCommand(OpenLegacySale = GkCommandFactory.CreateNavigationCommand(ObraLix.Screens.Navigation.Pos.LegacySales.Path));
          RegisterCommand(OpenRetailSale = GkCommandFactory.CreateNavigationCommand("Pos/Sales/BasketRetail"));
          RegisterCommand(OpenCounters = GkCommandFactory.CreateNavigationCommand("Pos/Sales/Counters"));
          RegisterCommand(OpenHelp = GkCommandFactory.CreateNavigationCommand("Pos/Help"));

@@ -4,7 +4,7 @@ using VelveTo.SalesManager.BasketManager.impl;
 
 namespace VelveTo.SalesManager.impl
 {
-  unsafe public class CBasketNotificationsCli : IGkBasketNotifications
+  unsafe public partial class CBasketNotificationsCli : IGkBasketNotifications
   {
     public CBasketNotificationsCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)
     {

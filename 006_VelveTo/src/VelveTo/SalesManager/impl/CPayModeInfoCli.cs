@@ -3,7 +3,7 @@ using CoreCli.Log;
 
 namespace VelveTo.SalesManager.impl
 {
-  public class CPayModeInfoCli : IGkPayModeInfo
+  public partial class CPayModeInfoCli : IGkPayModeInfo
   {
     #region Конструктор
     unsafe public CPayModeInfoCli(Selsavio.CSalesBasket* SaleBasket,  IGkLog Log)

@@ -3,7 +3,7 @@ using LibCoreCli;
 
 namespace VelveTo.SalesManager.impl
 {
-  unsafe public class CRestrictionsCli : IGkRestrictions
+  unsafe public partial class CRestrictionsCli : IGkRestrictions
   {
     #region Конструктор
     public CRestrictionsCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)

@@ -17,7 +17,7 @@ using System.Runtime.ExceptionServices;
 namespace VelveTo.SalesManager.impl
 {
 	/// <summary>Корзина продаж</summary>
-	public unsafe class CBasketCli : IGkBasket, IDisposable {
+	public unsafe partial class CBasketCli : IGkBasket, IDisposable {
 
 		protected unsafe CSalesBasket * m_SalesBasket;
 		protected CPurchaseCli m_Purchase;
@@ -255,7 +255,7 @@ namespace VelveTo.SalesManager.impl
 		}
 	}
 
-	public class CPurchaseCli : IGkPurchase {
+	public partial class CPurchaseCli : IGkPurchase {
 	#region Конструктор
 		public unsafe CPurchaseCli(BaseTypes::Id<BaseTypes::CPurchase> PurchaseId, CSalesBasket * SaleBasket, IGkLog Log) {
 			m_SaleBasket = SaleBasket;
@@ -277,7 +277,7 @@ namespace VelveTo.SalesManager.impl
 		protected IGkLog m_Log;
 	}
 
-	public class CPaymentSourceCli : IGkPaymentSource {
+	public partial class CPaymentSourceCli : IGkPaymentSource {
 	#region Конструктор
 		public unsafe CPaymentSourceCli(CSalesBasket * SaleBasket, IGkLog Log) {
 			m_SaleBasket = SaleBasket;

@@ -230,7 +230,7 @@ namespace GasKitUI.Views.Pos.GasKitReports
         
         protected override void OnLoaded(EventArgs E)
         {
-            var label = IoC.Instance.ResolveType<IUIEnumLocalizator>().Localize(UIMessages.Loading) + "...";
+            var label = IoC.Instance.ResolveType<IUIEnumLocalizator>().Localize(UIMessages.Reports_Loading) + "...";
             WfHost = new WindowsFormsHost {Child = m_ReportBrowser};
             m_WfHostLoadingLabel = new WindowsFormsHost
                                    {

@@ -13,6 +13,7 @@ namespace ObraLix.Models.Configuration.FuelKind
     public interface IFuelKind
         : IConfiguratorModel<CFuelKind>
     {
+        IValidatableValue<Num<CFuelKind>> Num { get; }
         IValidatableValue<TFuelKindFuelCfg?> FuelCfg { get; }
         IValue<Measures> FuelSpecies { get; }
         IValidatableValue<Color?> Color { get; }
@@ -29,6 +30,7 @@ namespace ObraLix.Models.Configuration.FuelKind
         IValidatableValue<string> KazakhGtin { get; }
         IValidatableValue<string> KazakhNtin { get; }
 
+        Result SetNum(Num<CFuelKind> Num);
         Result SetFuelCfg(TFuelKindFuelCfg? FuelCfg);
         Result SetColor(Color? Color);
         Result SetShortName(string ShortName);

@@ -271,21 +271,21 @@ namespace ObraLix.Models.Pos.FiscalReg
         /// </summary>
         /// <param name="AddInfo"></param>
         /// <returns></returns>
-        Result ZReport(string AddInfo);
+        Result ZReport(string AddInfo = "");
 
         /// <summary>
         /// Печать X-отчета на ККТ
         /// </summary>
         /// <param name="AddInfo"></param>
         /// <returns></returns>
-        Result XReport(string AddInfo);
+        Result XReport(string AddInfo = "");
 
         /// <summary>
         /// Вывод статуса ККТ
         /// </summary>
         /// <param name="AddInfo"></param>
         /// <returns></returns>
-        Result StatusReport(string AddInfo);
+        Result StatusReport(string AddInfo = "");
 
         /// <summary>
         /// Печать на ККТ кассового чека приход
@@ -384,7 +384,7 @@ namespace ObraLix.Models.Pos.FiscalReg
         /// </summary>
         /// <param name="AddInfo"></param>
         /// <returns></returns>
-        Result UnlockFr(string AddInfo);
+        Result UnlockFr(string AddInfo = "");
 
         /// <summary>
         /// Операция обновления списка доступных систем налогообложения

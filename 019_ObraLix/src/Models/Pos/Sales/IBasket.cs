@@ -154,11 +154,11 @@ namespace ObraLix.Models.Pos.Sales {
 		Result SetChequeOfdParamsData(bool IsOnlyOnlineCheque, string Email, string PhoneNumber);
 		Result SetCustomerOfdParams(string CustomerName, string CustomerInn);
 		Result SetCardType(bool IsPersonalCard);
-		Result SetPurchaseGoodsReturnPrimaryData(Id<CCheque> ChequeId, System.DateTime? ChequeTime);
+		Result SetPurchaseGoodsReturnPrimaryData(Id<CCheque> ChequeId, System.DateTime? ChequeTime = null);
 		Result ScanStornoAddInfo();
 		Result SetFuelTestMeasuredVolume(MeasureData<IVolume> MeasuredVolume);
-		Result ReopenBasket(string Comment);
-		Result DiscardBasketCorrection(string Comment);
+		Result ReopenBasket(string Comment = null);
+		Result DiscardBasketCorrection(string Comment = null);
 		Result ResetBasketPayments();
 		}
 

@@ -77,7 +77,7 @@ namespace ObraLix.ViewModels.Commands.factories
             return new GkAsyncCommandBuilder(Execute, Tag, DispatcherService, AsyncExecutorFactory, GasKitStatusService, LocalizedMessageService, Log);
         }
 
-        public IGkCommandBuilder<TParam> CreateCommand<TParam>(Func<TParam, Result> Execute, string Tag)
+        public IGkCommandBuilder<TParam> CreateCommand<TParam>(Func<TParam, Result> Execute, string Tag = null)
         {
             return new GkCommandBuilder<TParam>(Execute, Tag, DispatcherService, GasKitStatusService, LocalizedMessageService, Log);
         }

@@ -13,7 +13,7 @@ namespace ObraLix.ViewModels.Commands.factories
     {
                 ICommandFactory  CommandFactory {get; }
 
-        IGkCommandBuilder      <TParam>                 CreateCommand     <TParam>(Func<TParam, Result> Execute    , String Tag);
+        IGkCommandBuilder      <TParam>                 CreateCommand     <TParam>(Func<TParam, Result> Execute    , String Tag = null);
 
         IGkAsyncCommandBuilder <TParamData         >    CreateAsyncCommand<TParamData>(Func<TParamData> DataFactory, Func<TParamData, Result> Execute, String Tag);
         IGkAsyncCommandBuilder <TParam   , TParamData>  CreateAsyncCommand<TParam, TParamData>(Func<TParam, TParamData> DataFactory, Func<TParamData, Result>   Execute, String Tag);

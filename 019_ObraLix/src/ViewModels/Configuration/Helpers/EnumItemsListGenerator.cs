@@ -12,7 +12,7 @@ namespace ObraLix.ViewModels.Configuration.Helpers
 
 		public static IList<T> GetItems<T>
 		(
-			T[] ExcludedItems = null
+			params T[] ExcludedItems
 		)
 			where T : struct, IComparable, IConvertible, IFormattable
 		{
@@ -24,7 +24,7 @@ namespace ObraLix.ViewModels.Configuration.Helpers
 
 		public static IList<T?> GetNullableItems<T>
 		(
-			T[] ExcludedItems = null
+			params T[] ExcludedItems
 		)
 			where T : struct, IComparable, IConvertible, IFormattable
 		{

@@ -14,6 +14,9 @@ using CoreCs.MethodExt;
 
 namespace ObraLix.ViewModels.Configuration.HotKey
 {
+    // HotKeyGroups inside the view model is its property; the enum goes by this name there.
+    using HotKeyGroupsEnum = ObraLix.ViewModels.Configuration.HotKey.HotKeyGroups;
+
     /// <summary>
     /// Hot key editor view model.
     /// </summary>
@@ -50,7 +53,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
             new Dictionary<HotKeyGroups, IList<TUserActions>>
                 {
                     {
-                        HotKeyGroups.Global,
+                        HotKeyGroupsEnum.Global,
                         new List<TUserActions>
                             {
                                 TUserActions.CGkRefuelFuel,
@@ -65,7 +68,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
                             }
                     },
                     {
-                        HotKeyGroups.MainMenu,
+                        HotKeyGroupsEnum.MainMenu,
                         new List<TUserActions>
                             {
                                 TUserActions.FnOutcome,
@@ -95,14 +98,14 @@ namespace ObraLix.ViewModels.Configuration.HotKey
                             }
                     },
                     {
-                        HotKeyGroups.SalesScreen,
+                        HotKeyGroupsEnum.SalesScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.FnCash
                             }
                     },
                     {
-                        HotKeyGroups.BasketScreen,
+                        HotKeyGroupsEnum.BasketScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.F1F4PumpPayAmountIncrement,
@@ -135,7 +138,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
                             }
                     },
                     {
-                        HotKeyGroups.LegacySalesScreen,
+                        HotKeyGroupsEnum.LegacySalesScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.LegacyPumpPayAmountIncrement,
@@ -154,14 +157,14 @@ namespace ObraLix.ViewModels.Configuration.HotKey
                             }
                     },
                     {
-                        HotKeyGroups.PumpCountersScreen,
+                        HotKeyGroupsEnum.PumpCountersScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.PumpCountersWriteDown
                             }
                     },
                     {
-                        HotKeyGroups.RemainingFuelScreen,
+                        HotKeyGroupsEnum.RemainingFuelScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.RemainderPump1,
@@ -174,7 +177,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
                             }
                     },
                     {
-                        HotKeyGroups.ShiftScreen,
+                        HotKeyGroupsEnum.ShiftScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.ShiftOpen,
@@ -183,14 +186,14 @@ namespace ObraLix.ViewModels.Configuration.HotKey
                             }
                     },
                     {
-                        HotKeyGroups.ProblemsScreen,
+                        HotKeyGroupsEnum.ProblemsScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.ProblemComPortConnection
                             }
                     },
                     {
-                        HotKeyGroups.AboutScreen,
+                        HotKeyGroupsEnum.AboutScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.AboutUtmProtecting,
@@ -198,7 +201,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
                             }
                     },
                     {
-                        HotKeyGroups.CashResultsScreen,
+                        HotKeyGroupsEnum.CashResultsScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.CashResultsCashierInfo,
@@ -206,28 +209,28 @@ namespace ObraLix.ViewModels.Configuration.HotKey
                             }
                     },
                     {
-                        HotKeyGroups.IncomeScreen,
+                        HotKeyGroupsEnum.IncomeScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.IncomeOk
                             }
                     },
                     {
-                        HotKeyGroups.OutcomeScreen,
+                        HotKeyGroupsEnum.OutcomeScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.OutcomeOk
                             }
                     },
                     {
-                        HotKeyGroups.FreeChequeScreen,
+                        HotKeyGroupsEnum.FreeChequeScreen,
                         new List<TUserActions>
                             {
                                 TUserActions.FreeChequeOk
                             }
                     },
                     {
-                        HotKeyGroups.Reports,
+                        HotKeyGroupsEnum.Reports,
                         new List<TUserActions>
                             {
                                 TUserActions.ReportCreate,
@@ -240,7 +243,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
                             }
                     },
                     {
-                        HotKeyGroups.GoodsReturn,
+                        HotKeyGroupsEnum.GoodsReturn,
                         new List<TUserActions> {
                             TUserActions.GoodsReturnSaveReturn
                         }
@@ -271,7 +274,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
 
             InitHotKeyGroups();
 
-            HotKeys = GetGroupHotKeys(HotKeyGroups.Global);
+            HotKeys = GetGroupHotKeys(HotKeyGroupsEnum.Global);
         }
 
         private ObservableCollection<IHotKeyParams> GetGroupHotKeys(HotKeyGroups GroupName)
@@ -325,39 +328,39 @@ namespace ObraLix.ViewModels.Configuration.HotKey
         {
             switch (HotKeyGroup)
             {
-                case HotKeyGroups.Global:
+                case HotKeyGroupsEnum.Global:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.MainMenu:
+                case HotKeyGroupsEnum.MainMenu:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.MainMenuReports:
+                case HotKeyGroupsEnum.MainMenuReports:
                     return InitMinMenuReports();
-                case HotKeyGroups.SalesScreen:
+                case HotKeyGroupsEnum.SalesScreen:
                     return InitSalesScreenHotKeys();
-                case HotKeyGroups.BasketScreen:
+                case HotKeyGroupsEnum.BasketScreen:
                     return InitBasketAllHotKeys();
-                case HotKeyGroups.LegacySalesScreen:
+                case HotKeyGroupsEnum.LegacySalesScreen:
                     return InitLegacyAllHotKeys();
-                case HotKeyGroups.PumpCountersScreen:
+                case HotKeyGroupsEnum.PumpCountersScreen:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.RemainingFuelScreen:
+                case HotKeyGroupsEnum.RemainingFuelScreen:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.ShiftScreen:
+                case HotKeyGroupsEnum.ShiftScreen:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.ProblemsScreen:
+                case HotKeyGroupsEnum.ProblemsScreen:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.AboutScreen:
+                case HotKeyGroupsEnum.AboutScreen:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.CashResultsScreen:
+                case HotKeyGroupsEnum.CashResultsScreen:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.IncomeScreen:
+                case HotKeyGroupsEnum.IncomeScreen:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.OutcomeScreen:
+                case HotKeyGroupsEnum.OutcomeScreen:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.FreeChequeScreen:
+                case HotKeyGroupsEnum.FreeChequeScreen:
                     return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroup));
-                case HotKeyGroups.Reports:
+                case HotKeyGroupsEnum.Reports:
                     return InitReportHotKeys();
-                case HotKeyGroups.GoodsReturn:
+                case HotKeyGroupsEnum.GoodsReturn:
                     return InitGoodsReturnHotKeys();
                 default:
                     return null;
@@ -392,7 +395,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
 
         private ObservableCollection<IHotKeyParams> InitSalesScreenHotKeys()
         {
-            var HotKeys = InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroups.SalesScreen));
+            var HotKeys = InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroupsEnum.SalesScreen));
 
             m_HotKeyEntriesList.PumpEntries.ForEach(HotKeys.Add);
 
@@ -402,7 +405,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
 
         private ObservableCollection<IHotKeyParams> InitBasketAllHotKeys()
         {
-            var HotKeys = InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroups.BasketScreen));
+            var HotKeys = InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroupsEnum.BasketScreen));
 
             m_HotKeyEntriesList.PumpEntries.ForEach(HotKeys.Add);
             m_HotKeyEntriesList.PayModeEntries.ForEach(HotKeys.Add);
@@ -413,7 +416,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
 
         private ObservableCollection<IHotKeyParams> InitLegacyAllHotKeys()
         {
-            var HotKeys = InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroups.LegacySalesScreen));
+            var HotKeys = InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroupsEnum.LegacySalesScreen));
 
             m_HotKeyEntriesList.LegacyPumpEntries.ForEach(HotKeys.Add);
             m_HotKeyEntriesList.LegacyPayModeEntries.ForEach(HotKeys.Add);
@@ -443,12 +446,12 @@ namespace ObraLix.ViewModels.Configuration.HotKey
 
         private ObservableCollection<IHotKeyParams> InitReportHotKeys()
         {
-            return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroups.Reports));
+            return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroupsEnum.Reports));
         }
 
         private ObservableCollection<IHotKeyParams> InitGoodsReturnHotKeys()
         {
-            return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroups.GoodsReturn));
+            return InitHotKeysWithActions(ActionFromHotkeyGroup(HotKeyGroupsEnum.GoodsReturn));
         }
 
         private List<IHotKeyEntry<TUserActions>> ActionFromHotkeyGroup(HotKeyGroups Group)

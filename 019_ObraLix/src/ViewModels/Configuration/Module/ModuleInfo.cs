@@ -75,7 +75,7 @@ namespace ObraLix.ViewModels.Configuration.Module
 
 		private void RefreshIsConfigured()
 		{
-			m_ModuleStatus.Value = Module.IsConfigured.GetVal() ? Common.ModuleStatus.Configured : Common.ModuleStatus.NotConfigured;
+			m_ModuleStatus.Value = Module.IsConfigured.GetVal() ? ViewModels.Common.ModuleStatus.Enabled : ViewModels.Common.ModuleStatus.Disabled;
 		}
 
 		private void RefreshCurrentComputer()

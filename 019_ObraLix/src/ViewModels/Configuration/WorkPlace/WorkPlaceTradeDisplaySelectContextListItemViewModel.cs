@@ -140,14 +140,14 @@ namespace ObraLix.ViewModels.Configuration.WorkPlace
                 return;
             }
 
-            var localCodes = m_Errors.Where(error => error.ResultType.IsValidationError()).Select(error => error.Code);
+            var localCodes = m_Errors.Where(error => error.ResultType.IsValidationError()).Select(error => error.Value);
             var isDeleted = tradeDisplay.IsDeleted.GetVal();
 
-            var rc1 = Result.Invalid<Result>();
+            var rc1 = Result.Invalid;
             if ((isDeleted && m_Context.WorkPlace.TradeDisplays.Contains(tradeDisplay.Id))
                 && workPlaceErrors.Contains(rc1))
             {
-                if (!localCodes.Contains(rc1.Code))
+                if (!localCodes.Contains(rc1.Value))
                 {
                     m_Errors.Add(rc1);
                 }
@@ -158,7 +158,7 @@ namespace ObraLix.ViewModels.Configuration.WorkPlace
         {
             if (!NewSelectedValue.HasValue)
             {
-                return Result.Invalid<Result>();
+                return Result.Invalid;
             }
 
             if (NewSelectedValue == false)

@@ -525,7 +525,7 @@ namespace ObraLix.ViewModels.Pos.Problem
                     {
                         firstBasket = basket;
                     }
-                    if (! Value.Ext.GetVal(basket.IsLegacy))
+                    if (! CoreCs.Values.common.Value.Ext.GetVal(basket.IsLegacy))
                     {
                         // if a basket is not Legacy (old) - open Pos.Sales screen
                         return OpenSalesScreenFunc(m_GasKitNavigation.Window.Pos);

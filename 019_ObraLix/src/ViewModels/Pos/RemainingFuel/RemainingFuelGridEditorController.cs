@@ -69,37 +69,37 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
         private void InitEditors()
         {
 
-            FuelVolume = m_MeasurableEditorWithStatusFactory.Create<IVolume>(m_TankDataInfo.ActualFuelVolume,
+            FuelVolume = m_MeasurableEditorWithStatusFactory.Create(m_TankDataInfo.ActualFuelVolume,
                             Param => m_TankDataInfo.SetFuelVolume(Param),
                             Result => new MessageData<GkEvents>(SeverityLevels.Background, GkEvents.FuelTankData_SetFuelVolume, Result),
                             "FuelTankData_SetFuelVolume"
                             );
 
-            FuelLevel = m_MeasurableEditorWithStatusFactory.Create<ILevel>(m_TankDataInfo.ActualFuelLevel,
+            FuelLevel = m_MeasurableEditorWithStatusFactory.Create(m_TankDataInfo.ActualFuelLevel,
                             Param => m_TankDataInfo.SetFuelLevel(Param),
                             Result => new MessageData<GkEvents>(SeverityLevels.Background, GkEvents.FuelTankData_SetFuelLevel, Result),
                             "FuelTankData_SetFuelLevel"
                             );
 
-            FuelDensity = m_MeasurableEditorWithStatusFactory.Create<IDensityUnit>(m_TankDataInfo.ActualFuelDensity,
+            FuelDensity = m_MeasurableEditorWithStatusFactory.Create(m_TankDataInfo.ActualFuelDensity,
                             Param => m_TankDataInfo.SetFuelDensity(Param),
                             Result => new MessageData<GkEvents>(SeverityLevels.Background, GkEvents.FuelTankData_SetFuelDensity, Result),
                             "FuelTankData_SetFuelDensity"
                             );
 
-            FuelTemp = m_MeasurableEditorWithStatusFactory.Create<ITemperature>(m_TankDataInfo.ActualFuelTemp,
+            FuelTemp = m_MeasurableEditorWithStatusFactory.Create(m_TankDataInfo.ActualFuelTemp,
                             Param => m_TankDataInfo.SetFuelTemperature(Param),
                             Result => new MessageData<GkEvents>(SeverityLevels.Background, GkEvents.FuelTankData_SetFuelTemperature, Result),
                             "FuelTankData_SetFuelTemperature"
                             );
 
-            WaterLevel = m_MeasurableEditorWithStatusFactory.Create<ILevel>(m_TankDataInfo.ActualWaterLevel,
+            WaterLevel = m_MeasurableEditorWithStatusFactory.Create(m_TankDataInfo.ActualWaterLevel,
                             Param => m_TankDataInfo.SetWaterLevel(Param),
                             Result => new MessageData<GkEvents>(SeverityLevels.Background, GkEvents.FuelTankData_SetWaterLevel, Result),
                             "FuelTankData_SetWaterLevel"
                             );
             
-            WaterVolume = m_MeasurableEditorWithStatusFactory.Create<IVolume>(m_TankDataInfo.ActualWaterVolume,
+            WaterVolume = m_MeasurableEditorWithStatusFactory.Create(m_TankDataInfo.ActualWaterVolume,
                             Param => m_TankDataInfo.SetWaterVolume(Param),
                             Result => new MessageData<GkEvents>(SeverityLevels.Background, GkEvents.FuelTankData_SetWaterVolume, Result),
                             "FuelTankData_SetWaterVolume"

@@ -2,7 +2,7 @@ namespace VelveTo.SalesManager.BankCardTerminalManager.impl
 {
 	using CoreCli.Log;
 	using CoreCs.BaseTypes;
-	internal class CBankCardTerminalCli: IGkBankCardTerminal
+	internal partial class CBankCardTerminalCli: IGkBankCardTerminal
 	{
 		private IGkLog m_Log;
 		private Id<CBankCardTerminal> m_Id;

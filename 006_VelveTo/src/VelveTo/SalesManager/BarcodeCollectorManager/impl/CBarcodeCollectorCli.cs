@@ -2,7 +2,7 @@ namespace VelveTo.SalesManager.BarcodeCollectorManager.impl
 {
 	using CoreCli.Log;
 	using CoreCs.BaseTypes;
-	internal class CBarcodeCollectorCli: IGkBarcodeCollector
+	internal partial class CBarcodeCollectorCli: IGkBarcodeCollector
 	{
 		private IGkLog m_Log;
 		private Id<CBarcodeCollector> m_Id;

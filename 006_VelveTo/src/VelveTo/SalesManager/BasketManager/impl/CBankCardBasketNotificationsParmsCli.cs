@@ -17,7 +17,7 @@ unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCa
 
     public unsafe CBankCardAuthorizationProgressParamsCli(CBasketNotificationsCli BasketNotifications)
     { m_BasketNotifications = BasketNotifications;
-      var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress*)Module1.Allocate(96u);
+      var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationProgress*)Module1.@new(96u);
       bool constructed = false;
       try
       {
@@ -28,7 +28,7 @@ unsafe internal partial class CBankCardAuthorizationProgressParamsCli: IGkBankCa
       finally
       {
           if (!constructed)
-              Module1.Free(p);
+              Module1.delete(p);
       }
     }
 
@@ -137,7 +137,7 @@ unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCard
     public unsafe CBankCardAuthorizationResultParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult*)Module1.Allocate(96u);
+        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult*)Module1.@new(96u);
         bool constructed = false;
         try
         {
@@ -148,7 +148,7 @@ unsafe internal partial class CBankCardAuthorizationResultParamsCli: IGkBankCard
         finally
         {
             if (!constructed)
-                Module1.Free(p);
+                Module1.delete(p);
         }
     }
 
@@ -218,7 +218,7 @@ unsafe internal partial class CBankCardConfirmPaymentsRemoveParamsCli: IGkBankCa
     
     public unsafe CBankCardConfirmPaymentsRemoveParamsCli(CBasketNotificationsCli BasketNotifications)
     {    m_BasketNotifications = BasketNotifications;
-     var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove*)Module1.Allocate(44u);
+     var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardConfirmPaymentsRemove*)Module1.@new(44u);
      bool constructed = false;
      try
      {
@@ -229,7 +229,7 @@ unsafe internal partial class CBankCardConfirmPaymentsRemoveParamsCli: IGkBankCa
      finally
      {
          if (!constructed)
-             Module1.Free(p);
+             Module1.delete(p);
      }
     }
 
@@ -259,7 +259,7 @@ unsafe internal partial class CBankCardPaymentSumTooLargeParamsCli: IGkBankCardP
     public unsafe CBankCardPaymentSumTooLargeParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge*)Module1.Allocate(48u);
+        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPaymentSumTooLarge*)Module1.@new(48u);
         bool constructed = false;
         try
         {
@@ -274,7 +274,7 @@ unsafe internal partial class CBankCardPaymentSumTooLargeParamsCli: IGkBankCardP
         finally
         {
             if (!constructed)
-                Module1.Free(p);
+                Module1.delete(p);
         }
     }
 
@@ -327,7 +327,7 @@ unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkB
 
     public unsafe CBankCardPrepareForSumAuthorizationParamsCli(CBasketNotificationsCli BasketNotifications)
     { m_BasketNotifications = BasketNotifications;
-    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization*)Module1.Allocate(80u);
+    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardPrepareForSumAuthorization*)Module1.@new(80u);
     bool constructed = false;
     try
     {
@@ -338,7 +338,7 @@ unsafe internal partial class CBankCardPrepareForSumAuthorizationParamsCli: IGkB
     finally
     {
         if (!constructed)
-            Module1.Free(p);
+            Module1.delete(p);
     }
     }
 
@@ -409,7 +409,7 @@ unsafe internal partial class CBreakedPumpingWithThresholdDiscountParamsCli: IGk
     public unsafe CBreakedPumpingWithThresholdDiscountParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount*)Module1.Allocate(40u);
+        var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBreakedPumpingWithThresholdDiscount*)Module1.@new(40u);
         bool constructed = false;
         try
         {
@@ -433,7 +433,7 @@ unsafe internal partial class CBreakedPumpingWithThresholdDiscountParamsCli: IGk
         finally
         {
             if (!constructed)
-                Module1.Free(p);
+                Module1.delete(p);
         }
     }
 
@@ -470,7 +470,7 @@ unsafe internal partial class CCardReadingExpiredParamsCli: IGkCardReadingExpire
     public unsafe CCardReadingExpiredParamsCli(CBasketNotificationsCli BasketNotifications)
     {
         m_BasketNotifications = BasketNotifications;
-         var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired*)Module1.Allocate(44u);
+         var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCardReadingExpired*)Module1.@new(44u);
          bool constructed = false;
          try
          {
@@ -481,7 +481,7 @@ unsafe internal partial class CCardReadingExpiredParamsCli: IGkCardReadingExpire
          finally
          {
              if (!constructed)
-                 Module1.Free(p);
+                 Module1.delete(p);
          }
     }
 
@@ -518,7 +518,7 @@ internal unsafe partial class CChangingPayModeAfterPumpStartedParamsCli: IGkChan
    {
 
     m_BasketNotifications = BasketNotifications;
-    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted*)Module1.Allocate(28u);
+    var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChangingPayModeAfterPumpStarted*)Module1.@new(28u);
     bool constructed = false;
     try
     {
@@ -529,7 +529,7 @@ internal unsafe partial class CChangingPayModeAfterPumpStartedParamsCli: IGkChan
     finally
     {
         if (!constructed)
-            Module1.Free(p);
+            Module1.delete(p);
     }
    }
 
@@ -548,7 +548,7 @@ internal unsafe partial class CCheckingForcedMarkedCodeParamsCli: IGkCheckingFor
         public unsafe CCheckingForcedMarkedCodeParamsCli( CBasketNotificationsCli BasketNotifications)
         {
                 m_BasketNotifications = BasketNotifications;
-                 var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode*)Module1.Allocate(24u);
+                 var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CCheckingForcedMarkedCode*)Module1.@new(24u);
                  bool constructed = false;
                  try
                  {
@@ -559,7 +559,7 @@ internal unsafe partial class CCheckingForcedMarkedCodeParamsCli: IGkCheckingFor
                  finally
                  {
                      if (!constructed)
-                         Module1.Free(p);
+                         Module1.delete(p);
                  }
         }
 
@@ -578,7 +578,7 @@ unsafe internal partial class CChooseForcedMarkedPriceParamsCli: IGkChooseForced
     public  unsafe CChooseForcedMarkedPriceParamsCli(CBasketNotificationsCli BasketNotifications)
         {
             m_BasketNotifications = BasketNotifications;
-            var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice*)Module1.Allocate(64u);
+            var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CChooseForcedMarkedPrice*)Module1.@new(64u);
             bool constructed = false;
             try
             {
@@ -589,7 +589,7 @@ unsafe internal partial class CChooseForcedMarkedPriceParamsCli: IGkChooseForced
             finally
             {
                 if (!constructed)
-                    Module1.Free(p);
+                    Module1.delete(p);
             }
         }
 
@@ -684,7 +684,7 @@ unsafe internal partial class CErrorOccuredWhileGisMtCheckParamsCli: IGkErrorOcc
     public unsafe CErrorOccuredWhileGisMtCheckParamsCli(CBasketNotificationsCli BasketNotifications)
     {
       m_BasketNotifications = BasketNotifications;
-       var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck*)Module1.Allocate(104u);
+       var p = (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CErrorOccuredWhileGisMtCheck*)Module1.@new(104u);
        bool constructed = false;
        try
        {
@@ -695,7 +695,7 @@ unsafe internal partial class CErrorOccuredWhileGisMtCheckParamsCli: IGkErrorOcc
        finally
        {
            if (!constructed)
-               Module1.Free(p);
+               Module1.delete(p);
        }
     }
 

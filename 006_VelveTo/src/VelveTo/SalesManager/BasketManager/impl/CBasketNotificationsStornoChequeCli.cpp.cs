@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace VelveTo.SalesManager.BasketManager.impl
 {
-	internal class CStornoChequePaymentParamsCli : IGkStornoChequePaymentParams, IDisposable
+	internal partial class CStornoChequePaymentParamsCli : IGkStornoChequePaymentParams, IDisposable
 	{
 		private unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CStornoChequePaymentParams* m_NativeData;
 		private VelveTo.SalesManager.impl.CBasketNotificationsCli m_BasketNotifications;

@@ -3,7 +3,7 @@ using CoreCli.Log;
 
 namespace VelveTo.SalesManager.BasketManager.impl
 {
-  public class CChequeCli : IGkCheque
+  public partial class CChequeCli : IGkCheque
   {
     #region Конструктор
     unsafe public CChequeCli(Selsavio.CSalesBasket* SaleBasket, bool IsReturnCheque, IGkLog Log)

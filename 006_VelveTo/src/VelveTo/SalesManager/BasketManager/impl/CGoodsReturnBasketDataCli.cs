@@ -3,7 +3,7 @@ using CoreCli.Log;
 
 namespace VelveTo.SalesManager.BasketManager.impl
 {
-  unsafe public class CGoodsReturnBasketDataCli : IGkGoodsReturnBasketData
+  unsafe public partial class CGoodsReturnBasketDataCli : IGkGoodsReturnBasketData
   {
     #region Конструктор
     public CGoodsReturnBasketDataCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)

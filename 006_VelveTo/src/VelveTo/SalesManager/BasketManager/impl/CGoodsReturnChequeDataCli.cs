@@ -3,7 +3,7 @@ using CoreCli.Log;
 
 namespace VelveTo.SalesManager.BasketManager.impl
 {
-  unsafe public class CGoodsReturnChequeDataCli : IGkGoodsReturnChequeData
+  unsafe public partial class CGoodsReturnChequeDataCli : IGkGoodsReturnChequeData
   {
     #region Конструктор
     public CGoodsReturnChequeDataCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)

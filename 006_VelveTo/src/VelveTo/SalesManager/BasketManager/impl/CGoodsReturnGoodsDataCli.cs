@@ -2,7 +2,7 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 namespace VelveTo.SalesManager.BasketManager.impl
 {
-  unsafe public class CGoodsReturnGoodsDataCli : IGkGoodsReturnGoodsData
+  unsafe public partial class CGoodsReturnGoodsDataCli : IGkGoodsReturnGoodsData
   {
     #region Конструктор
     public CGoodsReturnGoodsDataCli(Selsavio.CSalesBasket* SaleBasket, IGkLog Log)

@@ -2,7 +2,7 @@ namespace VelveTo.SalesManager.BasketManager.impl {
     using CoreCs.BaseTypes;
     using CoreCli.Log;
 
-    public class CGoodsReturnPurchaseDataCli : IGkGoodsReturnPurchaseData {
+    public partial class CGoodsReturnPurchaseDataCli : IGkGoodsReturnPurchaseData {
         protected unsafe global::Selsavio.CSalesBasket* m_SalesBasket;
         protected Id<CPurchase> m_PurchaseId;
         protected IGkLog m_Log;

@@ -1,6 +1,6 @@
 namespace VelveTo.SalesManager.BasketManager.impl
 {
-	class CPaymentsDataCli: IGkPaymentsData
+	partial class CPaymentsDataCli: IGkPaymentsData
 	{
 		public CPaymentsDataCli(CStornoChequePaymentParamsCli StornoChequePaymentParams)
 		{

@@ -3,7 +3,7 @@ using VelveTo;
 
 namespace VelveTo.SalesManager.BasketManager.impl
 {
-	class CResetBasketPaymentsParamsCli: IGkResetBasketPaymentsParams, IDisposable
+	partial class CResetBasketPaymentsParamsCli: IGkResetBasketPaymentsParams, IDisposable
 	{
 		public unsafe CResetBasketPaymentsParamsCli(VelveTo.SalesManager.impl.CBasketNotificationsCli BasketNotifications)
 		{

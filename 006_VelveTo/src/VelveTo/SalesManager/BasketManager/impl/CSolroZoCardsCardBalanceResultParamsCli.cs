@@ -44,18 +44,18 @@ namespace VelveTo.SalesManager.BasketManager.impl
             }
         }
 
-        public virtual unsafe global::CoreCli.Result GetCardType(global::LibCoreCli.IUpdatableValue<Nullable<global::TSolroZoCardsTypes>> Value)
+        public virtual unsafe global::CoreCli.Result GetCardType(global::LibCoreCli.IUpdatableValue<Nullable<global::VelveTo.SalesManager.BasketManager.TSolroZoCardsTypes>> Value)
         {
             global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* pData = GetNativeData();
-            Nullable<global::TSolroZoCardsTypes> uVal;
+            Nullable<global::VelveTo.SalesManager.BasketManager.TSolroZoCardsTypes> uVal;
             if(pData == null)
             {
-                Nullable<global::TSolroZoCardsTypes> uVal1 = default(global::TSolroZoCardsTypes);
+                Nullable<global::VelveTo.SalesManager.BasketManager.TSolroZoCardsTypes> uVal1 = default(global::VelveTo.SalesManager.BasketManager.TSolroZoCardsTypes);
                 return global::VelveTo.UpdateHelper.SetNullableSolroZoCardType(Value, uVal1);
             }
             else
             {
-                uVal =(global::TSolroZoCardsTypes)(*(uint*)(((byte*)pData) + 40));
+                uVal =(global::VelveTo.SalesManager.BasketManager.TSolroZoCardsTypes)(*(uint*)(((byte*)pData) + 40));
             }
             return global::VelveTo.UpdateHelper.SetNullableSolroZoCardType(Value, uVal);
         }

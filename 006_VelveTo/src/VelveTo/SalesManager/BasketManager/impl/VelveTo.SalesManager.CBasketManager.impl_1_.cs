@@ -61,7 +61,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
             var NativeData = GetNativeData();
             if ( NativeData == null )
                 return UpdateHelper.SetNullableSolroZoCardType( Value,
-                    (TSolroZoCardsTypes?)TSolroZoCardsTypes.TSolroZoCardsTypes_Unknown );
+                    (TSolroZoCardsTypes?)TSolroZoCardsTypes.SolroZoCardsTypeUndefined );
             return UpdateHelper.SetNullableSolroZoCardType( Value,
                 (TSolroZoCardsTypes?)(TSolroZoCardsTypes)( *(int*)( (byte*)NativeData + 40 ) ) );
         } }

@@ -10,7 +10,7 @@ namespace VelveTo.SalesManager.EventsJournal.impl
    /// Owns the native journal and filter list objects created in the constructor and releases them
    /// on Dispose; the ISalesJournal pointer passed in is only stored, never freed here.
    /// </summary>
-   public class CEventsJournalManagerCli : IGkEventsJournalManager, IDisposable
+   public partial class CEventsJournalManagerCli : IGkEventsJournalManager, IDisposable
    {
       #region Private Fields
 
@@ -40,10 +40,10 @@ namespace VelveTo.SalesManager.EventsJournal.impl
          // Native memory is taken with Selsavio.AllocInst and then built in place by Ctor; if allocation
          // returns null the Ctor is skipped and the field stays null, so every later use of
          // m_Journal passes that null to the native calls.
-         m_Journal     = (Selsavio.ISalesJournal.CJournal *)Selsavio.AllocInst (sizeof (Selsavio.ISalesJournal.CJournal));     if (m_Journal      != null) m_Journal     = Selsavio.ISalesJournal.CJournal.Ctor (m_Journal);
+         m_Journal     = (Selsavio.ISalesJournal.CJournal *)Module1.@new((uint)sizeof (Selsavio.ISalesJournal.CJournal));     if (m_Journal      != null) m_Journal     = Selsavio.ISalesJournal.CJournal.Ctor (m_Journal);
          // Same pattern as the journal: the filter list stays null when allocation fails, and the
          // Dtor/DeallocInst pair in teardown is skipped for it.
-         m_FiltersList = (Selsavio.ISalesJournal.CFiltersList*)Selsavio.AllocInst (sizeof (Selsavio.ISalesJournal.CFiltersList)); if (m_FiltersList != null) m_FiltersList = Selsavio.ISalesJournal.CFiltersList.Ctor (m_FiltersList);
+         m_FiltersList = (Selsavio.ISalesJournal.CFiltersList*)Module1.@new((uint)sizeof (Selsavio.ISalesJournal.CFiltersList)); if (m_FiltersList != null) m_FiltersList = Selsavio.ISalesJournal.CFiltersList.Ctor (m_FiltersList);
       }
 
       private unsafe void Destruct ()
@@ -51,18 +51,18 @@ namespace VelveTo.SalesManager.EventsJournal.impl
          // The pointer is copied and checked for null before each call, so a field left null by a
          // failed allocation is never passed to Dtor or DeallocInst.
          Selsavio.ISalesJournal.CJournal* journal = m_Journal;
-         if( journal != null ) { Selsavio.ISalesJournal.CJournal.Dtor( journal ); Selsavio.DeallocInst( journal ); }
+         if( journal != null ) { Selsavio.ISalesJournal.CJournal.Dtor( journal ); Module1.delete( journal ); }
 
          Selsavio.ISalesJournal.CFiltersList* filters = m_FiltersList;
-         if( filters != null ) { Selsavio.ISalesJournal.CFiltersList.Dtor( filters ); Selsavio.DeallocInst( filters ); }
+         if( filters != null ) { Selsavio.ISalesJournal.CFiltersList.Dtor( filters ); Module1.delete( filters ); }
       }
       private unsafe void Dtor ()
       {
          Selsavio.ISalesJournal.CJournal* journal = m_Journal;
-         if( journal != null ) { Selsavio.ISalesJournal.CJournal.Dtor( journal ); Selsavio.DeallocInst( journal ); }
+         if( journal != null ) { Selsavio.ISalesJournal.CJournal.Dtor( journal ); Module1.delete( journal ); }
 
          Selsavio.ISalesJournal.CFiltersList* filters = m_FiltersList;
-         if( filters != null ) { Selsavio.ISalesJournal.CFiltersList.Dtor( filters ); Selsavio.DeallocInst( filters ); }
+         if( filters != null ) { Selsavio.ISalesJournal.CFiltersList.Dtor( filters ); Module1.delete( filters ); }
       }
 
       #endregion
@@ -215,7 +215,7 @@ namespace VelveTo.SalesManager.EventsJournal.impl
       #endregion
    }
 
-   class CEventInfoCli : IGkEventInfo
+   partial class CEventInfoCli : IGkEventInfo
    {
       #region Private Fields
 
@@ -251,7 +251,7 @@ namespace VelveTo.SalesManager.EventsJournal.impl
       #endregion
    }
 
-   class CEventInfoFilterCli : IGkEventInfoFilter
+   partial class CEventInfoFilterCli : IGkEventInfoFilter
    {
       #region Private Fields
 

@@ -1,6 +1,6 @@
 namespace VelveTo.SalesManager.FiscalRegManager.impl
 {
-	internal class CFiscalRegCli : IGkFiscalReg
+	internal partial class CFiscalRegCli : IGkFiscalReg
 	{
 		private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CFiscalReg> m_Id;
 		private CSalesFiscalRegManagerCli m_SalesFiscalRegManager;

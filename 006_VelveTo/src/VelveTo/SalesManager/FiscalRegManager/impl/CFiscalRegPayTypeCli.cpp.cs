@@ -1,6 +1,6 @@
 namespace VelveTo.SalesManager.FiscalRegManager.impl
 {
-	internal class CFiscalRegPayTypeCli : IGkFiscalRegPayType
+	internal partial class CFiscalRegPayTypeCli : IGkFiscalRegPayType
 	{
 		private CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CFiscalReg> m_Id;
 		private CoreCs.BaseTypes.Num<CoreCs.BaseTypes.CFrPayType> m_Num;

@@ -13,7 +13,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.FiscalRegManager.impl
 {
-    class CSalesFiscalRegManagerCli : IGkSalesFiscalRegsManager, IDisposable
+    partial class CSalesFiscalRegManagerCli : IGkSalesFiscalRegsManager, IDisposable
     {
         public virtual event EventHandler<ItemsChangedEventArgs> ItemsChanged;
         protected virtual void raise_ItemsChanged(object value0, ItemsChangedEventArgs value1) 

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace VelveTo.SalesManager.FiscalRegManager.impl
 {
-	internal class CSalesFiscalRegManagerCorrection12ChqDataCli : IGkSalesFiscalChequeCorrection12Data, IDisposable
+	internal partial class CSalesFiscalRegManagerCorrection12ChqDataCli : IGkSalesFiscalChequeCorrection12Data, IDisposable
 	{
 		private unsafe Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* m_CorrectedChequeData;
 		private unsafe Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* m_FoundChequeDataHelper;

@@ -7,7 +7,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.GoodsManager.impl
 {
-    internal class CDepartmentCli : IGkDepartment
+    internal partial class CDepartmentCli : IGkDepartment
     {
         /** Лог */
         private IGkLog m_Log;

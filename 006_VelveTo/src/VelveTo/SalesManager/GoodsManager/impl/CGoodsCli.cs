@@ -8,7 +8,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.GoodsManager.impl
 {
-    internal class CGoodsCli : IGkGoods
+    internal partial class CGoodsCli : IGkGoods
     {
         /** Лог */
         private IGkLog m_Log;

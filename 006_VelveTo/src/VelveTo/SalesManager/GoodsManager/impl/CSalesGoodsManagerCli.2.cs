@@ -13,7 +13,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.GoodsManager.impl
 {
-    public class CSalesGoodsManagerCli : IGkSalesGoodsManager, IDisposable
+    public partial class CSalesGoodsManagerCli : IGkSalesGoodsManager, IDisposable
     {
         public virtual event EventHandler<ItemsChangedEventArgs> ItemsChanged;
         protected virtual void raise_ItemsChanged(object value0, ItemsChangedEventArgs value1) 

@@ -13,7 +13,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.GoodsManager.impl
 {
-    public class СSalesDepartmentsManagerCli : IGkSalesDepartmentsManager, IDisposable
+    public partial class СSalesDepartmentsManagerCli : IGkSalesDepartmentsManager, IDisposable
     {
         public virtual event EventHandler<ItemsChangedEventArgs>  ItemsChanged;
         protected virtual void raise_ItemsChanged(object value0, ItemsChangedEventArgs value1) 

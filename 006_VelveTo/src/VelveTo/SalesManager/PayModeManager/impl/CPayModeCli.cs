@@ -5,7 +5,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.PayModeManager.impl
 {
-    internal class CPayModeCli : IGkPayMode
+    internal partial class CPayModeCli : IGkPayMode
     {
         /** Лог */
         private IGkLog m_Log;

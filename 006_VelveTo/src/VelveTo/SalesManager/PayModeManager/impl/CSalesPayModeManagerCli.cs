@@ -13,7 +13,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.PayModeManager.impl
 {
-    class CSalesPayModeManagerCli : IGkSalesPayModeManager, IDisposable
+    partial class CSalesPayModeManagerCli : IGkSalesPayModeManager, IDisposable
     {
         public virtual event EventHandler<ItemsChangedEventArgs> ItemsChanged;
         protected virtual void raise_ItemsChanged(object value0, ItemsChangedEventArgs value1) 

@@ -8,7 +8,7 @@ using Selsavio.SalesManagerAgent;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal class CProblemActiveBasketParamsCli : IGkProblemActiveBasketParams, IDisposable
+    internal partial class CProblemActiveBasketParamsCli : IGkProblemActiveBasketParams, IDisposable
     {
         /** Объект для доступа к API - Проблема агента продаж */
         private CProblemCli m_Problem;

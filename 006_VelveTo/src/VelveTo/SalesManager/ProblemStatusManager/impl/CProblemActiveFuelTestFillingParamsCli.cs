@@ -8,7 +8,7 @@ using Selsavio.SalesManagerAgent;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal class CProblemActiveFuelTestFillingParamsCli : IGkProblemActiveFuelTestFillingParams, IDisposable
+    internal partial class CProblemActiveFuelTestFillingParamsCli : IGkProblemActiveFuelTestFillingParams, IDisposable
     {
         /** Объект для доступа к API - Проблема агента продаж */
         private CProblemCli m_Problem;

@@ -5,7 +5,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemActiveGoodsReturnParamsCli : IGkProblemActiveGoodsReturnParams, IDisposable
+    internal unsafe partial class CProblemActiveGoodsReturnParamsCli : IGkProblemActiveGoodsReturnParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemActiveGoodsReturnStruct* m_Data;

@@ -4,7 +4,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemBankCardTerminalShiftOpenParamsCli : IGkProblemBankCardTerminalShiftOpenParams, IDisposable
+    internal unsafe partial class CProblemBankCardTerminalShiftOpenParamsCli : IGkProblemBankCardTerminalShiftOpenParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemBankCardTerminalShiftOpenStruct* m_Data;

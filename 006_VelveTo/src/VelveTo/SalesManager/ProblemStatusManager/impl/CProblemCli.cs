@@ -6,7 +6,7 @@ using VelveTo.SalesManager.impl;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal class CProblemCli : IGkProblem
+    internal partial class CProblemCli : IGkProblem
     {
         private IGkLog m_Log;
         private Id<CMisc> m_Id;

@@ -4,7 +4,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemFiscalRegErrorParamsCli : IGkProblemFiscalRegErrorParams, IDisposable
+    internal unsafe partial class CProblemFiscalRegErrorParamsCli : IGkProblemFiscalRegErrorParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemFiscalRegErrorStruct* m_Data;

@@ -4,7 +4,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemFiscalRegShiftOpenParamsCli : IGkProblemFiscalRegShiftOpenParams, IDisposable
+    internal unsafe partial class CProblemFiscalRegShiftOpenParamsCli : IGkProblemFiscalRegShiftOpenParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemFiscalRegShiftOpenStruct* m_Data;

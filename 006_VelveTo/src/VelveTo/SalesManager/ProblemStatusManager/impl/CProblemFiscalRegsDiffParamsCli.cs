@@ -4,7 +4,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemFiscalRegsDiffParamsCli : IGkProblemFiscalRegsDiffParams, IDisposable
+    internal unsafe partial class CProblemFiscalRegsDiffParamsCli : IGkProblemFiscalRegsDiffParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemFiscalRegsDiffStruct* m_Data;

@@ -4,7 +4,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemFuelCountersDiffParamsCli : IGkProblemFuelCountersDiffParams, IDisposable
+    internal unsafe partial class CProblemFuelCountersDiffParamsCli : IGkProblemFuelCountersDiffParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemFuelCountersDiffStruct* m_Data;

@@ -5,7 +5,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemFuelOverfillParamsCli : IGkProblemFuelOverfillParams, IDisposable
+    internal unsafe partial class CProblemFuelOverfillParamsCli : IGkProblemFuelOverfillParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemFuelOverfillStruct* m_Data;

@@ -4,7 +4,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemFuelPriceAbsentParamsCli : IGkProblemFuelPriceAbsentParams, IDisposable
+    internal unsafe partial class CProblemFuelPriceAbsentParamsCli : IGkProblemFuelPriceAbsentParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemFuelPriceAbsentStruct* m_Data;

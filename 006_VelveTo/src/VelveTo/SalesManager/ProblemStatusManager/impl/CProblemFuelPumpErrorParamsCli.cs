@@ -4,7 +4,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemFuelPumpErrorParamsCli : IGkProblemFuelPumpErrorParams, IDisposable
+    internal unsafe partial class CProblemFuelPumpErrorParamsCli : IGkProblemFuelPumpErrorParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemFuelPumpErrorStruct* m_Data;

@@ -4,7 +4,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemFuelPumpFillingParamsCli : IGkProblemFuelPumpFillingParams, IDisposable
+    internal unsafe partial class CProblemFuelPumpFillingParamsCli : IGkProblemFuelPumpFillingParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemFuelPumpFillingStruct* m_Data;

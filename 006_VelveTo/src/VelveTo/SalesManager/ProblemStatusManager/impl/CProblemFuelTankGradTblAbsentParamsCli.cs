@@ -4,7 +4,7 @@ using static Selsavio.SalesManagerAgent.CProblemsDef;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    internal unsafe class CProblemFuelTankGradTblAbsentParamsCli : IGkProblemFuelTankGradTblAbsentParams, IDisposable
+    internal unsafe partial class CProblemFuelTankGradTblAbsentParamsCli : IGkProblemFuelTankGradTblAbsentParams, IDisposable
     {
         private CProblemCli m_Problem;
         private CSalesProblemFuelTankGradTblAbsentStruct* m_Data;

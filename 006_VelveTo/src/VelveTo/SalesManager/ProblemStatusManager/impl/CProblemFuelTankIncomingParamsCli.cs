@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemFuelTankIncomingParamsCli : IGkProblemFuelTankIncomingParams, IDisposable
+    unsafe partial class CProblemFuelTankIncomingParamsCli : IGkProblemFuelTankIncomingParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemFuelTankIncomingStruct* m_Data;

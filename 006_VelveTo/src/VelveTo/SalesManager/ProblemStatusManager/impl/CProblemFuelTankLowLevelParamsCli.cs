@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemFuelTankLowLevelParamsCli : IGkProblemFuelTankLowLevelParams, IDisposable
+    unsafe partial class CProblemFuelTankLowLevelParamsCli : IGkProblemFuelTankLowLevelParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemFuelTankLowLevelStruct* m_Data;

@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemFuelTanksDiffParamsCli : IGkProblemFuelTanksDiffParams, IDisposable
+    unsafe partial class CProblemFuelTanksDiffParamsCli : IGkProblemFuelTanksDiffParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemFuelTanksDiffStruct* m_Data;

@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemUncompleteDocCountersParamsCli : IGkProblemUncompleteDocCountersParams, IDisposable
+    unsafe partial class CProblemUncompleteDocCountersParamsCli : IGkProblemUncompleteDocCountersParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocCountersStruct* m_Data;

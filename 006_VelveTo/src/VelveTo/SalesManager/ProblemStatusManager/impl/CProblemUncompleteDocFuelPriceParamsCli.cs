@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemUncompleteDocFuelPriceParamsCli : IGkProblemUncompleteDocFuelPriceParams, IDisposable
+    unsafe partial class CProblemUncompleteDocFuelPriceParamsCli : IGkProblemUncompleteDocFuelPriceParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocFuelPriceStruct* m_Data;

@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemUncompleteDocGoodsParamsCli : IGkProblemUncompleteDocGoodsParams, IDisposable
+    unsafe partial class CProblemUncompleteDocGoodsParamsCli : IGkProblemUncompleteDocGoodsParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocGoodsStruct* m_Data;

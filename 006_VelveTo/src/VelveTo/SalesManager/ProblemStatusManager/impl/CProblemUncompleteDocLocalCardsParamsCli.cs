@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemUncompleteDocLocalCardsParamsCli : IGkProblemUncompleteDocLocalCardsParams, IDisposable
+    unsafe partial class CProblemUncompleteDocLocalCardsParamsCli : IGkProblemUncompleteDocLocalCardsParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocLocalCardsStruct* m_Data;

@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemUncompleteDocTanksParamsCli : IGkProblemUncompleteDocTanksParams, IDisposable
+    unsafe partial class CProblemUncompleteDocTanksParamsCli : IGkProblemUncompleteDocTanksParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocTanksStruct* m_Data;

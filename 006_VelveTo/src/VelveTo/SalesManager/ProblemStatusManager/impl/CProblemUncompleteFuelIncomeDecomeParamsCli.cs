@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemUncompleteFuelIncomeDecomeParamsCli : IGkProblemUncompleteFuelIncomeDecomeParams, IDisposable
+    unsafe partial class CProblemUncompleteFuelIncomeDecomeParamsCli : IGkProblemUncompleteFuelIncomeDecomeParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteFuelIncomeDecomeStruct* m_Data;

@@ -7,7 +7,7 @@ using CoreCs.BaseTypes;
 
 namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
-    unsafe class CProblemUserNotInShiftParamsCli : IGkProblemUserNotInShiftParams, IDisposable
+    unsafe partial class CProblemUserNotInShiftParamsCli : IGkProblemUserNotInShiftParams, IDisposable
     {
         private CProblemCli m_Problem;
         private Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct* m_Data;

@@ -10,7 +10,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
 
 	using CoreCs.BaseTypes;
 
-	class CSalesProblemManagerCli : IGkSalesProblemManager, IDisposable
+	partial class CSalesProblemManagerCli : IGkSalesProblemManager, IDisposable
 	{
 		//////////////////////////////////////////////////////////////////////////
 		#region Сobytie

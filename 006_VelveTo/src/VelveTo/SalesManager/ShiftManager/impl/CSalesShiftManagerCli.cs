@@ -63,7 +63,7 @@ namespace VelveTo.SalesManager.ShiftManager.impl
 			}
 		}
 
-		public virtual CoreCli.Result GetShiftState(IUpdatableValue<CoreCs.BaseTypes.TSalesShiftState?> Value)
+		public virtual CoreCli.Result GetShiftState(IUpdatableValue<VelveTo.SalesManager.ShiftManager.TSalesShiftState?> Value)
 		{
 			unsafe
 			{

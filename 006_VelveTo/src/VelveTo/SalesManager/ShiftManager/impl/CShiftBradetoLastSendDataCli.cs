@@ -5,7 +5,7 @@ using CoreCli.Log;
 namespace VelveTo.SalesManager.ShiftManager.impl
 {
     using CoreCs;
-    internal class CShiftBradetoLastSendDataCli : IGkShiftBradetoSendQuery
+    internal partial class CShiftBradetoLastSendDataCli : IGkShiftBradetoSendQuery
     {
 	    private IGkLog m_Log;
 	    private CSalesShiftManagerCli m_SalesShiftManager;

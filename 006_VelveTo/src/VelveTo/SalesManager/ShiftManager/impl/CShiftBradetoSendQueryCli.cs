@@ -6,7 +6,7 @@ using CoreCli.Log;
 namespace VelveTo.SalesManager.ShiftManager.impl
 {
     using CoreCs;
-    internal class CShiftBradetoSendQueryCli : IGkShiftBradetoSendQuery
+    internal partial class CShiftBradetoSendQueryCli : IGkShiftBradetoSendQuery
     {
 	    private IGkLog m_Log;
 	    private Id<CShift> m_Id;

@@ -5,7 +5,7 @@ using CoreCs.BaseTypes;
 namespace VelveTo.SalesManager.ShiftManager.impl
 {
     using CoreCs;
-    internal class CShiftCli : IGkShift
+    internal partial class CShiftCli : IGkShift
     {
 	    private Id<CShift> m_Id;
 	    private CSalesShiftManagerCli m_SalesShiftManager;

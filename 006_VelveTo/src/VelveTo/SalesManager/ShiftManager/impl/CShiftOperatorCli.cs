@@ -5,7 +5,7 @@ using CoreCs.BaseTypes;
 namespace VelveTo.SalesManager.ShiftManager.impl
 {
     using CoreCs;
-    internal class CShiftOperatorCli : IGkShiftOperator
+    internal partial class CShiftOperatorCli : IGkShiftOperator
     {
 	    private Id<CUser> m_Id;
 	    private CShiftOperatorUserImpl m_Operator;

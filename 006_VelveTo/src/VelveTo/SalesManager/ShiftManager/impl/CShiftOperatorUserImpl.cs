@@ -6,7 +6,7 @@ namespace VelveTo.SalesManager.ShiftManager.impl
 {
     using CoreCs;
     using VelveTo.Common.impl;
-    internal class CShiftOperatorUserImpl : CUserCli
+    internal class CShiftOperatorUserImpl : CUserCli, IGkUser
     {
 	    public CShiftOperatorUserImpl(Id<CUser> Id, string Name) : base(Id, Name)
 	    {

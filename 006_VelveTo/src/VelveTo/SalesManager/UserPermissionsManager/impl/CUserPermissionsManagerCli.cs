@@ -7,7 +7,7 @@ namespace VelveTo.SalesManager.UserPermissionsManager.impl
 	using VelveTo.SalesManager.FuelManager.impl;
     using CoreCli.Log;
 
-	class CUserPermissionsManagerCli : IGkUserPermissionsManager
+	partial class CUserPermissionsManagerCli : IGkUserPermissionsManager
 	{
 		//////////////////////////////////////////////////////////////////////////
 		#region Сobytie

@@ -25,9 +25,9 @@ namespace ObraLix.ViewModels.Configuration.DiscountCfg.Params {
 
             m_FixedDiscountThresholdParams = FixedDiscountThresholdParams;
 
-            DiscountThreshold = MeasurableEditorFactory.Create<IDiscount>(m_FixedDiscountThresholdParams.DiscountThreshold, m_FixedDiscountThresholdParams.SetFixedDiscountThreshold, "FixedDiscountThresholdParams_SetFixedDiscountThreshold");
-            DiscountPercent = MeasurableEditorFactory.Create<IDiscount>(m_FixedDiscountThresholdParams.DiscountPercent, m_FixedDiscountThresholdParams.SetFixedDiscountPercent, "FixedDiscountThresholdParams_SetFixedDiscountPercent");
-            DiscountAbsolute = MeasurableEditorFactory.Create<IDiscount>(m_FixedDiscountThresholdParams.DiscountAbsolute, m_FixedDiscountThresholdParams.SetFixedDiscountAbsolute, "FixedDiscountThresholdParams.SetFixedDiscountAbsolute");
+            DiscountThreshold = MeasurableEditorFactory.Create(m_FixedDiscountThresholdParams.DiscountThreshold, m_FixedDiscountThresholdParams.SetFixedDiscountThreshold, "FixedDiscountThresholdParams_SetFixedDiscountThreshold");
+            DiscountPercent = MeasurableEditorFactory.Create(m_FixedDiscountThresholdParams.DiscountPercent, m_FixedDiscountThresholdParams.SetFixedDiscountPercent, "FixedDiscountThresholdParams_SetFixedDiscountPercent");
+            DiscountAbsolute = MeasurableEditorFactory.Create(m_FixedDiscountThresholdParams.DiscountAbsolute, m_FixedDiscountThresholdParams.SetFixedDiscountAbsolute, "FixedDiscountThresholdParams.SetFixedDiscountAbsolute");
 
             AvailableDiscountTypes = new ObservableCollection<DiscountType?>(new DiscountType?[] { DiscountType.Amount, DiscountType.Percent });
 

@@ -60,8 +60,8 @@ public class PrintFormViewModel : GkViewModelBase
         RegisterCommand(Print = GkCommandFactory.CreateCommand(OnPrintExecute, "Print").Build());
         RegisterCommand(CloseScreen = GkCommandFactory.CreateCommand(OnCloseScreenExecute, "CloseScreen").Build());
 
-        RegisterDisposable(m_LoadingErrorListener = EventHandlerProxy<IBrowser>.Create((X, Handler) => X.LoadError += Handler, (X, Handler) => X.LoadError -= Handler, BrowserOnNaviagationError));
-        RegisterDisposable(m_LoadingStateListener = EventHandlerProxy<IBrowser>.Create((X, Handler) => X.LoadingStateChanged += Handler, (X, Handler) => X.LoadingStateChanged -= Handler, BrowserOnLoadingStateChanged));
+        RegisterDisposable(m_LoadingErrorListener = EventHandlerProxy<IBrowser>.Create<EventHandler<LoadErrorEventArgs>>((X, Handler) => X.LoadError += Handler, (X, Handler) => X.LoadError -= Handler, BrowserOnNaviagationError));
+        RegisterDisposable(m_LoadingStateListener = EventHandlerProxy<IBrowser>.Create<EventHandler<LoadingStateChangedEventArgs>>((X, Handler) => X.LoadingStateChanged += Handler, (X, Handler) => X.LoadingStateChanged -= Handler, BrowserOnLoadingStateChanged));
         m_Log = CreateLog(Log);
     }
 

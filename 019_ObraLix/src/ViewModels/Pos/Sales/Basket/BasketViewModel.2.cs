@@ -54,7 +54,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 				.WithStatus(Result => MessageDataGenerator.WitoutUiErrors(SeverityLevels.Blocking, GkEvents.Basket_PromoteBasket, Result))
 				.Build());
 
-			RegisterCommand(RemovePurchase = GkCommandFactory.CreateAsyncCommand(GetPurchaseData, (PurchaseData Purchase) => RemovePurchaseProc(Purchase), "Basket_RemovePurchase")
+			RegisterCommand(RemovePurchase = GkCommandFactory.CreateAsyncCommand<IPurchase, PurchaseData>(GetPurchaseData, (PurchaseData Purchase) => RemovePurchaseProc(Purchase), "Basket_RemovePurchase")
 				.CanExecute(PurchaseData => OnRemovePurchaseCanExecute(PurchaseData), (PurchaseData, Res) => OnForbiddenCommandExecuteWithParam(PurchaseData, Res, GkEvents.Basket_RemovePurchase))
 				.WithStatus(Result => MessageDataGenerator.WitoutUiErrors(SeverityLevels.Blocking, GkEvents.Basket_RemovePurchase, Result))
 				.WithConfirmation(UIMessages.RemoveItemFromBasket)
@@ -126,7 +126,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 				.CanExecute(OnResetPaymentsCanExecute, (IBasket, Res) => OnForbiddenCommandExecuteWithParam(IBasket, Res, GkEvents.Basket_ResetPayments))
 				.WithStatus(Result => MessageDataGenerator.WitoutUiErrors(SeverityLevels.Blocking, GkEvents.Basket_ResetPayments, Result))
 				.Build());
-			RegisterCommand(SetConcretePayMode = GkCommandFactory.CreateAsyncCommand(GetSetConcretePayModeData, OnSetConcretePayModeExecute, "SetConcretePayMode")
+			RegisterCommand(SetConcretePayMode = GkCommandFactory.CreateAsyncCommand<Id<CPayMode>, System.Tuple<IBasket, Id<CPayMode>, Id<CPayMode>>>(GetSetConcretePayModeData, OnSetConcretePayModeExecute, "SetConcretePayMode")
 				.WithStatus(Result => new MessageData<GkEvents>(SeverityLevels.Blocking, GkEvents.Basket_SetPayMode, Result))
 				.Build());
 			RegisterCommand(AddBankCardPayment = GkCommandFactory.CreateAsyncCommand(FindBankCardPaymentSource, AddBankCardPaymentProc, "Basket_AddBankCardPayment")

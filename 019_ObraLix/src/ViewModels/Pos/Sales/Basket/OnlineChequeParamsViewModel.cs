@@ -113,7 +113,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 		private Result SetOnlyOnlineCheque(bool Arg)
 		{
 			m_OnlyOnlineCheque.Value = Arg;
-			return Result.Ok();
+			return Result.Ok;
 		}
 
 		/// <summary>
@@ -124,7 +124,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 		private Result SetPhoneNumber(String Arg)
 		{
 			m_PhoneNumber.Value = Arg;
-			return Result.Ok();
+			return Result.Ok;
 		}
 
 		/// <summary>
@@ -135,7 +135,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 		private Result SetEmail(String Arg)
 		{
 			m_Email.Value = Arg;
-			return Result.Ok();
+			return Result.Ok;
 		}
 
 		/// <summary>

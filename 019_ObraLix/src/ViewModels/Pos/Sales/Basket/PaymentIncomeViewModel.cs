@@ -88,7 +88,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 
       IsBonus = m_PaymentIncomeContext.Income.IncomeType == IncomeTypes.Bonus;
 
-      PaymentSum = MeasurableEditorWithStatusFactory.CreateSkippable<ISum>(sum, D => m_PaymentIncomeContext.Income.SetIncomeSum(D),
+      PaymentSum = MeasurableEditorWithStatusFactory.CreateSkippable(sum, D => m_PaymentIncomeContext.Income.SetIncomeSum(D),
 
           Result => new MessageData<GkEvents>(SeverityLevels.Background, GkEvents.PaymentIncome_SetIncomeSum, Result),
           "PaymentIncome_SetIncomeSum", false);

@@ -32,7 +32,7 @@ namespace ObraLix.ViewModels.Pos.Sales.OrderCreator
 
 			m_RealCommand.Execute(m_PumpId);
 
-			return Result.Ok();
+			return Result.Ok;
 		}
 	}
 }

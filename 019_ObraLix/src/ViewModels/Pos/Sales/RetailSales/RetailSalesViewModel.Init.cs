@@ -355,7 +355,7 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
             );
 
             RegisterCommand (
-                    SetConcretePayMode = GkCommandFactory.CreateAsyncCommand (
+                    SetConcretePayMode = GkCommandFactory.CreateAsyncCommand<Id<CPayMode>, System.Tuple<IBasket, Id<CPayMode>, Id<CPayMode>>> (
                         GetSetConcretePayModeData, 
                         OnSetConcretePayModeExecute,
                         "SetConcretePayMode"

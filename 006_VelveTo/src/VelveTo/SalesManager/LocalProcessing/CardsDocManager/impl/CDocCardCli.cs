@@ -10,7 +10,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl
 {
-    internal class CDocCardCli : IGkDocCard, IDisposable
+    internal partial class CDocCardCli : IGkDocCard, IDisposable
     {
         /** Объект для доступа к API - топливо с ценами в линии на карте в документе смены карт */
         private CDocCardFuelCli m_DocCardFuel;

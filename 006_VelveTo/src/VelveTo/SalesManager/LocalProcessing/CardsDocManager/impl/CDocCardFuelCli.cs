@@ -6,7 +6,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl
 {
-    internal class CDocCardFuelCli : IGkDocCardFuel
+    internal partial class CDocCardFuelCli : IGkDocCardFuel
     {
         /** Лог */
         private IGkLog m_Log;

@@ -10,7 +10,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 {
-    internal class CDocCardsGroupCli : IGkDocCardsGroup, IDisposable
+    internal partial class CDocCardsGroupCli : IGkDocCardsGroup, IDisposable
     {
         /** Объект для доступа к API - топливо с ценами в линии в документе группы операторов в группах операторов */
         private CDocCardsGroupFuelCli m_DocCardsGroupFuel;

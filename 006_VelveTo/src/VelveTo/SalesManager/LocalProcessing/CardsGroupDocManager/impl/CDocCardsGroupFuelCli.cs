@@ -6,7 +6,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 {
-    internal class CDocCardsGroupFuelCli : IGkDocCardsGroupFuel
+    internal partial class CDocCardsGroupFuelCli : IGkDocCardsGroupFuel
     {
         /** Лог */
         private IGkLog m_Log;

@@ -6,7 +6,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 {
-    internal class CDocCardsGroupGoodsCli : IGkDocCardsGroupGoods
+    internal partial class CDocCardsGroupGoodsCli : IGkDocCardsGroupGoods
     {
         /** Лог */
         private IGkLog m_Log;

@@ -5,7 +5,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
 {
-    internal class CCardsGroupCli : IGkCardsGroup
+    internal partial class CCardsGroupCli : IGkCardsGroup
     {
         /** Лог */
         private IGkLog m_Log;

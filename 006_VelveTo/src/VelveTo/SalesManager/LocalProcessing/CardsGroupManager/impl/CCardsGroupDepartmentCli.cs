@@ -4,7 +4,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
 {
-    internal class CCardsGroupDepartmentCli : IGkCardsGroupDepartment
+    internal partial class CCardsGroupDepartmentCli : IGkCardsGroupDepartment
     {
         /** Идентификатор подразделения */
         private Id<CDepartment> m_Id;

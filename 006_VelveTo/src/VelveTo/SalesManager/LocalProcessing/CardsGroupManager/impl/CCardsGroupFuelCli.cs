@@ -4,7 +4,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
 {
-    internal class CCardsGroupFuelCli : IGkCardsGroupFuel
+    internal partial class CCardsGroupFuelCli : IGkCardsGroupFuel
     {
         /** Идентификатор вида топлива */
         private Id<CFuelKind> m_Id;

@@ -5,7 +5,7 @@ using Selsavio;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsManager.impl
 {
-    internal class CCardCli : IGkCard
+    internal partial class CCardCli : IGkCard
     {
         /** Лог */
         private IGkLog m_Log;

@@ -164,13 +164,13 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions.Groups
                 // Если всего одна группа ключей - формируем единичное разрешение в Parent
                 if (groups.Count == 1)
                 {
-                    string nodeName = groups[0].Key;
+                    string groupName = groups[0].Key;
                     List<ITreeNode> items = groups[0].ToList();
                     IPermission single;
                     if (TryGetPermission(
                         items, 
                         AccessRole, 
-                        GetPermissionName(nodeName),
+                        GetPermissionName(groupName),
                         TransactionControl,
                         CollectionViewFactory, 
                         Parent,

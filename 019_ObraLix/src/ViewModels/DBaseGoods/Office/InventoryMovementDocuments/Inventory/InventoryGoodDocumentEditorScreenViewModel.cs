@@ -37,6 +37,9 @@ using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList;
 using ObraLix.ViewModels.Pos.AdditionalCommands;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Inventory {
+    // Logs here is the log helper, not the namespace ObraLix.ViewModels.DBaseGoods.Office.Logs.
+    using Logs = CoreCli.Log.Logs;
+
     /// <summary>
     /// Экран редактора документа инвентаризации товаров
     /// </summary>

@@ -42,6 +42,9 @@ using LibCsMvvm.Commands;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journal
 {
+    // Logs here is the log helper, not the namespace ObraLix.ViewModels.DBaseGoods.Office.Logs.
+    using Logs = CoreCli.Log.Logs;
+
     [SuppressMessage("Microsoft.Maintainability", "CA1500:VariableNamesShouldNotMatchFieldNames")]
     public class GoodDocumentsJournalViewModel : GkViewModelBase
     {

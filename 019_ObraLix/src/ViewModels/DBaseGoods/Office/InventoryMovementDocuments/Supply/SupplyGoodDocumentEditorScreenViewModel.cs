@@ -257,28 +257,28 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
 
         protected override void UpdateDocumentItemEditors(ISupplyGoodDocumentItem Item)
         {
-            CurrentAmountEditor = MeasurableEditorFactory.Create<IQuantity>(
+            CurrentAmountEditor = MeasurableEditorFactory.Create(
                 Item.Amount,
                 Data =>
                 AmountValueSetter(Item, Data),
                 "SupplyGoodDocumentItem_SetGoodAmount",
                 true);
 
-            CurrentRetailPriceEditor = MeasurableEditorFactory.Create<IPrice>(
+            CurrentRetailPriceEditor = MeasurableEditorFactory.Create(
                 Item.RetailPrice,
                 Data =>
                 RetailPriceValueSetter(Item, Data),
                 "SupplyGoodDocumentItem_SetRetailPrice",
                 true);
 
-            CurrentSupplyPriceEditor = MeasurableEditorFactory.Create<IPrice>(
+            CurrentSupplyPriceEditor = MeasurableEditorFactory.Create(
                 Item.SupplyPrice,
                 Data =>
                 SupplyPriceValueSetter(Item, Data),
                 "SupplyGoodDocumentItem_SetSupplyPrice",
                 true);
 
-            CurrentSupplySumEditor = MeasurableEditorFactory.Create<ISum>(
+            CurrentSupplySumEditor = MeasurableEditorFactory.Create(
                 Item.SupplySum,
                 Data =>
                 SupplySumValueSetter(Item, Data),
@@ -471,7 +471,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
             if (Data.SelectedBarcodeCollector == null)
             {
                 CoreCli.Log.Logs.Warning(m_Log, "OnSendAcceptDocumentExecute(): Data.SelectedBarcodeCollector == null");
-                return GkResults.BarcodeCollector.NotSelectedError;
+                return GkResults.BarcodeCollector_NotSelectedError;
             }
 
             var Result = Data.SelectedBarcodeCollector.CanSendAcceptDocument.GetVal();
@@ -488,7 +488,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
 
             if (Data.GoodDocument.IsTsdDocNumberExist.Value.GetValueOrDefault())
             {
-                return GkResults.BarcodeCollector.DocCountMismatchError;
+                return GkResults.BarcodeCollector_DocCountMismatchError;
             }
 
             return CoreCli.Results.Common.Basic.Ok;
@@ -504,7 +504,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
             if (Data.SelectedBarcodeCollector == null)
             {
                 CoreCli.Log.Logs.Warning(m_Log, "OnLoadAcceptDocumentCanExecute(): Data.SelectedBarcodeCollector == null");
-                return GkResults.BarcodeCollector.NotSelectedError;
+                return GkResults.BarcodeCollector_NotSelectedError;
             }
 
             var Result = Data.SelectedBarcodeCollector.CanLoadAcceptDocument.GetVal();
@@ -515,7 +515,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
 
             if (!Data.GoodDocument.IsTsdDocNumberExist.Value.GetValueOrDefault())
             {
-                return GkResults.BarcodeCollector.ReceivingDisallowedError;
+                return GkResults.BarcodeCollector_ReceivingDisallowedError;
             }
 
             return CoreCli.Results.Common.Basic.Ok;

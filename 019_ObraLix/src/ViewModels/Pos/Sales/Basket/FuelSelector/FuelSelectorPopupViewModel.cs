@@ -460,14 +460,14 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.FuelSelector
                     return res;
                 }
 
-                var subRes = FuelPurchase.SetPumpNozzle(PumpId, NozzleNum);
+                var setRes = FuelPurchase.SetPumpNozzle(PumpId, NozzleNum);
 
-                if (!subRes)
+                if (!setRes)
                     m_GasKitStatusService.ShowStatus(new MessageData<GkEvents>(SeverityLevels.Blocking,
                                                                                GkEvents.FuelPurchase_SetPumpNozzle,
-                                                                               subRes));
+                                                                               setRes));
 
-                return subRes;
+                return setRes;
             }
 
             if (m_Log.IsTrace())

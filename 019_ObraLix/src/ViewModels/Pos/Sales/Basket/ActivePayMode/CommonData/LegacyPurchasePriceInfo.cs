@@ -25,7 +25,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData
 
 		protected override IPurchasePriceInfoCalculator GetCalculator()
 		{
-			if (Ext.GetVal<bool>(Basket.IsLegacy))
+			if (CoreCs.Values.common.Value.Ext.GetVal<bool>(Basket.IsLegacy))
 			{
 				Logs.Trace(Log, "GetCalculator() - Creating LegacyPurchasePriceInfoCalculator");
 				IFuelPurchase purchase = CurrentPurchase as IFuelPurchase;

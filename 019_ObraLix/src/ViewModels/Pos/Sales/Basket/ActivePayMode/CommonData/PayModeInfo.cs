@@ -216,7 +216,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData
 
             if (m_Basket.SelectedPurchase.IsFuel)
             {
-                IFuelInfo lInfo = m_CurrentPayMode.Value.FuelInfos != null
+                ObraLix.Models.Pos.Sales.IFuelInfo lInfo = m_CurrentPayMode.Value.FuelInfos != null
                     ? m_CurrentPayMode.Value.FuelInfos.FirstOrDefault(t => t.Id == m_CurrentFuelKind.Id)
                     : null;
 

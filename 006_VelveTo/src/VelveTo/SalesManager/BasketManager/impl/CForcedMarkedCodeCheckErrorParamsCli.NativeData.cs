@@ -1,0 +1,28 @@
+using Selsavio.TResultStuff;
+using System.Drawing.Imaging;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Windows.Forms;
+using System.Windows.Markup;
+using System.Windows.Media.Animation;
+using System.Windows.Media.Effects;
+using System;
+using VelveTo.SalesManager.impl;
+
+namespace VelveTo.SalesManager.BasketManager.impl
+{
+	partial class CForcedMarkedCodeCheckErrorParamsCli
+	{
+		// releases the native data block the constructor allocated
+		protected virtual unsafe void Dispose(bool Disposing)
+		{
+			if (m_NativeData != null)
+			{
+				Module1.delete(m_NativeData);
+				m_NativeData = null;
+			}
+		}
+	}
+}

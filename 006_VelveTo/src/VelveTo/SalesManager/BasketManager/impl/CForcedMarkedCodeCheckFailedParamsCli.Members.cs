@@ -1,0 +1,20 @@
+// Members of CForcedMarkedCodeCheckFailedParamsCli that the class lacked: getters read the native object of the sales agent
+// through Module1 natives (Module1.SalesObjects.cs), commands forward to it.
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using CoreCli;
+using CoreCs.BaseTypes;
+using VelveTo;
+using LibCoreCli;
+using VelveTo.SalesManager.BasketManager;
+
+namespace VelveTo.SalesManager.BasketManager.impl
+{
+	unsafe partial class CForcedMarkedCodeCheckFailedParamsCli
+	{
+		public virtual unsafe Id<CPurchase> GetRequestPurchaseId() {
+			return new Id<CPurchase>(Module1.ForcedMarkedCodeCheckFailedGetRequestPurchaseId(m_NativeData));
+		}
+	}
+}

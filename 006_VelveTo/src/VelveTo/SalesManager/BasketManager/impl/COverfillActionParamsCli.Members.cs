@@ -1,0 +1,23 @@
+// Members of COverfillActionParamsCli that the class lacked: getters read the native object of the sales agent
+// through Module1 natives (Module1.SalesObjects.cs), commands forward to it.
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using CoreCli;
+using CoreCs.BaseTypes;
+using VelveTo;
+using CoreCs.Units.common.v2;
+using CoreCs.Units.common;
+using CoreCs;
+using LibCoreCli;
+using VelveTo.SalesManager.BasketManager;
+
+namespace VelveTo.SalesManager.BasketManager.impl
+{
+	unsafe partial class COverfillActionParamsCli
+	{
+		public virtual unsafe Id<CPurchase> GetOverfilledPurchaseId(uint Index) {
+			return new Id<CPurchase>(Module1.OverfillActionGetOverfilledPurchaseId(m_NativeData, Index));
+		}
+	}
+}

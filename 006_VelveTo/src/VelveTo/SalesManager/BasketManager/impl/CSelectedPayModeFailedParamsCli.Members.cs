@@ -1,0 +1,27 @@
+// Members of CSelectedPayModeFailedParamsCli that the class lacked: getters read the native object of the sales agent
+// through Module1 natives (Module1.SalesObjects.cs), commands forward to it.
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using CoreCli;
+using CoreCs.BaseTypes;
+using VelveTo;
+using CoreCs.Units.common.v2;
+using CoreCs.Units.common;
+using CoreCs;
+using LibCoreCli;
+using VelveTo.SalesManager.BasketManager;
+
+namespace VelveTo.SalesManager.BasketManager.impl
+{
+	unsafe partial class CSelectedPayModeFailedParamsCli
+	{
+		public virtual unsafe Result GetFailReason(IUpdatableValue<Result?> Value) {
+			return UpdateHelper.SetOptionalResult(Value, new Result(Module1.SelectedPayModeFailedGetFailReason(m_NativeData)));
+		}
+
+		public virtual unsafe Result GetPayModeId(IUpdatableValue<Id<CPayMode>> Value) {
+			return UpdateHelper.SetPayModeId(Value, new Id<CPayMode>(Module1.SelectedPayModeFailedGetPayModeId(m_NativeData)));
+		}
+	}
+}

@@ -1,0 +1,22 @@
+// Members of CProblemBankCardTerminalShiftOpenParamsCli that the class lacked: getters read the native object of the sales agent
+// through Module1 natives (Module1.SalesObjects.cs), commands forward to it.
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using CoreCli;
+using CoreCs.BaseTypes;
+using VelveTo;
+using LibCoreCli;
+using System.Collections.Generic;
+using VelveTo.Common;
+using VelveTo.SalesManager.ProblemStatusManager;
+
+namespace VelveTo.SalesManager.ProblemStatusManager.impl
+{
+	unsafe partial class CProblemBankCardTerminalShiftOpenParamsCli
+	{
+		public virtual unsafe Result GetBankCardTerminalId(IUpdatableValue<Id<CBankCardTerminal>> Value) {
+			return UpdateHelper.SetTerminalId(Value, new Id<CBankCardTerminal>(Module1.SalesProblemBankCardTerminalShiftOpenGetBankCardTerminalId(m_Data)));
+		}
+	}
+}

@@ -1,0 +1,31 @@
+// Members of CProblemFuelOverfillParamsCli that the class lacked: getters read the native object of the sales agent
+// through Module1 natives (Module1.SalesObjects.cs), commands forward to it.
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using CoreCli;
+using CoreCs.BaseTypes;
+using VelveTo;
+using LibCoreCli;
+using System.Collections.Generic;
+using VelveTo.Common;
+using VelveTo.SalesManager.ProblemStatusManager;
+
+namespace VelveTo.SalesManager.ProblemStatusManager.impl
+{
+	unsafe partial class CProblemFuelOverfillParamsCli
+	{
+		public virtual unsafe Dictionary<Id<CWorkPlace>, List<Id<CBasket>>> GetBasketsWithOverfill() {
+			var result = new System.Collections.Generic.Dictionary<Id<CWorkPlace>, System.Collections.Generic.List<Id<CBasket>>>();
+			uint count = Module1.SalesProblemFuelOverfillGetBasketsWithOverfillCount(m_Data);
+			for (uint i = 0; i < count; i++) {
+				var values = new System.Collections.Generic.List<Id<CBasket>>();
+				uint valueCount = Module1.SalesProblemFuelOverfillGetBasketsWithOverfillValueCount(m_Data, i);
+				for (uint j = 0; j < valueCount; j++)
+					values.Add(new Id<CBasket>(Module1.SalesProblemFuelOverfillGetBasketsWithOverfillValue(m_Data, i, j)));
+				result[new Id<CWorkPlace>(Module1.SalesProblemFuelOverfillGetBasketsWithOverfillKey(m_Data, i))] = values;
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+// Members of CProblemUncompleteDocLocalCardsParamsCli that the class lacked: getters read the native object of the sales agent
+// through Module1 natives (Module1.SalesObjects.cs), commands forward to it.
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using CoreCli;
+using CoreCs.BaseTypes;
+using VelveTo;
+using LibCoreCli;
+using System.Collections.Generic;
+using VelveTo.Common;
+using VelveTo.SalesManager.ProblemStatusManager;
+
+namespace VelveTo.SalesManager.ProblemStatusManager.impl
+{
+	unsafe partial class CProblemUncompleteDocLocalCardsParamsCli
+	{
+		public virtual unsafe Result GetDocumentId(IUpdatableValue<Id<CDocument>> Value) {
+			return UpdateHelper.SetDocumentId(Value, new Id<CDocument>(Module1.SalesProblemUncompleteDocLocalCardsGetDocumentId(m_Data)));
+		}
+
+		public virtual unsafe Result GetDocumentKind(IUpdatableValue<TDocumentsKinds> Value) {
+			return UpdateHelper.SetDocumentsKind(Value, (TDocumentsKinds)Module1.SalesProblemUncompleteDocLocalCardsGetDocumentKind(m_Data));
+		}
+	}
+}
