@@ -2,7 +2,8 @@ namespace VelveTo
 {
   /// <summary>
   /// Kinds of the device lists whose changes the core service reports (ItemsListChangedData.DeviceListKind).
-  /// The tree gives the names only; each kind has its own number.
+  /// The tree gives the names only; each kind has its own number. 0 (the whole list, CardsManager) and
+  /// 10 (a document header, which DocumentBase handles itself) are the numbers the code tests.
   /// </summary>
   public static class DeviceListKind
   {
@@ -15,7 +16,7 @@ namespace VelveTo
     public const int IPriceRow = 7;
     public const int IncPercentRow = 8;
     public const int DeviceListDoc = 9;
-    public const int FuelTank = 10;
+    public const int FuelTank = 21;
     public const int RemainingFuelTankData = 11;
     public const int OFFICE_DEPARTMENTS_LIST_CODE = 12;
     public const int OFFICE_DEPARTMENTS_LIST_NAME = 13;

@@ -79,7 +79,7 @@ namespace GasKitUI.ViewModels
         }
 
         public DesignBasketViewModel(int Sum, bool IsActive, double FuelingProgress = 0, bool ShowAlertIcon = false,
-            DisplayFuelTransState FuelTransState = DisplayFuelTransState.Absent) : this()
+            DisplayFuelTransState FuelTransState = DisplayFuelTransState.FuelTransNone) : this()
         {
             ShowBasketDetails = false;
             TotalBasketSum = Sum;

@@ -9,6 +9,15 @@ namespace ObraLix.ViewModels
 {
     public class GkViewModelBase : UiElementViewModelBase
     {
+        /// <summary>
+        /// The name of the command property the expression reads, used as the tag of the command
+        /// built for it.
+        /// </summary>
+        protected static string GetCommandName<T>(System.Linq.Expressions.Expression<System.Func<T>> CommandProperty)
+        {
+            return ((System.Linq.Expressions.MemberExpression) CommandProperty.Body).Member.Name;
+        }
+
         protected override void OnClosed(bool? Result)
         {
             m_DisposeHelper.Dispose();

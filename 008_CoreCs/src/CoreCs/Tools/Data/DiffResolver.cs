@@ -23,7 +23,7 @@ namespace CoreCs.Tools.Data
         /// <summary>
         ///     Resolves updated entries
         /// </summary>
-        public static IList<TExisting> Updated<TExisting, TUpdated>(IList<TExisting> Exisiting, IList<TUpdated> Updated, Func<TExisting, TUpdated> ExistingToUpdated, IEqualityComparer<TExisting> ExistingComparer = null, IEqualityComparer<TUpdated> UpdatedComparer = null)
+        public static IList<TExisting> Updated<TExisting, TUpdated>(this IList<TExisting> Exisiting, IList<TUpdated> Updated, Func<TExisting, TUpdated> ExistingToUpdated, IEqualityComparer<TExisting> ExistingComparer = null, IEqualityComparer<TUpdated> UpdatedComparer = null)
         {
             var existingComparer = ExistingComparer ?? new CustomEqualityComparer<TExisting>((X, Y) => ExistingToUpdated(X).Equals(ExistingToUpdated(Y)));
             var updatedComparer = UpdatedComparer ?? new CustomEqualityComparer<TUpdated>();
@@ -36,7 +36,7 @@ namespace CoreCs.Tools.Data
         /// <summary>
         ///     Resolves updated entries
         /// </summary>
-        public static IList<TExisting> Updated<TExisting, TUpdated>(IList<TExisting> Exisiting, IList<TUpdated> Updated, Func<TExisting, TUpdated, bool> Comparer, IEqualityComparer<TExisting> ExistingComparer = null, IEqualityComparer<TUpdated> UpdatedComparer = null)
+        public static IList<TExisting> Updated<TExisting, TUpdated>(this IList<TExisting> Exisiting, IList<TUpdated> Updated, Func<TExisting, TUpdated, bool> Comparer, IEqualityComparer<TExisting> ExistingComparer = null, IEqualityComparer<TUpdated> UpdatedComparer = null)
         {
             var existingDict = ExistingComparer != null ? Exisiting.GroupBy(x => x, ExistingComparer).ToList() : Exisiting.GroupBy(x => x).ToList();
             var updatedDict = UpdatedComparer != null ? Updated.GroupBy(x => x, UpdatedComparer).ToList() : Updated.GroupBy(x => x).ToList();

@@ -462,7 +462,7 @@ namespace ObraLix.ViewModels.Configuration.PayMode
 					.Build() );
 			RegisterCommand(
 				RemoveCard = GkCommandFactory.CreateAsyncCommand(
-					I => new RemoveCardCommandData(m_PayMode, I),
+					(uint I) => new RemoveCardCommandData(m_PayMode, I),
 					OnRemoveCardExecute,
 					"RemoveCard")
 					.CanExecute(

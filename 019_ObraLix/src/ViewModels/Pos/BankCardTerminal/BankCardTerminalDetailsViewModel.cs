@@ -158,7 +158,7 @@ namespace ObraLix.ViewModels.Pos.BankCardTerminal
 
 
             if (IsDrvInitFailed.Value == true)
-            { return Common.Result.BankCardTerminal_IsDrvInitFailed; }
+            { return CoreCli.ResCode.BankCardTerminal_IsDrvInitFailed; }
 
             return CoreCli.ResCode.False;
         }

@@ -727,7 +727,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 		/// </summary>
 		private Result OnOpenGoodHistoryCanExecute()
 		{
-			return SelectedItem != null ? (Result)RcCorrect : (Result)unchecked((ResCode)0xE4020036);
+			return SelectedItem != null ? (Result)ResCode.CODE_CORRECT : (Result)unchecked((ResCode)0xE4020036);
 		}
 
 		/// <summary>
@@ -770,7 +770,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 				return (Result)unchecked((ResCode)0xE4010004);
 			}
 
-			return RcCorrect;
+			return ResCode.CODE_CORRECT;
 		}
 
 		#endregion Для команд

@@ -1,29 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using Catel.Data;
-using CoreCli;
-using CoreCli.Log;
-using CoreCs.BaseTypes;
-using CoreCs.Builders;
-using CoreCs.Collections;
 using CoreCs.Collections.impl;
-using CoreCs.Events;
 using CoreCs.Events.impl;
-using CoreCs.Tools.String;
-using CoreCs.Values.common.Value;
-using CoreCs.Values.common.ValueEditor;
-using ObraLix.Models.Common;
-using ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common;
-using ObraLix.Models.DBaseGoods.Office.Goods.InventoryList.Common;
-using ObraLix.Models.Pos.Common;
-using ObraLix.Models.Sys;
-using ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Common;
-using ObraLix.Screens.Navigation;
-using ObraLix.Services.GkStatus;
-using ObraLix.ViewModels.Commands.factories;
-using LibCsMvvm.Commands;
-using LibCsMvvm.Commands.impl;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Common
 {

@@ -199,7 +199,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands
                 }
             );
 
-            return CommandExecuted;
+            return ResCode.CommandExecuted;
         }
 
         private CoreCli.Result OnOnlineChequeParamsCanExecute()
@@ -224,7 +224,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands
                 }
             );
 
-            return CommandExecuted;
+            return ResCode.CommandExecuted;
         }
 
         private CoreCli.Result OnUzbekCardTypeCanExecute()
@@ -247,7 +247,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands
                     m_GasKitNavigation.Modal.Pos.CustomerOfdParams(Basket);
                 });
 
-            return CommandExecuted;
+            return ResCode.CommandExecuted;
         }
 
         private CoreCli.Result OnCustomerOfdParamsCanExecute()
