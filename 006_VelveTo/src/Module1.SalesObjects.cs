@@ -2247,9 +2247,11 @@ unsafe internal partial class Module1
     [DllImport("VelveTo.dll", EntryPoint = "GetFoundChequePurchasesCount", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern uint GetFoundChequePurchasesCount(global::Selsavio.SalesManagerAgent.CSalesFiscalRegFoundChequeDataHelper* p0);
     [DllImport("VelveTo.dll", EntryPoint = "GetSecondKey", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern ushort GetSecondKey(global::Selsavio.Cfg.Keyboard.CKeystroke* p0);
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool GetSecondKey(global::Selsavio.Cfg.Keyboard.CKeystroke* p0);
     [DllImport("VelveTo.dll", EntryPoint = "GetThirdKey", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern ushort GetThirdKey(global::Selsavio.Cfg.Keyboard.CKeystroke* p0);
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool GetThirdKey(global::Selsavio.Cfg.Keyboard.CKeystroke* p0);
     [DllImport("VelveTo.dll", EntryPoint = "InitBankCardAuthorizationResult", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* InitBankCardAuthorizationResult(global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CBankCardAuthorizationResult* p0);
     [DllImport("VelveTo.dll", EntryPoint = "InitBankCardConfirmPaymentsRemove", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

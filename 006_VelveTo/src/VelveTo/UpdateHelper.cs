@@ -8,6 +8,14 @@ using VelveTo.SalesManager;
 
 namespace VelveTo
 {
+    using BankCardTerminalManager = VelveTo.SalesManager.BankCardTerminalManager;
+    using BasketManager = VelveTo.SalesManager.BasketManager;
+    using FiscalRegManager = VelveTo.SalesManager.FiscalRegManager;
+    using FuelManager = VelveTo.SalesManager.FuelManager;
+    using LocalProcessing = VelveTo.SalesManager.LocalProcessing;
+    using ProblemStatusManager = VelveTo.SalesManager.ProblemStatusManager;
+    using ReportManager = VelveTo.SalesManager.ReportManager;
+    using ShiftManager = VelveTo.SalesManager.ShiftManager;
     partial class UpdateHelper
     {
         public static Result Update(IUpdatableValue<Measures> ManagedValue, Selsavio.GkTypes.TGkSalableUnitKinds NativeValue)

@@ -12,7 +12,7 @@ namespace LibCsMvvm.Commands
 
         bool IsExecuting { get; }
 
-        void UpdateCanExecuteDepends([NotNull] IEventInfoCollection Collection);
+        void UpdateCanExecuteDepends([CanBeNull] IEventInfoCollection Collection = null);
 
         void AddCanExecuteDepends([NotNull] IEventInfoCollection Collection);
         event EventHandler<CommandExecutedEventArgs> GkCommandExecuted;

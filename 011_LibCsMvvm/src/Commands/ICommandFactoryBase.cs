@@ -9,7 +9,7 @@ namespace LibCsMvvm.Commands
         where TBuilder : ICommandBuilderBase<TBuilder>
         where TAsyncBuilder : IAsyncCommandBuilderBase<TAsyncBuilder>
     {
-        [NotNull] TBuilder CreateCommand([NotNull] Func<Result> Execute, [CanBeNull] string Tag);
+        [NotNull] TBuilder CreateCommand([NotNull] Func<Result> Execute, [CanBeNull] string Tag = null);
 
         [NotNull] TAsyncBuilder CreateAsyncCommand([NotNull] Func<Result> Execute, [CanBeNull] string Tag);
 

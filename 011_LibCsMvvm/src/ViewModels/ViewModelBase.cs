@@ -335,11 +335,12 @@ namespace LibCsMvvm.ViewModels
         /// используются для того чтобы убрать утечки памяти возникающие из-за подписки на события.
         /// </summary>
         /// <param name="Disposable"> Объект для уничтожения при уничтожении модели представления</param>
-        protected void RegisterDisposable(IDisposable Disposable)
+        protected T RegisterDisposable<T>(T Disposable) where T : IDisposable
         {
             // Registration only; the object is disposed when the helper is, or earlier through
             // DestroyDisposable.
             m_DisposeHelper.RegisterDisposable(Disposable);
+            return Disposable;
         }
 
 

@@ -59,6 +59,7 @@ namespace Selsavio.GkTypes
   [StructLayout(LayoutKind.Explicit, Size = 16)]
   unsafe internal partial struct CSalableUnit
   {
+    [FieldOffset(0)] public uint Bitfield0;
     [FieldOffset(8)] public BasicDefinitions.BasicFlags mi;
   }
 

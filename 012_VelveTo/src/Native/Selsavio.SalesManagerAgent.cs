@@ -151,26 +151,36 @@ namespace Selsavio.SalesManagerAgent
       //  NativeCppClass
       unsafe internal partial struct CBankCardAuthorizationProgress
       {
+        public int State;
+        public Selsavio.GkTypes.CMoneyUnit NewMoneyState;
+        public Selsavio.GkTypes.CMoneyUnit OldMoneyState;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CBankCardAuthorizationResult
       {
+        public Selsavio.GkTypes.CMoneyUnit NewMoneyState;
+        public Selsavio.GkTypes.CMoneyUnit OldMoneyState;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CBankCardConfirmPaymentsRemove
       {
+        public std.VectorStorage PaymentEntities;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CBankCardPaymentSumTooLarge
       {
+        public Selsavio.GkTypes.CMoneyUnit MinMoneyState;
+        public Selsavio.GkTypes.CMoneyUnit MaxMoneyState;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CBankCardPrepareForSumAuthorization
       {
+        public Selsavio.GkTypes.CMoneyUnit NewMoneyState;
+        public Selsavio.GkTypes.CMoneyUnit OldMoneyState;
       }
 
       //  NativeCppClass
@@ -181,6 +191,7 @@ namespace Selsavio.SalesManagerAgent
       //  NativeCppClass
       unsafe internal partial struct CBreakedPumpingWithThresholdDiscount
       {
+        public Selsavio.GkTypes.CMoneyUnit MoneyState;
       }
 
       //  NativeCppClass
@@ -205,6 +216,7 @@ namespace Selsavio.SalesManagerAgent
       //  NativeCppClass
       unsafe internal partial struct CChooseForcedMarkedPrice
       {
+        public Selsavio.GkTypes.CPriceUnit Price;
       }
 
       //  NativeCppClass
@@ -215,6 +227,8 @@ namespace Selsavio.SalesManagerAgent
       //  NativeCppClass
       unsafe internal partial struct CEquipmentMonitorData
       {
+        public std.VectorStorage ExpiredEquipments;
+        public std.VectorStorage WarningEquipments;
         //  NativeCppClass
         unsafe internal partial struct CEquipmentItem
         {
@@ -315,21 +329,25 @@ namespace Selsavio.SalesManagerAgent
       //  NativeCppClass
       unsafe internal partial struct CLocalProcessingCardsNeedPinCode
       {
+        public int RestAttempts;
       }
 
       //  NativeCppClass
       unsafe internal partial struct COverfillAction
       {
+        public std.VectorRange Overfilled;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CPayModeWithoutPriceWhileOrderBySum
       {
+        public std.VectorRange Orders;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CPayModesMultiSelect
       {
+        public std.VectorRange Info;
       }
 
       //  NativeCppClass
@@ -344,16 +362,24 @@ namespace Selsavio.SalesManagerAgent
       //  NativeCppClass
       unsafe internal partial struct CPetrolPlusOperationProgress
       {
+        public Selsavio.GkTypes.CFuelVolumeUnit UsedValue;
+        public Selsavio.GkTypes.CFuelVolumeUnit OrigValue;
+        public Selsavio.GkTypes.CMoneyUnit UnfinishedPrice;
+        public Selsavio.GkTypes.CMoneyUnit LastPrice;
+        public uint Flags;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CPetrolPlusOperationResult
       {
+        public CPetrolPlusOperationProgress Progress;
+        public uint Flags;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CPumpReStartWhenFullT
       {
+        public uint FuelrackId;
       }
 
       //  NativeCppClass
@@ -364,16 +390,19 @@ namespace Selsavio.SalesManagerAgent
       //  NativeCppClass
       unsafe internal partial struct CPumpStartOverSumIncome
       {
+        public uint FuelrackId;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CPurchaseOverfill
       {
+        public std.VectorRange Overfilled;
       }
 
       //  NativeCppClass
       unsafe internal partial struct CPurchaseTankLevelAlarm
       {
+        public uint FuelrackId;
       }
 
       //  NativeCppClass

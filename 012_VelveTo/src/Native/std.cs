@@ -5998,4 +5998,24 @@ namespace std
   unsafe internal partial struct xl
   {
   }
+  // Storage of a native vector as the notification data hold it: first element, last, end of the storage.
+  unsafe internal partial struct VectorStorageImpl
+  {
+    public byte* m_First;
+    public byte* m_Last;
+    public byte* m_End;
+  }
+
+  unsafe internal partial struct VectorStorage
+  {
+    public VectorStorageImpl m_Impl;
+  }
+
+  // A native vector read through its three pointers.
+  unsafe internal partial struct VectorRange
+  {
+    public void* start;
+    public void* end;
+    public void* end_of_storage;
+  }
 }

@@ -320,7 +320,7 @@ namespace VelveTo.Helpers
 			}
 			uint value = IdToConvert.GetValue();
 			ResetNativeId((int*)target, -13757, 2626);
-			Module1.SetMeasureIdValue((global::Selsavio.GkTypes.MeasureId*)((GkTypes.FlagValueL*)target), value);
+			Module1.SetMeasureIdValue((GkTypes.FlagValueL*)target, value);
 			return target;
 		}
 		unsafe public static CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CLocalCardsGroup> FromNativeLocalCardGroupId(GkTypes.CIdLocalCardGroup* IdToConvert)

@@ -2,10 +2,8 @@ using GasKitUI.Views.Pos.FiscalRegs;
 using CoreCli.Log;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using ObraLix.Services.KeyboardNavigation;
-using ObraLix.KeyboardNavigation.Contextual.Proxies.CustomActions;
 
 using ObraLix.ViewModels.Pos.FiscalRegs;
-using ObraLix.KeyboardNavigation.Contextual.Views;
 namespace GasKitUI.KeyboardNavigation.Handlers
 {
     class FiscalRegCorrectionChequeViewHandler : GasKitNavigationHandler<FiscalRegCorrectionChequeView, FiscalRegCorrectionChequeViewModel>

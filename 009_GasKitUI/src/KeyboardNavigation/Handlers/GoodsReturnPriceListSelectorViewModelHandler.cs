@@ -1,7 +1,6 @@
 using ObraLix;
 using ObraLix.ViewModels;
 using ObraLix.ViewModels.DBaseGoods;
-using ObraLix.ViewModels.DBaseGoods.Goods;
 using ObraLix.ViewModels.Pos.GoodsReturn;
 using CoreCli.Log;
 using LibCsMvvm;

@@ -5,6 +5,7 @@ using LibCsBaseControls.Common;
 using LibCsMvvm.ViewModels;
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
+using PopupListContentViewModelBase = ObraLix.ViewModels.PopupListContentViewModelBase;
 
 namespace GasKitUI.KeyboardNavigation.Handlers {
     /// <summary>

@@ -5,7 +5,9 @@ namespace LibCsMvvm.Commands.impl
     using CoreCli;
     using CoreCli.Log;
     using CoreCs.Builders;
+    using System.Collections.Specialized;
     using CoreCs.Events;
+    using CoreCs.Events.impl;
     using CoreCs.Services;
     using CoreCs.Tasks.Executor;
 
@@ -85,6 +87,22 @@ namespace LibCsMvvm.Commands.impl
             this.m_CanExecuteUpdateDependenciesWithData = CanExecuteUpdateDependencies;
 
             return this.This;
+        }
+
+        private readonly EventInfoBuilder m_DependsOn = new EventInfoBuilder();
+
+        public T DependsOn(INotifyCollectionChanged Collection)
+        {
+            m_DependsOn.On(Collection);
+            return this.This;
+        }
+
+        protected override ICommand BuildItem()
+        {
+            var command = base.BuildItem();
+            if (m_DependsOn.GetCollection().Count > 0)
+                command.AddCanExecuteDepends(m_DependsOn);
+            return command;
         }
 
         protected override ICommand CreateCommand()

@@ -341,10 +341,11 @@ public class Command<TParam> : ObservableObject, ICommand<TParam>
   ////
   /// Modify the collection of events which trigger a <see cref="CanExecute(TParam)"/> evaluation.
   /// </summary>
-  public void UpdateCanExecuteDepends(IEventInfoCollection Collection)
+  public void UpdateCanExecuteDepends(IEventInfoCollection Collection = null)
   {
     m_CanExecuteEventsListener.UnsubcribeAll();
-    m_CanExecuteEventsListener.Subscribe(Collection);
+    if (Collection != null)
+      m_CanExecuteEventsListener.Subscribe(Collection);
     RaiseCanExecuteChanged();
   }
 

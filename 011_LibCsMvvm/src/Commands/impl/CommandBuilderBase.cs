@@ -5,7 +5,11 @@ namespace LibCsMvvm.Commands.impl
     using CoreCli;
     using CoreCli.Log;
     using CoreCs.Builders;
+    using System.ComponentModel;
+    using System.Linq.Expressions;
     using CoreCs.Events;
+    using CoreCs.Events.impl;
+    using CoreCs.Values.common.Value;
     using CoreCs.Services;
 
     using Catel;
@@ -51,9 +55,27 @@ namespace LibCsMvvm.Commands.impl
             return this.This;
         }
 
+        private readonly EventInfoBuilder m_DependsOn = new EventInfoBuilder();
+
+        public T DependsOn<TValue>(IValue<TValue> Value)
+        {
+            m_DependsOn.On(Value);
+            return this.This;
+        }
+
+        public T DependsOn<TObj, TProp>(TObj Obj, Expression<Func<TObj, TProp>> PropertyNameExpression)
+            where TObj : INotifyPropertyChanged
+        {
+            m_DependsOn.On(Obj, PropertyNameExpression);
+            return this.This;
+        }
+
         protected override ICommand BuildItem()
         {
-            return this.CreateCommand();
+            var command = this.CreateCommand();
+            if (m_DependsOn.GetCollection().Count > 0)
+                command.AddCanExecuteDepends(m_DependsOn);
+            return command;
         }
 
         protected virtual ICommand CreateCommand()

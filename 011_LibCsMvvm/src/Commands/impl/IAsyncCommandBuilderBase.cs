@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Specialized;
 using CoreCli;
 using CoreCs.Builders;
 using CoreCs.Events;
@@ -18,8 +19,12 @@ namespace LibCsMvvm.Commands.impl
     {
         [NotNull]
         TBuilder CanExecute([NotNull] Func<TParamData, Result> CanExecuteFunction,
-            [NotNull] Action<TParamData, Result> ReactionOnForbiddenExecute,
-            [CanBeNull] IEventInfoCollection CanExecuteUpdateDependencies = null);
+            [NotNull] Action<TParamData, Result> OnForbiddenCommandParam,
+            [CanBeNull] IEventInfoCollection EventInfoCollection = null);
+
+        /// <summary>CanExecute is evaluated again when the collection changes.</summary>
+        [NotNull]
+        TBuilder DependsOn([NotNull] INotifyCollectionChanged Collection);
     }
 
     public interface IAsyncCommandBuilderBase<TBuilder, TParam, TParamData> : IBuilder<TBuilder, ICommand<TParam>>
@@ -27,8 +32,8 @@ namespace LibCsMvvm.Commands.impl
     {
         [NotNull]
         TBuilder CanExecute([NotNull] Func<TParamData, Result> CanExecuteFunction,
-            [NotNull] Action<TParamData, Result> ReactionOnForbiddenExecute,
-            [CanBeNull] IEventInfoCollection CanExecuteUpdateDependencies = null);
+            [NotNull] Action<TParamData, Result> OnForbiddenCommandParam,
+            [CanBeNull] IEventInfoCollection EventInfoCollection = null);
 
         [NotNull]
         TBuilder HandleException(Func<Exception, CommandExceptionSource, Result> ExceptionHandler);

@@ -8,6 +8,8 @@ namespace LibCsBaseControls.Common
 	{
 		bool IsModal { get; }
 
+		object DataContext { get; }
+
 		IGkScreenControl ParentScreenControl { get; }
 
 		bool RestoreFocus(bool UpdateRequested);

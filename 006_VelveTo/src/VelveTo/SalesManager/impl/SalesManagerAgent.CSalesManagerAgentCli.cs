@@ -340,27 +340,27 @@ namespace VelveTo.SalesManager.impl
         {
             switch (Args.SectionId)
             {
-                case eItemsSectionId.Goods:
+                case Selsavio.SalesManagerAgent.UpdateSections.gcSalesSectionGoods:
                 {
                     this.HandleGoodsSectionUpdate(Args);
                     return;
                 }
-                case eItemsSectionId.Departments:
+                case Selsavio.SalesManagerAgent.UpdateSections.gcSalesSectionDepartments:
                 {
                     this.HandleDepartmentsSectionUpdate(Args);
                     return;
                 }
-                case eItemsSectionId.FiscalRegs:
+                case Selsavio.SalesManagerAgent.UpdateSections.gcSalesSectionFiscalReg:
                 {
                     this.HandleFiscalRegsSectionUpdate(Args);
                     return;
                 }
-                case eItemsSectionId.PayModes:
+                case Selsavio.SalesManagerAgent.UpdateSections.gcSalesSectionPayMode:
                 {
                     this.HandlePayModesSectionUpdate(Args);
                     return;
                 }
-                case eItemsSectionId.BarcodeCollector:
+                case Selsavio.SalesManagerAgent.UpdateSections.gcSalesSectionBarcodeCollector:
                 {
                     this.HandleBarcodeCollectorSectionUpdate(Args);
                     return;
@@ -842,7 +842,7 @@ namespace VelveTo.SalesManager.impl
 
         private Id<CUserToken> m_UserToken;
 
-        private SalesStatusCli m_SalesStatus = null;
+        private SalesStatusCli m_SalesStatus;
 
         private SalesManagerUpdateListener m_SalesmanagerUpdateListener = null;
 

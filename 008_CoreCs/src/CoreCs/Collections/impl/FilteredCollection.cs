@@ -139,6 +139,12 @@ namespace CoreCs.Collections.impl
 			Sorting.SortCollection(this, Comparer);
 			}
 
+		/// <summary>Sorts by the comparison and keeps the items in that order from now on.</summary>
+		public void Sort(Comparison<T> Comparison)
+			{
+			Comparer = Comparer<T>.Create(Comparison);
+			}
+
 		[Obsolete]
 		public new void Add(T Item)
 			{

@@ -31,6 +31,8 @@ public interface IValidationResultsHelper: IDisposable, IValidatable, INotifyDat
   void AddValidatableModels(ObservableCollection<IValidatableModel> ValidatableModels  );
   void Add(IValidatableModel ValidatableModel, IEnumerable<Result> Results)             ;
   void Add(IValidatable Validatable          , IEnumerable<Result> Results)             ;
+  void Add(IValidatableModel ValidatableModel, Result Result, params Result[] Results);
+  void Add(IValidatable Validatable          , Result Result, params Result[] Results);
   void Add( ObservableCollection<Result> Errors)                                        ;
 
   void Remove(params IValidatable[]                 Validatable                );

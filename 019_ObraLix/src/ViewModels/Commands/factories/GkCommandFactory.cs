@@ -69,7 +69,7 @@ namespace ObraLix.ViewModels.Commands.factories
 
         public override IGkCommandBuilder CreateCommand(Func<Result> Execute, string Tag)
         {
-            return new GkCommandBuilder(Execute, Tag, DispatcherService, GasKitStatusService, LocalizedMessageService, Log);
+            return new GkCommandBuilder(Execute, Tag ?? Execute.Method.Name, DispatcherService, GasKitStatusService, LocalizedMessageService, Log);
         }
 
         public override IGkAsyncCommandBuilder CreateAsyncCommand(Func<Result> Execute, string Tag)
@@ -79,7 +79,7 @@ namespace ObraLix.ViewModels.Commands.factories
 
         public IGkCommandBuilder<TParam> CreateCommand<TParam>(Func<TParam, Result> Execute, string Tag = null)
         {
-            return new GkCommandBuilder<TParam>(Execute, Tag, DispatcherService, GasKitStatusService, LocalizedMessageService, Log);
+            return new GkCommandBuilder<TParam>(Execute, Tag ?? Execute.Method.Name, DispatcherService, GasKitStatusService, LocalizedMessageService, Log);
         }
 
         public IGkAsyncCommandBuilder<TParamData> CreateAsyncCommand<TParamData>(Func<TParamData> DataFactory, Func<TParamData, Result> Execute,

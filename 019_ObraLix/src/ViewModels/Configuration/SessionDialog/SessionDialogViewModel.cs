@@ -19,6 +19,7 @@ using ObraLix.ViewModels.Sys;
 using LibCsMvvm.Commands;
 using LibCsServices.ScreenNavigation;
 using IUser = ObraLix.Models.Configuration.User.IUser;
+using NullUser = ObraLix.Models.Configuration.User.NullUser;
 
 namespace ObraLix.ViewModels.Configuration.SessionDialog
 {

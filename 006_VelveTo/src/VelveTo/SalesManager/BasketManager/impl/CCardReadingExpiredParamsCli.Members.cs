@@ -16,5 +16,11 @@ namespace VelveTo.SalesManager.BasketManager.impl
 		public virtual unsafe Result GetCardNumber(IUpdatableValue<string> Value) {
 			return UpdateHelper.SetString(Value, new string(Module1.CardReadingExpiredGetCardNumber(m_NativeData)));
 		}
+	
+		private unsafe void FinalizeNativeData() {
+			if (m_NativeData != null)
+				Module1.DeleteCardReadingExpired(m_NativeData, 1u);
+			m_NativeData = null;
+		}
 	}
 }

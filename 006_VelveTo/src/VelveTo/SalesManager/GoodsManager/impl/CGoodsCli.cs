@@ -53,11 +53,11 @@ namespace VelveTo.SalesManager.GoodsManager.impl
 
             if ((byte)((SalableUnit->Bitfield0 & 262112u) == 6464u ? 1 : 0) != 0)
             {
-                Res = GkSalableUnitCfg.GkSalableUnitVolume;
+                Res = GkSalableUnitCfg.GK_SALABLE_VOLUME;
             }
             else
             {
-                Res = GkSalableUnitCfg.GkSalableUnitMass;
+                Res = GkSalableUnitCfg.GK_SALABLE_MASSA;
             }
 
             return Res;

@@ -18,6 +18,17 @@ namespace VelveTo.SalesManager.ReportManager.impl
         private Id<CReportForm> m_IdReportForm;
         private  bool m_IsShowOnMainScreen;
         private int m_SortingPriority;
+        public CReportTemplateCli(string Caption, string Name, string Class, ReportPeriodKinds PeriodKind, ReportRangeKinds RangeKind, Id<CReportForm> IdReportForm, bool IsShowOnMainScreen, int SortingPriority)
+        {
+            m_Caption = Caption;
+            m_Name = Name;
+            m_Class = Class;
+            m_PeriodKind = PeriodKind;
+            m_RangeKind = RangeKind;
+            m_IdReportForm = IdReportForm;
+            m_IsShowOnMainScreen = IsShowOnMainScreen;
+            m_SortingPriority = SortingPriority;
+        }
         virtual public Result GetCaption(IUpdatableValue<string> Value)
         {
             return UpdateHelper.SetString(Value, m_Caption);

@@ -101,6 +101,30 @@ namespace VelveTo.SalesManager.ReportManager.impl
             UpdateData();
         }
 
+        // Reads the report forms of the workplace configuration into the templates list.
+        private void UpdateData()
+        {
+            m_Templates.Clear();
+            if (m_ModuleConfiguration.IsConfigReady())
+            {
+                Selsavio.Cfg.CConfigWorkPlace* Config = m_ModuleConfiguration.GetConfig();
+                uint Count = Module1.ConfigWorkPlaceGetReportFormsCount(Config);
+                for (uint Index = 0; Index < Count; Index++)
+                {
+                    m_Templates.Add(new CReportTemplateCli(
+                        new string(Module1.ConfigWorkPlaceGetReportFormCaption(Config, Index)),
+                        new string(Module1.ConfigWorkPlaceGetReportFormName(Config, Index)),
+                        new string(Module1.ConfigWorkPlaceGetReportFormClass(Config, Index)),
+                        (ReportPeriodKinds)Module1.ConfigWorkPlaceGetReportFormPeriodKind(Config, Index),
+                        (ReportRangeKinds)Module1.ConfigWorkPlaceGetReportFormRangeKind(Config, Index),
+                        new CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CReportForm>(Module1.ConfigWorkPlaceGetReportFormId(Config, Index)),
+                        Module1.ConfigWorkPlaceGetReportFormIsShowOnMainScreen(Config, Index),
+                        Module1.ConfigWorkPlaceGetReportFormSortingPriority(Config, Index)));
+                }
+            }
+            OnAvailableReportsLisChanged();
+        }
+
         private void OnAvailableReportsLisChanged()
         {
             raise_AvailableReportsLisChanged(this, EventArgs.Empty);

@@ -117,6 +117,19 @@ namespace VelveTo.SalesManager.ShiftManager.impl
 			return new Result(Module1.SalesShiftManagerStopSendShiftToBradeto(m_NativeSalesShiftManger, Shifts.Select(i => i.Value).ToArray(), Shifts.Count));
 		}
 
+		public unsafe CSalesShiftManagerCli(Selsavio.IAgentSalesManager* SalesAgent, Selsavio.ISalesShiftManager* SalesShiftManager, CoreCli.Log.IGkLog Log) {
+			m_Log = Log;
+			m_SalesAgent = SalesAgent;
+			m_NativeSalesShiftManger = SalesShiftManager;
+			m_ShiftState = Module1.NewSalesCurrentShiftState(SalesShiftManager);
+			m_SalesShiftsList = Module1.NewSalesShiftsList(SalesShiftManager);
+			m_SalesShiftBradetoSendQueriesList = Module1.NewSalesShiftBradetoSendQueriesList(SalesShiftManager);
+			m_ShiftOperator = new CShiftOperatorCli(this);
+			m_Shift = new CShiftCli(this);
+			m_ShiftBradetoSendQuery = new CShiftBradetoSendQueryCli(this, Log.DuplicateAdd("ShiftBradetoSendQuery"));
+			m_ShiftBradetoLastSendData = new CShiftBradetoLastSendDataCli(this, Log.DuplicateAdd("ShiftBradetoLastSendData"));
+		}
+
 		private unsafe void ReleaseNativeResources() {
 			if (m_ShiftState != null) {
 				Module1.DestructSalesCurrentShiftState(m_ShiftState);

@@ -44,5 +44,9 @@ namespace VelveTo.SalesManager.UserPermissionsManager.impl
 		public virtual unsafe Result CanUserViewTankData(LibCoreCli.IUpdatableValue<Result?> Value) {
 			return UpdateHelper.SetOptionalResult(Value, new Result(Module1.SalesFuelStateUserCanUserViewTankData(m_SalesFuelManagerCli.GetFuelState())));
 		}
+		public void Dispose()
+		{
+			m_SalesFuelManagerCli = null;
+		}
 	}
 }

@@ -218,6 +218,16 @@ namespace ObraLix.ViewModels.Helpers.impl
 				}
 			}
 
+		public void Add( IValidatableModel ValidatableModel, Result Result, params Result[] Results )
+			{
+			Add( ValidatableModel, new[] { Result }.Concat( Results ) );
+			}
+
+		public void Add( IValidatable Validatable, Result Result, params Result[] Results )
+			{
+			Add( Validatable, new[] { Result }.Concat( Results ) );
+			}
+
 		public void Add( IValidatable Validatable, IEnumerable<Result> Results )
 			{
 			if( Validatable == null ) return;

@@ -2,7 +2,6 @@ using CoreCli.Log;
 using LibCsServices.KeyboardNavigation;
 using LibCsServices.KeyboardNavigation.KeyboardControl;
 using VelveTo.Configurator;
-using ObraLix.Extensions;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inventory;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Inventory;

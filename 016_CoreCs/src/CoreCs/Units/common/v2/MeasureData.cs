@@ -169,7 +169,7 @@ namespace CoreCs.Units.common.v2 {
 			return ForMeasurable<T>( Value, Measure, NullPrecision );
 		}
 
-		public static MeasureData<T> ForDoubleMeasurable<T>( double? Value, Measures Measure, Measures SecondMeasure, int? Precision )
+		public static MeasureData<T> ForDoubleMeasurable<T>( double? Value, Measures Measure, Measures SecondMeasure = Measures.Undefined, int? Precision = null )
 		{
 			return MeasureData<T>.CreateFull( Value, Measure, SecondMeasure, Precision, NoMin, NoMax );
 		}

@@ -18,5 +18,19 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl
 			m_DocCard.SetId(new Id<CLocalCard>(Module1.DocumentLocalCardsGetCardIdByIndex(m_CardsDocument, Index)));
 			return m_DocCard;
 		}
+	
+		public unsafe CCardsDocumentCli(global::Selsavio.Documents.IDocuments* Docs, CSalesCardsDocManagerCli Manager, CoreCli.Log.IGkLog Log)
+			: base(Docs, Log.Duplicate("CCardsDocumentCli"))
+		{
+			m_CardsDocument = Module1.CreateDocumentLocalCards();
+			m_SalesCardsDocManager = Manager;
+			m_DocCard = new CDocCardCli(this, Manager, Log);
+		}
+
+		private unsafe void DeleteNativeData() {
+			if (m_CardsDocument != null)
+				Module1.DeleteDocumentLocalCards(m_CardsDocument);
+			m_CardsDocument = null;
+		}
 	}
 }

@@ -58,9 +58,5 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl
 		internal unsafe global::Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards* GetNativeDocument() {
 			return m_CardsDocument.GetNativeData();
 		}
-
-		internal Id<CLocalCard> GetCardId() {
-			return m_Id;
-		}
 	}
 }

@@ -86,5 +86,21 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl
 		public virtual unsafe Result SetUnlimit(Id<CDocument> DocumentId, Id<CLocalCard> CardId, Id<CFuelKind> FuelKind) {
 			return new Result(Module1.SalesLocalProcessingDocCardsSetUnlimit(m_CardsDocManager, DocumentId.Value, CardId.Value, FuelKind.Value));
 		}
+	
+		public unsafe CSalesCardsDocManagerCli(global::Selsavio.ISalesLocalProcessingDocCards* Manager, CoreCli.Log.IGkLog Log)
+			: base(Log.Duplicate("CSalesCardsDocManagerCli"))
+		{
+			m_CardsDocManager = Manager;
+			m_CardsDocument = new CCardsDocumentCli(GetBaseDocumentsManager(), this, Log);
+		}
+
+		private unsafe CCardsDocumentCli GetCachedCardsDocumentById(Id<CoreCs.BaseTypes.CDocument> DocumentId) {
+			if (!DocumentId)
+				return null;
+			if (!Module1.SalesSalesLocalProcessingDocCardsReadDocument(m_CardsDocManager, DocumentId.Value, m_CardsDocument.GetNativeData()))
+				return null;
+			m_CardsDocument.SetId(DocumentId);
+			return m_CardsDocument;
+		}
 	}
 }

@@ -17,5 +17,19 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 			m_DocCardsGroup.SetId(new Id<CMisc>(Module1.DocumentLocalGroupsGetGroupIdByIndex(m_CardsGroupDocument, Index)));
 			return m_DocCardsGroup;
 		}
+	
+		public unsafe CCardsGroupDocumentCli(global::Selsavio.Documents.IDocuments* Docs, CSalesCardsGroupDocManagerCli Manager, CoreCli.Log.IGkLog Log)
+			: base(Docs, Log.Duplicate("CCardsGroupDocumentCli"))
+		{
+			m_CardsGroupDocument = Module1.CreateDocumentLocalGroups();
+			m_SalesCardsGroupDocManager = Manager;
+			m_DocCardsGroup = new CDocCardsGroupCli(this, Manager, Log);
+		}
+
+		private unsafe void DeleteNativeData() {
+			if (m_CardsGroupDocument != null)
+				Module1.DeleteDocumentLocalGroups(m_CardsGroupDocument);
+			m_CardsGroupDocument = null;
+		}
 	}
 }

@@ -7,6 +7,8 @@ using CoreCli;
 using CoreCs.BaseTypes;
 using VelveTo;
 using LibCoreCli;
+using CoreCs.Units.common.v2;
+using CoreCs.Units.common.v2.concrete;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager;
 
 namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl

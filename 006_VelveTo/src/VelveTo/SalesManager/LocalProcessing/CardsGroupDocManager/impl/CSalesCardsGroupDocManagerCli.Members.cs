@@ -92,5 +92,21 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 		public virtual unsafe Result SetOverdraft(Id<CDocument> DocumentId, Id<CMisc> RowId, CoreCs.Units.common.v2.MeasureData<CoreCs.Units.common.v2.concrete.ISum> Overdraft) {
 			return new Result(Module1.SalesLocalProcessingDocGroupsSetOverdraft(m_CardsGroupDocManager, DocumentId.Value, RowId.Value, Overdraft.Value.HasValue, Overdraft.Value.GetValueOrDefault()));
 		}
+	
+		public unsafe CSalesCardsGroupDocManagerCli(global::Selsavio.ISalesLocalProcessingDocGroups* Manager, CoreCli.Log.IGkLog Log)
+			: base(Log.Duplicate("CSalesCardsGroupDocManagerCli"))
+		{
+			m_CardsGroupDocManager = Manager;
+			m_CardsGroupDocument = new CCardsGroupDocumentCli(GetBaseDocumentsManager(), this, Log);
+		}
+
+		private unsafe CCardsGroupDocumentCli GetCachedCardsGroupDocumentById(Id<CoreCs.BaseTypes.CDocument> DocumentId) {
+			if (!DocumentId)
+				return null;
+			if (!Module1.SalesSalesLocalProcessingDocGroupsReadDocument(m_CardsGroupDocManager, DocumentId.Value, m_CardsGroupDocument.GetNativeData()))
+				return null;
+			m_CardsGroupDocument.SetId(DocumentId);
+			return m_CardsGroupDocument;
+		}
 	}
 }
