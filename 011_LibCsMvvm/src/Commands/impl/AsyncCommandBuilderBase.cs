@@ -89,6 +89,31 @@ namespace LibCsMvvm.Commands.impl
             return this.This;
         }
 
+        public T CanExecute(Func<TParamData, Result> CanExecuteFunction, IEventInfoCollection EventInfoCollection = null)
+        {
+            Argument.IsNotNull("CanExecuteFunction", CanExecuteFunction);
+
+            this.m_CanExecuteFunctionWithData = CanExecuteFunction;
+            if (EventInfoCollection != null)
+                this.m_CanExecuteUpdateDependenciesWithData = EventInfoCollection;
+
+            return this.This;
+        }
+
+        public T OnForbidden(Action<TParamData, Result> OnForbiddenCommandParam)
+        {
+            Argument.IsNotNull("OnForbiddenCommandParam", OnForbiddenCommandParam);
+
+            this.m_ReactionOnForbiddenExecuteWithData = OnForbiddenCommandParam;
+            return this.This;
+        }
+
+        public T Depends(IEventInfoCollection EventInfoCollection)
+        {
+            this.m_CanExecuteUpdateDependenciesWithData = EventInfoCollection;
+            return this.This;
+        }
+
         private readonly EventInfoBuilder m_DependsOn = new EventInfoBuilder();
 
         public T DependsOn(INotifyCollectionChanged Collection)

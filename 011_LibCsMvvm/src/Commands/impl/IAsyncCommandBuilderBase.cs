@@ -25,6 +25,19 @@ namespace LibCsMvvm.Commands.impl
         /// <summary>CanExecute is evaluated again when the collection changes.</summary>
         [NotNull]
         TBuilder DependsOn([NotNull] INotifyCollectionChanged Collection);
+
+        /// <summary>CanExecute without a reaction; <see cref="OnForbidden"/> may set one.</summary>
+        [NotNull]
+        TBuilder CanExecute([NotNull] Func<TParamData, Result> CanExecuteFunction,
+            [CanBeNull] IEventInfoCollection EventInfoCollection = null);
+
+        /// <summary>Reaction when the command is executed while CanExecute forbids it.</summary>
+        [NotNull]
+        TBuilder OnForbidden([NotNull] Action<TParamData, Result> OnForbiddenCommandParam);
+
+        /// <summary>Events after which CanExecute is evaluated again.</summary>
+        [NotNull]
+        TBuilder Depends([NotNull] IEventInfoCollection EventInfoCollection);
     }
 
     public interface IAsyncCommandBuilderBase<TBuilder, TParam, TParamData> : IBuilder<TBuilder, ICommand<TParam>>

@@ -532,7 +532,7 @@ namespace ObraLix.ViewModels.Pos
       CoreCli.Result OpenGoodsReturnExecute()
       {
          return
-            new Pos.GoodsReturn.Helpers.GoodReturnScreensNavigationHelper(m_GasKitNavigation, m_GoodsReturnBasketManager, m_Log).Navigate();
+            new ObraLix.ViewModels.Pos.GoodsReturn.Helpers.GoodReturnScreensNavigationHelper(m_GasKitNavigation, m_GoodsReturnBasketManager, m_Log).Navigate();
       }
 
       CoreCli.Result OpenReportExecute(IReportTemplate Report)

@@ -76,6 +76,18 @@ namespace CoreCs.Collections.impl {
         /// <param name="SortComparer">
         ///     Comparer for determine order of elements in collection
         /// </param>
+        /// <summary>Same as the full constructor, with the default comparer and no property tracking.</summary>
+        public AggregateObservableCollection([NotNull] ObservableCollection<T> Source,
+                                             ILog Log,
+                                             [NotNull] Func<T, T, bool> Predicate,
+                                             [NotNull] Func<T, T, T> Agregator,
+                                             Action<T> Releaser,
+                                             IEnumerable<string> UpdateEventNames,
+                                             Func<T, T, int> SortComparer = null)
+            : this(Source, Log, Predicate, Agregator, Releaser, null, false, UpdateEventNames, SortComparer)
+        {
+        }
+
         public AggregateObservableCollection([NotNull] ObservableCollection<T> Source,
                                              ILog Log,
                                              [NotNull] Func<T, T, bool> Predicate,

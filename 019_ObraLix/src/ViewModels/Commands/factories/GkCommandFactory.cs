@@ -85,7 +85,7 @@ namespace ObraLix.ViewModels.Commands.factories
         public IGkAsyncCommandBuilder<TParamData> CreateAsyncCommand<TParamData>(Func<TParamData> DataFactory, Func<TParamData, Result> Execute,
             string Tag)
         {
-            return new GkAsyncCommandBuilder<TParamData>(Execute, DataFactory, Tag, DispatcherService, AsyncExecutorFactory, GasKitStatusService,
+            return new GkAsyncCommandBuilder<TParamData>(Execute, DataFactory, Tag ?? Execute.Method.Name, DispatcherService, AsyncExecutorFactory, GasKitStatusService,
                 LocalizedMessageService, m_MessageService, Log);
         }
 

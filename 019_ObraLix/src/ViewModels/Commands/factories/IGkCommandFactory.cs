@@ -15,7 +15,7 @@ namespace ObraLix.ViewModels.Commands.factories
 
         IGkCommandBuilder      <TParam>                 CreateCommand     <TParam>(Func<TParam, Result> Execute    , String Tag = null);
 
-        IGkAsyncCommandBuilder <TParamData         >    CreateAsyncCommand<TParamData>(Func<TParamData> DataFactory, Func<TParamData, Result> Execute, String Tag);
+        IGkAsyncCommandBuilder <TParamData         >    CreateAsyncCommand<TParamData>(Func<TParamData> DataFactory, Func<TParamData, Result> Execute, String Tag = null);
         IGkAsyncCommandBuilder <TParam   , TParamData>  CreateAsyncCommand<TParam, TParamData>(Func<TParam, TParamData> DataFactory, Func<TParamData, Result>   Execute, String Tag);
         IGkAsyncCommandBuilder <TParamData, TParamData> CreateAsyncCommand<TParamData>(Func<TParamData, Result>         Execute, String Tag);
 

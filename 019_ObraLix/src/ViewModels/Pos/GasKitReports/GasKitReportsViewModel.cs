@@ -70,6 +70,13 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 
 		#region Commands
 
+		/// <summary>Tags of the commands that the report screens (the shift data export among them) build.</summary>
+		public enum Commands
+		{
+			ToggleSelectedShift,
+			Export,
+		}
+
 		public ICommand Search
 		{
 			get;

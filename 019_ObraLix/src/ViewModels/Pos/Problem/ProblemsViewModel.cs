@@ -1,3 +1,4 @@
+using CoreCs.Values.common.Value;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,3 +1,4 @@
+using GkResCodes = CoreCli.ResCode;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

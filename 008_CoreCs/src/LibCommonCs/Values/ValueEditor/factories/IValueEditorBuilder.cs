@@ -41,8 +41,7 @@ public enum EditorAsyncMode {
   AsyncCallerThread = Off
 }
 
-public interface IValueEditorBuilderCore<out TItem, out T>
-where T: IValueEditorBuilderCore<TItem, T>  {
+public interface IValueEditorBuilderCore<out TItem, out T> {
   T OnFinished(Action<Result>OnFinishedAction, bool RunAlwaysFromDispatcher=false);
   T CanExecute( Func<TItem, Result> CanExecuteFunc   );
   T Async( EditorAsyncMode Mode=EditorAsyncMode.Ordered );

@@ -12,7 +12,7 @@ namespace ObraLix.ViewModels.Commands.ItemEditorCommands.factories
         IItemEditorCommandBuilder<TItem, TId> Create<TItem, TId>(
             IConfigurator<TItem, TId> ItemConfigurator,
             Func<TItem, Result   >   OpenEditorFunc,
-            String                   Tag
+            String                   Tag = null
         )
             where TItem : class, IUpdatableModel<TId>
             where TId   : struct;

@@ -37,7 +37,7 @@ namespace ObraLix.ViewModels.Commands.ItemEditorCommands.factories
             where TId : struct
         {
             return new ItemEditorCommandBuilder<TItem, TId>(m_TransactionControl, m_DispatcherService, m_GasKitNavigation, m_GasKitStatusService, m_ExecutorFactory, ItemConfigurator, OpenEditorFunc,
-                Tag, m_Log);
+                Tag ?? OpenEditorFunc.Method.Name, m_Log);
         }
 
         public IItemEditorCommandBuilder<TItem, TId, TParam> Create<TItem, TId, TParam>(IConfigurator<TItem, TId> ItemConfigurator, Func<TItem, Result> OpenEditorFunc, string Tag)

@@ -1,3 +1,4 @@
+using GkStatusCodes = CoreCli.Result.GkStatusCodes;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -218,8 +219,8 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 				{
 					PrefixExt.Error(m_Log, GetPrefix(), "InitIncomesLists() - Basket should not be null");
 				}
-				PaymentIncomes = new ObservableCollection<ObraLix.Models.Pos.Sales.PayModes.IncomeContexts.IPaymentIncomeContext>();
-				BonusIncomes = new ObservableCollection<ObraLix.Models.Pos.Sales.PayModes.IncomeContexts.IPaymentIncomeContext>();
+				PaymentIncomes = new ObservableCollection<IPaymentIncomeContext>();
+				BonusIncomes = new ObservableCollection<IPaymentIncomeContext>();
 				return;
 			}
 
@@ -228,13 +229,13 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 				Filter = PaymentIncome => PaymentIncome.IncomeType != IncomeTypes.Bonus
 			};
 
-			var _paymentsMapper = new ObservableCollectionMapper<ObraLix.Models.Pos.Sales.PayModes.IncomeContexts.IPaymentIncomeContext, ObraLix.Models.Pos.Sales.IPaymentIncome>(_payments, Income => new PaymentIncomeContext(Income));
+			var _paymentsMapper = new ObservableCollectionMapper<IPaymentIncomeContext, ObraLix.Models.Pos.Sales.IPaymentIncome>(_payments, Income => new PaymentIncomeContext(Income));
 
 			var _bonuses = new FilteredCollection<ObraLix.Models.Pos.Sales.IPaymentIncome>(Basket.Incomes)
 			{
 				Filter = PaymentIncome => PaymentIncome.IncomeType == IncomeTypes.Bonus
 			};
-			var _bonusesMapper = new ObservableCollectionMapper<ObraLix.Models.Pos.Sales.PayModes.IncomeContexts.IPaymentIncomeContext, ObraLix.Models.Pos.Sales.IPaymentIncome>(_bonuses, Income => new PaymentIncomeContext(Income));
+			var _bonusesMapper = new ObservableCollectionMapper<IPaymentIncomeContext, ObraLix.Models.Pos.Sales.IPaymentIncome>(_bonuses, Income => new PaymentIncomeContext(Income));
 
 			RegisterDisposable(ref m_Bonuses, _bonuses);
 			RegisterDisposable(ref m_Payments, _payments);

@@ -62,7 +62,31 @@ namespace ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories
             return SetOpenItem(() => { m_GetItemFunc = GetItemFunc; });
         }
 
+        private readonly CoreCs.Events.impl.EventInfoBuilder m_DependsOn = new CoreCs.Events.impl.EventInfoBuilder();
+
+        public IItemEditorCommandBuilder<TItem, TId> DependsOn<TValue>(CoreCs.Values.common.Value.IValue<TValue> Value)
+        {
+            m_DependsOn.On(Value);
+            return this;
+        }
+
+        public IItemEditorCommandBuilder<TItem, TId> DependsOn<TObj, TProp>(TObj Obj,
+            System.Linq.Expressions.Expression<Func<TObj, TProp>> PropertyNameExpression)
+            where TObj : System.ComponentModel.INotifyPropertyChanged
+        {
+            m_DependsOn.On(Obj, PropertyNameExpression);
+            return this;
+        }
+
         protected override ICommand BuildItem()
+        {
+            var command = CreateItemEditorCommand();
+            if (m_DependsOn.GetCollection().Count > 0)
+                command.AddCanExecuteDepends(m_DependsOn);
+            return command;
+        }
+
+        private ICommand CreateItemEditorCommand()
         {
             return new ItemEditorCommand<TItem, TId>(
                 m_TransactionControl,

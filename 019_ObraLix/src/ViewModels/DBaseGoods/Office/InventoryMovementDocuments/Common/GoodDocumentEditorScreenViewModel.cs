@@ -696,7 +696,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
         /// <param name="NodeTypeFilter">Типы узлов, которые попадут в результирующую коллекцию</param>
         /// <returns>Коллекция узлов дерева без узла кассового сервера</returns>
         internal static FilteredCollection<INodeData> GetNodesWithoutCurrentStation(
-            ObservableCollection<INodeData> Nodes, IValue<int?> CurrentStationNumber, IList<TNodeTypes> NodeTypeFilter)
+            ObservableCollection<INodeData> Nodes, IValue<int?> CurrentStationNumber, params TNodeTypes[] NodeTypeFilter)
         {
             return new FilteredCollection<INodeData>(Nodes)
             {

@@ -24,12 +24,12 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
             FuelInfo = new ObservableCollectionMapper<FuelLimitInfo, IFuelLimitInfo>(Params.FuelInfos,
                                                                                          Info => new FuelLimitInfo(Info, m_FuelKindsManager));
-            RegisterDisposable(FuelInfo);
+            RegisterDisposable((System.IDisposable)FuelInfo);
 
             ConflictFuelKinds = new ObservableCollectionMapper<FuelkindInfo, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CFuelKind>>(Params.ConflictFuelKinds,
                                                                                                                               Id => new FuelkindInfo(Id, m_FuelKindsManager));
 
-            RegisterDisposable(ConflictFuelKinds);
+            RegisterDisposable((System.IDisposable)ConflictFuelKinds);
         }
 
         public IValue<string> CardNumber => Params.CardNumber;

@@ -28,7 +28,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
             IsChequePrinted = !Params.Notification.IsButtonNo.Value;
 
-            RegisterDisposable(OverfilledPurchases);
+            RegisterDisposable((System.IDisposable)OverfilledPurchases);
         }
 
         public ObservableCollection<OverfilledPurchaseInfo> OverfilledPurchases { get; private set; }

@@ -35,7 +35,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 				Params.Purchases,
 				Info => new PurchaseInfo(Info, m_FuelKindsManager, GoodsList)
 			);
-			RegisterDisposable(Purchases);
+			RegisterDisposable((System.IDisposable)Purchases);
 		}
 
 		public IValue <string> CardNumber

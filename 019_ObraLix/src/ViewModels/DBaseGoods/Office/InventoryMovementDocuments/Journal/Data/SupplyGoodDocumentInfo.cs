@@ -11,7 +11,7 @@ using ObraLix.Screens.Navigation;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journal.Data
     {
-    public class SupplyGoodDocumentInfo: GoodDocumentInfo<ISupplyGoodDocument, ISupplyGoodDocumentItem>
+    public class SupplyGoodDocumentInfo: GoodDocumentInfo<ISupplyGoodDocument, ISupplyGoodDocumentItem>, IGoodDocumentInfo
         {
         #region Private
         #region Private Variables

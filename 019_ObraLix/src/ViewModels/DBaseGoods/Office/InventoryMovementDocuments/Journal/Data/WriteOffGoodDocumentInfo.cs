@@ -8,7 +8,7 @@ using ObraLix.Screens.Navigation;
 
 namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Journal.Data
     {
-public    class WriteOffGoodDocumentInfo: GoodDocumentInfo<IWriteOffGoodDocument, IWriteOffGoodDocumentItem>
+public    class WriteOffGoodDocumentInfo: GoodDocumentInfo<IWriteOffGoodDocument, IWriteOffGoodDocumentItem>, IGoodDocumentInfo
         {
         #region Private
         #region Private Variables
