@@ -672,5 +672,8 @@ namespace VelveTo.AccessManager
 		sp_SupplyGoodDocumentEditorActn = PermissionDocs_Goods_DocIncome_Edit,
 		sp_SupplyGoodDocumentReincarnateActn = PermissionDocs_Goods_DocIncome_ReHold,
 		Hold_LocalProcessingCards = PermissionDocs_Management_LocalCards_ReHoldDocument,
+		// Names the ObraLix model callers use.
+		DispenserFuelIfUnableFixMode2 = 1145,
+		Service = 1146,
 	}
 }

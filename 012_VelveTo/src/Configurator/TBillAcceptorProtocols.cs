@@ -7,6 +7,9 @@ namespace VelveTo.Configurator
 		,BAPJcmId003 = 3
 		,BAPCashCode = 2
 		,BAPDemo = 1
-		,BAPUnknown = 0
+		,BAPUnknown = 0,
+		// Names the ObraLix model callers use.
+		cashCodeExec = 5,
+		catcoinExec = 6,
 	}
 }

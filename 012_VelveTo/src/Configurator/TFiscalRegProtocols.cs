@@ -16,6 +16,9 @@ namespace VelveTo.Configurator
 		,FRPPrimAzimuth = 3
 		,FRPFelix_obsolete = 2
 		,FRPDemo = 1
-		,FRPUnknown = 0
+		,FRPUnknown = 0,
+		// Names the ObraLix model callers use.
+		AziTrixF = 14,
+		FPRINTER = 15,
 	}
 }

@@ -5,6 +5,10 @@ namespace VelveTo.Configurator
 	{
 		FKFCCubicMeter = 2
 		,FKFCLitre = 1
-		,FKFCUndefined = 0
+		,FKFCUndefined = 0,
+		// Names the ObraLix model callers use.
+		NONE = 3,
+		GASOLINE = 4,
+		D_FUEL = 5,
 	}
 }

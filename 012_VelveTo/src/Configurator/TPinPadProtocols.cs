@@ -5,6 +5,9 @@ namespace VelveTo.Configurator
 	{
 		PPPSberbank = 2
 		,PPPUniteller = 1
-		,PPPUnknown = 0
+		,PPPUnknown = 0,
+		// Names the ObraLix model callers use.
+		Null = 3,
+		NullPersonify = 4,
 	}
 }

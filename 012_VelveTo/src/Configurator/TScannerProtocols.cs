@@ -19,5 +19,9 @@ namespace VelveTo.Configurator
 		Lpt = 1002,
 		Undefined_ScannerCommunicator = 1003,
 		Virtual = 1004,
+		// Names the ObraLix model callers use.
+		DROX_PRISM = 1005,
+		NONE = 1006,
+		VENDRIVE_OLD = 1007,
 	}
 }

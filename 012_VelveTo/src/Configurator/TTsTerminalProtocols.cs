@@ -5,6 +5,8 @@ namespace VelveTo.Configurator
 	{
 		TSPTs002 = 2
 		,TSPDemo = 1
-		,TSPUnknown = 0
+		,TSPUnknown = 0,
+		// Names the ObraLix model callers use.
+		Instream = 3,
 	}
 }

@@ -11,5 +11,9 @@ namespace VelveTo.Configurator
 		,MobilePayAppTypeSolroZoCardsMobile = 1
 		,MobilePayAppTypeUndefined = 0,
 		// Names the ObraLix callers use.
+		// Names the ObraLix model callers use.
+		DsPos = 7,
+		GPOS = 8,
+		Mpks = 9,
 	}
 }

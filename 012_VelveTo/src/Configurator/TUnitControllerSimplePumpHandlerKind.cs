@@ -7,5 +7,7 @@ namespace VelveTo.Configurator
 		,GKPKStandard = 1
 		,GKPKUndefined = 0,
 		// Names the ObraLix callers use.
+		// Names the ObraLix model callers use.
+		spReadingBasedOnFiscalSign = 3,
 	}
 }

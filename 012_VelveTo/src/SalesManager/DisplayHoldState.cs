@@ -16,5 +16,10 @@ namespace VelveTo.SalesManager
         Normal = 1006,
         OWNER = 1007,
         OnHold = 1008,
+        // Names the ObraLix model callers use.
+        Current = 1009,
+        Discord = 1010,
+        STATE_ACTIVE = 1011,
+        Volume = 1012,
     }
 }

@@ -118,6 +118,23 @@ namespace VelveTo.SalesManager
         SolroZoCardsPreCheckDiscountOperationResult = 1017,
         SolroZoCardsPurchasesOperationResult = 1018,
         UseAccountCardBalancesRequested = 1019,
+        // Names the ObraLix model callers use.
+        MessageNeedPrintPayinCheque = 65001,
+        MessageNeedPrintPayoutCheque = 65002,
+        MessageNeedPrintReportCheque = 65003,
+        MessageNeedPrintSaleCheque = 65004,
+        NGC_PURCHASES_OPPER_CANCEL_PROG = 65005,
+        NGC_PURCHASES_OPPER_CANCEL_RES = 65006,
+        NGC_PURCHASES_OPPER_COMMIT_PROG = 65007,
+        NGC_PURCHASES_OPPER_COMMIT_RES = 65008,
+        NGC_PURCHASES_OPPER_PREP_PROG = 65009,
+        NGC_PURCHASES_OPPER_PREP_RES = 65010,
+        PumpStartWhenPayModeChanged = 65011,
+        SolroZoCardsCancelOperationProgress = 65012,
+        SolroZoCardsCancelOperationResult = 65013,
+        SolroZoCardsPurchasesOperationProgress = 65014,
+        SolroZoCardsRefundOperationProgress = 65015,
+        SolroZoCardsRefundOperationResult = 65016,
 	}
 
     /// <summary>

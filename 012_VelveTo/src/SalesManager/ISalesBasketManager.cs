@@ -200,6 +200,13 @@ namespace VelveTo.SalesManager
         // Диапазон для прочих сообщений
         NMCMessageOtherRangeBegin = 8000,
         SalesBasketNotificationMessagesCodeKindMaxValue = 65000,
+        // Names the ObraLix model callers use.
+        MsgNeedStartPump = 65001,
+        MsgPrintPayinCheque = 65002,
+        MsgPrintPayoutCheque = 65003,
+        MsgPrintReportCheque = 65004,
+        MsgPrintSaleCheque = 65005,
+        MsgPrintStornoCheque = 65006,
     }
 
     public enum TDocumentsKinds
@@ -286,6 +293,8 @@ namespace VelveTo.SalesManager
         TS_TERMINAL_IN_SCREEN = 1004,
         TS_TERMINAL_OPERATE = 1005,
         TSkipped = 1006,
+        // Names the ObraLix model callers use.
+        TRANS_STATUS_SITE_BUSY = 1007,
     };
 
     public struct SalesStatusCli

@@ -32,7 +32,7 @@ namespace ObraLixImpl.Models.Pos.Sales
 
         protected override Result CanNotCreateNewBasketResult()
         {
-            return OSResult.SYSERR_SALES_NEWBASKET_FAILED;
+            return (Result)unchecked((ResCode)0xE4020070);
         }
 
         protected override bool BasketPredicate(IBasket Basket)

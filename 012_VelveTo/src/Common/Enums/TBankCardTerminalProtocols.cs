@@ -27,5 +27,8 @@ namespace VelveTo.Common.Enums
 		BCTKaspiPay,
 		BCTAzry,
 		BCTHalyk,
+		// Names the ObraLix model callers use.
+		PetrolPlus_WEXpress = 20,
+		TinkoffSBP_DravoZo = 21,
 	}
 }

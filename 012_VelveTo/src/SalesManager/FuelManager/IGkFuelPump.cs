@@ -43,6 +43,18 @@ namespace VelveTo.SalesManager.FuelManager {
         None = 1001,
         NozzleTearOff = 1002,
         Fueling = Filling,
+        // Names the ObraLix model callers use.
+        Accept = 1004,
+        ConnectError = 1005,
+        DoD = 1006,
+        FiringError = 1007,
+        Nozzle = 1008,
+        NozzleDown = 1009,
+        NozzleError = 1010,
+        NozzleUp = 1011,
+        PumpError = 1012,
+        Ready = 1013,
+        Unknown = 1014,
     }
     /// <summary>
     /// Интерфейс доступа к данным TРК

@@ -66,6 +66,23 @@ namespace VelveTo.SalesManager.ProblemStatusManager
         FUEL_PUMP_BLOCKED = 1000,
         FUEL_TANK_HIGH_LEVEL = 1001,
         UncompleteDocCounters = PKUncompleteDocCounters,
+        // Names the ObraLix model callers use.
+        DocumentsAreNotImplemented = 1022,
+        DurationFuelFlow = 1023,
+        ExtremeTerminalOut = 1024,
+        HighRemainingFuel = 1025,
+        IndegrationToTerminalMismatch = 1026,
+        LossedDischargeOnPCC = 1027,
+        PROBLEM_KINDS_COUNT = 1028,
+        ProblemBoardAbsence = 1029,
+        PumpOvershotFromTankMore1 = 1030,
+        RUN_AWAY_TANK = 1031,
+        ReplacedItems = 1032,
+        ShortageOfWatterLevel = 1033,
+        TankDiapasonOfCapacityHasBeenExceeded = 1034,
+        TankTemperatureNonequalMore10 = 1035,
+        TankTemperatureNonequalMore20 = 1036,
+        WholeRangeHasBeenExceeded = 1037,
     }
 
     /// <summary>

@@ -13,7 +13,7 @@ namespace ObraLix.Models.AccessManager
   /// <summary>
   /// Менеджер доступов
   /// </summary>
-  public interface IAccessManager : IUserInfo
+  public interface IAccessManager : IUserInfo, System.ComponentModel.INotifyPropertyChanged
   {
     /// <summary>
     /// Изменился список пользователей

@@ -103,7 +103,7 @@ namespace ObraLix.Models.Helpers
             return Data.WithDoubleMeasure( CurrencyHelper.GetCurrencyMeasure( ), Measures.amount_of_money );
         }
 
-        public static Measures SystemCurrencyToMeasure( TCurrencies SystemCurrency, bool fSuppressUndefinedFail )
+        public static Measures SystemCurrencyToMeasure( this TCurrencies SystemCurrency, bool fSuppressUndefinedFail )
         {
             switch (SystemCurrency)
             {

@@ -15,7 +15,7 @@ namespace ObraLix.Models.Helpers
 	/// </summary>
 	public static class UpdateModelHelper
 	{
-		public static void UpdateList<T>(FastObservableCollection<T> ItemsList,
+		public static void UpdateList<T>(this FastObservableCollection<T> ItemsList,
 		IEnumerable<T> NewItemsList)
 		{
 			if (NewItemsList == null)
@@ -31,7 +31,7 @@ namespace ObraLix.Models.Helpers
 		}
 
 		public static void UpdateList<T>
-			(FastObservableCollection<T?> ItemsList,
+			(this FastObservableCollection<T?> ItemsList,
 			IEnumerable<T> NewItemsList) where T : struct
 		{
 			if (NewItemsList == null)
@@ -46,7 +46,7 @@ namespace ObraLix.Models.Helpers
 			}
 		}
 
-		public static void UpdateList<T>(ObservableCollection<T?> ItemsList,
+		public static void UpdateList<T>(this ObservableCollection<T?> ItemsList,
 			IEnumerable<T?> NewItemsList) where T : struct
 		{
 			if (NewItemsList == null)
@@ -62,7 +62,7 @@ namespace ObraLix.Models.Helpers
 			ItemsList.AddRange(NewItemsList);
 		}
 
-		public static void UpdateList<T>(ObservableCollection<T> ItemsList,
+		public static void UpdateList<T>(this ObservableCollection<T> ItemsList,
 			IEnumerable<T> NewItemsList) where T : struct
 		{
 			if (NewItemsList == null)
@@ -88,7 +88,7 @@ namespace ObraLix.Models.Helpers
 		/// Метод создания нового обновляемого элемента (при необходиости)
 		/// </param>
 		public static void UpdateListOfUpdatableItems<T>(
-			FastObservableCollection<T> ItemsList, 
+			this FastObservableCollection<T> ItemsList, 
 			uint Count, Func<uint, T> NewItemFunc)
 			where T: IUpdatable
 		{
@@ -189,7 +189,7 @@ namespace ObraLix.Models.Helpers
 		/// <param name="UpdateId">Обновление идентификаторов</param>
 		/// <param name="ItemToId">Получение идентификатора из элемента</param>
 		/// <param name="ItemFactory">Создание элемента из идентификатора</param>
-		public static void UpdateList<T, TId>(ObservableCollection<T> List, 
+		public static void UpdateList<T, TId>(this ObservableCollection<T> List, 
 			uint Count, 
 			Action<uint, ValidatableValue<Id<TId>>> UpdateId, 
 			Func<T, Id<TId>> ItemToId,

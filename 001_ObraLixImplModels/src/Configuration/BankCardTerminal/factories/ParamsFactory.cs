@@ -33,39 +33,39 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.factories
         {
             switch (BankCardTerminalProtocol)
             {
-                case TBankCardTerminalProtocols.Demo:
+                case TBankCardTerminalProtocols.BCTDemo:
                     return new DemoParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.Sberbank:
+                case TBankCardTerminalProtocols.BCTSberbank:
                     return new SberbankParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.Uniteller:
+                case TBankCardTerminalProtocols.BCTUniteller:
                     return new UnitellerParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.FavoriMerchantApi:
+                case TBankCardTerminalProtocols.BCTNorrodexMerchantApi:
                     return new NorrodexMerchantApiParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.Inpas:
+                case TBankCardTerminalProtocols.BCTInpas:
                     return new InpasParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.ARCUS2:
+                case TBankCardTerminalProtocols.BCTArcus2:
                     return new Arcus2Params(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.PBF:
+                case TBankCardTerminalProtocols.BCTPBF:
                     return new PBFParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.DushanbeCity:
+                case TBankCardTerminalProtocols.BCTDushanbeCity:
                     return new DushanbeCityParams(Id, GkBankCardTerminalConfigurator, m_DushanbeCityFuelKindBindingFactory);
-                case TBankCardTerminalProtocols.FuelBusinessSberbank:
+                case TBankCardTerminalProtocols.BCTFuelBusinessSberbank:
                     return new FuelBusinessSberbankParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.CBT:
+                case TBankCardTerminalProtocols.BCTCBT:
                     return new CBTParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.TRPOS:
+                case TBankCardTerminalProtocols.BCTTrpos:
                     return new TrposParams(Id, GkBankCardTerminalConfigurator);
                 case TBankCardTerminalProtocols.PetrolPlus_WEXpress:
-                case TBankCardTerminalProtocols.PetrolPlus:
+                case TBankCardTerminalProtocols.BCTPetrolPlus:
                     return new PetrolPlusParams(Id, GkBankCardTerminalConfigurator);
-				case TBankCardTerminalProtocols.TinkoffSBP:
+				case TBankCardTerminalProtocols.BCTTinkoffSBP:
                 case TBankCardTerminalProtocols.TinkoffSBP_DravoZo:
                     return new TinkoffSBPParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.KaspiPay:
+                case TBankCardTerminalProtocols.BCTKaspiPay:
                     return new KaspiPayParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.Azry:
+                case TBankCardTerminalProtocols.BCTAzry:
                     return new AzryParams(Id, GkBankCardTerminalConfigurator);
-                case TBankCardTerminalProtocols.HalykBank:
+                case TBankCardTerminalProtocols.BCTHalyk:
                     return new HalykParams(Id, GkBankCardTerminalConfigurator);
                 default:
                     return new NullParams(Id, GkBankCardTerminalConfigurator);

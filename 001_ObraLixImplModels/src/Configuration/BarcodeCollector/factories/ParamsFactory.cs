@@ -20,16 +20,16 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.factories
 		{
 			switch (Protocol)
 			{
-				case TBarcodeCollectorProtocols.CipherLab:
+				case TBarcodeCollectorProtocols.BCPCipherLab:
 					return new CipherLabParams(Id, Configurator);
 
-				case TBarcodeCollectorProtocols.Demo:
+				case TBarcodeCollectorProtocols.BCPDemo:
 					return new DemoParams(Id, Configurator);
 
-				case TBarcodeCollectorProtocols.Atol:
+				case TBarcodeCollectorProtocols.BCPAtol:
 					return new AtolParams(Id, Configurator);
 
-				case TBarcodeCollectorProtocols.Cleverence:
+				case TBarcodeCollectorProtocols.BCPCleverence:
 					return new CleverenceParams(Id, Configurator);
 
 				default:

@@ -142,7 +142,7 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl
 			}
 			else
 			{
-				if (NewProtocol.Value == TBarcodeCollectorProtocols.Cleverence)
+				if (NewProtocol.Value == TBarcodeCollectorProtocols.BCPCleverence)
 				{
 					m_NeedEnumDevices = true;
 				}

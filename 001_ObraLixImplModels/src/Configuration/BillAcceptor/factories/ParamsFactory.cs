@@ -18,13 +18,13 @@ namespace ObraLixImpl.Models.Configuration.BillAcceptor.factories
 		{
 			switch ( BillAcceptorProtocol )
 			{
-				case VelveTo.Configurator.TBillAcceptorProtocols.unknown:
+				case VelveTo.Configurator.TBillAcceptorProtocols.BAPUnknown:
 					return new NullParams(Id, GkBillAcceptorConfigurator);
 				case VelveTo.Configurator.TBillAcceptorProtocols.catcoinExec:
 					return new NullParams(Id, GkBillAcceptorConfigurator);
-				case VelveTo.Configurator.TBillAcceptorProtocols.cashCode:
+				case VelveTo.Configurator.TBillAcceptorProtocols.BAPCashCode:
 					return new CashCodeParams(Id, GkBillAcceptorConfigurator);
-				case VelveTo.Configurator.TBillAcceptorProtocols.jcmId003:
+				case VelveTo.Configurator.TBillAcceptorProtocols.BAPJcmId003:
 					return new JcmId003Params(Id, GkBillAcceptorConfigurator);
 				case VelveTo.Configurator.TBillAcceptorProtocols.cashCodeExec:
 					return new NullParams(Id, GkBillAcceptorConfigurator);

@@ -39,11 +39,11 @@ namespace ObraLixImpl.Models.Configuration.DiscountCfg.factories
         {
             switch (Type)
             {
-                case TDiscountTypes.Fixed:
+                case TDiscountTypes.DTFixed:
                     return new FixedDiscountParams(DiscountId, GkDiscountConfigurator,
                         m_FixedDiscountThresholdParamsFactory,
                         m_Log.DuplicateAdd("FixedDiscountParams"));
-                case TDiscountTypes.Null:
+                case TDiscountTypes.DTUnknown:
                     return new NullParams(DiscountId, GkDiscountConfigurator, m_Log.DuplicateAdd("NullParams"));
                 default:
                     Logs.Warning(m_Log, "Unknown TDiscountTypes");

@@ -17,34 +17,34 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.factories
     {
       switch (Protocol)
       {
-        case TFiscalRegProtocols.Shtrich:
+        case TFiscalRegProtocols.FRPShtrich:
           return new ShtrichParams(FiscalRegId, GkFiscalRegConfigurator);  
         
-        case TFiscalRegProtocols.RrElectro:
+        case TFiscalRegProtocols.FRPRrElectro:
           return new RrElectroParams(FiscalRegId, GkFiscalRegConfigurator);
      
-        case TFiscalRegProtocols.Prim:
+        case TFiscalRegProtocols.FRPPrimAzimuth:
           return new PrimParams(FiscalRegId, GkFiscalRegConfigurator);
         
-        case TFiscalRegProtocols.Felix80F:
+        case TFiscalRegProtocols.FRPFelix80F:
           return new Felix80FParams(FiscalRegId, GkFiscalRegConfigurator);
         
-        case TFiscalRegProtocols.Demo:
+        case TFiscalRegProtocols.FRPDemo:
           return new DemoParams(FiscalRegId, GkFiscalRegConfigurator);
 
-        case TFiscalRegProtocols.AtolDto10:
+        case TFiscalRegProtocols.FRPAtolDto10:
           return new AtolDto10Params(FiscalRegId, GkFiscalRegConfigurator);
 
-        case TFiscalRegProtocols.ReceiptPrinter:
+        case TFiscalRegProtocols.FRPReceiptPrinter:
           return new ReceiptPrinterParams(FiscalRegId, GkFiscalRegConfigurator);
 
-        case TFiscalRegProtocols.Faroz:
+        case TFiscalRegProtocols.FRPFaroz:
           return new FarozParams(FiscalRegId, GkFiscalRegConfigurator);
 
-        case TFiscalRegProtocols.FiscalBox:
+        case TFiscalRegProtocols.FRPFiscalBox:
           return new FiscalBoxParams(FiscalRegId, GkFiscalRegConfigurator);
 
-        case TFiscalRegProtocols.Fiscat:
+        case TFiscalRegProtocols.FRPFiscat:
           return new FiscatParams(FiscalRegId, GkFiscalRegConfigurator);
         
         case TFiscalRegProtocols.AziTrixF:

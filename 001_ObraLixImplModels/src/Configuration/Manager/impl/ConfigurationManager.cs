@@ -99,7 +99,7 @@ namespace ObraLixImpl.Models.Configuration.Manager.impl {
           m_TransactionInProgress.Value = true;
         });
       } else {
-        if (Res == (CoreCli.Result)CoreCliConsts.ErrorCodes.NestedTransactionNotSupported) {
+        if (Res == (CoreCli.Result)ResCode.NestedTransactionNotSupported) {
           Res = EndTransaction();
           if (!Res)
             return Res;
@@ -347,13 +347,13 @@ namespace ObraLixImpl.Models.Configuration.Manager.impl {
       m_AgentConfigurator.CanStartEditingSession(m_CanStartConfigurationSession);
       m_Log.Debug("CanStartConfigurationSession: {0}", m_CanStartConfigurationSession.GetVal());
       m_IsHaveUnappliedSession.Value = CanStartConfigurationSession.Value == 
-        (CoreCli.Result) GasKitCliConsts.ErrorCodes.SessionInProgress
+        (CoreCli.Result) ResCode.SessionInProgress
         || CanStartConfigurationSession.Value == 
-        (CoreCli.Result) GasKitCliConsts.ErrorCodes.UnappliedChangesSessionInProgress
+        (CoreCli.Result) ResCode.UnappliedChangesSessionInProgress
         || CanStartConfigurationSession.Value == 
-        (CoreCli.Result) GasKitCliConsts.ErrorCodes.CurrentUserMaintenanceRequired
+        (CoreCli.Result) ResCode.CurrentUserMaintenanceRequired
         || CanStartConfigurationSession.Value == 
-        (CoreCli.Result) GasKitCliConsts.ErrorCodes.MaintenanceRequired;
+        (CoreCli.Result) ResCode.MaintenanceRequired;
       OnEditStateChanged();
     }
     private void AgentConfiguratorOnIsReadyChanged(object Sender, VelveTo.IsAgentReadyChangedEventArgs IsAgentReadyChangedEventArgs) {

@@ -26,21 +26,21 @@ namespace ObraLixImpl.Models.Configuration.PayMode.factories
 		{
 			switch (PayModeType)
 			{
-				case TPayModeTypes.SimpleCash:
+				case TPayModeTypes.PMTSimple:
 					return new impl.Params.SimpleCashParams();
-				case TPayModeTypes.SolroZoCards:
+				case TPayModeTypes.PMTSolroZoCards:
 					return new impl.Params.SolroZoCardsParams(PayMode, GkPayModeConfigurator, m_FuelKindBindingFactory, m_DepartmentBindingFactory);
-				case TPayModeTypes.LocalCards:
+				case TPayModeTypes.PMTLocalCards:
 					return new impl.Params.LocalCardsPayModeParams(PayMode.Id, GkPayModeConfigurator);
-				case TPayModeTypes.BankCardProcessing:
+				case TPayModeTypes.PMTBankCardProcessing:
 					return new impl.Params.BankCardProcessingParams(PayMode.Id, GkPayModeConfigurator);
-				case TPayModeTypes.LitreFundTerminal:
+				case TPayModeTypes.PMTLitreFundTerminal_obsolete:
 					return new impl.Params.LitreFundTerminalParams(PayMode.Id, GkPayModeConfigurator);
-				case TPayModeTypes.FuelBusinessSberbank:
+				case TPayModeTypes.PMTFuelBusinessSberbank:
 					return new impl.Params.FuelBusinessSberbankParams(PayMode.Id, GkPayModeConfigurator);
-				case TPayModeTypes.PetrolPlus:
+				case TPayModeTypes.PMTPetrolPlus:
 					return new impl.Params.PetrolPlusParams(PayMode.Id, GkPayModeConfigurator);
-				case TPayModeTypes.None:
+				case TPayModeTypes.PMTUnknown:
 					return null;
 			}
 			return null;

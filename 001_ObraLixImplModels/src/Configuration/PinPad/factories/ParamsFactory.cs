@@ -16,7 +16,7 @@ namespace ObraLixImpl.Models.Configuration.PinPad.factories
     {
       switch (PinPadProtocol)
       {
-        case TPinPadProtocols.Uniteller: return new UnitellerParams(Id, GkPinPadConfigurator);
+        case TPinPadProtocols.PPPUniteller: return new UnitellerParams(Id, GkPinPadConfigurator);
         case TPinPadProtocols.Null:
         case TPinPadProtocols.NullPersonify:
         default: return new NullParams(Id, GkPinPadConfigurator);

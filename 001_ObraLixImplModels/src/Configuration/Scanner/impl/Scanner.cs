@@ -151,7 +151,7 @@ namespace ObraLixImpl.Models.Configuration.Scanner.impl
       var usbParams = Params as IUsbParams;
       if (usbParams == null)
         return false;
-      if (usbParams.UsbScannerKind.GetVal() == TUsbScannerKinds.ERR_UNKNOWN)
+      if (usbParams.UsbScannerKind.GetVal() == TUsbScannerKinds.USBSKUndefined)
         return false;
       return true;
     }

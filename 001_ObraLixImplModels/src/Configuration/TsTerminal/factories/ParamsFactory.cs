@@ -23,7 +23,7 @@ namespace ObraLixImpl.Models.Configuration.TsTerminal.factories
         {
             switch (TsTerminalProtocol)
             {
-                case TTsTerminalProtocols.Ts002:
+                case TTsTerminalProtocols.TSPTs002:
                     return new Ts002Params(Id, GkTsTerminalConfigurator);
                 case TTsTerminalProtocols.Instream:
                     return new NullParams(Id, GkTsTerminalConfigurator);

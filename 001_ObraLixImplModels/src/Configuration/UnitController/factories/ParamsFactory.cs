@@ -19,16 +19,16 @@ namespace ObraLixImpl.Models.Configuration.UnitController.factories
 		{
 			switch (UnitControllerKind)
 			{
-				case TUnitControllerKind.ePumpHandler:
+				case TUnitControllerKind.SUCSimplePumpHandler:
 					return new SimplePumpHandlerParams(UnitControllerId, GkUnitControllerConfigurator);
 
-				case TUnitControllerKind.ePumpMonitor:
+				case TUnitControllerKind.SUCPumpMonitor:
 					return new PumpMonitorParams(UnitControllerId, GkUnitControllerConfigurator);
 
-				case TUnitControllerKind.eMobilePay:
+				case TUnitControllerKind.SUCMobilePay:
 					return new MobilePayParams(UnitControllerId, GkUnitControllerConfigurator);
 
-				case TUnitControllerKind.eTsTerminal:
+				case TUnitControllerKind.SUCTsTerminal:
 					return new TsTerminalParams(UnitControllerId, GkUnitControllerConfigurator);
 
 				default:

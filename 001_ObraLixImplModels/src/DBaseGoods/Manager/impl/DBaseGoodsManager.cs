@@ -118,7 +118,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Manager.impl
 		{
 			IsAgentReady = false;
 			AreManagersReady = false;
-			NotReadyManagersState = Enum<DBaseGoodsManagerCheckList>.Flags.SetFlag (NotReadyManagersState, DBaseGoodsManagerCheckList.OfficeGoodsManagerReady);
+			NotReadyManagersState = Enum<DBaseGoodsManagerCheckList>.Flags.SetFlag (NotReadyManagersState, DBaseGoodsManagerCheckList.OfficeGoodsManager);
 
 			m_GkDBaseGoodsAgent.StatusChanged += GkDBaseGoodsAgentOnStatusChanged;
 			m_GkDBaseGoodsAgent.DbStateChanged += GkDBaseGoodsAgentOnStateChanged;
@@ -166,7 +166,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Manager.impl
 
 			if (Sender == OfficeGoodsManager)
 			{
-				readyManager = DBaseGoodsManagerCheckList.OfficeGoodsManagerReady;
+				readyManager = DBaseGoodsManagerCheckList.OfficeGoodsManager;
 				OfficeGoodsManager.ManagerReady -= OnManagerReady;
 			}
 

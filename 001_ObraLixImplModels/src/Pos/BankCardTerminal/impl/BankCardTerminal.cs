@@ -209,7 +209,7 @@ internal class BankCardTerminal :
 
             GkBankCardTerminal.GetDrvInitFailedReason(BankCardTerminalToUpdate.m_DrvInitFailedReason);
 
-            BankCardTerminalToUpdate.m_IsDrvInitFailed.Value = BankCardTerminalToUpdate.m_BankCardTerminalState.Value != null && BankCardTerminalToUpdate.m_BankCardTerminalState.Value == VelveTo.SalesManager.BankCardTerminalManager.TBankCardTerminalState.drvInitFailed;
+            BankCardTerminalToUpdate.m_IsDrvInitFailed.Value = BankCardTerminalToUpdate.m_BankCardTerminalState.Value != null && BankCardTerminalToUpdate.m_BankCardTerminalState.Value == VelveTo.SalesManager.BankCardTerminalManager.TBankCardTerminalState.BCTSDrvInitFailed;
 
             StopWatch(BankCardTerminalToUpdate.m_Log, "Handle_gcSalesBankCardTerminalAllData");
 

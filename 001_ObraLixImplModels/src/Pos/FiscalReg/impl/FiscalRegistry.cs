@@ -620,12 +620,12 @@ namespace ObraLixImpl.Models.Pos.FiscalReg.impl
 
             AvailableTaxSystems.Clear();
 
-            AddTaxSystem(m_IsOsn, TTaxSystem.TAX_SYSTEM_OSN);
-            AddTaxSystem(m_IsUsnInc, TTaxSystem.TAX_SYSTEM_USN_INC);
-            AddTaxSystem(m_IsUsnIncOut, TTaxSystem.TAX_SYSTEM_USN_INC_OUT);
-            AddTaxSystem(m_IsEnvd, TTaxSystem.TAX_SYSTEM_UVOD);
-            AddTaxSystem(m_IsEsn, TTaxSystem.TAX_SYSTEM_ESN);
-            AddTaxSystem(m_IsPsn, TTaxSystem.TAX_SYSTEM_PATENT);
+            AddTaxSystem(m_IsOsn, TTaxSystem.FRFnsTaxSystemRusOsn);
+            AddTaxSystem(m_IsUsnInc, TTaxSystem.FRFnsTaxSystemRusUsnInc);
+            AddTaxSystem(m_IsUsnIncOut, TTaxSystem.FRFnsTaxSystemRusUsnIncOut);
+            AddTaxSystem(m_IsEnvd, TTaxSystem.FRFnsTaxSystemRusEnvd);
+            AddTaxSystem(m_IsEsn, TTaxSystem.FRFnsTaxSystemRusEsn);
+            AddTaxSystem(m_IsPsn, TTaxSystem.FRFnsTaxSystemRusPsn);
         }
 
         private void AddTaxSystem(ValidatableValue<bool?> Value, TTaxSystem TaxSystem)

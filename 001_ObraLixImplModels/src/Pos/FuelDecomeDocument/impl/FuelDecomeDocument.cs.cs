@@ -81,152 +81,152 @@ namespace ObraLixImpl.Models.Pos.FuelDecomeDocument.impl
                 return;
             switch (UpdateData.DeviceListKind)
             {
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_TankId:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentTankId:
                     {
                         UpdateTankId(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_LockTankWhileDecome:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentLockTank:
                     {
                         UpdateLockTank(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_DateTimeBefore:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentBeforeDateTime:
                     {
                         UpdateDateTimeBeforeDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_LevelBefore:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentBeforeLevel:
                     {
                         UpdateLevelBeforeDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_VolumeBefore:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentBeforeVolume:
                     {
                         UpdateVolumeBeforeDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_DensityBefore:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentBeforeDensity:
                     {
                         UpdateDensityBeforeDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_TemperatureBefore:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentBeforeTemperature:
                     {
                         UpdateTemperatureBeforeDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_MassaBefore:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentBeforeMassa:
                     {
                         UpdateMassaBeforeDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_DateTimeAfter:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentAfterDateTime:
                     {
                         UpdateDateTimeAfterDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_LevelAfter:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentAfterLevel:
                     {
                         UpdateLevelAfterDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_VolumeAfter:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentAfterVolume:
                     {
                         UpdateVolumeAfterDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_DensityAfter:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentAfterDensity:
                     {
                         UpdateDensityAfterDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_TemperatureAfter:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentAfterTemperature:
                     {
                         UpdateTemperatureAfterDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_MassaAfter:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentAfterMassa:
                     {
                         UpdateMassaAfterDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_DecomeVolume:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentVolumeDecome:
                     {
                         UpdateVolumeDecome(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_FilledVolume:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentVolumeFilled:
                     {
                         UpdateVolumeFilled(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_Density:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentDensityDecome:
                     {
                         UpdateFuelDecomeDensity(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_Temperature:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentTemperatureDecome:
                     {
                         UpdateFuelDecomeTemperature(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_Massa:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentMassaDecome:
                     {
                         UpdateFuelDecomeMassa(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_InvoiceNumber:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentInvoiceNumber:
                     {
                         UpdateInvoiceNumber(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_InvoiceDateTime:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentInvoiceDateTime:
                     {
                         UpdateInvoiceDateTime(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_FuelKindId:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentInvoiceFuelKindId:
                     {
                         UpdateFuelId(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_InvoiceMass:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentInvoiceMassa:
                     {
                         UpdateInvoiceMassa(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_InvoiceVolume:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentInvoiceVolume:
                     {
                         UpdateInvoiceVolume(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_InvoiceDensity:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentInvoiceDensity:
                     {
                         UpdateInvoiceDensity(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_InvoiceTemperature:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentInvoiceTemperature:
                     {
                         UpdateInvoiceTemperature(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_TankerDriver:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentTankerDriver:
                     {
                         UpdateTankerDriver(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_TankerNumber:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentTankerNumber:
                     {
                         UpdateTankerNumber(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_Planka:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentPlanka:
                     {
                         UpdatePlanka(item);
                         break;
                     }
-                case (uint)DataIdValue.GkEnDataId.FuelDecome_Comment:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelDecomeDocumentComment:
                     {
                         UpdateComment(item);
                         break;

@@ -1224,7 +1224,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
 		{
 			if (Basket.Value == null) return;
 
-			m_IsOverfill.Value = Basket.Value.FuelTransState.GetVal() == DisplayFuelTransState.STATE_OVERFILL;
+			m_IsOverfill.Value = Basket.Value.FuelTransState.GetVal() == DisplayFuelTransState.FuelTransOverfill;
 		}
 
 		private void UpdateChequeState()

@@ -15,7 +15,6 @@ using LibCommonCs.Log;
 using VelveTo.SalesManager;
 using VelveTo.SalesManager.LocalProcessing.CardsGroupManager;
 using Object = System.Object;
-using PumpListener = VelveTo.SalesManager.FuelManager.IPumpListener;
 
 namespace ObraLixImpl.Models.Pos.LegacySales.impl
 {

@@ -225,17 +225,17 @@ namespace ObraLixImpl.Models.Pos.Manager.impl
             NotReadyManagersState = Catel.Enum<PosManagersCheckList>.Flags.SetFlag(NotReadyManagersState,
                                                                   PosManagersCheckList.FuelPumpsManager);
             NotReadyManagersState = Catel.Enum<PosManagersCheckList>.Flags.SetFlag(NotReadyManagersState,
-                                                                  PosManagersCheckList.FuelKindManager);
+                                                                  PosManagersCheckList.FuelKindsManager);
             NotReadyManagersState = Catel.Enum<PosManagersCheckList>.Flags.SetFlag(NotReadyManagersState,
-                                                                  PosManagersCheckList.FiscalRegsManager);
+                                                                  PosManagersCheckList.FiscalRegManager);
             NotReadyManagersState = Catel.Enum<PosManagersCheckList>.Flags.SetFlag(NotReadyManagersState,
                                                                   PosManagersCheckList.SalesBasketManager);
             NotReadyManagersState = Catel.Enum<PosManagersCheckList>.Flags.SetFlag(NotReadyManagersState,
                                                                   PosManagersCheckList.SalesGoodsManager);
             NotReadyManagersState = Catel.Enum<PosManagersCheckList>.Flags.SetFlag(NotReadyManagersState,
-                                                                  PosManagersCheckList.GoodsDepartmentsManager);
+                                                                  PosManagersCheckList.SalesDepartmentsManager);
             NotReadyManagersState = Catel.Enum<PosManagersCheckList>.Flags.SetFlag(NotReadyManagersState,
-                                                                PosManagersCheckList.PayModeManager);
+                                                                PosManagersCheckList.SalesPayModeManager);
 
             CoreCli.Log.Logs.Trace(m_Log, "{0}", NotReadyManagersState);
            
@@ -351,11 +351,11 @@ namespace ObraLixImpl.Models.Pos.Manager.impl
 
         private void OnManagerReady(object Sender, EventArgs Args)
         {
-            PosManagersCheckList flags = PosManagersCheckList.None;
+            PosManagersCheckList flags = PosManagersCheckList.Ready;
 
             if (Sender == PayModeManager)
             {
-                flags = PosManagersCheckList.PayModeManager;
+                flags = PosManagersCheckList.SalesPayModeManager;
                 CoreCli.Log.Logs.Trace(m_Log, "PayModeManager.IsManagerReady: {0}", PayModeManager.IsManagerReady);
                 PayModeManager.ManagerReady -= OnManagerReady;
             }
@@ -376,14 +376,14 @@ namespace ObraLixImpl.Models.Pos.Manager.impl
 
             if (Sender == FuelKindManager)
             {
-                flags = PosManagersCheckList.FuelKindManager;
+                flags = PosManagersCheckList.FuelKindsManager;
                 CoreCli.Log.Logs.Trace(m_Log, "FuelKindManager.IsManagerReady: {0}", FuelKindManager.IsManagerReady);
                 FuelKindManager.ManagerReady -= OnManagerReady;
             }
 
             if (Sender == FiscalRegsManager)
             {
-                flags = PosManagersCheckList.FiscalRegsManager;
+                flags = PosManagersCheckList.FiscalRegManager;
                 CoreCli.Log.Logs.Trace(m_Log, "FiscalRegsManager.IsManagerReady: {0}", FiscalRegsManager.IsManagerReady);
                 FiscalRegsManager.ManagerReady -= OnManagerReady;
             }
@@ -411,14 +411,14 @@ namespace ObraLixImpl.Models.Pos.Manager.impl
 
             if (Sender == SalesDepartmentsManager)
             {
-                flags = PosManagersCheckList.GoodsDepartmentsManager;
+                flags = PosManagersCheckList.SalesDepartmentsManager;
                 CoreCli.Log.Logs.Trace(m_Log, "SalesDepartmentsManager.IsManagerReady: {0}", SalesDepartmentsManager.IsManagerReady);
                 SalesDepartmentsManager.ManagerReady -= OnManagerReady;
             }
         
             NotReadyManagersState = Catel.Enum<PosManagersCheckList>.Flags.ClearFlag(NotReadyManagersState, flags);
 
-            if (NotReadyManagersState == PosManagersCheckList.None)
+            if (NotReadyManagersState == PosManagersCheckList.Ready)
             {
                 AreManagersReady = true;
 

@@ -110,7 +110,7 @@ namespace ObraLixImpl.Models.Pos.Problem.impl
             Item.GetIsProblemShift(m_IsProblemShift);
             Item.GetIsProblemPreventShiftClose(m_IsProblemPreventShiftClose);
             Item.GetProblemLevel(m_ProblemLevel);
-            m_IsConfirmed.UpdateValue(m_ProblemLevel.Value == TProblemLevels.Information || m_IsConfirmed.Value, m_ProblemLevel.Value != TProblemLevels.Information);
+            m_IsConfirmed.UpdateValue(m_ProblemLevel.Value == TProblemLevels.PLInfo || m_IsConfirmed.Value, m_ProblemLevel.Value != TProblemLevels.PLInfo);
 
             Item.GetStartTime(m_StartTime);
             var NewProblemKind = ProblemKind.Value;

@@ -24,7 +24,7 @@ namespace ObraLixImpl.Models.Pos.Report.impl
             {
                 return "";
             }
-            if (CurrentShift != null && Kind == ReportPeriodKinds.SHIFT && Date.DateTime == CurrentShift.Value)
+            if (CurrentShift != null && Kind == ReportPeriodKinds.RPKShift && Date.DateTime == CurrentShift.Value)
             {
                 return "now";
             }
@@ -32,20 +32,20 @@ namespace ObraLixImpl.Models.Pos.Report.impl
             var dateTime = Date.DateTime;
             switch (Kind)
             {
-                case ReportPeriodKinds.YEAR:
+                case ReportPeriodKinds.RPKYear:
                     return dateTime.ToString("yyyy");
-                case ReportPeriodKinds.MONTH:
+                case ReportPeriodKinds.RPKMonth:
                     return dateTime.ToString("yyyyMM");
-                case ReportPeriodKinds.DAYTIME:
+                case ReportPeriodKinds.RPKTime:
                     return dateTime.ToString("yyyyMMddHHmmss");
-                case ReportPeriodKinds.DAY:
+                case ReportPeriodKinds.RPKDay:
                     return dateTime.ToString("yyyyMMdd");
-                case ReportPeriodKinds.SHIFT:
+                case ReportPeriodKinds.RPKShift:
                     return dateTime.ToString("yyyyMMddHHmmss");
-                case ReportPeriodKinds.NOW:
+                case ReportPeriodKinds.RPKNow:
                     return "now";
                 default:
-                case ReportPeriodKinds.UNDEFINED:
+                case ReportPeriodKinds.RPKUndefined:
                     return "";
             }
         }
@@ -66,9 +66,9 @@ namespace ObraLixImpl.Models.Pos.Report.impl
 
             switch (Kind)
             {
-                case ReportRangeKinds.TIME:
+                case ReportRangeKinds.RRKTime:
                     return Date.ToString("yyyyMMddHHmmss");
-                case ReportRangeKinds.DAY:
+                case ReportRangeKinds.RRKDay:
                     return Date.ToString("yyyyMMdd");
                 default:
                     return "";

@@ -267,7 +267,7 @@ namespace ObraLixImpl.Models.Pos.Report.impl
                 return false;
             }
             var reportKind = ReportTemplate.ReportPeriodKind;
-            if (reportKind == ReportPeriodKinds.UNDEFINED)
+            if (reportKind == ReportPeriodKinds.RPKUndefined)
             {
                 if (CoreCli.Log.Logs.IsInfo(m_Log))
                 {
@@ -276,7 +276,7 @@ namespace ObraLixImpl.Models.Pos.Report.impl
                 }
                 return false;
             }
-            if (reportKind == ReportPeriodKinds.NOW)
+            if (reportKind == ReportPeriodKinds.RPKNow)
             {
                 return true;
             }
@@ -288,7 +288,7 @@ namespace ObraLixImpl.Models.Pos.Report.impl
                 }
                 return false;
             }
-            if (RangeDate.Kind == RangeDateKinds.UNDEFINED)
+            if (RangeDate.Kind == RangeDateKinds.Undefined)
             {
                 if (CoreCli.Log.Logs.IsInfo(m_Log))
                 {
@@ -304,18 +304,18 @@ namespace ObraLixImpl.Models.Pos.Report.impl
             var isValid = false;
             switch (reportKind)
             {
-                case ReportPeriodKinds.DAYTIME:
-                case ReportPeriodKinds.SHIFT:
+                case ReportPeriodKinds.RPKTime:
+                case ReportPeriodKinds.RPKShift:
                     isValid = dateKind >= RangeDateKinds.MINUTE;
                     break;
-                case ReportPeriodKinds.DAY:
+                case ReportPeriodKinds.RPKDay:
                     isValid = dateKind >= RangeDateKinds.HOUR;
                     break;
-                case ReportPeriodKinds.MONTH:
-                    isValid = dateKind >= RangeDateKinds.DAY;
+                case ReportPeriodKinds.RPKMonth:
+                    isValid = dateKind >= RangeDateKinds.Day;
                     break;
-                case ReportPeriodKinds.YEAR:
-                    isValid = dateKind >= RangeDateKinds.MONTH;
+                case ReportPeriodKinds.RPKYear:
+                    isValid = dateKind >= RangeDateKinds.Month;
                     break;
                 default:
                     CoreCli.Log.Logs.Warning(m_Log, "Unknown RangeDate.Kind");

@@ -64,7 +64,7 @@ namespace ObraLixImpl.Models.Pos.Report.impl
         /// </summary>
         public ReportPeriodKinds ReportPeriodKind
         {
-            get { return ReportPeriodKinds.DAYTIME; }
+            get { return ReportPeriodKinds.RPKTime; }
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace ObraLixImpl.Models.Pos.Report.impl
         /// </summary>
         public ReportRangeKinds ReportRangeKind
         {
-            get { return ReportRangeKinds.TIME; }
+            get { return ReportRangeKinds.RRKTime; }
         }
 
         /// <summary>

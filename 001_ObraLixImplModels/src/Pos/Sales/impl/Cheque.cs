@@ -154,20 +154,20 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
                 return;
             }
 
-            NTypes.TDeviceListKind KindToResolve = UpdateData.DeviceListKind;
+            int KindToResolve = UpdateData.DeviceListKind;
             switch (KindToResolve)
             {
-                case NTypes.TDeviceListKind.DEVICE_LIST_BASKET_CHEQUES:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketChequeAllData:
                 {
                     UpdateAll(gkBasket);
                     break;
                 }
-                case NTypes.TDeviceListKind.DEVICE_LIST_BASKET_GOODS_RET_PRINTED_CHEQUES:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnPrintedChequeAllData:
                 {
                     UpdateAll(gkBasket);
                     break;
                 }
-                case NTypes.TDeviceListKind.DEVICE_LIST_BASKET_RET_CHEQUES:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketGoodsReturnFoundChequeAllData:
                 {
                     UpdateAll(gkBasket);
                     UpdateReturnData(gkBasket);

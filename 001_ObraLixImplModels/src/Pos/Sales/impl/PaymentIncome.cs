@@ -86,8 +86,8 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
         private Result SetIncomeSum(MeasureData<ISum> IncomeSum, IncomeTypes IncomeType)
         {
             switch (IncomeType) {
-                case IncomeTypes.Money:
-                case IncomeTypes.NonCashMoney: 
+                case IncomeTypes.Sum:
+                case IncomeTypes.NonCashSum: 
                     return m_GkSalesBasketManager.SetBasketMoneyIncome(BasketId, IncomeSum, ActivePaymentId);
 
                 case IncomeTypes.Bonus:      
@@ -139,8 +139,8 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
             GkActivePayment.IsPaymentMoneyNonCash(m_IsPaymentMoneyNonCash);
             GkActivePayment.IsPaymentNeedAuthorizing(m_IsNeedAuthorizing);
             if (m_IsPaymentBonuses.GetVal()) return IncomeTypes.Bonus;
-            if (m_IsPaymentMoneyCash.GetVal()) return IncomeTypes.Money;
-            if (m_IsPaymentMoneyNonCash.GetVal()) return IncomeTypes.NonCashMoney;
+            if (m_IsPaymentMoneyCash.GetVal()) return IncomeTypes.Sum;
+            if (m_IsPaymentMoneyNonCash.GetVal()) return IncomeTypes.NonCashSum;
                 return IncomeTypes.Undefined;
         }
 
@@ -149,7 +149,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
             ActivePayment.GetPaymentSum(m_TotalMoneySum);
             
             switch (IncomeType) {
-                case IncomeTypes.Money: 
+                case IncomeTypes.Sum: 
                     ActivePayment.GetPaymentSum(m_IncomeSum); 
                     break;
 
@@ -157,7 +157,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
                     ActivePayment.GetPaymentBonusCount(m_IncomeSum); 
                     break;
 
-                case IncomeTypes.NonCashMoney:            
+                case IncomeTypes.NonCashSum:            
                     ActivePayment.GetPaymentSum(m_IncomeSum); 
                     break;
 

@@ -70,7 +70,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
         protected override void UpdateImpl(IGkSalesBasketManager ItemSource, ItemsListChangedData UpdateData)
         {
-            if (UpdateData.DeviceListKind != ListKind.SgRv_BasketPaymentSources) return;
+            if (UpdateData.DeviceListKind != Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketPaymentSourceAllData) return;
             UpdateAll(ItemSource);
         }
 

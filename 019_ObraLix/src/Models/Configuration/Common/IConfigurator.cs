@@ -10,7 +10,7 @@ using ObraLix.Models.Common;
 
 namespace ObraLix.Models.Configuration.Common
 {
-	public interface IConfigurator<TItem, TId> : IItemsCollection<TItem, TId>, IConfiguratorInfo, IConfiguratorErrors, IConfiguratorAccess
+	public interface IConfigurator<TItem, TId> : IItemsCollection<TItem, TId>, IConfiguratorInfo, IConfiguratorErrors, IConfiguratorAccess, System.IDisposable
 		where TItem : class, IUpdatableModel<TId>
 		where TId : struct
 	{

@@ -3,7 +3,7 @@ using ObraLix.Models.Configuration.Common;
 
 namespace ObraLix.Models.Configuration.FiscalReg
 {
-    public interface IPayModeToCashPayTypeBinding : IConfiguratorModel<CFiscalReg>
+    public interface IPayModeToCashPayTypeBinding : IPayModeToPayTypeBinding
     {
         Id<CPayMode> PayMode { get; }
     }

@@ -3,7 +3,7 @@ using ObraLix.Models.Configuration.Common;
 
 namespace ObraLix.Models.Configuration.FiscalReg
 {
-    public interface IPayModeToNonCashPayTypeBinding : IConfiguratorModel<CFiscalReg>
+    public interface IPayModeToNonCashPayTypeBinding : IPayModeToPayTypeBinding
     {
         Id<CPayMode> PayMode { get; }
     }

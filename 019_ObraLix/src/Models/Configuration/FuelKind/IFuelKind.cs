@@ -11,7 +11,7 @@ using VelveTo.Configurator;
 namespace ObraLix.Models.Configuration.FuelKind
 {
     public interface IFuelKind
-        : IConfiguratorModel<CFuelKind>
+        : IConfiguratorModel<CFuelKind>, INumable<CFuelKind>
     {
         IValidatableValue<Num<CFuelKind>> Num { get; }
         IValidatableValue<TFuelKindFuelCfg?> FuelCfg { get; }

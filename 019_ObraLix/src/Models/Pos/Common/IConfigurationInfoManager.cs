@@ -4,7 +4,7 @@ namespace ObraLix.Models.Pos.Common
     /// <summary>
     /// Интерфейс менеджера конфигурационной инфо
     /// </summary>
-    public interface IConfigurationInfoManager : Catel.Data.IModel
+    public interface IConfigurationInfoManager : Catel.Data.IModel, System.IDisposable
     {
         /// <summary>
         /// Блокирующий объект готовности подсистемы ассесс-менеджера к работе

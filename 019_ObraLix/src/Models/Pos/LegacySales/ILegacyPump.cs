@@ -25,7 +25,9 @@ namespace ObraLix.Models.Pos.LegacySales
         Pay,		    // Выполняется фискализация
         End,		    // Колонка ожидает возврата пистолета
         Pause,          // Выполняется приостановление работы колонки
-        Resume          // Выполняется продолжение работы колонки
+        Resume,         // Выполняется продолжение работы колонки
+        // Names the ObraLix model callers use.
+        NonIdle = 12,
     }
 
     public interface ILegacyPump : IStateUpdateController, INotifyPropertyChanged, INumable<CPump>, IIdentifiable<CPump>, IDisposable

@@ -17,6 +17,6 @@ namespace ObraLix.Models.Pos.Manager
         SalesGoodsManager = 64,
         SalesBasketManager = 128,
         SalesPayModeManager = 256,
-        SalesDepartmentsManager = 256,
+        SalesDepartmentsManager = 512,
     }//PosManagersCheckList
 }//ObraLix.Models.Pos.Manager

@@ -61,6 +61,9 @@ namespace ObraLix.Models.Pos.Report {
 		}
 
 	public enum RangeDateKinds {
-		Undefined, Year, Month, Day, Time
+		Undefined, Year, Month, Day, Time,
+		// Names the ObraLix model callers use.
+		HOUR = 5,
+		MINUTE = 6,
 		}
 	}

@@ -13,109 +13,109 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
             IParams _params;
             switch (Protocol)
             {
-                case TPumpProtocols.ADAST:
+                case TPumpProtocols.PPAdast:
                     _params = new AdastParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.ASCOMM:
+                case TPumpProtocols.PPAscomm:
                     _params = new AscommParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.ASTR20:
+                case TPumpProtocols.PPAzt20:
                     _params = new Azt20Params(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.ASTR_2N:
+                case TPumpProtocols.PPAzt2N:
                     _params = new Azt2NParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.BLUE_SKY:
+                case TPumpProtocols.PPBlueSky:
                     _params = new BlueSkyParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.BLUE_SKY_MP:
+                case TPumpProtocols.PPBlueSkyMP:
                     _params = new BlueSkyMPParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.CENSTAR:
+                case TPumpProtocols.PPCenstar:
                     _params = new CenstarParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.DEMO:
+                case TPumpProtocols.PPDemo:
                     _params = new DemoParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.EC2000:
+                case TPumpProtocols.PPEC2000:
                     _params = new EC2000Params(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.EUROPUMP:
+                case TPumpProtocols.PPEuroPump:
                     _params = new EuroPumpParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.GASCOMM:
+                case TPumpProtocols.PPGascomm:
                     _params = new GascommParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.ZENDATOR:
+                case TPumpProtocols.PPZendator:
                     _params = new ZendatorParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.ISKRA:
+                case TPumpProtocols.PPIskra:
                     _params = new IskraParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.LIVNY:
+                case TPumpProtocols.PPLivny:
                     _params = new LivnyParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.LANFENG:
+                case TPumpProtocols.PPLanfeng:
                     _params = new LanfengParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.TIM:
+                case TPumpProtocols.PPTim:
                     _params = new TimParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.TA_KZN:
+                case TPumpProtocols.PPTA_KZN:
                     _params = new TA_KZNParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.PETROLEUM:
+                case TPumpProtocols.PPPetroleum:
                     _params = new PetroleumParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.WAYNE:
+                case TPumpProtocols.PPWayne:
                     _params = new WayneParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.S4DART:
+                case TPumpProtocols.PPS4Dart:
                     _params = new S4DartParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.TOKHEIM:
+                case TPumpProtocols.PPTokheim:
                     _params = new TokheimParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.BRIRIRIX:
+                case TPumpProtocols.PPBriririx:
                     _params = new BriririxParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.SANKI:
+                case TPumpProtocols.PPSanki:
                     _params = new SankiParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.UZGAZ:
+                case TPumpProtocols.PPUZSG:
                     _params = new UZSGParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.PumpControl_GC22:
+                case TPumpProtocols.PPPumpControlGC22:
                     _params = new PumpControlGC22Params(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.SANKI_AZT:
+                case TPumpProtocols.PPSankiAzt:
                     _params = new SankiAztParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.SHELF:
+                case TPumpProtocols.PPShelf:
                     _params = new ShelfParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.DOMS:
+                case TPumpProtocols.PPDoms:
                     _params = new DomsParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.FORNOVO:
+                case TPumpProtocols.PPFornovo:
                     _params = new FornovoParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.TATSUNO_PDE:
+                case TPumpProtocols.PPTatsunoPDE:
                     _params = new TatsunoPDEParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.TATSUNO_STANDARD:
+                case TPumpProtocols.PPTatsunoStandard:
                     _params = new TatsunoStandardParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.UNSG:
+                case TPumpProtocols.PPUNSG:
                     _params = new UNSGParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.KWANG_SHIN:
+                case TPumpProtocols.PPKwangShin:
                     _params = new KwangShinParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.KOREA_ENE:
+                case TPumpProtocols.PPKoreaEne:
                     _params = new KoreaEneParams(PumpId, GkPumpConfigurator);
                     break;
-                case TPumpProtocols.JINXING_COM:
+                case TPumpProtocols.PPJinxingCom:
                     _params = new JinxingComParams(PumpId, GkPumpConfigurator);
                     break;
                 default:

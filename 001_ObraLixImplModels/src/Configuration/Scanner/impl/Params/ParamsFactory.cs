@@ -23,25 +23,25 @@ namespace ObraLixImpl.Models.Configuration.Scanner.impl.Params
         case TScannerProtocols.DROX_PRISM:
           params_ = new NullParams(Id, GkScannerConfigurator);
           break;
-        case TScannerProtocols.SCANNER_ICT3K5:
+        case TScannerProtocols.SPICT3K5:
           params_ = new ICT3K5Params(Id, GkScannerConfigurator);
           break;
-        case TScannerProtocols.SCANNER_USB:
+        case TScannerProtocols.SPUsb:
           params_ = new UsbParams(Id, GkScannerConfigurator);
           break;
-        case TScannerProtocols.SCANNER_MIFARE:
+        case TScannerProtocols.SPMifare:
           params_ = new MifareParams(Id, GkScannerConfigurator);
           break;
-        case TScannerProtocols.SCANNER_MIFARE_PROX:
+        case TScannerProtocols.SPMifareProx:
           params_ = new MifareProxParams(Id, GkScannerConfigurator);
           break;
-        case TScannerProtocols.SCANNER_EM_MARINE_PROX:
+        case TScannerProtocols.SPEmMarineProx:
           params_ = new EmMarineProxParams(Id, GkScannerConfigurator);
           break;
-        case TScannerProtocols.SCANNER_MIFARE_UEM:
+        case TScannerProtocols.SPMifareUem:
           params_ = new MifareUemParams(Id, GkScannerConfigurator);
           break;
-        case TScannerProtocols.SCANNER_MINGTE_SERIAL:
+        case TScannerProtocols.SPMingte:
           params_ = new MingteParams(Id, GkScannerConfigurator);
           break;
       }

@@ -26,47 +26,47 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
 
 		private void OnManagerReady(object Sender, EventArgs E)
 		{
-            GoodsCatalogManagersCheckList Check = GoodsCatalogManagersCheckList.None;
+            GoodsCatalogManagersCheckList Check = GoodsCatalogManagersCheckList.Ready;
 
 			if ( Sender == m_DepartmentManager )
 			{
-                Check = GoodsCatalogManagersCheckList.Departments;
+                Check = GoodsCatalogManagersCheckList.DepartmentManager;
 				m_DepartmentManager.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_GoodManager )
 			{
-                Check = GoodsCatalogManagersCheckList.Goods;
+                Check = GoodsCatalogManagersCheckList.GoodManager;
 				m_GoodManager.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_CountryManager )
 			{
-                Check = GoodsCatalogManagersCheckList.Countries;
+                Check = GoodsCatalogManagersCheckList.CountryManager;
 				m_CountryManager.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_MeasureUnitManager )
 			{
-                Check = GoodsCatalogManagersCheckList.MeasureUnits;
+                Check = GoodsCatalogManagersCheckList.MeasureUnitManager;
 				m_MeasureUnitManager.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_StoreManager )
 			{
-                Check = GoodsCatalogManagersCheckList.Stores;
+                Check = GoodsCatalogManagersCheckList.StoreManager;
 				m_StoreManager.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_SupplierManager )
 			{
-                Check = GoodsCatalogManagersCheckList.Suppliers;
+                Check = GoodsCatalogManagersCheckList.SupplierManager;
 				m_SupplierManager.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_WarehouseManager )
 			{
-                Check = GoodsCatalogManagersCheckList.Warehouses;
+                Check = GoodsCatalogManagersCheckList.WarehouseManager;
 				m_WarehouseManager.ManagerReady -= OnManagerReady;
 			}
 
             m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.ClearFlag(m_NotReadyManagersCheckList, Check);
 
-            if ( m_NotReadyManagersCheckList == GoodsCatalogManagersCheckList.None )
+            if ( m_NotReadyManagersCheckList == GoodsCatalogManagersCheckList.Ready )
             {
                 IsManagerReady = true;
                 OnManagersReadyChanged();
@@ -134,7 +134,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
         readonly ISupplierDescriptionList m_SupplierManager;
 		readonly IWarehouseDescriptionList m_WarehouseManager;
 
-        GoodsCatalogManagersCheckList m_NotReadyManagersCheckList = GoodsCatalogManagersCheckList.None;
+        GoodsCatalogManagersCheckList m_NotReadyManagersCheckList = GoodsCatalogManagersCheckList.Ready;
 
 		public DescriptionDocumentManager( IGkDescriptionDocumentManager GkDescriptionDocumentManager,
 			                             IDescriptionDocumentFactory DescriptionDocumentFactory,
@@ -154,13 +154,13 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
 			m_DispatcherService = DispatcherService;
 			m_Log = Log;
 			
-            m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.Departments);
-            m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.Goods);
-			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.Countries);
-			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.MeasureUnits);
-			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.Stores);
-			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.Suppliers);
-			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.Warehouses);
+            m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.DepartmentManager);
+            m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.GoodManager);
+			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.CountryManager);
+			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.MeasureUnitManager);
+			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.StoreManager);
+			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.SupplierManager);
+			m_NotReadyManagersCheckList = Enum<GoodsCatalogManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsCatalogManagersCheckList.WarehouseManager);
 			
 			m_CountryManager = m_OfficeDescriptionFactory.CreateCountryList
 				 ( m_GkDescriptionDocumentManager.GetCountryManager(),

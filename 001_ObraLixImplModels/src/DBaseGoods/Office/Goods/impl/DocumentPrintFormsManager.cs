@@ -17,17 +17,17 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
         private static readonly Dictionary<DocumentPrintForms, string> m_FormConfigs = new Dictionary
             <DocumentPrintForms, string>
         {
-            {DocumentPrintForms.doc_reprice, "doc-reprice"},
-            {DocumentPrintForms.doc_price_order,"doc-price-order"},
-            {DocumentPrintForms.doc_price_list,"doc-price-list"},
-            {DocumentPrintForms.doc_tickets, "doc-tickets"},
-            {DocumentPrintForms.doc_income, "doc-income"},
-            {DocumentPrintForms.doc_move, "doc-move" },
-            {DocumentPrintForms.doc_invent, "doc-invent"},
-            {DocumentPrintForms.doc_out, "doc-out" },
-            {DocumentPrintForms.doc_return, "doc-return" },
-            {DocumentPrintForms.doc_ttn, "doc-ttn" },
-            {DocumentPrintForms.doc_tickets_small, "doc-tickets-small" }
+            {DocumentPrintForms.DocReprice, "doc-reprice"},
+            {DocumentPrintForms.DocPriceOrder,"doc-price-order"},
+            {DocumentPrintForms.DocPriceList,"doc-price-list"},
+            {DocumentPrintForms.DocTickets, "doc-tickets"},
+            {DocumentPrintForms.DocIncome, "doc-income"},
+            {DocumentPrintForms.DocMove, "doc-move" },
+            {DocumentPrintForms.DocInvent, "doc-invent"},
+            {DocumentPrintForms.DocOut, "doc-out" },
+            {DocumentPrintForms.DocReturn, "doc-return" },
+            {DocumentPrintForms.DocTtn, "doc-ttn" },
+            {DocumentPrintForms.DocTicketsSmall, "doc-tickets-small" }
         };
 
         public DocumentPrintFormsManager(IPhpReporterService PhpReporterService, ILog Log)

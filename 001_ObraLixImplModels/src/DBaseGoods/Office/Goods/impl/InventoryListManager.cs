@@ -34,7 +34,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
         readonly INodeList m_NodeList;
         readonly IBarcodeList m_BarcodeList;
 
-        GoodsDictionariesManagersCheckList m_NotReadyManagersCheckList = GoodsDictionariesManagersCheckList.None;
+        GoodsDictionariesManagersCheckList m_NotReadyManagersCheckList = GoodsDictionariesManagersCheckList.Ready;
 
         /// <summary>
         /// Occurs when this manager is ready.
@@ -67,12 +67,12 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
 			m_DispatcherService = DispatcherService;
 			m_Log = Log;
 			
-            m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.Countries);
-            m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.Departments);
-			m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.Goods);
-			m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.MeasureUnits);
-            m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.Nodes);
-			m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.Barcodes);
+            m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.CountriesDictionary);
+            m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.DepartmentsDictionary);
+			m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.GoodsDictionary);
+			m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.MeasureUnitsDictionary);
+            m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.NodesDictionary);
+			m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDictionariesManagersCheckList.BarcodesDictionary);
 			
             m_CountryList = m_OfficeInventoryFactory.CreateCountryList(
 				m_GkManager.GetCountriesDictionary(),
@@ -159,42 +159,42 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
 
         private void OnManagerReady( object Sender, EventArgs E )
         {
-            GoodsDictionariesManagersCheckList Check = GoodsDictionariesManagersCheckList.None;
+            GoodsDictionariesManagersCheckList Check = GoodsDictionariesManagersCheckList.Ready;
 
 			if ( Sender == m_CountryList )
 			{
-                Check = GoodsDictionariesManagersCheckList.Countries;
+                Check = GoodsDictionariesManagersCheckList.CountriesDictionary;
 				m_CountryList.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_DepartmentList )
 			{
-                Check = GoodsDictionariesManagersCheckList.Departments;
+                Check = GoodsDictionariesManagersCheckList.DepartmentsDictionary;
 				m_DepartmentList.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_GoodsList )
 			{
-                Check = GoodsDictionariesManagersCheckList.Goods;
+                Check = GoodsDictionariesManagersCheckList.GoodsDictionary;
 				m_GoodsList.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_MeasureUnitList )
 			{
-                Check = GoodsDictionariesManagersCheckList.MeasureUnits;
+                Check = GoodsDictionariesManagersCheckList.MeasureUnitsDictionary;
 				m_MeasureUnitList.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_NodeList )
 			{
-                Check = GoodsDictionariesManagersCheckList.Nodes;
+                Check = GoodsDictionariesManagersCheckList.NodesDictionary;
 				m_NodeList.ManagerReady -= OnManagerReady;
 			}
 			if ( Sender == m_BarcodeList )
 			{
-                Check = GoodsDictionariesManagersCheckList.Barcodes;
+                Check = GoodsDictionariesManagersCheckList.BarcodesDictionary;
 				m_BarcodeList.ManagerReady -= OnManagerReady;
 			}
 
             m_NotReadyManagersCheckList = Enum<GoodsDictionariesManagersCheckList>.Flags.ClearFlag(m_NotReadyManagersCheckList, Check);
 
-            if ( m_NotReadyManagersCheckList == GoodsDictionariesManagersCheckList.None )
+            if ( m_NotReadyManagersCheckList == GoodsDictionariesManagersCheckList.Ready )
             {
                 IsManagerReady = true;
                 OnManagersReadyChanged();

@@ -72,12 +72,12 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
 			m_OfficeDocumentsManagersFactory = OfficeDocumentsManagersFactory;
 			m_DocumentsFactory = DocumentsFactory;
 
-			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.RePrice);
-			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.WriteOff);
-			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.Movement);
-			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.InventoryGoodDocuments);
-			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.ReturnGoodDocuments);
-			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.SupplyGoodDocuments);
+			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.RePriceGoodDocumentManager);
+			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.WriteOffGoodDocumentManager);
+			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.MoveGoodDocumentManager);
+			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.InventoryGoodDocumentManager);
+			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.ReturnGoodDocumentManager);
+			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.SetFlag(m_NotReadyManagersCheckList, GoodsDocumentsManagersCheckList.SupplyGoodDocumentManager);
 
 
 			m_RePriceGoodDocumentManager = m_OfficeDocumentsManagersFactory.CreateRePriceDocumentsManager(m_GkInventoryMovementDocumentManager.GetRepriceDocumentManager(), 
@@ -131,47 +131,47 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
 
 		private void OnManagerReady(object Sender, EventArgs E)
 		{
-			GoodsDocumentsManagersCheckList			aManagerType = GoodsDocumentsManagersCheckList.None;
+			GoodsDocumentsManagersCheckList			aManagerType = GoodsDocumentsManagersCheckList.Ready;
 
 			if (Sender == m_WriteOffGoodDocumentManager)
 			{
-				aManagerType = GoodsDocumentsManagersCheckList.WriteOff;
+				aManagerType = GoodsDocumentsManagersCheckList.WriteOffGoodDocumentManager;
 				m_WriteOffGoodDocumentManager.ManagerReady -= OnManagerReady;
 			}
 
 			if (Sender == m_RePriceGoodDocumentManager)
 			{
-				aManagerType = GoodsDocumentsManagersCheckList.RePrice;
+				aManagerType = GoodsDocumentsManagersCheckList.RePriceGoodDocumentManager;
 				m_RePriceGoodDocumentManager.ManagerReady -= OnManagerReady;
 			}
 
 			if (Sender == m_MoveGoodDocumentManager)
 			{
-				aManagerType = GoodsDocumentsManagersCheckList.Movement;
+				aManagerType = GoodsDocumentsManagersCheckList.MoveGoodDocumentManager;
 				m_MoveGoodDocumentManager.ManagerReady -= OnManagerReady;
 			}
 
 			if (Sender == m_InventoryGoodDocumentManager)
 			{
-				aManagerType = GoodsDocumentsManagersCheckList.InventoryGoodDocuments;
+				aManagerType = GoodsDocumentsManagersCheckList.InventoryGoodDocumentManager;
 				m_InventoryGoodDocumentManager.ManagerReady -= OnManagerReady;
 			}
 
 			if (Sender == m_ReturnGoodDocumentManager)
 			{
-				aManagerType = GoodsDocumentsManagersCheckList.ReturnGoodDocuments;
+				aManagerType = GoodsDocumentsManagersCheckList.ReturnGoodDocumentManager;
 				m_ReturnGoodDocumentManager.ManagerReady -= OnManagerReady;
 			}
 
 			if (Sender == m_SupplyGoodDocumentManager)
 			{
-				aManagerType = GoodsDocumentsManagersCheckList.SupplyGoodDocuments;
+				aManagerType = GoodsDocumentsManagersCheckList.SupplyGoodDocumentManager;
 				m_SupplyGoodDocumentManager.ManagerReady -= OnManagerReady;
 			}
 
 
 			m_NotReadyManagersCheckList = Enum<GoodsDocumentsManagersCheckList>.Flags.ClearFlag(m_NotReadyManagersCheckList, aManagerType);
-			if (m_NotReadyManagersCheckList == GoodsDocumentsManagersCheckList.None)
+			if (m_NotReadyManagersCheckList == GoodsDocumentsManagersCheckList.Ready)
 			{
 				IsManagerReady = true;
 				OnManagersReadyChanged();

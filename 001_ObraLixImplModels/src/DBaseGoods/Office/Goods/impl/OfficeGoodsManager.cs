@@ -46,10 +46,10 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
       m_GngSessionFactory = GngSessionFactory;
       m_DispatcherService = DispatcherService;
       m_Log = Log;
-      m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.SetFlag (m_NotReadyManagersCheckList, OfficeGoodsManagersCheckList.CatalogsManagerNotReady);
-      m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.SetFlag (m_NotReadyManagersCheckList, OfficeGoodsManagersCheckList.DocumentsManagerNotReady);
-      m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.SetFlag (m_NotReadyManagersCheckList, OfficeGoodsManagersCheckList.DictionariesManagerNotReady);
-      m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.SetFlag (m_NotReadyManagersCheckList, OfficeGoodsManagersCheckList.CompletedGoodsDocumentManagerNotReady);
+      m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.SetFlag (m_NotReadyManagersCheckList, OfficeGoodsManagersCheckList.CatalogsManager);
+      m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.SetFlag (m_NotReadyManagersCheckList, OfficeGoodsManagersCheckList.DocumentsManager);
+      m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.SetFlag (m_NotReadyManagersCheckList, OfficeGoodsManagersCheckList.DictionariesManager);
+      m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.SetFlag (m_NotReadyManagersCheckList, OfficeGoodsManagersCheckList.CompletedGoodsDocumentManager);
       m_DescriptionDocumentManager = m_OfficeManagersFactory.CreateDescriptionDocumentManager (m_GkSalesGoodsManager.GetCatalogsManager (), m_DescriptionDocumentFactory, m_DispatcherService, m_Log.DuplicateAdd ("GoodsCatalogsManager"));
       m_InventoryMovementDocumentsManager = m_OfficeManagersFactory.CreateInventoryMovementDocumentsManager (m_GkSalesGoodsManager.GetDocumentsManager (), m_InventoryMovementDocumentsFactory, m_DispatcherService, m_Log.DuplicateAdd ("GoodsDocumentsManager"));
       m_InventoryListManager = m_OfficeManagersFactory.CreateInventoryListManager (m_GkSalesGoodsManager.GetDictionaries (), m_InventoryDataFactory, m_DispatcherService, m_Log.DuplicateAdd ("GoodsDictionariesManager"));
@@ -81,29 +81,29 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
     public IDocumentPrintFormsManager DocumentPrintFormsManager { get { return m_DocumentPrintFormsManager; } }
     private void OnManagerReady (Object Sender, EventArgs E)
       {
-      var flag = OfficeGoodsManagersCheckList.None;
+      var flag = OfficeGoodsManagersCheckList.Ready;
       if (Sender == m_DescriptionDocumentManager)
         {
-        flag = OfficeGoodsManagersCheckList.CatalogsManagerNotReady;
+        flag = OfficeGoodsManagersCheckList.CatalogsManager;
         m_DescriptionDocumentManager.ManagerReady -= OnManagerReady;
         }
       if (Sender == m_InventoryMovementDocumentsManager)
         {
-        flag = OfficeGoodsManagersCheckList.DocumentsManagerNotReady;
+        flag = OfficeGoodsManagersCheckList.DocumentsManager;
         m_InventoryMovementDocumentsManager.ManagerReady -= OnManagerReady;
         }
       if (Sender == m_InventoryListManager)
         {
-        flag = OfficeGoodsManagersCheckList.DictionariesManagerNotReady;
+        flag = OfficeGoodsManagersCheckList.DictionariesManager;
         m_InventoryListManager.ManagerReady -= OnManagerReady;
         }
       if (Sender == m_CompletedGoodsDocumentManager)
         {
-        flag = OfficeGoodsManagersCheckList.CompletedGoodsDocumentManagerNotReady;
+        flag = OfficeGoodsManagersCheckList.CompletedGoodsDocumentManager;
         ((IManager) m_CompletedGoodsDocumentManager).ManagerReady -= OnManagerReady;
         }
       m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.ClearFlag (m_NotReadyManagersCheckList, flag);
-      if (m_NotReadyManagersCheckList == OfficeGoodsManagersCheckList.None)
+      if (m_NotReadyManagersCheckList == OfficeGoodsManagersCheckList.Ready)
         {
         IsManagerReady = true;
         OnManagersReadyChanged ();

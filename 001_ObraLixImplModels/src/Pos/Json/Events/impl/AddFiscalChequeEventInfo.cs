@@ -52,7 +52,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.ЧекФискализирован; } }
+        public EventType EventType { get { return EventType.AddFiscalCheque; } }
 
         #endregion
 

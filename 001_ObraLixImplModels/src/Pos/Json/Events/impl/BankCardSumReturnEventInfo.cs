@@ -43,7 +43,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.ВозвратБанковскойОперацииСуммовой; } }
+        public EventType EventType { get { return EventType.BankCardSumReturn; } }
 
         #endregion
 

@@ -32,7 +32,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.СбросБанковскогоТерминала; } }
+        public EventType EventType { get { return EventType.BankCardTerminalZReport; } }
 
         #endregion
 

@@ -37,7 +37,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.ЗакрытиеКорзины; } }
+        public EventType EventType { get { return EventType.BasketClosing; } }
 
         #endregion
 

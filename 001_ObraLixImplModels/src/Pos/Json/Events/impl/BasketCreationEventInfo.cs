@@ -38,7 +38,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.СозданиеКорзины; } }
+        public EventType EventType { get { return EventType.BasketCreation; } }
 
         #endregion
 

@@ -35,7 +35,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.BillAcceptorОперация; } }
+        public EventType EventType { get { return EventType.BillAccept; } }
 
         #endregion
 

@@ -40,7 +40,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.ВнесениеВКассу; } }
+        public EventType EventType { get { return EventType.CashMoneyIncome; } }
 
         #endregion
 

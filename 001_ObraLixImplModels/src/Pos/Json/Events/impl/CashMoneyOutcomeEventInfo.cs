@@ -41,7 +41,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.ВыводИзКассы; } }
+        public EventType EventType { get { return EventType.CashMoneyOutcome; } }
 
         #endregion
 

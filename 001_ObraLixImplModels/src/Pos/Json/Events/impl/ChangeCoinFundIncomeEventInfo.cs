@@ -39,7 +39,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.ВнесениеВСдатчик; } }
+        public EventType EventType { get { return EventType.ChangeCoinFundIncome; } }
 
         #endregion
 

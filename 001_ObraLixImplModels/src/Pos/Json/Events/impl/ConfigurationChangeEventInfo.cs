@@ -50,7 +50,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.ИзменениеКонфигурации; } }
+        public EventType EventType { get { return EventType.dbevent_ET_CFG; } }
 
         #endregion
         #region Собственные реализации

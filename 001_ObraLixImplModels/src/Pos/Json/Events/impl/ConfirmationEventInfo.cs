@@ -28,7 +28,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.Подтверждение; } }
+        public EventType EventType { get { return EventType.ConfirmationSet; } }
 
         #endregion
 

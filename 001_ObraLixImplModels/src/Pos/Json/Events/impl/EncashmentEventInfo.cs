@@ -42,7 +42,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.Инкассация; } }
+        public EventType EventType { get { return EventType.Encashment; } }
 
         #endregion
 

@@ -27,7 +27,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         #region Принудительные реализации
 
-        public EventType EventType { get { return EventType.Ошибка; } }
+        public EventType EventType { get { return EventType.dbevent_ET_ER; } }
 
         #endregion
 

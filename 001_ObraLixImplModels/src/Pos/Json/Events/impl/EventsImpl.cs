@@ -32,7 +32,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         public EventType EventType
         {
-            get { return EventType.Unknown; }
+            get { return EventType.dbevent_UNDEFINED; }
         }
 
         #endregion
@@ -72,7 +72,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         public EventType EventType
         {
-            get { return EventType.Warning; }
+            get { return EventType.dbevent_ET_WR; }
         }
 
         #endregion
@@ -276,7 +276,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         public EventType EventType
         {
-            get { return EventType.VolumeFuelFilling; }
+            get { return EventType.VOL_FUEL_FILLING; }
         }
         #endregion
         #region IVolumeFuelFillingEventInfo Members
@@ -614,7 +614,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         public EventType EventType
         {
-            get { return EventType.Xreport; }
+            get { return EventType.dbevent_ET_KX; }
         }
         #endregion
         #region IXreportEventInfo
@@ -680,7 +680,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         public EventType EventType
         {
-            get { return EventType.Zreport; }
+            get { return EventType.dbevent_ET_KZ; }
         }
         #endregion
         #region IZreportEventInfo

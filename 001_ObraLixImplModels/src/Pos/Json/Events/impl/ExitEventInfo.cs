@@ -29,7 +29,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl {
             NewInfo.Version = Instance.Version;
             return NewInfo;
         }
-        public EventType EventType { get { return EventType.EXIT; } }
+        public EventType EventType { get { return EventType.GasConsoleExit; } }
         public string Name { get; private set; }
         public string Version { get; private set; }
     }

@@ -36,7 +36,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl {
             NewInfo.Bprice = Instance.Bprice;
             return NewInfo;
         }
-        public EventType EventType { get { return EventType.FUEL_FILLING_CORRECTION; } }
+        public EventType EventType { get { return EventType.FuelFillingСorrection; } }
         public Id<CFuelTank> TankId { get; private set; }
         public Id<CFuelKind> FuelId { get; private set; }
         public Id<CPump> PumpId { get; private set; }

@@ -53,7 +53,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl {
             }
             return NewInfo;
         }
-        public EventType EventType { get { return EventType.FUEL_INCOME; } }
+        public EventType EventType { get { return EventType.dbevent_ET_IF; } }
         public Id<CFuelTank> TankId { get; private set; }
         public Id<CFuelKind> FuelId { get; private set; }
         public double ActualVolume { get; private set; }

@@ -26,6 +26,6 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl {
             }
             return NewInfo;
         }
-        public EventType EventType { get { return EventType.FUEL_INCOME_REMOVE; } }
+        public EventType EventType { get { return EventType.dbevent_ET_IFD; } }
     }
 }

@@ -36,7 +36,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl {
             }
             return NewInfo;
         }
-        public EventType EventType { get { return EventType.FUEL_PRICE_CORRECTION; } }
+        public EventType EventType { get { return EventType.FuelPriceСorrection; } }
         public string Comment { get; private set; }
         public string OrderNumber { get; private set; }
         public string OrderDate { get; private set; }

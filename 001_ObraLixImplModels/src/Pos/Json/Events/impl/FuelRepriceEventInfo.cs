@@ -36,7 +36,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl {
             }
             return NewInfo;
         }
-        public EventType EventType { get { return EventType.FUEL_REPRICE; } }
+        public EventType EventType { get { return EventType.FuelReprice; } }
         public string OrderNumber { get; private set; }
         public string OrderDate { get; private set; }
         public string AtTime { get; private set; }

@@ -42,7 +42,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl {
             }
             return NewInfo;
         }
-        public EventType EventType { get { return EventType.FUEL_TEST; } }
+        public EventType EventType { get { return EventType.FuelTest; } }
         public Id<CFuelTank> TankId { get; private set; }
         public Id<CFuelKind> FuelId { get; private set; }
         public Id<CPump> PumpId { get; private set; }

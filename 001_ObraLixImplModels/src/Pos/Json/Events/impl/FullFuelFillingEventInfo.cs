@@ -47,7 +47,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl {
             }
             return NewInfo;
         }
-        public EventType EventType { get { return EventType.FULL_FUEL_FILLING; } }
+        public EventType EventType { get { return EventType.FullFuelFilling; } }
         public Id<CFuelTank> TankId { get; private set; }
         public Id<CFuelKind> FuelId { get; private set; }
         public Id<CPump> PumpId { get; private set; }

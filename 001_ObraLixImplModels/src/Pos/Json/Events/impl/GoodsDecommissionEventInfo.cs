@@ -39,7 +39,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl {
             }
             return NewInfo;
         }
-        public EventType EventType { get { return EventType.GOODS_DECOMMISSION; } }
+        public EventType EventType { get { return EventType.GoodsDecomission; } }
         public Id<CDocument> ServerDocumentId { get; private set; }
         public string ActNumber { get; private set; }
         public string ActDate { get; private set; }

@@ -60,7 +60,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.ET_GOODS_INCOME;
+                return EventType.GoodsIncome;
             }
         }
 

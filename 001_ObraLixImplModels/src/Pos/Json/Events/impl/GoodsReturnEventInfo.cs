@@ -58,7 +58,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.ET_GOODS_RETURN;
+                return EventType.Return;
             }
         }
 

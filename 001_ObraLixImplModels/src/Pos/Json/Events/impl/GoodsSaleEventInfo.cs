@@ -53,7 +53,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.ET_GOODS_SALE;
+                return EventType.GoodsSale;
             }
         }
 

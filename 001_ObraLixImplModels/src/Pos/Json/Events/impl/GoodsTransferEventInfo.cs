@@ -59,7 +59,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.ET_GOODS_TRANSFER;
+                return EventType.GoodsTransfer;
             }
         }
 

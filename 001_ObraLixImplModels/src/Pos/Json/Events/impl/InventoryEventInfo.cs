@@ -54,7 +54,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.ET_INVENTORY;
+                return EventType.InventoryGoods;
             }
         }
 

@@ -141,7 +141,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.ET_LEVELMETER;
+                return EventType.dbevent_ET_LM;
             }
         }
 

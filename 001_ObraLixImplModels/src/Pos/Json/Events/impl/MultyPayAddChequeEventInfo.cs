@@ -68,7 +68,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.ET_MULTYPAY_ADD_CHEQUE;
+                return EventType.MultyPayAddCheque;
             }
         }
 

@@ -67,7 +67,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.ET_MULTYPAY_FISCAL_CHEQUE;
+                return EventType.MultyPayFiscalCheque;
             }
         }
 

@@ -61,7 +61,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.MultyPayStornoCheque;
+                return EventType.StornoMultyPayCheque;
             }
         }
 

@@ -35,7 +35,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.NozzleBindingsChangedEvent;
+                return EventType.NozzleBindingsChanged;
             }
         }
 

@@ -36,7 +36,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             get
             {
-                return EventType.NozzleStateCorrectionEvent;
+                return EventType.NozzleStateCorrection;
             }
         }
 

@@ -19,7 +19,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
     {
         public EventType EventType
         {
-            get { return EventType.FiscalCheque_Return; }
+            get { return EventType.ReturnFiscalCheque; }
         }
         public Id<CFiscalReg> FiscalRegId { get; private set; }
         public bool Cash { get; private set; }

@@ -24,7 +24,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         public EventType EventType
         {
-            get { return EventType.FiscalCheque_Sale; }
+            get { return EventType.SaleFiscalCheque; }
         }
         public Id<CBasket> Basket { get; private set; }
         public Id<CFiscalReg> FiscalRegId { get; private set; }

@@ -18,7 +18,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
     {
         public EventType EventType
         {
-            get { return EventType.NonfiscalCheque_Sale; }
+            get { return EventType.SaleNonFiscalCheque; }
         }
         public Id<CFiscalReg> FiscalRegId { get; private set; }
         public int DocumentNumber { get; private set; }

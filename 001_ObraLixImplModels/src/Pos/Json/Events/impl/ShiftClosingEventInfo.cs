@@ -18,7 +18,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
     {
         public EventType EventType
         {
-            get { return EventType.Shift_Closing; }
+            get { return EventType.ShiftClosing; }
         }
         public List<ITankStateSubEventInfo> Tanks { get; private set; }
         public List<INozzleStateSubEventInfo> Nozzles { get; private set; }

@@ -13,7 +13,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
     {
         public EventType EventType
         {
-            get { return EventType.Shift_In; }
+            get { return EventType.dbevent_ET_USI; }
         }
 
         /// <summary>

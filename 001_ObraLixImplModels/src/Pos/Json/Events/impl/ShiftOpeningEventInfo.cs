@@ -24,7 +24,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
 
         public EventType EventType
         {
-            get { return EventType.Shift_Opening; }
+            get { return EventType.ShiftOpening; }
         }
         public List<ITankStateSubEventInfo> Tanks { get; private set; }
         public List<INozzleStateSubEventInfo> Nozzles { get; private set; }

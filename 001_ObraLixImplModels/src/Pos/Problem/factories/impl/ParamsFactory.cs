@@ -10,58 +10,58 @@ namespace ObraLixImpl.Models.Pos.Problem.factories.impl {
     public class ParamsFactory : IParamsFactory {
         public IParams Create(TProblemKinds ProblemKind, Id<CMisc> ProblemId, IGkSalesProblemManager GkSalesProblemManager) {
             switch (ProblemKind) {
-            case TProblemKinds.ProblemActiveBasket:
+            case TProblemKinds.PKActiveBasket:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemActiveBasketParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.PROBLEM_FUEL_OVERFILL:
+            case TProblemKinds.PKFuelOverfill:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelOverfillParams(ProblemId, GkSalesProblemManager);
 
-            case TProblemKinds.PROBLEM_FUEL_PRICE_ABSENT:
+            case TProblemKinds.PKFuelPriceAbsent:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelPriceAbsentParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.ProblemFuelTankIncoming:
+            case TProblemKinds.PKFuelTankIncoming:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelTankIncomingParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.ProblemFuelTankLowLevel:
+            case TProblemKinds.PKFuelTankLowLevel:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelTankLowLevelParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.ProblemUserNotInShift:
+            case TProblemKinds.PKUserNotInShift:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUserNotInShiftParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.PROBLEM_FUEL_TANK_GRAD_TBL_ABSENT:
+            case TProblemKinds.PKFuelTankGradTblAbsent:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelTankGradTblAbsentParams(ProblemId, GkSalesProblemManager);
 
-            case TProblemKinds.ProblemFuelPumpError:
+            case TProblemKinds.PKFuelPumpError:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelPumpErrorParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.PROBLEM_FUEL_PUMP_FILLING:
+            case TProblemKinds.PKFuelPumpFilling:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelPumpFillingParams(ProblemId, GkSalesProblemManager);
             case TProblemKinds.ProblemFiscalRegError:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFiscalRegErrorParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.ProblemFiscalRegShiftOpen:
+            case TProblemKinds.PKFiscalRegShiftOpen:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFiscalRegShiftOpenParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.ProblemBankCardTerminalShiftOpen:
+            case TProblemKinds.PKBankCardTerminalShiftOpen:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemBankCardTerminalShiftOpenParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.PROBLEM_FUEL_TANKS_DIFF:
+            case TProblemKinds.PKFuelTanksDiff:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelTanksDiffParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.ProblemFuelCountersDiff:
+            case TProblemKinds.PKFuelCountersDiff:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelCountersDiffParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.ProblemFiscalRegsDiff:
+            case TProblemKinds.PKFiscalRegsDiff:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFiscalRegsDiffParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.UncompleteFuelIncomeDecome:
+            case TProblemKinds.PKUncompleteFuelIncomeDecome:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteFuelIncomeDecomeParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.UncompleteDocFuelPrice:
+            case TProblemKinds.PKUncompleteDocFuelPrice:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocFuelPriceParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.UncompleteDocTanks:
+            case TProblemKinds.PKUncompleteDocTanks:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocTanksParams(ProblemId, GkSalesProblemManager);
             case TProblemKinds.UncompleteDocCounters:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocCountersParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.UncompleteDocLocalCards:
+            case TProblemKinds.PKUncompleteDocLocalCards:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocLocalCardsParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.UncompleteDocGoods:
+            case TProblemKinds.PKUncompleteDocGoods:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocGoodsParams(ProblemId, GkSalesProblemManager);
             case TProblemKinds.ProblemBoardAbsence:
             case TProblemKinds.ReplacedItems:
             case TProblemKinds.RUN_AWAY_TANK:
             case TProblemKinds.PROBLEM_KINDS_COUNT:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.NullParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.ProblemActiveGoodsReturn:
+            case TProblemKinds.PKActiveGoodsReturn:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemActiveGoodsReturnParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.PROBLEM_ACTIVE_FUEL_TEST_FILLING:
+            case TProblemKinds.PKActiveFuelTestFilling:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemActiveFuelTestFillingParams(ProblemId, GkSalesProblemManager);
             default:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.NullParams(ProblemId, GkSalesProblemManager);

@@ -192,7 +192,7 @@ namespace ObraLixImpl.Models.Pos.Problem.impl.Params
     public class ProblemUncompleteDocCountersParams : ParamsBase, IProblemUncompleteDocCountersParams
     {
         readonly ValidatableValue<Id<CDocument>> m_DocumentId = new ValidatableValue<Id<CDocument>>();
-        readonly ValidatableValue<TDocumentsKinds> m_DocumentKind = new ValidatableValue<TDocumentsKinds>() {Value = TDocumentsKinds.Счетчики};
+        readonly ValidatableValue<TDocumentsKinds> m_DocumentKind = new ValidatableValue<TDocumentsKinds>() {Value = TDocumentsKinds.gkdoc_FuelPumpCountersCorrection};
 
         public ProblemUncompleteDocCountersParams(Id<CMisc> Id, IGkSalesProblemManager ItemSource)
             : base(Id, ItemSource)
@@ -220,7 +220,7 @@ namespace ObraLixImpl.Models.Pos.Problem.impl.Params
     public class ProblemUncompleteDocFuelPriceParams : ParamsBase, IProblemUncompleteDocFuelPriceParams
     {
         readonly ValidatableValue<Id<CDocument>> m_DocumentId = new ValidatableValue<Id<CDocument>>();
-        readonly ValidatableValue<TDocumentsKinds> m_DocumentKind = new ValidatableValue<TDocumentsKinds>() {Value = TDocumentsKinds.Цены};
+        readonly ValidatableValue<TDocumentsKinds> m_DocumentKind = new ValidatableValue<TDocumentsKinds>() {Value = TDocumentsKinds.gkdoc_FuelPrices};
 
         public ProblemUncompleteDocFuelPriceParams(Id<CMisc> Id, IGkSalesProblemManager ItemSource)
             : base(Id, ItemSource)
@@ -306,7 +306,7 @@ namespace ObraLixImpl.Models.Pos.Problem.impl.Params
     public class ProblemUncompleteDocTanksParams : ParamsBase, IProblemUncompleteDocTanksParams
     {
         readonly ValidatableValue<Id<CDocument>> m_DocumentId = new ValidatableValue<Id<CDocument>>();
-        readonly ValidatableValue<TDocumentsKinds> m_DocumentKind = new ValidatableValue<TDocumentsKinds>() { Value = TDocumentsKinds.ОстаткиВРезервуарах };
+        readonly ValidatableValue<TDocumentsKinds> m_DocumentKind = new ValidatableValue<TDocumentsKinds>() { Value = TDocumentsKinds.gkdoc_FuelTankCorrection };
 
         public ProblemUncompleteDocTanksParams(Id<CMisc> Id, IGkSalesProblemManager ItemSource)
             : base(Id, ItemSource)
@@ -334,7 +334,7 @@ namespace ObraLixImpl.Models.Pos.Problem.impl.Params
     public class ProblemUncompleteFuelIncomeDecomeParams : ParamsBase, IProblemUncompleteFuelIncomeDecomeParams
     {
         readonly ValidatableValue<Id<CDocument>> m_DocumentId = new ValidatableValue<Id<CDocument>>();
-        readonly ValidatableValue<TDocumentsKinds> m_DocumentKind = new ValidatableValue<TDocumentsKinds>() { Value = TDocumentsKinds.Decomes };
+        readonly ValidatableValue<TDocumentsKinds> m_DocumentKind = new ValidatableValue<TDocumentsKinds>() { Value = TDocumentsKinds.gkdoc_FuelDecome };
 
         public ProblemUncompleteFuelIncomeDecomeParams(Id<CMisc> Id, IGkSalesProblemManager ItemSource)
             : base(Id, ItemSource)

@@ -230,7 +230,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl
 				UpdateSolroZoCardsNeedPinCodeParams(GkBasketNotification);
 				break;
 
-			case BasketNotificationKinds.SolroZoCardsBonus:
+			case BasketNotificationKinds.SolroZoCardsBonusParams:
 				UpdateSolroZoCardsBonusParams(GkBasketNotification);
 				break;
 
@@ -366,7 +366,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl
 				UpdatePetrolPlusOperationResultParams(GkBasketNotification);
 				break;
 
-			case BasketNotificationKinds.StornoChequePayment:
+			case BasketNotificationKinds.StornoChequePaymentParams:
 				UpdateStornoChequePaymentParams(GkBasketNotification);
 				break;
 

@@ -10,6 +10,9 @@ namespace ObraLix.Models.Configuration.FuelPump.Params
         Undefined,
         Standard664,
         Extended886,
+        // Names the ObraLix model callers use.
+        NotVer890 = 3,
+        Ver890 = 4,
     }
 
     public interface IWayneParams : IParams, IUpdatableModel<CPump>

@@ -1,7 +1,7 @@
 
 namespace ObraLix.Models.Pos.Json.Events
 {
-    public interface IFuelIncomeRemoveEventInfo
+    public interface IFuelIncomeRemoveEventInfo : IJsonEventInfo
     {
     }
 }

@@ -1,7 +1,7 @@
 
 namespace ObraLix.Models.Pos.Json.Events
 {
-    public interface IShutdownEventInfo
+    public interface IShutdownEventInfo : IJsonEventInfo
     {
     }
 }

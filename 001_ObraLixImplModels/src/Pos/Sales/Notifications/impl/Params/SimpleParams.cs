@@ -57,10 +57,10 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
 		{
 			GkBasketNotification.GetNotificationKind(m_NotificationKind);
 			GkBasketNotification.GetMessageCode(m_MessageCode);
-			m_IsWarning.Value = m_NotificationKind.GetVal() == BasketNotificationKinds.Warning;
-			m_IsError.Value = m_NotificationKind.GetVal() == BasketNotificationKinds.Error;
-			m_IsQuestion.Value = m_NotificationKind.GetVal() == BasketNotificationKinds.Question;
-			m_IsConfirmation.Value = m_NotificationKind.GetVal() == BasketNotificationKinds.Confirmation;
+			m_IsWarning.Value = m_NotificationKind.GetVal() == BasketNotificationKinds.MessageWarning;
+			m_IsError.Value = m_NotificationKind.GetVal() == BasketNotificationKinds.MessageError;
+			m_IsQuestion.Value = m_NotificationKind.GetVal() == BasketNotificationKinds.MessageQuestion;
+			m_IsConfirmation.Value = m_NotificationKind.GetVal() == BasketNotificationKinds.MessageConfirmation;
 			UpdateSpecificData(GkBasketNotification);
 		}
 		

@@ -90,19 +90,19 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params {
       NgcParams.GetCardNumber(m_CardNumber);
       NgcParams.GetCardType(m_CardType);
 
-      var Kind = ObraLix.Models.Pos.Sales.Notifications.Params.PurchaseOperationKind.None;
+      var Kind = ObraLix.Models.Pos.Sales.Notifications.Params.PurchaseOperationKind.Unknown;
 
       switch (m_NotificationKind.GetVal()) {
         case BasketNotificationKinds.NGC_PURCHASES_OPPER_PREP_PROG:
-          Kind = ObraLix.Models.Pos.Sales.Notifications.Params.PurchaseOperationKind.Prepare;
+          Kind = ObraLix.Models.Pos.Sales.Notifications.Params.PurchaseOperationKind.Reserve;
           break;
 
         case BasketNotificationKinds.NGC_PURCHASES_OPPER_COMMIT_PROG:
-          Kind = ObraLix.Models.Pos.Sales.Notifications.Params.PurchaseOperationKind.Commit;
+          Kind = ObraLix.Models.Pos.Sales.Notifications.Params.PurchaseOperationKind.Selling;
           break;
 
         case BasketNotificationKinds.NGC_PURCHASES_OPPER_CANCEL_PROG:
-          Kind = ObraLix.Models.Pos.Sales.Notifications.Params.PurchaseOperationKind.Cancel;
+          Kind = ObraLix.Models.Pos.Sales.Notifications.Params.PurchaseOperationKind.Revert;
           break;
       }
 

@@ -28,11 +28,11 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Country
             var currItem = ItemSource.GetCatalogItemById(Id) as IGkCountry;
             switch (UpdateData.DeviceListKind)
             {
-                case VelveTo.Common.GkObjectKind.CountryAlpha2:
+                case VelveTo.DeviceListUpdateKind.GOODS_DESCRIPTION_DOCUMENT_ITEM_NUM:
                     currItem.GetNum(m_Code);
                     currItem.GetCanRemove(m_CanRemove);
                     break;
-                case VelveTo.Common.GkObjectKind.CountryAlpha3:
+                case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_NAME:
                     currItem.GetName(m_Name);
                     break;
                 default:

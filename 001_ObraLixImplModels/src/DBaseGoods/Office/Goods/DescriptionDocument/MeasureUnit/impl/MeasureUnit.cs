@@ -48,12 +48,12 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Measure
 
             switch (UpdateData.DeviceListKind)
             {
-            case DeviceDataItemKind.Number:
+            case VelveTo.DeviceListUpdateKind.GOODS_DESCRIPTION_DOCUMENT_ITEM_NUM:
                 {
                     item.GetNum(m_Code);
                     break;
                 }
-            case DeviceDataItemKind.Name:
+            case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_NAME:
                 {
                     item.GetName(m_Name);
                     break;

@@ -171,7 +171,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
             }
             m_AlarmState.Value = HaveWarning
                 ? AlarmStates.Warning
-                : AlarmStates.Normal;
+                : AlarmStates.NoProblems;
         }
 
         protected void UpdateItemList(TGkDocument Document, ItemsListChangedData UpdateData)
@@ -389,7 +389,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
         {
             if (Alarms.Count == 0)
             {
-                m_AlarmState.Value = AlarmStates.Normal;
+                m_AlarmState.Value = AlarmStates.NoProblems;
                 return;
             }
             foreach (var Alarm in Alarms)

@@ -84,7 +84,7 @@
 
             public override DocumentNameEnum DocumentTypeName
             {
-                get { return DocumentNameEnum.Inventory; }
+                get { return DocumentNameEnum.Invent; }
             }
 
             #endregion
@@ -106,15 +106,15 @@
                 var document = ItemSource.GetListItemById(Id) as IGkInventDocument;
                 switch (UpdateData.DeviceListKind)
                 {
-                    case GoodDocumentListKindEnum.DocumentHeader:
+                    case VelveTo.DeviceListKind.Document:
                         UpdateGoodsDocumentHeader(document);
                         break;
-                    case GoodDocumentListKindEnum.Items:
+                    case VelveTo.DeviceListKind.RowsList:
                         UpdateItemList(document, UpdateData);
                         UpdateFields(document);
                         UpdateTsdSendEn(document);
                         break;
-                    case GoodDocumentListKindEnum.DocumentData:
+                    case VelveTo.DeviceListKind.DocumentData:
                         UpdateGoodsDocumentData(document);
                         UpdateFields(document);
                         UpdateTsdSendEn(document);

@@ -83,13 +83,13 @@
 
                 switch (UpdateData.DeviceListKind)
                 {
-                    case GoodDocumentListKindEnum.ItemAlarms:
+                    case VelveTo.DeviceListKind.IncPercentRow:
                         UpdateAlarms(item);
                         break;
-                    case GoodDocumentListKindEnum.GoodId:
+                    case VelveTo.DeviceListKind.ArticleRow:
                         item.GetGoodsArticle(m_GoodArticle);
                         break;
-                    case GoodDocumentListKindEnum.ItemData:
+                    case VelveTo.DeviceListKind.AmountRow:
                         UpdateAll(item);
                         break;
                 }

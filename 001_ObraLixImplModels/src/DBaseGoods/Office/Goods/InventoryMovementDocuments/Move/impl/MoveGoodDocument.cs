@@ -47,7 +47,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
 		public ISum RetailSum => m_RetailSum;
 
-		public override DocumentNameEnum DocumentTypeName => DocumentNameEnum.Shipping;
+		public override DocumentNameEnum DocumentTypeName => DocumentNameEnum.Move;
 
 		protected override void UpdateDocument(IGkTransferDocumentManager ItemSource)
 		{
@@ -61,14 +61,14 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
 			switch (UpdateData.DeviceListKind)
 			{
-				case DEVICELISTKIND.DL_KIND_GOODSDOCLIST_HEADER:
+				case VelveTo.DeviceListKind.Document:
 					UpdateGoodsDocumentHeader(gkDoc);
 				break;
-				case DEVICELISTKIND.DL_KIND_GOODSDOCLIST_REFRESH:
+				case VelveTo.DeviceListKind.RowsList:
 					UpdateItemList(gkDoc, UpdateData);
 					UpdateFields(gkDoc);
 				break;
-				case DEVICELISTKIND.DL_KIND_GOODSDOCLIST_DETAILS:
+				case VelveTo.DeviceListKind.DocumentData:
 					UpdateGoodsDocumentData(gkDoc);
 					UpdateFields(gkDoc);
 				break;

@@ -65,18 +65,18 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
 			switch (UpdateData.DeviceListKind)
 			{
-				case DEVICELISTKIND.DL_KIND_GOODSDOCITEMLIST_ALARM:
+				case VelveTo.DeviceListKind.IncPercentRow:
 					UpdateAlarms(gkItem);
 					break;
-				case DEVICELISTKIND.DL_KIND_GOODSDOCITEMLIST_ARTICLE:
+				case VelveTo.DeviceListKind.ArticleRow:
 					gkItem.GetGoodsArticle(m_GoodArticle);
 					break;
-				case DEVICELISTKIND.DL_KIND_GOODSDOCITEMLIST_NUMERIC:
+				case VelveTo.DeviceListKind.AmountRow:
 					UpdateAll(gkItem);
 
 					break;
-				case DEVICELISTKIND.DL_KIND_GOODSDOCITEMLIST_REFRESH:
-				case DEVICELISTKIND.DL_KIND_GOODSDOCITEMLIST_DETAILS:
+				case VelveTo.DeviceListKind.BPriceRow:
+				case VelveTo.DeviceListKind.IPriceRow:
 					break;
 				default:
 					break;

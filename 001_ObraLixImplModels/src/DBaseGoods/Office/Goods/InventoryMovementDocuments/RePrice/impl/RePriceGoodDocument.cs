@@ -44,7 +44,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
 		public IValidatableValue<DateTime?> OrderDate => m_OrderDate;
 
-		public override DocumentNameEnum DocumentTypeName => DocumentNameEnum.ReprisePriceList;
+		public override DocumentNameEnum DocumentTypeName => DocumentNameEnum.Reprice;
 
 		protected override void UpdateDocument(IGkRepriceDocumentManager ItemSource)
 		{
@@ -58,14 +58,14 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
 			switch (UpdateData.DeviceListKind)
 			{
-				case DEVICELISTKIND.DL_KIND_GOODSVIEW_HEADER:
+				case VelveTo.DeviceListKind.Document:
 					UpdateGoodsDocumentHeader(gkDoc);
 					break;
-				case DEVICELISTKIND.DL_KIND_GOODSVIEW_REFRESH:
+				case VelveTo.DeviceListKind.RowsList:
 					UpdateItemList(gkDoc, UpdateData);
 					UpdateFields(gkDoc);
 					break;
-				case DEVICELISTKIND.DL_KIND_GOODSVIEW_DETAILS:
+				case VelveTo.DeviceListKind.DocumentData:
 					UpdateGoodsDocumentData(gkDoc);
 					UpdateFields(gkDoc);
 					break;

@@ -105,16 +105,16 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
             switch (UpdateData.DeviceListKind)
             {
-                case (int)OfficeGoodsRepriceDocumentListDeviceKindEnum.DeviceKind:
+                case VelveTo.DeviceListKind.IncPercentRow:
                     UpdateAlarms(gkDocumentItem);
                     break;
 
-                case (int)OfficeGoodsRepriceDocumentListDeviceKindEnum.Nums:
+                case VelveTo.DeviceListKind.ArticleRow:
 
                     gkDocumentItem.GetGoodsArticle(m_GoodArticle);
                     break;
 
-                case (int)OfficeGoodsRepriceDocumentListDeviceKindEnum.OfficeGoodData:
+                case VelveTo.DeviceListKind.AmountRow:
 
                     UpdateAll(gkDocumentItem);
                     break;

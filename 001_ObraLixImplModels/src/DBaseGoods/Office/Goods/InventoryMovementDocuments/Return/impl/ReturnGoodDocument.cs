@@ -61,7 +61,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
         public override DocumentNameEnum DocumentTypeName
         {
-            get { return DocumentNameEnum.GkReturnDocument; }
+            get { return DocumentNameEnum.Return; }
         }
 
         protected override void UpdateDocument(IGkReturnDocumentManager ItemSource)
@@ -76,14 +76,14 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
             var gkDocument = ItemSource.GetListItemById(Id) as IGkReturnDocument;
             switch (UpdateData.DeviceListKind)
             {
-                case (int)OfficeGoodsDocumentListDeviceKindEnum.DocumentFields:
+                case VelveTo.DeviceListKind.Document:
                     UpdateGoodsDocumentHeader(gkDocument);
                     break;
-                case (int)OfficeGoodsDocumentListDeviceKindEnum.Payable:
+                case VelveTo.DeviceListKind.RowsList:
                     UpdateItemList(gkDocument, UpdateData);
                     UpdateFields(gkDocument);
                     break;
-                case (int)OfficeGoodsDocumentListDeviceKindEnum.GoodsDocumentData:
+                case VelveTo.DeviceListKind.DocumentData:
                     UpdateGoodsDocumentData(gkDocument);
                     UpdateFields(gkDocument);
                     break;

@@ -74,15 +74,15 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
             switch (UpdateData.DeviceListKind)
             {
-                case (int)OfficeGoodsDocumentListDeviceKindEnum.DeviceKind:
+                case VelveTo.DeviceListKind.IncPercentRow:
                     UpdateAlarms(gkDocumentItem);
                     break;
 
-                case (int)OfficeGoodsDocumentListDeviceKindEnum.Nums:
+                case VelveTo.DeviceListKind.ArticleRow:
                     gkDocumentItem.GetGoodsArticle(m_GoodArticle);
                     break;
 
-                case (int)OfficeGoodsDocumentListDeviceKindEnum.OfficeGoodData:
+                case VelveTo.DeviceListKind.AmountRow:
 
                     UpdateAll(gkDocumentItem);
                     break;

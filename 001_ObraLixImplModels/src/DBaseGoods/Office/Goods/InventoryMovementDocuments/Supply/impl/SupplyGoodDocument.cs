@@ -128,7 +128,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
     /// </summary>
     public override DocumentNameEnum DocumentTypeName
     {
-      get { return DocumentNameEnum.SupplyDocName; }
+      get { return DocumentNameEnum.Supply; }
     }
 
     /// <summary>

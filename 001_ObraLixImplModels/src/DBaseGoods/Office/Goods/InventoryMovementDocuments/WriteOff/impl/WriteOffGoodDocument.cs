@@ -49,7 +49,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
 		public override DocumentNameEnum DocumentTypeName
 		{
-			get { return DocumentNameEnum.WriteOffGoodsDocument; }
+			get { return DocumentNameEnum.Writeoff; }
 		}
 
 		protected override void UpdateDocument(IGkDecomeDocumentManager ItemSource)
@@ -61,18 +61,18 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 		protected override void UpdateDocument(IGkDecomeDocumentManager ItemSource, ItemsListChangedData UpdateData)
 		{
 			var document = ItemSource.GetListItemById(Id) as IGkDecomeDocument;
-			switch ((EDeviceListKind)UpdateData.DeviceListKind)
+			switch (UpdateData.DeviceListKind)
 			{
-				case EDeviceListKind.Header:
+				case VelveTo.DeviceListKind.Document:
 					UpdateGoodsDocumentHeader(document);
 					break;
 
-				case EDeviceListKind.List:
+				case VelveTo.DeviceListKind.RowsList:
 					UpdateItemList(document, UpdateData);
 					UpdateFields(document);
 					break;
 
-				case EDeviceListKind.Data:
+				case VelveTo.DeviceListKind.DocumentData:
 					UpdateGoodsDocumentData(document);
 					UpdateFields(document);
 					break;

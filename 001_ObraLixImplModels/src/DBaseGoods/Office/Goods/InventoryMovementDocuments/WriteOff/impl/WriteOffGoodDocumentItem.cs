@@ -62,17 +62,17 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 		protected override void UpdateData(IGkDecomeDocument ItemSource, ItemsListChangedData UpdateData)
 		{
 			var data = ItemSource.GetDocumentItemById(Id) as IGkDecomeDocumentItem;
-			switch ((EDocumentItemKind) UpdateData.DeviceListKind)
+			switch (UpdateData.DeviceListKind)
 			{
-				case EDocumentItemKind.Barcode:
+				case VelveTo.DeviceListKind.IncPercentRow:
 					UpdateAlarms(data);
 					break;
 
-				case EDocumentItemKind.Node:
+				case VelveTo.DeviceListKind.ArticleRow:
 					data.GetGoodsArticle(m_GoodArticle);
 					break;
 
-				case EDocumentItemKind.ActualQuantity:
+				case VelveTo.DeviceListKind.AmountRow:
 					UpdateAll(data);
 					break;
 			}
