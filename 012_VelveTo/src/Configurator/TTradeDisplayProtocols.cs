@@ -8,6 +8,5 @@ namespace VelveTo.Configurator
 		,TDPUnknown = 0,
 		// Names the ObraLix callers use.
 		Atol = 1000,
-		Epson = TDPEpson,
 	}
 }

@@ -42,7 +42,6 @@ namespace VelveTo.SalesManager.FuelManager {
         Calling = 1000,
         None = 1001,
         NozzleTearOff = 1002,
-        Fueling = Filling,
         // Names the ObraLix model callers use.
         Accept = 1004,
         ConnectError = 1005,

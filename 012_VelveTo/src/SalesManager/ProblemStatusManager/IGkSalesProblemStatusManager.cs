@@ -62,10 +62,8 @@ namespace VelveTo.SalesManager.ProblemStatusManager
         PkTimeOut = 1018,
         PkUncompleteTrans = 1019,
         WorkMode = 1020,
-        ProblemFiscalRegError = PKFiscalRegError,
         FUEL_PUMP_BLOCKED = 1000,
         FUEL_TANK_HIGH_LEVEL = 1001,
-        UncompleteDocCounters = PKUncompleteDocCounters,
         // Names the ObraLix model callers use.
         DocumentsAreNotImplemented = 1022,
         DurationFuelFlow = 1023,

@@ -16,7 +16,7 @@ namespace ObraLixImpl.Models.Configuration.TradeDisplay.factories
         {
             switch ( Protocol )
             {
-                case TTradeDisplayProtocols.Epson:
+                case TTradeDisplayProtocols.TDPEpson:
                 {
                     return new EpsonParams( TradeDisplayId, GkTradeDisplayConfigurator );
                 }

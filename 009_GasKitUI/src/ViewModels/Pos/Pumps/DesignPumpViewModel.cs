@@ -31,7 +31,7 @@ namespace GasKitUI.ViewModels.Pos.Pumps
       DisplayVolume = new DummyValue<double?>(50);
       DisplayPrice = new DummyValue<double?>(26.5);
       DisplaySum = new DummyValue<double?>(DisplayVolume.Value * DisplayPrice.Value);
-      DisplayStatus = new DummyValue<PumpStates?>(PumpStates.Fueling);
+      DisplayStatus = new DummyValue<PumpStates?>(PumpStates.Filling);
       IsLocked = false;
       IsInUse = new DummyValue<bool?>(true);
       IsAvailable = false;

@@ -30,7 +30,7 @@ namespace ObraLixImpl.Models.Pos.Problem.factories.impl {
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelPumpErrorParams(ProblemId, GkSalesProblemManager);
             case TProblemKinds.PKFuelPumpFilling:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFuelPumpFillingParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.ProblemFiscalRegError:
+            case TProblemKinds.PKFiscalRegError:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFiscalRegErrorParams(ProblemId, GkSalesProblemManager);
             case TProblemKinds.PKFiscalRegShiftOpen:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemFiscalRegShiftOpenParams(ProblemId, GkSalesProblemManager);
@@ -48,7 +48,7 @@ namespace ObraLixImpl.Models.Pos.Problem.factories.impl {
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocFuelPriceParams(ProblemId, GkSalesProblemManager);
             case TProblemKinds.PKUncompleteDocTanks:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocTanksParams(ProblemId, GkSalesProblemManager);
-            case TProblemKinds.UncompleteDocCounters:
+            case TProblemKinds.PKUncompleteDocCounters:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocCountersParams(ProblemId, GkSalesProblemManager);
             case TProblemKinds.PKUncompleteDocLocalCards:
                 return new ObraLixImpl.Models.Pos.Problem.impl.Params.ProblemUncompleteDocLocalCardsParams(ProblemId, GkSalesProblemManager);
