@@ -27,10 +27,12 @@ namespace VelveTo
     public const int OFFICE_GOODS_LIST_FORCEDMARKED = 18;
     public const int OFFICE_GOODS_LIST_WEIGHT_GOODS = 19;
     public const int OFFICE_GOODS_LIST_SELLITEMTYPE = 20;
+    /// <summary>The whole list of an inventory dictionary (CInventoryListManagerCli.DictionariesUpdated sends 1).</summary>
+    public const int ItemsList = 1;
   }
 
   /// <summary>
-  /// Kinds of the item changes of a goods description document (ItemsListChangedData.DeviceListKind).
+  /// Kinds of the item changes of a description document (catalog) (ItemsListChangedData.DeviceListKind).
   /// </summary>
   public static class DeviceListUpdateKind
   {
@@ -51,5 +53,8 @@ namespace VelveTo
     public const int GOODS_DESCRIPTION_DOCUMENT_ITEM_OWNER_CODE = 15;
     public const int GOODS_DESCRIPTION_DOCUMENT_ITEM_KAZAKH_GTIN = 16;
     public const int GOODS_DESCRIPTION_DOCUMENT_ITEM_KAZAKH_NTIN = 17;
+    public const int CATALOG_DESCRIPTION_DOCUMENT_ITEM_ADDRESS = 18;
+    public const int CATALOG_DESCRIPTION_DOCUMENT_ITEM_DETAILS = 19;
+    public const int CATALOG_DESCRIPTION_DOCUMENT_ITEM_FULL_NAME = 20;
   }
 }

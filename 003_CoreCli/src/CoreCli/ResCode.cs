@@ -546,6 +546,7 @@ namespace CoreCli
         UnappliedChangesSessionInProgress = -482,
         CurrentUserMaintenanceRequired = -483,
         MaintenanceRequired = -484,
+        FuelKindIdRemovalInShiftIsNotAllowed = -485,
         cLogoutCanceled_1677852676 = 1677852676,
         cTrue_1661009921 = 1661009921,
         PackNotLoad_14 = -14,

@@ -108,6 +108,12 @@ namespace Catel.Data
             return RegisterProperty<TModel, TValue>(propertyExpression, (object)null, (model, e) => propertyChangedCallback(model));
         }
 
+        /// <summary>Registers a property of TModel by name; its default is TValue's default.</summary>
+        public static PropertyData RegisterProperty<TModel, TValue>(string name)
+        {
+            return new PropertyData(name, typeof(TValue), () => default(TValue), null, true, true, true);
+        }
+
         private static EventHandler<AdvancedPropertyChangedEventArgs> ToEventHandler<TModel>(Action<TModel, AdvancedPropertyChangedEventArgs> handler)
         {
             if (handler == null)

@@ -28,6 +28,8 @@ namespace VelveTo.Office.Goods.DescriptionDocuments
         IGkIdentifiable<CMisc> GetCatalogItemByIndex( uint Index );
         IGkIdentifiable<CMisc> GetCatalogItemById( Id<CMisc> Id );
         uint GetCatalogItemsCount();
+        // Признак текущего проекта справочника.
+        void GetIsCurrentProject( IUpdatableValue<bool?> Value );
     }
 
     // Список справочников.

@@ -11,6 +11,7 @@ namespace VelveTo.Office.Goods.InventoryList
     public interface IGkCountryList : IGkManager
     {
         IGkIdentifiable<COfficeCountry> GetListItemById(Id<COfficeCountry> Id);
+        IGkIdentifiable<COfficeCountry> GetListItemByIndex(UInt32 Index);
         UInt32 GetListItemsCount();
         Result CreateNewListItem(out Id<COfficeCountry> NewItemId);
         Result RemoveListItem(Id<COfficeCountry> Id);

@@ -11,6 +11,7 @@ namespace VelveTo.Office.Goods.InventoryList
     public interface IGkDepartmentList : IGkManager
     {
         IGkIdentifiable<CDepartment> GetListItemById(Id<CDepartment> Id);
+        IGkIdentifiable<CDepartment> GetListItemByIndex(UInt32 Index);
         UInt32 GetListItemsCount();
         Result CreateNewListItem(out Id<CDepartment> NewItemId);
         Result RemoveListItem(Id<CDepartment> Id);

@@ -11,6 +11,7 @@ namespace VelveTo.Office.Goods.InventoryList
     public interface IGkGoodList : IGkManager
     {
         IGkIdentifiable<CGoods> GetListItemById(Id<CGoods> Id);
+        IGkIdentifiable<CGoods> GetListItemByIndex(UInt32 Index);
         UInt32 GetListItemsCount();
         Result CreateNewListItem(out Id<CGoods> NewItemId);
         Result RemoveListItem(Id<CGoods> Id);

@@ -11,6 +11,7 @@ namespace VelveTo.Office.Goods.InventoryList
     public interface IGkMeasureUnitList : IGkManager
     {
         IGkIdentifiable<COfficeMeasureUnit> GetListItemById(Id<COfficeMeasureUnit> Id);
+        IGkIdentifiable<COfficeMeasureUnit> GetListItemByIndex(UInt32 Index);
         UInt32 GetListItemsCount();
         Result CreateNewListItem(out Id<COfficeMeasureUnit> NewItemId);
         Result RemoveListItem(Id<COfficeMeasureUnit> Id);

@@ -11,6 +11,7 @@ namespace VelveTo.Office.Goods.InventoryList
     public interface IGkNodeList : IGkManager
     {
         IGkIdentifiable<COfficeGoodsNode> GetListItemById(Id<COfficeGoodsNode> Id);
+        IGkIdentifiable<COfficeGoodsNode> GetListItemByIndex(UInt32 Index);
         UInt32 GetListItemsCount();
         Result CreateNewListItem(out Id<COfficeGoodsNode> NewItemId);
         Result RemoveListItem(Id<COfficeGoodsNode> Id);

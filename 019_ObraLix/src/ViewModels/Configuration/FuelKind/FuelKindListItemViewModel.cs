@@ -44,7 +44,7 @@ namespace ObraLix.ViewModels.Configuration.FuelKind
                 if (m_ShiftManager.IsShiftClosed != null && m_ShiftManager.IsShiftClosed.Value)
                     return Result.Ok;
                 if (m_ShiftManager.IsShiftOpened != null && m_ShiftManager.IsShiftOpened.Value)
-                    return CConfigurator.FuelKindIdRemovalInShiftIsNotAllowed.ToResult ();
+                    return ResCode.FuelKindIdRemovalInShiftIsNotAllowed;
             }
             return Result.Ok;
         }

@@ -78,8 +78,8 @@ namespace ObraLix.ViewModels.Configuration.UnitController
                 m_UnitController.UnitControllerKind,
                 Item => Item,
                 param => m_UnitController.SetUnitControllerKind(param),
-                Signature: "UnitController_SetUnitControllerKind")
-                .Async(Modif: LibCommonCs.Values.ValueEditor.factories.EditorAsyncMode.Both)
+                Tag: "UnitController_SetUnitControllerKind")
+                .Async(Mode: LibCommonCs.Values.ValueEditor.factories.EditorAsyncMode.Both)
                 .Build();
       } //выбор
 

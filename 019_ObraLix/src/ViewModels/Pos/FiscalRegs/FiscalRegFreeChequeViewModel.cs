@@ -204,7 +204,7 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs
 				}
 			}
 
-			return new FiscalRegChequeData( FiscalRegistry, ChequeSum.Data(), m_Screen.PayModeId.Value, m_Screen.TaxSectionNum.Value,
+			return new FiscalRegChequeData( FiscalRegistry, ChequeSum.Data().CastTo<ISum>(), m_Screen.PayModeId.Value, m_Screen.TaxSectionNum.Value,
 			                                TaxSystems.Selected, SellItemTypes.Selected, CardNumber.Value, PurchaseName.Value,
 			                                ChequeComment.Value, BarCode.Value, IkpuCode.Value, PackCode.Value, OwnerCode.Value, InnCode.Value );
 		}

@@ -204,8 +204,8 @@ namespace ObraLix.ViewModels.Pos.FuelMovement {
 					OnRemoveFuelDocumentExecute, "RemoveFuelDocument"
 					).CanExecute(OnRemoveFuelDocumentCanExecute,
 						(Param, Result) => OnForbiddenCommandExecuteWithParam(Param, Result, GkEvents.ItemManager_RemoveItem),
-						Depends().On((FuelMovementViewModel X) => X.FuelDocuments)
-							.On((FuelMovementViewModel X) => X.Selected)
+						Depends().On(this, X => X.FuelDocuments)
+							.On(this, X => X.Selected)
 					).WithStatus(Result => new MessageData<GkEvents>(SeverityLevels.Blocking, GkEvents.ItemManager_RemoveItem, Result)).WithConfirmation(UIMessages.ItemManager_RemoveItemConfirmation).Build());
 			RaisePropertyChanged(() => RemoveFuelDocument);
 
@@ -213,9 +213,9 @@ namespace ObraLix.ViewModels.Pos.FuelMovement {
 
 		private void UpdateOpenFuelDocumentDependencies() {
 			if (Selected == null)
-				OpenFuelDocument.UpdateCanExecuteDepends(Depends().On((FuelMovementViewModel X) => X.Selected));
+				OpenFuelDocument.UpdateCanExecuteDepends(Depends().On(this, X => X.Selected));
 			else
-				OpenFuelDocument.UpdateCanExecuteDepends(Depends().On((FuelMovementViewModel X) => X.Selected).On(Selected.CanView));
+				OpenFuelDocument.UpdateCanExecuteDepends(Depends().On(this, X => X.Selected).On(Selected.CanView));
 		}
 
 		private Result SaveCurrentAndOpenFuelDocument(IFuelDocumentData FuelDocumentData) {

@@ -68,7 +68,7 @@ namespace ObraLix.ViewModels.Pos.LegacySales
                                                                 OnSetPayModeExecute,
                                                                 "SetPayMode")
                                             .CanExecute(OnSetPayModeCanExecute, (Param, Res) => OnForbiddenCommandExecuteWithParam(Param, Res, GkEvents.LegacyPayMode_Set),
-                                                        this.Depends().On(x => x.SelectedPayMode)
+                                                        this.Depends().On(this, x => x.SelectedPayMode)
                                                             .On(m_LegacyPump.CanChangePayMode))
                                             .WithStatus(Result => new MessageData<GkEvents>(
                                                             SeverityLevels.Blocking,

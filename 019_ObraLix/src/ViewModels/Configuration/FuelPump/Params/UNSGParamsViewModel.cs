@@ -37,7 +37,7 @@ namespace ObraLix.ViewModels.Configuration.FuelPump.Params {
           IsGasCylinderFueling = ValueEditorFactory.Create(m_Params.IsGasCylinderFueling, (param) => m_Params.SetIsGasCylinderFueling(param), "UNSG_SetIsGasCylinderFueling").Async().Build();
           IsDoNotSendStartCmd = ValueEditorFactory.Create(m_Params.IsDoNotSendStartCmd, (param) => m_Params.SetIsDoNotSendStartCmd(param), "UNSG_SetIsDoNotSendStartCmd ").Async().Build();
           IsSynchNozzleWithWeightMachine= ValueEditorFactory.Create(m_Params.IsSynchNozzleWithWeightMachine, (param) => m_Params.SetIsSynchNozzleWithWeightMachine(param), "UNSG_SetIsSynchNozzleWithWeightMachine ").Async().Build();
-          IsValrerelWorkaround = ValueEditorFactory.Create(m_Params.IsValrerelWorkaround, (param) => m_Params.SetIsValrerelWorkaround(param), "UNSG_SetIsValrerelWorkaround ").Async().Build();
+          IsValrerelWorkaround = ValueEditorFactory.Create(m_Params.IsPanoilWorkaround, (param) => m_Params.SetIsPanoilWorkaround(param), "UNSG_SetIsValrerelWorkaround ").Async().Build();
       }
 
       #region IUNSGParams Members

@@ -60,7 +60,7 @@ namespace ObraLix.ViewModels.Configuration.User.PermittedWorkPlaces
 			RegisterDisposable(UserWorkPlaceHelper);
 
 			RegisterCommand((OpenAccessRoleEditor =
-			                 ItemEditorCommandFactory.Create(AccessRoleConfigurator,
+			                 ItemEditorCommandFactory.Create<IAccessRole, CAccessRole, IAccessRoleContent>(AccessRoleConfigurator,
 			                                                 Role => GasKitNavigation.Window.Cfg.AccessRole(Role),
 			                                                 "OpenAccessRoleEditor")
 			                 	.OpenItem(RoleContect => RoleContect.AccessRole)

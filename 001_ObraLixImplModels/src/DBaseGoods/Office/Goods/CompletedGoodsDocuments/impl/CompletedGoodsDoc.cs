@@ -53,7 +53,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.CompletedGoodsDocuments.imp
 
             switch (UpdateData.DeviceListKind)
             {
-                case gc.gcCompletedGoodsDocumentAllData:
+                case VelveTo.DeviceListKind.DocumentData:
                     {
                         UpdateHelper.Handle_gcCompletedGoodsDocumentAllData(this, CompletedDoc);
                     } break;
@@ -174,7 +174,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.CompletedGoodsDocuments.imp
 
                 StopWatch(DocToUpdate.m_Log, "Handle_gcCompletedGoodsDocumentAllData");
 
-                OnHandlerCalled(new UpdateKindEventArgs(gc.gcCompletedGoodsDocumentAllData));
+                OnHandlerCalled(new UpdateKindEventArgs(VelveTo.DeviceListKind.DocumentData));
             }
 
             private static void OnHandlerCalled(UpdateKindEventArgs E)

@@ -16,6 +16,11 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     // Members of CCountryDescriptionDocumentCli over its native object.
     partial class CCountryDescriptionDocumentCli
     {
+        public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
+        {
+            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentCountriesGetIsCurrentProject(GetNativeData(), GetId().Value));
+        }
+
         public override unsafe IGkIdentifiable<CMisc> GetCatalogItemByIndex(uint Index)
         {
             return GetCatalogItemById(new Id<CMisc>(Module1.DocumentCountriesGetCatalogItemIdByIndex(GetNativeData(), GetId().Value, Index)));

@@ -19,6 +19,11 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     // Members of CDepartmentDescriptionDocumentCli over its native object.
     partial class CDepartmentDescriptionDocumentCli
     {
+        public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
+        {
+            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentDepartmentsGetIsCurrentProject(GetNativeData(), GetId().Value));
+        }
+
         public virtual unsafe CoreCli.Result SetColor(Id<CDocument> DocumentId, Id<CMisc> Id, Color Value)
         {
             return new Result(Module1.DBaseDocDepartmentsSetColor(m_DepartmentCatalogManager.GetDBaseDocDepartmentsManager(), DocumentId.Value, Id.Value, UpdateHelper.ToArgb(Value)));

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using CoreCli;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
+using LibCoreCli;
 using VelveTo.Common;
 
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
@@ -35,5 +36,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
         public abstract IGkIdentifiable<CMisc> GetCatalogItemById(Id<CMisc> Id);
 
         public abstract uint GetCatalogItemsCount();
+
+        public abstract void GetIsCurrentProject(IUpdatableValue<bool?> Value);
     }
 }

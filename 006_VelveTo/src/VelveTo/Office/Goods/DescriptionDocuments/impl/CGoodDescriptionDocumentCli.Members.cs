@@ -18,6 +18,11 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     // Members of CGoodDescriptionDocumentCli over its native object.
     partial class CGoodDescriptionDocumentCli
     {
+        public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
+        {
+            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentGoodsListGetIsCurrentProject(GetNativeData(), GetId().Value));
+        }
+
         public virtual unsafe CoreCli.Result AddBarCode(Id<CDocument> DocumentId, Id<CMisc> Id, string BarCode)
         {
             return new Result(Module1.DBaseDocGoodsListAddBarCode(m_GoodCatalogManager.GetDBaseDocGoodsManager(), DocumentId.Value, Id.Value, BarCode));

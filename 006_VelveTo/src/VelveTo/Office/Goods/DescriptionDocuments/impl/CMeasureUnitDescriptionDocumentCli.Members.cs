@@ -16,6 +16,11 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     // Members of CMeasureUnitDescriptionDocumentCli over its native object.
     partial class CMeasureUnitDescriptionDocumentCli
     {
+        public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
+        {
+            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentUnitsGetIsCurrentProject(GetNativeData(), GetId().Value));
+        }
+
         public override unsafe IGkIdentifiable<CMisc> GetCatalogItemByIndex(uint Index)
         {
             return GetCatalogItemById(new Id<CMisc>(Module1.DocumentUnitsGetCatalogItemIdByIndex(GetNativeData(), GetId().Value, Index)));

@@ -17,6 +17,11 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     // Members of CStoreDescriptionDocumentCli over its native object.
     partial class CStoreDescriptionDocumentCli
     {
+        public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
+        {
+            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentNodesAzsGetIsCurrentProject(GetNativeData(), GetId().Value));
+        }
+
         public virtual unsafe Result SetAddress(Id<CDocument> DocumentId, Id<CMisc> Id, string Value)
         {
             return new Result(Module1.DBaseDocNodesAzsSetAddress(m_StoreCatalogManager.GetDBaseDocNodesAzsManager(), DocumentId.Value, Id.Value, Value));

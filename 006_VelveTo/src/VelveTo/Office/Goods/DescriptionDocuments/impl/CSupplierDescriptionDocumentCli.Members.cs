@@ -17,6 +17,11 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     // Members of CSupplierDescriptionDocumentCli over its native object.
     partial class CSupplierDescriptionDocumentCli
     {
+        public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
+        {
+            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentNodesSupplierGetIsCurrentProject(GetNativeData(), GetId().Value));
+        }
+
         public virtual unsafe Result SetAddress(Id<CDocument> DocumentId, Id<CMisc> Id, string Value)
         {
             return new Result(Module1.DBaseDocNodesSupplierSetAddress(m_SupplierCatalogManager.GetDBaseDocNodesSupplierManager(), DocumentId.Value, Id.Value, Value));

@@ -17,6 +17,11 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     // Members of CWarehouseDescriptionDocumentCli over its native object.
     partial class CWarehouseDescriptionDocumentCli
     {
+        public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
+        {
+            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentNodesWarehouseGetIsCurrentProject(GetNativeData(), GetId().Value));
+        }
+
         public virtual unsafe Result SetAddress(Id<CDocument> DocumentId, Id<CMisc> Id, string Value)
         {
             return new Result(Module1.DBaseDocNodesWarehouseSetAddress(m_WarehouseCatalogManager.GetDBaseDocNodesWarehouseManager(), DocumentId.Value, Id.Value, Value));

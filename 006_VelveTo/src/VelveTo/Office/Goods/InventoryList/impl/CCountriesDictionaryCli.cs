@@ -152,6 +152,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
         private bool GetIsUpdateModeFlag() => 
             this.m_InUpdateMode;
 
+        public virtual unsafe IGkIdentifiable<COfficeCountry> GetListItemByIndex(uint Index)
+        {
+            return this.GetListItemById(new Id<COfficeCountry>(Module1.DictCountriesGetListItemIdByIndex(this.m_Dictionary, Index)));
+        }
+
         public virtual IGkIdentifiable<COfficeCountry> GetListItemById(Id<COfficeCountry> Id)
         {
             if (!Id)

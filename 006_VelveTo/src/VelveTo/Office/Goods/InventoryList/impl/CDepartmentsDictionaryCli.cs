@@ -152,6 +152,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
         private bool GetIsUpdateModeFlag() => 
             this.m_InUpdateMode;
 
+        public virtual unsafe IGkIdentifiable<CDepartment> GetListItemByIndex(uint Index)
+        {
+            return this.GetListItemById(new Id<CDepartment>(Module1.DictDepartmentsGetListItemIdByIndex(this.m_Dictionary, Index)));
+        }
+
         public virtual IGkIdentifiable<CDepartment> GetListItemById(Id<CDepartment> Id)
         {
             if (!Id)

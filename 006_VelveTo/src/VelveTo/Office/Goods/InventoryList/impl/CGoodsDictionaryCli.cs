@@ -70,6 +70,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     public virtual void BeginUpdate() { m_InUpdateMode = true; }
     public virtual void EndUpdate() { m_InUpdateMode = false; }
 
+    public virtual IGkIdentifiable<CGoods> GetListItemByIndex(uint Index)
+    {
+      return GetListItemById(new Id<CGoods>(Module1.DictGoodsListGetListItemIdByIndex(m_Dictionary, Index)));
+    }
+
     public virtual IGkIdentifiable<CGoods> GetListItemById(Id<CGoods> Id)
     {
       if (!Id)

@@ -70,6 +70,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     public virtual void BeginUpdate() { m_InUpdateMode = true; }
     public virtual void EndUpdate() { m_InUpdateMode = false; }
 
+    public virtual IGkIdentifiable<COfficeMeasureUnit> GetListItemByIndex(uint Index)
+    {
+      return GetListItemById(new Id<COfficeMeasureUnit>(Module1.DictUnitsGetListItemIdByIndex(m_Dictionary, Index)));
+    }
+
     public virtual IGkIdentifiable<COfficeMeasureUnit> GetListItemById(Id<COfficeMeasureUnit> Id)
     {
       if (!Id)

@@ -70,6 +70,11 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     public virtual void BeginUpdate() { m_InUpdateMode = true; }
     public virtual void EndUpdate() { m_InUpdateMode = false; }
 
+    public virtual IGkIdentifiable<COfficeGoodsNode> GetListItemByIndex(uint Index)
+    {
+      return GetListItemById(new Id<COfficeGoodsNode>(Module1.DictNodesGetListItemIdByIndex(m_Dictionary, Index)));
+    }
+
     public virtual IGkIdentifiable<COfficeGoodsNode> GetListItemById(Id<COfficeGoodsNode> Id)
     {
       if (!Id)

@@ -16,6 +16,7 @@ namespace ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories
     {
         TBuilder OpenItem( IValue<Id<TId>> Id);
         TBuilder OpenItem(          Id<TId>  Id);
+        TBuilder AddItem();
         
 
         TBuilder OnItemAdded( Func<Id<TId>, Result> SetItemIdFunc );

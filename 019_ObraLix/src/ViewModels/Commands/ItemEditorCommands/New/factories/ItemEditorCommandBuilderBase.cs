@@ -75,6 +75,14 @@ namespace ObraLix.ViewModels.Commands.ItemEditorCommands.New.factories
             });
         }
 
+        /// <summary>
+        /// The command adds a new item and opens its editor: no existing item is opened.
+        /// </summary>
+        public TBuilder AddItem()
+        {
+            return SetOpenItem(() => { });
+        }
+
         protected TBuilder SetOpenItem(Action SetAction)
         {
             if (m_IsOpenItemAlreadySetted)

@@ -77,7 +77,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
                     NotificationId.GetVal(),
                     Buttons,
                     new OkCommandData(
-                        EnteredBonusAmount.Data(),
+                        EnteredBonusAmount.Data().CastTo<ISum>(),
                         MaxBonusCount.Data(),
                         EnteredPin.GetVal(),
                         RestAttempts.GetVal()));

@@ -89,6 +89,16 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.
             return Items.FirstOrDefault(t => t.Id == ItemId);
         }
 
+        public bool? GetIsCurrentProject()
+        {
+            var catalog = m_ItemSource.GetListItemById(Id) as TGkCatalog;
+            if (catalog == null)
+                return null;
+            var isCurrentProject = new UpdatableValue<bool?>();
+            catalog.GetIsCurrentProject(isCurrentProject);
+            return isCurrentProject.Value;
+        }
+
         private void UpdateCatalogBase(TGkCatalog Catalog)
         {
             m_Items.Clear();
@@ -119,8 +129,21 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common.
         }
         #endregion
         #region DocumentBase[TItemSource] Members
+        protected override void UpdateData(TGkCatalogManager ItemSource)
+        {
+            UpdateCatalog(ItemSource);
+        }
+
+        protected override void UpdateData(TGkCatalogManager ItemSource, ItemsListChangedData UpdateData)
+        {
+            UpdateCatalog(ItemSource, UpdateData);
+        }
+
         protected virtual void UpdateCatalog(TGkCatalogManager ItemSource)
         {
+            var catalog = ItemSource.GetListItemById(Id) as TGkCatalog;
+            if (catalog != null)
+                UpdateCatalogBase(catalog);
         }
 
         protected virtual void UpdateCatalog(TGkCatalogManager ItemSource, ItemsListChangedData UpdateData)

@@ -70,24 +70,24 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Store.i
 
             switch (UpdateData.DeviceListKind)
             {
-            case ItemsListChangedData.List.COfficeStore_Code:
+            case VelveTo.DeviceListUpdateKind.GOODS_DESCRIPTION_DOCUMENT_ITEM_NUM:
                 Data.GetNum(m_Code);
                 Data.GetCanRemove(m_CanRemove);
                 break;
 
-            case ItemsListChangedData.List.COfficeStore_Names:
+            case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_NAME:
                 Data.GetName(m_Name);
                 break;
 
-            case ItemsListChangedData.List.COfficeStore_Address:
+            case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_ADDRESS:
                 Data.GetAddress(m_Address);
                 break;
 
-            case ItemsListChangedData.List.COfficeStore_Comment:
+            case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_DETAILS:
                 Data.GetDetailes(m_Comment);
                 break;
 
-            case ItemsListChangedData.List.COfficeStore_Organisations:
+            case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_FULL_NAME:
                 Data.GetFullName(m_Organisations);
                 break;
             }

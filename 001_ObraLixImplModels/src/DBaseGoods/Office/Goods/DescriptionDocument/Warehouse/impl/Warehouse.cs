@@ -56,24 +56,24 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Warehou
 
             switch (UpdateData.DeviceListKind)
             {
-                case gc.gcWarehouseCatalog:
+                case VelveTo.DeviceListUpdateKind.GOODS_DESCRIPTION_DOCUMENT_ITEM_NUM:
                     {
                         GkWarehouse.GetNum(m_Code);
                         GkWarehouse.GetCanRemove(m_CanRemove);
                     } break;
-                case gc.gcWarehouse:
+                case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_NAME:
                     {
                         GkWarehouse.GetName(m_Name);
                     } break;
-                case gc.gcWarehouseAddress:
+                case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_ADDRESS:
                     {
                         GkWarehouse.GetAddress(m_Address);
                     } break;
-                case gc.gcWarehouseDetailes:
+                case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_DETAILS:
                     {
                         GkWarehouse.GetDetailes(m_Comment);
                     } break;
-                case gc.gcWarehouseCruFullName:
+                case VelveTo.DeviceListUpdateKind.CATALOG_DESCRIPTION_DOCUMENT_ITEM_FULL_NAME:
                     {
                         GkWarehouse.GetFullName(m_Organisations);
                     } break;

@@ -36,7 +36,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryList.Barcodes.impl
 
         private void UpdateItems(ItemsListChangedEventArgs ChangedEventArgs)
         {
-            if (ChangedEventArgs.Data.DeviceListKind != DeviceListType.IDL_API_ITEMS_LIST)
+            if (ChangedEventArgs.Data.DeviceListKind != VelveTo.DeviceListKind.ItemsList)
                 return;
             m_GkManager.BeginUpdate();
             Items.Clear();

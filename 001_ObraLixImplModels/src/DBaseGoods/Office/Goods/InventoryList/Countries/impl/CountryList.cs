@@ -41,7 +41,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryList.Countries.imp
 
         protected override void SyncItemsImpl(ItemsListChangedEventArgs ChangedEventArgs)
         {
-            if (ChangedEventArgs.Data.DeviceListKind == DeviceListType.IDL_API_ITEMS_LIST)
+            if (ChangedEventArgs.Data.DeviceListKind == VelveTo.DeviceListKind.ItemsList)
             {
                 Items.Clear();
                 for (uint i = 0, idsCount = GetItemsCount(); i < idsCount; i++)

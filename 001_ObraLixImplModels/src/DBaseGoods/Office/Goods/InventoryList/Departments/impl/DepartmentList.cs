@@ -64,7 +64,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryList.Departments.i
 
     protected override void SyncItemsImpl(ItemsListChangedEventArgs ChangedEventArgs)
     {
-      if (ChangedEventArgs.Data.DeviceListKind != EListMsgKind.LIST) return;
+      if (ChangedEventArgs.Data.DeviceListKind != VelveTo.DeviceListKind.ItemsList) return;
 
       Items.Clear();
 

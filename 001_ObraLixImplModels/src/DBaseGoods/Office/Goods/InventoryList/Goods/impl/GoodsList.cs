@@ -86,7 +86,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryList.Goods.impl
 
       switch (ChangedEventArgs.Data.DeviceListKind)
       {
-      case (TDeviceListKind.DeviceListKindAccumulation):
+      case (VelveTo.DeviceListKind.ItemsList):
         base.ItemsList.Clear();
 
         uint Length = this.GetItemsCount();

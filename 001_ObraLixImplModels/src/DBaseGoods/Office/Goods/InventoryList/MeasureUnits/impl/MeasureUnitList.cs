@@ -71,7 +71,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryList.MeasureUnits.
 
       switch (ChangedEventArgs.Data.DeviceListKind)
       {
-      case (TDeviceListKind.DeviceListKindAccumulation):
+      case (VelveTo.DeviceListKind.ItemsList):
         this.Items.Clear();
 
         uint Length = this.GetItemsCount();

@@ -74,7 +74,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryList.Nodes.impl
 
       switch (ChangedEventArgs.Data.DeviceListKind)
       {
-      case (TDeviceListKind.DeviceListKindAccumulation):
+      case (VelveTo.DeviceListKind.ItemsList):
         this.Items.Clear();
 
         uint Length = this.GetItemsCount();

@@ -241,6 +241,19 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
             }
         }
 
+        protected override void UpdateData(TGkDocumentManager ItemSource)
+        {
+            var Document = ItemSource.GetListItemById(Id) as TGkDocument;
+            if (Document != null)
+                UpdateDocumentBase(Document);
+            UpdateDocument(ItemSource);
+        }
+
+        protected override void UpdateData(TGkDocumentManager ItemSource, ItemsListChangedData UpdateData)
+        {
+            UpdateDocument(ItemSource, UpdateData);
+        }
+
         protected virtual void UpdateDocument(TGkDocumentManager ItemSource)
         {
         }

@@ -19,5 +19,6 @@ namespace ObraLix.Models.DBaseGoods.Office.Goods.DescriptionDocument.Common
     Result SetFilter(string FilterString);
     TItem FindItemByCode(Num<TId> ItemCode);
     TItem FindItemById(Id<CMisc> ItemId);
+    bool? GetIsCurrentProject();
     }
   }
