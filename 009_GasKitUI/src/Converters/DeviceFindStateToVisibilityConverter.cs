@@ -26,11 +26,11 @@ namespace GasKitUI.Converters
             var IsSearch = CastHelper.CastTo<bool>(Parameter);
             if (IsSearch)
             {
-                return Input == DeviceFindStateEnum.Searching ? Visibility.Visible : Visibility.Hidden;
+                return Input == DeviceFindStateEnum.FindingDevice ? Visibility.Visible : Visibility.Hidden;
             }
             else
             {
-                return (Input == DeviceFindStateEnum.Error || Input == DeviceFindStateEnum.ConnectDeviceAndSearchAgain)
+                return (Input == DeviceFindStateEnum.FindFailed || Input == DeviceFindStateEnum.FindWarning)
                     ? Visibility.Visible
                     : Visibility.Hidden;
             }

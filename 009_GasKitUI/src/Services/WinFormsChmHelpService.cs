@@ -178,13 +178,13 @@ namespace GasKitUI.Services
 
 			switch (Type)
 			{
-				case HelpFileSubPathType.HelpConfig:
+				case HelpFileSubPathType.CfgGasKit:
 					return isEnglish ? m_ChmCfgPath : m_ChmCfgGkPath;
 
-				case HelpFileSubPathType.EquipConfig:
+				case HelpFileSubPathType.CfgEquip:
 					return isEnglish ? m_ChmCfgPath : m_ChmCfgEqPath;
 
-				case HelpFileSubPathType.HelpPos:
+				case HelpFileSubPathType.Pos:
 					return m_ChmPosPath;
 
 				default:

@@ -49,7 +49,7 @@ namespace GasKitUI.ViewModels
 
         public DesignWorkViewModel()
         {
-            WorkState = GasKitWorkStates.Work;
+            WorkState = GasKitWorkStates.Pos;
             UserName = new DummyValue<String>("Кузнецова Е.В.");
             CurrentTime = Convert.ToDateTime(DateTime.Now.ToString("dd.MM.yyyy, HH:mm"));
 

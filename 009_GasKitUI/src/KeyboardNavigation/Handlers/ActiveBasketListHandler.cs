@@ -18,7 +18,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterSelectBasketTrigger()
         {
-            using (var Trigger = NewTriggerAdder("SelectBasket").ForHotKey(Keys.Enter).WithNoHint())
+            using (var Trigger = NewTriggerAdder("SelectBasket").ForHotKey(Keys.Enter).WithNoHint().Build())
             {
                 Trigger.WhenFocusWithin(x => x.BasketListBox);
                 Trigger.DoCommand(x => x.OpenBasket);

@@ -27,7 +27,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterClosePopupOnHomeTrigger()
     {
       using (var adder = NewTriggerAdder("ClosePopupOnHome")
-           .ForAction(VelveTo.Configurator.TUserActions.ChangeFocusToSearch)
+           .ForAction(VelveTo.Configurator.TUserActions.UAGlobalShowHomeScreen)
            .WithNoHint()
            .Build())
       {
@@ -41,7 +41,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterClosePopupOnTogglePayModeInfoTrigger()
     {
       using (var adder = NewTriggerAdder("ClosePopupOnTogglePayModeInfo")
-           .ForAction(VelveTo.Configurator.TUserActions.TogglePaymentModesInfoPopup)
+           .ForAction(VelveTo.Configurator.TUserActions.UABasketScreenOpenActivePayModeInfo)
            .WithNoHint()
            .Build())
       {

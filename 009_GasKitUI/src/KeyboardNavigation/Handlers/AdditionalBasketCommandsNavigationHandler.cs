@@ -28,19 +28,19 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintNonFiscalChequeTrigger()
         {
-            using (var Trigger = NewTriggerAdder("PrintNonFiscalCheque").ForAction(TUserActions.PrintNonFiscalCheque).ForControl(AdditionalBasketCommandsViewModel.NonFiscalChequeName).IsPersistent())
+            using (var Trigger = NewTriggerAdder("PrintNonFiscalCheque").ForAction(TUserActions.PrintNonFiscalCheque).ForControl(AdditionalBasketCommandsViewModel.NonFiscalChequeName).IsPersistent().Build())
                 Trigger.DoIgnore();
         }
 
         private void RegisterPrintOverfillChequeTrigger()
         {
-            using (var Trigger = NewTriggerAdder("PrintAdditionalPaymentCheque").ForAction(TUserActions.PrintAdditionalPaymentCheque).ForControl(AdditionalBasketCommandsViewModel.OverfillChequeName).IsPersistent())
+            using (var Trigger = NewTriggerAdder("PrintAdditionalPaymentCheque").ForAction(TUserActions.PrintAdditionalPaymentCheque).ForControl(AdditionalBasketCommandsViewModel.OverfillChequeName).IsPersistent().Build())
                 Trigger.DoIgnore();
         }
         
         private void RegisterPrintReceiptChequeTrigger()
         {
-            using (var Trigger = NewTriggerAdder("PrintReceiptCheque").ForAction(TUserActions.PrintReceiptCheque).ForControl(AdditionalBasketCommandsViewModel.ReceiptChequeName).IsPersistent()) 
+            using (var Trigger = NewTriggerAdder("PrintReceiptCheque").ForAction(TUserActions.PrintReceiptCheque).ForControl(AdditionalBasketCommandsViewModel.ReceiptChequeName).IsPersistent().Build()) 
                 Trigger.DoIgnore();
         }
 
@@ -49,7 +49,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             var HotKey = PaymentKeyInfo.HotKeyInfo;
             var ControlName = "AdditionalPayment" + PaymentKeyInfo.DeviceId.GetValue();
 
-            using (var Trigger = NewTriggerAdder("AdditionalPayment" + PaymentKeyInfo.DeviceId).ForHotKey(HotKey).ForControl(ControlName).IsPersistent()) 
+            using (var Trigger = NewTriggerAdder("AdditionalPayment" + PaymentKeyInfo.DeviceId).ForHotKey(HotKey).ForControl(ControlName).IsPersistent().Build()) 
                 Trigger.DoIgnore();
         }
     }

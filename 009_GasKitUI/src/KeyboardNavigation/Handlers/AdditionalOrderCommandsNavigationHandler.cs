@@ -53,6 +53,14 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 			}
 		}
 
+		private TViewModel TryFindViewModel<TView, TViewModel>(FrameworkElement Focus)
+			where TView : class, Catel.MVVM.Views.IView
+			where TViewModel : class
+		{
+			var view = m_VisualTreeHelper.FindVisualParent<TView>(Focus);
+			return view == null ? null : view.ViewModel as TViewModel;
+		}
+
 		private bool HandlePumpHotkey(DeviceHotKeyInfo<CPump> PumpKeyInfo, AdditionalOrderCommandsViewModel Vm, FrameworkElement Focus)
 		{
 			if (Vm.FuelPumpId == PumpKeyInfo.DeviceId)

@@ -23,13 +23,13 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterFocusNameTrigger()
         {
-            using(var Trigger = NewTriggerAdder("FocusName").ForHotKey(Keys.Esc).WithNoHint())
+            using(var Trigger = NewTriggerAdder("FocusName").ForHotKey(Keys.Esc).WithNoHint().Build())
               Trigger.DoFocus(x => x.User);
         }
 
         private void RegisterLoginTrigger()
         {
-            using (var Trigger = NewTriggerAdder("Login").ForHotKey(Keys.Enter).WithNoHint())
+            using (var Trigger = NewTriggerAdder("Login").ForHotKey(Keys.Enter).WithNoHint().Build())
             {
                 Trigger.WhenFocusedElement("Password");
                 Trigger.DoCommand(x => x.DoLogin);
@@ -38,7 +38,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterMoveFocusToPasswordTrigger()
         {
-            using (var Trigger = NewTriggerAdder("MoveFocusToPassword").ForHotKey(Keys.Enter).WithNoHint())
+            using (var Trigger = NewTriggerAdder("MoveFocusToPassword").ForHotKey(Keys.Enter).WithNoHint().Build())
             {
                 Trigger.WhenFocusWithin("User");
                 Trigger.WhenTrue(view=>!string.IsNullOrWhiteSpace(view.User.InnerTextBox.Text), "WhenSomethingTyped");
@@ -48,7 +48,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterMoveFocusToUserOnPasswordUpTrigger()
         {
-            using (var Trigger = NewTriggerAdder("MoveFocusToUserOnPasswordUp").ForHotKey(Keys.Up, true).WithNoHint())
+            using (var Trigger = NewTriggerAdder("MoveFocusToUserOnPasswordUp").ForHotKey(Keys.Up, true).WithNoHint().Build())
             {
                 Trigger.WhenFocusedElement("Password");
                 Trigger.DoFocus("User");
@@ -57,7 +57,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterMoveFocusToPasswordOnUserDownTrigger()
         {
-            using (var Trigger = NewTriggerAdder("MoveFocusToPasswordOnUserDown").ForHotKey(Keys.Down, true).WithNoHint())
+            using (var Trigger = NewTriggerAdder("MoveFocusToPasswordOnUserDown").ForHotKey(Keys.Down, true).WithNoHint().Build())
             {
                 Trigger.WhenFocusWithin("User");
                 Trigger.WhenTrue(view => !view.User.IsToolTipVisible, "IsToolTipNotVisible");

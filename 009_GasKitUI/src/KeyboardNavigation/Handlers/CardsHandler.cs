@@ -1,4 +1,6 @@
 using CoreCli.Log;
+using CoreCs.Values.common.Value;
+using VelveTo.Configurator;
 using GasKitUI.Views.Pos.LocalProcessing.Cards;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.Pos.LocalProcessing.Cards;
@@ -65,7 +67,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterStartEditingTrigger()
         {
             using (var trigger = NewTriggerAdder("ContinueEditing")
-                                 .ForAction(GasKitUserActions.ContinueEditing, enableOnExecuting: false)
+                                 .ForAction(TUserActions.UACommonStartResumeEditing, IsRepeatAllowed: false)
                                  .ForControl(x => x.continueEditingBtn)
                                  .Build())
             {
@@ -74,7 +76,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             }
 
             using (var trigger = NewTriggerAdder("StartEditing")
-                                 .ForAction(GasKitUserActions.ContinueEditing, enableOnExecuting: false)
+                                 .ForAction(TUserActions.UACommonStartResumeEditing, IsRepeatAllowed: false)
                                  .ForControl(x => x.startEditingBtn)
                                  .Build())
             {

@@ -1,4 +1,5 @@
 using CoreCli.Log;
+using VelveTo.Configurator;
 using GasKitUI.Views.Pos.CashResults;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.Pos.CashResults;
@@ -64,7 +65,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterXReportTrigger()
         {
             using (var trigger = NewTriggerAdder("CashResultsScreenXReport")
-                                 .ForAction(GasKitUserActions.XReport, enableOnExecuting: false)
+                                 .ForAction(TUserActions.UACashResultsScreenXReport, IsRepeatAllowed: false)
                                  .ForControl(x => x.XReportBtn)
                                  .Build())
             {
@@ -78,7 +79,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterZReportTrigger()
         {
             using (var trigger = NewTriggerAdder("CashResultsScreenZReport")
-                                 .ForAction(GasKitUserActions.ZReport, enableOnExecuting: false)
+                                 .ForAction(TUserActions.UACashResultsScreenZReport, IsRepeatAllowed: false)
                                  .ForControl(x => x.ZReportBtn)
                                  .Build())
             {

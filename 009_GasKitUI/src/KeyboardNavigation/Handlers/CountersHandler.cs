@@ -10,6 +10,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     using ObraLix.ViewModels.Pos.Pumps;
 
     using CoreCs.Values.common;
+    using Value = CoreCs.Values.common.Value;
 
     using CoreCli.Log;
 

@@ -21,7 +21,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterAllowSearchInputTrigger()
     {
       using (var builder = NewTriggerAdder("SearchQuery")
-        .AnyKey(hint: false)
+        .AnyKey(IsRepeatAllowed: false)
         .Build())
       {
         builder.WhenFocusedElement("txtSearchQuery");

@@ -1,4 +1,6 @@
 using CoreCli.Log;
+using CoreCs.Values.common.Value;
+using VelveTo.Configurator;
 using GasKitUI.Views.Pos.FuelPrices;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels.Pos.FuelPrices;
@@ -35,7 +37,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterOpenDelayPricesDocumentsTrigger()
         {
             using (var trigger = NewTriggerAdder("OpenDelayPricesDocuments")
-                                        .ForHotKey(Keys.Enter, executionHidePriority: false)
+                                        .ForHotKey(Keys.Enter, IsRepeatAllowed: false)
                                         .WithNoHint()
                                         .Build())
             {
@@ -51,7 +53,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterStartEditingTrigger()
         {
             using (var trigger = NewTriggerAdder("ContinueEditing")
-                                 .ForAction(GasKitUserActions.ContinueEditing, enableOnExecuting: false)
+                                 .ForAction(TUserActions.UACommonStartResumeEditing, IsRepeatAllowed: false)
                                  .ForControl(x => x.continueEditBtn)
                                  .Build())
             {
@@ -60,7 +62,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             }
 
             using (var trigger = NewTriggerAdder("StartEditing")
-                                 .ForAction(GasKitUserActions.ContinueEditing, enableOnExecuting: false)
+                                 .ForAction(TUserActions.UACommonStartResumeEditing, IsRepeatAllowed: false)
                                  .ForControl(x => x.startEditBtn)
                                  .Build())
             {

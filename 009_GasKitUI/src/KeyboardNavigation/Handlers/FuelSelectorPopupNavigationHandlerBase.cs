@@ -23,7 +23,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
     private void RegisterPrevNozzleTrigger()
     {
-      using (var builder = NewTriggerAdder("PrevNozzle").ForHotKey(Keys.Left, controlled: true).WithNoHint().Build())
+      using (var builder = NewTriggerAdder("PrevNozzle").ForHotKey(Keys.Left, IsRepeatAllowed: true).WithNoHint().Build())
       {
         builder.DoCommand(x => x.PrevNozzle);
       }
@@ -31,7 +31,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
     private void RegisterNextNozzleTrigger()
     {
-      using (var builder = NewTriggerAdder("NextNozzle").ForHotKey(Keys.Right, controlled: true).WithNoHint().Build())
+      using (var builder = NewTriggerAdder("NextNozzle").ForHotKey(Keys.Right, IsRepeatAllowed: true).WithNoHint().Build())
       {
         builder.DoCommand(x => x.NextNozzle);
       }
@@ -50,7 +50,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
       var hotKeyInfo = PumpKeyInfo.HotKeyInfo;
       var controlName = "Pump" + PumpKeyInfo.DeviceId.GetValue();
       using (var builder = NewTriggerAdder("SelectPump" + PumpKeyInfo.DeviceId)
-                                          .ForHotKey(hotKeyInfo, hint: false)
+                                          .ForHotKey(hotKeyInfo, IsRepeatAllowed: false)
                                           .ForControl(controlName)
                                           .Build())
       {

@@ -151,7 +151,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterToggleMiscTrigger()
         {
             using (var TriggerAdder = NewTriggerAdder("ToggleMisc")
-                .ForAction(TUserActions.Reports_Show_Misc, repeatPressed: false)
+                .ForAction(TUserActions.Reports_Show_Misc, IsRepeatAllowed: false)
                 .ForControl(View => View.TogglePopupButton)
                 .Build()
                 )
@@ -172,23 +172,19 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             using (var TriggerAdder = NewTriggerAdder("Search Forward")
                 .ForAction(
                     TUserActions.Reports_Search_Forward,
-                    repeatPressed: false
+                    IsRepeatAllowed: false
                 )
                 .WithNoHint()
                 .Build()
             )
             {
-                TriggerAdder
-                    .OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused")
-
-                    .OrWhenFocusWithin(x => x.browserGrid)
-                    .OrWhenFocusWithin("chromeBrowser")
-                    .OrWhenFocusWithin(x => x.SearchPane)
-
-                    .WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
-                        "Currently searching")
-
-                    .DoCommand(x => x.SearchForward);
+                TriggerAdder.OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused");
+                TriggerAdder.OrWhenFocusWithin(x => x.browserGrid);
+                TriggerAdder.OrWhenFocusWithin("chromeBrowser");
+                TriggerAdder.OrWhenFocusWithin(x => x.SearchPane);
+                TriggerAdder.WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
+                        "Currently searching");
+                TriggerAdder.DoCommand(x => x.SearchForward);
             }
 
             #endregion
@@ -198,23 +194,19 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             using (var TriggerAdder = NewTriggerAdder("Search Back")
                 .ForAction(
                     TUserActions.Reports_Search_Back,
-                    repeatPressed: false
+                    IsRepeatAllowed: false
                 )
                 .WithNoHint()
                 .Build()
             )
             {
-                TriggerAdder
-                    .OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused")
-
-                    .OrWhenFocusWithin(x => x.browserGrid)
-                    .OrWhenFocusWithin("chromeBrowser")
-                    .OrWhenFocusWithin(x => x.SearchPane)
-
-                    .WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
-                        "Currently searching")
-
-                    .DoCommand(x => x.SearchBackward);
+                TriggerAdder.OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused");
+                TriggerAdder.OrWhenFocusWithin(x => x.browserGrid);
+                TriggerAdder.OrWhenFocusWithin("chromeBrowser");
+                TriggerAdder.OrWhenFocusWithin(x => x.SearchPane);
+                TriggerAdder.WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
+                        "Currently searching");
+                TriggerAdder.DoCommand(x => x.SearchBackward);
             }
 
             #endregion
@@ -224,7 +216,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             using (var TriggerAdder = NewTriggerAdder("Search")
                 .ForAction(
                     TUserActions.Reports_Search,
-                    repeatPressed: false)
+                    IsRepeatAllowed: false)
                 .ForControl(x => x.SearchPane)
                 .Build()
             )
@@ -238,22 +230,18 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterStopSearchTrigger()
         {
             using (var TriggerAdder = NewTriggerAdder("Stop search")
-                .ForAction(TUserActions.Reports_Stop_Search, repeatPressed: false)
+                .ForAction(TUserActions.Reports_Stop_Search, IsRepeatAllowed: false)
                 .WithNoHint()
                 .Build()
             )
             {
-                TriggerAdder
-                    .OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused")
-
-                    .OrWhenFocusWithin(x => x.browserGrid)
-                    .OrWhenFocusWithin("chromeBrowser")
-                    .OrWhenFocusWithin(x => x.SearchPane)
-
-                    .WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
-                        "Currently searching")
-
-                    .DoCommand(x => x.StopSearch);
+                TriggerAdder.OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused");
+                TriggerAdder.OrWhenFocusWithin(x => x.browserGrid);
+                TriggerAdder.OrWhenFocusWithin("chromeBrowser");
+                TriggerAdder.OrWhenFocusWithin(x => x.SearchPane);
+                TriggerAdder.WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
+                        "Currently searching");
+                TriggerAdder.DoCommand(x => x.StopSearch);
             }
         }
 
@@ -262,7 +250,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             using (var TriggerAdder = NewTriggerAdder("Refresh")
                 .ForAction(
                     TUserActions.Reports_Refresh,
-                    repeatPressed: false
+                    IsRepeatAllowed: false
                 )
                 .WithNoHint()
                 .Build()
@@ -277,27 +265,24 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             using (var TriggerAdder = NewTriggerAdder("Print")
                 .ForAction(
                     TUserActions.Reports_Print,
-                    repeatPressed: false
+                    IsRepeatAllowed: false
                 )
                 .WithNoHint()
                 .Build()
             )
             {
-                TriggerAdder
-                    .OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused")
-
-                    .OrWhenFocusWithin(x => x.browserGrid)
-                    .OrWhenFocusWithin("chromeBrowser")
-                    .OrWhenFocusWithin(x => x.SearchPane)
-
-                    .DoCommand(x => x.PrintDialogRequest);
+                TriggerAdder.OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused");
+                TriggerAdder.OrWhenFocusWithin(x => x.browserGrid);
+                TriggerAdder.OrWhenFocusWithin("chromeBrowser");
+                TriggerAdder.OrWhenFocusWithin(x => x.SearchPane);
+                TriggerAdder.DoCommand(x => x.PrintDialogRequest);
             }
         }
 
         private void RegisterReportsHotkeysOverrides(IGasKitHotKeysManager HotKeysManager)
         {
             using (var TriggerAdder = NewTriggerAdder("IgnoreOpenReport")
-                .ForAction(TUserActions.Reports_Open_Report, repeatPressed: false)
+                .ForAction(TUserActions.Reports_Open_Report, IsRepeatAllowed: false)
                 .WithNoHint()
                 .Build()
             )

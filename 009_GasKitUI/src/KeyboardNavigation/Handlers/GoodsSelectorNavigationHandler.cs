@@ -41,7 +41,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		private void RegisterPreviousItemTrigger()
 		{
 			using (var Trigger = NewTriggerAdder("PreviousItem")
-				.ForHotKey(Keys.Up, WithSystem: true)
+				.ForHotKey(Keys.Up, IsRepeatAllowed: true)
 				.WithNoHint()
 				.Build())
 			{
@@ -53,7 +53,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		private void RegisterNextItemTrigger()
 		{
 			using (var Trigger = NewTriggerAdder("NextItem")
-				.ForHotKey(Keys.Down, WithSystem: true)
+				.ForHotKey(Keys.Down, IsRepeatAllowed: true)
 				.WithNoHint()
 				.Build())
 			{

@@ -44,7 +44,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var Trigger = NewTriggerAdder("Ok").ForHotKey(LibCsServices.KeyboardNavigation.KeyboardControl.Keys.Enter).WithNoHint().Build())
             {
-                Trigger.DoCommand(Vm => Vm.ConfirmNotificationButtons, TSalesBasketNotifyConfirmButtons.ButtonOk);
+                Trigger.DoCommand(Vm => Vm.ConfirmNotificationButtons, TSalesBasketNotifyConfirmButtons.ButtonConfirmationOk);
             }
         }
     }

@@ -28,7 +28,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             {
                 Trigger.WhenFocusWithin(x => x.PinBox);
                 Trigger.DoFocus(View => View.OkBtn);
-                Trigger.DoCommand(x => x.ConfirmNotificationButtons , TSalesBasketNotifyConfirmButtons.ButtonOk);
+                Trigger.DoCommand(x => x.ConfirmNotificationButtons , TSalesBasketNotifyConfirmButtons.ButtonConfirmationOk);
             }
         }
     }

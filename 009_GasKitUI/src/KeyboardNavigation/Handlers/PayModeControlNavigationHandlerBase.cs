@@ -1,6 +1,5 @@
 using VelveTo.Configurator;
 using GasKitUI.Views.Pos.Sales.Basket;
-using ObraLix.Models.Pos.Sales.Basket.ModeData;
 using ObraLix.Services.KeyboardNavigation;
 using ObraLix.ViewModels;
 using ObraLix.ViewModels.Pos.Sales.Basket;

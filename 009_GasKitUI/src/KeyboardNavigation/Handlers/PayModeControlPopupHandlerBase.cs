@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using KeyboardControl = LibCsServices.KeyboardNavigation.KeyboardControl;
 using System.Linq;
 
 using CoreCli.Log;

@@ -1,5 +1,6 @@
 using CoreCs.MethodExt;
 
+using KeyboardControl = LibCsServices.KeyboardNavigation.KeyboardControl;
 using VelveTo.Configurator;
 using VelveTo.SalesManager.BasketManager;
 

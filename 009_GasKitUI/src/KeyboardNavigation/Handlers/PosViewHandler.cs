@@ -1,4 +1,5 @@
 using System.Windows;
+using KeyboardControl = LibCsServices.KeyboardNavigation.KeyboardControl;
 using CoreCli.Log;
 using static CoreCs.MethodExt.EnumearbleExt;
 using VelveTo.Configurator;

@@ -46,7 +46,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 			using (TriggerAdder<RemainingFuelCorrectionPopupControl, RemainingFuelCorrectionViewModel, TUserActions> binding =
 				this.NewTriggerAdder("RemainingFuelCorrectionWithLevel")
 					.ForAction(TUserActions.AdjustByLevelMeters)
-					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustByLevelMeters).ToString())
+					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustByLevelMeter).ToString())
 					.IsPersistent()
 					.Build())
 			{
@@ -60,7 +60,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 			using (TriggerAdder<RemainingFuelCorrectionPopupControl, RemainingFuelCorrectionViewModel, TUserActions> binding =
 				this.NewTriggerAdder("RemainingFuelCorrectionTankViaJournal")
 					.ForAction(TUserActions.AdjustFuelTankByJournal)
-					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustFuelTank).ToString())
+					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustFuelTankByJournal).ToString())
 					.IsPersistent()
 					.Build())
 			{
@@ -74,7 +74,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 			using (TriggerAdder<RemainingFuelCorrectionPopupControl, RemainingFuelCorrectionViewModel, TUserActions> binding =
 				this.NewTriggerAdder("RemainingFuelCorrectionTankWithLevel")
 					.ForAction(TUserActions.AdjustFuelTankByLevelMeters)
-					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustFuelTankByLevelMeters)
+					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustFuelTankByLevelMeter)
 						.ToString())
 					.IsPersistent()
 					.Build())

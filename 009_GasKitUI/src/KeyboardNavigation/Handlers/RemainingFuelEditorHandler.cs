@@ -79,7 +79,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                 trigger.DoCommand(x => x.NextTank);
             }
             using (var trigger = NewTriggerAdder("NextTank")
-                       .ForAction(VelveTo.Configurator.TUserActions.RemainingFuelNextTank, true)
+                       .ForAction(VelveTo.Configurator.TUserActions.UARemainingFuelScreenNextFuelTank, true)
                        .WithNoHint()
                        .Build())
             {
@@ -98,7 +98,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                 trigger.DoCommand(x => x.PrevTank);
             }
             using (var trigger = NewTriggerAdder("PrevTank")
-                       .ForAction(VelveTo.Configurator.TUserActions.RemainingFuelPrevTank, true)
+                       .ForAction(VelveTo.Configurator.TUserActions.UARemainingFuelScreenPrevFuelTank, true)
                        .WithNoHint()
                        .Build())
             {

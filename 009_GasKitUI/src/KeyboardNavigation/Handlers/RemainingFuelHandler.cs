@@ -1,4 +1,5 @@
 using CoreCli.Log;
+using CoreCs.Values.common.Value;
 using VelveTo.Configurator;
 using GasKitUI.Views.Pos.RemainingFuel;
 using ObraLix.Services.KeyboardNavigation;
@@ -58,7 +59,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                         .ForControl(x => x.continueEditingBtn)
                         .Build())
             {
-                adder.WhenTrue(vm => vm.IsEditingBegun, "Editing_Begun");
+                adder.WhenTrue(vm => vm.IsEditingBegun.GetVal(), "Editing_Begun");
                 adder.DoCommand(x => x.OpenEditingDocument);
             }
 
@@ -67,7 +68,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                         .ForControl(x => x.startEditingBtn)
                         .Build())
             {
-                adder.WhenTrue(vm => !vm.IsEditingBegun, "Not_Editing_Begun");
+                adder.WhenTrue(vm => !vm.IsEditingBegun.GetVal(), "Not_Editing_Begun");
                 adder.DoCommand(x => x.OpenRemainingFuelDocument);
 
             }

@@ -52,7 +52,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var adder = NewTriggerAdder("Refresh")
                         .ForAction(TUserActions.FGasKitReportRefresh)
-                        .ForControl(ReportAdditionalCommandName.Refresh.ToString())
+                        .ForControl(ReportAdditionalCommandName.Reload.ToString())
                         .IsDynamic()
                         .Build())
             {

@@ -45,7 +45,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             {
                 adder.WhenFocusWithin(x => x.PinBox);
                 adder.DoFocus(View => View.OkBtn);
-                adder.DoCommand(x => x.ConfirmNotificationButtons, TSalesBasketNotifyConfirmButtons.ConfirmTrue);
+                adder.DoCommand(x => x.ConfirmNotificationButtons, TSalesBasketNotifyConfirmButtons.ButtonConfirmationConfirm);
             }
         }
 

@@ -67,7 +67,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		private void RegisterMoveFocusToUserOnPasswordUpTrigger()
 		{
 			using (var Trigger = NewTriggerAdder("MoveFocusToUserOnPasswordUp")
-				.ForHotKey(Keys.Up, WithSystem: true)
+				.ForHotKey(Keys.Up, IsRepeatAllowed: true)
 				.WithNoHint()
 				.Build())
 			{
@@ -79,7 +79,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		private void RegisterMoveFocusToPasswordOnUserDownTrigger()
 		{
 			using (var Trigger = NewTriggerAdder("MoveFocusToPasswordOnUserDown")
-				.ForHotKey(Keys.Down, WithSystem: true)
+				.ForHotKey(Keys.Down, IsRepeatAllowed: true)
 				.WithNoHint()
 				.Build())
 			{

@@ -1,4 +1,5 @@
 using GasKitUI.Localization;
+using static ObraLix.Services.Message.LicenceSupportAlarmHelper;
 
 namespace GasKitUI.Localization.enums
 {

@@ -33,7 +33,7 @@ namespace GasKitUI.Views.Configuration
         /// </returns>
         protected override bool SetDefaultFocus()
         {
-            return FocusHelper.Focus(focusTargetName: "Login", element: this.Login);
+            return FocusHelper.Focus(Tag: "Login", ElementToFocus: this.Login);
         }
 
         #endregion

@@ -33,7 +33,7 @@ namespace GasKitUI.Views.Configuration
         /// </returns>
         protected override bool SetDefaultFocus()
         {
-            return FocusHelper.Focus(focusTargetName: "Password", element: this.Password);
+            return FocusHelper.Focus(Tag: "Password", ElementToFocus: this.Password);
         }
 
         #endregion

@@ -13,7 +13,7 @@ namespace GasKitUI.ViewModels.Configuration.DeviceFindState {
 		private readonly DummyValue<bool?> m_IsFindRunning = new DummyValue<bool?>(true);
 		private readonly DummyValue<IFindableData> m_SpecificSearchData = new DummyValue<IFindableData>(null);
 		public DesignTimeDeviceFindStateViewModel() {
-			this.State = DeviceFindStateEnum.InProgress;
+			this.State = DeviceFindStateEnum.FindingDevice;
 		}
 		public IValue<Result?> CurrentFindState {
 			get {

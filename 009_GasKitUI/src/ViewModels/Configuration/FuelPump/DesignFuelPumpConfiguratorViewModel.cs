@@ -99,7 +99,7 @@ namespace GasKitUI.ViewModels.Configuration.FuelPump
 
             var channelList = new ObservableCollection<FuelPumpChannel.DesignFuelPumpChannelViewModel>
                 {
-                    new FuelPumpChannel.DesignFuelPumpChannelViewModel(1, false, VelveTo.Configurator.TPumpProtocols.Azt20),
+                    new FuelPumpChannel.DesignFuelPumpChannelViewModel(1, false, VelveTo.Configurator.TPumpProtocols.PPAzt20),
                     new FuelPumpChannel.DesignFuelPumpChannelViewModel(1, false, VelveTo.Configurator.TPumpProtocols.Atgss)
                 };
             Channels = new ListCollectionView(channelList);

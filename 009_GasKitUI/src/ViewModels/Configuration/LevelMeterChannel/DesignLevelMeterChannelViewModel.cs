@@ -9,7 +9,7 @@ namespace GasKitUI.ViewModels.Configuration.LevelMeterChannel
   {
     public DesignLevelMeterChannelViewModel()
     {
-      Protocol = TLevelMeterProtocols.Wayne;
+      Protocol = TLevelMeterProtocols.LMPWayneFusion;
       ComPortNumber = 13;
       ComPortBaudRate = 123;
       UserComment = new DummyValue<string>("Комментарий");

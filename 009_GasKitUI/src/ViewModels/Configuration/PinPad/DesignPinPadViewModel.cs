@@ -20,7 +20,7 @@ namespace GasKitUI.ViewModels.Configuration.PinPad
         {
             ModuleComment = new DummyValue<string>("Debug Module");
             UserComment = new DummyValue<string>("Комментарий");
-            Protocol = new DummyValue<TPinPadProtocols>(TPinPadProtocols.Uniteller);
+            Protocol = new DummyValue<TPinPadProtocols>(TPinPadProtocols.PPPUniteller);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace GasKitUI.ViewModels.Configuration.SessionDialog
         public DesignSessionDialogViewModel()
         {
             UserName = new DummyValue<string>("{UserName}");
-            SessionDialogScreen = new DummySessionDialogScreen(SessionDialogType.LogOut);
+            SessionDialogScreen = new DummySessionDialogScreen(SessionDialogType.LogoutWithUnappliedSession);
         }
 
         public DummyValue<string> UserName { get; set; }

@@ -11,7 +11,7 @@ namespace GasKitUI.ViewModels.Configuration.TradeDisplay
         {
             Id = new CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CTradeDisplay>(10);
             Num = new DummyValue<CoreCs.BaseTypes.Num<CoreCs.BaseTypes.CTradeDisplay>>(new CoreCs.BaseTypes.Num<CoreCs.BaseTypes.CTradeDisplay>(5));
-            Protocol = new DummyValue<TTradeDisplayProtocols?>(TTradeDisplayProtocols.MT600);
+            Protocol = new DummyValue<TTradeDisplayProtocols?>(TTradeDisplayProtocols.TDPQrViewerMertech);
             UserComment = new DummyValue<string>("Комментарий");
         }
         public CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CTradeDisplay> Id { get; set; }

@@ -20,7 +20,7 @@ namespace GasKitUI.ViewModels.Configuration.TsTerminal
         {
             ModuleComment = new DummyValue<string>("Debug Module");
             UserComment = new DummyValue<string>("Комментарий");
-            Protocol = new DummyValue<TTsTerminalProtocols>(TTsTerminalProtocols.TS_002);
+            Protocol = new DummyValue<TTsTerminalProtocols>(TTsTerminalProtocols.TSPTs002);
         }
     }
 }

@@ -51,8 +51,8 @@ namespace GasKitUI.ViewModels.Pos.FiscalRegs
             Id = 2;
             TotalCash = new DummyMeasurable(1250.3, Measures.None);
 
-            FrStatus = FiscalRegStates.Work;
-            FrFnStatus = FiscalRegFnStates.FiscalMemoryWorking;
+            FrStatus = FiscalRegStates.Ready;
+            FrFnStatus = FiscalRegFnStates.FnOk;
 
             IsShiftOpen = false;
             CanMoneyIncome = new DummyValue<bool>(false);

@@ -41,7 +41,7 @@ namespace GasKitUI.ViewModels.Pos.LegacySales
             DisplayVolume = new DummyValue<Nullable<double>>(12.45);
             DisplayPrice = new DummyMeasurable(25.6, Measures.RUR);
             DisplaySum = new DummyValue<Nullable<double>>(DisplayVolume.Value * DisplayPrice.Value);
-            State = new DummyValue<LegacyPumpStates>(LegacyPumpStates.FuelPumping);
+            State = new DummyValue<LegacyPumpStates>(LegacyPumpStates.Filling);
             IsOrderBySum = new DummyValue<bool>(true);
             IsOrderByVolume = new DummyValue<bool>(false);
             IsFullTank = new DummyValue<bool>(false);

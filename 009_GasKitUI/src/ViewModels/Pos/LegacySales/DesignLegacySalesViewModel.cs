@@ -97,7 +97,7 @@ namespace GasKitUI.ViewModels.Pos.LegacySales
             ObservableCollection<DesignLegacyPumpViewModel> pumps = new ObservableCollection<DesignLegacyPumpViewModel>
             {
                 new DesignLegacyPumpViewModel(),
-                new DesignLegacyPumpViewModel(){ State=new DummyValue<ObraLix.Models.Pos.LegacySales.LegacyPumpStates>(ObraLix.Models.Pos.LegacySales.LegacyPumpStates.Offline)},
+                new DesignLegacyPumpViewModel(){ State=new DummyValue<ObraLix.Models.Pos.LegacySales.LegacyPumpStates>(ObraLix.Models.Pos.LegacySales.LegacyPumpStates.Disconnected)},
                 new DesignLegacyPumpViewModel(),
             };
             pumps.Last().IsOverfill.Value = true;
@@ -108,9 +108,9 @@ namespace GasKitUI.ViewModels.Pos.LegacySales
             BasketsView = CollectionViewSource.GetDefaultView(Baskets);
             BasketsView.MoveCurrentToFirst();
             Baskets.Add(new DesignBasketViewModel(rand.Next(1, 1000), true, 0, true, DisplayFuelTransState.TANK_CALIBRATION_STARTED));
-            Baskets.Add(new DesignBasketViewModel(rand.Next(1, 1000), false, 0, false, DisplayFuelTransState.TRANS_IDLE));
-            Baskets.Add(new DesignBasketViewModel(rand.Next(1, 1000), true, 0.99, false, DisplayFuelTransState.TRANS_PAUSED_BY_PUMP));
-            Baskets.Add(new DesignBasketViewModel(rand.Next(1, 1000), true, 0.99, true, DisplayFuelTransState.TRANS_CLOSED));
+            Baskets.Add(new DesignBasketViewModel(rand.Next(1, 1000), false, 0, false, DisplayFuelTransState.FuelTransIdle));
+            Baskets.Add(new DesignBasketViewModel(rand.Next(1, 1000), true, 0.99, false, DisplayFuelTransState.FuelTransPause));
+            Baskets.Add(new DesignBasketViewModel(rand.Next(1, 1000), true, 0.99, true, DisplayFuelTransState.FuelTransClosed));
 
             FiscalRegs = new ObservableCollection<DesignFiscalRegistryViewModel>();
             FiscalRegs.Add(new DesignFiscalRegistryViewModel() { Id = 1, ShiftOpenTime = "09:37" });

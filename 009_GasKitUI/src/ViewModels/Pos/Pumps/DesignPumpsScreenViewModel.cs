@@ -20,7 +20,7 @@ namespace GasKitUI.ViewModels.Pos.Pumps
             {
             };
 
-            pumps.Add(new DesignPumpViewModel { DisplayStatus = new DummyValue<PumpStates?>(PumpStates.FuelingInProgress) });
+            pumps.Add(new DesignPumpViewModel { DisplayStatus = new DummyValue<PumpStates?>(PumpStates.Filling) });
             pumps.Add(new DesignPumpViewModel { DisplayStatus = new DummyValue<PumpStates?>(PumpStates.Calling) });
             pumps.Add(new DesignPumpViewModel { DisplayStatus = new DummyValue<PumpStates?>(PumpStates.Idle) });
 

@@ -53,9 +53,9 @@ namespace GasKitUI.Views.Configuration.SessionDialog
 					return NoRightsToConfigTemplate;
 				case SessionDialogType.NoRightsToContinue:
 					return NoRightsToContinueTemplate;
-				case SessionDialogType.UnappliedSession:
-				case SessionDialogType.UnappliedConfig:
-				case SessionDialogType.UnappliedArchive:
+				case SessionDialogType.CloseWithUnappliedSession:
+				case SessionDialogType.LogoutWithUnappliedSession:
+				case SessionDialogType.OpenPosWithUnappliedSession:
 					return UnappliedSessionTemplate;
 			}
 

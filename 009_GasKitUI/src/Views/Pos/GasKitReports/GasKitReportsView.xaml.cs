@@ -804,7 +804,7 @@ namespace GasKitUI.Views.Pos.GasKitReports
                 {
                     m_Log.WarningWithTid("HandleKeyboardEvent() - key is none. WindowsKeyCode: 0x{0:X2}", WindowsKeyCode);
                 }
-                var eventArgs = new KeyboardEventArgs(key, sysKey, Keyboard.Modifiers, false, false);                
+                var eventArgs = new LibCsServices.KeyboardNavigation.KeyboardEventArgs(key, sysKey, Keyboard.Modifiers, false, false);                
 
                 switch (Type)
                 {

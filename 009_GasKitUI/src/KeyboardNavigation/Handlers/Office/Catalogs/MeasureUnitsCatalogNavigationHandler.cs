@@ -29,72 +29,72 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
 
         private void RegisterAddItemTrigger()
         {
-            using (base.NewTriggerAdder("AddItem")
+            using (var adder = base.NewTriggerAdder("AddItem")
                 .ForAction(TUserActions.MeasureUnitsCatalogItemsDataGrid_AddNew)
                 .ForControl((x => x.AddItem))
-                .DoCommand(x => x.AddItem)
                 .Build())
             {
+                adder.DoCommand(x => x.AddItem);
             }
         }
 
         private void RegisterRemoveItemTrigger()
         {
-            using (base.NewTriggerAdder("RemoveItem")
+            using (var adder = base.NewTriggerAdder("RemoveItem")
                 .ForAction(TUserActions.MeasureUnitsCatalogItemsDataGrid_Remove)
                 .ForControl((x => x.RemoveItem))
-                .DoCommand(x => x.RemoveItem)
                 .Build())
             {
+                adder.DoCommand(x => x.RemoveItem);
             }
         }
 
         private void RegisterStartEditingCommand()
         {
-                using (base.NewTriggerAdder("StartEditing")
+                using (var adder = base.NewTriggerAdder("StartEditing")
                 .ForHotKey(Keys.Enter).WithNoHint()
-                .WhenFocusWithin(x => x.measureUnitsCatalogItemsDataGrid)
-                .WhenTrue(view => !view.measureUnitsCatalogItemsDataGrid.IsEditing, "WhenNotEditing")
-                .DoCommand(x => x.StartEditing)
                 .Build())
             {
+                adder.WhenFocusWithin(x => x.measureUnitsCatalogItemsDataGrid);
+                adder.WhenTrue(view => !view.measureUnitsCatalogItemsDataGrid.IsEditing, "WhenNotEditing");
+                adder.DoCommand(x => x.StartEditing);
             }
         }
 
         private void RegisterCancelEditingCommand()
         {
-            using (base.NewTriggerAdder("CancelEditing")
+            using (var adder = base.NewTriggerAdder("CancelEditing")
                 .ForHotKey(Keys.Esc).WithNoHint()
-                .WhenFocusWithin(x => x.measureUnitsCatalogItemsDataGrid)
-                .WhenTrue(view => view.measureUnitsCatalogItemsDataGrid.IsEditing, "WhenEditing")
-                .DoCommand(x => x.CancelEditing)
                 .Build())
             {
+                adder.WhenFocusWithin(x => x.measureUnitsCatalogItemsDataGrid);
+                adder.WhenTrue(view => view.measureUnitsCatalogItemsDataGrid.IsEditing, "WhenEditing");
+                adder.DoCommand(x => x.CancelEditing);
             }
         }
 
         private void RegisterApplyDocumentTrigger()
         {
-            using (base.NewTriggerAdder("MeasureUnitsCatalogApplyDocument")
+            using (var adder = base.NewTriggerAdder("MeasureUnitsCatalogApplyDocument")
                 .ForAction(TUserActions.MeasureUnitsCatalog_Apply)
                 .ForControl((x => x.ApplyDocument))
                 .IsPersistent()
-                .DoCommand(x => x.ApplyDocument)
                 .Build())
             {
+                adder.DoCommand(x => x.ApplyDocument);
             }
         }
 
 
         private void RegisterCancelDocumentTrigger()
         {
-            using (base.NewTriggerAdder("MeasureUnitsCatalogCancelDocument")
+            using (var adder = base.NewTriggerAdder("MeasureUnitsCatalogCancelDocument")
                 .ForAction(TUserActions.MeasureUnitsCatalog_Cancel)
                 .ForControl((x => x.CancelDocument))
                 .IsPersistent()
-                .DoCommand(x => x.DiscardDocument)
                 .Build())
             {
+                adder.DoCommand(x => x.DiscardDocument);
             }
         }
     }

@@ -30,7 +30,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 		{
 			using TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> nextItemTrigger =
 				NewTriggerAdder("NextItem")
-					.ForHotKey(Keys.Down, useCtrl: true)
+					.ForHotKey(Keys.Down, IsRepeatAllowed: true)
 					.WithNoHint()
 					.Build();
 
@@ -41,7 +41,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 		{
 			using TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> prevItemTrigger =
 				NewTriggerAdder("PrevItem")
-					.ForHotKey(Keys.Up, useCtrl: true)
+					.ForHotKey(Keys.Up, IsRepeatAllowed: true)
 					.WithNoHint()
 					.Build();
 
@@ -52,7 +52,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 		{
 			using (TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> continueEditingTrigger =
 				NewTriggerAdder("ContinueEditing")
-					.ForAction(TUserActions.EditingDocument, useShift: false)
+					.ForAction(TUserActions.EditingDocument, IsRepeatAllowed: false)
 					.ForControl(x => x.continueEditingBtn)
 					.Build())
 			{
@@ -61,7 +61,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 
 			using TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> startEditingTrigger =
 				NewTriggerAdder("StartEditing")
-					.ForAction(TUserActions.EditingDocument, useShift: false)
+					.ForAction(TUserActions.EditingDocument, IsRepeatAllowed: false)
 					.ForControl(x => x.startEditingBtn)
 					.Build();
 			startEditingTrigger.DoCommand(x => x.OpenCatalogDocument);

@@ -50,7 +50,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
             using (
                 var trigger = NewTriggerAdder("ContinueEditing")
                 .ForAction(TUserActions.DictOrDocs)
-				.ForControl<MeasureUnitsDictionaryView>(x => x.continueEditingBtn)
+				.ForControl(x => x.continueEditingBtn)
 				.Build()
 			) {
 				trigger.DoCommand(x => x.OpenEditingDocument);
@@ -58,7 +58,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
             using (
                 var trigger = NewTriggerAdder("StartEditing")
 				.ForAction(TUserActions.DictOrDocs)
-				.ForControl<MeasureUnitsDictionaryView>(x => x.startEditingBtn)
+				.ForControl(x => x.startEditingBtn)
 				.Build()
 			) {
 				trigger.DoCommand(x => x.OpenCatalogDocument);

@@ -49,7 +49,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
             using (
                 var trigger = NewTriggerAdder("ContinueEditing")
                 .ForAction(TUserActions.DictOrDocs)
-                .ForControl<StoresDictionaryView>(x => x.continueEditingBtn)
+                .ForControl(x => x.continueEditingBtn)
                 .Build()
             ) {
                 trigger.DoCommand(x => x.OpenEditingDocument);
@@ -57,7 +57,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
             using (
                 var trigger = NewTriggerAdder("StartEditing")
                 .ForAction(TUserActions.DictOrDocs)
-                .ForControl<StoresDictionaryView>(x => x.startEditingBtn)
+                .ForControl(x => x.startEditingBtn)
                 .Build()
             ) {
                 trigger.DoCommand(x => x.OpenCatalogDocument);

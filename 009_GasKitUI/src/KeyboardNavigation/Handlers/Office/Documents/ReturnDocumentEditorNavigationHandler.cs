@@ -44,60 +44,60 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
 
         private void RegisterStartEditingCommand()
         {
-            using (NewTriggerAdder("StartEditing")
+            using (var adder = NewTriggerAdder("StartEditing")
                 .ForHotKey(Keys.Enter).WithNoHint()
-                .WhenFocusWithin(x => x.returnDocumentItemsDataGrid)
-                .WhenTrue(view => !view.returnDocumentItemsDataGrid.IsEditing, "WhenNotEditing")
                 .Build())
             {
-                DoCommand(x => x.StartEditing);
+                adder.WhenFocusWithin(x => x.returnDocumentItemsDataGrid);
+                adder.WhenTrue(view => !view.returnDocumentItemsDataGrid.IsEditing, "WhenNotEditing");
+                adder.DoCommand(x => x.StartEditing);
             }
         }
 
         private void RegisterCancelEditingCommand()
         {
-            using (NewTriggerAdder("CancelEditing")
+            using (var adder = NewTriggerAdder("CancelEditing")
                 .ForHotKey(Keys.Esc).WithNoHint()
-                .WhenFocusWithin(x => x.returnDocumentItemsDataGrid)
-                .WhenTrue(view => view.returnDocumentItemsDataGrid.IsEditing, "WhenEditing")
                 .Build())
             {
-                DoCommand(x => x.CancelEditing);
+                adder.WhenFocusWithin(x => x.returnDocumentItemsDataGrid);
+                adder.WhenTrue(view => view.returnDocumentItemsDataGrid.IsEditing, "WhenEditing");
+                adder.DoCommand(x => x.CancelEditing);
             }
         }
 
         private void RegisterApplyDocumentTrigger()
         {
-            using (NewTriggerAdder("GoodsCatalogApplyDocument")
+            using (var adder = NewTriggerAdder("GoodsCatalogApplyDocument")
                 .ForAction(TUserActions.ApplyDocument)
                 .ForControl(x => x.ApplyDocument)
                 .IsPersistent()
                 .Build())
             {
-                DoCommand(x => x.ApplyDocument);
+                adder.DoCommand(x => x.ApplyDocument);
             }
         }
 
         private void RegisterCancelDocumentTrigger()
         {
-            using (NewTriggerAdder("GoodsCatalogCancelDocument")
+            using (var adder = NewTriggerAdder("GoodsCatalogCancelDocument")
                 .ForAction(TUserActions.CancelDocument)
                 .ForControl(x => x.CancelDocument)
                 .IsPersistent()
                 .Build())
             {
-                DoCommand(x => x.DiscardDocument);
+                adder.DoCommand(x => x.DiscardDocument);
             }
         }
 
         private void RegisterRemoveItemTrigger()
         {
-            using (NewTriggerAdder("RemoveItem")
+            using (var adder = NewTriggerAdder("RemoveItem")
                 .ForAction(TUserActions.DocumentRemoveItem)
                 .ForControl(x => x.RemoveItem)
                 .Build())
             {
-                DoCommand(x => x.RemoveItem);
+                adder.DoCommand(x => x.RemoveItem);
             }
         }
     }

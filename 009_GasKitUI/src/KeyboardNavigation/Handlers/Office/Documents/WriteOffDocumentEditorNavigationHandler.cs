@@ -1,4 +1,5 @@
 using VelveTo.Configurator;
+using KeyboardControl = LibCsServices.KeyboardNavigation.KeyboardControl;
 using GasKitUI.Views.Pos.Office.Documents.WriteOff;
 using ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.WriteOff;
 using ObraLix.Services.KeyboardNavigation;

@@ -9,7 +9,7 @@ namespace GasKitUI.ViewModels.Pos.Problem.Params
     {
         public DesignProblemUncompleteDocCountersParamsViewModel()
         {
-            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.COUNTERS);
+            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.gkdoc_FuelPumpCountersCorrection);
         }
 
         public DummyValue<TDocumentsKinds> DocumentKind { get; set; }

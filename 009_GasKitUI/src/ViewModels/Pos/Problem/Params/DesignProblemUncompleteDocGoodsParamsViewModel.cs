@@ -9,7 +9,7 @@ namespace GasKitUI.ViewModels.Pos.Problem.Params
     {
         public DesignProblemUncompleteDocGoodsParamsViewModel()
         {
-            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.BASKET);
+            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.gkdoc_GoodsGoodsList);
         }
 
         public DummyValue<TDocumentsKinds> DocumentKind { get; set; }

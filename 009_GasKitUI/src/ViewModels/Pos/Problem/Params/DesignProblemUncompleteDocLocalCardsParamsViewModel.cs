@@ -9,7 +9,7 @@ namespace GasKitUI.ViewModels.Pos.Problem.Params
     {
         public DesignProblemUncompleteDocLocalCardsParamsViewModel()
         {
-            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.BASKET);
+            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.gkdoc_LocalProcessingCards);
         }
 
         public DummyValue<TDocumentsKinds> DocumentKind { get; set; }

@@ -9,7 +9,7 @@ namespace GasKitUI.ViewModels.Pos.Problem.Params
     {
         public DesignProblemUncompleteDocTanksParamsViewModel()
         {
-            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.TANKS);
+            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.gkdoc_FuelTankCorrection);
         }
 
         public DummyValue<TDocumentsKinds> DocumentKind { get; set; }

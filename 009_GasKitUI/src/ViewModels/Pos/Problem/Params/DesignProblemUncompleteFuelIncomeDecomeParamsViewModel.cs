@@ -9,7 +9,7 @@ namespace GasKitUI.ViewModels.Pos.Problem.Params
     {
         public DesignProblemUncompleteFuelIncomeDecomeParamsViewModel()
         {
-            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.FUEL);
+            DocumentKind = new DummyValue<TDocumentsKinds>(TDocumentsKinds.gkdoc_FuelIncome);
         }
 
         public DummyValue<TDocumentsKinds> DocumentKind { get; set; }

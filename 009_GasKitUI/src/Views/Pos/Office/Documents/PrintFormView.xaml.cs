@@ -42,7 +42,7 @@ namespace GasKitUI.Views.Pos.Office.Documents
                 AsyncExecutorFactory,
                 GetLog().DuplicateAdd("Chromium")
                 );
-            Logs.Debug(m_Log, "OnLoaded()");
+            CoreCli.Log.Logs.Debug(m_Log, "OnLoaded()");
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace GasKitUI.Views.Pos.Office.Documents
                 return;
 
             m_Vm.SetBrowser(m_Chromium);
-            Logs.Debug(m_Log, "ViewModel ready");
+            CoreCli.Log.Logs.Debug(m_Log, "ViewModel ready");
         }
 
         private void UnsubscribeFromCurrentVm()

@@ -14,7 +14,7 @@ namespace GasKitUI.ViewModels.Pos.Sales.Notifications.Params
     public DesignBankCardAuthorizationProgressParamViewModel()
     {
       PinViewValue = new DummyValue<string>("****");
-      ProgressState = new DummyValue<TBankCardAuthorizationProgressStates>(TBankCardAuthorizationProgressStates.WaitingClientToEnterPin);
+      ProgressState = new DummyValue<TBankCardAuthorizationProgressStates>(TBankCardAuthorizationProgressStates.BankCardAuthorizationPinCodeInput);
     }
 
     /// <summary>
