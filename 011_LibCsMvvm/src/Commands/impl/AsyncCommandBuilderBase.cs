@@ -108,6 +108,11 @@ namespace LibCsMvvm.Commands.impl
             return this.This;
         }
 
+        public T OnForbiddenCommandExecuteWithParam(Action<TParamData, Result> OnForbiddenCommandParam)
+        {
+            return OnForbidden(OnForbiddenCommandParam);
+        }
+
         public T Depends(IEventInfoCollection EventInfoCollection)
         {
             this.m_CanExecuteUpdateDependenciesWithData = EventInfoCollection;

@@ -35,6 +35,10 @@ namespace LibCsMvvm.Commands.impl
         [NotNull]
         TBuilder OnForbidden([NotNull] Action<TParamData, Result> OnForbiddenCommandParam);
 
+        /// <summary>The same as <see cref="OnForbidden"/>.</summary>
+        [NotNull]
+        TBuilder OnForbiddenCommandExecuteWithParam([NotNull] Action<TParamData, Result> OnForbiddenCommandParam);
+
         /// <summary>Events after which CanExecute is evaluated again.</summary>
         [NotNull]
         TBuilder Depends([NotNull] IEventInfoCollection EventInfoCollection);

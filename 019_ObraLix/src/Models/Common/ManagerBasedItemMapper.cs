@@ -118,7 +118,35 @@ namespace ObraLix.Models.Common
 		{
 		}
 
+		/// <summary>
+		/// As (Key, Setter, ItemManager); when the manager deletes the mapped item, Handling.Ended() runs.
+		/// </summary>
+		public ManagerBasedItemMapper(Id<TId> Key, Action<TItem> Setter, [NotNull] FluentHandling<TItem> Handling,
+			IManager<TItem, TId> ItemManager)
+			: base(Key, Setter, ItemManager)
+		{
+			Argument.IsNotNull("Handling", Handling);
+
+			m_Handling = Handling;
+			m_ItemManager.Deleted += OnHandledItemDeleted;
+		}
+
 		#endregion
+
+		protected override void OnDisposing()
+		{
+			base.OnDisposing();
+
+			m_ItemManager.Deleted -= OnHandledItemDeleted;
+		}
+
+		private void OnHandledItemDeleted(object Sender, ManagerItemChangeEventArg<TItem> Arg)
+		{
+			if (Arg.Item != null && Arg.Item.Id == ItemId.GetVal())
+				m_Handling.Ended();
+		}
+
+		private readonly FluentHandling<TItem> m_Handling;
 
 		protected override TItem GetItem(Id<TId> ItemId)
 		{

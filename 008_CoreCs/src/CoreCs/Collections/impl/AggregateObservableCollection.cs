@@ -133,6 +133,28 @@ namespace CoreCs.Collections.impl {
             
             InitCollection();
         }
+
+        /// <summary>
+        /// The full constructor under the callers' lower-case names, with the default comparer and no property
+        /// tracking; itemPropertyChangedPropertyNames are the item events that rebuild the collection. It is
+        /// rebuilt in full on every change of the source (<see cref="InitCollection"/>), so there is no
+        /// separate add/remove path: refreshAllOnAddRemove changes nothing, and an addRemoveAggregator is not
+        /// supported.
+        /// </summary>
+        public AggregateObservableCollection([NotNull] ObservableCollection<T> Source,
+                                             ILog Log,
+                                             [NotNull] Func<T, T, bool> Predicate,
+                                             [NotNull] Func<T, T, T> Agregator,
+                                             Action<T> releaser,
+                                             IEnumerable<string> itemPropertyChangedPropertyNames,
+                                             Func<T, T, int> sortComparison,
+                                             Func<T, T, T> addRemoveAggregator,
+                                             bool refreshAllOnAddRemove)
+            : this(Source, Log, Predicate, Agregator, releaser, null, false, itemPropertyChangedPropertyNames, sortComparison)
+        {
+            if (addRemoveAggregator != null)
+                throw new NotSupportedException("addRemoveAggregator");
+        }
         
         /// <summary>
         /// Отменяет события минимально необходимые и освобождает все объекты, если указан соответствующий метод, и убирает все связи.

@@ -26,6 +26,16 @@ namespace CoreCs.Collections.impl
 			m_DisposeIt = DisposeIt;
 		}
 
+		/// <summary>
+		/// Maps each TSource of Source through ItemFactory, after AdditionalItems; UseAdvancedArgs as in the base form.
+		/// </summary>
+		public ObservableCollectionMapper(IEnumerable<TSource> Source, Func<TSource, TItem> ItemFactory,
+		                                  bool UseAdvancedArgs, params TItem[] AdditionalItems)
+			: base(Source, Item => ItemFactory((TSource)Item), UseAdvancedArgs, AdditionalItems)
+		{
+			m_DisposeIt = true;
+		}
+
 		protected override bool IsItemsDisposable { get { return m_DisposeIt && base.IsItemsDisposable; } }
 	}
 }

@@ -68,6 +68,18 @@ namespace ObraLix.ViewModels.Helpers.impl
         }
 
         /// <summary>
+        /// Creates the specified value, tagged with the setter's name.
+        /// </summary>
+        /// <typeparam name="TItem">The type of the item.</typeparam>
+        /// <param name="Value">The value.</param>
+        /// <param name="ValueSetter">The value setter.</param>
+        /// <returns>IValueEditorBuilder&lt;TItem&gt;.</returns>
+        public IGkValueEditorBuilder<TItem> Create<TItem>(IValue<TItem> Value, Func<TItem, Result> ValueSetter)
+        {
+            return Create(Value, ValueSetter, ValueSetter.Method.Name);
+        }
+
+        /// <summary>
         /// Creates the specified value.
         /// </summary>
         /// <typeparam name="TItem">The type of the item.</typeparam>

@@ -22,6 +22,12 @@ namespace ObraLix.ViewModels.Helpers.impl
     /// <param name="Tag">Tag object</param>
     IGkValueEditorBuilder<TItem> Create<TItem>(IValue<TItem> Value, System.Func<TItem, Result> ValueSetter, string Tag);
 
+    /// <summary>Editor's fabric, tagged with the setter's name</summary>
+    /// <typeparam name="TItem">Type of item editor</typeparam>
+    /// <param name="Value">Value may be null this means old.EditableValue is used</param>
+    /// <param name="ValueSetter">Value setter</param>
+    IGkValueEditorBuilder<TItem> Create<TItem>(IValue<TItem> Value, System.Func<TItem, Result> ValueSetter);
+
     /// <summary>Editor's fabric</summary>
     /// <typeparam name="TItem">Type of item editor</typeparam>
     /// <param name="Value">Value may be null this means old.EditableValue is used</param>

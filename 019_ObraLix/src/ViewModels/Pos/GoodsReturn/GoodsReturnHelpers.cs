@@ -113,7 +113,7 @@ namespace ObraLix.ViewModels.Pos.GoodsReturn.Helpers
     readonly Action m_OnShiftSelected;
 
     public GoodsReturnShiftSelector(IBasket Basket, IShiftManager ShiftManager, ISalesBasketManager SalesBasketManager,
-                                    IItemsCollectionViewFactory ItemsCollectionViewFactory, IDispatcherService DispatcherService, Action OnShiftSelected)
+                                    IItemsCollectionViewFactory ItemsCollectionViewFactory, IDispatcherService DispatcherService, Action OnShiftSelected = null)
     {
       m_Basket = Basket;
       m_ShiftManager = ShiftManager;

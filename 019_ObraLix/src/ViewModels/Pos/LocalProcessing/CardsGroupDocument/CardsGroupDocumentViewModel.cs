@@ -812,7 +812,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument
             
             if (!m_CardsGroupDocument.IsDocumentMine.GetVal())
             {
-                return (GkAccessPermissionKind.Hold_LocalProcessingCards);
+                return CoreCli.ResCode.DocOpenedForEditing;
             }
 
             if (!m_CardsGroupDocument.CanStopEditing.GetVal())
@@ -856,7 +856,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument
         {
             if (!m_CardsGroupDocument.IsDocumentMine.GetVal())
             {
-                return (GkAccessPermissionKind.Hold_LocalProcessingCards);
+                return CoreCli.ResCode.DocOpenedForEditing;
             }
 
             if (!m_CardsGroupDocument.IsEditingBegun.GetVal())
@@ -892,7 +892,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument
         {
             if (!m_CardsGroupDocument.IsDocumentMine.GetVal())
             {
-                return GkAccessPermissionKind.Hold_LocalProcessingCards;
+                return CoreCli.ResCode.DocOpenedForEditing;
             }
 
             if (!m_CardsGroupDocument.IsEditingBegun.GetVal())
@@ -946,7 +946,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument
         {
             if (!m_CardsGroupDocument.IsDocumentMine.GetVal())
             {
-                return GkAccessPermissionKind.Hold_LocalProcessingCards;
+                return CoreCli.ResCode.DocOpenedForEditing;
             }
 
             if (this.Data == null)

@@ -65,7 +65,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 			private set
 			{
 				m_Name = value;
-				RaisePropertyChanged(x => x.Name);
+				RaisePropertyChanged(() => Name);
 			}
 	    }
 
@@ -75,7 +75,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 			set
 			{
 				m_DepartmentName = value;
-				RaisePropertyChanged(x => x.DepartmentName);
+				RaisePropertyChanged(() => DepartmentName);
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 			private set
 			{
 				m_AvailableAmount = value;
-				RaisePropertyChanged(x => x.AvailableAmount);
+				RaisePropertyChanged(() => AvailableAmount);
 			}
 	    }
 	
