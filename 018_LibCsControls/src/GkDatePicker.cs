@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using LibCsBaseControls.Helpers;
 
 namespace LibCsControls
 {
@@ -7,5 +8,16 @@ namespace LibCsControls
     /// </summary>
     public class GkDatePicker : DatePicker
     {
+        /// <summary>
+        /// Moves the keyboard focus to the picker's text box (its template part PART_TextBox).
+        /// </summary>
+        public void FocusTextBox()
+        {
+            var textBox = UiHelper.FindVisualChild<TextBox>(this, "PART_TextBox");
+            if (textBox != null)
+            {
+                textBox.Focus();
+            }
+        }
     }
 }

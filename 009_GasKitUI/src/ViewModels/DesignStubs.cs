@@ -81,32 +81,32 @@ namespace GasKitUI.ViewModels
             BasketsView.MoveCurrentToFirst();
 
             Baskets.Add(
-                new DesignBasketViewModel(Id: rnd.Next(1, 1000),
-                    IsMine: true,
-                    Amount: 0,
-                    CanMove: true,
-                    DisplayFuelTransState: DisplayFuelTransState.PumpAuthorised)
+                new DesignBasketViewModel(Sum: rnd.Next(1, 1000),
+                    IsActive: true,
+                    FuelingProgress: 0,
+                    ShowAlertIcon: true,
+                    FuelTransState: DisplayFuelTransState.PumpAuthorised)
             );
             Baskets.Add(
-                new DesignBasketViewModel(Id: rnd.Next(1, 1000),
-                    IsMine: false,
-                    Amount: 0,
-                    CanMove: false,
-                    DisplayFuelTransState: DisplayFuelTransState.FuelingDone)
+                new DesignBasketViewModel(Sum: rnd.Next(1, 1000),
+                    IsActive: false,
+                    FuelingProgress: 0,
+                    ShowAlertIcon: false,
+                    FuelTransState: DisplayFuelTransState.FuelTransComplete)
             );
             Baskets.Add(
-                new DesignBasketViewModel(Id: rnd.Next(1, 1000),
-                    IsMine: true,
-                    Amount: 0.99,
-                    CanMove: false,
-                    DisplayFuelTransState: DisplayFuelTransState.FuelingInProgress)
+                new DesignBasketViewModel(Sum: rnd.Next(1, 1000),
+                    IsActive: true,
+                    FuelingProgress: 0.99,
+                    ShowAlertIcon: false,
+                    FuelTransState: DisplayFuelTransState.FuelTransFilling)
             );
             Baskets.Add(
-                new DesignBasketViewModel(Id: rnd.Next(1, 1000),
-                    IsMine: true,
-                    Amount: 0.99,
-                    CanMove: true,
-                    DisplayFuelTransState: DisplayFuelTransState.Paid)
+                new DesignBasketViewModel(Sum: rnd.Next(1, 1000),
+                    IsActive: true,
+                    FuelingProgress: 0.99,
+                    ShowAlertIcon: true,
+                    FuelTransState: DisplayFuelTransState.Paid)
             );
 
 

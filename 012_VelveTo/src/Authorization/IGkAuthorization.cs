@@ -35,7 +35,9 @@ namespace VelveTo.Authorization
 		sts_Error,
 		sts_SoftStop,
 		sts_DeviceCheck,
-		sts_DeviceCheckAbort
+		sts_DeviceCheckAbort,
+		// Names the GasKitUI callers use.
+		AllowGase_State3 = 1000,
 	}
 
 	/// <summary>

@@ -7,6 +7,8 @@ namespace VelveTo.Configurator
 		,BCPDemo = 3
 		,BCPAtol = 2
 		,BCPCipherLab = 1
-		,BCPUnknown = 0
+		,BCPUnknown = 0,
+		// Names the GasKitUI callers use.
+		TBarcodeCollectorProtocolsFM = 1000,
 	}
 }

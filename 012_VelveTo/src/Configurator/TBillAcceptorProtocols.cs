@@ -11,5 +11,7 @@ namespace VelveTo.Configurator
 		// Names the ObraLix model callers use.
 		cashCodeExec = 5,
 		catcoinExec = 6,
+		// Names the GasKitUI callers use.
+		TBillAcceptorProtocolsAuto = 7,
 	}
 }

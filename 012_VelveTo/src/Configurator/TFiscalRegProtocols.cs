@@ -20,5 +20,7 @@ namespace VelveTo.Configurator
 		// Names the ObraLix model callers use.
 		AziTrixF = 14,
 		FPRINTER = 15,
+		// Names the GasKitUI callers use.
+		PavilionMasterTBankFF01Acq = 16,
 	}
 }

@@ -7,6 +7,8 @@ namespace VelveTo.Configurator
 		,SAPSAN_2_2 = 3
 		,V1_8 = 2
 		,V1_72 = 1
-		,UNDEFINED = 0
+		,UNDEFINED = 0,
+		// Names the GasKitUI callers use.
+		Acquiring = 1000,
 	}
 }

@@ -48,6 +48,12 @@ namespace VelveTo.Configurator
 		,PPGascomm = 3
 		,PPAscomm = 2
 		,PPDemo = 1
-		,PPUnknown = 0
+		,PPUnknown = 0,
+		// Names the GasKitUI callers use.
+		ADP = 1000,
+		Atgss = 1001,
+		CN = 1002,
+		Topaz = 1003,
+		WayneSatellite = 1004,
 	}
 }

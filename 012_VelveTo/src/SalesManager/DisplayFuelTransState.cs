@@ -14,5 +14,10 @@ namespace VelveTo.SalesManager
         FuelTransClosed = 9,
         FuelTransError = 10,
         // Names the ObraLix callers use.
+        // Names the GasKitUI callers use.
+        PumpAuthorised = 1000,
+        Paid = 1001,
+        WaitPaymentCreated = 1002,
+        TANK_CALIBRATION_STARTED = 1003,
     }
 }

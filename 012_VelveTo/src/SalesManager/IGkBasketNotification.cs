@@ -135,6 +135,8 @@ namespace VelveTo.SalesManager
         SolroZoCardsPurchasesOperationProgress = 65014,
         SolroZoCardsRefundOperationProgress = 65015,
         SolroZoCardsRefundOperationResult = 65016,
+        // Names the GasKitUI callers use.
+        CorrectingDenied = 65017,
 	}
 
     /// <summary>

@@ -207,6 +207,9 @@ namespace VelveTo.SalesManager
         MsgPrintReportCheque = 65004,
         MsgPrintSaleCheque = 65005,
         MsgPrintStornoCheque = 65006,
+        // Names the GasKitUI callers use.
+        QrRead = 65007,
+        Ignore = 65008,
     }
 
     public enum TDocumentsKinds
@@ -295,6 +298,8 @@ namespace VelveTo.SalesManager
         TSkipped = 1006,
         // Names the ObraLix model callers use.
         TRANS_STATUS_SITE_BUSY = 1007,
+        // Names the GasKitUI callers use.
+        PumpAuthorised = 1008,
     };
 
     public struct SalesStatusCli

@@ -13,5 +13,10 @@ namespace VelveTo.Common.Enums
 		// Names the ObraLix callers use.
 		Allowed = 1000,
 		Halt = 1001,
+		// Names the GasKitUI callers use.
+		Zero = 1002,
+		First = 1003,
+		Second = 1004,
+		Third = 1005,
 	};
 }

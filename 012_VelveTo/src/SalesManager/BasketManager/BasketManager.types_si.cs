@@ -65,6 +65,9 @@ namespace VelveTo.SalesManager.BasketManager
 		SolroZoCardsTypeDiscount = 2,
 		SolroZoCardsTypeId = 1,
 		// Names the ObraLix callers use.
+		// Names the GasKitUI callers use.
+		Loyalty = 1000,
+		BONUS = 1001,
 	} // IGkSolroZoCardAuthorizationParams.TSolroZoCardsTypes
 
 	public enum TSalesBasketNotifyConfirmButtons

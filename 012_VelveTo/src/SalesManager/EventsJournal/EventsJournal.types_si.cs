@@ -231,5 +231,9 @@ namespace VelveTo.SalesManager.EventsJournal
 		ShiftOut = 20053,
 		UserLogIn = 20054,
 		UserLogOut = 20055,
+		// Names the GasKitUI callers use.
+		EventMonitoringPosMessages = 20056,
+		EventMonitoringMessengerMessages = 20057,
+		EventMonitoringSystemMessages = 20058,
 	} // EventType
 }

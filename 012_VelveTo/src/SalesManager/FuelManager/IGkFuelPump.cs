@@ -54,6 +54,9 @@ namespace VelveTo.SalesManager.FuelManager {
         PumpError = 1012,
         Ready = 1013,
         Unknown = 1014,
+        // Names the GasKitUI callers use.
+        Locked = 1015,
+        Calibration = 1016,
     }
     /// <summary>
     /// Интерфейс доступа к данным TРК

@@ -81,6 +81,18 @@ namespace VelveTo.SalesManager.ProblemStatusManager
         TankTemperatureNonequalMore10 = 1035,
         TankTemperatureNonequalMore20 = 1036,
         WholeRangeHasBeenExceeded = 1037,
+        // Names the GasKitUI callers use.
+        VisualInformationProblem = 1038,
+        VisualEntryModelProblem = 1039,
+        AbsentSerialNumberProblem = 1040,
+        InvalidSerialNumberProblem = 1041,
+        AbsentPlaceProblem = 1042,
+        AbsentTariffProblem = 1043,
+        AbsentCustomerProblem = 1044,
+        AbsentTechnicianProblem = 1045,
+        FutureDateProblem = 1046,
+        AbsentEntryModelProblem = 1047,
+        ConnectionFiscalRegs = 1048,
     }
 
     /// <summary>
@@ -92,6 +104,8 @@ namespace VelveTo.SalesManager.ProblemStatusManager
         PLWarning, //Предупреждение
         PLError, //Ошибка
         PLCritical, //Критическая ошибка
+        // Names the GasKitUI callers use.
+        NORMAL = 1000,
     };
 
     // Менеджер статусов проблем

@@ -25,7 +25,13 @@ namespace ObraLix.ViewModels.Sys
 		/// <summary>
 		/// Режим работы до потери лицензии
 		/// </summary>
-		BeforeLicenceLostMode
+		BeforeLicenceLostMode,
+		// Names the GasKitUI callers use.
+		Soon = 1000,
+		Urgent = 1001,
+		Expired = 1002,
+		Deactivated = 1003,
+		OK = 1004,
 
 	}
 }

@@ -18,8 +18,8 @@ namespace GasKitUI.ViewModels.Pos.Problem
         public DesignProblemViewModel()
         {
             IsProblemShift = new DummyValue<bool>(false);
-            ProblemKind = new DummyValue<TProblemKinds>(TProblemKinds.TanksDiffCountersFuelQuantitiesIsExceeded);
-            ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.SOFT);
+            ProblemKind = new DummyValue<TProblemKinds>(TProblemKinds.PKFuelTanksDiff);
+            ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.PLInfo);
             StartTime = new DummyValue<TimeSpan?>(new TimeSpan(102, 16, 0, 0));
             Params = new DummyValue<IParams>(
                                        new NullParams(

@@ -45,8 +45,8 @@ namespace GasKitUI.ViewModels.Pos.Problem
                             IsProblemShift = new DummyValue<bool>(true),
                             ProblemKind =
                                 new DummyValue<TProblemKinds>(
-                                    TProblemKinds.StateFuelIncomingPriorDone),
-                            ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.SOFT),
+                                    TProblemKinds.PKFuelTankIncoming),
+                            ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.PLInfo),
                             StartTime =
                                 new DummyValue<TimeSpan?>(new TimeSpan(102, 16, 0, 0)),
                             Params =
@@ -62,8 +62,8 @@ namespace GasKitUI.ViewModels.Pos.Problem
                             IsProblemShift = new DummyValue<bool>(false),
                             ProblemKind =
                                 new DummyValue<TProblemKinds>(
-                                    TProblemKinds.BasketActiveIsExist),
-                            ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.SOFT),
+                                    TProblemKinds.PKActiveBasket),
+                            ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.PLInfo),
                             StartTime =
                                 new DummyValue<TimeSpan?>(new TimeSpan(102, 16, 0, 0)),
                             Params =
@@ -79,8 +79,8 @@ namespace GasKitUI.ViewModels.Pos.Problem
                             IsProblemShift = new DummyValue<bool>(true),
                             ProblemKind =
                                 new DummyValue<TProblemKinds>(
-                                    TProblemKinds.PumpHasError),
-                            ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.SOFT),
+                                    TProblemKinds.PKFuelPumpError),
+                            ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.PLInfo),
                             StartTime =
                                 new DummyValue<TimeSpan?>(new TimeSpan(102, 16, 0, 0)),
                             Params =
@@ -96,8 +96,8 @@ namespace GasKitUI.ViewModels.Pos.Problem
                 IsProblemShift = new DummyValue<bool>(false),
                 ProblemKind =
                     new DummyValue<TProblemKinds>(
-                        TProblemKinds.TanksDiffCountersFuelQuantitiesIsExceeded),
-                ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.SOFT),
+                        TProblemKinds.PKFuelTanksDiff),
+                ProblemLevel = new DummyValue<TProblemLevels>(TProblemLevels.PLInfo),
                 StartTime =
                     new DummyValue<TimeSpan?>(new TimeSpan(102, 16, 0, 0)),
                 Params =

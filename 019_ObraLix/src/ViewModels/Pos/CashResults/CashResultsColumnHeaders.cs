@@ -29,6 +29,15 @@ namespace ObraLix.ViewModels.Pos.CashResults
     /// <summary>Headers of columns SumOutcome</summary>
     SumOutcome = 8,
     /// <summary>Headers of columns TotalCash</summary>
-    TotalCash = 9
+    TotalCash = 9,
+    // Names the GasKitUI callers use.
+    ChequeAll = 1000,
+    GanSpiritBalance = 1001,
+    GanCash = 1002,
+    GanCashLess = 1003,
+    GanFullTimeCashLess = 1004,
+    ChequeGazFuelSum = 1005,
+    ChequeBasketSum = 1006,
+    ChequeServiceSum = 1007,
   }
 }

@@ -18,6 +18,9 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     /// <summary>Headers of columns Density</summary>
     Density = 4,
     /// <summary>Headers of columns Mass</summary>
-    Mass = 5
+    Mass = 5,
+    // Names the GasKitUI callers use.
+    Pressure = 1000,
+    TimeToRepresentation = 1001,
   }
 }

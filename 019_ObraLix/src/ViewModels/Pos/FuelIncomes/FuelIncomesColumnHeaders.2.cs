@@ -19,6 +19,9 @@ namespace ObraLix.ViewModels.Pos.FuelIncomes
     /// <summary>Заголовки столбца Density</summary>
     Density = 4,
     /// <summary>Заголовки столбца Mass</summary>
-    Mass = 5
+    Mass = 5,
+    // Names the GasKitUI callers use.
+    CalculatedTime = 1000,
+    Position = 1001,
   }
 }

@@ -17,6 +17,8 @@ namespace ObraLix.ViewModels.Pos.FuelIncomes
     ActualData = 2,
 
     /// <summary>Данные накладной</summary>
-    InvoiceData = 3
+    InvoiceData = 3,
+    // Names the GasKitUI callers use.
+    PlannedTime = 1000,
   }
 }

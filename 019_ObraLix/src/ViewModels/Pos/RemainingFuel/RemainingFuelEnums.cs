@@ -48,7 +48,9 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
 		/// <summary>
 		/// Корректирующие обороты за смену
 		/// </summary>
-		ShiftVolumeCorrection
+		ShiftVolumeCorrection,
+		// Names the GasKitUI callers use.
+		Tank = 1000,
 	}
 
 	public enum RemainingFuelCorrectionCommandName

@@ -10,7 +10,7 @@ namespace GasKitUI.ViewModels.Configuration.FuelPump.Params
 		public DeisgnIskraParamsViewModel()
 		{
 			IsNoCounterQuery = false;
-			Rounding = TIskraRounding.RoundMillilitersDown;
+			Rounding = TIskraRounding.ROUND_BELOW;
 			Protocol = TIskraProtocols.Acquiring;
 			IsReverseCountdown = true;
 			IsResumePossible = false;

@@ -12,7 +12,7 @@ namespace GasKitUI.ViewModels.Configuration.BillAcceptor
         {
             Items = new ObservableCollection<DesignBillAcceptorListItemViewModel>
             {
-                new DesignBillAcceptorListItemViewModel {Protocol = new DummyValue<TBillAcceptorProtocols>(TBillAcceptorProtocols.TBillAcceptorProtocolsCashCode)},
+                new DesignBillAcceptorListItemViewModel {Protocol = new DummyValue<TBillAcceptorProtocols>(TBillAcceptorProtocols.BAPCashCode)},
                 new DesignBillAcceptorListItemViewModel {Num = new DummyValue<int>(2)}
             };
         }

@@ -77,5 +77,11 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands
 		/// Повторить чек или выдачу ГСМ с чека
 		/// </summary>
 		RepeatCheque,
+		// Names the GasKitUI callers use.
+		AddGratisProducts = 1000,
+		CashBoxIn = 1001,
+		CashBoxOut = 1002,
+		PrintFiscalCheque = 1003,
+		SearchGood = 1004,
 	}
 }

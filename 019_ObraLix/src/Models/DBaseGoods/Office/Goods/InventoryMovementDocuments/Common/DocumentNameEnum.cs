@@ -11,5 +11,7 @@ namespace ObraLix.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.Comm
         Writeoff,
         // Names the ObraLix callers use.
         AllDocuments,
+        // Names the GasKitUI callers use.
+        OfficeGoodsSale,
     }
 }
