@@ -29,6 +29,9 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing
     Overdraft, 
 
     /// <summary>Deny header type</summary>
-    Deny
+    Deny,
+
+    // Names the GasKitUI callers use.
+    Discount = 1000,
   }
 }
