@@ -124,9 +124,9 @@ namespace VelveTo.Configurator.BankCardTerminal
    {
       CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CBankCardTerminal> GetId();
       void GetNum(IUpdatableValue<CoreCs.BaseTypes.Num<CoreCs.BaseTypes.CBankCardTerminal>> Value);
-      void GetProtocol(IUpdatableValue<TBankCardTerminalProtocols?> Value);
+      void GetProtocol(IUpdatableValue<VelveTo.Common.Enums.TBankCardTerminalProtocols?> Value);
       void GetModuleId(IUpdatableValue<CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CModule>> Value);
-      IList<TBankCardTerminalProtocols> GetAppropriateProtocols();
+      IList<VelveTo.Common.Enums.TBankCardTerminalProtocols> GetAppropriateProtocols();
       IList<CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CModule>> GetAppropriateModuleIds();
       void GetUserComment(IUpdatableValue<string> Value);
       IList<CoreCli.Result> GetErrors();
@@ -150,7 +150,7 @@ namespace VelveTo.Configurator.BankCardTerminal
 
    public  interface IGkBankCardTerminalConfigurator : IGkConfigurator<CoreCs.BaseTypes.CBankCardTerminal>
    {
-      CoreCli.Result SetProtocol(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CBankCardTerminal> Id, TBankCardTerminalProtocols Value);
+      CoreCli.Result SetProtocol(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CBankCardTerminal> Id, VelveTo.Common.Enums.TBankCardTerminalProtocols Value);
       CoreCli.Result SetModuleId(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CBankCardTerminal> Id, CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CModule> Value);
       CoreCli.Result SetNum(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CBankCardTerminal> Id, CoreCs.BaseTypes.Num<CoreCs.BaseTypes.CBankCardTerminal> Num);
       CoreCli.Result SetUserComment(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CBankCardTerminal> Id, string UserComment);

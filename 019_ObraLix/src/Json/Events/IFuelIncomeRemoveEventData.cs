@@ -1,7 +1,7 @@
 
 namespace ObraLix.Json.Events
 {
-    public interface IFuelIncomeRemoveEventData
+    public interface IFuelIncomeRemoveEventData : IJsonEventData
     {
     }
 }

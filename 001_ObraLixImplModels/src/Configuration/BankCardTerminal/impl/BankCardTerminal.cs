@@ -160,7 +160,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl
         public Result SetProtocol(TBankCardTerminalProtocols? Protocol)
         {
             if (Protocol == null)
-                return Res.about_NoProtocol;
+                return ResCode.NotSelected;
 
             return m_GkBankCardTerminalConfigurator.SetProtocol(Id, Protocol.Value);
         }

@@ -72,9 +72,9 @@ namespace ObraLixImpl.Models.Pos.FuelCounterDocument.impl
 
         protected override void UpdateImpl(IGkSalesFuelCounterManager ItemSource, ItemsListChangedData UpdateData)
         {
-            switch ((PosDevicesListKind)UpdateData.DeviceListKind)
+            switch (UpdateData.DeviceListKind)
             {
-                case PosDevicesListKind.FUEL_NOZZLEDOCS:
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesFuelCounterDocumentNozzles:
                     UpdateNozzles(UpdateData);
                     return;
 
@@ -113,10 +113,7 @@ namespace ObraLixImpl.Models.Pos.FuelCounterDocument.impl
         {
             Id<CNozzle> id = Any.To<CNozzle>();
 
-            CNozzle.eNum value = (CNozzle.eNum)id.GetValue();
-
-            // ReSharper disable once RedundantCast
-            return (Num<CNozzle>)value;
+            return new Num<CNozzle>(id.GetValue());
         }
     }
 }

@@ -180,7 +180,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
                         m_NoDupLog.Trace(InternalState.GetPump_DrvFail, Prefix, "GetPumpState() - Disconnected: FuelPump.DisplayData.DisplayStatus == DrvFail");
                     }
 
-                    return LegacyPumpStates.Disconnect;
+                    return LegacyPumpStates.Disconnected;
 
                 case PumpStates.ModuleFail:
                     if (m_NoDupLog.IsTrace())
@@ -188,7 +188,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
                         m_NoDupLog.Trace(InternalState.GetPump_ModuleFail, Prefix, "GetPumpState() - Disconnected: FuelPump.DisplayData.DisplayStatus == ModuleFail");
                     }
 
-                    return LegacyPumpStates.Disconnect;
+                    return LegacyPumpStates.Disconnected;
 
                 case PumpStates.Resume:
                     if (m_NoDupLog.IsTrace())
@@ -220,7 +220,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
                         m_NoDupLog.Trace(InternalState.GetPump_Disconnect, Prefix, "GetPumpState() - Disconnect: FuelPump.DisplayData.DisplayStatus == Disconnect");
                     }
 
-                    return LegacyPumpStates.Disconnect;
+                    return LegacyPumpStates.Disconnected;
 
                 case PumpStates.Invalid:
                     if (m_NoDupLog.IsTrace())
@@ -362,7 +362,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
                 }
             }
 
-            if (purchase.TransStatus == TTransStatus.TransClosed || purchase.TransStatus == TTransStatus.TransStopped || purchase.TransStatus == TTransStatus.TransComplete || purchase.TransStatus == TTransStatus.TransEnd)
+            if (purchase.TransStatus == TTransStatus.TransClosed || purchase.TransStatus == TTransStatus.TransStop || purchase.TransStatus == TTransStatus.TransComplete || purchase.TransStatus == TTransStatus.TransEnd)
             {
                 if (basket.IsActive.GetVal())
                 {
@@ -375,7 +375,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
                 }
             }
 
-            if (purchase.TransStatus == TTransStatus.TransStart)
+            if (purchase.TransStatus == TTransStatus.TransStarting)
             {
                 if (m_NoDupLog.IsTrace())
                 {
@@ -467,7 +467,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
                 }
             }
 
-            if (purchase.TransStatus == TTransStatus.TransStart)
+            if (purchase.TransStatus == TTransStatus.TransStarting)
             {
                 if (m_NoDupLog.IsTrace())
                 {
@@ -477,7 +477,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
                 return LegacyPumpStates.Run;
             }
 
-            if (purchase.TransStatus == TTransStatus.TransStopped || purchase.TransStatus == TTransStatus.TransEnd || purchase.TransStatus == TTransStatus.TransClosed || purchase.TransStatus == TTransStatus.TransComplete)
+            if (purchase.TransStatus == TTransStatus.TransStop || purchase.TransStatus == TTransStatus.TransEnd || purchase.TransStatus == TTransStatus.TransClosed || purchase.TransStatus == TTransStatus.TransComplete)
             {
                 if (m_NoDupLog.IsTrace())
                 {

@@ -539,7 +539,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
                 PurchaseData.GetDiscountMoney(PurchaseToUpdate.m_DiscountMoney);
                 PurchaseData.GetDiscountPercent(PurchaseToUpdate.m_DiscountPercent);
-                PurchaseData.GetDisplayFixedPrice(PurchaseToUpdate.m_DisplayFixedPrice);
+                PurchaseData.GetFixedPrice(PurchaseToUpdate.m_FixedPrice);
 
                 PurchaseData.IsFuelUserInputBySum(PurchaseToUpdate.m_IsFuelUserInputBySum);
                 PurchaseData.IsFuelUserInputByVolume(PurchaseToUpdate.m_IsFuelUserInputByVolume);
@@ -550,8 +550,8 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
                 PurchaseToUpdate.SetValueEx(PurchaseToUpdate.m_IsOrderModeByFullT.GetVal(), IsFuelOrderModeByFullTProperty);
                 PurchaseToUpdate.SetValueEx(PurchaseToUpdate.m_FuelOrderMode.GetVal(), FuelOrderModeProperty);
        
-                ((IValue<double?>)PurchaseToUpdate.DiscountMoney).SetValue(PurchaseToUpdate.m_DiscountMoney.GetVal());
-                ((IValue<double?>)PurchaseToUpdate.DiscountPercent).SetValue(PurchaseToUpdate.m_DiscountPercent.GetVal());
+                ((EditableValue<double?>)PurchaseToUpdate.DiscountMoney).Value = PurchaseToUpdate.m_DiscountMoney.GetVal();
+                ((EditableValue<double?>)PurchaseToUpdate.DiscountPercent).Value = PurchaseToUpdate.m_DiscountPercent.GetVal();
 
                 #region Update sumval volval and all the properties...
                 PurchaseData.GetDisplayOrderredFuelQuantity(PurchaseToUpdate.m_DisplayOrderredQuantity);
@@ -577,7 +577,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
                 PurchaseData.GetDisplayBasePrice(PurchaseToUpdate.m_BasePrice);
                 PurchaseData.GetDiscountMoney(PurchaseToUpdate.m_DiscountMoney);
                 PurchaseData.GetDiscountPercent(PurchaseToUpdate.m_DiscountPercent);
-                PurchaseData.GetDisplayFixedPrice(PurchaseToUpdate.m_DisplayFixedPrice);
+                PurchaseData.GetFixedPrice(PurchaseToUpdate.m_FixedPrice);
 
                 PurchaseToUpdate.SetValueEx(PurchaseToUpdate.m_FuelKindIdVal.GetVal(), FuelKindIdProperty);
                 PurchaseToUpdate.SetValueEx(PurchaseToUpdate.m_IsOrderModeByVolume.GetVal(), IsFuelOrderModeByVolumeProperty);

@@ -91,9 +91,9 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
                     return m_GkSalesBasketManager.SetBasketMoneyIncome(BasketId, IncomeSum, ActivePaymentId);
 
                 case IncomeTypes.Bonus:      
-                    return Errors.IncomeSumMayNotSettedForDefGkBasket.Result();  
+                    return ResCode.ERR_NOT_EDITABLE;  
                 default:                                                                
-                    return Errors.IncomeSumMayNotSettedForDefGkBasket.Result();                                                                
+                    return ResCode.ERR_NOT_EDITABLE;                                                                
             }
         }
 
@@ -102,7 +102,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
             if (UpdateData.OwnerDeviceId.To<CPaymentIncome>() != ActivePaymentId) return;
             switch (UpdateData.DeviceListKind)
             {
-                case ListKind.SgRvc_BasketPaymentIncomes: UpdaeAll(); break;
+                case Selsavio.SalesManagerAgent.UpdateDeviceList.gcSalesBasketActivePaymentAllData: UpdaeAll(); break;
                 default: return;
             }
         }

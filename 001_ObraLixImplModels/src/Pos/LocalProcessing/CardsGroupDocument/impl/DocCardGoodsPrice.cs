@@ -70,7 +70,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 		{
 			Logs.Trace(m_Log, "DeviceListKind: {0}", UpdateData.DeviceListKind.ToString());
 
-			var document = ((IGkListManager<IGkCardsGroupDocument, CDocument>)m_GkSalesCardsGroupDocManager).GetListItemById(DocumentId);
+			var document = ((IGkListManager<IGkCardsGroupDocument, CDocument>)m_GkSalesCardsGroupDocManager).GetListItemById(DocumentId) as IGkCardsGroupDocument;
 			if (document == null)
 			{
 				Logs.Warning(m_Log, "UpdateImpl for non existing CardsGroupDocument {0}", DocumentId);
@@ -124,7 +124,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 				StartWatch();
 
 				var document = ((IGkListManager<IGkCardsGroupDocument, CDocument>)CardGoodsPriceToUpdate.m_GkSalesCardsGroupDocManager).GetListItemById(
-					CardGoodsPriceToUpdate.DocumentId);
+					CardGoodsPriceToUpdate.DocumentId) as IGkCardsGroupDocument;
 				if (document == null)
 				{
 					return;

@@ -27,6 +27,9 @@ using TStornoKind = VelveTo.Common.Enums.TStornoKind;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
+	// Inside the namespace, so that it is not shadowed by VelveTo.Configurator.TBankCardTerminalProtocols.
+	using TBankCardTerminalProtocols = VelveTo.Common.Enums.TBankCardTerminalProtocols;
+
 	unsafe partial class CBankCardTerminalCli
 	{
 		public override IList<Result> GetErrors()

@@ -23,6 +23,9 @@ using TStornoKind = VelveTo.Common.Enums.TStornoKind;
 
 namespace VelveTo.Configurator.BankCardTerminal.impl
 {
+	// Inside the namespace, so that it is not shadowed by VelveTo.Configurator.TBankCardTerminalProtocols.
+	using TBankCardTerminalProtocols = VelveTo.Common.Enums.TBankCardTerminalProtocols;
+
 	unsafe partial class CBankCardTerminalConfiguratorCli
 	{
 		public virtual CoreCli.Result SetProtocol(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CBankCardTerminal> Id, TBankCardTerminalProtocols Value)
