@@ -93,6 +93,8 @@ namespace VelveTo.SalesManager.ProblemStatusManager
         FutureDateProblem = 1046,
         AbsentEntryModelProblem = 1047,
         ConnectionFiscalRegs = 1048,
+        TLH_POINTS_SENSOR = 1049,
+        TLH_POINTS_SENSOR_WATER = 1050,
     }
 
     /// <summary>
