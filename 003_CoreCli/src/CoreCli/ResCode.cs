@@ -547,6 +547,7 @@ namespace CoreCli
         CurrentUserMaintenanceRequired = -483,
         MaintenanceRequired = -484,
         FuelKindIdRemovalInShiftIsNotAllowed = -485,
+        ScannerConnectionError = -486,
         cLogoutCanceled_1677852676 = 1677852676,
         cTrue_1661009921 = 1661009921,
         PackNotLoad_14 = -14,
