@@ -29,7 +29,8 @@ namespace GasKitUI.Helpers
 
         public override void WriteLine(String Message)
         {
-            
+            if (Message != null && m_IgnoredMessages.Exists(Message.Contains))
+                return;
             Logs.Warning(m_Log, Message);
         }
 
