@@ -70,7 +70,7 @@ namespace GasKitUI.Services
         {
             switch(ScreenType)
             {
-                case UiScreens.TablesVisitGasKitReport:
+                case UiScreens.screen_OPERATOR_GASKIT_REPORTS:
                     return PagePathType.GasKitReport;
 
                 default:

@@ -3,6 +3,9 @@ using CoreCs.Services;
 using GasKitUI.Helpers;
 using GasKitUI.Services;
 using Moq;
+using ObraLix.Models.Pos.Report;
+using ObraLix.Screens.Pos.GasKitReports;
+using ObraLix.Screens.Pos.impl;
 using ObraLix.Services.Help;
 using ObraLixImpl.Services.Help.impl;
 using VelveTo.Authorization;
@@ -19,13 +22,27 @@ namespace GasKit.Tests.GasKitUI
         {
             var paths = new PagePathsSource();
             var resolver = new HelpScreenPagesResolver(null, paths);
+            var screen = new ModulesStateDataDBaseServerScreen(new Mock<ILog>().Object);
 
-            HelpPagePathItem page = resolver.GetPagePath(UiScreens.screen_OPERATOR_ALWAYS_DATABASE_SERVER_DIALOG);
+            HelpPagePathItem page = resolver.GetPagePath((UiScreens)screen.ScreenType);
             Assert.Equal("РП9\\Экран_Сервер_базы_данных.html", page.PageName);
             Assert.Equal(HelpFileSubPathType.Pos, page.FileType);
 
             Assert.Equal(paths.UndefinedPagePath.PageName, resolver.GetPagePath(UiScreens.screen_GUEST_AUTHORIZATION_UNKNOWN).PageName);
             Assert.Equal(paths.UndefinedPagePath.PageName, resolver.GetPagePath(UiScreens.screen_NULL).PageName);
+        }
+
+        // On the reports screen the help opens the page of the report shown, else the page of the screen.
+        [Fact]
+        public void HelpOnTheReportsScreenOpensThePageOfTheCurrentReport()
+        {
+            var reports = new Mock<IReportManager>();
+            var resolver = new HelpScreenPagesResolver(reports.Object, new PagePathsSource());
+            var screen = (UiScreens)new GasKitReportsScreen(new Mock<ILog>().Object).ScreenType;
+            Assert.Equal("РП9\\Экран_Отчеты.html", resolver.GetPagePath(screen).PageName);
+
+            reports.Setup(r => r.ActiveReportTemplate).Returns(Mock.Of<IReportTemplate>(t => t.Name == "shift-fuel"));
+            Assert.Equal("РП9\\Отчеты\\Сменный_топливный_отчет.html", resolver.GetPagePath(screen).PageName);
         }
 
         // WPF's binding errors go to the log as warnings, but for the messages AppInit and the views name as

@@ -15,7 +15,7 @@ namespace ObraLix.Screens.Pos.GasKitReports
     /// </summary>
     public class GasKitReportsScreen : GkScreenBase, IGasKitReportsScreen
     {
-        public GasKitReportsScreen(ILog Log) : base(UiScreens.GasKitReportsScreen, Log)
+        public GasKitReportsScreen(ILog Log) : base(UiScreens.screen_OPERATOR_GASKIT_REPORTS, Log)
         {
         }
 
