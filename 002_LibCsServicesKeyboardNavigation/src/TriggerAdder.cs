@@ -146,28 +146,32 @@ namespace LibCsServices.KeyboardNavigation
 
 
         #region when view/viewmodel related conditions
-        public void WhenFocusWithin(string ParentElementName)
+        public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> WhenFocusWithin(string ParentElementName)
         {
             var condition = CreateFocusedChildrenElementCondition(ParentElementName, m_Log);
             AddCondition(condition);
+            return this;
         }
 
-        public void OrWhenFocusWithin(string ParentElementName)
+        public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> OrWhenFocusWithin(string ParentElementName)
         {
             var orCondition = CreateFocusedChildrenElementCondition(ParentElementName, m_Log.DuplicateAdd("Or"));
             AddOrCondition(orCondition);
+            return this;
         }
 
-        public void WhenFocusWithin(Expression<Func<TViewType, object>> ParentElementName)
+        public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> WhenFocusWithin(Expression<Func<TViewType, object>> ParentElementName)
         {
             var condition = CreateFocusedChildrenElementCondition(ParentElementName, m_Log);
             AddCondition(condition);
+            return this;
         }
 
-        public void OrWhenFocusWithin(Expression<Func<TViewType, object>> ParentElementName)
+        public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> OrWhenFocusWithin(Expression<Func<TViewType, object>> ParentElementName)
         {
             var orCondition = CreateFocusedChildrenElementCondition(ParentElementName, m_Log.DuplicateAdd("Or"));
             AddOrCondition(orCondition);
+            return this;
         }
 		public void WhenNotFocusWithin(string ElementName)
 		{
@@ -193,40 +197,46 @@ namespace LibCsServices.KeyboardNavigation
             AddOrCondition(orCondition);
         }
 
-		public void WhenTrue(Func<TViewType, bool> Condition, string ConditionHint)
+		public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> WhenTrue(Func<TViewType, bool> Condition, string ConditionHint)
 		{
 		    var condition = CreateIsTrueCondition(Condition, ConditionHint, m_Log);
 		    AddCondition(condition);
+		    return this;
         }
 
-		public void OrWhenTrue(Func<TViewType, bool> Condition, string ConditionHint)
+		public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> OrWhenTrue(Func<TViewType, bool> Condition, string ConditionHint)
 		{
 		    var orCondition = CreateIsTrueCondition(Condition, ConditionHint, m_Log.DuplicateAdd("Or"));
             AddOrCondition(orCondition);
+            return this;
         }
 
-		public void WhenTrue(Func<TViewModelType, bool> Condition, string ConditionHint)
+		public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> WhenTrue(Func<TViewModelType, bool> Condition, string ConditionHint)
 		{
 		    var condition = CreateIsTrueCondition(Condition, ConditionHint, m_Log);
 		    AddCondition(condition);
+		    return this;
         }
 
-		public void OrWhenTrue(Func<TViewModelType, bool> Condition, string ConditionHint)
+		public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> OrWhenTrue(Func<TViewModelType, bool> Condition, string ConditionHint)
 		{
 		    var orCondition = CreateIsTrueCondition(Condition, ConditionHint, m_Log.DuplicateAdd("Or"));
             AddOrCondition(orCondition);
+            return this;
         }
 
-		public void WhenTrue(Func<TViewType, bool> ViewCondition, Func<TViewModelType, bool> ViewModelCondition, string ConditionHint)
+		public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> WhenTrue(Func<TViewType, bool> ViewCondition, Func<TViewModelType, bool> ViewModelCondition, string ConditionHint)
 		{
 		    var condition = CreateIsTrueCondition(ViewCondition, ViewModelCondition, ConditionHint, m_Log);
 		    AddCondition(condition);
+		    return this;
         }
 
-		public void OrWhenTrue(Func<TViewType, bool> ViewCondition, Func<TViewModelType, bool> ViewModelCondition, string ConditionHint)
+		public TriggerAdder<TViewType, TViewModelType, TUserActionsKind> OrWhenTrue(Func<TViewType, bool> ViewCondition, Func<TViewModelType, bool> ViewModelCondition, string ConditionHint)
 		{
 		    var orCondition = CreateIsTrueCondition(ViewCondition, ViewModelCondition, ConditionHint, m_Log.DuplicateAdd("Or"));
             AddOrCondition(orCondition);
+            return this;
         }
         #endregion when view/viewmodel related conditions
 

@@ -178,13 +178,17 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                 .Build()
             )
             {
-                TriggerAdder.OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused");
-                TriggerAdder.OrWhenFocusWithin(x => x.browserGrid);
-                TriggerAdder.OrWhenFocusWithin("chromeBrowser");
-                TriggerAdder.OrWhenFocusWithin(x => x.SearchPane);
-                TriggerAdder.WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
-                        "Currently searching");
-                TriggerAdder.DoCommand(x => x.SearchForward);
+                TriggerAdder
+                    .OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused")
+
+                    .OrWhenFocusWithin(x => x.browserGrid)
+                    .OrWhenFocusWithin("chromeBrowser")
+                    .OrWhenFocusWithin(x => x.SearchPane)
+
+                    .WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
+                        "Currently searching")
+
+                    .DoCommand(x => x.SearchForward);
             }
 
             #endregion
@@ -200,13 +204,17 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                 .Build()
             )
             {
-                TriggerAdder.OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused");
-                TriggerAdder.OrWhenFocusWithin(x => x.browserGrid);
-                TriggerAdder.OrWhenFocusWithin("chromeBrowser");
-                TriggerAdder.OrWhenFocusWithin(x => x.SearchPane);
-                TriggerAdder.WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
-                        "Currently searching");
-                TriggerAdder.DoCommand(x => x.SearchBackward);
+                TriggerAdder
+                    .OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused")
+
+                    .OrWhenFocusWithin(x => x.browserGrid)
+                    .OrWhenFocusWithin("chromeBrowser")
+                    .OrWhenFocusWithin(x => x.SearchPane)
+
+                    .WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
+                        "Currently searching")
+
+                    .DoCommand(x => x.SearchBackward);
             }
 
             #endregion
@@ -235,13 +243,17 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                 .Build()
             )
             {
-                TriggerAdder.OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused");
-                TriggerAdder.OrWhenFocusWithin(x => x.browserGrid);
-                TriggerAdder.OrWhenFocusWithin("chromeBrowser");
-                TriggerAdder.OrWhenFocusWithin(x => x.SearchPane);
-                TriggerAdder.WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
-                        "Currently searching");
-                TriggerAdder.DoCommand(x => x.StopSearch);
+                TriggerAdder
+                    .OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused")
+
+                    .OrWhenFocusWithin(x => x.browserGrid)
+                    .OrWhenFocusWithin("chromeBrowser")
+                    .OrWhenFocusWithin(x => x.SearchPane)
+
+                    .WhenTrue(vm => !string.IsNullOrEmpty(vm.SearchBoxText.GetVal()),
+                        "Currently searching")
+
+                    .DoCommand(x => x.StopSearch);
             }
         }
 
@@ -271,11 +283,14 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                 .Build()
             )
             {
-                TriggerAdder.OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused");
-                TriggerAdder.OrWhenFocusWithin(x => x.browserGrid);
-                TriggerAdder.OrWhenFocusWithin("chromeBrowser");
-                TriggerAdder.OrWhenFocusWithin(x => x.SearchPane);
-                TriggerAdder.DoCommand(x => x.PrintDialogRequest);
+                TriggerAdder
+                    .OrWhenTrue(View => View.BrowserIsFocused, "BrowserIsFocused")
+
+                    .OrWhenFocusWithin(x => x.browserGrid)
+                    .OrWhenFocusWithin("chromeBrowser")
+                    .OrWhenFocusWithin(x => x.SearchPane)
+
+                    .DoCommand(x => x.PrintDialogRequest);
             }
         }
 

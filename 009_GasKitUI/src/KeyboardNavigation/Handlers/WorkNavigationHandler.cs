@@ -111,7 +111,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalXReport")
         .ForAction (TUserActions.Counters_Print_X_Report)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.XReport);
@@ -125,7 +125,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalZReport")
         .ForAction (TUserActions.Counters_Print_Z_Report)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.ZReport);
@@ -139,7 +139,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalIncome")
         .ForAction (TUserActions.Counters_Income)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.Income);
@@ -153,7 +153,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalOutcome")
         .ForAction (TUserActions.Counters_Outcome)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.Outcome);
@@ -167,7 +167,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalFreeCheque")
         .ForAction (TUserActions.Counters_Free_Cheque)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.FreeCheque);
@@ -181,7 +181,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalOpenBox")
         .ForAction (TUserActions.Counters_Open_Box)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.SelectFiscalRegOperation, FiscalRegOperationKinds.OpenCashbox);
@@ -195,7 +195,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalGkData")
         .ForAction (TUserActions.Counters_Transmit_GkData)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.OpenGkdDataTransmit);
@@ -209,7 +209,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowConfiguratorScreen")
         .ForAction (TUserActions.Operator_Mode_Configurator)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.OpenConfigurator);
@@ -223,7 +223,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowLocalProcessingScreen")
         .ForHotKey (new HotKeyInfo (ModifierKeys.Alt | ModifierKeys.Control, Key.L))
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.DoCommand (x => x.ShowScreen, LocalProcessing.Path);
       }
@@ -237,7 +237,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowScreen_Report" + ReportFormInfo.DeviceId)
         .ForHotKey (ReportFormInfo.HotKeyInfo)
-        .WithNoHint ().Build ()) // Добавить триггер
+        .WithNoHint ().Build () ) // Добавить триггер
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCustomAction ((View, Vm, Focus) =>
@@ -268,7 +268,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowHelp")
         .ForAction (TUserActions.Operator_Mode_Help)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.DoCommand (x => x.ShowHelp);
       }
@@ -281,7 +281,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("Exit")
         .ForAction (TUserActions.Operator_Logout)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.DoCommand (x => x.Logout);
       }
@@ -294,7 +294,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowShiftFuelReport")
         .ForAction (TUserActions.Operator_Mode_Sales_Shift_Fuel_Report)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.ShowShiftFuelReport);
@@ -308,7 +308,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("NewOrder")
         .ForAction (TUserActions.Operator_Mode_Sales_New_Order)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.CreateNewOrder);
@@ -323,7 +323,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("Back")
         .ForAction (TUserActions.Navigation_Back)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.DoCustomAction ( ( View, ViewModel, FocusedElement ) => OnBack (View, ViewModel, FocusedElement, HotKeysManager));
       }
@@ -336,7 +336,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowHomeScreen")
         .ForAction (TUserActions.Navigation_Home)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.DoCustomAction (OnShowHome);
       }
@@ -349,7 +349,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("ConfiguratorRedo")
         .ForAction (TUserActions.Configurator_Forward)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => Vm.IsInConfiguratorMode, "IsInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.Redo);
@@ -363,7 +363,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("ConfiguratorUndo")
         .ForAction (TUserActions.Configurator_Back)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => Vm.IsInConfiguratorMode, "IsInConfiguratorMode");
         TriggerAdder.DoCommand (Vm => Vm.Undo);
@@ -377,7 +377,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("EnableDisableHints")
               .ForAction (TUserActions.Operator_Mode_Manage_Hints)
-              .WithNoHint ().Build ())
+              .WithNoHint ().Build () )
       {
         TriggerAdder.DoCommand (x => x.SwitchHints);
       }
@@ -392,7 +392,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowScreen_" + UserAction)
         .ForAction (UserAction)
-        .WithNoHint ().Build ())
+        .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
         TriggerAdder.DoCommand (x => x.ShowScreen, ScreenPath);

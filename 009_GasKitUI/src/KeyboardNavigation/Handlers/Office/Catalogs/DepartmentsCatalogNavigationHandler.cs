@@ -61,9 +61,10 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
 					.WithNoHint()
 					.Build())
 			{
-				builder.WhenFocusWithin(x => x.departmentsCatalogItemsDataGrid);
-				builder.WhenTrue(view => !view.departmentsCatalogItemsDataGrid.IsEditing, "WhenNotEditing");
-				builder.DoCommand(x => x.StartEditing);
+				builder
+					.WhenFocusWithin(x => x.departmentsCatalogItemsDataGrid)
+					.WhenTrue(view => !view.departmentsCatalogItemsDataGrid.IsEditing, "WhenNotEditing")
+					.DoCommand(x => x.StartEditing);
 			}
 		}
 		#endregion
@@ -79,9 +80,10 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
 					.WithNoHint()
 					.Build())
 			{
-				builder.WhenFocusWithin(x => x.departmentsCatalogItemsDataGrid);
-				builder.WhenTrue(view => view.departmentsCatalogItemsDataGrid.IsEditing, "WhenEditing");
-				builder.DoCommand(x => x.CancelEditing);
+				builder
+					.WhenFocusWithin(x => x.departmentsCatalogItemsDataGrid)
+					.WhenTrue(view => view.departmentsCatalogItemsDataGrid.IsEditing, "WhenEditing")
+					.DoCommand(x => x.CancelEditing);
 			}
 		}
 		#endregion

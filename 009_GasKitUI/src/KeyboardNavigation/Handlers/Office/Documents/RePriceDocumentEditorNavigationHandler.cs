@@ -52,9 +52,9 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
                      .WithNoHint()
                      .Build())
       {
-        a.WhenFocusWithin(x => x.rePriceDocumentItemsDataGrid);
-        a.WhenTrue(view => !view.rePriceDocumentItemsDataGrid.IsEditing, "WhenNotEditing");
-        a.DoCommand(x => x.StartEditing);
+        a.WhenFocusWithin(x => x.rePriceDocumentItemsDataGrid)
+         .WhenTrue(view => !view.rePriceDocumentItemsDataGrid.IsEditing, "WhenNotEditing")
+         .DoCommand(x => x.StartEditing);
       }
     }
 
@@ -65,9 +65,9 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
                      .WithNoHint()
                      .Build())
       {
-        a.WhenFocusWithin(x => x.rePriceDocumentItemsDataGrid);
-        a.WhenTrue(view => view.rePriceDocumentItemsDataGrid.IsEditing, "WhenEditing");
-        a.DoCommand(x => x.CancelEditing);
+        a.WhenFocusWithin(x => x.rePriceDocumentItemsDataGrid)
+         .WhenTrue(view => view.rePriceDocumentItemsDataGrid.IsEditing, "WhenEditing")
+         .DoCommand(x => x.CancelEditing);
       }
     }
 
