@@ -66,7 +66,7 @@ namespace VelveTo
         {
             switch (Kind)
             {
-                case 101: return Measures.Numeral;
+                case 101: return Measures.Dimensionless;
                 case 103: return Measures.Meter;
                 case 104: return Measures.CelsiusDegree;
                 case 202: return Measures.VolumeLiter;

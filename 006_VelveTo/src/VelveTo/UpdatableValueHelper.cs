@@ -168,7 +168,7 @@ namespace VelveTo
                 return Result.NotImplemented;
             }
             double? value = CMoneyConverter.aqwu(CppSalableValue);
-            MeasureData<IDiscount> ManagedData = MeasureData.ForMeasurable<IDiscount>(value, Measures.Numeral);
+            MeasureData<IDiscount> ManagedData = MeasureData.ForMeasurable<IDiscount>(value, Measures.Dimensionless);
             ManagedValue.UpdateValue(ManagedData, true);
             return Result.Ok;
         }

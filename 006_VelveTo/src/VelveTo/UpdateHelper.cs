@@ -25,18 +25,18 @@ namespace VelveTo
                 case Selsavio.GkTypes.TGkSalableUnitKinds.kindPieces:
                     return (ManagedValue == null)
                         ? (Result)ResCode._errNotAvailable
-                        : SetMeasures(ManagedValue, Measures.None);
+                        : SetMeasures(ManagedValue, Measures.Undefined);
 
                 case Selsavio.GkTypes.TGkSalableUnitKinds.kindKilograms:
                     return (ManagedValue == null)
                         ? (Result)ResCode._errNotAvailable
-                        : SetMeasures(ManagedValue, Measures.Mass);
+                        : SetMeasures(ManagedValue, Measures.Kilogram);
 
                 case Selsavio.GkTypes.TGkSalableUnitKinds.kindDecisecondsTimerCounter:
                     return SetMeasures(ManagedValue, Measures.Time);
 
                 default:
-                    return SetMeasures(ManagedValue, Measures.None);
+                    return SetMeasures(ManagedValue, Measures.Undefined);
             }
         }
 

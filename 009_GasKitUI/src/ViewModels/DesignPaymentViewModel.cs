@@ -46,7 +46,7 @@ namespace GasKitUI.ViewModels
 		{
 			PaymentName = new DummyValue<string>(Name);
 			PaymentSum = new DummyMeasurableEditor(Sum);
-            MeasureUnit = Measures.Money;
+            MeasureUnit = Measures.Amount;
 		}
 
 		/// <summary>

@@ -471,9 +471,9 @@ namespace VelveTo.Authorization
 		sys_info,
 		system_shell,
 		// Names the ObraLix callers use.
-		Configuration_FiscalRegs = 1000,
-		WndCfgTradeChequeTemplate = 1001,
-		BackOfficeCfgTerminalEditor = CfgTerminalEditor,
+		Configuration_FiscalRegs = 29222,
+		WndCfgTradeChequeTemplate = 29223,
+		BackOfficeCfgTerminalEditor = 29224,
 		// Names the help's page paths (PagePathsSource) use; the screens the program shows are not linked to them.
 		guest_include_for_normal_use_UiScreens_Dispatcher_Action = 40000,
 		guest_include_for_system_use_UiScreens_Dispatcher_Action = 40001,

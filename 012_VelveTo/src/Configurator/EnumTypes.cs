@@ -67,10 +67,6 @@ namespace VelveTo.Configurator
         Module = 1000,
         PlannedModule = 1001,
         SpecialModule = 1002,
-        Control = MTGkTradeEqServer,       // trade equipment control (barcode collector)
-        Payment = MTGkTerminal,            // payment terminals (fiscal register)
-        eOemProgramm = MTGkTerminal,       // payment terminal hosting the bill acceptor
-        TModType_PinPad = MTGkTerminal,    // bank card terminal module (pin pad)
     }
 
     /// <summary>

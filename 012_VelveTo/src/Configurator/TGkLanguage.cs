@@ -12,7 +12,6 @@ namespace VelveTo.Configurator
 		,LTEnglish = 1
 		,LTUnknown = 0,
 		// Names the ObraLix callers use.
-		kLanguageNone = LTUnknown,
 		GkLanguageDortebex = 1000,
 		GkLanguageDortebexDisplay = 1001,
 		GkLanguageEnd10 = 1002,

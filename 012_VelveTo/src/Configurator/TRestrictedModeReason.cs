@@ -5,9 +5,6 @@ namespace VelveTo.Configurator
 	{
 		RMRWeakLicence = 2
 		,RMRSystemUpdated = 1
-		,RMRNotRestricted = 0,
-		// Names the ObraLix callers use.
-		res_SystemUpdated = RMRSystemUpdated,
-		res_WeakLicence = RMRWeakLicence,
+		,RMRNotRestricted = 0
 	}
 }

@@ -70,7 +70,6 @@ namespace VelveTo.GasKitInfo
         // Names the ObraLix callers use.
         HomeSupportAlarm = 1000,
         LicenceExpireDate = 1001,
-        None = LicenceSupportAlarm_NoAlarm,
     }
 
 
@@ -85,17 +84,11 @@ namespace VelveTo.GasKitInfo
         LicenceRegional_Georgia      = 7,
         // Names the ObraLix callers use.
         Belorussian = 1000,
-        Kazakh = LicenceRegional_Kazakhstan,
         LicenceRegional_MOLDOVA = 1002,
-        Org_Office = LicenceRegional_Russia,
-        Org_OfficeKz = LicenceRegional_Kazakhstan,
         REGIONAL_1 = 1005,
         REGIONAL_3 = 1006,
         REGIONAL_4 = 1007,
-        Russian = LicenceRegional_Russia,
         TLicenceBy = 1009,
-        krUz = LicenceRegional_Uzbekistan,
-        uz = LicenceRegional_Uzbekistan,
     };
 
 

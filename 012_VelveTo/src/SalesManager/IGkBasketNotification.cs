@@ -98,12 +98,12 @@ namespace VelveTo.SalesManager
         PetrolPlusOperationProgress = 5001, //  прогресс
         PetrolPlusOperationResult = 5002,   // результат
         // Names the ObraLix callers use.
-        CheckExtCard = 1000,
-        CheckPassSPCard = 1001,
-        GncCardCheckCanceled = 1002,
-        GncCardCheckDataError = 1003,
-        GncOperationSerialTruncationRequested = 1004,
-        GncSaveTransactionError = 1005,
+        CheckExtCard = 1020,
+        CheckPassSPCard = 1021,
+        GncCardCheckCanceled = 1022,
+        GncCardCheckDataError = 1023,
+        GncOperationSerialTruncationRequested = 1024,
+        GncSaveTransactionError = 1025,
         GncSaveTransactionFinished = 1006,
         GncTransactionCanceled = 1007,
         GncTransactionError = 1008,

@@ -43,7 +43,7 @@ namespace VelveTo.impl
 
 			m_ShowOnScreenKeyboard = false;
 
-			m_SystemLanguage = VelveTo.Configurator.TGkLanguage.kLanguageNone;
+			m_SystemLanguage = VelveTo.Configurator.TGkLanguage.LTUnknown;
 
 			m_Log = Log;
 

@@ -28,7 +28,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 				.ForHotKey(Keys.Esc)
 				.WithNoHint().Build())
 			{
-				builder.DoCommand(Vm => Vm.ConfirmNotificationButtons, TSalesBasketNotifyConfirmButtons.Cancel);
+				builder.DoCommand(Vm => Vm.ConfirmNotificationButtons, TSalesBasketNotifyConfirmButtons.ButtonConfirmationCancel);
 			}
 		}
 	}

@@ -44,7 +44,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             {
                 trigger.DoCommand(
                     x => x.ConfirmNotificationButtons,
-                    TSalesBasketNotifyConfirmButtons.Confirm);
+                    TSalesBasketNotifyConfirmButtons.ButtonConfirmationConfirm);
             }
         }
 
@@ -58,7 +58,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             {
                 trigger.DoCommand(
                     x => x.ConfirmNotificationButtons,
-                    TSalesBasketNotifyConfirmButtons.Cancel);
+                    TSalesBasketNotifyConfirmButtons.ButtonConfirmationCancel);
             }
         }
 

@@ -72,7 +72,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         adder.WhenFocusWithin(x => x.BonusControl);
         adder.DoFocus(View => View.OkBtn);
         adder.DoCommand(x => x.ConfirmNotificationButtons,
-          VelveTo.SalesManager.BasketManager.TSalesBasketNotifyConfirmButtons.Confirm);
+          VelveTo.SalesManager.BasketManager.TSalesBasketNotifyConfirmButtons.ButtonConfirmationConfirm);
       }
     }
 

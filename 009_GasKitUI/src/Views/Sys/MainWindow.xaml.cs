@@ -304,7 +304,7 @@ namespace GasKitUI.Views.Sys
         private void InterProcessChannelOnMessageRecieved(Object Sender, MessageRecievedEventArgs Args)
         {
             var message = Args.Message as IGkAppHandlerMessage;
-            if (message.GetMessageKind() == TAppHandlerInterprocessMessageKind.StopRequestByUser)
+            if (message.GetMessageKind() == TAppHandlerInterprocessMessageKind.MasterToSlaveMessageStopRequest)
             {
                 var data = message.GetMessageBody() as IGkStopRequestMessageData;
                 m_InterProcessStopRequested = true;

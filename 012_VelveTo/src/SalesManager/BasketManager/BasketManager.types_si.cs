@@ -22,8 +22,6 @@ namespace VelveTo.SalesManager.BasketManager
 		Closed = 1000,
 		Opened = 1001,
 		Pending = 1002,
-		FAILED = ChequeFailed,
-		Failed = ChequeFailed,
 	}
 
 	public enum TStateMode
@@ -34,10 +32,7 @@ namespace VelveTo.SalesManager.BasketManager
 		STMUndefined = 0, // Режим не определён.
 		// Names the ObraLix callers use.
 		ByGoodCardsReady = 1000,
-		GOODS_RETURN_WITH_CHEQUE_ID = 1001,
 		PaymentsImported = 1002,
-		Cheque = STMReturnByCheque,
-		GOODS_RETURN_WITHOUT_CHEQUE = STMFreeReturn,
 	} // TStateMode
 
 	/// <summary>
@@ -82,16 +77,6 @@ namespace VelveTo.SalesManager.BasketManager
 		ConfirmButtonInvalid = 1000,
 		Fail = 1001,
 		Undefinated = 1002,
-		Cancel = ButtonConfirmationCancel,
-		CancelButtonPressed = ButtonConfirmationCancel,
-		Confirm = ButtonConfirmationConfirm,
-		ConfirmButtonPressed = ButtonConfirmationConfirm,
-		NoButtonPressed = ButtonConfirmationNo,
-		None = ButtonConfirmationUndefined,
-		Ok = ButtonConfirmationOk,
-		OkButtonPressed = ButtonConfirmationOk,
-		Yes = ButtonConfirmationYes,
-		YesButtonPressed = ButtonConfirmationYes,
 	}
 
 	public interface IGkPumpReStartWhenFullTParams

@@ -62,8 +62,8 @@ namespace VelveTo.SalesManager.ProblemStatusManager
         PkTimeOut = 1018,
         PkUncompleteTrans = 1019,
         WorkMode = 1020,
-        FUEL_PUMP_BLOCKED = 1000,
-        FUEL_TANK_HIGH_LEVEL = 1001,
+        FUEL_PUMP_BLOCKED = 1051,
+        FUEL_TANK_HIGH_LEVEL = 1052,
         // Names the ObraLix model callers use.
         DocumentsAreNotImplemented = 1022,
         DurationFuelFlow = 1023,

@@ -100,7 +100,7 @@ namespace ObraLix.Models.Helpers
             if (Data.Measure != Measures.Undefined)
                 return Data;
 
-            return Data.WithDoubleMeasure( CurrencyHelper.GetCurrencyMeasure( ), Measures.amount_of_money );
+            return Data.WithDoubleMeasure( CurrencyHelper.GetCurrencyMeasure( ), Measures.Amount );
         }
 
         public static Measures SystemCurrencyToMeasure( this TCurrencies SystemCurrency, bool fSuppressUndefinedFail )

@@ -81,7 +81,7 @@ namespace ObraLix.Services.Message
                 case TLicenceSupportAlarm.LicenceExpireDate:
                     detailedMessage = m_Localizator.Localize(LicenceSupportAlarmMessageLocalization.DetailAlarm);
                     break;
-                case TLicenceSupportAlarm.None:
+                case TLicenceSupportAlarm.LicenceSupportAlarm_NoAlarm:
                 default:
                     return false;
             }

@@ -1121,13 +1121,13 @@ namespace ObraLix.ViewModels.Configuration
 
             switch (m_GasKitUiSettings.RestrictedModeReason.Value)
             {
-                case TRestrictedModeReason.res_SystemUpdated:
+                case TRestrictedModeReason.RMRSystemUpdated:
                     m_LocalizedMessageService.ShowDialog(
                         UIMessages.RestrictedModeReason_SystemUpdated,
                         FocusElement.Yes);
                     m_ConfigurationScreen.IsRestrictedModeReasonMessageShown = true;
                     break;
-                case TRestrictedModeReason.res_WeakLicence:
+                case TRestrictedModeReason.RMRWeakLicence:
                     m_LocalizedMessageService.ShowDialog(
                         UIMessages.RestrictedModeReason_WeakLicence,
                         FocusElement.Yes);

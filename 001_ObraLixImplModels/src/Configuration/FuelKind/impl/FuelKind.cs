@@ -152,23 +152,23 @@ namespace ObraLixImpl.Models.Configuration.FuelKind.impl
 
             if (!tFuelKindFuelCfg.HasValue)
             {
-                m_FuelSpecies.Value = Measures.NONE;
+                m_FuelSpecies.Value = Measures.Undefined;
                 return;
             }
 
             switch (FuelCfg.Value)
             {
                 case TFuelKindFuelCfg.NONE:
-                    m_FuelSpecies.Value = Measures.NONE;
+                    m_FuelSpecies.Value = Measures.Undefined;
                     break;
                 case TFuelKindFuelCfg.GASOLINE:
-                    m_FuelSpecies.Value = Measures.VOLUME;
+                    m_FuelSpecies.Value = Measures.VolumeLiter;
                     break;
                 case TFuelKindFuelCfg.D_FUEL:
-                    m_FuelSpecies.Value = Measures.WEIGHT;
+                    m_FuelSpecies.Value = Measures.Kilogram;
                     break;
                 default:
-                    m_FuelSpecies.Value = Measures.NONE;
+                    m_FuelSpecies.Value = Measures.Undefined;
                     break;
             }
         }

@@ -75,8 +75,8 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl
             m_GkFuelPumpConfigurator = GkFuelPumpConfigurator as IGkFuelPumpConfigurator;
 
             m_CurrentCheckTestPumpCurrentVolume.UpdateValue(MeasureData.ForMeasurable<IVolume>(null,
-                Measures.Cubic_Meter, 2));
-            m_CurrentCheckTestPumpTotalVolume.UpdateValue(MeasureData.ForMeasurable<IVolume>(null, Measures.Cubic_Meter,
+                Measures.VolumeCubicMeter, 2));
+            m_CurrentCheckTestPumpTotalVolume.UpdateValue(MeasureData.ForMeasurable<IVolume>(null, Measures.VolumeCubicMeter,
                 2));
 
             Init();

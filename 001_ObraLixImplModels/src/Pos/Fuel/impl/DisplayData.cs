@@ -27,7 +27,7 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl
 
             GkFuelPump.GetDisplaySumData( m_DisplaySum );
 
-			if ( m_DisplaySum.Measure == Measures.None )
+			if ( m_DisplaySum.Measure == Measures.Undefined )
 			{
 				m_DisplaySum.UpdateValue( MeasureData.ForMeasurable< ISum >( m_DisplaySum.Value, CurrencyToMeasure( m_SystemInfo.SystemCurrency ), m_DisplaySum.DefaultDecimalPrecision ), m_DisplaySum.CanEdit, true,
 										  m_DisplaySum.IsEdited, m_DisplaySum.ValidationResult );
@@ -43,9 +43,9 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl
 
 			GkFuelPump.GetDisplayVolumeData( m_DisplayVolume );
 
-            if ( m_DisplayVolume.Measure == Measures.None )
+            if ( m_DisplayVolume.Measure == Measures.Undefined )
             {
-                m_DisplayVolume.UpdateValue( MeasureData.ForMeasurable< IVolume >( m_DisplayVolume.Value, Measures.Litre, m_DisplayVolume.DefaultDecimalPrecision ),
+                m_DisplayVolume.UpdateValue( MeasureData.ForMeasurable< IVolume >( m_DisplayVolume.Value, Measures.VolumeLiter, m_DisplayVolume.DefaultDecimalPrecision ),
 											 m_DisplayVolume.CanEdit, true, m_DisplayVolume.IsEdited, m_DisplayVolume.ValidationResult );
             }
         }
@@ -59,7 +59,7 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl
 
             GkFuelPump.GetDisplayPriceData( m_DisplayPrice );
 
-            if ( m_DisplayPrice.Measure == Measures.None )
+            if ( m_DisplayPrice.Measure == Measures.Undefined )
             {
                 m_DisplayPrice.UpdateValue( MeasureData.ForMeasurable< IPrice >( m_DisplayPrice.Value, CurrencyToMeasure( m_SystemInfo.SystemCurrency ), m_DisplayPrice.DefaultDecimalPrecision),
 	                                            m_DisplayPrice.CanEdit, true, m_DisplayPrice.IsEdited, m_DisplayPrice.ValidationResult );

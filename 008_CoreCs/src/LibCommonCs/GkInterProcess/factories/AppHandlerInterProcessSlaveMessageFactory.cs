@@ -13,9 +13,9 @@ namespace LibCommonCs.GkInterProcess.factories
         {
             // для IGkStopByUserNotifyMessageData kind 2000002
             if (Body is IGkStopByUserNotifyMessageData)
-                return new AppHandlerMessage(TAppHandlerInterprocessMessageKind.ShutDownByUser, Body);
+                return new AppHandlerMessage(TAppHandlerInterprocessMessageKind.SlaveToMasterMessageAppStoppedNotify, Body);
             // для всех остальных kind 0 (так как master обработчик на них не реагирует, можно считать, что это тестовые сообщения)
-            return new AppHandlerMessage(TAppHandlerInterprocessMessageKind.AHTestMessage, Body);
+            return new AppHandlerMessage(TAppHandlerInterprocessMessageKind.MessageUndefined, Body);
         }
     }
 }

@@ -49,7 +49,7 @@ namespace GasKitUI.ViewModels.Pos.FiscalRegs
             SerialNumber = "12345";
             ShiftOpenTime = "14:45";
             Id = 2;
-            TotalCash = new DummyMeasurable(1250.3, Measures.None);
+            TotalCash = new DummyMeasurable(1250.3, Measures.Undefined);
 
             FrStatus = FiscalRegStates.Ready;
             FrFnStatus = FiscalRegFnStates.FnOk;

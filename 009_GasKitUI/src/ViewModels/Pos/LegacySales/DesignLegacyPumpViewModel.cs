@@ -39,7 +39,7 @@ namespace GasKitUI.ViewModels.Pos.LegacySales
             IsOverfill = new DummyValue<bool>(false);
             DisplayFuelingProgress = new DummyValue<double>(0.33);
             DisplayVolume = new DummyValue<Nullable<double>>(12.45);
-            DisplayPrice = new DummyMeasurable(25.6, Measures.RUR);
+            DisplayPrice = new DummyMeasurable(25.6, Measures.RusRub);
             DisplaySum = new DummyValue<Nullable<double>>(DisplayVolume.Value * DisplayPrice.Value);
             State = new DummyValue<LegacyPumpStates>(LegacyPumpStates.Filling);
             IsOrderBySum = new DummyValue<bool>(true);

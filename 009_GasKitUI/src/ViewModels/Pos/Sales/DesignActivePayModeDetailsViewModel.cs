@@ -66,7 +66,7 @@ namespace GasKitUI.ViewModels.Pos.Sales
     public DesignActivePayModeDetailsViewModel()
     {
       TotalAvailableBonusCount = new GasKitUI.ViewModels.Helpers.DummyMeasurable(12.0, CoreCs.Units.common.v2.Measures.Count);
-      TotalSumLimit = new GasKitUI.ViewModels.Helpers.DummyMeasurable(21.0, CoreCs.Units.common.v2.Measures.Money);
+      TotalSumLimit = new GasKitUI.ViewModels.Helpers.DummyMeasurable(21.0, CoreCs.Units.common.v2.Measures.Amount);
       IsLocalCards = new GasKitUI.ViewModels.Helpers.DummyValue<bool>(true);
     }
   }

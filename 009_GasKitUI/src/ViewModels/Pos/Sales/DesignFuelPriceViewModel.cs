@@ -21,7 +21,7 @@ namespace GasKitUI.ViewModels.Pos.Sales
     public DesignFuelPriceViewModel()
     {
       FuelKind = new GasKitUI.ViewModels.Pos.FuelPrices.DesignFuelKindViewModel();
-      Price = new DummyMeasurable(33.75, CoreCs.Units.common.v2.Measures.Money);
+      Price = new DummyMeasurable(33.75, CoreCs.Units.common.v2.Measures.Amount);
       FuelKind.Color = System.Windows.Media.Color.FromRgb(200, 0, 0);
       FuelKind.ShortName = "Аи-95";
     }
@@ -30,7 +30,7 @@ namespace GasKitUI.ViewModels.Pos.Sales
       FuelKind = new GasKitUI.ViewModels.Pos.FuelPrices.DesignFuelKindViewModel();
       FuelKind.Color = Color;
       FuelKind.ShortName = ShortName;
-      Price = new DummyMeasurable(CashPrice, CoreCs.Units.common.v2.Measures.Money);
+      Price = new DummyMeasurable(CashPrice, CoreCs.Units.common.v2.Measures.Amount);
     }
   }
 }

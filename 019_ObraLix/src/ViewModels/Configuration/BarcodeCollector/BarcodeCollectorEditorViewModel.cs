@@ -84,7 +84,7 @@ namespace ObraLix.ViewModels.Configuration.BarcodeCollector
       RegisterCommand(AddAndOpenModuleEditor = ItemEditorCommandFactory.Create(ModuleConfigurator,
         Module => GasKitNavigation.Window.Cfg.Module(Module),
         "AddAndOpenModuleEditor")
-        .OnItemAdded(M => M.SetModuleType(TModuleTypes.Control))
+        .OnItemAdded(M => M.SetModuleType(TModuleTypes.MTGkTradeEqServer))
         .OnItemAdded(m_BarcodeCollector.SetModuleId)
         .CheckCanEdit(m_BarcodeCollector.ModuleId)
         .CheckItemDeleted(m_BarcodeCollector)

@@ -60,7 +60,7 @@ namespace ObraLix.ViewModels.Configuration.BillAcceptor
                                 .Build();
 
          AddAndOpenModuleEditor = ItemEditorCommandFactory.Create(m_ModuleConfigurator,Module=>GasKitNavigation.Window.Cfg.Module(Module),"AddAndOpenModuleEditor")
-                    .OnItemAdded(M=>M.SetModuleType(TModuleTypes.eOemProgramm))
+                    .OnItemAdded(M=>M.SetModuleType(TModuleTypes.MTGkTerminal))
                     .OnItemAdded(m_BillAcceptor.SetModuleId)
                     .CheckCanEdit(m_BillAcceptor.ModuleId)
                     .CheckItemDeleted(m_BillAcceptor)

@@ -198,7 +198,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg
 			RegisterCommand(
 				AddAndOpenModuleEditor = ItemEditorCommandFactory
 				.Create(ModuleConfigurator, Module => GasKitNavigation.Window.Cfg.Module(Module), "AddAndOpenModuleEditor")
-				.OnItemAdded(M => M.SetModuleType(TModuleTypes.Payment))
+				.OnItemAdded(M => M.SetModuleType(TModuleTypes.MTGkTerminal))
 				.OnItemAdded(m_FiscalReg.SetModuleId)
 				.CheckCanEdit(m_FiscalReg.ModuleId)
 				.CheckItemDeleted(m_FiscalReg)

@@ -86,7 +86,7 @@ namespace ObraLix.ViewModels.Configuration.PinPad
 					"AddAndOpenModuleEditor"
 				)
 				.OnItemAdded(PinPad.SetModuleId)
-				.OnItemAdded(M => M.SetModuleType(TModuleTypes.TModType_PinPad))
+				.OnItemAdded(M => M.SetModuleType(TModuleTypes.MTGkTerminal))
 				.CheckItemDeleted(PinPad)
 				.CheckCanEdit(PinPad.ModuleId)
 				.Build()

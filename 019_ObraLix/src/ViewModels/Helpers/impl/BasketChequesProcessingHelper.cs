@@ -224,7 +224,7 @@ namespace ObraLix.ViewModels.Helpers.impl
 
             foreach (ICheque cheque in m_Cheques)
             {
-                if (cheque.ChequeStatus.Value == VelveTo.SalesManager.BasketManager.TChequeStatus.FAILED)
+                if (cheque.ChequeStatus.Value == VelveTo.SalesManager.BasketManager.TChequeStatus.ChequeFailed)
                 {
                     ShowPrintChequeErrorMessage(cheque);
                     m_RemoveFailedChequeExecutor.Run(cheque.Id);

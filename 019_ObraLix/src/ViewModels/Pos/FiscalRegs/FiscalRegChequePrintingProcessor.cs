@@ -251,7 +251,7 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs {
 					m_Log.Trace("ProcessPrintingResult() - Cheque done: {0}.", cheque.ChequeStatus.GetVal());
 					RaiseChequePrintingResult(GkResult.Success, Data);
 					return true;
-				case TChequeStatus.Failed:
+				case TChequeStatus.ChequeFailed:
 					m_Log.Trace("ProcessPrintingResult() - Cheque printing failed.");
 					RaiseChequePrintingResult(cheque.ErrorCode.GetVal(), Data);
 					return true;

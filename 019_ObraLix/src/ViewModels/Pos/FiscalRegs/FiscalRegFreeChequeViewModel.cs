@@ -281,7 +281,7 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs
 
 	    public bool IsUzbekistanRegional
 	    {
-            get { return Equals( m_GasKitInfo.GetLicenceRegional, TLicenceRegional.uz ); }
+            get { return Equals( m_GasKitInfo.GetLicenceRegional, TLicenceRegional.LicenceRegional_Uzbekistan ); }
 	    }
 
         //---- ~ -----

@@ -263,7 +263,7 @@ namespace ObraLix.ViewModels.Pos.GoodsReturn.Helpers
 
       switch (stateMode)
       {
-        case VelveTo.SalesManager.BasketManager.TStateMode.GOODS_RETURN_WITH_CHEQUE_ID:
+        case VelveTo.SalesManager.BasketManager.TStateMode.STMReturnByCheque:
           var chequeId = basket.ReturnData.SelectedChequeId.Value;
           var selectedCheque = basket.ReturnData.Cheques.FirstOrDefault(Cheque => Cheque.Id == chequeId);
           if (selectedCheque == null)
@@ -273,7 +273,7 @@ namespace ObraLix.ViewModels.Pos.GoodsReturn.Helpers
 
           return m_GasKitNavigation.Window.Pos.ReturnGoodsWithCheque(new BasketChequeData(selectedCheque.ChequeReturnData, basket, m_Log.DuplicateAdd("BasketChequeData")));
 
-        case VelveTo.SalesManager.BasketManager.TStateMode.GOODS_RETURN_WITHOUT_CHEQUE:
+        case VelveTo.SalesManager.BasketManager.TStateMode.STMFreeReturn:
           return m_GasKitNavigation.Window.Pos.ReturnGoodsWithoutCheque(basket);
 
         default:

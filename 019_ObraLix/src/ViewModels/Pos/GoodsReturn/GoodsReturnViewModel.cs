@@ -200,7 +200,7 @@ namespace ObraLix.ViewModels.Pos.GoodsReturn
 
         private ReturnWithoutChequeData ReturnWithoutChequeDataFactory()
         {
-            return new ReturnWithoutChequeData(this.m_Basket.Value, TStateMode.Cheque);
+            return new ReturnWithoutChequeData(this.m_Basket.Value, TStateMode.STMReturnByCheque);
         }
 
         public ICommand FindCheques { get; private set; }

@@ -10,11 +10,7 @@ namespace CoreCli.GkInterProcess.MessageData.AppHandler
 
         SlaveToMasterMessageRangeBegin = 2000000,
         SlaveToMasterMessageEmpty = 2000001,
-        SlaveToMasterMessageAppStoppedNotify = 2000002,
-
-        AHTestMessage = MessageUndefined,
-        StopRequestByUser = MasterToSlaveMessageStopRequest,
-        ShutDownByUser = SlaveToMasterMessageAppStoppedNotify
+        SlaveToMasterMessageAppStoppedNotify = 2000002
     }
     
     public interface IGkAppHandlerMessage

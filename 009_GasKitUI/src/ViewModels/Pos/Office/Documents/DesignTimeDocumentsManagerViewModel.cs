@@ -37,8 +37,8 @@ namespace GasKitUI.ViewModels.Pos.Office.Documents
 			{
 				NodeName = "Склад";
 
-				SupplySum = new DummyMeasurable(50.0, CoreCs.Units.common.v2.Measures.None);
-				RetailSum = new DummyMeasurable(20.0, CoreCs.Units.common.v2.Measures.None);
+				SupplySum = new DummyMeasurable(50.0, CoreCs.Units.common.v2.Measures.Undefined);
+				RetailSum = new DummyMeasurable(20.0, CoreCs.Units.common.v2.Measures.Undefined);
 			}
 
 			public CoreCs.Units.common.v2.IMeasurable SupplySum { get; private set; }

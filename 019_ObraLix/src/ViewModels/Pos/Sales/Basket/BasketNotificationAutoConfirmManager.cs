@@ -308,13 +308,13 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket {
         /// <returns> TSalesBasketNotifyConfirmButtons value: if button founded </returns>
         private TSalesBasketNotifyConfirmButtons GetValidConfirmationButtonForNotification(IBasketNotification Notification) {
             if (Notification.IsButtonOk.GetVal())
-                return TSalesBasketNotifyConfirmButtons.Ok;
+                return TSalesBasketNotifyConfirmButtons.ButtonConfirmationOk;
 
             if (Notification.IsButtonConfirm.GetVal())
-                return TSalesBasketNotifyConfirmButtons.Confirm;
+                return TSalesBasketNotifyConfirmButtons.ButtonConfirmationConfirm;
 
             if (Notification.IsButtonYes.GetVal())
-                return TSalesBasketNotifyConfirmButtons.Yes;
+                return TSalesBasketNotifyConfirmButtons.ButtonConfirmationYes;
 
             return TSalesBasketNotifyConfirmButtons.Undefinated;
         }

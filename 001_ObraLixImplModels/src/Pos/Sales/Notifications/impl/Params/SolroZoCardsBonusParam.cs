@@ -29,7 +29,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
             : base(Notification, GkBasketNotification, Log)
         {
             m_EnteredBonus.UpdateValue(
-                MeasureData.ForMeasurable<ISum>(default(double?), Measures.Money, ((Measurable<ISum>)m_EnteredBonus).DefaultDecimalPrecision),
+                MeasureData.ForMeasurable<ISum>(default(double?), Measures.Amount, ((Measurable<ISum>)m_EnteredBonus).DefaultDecimalPrecision),
                 true, true, false, null);
         }
 

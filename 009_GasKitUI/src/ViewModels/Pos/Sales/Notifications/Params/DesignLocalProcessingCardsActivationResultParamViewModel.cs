@@ -29,7 +29,7 @@ namespace GasKitUI.ViewModels.Pos.Sales.Notifications.Params {
     public DesignLocalProcessingCardsActivationResultParamViewModel() {
       CardNumber = new DummyValue<string>("123456");
       Result = new DummyValue<Result?>((Result)ResCode.S_PUMP_PRESET_ABSENT);
-      TotalSumLimit = new DummyMeasurable(30, Measures.Currency);
+      TotalSumLimit = new DummyMeasurable(30, Measures.Amount);
     }
 
     #endregion

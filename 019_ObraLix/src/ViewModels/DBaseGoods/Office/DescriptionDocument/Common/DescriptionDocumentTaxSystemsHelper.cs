@@ -10,7 +10,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Common
         {
             var result = new List<TTaxSystem?>();
 
-            if (LicenceRegional == TLicenceRegional.Org_Office)
+            if (LicenceRegional == TLicenceRegional.LicenceRegional_Russia)
             {
                 result.Add(TTaxSystem.FRFnsTaxSystemRusOsn);
                 result.Add(TTaxSystem.FRFnsTaxSystemRusUsnInc);
@@ -20,7 +20,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Common
                 result.Add(TTaxSystem.FRFnsTaxSystemRusPsn);
                 result.Add(TTaxSystem.OrgtaxAutoFarm);
             }
-            else if (LicenceRegional == TLicenceRegional.Org_OfficeKz)
+            else if (LicenceRegional == TLicenceRegional.LicenceRegional_Kazakhstan)
             {
                 result.Add(TTaxSystem.FRFnsTaxSystemRusOsn);
                 result.Add(TTaxSystem.OrgtaxTotalTurnoverTaxUserReport);

@@ -75,7 +75,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Goods
         {
             get
             {
-                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.Russian;
+                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Russia;
             }
         }
 
@@ -91,7 +91,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Goods
         {
             get
             {
-                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.Kazakh;
+                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Kazakhstan;
             }
         }
 
@@ -99,7 +99,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Goods
         {
             get
             {
-                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.Russian ||
+                return m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Russia ||
                        m_GasKitInfo.GetLicenceRegional == VelveTo.GasKitInfo.TLicenceRegional.Belorussian;
             }
         }

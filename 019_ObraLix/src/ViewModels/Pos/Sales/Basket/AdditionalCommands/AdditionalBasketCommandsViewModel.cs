@@ -440,7 +440,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands
             AddAdditionalCommandWrapper(Wrapper);
 
             var licenseRegional = m_GasKitInfo.GetLicenceRegional;
-            var isRegionALicenseValid = licenseRegional == global::VelveTo.GasKitInfo.TLicenceRegional.krUz;
+            var isRegionALicenseValid = licenseRegional == global::VelveTo.GasKitInfo.TLicenceRegional.LicenceRegional_Uzbekistan;
 
             if (isRegionALicenseValid)
             {

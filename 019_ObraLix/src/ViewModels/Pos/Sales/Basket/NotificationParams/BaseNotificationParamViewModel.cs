@@ -228,12 +228,12 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		{
 			switch (Params.Button)
 			{
-				case TSalesBasketNotifyConfirmButtons.YesButtonPressed:
-				case TSalesBasketNotifyConfirmButtons.OkButtonPressed:
-				case TSalesBasketNotifyConfirmButtons.ConfirmButtonPressed:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationYes:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationOk:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationConfirm:
 					return SuccessCanExecute();
-				case TSalesBasketNotifyConfirmButtons.NoButtonPressed:
-				case TSalesBasketNotifyConfirmButtons.CancelButtonPressed:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationNo:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationCancel:
 					return FailCanExecute();
 				default:
 					throw new ArgumentOutOfRangeException("Buttons");
@@ -248,12 +248,12 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		{
 			switch (Params.Button)
 			{
-				case TSalesBasketNotifyConfirmButtons.YesButtonPressed:
-				case TSalesBasketNotifyConfirmButtons.OkButtonPressed:
-				case TSalesBasketNotifyConfirmButtons.ConfirmButtonPressed:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationYes:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationOk:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationConfirm:
 					return SuccessExecute(Params.Processing, Params.NotificationId);
-				case TSalesBasketNotifyConfirmButtons.NoButtonPressed:
-				case TSalesBasketNotifyConfirmButtons.CancelButtonPressed:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationNo:
+				case TSalesBasketNotifyConfirmButtons.ButtonConfirmationCancel:
 					return FailExecute(Params.Processing, Params.NotificationId);
 				default:
 					throw new ArgumentOutOfRangeException("Buttons");

@@ -144,7 +144,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
 		protected override Result OnConfirmNotificationButtonsCanExecute(ConfirmNotificationParams Params)
 		{
-			if(Params.Button == TSalesBasketNotifyConfirmButtons.Cancel)
+			if(Params.Button == TSalesBasketNotifyConfirmButtons.ButtonConfirmationCancel)
 				return ResCode.NotSupported;
 
 			return ProcessCanExecute(Params, SuccessCanExecute, Success);
@@ -158,7 +158,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
 		protected override Result OnConfirmNotificationButtonsExecute(ConfirmNotificationParams Params)
 		{
-			if(Params.Button == TSalesBasketNotifyConfirmButtons.Cancel)
+			if(Params.Button == TSalesBasketNotifyConfirmButtons.ButtonConfirmationCancel)
 				return ResCode.NotSupported;
 			
 			return ProcessExecute(Params, 

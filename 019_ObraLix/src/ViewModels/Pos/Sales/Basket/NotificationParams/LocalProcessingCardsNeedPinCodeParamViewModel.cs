@@ -101,7 +101,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		protected override ResultLibCs OnConfirmNotificationButtonsCanExecute(
 			ConfirmNotificationParams Params)
 		{
-			if (Params.Button == TSalesBasketNotifyConfirmButtons.None)
+			if (Params.Button == TSalesBasketNotifyConfirmButtons.ButtonConfirmationUndefined)
 				return ResultLibCs.ResNotAllow;
 
 			return ProcessCanExecute(Params,
@@ -111,7 +111,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		protected override ResultLibCs OnConfirmNotificationButtonsExecute(
 			ConfirmNotificationParams Params)
 		{
-			if (Params.Button == TSalesBasketNotifyConfirmButtons.None)
+			if (Params.Button == TSalesBasketNotifyConfirmButtons.ButtonConfirmationUndefined)
 				return ResultLibCs.ResNotAllow;
 
 			return ProcessExecute(Params,

@@ -114,7 +114,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		protected override ResultLibCs OnConfirmNotificationButtonsCanExecute(
 			ConfirmNotificationParams Params)
 		{
-			if (Params.Button == TSalesBasketNotifyConfirmButtons.None)
+			if (Params.Button == TSalesBasketNotifyConfirmButtons.ButtonConfirmationUndefined)
 				return ResultLibCs.ResNotAllow;
 
 			return ProcessCanExecute(Params,
@@ -124,7 +124,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 		protected override ResultLibCs OnConfirmNotificationButtonsExecute(
 			ConfirmNotificationParams Params)
 		{
-			if (Params.Button == TSalesBasketNotifyConfirmButtons.None)
+			if (Params.Button == TSalesBasketNotifyConfirmButtons.ButtonConfirmationUndefined)
 				return ResultLibCs.ResNotAllow;
 
 			return ProcessExecute(Params,

@@ -114,7 +114,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
 		protected override Result OnConfirmNotificationButtonsCanExecute(ConfirmNotificationParams Params)
 		{
-			if (Params.Button == TSalesBasketNotifyConfirmButtons.None)
+			if (Params.Button == TSalesBasketNotifyConfirmButtons.ButtonConfirmationUndefined)
 			{
 				return ResultCodes.NotAllowed;
 			}
@@ -126,7 +126,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
 		protected override Result OnConfirmNotificationButtonsExecute(ConfirmNotificationParams Params)
 		{
-			if (Params.Button == TSalesBasketNotifyConfirmButtons.None)
+			if (Params.Button == TSalesBasketNotifyConfirmButtons.ButtonConfirmationUndefined)
 			{
 				return ResultCodes.NotAllowed;
 			}

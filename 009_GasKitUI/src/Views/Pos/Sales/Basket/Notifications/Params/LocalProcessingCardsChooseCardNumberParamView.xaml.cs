@@ -23,8 +23,8 @@ namespace GasKitUI.Views.Pos.Sales.Basket.Notifications.Params
             var lVm = ViewModel as LocalProcessingCardsChooseCardNumberParamViewModel;
             if (lVm == null)
                 return;
-            if (lVm.ConfirmNotificationButtons.CanExecute(VelveTo.SalesManager.BasketManager.TSalesBasketNotifyConfirmButtons.Ok))
-                lVm.ConfirmNotificationButtons.Execute(VelveTo.SalesManager.BasketManager.TSalesBasketNotifyConfirmButtons.Ok);
+            if (lVm.ConfirmNotificationButtons.CanExecute(VelveTo.SalesManager.BasketManager.TSalesBasketNotifyConfirmButtons.ButtonConfirmationOk))
+                lVm.ConfirmNotificationButtons.Execute(VelveTo.SalesManager.BasketManager.TSalesBasketNotifyConfirmButtons.ButtonConfirmationOk);
 
         }
     }

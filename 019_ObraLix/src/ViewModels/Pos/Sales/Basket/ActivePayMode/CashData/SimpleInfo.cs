@@ -299,7 +299,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CashData
 		private
 		void UpdateIsDiscount()
 		{
-			if( m_PurchasePriceInfo.TypeOfDiscount.GetVal() == DiscountType.NONE )
+			if( m_PurchasePriceInfo.TypeOfDiscount.GetVal() == DiscountType.None )
 			{
 				m_IsDiscount.Value = null;
 				return;

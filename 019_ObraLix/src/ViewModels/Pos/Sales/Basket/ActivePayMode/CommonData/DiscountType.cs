@@ -9,8 +9,6 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData
 		FixedPrice=1,
 		Percent=2,
 		Value = 4,//==sum
-		Mixed = Percent | Value,
-		// Names the ObraLix callers use.
-		NONE = None,
+		Mixed = Percent | Value 
 	}
 }
