@@ -181,7 +181,7 @@ namespace ObraLixImpl.Services.Help.impl
         case VelveTo.Authorization.UiScreens.CfgBankCardTerminalEditor: return new HelpPagePathItem("РК9\\Экран_Терминалы_банковских_карт.html", HelpFileSubPathType.CfgGasKit);
         case VelveTo.Authorization.UiScreens.CfgBankCardTerminal: return new HelpPagePathItem("РК9\\Экран_Терминал_банковских_карт.html", HelpFileSubPathType.CfgGasKit);
         case VelveTo.Authorization.UiScreens.FiscalRegConfigurator: return new HelpPagePathItem("РК9\\Экран_Фискальные_регистраторы.html", HelpFileSubPathType.CfgGasKit);
-        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_FISCAL_USE_FI: return new HelpPagePathItem("РК9\\Экран_Фискальный_регистратор.html", HelpFileSubPathType.CfgGasKit);
+        case VelveTo.Authorization.UiScreens.Configuration_FiscalRegs: return new HelpPagePathItem("РК9\\Экран_Фискальный_регистратор.html", HelpFileSubPathType.CfgGasKit);
         case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_FISCAL_USE_FI_BIG: return new HelpPagePathItem("РК9\\Экран_Фискальный_регистратор.html", HelpFileSubPathType.CfgGasKit);
         case VelveTo.Authorization.UiScreens.ScannerConfigurator: return new HelpPagePathItem("РК9\\Сканеры_штрихкодов.html", HelpFileSubPathType.CfgEquip);
         case VelveTo.Authorization.UiScreens.ScannerScreen: return new HelpPagePathItem("РК9\\Сканеры_штрихкодов.html", HelpFileSubPathType.CfgEquip);
@@ -191,7 +191,7 @@ namespace ObraLixImpl.Services.Help.impl
         case VelveTo.Authorization.UiScreens.BillAcceptorConfiguration: return new HelpPagePathItem("РК9\\Экран_Купюроприемник.html", HelpFileSubPathType.CfgGasKit);
         case VelveTo.Authorization.UiScreens.PinPadConfigurationList: return new HelpPagePathItem("РК9\\Экран_Пин-пады.html", HelpFileSubPathType.CfgGasKit);
         case VelveTo.Authorization.UiScreens.PinPadConfiguration: return new HelpPagePathItem("РК9\\Экран_Пин-пад.html", HelpFileSubPathType.CfgGasKit);
-        case VelveTo.Authorization.UiScreens.screen_ADMIN_SELLS_TERMINALS_USE_SERVICING: return new HelpPagePathItem("РК9\\Экран_Терминалы_самообслуживания.html", HelpFileSubPathType.CfgGasKit);
+        case VelveTo.Authorization.UiScreens.CfgTerminalEditor: return new HelpPagePathItem("РК9\\Экран_Терминалы_самообслуживания.html", HelpFileSubPathType.CfgGasKit);
         case VelveTo.Authorization.UiScreens.CfgTerminal: return new HelpPagePathItem("РК9\\Экран_Терминал_самообслуживания.html", HelpFileSubPathType.CfgGasKit);
         case VelveTo.Authorization.UiScreens.BarcodeCollectorConfigurationList: return new HelpPagePathItem("РК9\\Экран_Терминалы_сбора_данных.html", HelpFileSubPathType.CfgGasKit);
         case VelveTo.Authorization.UiScreens.BarcodeCollectorConfiguration: return new HelpPagePathItem("РК9\\Экран_Терминал_сбора_данных.html", HelpFileSubPathType.CfgGasKit);
