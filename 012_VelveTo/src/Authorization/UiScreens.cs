@@ -474,7 +474,7 @@ namespace VelveTo.Authorization
 		Configuration_FiscalRegs = 29222,
 		WndCfgTradeChequeTemplate = 29223,
 		BackOfficeCfgTerminalEditor = 29224,
-		// Names the help's page paths (PagePathsSource) use; the screens the program shows are not linked to them.
+		// Names the help's page paths (PagePathsSource) use for pages that no screen the program shows has.
 		guest_include_for_normal_use_UiScreens_Dispatcher_Action = 40000,
 		guest_include_for_system_use_UiScreens_Dispatcher_Action = 40001,
 		guest_include_for_admin_use_UiScreens_Dispatcher_Action = 40002,
