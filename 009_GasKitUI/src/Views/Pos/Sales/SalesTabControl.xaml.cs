@@ -57,7 +57,7 @@ namespace GasKitUI.Views.Pos.Sales
 		public static readonly DependencyProperty CountProperty =
 			 DependencyProperty.Register("Count",
 			typeof(int), typeof(SalesTabControl),
-			new UIPropertyMetadata(null));
+			new UIPropertyMetadata(0));
 		public ICommand Command
 		{
 			get
