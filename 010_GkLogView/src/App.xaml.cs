@@ -285,7 +285,7 @@ namespace GkLogView
          m_LogFile = LogExtension.CreateLogFileInAppDir( "GkLogView",
                                                          LibCommonCs.Tools.VersionHelper.GetAppFilename(
                                                             Assembly.GetExecutingAssembly() ) );
-         m_LogFile.SetLogLevel( TLogLevel.Trace );
+         m_LogFile.SetLogLevel( TLogLevel.LL_TRACE );
          m_AppLog = Logs.Create( "App", m_LogFile );
          Catel.IoC.ServiceLocator.Default.RegisterInstance( m_AppLog );
          Logs.Info( m_AppLog, "GkLogView started" );

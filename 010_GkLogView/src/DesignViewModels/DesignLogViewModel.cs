@@ -34,7 +34,7 @@ namespace GkLogView.DesignViewModels
 
             string Message = "очень длинное сообщение для тестирования переноса слов при очень длинных сообщениях в окне отображения сообщений";
             SelectedRecord = new DesignMessageDetailsViewModel(42, DateTime.Now,
-                TLogLevel.Warn, "сорсер", Message);
+                TLogLevel.LL_WARNING, "сорсер", Message);
             TextToSearch = "msg";
 
             // сообщения в таблице
@@ -79,13 +79,13 @@ namespace GkLogView.DesignViewModels
             // записи лога
             LogRecords = new List<DesignLogRecord>
             {
-                Create(1, 1, TLogLevel.Warn, SrcA, DateTime.Now, "msg1"),
-                Create(1, 2, TLogLevel.Info, SrcA, DateTime.Now, "msg2"),
-                Create(1, 3, TLogLevel.Error, SrcB, DateTime.Now, "msg3"),
-                Create(1, 4, TLogLevel.Fatal, SrcC, DateTime.Now, "msg4"),
-                Create(1, 5, TLogLevel.Debug, SrcD, DateTime.Now, "msg5"),
-                Create(1, 6, TLogLevel.Warn, SrcA, DateTime.Now, "msg6"),
-                Create(1, 7, TLogLevel.Warn, SrcC, DateTime.Now, "msg7")
+                Create(1, 1, TLogLevel.LL_WARNING, SrcA, DateTime.Now, "msg1"),
+                Create(1, 2, TLogLevel.LL_INFO, SrcA, DateTime.Now, "msg2"),
+                Create(1, 3, TLogLevel.LL_ERROR, SrcB, DateTime.Now, "msg3"),
+                Create(1, 4, TLogLevel.LL_FATAL, SrcC, DateTime.Now, "msg4"),
+                Create(1, 5, TLogLevel.LL_DEBUG, SrcD, DateTime.Now, "msg5"),
+                Create(1, 6, TLogLevel.LL_WARNING, SrcA, DateTime.Now, "msg6"),
+                Create(1, 7, TLogLevel.LL_WARNING, SrcC, DateTime.Now, "msg7")
             };
         }
 

@@ -14,7 +14,7 @@ namespace GkLogView.DesignViewModels
         {
             Message = "важное сообщение";
             Number = 42;
-            Level = CoreCli.Log.TLogLevel.vlTrace;
+            Level = CoreCli.Log.TLogLevel.LL_TRACE;
             Sourcer = "важный источник";
             Time = DateTime.Now;
         }

@@ -59,12 +59,12 @@ namespace GasKit.Tests.GasKitUI
             logger.AddIgnoredMessage(ignored);
             logger.WriteLine(harmless);
             logger.WriteLine("System.Windows.Data Error: 40 : BindingExpression path error: 'Price' property not found");
-            log.Verify(l => l.Write(TLogLevel.Warning, It.Is<string>(m => m.Contains("'Price'")), It.IsAny<object[]>()), Times.Once());
+            log.Verify(l => l.Write(TLogLevel.LL_WARNING, It.Is<string>(m => m.Contains("'Price'")), It.IsAny<object[]>()), Times.Once());
             log.Verify(l => l.Write(It.IsAny<TLogLevel>(), harmless, It.IsAny<object[]>()), Times.Never());
 
             logger.RemoveIgnoredMessage(ignored);
             logger.WriteLine(harmless);
-            log.Verify(l => l.Write(TLogLevel.Warning, harmless, It.IsAny<object[]>()), Times.Once());
+            log.Verify(l => l.Write(TLogLevel.LL_WARNING, harmless, It.IsAny<object[]>()), Times.Once());
         }
     }
 }

@@ -45,7 +45,7 @@ namespace GasKit.Tests.GkLogView
         private IGkLoggerObj CreateLogger(string Name)
         {
             var logger = CLogFactory.CreateLoggerObj(Name, Path.Combine(m_Dir, "GasKitUI.exe"));
-            logger.SetLogLevel(TLogLevel.Trace);
+            logger.SetLogLevel(TLogLevel.LL_TRACE);
             m_Disposables.Add(logger);
             return logger;
         }
@@ -80,7 +80,7 @@ namespace GasKit.Tests.GkLogView
             Assert.Equal(2u, file.RecordsCount);
             var record = file.GetRecordData(1);
             Assert.Equal("pump 1 slow", record.Message);
-            Assert.Equal(TLogLevel.Warning, record.Level);
+            Assert.Equal(TLogLevel.LL_WARNING, record.Level);
             Assert.Equal("Station.Pump", file.GetSourcerDataById(record.SourcerId).Name);
 
             Logs.Error(Logs.Create("Station.Tank", logger), "tank low");
@@ -141,6 +141,61 @@ namespace GasKit.Tests.GkLogView
         }
 
         [Fact]
+        public void BeginDateSearchFindsItsRecordWhileTheReaderReads()
+        {
+            var log = Logs.Create("App", CreateLogger("long"));
+            for (var i = 0; i < 4000; i++)
+            {
+                Logs.Info(log, "record {0} of a long log", i);
+                if (i % 100 == 0)
+                    Thread.Sleep(2);
+            }
+            var file = Open("long");
+            var target = file.GetRecordData(2000).Time;
+            uint expected = 0;
+            while (file.GetRecordData(expected).Time < target)
+                expected++;
+
+            var generator = new ThreadedUpdateEventGenerator(1000, m_ViewerLog);
+            m_Disposables.Add(generator);
+            var reader = new LogRecordReaderFactory(new LogDataFactory(), Executors())
+                .Create(file, new Id<CLogSupplier>(1), 100, generator, m_ViewerLog);
+            m_Disposables.Add(reader);
+
+            // the reader thread reads the same file while the date search runs on the UI thread
+            Exception readerFault = null;
+            var done = false;
+            var readerThread = new Thread(() =>
+            {
+                try
+                {
+                    for (uint i = 0; !Volatile.Read(ref done); i = (i + 1) % file.RecordsCount)
+                        lock (file)
+                            file.GetRecordData(i);
+                }
+                catch (Exception ex)
+                {
+                    readerFault = ex;
+                }
+            });
+            readerThread.Start();
+            try
+            {
+                for (var i = 0; i < 300; i++)
+                {
+                    reader.SetBeginDateFilter(target);
+                    Assert.Equal(expected, reader.ReadRecordsCount);
+                }
+            }
+            finally
+            {
+                Volatile.Write(ref done, true);
+                readerThread.Join();
+            }
+            Assert.Null(readerFault);
+        }
+
+        [Fact]
         public void SearchWrapsAroundFromTheSelectedRecord()
         {
             var manager = new LogViewManagerFactory(new LogDataMerger(), new SourcerFactory(new NoRestorer()),
@@ -179,7 +234,7 @@ namespace GasKit.Tests.GkLogView
 
             public Id<CLogSupplier> LogSupplierId { get { return new Id<CLogSupplier>(1); } }
             public uint Number { get; private set; }
-            public TLogLevel Level { get { return TLogLevel.Info; } }
+            public TLogLevel Level { get { return TLogLevel.LL_INFO; } }
             public ISourcer Sourcer { get { return null; } }
             public DateTime Time { get { return DateTime.MinValue; } }
             public string Message { get; private set; }

@@ -14,24 +14,7 @@ namespace CoreCli.Log
         LL_WARNING = 4,
         LL_ERROR = 5,
         LL_FATAL = 6,
-        LL_SERVICE = 7,
-
-        LevelNo = LL_NONE,
-        Debug = LL_DEBUG,
-        LevelDebug = LL_DEBUG,
-        Trace = LL_TRACE,
-        LevelTrace = LL_TRACE,
-        vlTrace = LL_TRACE,
-        Info = LL_INFO,
-        LevelInfo = LL_INFO,
-        Warning = LL_WARNING,
-        Warn = LL_WARNING,
-        WARNING = LL_WARNING,
-        LevelWarning = LL_WARNING,
-        Error = LL_ERROR,
-        LevelError = LL_ERROR,
-        Fatal = LL_FATAL,
-        LevelFatal = LL_FATAL
+        LL_SERVICE = 7
     };
 
 

@@ -321,34 +321,34 @@ namespace CoreCli.Log
          {
             switch (m_Level)
             {
-               case TLogLevel.Debug:
+               case TLogLevel.LL_DEBUG:
                   m_Log.DebugWithTid(Format, Args);
                   break;
-               case TLogLevel.Trace:
+               case TLogLevel.LL_TRACE:
                   if(m_WithTid)
                      m_Log.TraceWithTid(Format, Args);
                   else
                      m_Log.TraceNullSafe(Format, Args);
                   break;
-               case TLogLevel.Info:
+               case TLogLevel.LL_INFO:
                   if (m_WithTid)
                      m_Log.InfoWithTid(Format, Args);
                   else
                      m_Log.InfoNullSafe(Format, Args);
                   break;
-               case TLogLevel.Warning:
+               case TLogLevel.LL_WARNING:
                   if (m_WithTid)
                      m_Log.WarningWithTid(Format, Args);
                   else
                      m_Log.WarningNullSafe(Format, Args);
                   break;
-               case TLogLevel.Error:
+               case TLogLevel.LL_ERROR:
                   if (m_WithTid)
                      m_Log.ErrorWithTid(Format, Args);
                   else
                      m_Log.ErrorNullSafe(Format, Args);
                   break;
-               case TLogLevel.Fatal:
+               case TLogLevel.LL_FATAL:
                   if (m_WithTid)
                      m_Log.FatalWithTid(Format, Args);
                   else
@@ -378,47 +378,47 @@ namespace CoreCli.Log
 
       public static IDisposable WarningRegion(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Warning, false);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_WARNING, false);
       }
 
       public static IDisposable WarningRegionWithTid(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Warning, true);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_WARNING, true);
       }
 
       public static IDisposable ErrorRegion(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Error, false);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_ERROR, false);
       }
 
       public static IDisposable ErrorRegionWithTid(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Error, true);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_ERROR, true);
       }
 
       public static IDisposable FatalRegion(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Fatal, false);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_FATAL, false);
       }
 
       public static IDisposable FatalRegionWithTid(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Fatal, true);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_FATAL, true);
       }
 
       public static IDisposable InfoRegion(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Info, false);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_INFO, false);
       }
 
       public static IDisposable InfoRegionWithTid(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Info, true);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_INFO, true);
       }
 
       public static IDisposable TraceRegion(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Trace, false);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_TRACE, false);
       }
 
       public static IDisposable TraceRegion(this ILog Log, Prefix Prefix, String ActionName)
@@ -428,7 +428,7 @@ namespace CoreCli.Log
 
       public static IDisposable TraceRegionWithTid(this ILog Log, String ActionName)
       {
-         return new RegionLogger(Log, ActionName, TLogLevel.Trace, true);
+         return new RegionLogger(Log, ActionName, TLogLevel.LL_TRACE, true);
       }
 
       public static IDisposable DebugRegion(this ILog Log, String ActionName)

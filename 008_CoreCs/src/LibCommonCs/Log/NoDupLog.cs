@@ -237,7 +237,7 @@ namespace LibCommonCs.Log
         
         public bool IsWarning()
         {
-            return m_Log.IsLevel(TLogLevel.WARNING);
+            return m_Log.IsLevel(TLogLevel.LL_WARNING);
         }
 
         public void Warning(TLogReason Reason, Prefix Pref, string Format)

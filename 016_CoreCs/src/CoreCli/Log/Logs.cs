@@ -14,62 +14,62 @@ namespace CoreCli.Log {
 
 		public static bool IsDebug( this ILog Log )
 		{
-			return Log.IsLevel( TLogLevel.Debug );
+			return Log.IsLevel( TLogLevel.LL_DEBUG );
 		}
 
 		public static bool IsTrace( this ILog Log )
 		{
-			return Log.IsLevel( TLogLevel.Trace );
+			return Log.IsLevel( TLogLevel.LL_TRACE );
 		}
 
 		public static bool IsInfo( this ILog Log )
 		{
-			return Log.IsLevel( TLogLevel.Info );
+			return Log.IsLevel( TLogLevel.LL_INFO );
 		}
 
 		public static bool IsWarning( this ILog Log )
 		{
-			return Log.IsLevel( TLogLevel.Warning );
+			return Log.IsLevel( TLogLevel.LL_WARNING );
 		}
 
 		public static bool IsError( this ILog Log )
 		{
-			return Log.IsLevel( TLogLevel.Error );
+			return Log.IsLevel( TLogLevel.LL_ERROR );
 		}
 
 		public static bool IsFatal( this ILog Log )
 		{
-			return Log.IsLevel( TLogLevel.Fatal );
+			return Log.IsLevel( TLogLevel.LL_FATAL );
 		}
 
 		public static void Debug( this ILog Log, string Format, params object[] Args )
 		{
-			Log.Write( TLogLevel.Debug, Format, Args );
+			Log.Write( TLogLevel.LL_DEBUG, Format, Args );
 		}
 
 		public static void Trace( this ILog Log, string Format, params object[] Args )
 		{
-			Log.Write( TLogLevel.Trace, Format, Args );
+			Log.Write( TLogLevel.LL_TRACE, Format, Args );
 		}
 
 		public static void Info( this ILog Log, string Format, params object[] Args )
 		{
-			Log.Write( TLogLevel.Info, Format, Args );
+			Log.Write( TLogLevel.LL_INFO, Format, Args );
 		}
 
 		public static void Warning( this ILog Log, string Format, params object[] Args )
 		{
-			Log.Write( TLogLevel.Warning, Format, Args );
+			Log.Write( TLogLevel.LL_WARNING, Format, Args );
 		}
 
 		public static void Error( this ILog Log, string Format, params object[] Args )
 		{
-			Log.Write( TLogLevel.Error, Format, Args );
+			Log.Write( TLogLevel.LL_ERROR, Format, Args );
 		}
 
 		public static void Fatal( this ILog Log, string Format, params object[] Args )
 		{
-			Log.Write( TLogLevel.Fatal, Format, Args );
+			Log.Write( TLogLevel.LL_FATAL, Format, Args );
 		}
 
 		public class SkeletalLog : ILog {

@@ -180,19 +180,19 @@ namespace GkLogViewLib.Models.LogViewManager
         {
             switch (Record.Level)
             {
-                case TLogLevel.LevelFatal:
+                case TLogLevel.LL_FATAL:
                     return Sourcer.ShowFatal.Value;
-                case TLogLevel.LevelError:
+                case TLogLevel.LL_ERROR:
                     return Sourcer.ShowError.Value;
-                case TLogLevel.LevelWarning:
+                case TLogLevel.LL_WARNING:
                     return Sourcer.ShowWarning.Value;
-                case TLogLevel.LevelInfo:
+                case TLogLevel.LL_INFO:
                     return Sourcer.ShowInfo.Value;
-                case TLogLevel.LevelTrace:
+                case TLogLevel.LL_TRACE:
                     return Sourcer.ShowTrace.Value;
-                case TLogLevel.LevelDebug:
+                case TLogLevel.LL_DEBUG:
                     return Sourcer.ShowDebug.Value;
-                case TLogLevel.LevelNo:
+                case TLogLevel.LL_NONE:
                     return false;
                 default:
                     return true;

@@ -19,22 +19,22 @@ namespace CoreCli.Log {
         }
 
         public void Debug(Prefix Prefix, string Format, params object[] Args) {
-            Write(TLogLevel.Debug, Prefix, Format, Args);
+            Write(TLogLevel.LL_DEBUG, Prefix, Format, Args);
         }
         public void Trace(Prefix Prefix, string Format, params object[] Args) {
-            Write(TLogLevel.Trace, Prefix, Format, Args);
+            Write(TLogLevel.LL_TRACE, Prefix, Format, Args);
         }
         public void Info(Prefix Prefix, string Format, params object[] Args) {
-            Write(TLogLevel.Info, Prefix, Format, Args);
+            Write(TLogLevel.LL_INFO, Prefix, Format, Args);
         }
         public void Warning(Prefix Prefix, string Format, params object[] Args) {
-            Write(TLogLevel.Warning, Prefix, Format, Args);
+            Write(TLogLevel.LL_WARNING, Prefix, Format, Args);
         }
         public void Error(Prefix Prefix, string Format, params object[] Args) {
-            Write(TLogLevel.Error, Prefix, Format, Args);
+            Write(TLogLevel.LL_ERROR, Prefix, Format, Args);
         }
         public void Fatal(string Format, Prefix Prefix, params object[] Args) {
-            Write(TLogLevel.Fatal, Prefix, Format, Args);
+            Write(TLogLevel.LL_FATAL, Prefix, Format, Args);
         }
 
         public bool IsLevel(TLogLevel Level) {

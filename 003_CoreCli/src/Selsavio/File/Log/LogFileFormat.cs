@@ -171,9 +171,12 @@ namespace Selsavio.File.Log
 
         public void Update()
         {
-            if (m_Stream == null)
-                return;
-            m_ScannedTo = LogFileFormat.Scan(m_Stream, m_ScannedTo, AddSourcer, m_Records.Add);
+            lock (m_Records)
+            {
+                if (m_Stream == null)
+                    return;
+                m_ScannedTo = LogFileFormat.Scan(m_Stream, m_ScannedTo, AddSourcer, m_Records.Add);
+            }
         }
 
         public void AddSourcer(uint Id, string Name)
@@ -186,21 +189,30 @@ namespace Selsavio.File.Log
 
         public KeyValuePair<uint, string> GetSourcer(uint Index)
         {
-            return m_Sourcers[(int) Index];
+            lock (m_Records)
+                return m_Sourcers[(int) Index];
         }
 
         public bool TryGetSourcerName(uint Id, out string Name)
         {
-            return m_SourcersById.TryGetValue(Id, out Name);
+            lock (m_Records)
+                return m_SourcersById.TryGetValue(Id, out Name);
         }
 
+        /// <summary>
+        /// The viewer reads from more than one thread (its reader and its date search), and all
+        /// of them move the one stream: each read holds the lock.
+        /// </summary>
         public void ReadRecord(uint Index, out uint SourcerId, out DateTime Time, out int Level, out string Text)
         {
-            m_Stream.Position = m_Records[(int) Index] + 1;
-            SourcerId = m_Reader.ReadUInt32();
-            Time = DateTime.FromOADate(m_Reader.ReadDouble());
-            Level = m_Reader.ReadInt32();
-            Text = LogFileFormat.ReadString(m_Reader);
+            lock (m_Records)
+            {
+                m_Stream.Position = m_Records[(int) Index] + 1;
+                SourcerId = m_Reader.ReadUInt32();
+                Time = DateTime.FromOADate(m_Reader.ReadDouble());
+                Level = m_Reader.ReadInt32();
+                Text = LogFileFormat.ReadString(m_Reader);
+            }
         }
 
         public void Close()

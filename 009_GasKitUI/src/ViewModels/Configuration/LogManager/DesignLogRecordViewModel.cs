@@ -23,7 +23,7 @@ namespace GasKitUI.ViewModels.Configuration.LogManager
             Id = 5;
             SourcerName = "Test";
             Time = DateTime.Now;
-            LogLevel = TLogLevel.Fatal;
+            LogLevel = TLogLevel.LL_FATAL;
             Message = "Sample Message";
         }
 
