@@ -12,8 +12,6 @@ namespace VelveTo.GasKitInfo
         LicenceKind_TrialMode       = 2,
         LicenceKind_Certificate     = 3,
         LicenceKind_GuardantKey     = 4,
-        // Names the ObraLix callers use.
-        NfcKey = 1000,
     }
 
 
@@ -23,8 +21,6 @@ namespace VelveTo.GasKitInfo
         LicenceState_TemporaryValid = 2,
         LicenceState_Restricted     = 3,
         LicenceState_DemoMode       = 4,
-        // Names the ObraLix callers use.
-        Functional = 1000,
     };
 
 
@@ -67,9 +63,6 @@ namespace VelveTo.GasKitInfo
         LicenceSupportAlarm_NoAlarm     = 1,
         LicenceSupportAlarm_PreAlarm    = 2,
         LicenceSupportAlarm_Alarm       = 3,
-        // Names the ObraLix callers use.
-        HomeSupportAlarm = 1000,
-        LicenceExpireDate = 1001,
     }
 
 
@@ -85,9 +78,6 @@ namespace VelveTo.GasKitInfo
         // Names the ObraLix callers use.
         Belorussian = 1000,
         LicenceRegional_MOLDOVA = 1002,
-        REGIONAL_1 = 1005,
-        REGIONAL_3 = 1006,
-        REGIONAL_4 = 1007,
         TLicenceBy = 1009,
     };
 

@@ -21,7 +21,5 @@ namespace VelveTo.ModulesAgent
         SCGMManualOnlineCheckRequestPreparing   = 14,
         SCGMWaitingManualOnlineCheckResponse    = 15,
         SCGMManualOnlineCheckResponseAppling    = 16,
-        // Names the ObraLix callers use.
-        CertificateReceived = 1000,
     }
 }

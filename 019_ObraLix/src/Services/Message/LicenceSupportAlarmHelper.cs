@@ -62,7 +62,7 @@ namespace ObraLix.Services.Message
             string detailedMessage;
             switch (m_GasKitInfo.LicenceSupportAlarm)
             {
-                case TLicenceSupportAlarm.HomeSupportAlarm:
+                case TLicenceSupportAlarm.LicenceSupportAlarm_PreAlarm:
                     int nDays = 0;
                     if (m_GasKitInfo.SupportAlarmDaysCount != null)
                     {
@@ -78,7 +78,7 @@ namespace ObraLix.Services.Message
                         detailedMessage = m_Localizator.Localize(LicenceSupportAlarmMessageLocalization.DetailAlarm);
                     }
                     break;
-                case TLicenceSupportAlarm.LicenceExpireDate:
+                case TLicenceSupportAlarm.LicenceSupportAlarm_Alarm:
                     detailedMessage = m_Localizator.Localize(LicenceSupportAlarmMessageLocalization.DetailAlarm);
                     break;
                 case TLicenceSupportAlarm.LicenceSupportAlarm_NoAlarm:

@@ -80,7 +80,7 @@ public class ActivationInfoViewModel : GkViewModelBase
          case TLicenceState.LicenceState_FullValid:
             return ActivationStatus.FullWorkMode;
 
-         case TLicenceState.Functional:
+         case TLicenceState.LicenceState_TemporaryValid:
             return ActivationStatus.FunctionalTemporaryValidMode;
 
          case TLicenceState.LicenceState_Restricted:
@@ -115,7 +115,7 @@ public class ActivationInfoViewModel : GkViewModelBase
          return false;
       }
 
-      if( GasKitInfo.GetLicenceKind != TLicenceKind.NfcKey )
+      if( GasKitInfo.GetLicenceKind != TLicenceKind.LicenceKind_Certificate )
       {
          return false;
       }

@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Sys.impl
 		public ActivationScreen(ICertificateGuard ActivationClient,
 		                        IGasKitNavigation Navigation,
 		                        ILog Log)
-			: base(Navigation, UiScreens.nRFid_Activation, Log)
+			: base(Navigation, UiScreens.screen_COMMON_ACTIVATION, Log)
 		{
 			this.ActivationClient = ActivationClient;
 		}
@@ -23,7 +23,7 @@ namespace ObraLix.Screens.Sys.impl
 
 		public Result CloseActivationScreen()
 		{
-			if (ActivationClient.ActivationState.GetVal() != TActivationState.CertificateReceived) {
+			if (ActivationClient.ActivationState.GetVal() != TActivationState.SCGMIdle) {
 				return (Result)ResCode.ERR_Activation_WrongActivationState_EC;
 			}
 			return Hide();

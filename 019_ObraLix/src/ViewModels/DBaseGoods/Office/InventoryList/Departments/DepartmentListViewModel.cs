@@ -48,7 +48,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Departments
     {
       get
       {
-        return m_GasKitInfo.GetLicenceRegional == TLicenceRegional.REGIONAL_1;
+        return m_GasKitInfo.GetLicenceRegional == TLicenceRegional.LicenceRegional_Russia;
       }
     }
 
@@ -56,7 +56,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Departments
     {
       get
       {
-        return m_GasKitInfo.GetLicenceRegional == TLicenceRegional.REGIONAL_4;
+        return m_GasKitInfo.GetLicenceRegional == TLicenceRegional.LicenceRegional_Uzbekistan;
       }
     }
 
@@ -64,7 +64,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Departments
     {
       get
       {
-        return m_GasKitInfo.GetLicenceRegional == TLicenceRegional.REGIONAL_1 || m_GasKitInfo.GetLicenceRegional == TLicenceRegional.REGIONAL_3;
+        return m_GasKitInfo.GetLicenceRegional == TLicenceRegional.LicenceRegional_Russia || m_GasKitInfo.GetLicenceRegional == TLicenceRegional.LicenceRegional_Kazakhstan;
       }
     }
 
