@@ -37,8 +37,6 @@ namespace VelveTo.SalesManager.ReportManager
         RRKUndefined, //Неопределено
         RRKTime,//Любое
         RRKDay,//Сутки
-        // Names the ObraLix callers use.
-        Range = 1000,
     };
 
  	public interface IGkReportTemplate

@@ -306,16 +306,16 @@ namespace ObraLixImpl.Models.Pos.Report.impl
             {
                 case ReportPeriodKinds.RPKTime:
                 case ReportPeriodKinds.RPKShift:
-                    isValid = dateKind >= RangeDateKinds.MINUTE;
+                    isValid = dateKind >= RangeDateKinds.Time;
                     break;
                 case ReportPeriodKinds.RPKDay:
-                    isValid = dateKind >= RangeDateKinds.HOUR;
-                    break;
-                case ReportPeriodKinds.RPKMonth:
                     isValid = dateKind >= RangeDateKinds.Day;
                     break;
-                case ReportPeriodKinds.RPKYear:
+                case ReportPeriodKinds.RPKMonth:
                     isValid = dateKind >= RangeDateKinds.Month;
+                    break;
+                case ReportPeriodKinds.RPKYear:
+                    isValid = dateKind >= RangeDateKinds.Year;
                     break;
                 default:
                     CoreCli.Log.Logs.Warning(m_Log, "Unknown RangeDate.Kind");

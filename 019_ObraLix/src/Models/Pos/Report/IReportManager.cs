@@ -61,9 +61,6 @@ namespace ObraLix.Models.Pos.Report {
 		}
 
 	public enum RangeDateKinds {
-		Undefined, Year, Month, Day, Time,
-		// Names the ObraLix model callers use.
-		HOUR = 5,
-		MINUTE = 6,
+		Undefined, Year, Month, Day, Time
 		}
 	}

@@ -575,7 +575,8 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 
 			switch(SelectedReportTemplate.ReportRangeKind)
 			{
-				case ReportRangeKinds.Range:
+				case ReportRangeKinds.RRKTime:
+				case ReportRangeKinds.RRKDay:
 					IsShowReportRange = true;
 					break;
 				default:
@@ -673,6 +674,7 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 				case ReportPeriodKinds.Day:
 					return RangeDateKinds.Day;
 				case ReportPeriodKinds.Time:
+				case ReportPeriodKinds.Shift:
 				case ReportPeriodKinds.DateTime:
 					return RangeDateKinds.Time;
 				default:
