@@ -97,27 +97,6 @@ namespace VelveTo.SalesManager
         PetrolPlusPayModeRangeBegin = 5000, // диапазон PETROLPLUS
         PetrolPlusOperationProgress = 5001, //  прогресс
         PetrolPlusOperationResult = 5002,   // результат
-        // Names the ObraLix callers use.
-        CheckExtCard = 1020,
-        CheckPassSPCard = 1021,
-        GncCardCheckCanceled = 1022,
-        GncCardCheckDataError = 1023,
-        GncOperationSerialTruncationRequested = 1024,
-        GncSaveTransactionError = 1025,
-        GncSaveTransactionFinished = 1006,
-        GncTransactionCanceled = 1007,
-        GncTransactionError = 1008,
-        GncTransactionStarted = 1009,
-        GncUpdatingError = 1010,
-        GncUpdatingFinished = 1011,
-        Package = 1012,
-        PreCheckDiscountExtCard = 1013,
-        RegisterCardsActivationResult = 1014,
-        SolroZoCardsBalances = 1015,
-        SolroZoCardsPassSPOperationResult = 1016,
-        SolroZoCardsPreCheckDiscountOperationResult = 1017,
-        SolroZoCardsPurchasesOperationResult = 1018,
-        UseAccountCardBalancesRequested = 1019,
         // Names the ObraLix model callers use.
         MessageNeedPrintPayinCheque = 65001,
         MessageNeedPrintPayoutCheque = 65002,
@@ -137,6 +116,25 @@ namespace VelveTo.SalesManager
         SolroZoCardsRefundOperationResult = 65016,
         // Names the GasKitUI callers use.
         CorrectingDenied = 65017,
+        // Names the ObraLix callers use (no agent kind is the same notice).
+        CheckExtCard = 65018,
+        CheckPassSPCard = 65019,
+        GncCardCheckCanceled = 65020,
+        GncCardCheckDataError = 65021,
+        GncOperationSerialTruncationRequested = 65022,
+        GncSaveTransactionError = 65023,
+        GncSaveTransactionFinished = 65024,
+        GncTransactionCanceled = 65025,
+        GncTransactionError = 65026,
+        GncTransactionStarted = 65027,
+        GncUpdatingError = 65028,
+        GncUpdatingFinished = 65029,
+        Package = 65030,
+        PreCheckDiscountExtCard = 65031,
+        SolroZoCardsPassSPOperationResult = 65032,
+        SolroZoCardsPreCheckDiscountOperationResult = 65033,
+        SolroZoCardsPurchasesOperationResult = 65034,
+        UseAccountCardBalancesRequested = 65035,
 	}
 
     /// <summary>

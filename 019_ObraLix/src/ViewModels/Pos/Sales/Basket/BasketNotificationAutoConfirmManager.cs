@@ -125,7 +125,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket {
                         // confirm notification
                         ConfirmNotification(Notification);
                         break;
-                    case BasketNotificationKinds.SolroZoCardsBalances:
+                    case BasketNotificationKinds.SolroZoCardsCardBalanceResult:
                         ISolroZoCardsCardBalanceResultParam balanceParam = Notification.Params.GetVal() as ISolroZoCardsCardBalanceResultParam;
                         if (balanceParam == null)
                             goto default;
@@ -144,7 +144,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket {
                         // confirm notification
                         ConfirmNotification(Notification);
                         break;
-                    case BasketNotificationKinds.RegisterCardsActivationResult:
+                    case BasketNotificationKinds.LocalProcessingCardsActivationResult:
                         ILocalProcessingCardsActivationResultParam cardActivationParam = Notification.Params.GetVal() as ILocalProcessingCardsActivationResultParam;
                         if (cardActivationParam == null)
                             goto default;
