@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Pos
     public class CardsImportErrorsScreen : GkScreenBase,
                                            ICardsImportErrorsScreen
     {
-        public CardsImportErrorsScreen(CoreCli.Log.ILog Log) : base(UiScreens.PosCardsImportErrors, Log)
+        public CardsImportErrorsScreen(CoreCli.Log.ILog Log) : base(UiScreens.screen_OPERATOR_LOCAL_PROCESSING_CARDS_IMPORT_ERRORS, Log)
         {
         }
 

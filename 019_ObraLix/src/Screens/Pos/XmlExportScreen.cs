@@ -10,7 +10,7 @@ namespace ObraLix.Screens.Pos
     public class XmlExportScreen : ScreenWithNavigation, IXmlExportScreen
     {
         public XmlExportScreen([NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
-            : base(GasKitNavigation, UiScreens.PosXmlExchangeScreen, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_XML_EXPORT, Log)
         {
         }
     }

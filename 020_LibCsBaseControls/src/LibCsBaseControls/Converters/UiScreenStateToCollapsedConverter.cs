@@ -35,7 +35,7 @@ namespace LibCsBaseControls.Converters
       if (param > UiScreens.CreateUser&& param < UiScreens.SlaveMaintenance)
         return Visibility.Visible;
 
-      if (param > UiScreens.EditAlgorithm && param < UiScreens.Counters)
+      if (param > UiScreens.EditAlgorithm && param < UiScreens.screen_OPERATOR_COUNTERS)
         return Visibility.Visible;
       
       if (param > UiScreens.SlavePressureSensors && param < UiScreens.ShowHistoryTable)

@@ -6,7 +6,7 @@ using ObraLix.Screens.Configuration.Common.impl;
 namespace ObraLix.Screens.Configuration.HotKey {
 	public class HotKeyConfiguratorScreen : ConfiguratorAccessScreenBase, IHotKeyConfiguratorScreen {
 		public HotKeyConfiguratorScreen ( IHotKeyConfigurator HotKeyConfigurator, ILog Log ) :
-			base( HotKeyConfigurator, UiScreens.CfgHotKey, Log ) {
+			base( HotKeyConfigurator, UiScreens.screen_CONFIGURATOR_HOTKEYCONFIGURATOR, Log ) {
 		}
 	}
 }

@@ -6,7 +6,7 @@ using ObraLix.Screens.Common;
 
 namespace ObraLix.Screens.Configuration.LogManager {
 	public class LogManagerScreen : GkScreenBase, ILogManagerScreen {
-		public LogManagerScreen ( ILogManager LogManager, ILog Log ) : base( UiScreens.CfgLogManager, Log ) {
+		public LogManagerScreen ( ILogManager LogManager, ILog Log ) : base( UiScreens.screen_CONFIGURATOR_LOGMANAGER, Log ) {
 			Argument.IsNotNull( "LogManager", LogManager );
 			this.LogManager = LogManager;
 		}

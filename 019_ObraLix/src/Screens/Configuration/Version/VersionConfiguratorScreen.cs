@@ -25,7 +25,7 @@ namespace ObraLix.Screens.Configuration.Version {
 		// -----------------------------------------------------------------------------------------------------
 		public VersionConfiguratorScreen ( IVersionConfigurator VersionConfigurator, IGasKitNavigation GasKitNavigation,
 		                                   IDispatcherService DispatcherService, ILog Log ) :
-			base( VersionConfigurator, UiScreens.CfgVersionEditor, Log ) {
+			base( VersionConfigurator, UiScreens.screen_CONFIGURATOR_VERSIONCONFIGURATOR, Log ) {
 			Argument.IsNotNull( "DispatcherService", DispatcherService );
 			Argument.IsNotNull( "GasKitNavigation", GasKitNavigation );
 			m_GasKitNavigation = GasKitNavigation;

@@ -10,7 +10,7 @@ using ObraLix.Screens.Navigation;
 namespace ObraLix.Screens.Configuration.WorkPlace {
 	public class WorkPlaceConfiguratorScreen : ConfiguratorScreen<IWorkPlace, CWorkPlace>, IWorkPlaceConfiguratorScreen {
 		public WorkPlaceConfiguratorScreen ( IWorkPlaceConfigurator WorkPlaceConfigurator, IGasKitNavigation GasKitNavigation, ILog Log ) :
-			base( WorkPlaceConfigurator, GasKitNavigation, UiScreens.CfgWorkPlaceEditor, Log ) {
+			base( WorkPlaceConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_WORKPLACECONFIGURATOR, Log ) {
 		}
 
 		protected override Result OpenItemEditor ( IWorkPlace Item ) {

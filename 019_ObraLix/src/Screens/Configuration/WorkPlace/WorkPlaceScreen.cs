@@ -7,7 +7,7 @@ using ObraLix.Screens.Configuration.Common.impl;
 namespace ObraLix.Screens.Configuration.WorkPlace {
 	public class WorkPlaceScreen : ConfiguratorItemScreen<IWorkPlace, CWorkPlace>, IWorkPlaceScreen {
 		public WorkPlaceScreen ( IWorkPlaceConfigurator WorkPlaceConfigurator, ILog Log ) :
-			base( WorkPlaceConfigurator, UiScreens.CfgWorkPlace, Log ) {
+			base( WorkPlaceConfigurator, UiScreens.screen_CONFIGURATOR_WORKPLACE, Log ) {
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class AccessRoleConfiguratorScreen : ConfiguratorScreen<IAccessRole, CAccessRole>, IAccessRoleConfiguratorScreen
     {
         public AccessRoleConfiguratorScreen(IAccessRoleConfigurator AccessRoleConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            :base(AccessRoleConfigurator, GasKitNavigation, UiScreens.AccessRoleConfigurator, Log)
+            :base(AccessRoleConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_ACCESSROLECONFIGURATOR, Log)
         {
             
         }

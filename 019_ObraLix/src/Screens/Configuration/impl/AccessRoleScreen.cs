@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class AccessRoleScreen : ConfiguratorItemScreen<IAccessRole, CAccessRole>, IAccessRoleScreen
     {
         public AccessRoleScreen(IAccessRoleConfigurator AccessRoleConfigurator, ILog Log)
-            :base(AccessRoleConfigurator, UiScreens.AccessRole, Log)
+            :base(AccessRoleConfigurator, UiScreens.screen_CONFIGURATOR_ACCESSROLE, Log)
         {
             
         }

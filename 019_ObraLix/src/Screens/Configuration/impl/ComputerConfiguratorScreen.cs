@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class ComputerConfiguratorScreen : ConfiguratorScreen<IComputer, CComputer>, IComputerConfiguratorScreen
     {
         public ComputerConfiguratorScreen(IComputerConfigurator ComputerConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            :base(ComputerConfigurator, GasKitNavigation, UiScreens.ComputerConfigurator, Log)
+            :base(ComputerConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_COMPUTERCONFIGURATOR, Log)
         {
         }
 

@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class ComputerScreen : ConfiguratorItemScreen<IComputer, CComputer>, IComputerScreen
     {
         public ComputerScreen(IComputerConfigurator ComputerConfigurator, ILog Log)
-            :base(ComputerConfigurator, UiScreens.Computer, Log)
+            :base(ComputerConfigurator, UiScreens.screen_CONFIGURATOR_COMPUTER, Log)
         {
             
         }

@@ -44,7 +44,7 @@ namespace ObraLix.Screens.Configuration.impl
         /// <param name="StartingScreenService">Менеджер экранов</param>
         /// <param name="DispatcherService">Сервис для запуска методов в нужном потоке</param>
         public ConfigurationScreen(IGasKit GasKit, IGasKitNavigation GasKitNavigation, IStartingScreenService StartingScreenService, IDispatcherService DispatcherService, ILog Log)
-            : base(GasKitNavigation, UiScreens.Configuration, Log)
+            : base(GasKitNavigation, UiScreens.screen_CONFIGURATOR_CONFIGURATION, Log)
         {
             Catel.Argument.IsNotNull("GasKit", GasKit);
             Catel.Argument.IsNotNull("GasKitNavigation", GasKitNavigation);

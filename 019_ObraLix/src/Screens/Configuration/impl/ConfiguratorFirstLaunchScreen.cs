@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
         /// <param name="GasKitNavigation">Навигация по экранам.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public ConfiguratorFirstLaunchScreen(IGasKitNavigation GasKitNavigation, ILog Log) 
-            : base(GasKitNavigation, UiScreens.ConfiguratorFirstLaunch, Log)
+            : base(GasKitNavigation, UiScreens.screen_CONFIGURATOR_FIRSTLAUNCH, Log)
         {
         }
     }

@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class ConfiguratorPasswordScreen : ScreenWithNavigation, IConfiguratorPasswordScreen
     {
         public ConfiguratorPasswordScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            :base(GasKitNavigation, UiScreens.ConfiguratorPassword, Log)
+            :base(GasKitNavigation, UiScreens.screen_CONFIGURATOR_CONFIGURATORPASSWORD, Log)
         {
             SetCanOpen(Resources.InvalidParameter);
         }

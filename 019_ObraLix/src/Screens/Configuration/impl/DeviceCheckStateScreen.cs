@@ -9,7 +9,7 @@ using ObraLix.Screens.Navigation;
 namespace ObraLix.Screens.Configuration.impl {
 	public class DeviceCheckStateScreen : DeviceCheckStateScreenBase {
 		public DeviceCheckStateScreen ( IGasKitNavigation GasKitNavigation, ILog Log ) :
-			base( GasKitNavigation, UiScreens.CfgDeviceCheck, Log ) {
+			base( GasKitNavigation, UiScreens.screen_CONFIGURATOR_DEVICECHECKSTATE, Log ) {
 			SetCanOpen( ResCode.ParameterRangeOutOfScreen );
 		}
 

@@ -20,7 +20,7 @@ namespace ObraLix.Screens.Configuration.impl
         /// <param name="GasKitNavigation">Навигация по экранам.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public DeviceFindStateScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.FindableDeviceFindState, Log)
+            : base(GasKitNavigation, UiScreens.screen_CONFIGURATOR_DEVICEFINDSTATE, Log)
         {
             SetCanOpen((Result)ResCode.Success);
         }

@@ -13,7 +13,7 @@ namespace ObraLix.Screens.Configuration.impl {
         public FiscalRegChequeTemplateScreen(
             IFiscalRegConfigurator Configurator,
             ILog Log)
-            : base(Configurator, UiScreens.WndCfgFiscalRegChequeTemplate, Log) {
+            : base(Configurator, UiScreens.screen_CONFIGURATOR_FISCALREGCHEQUETEMPLATE, Log) {
             ;
         }
     }

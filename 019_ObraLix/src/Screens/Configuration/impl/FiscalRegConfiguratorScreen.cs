@@ -18,7 +18,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class FiscalRegConfiguratorScreen : ConfiguratorScreen<IFiscalReg, CFiscalReg>, IFiscalRegConfiguratorScreen
     {
         public FiscalRegConfiguratorScreen(IFiscalRegConfigurator FiscalRegConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            :base(FiscalRegConfigurator, GasKitNavigation, UiScreens.FiscalRegConfigurator, Log)
+            :base(FiscalRegConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_FISCALREGCONFIGURATOR, Log)
         {
         }
 

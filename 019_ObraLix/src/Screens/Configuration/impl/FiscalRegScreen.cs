@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class FiscalRegScreen : CheckableFindableItemScreen<IFiscalReg, CoreCs.BaseTypes.CFiscalReg>, IFiscalRegScreen
     {
         public FiscalRegScreen(IFiscalRegConfigurator FiscalRegConfigurator, ILog Log)
-            : base(FiscalRegConfigurator, VelveTo.Authorization.UiScreens.Configuration_FiscalRegs, Log)
+            : base(FiscalRegConfigurator, VelveTo.Authorization.UiScreens.screen_CONFIGURATOR_FISCALREG, Log)
         {
         }
     }

@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class FuelKindConfiguratorScreen : ConfiguratorScreen<IFuelKind, CFuelKind>, IFuelKindConfiguratorScreen
     {
         public FuelKindConfiguratorScreen(IFuelKindConfigurator FuelKindConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(FuelKindConfigurator, GasKitNavigation, UiScreens.FuelKindConfigurator, Log)
+            : base(FuelKindConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_FUELKINDCONFIGURATOR, Log)
         {
         }
 

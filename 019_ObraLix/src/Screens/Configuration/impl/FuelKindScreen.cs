@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class FuelKindScreen : ConfiguratorItemScreen<IFuelKind, CFuelKind>, IFuelKindScreen
     {
         public FuelKindScreen(IFuelKindConfigurator FuelKindConfigurator, ILog Log)
-            :base(FuelKindConfigurator, UiScreens.FuelKind, Log)
+            :base(FuelKindConfigurator, UiScreens.screen_CONFIGURATOR_FUELKIND, Log)
         {
             
         }

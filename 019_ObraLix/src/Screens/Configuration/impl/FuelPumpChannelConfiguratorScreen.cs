@@ -28,7 +28,7 @@ namespace ObraLix.Screens.Configuration.impl
 				: base(
 					FuelPumpChannelConfigurator,
 					GasKitNavigation,
-					UiScreens.cfg_FPCh,
+					UiScreens.screen_CONFIGURATOR_FUELPUMPCHANNELCONFIGURATOR,
 					Log)
 		{
 		}

@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class FuelPumpChannelScreen : FindableItemScreen<IFuelPumpChannel, CPumpChannel>, IFuelPumpChannelScreen
     {
         public FuelPumpChannelScreen(IFuelPumpChannelConfigurator FuelPumpChannelConfigurator, ILog Log)
-            :base(FuelPumpChannelConfigurator, UiScreens.FuelPumpChannel, Log)
+            :base(FuelPumpChannelConfigurator, UiScreens.screen_CONFIGURATOR_FUELPUMPCHANNEL, Log)
         {
 
         }

@@ -18,7 +18,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class FuelPumpConfiguratorScreen : ConfiguratorScreen<IFuelPump, CPump>, IFuelPumpConfiguratorScreen
     {
         public FuelPumpConfiguratorScreen(IFuelPumpConfigurator FuelPumpConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            :base(FuelPumpConfigurator, GasKitNavigation, UiScreens.FuelPumpConfigurator, Log)
+            :base(FuelPumpConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_FUELPUMPCONFIGURATOR, Log)
         {
         }
 

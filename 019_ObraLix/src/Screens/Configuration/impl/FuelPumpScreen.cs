@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class FuelPumpScreen : CheckableItemScreen<IFuelPump, CPump>, IFuelPumpScreen
     {
         public FuelPumpScreen(IFuelPumpConfigurator FuelPumpConfigurator, ILog Log)
-            : base(FuelPumpConfigurator, UiScreens.FuelPump, Log)
+            : base(FuelPumpConfigurator, UiScreens.screen_CONFIGURATOR_FUELPUMP, Log)
         {
 
         }

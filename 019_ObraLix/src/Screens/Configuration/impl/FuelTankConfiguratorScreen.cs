@@ -18,7 +18,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class FuelTankConfiguratorScreen : ConfiguratorScreen<IFuelTank, CFuelTank>, IFuelTankConfiguratorScreen
     {
         public FuelTankConfiguratorScreen(IFuelTankConfigurator FuelTankConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            :base(FuelTankConfigurator, GasKitNavigation, UiScreens.FuelTankConfigurator, Log)
+            :base(FuelTankConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_FUELTANKCONFIGURATOR, Log)
         {
         }
 

@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class FuelTankGradTableScreen : ConfiguratorItemScreen<IFuelTank, CFuelTank>, IFuelTankGradTableScreen
     {
         public FuelTankGradTableScreen(IFuelTankConfigurator Configurator, ILog Log)
-            :base(Configurator, UiScreens.FuelTankGradTable, Log)
+            :base(Configurator, UiScreens.screen_CONFIGURATOR_FUELTANKGRADTABLE, Log)
         {
             
         }

@@ -20,7 +20,7 @@ namespace ObraLix.Screens.Configuration.impl
     {
         private readonly IGasKitNavigation m_GasKitNavigation;
         public FuelTankScreen(IFuelTankConfigurator FuelTankConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            :base(FuelTankConfigurator, UiScreens.FuelTank, Log)
+            :base(FuelTankConfigurator, UiScreens.screen_CONFIGURATOR_FUELTANK, Log)
         {
             Argument.IsNotNull("GasKitNavigation", GasKitNavigation);
             m_GasKitNavigation = GasKitNavigation;

@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Configuration.impl
 	{
 		public LevelMeterChannelConfiguratorScreen(
 			ILevelMeterChannelConfigurator LevelMeterChannelConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-			: base(LevelMeterChannelConfigurator, GasKitNavigation, UiScreens.LevelMeterChannelConfigurator, Log)
+			: base(LevelMeterChannelConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_LEVELMETERCHANNELCONFIGURATOR, Log)
 		{
 		}
 

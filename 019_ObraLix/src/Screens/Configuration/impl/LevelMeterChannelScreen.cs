@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class LevelMeterChannelScreen : FindableItemScreen<Models.Configuration.LevelMeterChannel.ILevelMeterChannel, CLevelMeterChannel>, ILevelMeterChannelScreen
     {
         public LevelMeterChannelScreen(ILevelMeterChannelConfigurator LevelMeterChannelConfigurator, ILog Log)
-            :base(LevelMeterChannelConfigurator, UiScreens.LevelMeterChannel, Log)
+            :base(LevelMeterChannelConfigurator, UiScreens.screen_CONFIGURATOR_LEVELMETERCHANNEL, Log)
         {
 
         }

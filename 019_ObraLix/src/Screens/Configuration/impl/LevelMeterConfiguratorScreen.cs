@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
 	{
 		public LevelMeterConfiguratorScreen(ILevelMeterConfigurator LevelMeterConfigurator,
 			IGasKitNavigation GasKitNavigation, ILog Log)
-			: base(LevelMeterConfigurator, GasKitNavigation, UiScreens.LevelMeterConfigurator, Log)
+			: base(LevelMeterConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_LEVELMETERCONFIGURATOR, Log)
 		{
 		}
 

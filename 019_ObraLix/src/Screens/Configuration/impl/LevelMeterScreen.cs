@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class LevelMeterScreen : CheckableItemScreen<ILevelMeter, CLevelMeter>, ILevelMeterScreen
     {
         public LevelMeterScreen(ILevelMeterConfigurator LevelMeterConfigurator, ILog Log)
-            :base(LevelMeterConfigurator,UiScreens.LevelMeter, Log)
+            :base(LevelMeterConfigurator,UiScreens.screen_CONFIGURATOR_LEVELMETER, Log)
         {
             
         }

@@ -23,7 +23,7 @@ namespace ObraLix.Screens.Configuration.impl
 
 		public ModuleConfiguratorScreen(
 			IModuleConfigurator ModuleConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-			: base(ModuleConfigurator, GasKitNavigation, UiScreens.ModuleConfigurator, Log)
+			: base(ModuleConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_MODULECONFIGURATOR, Log)
 		{
 			ExpanderStates = new GenericExpanderStateStorage();
 		}

@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.impl
     public class ModuleScreen : ConfiguratorItemScreen<IModule, CModule>, IModuleScreen
     {
         public ModuleScreen(IModuleConfigurator ModuleConfigurator, ILog Log)
-            :base(ModuleConfigurator,UiScreens.Module, Log)
+            :base(ModuleConfigurator,UiScreens.screen_CONFIGURATOR_MODULE, Log)
         {
             
         }

@@ -13,7 +13,7 @@ namespace ObraLix.Screens.Configuration.impl {
         public PayModeChequeTemplateScreen(
             IPayModeConfigurator Configurator,
             ILog Log) 
-            : base(Configurator, UiScreens.WndCfgPayModeChequeTemplate, Log) {
+            : base(Configurator, UiScreens.screen_CONFIGURATOR_PAYMODECHEQUETEMPLATE, Log) {
             ;
         }
     }

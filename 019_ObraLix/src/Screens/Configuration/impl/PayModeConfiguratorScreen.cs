@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Configuration.impl
 	{
 		public PayModeConfiguratorScreen(
 			IPayModeConfigurator PayModeConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-			: base(PayModeConfigurator, GasKitNavigation, UiScreens.PayModeConfigurator, Log)
+			: base(PayModeConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_PAYMODECONFIGURATOR, Log)
 		{
 		}
 

@@ -11,7 +11,7 @@ namespace ObraLix.Screens.Configuration.impl
 	public class PayModeScreen : CheckableItemScreen<IPayMode, CoreCs.BaseTypes.CPayMode>, IPayModeScreen
 	{
 		public PayModeScreen(IPayModeConfigurator PayModeConfigurator, ILog Log)
-			: base(PayModeConfigurator, UiScreens.PayModeScreen, Log)
+			: base(PayModeConfigurator, UiScreens.screen_CONFIGURATOR_PAYMODE, Log)
 		{
 		}
 	}

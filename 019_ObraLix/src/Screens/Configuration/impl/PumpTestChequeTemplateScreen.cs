@@ -10,7 +10,7 @@ namespace ObraLix.Screens.Configuration.impl {
         public PumpTestChequeTemplateScreen(
             ITradeConfigurator Configurator,
             ILog Log)
-            : base(Configurator, VelveTo.Authorization.UiScreens.WndCfgTradeChequeTemplate, Log) {
+            : base(Configurator, VelveTo.Authorization.UiScreens.screen_CONFIGURATOR_PUMPTESTCHEQUETEMPLATE, Log) {
             ;
         }
     }

@@ -13,7 +13,7 @@ namespace ObraLix.Screens.Configuration.impl
 		, IStationConfiguratorScreen
 	{
 		public StationConfiguratorScreen(IStationConfigurator StationConfigurator, ILog Log)
-			: base(StationConfigurator, UiScreens.StationConfigurator, Log)
+			: base(StationConfigurator, UiScreens.screen_CONFIGURATOR_STATIONCONFIGURATOR, Log)
 		{
 			Catel.Argument.IsNotNull("StationConfigurator", StationConfigurator);
 			this.StationConfigurator = StationConfigurator;

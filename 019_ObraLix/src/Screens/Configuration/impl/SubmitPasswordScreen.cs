@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Configuration.impl
         /// Создает экран блокирующий доступ к основному окну программы до верного ввода пароля.
         /// </summary>
         /// <param name="Log">Журнал сообщений.</param>
-        public SubmitPasswordScreen(ILog Log) : base(UiScreens.ConfigurationAccessPassword, Log)
+        public SubmitPasswordScreen(ILog Log) : base(UiScreens.screen_CONFIGURATOR_SUBMITPASSWORD, Log)
         {
             SetCanOpen((Result)ResCode.Success);
         }

@@ -15,7 +15,7 @@ namespace ObraLix.Screens.Configuration.impl
 		private readonly IConfigurationManager m_ConfigurationManager;
 
 		public SubmitPasswordWithCommentScreen(IConfigurationManager ConfigurationManager, ILog Log)
-			: base(UiScreens.AuthorizationSubmit, Log)
+			: base(UiScreens.screen_CONFIGURATOR_SUBMITPASSWORDWITHCOMMENT, Log)
 		{
 			Catel.Argument.IsNotNull("ConfigurationManager", ConfigurationManager);
 			m_ConfigurationManager = ConfigurationManager;

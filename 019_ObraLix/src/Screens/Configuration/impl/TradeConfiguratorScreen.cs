@@ -11,7 +11,7 @@ namespace ObraLix.Screens.Configuration.impl
 		, ITradeConfiguratorScreen
 	{
 		public TradeConfiguratorScreen(ITradeConfigurator TradeConfigurator, ILog Log)
-			: base(TradeConfigurator, UiScreens.TradeConfigurator, Log)
+			: base(TradeConfigurator, UiScreens.screen_CONFIGURATOR_TRADECONFIGURATOR, Log)
 		{
 			Catel.Argument.IsNotNull("TradeConfigurator", TradeConfigurator);
 			this.TradeConfigurator = TradeConfigurator;

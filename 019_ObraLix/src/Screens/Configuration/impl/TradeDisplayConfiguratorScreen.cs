@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Configuration.impl
 	{
 		public TradeDisplayConfiguratorScreen(
 			ITradeDisplayConfigurator TradeDisplayConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-			: base(TradeDisplayConfigurator, GasKitNavigation, UiScreens.TradeDisplayConfigurator, Log)
+			: base(TradeDisplayConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_TRADEDISPLAYCONFIGURATOR, Log)
 		{
 		}
 

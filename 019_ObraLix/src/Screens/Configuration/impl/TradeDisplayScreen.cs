@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Configuration.impl
 		, ITradeDisplayScreen
 	{
 		public TradeDisplayScreen(ITradeDisplayConfigurator TradeDisplayConfigurator, ILog Log)
-			: base(TradeDisplayConfigurator, UiScreens.TradeDisplayScreen, Log)
+			: base(TradeDisplayConfigurator, UiScreens.screen_CONFIGURATOR_TRADEDISPLAY, Log)
 		{
 		}
 	}

@@ -17,7 +17,7 @@ namespace ObraLix.Screens.DBaseGoods.Office
 
 
         public GoodsImportErrorsScreen(ILog Log)
-            : base(UiScreens.DBaseGoodsImportErrors, Log)
+            : base(UiScreens.screen_OPERATOR_OFFICE_IMPORT_ERRORS, Log)
         {
 
         }

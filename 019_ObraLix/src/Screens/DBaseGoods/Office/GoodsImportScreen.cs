@@ -13,7 +13,7 @@ namespace ObraLix.Screens.DBaseGoods.Office
 
 
         public GoodsImportScreen(ILog Log)
-            : base(UiScreens.DBaseGoodsImport, Log)
+            : base(UiScreens.screen_OPERATOR_OFFICE_IMPORT, Log)
         {
         }
 

@@ -15,7 +15,7 @@ namespace ObraLix.Screens.Pos.GoodsReturn
     public class GoodsReturnScreen :
         GkScreenBase, IGoodsReturnScreen
     {
-        public GoodsReturnScreen(IGoodsReturnBasketManager GoodsReturnBasketManager, ILog Log):base(UiScreens.PosGoodsReturn, Log)
+        public GoodsReturnScreen(IGoodsReturnBasketManager GoodsReturnBasketManager, ILog Log):base(UiScreens.screen_OPERATOR_GOODS_RETURN, Log)
         {
             m_GoodsReturnBasketManager = GoodsReturnBasketManager;
         }

@@ -9,7 +9,7 @@ namespace ObraLix.Screens.Pos.GoodsReturn
 {
     public class GoodsReturnSelectorScreen : GkScreenBase, IGoodsReturnSelectorScreen
     {
-        public GoodsReturnSelectorScreen([NotNull] ILog Log) : base(UiScreens.PosGoodsReturnScreen, Log)
+        public GoodsReturnSelectorScreen([NotNull] ILog Log) : base(UiScreens.screen_OPERATOR_GOODS_RETURN_SELECTOR, Log)
         {
         }
 

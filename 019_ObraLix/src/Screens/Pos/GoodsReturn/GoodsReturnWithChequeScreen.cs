@@ -15,7 +15,7 @@ namespace ObraLix.Screens.Pos.GoodsReturn
     public class GoodsReturnWithChequeScreen :
         GkScreenBase, IGoodsReturnWithChequeScreen
     {
-        public GoodsReturnWithChequeScreen(ISalesBasketManager BasketManager, IActiveBasketNotifierFactory ActiveBasketNotifierFactory, IGasKitNavigation GasKitNavigation, IAsyncExecutorFactory AsyncExecutorFactory, ILog Log):base(UiScreens.PosGoodsReturnWithCheque, Log)
+        public GoodsReturnWithChequeScreen(ISalesBasketManager BasketManager, IActiveBasketNotifierFactory ActiveBasketNotifierFactory, IGasKitNavigation GasKitNavigation, IAsyncExecutorFactory AsyncExecutorFactory, ILog Log):base(UiScreens.screen_OPERATOR_GOODS_RETURN_WITH_CHEQUE, Log)
         {
             m_ActiveBasketNotifier = ActiveBasketNotifierFactory.Create(this, ()=>Cheque.Basket, null, AsyncExecutorFactory, BasketManager, GasKitNavigation, Log);
         }

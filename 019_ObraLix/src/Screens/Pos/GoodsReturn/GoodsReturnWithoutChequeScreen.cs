@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Pos.GoodsReturn
     public class GoodsReturnWithoutChequeScreen :
         GkScreenBase, IGoodsReturnWithoutChequeScreen
     {
-        public GoodsReturnWithoutChequeScreen(ISalesBasketManager BasketManager, IActiveBasketNotifierFactory ActiveBasketNotifierFactory, IGasKitNavigation GasKitNavigation, IAsyncExecutorFactory AsyncExecutorFactory, ILog Log):base(UiScreens.PosGoodsReturnWithoutCheque, Log)
+        public GoodsReturnWithoutChequeScreen(ISalesBasketManager BasketManager, IActiveBasketNotifierFactory ActiveBasketNotifierFactory, IGasKitNavigation GasKitNavigation, IAsyncExecutorFactory AsyncExecutorFactory, ILog Log):base(UiScreens.screen_OPERATOR_GOODS_RETURN_WITHOUT_CHEQUE, Log)
         {
             m_ActiveBasketNotifier = ActiveBasketNotifierFactory.Create(this, ()=>Basket, null, AsyncExecutorFactory, BasketManager, GasKitNavigation, Log);
         }

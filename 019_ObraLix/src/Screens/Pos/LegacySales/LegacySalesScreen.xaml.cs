@@ -29,7 +29,7 @@ namespace ObraLix.Screens.Pos.LegacySales {
             IGasKitNavigation GasKitNavigation,
             IAsyncExecutorFactory ExecutorFactory,
             ILog Log
-        ) : base(UiScreens.UISCR_LEGACYSALES, ScreenAccessPermission, Log) {
+        ) : base(UiScreens.screen_OPERATOR_LEGACY_SALES, ScreenAccessPermission, Log) {
 
             Argument.IsNotNull("ScreenAccessPermission", ScreenAccessPermission);
             Argument.IsNotNull("LegacyPumpManager", LegacyPumpManager);

@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Pos.LegacySales
         #region Constructor
 
         public PayModeSelectionScreen(ILog Log)
-            : base(UiScreens.PaymentMode, Log)
+            : base(UiScreens.screen_OPERATOR_LEGACY_PAYMODESELECTION, Log)
         {
         }
 

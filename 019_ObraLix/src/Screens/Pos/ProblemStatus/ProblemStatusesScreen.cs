@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Pos.ProblemStatus
         #region Constructor
 
         public ProblemStatusesScreen(IUserPermission ScreenAccessPermission, ILog Log)
-            : base(UiScreens.ProblemStatusesList, ScreenAccessPermission, Log)
+            : base(UiScreens.screen_OPERATOR_PROBLEMSTATUSES, ScreenAccessPermission, Log)
         {
             SetCanOpen(CoreResult.OK);
         }

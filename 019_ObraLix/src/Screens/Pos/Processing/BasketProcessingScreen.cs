@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Pos.Processing
             RegisterProperty<BasketProcessingScreen, IBasketProcessing>(Model => Model.BasketProcessing);
 
         public BasketProcessingScreen(ILog Log)
-            : base( UiScreens.BasketProcessing, Log )
+            : base( UiScreens.screen_OPERATOR_PROCESSINGSCREEN, Log )
         {
         }
 

@@ -11,7 +11,7 @@ namespace ObraLix.Screens.Pos.PumpParams
     {
         public PumpParamsScreen( IUserPermission ScreenAccessPermission, IFuelPumpsManager PumpsManager, IFuelTanksManager TanksManager,
          IFuelKindsManager FuelKindsManager, ILog Log )
-         : base( UiScreens.PumpParameters, ScreenAccessPermission, Log )
+         : base( UiScreens.screen_OPERATOR_PUMPPARAMS, ScreenAccessPermission, Log )
         {
             this.PumpsManager = PumpsManager;
             this.TanksManager = TanksManager;

@@ -11,7 +11,7 @@ namespace ObraLix.Screens.Pos.Pumps
     public class TestFillingScreen : GkScreenBase, ITestFillingScreen
     {
         public TestFillingScreen([NotNull] IGasKitNavigation GasKitNavigation, [NotNull] IUserPermission ScreenAccessPermission, [NotNull] ILog Log)
-            : base(UiScreens.PosTestFillingScreen, Log)
+            : base(UiScreens.screen_OPERATOR_TEST_FILLING, Log)
         {
             SetCanOpen(CoreCli.ResCode.Ok);
             CanClose = CoreCli.ResCode.Ok;

@@ -11,7 +11,7 @@ namespace ObraLix.Screens.Pos.Sales
     public class CustomerOfdParamsScreen : BlockedModalScreen, ICustomerOfdParamsScreen
     {
         public CustomerOfdParamsScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.CustomerOfdParams, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_CUSTOMER_OFD_PARAMS, Log)
         {
             CanClose = Result.Succeeded;
         }

@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Pos.Sales
         #region Constructors
 
         public OnlineChequeParamsScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.scrOnlineChequeParamsT, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_ONLINE_CHEQUE_PARAMS, Log)
         {
             CanClose = Result.Success;
         }

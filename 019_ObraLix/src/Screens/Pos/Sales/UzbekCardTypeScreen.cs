@@ -11,7 +11,7 @@ namespace ObraLix.Screens.Pos.Sales
     public class UzbekCardTypeScreen : BlockedModalScreen, IUzbekCardTypeScreen
     {
         public UzbekCardTypeScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.UzbekCardType, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_UZBEK_CARD_TYPE_PARAMS, Log)
         {
             CanClose = Result.Succeeded;
         }

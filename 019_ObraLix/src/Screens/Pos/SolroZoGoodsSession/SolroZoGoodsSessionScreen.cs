@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Pos.SolroZoGoodsSession
     public class SolroZoGoodsSessionScreen : ScreenWithNavigation, ISolroZoGoodsSessionScreen
     {
         public SolroZoGoodsSessionScreen([NotNull] IUserPermission Permission, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
-            : base(GasKitNavigation, UiScreens.PosSolroZoGoodsSessionScreen, Permission, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_GASNETGOODSSESSION, Permission, Log)
         {
             Selected = StatusKinds.Unknown;
         }

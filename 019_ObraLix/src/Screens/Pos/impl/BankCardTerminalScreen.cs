@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Pos.impl
     {
         public static readonly PropertyData BankCardTerminalProperty = RegisterProperty<BankCardTerminalScreen, IBankCardTerminal>(Model => Model.BankCardTerminal, default(Func<IBankCardTerminal>));
 
-        public BankCardTerminalScreen(ILog Log) : base(UiScreens.BankCardTerminal, Log)
+        public BankCardTerminalScreen(ILog Log) : base(UiScreens.screen_OPERATOR_BANKCARDTERMINAL, Log)
         {
             SetCanOpen(new Result(ResCode.WaitForInit));
         }

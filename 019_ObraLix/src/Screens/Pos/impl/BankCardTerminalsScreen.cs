@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Pos.impl
     /// </summary>
     public class BankCardTerminalsScreen : GkScreenBase, IBankCardTerminalsScreen
     {
-        public BankCardTerminalsScreen(IBankCardTerminalManager BankCardTerminalManager, IUserPermission ScreenAccessPermission, ILog Log) : base(UiScreens.BankCardTerminals, ScreenAccessPermission, Log)
+        public BankCardTerminalsScreen(IBankCardTerminalManager BankCardTerminalManager, IUserPermission ScreenAccessPermission, ILog Log) : base(UiScreens.screen_OPERATOR_BANKCARDTERMINALS, ScreenAccessPermission, Log)
         {
             Catel.Argument.IsNotNull("BankCardTerminalManager", BankCardTerminalManager);
 

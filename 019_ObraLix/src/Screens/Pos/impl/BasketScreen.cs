@@ -32,7 +32,7 @@ namespace ObraLix.Screens.Pos.impl
                             IActiveBasketNotifierFactory ActiveBasketNotifierFactory,
                             IAsyncExecutorFactory ExecutorFactory,
                             ILog Log)
-            : base(GasKitNavigation, UiScreens.Pos_SalesBasket, ScreenAccessPermission, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_BASKET, ScreenAccessPermission, Log)
         {
             Argument.IsNotNull("BasketManager", BasketManager);
             Argument.IsNotNull("GasKitNavigation", GasKitNavigation);
@@ -96,7 +96,7 @@ namespace ObraLix.Screens.Pos.impl
                 {
                     return Results.Ok;
                 }
-                if (currentScreen.ScreenType == (int)UiScreens.Pos_SalesBasket)
+                if (currentScreen.ScreenType == (int)UiScreens.screen_OPERATOR_BASKET)
                 {
                     return Results.Ok;
                 }
@@ -126,7 +126,7 @@ namespace ObraLix.Screens.Pos.impl
 
                 return;
             }
-            if (currentScreen.ScreenType != (int)UiScreens.Pos_SalesBasket)
+            if (currentScreen.ScreenType != (int)UiScreens.screen_OPERATOR_BASKET)
             {
                 if (Logs.IsTrace(Log))
                 {

@@ -24,7 +24,7 @@ namespace ObraLix.Screens.Pos.impl
     {
         public static readonly PropertyData CardsDocumentProperty = RegisterProperty<CardsDocumentScreen, ICardsDocument>(Model => Model.CardsDocument, default(Func<ICardsDocument>));
 
-        public CardsDocumentScreen(ICardsSortingInfo CardsSortingInfo, ILog Log) : base(UiScreens.CardsDocument, Log)
+        public CardsDocumentScreen(ICardsSortingInfo CardsSortingInfo, ILog Log) : base(UiScreens.screen_OPERATOR_LOCAL_PROCESSING_CARDSDOCUMENT, Log)
         {
             Argument.IsNotNull("CardsSortingInfo", CardsSortingInfo);
 

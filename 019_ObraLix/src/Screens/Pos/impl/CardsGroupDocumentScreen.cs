@@ -23,7 +23,7 @@ namespace ObraLix.Screens.Pos.impl
     {
         public static readonly PropertyData CardsGroupDocumentProperty = RegisterProperty<CardsGroupDocumentScreen, ICardsGroupDocument>(Model => Model.CardsGroupDocument, default(Func<ICardsGroupDocument>));
 
-        public CardsGroupDocumentScreen(ICardsGroupSortingInfo CardsGroupSortingInfo,  ILog Log) : base(UiScreens.CardsGroupDocument, Log)
+        public CardsGroupDocumentScreen(ICardsGroupSortingInfo CardsGroupSortingInfo,  ILog Log) : base(UiScreens.screen_OPERATOR_LOCAL_PROCESSING_CARDGROUPSDOCUMENT, Log)
         {
             this.CardsGroupSortingInfo = CardsGroupSortingInfo;
             SetCanOpen(new Result(ResCode.WaitForInit));

@@ -15,7 +15,7 @@ namespace ObraLix.Screens.Pos.impl
     public class CashResultsScreen : GkScreenBase, ICashResultsScreen
     {
         public CashResultsScreen(IUserPermission ScreenAccessPermission, IFiscalRegManager FiscalRegManager, ILog Log)
-            : base(UiScreens.CashResultsScreen, ScreenAccessPermission, Log)
+            : base(UiScreens.screen_OPERATOR_CASHRESULTS, ScreenAccessPermission, Log)
         {
             Catel.Argument.IsNotNull("FiscalRegManager", FiscalRegManager);
 

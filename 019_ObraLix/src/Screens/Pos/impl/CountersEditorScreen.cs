@@ -18,7 +18,7 @@ namespace ObraLix.Screens.Pos.impl
     {
         public static readonly PropertyData FuelCounterDocumentProperty = RegisterProperty<CountersEditorScreen, IFuelCounterDocument>(Model => Model.FuelCounterDocument, default(Func<IFuelCounterDocument>));
 
-        public CountersEditorScreen(IGasKitNavigation GasKitNavigation, ILog Log) : base(GasKitNavigation, UiScreens.CountersEditorScreen, Log)
+        public CountersEditorScreen(IGasKitNavigation GasKitNavigation, ILog Log) : base(GasKitNavigation, UiScreens.screen_OPERATOR_COUNTERSEDITOR, Log)
         {
             SetCanOpen(new Result(ResCode.WaitForInit));
         }

@@ -22,7 +22,7 @@ namespace ObraLix.Screens.Pos.impl
                               IFuelCounterManager FuelCounterManager,
                               ObservableCollection <IFuelPump> FuelPumps,
                               ILog Log)
-            : base(GasKitNavigation, UiScreens.Counters, ScreenAccessPermission, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_COUNTERS, ScreenAccessPermission, Log)
         {
             Argument.IsNotNull("FuelCounterManager", FuelCounterManager);
             Argument.IsNotNull("FuelPumps", FuelPumps);

@@ -50,7 +50,7 @@ namespace ObraLix.Screens.Pos.impl
 		private readonly DispatcherEditableValue<TFnsSellItemTypes?> m_SellItemType = new DispatcherEditableValue<TFnsSellItemTypes?>();
 		
 		public FiscalRegFreeChequeScreen(IUserPermission Permission, ILog Log)
-			: base(UiScreens.nRFid_PosNomRecipe, Permission, Log)
+			: base(UiScreens.screen_OPERATOR_FISCALREG_FREECHEQUE, Permission, Log)
 		{
 			SetCanOpen((Result)ResCode.OK);
 		}

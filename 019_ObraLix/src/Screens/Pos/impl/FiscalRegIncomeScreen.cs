@@ -21,7 +21,7 @@ namespace ObraLix.Screens.Pos.impl
 		
 		private readonly ValidatableValue<bool> m_IsSubsidiaryFund = new ValidatableValue<bool>();
 		
-		public FiscalRegIncomeScreen(ILog Log) : base(UiScreens.nRFid_PosIncome, Log)
+		public FiscalRegIncomeScreen(ILog Log) : base(UiScreens.screen_OPERATOR_DEPOSITATION, Log)
 		{
 		}
 		

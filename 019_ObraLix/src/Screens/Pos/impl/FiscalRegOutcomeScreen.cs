@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Pos.impl
 		
 		private readonly DispatcherEditableValue<string> m_OutcomeComment = new DispatcherEditableValue<string>();
 		
-		public FiscalRegOutcomeScreen(ILog Log) : base(UiScreens.nRFid_PosExpense, Log)
+		public FiscalRegOutcomeScreen(ILog Log) : base(UiScreens.screen_OPERATOR_PAYOUT, Log)
 		{
 		}
 		

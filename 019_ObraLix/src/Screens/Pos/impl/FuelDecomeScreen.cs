@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Pos.impl
         public static readonly PropertyData FuelDecomeDocumentProperty;
 
         public FuelDecomeScreen([NotNull] IUserPermission ScreenAccessPermission, [NotNull] IFuelDecomeDocumentManager FuelDecomeDocumentManager, [NotNull] IFuelTanksManager FuelTanksManager, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] IFuelKindsManager FuelKindsManager, [NotNull] ILog Log)
-            : base(GasKitNavigation, UiScreens.PosFuelDecomeScreen, ScreenAccessPermission, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_FUELDECOME, ScreenAccessPermission, Log)
         {
             Argument.IsNotNull("FuelDecomeDocumentManager", FuelDecomeDocumentManager);
             Argument.IsNotNull("FuelTanksManager", FuelTanksManager);

@@ -24,7 +24,7 @@ namespace ObraLix.Screens.Pos.impl
                                 IFuelTanksManager FuelTanksManager,
                                 IGasKitNavigation GasKitNavigation,
                                 IFuelKindsManager FuelKindsManager,
-                                ILog Log) : base(GasKitNavigation, UiScreens.FuelIncome, ScreenAccessPermission, Log)
+                                ILog Log) : base(GasKitNavigation, UiScreens.screen_OPERATOR_FUELINCOME, ScreenAccessPermission, Log)
         {
             Argument.IsNotNull("FuelIncomeDocumentManager", FuelIncomeDocumentManager);
             Argument.IsNotNull("FuelTanksManager", FuelTanksManager);

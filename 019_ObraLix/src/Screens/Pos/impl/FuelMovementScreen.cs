@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Pos.impl
     public class FuelMovementScreen : ScreenWithNavigation, IFuelMovementScreen
     {
         public FuelMovementScreen([NotNull] IFuelIncomeDocumentManager FuelIncomeDocumentManager, [NotNull] IFuelDecomeDocumentManager FuelDecomeDocumentManager, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
-            : base(GasKitNavigation, UiScreens.PosFuelMovementDocumentScreen, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_FUELMOVEMENT, Log)
         {
             Argument.IsNotNull("FuelIncomeDocumentManager", FuelIncomeDocumentManager);
             Argument.IsNotNull("FuelDecomeDocumentManager", FuelDecomeDocumentManager);

@@ -23,7 +23,7 @@ namespace ObraLix.Screens.Pos.impl {
 
 		#region Constructors =============================================================================
 		public FuelPricesDocumentScreen ( IGasKitNavigation GasKitNavigation, ILog Log ) :
-			base( GasKitNavigation, UiScreens.PosCfgFuelPrices, Log ) {
+			base( GasKitNavigation, UiScreens.screen_OPERATOR_FUELPRICESDOCUMENT, Log ) {
 			SetCanOpen( ResCode.ParameterRangeOutOfScreen );
 		}
 		#endregion Constructors

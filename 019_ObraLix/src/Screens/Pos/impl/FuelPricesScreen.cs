@@ -22,7 +22,7 @@ namespace ObraLix.Screens.Pos.impl
     public class FuelPricesScreen : ScreenWithNavigation, IFuelPricesScreen
     {
         public FuelPricesScreen(IUserPermission ScreenAccessPermission, IGasKitNavigation GasKitNavigation, IPayModeManager PayModeManager, IFuelPriceManager FuelPriceManager, ILog Log)
-            : base(GasKitNavigation, UiScreens.FuelPrices, ScreenAccessPermission, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_FUELPRICES, ScreenAccessPermission, Log)
         {
             Catel.Argument.IsNotNull("PayModeManager", PayModeManager);
             Catel.Argument.IsNotNull("FuelPriceManager", FuelPriceManager);

@@ -13,7 +13,7 @@ namespace ObraLix.Screens.Pos.impl
     /// </summary>
     public class GkdDataTransmitScreen : BlockedModalScreen, IGkdDataTransmitScreen
     {
-        public GkdDataTransmitScreen(IGasKitNavigation GasKitNavigation, ILog Log) : base(GasKitNavigation, UiScreens.GkdDataTransmitScreen, Log)
+        public GkdDataTransmitScreen(IGasKitNavigation GasKitNavigation, ILog Log) : base(GasKitNavigation, UiScreens.screen_OPERATOR_GKDDATATRANSMIT, Log)
         {
             SetCanOpen(new Result(ResCode.WaitForInit));
         }

@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Pos.impl
     {
         public GkdDataTransmitStatusScreen(IUserPermission Permission,
             IGasKitNavigation GasKitNavigation, ILog Log) : base(
-            GasKitNavigation, UiScreens.GkdDataTransmitStatusScreen, Permission, Log)
+            GasKitNavigation, UiScreens.screen_OPERATOR_GKDDATATRANSMITSTATUS, Permission, Log)
         {
             SetCanOpen(new Result(ResCode.WaitForInit));
         }

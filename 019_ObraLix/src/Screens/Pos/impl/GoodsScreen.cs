@@ -21,7 +21,7 @@ namespace ObraLix.Screens.Pos.impl
             IUserPermission Permission,
             IDBaseGoodsManager DBaseGoodsManager,
             ILog Log)
-            : base(DBaseGoodsManager, UiScreens.DBase_Goods, Permission, Log)
+            : base(DBaseGoodsManager, UiScreens.screen_OPERATOR_GOODS, Permission, Log)
         {
             OfficeGoodsManager = DBaseGoodsManager.OfficeGoodsManager;
         }

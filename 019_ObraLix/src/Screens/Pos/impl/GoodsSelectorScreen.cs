@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Pos.impl
     public class GoodsSelectorScreen : ScreenWithNavigation, IGoodsSelectorScreen
     {
         public GoodsSelectorScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.SalesWindow, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_GOODSSELECTOR, Log)
         {
         }
         

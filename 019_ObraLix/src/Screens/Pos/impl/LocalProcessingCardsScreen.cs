@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Pos.impl
     public class LocalProcessingCardsScreen : GkScreenBase, ILocalProcessingCardsScreen
     {
         public LocalProcessingCardsScreen(ICardsManager CardsManager, ICardsDocManager CardsDocManager, ICardsSortingInfo CardsSortingInfo,  ILog Log)
-            : base(UiScreens.LocalProcessingCards, Log)
+            : base(UiScreens.screen_OPERATOR_LOCAL_PROCESSING_CARDS, Log)
         {
             Catel.Argument.IsNotNull("CardsManager", CardsManager);
             Catel.Argument.IsNotNull("CardsDocManager", CardsDocManager);

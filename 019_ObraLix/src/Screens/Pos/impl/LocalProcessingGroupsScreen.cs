@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Pos.impl
     public class LocalProcessingGroupsScreen : GkScreenBase, ILocalProcessingGroupsScreen
     {
         public LocalProcessingGroupsScreen(ICardsGroupManager CardsGroupManager, ICardsGroupDocManager CardsGroupDocManager, ICardsGroupSortingInfo CardsGroupSortingInfo, ILog Log)
-            : base(UiScreens.LocalProcessingGroups, Log)
+            : base(UiScreens.screen_OPERATOR_LOCAL_PROCESSING_CARDGROUPS, Log)
         {
             Catel.Argument.IsNotNull("CardsGroupManager", CardsGroupManager);
             Catel.Argument.IsNotNull("CardsGroupDocManager", CardsGroupDocManager);

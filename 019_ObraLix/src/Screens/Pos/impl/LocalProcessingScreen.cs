@@ -13,7 +13,7 @@ namespace ObraLix.Screens.Pos.impl
     /// </summary>
     public class LocalProcessingScreen : GkScreenBase, ILocalProcessingScreen
     {
-        public LocalProcessingScreen(IUserPermission ScreenAccessPermission, ILog Log) : base(UiScreens.LocalProcessing, ScreenAccessPermission, Log)
+        public LocalProcessingScreen(IUserPermission ScreenAccessPermission, ILog Log) : base(UiScreens.screen_OPERATOR_LOCAL_PROCESSING, ScreenAccessPermission, Log)
         {
             SetCanOpen(new Result(ResCode.WaitForInit));
         }

@@ -20,7 +20,7 @@ namespace ObraLix.Screens.Pos.impl
         /// <param name="Log">  The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public ModulesStateDataDBaseServerScreen(ILog Log)
-            : base(UiScreens.PosDBaseModuleStateData, Log)
+            : base(UiScreens.screen_OPERATOR_MODULE_STATE_DB_SERVER, Log)
         {
             SetCanOpen(ResCode.RES_OK_200.R());
         }

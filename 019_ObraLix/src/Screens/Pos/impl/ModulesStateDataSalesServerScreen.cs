@@ -20,7 +20,7 @@ namespace ObraLix.Screens.Pos.impl
         /// <param name="Log">  The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public ModulesStateDataSalesServerScreen(ILog Log)
-            : base(UiScreens.PosModuleStateData, Log)
+            : base(UiScreens.screen_OPERATOR_MODULE_STATE_SALES_SERVER, Log)
         {
             SetCanOpen(ResCode.RES_OK_200.R());
         }

@@ -23,7 +23,7 @@ namespace ObraLix.Screens.Pos.impl
         /// <param name="Log">                  The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public ModulesStateDataScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.PosModulesStateData, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_MODULES_STATE_DATA, Log)
         {
             ExpanderStates = new GenericExpanderStateStorage();
         }

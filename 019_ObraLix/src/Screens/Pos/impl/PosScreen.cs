@@ -15,7 +15,7 @@ namespace ObraLix.Screens.Pos.impl
     public class PosScreen : GkScreenBase, IPosScreen
     {
         public PosScreen(ILog Log)
-            : base(UiScreens.Pos, Log)
+            : base(UiScreens.screen_OPERATOR_POS, Log)
         {
             SetCanOpen(Results.Ok);
         }

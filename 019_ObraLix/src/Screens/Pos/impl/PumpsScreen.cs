@@ -25,7 +25,7 @@ namespace ObraLix.Screens.Pos.impl
                            IFuelPumpsManager FuelPumpsManager,
                            IGasKitUiSettings GasKitUiSettings,
                            ILog Log)
-            : base(UiScreens.Pumps, ScreenAccessPermission, Log)
+            : base(UiScreens.screen_OPERATOR_PUMPS, ScreenAccessPermission, Log)
         {
             Argument.IsNotNull("FuelPumpsManager", FuelPumpsManager);
             Argument.IsNotNull("GasKitUiSettings", GasKitUiSettings);

@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Pos.impl
     {
         #region Constructor
         public RemainingFuelEditorScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.RemainingFuelEditor, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_REMAININGFUELEDITOR, Log)
         {
             SetCanOpen(CoreResult.OK);
         }

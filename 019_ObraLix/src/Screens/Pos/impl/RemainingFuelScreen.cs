@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Pos.impl
     {
         #region Constructor
         public RemainingFuelScreen(IGasKitNavigation GasKitNavigation, IRemainingFuelManager RemainingFuelManager, IFuelTanksManager FuelTanksManager, ILog Log)
-            : base(GasKitNavigation, UiScreens.RemainingFuel, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_REMAININGFUEL, Log)
         {
             Argument.IsNotNull("RemainingFuelManager", RemainingFuelManager);
             Argument.IsNotNull("FuelTanksManager", FuelTanksManager);

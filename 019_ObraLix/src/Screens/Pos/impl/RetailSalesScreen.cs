@@ -41,7 +41,7 @@ namespace ObraLix.Screens.Pos.impl
         public RetailSalesScreen(ISalesBasketManager BasketManager, IGasKitNavigation GasKitNavigation,
             IUserPermission ScreenAccessPermission, IGasKitStatusService GasKitStatusService, IActiveBasketNotifierFactory ActiveBasketNotifierFactory,
             IAsyncExecutorFactory ExecutorFactory, ILog Log)
-            : base(BasketManager, UiScreens.RetailSales, GasKitNavigation, ScreenAccessPermission, GasKitStatusService, ActiveBasketNotifierFactory, ExecutorFactory, Log)
+            : base(BasketManager, UiScreens.screen_OPERATOR_RETAILSALES, GasKitNavigation, ScreenAccessPermission, GasKitStatusService, ActiveBasketNotifierFactory, ExecutorFactory, Log)
         {
             // Assigned before the notifier is created, so the getter lambda passed to the notifier
             // has a basket to return from the start.

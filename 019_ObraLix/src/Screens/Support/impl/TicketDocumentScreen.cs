@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Support.impl
     {
         #region Constructor
         public TicketDocumentScreen(ILog Log)
-            : base(UiScreens.TicketDocument, Log)
+            : base(UiScreens.screen_OPERATOR_SUPPORT_TICKETDOCUMENT, Log)
         {
             SetCanOpen(CoreResult.OK);
         }

@@ -13,7 +13,7 @@ namespace ObraLix.Screens.Support.impl
     {
         #region Constructor
         public TicketDocumentsScreen(ITicketsManager TicketsManager, ILog Log)
-            : base(UiScreens.TicketDocuments, Log)
+            : base(UiScreens.screen_OPERATOR_SUPPORT_TICKETDOCUMENTS, Log)
         {
             Argument.IsNotNull("TicketsManager", TicketsManager);
             this.TicketsManager = TicketsManager;

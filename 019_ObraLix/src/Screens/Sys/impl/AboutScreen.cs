@@ -15,7 +15,7 @@ namespace ObraLix.Screens.Sys.impl
         public AboutScreen(ICertificateGuard ActivationClient,
             IGasKitNavigation GasKitNavigation,
             CoreCli.Log.ILog Log)
-            : base(GasKitNavigation, UiScreens.Sys_About, Log)
+            : base(GasKitNavigation, UiScreens.screen_COMMON_ABOUT, Log)
         {
             this.ActivationClient = ActivationClient;
         }

@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Sys.impl
 
         public AuthenticationScreen(IShellScreen ShellScreen,
                                     ILog Log)
-            : base(UiScreens.Authentication, Log)
+            : base(UiScreens.screen_COMMON_AUTHORIZATION, Log)
         {
             AccessManager = ShellScreen.AccessManager;
 

@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Sys.impl
         public static readonly PropertyData AuthorizationStateProperty = RegisterProperty("AuthorizationState", typeof (IAuthorizationState));
 
         public ConnectionScreen(IAuthorizationState AuthorizationState, ILog Log)
-            : base(UiScreens.Connection, Log)
+            : base(UiScreens.screen_COMMON_CONNECTION, Log)
         {
             Argument.IsNotNull("AuthorizationState", AuthorizationState);
 

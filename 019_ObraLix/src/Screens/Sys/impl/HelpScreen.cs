@@ -18,7 +18,7 @@ namespace ObraLix.Screens.Sys.impl
 		/// Constructor
 		/// </summary>
 		/// <param name="Log">Log</param>
-		public HelpScreen(ILog Log) : base(UiScreens.sys_info, Log)
+		public HelpScreen(ILog Log) : base(UiScreens.screen_COMMON_HELP, Log)
 		{
 			SetCanOpen(ResCodes.Unavailable.Cli());
 		}

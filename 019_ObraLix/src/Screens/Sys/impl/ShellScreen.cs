@@ -113,7 +113,7 @@ namespace ObraLix.Screens.Sys.impl
 			IOnScreenKeyboardServiceConfigurator OnScreenKeyboardServiceConfigurator,
 			ILog Log,
 			ILocalizedMessageService LocalizedMessageService)
-				: base(UiScreens.system_shell, Log)
+				: base(UiScreens.screen_COMMON_SHELL, Log)
 		{
 			// Validate for developers
 			Argument.IsNotNull("OnScreenKeyboardServiceConfigurator", OnScreenKeyboardServiceConfigurator);
@@ -644,7 +644,7 @@ namespace ObraLix.Screens.Sys.impl
 				return (Int32)CurrentScreen.ScreenType;
 			}
 
-			return (Int32)UiScreens.sys_connect;
+			return (Int32)UiScreens.screen_COMMON_CONNECTION;
 		}
 
 		/// <summary>

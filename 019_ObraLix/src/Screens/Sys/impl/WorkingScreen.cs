@@ -115,7 +115,7 @@ namespace ObraLix.Screens.Sys.impl
 			ICustomViewModelFactory CustomViewModelFactory, IGkCommandFactoryController GkCommandFactory,
 			IUIEnumLocalizator UiEnumLocalizator, ISoundEffectManager SoundEffectManager,
 			ISoundEffectService SoundEffectService, IMessageService MessageService)
-			: base(UiScreens.WorkingScreen, Log)
+			: base(UiScreens.screen_COMMON_WORKING, Log)
 		{
 			Argument.IsNotNull("FiscalRegConfigManager", FiscalRegConfigManager);
 			Argument.IsNotNull("SystemInfo", SystemInfo);

@@ -11,7 +11,7 @@ namespace ObraLix.Screens.Configuration.BankCardTerminal.impl {
 	public class BankCardTerminalConfiguratorScreen : ConfiguratorScreen<IBankCardTerminal, CBankCardTerminal>, IBankCardTerminalConfiguratorScreen {
 		public BankCardTerminalConfiguratorScreen ( IBankCardTerminalConfigurator BankCardTerminalConfigurator,
 		                                            IGasKitNavigation GasKitNavigation, ILog Log ) :
-			base( BankCardTerminalConfigurator, GasKitNavigation, UiScreens.CfgBankCardTerminalEditor, Log ) {
+			base( BankCardTerminalConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_BANKCARDTERMINALCONFIGURATOR, Log ) {
 		}
 
 		protected override Result OpenItemEditor ( IBankCardTerminal Item ) {

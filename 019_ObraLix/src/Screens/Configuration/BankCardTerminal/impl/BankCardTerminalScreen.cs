@@ -7,7 +7,7 @@ using ObraLix.Screens.Configuration.Common.impl;
 namespace ObraLix.Screens.Configuration.BankCardTerminal.impl {
 	public class BankCardTerminalScreen : CheckableItemScreen<IBankCardTerminal, CBankCardTerminal>, IBankCardTerminalScreen {
 		public BankCardTerminalScreen ( IBankCardTerminalConfigurator BankCardTerminalConfigurator, ILog Log ) :
-			base( BankCardTerminalConfigurator, UiScreens.CfgBankCardTerminal, Log ) {
+			base( BankCardTerminalConfigurator, UiScreens.screen_CONFIGURATOR_BANKCARDTERMINAL, Log ) {
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace ObraLix.Screens.Configuration.BarcodeCollector.impl
         /// <param name="Log">Журнал сообщений.</param>
         public BarcodeCollectorConfiguratorScreen(IBarcodeCollectorConfigurator ConfiguratorAccess, 
                                                   IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(ConfiguratorAccess, GasKitNavigation, UiScreens.BarcodeCollectorConfigurationList, Log)
+            : base(ConfiguratorAccess, GasKitNavigation, UiScreens.screen_CONFIGURATOR_BARCODECOLLECTORCONFIGURATOR, Log)
         {
         }
 

@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.BarcodeCollector.impl
         /// <param name="Configurator">Редактируемый конфигуратор устройства.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public BarcodeCollectorScreen(IBarcodeCollectorConfigurator Configurator, ILog Log) 
-            : base(Configurator, UiScreens.BarcodeCollectorConfiguration, Log)
+            : base(Configurator, UiScreens.screen_CONFIGURATOR_BARCODECOLLECTOR, Log)
         {
         }
     }

@@ -21,7 +21,7 @@ namespace ObraLix.Screens.Configuration.BillAcceptor.impl
         /// <param name="Log">Журнал сообщений.</param>
         public BillAcceptorConfiguratorScreen(IBillAcceptorConfigurator BillAcceptorConfigurator,
                                               IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(BillAcceptorConfigurator, GasKitNavigation, UiScreens.BillAcceptorConfigurationList, Log)
+            : base(BillAcceptorConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_BILLACCEPTORCONFIGURATOR, Log)
         {
         }
 

@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.BillAcceptor.impl
         /// <param name="BillAcceptorConfigurator">Редактируемый конфигуратор устройства.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public BillAcceptorScreen(IBillAcceptorConfigurator BillAcceptorConfigurator, ILog Log) 
-            : base(BillAcceptorConfigurator, UiScreens.BillAcceptorConfiguration, Log)
+            : base(BillAcceptorConfigurator, UiScreens.screen_CONFIGURATOR_BILLACCEPTOR, Log)
         {
         }
     }

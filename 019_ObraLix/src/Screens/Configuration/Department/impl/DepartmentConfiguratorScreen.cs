@@ -11,7 +11,7 @@ namespace ObraLix.Screens.Configuration.Department.impl
     public class DepartmentConfiguratorScreen :
         ConfiguratorScreen<IDepartment, CDepartmentCfg>, IDepartmentConfiguratorScreen
     {
-        public DepartmentConfiguratorScreen(IDepartmentConfigurator DepartmentConfigurator, IGasKitNavigation GasKitNavigation, ILog Log): base(DepartmentConfigurator, GasKitNavigation, UiScreens.DepartmentConfigurator, Log)
+        public DepartmentConfiguratorScreen(IDepartmentConfigurator DepartmentConfigurator, IGasKitNavigation GasKitNavigation, ILog Log): base(DepartmentConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_DEPARTMENTCONFIGURATOR, Log)
         {}
 
         protected override CoreCli.Result OpenItemEditor(IDepartment Item)

@@ -10,7 +10,7 @@ namespace ObraLix.Screens.Configuration.Department.impl
     public class DepartmentEditorScreen :
         ConfiguratorItemScreen<IDepartment, CDepartmentCfg>, IDepartmentEditorScreen
     {
-        public DepartmentEditorScreen(IDepartmentConfigurator Configurator, ILog Log): base(Configurator, UiScreens.DepartmentEditor, Log)
+        public DepartmentEditorScreen(IDepartmentConfigurator Configurator, ILog Log): base(Configurator, UiScreens.screen_CONFIGURATOR_DEPARTMENT, Log)
         {}
     }
 }

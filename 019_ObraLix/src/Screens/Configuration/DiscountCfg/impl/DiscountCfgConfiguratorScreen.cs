@@ -21,7 +21,7 @@ namespace ObraLix.Screens.Configuration.DiscountCfg.impl
         /// <param name="Log">Журнал сообщений.</param>
         public DiscountCfgConfiguratorScreen(IDiscountCfgConfigurator DiscountConfigurator, IGasKitNavigation GasKitNavigation,
                                              ILog Log)
-            : base(DiscountConfigurator, GasKitNavigation, UiScreens.DiscountCfgConfigurationList, Log)
+            : base(DiscountConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_DISCOUNTCONFIGURATOR, Log)
         {
         }
 

@@ -18,7 +18,7 @@ namespace ObraLix.Screens.Configuration.DiscountCfg.impl
         /// <param name="DiscountConfigurator">Редактируемый конфигуратор дисконтных схем.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public DiscountCfgScreen(IDiscountCfgConfigurator DiscountConfigurator, ILog Log) 
-            : base(DiscountConfigurator, UiScreens.DiscountCfgConfiguration, Log)
+            : base(DiscountConfigurator, UiScreens.screen_CONFIGURATOR_DISCOUNT, Log)
         {
         }
     }

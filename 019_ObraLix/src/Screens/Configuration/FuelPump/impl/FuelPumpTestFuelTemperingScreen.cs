@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.FuelPump.impl
         /// <param name="GasKitNavigation">Навигация по экранам.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public FuelPumpTestFuelTemperingScreen(IGasKitNavigation GasKitNavigation, ILog Log) 
-            : base(GasKitNavigation, UiScreens.FuelPumpTestFuelTempering, Log)
+            : base(GasKitNavigation, UiScreens.screen_CONFIGURATOR_FUELPUMPCHECKFUELTEMPERING, Log)
         {
         }
 

@@ -21,7 +21,7 @@ namespace ObraLix.Screens.Configuration.PinPad.impl
         /// <param name="Log">Журнал сообщений.</param>
         public PinPadConfiguratorScreen(IPinPadConfigurator PinPadConfigurator,
                                         IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(PinPadConfigurator, GasKitNavigation, UiScreens.PinPadConfigurationList, Log)
+            : base(PinPadConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_PINPADCONFIGURATOR, Log)
         {
         }
 

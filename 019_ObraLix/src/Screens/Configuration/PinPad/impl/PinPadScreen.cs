@@ -21,7 +21,7 @@ namespace ObraLix.Screens.Configuration.PinPad.impl
         /// <param name="Configurator">Редактируемый конфигуратор устройства.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public PinPadScreen(IPinPadConfigurator Configurator, ILog Log) 
-            : base(Configurator, UiScreens.PinPadConfiguration, Log)
+            : base(Configurator, UiScreens.screen_CONFIGURATOR_PINPAD, Log)
         {
         }
     }

@@ -21,7 +21,7 @@ namespace ObraLix.Screens.Configuration.ReportForm.impl
         /// <param name="Log">Журнал сообщений.</param>
         public ReportFormConfiguratorScreen(IReportFormConfigurator ConfiguratorAccess, 
                                             IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(ConfiguratorAccess, GasKitNavigation, UiScreens.ReportFormConfigurationList, Log)
+            : base(ConfiguratorAccess, GasKitNavigation, UiScreens.screen_CONFIGURATOR_GASKITREPORTCONFIGURATOR, Log)
         {
         }
 

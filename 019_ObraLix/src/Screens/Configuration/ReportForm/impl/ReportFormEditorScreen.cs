@@ -18,7 +18,7 @@ namespace ObraLix.Screens.Configuration.ReportForm.impl
         /// <param name="Configurator">Редактируемый конфигуратор.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public ReportFormEditorScreen(IConfigurator<IReportForm, CoreCs.BaseTypes.CReportForm> Configurator, ILog Log)
-            : base(Configurator, UiScreens.ConfigurationReportFormParams, Log)
+            : base(Configurator, UiScreens.screen_CONFIGURATOR_GASKITREPORT, Log)
         {
         }
     }

@@ -18,7 +18,7 @@ namespace ObraLix.Screens.Configuration.ReportForm.impl
         /// <param name="Log">  The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public ReportFormSortingScreen(IReportFormConfigurator ReportFormConfigurator, ILog Log)
-            : base(ReportFormConfigurator, UiScreens.ReportFormGoodsMenuCfgSortGroups, Log)
+            : base(ReportFormConfigurator, UiScreens.screen_CONFIGURATOR_GASKITREPORTSORTING, Log)
         {
 
         }

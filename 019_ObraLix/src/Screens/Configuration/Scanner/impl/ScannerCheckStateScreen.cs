@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.Scanner.impl
         /// <param name="GasKitNavigation">Навигация по экранам.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public ScannerCheckStateScreen(IGasKitNavigation GasKitNavigation, ILog Log) 
-            : base(GasKitNavigation, UiScreens.ScannerCheckState, Log)
+            : base(GasKitNavigation, UiScreens.screen_CONFIGURATOR_SCANNERCHECKSTATE, Log)
         {
         }
 

@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Configuration.Scanner.impl
 	{
 		public ScannerConfiguratorScreen(
 			IScannerConfigurator ScannerConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-			: base(ScannerConfigurator, GasKitNavigation, UiScreens.ScannerConfigurator, Log)
+			: base(ScannerConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_SCANNERCONFIGURATOR, Log)
 		{
 		}
 

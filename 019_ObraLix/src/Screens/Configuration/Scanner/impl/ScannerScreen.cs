@@ -10,7 +10,7 @@ namespace ObraLix.Screens.Configuration.Scanner.impl
 		: CheckableItemScreen<IScanner, CoreCs.BaseTypes.CScanner>
 		, IScannerScreen
 	{
-		public ScannerScreen(IScannerConfigurator ScannerConfigurator, ILog Log) : base(ScannerConfigurator, UiScreens.ScannerScreen, Log)
+		public ScannerScreen(IScannerConfigurator ScannerConfigurator, ILog Log) : base(ScannerConfigurator, UiScreens.screen_CONFIGURATOR_SCANNER, Log)
 		{
 		}
 	}

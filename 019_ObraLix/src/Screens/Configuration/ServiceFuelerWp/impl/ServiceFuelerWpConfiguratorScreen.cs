@@ -33,7 +33,7 @@ namespace ObraLix.Screens.Configuration.ServiceFuelerWp.impl
         /// <param name="Log">                 The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public ServiceFuelerWpConfiguratorScreen(IServiceFuelerWpConfigurator ServiceFuelerWpConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(ServiceFuelerWpConfigurator, GasKitNavigation, UiScreens.BackOfficeCfgServiceFuelerWps, Log)
+            : base(ServiceFuelerWpConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_SERVICEFUELERWPCONFIGURATOR, Log)
         {
         }
 

@@ -29,7 +29,7 @@ namespace ObraLix.Screens.Configuration.ServiceFuelerWp.impl
         /// <param name="Log">  The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public ServiceFuelerWpEditorScreen(IServiceFuelerWpConfigurator ServiceFuelerWpConfigurator, ILog Log)
-            : base(ServiceFuelerWpConfigurator, UiScreens.BackOfficeCfgServiceFuelerWpEditor, Log)
+            : base(ServiceFuelerWpConfigurator, UiScreens.screen_CONFIGURATOR_SERVICEFUELERWP, Log)
         {
         }
         #endregion

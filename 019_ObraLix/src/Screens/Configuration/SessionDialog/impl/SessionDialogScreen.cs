@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.SessionDialog.impl
         /// <param name="GasKitNavigation">Навигация по экранам.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public SessionDialogScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.SessionDialog, Log)
+            : base(GasKitNavigation, UiScreens.screen_CONFIGURATOR_SESSIONDIALOG, Log)
         {
         }
 

@@ -10,7 +10,7 @@ using ObraLix.Screens.Navigation;
 namespace ObraLix.Screens.Configuration.Terminal.impl {
 	public class TerminalConfiguratorScreen : ConfiguratorScreen<ITerminal, CGkTerminal>, ITerminalConfiguratorScreen {
 		public TerminalConfiguratorScreen ( ITerminalConfigurator TerminalConfigurator, IGasKitNavigation GasKitNavigation, ILog Log ) :
-			base( TerminalConfigurator, GasKitNavigation, UiScreens.CfgTerminalEditor, Log ) {
+			base( TerminalConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_TERMINALCONFIGURATOR, Log ) {
 		}
 
 		protected override Result OpenItemEditor ( ITerminal Item ) {

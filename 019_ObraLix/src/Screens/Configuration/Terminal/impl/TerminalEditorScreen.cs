@@ -7,7 +7,7 @@ using ObraLix.Screens.Configuration.Common.impl;
 namespace ObraLix.Screens.Configuration.Terminal.impl {
 	public class TerminalEditorScreen : ConfiguratorItemScreen<ITerminal, CGkTerminal>, ITerminalEditorScreen {
 		public TerminalEditorScreen ( ITerminalConfigurator TerminalConfigurator, ILog Log ) :
-			base( TerminalConfigurator, UiScreens.CfgTerminal, Log ) {
+			base( TerminalConfigurator, UiScreens.screen_CONFIGURATOR_TERMINAL, Log ) {
 		}
 	}
 }

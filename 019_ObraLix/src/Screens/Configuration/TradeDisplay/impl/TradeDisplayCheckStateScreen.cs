@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.TradeDisplay.impl
         /// <param name="GasKitNavigation">Навигация по экранам.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public TradeDisplayCheckStateScreen(IGasKitNavigation GasKitNavigation, ILog Log) 
-            : base(GasKitNavigation, UiScreens.TradeDisplayCheckState, Log)
+            : base(GasKitNavigation, UiScreens.screen_CONFIGURATOR_TRADEDISPLAYCHECKSTATE, Log)
         {
         }
 

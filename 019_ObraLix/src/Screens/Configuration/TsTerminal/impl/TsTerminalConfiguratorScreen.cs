@@ -28,7 +28,7 @@ namespace ObraLix.Screens.Configuration.TsTerminal.impl
         /// <param name="Log">                      The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public TsTerminalConfiguratorScreen(ITsTerminalConfigurator TsTerminalConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(TsTerminalConfigurator, GasKitNavigation, UiScreens.BackOfficeCfgTerminals, Log)
+            : base(TsTerminalConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_TSTERMINALCONFIGURATOR, Log)
         {
         }
      

@@ -18,7 +18,7 @@ namespace ObraLix.Screens.Configuration.TsTerminal.impl
         /// <param name="Log">          The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public TsTerminalScreen(ITsTerminalConfigurator Configurator, ILog Log)
-            : base(Configurator, VelveTo.Authorization.UiScreens.BackOfficeCfgTerminalEditor, Log)
+            : base(Configurator, VelveTo.Authorization.UiScreens.screen_CONFIGURATOR_TSTERMINAL, Log)
         {
         }
 

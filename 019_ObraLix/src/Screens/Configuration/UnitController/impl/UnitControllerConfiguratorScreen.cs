@@ -27,7 +27,7 @@ namespace ObraLix.Screens.Configuration.UnitController.impl
         /// <param name="Log">                          The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public UnitControllerConfiguratorScreen(IUnitControllerConfigurator UnitControllerConfigurator, IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(UnitControllerConfigurator, GasKitNavigation, UiScreens.BackOfficeCfgUnitControllers, Log)
+            : base(UnitControllerConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_UNITCONTROLLERCONFIGURATOR, Log)
         {
         }
 

@@ -23,7 +23,7 @@ namespace ObraLix.Screens.Configuration.UnitController.impl
         /// <param name="Log">                          The log. </param>
         /// ---------------------------------------------------------------------------------------------------------------
         public UnitControllerEditorScreen(IUnitControllerConfigurator UnitControllerConfigurator, ILog Log)
-            : base(UnitControllerConfigurator, UiScreens.BackOfficeCfgUnitControllerEditor, Log)
+            : base(UnitControllerConfigurator, UiScreens.screen_CONFIGURATOR_UNITCONTROLLER, Log)
         {
         }
         #endregion

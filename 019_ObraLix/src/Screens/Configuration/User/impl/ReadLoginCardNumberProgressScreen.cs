@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.User.impl
         /// <param name="GasKitNavigation">Навигация по экранам.</param>
         /// <param name="Log">Журнал сообщений.</param>
         public ReadLoginCardNumberProgressScreen(IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.UserReadLoginCardNumberProgress, Log)
+            : base(GasKitNavigation, UiScreens.screen_CONFIGURATOR_READLOGINCARDNUMBERPROGRESS, Log)
         {
         }
     }

@@ -16,7 +16,7 @@ namespace ObraLix.Screens.Configuration.User.impl
 	{
 		public UserConfiguratorScreen(IUserConfigurator UserConfigurator,
 			IGasKitNavigation GasKitNavigation, ILog Log)
-			: base(UserConfigurator, GasKitNavigation, UiScreens.UserConfigurator, Log)
+			: base(UserConfigurator, GasKitNavigation, UiScreens.screen_CONFIGURATOR_USERCONFIGURATOR, Log)
 		{
 		}
 

@@ -10,7 +10,7 @@ namespace ObraLix.Screens.Configuration.User.impl
 	public class UserScreen : CheckableItemScreen<IUser, CoreCs.BaseTypes.CUser>, IUserScreen
 	{
 		public UserScreen(IUserConfigurator UserConfigurator, ILog Log)
-			: base(UserConfigurator, UiScreens.UserScreen, Log)
+			: base(UserConfigurator, UiScreens.screen_CONFIGURATOR_USER, Log)
 		{
 		}
 	}

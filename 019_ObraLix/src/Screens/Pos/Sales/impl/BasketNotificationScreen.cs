@@ -14,7 +14,7 @@ namespace ObraLix.Screens.Pos.Sales.impl
         public static readonly PropertyData BasketProcessingProperty = RegisterProperty( "BasketProcessing", typeof( IBasketProcessing ) );
 
         public BasketNotificationScreen( IGasKitNavigation GasKitNavigation, ILog Log )
-            : base( GasKitNavigation, UiScreens.BasketNotification, Log )
+            : base( GasKitNavigation, UiScreens.screen_OPERATOR_BASKETNOTIFICATION, Log )
         {
             SetCanOpen( (Result)GasKitBasicParts.ResCodes.NotValidState );
         }

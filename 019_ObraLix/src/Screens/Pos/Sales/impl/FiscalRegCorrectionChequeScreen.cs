@@ -41,7 +41,7 @@ namespace ObraLix.Screens.Pos.Sales.impl
         }
 
         public FiscalRegCorrectionChequeScreen(IUserPermission Permission, ILog Log)
-            :base(UiScreens.FiscalRegCorrectionCheque, Permission, Log)
+            :base(UiScreens.screen_OPERATOR_FISCALREG_CORRECTIONCHEQUE, Permission, Log)
         {
             SetCanOpen(ResCode.Ok);
         }

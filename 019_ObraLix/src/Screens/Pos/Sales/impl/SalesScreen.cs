@@ -36,7 +36,7 @@ namespace ObraLix.Screens.Pos.Sales.impl
                            IGoodsList GoodsList,
                            IUIEnumLocalizator UiEnumLocalizator,
                            ILog Log)
-            : base(UiScreens.Sales, ScreenAccessPermission, Log)
+            : base(UiScreens.screen_OPERATOR_SALES, ScreenAccessPermission, Log)
         {
             Argument.IsNotNull("PosBasketManager", SalesBasketManager);
 

@@ -10,7 +10,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments
 {
     public class PrintFormScreen : ScreenWithNavigation, IPrintFormScreen
     {
-        public PrintFormScreen([NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log) : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListPrintFormScreen, Log)
+        public PrintFormScreen([NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log) : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_DOCUMENTS_PRINT, Log)
         {
         }
 

@@ -25,7 +25,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Countries
       ICountryDescriptionList m_CountryDescriptionList,
       IGasKitNavigation GasKitNavigation,
       ILog Log)
-      :base(GasKitNavigation, UiScreens.Goods_CountryOrigin_DescriptionDocument, m_CountryDescriptionList, Log)
+      :base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_CATALOGS_COUNTRIES, m_CountryDescriptionList, Log)
     {
     }
   }

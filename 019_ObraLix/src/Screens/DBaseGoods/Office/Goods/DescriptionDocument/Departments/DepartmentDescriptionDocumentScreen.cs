@@ -11,6 +11,6 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Department
 		DescriptionDocumentScreen<COfficeDepartment, IDepartmentDescriptionDocument, IDepartment>, IDepartmentDescriptionDocumentScreen {
 		public DepartmentDescriptionDocumentScreen ( IDepartmentDescriptionList DepartmentsManager,
 		                                             IGasKitNavigation GasKitNavigation, ILog Log ) :
-			base( GasKitNavigation, UiScreens.DBaseGoodsDescriptionDepartments, DepartmentsManager, Log ) {}
+			base( GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_CATALOGS_DEPARTMENTS, DepartmentsManager, Log ) {}
 	}
 }

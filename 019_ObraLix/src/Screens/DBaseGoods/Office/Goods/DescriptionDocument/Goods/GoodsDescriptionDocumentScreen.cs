@@ -30,7 +30,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Goods
 			IInventoryListManager DictionariesManager,
 			IGasKitNavigation GasKitNavigation,
 			ILog Log)
-			: base(GasKitNavigation, UiScreens.OfficeInventoryListGoodsDescriptionDocumentScreen, GoodDescriptionList, Log)
+			: base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_CATALOGS_GOODS, GoodDescriptionList, Log)
 		{
 			Catel.Argument.IsNotNull("DictionariesManager", DictionariesManager);
 

@@ -11,7 +11,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.MeasureUni
   {
     public MeasureUnitDescriptionDocumentScreen(IMeasureUnitDescriptionList MeasureUnitManager,
       IGasKitNavigation GasKitNavigation, ILog Log)
-      : base(GasKitNavigation, UiScreens.OfficeInventoryMeasureUnitDescriptionDocumentScreen, MeasureUnitManager, Log)
+      : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_CATALOGS_MEASUREUNITS, MeasureUnitManager, Log)
     {
     }
   }

@@ -11,7 +11,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Stores
 	{
 		public StoreDescriptionDocumentScreen(IStoreDescriptionList StoreManager, IGasKitNavigation GasKitNavigation,
 			ILog Log)
-			: base(GasKitNavigation, UiScreens.OfficeInventoryStoreDescriptionDocumentScreen, StoreManager, Log)
+			: base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_CATALOGS_STORES, StoreManager, Log)
 		{
 		}
 	}

@@ -11,7 +11,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Suppliers
   {
     public SupplierDescriptionDocumentScreen(ISupplierDescriptionList SupplierManager,
       IGasKitNavigation GasKitNavigation, ILog Log)
-      : base(GasKitNavigation, UiScreens.OfficeInventorySupplierDescriptionDocumentScreen, SupplierManager, Log)
+      : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_CATALOGS_SUPPLIERS, SupplierManager, Log)
     {
     }
   }

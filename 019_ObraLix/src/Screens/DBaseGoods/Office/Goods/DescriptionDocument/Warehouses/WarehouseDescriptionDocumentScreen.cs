@@ -12,7 +12,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Warehouses
   {
     public WarehouseDescriptionDocumentScreen(IWarehouseDescriptionList WarehouseManager,
       IGasKitNavigation GasKitNavigation, ILog Log)
-      : base(GasKitNavigation, UiScreens.OfficeInventoryWarehouseDescriptionDocumentScreen, WarehouseManager, Log)
+      : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_CATALOGS_WAREHOUSES, WarehouseManager, Log)
     {
     }
   }

@@ -27,7 +27,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Countries
       ICountryList CountryList,
       IGasKitNavigation GasKitNavigation,
       ILog Log)
-      : base(GasKitNavigation, UiScreens.Goods_CountryOrigin_List, CountryList, Log)
+      : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_DICTIONARIES_COUNTRIES, CountryList, Log)
     {
     }
   }

@@ -13,7 +13,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Departments
     public class DepartmentListScreen : InventoryListScreen<CDepartment, IDepartmentData, IDepartmentList>, IDepartmentListScreen
     {
         public DepartmentListScreen([NotNull] IDepartmentList DepartmentList, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
-            : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListDepartmentListScreen, DepartmentList, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_DICTIONARIES_DEPARTMENTS, DepartmentList, Log)
         {
         }
     }

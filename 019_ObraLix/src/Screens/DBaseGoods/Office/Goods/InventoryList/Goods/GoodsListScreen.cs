@@ -19,7 +19,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Goods
         private readonly IDepartmentList m_DepartmentList;
         private readonly IMeasureUnitList m_MeasureUnitList;
 
-        public GoodsListScreen([NotNull] IGoodsList GoodsList, [NotNull] ICountryList CountryList, [NotNull] IDepartmentList DepartmentList, [NotNull] IMeasureUnitList MeasureUnitList, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log) : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListGoodsListScreen, GoodsList, Log)
+        public GoodsListScreen([NotNull] IGoodsList GoodsList, [NotNull] ICountryList CountryList, [NotNull] IDepartmentList DepartmentList, [NotNull] IMeasureUnitList MeasureUnitList, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log) : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_DICTIONARIES_GOODS, GoodsList, Log)
         {
             m_CountryList = CountryList;
             m_DepartmentList = DepartmentList;

@@ -12,7 +12,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.MeasureUnits
     public class MeasureUnitListScreen : InventoryListScreen<COfficeMeasureUnit, IMeasureUnitData, IMeasureUnitList>, IMeasureUnitListScreen
     {
         public MeasureUnitListScreen([NotNull] IMeasureUnitList MeasureUnitsList, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
-            : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListMeasureUnitListScreen, MeasureUnitsList, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_DICTIONARIES_MEASUREUNITS, MeasureUnitsList, Log)
         {
         }
     }

@@ -13,7 +13,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Stores
     public class StoreListScreen : InventoryListScreen<COfficeGoodsNode, INodeData, INodeList>, IStoreListScreen
     {
         public StoreListScreen([NotNull] INodeList List, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
-            : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListStoreListScreen, List, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_DICTIONARIES_STORES, List, Log)
         {
         }
     }

@@ -13,7 +13,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Suppliers
     public class SupplierListScreen : InventoryListScreen<COfficeGoodsNode, INodeData, INodeList>, ISupplierListScreen
     {
         public SupplierListScreen([NotNull] INodeList List, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
-            : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListSupplierListScreen, List, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_DICTIONARIES_SUPPLIERS, List, Log)
         {
         }
     }

@@ -13,7 +13,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryList.Warehouses
     public class WarehouseListScreen : InventoryListScreen<COfficeGoodsNode, INodeData, INodeList>, IWarehouseListScreen
     {
         public WarehouseListScreen([NotNull] INodeList List, [NotNull] IGasKitNavigation GasKitNavigation, [NotNull] ILog Log)
-            : base(GasKitNavigation, UiScreens.DBaseGoodsOfficeInventoryListWarehouseListScreen, List, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_DICTIONARIES_WAREHOUSES, List, Log)
         {
         }
     }

@@ -24,7 +24,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inv
             IGasKitNavigation Navigation,
             ILog Log
             ) : base(
-            UiScreens.InventoryGoodDocumentEditor,
+            UiScreens.screen_OPERATOR_OFFICE_DOCUMENT_INVENTORY,
             DocumentManager,
             GoodList,
             DepartmentList,

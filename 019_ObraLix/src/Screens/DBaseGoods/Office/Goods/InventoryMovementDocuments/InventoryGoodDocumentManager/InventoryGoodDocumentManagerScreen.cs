@@ -22,7 +22,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Inv
             ILog Log
             ) : base(
             DBaseGoodsManager,
-            UiScreens.InventoryGoodDocumentManager,
+            UiScreens.screen_OPERATOR_OFFICE_DOCUMENTS_INVENTORY,
             Manager,
             UserRightsManager,
             TAccessPermissions.OfficeInventoryGoodDocumentsManagement, 

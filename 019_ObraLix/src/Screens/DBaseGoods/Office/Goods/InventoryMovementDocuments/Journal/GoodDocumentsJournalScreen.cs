@@ -12,7 +12,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Jou
                                               IGoodDocumentsJournalScreen
     {
         public GoodDocumentsJournalScreen(Models.TheChief.IUserPermission Permission, CoreCli.Log.ILog Log)
-            : base(UiScreens.GaGoodDocumentsJournal, Permission, Log)
+            : base(UiScreens.screen_OPERATOR_OFFICE_DOCUMENTS_JOURNAL, Permission, Log)
         {
             SetCanOpen(Res.Success);
         }

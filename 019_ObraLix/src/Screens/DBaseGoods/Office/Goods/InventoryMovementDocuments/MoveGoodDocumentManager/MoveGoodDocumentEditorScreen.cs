@@ -17,7 +17,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Mov
     public MoveGoodDocumentEditorScreen(IGoodsList GoodList, IDepartmentList DepartmentList,
       IMoveGoodDocumentManager Manager,
       IUserRightsManager UserRightsManager, IGasKitNavigation Navigation, ILog Log)
-      : base(UiScreens.OfficeInventoryMoveDocumentEditorScreen, Manager, GoodList, DepartmentList, UserRightsManager,TAccessPermissions.OfficeEnterBasicMove, Navigation, Log)
+      : base(UiScreens.screen_OPERATOR_OFFICE_DOCUMENT_MOVE, Manager, GoodList, DepartmentList, UserRightsManager,TAccessPermissions.OfficeEnterBasicMove, Navigation, Log)
     {
     }
     

@@ -18,7 +18,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Mov
       IMoveGoodDocumentManager DocumentManager,
       INodeList NodeList, IUserRightsManager UserRightsManager,
       IGasKitNavigation Navigation, ILog Log)
-      : base(DBaseGoodsManager, UiScreens.OfficeInventoryMoveDocumentManagerScreen, DocumentManager, UserRightsManager, TAccessPermissions.OfficeEnterBasicMove,
+      : base(DBaseGoodsManager, UiScreens.screen_OPERATOR_OFFICE_DOCUMENTS_MOVE, DocumentManager, UserRightsManager, TAccessPermissions.OfficeEnterBasicMove,
         Navigation, Log)
     {
       Catel.Argument.IsNotNull("NodesDictionary", NodeList);

@@ -17,7 +17,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.ReP
     public RePriceGoodDocumentEditorScreen(IGoodsList GoodList, IDepartmentList DepartmentList,
       IRePriceGoodDocumentManager DocumentManager, IUserRightsManager UserRightsManager,
       IGasKitNavigation Navigation, ILog Log)
-      : base(UiScreens.OfficeInventoryRePriceDocumentEditorScreen, DocumentManager, GoodList, DepartmentList, UserRightsManager, TAccessPermissions.OfficeEnterBasicRePrice,
+      : base(UiScreens.screen_OPERATOR_OFFICE_DOCUMENT_REPRICE, DocumentManager, GoodList, DepartmentList, UserRightsManager, TAccessPermissions.OfficeEnterBasicRePrice,
       Navigation, Log)
     {
     }

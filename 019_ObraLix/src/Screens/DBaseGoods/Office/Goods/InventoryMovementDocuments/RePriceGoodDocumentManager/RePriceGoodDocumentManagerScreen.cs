@@ -15,7 +15,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.ReP
     public RePriceGoodDocumentManagerScreen(IDBaseGoodsManager DBaseGoodsManager,
       IRePriceGoodDocumentManager RePriceGoodDocumentManager, IUserRightsManager UserRightsManager,
       IGasKitNavigation Navigation, ILog Log)
-      : base(DBaseGoodsManager, UiScreens.OfficeInventoryRePriceDocumentManagerScreen,
+      : base(DBaseGoodsManager, UiScreens.screen_OPERATOR_OFFICE_DOCUMENTS_REPRICE,
         RePriceGoodDocumentManager, UserRightsManager, TAccessPermissions.OfficeEnterBasicRePrice, Navigation, Log)
     {
     }

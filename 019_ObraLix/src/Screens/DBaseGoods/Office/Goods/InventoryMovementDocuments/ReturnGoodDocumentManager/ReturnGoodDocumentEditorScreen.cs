@@ -25,7 +25,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Ret
             IGasKitNavigation Navigation,
             ILog Log
             ) : base(
-            UiScreens.ReturnGoodDocumentEditor,
+            UiScreens.screen_OPERATOR_OFFICE_DOCUMENT_RETURN,
             Manager,
             GoodList,
             DepartmentList,

@@ -25,7 +25,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Ret
             ILog Log
             ) : base(
             DBaseGoodsManager,
-            UiScreens.ReturnGoodDocumentManager,
+            UiScreens.screen_OPERATOR_OFFICE_DOCUMENTS_RETURN,
             Manager,
             UserRightsManager,
             TAccessPermissions.OfficeReturnGoodDocumentsManagement, 

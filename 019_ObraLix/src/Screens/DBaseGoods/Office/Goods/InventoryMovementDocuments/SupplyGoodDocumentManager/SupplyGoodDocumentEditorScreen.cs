@@ -25,7 +25,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Sup
             IGasKitNavigation Navigation,
             ILog Log
             ) : base(
-            UiScreens.SupplyGoodDocumentEditor,
+            UiScreens.screen_OPERATOR_OFFICE_DOCUMENT_SUPPLY,
             Manager,
             GoodList,
             DepartmentList,

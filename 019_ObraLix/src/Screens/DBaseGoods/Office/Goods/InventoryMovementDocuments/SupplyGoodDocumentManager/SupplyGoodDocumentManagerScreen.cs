@@ -25,7 +25,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Sup
             ILog Log
             ) : base(
             DBaseGoodsManager, 
-            UiScreens.SupplyGoodDocumentManager,
+            UiScreens.screen_OPERATOR_OFFICE_DOCUMENTS_SUPPLY,
             Manager,
             UserRightsManager,
             TAccessPermissions.OfficeSupplyGoodDocumentsManagement, 

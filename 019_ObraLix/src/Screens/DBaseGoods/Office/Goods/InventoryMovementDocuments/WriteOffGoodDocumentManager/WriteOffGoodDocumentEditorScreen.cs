@@ -24,7 +24,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Wri
                 IGasKitNavigation Navigation,
                 ILog Log
             ) : base(
-            UiScreens.WriteOffGoodDocumentEditor,
+            UiScreens.screen_OPERATOR_OFFICE_DOCUMENT_WRITEOFF,
             DocumentManager,
             GoodList,
             DepartmentList,

@@ -22,7 +22,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.InventoryMovementDocuments.Wri
             ILog Log
             ) : base(
             DBaseGoodsManager,
-            UiScreens.WriteOffGoodDocumentManager,
+            UiScreens.screen_OPERATOR_OFFICE_DOCUMENTS_WRITEOFF,
             WriteOffGoodDocumentManager,
             UserRightsManager,
             TAccessPermissions.OfficeWriteOffGoodDocumentsManagement,

@@ -29,7 +29,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.Logs.DocumentsLog
         private readonly IWeakEventListener m_ManagerReadyListener;
 
         public DocumentsLogScreen(IInventoryMovementDocumentsManager DocumentsManager, IGasKitNavigation GasKitNavigation, ILog Log)
-            : base(GasKitNavigation, UiScreens.DocumentsLog, Log)
+            : base(GasKitNavigation, UiScreens.screen_OPERATOR_OFFICE_LOGS_DOCUMENTSLOG, Log)
         {
             Catel.Argument.IsNotNull("DocumentsManager", DocumentsManager);
             SetCanOpen(new Result(ResCode.WaitForInit));

@@ -16,7 +16,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.Logs.GoodHistory
             IGoodHistoryManager GoodHistoryManager,
             ILog Log
             ) : base(
-            UiScreens.GoodHistoryManager,
+            UiScreens.screen_OPERATOR_OFFICE_LOGS_GOODHISTORY,
             Log
             )
         {

@@ -26,7 +26,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.Logs.SalesLog
             ILog Log
             ) : base(
             Navigation,
-            UiScreens.SalesLogManager,
+            UiScreens.screen_OPERATOR_OFFICE_LOGS_SALESLOG,
             Log
             )
         {
