@@ -159,6 +159,10 @@ namespace ObraLix.Services.GoodsExcelService.GoodsComon.impl {
             m_DispatcherService.BeginInvoke(() => SetState(GoodsCatalogUpdateStateType.Importing));
             Result res = ImportData(readResult);
             IGoodsImportResult importResult = m_GoodsImport.GetImportResult();
+            if (importResult == null) {
+                m_DispatcherService.BeginInvoke(() => m_ImportError.Value = res);
+                return res;
+            }
             m_DispatcherService.BeginInvoke(() => SetImportFinishedState(importResult));
             return res;
         }
