@@ -294,7 +294,12 @@ namespace Selsavio
   //  NativeCppEnum
   internal enum AgentCommonNativeUpdateKinds : int
   {
-    AGENT_NATIVE_ADDITIONAL_UPDATE,
+    // the notices every agent sends (CUpdateDataAgentCommonReadyChanged, ...SectionChanged, ...DeviceListChanged)
+    AGENT_NATIVE_READY_CHANGED = 1,
+    AGENT_NATIVE_SECTION_CHANGED = 2,
+    AGENT_NATIVE_DEVICE_LIST_CHANGED = 3,
+    // from here on the agent's own notices (gcSalesStatusChanged 1001, gcEventScan 2001, ...)
+    AGENT_NATIVE_ADDITIONAL_UPDATE = 1000,
   }
 
   //  NativeCppClass

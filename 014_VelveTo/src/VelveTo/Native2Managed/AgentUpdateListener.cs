@@ -1,5 +1,6 @@
 using System;
 using CoreCs.BaseTypes;
+using CoreCli.Native2Managed;
 
 using Id = CoreCs.BaseTypes.Id<LibCoreCli.Types.DefNum32>;
 using CoreCli.Log;
@@ -28,7 +29,7 @@ namespace VelveTo.Native2Managed
 
         protected override unsafe void StateUpdateNotify(int KindOfUpdate, byte* Data, int DataSize)
         {
-            if (KindOfUpdate == (int)Selsavio.AgentCommonNativeUpdateKinds.AGENT_NATIVE_ADDITIONAL_UPDATE)
+            if (KindOfUpdate >= (int)Selsavio.AgentCommonNativeUpdateKinds.AGENT_NATIVE_ADDITIONAL_UPDATE)
             {
                 AgentStateUpdateNotify(KindOfUpdate, Data, DataSize);
             }
@@ -39,5 +40,11 @@ namespace VelveTo.Native2Managed
         }
 
         protected abstract unsafe void AgentStateUpdateNotify(int KindOfUpdate, byte* Data, int DataSize);
+
+        protected override void ReadyChangedNotify(IsAgentReadyChangedEventArgs Args) { raise_IsReadyChanged(this, Args); }
+
+        protected override void SectionChangedNotify(SectionChangedEventArgs Args) { raise_ItemsChanged(this, Args); }
+
+        protected override void DeviceListChangedNotify(ItemsListChangedEventArgs Args) { raise_ItemsListChanged(this, Args); }
     }
 }

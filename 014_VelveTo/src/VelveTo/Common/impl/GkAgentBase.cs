@@ -103,24 +103,31 @@ namespace VelveTo.Common.impl
             return IsConfigurationValid() && m_IsAgentReady;
         }
 
-        public virtual Result StartAgent()
-        {
-            if (!m_IsAgentRunning)
-            {
-                Subscribe();
-                m_IsAgentRunning = true;
-            }
-            return Result.Ok;
-        }
-
-        public virtual Result StopAgent()
+        public virtual unsafe Result StartAgent()
         {
             if (m_IsAgentRunning)
+                return Result.Ok;
+            if (!m_IsNativeHandlerSet)
+                m_IsNativeHandlerSet = m_Listener.Register(m_Agent);
+            Subscribe();
+            m_IsAgentRunning = true;
+            Result Res = new Result(Module1.AgentStart(m_Agent));
+            if (!Res.IsGood())
             {
                 UnSubscribe();
                 m_IsAgentRunning = false;
             }
-            return Result.Ok;
+            return Res;
+        }
+
+        public virtual unsafe Result StopAgent()
+        {
+            if (!m_IsAgentRunning)
+                return Result.Ok;
+            Result Res = new Result(Module1.AgentStop(m_Agent));
+            UnSubscribe();
+            m_IsAgentRunning = false;
+            return Res;
         }
 
         public virtual Result BlockingStopAgent()

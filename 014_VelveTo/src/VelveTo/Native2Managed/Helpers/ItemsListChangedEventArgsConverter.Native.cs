@@ -33,5 +33,20 @@ namespace VelveTo.Native2Managed.Helpers
 
             return Data;
         }
+
+        /// <summary>The changes of one section (its id, the added, updated and removed ids) as the core service reports them.</summary>
+        internal static unsafe SectionChangedEventArgs ConvertSection(CUpdateDataAgentCommonSectionChanged* Update)
+        {
+            return new SectionChangedEventArgs(Module1.SectionChangedGetSectionId(Update), SectionIds(Update, 0), SectionIds(Update, 1), SectionIds(Update, 2));
+        }
+
+        private static unsafe List<IdAny> SectionIds(CUpdateDataAgentCommonSectionChanged* Update, int Which)
+        {
+            List<IdAny> Ids = new List<IdAny>();
+            uint Count = Module1.SectionChangedGetCount(Update, Which);
+            for (uint Index = 0; Index < Count; Index++)
+                Ids.Add(ToIdAny(Module1.SectionChangedGetId(Update, Which, Index)));
+            return Ids;
+        }
     }
 }
