@@ -458,6 +458,8 @@ unsafe internal partial class Module1
     internal static extern int SalesFuelManagerSetNozzleCurrentLink(Selsavio.ISalesFuelManager* Manager, uint PumpId, int NozzleNum, uint TankLinkId);
     [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelManagerStopAllPumps", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesFuelManagerStopAllPumps(Selsavio.ISalesFuelManager* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelManagerGetFuelState", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesFuelManagerGetFuelState(Selsavio.ISalesFuelManager* Manager, Selsavio.ISalesFuelManager.CFuelState* State);
     [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelNozzleGetCorrectionNozzleCounterValue", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern Selsavio.GkTypes.CCounter* SalesFuelNozzleGetCorrectionNozzleCounterValue(Selsavio.ISalesFuelManager.CFuelState* State, uint PumpId, int NozzleNum);
     [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelNozzleGetCurrentLinkIndex", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -40,6 +40,8 @@ unsafe internal partial class Module1
     internal static extern global::Selsavio.ISalesBarcodeCollectorManager* AgentSalesManagerGetBarcodeCollectorManager(global::Selsavio.IAgentSalesManager* Agent);
     [DllImport("VelveTo.dll", EntryPoint = "AgentSalesManagerGetSalesStatus", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void AgentSalesManagerGetSalesStatus(global::Selsavio.IAgentSalesManager* Agent, global::VelveTo.SalesManager.SalesStatusCli* Status);
+    [DllImport("VelveTo.dll", EntryPoint = "AgentSalesManagerGetNativeSalesStatus", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern global::Selsavio.SalesManagerAgent.CCommonDef.CSalesStatus* AgentSalesManagerGetNativeSalesStatus(global::Selsavio.IAgentSalesManager* Agent);
     [DllImport("VelveTo.dll", EntryPoint = "AgentSalesManagerGetUserAutoCheque", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool AgentSalesManagerGetUserAutoCheque(global::Selsavio.IAgentSalesManager* Agent);

@@ -947,6 +947,15 @@ unsafe internal partial class Module1
     internal static extern int SalesFiscalRegManagerFiscalRegZReport(global::Selsavio.ISalesFiscalRegManager* Manager, uint FiscalRegId, string AddInfo);
     [DllImport("VelveTo.dll", EntryPoint = "SalesFiscalRegManagerGetFiscalRegsCount", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern uint SalesFiscalRegManagerGetFiscalRegsCount(global::Selsavio.ISalesFiscalRegManager* Manager);
+    // copy the manager's current state into the container its getters read (BeginUpdate)
+    [DllImport("VelveTo.dll", EntryPoint = "SalesFiscalRegManagerGetFiscalRegsState", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesFiscalRegManagerGetFiscalRegsState(global::Selsavio.ISalesFiscalRegManager* Manager, global::Selsavio.ISalesFiscalRegManager.CSalesFiscalRegsState* State);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesBankCardTerminalManagerGetBankCardTerminalsList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesBankCardTerminalManagerGetBankCardTerminalsList(global::Selsavio.ISalesBankCardTerminalManager* Manager, global::Selsavio.ISalesBankCardTerminalManager.CSalesBankCardTerminalsList* List);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesLocalProcessingGetCards", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesLocalProcessingGetCards(global::Selsavio.ISalesLocalProcessing* Manager, global::Selsavio.ISalesLocalProcessing.CCards* Cards);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesLocalProcessingGetCardGroups", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesLocalProcessingGetCardGroups(global::Selsavio.ISalesLocalProcessing* Manager, global::Selsavio.ISalesLocalProcessing.CCardGroups* CardGroups);
     [DllImport("VelveTo.dll", EntryPoint = "SalesFiscalRegManagerGisMtOfflineInit", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesFiscalRegManagerGisMtOfflineInit(global::Selsavio.ISalesFiscalRegManager* Manager);
     [DllImport("VelveTo.dll", EntryPoint = "CorrectedChequeDataGetCorrectedChequeDate", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -15,8 +15,9 @@ namespace VelveTo.SalesManager.BankCardTerminalManager.impl
 {
 	unsafe partial class CSalesBankCardTerminalManagerCli
 	{
-		public virtual void BeginUpdate() {
+		public virtual unsafe void BeginUpdate() {
 			m_InUpdateMode = true;
+			Module1.SalesBankCardTerminalManagerGetBankCardTerminalsList(m_SalesBankCardTerminalManager, m_BankCardTerminalsList);
 		}
 
 		public virtual unsafe Result BriefReport(Id<CBankCardTerminal> BankCardTerminalId) {

@@ -10,14 +10,22 @@ namespace VelveTo.Authorization.impl
     {
         public virtual Result StartClientAuthorization()
         {
+            if (GetAuthorizationClient() == null)
+                return (Result)ResCode._errNotAvailable;
+            return new Result(Module1.AuthorizationClientStart(m_AuthorizationClientObj));
+        }
+
+        // The native client is created at its first use: CUiChiefCli creates the agents over its network
+        // before the client is started.
+        private IGkAuthorizationClient* GetAuthorizationClient()
+        {
             if (m_AuthorizationClientObj == null)
             {
                 m_AuthorizationClientObj = Module1.CreateAuthorizationClient(m_ModuleName, GetModuleSettingsManager());
-                if (m_AuthorizationClientObj == null)
-                    return (Result)ResCode._errNotAvailable;
-                m_AuthorizationUpdateListener.Register(m_AuthorizationClientObj);
+                if (m_AuthorizationClientObj != null)
+                    m_AuthorizationUpdateListener.Register(m_AuthorizationClientObj);
             }
-            return new Result(Module1.AuthorizationClientStart(m_AuthorizationClientObj));
+            return m_AuthorizationClientObj;
         }
 
         public virtual void SetUiState(UiScreens UiScreen)
@@ -29,7 +37,7 @@ namespace VelveTo.Authorization.impl
         /// <summary>The network of the GasKit core service that the agents connect through.</summary>
         public Selsavio.GkNetwork.CGkNetwork* GetGkNetwork()
         {
-            return Module1.AuthorizationClientGetGkNetwork(m_AuthorizationClientObj);
+            return Module1.AuthorizationClientGetGkNetwork(GetAuthorizationClient());
         }
 
         public virtual CConfigWorkPlace* GetConfig()

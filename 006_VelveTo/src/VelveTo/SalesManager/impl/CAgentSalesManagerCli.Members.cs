@@ -62,6 +62,8 @@ namespace VelveTo.SalesManager.impl
 			SalesStatusCli Status;
 			Module1.AgentSalesManagerGetSalesStatus(m_SaleManagerAgent, &Status);
 			m_SalesStatus = Status;
+			if (m_SalesFuelManager != null)
+				m_SalesFuelManager.SalesStatusUpdated(Module1.AgentSalesManagerGetNativeSalesStatus(m_SaleManagerAgent));
 			raise_SalesStatusChanged(this, EventArgs.Empty);
 		}
 

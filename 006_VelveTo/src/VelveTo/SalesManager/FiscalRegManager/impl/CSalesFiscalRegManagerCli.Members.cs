@@ -14,6 +14,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 	{
 		public virtual void BeginUpdate() {
 			m_IsInUpdateModeFlag = true;
+			Module1.SalesFiscalRegManagerGetFiscalRegsState(m_SalesFiscalRegManager, m_FiscalRegsState);
 		}
 
 		public virtual unsafe CoreCli.Result ClearCorrection12FoundChequeData() {

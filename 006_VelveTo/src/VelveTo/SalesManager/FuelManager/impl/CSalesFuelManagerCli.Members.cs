@@ -18,9 +18,10 @@ namespace VelveTo.SalesManager.FuelManager.impl
 {
 	partial class CSalesFuelManagerCli
 	{
-		public virtual void BeginUpdate()
+		public virtual unsafe void BeginUpdate()
 		{
 			m_IsInUpdateModeFlag = true;
+			Module1.SalesFuelManagerGetFuelState(m_SalesFuelManager, m_FuelState);
 		}
 	}
 }

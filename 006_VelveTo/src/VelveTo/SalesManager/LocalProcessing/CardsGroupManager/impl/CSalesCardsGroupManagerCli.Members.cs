@@ -13,8 +13,9 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl
 {
 	unsafe partial class CSalesCardsGroupManagerCli
 	{
-		public virtual void BeginUpdate() {
+		public virtual unsafe void BeginUpdate() {
 			m_InUpdateMode = true;
+			Module1.SalesLocalProcessingGetCardGroups(m_CardLocalProcessingManager, m_СardGroupsState);
 		}
 
 		public virtual unsafe Result CanUserEditCardGroupData(IUpdatableValue<Result?> Value) {

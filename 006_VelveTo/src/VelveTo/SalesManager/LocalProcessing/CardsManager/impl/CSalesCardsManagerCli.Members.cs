@@ -13,8 +13,9 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsManager.impl
 {
 	unsafe partial class CSalesCardsManagerCli
 	{
-		public virtual void BeginUpdate() {
+		public virtual unsafe void BeginUpdate() {
 			m_InUpdateMode = true;
+			Module1.SalesLocalProcessingGetCards(m_CardLocalProcessingManager, m_СardsState);
 		}
 
 		public virtual unsafe Result CanUserEditCardData(IUpdatableValue<Result?> Value) {
