@@ -341,6 +341,14 @@ unsafe internal partial class Module1
     internal static extern bool GasKitInfoIsSolroZoOfficeAllowed();
     [DllImport("LibCliChief.dll", EntryPoint = "ModuleSettingsGetWorkPlaceConfig", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern Selsavio.Cfg.CConfigWorkPlace* ModuleSettingsGetWorkPlaceConfig(IModuleSettingsManager* Settings);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfigWorkPlaceGetReturnChequeScreenHint", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern char* ConfigWorkPlaceGetReturnChequeScreenHint(Selsavio.Cfg.CConfigWorkPlace* Config);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfigWorkPlaceGetFreeReturnChequeScreenHint", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern char* ConfigWorkPlaceGetFreeReturnChequeScreenHint(Selsavio.Cfg.CConfigWorkPlace* Config);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfigWorkPlaceGetReturnFindChequeScreenHint", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern char* ConfigWorkPlaceGetReturnFindChequeScreenHint(Selsavio.Cfg.CConfigWorkPlace* Config);
+    [DllImport("LibCliChief.dll", EntryPoint = "ConfigWorkPlaceGetXmlExportPath", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern char* ConfigWorkPlaceGetXmlExportPath(Selsavio.Cfg.CConfigWorkPlace* Config);
     [DllImport("LibCliChief.dll", EntryPoint = "ModulesStateListGetCount", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern uint ModulesStateListGetCount(CGkModulesStateList* List);
     [DllImport("LibCliChief.dll", EntryPoint = "ModulesStateListGetModuleIdByIndex", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

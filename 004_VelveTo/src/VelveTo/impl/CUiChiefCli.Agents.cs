@@ -122,17 +122,17 @@ namespace VelveTo.impl
 
 		public virtual String GetReturnChequeScreenHint()
 		{
-			return Selsavio.Cfg.GlobalDefs.gcDefaultReturnChequeScreenHint;
+			return String.IsNullOrEmpty(m_ReturnChequeScreenHint) ? Selsavio.Cfg.GlobalDefs.gcDefaultReturnChequeScreenHint : m_ReturnChequeScreenHint;
 		}
 
 		public virtual String GetFreeReturnChequeScreenHint()
 		{
-			return Selsavio.Cfg.GlobalDefs.gcDefaultFreeReturnChequeScreenHint;
+			return String.IsNullOrEmpty(m_FreeReturnChequeScreenHint) ? Selsavio.Cfg.GlobalDefs.gcDefaultFreeReturnChequeScreenHint : m_FreeReturnChequeScreenHint;
 		}
 
 		public virtual String GetReturnFindChequeScreenHint()
 		{
-			return Selsavio.Cfg.GlobalDefs.gcDefaultReturnFindChequeScreenHint;
+			return String.IsNullOrEmpty(m_ReturnFindChequeScreenHint) ? Selsavio.Cfg.GlobalDefs.gcDefaultReturnFindChequeScreenHint : m_ReturnFindChequeScreenHint;
 		}
 
 		public virtual String GetXmlExportPath()

@@ -551,6 +551,10 @@ namespace VelveTo.impl
 			m_UILayout = (VelveTo.Configurator.TUILayout) m_AuthorizationClient.GetConfig()->Preferences.UILayout;
 			m_RestrictedModeReason = (VelveTo.Configurator.TRestrictedModeReason) m_AuthorizationClient.GetConfig()->Parameters.RestrictedModeReason;
 			m_GngConfigured = (m_AuthorizationClient.GetConfig()->Parameters.isGngConfigured != 0);
+			m_ReturnChequeScreenHint = new String(Module1.ConfigWorkPlaceGetReturnChequeScreenHint(m_AuthorizationClient.GetConfig()));
+			m_FreeReturnChequeScreenHint = new String(Module1.ConfigWorkPlaceGetFreeReturnChequeScreenHint(m_AuthorizationClient.GetConfig()));
+			m_ReturnFindChequeScreenHint = new String(Module1.ConfigWorkPlaceGetReturnFindChequeScreenHint(m_AuthorizationClient.GetConfig()));
+			m_XmlExportPath = new String(Module1.ConfigWorkPlaceGetXmlExportPath(m_AuthorizationClient.GetConfig()));
 			raise_UiSettingsChanged(this, EventArgs.Empty);
 		}
 
@@ -601,6 +605,9 @@ namespace VelveTo.impl
 		protected VelveTo.Configurator.TUILayout m_UILayout;
 		protected VelveTo.Configurator.TRestrictedModeReason m_RestrictedModeReason;
 		protected String m_XmlExportPath;
+		protected String m_ReturnChequeScreenHint;
+		protected String m_FreeReturnChequeScreenHint;
+		protected String m_ReturnFindChequeScreenHint;
 		protected Boolean m_GngConfigured;
 
 		protected VelveTo.Configurator.TGkLanguage m_SystemLanguage;
