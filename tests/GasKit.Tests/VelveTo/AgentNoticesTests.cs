@@ -1,0 +1,65 @@
+using System;
+using System.Reflection;
+using System.Runtime.Serialization;
+using CoreCli.Log;
+using Moq;
+using VelveTo;
+using VelveTo.AccessManager.impl;
+using VelveTo.Native2Managed;
+using Xunit;
+
+namespace GasKit.Tests.VelveTo
+{
+    // An agent's notices as its native agent hands them: through the callback its listener hands over
+    // (kind, data, size). The agent's constructor and StartAgent reach the native module, which is not here:
+    // the agent is made without its constructor, given the listener its constructor gives it, and subscribed
+    // the way StartAgent subscribes it.
+    public class AgentNoticesTests
+    {
+        private static unsafe void Notify(AccessManagerUpdateListener Listener, int KindOfUpdate, byte[] Data)
+        {
+            fixed (byte* p = Data)
+                Listener.m_OnStateUpdate(KindOfUpdate, p, Data.Length);
+        }
+
+        private static CAgentAccessManagerCli StartedAgent(out AccessManagerUpdateListener Listener)
+        {
+            var log = new Mock<IGkLog>().Object;
+            var agent = (CAgentAccessManagerCli)FormatterServices.GetUninitializedObject(typeof(CAgentAccessManagerCli));
+            Listener = new AccessManagerUpdateListener(log);
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            Type baseType = typeof(CAgentAccessManagerCli).BaseType;
+            baseType.GetField("m_Log", flags).SetValue(agent, log);
+            baseType.GetField("m_Listener", flags).SetValue(agent, Listener);
+            baseType.GetMethod("Subscribe", flags).Invoke(agent, null);
+            return agent;
+        }
+
+        [Fact]
+        public void AgentBecomesReadyAndGetsItsOwnNotices()
+        {
+            var agent = StartedAgent(out var listener);
+            bool? ready = null;
+            int accessListChanged = 0;
+            agent.IsReadyChanged += (s, e) => ready = e.IsAgentReady;
+            agent.AccessListChanged += (s, e) => accessListChanged++;
+
+            Assert.False(agent.IsAgentReady());
+            Notify(listener, (int)Selsavio.AgentCommonNativeUpdateKinds.AGENT_NATIVE_READY_CHANGED, new byte[] { 1 });
+            Assert.True(ready);
+            Assert.True(agent.IsAgentReady());
+
+            // the agent's own kind (gcAccessListChanged = 1001) reaches its listener's AgentStateUpdateNotify
+            Notify(listener, Selsavio.AccessManagerAgent.KindOfUpdates.gcAccessListChanged, new byte[0]);
+            Assert.Equal(1, accessListChanged);
+
+            // a kind no agent sends reaches neither
+            Notify(listener, 999, new byte[] { 0 });
+            Assert.Equal(1, accessListChanged);
+            Assert.True(agent.IsAgentReady());
+
+            Notify(listener, (int)Selsavio.AgentCommonNativeUpdateKinds.AGENT_NATIVE_READY_CHANGED, new byte[] { 0 });
+            Assert.False(agent.IsAgentReady());
+        }
+    }
+}
