@@ -56,7 +56,7 @@ namespace ObraLix.Screens.Configuration.impl
 
             m_StartingScreenService = StartingScreenService;
             m_DispatcherService = DispatcherService;
-            SetCanOpen(Resources.InvalidParameter);
+            SetCanOpen(Resources.IncorrectScreenParameterValue);
         }
         #endregion
         #region Operations
@@ -99,7 +99,7 @@ namespace ObraLix.Screens.Configuration.impl
             }
             else
             {
-                return Resources.InvalidParameter;
+                return Resources.IncorrectScreenParameterValue;
             }
         }
 

@@ -19,7 +19,7 @@ namespace ObraLix.Screens.Configuration.impl
         public ConfiguratorPasswordScreen(IGasKitNavigation GasKitNavigation, ILog Log)
             :base(GasKitNavigation, UiScreens.ConfiguratorPassword, Log)
         {
-            SetCanOpen(Resources.InvalidParameter);
+            SetCanOpen(Resources.IncorrectScreenParameterValue);
         }
         #region Params
 

@@ -42,7 +42,7 @@ namespace ObraLix.Screens.Pos.impl
         {
             Argument.IsNotNull(                 "ShiftManager",                ShiftManager                                                     );
             this.ShiftManager                  = ShiftManager                                                                                   ;
-            SetCanOpen((CoreCli.Result)eResCode.res_err_access_PosAgentNotReady);
+            SetCanOpen((CoreCli.Result)eResCode.FAILED_POS_MANAGER_ISNOT_READY);
         }
 
         public IShiftManager ShiftManager

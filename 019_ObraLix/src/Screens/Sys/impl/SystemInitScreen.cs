@@ -40,7 +40,7 @@ namespace ObraLix.Screens.Sys.impl
         {
             Argument.IsNotNull(                 "PosManager",                PosManager                                                       );
             this.PosManager                    = PosManager                                                                                     ;
-            SetCanOpen((CoreCli.Result)eResCode.res_err_access_PosAgentNotReady);
+            SetCanOpen((CoreCli.Result)eResCode.FAILED_POS_MANAGER_ISNOT_READY);
         }
 
         /// <summary>

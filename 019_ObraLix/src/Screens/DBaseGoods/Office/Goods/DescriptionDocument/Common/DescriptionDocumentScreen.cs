@@ -33,7 +33,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Common
         SetCanOpen(Result.SUCCESS);
         return;
       }
-      SetCanOpen(GkInfoEx.WaitingForManager);
+      SetCanOpen(GkInfoEx.ManagerNotReady);
       m_ManagerReadyListener = WeakEventListener.SubscribeToWeakEvent(this, DescriptionList, "ManagerReady",
         (EventHandler<EventArgs>)OnManagerReady);
     }
