@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Reflection;
 using CoreCli;
 using CoreCli.Log;
@@ -14,12 +15,26 @@ using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Sys.impl;
 using ObraLix.Screens.Sys.impl.Helpers;
 using Xunit;
+using global::CoreCs.Services;
+using global::CoreCs.Tasks.Executor;
+using global::ObraLix.Models.Configuration.Manager;
+using global::ObraLix.Models.DBaseGoods.Office.Goods.GngSession;
+using global::ObraLix.Models.Pos.FiscalReg;
+using global::ObraLix.Models.Pos.Report;
+using global::ObraLix.Models.Pos.Sales;
+using global::ObraLix.Models.Pos.Shift;
+using global::ObraLix.Screens.Pos;
+using global::ObraLix.Services.GkStatus;
+using global::ObraLix.Services.Message;
+using global::ObraLix.ViewModels.Commands.factories;
+using global::ObraLix.ViewModels.Pos;
 
 namespace GasKit.Tests.ObraLix
 {
     /// <summary>
-    /// Every screen of the working window opens once the managers are ready and the user holds the
-    /// rights: no screen starts with a refusal that nothing lifts.
+    /// Once the managers are ready and the user holds the rights, every screen of the working window
+    /// opens and the POS buttons that open a part are enabled: no screen or command starts with a
+    /// refusal that nothing lifts.
     /// </summary>
     public class ScreenAccessTests
     {
@@ -32,6 +47,7 @@ namespace GasKit.Tests.ObraLix
             {
                 Register(typeof(bool), (Type, Mock) => true);
                 Register(typeof(Result), (Type, Mock) => (Result)ResCode.Ok);
+                Register(typeof(ObservableCollection<>), (Type, Mock) => Activator.CreateInstance(Type));
                 Register(typeof(IValue<>), (Type, Mock) => Activator.CreateInstance(
                     typeof(EditableValue<>).MakeGenericType(Type.GetGenericArguments()), Ready(Type.GetGenericArguments()[0])));
             }
@@ -45,7 +61,7 @@ namespace GasKit.Tests.ObraLix
 
             protected override object GetFallbackDefaultValue(Type Type, Mock Mock)
             {
-                if (!Type.IsInterface) return base.GetFallbackDefaultValue(Type, Mock);
+                if (!Type.IsInterface || !Type.IsVisible) return base.GetFallbackDefaultValue(Type, Mock);
                 var mock = (Mock)Activator.CreateInstance(typeof(Mock<>).MakeGenericType(Type));
                 mock.DefaultValueProvider = this;
                 return mock.Object;
@@ -102,6 +118,25 @@ namespace GasKit.Tests.ObraLix
                 Result available = tree.IsItemAvailable(factory.CreateNavigationPath(path));
                 Assert.True(available.IsGood(), path + ": " + available);
             }
+        }
+    
+        [Fact]
+        public void PosOpensLocalProcessingAndTheConfiguratorWhenAllowed()
+        {
+            ILog log = Logs.Create("ObraLix", new StubLoggerObj(new StubLog()));
+            var status = Ready<IGasKitStatusService>();
+            var commands = new GkCommandFactory(Ready<IDispatcherService>(), Ready<IAsyncExecutorFactory>(), status, Ready<ILocalizedMessageService>(),
+                                                Ready<IMessageService>(), Ready<LibCsMvvm.Commands.ICommandFactory>(), log);
+            commands.SetScreenNavigationService(Ready<IScreenNavigationService>());
+            var configuration = new Mock<IConfigurationManager> { DefaultValueProvider = new ReadyManagers() };
+            configuration.Setup(C => C.CanReadConfiguration).Returns(true);
+
+            var pos = new PosViewModel(Ready<IPosScreen>(), configuration.Object, Ready<IGasKitNavigation>(), Ready<IUserRightsManager>(),
+                                       Ready<IReportManager>(), Ready<IFiscalRegManager>(), Ready<IGngSessionManager>(), Ready<IShiftManager>(),
+                                       status, Ready<IGoodsReturnBasketManager>(), commands, log);
+
+            Assert.True(pos.OpenLocalProcessing.CanExecute(null));
+            Assert.True(pos.OpenConfigurator.CanExecute(null));
         }
     }
 }
