@@ -6,7 +6,9 @@
 // bits 18-20 to the pump icons. The parameters: the restricted-mode reason in the low 4 bits, then the flags the
 // start path reads (bits 4, 5); the two flags of IsInConfiguratorMode, which no reader shows, follow them.
 // No reader in the tree shows where the parameters, the log level, the starting screens and the fiscal register
-// configuration lie: they follow the preferences, in the order the chief reads them.
+// configuration lie: they follow the preferences, in the order the chief reads them, and the hot-key table
+// (CKeyboardSettingsReader) follows them. The starting screens are the users' preferences (MiscAcf), which also
+// hold each user's sound effects (CSoundSettingsReader).
 using System.Runtime.InteropServices;
 using Selsavio.GkTypes;
 
@@ -20,6 +22,7 @@ namespace Selsavio.Cfg
     [FieldOffset(200)] internal int LogLevel;
     [FieldOffset(204)] internal Selsavio.GkMisc.MiscAcf StartingScreens;
     [FieldOffset(216)] internal Selsavio.GkMisc.MiscAcg FiscalRegCfg;
+    [FieldOffset(228)] internal CConfigHotKeys HotKeys;
 
     internal TGkMoneyUnitKinds Currency
     {

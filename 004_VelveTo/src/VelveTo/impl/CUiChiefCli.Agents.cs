@@ -118,6 +118,8 @@ namespace VelveTo.impl
 			SetShowOnScreenKeyboard();
 			SetUiSettings();
 			SetFiscalRegConfig();
+			CKeyboardSettingsReader.Update(m_HotKeysManager, &m_AuthorizationClient.GetConfig()->HotKeys);
+			CSoundSettingsReader.Update(m_SoundEffectManager, (Selsavio.GkMisc.MiscAcf*)&m_AuthorizationClient.GetConfig()->StartingScreens);
 		}
 
 		public virtual String GetReturnChequeScreenHint()
