@@ -17,7 +17,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers {
 
         #region Triggers
         private void RegisterBackTrigger() {
-            using ( var trigger = NewTriggerAdder("Back").ForAction( TUserActions.Back, false).WithNoHint().Build() ) {
+            using ( var trigger = NewTriggerAdder("Back").ForAction( TUserActions.UAGlobalBack, false).WithNoHint().Build() ) {
                 trigger.DoCustomAction( OnBack );
             }
         }

@@ -34,7 +34,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterExitTrigger()
         {
             using (var Trigger = NewTriggerAdder("Exit")
-                .ForAction(TUserActions.CashierExit)
+                .ForAction(TUserActions.UAGlobalExit)
                 .WithNoHint()
                 .Build())
             {

@@ -63,20 +63,20 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
       RegisterHelpTrigger ();
 
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Sales_Counters, "Pos/Sales/Counters");
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Sales_RemainingFuel, ObraLix.Screens.Navigation.Pos.Sales.RemainingFuel.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowCountersScreen, "Pos/Sales/Counters");
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowTanksScreen, ObraLix.Screens.Navigation.Pos.Sales.RemainingFuel.Path);
       RegisterNewOrderTrigger ();
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Fuel_Movement, "Pos/Sales/FuelMovement");
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Fuel_Prices, FuelPrices.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Shift, ObraLix.Screens.Navigation.Pos.Shift.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Sales, ObraLix.Screens.Navigation.Pos.Sales.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Sale_Transport_Deliver_Submenu, LegacySales.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Local_Processing, LocalProcessing.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Problems, ObraLix.Screens.Navigation.Pos.ProblemStatuses.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_About, ObraLix.Screens.Navigation.Pos.About.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_SystemInit, ObraLix.Screens.Navigation.Pos.SysInit.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_BankCardTerminals, BankCardTerminals.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Pump_Test_Filling, ObraLix.Screens.Navigation.Pos.PumpTestFilling.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowFuelIncomesScreen, "Pos/Sales/FuelMovement");
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowFuelPricesScreen, FuelPrices.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowShiftScreen, ObraLix.Screens.Navigation.Pos.Shift.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowSalesScreen, ObraLix.Screens.Navigation.Pos.Sales.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowLegacySalesScreen, LegacySales.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowLocalProcessingScreen, LocalProcessing.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowProblemsScreen, ObraLix.Screens.Navigation.Pos.ProblemStatuses.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowAboutScreen, ObraLix.Screens.Navigation.Pos.About.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowGasKitStatusScreen, ObraLix.Screens.Navigation.Pos.SysInit.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalCardTerminals, BankCardTerminals.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalTestFillingScreen, ObraLix.Screens.Navigation.Pos.PumpTestFilling.Path);
 
       RegisterShowConfiguratorScreenTrigger ();
 
@@ -87,12 +87,12 @@ namespace GasKitUI.KeyboardNavigation.Handlers
       RegisterGlobalFreeChequeTrigger ();
       RegisterGlobalOpenBoxTrigger ();
       RegisterGlobalGkDataTrigger ();
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Sales_CashResults, "Pos/CashResults");
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowCashResults, "Pos/CashResults");
       RegisterShowShiftFuelReportTrigger ();
 
       RegisterExitTrigger ();
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Pumps, Pumps.Path);
-      RegisterShowOperatorModeScreenTrigger (TUserActions.Operator_Mode_Sales_RemainingFuel, ObraLix.Screens.Navigation.Pos.Sales.RemainingFuel.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowPumpsScreen, Pumps.Path);
+      RegisterShowOperatorModeScreenTrigger (TUserActions.UAGlobalShowTanksScreen, ObraLix.Screens.Navigation.Pos.Sales.RemainingFuel.Path);
       RegisterEnableDisableHints ();
 
       HotKeysManager.Reports.ForEach (RegisterReportTrigger);
@@ -110,7 +110,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterGlobalXReportTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalXReport")
-        .ForAction (TUserActions.Counters_Print_X_Report)
+        .ForAction (TUserActions.UAGlobalXReport)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -124,7 +124,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterGlobalZReportTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalZReport")
-        .ForAction (TUserActions.Counters_Print_Z_Report)
+        .ForAction (TUserActions.UAGlobalZReport)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -138,7 +138,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterGlobalIncomeTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalIncome")
-        .ForAction (TUserActions.Counters_Income)
+        .ForAction (TUserActions.UAGlobalIncome)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -152,7 +152,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterGlobalOutcomeTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalOutcome")
-        .ForAction (TUserActions.Counters_Outcome)
+        .ForAction (TUserActions.UAGlobalOutcome)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -166,7 +166,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterGlobalFreeChequeTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalFreeCheque")
-        .ForAction (TUserActions.Counters_Free_Cheque)
+        .ForAction (TUserActions.UAGlobalFreeCheque)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -180,7 +180,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterGlobalOpenBoxTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalOpenBox")
-        .ForAction (TUserActions.Counters_Open_Box)
+        .ForAction (TUserActions.UAGlobalOpenBox)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -194,7 +194,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterGlobalGkDataTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("GlobalGkData")
-        .ForAction (TUserActions.Counters_Transmit_GkData)
+        .ForAction (TUserActions.UAGlobalGkData)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -208,7 +208,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterShowConfiguratorScreenTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowConfiguratorScreen")
-        .ForAction (TUserActions.Operator_Mode_Configurator)
+        .ForAction (TUserActions.UAGlobalShowConfiguratorScreen)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -267,7 +267,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterHelpTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowHelp")
-        .ForAction (TUserActions.Operator_Mode_Help)
+        .ForAction (TUserActions.UAGlobalShowHelpScreen)
         .WithNoHint ().Build () )
       {
         TriggerAdder.DoCommand (x => x.ShowHelp);
@@ -280,7 +280,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterExitTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("Exit")
-        .ForAction (TUserActions.Operator_Logout)
+        .ForAction (TUserActions.UAGlobalExit)
         .WithNoHint ().Build () )
       {
         TriggerAdder.DoCommand (x => x.Logout);
@@ -293,7 +293,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterShowShiftFuelReportTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowShiftFuelReport")
-        .ForAction (TUserActions.Operator_Mode_Sales_Shift_Fuel_Report)
+        .ForAction (TUserActions.UAGlobalShowShiftFuelReport)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -307,7 +307,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterNewOrderTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("NewOrder")
-        .ForAction (TUserActions.Operator_Mode_Sales_New_Order)
+        .ForAction (TUserActions.UAGlobalShowNewOrderScreen)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => !Vm.IsInConfiguratorMode, "NotInConfiguratorMode");
@@ -322,7 +322,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterBackWithBackspaceTrigger ( IGasKitHotKeysManager HotKeysManager )
     {
       using ( var TriggerAdder = NewTriggerAdder ("Back")
-        .ForAction (TUserActions.Navigation_Back)
+        .ForAction (TUserActions.UAGlobalBack)
         .WithNoHint ().Build () )
       {
         TriggerAdder.DoCustomAction ( ( View, ViewModel, FocusedElement ) => OnBack (View, ViewModel, FocusedElement, HotKeysManager));
@@ -335,7 +335,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterHomeWithEscapeTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("ShowHomeScreen")
-        .ForAction (TUserActions.Navigation_Home)
+        .ForAction (TUserActions.UAGlobalShowHomeScreen)
         .WithNoHint ().Build () )
       {
         TriggerAdder.DoCustomAction (OnShowHome);
@@ -348,7 +348,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterRedoTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("ConfiguratorRedo")
-        .ForAction (TUserActions.Configurator_Forward)
+        .ForAction (TUserActions.UAConfiguratorRedo)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => Vm.IsInConfiguratorMode, "IsInConfiguratorMode");
@@ -362,7 +362,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterUndoTrigger ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("ConfiguratorUndo")
-        .ForAction (TUserActions.Configurator_Back)
+        .ForAction (TUserActions.UAConfiguratorUndo)
         .WithNoHint ().Build () )
       {
         TriggerAdder.WhenTrue (Vm => Vm.IsInConfiguratorMode, "IsInConfiguratorMode");
@@ -376,7 +376,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterEnableDisableHints ()
     {
       using ( var TriggerAdder = NewTriggerAdder ("EnableDisableHints")
-              .ForAction (TUserActions.Operator_Mode_Manage_Hints)
+              .ForAction (TUserActions.UAGlobalEnableDisableHints)
               .WithNoHint ().Build () )
       {
         TriggerAdder.DoCommand (x => x.SwitchHints);
@@ -430,7 +430,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
       if ( TextBox == null )
         return true;
 
-      var BackspaceHotKeyInfo = HotKeysManager.GetActionHotKey (TUserActions.Navigation_Back);
+      var BackspaceHotKeyInfo = HotKeysManager.GetActionHotKey (TUserActions.UAGlobalBack);
       if ( TextBoxMaskBehavior.IsInputHandled (TextBox, BackspaceHotKeyInfo.HotKeyInfo.Key, BackspaceHotKeyInfo.HotKeyInfo.Modifiers, false) ) // Используется в маске ввода
         return false;
 
