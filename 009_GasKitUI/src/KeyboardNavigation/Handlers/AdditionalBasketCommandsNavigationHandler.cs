@@ -28,19 +28,19 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintNonFiscalChequeTrigger()
         {
-            using (var Trigger = NewTriggerAdder("PrintNonFiscalCheque").ForAction(TUserActions.PrintNonFiscalCheque).ForControl(AdditionalBasketCommandsViewModel.NonFiscalChequeName).IsPersistent().Build())
+            using (var Trigger = NewTriggerAdder("PrintNonFiscalCheque").ForAction(TUserActions.UABasketScreenNonFiscalCheque).ForControl(AdditionalBasketCommandsViewModel.NonFiscalChequeName).IsPersistent().Build())
                 Trigger.DoIgnore();
         }
 
         private void RegisterPrintOverfillChequeTrigger()
         {
-            using (var Trigger = NewTriggerAdder("PrintAdditionalPaymentCheque").ForAction(TUserActions.PrintAdditionalPaymentCheque).ForControl(AdditionalBasketCommandsViewModel.OverfillChequeName).IsPersistent().Build())
+            using (var Trigger = NewTriggerAdder("PrintAdditionalPaymentCheque").ForAction(TUserActions.UABasketScreenAdditionalPaymentCheque).ForControl(AdditionalBasketCommandsViewModel.OverfillChequeName).IsPersistent().Build())
                 Trigger.DoIgnore();
         }
         
         private void RegisterPrintReceiptChequeTrigger()
         {
-            using (var Trigger = NewTriggerAdder("PrintReceiptCheque").ForAction(TUserActions.PrintReceiptCheque).ForControl(AdditionalBasketCommandsViewModel.ReceiptChequeName).IsPersistent().Build()) 
+            using (var Trigger = NewTriggerAdder("PrintReceiptCheque").ForAction(TUserActions.UABasketScreenReceiptCheque).ForControl(AdditionalBasketCommandsViewModel.ReceiptChequeName).IsPersistent().Build()) 
                 Trigger.DoIgnore();
         }
 

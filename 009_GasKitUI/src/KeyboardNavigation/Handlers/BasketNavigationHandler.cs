@@ -71,7 +71,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterOnlineChequeParamsTrigger()
         {
-            using (var Adder = NewTriggerAdder("OnlineChequeParams").ForAction(TUserActions.OpenOnlineChequeParams).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("OnlineChequeParams").ForAction(TUserActions.UABasketScreenOnlineChequeParams).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.OpenOnlineChequeParams);
             }
@@ -79,7 +79,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterCustomerOfdParamsTrigger()
         {
-            using (var Adder = NewTriggerAdder("CustomerOfdParams").ForAction(TUserActions.OpenCustomerOfdParams).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("CustomerOfdParams").ForAction(TUserActions.UABasketScreenCustomerOfdParams).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.OpenCustomerOfdParams);
             }
@@ -87,7 +87,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterUzbekCardTypeTrigger()
         {
-            using (var Adder = NewTriggerAdder("UzbekCardType").ForAction(TUserActions.OpenUzbekCardType).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("UzbekCardType").ForAction(TUserActions.UABasketScreenUzbekCardType).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.OpenUzbekCardType);
             }
@@ -95,7 +95,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterOpenSalesTrigger()
         {
-            using (var Adder = NewTriggerAdder("OpenSales").ForAction(TUserActions.OpenSales).ForControl(x => x.SalesButton).Build())
+            using (var Adder = NewTriggerAdder("OpenSales").ForAction(TUserActions.UAGlobalShowSalesScreen).ForControl(x => x.SalesButton).Build())
             {
                 Adder.DoNotHandle();
             }
@@ -120,7 +120,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterAdditionalPayModeInfoTrigger()
         {
             using (
-                var Adder = NewTriggerAdder("AdditionalPayModeInfo").ForAction(TUserActions.AdditionalPayModeInfo)
+                var Adder = NewTriggerAdder("AdditionalPayModeInfo").ForAction(TUserActions.UABasketScreenOpenActivePayModeInfo)
                                                                     .ForControl(x => x.AdditionalPayModeInfo)
                                                                     .Build())
             {
@@ -130,17 +130,17 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintStornoChequeTrigger()
         {
-            using (var Adder = NewTriggerAdder("PrintStornoCheque").ForAction(TUserActions.StornoCheque).ForControl(x => x.PrintStornoCheque).Build())
+            using (var Adder = NewTriggerAdder("PrintStornoCheque").ForAction(TUserActions.UABasketScreenPrintStornoCheque).ForControl(x => x.PrintStornoCheque).Build())
             {
                 Adder.WhenTrue(Vm => Vm.IsPrintStornoChequeButtonVisible.Value, "Vm.IsPrintStornoChequeButtonVisible.Value");
                 Adder.DoCommand(x => x.PrintStornoCheque);
             }
-            using (var Adder = NewTriggerAdder("CorrectBasket").ForAction(TUserActions.StornoCheque).ForControl(x => x.CorrectBasketButton).Build())
+            using (var Adder = NewTriggerAdder("CorrectBasket").ForAction(TUserActions.UABasketScreenPrintStornoCheque).ForControl(x => x.CorrectBasketButton).Build())
             {
                 Adder.WhenTrue(Vm => Vm.IsCorrectBasketButtonVisible.Value, "Vm.IsCorrectBasketButtonVisible.Value");
                 Adder.DoCommand(x => x.CorrectPurchasesParams);
             }
-            using (var Adder = NewTriggerAdder("ResetPayments").ForAction(TUserActions.StornoCheque).ForControl(x => x.ResetPaymentsButton).Build())
+            using (var Adder = NewTriggerAdder("ResetPayments").ForAction(TUserActions.UABasketScreenPrintStornoCheque).ForControl(x => x.ResetPaymentsButton).Build())
             {
                 Adder.WhenTrue(Vm => Vm.IsResetPaymentsButtonVisible.Value, "Vm.IsResetPaymentsButtonVisible.Value");
                 Adder.DoCommand(x => x.ResetPayments);
@@ -149,7 +149,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterMoveFocusOnMultiplyTrigger()
         {
-            using (var Adder = NewTriggerAdder("MoveFocusOnMultiply").ForAction(TUserActions.MoveFocusOnMultiply).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("MoveFocusOnMultiply").ForAction(TUserActions.UABasketScreenTraverseInputs).WithNoHint().Build())
             {
                 Adder.DoCustomAction(MoveFocusOnMultiply);
             }
@@ -158,7 +158,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterTakeBasketTrigger()
         {
             using (
-                var Adder = NewTriggerAdder("TakeBasket").ForAction(TUserActions.TakeBasket).ForControl(View => View.btnTakeBasket).Build())
+                var Adder = NewTriggerAdder("TakeBasket").ForAction(TUserActions.UABasketScreenCaptureBasket).ForControl(View => View.btnTakeBasket).Build())
             {
                 Adder.WhenTrue(Vm => !(bool)Vm.CanPromoteLegacyBasket.Value, "CanNotPromoteLegacyBasket");
                 Adder.DoCommand(x => x.TakeBasket);
@@ -168,7 +168,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterPromoteBasketTrigger()
         {
             using (
-                var Adder = NewTriggerAdder("PromoteBasket").ForAction(TUserActions.TakeBasket).ForControl(View => View.btnPromoteBasket).Build())
+                var Adder = NewTriggerAdder("PromoteBasket").ForAction(TUserActions.UABasketScreenCaptureBasket).ForControl(View => View.btnPromoteBasket).Build())
             {
                 Adder.WhenTrue(Vm => (bool)Vm.CanPromoteLegacyBasket.Value, "CanPromoteLegacyBasket");
                 Adder.DoCommand(x => x.PromoteBasket);
@@ -177,7 +177,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterCloseEmergencyBasketTrigger()
         {
-            using (var Adder = NewTriggerAdder("CloseEmergencyBasket").ForAction(TUserActions.CloseEmergencyBasket).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("CloseEmergencyBasket").ForAction(TUserActions.UABasketScreenCloseEmergencyBasket).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.ForceCloseBasket);
             }
@@ -185,7 +185,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterCloseBasketTrigger()
         {
-            using (var Adder = NewTriggerAdder("CloseBasket").ForAction(TUserActions.CloseBasket).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("CloseBasket").ForAction(TUserActions.UABasketScreenCloseBasket).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.CloseBasket);
             }
@@ -212,7 +212,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterToggleMiscTrigger()
         {
-            using (var Adder = NewTriggerAdder("ToggleMisc").ForAction(TUserActions.ToggleMisc).ForControl(View => View.btnMisc).Build())
+            using (var Adder = NewTriggerAdder("ToggleMisc").ForAction(TUserActions.UABasketScreenToggleMisc).ForControl(View => View.btnMisc).Build())
             {
                 Adder.DoCommand(x => x.ToggleMisc);
             }
@@ -232,7 +232,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterNewBasketTrigger()
         {
-            using (var Adder = NewTriggerAdder("NewBasket").ForAction(TUserActions.NewBasket).ForControl("NewOrderButton").IsDynamic().Build())
+            using (var Adder = NewTriggerAdder("NewBasket").ForAction(TUserActions.UASalesScreenNewOrder).ForControl("NewOrderButton").IsDynamic().Build())
             {
                 Adder.DoCommand(x => x.CreateBasket);
             }
@@ -272,7 +272,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterRemovePurchaseTrigger()
         {
-            using (var Adder = NewTriggerAdder("RemovePurchase").ForAction(TUserActions.RemovePurchase).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("RemovePurchase").ForAction(TUserActions.UABasketScreenRemovePurchase).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.RemovePurchase);
             }
@@ -280,7 +280,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterAddGoodsPurchaseTrigger()
         {
-            using (var Adder = NewTriggerAdder("AddGoodsPurchase").ForAction(TUserActions.AddGoodsPurchase).ForControl(x => x.AddGoodsButton).Build())
+            using (var Adder = NewTriggerAdder("AddGoodsPurchase").ForAction(TUserActions.UABasketScreenAddGoodsPurchase).ForControl(x => x.AddGoodsButton).Build())
             {
                 Adder.DoCommand(x => x.AddGoodsPurchase);
             }
@@ -288,7 +288,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterAddFuelPurchaseTrigger()
         {
-            using (var Adder = NewTriggerAdder("AddFuelPurchase").ForAction(TUserActions.AddFuelPurchase).ForControl(x => x.AddFuelButton).Build())
+            using (var Adder = NewTriggerAdder("AddFuelPurchase").ForAction(TUserActions.UABasketScreenAddFuelPurchase).ForControl(x => x.AddFuelButton).Build())
             {
                 Adder.DoCommand(x => x.AddFuelPurchase);
             }
@@ -296,17 +296,17 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintSaleChequeTrigger()
         {
-            using (var Adder = NewTriggerAdder("PrintSaleCheque").ForAction(TUserActions.SaleCheque).ForControl(x => x.SaleChequeButton).Build())
+            using (var Adder = NewTriggerAdder("PrintSaleCheque").ForAction(TUserActions.UABasketScreenPrintSaleCheque).ForControl(x => x.SaleChequeButton).Build())
             {
                 Adder.WhenTrue(Vm => Vm.IsPrintChequeButtonVisible.Value, "Vm.IsPrintChequeButtonVisible.Value");
                 Adder.DoCommand(x => x.PrintSaleCheque);
             }
-            using (var Adder = NewTriggerAdder("CloseBasketCheque").ForAction(TUserActions.SaleCheque).ForControl(x => x.CloseBasketButton).Build())
+            using (var Adder = NewTriggerAdder("CloseBasketCheque").ForAction(TUserActions.UABasketScreenPrintSaleCheque).ForControl(x => x.CloseBasketButton).Build())
             {
                 Adder.WhenTrue(Vm => Vm.IsCloseBasketButtonVisible.Value, "Vm.IsCloseBasketButtonVisible.Value");
                 Adder.DoCommand(x => x.CloseBasket);
             }
-            using (var Adder = NewTriggerAdder("CalculateBasket").ForAction(TUserActions.SaleCheque).ForControl(x => x.CalculateBasketButton).Build())
+            using (var Adder = NewTriggerAdder("CalculateBasket").ForAction(TUserActions.UABasketScreenPrintSaleCheque).ForControl(x => x.CalculateBasketButton).Build())
             {
                 Adder.WhenTrue(Vm => Vm.IsCalculateBasketButtonVisible.Value, "Vm.IsCalculateBasketButtonVisible.Value");
                 Adder.DoCommand(x => x.CalculatePurchasesParams);
@@ -315,7 +315,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void ResgisterSwitchToBasketScreenTrigger()
         {
-            using (var Adder = NewTriggerAdder("SwitchToBasketScreen").ForAction(TUserActions.SwitchToBasketScreen).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("SwitchToBasketScreen").ForAction(TUserActions.UABasketScreenSwitchToLegacyScreen).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.SwitchToLegacyScreen);
             }
@@ -323,7 +323,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintNonFiscalChequeTrigger()
         {
-            using (var Adder = NewTriggerAdder("PrintNonFiscalCheque").ForAction(TUserActions.PrintNonFiscalCheque).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("PrintNonFiscalCheque").ForAction(TUserActions.UABasketScreenNonFiscalCheque).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.PrintNonRequired);
             }
@@ -331,7 +331,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintOverfillChequeTrigger()
         {
-            using (var Adder = NewTriggerAdder("PrintAdditionalPaymentCheque").ForAction(TUserActions.PrintAdditionalPaymentCheque).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("PrintAdditionalPaymentCheque").ForAction(TUserActions.UABasketScreenAdditionalPaymentCheque).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.PrintOverfillCheque);
             }
@@ -339,7 +339,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintReceiptChequeTrigger()
         {
-            using (var Adder = NewTriggerAdder("PrintReceiptCheque").ForAction(TUserActions.PrintReceiptCheque).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("PrintReceiptCheque").ForAction(TUserActions.UABasketScreenReceiptCheque).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.PrintReceiptCheque);
             }
@@ -357,7 +357,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintRepeatChequeTrigger()
         {
-            using (var Adder = NewTriggerAdder("RepeatCheque").ForAction(TUserActions.RepeatCheque).WithNoHint().Build())
+            using (var Adder = NewTriggerAdder("RepeatCheque").ForAction(TUserActions.UABasketScreenRepeatCheque).WithNoHint().Build())
             {
                 Adder.DoCommand(x => x.RepeatCheque);
             }

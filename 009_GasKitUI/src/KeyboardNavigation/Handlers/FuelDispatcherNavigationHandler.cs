@@ -30,7 +30,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		private void RegisterSelectPurchaseFuelTrigger()
 		{
 			using (var Trigger = NewTriggerAdder("SelectPurchaseFuel")
-				.ForAction(TUserActions.FUEL_ADD)
+				.ForAction(TUserActions.UABasketScreenSelectPurchaseFuel)
 				.ForControl(x => x.AddFuelButton)
 				.Build())
 			{
@@ -41,7 +41,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		private void RegisterOnRestSumTrigger()
 		{
 			using (var Trigger = NewTriggerAdder("OnRestSum")
-				.ForAction(TUserActions.DISSPENSER_CHANGE_SUM)
+				.ForAction(TUserActions.UABasketScreenOnRestSum)
 				.ForControl(x => x.OnRestSum)
 				.Build())
 			{
@@ -52,7 +52,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		private void RegisterFullTankTrigger()
 		{
 			using (var Trigger = NewTriggerAdder("FullTank")
-				.ForAction(TUserActions.DISSPENSER_FULL_TANK)
+				.ForAction(TUserActions.UABasketScreenFullTank)
 				.ForControl(x => x.FullTank)
 				.Build())
 			{
@@ -63,7 +63,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		private void RegisterStartPumpTrigger()
 		{
 			using (var Trigger = NewTriggerAdder("StartPump")
-				.ForAction(TUserActions.DISPENSER_START)
+				.ForAction(TUserActions.UABasketScreenStartPump)
 				.ForControl(x => x.StartPump)
 				.Build())
 			{
@@ -74,7 +74,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		private void RegisterStopPumpTrigger()
 		{
 			using (var Trigger = NewTriggerAdder("StopPump")
-				.ForAction(TUserActions.DISPENSER_STOP)
+				.ForAction(TUserActions.UABasketScreenStopPump)
 				.ForControl(x => x.StopPump)
 				.Build())
 			{

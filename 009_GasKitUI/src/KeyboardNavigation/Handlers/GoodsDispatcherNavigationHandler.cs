@@ -32,7 +32,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void IncrementAmount()
     {
       using (var builder = NewTriggerAdder("IncrementAmount")
-                              .ForAction(TUserActions.GdIncrease)
+                              .ForAction(TUserActions.UABasketScreenIncrementAmount)
                               .ForControl(x => x.IncrementAmount)
                               .Build())
       {
@@ -43,7 +43,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void DecrementAmount()
     {
       using (var builder = NewTriggerAdder("DecrementAmount")
-                              .ForAction(TUserActions.GdDecrease)
+                              .ForAction(TUserActions.UABasketScreenDecrementAmount)
                               .ForControl(x => x.DecrementAmount)
                               .Build())
       {

@@ -45,7 +45,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         /// </summary>
         private void RegisterOnlineChequeParamsTrigger()
         {
-            using (var tBuilder = NewTriggerAdder("OnlineChequeParams").ForAction(TUserActions.LegacyOpenOnlineChequeParams).WithNoHint().Build())
+            using (var tBuilder = NewTriggerAdder("OnlineChequeParams").ForAction(TUserActions.UALegacySalesScreenOnlineChequeParams).WithNoHint().Build())
             {
                 tBuilder.DoCommand(Vm => Vm.OpenOnlineChequeParams, null);
             }
@@ -56,7 +56,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         /// </summary> 
         private void RegisterCustomerOfdParamsTrigger()
         {
-            using (var tBuilder = NewTriggerAdder("CustomerOfdParams").ForAction(TUserActions.LegacyOpenCustomerOfdParams).WithNoHint().Build())
+            using (var tBuilder = NewTriggerAdder("CustomerOfdParams").ForAction(TUserActions.UALegacySalesScreenCustomerOfdParams).WithNoHint().Build())
             {
                 tBuilder.DoCommand(Vm => Vm.OpenCustomerOfdParams, null);
             }
@@ -64,7 +64,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterUzbekCardTypeTrigger()
         {
-            using (var tBuilder = NewTriggerAdder("UzbekCardType").ForAction(TUserActions.LegacyOpenUzbekCardType).WithNoHint().Build())
+            using (var tBuilder = NewTriggerAdder("UzbekCardType").ForAction(TUserActions.UALegacySalesScreenUzbekCardType).WithNoHint().Build())
             {
                 tBuilder.DoCommand(Vm => Vm.OpenUzbekCardType, null);
             }
@@ -72,7 +72,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterStornoChequeTrigger()
         {
-            using (var tBuilder = NewTriggerAdder("StornoCheque").ForAction(TUserActions.LegacyStornoCheque).WithNoHint().Build())
+            using (var tBuilder = NewTriggerAdder("StornoCheque").ForAction(TUserActions.UALegacySalesScreenPrintStornoCheque).WithNoHint().Build())
             {
                 tBuilder.DoCommand(Vm => Vm.PrintStronoCheque, null);
             }
@@ -80,7 +80,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintNonFiscalChequeTrigger()
         {
-            using (var tBuilder = NewTriggerAdder("PrintNonFiscal").ForAction(TUserActions.LegacyNonFiscalCheque).WithNoHint().Build())
+            using (var tBuilder = NewTriggerAdder("PrintNonFiscal").ForAction(TUserActions.UALegacySalesScreenPrintNonFiscalCheque).WithNoHint().Build())
             {
                 tBuilder.DoCommand(Vm => Vm.PrintNonFiscalCheque, null);
             }
@@ -88,7 +88,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void ResgisterFullTankTrigger()
         {
-            using (var tBuilder = NewTriggerAdder("FullTank").ForAction(TUserActions.LegacyFullTank).WithNoHint().Build())
+            using (var tBuilder = NewTriggerAdder("FullTank").ForAction(TUserActions.UALegacySalesScreenFullTank).WithNoHint().Build())
             {
                 tBuilder.DoCommand(Vm => Vm.FullTank, null);
             }
@@ -97,7 +97,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterStartPumpTrigger()
         {
             using (var tBuilder = NewTriggerAdder("StartPump")
-                .ForAction(TUserActions.LegacyStartPump)
+                .ForAction(TUserActions.UALegacySalesScreenStartPump)
                 .ForControl(Control => Control.StartPump)
                 .Build())
             {
@@ -109,7 +109,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
         private void RegisterPrintChequeTrigger()
         {
-            using (var tBuilder = NewTriggerAdder("PrintCheque").ForAction(TUserActions.LegacyPrintCheque).WithNoHint().Build())
+            using (var tBuilder = NewTriggerAdder("PrintCheque").ForAction(TUserActions.UALegacySalesScreenPrintCheque).WithNoHint().Build())
             {
                 tBuilder.DoCommand(Vm => Vm.PrintCheque, null);
             }
@@ -118,7 +118,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterAddGoodsTrigger()
         {
             using (var tBuilder = NewTriggerAdder("AddGoods")
-                .ForAction(TUserActions.LegacyAddGoods).WithNoHint().Build())
+                .ForAction(TUserActions.UALegacySalesScreenAddGoods).WithNoHint().Build())
             {
                 tBuilder.DoCommand(vm => vm.AddGoods, null);
             }
@@ -140,7 +140,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterSwitchOrderMode()
         {
             using (var tBuilder = NewTriggerAdder("SwitchOrder")
-                .ForAction(TUserActions.LegacySwitchOrder).WithNoHint().Build())
+                .ForAction(TUserActions.UALegacySalesScreenSwitchOrderMode).WithNoHint().Build())
             {
                 tBuilder.DoCommand(Vm => Vm.SwitchSumMode, null);
             }
@@ -161,7 +161,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void ResgisterStopResetTrigger()
         {
             using (var tBuilder = NewTriggerAdder("StopReset")
-                .ForAction(TUserActions.LegacyStopPump)
+                .ForAction(TUserActions.UALegacySalesScreenStopReset)
                 .ForControl(Control => Control.StopResetPump)
                 .Build())
             {
@@ -224,7 +224,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void ResgisterSwitchToBasketScreenTrigger()
         {
             using (var tBuilder = NewTriggerAdder("SwitchToBasketScreen")
-                .ForAction(TUserActions.LegacySwitchBasketScreen).WithNoHint().Build())
+                .ForAction(TUserActions.UALegacySalesScreenSwitchToBasketScreen).WithNoHint().Build())
             {
                 tBuilder.DoCommand(Vm => Vm.SwitchToBasketScreen, null);
             }
@@ -236,7 +236,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterAdditionalPayModeInfoTrigger()
         {
             using (var tBuilder = NewTriggerAdder("AdditionalPayModeInfo")
-                .ForAction(TUserActions.LegacyPaymentsInfo)
+                .ForAction(TUserActions.UALegacySalesScreenOpenActivePayModeInfo)
                 .ForControl(Control => Control.AdditionalPayModeInfo)
                 .Build())
             {

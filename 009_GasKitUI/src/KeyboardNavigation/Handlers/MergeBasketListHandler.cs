@@ -22,7 +22,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     private void RegisterMergeTrigger()
     {
       using (var builder = NewTriggerAdder("MergeSelected")
-                              .ForAction(TUserActions.ExMerge)
+                              .ForAction(TUserActions.UASalesScreenMergeBaskets)
                               .ForControl(x => x.MergeBaskets)
                               .Build())
       {

@@ -9,7 +9,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         public PayModeControlNavigationHandler(IGasKitHotKeysManager HotKeysManager, CoreCli.Log.ILog Log)
             : base(
                 HotKeysManager,
-                TUserActions.PayModeSelection,
+                TUserActions.UABasketScreenPayModeSelection,
                 "Gk9",
                 Log)
         {
@@ -21,7 +21,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         public GoodsReturnPayModeControlNavigationHandler(IGasKitHotKeysManager HotKeysManager, CoreCli.Log.ILog Log)
             : base(
                 HotKeysManager,
-                TUserActions.PayModeSelection,
+                TUserActions.UAGoodsReturnScreenPayModeSelection,
                 "GoodsReturn",
                 Log)
         {
@@ -33,7 +33,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         public LegacyPayModeControlNavigationHandler(IGasKitHotKeysManager HotKeysManager, CoreCli.Log.ILog Log)
             : base(
                 HotKeysManager,
-                TUserActions.LegacyPayModeSelection,
+                TUserActions.UALegacySalesScreenPayModeSelection,
                 "Legacy",
                 Log)
         {

@@ -19,62 +19,62 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         protected override void DoUpdate(IGasKitHotKeysManager HotKeysManager)
         {
             using (var adder = NewTriggerAdder("OpenSales")
-                .ForAction(TUserActions.SalesStep, false).ForControl(x => x.SalesButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowSalesScreen, false).ForControl(x => x.SalesButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
 
             using (var adder = NewTriggerAdder("OpenPumps")
-                .ForAction(TUserActions.PumpsStep, false).ForControl(x => x.PumpsButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowPumpsScreen, false).ForControl(x => x.PumpsButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenFillingTest")
-                .ForAction(TUserActions.FillingTestStep, false).ForControl(x => x.FillingTestButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalTestFillingScreen, false).ForControl(x => x.FillingTestButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenHelp")
-                .ForAction(TUserActions.Help, false).ForControl(x => x.HelpButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowHelpScreen, false).ForControl(x => x.HelpButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenCounters")
-                .ForAction(TUserActions.Counters, false).ForControl(x => x.CountersButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowCountersScreen, false).ForControl(x => x.CountersButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenTanks")
-                .ForAction(TUserActions.Reservours, false).ForControl(x => x.RemainingFuelButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowTanksScreen, false).ForControl(x => x.RemainingFuelButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenFuelMovement")
-                .ForAction(TUserActions.FuelMovement, false).ForControl(x => x.FuelMovementButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowFuelIncomesScreen, false).ForControl(x => x.FuelMovementButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenFuelPrice")
-                .ForAction(TUserActions.FuelPrice, false).ForControl(x => x.FuelPriceButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowFuelPricesScreen, false).ForControl(x => x.FuelPriceButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenShift")
-                .ForAction(TUserActions.Shift, false).ForControl(x => x.ShiftButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowShiftScreen, false).ForControl(x => x.ShiftButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenCashResults")
-                .ForAction(TUserActions.CashResults, false).ForControl(x => x.CashResultsButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowCashResults, false).ForControl(x => x.CashResultsButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
@@ -86,91 +86,91 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             }
 
             using (var adder = NewTriggerAdder("OpenLegacySales")
-                 .ForAction(TUserActions.LegacySalesStep, false).ForControl(x => x.LegacySalesButton).IsPersistent().Build())
+                 .ForAction(TUserActions.UAGlobalShowLegacySalesScreen, false).ForControl(x => x.LegacySalesButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("Logout")
-                .ForAction(TUserActions.Logout, false).ForControl(x => x.LogoutButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalExit, false).ForControl(x => x.LogoutButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenLocalProcessing")
-                .ForAction(TUserActions.LocalProcessing, false).ForControl(x => x.LocalProcessingButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowLocalProcessingScreen, false).ForControl(x => x.LocalProcessingButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenProblems")
-                .ForAction(TUserActions.Problems, false).ForControl(x => x.ProblemsButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowProblemsScreen, false).ForControl(x => x.ProblemsButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenAbout")
-                .ForAction(TUserActions.About, false).ForControl(x => x.AboutProgramButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowAboutScreen, false).ForControl(x => x.AboutProgramButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenGasKitStatus")
-                .ForAction(TUserActions.GasKitLoading, false).ForControl(x => x.GasKitLoadingButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowGasKitStatusScreen, false).ForControl(x => x.GasKitLoadingButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenCardTerminals")
-                .ForAction(TUserActions.BankCardTerminals, false).ForControl(x => x.BankCardTerminalsButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalCardTerminals, false).ForControl(x => x.BankCardTerminalsButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("OpenConfigurator")
-                .ForAction(TUserActions.Configrurator, false).ForControl(x => x.ConfiguratorButton).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalShowConfiguratorScreen, false).ForControl(x => x.ConfiguratorButton).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("XReport")
-                .ForAction(TUserActions.XReport, false).ForControl(x => x.XReport).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalXReport, false).ForControl(x => x.XReport).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("ZReport")
-                .ForAction(TUserActions.ZReport, false).ForControl(x => x.ZReport).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalZReport, false).ForControl(x => x.ZReport).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("GlobalFrIncome")
-                .ForAction(TUserActions.FrIncome, false).ForControl(x => x.Income).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalIncome, false).ForControl(x => x.Income).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("GlobalFrOutcome")
-                .ForAction(TUserActions.FrOutcome, false).ForControl(x => x.Outcome).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalOutcome, false).ForControl(x => x.Outcome).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("GlobalFrFreeCheque")
-                .ForAction(TUserActions.FrFreeCheque, false).ForControl(x => x.FreeCheque).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalFreeCheque, false).ForControl(x => x.FreeCheque).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("GlobalOpenBox")
-                .ForAction(TUserActions.OpenBox, false).ForControl(x => x.OpenBox).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalOpenBox, false).ForControl(x => x.OpenBox).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }
 
             using (var adder = NewTriggerAdder("GlobalGkData")
-                .ForAction(TUserActions.GkDataTransmit, false).ForControl(x => x.OpenGkdDataTransmit).IsPersistent().Build())
+                .ForAction(TUserActions.UAGlobalGkData, false).ForControl(x => x.OpenGkdDataTransmit).IsPersistent().Build())
             {
                 adder.DoNotHandle();
             }

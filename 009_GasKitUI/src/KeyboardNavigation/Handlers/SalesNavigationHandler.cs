@@ -89,7 +89,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterNewBasketTrigger()
         {
             using (var Trigger = NewTriggerAdder("NewBasket")
-                .ForAction(TUserActions.CreateNewCheckEvent)
+                .ForAction(TUserActions.UASalesScreenNewOrder)
                 .ForControl("NewOrderButton")
                 .IsDynamic()
                 .Build())
