@@ -29,7 +29,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterActivateGasKitTrigger()
         {
             using (var Trigger = NewTriggerAdder("ActivateGasKit")
-                .ForAction(TUserActions.AboutViewOnActivateGasKit)
+                .ForAction(TUserActions.UAAboutGasKitScreenActivate)
                 .ForControl(x => x.ActivateGasKit)
                 .Build())
             {
@@ -40,7 +40,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterMakeOnlineCheckTrigger()
         {
             using (var Trigger = NewTriggerAdder("GasKitActivationOnlineCheck")
-                .ForAction(TUserActions.AboutViewOnMakeOnlineCheck)
+                .ForAction(TUserActions.UAAboutGasKitScreenOnlineCheck)
                 .ForControl(x => x.MakeOnlineCheck)
                 .Build())
             {

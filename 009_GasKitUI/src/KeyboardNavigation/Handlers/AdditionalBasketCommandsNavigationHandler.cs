@@ -13,7 +13,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
     {
         public AdditionalBasketCommandsNavigationHandler(IGasKitHotKeysManager HotKeysManager, ILog Log) : base(HotKeysManager, Log) { }
 
-        protected override TUserActions? ClosePopupAction { get { return TUserActions.QuitAdditionalBasketCommands; } }
+        protected override TUserActions? ClosePopupAction { get { return TUserActions.UABasketScreenToggleMisc; } }
 
         protected override void DoUpdate(IGasKitHotKeysManager HotKeysManager)
         {

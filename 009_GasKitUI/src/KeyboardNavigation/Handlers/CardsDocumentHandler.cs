@@ -41,7 +41,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers {
 
         private void RegisterRemoveCardTrigger() {
             using ( var trigger =
-                    NewTriggerAdder( "RemoveCard" ).ForAction( TUserActions.DeleteCard ).ForControl( View => View.DeleteCardBtn ).Build() ) {
+                    NewTriggerAdder( "RemoveCard" ).ForAction( TUserActions.UASystemRemoveItem ).ForControl( View => View.DeleteCardBtn ).Build() ) {
                 trigger.WhenTrue( view => !view.cardsDocumentGrid.IsEditing, "WhenNotEditing" );
                 trigger.DoCommand( x => x.RemoveCard );
             }
@@ -50,7 +50,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers {
         private void RegisterCreateNewCardTrigger() {
             using ( var trigger =
                     NewTriggerAdder( "CreateNewCard" )
-                        .ForAction( TUserActions.CreateNewCard )
+                        .ForAction( TUserActions.UASystemAddItem )
                         .ForControl( View => View.NewCardBtn )
                         .Build() ) {
                 trigger.WhenTrue( view => !view.cardsDocumentGrid.IsEditing, "WhenNotEditing" );
@@ -60,7 +60,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers {
 
         private void RegisterResetDocumentTrigger() {
             using ( var trigger =
-                    NewTriggerAdder( "ResetCardDocument" ).ForAction( TUserActions.ResetDocument ).ForControl( View => View.CancelBtn ).Build() ) {
+                    NewTriggerAdder( "ResetCardDocument" ).ForAction( TUserActions.UAGlobalResetInput ).ForControl( View => View.CancelBtn ).Build() ) {
                 trigger.DoCommand( x => x.CancelChanges );
             }
         }
@@ -68,7 +68,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers {
         private void RegisterApplyDocumentTrigger() {
             using ( var trigger =
                     NewTriggerAdder( "ApplyCardDocument" )
-                        .ForAction( TUserActions.ApplyDocument )
+                        .ForAction( TUserActions.UAGlobalSaveApply )
                         .ForControl( View => View.ApplyBtn )
                         .Build() ) {
                 trigger.DoCommand( x => x.ApplyChanges );

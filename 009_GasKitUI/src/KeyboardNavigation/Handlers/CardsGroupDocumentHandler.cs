@@ -53,7 +53,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterRemoveGroupTrigger()
         {
             using (var trigger = NewTriggerAdder("RemoveGroup")
-                .ForAction(TUserActions.CashlessCardsListDeleteInputMask)
+                .ForAction(TUserActions.UASystemRemoveItem)
                 .ForControl(View => View.DeleteGroupBtn)
                 .Build())
             {
@@ -65,7 +65,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterCreateNewGroupTrigger()
         {
             using (var trigger = NewTriggerAdder("CreateNewGroup")
-                .ForAction(TUserActions.CashlessCardEditorPhonesAdd)
+                .ForAction(TUserActions.UASystemAddItem)
                 .ForControl(View => View.NewGroupBtn)
                 .Build())
             {
@@ -77,7 +77,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterResetInputTrigger()
         {
             using (var trigger = NewTriggerAdder("ResetInputInGroup")
-                .ForAction(TUserActions.FaqFilterKeypad2)
+                .ForAction(TUserActions.UAGlobalResetInput)
                 .ForControl(View => View.CancelBtn)
                 .Build())
             {
@@ -88,7 +88,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterApplyTrigger()
         {
             using (var trigger = NewTriggerAdder("ApplyInGroup")
-                .ForAction(TUserActions.FaqFilterApply)
+                .ForAction(TUserActions.UAGlobalSaveApply)
                 .ForControl(View => View.ApplyBtn)
                 .Build())
             {

@@ -52,7 +52,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		{
 			// рабочие кнопки для процесса редактирования ПЕ
 			using (var builder = NewTriggerAdder("ContinueEditing")
-				.ForAction(TUserActions.PrintCommand)
+				.ForAction(TUserActions.UACommonStartResumeEditing)
 				.ForControl(x => x.continueEditingBtn)
 				.Build())
 			{
@@ -60,7 +60,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 				builder.DoCommand(x => x.OpenEditingDocument);
 			}
 			using (var builder = NewTriggerAdder("StartEditing")
-				.ForAction(TUserActions.PrintCommand)
+				.ForAction(TUserActions.UACommonStartResumeEditing)
 				.ForControl(x => x.startEditingBtn)
 				.Build())
 			{

@@ -71,7 +71,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var triggerAdder =
                 NewTriggerAdder("PumpCountersJournalCorrection")
-                    .ForAction(TUserActions.PumpCountersJournalCorrection)
+                    .ForAction(TUserActions.UAPumpCountersScreenJournalCorrection)
                     .ForControl(
                         x => x.LeadToReport)
                     .Build())
@@ -85,7 +85,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var triggerAdder =
                 NewTriggerAdder("PumpCountersApplyChanges")
-                    .ForAction(TUserActions.PumpCountersApplyChanges)
+                    .ForAction(TUserActions.UAGlobalSaveApply)
                     .ForControl(
                         x => x.ApplyChanges)
                     .Build())
@@ -99,7 +99,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var triggerAdder =
                 NewTriggerAdder("PumpCountersCancelChanges")
-                    .ForAction(TUserActions.PumpCountersCancelChanges)
+                    .ForAction(TUserActions.UAGlobalResetInput)
                     .ForControl(
                         x => x.CancelChanges)
                     .Build())

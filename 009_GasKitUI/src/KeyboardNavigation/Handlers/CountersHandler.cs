@@ -65,7 +65,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var triggerAdder =
                 NewTriggerAdder("ContinueEditing")
-                    .ForAction(TUserActions.StartEditing)
+                    .ForAction(TUserActions.UACommonStartResumeEditing)
                     .ForControl(
                         x => x.continueEditingBtn)
                     .Build())
@@ -79,7 +79,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
             using (var triggerAdder =
                 NewTriggerAdder("StartEditing")
-                    .ForAction(TUserActions.StartEditing)
+                    .ForAction(TUserActions.UACommonStartResumeEditing)
                     .ForControl(
                         x => x.startEditingBtn)
                     .Build())

@@ -32,7 +32,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var triggerAdder =
                 NewTriggerAdder("Redo")
-                    .ForAction(TUserActions.Redo)
+                    .ForAction(TUserActions.UAConfiguratorRedo)
                     .WithNoHint()
                     .Build())
             {
@@ -44,7 +44,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var triggerAdder =
                 NewTriggerAdder("Undo")
-                    .ForAction(TUserActions.Undo)
+                    .ForAction(TUserActions.UAConfiguratorUndo)
                     .WithNoHint()
                     .Build())
             {

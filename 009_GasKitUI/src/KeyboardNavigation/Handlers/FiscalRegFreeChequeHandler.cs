@@ -169,7 +169,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers {
         private void RegisterFreeChequeTrigger() {
             using (
                 var triggerAdder =
-                    NewTriggerAdder("FiscalRegFreeCheque").ForAction(TUserActions.CreateFiscalRegFreeCheque).WithNoHint().Build()) {
+                    NewTriggerAdder("FiscalRegFreeCheque").ForAction(TUserActions.UAFreeChequeScreenDoCheque).WithNoHint().Build()) {
                 triggerAdder
                     .DoCommand(x => x.PrintCheque);
             }

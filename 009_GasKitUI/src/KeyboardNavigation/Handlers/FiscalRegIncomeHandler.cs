@@ -149,7 +149,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterIncomeTrigger()
         {
             using (var Trigger = NewTriggerAdder("FiscalRegIncome")
-                .ForAction(TUserActions.FiscalRegIncome)
+                .ForAction(TUserActions.UAIncomeScreenDoIncome)
                 .WithNoHint()
                 .Build())
             {

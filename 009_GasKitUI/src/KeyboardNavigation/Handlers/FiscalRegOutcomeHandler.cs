@@ -97,7 +97,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterOutcomeTrigger()
         {
             using (TriggerAdder<FiscalRegOutcomeView, FiscalRegOutcomeViewModel, TUserActions> Adder = NewTriggerAdder("FiscalRegOutcome")
-                                                                                       .ForAction(TUserActions.MoneyAdd, false)
+                                                                                       .ForAction(TUserActions.UAOutcomeScreenDoOutcome, false)
                                                                                        .WithNoHint().Build())
             {
                 Adder.DoCommand(Model => Model.Outcome, null);

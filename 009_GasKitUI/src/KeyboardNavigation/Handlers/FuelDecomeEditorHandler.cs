@@ -110,7 +110,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
        private void RegisterApplySaveChangesTrigger()
        {
            using (var Trigger = this.NewTriggerAdder("FuelDecomeEditorSaveChanges")
-                .ForAction(TUserActions.F7)
+                .ForAction(TUserActions.UAGlobalSaveApply)
                 .ForControl(x => x.SaveChanges)
                 .Build())
            {
@@ -119,7 +119,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
            }
 
            using (var Trigger = this.NewTriggerAdder("FuelDecomeEditorApplyChanges")
-                .ForAction(TUserActions.F7)
+                .ForAction(TUserActions.UAGlobalSaveApply)
                 .ForControl(x => x.ApplyChanges)
                 .Build())
            {
@@ -131,7 +131,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
        private void RegisterCancelChangesTrigger()
        {
            using (var Trigger = this.NewTriggerAdder("FuelDecomeEditorCancelChanges")
-                                .ForAction(TUserActions.F8)
+                                .ForAction(TUserActions.UAGlobalResetInput)
                                 .ForControl(x => x.CancelChanges)
                                 .Build()
              )

@@ -102,7 +102,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterApplySaveChangesTrigger()
         {
             using (var adder = NewTriggerAdder("FuelIncomeEditorSaveChanges")
-                .ForAction(TUserActions.NeedDataCorrect)
+                .ForAction(TUserActions.UAGlobalSaveApply)
                 .ForControl(x => x.SaveChanges)
                 .Build())
             {
@@ -111,7 +111,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             }
 
             using (var adder = NewTriggerAdder("FuelIncomeEditorApplyChanges")
-                .ForAction(TUserActions.NeedDataCorrect)
+                .ForAction(TUserActions.UAGlobalSaveApply)
                 .ForControl(x => x.ApplyChanges)
                 .Build())
             {
@@ -123,7 +123,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterCancelChangesTrigger()
         {
             using (var adder = NewTriggerAdder("FuelIncomeEditorCancelChanges")
-                .ForAction(TUserActions.CancelDataCorrect)
+                .ForAction(TUserActions.UAGlobalResetInput)
                 .ForControl(x => x.CancelChanges)
                 .Build())
             {

@@ -53,7 +53,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterRemoveFuelDocumentTrigger()
         {
             using (var Trigger = this.NewTriggerAdder("RemoveFuelDocument")
-                .ForAction(TUserActions.F11)
+                .ForAction(TUserActions.UAFuelIncomesScreenRemove)
                 .ForControl(View => View.RemoveFuelDocumentButton)
                 .Build())
             {
@@ -64,7 +64,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterAddDocumentTrigger()
         {
             using (var Trigger = this.NewTriggerAdder("StartEditing")
-               .ForAction(TUserActions.F10)
+               .ForAction(TUserActions.UAFuelIncomesScreenAdd)
                .ForControl(View => View.btnMisc)
                .Build())
             {
@@ -79,7 +79,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterStartEditingTrigger()
         {
             using (var Trigger = this.NewTriggerAdder("ContinueEditing")
-                .ForAction(TUserActions.F5_SHIFT)
+                .ForAction(TUserActions.UACommonStartResumeEditing)
                 .ForControl(x => x.OpenFuelDocumentButton)
                 .Build()
             )

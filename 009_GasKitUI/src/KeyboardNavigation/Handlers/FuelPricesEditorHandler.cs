@@ -112,7 +112,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterApplySaveChangesTrigger()
         {
             using (var adder = base.NewTriggerAdder("FuelPriceEditorApplyChanges")
-                .ForAction(TUserActions.ApplySaveChanges, false)
+                .ForAction(TUserActions.UAGlobalSaveApply, false)
                 .ForControl(x => x.ApplyChanges)
                 .Build())
             {
@@ -127,7 +127,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterCancelChangesTrigger()
         {
             using (var adder = base.NewTriggerAdder("FuelPriceEditorCancelChanges")
-                .ForAction(TUserActions.CancelSaveChanges, false)
+                .ForAction(TUserActions.UAGlobalResetInput, false)
                 .ForControl(x => x.CancelChanges)
                 .Build())
             {

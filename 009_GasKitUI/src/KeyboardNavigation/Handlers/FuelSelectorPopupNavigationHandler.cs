@@ -10,7 +10,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
     protected override TUserActions? ClosePopupAction
     {
-      get { return TUserActions.FsHideSelectFuel; }
+      get { return TUserActions.UABasketScreenSelectPurchaseFuel; }
     }
   }
 }

@@ -151,7 +151,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterToggleMiscTrigger()
         {
             using (var TriggerAdder = NewTriggerAdder("ToggleMisc")
-                .ForAction(TUserActions.Reports_Show_Misc, IsRepeatAllowed: false)
+                .ForAction(TUserActions.UAReportsScreenToggleMisc, IsRepeatAllowed: false)
                 .ForControl(View => View.TogglePopupButton)
                 .Build()
                 )
@@ -171,7 +171,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
             using (var TriggerAdder = NewTriggerAdder("Search Forward")
                 .ForAction(
-                    TUserActions.Reports_Search_Forward,
+                    TUserActions.UAReportsScreenSearchForward,
                     IsRepeatAllowed: false
                 )
                 .WithNoHint()
@@ -197,7 +197,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
             using (var TriggerAdder = NewTriggerAdder("Search Back")
                 .ForAction(
-                    TUserActions.Reports_Search_Back,
+                    TUserActions.UAReportsScreenSearchBackward,
                     IsRepeatAllowed: false
                 )
                 .WithNoHint()
@@ -223,7 +223,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
             using (var TriggerAdder = NewTriggerAdder("Search")
                 .ForAction(
-                    TUserActions.Reports_Search,
+                    TUserActions.UAReportsScreenStartSearch,
                     IsRepeatAllowed: false)
                 .ForControl(x => x.SearchPane)
                 .Build()
@@ -238,7 +238,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterStopSearchTrigger()
         {
             using (var TriggerAdder = NewTriggerAdder("Stop search")
-                .ForAction(TUserActions.Reports_Stop_Search, IsRepeatAllowed: false)
+                .ForAction(TUserActions.UAReportsScreenStopSearch, IsRepeatAllowed: false)
                 .WithNoHint()
                 .Build()
             )
@@ -261,7 +261,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var TriggerAdder = NewTriggerAdder("Refresh")
                 .ForAction(
-                    TUserActions.Reports_Refresh,
+                    TUserActions.UAReportsScreenRefresh,
                     IsRepeatAllowed: false
                 )
                 .WithNoHint()
@@ -276,7 +276,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             using (var TriggerAdder = NewTriggerAdder("Print")
                 .ForAction(
-                    TUserActions.Reports_Print,
+                    TUserActions.UAReportsScreenPrint,
                     IsRepeatAllowed: false
                 )
                 .WithNoHint()

@@ -46,7 +46,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                      (TriggerAdder<GoodsReturnWithoutChequeView, GoodsReturnWithoutChequeViewModel,
                         TUserActions> a =
                            NewTriggerAdder("GoodsReturnWithoutChequeRemoveGoods").ForAction(
-                              TUserActions.GoodsReturnWithoutCheque_RemoveGoods).ForControl(x => x.RemoveGoodsButton).Build())
+                              TUserActions.UASystemRemoveItem).ForControl(x => x.RemoveGoodsButton).Build())
                      {
                         a.DoCommand(x => x.RemoveGoods);
                      }
@@ -57,7 +57,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                   using
                      (TriggerAdder<GoodsReturnWithoutChequeView, GoodsReturnWithoutChequeViewModel, TUserActions> a =
                         NewTriggerAdder("GoodsReturnWithoutChequeAddGoods").ForAction(
-                           TUserActions.GoodsReturnWithoutCheque_AddGoods).ForControl(x => x.AddGoods).Build())
+                           TUserActions.UASystemAddItem).ForControl(x => x.AddGoods).Build())
                      {
                         a.DoCommand(x => x.AddGoods);
                      }

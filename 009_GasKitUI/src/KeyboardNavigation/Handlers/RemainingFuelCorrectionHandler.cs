@@ -31,7 +31,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		{
 			using (TriggerAdder<RemainingFuelCorrectionPopupControl, RemainingFuelCorrectionViewModel, TUserActions> binding =
 				this.NewTriggerAdder("RemainingFuelCorrectionViaJournal")
-					.ForAction(TUserActions.AdjustByJournal)
+					.ForAction(TUserActions.UARemainingFuelScreenCorrectionViaJournal)
 					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustByJournal).ToString())
 					.IsPersistent()
 					.Build())
@@ -45,7 +45,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		{
 			using (TriggerAdder<RemainingFuelCorrectionPopupControl, RemainingFuelCorrectionViewModel, TUserActions> binding =
 				this.NewTriggerAdder("RemainingFuelCorrectionWithLevel")
-					.ForAction(TUserActions.AdjustByLevelMeters)
+					.ForAction(TUserActions.UARemainingFuelScreenCorrectionWithLevel)
 					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustByLevelMeter).ToString())
 					.IsPersistent()
 					.Build())
@@ -59,7 +59,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		{
 			using (TriggerAdder<RemainingFuelCorrectionPopupControl, RemainingFuelCorrectionViewModel, TUserActions> binding =
 				this.NewTriggerAdder("RemainingFuelCorrectionTankViaJournal")
-					.ForAction(TUserActions.AdjustFuelTankByJournal)
+					.ForAction(TUserActions.UARemainingFuelScreenCorrectionTankViaJournal)
 					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustFuelTankByJournal).ToString())
 					.IsPersistent()
 					.Build())
@@ -73,7 +73,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 		{
 			using (TriggerAdder<RemainingFuelCorrectionPopupControl, RemainingFuelCorrectionViewModel, TUserActions> binding =
 				this.NewTriggerAdder("RemainingFuelCorrectionTankWithLevel")
-					.ForAction(TUserActions.AdjustFuelTankByLevelMeters)
+					.ForAction(TUserActions.UARemainingFuelScreenCorrectionTankWithLevel)
 					.ForControl(((int)RemainingFuelCorrectionCommandName.AdjustFuelTankByLevelMeter)
 						.ToString())
 					.IsPersistent()

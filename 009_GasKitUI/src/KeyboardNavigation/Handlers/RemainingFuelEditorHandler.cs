@@ -109,7 +109,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterApplyChangesTrigger()
         {
             using (var trigger = NewTriggerAdder("ApplyChanges")
-            .ForAction(TUserActions.GasKitRemainingFuelSaveChanges)
+            .ForAction(TUserActions.UAGlobalSaveApply)
             .ForControl(x => x.ApplyChanges)
             .Build())
             {
@@ -120,7 +120,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterCancelChangesTrigger()
         {
             using (var trigger = NewTriggerAdder("CancelChanges")
-            .ForAction(TUserActions.GasKitRemainingFuelCancelChanges)
+            .ForAction(TUserActions.UAGlobalResetInput)
             .ForControl(x => x.CancelChanges)
             .Build())
             {
@@ -131,7 +131,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterCorrectionTrigger()
         {
             using (var trigger = NewTriggerAdder("RemainingFuelCorrection")
-                       .ForAction(TUserActions.GasKitRemainingFuelOpenCorrection)
+                       .ForAction(TUserActions.UARemainingFuelScreenCorrection)
                        .ForControl(x => x.btnCorrection).Build())
             {
                 trigger.DoCommand(x => x.OpenCorrection);
@@ -141,7 +141,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterJournalCorrectionTrigger()
         {
             using (var trigger = NewTriggerAdder("RemainingFuelCorrectionViaJournal")
-                       .ForAction(TUserActions.GasKitRemainingFuelOpenCorrectionViaJournal)
+                       .ForAction(TUserActions.UARemainingFuelScreenCorrectionViaJournal)
                        .WithNoHint()
                        .Build())
             {
@@ -152,7 +152,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterCorrectionWithLevelTrigger()
         {
             using (var trigger = NewTriggerAdder("RemainingFuelCorrectionWithLevel")
-                       .ForAction(TUserActions.GasKitRemainingFuelOpenCorrectionViaLevel)
+                       .ForAction(TUserActions.UARemainingFuelScreenCorrectionWithLevel)
                        .WithNoHint()
                        .Build())
             {
@@ -163,7 +163,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterFuelTankJournalCorrectionTrigger()
         {
             using (var trigger = NewTriggerAdder("RemainingFuelCorrectionTankViaJournal")
-                       .ForAction(TUserActions.GasKitRemainingFuelFuelTankOpenCorrectionViaJournal)
+                       .ForAction(TUserActions.UARemainingFuelScreenCorrectionTankViaJournal)
                        .WithNoHint()
                        .Build())
             {
@@ -174,7 +174,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterFuelTankCorrectionWithLevelTrigger()
         {
             using (var trigger = NewTriggerAdder("RemainingFuelCorrectionTankWithLevel")
-                       .ForAction(TUserActions.GasKitRemainingFuelFuelTankOpenCorrectionViaLevel)
+                       .ForAction(TUserActions.UARemainingFuelScreenCorrectionTankWithLevel)
                        .WithNoHint()
                        .Build())
             {

@@ -55,7 +55,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterStartEditingTrigger()
         {
             using (var adder = NewTriggerAdder("ContinueEditing")
-                        .ForAction(TUserActions.FRemainingFuel)
+                        .ForAction(TUserActions.UACommonStartResumeEditing)
                         .ForControl(x => x.continueEditingBtn)
                         .Build())
             {
@@ -64,7 +64,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             }
 
             using (var adder = NewTriggerAdder("StartEditing")
-                        .ForAction(TUserActions.FRemainingFuel)
+                        .ForAction(TUserActions.UACommonStartResumeEditing)
                         .ForControl(x => x.startEditingBtn)
                         .Build())
             {
@@ -77,7 +77,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterFuelIncomeTrigger()
         {
             using (var adder = NewTriggerAdder("RemainingFuelIncome")
-                        .ForAction(TUserActions.VLineLocked)
+                        .ForAction(TUserActions.UARemainingFuelScreenIncome)
                         .ForControl(x => x.AddFuelIncome)
                         .Build())
             {

@@ -32,14 +32,14 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             get
             {
-                return TUserActions.FGasKitReportForward;
+                return TUserActions.UAReportsScreenToggleMisc;
             }
         }
 
         private void RegisterSearchTrigger()
         {
             using (var adder = NewTriggerAdder("Search")
-                        .ForAction(TUserActions.FGasKitReportSearch)
+                        .ForAction(TUserActions.UAReportsScreenStartSearch)
                         .ForControl(ReportAdditionalCommandName.Search.ToString())
                         .IsDynamic()
                         .Build())
@@ -51,7 +51,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterRefreshReportTrigger()
         {
             using (var adder = NewTriggerAdder("Refresh")
-                        .ForAction(TUserActions.FGasKitReportRefresh)
+                        .ForAction(TUserActions.UAReportsScreenRefresh)
                         .ForControl(ReportAdditionalCommandName.Reload.ToString())
                         .IsDynamic()
                         .Build())
@@ -63,7 +63,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterPrintTrigger()
         {
             using (var adder = NewTriggerAdder("Print")
-                        .ForAction(TUserActions.FGasKitReportPrint)
+                        .ForAction(TUserActions.UAReportsScreenPrint)
                         .ForControl(ReportAdditionalCommandName.Print.ToString())
                         .IsDynamic()
                         .Build())

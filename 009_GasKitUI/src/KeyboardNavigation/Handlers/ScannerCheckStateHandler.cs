@@ -29,7 +29,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterRedoTrigger()
         {
             using (var adder = NewTriggerAdder("Redo")
-                        .ForAction(TUserActions.FSTNotify_FiscalTransactionError_Timeout)
+                        .ForAction(TUserActions.UAConfiguratorRedo)
                         .WithNoHint()
                         .Build())
             {
@@ -40,7 +40,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterUndoTrigger()
         {
             using (var adder = NewTriggerAdder("Undo")
-                        .ForAction(TUserActions.FSTNotify_FiscalTransactionError_Cancel)
+                        .ForAction(TUserActions.UAConfiguratorUndo)
                         .WithNoHint()
                         .Build())
             {

@@ -45,7 +45,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterCloseTerminalsShiftTrigger()
         {
             using (var Trigger = NewTriggerAdder("CloseTerminalsShift")
-                .ForAction(TUserActions.CashierCloseTerminal)
+                .ForAction(TUserActions.UAShiftScreenCloseTerminalsShift)
                 .ForControl(x => x.StopServiceOnGkTerminals)
                 .Build())
             {
@@ -59,7 +59,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterCloseShiftTrigger()
         {
             using (var Trigger = NewTriggerAdder("CloseShift")
-                .ForAction(TUserActions.CashierCloseShift)
+                .ForAction(TUserActions.UAShiftScreenCloseShift)
                 .ForControl(x => x.Close)
                 .Build())
             {
@@ -73,7 +73,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterOpenShiftTrigger()
         {
             using (var Trigger = NewTriggerAdder("OpenShift")
-                .ForAction(TUserActions.CashierOpenShift)
+                .ForAction(TUserActions.UAShiftScreenOpenShift)
                 .ForControl(x => x.Open)
                 .Build())
             {

@@ -37,7 +37,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterRedoTrigger()
         {
             using (
-                var TriggerAdder = NewTriggerAdder("Redo").ForAction(TUserActions.Redo, false).WithNoHint().Build())
+                var TriggerAdder = NewTriggerAdder("Redo").ForAction(TUserActions.UAConfiguratorRedo, false).WithNoHint().Build())
             {
                 TriggerAdder.DoIgnore();
             }
@@ -46,7 +46,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         private void RegisterUndoTrigger()
         {
             using (
-                var TriggerAdder = NewTriggerAdder("Undo").ForAction(TUserActions.Undo, false).WithNoHint().Build())
+                var TriggerAdder = NewTriggerAdder("Undo").ForAction(TUserActions.UAConfiguratorUndo, false).WithNoHint().Build())
             {
                 TriggerAdder.DoIgnore();
             }

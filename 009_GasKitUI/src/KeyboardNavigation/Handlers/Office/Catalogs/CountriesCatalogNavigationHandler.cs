@@ -54,7 +54,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
     private void RegisterApplyDocumentTrigger()
     {
       using (var trigger = NewTriggerAdder("ApplyDocument")
-        .ForAction(TUserActions.ApplyDocument)
+        .ForAction(TUserActions.UAGlobalSaveApply)
       .ForControl(x => x.ApplyDocument)
       .Build())
       {
@@ -65,7 +65,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
     private void RegisterCancelDocumentTrigger()
     {
       using (var trigger = NewTriggerAdder("CancelDocument")
-        .ForAction(TUserActions.CancelDocument)
+        .ForAction(TUserActions.UAGlobalResetInput)
         .ForControl(x => x.CancelDocument)
       .Build())
       {
@@ -76,7 +76,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
     private void RegisterAddItemTrigger()
     {
       using (var trigger = NewTriggerAdder("AddItem")
-        .ForAction(TUserActions.AddItem)
+        .ForAction(TUserActions.UASystemAddItem)
         .ForControl(x => x.AddItem)
       .Build())
       {
@@ -87,7 +87,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
     private void RegisterRemoveItemTrigger()
     {
       using (var trigger = NewTriggerAdder("RemoveItem")
-          .ForAction(TUserActions.RemoveItem)
+          .ForAction(TUserActions.UASystemRemoveItem)
           .ForControl(x => x.RemoveItem)
        .Build())
       {

@@ -95,7 +95,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
 		private void RegisterApplyDocumentTrigger()
 		{
 			using (var builder = NewTriggerAdder("DepartmentsCatalogApplyDocument")
-				.ForAction(TUserActions.AC_DEPARTMENTS_CATALOG_APPLY_DOCUMENT)
+				.ForAction(TUserActions.UAGlobalSaveApply)
 				.ForControl(m => m.ApplyDocument)
 				.IsPersistent()
 				.Build())
@@ -113,7 +113,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
 		private void RegisterCancelDocumentTrigger()
 		{
 			using (var builder = NewTriggerAdder("DepartmentsCatalogCancelDocument")
-				.ForAction(TUserActions.AC_DEPARTMENTS_CATALOG_CANCEL_DOCUMENT)
+				.ForAction(TUserActions.UAGlobalResetInput)
 				.ForControl(m => m.CancelDocument)
 				.IsPersistent()
 				.Build())
@@ -131,7 +131,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
 		private void RegisterAddItemTrigger()
 		{
 			using (var builder = NewTriggerAdder("AddItem")
-				.ForAction(TUserActions.AC_DEPARTMENTS_CATALOG_ADD_ITEM)
+				.ForAction(TUserActions.UASystemAddItem)
 				.ForControl(m => m.AddItem)
 				.Build())
 			{
@@ -148,7 +148,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
 		private void RegisterRemoveItemTrigger()
 		{
 			using (var builder = NewTriggerAdder("RemoveItem")
-				.ForAction(TUserActions.AC_DEPARTMENTS_CATALOG_REMOVE_ITEM)
+				.ForAction(TUserActions.UASystemRemoveItem)
 				.ForControl(m => m.RemoveItem)
 				.Build())
 			{

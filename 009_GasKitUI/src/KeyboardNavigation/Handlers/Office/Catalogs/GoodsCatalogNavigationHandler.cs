@@ -30,7 +30,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterAddItemTrigger()
         {
             using (var trigger = NewTriggerAdder("AddItem")
-                .ForAction(TUserActions.OperationNewPos)
+                .ForAction(TUserActions.UASystemAddItem)
                 .ForControl(x => x.AddItem)
                 .Build())
             {
@@ -41,7 +41,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterRemoveItemTrigger()
         {
             using (var trigger = NewTriggerAdder("RemoveItem")
-                .ForAction(TUserActions.OperationEditPos)
+                .ForAction(TUserActions.UASystemRemoveItem)
                 .ForControl(x => x.RemoveItem)
                 .Build())
             {
@@ -78,7 +78,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterApplyDocumentTrigger()
         {
             using (var trigger = NewTriggerAdder("GoodsCatalogApplyDocument")
-                .ForAction(TUserActions.OperationApply)
+                .ForAction(TUserActions.UAGlobalSaveApply)
                 .ForControl(x => x.ApplyDocument)
                 .IsPersistent()
                 .Build())
@@ -90,7 +90,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterCancelDocumentTrigger()
         {
             using (var trigger = NewTriggerAdder("GoodsCatalogCancelDocument")
-                .ForAction(TUserActions.OperationCloseWithoutApply)
+                .ForAction(TUserActions.UAGlobalResetInput)
                 .ForControl(x => x.CancelDocument)
                 .IsPersistent()
                 .Build())

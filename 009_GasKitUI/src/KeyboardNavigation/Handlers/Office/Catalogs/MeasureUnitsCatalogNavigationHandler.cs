@@ -30,7 +30,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterAddItemTrigger()
         {
             using (var adder = base.NewTriggerAdder("AddItem")
-                .ForAction(TUserActions.MeasureUnitsCatalogItemsDataGrid_AddNew)
+                .ForAction(TUserActions.UASystemAddItem)
                 .ForControl((x => x.AddItem))
                 .Build())
             {
@@ -41,7 +41,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterRemoveItemTrigger()
         {
             using (var adder = base.NewTriggerAdder("RemoveItem")
-                .ForAction(TUserActions.MeasureUnitsCatalogItemsDataGrid_Remove)
+                .ForAction(TUserActions.UASystemRemoveItem)
                 .ForControl((x => x.RemoveItem))
                 .Build())
             {
@@ -76,7 +76,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterApplyDocumentTrigger()
         {
             using (var adder = base.NewTriggerAdder("MeasureUnitsCatalogApplyDocument")
-                .ForAction(TUserActions.MeasureUnitsCatalog_Apply)
+                .ForAction(TUserActions.UAGlobalSaveApply)
                 .ForControl((x => x.ApplyDocument))
                 .IsPersistent()
                 .Build())
@@ -89,7 +89,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterCancelDocumentTrigger()
         {
             using (var adder = base.NewTriggerAdder("MeasureUnitsCatalogCancelDocument")
-                .ForAction(TUserActions.MeasureUnitsCatalog_Cancel)
+                .ForAction(TUserActions.UAGlobalResetInput)
                 .ForControl((x => x.CancelDocument))
                 .IsPersistent()
                 .Build())

@@ -29,7 +29,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterAddItemTrigger()
         {
             using (var trigger = NewTriggerAdder(nameof(StoresCatalogView.AddItem))
-                .ForAction(TUserActions.AddItem)
+                .ForAction(TUserActions.UASystemAddItem)
                 .ForControl(x => x.AddItem)
                 .Build())
             {
@@ -40,7 +40,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterRemoveItemTrigger()
         {
             using (var trigger = NewTriggerAdder(nameof(StoresCatalogView.RemoveItem))
-                .ForAction(TUserActions.RemoveItem)
+                .ForAction(TUserActions.UASystemRemoveItem)
                 .ForControl(x => x.RemoveItem)
                 .Build())
             {
@@ -77,7 +77,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterApplyDocumentTrigger()
         {
             using (var trigger = NewTriggerAdder("StoresCatalogApplyDocument")
-                .ForAction(TUserActions.ApplyDocument)
+                .ForAction(TUserActions.UAGlobalSaveApply)
                 .ForControl(x => x.ApplyDocument)
                 .IsPersistent()
                 .Build())
@@ -89,7 +89,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterCancelDocumentTrigger()
         {
             using (var trigger = NewTriggerAdder("StoresCatalogCancelDocument")
-                .ForAction(TUserActions.CancelDocument)
+                .ForAction(TUserActions.UAGlobalResetInput)
                 .ForControl(x => x.CancelDocument)
                 .IsPersistent()
                 .Build())

@@ -34,7 +34,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterAddItemTrigger()
         {
             using (var builder = NewTriggerAdder("AddItem")
-                .ForAction(TUserActions.UserAddNewItem, false)
+                .ForAction(TUserActions.UASystemAddItem, false)
                 .ForControl(x => x.AddItem).Build())
             {
                 builder.DoCommand(x => x.AddItem);
@@ -44,7 +44,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterRemoveItemTrigger()
         {
             using (var builder = NewTriggerAdder("RemoveItem")
-                .ForAction(TUserActions.UserRemoveItem, false)
+                .ForAction(TUserActions.UASystemRemoveItem, false)
                 .ForControl(x => x.RemoveItem).Build())
             {
                 builder.DoCommand(x => x.RemoveItem);
@@ -77,7 +77,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterApplyDocumentTrigger()
         {
             using (var builder = NewTriggerAdder("SuppliersCatalogApplyDocument")
-                .ForAction(TUserActions.UserApplyDocument, false)
+                .ForAction(TUserActions.UAGlobalSaveApply, false)
                 .ForControl(x => x.ApplyDocument)
                 .IsPersistent().Build())
             {
@@ -88,7 +88,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterCancelDocumentTrigger()
         {
             using (var builder = NewTriggerAdder("SuppliersCatalogCancelDocument")
-                .ForAction(TUserActions.UserCancelDocument, false)
+                .ForAction(TUserActions.UAGlobalResetInput, false)
                 .ForControl(x => x.CancelDocument)
                 .IsPersistent().Build())
             {

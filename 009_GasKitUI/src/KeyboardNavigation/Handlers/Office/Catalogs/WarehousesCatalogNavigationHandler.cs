@@ -25,7 +25,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterAddItemTrigger()
         {
             var _this = NewTriggerAdder("AddItem")
-                .ForAction(TUserActions.List_Item_Add, false)
+                .ForAction(TUserActions.UASystemAddItem, false)
                 .ForControl(x => x.AddItem)
                 .Build();
 
@@ -35,7 +35,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterRemoveItemTrigger()
         {
             var _this = NewTriggerAdder("RemoveItem")
-                .ForAction(TUserActions.List_Item_Remove, false)
+                .ForAction(TUserActions.UASystemRemoveItem, false)
                 .ForControl(x => x.RemoveItem)
                 .Build();
 
@@ -71,7 +71,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterApplyDocumentTrigger()
         {
             var _this = NewTriggerAdder("WarehousesCatalogApplyDocument")
-                .ForAction(TUserActions.Buttons_ApplyDocument, false)
+                .ForAction(TUserActions.UAGlobalSaveApply, false)
                 .ForControl(x => x.ApplyDocument)
                 .IsPersistent()
                 .Build();
@@ -82,7 +82,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Catalogs
         private void RegisterCancelDocumentTrigger()
         {
             var _this = NewTriggerAdder("WarehousesCatalogCancelDocument")
-                .ForAction(TUserActions.Buttons_CancelDocument, false)
+                .ForAction(TUserActions.UAGlobalResetInput, false)
                 .ForControl(x => x.CancelDocument)
                 .IsPersistent()
                 .Build();

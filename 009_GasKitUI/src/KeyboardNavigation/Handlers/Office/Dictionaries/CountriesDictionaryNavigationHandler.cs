@@ -59,7 +59,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
                      (TriggerAdder<CountriesDictionaryView, CountryListViewModel,
                         TUserActions> a =
                            NewTriggerAdder("ContinueEditing").ForAction(
-                              TUserActions.Pos_Dictionaries_Countries_StartEditing).ForControl(
+                              TUserActions.UACommonStartResumeEditing).ForControl(
                                  x => x.continueEditingBtn)
                               .Build())
                      {
@@ -70,7 +70,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
                      (TriggerAdder<CountriesDictionaryView, CountryListViewModel,
                         TUserActions> a =
                            NewTriggerAdder("StartEditing").ForAction(
-                              TUserActions.Pos_Dictionaries_Countries_StartEditing).ForControl(
+                              TUserActions.UACommonStartResumeEditing).ForControl(
                                  x => x.startEditingBtn)
                               .Build())
                      {

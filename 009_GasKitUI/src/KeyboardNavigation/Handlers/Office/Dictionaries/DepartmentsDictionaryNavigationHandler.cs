@@ -52,7 +52,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 		{
 			using (TriggerAdder<Views.Pos.Office.Dictionaries.Departments.DepartmentsDictionaryView, DepartmentListViewModel, TUserActions> continueEditingTrigger =
 				NewTriggerAdder("ContinueEditing")
-					.ForAction(TUserActions.EditingDocument, IsRepeatAllowed: false)
+					.ForAction(TUserActions.UACommonStartResumeEditing, IsRepeatAllowed: false)
 					.ForControl(x => x.continueEditingBtn)
 					.Build())
 			{
@@ -61,7 +61,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 
 			using TriggerAdder<Views.Pos.Office.Dictionaries.Departments.DepartmentsDictionaryView, DepartmentListViewModel, TUserActions> startEditingTrigger =
 				NewTriggerAdder("StartEditing")
-					.ForAction(TUserActions.EditingDocument, IsRepeatAllowed: false)
+					.ForAction(TUserActions.UACommonStartResumeEditing, IsRepeatAllowed: false)
 					.ForControl(x => x.startEditingBtn)
 					.Build();
 			startEditingTrigger.DoCommand(x => x.OpenCatalogDocument);

@@ -52,7 +52,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 		{
 			using (TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> continueEditingTrigger =
 				NewTriggerAdder("ContinueEditing")
-					.ForAction(TUserActions.EditingDocument, IsRepeatAllowed: false)
+					.ForAction(TUserActions.UACommonStartResumeEditing, IsRepeatAllowed: false)
 					.ForControl(x => x.continueEditingBtn)
 					.Build())
 			{
@@ -61,7 +61,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 
 			using TriggerAdder<Views.Pos.Office.Dictionaries.Goods.GoodsDictionaryView, GoodsListViewModel, TUserActions> startEditingTrigger =
 				NewTriggerAdder("StartEditing")
-					.ForAction(TUserActions.EditingDocument, IsRepeatAllowed: false)
+					.ForAction(TUserActions.UACommonStartResumeEditing, IsRepeatAllowed: false)
 					.ForControl(x => x.startEditingBtn)
 					.Build();
 			startEditingTrigger.DoCommand(x => x.OpenCatalogDocument);

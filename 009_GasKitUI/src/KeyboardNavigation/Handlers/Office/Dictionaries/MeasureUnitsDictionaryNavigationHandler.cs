@@ -49,7 +49,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 		private void RegisterStartEditingTrigger() {
             using (
                 var trigger = NewTriggerAdder("ContinueEditing")
-                .ForAction(TUserActions.DictOrDocs)
+                .ForAction(TUserActions.UACommonStartResumeEditing)
 				.ForControl(x => x.continueEditingBtn)
 				.Build()
 			) {
@@ -57,7 +57,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 			}
             using (
                 var trigger = NewTriggerAdder("StartEditing")
-				.ForAction(TUserActions.DictOrDocs)
+				.ForAction(TUserActions.UACommonStartResumeEditing)
 				.ForControl(x => x.startEditingBtn)
 				.Build()
 			) {

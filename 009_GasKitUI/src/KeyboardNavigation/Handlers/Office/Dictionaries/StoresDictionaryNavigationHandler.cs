@@ -48,7 +48,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
         private void RegisterStartEditingTrigger() {
             using (
                 var trigger = NewTriggerAdder("ContinueEditing")
-                .ForAction(TUserActions.DictOrDocs)
+                .ForAction(TUserActions.UACommonStartResumeEditing)
                 .ForControl(x => x.continueEditingBtn)
                 .Build()
             ) {
@@ -56,7 +56,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
             }
             using (
                 var trigger = NewTriggerAdder("StartEditing")
-                .ForAction(TUserActions.DictOrDocs)
+                .ForAction(TUserActions.UACommonStartResumeEditing)
                 .ForControl(x => x.startEditingBtn)
                 .Build()
             ) {

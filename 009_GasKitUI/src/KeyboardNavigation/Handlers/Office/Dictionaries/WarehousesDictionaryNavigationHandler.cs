@@ -41,10 +41,10 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Dictionaries
 
 		private void RegisterStartEditingTrigger()
 		{ 
-			using (var trigger = NewTriggerAdder("ContinueEditing").ForAction(TUserActions.enterKey).ForControl(x => x.continueEditingBtn).Build())
+			using (var trigger = NewTriggerAdder("ContinueEditing").ForAction(TUserActions.UACommonStartResumeEditing).ForControl(x => x.continueEditingBtn).Build())
 					trigger.DoCommand(x=>x.OpenEditingDocument);
 
- 			using(var trigger = NewTriggerAdder("StartEditing").ForAction(TUserActions.enterKey).ForControl(x => x.startEditingBtn).Build())
+ 			using(var trigger = NewTriggerAdder("StartEditing").ForAction(TUserActions.UACommonStartResumeEditing).ForControl(x => x.startEditingBtn).Build())
 					trigger.DoCommand(x=>x.OpenCatalogDocument);
 		}
 	}

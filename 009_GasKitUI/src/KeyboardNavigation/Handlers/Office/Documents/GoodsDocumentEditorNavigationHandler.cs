@@ -57,12 +57,12 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
     }
 
     /// <summary>
-    /// Регистрирует триггер для клавиши печати документа (<see cref="TUserActions.PrintDocument"/>).
+    /// Регистрирует триггер для клавиши печати документа (<see cref="TUserActions.UAGlobalPrint"/>).
     /// </summary>
     private void RegisterPrintDocumentTrigger()
     {
       using (var triggerAdder = NewTriggerAdder("PrintDocument")
-        .ForAction(TUserActions.PrintDocument)
+        .ForAction(TUserActions.UAGlobalPrint)
         .ForControl("TogglePopupButton")
         .IsPersistent()
         .Build())

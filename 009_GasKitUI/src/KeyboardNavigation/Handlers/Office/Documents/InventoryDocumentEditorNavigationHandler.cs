@@ -46,17 +46,17 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents {
 		}
 
 		private void RegisterApplyDocumentTrigger() {
-			using(var Trigger = NewTriggerAdder("GoodsCatalogApplyDocument").ForAction(TUserActions.GoodsCatalogApplyDocument, false).ForControl(x => x.ApplyDocument).IsPersistent().Build()) {
+			using(var Trigger = NewTriggerAdder("GoodsCatalogApplyDocument").ForAction(TUserActions.UAGlobalSaveApply, false).ForControl(x => x.ApplyDocument).IsPersistent().Build()) {
 				Trigger.DoCommand(x => x.ApplyDocument);
 			}
 		}
 		private void RegisterCancelDocumentTrigger() {
-			using(var Trigger = NewTriggerAdder("GoodsCatalogCancelDocument").ForAction(TUserActions.GoodsCatalogCancelDocument, false).ForControl(x => x.CancelDocument).IsPersistent().Build()) {
+			using(var Trigger = NewTriggerAdder("GoodsCatalogCancelDocument").ForAction(TUserActions.UAGlobalResetInput, false).ForControl(x => x.CancelDocument).IsPersistent().Build()) {
 				Trigger.DoCommand(x => x.DiscardDocument);
 			}
 		}
 		private void RegisterRemoveItemTrigger() {
-			using(var Trigger = NewTriggerAdder("RemoveItem").ForAction(TUserActions.RemoveItemFromList, false).ForControl(x => x.RemoveItem).Build()) {
+			using(var Trigger = NewTriggerAdder("RemoveItem").ForAction(TUserActions.UASystemRemoveItem, false).ForControl(x => x.RemoveItem).Build()) {
 				Trigger.DoCommand(x => x.RemoveItem);
 			}
 		}

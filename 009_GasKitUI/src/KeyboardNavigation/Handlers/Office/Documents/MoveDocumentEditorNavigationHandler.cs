@@ -113,7 +113,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         {
             using (TriggerAdder<MoveDocumentView, MoveGoodDocumentEditorScreenViewModel, TUserActions> trigger =
                 NewTriggerAdder("GoodsCatalogApplyDocument")
-                .ForAction(TUserActions.GoodsCatalogApplyDocument, false)
+                .ForAction(TUserActions.UAGlobalSaveApply, false)
                 .ForControl(x => x.ApplyDocument)
                 .IsPersistent()
                 .Build())
@@ -129,7 +129,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         {
             using (TriggerAdder<MoveDocumentView, MoveGoodDocumentEditorScreenViewModel, TUserActions> trigger =
                 NewTriggerAdder("GoodsCatalogCancelDocument")
-                .ForAction(TUserActions.GoodsCatalogCancelDocument, false)
+                .ForAction(TUserActions.UAGlobalResetInput, false)
                 .ForControl(x => x.CancelDocument)
                 .IsPersistent()
                 .Build())
@@ -145,7 +145,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         {
             using (TriggerAdder<MoveDocumentView, MoveGoodDocumentEditorScreenViewModel, TUserActions> trigger =
                 NewTriggerAdder("RemoveItem")
-                .ForAction(TUserActions.DeleteItem, false)
+                .ForAction(TUserActions.UASystemRemoveItem, false)
                 .ForControl(x => x.RemoveItem)
                 .Build())
             {

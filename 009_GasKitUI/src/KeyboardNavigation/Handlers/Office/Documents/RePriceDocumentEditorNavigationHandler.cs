@@ -74,7 +74,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
     void RegisterApplyDocumentTrigger()
     {
       using (var a = NewTriggerAdder("GoodsCatalogApplyDocument")
-                     .ForAction(TUserActions.GoodsCatalogApplyDocument)
+                     .ForAction(TUserActions.UAGlobalSaveApply)
                      .ForControl(x => x.ApplyDocument)
                      .IsPersistent()
                      .Build())
@@ -86,7 +86,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
     void RegisterCancelDocumentTrigger()
     {
       using (var a = NewTriggerAdder("GoodsCatalogCancelDocument")
-                     .ForAction(TUserActions.GoodsCatalogCancelDocument)
+                     .ForAction(TUserActions.UAGlobalResetInput)
                      .ForControl(x => x.CancelDocument)
                      .IsPersistent()
                      .Build())
@@ -98,7 +98,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
     void RegisterRemoveItemTrigger()
     {
       using (var a = NewTriggerAdder("RemoveItem")
-                     .ForAction(TUserActions.GoodsCatalogRemoveItem)
+                     .ForAction(TUserActions.UASystemRemoveItem)
                      .ForControl(x => x.RemoveItem)
                      .Build())
       {

@@ -69,7 +69,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         private void RegisterApplyDocumentTrigger()
         {
             using (var adder = NewTriggerAdder("GoodsCatalogApplyDocument")
-                .ForAction(TUserActions.ApplyDocument)
+                .ForAction(TUserActions.UAGlobalSaveApply)
                 .ForControl(x => x.ApplyDocument)
                 .IsPersistent()
                 .Build())
@@ -81,7 +81,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         private void RegisterCancelDocumentTrigger()
         {
             using (var adder = NewTriggerAdder("GoodsCatalogCancelDocument")
-                .ForAction(TUserActions.CancelDocument)
+                .ForAction(TUserActions.UAGlobalResetInput)
                 .ForControl(x => x.CancelDocument)
                 .IsPersistent()
                 .Build())
@@ -93,7 +93,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         private void RegisterRemoveItemTrigger()
         {
             using (var adder = NewTriggerAdder("RemoveItem")
-                .ForAction(TUserActions.DocumentRemoveItem)
+                .ForAction(TUserActions.UASystemRemoveItem)
                 .ForControl(x => x.RemoveItem)
                 .Build())
             {

@@ -66,7 +66,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         void RegisterApplyDocumentTrigger()
         {
             using (var trigger = NewTriggerAdder("GoodsCatalogApplyDocument")
-                .ForAction(TUserActions.GoodsCatalogApplyDocument, false)
+                .ForAction(TUserActions.UAGlobalSaveApply, false)
                 .ForControl(x => x.ApplyDocument)
                 .IsPersistent()
                 .Build())
@@ -78,7 +78,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         void RegisterCancelDocumentTrigger()
         {
             using (var trigger = NewTriggerAdder("GoodsCatalogCancelDocument")
-                .ForAction(TUserActions.GoodsCatalogCancelDocument, false)
+                .ForAction(TUserActions.UAGlobalResetInput, false)
                 .ForControl(x => x.CancelDocument)
                 .IsPersistent()
                 .Build())
@@ -90,7 +90,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         void RegisterRemoveItemTrigger()
         {
             using (var trigger = NewTriggerAdder("RemoveItem")
-                .ForAction(TUserActions.GoodsCatalogRemoveDocumentItem, false)
+                .ForAction(TUserActions.UASystemRemoveItem, false)
                 .ForControl(x => x.RemoveItem)
                 .Build())
             {

@@ -61,7 +61,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         private void RegisterApplyDocumentTrigger()
         {
             using (var trigger = NewTriggerAdder("GoodsCatalogApplyDocument")
-                       .ForAction(TUserActions.ActivateDocumentApply)
+                       .ForAction(TUserActions.UAGlobalSaveApply)
                        .ForControl(x => x.ApplyDocument)
                        .IsPersistent()
                        .Build())
@@ -73,7 +73,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         private void RegisterCancelDocumentTrigger()
         {
             using (var trigger = NewTriggerAdder("GoodsCatalogCancelDocument")
-                       .ForAction(TUserActions.ActivateDocumentCancel)
+                       .ForAction(TUserActions.UAGlobalResetInput)
                        .ForControl(x => x.CancelDocument)
                        .IsPersistent()
                        .Build())
@@ -85,7 +85,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
         private void RegisterRemoveItemTrigger()
         {
             using (var trigger = NewTriggerAdder("RemoveItem")
-                       .ForAction(TUserActions.ActivateDocumentRemoveItem)
+                       .ForAction(TUserActions.UASystemRemoveItem)
                        .ForControl(x => x.RemoveItem)
                        .Build())
             {
