@@ -188,7 +188,7 @@ namespace VelveTo.Configurator
       UAGoodsReturnScreen_End = 12002,
       UAEndOfEverythingAsWeKnowIt = 12003,
 
-      // Names the hot-key handlers use
+      // Names with no host code: the hot-key editor's and device-key names, and handler actions with no UA* counterpart
       AboutGcConfiguration = 13000,
       AboutUtmProtecting,
       ButtonGreeenUp,
