@@ -5,7 +5,7 @@
  * ending in a number carry that number as their value. Spellings of one code share its value (OK,
  * ResOk, ... are Ok; SUCCESS, Succeeded, ... are Success). A name that a screen passes to SetCanOpen
  * or a command returns as its "allowed" answer is good whatever it sounds like (WaitForInit,
- * MessageIsNull, False, ...).
+ * MessageIsNull, False, ...); Unavailable, which HelpScreen passes, stays a refusal.
  */
 namespace CoreCli
 {
@@ -447,7 +447,7 @@ namespace CoreCli
         FuelPurchaseNotFound = -384,
         GkVM_InvalidArguments = -385,
         InactiveBasket = -386,
-        Unavailable = 62,
+        Unavailable = -387,
         OperationNotSuccessfull = -388,
         GoodsReturn_WithoutChequeDate = -389,
         GoodsReturn_InactiveBasket = -390,
