@@ -349,6 +349,12 @@ unsafe internal partial class Module1
     internal static extern char* ConfigWorkPlaceGetReturnFindChequeScreenHint(Selsavio.Cfg.CConfigWorkPlace* Config);
     [DllImport("LibCliChief.dll", EntryPoint = "ConfigWorkPlaceGetXmlExportPath", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern char* ConfigWorkPlaceGetXmlExportPath(Selsavio.Cfg.CConfigWorkPlace* Config);
+    // Allocates and constructs the list (released by DeleteModulesStateList with delete)
+    [DllImport("LibCliChief.dll", EntryPoint = "NewModulesStateList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern CGkModulesStateList* NewModulesStateList();
+    // copy the manager's current state into the container its getters read (BeginUpdate)
+    [DllImport("LibCliChief.dll", EntryPoint = "ModulesAgentGetModulesStateList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ModulesAgentGetModulesStateList(IAgentGkModules* Agent, CGkModulesStateList* List);
     [DllImport("LibCliChief.dll", EntryPoint = "ModulesStateListGetCount", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern uint ModulesStateListGetCount(CGkModulesStateList* List);
     [DllImport("LibCliChief.dll", EntryPoint = "ModulesStateListGetModuleIdByIndex", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -437,6 +437,9 @@ unsafe internal partial class Module1
     internal static extern int DBaseDocUnitsSetName(Selsavio.DBaseAgentGoods.IDBaseDocUnits* Obj, uint DocumentId, uint Id, string Value);
     [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsCompletedDocumentsViewCompletedGoodsDocument", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int DBaseGoodsCompletedDocumentsViewCompletedGoodsDocument(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, uint DocumentId);
+    // copy the manager's current state into the container its getters read (BeginUpdate)
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetCompletedGoodsDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DBaseGoodsGetCompletedGoodsDocuments(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* List);
     [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDocCountries", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern Selsavio.DBaseAgentGoods.IDBaseDocCountries* DBaseGoodsGetDocCountries(Selsavio.DBaseAgentGoods.IDBaseGoods* DBaseGoods);
     [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDocDepartments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

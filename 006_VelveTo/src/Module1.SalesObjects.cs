@@ -956,6 +956,12 @@ unsafe internal partial class Module1
     internal static extern int SalesLocalProcessingGetCards(global::Selsavio.ISalesLocalProcessing* Manager, global::Selsavio.ISalesLocalProcessing.CCards* Cards);
     [DllImport("VelveTo.dll", EntryPoint = "SalesLocalProcessingGetCardGroups", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesLocalProcessingGetCardGroups(global::Selsavio.ISalesLocalProcessing* Manager, global::Selsavio.ISalesLocalProcessing.CCardGroups* CardGroups);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesPayModeManagerGetPayModeList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesPayModeManagerGetPayModeList(global::Selsavio.ISalesPayModeManager* Manager, global::Selsavio.ISalesPayModeManager.CSalesPayModeList* List);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesBarcodeCollectorManagerGetBarcodeCollectorsState", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesBarcodeCollectorManagerGetBarcodeCollectorsState(global::Selsavio.ISalesBarcodeCollectorManager* Manager, global::Selsavio.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* State);
+    [DllImport("VelveTo.dll", EntryPoint = "AgentSalesManagerGetProblemsList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int AgentSalesManagerGetProblemsList(global::Selsavio.IAgentSalesManager* Agent, global::Selsavio.CSalesProblemsList* List);
     [DllImport("VelveTo.dll", EntryPoint = "SalesFiscalRegManagerGisMtOfflineInit", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesFiscalRegManagerGisMtOfflineInit(global::Selsavio.ISalesFiscalRegManager* Manager);
     [DllImport("VelveTo.dll", EntryPoint = "CorrectedChequeDataGetCorrectedChequeDate", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

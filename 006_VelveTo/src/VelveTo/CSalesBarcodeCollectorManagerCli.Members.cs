@@ -14,8 +14,9 @@ namespace VelveTo.SalesManager.BarcodeCollectorManager.impl
 {
 	unsafe partial class CSalesBarcodeCollectorManagerCli
 	{
-		public virtual void BeginUpdate() {
+		public virtual unsafe void BeginUpdate() {
 			m_InUpdateMode = true;
+			Module1.SalesBarcodeCollectorManagerGetBarcodeCollectorsState(m_SalesBarcodeCollectorManager, m_BarcodeCollectorsList);
 		}
 
 		public virtual unsafe IGkBarcodeCollector GetBarcodeCollector(uint Index) {

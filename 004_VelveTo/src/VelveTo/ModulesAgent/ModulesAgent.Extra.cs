@@ -58,8 +58,7 @@ namespace VelveTo.ModulesAgent.ModuleStateData.impl
         {
             if (m_NativeModulesList != null)
             {
-                Module1.DeleteModulesStateList(m_NativeModulesList, 0u);
-                System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)m_NativeModulesList);
+                Module1.DeleteModulesStateList(m_NativeModulesList, 1u);
                 m_NativeModulesList = null;
             }
         }

@@ -23,6 +23,7 @@ namespace VelveTo.ModulesAgent.ModuleStateData.impl
         public virtual unsafe void BeginUpdate()
         {
             m_IsInUpdateModeFlag = true;
+            Module1.ModulesAgentGetModulesStateList(m_NativeGkModuleStateDataManager, m_NativeModulesList);
         }
     }
 }

@@ -26,8 +26,7 @@ namespace VelveTo.ModulesAgent.ModuleStateData.impl
 			m_Log = Log;
 			
 			m_NativeGkModuleStateDataManager = GkModuleStateDataManager;
-			m_NativeModulesList = ( CGkModulesStateList * )Marshal.AllocHGlobal( sizeof( CGkModulesStateList ) );
-			*m_NativeModulesList = new CGkModulesStateList();
+			m_NativeModulesList = Module1.NewModulesStateList();
 			m_GkModuleStateData = new CGkModuleStateDataCli( this, Log );
 			
 			m_IsInUpdateModeFlag = false;

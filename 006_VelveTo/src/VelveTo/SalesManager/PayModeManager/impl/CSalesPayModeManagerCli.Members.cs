@@ -14,8 +14,9 @@ namespace VelveTo.SalesManager.PayModeManager.impl
 {
 	unsafe partial class CSalesPayModeManagerCli
 	{
-		public virtual void BeginUpdate() {
+		public virtual unsafe void BeginUpdate() {
 			m_IsInUpdateModeFlag = true;
+			Module1.SalesPayModeManagerGetPayModeList(m_SalesPayModeManager, m_PayModeState);
 		}
 
 		public virtual unsafe Result CanUserEditFuelPrice(IUpdatableValue<Result?> Value) {

@@ -14,8 +14,9 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
 {
 	unsafe partial class CSalesProblemManagerCli
 	{
-		public virtual void BeginUpdate() {
+		public virtual unsafe void BeginUpdate() {
 			m_IsInUpdateModeFlag = true;
+			Module1.AgentSalesManagerGetProblemsList(m_SalesAgent, m_SalesProblemsList);
 		}
 
 		public virtual unsafe IGkProblem GetProblem(uint Index) {

@@ -33,6 +33,7 @@ namespace VelveTo.Office.Goods.CompletedGoodsDocuments.impl
         public virtual unsafe void BeginUpdate()
         {
             m_InUpdateMode = true;
+            Module1.DBaseGoodsGetCompletedGoodsDocuments(m_DBaseGoods, m_CompletedGoodsDocuments);
         }
     }
 }
