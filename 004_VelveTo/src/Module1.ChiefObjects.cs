@@ -355,6 +355,8 @@ unsafe internal partial class Module1
     // copy the manager's current state into the container its getters read (BeginUpdate)
     [DllImport("LibCliChief.dll", EntryPoint = "ModulesAgentGetModulesStateList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int ModulesAgentGetModulesStateList(IAgentGkModules* Agent, CGkModulesStateList* List);
+    [DllImport("LibCliChief.dll", EntryPoint = "ArchiveManagerGetArchivesList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int ArchiveManagerGetArchivesList(Selsavio.GkModulesAgent.IGkModulesAgentArchiveManager* Manager, global::Selsavio.CGkArchivesList* List);
     [DllImport("LibCliChief.dll", EntryPoint = "ModulesStateListGetCount", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern uint ModulesStateListGetCount(CGkModulesStateList* List);
     [DllImport("LibCliChief.dll", EntryPoint = "ModulesStateListGetModuleIdByIndex", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

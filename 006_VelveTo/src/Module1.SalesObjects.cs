@@ -962,6 +962,14 @@ unsafe internal partial class Module1
     internal static extern int SalesBarcodeCollectorManagerGetBarcodeCollectorsState(global::Selsavio.ISalesBarcodeCollectorManager* Manager, global::Selsavio.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* State);
     [DllImport("VelveTo.dll", EntryPoint = "AgentSalesManagerGetProblemsList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int AgentSalesManagerGetProblemsList(global::Selsavio.IAgentSalesManager* Agent, global::Selsavio.CSalesProblemsList* List);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesGoodsManagerGetAvailableGoods", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesGoodsManagerGetAvailableGoods(global::Selsavio.ISalesGoodsManager* Manager, global::Selsavio.ISalesGoodsManager.CAvailableGoods* Goods);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesShiftManagerGetCurrentShiftState", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesShiftManagerGetCurrentShiftState(global::Selsavio.ISalesShiftManager* Manager, global::Selsavio.CSalesCurrentShiftState* State);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesShiftManagerGetShiftsList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesShiftManagerGetShiftsList(global::Selsavio.ISalesShiftManager* Manager, global::Selsavio.CSalesShiftsList* List);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesShiftManagerGetBradetoSendQueriesList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesShiftManagerGetBradetoSendQueriesList(global::Selsavio.ISalesShiftManager* Manager, global::Selsavio.CSalesShiftBradetoSendQueriesList* List);
     [DllImport("VelveTo.dll", EntryPoint = "SalesFiscalRegManagerGisMtOfflineInit", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesFiscalRegManagerGisMtOfflineInit(global::Selsavio.ISalesFiscalRegManager* Manager);
     [DllImport("VelveTo.dll", EntryPoint = "CorrectedChequeDataGetCorrectedChequeDate", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -61,6 +61,7 @@ namespace VelveTo.ModulesAgent.ArchiveManager.impl
         public virtual unsafe void BeginUpdate()
         {
             m_IsInUpdateModeFlag = true;
+            Module1.ArchiveManagerGetArchivesList(GetNativeArchiveManager(), m_ArchivesList);
         }
     }
 }

@@ -13,8 +13,9 @@ namespace VelveTo.SalesManager.GoodsManager.impl
 {
 	unsafe partial class CSalesGoodsManagerCli
 	{
-		public virtual void BeginUpdate() {
+		public virtual unsafe void BeginUpdate() {
 			m_InUpdateMode = true;
+			Module1.SalesGoodsManagerGetAvailableGoods(m_GoodsManager, m_AvailableGoods);
 		}
 
 		public virtual unsafe IGkGoods GetGoodsByIndex(uint Index) {

@@ -14,8 +14,11 @@ namespace VelveTo.SalesManager.ShiftManager.impl
 {
 	unsafe partial class CSalesShiftManagerCli
 	{
-		public virtual void BeginUpdate() {
+		public virtual unsafe void BeginUpdate() {
 			m_IsInUpdateModeFlag = true;
+			Module1.SalesShiftManagerGetCurrentShiftState(m_NativeSalesShiftManger, m_ShiftState);
+			Module1.SalesShiftManagerGetShiftsList(m_NativeSalesShiftManger, m_SalesShiftsList);
+			Module1.SalesShiftManagerGetBradetoSendQueriesList(m_NativeSalesShiftManger, m_SalesShiftBradetoSendQueriesList);
 		}
 
 		public virtual unsafe Result AddArchivedShift(IList<string> ShiftFileNames) {
