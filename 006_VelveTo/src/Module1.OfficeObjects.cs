@@ -440,6 +440,31 @@ unsafe internal partial class Module1
     // copy the manager's current state into the container its getters read (BeginUpdate)
     [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetCompletedGoodsDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int DBaseGoodsGetCompletedGoodsDocuments(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* List);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDictCountries", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DBaseGoodsGetDictCountries(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictCountries* Dictionary);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDictDepartments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DBaseGoodsGetDictDepartments(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictDepartments* Dictionary);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDictGoodsList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DBaseGoodsGetDictGoodsList(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictGoodsList* Dictionary);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDictUnits", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DBaseGoodsGetDictUnits(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictUnits* Dictionary);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDictNodes", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DBaseGoodsGetDictNodes(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictNodes* Dictionary);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDictBarcodes", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DBaseGoodsGetDictBarcodes(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictBarcodes* Dictionary);
+    // the inventory dictionaries: each allocated and constructed natively (released as before, then delete)
+    [DllImport("QuateVelCli.dll", EntryPoint = "NewDictCountries", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictCountries* NewDictCountries();
+    [DllImport("QuateVelCli.dll", EntryPoint = "NewDictDepartments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictDepartments* NewDictDepartments();
+    [DllImport("QuateVelCli.dll", EntryPoint = "NewDictGoodsList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictGoodsList* NewDictGoodsList();
+    [DllImport("QuateVelCli.dll", EntryPoint = "NewDictUnits", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictUnits* NewDictUnits();
+    [DllImport("QuateVelCli.dll", EntryPoint = "NewDictNodes", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictNodes* NewDictNodes();
+    [DllImport("QuateVelCli.dll", EntryPoint = "NewDictBarcodes", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictBarcodes* NewDictBarcodes();
     [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDocCountries", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern Selsavio.DBaseAgentGoods.IDBaseDocCountries* DBaseGoodsGetDocCountries(Selsavio.DBaseAgentGoods.IDBaseGoods* DBaseGoods);
     [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDocDepartments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

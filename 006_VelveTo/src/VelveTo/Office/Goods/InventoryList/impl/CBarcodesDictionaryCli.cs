@@ -66,7 +66,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     #endregion
 
 
-    public virtual void BeginUpdate() { m_InUpdateMode = true; }
+    public virtual void BeginUpdate() { m_InUpdateMode = true; Module1.DBaseGoodsGetDictBarcodes(m_Goods, m_Dictionary); }
     public virtual void EndUpdate() { m_InUpdateMode = false; }
 
     public virtual IGkBarcodeData GetListItemById(string Id)
@@ -89,20 +89,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
       m_Goods = DBaseGoods;
 
       m_Barcode = new CBarcodeDataCli(this, Log);
-      CDBaseAgentGoodsDictBarcodes* dictionary = (CDBaseAgentGoodsDictBarcodes*)Module1.@new((uint)sizeof(CDBaseAgentGoodsDictBarcodes));
-      if (dictionary != null)
-      {
-        try
-        {
-          *dictionary = new CDBaseAgentGoodsDictBarcodes();
-        }
-        catch
-        {
-          Module1.delete(dictionary);
-          throw;
-        }
-      }
-      m_Dictionary = dictionary;
+      m_Dictionary = Module1.NewDictBarcodes();
     }
 
     void dtor()

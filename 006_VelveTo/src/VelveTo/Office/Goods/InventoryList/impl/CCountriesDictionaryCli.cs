@@ -56,30 +56,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
             this.m_Log = Log.Duplicate("CCountriesDictionaryCli");
             this.m_Goods = DBaseGoods;
             this.m_Country = new CCountryDataCli(this, Log);
-            CDBaseAgentGoodsDictCountries* memory = (CDBaseAgentGoodsDictCountries*) Module1.@new((uint) sizeof(CDBaseAgentGoodsDictCountries));
-            bool constructed = false;
-            CDBaseAgentGoodsDictCountries* dictionary;
-            try
-            {
-                if (memory != null)
-                {
-                    dictionary = Module1.CDBaseAgentGoodsDictCountries_Construct(memory);
-                    constructed = true;
-                }
-                else
-                {
-                    dictionary = (CDBaseAgentGoodsDictCountries*) 0;
-                    constructed = true;
-                }
-            }
-            finally
-            {
-                if (!constructed)
-                {
-                    Module1.delete((void*) memory);
-                }
-            }
-            this.m_Dictionary = dictionary;
+            this.m_Dictionary = Module1.NewDictCountries();
         }
 
         [HandleProcessCorruptedStateExceptions]
@@ -135,9 +112,10 @@ namespace VelveTo.Office.Goods.InventoryList.impl
             return (CoreCli.Result) CoreCli.ResCode.NotImplemented;
         }
 
-        public virtual void BeginUpdate()
+        public virtual unsafe void BeginUpdate()
         {
             this.m_InUpdateMode = true;
+            Module1.DBaseGoodsGetDictCountries(this.m_Goods, this.m_Dictionary);
         }
 
         public virtual void EndUpdate()

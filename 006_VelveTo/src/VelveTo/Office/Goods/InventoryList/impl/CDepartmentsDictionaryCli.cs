@@ -56,30 +56,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
             this.m_Log = Log.Duplicate("CDepartmentsDictionaryCli");
             this.m_Goods = DBaseGoods;
             this.m_Department = new CDepartmentDataCli(this, Log);
-            CDBaseAgentGoodsDictDepartments* memory = (CDBaseAgentGoodsDictDepartments*) Module1.@new((uint) sizeof(CDBaseAgentGoodsDictDepartments));
-            bool constructed = false;
-            CDBaseAgentGoodsDictDepartments* dictionary;
-            try
-            {
-                if (memory != null)
-                {
-                    dictionary = Module1.CDBaseAgentGoodsDictDepartments_Construct(memory);
-                    constructed = true;
-                }
-                else
-                {
-                    dictionary = (CDBaseAgentGoodsDictDepartments*) 0;
-                    constructed = true;
-                }
-            }
-            finally
-            {
-                if (!constructed)
-                {
-                    Module1.delete((void*) memory);
-                }
-            }
-            this.m_Dictionary = dictionary;
+            this.m_Dictionary = Module1.NewDictDepartments();
         }
 
         [HandleProcessCorruptedStateExceptions]
@@ -135,9 +112,10 @@ namespace VelveTo.Office.Goods.InventoryList.impl
             return (CoreCli.Result) CoreCli.ResCode.NotImplemented;
         }
 
-        public virtual void BeginUpdate()
+        public virtual unsafe void BeginUpdate()
         {
             this.m_InUpdateMode = true;
+            Module1.DBaseGoodsGetDictDepartments(this.m_Goods, this.m_Dictionary);
         }
 
         public virtual void EndUpdate()

@@ -67,7 +67,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     #endregion
 
 
-    public virtual void BeginUpdate() { m_InUpdateMode = true; }
+    public virtual void BeginUpdate() { m_InUpdateMode = true; Module1.DBaseGoodsGetDictGoodsList(m_Goods, m_Dictionary); }
     public virtual void EndUpdate() { m_InUpdateMode = false; }
 
     public virtual IGkIdentifiable<CGoods> GetListItemByIndex(uint Index)
@@ -106,20 +106,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
       m_Goods = DBaseGoods;
 
       m_Good = new CGoodDataCli(this, Log);
-      CDBaseAgentGoodsDictGoodsList* dictionary = (CDBaseAgentGoodsDictGoodsList*)Module1.@new((uint)sizeof(CDBaseAgentGoodsDictGoodsList));
-      if (dictionary != null)
-      {
-        try
-        {
-          *dictionary = new CDBaseAgentGoodsDictGoodsList();
-        }
-        catch
-        {
-          Module1.delete(dictionary);
-          throw;
-        }
-      }
-      m_Dictionary = dictionary;
+      m_Dictionary = Module1.NewDictGoodsList();
     }
 
     void dtor()

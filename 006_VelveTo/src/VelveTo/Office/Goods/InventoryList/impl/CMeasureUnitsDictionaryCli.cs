@@ -67,7 +67,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     #endregion
 
 
-    public virtual void BeginUpdate() { m_InUpdateMode = true; }
+    public virtual void BeginUpdate() { m_InUpdateMode = true; Module1.DBaseGoodsGetDictUnits(m_Goods, m_Dictionary); }
     public virtual void EndUpdate() { m_InUpdateMode = false; }
 
     public virtual IGkIdentifiable<COfficeMeasureUnit> GetListItemByIndex(uint Index)
@@ -106,20 +106,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
       m_Goods = DBaseGoods;
 
       m_MeasureUnit = new CMeasureUnitDataCli(this, Log);
-      CDBaseAgentGoodsDictUnits* dictionary = (CDBaseAgentGoodsDictUnits*)Module1.@new((uint)sizeof(CDBaseAgentGoodsDictUnits));
-      if (dictionary != null)
-      {
-        try
-        {
-          *dictionary = new CDBaseAgentGoodsDictUnits();
-        }
-        catch
-        {
-          Module1.delete(dictionary);
-          throw;
-        }
-      }
-      m_Dictionary = dictionary;
+      m_Dictionary = Module1.NewDictUnits();
     }
 
     void dtor()

@@ -67,7 +67,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
     #endregion
 
 
-    public virtual void BeginUpdate() { m_InUpdateMode = true; }
+    public virtual void BeginUpdate() { m_InUpdateMode = true; Module1.DBaseGoodsGetDictNodes(m_Goods, m_Dictionary); }
     public virtual void EndUpdate() { m_InUpdateMode = false; }
 
     public virtual IGkIdentifiable<COfficeGoodsNode> GetListItemByIndex(uint Index)
@@ -106,20 +106,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
       m_Goods = DBaseGoods;
 
       m_Node = new CNodeDataCli(this, Log);
-      CDBaseAgentGoodsDictNodes* dictionary = (CDBaseAgentGoodsDictNodes*)Module1.@new((uint)sizeof(CDBaseAgentGoodsDictNodes));
-      if (dictionary != null)
-      {
-        try
-        {
-          *dictionary = new CDBaseAgentGoodsDictNodes();
-        }
-        catch
-        {
-          Module1.delete(dictionary);
-          throw;
-        }
-      }
-      m_Dictionary = dictionary;
+      m_Dictionary = Module1.NewDictNodes();
     }
 
     void dtor()
