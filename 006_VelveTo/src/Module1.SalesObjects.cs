@@ -956,6 +956,20 @@ unsafe internal partial class Module1
     internal static extern int SalesLocalProcessingGetCards(global::Selsavio.ISalesLocalProcessing* Manager, global::Selsavio.ISalesLocalProcessing.CCards* Cards);
     [DllImport("VelveTo.dll", EntryPoint = "SalesLocalProcessingGetCardGroups", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesLocalProcessingGetCardGroups(global::Selsavio.ISalesLocalProcessing* Manager, global::Selsavio.ISalesLocalProcessing.CCardGroups* CardGroups);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesPayModeManagerGetPayModeList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesPayModeManagerGetPayModeList(global::Selsavio.ISalesPayModeManager* Manager, global::Selsavio.ISalesPayModeManager.CSalesPayModeList* List);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesBarcodeCollectorManagerGetBarcodeCollectorsState", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesBarcodeCollectorManagerGetBarcodeCollectorsState(global::Selsavio.ISalesBarcodeCollectorManager* Manager, global::Selsavio.ISalesBarcodeCollectorManager.CSalesBarcodeCollectorsState* State);
+    [DllImport("VelveTo.dll", EntryPoint = "AgentSalesManagerGetProblemsList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int AgentSalesManagerGetProblemsList(global::Selsavio.IAgentSalesManager* Agent, global::Selsavio.CSalesProblemsList* List);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesGoodsManagerGetAvailableGoods", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesGoodsManagerGetAvailableGoods(global::Selsavio.ISalesGoodsManager* Manager, global::Selsavio.ISalesGoodsManager.CAvailableGoods* Goods);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesShiftManagerGetCurrentShiftState", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesShiftManagerGetCurrentShiftState(global::Selsavio.ISalesShiftManager* Manager, global::Selsavio.CSalesCurrentShiftState* State);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesShiftManagerGetShiftsList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesShiftManagerGetShiftsList(global::Selsavio.ISalesShiftManager* Manager, global::Selsavio.CSalesShiftsList* List);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesShiftManagerGetBradetoSendQueriesList", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int SalesShiftManagerGetBradetoSendQueriesList(global::Selsavio.ISalesShiftManager* Manager, global::Selsavio.CSalesShiftBradetoSendQueriesList* List);
     [DllImport("VelveTo.dll", EntryPoint = "SalesFiscalRegManagerGisMtOfflineInit", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesFiscalRegManagerGisMtOfflineInit(global::Selsavio.ISalesFiscalRegManager* Manager);
     [DllImport("VelveTo.dll", EntryPoint = "CorrectedChequeDataGetCorrectedChequeDate", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
