@@ -29,14 +29,6 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing
 
     FuelKind,
     // Names the GasKitUI callers use.
-    Id = 1000,
-    Group = 1001,
-    IdInSystem = 1002,
-    LimitFinance = 1003,
-    LimitFuel = 1004,
-    LimitValue = 1005,
-    FuelServiceBan = 1006,
-    FuelKind_Null = 1007,
     SequenceNum = 1008,
     OwnNoNulDecimals = 1009,
   }

@@ -39,7 +39,7 @@ namespace GasKitUI.Views.Pos.LocalProcessing.CardsDocument
 		private object HeaderGenerator(string PropertyName)
 		{
             var fuelKind = (ViewModel as CardsDocumentViewModel).FuelKinds
-                .FirstOrDefault((t) => LocalCardsGridHelper.ToString(LocalCardsGridColumnHeaders.LimitValue) + ((IIdentifiable<CFuelKind>)t).Id == PropertyName);
+                .FirstOrDefault((t) => LocalCardsGridHelper.ToString(LocalCardsGridColumnHeaders.FuelKind) + ((IIdentifiable<CFuelKind>)t).Id == PropertyName);
 
             if (fuelKind != null)
             {
@@ -62,10 +62,10 @@ namespace GasKitUI.Views.Pos.LocalProcessing.CardsDocument
 			{
 			    switch (headerKind)
 			    {
-			        case (LocalCardsGridColumnHeaders.Id):
+			        case (LocalCardsGridColumnHeaders.CardsNum):
 			            return Resources["CardsNumHeader"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.Group):
+                    case (LocalCardsGridColumnHeaders.Organisation):
 			            return Resources["GroupHeader"] as DataTemplate;
 
 			        default:
@@ -82,20 +82,20 @@ namespace GasKitUI.Views.Pos.LocalProcessing.CardsDocument
             {
                 var columnHeaders = LocalCardsGridHelper.ParseColumnKind(PropertyName);
 
-                if (columnHeaders == LocalCardsGridColumnHeaders.FuelKind_Null && PropertyName.Contains("FuelKind"))
+                if (columnHeaders == LocalCardsGridColumnHeaders.Undefined && PropertyName.Contains("FuelKind"))
                 {
-                    columnHeaders = LocalCardsGridColumnHeaders.LimitValue;
+                    columnHeaders = LocalCardsGridColumnHeaders.FuelKind;
                 }
 
                 switch (columnHeaders)
                 {
-                        case (LocalCardsGridColumnHeaders.Id):
+                        case (LocalCardsGridColumnHeaders.CardsNum):
                         return Resources["CardsNumRead"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.IdInSystem):
+                    case (LocalCardsGridColumnHeaders.AdditionalInfo):
                         return Resources["CellRead"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.Group):
+                    case (LocalCardsGridColumnHeaders.Organisation):
                         return Resources["CardsGroupCellRead"] as DataTemplate;
 
                     case (LocalCardsGridColumnHeaders.PinCode):
@@ -104,19 +104,19 @@ namespace GasKitUI.Views.Pos.LocalProcessing.CardsDocument
                     case (LocalCardsGridColumnHeaders.LimitType):
                         return Resources["LimitTypeRead"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.LimitFinance):
+                    case (LocalCardsGridColumnHeaders.Fund):
                         return Resources["FundCellRead"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.LimitFuel):
+                    case (LocalCardsGridColumnHeaders.Overdraft):
                         return Resources["MeasurableCellRead"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.FuelServiceBan):
+                    case (LocalCardsGridColumnHeaders.Deny):
                         return Resources["CardDeniedCellRead"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.LimitValue):
+                    case (LocalCardsGridColumnHeaders.FuelKind):
                         return Resources["LimitCellRead"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.FuelKind_Null):
+                    case (LocalCardsGridColumnHeaders.Undefined):
                         return Resources["CellRead"] as DataTemplate;
 
                     default:
@@ -132,38 +132,38 @@ namespace GasKitUI.Views.Pos.LocalProcessing.CardsDocument
             {
                 var columnHeaders = LocalCardsGridHelper.ParseColumnKind(PropertyName);
 
-                if (columnHeaders == LocalCardsGridColumnHeaders.FuelKind_Null && PropertyName.Contains(LocalCardsGridHelper.ToString(LocalCardsGridColumnHeaders.LimitValue)))
+                if (columnHeaders == LocalCardsGridColumnHeaders.Undefined && PropertyName.Contains(LocalCardsGridHelper.ToString(LocalCardsGridColumnHeaders.FuelKind)))
                 {
-                    columnHeaders = LocalCardsGridColumnHeaders.LimitValue;
+                    columnHeaders = LocalCardsGridColumnHeaders.FuelKind;
                 }
 
                 switch (columnHeaders)
                 {
-                    case (LocalCardsGridColumnHeaders.Id):
+                    case (LocalCardsGridColumnHeaders.CardsNum):
                         return Resources["CardsNumEditor"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.Group):
+                    case (LocalCardsGridColumnHeaders.Organisation):
                         return Resources["CardsGroupValueEditor"] as DataTemplate;
 
                     case (LocalCardsGridColumnHeaders.LimitType):
                         return Resources["LimitTypeEditor"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.LimitFinance):
+                    case (LocalCardsGridColumnHeaders.Fund):
                         return Resources["CellFundEditor"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.LimitFuel):
+                    case (LocalCardsGridColumnHeaders.Overdraft):
                         return Resources["CellOverdraftEditor"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.FuelServiceBan):
+                    case (LocalCardsGridColumnHeaders.Deny):
                         return Resources["CardDeniedCellEdit"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.LimitValue):
+                    case (LocalCardsGridColumnHeaders.FuelKind):
                         return Resources["LimitCellEdit"] as DataTemplate;
 
                     case (LocalCardsGridColumnHeaders.PinCode):
                         return Resources["PinCodeEditor"] as DataTemplate;
 
-                    case (LocalCardsGridColumnHeaders.IdInSystem):
+                    case (LocalCardsGridColumnHeaders.AdditionalInfo):
                         return Resources["AdditionalInfoEditor"] as DataTemplate;
 
                     default:
