@@ -17,6 +17,10 @@ unsafe internal partial class Module1
     internal static extern uint AvailableGoodsGetGoodsIdByIndex(global::Selsavio.ISalesGoodsManager.CAvailableGoods* Goods, uint Index);
     [DllImport("VelveTo.dll", EntryPoint = "AvailableGoodsGetDepartmentIdByIndex", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern uint AvailableGoodsGetDepartmentIdByIndex(global::Selsavio.ISalesGoodsManager.CAvailableGoods* Goods, uint Index);
+    [DllImport("VelveTo.dll", EntryPoint = "AvailableGoodsGetGoodsInfoById", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern global::Selsavio.ISalesGoodsManager.CAvailableGoods.CGoodsInfo* AvailableGoodsGetGoodsInfoById(global::Selsavio.ISalesGoodsManager.CAvailableGoods* Goods, uint GoodsId);
+    [DllImport("VelveTo.dll", EntryPoint = "AvailableGoodsGetDepartmentInfoById", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern global::Selsavio.ISalesGoodsManager.CAvailableGoods.CDepartmentInfo* AvailableGoodsGetDepartmentInfoById(global::Selsavio.ISalesGoodsManager.CAvailableGoods* Goods, uint DepartmentId);
     [DllImport("VelveTo.dll", EntryPoint = "DocumentLocalCardsGetCardIdByIndex", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern uint DocumentLocalCardsGetCardIdByIndex(global::Selsavio.ISalesLocalProcessingDocCards.CDocumentLocalCards* Doc, uint Index);
     [DllImport("VelveTo.dll", EntryPoint = "DocumentLocalGroupsGetGroupIdByIndex", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -28,9 +28,10 @@ namespace VelveTo.SalesManager.GoodsManager.impl
         /** Установить идентификатор подразделения
          * DepartmentId  - идентификатор подразделения
          */
-        public void SetId(Id<CoreCs.BaseTypes.CDepartment> DepartmentId)
+        public unsafe void SetId(Id<CoreCs.BaseTypes.CDepartment> DepartmentId)
         {
             m_Id = DepartmentId;
+            m_DepartmentInfo = Module1.AvailableGoodsGetDepartmentInfoById(m_SalesDepartmentsManager.GetAvailableGoods(), DepartmentId.Value);
         }
     } // Class
 } // Namespace

@@ -29,9 +29,10 @@ namespace VelveTo.SalesManager.GoodsManager.impl
         /** Установить идентификатор товара 
          * GoodsId - идентификатор товара
          */
-        public void SetId(Id<CoreCs.BaseTypes.CGoods> GoodsId)
+        public unsafe void SetId(Id<CoreCs.BaseTypes.CGoods> GoodsId)
         {
             m_Id = GoodsId;
+            m_GoodsInfo = Module1.AvailableGoodsGetGoodsInfoById(m_SalesGoodsManager.GetAvailableGoods(), GoodsId.Value);
         }
         /** Получить идентификатор товара (IGkGoods) */
         public virtual Id<CoreCs.BaseTypes.CGoods> GetGoodsId()
