@@ -440,6 +440,8 @@ unsafe internal partial class Module1
     // copy the manager's current state into the container its getters read (BeginUpdate)
     [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetCompletedGoodsDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int DBaseGoodsGetCompletedGoodsDocuments(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* List);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetGngSession", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DBaseGoodsGetGngSession(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* Session);
     [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDictCountries", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int DBaseGoodsGetDictCountries(Selsavio.DBaseAgentGoods.IDBaseGoods* Obj, Selsavio.DBaseAgentGoods.CDBaseAgentGoodsDictCountries* Dictionary);
     [DllImport("QuateVelCli.dll", EntryPoint = "DBaseGoodsGetDictDepartments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -27,6 +27,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
         public virtual unsafe void BeginUpdate()
         {
             m_InUpdateMode = true;
+            Module1.DBaseGoodsGetGngSession(m_DBaseGoods, m_GngSession);
         }
     }
 }
