@@ -266,7 +266,7 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 			RegisterCommand(PrintReport = GkCommandFactory.CreateCommand(OnPrintReportExecute, "PrintReport")
 				.CanExecute(OnPrintReportCanExecute,
 					Res => OnForbiddenCommandExecuteWithoutParam(Res, GkStatus.GkEvents.Chromium_Print),
-					Depends().On(this, _ => ReportReady))
+					Depends().On(this, X => X.ReportReady))
 				.Build());
 
 			RegisterCommand(PrintDialogRequest = GkCommandFactory.CreateCommand(
@@ -274,50 +274,50 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 				"PrintDialogRequest")
 				.CanExecute(OnPrintDialogRequestCanExecute,
 					Res => OnForbiddenCommandExecuteWithoutParam(Res, GkStatus.GkEvents.Chromium_Print),
-					Depends().On(this, _ => ReportReady))
+					Depends().On(this, X => X.ReportReady))
 				.Build());
 
 			RegisterCommand(ShowReportRange = GkCommandFactory.CreateCommand(OnShowReportRangeExecute, "ShowReportRange")
 				.CanExecute(OnShowReportRangeCanExecute,
 					Res => OnForbiddenCommandExecuteWithoutParam(Res, GkStatus.GkEvents.Common_ComandCanNotExecute),
-					Depends().On(this, _ => SelectedBeginDate).On(this, _ => SelectedEndDate).On(this,
-						_ => SelectedReportTemplate))
+					Depends().On(this, X => X.SelectedBeginDate).On(this, X => X.SelectedEndDate).On(this,
+						X => X.SelectedReportTemplate))
 				.Build());
 
 			RegisterCommand(Search = GkCommandFactory.CreateCommand(OnSearchExecute, "Search")
 				.CanExecute(OnSearchCanExecute,
 					Res => OnForbiddenCommandExecuteWithoutParam(Res, GkStatus.GkEvents.Chromium_Search),
-					Depends().On(this, _ => ReportReady))
+					Depends().On(this, X => X.ReportReady))
 				.Build());
 
 			RegisterCommand(SearchForward = GkCommandFactory.CreateCommand<object>(OnSearchForwardExecute, "SearchForward")
 				.CanExecute(OnSearchCanExecute,
 					(Param, Res) => OnForbiddenCommandExecuteWithoutParam(Res, GkStatus.GkEvents.Chromium_Search),
-					Depends().On(this, _ => ReportReady))
+					Depends().On(this, X => X.ReportReady))
 				.Build());
 
 			RegisterCommand(SearchBackward = GkCommandFactory.CreateCommand<object>(OnSearchBackwardExecute, "SearchBackward")
 				.CanExecute(OnSearchCanExecute,
 					(Param, Res) => OnForbiddenCommandExecuteWithoutParam(Res, GkStatus.GkEvents.Chromium_Search),
-					Depends().On(this, _ => ReportReady))
+					Depends().On(this, X => X.ReportReady))
 				.Build());
 
 			RegisterCommand(StopSearch = GkCommandFactory.CreateCommand(OnStopSearchExecute, "StopSearch")
 				.CanExecute(OnStopSearchCanExecute,
 					Res => OnForbiddenCommandExecuteWithoutParam(Res, GkStatus.GkEvents.Chromium_StopSearch),
-					Depends().On(this, _ => IsSearchBoxOpened).On(this, _ => ReportReady))
+					Depends().On(this, X => X.IsSearchBoxOpened).On(this, X => X.ReportReady))
 				.Build());
 
 			RegisterCommand(OpenDateRangeSelector = GkCommandFactory.CreateCommand(OnOpenDateRangeSelectorExecute, "OpenDateRangeSelector")
 				.CanExecute(OnOpenDateRangeSelectorCanExecute,
 					Res => OnForbiddenCommandExecuteWithoutParam(Res, GkStatus.GkEvents.Navigation_Open),
-					Depends().On(this, _ => IsShowReportRange).On(this, _ => ReportReady))
+					Depends().On(this, X => X.IsShowReportRange).On(this, X => X.ReportReady))
 				.Build());
 
 			RegisterCommand(RefreshPage = GkCommandFactory.CreateCommand(OnRefreshReportExecute, "RefreshPage")
 				.CanExecute(OnRefreshReportCanExecute,
 					Res => OnForbiddenCommandExecuteWithoutParam(Res, GkStatus.GkEvents.Chromium_Refresh),
-					Depends().On(this, _ => ReportReady).On(this, _ => ReportOpening).On(this, _ => ReportOpenFailed))
+					Depends().On(this, X => X.ReportReady).On(this, X => X.ReportOpening).On(this, X => X.ReportOpenFailed))
 				.Build());
 
 			RegisterCommand(ToggleMisc = GkCommandFactory.CreateCommand(OnToggleMiscExecute, "ToggleMisc").Build());
