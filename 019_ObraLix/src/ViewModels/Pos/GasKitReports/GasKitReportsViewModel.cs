@@ -588,10 +588,10 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 		private void InitFormattedAvailableDatesList(ReportPeriodKinds ReportPeriodKind)
 		{
 			FormattedAvailableDates.Clear();
-			m_DateTimePickerEnabled.Value = ReportPeriodKind == ReportPeriodKinds.DateTime;
+			m_DateTimePickerEnabled.Value = ReportPeriodKind == ReportPeriodKinds.Time;
 			switch(ReportPeriodKind)
 			{
-				case ReportPeriodKinds.DateTime:
+				case ReportPeriodKinds.Time:
 				case ReportPeriodKinds.Undefined:
 				case ReportPeriodKinds.WithoutDates:
 					m_AvailableDatesEnabled.Value = false;
