@@ -598,6 +598,17 @@ unsafe internal partial class Module1
     [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelTankDataManagerReadDocument", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool SalesFuelTankDataManagerReadDocument(Selsavio.ISalesFuelTankDataManager* Manager, uint DocumentId, Selsavio.ISalesFuelTankDataManager.CDocumentFuelTankData* Document);
+    // the documents interface of the native manager: the list, headers and commands CDocumentManagerCli works on
+    [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelPriceManagerGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* SalesFuelPriceManagerGetDocuments(Selsavio.ISalesFuelPriceManager* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelIncomeManagerGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* SalesFuelIncomeManagerGetDocuments(Selsavio.ISalesFuelIncomeManager* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelDecomeManagerGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* SalesFuelDecomeManagerGetDocuments(Selsavio.ISalesFuelDecomeManager* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelCounterManagerGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* SalesFuelCounterManagerGetDocuments(Selsavio.ISalesFuelCounterManager* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelTankDataManagerGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* SalesFuelTankDataManagerGetDocuments(Selsavio.ISalesFuelTankDataManager* Manager);
     [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelTankDataManagerSetDocumentFuelTankDataAdjustByJournal", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesFuelTankDataManagerSetDocumentFuelTankDataAdjustByJournal(Selsavio.ISalesFuelTankDataManager* Manager, uint DocumentId);
     [DllImport("QuateVelCli.dll", EntryPoint = "SalesFuelTankDataManagerSetDocumentFuelTankDataComment", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]

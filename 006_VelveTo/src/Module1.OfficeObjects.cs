@@ -1156,6 +1156,33 @@ unsafe internal partial class Module1
     internal static extern bool DocumentsIsDocumentMine(Selsavio.Documents.IDocuments* Docs, uint DocumentId);
     [DllImport("QuateVelCli.dll", EntryPoint = "DocumentsRemoveDocument", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int DocumentsRemoveDocument(Selsavio.Documents.IDocuments* Docs, uint DocumentId);
+    // the documents interface of the native manager: the list, headers and commands CDocumentManagerCli works on
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocEditGoodsDecomeGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocEditGoodsDecomeGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsDecome* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocEditGoodsIncomeGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocEditGoodsIncomeGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsIncome* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocEditGoodsInventGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocEditGoodsInventGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsInvent* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocEditGoodsRepriceGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocEditGoodsRepriceGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsReprice* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocEditGoodsReturnGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocEditGoodsReturnGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsReturn* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocEditGoodsTransferGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocEditGoodsTransferGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocEditGoodsTransfer* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocGoodsListGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocGoodsListGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocGoodsList* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocUnitsGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocUnitsGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocUnits* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocNodesAzsGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocNodesAzsGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocNodesAzs* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocNodesWarehouseGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocNodesWarehouseGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocNodesSupplierGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocNodesSupplierGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocNodesSupplier* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocCountriesGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocCountriesGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocCountries* Manager);
+    [DllImport("QuateVelCli.dll", EntryPoint = "DBaseDocDepartmentsGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Selsavio.Documents.IDocuments* DBaseDocDepartmentsGetDocuments(Selsavio.DBaseAgentGoods.IDBaseDocDepartments* Manager);
     [DllImport("QuateVelCli.dll", EntryPoint = "GetCompletedGoodsDocumentsCount", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern uint GetCompletedGoodsDocumentsCount(global::Selsavio.DBaseAgentGoods.CDBaseCompletedGoodsDocumentsList* p0);
     [DllImport("QuateVelCli.dll", EntryPoint = "GetCountriesCount", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

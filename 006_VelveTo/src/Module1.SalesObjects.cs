@@ -1087,6 +1087,11 @@ unsafe internal partial class Module1
     internal static extern global::Selsavio.GkTypes.CMoneyUnit* DocumentLocalGroupsGroupGetOverdraft(global::Selsavio.ISalesLocalProcessingDocGroups.CDocumentLocalGroups* Doc, uint GroupId);
     [DllImport("VelveTo.dll", EntryPoint = "SalesLocalProcessingDocGroupsCreateNewGroup", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesLocalProcessingDocGroupsCreateNewGroup(global::Selsavio.ISalesLocalProcessingDocGroups* Manager, uint DocumentId, out uint RowId);
+    // the documents interface of the native manager: the list, headers and commands CDocumentManagerCli works on
+    [DllImport("VelveTo.dll", EntryPoint = "SalesLocalProcessingDocCardsGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern global::Selsavio.Documents.IDocuments* SalesLocalProcessingDocCardsGetDocuments(global::Selsavio.ISalesLocalProcessingDocCards* Manager);
+    [DllImport("VelveTo.dll", EntryPoint = "SalesLocalProcessingDocGroupsGetDocuments", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern global::Selsavio.Documents.IDocuments* SalesLocalProcessingDocGroupsGetDocuments(global::Selsavio.ISalesLocalProcessingDocGroups* Manager);
     [DllImport("VelveTo.dll", EntryPoint = "SalesLocalProcessingDocGroupsRemoveGroup", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int SalesLocalProcessingDocGroupsRemoveGroup(global::Selsavio.ISalesLocalProcessingDocGroups* Manager, uint DocumentId, uint RowId);
     [DllImport("VelveTo.dll", EntryPoint = "SalesLocalProcessingDocGroupsSetDocumentLocalGroupsValueFuelSetBase", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

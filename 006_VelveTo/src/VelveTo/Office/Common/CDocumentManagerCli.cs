@@ -9,8 +9,10 @@ namespace VelveTo.SalesManager.impl
 {
     /// <summary>
     /// Base of the document managers (fuel, cards and goods documents, catalogs): the list of documents
-    /// kept by the native documents manager, and the commands on a document. The header of a document
-    /// is handed out through the one document object of the manager (GetDocumentBase) set to its Id.
+    /// kept by the documents interface of the derived manager's native manager (handed on by the derived
+    /// constructor through SetBaseDocumentsManager, before it makes its document object), and the commands
+    /// on a document. The header of a document is handed out through the one document object of the
+    /// manager (GetDocumentBase) set to its Id.
     /// </summary>
     internal abstract unsafe class CDocumentManagerCli
     {
@@ -20,16 +22,11 @@ namespace VelveTo.SalesManager.impl
         protected CDocumentManagerCli(IGkLog Log)
         {
             m_Log = Log;
-            m_BaseDocumentsManager = Module1.CreateDocumentsManager();
         }
 
-        ~CDocumentManagerCli()
+        protected void SetBaseDocumentsManager(Selsavio.Documents.IDocuments* Docs)
         {
-            if (m_BaseDocumentsManager != null)
-            {
-                Module1.DestroyDocumentsManager(m_BaseDocumentsManager);
-                m_BaseDocumentsManager = null;
-            }
+            m_BaseDocumentsManager = Docs;
         }
 
         public Selsavio.Documents.IDocuments* GetBaseDocumentsManager()

@@ -40,6 +40,7 @@ namespace VelveTo.SalesManager.FuelCounterManager.impl
             : base(Log.Duplicate("CSalesFuelCounterManagerCli"))
         {
             m_FuelCounterManager = NativeManager;
+            SetBaseDocumentsManager(Module1.SalesFuelCounterManagerGetDocuments(NativeManager));
             m_FuelCounterDocument = new CFuelCounterDocumentCli(GetBaseDocumentsManager(), this, Log);
         }
 

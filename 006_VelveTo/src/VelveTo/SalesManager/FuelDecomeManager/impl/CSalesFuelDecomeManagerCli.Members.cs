@@ -184,6 +184,7 @@ namespace VelveTo.SalesManager.FuelDecomeManager.impl
             : base(Log.Duplicate("CSalesFuelDecomeManagerCli"))
         {
             m_FuelDecomeManager = NativeManager;
+            SetBaseDocumentsManager(Module1.SalesFuelDecomeManagerGetDocuments(NativeManager));
             m_FuelDecomeDocument = new CFuelDecomeDocumentCli(GetBaseDocumentsManager(), this, Log);
         }
 

@@ -184,6 +184,7 @@ namespace VelveTo.SalesManager.FuelIncomeManager.impl
             : base(Log.Duplicate("CSalesFuelIncomeManagerCli"))
         {
             m_FuelIncomeManager = NativeManager;
+            SetBaseDocumentsManager(Module1.SalesFuelIncomeManagerGetDocuments(NativeManager));
             m_FuelIncomeDocument = new CFuelIncomeDocumentCli(GetBaseDocumentsManager(), this, Log);
         }
 

@@ -70,6 +70,7 @@ namespace VelveTo.SalesManager.FuelPriceManager.impl
             : base(Log.Duplicate("CSalesFuelPriceManagerCli"))
         {
             m_FuelPriceManager = NativeManager;
+            SetBaseDocumentsManager(Module1.SalesFuelPriceManagerGetDocuments(NativeManager));
             m_FuelPriceDocument = new CFuelPriceDocumentCli(GetBaseDocumentsManager(), this, Log);
         }
 

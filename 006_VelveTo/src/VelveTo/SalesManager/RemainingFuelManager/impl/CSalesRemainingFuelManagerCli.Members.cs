@@ -76,6 +76,7 @@ namespace VelveTo.SalesManager.RemainingFuelManager.impl
             : base(Log.Duplicate("CSalesRemainingFuelManagerCli"))
         {
             m_FuelTankDataManager = NativeManager;
+            SetBaseDocumentsManager(Module1.SalesFuelTankDataManagerGetDocuments(NativeManager));
             m_RemainingFuelDocument = new CRemainingFuelDocumentCli(GetBaseDocumentsManager(), this, Log);
         }
 

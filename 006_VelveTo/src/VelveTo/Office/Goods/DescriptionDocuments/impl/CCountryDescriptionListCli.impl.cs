@@ -14,6 +14,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             try
             {
                 m_DBaseDocCountries = DBaseDocCountries;
+                this.SetBaseDocumentsManager(Module1.DBaseDocCountriesGetDocuments(DBaseDocCountries));
                 m_CountryDescriptionDocument = new CCountryDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
                 fSucceeded = true;
             }

@@ -16,6 +16,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             try
             {
                 m_DBaseDocDepartments = DBaseDocDepartments;
+                this.SetBaseDocumentsManager(Module1.DBaseDocDepartmentsGetDocuments(DBaseDocDepartments));
                 m_DepartmentCatalog = new CDepartmentDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
                 fSucceeded = true;
             }

@@ -16,6 +16,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             try
             {
                 m_DBaseDocGoods = DBaseDocGoods;
+                this.SetBaseDocumentsManager(Module1.DBaseDocGoodsListGetDocuments(DBaseDocGoods));
                 m_GoodCatalog = new CGoodDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
                 fSucceeded = true;
             }

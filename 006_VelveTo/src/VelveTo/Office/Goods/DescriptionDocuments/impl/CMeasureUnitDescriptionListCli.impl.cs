@@ -16,6 +16,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             try
             {
                 m_DBaseDocUnits = DBaseDocUnits;
+                this.SetBaseDocumentsManager(Module1.DBaseDocUnitsGetDocuments(DBaseDocUnits));
                 m_MeasureUnitCatalog = new CMeasureUnitDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
                 fSucceeded = true;
             }

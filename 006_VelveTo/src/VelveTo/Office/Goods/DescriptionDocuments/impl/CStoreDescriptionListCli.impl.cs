@@ -16,6 +16,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             try
             {
                 m_DBaseDocNodesAzs = DBaseDocNodesAzs;
+                this.SetBaseDocumentsManager(Module1.DBaseDocNodesAzsGetDocuments(DBaseDocNodesAzs));
                 m_StoreCatalog = new CStoreDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
                 fSucceeded = true;
             }

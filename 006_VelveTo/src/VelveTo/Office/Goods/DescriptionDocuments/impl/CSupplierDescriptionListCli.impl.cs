@@ -16,6 +16,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             try
             {
                 m_DBaseDocNodesSupplier = DBaseDocNodesSupplier;
+                this.SetBaseDocumentsManager(Module1.DBaseDocNodesSupplierGetDocuments(DBaseDocNodesSupplier));
                 m_SupplierCatalog = new CSupplierDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
                 fSucceeded = true;
             }

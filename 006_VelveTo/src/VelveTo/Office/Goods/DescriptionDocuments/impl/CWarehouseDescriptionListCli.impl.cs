@@ -16,6 +16,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
             try
             {
                 m_DBaseDocNodesWarehouse = DBaseDocNodesWarehouse;
+                this.SetBaseDocumentsManager(Module1.DBaseDocNodesWarehouseGetDocuments(DBaseDocNodesWarehouse));
                 m_WarehouseCatalog = new CWarehouseDescriptionDocumentCli(this.GetBaseDocumentsManager(), this, Log);
                 fSucceeded = true;
             }

@@ -13,6 +13,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
             try
             {
                 m_DBaseNativeManager = DBaseNativeManager;
+                this.SetBaseDocumentsManager(Module1.DBaseDocEditGoodsDecomeGetDocuments(DBaseNativeManager));
                 m_Document = new CDecomeDocumentCli(this.GetBaseDocumentsManager(), this, Log);
                 fSucceeded = true;
             }

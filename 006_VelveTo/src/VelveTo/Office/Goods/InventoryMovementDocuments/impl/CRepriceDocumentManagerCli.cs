@@ -19,6 +19,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
             try
             {
                 this.m_DBaseNativeManager = DBaseNativeManager;
+                base.SetBaseDocumentsManager(Module1.DBaseDocEditGoodsRepriceGetDocuments(DBaseNativeManager));
                 this.m_Document = new CRepriceDocumentCli(base.GetBaseDocumentsManager(), this, Log);
                 constructed = true;
             }

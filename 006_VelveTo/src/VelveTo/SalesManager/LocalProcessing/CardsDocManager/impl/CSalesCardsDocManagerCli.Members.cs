@@ -91,6 +91,7 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl
 			: base(Log.Duplicate("CSalesCardsDocManagerCli"))
 		{
 			m_CardsDocManager = Manager;
+			SetBaseDocumentsManager(Module1.SalesLocalProcessingDocCardsGetDocuments(Manager));
 			m_CardsDocument = new CCardsDocumentCli(GetBaseDocumentsManager(), this, Log);
 		}
 

@@ -97,6 +97,7 @@ namespace VelveTo.SalesManager.LocalProcessing.CardsGroupDocManager.impl
 			: base(Log.Duplicate("CSalesCardsGroupDocManagerCli"))
 		{
 			m_CardsGroupDocManager = Manager;
+			SetBaseDocumentsManager(Module1.SalesLocalProcessingDocGroupsGetDocuments(Manager));
 			m_CardsGroupDocument = new CCardsGroupDocumentCli(GetBaseDocumentsManager(), this, Log);
 		}
 
