@@ -5,6 +5,9 @@ using CoreCli.Log;
 using Moq;
 using VelveTo;
 using VelveTo.AccessManager.impl;
+using VelveTo.DBaseGoods.impl;
+using VelveTo.Office.Goods.GngSession.impl;
+using VelveTo.Office.Goods.impl;
 using VelveTo.Native2Managed;
 using Xunit;
 
@@ -16,7 +19,7 @@ namespace GasKit.Tests.VelveTo
     // the way StartAgent subscribes it.
     public class AgentNoticesTests
     {
-        private static unsafe void Notify(AccessManagerUpdateListener Listener, int KindOfUpdate, byte[] Data)
+        private static unsafe void Notify<T>(AgentUpdateListener<T> Listener, int KindOfUpdate, byte[] Data) where T : EventArgs
         {
             fixed (byte* p = Data)
                 Listener.m_OnStateUpdate(KindOfUpdate, p, Data.Length);
@@ -60,6 +63,29 @@ namespace GasKit.Tests.VelveTo
 
             Notify(listener, (int)Selsavio.AgentCommonNativeUpdateKinds.AGENT_NATIVE_READY_CHANGED, new byte[] { 0 });
             Assert.False(agent.IsAgentReady());
+        }
+
+        [Fact]
+        public void GoodsDatabaseNoticeMakesTheGngSessionReadAgain()
+        {
+            var log = new Mock<IGkLog>().Object;
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            var gng = (CGngSessionManagerCli)FormatterServices.GetUninitializedObject(typeof(CGngSessionManagerCli));
+            var office = (COfficeGoodsManagerCli)FormatterServices.GetUninitializedObject(typeof(COfficeGoodsManagerCli));
+            typeof(COfficeGoodsManagerCli).GetField("m_GngSessionManager", flags).SetValue(office, gng);
+            var agent = (CDBaseGoodsAgentCli)FormatterServices.GetUninitializedObject(typeof(CDBaseGoodsAgentCli));
+            var listener = new DBaseGoodsUpdateListener(log);
+            typeof(CDBaseGoodsAgentCli).GetField("m_OfficeGoods", flags).SetValue(agent, office);
+            Type baseType = typeof(CDBaseGoodsAgentCli).BaseType;
+            baseType.GetField("m_Log", flags).SetValue(agent, log);
+            baseType.GetField("m_Listener", flags).SetValue(agent, listener);
+            baseType.GetMethod("Subscribe", flags).Invoke(agent, null);
+            int sessionUpdated = 0;
+            gng.SessionUpdated += (s, e) => sessionUpdated++;
+
+            // the goods database's own notices have no kind numbers here: any of its kinds is a state change
+            Notify(listener, (int)Selsavio.AgentCommonNativeUpdateKinds.AGENT_NATIVE_ADDITIONAL_UPDATE, new byte[0]);
+            Assert.Equal(1, sessionUpdated);
         }
     }
 }

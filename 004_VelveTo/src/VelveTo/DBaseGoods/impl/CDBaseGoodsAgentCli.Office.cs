@@ -18,5 +18,10 @@ namespace VelveTo.DBaseGoods.impl
         {
             m_OfficeGoods.ItemsListUpdated(Args);
         }
+
+        partial void OfficeGoodsStateUpdated(DBaseGoodsUpdateArg Args)
+        {
+            m_OfficeGoods.StateUpdated(Args);
+        }
     }
 }

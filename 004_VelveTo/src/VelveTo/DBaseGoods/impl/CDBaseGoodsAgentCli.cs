@@ -30,6 +30,8 @@ namespace VelveTo.DBaseGoods.impl
 
         partial void OfficeGoodsItemsListUpdated(ItemsListChangedEventArgs Args);
 
+        partial void OfficeGoodsStateUpdated(DBaseGoodsUpdateArg Args);
+
         #region IGkDBaseGoodsAgent Members
 
         public virtual event EventHandler<EventArgs> StatusChanged;
@@ -76,6 +78,7 @@ namespace VelveTo.DBaseGoods.impl
             }
             var s = StatusChanged;
             if (s != null) s(this, EventArgs.Empty);
+            OfficeGoodsStateUpdated(Args);
             raise_StateChanged(this, Args);
         }
 

@@ -3,6 +3,7 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using CoreCli.Log;
 using Selsavio.DBaseAgentGoods;
+using VelveTo.DBaseGoods;
 using VelveTo.Office.Goods.CompletedGoodsDocuments;
 using VelveTo.Office.Goods.CompletedGoodsDocuments.impl;
 using VelveTo.Office.Goods.DescriptionDocuments;
@@ -20,7 +21,7 @@ namespace VelveTo.Office.Goods.impl
     /// <summary>
     /// The back-office goods subsystem of the goods database agent: catalogs, goods documents, dictionaries,
     /// goods import, completed documents and gng sessions over the native goods database, and the logs
-    /// manager. The agent hands the device-list changes on (ItemsListUpdated).
+    /// manager. The agent hands the device-list changes (ItemsListUpdated) and its state notices (StateUpdated) on.
     /// </summary>
     internal unsafe class COfficeGoodsManagerCli : IGkOfficeGoodsManager, IDisposable
     {
@@ -94,6 +95,17 @@ namespace VelveTo.Office.Goods.impl
             m_DocumentsManager.ItemsListUpdated(Args);
             m_Dictionaries.ItemsListUpdated(Args);
             m_CompletedGoodsDocumentManager.ItemsListUpdated(Args);
+        }
+
+        /// <summary>
+        /// Hands a state notice of the goods database on: the gng session model reads the session again.
+        /// The listener has no kind numbers for the database's own notices and marks each one a state change,
+        /// so a gng session notice comes as StateChanged.
+        /// </summary>
+        public void StateUpdated(DBaseGoodsUpdateArg Args)
+        {
+            if (Args.StateChanged || Args.GngSessionDataChanged)
+                m_GngSessionManager.RaiseSessionUpdated();
         }
 
         [HandleProcessCorruptedStateExceptions]
