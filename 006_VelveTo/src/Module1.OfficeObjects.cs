@@ -163,8 +163,6 @@ unsafe internal partial class Module1
     internal static extern global::Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* CreateCountriesDocument(global::Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* p0);
     [DllImport("QuateVelCli.dll", EntryPoint = "CreateDepartmentsDocument", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern global::Selsavio.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* CreateDepartmentsDocument(global::Selsavio.DBaseAgentGoods.IDBaseDocDepartments.CDocumentDepartments* p0);
-    [DllImport("QuateVelCli.dll", EntryPoint = "CreateDocumentsManager", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern Selsavio.Documents.IDocuments* CreateDocumentsManager();
     [DllImport("QuateVelCli.dll", EntryPoint = "CreateGoodsDocument", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern global::Selsavio.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* CreateGoodsDocument(global::Selsavio.DBaseAgentGoods.IDBaseDocGoodsList.CDocumentGoodsList* p0);
     [DllImport("QuateVelCli.dll", EntryPoint = "CreateStoreNodesDocument", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -511,8 +509,6 @@ unsafe internal partial class Module1
     internal static extern void DestroyDocumentEditGoodsReturn(global::CDocumentEditGoodsReturn* Document);
     [DllImport("QuateVelCli.dll", EntryPoint = "DestroyDocumentEditGoodsTransfer", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void DestroyDocumentEditGoodsTransfer(global::CDocumentEditGoodsTransfer* Document);
-    [DllImport("QuateVelCli.dll", EntryPoint = "DestroyDocumentsManager", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void DestroyDocumentsManager(Selsavio.Documents.IDocuments* Docs);
     [DllImport("QuateVelCli.dll", EntryPoint = "DestroyNodeData", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void DestroyNodeData(global::Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct.CNodeData* p0);
     [DllImport("QuateVelCli.dll", EntryPoint = "DestructBarcodesDict", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -21,13 +21,14 @@ namespace VelveTo.SalesManager.ReportManager
         // Names the ObraLix callers use.
         All = 1000,
         Custom = 1001,
-        DateTime = 1002,
+        // DateTime is the host's "any time" period; Time is the callers' own.
+        DateTime = RPKTime,
         None = 1003,
         WithoutDates = 1004,
         Day = RPKDay,
         Month = RPKMonth,
         Shift = RPKShift,
-        Time = RPKTime,
+        Time = 1005,
         Undefined = RPKUndefined,
         Year = RPKYear,
     };

@@ -588,10 +588,10 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 		private void InitFormattedAvailableDatesList(ReportPeriodKinds ReportPeriodKind)
 		{
 			FormattedAvailableDates.Clear();
-			m_DateTimePickerEnabled.Value = ReportPeriodKind == ReportPeriodKinds.Time;
+			m_DateTimePickerEnabled.Value = ReportPeriodKind == ReportPeriodKinds.DateTime;
 			switch(ReportPeriodKind)
 			{
-				case ReportPeriodKinds.Time:
+				case ReportPeriodKinds.DateTime:
 				case ReportPeriodKinds.Undefined:
 				case ReportPeriodKinds.WithoutDates:
 					m_AvailableDatesEnabled.Value = false;
