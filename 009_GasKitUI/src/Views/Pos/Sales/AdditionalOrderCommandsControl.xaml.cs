@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
+using System.Windows.Controls;
 using ObraLix.ViewModels.Pos.Sales.OrderCreator;
 using LibCsBaseControls;
 using LibCsBaseControls.Common;
@@ -48,6 +49,20 @@ namespace GasKitUI.Views.Pos.Sales
 
             Button.Name = "Pump" + Vm.FuelPumpId;
             UpdateHints();
+        }
+    }
+
+    internal class OrderCommandTypeSelector : DataTemplateSelector
+    {
+        public DataTemplate CreateOpenBasketTemplate { get; set; }
+        public DataTemplate CreateNewBasketTemplate { get; set; }
+        public DataTemplate TooManyBasketsTemplate { get; set; }
+
+        public override DataTemplate SelectTemplate(Object Item, DependencyObject Container)
+        {
+            if (Item is OrderAdditionalCommandCreateNewBasket) return CreateNewBasketTemplate;
+            if (Item is OrderAdditionalCommandTooManyBaskets) return TooManyBasketsTemplate;
+            return CreateOpenBasketTemplate;
         }
     }
 }
