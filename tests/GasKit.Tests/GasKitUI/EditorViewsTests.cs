@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
+using CoreCs.BaseTypes;
+using CoreCs.Values.common.ValueEditor;
 using Xunit;
 
 namespace GasKit.Tests.GasKitUI
@@ -21,6 +23,11 @@ namespace GasKit.Tests.GasKitUI
             "StoresCatalogView", "WarehousesCatalogView", "SuppliersCatalogView",
             "SupplyDocumentView", "WriteOffDocumentView", "ReturnDocumentView", "MoveDocumentView",
             "RePriceDocumentView", "InventoryDocumentView", "CountersEditorView",
+        };
+
+        private static readonly Dictionary<string, string> LeftUnderTheGrid = new Dictionary<string, string>
+        {
+            { "DepartmentsCatalogView", "CurrentTaxesEditor" }, { "RePriceDocumentView", "CurrentGoodEditor" }, { "InventoryDocumentView", "CurrentGoodEditor" },
         };
 
         // The goods catalogs, goods documents and fuel counters are edited in their grids: a row's view model makes
@@ -65,6 +72,13 @@ namespace GasKit.Tests.GasKitUI
                     }
                 }
 
+                // Every row editor the view model makes has its cell, but the taxes editor that the departments' view model only
+                // clears and the goods choice of the reprice and inventory rows, which the first commit leaves under their grids.
+                var rowEditors = viewModel.GetProperties().Select(P => P.Name).Where(N => N.StartsWith("Current") && N.EndsWith("Editor"))
+                    .Where(N => !(LeftUnderTheGrid.TryGetValue(view, out string left) && left == N));
+                foreach (string editor in rowEditors.Except(cellEditors).Concat(cellEditors.Except(rowEditors)))
+                    problems.Add(view + ": " + editor + " is not one cell's row editor");
+
                 // An editor outside the grid is cleared as soon as the grid loses the focus.
                 foreach (XAttribute outside in document.Descendants().Attributes())
                     if (cellEditors.Any(E => outside.Value.StartsWith("{Binding " + E + "}") || outside.Value.StartsWith("{Binding " + E + ",")))
@@ -86,7 +100,7 @@ namespace GasKit.Tests.GasKitUI
                 new[] { "PayMode/Params/LitreFundTerminalParamsControl", vm + "PayMode.Params.LitreFundTerminalParamsViewModel", "LitreFundTerminalProcessings", "ItemsCollectionView" },
                 new[] { "PayMode/Params/PetrolPlusParamsControl", vm + "PayMode.Params.PetrolPlusParamsViewModel", "PetrolPlusProcessings", "ItemsCollectionView" },
                 new[] { "ReportForm/ReportFormEditorView", vm + "ReportForm.ReportFormEditorViewModel", "ListBox", "SelectedIndex" },
-                new[] { "ReportForm/ReportFormSortingView", vm + "ReportForm.ReportFormSortingViewModel", "ListBox", "SelectedIndex" },
+                new[] { "ReportForm/ReportFormSortingView", vm + "ReportForm.ReportFormSortingViewModel", "ListBox", "SelectedIndex SelectedItem" },
                 new[] { "UnitController/Params/TsTerminalFuelPumpBindingListItemControl", vm + "UnitController.Params.TsTerminalFuelPumpBindingItemViewModel", "NameState", "Content" },
                 new[] { "UnitController/Params/SimplePumpHandlerScannerBindingListItemControl", vm + "UnitController.Params.SimplePumpHandlerScannerBindingItemViewModel", "NameState", "Text" },
             };
@@ -101,12 +115,15 @@ namespace GasKit.Tests.GasKitUI
                     problems.Add(choice[0] + ": no " + choice[2]);
                 foreach (XElement element in elements)
                 {
-                    var bindings = element.DescendantsAndSelf().Select(E => E.Attribute(choice[3])).Where(A => A != null).ToList();
-                    if (bindings.Count == 0)
-                        problems.Add(choice[0] + ": " + choice[2] + " has no " + choice[3]);
-                    foreach (XAttribute binding in bindings)
-                        if (Property(viewModel, BindingPath(binding.Value)) == null)
-                            problems.Add(choice[0] + ": " + binding.Value + " is not on " + viewModel.Name);
+                    foreach (string member in choice[3].Split(' '))
+                    {
+                        var bindings = element.DescendantsAndSelf().Select(E => E.Attribute(member)).Where(A => A != null).ToList();
+                        if (bindings.Count == 0)
+                            problems.Add(choice[0] + ": " + choice[2] + " has no " + member);
+                        foreach (XAttribute binding in bindings)
+                            if (Property(viewModel, BindingPath(binding.Value)) == null)
+                                problems.Add(choice[0] + ": " + binding.Value + " is not on " + viewModel.Name);
+                    }
 
                     XAttribute items = element.Attribute("ItemsSource"), shown = element.Attribute("DisplayMemberPath");
                     if (items != null && (shown == null || Property(Property(viewModel, BindingPath(items.Value)).PropertyType.GetGenericArguments()[0], shown.Value) == null))
@@ -115,6 +132,64 @@ namespace GasKit.Tests.GasKitUI
             }
 
             Assert.Empty(problems);
+        }
+
+        // Num<T> and Id<T> have no TypeConverter: a number typed into a text box over their editors reaches the editor only through
+        // a converter that App.xaml declares for every view, whose ConvertBack makes the value from the parsed int or uint.
+        [Fact]
+        public void TypedNumbersAndIdsReachTheirEditorsThroughTheirConverters()
+        {
+            string ui = Path.Combine(SolutionFolder(), "009_GasKitUI", "src");
+            var converters = XDocument.Load(Path.Combine(ui, "App.xaml")).Descendants().Where(E => E.Attribute(Xaml + "Key") != null)
+                .ToDictionary(E => "{StaticResource " + E.Attribute(Xaml + "Key").Value + "}", E => E.Name.LocalName);
+            var makes = new Dictionary<string, Type[]>
+            {
+                { "NumToStringConverter", new[] { typeof(Num<>), typeof(int) } },
+                { "IdToStringConverter", new[] { typeof(Id<>), typeof(uint) } },
+            };
+            var problems = new List<string>();
+            int checkedBoxes = 0;
+
+            foreach (string file in Directory.GetFiles(ui, "*.xaml", SearchOption.AllDirectories))
+            {
+                Type viewModel = ViewModelOf(file);
+                if (viewModel == null)
+                    continue;
+                foreach (XElement box in XDocument.Load(file).Descendants().Where(E => E.Name.LocalName.EndsWith("TextBox") && E.Attribute("ValueEditor") != null))
+                {
+                    Match path = Regex.Match(box.Attribute("ValueEditor").Value, @"^\{Binding (?:DataContext\.(\w+), RelativeSource=\{RelativeSource AncestorType=DataGrid\}|([\w.]+))\}$");
+                    if (!path.Success || (path.Groups[2].Success && box.Ancestors().Any(A => A.Name.LocalName == "DataTemplate")))
+                        continue;
+                    System.Reflection.PropertyInfo editor = Property(viewModel, path.Groups[1].Success ? path.Groups[1].Value : path.Groups[2].Value);
+                    Type value = editor == null ? null : new[] { editor.PropertyType }.Concat(editor.PropertyType.GetInterfaces())
+                        .Where(T => T.IsGenericType && T.GetGenericTypeDefinition() == typeof(IValueEditor<>))
+                        .Select(T => T.GetGenericArguments()[0]).FirstOrDefault();
+                    if (value == null || !value.IsGenericType || !makes.Values.Any(M => M[0] == value.GetGenericTypeDefinition()))
+                        continue;
+                    checkedBoxes++;
+                    string converter = (string)box.Attribute("ValueEditorConverter");
+                    Type[] made = converter != null && converters.TryGetValue(converter, out string name) && makes.TryGetValue(name, out Type[] m) ? m : null;
+                    if (made == null || made[0] != value.GetGenericTypeDefinition() || value.GetConstructor(new[] { made[1] }) == null)
+                        problems.Add(Path.GetFileName(file) + ": " + box.Attribute("ValueEditor").Value + " (" + value.Name + ") through " + (converter ?? "no converter"));
+                }
+            }
+
+            Assert.True(checkedBoxes >= 25, checkedBoxes + " boxes over numbers and ids");
+            Assert.Empty(problems);
+        }
+
+        // The view model a view's code-behind names in [ViewModelType], found through the code-behind's using lines.
+        private static Type ViewModelOf(string View)
+        {
+            if (!File.Exists(View + ".cs"))
+                return null;
+            string code = File.ReadAllText(View + ".cs");
+            Match named = Regex.Match(code, @"\[(?:\w+\.)?ViewModelType\(typeof ?\(([\w.]+)\)\)\]");
+            if (!named.Success)
+                return null;
+            System.Reflection.Assembly viewModels = System.Reflection.Assembly.Load("ObraLix");
+            return Regex.Matches(code, @"^\s*using ([\w.]+);", RegexOptions.Multiline).Cast<Match>().Select(U => U.Groups[1].Value + ".").Concat(new[] { "" })
+                .Select(N => viewModels.GetType(N + named.Groups[1].Value)).FirstOrDefault(T => T != null);
         }
 
         private static string BindingPath(string Binding)
