@@ -21,8 +21,8 @@ namespace GasKit.Tests.GasKitUI
 
         // A picker or list over model objects shows each item's ToString, the class name, unless it names a public member of
         // every runtime class of its items (binding reflects that class, not the interface it lists them by) or draws them
-        // through a template; grids show their items in columns. Null objects, stand-ins for no item, are left out. The event
-        // journal's views (Pos/Json), which list sub-event models bare, are outside issues 44-46.
+        // through a template; grids show their items in columns. Null objects, stand-ins for no item, are left out, and so are
+        // the event journal's views (Pos/Json): no screen lists journal events yet.
         [Fact]
         public void ListsOverModelObjectsNameAPublicMemberOfTheirItemsOrDrawThemThroughATemplate()
         {
