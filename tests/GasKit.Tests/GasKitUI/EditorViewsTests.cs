@@ -160,8 +160,8 @@ namespace GasKit.Tests.GasKitUI
                     Match path = Regex.Match(box.Attribute("ValueEditor").Value, @"^\{Binding (?:DataContext\.(\w+), RelativeSource=\{RelativeSource AncestorType=DataGrid\}|([\w.]+))\}$");
                     if (!path.Success || (path.Groups[2].Success && box.Ancestors().Any(A => A.Name.LocalName == "DataTemplate")))
                         continue;
-                    System.Reflection.PropertyInfo editor = Property(viewModel, path.Groups[1].Success ? path.Groups[1].Value : path.Groups[2].Value);
-                    Type value = editor == null ? null : new[] { editor.PropertyType }.Concat(editor.PropertyType.GetInterfaces())
+                    Type editor = ItemDisplayTests.PathType(viewModel, path.Groups[1].Success ? path.Groups[1].Value : path.Groups[2].Value);
+                    Type value = editor == null ? null : new[] { editor }.Concat(editor.GetInterfaces())
                         .Where(T => T.IsGenericType && T.GetGenericTypeDefinition() == typeof(IValueEditor<>))
                         .Select(T => T.GetGenericArguments()[0]).FirstOrDefault();
                     if (value == null || !value.IsGenericType || !makes.Values.Any(M => M[0] == value.GetGenericTypeDefinition()))

@@ -126,7 +126,7 @@ namespace GasKit.Tests.GasKitUI
 
         // The type a binding path reaches through public getters of the types and their interfaces (Mono lists no
         // properties of a class with a field of a WPF type, and some getters return WPF types).
-        private static Type PathType(Type Type, string Path)
+        internal static Type PathType(Type Type, string Path)
         {
             foreach (string name in (Path ?? "").Split('.'))
                 Type = Type == null ? null : new[] { Type }.Concat(Type.GetInterfaces()).Select(T =>
