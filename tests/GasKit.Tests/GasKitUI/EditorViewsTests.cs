@@ -161,6 +161,8 @@ namespace GasKit.Tests.GasKitUI
                     if (!path.Success || (path.Groups[2].Success && box.Ancestors().Any(A => A.Name.LocalName == "DataTemplate")))
                         continue;
                     Type editor = ItemDisplayTests.PathType(viewModel, path.Groups[1].Success ? path.Groups[1].Value : path.Groups[2].Value);
+                    if (editor == null)
+                        problems.Add(Path.GetFileName(file) + ": " + box.Attribute("ValueEditor").Value + " is no editor of " + viewModel.Name);
                     Type value = editor == null ? null : new[] { editor }.Concat(editor.GetInterfaces())
                         .Where(T => T.IsGenericType && T.GetGenericTypeDefinition() == typeof(IValueEditor<>))
                         .Select(T => T.GetGenericArguments()[0]).FirstOrDefault();
@@ -174,8 +176,8 @@ namespace GasKit.Tests.GasKitUI
                 }
             }
 
-            Assert.True(checkedBoxes >= 25, checkedBoxes + " boxes over numbers and ids");
             Assert.Empty(problems);
+            Assert.True(checkedBoxes >= 25, checkedBoxes + " boxes over numbers and ids");
         }
 
         // The view model a view's code-behind names in [ViewModelType], found through the code-behind's using lines.

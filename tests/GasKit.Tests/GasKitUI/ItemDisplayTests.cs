@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Metadata;
+using System.Reflection.Metadata.Ecma335;
 using System.Reflection.PortableExecutable;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
@@ -16,8 +17,8 @@ namespace GasKit.Tests.GasKitUI
     {
         private static readonly XNamespace Xaml = "http://schemas.microsoft.com/winfx/2006/xaml";
 
-        // The public properties each class declares, by assembly file and class name (see Declares).
-        private static readonly Dictionary<string, Dictionary<string, HashSet<string>>> Declared = new Dictionary<string, Dictionary<string, HashSet<string>>>();
+        // The public getters each class declares, by assembly file, class name and property name (see Getters).
+        private static readonly Dictionary<string, Dictionary<string, ILookup<string, int>>> Declared = new Dictionary<string, Dictionary<string, ILookup<string, int>>>();
 
         // A picker or list over model objects shows each item's ToString, the class name, unless it names a public member of
         // every runtime class of its items (binding reflects that class, not the interface it lists them by) or draws them
@@ -95,45 +96,40 @@ namespace GasKit.Tests.GasKitUI
         private static bool PublicPath(Type Class, Type Listed, string Path, ILookup<Type, Type> Runtime)
         {
             string[] names = Path.Split(new[] { '.' }, 2);
-            if (Class.IsInterface ? PathType(Class, names[0]) == null : !Declares(Class, names[0]))
+            if (!Supertypes(Class).Any(T => (Class.IsInterface || !T.IsInterface) && Getters(T, names[0]).Any()))
                 return false;
             Type next = PathType(Listed, names[0]) ?? PathType(Class, names[0]);
             return names.Length == 1 || next != null && Runtime[next].DefaultIfEmpty(next).All(C => PublicPath(C, next, names[1], Runtime));
         }
 
-        // A public property of the class or a base class, read from metadata: Mono lists no members of a class that overrides
-        // one of a WPF type (a fuel kind's Color). A property only an interface names (explicit) is not public.
-        private static bool Declares(Type Class, string Property)
+        // The tokens of the public getters a class or interface itself declares, read from metadata: Mono lists no members of a class
+        // holding a WPF type (a fuel kind's Color) once it has tried to lay it out. A property only an interface names (explicit) is not public.
+        private static IEnumerable<int> Getters(Type Type, string Property)
         {
-            for (Type type = Class; type != null; type = type.BaseType)
-            {
-                string file = type.Assembly.Location;
-                if (!Declared.ContainsKey(file))
-                    using (var image = new PEReader(File.OpenRead(file)))
-                    {
-                        MetadataReader reader = image.GetMetadataReader();
-                        Declared[file] = reader.TypeDefinitions.Select(reader.GetTypeDefinition).GroupBy(D => reader.GetString(D.Namespace) + "." + reader.GetString(D.Name))
-                            .ToDictionary(G => G.Key, G => new HashSet<string>(G.SelectMany(D => D.GetProperties()).Select(reader.GetPropertyDefinition)
-                                .Where(P => !P.GetAccessors().Getter.IsNil && (reader.GetMethodDefinition(P.GetAccessors().Getter).Attributes & MethodAttributes.MemberAccessMask) == MethodAttributes.Public)
-                                .Select(P => reader.GetString(P.Name))));
-                    }
-                HashSet<string> properties;
-                if (Declared[file].TryGetValue((type.IsNested ? "" : type.Namespace) + "." + type.Name, out properties) && properties.Contains(Property))
-                    return true;
-            }
-            return false;
+            string file = Type.Assembly.Location;
+            if (!Declared.ContainsKey(file))
+                using (var image = new PEReader(File.OpenRead(file)))
+                {
+                    MetadataReader reader = image.GetMetadataReader();
+                    Declared[file] = reader.TypeDefinitions.Select(reader.GetTypeDefinition)
+                        .GroupBy(D => (D.GetDeclaringType().IsNil ? reader.GetString(D.Namespace) : reader.GetString(reader.GetTypeDefinition(D.GetDeclaringType()).Name)) + "." + reader.GetString(D.Name))
+                        .ToDictionary(G => G.Key, G => G.SelectMany(D => D.GetProperties()).Select(reader.GetPropertyDefinition)
+                            .Where(P => !P.GetAccessors().Getter.IsNil && (reader.GetMethodDefinition(P.GetAccessors().Getter).Attributes & MethodAttributes.MemberAccessMask) == MethodAttributes.Public)
+                            .ToLookup(P => reader.GetString(P.Name), P => MetadataTokens.GetToken(P.GetAccessors().Getter)));
+                }
+            ILookup<string, int> getters;
+            return Declared[file].TryGetValue((Type.IsNested ? Type.DeclaringType.Name : Type.Namespace) + "." + Type.Name, out getters) ? getters[Property] : Enumerable.Empty<int>();
         }
 
-        // The type a binding path reaches through public getters of the types and their interfaces (Mono lists no
-        // properties of a class with a field of a WPF type, and some getters return WPF types).
+        // The type a binding path reaches through the public getters of the types, their base types and interfaces (some getters return WPF types).
         internal static Type PathType(Type Type, string Path)
         {
             foreach (string name in (Path ?? "").Split('.'))
-                Type = Type == null ? null : new[] { Type }.Concat(Type.GetInterfaces()).Select(T =>
+                Type = Type == null ? null : Supertypes(Type).SelectMany(T => Getters(T, name).Select(G =>
                 {
-                    try { return T.GetMethods().Where(M => M.Name == "get_" + name && M.GetParameters().Length == 0).Select(M => M.ReturnType).FirstOrDefault(); }
+                    try { return ((MethodInfo)MethodBase.GetMethodFromHandle(T.Module.ResolveMethod(G).MethodHandle, T.TypeHandle)).ReturnType; }
                     catch (Exception e) when (e is TypeLoadException || e is FileNotFoundException) { return null; }
-                }).FirstOrDefault(T => T != null);
+                })).FirstOrDefault(T => T != null);
             return Type;
         }
 
