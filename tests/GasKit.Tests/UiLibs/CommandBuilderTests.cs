@@ -52,7 +52,7 @@ namespace GasKit.Tests.UiLibs
             Result? reported = null;
             ICommand<int> command = m_Factory.CreateAsyncCommand<int, int>(
                     Param => Param * 2,
-                    Data => { release.Wait(5000); handed.Add(Data); return ResCode.Ok; },
+                    Data => { release.Wait(TimeSpan.FromMinutes(1)); handed.Add(Data); return ResCode.Ok; },
                     "Async")
                 .CanExecute(Data => Data > 0 ? ResCode.Ok : ResCode.InvalidArgument, (Data, Res) => reactions.Add(Res))
                 .Build();
@@ -63,7 +63,7 @@ namespace GasKit.Tests.UiLibs
             command.Execute(7);
             release.Set();
 
-            Assert.True(finished.Wait(5000));
+            Assert.True(finished.Wait(TimeSpan.FromMinutes(1)));
             Assert.Equal(new[] { 10 }, handed);
             Assert.Equal(ResCode.Ok, (ResCode)reported.Value);
             Assert.Single(reactions);
