@@ -70,7 +70,7 @@ namespace GasKit.Tests.GasKitUI
                     // An item template, data templates of the list's own resources, or a grid with its columns named.
                     if (element.Attributes().Select(A => A.Name.LocalName).Concat(element.Elements().Select(E => E.Name.LocalName)).Any(N => Regex.IsMatch(N, @"(^|\.)ItemTemplate(Selector)?$"))
                         || element.Elements().Any(E => E.Name.LocalName.EndsWith(".Resources") && E.Elements().Any(T => T.Name.LocalName == "DataTemplate"))
-                        || (element.Name.LocalName == "DataGrid" ? (string)element.Attribute("AutoGenerateColumns") == "False" : element.Name.LocalName.EndsWith("Grid")))
+                        || element.Name.LocalName.EndsWith("Grid") && (string)element.Attribute("AutoGenerateColumns") == "False")
                         continue;
                     string shown = (string)element.Attribute("DisplayMemberPath");
                     var failing = runtime[item].DefaultIfEmpty(item).Where(C => shown != null ? !PublicPath(C, item, shown, runtime) : !Supertypes(C).Intersect(templates).Any()).ToList();
