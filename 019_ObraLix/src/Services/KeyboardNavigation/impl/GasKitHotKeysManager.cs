@@ -9,7 +9,7 @@ using LibCsServices.KeyboardNavigation.KeyboardControl;
 
 namespace ObraLix.Services.KeyboardNavigation.impl
 {
-    internal class GasKitHotKeysManager : HotKeysManager<TUserActions>, IGasKitHotKeysManager
+    internal class GasKitHotKeysManager : HotKeysManager<TUserActions>, IGasKitHotKeysManager, IUpdatableKeyboardManager
     {
         private readonly ILog m_Log;
 
