@@ -343,6 +343,8 @@ namespace Catel.MVVM
                     string modelName = mapping.Model;
                     if (string.IsNullOrEmpty(modelName))
                     {
+                        if (metadata.Models.Count == 0)
+                            continue;
                         if (metadata.Models.Count != 1)
                             throw new InvalidOperationException($"[ViewModelToModel] on '{type.Name}.{property.Name}' names no model, and the view model has {metadata.Models.Count} models");
                         modelName = metadata.Models.Keys.First();
