@@ -640,8 +640,8 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg
 
 		#region OnCashPayTypeBindingsError, OnNonCashPayTypeBindingsError
 
-		private readonly DispatcherEditableValue<bool?> m_PayTypeBindingError;
-		private readonly DispatcherEditableValue<bool?> m_NonCashPayTypeBindingError;
+		private readonly DispatcherEditableValue<bool?> m_PayTypeBindingError = new DispatcherEditableValue<bool?>();
+		private readonly DispatcherEditableValue<bool?> m_NonCashPayTypeBindingError = new DispatcherEditableValue<bool?>();
 		private readonly IValidationResultsHelper m_GetPayTypesValidator;
 
 		private void CashPayTypeBindingErrorsListChange(object Sender, NotifyCollectionChangedEventArgs CollectionChangedEventArgs)

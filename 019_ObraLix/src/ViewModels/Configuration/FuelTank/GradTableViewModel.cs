@@ -55,7 +55,7 @@ namespace ObraLix.ViewModels.Configuration.FuelTank
 
         private readonly ILog m_Log;
 
-        private readonly DispatcherEditableValue<IGradTableEntry> m_SelectedItem;
+        private readonly DispatcherEditableValue<IGradTableEntry> m_SelectedItem = new DispatcherEditableValue<IGradTableEntry>();
 
         #endregion
 

@@ -42,7 +42,7 @@ public class ModuleEditorViewModel : ItemEditorViewModel<IModule, CModule> {
   private readonly IModule m_Module;
   private readonly IComputerConfigurator m_ComputerConfigurator;
 
-  private readonly DispatcherEditableValue<int> m_MaxCommentLength;
+  private readonly DispatcherEditableValue<int> m_MaxCommentLength = new DispatcherEditableValue<int>();
 
   public ModuleEditorViewModel(
     IModuleScreen ModuleScreen,

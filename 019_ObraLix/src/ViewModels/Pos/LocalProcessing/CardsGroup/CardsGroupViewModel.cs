@@ -44,16 +44,16 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroup
         private readonly IFuelKindsManager m_FuelKindsManager;
         private readonly IDepartmentList m_DepartmentList;
         private readonly IGasKitNavigation m_GasKitNavigation;
-        private readonly DispatcherEditableValue<bool?> m_CanUserViewCardGroupData;
+        private readonly DispatcherEditableValue<bool?> m_CanUserViewCardGroupData = new DispatcherEditableValue<bool?>();
         private readonly ILog m_Log;
         private readonly IGasKitStatusService m_GasKitStatusService;
         private readonly IDispatcherService m_DispatcherService;
         private FilteredCollection<CardsGroupGridRowController> m_FilteredRowControllers;
         private IEventsListener m_ItemsCountListener;
         private ObservableCollection<CardsGroupGridRowController> m_RowControllers;
-        private readonly EditableValue<string> m_SearchText;
-        private readonly DispatcherEditableValue<long?> m_TotalItemsCount;
-        private readonly DispatcherEditableValue<long?> m_VisibleItemsCount;
+        private readonly EditableValue<string> m_SearchText = new EditableValue<string>();
+        private readonly DispatcherEditableValue<long?> m_TotalItemsCount = new DispatcherEditableValue<long?>();
+        private readonly DispatcherEditableValue<long?> m_VisibleItemsCount = new DispatcherEditableValue<long?>();
         private long m_NullRowControllersCount;
         private readonly ILocalProcessingGroupsScreen m_Screen;
 

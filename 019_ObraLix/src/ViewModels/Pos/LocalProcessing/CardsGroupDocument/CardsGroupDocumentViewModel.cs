@@ -131,19 +131,19 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument
 
         #region m_TotalItemsCount -число, определяющее количество всех строк до применения фильтра
 
-        private readonly DispatcherEditableValue<long?> m_TotalItemsCount;
+        private readonly DispatcherEditableValue<long?> m_TotalItemsCount = new DispatcherEditableValue<long?>();
 
         #endregion
 
         #region m_VisibleItemsCount -число видимых строк
 
-        private readonly DispatcherEditableValue<long?> m_VisibleItemsCount;
+        private readonly DispatcherEditableValue<long?> m_VisibleItemsCount = new DispatcherEditableValue<long?>();
 
         #endregion
 
         #region m_SearchText -текст для фильтра
 
-        private readonly EditableValue<string> m_SearchText;
+        private readonly EditableValue<string> m_SearchText = new EditableValue<string>();
 
         #endregion
 
