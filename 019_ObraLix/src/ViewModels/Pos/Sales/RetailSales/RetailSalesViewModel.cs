@@ -1,14 +1,18 @@
 using System;
+using System.Collections.ObjectModel;
 using Catel.Data;
 using CoreCs.Collections;
 using CoreCs.Collections.impl;
 using CoreCs.Events.impl;
 using CoreCs.Services;
 using CoreCs.Tasks.Executor;
+using CoreCs.Units.common.v2.concrete;
+using CoreCs.Units.common.v2.Editor.concrete;
 using CoreCs.Values;
 using CoreCs.Values.common.Value;
 using CoreCli;
 using CoreCli.Log;
+using VelveTo.SalesManager;
 using ObraLix.Localization;
 using ObraLix.Models.Pos.FiscalReg;
 using ObraLix.Models.Pos.Fuel;
@@ -113,6 +117,64 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
         public static readonly PropertyData RealSumMoneyDroppedCentsProperty;
 
 
+
+        #endregion
+
+        #region Constructors
+
+        static RetailSalesViewModel()
+        {
+            IsDefaultOrderModeBySumProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsDefaultOrderModeBySum);
+            IsStornoChequePrintingProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsStornoChequePrinting);
+            IsStornoChequeDoneProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsStornoChequeDone);
+            IsCalculateBasketButtonVisibleProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsCalculateBasketButtonVisible);
+            IsCorrectBasketButtonVisibleProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsCorrectBasketButtonVisible);
+            IsResetPaymentsButtonVisibleProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsResetPaymentsButtonVisible);
+            IsCloseBasketButtonVisibleProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsCloseBasketButtonVisible);
+            IsPrintChequeButtonVisibleProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsPrintChequeButtonVisible);
+            IsPrintStornoChequeButtonVisibleProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsPrintStornoChequeButtonVisible);
+            CanPromoteLegacyBasketProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanPromoteLegacyBasket);
+            IsCalculatePurchasesNeededProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsCalculatePurchasesNeeded);
+            WithChequeProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.WithCheque);
+            DisplayIncomeSumMoneyProperty = RegisterProperty<RetailSalesViewModel, ISumEditor>(model => model.DisplayIncomeSumMoney);
+
+            BasketProperty = RegisterProperty("Basket", typeof(IBasket));
+            BasketScreenProperty = RegisterProperty("BasketScreen", typeof(IRetailSalesScreen));
+            IsAdditionalPaymentControlOpenProperty = RegisterProperty<RetailSalesViewModel, bool>(model => model.IsAdditionalPaymentControlOpen, () => false);
+            IsFuelSelectorOpenProperty = RegisterProperty<RetailSalesViewModel, bool>(model => model.IsFuelSelectorOpen);
+            IsMiscControlOpenProperty = RegisterProperty<RetailSalesViewModel, bool>(model => model.IsMiscControlOpen);
+            IsPayModesOpenProperty = RegisterProperty<RetailSalesViewModel, bool>(model => model.IsPayModesOpen);
+            IsToggleAdditionalPaymentsControlOpenProperty = RegisterProperty<RetailSalesViewModel, bool>(model => model.IsToggleAdditionalPaymentsControlOpen);
+            SelectedPurchaseProperty = RegisterProperty("SelectedPurchase", typeof(IPurchase), null, (sender, args) => ((RetailSalesViewModel)sender).OnSelectedPurchaseChanged(args));
+            PurchasesProperty = RegisterProperty<ObservableCollection<IPurchase>>("Purchases", typeof(ObservableCollection<IPurchase>), default(ObservableCollection<IPurchase>), null, false);
+            PaymentIncomesProperty = RegisterProperty<RetailSalesViewModel, ObservableCollection<IPaymentIncomeContext>>(model => model.PaymentIncomes);
+            CanAddFuelPurchaseProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanAddFuelPurchase);
+            CanAddGoodsPurchaseProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanAddGoodsPurchase);
+            CanCalculatePurchasesProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanCalculatePurchases);
+            CanCorrectPurchasesProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanCorrectPurchases);
+            CanChangeBasketMoneyIncomeProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanChangeBasketMoneyIncome);
+            CanChangePayModeProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanChangePayMode);
+            CanPrintNonRequiredProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanPrintNonRequired);
+            CanPrintReceiptProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanPrintReceipt);
+            CanPrintSaleChequeProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanPrintSaleCheque);
+            CanPrintStornoChequeProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.CanPrintStornoCheque);
+            DisplayChangeSumMoneyProperty = RegisterProperty<RetailSalesViewModel, ISum>(model => model.DisplayChangeSumMoney);
+            DisplayTotalBaseSumMoneyProperty = RegisterProperty<RetailSalesViewModel, ISum>(model => model.DisplayTotalBaseSumMoney);
+            DisplayTotalRealSumMoneyProperty = RegisterProperty<RetailSalesViewModel, ISum>(model => model.DisplayTotalRealSumMoney);
+            DisplayTotalDiscountSumMoneyProperty = RegisterProperty<RetailSalesViewModel, ISum>(model => model.DisplayTotalDiscountSumMoney);
+            HoldStateProperty = RegisterProperty<RetailSalesViewModel, IValue<DisplayHoldState>>(model => model.HoldState);
+            IsActiveProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsActive);
+            IsChequePrintingProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsChequePrinting);
+            MoneyIncomeFaultProperty = RegisterProperty<RetailSalesViewModel, IValue<Result>>(model => model.MoneyIncomeFault);
+            IsMoneyIncomeFaultProperty = RegisterProperty("IsMoneyIncomeFault", typeof(bool));
+            IsSaleChequePrintingProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsSaleChequePrinting);
+            IsSaleChequeDoneProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsSaleChequeDone);
+            BonusIncomesProperty = RegisterProperty<RetailSalesViewModel, ObservableCollection<IPaymentIncomeContext>>(model => model.BonusIncomes);
+            IsFuelOverlimitProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsFuelOverlimit);
+            IsCashPaymentUserInputProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.IsCashPaymentUserInput);
+            DropCentsProperty = RegisterProperty<RetailSalesViewModel, IValue<bool>>(model => model.DropCents);
+            RealSumMoneyDroppedCentsProperty = RegisterProperty<RetailSalesViewModel, ISum>(model => model.RealSumMoneyDroppedCents);
+        }
 
         #endregion
 
