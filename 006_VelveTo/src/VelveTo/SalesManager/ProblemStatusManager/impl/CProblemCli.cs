@@ -57,6 +57,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
             m_ProblemBankCardTerminalShiftOpenParams = new CProblemBankCardTerminalShiftOpenParamsCli(this);
             m_ProblemFuelTanksDiffParams = new CProblemFuelTanksDiffParamsCli(this);
             m_ProblemFuelCountersDiffParams = new CProblemFuelCountersDiffParamsCli(this);
+            m_ProblemFiscalRegsDiffParams = new CProblemFiscalRegsDiffParamsCli(this);
             m_ProblemUncompleteFuelIncomeDecomeParams = new CProblemUncompleteFuelIncomeDecomeParamsCli(this);
 
             m_ProblemUncompleteDocFuelPriceParams = new CProblemUncompleteDocFuelPriceParamsCli(this);
