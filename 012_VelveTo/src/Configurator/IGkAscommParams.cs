@@ -18,10 +18,4 @@ namespace VelveTo.Configurator {
     /// </summary>
     void GetDelayBeforeNozzleDown(IUpdatableValue<uint?> Value);
   }
-
-  public enum TAzt20ControllerKind {
-    kExport,
-    kBrest,
-    kTyumen,
-  }
 }

@@ -19,14 +19,4 @@ namespace VelveTo.Configurator {
     void GetIsDontWaitForNozzleToEnd(IUpdatableValue<bool?> Value);
     void GetIsDontSendForceStart(IUpdatableValue<bool?> Value);
   }
-  public enum TAzt20Rounding {
-    // РУ 4979-815-18772268-2003 колонки управления заправочные модели «АЗТ 20.0/2500/...R»
-    kNoOrMath,
-    // новая умная округляет как 0.004 -> 0.000, 0.005 -> 0.005 (-FaradeyFix)
-    kFar,
-    // T&T ORPAK Traditional округляет как 0.005 -> 0.010 (-MathFix)
-    kMath,
-    // Technotrade округляет как 0.005 -> 0.005
-    kMathWise
-  }
 }
