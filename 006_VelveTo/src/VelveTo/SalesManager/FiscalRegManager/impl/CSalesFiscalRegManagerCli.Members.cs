@@ -54,7 +54,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 
 		public virtual unsafe Result FiscalRegPrintCorrection12Cheque(Id<CFiscalReg> FiscalRegId, IGkSalesFiscalChequeCorrection12Data ChequeCorrection12Data, out Id<CBasket> BasketId) {
 			uint basketId;
-			Result res = new Result(Module1.SalesFiscalRegManagerFiscalRegPrintCorrection12Cheque(m_SalesFiscalRegManager, FiscalRegId.Value, ((CSalesFiscalRegManagerCorrection12ChqDataCli)ChequeCorrection12Data).GetCorrectedChequeData(), out basketId));
+			Result res = new Result(Module1.SalesFiscalRegManagerFiscalRegPrintCorrection12Cheque(m_SalesFiscalRegManager, FiscalRegId.Value, (ChequeCorrection12Data as CSalesFiscalRegManagerCorrection12ChqDataCli ?? m_Correction12ChqData).GetCorrectedChequeData(), out basketId));
 			BasketId = new Id<CBasket>(basketId);
 			return res;
 		}
