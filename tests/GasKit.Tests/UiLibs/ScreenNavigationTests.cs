@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using CoreCli;
 using CoreCli.Log;
 using LibCoreCli;
@@ -6,6 +7,10 @@ using LibCsServices.ScreenNavigation;
 using LibCsServices.ScreenNavigation.Focus;
 using LibCsServices.ScreenNavigation.impl;
 using LibCsServices.ScreenNavigation.Navigation.impl;
+using Moq;
+using ObraLix.Models.Pos.Sales;
+using ObraLix.Screens.Navigation;
+using ObraLix.Screens.Pos.Sales;
 using Xunit;
 
 namespace GasKit.Tests.UiLibs
@@ -32,6 +37,7 @@ namespace GasKit.Tests.UiLibs
         private readonly TestScreen m_List = new TestScreen(1);
         private readonly TestScreen m_Details = new TestScreen(2);
         private readonly TestScreen m_Dialog = new TestScreen(3);
+        private readonly UzbekCardTypeScreen m_CardType = new UzbekCardTypeScreen(new Mock<IGasKitNavigation>().Object, m_Log);
         private readonly IScreenNavigationService m_Navigation;
 
         public ScreenNavigationTests()
@@ -41,6 +47,7 @@ namespace GasKit.Tests.UiLibs
             tree.Add(factory.CreateNavigationItem("List", m_List, "Pos/List"));
             tree.Add(factory.CreateNavigationItem("Details", m_Details, "Pos/Details"));
             tree.Add(factory.CreateNavigationItem("Dialog", m_Dialog, "Pos/Dialog"));
+            tree.Add(factory.CreateNavigationItem("CardType", m_CardType, "Pos/Details/CardType"));
             m_Navigation = factory.CreateScreenNavigationService(tree, 10, m_Log);
         }
 
@@ -77,6 +84,21 @@ namespace GasKit.Tests.UiLibs
             Assert.Null(m_Navigation.ModalItem);
             Assert.Equal(ScreenStates.Closed, m_Dialog.State);
             Assert.Same(m_Details, m_Navigation.CurrentItem.Screen);
+        }
+
+        [Fact]
+        public void BackFromSalesDialog_AlsoLeavesTheScreenUnderIt()
+        {
+            m_Navigation.OpenNormal("Pos/List");
+            m_Navigation.OpenNormal("Pos/Details");
+            var args = new Dictionary<string, object> { { "Basket", new Mock<IBasket>().Object } };
+            Assert.True((bool)m_Navigation.OpenModal("Pos/Details/CardType", args));
+
+            Assert.True((bool)m_Navigation.Back());
+
+            Assert.Null(m_Navigation.ModalItem);
+            Assert.Equal(ScreenStates.Closed, m_CardType.State);
+            Assert.Same(m_List, m_Navigation.CurrentItem.Screen);
         }
 
         [Fact]

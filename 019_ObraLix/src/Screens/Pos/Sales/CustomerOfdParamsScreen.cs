@@ -8,7 +8,7 @@ using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos.Sales
 {
-    public class CustomerOfdParamsScreen : BlockedModalScreen, ICustomerOfdParamsScreen
+    public class CustomerOfdParamsScreen : BlockedModalScreen, ICustomerOfdParamsScreen, IModalScreen
     {
         public CustomerOfdParamsScreen(IGasKitNavigation GasKitNavigation, ILog Log)
             : base(GasKitNavigation, UiScreens.screen_OPERATOR_CUSTOMER_OFD_PARAMS, Log)

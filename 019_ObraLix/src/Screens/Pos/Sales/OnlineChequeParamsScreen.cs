@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Pos.Sales
     /// <summary>
     /// Экран параметров он-лайн чека
     /// </summary>
-    public class OnlineChequeParamsScreen : BlockedModalScreen, IOnlineChequeParamsScreen
+    public class OnlineChequeParamsScreen : BlockedModalScreen, IOnlineChequeParamsScreen, IModalScreen
     {
         #region Constructors
 

@@ -8,7 +8,7 @@ using LibCsServices.ScreenNavigation;
 
 namespace ObraLix.Screens.Pos.Sales
 {
-    public class UzbekCardTypeScreen : BlockedModalScreen, IUzbekCardTypeScreen
+    public class UzbekCardTypeScreen : BlockedModalScreen, IUzbekCardTypeScreen, IModalScreen
     {
         public UzbekCardTypeScreen(IGasKitNavigation GasKitNavigation, ILog Log)
             : base(GasKitNavigation, UiScreens.screen_OPERATOR_UZBEK_CARD_TYPE_PARAMS, Log)

@@ -9,7 +9,7 @@ using Catel.Data;
 
 namespace ObraLix.Screens.Pos.Sales.impl
 {
-    public class BasketNotificationScreen : BlockedModalScreen, IBasketNotificationScreen
+    public class BasketNotificationScreen : BlockedModalScreen, IBasketNotificationScreen, IModalScreen
     {
         public static readonly PropertyData BasketProcessingProperty = RegisterProperty( "BasketProcessing", typeof( IBasketProcessing ) );
 
