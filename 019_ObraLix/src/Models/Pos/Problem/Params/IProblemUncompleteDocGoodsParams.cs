@@ -5,10 +5,7 @@ using ObraLix.Models.Pos.Problem;
 
 namespace ObraLix.Models.Pos.Problem.Params
 {
-    public interface IProblemUncompleteDocGoodsParams : IParams
+    public interface IProblemUncompleteDocGoodsParams : IDocumentParams
     {
-        IValue<Id<CDocument>> DocumentId { get; }
-
-        IValue<TDocumentsKinds> DocumentKind { get; }
     }
 }

@@ -5,10 +5,7 @@ using ObraLix.Models.Pos.Problem;
 
 namespace ObraLix.Models.Pos.Problem.Params
 {
-    public interface IProblemUncompleteDocTanksParams : IParams
+    public interface IProblemUncompleteDocTanksParams : IDocumentParams
     {
-        IValue<Id<CDocument>> DocumentId { get; }
-
-        IValue<TDocumentsKinds> DocumentKind { get; }
     }
 }

@@ -4,8 +4,7 @@ using ObraLix.Models.Pos.Problem;
 
 namespace ObraLix.Models.Pos.Problem.Params
 {
-    public interface IProblemUncompleteFuelIncomeDecomeParams : IParams
+    public interface IProblemUncompleteFuelIncomeDecomeParams : IDocumentParams
     {
-        IValue<TDocumentsKinds> DocumentKind { get; }
     }
 }

@@ -1,8 +1,9 @@
+using ObraLix.Models.Pos.Problem.Params;
 using ObraLix.Models.Pos.Problem.Params.Aggregated;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {
-    public interface IAggregatedProblemBasketParams : IAggregatedParams
+    public interface IAggregatedProblemBasketParams : IAggregatedParams, IProblemBasketParamsBase
     {
     }
 }

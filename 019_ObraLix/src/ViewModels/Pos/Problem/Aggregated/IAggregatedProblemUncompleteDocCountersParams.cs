@@ -1,7 +1,8 @@
+using ObraLix.Models.Pos.Problem.Params;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {
-    public interface IAggregatedProblemUncompleteDocCountersParams : IAggregatedDocumentParams
+    public interface IAggregatedProblemUncompleteDocCountersParams : IAggregatedDocumentParams, IProblemUncompleteDocCountersParams
     {
     }
 }

@@ -1,7 +1,8 @@
+using ObraLix.Models.Pos.Problem.Params;
 
 namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 {
-    public interface IAggregatedProblemUncompleteDocGoodsParams : IAggregatedDocumentParams
+    public interface IAggregatedProblemUncompleteDocGoodsParams : IAggregatedDocumentParams, IProblemUncompleteDocGoodsParams
     {
     }
 }
