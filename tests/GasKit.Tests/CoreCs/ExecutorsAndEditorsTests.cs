@@ -29,6 +29,7 @@ namespace GasKit.Tests.CoreCs
         [Fact]
         public void OrderedExecutor_RunsOneTaskAtATimeAndSkipsAQueuedTaskOvertakenByItsGroup()
         {
+            var started = new ManualResetEventSlim();
             var release = new ManualResetEventSlim();
             var ran = new ConcurrentQueue<int>();
             var skipped = new ConcurrentQueue<bool>();
@@ -36,18 +37,22 @@ namespace GasKit.Tests.CoreCs
             var executor = m_OrderedExecutors.Create<int>(Number =>
             {
                 if (Number == 1)
-                    release.Wait(5000);
+                {
+                    started.Set();
+                    release.Wait(TimeSpan.FromMinutes(1));
+                }
                 ran.Enqueue(Number);
                 return ResCode.Ok;
             }, true, "Sum");
             executor.Executed += (Sender, Args) => { skipped.Enqueue(Args.IsSkipped); done.Signal(); };
 
             executor.Run(1);
+            Assert.True(started.Wait(TimeSpan.FromMinutes(1)));
             executor.Run(2);
             executor.Run(3);
             release.Set();
 
-            Assert.True(done.Wait(5000));
+            Assert.True(done.Wait(TimeSpan.FromMinutes(1)));
             Assert.Equal(new[] { 1, 3 }, ran);
             Assert.Single(skipped, IsSkipped => IsSkipped);
         }

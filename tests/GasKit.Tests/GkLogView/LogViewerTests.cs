@@ -132,7 +132,7 @@ namespace GasKit.Tests.GkLogView
                 .Create(Open("dated"), new Id<CLogSupplier>(1), 100, generator, m_ViewerLog);
             m_Disposables.Add(reader);
 
-            reader.SetBeginDateFilter(times[3].AddMilliseconds(10));
+            reader.SetBeginDateFilter(times[4].AddMilliseconds(-10));
             Assert.Equal(4u, reader.ReadRecordsCount);
             reader.SetBeginDateFilter(times[0].AddDays(-1));
             Assert.Equal(0u, reader.ReadRecordsCount);
