@@ -53,8 +53,30 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 		}
 
 		public virtual unsafe Result FiscalRegPrintCorrection12Cheque(Id<CFiscalReg> FiscalRegId, IGkSalesFiscalChequeCorrection12Data ChequeCorrection12Data, out Id<CBasket> BasketId) {
+			uint PurchasesCount = ChequeCorrection12Data.GetPurchasesCount();
+			string[] PurchNames = new string[PurchasesCount];
+			int[] PurchFrUnitsTypes = new int[PurchasesCount];
+			double[] PurchQuantities = new double[PurchasesCount];
+			double[] PurchPrices = new double[PurchasesCount];
+			int[] PurchFrTaxSectionNums = new int[PurchasesCount];
+			for (uint PurchIndx = 0; PurchIndx < PurchasesCount; PurchIndx++) {
+				PurchNames[PurchIndx] = ChequeCorrection12Data.GetPurchName(PurchIndx);
+				PurchFrUnitsTypes[PurchIndx] = (int)ChequeCorrection12Data.GetPurchFrUnitsTypes(PurchIndx);
+				PurchQuantities[PurchIndx] = ChequeCorrection12Data.GetPurchQuantity(PurchIndx);
+				PurchPrices[PurchIndx] = ChequeCorrection12Data.GetPurchPrice(PurchIndx);
+				PurchFrTaxSectionNums[PurchIndx] = ChequeCorrection12Data.GetPurchFrTaxSection(PurchIndx).GetValue();
+			}
+			uint PaymentsCount = ChequeCorrection12Data.GetPaymentsCount();
+			double[] PaySums = new double[PaymentsCount];
+			int[] PayFrPayTypeNums = new int[PaymentsCount];
+			for (uint PayIndx = 0; PayIndx < PaymentsCount; PayIndx++) {
+				PaySums[PayIndx] = ChequeCorrection12Data.GetPaySum(PayIndx);
+				PayFrPayTypeNums[PayIndx] = ChequeCorrection12Data.GetPayFrPayType(PayIndx).GetValue();
+			}
+			TTaxSystem? TaxSystemNum = ChequeCorrection12Data.GetTaxSystems();
+			DateTime? CorrectedChequeDate = ChequeCorrection12Data.GetCorrectedChequeDate();
 			uint basketId;
-			Result res = new Result(Module1.SalesFiscalRegManagerFiscalRegPrintCorrection12Cheque(m_SalesFiscalRegManager, FiscalRegId.Value, (ChequeCorrection12Data as CSalesFiscalRegManagerCorrection12ChqDataCli ?? m_Correction12ChqData).GetCorrectedChequeData(), out basketId));
+			Result res = new Result(Module1.SalesFiscalRegManagerFiscalRegPrintCorrection12Cheque(m_SalesFiscalRegManager, FiscalRegId.Value, ChequeCorrection12Data.GetIsChequeStorno(), TaxSystemNum.HasValue, (int)TaxSystemNum.GetValueOrDefault(), PurchasesCount, PurchNames, PurchFrUnitsTypes, PurchQuantities, PurchPrices, PurchFrTaxSectionNums, PaymentsCount, PaySums, PayFrPayTypeNums, ChequeCorrection12Data.GetCorrectionReason(), ChequeCorrection12Data.GetCorrectedChequeFiscalFeature(), CorrectedChequeDate.HasValue, CorrectedChequeDate.GetValueOrDefault().ToOADate(), ChequeCorrection12Data.GetByOrder(), ChequeCorrection12Data.GetOrderNumber(), out basketId));
 			BasketId = new Id<CBasket>(basketId);
 			return res;
 		}
