@@ -24,7 +24,7 @@ namespace ObraLixImpl.Models.Common.factories
 
         protected sealed override Id<TId> GetItemId(uint Index, TItemSource ItemDataSource, out CoreCli.Result Res)
         {
-            Res = CoreCli.ResCode.E_FIRST;
+            Res = CoreCli.ResCode.S_OK;
 
             return ItemDataSource.GetListItemByIndex(Index).GetId();
         }
