@@ -35,6 +35,7 @@ namespace ObraLixImpl.Models.Common.impl
             var collection = GetSyncronizableCollection();
             if (collection == null || collection.Items == null)
             {
+                base.Destroyed();
                 return;
             }
 
