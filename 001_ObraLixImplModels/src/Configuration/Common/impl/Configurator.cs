@@ -305,6 +305,7 @@ namespace ObraLixImpl.Models.Configuration.Common.impl
         {
             Result Result;
             var ItemId = m_GkConfigurator.GetItemId(Index, out Result);
+            if (!(bool)Result) return null;
             return FetchItem(ItemId);
         }
 
