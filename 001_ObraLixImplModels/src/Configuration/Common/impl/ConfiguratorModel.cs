@@ -255,7 +255,7 @@ namespace ObraLixImpl.Models.Configuration.Common.impl
                 return;
             }
 
-            using (m_Warnings.SuspendChangeNotifications())
+            using (ProblemsList.SuspendChangeNotifications())
             {
                 ProblemsList.Clear();
 
