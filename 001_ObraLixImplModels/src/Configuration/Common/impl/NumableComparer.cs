@@ -32,6 +32,9 @@ namespace ObraLixImpl.Models.Configuration.Common.impl
             var xId = x.Num;
             var yId = y.Num;
 
+            if (xId == null && yId == null)
+                return 0;
+
             if (xId == null)
                 return -1;
 
