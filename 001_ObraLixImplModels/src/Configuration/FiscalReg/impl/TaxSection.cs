@@ -29,6 +29,7 @@ namespace ObraLixImpl.Models.Configuration.FiscalReg.impl
         {
             TaxSectionNum = SectionNum;
             m_GkFiscalRegConfigurator = ItemSource;
+            ValidationResult = new System.Collections.Generic.List<Result>();
         }
 
         public Num<CFrTaxSection> TaxSectionNum { get; private set; }
