@@ -418,8 +418,9 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl
                 {
                     Nozzles.First(Nozzle => Nozzle.Num == updatedNozzleNum).Update();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Log.Error("Nozzle {0} update failed: {1}", updatedNozzleNum, ex);
                 }
             }
         }
