@@ -230,6 +230,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
                 m_IsDontWaitForNozzleToEnd,
                 m_IsDontWaitForNozzleToStart,
                 m_VolumeDigits,
+                m_IsDisablePause,
             };
         }
 
