@@ -170,6 +170,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params {
 		public override IEnumerable<IValidatable> GetValidators() {
 			return new IValidatable[] {
 				m_CurDataMoneyDivisor,
+				m_CurDataVolumeDivisor,
 				m_IsCurDataInMoney,
 				m_IsIgnoreNozzle,
 				m_IsIgnoreFinalSum,
