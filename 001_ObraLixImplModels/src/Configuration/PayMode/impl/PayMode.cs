@@ -314,8 +314,18 @@ namespace ObraLixImpl.Models.Configuration.PayMode.impl
 		{
 			GkPayMode.CanEditDiscounts(m_CanEditDiscounts);
 			var DiscountCategoryCount = GkPayMode.GetDiscountCategoryCount();
+			if (DiscountCategoryCount == 0)
+			{
+				m_DiscountId.Value = Id<CDiscount>.Invalid;
+				return;
+			}
 			var DiscountsListIndex = DiscountCategoryCount - 1;
 			var DiscountCategorySize = GkPayMode.GetDiscountCategorySize(DiscountsListIndex);
+			if (DiscountCategorySize == 0)
+			{
+				m_DiscountId.Value = Id<CDiscount>.Invalid;
+				return;
+			}
 			var DiscountItem = DiscountCategorySize - 1;
 			m_DiscountId.Value = GkPayMode.GetDiscount(DiscountItem, DiscountsListIndex);
 		}
