@@ -102,7 +102,10 @@ namespace ObraLixImpl.Models.Configuration.Scanner.impl.Params
 
         var usbParams = Scanner.GetUsbParams();
         if (usbParams == null)
+        {
+          UpdateEnded(this, EventArgs.Empty);
           return;
+        }
         using (m_FullStringErrors.SuspendChangeNotifications())
           usbParams.GetFullStringErrors().ReplaceTo(m_FullStringErrors);
         using (m_PrefixErrors.SuspendChangeNotifications())
