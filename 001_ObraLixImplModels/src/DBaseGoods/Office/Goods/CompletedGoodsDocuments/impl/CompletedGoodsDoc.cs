@@ -139,7 +139,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.CompletedGoodsDocuments.imp
             {
                 Argument.IsNotNull("DocToUpdate", DocToUpdate);
 
-                StartWatch();
+                System.Diagnostics.Stopwatch InitWatch = System.Diagnostics.Stopwatch.StartNew();
 
                 IGkCompletedDoc GkDoc = DocToUpdate.m_GkCompletedGoodsDocumentManager.GetCompletedDocById(DocToUpdate.Id);
                 
@@ -150,7 +150,8 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.CompletedGoodsDocuments.imp
 
                 Handle_gcCompletedGoodsDocumentAllData(DocToUpdate, GkDoc);
 
-                StopWatch(DocToUpdate.m_Log, "InitCompletedGoodsDoc");
+                InitWatch.Stop();
+                CoreCli.Log.Logs.Debug(DocToUpdate.m_Log, "{0}({1} ms)", "InitCompletedGoodsDoc", InitWatch.ElapsedMilliseconds);
             }
             public static void Handle_gcCompletedGoodsDocumentAllData(CompletedGoodsDoc DocToUpdate, IGkCompletedDoc GkDoc)
             {
