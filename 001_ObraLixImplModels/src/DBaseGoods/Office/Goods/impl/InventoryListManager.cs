@@ -108,7 +108,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
 				m_GkManager.GetBarcodesDictionary(),
 				m_InventoryDataFactory.GetBarcodeDataFactory(),
 				m_DispatcherService, 
-				m_Log.DuplicateAdd("NodesDictionary") );
+				m_Log.DuplicateAdd("BarcodesDictionary") );
 			
 			m_CountryList.ManagerReady += OnManagerReady;
             m_DepartmentList.ManagerReady += OnManagerReady;
