@@ -96,7 +96,7 @@ namespace ObraLixImpl.Models.ModulesAgent.ModuleStateData.impl
             {
                 if (GkModuleStateDataManager == null) return;
                 var gkModulesStatesLength = GkModuleStateDataManager.GetGkModulesLength();
-                uint sn = 0;
+                uint sn = (uint)ModuleStatesData.ChildItems.Count();
                 for (uint i = 0; i < gkModulesStatesLength; i++)
                 {
                     var status = GkModuleStateDataManager.GetGkModule(i);
