@@ -121,7 +121,7 @@ namespace ObraLixImpl.Models.ModulesAgent.impl
 
 	        ModuleStateDataManager = m_ModuleStateDataManagerFactory.CreateModuleStateDataManager(
 		        m_GkAgent.GetGkModuleStateDataManager(),
-		        m_Log.DuplicateAdd("CertificateGuard"));
+		        m_Log.DuplicateAdd("ModuleStateDataManager"));
 
 	        CertificateGuard = m_CertificateGuardFactory.CreateCertificateGuard(
 		        m_GkAgent.GetCertificateGuard(),
