@@ -172,7 +172,7 @@ internal class BankCardTerminal :
         {
             Catel.Argument.IsNotNull("BankCardTerminalToUpdate", BankCardTerminalToUpdate);
 
-            StartWatch();
+            System.Diagnostics.Stopwatch oInitWatch = System.Diagnostics.Stopwatch.StartNew();
 
             VelveTo.SalesManager.BankCardTerminalManager.IGkBankCardTerminal oGkBankCardTerminal = BankCardTerminalToUpdate.m_GkSalesBankCardTerminalManager.GetBankCardTerminal(BankCardTerminalToUpdate.Id);
 
@@ -183,7 +183,8 @@ internal class BankCardTerminal :
 
             Handle_gcSalesBankCardTerminalAllData(BankCardTerminalToUpdate, oGkBankCardTerminal);
 
-            StopWatch(BankCardTerminalToUpdate.m_Log, "InitBankCardTerminal");
+            oInitWatch.Stop();
+            CoreCli.Log.Logs.Debug(BankCardTerminalToUpdate.m_Log, "{0}({1} ms)", "InitBankCardTerminal", oInitWatch.ElapsedMilliseconds);
         }
 
         public static void Handle_gcSalesBankCardTerminalAllData(BankCardTerminal BankCardTerminalToUpdate, VelveTo.SalesManager.BankCardTerminalManager.IGkBankCardTerminal GkBankCardTerminal)
