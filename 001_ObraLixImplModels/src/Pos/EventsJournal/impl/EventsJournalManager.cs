@@ -243,6 +243,7 @@ namespace ObraLixImpl.Models.Pos.EventsJournal.impl
 
 		private void ResetFallbackFilter()
 		{
+			m_NeedSaveFallBackFilter = false;
 			FallBackFilter = null;
 		}
 
