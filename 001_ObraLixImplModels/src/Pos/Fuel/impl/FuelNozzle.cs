@@ -306,7 +306,7 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl {
             public static void InitNozzle(FuelNozzle FuelNozzleToUpdate) {
                 Argument.IsNotNull("FuelNozzleToUpdate", FuelNozzleToUpdate);
 
-                StartWatch();
+                Stopwatch InitWatch = Stopwatch.StartNew();
 
                 IGkFuelPump FuelPump = FuelNozzleToUpdate.m_GkSalesFuelPumpManager.GetFuelPump(FuelNozzleToUpdate.PumpId);
                 if(FuelPump == null) {
@@ -328,7 +328,8 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl {
                 UpdateHelper.Handle_gcSalesFuelPumpNozzleShiftDifference(FuelNozzleToUpdate, Nozzle);
                 UpdateHelper.Handle_gcSalesFuelPumpNozzleShiftCorrection(FuelNozzleToUpdate, Nozzle);
 
-                StopWatch(FuelNozzleToUpdate.m_Log, "InitNozzle");
+                InitWatch.Stop();
+                Logs.Debug(FuelNozzleToUpdate.m_Log, "{0}({1} ms)", "InitNozzle", InitWatch.ElapsedMilliseconds);
             }
 
             public static void Handle_gcSalesFuelPumpNozzleLink(FuelNozzle FuelNozzleToUpdate, IGkFuelNozzle GkFuelNozzle) {
