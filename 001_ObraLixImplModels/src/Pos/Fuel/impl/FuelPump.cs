@@ -533,9 +533,6 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl
                 FuelPumpToUpdate.m_TransactionData.SetNozzleNum(transNozzleNum);
                 UpdateNozzlesIsActive(FuelPumpToUpdate, transNozzleNum);
 
-                if (gkFuelNozzle == null)
-                    return;
-
                 OnHandlerCalled(new UpdateKindEventArgs(3324));
             }
 
