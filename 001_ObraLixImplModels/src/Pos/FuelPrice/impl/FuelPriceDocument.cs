@@ -249,7 +249,7 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
             public static void InitFuelPriceDocument(FuelPriceDocument FuelPriceDocumentToUpdate)
             {
                 Argument.IsNotNull("FuelPriceDocumentToUpdate", FuelPriceDocumentToUpdate);
-                StartWatch();
+                var initWatch = Stopwatch.StartNew();
                 var document = FuelPriceDocumentToUpdate.m_GkSalesFuelPriceManager.GetListItemById(FuelPriceDocumentToUpdate.Id) as IGkFuelPriceDocument;
                 if (document == null)
                 {
@@ -260,7 +260,8 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
                 Handle_gcSalesFuelPriceDocumentOrderDate(FuelPriceDocumentToUpdate, document);
                 Handle_gcSalesFuelPriceDocumentComment(FuelPriceDocumentToUpdate, document);
                 Handle_gcSalesFuelPriceDocumentApplyTime(FuelPriceDocumentToUpdate, document);
-                StopWatch(FuelPriceDocumentToUpdate.m_Log, "InitFuelPriceDocument");
+                initWatch.Stop();
+                Logs.Debug(FuelPriceDocumentToUpdate.m_Log, "{0}({1} ms)", "InitFuelPriceDocument", initWatch.ElapsedMilliseconds);
             }
 
             //------------------------------------------------------------------------------
