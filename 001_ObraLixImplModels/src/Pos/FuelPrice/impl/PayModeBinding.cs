@@ -163,14 +163,15 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
             public static void InitPayModeBinding(PayModeBinding PayModeBindingToUpdate)
             {
                 Argument.IsNotNull("PayModeBindingToUpdate", PayModeBindingToUpdate);
-                StartWatch();
+                var initWatch = Stopwatch.StartNew();
                 var device = PayModeBindingToUpdate.m_GkSalesFuelPriceManager.GetListItemById(PayModeBindingToUpdate.DocumentId) as IGkFuelPriceDocument;
                 if (device == null) return;
                 var priceSpec = device.GetPayModeBindingById(PayModeBindingToUpdate.Id);
                 if (priceSpec == null) return;
                 InitFlags(PayModeBindingToUpdate, priceSpec);
                 InitPrices(PayModeBindingToUpdate, priceSpec);
-                StopWatch(PayModeBindingToUpdate.m_Log, "InitPayModeBinding");
+                initWatch.Stop();
+                Logs.Debug(PayModeBindingToUpdate.m_Log, "{0}({1} ms)", "InitPayModeBinding", initWatch.ElapsedMilliseconds);
             }
 
             public static void Handle_gcSalesFuelPriceDocumentFuelKinds(PayModeBinding PayModeBindingToUpdate, IGkPayModeBinding GkPayMode,
