@@ -38,6 +38,11 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
         public void Dispose()
         {
             m_ShiftManager.ShiftOperators.CollectionChanged -= ShiftOperatorsOnCollectionChanged;
+
+            if (m_CurrentShiftOperator != null)
+            {
+                m_CurrentShiftOperator.Status.IsOperatorInShift.ValueChanged -= IsOperatorActiveValOnValueChanged;
+            }
         }
 
         private void UdateCurrentShiftOperator()
