@@ -86,6 +86,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
         {
             Items.ForEach(Pump => Pump.Dispose());
             Items.Clear();
+            m_FuelPumpsManager.ManagerReady -= FuelPumpsManagerOnManagerReady;
             UnsubscribeFromGasKitManagersEvents();
         }
 
@@ -159,6 +160,7 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
             Items.Remove(pump);
             pump.Num.ValueChanged -= NumOnValueChanged;
             OnDeleted(new ManagerItemChangeEventArg<ILegacyPump>(pump));
+            pump.Dispose();
         }
 
         private void AddPump(IFuelPump FuelPump)
