@@ -61,8 +61,9 @@ namespace ObraLixImpl.Models.Pos.LegacySales.impl
                 if (CoreCli.Log.Logs.IsTrace(m_Log))
                     CoreCli.Log.Logs.Trace(m_Log, "OnTimer() - crea");
 
-                if ( m_Action != null )
-                    m_Action();
+                Action action = m_Action;
+                if ( action != null )
+                    action();
             }
         }
     }
