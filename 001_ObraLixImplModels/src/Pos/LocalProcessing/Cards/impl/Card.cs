@@ -165,7 +165,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.Cards.impl
 			{
 				Catel.Argument.IsNotNull(() => CardToUpdate);
 
-				StartWatch();
+				var initWatch = Stopwatch.StartNew();
 				var gkCard = CardToUpdate.m_GkSalesCardsManager.GetCardById(CardToUpdate.Id);
 
 				if(gkCard == null)
@@ -178,7 +178,8 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.Cards.impl
 				Handle_gcSalesLocalProcessingCardMetrics(CardToUpdate, gkCard);
 				Handle_gcSalesLocalProcessingCardFund(CardToUpdate, gkCard);
 
-				StopWatch(CardToUpdate.m_Log, "InitCard");
+				initWatch.Stop();
+				Logs.Debug(CardToUpdate.m_Log, "{0}({1} ms)", "InitCard", initWatch.ElapsedMilliseconds);
 			}
 
 			public static void Handle_gcSalesLocalProcessingCardMetrics(Card CardToUpdate, IGkCard GkCard)
