@@ -272,7 +272,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
             {
                 Argument.IsNotNull("CardToUpdate", CardToUpdate);
 
-                StartWatch();
+                Stopwatch initWatch = Stopwatch.StartNew();
 
                 IGkCardsDocument gkDocument =
                     CardToUpdate.m_GkSalesCardsDocManager.GetListItemById(CardToUpdate.DocumentId) as IGkCardsDocument;
@@ -286,7 +286,8 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
                 Handle_gcSalesLocalProcessingDocCardLimitKind(CardToUpdate, gkDocCard);
                 Handle_gcSalesLocalProcessingDocCardFund(CardToUpdate, gkDocCard);
 
-                StopWatch(CardToUpdate.m_Log, "InitDocCard");
+                initWatch.Stop();
+                Logs.Debug(CardToUpdate.m_Log, "{0}({1} ms)", "InitDocCard", initWatch.ElapsedMilliseconds);
             }
 
             public static void Handle_gcSalesLocalProcessingDocCardMetrics(DocCard CardToUpdate,
