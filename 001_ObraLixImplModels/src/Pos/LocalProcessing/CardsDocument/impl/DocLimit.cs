@@ -155,7 +155,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
             {
                 Argument.IsNotNull("LimitToUpdate", LimitToUpdate);
 
-                StartWatch();
+                var initWatch = Stopwatch.StartNew();
 
                 var cardsDocument =
                         LimitToUpdate.m_GkSalesCardsDocManager.GetListItemById(LimitToUpdate.DocumentId) as
@@ -176,7 +176,8 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
                 }
                 Handle_gcSalesLocalProcessingDocCardFuelAllData(LimitToUpdate, docCardFuel);
 
-                StopWatch(LimitToUpdate.m_Log, "InitDocLimit");
+                initWatch.Stop();
+                Logs.Debug(LimitToUpdate.m_Log, "{0}({1} ms)", "InitDocLimit", initWatch.ElapsedMilliseconds);
             }
 
             public static void Handle_gcSalesLocalProcessingDocCardFuelAllData(DocLimit LimitToUpdate,
