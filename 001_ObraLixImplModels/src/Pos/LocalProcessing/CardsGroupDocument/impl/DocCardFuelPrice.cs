@@ -152,7 +152,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
             {
                 Argument.IsNotNull("CardFuelPriceToUpdate", CardFuelPriceToUpdate);
 
-                StartWatch();
+                var initWatch = Stopwatch.StartNew();
 
                 var gkDocument =
                     CardFuelPriceToUpdate.m_GkSalesCardsGroupDocManager.GetListItemById(
@@ -172,7 +172,9 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 
                 Handle_gcSalesLocalProcessingDocGroupFuelAllData(CardFuelPriceToUpdate, gkCardsGroupFuel);
 
-                StopWatch(CardFuelPriceToUpdate.m_Log, "InitDocCardFuelPrice");
+                initWatch.Stop();
+                Logs.Debug(CardFuelPriceToUpdate.m_Log, "{0}({1} ms)",
+                                "InitDocCardFuelPrice", initWatch.ElapsedMilliseconds);
             }
 
             public static void Handle_gcSalesLocalProcessingDocGroupFuelAllData(
