@@ -121,7 +121,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 			public static void InitDocCardGoodsPrice(DocCardGoodsPrice CardGoodsPriceToUpdate)
 			{
 				Catel.Argument.IsNotNull("CardGoodsPriceToUpdate", CardGoodsPriceToUpdate);
-				StartWatch();
+				var initWatch = Stopwatch.StartNew();
 
 				var document = ((IGkListManager<IGkCardsGroupDocument, CDocument>)CardGoodsPriceToUpdate.m_GkSalesCardsGroupDocManager).GetListItemById(
 					CardGoodsPriceToUpdate.DocumentId) as IGkCardsGroupDocument;
@@ -141,7 +141,8 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 				}
 
 				Handle_gcSalesLocalProcessingDocGroupGoodsAllData(CardGoodsPriceToUpdate, goods);
-				StopWatch(CardGoodsPriceToUpdate.m_Log, "InitDocCardGoodsPrice");
+				initWatch.Stop();
+				Logs.Debug(CardGoodsPriceToUpdate.m_Log, "{0}({1} ms)", "InitDocCardGoodsPrice", initWatch.ElapsedMilliseconds);
 			}
 
 			public static void Handle_gcSalesLocalProcessingDocGroupGoodsAllData(DocCardGoodsPrice CardGoodsPriceToUpdate, IGkDocCardsGroupGoods GkCardsGroupGoods)
