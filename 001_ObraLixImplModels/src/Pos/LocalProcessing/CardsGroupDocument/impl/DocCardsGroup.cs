@@ -399,7 +399,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
             {
                 Catel.Argument.IsNotNull("CardsGroupToUpdate", CardsGroupToUpdate);
 
-                StartWatch();
+                Stopwatch initWatch = Stopwatch.StartNew();
                 // Поиск группы
                 IGkCardsGroupDocument gkDoc = CardsGroupToUpdate.m_GkSalesCardsGroupDocManager.GetListItemById(
                     CardsGroupToUpdate.DocumentId) as IGkCardsGroupDocument;
@@ -414,7 +414,8 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
                 InitDocCardGoodsPrices(CardsGroupToUpdate, gkGroup);
                 Handle_gcSalesLocalProcessingDocGroupMetrics(CardsGroupToUpdate, gkGroup);
                 Handle_gcSalesLocalProcessingDocGroupFund(CardsGroupToUpdate, gkGroup);
-                StopWatch(CardsGroupToUpdate.m_Log, "InitDocCardsGroup");
+                initWatch.Stop();
+                Logs.Debug(CardsGroupToUpdate.m_Log, "{0}({1} ms)", "InitDocCardsGroup", initWatch.ElapsedMilliseconds);
             }
 
             #region Обработчики Update-ов
