@@ -79,7 +79,16 @@ namespace ObraLixImpl.Models.Pos.PayMode.impl
         m_FailureReason.Value = null;
         m_IsOwnFuelPricesCash.Value = null;
         m_IsOwnFuelPricesNonCash.Value = null;
+        m_IsPayCashAllowed.Value = null;
+        m_IsPayNonCashAllowed.Value = null;
+        m_Num.Value = default(Num<CPayMode>);
+        m_IsPayModePluginKindSimple.Value = false;
+        m_IsPayModePluginKindSolroZoCards.Value = false;
+        m_IsPayModePluginKindLocalCards.Value = false;
+        m_IsPayModePluginKindBankCardProcessing.Value = false;
+        m_IsPayModePluginKindFuelBusinessSberbank.Value = false;
         m_IsQualifiedForFreeCheque.Value = null;
+        m_CurrentPrices.Clear();
 
         return;
       }
