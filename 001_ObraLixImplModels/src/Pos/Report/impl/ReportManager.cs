@@ -196,6 +196,14 @@ namespace ObraLixImpl.Models.Pos.Report.impl
         /// <returns>true, если можно, иначе false.</returns>
         public bool CanBuildRangeDateReportUrl()
         {
+            if (ActiveReportTemplate == null)
+            {
+                if (CoreCli.Log.Logs.IsInfo(m_Log))
+                {
+                    CoreCli.Log.Logs.Info(m_Log, "CanBuildRangeDateReportUrl() - ActiveReportTemplate is null");
+                }
+                return false;
+            }
             if (BeginDate == null)
             {
                 if (CoreCli.Log.Logs.IsInfo(m_Log))
