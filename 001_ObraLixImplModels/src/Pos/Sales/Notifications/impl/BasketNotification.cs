@@ -16,7 +16,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl
 
 		bool m_IsConfirmed;
 		Prefix m_Prefix;
-		static ILog m_Log;
+		ILog m_Log;
 
 		public BasketNotification(IBasket Basket, IGkBasketNotifications GkBasketNotification, IBasketNotificationParamFactory BasketNotificationParamFactory, ILog Log)
 		{
@@ -913,7 +913,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl
 
 		#endregion Data
 
-		static void InitLog(ILog Log)
+		void InitLog(ILog Log)
 		{
 			if (m_Log == null)
 				m_Log = Log;
