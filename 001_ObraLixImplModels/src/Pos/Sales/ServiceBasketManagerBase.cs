@@ -95,6 +95,14 @@ namespace ObraLixImpl.Models.Pos.Sales
         {
             m_SalesBasketManager.Added -= SalesBasketManagerOnAdded;
             m_SalesBasketManager.Deleted -= SalesBasketManagerOnDeleted;
+
+            lock (m_Lock)
+            {
+                if (m_CurrentBasket.Value != null)
+                {
+                    m_CurrentBasket.Value.IsActive.ValueChanged -= IsActiveOnValueChanged;
+                }
+            }
         }
 
         private void Init()
