@@ -120,7 +120,7 @@ namespace ObraLixImpl.Models.Pos.Shift.impl
 			{
 				Catel.Argument.IsNotNull("BradetoSendQueryToUpdate", BradetoSendQueryToUpdate);
 
-				StartWatch();
+				Stopwatch initWatch = Stopwatch.StartNew();
 				IGkShiftBradetoSendQuery gk_query = BradetoSendQueryToUpdate.m_GkSalesShiftManager.GetBradetoSendQuery(BradetoSendQueryToUpdate.Id);
 				if (gk_query == null)
 				{
@@ -129,7 +129,8 @@ namespace ObraLixImpl.Models.Pos.Shift.impl
 
 				Handle_gcSalesShiftBradetoSendQueryAllData(BradetoSendQueryToUpdate, gk_query);
 
-				StopWatch(BradetoSendQueryToUpdate.m_Log, "InitBradetoSendQuery");
+				initWatch.Stop();
+				Logs.Debug(BradetoSendQueryToUpdate.m_Log, "{0}({1} ms)", "InitBradetoSendQuery", initWatch.ElapsedMilliseconds);
 			}
 
 			#endregion Init
