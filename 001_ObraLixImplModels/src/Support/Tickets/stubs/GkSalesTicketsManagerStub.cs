@@ -54,8 +54,7 @@ namespace ObraLixImpl.Models.Support.Tickets.stubs
 
 		public IGkIdentifiable<CDocument> GetListItemByIndex(uint Index)
 		{
-			var id = new Id<CDocument>(Index);
-			return !m_Storage.ContainsKey(id) ? null : m_Storage[id];
+			return Index >= (uint)m_Storage.Count ? null : m_Storage.ElementAt((int)Index).Value;
 		}
 
 		/// <summary>
