@@ -67,7 +67,8 @@ namespace ObraLixImpl.Models.Sys.impl
 
         public Boolean HavePermissionOnCurrentWorkPlace(TAccessPermissions Permission)
         {
-            return m_Permissions[Permission];
+            Boolean result;
+            return m_Permissions.TryGetValue(Permission, out result) && result;
         }
 
         protected void DoUpdateDo(IGkAccessManagerUser User)
