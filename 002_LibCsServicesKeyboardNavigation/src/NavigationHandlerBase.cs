@@ -194,7 +194,7 @@ namespace LibCsServices.KeyboardNavigation
             if (!(NavigationHostElement is TViewType))
                 return false;
 
-            if (ControlTag != NavigationHostElement.NavigationTag)
+            if (!object.Equals(ControlTag, NavigationHostElement.NavigationTag))
                 return false;
 
             return true;
