@@ -181,7 +181,7 @@ namespace LibCsServices.KeyboardNavigation
 
 		public void OrWhenNotFocusWithin(string ElementName)
 		{
-		    var orCondition = CreateElementNotFocusedCondition(ElementName, m_Log);
+		    var orCondition = CreateElementNotFocusedCondition(ElementName, m_Log.DuplicateAdd("Or"));
 		    AddOrCondition(orCondition);
 		}
         
@@ -308,7 +308,7 @@ namespace LibCsServices.KeyboardNavigation
         {
             var condName = "When_" + ConditionHint;
             var log = Log.DuplicateAdd(condName);
-            return new IsTrueCondition<TViewType, TViewModelType>(Condition, ConditionHint, log);
+            return new IsTrueCondition<TViewType, TViewModelType>(Condition, condName, log);
         }
 
         private IsTrueCondition<TViewType, TViewModelType> CreateIsTrueCondition(Func<TViewModelType, bool> Condition, string ConditionHint, ILog Log)
