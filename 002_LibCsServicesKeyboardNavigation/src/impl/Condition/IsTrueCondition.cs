@@ -45,7 +45,11 @@ namespace LibCsServices.KeyboardNavigation.impl.Condition
         {
             if (null != m_ViewCondition)
             {
-                return m_ViewCondition(ParentControl);
+                bool viewResult = m_ViewCondition(ParentControl);
+                if (!viewResult || null == m_ViewModelCondition)
+                {
+                    return viewResult;
+                }
             }
             if (null != m_ViewModelCondition)
             {
