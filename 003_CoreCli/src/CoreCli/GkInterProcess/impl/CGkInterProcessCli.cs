@@ -345,8 +345,11 @@ namespace CoreCli.GkInterProcess.impl
 
       // Останавливаем разгребатель
       m_ReceivingQueue.CompleteAdding();
-      m_ReceivingThread.Join();
-      m_ReceivingQueue.Dispose();
+      if (Thread.CurrentThread != m_ReceivingThread)
+      {
+        m_ReceivingThread.Join();
+        m_ReceivingQueue.Dispose();
+      }
     }
   }
   #endregion
