@@ -51,7 +51,7 @@ namespace LibCoreCli
                 // returns. Path.GetDirectoryName yields null for a root or null path, and that
                 // null is replaced with an empty string.
                 var LogParamsModulePath = App.GetLogParamsModulePath(string.Empty);
-                var LogParamsDir = Path.GetDirectoryName(LogParamsModulePath);
+                var LogParamsDir = string.IsNullOrEmpty(LogParamsModulePath) ? null : Path.GetDirectoryName(LogParamsModulePath);
                 if (LogParamsDir == null)
                 {
                     LogParamsDir = string.Empty;
