@@ -115,7 +115,7 @@ namespace LibCoreCli
                 _consoleWindowProc = Process.GetProcessById(_windowPId);
             }
 
-            if (_consoleWindowProc != null && _projectWindowProc == _consoleWindowProc)
+            if (_consoleWindowProc != null && _projectWindowProc != null && _projectWindowProc.Id == _consoleWindowProc.Id)
             {
                 m_ConsoleEnabled = AttachConsole(_consoleWindowProc.Id);
             }
