@@ -90,7 +90,7 @@ namespace VelveTo.impl
 		public virtual Boolean IsInConfiguratorMode()
 		{
 			return
-				!(m_AuthorizationClient.GetConfig()->Parameters.isGngConfig != 0 && 
+				(m_AuthorizationClient.GetConfig()->Parameters.isGngConfig != 0 && 
 				  m_AuthorizationClient.GetConfig()->Parameters.isConfigurator != 0)
 			;
 		}
