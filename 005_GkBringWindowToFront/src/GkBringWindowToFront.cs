@@ -15,6 +15,7 @@ namespace GkBringWindowToFront {
 		[DllImport("user32.dll")] static extern uint GetWindowThreadProcessId(IntPtr hWnd, IntPtr ProcessId);
 		[DllImport("user32.dll")][return: MarshalAsAttribute(UnmanagedType.Bool)] static extern bool AttachThreadInput(uint idAttach, uint idAttachTo, bool fAttach);
 		[DllImport("user32.dll")][return: MarshalAsAttribute(UnmanagedType.Bool)] static extern bool SystemParametersInfo(SPI uiAction, uint uiParam, ref uint pvParam, SPIF fWinIni);
+		[DllImport("user32.dll")][return: MarshalAsAttribute(UnmanagedType.Bool)] static extern bool SystemParametersInfo(SPI uiAction, uint uiParam, IntPtr pvParam, SPIF fWinIni);
 		[DllImport("user32.dll")][return: MarshalAsAttribute(UnmanagedType.Bool)] static extern bool AllowSetForegroundWindow(int dwProcessId);
 
 		static int Main(string[] Args) {
@@ -52,7 +53,7 @@ namespace GkBringWindowToFront {
 			if (CurrThread != AppThread) {
 				AttachThreadInput(CurrThread, AppThread, true);
 				SystemParametersInfo(SPI.SPI_GETFOREGROUNDLOCKTIMEOUT, 0, ref Timeout, SPIF.None);
-				SystemParametersInfo(SPI.SPI_SETFOREGROUNDLOCKTIMEOUT, 0, ref Zero, SPIF.SPIF_UPDATEINIFILE | SPIF.SPIF_SENDCHANGE);
+				SystemParametersInfo(SPI.SPI_SETFOREGROUNDLOCKTIMEOUT, 0, (IntPtr)Zero, SPIF.SPIF_UPDATEINIFILE | SPIF.SPIF_SENDCHANGE);
 				AllowSetForegroundWindow(ASFW_ANY);
 			}
 			if (IsIconic(WindowHandle)) {
@@ -61,7 +62,7 @@ namespace GkBringWindowToFront {
 			BringWindowToTop(WindowHandle);
 			SetForegroundWindow(WindowHandle);
 			if (CurrThread != AppThread) {
-				SystemParametersInfo(SPI.SPI_SETFOREGROUNDLOCKTIMEOUT, 0, ref Timeout, (SPIF.SPIF_UPDATEINIFILE | SPIF.SPIF_SENDCHANGE));
+				SystemParametersInfo(SPI.SPI_SETFOREGROUNDLOCKTIMEOUT, 0, (IntPtr)Timeout, (SPIF.SPIF_UPDATEINIFILE | SPIF.SPIF_SENDCHANGE));
 				AttachThreadInput(CurrThread, AppThread, false);
 			}
 		}
