@@ -612,7 +612,7 @@ internal partial class Module1 {
 	}
 
 	internal unsafe static uint GetContainerSize(ByteBufferKv* buffer) {
-		return (uint)(*(int*)((byte*)buffer + 8) - *(int*)buffer >> 2);
+		return (uint)(*(int*)((byte*)buffer + 4) - *(int*)buffer >> 2);
 	}
 
 	internal unsafe static CResultHelper* AllocateCount(ResultAllocator* allocator, uint _Count) {
