@@ -211,7 +211,7 @@ internal partial class Module1
     {
         int current;
 
-        if (Val <= 0x7FFF
+        if ((Val - 1) <= 0x7FFE
             && (byte)((current = *(int*)target) << 9 >> 25 == 0 ? 1 : 0) == 0
             && (byte)(current << 9 >> 25 == 1 ? 1 : 0) == 0)
         {
