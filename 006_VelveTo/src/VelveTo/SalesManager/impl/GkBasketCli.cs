@@ -103,7 +103,7 @@ namespace VelveTo.SalesManager.impl
 			return UpdateHelper.SetBool(Value, Module1.SalesBasketIsCalculatingPurchases(m_SalesBasket));
 		}
 		public virtual unsafe Result WithCheque(IUpdatableValue<bool> Value) {
-			return UpdateHelper.SetBool(Value, !Module1.SalesBasketWithCheque(m_SalesBasket));
+			return UpdateHelper.SetBool(Value, Module1.SalesBasketWithCheque(m_SalesBasket));
 		}
 		public virtual unsafe Result IsDefaultOrderModeBySum(IUpdatableValue<bool> Value) {
 			return UpdateHelper.SetBool(Value, Module1.SalesBasketIsDefaultOrderModeBySum(m_SalesBasket));
