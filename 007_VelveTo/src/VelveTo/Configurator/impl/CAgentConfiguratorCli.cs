@@ -684,11 +684,11 @@ namespace VelveTo.Configurator.impl
             this.m_Configurators[ConfigurationSections.evFuelTank] = new CFuelTankConfiguratorCli(this, this.m_Log.DuplicateAdd("FuelTankConfiguratorCli"));
             this.m_Configurators[ConfigurationSections.evFuelKind] = new CFuelKindConfiguratorCli(this, this.m_Log.DuplicateAdd("FuelKindConfiguratorCli"));
             this.m_Configurators[ConfigurationSections.evLevelMeter] = new CLevelMeterConfiguratorCli(this, this.m_Log.DuplicateAdd("LevelMeterConfiguratorCli"));
-            this.m_Configurators[ConfigurationSections.evChannel] = new CFuelPumpChannelConfiguratorCli(this, this.m_Log.DuplicateAdd("FuelPumpConfiguratorCli"));
+            this.m_Configurators[ConfigurationSections.evChannel] = new CFuelPumpChannelConfiguratorCli(this, this.m_Log.DuplicateAdd("FuelPumpChannelConfiguratorCli"));
             // cg-prefixed and ev-prefixed sections share this one map, and the prefix plays no
             // part in lookup.
             this.m_Configurators[ConfigurationSections.cgFiscalReg] = new CFiscalRegConfiguratorCli(this, this.m_Log.DuplicateAdd("FiscalRegConfiguratorCli"));
-            this.m_Configurators[ConfigurationSections.evLevelMeterChannel] = new CLevelMeterChannelConfiguratorCli(this, this.m_Log.DuplicateAdd("LevelMeterConfiguratorCli"));
+            this.m_Configurators[ConfigurationSections.evLevelMeterChannel] = new CLevelMeterChannelConfiguratorCli(this, this.m_Log.DuplicateAdd("LevelMeterChannelConfiguratorCli"));
             this.m_Configurators[ConfigurationSections.cgScanner] = new CScannerConfiguratorCli(this, this.m_Log.DuplicateAdd("ScannerConfiguratorCli"));
             this.m_Configurators[ConfigurationSections.cgDiscount] = new CDiscountConfiguratorCli(this, this.m_Log.DuplicateAdd("DiscountConfiguratorCli"));
             this.m_Configurators[ConfigurationSections.cgPaymentMode] = new CPayModeConfiguratorCli(this, this.m_Log.DuplicateAdd("PayModeConfiguratorCli"));
