@@ -167,7 +167,7 @@ namespace VelveTo.Configurator.impl
 		/// </summary>
 		public virtual void EmitPasswordStateChangedEvent(PasswordStateChangedEventArgs Args)
 		{
-			this.m_IsPasswordOk = !Args.IsPasswordOk;
+			this.m_IsPasswordOk = Args.IsPasswordOk;
 			this.raise_PasswordStateChanged((object)this, EventArgs.Empty);
 		}
 
