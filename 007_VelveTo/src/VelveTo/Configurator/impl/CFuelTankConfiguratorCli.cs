@@ -2,8 +2,8 @@
  * Connects the managed fuel tank configurator interface to the native tank configurator held in
  * m_FuelTankConfigurator, which the base class reaches through GetBaseConfigurator. A single
  * CFuelTankCli wrapper, m_FuelTank, is pointed at the requested tank by SetId and returned. Index
- * lookups check the GetItemId result and return null on failure, while id lookups set the id as
- * given.
+ * lookups check the GetItemId result and return null on failure, and id lookups return null for
+ * an id that converts to false.
  */
 using System;
 
@@ -91,8 +91,13 @@ namespace VelveTo.Configurator.impl
 		/// </returns>
 		public virtual IGkConfiguratorItem FetchItem(Id<CFuelTank> Id)
 		{
-			// Sets the given Id without a truth check, so m_FuelTank is returned even for an id
-			// that converts to false.
+			// Returns null for an id that converts to false, leaving m_FuelTank pointed at the
+			// tank it was last given.
+			if (!Id)
+			{
+				return null;
+			}
+
 			m_FuelTank.SetId(Id);
 
 			return m_FuelTank;
