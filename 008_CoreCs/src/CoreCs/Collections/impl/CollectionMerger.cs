@@ -100,7 +100,15 @@ namespace CoreCs.Collections.impl
             m_DisposeItems = typeof (TResult).ImplementsInterfaceEx<IDisposable>();
 
             // Runs after the handlers are attached.
-            Initialize();
+            try
+            {
+                Initialize();
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         public void Dispose()
@@ -206,6 +214,11 @@ namespace CoreCs.Collections.impl
             if (args.Action == NotifyCollectionChangedAction.Reset)
             {
                 m_SuspendNotifications = true;
+                if (m_DisposeItems)
+                {
+                    foreach (IDisposable item in this)
+                        item.Dispose();
+                }
                 Initialize();
                 m_SuspendNotifications = false;
                 OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
@@ -244,6 +257,7 @@ namespace CoreCs.Collections.impl
                 if (!m_Items.TryGetValue(key, out result))
                 {
                     result = m_ResultFactrory(key);
+                    m_SetDefaultsForSecond(result);
                     add = true;
                 }
 
@@ -266,6 +280,7 @@ namespace CoreCs.Collections.impl
                 if (!m_Items.TryGetValue(key, out res))
                 {
                     res = m_ResultFactrory(key);
+                    m_SetDefaultsForFirst(res);
                     add = true;
                 }
 
@@ -285,13 +300,15 @@ namespace CoreCs.Collections.impl
             {
                 var entity = (TIn1) Item;
                 var key = m_FirstKeySelector(entity);
+                if (m_First.Any(t => m_KeyComparer.Equals(m_FirstKeySelector(t), key)))
+                    return;
                 // The indexer throws KeyNotFoundException when no result exists for the key.
                 var item = m_Items[key];
 
                 // Scans the other source for the same key. If none has it, the result is disposed
                 // when disposable and dropped; otherwise it stays and only this side is reset to
                 // defaults.
-                if (!m_Second.Any(t => m_KeyComparer.Equals(m_SecondKeySelector(t), key)))
+                if (m_Second == null || !m_Second.Any(t => m_KeyComparer.Equals(m_SecondKeySelector(t), key)))
                 {
                     if (m_DisposeItems)
                         (item as IDisposable).Dispose();
@@ -309,9 +326,11 @@ namespace CoreCs.Collections.impl
             {
                 var entity = (TIn2) Item;
                 var key = m_SecondKeySelector(entity);
+                if (m_Second.Any(t => m_KeyComparer.Equals(m_SecondKeySelector(t), key)))
+                    return;
                 var item = m_Items[key];
 
-                if (!m_First.Any(t => m_KeyComparer.Equals(m_FirstKeySelector(t), key)))
+                if (m_First == null || !m_First.Any(t => m_KeyComparer.Equals(m_FirstKeySelector(t), key)))
                 {
                     if (m_DisposeItems)
                         (item as IDisposable).Dispose();
