@@ -279,9 +279,9 @@ namespace CoreCs.Collections.impl
 				}
 			else
 				{
-				if (IsItemValid(Item))
+				if (m_SourceCollection != null && m_SourceCollection.Contains(Item) && IsItemValid(Item))
 					{
-					base.Add(Item);
+					base.Insert(CalcNewItemPos(Item), Item);
 					}
 				}
 			}
@@ -303,6 +303,9 @@ namespace CoreCs.Collections.impl
 					OnRemoveFromSource(NotifyCollectionChangedEventArgs.OldItems);
 					break;
 				case NotifyCollectionChangedAction.Replace:
+					OnRemoveFromSource(NotifyCollectionChangedEventArgs.OldItems);
+					OnAddToSource(NotifyCollectionChangedEventArgs.NewItems);
+					break;
 				case NotifyCollectionChangedAction.Move:
 					break;
 				case NotifyCollectionChangedAction.Reset:
