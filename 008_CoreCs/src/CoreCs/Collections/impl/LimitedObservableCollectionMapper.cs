@@ -55,7 +55,7 @@ namespace CoreCs.Collections.impl
 
 			base.OnSourceCollectionChanged(Args);
 
-			if (Count > Limit)
+			while (Count > Limit)
 				base.RemoveItem(Count - 1);
 
 			if ((Count < Limit) && (SourceCount != Count))
