@@ -116,7 +116,7 @@ namespace CoreCs.Collections.impl
 				case NotifyCollectionChangedAction.Reset:
 					if (IsItemsDisposable)
 					{
-						foreach (IDisposable Item in this)
+						foreach (IDisposable Item in this.Skip(m_AdditionalItems.Length))
 							Item.Dispose();
 					}
 
