@@ -28,7 +28,7 @@ namespace CoreCs.Collections.impl {
         ///     </para>
         /// </summary>
         /// <param name="SourceCollection"> Источник данных для записи. Можно удалять и добавлять объекты. </param>
-        public ReadOnlyObservableCollection(ObservableCollection<T> SourceCollection) : base(SourceCollection)
+        public ReadOnlyObservableCollection(ObservableCollection<T> SourceCollection) : base()
         {
             m_SourceCollection = SourceCollection;
             m_SourceCollection.CollectionChanged += SourceCollectionOnCollectionChanged;
@@ -75,6 +75,9 @@ namespace CoreCs.Collections.impl {
                     OnReset();
                     break;
                 case NotifyCollectionChangedAction.Replace:
+                    OnRemoveFromSource(NotifyCollectionChangedEventArgs.OldItems);
+                    OnAddToSource(NotifyCollectionChangedEventArgs.NewItems);
+                    break;
                 case NotifyCollectionChangedAction.Move:
                     break;
                 default:
@@ -120,6 +123,8 @@ namespace CoreCs.Collections.impl {
 
         private void OnReset()
         {
+            base.Clear();
+            m_SourceCollection.ForEach(TryAdd);
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
 
