@@ -93,6 +93,13 @@ namespace CoreCs.Collections.impl
 
 		private void Initialize()
 		{
+			if (m_DisposeItems)
+			{
+				foreach (IDisposable item in this)
+				{
+					item.Dispose();
+				}
+			}
 			Clear();
 			m_Items.Clear();
 			TKey key;
@@ -244,7 +251,7 @@ namespace CoreCs.Collections.impl
 				var oldItem = (TIn) Item;
 				TKey key = m_KeySelector(oldItem);
 				var itemToRemove = m_Items[key];
-				if (!m_Second.Any(t => m_KeyComparer.Equals(m_KeySelector(t), key))) // second has no implementations
+				if (m_Second == null || !m_Second.Any(t => m_KeyComparer.Equals(m_KeySelector(t), key))) // second has no implementations
 				{
 					if (m_DisposeItems)
 					{
@@ -271,7 +278,7 @@ namespace CoreCs.Collections.impl
 				var oldItem = (TIn)Item;
 				var key = m_KeySelector(oldItem);
 				var itemToRemove = m_Items[key];
-				if (!m_First.Any(t => m_KeyComparer.Equals(m_KeySelector(t), key)))
+				if (m_First == null || !m_First.Any(t => m_KeyComparer.Equals(m_KeySelector(t), key)))
 				{
 					if (m_DisposeItems)
 					{
