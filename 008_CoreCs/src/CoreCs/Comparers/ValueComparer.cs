@@ -28,7 +28,7 @@ namespace CoreCs.Comparers
 		/// <returns>A hash of the value.</returns>
 		private static int GetHashCodeDefault(IValue<T> X)
 		{
-			return X.GetHashCode();
+			return m_Comparer.GetHashCode(X.Value);
 		}
 
 		/// <summary>
