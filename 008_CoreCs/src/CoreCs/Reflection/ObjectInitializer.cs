@@ -54,7 +54,10 @@ namespace CoreCs.Reflection
                 var field = fields.FirstOrDefault(t => t.Name == kvp.Key);
                 if (field != null)
                 {
-                    BadFieldValue(field, kvp.Value);
+                    if (BadFieldValue(field, kvp.Value))
+                    {
+                        continue;
+                    }
                     field.SetValue(Source, Values[field.Name]);                    
                 }
             }
