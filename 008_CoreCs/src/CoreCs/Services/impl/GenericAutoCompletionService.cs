@@ -31,7 +31,7 @@ namespace CoreCs.Services.impl
             {
                 // Обрабатываем значение
                 var values = ItemsSource.Cast<object>().Select(
-                    item => PropertyDescriptorHelper.GetObjectFromPropertyPath(item, PropertyName).ToString());
+                    item => Convert.ToString(PropertyDescriptorHelper.GetObjectFromPropertyPath(item, PropertyName)));
 
                 autoCompleteValues = isTextEmpty ? values : values.Where(
                     element => element.ContainsIgnoreCase(Text));
