@@ -39,7 +39,19 @@ namespace CoreCs.TaskScheduler
             {
                 m_Log.Trace("Task ({0})'{1}' finished", TaskId, m_Tag);
             }
-            TResult res = m_Task.EndInvoke(Ar);
+            TResult res = default(TResult);
+            try
+            {
+                res = m_Task.EndInvoke(Ar);
+            }
+            catch (Exception ex)
+            {
+                IsExceptionThrown = true;
+                if (m_Log.IsTrace())
+                {
+                    m_Log.Trace("Task ({0})'{1}' threw exception: {2}", TaskId, m_Tag, ex);
+                }
+            }
             m_IsFinished = true;
             Result = res;
             if (m_OnTaskFinished != null)
