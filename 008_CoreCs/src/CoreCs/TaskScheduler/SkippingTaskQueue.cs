@@ -83,7 +83,7 @@ namespace CoreCs.TaskScheduler
 
         private static bool IsInSameGroup(ITaskItem TaskToRun, object LastFinishedTaskTag)
         {
-            if (TaskToRun == null)
+            if (TaskToRun == null || TaskToRun.Tag == null)
                 return false;
             return TaskToRun.Tag.Equals(LastFinishedTaskTag);
         }
