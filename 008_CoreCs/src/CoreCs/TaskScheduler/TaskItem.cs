@@ -207,8 +207,7 @@ namespace CoreCs.TaskScheduler
 
         public ITaskResult<TParam, TResult> Run<TParam, TResult>(TaskData<TParam, TResult> Data)
         {
-            Interlocked.Increment(ref m_TaskCounter);
-            var taskId = new Id<CTask>((uint)m_TaskCounter);
+            var taskId = new Id<CTask>((uint)Interlocked.Increment(ref m_TaskCounter));
             if (m_Log.IsTrace())
             {
                 m_Log.Trace("Run() - ({0})'{1}'", taskId, Data.Tag);
