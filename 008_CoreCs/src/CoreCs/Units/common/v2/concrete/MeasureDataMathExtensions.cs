@@ -39,7 +39,7 @@ namespace CoreCs.Units.common.v2.concrete
 
             double? Division = Left.Value / Right.Value;
             double? Percentage = Division * 100;
-            return MeasureData.ForMeasurable<T>(Math.Round(Percentage.Value, Rounding), Measures.Percent, MeasureData.NoPrecision);
+            return MeasureData.ForMeasurable<T>(Percentage.HasValue ? Math.Round(Percentage.Value, Rounding) : (double?)null, Measures.Percent, MeasureData.NoPrecision);
         }
     }
 }
