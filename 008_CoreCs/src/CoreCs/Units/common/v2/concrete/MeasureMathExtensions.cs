@@ -49,6 +49,9 @@ namespace CoreCs.Units.common.v2.concrete
             if (Left == null || Right == null) {
                 return MeasureData<T>.Empty;
             }
+            if (!Left.Data().IsEmpty() && !Right.Data().IsEmpty() && Left.Measure != Right.Measure) {
+                return MeasureData<T>.Empty;
+            }
             var l = Left.DataOrZero(Right);
             var r = Right.DataOrZero(Left);
 
