@@ -37,7 +37,7 @@ namespace LibCommonCs.Collections.impl
 
 			m_SourceCollectionView = SourceCollectionView as IItemsCollectionViewBase<TSource, TSource>;
 			if (m_SourceCollectionView == null)
-				return;
+				throw new ArgumentException("CollectionView must implement IItemsCollectionViewBase<TSource, TSource>.", "SourceCollectionView");
 
 			m_ConverterFromSource = ConverterFromSource;
 			m_ConverterToSource = ConverterToSource;
