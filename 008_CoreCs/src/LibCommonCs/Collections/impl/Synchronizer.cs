@@ -50,6 +50,19 @@ namespace LibCommonCs.Collections.impl
                     }
                     break;
                 case NotifyCollectionChangedAction.Replace:
+                    for (int i = 0; i < E.OldItems.Count; i++)
+                    {
+                        int index = m_DestinationCollection.IndexOf((T) E.OldItems[i]);
+                        if (index >= 0)
+                        {
+                            m_DestinationCollection[index] = (T) E.NewItems[i];
+                        }
+                        else
+                        {
+                            m_DestinationCollection.Add((T) E.NewItems[i]);
+                        }
+                    }
+                    break;
                 case NotifyCollectionChangedAction.Move:
                     break;
                 default:
