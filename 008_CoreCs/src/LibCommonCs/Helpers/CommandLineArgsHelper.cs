@@ -14,8 +14,9 @@ namespace LibCommonCs.Helpers
         {
             string CurrentParam = null;
 
-            foreach (var Splitted in Args.Select(txt => m_Spliter.Split(txt, 3)))
+            foreach (var Txt in Args)
             {
+                var Splitted = m_Spliter.Split(Txt, 3);
                 switch (Splitted.Length)
                 {
                     // Found a value (for the last parameter found (space separator))
@@ -33,6 +34,16 @@ namespace LibCommonCs.Helpers
 
                     // Found just a parameter
                     case 2:
+                        // A value for the waiting parameter that holds a separator (e.g. a drive path)
+                        if (CurrentParam != null && Splitted[0].Length != 0)
+                        {
+                            if (!m_Parameters.ContainsKey(CurrentParam))
+                            {
+                                m_Parameters.Add(CurrentParam, m_Remover.Replace(Txt, "$1"));
+                            }
+                            CurrentParam = null;
+                            break;
+                        }
                         if (CurrentParam != null)
                         {
                             if (!m_Parameters.ContainsKey(CurrentParam))
