@@ -779,6 +779,10 @@ namespace LibCommonCs.Log
             {
                 return false;
             }
+            if (!string.Equals(Format, m_LastFormat))
+            {
+                return false;
+            }
 
             return true;
         }
