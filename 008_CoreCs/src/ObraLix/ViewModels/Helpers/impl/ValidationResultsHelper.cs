@@ -390,6 +390,7 @@ namespace ObraLix.ViewModels.Helpers.impl
 					{
 					Remove( m_ValidatableTypesObservableCollections[Collection] );
 
+					( m_ValidatableTypesObservableCollections[Collection] as IDisposable ).Dispose( );
 					m_ValidatableTypesObservableCollections.Remove( Collection );
 					}
 			}
@@ -417,17 +418,19 @@ namespace ObraLix.ViewModels.Helpers.impl
 					{
 					RemoveValidatableModels( m_ValidatableModelTypesObservableCollections[Collection] );
 
+					( m_ValidatableModelTypesObservableCollections[Collection] as IDisposable ).Dispose( );
 					m_ValidatableModelTypesObservableCollections.Remove( Collection );
 					}
 			}
 
 		public void RemoveAll( )
 			{
-			m_Log.DebugRegionWithTid( "RemoveAll" );
+			using( m_Log.DebugRegionWithTid( "RemoveAll" ) )
+				{
+				Clear( );
 
-			Clear( );
-
-			m_EventsListener.UnsubcribeAll( );
+				m_EventsListener.UnsubcribeAll( );
+				}
 			}
 
 		public void AddIgnoredResult( params Result[] Result )
@@ -550,7 +553,7 @@ namespace ObraLix.ViewModels.Helpers.impl
 
 		private void UpdateValidatableModelsObservableCollection( )
 			{
-			m_ValidatableModelsObservableCollection.Keys.ForEach( Collection => Collection.ForEach( UpdateValidatableModel ) );
+			m_ValidatableModelsObservableCollection.Keys.ForEach( Collection => Collection.Where( Model => !m_ValidatableModels.Contains( Model ) ).ForEach( UpdateValidatableModel ) );
 			}
 
 		private void UpdateValidatable( )
