@@ -50,10 +50,15 @@ namespace System.Collections.Generic {
             // сначала надо найти вхождения элементов первого во второй
 
             var found = new Dictionary<T, int>();
+            int nulls = 0;
 
             foreach (T obj in List1)
             {
-                if (found.ContainsKey(obj))
+                if (obj == null)
+                {
+                    nulls++;
+                }
+                else if (found.ContainsKey(obj))
                 {
                     found[obj] = found[obj] + 1;
                 }
@@ -66,7 +71,11 @@ namespace System.Collections.Generic {
             // теперь проверяем вхождения элементов второго
             foreach (T obj in List2)
             {
-                if (found.ContainsKey(obj))
+                if (obj == null)
+                {
+                    nulls--;
+                }
+                else if (found.ContainsKey(obj))
                 {
                     found[obj] = found[obj] - 1;
                 }
@@ -79,7 +88,7 @@ namespace System.Collections.Generic {
 
             // теперь считаем вхождения все положительными, если первый список содержал два одинаковых элемента, then
             // found[obj] > 0
-            return found.Values.All(c => c == 0);
+            return nulls == 0 && found.Values.All(c => c == 0);
         }
 
         public static IEnumerable<T> GreedyAggregate<T>([NotNull] this IEnumerable<T> Collection, [NotNull] Func<T, T, bool> Predicate, [NotNull] Func<T, T, T> Agregator, [CanBeNull] Action<T> Releaser = null)
