@@ -52,7 +52,7 @@ namespace System.Collections.Generic {
                 }
                 else if (compareResult > 0)
                 {
-                    count = cur - 1;
+                    count = cur;
                 }
                 else
                 {
