@@ -24,11 +24,11 @@ namespace GasKitUI.Converters
 			{
 				case ActivationStatus.Soon:
 				case ActivationStatus.Urgent:
-					return "#B03519";
+					return new SolidColorBrush((Color)ColorConverter.ConvertFromString("#B03519"));
 
 				case ActivationStatus.Expired:
 				case ActivationStatus.Deactivated:
-					return "#CA7500";
+					return new SolidColorBrush((Color)ColorConverter.ConvertFromString("#CA7500"));
 
 				default:
 					return new SolidColorBrush(Colors.Transparent);
