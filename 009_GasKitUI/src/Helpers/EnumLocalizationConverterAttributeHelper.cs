@@ -20,7 +20,7 @@ namespace GasKitUI.Helpers
 			if (baseConverterType == null) return;
 
 			Type[] genericTypes = baseConverterType.GetGenericArguments();
-			var enumType = genericTypes.GetValue(0);
+			var enumType = genericTypes[0];
 
 			TypeDescriptor.AddAttributes(enumType, new TypeConverterAttribute(ConverterType));
 		}
