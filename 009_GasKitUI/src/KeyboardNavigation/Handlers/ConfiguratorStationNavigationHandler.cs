@@ -39,7 +39,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers {
                 .Build()) {
 
                 trigger.DoCustomAction((View, Vm, Focused) => {
-                    View.ScrollViewer.ScrollToHome();
+                    View.ScrollViewer.PageUp();
                     return true;
                 });
             }
@@ -54,7 +54,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers {
                 .Build()) {
 
                 trigger.DoCustomAction((View, Vm, Focused) => {
-                    View.ScrollViewer.ScrollToEnd();
+                    View.ScrollViewer.PageDown();
                     return true;
                 });
             }
