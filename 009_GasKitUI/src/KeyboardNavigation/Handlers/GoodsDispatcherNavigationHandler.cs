@@ -14,6 +14,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
 
     protected override void DoUpdate(IGasKitHotKeysManager HotKeysManager)
     {
+      OpenGoodsSelector();
       IncrementAmount();
       DecrementAmount();
     }
