@@ -32,6 +32,8 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         {
             this.RegisterConfirmTrigger();
             this.RegisterCancelTrigger();
+            this.RegisterUpTrigger();
+            this.RegisterDownTrigger();
         }
 
         private void RegisterConfirmTrigger()
