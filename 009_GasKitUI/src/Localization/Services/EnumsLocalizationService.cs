@@ -81,7 +81,7 @@ namespace GasKitUI.Localization.Services
         private void RemoveNotUsingLocalizatedEnumsElements(Dictionary<string, string> Resources, IEnumerable<string> NotUsingLocalizatedEnumsElements, IEnumerable<Enum> IgnoredEnumsElements)
         {
             NotUsingLocalizatedEnumsElements.ForEach(E=> Resources.Remove(E));
-            IgnoredEnumsElements.ForEach(E => Resources.Remove(E.ToString()));
+            IgnoredEnumsElements.ForEach(E => Resources.Remove(GetEnumFullName(E)));
         }
 
 
