@@ -67,7 +67,7 @@ namespace GasKitUI.MethodExt
                 if (Source == null)
                     break;
             }
-            return (T)Source;
+            return Source == null ? default(T) : (T)Source;
         }
 
     }
