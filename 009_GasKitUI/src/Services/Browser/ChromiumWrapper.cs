@@ -49,6 +49,7 @@ namespace GasKitUI.Services.Browser
         private readonly ILog m_Log;
 
         private readonly IExecutor<string, JsResponse> m_RunJsExecutor;
+        private TimeSpan? m_RunJsTimeout;
         private Panel m_Parent;
         private WindowsFormsHostEx m_WfHost;
 
@@ -183,13 +184,15 @@ namespace GasKitUI.Services.Browser
             }
 
             if (m_Log.IsInfo()) m_Log.Info("EvaluateScriptAsync() - run");
+            m_RunJsTimeout = Timeout;
             return m_RunJsExecutor.Run(JavaScriptCode, OnExecuted);
         }
 
         private JsResponse RunJsExecutorProc(string JsCode)
         {
+            var timeout = m_RunJsTimeout ?? System.Threading.Timeout.InfiniteTimeSpan;
             var retval = m_Browser.EvaluateScriptAsync(JsCode);
-            retval.Wait();
+            if (!retval.Wait(timeout)) return new JsResponse("Script evaluation timed out", null, false);
             return new JsResponse(retval.Result.Message, retval.Result.Result, retval.Result.Success);
         }
 
@@ -296,6 +299,12 @@ namespace GasKitUI.Services.Browser
             if (m_Parent != null) m_Parent.Visibility = Visibility.Hidden;
             if (m_WfHost != null) m_WfHost.Visibility = Visibility.Hidden;
             m_Browser.Dispose();
+            if (m_WfHost != null)
+            {
+                if (m_Parent != null) m_Parent.Children.Remove(m_WfHost);
+                m_WfHost.Dispose();
+                m_WfHost = null;
+            }
             m_FocusHostElement = null;
             m_Parent = null;
             m_Browser = null;
