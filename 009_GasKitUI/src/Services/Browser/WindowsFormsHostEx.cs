@@ -19,12 +19,14 @@ namespace GasKitUI.Services.Browser
         {
             if (ParentToListen != null)
             {
+                ParentToListen.Unloaded -= TopWindowParentUnloaded;
                 ParentToListen.Unloaded += TopWindowParentUnloaded;
             }
 		}
 
         private void TopWindowParentUnloaded(object sender, EventArgs e)
         {
+            ParentToListen.Unloaded -= TopWindowParentUnloaded;
             CoreCs.Diagnostics.TraceEx.Assert(!m_ParentUnloaded, "Parent unloaded more than once, we may have some problems");
             m_ParentUnloaded = true;
 
