@@ -70,10 +70,15 @@ namespace GasKitUI.Services.FileDialog
                 }
                 return IsResultSuccessfull(Result);
             }
-            catch(Exception)
+            catch(Exception Ex)
             {
-                Logs.Warning(m_Log, "Exception while opening open file dialog");
+                Logs.Warning(m_Log, "Exception while opening open file dialog: " + Ex);
+                SelectedPath = null;
                 return false;
+            }
+            finally
+            {
+                DirDialog.Dispose();
             }
         }
 
