@@ -77,9 +77,11 @@ namespace GasKitUI.Services.FileDialog
                 }
                 return Result;
             }
-            catch (Exception)
+            catch (Exception Ex)
             {
-                Logs.Warning(m_Log, "Exception while opening open file dialog");
+                FileName = null;
+                FileNames = null;
+                Logs.Warning(m_Log, "Exception while opening open file dialog: " + Ex);
                 return false;
             }
         }
