@@ -59,9 +59,9 @@ namespace GasKitUI.Services.FileDialog
                 }
                 return Result;
             }
-            catch (Exception)
+            catch (Exception Ex)
             {
-                Logs.Warning(m_Log, "Exception while opening save file dialog");
+                Logs.Warning(m_Log, "Exception while opening save file dialog: " + Ex);
                 return false;
             }
         }
