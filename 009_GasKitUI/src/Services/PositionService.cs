@@ -24,7 +24,9 @@ namespace GasKitUI.Services
 
 			try
 			{
-				Process.Start(startInfo);
+				using (Process.Start(startInfo))
+				{
+				}
 			}
 			catch (Exception e)
 			{
