@@ -69,7 +69,7 @@ namespace GasKitUI.ViewModels
             IsSaleChequeDoneVisible = true;
             IsChequePrinting = true;
 
-            DisplayTotalRealSumMoney = new DummyValue<double>(980);
+            DisplayTotalBaseSumMoney = new DummyValue<double>(980);
             DisplayTotalRealSumMoney = new DummyValue<double>(764);
             DisplayIncomeSumMoney = new DummyValue<double>(555);
             DisplayTotalSumMoneyValue = 222.4m;
