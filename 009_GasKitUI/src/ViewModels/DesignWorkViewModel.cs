@@ -51,7 +51,8 @@ namespace GasKitUI.ViewModels
         {
             WorkState = GasKitWorkStates.Pos;
             UserName = new DummyValue<String>("Кузнецова Е.В.");
-            CurrentTime = Convert.ToDateTime(DateTime.Now.ToString("dd.MM.yyyy, HH:mm"));
+            var now = DateTime.Now;
+            CurrentTime = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0, now.Kind);
 
             IsInConfiguratorMode = true;
 
