@@ -132,6 +132,7 @@ namespace GasKitUI.ViewModels.Pos.Tanks {
     /// </summary>
     public DesignFuelTankViewModel(int TankId, string FName, string FColor, double MaxV, double Percent ) 
     {
+      Num = new DummyValue<int>(TankId);
       Id = TankId;
       FuelName = FName;
       FuelColor = FColor;
