@@ -28,6 +28,7 @@ namespace GasKitUI.Views.Pos.LegacySales
 		#region Fields
 
 		private readonly IIgnoreBindingErrorsService m_IgnoreBindingErrorsService;
+		private bool m_IsIgnoredMessageRemoved;
 
 		#endregion
 
@@ -41,12 +42,19 @@ namespace GasKitUI.Views.Pos.LegacySales
 
 			m_IgnoreBindingErrorsService = IoC.Instance.ResolveType<IIgnoreBindingErrorsService>();
 			m_IgnoreBindingErrorsService.AddIgnoredMessage(m_IgnoredMessage);
+			Loaded += (sender, args) =>
+			{
+				if(!m_IsIgnoredMessageRemoved) return;
+				m_IgnoreBindingErrorsService.AddIgnoredMessage(m_IgnoredMessage);
+				m_IsIgnoredMessageRemoved = false;
+			};
 		}
 
 		#region override OnUnloaded
 		protected override void OnUnloaded(EventArgs e)
 		{
 			m_IgnoreBindingErrorsService.RemoveIgnoredMessage(m_IgnoredMessage);
+			m_IsIgnoredMessageRemoved = true;
 			base.OnUnloaded(e);
 		}
 		#endregion
