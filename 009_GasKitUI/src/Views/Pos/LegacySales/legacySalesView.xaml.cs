@@ -31,6 +31,7 @@ namespace GasKitUI.Views.Pos.LegacySales
 					(x, handler) => x.RemoveHandler(PreviewMouseLeftButtonUpEvent, handler),
 					LegacyPumpsList_OnPreviewMouseLeftButtonUp);
 			m_OnPumpsListLeftMouseUpEventTracker.Subscribe(legacyPumpsList);
+			Loaded += (S, A) => m_OnPumpsListLeftMouseUpEventTracker.Subscribe(legacyPumpsList);
 			m_IsMoveFocus = false;
 		}
 		#endregion
