@@ -2,8 +2,8 @@
  * Screen that previews and prints document forms in an embedded Chromium browser. The constructor
  * resolves keyboard navigation, message box and async executor services from the IoC container. It
  * builds one ChromiumWrapper with these, with no visual focus state and a child log. The wrapper
- * is attached to browserGrid on load and disposed on unload. Each PrintFormViewModel that gets
- * attached is handed the wrapper, and focus refreshes go to the print button.
+ * is attached to browserGrid on load and disposed on unload; the next load builds a new one. Each
+ * PrintFormViewModel that gets attached is handed the wrapper, and focus refreshes go to the print button.
  */
 using CoreCli.Log;
 using GasKitUI.Services.Browser;
@@ -27,21 +27,7 @@ namespace GasKitUI.Views.Pos.Office.Documents
             InitializeComponent();
             m_Log = GetLog();
 
-            var VisualFocusState= new NoFocusStateVisualization();
-            // Each service is resolved through Catel's ServiceLocatorExtensions.ResolveType on the
-            // shared container.
-            var KeyboardNavigation = Catel.IoC.ServiceLocatorExtensions.ResolveType<IKeyboardNavigation>(CoreCs.Containers.IoC.Instance, null);
-            var ShowMessageBox= Catel.IoC.ServiceLocatorExtensions.ResolveType<ObraLix.Services.Message.IShowMessageBox>(CoreCs.Containers.IoC.Instance, null);
-            var AsyncExecutorFactory= Catel.IoC.ServiceLocatorExtensions.ResolveType<CoreCs.Tasks.Executor.IAsyncExecutorFactory>(CoreCs.Containers.IoC.Instance, null);
-            m_Chromium = new ChromiumWrapper(BrowserControlName,
-                browserGrid,
-                VisualFocusState, 
-                Dispatcher, 
-                KeyboardNavigation,
-                ShowMessageBox,
-                AsyncExecutorFactory,
-                GetLog().DuplicateAdd("Chromium")
-                );
+            m_Chromium = CreateChromium();
             CoreCli.Log.Logs.Debug(m_Log, "OnLoaded()");
         }
 
@@ -50,16 +36,19 @@ namespace GasKitUI.Views.Pos.Office.Documents
         /// </summary>
         protected override void OnLoaded(System.EventArgs E)
         {
+            if (RenewChromium() && m_Vm != null)
+                m_Vm.SetBrowser(m_Chromium);
             m_Chromium.AttachToWpf(browserGrid);
             base.OnLoaded(E);
         }
 
         /// <summary>
-        /// Disposes the wrapper, which is readonly and only created in the constructor.
+        /// Disposes the wrapper; the next load builds a new one.
         /// </summary>
         protected override void OnUnloaded(System.EventArgs E)
         {
             m_Chromium.Dispose();
+            m_ChromiumDisposed = true;
             base.OnUnloaded(E);
         }
         
@@ -75,8 +64,42 @@ namespace GasKitUI.Views.Pos.Office.Documents
             if (m_Vm == null)
                 return;
 
+            RenewChromium();
             m_Vm.SetBrowser(m_Chromium);
             CoreCli.Log.Logs.Debug(m_Log, "ViewModel ready");
+        }
+
+        private ChromiumWrapper CreateChromium()
+        {
+            var VisualFocusState= new NoFocusStateVisualization();
+            // Each service is resolved through Catel's ServiceLocatorExtensions.ResolveType on the
+            // shared container.
+            var KeyboardNavigation = Catel.IoC.ServiceLocatorExtensions.ResolveType<IKeyboardNavigation>(CoreCs.Containers.IoC.Instance, null);
+            var ShowMessageBox= Catel.IoC.ServiceLocatorExtensions.ResolveType<ObraLix.Services.Message.IShowMessageBox>(CoreCs.Containers.IoC.Instance, null);
+            var AsyncExecutorFactory= Catel.IoC.ServiceLocatorExtensions.ResolveType<CoreCs.Tasks.Executor.IAsyncExecutorFactory>(CoreCs.Containers.IoC.Instance, null);
+            return new ChromiumWrapper(BrowserControlName,
+                browserGrid,
+                VisualFocusState, 
+                Dispatcher, 
+                KeyboardNavigation,
+                ShowMessageBox,
+                AsyncExecutorFactory,
+                GetLog().DuplicateAdd("Chromium")
+                );
+        }
+
+        /// <summary>
+        /// After an unload disposed the wrapper, builds a new one and shows browserGrid again, which
+        /// the disposal hid. The new view model of the next load takes it before OnLoaded runs.
+        /// </summary>
+        private bool RenewChromium()
+        {
+            if (!m_ChromiumDisposed)
+                return false;
+            m_Chromium = CreateChromium();
+            m_ChromiumDisposed = false;
+            browserGrid.Visibility = System.Windows.Visibility.Visible;
+            return true;
         }
 
         private void UnsubscribeFromCurrentVm()
@@ -94,7 +117,8 @@ namespace GasKitUI.Views.Pos.Office.Documents
             Args.SetFocused(true);
         }
 
-        private readonly ChromiumWrapper m_Chromium;
+        private ChromiumWrapper m_Chromium;
+        private bool m_ChromiumDisposed;
         private readonly ILog m_Log;
         private PrintFormViewModel m_Vm;
     }
