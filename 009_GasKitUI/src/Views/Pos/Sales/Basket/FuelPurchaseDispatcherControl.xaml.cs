@@ -22,6 +22,8 @@ namespace GasKitUI.Views.Pos.Sales.Basket
 		FuelPurchaseDispatcherControl(FuelPurchaseDispatcherViewModel ViewModel)
 		{
 			PreventViewModelCreation = true;
+			InitializeComponent();
+			DataContext = ViewModel;
 		}
 
 		#region Constructors
