@@ -44,6 +44,10 @@ namespace GasKitUI.Views.Sys
 
         private void SubscribeAndFocusInnerTextBox()
         {
+            if (m_UserTextBox != null)
+            {
+                m_UserTextBox.IsEnabledChanged -= UserTextBoxOnIsEnabledChanged;
+            }
             m_UserTextBox = User.InnerTextBox;
             m_UserTextBox.IsEnabledChanged += UserTextBoxOnIsEnabledChanged;
             FocusHelper.FocusOnce("AuthenticationView.FocusInnerTextBox", m_UserTextBox);
