@@ -49,6 +49,7 @@ namespace GasKitUI.Services
                 this.StringRequest = StringRequest;
                 this.RequestFocusElement = RequestFocusElement;
                 Type = RequestType.DialogWithString;
+                Frame = new DispatcherFrame();
             }
 
             public RequestType Type { get; private set; }
@@ -59,6 +60,8 @@ namespace GasKitUI.Services
             public Action<string> OnClosedWithString { get; private set; }
             public string StringRequest { get; private set; }
             public FocusElement RequestFocusElement { get; private set; }
+            public DispatcherFrame Frame { get; private set; }
+            public global::Catel.Windows.DataWindow MessageBox { get; set; }
         };
 
         private class ModalState
@@ -112,6 +115,8 @@ namespace GasKitUI.Services
             {
                 get { return m_LastFocusedElement; }
             }
+
+            public DispatcherFrame Frame { get; set; }
 
             public class RequestParams<T>
             {
@@ -274,12 +279,13 @@ namespace GasKitUI.Services
                         Topmost = false,
                         DataContext = new DialogMessageParams(MessageBoxRequest.StringRequest, MessageBoxRequest.RequestFocusElement),
                         Owner = m_Window,
-                        Tag = new ModalState(LockMainWindow(), this, true)
+                        Tag = new ModalState(LockMainWindow(), this, true) { Frame = MessageBoxRequest.Frame }
                     };
                     break;
             }
 
             m_IsShowingMessageBox = true;
+            MessageBoxRequest.MessageBox = m_MessageBox;
             RaiseMessageBoxShown(new MessageBoxShownEventArgs(MessageBoxRequest.StringType));
 
             // Устанавливаем обработчик ДО показа окна, чтобы отловить событие закрытия
@@ -289,8 +295,6 @@ namespace GasKitUI.Services
 
         private bool AddMessage(MessageBoxRequest Request)
         {
-            m_LockingFrame = Request.Type == RequestType.DialogWithString ? new DispatcherFrame() : null;
-
             if (m_IsShowingMessageBox)
             {
                 m_MessageBoxQueue.Enqueue(Request);
@@ -300,15 +304,16 @@ namespace GasKitUI.Services
                 ShowMessage(Request);
             }
 
-            return m_LockingFrame == null || WaitForDialogResult();
+            return Request.Frame == null || WaitForDialogResult(Request);
         }
 
-        private bool WaitForDialogResult()
+        private bool WaitForDialogResult(MessageBoxRequest Request)
         {
-            Dispatcher.PushFrame(m_LockingFrame);
+            Dispatcher.PushFrame(Request.Frame);
 
-            var dataContext = m_MessageBox != null ? m_MessageBox.ViewModel as DialogMessageViewModel : null;
-            m_MessageBox = null;
+            var dataContext = Request.MessageBox != null ? Request.MessageBox.ViewModel as DialogMessageViewModel : null;
+            if (m_MessageBox == Request.MessageBox)
+                m_MessageBox = null;
 
             return dataContext != null && dataContext.DialogResult;
         }
@@ -330,10 +335,10 @@ namespace GasKitUI.Services
             mb.Tag = null;
             if (state.Lock != null)
                 state.Lock.Dispose();
-            if (state.IsDialog && state.ShowMessageBox.m_LockingFrame != null)
+            if (state.IsDialog && state.Frame != null)
             {
-                state.ShowMessageBox.m_LockingFrame.Continue = false;
-                state.ShowMessageBox.m_LockingFrame = null;
+                state.Frame.Continue = false;
+                state.Frame = null;
             }
 
             // Events
@@ -362,7 +367,6 @@ namespace GasKitUI.Services
         private readonly Window m_Window;
         private readonly Queue<MessageBoxRequest> m_MessageBoxQueue = new Queue<MessageBoxRequest>();
         private bool m_IsShowingMessageBox;
-        private DispatcherFrame m_LockingFrame;
         private global::Catel.Windows.DataWindow m_MessageBox;
     }
 }
