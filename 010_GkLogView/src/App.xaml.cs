@@ -293,6 +293,8 @@ namespace GkLogView
 
       protected override void OnExit( ExitEventArgs e )
       {
+         Settings.Default.Save();
+
          m_LogFile.Dispose();
 
          m_ThreadedUpdateEventGenerator.Dispose();
