@@ -76,6 +76,7 @@ namespace GkLogView.Controls
 		private void OnHighlighterChanged(IHighlighter OldHighlighter, IHighlighter NewHighlighter)
 		{
 			WeakEventListenerHelper.DetachAndNull(ref m_HighlighterUpadtedListener);
+			ApplyHighlight();
 			if (NewHighlighter == null)
 			{
 				return;
@@ -162,7 +163,7 @@ namespace GkLogView.Controls
 
 		public static readonly DependencyProperty LinesNumBeforeTrimProperty = DependencyProperty.Register(
 			"LinesNumBeforeTrim", typeof(int), typeof(HighlightTextBlock),
-			new PropertyMetadata(0));
+			new PropertyMetadata(0, (d, e) => d.CoerceValue(TextProperty)));
 
 		public static readonly DependencyProperty HighlighterProperty = DependencyProperty.Register(
 			"Highlighter", typeof(IHighlighter), typeof(HighlightTextBlock),
