@@ -18,7 +18,7 @@ namespace GkLogView.Converters
                 }
                 catch( Exception )
                 {
-                    m_FormatString = "{0:hh:mm.ss.fff}";
+                    m_FormatString = "{0:HH:mm.ss.fff}";
                 }
         }
 
@@ -37,7 +37,7 @@ namespace GkLogView.Converters
             catch( Exception )
             {
                 var dt = (DateTime) Value;
-                m_FormatString = "{0:hh:mm.ss.fff}";
+                m_FormatString = "{0:HH:mm.ss.fff}";
                 return string.Format( m_FormatString, dt );
             }
         }
