@@ -395,6 +395,12 @@ namespace GkLogView.Views
             var treeViewItems = FindTreeViewItems(this);
             var previouslySelectedSourcersTreeViewItem = treeViewItems.FirstOrDefault(TreeViewItem => TreeViewItem.DataContext == previouslySelectedSourcer);           
 
+            if (previouslySelectedSourcersTreeViewItem == null)
+            {
+                SelectedSourcers_Add(Item, SelectedSourcerTreeItem);
+                return;
+            }
+
             if (ReferenceEquals(previouslySelectedSourcersTreeViewItem, Item))
             {
                 return;
@@ -528,7 +534,7 @@ namespace GkLogView.Views
             Trace.WriteLine("OnKeyDown()");
             m_AutoScrollIssueFixer.OnPreviewKeyDown();       
 
-            base.OnKeyDown(e);
+            base.OnPreviewKeyDown(e);
         }
 
         protected override void OnPreviewKeyUp(KeyEventArgs e)
@@ -536,7 +542,7 @@ namespace GkLogView.Views
             Trace.WriteLine("OnKeyUp()");
             m_AutoScrollIssueFixer.OnPreviewKeyUp();
 
-            base.OnKeyUp(e);
+            base.OnPreviewKeyUp(e);
         }
 
         private void LockMouseDown(object OriginalSource)
