@@ -108,7 +108,7 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl
                 return NotifyCurrentItemChanged();
             }
 
-            Res = CoreCli.Result.True;
+            Res = CoreCli.Result.FalseNoBack;
             if (Logs.IsInfo(m_Log))
             {
                 Logs.Info(m_Log, "Back result: {0}", Res);
@@ -127,6 +127,7 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl
             }
 
             Res = CoreCli.Result.True;
+            CloseCurrentScreen();
             m_HistoryList.Forward();
 
             return NotifyCurrentItemChanged();
