@@ -117,6 +117,7 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl
             Logs.Info(m_Log, "SetLimit() - New limit value: {0}", HistoryLimit);
 
             ApplyHistoryLimit();
+            UpdateCanFalgs();
         }
 
         #region private methods
