@@ -34,7 +34,7 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl
 
         public override bool Equals(Object NavigationPath)
         {
-            if (NavigationPath == null) return false;
+            if (NavigationPath == null || NavigationPath.GetType() != GetType()) return false;
             return Path.Equals(((NavigationPath) NavigationPath).Path);
         }
 
