@@ -317,7 +317,7 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl {
 
         public bool IsPathWitthinCurrentRoot(string Path) {
             INavigationPath navPath = m_NavigationPathFactory.Create(Path);
-            return !navPath.IsEmpty && navPath.Root == CurrentItem.Path.Root;
+            return !navPath.IsEmpty && CurrentItem != null && navPath.Root == CurrentItem.Path.Root;
         }
 
         public Result CanNavigateTo(string Path) {
