@@ -124,6 +124,15 @@ namespace LibCsServices.ScreenNavigation
         {
             return string.Equals(Left.Path, Right.Path);
         }
+
+        /// <summary>
+        /// Checks objects are equal
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var Other = obj as INavigationPath;
+            return Other != null && Equals(Other);
+        }
         #endregion
 
 
