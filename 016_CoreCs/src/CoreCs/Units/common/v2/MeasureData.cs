@@ -135,7 +135,7 @@ namespace CoreCs.Units.common.v2 {
 		{
 			if( double.IsInfinity( Value ) )
 				return Value;
-			if( Precision <= 0 )
+			if( Precision < 0 )
 				return Value;
 			return LibCoreCli.Types.CRoundDoubleHelper.RoundDoubleValueByPrecision( Value, Precision );
 		}
