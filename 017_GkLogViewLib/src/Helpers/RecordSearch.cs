@@ -19,7 +19,14 @@ namespace GkLogViewLib.Helpers
 			int PrevGoodItem = -1;
 			int NextGoodItem = -1;
 
-			m_RecordMessageRegex = new Regex( TextToSearch );
+			try
+			{
+				m_RecordMessageRegex = new Regex( TextToSearch );
+			}
+			catch ( ArgumentException )
+			{
+				m_RecordMessageRegex = new Regex( Regex.Escape( TextToSearch ) );
+			}
 
 			var CurrentPosition = FindNextAndFirstItemIndexByPredicate( ref FirstGoodItem,
 																		ref PrevGoodItem,
@@ -37,7 +44,14 @@ namespace GkLogViewLib.Helpers
 			int PrevGoodItem = -1;
 			int NextGoodItem = -1;
 
-			m_RecordMessageRegex = new Regex( TextToSearch );
+			try
+			{
+				m_RecordMessageRegex = new Regex( TextToSearch );
+			}
+			catch ( ArgumentException )
+			{
+				m_RecordMessageRegex = new Regex( Regex.Escape( TextToSearch ) );
+			}
 
 			var CurrentPosition = FindNextAndFirstItemIndexByPredicate( ref FirstGoodItem,
 																		ref PrevGoodItem,
