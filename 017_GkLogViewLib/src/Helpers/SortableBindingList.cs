@@ -13,9 +13,28 @@ namespace GkLogViewLib.Helpers
 	/// </summary>
 	public class SortableBindingList<T> : BindingList<T>
 		{
+		private bool isSorted;
+		private PropertyDescriptor sortProperty;
+		private ListSortDirection sortDirection;
+
 		protected override bool SupportsSortingCore
 			{
 			get { return true; }
+			}
+
+		protected override bool IsSortedCore
+			{
+			get { return isSorted; }
+			}
+
+		protected override PropertyDescriptor SortPropertyCore
+			{
+			get { return sortProperty; }
+			}
+
+		protected override ListSortDirection SortDirectionCore
+			{
+			get { return sortDirection; }
 			}
 
 		protected override void ApplySortCore (
@@ -24,7 +43,7 @@ namespace GkLogViewLib.Helpers
 			{
 			List<T> sortedList;
 
-			if (prop.PropertyType.GetInterface ("IComparable") == null)
+			if ((Nullable.GetUnderlyingType (prop.PropertyType) ?? prop.PropertyType).GetInterface ("IComparable") == null)
 				{
 				return;
 				}
@@ -69,6 +88,11 @@ namespace GkLogViewLib.Helpers
 				{
 				Items.Add (item);
 				}
+
+			isSorted = true;
+			sortProperty = prop;
+			sortDirection = direction;
+			OnListChanged (new ListChangedEventArgs (ListChangedType.Reset, -1));
 			}
 		}
 	}
