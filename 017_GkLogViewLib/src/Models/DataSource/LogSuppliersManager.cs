@@ -88,6 +88,7 @@ namespace GkLogViewLib.Models.DataSource
 				logSupplier.Dispose();
 			}
 			LogSuppliers.Clear();
+			UpdateTotalRecordsCount();
 
 			m_NextLogSupplierIdCounter = 1;
 		}
