@@ -241,6 +241,10 @@ namespace GkLogViewLib.Models.LogViewManager {
                 curIndex = StepIndex(direction, curIndex);
             }
 
+            if (!m_CancelSearch && IsRecordMatch(textToSearch, stoptIndex)) {
+                return Records[stoptIndex];
+            }
+
             return null;
         }
 
@@ -414,7 +418,7 @@ namespace GkLogViewLib.Models.LogViewManager {
                 lock (m_SourcersAdding) {
                     foreach (var logRecord in filtered) {
                         var sourcerTree = m_SourcersController.FindSourcerById(logRecord.LogSupplierId, logRecord.Sourcer.Id);
-                        if (sourcerTree == null) return;
+                        if (sourcerTree == null) continue;
 
                         var record = m_SourcerFactory.CreateRecord(sourcerTree,
                             logRecord.Number,
