@@ -111,7 +111,7 @@ namespace GkLogViewLib.Models.LogViewManager
 			ISourcer newSourcer = OriginalSourcer;
 			m_Log.Trace("Sourcer '{0}' created", OriginalSourcer.Name);
 
-			ISourcer sameNameSourcer = ExtendedSourcersList.FirstOrDefault(Sourcer => Sourcer.Name == newSourcer.Name);
+			ISourcer sameNameSourcer = ExtendedSourcersList.FirstOrDefault(Sourcer => Sourcer.LogSupplierId == newSourcer.LogSupplierId && Sourcer.Name == newSourcer.Name);
 			if(sameNameSourcer != null)
 			{
 				m_Log.Info("Replacing sourcer while running sourcers added handler: '{0}'", newSourcer.Name);
@@ -158,7 +158,7 @@ namespace GkLogViewLib.Models.LogViewManager
 				m_Log.Trace("Try to create missing sourcer '{0}'", currentNestedName);
 
 				if (FindSourcerByName(LogSupplierId, currentNestedName) != null ||
-					NewSourcers.FirstOrDefault(Sourcer => Sourcer.Name == currentNestedName) != null)
+					NewSourcers.FirstOrDefault(Sourcer => Sourcer.LogSupplierId == LogSupplierId && Sourcer.Name == currentNestedName) != null)
 				{
 					m_Log.Trace("Already exists");
 					continue;
