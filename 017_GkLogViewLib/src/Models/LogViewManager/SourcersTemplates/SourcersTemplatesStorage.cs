@@ -57,6 +57,7 @@ namespace GkLogViewLib.Models.LogViewManager.SourcersTemplates
 					Logs.Trace (m_Log, "Save() - Path: {0}", templateFilePath);
 					}
 
+				Directory.CreateDirectory (m_TemplatesDirectory);
 				using (FileStream fs = new FileStream (templateFilePath, FileMode.Create))
 					{
 					XmlSerializer xmlser = new XmlSerializer (typeof (TemplatesManagerData));
@@ -88,9 +89,13 @@ namespace GkLogViewLib.Models.LogViewManager.SourcersTemplates
 			IList<string> templateFilesPaths = GetTemplatesList ();
 			if (templateFilesPaths == null)
 				{
-				if (Logs.IsInfo (m_Log))
+				if (Logs.IsWarning (m_Log))
 					{
 					Logs.Warning (m_Log, "Load() - failed to load templates: no files found");
+					}
+				if (Manager.DefaultGroup == null)
+					{
+					Manager.AddDefaultGroup (m_DefaultTemplateGroupName);
 					}
 				return;
 				}
