@@ -40,7 +40,16 @@ namespace GkLogViewLib.ViewModels
 
         public void Clear()
         {
+            foreach (var entry in m_Highlights)
+            {
+                var highlightEntry = entry as HighlightEntry;
+                if (highlightEntry != null)
+                {
+                    highlightEntry.Changed -= EntryOnChanged;
+                }
+            }
             m_Highlights.Clear();
+            OnUpdated();
         }
 
         protected virtual void OnUpdated()
