@@ -474,9 +474,16 @@ namespace GkLogViewLib.ViewModels
                 var qActive = GetAsyncKeyState(qK) < 0;
                 var ctrl = GetAsyncKeyState(lctrlK) < 0 || GetAsyncKeyState(rctrlK) < 0;
 
-                if (qActive && ctrl)
+                var app = Application.Current;
+                if (qActive && ctrl && app != null)
                 {
-                    LogViewManager.CancelRecordsReading();
+                    app.Dispatcher.BeginInvoke(new Action(() =>
+                    {
+                        if (!m_StopCancelReadingThread && app.Windows.OfType<Window>().Any(W => W.IsActive))
+                        {
+                            LogViewManager.CancelRecordsReading();
+                        }
+                    }));
                 }
 
                 Thread.Sleep(150);
