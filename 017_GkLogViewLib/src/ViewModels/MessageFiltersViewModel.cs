@@ -28,6 +28,7 @@ namespace GkLogViewLib.ViewModels
             m_LogFilterSettings = LogViewerInstance.LogViewManager;
             MessageTextFilters = new ObservableCollection<MessageTextFilterContext>();
             m_LogFilterSettings.MessageTextFilters.CollectionChanged += MessageTextFiltersOnCollectionChanged;
+            RefreshFiltersList();
         }
         public ObservableCollection<MessageTextFilterContext> MessageTextFilters { get; private set; }
 
