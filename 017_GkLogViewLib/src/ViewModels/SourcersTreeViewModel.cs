@@ -291,6 +291,7 @@ namespace GkLogViewLib.ViewModels {
 
         protected override void OnClosed(bool? result) {
             m_SourcersProvider.SourcersAdded -= SourcersProviderOnSourcersAdded;
+            m_SourcersProvider.SourcersRemoved -= SourcersProviderOnSourcersRemoved;
             m_SourcersProvider.Sourcers.ForEach(Sourcer => Sourcer.ShowAll.ValueChanged -= ShowAllOnValueActuallyChanged);
         }
 
