@@ -71,7 +71,7 @@ namespace LibCsControls.Attached.Adorners
 
 		private static void OnHintChanged(DependencyObject O, DependencyPropertyChangedEventArgs PropertyChangedEventArgs)
 		{
-			var fe = O as FrameworkElement;
+			var fe = O;
 			var hint = GetHint(fe);
 			SetHintContentInternal(fe, hint == null ? null : hint.Text);
 		}
