@@ -292,8 +292,13 @@ namespace LibCsControls.Attached.Adorners {
 			List<DependencyObject> controls = null;
 			var result = m_ControlsMap.TryGetValue(Sender, out controls);
 
-			if (result)
-				controls.ForEach(c => c.Dispatcher.Invoke(new Action<DependencyObject>(UpdateValidationResults), c));
+			if (result) {
+				List<DependencyObject> snapshot;
+				lock (((ICollection)controls).SyncRoot) {
+					snapshot = controls.ToList();
+				}
+				snapshot.ForEach(c => c.Dispatcher.Invoke(new Action<DependencyObject>(UpdateValidationResults), c));
+			}
 		}
 
 		private static void UpdateIsAdornerVisible(DependencyObject O) {
