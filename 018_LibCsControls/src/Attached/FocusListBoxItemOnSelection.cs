@@ -21,6 +21,9 @@ namespace LibCsControls.Attached
                 return;
             }
 
+            listBoxItem.Selected -= OnItemOnSelected;
+            listBoxItem.IsVisibleChanged -= ItemOnIsVisibleChanged;
+
             if ((bool)E.NewValue) {
                 listBoxItem.Selected += OnItemOnSelected;
                 listBoxItem.IsVisibleChanged += ItemOnIsVisibleChanged;
