@@ -127,6 +127,7 @@ namespace LibCsControls.Attached
                     m_ListBoxes.Remove(m_ParentContainer);
 
                     m_Log.TraceNullSafe("StatusChangedHandler() - Timeout");
+                    return;
                 }
 
                 if (!ListBoxHelper.IsListBoxItemForFocusExist(
