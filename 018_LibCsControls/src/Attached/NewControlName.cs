@@ -7,7 +7,7 @@ namespace LibCsControls.Attached
         public static readonly DependencyProperty NameProperty =
             DependencyProperty.RegisterAttached("Name", typeof(string), typeof(NewControlName), new PropertyMetadata(NamePropertyChanged));
 
-        public static void SetName(DependencyObject obj, bool value) {
+        public static void SetName(DependencyObject obj, string value) {
             obj.SetValue(NameProperty, value);
         }
 
