@@ -39,7 +39,8 @@ namespace LibCsControls.Attached
                 return;
             }
 
-            webBrowser.NavigateToString(e.NewValue as string ?? "&nbsp;");
+            var html = e.NewValue as string;
+            webBrowser.NavigateToString(string.IsNullOrEmpty(html) ? "&nbsp;" : html);
         }
     }
 }
