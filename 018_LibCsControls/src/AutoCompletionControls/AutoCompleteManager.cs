@@ -40,7 +40,7 @@ namespace LibCsControls.AutoCompletionControls
 		private bool m_TextChangedByCode;
 
 		private TextBox m_TextBox;
-		private readonly ScrollViewer m_ScrollViewer;
+		private ScrollViewer m_ScrollViewer;
 		private readonly ListBox m_ListBox;
 
 		private bool m_Disabled;
@@ -59,9 +59,9 @@ namespace LibCsControls.AutoCompletionControls
 			m_ListBox.PreviewMouseLeftButtonDown += ListBox_PreviewMouseLeftButtonDown;
 			m_ListBox.MouseLeftButtonUp += ListBox_MouseLeftButtonUp;
 
-			// The ScrollViewer is found in content loaded from the list box template and is
-			// scrolled to the top on each refill.
-			m_ScrollViewer = m_ListBox.Template.LoadContent().FindVisualChild<ScrollViewer>();
+			// The ScrollViewer is found in the list box's own visual tree and is scrolled to the
+			// top on each refill.
+			m_ScrollViewer = m_ListBox.FindVisualChild<ScrollViewer>();
 		}
 
 		#endregion
@@ -370,7 +370,11 @@ namespace LibCsControls.AutoCompletionControls
 			}
 
 			m_TextBeforeChangedByCode = Text;
-			m_ScrollViewer.ScrollToHome();
+			m_ScrollViewer = m_ListBox.FindVisualChild<ScrollViewer>();
+			if (m_ScrollViewer != null)
+			{
+				m_ScrollViewer.ScrollToHome();
+			}
 			IsAutoCompleting = true;
 		}
 
