@@ -18,7 +18,7 @@ namespace LibCsControls.AutoCompletionControls
     {
         #region Fields
 
-        private readonly AutoCompleteManager m_AutoCompleteManager;
+        private AutoCompleteManager m_AutoCompleteManager;
 
         private int m_OldSelStart;
 
@@ -124,6 +124,27 @@ namespace LibCsControls.AutoCompletionControls
             Unloaded -= OnUnloaded;
             m_AutoCompleteManager.PropertyChanged -= AutoCompleteManagerOnPropertyChanged;
             m_AutoCompleteManager.Dispose();
+            Loaded += OnLoaded;
+        }
+
+        private void OnLoaded(object Sender, RoutedEventArgs Args)
+        {
+            Loaded -= OnLoaded;
+            m_AutoCompleteManager = new AutoCompleteManager(toolTipListBox)
+                                        {
+                                            DataProvider = AutoCompletionService, 
+                                            PropertyName = DisplayMemberPath, 
+                                            ItemsSource = ItemsSource
+                                        };
+
+            m_AutoCompleteManager.PropertyChanged += AutoCompleteManagerOnPropertyChanged;
+            if (EditableTextBox != null)
+            {
+                m_AutoCompleteManager.AttachTextBox(EditableTextBox);
+            }
+
+            GotMouseCapture += OnGotMouseCapture;
+            Unloaded += OnUnloaded;
         }
 
         private void OnGotMouseCapture(object Sender, MouseEventArgs E)
