@@ -101,7 +101,7 @@ namespace LibCsControls.Behaviors
       // The cast maps OnScreenKeyboardTypes to KeyboardTypes by numeric value, so the two enums
       // must keep matching values.
       m_OnScreenKeyboardService.SetCurrentKeyboard((KeyboardTypes) KeyboardType);
-      m_KeyboardVisibilityService.ShowKeyboard();
+      if (m_KeyboardVisibilityService != null) m_KeyboardVisibilityService.ShowKeyboard();
     }
   }
 }
