@@ -15,6 +15,14 @@ namespace LibCsControls.Behaviors
             AssociatedObject.PreviewMouseDown += NozzleListBoxOnMouseDown;
         }
 
+        protected override void OnDetaching()
+        {
+            AssociatedObject.PreviewKeyDown -= NozzleListBox_PreviewKeyDown;
+            AssociatedObject.PreviewMouseDown -= NozzleListBoxOnMouseDown;
+
+            base.OnDetaching();
+        }
+
         private void NozzleListBoxOnMouseDown(object Sender, MouseButtonEventArgs e)
         {
             if (e.LeftButton == MouseButtonState.Pressed && Keyboard.Modifiers == ModifierKeys.Control)
