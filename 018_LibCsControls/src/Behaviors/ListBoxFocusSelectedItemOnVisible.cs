@@ -50,6 +50,7 @@ namespace LibCsControls.Behaviors
         protected override void OnAssociatedObjectUnloaded()
         {
             AssociatedObject.IsVisibleChanged -= AssociatedObjectOnIsVisibleChanged;
+            AssociatedObject.SelectionChanged -= AssociatedObjectOnSelectionChanged;
             base.OnAssociatedObjectUnloaded();
         }
 
