@@ -153,6 +153,12 @@ namespace LibCsControls.Behaviors
             AssociatedObject.PreviewMouseLeftButtonDown += AssociatedObjectOnMouseLeftButtonUp;
         }
 
+        protected override void OnAssociatedObjectUnloaded()
+        {
+            AssociatedObject.PreviewMouseLeftButtonDown -= AssociatedObjectOnMouseLeftButtonUp;
+            base.OnAssociatedObjectUnloaded();
+        }
+
         private void AssociatedObjectOnMouseLeftButtonUp(object Sender, RoutedEventArgs RoutedEventArgs)
         {
             DependencyObject parent = VisualTreeHelper.GetParent(AssociatedObject);
