@@ -27,6 +27,11 @@ namespace LibCsControls.Behaviors
 
         private void ScrollIntoView()
         {
+            if (AssociatedObject == null)
+            {
+                return;
+            }
+
             AssociatedObject.UpdateLayout();
 
             // SelectedItem is read again on every tick, so the newest selection is the one
@@ -41,6 +46,7 @@ namespace LibCsControls.Behaviors
         {
             base.OnDetaching();
             AssociatedObject.SelectionChanged -= AssociatedObject_SelectionChanged;
+            m_ScrollIntoViewLogic.Dispose();
         }
     }
 }
