@@ -27,6 +27,11 @@ namespace LibCsControls.Behaviors
 
         private void ScrollIntoView()
         {
+            if (AssociatedObject == null)
+            {
+                return;
+            }
+
             // Layout is brought up to date first, so scrolling uses current item sizes.
             AssociatedObject.UpdateLayout();
 
@@ -40,6 +45,7 @@ namespace LibCsControls.Behaviors
         {
             base.OnDetaching();
             AssociatedObject.SelectionChanged -= AssociatedObject_SelectionChanged;
+            m_ScrollIntoViewLogic.Dispose();
         }
     }
 }
