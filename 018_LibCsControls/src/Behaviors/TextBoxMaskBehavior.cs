@@ -192,7 +192,7 @@ namespace LibCsControls.Behaviors
 			
 			if (!SkipCaretIncrement)
 			{
-				string AfterCaretText = Caret < AssociatedObject.Text.Length ? NewText.Substring ( Caret ) : string.Empty;
+				string AfterCaretText = Caret < NewText.Length ? NewText.Substring ( Caret ) : string.Empty;
 				NewText = NewText.Substring( 0, Caret ) + Str + AfterCaretText;
 				Caret++;
 
