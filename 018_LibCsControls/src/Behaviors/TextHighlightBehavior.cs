@@ -87,7 +87,7 @@ namespace LibCsControls.Behaviors
 
 			Boolean BaseConditionsAreFalse = String.IsNullOrEmpty( Text ) || String.IsNullOrEmpty( FilterText );
 
-			if( BaseConditionsAreFalse || !Text.ToLower().Contains( FilterText.ToLower() ) )
+			if( BaseConditionsAreFalse || Text.IndexOf( FilterText, StringComparison.OrdinalIgnoreCase ) < 0 )
 			{
 				m_DependencyPropertyChangesListener.ValueChanged -= DependencyPropertyChangesListenerOnValueChanged;
 				AssociatedObject.Inlines.Clear();
@@ -97,7 +97,7 @@ namespace LibCsControls.Behaviors
 				return;
 			}
 
-			Int32 FilterPosition = Text.IndexOf( FilterText, StringComparison.InvariantCultureIgnoreCase );
+			Int32 FilterPosition = Text.IndexOf( FilterText, StringComparison.OrdinalIgnoreCase );
 
 			String BeforePartOfString = Text.Substring( 0, FilterPosition );
 
