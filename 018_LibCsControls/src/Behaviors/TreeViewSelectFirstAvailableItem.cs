@@ -94,6 +94,7 @@ namespace LibCsControls.Behaviors
 			{
 				m_Listener.ValueChanged -= ListenerOnValueChanged;
 				m_Listener.Dispose();
+				m_Listener = null;
 			}
 
 			base.OnAssociatedObjectUnloaded();
@@ -105,8 +106,11 @@ namespace LibCsControls.Behaviors
 			// ListenerOnValueChanged when ItemsSource changes.
 			if (AssociatedObject.Items.Count == 0)
 			{
-				m_Listener = new DependencyPropertyChangesListener(AssociatedObject, ItemsControl.ItemsSourceProperty);
-				m_Listener.ValueChanged += ListenerOnValueChanged;
+				if (m_Listener == null)
+				{
+					m_Listener = new DependencyPropertyChangesListener(AssociatedObject, ItemsControl.ItemsSourceProperty);
+					m_Listener.ValueChanged += ListenerOnValueChanged;
+				}
 				return;
 			}
 
@@ -134,6 +138,7 @@ namespace LibCsControls.Behaviors
 			// cannot start a second walk.
 			m_Listener.ValueChanged -= ListenerOnValueChanged;
 			m_Listener.Dispose();
+			m_Listener = null;
 
 			OnControlReady();
 		}
@@ -159,10 +164,10 @@ namespace LibCsControls.Behaviors
 
 		private bool ExpandAndWaitForItemsGenerated(ItemsControl ParentContainer)
 		{
-			// A null container ends that branch with false and registers nothing.
+			// A null container ends that branch with true and registers nothing.
 			if (ParentContainer == null || ParentContainer.Items == null)
 			{
-				return false;
+				return true;
 			}
 
 			if (ParentContainer.ItemContainerGenerator.Status == GeneratorStatus.ContainersGenerated)
