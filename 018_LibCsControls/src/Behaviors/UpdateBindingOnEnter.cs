@@ -40,9 +40,8 @@ namespace LibCsControls.Behaviors
 				//Set focus manually because it's lost after updating binding.
 			    if (AssociatedObject.IsFocused == false)
 			    {
-                    // Sets the attached FocusManager.FocusedElement on the box to the box itself
-                    // instead of calling Focus().
-                    AssociatedObject.SetValue(FocusManager.FocusedElementProperty, AssociatedObject); 
+                    // Gives keyboard focus back to the box.
+                    AssociatedObject.Focus(); 
                 }
 			}
 		}
