@@ -48,6 +48,7 @@ namespace LibCsControls.Dialogs
                 this.StringRequest       = StringRequest;
                 this.RequestFocusElement = RequestFocusElement;
                 this.Type                = RequestType.DialogWithString;
+                this.Frame               = new DispatcherFrame();
             }
 
             public RequestType Type { get; private set; }
@@ -61,6 +62,8 @@ namespace LibCsControls.Dialogs
 
             public string       StringRequest        { get; private set; }
             public FocusElement RequestFocusElement  { get; private set; }
+            public DispatcherFrame Frame             { get; private set; }
+            public DataWindow   MessageBox           { get; set; }
 
         }
 
@@ -132,12 +135,13 @@ namespace LibCsControls.Dialogs
             {
                 get { return m_LastFocusedElement; }
             }
+
+            public DispatcherFrame Frame { get; set; }
         }
 
         private readonly Window                     m_Window;
         private readonly Queue<MessageBoxRequest>   m_MessageBoxQueue = new Queue<MessageBoxRequest>();
         private          bool                       m_IsShowingMessageBox;
-        private          DispatcherFrame            m_LockingFrame;
         private          DataWindow                 m_MessageBox;
         public ShowMessageBox(Window Window)
         {
@@ -221,8 +225,9 @@ namespace LibCsControls.Dialogs
                             Topmost = false,
                             DataContext = new DialogMessageParams(MessageBoxRequest.StringRequest, MessageBoxRequest.RequestFocusElement),
                             Owner = m_Window,
-                            Tag = new ModalState(LockMainWindow(), this, true)
+                            Tag = new ModalState(LockMainWindow(), this, true) { Frame = MessageBoxRequest.Frame }
                         };
+                    MessageBoxRequest.MessageBox = m_MessageBox;
                     break;
 
                 case RequestType.Undefined:
@@ -237,8 +242,6 @@ namespace LibCsControls.Dialogs
 
         private bool AddMessage(MessageBoxRequest Request)
         {
-            m_LockingFrame = (Request.Type == RequestType.DialogWithString) ? new DispatcherFrame() : null;
-
             if (m_IsShowingMessageBox)
             {
                 m_MessageBoxQueue.Enqueue(Request);
@@ -248,15 +251,16 @@ namespace LibCsControls.Dialogs
                 ShowMessage(Request);
             }
 
-            return m_LockingFrame == null ||
-                   WaitForDialogResult();
+            return Request.Frame == null ||
+                   WaitForDialogResult(Request);
         }
 
-        private bool WaitForDialogResult()
+        private bool WaitForDialogResult(MessageBoxRequest Request)
         {
-            Dispatcher.PushFrame(m_LockingFrame);
-            var ViewModel = (m_MessageBox != null) ? m_MessageBox.ViewModel as DialogMessageViewModel : null;
-            m_MessageBox = null;
+            Dispatcher.PushFrame(Request.Frame);
+            var ViewModel = (Request.MessageBox != null) ? Request.MessageBox.ViewModel as DialogMessageViewModel : null;
+            if (m_MessageBox == Request.MessageBox)
+                m_MessageBox = null;
             return ViewModel != null && ViewModel.DialogResult;
         }
 
@@ -278,10 +282,10 @@ namespace LibCsControls.Dialogs
             if (State.Lock != null)
                 State.Lock.Dispose();
 
-            if (State.IsDialog && State.ShowMessageBox.m_LockingFrame != null)
+            if (State.IsDialog && State.Frame != null)
             {
-                State.ShowMessageBox.m_LockingFrame.Continue = false;
-                State.ShowMessageBox.m_LockingFrame = null;
+                State.Frame.Continue = false;
+                State.Frame = null;
             }
 
             if (State.StringParams != null && State.StringParams.OnClosed != null)
