@@ -10,10 +10,12 @@ using LibCoreCli;
 using Moq;
 using ObraLix.Models.Configuration.BankCardTerminal.Params;
 using ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params;
+using ObraLixImpl.Models.Configuration.Scanner.impl.Params;
 using ObraLixImpl.Models.Pos.FuelIncomeDocument.factories;
 using ObraLixImpl.Models.Pos.RemainingFuelDocument.factories;
 using VelveTo;
 using VelveTo.Configurator.BankCardTerminal;
+using VelveTo.Configurator.Scanner;
 using VelveTo.SalesManager.FuelIncomeManager;
 using VelveTo.SalesManager.RemainingFuelManager;
 using Xunit;
@@ -163,6 +165,38 @@ namespace GasKit.Tests.Models
             var measured = new System.DateTime(2026, 3, 14, 6, 30, 0);
             Assert.True((bool)document.SetIncomeValueBeforeDateTime(measured));
             agent.Verify(A => A.SetIncomeValueBeforeDateTime(new Id<CDocument>(5), (double?)measured.ToOADate()), Times.Once());
+        }
+
+        [Fact]
+        public void DocumentIsMadeForTheIdAtTheAgentsListIndex()
+        {
+            var listItem = new Mock<IGkFuelIncomeDocument>();
+            listItem.Setup(D => D.GetId()).Returns(new Id<CDocument>(8));
+            var agent = new Mock<IGkSalesFuelIncomeManager>();
+            agent.Setup(A => A.GetListItemByIndex(2u)).Returns(listItem.Object);
+
+            // As a list manager fetches its items by index.
+            var document = new FuelIncomeDocumentFactory().CreateItem(2u, agent.Object, Mock.Of<ILog>());
+
+            Assert.NotNull(document);
+            Assert.Equal(new Id<CDocument>(8), document.Id);
+        }
+
+        [Fact]
+        public void UsbScannerUpdateEndsWhenTheScannerHasNoUsbParams()
+        {
+            var scanner = new Mock<IGkScanner>();
+            var agent = new Mock<IGkScannerConfigurator>();
+            agent.Setup(A => A.FetchItem(new Id<CScanner>(4))).Returns(scanner.Object);
+            var usb = new UsbParams(new Id<CScanner>(4), agent.Object);
+            int started = 0, ended = 0;
+            usb.UpdateStarted += (S, E) => started++;
+            usb.UpdateEnded += (S, E) => ended++;
+
+            usb.Update();
+
+            Assert.Equal(1, started);
+            Assert.Equal(1, ended);
         }
     }
 }
