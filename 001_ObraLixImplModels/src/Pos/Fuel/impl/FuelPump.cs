@@ -412,7 +412,7 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl
             {
                 Argument.IsNotNull("FuelPumpToUpdate", FuelPumpToUpdate);
                 InitLogs(FuelPumpToUpdate);
-                StartWatch();
+                Stopwatch initWatch = Stopwatch.StartNew();
 
                 IGkFuelPump gkFuelPump = FuelPumpToUpdate.m_GkSalesFuelPumpManager.GetFuelPump(FuelPumpToUpdate.Id);
                 if (gkFuelPump == null)
@@ -442,7 +442,8 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl
                 Handle_gcSalesFuelPumpDataLegacyOrderNozzle(FuelPumpToUpdate, gkFuelPump);
                 Handle_gcSalesFuelPumpDataLegacyFillingPercent(FuelPumpToUpdate, gkFuelPump);
 
-                StopWatch(FuelPumpToUpdate.m_Log, "InitBasket");
+                initWatch.Stop();
+                Logs.Debug(FuelPumpToUpdate.m_Log, "{0}({1} ms)", "InitBasket", initWatch.ElapsedMilliseconds);
             }
 
             public static void Handle_gcSalesFuelPumpDataMetrics(FuelPump FuelPumpToUpdate, IGkFuelPump GkFuelPump)

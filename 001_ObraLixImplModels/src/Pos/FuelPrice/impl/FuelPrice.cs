@@ -154,7 +154,7 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
 			{
 				Argument.IsNotNull("FuelPriceToUpdate", FuelPriceToUpdate);
 
-				StartWatch();
+				var initWatch = Stopwatch.StartNew();
 				var Document = FuelPriceToUpdate.m_SalesFuelPriceManager.GetListItemById(FuelPriceToUpdate.DocumentId) as IGkFuelPriceDocument;
 				if(Document == null)
 					return;
@@ -168,7 +168,8 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
 					return;
 
 				Handle_gcSalesFuelPriceDocumentValue(FuelPriceToUpdate, GkFuelPrice);
-				StopWatch(FuelPriceToUpdate.m_Log, "InitFuelPrice");
+				initWatch.Stop();
+				Logs.Debug(FuelPriceToUpdate.m_Log, "{0}({1} ms)", "InitFuelPrice", initWatch.ElapsedMilliseconds);
 			}
 			#endregion
 

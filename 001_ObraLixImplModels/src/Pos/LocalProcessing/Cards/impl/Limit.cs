@@ -120,7 +120,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.Cards.impl
             {
                 Catel.Argument.IsNotNull("LimitToUpdate", LimitToUpdate);
 
-                StartWatch();
+                Stopwatch initWatch = Stopwatch.StartNew();
 
                 IGkCard Card = LimitToUpdate.m_GkSalesCardsManager.GetCardById(LimitToUpdate.CardId);
 
@@ -131,7 +131,8 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.Cards.impl
 
                 Handle_gcSalesLocalProcessingCardFuelAllData(LimitToUpdate, Card);
 
-                StopWatch(LimitToUpdate.m_Log, "InitLimit");
+                initWatch.Stop();
+                Logs.Debug(LimitToUpdate.m_Log, "{0}({1} ms)", "InitLimit", initWatch.ElapsedMilliseconds);
             }
 
             public static void Handle_gcSalesLocalProcessingCardFuelAllData(Limit LimitToUpdate, IGkCard GkCard)
