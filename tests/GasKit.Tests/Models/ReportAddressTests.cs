@@ -37,5 +37,21 @@ namespace GasKit.Tests.Models
             Assert.True(reports.CanBuildSingleDateReportUrl());
             Assert.Equal("day-sales?period=20240305", reports.BuildSingleDateReportUrl());
         }
+
+        // A range of dates without a chosen report has no address.
+        [Fact]
+        public void RangeWithoutAReportHasNoAddress()
+        {
+            var ctor = typeof(PosManagersFactory).GetConstructors().Single();
+            var factory = (PosManagersFactory)ctor.Invoke(ctor.GetParameters()
+                .Select(P => ((Mock)Activator.CreateInstance(typeof(Mock<>).MakeGenericType(P.ParameterType))).Object).ToArray());
+            IReportManager reports = factory.CreateReportManager(new Mock<IGkSalesReportManager>().Object, Mock.Of<IShiftManager>(), Mock.Of<IPhpReporterService>(), new Mock<ILog>().Object);
+
+            reports.SetBeginDate(new RangeDate(new DateTime(2024, 3, 1), RangeDateKinds.Undefined));
+            reports.SetEndDate(new RangeDate(new DateTime(2024, 3, 5), RangeDateKinds.Undefined));
+
+            Assert.False(reports.CanBuildRangeDateReportUrl());
+            Assert.Null(reports.BuildRangeDateReportUrl());
+        }
     }
 }

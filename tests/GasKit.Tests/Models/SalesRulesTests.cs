@@ -5,14 +5,19 @@ using CoreCli.Log;
 using CoreCs.BaseTypes;
 using CoreCs.Units.common.v2;
 using CoreCs.Units.common.v2.concrete;
+using CoreCs.Values.common.Value;
 using LibCoreCli;
 using Moq;
 using ObraLix.Models.Pos.Sales;
 using ObraLix.Models.Pos.Sales.factories;
 using ObraLixImpl.Models.Pos.Sales.factories;
+using ObraLixImpl.Models.Pos.PayMode.factories;
 using ObraLixImpl.Models.Pos.Sales.impl;
+using ObraLixImpl.Models.Sys.impl;
 using VelveTo;
+using VelveTo.AccessManager;
 using VelveTo.SalesManager;
+using VelveTo.SalesManager.PayModeManager;
 using Xunit;
 using UpdateKind = Selsavio.SalesManagerAgent.UpdateDeviceList;
 
@@ -148,6 +153,33 @@ namespace GasKit.Tests.Models
             canIncrease = ResCode.GeneralError;
             purchase.Update(new ItemsListChangedData { DeviceListKind = UpdateKind.gcSalesBasketPurchaseStatus });
             Assert.Equal(ResCode.SalesManager_InputOrModification_CanModifyGoods_IsProhibited, (ResCode)purchase.CanModify.Value);
+        }
+
+        [Fact]
+        public void AnOperatorTheAgentDoesNotKnowHasNoPermissionToSell()
+        {
+            var user = new UserAvailable(new Id<CUser>(3), new EditableValue<Id<CWorkPlace>>(new Id<CWorkPlace>(1)), Mock.Of<IGkAgentAccessManager>());
+
+            Assert.False(user.HavePermissionOnCurrentWorkPlace(TAccessPermissions.PermissionCommon_CreateBasket));
+        }
+
+        [Fact]
+        public void APayModeTheAgentNoLongerHasTakesNoMoreCash()
+        {
+            bool isValid = true;
+            var gkPayMode = new Mock<IGkPayMode>();
+            gkPayMode.Setup(P => P.IsValid()).Returns(() => isValid);
+            gkPayMode.Setup(P => P.IsPayCashAllowed(It.IsAny<IUpdatableValue<bool?>>()))
+                     .Callback<IUpdatableValue<bool?>>(V => V.UpdateValue(true, true, true, false, null));
+            var agent = new Mock<IGkSalesPayModeManager>();
+            agent.Setup(A => A.GetPayMode(new Id<CPayMode>(2))).Returns(gkPayMode.Object);
+
+            var payMode = new PayModeFactory(new CurrentFuelPriceFactory()).Create(new Id<CPayMode>(2), agent.Object);
+            Assert.True(payMode.IsPayCashAllowed.Value);
+
+            isValid = false;
+            payMode.Update();
+            Assert.Null(payMode.IsPayCashAllowed.Value);
         }
     }
 }
