@@ -29,6 +29,11 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
             m_Data = Pd;
         }
 
+        ~CProblemActiveBasketParamsCli()
+        {
+            Dispose(false);
+        }
+
         /** Освободить ресурсы (IDisposable) */
         [HandleProcessCorruptedStateExceptions]
         protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool Disposing)

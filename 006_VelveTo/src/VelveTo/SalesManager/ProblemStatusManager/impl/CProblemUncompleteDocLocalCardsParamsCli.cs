@@ -20,6 +20,11 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
             m_Data = Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUncompleteDocLocalCardsStruct.create();
         }
 
+        ~CProblemUncompleteDocLocalCardsParamsCli()
+        {
+            Dispose(false);
+        }
+
         // Dispose pattern: http://msdn.microsoft.com/en-us/library/b1yfkh5e.aspx
         private void mFinalize()
         {

@@ -19,6 +19,11 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
             m_Data = Selsavio.SalesManagerAgent.CProblemsDef.CSalesProblemUserNotInShiftStruct.create();
         }
 
+        ~CProblemUserNotInShiftParamsCli()
+        {
+            Dispose(false);
+        }
+
         // Dispose pattern: http://msdn.microsoft.com/en-us/library/b1yfkh5e.aspx
         private void mFinalize()
         {
