@@ -3,7 +3,7 @@
  * in m_FuelKindConfigurator, which the base class reaches through GetBaseConfigurator. One shared
  * CFuelKindCli wrapper, m_FuelKind, is pointed at a fuel kind by SetId and returned from both
  * FetchItem overloads. Fetching by index checks the GetItemId result before it touches the
- * wrapper. Fetching by id sets the given id without any check.
+ * wrapper. Fetching by id returns null for an id that converts to false.
  */
 using System;
 using System.Collections.Generic;
@@ -93,8 +93,13 @@ namespace VelveTo.Configurator.impl
 		/// </returns>
 		public virtual IGkConfiguratorItem FetchItem(Id<CFuelKind> Id)
 		{
-			// Sets whatever Id is given, with no truth check on it, so this overload returns
-			// m_FuelKind on every call.
+			// Returns null for an id that converts to false, leaving m_FuelKind pointed at the
+			// fuel kind it was last given.
+			if (!Id)
+			{
+				return null;
+			}
+
 			m_FuelKind.SetId(Id);
 
 			return m_FuelKind;

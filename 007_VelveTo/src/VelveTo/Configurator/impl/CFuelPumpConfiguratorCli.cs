@@ -2,8 +2,9 @@
  * Connects the managed pump configurator interface to the native pump configurator held in
  * m_FuelPumpConfigurator, which the base class reaches through GetBaseConfigurator. A single
  * CFuelPumpCli wrapper, m_FuelPump, is pointed at the requested pump and returned by both
- * FetchItem overloads; the index overload returns null when GetItemId fails. NozzleNumToId fills a
- * caller-supplied native nozzle id from a nozzle number and hands back the same pointer.
+ * FetchItem overloads; they return null when GetItemId fails or the id converts to false.
+ * NozzleNumToId fills a caller-supplied native nozzle id from a nozzle number and hands back the
+ * same pointer.
  */
 using System;
 
@@ -91,7 +92,13 @@ namespace VelveTo.Configurator.impl
 		/// </returns>
 		public virtual IGkConfiguratorItem FetchItem(Id<CPump> Id)
 		{
-			// Sets the given Id as it is, so this overload returns m_FuelPump on every call.
+			// Returns null for an id that converts to false, leaving m_FuelPump pointed at the
+			// pump it was last given.
+			if (!Id)
+			{
+				return null;
+			}
+
 			m_FuelPump.SetId(Id);
 
 			return m_FuelPump;
