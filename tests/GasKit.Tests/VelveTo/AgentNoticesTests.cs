@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.Serialization;
 using CoreCli.Log;
+using LibCoreCli;
 using Moq;
 using VelveTo;
 using VelveTo.AccessManager.impl;
+using VelveTo.Configurator;
+using VelveTo.Configurator.impl;
 using VelveTo.DBaseGoods.impl;
 using VelveTo.Office.Goods.GngSession.impl;
 using VelveTo.Office.Goods.impl;
@@ -86,6 +90,36 @@ namespace GasKit.Tests.VelveTo
             // the goods database's own notices have no kind numbers here: any of its kinds is a state change
             Notify(listener, (int)Selsavio.AgentCommonNativeUpdateKinds.AGENT_NATIVE_ADDITIONAL_UPDATE, new byte[0]);
             Assert.Equal(1, sessionUpdated);
+        }
+
+        [Fact]
+        public void PasswordNoticeReachesItsSectionsConfigurator()
+        {
+            var log = new Mock<IGkLog>().Object;
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            var tanks = (CFuelTankConfiguratorCli)FormatterServices.GetUninitializedObject(typeof(CFuelTankConfiguratorCli));
+            var agent = (CAgentConfiguratorCli)FormatterServices.GetUninitializedObject(typeof(CAgentConfiguratorCli));
+            var listener = new ConfiguratorUpdateListener(log);
+            typeof(CAgentConfiguratorCli).GetField("m_ConfiguratorUpdateListener", flags).SetValue(agent, listener);
+            typeof(CAgentConfiguratorCli).GetField("m_Configurators", flags).SetValue(agent,
+                new Dictionary<ConfigurationSections, IGkConfiguratorEvents> { { ConfigurationSections.evFuelTank, tanks } });
+            Type baseType = typeof(CAgentConfiguratorCli).BaseType;
+            baseType.GetField("m_Log", flags).SetValue(agent, log);
+            baseType.GetField("m_Listener", flags).SetValue(agent, listener);
+            baseType.GetMethod("Subscribe", flags).Invoke(agent, null);
+            bool? passwordOk = null;
+            var value = new Mock<IUpdatableValue<bool>>();
+            value.Setup(V => V.UpdateValue(It.IsAny<bool>(), It.IsAny<bool>(), It.IsAny<bool>(), It.IsAny<bool>(), It.IsAny<IList<CoreCli.Result>>()))
+                .Callback<bool, bool, bool, bool, IList<CoreCli.Result>>((V, CanEdit, CanView, IsChanged, Errors) => passwordOk = V);
+
+            // the notice holds the section (int) and the password state (one byte): the password was entered
+            var notice = new byte[5];
+            BitConverter.GetBytes((int)ConfigurationSections.evFuelTank).CopyTo(notice, 0);
+            notice[4] = 1;
+            Notify(listener, 1003 /* gcConfiguratorPasswordStateChanged */, notice);
+
+            tanks.IsPasswordOk(value.Object);
+            Assert.True(passwordOk);
         }
     }
 }
