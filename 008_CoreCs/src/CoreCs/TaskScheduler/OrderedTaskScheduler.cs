@@ -35,8 +35,7 @@ namespace CoreCs.TaskScheduler
         /// <summary> Запускает задачу. </summary>
         public ITaskResult<TParam, TResult> Run<TParam, TResult>(TaskData<TParam, TResult> Data)
         {
-            Interlocked.Increment(ref m_TaskCounter);
-            var taskId = new Id<CTask>((uint)m_TaskCounter);
+            var taskId = new Id<CTask>((uint)Interlocked.Increment(ref m_TaskCounter));
             var res = new TaskItem<TParam, TResult>(taskId, Data.Task, Data.Param, Data.Skippable, Data.TaskState, Data.OnTaskFinished, m_TaskLog, Data.Tag);
             if (CheckAndSetIsTaskRunning())
             {
