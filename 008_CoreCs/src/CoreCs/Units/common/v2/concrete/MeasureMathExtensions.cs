@@ -67,6 +67,9 @@ namespace CoreCs.Units.common.v2.concrete
             if (Left == null || Right == null) {
                 return MeasureData<T>.Empty;
             }
+            if (!Left.DoubleData().IsEmpty() && !Right.DoubleData().IsEmpty() && (Left.Measure != Right.Measure || Left.SecondMeasure != Right.SecondMeasure)) {
+                return MeasureData<T>.Empty;
+            }
             var l = Left.DoubleDataOrZero(Right);
             var r = Right.DoubleDataOrZero(Left);
 
