@@ -1,4 +1,6 @@
+using System;
 using System.Collections.ObjectModel;
+using Catel.Collections;
 using CoreCs.Collections.impl;
 using Xunit;
 
@@ -22,6 +24,29 @@ namespace GasKit.Tests.CoreCs
 
             source.Clear();
             Assert.Equal(new[] { "all" }, mapper);
+        }
+    
+
+        [Fact]
+        public void MappersAfterAReset_KeepTheirLimitAndTheirAdditionalItems()
+        {
+            var purchases = new FastObservableCollection<int>();
+            var limited = new LimitedObservableCollectionMapper<int>(purchases, 2);
+            purchases.AddItems(new[] { 1, 2, 3, 4 });
+            Assert.Equal(new[] { 1, 2 }, limited);
+
+            var all = new Disposable();
+            var source = new ObservableCollection<int> { 1 };
+            var mapper = new ObservableCollectionMapper<Disposable, int>(source, Number => new Disposable(), new[] { all });
+            source.Clear();
+            Assert.Same(all, Assert.Single(mapper));
+            Assert.False(all.IsDisposed);
+        }
+
+        private class Disposable : IDisposable
+        {
+            public bool IsDisposed { get; private set; }
+            public void Dispose() { IsDisposed = true; }
         }
     }
 }

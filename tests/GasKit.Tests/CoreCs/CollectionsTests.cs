@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -42,6 +43,35 @@ namespace GasKit.Tests.CoreCs
             keys.Remove('b');
             Assert.Equal(new[] { "c1" }, uniq.Items);
             Assert.Equal(new[] { "c1", "c1" }, repeated.Items);
+        }
+    
+
+        [Fact]
+        public void Merger_KeepsMovedItemsAndGivesNewOnesTheOtherSidesDefaults()
+        {
+            // A merger over one source only (the second may be null).
+            var first = new ObservableCollection<string> { "a", "b" };
+            var merger = new CollectionMerger<string, string, string, string[]>(first, null, Item => Item, Item => Item, StringComparer.Ordinal,
+                Key => new[] { Key, "?", "?" }, (Item, Result) => Result[1] = Item, Result => Result[1] = "-",
+                (Item, Result) => Result[2] = Item, Result => Result[2] = "-");
+
+            first.Move(0, 1);
+            first.Add("c");
+            first.Remove("b");
+            Assert.Equal(new[] { "a|a|-", "c|c|-" }, merger.Select(Result => string.Join("|", Result)).OrderBy(Text => Text));
+        }
+
+        [Fact]
+        public void ReadOnlyAndFilteredViews_HoldEachSourceItemOnceAndFollowAReplace()
+        {
+            var source = new ObservableCollection<int> { 1, 2 };
+            var readOnly = new global::CoreCs.Collections.impl.ReadOnlyObservableCollection<int>(source);
+            var filtered = new FilteredCollection<int>(source) { Filter = Number => Number > 0 };
+            Assert.Equal(new[] { 1, 2 }, readOnly);
+
+            source[0] = 3;
+            Assert.Equal(new[] { 2, 3 }, readOnly.OrderBy(Number => Number));
+            Assert.Equal(new[] { 2, 3 }, filtered.OrderBy(Number => Number));
         }
     }
 }

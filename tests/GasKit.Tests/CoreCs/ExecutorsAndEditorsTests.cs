@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Threading;
 using CoreCli;
 using CoreCli.Log;
+using CoreCs.BaseTypes;
 using CoreCs.Services;
 using CoreCs.TaskScheduler;
 using CoreCs.Tasks.Executor;
@@ -91,6 +92,19 @@ namespace GasKit.Tests.CoreCs
             editor.Value = 40;
             Assert.Equal(new double?[] { 120, 40 }, set);
             Assert.Equal(40.0, sum.Value.Value, 6);
+        }
+
+        [Fact]
+        public void TaskQueue_RunsAQueuedTaskOfTheLastGroupWhenAnUntaggedTaskFollows()
+        {
+            var queue = new SkippingTaskQueue(m_Log);
+            var sum = new TaskItem<int, int>(new Id<CTask>(1), Number => Number, 1, true, null, null, m_Log, "Sum");
+            queue.Enqueue(sum);
+            queue.Enqueue(new TaskItem<int, int>(new Id<CTask>(2), Number => Number, 2, true, null, null, m_Log, null));
+
+            IList<ITaskItem> skipped;
+            Assert.Same(sum, queue.Dequeue("Sum", out skipped));
+            Assert.Empty(skipped);
         }
 
         private class InlineDispatcher : IDispatcherService

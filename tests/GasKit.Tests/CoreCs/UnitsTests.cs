@@ -65,5 +65,18 @@ namespace GasKit.Tests.CoreCs
             Assert.Equal(2, limit.DefaultDecimalPrecision);
             Assert.Equal(Measures.KilogramPerCubicMeter, Measures.VolumeCubicMeter.DensUnitByVolumeUnit());
         }
+    
+
+        [Fact]
+        public void EmptyOrForeignValues_GiveEmptyResultsAndZeroPrecisionKeepsWholeNumbers()
+        {
+            Assert.Null(new Sum().Percent<IDiscount>(Rub(3)).Value);
+
+            var euro = new Sum();
+            euro.SetData(MeasureData.ForMeasurable<ISum>(1, Measures.Euro, 2));
+            Assert.True(Rub(100).SubEmpty(euro).IsEmpty());
+
+            Assert.Equal(3, MeasureData.ForMeasurable<IQuantity>(2.6, Measures.Quantity, 0).Value);
+        }
     }
 }
