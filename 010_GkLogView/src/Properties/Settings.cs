@@ -29,7 +29,7 @@ namespace GkLogView.Properties
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("hh:mm.ss.fff")]
+        [DefaultSettingValue("HH:mm.ss.fff")]
         public string TimeFormat
         {
             get { return (string)this["TimeFormat"]; }
