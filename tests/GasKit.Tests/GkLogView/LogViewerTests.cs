@@ -224,6 +224,53 @@ namespace GasKit.Tests.GkLogView
             Assert.Null(search("fuel", SearchDirections.Forward));
         }
 
+        [Fact]
+        public void SearchWithNothingSelectedReachesTheEndRecords()
+        {
+            var manager = new LogViewManagerFactory(new LogDataMerger(), new SourcerFactory(new NoRestorer()),
+                    new SourcersTemplatesManagerFactory(), Executors(), new InlineDispatcher())
+                .Create(new LogSuppliersManagerFactory(new LogSupplierFactory(null, new LogFactory(), null)).Create(m_ViewerLog), m_ViewerLog);
+            foreach (var text in new[] { "pump started", "tank low", "shift closed" })
+            {
+                manager.Records.Add(new Line((uint)manager.Records.Count + 1, text));
+            }
+            var found = new BlockingCollection<IRecord>();
+            manager.SearchFinished += (Sender, Args) => found.Add(Args.LogRecord);
+            IRecord record;
+
+            manager.StartSearch("closed", SearchDirections.Forward);
+            Assert.True(found.TryTake(out record, 5000), "search did not finish");
+            Assert.Equal(3u, record?.Number);
+            manager.StartSearch("started", SearchDirections.Backward);
+            Assert.True(found.TryTake(out record, 5000), "search did not finish");
+            Assert.Equal(1u, record?.Number);
+        }
+
+        [Fact]
+        public void SuppliersClearResetsTheTotalRecordsCount()
+        {
+            Logs.Info(Logs.Create("App", CreateLogger("cleared")), "one");
+            var generator = new ThreadedUpdateEventGenerator(1000, m_ViewerLog);
+            m_Disposables.Add(generator);
+            var readers = new LogRecordReaderFactory(new LogDataFactory(), Executors());
+            var suppliers = new LogSuppliersManagerFactory(new LogSupplierFactory(readers, new LogFactory(), generator, 500)).Create(m_ViewerLog);
+            m_Disposables.Add(suppliers);
+            suppliers.AddSupplier(LogPath("cleared"));
+            Assert.Equal(1u, suppliers.TotalRecordsCount.Value);
+
+            suppliers.Clear();
+            Assert.Equal(0u, suppliers.TotalRecordsCount.Value);
+        }
+
+        [Fact]
+        public void TemplatesLoadedFromAMissingFolderHaveADefaultGroup()
+        {
+            var factory = new SourcersTemplatesManagerFactory();
+            var templates = factory.Create();
+            factory.CreateStorage(Path.Combine(m_Dir, "Templates"), m_ViewerLog).Load(templates);
+            Assert.NotNull(templates.DefaultGroup);
+        }
+
         private struct Line : IRecord
         {
             public Line(uint Number, string Message) : this()
