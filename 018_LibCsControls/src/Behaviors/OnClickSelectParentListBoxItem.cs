@@ -12,6 +12,12 @@ namespace LibCsControls.Behaviors
             AssociatedObject.PreviewMouseLeftButtonDown += AssociatedObjectOnMouseLeftButtonUp;
         }
 
+        protected override void OnAssociatedObjectUnloaded()
+        {
+            AssociatedObject.PreviewMouseLeftButtonDown -= AssociatedObjectOnMouseLeftButtonUp;
+            base.OnAssociatedObjectUnloaded();
+        }
+
         private void AssociatedObjectOnMouseLeftButtonUp(object Sender, RoutedEventArgs RoutedEventArgs)
         {
             var parent = VisualTreeHelper.GetParent(AssociatedObject);
