@@ -29,6 +29,10 @@ namespace GasKit.Tests.UiLibs
 
             public void SetCanClose(Result Value) { CanClose = Value; }
 
+            public Result OpenCheck { get; set; } = ResCode.Success;
+
+            protected override Result DoSpecificCanOpenChecks(Result BaseResult, IDictionary<string, object> Params) { return OpenCheck; }
+
             protected override IScreenTitleController CreateTitle() { return new ScreenTitle(); }
 
             private class ScreenTitle : ScreenTitleBase { }
@@ -113,6 +117,36 @@ namespace GasKit.Tests.UiLibs
             Assert.Same(m_List, m_Navigation.CurrentItem.Screen);
             Assert.Equal(ScreenStates.Open, m_List.State);
             Assert.NotEqual(ScreenStates.Open, m_Details.State);
+        }
+
+        [Fact]
+        public void ForwardAfterBack_ClosesTheScreenBeingLeft()
+        {
+            m_Navigation.OpenNormal("Pos/List");
+            m_Navigation.OpenNormal("Pos/Details");
+            m_Navigation.Back();
+
+            Assert.True((bool)m_Navigation.Forward());
+
+            Assert.Same(m_Details, m_Navigation.CurrentItem.Screen);
+            Assert.Equal(ScreenStates.Closed, m_List.State);
+        }
+
+        [Fact]
+        public void BackWhenNoEarlierScreenCanOpen_ReportsFailure()
+        {
+            m_Navigation.OpenNormal("Pos/List");
+            m_Navigation.OpenNormal("Pos/Details");
+            m_List.OpenCheck = ResCode.AccessDenied;
+
+            Assert.False((bool)m_Navigation.Back());
+            Assert.Same(m_Details, m_Navigation.CurrentItem.Screen);
+        }
+
+        [Fact]
+        public void RootCheckBeforeAnyScreenIsOpen_IsFalse()
+        {
+            Assert.False(m_Navigation.IsPathWitthinCurrentRoot("Pos/List"));
         }
     }
 }
