@@ -28,6 +28,11 @@ namespace ObraLixImpl.Models.Pos.Common.impl
             IValue<CoreCs.BaseTypes.Num<TNum>> xNum = x.Num;
             IValue<CoreCs.BaseTypes.Num<TNum>> yNum = y.Num;
 
+            if (xNum == null && yNum == null)
+            {
+                return 0;
+            }
+
             if (xNum == null)
             {
                 return -1;
