@@ -17,15 +17,19 @@ namespace LibCoreCli
             m_Parameters = new Dictionary<String, String>();
             string _curParam = null;
 
-            foreach (var _partOfStr in Args.Select(SplitArgumets))
+            foreach (var _arg in Args)
             {
+                var _partOfStr = SplitArgumets(_arg);
                 switch (_partOfStr.Length)
                 {
                     case 1:
                         _curParam = ExtractValue(_partOfStr, 0, _curParam, m_Parameters);
                         break;
                     case 2:
-                        _curParam = SetLastParameterToStringEmpty(_partOfStr, _curParam, m_Parameters);
+                        if (_curParam != null && _partOfStr[0].Length != 0)
+                            _curParam = ExtractValue(new[] { _arg }, 0, _curParam, m_Parameters);
+                        else
+                            _curParam = SetLastParameterToStringEmpty(_partOfStr, _curParam, m_Parameters);
                         break;
                     case 3:
                         _curParam = SetLastParameterToStringEmpty(_partOfStr, _curParam, m_Parameters);
