@@ -49,6 +49,9 @@ namespace CoreCs.Units.common.v2.concrete
             if (Left == null || Right == null) {
                 return MeasureData<T>.Empty;
             }
+            if (!Left.Data().IsEmpty() && !Right.Data().IsEmpty() && Left.Measure != Right.Measure) {
+                return MeasureData<T>.Empty;
+            }
             var l = Left.DataOrZero(Right);
             var r = Right.DataOrZero(Left);
 
@@ -62,6 +65,9 @@ namespace CoreCs.Units.common.v2.concrete
         public static MeasureData<T> SubEmpty<T>(this IDoubleMeasurable Left, IDoubleMeasurable Right)
         {
             if (Left == null || Right == null) {
+                return MeasureData<T>.Empty;
+            }
+            if (!Left.DoubleData().IsEmpty() && !Right.DoubleData().IsEmpty() && (Left.Measure != Right.Measure || Left.SecondMeasure != Right.SecondMeasure)) {
                 return MeasureData<T>.Empty;
             }
             var l = Left.DoubleDataOrZero(Right);
