@@ -873,9 +873,9 @@ namespace LibCsControls
                     {
                         if (item is ObservableDynamicObject)
                         {
-                            this.Unsubscribe(this.m_RowCollectionChangedListeners[item]);
+                            this.Unsubscribe(this.m_RowCollectionChangedListeners.ContainsKey(item) ? this.m_RowCollectionChangedListeners[item] : null);
                             this.m_RowCollectionChangedListeners.Remove(item);
-                            this.Unsubscribe(this.m_RowPropertyChangedListeners[item]);
+                            this.Unsubscribe(this.m_RowPropertyChangedListeners.ContainsKey(item) ? this.m_RowPropertyChangedListeners[item] : null);
                             this.m_RowPropertyChangedListeners.Remove(item);
                         }
                     }
@@ -894,7 +894,7 @@ namespace LibCsControls
                 {
                     foreach (object item in Args.NewItems)
                     {
-                        if (item is ObservableDynamicObject)
+                        if (item is ObservableDynamicObject && !this.m_RowCollectionChangedListeners.ContainsKey(item) && !this.m_RowPropertyChangedListeners.ContainsKey(item))
                         {
                             this.m_RowCollectionChangedListeners.Add(
                                 item, WeakEventListener.SubscribeToWeakCollectionChangedEvent(this, item, this.OnDynamicObjectChanged));
@@ -977,6 +977,35 @@ namespace LibCsControls
             Unloaded -= this.OnUnloaded;
             Unsubscribe(this.m_CollectionChangedListener);
             this.CleanRowListeners();
+            Loaded += this.OnReloaded;
+        }
+
+        /// <summary>
+        /// Restores the handlers when the dataGrid is loaded again.
+        /// </summary>
+        /// <param name="Sender">
+        /// The sender.
+        /// </param>
+        /// <param name="Args">
+        /// The args.
+        /// </param>
+        private void OnReloaded(object Sender, RoutedEventArgs Args)
+        {
+            Loaded -= this.OnReloaded;
+            this.AddHandler(CommandManager.PreviewExecutedEvent, new ExecutedRoutedEventHandler(this.OnExecutedRoutedEvent));
+            LoadingRow += OnLoadingRow;
+            Unloaded += this.OnUnloaded;
+            Unsubscribe(this.m_CollectionChangedListener);
+            if (this.ItemsSource != null)
+            {
+                this.OnCollectionItemsChanged(this.ItemsSource);
+            }
+
+            if (this.ItemsSource is System.Collections.Specialized.INotifyCollectionChanged)
+            {
+                this.m_CollectionChangedListener = WeakEventListener.SubscribeToWeakCollectionChangedEvent(
+                    this, this.ItemsSource, OnCollectionChanged);
+            }
         }
 
         /// <summary>
@@ -1133,7 +1162,7 @@ namespace LibCsControls
 
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
                     {
-                        this.Reset();
+                        this.m_Columns.Keys.ToList().ForEach(Key => this.RemoveColumn(Key));
                         break;
                     }
             }
@@ -1168,7 +1197,7 @@ namespace LibCsControls
             {
                 if (Cell == null)
                 {
-                    return;
+                    continue;
                 }
 
                 var isCellReadOnly = this.UpdateIsCellReadOnly(Cell);
@@ -1618,24 +1647,43 @@ namespace LibCsControls
                     Cell = cellsPresenter.ItemContainerGenerator.ContainerFromIndex(Column.DisplayIndex) as DataGridCell;
                     if (Cell == null)
                     {
-                        this.ScrollIntoView(Row, Column);
+                        this.ScrollIntoView(Row.Item, Column);
                         Cell = cellsPresenter.ItemContainerGenerator.ContainerFromIndex(Column.DisplayIndex) as DataGridCell;
                     }
 
                     if (Cell == null || Cell.Column.Header != Column.Header)
                     {
                         // fix remaining bug when row is loaded with cell(s) not present
-                        Cell = cellsPresenter.ItemContainerGenerator.ContainerFromItem(Row.Item) as DataGridCell;
+                        Cell = FindCellOfColumn(cellsPresenter, Column);
                         if (Cell == null)
                         {
-                            this.ScrollIntoView(Row, Column);
-                            Cell = cellsPresenter.ItemContainerGenerator.ContainerFromItem(Row.Item) as DataGridCell;
+                            this.ScrollIntoView(Row.Item, Column);
+                            Cell = FindCellOfColumn(cellsPresenter, Column);
                         }
                     }
                 }
             }
 
             return Cell;
+        }
+
+        /// <summary>
+        /// Finds the realized cell of the given column in the cells presenter.
+        /// </summary>
+        /// <param name="CellsPresenter">
+        /// The cells presenter.
+        /// </param>
+        /// <param name="Column">
+        /// The column.
+        /// </param>
+        /// <returns>
+        /// The <see cref="DataGridCell"/> or <c>null</c>.
+        /// </returns>
+        private static DataGridCell FindCellOfColumn(DataGridCellsPresenter CellsPresenter, DataGridColumn Column)
+        {
+            return Enumerable.Range(0, CellsPresenter.Items.Count)
+                .Select(Index => CellsPresenter.ItemContainerGenerator.ContainerFromIndex(Index) as DataGridCell)
+                .FirstOrDefault(Candidate => Candidate != null && Candidate.Column == Column);
         }
 
         /// <summary>
@@ -1909,7 +1957,11 @@ namespace LibCsControls
                 Monitor.Enter(this.m_Locker, ref lockTaken);
 
                 // remove column
-                this.Columns.Remove(this.m_Columns[PropertyName]);
+                DataGridTemplateColumn Column;
+                if (this.m_Columns.TryGetValue(PropertyName, out Column))
+                {
+                    this.Columns.Remove(Column);
+                }
                 this.m_Columns.Remove(PropertyName);
             }
             finally
