@@ -212,6 +212,8 @@ namespace LibCsControls
             {
                 Scale = FinalSize.Height/(m_maxChildDesiredHeight*m_Rows);
             }
+            if (double.IsNaN(Scale) || double.IsInfinity(Scale))
+                Scale = 0;
             ChildWidth = m_maxChildDesiredWidth*Scale;
             ChildHeight = m_maxChildDesiredHeight*Scale;
 
