@@ -19,10 +19,10 @@ namespace LibCsControls.Helpers
 			{
 				var TreeViewItem = ParentContainer.ItemContainerGenerator.ContainerFromItem( Item ) as TreeViewItem;
 
-				if( TreeViewItem is null || !TreeViewItem.IsExpanded )
+				if( TreeViewItem is null )
 					continue;
 
-				if(SelectFirstAvailAbleItem<T>( TreeViewItem, IsMatch ))
+				if(( !OnlyExpaneded || TreeViewItem.IsExpanded ) && SelectFirstAvailAbleItem<T>( TreeViewItem, IsMatch, OnlyExpaneded ))
 					return true;
 				
 				if( !IsMatch(Item) )
