@@ -259,6 +259,7 @@ namespace LibCsControls
             this.txtAmount.LostFocus += TxtAmountOnLostFocus;
             this.txtAmount.KeyDown += TxtAmountOnKeyDown;
 
+            this.Loaded += OnLoaded;
             this.Unloaded += OnUnloaded;
             this.IsEnabledChanged += OnIsEnabledChanged;
 
@@ -477,6 +478,7 @@ namespace LibCsControls
                 if (string.IsNullOrWhiteSpace(OriginalText))
                 {
                     this.txtAmount.CaretIndex = this.txtAmount.Text != null ? this.txtAmount.Text.Length : 0;
+                    return;
                 }
 
                 var originalFirstHalf = OriginalText.Substring(0, OriginalCaretIndex);
@@ -610,6 +612,27 @@ namespace LibCsControls
             FormatValueAndUpdateRepresentation();
         }
 
+        private void OnLoaded(object Sender, RoutedEventArgs Args)
+        {
+            if (!this.m_Unloaded)
+            {
+                return;
+            }
+
+            this.m_Unloaded = false;
+            this.txtAmount.TextChanged += this.TxtAmountOnTextChanged;
+            this.txtAmount.IsVisibleChanged += this.TxtAmountOnIsVisibleChanged;
+            this.txtAmount.LostFocus += this.TxtAmountOnLostFocus;
+            this.txtAmount.KeyDown += this.TxtAmountOnKeyDown;
+            this.IsEnabledChanged += this.OnIsEnabledChanged;
+            if (this.ValueEditor != null)
+            {
+                ((INotifyPropertyChanged)this.ValueEditor).PropertyChanged += this.ValueEditorOnPropertyChanged;
+                EditorValueChanged();
+            }
+            UpdateIsTextBoxEnabled();
+        }
+
         private void OnUnloaded(object Sender, RoutedEventArgs Args)
         {
             using (m_Log.DebugRegionWithTid("Unloaded()"))
@@ -726,8 +749,8 @@ namespace LibCsControls
             }
             else
             {
-                var mcData = this.ValueEditor.GetMeasurableControlData();
-                var formatKind = mcData.Measure.GetFormatKind();
+                var mcData = this.ValueEditor != null ? this.ValueEditor.GetMeasurableControlData() : default(MeasurableControlData);
+                var formatKind = (this.ValueEditor != null ? mcData.Measure : Measures.Undefined).GetFormatKind();
                 correctValue = MeasurableFormatHelper.FormatMeasurableValue(NewValue, formatKind);
 
                 if (!correctValue.IsFormatValid())
