@@ -172,6 +172,7 @@ namespace LibCsControls
             LostFocus += thisOnLostFocus;
             KeyDown += thisOnKeyDown;
             Unloaded += OnUnloaded;
+            Loaded += OnLoaded;
             IsEnabledChanged += OnIsEnabledChanged;
             UpdateIsTextBoxEnabled();
         }
@@ -423,9 +424,12 @@ namespace LibCsControls
                 }
 
                 MeasurableControlData data = MeasurableControlHelper.GetMeasurableControlData(ValueEditor);
+                var WasUpdatingFromEditor = m_UpdatingFromEditor;
+                m_UpdatingFromEditor = true;
                 ValueRepresentation = MeasurableFormatHelper.FormatMeasurable(ValueEditor.GetVal<double>(), 
                                                                               MeasurableFormatHelper.GetFormatKind(data.Measure), 
                                                                               data.Precision);
+                m_UpdatingFromEditor = WasUpdatingFromEditor;
             }
         }
 
@@ -510,6 +514,27 @@ namespace LibCsControls
                 if (ValueEditor != null)
                     ValueEditor.PropertyChanged -= ValueEditorOnPropertyChanged;
             }
+        }
+
+        private void OnLoaded(object Sender, RoutedEventArgs Args)
+        {
+            if (!m_Unloaded)
+                return;
+
+            m_Unloaded             = false;
+            TextChanged           += thisOnTextChanged;
+            IsVisibleChanged      += thisOnIsVisibleChanged;
+            LostFocus             += thisOnLostFocus;
+            KeyDown               += thisOnKeyDown;
+            IsEnabledChanged      += OnIsEnabledChanged;
+
+            if (ValueEditor != null)
+            {
+                ValueEditor.PropertyChanged += ValueEditorOnPropertyChanged;
+                EditorValueChanged();
+            }
+
+            UpdateIsTextBoxEnabled();
         }
 
         private static void TextBackgroundPropertyChangedCallback(DependencyObject O, DependencyPropertyChangedEventArgs ChangedEventArgs)
