@@ -173,8 +173,8 @@ namespace LibCsControls {
 
 			// Placed on SelectAll checkbox
 			if( checkBox != null && checkBox.DataContext == allNode ) {
-				allNode.IsSelected = TreatNoneAsAll || checkBox.IsChecked.GetValueOrDefault();
 				DeselectAll();
+				allNode.IsSelected = TreatNoneAsAll || checkBox.IsChecked.GetValueOrDefault();
 			} else {
 				UpdateFlags();
 			}
@@ -239,9 +239,9 @@ namespace LibCsControls {
 						bool fromSource = false;
 						Node node = FindItemNode( newItem );
 						if( node != null ) {
-							if( ( GetAllNodeFromNodeList().IsSelected && !TreatNoneAsAll ) || FastCountSelectedItems( newItem ) > 1 ) {
+							if( FastCountSelectedItems( newItem ) > 1 ) {
 								fromSource = true;
-							} else {
+							} else if( !GetAllNodeFromNodeList().IsSelected || TreatNoneAsAll ) {
 								updateFlags = true;
 								node.IsSelected = true;
 							}
