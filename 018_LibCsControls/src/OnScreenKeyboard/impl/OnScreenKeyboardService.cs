@@ -106,7 +106,7 @@ namespace LibCsControls.OnScreenKeyboard.impl
                 Logs.Warning(m_Log, "FindAndSetCurrentKeyboard() - non existing keyboard \"{0}\"", KeyboardType);
                 return CurrentKeyboard;
             }
-            m_KeyboardBeforeSpec = (KeyboardType == KeyboardTypes.Spec) ? CurrentKeyboard.KeyboardType : (KeyboardTypes?)null;
+            m_KeyboardBeforeSpec = (KeyboardType == KeyboardTypes.Spec && CurrentKeyboard != null) ? CurrentKeyboard.KeyboardType : (KeyboardTypes?)null;
 
             CurrentKeyboard = m_Keyboards[KeyboardType];
             OnKeyboardChanged(EventArgs.Empty);
@@ -154,7 +154,7 @@ namespace LibCsControls.OnScreenKeyboard.impl
 
         private bool IsCurrentOnScreenKeyboardNotSpecific()
         {
-            return m_LanguageLayouts.Contains(CurrentKeyboard.KeyboardType);
+            return m_LanguageLayouts.Contains(GetCurrentKeyboardType());
         }
 
         private KeyboardTypes SystemLanguageToOnScreenKeyboard(SystemLanguage SystemLanguage)
