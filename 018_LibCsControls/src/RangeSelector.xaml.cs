@@ -281,6 +281,7 @@ namespace LibCsControls
 
 		protected override void OnRenderSizeChanged(SizeChangedInfo SizeInfo)
 		{
+			base.OnRenderSizeChanged(SizeInfo);
 			CalculateElementWidth();
 		}
 
@@ -330,6 +331,12 @@ namespace LibCsControls
 		{
 			LeftSlider.ValueChanged += SliderValueChanged;
 			RightSlider.ValueChanged += SliderValueChanged;
+
+			if (Items == null && ItemsSource != null)
+			{
+				Items = new ObservableCollectionMapper<object>(ItemsSource, Obj => new PositionedDataRef(Obj));
+				UpdatePositioning();
+			}
 		}
 
 		private void OnUnloaded(object Sender, RoutedEventArgs Args)
@@ -340,6 +347,7 @@ namespace LibCsControls
 			if (Items is ObservableCollectionMapper<object>)
 			{
 				(Items as ObservableCollectionMapper<object>).Dispose();
+				Items = null;
 			}
 		}
 
@@ -499,7 +507,7 @@ namespace LibCsControls
 			while (leftEnumerator.MoveNext())
 			{
 				var current = leftEnumerator.Current;
-				if (current.Equals(ItemsSource[leftPosition]))
+				if (leftPosition < ItemsSource.Count && current.Equals(ItemsSource[leftPosition]))
 				{
 					leftPosition++;
 				}
@@ -514,7 +522,7 @@ namespace LibCsControls
 			while (rightEnumerator.MoveNext())
 			{
 				var current = rightEnumerator.Current;
-				if (current.Equals(ItemsSource[rightPosition]))
+				if (rightPosition >= leftPosition && current.Equals(ItemsSource[rightPosition]))
 				{
 					rightPosition--;
 				}
@@ -688,8 +696,6 @@ namespace LibCsControls
 				selector.RightSlider.Value = selector.ItemsSource != null ? selector.ItemsSource.Count : 0;
 			}
 
-			selector.SyncCollections();
-
 			if (selector.Items is ObservableCollectionMapper<object>)
 			{
 				(selector.Items as ObservableCollectionMapper<object>).Dispose();
@@ -698,6 +704,8 @@ namespace LibCsControls
 			selector.Items = selector.ItemsSource == null
 				? null
 				: new ObservableCollectionMapper<object>(selector.ItemsSource, Obj => new PositionedDataRef(Obj));
+
+			selector.SyncCollections();
 		}
 
 		private static void OnLeftRangeChanged(DependencyObject O,
