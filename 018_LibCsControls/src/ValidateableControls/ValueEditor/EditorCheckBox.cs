@@ -92,12 +92,13 @@ namespace LibCsControls.ValidateableControls.ValueEditor
 
         protected override void OnInitialized(System.EventArgs E)
         {
+            var l_IsEnabledBound = BindingOperations.IsDataBound(this, IsEnabledProperty);
             if (!EditorControlHelper.AlreadyBound(this, IsCheckedProperty))
             {
                 InintBindings();
             }
 
-            m_IsEnabledBound = EditorControlHelper.AlreadyBound(this, IsCheckedProperty);
+            m_IsEnabledBound = l_IsEnabledBound;
 
             base.OnInitialized(E);
         }
