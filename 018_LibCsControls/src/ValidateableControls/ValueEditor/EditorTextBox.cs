@@ -123,8 +123,12 @@ namespace LibCsControls.ValidateableControls.ValueEditor
 
       // When an editor first appears and Text is already bound, the binding is left as it is. Its
       // path starts at this control's ValueEditor property, so it resolves against the new editor
-      // without a rebuild.
-      if (PropertyChangedEventArgs.OldValue == null && EditorControlHelper.AlreadyBound(this, TextBox.TextProperty)) return;
+      // without a rebuild, unless a Result-valued editor meets the shallow ValueEditor.Value path.
+      var NewEditor = PropertyChangedEventArgs.NewValue;
+      var CurrentBinding = BindingOperations.GetBinding(this, TextBox.TextProperty);
+      var ResultEditor = NewEditor is IValue<CoreCli.Result> || NewEditor is IValue<CoreCli.Result?>;
+      var ShallowPath = CurrentBinding != null && CurrentBinding.Path != null && CurrentBinding.Path.Path == "ValueEditor.Value";
+      if (PropertyChangedEventArgs.OldValue == null && EditorControlHelper.AlreadyBound(this, TextBox.TextProperty) && !(ResultEditor && ShallowPath)) return;
 
       TraceLog("EditorTextBox.OnValueEditorChanged() start");
       SetTextBinding();
