@@ -268,6 +268,17 @@ namespace LibCsControls.ValidateableControls.ValueEditor {
 			base.OnInitialized(E);
 
 			Unloaded += OnUnloaded;
+			Loaded += OnLoaded;
+		}
+
+		private void OnLoaded(object Sender, RoutedEventArgs Args) {
+			if (Measurable == null) {
+				return;
+			}
+
+			Measurable.PropertyChanged -= MeasurableOnPropertyChanged;
+			Measurable.PropertyChanged += MeasurableOnPropertyChanged;
+			UpdateText();
 		}
 
 		private void OnUnloaded(object Sender, RoutedEventArgs Args) {
