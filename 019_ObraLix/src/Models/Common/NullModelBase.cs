@@ -192,7 +192,7 @@ namespace ObraLix.Models.Common {
             m_ValueStringEmpty = new ValidatableValue<string>();
             m_ValueStringNullStr = new ValidatableValue<string>();
             m_NullObjectMethodResult = new Result(ResCode.PmcException);
-            m_ColorTransparent = Color.FromArgb(255, 0, 0, 0);
+            m_ColorTransparent = Color.FromArgb(0, 0, 0, 0);
             m_DateTime = new System.DateTime();
 
             m_ValueDateTime = new ValidatableValue<System.DateTime>();
