@@ -17,6 +17,11 @@ namespace ObraLix.Models.Configuration.FiscalReg
         {
             Instance = new NullFiscalReg();
         }
+
+        public NullFiscalReg()
+        {
+            Tokens = new ObservableCollection<Token>();
+        }
         
         #region Implement IFiscalReg
 
