@@ -36,6 +36,7 @@ namespace ObraLix.Models.Configuration.PayMode
     public NullPayMode()
     {
       PayModePlugin = new ValidatableValue<TPayModeTypes?>();
+      AppropriatePayModePlugins = new ObservableCollection<TPayModeTypes?>();
       CheckType = new DispatcherEditableValue<TPayModeCheckTypes?>();
       PriceSource = new ValidatableValue<TPayModePriceSource?>();
       ActivationKind = new ValidatableValue<TActivationKinds?>();
