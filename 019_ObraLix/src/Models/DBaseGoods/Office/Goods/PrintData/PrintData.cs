@@ -108,6 +108,7 @@ namespace ObraLix.Models.DBaseGoods.Office.Goods.PrintData
         public DocRePriceOrderData(IMoveGoodDocument Document)
         {
             Num = Document.OfficeNumber.Value;
+            Date = Document.CreationTime.GetVal().ToShortDateString();
             Comment = Document.OfficeComment.GetVal();
             To = Document.Destination.GetVal().GetValue();
 
