@@ -30,6 +30,7 @@ namespace ObraLix.Models.Pos.Fuel
 		static NullFuelNozzle()
 		{
 			Instance = new NullFuelNozzle();
+			Instance.LinkedTanks = new ObservableCollection<Id<CFuelTank>>();
 		}// static NullFuelNozzle()
 
 		//==========================================================================================
