@@ -18,6 +18,7 @@ namespace ObraLix.Models.Pos.Sales
         static NullActivePayMode()
         {
             Instance = new NullActivePayMode();
+            Instance.IsBankCardTerminalBindAlarm = new DispatcherEditableValue<bool>();
         }
         #endregion constructors
         #region public properties: implementations
