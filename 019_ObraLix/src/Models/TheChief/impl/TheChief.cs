@@ -391,6 +391,7 @@ namespace ObraLix.Models.TheChief.impl
       m_GkUiChief.Paused -= GkUiChiefOnPaused;
       m_GkUiChief.Resumed -= GkUiChiefOnResumed;
       m_GkUiChief.GkInfoChanged -= GkUiChiefOnGkInfoChanged;
+      m_GkUiChief.ShowOnScreenKeyboardChanged -= GkUiChiefOnShowOnScreenKeyboardChanged;
 
       AccessManager.LoggedIn -= AccessManagerOnLoggedIn;
       AccessManager.LoggedOut -= AccessManagerOnLoggedOut;
