@@ -79,6 +79,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.DescriptionDocument.Goods
 
 		protected override void OnManagerReady(object Sender, System.EventArgs Args)
 		{
+			base.OnManagerReady(Sender, Args);
 			SetCanOpen(ResCode.Ok);
 		}
 	}
