@@ -124,7 +124,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.Logs.DocumentsLog
         private void OnManagerReady(object Sender, EventArgs Args)
         {
             m_ManagerReadyListener.Detach();
-            SetCanOpen(new Result(ResCode.WaitForInit));
+            SetCanOpen(new Result(ResCode.Ok));
         }
     }
 }
