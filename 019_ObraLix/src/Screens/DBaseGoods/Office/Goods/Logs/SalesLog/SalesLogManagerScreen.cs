@@ -78,6 +78,7 @@ namespace ObraLix.Screens.DBaseGoods.Office.Goods.Logs.SalesLog
         private void OnManagerReady(object Sender, EventArgs Args)
         {
             m_ManagerReadyListener.Detach();
+            SetCanOpen(CoreCli.ResCode.Ok);
         }
 
     }
