@@ -12,7 +12,7 @@ namespace ObraLix.Screens.Helpers
             Add("Configuration/BankCardTerminals/BankCardTerminal", "Configuration/BankCardTerminals");
             Add("Configuration/PinPads/PinPad", "Configuration/PinPads");
             Add("Configuration/Computers/Computer", "Configuration/Computers");
-            Add("Configuration/FiscalRegs/FiscalReg", "Configuration/FiscalRegs/FiscalReg");
+            Add("Configuration/FiscalRegs/FiscalReg", "Configuration/FiscalRegs");
             Add("Configuration/FuelKinds/FuelKind", "Configuration/FuelKinds");
             Add("Configuration/FuelPumpChannels/FuelPumpChannel", "Configuration/FuelPumpChannels");
             Add("Configuration/Reports/Report", "Configuration/Reports");
