@@ -152,6 +152,12 @@ namespace ObraLix.Screens.Pos.Sales.BasketList.Lists.Filters
 
         private bool CheckFuelKindMatch(string SearchQuery, IFuelKind FuelKind)
         {
+            if (FuelKind == null)
+            {
+                if (Logs.IsError(m_Log))
+                    Logs.Error(m_Log, "FuelKind is null");
+                return false;
+            }
             if (FuelKind.ChequeName.ContainsIgnoreCase(SearchQuery))
             {
                 if (Logs.IsTrace(m_Log))
