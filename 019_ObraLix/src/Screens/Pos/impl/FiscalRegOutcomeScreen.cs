@@ -13,7 +13,7 @@ namespace ObraLix.Screens.Pos.impl
 {
 	public class FiscalRegOutcomeScreen : GkScreenBase, IFiscalRegOutcomeScreen
 	{
-		public static readonly PropertyData FiscalRegProperty = RegisterProperty<FiscalRegIncomeScreen, IFiscalReg>(Model => Model.FiscalReg);
+		public static readonly PropertyData FiscalRegProperty = RegisterProperty<FiscalRegOutcomeScreen, IFiscalReg>(Model => Model.FiscalReg);
 		
 		private readonly Sum m_OutcomeSum = new Sum();
 		
