@@ -694,6 +694,7 @@ namespace ObraLix.Screens.Sys.impl
 				{
 					Logs.Warning(Log, "ShowScreen() - failed to open screen: {0}", screenCheck);
 				}
+				NewScreen.Dispose();
 				return;
 			}
 
