@@ -326,7 +326,7 @@ namespace ObraLix.Screens.Sys.impl
 
 				if(m_CurrentTimeUpdateTimer != null)
 				{
-					m_CurrentTimeUpdateTimer.Tick -= (Sender, Args) => TimerEventHandler();
+					m_CurrentTimeUpdateTimer.Tick -= CurrentTimeUpdateTimerOnTick;
 					m_CurrentTimeUpdateTimer.Stop();
 					m_CurrentTimeUpdateTimer = null;
 				}
@@ -513,7 +513,7 @@ namespace ObraLix.Screens.Sys.impl
 		private void StartCurrentTime()
 		{
 			m_CurrentTimeUpdateTimer = new System.Windows.Threading.DispatcherTimer();
-			m_CurrentTimeUpdateTimer.Tick += (Sender, Args) => TimerEventHandler();
+			m_CurrentTimeUpdateTimer.Tick += CurrentTimeUpdateTimerOnTick;
 			m_CurrentTimeUpdateTimer.Interval = TimeSpan.FromSeconds(1);
 			m_CurrentTimeUpdateTimer.Start();
 		}
@@ -522,6 +522,11 @@ namespace ObraLix.Screens.Sys.impl
 		{
 			CurrentTime = DateTime.Now;
 			RaisePropertyChanged("CurrentTime");
+		}
+
+		private void CurrentTimeUpdateTimerOnTick(object Sender, EventArgs Args)
+		{
+			TimerEventHandler();
 		}
 
 		#endregion
