@@ -118,6 +118,8 @@ namespace ObraLix.Services.ConfigurationSession.impl
 			}
 			if (!m_ConfigurationManager.CanStartConfigurationSession.Value.HasValue)
 			{
+				m_ConfigurationManager.CanStartConfigurationSession.ValueChanged -=
+					CanStartConfigurationSessionChanged;
 				m_ConfigurationManager.CanStartConfigurationSession.ValueChanged +=
 					CanStartConfigurationSessionChanged;
 				return;
