@@ -65,7 +65,11 @@ namespace ObraLix.Services.GoodsExcelService.Comon
         public void ParseColor<T>(ParseResult<T> Result, CellData CellData,
             System.Linq.Expressions.Expression<Func<T, Color?>> PropertyNameExpression, bool CanBeEmpty = false)
         {
-            Parse(Result, CellData, PropertyNameExpression, CanBeEmpty, () => (Color?)ColorConverter.ConvertFromString(CellData.Data.ToString()));
+            Parse(Result, CellData, PropertyNameExpression, CanBeEmpty, () =>
+            {
+                try { return (Color?)ColorConverter.ConvertFromString(CellData.Data.ToString()); }
+                catch (FormatException) { return null; }
+            });
         }
 
         public void ParseBool<T>(ParseResult<T> Result, CellData CellData,
@@ -74,7 +78,7 @@ namespace ObraLix.Services.GoodsExcelService.Comon
             Parse(Result, CellData, PropertyNameExpression, CanBeEmpty, () =>
             {
                 var val = ParseEnum<BoolEnum>(CellData.Data.ToString());
-                return val.HasValue && val.Value == BoolEnum.True;
+                return val.HasValue ? val.Value == BoolEnum.True : (bool?)null;
             });
         }
 
