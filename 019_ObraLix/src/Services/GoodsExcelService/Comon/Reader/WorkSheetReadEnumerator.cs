@@ -50,7 +50,16 @@ namespace ObraLix.Services.GoodsExcelService.Comon.Reader
             }
 
 
-            return m_RowEnumerator.MoveNext();
+            var CanMoveNextReader = m_RowEnumerator.MoveNext();
+
+            if (CanMoveNextReader && m_RowEnumerator.Current is IMultipleRowReadEnumerator)
+            {
+                var RowReader = m_RowEnumerator.Current as IMultipleRowReadEnumerator;
+
+                return RowReader.MoveNextRow();
+            }
+
+            return CanMoveNextReader;
         }
 
 
