@@ -16,9 +16,17 @@ namespace ObraLix.Services.GoodsExcelService.Comon.Reader
             int RowIndex = m_StartingRowIndex;
             int CellIndex = m_StartingCellIndex;
 
-            while (ReadEnumerator.MoveNextRow() || ReadEnumerator.RepeatRow())
+            while (true)
             {
-                if (ReadEnumerator.RepeatRow())
+                bool MovedNextRow = ReadEnumerator.MoveNextRow();
+                bool RepeatRow = ReadEnumerator.RepeatRow();
+
+                if (!MovedNextRow && !RepeatRow)
+                {
+                    break;
+                }
+
+                if (RepeatRow)
                 {
                     RowIndex--;
                 }
