@@ -155,7 +155,7 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 			var Res = m_ViewPermission.Set(Read);
 			if (Res)
 			{
-				m_EditPermission.Set(Edit);
+				Res = m_EditPermission.Set(Edit);
 			}
 
 			return Res;
