@@ -77,8 +77,8 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions.Groups
             CoreCli.Result result = TransactionControl.BeginTransaction();
             if (!result) return result;
             result = Set(PermissionValue);
-            result = TransactionControl.EndTransaction();
-            return result;
+            CoreCli.Result endResult = TransactionControl.EndTransaction();
+            return !result ? result : endResult;
         }
 
         void OnChildChanged(object Sender, EventArgs Args)
