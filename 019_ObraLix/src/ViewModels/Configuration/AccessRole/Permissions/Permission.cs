@@ -136,9 +136,13 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 
 			res = Set(PermissionValue);
 
-			res = TransactionControl.EndTransaction();
+			var endRes = TransactionControl.EndTransaction();
+			if (!res)
+			{
+				return res;
+			}
 
-			return res;
+			return endRes;
 		}
 		private void OnCurrentPermissionSet(CoreCli.Result Res)
 		{
