@@ -424,6 +424,7 @@ namespace ObraLix.ViewModels.Configuration
                 ConfigurationManager.UserConfigurator);
 
             RegisterDisposable(m_CompositeConfiguratorsPayModeInfoHelper);
+            RegisterDisposable(m_CompositeConfiguratorsWorkPlaceInfoHelper);
             RegisterDisposable(m_CompositeConfiguratorsUserInfoHelper);
 
             UpdateIsLocked();
@@ -779,11 +780,11 @@ namespace ObraLix.ViewModels.Configuration
             ConfigurationManager.IsEditingStarting.ValueChanged -= IsEditingStartingOnValueChanged;
 
             m_WaitingForCanStartConfigurationSession = false;
-            if (m_GlobalLockPushes == 1)
+            while (m_GlobalLockPushes != 0)
             {
                 if (Logs.IsTrace(m_Log))
                 {
-                    Logs.Trace(m_Log, "OnClosed() - RemoveScreenLock. m_GlobalLockPushes == 1");
+                    Logs.Trace(m_Log, "OnClosed() - RemoveScreenLock. m_GlobalLockPushes != 0");
                 }
 
                 RemoveScreenLock();
@@ -1076,7 +1077,7 @@ namespace ObraLix.ViewModels.Configuration
 
                 RemoveScreenLock();
             }
-            else if (!LockTaken)
+            else if (!LockTaken && m_GlobalLockPushes == 0)
             {
                 UpdateIsLocked();
             }
