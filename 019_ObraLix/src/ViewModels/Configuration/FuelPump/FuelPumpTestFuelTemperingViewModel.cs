@@ -288,7 +288,7 @@ namespace ObraLix.ViewModels.Configuration.FuelPump
 
         private Result FinalizePumpTestCanExecute(FuelPumpData Data)
         {
-            if (m_MeasuredVolume.Value <= 0d || string.IsNullOrEmpty(UserComment))
+            if (m_MeasuredVolume.Value == null || m_MeasuredVolume.Value <= 0d || string.IsNullOrEmpty(UserComment))
                 return Result.Fail;
             return Result.Success;
         }
