@@ -69,7 +69,9 @@ namespace ObraLix.ViewModels.Configuration.HotKey
             m_HotKeyParams.IsCtrl.PropertyChanged += HotKeyChanged;
             m_HotKeyParams.IsAlt.PropertyChanged += HotKeyChanged;
             m_HotKeyParams.IsShift.PropertyChanged += HotKeyChanged;
+            m_HotKeyParams.IsWin.PropertyChanged += HotKeyChanged;
             m_HotKeyParams.VirtualKeyCode.PropertyChanged += HotKeyChanged;
+            m_HotKeyParams.Hint.PropertyChanged += HotKeyChanged;
 
             RegisterCommand( ApplyHotKey = GkCommandFactory
                 .CreateAsyncCommand<ApplyHotKeyParams>( () => new ApplyHotKeyParams( IsCtrl, IsAlt, IsShift, IsWin, VirtualKeyCode, Hint.Value ), OnApplyHotKeyExecute, "ApplyHotKey" )
@@ -109,6 +111,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
             m_HotKeyParams.IsCtrl.PropertyChanged -= HotKeyChanged;
             m_HotKeyParams.IsAlt.PropertyChanged -= HotKeyChanged;
             m_HotKeyParams.IsShift.PropertyChanged -= HotKeyChanged;
+            m_HotKeyParams.IsWin.PropertyChanged -= HotKeyChanged;
             m_HotKeyParams.VirtualKeyCode.PropertyChanged -= HotKeyChanged;
             m_HotKeyParams.Hint.PropertyChanged -= HotKeyChanged;
 
@@ -120,6 +123,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
             IsCtrl = TryReadBool(HotKeyParams.IsCtrl);
             IsAlt = TryReadBool(HotKeyParams.IsAlt);
             IsShift = TryReadBool(HotKeyParams.IsShift);
+            IsWin = TryReadBool(HotKeyParams.IsWin);
             VirtualKeyCode = TryReadKey(HotKeyParams.VirtualKeyCode);
             m_HintValue.Value = HotKeyParams.Hint.GetVal();
 
@@ -251,6 +255,7 @@ namespace ObraLix.ViewModels.Configuration.HotKey
             IsCtrl         = false;
             IsAlt          = false;
             IsShift        = false;
+            IsWin          = false;
             VirtualKeyCode = Key.None;
             SetHintValue( string.Empty );
 
