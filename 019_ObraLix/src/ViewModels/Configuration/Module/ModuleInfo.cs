@@ -89,6 +89,10 @@ namespace ObraLix.ViewModels.Configuration.Module
 				m_ComputerComment.Value = m_CurrentComputer.Comment.Value;
 				m_CurrentCommentListener = RegisterWeakValueChangedEvent(m_CurrentComputer.Comment, OnComputerCommentChanged);
 			}
+			else
+			{
+				m_ComputerComment.Value = null;
+			}
 		}
 	}
 }
