@@ -106,7 +106,7 @@ namespace ObraLix.ViewModels.Configuration.PayMode
 				.Create(
 					m_PayMode.CustomerMessageText,
 					param => m_PayMode.SetCustomerMessageText(param),
-					"PayMode_SetDisplayName")
+					"PayMode_SetCustomerMessageText")
 				.Async(EditorAsyncMode.CheckAsync)
 				.Build();
 			IsDropCents                         =
@@ -393,7 +393,17 @@ namespace ObraLix.ViewModels.Configuration.PayMode
 				if (Equals(value, m_DiscountCfg))
 					return;
 
+				if (m_DiscountTab != null)
+					DiscountParams.ValueChanged -= DiscountParamsOnValueChanged;
+
 				m_DiscountCfg = value;
+
+				if (m_DiscountTab != null)
+				{
+					DiscountParams.ValueChanged += DiscountParamsOnValueChanged;
+					DiscountParamsOnValueChanged(this, EventArgs.Empty);
+				}
+
 				RaisePropertyChanged("DiscountCfg");
 			}
 		}
@@ -554,6 +564,7 @@ namespace ObraLix.ViewModels.Configuration.PayMode
 		{
 			if (m_OldDiscountParamsValidators != null)
 				m_DiscountTab.RemoveEnumerable(m_OldDiscountParamsValidators);
+			m_OldDiscountParamsValidators = null;
 
 			var Params = DiscountParams.GetVal();
 
