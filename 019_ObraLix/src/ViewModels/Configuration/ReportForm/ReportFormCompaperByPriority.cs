@@ -9,7 +9,7 @@ namespace ObraLix.ViewModels.Configuration.ReportForm
     {
       if (!Report1.SortingPriority.Value.HasValue)
       {
-        return -1;
+        return Report2.SortingPriority.Value.HasValue ? -1 : 0;
       }
 
       if (!Report2.SortingPriority.Value.HasValue)
