@@ -261,7 +261,7 @@ namespace ObraLix.ViewModels.Configuration.ReportForm
         return GkInfoEx.CommandIsRunning;
       }
 
-      if (SelectedReportIndex == Reports.Count - 1)
+      if (SelectedReportIndex < 0 || SelectedReportIndex == Reports.Count - 1)
       {
         return GkInfoEx.CannotExecuteCommand;
       }
@@ -281,7 +281,7 @@ namespace ObraLix.ViewModels.Configuration.ReportForm
         return GkInfoEx.CommandIsRunning;
       }
 
-      if (SelectedReportIndex == 0)
+      if (SelectedReportIndex <= 0)
       {
         return GkInfoEx.CannotExecuteCommand;
       }
