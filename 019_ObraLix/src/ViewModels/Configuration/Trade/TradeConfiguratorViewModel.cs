@@ -363,6 +363,7 @@ namespace ObraLix.ViewModels.Configuration.Trade
 				return;
 			}
 
+			m_TradeConfigurator.Items.CollectionChanged -= ItemsOnCollectionChanged;
 			m_Trade = m_TradeConfigurator.Items[0];
 
 			RoundUpDelta =
@@ -501,6 +502,13 @@ namespace ObraLix.ViewModels.Configuration.Trade
 				m_ValueEditorFactory.Create(m_Trade.IsForceCloseBasketsWhenShiftClose,
 					m_Trade.SetIsForceCloseBasketsWhenShiftClose,
 					"Set_IsForceCloseBasketsWhenShiftClose").Async().Build();
+
+			RaisePropertyChanged("IsShiftTimeLimit");
+			RaisePropertyChanged("IsFrAutoCloseShift");
+			RaisePropertyChanged("IsBctAutoCloseShift");
+			RaisePropertyChanged("IsForceCloseBasketsWhenShiftClose");
+			RaisePropertyChanged("LocalProcessingUpdateFolder");
+			RaisePropertyChanged("OpenPumtTestChequeTemplate");
 
 			m_SalesTabValidation =
 				RegisterDisposable(new ValidationResultsHelper(m_Log.DuplicateAdd("SalesTabValidation")));
