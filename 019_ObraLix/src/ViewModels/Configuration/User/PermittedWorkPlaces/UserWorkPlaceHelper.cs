@@ -40,6 +40,8 @@ namespace ObraLix.ViewModels.Configuration.User.PermittedWorkPlaces
 
 		private void WorkPlaceSetter( IWorkPlace WorkPlace )
 		{
+			if( m_ModuleMapper != null )
+				m_ModuleMapper.Dispose();
 			m_ModuleMapper = new ObservableCollectionItemIdMapper<IModule, CModule>(
 				WorkPlace.ModuleId, NullModule.Instance, Module => ModuleComment = Module.UserComment, m_ModuleConfigurator.Items );
 		}
