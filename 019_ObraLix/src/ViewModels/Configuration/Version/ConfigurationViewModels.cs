@@ -97,6 +97,10 @@ namespace ObraLix.ViewModels.Configuration.Version
             {
                 return;
             }
+            if (GetVersion() != null)
+            {
+                GetVersion().VersionEntries.CollectionChanged -= VersionEntries_CollectionChanged;
+            }
             SetVersion(m_VersionConfigurator.Items[0]);
 
             GetVersion().VersionEntries.CollectionChanged += VersionEntries_CollectionChanged;
