@@ -106,8 +106,11 @@ namespace ObraLix.ViewModels.Configuration.WorkPlace {
         return;
       }
 
-      if (Scanner.IsDeleted.GetVal() && m_Context.WorkPlace.Scanners.Contains(Scanner.Id) && workPlaceErrors.Contains((Result)ResCode.ScannerSerialPortNotSet) && !m_Errors.Contains((Result)ResCode.ScannerSerialPortNotSet)) {
+      bool hasError = Scanner.IsDeleted.GetVal() && m_Context.WorkPlace.Scanners.Contains(Scanner.Id) && workPlaceErrors.Contains((Result)ResCode.ScannerSerialPortNotSet);
+      if (hasError && !m_Errors.Contains((Result)ResCode.ScannerSerialPortNotSet)) {
         m_Errors.Add((Result)ResCode.ScannerSerialPortNotSet);
+      } else if (!hasError) {
+        m_Errors.Remove((Result)ResCode.ScannerSerialPortNotSet);
       }
     }
 
