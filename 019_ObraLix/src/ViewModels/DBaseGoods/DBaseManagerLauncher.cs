@@ -47,6 +47,7 @@ namespace ObraLix.ViewModels.DBaseGoods {
 			if(AreManagersReady) return ManagerState.Ready;
 			if(IsStarted) return ManagerState.WaitingManager;
 			if(!IsStarted && !IsStarting) return ManagerState.NotStarted;
+			if(IsStarting) return ManagerState.Starting;
 
 			return ManagerState.Unknown;
 		}
@@ -93,10 +94,9 @@ namespace ObraLix.ViewModels.DBaseGoods {
 				Logs.Trace(m_Log, "OnManagersReady() failed - manager == null");
 				return;
 			}
-			DBaseGoodsManager.ManagersReadyChanged -= OnManagersReady;
-			HideWaitMeesage();
-
 			if(m_DBaseGoodsManager.AreManagersReady) {
+				DBaseGoodsManager.ManagersReadyChanged -= OnManagersReady;
+				HideWaitMeesage();
 				Logs.Trace(m_Log, "OnManagersReady(): Менеджеры готовы.");
 				RunDelegate();
 			}
