@@ -322,6 +322,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Departments
             CurrentColorsEditor = null;
             CurrentSellItemTypeEditor = null;
             CurrentTaxSystemEditor = null;
+            CurrentUnifiedMinimalPriceEditor = null;
         }
 
         /// <summary>
