@@ -702,7 +702,8 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Goods
 					good.PackCode.HasValidationError() ||
 					good.OwnerCode.HasValidationError() ||
 					good.KazakhGtin.HasValidationError() ||
-					good.KazakhNtin.HasValidationError())
+					good.KazakhNtin.HasValidationError() ||
+					good.BarCodes.Any(BarCode => BarCode.HasValidationError()))
 				{
 					return Available[i];
 				}
