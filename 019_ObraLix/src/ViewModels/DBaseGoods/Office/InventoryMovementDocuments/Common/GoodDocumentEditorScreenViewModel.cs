@@ -828,7 +828,10 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
             {
                 return GoodsList.Items;
             }
-            RegisterDisposable(m_OnlyGoodsList = new FilteredCollection<IGoodData>(GoodsList.Items));
+            if (m_OnlyGoodsList == null)
+            {
+                RegisterDisposable(m_OnlyGoodsList = new FilteredCollection<IGoodData>(GoodsList.Items));
+            }
             m_OnlyGoodsList.Filter = FilterOutServiceItem;
             return m_OnlyGoodsList;
         }
