@@ -56,6 +56,11 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
                 Good = _GoodList.FindItem(Item.GoodArticle.GetVal().ConvertTo<COfficeGood, CGoods>().ToId());
                 RaisePropertyChanged("Good");
             }
+            else if (Good != null)
+            {
+                Good = null;
+                RaisePropertyChanged("Good");
+            }
 
             m_GoodsName.UpdateTarget(Good == null ? null : Good.Name);
         }
