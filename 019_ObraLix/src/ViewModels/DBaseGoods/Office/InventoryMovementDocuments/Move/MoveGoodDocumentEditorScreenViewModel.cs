@@ -274,6 +274,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Move
     {
       CurrentPriceEditor = null;
       CurrentAmountEditor = null;
+      CurrentSupplyPriceEditor = null;
     }
 
     /// <summary>Добавляем редакторы для валидации</summary>
