@@ -555,7 +555,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Supply
                 Depends().On<SupplyGoodDocumentEditorScreenViewModel, IBarcodeCollector>(
                     this,
                     X => X.SelectedBarcodeCollector).On(SelectedBarcodeCollector.CanSendAcceptDocument).On(
-                    GoodDocument.IsTsdSendCmdEnable));
+                    GoodDocument.IsTsdSendCmdEnable).On(GoodDocument.IsTsdDocNumberExist));
 
             LoadAcceptDocument.UpdateCanExecuteDepends(
                 Depends().On<SupplyGoodDocumentEditorScreenViewModel, IBarcodeCollector>(
