@@ -279,6 +279,9 @@ namespace ObraLix.ViewModels.Helpers
         /// </summary>
         private Result OnSelectFiscalRegOperationExecute( FiscalRegOperationKinds OperationKind )
         {
+            if (m_FiscalRegManager.Items.Count == 0)
+                return Result.ResCanNotExecute;
+
             if (m_FiscalRegManager.Items.Count == 1)
             {
                 IFiscalReg fiscalReg = m_FiscalRegManager.Items[0];
