@@ -98,7 +98,11 @@ namespace ObraLix.ViewModels.Helpers.impl
             }
 
             m_ChequeStateListeners.Add(this.RegisterWeakValueChangedEvent<VelveTo.SalesManager.BasketManager.TChequeStatus>(Cheque.ChequeStatus, ChequeStateValueChanged));
-            CheckChequesForFailedPrinting();
+            if (Cheque.ChequeStatus.Value == VelveTo.SalesManager.BasketManager.TChequeStatus.ChequeFailed)
+            {
+                ShowPrintChequeErrorMessage(Cheque);
+                m_RemoveFailedChequeExecutor.Run(Cheque.Id);
+            }
         }
 
         private void StopListenForChequeStatus(ICheque Cheque)
