@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using CoreCli;
 using CoreCs.Helpers;
@@ -13,6 +14,7 @@ namespace ObraLix.ViewModels.Helpers.impl
         readonly EditableValue<ProblemManagerState> m_State = new DispatcherEditableValue<ProblemManagerState>();
         readonly IProblemManager m_ProblemManager;
         int m_UpdateStateCallCount;
+        readonly List<IProblem> m_SubscribedProblems = new List<IProblem>();
         
         public ProblemManagerStateHelper(IProblemManager ProblemManager)
         {
@@ -22,11 +24,19 @@ namespace ObraLix.ViewModels.Helpers.impl
             m_ProblemManager.FilteredProblems.CollectionChanged += FilteredProblemsChanged;
             m_ProblemManager.FilteredProblems.ForEach(Item => Item.IsViewed.ValueChanged += ProblemIsViewedChanged);
             m_ProblemManager.FilteredProblems.ForEach(Item => Item.IsConfirmed.ValueChanged += ProblemIsConfirmedChanged);
+            m_SubscribedProblems.AddRange(m_ProblemManager.FilteredProblems);
             UpdateState();
         }
 
         void FilteredProblemsChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
+            if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset)
+            {
+                new List<IProblem>(m_SubscribedProblems).ForEach(ProblemDeleted);
+                m_ProblemManager.FilteredProblems.ForEach(Item => ProblemAdded(Item));
+                UpdateState();
+                return;
+            }
             if (e.NewItems != null)
                 e.NewItems.ForEach(O => ProblemAdded(O as IProblem));
 
@@ -43,6 +53,7 @@ namespace ObraLix.ViewModels.Helpers.impl
         {
             Problem.IsViewed.ValueChanged += ProblemIsViewedChanged;
             Problem.IsConfirmed.ValueChanged += ProblemIsConfirmedChanged;
+            m_SubscribedProblems.Add(Problem);
             UpdateState();
         }
 
@@ -50,6 +61,7 @@ namespace ObraLix.ViewModels.Helpers.impl
         {
             Problem.IsViewed.ValueChanged -= ProblemIsViewedChanged;
             Problem.IsConfirmed.ValueChanged -= ProblemIsConfirmedChanged;            
+            m_SubscribedProblems.Remove(Problem);
             UpdateState();
         }
 
