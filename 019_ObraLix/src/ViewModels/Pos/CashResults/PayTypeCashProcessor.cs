@@ -60,6 +60,28 @@ namespace ObraLix.ViewModels.Pos.CashResults
 
         private void FiscalRegPayTypesOnCollectionChanged(object Sender, NotifyCollectionChangedEventArgs Args)
         {
+            if (Args.OldItems != null)
+            {
+                foreach (IFiscalRegPayType payType in Args.OldItems)
+                {
+                    if (payType != null && payType.SumData != null)
+                    {
+                        payType.SumData.PropertyChanged -= PayTypesSumDataOnPropertyChanged;
+                    }
+                }
+            }
+
+            if (Args.NewItems != null)
+            {
+                foreach (IFiscalRegPayType payType in Args.NewItems)
+                {
+                    if (payType != null && payType.SumData != null)
+                    {
+                        payType.SumData.PropertyChanged += PayTypesSumDataOnPropertyChanged;
+                    }
+                }
+            }
+
             UpdatePayTypesSumData();
         }
 
