@@ -258,6 +258,8 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs {
 				case TChequeStatus.Closed:
 					m_Log.Trace("ProcessPrintingResult() - Basket closed but cheque is still printing, waiting for cheque status changes");
 					// Cheque is printing, basket is not active - wait for cheque status changes
+					m_WaitingBasket = Basket;
+					m_WaitingChequeData = Data;
 					cheque.ChequeStatus.ValueChanged += ChequeStatusOnValueChanged;
 					return false;
 				default:
