@@ -301,6 +301,10 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs
 			if ( !res )
 			{
 				m_Log.Info( "Failed to start cheque printing - {0}", res.Value );
+				m_OperationState.Value = OperationStates.Failed;
+				var msg = string.Format( "{0}: {1}", ResourceEnumConverter.ConvertToString( GkEvents.FiscalRegistry_PrintChequeFailed ),
+				                         ResourceEnumConverter.ConvertToString( res.Value ) );
+				m_ShowMessageBox.ShowInfo( msg, MessageBoxType.Error );
 				return res;
 			}
 
