@@ -108,6 +108,8 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
 
 			var pumpId = m_FuelNozzle.Nozzle.PumpId;
 
+			if (m_FuelPumpsMapper != null) DestroyDisposable(m_FuelPumpsMapper);
+
 			m_FuelPumpsMapper = new ManagerBasedItemMapper<IFuelPump, CPump>(
 				pumpId, NullFuelPump.Instance, SetPumpNum, m_FuelPumpManager);
 			RegisterDisposable(m_FuelPumpsMapper);
@@ -124,6 +126,8 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
 		{
 			if (m_FuelNozzle.Nozzle.TankIdVal == null) return;
 
+			if (m_FuelTanksMapper != null) DestroyDisposable(m_FuelTanksMapper);
+
 			m_FuelTanksMapper = new ManagerBasedItemMapper<IFuelTank, CFuelTank>(
 				m_FuelNozzle.Nozzle.TankIdVal, NullFuelTank.Instance, SetTankNum, m_FuelTanksManager);
 			RegisterDisposable(m_FuelTanksMapper);
@@ -132,6 +136,8 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
 		private void SetTankNum(IFuelTank FuelTank)
 		{
 			if (FuelTank.FuelKindId == null) return;
+
+			if (m_FuelKindMapper != null) DestroyDisposable(m_FuelKindMapper);
 
 			m_FuelKindMapper = new ManagerBasedItemMapper<IFuelKind, CFuelKind>(
 				FuelTank.FuelKindId, NullFuelKind.Instance, SetFuelKindName, m_FuelKindsManager);
