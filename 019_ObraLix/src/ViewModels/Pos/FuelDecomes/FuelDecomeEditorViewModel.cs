@@ -1042,7 +1042,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
       {
         return ResCode.FuelDecome_IsNotDocumentMine;
       }
-      return ResCode.Fail;
+      return ResCode.Ok;
     }
 
     private Result OnApplyChangesCanExecute(FuelDecomeDocumentData Data)
