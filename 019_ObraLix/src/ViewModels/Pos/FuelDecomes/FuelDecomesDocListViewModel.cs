@@ -169,10 +169,16 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     private void SetFuelTank(IFuelTank FuelTank)
     {
       if (this.m_FuelKindMapper != null)
+      {
         this.DestroyDisposable((IDisposable) this.m_FuelKindMapper);
+        this.m_FuelKindMapper = null;
+      }
       this.m_FuelTank = FuelTank;
       if (FuelTank.FuelKindId == null)
+      {
+        this.SetFuelKind((IFuelKind) NullFuelKind.Instance);
         return;
+      }
       this.m_IsFuelTankVisible.Value = !(this.m_FuelTank is NullFuelTank);
       this.m_FuelKindMapper = new ManagerBasedItemMapper<IFuelKind, CFuelKind>(FuelTank.FuelKindId, (IFuelKind) NullFuelKind.Instance, new Action<IFuelKind>(this.SetFuelKind), (IManager<IFuelKind, CFuelKind>) this.m_FuelKindsManager);
       this.RegisterDisposable((IDisposable) this.m_FuelKindMapper);
