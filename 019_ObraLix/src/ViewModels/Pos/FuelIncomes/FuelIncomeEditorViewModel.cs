@@ -1082,7 +1082,7 @@ namespace ObraLix.ViewModels.Pos.FuelIncomes
 		{
 			if (!m_FuelIncomeDocument.IsDocumentMine.GetVal<bool>()) return GkResults.Gk_DocumentIsNotMine;
 
-			return GkResults.CommandProgressStatusIsNotInitialized;
+			return ResCodes.OK;
 		}
 
 		/// <summary>
