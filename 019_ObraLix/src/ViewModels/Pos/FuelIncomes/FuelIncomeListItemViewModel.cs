@@ -70,13 +70,17 @@ namespace ObraLix.ViewModels.Pos.FuelIncomes {
 		}
 
 		private void SetFuelTank(IFuelTank FuelTank) {
-			if (m_FuelKindMapper != null)
+			if (m_FuelKindMapper != null) {
 				DestroyDisposable(m_FuelKindMapper);
+				m_FuelKindMapper = null;
+			}
 
 			m_FuelTank = FuelTank;
 
-			if (FuelTank.FuelKindId == null)
+			if (FuelTank.FuelKindId == null) {
+				SetFuelKind(NullFuelKind.Instance);
 				return;
+			}
 
 			m_IsFuelTankVisible.Value = !(m_FuelTank is NullFuelTank);
 
