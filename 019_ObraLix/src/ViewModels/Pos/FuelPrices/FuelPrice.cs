@@ -69,6 +69,8 @@ namespace ObraLix.ViewModels.Pos.FuelPrices {
 					return;
 				}
 				if( !CurrentPrice.Value.HasValue ) {
+					m_PriceDiff .UpdateValue (MeasureData.ForDoubleMeasurable<IPrice> ((Double?) null, CurrentPrice.Measure, CurrentPrice.SecondMeasure, CurrentPrice.DefaultDecimalPrecision), CurrentPrice.CanEdit, true, false, CurrentPrice.ValidationResult);
+					UpdateIsDifferenceVisible ();
 					return;
 				}
 				IPrice OldPrice = m_FuelPrice.OldPriceCash;
@@ -86,6 +88,8 @@ namespace ObraLix.ViewModels.Pos.FuelPrices {
 					return;
 				}
 				if( !CurrentPrice.Value.HasValue ) {
+					m_PriceDiff .UpdateValue (MeasureData.ForDoubleMeasurable<IPrice> ((Double?) null, CurrentPrice.Measure, CurrentPrice.SecondMeasure, CurrentPrice.DefaultDecimalPrecision), CurrentPrice.CanEdit, true, false, CurrentPrice.ValidationResult);
+					UpdateIsDifferenceVisible ();
 					return;
 				}
 				IPrice OldPrice = m_FuelPrice.OldPriceNonCash;
@@ -105,7 +109,7 @@ namespace ObraLix.ViewModels.Pos.FuelPrices {
 		
 		private void UpdateIsDifferenceVisible () {
 			Double? Difference = PriceDiff.Value;
-			m_IsDifferenceVisible.Value = (Difference != 0.0);
+			m_IsDifferenceVisible.Value = (Difference.HasValue && Difference != 0.0);
 		}
 		
 		public IPriceEditor PriceEditor {
