@@ -746,7 +746,7 @@ namespace ObraLix.ViewModels.Pos.FuelPrices {
                     res = m_FuelPriceDocument.SetIsApplyImmediately(true);
                     break;
                     case ApplyMode.ToBetweenShifts:
-                    m_FuelPriceDocument.SetIsApplyImmediately(true);
+                    m_FuelPriceDocument.SetIsApplyImmediately(false);
                     res = m_FuelPriceDocument.SetIsApplyInShiftChange(true);
                     break;
                     case ApplyMode.JustInTime:
