@@ -609,8 +609,7 @@ namespace ObraLix.ViewModels.Pos.GasKitReports
 			}
 
 			var sortedShifts = new CustomComparer<IShift>((Data1, Data2) => Data2.Id.GetValue().CompareTo(Data1.Id.GetValue()));
-			var comparedItems = new FilteredCollection<IShift>(m_ShiftManager.Items) { Comparer = sortedShifts };
-
+			using(var comparedItems = new FilteredCollection<IShift>(m_ShiftManager.Items) { Comparer = sortedShifts })
 			foreach(var Item in comparedItems)
 			{
 				AddAvaliableDate(
