@@ -211,7 +211,7 @@ namespace ObraLix.ViewModels.Pos.GoodsReturn.Helpers
 
     void UpdateSelectedShift(object Sender, EventArgs Args)
     {
-      if (m_Basket.ReturnData.TargetTimeBegin.Value == null || m_Basket.ReturnData.TargetTimeBegin.Value == null)
+      if (m_Basket.ReturnData.TargetTimeBegin.Value == null || m_Basket.ReturnData.TargetTimeEnd.Value == null)
       {
         m_SelectedShift.Value = null;
       }
