@@ -152,7 +152,8 @@ namespace ObraLix.ViewModels.Pos.GoodsReturn
             if (!res)
                 return res;
 
-            this.m_DispatcherService.BeginInvoke(() => { this.m_GasKitNavigation.Window.Pos.ReturnGoodsWithCheque(Cheques.Selected); });
+            var chequeData = Data.ChequeData;
+            this.m_DispatcherService.BeginInvoke(() => { this.m_GasKitNavigation.Window.Pos.ReturnGoodsWithCheque(chequeData); });
             return res;
         }
 
