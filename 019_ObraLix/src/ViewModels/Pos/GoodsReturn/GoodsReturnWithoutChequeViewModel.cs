@@ -162,7 +162,7 @@ namespace ObraLix.ViewModels.Pos.GoodsReturn
                 RemoveGoods =
                     CommandFactory.CreateAsyncCommand(RemoveGoodsDataFactory, OnRemoveGoodsExecute, "RemoveGoods")
                         .CanExecute(OnRemoveGoodsCanExecute,
-                                    (Data, Result) => OnForbiddenCommandExecuteWithParam(Data, Result, GkEvents.GoodsReturn_AddGoods),
+                                    (Data, Result) => OnForbiddenCommandExecuteWithParam(Data, Result, GkEvents.GoodsReturn_RemoveGoods),
                                     Depends()
                                     )
                         .WithStatus(
