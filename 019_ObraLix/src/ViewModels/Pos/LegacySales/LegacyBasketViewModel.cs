@@ -468,7 +468,7 @@ namespace ObraLix.ViewModels.Pos.LegacySales
 				m_Log.Trace(m_Prefix, $"Set focused - Purchase.{nameof(Purchase.IsFuelUserInputBySum)}: {IsOrderSumFocused}");
 			}
 
-			return IsOrderSumFocused && IsOrderVolumeFocused;
+			return IsOrderSumSet || IsOrderVolumeSet;
 		}
 
 		private void ProcessSumVolumeFocus()
@@ -1237,7 +1237,7 @@ namespace ObraLix.ViewModels.Pos.LegacySales
 
 			RegisterDisposable(m_CanPayModeInfoDependenciesTracker = new EventsListener(m_Log.DuplicateAdd("EventsListener"),
 				Depends()
-					.On(m_LegacyPump, _ => _.CanStartPump)
+					.On(m_LegacyPump, _ => _.CanChangePayMode)
 			)
 			);
 
