@@ -411,6 +411,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.Cards
 
             if (IsContainEmptyRow())
             {
+                m_NullRowControllersCount = 0;
                 RowControllers.ForEach(t => DestroyDisposable(t));
                 m_RowControllers.Clear();
             }
