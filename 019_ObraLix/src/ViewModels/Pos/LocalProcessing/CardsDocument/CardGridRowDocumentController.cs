@@ -110,10 +110,12 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument
       if (dataRow == null)
         return;
 
-      if (!dataRow.ContainsKey(FuelKindId.ToString()))
+      var FuelKindKey = LocalCardsGridHelper.ToString(LocalCardsGridColumnHeaders.FuelKind) + FuelKindId;
+
+      if (!dataRow.ContainsKey(FuelKindKey))
         return;
 
-      var FuelKindProperty = dataRow.FirstOrDefault(Property => Property.Key == FuelKindId.ToString());
+      var FuelKindProperty = dataRow.FirstOrDefault(Property => Property.Key == FuelKindKey);
       dataRow.Remove(FuelKindProperty);
       }
 
@@ -176,6 +178,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument
       else
         {
         m_LimitVolume.UpdateValue(MeasureData<IVolume>.Empty, CanEdit, false, IsEdited, ValidationResult);
+        m_IsUnlimit.Value = null;
         }
       }
 
