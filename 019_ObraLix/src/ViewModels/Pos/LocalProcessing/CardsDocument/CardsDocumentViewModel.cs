@@ -528,7 +528,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument
 
       if (Args.Action == NotifyCollectionChangedAction.Remove && Args.OldItems != null)
       {
-        var index = Math.Min(Args.OldStartingIndex, m_RowControllers.Count - 1);
+        var index = Math.Min(Args.OldStartingIndex, m_FilteredRowControllers.Count - 1);
         if (index < 0)
           return;
         SetFocusToSelectedRow(index, 0);
@@ -783,14 +783,6 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument
       if (Data == null)
       {
         return CoreCli.ResCode.SENotSet;
-      }
-      if (Data.Count == 0)
-      {
-        return CoreCli.ResCode.CardListIsEmpty;
-      }
-      if (Selected == null)
-      {
-        return CoreCli.ResCode.ThereAreNoCardSelected;
       }
 
       return CoreCli.ResCode.Complete;
