@@ -171,7 +171,8 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument.DataParser
             }
 
             double res;
-            if (double.TryParse(SumString, out res))
+            if (double.TryParse(SumString, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out res)
+                || double.TryParse(SumString, out res))
             {
                 return res;
             }
