@@ -24,13 +24,14 @@ class CardsDataParser : ICardsDataParser
 
 		var lCardsList = new List<CardData>();
 		var lLinesList = m_Data.Split( '\n' );
-		var lIdx = 1;
+		var lIdx = 0;
 		foreach( var lLine in lLinesList )
 		{
+			lIdx++;
 			if( string.IsNullOrEmpty( lLine ) )
 				continue;
 
-			var lCardLineData = TryParseData( lIdx++, lLine );
+			var lCardLineData = TryParseData( lIdx, lLine );
 			lCardsList.Add( lCardLineData );
 		}
 		CheckForDuplicates(lCardsList, ExistingCardNumbers);
