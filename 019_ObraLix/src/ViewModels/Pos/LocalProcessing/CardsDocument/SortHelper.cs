@@ -52,12 +52,13 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument {
 		}
 
 		private int CompareByGroup(IDocCard Lhs, IDocCard Rhs) {
+			bool RhsMissing = !Rhs.CardsGroupId.Value.IsValid || m_CardsGroupManager.FindItem(Rhs.CardsGroupId.Value) == null;
 			if(!Lhs.CardsGroupId.Value.IsValid) {
-				return -1;
+				return RhsMissing ? 0 : -1;
 			}
 			ICardsGroup LhsGroup = m_CardsGroupManager.FindItem(Lhs.CardsGroupId.Value);
 			if(LhsGroup == null) {
-				return -1;
+				return RhsMissing ? 0 : -1;
 			}
 
 			if(!Rhs.CardsGroupId.Value.IsValid) {
@@ -74,7 +75,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsDocument {
 
 		private int StringCompareEmptyStringSpecialCase(string Lhs, string Rhs) {
 			if(Lhs == "") {
-				return 1;
+				return Rhs == "" ? 0 : 1;
 			}
 			if(Rhs == "") {
 				return -1;
