@@ -265,6 +265,7 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroup
 
             if (IsContainEmptyRow())
             {
+                m_NullRowControllersCount = 0;
                 RowControllers.Clear();
             }
             RowControllers.Add(Controller);
