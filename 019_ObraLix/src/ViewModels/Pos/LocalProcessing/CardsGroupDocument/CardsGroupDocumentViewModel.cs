@@ -470,6 +470,13 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument
         private void CardGroupsChanged(object Sender, NotifyCollectionChangedEventArgs Args)
         {
             Logs.Trace(m_Log, "CardGroupsChanged()");
+            var removedRowIndex = -1;
+            if (Args.OldItems != null)
+            {
+                var removedRow = RowControllers.FirstOrDefault(Row => Args.OldItems.Cast<IDocCardsGroup>().Any(Group => Row.GroupRowId == Group.Id));
+                removedRowIndex = removedRow == null ? -1 : Data.ToList().IndexOf(removedRow.Row);
+            }
+
             if (Args.NewItems != null)
             {
                 AddDataGridRows(Args);
@@ -485,9 +492,9 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument
                 SelectOnAdd();
             }
 
-            if (Args.Action == NotifyCollectionChangedAction.Remove)
+            if (Args.Action == NotifyCollectionChangedAction.Remove && removedRowIndex >= 0)
             {
-                SelectOnDelete(Args.OldStartingIndex);
+                SelectOnDelete(removedRowIndex);
             }
         }
 
