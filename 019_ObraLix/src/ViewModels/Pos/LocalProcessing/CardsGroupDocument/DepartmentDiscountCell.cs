@@ -120,7 +120,8 @@ namespace ObraLix.ViewModels.Pos.LocalProcessing.CardsGroupDocument
       else
         {
         HasValue = false;       
-        m_PriceDiscount.UpdateValue(MeasureData<IDiscount>.Empty, CanEdit, HasValue, IsEdited, ValidationResult);
+        m_DepartmentDiscountPercent.UpdateValue(MeasureData<IDiscount>.Empty, CanEdit, HasValue, IsEdited, ValidationResult);
+        m_DepartmentSurchargePercent.UpdateValue(MeasureData<IDiscount>.Empty, CanEdit, HasValue, IsEdited, ValidationResult);
         }
       }
 
