@@ -171,7 +171,7 @@ namespace ObraLix.ViewModels.Pos.Problem.Aggregated
 			m_IsConfirmed.Value = m_WrappedProblems.All(t => t.IsConfirmed.GetVal());
 			if (m_WrappedProblems.Count > 0) {
 				m_ProblemLevel.Value = m_WrappedProblems.Max(t => t.ProblemLevel.GetVal());
-				m_StartTime.Value = m_WrappedProblems.Max(t => t.StartTime.GetVal<TimeSpan>());
+				m_StartTime.Value = m_WrappedProblems.Min(t => t.StartTime.GetVal<TimeSpan>());
 			} else {
 				m_ProblemLevel.Value = 0;
 				m_StartTime.Value = TimeSpan.Zero;
