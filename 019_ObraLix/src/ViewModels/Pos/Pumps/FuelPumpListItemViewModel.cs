@@ -201,6 +201,7 @@ using VelveTo.SalesManager.FuelManager;
 
 			m_TakenNozzles.CollectionChanged += TakenNozzlesOnCollectionChanged;
 			m_DisplayData.DisplayStatus.ValueChanged += DisplayStatusOnValueChanged;
+			IsPumpStatusIdle = DisplayStatus.GetVal() == PumpStates.Idle;
 
 			#region ICommands
 
