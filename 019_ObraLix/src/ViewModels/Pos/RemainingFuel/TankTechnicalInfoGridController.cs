@@ -26,7 +26,7 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
 				m_Collection = Collection;
 				m_FuelKindsManager = FuelKindsManager;
 
-				m_TankInfo = TankInfo ?? new TankInfo( NullFuelTank.Instance, FuelKindsManager );
+				m_TankInfo = TankInfo ?? ( m_OwnedTankInfo = new TankInfo( NullFuelTank.Instance, FuelKindsManager ) );
 				Init();
 				}
             }
@@ -34,6 +34,13 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
             {
             base.OnDisposing();
             FuelPrognosis.ValueChanged -= OnFuelPrognosisChanged;
+            DisposeOwnedTankInfo();
+            }
+        private void DisposeOwnedTankInfo()
+            {
+            var disposable = m_OwnedTankInfo as IDisposable;
+            m_OwnedTankInfo = null;
+            if (disposable != null) disposable.Dispose();
             }
         private void Init()
             {
@@ -106,7 +113,8 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
         public void UpdateTankInfo(ITankInfo TankInfo)
             {
             FuelPrognosis.ValueChanged -= OnFuelPrognosisChanged;
-            m_TankInfo = TankInfo ?? new TankInfo(NullFuelTank.Instance, m_FuelKindsManager);
+            DisposeOwnedTankInfo();
+            m_TankInfo = TankInfo ?? (m_OwnedTankInfo = new TankInfo(NullFuelTank.Instance, m_FuelKindsManager));
             FuelPrognosis.ValueChanged += OnFuelPrognosisChanged;
             UpdateFuelPrognosisValue();
 
@@ -275,6 +283,7 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
 
         private readonly ObservableCollection<ObservableDynamicObject> m_Collection;
         private ITankInfo m_TankInfo;
+        private ITankInfo m_OwnedTankInfo;
         private readonly IFuelKindsManager m_FuelKindsManager;
 		private readonly ILog m_Log;
         private readonly DispatcherEditableValue<string> m_FuelPrognosisValue = new DispatcherEditableValue<string>();
