@@ -208,6 +208,8 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode
             if (activePayMode == null)
             {
                 Logs.Warning(m_Log, "UpdateSolroZoCard(): m_ActivePayMode == null");
+                m_SolroZoCard = null;
+                RaisePropertyChanged("SolroZoCard");
                 return;
             }
 
