@@ -157,7 +157,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.AdditionalCommands
       var res = m_PaymentSource.Activate(out paymentIncomeId);
       if (!paymentIncomeId.IsValid)
       {
-        paymentIncomeId = new Id<CPaymentIncome>(3);
+        Logs.Trace(m_Log, "Payment source {0} returned no valid payment income id", m_PaymentSource.PaymentSourceId);
       }
       return new AdditionalCommandExecutedResult(res, paymentIncomeId);
     }
