@@ -37,6 +37,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
                 AddGoodsPurchase.UpdateCanExecuteDepends();
                 AddFuelPurchase.UpdateCanExecuteDepends();
                 TakeBasket.UpdateCanExecuteDepends();
+                PromoteBasket.UpdateCanExecuteDepends();
                 OpenOnlineChequeParams.UpdateCanExecuteDepends();
                 OpenCustomerOfdParams.UpdateCanExecuteDepends();
                 OpenUzbekCardType.UpdateCanExecuteDepends();
@@ -315,7 +316,12 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 
         private Result OnResetPaymentsCanExecute(IBasket Arg)
         {
-            return Basket.CanResetBasketPayments.Value;
+            if (Arg == null)
+            {
+                return ResCode.INSUFFICIENT_STATE;
+            }
+
+            return Arg.CanResetBasketPayments.Value;
         }
 
         public ICommand CloseBasket { get; private set; }
