@@ -197,9 +197,11 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 				RegisterDisposable(ref m_AdditionalPaymentCommandsHelper, new AdditionalPaymentCommandsHelper(IncomeContextManager, m_PayModeManager, m_GasKitUiSettings, m_GkCommandFactory, m_ExecutorWithStatusFactory, m_Log));
 				RegisterCommand(AdditionalPayment = m_AdditionalPaymentCommandsHelper.AdditionalPayment);
 
-				RegisterDisposable(new ObservableCollectionItemIdMapper<ObraLix.Models.Sys.IUser, CoreCs.BaseTypes.CUser>(Basket.Owner, NullUser.Instance, (User) => { UserDisplayName = GetUserDisplayName(User); }, m_ConfigurationManager.AllUsers));
+				RegisterDisposable(ref m_OwnerMapper, new ObservableCollectionItemIdMapper<ObraLix.Models.Sys.IUser, CoreCs.BaseTypes.CUser>(Basket.Owner, NullUser.Instance, (User) => { UserDisplayName = GetUserDisplayName(User); }, m_ConfigurationManager.AllUsers));
 			}
 		}
+
+		private ObservableCollectionItemIdMapper<ObraLix.Models.Sys.IUser, CoreCs.BaseTypes.CUser> m_OwnerMapper;
 
 		private static IValue<string> GetUserDisplayName(ObraLix.Models.Sys.IUser User)
 		{
