@@ -40,6 +40,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 		private IValue<string> m_DepartmentName;
 		private IQuantity m_AvailableAmount;
 		private ObservableCollectionItemIdMapper<IDepartmentData, CDepartment> m_DepartmentMapper;
+		private ObservableCollectionItemIdMapper<IGoodData, CGoods> m_GoodsMapper;
 
 		public static readonly PropertyData IsOrderAmountFocusedProperty = RegisterProperty(nameof(IsOrderAmountFocused), typeof(bool), null);
 		public static readonly PropertyData PurchaseProperty = RegisterProperty(nameof(Purchase), typeof(IGoodsPurchase), null);
@@ -230,7 +231,8 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 
 			AvailableAmount = GoodsInfo.AvailableAmountVal;
 
-			RegisterDisposable(new ObservableCollectionItemIdMapper<IGoodData, CGoods>(
+			m_GoodsMapper?.Dispose();
+			RegisterDisposable(m_GoodsMapper = new ObservableCollectionItemIdMapper<IGoodData, CGoods>(
 				Purchase.GoodsId,
 				NullGoodData.Instance,
 				SetGoodData,
