@@ -59,7 +59,10 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.Helpers
 
             IActivePayMode ActivePayMode = m_Basket.FindActivePayMode(m_Basket.DefaultPayModeToken.Value);
             if (ActivePayMode == null)
+            {
+                m_IsBankCardTerminalBindAlarm.Value = null;
                 return;
+            }
 
             m_IsBankCardTerminalBindAlarmSorce = ActivePayMode.IsBankCardTerminalBindAlarm;
             m_IsBankCardTerminalBindAlarmSorce.ValueChanged += IsBankCardTerminalBindAlarmSorceOnValueChanged;
