@@ -125,6 +125,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
                 return;
             }
 
+            m_Selected = false;
             SetConcretePayMode.Execute(m_SelectedPayMode.Value);
         }
 
