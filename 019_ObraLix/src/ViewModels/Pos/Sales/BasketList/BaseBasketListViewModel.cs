@@ -56,7 +56,7 @@ namespace ObraLix.ViewModels.Pos.Sales.BasketList
 
     protected Result OnOpenBasketCanExecute()
     {
-      if (Selected == null)
+      if (Selected == null || Selected.Value == null)
         return ResCode.GasKitPosSales_RLC_NoBasketSelected;
       return ResCode.Executing;
     }
@@ -75,7 +75,7 @@ namespace ObraLix.ViewModels.Pos.Sales.BasketList
 
     protected Result OnOpenBasketExecute()
     {
-      if (Selected != null)
+      if (Selected != null && Selected.Value != null)
         return m_GasKitNavigation.Window.Pos.Basket(Selected.Value);
       return ResCode.Executing;
     }
