@@ -48,6 +48,7 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
                 AddFuelPurchase.UpdateCanExecuteDepends(null);
                 
                 TakeBasket.UpdateCanExecuteDepends(null);
+                PromoteBasket.UpdateCanExecuteDepends(null);
                 OpenOnlineChequeParams.UpdateCanExecuteDepends(null);
                 OpenUzbekCardType.UpdateCanExecuteDepends(null);
                 
