@@ -71,6 +71,10 @@ namespace ObraLix.ViewModels.Sys
         private void UnregisterEventListener()
         {
             IoC.Instance.TypeRegistered -= InstanceOnTypeRegistered;
+            if (m_GasKitInfo != null)
+            {
+                m_GasKitInfo.Updated -= GasKitInfoOnUpdated;
+            }
         }
 
         private void InstanceOnTypeRegistered(object Sender, TypeRegisteredEventArgs TypeRegisteredEventArgs)
@@ -120,6 +124,7 @@ namespace ObraLix.ViewModels.Sys
             if (!m_GasKitInfo.IsDataValid)
             {
                 Title = "GasKit [VERSION UNKNOWN]";
+                RaisePropertyChanged(() => Title);
                 return;
             }
 
