@@ -20,8 +20,8 @@ namespace GasKitUI.Converters
             double? parameter = DoubleParseHelper.StringToDouble(Parameter as string);
             if (!parameter.HasValue) return 0;
 
-			if (Value is int) return (((int)Value) * System.Convert.ToInt32(parameter.Value));
-			if (Value is uint) return (((uint)Value) * System.Convert.ToUInt32(parameter.Value));
+			if (Value is int) return System.Convert.ToInt32(((int)Value) * parameter.Value);
+			if (Value is uint) return System.Convert.ToUInt32(((uint)Value) * parameter.Value);
 			if (Value is decimal) return (((decimal)Value) * System.Convert.ToDecimal(parameter.Value));
 			if (Value is double) return (((double)Value) * parameter.Value);
 			return 0;
@@ -37,8 +37,8 @@ namespace GasKitUI.Converters
             double? parameter = DoubleParseHelper.StringToDouble(Parameter as string);
             if (!parameter.HasValue) return 0;
 
-			if (Value is int) return (((int)Value) / System.Convert.ToInt32(parameter.Value));
-			if (Value is uint) return (((uint)Value) / System.Convert.ToUInt32(parameter.Value));
+			if (Value is int) return System.Convert.ToInt32(((int)Value) / parameter.Value);
+			if (Value is uint) return System.Convert.ToUInt32(((uint)Value) / parameter.Value);
 			if (Value is decimal) return (((decimal)Value) / System.Convert.ToDecimal(parameter.Value));
 			if (Value is double) return (((double)Value) / parameter.Value);
 			return 0;
