@@ -77,6 +77,7 @@ namespace LibCsBaseControls.Common
             if (content == null)
             {
                 Logs.Warning(m_Log, "Content is null. (#{0})", this.GetHashCode());
+                base.OnOpened(e);
                 return;
             }
 
@@ -110,12 +111,15 @@ namespace LibCsBaseControls.Common
 
             Logs.Debug(m_Log, "OnClosed() (#{0})", this.GetHashCode());
             m_IsReallyOpened = false;
+            WeakEventListenerHelper.DetachAndNull(ref m_ContentViewModelChangedListener);
+            m_WaitingForViewModel = false;
             SetOpenButtonHitTestVisibility(true);
             UnsubscribeFromHostWindowEvents();
             var content = GetGkPopupContent();
             if (content == null)
             {
                 Logs.Warning(m_Log, "Content is null. (#{0})", this.GetHashCode());
+                base.OnClosed(e);
                 return;
             }
 
