@@ -175,6 +175,10 @@ namespace LibCsBaseControls.Common
       Logs.Debug(m_Log, "OnViewModelChanged() (#{0}), vmID = {1}", GetHashCode(),
         viewModel != null ? viewModel.UniqueIdentifier : -1);
 
+      if (m_SubscribedViewModel != null)
+        m_SubscribedViewModel.PopupCloseRequested -= PopupContentVmOnPopupCloseRequested;
+      m_SubscribedViewModel = viewModel;
+
       if (viewModel != null)
       {
         viewModel.PopupCloseRequested += PopupContentVmOnPopupCloseRequested;
@@ -266,6 +270,7 @@ namespace LibCsBaseControls.Common
     private static readonly ILog m_Log;
     private static readonly TraversalRequest m_TraversalDirection = new TraversalRequest(FocusNavigationDirection.First);
     private bool m_IsCloseOnViewModelChanged;
+    private PopupContentViewModelBase m_SubscribedViewModel;
 
     #endregion
 
