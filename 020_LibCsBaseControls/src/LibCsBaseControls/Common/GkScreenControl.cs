@@ -89,13 +89,12 @@ namespace LibCsBaseControls.Common
                 m_KeyboardVisibilityService = IoC.Instance.TryResolveType<IKeyboardVisibilityService>();
             }
 
+            Focusable = false;
             if (m_FocusTracker != null)
             {
-                m_FocusTracker.KeyboardFocusChanged += FocusTrackerOnKeyboardFocusChanged;
                 return;
             }
 
-            Focusable = false;
             // Пытаемся зарезолвить, его может не быть
             var focusTracker = IoC.Instance.TryResolveType<IKeyboardFocusTracker>();
             InitFocusTracker(focusTracker);
@@ -300,6 +299,11 @@ namespace LibCsBaseControls.Common
         {
             base.OnLoaded(E);
             RegisterControlInstance();
+            if (m_FocusTracker != null)
+            {
+                m_FocusTracker.KeyboardFocusChanged -= FocusTrackerOnKeyboardFocusChanged;
+                m_FocusTracker.KeyboardFocusChanged += FocusTrackerOnKeyboardFocusChanged;
+            }
             SetParentScreenControl();
             UpdateHints();
             Logs.Debug(m_Log, "Loaded()");
@@ -362,7 +366,6 @@ namespace LibCsBaseControls.Common
             }
 
             m_FocusTracker = FocusTracker;
-            m_FocusTracker.KeyboardFocusChanged += FocusTrackerOnKeyboardFocusChanged;
         }
 
         /// <summary>
