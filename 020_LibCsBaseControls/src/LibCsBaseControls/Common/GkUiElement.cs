@@ -28,6 +28,7 @@ namespace LibCsBaseControls.Common
 		private readonly DispatcherEditableValue<bool> m_IsElementVisible = new DispatcherEditableValue<bool>();
 		private bool m_IsHidingEnabled;
 		private string m_NameForLog;
+		private readonly IVisualTreeHelper m_TreeHelper;
 
 		protected readonly DispatcherEditableValue<bool> m_IsActive = new DispatcherEditableValue<bool>();
 
@@ -78,7 +79,7 @@ namespace LibCsBaseControls.Common
 
 		public GkUiElement(IVisualTreeHelper TreeHelper) : this()
 		{
-			m_VisualTreeHelper = TreeHelper;
+			m_TreeHelper = TreeHelper;
 		}
 
 		public IGkUiElement ParentElement
@@ -123,6 +124,10 @@ namespace LibCsBaseControls.Common
 				m_IsHidingEnabled = value;
 				if (IsInitialized)
 				{
+					if (m_IsHidingEnabled)
+					{
+						Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new Action(Restore));
+					}
 					ProcessHiding();
 				}
 			}
@@ -446,7 +451,7 @@ namespace LibCsBaseControls.Common
 
 		private void RegisterInParentElement()
 		{
-			var pElement = VisualTreeHelper.FindVisualParent<IGkUiElementsHostController>(this);
+			var pElement = (m_TreeHelper ?? VisualTreeHelper).FindVisualParent<IGkUiElementsHostController>(this);
 			var parentElement = pElement;
 			if (parentElement == null)
 			{
