@@ -66,7 +66,10 @@ namespace LibCsBaseControls.Helpers.FocusHelper
 
         public void RemoveIgnoredScreen(IGkScreenControl GkScreenControl)
         {
-            m_IgnoredScreens.Remove(GkScreenControl);
+            if (m_IgnoredScreens.Remove(GkScreenControl))
+            {
+                UpdateActiveScreen();
+            }
         }
 
         #endregion
