@@ -181,7 +181,7 @@ namespace LibCsBaseControls.Helpers.FocusHelper
 
             if (frameworkElement.Tag != null)
             {
-                return frameworkElement.Tag as string;
+                return frameworkElement.Tag.ToString();
             }
 
             if (frameworkElement.Name != null)
@@ -273,7 +273,7 @@ namespace LibCsBaseControls.Helpers.FocusHelper
 
         private static FocusTask CreateFocusTask(string Tag, UIElement ElementToFocus, Action<UIElement, FocusTaskResult> AfterSetFocus1, Action<UIElement, FocusTaskResult, object> AfterSetFocus2, Object State, TimeSpan TotalTimeToSetFocus, TimeSpan DelayBetweenAttempts, bool TryFocusParentOnFail)
         {
-            ILog log = null;
+            ILog log = m_Log;
             FocusTask focusTask = null;
             if (AfterSetFocus1 != null)
             {
