@@ -178,7 +178,7 @@ namespace LibCsBaseControls.Helpers.FocusHelper
 			if (!IsElementInsideActiveScreen())
 			{
 				m_Log.WarningNullSafe("Контрол для фокуса не внутри активного экрана");
-				return false;
+				return null;
 			}
 
 			var focused = Focus(Element);
@@ -246,7 +246,7 @@ namespace LibCsBaseControls.Helpers.FocusHelper
 			}
 
 			// Иначе - пробуем фокусироваться на родителе
-			if (m_TryFocusParentOnFail)
+			if (m_TryFocusParentOnFail && focus == null)
 			{
 				CreateFocusParentTask();
 			}
