@@ -57,9 +57,7 @@ namespace LibCsBaseControls.Helpers
 			if (ListBox.Items.Count == 0)
 			{
 				Log.TraceNullSafe("IsListBoxItemForFocusExist() - No items.");
-				return FocusHelper.FocusHelper.Focus(
-					string.Format("{0}.IsListBoxItemForFocusExist.{1}", FocusTag, Tag),
-					ListBox);
+				return false;
 			}
 
 			if ((ListBox.ItemContainerGenerator.ContainerFromIndex(0) as ListBoxItem) == null)
