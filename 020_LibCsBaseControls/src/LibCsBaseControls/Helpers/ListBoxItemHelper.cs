@@ -35,7 +35,7 @@ namespace LibCsBaseControls.Helpers
 
 			Item.IsSelected = true;
 			
-			ListBox.SelectedItem = Item;
+			ListBox.SelectedItem = ListBox.ItemContainerGenerator.ItemFromContainer(Item);
 			
 			return Item.IsSelected;
 		}
