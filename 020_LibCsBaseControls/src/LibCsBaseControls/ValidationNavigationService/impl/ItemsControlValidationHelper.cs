@@ -118,6 +118,15 @@ namespace LibCsBaseControls.ValidationNavigationService.impl
 			}
 			if (Args.Action == NotifyCollectionChangedAction.Reset)
 			{
+				m_ValidationErrors.Clear();
+				foreach (var tracked in m_TrackedItemsWithErrors.Values)
+				{
+					foreach (var validation in tracked.Item2.Collection)
+					{
+						m_ValidationErrors.AddRange(validation.ValidationErrors);
+					}
+				}
+				OnValidationErrorsChanged();
 				return;
 			}
 			if (Args.OldItems != null)
