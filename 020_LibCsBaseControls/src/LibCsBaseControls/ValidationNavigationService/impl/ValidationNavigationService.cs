@@ -248,6 +248,12 @@ namespace LibCsBaseControls.ValidationNavigationService.impl
 		{
 			m_ItemsControlValidationHelper.ValidationErrorsChanged -= ValidationErrorsOnCollectionChanged;
 			m_ItemsControlValidationHelper.ScrolledToItem -= OnScrolledToItem;
+			foreach (var control in m_TrackedControls.Values)
+			{
+				control.ProblemsChanged -= ControlErrorsOnProblemsChanged;
+				control.Dispose();
+			}
+			m_TrackedControls.Clear();
 		}
 
 		class ControlValidation : IDisposable
