@@ -527,7 +527,10 @@ namespace LibCsControls
                 }
 
                 var mcData = this.ValueEditor.GetMeasurableControlData();
+                var wasUpdatingFromEditor = m_UpdatingFromEditor;
+                m_UpdatingFromEditor = true;
                 ValueRepresentation = MeasurableFormatHelper.FormatMeasurable(this.ValueEditor.GetVal(), mcData.Measure.GetFormatKind(), mcData.Precision);
+                m_UpdatingFromEditor = wasUpdatingFromEditor;
             }
         }
 
