@@ -51,6 +51,11 @@ namespace LibCsBaseControls.Common
         private static IKeyboardFocusTracker m_FocusTracker;
 
         /// <summary>
+        /// Трекер, переданный в конструктор этого экрана; другие экраны используют общий
+        /// </summary>
+        private readonly IKeyboardFocusTracker m_OwnFocusTracker;
+
+        /// <summary>
         /// Сервис видимости клавиатуры в данном приложении
         /// </summary>
         private static IKeyboardVisibilityService m_KeyboardVisibilityService;
@@ -116,8 +121,13 @@ namespace LibCsBaseControls.Common
         {
             m_Log = IoC.Instance.ResolveType<ILog>().DuplicateAdd("Controls.GkScreenControl." + GetType().Name);
             m_FocusLog = m_Log.DuplicateAdd("FocusLog");
-            InitFocusTracker(KeyboardFocusTracker);
+            m_OwnFocusTracker = KeyboardFocusTracker;
             m_LastFocusedElement = new WeakReference(null);
+        }
+
+        private IKeyboardFocusTracker FocusTracker
+        {
+            get { return m_OwnFocusTracker ?? m_FocusTracker; }
         }
 
         /// <summary>
@@ -299,10 +309,10 @@ namespace LibCsBaseControls.Common
         {
             base.OnLoaded(E);
             RegisterControlInstance();
-            if (m_FocusTracker != null)
+            if (FocusTracker != null)
             {
-                m_FocusTracker.KeyboardFocusChanged -= FocusTrackerOnKeyboardFocusChanged;
-                m_FocusTracker.KeyboardFocusChanged += FocusTrackerOnKeyboardFocusChanged;
+                FocusTracker.KeyboardFocusChanged -= FocusTrackerOnKeyboardFocusChanged;
+                FocusTracker.KeyboardFocusChanged += FocusTrackerOnKeyboardFocusChanged;
             }
             SetParentScreenControl();
             UpdateHints();
@@ -314,9 +324,9 @@ namespace LibCsBaseControls.Common
             UnRegisterControlInstance();
             ParentScreenControl = null;
 
-            if (m_FocusTracker != null)
+            if (FocusTracker != null)
             {
-                m_FocusTracker.KeyboardFocusChanged -= FocusTrackerOnKeyboardFocusChanged;
+                FocusTracker.KeyboardFocusChanged -= FocusTrackerOnKeyboardFocusChanged;
             }
 
             Logs.Debug(m_Log, "Unloaded()");
