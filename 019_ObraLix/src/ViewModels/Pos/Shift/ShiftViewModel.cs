@@ -529,7 +529,7 @@ public class ShiftViewModel : GkViewModelBase
     private void StartShiftOpenDurationTimer()
     {
         m_ShiftOpenDurationTimer = new DispatcherTimer();
-        m_ShiftOpenDurationTimer.Tick += (Sender, Args) => TimerEventHandler();
+        m_ShiftOpenDurationTimer.Tick += ShiftOpenDurationTimerOnTick;
         m_ShiftOpenDurationTimer.Interval = TimeSpan.FromSeconds(1);
         m_ShiftOpenDurationTimer.Start();
         TimerEventHandler();
@@ -539,11 +539,16 @@ public class ShiftViewModel : GkViewModelBase
     {
         if (m_ShiftOpenDurationTimer != null)
         {
-            m_ShiftOpenDurationTimer.Tick -= (Sender, Args) => TimerEventHandler();
+            m_ShiftOpenDurationTimer.Tick -= ShiftOpenDurationTimerOnTick;
             m_ShiftOpenDurationTimer.Stop();
             m_ShiftOpenDurationTimer = null;
             m_ShiftOpenDuration.Value = null;
         }
+    }
+
+    private void ShiftOpenDurationTimerOnTick(object Sender, EventArgs Args)
+    {
+        TimerEventHandler();
     }
 
     private void TimerEventHandler()
