@@ -258,6 +258,8 @@ namespace ObraLix.Models.DBaseGoods.Office.Goods.PrintData
 
         public DocTicketsData(IMoveGoodDocument Document)
         {
+            Date = Document.CreationTime.GetVal().ToShortDateString();
+
             Table = new List<TicketItemData>();
             foreach (var item in Document.Items)
             {
