@@ -389,7 +389,8 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Invent
                 SendInventoryDocument.UpdateCanExecuteDepends(
                 Depends().On(this, X => X.SelectedBarcodeCollector)
                 .On(SelectedBarcodeCollector.CanInventoryDocument)
-                .On(GoodDocument.IsTsdSendCmdEnable));
+                .On(GoodDocument.IsTsdSendCmdEnable)
+                .On(GoodDocument.IsTsdDocNumberExist));
                 LoadInventoryDocument.UpdateCanExecuteDepends(
                 Depends().On(this, X => X.SelectedBarcodeCollector)
                 .On(SelectedBarcodeCollector.CanInventoryDocument)
