@@ -152,6 +152,10 @@ namespace ObraLix.ViewModels.Configuration.WorkPlace
                     m_Errors.Add(rc1);
                 }
             }
+            else
+            {
+                m_Errors.Remove(rc1);
+            }
         }
 
         private Result OnIsSelectedChanged(bool? NewSelectedValue)
