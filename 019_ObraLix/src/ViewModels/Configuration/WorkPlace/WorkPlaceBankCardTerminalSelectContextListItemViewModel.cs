@@ -130,10 +130,10 @@ namespace ObraLix.ViewModels.Configuration.WorkPlace
 				return;
 			}
 
+			m_Errors.Clear();
+
 			if (m_Context.WorkPlace.BankCardTerminals.Contains(bankCardTerminal.Id))
 			{
-				m_Errors.Clear();
-
 				foreach (var error in origErrors)
 				{
 					m_Errors.Add(error);
