@@ -366,7 +366,10 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
 
         private Result OnResetPaymentsCanExecute(IBasket Arg)
         {
-            return Basket.CanResetBasketPayments.Value;
+            if (Arg == null)
+                return ResCode.InvalidArgument;
+
+            return Arg.CanResetBasketPayments.Value;
         }
 
         #endregion ResetPayments
