@@ -69,6 +69,7 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
         readonly ObservableCollection<ObservableDynamicObject> m_Collection;
         private readonly ILog m_Log;
         ITankInfo m_TankInfo;
+        TankInfo m_OwnedTankInfo;
         readonly IFuelKindsManager m_FuelKindsManager;
         #endregion
 
@@ -87,7 +88,8 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
                 m_Collection = Collection;
                 m_FuelKindsManager = FuelKindsManager;
 
-                m_TankInfo = TankInfo ?? new TankInfo(NullFuelTank.Instance, FuelKindsManager);
+                ReplaceDisposable(ref m_OwnedTankInfo, () => TankInfo == null ? new TankInfo(NullFuelTank.Instance, FuelKindsManager) : null);
+                m_TankInfo = TankInfo ?? m_OwnedTankInfo;
 
                 Init();
             }
@@ -150,7 +152,8 @@ namespace ObraLix.ViewModels.Pos.RemainingFuel
 
         public void UpdateTankInfo(ITankInfo TankInfo)
         {
-            m_TankInfo = TankInfo ?? new TankInfo(NullFuelTank.Instance, m_FuelKindsManager);
+            ReplaceDisposable(ref m_OwnedTankInfo, () => TankInfo == null ? new TankInfo(NullFuelTank.Instance, m_FuelKindsManager) : null);
+            m_TankInfo = TankInfo ?? m_OwnedTankInfo;
             Update();
         }
         #endregion
