@@ -29,7 +29,7 @@ namespace GasKit.Tests.ObraLix
         private static readonly ILog m_Log = Logs.Create("Problems", new StubLoggerObj(new StubLog()));
 
         // A problem as the program makes it: 001's Problem and params over the host's problem record.
-        private static IProblem UncompleteCountersProblem(uint Id, uint DocumentId)
+        private static IProblem UncompleteCountersProblem(uint Id, uint DocumentId, TimeSpan? StartTime = null)
         {
             var gkParams = new Mock<IGkProblemUncompleteDocCountersParams>();
             gkParams.Setup(P => P.GetDocumentId(It.IsAny<IUpdatableValue<Id<CDocument>>>()))
@@ -38,6 +38,8 @@ namespace GasKit.Tests.ObraLix
             gkProblem.Setup(P => P.GetProblemKind(It.IsAny<IUpdatableValue<TProblemKinds>>()))
                 .Callback<IUpdatableValue<TProblemKinds>>(V => V.UpdateValue(TProblemKinds.PKUncompleteDocCounters));
             gkProblem.Setup(P => P.GetProblemUncompleteDocCountersParams()).Returns(gkParams.Object);
+            gkProblem.Setup(P => P.GetStartTime(It.IsAny<IUpdatableValue<TimeSpan?>>()))
+                .Callback<IUpdatableValue<TimeSpan?>>(V => V.UpdateValue(StartTime));
             var manager = new Mock<IGkSalesProblemManager>();
             manager.Setup(M => M.GetProblem(new Id<CMisc>(Id))).Returns(gkProblem.Object);
             return new Problem(new Id<CMisc>(Id), manager.Object, new ParamsFactory());
@@ -71,6 +73,17 @@ namespace GasKit.Tests.ObraLix
             resolver.Navigate(row.ProblemKind.Value, row.Params.Value);
 
             Mock.Get(navigation.Object.Window.Pos).Verify(P => P.CountersEditor(document));
+        }
+
+        [Fact]
+        public void GroupedProblemsStartWhenTheEarliestOfThemStarted()
+        {
+            var aggregator = new ProblemAggregator();
+            var list = new AggregateObservableCollection<IProblem>(
+                new ObservableCollection<IProblem> { UncompleteCountersProblem(1, 7, TimeSpan.FromHours(10)), UncompleteCountersProblem(2, 8, TimeSpan.FromHours(9)) },
+                m_Log, aggregator.AggregatePredicate, aggregator.Agregator, aggregator.Releaser);
+
+            Assert.Equal(TimeSpan.FromHours(9), Assert.Single(list).StartTime.Value);
         }
     }
 }

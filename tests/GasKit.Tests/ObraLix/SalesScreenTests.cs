@@ -1,0 +1,72 @@
+using System.Collections.ObjectModel;
+using CoreCli.Log;
+using CoreCs.BaseTypes;
+using CoreCs.Services;
+using CoreCs.TaskScheduler;
+using CoreCs.Tasks.Executor;
+using CoreCs.Values.common.Value;
+using LibCoreCli;
+using Moq;
+using ObraLix.Models.Pos.Sales;
+using ObraLix.Screens.Navigation;
+using ObraLix.Screens.Pos.Sales.BasketList;
+using ObraLix.Services.GkStatus;
+using ObraLix.Services.Message;
+using ObraLix.ViewModels.Commands.factories;
+using ObraLix.ViewModels.Pos.Sales.Basket.Helpers;
+using ObraLix.ViewModels.Pos.Sales.BasketList;
+using Xunit;
+
+namespace GasKit.Tests.ObraLix
+{
+    /// <summary>
+    /// The sales screens: the basket lists and the basket's card-terminal alarm.
+    /// </summary>
+    public class SalesScreenTests
+    {
+        // The command factory as AppInit registers it.
+        private static IGkCommandFactory Commands()
+        {
+            ILog log = Logs.Create("ObraLix", new StubLoggerObj(new StubLog()));
+            var dispatcher = Mock.Of<IDispatcherService>();
+            var executors = new AsyncExecutorFactory(new OrderedTaskScheduler(log), new FinishableStorage(log), dispatcher);
+            return new GkCommandFactory(dispatcher, executors, Mock.Of<IGasKitStatusService>(), Mock.Of<ILocalizedMessageService>(),
+                                        Mock.Of<IMessageService>(), Mock.Of<LibCsMvvm.Commands.ICommandFactory>(), log);
+        }
+
+        [Fact]
+        public void BasketListOpensNoBasketWhileNoneIsSelected()
+        {
+            var list = new Mock<IBasketList>();
+            list.Setup(L => L.SelectedBasket).Returns(new EditableValue<IBasket>());
+            list.Setup(L => L.Baskets).Returns(new ObservableCollection<IBasket>());
+            var navigation = new Mock<IGasKitNavigation> { DefaultValue = DefaultValue.Mock };
+
+            var viewModel = new AllBasketListViewModel(list.Object, navigation.Object, Commands());
+            Assert.False(viewModel.OpenBasket.CanExecute(null));
+
+            viewModel.OpenBasket.Execute(null);
+            Mock.Get(navigation.Object.Window.Pos).Verify(P => P.Basket(It.IsAny<IBasket>()), Times.Never());
+        }
+
+        [Fact]
+        public void TerminalAlarmIsThatOfTheDefaultPayModeWhileTheBasketHasItActive()
+        {
+            var token = new EditableValue<Id<CPayModeToken>>(new Id<CPayModeToken>(1));
+            var activePayMode = new Mock<IActivePayMode>();
+            activePayMode.Setup(P => P.PayModeToken).Returns(new Id<CPayModeToken>(1));
+            activePayMode.Setup(P => P.IsBankCardTerminalBindAlarm).Returns(new EditableValue<bool>(true));
+            var basket = new Mock<IBasket>();
+            basket.Setup(B => B.DefaultPayModeToken).Returns(token);
+            basket.Setup(B => B.ActivePayModes).Returns(new ObservableCollection<IActivePayMode> { activePayMode.Object });
+
+            var helper = new BankCardTerminalAlarmHelper();
+            helper.SetBasket(basket.Object);
+            Assert.True(helper.IsBankCardTerminalBindAlarm.Value);
+
+            // The default pay mode turns to one the basket has not activated.
+            token.Value = new Id<CPayModeToken>(2);
+            Assert.Null(helper.IsBankCardTerminalBindAlarm.Value);
+        }
+    }
+}
