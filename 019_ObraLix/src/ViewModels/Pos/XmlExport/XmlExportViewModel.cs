@@ -284,9 +284,7 @@ namespace ObraLix.ViewModels.Pos.XmlExport
 
             
             var comparer = new CustomComparer<IShift>((Data1,Data2) => Data2.Id.GetValue().CompareTo(Data1.Id.GetValue()));
-            var collection = new FilteredCollection<IShift>(m_ShiftManager.Items) {Comparer = comparer};
-
-
+            using(var collection = new FilteredCollection<IShift>(m_ShiftManager.Items) {Comparer = comparer})
             foreach(var shift in collection)
             {
                 AddAvaliableDate(ObraLix.ViewModels.Pos.GasKitReports.Helper.NarrowDate(shift.OpenTime, ReportPeriodKinds.Shift),
