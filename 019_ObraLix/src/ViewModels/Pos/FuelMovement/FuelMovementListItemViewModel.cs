@@ -49,9 +49,11 @@ namespace ObraLix.ViewModels.Pos.FuelMovement {
         private void SetFuelTank(IFuelTank FuelTank) {
             if (m_FuelKindMapper != null) {
                 this.DestroyDisposable(m_FuelKindMapper);
+                m_FuelKindMapper = null;
             }
             m_FuelTank = FuelTank;
             if (FuelTank.FuelKindId == null) {
+                SetFuelKind(NullFuelKind.Instance);
                 return;
             }
 
