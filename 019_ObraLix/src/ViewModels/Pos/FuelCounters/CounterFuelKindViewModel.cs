@@ -53,6 +53,8 @@ namespace ObraLix.ViewModels.Pos.FuelCounters
 		{
 			if (FuelTank.FuelKindId == null) return;
 
+			if (m_FuelKindMapper != null) DestroyDisposable(m_FuelKindMapper);
+
 			m_FuelKindMapper = new ManagerBasedItemMapper<IFuelKind, CFuelKind>(
 				FuelTank.FuelKindId, NullFuelKind.Instance, SetFuelKindName, m_FuelKindsManager);
 			RegisterDisposable(m_FuelKindMapper);
