@@ -34,30 +34,12 @@ namespace GasKit.Tests.ObraLix
     {
         private static object Mocked(Type Type)
         {
-            var mock = (Mock)Activator.CreateInstance(typeof(Mock<>).MakeGenericType(Type));
-            mock.DefaultValue = DefaultValue.Mock;
-            return mock.Object;
+            return ViewModelConstructionTests.Mocked(Type);
         }
 
         private static T Build<T>(Dictionary<Type, object> Given)
         {
-            ILog log = Logs.Create("ObraLix", new StubLoggerObj(new StubLog()));
-            var dispatcher = (IDispatcherService)Mocked(typeof(IDispatcherService));
-            var status = (IGasKitStatusService)Mocked(typeof(IGasKitStatusService));
-            var executors = new AsyncExecutorFactory(new OrderedTaskScheduler(log), new FinishableStorage(log), dispatcher);
-            var blocking = new BlockingExecutorFactory(dispatcher);
-            var commands = new GkCommandFactory(dispatcher, executors, status, (ILocalizedMessageService)Mocked(typeof(ILocalizedMessageService)),
-                                                (IMessageService)Mocked(typeof(IMessageService)),
-                                                (LibCsMvvm.Commands.ICommandFactory)Mocked(typeof(LibCsMvvm.Commands.ICommandFactory)), log);
-            commands.SetScreenNavigationService((LibCsServices.ScreenNavigation.IScreenNavigationService)Mocked(typeof(LibCsServices.ScreenNavigation.IScreenNavigationService)));
-            Given[typeof(ILog)] = log;
-            Given[typeof(IGkCommandFactory)] = commands;
-            Given[typeof(IGkValueEditorFactory)] = new GkValueEditorFactory(executors, executors, blocking, dispatcher, status,
-                                                                              new ValueEditorFactory(executors, executors, blocking, dispatcher, log), log);
-
-            var constructor = typeof(T).GetConstructors().Single();
-            return (T)constructor.Invoke(constructor.GetParameters()
-                .Select(P => Given.TryGetValue(P.ParameterType, out object instance) ? instance : Mocked(P.ParameterType)).ToArray());
+            return (T)ViewModelConstructionTests.Build(typeof(T), Given);
         }
 
         // The apply-mode selector hands the user's pick to the setter the view model gave it.

@@ -27,7 +27,7 @@ namespace GasKit.Tests.ObraLix
 {
     public class ViewModelConstructionTests
     {
-        private static object Mocked(Type Type)
+        internal static object Mocked(Type Type)
         {
             var mock = (Mock)Activator.CreateInstance(typeof(Mock<>).MakeGenericType(Type));
             mock.DefaultValue = DefaultValue.Mock;
@@ -49,6 +49,13 @@ namespace GasKit.Tests.ObraLix
         [InlineData(typeof(RetailSalesViewModel))]
         public void ScreenViewModelIsBuilt(Type ViewModel)
         {
+            Build(ViewModel, new Dictionary<Type, object>());
+        }
+
+        // Builds the view model through its constructor, with the given arguments, the product's log and factories
+        // and a mock for every other argument.
+        internal static object Build(Type ViewModel, Dictionary<Type, object> Given)
+        {
             ILog log = Logs.Create("ObraLix", new StubLoggerObj(new StubLog()));
             var dispatcher = Mocked<IDispatcherService>();
             var status = Mocked<IGasKitStatusService>();
@@ -57,17 +64,14 @@ namespace GasKit.Tests.ObraLix
             var commands = new GkCommandFactory(dispatcher, executors, status, Mocked<ILocalizedMessageService>(), Mocked<IMessageService>(),
                                                 Mocked<LibCsMvvm.Commands.ICommandFactory>(), log);
             commands.SetScreenNavigationService(Mocked<LibCsServices.ScreenNavigation.IScreenNavigationService>());
-            var registered = new Dictionary<Type, object>
-            {
-                { typeof(ILog), log },
-                { typeof(IGkCommandFactory), commands },
-                { typeof(IGkValueEditorFactory), new GkValueEditorFactory(executors, executors, blocking, dispatcher, status,
-                                                                          new ValueEditorFactory(executors, executors, blocking, dispatcher, log), log) },
-            };
+            Given[typeof(ILog)] = log;
+            Given[typeof(IGkCommandFactory)] = commands;
+            Given[typeof(IGkValueEditorFactory)] = new GkValueEditorFactory(executors, executors, blocking, dispatcher, status,
+                                                                              new ValueEditorFactory(executors, executors, blocking, dispatcher, log), log);
 
             var constructor = ViewModel.GetConstructors().Single();
-            constructor.Invoke(constructor.GetParameters()
-                .Select(P => registered.TryGetValue(P.ParameterType, out object instance) ? instance : Mocked(P.ParameterType)).ToArray());
+            return constructor.Invoke(constructor.GetParameters()
+                .Select(P => Given.TryGetValue(P.ParameterType, out object instance) ? instance : Mocked(P.ParameterType)).ToArray());
         }
 
         // The AZT 2.0 pump editor (Azt20ParamsViewModel) lists every controller kind and rounding of its enums,
