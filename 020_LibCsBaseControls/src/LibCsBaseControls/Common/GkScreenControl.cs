@@ -51,6 +51,11 @@ namespace LibCsBaseControls.Common
         private static IKeyboardFocusTracker m_FocusTracker;
 
         /// <summary>
+        /// Трекер, переданный в конструктор этого экрана; другие экраны используют общий
+        /// </summary>
+        private readonly IKeyboardFocusTracker m_OwnFocusTracker;
+
+        /// <summary>
         /// Сервис видимости клавиатуры в данном приложении
         /// </summary>
         private static IKeyboardVisibilityService m_KeyboardVisibilityService;
@@ -89,13 +94,12 @@ namespace LibCsBaseControls.Common
                 m_KeyboardVisibilityService = IoC.Instance.TryResolveType<IKeyboardVisibilityService>();
             }
 
+            Focusable = false;
             if (m_FocusTracker != null)
             {
-                m_FocusTracker.KeyboardFocusChanged += FocusTrackerOnKeyboardFocusChanged;
                 return;
             }
 
-            Focusable = false;
             // Пытаемся зарезолвить, его может не быть
             var focusTracker = IoC.Instance.TryResolveType<IKeyboardFocusTracker>();
             InitFocusTracker(focusTracker);
@@ -117,8 +121,13 @@ namespace LibCsBaseControls.Common
         {
             m_Log = IoC.Instance.ResolveType<ILog>().DuplicateAdd("Controls.GkScreenControl." + GetType().Name);
             m_FocusLog = m_Log.DuplicateAdd("FocusLog");
-            InitFocusTracker(KeyboardFocusTracker);
+            m_OwnFocusTracker = KeyboardFocusTracker;
             m_LastFocusedElement = new WeakReference(null);
+        }
+
+        private IKeyboardFocusTracker FocusTracker
+        {
+            get { return m_OwnFocusTracker ?? m_FocusTracker; }
         }
 
         /// <summary>
@@ -300,6 +309,11 @@ namespace LibCsBaseControls.Common
         {
             base.OnLoaded(E);
             RegisterControlInstance();
+            if (FocusTracker != null)
+            {
+                FocusTracker.KeyboardFocusChanged -= FocusTrackerOnKeyboardFocusChanged;
+                FocusTracker.KeyboardFocusChanged += FocusTrackerOnKeyboardFocusChanged;
+            }
             SetParentScreenControl();
             UpdateHints();
             Logs.Debug(m_Log, "Loaded()");
@@ -310,9 +324,9 @@ namespace LibCsBaseControls.Common
             UnRegisterControlInstance();
             ParentScreenControl = null;
 
-            if (m_FocusTracker != null)
+            if (FocusTracker != null)
             {
-                m_FocusTracker.KeyboardFocusChanged -= FocusTrackerOnKeyboardFocusChanged;
+                FocusTracker.KeyboardFocusChanged -= FocusTrackerOnKeyboardFocusChanged;
             }
 
             Logs.Debug(m_Log, "Unloaded()");
@@ -362,7 +376,6 @@ namespace LibCsBaseControls.Common
             }
 
             m_FocusTracker = FocusTracker;
-            m_FocusTracker.KeyboardFocusChanged += FocusTrackerOnKeyboardFocusChanged;
         }
 
         /// <summary>

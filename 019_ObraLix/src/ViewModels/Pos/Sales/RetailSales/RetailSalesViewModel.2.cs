@@ -48,6 +48,7 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
                 AddFuelPurchase.UpdateCanExecuteDepends(null);
                 
                 TakeBasket.UpdateCanExecuteDepends(null);
+                PromoteBasket.UpdateCanExecuteDepends(null);
                 OpenOnlineChequeParams.UpdateCanExecuteDepends(null);
                 OpenUzbekCardType.UpdateCanExecuteDepends(null);
                 
@@ -365,7 +366,10 @@ namespace ObraLix.ViewModels.Pos.Sales.RetailSales
 
         private Result OnResetPaymentsCanExecute(IBasket Arg)
         {
-            return Basket.CanResetBasketPayments.Value;
+            if (Arg == null)
+                return ResCode.InvalidArgument;
+
+            return Arg.CanResetBasketPayments.Value;
         }
 
         #endregion ResetPayments
