@@ -5,7 +5,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 
-// native holder of a shared string (Module1.10.cs resets it)
+// native holder of a shared string (Module1.ChiefSharedHolders.cs resets it)
 unsafe internal partial struct SharedHolder
 {
 }
