@@ -7,7 +7,7 @@ using System.Security;
 
 namespace Selsavio.DBaseAgentGoods
 {
-    // a node record of a nodes catalog document (Module1.11.cs)
+    // a node record of a nodes catalog document (Module1.GoodsDictionaries.cs)
     unsafe internal partial struct CDocNodesDef
     {
         unsafe internal partial struct CNodesDocumentStruct
@@ -19,7 +19,7 @@ namespace Selsavio.DBaseAgentGoods
         }
     }
 
-    // a goods document under edit and its records (Module1.11.cs)
+    // a goods document under edit and its records (Module1.GoodsDictionaries.cs)
     //  NativeCppClass
     unsafe internal partial struct CDBaseDocumentEditGoods
     {

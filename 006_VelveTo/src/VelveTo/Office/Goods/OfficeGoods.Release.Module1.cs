@@ -1,5 +1,5 @@
 // Release of the native objects that the office goods classes construct in their constructors,
-// through the deleting destructors that Module1 of the part holds (Module1.11.cs).
+// through the deleting destructors that Module1 of the part holds (Module1.GoodsDictionaries.cs).
 using Selsavio.DBaseAgentGoods;
 
 namespace VelveTo.Office.Goods.GngSession.impl

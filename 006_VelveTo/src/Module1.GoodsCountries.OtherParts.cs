@@ -1,4 +1,4 @@
-// Helpers of Module1.3.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+// Helpers of Module1.GoodsCountries.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
 using std;
 using CResultHelper = Selsavio.TResultStuff.CResultHelper;
 using CStr = Selsavio.CStr;

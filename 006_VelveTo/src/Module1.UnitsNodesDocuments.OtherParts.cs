@@ -1,4 +1,4 @@
-// Helpers of Module1.Part13.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+// Helpers of Module1.UnitsNodesDocuments.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
 using System.Runtime.InteropServices;
 using GoodsListHolder = Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder;
 using UnitsHolder = Selsavio.SharedPtr._SharedPtr_Impl.UnitsHolder;

@@ -1,4 +1,4 @@
-// Helpers of Module1.12.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+// Helpers of Module1.GoodsEditDocuments.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
 using VelveTo.Office.Goods.CompletedGoodsDocuments.impl;
 using VelveTo.Office.Goods.DescriptionDocuments.impl;
 using VelveTo.Office.Goods.GngSession.impl;
