@@ -1,4 +1,4 @@
-// Helpers of Module1.14.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+// Helpers of Module1.SalesBarcodeCollectors.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
 using System;
 
 unsafe internal partial class Module1

@@ -1,4 +1,4 @@
-// Helpers of module1.32.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+// Helpers of Module1.LocalCardGroups.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
 
 unsafe internal partial class Module1
 {
