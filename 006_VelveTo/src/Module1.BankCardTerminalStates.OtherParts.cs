@@ -1,4 +1,4 @@
-// Helpers of module.g.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
+// Helpers of Module1.BankCardTerminalStates.cs for classes of other parts of the assembly (moved here so that the rest of that file builds on its own).
 using System;
 using System.Runtime.InteropServices;
 using std;
