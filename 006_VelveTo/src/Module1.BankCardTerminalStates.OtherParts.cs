@@ -33,11 +33,9 @@ unsafe internal partial class Module1
     {
         IDisposable CBankCardTerminalCli;
 
-        VelveTo.SalesManager.BankCardTerminalManager.impl.CBankCardTerminalCli b = Obj;
-
-        if (b != null)
+        if (Obj != null)
         {
-            CBankCardTerminalCli = b as System.IDisposable;
+            CBankCardTerminalCli = Obj as System.IDisposable;
 
             if (CBankCardTerminalCli != null)
             {

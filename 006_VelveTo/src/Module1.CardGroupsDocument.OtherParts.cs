@@ -19,10 +19,9 @@ unsafe internal partial class Module1
 {
     internal static void DisposeCardsGroupCli(ref CDocCardsGroupCli Obj)
     {
-        CDocCardsGroupCli cDocCardsGroupCli = Obj;
-        if (cDocCardsGroupCli != null)
+        if (Obj != null)
         {
-            ((IDisposable)cDocCardsGroupCli).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;
@@ -30,10 +29,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeCardsGroupFuelCli(ref CDocCardsGroupFuelCli Obj)
     {
-        CDocCardsGroupFuelCli cDocCardsGroupFuelCli = Obj;
-        if (cDocCardsGroupFuelCli != null)
+        if (Obj != null)
         {
-            IDisposable disposable = cDocCardsGroupFuelCli as IDisposable;
+            IDisposable disposable = Obj as IDisposable;
             if (disposable != null)
             {
                 disposable.Dispose();
@@ -45,10 +43,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeCardsGroupDocument(ref CCardsGroupDocumentCli Obj)
     {
-        CCardsGroupDocumentCli cCardsGroupDocumentCli = Obj;
-        if ((object)cCardsGroupDocumentCli != null)
+        if (Obj != null)
         {
-            ((IDisposable)cCardsGroupDocumentCli).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;

@@ -14,14 +14,11 @@ unsafe internal partial class Module1
    ref VelveTo.Office.Goods.CompletedGoodsDocuments.impl.CCompletedDocCli Obj
  )
     {
-      Object obj1 = (Object) Obj;
-      if (obj1 != null)
+      if (Obj != null)
       {
-        Object obj2 = (Object) obj1 as IDisposable;
-        if (obj2 != null)
-          ((IDisposable) obj2).Dispose();
+        Obj.Dispose();
       }
-      Obj = (VelveTo.Office.Goods.CompletedGoodsDocuments.impl.CCompletedDocCli) null;
+      Obj = null;
     }
 
 }

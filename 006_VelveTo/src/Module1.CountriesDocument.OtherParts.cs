@@ -6,9 +6,8 @@ using VelveTo.Office.Goods.DescriptionDocuments.impl;
 unsafe internal partial class Module1
 {
     internal static  void DisposeCountryDocument(ref CCountryDescriptionDocumentCli Obj){
-    CCountryDescriptionDocumentCli document;
-    if((document = Obj) != null){
-      ((System.IDisposable)(document)).Dispose();
+    if(Obj != null){
+      Obj.Dispose();
     }
     Obj = null;
   }

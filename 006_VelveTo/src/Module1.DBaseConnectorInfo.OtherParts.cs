@@ -9,10 +9,9 @@ unsafe internal partial class Module1
 {
     internal static void DisposeGoodsManager(ref VelveTo.Office.Goods.impl.COfficeGoodsManagerCli Obj)
     {
-        VelveTo.Office.Goods.impl.COfficeGoodsManagerCli manager = Obj;
-        if (manager != null)
+        if (Obj != null)
         {
-            ((IDisposable)manager).Dispose();
+            Obj.Dispose();
         }
         Obj = null;
     }

@@ -10,10 +10,9 @@ unsafe internal partial class Module1
 {
     internal static void DisposeDepartmentDescriptionDocument(ref CDepartmentDescriptionDocumentCli Obj)
     {
-        CDepartmentDescriptionDocumentCli a = Obj;
-        if ((object)a != null)
+        if (Obj != null)
         {
-            ((IDisposable)a).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;
@@ -21,10 +20,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeDepartmentDescriptionList(ref CDepartmentDescriptionListCli Obj)
     {
-        CDepartmentDescriptionListCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            ((IDisposable)a).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;
@@ -32,10 +30,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeGoodDescriptionList(ref CGoodDescriptionListCli Obj)
     {
-        CGoodDescriptionListCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            ((IDisposable)a).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;
@@ -43,10 +40,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeCountryDescriptionList(ref CCountryDescriptionListCli Obj)
     {
-        CCountryDescriptionListCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            ((IDisposable)a).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;
@@ -54,10 +50,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeMeasureUnitDescriptionList(ref CMeasureUnitDescriptionListCli Obj)
     {
-        CMeasureUnitDescriptionListCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            ((IDisposable)a).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;
@@ -65,10 +60,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeStoreDescriptionList(ref CStoreDescriptionListCli Obj)
     {
-        CStoreDescriptionListCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            ((IDisposable)a).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;
@@ -76,10 +70,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeSupplierDescriptionList(ref CSupplierDescriptionListCli Obj)
     {
-        CSupplierDescriptionListCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            ((IDisposable)a).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;
@@ -87,10 +80,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeWarehouseDescriptionList(ref CWarehouseDescriptionListCli Obj)
     {
-        CWarehouseDescriptionListCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            ((IDisposable)a).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;

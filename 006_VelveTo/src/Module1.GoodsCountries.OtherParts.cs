@@ -32,9 +32,8 @@ using CCountryCli = VelveTo.Office.Goods.DescriptionDocuments.impl.CCountryCli;
 unsafe internal partial class Module1
 {
     internal static void ReleaseCountryCli(ref CCountryCli Obj) {
-		CCountryCli country = Obj;
-		if (country != null) {
-			((System.IDisposable)country).Dispose();
+		if (Obj != null) {
+			Obj.Dispose();
 		}
 		Obj = null;
 	}

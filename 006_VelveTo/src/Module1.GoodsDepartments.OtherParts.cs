@@ -8,10 +8,9 @@ unsafe internal partial class Module1
 {
     internal static void DisposeDepartmentCli(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CDepartmentCli Obj)
     {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CDepartmentCli department = Obj;
-        if (department != null)
+        if (Obj != null)
         {
-            ((IDisposable)department).Dispose();
+            Obj.Dispose();
         }
         Obj = null;
     }

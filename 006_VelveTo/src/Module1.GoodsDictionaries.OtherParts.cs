@@ -5,10 +5,9 @@ unsafe internal partial class Module1
 {
     internal static void DisposeSupplier(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CSupplierCli Obj)
     {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CSupplierCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -16,10 +15,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeSupplierDescriptionDocument(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CSupplierDescriptionDocumentCli Obj)
     {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CSupplierDescriptionDocumentCli a = Obj;
-        if (!object.Equals(a, null))
+        if (!object.Equals(Obj, null))
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -27,10 +25,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeWarehouse(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CWarehouseCli Obj)
     {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CWarehouseCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -38,10 +35,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeWarehouseDescriptionDocument(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CWarehouseDescriptionDocumentCli Obj)
     {
-        VelveTo.Office.Goods.DescriptionDocuments.impl.CWarehouseDescriptionDocumentCli a = Obj;
-        if (!object.Equals(a, null))
+        if (!object.Equals(Obj, null))
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -49,10 +45,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeBarcodeData(ref VelveTo.Office.Goods.InventoryList.impl.CBarcodeDataCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CBarcodeDataCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -60,10 +55,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeCountryData(ref VelveTo.Office.Goods.InventoryList.impl.CCountryDataCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CCountryDataCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -71,10 +65,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeDepartmentData(ref VelveTo.Office.Goods.InventoryList.impl.CDepartmentDataCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CDepartmentDataCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -82,10 +75,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeGoodData(ref VelveTo.Office.Goods.InventoryList.impl.CGoodDataCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CGoodDataCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -93,10 +85,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeCountriesDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CCountriesDictionaryCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CCountriesDictionaryCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -104,10 +95,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeDepartmentsDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CDepartmentsDictionaryCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CDepartmentsDictionaryCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -115,10 +105,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeGoodsDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CGoodsDictionaryCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CGoodsDictionaryCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -126,10 +115,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeMeasureUnitsDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CMeasureUnitsDictionaryCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CMeasureUnitsDictionaryCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -137,10 +125,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeNodesDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CNodesDictionaryCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CNodesDictionaryCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -148,10 +135,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeBarcodesDictionary(ref VelveTo.Office.Goods.InventoryList.impl.CBarcodesDictionaryCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CBarcodesDictionaryCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -159,10 +145,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeMeasureUnitData(ref VelveTo.Office.Goods.InventoryList.impl.CMeasureUnitDataCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CMeasureUnitDataCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -170,10 +155,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeNodeData(ref VelveTo.Office.Goods.InventoryList.impl.CNodeDataCli Obj)
     {
-        VelveTo.Office.Goods.InventoryList.impl.CNodeDataCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;
@@ -181,10 +165,9 @@ unsafe internal partial class Module1
 
     internal static void DisposeDecomeDocumentItem(ref VelveTo.Office.Goods.InventoryMovementDocuments.impl.CDecomeDocumentItemCli Obj)
     {
-        VelveTo.Office.Goods.InventoryMovementDocuments.impl.CDecomeDocumentItemCli a = Obj;
-        if (a != null)
+        if (Obj != null)
         {
-            a.Dispose();
+            Obj.Dispose();
         }
         Obj = null;
         return;

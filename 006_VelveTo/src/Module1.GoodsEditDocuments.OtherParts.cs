@@ -29,186 +29,163 @@ unsafe internal partial class Module1
 {
     internal static void DisposeDecomeDocument(ref CDecomeDocumentCli Obj)
   {
-    CDecomeDocumentCli decomeDocumentCli = Obj;
-    if (decomeDocumentCli != null)
-      ((IDisposable) decomeDocumentCli).Dispose();
-    Obj = (CDecomeDocumentCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeIncomeDocumentItem(ref CIncomeDocumentItemCli Obj)
   {
-    CIncomeDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CIncomeDocumentItemCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeIncomeDocument(ref CIncomeDocumentCli Obj)
   {
-    CIncomeDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CIncomeDocumentCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeInventDocumentItem(ref CInventDocumentItemCli Obj)
   {
-    CInventDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CInventDocumentItemCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeInventDocument(ref CInventDocumentCli Obj)
   {
-    CInventDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CInventDocumentCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeDecomeDocumentManager(ref CDecomeDocumentManagerCli Obj)
   {
-    CDecomeDocumentManagerCli decomeDocumentManagerCli = Obj;
-    if (decomeDocumentManagerCli != null)
-      ((IDisposable) decomeDocumentManagerCli).Dispose();
-    Obj = (CDecomeDocumentManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeIncomeDocumentManager(ref CIncomeDocumentManagerCli Obj)
   {
-    CIncomeDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CIncomeDocumentManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeInventDocumentManager(ref CInventDocumentManagerCli Obj)
   {
-    CInventDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CInventDocumentManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeRepriceDocumentManager(ref CRepriceDocumentManagerCli Obj)
   {
-    CRepriceDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CRepriceDocumentManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeReturnDocumentManager(ref CReturnDocumentManagerCli Obj)
   {
-    CReturnDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CReturnDocumentManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeTransferDocumentManager(ref CTransferDocumentManagerCli Obj)
   {
-    CTransferDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CTransferDocumentManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeRepriceDocumentItem(ref CRepriceDocumentItemCli Obj)
   {
-    CRepriceDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CRepriceDocumentItemCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeRepriceDocument(ref CRepriceDocumentCli Obj)
   {
-    CRepriceDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CRepriceDocumentCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeReturnDocumentItem(ref CReturnDocumentItemCli Obj)
   {
-    CReturnDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CReturnDocumentItemCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeReturnDocument(ref CReturnDocumentCli Obj)
   {
-    CReturnDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CReturnDocumentCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeTransferDocumentItem(ref CTransferDocumentItemCli Obj)
   {
-    CTransferDocumentItemCli documentItemCli = Obj;
-    if (documentItemCli != null)
-      ((IDisposable) documentItemCli).Dispose();
-    Obj = (CTransferDocumentItemCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeTransferDocument(ref CTransferDocumentCli Obj)
   {
-    CTransferDocumentCli documentCli = Obj;
-    if (documentCli != null)
-      ((IDisposable) documentCli).Dispose();
-    Obj = (CTransferDocumentCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeDescriptionDocumentManager(ref CDescriptionDocumentManagerCli Obj)
   {
-    CDescriptionDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CDescriptionDocumentManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeInventoryMovementDocumentManager(ref CInventoryMovementDocumentManagerCli Obj)
   {
-    CInventoryMovementDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CInventoryMovementDocumentManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeInventoryListManager(ref CInventoryListManagerCli Obj)
   {
-    CInventoryListManagerCli inventoryListManagerCli = Obj;
-    if (inventoryListManagerCli != null)
-      ((IDisposable) inventoryListManagerCli).Dispose();
-    Obj = (CInventoryListManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeGoodsImport(ref CGoodsImportCli Obj)
   {
-    CGoodsImportCli cgoodsImportCli = Obj;
-    if (cgoodsImportCli != null)
-      ((IDisposable) cgoodsImportCli).Dispose();
-    Obj = (CGoodsImportCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeCompletedGoodsDocumentManager(ref CCompletedGoodsDocumentManagerCli Obj)
   {
-    CCompletedGoodsDocumentManagerCli documentManagerCli = Obj;
-    if (documentManagerCli != null)
-      ((IDisposable) documentManagerCli).Dispose();
-    Obj = (CCompletedGoodsDocumentManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
     internal static void DisposeGngSessionManager(ref CGngSessionManagerCli Obj)
   {
-    CGngSessionManagerCli sessionManagerCli = Obj;
-    if (sessionManagerCli != null)
-      ((IDisposable) sessionManagerCli).Dispose();
-    Obj = (CGngSessionManagerCli) null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
 }

@@ -4,10 +4,9 @@ unsafe internal partial class Module1
 {
     internal static void DisposeGoodDescriptionDocument(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CGoodDescriptionDocumentCli Obj)
     {
-        var cgoodDescriptionDocumentCli = Obj;
-        if ((object)cgoodDescriptionDocumentCli != null)
+        if (Obj != null)
         {
-            ((System.IDisposable)cgoodDescriptionDocumentCli).Dispose();
+            Obj.Dispose();
         }
 
         Obj = null;

@@ -15,10 +15,9 @@ unsafe internal partial class Module1
 {
     internal static void DisposeGoodCli(ref CGoodCli Obj)
   {
-    CGoodCli goods = Obj;
-    if (goods != null)
-      ((IDisposable)goods).Dispose();
-    Obj = (CGoodCli)null;
+    if (Obj != null)
+      Obj.Dispose();
+    Obj = null;
   }
 
 }

@@ -4,12 +4,10 @@ unsafe internal partial class Module1
 {
     internal static void DisposeCardsGroup(ref global::VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl.CCardsGroupCli Obj)
 	{
-		global::VelveTo.SalesManager.LocalProcessing.CardsGroupManager.impl.CCardsGroupCli obj;
 		global::System.IDisposable disposable;
-		obj = Obj;
-		if (obj != null)
+		if (Obj != null)
 		{
-			disposable = (object)obj as global::System.IDisposable;
+			disposable = Obj as global::System.IDisposable;
 			if (disposable != null)
 			{
 				disposable.Dispose();
@@ -20,12 +18,10 @@ unsafe internal partial class Module1
 
     internal static void DisposeCard(ref global::VelveTo.SalesManager.LocalProcessing.CardsManager.impl.CCardCli Obj)
 	{
-		global::VelveTo.SalesManager.LocalProcessing.CardsManager.impl.CCardCli obj;
 		global::System.IDisposable disposable;
-		obj = Obj;
-		if (obj != null)
+		if (Obj != null)
 		{
-			disposable = (object)obj as global::System.IDisposable;
+			disposable = Obj as global::System.IDisposable;
 			if (disposable != null)
 			{
 				disposable.Dispose();

@@ -6,21 +6,19 @@ unsafe internal partial class Module1
 {
     internal static void ReleaseDocCard(ref VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardCli Obj)
     {
-        VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardCli tmp = Obj;
-        if (tmp != null)
+        if (Obj != null)
         {
-            ((IDisposable)tmp).Dispose();
+            Obj.Dispose();
         }
         Obj = null;
     }
 
     internal static void ReleaseDocCardFuel(ref VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardFuelCli Obj)
     {
-        VelveTo.SalesManager.LocalProcessing.CardsDocManager.impl.CDocCardFuelCli tmpObj = Obj;
         object obj;
-        if (tmpObj != null)
+        if (Obj != null)
         {
-            obj = tmpObj as IDisposable;
+            obj = Obj as IDisposable;
             if (obj != null)
             {
                 ((IDisposable)obj).Dispose();

@@ -5,8 +5,7 @@ unsafe internal partial class Module1
 {
     internal static void DisposeCollectorCli(ref VelveTo.SalesManager.BarcodeCollectorManager.impl.CBarcodeCollectorCli Obj)
   {
-    VelveTo.SalesManager.BarcodeCollectorManager.impl.CBarcodeCollectorCli barcodeCollectorCli = Obj;
-    if (barcodeCollectorCli != null && (object) barcodeCollectorCli is IDisposable disposable)
+    if (Obj != null && Obj is IDisposable disposable)
       disposable.Dispose();
     Obj = null;
   }

@@ -8,40 +8,36 @@ unsafe internal partial class Module1
 {
     internal static void DisposeMeasureUnit(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CMeasureUnitCli Obj)
 	{
-		var unit = Obj;
-		if (unit != null)
+		if (Obj != null)
 		{
-			((System.IDisposable)unit).Dispose();
+			Obj.Dispose();
 		}
 		Obj = null;
 	} //~DisposeMeasureUnit
 
     internal static void DisposeMeasureUnitDescription(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CMeasureUnitDescriptionDocumentCli Obj)
 	{
-		var document = Obj;
-		if ((object)document != null)
+		if (Obj != null)
 		{
-			((System.IDisposable)document).Dispose();
+			Obj.Dispose();
 		}
 		Obj = null;
 	} //~DisposeMeasureUnitDescription
 
     internal static void DisposeStoreCli(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CStoreCli Obj)
 	{
-		var store = Obj;
-		if (store != null)
+		if (Obj != null)
 		{
-			((System.IDisposable)store).Dispose();
+			Obj.Dispose();
 		}
 		Obj = null;
 	} //~DisposeStoreCli
 
     internal static void DisposeStoreDescriptionDocument(ref VelveTo.Office.Goods.DescriptionDocuments.impl.CStoreDescriptionDocumentCli Obj)
 	{
-		var document = Obj;
-		if ((object)document != null)
+		if (Obj != null)
 		{
-			((System.IDisposable)document).Dispose();
+			Obj.Dispose();
 		}
 		Obj = null;
 	} //~DisposeStoreDescriptionDocument

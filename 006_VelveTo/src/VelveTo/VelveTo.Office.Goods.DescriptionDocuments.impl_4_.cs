@@ -32,7 +32,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
                 finally
                 {
                     if (!Constructed)
-                        Module1.delete((void*)Allocated);
+                        Module1.delete(Allocated);
                 }
                 m_Country = new CCountryCli(this, CountryCatalogManager, Log);
                 InitSucceeded = true;
@@ -121,7 +121,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
                 finally
                 {
                     if (!Constructed)
-                        Module1.delete((void*)Allocated);
+                        Module1.delete(Allocated);
                 }
                 m_Department = new CDepartmentCli(this, DepartmentCatalogManager, Log);
                 InitSucceeded = true;

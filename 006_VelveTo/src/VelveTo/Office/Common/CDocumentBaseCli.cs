@@ -70,92 +70,92 @@ namespace VelveTo.Common.impl
 
         public virtual Result IsStatusCanView(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusCanView(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusCanView(GetNativeHeader()));
         }
 
         public virtual Result IsStatusCanEditBegin(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusCanEditBegin(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusCanEditBegin(GetNativeHeader()));
         }
 
         public virtual Result IsStatusCanEditEnd(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusCanEditEnd(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusCanEditEnd(GetNativeHeader()));
         }
 
         public virtual Result IsStatusCanReHold(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusCanReHold(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusCanReHold(GetNativeHeader()));
         }
 
         public virtual Result IsStatusAnyDataModifyed(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusAnyDataModifyed(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusAnyDataModifyed(GetNativeHeader()));
         }
 
         public virtual Result IsStatusViewReadonlyMode(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusViewReadonlyMode(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusViewReadonlyMode(GetNativeHeader()));
         }
 
         public virtual Result IsStatusExternCreator(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusExternCreator(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusExternCreator(GetNativeHeader()));
         }
 
         public virtual Result IsStatusFatalError(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusFatalError(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusFatalError(GetNativeHeader()));
         }
 
         public virtual Result IsStatusDataOK(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusDataOK(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusDataOK(GetNativeHeader()));
         }
 
         public virtual Result IsStatusEditing(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusEditing(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusEditing(GetNativeHeader()));
         }
 
         public virtual Result IsStatusActivated(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusActivated(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusActivated(GetNativeHeader()));
         }
 
         public virtual Result IsStatusWasApply(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusWasApply(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusWasApply(GetNativeHeader()));
         }
 
         public virtual Result IsStatusNeedDelayActivate(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusNeedDelayActivate(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusNeedDelayActivate(GetNativeHeader()));
         }
 
         public virtual Result IsStatusNeedShiftEndActivate(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusNeedShiftEndActivate(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusNeedShiftEndActivate(GetNativeHeader()));
         }
 
         public virtual Result IsStatusReEditAvailable(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsStatusReEditAvailable(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsStatusReEditAvailable(GetNativeHeader()));
         }
 
         public virtual Result IsDelayActivationFailed(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsDelayActivationFailed(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsDelayActivationFailed(GetNativeHeader()));
         }
 
         public virtual Result IsDocumentWaitingDelayActivation(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentHeaderIsWaitingDelayActivation(GetNativeHeader()));
+            return UpdateHelper.SetValue(Value, Module1.DocumentHeaderIsWaitingDelayActivation(GetNativeHeader()));
         }
 
         public virtual Result IsDocumentMine(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentsIsDocumentMine(m_Documents, m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentsIsDocumentMine(m_Documents, m_Id.Value));
         }
 
         public virtual Result GetDocumentCreatingTime(IUpdatableValue<DateTime?> Value)

@@ -47,12 +47,12 @@ namespace VelveTo.Office.Goods.CompletedGoodsDocuments.impl
 
         public virtual unsafe CoreCli.Result GetIsDocCreatedByGK(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.CompletedGoodsDocumentGetIsDocCreatedByGK(m_Manager.GetCompletedGoodsDocuments(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.CompletedGoodsDocumentGetIsDocCreatedByGK(m_Manager.GetCompletedGoodsDocuments(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsDocGngSrvActivated(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.CompletedGoodsDocumentGetIsDocGngSrvActivated(m_Manager.GetCompletedGoodsDocuments(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.CompletedGoodsDocumentGetIsDocGngSrvActivated(m_Manager.GetCompletedGoodsDocuments(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetNodeId(IUpdatableValue<Id<COfficeGoodsNode>> Value)

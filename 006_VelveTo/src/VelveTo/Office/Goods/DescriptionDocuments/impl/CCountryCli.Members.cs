@@ -18,7 +18,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     {
         public override unsafe void GetCanRemove(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentCountriesItemGetCanRemove(m_CountryCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentCountriesItemGetCanRemove(m_CountryCatalog.GetNativeData(), GetId().Value));
         }
 
         public override unsafe void GetName(IUpdatableValue<string> Value)

@@ -18,7 +18,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     {
         public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentCountriesGetIsCurrentProject(GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentCountriesGetIsCurrentProject(GetNativeData(), GetId().Value));
         }
 
         public override unsafe IGkIdentifiable<CMisc> GetCatalogItemByIndex(uint Index)

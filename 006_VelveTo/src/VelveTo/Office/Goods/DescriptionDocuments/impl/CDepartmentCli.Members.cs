@@ -21,7 +21,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     {
         public override unsafe void GetCanRemove(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentDepartmentsItemGetCanRemove(m_DepartmentCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentDepartmentsItemGetCanRemove(m_DepartmentCatalog.GetNativeData(), GetId().Value));
         }
 
         public override unsafe void GetName(IUpdatableValue<string> Value)
@@ -51,12 +51,12 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 
         public virtual unsafe void GetForcedMarked(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentDepartmentsItemGetForcedMarked(m_DepartmentCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentDepartmentsItemGetForcedMarked(m_DepartmentCatalog.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe void GetServiceTag(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentDepartmentsItemGetServiceTag(m_DepartmentCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentDepartmentsItemGetServiceTag(m_DepartmentCatalog.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe void GetUnifiedMinimalPrice(IUpdatableValue<MeasureData<IPrice>> Value)
@@ -66,7 +66,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 
         public virtual unsafe void GetWeightGoods(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentDepartmentsItemGetWeightGoods(m_DepartmentCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentDepartmentsItemGetWeightGoods(m_DepartmentCatalog.GetNativeData(), GetId().Value));
         }
     }
 }

@@ -21,7 +21,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     {
         public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentDepartmentsGetIsCurrentProject(GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentDepartmentsGetIsCurrentProject(GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe CoreCli.Result SetColor(Id<CDocument> DocumentId, Id<CMisc> Id, Color Value)

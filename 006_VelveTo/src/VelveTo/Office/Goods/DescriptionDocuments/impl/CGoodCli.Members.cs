@@ -20,7 +20,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     {
         public override unsafe void GetCanRemove(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentGoodsListItemGetCanRemove(m_GoodCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentGoodsListItemGetCanRemove(m_GoodCatalog.GetNativeData(), GetId().Value));
         }
 
         public override unsafe void GetName(IUpdatableValue<string> Value)
@@ -65,7 +65,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 
         public virtual unsafe void GetForcedMarked(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentGoodsListItemGetForcedMarked(m_GoodCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentGoodsListItemGetForcedMarked(m_GoodCatalog.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe void GetIkpuCode(IUpdatableValue<string> Value)
@@ -75,7 +75,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 
         public virtual unsafe void GetIsGoodsRemoved(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentGoodsListItemGetIsGoodsRemoved(m_GoodCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentGoodsListItemGetIsGoodsRemoved(m_GoodCatalog.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe void GetKazakhGtin(IUpdatableValue<string> Value)
@@ -90,7 +90,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 
         public virtual unsafe void GetLockStatus(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentGoodsListItemGetLockStatus(m_GoodCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentGoodsListItemGetLockStatus(m_GoodCatalog.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe void GetOwnerCode(IUpdatableValue<string> Value)
@@ -120,7 +120,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 
         public virtual unsafe void GetWeightGoods(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentGoodsListItemGetWeightGoods(m_GoodCatalog.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentGoodsListItemGetWeightGoods(m_GoodCatalog.GetNativeData(), GetId().Value));
         }
     }
 }

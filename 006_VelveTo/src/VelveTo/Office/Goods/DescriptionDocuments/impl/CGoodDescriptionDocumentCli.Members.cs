@@ -20,7 +20,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     {
         public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentGoodsListGetIsCurrentProject(GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentGoodsListGetIsCurrentProject(GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe CoreCli.Result AddBarCode(Id<CDocument> DocumentId, Id<CMisc> Id, string BarCode)

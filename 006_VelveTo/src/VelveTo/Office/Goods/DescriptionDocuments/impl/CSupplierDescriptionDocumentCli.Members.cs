@@ -19,7 +19,7 @@ namespace VelveTo.Office.Goods.DescriptionDocuments.impl
     {
         public override unsafe void GetIsCurrentProject(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.DocumentNodesSupplierGetIsCurrentProject(GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentNodesSupplierGetIsCurrentProject(GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe Result SetAddress(Id<CDocument> DocumentId, Id<CMisc> Id, string Value)

@@ -43,17 +43,17 @@ namespace VelveTo.Office.Goods.InventoryList.impl
 
         public virtual unsafe Result IsForcedMarked(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DictDepartmentsItemIsForcedMarked(m_DictionaryCli.GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DictDepartmentsItemIsForcedMarked(m_DictionaryCli.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe Result IsServiceTag(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DictDepartmentsItemIsServiceTag(m_DictionaryCli.GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DictDepartmentsItemIsServiceTag(m_DictionaryCli.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe Result IsWeightGoods(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DictDepartmentsItemIsWeightGoods(m_DictionaryCli.GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DictDepartmentsItemIsWeightGoods(m_DictionaryCli.GetNativeData(), GetId().Value));
         }
     }
 }

@@ -47,7 +47,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
 
         public virtual unsafe Result GetForcedMarked(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DictGoodsListItemGetForcedMarked(m_DictionaryCli.GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DictGoodsListItemGetForcedMarked(m_DictionaryCli.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe Result GetIkpuCode(IUpdatableValue<string> Value)
@@ -67,7 +67,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
 
         public virtual unsafe Result GetLockStatus(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DictGoodsListItemGetLockStatus(m_DictionaryCli.GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DictGoodsListItemGetLockStatus(m_DictionaryCli.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe Result GetMeasureUnit(IUpdatableValue<Num<COfficeMeasureUnit>> Value)
@@ -97,7 +97,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
 
         public virtual unsafe Result GetWeightGoods(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DictGoodsListItemGetWeightGoods(m_DictionaryCli.GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DictGoodsListItemGetWeightGoods(m_DictionaryCli.GetNativeData(), GetId().Value));
         }
     }
 }

@@ -51,17 +51,17 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
         public override unsafe Result IsDocActivated(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsDecomeIsDocActivated(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsDecomeIsDocActivated(GetNativeData(), GetId().Value));
         }
 
         public override unsafe Result IsDocCreatedByGK(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsDecomeIsDocCreatedByGK(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsDecomeIsDocCreatedByGK(GetNativeData(), GetId().Value));
         }
 
         public override unsafe Result IsDocNeedActivate(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsDecomeIsDocNeedActivate(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsDecomeIsDocNeedActivate(GetNativeData(), GetId().Value));
         }
 
         public override unsafe Result SetGoodArticle(Id<CDocument> DocumentId, Id<CMisc> Id, Num<COfficeGood> Value)

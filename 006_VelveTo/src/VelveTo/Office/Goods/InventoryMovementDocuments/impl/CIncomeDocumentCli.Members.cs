@@ -51,17 +51,17 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
         public override unsafe Result IsDocActivated(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsIncomeIsDocActivated(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsIncomeIsDocActivated(GetNativeData(), GetId().Value));
         }
 
         public override unsafe Result IsDocCreatedByGK(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsIncomeIsDocCreatedByGK(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsIncomeIsDocCreatedByGK(GetNativeData(), GetId().Value));
         }
 
         public override unsafe Result IsDocNeedActivate(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsIncomeIsDocNeedActivate(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsIncomeIsDocNeedActivate(GetNativeData(), GetId().Value));
         }
 
         public override unsafe Result SetGoodArticle(Id<CDocument> DocumentId, Id<CMisc> Id, Num<COfficeGood> Value)
@@ -92,12 +92,12 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
         public virtual unsafe Result IsTsdAmountExist(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsIncomeIsTsdAmountExist(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsIncomeIsTsdAmountExist(GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe Result IsTsdDocNumberExist(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsIncomeIsTsdDocNumberExist(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsIncomeIsTsdDocNumberExist(GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe Result SetAmount(Id<CDocument> DocumentId, Id<CMisc> Id, MeasureData<IQuantity> Value)

@@ -51,17 +51,17 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
         public override unsafe Result IsDocActivated(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsInventIsDocActivated(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsInventIsDocActivated(GetNativeData(), GetId().Value));
         }
 
         public override unsafe Result IsDocCreatedByGK(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsInventIsDocCreatedByGK(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsInventIsDocCreatedByGK(GetNativeData(), GetId().Value));
         }
 
         public override unsafe Result IsDocNeedActivate(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsInventIsDocNeedActivate(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsInventIsDocNeedActivate(GetNativeData(), GetId().Value));
         }
 
         public override unsafe Result SetGoodArticle(Id<CDocument> DocumentId, Id<CMisc> Id, Num<COfficeGood> Value)
@@ -86,12 +86,12 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
         public virtual unsafe Result IsTsdAmountExist(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsInventIsTsdAmountExist(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsInventIsTsdAmountExist(GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe Result IsTsdDocNumberExist(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.DocumentEditGoodsInventIsTsdDocNumberExist(GetNativeData(), GetId().Value));
+            return UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsInventIsTsdDocNumberExist(GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe Result SetAmount(Id<CDocument> DocumentId, Id<CMisc> Id, MeasureData<IQuantity> Value)

@@ -31,7 +31,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
         public override unsafe void GetIncPercent(IUpdatableValue<int?> Value)
         {
-            UpdateHelper.SetValue(Value, (int?)Module1.DocumentEditGoodsInventItemGetIncPercent(m_Document.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsInventItemGetIncPercent(m_Document.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe void GetBPrice(IUpdatableValue<MeasureData<IPrice>> Value)

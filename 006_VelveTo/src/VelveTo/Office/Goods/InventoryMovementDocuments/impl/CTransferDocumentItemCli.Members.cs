@@ -31,7 +31,7 @@ namespace VelveTo.Office.Goods.InventoryMovementDocuments.impl
 
         public override unsafe void GetIncPercent(IUpdatableValue<int?> Value)
         {
-            UpdateHelper.SetValue(Value, (int?)Module1.DocumentEditGoodsTransferItemGetIncPercent(m_Document.GetNativeData(), GetId().Value));
+            UpdateHelper.SetValue(Value, Module1.DocumentEditGoodsTransferItemGetIncPercent(m_Document.GetNativeData(), GetId().Value));
         }
 
         public virtual unsafe void GetAmount(IUpdatableValue<MeasureData<IQuantity>> Value)
