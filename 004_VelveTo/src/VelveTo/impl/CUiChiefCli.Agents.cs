@@ -119,7 +119,7 @@ namespace VelveTo.impl
 			SetUiSettings();
 			SetFiscalRegConfig();
 			CKeyboardSettingsReader.Update(m_HotKeysManager, &m_AuthorizationClient.GetConfig()->HotKeys);
-			CSoundSettingsReader.Update(m_SoundEffectManager, (Selsavio.GkMisc.MiscAcf*)&m_AuthorizationClient.GetConfig()->StartingScreens);
+			CSoundSettingsReader.Update(m_SoundEffectManager, &m_AuthorizationClient.GetConfig()->StartingScreens);
 		}
 
 		public virtual String GetReturnChequeScreenHint()

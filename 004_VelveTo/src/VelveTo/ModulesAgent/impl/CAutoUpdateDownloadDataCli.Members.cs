@@ -18,32 +18,32 @@ namespace VelveTo.ModulesAgent.impl
     {
         public virtual unsafe void CanCancelDownload(IUpdatableValue<Result> Value)
         {
-            UpdateHelper.SetValue(Value, (Result)new Result(Module1.AutoUpdateDownloadCanCancelDownload(m_NativeManager)));
+            UpdateHelper.SetValue(Value, new Result(Module1.AutoUpdateDownloadCanCancelDownload(m_NativeManager)));
         }
 
         public virtual unsafe void CanPauseDownload(IUpdatableValue<Result> Value)
         {
-            UpdateHelper.SetValue(Value, (Result)new Result(Module1.AutoUpdateDownloadCanPauseDownload(m_NativeManager)));
+            UpdateHelper.SetValue(Value, new Result(Module1.AutoUpdateDownloadCanPauseDownload(m_NativeManager)));
         }
 
         public virtual unsafe void CanResumeDownload(IUpdatableValue<Result> Value)
         {
-            UpdateHelper.SetValue(Value, (Result)new Result(Module1.AutoUpdateDownloadCanResumeDownload(m_NativeManager)));
+            UpdateHelper.SetValue(Value, new Result(Module1.AutoUpdateDownloadCanResumeDownload(m_NativeManager)));
         }
 
         public virtual unsafe void CanStartAutoUpdateInstall(IUpdatableValue<Result> Value)
         {
-            UpdateHelper.SetValue(Value, (Result)new Result(Module1.AutoUpdateDownloadCanStartAutoUpdateInstall(m_NativeManager)));
+            UpdateHelper.SetValue(Value, new Result(Module1.AutoUpdateDownloadCanStartAutoUpdateInstall(m_NativeManager)));
         }
 
         public virtual unsafe void CanStartDownload(IUpdatableValue<Result> Value)
         {
-            UpdateHelper.SetValue(Value, (Result)new Result(Module1.AutoUpdateDownloadCanStartDownload(m_NativeManager)));
+            UpdateHelper.SetValue(Value, new Result(Module1.AutoUpdateDownloadCanStartDownload(m_NativeManager)));
         }
 
         public virtual unsafe void CanUpdateGkVersionActualInfo(IUpdatableValue<Result> Value)
         {
-            UpdateHelper.SetValue(Value, (Result)new Result(Module1.AutoUpdateDownloadCanUpdateGkVersionActualInfo(m_NativeManager)));
+            UpdateHelper.SetValue(Value, new Result(Module1.AutoUpdateDownloadCanUpdateGkVersionActualInfo(m_NativeManager)));
         }
 
         public virtual unsafe void GetDownloadState(IUpdatableValue<TDownloadState> Value)
@@ -53,7 +53,7 @@ namespace VelveTo.ModulesAgent.impl
 
         public virtual unsafe void GetDownloadedBytesCount(IUpdatableValue<uint?> Value)
         {
-            UpdateHelper.SetValue(Value, (uint?)Module1.AutoUpdateDownloadGetDownloadedBytesCount(m_NativeManager));
+            UpdateHelper.SetValue(Value, Module1.AutoUpdateDownloadGetDownloadedBytesCount(m_NativeManager));
         }
 
         public virtual unsafe void GetDownloadingFileVersion(IUpdatableValue<string> Value)
@@ -63,17 +63,17 @@ namespace VelveTo.ModulesAgent.impl
 
         public virtual unsafe void GetIsDownloading(IUpdatableValue<bool?> Value)
         {
-            UpdateHelper.SetValue(Value, (bool?)Module1.AutoUpdateDownloadGetIsDownloading(m_NativeManager));
+            UpdateHelper.SetValue(Value, Module1.AutoUpdateDownloadGetIsDownloading(m_NativeManager));
         }
 
         public virtual unsafe void GetLastDownloadResult(IUpdatableValue<Result> Value)
         {
-            UpdateHelper.SetValue(Value, (Result)new Result(Module1.AutoUpdateDownloadGetLastDownloadResult(m_NativeManager)));
+            UpdateHelper.SetValue(Value, new Result(Module1.AutoUpdateDownloadGetLastDownloadResult(m_NativeManager)));
         }
 
         public virtual unsafe void GetTotalFileBytesCount(IUpdatableValue<uint?> Value)
         {
-            UpdateHelper.SetValue(Value, (uint?)Module1.AutoUpdateDownloadGetTotalFileBytesCount(m_NativeManager));
+            UpdateHelper.SetValue(Value, Module1.AutoUpdateDownloadGetTotalFileBytesCount(m_NativeManager));
         }
     }
 }

@@ -29,22 +29,22 @@ namespace VelveTo.ModulesAgent.ModuleStateData.impl
 
         public virtual unsafe CoreCli.Result GetDBaseShiftDbFileCorrupt(IUpdatableValue<uint?> Value)
         {
-            return UpdateHelper.SetValue(Value, (uint?)Module1.ModulesStateListItemGetDBaseShiftDbFileCorrupt(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetDBaseShiftDbFileCorrupt(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetDBaseShiftDbRecreateFail(IUpdatableValue<uint?> Value)
         {
-            return UpdateHelper.SetValue(Value, (uint?)Module1.ModulesStateListItemGetDBaseShiftDbRecreateFail(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetDBaseShiftDbRecreateFail(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetDBaseTotalDbFileCorrupt(IUpdatableValue<uint?> Value)
         {
-            return UpdateHelper.SetValue(Value, (uint?)Module1.ModulesStateListItemGetDBaseTotalDbFileCorrupt(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetDBaseTotalDbFileCorrupt(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetDBaseTotalDbRecreateFail(IUpdatableValue<uint?> Value)
         {
-            return UpdateHelper.SetValue(Value, (uint?)Module1.ModulesStateListItemGetDBaseTotalDbRecreateFail(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetDBaseTotalDbRecreateFail(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetGisMtFailOnlineOperationCdnUrl(IUpdatableValue<string> Value)
@@ -111,92 +111,92 @@ namespace VelveTo.ModulesAgent.ModuleStateData.impl
 
         public virtual unsafe CoreCli.Result GetIsDBaseParamsValid(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsDBaseParamsValid(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsDBaseParamsValid(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsSalesParamsValid(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsSalesParamsValid(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsSalesParamsValid(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsSettingsArchivingInProgress(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsSettingsArchivingInProgress(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsSettingsArchivingInProgress(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsSettingsFileOpened(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsSettingsFileOpened(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsSettingsFileOpened(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsSettingsFinalized(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsSettingsFinalized(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsSettingsFinalized(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsSettingsReady(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsSettingsReady(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsSettingsReady(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsSettingsRestoringFromArchInProgress(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsSettingsRestoringFromArchInProgress(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsSettingsRestoringFromArchInProgress(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsSettingsWasRestoredFromBackup(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsSettingsWasRestoredFromBackup(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsSettingsWasRestoredFromBackup(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsStatusActive(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsStatusActive(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsStatusActive(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsStatusAppVerIncorrect(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsStatusAppVerIncorrect(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsStatusAppVerIncorrect(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsStatusArchRestoring(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsStatusArchRestoring(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsStatusArchRestoring(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsStatusArchiving(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsStatusArchiving(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsStatusArchiving(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsStatusConfigured(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsStatusConfigured(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsStatusConfigured(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsStatusConnected(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsStatusConnected(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsStatusConnected(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsStatusDeviceChecking(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsStatusDeviceChecking(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsStatusDeviceChecking(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsStatusPaused(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsStatusPaused(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsStatusPaused(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsStatusStopped(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsStatusStopped(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsStatusStopped(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetIsUiScreenStateValid(IUpdatableValue<bool?> Value)
         {
-            return UpdateHelper.SetValue(Value, (bool?)Module1.ModulesStateListItemGetIsUiScreenStateValid(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
+            return UpdateHelper.SetValue(Value, Module1.ModulesStateListItemGetIsUiScreenStateValid(m_GkModuleStateDataManager.GetNativeModulesList(), m_Id.Value));
         }
 
         public virtual unsafe CoreCli.Result GetMobilePayTransportLastError(uint Index, IUpdatableValue<Result?> Value)
