@@ -8,7 +8,8 @@ using static Selsavio.DBaseAgentGoods.IDBaseDocDepartments;
 
 namespace VelveTo.Office.Goods.DescriptionDocuments.impl
 {
-    // Catalogs of countries and departments (the other catalogs stand in VelveTo.Office.Goods.DescriptionDocuments.impl*.cs).
+    // Catalogs of countries and departments (the other catalogs stand in GoodDescriptionDocument.cs, MeasureUnitDescriptionDocument.cs,
+    // StoreDescriptionDocument.cs and SupplierAndWarehouseDescriptionDocuments.cs).
     internal partial class CCountryDescriptionDocumentCli : CDescriptionDocumentCli<IGkCountry, COfficeCountry>, IGkCountryDescriptionDocument
     {
         private CCountryDescriptionListCli m_CountryCatalogManager;
