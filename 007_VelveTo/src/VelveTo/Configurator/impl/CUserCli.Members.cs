@@ -1,4 +1,4 @@
-// Members of the configurator wrappers in dcc.cs that read and change their item through the
+// Members of the configurator wrappers in CUserCli.cs that read and change their item through the
 // native configurator of the section (LibCliConfigurator.dll, Module1.ConfiguratorObjects.cs).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Constructors of the configurator wrappers in dcc.cs: each takes its native section configurator
+// Constructors of the configurator wrappers in CUserCli.cs: each takes its native section configurator
 // from the agent configurator that creates it, and creates the wrappers it hands out.
 using System;
 using System.Collections.Generic;
