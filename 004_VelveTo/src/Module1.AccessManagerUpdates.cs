@@ -933,7 +933,7 @@ internal partial class Module1
 	internal static unsafe void DestroyGkActivationResult(CUpdateDataGkActivationResult* update)
 	{
 
-		rll((CResultHelper*)update);
+		DisposeResultHelper((CResultHelper*)update);
 	}
 
 
@@ -941,7 +941,7 @@ internal partial class Module1
 	internal static unsafe void DestroyGkActivationResultUpdateData(CModulesAgentGuardCertificateManagerDefs.CGkActivationResultUpdateData* update)
 	{
 
-		rll((CResultHelper*)update);
+		DisposeResultHelper((CResultHelper*)update);
 	}
 
 

@@ -2,7 +2,7 @@ internal unsafe partial class Module1 {
     internal static void DestroyModuleStateRange(global::std.auz* _First, global::std.auz* _Last, global::std.avj* _Al, global::std._Nonscalar_ptr_iterator_tag __unnamed003) {
         if (_First != _Last) {
             do {
-                ivg((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)_First + 12));
+                DestroyGkModuleStateData((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)_First + 12));
                 _First = (global::std.auz*)((byte*)_First + 212);
             }
             while (_First != _Last);
@@ -10,27 +10,27 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DestroyModuleStateAt(global::std.avj* _Alval, global::std.auz* _Pdest) {
-        ivg((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)_Pdest + 12));
+        DestroyGkModuleStateData((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)_Pdest + 12));
     }
 
     internal static void ReleaseModuleStateByAlloc(global::std.avj* a, global::std.auz* _Ptr) {
-        ivg((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)_Ptr + 12));
+        DestroyGkModuleStateData((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)_Ptr + 12));
     }
 
     internal static void ReleaseModuleState(global::std.auz* a) {
-        ivg((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)a + 12));
+        DestroyGkModuleStateData((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)a + 12));
     }
 
     internal static void ReleaseModuleStateFromBlock(global::std.avb* a) {
-        ivg((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)a + 12));
+        DestroyGkModuleStateData((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)a + 12));
     }
 
     internal static void ReleaseModuleStateByPtr(global::std.auz* _Ptr) {
-        ivg((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)_Ptr + 12));
+        DestroyGkModuleStateData((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)_Ptr + 12));
     }
 
     internal static void* FreeModuleState(global::std.auz* a, uint h) {
-        ivg((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)a + 12));
+        DestroyGkModuleStateData((global::Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData*)((byte*)a + 12));
         if ((h & 1U) != 0) {
             delete(a);
         }
@@ -38,7 +38,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static int DecrementCounter(int* Addend) {
-        return rmn(Addend);
+        return InterlockedDecrementChief(Addend);
     }
 
     internal static int IncrementCounter2(int* Addend) {
@@ -788,7 +788,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static int DecrementCounterAlt(int* Addend) {
-        return rmn(Addend);
+        return InterlockedDecrementChief(Addend);
     }
 
     internal static int IncrementCounterAlt(int* Addend) {

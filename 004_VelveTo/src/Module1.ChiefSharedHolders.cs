@@ -70,17 +70,17 @@ internal partial class Module1 {
     }
 	
     internal static unsafe int DecrementCounterInt(int* Addend) {
-        return rmn(Addend);
+        return InterlockedDecrementChief(Addend);
     }
 	
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCounterZero(InterlockedCounter* self) {
-        return (byte)(rmn((int*)self) == 0 ? 1 : 0) != 0;
+        return (byte)(InterlockedDecrementChief((int*)self) == 0 ? 1 : 0) != 0;
     }
 	
     internal static unsafe CStr* ReturnPointerIfZero(SharedStringHolder* self) {
         IntPtr result;
-        if ((byte)(rmn((int*)self) == 0 ? 1 : 0) != 0) {
+        if ((byte)(InterlockedDecrementChief((int*)self) == 0 ? 1 : 0) != 0) {
             result = (IntPtr) self + 4;
         } else {
             result = (IntPtr) 0;
@@ -139,7 +139,7 @@ internal partial class Module1 {
             *(int*)((IntPtr)text + 16) = 0;
             *(short*)text = 0;
         }
-        rmo(pMy, 40u);
+        FreeSizedBlock(pMy, 40u);
     }
 	
     internal static unsafe void ReleaseCString(CStr* _P) {
@@ -151,7 +151,7 @@ internal partial class Module1 {
         if (pHolder == null) {
             return false;
         }
-        if (rmn((int*)pHolder) != 0 || (IntPtr) pHolder + 4 == IntPtr.Zero) {
+        if (InterlockedDecrementChief((int*)pHolder) != 0 || (IntPtr) pHolder + 4 == IntPtr.Zero) {
             return false;
         }
         ReleaseSharedString(pHolder);
@@ -161,7 +161,7 @@ internal partial class Module1 {
     internal static unsafe void ResetHolderPointer(HandleHolder* self) {
         SharedStringHolder* holder = (SharedStringHolder*) *(int*)self;
         *(int*)self = 0;
-        if (holder != null && (byte)(rmn((int*)holder) == 0 ? 1 : 0) != 0) {
+        if (holder != null && (byte)(InterlockedDecrementChief((int*)holder) == 0 ? 1 : 0) != 0) {
             if ((IntPtr) holder + 4 != IntPtr.Zero) {
                 ReleaseSharedString(holder);
             }
@@ -171,7 +171,7 @@ internal partial class Module1 {
     internal static unsafe void ResetSharedHolder(SharedHolder* self) {
         SharedStringHolder* holder = (SharedStringHolder*) *(int*)self;
         *(int*)self = 0;
-        if (holder != null && (byte)(rmn((int*)holder) == 0 ? 1 : 0) != 0) {
+        if (holder != null && (byte)(InterlockedDecrementChief((int*)holder) == 0 ? 1 : 0) != 0) {
             if ((IntPtr) holder + 4 != IntPtr.Zero) {
                 ReleaseSharedString(holder);
             }
@@ -181,7 +181,7 @@ internal partial class Module1 {
     internal static unsafe void ResetSharedHandle(Selsavio.SharedHandle* self) {
         SharedStringHolder* holder = (SharedStringHolder*) *(int*)self;
         *(int*)self = 0;
-        if (holder != null && (byte)(rmn((int*)holder) == 0 ? 1 : 0) != 0) {
+        if (holder != null && (byte)(InterlockedDecrementChief((int*)holder) == 0 ? 1 : 0) != 0) {
             if ((IntPtr) holder + 4 != IntPtr.Zero) {
                 ReleaseSharedString(holder);
             }
@@ -369,11 +369,11 @@ internal partial class Module1 {
     }
 	
     internal static unsafe IteratorWf* AssignString(IteratorWf* self, IteratorWf* _Right) {
-        return feq(self, _Right, 0u, uint.MaxValue);
+        return AssignStringPart(self, _Right, 0u, uint.MaxValue);
     }
 	
     internal static unsafe IteratorWf* CopyString(IteratorWf* self, IteratorWf* _Right) {
-        return feq(self, _Right, 0u, uint.MaxValue);
+        return AssignStringPart(self, _Right, 0u, uint.MaxValue);
     }
 	
     internal static unsafe IteratorWf* ToStringView(CStr* self) {
@@ -381,7 +381,7 @@ internal partial class Module1 {
     }
 	
     internal static unsafe CStr* AssignCString(CStr* self, CStr* other) {
-        feq((IteratorWf*) self, (IteratorWf*) other, 0u, uint.MaxValue);
+        AssignStringPart((IteratorWf*) self, (IteratorWf*) other, 0u, uint.MaxValue);
         return self;
     }
 	
@@ -488,7 +488,7 @@ internal partial class Module1 {
     }
 	
     internal static unsafe int DecrementRefCount2(int* Addend) {
-        return rmn(Addend);
+        return InterlockedDecrementChief(Addend);
     }
 	
     [SpecialName]
@@ -520,11 +520,11 @@ internal partial class Module1 {
             return false;
         }
         SharedObjectHolder* archiveList;
-        if ((byte)(rmn((int*)pHolder) == 0 ? 1 : 0) != 0) {
+        if ((byte)(InterlockedDecrementChief((int*)pHolder) == 0 ? 1 : 0) != 0) {
             archiveList = (SharedObjectHolder*) ((IntPtr) pHolder + 8);
             if (archiveList != null) {
                 ige((CModuleArchivationDefinitions.CGkArchiveListStruct*)archiveList);
-                rmo(pHolder, 128u);
+                FreeSizedBlock(pHolder, 128u);
                 return true;
             }
         }
@@ -537,7 +537,7 @@ internal partial class Module1 {
 	
     internal static unsafe CModuleArchivationDefinitions.CGkArchiveListStruct* GetArchiveListPointer(SharedObjectHolder* self) {
         IntPtr result;
-        if ((byte)(rmn((int*)self) == 0 ? 1 : 0) != 0) {
+        if ((byte)(InterlockedDecrementChief((int*)self) == 0 ? 1 : 0) != 0) {
             result = (IntPtr) self + 8;
         } else {
             result = (IntPtr) 0;
@@ -604,7 +604,7 @@ internal partial class Module1 {
         if (pMy != null) {
             ige((CModuleArchivationDefinitions.CGkArchiveListStruct*)((IntPtr)pMy + 8));
         }
-        rmo(pMy, 128u);
+        FreeSizedBlock(pMy, 128u);
     }
 	
     internal static unsafe void DestroyRange(ObjectHandle* _First, ObjectHandle* _Last, CppValueCopy13* _Al) {

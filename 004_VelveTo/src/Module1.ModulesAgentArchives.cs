@@ -27,7 +27,7 @@ static partial class Module1 {
     }
 
     internal static unsafe int DecrementRefCount(int* Addend) {
-        return rmn(Addend);
+        return InterlockedDecrementChief(Addend);
     }
 
     [System.Runtime.CompilerServices.SpecialName()]
@@ -419,11 +419,11 @@ static partial class Module1 {
         if ((pHolder == null)) {
             return false;
         }
-        if ((rmn(((int*)pHolder)) == 0)) {
+        if ((InterlockedDecrementChief(((int*)pHolder)) == 0)) {
             Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* pPtr = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)((sbyte*)pHolder + 4);
             if (pPtr != null) {
                 ClearControlBuffer(((Selsavio.GkMisc.ControlBuffer*)pPtr));
-                rmo(pHolder, 24);
+                FreeSizedBlock(pHolder, 24);
                 return true;
             }
         }
@@ -443,7 +443,7 @@ static partial class Module1 {
 
     internal static unsafe Selsavio.GkMisc.ControlBuffer* ReleaseAndGetBuffer(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self) {
         Selsavio.GkMisc.ControlBuffer* _Dest;
-        if ((rmn(((int*)self)) == 0)) {
+        if ((InterlockedDecrementChief(((int*)self)) == 0)) {
             _Dest = (Selsavio.GkMisc.ControlBuffer*)((sbyte*)self + 4);
         }
         else {
@@ -456,7 +456,7 @@ static partial class Module1 {
         if (pMy != null) {
             ClearControlBuffer(((Selsavio.GkMisc.ControlBuffer*)((sbyte*)pMy + 4)));
         }
-        rmo(pMy, 24);
+        FreeSizedBlock(pMy, 24);
     }
 
     internal static unsafe void DestroyItemPointer(std.ItemPointer* _Ptr) {
@@ -492,7 +492,7 @@ static partial class Module1 {
     }
 
     internal static unsafe int DecrementRefCountAlt(int* Addend) {
-        return rmn(Addend);
+        return InterlockedDecrementChief(Addend);
     }
 
     internal static unsafe int IncrementRefCountAlt(int* Addend) {

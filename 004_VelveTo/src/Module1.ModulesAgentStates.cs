@@ -111,7 +111,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroySettingsState(CModuleSettingsStateDataStruct* state)
 	{
-		rll((CResultHelper*)((nint)state + 4));
+		DisposeResultHelper((CResultHelper*)((nint)state + 4));
 	}
 
 	internal unsafe static void ResetVectorStorage(avf* vector)
@@ -466,7 +466,7 @@ internal partial class Module1
 
 	internal unsafe static int DecrementRefCountSlot(int* Addend)
 	{
-		int result = rmn(Addend);
+		int result = InterlockedDecrementChief(Addend);
 		return result;
 	}
 
@@ -492,7 +492,7 @@ internal partial class Module1
 
 	internal unsafe static int DecrementRefCountCounter(int* Addend)
 	{
-		int result = rmn(Addend);
+		int result = InterlockedDecrementChief(Addend);
 		return result;
 	}
 
@@ -555,7 +555,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyMiscAxh(axh* value)
 	{
-		rll((CResultHelper*)value);
+		DisposeResultHelper((CResultHelper*)value);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -567,7 +567,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyNullableValue(Selsavio.GkMisc.MyNullableValueDefs.axi* value)
 	{
-		rll((CResultHelper*)value);
+		DisposeResultHelper((CResultHelper*)value);
 	}
 
 	[SpecialName]
@@ -586,7 +586,7 @@ internal partial class Module1
 		*(int*)((nint)target + 20) = 7;
 		*(int*)((nint)target + 16) = 0;
 		*(short*)target = 0;
-		feq((IteratorWf*)target, (IteratorWf*)source, 0u, uint.MaxValue);
+		AssignStringPart((IteratorWf*)target, (IteratorWf*)source, 0u, uint.MaxValue);
 		return target;
 	}
 
@@ -773,7 +773,7 @@ internal partial class Module1
 			IncrementRefCount2((int*)newHolder);
 			*(int*)target = (int)newHolder;
 		}
-		if (oldHolder != null && rmn((int*)oldHolder) == 0 && (void*)((nint)oldHolder + 4) != null)
+		if (oldHolder != null && InterlockedDecrementChief((int*)oldHolder) == 0 && (void*)((nint)oldHolder + 4) != null)
 		{
 			DestroySharedImpl(oldHolder);
 		}
@@ -791,7 +791,7 @@ internal partial class Module1
 		{
 			return false;
 		}
-		if (rmn((int*)pHolder) != 0)
+		if (InterlockedDecrementChief((int*)pHolder) != 0)
 		{
 			return false;
 		}
@@ -810,7 +810,7 @@ internal partial class Module1
 	internal unsafe static CGkModulesListData* GetModulesListDataPtr(ayf* holder)
 	{
 		CGkModulesListData* result;
-		if (rmn((int*)holder) == 0)
+		if (InterlockedDecrementChief((int*)holder) == 0)
 		{
 			result = (CGkModulesListData*)((nint)holder + 4);
 		}
@@ -828,7 +828,7 @@ internal partial class Module1
 			CGkModulesListData* data = (CGkModulesListData*)((nint)pMy + 4);
 			ReleaseModuleStateVector((avd*)data);
 		}
-		rmo((void*)pMy, 24u);
+		FreeSizedBlock((void*)pMy, 24u);
 	}
 
 	internal unsafe static void* DeleteSharedImpl(ayf* holder, uint flags)
@@ -879,7 +879,7 @@ internal partial class Module1
 			{
 				do
 				{
-					ivg((CCommonDef.CGkModuleStateData*)((nint)current + 12));
+					DestroyGkModuleStateData((CCommonDef.CGkModuleStateData*)((nint)current + 12));
 					current = (auz*)((nint)current + 212);
 				}
 				while (current != end);
@@ -902,7 +902,7 @@ internal partial class Module1
 		{
 			do
 			{
-				ivg((CCommonDef.CGkModuleStateData*)((nint)ptr + 12));
+				DestroyGkModuleStateData((CCommonDef.CGkModuleStateData*)((nint)ptr + 12));
 				ptr = (auz*)((nint)ptr + 212);
 			}
 			while (ptr != _Last);
@@ -926,7 +926,7 @@ internal partial class Module1
 		{
 			do
 			{
-				ivg((CCommonDef.CGkModuleStateData*)((nint)ptr + 12));
+				DestroyGkModuleStateData((CCommonDef.CGkModuleStateData*)((nint)ptr + 12));
 				ptr = (auz*)((nint)ptr + 212);
 			}
 			while (ptr != _Last);

@@ -27,9 +27,9 @@ unsafe internal partial class Module1
   [DllImport("LibCliChief.dll", EntryPoint = "AssignString", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern std.IteratorWf* AssignString(std.IteratorWf* p0, char* p1, uint p2);
 
-  // The string assignment of a range of another string: feq.
+  // The string assignment of a range of another string: AssignStringPart.
   internal static std.IteratorWf* AssignString(std.IteratorWf* self, std.IteratorWf* _Right, uint _Roff, uint _Count)
   {
-    return feq(self, _Right, _Roff, _Count);
+    return AssignStringPart(self, _Right, _Roff, _Count);
   }
 }

@@ -24,7 +24,7 @@ internal unsafe partial class Module1
         if (target != _Right)
         {
             Module1.ReleaseEffectBuffer(target);
-            Module1.rlo((std._Container_base0*)target, (std._Container_base0*)_Right);
+            Module1.SwapAllIterators((std._Container_base0*)target, (std._Container_base0*)_Right);
             *(int*)target = *(int*)_Right;
             *(int*)((byte*)target + 4) = *(int*)((byte*)_Right + 4);
             *(int*)((byte*)target + 8) = *(int*)((byte*)_Right + 8);
@@ -40,7 +40,7 @@ internal unsafe partial class Module1
         if (target != _Right)
         {
             Module1.ReleaseEffectBuffer(target);
-            Module1.rlo((std._Container_base0*)target, (std._Container_base0*)_Right);
+            Module1.SwapAllIterators((std._Container_base0*)target, (std._Container_base0*)_Right);
             *(int*)target = *(int*)_Right;
             *(int*)((byte*)target + 4) = *(int*)((byte*)_Right + 4);
             *(int*)((byte*)target + 8) = *(int*)((byte*)_Right + 8);
@@ -68,7 +68,7 @@ internal unsafe partial class Module1
         if (target != _Right)
         {
             Module1.ReleaseEffectBuffer(target);
-            Module1.rlo((std._Container_base0*)target, (std._Container_base0*)_Right);
+            Module1.SwapAllIterators((std._Container_base0*)target, (std._Container_base0*)_Right);
             *(int*)target = *(int*)_Right;
             *(int*)((byte*)target + 4) = *(int*)((byte*)_Right + 4);
             *(int*)((byte*)target + 8) = *(int*)((byte*)_Right + 8);

@@ -61,7 +61,7 @@ internal partial class Module1
         *(int*)((byte*)text + 20) = 7;
         *(int*)((byte*)text + 16) = 0;
         *(short*)text = 0;
-        feq((IteratorWf*)text, (IteratorWf*)source, 0u, uint.MaxValue);
+        AssignStringPart((IteratorWf*)text, (IteratorWf*)source, 0u, uint.MaxValue);
         return self;
     }
 
@@ -76,7 +76,7 @@ internal partial class Module1
         *(int*)((byte*)text + 20) = 7;
         *(int*)((byte*)text + 16) = 0;
         *(short*)text = 0;
-        feq((IteratorWf*)text, (IteratorWf*)source, 0u, uint.MaxValue);
+        AssignStringPart((IteratorWf*)text, (IteratorWf*)source, 0u, uint.MaxValue);
         return self;
     }
 
@@ -90,7 +90,7 @@ internal partial class Module1
         *(int*)((byte*)text + 20) = 7;
         *(int*)((byte*)text + 16) = 0;
         *(short*)text = 0;
-        feq((IteratorWf*)text, (IteratorWf*)source, 0u, uint.MaxValue);
+        AssignStringPart((IteratorWf*)text, (IteratorWf*)source, 0u, uint.MaxValue);
         return self;
     }
 
@@ -105,7 +105,7 @@ internal partial class Module1
         *(int*)((byte*)text + 20) = 7;
         *(int*)((byte*)text + 16) = 0;
         *(short*)text = 0;
-        feq((IteratorWf*)text, (IteratorWf*)source, 0u, uint.MaxValue);
+        AssignStringPart((IteratorWf*)text, (IteratorWf*)source, 0u, uint.MaxValue);
         return self;
     }
 
@@ -266,7 +266,7 @@ internal partial class Module1
         *(int*)((byte*)ptr + 20) = 7;
         *(int*)((byte*)ptr + 16) = 0;
         *(short*)ptr = 0;
-        feq((IteratorWf*)ptr, (IteratorWf*)((byte*)source + 4), 0u, uint.MaxValue);
+        AssignStringPart((IteratorWf*)ptr, (IteratorWf*)((byte*)source + 4), 0u, uint.MaxValue);
         return self;
     }
 
@@ -1030,7 +1030,7 @@ internal partial class Module1
         {
             hby((CModuleArchiveFileDefs.CArchiveFileDataStruct*)((byte*)pMy + 4));
         }
-        rmo(pMy, 112u);
+        FreeSizedBlock(pMy, 112u);
     }
 
     internal static unsafe _Nonscalar_ptr_iterator_tag IteratorCategory(COldConfigSocketConnection_obsolete* self, COldConfigSocketConnection_obsolete* other)

@@ -220,13 +220,13 @@ internal partial class Module1
         {
             return false;
         }
-        byte released = (rmn((int*) pHolder) == 0) ? ((byte) 1) : ((byte) 0);
+        byte released = (InterlockedDecrementChief((int*) pHolder) == 0) ? ((byte) 1) : ((byte) 0);
         if ((released == 0) || (((int) pHolder) + 8) == 0)
         {
             return false;
         }
         fyb(pHolder);
-        rmo(pHolder, (uint) 0x1d8);
+        FreeSizedBlock(pHolder, (uint) 0x1d8);
         return true;
     }
 
@@ -421,7 +421,7 @@ internal partial class Module1
     }
 
     internal static unsafe Selsavio.CGasKitInfo* ReleaseHolderObject(Selsavio.SharedPtr._SharedPtr_Impl.agp* holder) => 
-        (rmn((int*) holder) == 0) ? ((Selsavio.CGasKitInfo*) (((int) holder) + ((int) 8))) : null;
+        (InterlockedDecrementChief((int*) holder) == 0) ? ((Selsavio.CGasKitInfo*) (((int) holder) + ((int) 8))) : null;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadLegacyNetIp(Selsavio.GkNetwork.CNetIp.kj* source, int RealVersion) => 
@@ -643,7 +643,7 @@ internal partial class Module1
         {
             fyb(pMy);
         }
-        rmo(pMy, (uint) 0x1d8);
+        FreeSizedBlock(pMy, (uint) 0x1d8);
     }
 
     internal static unsafe void WriteWindowParamsData(Selsavio.DataPackerStuff.agr* packer, Selsavio.aga* v)

@@ -9,10 +9,10 @@ internal partial class Module1
         ptr = null;
         if (value != null)
         {
-            if (rmn((int*)value) == 0 && (int)value + 8 != 0)
+            if (InterlockedDecrementChief((int*)value) == 0 && (int)value + 8 != 0)
             {
                 DestroyControlBlock(value);
-                rmo(value, 472u);
+                FreeSizedBlock(value, 472u);
             }
         }
     }
@@ -214,10 +214,10 @@ internal partial class Module1
         ptr = null;
         if (value != null)
         {
-            if (rmn((int*)value) == 0 && (int)value + 8 != 0)
+            if (InterlockedDecrementChief((int*)value) == 0 && (int)value + 8 != 0)
             {
                 DestroyControlBlock(value);
-                rmo(value, 472u);
+                FreeSizedBlock(value, 472u);
             }
         }
     }

@@ -213,13 +213,13 @@ internal unsafe partial class Module1
             return false;
         }
 
-        if (rmn((int*)pHolder) == 0)
+        if (InterlockedDecrementChief((int*)pHolder) == 0)
         {
             Selsavio.Archivation.CModuleArchiveFileDefs.CArchiveFileDataStruct* data = (Selsavio.Archivation.CModuleArchiveFileDefs.CArchiveFileDataStruct*)((byte*)pHolder + 4);
             if (data != null)
             {
                 hby(data);
-                rmo(pHolder, 112u);
+                FreeSizedBlock(pHolder, 112u);
                 return true;
             }
         }
@@ -277,30 +277,30 @@ internal unsafe partial class Module1
 
     internal static unsafe Selsavio.GkNetwork.CNetComputerInfo* CopyComputerInfo(Selsavio.GkNetwork.CNetComputerInfo* target, Selsavio.GkNetwork.CNetComputerInfo* source)
     {
-        feq((std.IteratorWf*)target, (std.IteratorWf*)source, 0u, uint.MaxValue);
+        AssignStringPart((std.IteratorWf*)target, (std.IteratorWf*)source, 0u, uint.MaxValue);
         fhl((std.MmValue*)((byte*)target + 28), (std.MmValue*)((byte*)source + 28));
         return target;
     }
 
     internal static unsafe Selsavio.Cfg.CConfigModuleIdInfo* CopyModuleIdInfo(Selsavio.Cfg.CConfigModuleIdInfo* target, Selsavio.Cfg.CConfigModuleIdInfo* source)
     {
-        feq((std.IteratorWf*)target, (std.IteratorWf*)source, 0u, uint.MaxValue);
+        AssignStringPart((std.IteratorWf*)target, (std.IteratorWf*)source, 0u, uint.MaxValue);
         Selsavio.GkNetwork.CNetComputerInfo* targetComputer = (Selsavio.GkNetwork.CNetComputerInfo*)((byte*)target + 28);
         Selsavio.GkNetwork.CNetComputerInfo* sourceComputer = (Selsavio.GkNetwork.CNetComputerInfo*)((byte*)source + 28);
-        feq((std.IteratorWf*)targetComputer, (std.IteratorWf*)sourceComputer, 0u, uint.MaxValue);
+        AssignStringPart((std.IteratorWf*)targetComputer, (std.IteratorWf*)sourceComputer, 0u, uint.MaxValue);
         fhl((std.MmValue*)((byte*)targetComputer + 28), (std.MmValue*)((byte*)sourceComputer + 28));
         return target;
     }
 
     internal static unsafe Selsavio.Cfg.CConfigModuleIdentificator* CopyModuleIdentificator(Selsavio.Cfg.CConfigModuleIdentificator* target, Selsavio.Cfg.CConfigModuleIdentificator* source)
     {
-        feq((std.IteratorWf*)target, (std.IteratorWf*)source, 0u, uint.MaxValue);
+        AssignStringPart((std.IteratorWf*)target, (std.IteratorWf*)source, 0u, uint.MaxValue);
         Selsavio.GkNetwork.CNetComputerInfo* targetComputer = (Selsavio.GkNetwork.CNetComputerInfo*)((byte*)target + 28);
         Selsavio.GkNetwork.CNetComputerInfo* sourceComputer = (Selsavio.GkNetwork.CNetComputerInfo*)((byte*)source + 28);
-        feq((std.IteratorWf*)targetComputer, (std.IteratorWf*)sourceComputer, 0u, uint.MaxValue);
+        AssignStringPart((std.IteratorWf*)targetComputer, (std.IteratorWf*)sourceComputer, 0u, uint.MaxValue);
         fhl((std.MmValue*)((byte*)targetComputer + 28), (std.MmValue*)((byte*)sourceComputer + 28));
-        feq((std.IteratorWf*)((byte*)target + 72), (std.IteratorWf*)((byte*)source + 72), 0u, uint.MaxValue);
-        feq((std.IteratorWf*)((byte*)target + 100), (std.IteratorWf*)((byte*)source + 100), 0u, uint.MaxValue);
+        AssignStringPart((std.IteratorWf*)((byte*)target + 72), (std.IteratorWf*)((byte*)source + 72), 0u, uint.MaxValue);
+        AssignStringPart((std.IteratorWf*)((byte*)target + 100), (std.IteratorWf*)((byte*)source + 100), 0u, uint.MaxValue);
         return target;
     }
 
@@ -613,7 +613,7 @@ internal unsafe partial class Module1
 
     internal static unsafe Selsavio.Archivation.CModuleArchiveFileDefs.CArchiveFileDataStruct* GetHolderPointer(Selsavio.SharedPtr._SharedPtr_Impl.ArchiveHolder* holder)
     {
-        if (rmn((int*)holder) == 0)
+        if (InterlockedDecrementChief((int*)holder) == 0)
         {
             return (Selsavio.Archivation.CModuleArchiveFileDefs.CArchiveFileDataStruct*)((byte*)holder + 4);
         }

@@ -5,7 +5,7 @@ using System.Security;
 internal unsafe partial class Module1
 {
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    extern internal static int aohk(int* addend);
+    extern internal static int InterlockedDecrementNative(int* addend);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     extern internal static Selsavio.GkTypes.CMoneyUnit* InitMoneyUnit(Selsavio.GkTypes.CMoneyUnit* money);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
@@ -127,7 +127,7 @@ internal unsafe partial class Module1
     {
         if (*(nint*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete(*(Selsavio.GkTypes.CPriceUnit**)self);
         }
         *(Selsavio.GkTypes.CPriceUnit**)self = null;
@@ -139,7 +139,7 @@ internal unsafe partial class Module1
     {
         if (*(nint*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete(*(Selsavio.GkTypes.CPriceUnit**)self);
         }
         *(Selsavio.GkTypes.CPriceUnit**)self = null;
@@ -299,7 +299,7 @@ internal unsafe partial class Module1
     {
         if (*(nint*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete(*(Selsavio.GkTypes.CIdBankCardTerminal**)self);
         }
         *(Selsavio.GkTypes.CIdBankCardTerminal**)self = null;
@@ -311,7 +311,7 @@ internal unsafe partial class Module1
     {
         if (*(nint*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete(*(Selsavio.GkTypes.CIdBankCardTerminal**)self);
         }
         *(Selsavio.GkTypes.CIdBankCardTerminal**)self = null;
@@ -453,7 +453,7 @@ internal unsafe partial class Module1
     {
         if (*(nint*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete(*(Selsavio.GkTypes.CIdActivePayment**)self);
         }
         *(Selsavio.GkTypes.CIdActivePayment**)self = null;
@@ -465,7 +465,7 @@ internal unsafe partial class Module1
     {
         if (*(nint*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete(*(Selsavio.GkTypes.CIdActivePayment**)self);
         }
         *(Selsavio.GkTypes.CIdActivePayment**)self = null;
@@ -627,9 +627,9 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static int IsAddendNonZero(int* Addend) => aohk(Addend);
+    internal static int IsAddendNonZero(int* Addend) => InterlockedDecrementNative(Addend);
 
-    internal static Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct* GetScanDataStructIfZero(Selsavio.SharedPtr._SharedPtr_Impl.eis* self) => aohk((int*)self) == 0 ? (Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)((nint)self + 4) : null;
+    internal static Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct* GetScanDataStructIfZero(Selsavio.SharedPtr._SharedPtr_Impl.eis* self) => InterlockedDecrementNative((int*)self) == 0 ? (Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)((nint)self + 4) : null;
 
     internal static void DisposeScanEit(std.eit* self)
     {
@@ -637,7 +637,7 @@ internal unsafe partial class Module1
 
     internal static void ResetScanTrackBarcode(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* self)
     {
-        if (*(nint*)self != 0) { aogi((std._Container_base0*)self); delete(*(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)self); }
+        if (*(nint*)self != 0) { OrphanAllIterators((std._Container_base0*)self); delete(*(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)self); }
         *(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)self = null;
         *(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)((nint)self + 4) = null;
         *(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)((nint)self + 8) = null;
@@ -645,7 +645,7 @@ internal unsafe partial class Module1
 
     internal static void* DeleteScanTrackBarcode(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* self, uint flags)
     {
-        if (*(nint*)self != 0) { aogi((std._Container_base0*)self); delete(*(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)self); }
+        if (*(nint*)self != 0) { OrphanAllIterators((std._Container_base0*)self); delete(*(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)self); }
         *(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)self = null;
         *(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)((nint)self + 4) = null;
         *(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct**)((nint)self + 8) = null;

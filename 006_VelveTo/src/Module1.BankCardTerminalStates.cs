@@ -115,7 +115,7 @@ internal partial class Module1
                     {
                         if (newHolder != null)
                         {
-                            aohl((int*)newHolder);
+                            InterlockedIncrementNative((int*)newHolder);
                         }
 
                         *destHolder = newHolder;
@@ -159,7 +159,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)newHolder);
+                    InterlockedIncrementNative((int*)newHolder);
                     *destSlot = newHolder;
                 }
 
@@ -236,7 +236,7 @@ internal partial class Module1
 
         if (holder != null)
         {
-            aohl((int*)holder);
+            InterlockedIncrementNative((int*)holder);
             *(SharedPtrHolder**)b = holder;
             ReleaseSharedHolder((SharedPtrHolder*)null);
         }
@@ -251,7 +251,7 @@ internal partial class Module1
 
         if (holder != null)
         {
-            aohl((int*)holder);
+            InterlockedIncrementNative((int*)holder);
             *(SharedPtrHolder**)b = holder;
             ReleaseSharedHolder((SharedPtrHolder*)null);
         }
@@ -266,7 +266,7 @@ internal partial class Module1
 
         if (holder != null)
         {
-            aohl((int*)holder);
+            InterlockedIncrementNative((int*)holder);
             *(SharedPtrHolder**)b = holder;
             ReleaseSharedHolder((SharedPtrHolder*)null);
         }
@@ -361,11 +361,11 @@ internal partial class Module1
     }
     internal static unsafe int IncrementRefCount8(int* Addend)
     {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
     internal static unsafe void IncrementHolderRef(SharedPtrHolder* a)
     {
-        aohl((int*)a);
+        InterlockedIncrementNative((int*)a);
     }
     internal static unsafe void AssignSharedHolder(SharedPtrHolderRef* b, SharedPtrHolderRef* a)
     {
@@ -381,7 +381,7 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)newHolder);
+                InterlockedIncrementNative((int*)newHolder);
                 *(SharedPtrHolder**)b = newHolder;
             }
 
@@ -404,7 +404,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)newHolder);
+                    InterlockedIncrementNative((int*)newHolder);
                     *(SharedPtrHolder**)b = newHolder;
                 }
 
@@ -430,7 +430,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)newHolder);
+                    InterlockedIncrementNative((int*)newHolder);
                     *(SharedPtrHolder**)b = newHolder;
                 }
 
@@ -456,7 +456,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)newHolder);
+                    InterlockedIncrementNative((int*)newHolder);
                     *(SharedPtrHolder**)b = newHolder;
                 }
 
@@ -482,7 +482,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)newHolder);
+                    InterlockedIncrementNative((int*)newHolder);
                     *(SharedPtrHolder**)b = newHolder;
                 }
 
@@ -518,7 +518,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)newHolder);
+                    InterlockedIncrementNative((int*)newHolder);
                     *destSlot = newHolder;
                 }
 
@@ -576,7 +576,7 @@ internal partial class Module1
                     {
                         if (newHolder != null)
                         {
-                            aohl((int*)newHolder);
+                            InterlockedIncrementNative((int*)newHolder);
                         }
 
                         *destHolder = newHolder;
@@ -600,11 +600,11 @@ internal partial class Module1
     }
     internal static unsafe int DecrementRefCount8(int* Addend)
     {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
     internal static unsafe CBankCardTerminal* GetTerminalStateIfAlive(SharedPtrHolder* a)
     {
-        if (aohk((int*)a) == 0)
+        if (InterlockedDecrementNative((int*)a) == 0)
         {
             return (CBankCardTerminal*)((byte*)a + 8);
         }
@@ -758,7 +758,7 @@ internal partial class Module1
 
         if (_Old_first != null)
         {
-            aogi((_Container_base0*)a);
+            OrphanAllIterators((_Container_base0*)a);
 
             var _Counter_adjust = default(_Nonscalar_ptr_iterator_tag);
 
@@ -776,7 +776,7 @@ internal partial class Module1
 
         if (_Old_first != null)
         {
-            aogi((_Container_base0*)a);
+            OrphanAllIterators((_Container_base0*)a);
 
             var _Counter_adjust = default(_Nonscalar_ptr_iterator_tag);
 
@@ -794,7 +794,7 @@ internal partial class Module1
 
         if (_Old_first != null)
         {
-            aogi((_Container_base0*)a);
+            OrphanAllIterators((_Container_base0*)a);
 
             var _Counter_adjust = default(_Nonscalar_ptr_iterator_tag);
 
@@ -859,7 +859,7 @@ internal partial class Module1
             return false;
         }
 
-        if (aohk((int*)pHolder) == 0)
+        if (InterlockedDecrementNative((int*)pHolder) == 0)
         {
             var state = (CBankCardTerminal*)((byte*)pHolder + 8);
 

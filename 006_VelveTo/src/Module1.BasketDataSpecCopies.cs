@@ -19,7 +19,7 @@ internal partial class Module1
 
         if (*(int*)buffer != 0)
         {
-            aogi((std._Container_base0*)buffer);
+            OrphanAllIterators((std._Container_base0*)buffer);
             delete((void*)*(int*)buffer);
         }
         (*(int*)buffer) = 0;
@@ -41,7 +41,7 @@ internal partial class Module1
 
         if (*(int*)buffer != 0)
         {
-            aogi((std._Container_base0*)buffer);
+            OrphanAllIterators((std._Container_base0*)buffer);
             delete((void*)*(int*)buffer);
         }
         (*(int*)buffer) = 0;
@@ -119,7 +119,7 @@ internal partial class Module1
     {
         if (*(int*)(buffer) != 0)
         {
-            aogi((std._Container_base0*)buffer);
+            OrphanAllIterators((std._Container_base0*)buffer);
             delete((void*)*(int*)(buffer));
         }
         *(int*)(buffer) = 0;
@@ -157,7 +157,7 @@ internal partial class Module1
     {
         if (*(int*)(buffer) != 0)
         {
-            aogi((std._Container_base0*)buffer);
+            OrphanAllIterators((std._Container_base0*)buffer);
             delete((void*)*(int*)(buffer));
         }
         *(int*)(buffer) = 0;
@@ -190,7 +190,7 @@ internal partial class Module1
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockNyy**)(source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)(target) = (int)block;
             ReleaseSharedBlockNyy(null);
         }
@@ -211,7 +211,7 @@ internal partial class Module1
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockGaa**)(source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)(target) = (int)block;
             TryReleaseFuelKindParams(null);
         }
@@ -233,7 +233,7 @@ internal partial class Module1
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockFxs**)(source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)(target) = (int)block;
             TryReleaseSalesFuelPumpState(null);
         }
@@ -255,7 +255,7 @@ internal partial class Module1
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockNyz**)(source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)(target) = (int)block;
             ReleaseSharedBlockNyz(null);
         }
@@ -276,7 +276,7 @@ internal partial class Module1
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockAqc**)(source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)(target) = (int)block;
             TryReleaseHolder((Selsavio.SharedPtr._SharedPtr_Impl.SharedBlockAqc*)null);
         }
@@ -290,7 +290,7 @@ internal partial class Module1
         var block = *(Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder**)(source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)(target) = (int)block;
             ReleaseGoodsListHolder(null);
         }

@@ -420,7 +420,7 @@ unsafe internal static void ClearBaskets(std.BasketList* baskets)
 {
 	if (*(int*)baskets != 0)
 	{
-		aogi((std._Container_base0*)baskets);
+		OrphanAllIterators((std._Container_base0*)baskets);
 		delete((void*)*(int*)baskets);
 	}
 	*(int*)baskets = 0;
@@ -432,7 +432,7 @@ unsafe internal static void ResetBasketVector(std.BasketList* baskets)
 {
 	if (*(int*)baskets != 0)
 	{
-		aogi((std._Container_base0*)baskets);
+		OrphanAllIterators((std._Container_base0*)baskets);
 		delete((void*)*(int*)baskets);
 	}
 	*(int*)baskets = 0;
@@ -560,7 +560,7 @@ unsafe internal static Selsavio.Documents.IDocuments.CDocumentsList* AssignDocum
 			}
 			else
 			{
-				aohl((int*)_Ptr);
+				InterlockedIncrementNative((int*)_Ptr);
 				*((int*)target) = (int)_Ptr;
 			}
 			ReleaseControlBlock(_Mypair);
@@ -584,7 +584,7 @@ unsafe internal static Selsavio.PtrHolderA* AssignPtrHolderA(Selsavio.PtrHolderA
 			}
 			else
 			{
-				aohl((int*)incoming);
+				InterlockedIncrementNative((int*)incoming);
 				*((int*)target) = (int)incoming;
 			}
 			ReleaseControlBlock(current);
@@ -607,7 +607,7 @@ unsafe internal static Selsavio.PtrHolderB* AssignPtrHolderB(Selsavio.PtrHolderB
 			}
 			else
 			{
-				aohl((int*)incoming);
+				InterlockedIncrementNative((int*)incoming);
 				*((int*)target) = (int)incoming;
 			}
 			ReleaseControlBlock(current);
@@ -630,7 +630,7 @@ unsafe internal static Selsavio.SharedPtr.PtrHolderC* AssignPtrHolderC(Selsavio.
 			}
 			else
 			{
-				aohl((int*)incoming);
+				InterlockedIncrementNative((int*)incoming);
 				*((int*)target) = (int)incoming;
 			}
 			ReleaseControlBlock(current);
@@ -653,7 +653,7 @@ unsafe internal static Selsavio.SharedPtr._SharedPtr_Impl.PtrHolderD* AssignPtrH
 			}
 			else
 			{
-				aohl((int*)incoming);
+				InterlockedIncrementNative((int*)incoming);
 				*((int*)target) = (int)incoming;
 			}
 			ReleaseControlBlock(current);
@@ -674,7 +674,7 @@ unsafe internal static void AssignPtrHolderNoReturn(Selsavio.SharedPtr._SharedPt
 		}
 		else
 		{
-			aohl((int*)_Ptr);
+			InterlockedIncrementNative((int*)_Ptr);
 			*((int*)target) = (int)_Ptr;
 		}
 		ReleaseControlBlock(_Mypair);
@@ -683,7 +683,7 @@ unsafe internal static void AssignPtrHolderNoReturn(Selsavio.SharedPtr._SharedPt
 
 unsafe internal static void AddRefControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* block)
 {
-	aohl((int*)block);
+	InterlockedIncrementNative((int*)block);
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -693,7 +693,7 @@ unsafe internal static bool ReleaseControlBlock(Selsavio.SharedPtr._SharedPtr_Im
 	{
 		return false;
 	}
-	if (aohk((int*)pHolder) == 0)
+	if (InterlockedDecrementNative((int*)pHolder) == 0)
 	{
 		Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* _Pvalue = (Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2*)((byte*)pHolder + 4);
 		if (_Pvalue != null)
@@ -712,7 +712,7 @@ unsafe internal static void DestroyHolderControl(Selsavio.GkMisc.HolderControl* 
 
 unsafe internal static Selsavio.GkMisc.HolderControl* GetHolderControl(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* block)
 {
-	return (Selsavio.GkMisc.HolderControl*)((aohk((int*)block) == 0) ? (byte*)block + 4 : null);
+	return (Selsavio.GkMisc.HolderControl*)((InterlockedDecrementNative((int*)block) == 0) ? (byte*)block + 4 : null);
 }
 
 unsafe internal static void ReleaseHolderControl(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* pMy)
@@ -743,7 +743,7 @@ unsafe internal static void ClearHolderControl(Selsavio.GkMisc.HolderControl* ho
 {
 	if (*(int*)holder != 0)
 	{
-		aogi((std._Container_base0*)holder);
+		OrphanAllIterators((std._Container_base0*)holder);
 		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
 		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
 		DestroyFbfRange((std.FbfIterator*)((int*)holder)[0], (std.FbfIterator*)((int*)holder)[1], (std.FbgAllocator*)((byte*)holder + 12), _Unchecked_n);
@@ -758,7 +758,7 @@ unsafe internal static void ClearFbdVector(std.FbdVector* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((std._Container_base0*)vector);
+		OrphanAllIterators((std._Container_base0*)vector);
 		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
 		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
 		DestroyFbfRange((std.FbfIterator*)((int*)vector)[0], (std.FbfIterator*)((int*)vector)[1], (std.FbgAllocator*)((byte*)vector + 12), _Unchecked_n);
@@ -773,7 +773,7 @@ unsafe internal static void ClearFbdVectorAgain(std.FbdVector* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((std._Container_base0*)vector);
+		OrphanAllIterators((std._Container_base0*)vector);
 		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
 		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
 		DestroyFbfRange((std.FbfIterator*)((int*)vector)[0], (std.FbfIterator*)((int*)vector)[1], (std.FbgAllocator*)((byte*)vector + 12), _Unchecked_n);
@@ -847,12 +847,12 @@ unsafe internal static void DestroyFbfValue(std.FbfIterator* iterator)
 
 unsafe internal static int ReadRefCount2(int* Addend)
 {
-	return aohk(Addend);
+	return InterlockedDecrementNative(Addend);
 }
 
 unsafe internal static int IncrementRefCount9(int* Addend)
 {
-	return aohl(Addend);
+	return InterlockedIncrementNative(Addend);
 }
 
 unsafe internal static std.CppSwapHelper19* ForwardDdw(std.CppSwapHelper19* helper)
@@ -878,7 +878,7 @@ unsafe internal static void ClearFcbVector(Selsavio.GkMisc.FcbVector* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((std._Container_base0*)vector);
+		OrphanAllIterators((std._Container_base0*)vector);
 		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
 		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
 		vyh(((int*)vector)[0], ((int*)vector)[1], (std.NativeSwapHelperEpsilon*)((byte*)vector + 12), _Unchecked_n);
@@ -893,7 +893,7 @@ unsafe internal static void ClearFccVector(std.ElementVectorBase* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((std._Container_base0*)vector);
+		OrphanAllIterators((std._Container_base0*)vector);
 		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
 		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
 		vyh(((int*)vector)[0], ((int*)vector)[1], (std.NativeSwapHelperEpsilon*)((byte*)vector + 12), _Unchecked_n);
@@ -908,7 +908,7 @@ unsafe internal static void ClearFccVectorAgain(std.ElementVectorBase* vector)
 {
 	if (*(int*)vector != 0)
 	{
-		aogi((std._Container_base0*)vector);
+		OrphanAllIterators((std._Container_base0*)vector);
 		std._Nonscalar_ptr_iterator_tag _Unchecked_n;
 		_Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
 		vyh(((int*)vector)[0], ((int*)vector)[1], (std.NativeSwapHelperEpsilon*)((byte*)vector + 12), _Unchecked_n);

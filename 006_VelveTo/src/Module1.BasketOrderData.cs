@@ -11,7 +11,7 @@ internal partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            aogi((_Container_base0*)vector);
+            OrphanAllIterators((_Container_base0*)vector);
             delete((void*)(*(int*)vector));
         }
         *(int*)vector = 0;

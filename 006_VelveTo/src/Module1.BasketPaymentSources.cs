@@ -603,7 +603,7 @@ internal partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            Module1.aogi((std._Container_base0*)vector);
+            Module1.OrphanAllIterators((std._Container_base0*)vector);
             delete((void*)(*(int*)vector));
         }
         *(int*)vector = 0;
@@ -625,7 +625,7 @@ internal partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            Module1.aogi((std._Container_base0*)vector);
+            Module1.OrphanAllIterators((std._Container_base0*)vector);
             delete((void*)(*(int*)vector));
         }
         *(int*)vector = 0;

@@ -195,7 +195,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -207,7 +207,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -455,7 +455,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -467,7 +467,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -479,7 +479,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -573,7 +573,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -585,7 +585,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -597,7 +597,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -701,7 +701,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             DestroyPurchaseRangeTagged(((CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)(*(int*)(((byte*)self) + 0))), ((CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)(*(int*)(((byte*)self) + 4))), ((NativeBlock*)(((byte*)self) + 12)), new _Nonscalar_ptr_iterator_tag());
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
@@ -796,7 +796,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -808,7 +808,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }
         *(int*)(((byte*)self) + 0) = 0;
@@ -821,7 +821,7 @@ internal partial class Module1
         eow* _Pvector = ((eow*)(((byte*)self) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
         {
-            aogi((_Container_base0*)(_Pvector));
+            OrphanAllIterators((_Container_base0*)(_Pvector));
             delete((void*)(*(int*)(((byte*)_Pvector) + 0)));
         }
         *(int*)(((byte*)_Pvector) + 0) = 0;
@@ -834,7 +834,7 @@ internal partial class Module1
         eow* _Pvector = ((eow*)(((byte*)self) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
         {
-            aogi((_Container_base0*)(_Pvector));
+            OrphanAllIterators((_Container_base0*)(_Pvector));
             delete((void*)(*(int*)(((byte*)_Pvector) + 0)));
         }
         *(int*)(((byte*)_Pvector) + 0) = 0;
@@ -852,7 +852,7 @@ internal partial class Module1
         eow* _Pvector = ((eow*)(((byte*)_Ptr) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
         {
-            aogi((_Container_base0*)(_Pvector));
+            OrphanAllIterators((_Container_base0*)(_Pvector));
             delete((void*)(*(int*)(((byte*)_Pvector) + 0)));
         }
         *(int*)(((byte*)_Pvector) + 0) = 0;
@@ -865,7 +865,7 @@ internal partial class Module1
         eow* _Pvector = ((eow*)(((byte*)_Ptr) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
         {
-            aogi((_Container_base0*)(_Pvector));
+            OrphanAllIterators((_Container_base0*)(_Pvector));
             delete((void*)(*(int*)(((byte*)_Pvector) + 0)));
         }
         *(int*)(((byte*)_Pvector) + 0) = 0;
@@ -878,7 +878,7 @@ internal partial class Module1
         eow* _Pvector = ((eow*)(((byte*)_Pdest) + 184));
         if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
         {
-            aogi((_Container_base0*)(_Pvector));
+            OrphanAllIterators((_Container_base0*)(_Pvector));
             delete((void*)(*(int*)(((byte*)_Pvector) + 0)));
         }
         *(int*)(((byte*)_Pvector) + 0) = 0;
@@ -893,7 +893,7 @@ internal partial class Module1
             eow* _Pvector = ((eow*)(((byte*)_First) + 184));
             if ((*(int*)(((byte*)_Pvector) + 0)) != 0)
             {
-                aogi((_Container_base0*)(_Pvector));
+                OrphanAllIterators((_Container_base0*)(_Pvector));
                 delete((void*)(*(int*)(((byte*)_Pvector) + 0)));
             }
             *(int*)(((byte*)_Pvector) + 0) = 0;
@@ -929,7 +929,7 @@ internal partial class Module1
     {
         if ((*(int*)(((byte*)self) + 0)) != 0)
         {
-            aogi((_Container_base0*)(self));
+            OrphanAllIterators((_Container_base0*)(self));
             DestroyPurchaseRangeTagged(((CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)(*(int*)((byte*)self))), ((CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)(*(int*)(((byte*)self) + 4))), ((NativeBlock*)(((byte*)self) + 12)), new _Nonscalar_ptr_iterator_tag());
             delete((void*)(*(int*)(((byte*)self) + 0)));
         }

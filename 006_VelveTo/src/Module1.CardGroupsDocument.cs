@@ -271,7 +271,7 @@ internal partial class Module1
     {
         if (*(int*)range != 0)
         {
-            aogi((_Container_base0*)range);
+            OrphanAllIterators((_Container_base0*)range);
             delete((void*)*(int*)range);
         }
 
@@ -284,7 +284,7 @@ internal partial class Module1
     {
         if (*(int*)range != 0)
         {
-            aogi((_Container_base0*)range);
+            OrphanAllIterators((_Container_base0*)range);
             delete((void*)*(int*)range);
         }
 
@@ -297,7 +297,7 @@ internal partial class Module1
     {
         if (*(int*)buffer != 0)
         {
-            aogi((_Container_base0*)buffer);
+            OrphanAllIterators((_Container_base0*)buffer);
             delete((void*)*(int*)buffer);
         }
 
@@ -595,7 +595,7 @@ internal partial class Module1
             {
                 if (sourceHolder != null)
                 {
-                    aohl((int*)sourceHolder);
+                    InterlockedIncrementNative((int*)sourceHolder);
                     *(int**)target = (int*)sourceHolder;
                 }
                 else
@@ -624,7 +624,7 @@ internal partial class Module1
             {
                 if (sourceHolder != null)
                 {
-                    aohl((int*)sourceHolder);
+                    InterlockedIncrementNative((int*)sourceHolder);
                     *(int**)target = (int*)sourceHolder;
                 }
                 else
@@ -649,7 +649,7 @@ internal partial class Module1
             {
                 if (sourceHolder != null)
                 {
-                    aohl((int*)sourceHolder);
+                    InterlockedIncrementNative((int*)sourceHolder);
                     *(int**)target = (int*)sourceHolder;
                 }
                 else
@@ -674,7 +674,7 @@ internal partial class Module1
             {
                 if (sourceHolder != null)
                 {
-                    aohl((int*)sourceHolder);
+                    InterlockedIncrementNative((int*)sourceHolder);
                     *(int**)target = (int*)sourceHolder;
                 }
                 else
@@ -699,7 +699,7 @@ internal partial class Module1
             {
                 if (sourceHolder != null)
                 {
-                    aohl((int*)sourceHolder);
+                    InterlockedIncrementNative((int*)sourceHolder);
                     *(int**)target = (int*)sourceHolder;
                 }
                 else
@@ -725,7 +725,7 @@ internal partial class Module1
             {
                 if (sourceHolder != null)
                 {
-                    aohl((int*)sourceHolder);
+                    InterlockedIncrementNative((int*)sourceHolder);
                     *(int**)target = (int*)sourceHolder;
                 }
                 else
@@ -748,7 +748,7 @@ internal partial class Module1
         {
             if (sourceHolder != null)
             {
-                aohl((int*)sourceHolder);
+                InterlockedIncrementNative((int*)sourceHolder);
                 *(int**)target = (int*)sourceHolder;
             }
             else
@@ -762,7 +762,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSharedCount(gua* holder)
     {
-        aohl((int*)holder);
+        InterlockedIncrementNative((int*)holder);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -773,7 +773,7 @@ internal partial class Module1
             return false;
         }
 
-        if (aohk((int*)pHolder) == 0)
+        if (InterlockedDecrementNative((int*)pHolder) == 0)
         {
             gua* sharedObject = (gua*)((int*)pHolder + 1);
             if (sharedObject != null)
@@ -794,7 +794,7 @@ internal partial class Module1
 
     internal static unsafe CSalesLocalCardGroupDocumentStruct* GetSharedObjectPointer(gua* holder)
     {
-        CSalesLocalCardGroupDocumentStruct* result = ((aohk((int*)holder) == 0) ? ((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1)) : null);
+        CSalesLocalCardGroupDocumentStruct* result = ((InterlockedDecrementNative((int*)holder) == 0) ? ((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1)) : null);
         return result;
     }
 
@@ -904,7 +904,7 @@ internal partial class Module1
     {
         if (*(int*)container != 0)
         {
-            aogi((_Container_base0*)container);
+            OrphanAllIterators((_Container_base0*)container);
             delete((void*)*(int*)container);
         }
 
@@ -917,7 +917,7 @@ internal partial class Module1
     {
         if (*(int*)container != 0)
         {
-            aogi((_Container_base0*)container);
+            OrphanAllIterators((_Container_base0*)container);
             delete((void*)*(int*)container);
         }
 

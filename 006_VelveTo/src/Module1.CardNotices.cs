@@ -8,7 +8,7 @@ internal partial class Module1
 {
     internal static unsafe void ClearAndFreeBuffer(std.VectorStorage2* self) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
             DestroyPurchaseRangeTagged((global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)((CPurchase*)*(int*)self), (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)((CPurchase*)*(int*)((nint)self + 4)), (NativeBlock*)((std.NativeBlock*)((nint)self + 12)), tag);
             delete((void*)*(int*)self);
@@ -361,7 +361,7 @@ internal partial class Module1
 
     internal static unsafe void ClearGroupVector(std.IteratorJg* self) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -371,7 +371,7 @@ internal partial class Module1
 
     internal static unsafe void ResetGroupVector(std.IteratorJg* self) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -431,7 +431,7 @@ internal partial class Module1
 
     internal static unsafe void ClearPurchaseList(PurchaseList* self) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -453,7 +453,7 @@ internal partial class Module1
 
     internal static unsafe void* DestroyOverfillAction(Defs.COverfillAction* self, uint flags) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -468,7 +468,7 @@ internal partial class Module1
     internal static unsafe void ReleaseOverfillAction(Defs.COverfillAction* self)
     {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -523,7 +523,7 @@ internal partial class Module1
 
     internal static unsafe void ClearPurchaseVector(std.IteratorKo* self) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -533,7 +533,7 @@ internal partial class Module1
 
     internal static unsafe void ReleasePurchaseVector(std.IteratorKo* self) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -586,7 +586,7 @@ internal partial class Module1
     }
 
     internal static unsafe int IncrementAddend(int* Addend) {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
 
     internal static unsafe void* DestroyPayMode(CIdPayMode* self, uint flags) {
@@ -632,7 +632,7 @@ internal partial class Module1
 
     internal static unsafe void ClearPayModeVector(std.IteratorKh* self) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -642,7 +642,7 @@ internal partial class Module1
 
     internal static unsafe void ReleasePayModeVector(std.IteratorKh* self) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -719,7 +719,7 @@ internal partial class Module1
 
     internal static unsafe void ClearEtfVector(std.EtfVector* self) {
         if (*(int*)self != 0) {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;

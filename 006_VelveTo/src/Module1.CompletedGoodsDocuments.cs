@@ -606,7 +606,7 @@ internal partial class Module1
             *(int*) target = 0;
           else
           {
-            aohl((int*)sourceHolder);
+            InterlockedIncrementNative((int*)sourceHolder);
             *(int*) target = (int) sourceHolder;
           }
           TryReleaseHolder(targetHolder);
@@ -631,7 +631,7 @@ internal partial class Module1
             *(int*) target = 0;
           else
           {
-            aohl((int*)sourceHolder);
+            InterlockedIncrementNative((int*)sourceHolder);
             *(int*) target = (int) sourceHolder;
           }
           TryReleaseHolder(targetHolder);
@@ -656,7 +656,7 @@ internal partial class Module1
             *(int*) target = 0;
           else
           {
-            aohl((int*)sourceHolder);
+            InterlockedIncrementNative((int*)sourceHolder);
             *(int*) target = (int) sourceHolder;
           }
           TryReleaseHolder(targetHolder);
@@ -689,7 +689,7 @@ internal partial class Module1
           *(int*) target = 0;
         else
         {
-          aohl((int*)sourceHolder);
+          InterlockedIncrementNative((int*)sourceHolder);
           *(int*) target = (int) sourceHolder;
         }
         TryReleaseHolder(targetHolder);
@@ -705,7 +705,7 @@ internal partial class Module1
       if (pHolder == null)
         return false;
       Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* payload;
-      if ((byte) (aohk((int*)pHolder) == 0 ? 1 : 0) != 0)
+      if ((byte) (InterlockedDecrementNative((int*)pHolder) == 0 ? 1 : 0) != 0)
       {
         payload = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*) ((IntPtr) pHolder + 4);
         if (payload != null)
@@ -733,7 +733,7 @@ internal partial class Module1
       )
     {
       IntPtr address;
-      if ((byte) (aohk((int*)holder) == 0 ? 1 : 0) != 0)
+      if ((byte) (InterlockedDecrementNative((int*)holder) == 0 ? 1 : 0) != 0)
         address = (IntPtr) holder + 4;
       else
         address = IntPtr.Zero;
@@ -797,7 +797,7 @@ internal partial class Module1
     {
       if (*(int*) container != 0)
       {
-        aogi((_Container_base0*) container);
+        OrphanAllIterators((_Container_base0*) container);
         _Nonscalar_ptr_iterator_tag iteratorTypeStruct = new _Nonscalar_ptr_iterator_tag();
         FillElementRange((ElementBlock*) *(int*) container, (ElementBlock*) *(int*) ((IntPtr) container + 4), (ElementAllocator2*) ((IntPtr) container + 12), iteratorTypeStruct);
         delete((void*) *(int*) container);
@@ -822,7 +822,7 @@ internal partial class Module1
     {
       if (*(int*) container != 0)
       {
-        aogi((_Container_base0*) container);
+        OrphanAllIterators((_Container_base0*) container);
         _Nonscalar_ptr_iterator_tag iteratorTypeStruct = new _Nonscalar_ptr_iterator_tag();
         FillElementRange((ElementBlock*) *(int*) container, (ElementBlock*) *(int*) ((IntPtr) container + 4), (ElementAllocator2*) ((IntPtr) container + 12), iteratorTypeStruct);
         delete((void*) *(int*) container);
@@ -1050,7 +1050,7 @@ internal partial class Module1
       )
     {
       IntPtr address;
-      if ((byte) (aohk((int*)holder) == 0 ? 1 : 0) != 0)
+      if ((byte) (InterlockedDecrementNative((int*)holder) == 0 ? 1 : 0) != 0)
         address = (IntPtr) holder + 8;
       else
         address = IntPtr.Zero;

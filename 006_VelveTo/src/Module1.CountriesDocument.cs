@@ -189,25 +189,25 @@ internal unsafe partial class Module1 {
     return (Selsavio.TResultStuff.CResultHelper*)((int)(_Pos * 4u) + *(int*)(self));
   }
   internal static unsafe  void* DeallocateElement(Selsavio.TResultStuff.CResultHelper* self,System.UInt32 deleteFlags){
-    aogk(((Selsavio.TResultStuff.CResultHelper*)(self)));
+    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(self)));
     if(((deleteFlags & 1u) != 0u)) {
       delete((void*)(self));
     }
     return (void*)(self);
   }
   internal static unsafe  void DestroyElement(Selsavio.TResultStuff.CResultHelper* _Ptr){
-    aogk(((Selsavio.TResultStuff.CResultHelper*)(_Ptr)));
+    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(_Ptr)));
   }
   internal static unsafe  void DestroyElementAt(std.ResultAllocator* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr){
-    aogk(((Selsavio.TResultStuff.CResultHelper*)(_Ptr)));
+    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(_Ptr)));
   }
   internal static unsafe  void DestroyElementOf(std.ResultAllocator* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest){
-    aogk(((Selsavio.TResultStuff.CResultHelper*)(_Pdest)));
+    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(_Pdest)));
   }
   internal static unsafe  void DestroyRange(Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,std.ResultAllocator* _Al,std._Nonscalar_ptr_iterator_tag __unnamed003){
     if((_First != _Last)){
       do {
-        aogk(((Selsavio.TResultStuff.CResultHelper*)(_First)));
+        DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(_First)));
         _First = (Selsavio.TResultStuff.CResultHelper*)((nuint)(_First) + 4);
       } while(_First != _Last);
     }
@@ -221,7 +221,7 @@ internal unsafe partial class Module1 {
     current = _First;
     if((_First != _Last)){
       do {
-        aogk(((Selsavio.TResultStuff.CResultHelper*)(current)));
+        DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(current)));
         current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
       } while(current != _Last);
     }
@@ -231,7 +231,7 @@ internal unsafe partial class Module1 {
     current = _First;
     if((_First != _Last)){
       do {
-        aogk(((Selsavio.TResultStuff.CResultHelper*)(current)));
+        DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(current)));
         current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
       } while(current != _Last);
     }
@@ -243,12 +243,12 @@ internal unsafe partial class Module1 {
     Selsavio.TResultStuff.CResultHelper* current;
     Selsavio.TResultStuff.CResultHelper* last;
     if(*(int*)(self) != 0){
-      aogi(((std._Container_base0*)(self)));
+      OrphanAllIterators(((std._Container_base0*)(self)));
       last = *(Selsavio.TResultStuff.CResultHelper**)((nuint)(self) + 4);
       current = *(Selsavio.TResultStuff.CResultHelper**)(self);
       if(current != last){
         do {
-          aogk(((Selsavio.TResultStuff.CResultHelper*)(current)));
+          DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(current)));
           current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
         } while(current != last);
       }
@@ -313,7 +313,7 @@ internal unsafe partial class Module1 {
           *(int*)(target) = 0;
         }
         else {
-          aohl((int*)(newHolder));
+          InterlockedIncrementNative((int*)(newHolder));
           *(int*)(target) = (int)(newHolder);
         }
         TryReleaseHolder(oldHolder);
@@ -334,7 +334,7 @@ internal unsafe partial class Module1 {
           *(int*)(target) = 0;
         }
         else {
-          aohl((int*)(newHolder));
+          InterlockedIncrementNative((int*)(newHolder));
           *(int*)(target) = (int)(newHolder);
         }
         TryReleaseHolder(oldHolder);
@@ -353,7 +353,7 @@ internal unsafe partial class Module1 {
           *(int*)(target) = 0;
         }
         else {
-          aohl((int*)(newHolder));
+          InterlockedIncrementNative((int*)(newHolder));
           *(int*)(target) = (int)(newHolder);
         }
         TryReleaseHolder(oldHolder);
@@ -372,7 +372,7 @@ internal unsafe partial class Module1 {
           *(int*)(target) = 0;
         }
         else {
-          aohl((int*)(newHolder));
+          InterlockedIncrementNative((int*)(newHolder));
           *(int*)(target) = (int)(newHolder);
         }
         TryReleaseHolder(oldHolder);
@@ -391,7 +391,7 @@ internal unsafe partial class Module1 {
           *(int*)(target) = 0;
         }
         else {
-          aohl((int*)(newHolder));
+          InterlockedIncrementNative((int*)(newHolder));
           *(int*)(target) = (int)(newHolder);
         }
         TryReleaseHolder(oldHolder);
@@ -409,14 +409,14 @@ internal unsafe partial class Module1 {
         *(int*)(target) = 0;
       }
       else {
-        aohl((int*)(newHolder));
+        InterlockedIncrementNative((int*)(newHolder));
         *(int*)(target) = (int)(newHolder);
       }
       TryReleaseHolder(oldHolder);
     }
   }
   internal static unsafe  void ReleaseHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self){
-    aohl((int*)(self));
+    InterlockedIncrementNative((int*)(self));
   }
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
   internal static unsafe  System.Boolean TryReleaseHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* pHolder){
@@ -424,7 +424,7 @@ internal unsafe partial class Module1 {
     if((pHolder == null)){
       return false;
     }
-    if(aohk((int*)(pHolder)) == 0){
+    if(InterlockedDecrementNative((int*)(pHolder)) == 0){
       data = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)((nuint)(pHolder) + 4);
       if((data != null)){
         ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)(data));
@@ -438,7 +438,7 @@ internal unsafe partial class Module1 {
   }
   internal static unsafe  Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct* GetCountriesDocument(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self){
     Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct* result;
-    if(aohk((int*)(self)) == 0){
+    if(InterlockedDecrementNative((int*)(self)) == 0){
       result = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4);
     }
     else {
@@ -467,7 +467,7 @@ internal unsafe partial class Module1 {
   }
   internal static unsafe  Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct* GetDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* self){
     Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct* result;
-    if(aohk((int*)(self)) == 0){
+    if(InterlockedDecrementNative((int*)(self)) == 0){
       result = (Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8);
     }
     else {
@@ -508,7 +508,7 @@ internal unsafe partial class Module1 {
     if((pHolder == null)){
       return false;
     }
-    if(aohk((int*)(pHolder)) == 0){
+    if(InterlockedDecrementNative((int*)(pHolder)) == 0){
       data = (Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl*)((nuint)(pHolder) + 8);
       if((data != null)){
         ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)(data));
@@ -601,7 +601,7 @@ internal unsafe partial class Module1 {
   internal static unsafe  void ClearCountryDataMap(std.CountryDataVector* self){
     std._Nonscalar_ptr_iterator_tag tag;
     if((*(int*)(self) != 0)){
-      aogi(((std._Container_base0*)(self)));
+      OrphanAllIterators(((std._Container_base0*)(self)));
       tag = default(std._Nonscalar_ptr_iterator_tag);
       DestroyCountryDataRange((std.CountryListHeader*)(*(int*)(self)),(std.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(std.CountryDataAllocator*)((nuint)(self) + 12),(std._Nonscalar_ptr_iterator_tag)(tag));
       delete((void*)(*(int*)(self)));
@@ -613,7 +613,7 @@ internal unsafe partial class Module1 {
   internal static unsafe  void ResetCountryDataMap(std.CountryDataVector* self){
     std._Nonscalar_ptr_iterator_tag tag;
     if((*(int*)(self) != 0)){
-      aogi(((std._Container_base0*)(self)));
+      OrphanAllIterators(((std._Container_base0*)(self)));
       tag = default(std._Nonscalar_ptr_iterator_tag);
       DestroyCountryDataRange((std.CountryListHeader*)(*(int*)(self)),(std.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(std.CountryDataAllocator*)((nuint)(self) + 12),(std._Nonscalar_ptr_iterator_tag)(tag));
       delete((void*)(*(int*)(self)));

@@ -600,7 +600,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseThreadResult(CThreadStopException* exception)
     {
-        aogk((CResultHelper*)exception);
+        DestructResultHelper((CResultHelper*)exception);
     }
 
     internal static unsafe uint GetBufferRemaining(InputPackBuffer* buffer)

@@ -40,7 +40,7 @@ partial class Module1
     {
         if (*(int*)list != 0)
         {
-            aogi((std._Container_base0*)list);
+            OrphanAllIterators((std._Container_base0*)list);
             std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
             std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
             tag = emptyTag;
@@ -93,7 +93,7 @@ partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            aogi((std._Container_base0*)vector);
+            OrphanAllIterators((std._Container_base0*)vector);
             std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
             std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
             tag = emptyTag;
@@ -138,7 +138,7 @@ partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            aogi((std._Container_base0*)vector);
+            OrphanAllIterators((std._Container_base0*)vector);
             std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
             std._Nonscalar_ptr_iterator_tag emptyTag = default(std._Nonscalar_ptr_iterator_tag);
             tag = emptyTag;
@@ -231,7 +231,7 @@ partial class Module1
                 Selsavio.IAgentCommonInterface.CAgentConnectorInfoData* info = (Selsavio.IAgentCommonInterface.CAgentConnectorInfoData*)((byte*)_First + 12);
                 if (*(int*)info != 0)
                 {
-                    aogi((std._Container_base0*)info);
+                    OrphanAllIterators((std._Container_base0*)info);
                     delete((void*)*(int*)info);
                 }
                 *(int*)info = 0;
@@ -248,7 +248,7 @@ partial class Module1
         Selsavio.IAgentCommonInterface.CAgentConnectorInfoData* info = (Selsavio.IAgentCommonInterface.CAgentConnectorInfoData*)((byte*)_Pdest + 12);
         if (*(int*)info != 0)
         {
-            aogi((std._Container_base0*)info);
+            OrphanAllIterators((std._Container_base0*)info);
             delete((void*)*(int*)info);
         }
         *(int*)info = 0;
@@ -261,7 +261,7 @@ partial class Module1
         Selsavio.IAgentCommonInterface.CAgentConnectorInfoData* info = (Selsavio.IAgentCommonInterface.CAgentConnectorInfoData*)((byte*)_Ptr + 12);
         if (*(int*)info != 0)
         {
-            aogi((std._Container_base0*)info);
+            OrphanAllIterators((std._Container_base0*)info);
             delete((void*)*(int*)info);
         }
         *(int*)info = 0;
@@ -274,7 +274,7 @@ partial class Module1
         Selsavio.IAgentCommonInterface.CAgentConnectorInfoData* info = (Selsavio.IAgentCommonInterface.CAgentConnectorInfoData*)((byte*)_Ptr + 12);
         if (*(int*)info != 0)
         {
-            aogi((std._Container_base0*)info);
+            OrphanAllIterators((std._Container_base0*)info);
             delete((void*)*(int*)info);
         }
         *(int*)info = 0;
@@ -287,7 +287,7 @@ partial class Module1
         Selsavio.IAgentCommonInterface.CAgentConnectorInfoData* info = (Selsavio.IAgentCommonInterface.CAgentConnectorInfoData*)((byte*)item + 12);
         if (*(int*)info != 0)
         {
-            aogi((std._Container_base0*)info);
+            OrphanAllIterators((std._Container_base0*)info);
             delete((void*)*(int*)info);
         }
         *(int*)info = 0;
@@ -307,7 +307,7 @@ partial class Module1
         
         if (*(int*)info != 0)
         {
-            aogi((std._Container_base0*)info);
+            OrphanAllIterators((std._Container_base0*)info);
             delete((void*)*(int*)info);
         }
         *(int*)info = 0;
@@ -320,7 +320,7 @@ partial class Module1
         Selsavio.IAgentCommonInterface.CAgentConnectorInfoData* info = (Selsavio.IAgentCommonInterface.CAgentConnectorInfoData*)((byte*)pointer + 12);
         if (*(int*)info != 0)
         {
-            aogi((std._Container_base0*)info);
+            OrphanAllIterators((std._Container_base0*)info);
             delete((void*)*(int*)info);
         }
         *(int*)info = 0;
@@ -332,7 +332,7 @@ partial class Module1
     {
         if (*(int*)info != 0)
         {
-            aogi((std._Container_base0*)info);
+            OrphanAllIterators((std._Container_base0*)info);
             delete((void*)*(int*)info);
         }
         *(int*)info = 0;
@@ -344,7 +344,7 @@ partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            aogi((std._Container_base0*)vector);
+            OrphanAllIterators((std._Container_base0*)vector);
             delete((void*)*(int*)vector);
         }
         *(int*)vector = 0;
@@ -356,7 +356,7 @@ partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            aogi((std._Container_base0*)vector);
+            OrphanAllIterators((std._Container_base0*)vector);
             delete((void*)*(int*)vector);
         }
         *(int*)vector = 0;

@@ -231,7 +231,7 @@ partial class Module1
                 }
                 else
                 {
-                    aohl(((int*)h));
+                    InterlockedIncrementNative(((int*)h));
                     *(int**)a = ((int*)h);
                 }
 
@@ -259,7 +259,7 @@ partial class Module1
                 }
                 else
                 {
-                    aohl(((int*)h));
+                    InterlockedIncrementNative(((int*)h));
                     *(int**)b = ((int*)h);
                 }
 
@@ -285,7 +285,7 @@ partial class Module1
                 }
                 else
                 {
-                    aohl(((int*)h));
+                    InterlockedIncrementNative(((int*)h));
                     *(int**)b = ((int*)h);
                 }
 
@@ -311,7 +311,7 @@ partial class Module1
                 }
                 else
                 {
-                    aohl(((int*)h));
+                    InterlockedIncrementNative(((int*)h));
                     *(int**)b = ((int*)h);
                 }
 
@@ -337,7 +337,7 @@ partial class Module1
                 }
                 else
                 {
-                    aohl(((int*)h));
+                    InterlockedIncrementNative(((int*)h));
                     *(int**)b = ((int*)h);
                 }
 
@@ -362,7 +362,7 @@ partial class Module1
             }
             else
             {
-                aohl(((int*)h));
+                InterlockedIncrementNative(((int*)h));
                 *(int**)b = ((int*)h);
             }
 
@@ -372,7 +372,7 @@ partial class Module1
 
     internal static unsafe void AddControlRef(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* a)
     {
-        aohl(((int*)a));
+        InterlockedIncrementNative(((int*)a));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -383,7 +383,7 @@ partial class Module1
             return false;
         }
 
-        if (aohk(((int*)pHolder)) == 0 && ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)(((byte*)pHolder) + 4))
+        if (InterlockedDecrementNative(((int*)pHolder)) == 0 && ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)(((byte*)pHolder) + 4))
     != null)
         {
             DestroyDocumentStruct(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)pHolder) + 4)));
@@ -402,7 +402,7 @@ partial class Module1
 
     internal static unsafe Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct* GetDocumentStructAddress(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* a)
     {
-        return (aohk(((int*)a)) == 0 ? ((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)) : null);
+        return (InterlockedDecrementNative(((int*)a)) == 0 ? ((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)) : null);
     }
 
     internal static unsafe void DestroyControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* pMy)
@@ -646,7 +646,7 @@ partial class Module1
     {
         if (*(int**)a != null)
         {
-            aogi(((std._Container_base0*)a));
+            OrphanAllIterators(((std._Container_base0*)a));
             std.DepartmentDataItem* b;
             std.DepartmentDataItem* h = *(std.DepartmentDataItem**)(((byte*)a) + 4);
 

@@ -25,7 +25,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void aogk(CResultHelper* p0);
+	internal static extern unsafe void DestructResultHelper(CResultHelper* p0);
 
 
 	internal static unsafe PurchVector* InitContainerState(PurchVector* a)
@@ -152,7 +152,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			aogi((_Container_base0*)a);
+			OrphanAllIterators((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
 			DestroyPurchDataRange((CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)a), (CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)((nint)((void*)a) + 4)), (NativeSwapHelperIota*)((nint)((void*)a) + 12), tag);
 			delete((void*)(*(int*)a));
@@ -166,7 +166,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			aogi((_Container_base0*)a);
+			OrphanAllIterators((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
 			DestroyPurchDataRange((CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)a), (CSalesFiscalRegCorrectionChequeData.CPurchData*)(*(int*)((nint)((void*)a) + 4)), (NativeSwapHelperIota*)((nint)((void*)a) + 12), tag);
 			delete((void*)(*(int*)a));
@@ -259,7 +259,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			aogi((_Container_base0*)a);
+			OrphanAllIterators((_Container_base0*)a);
 			delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
@@ -271,7 +271,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			aogi((_Container_base0*)a);
+			OrphanAllIterators((_Container_base0*)a);
 			delete((void*)(*(int*)a));
 		}
 		*(int*)a = 0;
@@ -372,7 +372,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseCheckResult(CCheckResult* a)
 	{
-		aogk((CResultHelper*)a);
+		DestructResultHelper((CResultHelper*)a);
 	}
 
 	internal static unsafe void ReleaseGisMtRequest(CFiscalRegGisMtReqData* a)
@@ -466,7 +466,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			aogi((_Container_base0*)a);
+			OrphanAllIterators((_Container_base0*)a);
 			CPurchaseItem_SpecCopy* last = (CPurchaseItem_SpecCopy*)(*(int*)((nint)((void*)a) + 4));
 			CPurchaseItem_SpecCopy* ptr = (CPurchaseItem_SpecCopy*)(*(int*)a);
 			if (ptr != last)
@@ -610,7 +610,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			aogi((_Container_base0*)a);
+			OrphanAllIterators((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
 			DestroyPaymentItemRange((CPaymentItem_SpecCopy*)(*(int*)a), (CPaymentItem_SpecCopy*)(*(int*)((nint)((void*)a) + 4)), (NativeSwapHelperMu*)((nint)((void*)a) + 12), tag);
 			delete((void*)(*(int*)a));
@@ -624,7 +624,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			aogi((_Container_base0*)a);
+			OrphanAllIterators((_Container_base0*)a);
 			_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
 			DestroyPaymentItemRange((CPaymentItem_SpecCopy*)(*(int*)a), (CPaymentItem_SpecCopy*)(*(int*)((nint)((void*)a) + 4)), (NativeSwapHelperMu*)((nint)((void*)a) + 12), tag);
 			delete((void*)(*(int*)a));
@@ -643,7 +643,7 @@ internal partial class Module1
 		RawBuffer* ptr = (RawBuffer*)((nint)((void*)a) + 4);
 		if (*(int*)ptr != 0)
 		{
-			aogi((_Container_base0*)ptr);
+			OrphanAllIterators((_Container_base0*)ptr);
 			delete((void*)(*(int*)ptr));
 		}
 		*(int*)ptr = 0;

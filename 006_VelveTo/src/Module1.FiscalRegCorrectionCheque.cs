@@ -187,7 +187,7 @@ internal unsafe partial class Module1
         {
             return false;
         }
-        if (aohk((int*)pHolder) != 0)
+        if (InterlockedDecrementNative((int*)pHolder) != 0)
         {
             return false;
         }
@@ -243,7 +243,7 @@ internal unsafe partial class Module1
 
     internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct* GetSharedFiscalRegs(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* holder)
     {
-        if (aohk((int*)holder) == 0)
+        if (InterlockedDecrementNative((int*)holder) == 0)
         {
             return (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct*)((byte*)holder + 4);
         }
@@ -385,12 +385,12 @@ internal unsafe partial class Module1
 
     internal static int IncrementRefCount10(int* Addend)
     {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
 
     internal static int DecrementRefCount9(int* Addend)
     {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
 
     internal static Selsavio.GkMisc.GkMiscFlagSet* CopyLongValue(Selsavio.GkMisc.GkMiscFlagSet* target, Selsavio.GkMisc.GkMiscFlagSet* source)
@@ -499,7 +499,7 @@ internal unsafe partial class Module1
     {
         if (buffer != _Right)
         {
-            aogi((std._Container_base0*)buffer);
+            OrphanAllIterators((std._Container_base0*)buffer);
             byte* rightLast = *(byte**)((byte*)_Right + 4);
             byte* rightFirst = *(byte**)_Right;
             uint newSize = (uint)(rightLast - rightFirst);

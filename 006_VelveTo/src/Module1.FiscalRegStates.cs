@@ -97,12 +97,12 @@ internal partial class Module1
 
 	internal unsafe static int AtomicIncrement(int* Addend)
 	{
-		return aohk(Addend);
+		return InterlockedDecrementNative(Addend);
 	}
 
 	internal unsafe static int AtomicDecrement(int* Addend)
 	{
-		return aohl(Addend);
+		return InterlockedIncrementNative(Addend);
 	}
 
 	internal unsafe static void DeallocateElements(std.NativeSwapHelperEpsilon* _Al, std.ElementPointer3* _Ptr, uint _Count)
@@ -170,7 +170,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((std._Container_base0*)_This);
+			OrphanAllIterators((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -183,7 +183,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((std._Container_base0*)_This);
+			OrphanAllIterators((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -196,7 +196,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((std._Container_base0*)_This);
+			OrphanAllIterators((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -290,7 +290,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((std._Container_base0*)_This);
+			OrphanAllIterators((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -303,7 +303,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((std._Container_base0*)_This);
+			OrphanAllIterators((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -316,7 +316,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((std._Container_base0*)_This);
+			OrphanAllIterators((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -355,7 +355,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((std._Container_base0*)_This);
+			OrphanAllIterators((std._Container_base0*)_This);
 			Module1.DestroyShiftRange((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)_This), (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)((byte*)_This + 4)), (std.NativeSwapHelperEta*)((byte*)_This + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete((void*)(*(int*)_This));
 		}
@@ -369,7 +369,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((std._Container_base0*)_This);
+			OrphanAllIterators((std._Container_base0*)_This);
 			Module1.DestroyShiftRange((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)_This), (Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift*)(*(int*)((byte*)_This + 4)), (std.NativeSwapHelperEta*)((byte*)_This + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete((void*)(*(int*)_This));
 		}
@@ -588,12 +588,12 @@ internal partial class Module1
 
 	internal unsafe static int IncrementAtomicInt(int* Addend)
 	{
-		return aohk(Addend);
+		return InterlockedDecrementNative(Addend);
 	}
 
 	internal unsafe static int DecrementAtomicInt(int* Addend)
 	{
-		return aohl(Addend);
+		return InterlockedIncrementNative(Addend);
 	}
 
 	internal unsafe static void ClearNumPayType(Selsavio.GkTypes.CNumFiscalRegPayType* _This)
@@ -722,7 +722,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			aogi((std._Container_base0*)_This);
+			OrphanAllIterators((std._Container_base0*)_This);
 			delete((void*)(*(int*)_This));
 		}
 		*(int*)_This = 0;
@@ -757,7 +757,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)rightPointer);
+					InterlockedIncrementNative((int*)rightPointer);
 					*(int*)_This = (int)rightPointer;
 				}
 				Module1.ReleaseSharedFiscalRegs(pointer);
@@ -780,7 +780,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)rightPointer);
+					InterlockedIncrementNative((int*)rightPointer);
 					*(int*)_This = (int)rightPointer;
 				}
 				Module1.ReleaseSharedFiscalRegs(pointer);
@@ -803,7 +803,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)rightPointer);
+					InterlockedIncrementNative((int*)rightPointer);
 					*(int*)_This = (int)rightPointer;
 				}
 				Module1.ReleaseSharedFiscalRegs(pointer);
@@ -826,7 +826,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)rightPointer);
+					InterlockedIncrementNative((int*)rightPointer);
 					*(int*)_This = (int)rightPointer;
 				}
 				Module1.ReleaseSharedFiscalRegs(pointer);
@@ -853,7 +853,7 @@ internal partial class Module1
 			}
 			else
 			{
-				aohl((int*)rightPointer);
+				InterlockedIncrementNative((int*)rightPointer);
 				*(int*)_This = (int)rightPointer;
 			}
 			Module1.ReleaseSharedFiscalRegs(pointer);
@@ -891,7 +891,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseSharedControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* _This)
 	{
-		aohl((int*)_This);
+		InterlockedIncrementNative((int*)_This);
 		return;
 	}
 

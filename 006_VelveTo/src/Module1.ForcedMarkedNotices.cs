@@ -11,7 +11,7 @@ internal unsafe partial class Module1
   {
     if (*(int*)_Ptr != 0)
     {
-      aogi((std._Container_base0*)_Ptr);
+      OrphanAllIterators((std._Container_base0*)_Ptr);
       delete((void*)(*(int*)_Ptr));
     }
     *(int*)_Ptr = 0;
@@ -23,7 +23,7 @@ internal unsafe partial class Module1
   {
     if (*(int*)_Ptr != 0)
     {
-      aogi((std._Container_base0*)_Ptr);
+      OrphanAllIterators((std._Container_base0*)_Ptr);
       delete((void*)(*(int*)_Ptr));
     }
     *(int*)_Ptr = 0;
@@ -35,7 +35,7 @@ internal unsafe partial class Module1
   {
     if (*(int*)_Pdest != 0)
     {
-      aogi((std._Container_base0*)_Pdest);
+      OrphanAllIterators((std._Container_base0*)_Pdest);
       delete((void*)(*(int*)_Pdest));
     }
     *(int*)_Pdest = 0;
@@ -51,7 +51,7 @@ internal unsafe partial class Module1
       {
         if (*(int*)_First != 0)
         {
-          aogi((std._Container_base0*)_First);
+          OrphanAllIterators((std._Container_base0*)_First);
           delete((void*)(*(int*)_First));
         }
 
@@ -91,7 +91,7 @@ internal unsafe partial class Module1
   {
     if (*(int*)a != 0)
     {
-      aogi((std._Container_base0*)a);
+      OrphanAllIterators((std._Container_base0*)a);
       std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
       DestroyTrackBarcodeRange((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)a, (Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)((byte*)a + 4), (std.NativeValueD*)((byte*)a + 12), b);
       delete((void*)(*(int*)a));
@@ -105,7 +105,7 @@ internal unsafe partial class Module1
   {
     if (*(int*)a != 0)
     {
-      aogi((std._Container_base0*)a);
+      OrphanAllIterators((std._Container_base0*)a);
       std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
       DestroyTrackBarcodeRange((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)a, (Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode*)*(int*)((byte*)a + 4), (std.NativeValueD*)((byte*)a + 12), b);
       delete((void*)(*(int*)a));
@@ -160,7 +160,7 @@ internal unsafe partial class Module1
       return false;
     }
     Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl* a;
-    if (aohk((int*)pHolder) == 0)
+    if (InterlockedDecrementNative((int*)pHolder) == 0)
     {
       a = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl*)((byte*)pHolder + 4);
       if (a != null)
@@ -291,7 +291,7 @@ internal unsafe partial class Module1
   {
     if (*(int*)a != 0)
     {
-      aogi((std._Container_base0*)a);
+      OrphanAllIterators((std._Container_base0*)a);
       std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
       DestroyEquipmentItemRange((Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)a, (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)((byte*)a + 4), (std.NativeValueE*)((byte*)a + 12), b);
       delete((void*)(*(int*)a));
@@ -319,7 +319,7 @@ internal unsafe partial class Module1
   {
     if (*(int*)a != 0)
     {
-      aogi((std._Container_base0*)a);
+      OrphanAllIterators((std._Container_base0*)a);
       std._Nonscalar_ptr_iterator_tag b = default(std._Nonscalar_ptr_iterator_tag);
       DestroyEquipmentItemRange((Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)a, (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CEquipmentMonitorData.CEquipmentItem*)*(int*)((byte*)a + 4), (std.NativeValueE*)((byte*)a + 12), b);
       delete((void*)(*(int*)a));
@@ -466,7 +466,7 @@ internal unsafe partial class Module1
 
   internal static void* DeleteForcedMarkedCodeCheckError(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* a, uint b)
   {
-    aogk(((Selsavio.TResultStuff.CResultHelper*)a));
+    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)a));
     if ((b & 1u) != 0u)
     {
       delete(a);
@@ -476,7 +476,7 @@ internal unsafe partial class Module1
 
   internal static void DestroyForcedMarkedCodeCheckError(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckError* a)
   {
-    aogk(((Selsavio.TResultStuff.CResultHelper*)a));
+    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)a));
   }
 
   internal static Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed.CFlags* InitCheckFailedFlags(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedCodeCheckFailed.CFlags* a)

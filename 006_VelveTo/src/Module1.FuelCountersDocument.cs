@@ -92,7 +92,7 @@ internal static unsafe void* ResetCorrectedChequeData(CFiscalRegDef.CSalesFiscal
 {
 	if (*(int*)self != 0)
 	{
-		aogi((_Container_base0*)self);
+		OrphanAllIterators((_Container_base0*)self);
 		@delete((void*)*(int*)self);
 	}
 	*(int*)self = 0;
@@ -716,7 +716,7 @@ internal static unsafe ISalesFuelCounterManager.CDocumentFuelCounters* AssignDoc
 			}
 			else
 			{
-				aohl((int*)ptr);
+				InterlockedIncrementNative((int*)ptr);
 				*(_SharedPtr_Impl.SharedControlBlock2**)self = ptr;
 			}
 			ReleaseSharedDocument(ptr2);
@@ -741,7 +741,7 @@ internal static unsafe SharedHandleFlp* AssignSharedFlp(SharedHandleFlp* self, S
 			}
 			else
 			{
-				aohl((int*)ptr);
+				InterlockedIncrementNative((int*)ptr);
 				*(_SharedPtr_Impl.SharedControlBlock2**)self = ptr;
 			}
 			ReleaseSharedDocument(ptr2);
@@ -764,7 +764,7 @@ internal static unsafe SharedHandleFkd* AssignSharedFkd(SharedHandleFkd* self, S
 			}
 			else
 			{
-				aohl((int*)ptr);
+				InterlockedIncrementNative((int*)ptr);
 				*(_SharedPtr_Impl.SharedControlBlock2**)self = ptr;
 			}
 			ReleaseSharedDocument(ptr2);
@@ -787,7 +787,7 @@ internal static unsafe SharedHandleFlq* AssignSharedFlq(SharedHandleFlq* self, S
 			}
 			else
 			{
-				aohl((int*)ptr);
+				InterlockedIncrementNative((int*)ptr);
 				*(_SharedPtr_Impl.SharedControlBlock2**)self = ptr;
 			}
 			ReleaseSharedDocument(ptr2);

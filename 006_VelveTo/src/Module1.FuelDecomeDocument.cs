@@ -524,12 +524,12 @@ internal partial class Module1
 
     internal static unsafe int IncrementRefCount11(int* Addend)
     {
-      return Module1.aohl(Addend);
+      return Module1.InterlockedIncrementNative(Addend);
     }
 
     internal static unsafe int DecrementRefCount10(int* Addend)
     {
-      return Module1.aohk(Addend);
+      return Module1.InterlockedDecrementNative(Addend);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -126,7 +126,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
@@ -151,7 +151,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
@@ -174,7 +174,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
@@ -197,7 +197,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
@@ -220,7 +220,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
@@ -243,7 +243,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 				}
 				else
@@ -273,7 +273,7 @@ internal partial class Module1
 		Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
 		if (sourceHolder != null)
 		{
-			aohl((int*)sourceHolder);
+			InterlockedIncrementNative((int*)sourceHolder);
 			*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 			ReleaseHolder((Selsavio.SharedPtr._SharedPtr_Impl.fqb*)null);
 		}
@@ -294,7 +294,7 @@ internal partial class Module1
 		Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
 		if (sourceHolder != null)
 		{
-			aohl((int*)sourceHolder);
+			InterlockedIncrementNative((int*)sourceHolder);
 			*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 			ReleaseHolder((Selsavio.SharedPtr._SharedPtr_Impl.fqb*)null);
 		}
@@ -315,7 +315,7 @@ internal partial class Module1
 		Selsavio.SharedPtr._SharedPtr_Impl.fqb* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)source;
 		if (sourceHolder != null)
 		{
-			aohl((int*)sourceHolder);
+			InterlockedIncrementNative((int*)sourceHolder);
 			*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 			ReleaseHolder((Selsavio.SharedPtr._SharedPtr_Impl.fqb*)null);
 		}
@@ -337,7 +337,7 @@ internal partial class Module1
 		{
 			if (sourceHolder != null)
 			{
-				aohl((int*)sourceHolder);
+				InterlockedIncrementNative((int*)sourceHolder);
 				*(Selsavio.SharedPtr._SharedPtr_Impl.fqb**)target = sourceHolder;
 			}
 			else
@@ -350,7 +350,7 @@ internal partial class Module1
 
 	internal static unsafe void AddRefHolder(Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder)
 	{
-		aohl((int*)holder);
+		InterlockedIncrementNative((int*)holder);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -360,7 +360,7 @@ internal partial class Module1
 		{
 			return false;
 		}
-		if (aohk((int*)pHolder) == 0)
+		if (InterlockedDecrementNative((int*)pHolder) == 0)
 		{
 			Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* payload = (Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)pHolder + 8);
 			if (payload != null)
@@ -379,7 +379,7 @@ internal partial class Module1
 
 	internal static unsafe Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* GetHolderPayload(Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder)
 	{
-		nint result = ((aohk((int*)holder) == 0) ? ((nint)holder + 8) : ((nint)0));
+		nint result = ((InterlockedDecrementNative((int*)holder) == 0) ? ((nint)holder + 8) : ((nint)0));
 		return (Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)result;
 	}
 
@@ -414,12 +414,12 @@ internal partial class Module1
 
 	internal static unsafe int GetRefCount(int* Addend)
 	{
-		return aohk(Addend);
+		return InterlockedDecrementNative(Addend);
 	}
 
 	internal static unsafe int AddRefCount(int* Addend)
 	{
-		return aohl(Addend);
+		return InterlockedIncrementNative(Addend);
 	}
 
 	internal static unsafe Selsavio.GkTypes.DoubleValue* InitDoubleValue(Selsavio.GkTypes.DoubleValue* self, double Value, int ValuePrecision)
@@ -544,7 +544,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
@@ -569,7 +569,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
@@ -592,7 +592,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
@@ -615,7 +615,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
@@ -638,7 +638,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
@@ -661,7 +661,7 @@ internal partial class Module1
 			{
 				if (sourceHolder != null)
 				{
-					aohl((int*)sourceHolder);
+					InterlockedIncrementNative((int*)sourceHolder);
 					*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 				}
 				else
@@ -691,7 +691,7 @@ internal partial class Module1
 		Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
 		if (sourceHolder != null)
 		{
-			aohl((int*)sourceHolder);
+			InterlockedIncrementNative((int*)sourceHolder);
 			*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 			ReleaseFrsHolder(null);
 		}
@@ -712,7 +712,7 @@ internal partial class Module1
 		Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
 		if (sourceHolder != null)
 		{
-			aohl((int*)sourceHolder);
+			InterlockedIncrementNative((int*)sourceHolder);
 			*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 			ReleaseFrsHolder(null);
 		}
@@ -733,7 +733,7 @@ internal partial class Module1
 		Selsavio.SharedPtr._SharedPtr_Impl.frs* sourceHolder = *(Selsavio.SharedPtr._SharedPtr_Impl.frs**)source;
 		if (sourceHolder != null)
 		{
-			aohl((int*)sourceHolder);
+			InterlockedIncrementNative((int*)sourceHolder);
 			*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 			ReleaseFrsHolder(null);
 		}
@@ -755,7 +755,7 @@ internal partial class Module1
 		{
 			if (sourceHolder != null)
 			{
-				aohl((int*)sourceHolder);
+				InterlockedIncrementNative((int*)sourceHolder);
 				*(Selsavio.SharedPtr._SharedPtr_Impl.frs**)target = sourceHolder;
 			}
 			else
@@ -768,7 +768,7 @@ internal partial class Module1
 
 	internal static unsafe void AddRefFrsHolder(Selsavio.SharedPtr._SharedPtr_Impl.frs* holder)
 	{
-		aohl((int*)holder);
+		InterlockedIncrementNative((int*)holder);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -778,7 +778,7 @@ internal partial class Module1
 		{
 			return false;
 		}
-		if (aohk((int*)pHolder) == 0)
+		if (InterlockedDecrementNative((int*)pHolder) == 0)
 		{
 			Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* payload = (Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)pHolder + 8);
 			if (payload != null)
@@ -797,7 +797,7 @@ internal partial class Module1
 
 	internal static unsafe Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* GetIncomeHolderPayload(Selsavio.SharedPtr._SharedPtr_Impl.frs* holder)
 	{
-		nint result = ((aohk((int*)holder) == 0) ? ((nint)holder + 8) : ((nint)0));
+		nint result = ((InterlockedDecrementNative((int*)holder) == 0) ? ((nint)holder + 8) : ((nint)0));
 		return (Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)result;
 	}
 
@@ -859,17 +859,17 @@ internal partial class Module1
 
 	internal static unsafe void ClearFsgData(std.fsg* data)
 	{
-		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)data + 16));
+		DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)data + 16));
 	}
 
 	internal static unsafe void ClearFshData(std.FuelIncomeHeader* header)
 	{
-		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)header + 16));
+		DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)header + 16));
 	}
 
 	internal static unsafe void* DeleteFshData(std.FuelIncomeHeader* header, uint flags)
 	{
-		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)header + 16));
+		DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)header + 16));
 		if ((flags & 1) != 0)
 		{
 			delete(header);
@@ -879,6 +879,6 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseFshData(std.FuelIncomeHeader* _Ptr)
 	{
-		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)_Ptr + 16));
+		DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((nint)_Ptr + 16));
 	}
 }

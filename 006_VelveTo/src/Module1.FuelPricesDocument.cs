@@ -79,7 +79,7 @@ internal unsafe partial class Module1
 
     internal static int IncrementRefCount13(int* Addend)
     {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -128,7 +128,7 @@ internal unsafe partial class Module1
         SharedPtrImplGit* impl = *(SharedPtrImplGit**)a;
         if (impl != null)
         {
-            aohl((int*)impl);
+            InterlockedIncrementNative((int*)impl);
             *(SharedPtrImplGit**)b = impl;
             ReleaseSharedImpl(null);
         }
@@ -148,7 +148,7 @@ internal unsafe partial class Module1
         SharedPtrImplGit* impl = *(SharedPtrImplGit**)a;
         if (impl != null)
         {
-            aohl((int*)impl);
+            InterlockedIncrementNative((int*)impl);
             *(SharedPtrImplGit**)b = impl;
             ReleaseSharedImpl(null);
         }
@@ -168,7 +168,7 @@ internal unsafe partial class Module1
         SharedPtrImplGit* impl = *(SharedPtrImplGit**)a;
         if (impl != null)
         {
-            aohl((int*)impl);
+            InterlockedIncrementNative((int*)impl);
             *(SharedPtrImplGit**)b = impl;
             ReleaseSharedImpl(null);
         }
@@ -194,7 +194,7 @@ internal unsafe partial class Module1
             }
             else
             {
-                aohl((int*)incoming);
+                InterlockedIncrementNative((int*)incoming);
                 *(SharedPtrImplGit**)b = incoming;
             }
             ReleaseSharedImpl(old);
@@ -208,7 +208,7 @@ internal unsafe partial class Module1
         {
             return false;
         }
-        if (aohk((int*)pHolder) != 0)
+        if (InterlockedDecrementNative((int*)pHolder) != 0)
         {
             return false;
         }
@@ -228,12 +228,12 @@ internal unsafe partial class Module1
 
     internal static void IncrementImplUse(SharedPtrImplGit* a)
     {
-        aohl((int*)a);
+        InterlockedIncrementNative((int*)a);
     }
 
     internal static CFuelPriceDef.CSalesFuelPriceDocumentStruct* GetSalesFuelPriceDocument(SharedPtrImplGit* a)
     {
-        if (aohk((int*)a) == 0)
+        if (InterlockedDecrementNative((int*)a) == 0)
         {
             return (CFuelPriceDef.CSalesFuelPriceDocumentStruct*)((byte*)a + 8);
         }
@@ -355,7 +355,7 @@ internal unsafe partial class Module1
     {
         if (*(void**)a != null)
         {
-            aogi((_Container_base0*)a);
+            OrphanAllIterators((_Container_base0*)a);
             PayModeNode* last = *(PayModeNode**)((byte*)a + 4);
             PayModeNode* node = *(PayModeNode**)a;
             while (node != last)
@@ -468,7 +468,7 @@ internal unsafe partial class Module1
     {
         if (*(void**)a != null)
         {
-            aogi((_Container_base0*)a);
+            OrphanAllIterators((_Container_base0*)a);
             _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
             DestroyPriceValueRange(*(ElemGjp**)a, *(ElemGjp**)((byte*)a + 4), (NativeValue23*)((byte*)a + 12), tag);
             delete(*(void**)a);
@@ -482,7 +482,7 @@ internal unsafe partial class Module1
     {
         if (*(void**)a != null)
         {
-            aogi((_Container_base0*)a);
+            OrphanAllIterators((_Container_base0*)a);
             _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
             DestroyPriceValueRange(*(ElemGjp**)a, *(ElemGjp**)((byte*)a + 4), (NativeValue23*)((byte*)a + 12), tag);
             delete(*(void**)a);
@@ -567,7 +567,7 @@ internal unsafe partial class Module1
     {
         if (*(void**)a != null)
         {
-            aogi((_Container_base0*)a);
+            OrphanAllIterators((_Container_base0*)a);
             _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
             DestroyFuelPricesRange(*(FuelPricesHeader**)a, *(FuelPricesHeader**)((byte*)a + 4), (NativeValue24*)((byte*)a + 12), tag);
             delete(*(void**)a);
@@ -581,7 +581,7 @@ internal unsafe partial class Module1
     {
         if (*(void**)a != null)
         {
-            aogi((_Container_base0*)a);
+            OrphanAllIterators((_Container_base0*)a);
             _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
             DestroyFuelPricesRange(*(FuelPricesHeader**)a, *(FuelPricesHeader**)((byte*)a + 4), (NativeValue24*)((byte*)a + 12), tag);
             delete(*(void**)a);
@@ -746,12 +746,12 @@ internal unsafe partial class Module1
 
     internal static int ReadUseCount(int* Addend)
     {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
 
     internal static int IncrementUseCount(int* Addend)
     {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
 
     internal static void DisposeFuelPrice(ref CFuelPriceCli Obj)
@@ -770,12 +770,12 @@ internal unsafe partial class Module1
 
     internal static int ReadWeakCount2(int* Addend)
     {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
 
     internal static int IncrementWeakCount(int* Addend)
     {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
 
     internal static CDocumentFuelPrices* AssignDocumentFuelPrices(CDocumentFuelPrices* a, CDocumentFuelPrices* b)
@@ -792,7 +792,7 @@ internal unsafe partial class Module1
                 }
                 else
                 {
-                    aohl((int*)incoming);
+                    InterlockedIncrementNative((int*)incoming);
                     *(SharedPtrImplGit**)a = incoming;
                 }
                 ReleaseSharedImpl(old);
@@ -817,7 +817,7 @@ internal unsafe partial class Module1
                 }
                 else
                 {
-                    aohl((int*)incoming);
+                    InterlockedIncrementNative((int*)incoming);
                     *(SharedPtrImplGit**)b = incoming;
                 }
                 ReleaseSharedImpl(old);

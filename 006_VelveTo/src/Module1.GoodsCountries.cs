@@ -56,7 +56,7 @@ internal partial class Module1 {
 
 	internal unsafe static void ResetContainer(BlockContainer* container) {
 		if (*(int*)container != 0) {
-			aogi((_Container_base0*)container);
+			OrphanAllIterators((_Container_base0*)container);
 			delete((void*)(*(int*)container));
 		}
 		*(int*)container = 0;
@@ -66,7 +66,7 @@ internal partial class Module1 {
 
 	internal unsafe static void ClearContainer(BlockContainer* container) {
 		if (*(int*)container != 0) {
-			aogi((_Container_base0*)container);
+			OrphanAllIterators((_Container_base0*)container);
 			delete((void*)(*(int*)container));
 		}
 		*(int*)container = 0;
@@ -104,7 +104,7 @@ internal partial class Module1 {
 		if (pHolder == null) {
 			return false;
 		}
-		if (aohk((int*)pHolder) != 0) {
+		if (InterlockedDecrementNative((int*)pHolder) != 0) {
 			return false;
 		}
 		CDbDoc* doc = (CDbDoc*)((byte*)pHolder + 8);
@@ -209,16 +209,16 @@ internal partial class Module1 {
 	}
 
 	internal unsafe static int GetCounterValue(int* Addend) {
-		return aohk(Addend);
+		return InterlockedDecrementNative(Addend);
 	}
 
 
 	internal unsafe static int AddToCounter(int* Addend) {
-		return aohl(Addend);
+		return InterlockedIncrementNative(Addend);
 	}
 
 	internal unsafe static void IncrementCounter(InterlockedCounter* counter) {
-		aohl((int*)counter);
+		InterlockedIncrementNative((int*)counter);
 	}
 
 	internal unsafe static bool IsFlagSet(FlagValue* value) {

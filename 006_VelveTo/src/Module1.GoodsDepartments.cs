@@ -50,7 +50,7 @@ internal partial class Module1
     }
     internal unsafe static int IncrementRefCount2(int* Addend)
     {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool AreEquivalentKeys(BasicDefinitions.AkhMeasureStruct* b, DepartmentsPartB* a)

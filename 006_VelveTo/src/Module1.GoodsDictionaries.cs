@@ -92,7 +92,7 @@ unsafe partial class Module1
 
         if (*(int*)a != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             h = *(std.NodeBlock**)((IntPtr)a + 4);
             for (b = *(std.NodeBlock**)a; b != h; b = (std.NodeBlock*)((IntPtr)b + 276))
             {
@@ -115,14 +115,14 @@ unsafe partial class Module1
     {
         int a;
 
-        a = aohk(Addend);
+        a = InterlockedDecrementNative(Addend);
         return a;
     }
     internal static int IncrementRefCount5(int* Addend)
     {
         int b;
 
-        b = aohl(Addend);
+        b = InterlockedIncrementNative(Addend);
         return b;
     }
     internal static bool HasFlagBit2(Selsavio.GkTypes.FlagSet3* a)
@@ -160,14 +160,14 @@ unsafe partial class Module1
     {
         int a;
 
-        a = aohk(Addend);
+        a = InterlockedDecrementNative(Addend);
         return a;
     }
     internal static int IncrementSupplierRefCount(int* Addend)
     {
         int b;
 
-        b = aohl(Addend);
+        b = InterlockedIncrementNative(Addend);
         return b;
     }
     internal static void* DestroyDocumentNodesWarehouse(Selsavio.DBaseAgentGoods.IDBaseDocNodesWarehouse.CDocumentNodesWarehouse* a, uint b)
@@ -193,14 +193,14 @@ unsafe partial class Module1
     {
         int a;
 
-        a = aohk(Addend);
+        a = InterlockedDecrementNative(Addend);
         return a;
     }
     internal static int IncrementWarehouseRefCount(int* Addend)
     {
         int b;
 
-        b = aohl(Addend);
+        b = InterlockedIncrementNative(Addend);
         return b;
     }
     internal static bool IsGngSessionNotActive(Selsavio.DBaseAgentGoods.CDBaseAgentGoodsGngSession* a)
@@ -245,7 +245,7 @@ unsafe partial class Module1
         Selsavio.TResultStuff.CResultHelper* _Left;
 
         _Left = (Selsavio.TResultStuff.CResultHelper*)a;
-        aogk(_Left);
+        DestructResultHelper(_Left);
         return;
     }
     internal static void* DestroyGoodsImportDataHelper(Selsavio.DBaseAgentGoods.CGoodsDictsImportDataHelper* a, uint b)
@@ -274,7 +274,7 @@ unsafe partial class Module1
         Selsavio.TResultStuff.CResultHelper* _Left;
 
         _Left = (Selsavio.TResultStuff.CResultHelper*)a;
-        aogk(_Left);
+        DestructResultHelper(_Left);
         if ((b & 1) != 0)
         {
             delete(a);

@@ -405,9 +405,9 @@ internal partial class Module1
 
 
 
-  internal static unsafe int IncrementAtomic(int* Addend) => aohl(Addend);
+  internal static unsafe int IncrementAtomic(int* Addend) => InterlockedIncrementNative(Addend);
 
-  internal static unsafe int DecrementAtomic(int* Addend) => aohk(Addend);
+  internal static unsafe int DecrementAtomic(int* Addend) => InterlockedDecrementNative(Addend);
 
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsRepriceDocumentLocked(CDocumentEditGoodsReprice* a) => !aoru((CDBaseDocumentEditGoods*) a);

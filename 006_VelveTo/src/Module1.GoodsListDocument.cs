@@ -88,7 +88,7 @@ unsafe internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceBlock);
+                    InterlockedIncrementNative((int*)sourceBlock);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)self = sourceBlock;
                 }
 
@@ -116,7 +116,7 @@ unsafe internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceBlock);
+                    InterlockedIncrementNative((int*)sourceBlock);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
@@ -141,7 +141,7 @@ unsafe internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceBlock);
+                    InterlockedIncrementNative((int*)sourceBlock);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
@@ -166,7 +166,7 @@ unsafe internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceBlock);
+                    InterlockedIncrementNative((int*)sourceBlock);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
@@ -191,7 +191,7 @@ unsafe internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceBlock);
+                    InterlockedIncrementNative((int*)sourceBlock);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
@@ -216,7 +216,7 @@ unsafe internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceBlock);
+                    InterlockedIncrementNative((int*)sourceBlock);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
                 }
 
@@ -240,7 +240,7 @@ unsafe internal partial class Module1
             }
             else
             {
-                aohl((int*)sourceBlock);
+                InterlockedIncrementNative((int*)sourceBlock);
                 *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock**)target = sourceBlock;
             }
 
@@ -250,7 +250,7 @@ unsafe internal partial class Module1
 
     internal static void ReleaseSharedPtrControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self)
     {
-        aohl((int*)self);
+        InterlockedIncrementNative((int*)self);
     }
 
     internal static bool ReleaseSharedPtrHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* pHolder)
@@ -260,7 +260,7 @@ unsafe internal partial class Module1
             return false;
         }
 
-        if (aohk((int*)pHolder) == 0)
+        if (InterlockedDecrementNative((int*)pHolder) == 0)
         {
             var ptr = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock*)((nint)pHolder + 4);
             if (ptr != null)
@@ -282,7 +282,7 @@ unsafe internal partial class Module1
     internal static Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct* GetGoodsListDocumentPointer(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self)
     {
         Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* ptr;
-        if (aohk((int*)self) == 0)
+        if (InterlockedDecrementNative((int*)self) == 0)
         {
             ptr = (Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock*)((nint)self + 4);
         }
@@ -416,7 +416,7 @@ unsafe internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             var tag = default(std._Nonscalar_ptr_iterator_tag);
             DestroyGoodsDataRange(*(std.ReturnSlot**)self, *(std.ReturnSlot**)((nint)self + 4), (std.NativeBagNode*)((nint)self + 12), tag);
             delete(*(void**)self);
@@ -431,7 +431,7 @@ unsafe internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             var tag = default(std._Nonscalar_ptr_iterator_tag);
             DestroyGoodsDataRange(*(std.ReturnSlot**)self, *(std.ReturnSlot**)((nint)self + 4), (std.NativeBagNode*)((nint)self + 12), tag);
             delete(*(void**)self);
@@ -546,7 +546,7 @@ unsafe internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             std.OtherDepHeader* item;
             var end = *(std.OtherDepHeader**)((nint)self + 4);
             item = *(std.OtherDepHeader**)self;
@@ -741,7 +741,7 @@ unsafe internal partial class Module1
     internal static Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData* GetGoodsDataFromHolder(Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder* self)
     {
         Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder* ptr;
-        if (aohk((int*)self) == 0)
+        if (InterlockedDecrementNative((int*)self) == 0)
         {
             ptr = (Selsavio.SharedPtr._SharedPtr_Impl.GoodsListHolder*)((nint)self + 8);
         }
@@ -847,7 +847,7 @@ unsafe internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             var tag = default(std._Nonscalar_ptr_iterator_tag);
             DestroyTypesDefRange(*(Selsavio.DBaseAgent.CTypesDef.ElemAsw**)self, *(Selsavio.DBaseAgent.CTypesDef.ElemAsw**)((nint)self + 4), (std.NativeBagOffset*)((nint)self + 12), tag);
             delete(*(void**)self);
@@ -862,7 +862,7 @@ unsafe internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            aogi((std._Container_base0*)self);
+            OrphanAllIterators((std._Container_base0*)self);
             var tag = default(std._Nonscalar_ptr_iterator_tag);
             DestroyTypesDefRange(*(Selsavio.DBaseAgent.CTypesDef.ElemAsw**)self, *(Selsavio.DBaseAgent.CTypesDef.ElemAsw**)((nint)self + 4), (std.NativeBagOffset*)((nint)self + 12), tag);
             delete(*(void**)self);

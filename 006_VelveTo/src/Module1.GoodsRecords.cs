@@ -113,7 +113,7 @@ internal partial class Module1
     if (pHolder == null)
       return false;
     SharedPtr._SharedPtr_Impl.SharedPtrControl2* control;
-    if ((byte)(aohk((int*)pHolder) == 0 ? 1 : 0) != 0)
+    if ((byte)(InterlockedDecrementNative((int*)pHolder) == 0 ? 1 : 0) != 0)
     {
       control = (SharedPtr._SharedPtr_Impl.SharedPtrControl2*)((nint)pHolder + 4);
       if (control != null)
@@ -241,7 +241,7 @@ internal partial class Module1
       if (*(int*)vector != 0)
       {
         {
-          aogi((_Container_base0*)vector);
+          OrphanAllIterators((_Container_base0*)vector);
           {
             _Nonscalar_ptr_iterator_tag category;
             _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
@@ -263,7 +263,7 @@ internal partial class Module1
       if (*(int*)vector != 0)
       {
         {
-          aogi((_Container_base0*)vector);
+          OrphanAllIterators((_Container_base0*)vector);
           {
             _Nonscalar_ptr_iterator_tag category;
             _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);

@@ -89,7 +89,7 @@ internal partial class Module1 {
     void ** slots = (void **) a;
     if (slots[0] != null)
     {
-      aogi(((_Container_base0 *) a));
+      OrphanAllIterators(((_Container_base0 *) a));
       delete(slots[0]);
     }
 
@@ -102,7 +102,7 @@ internal partial class Module1 {
     void ** slots = (void **) a;
     if (slots[0] != null)
     {
-      aogi(((_Container_base0 *) a));
+      OrphanAllIterators(((_Container_base0 *) a));
       delete(slots[0]);
     }
 
@@ -115,7 +115,7 @@ internal partial class Module1 {
     void ** slots = (void **) a;
     if (slots[0] != null)
     {
-      aogi(((_Container_base0 *) a));
+      OrphanAllIterators(((_Container_base0 *) a));
       delete(slots[0]);
     }
 
@@ -359,7 +359,7 @@ internal partial class Module1 {
     CStr ** slots = (CStr **) a;
     if (slots[0] != null)
     {
-      aogi(((_Container_base0 *) a));
+      OrphanAllIterators(((_Container_base0 *) a));
       DestroyStringRange(slots[0], slots[1], (NativeBagMap *) ((byte *) a + 12));
       delete(((void *) slots[0]));
     }
@@ -373,7 +373,7 @@ internal partial class Module1 {
     CStr ** slots = (CStr **) a;
     if (slots[0] != null)
     {
-      aogi(((_Container_base0 *) a));
+      OrphanAllIterators(((_Container_base0 *) a));
       DestroyStringRange(slots[0], slots[1], (NativeBagMap *) ((byte *) a + 12));
       delete(((void *) slots[0]));
     }

@@ -14,14 +14,14 @@ internal partial class Module1
 				buffer = (global::std.ByteBufferKv*)((nint)record + 60);
 				if (*(int*)buffer != 0)
 				{
-					aogi((global::std._Container_base0*)buffer);
+					OrphanAllIterators((global::std._Container_base0*)buffer);
 					end = *(global::Selsavio.TResultStuff.CResultHelper**)((nint)buffer + 4);
 					current = *(global::Selsavio.TResultStuff.CResultHelper**)buffer;
 					if ((nint)current != (nint)end)
 					{
 						do
 						{
-							aogk(current);
+							DestructResultHelper(current);
 							current = (global::Selsavio.TResultStuff.CResultHelper*)((nint)current + 4);
 						}
 						while ((nint)current != (nint)end);
@@ -66,7 +66,7 @@ internal partial class Module1
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::std._Container_base0*)container);
+			OrphanAllIterators((global::std._Container_base0*)container);
 			global::std._Nonscalar_ptr_iterator_tag tag;
 			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
@@ -82,7 +82,7 @@ internal partial class Module1
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::std._Container_base0*)container);
+			OrphanAllIterators((global::std._Container_base0*)container);
 			global::std._Nonscalar_ptr_iterator_tag tag;
 			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
@@ -186,14 +186,14 @@ internal partial class Module1
 				buffer = (global::std.ByteBufferKv*)((nint)record + 60);
 				if (*(int*)buffer != 0)
 				{
-					aogi((global::std._Container_base0*)buffer);
+					OrphanAllIterators((global::std._Container_base0*)buffer);
 					end = *(global::Selsavio.TResultStuff.CResultHelper**)((nint)buffer + 4);
 					current = *(global::Selsavio.TResultStuff.CResultHelper**)buffer;
 					if ((nint)current != (nint)end)
 					{
 						do
 						{
-							aogk(current);
+							DestructResultHelper(current);
 							current = (global::Selsavio.TResultStuff.CResultHelper*)((nint)current + 4);
 						}
 						while ((nint)current != (nint)end);
@@ -238,7 +238,7 @@ internal partial class Module1
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::std._Container_base0*)container);
+			OrphanAllIterators((global::std._Container_base0*)container);
 			global::std._Nonscalar_ptr_iterator_tag tag;
 			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
@@ -254,7 +254,7 @@ internal partial class Module1
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::std._Container_base0*)container);
+			OrphanAllIterators((global::std._Container_base0*)container);
 			global::std._Nonscalar_ptr_iterator_tag tag;
 			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
@@ -362,7 +362,7 @@ internal partial class Module1
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::std._Container_base0*)container);
+			OrphanAllIterators((global::std._Container_base0*)container);
 			global::std._Nonscalar_ptr_iterator_tag tag;
 			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
@@ -378,7 +378,7 @@ internal partial class Module1
 	{
 		if (*(int*)container != 0)
 		{
-			aogi((global::std._Container_base0*)container);
+			OrphanAllIterators((global::std._Container_base0*)container);
 			global::std._Nonscalar_ptr_iterator_tag tag;
 			global::std._Nonscalar_ptr_iterator_tag emptyTag = default(global::std._Nonscalar_ptr_iterator_tag);
 			tag = emptyTag;
@@ -392,12 +392,12 @@ internal partial class Module1
 
 	internal static unsafe int GetRefCount2(int* Addend)
 	{
-		return aohk(Addend);
+		return InterlockedDecrementNative(Addend);
 	}
 
 	internal static unsafe int GetWeakCount(int* Addend)
 	{
-		return aohl(Addend);
+		return InterlockedIncrementNative(Addend);
 	}
 
 	internal static unsafe void ResetPriceVolume(global::Selsavio.GkTypes.CPriceVolumeLitre* priceVolume)
@@ -623,7 +623,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)sourceControl);
+					InterlockedIncrementNative((int*)sourceControl);
 					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)targetPtr = sourceControl;
 				}
 				TryReleaseLast(targetControl);
@@ -673,7 +673,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)sourceControl);
+					InterlockedIncrementNative((int*)sourceControl);
 					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 				}
 				TryReleaseLast(targetControl);
@@ -698,7 +698,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)sourceControl);
+					InterlockedIncrementNative((int*)sourceControl);
 					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 				}
 				TryReleaseLast(targetControl);
@@ -723,7 +723,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)sourceControl);
+					InterlockedIncrementNative((int*)sourceControl);
 					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 				}
 				TryReleaseLast(targetControl);
@@ -751,7 +751,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)sourceControl);
+					InterlockedIncrementNative((int*)sourceControl);
 					*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 				}
 				TryReleaseLast(targetControl);
@@ -768,7 +768,7 @@ internal partial class Module1
 		sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
 		if (sourceControl != null)
 		{
-			aohl((int*)sourceControl);
+			InterlockedIncrementNative((int*)sourceControl);
 			*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 			TryReleaseLast(null);
 		}
@@ -791,7 +791,7 @@ internal partial class Module1
 		sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
 		if (sourceControl != null)
 		{
-			aohl((int*)sourceControl);
+			InterlockedIncrementNative((int*)sourceControl);
 			*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 			TryReleaseLast(null);
 		}
@@ -817,7 +817,7 @@ internal partial class Module1
 		sourceControl = *(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)source;
 		if (sourceControl != null)
 		{
-			aohl((int*)sourceControl);
+			InterlockedIncrementNative((int*)sourceControl);
 			*(global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControl3**)target = sourceControl;
 			TryReleaseLast(null);
 		}

@@ -17,7 +17,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceImpl);
+                    InterlockedIncrementNative((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
                 ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
@@ -40,7 +40,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceImpl);
+                    InterlockedIncrementNative((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
                 ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
@@ -63,7 +63,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceImpl);
+                    InterlockedIncrementNative((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
                 ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
@@ -86,7 +86,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceImpl);
+                    InterlockedIncrementNative((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
                 ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
@@ -107,12 +107,12 @@ internal partial class Module1
 
     internal static unsafe int DecrementSharedCount(int* Addend)
     {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
 
     internal static unsafe int IncrementSharedCount(int* Addend)
     {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -219,10 +219,10 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)sourceHolder);
+                InterlockedIncrementNative((int*)sourceHolder);
                 *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq**)target = sourceHolder;
             }
-            if (targetHolder != null && (byte)((aohk((int*)targetHolder) == 0) ? 1u : 0u) != 0 && (nint)targetHolder + 4 != 0)
+            if (targetHolder != null && (byte)((InterlockedDecrementNative((int*)targetHolder) == 0) ? 1u : 0u) != 0 && (nint)targetHolder + 4 != 0)
             {
                 DestroySharedHolder(targetHolder);
             }
@@ -230,7 +230,7 @@ internal partial class Module1
     }
     internal static unsafe void ReleaseSharedHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* holder)
     {
-        aohl((int*)holder);
+        InterlockedIncrementNative((int*)holder);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool TryReleaseSharedHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* pHolder)
@@ -239,7 +239,7 @@ internal partial class Module1
         {
             return false;
         }
-        if ((byte)((aohk((int*)pHolder) == 0) ? 1u : 0u) == 0 || (nint)pHolder + 4 == 0)
+        if ((byte)((InterlockedDecrementNative((int*)pHolder) == 0) ? 1u : 0u) == 0 || (nint)pHolder + 4 == 0)
         {
             return false;
         }
@@ -252,7 +252,7 @@ internal partial class Module1
     internal static unsafe Selsavio.SalesManagerAgent.CGoodsDef.CSalesGoodsDataStruct* GetSalesGoodsDataPointer(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq* holder)
     {
         nint address;
-        if ((byte)((aohk((int*)holder) == 0) ? 1u : 0u) != 0)
+        if ((byte)((InterlockedDecrementNative((int*)holder) == 0) ? 1u : 0u) != 0)
         {
             address = (nint)holder + 4;
         }
@@ -268,22 +268,22 @@ internal partial class Module1
     }
     internal static unsafe int ReleaseSharedRefCount(int* Addend)
     {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
 
     internal static unsafe int AcquireSharedRefCount(int* Addend)
     {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
 
     internal static unsafe int ReleaseSharedRefCountChecked(int* Addend)
     {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
 
     internal static unsafe int AcquireSharedRefCountChecked(int* Addend)
     {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
 
     internal static unsafe void ResetCTypesDefGnq(Selsavio.SalesManagerAgent.CTypesDef.CTypesDefGnqStruct* value)
@@ -611,7 +611,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceBlock);
+                    InterlockedIncrementNative((int*)sourceBlock);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target = sourceBlock;
                 }
                 ReleaseDocumentHolder(targetBlock);
@@ -679,7 +679,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)sourceBlock);
+                    InterlockedIncrementNative((int*)sourceBlock);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock4**)target = sourceBlock;
                 }
                 ReleaseDocumentHolder(targetBlock);

@@ -43,7 +43,7 @@ internal partial class Module1
 
     internal static unsafe void* DeleteOperationResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* a, uint b)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 128));
+        DestructResultHelper((Selsavio.TResultStuff.CResultHelper*)((nint)a + 128));
         if ((b & 1) != 0)
         {
             delete((void*)a);
@@ -53,7 +53,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseOperationResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPetrolPlusOperationResult* a)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 128));
+        DestructResultHelper((Selsavio.TResultStuff.CResultHelper*)((nint)a + 128));
     }
 
     internal static unsafe Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpReStartWhenFullT* InitPumpRestart(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpReStartWhenFullT* a)
@@ -84,7 +84,7 @@ internal partial class Module1
 
     internal static unsafe void* DeletePumpStartError(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartError* a, uint b)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
+        DestructResultHelper((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
         if ((b & 1) != 0)
         {
             delete((void*)a);
@@ -94,7 +94,7 @@ internal partial class Module1
 
     internal static unsafe void ReleasePumpStartError(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPumpStartError* a)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
+        DestructResultHelper((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -305,7 +305,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -322,7 +322,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -398,7 +398,7 @@ internal partial class Module1
         std.BankCardPayload* tmp14 = (std.BankCardPayload*)((nint)a + 24);
         if (*(int*)tmp14 != 0)
         {
-            aogi((std._Container_base0*)tmp14);
+            OrphanAllIterators((std._Container_base0*)tmp14);
             DestroyStringRange((global::Selsavio.CStr*)(*(CStr**)tmp14), (global::Selsavio.CStr*)(*(CStr**)((nint)tmp14 + 4)), (std.NativeBagMap*)((nint)tmp14 + 12));
             delete(*(void**)tmp14);
         }
@@ -409,7 +409,7 @@ internal partial class Module1
 
     internal static unsafe void* DeleteSelectedPayModeFailed(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed* a, uint b)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
+        DestructResultHelper((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
         if ((b & 1) != 0)
         {
             delete((void*)a);
@@ -419,7 +419,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSelectedPayModeFailed(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSelectedPayModeFailed* a)
     {
-        aogk((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
+        DestructResultHelper((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
     }
 
     internal static unsafe uint GetObjectVectorCount(Selsavio.GkMisc.CountedBuffer* a)

@@ -94,12 +94,12 @@ internal partial class Module1 {
 
   internal static unsafe int AddRef(int *Addend)
   {
-    return Module1.aohl(Addend);
+    return Module1.InterlockedIncrementNative(Addend);
   }
 
   internal static unsafe int ReleaseRef(int *Addend)
   {
-    return Module1.aohk(Addend);
+    return Module1.InterlockedDecrementNative(Addend);
   }
 
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -234,24 +234,24 @@ internal partial class Module1 {
     if (newHolder == null)
       *(int*) b = 0;
     else {
-      Module1.aohl((int*) newHolder);
+      Module1.InterlockedIncrementNative((int*) newHolder);
       *(int*) b = (int) newHolder;
     }
-    if (oldHolder == null || Module1.aohk((int*) oldHolder) != 0 || (byte*) oldHolder + 4 == null)
+    if (oldHolder == null || Module1.InterlockedDecrementNative((int*) oldHolder) != 0 || (byte*) oldHolder + 4 == null)
       return;
     Module1.DestroyHolder(oldHolder);
   }
 
   internal static unsafe void AddRefHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHolder *a)
   {
-    Module1.aohl((int*) a);
+    Module1.InterlockedIncrementNative((int*) a);
   }
 
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
   internal static unsafe bool TryAcquireHolder(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHolder *pHolder) {
     if (pHolder == null)
       return false;
-    if (Module1.aohk((int*) pHolder) != 0 || (byte*) pHolder + 4 == null)
+    if (Module1.InterlockedDecrementNative((int*) pHolder) != 0 || (byte*) pHolder + 4 == null)
       return false;
     Module1.DestroyHolder(pHolder);
     return true;
@@ -264,7 +264,7 @@ internal partial class Module1 {
   internal static unsafe Selsavio.BarcodeCollectorAgent.CCommonDef.CBarcodeCollectorsListData*
     GetHolderData(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHolder *a) {
     IntPtr num;
-    if (Module1.aohk((int*) a) == 0)
+    if (Module1.InterlockedDecrementNative((int*) a) == 0)
       num = (IntPtr) a + 4;
     else
       num = (IntPtr) 0;
@@ -305,12 +305,12 @@ internal partial class Module1 {
 
   internal static unsafe int ReleaseRefChecked(int *Addend)
   {
-    return Module1.aohk(Addend);
+    return Module1.InterlockedDecrementNative(Addend);
   }
 
   internal static unsafe int AddRefChecked(int *Addend)
   {
-    return Module1.aohl(Addend);
+    return Module1.InterlockedIncrementNative(Addend);
   }
 
   internal static unsafe uint GetMeasureKindValueAlt(Selsavio.GkTypes.GkDfsPair *a) => !Module1.IsMeasureKindValueAltValid(a) ? 0U : (uint) *(int*) a;

@@ -173,7 +173,7 @@ internal partial class Module1
         SharedImpl.gax* block = (SharedImpl.gax*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseMetrics((SharedImpl.gax*)null);
         }
@@ -187,7 +187,7 @@ internal partial class Module1
         SharedImpl.SharedPtrBlock* block = (SharedImpl.SharedPtrBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseSharedPtrBlock((SharedImpl.SharedPtrBlock*)null);
         }
@@ -209,7 +209,7 @@ internal partial class Module1
         SharedImpl.BonusSpecBlock* block = (SharedImpl.BonusSpecBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseBonusBlock((SharedImpl.BonusSpecBlock*)null);
         }
@@ -223,7 +223,7 @@ internal partial class Module1
         SharedImpl.ProfileBlock* block = (SharedImpl.ProfileBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseProfileBlock((SharedImpl.ProfileBlock*)null);
         }
@@ -237,7 +237,7 @@ internal partial class Module1
         SharedImpl.FlagsBlock* block = (SharedImpl.FlagsBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             yid((SharedImpl.FlagsBlock*)null);
         }
@@ -251,7 +251,7 @@ internal partial class Module1
         SharedImpl.SharedPaymentsImpl* block = (SharedImpl.SharedPaymentsImpl*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             yje((SharedImpl.SharedPaymentsImpl*)null);
         }
@@ -265,7 +265,7 @@ internal partial class Module1
         SharedImpl.SharedChequeImpl* block = (SharedImpl.SharedChequeImpl*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq*)((SharedImpl.SharedChequeImpl*)null));
         }
@@ -279,7 +279,7 @@ internal partial class Module1
         SharedImpl.SharedBasketList* block = (SharedImpl.SharedBasketList*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseSharedBasketList((SharedImpl.SharedBasketList*)null);
         }
@@ -291,7 +291,7 @@ internal partial class Module1
         SharedImpl.SharedBlockMox* current = (SharedImpl.SharedBlockMox*)(*(int*)holder);
         SharedImpl.SharedBlockMox* block = current;
         *(int*)holder = 0;
-        if (block != null && aohk((int*)block) == 0 && (nint)block + 8 != 0)
+        if (block != null && InterlockedDecrementNative((int*)block) == 0 && (nint)block + 8 != 0)
         {
             aknr(block);
         }
@@ -329,7 +329,7 @@ internal partial class Module1
         SharedImpl.gax* block = (SharedImpl.gax*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseMetrics((SharedImpl.gax*)null);
         }
@@ -343,7 +343,7 @@ internal partial class Module1
         SharedImpl.SharedPtrBlock* block = (SharedImpl.SharedPtrBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseSharedPtrBlock((SharedImpl.SharedPtrBlock*)null);
         }
@@ -365,7 +365,7 @@ internal partial class Module1
         SharedImpl.BonusSpecBlock* block = (SharedImpl.BonusSpecBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseBonusBlock((SharedImpl.BonusSpecBlock*)null);
         }
@@ -379,7 +379,7 @@ internal partial class Module1
         SharedImpl.ProfileBlock* block = (SharedImpl.ProfileBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseProfileBlock((SharedImpl.ProfileBlock*)null);
         }
@@ -393,7 +393,7 @@ internal partial class Module1
         SharedImpl.FlagsBlock* block = (SharedImpl.FlagsBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             yid((SharedImpl.FlagsBlock*)null);
         }
@@ -407,7 +407,7 @@ internal partial class Module1
         SharedImpl.SharedPaymentsImpl* block = (SharedImpl.SharedPaymentsImpl*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             yje((SharedImpl.SharedPaymentsImpl*)null);
         }
@@ -421,7 +421,7 @@ internal partial class Module1
         SharedImpl.SharedChequeImpl* block = (SharedImpl.SharedChequeImpl*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq*)((SharedImpl.SharedChequeImpl*)null));
         }
@@ -435,7 +435,7 @@ internal partial class Module1
         SharedImpl.SharedBasketList* block = (SharedImpl.SharedBasketList*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseSharedBasketList((SharedImpl.SharedBasketList*)null);
         }
@@ -447,7 +447,7 @@ internal partial class Module1
         SharedImpl.SharedBlockMox* current = (SharedImpl.SharedBlockMox*)(*(int*)holder);
         SharedImpl.SharedBlockMox* block = current;
         *(int*)holder = 0;
-        if (block != null && aohk((int*)block) == 0 && (nint)block + 8 != 0)
+        if (block != null && InterlockedDecrementNative((int*)block) == 0 && (nint)block + 8 != 0)
         {
             aknr(block);
         }
@@ -494,7 +494,7 @@ internal partial class Module1
                 CConfigPumpNozzle* nozzle = (CConfigPumpNozzle*)((nint)_First + 8);
                 if (*(int*)nozzle != 0)
                 {
-                    aogi((_Container_base0*)nozzle);
+                    OrphanAllIterators((_Container_base0*)nozzle);
                     delete((void*)(*(int*)nozzle));
                 }
                 *(int*)nozzle = 0;
@@ -592,7 +592,7 @@ internal partial class Module1
         SharedImpl.gax* block = (SharedImpl.gax*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseMetrics((SharedImpl.gax*)null);
         }
@@ -606,7 +606,7 @@ internal partial class Module1
         SharedImpl.SharedPtrBlock* block = (SharedImpl.SharedPtrBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseSharedPtrBlock((SharedImpl.SharedPtrBlock*)null);
         }
@@ -628,7 +628,7 @@ internal partial class Module1
         SharedImpl.BonusSpecBlock* block = (SharedImpl.BonusSpecBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseBonusBlock((SharedImpl.BonusSpecBlock*)null);
         }
@@ -642,7 +642,7 @@ internal partial class Module1
         SharedImpl.ProfileBlock* block = (SharedImpl.ProfileBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseProfileBlock((SharedImpl.ProfileBlock*)null);
         }
@@ -656,7 +656,7 @@ internal partial class Module1
         SharedImpl.FlagsBlock* block = (SharedImpl.FlagsBlock*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             yid((SharedImpl.FlagsBlock*)null);
         }
@@ -670,7 +670,7 @@ internal partial class Module1
         SharedImpl.SharedPaymentsImpl* block = (SharedImpl.SharedPaymentsImpl*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             yje((SharedImpl.SharedPaymentsImpl*)null);
         }
@@ -684,7 +684,7 @@ internal partial class Module1
         SharedImpl.SharedChequeImpl* block = (SharedImpl.SharedChequeImpl*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseSharedHolder((global::Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplCtq*)((SharedImpl.SharedChequeImpl*)null));
         }
@@ -698,7 +698,7 @@ internal partial class Module1
         SharedImpl.SharedBasketList* block = (SharedImpl.SharedBasketList*)(*(int*)source);
         if (block != null)
         {
-            aohl((int*)block);
+            InterlockedIncrementNative((int*)block);
             *(int*)target = (int)block;
             TryReleaseSharedBasketList((SharedImpl.SharedBasketList*)null);
         }
@@ -710,7 +710,7 @@ internal partial class Module1
         SharedImpl.SharedBlockMox* current = (SharedImpl.SharedBlockMox*)(*(int*)holder);
         SharedImpl.SharedBlockMox* block = current;
         *(int*)holder = 0;
-        if (block != null && aohk((int*)block) == 0 && (nint)block + 8 != 0)
+        if (block != null && InterlockedDecrementNative((int*)block) == 0 && (nint)block + 8 != 0)
         {
             aknr(block);
         }

@@ -10,7 +10,7 @@ internal partial class Module1
         {
             if (*(Int32*)target != 0)
             {
-                aogi((std._Container_base0*)target);
+                OrphanAllIterators((std._Container_base0*)target);
                 delete((void*)*(Int32*)target);
             }
 
@@ -93,7 +93,7 @@ internal partial class Module1
     {
         if (*(Int32*)vector != 0)
         {
-            aogi((std._Container_base0*)vector);
+            OrphanAllIterators((std._Container_base0*)vector);
             delete((void*)*(Int32*)vector);
         }
 
@@ -106,7 +106,7 @@ internal partial class Module1
     {
         if (*(Int32*)vector != 0)
         {
-            aogi((std._Container_base0*)vector);
+            OrphanAllIterators((std._Container_base0*)vector);
             delete((void*)*(Int32*)vector);
         }
 
@@ -117,13 +117,13 @@ internal partial class Module1
 
     internal static unsafe Int32 InterlockedAdd(Int32* addend)
     {
-        return aohk(addend);
+        return InterlockedDecrementNative(addend);
     }
 
     internal static unsafe Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct* GetManagedShiftStruct(Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder* holder)
     {
         Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct* value;
-        if (aohk((Int32*)holder) == 0)
+        if (InterlockedDecrementNative((Int32*)holder) == 0)
         {
             value = (Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct*)((Byte*)holder + 8);
         }
@@ -238,7 +238,7 @@ internal partial class Module1
     {
         if (*(Int32*)vector != 0)
         {
-            aogi((std._Container_base0*)vector);
+            OrphanAllIterators((std._Container_base0*)vector);
             std.CurrentShiftRecord* current;
             std.CurrentShiftRecord* end = (std.CurrentShiftRecord*)*((Int32*)vector + 1);
             for (current = (std.CurrentShiftRecord*)*(Int32*)vector; current != end; current = (std.CurrentShiftRecord*)((Byte*)current + 72))
@@ -458,7 +458,7 @@ internal partial class Module1
             return false;
         }
 
-        if (aohk((Int32*)holder) == 0)
+        if (InterlockedDecrementNative((Int32*)holder) == 0)
         {
             Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct* value = (Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct*)((Byte*)holder + 8);
             if (value != null)

@@ -16,13 +16,13 @@ internal partial class Module1
     internal static unsafe int IncrementInt(
         int* Addend
     ) {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
 
     internal static unsafe int DecrementInt(
         int* Addend
     ) {
-        return aohk(Addend);
+        return InterlockedDecrementNative(Addend);
     }
 
     internal static unsafe void DisposeFlag(Selsavio.CMyInterlockedFlag* a) {}

@@ -7,12 +7,12 @@ internal partial class Module1
 {
 	internal unsafe static void ReleaseIncomeAt(std.NativeSwapHelperTau* A_0, std.FuelIncomeHeader* _Ptr)
 	{
-		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_Ptr + 16));
+		DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_Ptr + 16));
 	}
 
 	internal unsafe static void ReleaseIncomeAtDest(std.NativeSwapHelperTau* _Alval, std.FuelIncomeHeader* _Pdest)
 	{
-		xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_Pdest + 16));
+		DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_Pdest + 16));
 	}
 
 	internal unsafe static void ReleaseIncomeRange(std.FuelIncomeHeader* _First, std.FuelIncomeHeader* _Last, std.NativeSwapHelperTau* _Al, std._Nonscalar_ptr_iterator_tag _0)
@@ -21,7 +21,7 @@ internal partial class Module1
 		{
 			do
 			{
-				xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_First + 16));
+				DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)_First + 16));
 				_First = (std.FuelIncomeHeader*)((byte*)_First + 2784);
 			}
 			while (_First != _Last);
@@ -41,7 +41,7 @@ internal partial class Module1
 		{
 			do
 			{
-				xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
+				DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
 				ptr = (std.FuelIncomeHeader*)((byte*)ptr + 2784);
 			}
 			while (ptr != _Last);
@@ -55,7 +55,7 @@ internal partial class Module1
 		{
 			do
 			{
-				xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
+				DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
 				ptr = (std.FuelIncomeHeader*)((byte*)ptr + 2784);
 			}
 			while (ptr != _Last);
@@ -71,14 +71,14 @@ internal partial class Module1
 	{
 		if (*(int*)A_0 != 0)
 		{
-			aogi((std._Container_base0*)A_0);
+			OrphanAllIterators((std._Container_base0*)A_0);
 			std.FuelIncomeHeader* last = *(std.FuelIncomeHeader**)((byte*)A_0 + 4);
 			std.FuelIncomeHeader* ptr = *(std.FuelIncomeHeader**)A_0;
 			if (ptr != last)
 			{
 				do
 				{
-					xhe((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
+					DestroySalesFuelIncomeData((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct*)((byte*)ptr + 16));
 					ptr = (std.FuelIncomeHeader*)((byte*)ptr + 2784);
 				}
 				while (ptr != last);
@@ -97,12 +97,12 @@ internal partial class Module1
 
 	internal unsafe static int IncrementRefCount12(int* Addend)
 	{
-		return aohk(Addend);
+		return InterlockedDecrementNative(Addend);
 	}
 
 	internal unsafe static int DecrementRefCount11(int* Addend)
 	{
-		return aohl(Addend);
+		return InterlockedIncrementNative(Addend);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -450,7 +450,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)ptr);
+					InterlockedIncrementNative((int*)ptr);
 					*(int*)target = (int)(nint)ptr;
 				}
 				xlw(ptr2);
@@ -488,7 +488,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)ptr2);
+					InterlockedIncrementNative((int*)ptr2);
 					*(int*)A_0 = (int)(nint)ptr2;
 				}
 				xlw(ptr3);
@@ -523,7 +523,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)ptr2);
+					InterlockedIncrementNative((int*)ptr2);
 					*(int*)A_0 = (int)(nint)ptr2;
 				}
 				xlw(ptr3);
@@ -536,7 +536,7 @@ internal partial class Module1
 	{
 		if (A_1 != A_0)
 		{
-			aogi((std._Container_base0*)A_0);
+			OrphanAllIterators((std._Container_base0*)A_0);
 			std.LevelItem* ptr4 = *(std.LevelItem**)((byte*)A_1 + 4);
 			std.LevelItem* ptr2 = *(std.LevelItem**)A_1;
 			int num = ((int)ptr4 - (int)ptr2) / 20;
@@ -591,7 +591,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)ptr2);
+					InterlockedIncrementNative((int*)ptr2);
 					*(int*)A_0 = (int)(nint)ptr2;
 				}
 				xlw(ptr3);
@@ -662,7 +662,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)ptr2);
+					InterlockedIncrementNative((int*)ptr2);
 					*(int*)A_0 = (int)(nint)ptr2;
 				}
 				xlw(ptr3);
@@ -795,7 +795,7 @@ internal partial class Module1
 				}
 				else
 				{
-					aohl((int*)ptr2);
+					InterlockedIncrementNative((int*)ptr2);
 					*(int*)A_0 = (int)(nint)ptr2;
 				}
 				xlw(ptr3);
@@ -870,7 +870,7 @@ internal partial class Module1
 			}
 			else
 			{
-				aohl((int*)ptr);
+				InterlockedIncrementNative((int*)ptr);
 				*(int*)A_0 = (int)(nint)ptr;
 			}
 			xlw(ptr2);

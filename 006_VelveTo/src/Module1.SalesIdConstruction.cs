@@ -726,7 +726,7 @@ internal partial class Module1
     {
         if (*(int*)_Pdest != 0)
         {
-            aogi((_Container_base0*)_Pdest);
+            OrphanAllIterators((_Container_base0*)_Pdest);
             DestroyStringRange((CStr*)(*(int*)_Pdest), (CStr*)(*(int*)((byte*)_Pdest + 4)), (NativeBagMap*)((byte*)_Pdest + 12));
             delete((void*)(*(int*)_Pdest));
         }

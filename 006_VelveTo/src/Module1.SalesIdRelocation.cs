@@ -85,7 +85,7 @@ internal unsafe partial class Module1
                 int* slots = (int*)p;
                 if (slots[0] != 0)
                 {
-                    aogi((std._Container_base0*)p);
+                    OrphanAllIterators((std._Container_base0*)p);
                     @delete((void*)slots[0]);
                 }
                 slots[0] = 0;

@@ -42,7 +42,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -120,7 +120,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -198,7 +198,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -395,7 +395,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((std._Container_base0*)a);
+                OrphanAllIterators((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -462,7 +462,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((std._Container_base0*)a);
+                OrphanAllIterators((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -524,7 +524,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -565,7 +565,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             Module1.delete(*(void**)a);
         }
         *(int*)a = 0;
@@ -617,7 +617,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((std._Container_base0*)a);
+                OrphanAllIterators((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -669,7 +669,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((std._Container_base0*)a);
+                OrphanAllIterators((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -721,7 +721,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((std._Container_base0*)a);
+                OrphanAllIterators((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -778,7 +778,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((std._Container_base0*)a);
+                OrphanAllIterators((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -830,7 +830,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((std._Container_base0*)a);
+                OrphanAllIterators((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -882,7 +882,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((std._Container_base0*)a);
+                OrphanAllIterators((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;
@@ -946,7 +946,7 @@ internal partial class Module1
         {
             if (*(int*)a != 0)
             {
-                aogi((std._Container_base0*)a);
+                OrphanAllIterators((std._Container_base0*)a);
                 Module1.delete(*(void**)a);
             }
             *(int*)a = 0;

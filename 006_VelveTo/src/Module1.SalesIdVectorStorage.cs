@@ -35,7 +35,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             DestroySaleGoodsCopyRange(_This,
                 (CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy *)(vec[0]),
                 (CDbGoodsReturnByChequeData.CSaleData.CGoodsData_SpecCopy *)(vec[1]));
@@ -75,7 +75,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;
@@ -97,7 +97,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -146,7 +146,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;
@@ -200,7 +200,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -249,7 +249,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;
@@ -303,7 +303,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -352,7 +352,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;
@@ -406,7 +406,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -455,7 +455,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;
@@ -509,7 +509,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -558,7 +558,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;
@@ -612,7 +612,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -661,7 +661,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;
@@ -715,7 +715,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -739,7 +739,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -788,7 +788,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;
@@ -821,7 +821,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -870,7 +870,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;
@@ -924,7 +924,7 @@ partial class Module1
             int * right = (int *)(_Right);
             if (vec[0] != 0)
             {
-                aogi((_Container_base0 *)(_This));
+                OrphanAllIterators((_Container_base0 *)(_This));
                 delete((void *)(vec[0]));
             }
             vec[0] = 0;
@@ -973,7 +973,7 @@ partial class Module1
         int * vec = (int *)(_This);
         if (vec[0] != 0)
         {
-            aogi((_Container_base0 *)(_This));
+            OrphanAllIterators((_Container_base0 *)(_This));
             delete((void *)(vec[0]));
         }
         vec[0] = 0;

@@ -87,7 +87,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -177,7 +177,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -267,7 +267,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -357,7 +357,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -447,7 +447,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -537,7 +537,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -627,7 +627,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -717,7 +717,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -807,7 +807,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;
@@ -897,7 +897,7 @@ internal partial class Module1
         int* _Vec = (int*)a;
         if (_Vec[0] != 0)
         {
-            aogi((std._Container_base0*)a);
+            OrphanAllIterators((std._Container_base0*)a);
             delete((void*)_Vec[0]);
         }
         _Vec[0] = 0;

@@ -39,7 +39,7 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
             ReleaseSharedBlockNyy(ptr);
@@ -53,7 +53,7 @@ internal partial class Module1
         {
             return false;
         }
-        if (aohk((int*)pHolder) != 0)
+        if (InterlockedDecrementNative((int*)pHolder) != 0)
         {
             return false;
         }
@@ -74,7 +74,7 @@ internal partial class Module1
         {
             return false;
         }
-        if (aohk((int*)pHolder) != 0)
+        if (InterlockedDecrementNative((int*)pHolder) != 0)
         {
             return false;
         }
@@ -96,7 +96,7 @@ internal partial class Module1
         {
             return false;
         }
-        if (aohk((int*)pHolder) != 0)
+        if (InterlockedDecrementNative((int*)pHolder) != 0)
         {
             return false;
         }
@@ -122,7 +122,7 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
             TryReleaseFuelKindParams(ptr);
@@ -141,10 +141,10 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
-            if (ptr != null && aohk((int*)ptr) == 0 && (byte*)ptr + 8 != null)
+            if (ptr != null && InterlockedDecrementNative((int*)ptr) == 0 && (byte*)ptr + 8 != null)
             {
                 xtb(ptr);
             }
@@ -163,7 +163,7 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
             TryReleaseSalesFuelPumpState(ptr);
@@ -182,10 +182,10 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
-            if (ptr != null && aohk((int*)ptr) == 0 && (byte*)ptr + 8 != null)
+            if (ptr != null && InterlockedDecrementNative((int*)ptr) == 0 && (byte*)ptr + 8 != null)
             {
                 DeallocateSized((void*)ptr, 120u);
             }
@@ -204,10 +204,10 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
-            if (ptr != null && aohk((int*)ptr) == 0 && (byte*)ptr + 8 != null)
+            if (ptr != null && InterlockedDecrementNative((int*)ptr) == 0 && (byte*)ptr + 8 != null)
             {
                 DeallocateSized((void*)ptr, 64u);
             }
@@ -226,10 +226,10 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
-            if (ptr != null && aohk((int*)ptr) == 0 && (byte*)ptr + 8 != null)
+            if (ptr != null && InterlockedDecrementNative((int*)ptr) == 0 && (byte*)ptr + 8 != null)
             {
                 aknr(ptr);
             }
@@ -248,7 +248,7 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
             ReleaseSharedBlockNyz(ptr);
@@ -262,7 +262,7 @@ internal partial class Module1
         {
             return false;
         }
-        if (aohk((int*)pHolder) != 0)
+        if (InterlockedDecrementNative((int*)pHolder) != 0)
         {
             return false;
         }
@@ -288,7 +288,7 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
             TryReleaseHolder(ptr);
@@ -307,7 +307,7 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)pHolder);
+                InterlockedIncrementNative((int*)pHolder);
                 *(int*)target = (int)pHolder;
             }
             ReleaseGoodsListHolder(ptr);
@@ -335,7 +335,7 @@ internal partial class Module1
     {
         if (*(int*)_Pdest != 0)
         {
-            aogi((_Container_base0*)_Pdest);
+            OrphanAllIterators((_Container_base0*)_Pdest);
             delete((void*)(*(int*)_Pdest));
         }
         *(int*)_Pdest = 0;
@@ -396,7 +396,7 @@ internal partial class Module1
         Selsavio.Cfg.CConfigSalesFuelPump.CNozzleData* ptr = (Selsavio.Cfg.CConfigSalesFuelPump.CNozzleData*)((byte*)_Pdest + 8);
         if (*(int*)ptr != 0)
         {
-            aogi((_Container_base0*)ptr);
+            OrphanAllIterators((_Container_base0*)ptr);
             delete((void*)(*(int*)ptr));
         }
         *(int*)ptr = 0;
@@ -470,7 +470,7 @@ internal partial class Module1
         RawBufferNvi* ptr = (RawBufferNvi*)((byte*)_Pdest + 12);
         if (*(int*)ptr != 0)
         {
-            aogi((_Container_base0*)ptr);
+            OrphanAllIterators((_Container_base0*)ptr);
             delete((void*)(*(int*)ptr));
         }
         *(int*)ptr = 0;

@@ -315,7 +315,7 @@ internal partial class Module1
         }
         else
         {
-            aohl((int*)incoming);
+            InterlockedIncrementNative((int*)incoming);
             *(TankDataHolder**)target = incoming;
         }
         ReleaseSharedPointerHolder(current);
@@ -383,7 +383,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSharedPointerControl(TankDataHolder* holder)
     {
-        aohl((int*)holder);
+        InterlockedIncrementNative((int*)holder);
     }
 
     private static unsafe TankDataDocument* DocumentOf(TankDataHolder* holder)
@@ -397,7 +397,7 @@ internal partial class Module1
         {
             return false;
         }
-        if (aohk((int*)holder) != 0)
+        if (InterlockedDecrementNative((int*)holder) != 0)
         {
             return false;
         }
@@ -417,7 +417,7 @@ internal partial class Module1
 
     internal static unsafe TankDataDocument* GetTankDataDocument(TankDataHolder* holder)
     {
-        if (aohk((int*)holder) == 0)
+        if (InterlockedDecrementNative((int*)holder) == 0)
         {
             return DocumentOf(holder);
         }
@@ -566,7 +566,7 @@ internal partial class Module1
         void** slots = (void**)vector;
         if (slots[0] != null)
         {
-            aogi((std._Container_base0*)vector);
+            OrphanAllIterators((std._Container_base0*)vector);
             delete(slots[0]);
         }
         slots[0] = null;

@@ -482,7 +482,7 @@ internal unsafe partial class Module1
   {
     if (*(int*)transId != 0)
     {
-      aogi((std._Container_base0*)transId);
+      OrphanAllIterators((std._Container_base0*)transId);
       delete(*(void**)transId);
     }
     *(int*)transId = 0;
@@ -494,7 +494,7 @@ internal unsafe partial class Module1
   {
     if (*(int*)chequeData != 0)
     {
-      aogi((std._Container_base0*)chequeData);
+      OrphanAllIterators((std._Container_base0*)chequeData);
       DestroyBankCardReportRange(
         *(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData**)chequeData,
         *(Selsavio.BankCardTerminalAgent.CCommonDef.CBankCardTerminalReportData**)((byte*)chequeData + 4),
@@ -512,7 +512,7 @@ internal unsafe partial class Module1
     std.RawBuffer* buffer = (std.RawBuffer*)((byte*)extraData + 4);
     if (*(int*)buffer != 0)
     {
-      aogi((std._Container_base0*)buffer);
+      OrphanAllIterators((std._Container_base0*)buffer);
       delete(*(void**)buffer);
     }
     *(int*)buffer = 0;

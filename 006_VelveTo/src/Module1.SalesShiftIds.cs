@@ -5,7 +5,7 @@ using System.Security;
 internal partial class Module1
 {
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe int aohl(int* addend);
+    internal static extern unsafe int InterlockedIncrementNative(int* addend);
     internal static unsafe Selsavio.SharedHandle* AssignSharedHandle(Selsavio.SharedHandle* target, Selsavio.SharedHandle* source)
     {
         if (source != target) { AssignLastSendRef((Selsavio.SharedPtr._SharedPtr_Impl.LastSendRef*)target, (Selsavio.SharedPtr._SharedPtr_Impl.LastSendRef*)source); }
@@ -13,11 +13,11 @@ internal partial class Module1
     }
     internal static unsafe int DecrementUseCount(int* Addend)
     {
-        return aohl(Addend);
+        return InterlockedIncrementNative(Addend);
     }
     internal static unsafe void ReleaseControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControlBlock* block)
     {
-        aohl((int*)block);
+        InterlockedIncrementNative((int*)block);
     }
     internal static unsafe void AssignCountedHandle(Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* target, Selsavio.SharedPtr._SharedPtr_Impl.CountedHandle* source)
     {
@@ -31,7 +31,7 @@ internal partial class Module1
             }
             else
             {
-                aohl((int*)incoming);
+                InterlockedIncrementNative((int*)incoming);
                 *(int*)target = (int)incoming;
             }
             TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));
@@ -51,7 +51,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)incoming);
+                    InterlockedIncrementNative((int*)incoming);
                     *(int*)target = (int)incoming;
                 }
                 TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));
@@ -73,7 +73,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)incoming);
+                    InterlockedIncrementNative((int*)incoming);
                     *(int*)target = (int)incoming;
                 }
                 TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));
@@ -95,7 +95,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)incoming);
+                    InterlockedIncrementNative((int*)incoming);
                     *(int*)target = (int)incoming;
                 }
                 TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));
@@ -117,7 +117,7 @@ internal partial class Module1
                 }
                 else
                 {
-                    aohl((int*)incoming);
+                    InterlockedIncrementNative((int*)incoming);
                     *(int*)target = (int)incoming;
                 }
                 TryReleaseSharedShift((global::Selsavio.SharedPtr._SharedPtr_Impl.ShiftStructHolder*)(current));

@@ -618,7 +618,7 @@ internal partial class Module1
     {
         if (*(int*) a != 0)
         {
-            aogi((std._Container_base0*) a);
+            OrphanAllIterators((std._Container_base0*) a);
             delete((void*) *(int*) a);
         }
         *(int*) a = 0;
@@ -630,7 +630,7 @@ internal partial class Module1
     {
         if (*(int*) a != 0)
         {
-            aogi((std._Container_base0*) a);
+            OrphanAllIterators((std._Container_base0*) a);
             delete((void*) *(int*) a);
         }
         *(int*) a = 0;

@@ -692,7 +692,7 @@
       std.RawBuffer* storage = (std.RawBuffer*) ((nint) self + 20);
       if (*(int*) storage != 0)
       {
-        aogi((std._Container_base0*) storage);
+        OrphanAllIterators((std._Container_base0*) storage);
         delete((void*) *(int*) storage);
       }
       *(int*) storage = 0;

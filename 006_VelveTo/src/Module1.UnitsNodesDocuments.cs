@@ -13,7 +13,7 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		if (aohk((int*)pHolder) != 0)
+		if (InterlockedDecrementNative((int*)pHolder) != 0)
 		{
 			return false;
 		}
@@ -105,7 +105,7 @@ internal unsafe partial class Module1
 		std.ElementBuffer2* first = *(std.ElementBuffer2**)container;
 		if (first != null)
 		{
-			aogi((std._Container_base0*)container);
+			OrphanAllIterators((std._Container_base0*)container);
 			std.ElementBuffer2* last = *(std.ElementBuffer2**)((byte*)container + 4);
 			DestroyElementRange(first, last, (std.NativeBagOrder*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete(first);
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
 		std.ElementBuffer2* first = *(std.ElementBuffer2**)container;
 		if (first != null)
 		{
-			aogi((std._Container_base0*)container);
+			OrphanAllIterators((std._Container_base0*)container);
 			std.ElementBuffer2* last = *(std.ElementBuffer2**)((byte*)container + 4);
 			DestroyElementRange(first, last, (std.NativeBagOrder*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete(first);
@@ -132,12 +132,12 @@ internal unsafe partial class Module1
 
 	internal static int ReadRefCount(int* Addend)
 	{
-		return aohk(Addend);
+		return InterlockedDecrementNative(Addend);
 	} //~ReadRefCount
 
 	internal static int ReadWeakCount(int* Addend)
 	{
-		return aohl(Addend);
+		return InterlockedIncrementNative(Addend);
 	} //~ReadWeakCount
 	#endregion
 
@@ -287,7 +287,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(UnitsHolder**)target = incoming;
 				ReleaseUnitsHolder(current);
@@ -308,7 +308,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(UnitsHolder**)target = incoming;
 				ReleaseUnitsHolder(current);
@@ -327,7 +327,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(UnitsHolder**)target = incoming;
 				ReleaseUnitsHolder(current);
@@ -346,7 +346,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(UnitsHolder**)target = incoming;
 				ReleaseUnitsHolder(current);
@@ -365,7 +365,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(UnitsHolder**)target = incoming;
 				ReleaseUnitsHolder(current);
@@ -383,7 +383,7 @@ internal unsafe partial class Module1
 		{
 			if (incoming != null)
 			{
-				aohl((int*)incoming);
+				InterlockedIncrementNative((int*)incoming);
 			}
 			*(UnitsHolder**)target = incoming;
 			ReleaseUnitsHolder(current);
@@ -392,7 +392,7 @@ internal unsafe partial class Module1
 
 	internal static void ReleaseSharedCounter(UnitsHolder* holder)
 	{
-		aohl((int*)holder);
+		InterlockedIncrementNative((int*)holder);
 	} //~ReleaseSharedCounter
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -402,7 +402,7 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		if (aohk((int*)pHolder) != 0)
+		if (InterlockedDecrementNative((int*)pHolder) != 0)
 		{
 			return false;
 		}
@@ -422,7 +422,7 @@ internal unsafe partial class Module1
 
 	internal static Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct* GetUnitsDocumentPointer(UnitsHolder* holder)
 	{
-		if (aohk((int*)holder) == 0)
+		if (InterlockedDecrementNative((int*)holder) == 0)
 		{
 			return (Selsavio.DBaseAgentGoods.CDocUnitsDef.CUnitsDocumentStruct*)((byte*)holder + 4);
 		}
@@ -524,7 +524,7 @@ internal unsafe partial class Module1
 		std.UnitDataElement* first = *(std.UnitDataElement**)container;
 		if (first != null)
 		{
-			aogi((std._Container_base0*)container);
+			OrphanAllIterators((std._Container_base0*)container);
 			std.UnitDataElement* last = *(std.UnitDataElement**)((byte*)container + 4);
 			DestroyUnitDataRange(first, last, (std.NativeBagQuery*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete(first);
@@ -539,7 +539,7 @@ internal unsafe partial class Module1
 		std.UnitDataElement* first = *(std.UnitDataElement**)container;
 		if (first != null)
 		{
-			aogi((std._Container_base0*)container);
+			OrphanAllIterators((std._Container_base0*)container);
 			std.UnitDataElement* last = *(std.UnitDataElement**)((byte*)container + 4);
 			DestroyUnitDataRange(first, last, (std.NativeBagQuery*)((byte*)container + 12), default(std._Nonscalar_ptr_iterator_tag));
 			delete(first);
@@ -551,12 +551,12 @@ internal unsafe partial class Module1
 
 	internal static int ReadUnitsRefCount(int* Addend)
 	{
-		return aohk(Addend);
+		return InterlockedDecrementNative(Addend);
 	} //~ReadUnitsRefCount
 
 	internal static int ReadUnitsWeakCount(int* Addend)
 	{
-		return aohl(Addend);
+		return InterlockedIncrementNative(Addend);
 	} //~ReadUnitsWeakCount
 	#endregion
 
@@ -697,7 +697,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(NodesHolder**)target = incoming;
 				ReleaseNodesHolder(current);
@@ -718,7 +718,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(NodesHolder**)target = incoming;
 				ReleaseNodesHolder(current);
@@ -737,7 +737,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(NodesHolder**)target = incoming;
 				ReleaseNodesHolder(current);
@@ -756,7 +756,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(NodesHolder**)target = incoming;
 				ReleaseNodesHolder(current);
@@ -775,7 +775,7 @@ internal unsafe partial class Module1
 			{
 				if (incoming != null)
 				{
-					aohl((int*)incoming);
+					InterlockedIncrementNative((int*)incoming);
 				}
 				*(NodesHolder**)target = incoming;
 				ReleaseNodesHolder(current);
@@ -793,7 +793,7 @@ internal unsafe partial class Module1
 		{
 			if (incoming != null)
 			{
-				aohl((int*)incoming);
+				InterlockedIncrementNative((int*)incoming);
 			}
 			*(NodesHolder**)target = incoming;
 			ReleaseNodesHolder(current);
@@ -802,7 +802,7 @@ internal unsafe partial class Module1
 
 	internal static void ReleaseNodesSharedCounter(NodesHolder* holder)
 	{
-		aohl((int*)holder);
+		InterlockedIncrementNative((int*)holder);
 	} //~ReleaseNodesSharedCounter
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -812,7 +812,7 @@ internal unsafe partial class Module1
 		{
 			return false;
 		}
-		if (aohk((int*)pHolder) != 0)
+		if (InterlockedDecrementNative((int*)pHolder) != 0)
 		{
 			return false;
 		}
@@ -832,7 +832,7 @@ internal unsafe partial class Module1
 
 	internal static Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct* GetNodesDocumentPointer(NodesHolder* holder)
 	{
-		if (aohk((int*)holder) == 0)
+		if (InterlockedDecrementNative((int*)holder) == 0)
 		{
 			return (Selsavio.DBaseAgentGoods.CDocNodesDef.CNodesDocumentStruct*)((byte*)holder + 4);
 		}

@@ -6,7 +6,7 @@ internal partial class Module1 {
     [System.Runtime.InteropServices.DllImportAttribute("VelveTo.dll", EntryPoint = "aogi", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.ThisCall)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal unsafe static extern void aogi(_Container_base0* p0);
+    internal unsafe static extern void OrphanAllIterators(_Container_base0* p0);
     
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
@@ -50,7 +50,7 @@ internal partial class Module1 {
     
     internal unsafe static void ResetBankCardData(Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData* a) {
         if (0 != *((int*)(a))) {
-            aogi(((_Container_base0*)(a)));
+            OrphanAllIterators(((_Container_base0*)(a)));
             _Nonscalar_ptr_iterator_tag _AnonymousParameter_0;
             _AnonymousParameter_0 = new _Nonscalar_ptr_iterator_tag();
             ClearTransSpecCopyStrings(((Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy*)(*((int*)(a)))), ((Selsavio.DBaseAgent.CReportsDef.CDbGoodsReturnByChequeData.CChequeData.CBankCardData.CTrans_SpecCopy*)(*((int*)(((byte*)a+4))))), ((NativeRecord34*)(((byte*)a+12))), _AnonymousParameter_0);

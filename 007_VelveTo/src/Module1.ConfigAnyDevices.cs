@@ -126,7 +126,7 @@ internal partial class Module1
     {
         if (Rsrv > 0)
         {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -138,7 +138,7 @@ internal partial class Module1
         }
         if (Rsrv > 0)
         {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -146,7 +146,7 @@ internal partial class Module1
     {
         if (Rsrv > 0)
         {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -158,7 +158,7 @@ internal partial class Module1
         }
         if (Rsrv > 0)
         {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -166,7 +166,7 @@ internal partial class Module1
     {
         if (Rsrv > 0)
         {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -178,7 +178,7 @@ internal partial class Module1
         }
         if (Rsrv > 0)
         {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -218,13 +218,13 @@ internal partial class Module1
 
     internal static unsafe CUpdateDataConfiguratorCanApplyConfigurationStateChanged* InitCanApplyConfigurationStateChanged(CUpdateDataConfiguratorCanApplyConfigurationStateChanged* self)
     {
-        ajiy((CResultHelper*)self);
+        ConstructResultElement((CResultHelper*)self);
         return self;
     }
 
     internal static unsafe void DestroyCanApplyConfigurationStateChanged(CUpdateDataConfiguratorCanApplyConfigurationStateChanged* self)
     {
-        ajja((CResultHelper*)self);
+        DestroyResultElement((CResultHelper*)self);
     }
 
     internal static unsafe fbi* InitFbi(fbi* self)
@@ -599,7 +599,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ajix((_Container_base0*)self);
+            OrphanConfigIterators((_Container_base0*)self);
             delete((void*)(*(int*)self));
         }
         *(int*)self = 0;
@@ -611,7 +611,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ajix((_Container_base0*)self);
+            OrphanConfigIterators((_Container_base0*)self);
             delete((void*)(*(int*)self));
         }
         *(int*)self = 0;
@@ -643,7 +643,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyThreadStopException(CThreadStopException* self)
     {
-        ajja((CResultHelper*)self);
+        DestroyResultElement((CResultHelper*)self);
     }
 
     internal static unsafe DWORD GetPosition(azy* self)

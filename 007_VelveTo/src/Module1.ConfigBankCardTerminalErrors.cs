@@ -47,9 +47,9 @@ internal partial class Module1
     {
         if ((ulong)(*(int*)target) != 0L)
         {
-            // ajix is called on the container before its storage is deleted, while the pointer is
+            // OrphanConfigIterators is called on the container before its storage is deleted, while the pointer is
             // still valid.
-            Module1.ajix((_Container_base0*)target);
+            Module1.OrphanConfigIterators((_Container_base0*)target);
             Module1.delete((void*)(*(int*)target));
         }
         *(int*)target = 0;
@@ -66,7 +66,7 @@ internal partial class Module1
     {
         if ((ulong)(*(int*)target) != 0L)
         {
-            Module1.ajix((_Container_base0*)target);
+            Module1.OrphanConfigIterators((_Container_base0*)target);
             Module1.delete((void*)(*(int*)target));
         }
         *(int*)target = 0;

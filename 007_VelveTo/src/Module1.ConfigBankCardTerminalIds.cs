@@ -549,14 +549,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Passes the count to nby only when it is positive, so 0 never reaches it. Every Reserve...
+	/// Passes the count to ReserveVectorElements only when it is positive, so 0 never reaches it. Every Reserve...
 	/// method below follows this pattern.
 	/// </summary>
 	internal unsafe static void ReserveElements2(std.ReservableVector* _Vec, uint Rsrv)
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -573,7 +573,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -581,7 +581,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -593,7 +593,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -601,7 +601,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -613,7 +613,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -621,7 +621,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -633,7 +633,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -641,7 +641,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -653,13 +653,13 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	/// <summary>
 	/// A self-move is skipped so the vector is not cleared and then copied from itself. Otherwise
-	/// the target's elements are cleared, ajkb is called on both vectors, and the begin, used-end
+	/// the target's elements are cleared, SwapConfigIterators is called on both vectors, and the begin, used-end
 	/// and storage-end words move across.
 	/// </summary>
 	internal unsafe static std.ReservableVector* MoveAssignVector(std.ReservableVector* vector, std.ReservableVector* _Right)
@@ -667,7 +667,7 @@ internal partial class Module1
 		if (vector != _Right)
 		{
 			ClearElementVector(vector);
-			ajkb((std._Container_base0*)vector, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)vector, (std._Container_base0*)_Right);
 			int* target = (int*)vector;
 			int* source = (int*)_Right;
 			target[0] = source[0];
@@ -701,7 +701,7 @@ internal partial class Module1
 		if (vector != _Right)
 		{
 			ClearElementVector(vector);
-			ajkb((std._Container_base0*)vector, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)vector, (std._Container_base0*)_Right);
 			int* target = (int*)vector;
 			int* source = (int*)_Right;
 			target[0] = source[0];
@@ -796,16 +796,16 @@ internal partial class Module1
 			bool constructed = false;
 			try
 			{
-				// ajiy builds the copy in the first unused slot; a null slot is skipped.
+				// ConstructResultElement builds the copy in the first unused slot; a null slot is skipped.
 				if (slot != null)
 				{
-					ajiy(slot, element);
+					ConstructResultElement(slot, element);
 				}
 				constructed = true;
 			}
 			finally
 			{
-				// If ajiy throws, delete runs on the slot before the exception leaves, and
+				// If ConstructResultElement throws, delete runs on the slot before the exception leaves, and
 				// fields[1] is not advanced.
 				if (!constructed)
 				{
@@ -830,7 +830,7 @@ internal partial class Module1
 		{
 			if (newSlot != null)
 			{
-				ajiy(newSlot, _Val);
+				ConstructResultElement(newSlot, _Val);
 			}
 			newConstructed = true;
 		}
@@ -966,7 +966,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -978,7 +978,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1004,7 +1004,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1016,7 +1016,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1024,7 +1024,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1036,7 +1036,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1049,7 +1049,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1057,7 +1057,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1069,7 +1069,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1077,7 +1077,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1089,7 +1089,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1097,7 +1097,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1109,7 +1109,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0U)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 

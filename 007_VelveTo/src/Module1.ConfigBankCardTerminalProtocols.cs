@@ -120,7 +120,7 @@ unsafe internal partial class Module1
     {
         if (*(uint*)self != 0U)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete((void*)*(uint*)self);
         }
         *(uint*)self = 0U;
@@ -155,7 +155,7 @@ unsafe internal partial class Module1
     {
         if (*(uint*)self != 0U)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete((void*)*(uint*)self);
         }
         *(uint*)self = 0U;

@@ -312,7 +312,7 @@ internal partial class Module1
         {
             // Called before any element is touched, with the vector's address as its object
             // pointer.
-            Module1.ajix((std._Container_base0*)vector);
+            Module1.OrphanConfigIterators((std._Container_base0*)vector);
             // Elements are reset before the block is deleted, because each long string's buffer
             // pointer is stored inside that block and could not be reached afterwards.
             Module1.DestroyStringRange((Selsavio.CStr*)*(int*)vector, (Selsavio.CStr*)*(int*)((byte*)vector + 4), (std.NativeHandleR*)((byte*)vector + (uint)12));
@@ -326,7 +326,7 @@ internal partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            Module1.ajix((std._Container_base0*)vector);
+            Module1.OrphanConfigIterators((std._Container_base0*)vector);
             Module1.DestroyStringRange((Selsavio.CStr*)*(int*)vector, (Selsavio.CStr*)*(int*)((byte*)vector + 4), (std.NativeHandleR*)((byte*)vector + (uint)12));
             Module1.delete((void*)*(int*)vector);
         }
@@ -409,7 +409,7 @@ internal partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            Module1.ajix((std._Container_base0*)vector);
+            Module1.OrphanConfigIterators((std._Container_base0*)vector);
             Module1.delete((void*)*(int*)vector);
         }
         *(int*)vector = 0;
@@ -420,7 +420,7 @@ internal partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            Module1.ajix((std._Container_base0*)vector);
+            Module1.OrphanConfigIterators((std._Container_base0*)vector);
             Module1.delete((void*)*(int*)vector);
         }
         *(int*)vector = 0;
@@ -767,13 +767,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Calls nby only for a positive Rsrv; a request of zero never reaches it.
+    /// Calls ReserveVectorElements only for a positive Rsrv; a request of zero never reaches it.
     /// </summary>
     internal static unsafe void ReserveVector3(std.ReservableVector* _Vec, uint Rsrv)
     {
         if ((byte)((Rsrv > 0u) ? 1 : 0) != 0)
         {
-            Module1.nby(_Vec, Rsrv);
+            Module1.ReserveVectorElements(_Vec, Rsrv);
         }
     }
     /// <summary>
@@ -788,7 +788,7 @@ internal partial class Module1
         }
         if ((byte)((Rsrv > 0u) ? 1 : 0) != 0)
         {
-            Module1.nby(_Vec, Rsrv);
+            Module1.ReserveVectorElements(_Vec, Rsrv);
         }
     }
 

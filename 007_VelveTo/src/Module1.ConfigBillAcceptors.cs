@@ -5,7 +5,7 @@
  * and the set-if-valid methods store a value only when the primary kind passes a check, so a
  * record must be initialised before a value is set. Copy methods either require matching kinds or
  * copy both words as they are, and the aggregate and reserve methods pass their arguments on to
- * ozr, nby and similar helpers.
+ * ozr, ReserveVectorElements and similar helpers.
  */
 using System.Runtime.CompilerServices;
 using Selsavio.Cfg.Configurator.Validated;
@@ -379,16 +379,16 @@ internal partial class Module1
 
 	internal static unsafe void ReserveElements3(ReservableVector* _Vec, uint Rsrv)
 	{
-		// A zero request skips nby entirely.
+		// A zero request skips ReserveVectorElements entirely.
 		if (Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	internal static unsafe void ReserveElementsAtLeast3(ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
 	{
-		// Raises the request to at least RsrvEx. For Rsrv 2 and RsrvEx 10, nby receives 10; when
+		// Raises the request to at least RsrvEx. For Rsrv 2 and RsrvEx 10, ReserveVectorElements receives 10; when
 		// both are 0, nothing is called.
 		if (Rsrv < RsrvEx)
 		{
@@ -396,7 +396,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -753,12 +753,12 @@ internal partial class Module1
 	{
 		if (Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	/// <summary>
-	/// Same rule as ReserveElementsAtLeast3: the larger of Rsrv and RsrvEx goes to nby, and zero
+	/// Same rule as ReserveElementsAtLeast3: the larger of Rsrv and RsrvEx goes to ReserveVectorElements, and zero
 	/// means no call.
 	/// </summary>
 	internal static unsafe void ReserveElementsAtLeastMin(ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
@@ -769,7 +769,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -777,7 +777,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 }

@@ -133,17 +133,17 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Asks nby to reserve Rsrv elements on the vector. Because Rsrv is unsigned, the early return
+    /// Asks ReserveVectorElements to reserve Rsrv elements on the vector. Because Rsrv is unsigned, the early return
     /// catches only a request of 0.
     /// </summary>
     internal static unsafe void ReserveVectorA(ReservableVector* _Vec, uint Rsrv) {
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     /// <summary>
-    /// Takes the larger of Rsrv and RsrvEx before the zero check. For Rsrv 3 and RsrvEx 8, nby
+    /// Takes the larger of Rsrv and RsrvEx before the zero check. For Rsrv 3 and RsrvEx 8, ReserveVectorElements
     /// receives 8; nothing is reserved only when both are 0.
     /// </summary>
     internal static unsafe void ReserveVectorA(ReservableVector* _Vec, uint Rsrv, uint RsrvEx) {
@@ -151,7 +151,7 @@ internal partial class Module1 {
             Rsrv = RsrvEx;
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     /// <summary>
@@ -160,7 +160,7 @@ internal partial class Module1 {
     internal static unsafe void ReserveVectorB(ReservableVector* _Vec, uint Rsrv) {
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     internal static unsafe void ReserveVectorB(ReservableVector* _Vec, uint Rsrv, uint RsrvEx) {
@@ -168,13 +168,13 @@ internal partial class Module1 {
             Rsrv = RsrvEx;
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     internal static unsafe void ReserveVectorC(ReservableVector* _Vec, uint Rsrv) {
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     internal static unsafe void ReserveVectorC(ReservableVector* _Vec, uint Rsrv, uint RsrvEx) {
@@ -182,13 +182,13 @@ internal partial class Module1 {
             Rsrv = RsrvEx;
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     internal static unsafe void ReserveVectorD(ReservableVector* _Vec, uint Rsrv) {
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     internal static unsafe void ReserveVectorD(ReservableVector* _Vec, uint Rsrv, uint RsrvEx) {
@@ -196,13 +196,13 @@ internal partial class Module1 {
             Rsrv = RsrvEx;
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     internal static unsafe void ReserveVectorE(ReservableVector* _Vec, uint Rsrv) {
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     internal static unsafe void ReserveVectorE(ReservableVector* _Vec, uint Rsrv, uint RsrvEx) {
@@ -210,7 +210,7 @@ internal partial class Module1 {
             Rsrv = RsrvEx;
         if (Rsrv <= 0U)
             return;
-        nby(_Vec, Rsrv);
+        ReserveVectorElements(_Vec, Rsrv);
     }
 
     /// <summary>
@@ -232,13 +232,13 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// When the begin word is nonzero, passes the storage to ajix as a container base and then
+    /// When the begin word is nonzero, passes the storage to OrphanConfigIterators as a container base and then
     /// deletes the buffer at begin. All three words are zeroed either way, so a second call finds
     /// begin at 0 and only rewrites zeros.
     /// </summary>
     internal static unsafe void FreeVector(VectorStorage2* self) {
         if (*(int*) self != 0) {
-            ajix((_Container_base0*) self);
+            OrphanConfigIterators((_Container_base0*) self);
             delete((void*)*(int*) self);
         }
 
@@ -355,12 +355,12 @@ internal partial class Module1 {
     internal static unsafe NativeHandleN* AssignIteratorB(NativeHandleN* target, NativeHandleN* source) => target;
 
     /// <summary>
-    /// Follows the same release sequence as FreeVector: ajix and then delete when begin is nonzero,
+    /// Follows the same release sequence as FreeVector: OrphanConfigIterators and then delete when begin is nonzero,
     /// after which all three words are zeroed.
     /// </summary>
     internal static unsafe void FreeVectorStorage(VectorStorage2* self) {
         if (*(int*) self != 0) {
-            ajix((_Container_base0*) self);
+            OrphanConfigIterators((_Container_base0*) self);
             delete((void*)*(int*) self);
         }
 

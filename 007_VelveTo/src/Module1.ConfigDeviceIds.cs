@@ -795,7 +795,7 @@ internal partial class Module1
         {
             // This runs before first and last are read, so the walk below uses the pointers as
             // they stand after the call.
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             ConfigKeyStroke* last = *(ConfigKeyStroke**)((byte*)self + 4);
             ConfigKeyStroke* current = *(ConfigKeyStroke**)self;
             if (current != last)

@@ -7,7 +7,7 @@
  * a header must be initialised before it is counted or released. Cursors take a source's first
  * word (start) or second word (end), are compared by address, dereferenced, and advanced by a
  * fixed stride of 44 or 52 bytes. All freeing goes through delete, and error and reserve requests
- * are passed on to wtc, rjw, wtv, wua and nby.
+ * are passed on to wtc, rjw, wtv, wua and ReserveVectorElements.
  */
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -34,7 +34,7 @@ internal partial class Module1
         // and only the reset below runs.
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         // The reset runs whether or not anything was freed; without it a second release would pass
@@ -45,7 +45,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Takes the same steps as ReleaseVector: ajix, then delete of the first word when it is
+    /// Takes the same steps as ReleaseVector: OrphanConfigIterators, then delete of the first word when it is
     /// non-zero, then all three words zeroed.
     /// </summary>
     internal static unsafe void ReleaseVectorCopy(std.VectorHandle* vector)
@@ -53,7 +53,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -167,7 +167,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same steps as ReleaseVector on the bank-card list header: ajix and delete only when the
+    /// Same steps as ReleaseVector on the bank-card list header: OrphanConfigIterators and delete only when the
     /// buffer word is non-zero, then an unconditional reset to zero.
     /// </summary>
     internal static unsafe void ReleaseBankCardVector(std.BankCardVector* vector)
@@ -175,7 +175,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -191,7 +191,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -307,7 +307,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -420,7 +420,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -433,7 +433,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -544,7 +544,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -557,7 +557,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -658,7 +658,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -762,7 +762,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -775,7 +775,7 @@ internal partial class Module1
         int* fields = (int*)vector;
         if (fields[0] != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)fields[0]);
         }
         fields[0] = 0;
@@ -1231,7 +1231,7 @@ internal partial class Module1
 
 
     /// <summary>
-    /// Raises the request to the minimum before the zero test, so reserve 3 with minimum 5 asks nby
+    /// Raises the request to the minimum before the zero test, so reserve 3 with minimum 5 asks ReserveVectorElements
     /// for 5, and 0 with minimum 0 makes no call.
     /// </summary>
     internal static unsafe void ReserveVectorAtLeast5(std.ReservableVector* vector, uint reserve, uint reserveMinimum)
@@ -1242,7 +1242,7 @@ internal partial class Module1
         }
         if (reserve > 0u)
         {
-            nby(vector, reserve);
+            ReserveVectorElements(vector, reserve);
         }
     }
 

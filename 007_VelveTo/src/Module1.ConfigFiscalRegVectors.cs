@@ -156,17 +156,17 @@ internal partial class Module1
     #endregion
 
     /// <summary>
-    /// A request of zero makes no call; any positive count goes to nby unchanged.
+    /// A request of zero makes no call; any positive count goes to ReserveVectorElements unchanged.
     /// </summary>
     internal unsafe static
     void ReserveElements5(std.ReservableVector* _Vec, uint Rsrv)
     {
         if (0u < Rsrv)
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
     }
 
     /// <summary>
-    /// Passes the larger of the two requests, so Rsrv = 3 with RsrvEx = 8 calls nby(_Vec, 8); when
+    /// Passes the larger of the two requests, so Rsrv = 3 with RsrvEx = 8 calls ReserveVectorElements(_Vec, 8); when
     /// both are 0 nothing is called.
     /// </summary>
     internal unsafe static
@@ -178,18 +178,18 @@ internal partial class Module1
         }
 
         if (0u < Rsrv)
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
     }
 
     /// <summary>
-    /// Same behaviour as ReserveElements5: only a positive request reaches nby.
+    /// Same behaviour as ReserveElements5: only a positive request reaches ReserveVectorElements.
     /// </summary>
     internal unsafe static
     void ReserveElementsChecked(std.ReservableVector* _Vec,
          uint Rsrv)
     {
         if (0u < Rsrv)
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
     }
 
     /// <summary>
@@ -205,7 +205,7 @@ internal partial class Module1
         }
 
         if (0u < Rsrv)
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
     }
 
     #region operator[]
@@ -255,7 +255,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Calls ajix and delete only when word 0 holds a buffer address; the header is zeroed in
+    /// Calls OrphanConfigIterators and delete only when word 0 holds a buffer address; the header is zeroed in
     /// either case, so a second call finds word 0 at zero and deletes nothing.
     /// </summary>
     internal unsafe static
@@ -263,7 +263,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            ajix((std._Container_base0*)(a));
+            OrphanConfigIterators((std._Container_base0*)(a));
             delete((void*)*(int*)a);
         }
 
@@ -301,7 +301,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same release sequence as the pay-type FreeVector: ajix, then delete, only when a buffer
+    /// Same release sequence as the pay-type FreeVector: OrphanConfigIterators, then delete, only when a buffer
     /// exists, then the header is always zeroed.
     /// </summary>
     internal unsafe static
@@ -309,7 +309,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            ajix((std._Container_base0*)(a));
+            OrphanConfigIterators((std._Container_base0*)(a));
             delete((void*)*(int*)a);
         }
 
@@ -353,7 +353,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            ajix((std._Container_base0*)(a));
+            OrphanConfigIterators((std._Container_base0*)(a));
             delete((void*)*(int*)a);
         }
 
@@ -464,7 +464,7 @@ internal partial class Module1
     internal unsafe static bool IsNonZero(Selsavio.Cfg.Configurator.Validated.ValidatedCounterT* a) => *(int*)(a) != 0;
 
     /// <summary>
-    /// Identical release sequence to FreeVector for the same header type: ajix and delete run only
+    /// Identical release sequence to FreeVector for the same header type: OrphanConfigIterators and delete run only
     /// when a buffer exists, and the header is always zeroed.
     /// </summary>
     internal unsafe static
@@ -472,7 +472,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            ajix((std._Container_base0*)(a));
+            OrphanConfigIterators((std._Container_base0*)(a));
             delete((void*)*(int*)a);
         }
 
@@ -525,7 +525,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            ajix((std._Container_base0*)(a));
+            OrphanConfigIterators((std._Container_base0*)(a));
             delete((void*)*(int*)a);
         }
 
@@ -569,7 +569,7 @@ internal partial class Module1
     {
         if (*(int*)a != 0)
         {
-            ajix((std._Container_base0*)(a));
+            OrphanConfigIterators((std._Container_base0*)(a));
             delete((void*)*(int*)a);
         }
 

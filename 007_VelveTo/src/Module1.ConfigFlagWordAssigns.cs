@@ -195,7 +195,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -204,7 +204,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -213,7 +213,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -222,7 +222,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -231,7 +231,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -240,7 +240,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -249,7 +249,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -258,7 +258,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -267,7 +267,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -276,7 +276,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -285,7 +285,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -294,7 +294,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -373,7 +373,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -382,7 +382,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -412,7 +412,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -421,7 +421,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -430,7 +430,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -467,7 +467,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -518,7 +518,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -591,7 +591,7 @@ internal partial class Module1
         *((int*) (((nint) a) + 20)) = 7;
         *((int*) (((nint) a) + 16)) = 0;
         *((short*) a) = 0;
-        mth((std.tu*) a, (std.tu*) b, 0u, uint.MaxValue);
+        AssignConfigString((std.tu*) a, (std.tu*) b, 0u, uint.MaxValue);
         return a;
     }
 
@@ -691,7 +691,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 
@@ -700,7 +700,7 @@ internal partial class Module1
     {
         *((int*) a) = *((int*) b);
         *((int*) (((nint) a) + 4)) = *((int*) (((nint) b) + 4));
-        mzn((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
+        AssignResultVector((std.to*) (((nint) a) + 8), (std.to*) (((nint) b) + 8));
         return a;
     }
 

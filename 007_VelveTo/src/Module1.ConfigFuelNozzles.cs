@@ -435,13 +435,13 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Calls nby only for a positive request, so a request of 0 does nothing.
+    /// Calls ReserveVectorElements only for a positive request, so a request of 0 does nothing.
     /// </summary>
     internal static void ReserveVectorCapacity2(std.ReservableVector* _Vec, uint Rsrv)
     {
         if (Rsrv > 0)
         {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -457,7 +457,7 @@ internal unsafe partial class Module1
         }
         if (Rsrv > 0)
         {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -647,14 +647,14 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Frees the buffer only when the first word is non-zero, calling ajix before delete, and then
+    /// Frees the buffer only when the first word is non-zero, calling OrphanConfigIterators before delete, and then
     /// zeroes all three words.
     /// </summary>
     internal static void ReleasePumpChannelVector(std.NativeVectorPtrs* self)
     {
         if (*((int*)self) is not 0)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             // The zeroing that follows the if leaves the vector as InitPumpChannelVector creates
             // it, so a second Release finds a zero first word and frees nothing.
             delete(*((void**)self));
@@ -703,7 +703,7 @@ internal unsafe partial class Module1
     {
         if (*((int*)self) is not 0)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete(*((void**)self));
         }
         *((int*)self) = 0;
@@ -742,7 +742,7 @@ internal unsafe partial class Module1
     {
         if (*((int*)self) is not 0)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete(*((void**)self));
         }
         *((int*)self) = 0;
@@ -772,13 +772,13 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same release sequence; a vector that was only initialized skips ajix and delete.
+    /// Same release sequence; a vector that was only initialized skips OrphanConfigIterators and delete.
     /// </summary>
     internal static void ReleaseNumberWidthVector(std.NativeVectorD* self)
     {
         if (*((int*)self) is not 0)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete(*((void**)self));
         }
         *((int*)self) = 0;

@@ -765,7 +765,7 @@ partial class Module1
         {
             // Called on the container before its buffer is freed, while the first word still
             // points at live memory.
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -780,7 +780,7 @@ partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;

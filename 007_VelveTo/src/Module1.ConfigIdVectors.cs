@@ -12,11 +12,11 @@ using _Word = System.UInt16;
 internal partial class Module1
 {
 	[DllImport("VelveTo.Configurator.dll", EntryPoint = "ajix", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ajix(std._Container_base0* p0);
+	internal static extern unsafe void OrphanConfigIterators(std._Container_base0* p0);
 	
 	
 	[DllImport("VelveTo.Configurator.dll", EntryPoint = "ajkb", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ajkb(std._Container_base0* p0, std._Container_base0* p1);
+	internal static extern unsafe void SwapConfigIterators(std._Container_base0* p0, std._Container_base0* p1);
 	
 	
 	internal static unsafe void aaww(std.ghu* _This, Selsavio.GkTypes.CIdDepartment* _Ptr, _Dword  __unnamed001)
@@ -35,13 +35,13 @@ internal partial class Module1
 		{
 			if (*(int*)_This != 0)
 			{
-				ajix((std._Container_base0*)_This);
+				OrphanConfigIterators((std._Container_base0*)_This);
 				delete((void*)*(int*)_This);
 			}
 			*(int*)_This = 0;
 			*(int*)((byte*)_This + 4) = 0;
 			*(int*)((byte*)_This + 8) = 0;
-			ajkb((std._Container_base0*)_This, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)_This, (std._Container_base0*)_Right);
 			*(int*)_This = *(int*)_Right;
 			*(int*)((byte*)_This + 4) = *(int*)((byte*)_Right + 4);
 			*(int*)((byte*)_This + 8) = *(int*)((byte*)_Right + 8);
@@ -80,7 +80,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			delete((void*)*(int*)_This);
 		}
 		*(int*)_This = 0;
@@ -129,7 +129,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeee(*(int*)_This, *(int*)((byte*)_This + 4), (std.gua*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -148,7 +148,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeeg(*(int*)_This, *(int*)((byte*)_This + 4), (std.gue*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -162,7 +162,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeeh(*(int*)_This, *(int*)((byte*)_This + 4), (std.gug*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -176,7 +176,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeei(*(int*)_This, *(int*)((byte*)_This + 4), (std.gui*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -190,7 +190,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeej(*(int*)_This, *(int*)((byte*)_This + 4), (std.guk*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -204,7 +204,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeek(*(int*)_This, *(int*)((byte*)_This + 4), (std.gum*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -223,7 +223,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeel(*(int*)_This, *(int*)((byte*)_This + 4), (std.guo*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -242,7 +242,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aegu(*(int*)_This, *(int*)((byte*)_This + 4), (std.gwx*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -271,7 +271,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeep(*(int*)_This, *(int*)((byte*)_This + 4), (std.guw*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -285,7 +285,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeeq(*(int*)_This, *(int*)((byte*)_This + 4), (std.guy*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -299,7 +299,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeer(*(int*)_This, *(int*)((byte*)_This + 4), (std.gva*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -313,7 +313,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aees(*(int*)_This, *(int*)((byte*)_This + 4), (std.gvc*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -337,7 +337,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeev(*(int*)_This, *(int*)((byte*)_This + 4), (std.gvi*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -351,7 +351,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeew(*(int*)_This, *(int*)((byte*)_This + 4), (std.gvk*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -365,7 +365,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeex(*(int*)_This, *(int*)((byte*)_This + 4), (std.gvm*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -379,7 +379,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeey(*(int*)_This, *(int*)((byte*)_This + 4), (std.gvo*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -393,7 +393,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			std._Nonscalar_ptr_iterator_tag _Cat = new std._Nonscalar_ptr_iterator_tag();
 			aeez(*(int*)_This, *(int*)((byte*)_This + 4), (std.gvq*)((byte*)_This + 12), _Cat);
 			delete((void*)*(int*)_This);
@@ -407,7 +407,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			Selsavio.Cfg.Configurator.Validated.CValidatedVersionConfig* __first = (Selsavio.Cfg.Configurator.Validated.CValidatedVersionConfig*)*(int*)_This;
 			Selsavio.Cfg.Configurator.Validated.CValidatedVersionConfig* __last = (Selsavio.Cfg.Configurator.Validated.CValidatedVersionConfig*)*(int*)((byte*)_This + 4);
 			if (__first != __last)
@@ -455,13 +455,13 @@ internal partial class Module1
 		{
 			if (*(int*)_This != 0)
 			{
-				ajix((std._Container_base0*)_This);
+				OrphanConfigIterators((std._Container_base0*)_This);
 				delete((void*)*(int*)_This);
 			}
 			*(int*)_This = 0;
 			*(int*)((byte*)_This + 4) = 0;
 			*(int*)((byte*)_This + 8) = 0;
-			ajkb((std._Container_base0*)_This, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)_This, (std._Container_base0*)_Right);
 			*(int*)_This = *(int*)_Right;
 			*(int*)((byte*)_This + 4) = *(int*)((byte*)_Right + 4);
 			*(int*)((byte*)_This + 8) = *(int*)((byte*)_Right + 8);
@@ -507,13 +507,13 @@ internal partial class Module1
 		{
 			if (*(int*)_This != 0)
 			{
-				ajix((std._Container_base0*)_This);
+				OrphanConfigIterators((std._Container_base0*)_This);
 				delete((void*)*(int*)_This);
 			}
 			*(int*)_This = 0;
 			*(int*)((byte*)_This + 4) = 0;
 			*(int*)((byte*)_This + 8) = 0;
-			ajkb((std._Container_base0*)_This, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)_This, (std._Container_base0*)_Right);
 			*(int*)_This = *(int*)_Right;
 			*(int*)((byte*)_This + 4) = *(int*)((byte*)_Right + 4);
 			*(int*)((byte*)_This + 8) = *(int*)((byte*)_Right + 8);
@@ -552,7 +552,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			delete((void*)*(int*)_This);
 		}
 		*(int*)_This = 0;
@@ -603,13 +603,13 @@ internal partial class Module1
 		{
 			if (*(int*)_This != 0)
 			{
-				ajix((std._Container_base0*)_This);
+				OrphanConfigIterators((std._Container_base0*)_This);
 				delete((void*)*(int*)_This);
 			}
 			*(int*)_This = 0;
 			*(int*)((byte*)_This + 4) = 0;
 			*(int*)((byte*)_This + 8) = 0;
-			ajkb((std._Container_base0*)_This, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)_This, (std._Container_base0*)_Right);
 			*(int*)_This = *(int*)_Right;
 			*(int*)((byte*)_This + 4) = *(int*)((byte*)_Right + 4);
 			*(int*)((byte*)_This + 8) = *(int*)((byte*)_Right + 8);
@@ -648,7 +648,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			delete((void*)*(int*)_This);
 		}
 		*(int*)_This = 0;
@@ -699,13 +699,13 @@ internal partial class Module1
 		{
 			if (*(int*)_This != 0)
 			{
-				ajix((std._Container_base0*)_This);
+				OrphanConfigIterators((std._Container_base0*)_This);
 				delete((void*)*(int*)_This);
 			}
 			*(int*)_This = 0;
 			*(int*)((byte*)_This + 4) = 0;
 			*(int*)((byte*)_This + 8) = 0;
-			ajkb((std._Container_base0*)_This, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)_This, (std._Container_base0*)_Right);
 			*(int*)_This = *(int*)_Right;
 			*(int*)((byte*)_This + 4) = *(int*)((byte*)_Right + 4);
 			*(int*)((byte*)_This + 8) = *(int*)((byte*)_Right + 8);
@@ -746,13 +746,13 @@ internal partial class Module1
 		{
 			if (*(int*)_This != 0)
 			{
-				ajix((std._Container_base0*)_This);
+				OrphanConfigIterators((std._Container_base0*)_This);
 				delete((void*)*(int*)_This);
 			}
 			*(int*)_This = 0;
 			*(int*)((byte*)_This + 4) = 0;
 			*(int*)((byte*)_This + 8) = 0;
-			ajkb((std._Container_base0*)_This, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)_This, (std._Container_base0*)_Right);
 			*(int*)_This = *(int*)_Right;
 			*(int*)((byte*)_This + 4) = *(int*)((byte*)_Right + 4);
 			*(int*)((byte*)_This + 8) = *(int*)((byte*)_Right + 8);
@@ -791,7 +791,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			delete((void*)*(int*)_This);
 		}
 		*(int*)_This = 0;
@@ -842,13 +842,13 @@ internal partial class Module1
 		{
 			if (*(int*)_This != 0)
 			{
-				ajix((std._Container_base0*)_This);
+				OrphanConfigIterators((std._Container_base0*)_This);
 				delete((void*)*(int*)_This);
 			}
 			*(int*)_This = 0;
 			*(int*)((byte*)_This + 4) = 0;
 			*(int*)((byte*)_This + 8) = 0;
-			ajkb((std._Container_base0*)_This, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)_This, (std._Container_base0*)_Right);
 			*(int*)_This = *(int*)_Right;
 			*(int*)((byte*)_This + 4) = *(int*)((byte*)_Right + 4);
 			*(int*)((byte*)_This + 8) = *(int*)((byte*)_Right + 8);
@@ -887,7 +887,7 @@ internal partial class Module1
 	{
 		if (*(int*)_This != 0)
 		{
-			ajix((std._Container_base0*)_This);
+			OrphanConfigIterators((std._Container_base0*)_This);
 			delete((void*)*(int*)_This);
 		}
 		*(int*)_This = 0;
@@ -938,13 +938,13 @@ internal partial class Module1
 		{
 			if (*(int*)_This != 0)
 			{
-				ajix((std._Container_base0*)_This);
+				OrphanConfigIterators((std._Container_base0*)_This);
 				delete((void*)*(int*)_This);
 			}
 			*(int*)_This = 0;
 			*(int*)((byte*)_This + 4) = 0;
 			*(int*)((byte*)_This + 8) = 0;
-			ajkb((std._Container_base0*)_This, (std._Container_base0*)_Right);
+			SwapConfigIterators((std._Container_base0*)_This, (std._Container_base0*)_Right);
 			*(int*)_This = *(int*)_Right;
 			*(int*)((byte*)_This + 4) = *(int*)((byte*)_Right + 4);
 			*(int*)((byte*)_This + 8) = *(int*)((byte*)_Right + 8);

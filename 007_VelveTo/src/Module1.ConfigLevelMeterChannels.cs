@@ -56,7 +56,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Releases the buffer only when the begin word is nonzero, first calling ajix on the header
+    /// Releases the buffer only when the begin word is nonzero, first calling OrphanConfigIterators on the header
     /// and then delete on the buffer. It always zeroes all three words afterwards, so a second call
     /// finds an empty header and frees nothing.
     /// </summary>
@@ -64,7 +64,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -270,7 +270,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -1012,14 +1012,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Releases a non-null buffer after calling ajix on the header, then zeroes the three words so
+    /// Releases a non-null buffer after calling OrphanConfigIterators on the header, then zeroes the three words so
     /// the header is empty. ResetChannelVector does the same, and repeated calls free nothing.
     /// </summary>
     internal static unsafe void DisposeChannelVector(std.ChannelVector* self)
     {
         if (*(int*)self != 0)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -1031,7 +1031,7 @@ internal partial class Module1
     {
         if (*(int*)self != 0)
         {
-            ajix((std._Container_base0*)self);
+            OrphanConfigIterators((std._Container_base0*)self);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;

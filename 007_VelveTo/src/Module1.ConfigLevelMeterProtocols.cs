@@ -755,14 +755,14 @@ internal partial class Module1
 		return a;
 	}
 	/// <summary>
-	/// Frees the buffer only when the start word is nonzero, calling ajix first. It then zeroes all
+	/// Frees the buffer only when the start word is nonzero, calling OrphanConfigIterators first. It then zeroes all
 	/// three words, so a second call finds start 0 and does nothing.
 	/// </summary>
 	internal unsafe static void ReleaseVector(std.ValueVector* a)
 	{
 		if (*(int*)a != 0)
 		{
-			ajix((std._Container_base0*)a);
+			OrphanConfigIterators((std._Container_base0*)a);
 			delete((void*)*(int*)a);
 		}
 		*(int*)a = 0;
@@ -820,7 +820,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			ajix((std._Container_base0*)a);
+			OrphanConfigIterators((std._Container_base0*)a);
 			delete((void*)*(int*)a);
 		}
 		*(int*)a = 0;

@@ -25,12 +25,12 @@ using RenreTixLib.SysDef.Misc;
 internal partial class Module1
 {
 	/// <summary>
-	/// Runs ajja on the helper, then frees its memory only when bit 0 of flags is set. The same
+	/// Runs DestroyResultElement on the helper, then frees its memory only when bit 0 of flags is set. The same
 	/// pointer is returned either way, so it must not be used again once that bit was set.
 	/// </summary>
 	internal unsafe static void* DestroyResultHelper(CResultHelper* helper, uint flags)
 	{
-		ajja(helper);
+		DestroyResultElement(helper);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)helper);
@@ -40,21 +40,21 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Passes the pointer to ajja and never frees it; the owner of the storage has to release it.
+	/// Passes the pointer to DestroyResultElement and never frees it; the owner of the storage has to release it.
 	/// </summary>
 	internal unsafe static void DestroyResult(CResultHelper* _Ptr)
 	{
-		ajja(_Ptr);
+		DestroyResultElement(_Ptr);
 	}
 
 	internal unsafe static void DestroyWithAllocator(NativeTraitsBeta* allocator, CResultHelper* _Ptr)
 	{
-		ajja(_Ptr);
+		DestroyResultElement(_Ptr);
 	}
 
 	internal unsafe static void DestroyAllocated(NativeTraitsBeta* _Alval, CResultHelper* _Pdest)
 	{
-		ajja(_Pdest);
+		DestroyResultElement(_Pdest);
 	}
 
 	/// <summary>
@@ -407,7 +407,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Puts the target into the empty inline state first (capacity 7, length 0, first character 0),
-	/// so mth starts from a valid empty string and has no old buffer to free.
+	/// so AssignConfigString starts from a valid empty string and has no old buffer to free.
 	/// </summary>
 	[SpecialName]
 	internal unsafe static NativeStringHandle* CopyBasicString(NativeStringHandle* target, NativeStringHandle* _Right)
@@ -417,7 +417,7 @@ internal partial class Module1
 		*(short*)target = 0;
 		// Copies from position 0 with a count of uint.MaxValue, so there is no upper bound on how
 		// many characters are taken.
-		mth(target, _Right, 0u, uint.MaxValue);
+		AssignConfigString(target, _Right, 0u, uint.MaxValue);
 		return target;
 	}
 
@@ -431,7 +431,7 @@ internal partial class Module1
 		*(int*)((nint)(void*)target + 20) = 7;
 		*(int*)((nint)(void*)target + 16) = 0;
 		*(short*)target = 0;
-		mth((NativeStringHandle*)target, (NativeStringHandle*)source, 0u, uint.MaxValue);
+		AssignConfigString((NativeStringHandle*)target, (NativeStringHandle*)source, 0u, uint.MaxValue);
 		return target;
 	}
 

@@ -4,7 +4,7 @@
  * records and read single flag bits from validated configuration records. Another group handles
  * three-word buffer headers: the first word is the item address, and the distance to the second
  * word, in 4-byte steps, is the item count. These headers are counted, indexed and released
- * through ajix and delete. All state lives in memory the caller passes in, and nothing is kept
+ * through OrphanConfigIterators and delete. All state lives in memory the caller passes in, and nothing is kept
  * between calls.
  */
 using Selsavio.GkMisc.MyNullableValueDefs;
@@ -128,7 +128,7 @@ internal static unsafe FlagWordV* AssignLmChannelLink(FlagWordV* b, FlagWordV* a
 }
 
 /// <summary>
-/// Forwards to nby only when Rsrv is non-zero. For an unsigned value the &lt;= 0 test means == 0,
+/// Forwards to ReserveVectorElements only when Rsrv is non-zero. For an unsigned value the &lt;= 0 test means == 0,
 /// so a zero request returns without touching _Vec.
 /// </summary>
 internal static unsafe void ReserveModuleBuffer(ReservableVector* _Vec, uint Rsrv)
@@ -138,12 +138,12 @@ internal static unsafe void ReserveModuleBuffer(ReservableVector* _Vec, uint Rsr
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
 /// Takes the larger of Rsrv and RsrvEx before the zero check. For example, Rsrv 3 with RsrvEx 10
-/// reserves 10, and the call to nby is skipped only when both are zero.
+/// reserves 10, and the call to ReserveVectorElements is skipped only when both are zero.
 /// </summary>
 internal static unsafe void ReserveModuleBuffer(ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
 {
@@ -157,7 +157,7 @@ internal static unsafe void ReserveModuleBuffer(ReservableVector* _Vec, uint Rsr
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
@@ -175,7 +175,7 @@ internal static unsafe void ReserveLmChannelBuffer(ReservableVector* _Vec, uint 
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
@@ -188,7 +188,7 @@ internal static unsafe void ReserveLmChannelBuffer(ReservableVector* _Vec, uint 
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
@@ -302,7 +302,7 @@ internal static unsafe CIdFuelLevelMeter* AssignFuelLevelMeterId(CIdFuelLevelMet
 }
 
 /// <summary>
-/// Skips zero requests and otherwise forwards Rsrv to nby.
+/// Skips zero requests and otherwise forwards Rsrv to ReserveVectorElements.
 /// </summary>
 internal static unsafe void ReserveFuelBuffer(ReservableVector* _Vec, uint Rsrv)
 {
@@ -311,7 +311,7 @@ internal static unsafe void ReserveFuelBuffer(ReservableVector* _Vec, uint Rsrv)
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
@@ -329,7 +329,7 @@ internal static unsafe void ReserveFuelBuffer(ReservableVector* _Vec, uint Rsrv,
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
@@ -492,7 +492,7 @@ internal static unsafe void SetNumFuelPumpValue(CNumFuelPump* a, uint Val)
 }
 
 /// <summary>
-/// Zero requests return early, and any other value goes to nby.
+/// Zero requests return early, and any other value goes to ReserveVectorElements.
 /// </summary>
 internal static unsafe void ReserveFuelPumpBuffer(ReservableVector* _Vec, uint Rsrv)
 {
@@ -501,7 +501,7 @@ internal static unsafe void ReserveFuelPumpBuffer(ReservableVector* _Vec, uint R
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
@@ -519,7 +519,7 @@ internal static unsafe void ReserveFuelPumpBuffer(ReservableVector* _Vec, uint R
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -628,7 +628,7 @@ internal static unsafe CIdFuelTank* AssignFuelTankId(CIdFuelTank* b, CIdFuelTank
 }
 
 /// <summary>
-/// Skips zero, otherwise forwards Rsrv to nby.
+/// Skips zero, otherwise forwards Rsrv to ReserveVectorElements.
 /// </summary>
 internal static unsafe void ReserveFuelTankBuffer(ReservableVector* _Vec, uint Rsrv)
 {
@@ -637,7 +637,7 @@ internal static unsafe void ReserveFuelTankBuffer(ReservableVector* _Vec, uint R
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
@@ -655,11 +655,11 @@ internal static unsafe void ReserveFuelTankBuffer(ReservableVector* _Vec, uint R
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
-/// Zero means no call to nby.
+/// Zero means no call to ReserveVectorElements.
 /// </summary>
 internal static unsafe void ReserveNozzleBuffer(ReservableVector* _Vec, uint Rsrv)
 {
@@ -668,7 +668,7 @@ internal static unsafe void ReserveNozzleBuffer(ReservableVector* _Vec, uint Rsr
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
@@ -686,7 +686,7 @@ internal static unsafe void ReserveNozzleBuffer(ReservableVector* _Vec, uint Rsr
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -708,7 +708,7 @@ internal static unsafe dib* ConstructEmptyBuffer(dib* a)
 }
 
 /// <summary>
-/// Frees only when the first word is non-zero, calling ajix on the header before delete on the
+/// Frees only when the first word is non-zero, calling OrphanConfigIterators on the header before delete on the
 /// stored address. The three words are cleared afterwards in every case, so a second call finds
 /// zero and does nothing.
 /// </summary>
@@ -716,7 +716,7 @@ internal static unsafe void ReleaseBuffer(dib* a)
 {
     if ((*(int*)a) != 0)
     {
-        ajix((_Container_base0*)a);
+        OrphanConfigIterators((_Container_base0*)a);
         delete((void*)(*(uint*)a));
     }
 
@@ -750,7 +750,7 @@ internal static unsafe void ReleaseModuleBuffer(dib* a)
 {
     if ((*(int*)a) != 0)
     {
-        ajix((_Container_base0*)a);
+        OrphanConfigIterators((_Container_base0*)a);
         delete((void*)(*(uint*)a));
     }
 
@@ -771,14 +771,14 @@ internal static unsafe dic* ConstructEmptyLogBuffer(dic* a)
 }
 
 /// <summary>
-/// Frees through ajix and delete only for a non-zero first word, then zeroes all three words so
+/// Frees through OrphanConfigIterators and delete only for a non-zero first word, then zeroes all three words so
 /// repeat calls do nothing.
 /// </summary>
 internal static unsafe void ReleaseLogBuffer(dic* a)
 {
     if ((*(int*)a) != 0)
     {
-        ajix((_Container_base0*)a);
+        OrphanConfigIterators((_Container_base0*)a);
         delete((void*)(*(uint*)a));
     }
 
@@ -810,7 +810,7 @@ internal static unsafe void ReleaseLogLevelBuffer(dic* a)
 {
     if ((*(int*)a) != 0)
     {
-        ajix((_Container_base0*)a);
+        OrphanConfigIterators((_Container_base0*)a);
         delete((void*)(*(uint*)a));
     }
 
@@ -1156,7 +1156,7 @@ internal static unsafe ValidatedConfigExtras.CErrorAggregator* AddDipError(Valid
 }
 
 /// <summary>
-/// A zero request returns before nby.
+/// A zero request returns before ReserveVectorElements.
 /// </summary>
 internal static unsafe void ReserveErrorBuffer(ReservableVector* _Vec, uint Rsrv)
 {
@@ -1165,7 +1165,7 @@ internal static unsafe void ReserveErrorBuffer(ReservableVector* _Vec, uint Rsrv
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 /// <summary>
@@ -1183,7 +1183,7 @@ internal static unsafe void ReserveErrorBuffer(ReservableVector* _Vec, uint Rsrv
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 
 internal static uint GetFlagBitWidth()
@@ -1326,7 +1326,7 @@ internal static unsafe CIdModule* AssignModuleId(CIdModule* b, CIdModule* a)
 }
 
 /// <summary>
-/// Skips zero requests, otherwise passes Rsrv to nby.
+/// Skips zero requests, otherwise passes Rsrv to ReserveVectorElements.
 /// </summary>
 internal static unsafe void ReserveModuleListBuffer(ReservableVector* _Vec, uint Rsrv)
 {
@@ -1335,6 +1335,6 @@ internal static unsafe void ReserveModuleListBuffer(ReservableVector* _Vec, uint
         return;
     }
 
-    nby(_Vec, Rsrv);
+    ReserveVectorElements(_Vec, Rsrv);
 }
 }

@@ -52,8 +52,8 @@ internal partial class Module1
     // second dispose a no-op, because the words are zeroed below after the first call.
     if (*(int*)vector != 0)
     {
-      // ajix runs before delete, while the buffer the vector points to is still allocated.
-      ajix((std._Container_base0*)vector);
+      // OrphanConfigIterators runs before delete, while the buffer the vector points to is still allocated.
+      OrphanConfigIterators((std._Container_base0*)vector);
       // The start word is a 32-bit integer turned back into a pointer, so this layout relies on
       // 32-bit addresses.
       delete((void*)(*(int*)vector));
@@ -120,7 +120,7 @@ internal partial class Module1
   {
     if (*(int*)vector != 0)
     {
-      ajix((std._Container_base0*)vector);
+      OrphanConfigIterators((std._Container_base0*)vector);
       delete((void*)(*(int*)vector));
     }
     *(int*)vector = 0;

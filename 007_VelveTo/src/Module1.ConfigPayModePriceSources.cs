@@ -434,14 +434,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A request of zero does nothing and nby is not called. Any positive Rsrv is passed to nby
+    /// A request of zero does nothing and ReserveVectorElements is not called. Any positive Rsrv is passed to ReserveVectorElements
     /// unchanged.
     /// </summary>
     internal static unsafe void ReserveVector(std.ReservableVector* _Vec, uint Rsrv)
     {
         if ((Rsrv > 0))
         {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -477,7 +477,7 @@ internal partial class Module1
         {
             // Called while the vector still holds the old buffer pointer. The buffer is deleted
             // only after this call returns.
-            ajix(((std._Container_base0*)(vector)));
+            OrphanConfigIterators(((std._Container_base0*)(vector)));
             delete(*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector));
         }
 
@@ -508,14 +508,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same steps as ClearPriceSourceVector: call ajix and delete the buffer when it exists, then
+    /// Same steps as ClearPriceSourceVector: call OrphanConfigIterators and delete the buffer when it exists, then
     /// null all three pointers.
     /// </summary>
     internal static unsafe void ClearChequeKindVector(std.dnn* vector)
     {
         if ((*((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector) != null))
         {
-            ajix(((std._Container_base0*)(vector)));
+            OrphanConfigIterators(((std._Container_base0*)(vector)));
             delete(*((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector));
         }
 
@@ -552,7 +552,7 @@ internal partial class Module1
     {
         if ((*((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector) != null))
         {
-            ajix(((std._Container_base0*)(vector)));
+            OrphanConfigIterators(((std._Container_base0*)(vector)));
             delete(*((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector));
         }
 
@@ -766,7 +766,7 @@ internal partial class Module1
     {
         if ((*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector) != null))
         {
-            ajix(((std._Container_base0*)(vector)));
+            OrphanConfigIterators(((std._Container_base0*)(vector)));
             delete(*((Selsavio.Cfg.Configurator.Validated.TPayModePriceSource**)vector));
         }
 
@@ -818,7 +818,7 @@ internal partial class Module1
     {
         if ((*((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector) != null))
         {
-            ajix(((std._Container_base0*)(vector)));
+            OrphanConfigIterators(((std._Container_base0*)(vector)));
             delete(*((Selsavio.Cfg.Configurator.Validated.TChequeKind**)vector));
         }
 
@@ -869,7 +869,7 @@ internal partial class Module1
     {
         if ((*((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector) != null))
         {
-            ajix(((std._Container_base0*)(vector)));
+            OrphanConfigIterators(((std._Container_base0*)(vector)));
             delete(*((Selsavio.Cfg.Configurator.Validated.TStornoKind**)vector));
         }
 

@@ -3,7 +3,7 @@
  * the first two bounding the stored elements and a third cleared with them. Counts come from the
  * byte distance between the first two words divided by the element stride, and GetAt and the
  * iterator helpers step from the first word by that same stride. Init zeroes the three words, the
- * Reserve helpers pass a size to nby, and Tidy or TidyDeallocate calls ajix, frees the block
+ * Reserve helpers pass a size to ReserveVectorElements, and Tidy or TidyDeallocate calls OrphanConfigIterators, frees the block
  * through delete and zeroes the words again. The remaining helpers read single flag bits, a packed
  * field and nonzero first words from configuration records.
  */
@@ -212,14 +212,14 @@ unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// A zero first word means no buffer is held, so ajix and delete run only for a vector that
+	/// A zero first word means no buffer is held, so OrphanConfigIterators and delete run only for a vector that
 	/// owns storage.
 	/// </summary>
 	static internal void Tidy(PayModeVector* vector)
 	{
 		if(*(int*)vector != 0)
 		{
-			ajix((std._Container_base0*)vector);
+			OrphanConfigIterators((std._Container_base0*)vector);
 			// The buffer address is the vector's first word, the same word the count and index
 			// helpers treat as the first element.
 			delete(*(void**)vector);
@@ -237,7 +237,7 @@ unsafe partial class Module1
 	{
 		if(*(int*)vector != 0)
 		{
-			ajix((std._Container_base0*)vector);
+			OrphanConfigIterators((std._Container_base0*)vector);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -321,18 +321,18 @@ unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// A request of zero never reaches nby, so reserving nothing leaves the vector untouched.
+	/// A request of zero never reaches ReserveVectorElements, so reserving nothing leaves the vector untouched.
 	/// </summary>
 	static internal void ReserveBytePairVector(ReservableVector* _Vec, uint Rsrv)
 	{
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	/// <summary>
-	/// Reserves the larger of the two sizes: Rsrv 3 with RsrvEx 10 asks nby for 10, Rsrv 12 with
+	/// Reserves the larger of the two sizes: Rsrv 3 with RsrvEx 10 asks ReserveVectorElements for 10, Rsrv 12 with
 	/// RsrvEx 10 asks for 12, and 0 with 0 makes no call.
 	/// </summary>
 	static internal void ReserveBytePairVector(ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
@@ -343,25 +343,25 @@ unsafe partial class Module1
 		}
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	/// <summary>
-	/// Every single-size Reserve helper below has the same body: nby is called only for a nonzero
+	/// Every single-size Reserve helper below has the same body: ReserveVectorElements is called only for a nonzero
 	/// request.
 	/// </summary>
 	static internal void ReserveProgramPairVector(ReservableVector* _Vec, uint Rsrv)
 	{
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	/// <summary>
 	/// Like every two-size Reserve helper in this class, raises Rsrv to RsrvEx when RsrvEx is
-	/// larger and calls nby only when the result is nonzero.
+	/// larger and calls ReserveVectorElements only when the result is nonzero.
 	/// </summary>
 	static internal void ReserveProgramPairVector(ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
 	{
@@ -371,7 +371,7 @@ unsafe partial class Module1
 		}
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -379,7 +379,7 @@ unsafe partial class Module1
 	{
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -391,7 +391,7 @@ unsafe partial class Module1
 		}
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -399,7 +399,7 @@ unsafe partial class Module1
 	{
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -411,7 +411,7 @@ unsafe partial class Module1
 		}
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -419,7 +419,7 @@ unsafe partial class Module1
 	{
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -431,7 +431,7 @@ unsafe partial class Module1
 		}
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -439,7 +439,7 @@ unsafe partial class Module1
 	{
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -451,7 +451,7 @@ unsafe partial class Module1
 		}
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -468,7 +468,7 @@ unsafe partial class Module1
 	{
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -480,7 +480,7 @@ unsafe partial class Module1
 		}
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -494,7 +494,7 @@ unsafe partial class Module1
 	{
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -506,7 +506,7 @@ unsafe partial class Module1
 		}
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -514,7 +514,7 @@ unsafe partial class Module1
 	{
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -526,7 +526,7 @@ unsafe partial class Module1
 		}
 		if(Rsrv > 0u)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -570,7 +570,7 @@ unsafe partial class Module1
 	{
 		if(*(int*)vector != 0)
 		{
-			ajix((std._Container_base0*)vector);
+			OrphanConfigIterators((std._Container_base0*)vector);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -608,7 +608,7 @@ unsafe partial class Module1
 	{
 		if(*(int*)vector != 0)
 		{
-			ajix((std._Container_base0*)vector);
+			OrphanConfigIterators((std._Container_base0*)vector);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -641,7 +641,7 @@ unsafe partial class Module1
 	{
 		if(*(int*)vector != 0)
 		{
-			ajix((std._Container_base0*)vector);
+			OrphanConfigIterators((std._Container_base0*)vector);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -790,7 +790,7 @@ unsafe partial class Module1
 	{
 		if(*(int*)vector != 0)
 		{
-			ajix((std._Container_base0*)vector);
+			OrphanConfigIterators((std._Container_base0*)vector);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -838,7 +838,7 @@ unsafe partial class Module1
 	{
 		if(*(int*)vector != 0)
 		{
-			ajix((std._Container_base0*)vector);
+			OrphanConfigIterators((std._Container_base0*)vector);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -876,7 +876,7 @@ unsafe partial class Module1
 	{
 		if(*(int*)vector != 0)
 		{
-			ajix((std._Container_base0*)vector);
+			OrphanConfigIterators((std._Container_base0*)vector);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;

@@ -3,7 +3,7 @@
  * keeps a flag in bit 0, a 15-bit value in bits 1-15, a primary measure kind in bits 16-22 and a
  * secondary kind in bits 23-29. The Assign methods copy a value between two settings only when
  * their kind fields compare equal; otherwise they only clear the target's flag. Three-word vector
- * headers for pay-mode and protocol lists are zeroed, counted, indexed and freed through the ajix
+ * headers for pay-mode and protocol lists are zeroed, counted, indexed and freed through the OrphanConfigIterators
  * and delete imports. Error lists are reserved through ReserveCapacity, and single-bit tests over
  * flag words feed PinPadAnyFlagSet. Pointers are stored as 32-bit ints throughout, so every layout
  * assumes 4-byte pointers.
@@ -186,14 +186,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// When begin is nonzero, ajix runs on the header before the buffer is deleted. All three words
+	/// When begin is nonzero, OrphanConfigIterators runs on the header before the buffer is deleted. All three words
 	/// are then zeroed, so a second call sees begin 0 and deletes nothing.
 	/// </summary>
 	internal static unsafe void ClearVector(PayModeVectorBase* a)
 	{
 		if (*(int*)a != 0)
 		{
-			ajix((_Container_base0*)a);
+			OrphanConfigIterators((_Container_base0*)a);
 			delete((void*)*(int*)a);
 		}
 		*(int*)a = 0;
@@ -208,7 +208,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			ajix((_Container_base0*)a);
+			OrphanConfigIterators((_Container_base0*)a);
 			delete((void*)*(int*)a);
 		}
 		*(int*)a = 0;
@@ -805,14 +805,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same steps as ClearVector: ajix and delete run only when begin is nonzero, then all three
+	/// Same steps as ClearVector: OrphanConfigIterators and delete run only when begin is nonzero, then all three
 	/// words are zeroed.
 	/// </summary>
 	internal static unsafe void DestroyProtocolVector(ProtocolVector* a)
 	{
 		if (*(int*)a != 0)
 		{
-			ajix((_Container_base0*)a);
+			OrphanConfigIterators((_Container_base0*)a);
 			delete((void*)*(int*)a);
 		}
 		*(int*)a = 0;
@@ -907,7 +907,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			ajix((_Container_base0*)a);
+			OrphanConfigIterators((_Container_base0*)a);
 			delete((void*)*(int*)a);
 		}
 		*(int*)a = 0;

@@ -3,7 +3,7 @@
  * through pointers. The editor checks read the word at byte offset 4 of an editor and report empty
  * when it is zero. The holder and handle initializers store an object's address in their first
  * word. Channel vectors are three words at offsets 0, 4 and 8 with 12-byte elements:
- * GetChannelCount reads them, while TidyChannelVector and ClearChannelVector call ajix, then
+ * GetChannelCount reads them, while TidyChannelVector and ClearChannelVector call OrphanConfigIterators, then
  * delete, then zero all three words. Code words pack two measure kinds into the upper half of a
  * 32-bit word, a value into bits 1 to 15 and a state flag into bit 0. The ReserveVector overloads
  * pass only a positive count, or the larger of two counts, to ReserveStorage.
@@ -325,8 +325,8 @@ partial class Module1
         // zeroed below, a second call on the same vector skips the free.
         if (*(int*)((void*)a) != 0)
         {
-            // ajix runs first, while the start word still holds the buffer address.
-            Module1.ajix((std._Container_base0*)a);
+            // OrphanConfigIterators runs first, while the start word still holds the buffer address.
+            Module1.OrphanConfigIterators((std._Container_base0*)a);
             // The start word is read again here and passed to delete as the block to release.
             Module1.delete((void*)*(int*)((void*)a));
         }
@@ -342,7 +342,7 @@ partial class Module1
     {
         if (*(int*)((void*)a) != 0)
         {
-            Module1.ajix((std._Container_base0*)a);
+            Module1.OrphanConfigIterators((std._Container_base0*)a);
             Module1.delete((void*)*(int*)((void*)a));
         }
         *(int*)((void*)a) = 0;

@@ -93,9 +93,9 @@ internal partial class Module1
         // A second reset of the same vector therefore takes this path and does no harm.
         if (*(int*)@vector != 0)
         {
-            // ajix gets the vector while its first word still holds the address, so this call
+            // OrphanConfigIterators gets the vector while its first word still holds the address, so this call
             // comes before that memory is handed to delete.
-            ajix(((global::std._Container_base0*)@vector));
+            OrphanConfigIterators(((global::std._Container_base0*)@vector));
             // The buffer address is read from the first word and passed to delete. All three words
             // are cleared afterwards, so the vector never keeps an address that has been released.
             delete((void*)*(int*)@vector);
@@ -117,7 +117,7 @@ internal partial class Module1
         return @buffer;
     }
     /// <summary>
-    /// Leaves the buffer's words as they are. Unlike the Reset methods, it calls neither ajix nor
+    /// Leaves the buffer's words as they are. Unlike the Reset methods, it calls neither OrphanConfigIterators nor
     /// delete.
     /// </summary>
     internal static unsafe void DestroyNativeStringBuffer(global::std.NativeStringBuffer* @buffer)
@@ -141,7 +141,7 @@ internal partial class Module1
         return @allocator;
     }
     /// <summary>
-    /// Same release-and-zero sequence as ResetNativeVectorPtrs, applied to NativeVectorB: ajix and
+    /// Same release-and-zero sequence as ResetNativeVectorPtrs, applied to NativeVectorB: OrphanConfigIterators and
     /// then delete run only when the first word is nonzero, and all three words are always zeroed.
     /// </summary>
     internal static unsafe void ResetNativeVectorB(global::std.NativeVectorB* @vector)
@@ -150,9 +150,9 @@ internal partial class Module1
         // below.
         if (*(int*)@vector != 0)
         {
-            // ajix sees the vector before its buffer is released, the same order as in the other
+            // OrphanConfigIterators sees the vector before its buffer is released, the same order as in the other
             // Reset methods.
-            ajix(((global::std._Container_base0*)@vector));
+            OrphanConfigIterators(((global::std._Container_base0*)@vector));
             // The freed address comes from the first word. Clearing that word afterwards makes a
             // later reset skip the release.
             delete((void*)*(int*)@vector);
@@ -203,7 +203,7 @@ internal partial class Module1
         // A zero first word skips both native calls.
         if (*(int*)@vector != 0)
         {
-            ajix(((global::std._Container_base0*)@vector));
+            OrphanConfigIterators(((global::std._Container_base0*)@vector));
             // Releases the buffer address held in the first word; the three words are zeroed right
             // after.
             delete((void*)*(int*)@vector);
@@ -246,14 +246,14 @@ internal partial class Module1
         return @allocator;
     }
     /// <summary>
-    /// Same release-and-zero sequence for NativeVectorD: ajix and delete only when the first word
+    /// Same release-and-zero sequence for NativeVectorD: OrphanConfigIterators and delete only when the first word
     /// is nonzero, then all twelve bytes cleared.
     /// </summary>
     internal static unsafe void ResetNativeVectorD(global::std.NativeVectorD* @vector)
     {
         if (*(int*)@vector != 0)
         {
-            ajix(((global::std._Container_base0*)@vector));
+            OrphanConfigIterators(((global::std._Container_base0*)@vector));
             // The address from the first word goes to delete before the words are reset to zero.
             delete((void*)*(int*)@vector);
         }

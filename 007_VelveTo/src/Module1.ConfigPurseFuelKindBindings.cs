@@ -4,8 +4,8 @@
  * value word plus a flags word; the Assign methods copy the value only when the type fields of
  * both sides match (HasMatching… checks), and otherwise only clear bit 0 of the target. The vector
  * helpers read a buffer address from the first word of a list or storage and step through it with
- * fixed strides. Buffers are released through the native ajix and delete imports. ReserveVector…
- * forward positive requests to nby, and the editor helpers bind a validated configuration and its
+ * fixed strides. Buffers are released through the native OrphanConfigIterators and delete imports. ReserveVector…
+ * forward positive requests to ReserveVectorElements, and the editor helpers bind a validated configuration and its
  * original entry into an editor record.
  */
 using System.Runtime.CompilerServices;
@@ -413,18 +413,18 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Calls nby only for a positive request; a request of zero leaves the vector untouched.
+	/// Calls ReserveVectorElements only for a positive request; a request of zero leaves the vector untouched.
 	/// </summary>
 	internal static unsafe void ReserveVector2(std.ReservableVector* _Vec, uint Rsrv)
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	/// <summary>
-	/// Uses the larger of the two requests; e.g. (3, 10) calls nby with 10, and (0, 0) makes no
+	/// Uses the larger of the two requests; e.g. (3, 10) calls ReserveVectorElements with 10, and (0, 0) makes no
 	/// call.
 	/// </summary>
 	internal static unsafe void ReserveVector(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
@@ -434,7 +434,7 @@ internal partial class Module1
 
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -498,7 +498,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -509,7 +509,7 @@ internal partial class Module1
 
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -523,7 +523,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -534,7 +534,7 @@ internal partial class Module1
 
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -545,7 +545,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -556,7 +556,7 @@ internal partial class Module1
 
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -564,7 +564,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -575,7 +575,7 @@ internal partial class Module1
 
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -583,7 +583,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -594,7 +594,7 @@ internal partial class Module1
 
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -633,9 +633,9 @@ internal partial class Module1
 		// words are zeroed in every case, which makes a second call harmless.
 		if (*(int*)storage != 0)
 		{
-			// ajix receives the storage first; delete then releases the buffer whose address sits
+			// OrphanConfigIterators receives the storage first; delete then releases the buffer whose address sits
 			// in the first word.
-			ajix(((std._Container_base0*)storage));
+			OrphanConfigIterators(((std._Container_base0*)storage));
 			delete((void*)*(int*)storage);
 		}
 
@@ -704,7 +704,7 @@ internal partial class Module1
 	{
 		if (*(int*)storage != 0)
 		{
-			ajix(((std._Container_base0*)storage));
+			OrphanConfigIterators(((std._Container_base0*)storage));
 			delete((void*)*(int*)storage);
 		}
 

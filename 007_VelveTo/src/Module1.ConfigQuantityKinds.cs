@@ -138,7 +138,7 @@ internal partial class Module1
         *(uint*)((nint)a + 20) = 7u;
         *(uint*)((nint)a + 16) = 0u;
         *(short*)(nint)a = 0;
-        mth(a, _Ptr, _Count);
+        AssignConfigString(a, _Ptr, _Count);
         return a;
     }
 
@@ -272,14 +272,14 @@ internal partial class Module1
         return 1u;
     }
 
-    internal static unsafe std.tu* mth(std.tu* a, std.tu* _Right)
+    internal static unsafe std.tu* AssignConfigString(std.tu* a, std.tu* _Right)
     {
-        return mth(a, _Right, 0u, uint.MaxValue);
+        return AssignConfigString(a, _Right, 0u, uint.MaxValue);
     }
 
     internal static unsafe std.tu* muc(std.tu* a, std.tu* _Right)
     {
-        return mth(a, _Right, 0u, uint.MaxValue);
+        return AssignConfigString(a, _Right, 0u, uint.MaxValue);
     }
 
     internal static unsafe std.tu* mud(CStr* a)
@@ -289,7 +289,7 @@ internal partial class Module1
 
     internal static unsafe CStr* mue(CStr* b, CStr* a)
     {
-        mth((std.tu*)b, (std.tu*)a, 0u, uint.MaxValue);
+        AssignConfigString((std.tu*)b, (std.tu*)a, 0u, uint.MaxValue);
         return b;
     }
 

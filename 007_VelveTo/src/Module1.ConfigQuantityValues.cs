@@ -797,15 +797,15 @@ internal static unsafe std.SimulationKindVector* InitSimulationKindVector (std.S
 return @this;
 }
 /// <summary>
-/// Calls ajix and then delete only when the start word is nonzero. All three words are zeroed
+/// Calls OrphanConfigIterators and then delete only when the start word is nonzero. All three words are zeroed
 /// afterward in every case, so a second call makes no native calls.
 /// </summary>
 internal static unsafe void ReleaseSimulationKindVector (std.SimulationKindVector* @this)
 {
-// A zero start means no buffer, so nothing is passed to ajix or delete.
+// A zero start means no buffer, so nothing is passed to OrphanConfigIterators or delete.
 if (*((int*)@this) != 0)
 {
-ajix(((std._Container_base0*)((nint)@this)));
+OrphanConfigIterators(((std._Container_base0*)((nint)@this)));
 delete(((void*)(*((int*)((nint)@this)))));
 }
 (*((int*)@this)) = ((int)(0));
@@ -829,14 +829,14 @@ internal static unsafe Selsavio.Cfg.CConfigDemoBankCardTerminalParams.TSimulatio
 return ((Selsavio.Cfg.CConfigDemoBankCardTerminalParams.TSimulationKind*)((int)(_Pos * 4) + *(int*)@this));
 }
 /// <summary>
-/// Frees through ajix and delete only for a nonzero start, then zeroes all three words, so the
+/// Frees through OrphanConfigIterators and delete only for a nonzero start, then zeroes all three words, so the
 /// vector can be released again safely or reused after InitProtocolVector.
 /// </summary>
 internal static unsafe void ReleaseProtocolVector (std.ProtocolVector* @this)
 {
 if (*((int*)@this) != 0)
 {
-ajix(((std._Container_base0*)((nint)@this)));
+OrphanConfigIterators(((std._Container_base0*)((nint)@this)));
 delete(((void*)(*((int*)((nint)@this)))));
 }
 (*((int*)@this)) = ((int)(0));

@@ -6,7 +6,7 @@
  * setters read those kinds back to decide whether to store a value, so a record must be
  * initialised before it is set. Other helpers test flag bits at fixed offsets in validated
  * configuration records, store object addresses and test them for zero, pass records to
- * error-collection routines, and forward non-zero capacity requests to nby.
+ * error-collection routines, and forward non-zero capacity requests to ReserveVectorElements.
  */
 using Selsavio;
 using Selsavio.GkTypes;
@@ -103,11 +103,11 @@ internal partial class Module1
 	}
 	
 	/// <summary>
-	/// A count of zero skips nby; any positive count is passed on unchanged.
+	/// A count of zero skips ReserveVectorElements; any positive count is passed on unchanged.
 	/// </summary>
 	internal static unsafe void ReserveVectorCapacity3(std.ReservableVector* _Vec, uint Rsrv)
 	{
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	/// <summary>
@@ -117,7 +117,7 @@ internal partial class Module1
 	internal static unsafe void ReserveVectorCapacity2(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
 	{
 		if (Rsrv < RsrvEx) Rsrv = RsrvEx;
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	/// <summary>
@@ -259,7 +259,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ReserveBufferCapacity(std.ReservableVector* _Vec, uint Rsrv)
 	{
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	/// <summary>
@@ -268,7 +268,7 @@ internal partial class Module1
 	internal static unsafe void ReserveBufferCapacity(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
 	{
 		if (Rsrv < RsrvEx) Rsrv = RsrvEx;
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	/// <summary>
@@ -703,7 +703,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ReserveStorageCapacity(std.ReservableVector* _Vec, uint Rsrv)
 	{
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	/// <summary>
@@ -712,7 +712,7 @@ internal partial class Module1
 	internal static unsafe void ReserveStorageCapacity(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
 	{
 		if (Rsrv < RsrvEx) Rsrv = RsrvEx;
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	/// <summary>
@@ -812,13 +812,13 @@ internal partial class Module1
 	
 	internal static unsafe void ReserveSlotCapacity(std.ReservableVector* _Vec, uint Rsrv)
 	{
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	internal static unsafe void ReserveSlotCapacity(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
 	{
 		if (Rsrv < RsrvEx) Rsrv = RsrvEx;
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	/// <summary>
@@ -1012,13 +1012,13 @@ internal partial class Module1
 	
 	internal static unsafe void ReserveItemCapacity(std.ReservableVector* _Vec, uint Rsrv)
 	{
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	internal static unsafe void ReserveItemCapacity(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
 	{
 		if (Rsrv < RsrvEx) Rsrv = RsrvEx;
-		if (Rsrv > 0) nby(_Vec, Rsrv);
+		if (Rsrv > 0) ReserveVectorElements(_Vec, Rsrv);
 	}
 	
 	/// <summary>

@@ -5,8 +5,8 @@
  * Identifier records keep a value word at offset 0 and a flag word at offset 4. In the flag word,
  * bit 0 marks the value as set, and bits 1-13 and bits 14-26 each hold a signed 13-bit kind field.
  * Vectors keep start, used-end and storage-end pointers at offsets 0, 4 and 8, with the allocator
- * at offset 12. Element construction, copying, destruction and comparison go to ajiy, ajiw, ajja
- * and ajiz, so these routines only manage pointers, counts and cleanup order.
+ * at offset 12. Element construction, copying, destruction and comparison go to ConstructResultElement, AssignResultElement, DestroyResultElement
+ * and ResultElementsEqual, so these routines only manage pointers, counts and cleanup order.
  */
 using System.Runtime.InteropServices;
 unsafe internal partial class Module1 {
@@ -305,18 +305,18 @@ internal static void DestroyVectorBase (std.VectorBase* self){}
 /// </summary>
 internal static void ClearElementVector (std.ReservableVector* vector){if (((*((int*)(((int)vector)+0))))!= 0)
     {
-        // ajix runs on the container base before any element is touched.
-        ajix((((std._Container_base0*)(vector))));
+        // OrphanConfigIterators runs on the container base before any element is touched.
+        OrphanConfigIterators((((std._Container_base0*)(vector))));
         {
-// Each 4-byte element from start up to used-end is passed to ajja, then the whole block goes to
-// delete. Slots between used-end and storage-end are not passed to ajja.
+// Each 4-byte element from start up to used-end is passed to DestroyResultElement, then the whole block goes to
+// delete. Slots between used-end and storage-end are not passed to DestroyResultElement.
 Selsavio.TResultStuff.CResultHelper* current, end;        end = ((Selsavio.TResultStuff.CResultHelper*)(*((int*)(((int)vector)+4))));
         current = ((Selsavio.TResultStuff.CResultHelper*)(*((int*)(((int)vector)+0))));
         if ((((int)current)) != (((int)end)))
         {
             do
             {
-                ajja(current);
+                DestroyResultElement(current);
                 current = ((Selsavio.TResultStuff.CResultHelper*)(((int)current)+4));
             }
             while ((((int)current)) != (((int)end)));
@@ -339,8 +339,8 @@ internal static bool IsElementVectorEmpty (std.ReservableVector* vector){    ret
 /// </summary>
 internal static int ElementIteratorDifference (std.ElementIterator* iterator,std.ElementIterator* _Right){    return (((*((int*)(((int)iterator)+0))) - (*((int*)(((int)_Right)+0)))) >> (2));}
 /// <summary>
-/// Constructs from _Val through ajiy only when _Ptr is non-null; a null _Ptr counts as done. If
-/// ajiy throws, constructed stays false, and the finally block calls the two-argument delete, whose
+/// Constructs from _Val through ConstructResultElement only when _Ptr is non-null; a null _Ptr counts as done. If
+/// ConstructResultElement throws, constructed stays false, and the finally block calls the two-argument delete, whose
 /// body is empty, before the exception propagates.
 /// </summary>
 internal static void ConstructResultAt (Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Ptr);
@@ -353,7 +353,7 @@ internal static void ConstructResultAt (Selsavio.TResultStuff.CResultHelper* _Pt
                 constructed=true;            }
             else
             {
-                ajiy(_Ptr,_Val);
+                ConstructResultElement(_Ptr,_Val);
                 constructed=true;            }
         }
         finally
@@ -377,7 +377,7 @@ internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocat
                 constructed=true;            }
             else
             {
-                ajiy(_Ptr,_Val);
+                ConstructResultElement(_Ptr,_Val);
                 constructed=true;            }
         }
         finally
@@ -403,7 +403,7 @@ internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Sel
                 constructed=true;            }
             else
             {
-                ajiy(_Pdest,_Src);
+                ConstructResultElement(_Pdest,_Src);
                 constructed=true;            }
         }
         finally
@@ -487,12 +487,12 @@ internal static std.ElementIterator* IncrementElementIterator (std.ElementIterat
 internal static std.IteratorWrapper* AssignIteratorWrapper (std.IteratorWrapper* wrapper,Selsavio.TResultStuff.CResultHelper* _Right){    (*((int*)(((int)wrapper)+0))) = ((int)_Right);    return wrapper;}
 internal static std.IteratorWrapper* SetIteratorWrapper (std.IteratorWrapper* _Iter,Selsavio.TResultStuff.CResultHelper* _Right){    (*((int*)(((int)_Iter)+0))) = ((int)_Right);    return _Iter;}
 /// <summary>
-/// Returns the first element for which ajiz(element, _Val) is true, or _Last when none matches. An
-/// empty range returns _First, which equals _Last, without calling ajiz.
+/// Returns the first element for which ResultElementsEqual(element, _Val) is true, or _Last when none matches. An
+/// empty range returns _First, which equals _Last, without calling ResultElementsEqual.
 /// </summary>
 internal static Selsavio.TResultStuff.CResultHelper* FindResultInRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Val){    if ((((int)_First)) != (((int)_Last)))
     {
-        while (!ajiz(_First,_Val))
+        while (!ResultElementsEqual(_First,_Val))
         {
             _First = ((Selsavio.TResultStuff.CResultHelper*)(((int)_First)+4));
             if ((((int)_First)) == (((int)_Last)))
@@ -502,11 +502,11 @@ internal static Selsavio.TResultStuff.CResultHelper* FindResultInRange (Selsavio
     return _First;}
 internal static Selsavio.TResultStuff.CResultHelper* GetIteratorWrapperPointer (std.IteratorWrapper* wrapper){    return ((Selsavio.TResultStuff.CResultHelper*)(*((int*)(((int)wrapper)+0))));}
 /// <summary>
-/// A zero request is skipped; any positive count is passed to nby.
+/// A zero request is skipped; any positive count is passed to ReserveVectorElements.
 /// </summary>
 internal static void ReserveElements (std.ReservableVector* _Vec,uint Rsrv){    if (Rsrv > 0u)
 {
-nby(_Vec,Rsrv);
+ReserveVectorElements(_Vec,Rsrv);
 }}
 /// <summary>
 /// Reserves the larger of the two counts; for example, Rsrv 4 and RsrvEx 10 reserve 10, and when
@@ -518,7 +518,7 @@ internal static void ReserveElementsAtLeast (std.ReservableVector* _Vec,uint Rsr
     }
     if (Rsrv > 0u)
 {
-nby(_Vec,Rsrv);
+ReserveVectorElements(_Vec,Rsrv);
 }}
 /// <summary>
 /// Has an empty body, so the iterator is not changed.
@@ -530,14 +530,14 @@ internal static bool ElementIteratorsEqual (std.ElementIterator* iterator,std.El
 internal static bool ElementIteratorsNotEqual (std.ElementIterator* iterator,std.ElementIterator* _Right){    return ((((*((int*)(((int)iterator)+0))) == (*((int*)(((int)_Right)+0)))) ? 1 : 0) == 0);}
 internal static Selsavio.TResultStuff.CResultHelper* ReturnResultReference (Selsavio.TResultStuff.CResultHelper* _Arg){    return _Arg;}
 /// <summary>
-/// Calls ajiw(dest, source) for each element in order and returns the slot after the last one
+/// Calls AssignResultElement(dest, source) for each element in order and returns the slot after the last one
 /// written; an empty range returns _Dest unchanged.
 /// </summary>
 internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeForward (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std._Nonscalar_ptr_iterator_tag __unnamed003){    if (((((int)_First)) != (((int)_Last))))
     {
         do
         {
-            ajiw(_Dest,_First);
+            AssignResultElement(_Dest,_First);
             _Dest = ((Selsavio.TResultStuff.CResultHelper*)(((int)_Dest)+4));
             _First = ((Selsavio.TResultStuff.CResultHelper*)(((int)_First)+4));
         }
@@ -552,7 +552,7 @@ internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeTo (Selsavio
     {
         do
         {
-            ajiw(destination,source);
+            AssignResultElement(destination,source);
             destination = ((Selsavio.TResultStuff.CResultHelper*)(((int)destination)+4));
             source = ((Selsavio.TResultStuff.CResultHelper*)(((int)source)+4));
         }
@@ -574,14 +574,14 @@ internal static Selsavio.TResultStuff.CResultHelper* AllocateResults (std.Native
 internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeWithAllocator (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Dest,_Al,((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
 internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeIntoVector (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
 /// <summary>
-/// Runs ajja on each 4-byte element from _First up to _Last without freeing the block; an empty
+/// Runs DestroyResultElement on each 4-byte element from _First up to _Last without freeing the block; an empty
 /// range does nothing. The two variants that follow loop the same way.
 /// </summary>
 internal static void DestroyResultRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,std.NativeTraitsBeta* _Al,std._Nonscalar_ptr_iterator_tag __unnamed003){    if ((((int)_First)) != (((int)_Last)))
     {
         do
         {
-            ajja(_First);
+            DestroyResultElement(_First);
             _First = ((Selsavio.TResultStuff.CResultHelper*)(((int)_First)+4));
         }
         while ((((int)_First)) != (((int)_Last)));
@@ -590,7 +590,7 @@ internal static void DestroyResultRangeSimple (Selsavio.TResultStuff.CResultHelp
     {
         do
         {
-            ajja(current);
+            DestroyResultElement(current);
             current = ((Selsavio.TResultStuff.CResultHelper*)(((int)current)+4));
         }
         while ((((int)current)) != (((int)_Last)));
@@ -599,7 +599,7 @@ internal static void DestroyResultRangeInVector (std.ReservableVector* vector,Se
     {
         do
         {
-            ajja(current);
+            DestroyResultElement(current);
             current = ((Selsavio.TResultStuff.CResultHelper*)(((int)current)+4));
         }
         while ((((int)current)) != (((int)_Last)));
@@ -652,7 +652,7 @@ internal static void ConstructResultSafe (std.NativeTraitsBeta* allocator,Selsav
         }
         else
         {
-            ajiy(_Ptr,_Val);
+            ConstructResultElement(_Ptr,_Val);
             constructed=true;
         }
     }
@@ -677,7 +677,7 @@ internal static void AssignResultSafe (std.NativeTraitsBeta* _Alval,Selsavio.TRe
         }
         else
         {
-            ajiy(_Pdest,_Src);
+            ConstructResultElement(_Pdest,_Src);
             constructed=true;
         }
     }

@@ -365,7 +365,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Frees the buffer only when the begin word is non-zero, calling ajix on the header first. The
+    /// Frees the buffer only when the begin word is non-zero, calling OrphanConfigIterators on the header first. The
     /// three words are zeroed either way, so a repeated call, or a call on a vector from
     /// InitializeEmptyVector, does nothing more.
     /// </summary>
@@ -373,7 +373,7 @@ internal unsafe partial class Module1
     {
         if (*(int*)a != 0)
         {
-            ajix((_Container_base0*)a);
+            OrphanConfigIterators((_Container_base0*)a);
             delete((void*)*(int*)a);
         }
         *(int*)a = 0;
@@ -455,14 +455,14 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same teardown as ReleaseVector: ajix and delete run only for a non-zero begin word, and all
+    /// Same teardown as ReleaseVector: OrphanConfigIterators and delete run only for a non-zero begin word, and all
     /// three words end zeroed.
     /// </summary>
     internal static void ClearVectorStorage(ProtocolVector* a)
     {
         if (*(int*)a != 0)
         {
-            ajix((_Container_base0*)a);
+            OrphanConfigIterators((_Container_base0*)a);
             delete((void*)*(int*)a);
         }
         *(int*)a = 0;

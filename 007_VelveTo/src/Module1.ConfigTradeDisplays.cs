@@ -4,7 +4,7 @@
  * validity bit in bit 0, a 15-bit amount in bits 1–15, and two 7-bit kind codes in bits 16–22 and
  * 23–29. The Init, Set, Assign and Clear helpers all keep that split, and the Get helpers decode
  * it. The vector helpers treat a three-word header whose first word is the buffer start and second
- * the end, with 4-byte slots. Destroy and Tidy release that buffer through ajix and delete and
+ * the end, with 4-byte slots. Destroy and Tidy release that buffer through OrphanConfigIterators and delete and
  * then zero the header. The other methods test single flag bits or null handle words, or have
  * empty bodies.
  */
@@ -74,7 +74,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Releases the buffer only when the begin word is nonzero, calling ajix on the header first
+	/// Releases the buffer only when the begin word is nonzero, calling OrphanConfigIterators on the header first
 	/// and then delete on the buffer. Zeroing all three words afterwards makes a second Destroy or
 	/// a later Tidy a no-op, and Count then reports 0.
 	/// </summary>
@@ -82,7 +82,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((std._Container_base0*)self);
+			OrphanConfigIterators((std._Container_base0*)self);
 			delete((void*)(*(int*)self));
 		}
 		*(int*)self = 0;
@@ -181,7 +181,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((std._Container_base0*)self);
+			OrphanConfigIterators((std._Container_base0*)self);
 			delete((void*)(*(int*)self));
 		}
 		*(int*)self = 0;
@@ -530,18 +530,18 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Passes the request to nby only when it is nonzero, so a zero reservation never reaches it.
+	/// Passes the request to ReserveVectorElements only when it is nonzero, so a zero reservation never reaches it.
 	/// </summary>
 	internal static unsafe void ReserveProtocols(std.ReservableVector* _Vec, uint Rsrv)
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	/// <summary>
-	/// Reserves the larger of the two counts: Rsrv 4 with RsrvEx 10 passes 10 to nby, and two zeros
+	/// Reserves the larger of the two counts: Rsrv 4 with RsrvEx 10 passes 10 to ReserveVectorElements, and two zeros
 	/// do nothing.
 	/// </summary>
 	internal static unsafe void ReserveProtocols(std.ReservableVector* _Vec, uint Rsrv, uint RsrvEx)
@@ -552,7 +552,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -679,7 +679,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -709,7 +709,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((std._Container_base0*)self);
+			OrphanConfigIterators((std._Container_base0*)self);
 			delete((void*)(*(int*)self));
 		}
 		*(int*)self = 0;
@@ -742,7 +742,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((std._Container_base0*)self);
+			OrphanConfigIterators((std._Container_base0*)self);
 			delete((void*)(*(int*)self));
 		}
 		*(int*)self = 0;
@@ -772,7 +772,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((std._Container_base0*)self);
+			OrphanConfigIterators((std._Container_base0*)self);
 			delete((void*)(*(int*)self));
 		}
 		*(int*)self = 0;
@@ -918,7 +918,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((std._Container_base0*)self);
+			OrphanConfigIterators((std._Container_base0*)self);
 			delete((void*)(*(int*)self));
 		}
 		*(int*)self = 0;
@@ -956,7 +956,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((std._Container_base0*)self);
+			OrphanConfigIterators((std._Container_base0*)self);
 			delete((void*)(*(int*)self));
 		}
 		*(int*)self = 0;
@@ -991,7 +991,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((std._Container_base0*)self);
+			OrphanConfigIterators((std._Container_base0*)self);
 			delete((void*)(*(int*)self));
 		}
 		*(int*)self = 0;

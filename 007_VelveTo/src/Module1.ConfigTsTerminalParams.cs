@@ -771,9 +771,9 @@ internal partial class Module1
     {
         if (*(int*)(a) != 0)
         {
-            // ajix runs on the header before delete, while the start address is still stored in
+            // OrphanConfigIterators runs on the header before delete, while the start address is still stored in
             // it.
-            ajix(((std._Container_base0*)a));
+            OrphanConfigIterators(((std._Container_base0*)a));
             delete((void*)((int)(*(int*)(a))));
         }
         *(int*)((byte*)a) = 0;

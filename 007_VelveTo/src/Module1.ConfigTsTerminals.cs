@@ -46,12 +46,12 @@ internal partial class Module1
     internal static unsafe void
     ReleaseVectorStorage(VectorStorage4* a)
     {
-        // A null start pointer means there is no block, so ajix and delete are skipped. The three
+        // A null start pointer means there is no block, so OrphanConfigIterators and delete are skipped. The three
         // words are still cleared, and a second call finds a null start and only rewrites zeros.
         if (*(int*)a != 0) {
-            // ajix runs first, while the block is still allocated and the record still points at
+            // OrphanConfigIterators runs first, while the block is still allocated and the record still points at
             // it; delete then receives the same start address.
-            ajix((std._Container_base0*)a);
+            OrphanConfigIterators((std._Container_base0*)a);
             delete((void*)*(int*)a);
         }
         *(int*)a = 0;
@@ -470,18 +470,18 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A zero request is skipped, so nby is reached only with a positive count.
+    /// A zero request is skipped, so ReserveVectorElements is reached only with a positive count.
     /// </summary>
     internal static unsafe void
     ReserveVectorRef(ReservableVector* _Vec, uint Rsrv)
     {
         if (Rsrv > 0) {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
     /// <summary>
-    /// Raises Rsrv to at least RsrvEx before the same zero check. Rsrv 0 with RsrvEx 4 calls nby
+    /// Raises Rsrv to at least RsrvEx before the same zero check. Rsrv 0 with RsrvEx 4 calls ReserveVectorElements
     /// with 4, while Rsrv 10 with RsrvEx 4 keeps 10.
     /// </summary>
     internal static unsafe void
@@ -491,7 +491,7 @@ internal partial class Module1
             Rsrv = RsrvEx;
         }
         if (Rsrv > 0) {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -650,13 +650,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Applies the same positive-count guard as ReserveVectorRef before calling nby.
+    /// Applies the same positive-count guard as ReserveVectorRef before calling ReserveVectorElements.
     /// </summary>
     internal static unsafe void
     ReserveVectorGrow(ReservableVector* _Vec, uint Rsrv)
     {
         if (Rsrv > 0) {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -671,7 +671,7 @@ internal partial class Module1
             Rsrv = RsrvEx;
         }
         if (Rsrv > 0) {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -688,14 +688,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Uses the same release order as ReleaseVectorStorage: ajix and then delete on the start
+    /// Uses the same release order as ReleaseVectorStorage: OrphanConfigIterators and then delete on the start
     /// pointer, both skipped when it is null, followed by zeroing all three words.
     /// </summary>
     internal static unsafe void
     ReleaseVectorHandle(VectorHandle2* a)
     {
         if (*(int*)a != 0) {
-            ajix((std._Container_base0*)a);
+            OrphanConfigIterators((std._Container_base0*)a);
             delete((void*)*(int*)a);
         }
         *(int*)a = 0;
@@ -768,7 +768,7 @@ internal partial class Module1
     ReleaseVectorHandleStorage(VectorHandle2* a)
     {
         if (*(int*)a != 0) {
-            ajix((std._Container_base0*)a);
+            OrphanConfigIterators((std._Container_base0*)a);
             delete((void*)*(int*)a);
         }
         *(int*)a = 0;
@@ -1109,13 +1109,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Applies the same positive-count guard before nby.
+    /// Applies the same positive-count guard before ReserveVectorElements.
     /// </summary>
     internal static unsafe void
     ReserveVectorSafe(ReservableVector* _Vec, uint Rsrv)
     {
         if (Rsrv > 0) {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 
@@ -1130,7 +1130,7 @@ internal partial class Module1
             Rsrv = RsrvEx;
         }
         if (Rsrv > 0) {
-            nby(_Vec, Rsrv);
+            ReserveVectorElements(_Vec, Rsrv);
         }
     }
 

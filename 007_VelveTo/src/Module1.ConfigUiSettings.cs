@@ -5,7 +5,7 @@
  * so every pointer passed in must address a live record of the declared type. The cursor helpers
  * share one layout: the cursor is one 32-bit word holding a record address. That word is set from
  * word 0 or word 4 of a vector, stepped by a fixed byte stride, compared by address and read back
- * as a typed pointer. The reserve helpers call nby only for a non-zero count.
+ * as a typed pointer. The reserve helpers call ReserveVectorElements only for a non-zero count.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -99,13 +99,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Calls nby only when Rsrv is non-zero, so a request for 0 leaves the vector untouched.
+	/// Calls ReserveVectorElements only when Rsrv is non-zero, so a request for 0 leaves the vector untouched.
 	/// </summary>
 	internal unsafe static void ReserveVector12(ReservableVector* _Vec, uint Rsrv)
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -121,7 +121,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -132,7 +132,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -147,7 +147,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -303,7 +303,7 @@ internal partial class Module1
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -318,18 +318,18 @@ internal partial class Module1
 		}
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	/// <summary>
-	/// Skips nby for a zero count, like the other one-count reserve helpers.
+	/// Skips ReserveVectorElements for a zero count, like the other one-count reserve helpers.
 	/// </summary>
 	internal unsafe static void ReserveItems6(ReservableVector* _Vec, uint Rsrv)
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -344,18 +344,18 @@ internal partial class Module1
 		}
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
 	/// <summary>
-	/// Zero count makes no call; any positive count is passed to nby unchanged.
+	/// Zero count makes no call; any positive count is passed to ReserveVectorElements unchanged.
 	/// </summary>
 	internal unsafe static void ReserveSlots5(ReservableVector* _Vec, uint Rsrv)
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -370,7 +370,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1146,13 +1146,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Zero count makes no nby call.
+	/// Zero count makes no ReserveVectorElements call.
 	/// </summary>
 	internal unsafe static void ReserveElements7(ReservableVector* _Vec, uint Rsrv)
 	{
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 
@@ -1167,7 +1167,7 @@ internal partial class Module1
 		}
 		if (Rsrv > 0)
 		{
-			nby(_Vec, Rsrv);
+			ReserveVectorElements(_Vec, Rsrv);
 		}
 	}
 

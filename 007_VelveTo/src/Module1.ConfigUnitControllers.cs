@@ -372,7 +372,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Frees storage only when the begin word is non-zero, calling ajix on the header first and
+	/// Frees storage only when the begin word is non-zero, calling OrphanConfigIterators on the header first and
 	/// then delete on the block. All three words are zeroed afterwards, so a second call finds
 	/// begin at zero and frees nothing again.
 	/// </summary>
@@ -380,7 +380,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((_Container_base0*)self);
+			OrphanConfigIterators((_Container_base0*)self);
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
@@ -469,7 +469,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((_Container_base0*)self);
+			OrphanConfigIterators((_Container_base0*)self);
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
@@ -854,14 +854,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Frees the block through ajix and delete only when begin is non-zero, then zeroes all three
+	/// Frees the block through OrphanConfigIterators and delete only when begin is non-zero, then zeroes all three
 	/// words, so repeated calls are harmless.
 	/// </summary>
 	internal static unsafe void ReleaseErx(UnitControllerKindVector* self)
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((_Container_base0*)self);
+			OrphanConfigIterators((_Container_base0*)self);
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
@@ -918,7 +918,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((_Container_base0*)self);
+			OrphanConfigIterators((_Container_base0*)self);
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
@@ -1072,13 +1072,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Frees storage through ajix and delete when begin is non-zero, then zeroes all three words.
+	/// Frees storage through OrphanConfigIterators and delete when begin is non-zero, then zeroes all three words.
 	/// </summary>
 	internal static unsafe void ReleaseTsTerminalList(TsTerminalVector* self)
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((_Container_base0*)self);
+			OrphanConfigIterators((_Container_base0*)self);
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;
@@ -1094,7 +1094,7 @@ internal partial class Module1
 	{
 		if (*(int*)self != 0)
 		{
-			ajix((_Container_base0*)self);
+			OrphanConfigIterators((_Container_base0*)self);
 			delete((void*)*(int*)self);
 		}
 		*(int*)self = 0;

@@ -53,13 +53,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ResetVector(std.TradeDisplayVector* vector)
     {
-        // A zero start means no buffer is owned. In that case ajix and delete are skipped and only
+        // A zero start means no buffer is owned. In that case OrphanConfigIterators and delete are skipped and only
         // the header is cleared.
         if (*(int*)vector != 0)
         {
-            // ajix gets the vector while its buffer is still allocated. The buffer is freed only
+            // OrphanConfigIterators gets the vector while its buffer is still allocated. The buffer is freed only
             // after that call returns.
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)*(int*)vector);
         }
 
@@ -69,14 +69,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same steps as ResetVector: ajix, then delete the buffer if one exists, then zero all three
+    /// Same steps as ResetVector: OrphanConfigIterators, then delete the buffer if one exists, then zero all three
     /// header words.
     /// </summary>
     internal static unsafe void ResetBuffer(std.TradeDisplayVector* vector)
     {
         if (*(int*)vector != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)*(int*)vector);
         }
 
@@ -733,14 +733,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same three-word layout and steps as ResetVector. If a buffer is owned, ajix runs first and
+    /// Same three-word layout and steps as ResetVector. If a buffer is owned, OrphanConfigIterators runs first and
     /// the buffer is deleted; then the header is zeroed, so repeated calls only rewrite zeros.
     /// </summary>
     internal static unsafe void ResetIteratorVector(std.WorkPlaceVector* vector)
     {
         if (*(int*)vector != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)*(int*)vector);
         }
 
@@ -756,7 +756,7 @@ internal partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)*(int*)vector);
         }
 
@@ -964,14 +964,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same steps as ResetVector on an access role vector: ajix and delete only when a buffer
+    /// Same steps as ResetVector on an access role vector: OrphanConfigIterators and delete only when a buffer
     /// exists, then all three words are set to zero.
     /// </summary>
     internal static unsafe void ResetRoleVector(std.AccessRoleVector* vector)
     {
         if (*(int*)vector != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)*(int*)vector);
         }
 
@@ -987,7 +987,7 @@ internal partial class Module1
     {
         if (*(int*)vector != 0)
         {
-            ajix((std._Container_base0*)vector);
+            OrphanConfigIterators((std._Container_base0*)vector);
             delete((void*)*(int*)vector);
         }
 

@@ -2616,11 +2616,11 @@ unsafe internal partial class Module1
     [DllImport("LibCliConfigurator.dll", EntryPoint = "DepartmentConfiguratorGetSectionError", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern char* DepartmentConfiguratorGetSectionError(IDepartmentConfigurator* Configurator, uint Index);
     [DllImport("LibCliConfigurator.dll", EntryPoint = "mth", CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    internal static extern std.tu* mth(std.tu* a, std.tu* _Right, uint _Roff, uint _Count);
+    internal static extern std.tu* AssignConfigString(std.tu* a, std.tu* _Right, uint _Roff, uint _Count);
     [DllImport("LibCliConfigurator.dll", EntryPoint = "mth", CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    internal static extern std.tu* mth(std.tu* a, char* _Ptr, uint _Count);
+    internal static extern std.tu* AssignConfigString(std.tu* a, char* _Ptr, uint _Count);
     [DllImport("LibCliConfigurator.dll", EntryPoint = "mth", CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    internal static extern std.NativeStringHandle* mth(std.NativeStringHandle* a, std.NativeStringHandle* _Right, uint _Roff, uint _Count);
+    internal static extern std.NativeStringHandle* AssignConfigString(std.NativeStringHandle* a, std.NativeStringHandle* _Right, uint _Roff, uint _Count);
     [DllImport("LibCliConfigurator.dll", EntryPoint = "UninitializedCopy", CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     internal static extern Selsavio.CStr* UninitializedCopy(Selsavio.CStr* _First, Selsavio.CStr* _Last, Selsavio.CStr* _Dest, std.NativeHandleR* _Al, void* _Unused, std._Nonscalar_ptr_iterator_tag _Tag);
 }

@@ -270,7 +270,7 @@ delete((void*)*(int*)((nint)self + 0));
     {
         if (*(int *) ((nint)self + 0) != 0)
         {
-            cun((std._Container_base0*)self);
+            OrphanVectorIterators((std._Container_base0*)self);
             delete((void*)*(int*)((nint)self + 0));
         }
 

@@ -688,7 +688,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			cun((_Container_base0*)a);
+			OrphanVectorIterators((_Container_base0*)a);
 			delete((void*)*(int*)a);
 		}
 		*(int*)a = 0;
@@ -729,7 +729,7 @@ internal partial class Module1
 	{
 		if (*(int*)a != 0)
 		{
-			cun((_Container_base0*)a);
+			OrphanVectorIterators((_Container_base0*)a);
 			delete((void*)*(int*)a);
 		}
 		*(int*)a = 0;

@@ -430,7 +430,7 @@ internal partial class Module1 {
 	
 	internal static unsafe void cko(std.afn* vector) {
 		if (*(int*)vector != 0) {
-			cun((std._Container_base0*)vector);
+			OrphanVectorIterators((std._Container_base0*)vector);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -440,7 +440,7 @@ internal partial class Module1 {
 	
 	internal static unsafe void ckp(std.afn* vector) {
 		if (*(int*)vector != 0) {
-			cun((std._Container_base0*)vector);
+			OrphanVectorIterators((std._Container_base0*)vector);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -498,7 +498,7 @@ internal partial class Module1 {
 	
 	internal static unsafe void cld(std.afv* vector) {
 		if (*(int*)vector != 0) {
-			cun((std._Container_base0*)vector);
+			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
 			cot(*(Selsavio.Cfg.CConfigSoundEffect**)vector, *(Selsavio.Cfg.CConfigSoundEffect**)((nint)vector + 4), (std.agr*)((nint)vector + 12), tag);
@@ -511,7 +511,7 @@ internal partial class Module1 {
 	
 	internal static unsafe void cle(std.afw* vector) {
 		if (*(int*)vector != 0) {
-			cun((std._Container_base0*)vector);
+			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
 			cou(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)((nint)vector + 4), (std.agt*)((nint)vector + 12), tag);
@@ -524,7 +524,7 @@ internal partial class Module1 {
 	
 	internal static unsafe void clf(std.afx* vector) {
 		if (*(int*)vector != 0) {
-			cun((std._Container_base0*)vector);
+			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
 			cov(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)((nint)vector + 4), (std.agv*)((nint)vector + 12), tag);
@@ -565,7 +565,7 @@ internal partial class Module1 {
 	
 	internal static unsafe void clm(std.afv* vector) {
 		if (*(int*)vector != 0) {
-			cun((std._Container_base0*)vector);
+			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
 			cot(*(Selsavio.Cfg.CConfigSoundEffect**)vector, *(Selsavio.Cfg.CConfigSoundEffect**)((nint)vector + 4), (std.agr*)((nint)vector + 12), tag);
@@ -597,7 +597,7 @@ internal partial class Module1 {
 	
 	internal static unsafe void clr(std.afw* vector) {
 		if (*(int*)vector != 0) {
-			cun((std._Container_base0*)vector);
+			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
 			cou(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)((nint)vector + 4), (std.agt*)((nint)vector + 12), tag);
@@ -629,7 +629,7 @@ internal partial class Module1 {
 	
 	internal static unsafe void clw(std.afx* vector) {
 		if (*(int*)vector != 0) {
-			cun((std._Container_base0*)vector);
+			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
 			cov(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)((nint)vector + 4), (std.agv*)((nint)vector + 12), tag);

@@ -12,7 +12,7 @@ internal unsafe partial class Module1
 	[DllImport("VelveTo.dll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "kot", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void kot(_Container_base0* p0);
+	internal static extern void OrphanItemIterators(_Container_base0* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -328,7 +328,7 @@ internal unsafe partial class Module1
 				ze* items = (ze*)((byte*)_First + 8);
 				if (*(int*)items != 0)
 				{
-					kot((_Container_base0*)items);
+					OrphanItemIterators((_Container_base0*)items);
 					delete(*(void**)items);
 				}
 				*(int*)items = 0;
@@ -438,7 +438,7 @@ internal unsafe partial class Module1
 		ze* items = (ze*)((byte*)_Pdest + 8);
 		if (*(int*)items != 0)
 		{
-			kot((_Container_base0*)items);
+			OrphanItemIterators((_Container_base0*)items);
 			delete(*(void**)items);
 		}
 		*(int*)items = 0;
@@ -460,7 +460,7 @@ internal unsafe partial class Module1
 		ze* items = (ze*)((byte*)_Ptr + 8);
 		if (*(int*)items != 0)
 		{
-			kot((_Container_base0*)items);
+			OrphanItemIterators((_Container_base0*)items);
 			delete(*(void**)items);
 		}
 		*(int*)items = 0;
@@ -608,7 +608,7 @@ internal unsafe partial class Module1
 		ze* items = (ze*)((byte*)_Ptr + 8);
 		if (*(int*)items != 0)
 		{
-			kot((_Container_base0*)items);
+			OrphanItemIterators((_Container_base0*)items);
 			delete(*(void**)items);
 		}
 		*(int*)items = 0;
@@ -640,7 +640,7 @@ internal unsafe partial class Module1
 		ze* items = (ze*)((byte*)item + 8);
 		if (*(int*)items != 0)
 		{
-			kot((_Container_base0*)items);
+			OrphanItemIterators((_Container_base0*)items);
 			delete(*(void**)items);
 		}
 		*(int*)items = 0;
@@ -658,7 +658,7 @@ internal unsafe partial class Module1
 		ze* items = (ze*)((byte*)item + 8);
 		if (*(int*)items != 0)
 		{
-			kot((_Container_base0*)items);
+			OrphanItemIterators((_Container_base0*)items);
 			delete(*(void**)items);
 		}
 		*(int*)items = 0;

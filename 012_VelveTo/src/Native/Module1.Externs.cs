@@ -2161,19 +2161,19 @@ unsafe internal partial class Module1
   internal static extern void ajhl(Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct* p0, Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ajiw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ajiw(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
+  internal static extern void AssignResultElement(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ajiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ajiy(Selsavio.TResultStuff.CResultHelper* p0);
+  internal static extern void ConstructResultElement(Selsavio.TResultStuff.CResultHelper* p0);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ajiy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ajiy(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
+  internal static extern void ConstructResultElement(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ajiz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool ajiz(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
+  internal static extern bool ResultElementsEqual(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ajja", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ajja(Selsavio.TResultStuff.CResultHelper* p0);
+  internal static extern void DestroyResultElement(Selsavio.TResultStuff.CResultHelper* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "ajys", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ajys(void* p0, void* p1);
@@ -2359,7 +2359,7 @@ unsafe internal partial class Module1
   internal static extern Selsavio.GkNetwork.CNetFullAddress* crt(std.az p0, std.az p1, Selsavio.GkNetwork.CNetFullAddress* p2, std.afp* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cun", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void cun(std._Container_base0* p0);
+  internal static extern void OrphanVectorIterators(std._Container_base0* p0);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cup", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int cup(int* p0, int p1);
@@ -2413,7 +2413,7 @@ unsafe internal partial class Module1
   internal static extern string fbw(std.IteratorWf* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "feq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern std.IteratorWf* feq(std.IteratorWf* p0, std.IteratorWf* p1, uint p2, uint p3);
+  internal static extern std.IteratorWf* AssignStringPart(std.IteratorWf* p0, std.IteratorWf* p1, uint p2, uint p3);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fhl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void fhl(void* p0, void* p1);
@@ -2611,7 +2611,7 @@ unsafe internal partial class Module1
   internal static extern void hwq(Selsavio.GkTypes.WorkPlaceBase* p0, Selsavio.GkTypes.WorkPlaceBase* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ivg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ivg(Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData* p0);
+  internal static extern void DestroyGkModuleStateData(Selsavio.GkModulesAgent.CCommonDef.CGkModuleStateData* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "iwy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern int iwy(Selsavio.GkTypes.DoubleIdRecordS* p0, int p1);
@@ -2677,7 +2677,7 @@ unsafe internal partial class Module1
   internal static extern void mzj(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedRecord68* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "mzn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void mzn(void* p0, void* p1);
+  internal static extern void AssignResultVector(void* p0, void* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "mzz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.TResultStuff.CResultHelper* mzz(std.ElementIterator p0, std.ElementIterator p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, std._Nonscalar_ptr_iterator_tag p4);
@@ -2695,7 +2695,7 @@ unsafe internal partial class Module1
   internal static extern Selsavio.TResultStuff.CResultHelper* nbs(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, Selsavio.TResultStuff.CResultHelper* p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nby", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void nby(void* p0, uint p1);
+  internal static extern void ReserveVectorElements(void* p0, uint p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ncd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ncd(std.ReservableVector* p0, uint p1);
@@ -2821,16 +2821,16 @@ unsafe internal partial class Module1
   internal static extern void rlb(std.exception* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void rll(Selsavio.TResultStuff.CResultHelper* p0);
+  internal static extern void DisposeResultHelper(Selsavio.TResultStuff.CResultHelper* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rlo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void rlo(std._Container_base0* p0, std._Container_base0* p1);
+  internal static extern void SwapAllIterators(std._Container_base0* p0, std._Container_base0* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rmn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern int rmn(int* p0);
+  internal static extern int InterlockedDecrementChief(int* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rmo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void rmo(void* p0, uint p1);
+  internal static extern void FreeSizedBlock(void* p0, uint p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rsk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool rsk(Selsavio.Guard.LicenceData.CLicenceData* p0);
@@ -3010,7 +3010,7 @@ unsafe internal partial class Module1
   internal static extern void wxj(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryL* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xhe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void xhe(Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct* p0);
+  internal static extern void DestroySalesFuelIncomeData(Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xjm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xjm(std.BasketItemVector* p0, std.BasketItemVector* p1);

@@ -59,7 +59,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 			{
 				if (*(int*)pCSalesFiscalRegCorrectedChequeData != 0)
 				{
-					Module1.aogi((std._Container_base0*)pCSalesFiscalRegCorrectedChequeData);
+					Module1.OrphanAllIterators((std._Container_base0*)pCSalesFiscalRegCorrectedChequeData);
 					Module1.delete((void*)(*(int*)pCSalesFiscalRegCorrectedChequeData));
 				}
 				*(int*)pCSalesFiscalRegCorrectedChequeData = 0;
