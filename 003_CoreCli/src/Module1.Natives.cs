@@ -1,5 +1,5 @@
 // Native functions of this assembly that the decompiled pieces call but do not hold, declared from
-// their calls (std containers and strings, ATL, runtime start-up). bev, which turns a native string
+// their calls (std containers and strings, ATL, runtime start-up). WideStringToManaged, which turns a native string
 // into a managed one, is managed code and is written out.
 using System.Runtime.CompilerServices;
 using System.Security;
@@ -16,7 +16,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern char* ayb(uint p0, char* p1);
+	internal unsafe static extern char* AllocateWideCharBlock(uint p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -24,11 +24,11 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void bbk(std.dt* p0);
+	internal unsafe static extern void ClearByteVector(std.dt* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern bool bbs(std.dt* p0, uint p1);
+	internal unsafe static extern bool AllocateByteVectorStorage(std.dt* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -36,7 +36,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void bfd(int p0);
+	internal static extern void ThrowHResult(int p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -48,7 +48,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void cjz(std.exception* p0);
+	internal unsafe static extern void DestroyException(std.exception* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
@@ -58,7 +58,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int _atexit_m(delegate*<void> p0);
 
-	internal unsafe static string bev(std.cq* a)
+	internal unsafe static string WideStringToManaged(std.cq* a)
 	{
 		char* Chars = 8u <= a->_Myres ? *(char**)a : (char*)a;
 		return new string(Chars, 0, (int)a->_Mysize);

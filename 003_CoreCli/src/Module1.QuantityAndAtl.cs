@@ -504,7 +504,7 @@ internal partial class Module1
 
 		unsafe internal static string beu(Selsavio.CStr* @string)
         {
-            return bev((std.cq*)@string);
+            return WideStringToManaged((std.cq*)@string);
         }
 
         unsafe internal static UInt32 bew(std.cq* a)
@@ -578,7 +578,7 @@ internal partial class Module1
 
             if ((((int*)src)[0] != 0) && (v == null))
             {
-                bfd(-2147024882);
+                ThrowHResult(-2147024882);
             }
 
             return a;
@@ -617,7 +617,7 @@ internal partial class Module1
 		        ((short*)a)[0] = 10;
                 ((int*)((byte*)a + 8))[0] = hRes;
 
-		        bfd(hRes);
+		        ThrowHResult(hRes);
 		    }
 
 		    return a;
@@ -637,7 +637,7 @@ internal partial class Module1
                 ((short*)a)[0] = 10;
                 ((int*)((byte*)a + 8))[0] = hRes;
 
-                bfd(hRes);
+                ThrowHResult(hRes);
             }
         }
 
@@ -733,7 +733,7 @@ internal partial class Module1
 
 		unsafe internal static void bhm(std.runtime_error* a)
 		{
-		    cjz((std.exception*)a);
+		    DestroyException((std.exception*)a);
 		}
 		
 		unsafe internal static std.locale* bho(std.locale* a, std.locale* _Right)
@@ -746,12 +746,12 @@ internal partial class Module1
 
 		unsafe internal static void bhq(std.system_error* a)
 		{
-		    cjz((std.exception*)a);
+		    DestroyException((std.exception*)a);
 		}
 
 		unsafe internal static void bhs(std.ios_base.failure* a)
 		{
-		    cjz((std.exception*)a);
+		    DestroyException((std.exception*)a);
 		}
 		
 		unsafe internal static void bhv(

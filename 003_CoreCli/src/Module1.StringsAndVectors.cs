@@ -93,7 +93,7 @@ internal unsafe partial class Module1
 
     internal static char* WideAllocatorAllocate(std.cs* self, uint _Count)
     {
-        return ayb(_Count, null);
+        return AllocateWideCharBlock(_Count, null);
     }
 
     [SpecialName]
@@ -752,7 +752,7 @@ internal unsafe partial class Module1
             uint newSize = (uint)(rightLast - rightFirst);
             if (newSize == 0u)
             {
-                bbk(self);
+                ClearByteVector(self);
             }
             else
             {
@@ -778,7 +778,7 @@ internal unsafe partial class Module1
                         delete(first);
                     }
                     uint count = (uint)(_Right->_Mylast - _Right->_Myfirst);
-                    if (bbs(self, count))
+                    if (AllocateByteVectorStorage(self, count))
                     {
                         byte* target = self->_Myfirst;
                         byte* source = _Right->_Myfirst;
