@@ -65,7 +65,7 @@ internal unsafe partial class Module1 {
     internal static void ReleaseStatusInfo(SLAVE.ItemSlot *a) {}
     internal static void DisposeFuelKind(SLAVE.CNumFuelKind *a) {}
     internal static void *PlacementAllocate(uint __unnamed000, void *_Where) { return _Where; }
-    internal static Selsavio.Thread.CThreadStopException *AssignThreadStopException(Selsavio.Thread.CThreadStopException *a, Selsavio.Thread.CThreadStopException *h) { rko((Selsavio.TResultStuff.CResultHelper*)a, (Selsavio.TResultStuff.CResultHelper*)h); return a; }
+    internal static Selsavio.Thread.CThreadStopException *AssignThreadStopException(Selsavio.Thread.CThreadStopException *a, Selsavio.Thread.CThreadStopException *h) { CopyAssignResultHelper((Selsavio.TResultStuff.CResultHelper*)a, (Selsavio.TResultStuff.CResultHelper*)h); return a; }
     internal static void ReleaseIteratorBase(std._Iterator_base0 *a, void *h) {}
     internal static uint ReportFormVectorCount(std.ReportFormList *a) { return (uint)((*(int*)((byte*)a+4)-*(int*)a)/12); }
     internal static void ReleaseReportFormVectorBase(std.ReportFormVectorBase *a) {}

@@ -576,11 +576,11 @@ unsafe internal partial class Module1
     [DllImport("LibCliChief.dll", EntryPoint = "ihd", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern global::Selsavio.ObjectHandle* ihd(global::VectorIterator2 p0, global::VectorIterator2 p1, global::Selsavio.ObjectHandle* p2, global::CppValueCopy13* p3, global::std._Nonscalar_ptr_iterator_tag p4);
     [DllImport("LibCliChief.dll", EntryPoint = "ije", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void ije(global::std.ItemPointer* p0, global::std.ItemPointer* p1, global::std.CppValueCopy16* p2, global::std._Nonscalar_ptr_iterator_tag p3);
+    internal static extern void DestroyItemPointerRange(global::std.ItemPointer* p0, global::std.ItemPointer* p1, global::std.CppValueCopy16* p2, global::std._Nonscalar_ptr_iterator_tag p3);
     [DllImport("LibCliChief.dll", EntryPoint = "ijt", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void ijt(std.ItemHolder* p0);
+    internal static extern void DestroyItemHolder(std.ItemHolder* p0);
     [DllImport("LibCliChief.dll", EntryPoint = "ilf", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void ilf(global::std.RecordItem* p0, global::std.RecordItem* p1, global::std.CppValueCopy19* p2, global::std._Nonscalar_ptr_iterator_tag p3);
+    internal static extern void DestroyRecordItemRange(global::std.RecordItem* p0, global::std.RecordItem* p1, global::std.CppValueCopy19* p2, global::std._Nonscalar_ptr_iterator_tag p3);
     [DllImport("LibCliChief.dll", EntryPoint = "ilv", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void ilv(int p0);
     [DllImport("LibCliChief.dll", EntryPoint = "ilv", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

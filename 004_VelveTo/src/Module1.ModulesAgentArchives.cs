@@ -250,7 +250,7 @@ static partial class Module1 {
         if (*((int*)self) != 0) {
             ReleaseIteratorProxy(((std._Container_base0*)self));
             std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-            ije((std.ItemPointer*)*((int*)self), (std.ItemPointer*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy16*)((sbyte*)self + 12)), _Pocma);
+            DestroyItemPointerRange((std.ItemPointer*)*((int*)self), (std.ItemPointer*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy16*)((sbyte*)self + 12)), _Pocma);
             delete((void*)*((int*)self));
         }
         *((int*)self) = 0;
@@ -280,7 +280,7 @@ static partial class Module1 {
         if (*((int*)self) != 0) {
             ReleaseIteratorProxy(((std._Container_base0*)self));
             std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-            ije((std.ItemPointer*)*((int*)self), (std.ItemPointer*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy16*)((sbyte*)self + 12)), _Pocma);
+            DestroyItemPointerRange((std.ItemPointer*)*((int*)self), (std.ItemPointer*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy16*)((sbyte*)self + 12)), _Pocma);
             delete((void*)*((int*)self));
         }
         *((int*)self) = 0;
@@ -310,7 +310,7 @@ static partial class Module1 {
         if (*((int*)self) != 0) {
             ReleaseIteratorProxy(((std._Container_base0*)self));
             std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-            ije((std.ItemPointer*)*((int*)self), (std.ItemPointer*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy16*)((sbyte*)self + 12)), _Pocma);
+            DestroyItemPointerRange((std.ItemPointer*)*((int*)self), (std.ItemPointer*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy16*)((sbyte*)self + 12)), _Pocma);
             delete((void*)*((int*)self));
         }
         *((int*)self) = 0;
@@ -341,7 +341,7 @@ static partial class Module1 {
 
     internal static unsafe void DestroyVectorRange(std.VectorBuffer* self, std.ItemPointer* _First, std.ItemPointer* _Last) {
         std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-        ije(_First, _Last, ((std.CppValueCopy16*)((sbyte*)self + 12)), _Pocma);
+        DestroyItemPointerRange(_First, _Last, ((std.CppValueCopy16*)((sbyte*)self + 12)), _Pocma);
     }
 
     internal static unsafe void DeallocateItems(std.CppValueCopy16* self, std.ItemPointer* _Ptr, uint __unnamed001) {
@@ -379,7 +379,7 @@ static partial class Module1 {
 
     internal static unsafe void DestroyItemRange(std.ItemPointer* _First, std.ItemPointer* _Last, std.CppValueCopy16* _Al) {
         std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-        ije(_First, _Last, _Al, _Pocma);
+        DestroyItemPointerRange(_First, _Last, _Al, _Pocma);
     }
 
     internal static unsafe void* DeleteArchivesList(Selsavio.CGkArchivesList* self, uint flags) {
@@ -431,11 +431,11 @@ static partial class Module1 {
     }
 
     internal static unsafe void DestroyItemAt(std.CppValueCopy16* _Alval, std.ItemPointer* _Pdest) {
-        ijt(((std.ItemHolder*)_Pdest));
+        DestroyItemHolder(((std.ItemHolder*)_Pdest));
     }
 
     internal static unsafe void DestroyItem(std.CppValueCopy16* self, std.ItemPointer* _Ptr) {
-        ijt(((std.ItemHolder*)_Ptr));
+        DestroyItemHolder(((std.ItemHolder*)_Ptr));
     }
 
     internal static unsafe void DestroyControlBuffer(Selsavio.GkMisc.ControlBuffer* _P) {
@@ -460,7 +460,7 @@ static partial class Module1 {
     }
 
     internal static unsafe void DestroyItemPointer(std.ItemPointer* _Ptr) {
-        ijt(((std.ItemHolder*)_Ptr));
+        DestroyItemHolder(((std.ItemHolder*)_Ptr));
     }
 
     internal static unsafe void* DestroySharedControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self, uint flags) {
@@ -472,7 +472,7 @@ static partial class Module1 {
     }
 
     internal static unsafe void* DeleteItemPointer(std.ItemPointer* self, uint flags) {
-        ijt(((std.ItemHolder*)self));
+        DestroyItemHolder(((std.ItemHolder*)self));
         if (((flags & 1) != 0)) {
             delete(self);
         }
@@ -480,7 +480,7 @@ static partial class Module1 {
     }
 
     internal static unsafe void ReleaseItemPointer(std.ItemPointer* self) {
-        ijt(((std.ItemHolder*)self));
+        DestroyItemHolder(((std.ItemHolder*)self));
     }
 
     internal static unsafe void ClearSharedControl(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self) {
@@ -602,7 +602,7 @@ static partial class Module1 {
         if (*((int*)self) != 0) {
             ReleaseIteratorProxy(((std._Container_base0*)self));
             std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-            ilf((std.RecordItem*)*((int*)self), (std.RecordItem*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy19*)((sbyte*)self + 12)), _Pocma);
+            DestroyRecordItemRange((std.RecordItem*)*((int*)self), (std.RecordItem*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy19*)((sbyte*)self + 12)), _Pocma);
             delete((void*)*((int*)self));
         }
         *((int*)self) = 0;
@@ -628,7 +628,7 @@ static partial class Module1 {
         if (*((int*)self) != 0) {
             ReleaseIteratorProxy(((std._Container_base0*)self));
             std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-            ilf((std.RecordItem*)*((int*)self), (std.RecordItem*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy19*)((sbyte*)self + 12)), _Pocma);
+            DestroyRecordItemRange((std.RecordItem*)*((int*)self), (std.RecordItem*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy19*)((sbyte*)self + 12)), _Pocma);
             delete((void*)*((int*)self));
         }
         *((int*)self) = 0;
@@ -648,7 +648,7 @@ static partial class Module1 {
         if (*((int*)self) != 0) {
             ReleaseIteratorProxy(((std._Container_base0*)self));
             std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-            ilf((std.RecordItem*)*((int*)self), (std.RecordItem*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy19*)((sbyte*)self + 12)), _Pocma);
+            DestroyRecordItemRange((std.RecordItem*)*((int*)self), (std.RecordItem*)*((int*)((sbyte*)self + 4)), ((std.CppValueCopy19*)((sbyte*)self + 12)), _Pocma);
             delete((void*)*((int*)self));
         }
         *((int*)self) = 0;
@@ -673,7 +673,7 @@ static partial class Module1 {
 
     internal static unsafe void DestroyRecordRange(std.RecordVector* self, std.RecordItem* _First, std.RecordItem* _Last) {
         std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-        ilf(_First, _Last, ((std.CppValueCopy19*)((sbyte*)self + 12)), _Pocma);
+        DestroyRecordItemRange(_First, _Last, ((std.CppValueCopy19*)((sbyte*)self + 12)), _Pocma);
     }
 
     internal static unsafe void DeallocateRecords(std.CppValueCopy19* self, std.RecordItem* _Ptr, uint __unnamed001) {
@@ -699,7 +699,7 @@ static partial class Module1 {
 
     internal static unsafe void DestroyRecordItems(std.RecordItem* _First, std.RecordItem* _Last, std.CppValueCopy19* _Al) {
         std._Nonscalar_ptr_iterator_tag _Pocma = new std._Nonscalar_ptr_iterator_tag();
-        ilf(_First, _Last, _Al, _Pocma);
+        DestroyRecordItemRange(_First, _Last, _Al, _Pocma);
     }
 
     [System.Runtime.CompilerServices.SpecialName()]

@@ -167,7 +167,7 @@ internal partial class Module1
 	internal unsafe static CModuleSettingsStateDataStruct* CopySettingsState(CModuleSettingsStateDataStruct* target, CModuleSettingsStateDataStruct* source)
 	{
 		*(int*)target = *(int*)source;
-		rko((CResultHelper*)((nint)target + 4), (CResultHelper*)((nint)source + 4));
+		CopyAssignResultHelper((CResultHelper*)((nint)target + 4), (CResultHelper*)((nint)source + 4));
 		return target;
 	}
 

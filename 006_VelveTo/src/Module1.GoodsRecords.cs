@@ -59,7 +59,7 @@ internal partial class Module1
   internal static unsafe void ReleasePartList(bfw.CPartList* partList)
   {
     {
-      qqh((GkMisc.MiscPartHandle*)partList);
+      DestroyPartHandle((GkMisc.MiscPartHandle*)partList);
     }
   }
 
@@ -68,7 +68,7 @@ internal partial class Module1
     {
       bfw.CPartList* partList = (bfw.CPartList*)((nint)control + 4);
       {
-        qqh((GkMisc.MiscPartHandle*)partList);
+        DestroyPartHandle((GkMisc.MiscPartHandle*)partList);
       }
     }
   }
@@ -78,7 +78,7 @@ internal partial class Module1
     {
       bfw.CPartList* partList = (bfw.CPartList*)((nint)control + 4);
       {
-        qqh((GkMisc.MiscPartHandle*)partList);
+        DestroyPartHandle((GkMisc.MiscPartHandle*)partList);
       }
       if ((flags & 1u) != 0u)
         delete((void*)control);
@@ -94,7 +94,7 @@ internal partial class Module1
       {
         bfw.CPartList* partList = (bfw.CPartList*)((nint)pMy + 4);
         {
-          qqh((GkMisc.MiscPartHandle*)partList);
+          DestroyPartHandle((GkMisc.MiscPartHandle*)partList);
         }
       }
       DeallocateSized((void*)pMy, 40u);
@@ -120,7 +120,7 @@ internal partial class Module1
       {
         bfw.CPartList* partList = (bfw.CPartList*)control;
         {
-          qqh((GkMisc.MiscPartHandle*)partList);
+          DestroyPartHandle((GkMisc.MiscPartHandle*)partList);
           DeallocateSized((void*)pHolder, 40u);
           return true;
         }

@@ -53,7 +53,7 @@ unsafe internal partial class Module1
   internal static extern Selsavio.GkTypes.DocAqoPart* wix(Selsavio.GkTypes.DocAqoPart* p0, int Precision, double Round);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "zwq", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void zwq(Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct* p0);
+  internal static extern void DestroyFTankLevelMeterData(Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "zzu", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zzu(Selsavio.SalesManagerAgent.CFuelTankDataDef.CSalesTankDataDocumentStruct* p0);
@@ -403,7 +403,7 @@ unsafe internal partial class Module1
   internal static extern void qqf(global::ContainerBase* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "qqh", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void qqh(global::Selsavio.GkMisc.MiscPartHandle* p0);
+  internal static extern void DestroyPartHandle(global::Selsavio.GkMisc.MiscPartHandle* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "qqt", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void qqt(global::BufferBase* p0);

@@ -596,32 +596,32 @@ internal partial class Module1
 
     internal static unsafe void DestroyFTankLevelMeterCopy(LevelMeterDataCopy* levelMeter)
     {
-        zwq((LevelMeterData*)levelMeter);
+        DestroyFTankLevelMeterData((LevelMeterData*)levelMeter);
     }
 
     internal static unsafe void DestroyStdHklLevelMeter(std.hkl* node)
     {
-        zwq(LevelMeterOf(node));
+        DestroyFTankLevelMeterData(LevelMeterOf(node));
     }
 
     internal static unsafe void DestroyStdHkmLevelMeter(std.ElemHkm* node)
     {
-        zwq(LevelMeterOf(node));
+        DestroyFTankLevelMeterData(LevelMeterOf(node));
     }
 
     internal static unsafe void* DeleteStdHkmLevelMeter(std.ElemHkm* node, uint flags)
     {
-        zwq(LevelMeterOf(node));
+        DestroyFTankLevelMeterData(LevelMeterOf(node));
         return DeleteWhenFlagged(node, flags);
     }
 
     internal static unsafe void ReleaseStdHkmLevelMeter(std.ElemHkm* node)
     {
-        zwq(LevelMeterOf(node));
+        DestroyFTankLevelMeterData(LevelMeterOf(node));
     }
 
     internal static unsafe void AssignStdHknLevelMeter(std.NativeEquatable* allocator, std.ElemHkm* node)
     {
-        zwq(LevelMeterOf(node));
+        DestroyFTankLevelMeterData(LevelMeterOf(node));
     }
 }

@@ -762,7 +762,7 @@ internal partial class Module1
 	/// <summary>
 	/// Appends a copy of *_Val to a vector of 4-byte elements whose words 0, 1 and 2 are begin, end
 	/// of used elements and end of storage. When _Val points into the vector itself, its index is
-	/// taken before ncd runs. The address is then rebuilt from the current begin, so the copy comes
+	/// taken before GrowResultVector runs. The address is then rebuilt from the current begin, so the copy comes
 	/// from the right element even if begin changes.
 	/// </summary>
 	internal unsafe static void EmplaceResultHelper(std.ReservableVector* vector, Selsavio.TResultStuff.CResultHelper* _Val)
@@ -781,14 +781,14 @@ internal partial class Module1
 		}
 		if (isInside != 0)
 		{
-			// Example: begin 4096 and _Val 4108 give index 3. If begin becomes 8192 after ncd,
+			// Example: begin 4096 and _Val 4108 give index 3. If begin becomes 8192 after GrowResultVector,
 			// element is 8204.
 			int index = ((int)_Val - fields[0]) >> 2;
-			// A full vector, where the used end equals the storage end, gets ncd with 1 before the
+			// A full vector, where the used end equals the storage end, gets GrowResultVector with 1 before the
 			// new slot is written.
 			if (last == (uint)fields[2])
 			{
-				ncd(vector, 1U);
+				GrowResultVector(vector, 1U);
 			}
 			Selsavio.TResultStuff.CResultHelper* element = (Selsavio.TResultStuff.CResultHelper*)(index * 4 + fields[0]);
 			Selsavio.TResultStuff.CResultHelper* slot = (Selsavio.TResultStuff.CResultHelper*)fields[1];
@@ -821,7 +821,7 @@ internal partial class Module1
 		// growth.
 		if (last == (uint)fields[2])
 		{
-			ncd(vector, 1U);
+			GrowResultVector(vector, 1U);
 		}
 		Selsavio.TResultStuff.CResultHelper* newSlot = (Selsavio.TResultStuff.CResultHelper*)fields[1];
 		Selsavio.TResultStuff.CResultHelper* newSlotCopy = newSlot;

@@ -228,7 +228,7 @@ internal partial class Module1 {
 	
 	[System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe Selsavio.Thread.CThreadStopException* cjf(Selsavio.Thread.CThreadStopException* self, Selsavio.Thread.CThreadStopException* other) {
-		cus((Selsavio.TResultStuff.CResultHelper*)self, (Selsavio.TResultStuff.CResultHelper*)other);
+		AssignResultHelper((Selsavio.TResultStuff.CResultHelper*)self, (Selsavio.TResultStuff.CResultHelper*)other);
 		return self;
 	}
 	

@@ -61,7 +61,7 @@ internal unsafe partial class Module1
 		{
 			do
 			{
-				dbe(cur);
+				DestroyDeviceListState(cur);
 				cur = (CAgentCommonDeviceListState*)((byte*)cur + 64);
 			}
 			while (cur != _Last);
@@ -258,7 +258,7 @@ internal unsafe partial class Module1
 		{
 			do
 			{
-				dbe(_First);
+				DestroyDeviceListState(_First);
 				_First = (CAgentCommonDeviceListState*)((byte*)_First + 64);
 			}
 			while (_First != _Last);
@@ -420,7 +420,7 @@ internal unsafe partial class Module1
 
 	internal static void dgp(NativeCppStruct18* _Alval, CAgentCommonDeviceListState* _Pdest)
 	{
-		dbe(_Pdest);
+		DestroyDeviceListState(_Pdest);
 	}
 
 	internal static CIdAnyDevice* dgq(CIdAnyDevice* _Arg)
@@ -452,7 +452,7 @@ internal unsafe partial class Module1
 
 	internal static void dgu(NativeCppStruct18* allocator, CAgentCommonDeviceListState* _Ptr)
 	{
-		dbe(_Ptr);
+		DestroyDeviceListState(_Ptr);
 	}
 
 	internal static void dgv(NativeCppStruct19* allocator, CAgentCommonSectionsState_SpecCopy* _Ptr)
@@ -600,7 +600,7 @@ internal unsafe partial class Module1
 
 	internal static void dhn(CAgentCommonDeviceListState* _Ptr)
 	{
-		dbe(_Ptr);
+		DestroyDeviceListState(_Ptr);
 	}
 
 	internal static void dho(CAgentCommonSectionsState_SpecCopy* _Ptr)
@@ -627,7 +627,7 @@ internal unsafe partial class Module1
 
 	internal static void* dhq(CAgentCommonDeviceListState* item, uint flags)
 	{
-		dbe(item);
+		DestroyDeviceListState(item);
 		if ((flags & 1) != 0)
 		{
 			delete(item);

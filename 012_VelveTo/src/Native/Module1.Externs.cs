@@ -2365,7 +2365,7 @@ unsafe internal partial class Module1
   internal static extern int cup(int* p0, int p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cus", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void cus(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
+  internal static extern void AssignResultHelper(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dat", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void dat(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1);
@@ -2374,7 +2374,7 @@ unsafe internal partial class Module1
   internal static extern void dau(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dbe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void dbe(CAgentCommonDeviceListState* p0);
+  internal static extern void DestroyDeviceListState(CAgentCommonDeviceListState* p0);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dbh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void dbh(void* p0, void* p1);
@@ -2698,7 +2698,7 @@ unsafe internal partial class Module1
   internal static extern void ReserveVectorElements(void* p0, uint p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ncd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ncd(std.ReservableVector* p0, uint p1);
+  internal static extern void GrowResultVector(std.ReservableVector* p0, uint p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nck", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void nck(Selsavio.TResultStuff.CResultHelper* p0, uint p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, void* p4, std._Nonscalar_ptr_iterator_tag p5);
@@ -2815,7 +2815,7 @@ unsafe internal partial class Module1
   internal static extern void rjw(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ConfigValidationError* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rko", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void rko(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
+  internal static extern void CopyAssignResultHelper(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rlb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rlb(std.exception* p0);
