@@ -36,7 +36,7 @@ namespace GasKit.Tests.GasKitUI
         [Fact]
         public void EachRowEditorSitsInAnEditableCellOverTheViewModelsEditor()
         {
-            string ui = Path.Combine(SolutionFolder(), "009_GasKitUI", "src");
+            string ui = Path.Combine(SolutionFolder(), "GasKitUI", "src");
             var views = Directory.GetFiles(ui, "*.xaml", SearchOption.AllDirectories)
                 .Select(F => XDocument.Load(F))
                 .Where(D => D.Root.Attribute(Xaml + "Class") != null)
@@ -108,7 +108,7 @@ namespace GasKit.Tests.GasKitUI
 
             foreach (string[] choice in choices)
             {
-                XDocument view = XDocument.Load(Path.Combine(SolutionFolder(), "009_GasKitUI", "src", "Views", "Configuration", choice[0] + ".xaml"));
+                XDocument view = XDocument.Load(Path.Combine(SolutionFolder(), "GasKitUI", "src", "Views", "Configuration", choice[0] + ".xaml"));
                 Type viewModel = Type.GetType(choice[1] + ", ObraLix", true);
                 var elements = view.Descendants().Where(E => (string)E.Attribute(Xaml + "Name") == choice[2] || E.Name.LocalName == choice[2]).ToList();
                 if (elements.Count == 0)
@@ -139,7 +139,7 @@ namespace GasKit.Tests.GasKitUI
         [Fact]
         public void TypedNumbersAndIdsReachTheirEditorsThroughTheirConverters()
         {
-            string ui = Path.Combine(SolutionFolder(), "009_GasKitUI", "src");
+            string ui = Path.Combine(SolutionFolder(), "GasKitUI", "src");
             var converters = XDocument.Load(Path.Combine(ui, "App.xaml")).Descendants().Where(E => E.Attribute(Xaml + "Key") != null)
                 .ToDictionary(E => "{StaticResource " + E.Attribute(Xaml + "Key").Value + "}", E => E.Name.LocalName);
             var makes = new Dictionary<string, Type[]>

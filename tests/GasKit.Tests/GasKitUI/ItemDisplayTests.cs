@@ -30,7 +30,7 @@ namespace GasKit.Tests.GasKitUI
             var root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!File.Exists(Path.Combine(root.FullName, "GasKit.sln")))
                 root = root.Parent;
-            string views = Path.Combine(root.FullName, "009_GasKitUI", "src", "Views");
+            string views = Path.Combine(root.FullName, "GasKitUI", "src", "Views");
             Type[] obraLix = Types(Assembly.Load("ObraLix")).ToArray();
             ILookup<Type, Type> runtime = new[] { "ObraLixImplModels", "ObraLix", "CoreCs" }.SelectMany(A => Types(Assembly.Load(A)))
                 .Where(C => C.IsClass && !C.IsAbstract && !C.Name.StartsWith("Null")).SelectMany(C => Supertypes(C).Select(T => new { T, C })).ToLookup(P => P.T, P => P.C);

@@ -13,7 +13,7 @@ namespace GasKit.Tests.GasKitUI
     public class PumpOrderListTests
     {
         private static readonly XNamespace Xaml = "http://schemas.microsoft.com/winfx/2006/xaml";
-        private static readonly string Views = Path.Combine(Root(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory)), "009_GasKitUI", "src", "Views");
+        private static readonly string Views = Path.Combine(Root(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory)), "GasKitUI", "src", "Views");
         private static readonly List<XElement> AppTemplates = Directory.GetFiles(Path.Combine(Views, "Templates"), "*.xaml")
             .SelectMany(F => XDocument.Load(F).Root.Elements()).Where(T => DataType(T) != null).ToList();
 
