@@ -299,7 +299,7 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool nog(akh* self)
+    internal static bool IsIdValueSet(akh* self)
     {
         return (*(uint*)((byte*)self + 4) & 1U) != 0U && (*(uint*)((byte*)self + 4) & 16382U) != 0U;
     }
@@ -309,9 +309,9 @@ unsafe internal partial class Module1
         return (uint)*(int*)self;
     }
 
-    internal static uint noi(akh* self)
+    internal static uint GetValueOrZero(akh* self)
     {
-        return (uint)(nog(self) ? *(int*)self : 0);
+        return (uint)(IsIdValueSet(self) ? *(int*)self : 0);
     }
 
     internal static uint noj(akj* self)
@@ -325,7 +325,7 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool nol(akl* self)
+    internal static bool IsIdValueSet(akl* self)
     {
         return (*(uint*)((byte*)self + 4) & 1U) != 0U && (*(uint*)((byte*)self + 4) & 16382U) != 0U;
     }
@@ -340,13 +340,13 @@ unsafe internal partial class Module1
         return (uint)*(int*)self;
     }
 
-    internal static uint noo(akl* self)
+    internal static uint GetValueOrZero(akl* self)
     {
-        return (uint)(nol(self) ? *(int*)self : 0);
+        return (uint)(IsIdValueSet(self) ? *(int*)self : 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool nop(akm* self)
+    internal static bool IsIdValueEmpty(akm* self)
     {
         return !((*(uint*)((byte*)self + 4) & 1U) != 0U && (*(uint*)((byte*)self + 4) & 16382U) != 0U);
     }
@@ -429,7 +429,7 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool npg(BasicDefinitions.akn* self, akj* other)
+    internal static bool HasSameMeasureKinds(BasicDefinitions.akn* self, akj* other)
     {
         return (((*(uint*)self ^ *(uint*)other) & 8323072U) == 0U) && (((*(uint*)self ^ *(uint*)other) & 1065353216U) == 0U);
     }
@@ -496,16 +496,16 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool nps(akj* self)
+    internal static bool IsNumValueEmpty(akj* self)
     {
         return !((*(uint*)self & 1U) != 0U && (*(uint*)self & 8323072U) != 0U);
     }
 
-    internal static akj* npt(akj* self, akj* other)
+    internal static akj* AssignValueChecked(akj* self, akj* other)
     {
         if (other != self)
         {
-            if (!npg((BasicDefinitions.akn*)self, other))
+            if (!HasSameMeasureKinds((BasicDefinitions.akn*)self, other))
             {
                 *(int*)self &= -2;
             }
@@ -513,18 +513,18 @@ unsafe internal partial class Module1
             {
                 *(int*)self ^= ((*(int*)other ^ *(int*)self) & 65534);
                 uint _Num = (uint)*(int*)self;
-                int _Bits = !nps(other) ? 1 : 0;
+                int _Bits = !IsNumValueEmpty(other) ? 1 : 0;
                 *(int*)self = ((int)_Num ^ _Bits) & 1 ^ (int)_Num;
             }
         }
         return self;
     }
 
-    internal static akk* npu(akk* self, akk* other)
+    internal static akk* AssignValueChecked(akk* self, akk* other)
     {
         if (other != self)
         {
-            if (!npg((BasicDefinitions.akn*)self, (akj*)other))
+            if (!HasSameMeasureKinds((BasicDefinitions.akn*)self, (akj*)other))
             {
                 *(int*)self &= -2;
             }
@@ -532,18 +532,18 @@ unsafe internal partial class Module1
             {
                 *(int*)self ^= ((*(int*)other ^ *(int*)self) & 65534);
                 uint _Num = (uint)*(int*)self;
-                int _Bits = !nps((akj*)other) ? 1 : 0;
+                int _Bits = !IsNumValueEmpty((akj*)other) ? 1 : 0;
                 *(int*)self = ((int)_Num ^ _Bits) & 1 ^ (int)_Num;
             }
         }
         return self;
     }
 
-    internal static CNumBankCardTerminal* npv(CNumBankCardTerminal* self, CNumBankCardTerminal* other)
+    internal static CNumBankCardTerminal* AssignValueChecked(CNumBankCardTerminal* self, CNumBankCardTerminal* other)
     {
         if (other != self)
         {
-            if (!npg((BasicDefinitions.akn*)self, (akj*)other))
+            if (!HasSameMeasureKinds((BasicDefinitions.akn*)self, (akj*)other))
             {
                 *(int*)self &= -2;
             }
@@ -551,7 +551,7 @@ unsafe internal partial class Module1
             {
                 *(int*)self ^= ((*(int*)other ^ *(int*)self) & 65534);
                 uint _Num = (uint)*(int*)self;
-                int _Bits = !nps((akj*)other) ? 1 : 0;
+                int _Bits = !IsNumValueEmpty((akj*)other) ? 1 : 0;
                 *(int*)self = ((int)_Num ^ _Bits) & 1 ^ (int)_Num;
             }
         }
@@ -570,7 +570,7 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool npy(BasicDefinitions.vl* self, aki* other)
+    internal static bool HasSameMeasureKinds(BasicDefinitions.vl* self, aki* other)
     {
         return (((*(uint*)((byte*)self + 4) ^ *(uint*)((byte*)other + 4)) & 16382U) == 0U) && (((*(uint*)((byte*)self + 4) ^ *(uint*)((byte*)other + 4)) & 134201344U) == 0U);
     }
@@ -587,37 +587,37 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool nqb(aki* self)
+    internal static bool IsIdValueEmpty(aki* self)
     {
         return !((*(uint*)((byte*)self + 4) & 1U) != 0U && (*(uint*)((byte*)self + 4) & 16382U) != 0U);
     }
 
-    internal static aki* nqc(aki* self, aki* other)
+    internal static aki* AssignValueChecked(aki* self, aki* other)
     {
         if (other != self)
         {
-            if (!npy((BasicDefinitions.vl*)self, other))
+            if (!HasSameMeasureKinds((BasicDefinitions.vl*)self, other))
             {
                 *(int*)((byte*)self + 4) &= -2;
             }
             else
             {
                 *(int*)self = *(int*)other;
-                *(int*)((byte*)self + 4) ^= ((*(int*)((byte*)self + 4) ^ (nqb(other) ? 0 : 1)) & 1);
+                *(int*)((byte*)self + 4) ^= ((*(int*)((byte*)self + 4) ^ (IsIdValueEmpty(other) ? 0 : 1)) & 1);
             }
         }
         return self;
     }
 
-    internal static akh* nqd(akh* self, akh* other)
+    internal static akh* AssignValueChecked(akh* self, akh* other)
     {
-        nqc((aki*)self, (aki*)other);
+        AssignValueChecked((aki*)self, (aki*)other);
         return self;
     }
 
-    internal static CIdModule* nqe(CIdModule* self, CIdModule* other)
+    internal static CIdModule* AssignValueChecked(CIdModule* self, CIdModule* other)
     {
-        nqc((aki*)self, (aki*)other);
+        AssignValueChecked((aki*)self, (aki*)other);
         return self;
     }
 
@@ -653,7 +653,7 @@ unsafe internal partial class Module1
         return self;
     }
 
-    internal static aks* nql(aks* self, uint Val)
+    internal static aks* SetIdValue(aks* self, uint Val)
     {
         if (Val != 0u && (*(int*)((byte*)self + 4) << 18 >> 19) != 0 && (*(int*)((byte*)self + 4) << 18 >> 19) != 1001)
         {
@@ -668,9 +668,9 @@ unsafe internal partial class Module1
         return self;
     }
 
-    internal static void nqm(CIdBankCardTerminal* self, uint Val)
+    internal static void SetIdValue(CIdBankCardTerminal* self, uint Val)
     {
-        nql((aks*)self, Val);
+        SetIdValue((aks*)self, Val);
     }
 
     internal static CIdBankCardTerminal* nqn(CIdBankCardTerminal* self, uint Val)
@@ -682,7 +682,7 @@ unsafe internal partial class Module1
         *(int*)((byte*)self + 4) &= -134201345;
         *(int*)self = 0;
         *(int*)((byte*)self + 4) &= -2;
-        nql((aks*)self, Val);
+        SetIdValue((aks*)self, Val);
         return self;
     }
 

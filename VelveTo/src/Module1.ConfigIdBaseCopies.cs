@@ -4,7 +4,7 @@ using static Selsavio.GkTypes.BasicDefinitions;
 
 partial class Module1
 {
-    internal unsafe static gew* adii(gew* value, uint Val)
+    internal unsafe static gew* SetIdValue(gew* value, uint Val)
     {
         if (Val != 0)
         {
@@ -27,11 +27,11 @@ partial class Module1
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
-    internal unsafe static gkv* adik(gkv* target, gkv* source)
+    internal unsafe static gkv* AssignValueChecked(gkv* target, gkv* source)
     {
         if (source != target)
         {
-            if (!aeoz((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+            if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -63,7 +63,7 @@ partial class Module1
         (*((int*)((byte*)value + 4))) &= ~1;
         return value;
     }
-    internal unsafe static gex* adim(gex* value, uint Val)
+    internal unsafe static gex* SetIdValue(gex* value, uint Val)
     {
         if (Val != 0)
         {
@@ -80,7 +80,7 @@ partial class Module1
         return value;
     }
     [SpecialName()]
-    internal unsafe static gkw* adin(gkw* target, gkw* source)
+    internal unsafe static gkw* CopyId(gkw* target, gkw* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -93,11 +93,11 @@ partial class Module1
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
-    internal unsafe static gkx* adip(gkx* target, gkx* source)
+    internal unsafe static gkx* AssignValueChecked(gkx* target, gkx* source)
     {
         if (source != target)
         {
-            if (!aepb((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+            if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -129,7 +129,7 @@ partial class Module1
         (*((int*)((byte*)value + 4))) &= ~1;
         return value;
     }
-    internal unsafe static gez* adir(gez* value, uint Val)
+    internal unsafe static gez* SetIdValue(gez* value, uint Val)
     {
         if (Val != 0)
         {
@@ -156,7 +156,7 @@ partial class Module1
     {
         if (source != target)
         {
-            if (!aepd((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+            if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -188,7 +188,7 @@ partial class Module1
         (*((int*)((byte*)value + 4))) &= ~1;
         return value;
     }
-    internal unsafe static gfa* adiv(gfa* value, uint Val)
+    internal unsafe static gfa* SetIdValue(gfa* value, uint Val)
     {
         if (Val != 0)
         {
@@ -211,11 +211,11 @@ partial class Module1
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
-    internal unsafe static gkz* adix(gkz* target, gkz* source)
+    internal unsafe static gkz* AssignValueChecked(gkz* target, gkz* source)
     {
         if (source != target)
         {
-            if (!aepf((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+            if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -247,7 +247,7 @@ partial class Module1
         (*((int*)((byte*)value + 4))) &= ~1;
         return value;
     }
-    internal unsafe static gfb* adiz(gfb* value, uint Val)
+    internal unsafe static gfb* SetIdValue(gfb* value, uint Val)
     {
         if (Val != 0)
         {
@@ -270,11 +270,11 @@ partial class Module1
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
-    internal unsafe static gla* adjb(gla* target, gla* source)
+    internal unsafe static gla* AssignValueChecked(gla* target, gla* source)
     {
         if (source != target)
         {
-            if (!aeph((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+            if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -306,7 +306,7 @@ partial class Module1
         (*((int*)((byte*)value + 4))) &= ~1;
         return value;
     }
-    internal unsafe static gfc* adjd(gfc* value, uint Val)
+    internal unsafe static gfc* SetIdValue(gfc* value, uint Val)
     {
         if (Val != 0)
         {
@@ -323,14 +323,14 @@ partial class Module1
         return value;
     }
     [SpecialName()]
-    internal unsafe static glb* adje(glb* target, glb* source)
+    internal unsafe static glb* CopyId(glb* target, glb* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
     [SpecialName()]
-    internal unsafe static glc* adjf(glc* target, glc* source)
+    internal unsafe static glc* CopyId(glc* target, glc* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -343,11 +343,11 @@ partial class Module1
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
-    internal unsafe static gld* adjh(gld* target, gld* source)
+    internal unsafe static gld* AssignValueChecked(gld* target, gld* source)
     {
         if (source != target)
         {
-            if (!aepj((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+            if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -379,7 +379,7 @@ partial class Module1
         (*((int*)((byte*)value + 4))) &= ~1;
         return value;
     }
-    internal unsafe static gff* adjj(gff* value, uint Val)
+    internal unsafe static gff* SetIdValue(gff* value, uint Val)
     {
         if (Val != 0)
         {
@@ -402,11 +402,11 @@ partial class Module1
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
-    internal unsafe static gle* adjl(gle* target, gle* source)
+    internal unsafe static gle* AssignValueChecked(gle* target, gle* source)
     {
         if (source != target)
         {
-            if (!aepl((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+            if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -438,7 +438,7 @@ partial class Module1
         (*((int*)((byte*)value + 4))) &= ~1;
         return value;
     }
-    internal unsafe static gfg* adjn(gfg* value, uint Val)
+    internal unsafe static gfg* SetIdValue(gfg* value, uint Val)
     {
         if (Val != 0)
         {
@@ -455,31 +455,31 @@ partial class Module1
         return value;
     }
     [SpecialName()]
-    internal unsafe static glf* adjo(glf* target, glf* source)
+    internal unsafe static glf* CopyId(glf* target, glf* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
     [SpecialName()]
-    internal unsafe static glg* adjp(glg* target, glg* source)
+    internal unsafe static glg* CopyId(glg* target, glg* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
     [SpecialName()]
-    internal unsafe static czg* tkl(czg* target, czg* source)
+    internal unsafe static czg* CopyId(czg* target, czg* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
         return target;
     }
-    internal unsafe static czg* adjq(czg* target, czg* source)
+    internal unsafe static czg* AssignValueChecked(czg* target, czg* source)
     {
         if (source != target)
         {
-            if (!aepn((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+            if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
             {
                 (*((int*)((byte*)target + 4))) &= ~1;
             }
@@ -494,7 +494,7 @@ partial class Module1
         return target;
     }
     [SpecialName()]
-    internal unsafe static glh* adjr(glh* target, glh* source)
+    internal unsafe static glh* CopyId(glh* target, glh* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -631,7 +631,7 @@ partial class Module1
         *((int*)value) &= ~65535;
         return value;
     }
-    internal unsafe static gfo* adjx(gfo* value, uint Val)
+    internal unsafe static gfo* SetNumValueChecked(gfo* value, uint Val)
     {
         if (((int)Val >= 0) && ((int)Val <= 32767))
         {

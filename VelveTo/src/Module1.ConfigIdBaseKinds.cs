@@ -18,7 +18,7 @@ internal static unsafe gkn* adhd(gkn* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeoj(Selsavio.GkTypes.BasicDefinitions.vl* b, gkn* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gkn* a)
 {
 int ret;
 int res;
@@ -57,7 +57,7 @@ internal static unsafe gko* adhh(gko* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeol(Selsavio.GkTypes.BasicDefinitions.vl* b, gko* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gko* a)
 {
 int ret;
 int res;
@@ -96,7 +96,7 @@ internal static unsafe gkp* adhl(gkp* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeon(Selsavio.GkTypes.BasicDefinitions.vl* b, gkp* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gkp* a)
 {
 int ret;
 int res;
@@ -135,7 +135,7 @@ internal static unsafe gkq* adhp(gkq* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeop(Selsavio.GkTypes.BasicDefinitions.vl* b, gkq* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gkq* a)
 {
 int ret;
 int res;
@@ -174,7 +174,7 @@ internal static unsafe gkr* adht(gkr* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeor(Selsavio.GkTypes.BasicDefinitions.vl* b, gkr* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gkr* a)
 {
 int ret;
 int res;
@@ -213,7 +213,7 @@ internal static unsafe gks* adhx(gks* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeot(Selsavio.GkTypes.BasicDefinitions.vl* b, gks* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gks* a)
 {
 int ret;
 int res;
@@ -252,7 +252,7 @@ internal static unsafe gkt* adib(gkt* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeov(Selsavio.GkTypes.BasicDefinitions.vl* b, gkt* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gkt* a)
 {
 int ret;
 int res;
@@ -291,7 +291,7 @@ internal static unsafe gku* adif(gku* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeox(Selsavio.GkTypes.BasicDefinitions.vl* b, gku* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gku* a)
 {
 int ret;
 int res;
@@ -330,7 +330,7 @@ internal static unsafe gkv* adij(gkv* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeoz(Selsavio.GkTypes.BasicDefinitions.vl* b, gkv* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gkv* a)
 {
 int ret;
 int res;
@@ -369,7 +369,7 @@ internal static unsafe gkx* adio(gkx* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aepb(Selsavio.GkTypes.BasicDefinitions.vl* b, gkx* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gkx* a)
 {
 int ret;
 int res;
@@ -408,7 +408,7 @@ internal static unsafe gky* adis(gky* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aepd(Selsavio.GkTypes.BasicDefinitions.vl* b, gky* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gky* a)
 {
 int ret;
 int res;
@@ -447,7 +447,7 @@ internal static unsafe gkz* adiw(gkz* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aepf(Selsavio.GkTypes.BasicDefinitions.vl* b, gkz* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gkz* a)
 {
 int ret;
 int res;
@@ -486,7 +486,7 @@ internal static unsafe gla* adja(gla* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aeph(Selsavio.GkTypes.BasicDefinitions.vl* b, gla* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gla* a)
 {
 int ret;
 int res;
@@ -525,7 +525,7 @@ internal static unsafe gld* adjg(gld* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aepj(Selsavio.GkTypes.BasicDefinitions.vl* b, gld* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gld* a)
 {
 int ret;
 int res;
@@ -564,7 +564,7 @@ internal static unsafe gle* adjk(gle* a, CGkTypesMesureKindsDefForId.TMeasureKin
 return a;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aepl(Selsavio.GkTypes.BasicDefinitions.vl* b, gle* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, gle* a)
 {
 int ret;
 int res;
@@ -595,7 +595,7 @@ b = 0;
 return b;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool aepn(Selsavio.GkTypes.BasicDefinitions.vl* b, czg* a)
+internal static unsafe bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, czg* a)
 {
 int ret;
 int res;

@@ -41,7 +41,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gkk* adgv(gkk* target, gkk* source)
+	internal unsafe static gkk* AssignValueChecked(gkk* target, gkk* source)
 	{
 		if (source != target)
 		{
@@ -77,7 +77,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gel* adgx(gel* target, uint Val)
+	internal unsafe static gel* SetIdValue(gel* target, uint Val)
 	{
 		if (Val == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 1001)
 		{
@@ -110,7 +110,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gkl* adgz(gkl* target, gkl* source)
+	internal unsafe static gkl* AssignValueChecked(gkl* target, gkl* source)
 	{
 		if (source != target)
 		{
@@ -146,7 +146,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gem* adhb(gem* target, uint Val)
+	internal unsafe static gem* SetIdValue(gem* target, uint Val)
 	{
 		if (Val == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 1001)
 		{
@@ -179,11 +179,11 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gkn* adhe(gkn* target, gkn* source)
+	internal unsafe static gkn* AssignValueChecked(gkn* target, gkn* source)
 	{
 		if (source != target)
 		{
-			if (!aeoj((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+			if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -215,7 +215,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static geo* adhg(geo* target, uint Val)
+	internal unsafe static geo* SetIdValue(geo* target, uint Val)
 	{
 		if (Val == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 1001)
 		{
@@ -239,11 +239,11 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gko* adhi(gko* target, gko* source)
+	internal unsafe static gko* AssignValueChecked(gko* target, gko* source)
 	{
 		if (source != target)
 		{
-			if (!aeol((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+			if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -275,7 +275,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gep* adhk(gep* target, uint Val)
+	internal unsafe static gep* SetIdValue(gep* target, uint Val)
 	{
 		if (Val == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 1001)
 		{
@@ -299,11 +299,11 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gkp* adhm(gkp* target, gkp* source)
+	internal unsafe static gkp* AssignValueChecked(gkp* target, gkp* source)
 	{
 		if (source != target)
 		{
-			if (!aeon((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+			if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -335,7 +335,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static geq* adho(geq* target, uint Val)
+	internal unsafe static geq* SetIdValue(geq* target, uint Val)
 	{
 		if (Val == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 1001)
 		{
@@ -359,11 +359,11 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gkq* adhq(gkq* target, gkq* source)
+	internal unsafe static gkq* AssignValueChecked(gkq* target, gkq* source)
 	{
 		if (source != target)
 		{
-			if (!aeop((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+			if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -395,7 +395,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static ger* adhs(ger* target, uint Val)
+	internal unsafe static ger* SetIdValue(ger* target, uint Val)
 	{
 		if (Val == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 1001)
 		{
@@ -419,11 +419,11 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gkr* adhu(gkr* target, gkr* source)
+	internal unsafe static gkr* AssignValueChecked(gkr* target, gkr* source)
 	{
 		if (source != target)
 		{
-			if (!aeor((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+			if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -455,7 +455,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static ges* adhw(ges* target, uint Val)
+	internal unsafe static ges* SetIdValue(ges* target, uint Val)
 	{
 		if (Val == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 1001)
 		{
@@ -479,11 +479,11 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gks* adhy(gks* target, gks* source)
+	internal unsafe static gks* AssignValueChecked(gks* target, gks* source)
 	{
 		if (source != target)
 		{
-			if (!aeot((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+			if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -515,7 +515,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static geu* adia(geu* target, uint Val)
+	internal unsafe static geu* SetIdValue(geu* target, uint Val)
 	{
 		if (Val == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 1001)
 		{
@@ -539,11 +539,11 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gkt* adic(gkt* target, gkt* source)
+	internal unsafe static gkt* AssignValueChecked(gkt* target, gkt* source)
 	{
 		if (source != target)
 		{
-			if (!aeov((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+			if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}
@@ -575,7 +575,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gev* adie(gev* target, uint Val)
+	internal unsafe static gev* SetIdValue(gev* target, uint Val)
 	{
 		if (Val == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 0 || *(int*)((nint)target + 4) << 18 >> 19 == 1001)
 		{
@@ -599,11 +599,11 @@ internal partial class Module1
 		return target;
 	}
 
-	internal unsafe static gku* adig(gku* target, gku* source)
+	internal unsafe static gku* AssignValueChecked(gku* target, gku* source)
 	{
 		if (source != target)
 		{
-			if (!aeox((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
+			if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)target, source))
 			{
 				*(int*)((nint)target + 4) &= -2;
 			}

@@ -189,8 +189,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern as AssignAoi, except that target bit 0 is taken from nop(source): it becomes 1
-	/// when nop returns false and 0 when nop returns true.
+	/// Same pattern as AssignAoi, except that target bit 0 is taken from IsIdValueEmpty(source): it becomes 1
+	/// when IsIdValueEmpty returns false and 0 when IsIdValueEmpty returns true.
 	/// </summary>
 	internal static unsafe Selsavio.GkTypes.HeaderAkm* AssignAkm(
 		Selsavio.GkTypes.HeaderAkm* target,
@@ -205,7 +205,7 @@ internal partial class Module1
 			else
 			{
 				*(int*)target = *(int*)source;
-				*(int*)((byte*)target + 4) ^= (*(int*)((byte*)target + 4) ^ (!nop((akm*)(source))? 1 : 0)) & 1;
+				*(int*)((byte*)target + 4) ^= (*(int*)((byte*)target + 4) ^ (!IsIdValueEmpty((akm*)(source))? 1 : 0)) & 1;
 			}
 		}
 
@@ -308,14 +308,14 @@ internal partial class Module1
 		=> (*(int*)((byte*)header + 4) & 16382) == 2004;
 
 	/// <summary>
-	/// Returns false unless nol(header) holds and the fuel kind has bit 0 set and a nonzero code in
+	/// Returns false unless IsIdValueSet(header) holds and the fuel kind has bit 0 set and a nonzero code in
 	/// bits 1..13. When both conditions hold, the codes are compared, and a code of 1002 moves the
 	/// comparison on that side to the field in bits 14..26.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool MatchesFuelKind(Selsavio.GkTypes.HeaderAkl* header, Selsavio.GkTypes.CIdFuelKind* fuelKind, [MarshalAs(UnmanagedType.U1)] bool fAssert)
 	{
-		if (nol((akl*)(header)))
+		if (IsIdValueSet((akl*)(header)))
 		{
 			int kindBits = *(int*)((byte*)fuelKind + 4);
 			if ((kindBits & 1) != 0 && (kindBits & 16382) != 0)
@@ -350,21 +350,21 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Returns true when nol(header) is false and the fuel kind lacks bit 0 or has a zero code.
-	/// Otherwise it needs nol(header) true, nop(fuelKind) false, MatchesFuelKind true and equal
+	/// Returns true when IsIdValueSet(header) is false and the fuel kind lacks bit 0 or has a zero code.
+	/// Otherwise it needs IsIdValueSet(header) true, IsIdValueEmpty(fuelKind) false, MatchesFuelKind true and equal
 	/// first (value) words. Every other combination gives false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsFuelKindEqual(Selsavio.GkTypes.HeaderAkl* header, Selsavio.GkTypes.CIdFuelKind* fuelKind)
 	{
-		if (!nol((akl*)(header)))
+		if (!IsIdValueSet((akl*)(header)))
 		{
 			int kindBits = *(int*)((byte*)fuelKind + 4);
 			if (!((kindBits & 1) != 0 && (kindBits & 16382) != 0))
 				return true;
 		}
 
-		if (nol((akl*)(header)) && !nop((akm*)((Selsavio.GkTypes.HeaderAkm*)fuelKind)))
+		if (IsIdValueSet((akl*)(header)) && !IsIdValueEmpty((akm*)((Selsavio.GkTypes.HeaderAkm*)fuelKind)))
 		{
 			if (!MatchesFuelKind(header, fuelKind, false))
 				return false;

@@ -333,7 +333,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool muo(Selsavio.GkTypes.BasicDefinitions.vl* b, vm* a)
+    internal unsafe static bool HasSameMeasureKinds(Selsavio.GkTypes.BasicDefinitions.vl* b, vm* a)
     {
         int num = *(int*)((nint)a + 4);
         int num2 = *(int*)((nint)b + 4);
@@ -346,33 +346,33 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static vm* muq(vm* b, vm* a)
+    internal unsafe static vm* AssignValueChecked(vm* b, vm* a)
     {
         if ((nint)a != (nint)b)
         {
-            if (!muo((Selsavio.GkTypes.BasicDefinitions.vl*)b, a))
+            if (!HasSameMeasureKinds((Selsavio.GkTypes.BasicDefinitions.vl*)b, a))
             {
                 *(int*)((nint)b + 4) &= -2;
             }
             else
             {
                 *(int*)b = *(int*)a;
-                int num = !mvw(a) ? 1 : 0;
+                int num = !IsIdValueEmpty(a) ? 1 : 0;
                 *(int*)((nint)b + 4) = *(int*)((nint)b + 4) ^ ((*(int*)((nint)b + 4) ^ num) & 1);
             }
         }
         return b;
     }
 
-    internal unsafe static vn* mur(vn* b, vn* a)
+    internal unsafe static vn* AssignValueChecked(vn* b, vn* a)
     {
-        muq((vm*)b, (vm*)a);
+        AssignValueChecked((vm*)b, (vm*)a);
         return b;
     }
 
-    internal unsafe static CIdReportForm* mus(CIdReportForm* b, CIdReportForm* a)
+    internal unsafe static CIdReportForm* AssignValueChecked(CIdReportForm* b, CIdReportForm* a)
     {
-        muq((vm*)b, (vm*)a);
+        AssignValueChecked((vm*)b, (vm*)a);
         return b;
     }
 
@@ -436,7 +436,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static vn* mvt(vn* a, uint Val)
+    internal unsafe static vn* SetIdValue(vn* a, uint Val)
     {
         int kind = *(int*)((nint)a + 4) << 18 >> 19;
         if (Val != 0 && kind != 0 && kind != 1001)
@@ -450,9 +450,9 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static void mvu(CIdReportForm* a, uint Val)
+    internal unsafe static void SetIdValue(CIdReportForm* a, uint Val)
     {
-        mvt((vn*)a, Val);
+        SetIdValue((vn*)a, Val);
     }
 
     internal unsafe static CIdReportForm* mvv(CIdReportForm* a, uint Val)
@@ -463,19 +463,19 @@ internal partial class Module1
         *(int*)((nint)a + 4) &= -134201345;
         *(int*)a = 0;
         *(int*)((nint)a + 4) &= -2;
-        mvt((vn*)a, Val);
+        SetIdValue((vn*)a, Val);
         return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mvw(vm* a)
+    internal unsafe static bool IsIdValueEmpty(vm* a)
     {
         int num = *(int*)((nint)a + 4);
         return !((num & 1) != 0 && (num & 0x3FFE) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mvx(vn* a)
+    internal unsafe static bool IsIdValueSet(vn* a)
     {
         int num = *(int*)((nint)a + 4);
         return (num & 1) != 0 && (num & 0x3FFE) != 0;
@@ -491,9 +491,9 @@ internal partial class Module1
         return *(uint*)a;
     }
 
-    internal unsafe static uint mwa(vn* a)
+    internal unsafe static uint GetValueOrZero(vn* a)
     {
-        int num = (mvx(a) ? (*(int*)a) : 0);
+        int num = (IsIdValueSet(a) ? (*(int*)a) : 0);
         return (uint)num;
     }
 
@@ -538,7 +538,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool mwf(agz* a)
+    internal unsafe static bool IsIdValueSet(agz* a)
     {
         int num = *(int*)((nint)a + 4);
         return (num & 1) != 0 && (num & 0x3FFE) != 0;
@@ -549,9 +549,9 @@ internal partial class Module1
         return *(uint*)a;
     }
 
-    internal unsafe static uint mwh(agz* a)
+    internal unsafe static uint GetValueOrZero(agz* a)
     {
-        int num = (mwf(a) ? (*(int*)a) : 0);
+        int num = (IsIdValueSet(a) ? (*(int*)a) : 0);
         return (uint)num;
     }
 
@@ -610,7 +610,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal unsafe static CIdAccessRole* mwp(CIdAccessRole* b, CIdAccessRole* a)
+    internal unsafe static CIdAccessRole* CopyId(CIdAccessRole* b, CIdAccessRole* a)
     {
         *(int*)b = *(int*)a;
         *(int*)((nint)b + 4) = *(int*)((nint)a + 4);

@@ -4,7 +4,7 @@ using static Selsavio.GkTypes.BasicDefinitions;
 internal partial class Module1
 {
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdMobilePayTransport* zdu(CIdMobilePayTransport* b, CIdMobilePayTransport* a)
+	internal static unsafe CIdMobilePayTransport* CopyId(CIdMobilePayTransport* b, CIdMobilePayTransport* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -35,7 +35,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adgx(((gel *)(a)), Val);
+		SetIdValue(((gel *)(a)), Val);
 		return a;
 	}
 
@@ -56,16 +56,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdPayModeToken* zdz(CIdPayModeToken* b, CIdPayModeToken* a)
+	internal static unsafe CIdPayModeToken* AssignValueChecked(CIdPayModeToken* b, CIdPayModeToken* a)
 	{
-		adgv(((gkk *)(b)), ((gkk *)(a)));
+		AssignValueChecked(((gkk *)(b)), ((gkk *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zea(CIdPayModeToken* a, uint Val)
+	internal static unsafe void SetIdValue(CIdPayModeToken* a, uint Val)
 	{
-		adgx(((gel *)(a)), Val);
+		SetIdValue(((gel *)(a)), Val);
 	}
 
 
@@ -83,7 +83,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdDepartment* phy(CIdDepartment* b, CIdDepartment* a)
+	internal static unsafe CIdDepartment* CopyId(CIdDepartment* b, CIdDepartment* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -100,7 +100,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adhb(((gem *)(a)), Val);
+		SetIdValue(((gem *)(a)), Val);
 		return a;
 	}
 
@@ -121,16 +121,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGoods* zef(CIdGoods* b, CIdGoods* a)
+	internal static unsafe CIdGoods* AssignValueChecked(CIdGoods* b, CIdGoods* a)
 	{
-		adgz(((gkl *)(b)), ((gkl *)(a)));
+		AssignValueChecked(((gkl *)(b)), ((gkl *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zeg(CIdGoods* a, uint Val)
+	internal static unsafe void SetIdValue(CIdGoods* a, uint Val)
 	{
-		adhb(((gem *)(a)), Val);
+		SetIdValue(((gem *)(a)), Val);
 	}
 
 
@@ -148,7 +148,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdFiscalDocNum* zej(CIdFiscalDocNum* b, CIdFiscalDocNum* a)
+	internal static unsafe CIdFiscalDocNum* CopyId(CIdFiscalDocNum* b, CIdFiscalDocNum* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -172,7 +172,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adhg(((geo *)(a)), Val);
+		SetIdValue(((geo *)(a)), Val);
 		return a;
 	}
 
@@ -193,16 +193,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdBasket* zen(CIdBasket* b, CIdBasket* a)
+	internal static unsafe CIdBasket* AssignValueChecked(CIdBasket* b, CIdBasket* a)
 	{
-		adhe(((gkn *)(b)), ((gkn *)(a)));
+		AssignValueChecked(((gkn *)(b)), ((gkn *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zeo(CIdBasket* a, uint Val)
+	internal static unsafe void SetIdValue(CIdBasket* a, uint Val)
 	{
-		adhg(((geo *)(a)), Val);
+		SetIdValue(((geo *)(a)), Val);
 	}
 
 
@@ -228,7 +228,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adhk(((gep *)(a)), Val);
+		SetIdValue(((gep *)(a)), Val);
 		return a;
 	}
 
@@ -249,16 +249,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdPurchase* zet(CIdPurchase* b, CIdPurchase* a)
+	internal static unsafe CIdPurchase* AssignValueChecked(CIdPurchase* b, CIdPurchase* a)
 	{
-		adhi(((gko *)(b)), ((gko *)(a)));
+		AssignValueChecked(((gko *)(b)), ((gko *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zeu(CIdPurchase* a, uint Val)
+	internal static unsafe void SetIdValue(CIdPurchase* a, uint Val)
 	{
-		adhk(((gep *)(a)), Val);
+		SetIdValue(((gep *)(a)), Val);
 	}
 
 
@@ -284,7 +284,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adho(((geq *)(a)), Val);
+		SetIdValue(((geq *)(a)), Val);
 		return a;
 	}
 
@@ -305,16 +305,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdPaymentSource* zez(CIdPaymentSource* b, CIdPaymentSource* a)
+	internal static unsafe CIdPaymentSource* AssignValueChecked(CIdPaymentSource* b, CIdPaymentSource* a)
 	{
-		adhm(((gkp *)(b)), ((gkp *)(a)));
+		AssignValueChecked(((gkp *)(b)), ((gkp *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zfa(CIdPaymentSource* a, uint Val)
+	internal static unsafe void SetIdValue(CIdPaymentSource* a, uint Val)
 	{
-		adho(((geq *)(a)), Val);
+		SetIdValue(((geq *)(a)), Val);
 	}
 
 
@@ -340,7 +340,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adhs(((ger *)(a)), Val);
+		SetIdValue(((ger *)(a)), Val);
 		return a;
 	}
 
@@ -361,16 +361,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdActivePayment* zff(CIdActivePayment* b, CIdActivePayment* a)
+	internal static unsafe CIdActivePayment* AssignValueChecked(CIdActivePayment* b, CIdActivePayment* a)
 	{
-		adhq(((gkq *)(b)), ((gkq *)(a)));
+		AssignValueChecked(((gkq *)(b)), ((gkq *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zfg(CIdActivePayment* a, uint Val)
+	internal static unsafe void SetIdValue(CIdActivePayment* a, uint Val)
 	{
-		adhs(((ger *)(a)), Val);
+		SetIdValue(((ger *)(a)), Val);
 	}
 
 
@@ -396,7 +396,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adhw(((ges *)(a)), Val);
+		SetIdValue(((ges *)(a)), Val);
 		return a;
 	}
 
@@ -417,16 +417,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdCheque* zfl(CIdCheque* b, CIdCheque* a)
+	internal static unsafe CIdCheque* AssignValueChecked(CIdCheque* b, CIdCheque* a)
 	{
-		adhu(((gkr *)(b)), ((gkr *)(a)));
+		AssignValueChecked(((gkr *)(b)), ((gkr *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zfm(CIdCheque* a, uint Val)
+	internal static unsafe void SetIdValue(CIdCheque* a, uint Val)
 	{
-		adhw(((ges *)(a)), Val);
+		SetIdValue(((ges *)(a)), Val);
 	}
 
 
@@ -452,7 +452,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adia(((geu *)(a)), Val);
+		SetIdValue(((geu *)(a)), Val);
 		return a;
 	}
 
@@ -473,16 +473,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGkDocument* zfr(CIdGkDocument* b, CIdGkDocument* a)
+	internal static unsafe CIdGkDocument* AssignValueChecked(CIdGkDocument* b, CIdGkDocument* a)
 	{
-		adhy(((gks *)(b)), ((gks *)(a)));
+		AssignValueChecked(((gks *)(b)), ((gks *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zfs(CIdGkDocument* a, uint Val)
+	internal static unsafe void SetIdValue(CIdGkDocument* a, uint Val)
 	{
-		adia(((geu *)(a)), Val);
+		SetIdValue(((geu *)(a)), Val);
 	}
 
 
@@ -508,7 +508,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adie(((gev *)(a)), Val);
+		SetIdValue(((gev *)(a)), Val);
 		return a;
 	}
 
@@ -529,16 +529,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdLocalCardGroup* zfx(CIdLocalCardGroup* b, CIdLocalCardGroup* a)
+	internal static unsafe CIdLocalCardGroup* AssignValueChecked(CIdLocalCardGroup* b, CIdLocalCardGroup* a)
 	{
-		adic(((gkt *)(b)), ((gkt *)(a)));
+		AssignValueChecked(((gkt *)(b)), ((gkt *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zfy(CIdLocalCardGroup* a, uint Val)
+	internal static unsafe void SetIdValue(CIdLocalCardGroup* a, uint Val)
 	{
-		adie(((gev *)(a)), Val);
+		SetIdValue(((gev *)(a)), Val);
 	}
 
 
@@ -564,7 +564,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adii(((gew *)(a)), Val);
+		SetIdValue(((gew *)(a)), Val);
 		return a;
 	}
 
@@ -585,16 +585,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdLocalCard* zgd(CIdLocalCard* b, CIdLocalCard* a)
+	internal static unsafe CIdLocalCard* AssignValueChecked(CIdLocalCard* b, CIdLocalCard* a)
 	{
-		adig(((gku *)(b)), ((gku *)(a)));
+		AssignValueChecked(((gku *)(b)), ((gku *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zge(CIdLocalCard* a, uint Val)
+	internal static unsafe void SetIdValue(CIdLocalCard* a, uint Val)
 	{
-		adii(((gew *)(a)), Val);
+		SetIdValue(((gew *)(a)), Val);
 	}
 
 
@@ -620,7 +620,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adim(((gex *)(a)), Val);
+		SetIdValue(((gex *)(a)), Val);
 		return a;
 	}
 
@@ -641,16 +641,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdShift* zgj(CIdShift* b, CIdShift* a)
+	internal static unsafe CIdShift* AssignValueChecked(CIdShift* b, CIdShift* a)
 	{
-		adik(((gkv *)(b)), ((gkv *)(a)));
+		AssignValueChecked(((gkv *)(b)), ((gkv *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zgk(CIdShift* a, uint Val)
+	internal static unsafe void SetIdValue(CIdShift* a, uint Val)
 	{
-		adim(((gex *)(a)), Val);
+		SetIdValue(((gex *)(a)), Val);
 	}
 
 
@@ -668,7 +668,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdLocalCardTrans* zgn(CIdLocalCardTrans* b, CIdLocalCardTrans* a)
+	internal static unsafe CIdLocalCardTrans* CopyId(CIdLocalCardTrans* b, CIdLocalCardTrans* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -692,7 +692,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adir(((gez *)(a)), Val);
+		SetIdValue(((gez *)(a)), Val);
 		return a;
 	}
 
@@ -713,16 +713,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGoodsNode* zgr(CIdGoodsNode* b, CIdGoodsNode* a)
+	internal static unsafe CIdGoodsNode* AssignValueChecked(CIdGoodsNode* b, CIdGoodsNode* a)
 	{
-		adip(((gkx *)(b)), ((gkx *)(a)));
+		AssignValueChecked(((gkx *)(b)), ((gkx *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zgs(CIdGoodsNode* a, uint Val)
+	internal static unsafe void SetIdValue(CIdGoodsNode* a, uint Val)
 	{
-		adir(((gez *)(a)), Val);
+		SetIdValue(((gez *)(a)), Val);
 	}
 
 
@@ -748,7 +748,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adiv(((gfa *)(a)), Val);
+		SetIdValue(((gfa *)(a)), Val);
 		return a;
 	}
 
@@ -776,9 +776,9 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe void zgy(CIdGoodsUnit* a, uint Val)
+	internal static unsafe void SetIdValue(CIdGoodsUnit* a, uint Val)
 	{
-		adiv(((gfa *)(a)), Val);
+		SetIdValue(((gfa *)(a)), Val);
 	}
 
 
@@ -804,7 +804,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adiz(((gfb *)(a)), Val);
+		SetIdValue(((gfb *)(a)), Val);
 		return a;
 	}
 
@@ -825,16 +825,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGoodsCountry* zhd(CIdGoodsCountry* b, CIdGoodsCountry* a)
+	internal static unsafe CIdGoodsCountry* AssignValueChecked(CIdGoodsCountry* b, CIdGoodsCountry* a)
 	{
-		adix(((gkz *)(b)), ((gkz *)(a)));
+		AssignValueChecked(((gkz *)(b)), ((gkz *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zhe(CIdGoodsCountry* a, uint Val)
+	internal static unsafe void SetIdValue(CIdGoodsCountry* a, uint Val)
 	{
-		adiz(((gfb *)(a)), Val);
+		SetIdValue(((gfb *)(a)), Val);
 	}
 
 
@@ -860,7 +860,7 @@ internal partial class Module1
 		*((int *)((byte *)(a) + 4)) &= -134201345;
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) &= -2;
-		adjd(((gfc *)(a)), Val);
+		SetIdValue(((gfc *)(a)), Val);
 		return a;
 	}
 
@@ -881,16 +881,16 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGkArchive* zhj(CIdGkArchive* b, CIdGkArchive* a)
+	internal static unsafe CIdGkArchive* AssignValueChecked(CIdGkArchive* b, CIdGkArchive* a)
 	{
-		adjb(((gla *)(b)), ((gla *)(a)));
+		AssignValueChecked(((gla *)(b)), ((gla *)(a)));
 		return b;
 	}
 
 
-	internal static unsafe void zhk(CIdGkArchive* a, uint Val)
+	internal static unsafe void SetIdValue(CIdGkArchive* a, uint Val)
 	{
-		adjd(((gfc *)(a)), Val);
+		SetIdValue(((gfc *)(a)), Val);
 	}
 
 }

@@ -18,7 +18,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adie((gev*)(a), 1u);	// make room
+                SetIdValue((gev*)(a), 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -43,7 +43,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adie((gev*)(a), 1u);	// make room
+                SetIdValue((gev*)(a), 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -78,7 +78,7 @@ internal partial class Module1
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[2] = 0;
-        adin((global::Selsavio.GkTypes.gkw*)(a), (global::Selsavio.GkTypes.gkw*)(_Right));
+        CopyId((global::Selsavio.GkTypes.gkw*)(a), (global::Selsavio.GkTypes.gkw*)(_Right));
         return (a);
     }
 
@@ -258,7 +258,7 @@ internal partial class Module1
         ((int*)a)[0] = 0;
         ((int*)a)[1] = 0;
         ((int*)a)[2] = 0;
-        adjr((global::Selsavio.GkTypes.glh*)(a), (global::Selsavio.GkTypes.glh*)(_Right));
+        CopyId((global::Selsavio.GkTypes.glh*)(a), (global::Selsavio.GkTypes.glh*)(_Right));
         return (a);
     }
 
@@ -288,7 +288,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adjx((gfo*)(a), 1u);	// make room
+                SetNumValueChecked((gfo*)(a), 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -313,7 +313,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adjx((gfo*)(a), 1u);	// make room
+                SetNumValueChecked((gfo*)(a), 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
