@@ -28,7 +28,7 @@ namespace GasKit.Tests.ObraLix
     {
         private static readonly ILog m_Log = Logs.Create("Problems", new StubLoggerObj(new StubLog()));
 
-        // A problem as the program makes it: 001's Problem and params over the host's problem record.
+        // A problem as the program makes it: ObraLixImplModels' Problem and params over the host's problem record.
         private static IProblem UncompleteCountersProblem(uint Id, uint DocumentId, TimeSpan? StartTime = null)
         {
             var gkParams = new Mock<IGkProblemUncompleteDocCountersParams>();
