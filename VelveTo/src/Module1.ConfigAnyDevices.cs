@@ -364,7 +364,7 @@ internal partial class Module1
     {
         CIdAnyDevice* ptr = (CIdAnyDevice*)((nint)_Src + 4);
         CIdAnyDevice* ptr2;
-        void* ptr3 = (void*)(ptr2 = _Pdest);
+        void* ptr3 = (ptr2 = _Pdest);
         bool ok = false;
         try
         {
@@ -392,7 +392,7 @@ internal partial class Module1
     {
         CIdAnyDevice* ptr = (CIdAnyDevice*)((nint)_Val + 4);
         CIdAnyDevice* ptr2;
-        void* ptr3 = (void*)(ptr2 = _Ptr);
+        void* ptr3 = (ptr2 = _Ptr);
         bool ok = false;
         try
         {
@@ -425,7 +425,7 @@ internal partial class Module1
     {
         CIdAnyDevice* ptr = (CIdAnyDevice*)((nint)_Val + 4);
         CIdAnyDevice* ptr2;
-        void* ptr3 = (void*)(ptr2 = _Ptr);
+        void* ptr3 = (ptr2 = _Ptr);
         bool ok = false;
         try
         {

@@ -34,7 +34,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void Deallocate(NativeTraitsEpsilon* target, CIdModule* _Ptr, uint count)
     {
-        Module1.delete((void*)_Ptr);
+        Module1.delete(_Ptr);
     }
 
 
@@ -285,7 +285,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe NumValue* InitNumValue(NumValue* target, ushort InitVal)
     {
-        *(int*)target = (int)((InitVal & short.MaxValue) << 1);
+        *(int*)target = ((InitVal & short.MaxValue) << 1);
         return target;
     }
 

@@ -291,7 +291,7 @@ internal partial class Module1
 		{
 			state = 1;
 		}
-		int bit = (int)state;
+		int bit = state;
 		int* fields = (int*)measure;
 		// ((w ^ bit) & 1) ^ w flips bit 0 only when it differs from bit. For example, w = 7 with
 		// bit 0 gives 6.
@@ -809,7 +809,7 @@ internal partial class Module1
 				// fields[1] is not advanced.
 				if (!constructed)
 				{
-					delete((void*)slotCopy, (void*)slot);
+					delete(slotCopy, slot);
 				}
 			}
 			// Advancing the used end by one 4-byte element adds the entry only after construction
@@ -838,7 +838,7 @@ internal partial class Module1
 		{
 			if (!newConstructed)
 			{
-				delete((void*)newSlotCopy, (void*)newSlot);
+				delete(newSlotCopy, newSlot);
 			}
 		}
 		fields[1] += 4;

@@ -258,7 +258,7 @@ unsafe internal partial class Module1
 
     internal static void nnz(std.aju* self, CConfigDemoBankCardTerminalParams.TSimulationKind* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void noa(std.ajt* self, Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* _First, Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* _Last)
@@ -267,7 +267,7 @@ unsafe internal partial class Module1
 
     internal static void nob(std.ajw* self, Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void noc(CConfigDemoBankCardTerminalParams.TSimulationKind* _First, CConfigDemoBankCardTerminalParams.TSimulationKind* _Last, std.aju* _Al)
@@ -470,7 +470,7 @@ unsafe internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool npn(BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind MeasureKind)
     {
-        return MeasureKind == (BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)0;
+        return MeasureKind == 0;
     }
 
     internal static BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind npo(BasicDefinitions.ako* self)
@@ -707,7 +707,7 @@ unsafe internal partial class Module1
     {
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self);
+            delete(self);
         }
         return self;
     }

@@ -53,7 +53,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Selsavio.GkTypes.FlaggedValue* SetIdValue(Selsavio.GkTypes.FlaggedValue* value, uint Val)
     {
-        if (Val != unchecked((uint)0u))
+        if (Val != unchecked(0u))
         {
             // Shifting left by 18 moves bit 13 into the sign bit, and the arithmetic shift right
             // by 19 brings bits 1 to 13 down, so this reads the primary kind field. Example: word
@@ -162,20 +162,20 @@ internal partial class Module1
         // pointer to a separately allocated buffer; below 8 the characters are stored inline and
         // there is nothing to free. Afterwards, capacity 7, length 0 at offset 16 and a two-byte
         // zero terminator mark the string empty.
-        if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
+        if (unchecked(8u <= (uint)(*(int*)capacity)))
         {
             Module1.delete((void*)*(int*)str);
         }
         *(int*)capacity = 7;
         *(int*)((byte*)str + 16) = 0;
-        *(short*)str = unchecked((short)0);
+        *(short*)str = unchecked(0);
         // Runs after the reset, so the object is deleted only after the buffer it pointed to has
         // been released.
         if ((int)(flags & 1u) != 0)
         {
-            Module1.delete((void*)str);
+            Module1.delete(str);
         }
-        return (void*)str;
+        return str;
     }
     /// <summary>
     /// Does the same buffer release and reset as DisposeString, without deleting the object.
@@ -187,37 +187,37 @@ internal partial class Module1
     {
         Selsavio.CStr* capacity;
         capacity = (Selsavio.CStr*)((byte*)_Ptr + 20);
-        if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
+        if (unchecked(8u <= (uint)(*(int*)capacity)))
         {
             Module1.delete((void*)*(int*)_Ptr);
         }
         *(int*)capacity = 7;
         *(int*)((byte*)_Ptr + 16) = 0;
-        *(short*)_Ptr = unchecked((short)0);
+        *(short*)_Ptr = unchecked(0);
     }
     internal static unsafe void ResetStringAlloc(std.NativeHandleR* allocator, Selsavio.CStr* _Ptr)
     {
         Selsavio.CStr* capacity;
         capacity = (Selsavio.CStr*)((byte*)_Ptr + 20);
-        if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
+        if (unchecked(8u <= (uint)(*(int*)capacity)))
         {
             Module1.delete((void*)*(int*)_Ptr);
         }
         *(int*)capacity = 7;
         *(int*)((byte*)_Ptr + 16) = 0;
-        *(short*)_Ptr = unchecked((short)0);
+        *(short*)_Ptr = unchecked(0);
     }
     internal static unsafe void ResetStringDest(std.NativeHandleR* _Alval, Selsavio.CStr* _Pdest)
     {
         Selsavio.CStr* capacity;
         capacity = (Selsavio.CStr*)((byte*)_Pdest + 20);
-        if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
+        if (unchecked(8u <= (uint)(*(int*)capacity)))
         {
             Module1.delete((void*)*(int*)_Pdest);
         }
         *(int*)capacity = 7;
         *(int*)((byte*)_Pdest + 16) = 0;
-        *(short*)_Pdest = unchecked((short)0);
+        *(short*)_Pdest = unchecked(0);
     }
     /// <summary>
     /// Empties every string from _First up to but not including _Last, stepping 28 bytes each time;
@@ -233,13 +233,13 @@ internal partial class Module1
             {
                 Selsavio.CStr* capacity;
                 capacity = (Selsavio.CStr*)((byte*)_First + 20);
-                if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
+                if (unchecked(8u <= (uint)(*(int*)capacity)))
                 {
                     Module1.delete((void*)*(int*)_First);
                 }
                 *(int*)capacity = 7;
                 *(int*)((byte*)_First + 16) = 0;
-                *(short*)_First = unchecked((short)0);
+                *(short*)_First = unchecked(0);
                 // Advances by the same 28-byte element size that GetVectorSize divides by.
                 _First = (Selsavio.CStr*)((byte*)_First + 28);
             }
@@ -271,13 +271,13 @@ internal partial class Module1
             {
                 Selsavio.CStr* capacity;
                 capacity = (Selsavio.CStr*)((byte*)current + 20);
-                if (unchecked((uint)8u <= (uint)(*(int*)capacity)))
+                if (unchecked(8u <= (uint)(*(int*)capacity)))
                 {
                     Module1.delete((void*)*(int*)current);
                 }
                 *(int*)capacity = 7;
                 *(int*)((byte*)current + 16) = 0;
-                *(short*)current = unchecked((short)0);
+                *(short*)current = unchecked(0);
                 current = (Selsavio.CStr*)((byte*)current + 28);
             }
             while ((byte)((current != _Last) ? 1 : 0) != 0);
@@ -298,7 +298,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateString(std.NativeHandleR* allocator, Selsavio.CStr* _Ptr, uint count)
     {
-        Module1.delete((void*)_Ptr);
+        Module1.delete(_Ptr);
     }
     /// <summary>
     /// Releases everything a string vector owns and leaves it zeroed. The offsets used are begin at
@@ -398,7 +398,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateUint(std.NativeHandleU* allocator, uint* _Ptr, uint count)
     {
-        Module1.delete((void*)_Ptr);
+        Module1.delete(_Ptr);
     }
     /// <summary>
     /// Unlike FreeStringVector, only the storage block is deleted, because plain uint elements own

@@ -267,38 +267,38 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagOne(FlagsOne* self) =>
-      (byte) ((int) *(int*) ((nint) self + 4) & 1) != 0;
+      (byte) (*(int*) ((nint) self + 4) & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagTwo(FlagsOne* self) =>
-      (byte) ((int) *(int*) ((nint) self + 4) >> 1 & 1) != 0;
+      (byte) (*(int*) ((nint) self + 4) >> 1 & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagOneS(FlagsTwo* self) =>
-      (byte) ((int) *(int*) ((nint) self + 4) & 1) != 0;
+      (byte) (*(int*) ((nint) self + 4) & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagTwoS(FlagsTwo* self) =>
-      (byte) ((int) *(int*) ((nint) self + 4) >> 1 & 1) != 0;
+      (byte) (*(int*) ((nint) self + 4) >> 1 & 1) != 0;
 
     /// <summary>
     /// This record keeps its flags word at offset 8 rather than 4.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagOneT(ConfigFlagsRecordA* self) =>
-      (byte) ((int) *(int*) ((nint) self + 8) & 1) != 0;
+      (byte) (*(int*) ((nint) self + 8) & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagTwoT(ConfigFlagsRecordA* self) =>
-      (byte) ((int) *(int*) ((nint) self + 8) >> 1 & 1) != 0;
+      (byte) (*(int*) ((nint) self + 8) >> 1 & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagOneU(ConfigFlagsRecordB* self) =>
-      (byte) ((int) *(int*) ((nint) self + 4) & 1) != 0;
+      (byte) (*(int*) ((nint) self + 4) & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetFlagTwoU(ConfigFlagsRecordB* self) =>
-      (byte) ((int) *(int*) ((nint) self + 4) >> 1 & 1) != 0;
+      (byte) (*(int*) ((nint) self + 4) >> 1 & 1) != 0;
 
     /// <summary>
     /// True exactly when the first word is nonzero; IsNonZeroB, C and D repeat this check for their
@@ -399,35 +399,35 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCFlagOne(FlagsOne.CFlags* self) =>
-      (byte) ((int) *(int*) self & 1) != 0;
+      (byte) (*(int*) self & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCFlagTwo(FlagsOne.CFlags* self) =>
-      (byte) ((int) *(int*) self >> 1 & 1) != 0;
+      (byte) (*(int*) self >> 1 & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCFlagOneS(FlagsTwo.CFlags* self) =>
-      (byte) ((int) *(int*) self & 1) != 0;
+      (byte) (*(int*) self & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCFlagTwoS(FlagsTwo.CFlags* self) =>
-      (byte) ((int) *(int*) self >> 1 & 1) != 0;
+      (byte) (*(int*) self >> 1 & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCFlagOneT(ConfigFlagsRecordA.CFlags* self) =>
-      (byte) ((int) *(int*) self & 1) != 0;
+      (byte) (*(int*) self & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCFlagTwoT(ConfigFlagsRecordA.CFlags* self) =>
-      (byte) ((int) *(int*) self >> 1 & 1) != 0;
+      (byte) (*(int*) self >> 1 & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCFlagOneU(ConfigFlagsRecordB.CFlags* self) =>
-      (byte) ((int) *(int*) self & 1) != 0;
+      (byte) (*(int*) self & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCFlagTwoU(ConfigFlagsRecordB.CFlags* self) =>
-      (byte) ((int) *(int*) self >> 1 & 1) != 0;
+      (byte) (*(int*) self >> 1 & 1) != 0;
 
     /// <summary>
     /// Has an empty body, so no elements between _First and _Last are touched.
@@ -639,9 +639,9 @@ internal partial class Module1 {
     /// Extracts bits 1–15 of the first word, the field SetIdentifierBits writes; a low half of 11
     /// yields 5.
     /// </summary>
-    internal static unsafe uint GetMeasureFieldA(MeasureHandle* self) => (uint) ((int) *(int*) self >> 1 & 32767);
+    internal static unsafe uint GetMeasureFieldA(MeasureHandle* self) => (uint) (*(int*) self >> 1 & 32767);
 
-    internal static unsafe uint GetMeasureFieldB(MeasureHandleView* self) => (uint) ((int) *(int*) self >> 1 & 32767);
+    internal static unsafe uint GetMeasureFieldB(MeasureHandleView* self) => (uint) (*(int*) self >> 1 & 32767);
 
 
     /// <summary>
@@ -689,7 +689,7 @@ internal partial class Module1 {
         return self;
     }
 
-    internal static unsafe uint GetMeasureCode(MeasureHandle* self) => (uint) ((int) *(int*) self >> 1 & 32767);
+    internal static unsafe uint GetMeasureCode(MeasureHandle* self) => (uint) (*(int*) self >> 1 & 32767);
 
     /// <summary>
     /// True when bit 0 is clear or bits 16–22 are all zero; false only when the flag is set and
@@ -785,21 +785,21 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFlagBitThree(FlagsTwo.CFlags* self) =>
-      (byte) ((int) *(int*) self >> 3 & 1) != 0;
+      (byte) (*(int*) self >> 3 & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFlagBitThreeS(FlagsTwo* self) =>
-      (byte) ((int) *(int*) ((nint) self + 4) >> 3 & 1) != 0;
+      (byte) (*(int*) ((nint) self + 4) >> 3 & 1) != 0;
 
     internal static uint GetCodeEightB() => 8;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFlagBitThreeCFlags(FlagsOne.CFlags* self) =>
-      (byte) ((int) *(int*) self >> 3 & 1) != 0;
+      (byte) (*(int*) self >> 3 & 1) != 0;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsFlagBitThreeR(FlagsOne* self) =>
-      (byte) ((int) *(int*) ((nint) self + 4) >> 3 & 1) != 0;
+      (byte) (*(int*) ((nint) self + 4) >> 3 & 1) != 0;
 
     /// <summary>
     /// Clears both words, then writes PrimaryMeasureKind into bits 1–13 and SecondaryMeasureKind

@@ -685,10 +685,10 @@ internal partial class Module1
         DestructKeystroke((KeyboardKeystroke*)keyStroke);
         if ((options & 1u) != 0)
         {
-            delete((void*)keyStroke);
+            delete(keyStroke);
         }
 
-        return (void*)keyStroke;
+        return keyStroke;
     }
 
   /// <summary>
@@ -782,7 +782,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void DeallocateKeyStroke(std.NativeValueClass* _Al, ConfigKeyStroke* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
   /// <summary>

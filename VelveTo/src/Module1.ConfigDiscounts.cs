@@ -127,8 +127,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidationErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedItemHeader* v)
 	{
-		CollectValidationErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Selsavio.Cfg.Configurator.Validated.ValidatedItemHeader*)v);
+		CollectValidationErrors(aggregator,
+			v);
 		return aggregator;
 	}
 
@@ -153,7 +153,7 @@ internal partial class Module1
 	{
 		if (Rsrv < RsrvEx)
 		{
-			Rsrv = (uint)RsrvEx;
+			Rsrv = RsrvEx;
 		}
 		if (Rsrv > 0u)
 		{
@@ -167,8 +167,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddValidationIssues(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedGroupHeader* v)
 	{
-		CollectValidationIssues((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Selsavio.Cfg.Configurator.Validated.ValidatedGroupHeader*)v);
+		CollectValidationIssues(aggregator,
+			v);
 		return aggregator;
 	}
 
@@ -204,7 +204,7 @@ internal partial class Module1
 	{
 		if ((byte)((*(int*)((byte*)config + 80) >> 3 & 1) != 0 ? 1 : 0) != 0)
 		{
-			return (byte)1 != 0;
+			return 1 != 0;
 		}
 		return (byte)((*(int*)((byte*)config + 132) >> 3 & 1) != 0 ? 1 : 0) != 0;
 	}
@@ -297,7 +297,7 @@ internal partial class Module1
 	{
 		if (Rsrv < RsrvEx)
 		{
-			Rsrv = (uint)RsrvEx;
+			Rsrv = RsrvEx;
 		}
 		if (Rsrv > 0u)
 		{
@@ -311,7 +311,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static bool IsHandleZero(Selsavio.Cfg.Configurator.Validated.ValidatedHandle2* handle)
 	{
-		return (byte)((((long)(*(int*)((byte*)handle + 8))) == 0L) ? 1 : 0) != 0;
+		return (byte)((((*(int*)((byte*)handle + 8))) == 0L) ? 1 : 0) != 0;
 	}
 
 	/// <summary>
@@ -349,7 +349,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static bool IsItemRefEmpty(Selsavio.Cfg.Configurator.Validated.ValidatedItemRef* itemRef)
 	{
-		return (byte)((((long)(*(int*)itemRef)) != 0L) ? 1 : 0) != 0;
+		return (byte)((((*(int*)itemRef)) != 0L) ? 1 : 0) != 0;
 	}
 
 	/// <summary>
@@ -357,7 +357,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static bool IsResultRefEmpty(Selsavio.Cfg.Configurator.Validated.ConfigRefE* configRef)
 	{
-		return (byte)((((long)(*(int*)configRef)) != 0L) ? 1 : 0) != 0;
+		return (byte)((((*(int*)configRef)) != 0L) ? 1 : 0) != 0;
 	}
 
 	internal unsafe static bool IsItemFlagsZeroSet(Selsavio.GkTypes.DoubleIntRecord.CFlags* flags)
@@ -826,8 +826,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddRecordErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedRecordConfig* v)
 	{
-		CollectRecordErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Selsavio.Cfg.Configurator.Validated.ValidatedRecordConfig*)v);
+		CollectRecordErrors(aggregator,
+			v);
 		return aggregator;
 	}
 
@@ -914,8 +914,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddPolicyErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedShapeConfig* v)
 	{
-		CollectPolicyErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Selsavio.Cfg.Configurator.Validated.ValidatedShapeConfig*)v);
+		CollectPolicyErrors(aggregator,
+			v);
 		return aggregator;
 	}
 
@@ -924,8 +924,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddFixedDiscountErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfig* v)
 	{
-		CollectFixedDiscountErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Selsavio.Cfg.Configurator.Validated.CValidatedFixedDiscountParamsConfig*)v);
+		CollectFixedDiscountErrors(aggregator,
+			v);
 		return aggregator;
 	}
 
@@ -934,8 +934,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddConfigObjectErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedConfigObject* v)
 	{
-		CollectConfigObjectErrors((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Selsavio.Cfg.Configurator.Validated.ValidatedConfigObject*)v);
+		CollectConfigObjectErrors(aggregator,
+			v);
 		return aggregator;
 	}
 
@@ -955,7 +955,7 @@ internal partial class Module1
 	{
 		if (Rsrv < RsrvEx)
 		{
-			Rsrv = (uint)RsrvEx;
+			Rsrv = RsrvEx;
 		}
 		if (Rsrv > 0u)
 		{
@@ -969,8 +969,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddRecordIssues(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.ValidatedBindingSpan* v)
 	{
-		CollectRecordIssues((Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*)aggregator,
-			(Selsavio.Cfg.Configurator.Validated.ValidatedBindingSpan*)v);
+		CollectRecordIssues(aggregator,
+			v);
 		return aggregator;
 	}
 

@@ -125,11 +125,11 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)terminal);
+            delete(terminal);
         }
         // The pointer comes back in both cases, so after a call with bit 0 set it no longer refers
         // to live memory.
-        return (void*)terminal;
+        return terminal;
     }
 
 
@@ -163,7 +163,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateBankCardTerminal(std.NativeSlot3* allocator, CIdBankCardTerminal* terminal, uint count)
     {
-        delete((void*)terminal);
+        delete(terminal);
     }
 
     /// <summary>
@@ -259,9 +259,9 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)pinPad);
+            delete(pinPad);
         }
-        return (void*)pinPad;
+        return pinPad;
     }
 
     internal static unsafe void DestroyPinPad2(CIdPinPad* pinPad)
@@ -298,7 +298,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocatePinPad(std.NativeSlot4* allocator, CIdPinPad* pinPad, uint count)
     {
-        delete((void*)pinPad);
+        delete(pinPad);
     }
 
 
@@ -370,9 +370,9 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)scanner);
+            delete(scanner);
         }
-        return (void*)scanner;
+        return scanner;
     }
 
     internal static unsafe void DestroyScanner2(CIdScanner* scanner)
@@ -409,7 +409,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateScanner(std.NativeSlot5* allocator, CIdScanner* scanner, uint count)
     {
-        delete((void*)scanner);
+        delete(scanner);
     }
 
     /// <summary>
@@ -493,9 +493,9 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)pump);
+            delete(pump);
         }
-        return (void*)pump;
+        return pump;
     }
 
     internal static unsafe void DestroyFuelPump(CIdFuelPump* pump)
@@ -532,7 +532,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateFuelPump(std.NativeSlot6* allocator, CIdFuelPump* pump, uint count)
     {
-        delete((void*)pump);
+        delete(pump);
     }
 
     /// <summary>
@@ -616,9 +616,9 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)acceptor);
+            delete(acceptor);
         }
-        return (void*)acceptor;
+        return acceptor;
     }
 
 
@@ -649,7 +649,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateBillAcceptor(std.NativeSlot7* allocator, CIdBillAcceptor* acceptor, uint count)
     {
-        delete((void*)acceptor);
+        delete(acceptor);
     }
 
 
@@ -715,9 +715,9 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)register);
+            delete(register);
         }
-        return (void*)register;
+        return register;
     }
 
     internal static unsafe void DestroyFiscalReg(CIdFiscalReg* register)
@@ -751,7 +751,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateFiscalReg(std.NativeSlot8* allocator, CIdFiscalReg* register, uint count)
     {
-        delete((void*)register);
+        delete(register);
     }
 
     /// <summary>

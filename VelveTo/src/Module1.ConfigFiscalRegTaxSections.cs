@@ -510,7 +510,7 @@ internal unsafe partial class Module1
     {
         byte result;
         if ((byte)((*(int*)((int)target + 76) >> 3 & 1)) != 0)
-            result = (byte)1;
+            result = 1;
         else
             result = ((byte)((*(int*)((int)target + 144) >> 3 & 1)));
         return result != 0;
@@ -648,7 +648,7 @@ internal unsafe partial class Module1
                 // into bit 0.
                 byte isValid = (byte)((IsIdPayFlagSet(source) ? 0 : 1) != 0 ? 1 : 0);
                 int bit;
-                if ((int)isValid == 0)
+                if (isValid == 0)
                     bit = 0;
                 else
                     bit = 1;

@@ -386,7 +386,7 @@ partial class Module1
 
     internal static uint GetUnitValue3()
     {
-        return ((UInt32)1);
+        return (1);
     }
     /// <summary>
     /// Returns true when bit 0 of the first word is set; all other bits are ignored.
@@ -536,7 +536,7 @@ partial class Module1
     /// </summary>
     internal static uint GetFlagBitOffsetA()
     {
-        return ((UInt32)8);
+        return (8);
     }
     /// <summary>
     /// Tests bit 3 of the flags word; the unsigned shift keeps the sign bit out of the result.
@@ -557,7 +557,7 @@ partial class Module1
     }
     internal unsafe static uint GetFlagBitOffsetB()
     {
-        return ((UInt32)8);
+        return (8);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsFlagSetD(GkTypes.FlaggedB.CFlags* self)
@@ -583,7 +583,7 @@ partial class Module1
 
     internal unsafe static uint GetFlagBitOffsetC()
     {
-        return ((UInt32)8);
+        return (8);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsFlagSetF(GkTypes.FlaggedC.CFlags* self)
@@ -603,7 +603,7 @@ partial class Module1
     }
     internal unsafe static uint GetFlagBitOffsetD()
     {
-        return ((UInt32)8);
+        return (8);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsFlagSetH(GkTypes.DoubleIntRecordBzc.CFlags* self)
@@ -626,7 +626,7 @@ partial class Module1
     }
     internal unsafe static uint GetFlagBitOffsetE()
     {
-        return ((UInt32)8);
+        return (8);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsFlagSetJ(GkTypes.DoubleIntRecordBzd.CFlags* self)
@@ -645,7 +645,7 @@ partial class Module1
     }
     internal unsafe static uint GetFlagBitOffsetF()
     {
-        return ((UInt32)8);
+        return (8);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsFlagSetL(GkTypes.FlaggedF.CFlags* self)

@@ -68,7 +68,7 @@ internal static bool ValidatedGkTerminalConfigHasAnyFlag(Selsavio.Cfg.Configurat
 /// </summary>
 internal static bool PackedValueInRange1To32767(uint* Val){
 // Returns true only for 1 through 32767 inclusive. For example, 0 and 32768 both give false.
-byte result;{result =(byte)0;int value=*((int*)(Val));if(value >=1){byte inRange;if(value <=32767){inRange =1;}else {inRange =0;}result =inRange;}}return result !=(0);}
+byte result;{result =0;int value=*((int*)(Val));if(value >=1){byte inRange;if(value <=32767){inRange =1;}else {inRange =0;}result =inRange;}}return result !=(0);}
 /// <summary>
 /// Accepts Val only in 1..32767, the values that fit in bits 1–15. The kind is then taken from bits
 /// 16–22 as a signed 7-bit field, using a left shift by 9 followed by an arithmetic right shift by

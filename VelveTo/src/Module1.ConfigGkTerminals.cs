@@ -675,6 +675,6 @@ internal partial class Module1 {
     /// Passes the pointer to delete; count is not used.
     /// </summary>
     internal static unsafe void DeallocateElement(std.NativeSlot2* allocator, CConfigGkTerminalDefs.TGkTerminalUILanguages* pointer, uint count) {
-        delete((void*)pointer);
+        delete(pointer);
     }
 }

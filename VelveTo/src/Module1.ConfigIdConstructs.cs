@@ -14,7 +14,7 @@ internal partial class Module1
 		std._Nonscalar_ptr_iterator_tag
 		__unnamed003)
 	{
-		if ((void*)_First != (void*)_Last)
+		if (_First != _Last)
 		{
 			byte* i = (byte*)_First + 4;
 			do
@@ -47,7 +47,7 @@ internal partial class Module1
 		std._Nonscalar_ptr_iterator_tag
 		__unnamed003)
 	{
-		if ((void*)_First != (void*)_Last)
+		if (_First != _Last)
 		{
 			byte* i = (byte*)_First + 4;
 			do
@@ -80,7 +80,7 @@ internal partial class Module1
 		std._Nonscalar_ptr_iterator_tag
 		__unnamed003)
 	{
-		if ((void*)_First != (void*)_Last)
+		if (_First != _Last)
 		{
 			byte* i = (byte*)_First + 4;
 			do
@@ -113,7 +113,7 @@ internal partial class Module1
 		std._Nonscalar_ptr_iterator_tag
 		__unnamed003)
 	{
-		if ((void*)_First != (void*)_Last)
+		if (_First != _Last)
 		{
 			byte* i = (byte*)_First + 4;
 			do
@@ -233,7 +233,7 @@ internal partial class Module1
 		afbl(Selsavio.GkTypes.CIdLocalCardGroup* _Ptr, Selsavio.GkTypes.CIdLocalCardGroup* _Val)
 	{
 		Selsavio.GkTypes.CIdLocalCardGroup* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -250,7 +250,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -259,7 +259,7 @@ internal partial class Module1
 		afbm(Selsavio.GkTypes.CIdMisc* _Ptr, Selsavio.GkTypes.CIdMisc* _Val)
 	{
 		Selsavio.GkTypes.CIdMisc* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -276,7 +276,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -285,7 +285,7 @@ internal partial class Module1
 		afbn(Selsavio.GkTypes.CIdFuelPump* _Ptr, Selsavio.GkTypes.CIdFuelPump* _Val)
 	{
 		Selsavio.GkTypes.CIdFuelPump* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -302,7 +302,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -311,7 +311,7 @@ internal partial class Module1
 		afbo(Selsavio.GkTypes.CIdScanner* _Ptr, Selsavio.GkTypes.CIdScanner* _Val)
 	{
 		Selsavio.GkTypes.CIdScanner* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -328,7 +328,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -337,7 +337,7 @@ internal partial class Module1
 		afbp(Selsavio.GkTypes.CIdDepartment* _Ptr, Selsavio.GkTypes.CIdDepartment* _Val)
 	{
 		Selsavio.GkTypes.CIdDepartment* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -354,7 +354,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -363,7 +363,7 @@ internal partial class Module1
 		afbq(Selsavio.GkTypes.CIdReportForm* _Ptr, Selsavio.GkTypes.CIdReportForm* _Val)
 	{
 		Selsavio.GkTypes.CIdReportForm* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -380,7 +380,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -389,7 +389,7 @@ internal partial class Module1
 		afbr(Selsavio.GkTypes.CIdFuelTank* _Ptr, Selsavio.GkTypes.CIdFuelTank* _Val)
 	{
 		Selsavio.GkTypes.CIdFuelTank* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -406,7 +406,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -415,7 +415,7 @@ internal partial class Module1
 		afbs(Selsavio.GkTypes.CIdSalesManager* _Ptr, Selsavio.GkTypes.CIdSalesManager* _Val)
 	{
 		Selsavio.GkTypes.CIdSalesManager* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -432,7 +432,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -441,7 +441,7 @@ internal partial class Module1
 		afbt(Selsavio.GkTypes.CIdAccessManager* _Ptr, Selsavio.GkTypes.CIdAccessManager* _Val)
 	{
 		Selsavio.GkTypes.CIdAccessManager* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -458,7 +458,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -467,7 +467,7 @@ internal partial class Module1
 		afbu(Selsavio.GkTypes.CIdModule* _Ptr, Selsavio.GkTypes.CIdModule* _Val)
 	{
 		Selsavio.GkTypes.CIdModule* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -484,7 +484,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -493,7 +493,7 @@ internal partial class Module1
 		afbv(Selsavio.GkTypes.CIdUserActual* _Ptr, Selsavio.GkTypes.CIdUserActual* _Val)
 	{
 		Selsavio.GkTypes.CIdUserActual* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -510,7 +510,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -519,7 +519,7 @@ internal partial class Module1
 		afbw(Selsavio.GkTypes.CIdShift* _Ptr, Selsavio.GkTypes.CIdShift* _Val)
 	{
 		Selsavio.GkTypes.CIdShift* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -536,7 +536,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -545,7 +545,7 @@ internal partial class Module1
 		afbx(Selsavio.GkTypes.CIdUserToken* _Ptr, Selsavio.GkTypes.CIdUserToken* _Val)
 	{
 		Selsavio.GkTypes.CIdUserToken* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -562,7 +562,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -571,7 +571,7 @@ internal partial class Module1
 		afby(Selsavio.GkTypes.CIdPurchase* _Ptr, Selsavio.GkTypes.CIdPurchase* _Val)
 	{
 		Selsavio.GkTypes.CIdPurchase* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -588,7 +588,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -597,7 +597,7 @@ internal partial class Module1
 		afbz(Selsavio.GkTypes.CIdCheque* _Ptr, Selsavio.GkTypes.CIdCheque* _Val)
 	{
 		Selsavio.GkTypes.CIdCheque* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -614,7 +614,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -623,7 +623,7 @@ internal partial class Module1
 		afca(Selsavio.GkTypes.CIdBasket* _Ptr, Selsavio.GkTypes.CIdBasket* _Val)
 	{
 		Selsavio.GkTypes.CIdBasket* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -640,7 +640,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -649,7 +649,7 @@ internal partial class Module1
 		afcb(Selsavio.GkTypes.CIdFuelKind* _Ptr, Selsavio.GkTypes.CIdFuelKind* _Val)
 	{
 		Selsavio.GkTypes.CIdFuelKind* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -666,7 +666,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -675,7 +675,7 @@ internal partial class Module1
 		afcc(Selsavio.GkTypes.CIdGoods* _Ptr, Selsavio.GkTypes.CIdGoods* _Val)
 	{
 		Selsavio.GkTypes.CIdGoods* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -692,7 +692,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -701,7 +701,7 @@ internal partial class Module1
 		afcd(Selsavio.GkTypes.CIdFuelNozzle* _Ptr, Selsavio.GkTypes.CIdFuelNozzle* _Val)
 	{
 		Selsavio.GkTypes.CIdFuelNozzle* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -718,7 +718,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -727,7 +727,7 @@ internal partial class Module1
 		afce(Selsavio.GkTypes.CIdPayMode* _Ptr, Selsavio.GkTypes.CIdPayMode* _Val)
 	{
 		Selsavio.GkTypes.CIdPayMode* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -744,7 +744,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -753,7 +753,7 @@ internal partial class Module1
 		afcf(Selsavio.GkTypes.CIdPayModeToken* _Ptr, Selsavio.GkTypes.CIdPayModeToken* _Val)
 	{
 		Selsavio.GkTypes.CIdPayModeToken* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -770,7 +770,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -779,7 +779,7 @@ internal partial class Module1
 		afcg(Selsavio.GkTypes.CIdActivePayment* _Ptr, Selsavio.GkTypes.CIdActivePayment* _Val)
 	{
 		Selsavio.GkTypes.CIdActivePayment* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -796,7 +796,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -805,7 +805,7 @@ internal partial class Module1
 		afch(Selsavio.GkTypes.CIdPaymentSource* _Ptr, Selsavio.GkTypes.CIdPaymentSource* _Val)
 	{
 		Selsavio.GkTypes.CIdPaymentSource* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -822,7 +822,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -831,7 +831,7 @@ internal partial class Module1
 		afci(Selsavio.GkTypes.CIdFuelLevelMeter* _Ptr, Selsavio.GkTypes.CIdFuelLevelMeter* _Val)
 	{
 		Selsavio.GkTypes.CIdFuelLevelMeter* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -848,7 +848,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -857,7 +857,7 @@ internal partial class Module1
 		afcj(Selsavio.GkTypes.CIdLmChannel* _Ptr, Selsavio.GkTypes.CIdLmChannel* _Val)
 	{
 		Selsavio.GkTypes.CIdLmChannel* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -874,7 +874,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -883,7 +883,7 @@ internal partial class Module1
 		afck(Selsavio.GkTypes.CIdDepartmentObj* _Ptr, Selsavio.GkTypes.CIdDepartmentObj* _Val)
 	{
 		Selsavio.GkTypes.CIdDepartmentObj* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -900,7 +900,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -909,7 +909,7 @@ internal partial class Module1
 		afcl(Selsavio.GkTypes.CIdWorkPlace* _Ptr, Selsavio.GkTypes.CIdWorkPlace* _Val)
 	{
 		Selsavio.GkTypes.CIdWorkPlace* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -926,7 +926,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -935,7 +935,7 @@ internal partial class Module1
 		afcm(Selsavio.GkTypes.CIdFiscalReg* _Ptr, Selsavio.GkTypes.CIdFiscalReg* _Val)
 	{
 		Selsavio.GkTypes.CIdFiscalReg* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -952,7 +952,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -961,7 +961,7 @@ internal partial class Module1
 		afcn(Selsavio.GkTypes.CIdPumpChannel* _Ptr, Selsavio.GkTypes.CIdPumpChannel* _Val)
 	{
 		Selsavio.GkTypes.CIdPumpChannel* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -978,7 +978,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -987,7 +987,7 @@ internal partial class Module1
 		afco(Selsavio.GkTypes.CIdDiscount* _Ptr, Selsavio.GkTypes.CIdDiscount* _Val)
 	{
 		Selsavio.GkTypes.CIdDiscount* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -1004,7 +1004,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -1013,7 +1013,7 @@ internal partial class Module1
 		afcp(Selsavio.GkTypes.CIdComputer* _Ptr, Selsavio.GkTypes.CIdComputer* _Val)
 	{
 		Selsavio.GkTypes.CIdComputer* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try
 		{
@@ -1030,7 +1030,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}

@@ -10,7 +10,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -29,7 +29,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -63,7 +63,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -82,7 +82,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -116,7 +116,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -135,7 +135,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -169,7 +169,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -188,7 +188,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -222,7 +222,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -241,7 +241,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -275,7 +275,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -294,7 +294,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -328,7 +328,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -347,7 +347,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -381,7 +381,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -400,7 +400,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -434,7 +434,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -453,7 +453,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -487,7 +487,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -506,7 +506,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -540,7 +540,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -559,7 +559,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -593,7 +593,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -612,7 +612,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -646,7 +646,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -665,7 +665,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -699,7 +699,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -718,7 +718,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -752,7 +752,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -771,7 +771,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -805,7 +805,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -824,7 +824,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;
@@ -858,7 +858,7 @@ internal partial class Module1
                 if ((int*)ptr1 - 1 != (int*)_Dest)
                 {
                     uint num1;
-                    int num2 = *(int*)ptr1;
+                    int num2 = *ptr1;
                     int num3 = *(int*)((byte*)_Dest + 4);
                     int num4;
                     if (((num2 ^ num3) & 16382) == 0 && ((num2 ^ num3) & 134201344) == 0)
@@ -877,7 +877,7 @@ internal partial class Module1
                     else
                     {
                         *(int*)_Dest = *(int*)((byte*)ptr1 - 4);
-                        int num5 = *(int*)ptr1;
+                        int num5 = *ptr1;
                         if ((num5 & 1) != 0 && ((num5 & 16382) != 0))
                         {
                             num1 = 0;

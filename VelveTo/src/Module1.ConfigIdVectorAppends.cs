@@ -32,7 +32,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -58,7 +58,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;
@@ -136,7 +136,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -162,7 +162,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;
@@ -240,7 +240,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -266,7 +266,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;
@@ -344,7 +344,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -370,7 +370,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;
@@ -448,7 +448,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -474,7 +474,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;
@@ -552,7 +552,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -578,7 +578,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;
@@ -656,7 +656,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -682,7 +682,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;
@@ -760,7 +760,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -786,7 +786,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;
@@ -864,7 +864,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -890,7 +890,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;
@@ -968,7 +968,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr0, (void*)_Ptr0);
+					delete(_Ptr0, _Ptr0);
 				}
 			}
 			fields[1] += 12;
@@ -994,7 +994,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)_Ptr1, (void*)_Ptr1);
+					delete(_Ptr1, _Ptr1);
 				}
 			}
 			fields[1] += 12;

@@ -169,7 +169,7 @@ internal partial class Module1 {
             // Cleanup runs only if the copy threw before done was set, which releases the storage
             // that was handed in.
             if (!done) {
-                @delete((void*)allocated, (void*)_Ptr);
+                @delete(allocated, _Ptr);
             }
         }
     }
@@ -194,7 +194,7 @@ internal partial class Module1 {
         }
         finally  {
             if (!done) {
-                @delete((void*)allocated, (void*)_Pdest);
+                @delete(allocated, _Pdest);
             }
         }
     }
@@ -324,7 +324,7 @@ internal partial class Module1 {
         }
         finally  {
             if (!done) {
-                @delete((void*)allocated, (void*)_Ptr);
+                @delete(allocated, _Ptr);
             }
         }
     }
@@ -353,7 +353,7 @@ internal partial class Module1 {
         }
         finally  {
             if (!done) {
-                @delete((void*)allocated, (void*)_Pdest);
+                @delete(allocated, _Pdest);
             }
         }
     }

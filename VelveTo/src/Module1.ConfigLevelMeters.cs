@@ -260,25 +260,25 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CErrorAggregator* AddWayneFusionLmErrors(CErrorAggregator* a, CValidatedWayneFusionLmParamsConfig* v)
     {
-        CollectWayneFusionLmErrors(((CErrorAggregator*)(a)), v);
+        CollectWayneFusionLmErrors(((a)), v);
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddConfigErrors(CErrorAggregator* a, ValidatedObjectF* v)
     {
-        CollectConfigErrors(((CErrorAggregator*)(a)), ((ValidatedObjectF*)(v)));
+        CollectConfigErrors(((a)), ((v)));
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddCxcErrors(CErrorAggregator* a, ValidatedObjectC* v)
     {
-        CollectObjectCErrors(((CErrorAggregator*)(a)), ((ValidatedObjectC*)(v)));
+        CollectObjectCErrors(((a)), ((v)));
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddCxlErrors(CErrorAggregator* a, ValidatedObjectL* v)
     {
-        CollectObjectLErrors(((CErrorAggregator*)(a)), ((ValidatedObjectL*)(v)));
+        CollectObjectLErrors(((a)), ((v)));
         return a;
     }
 
@@ -323,7 +323,7 @@ internal partial class Module1
     {
         // The unsigned shift reads the same bit as a signed one, because only bit 3 is kept after
         // masking.
-        return ((((uint)*(uint*)a >> 3) & 1) != 0);
+        return (((*(uint*)a >> 3) & 1) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -567,7 +567,7 @@ internal partial class Module1
 
     internal static unsafe CErrorAggregator* AddCxqErrors(CErrorAggregator* a, ValidatedObjectQ* v)
     {
-        CollectObjectQErrors(((CErrorAggregator*)(a)), ((ValidatedObjectQ*)(v)));
+        CollectObjectQErrors(((a)), ((v)));
         return a;
     }
 
@@ -575,19 +575,19 @@ internal partial class Module1
     {
         // The T object goes through ReportCodeError, unlike the other wrappers, which call
         // Collect* methods.
-        ReportCodeError(((CErrorAggregator*)(a)), ((uint*)((ValidatedObjectT*)(v))));
+        ReportCodeError(((a)), ((uint*)((v))));
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddCxwErrors(CErrorAggregator* a, ValidatedObjectW* v)
     {
-        CollectObjectWErrors(((CErrorAggregator*)(a)), ((ValidatedObjectW*)(v)));
+        CollectObjectWErrors(((a)), ((v)));
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddCxzErrors(CErrorAggregator* a, ValidatedObjectZ* v)
     {
-        CollectObjectZErrors(((CErrorAggregator*)(a)), ((ValidatedObjectZ*)(v)));
+        CollectObjectZErrors(((a)), ((v)));
         return a;
     }
 
@@ -599,20 +599,20 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCwmFlagSet(FlagWordM.CFlags* a)
     {
-        return ((((uint)*(uint*)a >> 3) & 1) != 0);
+        return (((*(uint*)a >> 3) & 1) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCwmInstanceFlagSet(FlagWordM* a)
     {
         // For this type the flags sit at int offset 2.
-        return ((((uint)*((uint*)a + 2) >> 3) & 1) != 0);
+        return (((*((uint*)a + 2) >> 3) & 1) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCxzFlagSet(ValidatedObjectZ* Val)
     {
-        return ((((uint)*((uint*)Val + 2) >> 3) & 1) != 0);
+        return (((*((uint*)Val + 2) >> 3) & 1) != 0);
     }
 
     internal static uint GetCwnSize()
@@ -623,20 +623,20 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCwnFlagSet(FlagWordN.CFlags* a)
     {
-        return ((((uint)*(uint*)a >> 3) & 1) != 0);
+        return (((*(uint*)a >> 3) & 1) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCwnInstanceFlagSet(FlagWordN* a)
     {
         // For this type the flags sit at int offset 1.
-        return ((((uint)*((uint*)a + 1) >> 3) & 1) != 0);
+        return (((*((uint*)a + 1) >> 3) & 1) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCxwFlagSet(ValidatedObjectW* Val)
     {
-        return ((((uint)*((uint*)Val + 1) >> 3) & 1) != 0);
+        return (((*((uint*)Val + 1) >> 3) & 1) != 0);
     }
 
     internal static uint GetCwlSize()
@@ -647,19 +647,19 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCwlFlagSet(FlagWordL.CFlags* a)
     {
-        return ((((uint)*(uint*)a >> 3) & 1) != 0);
+        return (((*(uint*)a >> 3) & 1) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCwlInstanceFlagSet(FlagWordL* a)
     {
-        return ((((uint)*((uint*)a + 1) >> 3) & 1) != 0);
+        return (((*((uint*)a + 1) >> 3) & 1) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCxtFlagSet(ValidatedObjectT* Val)
     {
-        return ((((uint)*((uint*)Val + 1) >> 3) & 1) != 0);
+        return (((*((uint*)Val + 1) >> 3) & 1) != 0);
     }
 
     internal static uint GetCwoSize()
@@ -670,19 +670,19 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCwoFlagSet(FlagWordO.CFlags* a)
     {
-        return ((((uint)*(uint*)a >> 3) & 1) != 0);
+        return (((*(uint*)a >> 3) & 1) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCwoInstanceFlagSet(FlagWordO* a)
     {
-        return ((((uint)*((uint*)a + 1) >> 3) & 1) != 0);
+        return (((*((uint*)a + 1) >> 3) & 1) != 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCxqFlagSet(ValidatedObjectQ* Val)
     {
-        return ((((uint)*((uint*)Val + 1) >> 3) & 1) != 0);
+        return (((*((uint*)Val + 1) >> 3) & 1) != 0);
     }
 
     /// <summary>
@@ -800,7 +800,7 @@ internal partial class Module1
                 // If the copy did not complete, the slot is released and last is not advanced.
                 if (!A)
                 {
-                    delete((void*)@as, (void*)b);
+                    delete(@as, b);
                 }
             }
             *((int*)a + 1) = *((int*)a + 1) + 12;
@@ -818,7 +818,7 @@ internal partial class Module1
             // after growth.
             s =(CConfigUsbScannerParams.CKeyStroke*)((nint)a2 * 12 + *(int*)a);
             h = *((CConfigUsbScannerParams.CKeyStroke**)a + 1);
-            CConfigUsbScannerParams.CKeyStroke* by = (CConfigUsbScannerParams.CKeyStroke*)h;
+            CConfigUsbScannerParams.CKeyStroke* by = h;
             bool Q = false;
             try
             {
@@ -834,7 +834,7 @@ internal partial class Module1
             {
                 if (!Q)
                 {
-                    delete((void*)by, (void*)h);
+                    delete(by, h);
                 }
             }
             *((int*)a + 1) = *((int*)a + 1) + 12;

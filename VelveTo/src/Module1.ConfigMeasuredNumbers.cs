@@ -33,10 +33,10 @@ internal partial class Module1
 		DestroyResultElement(helper);
 		if ((flags & 1u) != 0u)
 		{
-			delete((void*)helper);
+			delete(helper);
 		}
 		// Returned even after delete so the caller gets back the address it passed.
-		return (void*)helper;
+		return helper;
 	}
 
 	/// <summary>
@@ -477,7 +477,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void DeallocateChars(NativeTraitsAlpha* allocator, char* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static void AssignChar(char* _Left, char* _Right)
@@ -576,7 +576,7 @@ internal partial class Module1
 	internal unsafe static bool IsValueEmpty(Selsavio.GkTypes.BasicDefinitions.DoubleValue* value)
 	{
 		int result;
-		uint bits = (uint)((int)(*(int*)((nint)value + 8)));
+		uint bits = (uint)((*(int*)((nint)value + 8)));
 		if ((byte)(bits & 1u) != 0 && (((bits & 262112u) == 0u) ? 1 : 0) == 0)
 		{
 			result = 0;
@@ -595,13 +595,13 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetPrimaryKind(BasicValue* value)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)((nint)value + 8)) << 14 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)((nint)value + 8)) << 14 >> 19);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsPrimaryKind(BasicValue* value, CGkTypesMesureKindsDefForQuantity.TMeasureKind MeasureKind)
 	{
-		return (byte)(((int)(*(int*)((nint)value + 8)) << 14 >> 19 == (int)MeasureKind) ? 1 : 0) != 0;
+		return (byte)(((*(int*)((nint)value + 8)) << 14 >> 19 == (int)MeasureKind) ? 1 : 0) != 0;
 	}
 
 	/// <summary>
@@ -620,13 +620,13 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetSecondaryKind(BasicValue* value)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)((nint)value + 8)) << 1 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)((nint)value + 8)) << 1 >> 19);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsSecondaryKind(BasicValue* value, CGkTypesMesureKindsDefForQuantity.TMeasureKind MeasureKind)
 	{
-		return (byte)(((int)(*(int*)((nint)value + 8)) << 1 >> 19 == (int)MeasureKind) ? 1 : 0) != 0;
+		return (byte)(((*(int*)((nint)value + 8)) << 1 >> 19 == (int)MeasureKind) ? 1 : 0) != 0;
 	}
 
 	/// <summary>
@@ -695,22 +695,22 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetSecondaryKind(BasicPrecision* precision)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)precision) << 1 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)precision) << 1 >> 19);
 	}
 
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetSecondaryKind(BasicRange* range)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)((nint)range + 8)) << 1 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)((nint)range + 8)) << 1 >> 19);
 	}
 
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetPrimaryKind(BasicPrecision* precision)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)precision) << 14 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)precision) << 14 >> 19);
 	}
 
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetPrimaryKind(BasicRange* range)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)((nint)range + 8)) << 14 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)((nint)range + 8)) << 14 >> 19);
 	}
 
 	internal unsafe static void DestroyPriceWeightAmount(CPriceWeightAmount* amount)
@@ -724,7 +724,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignValue(MeasuredNumber* number, double* Val)
 	{
-		*(double*)number = *(double*)Val;
+		*(double*)number = *Val;
 	}
 
 	/// <summary>
@@ -896,77 +896,77 @@ internal partial class Module1
 		switch (Precision + 10)
 		{
 		case 0:
-			*(double*)Scale = 0.0000000001;
+			*Scale = 0.0000000001;
 			return true;
 		case 1:
-			*(double*)Scale = 0.000000001;
+			*Scale = 0.000000001;
 			return true;
 		case 2:
-			*(double*)Scale = 0.00000001;
+			*Scale = 0.00000001;
 			return true;
 		case 3:
-			*(double*)Scale = 0.0000001;
+			*Scale = 0.0000001;
 			return true;
 		case 4:
-			*(double*)Scale = 0.000001;
+			*Scale = 0.000001;
 			return true;
 		case 5:
-			*(double*)Scale = 0.00001;
+			*Scale = 0.00001;
 			return true;
 		case 6:
-			*(double*)Scale = 0.0001;
+			*Scale = 0.0001;
 			return true;
 		case 7:
-			*(double*)Scale = 0.001;
+			*Scale = 0.001;
 			return true;
 		case 8:
-			*(double*)Scale = 0.01;
+			*Scale = 0.01;
 			return true;
 		case 9:
-			*(double*)Scale = 0.1;
+			*Scale = 0.1;
 			return true;
 		case 10:
-			*(double*)Scale = 1;
+			*Scale = 1;
 			return true;
 		case 11:
-			*(double*)Scale = 10;
+			*Scale = 10;
 			return true;
 		case 12:
-			*(double*)Scale = 100;
+			*Scale = 100;
 			return true;
 		case 13:
-			*(double*)Scale = 1000;
+			*Scale = 1000;
 			return true;
 		case 14:
-			*(double*)Scale = 10000;
+			*Scale = 10000;
 			return true;
 		case 15:
-			*(double*)Scale = 100000;
+			*Scale = 100000;
 			return true;
 		case 16:
-			*(double*)Scale = 1000000;
+			*Scale = 1000000;
 			return true;
 		case 17:
-			*(double*)Scale = 10000000;
+			*Scale = 10000000;
 			return true;
 		case 18:
-			*(double*)Scale = 100000000;
+			*Scale = 100000000;
 			return true;
 		case 19:
-			*(double*)Scale = 1000000000;
+			*Scale = 1000000000;
 			return true;
 		case 20:
-			*(double*)Scale = 10000000000;
+			*Scale = 10000000000;
 			return true;
 		default:
-			*(double*)Scale = 0;
+			*Scale = 0;
 			return false;
 		}
 	}
 
 	internal unsafe static void AssignValue(QuantityMeasure* measure, double* Val)
 	{
-		*(double*)measure = *(double*)Val;
+		*(double*)measure = *Val;
 	}
 
 	/// <summary>

@@ -339,7 +339,7 @@ internal static unsafe void ReserveFuelBuffer(ReservableVector* _Vec, uint Rsrv,
 internal static unsafe NullableUint* AssignNullableUint(NullableUint* a, uint* Val)
 {
     (*(byte*)((long)a + 4)) = 0;
-    (*(uint*)a) = *(uint*)Val;
+    (*(uint*)a) = *Val;
     return a;
 }
 
@@ -1032,7 +1032,7 @@ internal static unsafe void ClearModuleRange(dib* a, TModuleTypes* _First, TModu
 /// </summary>
 internal static unsafe void DeleteModuleEntries(NativeOrderHelper2* a, TModuleTypes* _Ptr, uint __unnamed001)
 {
-    delete((void*)_Ptr);
+    delete(_Ptr);
 }
 
 internal static unsafe void ClearLogLevelRange(dic* a, TLogLevels* _First, TLogLevels* _Last)
@@ -1044,7 +1044,7 @@ internal static unsafe void ClearLogLevelRange(dic* a, TLogLevels* _First, TLogL
 /// </summary>
 internal static unsafe void DeleteLogLevelEntries(NativeOrderHelper3* a, TLogLevels* _Ptr, uint __unnamed001)
 {
-    delete((void*)_Ptr);
+    delete(_Ptr);
 }
 
 internal static unsafe void ProcessModuleRange(TModuleTypes* _First, TModuleTypes* _Last, NativeOrderHelper2* _Al)

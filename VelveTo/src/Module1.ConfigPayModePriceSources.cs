@@ -13,7 +13,7 @@ internal partial class Module1
     {
         // Shifting right by 3 and masking with 1 isolates bit 3. For example, a byte of 12 shifts
         // to 1 and gives 1, while a byte of 4 shifts to 0 and gives 0.
-        if ((((int)((*((byte*)config + 28) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 28) >> 3) & 1)) != 0))
         {
             return true;
         }
@@ -22,7 +22,7 @@ internal partial class Module1
 
         // Reached only when bit 3 at offset 28 is clear, so from here the result depends on offset
         // 96 alone.
-        if ((((int)((*((byte*)config + 96) >> 3) & 1)) == 0))
+        if (((((*((byte*)config + 96) >> 3) & 1)) == 0))
         {
             result = 0;
         }
@@ -44,7 +44,7 @@ internal partial class Module1
     {
         byte result;
 
-        if ((((int)((*((byte*)Val + 28) >> 3) & 1)) != 0))
+        if (((((*((byte*)Val + 28) >> 3) & 1)) != 0))
         {
             result = 1;
         }
@@ -54,7 +54,7 @@ internal partial class Module1
 
             // Evaluated only when the first flag was clear, so the byte at offset 96 is read only
             // in that case.
-            if ((((int)((*((byte*)Val + 96) >> 3) & 1)) == 0))
+            if (((((*((byte*)Val + 96) >> 3) & 1)) == 0))
             {
                 secondFlag = 0;
             }
@@ -78,7 +78,7 @@ internal partial class Module1
     {
         int result;
 
-        if ((((int)((*((byte*)config + 4) >> 3) & 1)) == 0))
+        if (((((*((byte*)config + 4) >> 3) & 1)) == 0))
         {
             result = 0;
         }
@@ -99,7 +99,7 @@ internal partial class Module1
     {
         byte flag;
 
-        if ((((int)((*((byte*)Val + 4) >> 3) & 1)) == 0))
+        if (((((*((byte*)Val + 4) >> 3) & 1)) == 0))
         {
             flag = 0;
         }
@@ -121,7 +121,7 @@ internal partial class Module1
     {
         int result;
 
-        if ((((int)((*((byte*)config + 4) >> 3) & 1)) == 0))
+        if (((((*((byte*)config + 4) >> 3) & 1)) == 0))
         {
             result = 0;
         }
@@ -141,7 +141,7 @@ internal partial class Module1
     {
         byte flag;
 
-        if ((((int)((*((byte*)Val + 4) >> 3) & 1)) == 0))
+        if (((((*((byte*)Val + 4) >> 3) & 1)) == 0))
         {
             flag = 0;
         }
@@ -170,7 +170,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDjpFlagsBit3Set(Selsavio.GkTypes.DjpRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags) >> 3) & 1)) != 0);
+        return ((((*((byte*)flags) >> 3) & 1)) != 0);
     }
 
     /// <summary>
@@ -179,7 +179,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDjpRecordBit3Set(Selsavio.GkTypes.DjpRecord* record)
     {
-        return (((int)((*((byte*)record + 4) >> 3) & 1)) != 0);
+        return ((((*((byte*)record + 4) >> 3) & 1)) != 0);
     }
 
     /// <summary>
@@ -188,7 +188,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsPayModeRefBit3Set(Selsavio.Cfg.Configurator.Validated.PayModeRef* Val)
     {
-        return (((int)((*((byte*)Val + 4) >> 3) & 1)) != 0);
+        return ((((*((byte*)Val + 4) >> 3) & 1)) != 0);
     }
 
     /// <summary>
@@ -200,7 +200,7 @@ internal partial class Module1
     {
         int result;
 
-        if ((((int)((*((byte*)config + 4) >> 3) & 1)) == 0))
+        if (((((*((byte*)config + 4) >> 3) & 1)) == 0))
         {
             result = 0;
         }
@@ -220,7 +220,7 @@ internal partial class Module1
     {
         byte flag;
 
-        if ((((int)((*((byte*)Val + 4) >> 3) & 1)) == 0))
+        if (((((*((byte*)Val + 4) >> 3) & 1)) == 0))
         {
             flag = 0;
         }
@@ -242,57 +242,57 @@ internal partial class Module1
     {
         // Each test reads one byte at a fixed offset from the start of config and keeps only bit
         // 3. For example, a byte of 8 at offset 60 returns true here without any further reads.
-        if ((((int)((*((byte*)config + 60) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 60) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 128) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 128) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 172) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 172) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 216) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 216) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 316) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 316) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 368) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 368) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 420) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 420) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 464) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 464) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 508) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 508) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 564) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 564) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 620) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 620) >> 3) & 1)) != 0))
         {
             return true;
         }
@@ -300,57 +300,57 @@ internal partial class Module1
         // The offsets are not visited in ascending order: 848 comes before 688, and 732, 260 and
         // 980 come last. Every test only reads, so the order decides which test ends the scan, not
         // the result.
-        if ((((int)((*((byte*)config + 848) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 848) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 688) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 688) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 892) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 892) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 936) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 936) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 1024) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 1024) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 1076) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 1076) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 1120) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 1120) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 1164) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 1164) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 1208) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 1208) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 1252) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 1252) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 1372) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 1372) >> 3) & 1)) != 0))
         {
             return true;
         }
@@ -362,7 +362,7 @@ internal partial class Module1
             return true;
         }
 
-        if ((((int)((*((byte*)config + 2940) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 2940) >> 3) & 1)) != 0))
         {
             return true;
         }
@@ -374,27 +374,27 @@ internal partial class Module1
             return true;
         }
 
-        if ((((int)((*((byte*)config + 3120) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 3120) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 3164) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 3164) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 3208) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 3208) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 732) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 732) >> 3) & 1)) != 0))
         {
             return true;
         }
 
-        if ((((int)((*((byte*)config + 260) >> 3) & 1)) != 0))
+        if (((((*((byte*)config + 260) >> 3) & 1)) != 0))
         {
             return true;
         }
@@ -403,7 +403,7 @@ internal partial class Module1
 
         // The final check. The method returns false only when every earlier test was clear and bit
         // 3 at offset 980 is clear as well.
-        if ((((int)((*((byte*)config + 980) >> 3) & 1)) == 0))
+        if (((((*((byte*)config + 980) >> 3) & 1)) == 0))
         {
             result = 0;
         }
@@ -594,7 +594,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlsRecordBit0Set(Selsavio.GkTypes.DlsRecord* record)
     {
-        return (((int)((*((byte*)record + 4)) & 1)) != 0);
+        return ((((*((byte*)record + 4)) & 1)) != 0);
     }
 
     /// <summary>
@@ -603,7 +603,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlsRecordBit1Set(Selsavio.GkTypes.DlsRecord* record)
     {
-        return (((int)((*((byte*)record + 4) >> 1) & 1)) != 0);
+        return ((((*((byte*)record + 4) >> 1) & 1)) != 0);
     }
 
     /// <summary>
@@ -612,7 +612,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsBmwRecordBit0Set(Selsavio.GkTypes.BmwRecord* record)
     {
-        return (((int)((*((byte*)record + 12)) & 1)) != 0);
+        return ((((*((byte*)record + 12)) & 1)) != 0);
     }
 
     /// <summary>
@@ -621,7 +621,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsBmwRecordBit1Set(Selsavio.GkTypes.BmwRecord* record)
     {
-        return (((int)((*((byte*)record + 12) >> 1) & 1)) != 0);
+        return ((((*((byte*)record + 12) >> 1) & 1)) != 0);
     }
 
     /// <summary>
@@ -630,7 +630,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlkRecordBit0Set(Selsavio.GkTypes.DlkRecord* record)
     {
-        return (((int)((*((byte*)record + 4)) & 1)) != 0);
+        return ((((*((byte*)record + 4)) & 1)) != 0);
     }
 
     /// <summary>
@@ -639,7 +639,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlkRecordBit1Set(Selsavio.GkTypes.DlkRecord* record)
     {
-        return (((int)((*((byte*)record + 4) >> 1) & 1)) != 0);
+        return ((((*((byte*)record + 4) >> 1) & 1)) != 0);
     }
 
     /// <summary>
@@ -648,7 +648,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlgRecordBit0Set(Selsavio.GkTypes.DlgRecord* record)
     {
-        return (((int)((*((byte*)record + 4)) & 1)) != 0);
+        return ((((*((byte*)record + 4)) & 1)) != 0);
     }
 
     /// <summary>
@@ -657,7 +657,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlgRecordBit1Set(Selsavio.GkTypes.DlgRecord* record)
     {
-        return (((int)((*((byte*)record + 4) >> 1) & 1)) != 0);
+        return ((((*((byte*)record + 4) >> 1) & 1)) != 0);
     }
 
     /// <summary>
@@ -666,7 +666,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsBgiRecordBit0Set(Selsavio.GkTypes.BgiRecord* record)
     {
-        return (((int)((*((byte*)record + 12)) & 1)) != 0);
+        return ((((*((byte*)record + 12)) & 1)) != 0);
     }
 
     /// <summary>
@@ -675,7 +675,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsBgiRecordBit1Set(Selsavio.GkTypes.BgiRecord* record)
     {
-        return (((int)((*((byte*)record + 12) >> 1) & 1)) != 0);
+        return ((((*((byte*)record + 12) >> 1) & 1)) != 0);
     }
 
     /// <summary>
@@ -940,7 +940,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlsFlagsBit0Set(Selsavio.GkTypes.DlsRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags)) & 1)) != 0);
+        return ((((*((byte*)flags)) & 1)) != 0);
     }
 
     /// <summary>
@@ -949,7 +949,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlsFlagsBit1Set(Selsavio.GkTypes.DlsRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
+        return ((((*((byte*)flags) >> 1) & 1)) != 0);
     }
 
     /// <summary>
@@ -959,7 +959,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsBmwFlagsBit1Set(Selsavio.GkTypes.BmwRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
+        return ((((*((byte*)flags) >> 1) & 1)) != 0);
     }
 
     /// <summary>
@@ -968,7 +968,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlkFlagsBit0Set(Selsavio.GkTypes.DlkRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags)) & 1)) != 0);
+        return ((((*((byte*)flags)) & 1)) != 0);
     }
 
     /// <summary>
@@ -977,7 +977,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlkFlagsBit1Set(Selsavio.GkTypes.DlkRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
+        return ((((*((byte*)flags) >> 1) & 1)) != 0);
     }
 
     /// <summary>
@@ -986,7 +986,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlgFlagsBit0Set(Selsavio.GkTypes.DlgRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags)) & 1)) != 0);
+        return ((((*((byte*)flags)) & 1)) != 0);
     }
 
     /// <summary>
@@ -995,7 +995,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDlgFlagsBit1Set(Selsavio.GkTypes.DlgRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
+        return ((((*((byte*)flags) >> 1) & 1)) != 0);
     }
 
     /// <summary>
@@ -1005,7 +1005,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsBgiFlagsBit1Set(Selsavio.GkTypes.BgiRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags) >> 1) & 1)) != 0);
+        return ((((*((byte*)flags) >> 1) & 1)) != 0);
     }
     
     /// <summary>
@@ -1069,7 +1069,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsBgiFlagsBit3Set(Selsavio.GkTypes.BgiRecord.CFlags* flags)
     {
-        return (((int)((*((byte*)flags) >> 3) & 1)) != 0);
+        return ((((*((byte*)flags) >> 3) & 1)) != 0);
     }
 
     /// <summary>
@@ -1078,7 +1078,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsBgiRecordBit3Set(Selsavio.GkTypes.BgiRecord* record)
     {
-        return (((int)((*((byte*)record + 12) >> 3) & 1)) != 0);
+        return ((((*((byte*)record + 12) >> 3) & 1)) != 0);
     }
 
     /// <summary>

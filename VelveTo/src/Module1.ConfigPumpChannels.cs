@@ -270,11 +270,11 @@ partial class Module1
     {
         if ((b & 1) != 0)
         {
-            Module1.delete((void*)a);
+            Module1.delete(a);
         }
         // a is returned in both cases, so after a freeing call the result points at released
         // memory and may only be compared, not read.
-        return ((void*)a);
+        return (a);
     }
     internal unsafe static void DestructPumpChannel(Selsavio.GkTypes.CIdPumpChannel* _Ptr)
     {
@@ -313,7 +313,7 @@ partial class Module1
     /// </summary>
     internal unsafe static void DeallocateChannels(std.NativePairFive* a, Selsavio.GkTypes.CIdPumpChannel* _Ptr, uint count)
     {
-        Module1.delete((void*)_Ptr);
+        Module1.delete(_Ptr);
     }
     /// <summary>
     /// Releases a channel vector's buffer and returns the vector to the all-zero state that

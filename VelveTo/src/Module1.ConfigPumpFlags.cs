@@ -17,7 +17,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool IsConfigBlockFlagsBit3Set(Selsavio.GkTypes.ConfigBlock.CFlags* a)
     {
-        return ((byte)((((int)(*(int*)a)) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)a)) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Applies the same bit-3 test to the word at byte offset 4 of the block, not to its first
@@ -25,14 +25,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool IsConfigBlockBit3Set(Selsavio.GkTypes.ConfigBlock* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Same bit-3 test on the word at byte offset 4.
     /// </summary>
     internal static unsafe bool IsValidatedBlockPBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBlockP* Val)
     {
-        return ((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Tests bit 3 of the words at offsets 4, 48, 92, 136 and 180, five sub-records 44 bytes apart,
@@ -43,10 +43,10 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 92))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 136))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 180))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 92))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 136))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 180))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
@@ -64,28 +64,28 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GetFlagFieldSizeBytes()
     {
-        return (uint)8;
+        return 8;
     }
     /// <summary>
     /// Same bit-3 test on the first word of the flags.
     /// </summary>
     internal static unsafe bool IsInfoBlockFlagsBit3Set(Selsavio.GkTypes.FlagPairJ.CFlags* a)
     {
-        return ((byte)((((int)(*(int*)a)) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)a)) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Tests bit 3 of the word at byte offset 4.
     /// </summary>
     internal static unsafe bool IsInfoBlockBit3Set(Selsavio.GkTypes.FlagPairJ* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Tests bit 3 of the word at byte offset 4.
     /// </summary>
     internal static unsafe bool IsValidatedBlockJBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBlockJ* Val)
     {
-        return ((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Four sub-records at offsets 4, 48, 92 and 136; true as soon as one has bit 3 set.
@@ -94,9 +94,9 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 92))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 136))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 92))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 136))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
@@ -116,12 +116,12 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 92))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 136))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 180))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 224))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 268))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 92))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 136))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 180))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 224))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 268))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
@@ -140,8 +140,8 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 92))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 92))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
@@ -161,7 +161,7 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 28))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)a + 72))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 28))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)a + 72))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
@@ -172,21 +172,21 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool IsWayneFusionPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedWayneFusionPumpParamsConfig* Val)
     {
-        return (((byte)((((int)(*(int*)((byte*)Val + 28))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)Val + 72))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)Val + 28))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)Val + 72))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Single flag word at offset 4.
     /// </summary>
     internal static unsafe bool IsCenstarPumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfig* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Inline copy of IsCenstarPumpFlagSet; this is the form that HasAnyPumpConfigFlag calls.
     /// </summary>
     internal static unsafe bool IsCenstarPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedCenstarPumpParamsConfig* Val)
     {
-        return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Three sub-records at offsets 4, 48 and 92, with the same spacing as S4 Dart.
@@ -195,8 +195,8 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 92))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 92))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
@@ -216,10 +216,10 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 28))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)a + 96))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 140))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 184))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 228))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 28))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)a + 96))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 140))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 184))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 228))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
@@ -238,8 +238,8 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 48))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
@@ -250,44 +250,44 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool IsFornovoPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedFornovoPumpParamsConfig* Val)
     {
-        return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0) ||
-                ((byte)((((int)(*(int*)((byte*)Val + 48))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0) ||
+                ((byte)((((*(int*)((byte*)Val + 48))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Single flag word at offset 4; IsGrafPumpFlagged repeats the test inline.
     /// </summary>
     internal static unsafe bool IsGrafPumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedGrafPumpParamsConfig* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     internal static unsafe bool IsGrafPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedGrafPumpParamsConfig* Val)
     {
-        return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Constant 8, the same value GetFlagFieldSizeBytes returns.
     /// </summary>
     internal static unsafe uint GetFlagFieldWidth()
     {
-        return (uint)8;
+        return 8;
     }
     /// <summary>
     /// Same bit-3 test on the first word of the flags.
     /// </summary>
     internal static unsafe bool IsAmountBlockFlagsBit3Set(Selsavio.GkTypes.AmountBlock.CFlags* a)
     {
-        return ((byte)((((int)(*(int*)a)) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)a)) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Tests bit 3 of the word at byte offset 4 of the block.
     /// </summary>
     internal static unsafe bool IsAmountBlockBit3Set(Selsavio.GkTypes.AmountBlock* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     internal static unsafe bool IsValidatedBlockNBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBlockN* Val)
     {
-        return ((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Two words at offsets 4 and 48; IsTatsunoPdePumpFlagged below repeats the test inline, and
@@ -297,51 +297,51 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)a + 48))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
     }
     internal static unsafe bool IsTatsunoPdePumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig* Val)
     {
-        return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0) ||
-                ((byte)((((int)(*(int*)((byte*)Val + 48))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0) ||
+                ((byte)((((*(int*)((byte*)Val + 48))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Constant 8 again, kept apart from the other two helpers that return 8.
     /// </summary>
     internal static unsafe uint GetFlagFieldLength()
     {
-        return (uint)8;
+        return 8;
     }
     /// <summary>
     /// Same bit-3 test on the first word of the flags.
     /// </summary>
     internal static unsafe bool IsAggregateBlockFlagsBit3Set(Selsavio.GkTypes.AggregateBlock.CFlags* a)
     {
-        return ((byte)((((int)(*(int*)a)) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)a)) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Tests bit 3 of the word at byte offset 4 of the block.
     /// </summary>
     internal static unsafe bool IsAggregateBlockBit3Set(Selsavio.GkTypes.AggregateBlock* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     internal static unsafe bool IsValidatedBlockHBit3Set(Selsavio.Cfg.Configurator.Validated.ValidatedBlockH* Val)
     {
-        return ((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0);
     }
     /// <summary>
     /// Single flag word at offset 4; IsTatsunoStandardPumpFlagged repeats the test inline.
     /// </summary>
     internal static unsafe bool IsTatsunoStandardPumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfig* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     internal static unsafe bool IsTatsunoStandardPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoStandardPumpParamsConfig* Val)
     {
-        return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Four sub-records at offsets 4, 48, 92 and 136, with the same layout as UZSG.
@@ -350,9 +350,9 @@ internal partial class Module1
     {
         checked
         {
-            return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 92))) >> 3) & 1) != 0) ||
-                    ((byte)((((int)(*(int*)((byte*)a + 136))) >> 3) & 1) != 0)
+            return (((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0) || ((byte)((((*(int*)((byte*)a + 48))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 92))) >> 3) & 1) != 0) ||
+                    ((byte)((((*(int*)((byte*)a + 136))) >> 3) & 1) != 0)
                         ? 1
                         : 0) != 0;
         }
@@ -369,35 +369,35 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool HasAnyKwangShinPumpFlag(Selsavio.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfig* a)
     {
-        return (((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0) ||
-                ((byte)((((int)(*(int*)((byte*)a + 48))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0) ||
+                ((byte)((((*(int*)((byte*)a + 48))) >> 3) & 1) != 0));
     }
     internal static unsafe bool IsKwangShinPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedKwangShinPumpParamsConfig* Val)
     {
-        return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0) ||
-                ((byte)((((int)(*(int*)((byte*)Val + 48))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0) ||
+                ((byte)((((*(int*)((byte*)Val + 48))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Single flag word at offset 4, repeated inline by IsKoreaEnePumpFlagged.
     /// </summary>
     internal static unsafe bool IsKoreaEnePumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfig* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     internal static unsafe bool IsKoreaEnePumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedKoreaEnePumpParamsConfig* Val)
     {
-        return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// Single flag word at offset 4, repeated inline by IsJinxingComPumpFlagged.
     /// </summary>
     internal static unsafe bool IsJinxingComPumpFlagSet(Selsavio.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfig* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
+        return ((byte)((((*(int*)((byte*)a + 4))) >> 3) & 1) != 0);
     }
     internal static unsafe bool IsJinxingComPumpFlagged(Selsavio.Cfg.Configurator.Validated.CValidatedJinxingComPumpParamsConfig* Val)
     {
-        return (((byte)((((int)(*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
+        return (((byte)((((*(int*)((byte*)Val + 4))) >> 3) & 1) != 0));
     }
     /// <summary>
     /// True if any flag word in the whole pump configuration has bit 3 set. It first tests sixteen
@@ -409,22 +409,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool HasAnyPumpConfigFlag(Selsavio.Cfg.Configurator.Validated.CValidatedPumpConfig* a)
     {
-        return ((byte)((((int)(*(int*)((byte*)a + 60))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 112))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 160))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 216))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 260))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 304))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 348))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 416))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 488))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 560))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 632))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 704))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 776))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 848))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 900))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 944))) >> 3) & 1) != 0) ||
+        return ((byte)((((*(int*)((byte*)a + 60))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 112))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 160))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 216))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 260))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 304))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 348))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 416))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 488))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 560))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 632))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 704))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 776))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 848))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 900))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 944))) >> 3) & 1) != 0) ||
                DemoPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedDemoPumpParamsConfig*)((byte*)a + 984)) ||
                AscommPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedAscommPumpParamsConfig*)((byte*)a + 1204)) ||
                GascommPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedGascommPumpParamsConfig*)((byte*)a + 1336)) ||
@@ -443,8 +443,8 @@ internal partial class Module1
                PetroleumPumpParamsAnyFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedPetroleumPumpParamsConfig*)((byte*)a + 4196)) ||
                PumpControlGC22PumpParamsInlineFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedPumpControlGC22PumpParamsConfig*)((byte*)a + 4372)) ||
                SankiPumpParamsInlineFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig*)((byte*)a + 4460)) ||
-               ((byte)((((int)(*(int*)((byte*)a + 4552))) >> 3) & 1) != 0) ||
-               ((byte)((((int)(*(int*)((byte*)a + 4596))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 4552))) >> 3) & 1) != 0) ||
+               ((byte)((((*(int*)((byte*)a + 4596))) >> 3) & 1) != 0) ||
                TimPumpParamsInlineFlagSet((Selsavio.Cfg.Configurator.Validated.CValidatedTimPumpParamsConfig*)((byte*)a + 4636)) ||
                HasAnyTokheimPumpFlag((Selsavio.Cfg.Configurator.Validated.CValidatedTokheimPumpParamsConfig*)((byte*)a + 4724)) ||
                HasAnyUzsgPumpFlag((Selsavio.Cfg.Configurator.Validated.CValidatedUZSGPumpParamsConfig*)((byte*)a + 4944)) ||

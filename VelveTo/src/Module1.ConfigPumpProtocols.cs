@@ -501,7 +501,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeAllocatorABuffer(global::std.NativePairOne* @allocator, global::Selsavio.Cfg.CConfigLanfengPumpParams.TProtocolVersion* @_Ptr, uint @count)
     {
-        delete(((void*)@_Ptr));
+        delete((@_Ptr));
     }
     /// <summary>
     /// Reads none of its arguments and changes no state.
@@ -514,7 +514,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeAllocatorBBuffer(global::std.NativePairTwo* @allocator, global::Selsavio.Cfg.Configurator.Validated.CValidatedSankiPumpParamsConfig.TProtocolKinds* @_Ptr, uint @count)
     {
-        delete(((void*)@_Ptr));
+        delete((@_Ptr));
     }
     /// <summary>
     /// Reads none of its arguments and changes no state.
@@ -527,7 +527,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeAllocatorCBuffer(global::std.NativePairThree* @allocator, global::Selsavio.Cfg.CConfigUZSGPumpParams.TControllerKind* @_Ptr, uint @count)
     {
-        delete(((void*)@_Ptr));
+        delete((@_Ptr));
     }
     /// <summary>
     /// Reads none of its arguments and changes no state.
@@ -540,7 +540,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeAllocatorDBuffer(global::std.NativePairFour* @allocator, global::Selsavio.Cfg.Configurator.Validated.CValidatedTatsunoPDEPumpParamsConfig.TNumberWidth* @_Ptr, uint @count)
     {
-        delete(((void*)@_Ptr));
+        delete((@_Ptr));
     }
     /// <summary>
     /// Reads none of its arguments and changes no state.

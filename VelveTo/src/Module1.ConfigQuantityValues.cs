@@ -17,21 +17,21 @@ internal static extern unsafe bool ajjp (Selsavio.TResultStuff.CResultHelper* p0
 internal static unsafe Selsavio.GkTypes.QuantityMeasure* InitQuantityWithKinds (Selsavio.GkTypes.QuantityMeasure* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 // With a default precision, bits 1–4 get (DefValPrecision * 2 - 15) & 30, which is
 // ((DefValPrecision - 8) & 15) << 1. For example, 2 gives -11 & 30 = 20, a field value of 10. Only
 // 16 codes exist, so precisions 16 apart share a code. Without a default precision, the field is
 // cleared to 0, the same code that precision 8 produces.
 if (IsDefPrecisionExist)
 {
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
 }
 else
 {
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -31)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -31)));
 }
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
 return @this;
 }
 /// <summary>
@@ -51,7 +51,7 @@ else
 h = 1;
 }
 int b = h;
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ b) & 1) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ b) & 1) ^ *((int*)((nint)@this + 8 ))));
 }
 /// <summary>
 /// ANDs the word with -2 (all ones except bit 0), which has the same effect as
@@ -59,7 +59,7 @@ int b = h;
 /// </summary>
 internal static unsafe Selsavio.GkTypes.QuantityMeasure* ClearQuantityFlag (Selsavio.GkTypes.QuantityMeasure* @this)
 {
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
 /// <summary>
@@ -69,18 +69,18 @@ return @this;
 internal static unsafe Selsavio.GkTypes.QuantityMeasureBase* InitQuantityWithKindsNoFlag (Selsavio.GkTypes.QuantityMeasureBase* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 if (IsDefPrecisionExist)
 {
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
 }
 else
 {
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -31)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -31)));
 }
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
 /// <summary>
@@ -100,11 +100,11 @@ return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TM
 internal static unsafe Selsavio.GkTypes.QuantityHandle* InitDefaultQuantity (Selsavio.GkTypes.QuantityHandle* @this)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -13) | 18)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258785) | 3328)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -13) | 18)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258785) | 3328)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
 /// <summary>
@@ -148,7 +148,7 @@ return;
 /// </summary>
 internal static unsafe void SetValueQuantity (Selsavio.GkTypes.DoubleFlagValue* @this, double* Val)
 {
-(*((double*)@this))=(((*((double*)Val))));
+(*((double*)@this))=(((*(Val))));
 }
 /// <summary>
 /// Presets the packed word with fixed masks. &amp; -11 | 20 gives precision field 10, the code for
@@ -158,11 +158,11 @@ internal static unsafe void SetValueQuantity (Selsavio.GkTypes.DoubleFlagValue* 
 internal static unsafe Selsavio.GkTypes.DoubleLevelValue* InitDoubleLevelValue (Selsavio.GkTypes.DoubleLevelValue* @this, double Value, int ValuePrecision)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -11) | 20)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -11) | 20)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 // The packed defaults are complete before this call, so nhz receives an initialised object, passed
 // as a ValueQuantityBase pointer, together with Value and ValuePrecision.
 nhz(((Selsavio.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
@@ -175,11 +175,11 @@ return @this;
 internal static unsafe Selsavio.GkTypes.CLevel* InitLevel (Selsavio.GkTypes.CLevel* @this, double Value, int ValuePrecision)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -11) | 20)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -11) | 20)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 nhz(((Selsavio.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
 return @this;
 }
@@ -191,17 +191,17 @@ return @this;
 internal static unsafe Selsavio.GkTypes.DoubleFlagValue* InitValueQuantityWithKinds (Selsavio.GkTypes.DoubleFlagValue* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 if (IsDefPrecisionExist)
 {
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
 }
 else
 {
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -31)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -31)));
 }
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
 return @this;
 }
 /// <summary>
@@ -220,14 +220,14 @@ else
 h = 1;
 }
 int b = h;
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ b) & 1) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ b) & 1) ^ *((int*)((nint)@this + 8 ))));
 }
 /// <summary>
 /// Clears only bit 0 by ANDing with -2 and returns the pointer.
 /// </summary>
 internal static unsafe Selsavio.GkTypes.DoubleFlagValue* ClearValueQuantityFlag (Selsavio.GkTypes.DoubleFlagValue* @this)
 {
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
 /// <summary>
@@ -237,18 +237,18 @@ return @this;
 internal static unsafe Selsavio.GkTypes.ValueQuantityBase* InitValueQuantityBaseWithKinds (Selsavio.GkTypes.ValueQuantityBase* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 if (IsDefPrecisionExist)
 {
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
 }
 else
 {
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -31)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -31)));
 }
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
 /// <summary>
@@ -272,11 +272,11 @@ return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TM
 internal static unsafe Selsavio.GkTypes.DoubleLevelValue* InitDoubleLevelValue (Selsavio.GkTypes.DoubleLevelValue* @this)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -11) | 20)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -11) | 20)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
 internal static unsafe void ReleaseValueQuantity (Selsavio.GkTypes.DoubleFlagValue* @this)
@@ -294,11 +294,11 @@ return;
 internal static unsafe Selsavio.GkTypes.CLevel* InitLevel (Selsavio.GkTypes.CLevel* @this)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -11) | 20)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -11) | 20)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
 /// <summary>
@@ -341,40 +341,40 @@ case 9:
 (*Scale) = ((double)(0.1));
 return (true);
 case 10:
-(*Scale) = ((double)(1));
+(*Scale) = ((1));
 return (true);
 case 11:
-(*Scale) = ((double)(10));
+(*Scale) = ((10));
 return (true);
 case 12:
-(*Scale) = ((double)(100));
+(*Scale) = ((100));
 return (true);
 case 13:
-(*Scale) = ((double)(1000));
+(*Scale) = ((1000));
 return (true);
 case 14:
-(*Scale) = ((double)(10000));
+(*Scale) = ((10000));
 return (true);
 case 15:
-(*Scale) = ((double)(100000));
+(*Scale) = ((100000));
 return (true);
 case 16:
-(*Scale) = ((double)(1000000));
+(*Scale) = ((1000000));
 return (true);
 case 17:
-(*Scale) = ((double)(10000000));
+(*Scale) = ((10000000));
 return (true);
 case 18:
-(*Scale) = ((double)(100000000));
+(*Scale) = ((100000000));
 return (true);
 case 19:
-(*Scale) = ((double)(1000000000));
+(*Scale) = ((1000000000));
 return (true);
 case 20:
-(*Scale) = ((double)(10000000000));
+(*Scale) = ((10000000000));
 return (true);
 }
-(*Scale) = ((double)(0));
+(*Scale) = ((0));
 return (false);
 }
 /// <summary>
@@ -427,14 +427,14 @@ return (unchecked((byte)(h))) != 0;
 /// </summary>
 internal static unsafe void SetBasicQuantityValue (Selsavio.GkTypes.BasicDefinitions.BasicQuantity* @this, double* Val)
 {
-(*((double*)@this))=(((*((double*)Val))));
+(*((double*)@this))=(((*(Val))));
 }
 /// <summary>
 /// Overwrites only the double at offset 0; the int at offset 8 keeps its current value.
 /// </summary>
 internal static unsafe void SetBasicValue (Selsavio.GkTypes.BasicDefinitions.BasicValue* @this, double* Val)
 {
-(*((double*)@this))=(((*((double*)Val))));
+(*((double*)@this))=(((*(Val))));
 }
 /// <summary>
 /// Overwrites the value at offset 0 and leaves the packed precision, kinds and flag at offset 8 as
@@ -442,7 +442,7 @@ internal static unsafe void SetBasicValue (Selsavio.GkTypes.BasicDefinitions.Bas
 /// </summary>
 internal static unsafe void SetPrecisionQuantityAltValue (Selsavio.GkTypes.DoubleValue* @this, double* Val)
 {
-(*((double*)@this))=(((*((double*)Val))));
+(*((double*)@this))=(((*(Val))));
 }
 /// <summary>
 /// &amp; -31 | 0 clears bits 1–4, the same code that the no-default-precision branch leaves. &amp;
@@ -453,11 +453,11 @@ internal static unsafe void SetPrecisionQuantityAltValue (Selsavio.GkTypes.Doubl
 internal static unsafe Selsavio.GkTypes.AmountInfo* InitAmountInfo (Selsavio.GkTypes.AmountInfo* @this, double Value, int ValuePrecision)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -31) | 0)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258881) | 3232)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -31) | 0)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258881) | 3232)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 // This call runs only after all packed defaults are in place, so niv receives an initialised
 // object.
 niv(((Selsavio.GkTypes.DoubleValueB*)(@this)),(Value),(ValuePrecision));
@@ -470,11 +470,11 @@ return @this;
 internal static unsafe Selsavio.GkTypes.CJustValue* InitJustValue (Selsavio.GkTypes.CJustValue* @this, double Value, int ValuePrecision)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -31) | 0)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258881) | 3232)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -31) | 0)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258881) | 3232)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 niv(((Selsavio.GkTypes.DoubleValueB*)(@this)),(Value),(ValuePrecision));
 return @this;
 }
@@ -492,7 +492,7 @@ return @this;
 /// </summary>
 internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicPrecision* InitBasicPrecisionZero (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this)
 {
-(*((int*)@this)) = ((int)(0));
+(*((int*)@this)) = ((0));
 return @this;
 }
 /// <summary>
@@ -501,7 +501,7 @@ return @this;
 internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicAmountPair* InitBasicAmountPairZero (Selsavio.GkTypes.BasicDefinitions.BasicAmountPair* @this)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 return @this;
 }
 /// <summary>
@@ -510,7 +510,7 @@ return @this;
 internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicValue* InitBasicValueZero (Selsavio.GkTypes.BasicDefinitions.BasicValue* @this)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 return @this;
 }
 /// <summary>
@@ -519,7 +519,7 @@ return @this;
 internal static unsafe Selsavio.GkTypes.BasicDefinitions.BasicKey* InitBasicKeyZero (Selsavio.GkTypes.BasicDefinitions.BasicKey* @this)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 return @this;
 }
 /// <summary>
@@ -529,7 +529,7 @@ return @this;
 /// </summary>
 internal static unsafe void SetBasicPrecision (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this, int PrecisionValue)
 {
-(*((int*)@this)) = ((int)((*((int*)@this)) ^ ((PrecisionValue * 2 - 15 ^ *((int*)@this)) & 30)));
+(*((int*)@this)) = (((*((int*)@this)) ^ ((PrecisionValue * 2 - 15 ^ *((int*)@this)) & 30)));
 }
 /// <summary>
 /// ANDs with -31 (all ones except bits 1–4), which leaves field 0, the same code that precision 8
@@ -537,7 +537,7 @@ internal static unsafe void SetBasicPrecision (Selsavio.GkTypes.BasicDefinitions
 /// </summary>
 internal static unsafe void ClearBasicPrecision (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this)
 {
-(*((int*)@this)) = ((int)(((*((int*)@this)) & -31)));
+(*((int*)@this)) = ((((*((int*)@this)) & -31)));
 }
 /// <summary>
 /// Stores the precision code when IsDefPrecExist is true and clears the field otherwise, matching
@@ -547,11 +547,11 @@ internal static unsafe void SetBasicPrecisionOrClear (Selsavio.GkTypes.BasicDefi
 {
 if (IsDefPrecExist)
 {
-(*((int*)@this)) = ((int)((*((int*)@this)) ^ ((PrecisionValue * 2 - 15 ^ (*((int*)@this))) & 30)));
+(*((int*)@this)) = (((*((int*)@this)) ^ ((PrecisionValue * 2 - 15 ^ (*((int*)@this))) & 30)));
 }
 else
 {
-(*((int*)@this)) = ((int)(((*((int*)@this)) & -31)));
+(*((int*)@this)) = ((((*((int*)@this)) & -31)));
 }
 }
 /// <summary>
@@ -560,7 +560,7 @@ else
 /// </summary>
 internal static unsafe void SetBasicPrimaryKind (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind Value)
 {
-(*((int*)@this)) = ((int)((*((int*)@this)) ^ (((int)(Value) << 5 ^ (*((int*)@this))) & 262112)));
+(*((int*)@this)) = (((*((int*)@this)) ^ (((int)(Value) << 5 ^ (*((int*)@this))) & 262112)));
 }
 /// <summary>
 /// Shifts Value left by 18 and merges it into bits 18–30. Bit 31 lies outside the mask and is never
@@ -568,7 +568,7 @@ internal static unsafe void SetBasicPrimaryKind (Selsavio.GkTypes.BasicDefinitio
 /// </summary>
 internal static unsafe void SetBasicSecondaryKind (Selsavio.GkTypes.BasicDefinitions.BasicPrecision* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind Value)
 {
-(*((int*)@this)) = ((int)((*((int*)@this)) ^ (((int)(Value) << 18 ^ (*((int*)@this))) & 2147221504)));
+(*((int*)@this)) = (((*((int*)@this)) ^ (((int)(Value) << 18 ^ (*((int*)@this))) & 2147221504)));
 }
 /// <summary>
 /// Packs a DoubleValue the same way as InitQuantityWithKinds: value 0, precision code or cleared
@@ -577,17 +577,17 @@ internal static unsafe void SetBasicSecondaryKind (Selsavio.GkTypes.BasicDefinit
 internal static unsafe Selsavio.GkTypes.DoubleValue* InitPrecisionQuantityAltWithKinds (Selsavio.GkTypes.DoubleValue* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 if (IsDefPrecisionExist)
 {
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
 }
 else
 {
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -31)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -31)));
 }
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
 return @this;
 }
 /// <summary>
@@ -606,7 +606,7 @@ else
 a = (1);
 }
 int b = a;
-(*((int*)@this)) = ((int)(((*((int*)@this)) ^ b) & 1 ^ (*((int*)@this))));
+(*((int*)@this)) = ((((*((int*)@this)) ^ b) & 1 ^ (*((int*)@this))));
 }
 /// <summary>
 /// Writes fState into bit 0 of the word at offset 8 and keeps precision and kinds intact.
@@ -623,14 +623,14 @@ else
 a = (1);
 }
 int b = a;
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ b) & 1 ^ (*((int*)((nint)@this + 8 ))))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ b) & 1 ^ (*((int*)((nint)@this + 8 ))))));
 }
 /// <summary>
 /// Clears only the flag bit (AND with -2) and returns the pointer.
 /// </summary>
 internal static unsafe Selsavio.GkTypes.DoubleValue* ClearPrecisionQuantityAltFlag (Selsavio.GkTypes.DoubleValue* @this)
 {
-(*((int*)((nint)@this + 8 ))) = ((int)(((((*((int*)((nint)@this + 8 ))) & (-2))))));
+(*((int*)((nint)@this + 8 ))) = ((((((*((int*)((nint)@this + 8 ))) & (-2))))));
 return @this;
 }
 /// <summary>
@@ -639,18 +639,18 @@ return @this;
 internal static unsafe Selsavio.GkTypes.DoubleValueB* InitPrecisionQuantityWithKinds (Selsavio.GkTypes.DoubleValueB* @this, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind PrimaryMeasureKind, Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 if (IsDefPrecisionExist)
 {
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ (DefValPrecision * 2 - 15 ^ *((int*)((nint)@this + 8 )))) & 30) ^ *((int*)((nint)@this + 8 ))));
 }
 else
 {
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -31)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -31)));
 }
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(PrimaryMeasureKind) << 5 ^ *((int*)((nint)@this + 8 )))) & 262112) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) ^ ((int)(SecondaryMeasureKind) << 18 ^ *((int*)((nint)@this + 8 )))) & 2147221504) ^ *((int*)((nint)@this + 8 ))));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
 /// <summary>
@@ -665,11 +665,11 @@ return (false);
 }
 internal static int GetZeroInt ()
 {
-return ((int)(0));
+return ((0));
 }
 internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetZeroMeasureKindAlt ()
 {
-return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)(0)));
+return (((0)));
 }
 internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetMeasureKind101 ()
 {
@@ -682,11 +682,11 @@ return (((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TM
 internal static unsafe Selsavio.GkTypes.AmountInfo* InitAmountInfo (Selsavio.GkTypes.AmountInfo* @this)
 {
 (*((double*)@this))=(0);
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -31) | 0)));
-(*((int*)((nint)@this + 8 ))) = ((int)(((*((int*)((nint)@this + 8 )) & -258881) | 3232)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2147221505)));
-(*((int*)((nint)@this + 8 ))) = ((int)((*((int*)((nint)@this + 8 )) & -2)));
+(*((int*)((nint)@this + 8 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -31) | 0)));
+(*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258881) | 3232)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
+(*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
 return @this;
 }
 /// <summary>
@@ -791,9 +791,9 @@ return ((Selsavio.GkTypes.CIdModule*)((int)(_Pos * 12) + *(int*)@this));
 /// </summary>
 internal static unsafe std.SimulationKindVector* InitSimulationKindVector (std.SimulationKindVector* @this)
 {
-(*((int*)@this)) = ((int)(0));
-(*((int*)((nint)@this + 4 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)@this)) = ((0));
+(*((int*)((nint)@this + 4 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 return @this;
 }
 /// <summary>
@@ -808,9 +808,9 @@ if (*((int*)@this) != 0)
 OrphanConfigIterators(((std._Container_base0*)((nint)@this)));
 delete(((void*)(*((int*)((nint)@this)))));
 }
-(*((int*)@this)) = ((int)(0));
-(*((int*)((nint)@this + 4 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)@this)) = ((0));
+(*((int*)((nint)@this + 4 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 }
 /// <summary>
 /// Computes (end - start) &gt;&gt; 2, which treats elements as 4 bytes wide. For example, start
@@ -839,9 +839,9 @@ if (*((int*)@this) != 0)
 OrphanConfigIterators(((std._Container_base0*)((nint)@this)));
 delete(((void*)(*((int*)((nint)@this)))));
 }
-(*((int*)@this)) = ((int)(0));
-(*((int*)((nint)@this + 4 ))) = ((int)(0));
-(*((int*)((nint)@this + 8 ))) = ((int)(0));
+(*((int*)@this)) = ((0));
+(*((int*)((nint)@this + 4 ))) = ((0));
+(*((int*)((nint)@this + 8 ))) = ((0));
 }
 /// <summary>
 /// Returns the number of 4-byte protocol entries between start and used-end. For example, a 16-byte

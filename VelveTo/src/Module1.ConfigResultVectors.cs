@@ -174,7 +174,7 @@ internal static bool IsLowBitSet (Selsavio.GkTypes.BasicDefinitions.MeasureWord*
 /// store a value.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool IsZeroMeasureKind (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((MeasureKind) == ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(0))) ? 1 : 0) != 0);}
+internal static bool IsZeroMeasureKind (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((MeasureKind) == ((0))) ? 1 : 0) != 0);}
 /// <summary>
 /// Returns the sign-extended bits 1-13 of the word at offset 0; GetMeasureKindField reads the same
 /// bits at offset 4.
@@ -222,7 +222,7 @@ internal static Selsavio.GkTypes.FlagWord* CopyFlagState (Selsavio.GkTypes.FlagW
             // and target's bit 0 becomes invalid. For example, source flags 0x3 give target bit 0
             // = 1, while source flags 0x1 give 0.
             int state;
-            if (((int)invalid) == 0)
+            if ((invalid) == 0)
 state=0;            else
 state=1;
             bit = state;
@@ -343,7 +343,7 @@ internal static int ElementIteratorDifference (std.ElementIterator* iterator,std
 /// ConstructResultElement throws, constructed stays false, and the finally block calls the two-argument delete, whose
 /// body is empty, before the exception propagates.
 /// </summary>
-internal static void ConstructResultAt (Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Ptr);
+internal static void ConstructResultAt (Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = (_Ptr);
         target = _Ptr;
         var constructed = false;
         try
@@ -360,14 +360,14 @@ internal static void ConstructResultAt (Selsavio.TResultStuff.CResultHelper* _Pt
         {
             if (!(constructed))
             {
-                delete((void*)target, place);
+                delete(target, place);
             }
         }
 }}
 /// <summary>
 /// Uses the same null check and cleanup as ConstructResultAt; the allocator argument is not used.
 /// </summary>
-internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Ptr);
+internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = (_Ptr);
         target = _Ptr;
         var constructed = false;
         try
@@ -384,7 +384,7 @@ internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocat
         {
             if (!(constructed))
             {
-                delete((void*)target, place);
+                delete(target, place);
             }
         }
 }}
@@ -393,7 +393,7 @@ internal static Selsavio.TResultStuff.CResultHelper* ReturnResultHelper (Selsavi
 /// Works like ConstructResultAt, with _Pdest as the place and _Src as the value; the allocator
 /// argument is not used.
 /// </summary>
-internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest,Selsavio.TResultStuff.CResultHelper* _Src){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Pdest);
+internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest,Selsavio.TResultStuff.CResultHelper* _Src){{Selsavio.TResultStuff.CResultHelper* target;        void* place = (_Pdest);
         target = _Pdest;
         var constructed = false;
         try
@@ -410,7 +410,7 @@ internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Sel
         {
             if (!(constructed))
             {
-                delete((void*)target, place);
+                delete(target, place);
             }
         }
 }}
@@ -451,7 +451,7 @@ internal static std.random_access_iterator_tag* GetRandomAccessTag (std.random_a
 /// <summary>
 /// Returns (_Last - _First) / 4, which is negative when _Last lies before _First.
 /// </summary>
-internal static int ResultDistance (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last){    return ((int)((((int)_Last) - (((int)_First)) ) >> (2)));}
+internal static int ResultDistance (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last){    return (((((int)_Last) - (((int)_First)) ) >> (2)));}
 /// <summary>
 /// When either half is empty, nag is not called and _First is returned. Otherwise the result is
 /// _First advanced by the element count from _Mid to _Last: _First 0x100, _Mid 0x108 and _Last
@@ -607,7 +607,7 @@ internal static void DestroyResultRangeInVector (std.ReservableVector* vector,Se
 /// <summary>
 /// Passes the block to the one-argument delete; the count argument is ignored.
 /// </summary>
-internal static void DeallocateResults (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,uint __unnamed001){    delete((void*)(_Ptr));}
+internal static void DeallocateResults (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,uint __unnamed001){    delete((_Ptr));}
 /// <summary>
 /// Counts 4-byte slots from the start pointer up to offset 8, the storage end, rather than the
 /// used-end at offset 4.
@@ -617,15 +617,15 @@ internal static uint GetElementVectorSize (std.ReservableVector* vector){    ret
 /// 1073741823 equals uint.MaxValue / 4, the most 4-byte elements whose byte total fits in 32 bits;
 /// both limit methods return it unconditionally.
 /// </summary>
-internal static uint GetMaxAllocatorSize (std.NativeTraitsBeta* allocator){    return ((uint)(1073741823u));}
-internal static uint GetElementVectorMaxSize (std.ReservableVector* vector){    return ((uint)(1073741823u));}
+internal static uint GetMaxAllocatorSize (std.NativeTraitsBeta* allocator){    return ((1073741823u));}
+internal static uint GetElementVectorMaxSize (std.ReservableVector* vector){    return ((1073741823u));}
 /// <summary>
 /// Grows by half the current slot count, so 10 slots give 15. When the limit minus half is smaller
 /// than the current count, the growth is 0 and the result falls back to _Count. A larger request
 /// wins: 10 slots with _Count 20 give 20, and an empty vector returns _Count.
 /// </summary>
 internal static uint CalculateVectorGrowth (std.ReservableVector* vector,uint _Count){    uint _Ugrow;{uint grown;    uint capacity ;    capacity = ((uint)(((*((int*)(((int)vector)+8))) - (*((int*)(((int)vector)+0)))) >> (2)));
-{uint half  = ((uint)(((capacity)>> (1))));
+{uint half  = ((((capacity)>> (1))));
     if (((uint)(1073741823u - half)) < capacity)
         grown = 0u;
     else
@@ -638,7 +638,7 @@ internal static uint CalculateVectorGrowth (std.ReservableVector* vector,uint _C
 /// <summary>
 /// Returns _Where itself; no memory is allocated.
 /// </summary>
-internal static void* PlacementNew (uint __unnamed000,void* _Where){    return ((void*)(_Where));}
+internal static void* PlacementNew (uint __unnamed000,void* _Where){    return ((_Where));}
 /// <summary>
 /// Follows the same construct-or-cleanup pattern as ConstructResultAt, passing _Ptr as both delete
 /// arguments.
@@ -660,7 +660,7 @@ internal static void ConstructResultSafe (std.NativeTraitsBeta* allocator,Selsav
     {
         if (!(constructed))
         {
-            delete((void*)(target), (void*)(_Ptr));
+            delete((target), (_Ptr));
         }
     }
 }}
@@ -685,7 +685,7 @@ internal static void AssignResultSafe (std.NativeTraitsBeta* _Alval,Selsavio.TRe
     {
         if (!(constructed))
         {
-            delete((void*)(target), (void*)(_Pdest));
+            delete((target), (_Pdest));
         }
     }
 }}

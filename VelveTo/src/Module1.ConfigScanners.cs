@@ -160,7 +160,7 @@ internal unsafe partial class Module1
         {
             if (!flag)
             {
-                delete((void*)_Ptr, place);
+                delete(_Ptr, place);
             }
         }
     }
@@ -187,7 +187,7 @@ internal unsafe partial class Module1
         {
             if (!flag)
             {
-                delete((void*)_Ptr, place);
+                delete(_Ptr, place);
             }
         }
     }
@@ -218,7 +218,7 @@ internal unsafe partial class Module1
         {
             if (!flag)
             {
-                delete((void*)_Pdest, place);
+                delete(_Pdest, place);
             }
         }
     }
@@ -535,7 +535,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void DeallocateProtocols(NativeSlot1* a, TScannerProtocols* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void DestroyProtocolRange(TScannerProtocols* _First, TScannerProtocols* _Last, NativeSlot1* _Al)

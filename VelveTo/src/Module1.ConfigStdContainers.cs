@@ -430,7 +430,7 @@ internal static unsafe std.ghc* CopyFrom(std.ghc* self, std.ghc* source)
 }
 internal static unsafe void Deallocate(std.ghc* allocator, Selsavio.GkNetwork.CNetIp* _Ptr, uint count)
 {
-    delete((void*)_Ptr);
+    delete(_Ptr);
 }
 [SpecialName]
 internal static unsafe std.ghe* CopyFrom(std.ghe* self, std.ghe* source)
@@ -539,7 +539,7 @@ internal static unsafe std.ghm* CopyFrom(std.ghm* self, std.ghm* source)
 }
 internal static unsafe void Deallocate(std.ghm* allocator, Selsavio.GkTypes.CIdLocalCardGroup* _Ptr, uint count)
 {
-    delete((void*)_Ptr);
+    delete(_Ptr);
 }
 internal static unsafe Selsavio.GkTypes.CIdLocalCardGroup* Allocate(std.ghm* allocator, uint _Count)
 {
@@ -697,7 +697,7 @@ internal static unsafe std.ghs* CopyFrom(std.ghs* self, std.ghs* source)
 }
 internal static unsafe void Deallocate(std.ghs* allocator, Selsavio.GkTypes.CIdMisc* _Ptr, uint count)
 {
-    delete((void*)_Ptr);
+    delete(_Ptr);
 }
 internal static unsafe Selsavio.GkTypes.CIdMisc* Allocate(std.ghs* allocator, uint _Count)
 {

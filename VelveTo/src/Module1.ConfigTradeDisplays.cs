@@ -261,7 +261,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void NativeSlot9Deallocate(std.NativeSlot9* self, Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void DestroyProtocolRange(Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _First, Selsavio.Cfg.Configurator.Validated.TTradeDisplayProtocols* _Last, std.NativeSlot9* _Al)
@@ -564,7 +564,7 @@ internal partial class Module1
 	internal static unsafe bool IsValidNumTradeValue(uint* Val)
 	{
 		byte result;
-		int value = (int)(*(uint*)Val);
+		int value = (int)(*Val);
 		if (value < 1)
 		{
 			result = 0;
@@ -1094,7 +1094,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void NativeSlot10Deallocate(std.NativeSlot10* self, Selsavio.Cfg.Configurator.Validated.TOrderSumMode* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void FuelTankVectorDestroyRange(std.FuelTankVector* self, Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _First, Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Last)
@@ -1103,7 +1103,7 @@ internal partial class Module1
 
 	internal static unsafe void NativeSlot11Deallocate(std.NativeSlot11* self, Selsavio.Cfg.Configurator.Validated.TFuelTankControlPolicy* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	/// <summary>

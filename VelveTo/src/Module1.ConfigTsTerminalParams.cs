@@ -9,7 +9,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseMarkedGoodsBuffer(std.NativeSlot12* a, Selsavio.Cfg.Configurator.Validated.TMarkedGoodsPricePolicy* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     /// <summary>
     /// Fixed width of 8 returned to callers that size slots; it does not read the process's actual
@@ -166,16 +166,16 @@ internal partial class Module1
     /// Tests bit 3 of the first 4-byte word of the flags. With a word of 0x0C, masking with 8 gives
     /// 8, shifting right by 3 gives 1, so the result is true; a word of 0x04 gives false.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusAFlag(Selsavio.GkTypes.DeviceStatusA.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusAFlag(Selsavio.GkTypes.DeviceStatusA.CFlags* a) => (((*(int*)(a)) & (1 << 3)) >> 3) != 0;
     /// <summary>
     /// Same bit 3 test, applied to the flags word found 4 bytes into the status A record.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusAFlagAt(Selsavio.GkTypes.DeviceStatusA* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusAFlagAt(Selsavio.GkTypes.DeviceStatusA* a) => (((*(int*)((byte*)a + 4)) & (1 << 3)) >> 3) != 0;
     /// <summary>
     /// Reads the validated terminal value at the same 4-byte offset as the status A record and
     /// tests the same bit 3.
     /// </summary>
-    internal static unsafe bool HasValidatedTerminalFlag(Selsavio.Cfg.Configurator.Validated.ValidatedTerminalValue* Val) => (((*(int*)((byte*)Val + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasValidatedTerminalFlag(Selsavio.Cfg.Configurator.Validated.ValidatedTerminalValue* Val) => (((*(int*)((byte*)Val + 4)) & (1 << 3)) >> 3) != 0;
     /// <summary>
     /// Fixed slot width of 8 for the status B group; it reads no state.
     /// </summary>
@@ -184,9 +184,9 @@ internal partial class Module1
     /// Bit 3 of the status B flags word; the two lines after it test the same bit 4 bytes into the
     /// status record and into the validated terminal entry.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusBFlag(Selsavio.GkTypes.DeviceStatusB.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusBFlagAt(Selsavio.GkTypes.DeviceStatusB* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedTerminalEntryFlag(Selsavio.Cfg.Configurator.Validated.ValidatedTerminalEntry* Val) => (((*(int*)((byte*)Val + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusBFlag(Selsavio.GkTypes.DeviceStatusB.CFlags* a) => (((*(int*)(a)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasDeviceStatusBFlagAt(Selsavio.GkTypes.DeviceStatusB* a) => (((*(int*)((byte*)a + 4)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasValidatedTerminalEntryFlag(Selsavio.Cfg.Configurator.Validated.ValidatedTerminalEntry* Val) => (((*(int*)((byte*)Val + 4)) & (1 << 3)) >> 3) != 0;
     /// <summary>
     /// Fixed slot width of 8 for the status C group; in this group the flags word sits 8 bytes into
     /// the record.
@@ -196,9 +196,9 @@ internal partial class Module1
     /// Bit 3 of the status C flags word; the next two lines test it 8 bytes into the status record
     /// and into the validated price entry.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusCFlag(Selsavio.GkTypes.DeviceStatusC.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusCFlagAt(Selsavio.GkTypes.DeviceStatusC* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedPriceFlag(Selsavio.Cfg.Configurator.Validated.ValidatedPriceEntry* Val) => (((*(int*)((byte*)Val + 8)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusCFlag(Selsavio.GkTypes.DeviceStatusC.CFlags* a) => (((*(int*)(a)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasDeviceStatusCFlagAt(Selsavio.GkTypes.DeviceStatusC* a) => (((*(int*)((byte*)a + 8)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasValidatedPriceFlag(Selsavio.Cfg.Configurator.Validated.ValidatedPriceEntry* Val) => (((*(int*)((byte*)Val + 8)) & (1 << 3)) >> 3) != 0;
 
     /// <summary>
     /// Checks bit 3 of the 4-byte words at 28 fixed offsets in the validated saler config, in
@@ -209,117 +209,117 @@ internal partial class Module1
     {
         // Each test below uses the same mask-and-shift form as HasDeviceStatusAFlag; only the byte
         // offset changes.
-        if ((((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 4)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 72)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 72)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 376)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 376)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 420)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 420)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 464)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 464)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 508)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 508)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 552)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 552)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 596)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 596)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 640)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 640)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 692)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 692)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 736)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 736)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 780)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 780)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 824)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 824)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 872)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 872)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 924)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 924)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 968)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 968)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1012)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1012)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1056)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1056)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1124)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1124)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1192)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1192)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1260)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1260)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1328)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1328)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1384)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1384)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1428)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1428)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1540)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1540)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1584)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1584)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 1652)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 1652)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
         // The last offset, 1696, decides the result directly once all the earlier words have
         // tested clear.
-        return (((*(int*)((byte*)a + 1696)) & (1 << (int)3)) >> (int)3) != 0;
+        return (((*(int*)((byte*)a + 1696)) & (1 << 3)) >> 3) != 0;
     }
 
     /// <summary>
@@ -399,7 +399,7 @@ internal partial class Module1
         {
             // Repeats the validity test through IsIdValueBValid; it has already passed at this
             // point, so the source's first 4 bytes are taken.
-            uint s = IsIdValueBValid(((Selsavio.GkTypes.IdValueB*)Id)) ? ((*((uint*)(Id)))) : ((uint)0);
+            uint s = IsIdValueBValid(((Selsavio.GkTypes.IdValueB*)Id)) ? ((*((uint*)(Id)))) : (0);
             // SetIdValueChecked stores the value into the new pay-mode id; when the condition
             // fails, the id keeps value 0 with bit 0 clear.
             SetIdValueChecked(((Selsavio.GkTypes.IdValue*)a), s);
@@ -479,7 +479,7 @@ internal partial class Module1
     /// <summary>
     /// Tests bit 0 of the record's flags word, not bit 1.
     /// </summary>
-    internal static unsafe bool HasFlagBitOne(Selsavio.GkTypes.EmiRecord.CFlags* a) => (((*(int*)(a)) & (1 << (int)0)) >> (int)0) != 0;
+    internal static unsafe bool HasFlagBitOne(Selsavio.GkTypes.EmiRecord.CFlags* a) => (((*(int*)(a)) & (1 << 0)) >> 0) != 0;
     /// <summary>
     /// Compares two handles by their status words at offset 4. The result is true when both the
     /// field in bits 1 to 13 (mask 16382) and the field in bits 14 to 26 (mask 134201344) are
@@ -622,25 +622,25 @@ internal partial class Module1
     /// Bit 3 of the status D flags; the next two lines test the same bit 8 bytes into the record
     /// and into the validated sub-object.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusDFlag(Selsavio.GkTypes.DeviceStatusD.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusDFlagAt(Selsavio.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedSubFlag(Selsavio.Cfg.Configurator.Validated.ValidatedObjectB* Val) => (((*(int*)((byte*)Val + 8)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusDFlag(Selsavio.GkTypes.DeviceStatusD.CFlags* a) => (((*(int*)(a)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasDeviceStatusDFlagAt(Selsavio.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasValidatedSubFlag(Selsavio.Cfg.Configurator.Validated.ValidatedObjectB* Val) => (((*(int*)((byte*)Val + 8)) & (1 << 3)) >> 3) != 0;
     internal static uint GetSlotSizeF() => 8;
     /// <summary>
     /// Bit 3 of the status E flags; the next two lines test the same bit 4 bytes into the record
     /// and into the validated demo entry.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusEFlag(Selsavio.GkTypes.DeviceStatusE.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusEFlagAt(Selsavio.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedDemoFlag(Selsavio.Cfg.Configurator.Validated.ValidatedDemoEntry* Val) => (((*(int*)((byte*)Val + 4)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusEFlag(Selsavio.GkTypes.DeviceStatusE.CFlags* a) => (((*(int*)(a)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasDeviceStatusEFlagAt(Selsavio.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasValidatedDemoFlag(Selsavio.Cfg.Configurator.Validated.ValidatedDemoEntry* Val) => (((*(int*)((byte*)Val + 4)) & (1 << 3)) >> 3) != 0;
     internal static uint GetSlotSizeG() => 8;
     /// <summary>
     /// Bit 3 of the status F flags; the next two lines test the same bit 16 bytes into the record
     /// and into the validated saler entry.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusFFlag(Selsavio.GkTypes.DeviceStatusF.CFlags* a) => (((*(int*)(a)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasDeviceStatusFFlagAt(Selsavio.GkTypes.DeviceStatusF* a) => (((*(int*)((byte*)a + 16)) & (1 << (int)3)) >> (int)3) != 0;
-    internal static unsafe bool HasValidatedSalerFlag(Selsavio.Cfg.Configurator.Validated.ValidatedSalerEntry* Val) => (((*(int*)((byte*)Val + 16)) & (1 << (int)3)) >> (int)3) != 0;
+    internal static unsafe bool HasDeviceStatusFFlag(Selsavio.GkTypes.DeviceStatusF.CFlags* a) => (((*(int*)(a)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasDeviceStatusFFlagAt(Selsavio.GkTypes.DeviceStatusF* a) => (((*(int*)((byte*)a + 16)) & (1 << 3)) >> 3) != 0;
+    internal static unsafe bool HasValidatedSalerFlag(Selsavio.Cfg.Configurator.Validated.ValidatedSalerEntry* Val) => (((*(int*)((byte*)Val + 16)) & (1 << 3)) >> 3) != 0;
 
     /// <summary>
     /// True when bit 3 is set in the word at offset 28 or at offset 84; the word at 84 is read only
@@ -648,18 +648,18 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool HasDemoParamsAlarm(Selsavio.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig* a)
     {
-        if ((((*(int*)((byte*)a + 28)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 28)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        return (((*(int*)((byte*)a + 84)) & (1 << (int)3)) >> (int)3) != 0;
+        return (((*(int*)((byte*)a + 84)) & (1 << 3)) >> 3) != 0;
     }
     /// <summary>
     /// Gives the same result as HasDemoParamsAlarm, written as a single condition.
     /// </summary>
     internal static unsafe bool HasDemoParamsAlarmValue(Selsavio.Cfg.Configurator.Validated.CValidatedDemoTsTerminalParamsConfig* Val)
     {
-        if (((((*(int*)((byte*)Val + 28)) & (1 << (int)3)) >> (int)3) != 0) || ((((*(int*)((byte*)Val + 84)) & (1 << (int)3)) >> (int)3) != 0))
+        if (((((*(int*)((byte*)Val + 28)) & (1 << 3)) >> 3) != 0) || ((((*(int*)((byte*)Val + 84)) & (1 << 3)) >> 3) != 0))
         {
             return true;
         }
@@ -674,39 +674,39 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool HasTs002ParamsAlarm(Selsavio.Cfg.Configurator.Validated.CValidatedTs002TsTerminalParamsConfig* a)
     {
-        if ((((*(int*)((byte*)a + 4)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 4)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 48)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 48)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 92)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 92)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 136)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 136)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 180)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 180)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 224)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 224)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 268)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 268)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 312)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 312)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        return (((*(int*)((byte*)a + 356)) & (1 << (int)3)) >> (int)3) != 0;
+        return (((*(int*)((byte*)a + 356)) & (1 << 3)) >> 3) != 0;
     }
     /// <summary>
     /// Simply returns HasTs002ParamsAlarm's result.
@@ -718,19 +718,19 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool HasTsTerminalAlarm(Selsavio.Cfg.Configurator.Validated.CValidatedTsTerminalConfig* a)
     {
-        if ((((*(int*)((byte*)a + 60)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 60)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 104)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 104)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 156)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 156)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
-        if ((((*(int*)((byte*)a + 224)) & (1 << (int)3)) >> (int)3) != 0)
+        if ((((*(int*)((byte*)a + 224)) & (1 << 3)) >> 3) != 0)
         {
             return true;
         }
@@ -774,7 +774,7 @@ internal partial class Module1
             // OrphanConfigIterators runs on the header before delete, while the start address is still stored in
             // it.
             OrphanConfigIterators(((std._Container_base0*)a));
-            delete((void*)((int)(*(int*)(a))));
+            delete((void*)((*(int*)(a))));
         }
         *(int*)((byte*)a) = 0;
         *(int*)((byte*)a + 4) = 0;
@@ -789,17 +789,17 @@ internal partial class Module1
     /// Returns the address of item _Pos, which is the start plus 4 times _Pos. There is no range
     /// check, so callers must keep _Pos below GetErrorListCount.
     /// </summary>
-    internal static unsafe Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* GetErrorListItem(std.VectorStorage4* a, uint _Pos) => ((Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols*)((byte*)((int)(*(int*)((byte*)a))) + _Pos * 4u));
+    internal static unsafe Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols* GetErrorListItem(std.VectorStorage4* a, uint _Pos) => ((Selsavio.Cfg.Configurator.Validated.TTsTerminalProtocols*)((byte*)((*(int*)((byte*)a))) + _Pos * 4u));
     /// <summary>
     /// Bits 0 and 1 of the status D word at offset 8, the same word whose bit 3
     /// HasDeviceStatusDFlagAt reads.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusDBitZero(Selsavio.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)0)) >> (int)0) != 0;
-    internal static unsafe bool HasDeviceStatusDBitOne(Selsavio.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << (int)1)) >> (int)1) != 0;
+    internal static unsafe bool HasDeviceStatusDBitZero(Selsavio.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << 0)) >> 0) != 0;
+    internal static unsafe bool HasDeviceStatusDBitOne(Selsavio.GkTypes.DeviceStatusD* a) => (((*(int*)((byte*)a + 8)) & (1 << 1)) >> 1) != 0;
     /// <summary>
     /// Bits 0 and 1 of the status E word at offset 4, the same word whose bit 3
     /// HasDeviceStatusEFlagAt reads.
     /// </summary>
-    internal static unsafe bool HasDeviceStatusEBitZero(Selsavio.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)0)) >> (int)0) != 0;
-    internal static unsafe bool HasDeviceStatusEBitOne(Selsavio.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << (int)1)) >> (int)1) != 0;
+    internal static unsafe bool HasDeviceStatusEBitZero(Selsavio.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << 0)) >> 0) != 0;
+    internal static unsafe bool HasDeviceStatusEBitOne(Selsavio.GkTypes.DeviceStatusE* a) => (((*(int*)((byte*)a + 4)) & (1 << 1)) >> 1) != 0;
 }

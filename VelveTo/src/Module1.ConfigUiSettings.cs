@@ -158,7 +158,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsSlotOneEmpty(ValidatedSlotOne* slot)
 	{
-		return (uint)((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
+		return ((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -167,7 +167,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsSlotTwoEmpty(ValidatedSlotTwo* slot)
 	{
-		return (uint)((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
+		return ((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -252,7 +252,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool VersionIteratorEquals(VersionConfigCursor* cursor, VersionConfigCursor* _Right)
 	{
-		return (uint)((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) != 0;
+		return ((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -261,7 +261,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool VersionIteratorNotEquals(VersionConfigCursor* cursor, VersionConfigCursor* _Right)
 	{
-		return (uint)((((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
+		return ((((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -380,7 +380,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsSlotThreeEmpty(ValidatedSlotThree* slot)
 	{
-		return (uint)((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
+		return ((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -389,7 +389,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsSlotFourEmpty(ValidatedSlotFour* slot)
 	{
-		return (uint)((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
+		return ((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -545,7 +545,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool NodePIteratorEquals(NodePCursor* cursor, NodePCursor* _Right)
 	{
-		return (uint)((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) != 0;
+		return ((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -554,7 +554,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool NodePIteratorNotEquals(NodePCursor* cursor, NodePCursor* _Right)
 	{
-		return (uint)((((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
+		return ((((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -647,13 +647,13 @@ internal partial class Module1
 	internal unsafe static bool NodeFIteratorEquals(NodeFCursor* cursor, NodeFCursor* _Right)
 	{
 		// Address comparison only.
-		return (uint)((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) != 0;
+		return ((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool NodeFIteratorNotEquals(NodeFCursor* cursor, NodeFCursor* _Right)
 	{
-		return (uint)((((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
+		return ((((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -746,13 +746,13 @@ internal partial class Module1
 	internal unsafe static bool ItemListIteratorEquals(ItemListCursor* cursor, ItemListCursor* _Right)
 	{
 		// Two item-list cursors are equal only when their stored words match.
-		return (uint)((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) != 0;
+		return ((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool ItemListIteratorNotEquals(ItemListCursor* cursor, ItemListCursor* _Right)
 	{
-		return (uint)((((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
+		return ((((*((int*)cursor) == *((int*)_Right)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>
@@ -1200,19 +1200,19 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsSlotSevenEmpty(ValidatedSlotSeven* slot)
 	{
-		return (uint)((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
+		return ((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsSlotSixEmpty(ValidatedSlotSix* slot)
 	{
-		return (uint)((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
+		return ((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsSlotFiveEmpty(ValidatedSlotFive* slot)
 	{
-		return (uint)((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
+		return ((*(int*)((nint)slot + 8) == 0) ? 1u : 0u) != 0;
 	}
 
 	/// <summary>

@@ -532,7 +532,7 @@ internal partial class Module1
 	{
 		unchecked
 		{
-			delete((void*)_Ptr);
+			delete(_Ptr);
 		}
 	}
 
@@ -978,7 +978,7 @@ internal partial class Module1
 	{
 		unchecked
 		{
-			delete((void*)_Ptr);
+			delete(_Ptr);
 		}
 	}
 
@@ -1025,10 +1025,10 @@ internal partial class Module1
 		{
 			unchecked
 			{
-				delete((void*)terminal);
+				delete(terminal);
 			}
 		}
-		return (void*)terminal;
+		return terminal;
 	}
 
 	internal static unsafe void DestroyTsTerminal2(CIdTsTerminal* _Ptr)
@@ -1067,7 +1067,7 @@ internal partial class Module1
 	{
 		unchecked
 		{
-			delete((void*)_Ptr);
+			delete(_Ptr);
 		}
 	}
 
@@ -1158,10 +1158,10 @@ internal partial class Module1
 		{
 			unchecked
 			{
-				delete((void*)display);
+				delete(display);
 			}
 		}
-		return (void*)display;
+		return display;
 	}
 
 

@@ -42,7 +42,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateBlock(std.NativeSwapHelper06* allocator, Selsavio.GkTypes.CIdTradeDisplay* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     /// <summary>
@@ -668,10 +668,10 @@ internal partial class Module1
         // Only bit 0 is tested. Flags 3 frees the object and flags 2 does not.
         if ((flags & 1) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
 
-        return (void*)self;
+        return self;
     }
 
     /// <summary>
@@ -729,7 +729,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateWorkPlaces(std.NativeSwapHelper07* allocator, Selsavio.GkTypes.CIdWorkPlace* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     /// <summary>
@@ -899,10 +899,10 @@ internal partial class Module1
     {
         if ((flags & 1) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
 
-        return (void*)self;
+        return self;
     }
 
     /// <summary>
@@ -960,7 +960,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateRoles(std.NativeSwapHelper08* allocator, Selsavio.GkTypes.CIdAccessRole* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     /// <summary>
