@@ -85,7 +85,7 @@ internal partial class Module1
 	}
 	internal unsafe static char* MoveWideChars(char* _First1, char* _First2, uint _Count)
 	{
-		return (char*)Module1.memmove((void*)_First1, (void*)_First2, _Count << 1);
+		return (char*)Module1.memmove(_First1, _First2, _Count << 1);
 	}
 	internal unsafe static uint GetMaxAllocatorSize(WideStringAllocator* a)
 	{
@@ -140,7 +140,7 @@ internal partial class Module1
 	}
 	internal unsafe static void DeallocateWideChars(WideStringAllocator* a, char* _Ptr, uint __unnamed001)
 	{
-		Module1.delete((void*)_Ptr);
+		Module1.delete(_Ptr);
 	}
 	internal unsafe static void CopyWideChar(char* _Left, char* _Right)
 	{
@@ -187,9 +187,9 @@ internal partial class Module1
 		bool flag = (flags & 1U) != 0U;
 		if (flag)
 		{
-			Module1.delete((void*)a);
+			Module1.delete(a);
 		}
-		return (void*)a;
+		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsPointerInWideString(IteratorWf* a, char* _Ptr)
@@ -277,16 +277,16 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(((int)PrimaryMeasureKind << 1 ^ *(int*)((byte*)a + 4)) & 16382 ^ *(int*)((byte*)a + 4));
-		*(int*)((byte*)a + 4) = (int)(((int)SecondaryMeasureKind << 14 ^ *(int*)((byte*)a + 4)) & 134201344 ^ *(int*)((byte*)a + 4));
+		*(int*)((byte*)a + 4) = (((int)PrimaryMeasureKind << 1 ^ *(int*)((byte*)a + 4)) & 16382 ^ *(int*)((byte*)a + 4));
+		*(int*)((byte*)a + 4) = (((int)SecondaryMeasureKind << 14 ^ *(int*)((byte*)a + 4)) & 134201344 ^ *(int*)((byte*)a + 4));
 		return a;
 	}
 	internal unsafe static MeasureHandle* InitMeasureKindsUnset(MeasureHandle* a, TMeasureKind PrimaryMeasureKind, TMeasureKind SecondaryMeasureKind)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(((int)PrimaryMeasureKind << 1 ^ *(int*)((byte*)a + 4)) & 16382 ^ *(int*)((byte*)a + 4));
-		*(int*)((byte*)a + 4) = (int)(((int)SecondaryMeasureKind << 14 ^ *(int*)((byte*)a + 4)) & 134201344 ^ *(int*)((byte*)a + 4));
+		*(int*)((byte*)a + 4) = (((int)PrimaryMeasureKind << 1 ^ *(int*)((byte*)a + 4)) & 16382 ^ *(int*)((byte*)a + 4));
+		*(int*)((byte*)a + 4) = (((int)SecondaryMeasureKind << 14 ^ *(int*)((byte*)a + 4)) & 134201344 ^ *(int*)((byte*)a + 4));
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) &= -2;
 		return a;
@@ -382,16 +382,16 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(((int)PrimaryMeasureKind << 1 ^ *(int*)((byte*)a + 4)) & 16382 ^ *(int*)((byte*)a + 4));
-		*(int*)((byte*)a + 4) = (int)(((int)SecondaryMeasureKind << 14 ^ *(int*)((byte*)a + 4)) & 134201344 ^ *(int*)((byte*)a + 4));
+		*(int*)((byte*)a + 4) = (((int)PrimaryMeasureKind << 1 ^ *(int*)((byte*)a + 4)) & 16382 ^ *(int*)((byte*)a + 4));
+		*(int*)((byte*)a + 4) = (((int)SecondaryMeasureKind << 14 ^ *(int*)((byte*)a + 4)) & 134201344 ^ *(int*)((byte*)a + 4));
 		return a;
 	}
 	internal unsafe static BitWordView* InitOptionalMeasure(BitWordView* a, TMeasureKind PrimaryMeasureKind, TMeasureKind SecondaryMeasureKind)
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(((int)PrimaryMeasureKind << 1 ^ *(int*)((byte*)a + 4)) & 16382 ^ *(int*)((byte*)a + 4));
-		*(int*)((byte*)a + 4) = (int)(((int)SecondaryMeasureKind << 14 ^ *(int*)((byte*)a + 4)) & 134201344 ^ *(int*)((byte*)a + 4));
+		*(int*)((byte*)a + 4) = (((int)PrimaryMeasureKind << 1 ^ *(int*)((byte*)a + 4)) & 16382 ^ *(int*)((byte*)a + 4));
+		*(int*)((byte*)a + 4) = (((int)SecondaryMeasureKind << 14 ^ *(int*)((byte*)a + 4)) & 134201344 ^ *(int*)((byte*)a + 4));
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) &= -2;
 		return a;
@@ -705,7 +705,7 @@ internal partial class Module1
 					{
 						CNetIp* ptr = (CNetIp*)(num5 * 8 + num);
 						Module1.CopyNetIpRange((CNetIp*)num, ptr, (CNetIp*)num4, default(_Nonscalar_ptr_iterator_tag));
-						*(int*)((byte*)_Left + 4) = (int)Module1.InsertNetIpRange(_Left, ptr, (CNetIp*)(*(int*)((byte*)_Right + 4)), (CNetIp*)(*(int*)((byte*)_Left + 4)));
+						*(int*)((byte*)_Left + 4) = Module1.InsertNetIpRange(_Left, ptr, (CNetIp*)(*(int*)((byte*)_Right + 4)), (CNetIp*)(*(int*)((byte*)_Left + 4)));
 					}
 					else
 					{
@@ -718,7 +718,7 @@ internal partial class Module1
 						bool flag6 = Module1.ReserveElementVector(_Left, num6);
 						if (flag6)
 						{
-							*(int*)((byte*)_Left + 4) = (int)Module1.InsertNetIpRange(_Left, (CNetIp*)(*(int*)_Right), (CNetIp*)(*(int*)((byte*)_Right + 4)), (CNetIp*)(*(int*)_Left));
+							*(int*)((byte*)_Left + 4) = Module1.InsertNetIpRange(_Left, (CNetIp*)(*(int*)_Right), (CNetIp*)(*(int*)((byte*)_Right + 4)), (CNetIp*)(*(int*)_Left));
 						}
 					}
 				}

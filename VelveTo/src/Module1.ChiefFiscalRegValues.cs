@@ -240,7 +240,7 @@ internal partial class Module1
 
     internal static unsafe sbyte* CopyBytes(sbyte* First1, sbyte* First2, uint Count)
     {
-        return (sbyte*)memmove((void*)First1, (void*)First2, Count);
+        return (sbyte*)memmove(First1, First2, Count);
     }
 
     internal static unsafe FiscalRegId* InitWithKinds(FiscalRegId* a, absolute.TMeasureKind PrimaryMeasureKind, absolute.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist)

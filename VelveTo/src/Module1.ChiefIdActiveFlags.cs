@@ -947,7 +947,7 @@ internal unsafe partial class Module1
 
 	internal static uint GetValuePA(Selsavio.GkTypes.ConnSlot* cell)
 	{
-		return (uint)((uint)(*(int*)cell >> 1) & 32767u);
+		return ((uint)(*(int*)cell >> 1) & 32767u);
 	}
 
 	internal static void SetValuePA(Selsavio.GkTypes.ConnSlot* cell, uint* Val)
@@ -1011,7 +1011,7 @@ internal unsafe partial class Module1
 
 	internal static uint GetValuePB(Selsavio.GkTypes.FieldBlock02* cell)
 	{
-		return (uint)((uint)(*(int*)cell >> 1) & 32767u);
+		return ((uint)(*(int*)cell >> 1) & 32767u);
 	}
 
 	internal static void SetValuePB(Selsavio.GkTypes.FieldBlock02* cell, uint* Val)
@@ -1075,6 +1075,6 @@ internal unsafe partial class Module1
 
 	internal static uint GetValuePC(Selsavio.GkTypes.FieldBlock03* cell)
 	{
-		return (uint)((uint)(*(int*)cell >> 1) & 32767u);
+		return ((uint)(*(int*)cell >> 1) & 32767u);
 	}
 }

@@ -2,7 +2,7 @@ internal partial class Module1
 {
 	internal unsafe static void CopyConstructDiscount(std.NativeRecord52* allocator, Selsavio.GkTypes.CIdDiscount* _Ptr, Selsavio.GkTypes.CIdDiscount* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdDiscount* target = _Ptr;
 		bool constructed = false;
 		try
@@ -21,7 +21,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -45,13 +45,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructComputer(std.NativeRecord53* allocator, Selsavio.GkTypes.CIdComputer* _Ptr, Selsavio.GkTypes.CIdComputer* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdComputer* target = _Ptr;
 		bool constructed = false;
 		try
@@ -70,7 +70,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -94,13 +94,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructAccessRole(std.NativeRecord54* allocator, Selsavio.GkTypes.CIdAccessRole* _Ptr, Selsavio.GkTypes.CIdAccessRole* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdAccessRole* target = _Ptr;
 		bool constructed = false;
 		try
@@ -119,7 +119,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -143,13 +143,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructTradeDisplay(std.NativeRecord55* allocator, Selsavio.GkTypes.CIdTradeDisplay* _Ptr, Selsavio.GkTypes.CIdTradeDisplay* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdTradeDisplay* target = _Ptr;
 		bool constructed = false;
 		try
@@ -168,7 +168,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -192,13 +192,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructGkDocument(std.NativeRecord56* allocator, Selsavio.GkTypes.CIdGkDocument* _Ptr, Selsavio.GkTypes.CIdGkDocument* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdGkDocument* target = _Ptr;
 		bool constructed = false;
 		try
@@ -217,7 +217,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -241,13 +241,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructBankCardTerminal(std.NativeRecord57* allocator, Selsavio.GkTypes.CIdBankCardTerminal* _Ptr, Selsavio.GkTypes.CIdBankCardTerminal* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdBankCardTerminal* target = _Ptr;
 		bool constructed = false;
 		try
@@ -266,7 +266,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -290,13 +290,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructGkTerminal(std.NativeRecord58* allocator, Selsavio.GkTypes.CIdGkTerminal* _Ptr, Selsavio.GkTypes.CIdGkTerminal* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdGkTerminal* target = _Ptr;
 		bool constructed = false;
 		try
@@ -315,7 +315,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -339,13 +339,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructUnitController(std.NativeRecord59* allocator, Selsavio.GkTypes.CIdUnitController* _Ptr, Selsavio.GkTypes.CIdUnitController* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdUnitController* target = _Ptr;
 		bool constructed = false;
 		try
@@ -364,7 +364,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -388,13 +388,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructBarcodeCollector(std.NativeRecord60* allocator, Selsavio.GkTypes.CIdBarcodeCollector* _Ptr, Selsavio.GkTypes.CIdBarcodeCollector* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdBarcodeCollector* target = _Ptr;
 		bool constructed = false;
 		try
@@ -413,7 +413,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -437,13 +437,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructBillAcceptor(std.NativeRecord61* allocator, Selsavio.GkTypes.CIdBillAcceptor* _Ptr, Selsavio.GkTypes.CIdBillAcceptor* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdBillAcceptor* target = _Ptr;
 		bool constructed = false;
 		try
@@ -462,7 +462,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -486,13 +486,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructMisc(std.NativeRecord62* allocator, Selsavio.GkTypes.CIdMisc* _Ptr, Selsavio.GkTypes.CIdMisc* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdMisc* target = _Ptr;
 		bool constructed = false;
 		try
@@ -511,7 +511,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -535,13 +535,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructReport(std.NativeRecord63* allocator, Selsavio.GkTypes.CIdReport* _Ptr, Selsavio.GkTypes.CIdReport* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdReport* target = _Ptr;
 		bool constructed = false;
 		try
@@ -560,7 +560,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -584,7 +584,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
@@ -608,13 +608,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructLocalCard(std.NativeRecord64* allocator, Selsavio.GkTypes.CIdLocalCard* _Ptr, Selsavio.GkTypes.CIdLocalCard* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdLocalCard* target = _Ptr;
 		bool constructed = false;
 		try
@@ -633,7 +633,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -657,13 +657,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructLocalCardGroup(std.NativeRecord65* allocator, Selsavio.GkTypes.CIdLocalCardGroup* _Ptr, Selsavio.GkTypes.CIdLocalCardGroup* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdLocalCardGroup* target = _Ptr;
 		bool constructed = false;
 		try
@@ -682,7 +682,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -706,13 +706,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructPinPad(std.NativeRecord66* allocator, Selsavio.GkTypes.CIdPinPad* _Ptr, Selsavio.GkTypes.CIdPinPad* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdPinPad* target = _Ptr;
 		bool constructed = false;
 		try
@@ -731,7 +731,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -755,13 +755,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructTsTerminal(std.NativeRecord67* allocator, Selsavio.GkTypes.CIdTsTerminal* _Ptr, Selsavio.GkTypes.CIdTsTerminal* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdTsTerminal* target = _Ptr;
 		bool constructed = false;
 		try
@@ -780,7 +780,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -804,13 +804,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructGoodsCountry(std.NativeRecord68* allocator, Selsavio.GkTypes.CIdGoodsCountry* _Ptr, Selsavio.GkTypes.CIdGoodsCountry* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdGoodsCountry* target = _Ptr;
 		bool constructed = false;
 		try
@@ -829,7 +829,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -853,13 +853,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructGoodsUnit(std.NativeRecord69* allocator, Selsavio.GkTypes.CIdGoodsUnit* _Ptr, Selsavio.GkTypes.CIdGoodsUnit* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdGoodsUnit* target = _Ptr;
 		bool constructed = false;
 		try
@@ -878,7 +878,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -902,13 +902,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructGoodsNode(std.NativeRecord70* allocator, Selsavio.GkTypes.CIdGoodsNode* _Ptr, Selsavio.GkTypes.CIdGoodsNode* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdGoodsNode* target = _Ptr;
 		bool constructed = false;
 		try
@@ -927,7 +927,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -951,13 +951,13 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 
 	internal unsafe static void CopyConstructGkArchive(std.CppValueCopy18* allocator, Selsavio.GkTypes.CIdGkArchive* _Ptr, Selsavio.GkTypes.CIdGkArchive* _Val)
 	{
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		Selsavio.GkTypes.CIdGkArchive* target = _Ptr;
 		bool constructed = false;
 		try
@@ -976,7 +976,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, place);
+				delete(target, place);
 		}
 	}
 
@@ -1000,7 +1000,7 @@ internal partial class Module1
 		finally
 		{
 			if (!constructed)
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 		}
 	}
 

@@ -7,7 +7,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdWorkPlace* _Ptr2;
         Selsavio.GkTypes.CIdWorkPlace* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -28,7 +28,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyFiscalReg(Selsavio.GkTypes.CIdFiscalReg* _Ptr, Selsavio.GkTypes.CIdFiscalReg* _Val)
@@ -36,7 +36,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdFiscalReg* _Ptr2;
         Selsavio.GkTypes.CIdFiscalReg* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -57,7 +57,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyScanner(Selsavio.GkTypes.CIdScanner* _Ptr, Selsavio.GkTypes.CIdScanner* _Val)
@@ -65,7 +65,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdScanner* _Ptr2;
         Selsavio.GkTypes.CIdScanner* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -86,7 +86,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyPumpChannel(Selsavio.GkTypes.CIdPumpChannel* _Ptr, Selsavio.GkTypes.CIdPumpChannel* _Val)
@@ -94,7 +94,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdPumpChannel* _Ptr2;
         Selsavio.GkTypes.CIdPumpChannel* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -115,7 +115,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyDiscount(Selsavio.GkTypes.CIdDiscount* _Ptr, Selsavio.GkTypes.CIdDiscount* _Val)
@@ -123,7 +123,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdDiscount* _Ptr2;
         Selsavio.GkTypes.CIdDiscount* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -144,7 +144,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyComputer(Selsavio.GkTypes.CIdComputer* _Ptr, Selsavio.GkTypes.CIdComputer* _Val)
@@ -152,7 +152,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdComputer* _Ptr2;
         Selsavio.GkTypes.CIdComputer* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -173,7 +173,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyAccessRole(Selsavio.GkTypes.CIdAccessRole* _Ptr, Selsavio.GkTypes.CIdAccessRole* _Val)
@@ -181,7 +181,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdAccessRole* _Ptr2;
         Selsavio.GkTypes.CIdAccessRole* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -202,7 +202,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyTradeDisplay(Selsavio.GkTypes.CIdTradeDisplay* _Ptr, Selsavio.GkTypes.CIdTradeDisplay* _Val)
@@ -210,7 +210,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdTradeDisplay* _Ptr2;
         Selsavio.GkTypes.CIdTradeDisplay* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -231,7 +231,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyGkDocument(Selsavio.GkTypes.CIdGkDocument* _Ptr, Selsavio.GkTypes.CIdGkDocument* _Val)
@@ -239,7 +239,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdGkDocument* _Ptr2;
         Selsavio.GkTypes.CIdGkDocument* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -260,7 +260,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyBankCardTerminal(Selsavio.GkTypes.CIdBankCardTerminal* _Ptr, Selsavio.GkTypes.CIdBankCardTerminal* _Val)
@@ -268,7 +268,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdBankCardTerminal* _Ptr2;
         Selsavio.GkTypes.CIdBankCardTerminal* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -289,7 +289,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyGkTerminal(Selsavio.GkTypes.CIdGkTerminal* _Ptr, Selsavio.GkTypes.CIdGkTerminal* _Val)
@@ -297,7 +297,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdGkTerminal* _Ptr2;
         Selsavio.GkTypes.CIdGkTerminal* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -318,7 +318,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyUnitController(Selsavio.GkTypes.CIdUnitController* _Ptr, Selsavio.GkTypes.CIdUnitController* _Val)
@@ -326,7 +326,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdUnitController* _Ptr2;
         Selsavio.GkTypes.CIdUnitController* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -347,7 +347,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyBarcodeCollector(Selsavio.GkTypes.CIdBarcodeCollector* _Ptr, Selsavio.GkTypes.CIdBarcodeCollector* _Val)
@@ -355,7 +355,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdBarcodeCollector* _Ptr2;
         Selsavio.GkTypes.CIdBarcodeCollector* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -376,7 +376,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyBillAcceptor(Selsavio.GkTypes.CIdBillAcceptor* _Ptr, Selsavio.GkTypes.CIdBillAcceptor* _Val)
@@ -384,7 +384,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdBillAcceptor* _Ptr2;
         Selsavio.GkTypes.CIdBillAcceptor* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -405,7 +405,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyMisc(Selsavio.GkTypes.CIdMisc* _Ptr, Selsavio.GkTypes.CIdMisc* _Val)
@@ -413,7 +413,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdMisc* _Ptr2;
         Selsavio.GkTypes.CIdMisc* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -434,7 +434,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyReport(Selsavio.GkTypes.CIdReport* _Ptr, Selsavio.GkTypes.CIdReport* _Val)
@@ -442,7 +442,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdReport* _Ptr2;
         Selsavio.GkTypes.CIdReport* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -463,7 +463,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyLocalCard(Selsavio.GkTypes.CIdLocalCard* _Ptr, Selsavio.GkTypes.CIdLocalCard* _Val)
@@ -471,7 +471,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdLocalCard* _Ptr2;
         Selsavio.GkTypes.CIdLocalCard* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -492,7 +492,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyLocalCardGroup(Selsavio.GkTypes.CIdLocalCardGroup* _Ptr, Selsavio.GkTypes.CIdLocalCardGroup* _Val)
@@ -500,7 +500,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdLocalCardGroup* _Ptr2;
         Selsavio.GkTypes.CIdLocalCardGroup* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -521,7 +521,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyPinPad(Selsavio.GkTypes.CIdPinPad* _Ptr, Selsavio.GkTypes.CIdPinPad* _Val)
@@ -529,7 +529,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdPinPad* _Ptr2;
         Selsavio.GkTypes.CIdPinPad* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -550,7 +550,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyTsTerminal(Selsavio.GkTypes.CIdTsTerminal* _Ptr, Selsavio.GkTypes.CIdTsTerminal* _Val)
@@ -558,7 +558,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdTsTerminal* _Ptr2;
         Selsavio.GkTypes.CIdTsTerminal* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -579,7 +579,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyGoodsCountry(Selsavio.GkTypes.CIdGoodsCountry* _Ptr, Selsavio.GkTypes.CIdGoodsCountry* _Val)
@@ -587,7 +587,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdGoodsCountry* _Ptr2;
         Selsavio.GkTypes.CIdGoodsCountry* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -608,7 +608,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyGoodsUnit(Selsavio.GkTypes.CIdGoodsUnit* _Ptr, Selsavio.GkTypes.CIdGoodsUnit* _Val)
@@ -616,7 +616,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdGoodsUnit* _Ptr2;
         Selsavio.GkTypes.CIdGoodsUnit* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -637,7 +637,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyGoodsNode(Selsavio.GkTypes.CIdGoodsNode* _Ptr, Selsavio.GkTypes.CIdGoodsNode* _Val)
@@ -645,7 +645,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdGoodsNode* _Ptr2;
         Selsavio.GkTypes.CIdGoodsNode* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -666,7 +666,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe void CopyGkArchive(Selsavio.GkTypes.CIdGkArchive* _Ptr, Selsavio.GkTypes.CIdGkArchive* _Val)
@@ -674,7 +674,7 @@ static internal partial class Module1
         Selsavio.GkTypes.CIdGkArchive* _Ptr2;
         Selsavio.GkTypes.CIdGkArchive* _Ptr0;
         void* _Ptr1;
-        _Ptr1 = (void*)_Ptr;
+        _Ptr1 = _Ptr;
         _Ptr0 = _Ptr;
         bool _Success;
         _Success = false;
@@ -695,7 +695,7 @@ static internal partial class Module1
         finally
         {
             if (!_Success)
-                delete((void*)_Ptr0, _Ptr1);
+                delete(_Ptr0, _Ptr1);
         }
     }
     static internal unsafe uint ReadIdRecord01(Selsavio.GkTypes.IdPairG* _Ptr)

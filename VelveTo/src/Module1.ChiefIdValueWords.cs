@@ -7,7 +7,7 @@ internal partial class Module1
 	{ 
 	internal unsafe static DepartmentValue* SetUintVw(DepartmentValue* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -40,7 +40,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(StaveIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(StaveIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -49,8 +49,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -62,7 +62,7 @@ internal partial class Module1
 		}
 	internal unsafe static DepartmentObjValue* SetUintCtp(DepartmentObjValue* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -85,7 +85,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(LintelIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(LintelIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -94,8 +94,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -107,7 +107,7 @@ internal partial class Module1
 		}
 	internal unsafe static IdPairF* SetUintCkc(IdPairF* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -150,7 +150,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(SpindleIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(SpindleIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -159,8 +159,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -172,7 +172,7 @@ internal partial class Module1
 		}
 	internal unsafe static BasketIdStorage* SetUintCtr(BasketIdStorage* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -205,7 +205,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(FiberIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(FiberIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -214,8 +214,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -227,7 +227,7 @@ internal partial class Module1
 		}
 	internal unsafe static Crate* SetUintCts(Crate* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -260,7 +260,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(BeamIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(BeamIsShared( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -269,8 +269,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -282,7 +282,7 @@ internal partial class Module1
 		}
 	internal unsafe static MeasureKindsKey25* SetUintCtt(MeasureKindsKey25* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -315,7 +315,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(IsActiveA( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(IsActiveA( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -324,8 +324,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -337,7 +337,7 @@ internal partial class Module1
 		}
 	internal unsafe static ActivePaymentIdStorage* SetUintCtu(ActivePaymentIdStorage* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -360,7 +360,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(IsActiveC( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(IsActiveC( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -369,8 +369,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -382,7 +382,7 @@ internal partial class Module1
 		}
 	internal unsafe static IdPairD* SetUintCkl(IdPairD* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -415,7 +415,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(IsActiveE( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(IsActiveE( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -424,8 +424,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -437,7 +437,7 @@ internal partial class Module1
 		}
 	internal unsafe static FlaggedCellD* SetUintCtv(FlaggedCellD* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -460,7 +460,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(IsActiveG( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(IsActiveG( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -469,8 +469,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -482,7 +482,7 @@ internal partial class Module1
 		}
 	internal unsafe static IdPairB* SetUintCjy(IdPairB* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -515,7 +515,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(IsActiveI( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(IsActiveI( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;
@@ -524,8 +524,8 @@ internal partial class Module1
 		{		
 			(*a).Val = 0;
 (*a).PreBin = 0;
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
-(*a).PreBin = (Int32)((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
+(*a).PreBin = ((*a).PreBin ^ ((int)PrimaryMeasureKind << 1 ^ (*a).PreBin) & (0b1111111111111 << 1));
+(*a).PreBin = ((*a).PreBin ^ ((int)SecondaryMeasureKind << 14 ^ (*a).PreBin) & (0b1111111111111 << 14));
 (*a).PreBin &= ~ ((0b1 & 1) << 0);
 			return a;
 		}
@@ -537,7 +537,7 @@ internal partial class Module1
 		}
 	internal unsafe static FlaggedCellH* SetUintCtw(FlaggedCellH* a, UInt32 Val)
 		{ 
-			if ( Val != 0 && (int)((a)->PreBin << 18) >> 19 != 0 && (int)((a)->PreBin << 18) >> 19 != 1001)
+			if ( Val != 0 && ((a)->PreBin << 18) >> 19 != 0 && ((a)->PreBin << 18) >> 19 != 1001)
 			{
 				(*a).Val = (Int32)Val;
 				(*a).PreBin |= ((0b1 & 1) << 0);
@@ -570,7 +570,7 @@ internal partial class Module1
 				 else
 				 {
 				(*h).Val = (*a).Val;
-				(*h).PreBin = (int)((*h).PreBin ^ ((!(IsActiveK( a))? 1 : 0)^(*h).PreBin) & 1);
+				(*h).PreBin = ((*h).PreBin ^ ((!(IsActiveK( a))? 1 : 0)^(*h).PreBin) & 1);
 				 }
 			} 
 			return h;

@@ -8,8 +8,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -44,8 +44,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -80,8 +80,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -116,8 +116,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -152,8 +152,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -188,8 +188,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -224,8 +224,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -260,8 +260,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -296,8 +296,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -332,8 +332,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -368,8 +368,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -404,8 +404,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -440,8 +440,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -476,8 +476,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -512,8 +512,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -548,8 +548,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -599,8 +599,8 @@ internal partial class Module1
 	{
 		*(int*)a = 0;
 		*(int*)((byte*)a + 4) = 0;
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
-		*(int*)((byte*)a + 4) = (int)(*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)PrimaryMeasureKind << 1)) & 16382);
+		*(int*)((byte*)a + 4) = (*(int*)((byte*)a + 4)) ^ (((*(int*)((byte*)a + 4)) ^ ((int)SecondaryMeasureKind << 14)) & 134201344);
 		return a;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]

@@ -280,7 +280,7 @@ internal partial class Module1
         {
             if (!ok)
             {
-                delete((void*)_Val2, (void*)_Ptr);
+                delete(_Val2, _Ptr);
             }
         }
     }
@@ -313,7 +313,7 @@ internal partial class Module1
         {
             if (!ok)
             {
-                delete((void*)_Val, (void*)_Pdest);
+                delete(_Val, _Pdest);
             }
         }
     }
@@ -361,7 +361,7 @@ internal partial class Module1
         {
             if (!ok)
             {
-                delete((void*)_Val2, (void*)_Ptr);
+                delete(_Val2, _Ptr);
             }
         }
     }
@@ -394,7 +394,7 @@ internal partial class Module1
         {
             if (!ok)
             {
-                delete((void*)_Val, (void*)_Pdest);
+                delete(_Val, _Pdest);
             }
         }
     }
@@ -727,10 +727,10 @@ internal partial class Module1
     {
         if ((flags & 1) != 0)
         {
-            delete((void*)module);
+            delete(module);
         }
 
-        return (void*)module;
+        return module;
     }
 
     internal static unsafe void NoOpDestroyModule(Selsavio.GkTypes.CIdModule* _Ptr)
@@ -765,7 +765,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateModule(std.CppValueCopy17* allocator, Selsavio.GkTypes.CIdModule* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void ResetVector(std.IteratorCoreC* vector)
@@ -970,7 +970,7 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe std._Exception_ptr* CopyExceptionPtr(std._Exception_ptr* target, std._Exception_ptr* _Rhs)
     {
-        __ExceptionPtrCopy((void*)target, (void*)_Rhs);
+        __ExceptionPtrCopy(target, _Rhs);
         return target;
     }
 

@@ -7,10 +7,10 @@ internal partial class Module1
 {
 	public unsafe static FlaggedCellX*  InitIdMeasureKinds1(FlaggedCellX*  record, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = ((int)0);
-		*(int*)((nint)record + 4) = ((int)0);
-		*(int*)((nint)record + 4) ^= ((int)((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)record + 4)) & (int)(0x00003FFE));
-		*(int*)((nint)record + 4) ^= ((int)((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)record + 4)) & (int)(0x07FFC000));return (FlaggedCellX*)record;
+		*(int*)record = (0);
+		*(int*)((nint)record + 4) = (0);
+		*(int*)((nint)record + 4) ^= (((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)record + 4)) & (0x00003FFE));
+		*(int*)((nint)record + 4) ^= (((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)record + 4)) & (0x07FFC000));return record;
 	}
 };
 
@@ -47,10 +47,10 @@ internal partial class Module1
 {
 	public unsafe static FlaggedCellZ*  InitIdMeasureKinds2(FlaggedCellZ*  record, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = ((int)0);
-		*(int*)((nint)record + 4) = ((int)0);
-		*(int*)((nint)record + 4) ^= ((int)((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)record + 4)) & (int)(0x00003FFE));
-		*(int*)((nint)record + 4) ^= ((int)((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)record + 4)) & (int)(0x07FFC000));return (FlaggedCellZ*)record;
+		*(int*)record = (0);
+		*(int*)((nint)record + 4) = (0);
+		*(int*)((nint)record + 4) ^= (((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)record + 4)) & (0x00003FFE));
+		*(int*)((nint)record + 4) ^= (((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)record + 4)) & (0x07FFC000));return record;
 	}
 };
 
@@ -87,10 +87,10 @@ internal partial class Module1
 {
 	public unsafe static FlaggedCellAB*  InitIdMeasureKinds3(FlaggedCellAB*  record, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = ((int)0);
-		*(int*)((nint)record + 4) = ((int)0);
-		*(int*)((nint)record + 4) ^= ((int)((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)record + 4)) & (int)(0x00003FFE));
-		*(int*)((nint)record + 4) ^= ((int)((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)record + 4)) & (int)(0x07FFC000));return (FlaggedCellAB*)record;
+		*(int*)record = (0);
+		*(int*)((nint)record + 4) = (0);
+		*(int*)((nint)record + 4) ^= (((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)record + 4)) & (0x00003FFE));
+		*(int*)((nint)record + 4) ^= (((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)record + 4)) & (0x07FFC000));return record;
 	}
 };
 
@@ -127,10 +127,10 @@ internal partial class Module1
 {
 	public unsafe static FlaggedCellAD*  InitIdMeasureKinds4(FlaggedCellAD*  record, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = ((int)0);
-		*(int*)((nint)record + 4) = ((int)0);
-		*(int*)((nint)record + 4) ^= ((int)((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)record + 4)) & (int)(0x00003FFE));
-		*(int*)((nint)record + 4) ^= ((int)((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)record + 4)) & (int)(0x07FFC000));return (FlaggedCellAD*)record;
+		*(int*)record = (0);
+		*(int*)((nint)record + 4) = (0);
+		*(int*)((nint)record + 4) ^= (((int)PrimaryMeasureKind << 1 ^ *(int*)((nint)record + 4)) & (0x00003FFE));
+		*(int*)((nint)record + 4) ^= (((int)SecondaryMeasureKind << 14 ^ *(int*)((nint)record + 4)) & (0x07FFC000));return record;
 	}
 };
 
@@ -167,7 +167,7 @@ internal partial class Module1
 {
 	public unsafe static ConnSlot*  InitNumMeasureKinds1(ConnSlot*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (ConnSlot*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -192,7 +192,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode1(ItemSlot*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -200,7 +200,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock02*  InitNumMeasureKinds2(FieldBlock02*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock02*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -208,7 +208,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode2(KindSlot*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -216,7 +216,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock03*  InitNumMeasureKinds3(FieldBlock03*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock03*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -224,7 +224,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode3(MeasureCellC*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -232,7 +232,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock04*  InitNumMeasureKinds4(FieldBlock04*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock04*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -240,7 +240,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode4(FuelDataInfo*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -248,7 +248,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock05*  InitNumMeasureKinds5(FieldBlock05*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock05*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -256,7 +256,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode5(MeasureCellE*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -264,7 +264,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock06*  InitNumMeasureKinds6(FieldBlock06*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock06*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -272,7 +272,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode6(MeasureCellF*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -280,7 +280,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock07*  InitNumMeasureKinds7(FieldBlock07*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock07*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -288,7 +288,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode7(IntValueB*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -296,7 +296,7 @@ internal partial class Module1
 {
 	public unsafe static AtcValue*  InitNumMeasureKinds8(AtcValue*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (AtcValue*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -304,7 +304,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode8(AteValue*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -312,7 +312,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock09*  InitNumMeasureKinds9(FieldBlock09*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock09*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -320,7 +320,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode9(IntValueD*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -328,7 +328,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock10*  InitNumMeasureKinds10(FieldBlock10*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock10*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -336,7 +336,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode10(IntValueE*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -344,7 +344,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock11*  InitNumMeasureKinds11(FieldBlock11*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock11*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -352,7 +352,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode11(MeasureCellK*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -360,7 +360,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock12*  InitNumMeasureKinds12(FieldBlock12*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock12*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -368,7 +368,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode12(IntValueF*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -376,7 +376,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock13*  InitNumMeasureKinds13(FieldBlock13*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock13*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -384,7 +384,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode13(IntValueG*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -392,7 +392,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock14*  InitNumMeasureKinds14(FieldBlock14*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock14*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -400,7 +400,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode14(IntValueH*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -408,7 +408,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock15*  InitNumMeasureKinds15(FieldBlock15*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock15*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -416,7 +416,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode15(IntValueI*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -424,7 +424,7 @@ internal partial class Module1
 {
 	public unsafe static IntRecordC*  InitNumMeasureKinds16(IntRecordC*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (IntRecordC*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -432,7 +432,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode16(IntRecordD*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -440,7 +440,7 @@ internal partial class Module1
 {
 	public unsafe static IntRecordA*  InitNumMeasureKinds17(IntRecordA*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (IntRecordA*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -448,7 +448,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode17(IntRecordB*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 
@@ -456,7 +456,7 @@ internal partial class Module1
 {
 	public unsafe static FieldBlock18*  InitNumMeasureKinds18(FieldBlock18*  record, CGkTypesMesureKindsDefForNum.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForNum.TMeasureKind SecondaryMeasureKind, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int DefValPrecision, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool IsDefPrecisionExist)
 	{
-		*(int*)record = (((int)SecondaryMeasureKind & (int)(127)) << 7 | (int)PrimaryMeasureKind & (int)(127)) << 16;return (FieldBlock18*)record;
+		*(int*)record = (((int)SecondaryMeasureKind & (127)) << 7 | (int)PrimaryMeasureKind & (127)) << 16;return record;
 	}
 };
 
@@ -464,7 +464,7 @@ internal partial class Module1
 {
 	public unsafe static uint ReadNumMeasureCode18(IntValueJ*  record)
 	{
-		return ((uint)(*(int*)record >> 1 & (int)(0x00007FFF)));
+		return ((uint)(*(int*)record >> 1 & (0x00007FFF)));
 	}
 };
 

@@ -886,7 +886,7 @@ internal partial class Module1 {
             // Runs on normal return and on an exception alike; delete is reached only when
             // construction did not finish.
             if (!constructed) {
-                 delete(((void*)_Temp), ((void*)_Pdest));
+                 delete((_Temp), (_Pdest));
             }
         }
     }
@@ -898,7 +898,7 @@ internal partial class Module1 {
             std.NativeRecord30* _Alval,
             Selsavio.GkTypes.CIdSalesManager* _Pdest,
             Selsavio.GkTypes.CIdSalesManager* _Src) {
-        void* _Temp = ((void*)_Pdest);
+        void* _Temp = (_Pdest);
         Selsavio.GkTypes.CIdSalesManager* _Temp0 = _Pdest;
         bool constructed = false;
         try {
@@ -912,7 +912,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                 delete(((void*)_Temp0), ((void*)_Temp));
+                 delete((_Temp0), (_Temp));
             }
         }
     }
@@ -962,7 +962,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                 delete(((void*)_Temp), ((void*)_Pdest));
+                 delete((_Temp), (_Pdest));
             }
         }
     }
@@ -974,7 +974,7 @@ internal partial class Module1 {
             std.NativeRecord31* _Alval,
             Selsavio.GkTypes.CIdAccessManager* _Pdest,
             Selsavio.GkTypes.CIdAccessManager* _Src) {
-        void* _Temp = ((void*)_Pdest);
+        void* _Temp = (_Pdest);
         Selsavio.GkTypes.CIdAccessManager* _Temp0 = _Pdest;
         bool constructed = false;
         try {
@@ -987,7 +987,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                 delete(((void*)_Temp0), ((void*)_Temp));
+                 delete((_Temp0), (_Temp));
             }
         }
     }
@@ -1015,7 +1015,7 @@ internal partial class Module1 {
             std.CppValueCopy17* _Alval,
             Selsavio.GkTypes.CIdModule* _Pdest,
             Selsavio.GkTypes.CIdModule* _Src) {
-        void* _Temp = ((void*)_Pdest);
+        void* _Temp = (_Pdest);
         Selsavio.GkTypes.CIdModule* _Temp0 = _Pdest;
         bool constructed = false;
         try {
@@ -1029,7 +1029,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                 delete(((void*)_Temp0), ((void*)_Temp));
+                 delete((_Temp0), (_Temp));
             }
         }
     }

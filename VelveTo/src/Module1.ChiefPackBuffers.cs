@@ -341,7 +341,7 @@ internal partial class Module1
     }
     internal static unsafe void DeallocateBuffer(std.Allocator * allocator, sbyte* _Ptr, uint count)
     {
-        Module1.delete((void*)_Ptr);
+        Module1.delete(_Ptr);
     }
     internal static unsafe void CopyChar(sbyte* _Left, sbyte* _Right)
     {
@@ -427,14 +427,14 @@ internal partial class Module1
     {
         int count;
         count = (int)(_Last - _First);
-        memmove((void*)_Dest, (void*)_First, (uint)count);
+        memmove(_Dest, _First, (uint)count);
         return _Dest + count;
     }
     internal static unsafe byte* CopyBytes(byte* _First, byte* _Last, byte* _Dest)
     {
         int count;
         count = (int)(_Last - _First);
-        memmove((void*)_Dest, (void*)_First, (uint)count);
+        memmove(_Dest, _First, (uint)count);
         return _Dest + count;
     }
     internal unsafe static std.BufferIterator* GetEndIterator(std.BufferBlock* a, std.BufferIterator* _Result)
@@ -606,7 +606,7 @@ internal partial class Module1
     {
         uint count;
         count = (uint)((int)(_Last - _First));
-        return (byte*)memmove((void*)_Dest, (void*)_First, count) + (int)count;
+        return (byte*)memmove(_Dest, _First, count) + (int)count;
     }
     internal unsafe static byte* GetNullPointer(byte* _Val)
     {
@@ -616,13 +616,13 @@ internal partial class Module1
     {
         uint count;
         count = (uint)((int)(_Last - _First));
-        return (byte*)memmove((void*)_Dest, (void*)_First, count) + (int)count;
+        return (byte*)memmove(_Dest, _First, count) + (int)count;
     }
     internal unsafe static byte* CopyBytesToPointer(std.BufferBlock* a, byte* _First, byte* _Last, byte* _Ptr)
     {
         uint count;
         count = (uint)((int)(_Last - _First));
-        return (byte*)memmove((void*)_Ptr, (void*)_First, count) + (int)count;
+        return (byte*)memmove(_Ptr, _First, count) + (int)count;
     }
     internal unsafe static std.BufferBlock* GetBufferHead(RenreTixLib.Misc.ReserveBuffer* a)
     {

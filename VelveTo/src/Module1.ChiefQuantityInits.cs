@@ -77,7 +77,7 @@ internal partial class Module1
 
     internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind ReturnsZeroMeasureKind()
     { 
-        return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)0;
+        return 0;
     }
 
     internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind ReturnsMeasureKind104()
@@ -338,7 +338,7 @@ internal partial class Module1
 
     internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind ReturnsZeroKindAlt()
     { 
-        return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)0;
+        return 0;
     }
 
     internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind ReturnsMeasureKind103()
@@ -707,7 +707,7 @@ internal partial class Module1
 
     internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind ReturnsZeroKindThird()
     { 
-        return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)0;
+        return 0;
     }
 
     internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind ReturnsMeasureKind101()
@@ -877,7 +877,7 @@ internal partial class Module1
     internal static unsafe bool HasKeyFlagBit1(
     CConfigHotKey.CKeyParams* a) 
     { 
-        return ((int)((uint)( ((uint)(*((int*)a))  >> 1) & 1)  )> 0);
+        return ((int)(( ((uint)(*((int*)a))  >> 1) & 1)  )> 0);
     }
     internal static uint ReturnsFlagFour()
     { 
@@ -887,7 +887,7 @@ internal partial class Module1
     internal static unsafe bool HasKeyFlagBit2(
     CConfigHotKey.CKeyParams* a)
     { 
-        return ((int)((uint)( ((uint)(*((int*)a))  >> 2) & 1)  )> 0);
+        return ((int)(( ((uint)(*((int*)a))  >> 2) & 1)  )> 0);
     }
     internal static uint ReturnsFlagEight()
     { 
@@ -897,7 +897,7 @@ internal partial class Module1
     internal static unsafe bool HasKeyFlagBit3(
     CConfigHotKey.CKeyParams* a)
     { 
-        return ((int)((uint)( ((uint)(*((int*)a))  >> 3) & 1)  )> 0);
+        return ((int)(( ((uint)(*((int*)a))  >> 3) & 1)  )> 0);
     }
     internal static uint ReturnsFlagEightAlt()
     { 
@@ -912,7 +912,7 @@ internal partial class Module1
     internal static unsafe uint GetKeyCode(
     CConfigHotKey.CKeyParams* a)
     { 
-        return (uint)*(((byte*)a)+1);
+        return *(((byte*)a)+1);
     }
     
     internal static unsafe ConfigHotKeyIterator* ReadFirstInt(

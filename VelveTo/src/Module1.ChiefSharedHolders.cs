@@ -298,16 +298,16 @@ internal partial class Module1 {
     internal static unsafe DefinitionFlags* InitMeasureIdWithPrecision(DefinitionFlags* self, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind, int DefValPrecision, [MarshalAs(UnmanagedType.U1)] bool IsDefPrecisionExist) {
         *(int*)self = 0;
         *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 4) ^= (int) ((int) PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)self + 4)) & 16382;
-        *(int*)((IntPtr)self + 4) ^= (int) ((int) SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)self + 4)) & 134201344;
+        *(int*)((IntPtr)self + 4) ^= ((int) PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)self + 4)) & 16382;
+        *(int*)((IntPtr)self + 4) ^= ((int) SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)self + 4)) & 134201344;
         return self;
     }
 	
     internal static unsafe DefinitionHolder* InitMeasureIdPair(DefinitionHolder* self, CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind, CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind) {
         *(int*)self = 0;
         *(int*)((IntPtr)self + 4) = 0;
-        *(int*)((IntPtr)self + 4) ^= (int) ((int) PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)self + 4)) & 16382;
-        *(int*)((IntPtr)self + 4) ^= (int) ((int) SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)self + 4)) & 134201344;
+        *(int*)((IntPtr)self + 4) ^= ((int) PrimaryMeasureKind << 1 ^ *(int*)((IntPtr)self + 4)) & 16382;
+        *(int*)((IntPtr)self + 4) ^= ((int) SecondaryMeasureKind << 14 ^ *(int*)((IntPtr)self + 4)) & 134201344;
         *(int*)self = 0;
         *(int*)((IntPtr)self + 4) &= -2;
         return self;
@@ -386,7 +386,7 @@ internal partial class Module1 {
     }
 	
     internal static unsafe Selsavio.GkMisc.BitField* SetFlagsFromValue(Selsavio.GkMisc.BitField* self, uint* Val) {
-        *(uint*)self = *(uint*)Val;
+        *(uint*)self = *Val;
         return self;
     }
 	
@@ -477,7 +477,7 @@ internal partial class Module1 {
     }
 	
     internal static unsafe Selsavio.GkMisc.BitField* SetBitsFromPointers(Selsavio.GkMisc.BitField* self, uint Bit, uint* BtMsk, uint* Value) {
-        uint mask = *(uint*)BtMsk;
+        uint mask = *BtMsk;
         *(uint*)self &= ~(mask << (int) Bit);
         *(uint*)self |= (uint) ((*(int*)Value & (int) mask) << (int) Bit);
         return self;

@@ -529,7 +529,7 @@ using System;
         {
             Selsavio.GkTypes.CIdSalesManager* source;
             Selsavio.GkTypes.CIdSalesManager* target;
-            void* targetMemory = (void*)_Ptr;
+            void* targetMemory = _Ptr;
             target = _Ptr;
             bool constructed = false;
             try
@@ -583,7 +583,7 @@ using System;
         {
             Selsavio.GkTypes.CIdAccessManager* source;
             Selsavio.GkTypes.CIdAccessManager* target;
-            void* targetMemory = (void*)_Ptr;
+            void* targetMemory = _Ptr;
             target = _Ptr;
             bool constructed = false;
             try
@@ -637,7 +637,7 @@ using System;
         {
             Selsavio.GkTypes.CIdModule* source;
             Selsavio.GkTypes.CIdModule* target;
-            void* targetMemory = (void*)_Ptr;
+            void* targetMemory = _Ptr;
             target = _Ptr;
             bool constructed = false;
             try
@@ -665,7 +665,7 @@ using System;
         {
             Selsavio.GkTypes.CIdUserActual* source;
             Selsavio.GkTypes.CIdUserActual* target;
-            void* targetMemory = (void*)_Ptr;
+            void* targetMemory = _Ptr;
             target = _Ptr;
             bool constructed = false;
             try
