@@ -66,10 +66,10 @@ internal partial class Module1
 
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        return (void*)a;
+        return a;
     }
     internal static unsafe TerminalNode* CopyNodesForwardTagged(TerminalNode* _First, TerminalNode* _Last, TerminalNode* _Dest, _Nonscalar_ptr_iterator_tag _Unchecked_tag)
     {
@@ -188,7 +188,7 @@ internal partial class Module1
         {
             if (!completed)
             {
-                delete((void*)target, (void*)_Pdest);
+                delete(target, _Pdest);
             }
         }
     }
@@ -215,7 +215,7 @@ internal partial class Module1
         {
             if (!completed)
             {
-                delete((void*)target, (void*)_Ptr);
+                delete(target, _Ptr);
             }
         }
     }
@@ -291,7 +291,7 @@ internal partial class Module1
     }
     internal static unsafe void FreeNodes(TerminalNodeAllocator* a, TerminalNode* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe uint GetVectorCount(TerminalNodeVector* a)
     {
@@ -689,10 +689,10 @@ internal partial class Module1
 
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        return (void*)a;
+        return a;
     }
     internal static unsafe void DestroyJobElement(JobItems* _Ptr)
     {
@@ -750,7 +750,7 @@ internal partial class Module1
     }
     internal static unsafe void FreeJobElements(CppSwapHelper29* a, JobItems* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe void ClearJobVector(JobItemVector* a)
     {
@@ -763,7 +763,7 @@ internal partial class Module1
             var _Counter_adjust = default(_Nonscalar_ptr_iterator_tag);
 
             DestroyJobRangeTagged(_Old_first, *(JobItems**)((byte*)a + 4), (CppSwapHelper29*)((byte*)a + 12), _Counter_adjust);
-            delete((void*)_Old_first);
+            delete(_Old_first);
         }
 
         *(int*)a = 0;
@@ -781,7 +781,7 @@ internal partial class Module1
             var _Counter_adjust = default(_Nonscalar_ptr_iterator_tag);
 
             DestroyJobRangeTagged(_Old_first, *(JobItems**)((byte*)a + 4), (CppSwapHelper29*)((byte*)a + 12), _Counter_adjust);
-            delete((void*)_Old_first);
+            delete(_Old_first);
         }
 
         *(int*)a = 0;
@@ -799,7 +799,7 @@ internal partial class Module1
             var _Counter_adjust = default(_Nonscalar_ptr_iterator_tag);
 
             DestroyJobRangeTagged(_Old_first, *(JobItems**)((byte*)a + 4), (CppSwapHelper29*)((byte*)a + 12), _Counter_adjust);
-            delete((void*)_Old_first);
+            delete(_Old_first);
         }
 
         *(int*)a = 0;
@@ -828,10 +828,10 @@ internal partial class Module1
 
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        return (void*)a;
+        return a;
     }
     internal static uint GetTerminalBlockSize()
     {
@@ -846,7 +846,7 @@ internal partial class Module1
             DestroyTerminalStateData((CBankCardTerminalStateDataStruct*)_Ptr);
         }
 
-        DeallocateSized((void*)pMy, 120u);
+        DeallocateSized(pMy, 120u);
     }
     internal static unsafe void NoOpTerminalState(CBankCardTerminal* _P)
     {
@@ -866,7 +866,7 @@ internal partial class Module1
             if (state != null)
             {
                 DestroyTerminalStateData((CBankCardTerminalStateDataStruct*)state);
-                DeallocateSized((void*)pHolder, 120u);
+                DeallocateSized(pHolder, 120u);
                 return true;
             }
         }
@@ -901,10 +901,10 @@ internal partial class Module1
 
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        return (void*)a;
+        return a;
     }
     internal static unsafe void DestroyNodeAt(TerminalNode* _Ptr)
     {

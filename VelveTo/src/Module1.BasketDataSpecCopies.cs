@@ -452,7 +452,7 @@ internal partial class Module1
 
     internal static unsafe uint GetGecCount(std.ItemList* list)
     {
-        return (uint)((*(int*)((nint)list + 4) - *(int*)(list)) >> (int)4);
+        return (uint)((*(int*)((nint)list + 4) - *(int*)(list)) >> 4);
     }
 
     internal static unsafe uint GetGecMaxCount(std.ItemList* list)
@@ -482,7 +482,7 @@ internal partial class Module1
 
     internal static unsafe uint GetGfnCount(std.BasketVector* vector)
     {
-        return (uint)((*(int*)((nint)vector + 4) - *(int*)(vector)) >> (int)8);
+        return (uint)((*(int*)((nint)vector + 4) - *(int*)(vector)) >> 8);
     }
 
     internal static unsafe uint GetGfnMaxCount(std.BasketVector* vector)
@@ -536,7 +536,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateNvp(std.NativeTraits88* allocator, Selsavio.GkTypes.CNumFuelTank* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void ReleaseAaeRange(std.ItemIterator* first, std.ItemIterator* last)

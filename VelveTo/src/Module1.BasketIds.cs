@@ -8,7 +8,7 @@ unsafe internal static bool IsValueInRange(uint* Val)
 
 unsafe internal static void SetWordValue(Selsavio.GkTypes.FlagHandle* flags, uint* Val)
 {
-	*(int*)flags ^= (((int)(*((int*)Val)) << 1) ^ *(int*)flags) & 65534;
+	*(int*)flags ^= (((*((int*)Val)) << 1) ^ *(int*)flags) & 65534;
 }
 
 unsafe internal static void SetWordFlag(Selsavio.GkTypes.FlagHandle* flags, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState)
@@ -93,7 +93,7 @@ unsafe internal static void CopyBasketInto(std.NativeSwapHelperDelta* allocator,
 	{
 		if (!constructed)
 		{
-			delete((void*)_Ptr, (void*)_Ptr);
+			delete(_Ptr, _Ptr);
 		}
 	}
 }
@@ -120,7 +120,7 @@ unsafe internal static void UninitializedCopyBasket(std.NativeSwapHelperDelta* _
 	{
 		if (!constructed)
 		{
-			delete((void*)_Pdest, (void*)_Pdest);
+			delete(_Pdest, _Pdest);
 		}
 	}
 }
@@ -147,7 +147,7 @@ unsafe internal static void ConstructBasket(std.NativeSwapHelperDelta* allocator
 	{
 		if (!constructed)
 		{
-			delete((void*)_Ptr, (void*)_Ptr);
+			delete(_Ptr, _Ptr);
 		}
 	}
 }
@@ -174,14 +174,14 @@ unsafe internal static void UninitializedCopyBasketAt(std.NativeSwapHelperDelta*
 	{
 		if (!constructed)
 		{
-			delete((void*)_Pdest, (void*)_Pdest);
+			delete(_Pdest, _Pdest);
 		}
 	}
 }
 
 unsafe internal static Selsavio.GkTypes.CIdBasket* NullBasket(Selsavio.GkTypes.CIdBasket* basket)
 {
-	return (Selsavio.GkTypes.CIdBasket*)((int)0);
+	return (Selsavio.GkTypes.CIdBasket*)(0);
 }
 
 unsafe internal static Selsavio.GkTypes.CIdBasket* CopyBasketRange(Selsavio.GkTypes.CIdBasket* _First, Selsavio.GkTypes.CIdBasket* _Last, Selsavio.GkTypes.CIdBasket* _Dest, std.NativeSwapHelperDelta* _Al)
@@ -258,7 +258,7 @@ unsafe internal static void ConstructBasketSafe(Selsavio.GkTypes.CIdBasket* _Ptr
 	{
 		if (!constructed)
 		{
-			delete((void*)_Ptr, (void*)_Ptr);
+			delete(_Ptr, _Ptr);
 		}
 	}
 }
@@ -280,7 +280,7 @@ unsafe internal static void ConstructBasketGuarded(std.NativeSwapHelperDelta* al
 	{
 		if (!constructed)
 		{
-			delete((void*)_Ptr, (void*)_Ptr);
+			delete(_Ptr, _Ptr);
 		}
 	}
 }
@@ -307,7 +307,7 @@ unsafe internal static void AssignBasketGuarded(std.NativeSwapHelperDelta* _Alva
 	{
 		if (!constructed)
 		{
-			delete((void*)_Pdest, (void*)_Pdest);
+			delete(_Pdest, _Pdest);
 		}
 	}
 }
@@ -337,7 +337,7 @@ unsafe internal static void EmplaceBasket(std.BasketList* baskets, Selsavio.GkTy
 		{
 			if (!constructed)
 			{
-				delete((void*)_Dest, (void*)_Dest);
+				delete(_Dest, _Dest);
 			}
 		}
 		((int*)baskets)[1] = ((int*)baskets)[1] + 12;
@@ -366,7 +366,7 @@ unsafe internal static void EmplaceBasket(std.BasketList* baskets, Selsavio.GkTy
 		{
 			if (!constructed)
 			{
-				delete((void*)_Dest, (void*)_Dest);
+				delete(_Dest, _Dest);
 			}
 		}
 		((int*)baskets)[1] = ((int*)baskets)[1] + 12;
@@ -377,7 +377,7 @@ unsafe internal static void* ReleaseBasketIf(Selsavio.GkTypes.CIdBasket* basket,
 {
 	if ((deleteFlags & 1) != 0)
 	{
-		delete((void*)basket);
+		delete(basket);
 	}
 	return basket;
 }
@@ -413,7 +413,7 @@ unsafe internal static void ClearBasketRange(std.BasketList* baskets, Selsavio.G
 
 unsafe internal static void FreeBasketBuffer(std.NativeSwapHelperDelta* allocator, Selsavio.GkTypes.CIdBasket* _Ptr, uint count)
 {
-	delete((void*)_Ptr);
+	delete(_Ptr);
 }
 
 unsafe internal static void ClearBaskets(std.BasketList* baskets)
@@ -699,7 +699,7 @@ unsafe internal static bool ReleaseControlBlock(Selsavio.SharedPtr._SharedPtr_Im
 		if (_Pvalue != null)
 		{
 			ClearHolderControl((Selsavio.GkMisc.HolderControl*)_Pvalue);
-			DeallocateSized((void*)pHolder, 24);
+			DeallocateSized(pHolder, 24);
 			return true;
 		}
 	}
@@ -721,7 +721,7 @@ unsafe internal static void ReleaseHolderControl(Selsavio.SharedPtr._SharedPtr_I
 	{
 		ClearHolderControl((Selsavio.GkMisc.HolderControl*)((byte*)pMy + 4));
 	}
-	DeallocateSized((void*)pMy, 24);
+	DeallocateSized(pMy, 24);
 }
 
 unsafe internal static void* ReleaseHolderAndDelete(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock2* block, uint deleteFlags)
@@ -729,7 +729,7 @@ unsafe internal static void* ReleaseHolderAndDelete(Selsavio.SharedPtr._SharedPt
 	ClearHolderControl((Selsavio.GkMisc.HolderControl*)((byte*)block + 4));
 	if ((deleteFlags & 1) != 0)
 	{
-		delete((void*)block);
+		delete(block);
 	}
 	return block;
 }
@@ -796,7 +796,7 @@ unsafe internal static void ClearFbdRange(std.FbdVector* vector, std.FbfIterator
 
 unsafe internal static void DeallocateFbg(std.FbgAllocator* allocator, std.FbfIterator* _Ptr, uint count)
 {
-	delete((void*)_Ptr);
+	delete(_Ptr);
 }
 
 unsafe internal static uint FbgSize()
@@ -835,7 +835,7 @@ unsafe internal static void* ReleaseFbf(std.FbfIterator* iterator, uint deleteFl
 	vqf((std.FbiAllocator*)iterator);
 	if ((deleteFlags & 1) != 0)
 	{
-		delete((void*)iterator);
+		delete(iterator);
 	}
 	return iterator;
 }

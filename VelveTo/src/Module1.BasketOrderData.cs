@@ -47,9 +47,9 @@ internal partial class Module1
         DestroyPurchaseNodeList((PurchaseNodeList*)((nint)basket + (nint)24));
         if ((flags & 1) != 0)
         {
-            delete((void*)basket);
+            delete(basket);
         }
-        return (void*)basket;
+        return basket;
     }
 
     internal unsafe static void ReleasePayModeBasket(CPayModeWithoutPriceWhileOrderBySum* basket)
@@ -69,7 +69,7 @@ internal partial class Module1
     internal unsafe static bool IsInVectorRange(EtfVector* vector, ElementPointer2* _Ptr)
     {
         int inRange;
-        if (!((void*)_Ptr >= (void*)(*(int*)((nint)vector + (nint)4))) && !((void*)(*(int*)vector) > (void*)_Ptr))
+        if (!(_Ptr >= (void*)(*(int*)((nint)vector + (nint)4))) && !((void*)(*(int*)vector) > _Ptr))
         {
             inRange = 1;
         }
@@ -113,9 +113,9 @@ internal partial class Module1
     {
         if ((flags & 1) != 0)
         {
-            delete((void*)pointer);
+            delete(pointer);
         }
-        return (void*)pointer;
+        return pointer;
     }
 
     internal unsafe static void DestroyElement(ElementPointer2* _Ptr)
@@ -150,7 +150,7 @@ internal partial class Module1
 
     internal unsafe static void DeallocateBlock(NativeAssignHelperI* allocator, ElementPointer2* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal unsafe static uint GetVectorElementCount(EtfVector* vector)
@@ -259,7 +259,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*)target, (void*)_Ptr);
+                delete(target, _Ptr);
             }
         }
     }
@@ -280,7 +280,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*)target, (void*)_Pdest);
+                delete(target, _Pdest);
             }
         }
     }
@@ -329,7 +329,7 @@ internal partial class Module1
             {
                 if (!insideConstructed)
                 {
-                    delete((void*)insideTarget, (void*)insideEndSlot);
+                    delete(insideTarget, insideEndSlot);
                 }
             }
             *((int*)((nint)vector + (nint)4)) = *((int*)((nint)vector + (nint)4)) + 88;
@@ -355,7 +355,7 @@ internal partial class Module1
             {
                 if (!constructed)
                 {
-                    delete((void*)endTarget, (void*)endSlot);
+                    delete(endTarget, endSlot);
                 }
             }
             *((int*)((nint)vector + (nint)4)) = *((int*)((nint)vector + (nint)4)) + 88;
@@ -556,7 +556,7 @@ internal partial class Module1
     internal unsafe static void ConstructPurchasePair(NativeAssignHelperS* allocator, EteElementRef* _Ptr, EteElementRef* _Val)
     {
         EteElementRef* valueSecond;
-        var target = (EteElementRef*)_Ptr;
+        var target = _Ptr;
         bool constructed = false;
         try
         {
@@ -573,7 +573,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*)target, (void*)_Ptr);
+                delete(target, _Ptr);
             }
         }
     }
@@ -581,7 +581,7 @@ internal partial class Module1
     internal unsafe static void ConstructPurchasePairAt(NativeAssignHelperS* _Alval, EteElementRef* _Pdest, EteElementRef* _Src)
     {
         EteElementRef* sourceSecond;
-        var target = (EteElementRef*)_Pdest;
+        var target = _Pdest;
         bool constructed = false;
         try
         {
@@ -598,7 +598,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*)target, (void*)_Pdest);
+                delete(target, _Pdest);
             }
         }
     }
@@ -740,7 +740,7 @@ internal partial class Module1
             {
                 DestroyTreeNodes(map, *((TreeBase._Node**)((nint)node + (nint)8)));
                 node = *(TreeBase._Node**)node;
-                delete((void*)_Rootnode);
+                delete(_Rootnode);
                 _Rootnode = node;
             } while (*(sbyte*)((nint)node + (nint)29) == 0);
         }
@@ -790,9 +790,9 @@ internal partial class Module1
     {
         if ((flags & 1) != 0)
         {
-            delete((void*)pair);
+            delete(pair);
         }
-        return (void*)pair;
+        return pair;
     }
 
     unsafe internal static void DestroyPurchasePair(EteElementRef* _Ptr)
@@ -819,7 +819,7 @@ internal partial class Module1
 
     unsafe internal static void DeallocateTreeNode(NodeAllocator4* allocator, TreeBase._Node* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     unsafe internal static sbyte* GetNodeIsNilPointer(TreeBase._Node* _Pnode)
@@ -897,9 +897,9 @@ internal partial class Module1
     {
         if ((flags & 1) != 0)
         {
-            delete((void*)progress);
+            delete(progress);
         }
-        return (void*)progress;
+        return progress;
     }
 
     unsafe internal static void DestroyOperationProgress(CPetrolPlusOperationProgress* progress)

@@ -662,7 +662,7 @@ internal partial class Module1
 
     internal unsafe static void DeallocateNozzles(std.NativeSwapHelperGamma* allocator, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal unsafe static void DestroyNozzleRange(CCommonDef.CAvailableFuelNozzlesForMoveOrder* _First, CCommonDef.CAvailableFuelNozzlesForMoveOrder* _Last, std.NativeSwapHelperGamma* _Al)
@@ -695,9 +695,9 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)nozzle);
+            delete(nozzle);
         }
-        return (void*)nozzle;
+        return nozzle;
     }
 
     internal unsafe static void FinalizeNozzle(CCommonDef.CAvailableFuelNozzlesForMoveOrder* nozzle)

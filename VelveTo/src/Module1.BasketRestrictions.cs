@@ -20,9 +20,9 @@ internal partial class Module1 {
 	internal static unsafe void* ReleaseCardBalanceResult(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsCardBalanceResult* self, uint flags) {
         DestroyCardBalanceResult(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 	internal static Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind DefaultQuantityMeasure() {
         return Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind.unLiter;
@@ -55,18 +55,18 @@ internal partial class Module1 {
         return _Val;
     }
 	internal static unsafe std.Node* AllocateNodes(std.NativeStdBinaryOpA* self, uint _Count) {
-        return (std.Node*)AllocateRaw(_Count, (void*)0);
+        return AllocateRaw(_Count, (void*)0);
     }
 	internal static unsafe std.Node* NullNode(std.Node* self) {
         return (std.Node*)0;
     }
 	internal static unsafe std.Node* UninitializedCopyNodes(std.Node* _First, std.Node* _Last, std.Node* _Dest, std.NativeStdBinaryOpA* _Al) {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return (std.Node*)UninitializedCopyRange(_First, _Last, _Dest, _Al, 0, tag);
+        return UninitializedCopyRange(_First, _Last, _Dest, _Al, 0, tag);
     }
 	internal static unsafe std.Node* UninitializedCopyNodesAt(std.NodeVector2* self, std.Node* _First, std.Node* _Last, std.Node* _Ptr) {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return (std.Node*)UninitializedCopyRange(_First, _Last, _Ptr, (std.NativeStdBinaryOpA*)((byte*)self + 12), 0, tag);
+        return UninitializedCopyRange(_First, _Last, _Ptr, (std.NativeStdBinaryOpA*)((byte*)self + 12), 0, tag);
     }
 	internal static unsafe uint CountElements(std.NodeVector2* self) {
         return (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 6);
@@ -139,7 +139,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)node, (void*)_Ptr);
+                delete(node, _Ptr);
             }
         }
     }
@@ -300,7 +300,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)node, (void*)_Ptr);
+                delete(node, _Ptr);
             }
         }
     }
@@ -316,7 +316,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)node, (void*)_Pdest);
+                delete(node, _Pdest);
             }
         }
     }
@@ -374,7 +374,7 @@ internal partial class Module1 {
         return (std.MapNode*)(*(int*)self + 12);
     }
 	internal static unsafe std.NodeIterator2* FindNodeInto(std.NodeMapBase* self, std.NodeIterator2* result, Selsavio.GkTypes.CIdFuelKind* _Keyval) {
-        *(int*)result = (int)LowerBound(self, _Keyval);
+        *(int*)result = LowerBound(self, _Keyval);
         return result;
     }
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -68,7 +68,7 @@ internal partial class Module1
     
     internal static unsafe NativeStdBinaryOpA* AssignAllocator(NativeStdBinaryOpA* self, NativeStdBinaryOpA* other)
     {
-        return (NativeStdBinaryOpA*)self;
+        return self;
     }
     
     internal static unsafe enq* InitVectorWithAllocator(enq* self, NativeStdBinaryOpA* _Al)
@@ -81,7 +81,7 @@ internal partial class Module1
     
     internal static unsafe NativeStdBinaryOpA* CopyAllocator(NativeStdBinaryOpA* self)
     {
-        return (NativeStdBinaryOpA*)self;
+        return self;
     }
     
     internal static unsafe NodeVector2* InitVectorEmpty(NodeVector2* self)
@@ -94,18 +94,18 @@ internal partial class Module1
     
     internal static unsafe enp* CreateIteratorFromRk(enp* self, EqualityComparer _Parg)
     {
-        return (enp*)self;
+        return self;
     }
     
     internal static unsafe enr* AssignListAllocator(enr* self, NativeStdBinaryOpB* other)
     {
-        return (enr*)self;
+        return self;
     }
     
     internal static unsafe enk* InitTreeHeadFromIterator(enk* self, EqualityComparer* _Parg, NativeStdBinaryOpB* _Al)
     {
         EqualityComparer _Val = (*_Parg);
-        return (enk*)self;
+        return self;
     }
     
     internal static unsafe enk._Node* AllocateListNodes(enr* self, uint _Count)
@@ -115,12 +115,12 @@ internal partial class Module1
     
     internal static unsafe NativeStdBinaryOpB* AssignNodeAllocator(NativeStdBinaryOpB* self, NativeStdBinaryOpB* other)
     {
-        return (NativeStdBinaryOpB*)self;
+        return self;
     }
     
     internal static unsafe NativeStdBinaryOpB* CopyNodeAllocator(NativeStdBinaryOpB* self)
     {
-        return (NativeStdBinaryOpB*)self;
+        return self;
     }
     
     internal static unsafe void ReleaseVectorBase(enq* self)
@@ -149,11 +149,11 @@ internal partial class Module1
     
     internal static unsafe void* FreePointerIf(Node* self, uint flags)
     {
-        if ((((uint)flags) & 1) != 0)
+        if (((flags) & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     
     internal static unsafe void DestroyPointer(Node* _Ptr)
@@ -188,7 +188,7 @@ internal partial class Module1
     
     internal static unsafe void DeallocateBlock(NativeStdBinaryOpA* self, Node* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     
     internal static unsafe void ClearVector(NodeVector2* self)
@@ -229,7 +229,7 @@ internal partial class Module1
             {
                 FreeTreeNodes(self, (enk._Node*)(*(int*)(((byte*)_Pnode) + 8)));
                 _Pnode = (enk._Node*)(*(int*)(((byte*)_Pnode) + 0));
-                delete((void*)_Rootnode);
+                delete(_Rootnode);
                 _Rootnode = _Pnode;
             } while ((*(sbyte*)(((byte*)_Pnode) + 29)) == 0);
         }
@@ -275,11 +275,11 @@ internal partial class Module1
     
     internal static unsafe void* FreeNodeIf(MapNode* self, uint flags)
     {
-        if ((((uint)flags) & 1) != 0)
+        if (((flags) & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     
     internal static unsafe void DestroyNodeIterator(MapNode* _Ptr)
@@ -296,7 +296,7 @@ internal partial class Module1
     
     internal static unsafe MapNode* ForwardNodeValue(MapNode* _Val)
     {
-        return (MapNode*)_Val;
+        return _Val;
     }
     
     internal static unsafe MapNode* GetNodeValuePointer3(enk._Node* _Pnode)
@@ -306,7 +306,7 @@ internal partial class Module1
     
     internal static unsafe void DeallocateNodeBlock(enr* self, enk._Node* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     
     internal static unsafe sbyte* GetNodeFlagPointer(enk._Node* _Pnode)
@@ -371,7 +371,7 @@ internal partial class Module1
     
     internal static unsafe NativeStdBinaryOpC* AssignStringAllocator(NativeStdBinaryOpC* self, NativeStdBinaryOpC* other)
     {
-        return (NativeStdBinaryOpC*)self;
+        return self;
     }
     
     internal static unsafe enu* InitStringContainer(enu* self, NativeStdBinaryOpC* _Al)
@@ -384,7 +384,7 @@ internal partial class Module1
     
     internal static unsafe NativeStdBinaryOpC* CopyStringAllocator(NativeStdBinaryOpC* self)
     {
-        return (NativeStdBinaryOpC*)self;
+        return self;
     }
     
     internal static unsafe FuelKindContainer* InitKeyList(FuelKindContainer* self)
@@ -409,11 +409,11 @@ internal partial class Module1
     
     internal static unsafe void* FreeFuelKindIf(CIdFuelKind* self, uint flags)
     {
-        if ((((uint)flags) & 1) != 0)
+        if (((flags) & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     
     internal static unsafe void DestroyFuelKind(CIdFuelKind* _Ptr)
@@ -448,7 +448,7 @@ internal partial class Module1
     
     internal static unsafe void DeallocateFuelKindBlock(NativeStdBinaryOpC* self, CIdFuelKind* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     
     internal static unsafe void ClearKeyList(FuelKindContainer* self)
@@ -489,7 +489,7 @@ internal partial class Module1
     
     internal static unsafe NativeStdBinaryOpD* AssignDepartmentAllocator(NativeStdBinaryOpD* self, NativeStdBinaryOpD* other)
     {
-        return (NativeStdBinaryOpD*)self;
+        return self;
     }
     
     internal static unsafe enx* InitDepartmentContainer(enx* self, NativeStdBinaryOpD* _Al)
@@ -502,7 +502,7 @@ internal partial class Module1
     
     internal static unsafe NativeStdBinaryOpD* CopyDepartmentAllocator(NativeStdBinaryOpD* self)
     {
-        return (NativeStdBinaryOpD*)self;
+        return self;
     }
     
     internal static unsafe DepartmentVector* InitKaList(DepartmentVector* self)
@@ -527,11 +527,11 @@ internal partial class Module1
     
     internal static unsafe void* FreeDepartmentIf(CIdDepartment* self, uint flags)
     {
-        if ((((uint)flags) & 1) != 0)
+        if (((flags) & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     
     internal static unsafe void DestroyDepartment2(CIdDepartment* _Ptr)
@@ -566,7 +566,7 @@ internal partial class Module1
     
     internal static unsafe void DeallocateDepartmentBlock(NativeStdBinaryOpD* self, CIdDepartment* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     
     internal static unsafe void ClearKaList(DepartmentVector* self)
@@ -636,11 +636,11 @@ internal partial class Module1
             *(int*)(((byte*)local) + 16) = 0;
             *(short*)local = 0;
         }
-        if ((((uint)flags) & 1) != 0)
+        if (((flags) & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     
     internal static unsafe void ResetCardBalanceStrings(CSalesBasketNotificationsDefinitions.CSolroZoCardsGettingCardBalance* self)
@@ -660,11 +660,11 @@ internal partial class Module1
     internal static unsafe void* FreePinCodeIf(CSalesBasketNotificationsDefinitions.CSolroZoCardsNeedPinCode* self, uint flags)
     {
         una(self);
-        if ((((uint)flags) & 1) != 0)
+        if (((flags) & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     
     internal static unsafe CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* GetDiscountsAt(eow* self, uint _Pos)
@@ -680,21 +680,21 @@ internal partial class Module1
     internal static unsafe void* FreeOperationProgressIf(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchasesOperationProgress* self, uint flags)
     {
         unh(self);
-        if ((((uint)flags) & 1) != 0)
+        if (((flags) & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     
     internal static unsafe uint CountDiscounts(eow* self)
     {
-        return (uint)((int)((((int)((int)((*(int*)(((byte*)self) + 4))) - (int)((*(int*)(((byte*)self) + 0))))) / unchecked((int)48))));
+        return (uint)(((((int)((int)((*(int*)(((byte*)self) + 4))) - (int)((*(int*)(((byte*)self) + 0))))) / unchecked(48))));
     }
     
     internal static unsafe uint CountPurchases(VectorStorage2* self)
     {
-        return (uint)((int)((((int)((int)((*(int*)(((byte*)self) + 4))) - (int)((*(int*)(((byte*)self) + 0))))) / unchecked((int)200))));
+        return (uint)(((((int)((int)((*(int*)(((byte*)self) + 4))) - (int)((*(int*)(((byte*)self) + 0))))) / unchecked(200))));
     }
     
     internal static unsafe void ClearPurchases(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases* self)
@@ -712,7 +712,7 @@ internal partial class Module1
     
     internal static unsafe NativeBlock* AssignPurchaseAllocator(NativeBlock* self, NativeBlock* other)
     {
-        return (NativeBlock*)self;
+        return self;
     }
     
     internal static unsafe epa* InitPurchaseContainer(epa* self, NativeBlock* _Al)
@@ -725,7 +725,7 @@ internal partial class Module1
     
     internal static unsafe NativeBlock* CopyPurchaseAllocator(NativeBlock* self)
     {
-        return (NativeBlock*)self;
+        return self;
     }
     
     internal static unsafe VectorStorage2* InitPurchaseList(VectorStorage2* self)
@@ -750,11 +750,11 @@ internal partial class Module1
     
     internal static unsafe void* FreeDiscountIf(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* self, uint flags)
     {
-        if ((((uint)flags) & 1) != 0)
+        if (((flags) & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     
     internal static unsafe void DestroyDiscount(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Ptr)
@@ -789,7 +789,7 @@ internal partial class Module1
     
     internal static unsafe void DeallocateDiscountBlock(NativeBuffer* self, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CDiscounts* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     
     internal static unsafe void ClearDiscounts(eow* self)
@@ -840,11 +840,11 @@ internal partial class Module1
         *(int*)(((byte*)_Pvector) + 0) = 0;
         *(int*)(((byte*)_Pvector) + 4) = 0;
         *(int*)(((byte*)_Pvector) + 8) = 0;
-        if ((((uint)flags) & 1) != 0)
+        if (((flags) & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     
     internal static unsafe void ResetPurchaseDiscounts(CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Ptr)
@@ -922,7 +922,7 @@ internal partial class Module1
     
     internal static unsafe void DeallocatePurchaseBlock(NativeBlock* self, CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     
     internal static unsafe void ClearPurchaseList(VectorStorage2* self)

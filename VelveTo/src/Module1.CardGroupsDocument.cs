@@ -220,7 +220,7 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)node);
+            delete(node);
         }
 
         return node;
@@ -264,7 +264,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateNode(MapSwapper* allocator, CardPointer* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void ResetVectorContainer(PointerRangeBase* range)
@@ -409,7 +409,7 @@ internal partial class Module1
         aqff(groups);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)groups);
+            delete(groups);
         }
 
         return groups;
@@ -813,7 +813,7 @@ internal partial class Module1
         zng((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1));
         if ((flags & 1u) != 0u)
         {
-            delete((void*)holder);
+            delete(holder);
         }
 
         return holder;
@@ -853,7 +853,7 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)node);
+            delete(node);
         }
 
         return node;
@@ -897,7 +897,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocatePrevDataNode(UnorderedSwapper* allocator, MeasureHeader* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void ResetPrevDataContainer(ReceiptItemTraits* container)
@@ -954,7 +954,7 @@ internal partial class Module1
         ClearVector((ByteBufferKv*)((byte*)record + 60));
         if ((flags & 1u) != 0u)
         {
-            delete((void*)node);
+            delete(node);
         }
 
         return node;

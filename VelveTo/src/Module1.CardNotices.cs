@@ -10,7 +10,7 @@ internal partial class Module1
         if (*(int*)self != 0) {
             OrphanAllIterators((std._Container_base0*)self);
             std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-            DestroyPurchaseRangeTagged((global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)((CPurchase*)*(int*)self), (global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchases.CPurchase*)((CPurchase*)*(int*)((nint)self + 4)), (NativeBlock*)((std.NativeBlock*)((nint)self + 12)), tag);
+            DestroyPurchaseRangeTagged(((CPurchase*)*(int*)self), ((CPurchase*)*(int*)((nint)self + 4)), (NativeBlock*)((std.NativeBlock*)((nint)self + 12)), tag);
             delete((void*)*(int*)self);
         }
         *(int*)self = 0;
@@ -28,17 +28,17 @@ internal partial class Module1
     internal static unsafe void* DestroySolroZoCardsPurchasesResult(Defs.CSolroZoCardsPurchasesOperationResult* self, uint flags) {
         ReleaseSolroZoCardsPurchasesResult(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe void* DestroyGisMtCodeCheckFailed(Defs.CGisMtForcedMarkedCodeCheckFailed* self, uint flags) {
         ReleaseGisMtCodeCheckFailed(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe Defs.CGisMtForcedMarkedCodeChecking* InitGisMtCodeChecking(Defs.CGisMtForcedMarkedCodeChecking* self) {
@@ -55,9 +55,9 @@ internal partial class Module1
 
     internal static unsafe void* DestroyGisMtCodeChecking(Defs.CGisMtForcedMarkedCodeChecking* self, uint flags) {
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe void ReleaseGisMtCodeChecking(Defs.CGisMtForcedMarkedCodeChecking* self)
@@ -72,9 +72,9 @@ internal partial class Module1
 
     internal static unsafe void* DestroyLitreFundTerminalProgress(Defs.CLitreFundTerminalOperationProgress* self, uint flags) {
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe void ReleaseLitreFundTerminalProgress(Defs.CLitreFundTerminalOperationProgress* self)
@@ -129,17 +129,17 @@ internal partial class Module1
     internal static unsafe void* DestroyLitreFundTerminalResult(Defs.CLitreFundTerminalOperationResult* self, uint flags) {
         ReleaseLitreFundTerminalResult(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe void* DestroyLocalCardsActivationResult(Defs.CLocalProcessingCardsActivationResult* self, uint flags) {
         ReleaseLocalCardsActivationResult(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe bool IsEraValid(EraValue* self) {
@@ -276,9 +276,9 @@ internal partial class Module1
     internal static unsafe void* DestroyChooseCardNumber(Defs.CLocalProcessingCardsChooseCardNumber* self, uint flags) {
         ReleaseChooseCardNumber(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe std.PayModeIteratorHandle* InitVectorIteratorAt(std.PayModeIteratorHandle* self, CIdLocalCardGroup* _Parg, std._Container_base0* _Pvector) {
@@ -320,9 +320,9 @@ internal partial class Module1
 
     internal static unsafe void* DestroyLocalCardGroup(CIdLocalCardGroup* self, uint flags) {
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe void ReleaseLocalCardGroup(CIdLocalCardGroup* _Ptr)
@@ -356,7 +356,7 @@ internal partial class Module1
     }
 
     internal static unsafe void DeallocateGroup(std.NativeRecord* self, CIdLocalCardGroup* _Ptr, uint count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void ClearGroupVector(std.IteratorJg* self) {
@@ -410,9 +410,9 @@ internal partial class Module1
     internal static unsafe void* DestroyNeedPinCode(Defs.CLocalProcessingCardsNeedPinCode* self, uint flags) {
         ReleaseNeedPinCode(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe Defs.COverfillAction* InitOverfillAction(Defs.COverfillAction* self) {
@@ -460,9 +460,9 @@ internal partial class Module1
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe void ReleaseOverfillAction(Defs.COverfillAction* self)
@@ -482,9 +482,9 @@ internal partial class Module1
 
     internal static unsafe void* DestroyPurchase(CIdPurchase* self, uint flags) {
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe void ReleasePurchase2(CIdPurchase* _Ptr)
@@ -518,7 +518,7 @@ internal partial class Module1
     }
 
     internal static unsafe void DeallocatePurchase(std.NativeAssignHelperF* self, CIdPurchase* _Ptr, uint count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void ClearPurchaseVector(std.IteratorKo* self) {
@@ -576,9 +576,9 @@ internal partial class Module1
     internal static unsafe void* DestroyPayModesMultiSelect(Defs.CPayModesMultiSelect* self, uint flags) {
         ReleasePayModesMultiSelect(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe uint GetPayModeCount(std.IteratorKh* self) {
@@ -591,9 +591,9 @@ internal partial class Module1
 
     internal static unsafe void* DestroyPayMode(CIdPayMode* self, uint flags) {
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe void ReleasePayMode2(CIdPayMode* _Ptr)
@@ -627,7 +627,7 @@ internal partial class Module1
     }
 
     internal static unsafe void DeallocatePayMode(std.NativeAssignHelperQ* self, CIdPayMode* _Ptr, uint count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void ClearPayModeVector(std.IteratorKh* self) {

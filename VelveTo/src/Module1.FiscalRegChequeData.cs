@@ -64,9 +64,9 @@ internal partial class Module1
 		*(short*)a = 0;
 		if ((b & 1U) != 0U)
 		{
-			delete((void*)a);
+			delete(a);
 		}
-		return (void*)a;
+		return a;
 	}
 
 	internal static unsafe void ResetPurchDataState(CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr)
@@ -145,7 +145,7 @@ internal partial class Module1
 
 	internal static unsafe void FreePurchDataBlock(NativeSwapHelperIota* a, CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void ClearPurchVector(PurchVector* a)
@@ -215,9 +215,9 @@ internal partial class Module1
 	{
 		if ((b & 1U) != 0U)
 		{
-			delete((void*)a);
+			delete(a);
 		}
-		return (void*)a;
+		return a;
 	}
 
 	internal static unsafe void DisposePayData(CSalesFiscalRegCorrectionChequeData.CPayData* _Ptr)
@@ -252,7 +252,7 @@ internal partial class Module1
 
 	internal static unsafe void FreePayBlock(NativeSwapHelperKappa* a, CSalesFiscalRegCorrectionChequeData.CPayData* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void ClearPayVector(PayVector* a)
@@ -390,9 +390,9 @@ internal partial class Module1
 		DestroyPurchaseItem((CPurchaseItem*)a);
 		if ((b & 1U) != 0U)
 		{
-			delete((void*)a);
+			delete(a);
 		}
-		return (void*)a;
+		return a;
 	}
 
 	internal static unsafe void ClearPurchaseItemCopy(CPurchaseItem_SpecCopy* _Ptr)
@@ -459,7 +459,7 @@ internal partial class Module1
 
 	internal static unsafe void FreePurchaseItemBlock(NativeSwapHelperLambda* a, CPurchaseItem_SpecCopy* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void ClearPurchaseItemVector(ItemPtrVector* a)
@@ -542,9 +542,9 @@ internal partial class Module1
 		ClearPaymentItemCopy(a);
 		if ((b & 1U) != 0U)
 		{
-			delete((void*)a);
+			delete(a);
 		}
-		return (void*)a;
+		return a;
 	}
 
 	internal static unsafe void ReleasePaymentItemCopy(CPaymentItem_SpecCopy* _Ptr)
@@ -603,7 +603,7 @@ internal partial class Module1
 
 	internal static unsafe void FreePaymentItemBlock(NativeSwapHelperMu* a, CPaymentItem_SpecCopy* _Ptr, uint __unnamed001)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void ClearPaymentItemVector(PaymentPtrVector* a)

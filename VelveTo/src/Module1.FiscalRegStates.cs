@@ -107,7 +107,7 @@ internal partial class Module1
 
 	internal unsafe static void DeallocateElements(std.NativeSwapHelperEpsilon* _Al, std.ElementPointer3* _Ptr, uint _Count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 		return;
 	}
 
@@ -119,9 +119,9 @@ internal partial class Module1
 	{
 		if ((_Flags & 1U) != 0U)
 		{
-			delete((void*)_This);
+			delete(_This);
 		}
-		return (void*)_This;
+		return _This;
 	}
 
 	internal unsafe static void DestroyWorkPlace(Selsavio.GkTypes.CIdWorkPlace* _Ptr)
@@ -162,7 +162,7 @@ internal partial class Module1
 
 	internal unsafe static void DeallocateWorkPlace(std.NativeSwapHelperZeta* _Al, Selsavio.GkTypes.CIdWorkPlace* _Ptr, uint _Count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 		return;
 	}
 
@@ -239,9 +239,9 @@ internal partial class Module1
 	{
 		if ((_Flags & 1U) != 0U)
 		{
-			delete((void*)_This);
+			delete(_This);
 		}
-		return (void*)_This;
+		return _This;
 	}
 
 	internal unsafe static void DestroyTrivialPointer(std.TrivialPointer* _Ptr)
@@ -282,7 +282,7 @@ internal partial class Module1
 
 	internal unsafe static void DeallocateTrivialPointer(std.NativeSwapHelperTheta* _Al, std.TrivialPointer* _Ptr, uint _Count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 		return;
 	}
 
@@ -347,7 +347,7 @@ internal partial class Module1
 
 	internal unsafe static void DeallocateShiftPointer(std.NativeSwapHelperEta* _Al, Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData.CFrJournalShift* _Ptr, uint _Count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 		return;
 	}
 
@@ -405,9 +405,9 @@ internal partial class Module1
 		Module1.ReleaseStateData((Selsavio.SalesManagerAgent.CFiscalRegDef.CFiscalRegsListStruct.CFrStateData*)_Darg);
 		if ((_Flags & 1U) != 0U)
 		{
-			delete((void*)_This);
+			delete(_This);
 		}
-		return (void*)_This;
+		return _This;
 	}
 
 	internal unsafe static void DestroySpecCopyPointer(std.ElementPointer3* _Ptr)
@@ -705,9 +705,9 @@ internal partial class Module1
 		Module1.DeinitializeSalesRegsState(_This);
 		if ((_Flags & 1U) != 0U)
 		{
-			delete((void*)_This);
+			delete(_This);
 		}
-		return (void*)_This;
+		return _This;
 	}
 
 	internal unsafe static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* ResetCorrectedCheque(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* _This)

@@ -84,7 +84,7 @@ internal unsafe partial class Module1
 
   internal static void FreeTrackBarcodeStorage(std.NativeValueD* a, Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanTrackBarcode* _Ptr, uint __unnamed001)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
 
   internal static void ClearTrackBarcodeVector(std.TrackBarcodeVector* a)
@@ -145,7 +145,7 @@ internal unsafe partial class Module1
     {
       DestroyScanDataFields((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)((byte*)pMy + 4));
     }
-    DeallocateSized(((void*)pMy), 48);
+    DeallocateSized((pMy), 48);
   }
 
   internal static void DestroyScanDataStruct(Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct* _P)
@@ -166,7 +166,7 @@ internal unsafe partial class Module1
       if (a != null)
       {
         DestroyScanDataFields((Selsavio.GkTradeEq.Scanner.CScanDataDefinitions.CScanDataStruct*)a);
-        DeallocateSized(((void*)pHolder), 48);
+        DeallocateSized((pHolder), 48);
         return true;
       }
     }

@@ -83,9 +83,9 @@ internal static unsafe void* ReleaseFoundChequeDataHelper(CSalesFiscalRegFoundCh
 	aptb(self);
 	if ((flags & 1u) != 0)
 	{
-		@delete((void*)self);
+		@delete(self);
 	}
-	return (void*)self;
+	return self;
 }
 
 internal static unsafe void* ResetCorrectedChequeData(CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* self, uint flags)
@@ -100,9 +100,9 @@ internal static unsafe void* ResetCorrectedChequeData(CFiscalRegDef.CSalesFiscal
 	*(int*)((byte*)self + 8) = 0;
 	if ((flags & 1u) != 0)
 	{
-		@delete((void*)self);
+		@delete(self);
 	}
-	return (void*)self;
+	return self;
 }
 
 internal static unsafe DocAqoPart* GetRoundedPrecision(DocAqoPart* self)
@@ -205,9 +205,9 @@ internal static unsafe void* DestroyDocumentFuelCounters(ISalesFuelCounterManage
 	aptd(self);
 	if ((flags & 1u) != 0)
 	{
-		@delete((void*)self);
+		@delete(self);
 	}
-	return (void*)self;
+	return self;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]

@@ -518,8 +518,8 @@ internal partial class Module1
     {
       Module1.DestructFuelDecomeDocument(document);
       if (((int) flags & 1) != 0)
-        Module1.delete((void*) document);
-      return (void*) document;
+        Module1.delete(document);
+      return document;
     }
 
     internal static unsafe int IncrementRefCount11(int* Addend)

@@ -117,9 +117,9 @@ internal unsafe partial class Module1
         DestroyDocumentFuelPrices(a);
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     internal static SharedPointerGjd* AssignSharedPointer(SharedPointerGjd* b, SharedPointerGjd* a)
@@ -218,7 +218,7 @@ internal unsafe partial class Module1
             return false;
         }
         DestroySalesFuelPriceDocument((CFuelPriceDef.CSalesFuelPriceDocumentStruct*)document);
-        DeallocateSized((void*)pHolder, 456u);
+        DeallocateSized(pHolder, 456u);
         return true;
     }
 
@@ -246,7 +246,7 @@ internal unsafe partial class Module1
         {
             DestroySalesFuelPriceDocument((CFuelPriceDef.CSalesFuelPriceDocumentStruct*)((byte*)pMy + 8));
         }
-        DeallocateSized((void*)pMy, 456u);
+        DeallocateSized(pMy, 456u);
     }
 
     internal static void* DeleteSalesFuelPriceImpl(SharedPtrImplGit* a, uint b)
@@ -254,9 +254,9 @@ internal unsafe partial class Module1
         DestroySalesFuelPriceDocument((CFuelPriceDef.CSalesFuelPriceDocumentStruct*)((byte*)a + 8));
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     internal static void ClearSalesFuelPriceDocument(SharedPtrImplGit* a)
@@ -292,9 +292,9 @@ internal unsafe partial class Module1
         DestroyPayModeData((CPayModeDef.CPayModeDataStruct*)((byte*)a + 12));
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     internal static void DestroyPayModeElement(PayModeNode* _Ptr)
@@ -348,7 +348,7 @@ internal unsafe partial class Module1
 
     internal static void DeallocatePayModeNode(NativeValue22* a, PayModeNode* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void ClearPayModeVector(PayModeVector* a)
@@ -413,9 +413,9 @@ internal unsafe partial class Module1
         DestroyPriceValue((CFuelPriceDef.CSalesFuelPriceDocumentStruct.CPriceValue*)((byte*)a + 16));
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     internal static void DestroyPriceValueAt(ElemGjp* _Ptr)
@@ -461,7 +461,7 @@ internal unsafe partial class Module1
 
     internal static void DeallocatePriceValueNode(NativeValue23* a, ElemGjp* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void ClearPriceValueVector(PriceValueVector* a)
@@ -512,9 +512,9 @@ internal unsafe partial class Module1
         DestroyFuelPricesList((FuelPricesList*)((byte*)a + 12));
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     internal static void DestroyFuelPricesAt(FuelPricesHeader* _Ptr)
@@ -560,7 +560,7 @@ internal unsafe partial class Module1
 
     internal static void DeallocateFuelPricesNode(NativeValue24* a, FuelPricesHeader* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void ClearFuelPricesVector(FuelPricesVector* a)
@@ -603,7 +603,7 @@ internal unsafe partial class Module1
         {
             DestroyTreeNodes(a, *(TreeBase._Node**)((byte*)node + 8));
             node = *(TreeBase._Node**)node;
-            delete((void*)_Rootnode);
+            delete(_Rootnode);
             _Rootnode = node;
         }
     }
@@ -652,9 +652,9 @@ internal unsafe partial class Module1
     {
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     internal static void DestroyTreeValueAt(ElemGke* _Ptr)
@@ -681,7 +681,7 @@ internal unsafe partial class Module1
 
     internal static void DeallocateTreeNode(TreeNodeAllocator* a, TreeBase._Node* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static sbyte* GetNodeIsLeafFlag(TreeBase._Node* _Pnode)

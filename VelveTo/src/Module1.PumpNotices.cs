@@ -46,7 +46,7 @@ internal partial class Module1
         DestructResultHelper((Selsavio.TResultStuff.CResultHelper*)((nint)a + 128));
         if ((b & 1) != 0)
         {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -73,7 +73,7 @@ internal partial class Module1
     {
         if ((b & 1) != 0)
         {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -87,7 +87,7 @@ internal partial class Module1
         DestructResultHelper((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
         if ((b & 1) != 0)
         {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -284,7 +284,7 @@ internal partial class Module1
     {
         if ((b & 1) != 0)
         {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -313,7 +313,7 @@ internal partial class Module1
         *(int*)((nint)a + 8) = 0;
         if ((b & 1) != 0)
         {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -347,7 +347,7 @@ internal partial class Module1
     {
         if ((b & 1) != 0)
         {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -388,7 +388,7 @@ internal partial class Module1
         ClearResetBasketPaymentsContainer(a);
         if ((b & 1) != 0)
         {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -399,7 +399,7 @@ internal partial class Module1
         if (*(int*)tmp14 != 0)
         {
             OrphanAllIterators((std._Container_base0*)tmp14);
-            DestroyStringRange((global::Selsavio.CStr*)(*(CStr**)tmp14), (global::Selsavio.CStr*)(*(CStr**)((nint)tmp14 + 4)), (std.NativeBagMap*)((nint)tmp14 + 12));
+            DestroyStringRange((*(CStr**)tmp14), (*(CStr**)((nint)tmp14 + 4)), (std.NativeBagMap*)((nint)tmp14 + 12));
             delete(*(void**)tmp14);
         }
         *(int*)tmp14 = 0;
@@ -412,7 +412,7 @@ internal partial class Module1
         DestructResultHelper((Selsavio.TResultStuff.CResultHelper*)((nint)a + 12));
         if ((b & 1) != 0)
         {
-            delete((void*)a);
+            delete(a);
         }
         return a;
     }
@@ -507,7 +507,7 @@ internal partial class Module1
         {
             if (!tryFinally)
             {
-                delete((void*)ptrCpy, pdataCpy);
+                delete(ptrCpy, pdataCpy);
             }
         }
     }
@@ -606,7 +606,7 @@ internal partial class Module1
         {
             if (!tryFinally)
             {
-                delete((void*)ptrCpy, (void*)_Ptr);
+                delete(ptrCpy, _Ptr);
             }
         }
     }
@@ -629,7 +629,7 @@ internal partial class Module1
         {
             if (!tryFinally)
             {
-                delete((void*)ptrCpy, (void*)_Pdest);
+                delete(ptrCpy, _Pdest);
             }
         }
     }

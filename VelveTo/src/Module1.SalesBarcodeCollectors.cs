@@ -221,8 +221,8 @@ internal partial class Module1 {
   {
     Module1.DestructCollectorsState(a);
     if (((int) b & 1) != 0)
-      Module1.delete((void*) a);
-    return (void*) a;
+      Module1.delete(a);
+    return a;
   }
 
   internal static unsafe void
@@ -276,7 +276,7 @@ internal partial class Module1 {
       Selsavio.BarcodeCollectorAgent.CCommonDef.CBarcodeCollectorsListData* data = (Selsavio.BarcodeCollectorAgent.CCommonDef.CBarcodeCollectorsListData*) ((byte*) pMy + 4);
       Module1.ClearNodeList((std.NodeList*) data);
     }
-    Module1.DeallocateSized((void*) pMy, 24U);
+    Module1.DeallocateSized(pMy, 24U);
   }
 
   internal static unsafe void*
@@ -284,8 +284,8 @@ internal partial class Module1 {
     Selsavio.BarcodeCollectorAgent.CCommonDef.CBarcodeCollectorsListData* data = (Selsavio.BarcodeCollectorAgent.CCommonDef.CBarcodeCollectorsListData*) ((byte*) a + 4);
     Module1.ClearNodeList((std.NodeList*) data);
     if (((int) b & 1) != 0)
-      Module1.delete((void*) a);
-    return (void*) a;
+      Module1.delete(a);
+    return a;
   }
 
   internal static unsafe void ReleaseHolderData(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrHolder *a) {

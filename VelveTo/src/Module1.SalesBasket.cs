@@ -129,9 +129,9 @@ internal partial class Module1
 		Module1.DestroySalesBasket(basket);
 		if ((flags & 1) != 0)
 		{
-			Module1.delete((void*)basket);
+			Module1.delete(basket);
 		}
-		return (void*)basket;
+		return basket;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -382,7 +382,7 @@ internal partial class Module1
 			*(short*)target = 0;
 			if ((uint)(*(int*)((nint)_Right + 20)) < 8u)
 			{
-				Module1.memmove((void*)target, (void*)_Right, (uint)(*(int*)((nint)_Right + 16) * 2 + 2));
+				Module1.memmove(target, _Right, (uint)(*(int*)((nint)_Right + 16) * 2 + 2));
 			}
 			else
 			{

@@ -49,10 +49,10 @@ internal partial class Module1
     {
         if ((flags & 1U) != 0U)
         {
-            delete((void*)shift);
+            delete(shift);
         }
 
-        return (void*)shift;
+        return shift;
     }
 
     internal static unsafe void ReleaseIdShift(Selsavio.GkTypes.CIdShift* shift)
@@ -86,7 +86,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateIdShift(std.NativeRecord14* allocator, Selsavio.GkTypes.CIdShift* pointer, UInt32 count)
     {
-        delete((void*)pointer);
+        delete(pointer);
     }
 
     internal static unsafe void FreeBuffer(std.IdShiftVector* vector)
@@ -162,10 +162,10 @@ internal partial class Module1
         DestroyOperator((Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct.COperator*)((Byte*)record + 12));
         if ((flags & 1U) != 0U)
         {
-            delete((void*)record);
+            delete(record);
         }
 
-        return (void*)record;
+        return record;
     }
 
     internal static unsafe void DestroyShiftOperatorPtr(std.CurrentShiftRecord* record)
@@ -231,7 +231,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateShiftOperator(std.NativeRecord15* allocator, std.CurrentShiftRecord* pointer, UInt32 count)
     {
-        delete((void*)pointer);
+        delete(pointer);
     }
 
     internal static unsafe void ClearShiftOperatorVector(std.ShiftOperatorVector* vector)
@@ -274,7 +274,7 @@ internal partial class Module1
             {
                 DestroyTreeNodes(tree, (std.TreeNodeTypes._Node*)*((Int32*)node + 2));
                 node = (std.TreeNodeTypes._Node*)*(Int32*)node;
-                delete((void*)rootNode);
+                delete(rootNode);
                 rootNode = node;
             }
             while (*((SByte*)node + 29) == 0);
@@ -323,10 +323,10 @@ internal partial class Module1
     {
         if ((flags & 1U) != 0U)
         {
-            delete((void*)value);
+            delete(value);
         }
 
-        return (void*)value;
+        return value;
     }
 
     internal static unsafe void DestroyTreeValue(std.RawNodeHvz* value)
@@ -353,7 +353,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateTreeNode(std.TreeNodeAllocator* allocator, std.TreeNodeTypes._Node* node, UInt32 count)
     {
-        delete((void*)node);
+        delete(node);
     }
 
     internal static unsafe SByte* GetNodeIsHeadFlag(std.TreeNodeTypes._Node* node)
@@ -426,10 +426,10 @@ internal partial class Module1
         DestroyShiftStruct((Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct*)((Byte*)holder + 8));
         if ((flags & 1U) != 0U)
         {
-            delete((void*)holder);
+            delete(holder);
         }
 
-        return (void*)holder;
+        return holder;
     }
 
     internal static UInt32 GetSharedShiftStructSize()
@@ -444,7 +444,7 @@ internal partial class Module1
             DestroyShiftStruct((Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct*)((Byte*)holder + 8));
         }
 
-        DeallocateSized((void*)holder, 80U);
+        DeallocateSized(holder, 80U);
     }
 
     internal static unsafe void ReleaseShiftStructRaw(Selsavio.SalesManagerAgent.CCommonDef.CSalesCurrentShiftStruct* value)
@@ -464,7 +464,7 @@ internal partial class Module1
             if (value != null)
             {
                 DestroyShiftStruct(value);
-                DeallocateSized((void*)holder, 80U);
+                DeallocateSized(holder, 80U);
                 return true;
             }
         }

@@ -678,10 +678,10 @@ internal partial class Module1
         DestroyShiftState(state);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)state);
+            delete(state);
         }
 
-        return (void*)state;
+        return state;
     }
 
     internal static unsafe CSalesCurrentShiftState.CDataBits* AssignCDataBits(CSalesCurrentShiftState.CDataBits* target, CSalesCurrentShiftState.CDataBits* source)

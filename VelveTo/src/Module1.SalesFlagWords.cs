@@ -16,7 +16,7 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadSlotRaw(Selsavio.GkTypes.DepartmentObjBase* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
     internal static unsafe void WriteSlotRaw(Selsavio.GkTypes.DepartmentObjBase* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
@@ -24,11 +24,11 @@ internal partial class Module1 {
     internal static unsafe void SetSlotFlag(Selsavio.GkTypes.DepartmentObjBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
     internal static unsafe Selsavio.GkTypes.BlockHeader* ClearBlockFlag(Selsavio.GkTypes.BlockHeader* item ) {
@@ -54,18 +54,18 @@ internal partial class Module1 {
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsLeaseUnused(Selsavio.GkTypes.LeaseState* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
 			state = 1;
 			}
-		return ( ((byte)state) == ((byte)0) );
+		return ( ((byte)state) == (0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsCursorInUse(Selsavio.GkTypes.CodeRecord* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
@@ -78,7 +78,7 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadCursorRaw(Selsavio.GkTypes.CodeRecord* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
     internal static unsafe void WriteCursorRaw(Selsavio.GkTypes.CodeRecord* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
@@ -86,11 +86,11 @@ internal partial class Module1 {
     internal static unsafe void SetCursorFlag(Selsavio.GkTypes.CodeRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
     internal static unsafe Selsavio.GkTypes.BitFlagsF* ClearItemFlag(Selsavio.GkTypes.BitFlagsF* item ) {
@@ -103,11 +103,11 @@ internal partial class Module1 {
     internal static unsafe void SetItemFlag(Selsavio.GkTypes.BitFlagsF* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
     internal static unsafe Selsavio.GkTypes.CamHandle* ClearChannelFlag(Selsavio.GkTypes.CamHandle* item ) {
@@ -117,18 +117,18 @@ internal partial class Module1 {
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsQueueUnused(Selsavio.GkTypes.GkArchiveSettings* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
 			state = 1;
 			}
-		return ( ((byte)state) == ((byte)0) );
+		return ( ((byte)state) == (0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsMemoryInUse(Selsavio.GkTypes.GkArchiveBase* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
@@ -141,7 +141,7 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadMemoryRaw(Selsavio.GkTypes.GkArchiveBase* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
     internal static unsafe void WriteMemoryRaw(Selsavio.GkTypes.GkArchiveBase* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
@@ -149,28 +149,28 @@ internal partial class Module1 {
     internal static unsafe void SetMemoryFlag(Selsavio.GkTypes.GkArchiveBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsTimerUnused(Selsavio.GkTypes.AccessManagerSettings* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
 			state = 1;
 			}
-		return ( ((byte)state) == ((byte)0) );
+		return ( ((byte)state) == (0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsSocketInUse(Selsavio.GkTypes.AccessManagerBase* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
@@ -183,7 +183,7 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadSocketRaw(Selsavio.GkTypes.AccessManagerBase* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
     internal static unsafe void WriteSocketRaw(Selsavio.GkTypes.AccessManagerBase* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
@@ -191,28 +191,28 @@ internal partial class Module1 {
     internal static unsafe void SetSocketFlag(Selsavio.GkTypes.AccessManagerBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsPortUnused(Selsavio.GkTypes.JfuHandle* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
 			state = 1;
 			}
-		return ( ((byte)state) == ((byte)0) );
+		return ( ((byte)state) == (0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsPacketInUse(Selsavio.GkTypes.BitsRecord* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
@@ -225,7 +225,7 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadPacketRaw(Selsavio.GkTypes.BitsRecord* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
     internal static unsafe void WritePacketRaw(Selsavio.GkTypes.BitsRecord* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
@@ -233,28 +233,28 @@ internal partial class Module1 {
     internal static unsafe void SetPacketFlag(Selsavio.GkTypes.BitsRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsLinkUnused(Selsavio.GkTypes.ComputerSettings* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
 			state = 1;
 			}
-		return ( ((byte)state) == ((byte)0) );
+		return ( ((byte)state) == (0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsRouteInUse(Selsavio.GkTypes.ComputerBase* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
@@ -267,7 +267,7 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadRouteRaw(Selsavio.GkTypes.ComputerBase* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
     internal static unsafe void WriteRouteRaw(Selsavio.GkTypes.ComputerBase* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
@@ -275,28 +275,28 @@ internal partial class Module1 {
     internal static unsafe void SetRouteFlag(Selsavio.GkTypes.ComputerBase* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsNodeUnused(Selsavio.GkTypes.JfyHandle* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
 			state = 1;
 			}
-		return ( ((byte)state) == ((byte)0) );
+		return ( ((byte)state) == (0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsChunkInUse(Selsavio.GkTypes.ChunkHeader* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
@@ -309,7 +309,7 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadChunkRaw(Selsavio.GkTypes.ChunkHeader* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
     internal static unsafe void WriteChunkRaw(Selsavio.GkTypes.ChunkHeader* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
@@ -317,28 +317,28 @@ internal partial class Module1 {
     internal static unsafe void SetChunkFlag(Selsavio.GkTypes.ChunkHeader* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsSessionUnused(Selsavio.GkTypes.GkTerminalSettings* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
 			state = 1;
 			}
-		return ( ((byte)state) == ((byte)0) );
+		return ( ((byte)state) == (0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsFrameInUse(Selsavio.GkTypes.FrameHeader* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
@@ -351,7 +351,7 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadFrameRaw(Selsavio.GkTypes.FrameHeader* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
     internal static unsafe void WriteFrameRaw(Selsavio.GkTypes.FrameHeader* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
@@ -359,28 +359,28 @@ internal partial class Module1 {
     internal static unsafe void SetFrameFlag(Selsavio.GkTypes.FrameHeader* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsThreadUnused(Selsavio.GkTypes.IdAccessRoleCore* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
 			state = 1;
 			}
-		return ( ((byte)state) == ((byte)0) );
+		return ( ((byte)state) == (0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsBufferInUse(Selsavio.GkTypes.BufferHeader* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
@@ -393,7 +393,7 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadBufferRaw(Selsavio.GkTypes.BufferHeader* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
     internal static unsafe void WriteBufferRaw(Selsavio.GkTypes.BufferHeader* item , uint* Val ) {
 		*((int*)item) = *((int*)Val);
@@ -401,28 +401,28 @@ internal partial class Module1 {
     internal static unsafe void SetBufferFlag(Selsavio.GkTypes.BufferHeader* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)( (byte*)item + 4) ) = ( *((int*)( (byte*)item + 4) ) ^ ( ( *((int*)( (byte*)item + 4) ) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsTokenUnused(Selsavio.GkTypes.NativeUserTokenId* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
 			state = 1;
 			}
-		return ( ((byte)state) == ((byte)0) );
+		return ( ((byte)state) == (0) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsTicketInUse(Selsavio.GkTypes.AkbRef* item ) {
 		int state;
-		int flags = (int)*((int*)( (byte*)item + 4));
+		int flags = *((int*)( (byte*)item + 4));
 		if ( ( 0 != (flags & 1) ) && ( 0 != (flags & 16382) ) ) {
 			state = 0;
 			} else {
@@ -435,12 +435,12 @@ internal partial class Module1 {
 		return item;
 	}
     internal static unsafe uint ReadTicketRaw(Selsavio.GkTypes.AkbRef* item ) {
-		return ( (uint)(int)*((int*)item) );
+		return ( (uint)*((int*)item) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidLength(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)(value - 1)) <= 32766U ) {
 			valid = 1;
 			} else {
@@ -454,17 +454,17 @@ internal partial class Module1 {
     internal static unsafe void SetFlagsBit(Selsavio.GkTypes.FuelStateWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidSize(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)(value - 1)) <= 32766U ) {
 			valid = 1;
 			} else {
@@ -478,17 +478,17 @@ internal partial class Module1 {
     internal static unsafe void SetModeBit(Selsavio.GkTypes.ModeWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidBound(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)(value - 1)) <= 32766U ) {
 			valid = 1;
 			} else {
@@ -516,17 +516,17 @@ internal partial class Module1 {
     internal static unsafe void SetCountBit(Selsavio.GkTypes.BlockRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidExtent(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)(value - 1)) <= 32766U ) {
 			valid = 1;
 			} else {
@@ -540,17 +540,17 @@ internal partial class Module1 {
     internal static unsafe void SetLevelBit(Selsavio.GkTypes.LevelWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidSpan(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)(value - 1)) <= 32766U ) {
 			valid = 1;
 			} else {
@@ -564,17 +564,17 @@ internal partial class Module1 {
     internal static unsafe void SetStepBit(Selsavio.GkTypes.DfgValue* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidWidth(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)(value - 1)) <= 32766U ) {
 			valid = 1;
 			} else {
@@ -602,17 +602,17 @@ internal partial class Module1 {
     internal static unsafe void SetIndexBit(Selsavio.GkTypes.IndexWord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidDepth(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)(value - 1)) <= 32766U ) {
 			valid = 1;
 			} else {
@@ -626,17 +626,17 @@ internal partial class Module1 {
     internal static unsafe void SetOffsetBit(Selsavio.GkTypes.MeasureDcnRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidHeight(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)(value - 1)) <= 32766U ) {
 			valid = 1;
 			} else {
@@ -664,17 +664,17 @@ internal partial class Module1 {
     internal static unsafe void SetRangeBit(Selsavio.GkTypes.FieldRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidWeight(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)(value - 1)) <= 32766U ) {
 			valid = 1;
 			} else {
@@ -702,17 +702,17 @@ internal partial class Module1 {
     internal static unsafe void SetLimitBit(Selsavio.GkTypes.ChunkRecord* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 	[return: MarshalAs( UnmanagedType.U1)]
     internal static unsafe bool IsValidOffsetRange(uint* Val ) {
 		uint valid;
-		int value = (int)*((int*)Val);
+		int value = *((int*)Val);
 		if ( ((uint)value) <= 32767U ) {
 			valid = 1;
 			} else {
@@ -726,11 +726,11 @@ internal partial class Module1 {
     internal static unsafe void SetWindowBit(Selsavio.GkTypes.DdnValue* item , [ MarshalAs( UnmanagedType.U1 )]bool fState ) {
 		int bit;
 		if ( !(fState) ) {
-			bit = (int)0;
+			bit = 0;
 			} else {
-			bit = (int)1;
+			bit = 1;
 			}
-		int stateBit = (int)bit;
+		int stateBit = bit;
 		*((int*)item) = ( *((int*)item) ^ ( ( *((int*)item) ^ stateBit ) & 1 ) );
 	}
 }

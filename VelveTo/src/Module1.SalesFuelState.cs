@@ -246,70 +246,70 @@ internal partial class Module1
 		switch (Precision)
 		{
 		case -10:
-			*(double*)Scale = 1E-10;
+			*Scale = 1E-10;
 			return true;
 		case -9:
-			*(double*)Scale = 1E-09;
+			*Scale = 1E-09;
 			return true;
 		case -8:
-			*(double*)Scale = 1E-08;
+			*Scale = 1E-08;
 			return true;
 		case -7:
-			*(double*)Scale = 1E-07;
+			*Scale = 1E-07;
 			return true;
 		case -6:
-			*(double*)Scale = 1E-06;
+			*Scale = 1E-06;
 			return true;
 		case -5:
-			*(double*)Scale = 1E-05;
+			*Scale = 1E-05;
 			return true;
 		case -4:
-			*(double*)Scale = 1E-04;
+			*Scale = 1E-04;
 			return true;
 		case -3:
-			*(double*)Scale = 1E-03;
+			*Scale = 1E-03;
 			return true;
 		case -2:
-			*(double*)Scale = 1E-02;
+			*Scale = 1E-02;
 			return true;
 		case -1:
-			*(double*)Scale = 1E-01;
+			*Scale = 1E-01;
 			return true;
 		case 0:
-			*(double*)Scale = 1E+00;
+			*Scale = 1E+00;
 			return true;
 		case 1:
-			*(double*)Scale = 1E+01;
+			*Scale = 1E+01;
 			return true;
 		case 2:
-			*(double*)Scale = 1E+02;
+			*Scale = 1E+02;
 			return true;
 		case 3:
-			*(double*)Scale = 1E+03;
+			*Scale = 1E+03;
 			return true;
 		case 4:
-			*(double*)Scale = 1E+04;
+			*Scale = 1E+04;
 			return true;
 		case 5:
-			*(double*)Scale = 1E+05;
+			*Scale = 1E+05;
 			return true;
 		case 6:
-			*(double*)Scale = 1E+06;
+			*Scale = 1E+06;
 			return true;
 		case 7:
-			*(double*)Scale = 1E+07;
+			*Scale = 1E+07;
 			return true;
 		case 8:
-			*(double*)Scale = 1E+08;
+			*Scale = 1E+08;
 			return true;
 		case 9:
-			*(double*)Scale = 1E+09;
+			*Scale = 1E+09;
 			return true;
 		case 10:
-			*(double*)Scale = 1E+10;
+			*Scale = 1E+10;
 			return true;
 		default:
-			*(double*)Scale = 0.0;
+			*Scale = 0.0;
 			return false;
 		}
 	}

@@ -59,7 +59,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.delete(v, (void*)_Ptr);
+				Module1.delete(v, _Ptr);
 			}
 		}
 	}
@@ -115,7 +115,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.delete(v, (void*)_Ptr);
+				Module1.delete(v, _Ptr);
 			}
 		}
 	}
@@ -171,7 +171,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.delete(v, (void*)_Ptr);
+				Module1.delete(v, _Ptr);
 			}
 		}
 	}
@@ -227,7 +227,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.delete(v, (void*)_Ptr);
+				Module1.delete(v, _Ptr);
 			}
 		}
 	}
@@ -283,7 +283,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.delete(v, (void*)_Ptr);
+				Module1.delete(v, _Ptr);
 			}
 		}
 	}
@@ -339,7 +339,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.delete(v, (void*)_Ptr);
+				Module1.delete(v, _Ptr);
 			}
 		}
 	}
@@ -395,7 +395,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				Module1.delete(v, (void*)_Ptr);
+				Module1.delete(v, _Ptr);
 			}
 		}
 	}
@@ -451,7 +451,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;
@@ -504,7 +504,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;
@@ -557,7 +557,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;
@@ -610,7 +610,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;
@@ -681,7 +681,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;
@@ -734,7 +734,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;
@@ -805,7 +805,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;
@@ -858,7 +858,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;
@@ -911,7 +911,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;
@@ -964,7 +964,7 @@ internal partial class Module1
 		*(int*)((byte*)pThis + 4) = (int)((uint)num);
 		int num2 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num3 = (int)PrimaryMeasureKind;
-		int num4 = (int)((num3 << 1) ^ num2);
+		int num4 = ((num3 << 1) ^ num2);
 		int num5 = num4 & 16382;
 		int num6 = (int)((uint)(*(int*)((byte*)pThis + 4)));
 		int num7 = num5 ^ num6;

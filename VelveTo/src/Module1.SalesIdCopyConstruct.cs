@@ -123,7 +123,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -156,7 +156,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -199,7 +199,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -233,7 +233,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -271,7 +271,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -299,7 +299,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -337,7 +337,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -370,7 +370,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -408,7 +408,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -446,7 +446,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -484,7 +484,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -518,7 +518,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -556,7 +556,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -584,7 +584,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -622,7 +622,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -685,7 +685,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}
@@ -723,7 +723,7 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete((void*)ptr, _Ptr);
 			}
 		}
 	}

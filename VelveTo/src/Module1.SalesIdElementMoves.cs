@@ -490,7 +490,7 @@ internal partial class Module1
         {
             if (!done)
             {
-                block = (void*)_Pdest;
+                block = _Pdest;
                 Module1.delete(destination, block);
             }
         }
@@ -517,7 +517,7 @@ internal partial class Module1
         {
             if (!done)
             {
-                block = (void*)_Pdest;
+                block = _Pdest;
                 Module1.delete(destination, block);
             }
         }
@@ -584,7 +584,7 @@ internal partial class Module1
         {
             if (!done)
             {
-                block = (void*)_Pdest;
+                block = _Pdest;
                 Module1.delete(destination, block);
             }
         }
@@ -651,7 +651,7 @@ internal partial class Module1
         {
             if (!done)
             {
-                block = (void*)_Pdest;
+                block = _Pdest;
                 Module1.delete(destination, block);
             }
         }
@@ -718,7 +718,7 @@ internal partial class Module1
         {
             if (!done)
             {
-                block = (void*)_Pdest;
+                block = _Pdest;
                 Module1.delete(destination, block);
             }
         }
@@ -785,7 +785,7 @@ internal partial class Module1
         {
             if (!done)
             {
-                block = (void*)_Pdest;
+                block = _Pdest;
                 Module1.delete(destination, block);
             }
         }
@@ -852,7 +852,7 @@ internal partial class Module1
         {
             if (!done)
             {
-                block = (void*)_Pdest;
+                block = _Pdest;
                 Module1.delete(destination, block);
             }
         }

@@ -225,7 +225,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawGamma(Selsavio.GkTypes.FlagRecordGamma* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagGamma(Selsavio.GkTypes.FlagRecordGamma* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -282,7 +282,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagEpsilon(Selsavio.GkTypes.FlagRecordEpsilon* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -339,7 +339,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawEta(Selsavio.GkTypes.FlagRecordEta* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagEta(Selsavio.GkTypes.FlagRecordEta* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -396,7 +396,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawIota(Selsavio.GkTypes.FlagRecordIota* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagIota(Selsavio.GkTypes.FlagRecordIota* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -458,7 +458,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawMu(Selsavio.GkTypes.CountRecord* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagMu(Selsavio.GkTypes.CountRecord* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -515,7 +515,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawXi(Selsavio.GkTypes.FlagRecordXi* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagXi(Selsavio.GkTypes.FlagRecordXi* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -577,7 +577,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawPi(Selsavio.GkTypes.BillAcceptorBase* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagPi(Selsavio.GkTypes.BillAcceptorBase* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -634,7 +634,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawSigma(Selsavio.GkTypes.DabValue* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagSigma(Selsavio.GkTypes.DabValue* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -691,7 +691,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagUpsilon(Selsavio.GkTypes.FlagRecordUpsilon* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -748,7 +748,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawChi(Selsavio.GkTypes.FlagRecordChi* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagChi(Selsavio.GkTypes.FlagRecordChi* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{
@@ -815,7 +815,7 @@ internal partial class Module1
 		}
 		internal unsafe static void WriteRawBet(Selsavio.GkTypes.DiscountBase* record, uint* Val)
 		{
-			*(int*)record = (int)(*(uint*)Val);
+			*(int*)record = (int)(*Val);
 		}
 		internal unsafe static void SetFlagBet(Selsavio.GkTypes.DiscountBase* record, [MarshalAs(UnmanagedType.U1)] bool fState)
 		{

@@ -24,14 +24,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructFuelNozzleCleanup(std.NativeRecord43* _Alval, Selsavio.GkTypes.CIdFuelNozzle* _Pdest, Selsavio.GkTypes.CIdFuelNozzle* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdFuelNozzle* place = _Pdest;
 		bool done = false;
 		try
@@ -49,7 +49,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -89,14 +89,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructPayModeTokenCleanup(std.NativeRecord44* _Alval, Selsavio.GkTypes.CIdPayModeToken* _Pdest, Selsavio.GkTypes.CIdPayModeToken* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdPayModeToken* place = _Pdest;
 		bool done = false;
 		try
@@ -114,7 +114,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -154,14 +154,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructPaymentSourceCleanup(std.NativeRecord45* _Alval, Selsavio.GkTypes.CIdPaymentSource* _Pdest, Selsavio.GkTypes.CIdPaymentSource* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdPaymentSource* place = _Pdest;
 		bool done = false;
 		try
@@ -179,7 +179,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -219,14 +219,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructLmChannelCleanup(std.NativeRecord46* _Alval, Selsavio.GkTypes.CIdLmChannel* _Pdest, Selsavio.GkTypes.CIdLmChannel* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdLmChannel* place = _Pdest;
 		bool done = false;
 		try
@@ -244,7 +244,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -284,14 +284,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructDepartmentCleanup(std.NativeRecord47* _Alval, Selsavio.GkTypes.CIdDepartmentObj* _Pdest, Selsavio.GkTypes.CIdDepartmentObj* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdDepartmentObj* place = _Pdest;
 		bool done = false;
 		try
@@ -309,7 +309,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -349,14 +349,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructScannerCleanup(std.NativeRecord48* _Alval, Selsavio.GkTypes.CIdScanner* _Pdest, Selsavio.GkTypes.CIdScanner* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdScanner* place = _Pdest;
 		bool done = false;
 		try
@@ -374,7 +374,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -414,14 +414,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructPumpChannelCleanup(std.NativeRecord49* _Alval, Selsavio.GkTypes.CIdPumpChannel* _Pdest, Selsavio.GkTypes.CIdPumpChannel* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdPumpChannel* place = _Pdest;
 		bool done = false;
 		try
@@ -439,7 +439,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -479,14 +479,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructDiscountCleanup(std.NativeRecord50* _Alval, Selsavio.GkTypes.CIdDiscount* _Pdest, Selsavio.GkTypes.CIdDiscount* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdDiscount* place = _Pdest;
 		bool done = false;
 		try
@@ -504,7 +504,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -544,14 +544,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructComputerCleanup(std.NativeRecord51* _Alval, Selsavio.GkTypes.CIdComputer* _Pdest, Selsavio.GkTypes.CIdComputer* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdComputer* place = _Pdest;
 		bool done = false;
 		try
@@ -569,7 +569,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -609,14 +609,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructAccessRoleCleanup(std.NativeRecord52* _Alval, Selsavio.GkTypes.CIdAccessRole* _Pdest, Selsavio.GkTypes.CIdAccessRole* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdAccessRole* place = _Pdest;
 		bool done = false;
 		try
@@ -634,7 +634,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -674,14 +674,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructTradeDisplayCleanup(std.NativeRecord53* _Alval, Selsavio.GkTypes.CIdTradeDisplay* _Pdest, Selsavio.GkTypes.CIdTradeDisplay* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdTradeDisplay* place = _Pdest;
 		bool done = false;
 		try
@@ -699,7 +699,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -739,14 +739,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructGkTerminalCleanup(std.NativeRecord54* _Alval, Selsavio.GkTypes.CIdGkTerminal* _Pdest, Selsavio.GkTypes.CIdGkTerminal* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdGkTerminal* place = _Pdest;
 		bool done = false;
 		try
@@ -764,7 +764,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -804,14 +804,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructUnitControllerCleanup(std.NativeRecord55* _Alval, Selsavio.GkTypes.CIdUnitController* _Pdest, Selsavio.GkTypes.CIdUnitController* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdUnitController* place = _Pdest;
 		bool done = false;
 		try
@@ -829,7 +829,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -869,14 +869,14 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
 
 	internal static void ConstructBarcodeCollectorCleanup(std.CppSwapHelper15* _Alval, Selsavio.GkTypes.CIdBarcodeCollector* _Pdest, Selsavio.GkTypes.CIdBarcodeCollector* _Src)
 	{
-		void* rawPlace = (void*)_Pdest;
+		void* rawPlace = _Pdest;
 		Selsavio.GkTypes.CIdBarcodeCollector* place = _Pdest;
 		bool done = false;
 		try
@@ -894,7 +894,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, rawPlace);
+				delete(place, rawPlace);
 			}
 		}
 	}
@@ -934,7 +934,7 @@ internal unsafe partial class Module1
 		{
 			if (!done)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}

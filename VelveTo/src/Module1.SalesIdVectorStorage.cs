@@ -127,7 +127,7 @@ partial class Module1
 
     internal static unsafe uint SalesManagerMaxSize(SalesManagerContainer * _This)
     {
-        return (uint)(357913941u);
+        return (357913941u);
     }
 
     internal static unsafe void ReserveSalesManagerRange(SalesManagerContainer * _This, CIdSalesManager * _First, CIdSalesManager * _Last)
@@ -230,7 +230,7 @@ partial class Module1
 
     internal static unsafe uint AccessManagerMaxSize(AccessManagerContainer * _This)
     {
-        return (uint)(357913941u);
+        return (357913941u);
     }
 
     internal static unsafe void ReserveAccessManagerRange(AccessManagerContainer * _This, CIdAccessManager * _First, CIdAccessManager * _Last)
@@ -333,7 +333,7 @@ partial class Module1
 
     internal static unsafe uint ModuleMaxSize(ModuleContainer * _This)
     {
-        return (uint)(357913941u);
+        return (357913941u);
     }
 
     internal static unsafe void ReserveModuleRange(ModuleContainer * _This, CIdModule * _First, CIdModule * _Last)
@@ -436,7 +436,7 @@ partial class Module1
 
     internal static unsafe uint UserActualMaxSize(UserActualContainer * _This)
     {
-        return (uint)(357913941u);
+        return (357913941u);
     }
 
     internal static unsafe void ReserveUserActualRange(UserActualContainer * _This, CIdUserActual * _First, CIdUserActual * _Last)
@@ -539,7 +539,7 @@ partial class Module1
 
     internal static unsafe uint UserTokenMaxSize(UserTokenContainer * _This)
     {
-        return (uint)(357913941u);
+        return (357913941u);
     }
 
     internal static unsafe void ReserveUserTokenRange(UserTokenContainer * _This, CIdUserToken * _First, CIdUserToken * _Last)
@@ -642,7 +642,7 @@ partial class Module1
 
     internal static unsafe uint ChequeMaxSize(ChequeContainer * _This)
     {
-        return (uint)(357913941u);
+        return (357913941u);
     }
 
     internal static unsafe void ReserveChequeRange(ChequeContainer * _This, CIdCheque * _First, CIdCheque * _Last)
@@ -769,7 +769,7 @@ partial class Module1
 
     internal static unsafe uint GoodsMaxSize(GoodsContainer * _This)
     {
-        return (uint)(357913941u);
+        return (357913941u);
     }
 
     internal static unsafe void ReserveGoodsRange(GoodsContainer * _This, CIdGoods * _First, CIdGoods * _Last)
@@ -851,7 +851,7 @@ partial class Module1
 
     internal static unsafe uint FuelNozzleMaxSize(FuelNozzleContainer * _This)
     {
-        return (uint)(357913941u);
+        return (357913941u);
     }
 
     internal static unsafe void ReserveFuelNozzleRange(FuelNozzleContainer * _This, CIdFuelNozzle * _First, CIdFuelNozzle * _Last)
@@ -954,7 +954,7 @@ partial class Module1
 
     internal static unsafe uint PayModeTokenMaxSize(PayModeTokenVector * _This)
     {
-        return (uint)(357913941u);
+        return (357913941u);
     }
 
     internal static unsafe void ReservePayModeTokenRange(PayModeTokenVector * _This, CIdPayModeToken * _First, CIdPayModeToken * _Last)

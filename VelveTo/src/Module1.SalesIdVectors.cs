@@ -35,7 +35,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -59,7 +59,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -125,7 +125,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -149,7 +149,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -215,7 +215,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -239,7 +239,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -305,7 +305,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -329,7 +329,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -395,7 +395,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -419,7 +419,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -485,7 +485,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -509,7 +509,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -575,7 +575,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -599,7 +599,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -665,7 +665,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -689,7 +689,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -755,7 +755,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -779,7 +779,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -845,7 +845,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -869,7 +869,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -935,7 +935,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -959,7 +959,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }

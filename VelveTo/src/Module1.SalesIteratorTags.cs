@@ -63,7 +63,7 @@ internal partial class Module1
             return false;
         }
         alkf((Selsavio.SalesManagerAgent.CCommonDef.CSalesProblemsStruct.CProblem*)pHolder2);
-        DeallocateSized((void*)pHolder, 48u);
+        DeallocateSized(pHolder, 48u);
         return true;
     }
 
@@ -85,7 +85,7 @@ internal partial class Module1
         }
         Selsavio.FTankAgent.CFTankStateDef.CFTankDataStruct* pData = (Selsavio.FTankAgent.CFTankStateDef.CFTankDataStruct*)pHolder2;
         ReleaseTankFuelHolder((Selsavio.GkMisc.TankFuelHolder*)((byte*)pData + 144));
-        DeallocateSized((void*)pHolder, 352u);
+        DeallocateSized(pHolder, 352u);
         return true;
     }
 
@@ -106,7 +106,7 @@ internal partial class Module1
             return false;
         }
         akty((Selsavio.FPumpAgent.CFPumpStateDef.CFPumpDataStruct*)pHolder2);
-        DeallocateSized((void*)pHolder, 608u);
+        DeallocateSized(pHolder, 608u);
         return true;
     }
 
@@ -187,7 +187,7 @@ internal partial class Module1
             }
             if (ptr != null && InterlockedDecrementNative((int*)ptr) == 0 && (byte*)ptr + 8 != null)
             {
-                DeallocateSized((void*)ptr, 120u);
+                DeallocateSized(ptr, 120u);
             }
         }
     }
@@ -209,7 +209,7 @@ internal partial class Module1
             }
             if (ptr != null && InterlockedDecrementNative((int*)ptr) == 0 && (byte*)ptr + 8 != null)
             {
-                DeallocateSized((void*)ptr, 64u);
+                DeallocateSized(ptr, 64u);
             }
         }
     }
@@ -272,7 +272,7 @@ internal partial class Module1
             return false;
         }
         DisposeDbEventData((Selsavio.DBaseAgent.CReportsDef.CDbEventData*)pHolder2);
-        DeallocateSized((void*)pHolder, 1368u);
+        DeallocateSized(pHolder, 1368u);
         return true;
     }
 
@@ -599,7 +599,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr2, (void*)_Ptr);
+                delete(ptr2, _Ptr);
             }
         }
     }
@@ -623,7 +623,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr2, (void*)_Ptr);
+                delete(ptr2, _Ptr);
             }
         }
     }
@@ -647,7 +647,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr2, (void*)_Ptr);
+                delete(ptr2, _Ptr);
             }
         }
     }
@@ -671,7 +671,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr2, (void*)_Ptr);
+                delete(ptr2, _Ptr);
             }
         }
     }
@@ -815,7 +815,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, (void*)_Ptr);
+                delete(ptr, _Ptr);
             }
         }
     }
@@ -860,7 +860,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr2, (void*)_Pdest);
+                delete(ptr2, _Pdest);
             }
         }
     }
@@ -889,7 +889,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr2, (void*)_Pdest);
+                delete(ptr2, _Pdest);
             }
         }
     }
@@ -916,7 +916,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr, (void*)_Pdest);
+                delete(ptr, _Pdest);
             }
         }
     }
@@ -957,7 +957,7 @@ internal partial class Module1
         {
             if (!flag)
             {
-                delete((void*)ptr2, (void*)_Pdest);
+                delete(ptr2, _Pdest);
             }
         }
     }

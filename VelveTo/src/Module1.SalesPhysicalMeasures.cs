@@ -300,7 +300,7 @@ internal partial class Module1
         {
             undefined = 1;
         }
-        if ((((byte)(undefined) == 0) ? 1 : 0) != 0 && IsTemperatureValueValid(((DoubleValue*)value)))
+        if ((((byte)(undefined) == 0) ? 1 : 0) != 0 && IsTemperatureValueValid((value)))
         {
             result = 0;
         }
@@ -394,7 +394,7 @@ internal partial class Module1
 
     internal unsafe static bool HasPrimaryKind(BasicDefinitions.BasicDefinitionsDbnRecord* definition, BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind MeasureKind)
     {
-        return (((((((int)((*(int*)((nint)definition + 8) << 14) >> 19)) == ((int)MeasureKind)) ? 1 : 0)) != 0));
+        return ((((((((*(int*)((nint)definition + 8) << 14) >> 19)) == ((int)MeasureKind)) ? 1 : 0)) != 0));
     }
     #endregion HasPrimaryKind
 
@@ -442,7 +442,7 @@ internal partial class Module1
 
     internal unsafe static bool HasSecondaryKind(BasicDefinitions.BasicDefinitionsDbnRecord* definition, BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind MeasureKind)
     {
-        return (((((((int)((*(int*)((nint)definition + 8) << 1) >> 19)) == ((int)MeasureKind)) ? 1 : 0)) != 0));
+        return ((((((((*(int*)((nint)definition + 8) << 1) >> 19)) == ((int)MeasureKind)) ? 1 : 0)) != 0));
     }
     #endregion HasSecondaryKind
 
@@ -617,7 +617,7 @@ internal partial class Module1
         {
             undefined = 1;
         }
-        if ((((byte)(undefined) == 0) ? 1 : 0) != 0 && IsRatioValueValid(((DecimalValue*)value)))
+        if ((((byte)(undefined) == 0) ? 1 : 0) != 0 && IsRatioValueValid((value)))
         {
             result = 0;
         }
@@ -809,7 +809,7 @@ internal partial class Module1
 
     internal static BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind GetNoneMeasureKind4()
     {
-        return ((BasicDefinitions.CGkTypesMesureKindsDefForQuantity.TMeasureKind)0);
+        return (0);
     }
     #endregion GetNoneMeasureKind4
 

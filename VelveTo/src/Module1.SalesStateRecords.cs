@@ -150,7 +150,7 @@ partial class Module1
 	internal unsafe static void ConstructNumFuelTank(std.NativeTraits88* traits, Selsavio.GkTypes.CNumFuelTank* ptr, Selsavio.GkTypes.CNumFuelTank* value)
 	{
 		Selsavio.GkTypes.CNumFuelTank* tank = default;
-		void* rawPtr = (void*)ptr;
+		void* rawPtr = ptr;
 		tank = ptr;
 		var completed = false;
 		try
@@ -165,7 +165,7 @@ partial class Module1
 		{
 			if (!completed)
 			{
-				delete((void*)tank, rawPtr);
+				delete(tank, rawPtr);
 			}
 		}
 	}

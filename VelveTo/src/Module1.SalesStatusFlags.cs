@@ -180,7 +180,7 @@ internal partial class Module1
 
     internal static unsafe Selsavio.GkMisc.GkMiscFlagSet* InitGkMiscFlagSet(Selsavio.GkMisc.GkMiscFlagSet* a, ulong* Val)
     {
-        *(long*) a = (long) *(ulong*) Val;
+        *(long*) a = (long) *Val;
         return a;
     }
 
@@ -611,7 +611,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateBytes(std.CppSwapHelper19* a, byte* _Ptr, uint __unnamed001)
     {
-        delete((void*) _Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void TidyRawBuffer(std.RawBuffer* a)

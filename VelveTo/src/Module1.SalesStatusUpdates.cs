@@ -27,7 +27,7 @@
 
     internal static void FreeTreeNode(std.NodeAllocator2* allocator, std.beo._Node* _Ptr, uint count)
     {
-      delete((void*) _Ptr);
+      delete(_Ptr);
     }
 
     internal static sbyte* GetNodeNamePointer(std.beo._Node* _Pnode)
@@ -242,7 +242,7 @@
     {
       *(int*) ((nint) self + 20) = 7;
       *(int*) ((nint) self + 16) = 0;
-      *(short*) self = (short) 0;
+      *(short*) self = 0;
       return self;
     }
 
@@ -253,7 +253,7 @@
         delete((void*) *(int*) self);
       *(int*) ptr = 7;
       *(int*) ((nint) self + 16) = 0;
-      *(short*) self = (short) 0;
+      *(short*) self = 0;
     }
 
     internal static ushort GetScanEventCodeA()
@@ -348,11 +348,11 @@
 
     internal static Selsavio.DataPackerStuff.bcn* ReadStatusStateIfNeeded(Selsavio.DataPackerStuff.bcn* self, Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* v)
     {
-      if (*(byte*) ((nint) self + 4) == (byte) 0)
+      if (*(byte*) ((nint) self + 4) == 0)
       {
         *(int*) v = 0;
         if (!abkn(v, (RenreTixLib.Misc.bbt*) *(int*) self))
-          *(sbyte*) ((nint) self + 4) = (sbyte) 1;
+          *(sbyte*) ((nint) self + 4) = 1;
       }
       return self;
     }
@@ -413,7 +413,7 @@
     {
       *(int*) ((nint) self + 20) = 15;
       *(int*) ((nint) self + 16) = 0;
-      *(sbyte*) self = (sbyte) 0;
+      *(sbyte*) self = 0;
       return self;
     }
 
@@ -427,12 +427,12 @@
         delete((void*) *(int*) self);
       *(int*) ((nint) self + 20) = 15;
       *(int*) ((nint) self + 16) = 0;
-      *(sbyte*) self = (sbyte) 0;
+      *(sbyte*) self = 0;
     }
 
     internal static sbyte* CopyCharacters(sbyte* _First1, sbyte* _First2, uint _Count)
     {
-      return (sbyte*) memmove((void*) _First1, (void*) _First2, _Count);
+      return (sbyte*) memmove(_First1, _First2, _Count);
     }
 
     internal static uint GetStringMaxSize(std.NativeBagIndex* self)
@@ -447,7 +447,7 @@
 
     internal static void FreeStringBuffer(std.NativeBagIndex* self, sbyte* _Ptr, uint count)
     {
-      delete((void*) _Ptr);
+      delete(_Ptr);
     }
 
     internal static void AssignCharacter(sbyte* _Left, sbyte* _Right)
@@ -470,7 +470,7 @@
       if (_Newsize <= num)
         abku(self, _Newsize, uint.MaxValue);
       else
-        abli(self, _Newsize - num, (sbyte) 0);
+        abli(self, _Newsize - num, 0);
     }
 
     internal static sbyte* GetStringPointer(std.nv* self)
@@ -508,8 +508,8 @@
 
     internal static Selsavio.DataPackerStuff.bcn* ReadStringIfNeeded(Selsavio.DataPackerStuff.bcn* self, Selsavio.CStr* v)
     {
-      if (*(byte*) ((nint) self + 4) == (byte) 0 && !abbe(self, v))
-        *(sbyte*) ((nint) self + 4) = (sbyte) 1;
+      if (*(byte*) ((nint) self + 4) == 0 && !abbe(self, v))
+        *(sbyte*) ((nint) self + 4) = 1;
       return self;
     }
 
@@ -534,7 +534,7 @@
     {
       *(int*) ((nint) self + 20) = 7;
       *(int*) ((nint) self + 16) = 0;
-      *(short*) self = (short) 0;
+      *(short*) self = 0;
       char* end = _Ptr;
       while (*end != '\0')
         ++end;
@@ -620,7 +620,7 @@
       int hr = VariantCopy((tagVARIANT*) self, pSrc);
       if (hr < 0)
       {
-        *(short*) self = (short) 10;
+        *(short*) self = 10;
         *(int*) ((nint) self + 8) = hr;
         abmc(hr);
       }
