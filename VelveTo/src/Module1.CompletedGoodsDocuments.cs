@@ -671,8 +671,8 @@ internal partial class Module1
     {
       DestructCompletedGoodsList(list);
       if ((flags & 1U) != 0U)
-        delete((void*)list);
-      return (void*) list;
+        delete(list);
+      return list;
     }
 
     internal static unsafe void
@@ -712,7 +712,7 @@ internal partial class Module1
         {
           Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) payload;
           ReleaseMiscBlock((Selsavio.GkMisc.GkMiscBlock*) goods);
-          DeallocateSized((void*) pHolder, 40U);
+          DeallocateSized(pHolder, 40U);
           return true;
         }
       }
@@ -750,7 +750,7 @@ internal partial class Module1
         Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) ((IntPtr) pMy + 4);
         ReleaseMiscBlock((Selsavio.GkMisc.GkMiscBlock*) goods);
       }
-      DeallocateSized((void*) pMy, 40U);
+      DeallocateSized(pMy, 40U);
     }
     internal static unsafe void*
   DestroyHolderAndFree(
@@ -761,8 +761,8 @@ internal partial class Module1
       Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct* goods = (Selsavio.DBaseAgentGoods.CGoodsDef.CDBaseCompletedGoodsDocumentsStruct*) ((IntPtr) holder + 4);
       ReleaseMiscBlock((Selsavio.GkMisc.GkMiscBlock*) goods);
       if ((flags & 1U) != 0U)
-        delete((void*)holder);
-      return (void*) holder;
+        delete(holder);
+      return holder;
     }
 
     internal static unsafe void
@@ -928,8 +928,8 @@ internal partial class Module1
       )
     {
       if ((flags & 1U) != 0U)
-        delete((void*)value);
-      return (void*) value;
+        delete(value);
+      return value;
     }
 
     internal static unsafe void
@@ -960,7 +960,7 @@ internal partial class Module1
         StdValueBox* _Val
       )
     {
-      return (StdValueBox*) _Val;
+      return _Val;
     }
 
     internal static unsafe StdValueBox*
@@ -978,16 +978,16 @@ internal partial class Module1
       )
     {
       NodeTree._Node* node = _Rootnode;
-      if ((int) *(sbyte*) ((IntPtr) _Rootnode + 29) == 0)
+      if (*(sbyte*) ((IntPtr) _Rootnode + 29) == 0)
       {
         do
         {
           DestroyTreeNodes(tree, (NodeTree._Node*) *(int*) ((IntPtr) node + 8));
           node = (NodeTree._Node*) *(int*) node;
-          delete((void*)_Rootnode);
+          delete(_Rootnode);
           _Rootnode = node;
         }
-        while ((int) *(sbyte*) ((IntPtr) node + 29) == 0);
+        while (*(sbyte*) ((IntPtr) node + 29) == 0);
       }
     }
 
@@ -1040,7 +1040,7 @@ internal partial class Module1
         uint count
       )
     {
-      delete((void*)_Ptr);
+      delete(_Ptr);
     }
 
     internal static unsafe
@@ -1203,7 +1203,7 @@ internal static unsafe void*
   )
     {
       if ((flags & 1U) != 0U)
-        delete((void*)value);
-      return (void*) value;
+        delete(value);
+      return value;
     }
 }

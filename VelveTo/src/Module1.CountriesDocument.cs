@@ -16,32 +16,32 @@ internal unsafe partial class Module1 {
   internal static unsafe  System.UInt32 GetIdValue(Selsavio.GkTypes.FlagRecordAlpha* self){
     System.UInt32 result;
     result = (System.UInt32)(*(int*)(self));
-    return (System.UInt32)(result);
+    return (result);
   }
   internal static unsafe  System.UInt32 GetIdRawValue(Selsavio.GkTypes.FlagRecordAlpha* self){
     System.UInt32 result;
     result = (System.UInt32)(*(int*)(self));
-    return (System.UInt32)(result);
+    return (result);
   }
   internal static unsafe  System.UInt32 GetValueOrZero(Selsavio.GkTypes.IdValue* self){
     System.UInt32 result;
-    result = (System.UInt32)(IsNullMeasure((Selsavio.GkTypes.IdValue*)(self)) ? *(int*)(self) : 0);
-    return (System.UInt32)(result);
+    result = (System.UInt32)(IsNullMeasure((self)) ? *(int*)(self) : 0);
+    return (result);
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.GkTypes.FlagRecordAlpha* CopyFrom(Selsavio.GkTypes.FlagRecordAlpha* target,Selsavio.GkTypes.FlagRecordAlpha* source){
     *(int*)(target) = *(int*)(source);
-    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((Selsavio.GkTypes.FlagRecordAlpha*)(source)) + 4);
-    return (Selsavio.GkTypes.FlagRecordAlpha*)(target);
+    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((source)) + 4);
+    return (target);
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.GkTypes.IdValue* CopyFrom(Selsavio.GkTypes.IdValue* target,Selsavio.GkTypes.IdValue* source){
     *(int*)(target) = *(int*)(source);
-    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((Selsavio.GkTypes.IdValue*)(source)) + 4);
-    return (Selsavio.GkTypes.IdValue*)(target);
+    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((source)) + 4);
+    return (target);
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.GkTypes.CIdMisc* CopyFrom(Selsavio.GkTypes.CIdMisc* target,Selsavio.GkTypes.CIdMisc* source){
     *(int*)(target) = *(int*)(source);
-    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((Selsavio.GkTypes.CIdMisc*)(source)) + 4);
-    return (Selsavio.GkTypes.CIdMisc*)(target);
+    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((source)) + 4);
+    return (target);
   }
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
   internal static unsafe  bool IsInternalPointer(std.TextBuffer* self,System.Char* _Ptr){
@@ -61,15 +61,15 @@ internal unsafe partial class Module1 {
     *(int*)((nuint)(self) + 20) = 7;
     *(int*)((nuint)(self) + 16) = 0;
     *(short*)(self) = 0;
-    AssignChars((std.TextBuffer*)(self),_Ptr,_Count);
-    return (std.TextBuffer*)(self);
+    AssignChars((self),_Ptr,_Count);
+    return (self);
   }
   internal static unsafe  Selsavio.GkTypes.FlagRecordAlpha* InitMeasureKinds(Selsavio.GkTypes.FlagRecordAlpha* self,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind,System.Int32 DefValPrecision,[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean IsDefPrecisionExist){
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) ^ ((((int)PrimaryMeasureKind << 1) ^ *(int*)((nuint)(self) + 4)) & 16382);
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) ^ ((((int)SecondaryMeasureKind << 14) ^ *(int*)((nuint)(self) + 4)) & 134201344);
-    return (Selsavio.GkTypes.FlagRecordAlpha*)(self);
+    return (self);
   }
   internal static unsafe  Selsavio.GkTypes.IdValue* SetMeasureKinds(Selsavio.GkTypes.IdValue* self,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind PrimaryMeasureKind,Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind SecondaryMeasureKind){
     *(int*)(self) = 0;
@@ -78,7 +78,7 @@ internal unsafe partial class Module1 {
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) ^ ((((int)SecondaryMeasureKind << 14) ^ *(int*)((nuint)(self) + 4)) & 134201344);
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -2;
-    return (Selsavio.GkTypes.IdValue*)(self);
+    return (self);
   }
   internal static unsafe  void SetFromPointer(Selsavio.GkTypes.FlagRecordAlpha* self,System.UInt32* Val){
     *(int*)(self) = *(int*)(Val);
@@ -96,7 +96,7 @@ internal unsafe partial class Module1 {
   internal static unsafe  Selsavio.GkTypes.IdValue* Reset(Selsavio.GkTypes.IdValue* self){
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -2;
-    return (Selsavio.GkTypes.IdValue*)(self);
+    return (self);
   }
   internal static unsafe  Selsavio.GkTypes.IdValue* SetIdValue(Selsavio.GkTypes.IdValue* self,System.UInt32 Val){
     if(Val != 0u){
@@ -104,12 +104,12 @@ internal unsafe partial class Module1 {
       if(kind != 0 && kind != 1001){
         *(int*)(self) = (int)(Val);
         *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) | 1;
-        return (Selsavio.GkTypes.IdValue*)(self);
+        return (self);
       }
     }
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -2;
-    return (Selsavio.GkTypes.IdValue*)(self);
+    return (self);
   }
   internal static unsafe  void Destroy(Selsavio.GkTypes.CIdMisc* self){
   }
@@ -124,7 +124,7 @@ internal unsafe partial class Module1 {
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = *(int*)((nuint)(self) + 4) & -2;
     SetIdValue((Selsavio.GkTypes.IdValue*)(self),Val);
-    return (Selsavio.GkTypes.CIdMisc*)(self);
+    return (self);
   }
   internal static unsafe  void ReleaseIdKey(Selsavio.GkTypes.FlagRecordAlpha* self){
   }
@@ -136,51 +136,51 @@ internal unsafe partial class Module1 {
     return (System.UInt32)(*(int*)((nuint)(self) + 16));
   }
   internal static unsafe  System.Char* MoveChars(System.Char* _First1,System.Char* _First2,System.UInt32 _Count){
-    return (System.Char*)(memmove((void*)(_First1),(void*)(_First2),_Count << 1));
+    return (System.Char*)(memmove((_First1),(_First2),_Count << 1));
   }
   internal static unsafe  System.UInt32 GetMaxSize(std.CharAllocator* self){
-    return (System.UInt32)(2147483647u);
+    return (2147483647u);
   }
   internal static unsafe  System.UInt32 GetMaxStringSize(std.TextBuffer* self){
-    return (System.UInt32)(2147483646u);
+    return (2147483646u);
   }
   internal static unsafe  System.Char* AllocateChars(std.CharAllocator* self,System.UInt32 _Count){
-    return (System.Char*)(AllocateCharArray(_Count,0));
+    return (AllocateCharArray(_Count,0));
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  std.TextBuffer* CopyString(std.TextBuffer* self,std.TextBuffer* _Right){
     *(int*)((nuint)(self) + 20) = 7;
     *(int*)((nuint)(self) + 16) = 0;
     *(short*)(self) = 0;
-    AssignRange((std.TextBuffer*)(self),(std.TextBuffer*)(_Right),0u,4294967295u);
-    return (std.TextBuffer*)(self);
+    AssignRange((self),(_Right),0u,4294967295u);
+    return (self);
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.CStr* CopyString(Selsavio.CStr* target,Selsavio.CStr* source){
     *(int*)((nuint)(target) + 20) = 7;
     *(int*)((nuint)(target) + 16) = 0;
     *(short*)(target) = 0;
     AssignRange((std.TextBuffer*)(target),(std.TextBuffer*)(source),0u,4294967295u);
-    return (Selsavio.CStr*)(target);
+    return (target);
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  std.CharAllocator* Assign(std.CharAllocator* self,std.CharAllocator* other){
-    return (std.CharAllocator*)(self);
+    return (self);
   }
   internal static unsafe  std.StringBase* RebindAllocator(std.StringBase* self,std.CharAllocator* _Al){
-    return (std.StringBase*)(self);
+    return (self);
   }
   internal static unsafe  std.CharAllocator* SelectAllocator(std.CharAllocator* self){
-    return (std.CharAllocator*)(self);
+    return (self);
   }
   internal static unsafe  std.TextBuffer* ResetString(std.TextBuffer* self){
     *(int*)((nuint)(self) + 20) = 7;
     *(int*)((nuint)(self) + 16) = 0;
     *(short*)(self) = 0;
-    return (std.TextBuffer*)(self);
+    return (self);
   }
   internal static unsafe  Selsavio.CStr* ResetCString(Selsavio.CStr* self){
     *(int*)((nuint)(self) + 20) = 7;
     *(int*)((nuint)(self) + 16) = 0;
     *(short*)(self) = 0;
-    return (Selsavio.CStr*)(self);
+    return (self);
   }
   internal static unsafe  System.UInt32 GetCount(std.ByteBufferKv* self){
     return (System.UInt32)((*(int*)((nuint)(self) + 4) - *(int*)(self)) >> 2);
@@ -189,39 +189,39 @@ internal unsafe partial class Module1 {
     return (Selsavio.TResultStuff.CResultHelper*)((int)(_Pos * 4u) + *(int*)(self));
   }
   internal static unsafe  void* DeallocateElement(Selsavio.TResultStuff.CResultHelper* self,System.UInt32 deleteFlags){
-    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(self)));
+    DestructResultHelper(((self)));
     if(((deleteFlags & 1u) != 0u)) {
-      delete((void*)(self));
+      delete((self));
     }
-    return (void*)(self);
+    return (self);
   }
   internal static unsafe  void DestroyElement(Selsavio.TResultStuff.CResultHelper* _Ptr){
-    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(_Ptr)));
+    DestructResultHelper(((_Ptr)));
   }
   internal static unsafe  void DestroyElementAt(std.ResultAllocator* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr){
-    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(_Ptr)));
+    DestructResultHelper(((_Ptr)));
   }
   internal static unsafe  void DestroyElementOf(std.ResultAllocator* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest){
-    DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(_Pdest)));
+    DestructResultHelper(((_Pdest)));
   }
   internal static unsafe  void DestroyRange(Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,std.ResultAllocator* _Al,std._Nonscalar_ptr_iterator_tag __unnamed003){
     if((_First != _Last)){
       do {
-        DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(_First)));
+        DestructResultHelper(((_First)));
         _First = (Selsavio.TResultStuff.CResultHelper*)((nuint)(_First) + 4);
       } while(_First != _Last);
     }
   }
   internal static unsafe  std._Nonscalar_ptr_iterator_tag GetIteratorTag(Selsavio.TResultStuff.CResultHelper* first,Selsavio.TResultStuff.CResultHelper* last){
     std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-    return (std._Nonscalar_ptr_iterator_tag)(tag);
+    return (tag);
   }
   internal static unsafe  void DestroyRange(Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,std.ResultAllocator* _Al){
     Selsavio.TResultStuff.CResultHelper* current;
     current = _First;
     if((_First != _Last)){
       do {
-        DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(current)));
+        DestructResultHelper(((current)));
         current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
       } while(current != _Last);
     }
@@ -231,13 +231,13 @@ internal unsafe partial class Module1 {
     current = _First;
     if((_First != _Last)){
       do {
-        DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(current)));
+        DestructResultHelper(((current)));
         current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
       } while(current != _Last);
     }
   }
   internal static unsafe  void FreeElements(std.ResultAllocator* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,System.UInt32 __unnamed001){
-    delete((void*)(_Ptr));
+    delete((_Ptr));
   }
   internal static unsafe  void ClearVector(std.ByteBufferKv* self){
     Selsavio.TResultStuff.CResultHelper* current;
@@ -248,7 +248,7 @@ internal unsafe partial class Module1 {
       current = *(Selsavio.TResultStuff.CResultHelper**)(self);
       if(current != last){
         do {
-          DestructResultHelper(((Selsavio.TResultStuff.CResultHelper*)(current)));
+          DestructResultHelper(((current)));
           current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
         } while(current != last);
       }
@@ -259,19 +259,19 @@ internal unsafe partial class Module1 {
     *(int*)((nuint)(self) + 8) = 0;
   }
   internal static unsafe  void ResetVector(std.ByteBufferKv* self){
-    ClearVector((std.ByteBufferKv*)(self));
+    ClearVector((self));
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  std.ResultAllocator* AssignAllocator(std.ResultAllocator* self,std.ResultAllocator* other){
-    return (std.ResultAllocator*)(self);
+    return (self);
   }
   internal static unsafe  std.ResultVectorBase* InitAllocator(std.ResultVectorBase* self,std.ResultAllocator* _Al){
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 8) = 0;
-    return (std.ResultVectorBase*)(self);
+    return (self);
   }
   internal static unsafe  std.ResultAllocator* GetAllocatorRef(std.ResultAllocator* self){
-    return (std.ResultAllocator*)(self);
+    return (self);
   }
   internal static unsafe  void DestroyVectorBase(std.ResultVectorBase* self){
   }
@@ -279,7 +279,7 @@ internal unsafe partial class Module1 {
     *(int*)(self) = 0;
     *(int*)((nuint)(self) + 4) = 0;
     *(int*)((nuint)(self) + 8) = 0;
-    return (std.ByteBufferKv*)(self);
+    return (self);
   }
   internal static unsafe  void DestroyCountryId(Selsavio.GkTypes.CDbLiteIdCountry* self){
   }
@@ -288,11 +288,11 @@ internal unsafe partial class Module1 {
   }
   internal static unsafe  Selsavio.GkTypes.IndexValue* SetRawId(Selsavio.GkTypes.IndexValue* self,System.UInt32 Val){
     *(int*)(self) = (int)(Val);
-    return (Selsavio.GkTypes.IndexValue*)(self);
+    return (self);
   }
   internal static unsafe  Selsavio.GkTypes.CodeValue* SetRawCode(Selsavio.GkTypes.CodeValue* self,System.UInt32 Val){
     *(int*)(self) = (int)(Val);
-    return (Selsavio.GkTypes.CodeValue*)(self);
+    return (self);
   }
   internal static unsafe  void ReleaseRawId(Selsavio.GkTypes.IndexValue* self){
   }
@@ -300,7 +300,7 @@ internal unsafe partial class Module1 {
   }
   internal static unsafe  Selsavio.GkTypes.CDbLiteIdCountry* SetCountryId(Selsavio.GkTypes.CDbLiteIdCountry* self,System.UInt32 Val){
     *(int*)(self) = (int)(Val);
-    return (Selsavio.GkTypes.CDbLiteIdCountry*)(self);
+    return (self);
   }
   internal static unsafe  Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* AssignDocumentCountries(Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* target,Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries* source){
     Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
@@ -321,7 +321,7 @@ internal unsafe partial class Module1 {
     }
     AssignAlvKey((Selsavio.GkTypes.DepartmentsPartA*)((nuint)(target) + 4),(Selsavio.GkTypes.DepartmentsPartA*)((nuint)(source) + 4));
     AssignKey((Selsavio.GkTypes.DepartmentsPartB*)((nuint)(target) + 16),(Selsavio.GkTypes.DepartmentsPartB*)((nuint)(source) + 16));
-    return (Selsavio.DBaseAgentGoods.IDBaseDocCountries.CDocumentCountries*)(target);
+    return (target);
   }
   internal static unsafe  Selsavio.SharedDocumentPtr* AssignSharedPtr(Selsavio.SharedDocumentPtr* target,Selsavio.SharedDocumentPtr* source){
     Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
@@ -340,7 +340,7 @@ internal unsafe partial class Module1 {
         TryReleaseHolder(oldHolder);
       }
     }
-    return (Selsavio.SharedDocumentPtr*)(target);
+    return (target);
   }
   internal static unsafe  Selsavio.SharedDocumentHandle* AssignSharedHandle(Selsavio.SharedDocumentHandle* target,Selsavio.SharedDocumentHandle* source){
     Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
@@ -359,7 +359,7 @@ internal unsafe partial class Module1 {
         TryReleaseHolder(oldHolder);
       }
     }
-    return (Selsavio.SharedDocumentHandle*)(target);
+    return (target);
   }
   internal static unsafe  Selsavio.SharedPtr.SharedDocumentRef* AssignSharedRef(Selsavio.SharedPtr.SharedDocumentRef* target,Selsavio.SharedPtr.SharedDocumentRef* source){
     Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
@@ -378,7 +378,7 @@ internal unsafe partial class Module1 {
         TryReleaseHolder(oldHolder);
       }
     }
-    return (Selsavio.SharedPtr.SharedDocumentRef*)(target);
+    return (target);
   }
   internal static unsafe  Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* AssignSharedImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* target,Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* source){
     Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
@@ -397,7 +397,7 @@ internal unsafe partial class Module1 {
         TryReleaseHolder(oldHolder);
       }
     }
-    return (Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl*)(target);
+    return (target);
   }
   internal static unsafe  void ResetSharedImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* target,Selsavio.SharedPtr._SharedPtr_Impl.SharedImpl* source){
     Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* newHolder;
@@ -428,7 +428,7 @@ internal unsafe partial class Module1 {
       data = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)((nuint)(pHolder) + 4);
       if((data != null)){
         ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)(data));
-        DeallocateSized((void*)(pHolder),80u);
+        DeallocateSized((pHolder),80u);
         return true;
       }
     }
@@ -444,26 +444,26 @@ internal unsafe partial class Module1 {
     else {
       result = null;
     }
-    return (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)(result);
+    return (result);
   }
   internal static unsafe  void ReleaseCountriesBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* pMy){
     if((pMy != null)){
       ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(pMy) + 4));
     }
-    DeallocateSized((void*)(pMy),80u);
+    DeallocateSized((pMy),80u);
   }
   internal static unsafe  void* DeleteCountriesBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self,System.UInt32 deleteFlags){
     ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4));
     if(((deleteFlags & 1u) != 0u)) {
-      delete((void*)(self));
+      delete((self));
     }
-    return (void*)(self);
+    return (self);
   }
   internal static unsafe  void DestroyCountriesData(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self){
     ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4));
   }
   internal static  System.UInt32 GetCountriesBlockSize(){
-    return (System.UInt32)(80u);
+    return (80u);
   }
   internal static unsafe  Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct* GetDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* self){
     Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct* result;
@@ -473,7 +473,7 @@ internal unsafe partial class Module1 {
     else {
       result = null;
     }
-    return (Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)(result);
+    return (result);
   }
   internal static unsafe  void DestroyStatus(Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct.CStatus* self){
   }
@@ -487,18 +487,18 @@ internal unsafe partial class Module1 {
   internal static unsafe  void* DeleteDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* self,System.UInt32 deleteFlags){
     ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8));
     if(((deleteFlags & 1u) != 0u)) {
-      delete((void*)(self));
+      delete((self));
     }
-    return (void*)(self);
+    return (self);
   }
   internal static  System.UInt32 GetDocumentHeaderSize(){
-    return (System.UInt32)(168u);
+    return (168u);
   }
   internal static unsafe  void ReleaseDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* pMy){
     if((pMy != null)){
       ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(pMy) + 8));
     }
-    DeallocateSized((void*)(pMy),168u);
+    DeallocateSized((pMy),168u);
   }
   internal static unsafe  void DestroyHeaderStruct(Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct* _P){
   }
@@ -512,7 +512,7 @@ internal unsafe partial class Module1 {
       data = (Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl*)((nuint)(pHolder) + 8);
       if((data != null)){
         ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)(data));
-        DeallocateSized((void*)(pHolder),168u);
+        DeallocateSized((pHolder),168u);
         return true;
       }
     }
@@ -560,50 +560,50 @@ internal unsafe partial class Module1 {
   internal static unsafe  void* DeleteCountryData(std.CountryListHeader* self,System.UInt32 deleteFlags){
     Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
     data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(self) + 12);
-    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
+    ReleaseCountryData((data));
     if(((deleteFlags & 1u) != 0u)) {
-      delete((void*)(self));
+      delete((self));
     }
-    return (void*)(self);
+    return (self);
   }
   internal static unsafe  void DestroyCountryData(std.CountryListHeader* _Ptr){
     Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
     data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Ptr) + 12);
-    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
+    ReleaseCountryData((data));
   }
   internal static unsafe  void ReleaseCountryDataAlloc(std.CountryDataAllocator* allocator,std.CountryListHeader* _Ptr){
     Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
     data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Ptr) + 12);
-    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
+    ReleaseCountryData((data));
   }
   internal static unsafe  void ReleaseCountryDataAllocator(std.CountryDataAllocator* _Alval,std.CountryListHeader* _Pdest){
     Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
     data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Pdest) + 12);
-    ReleaseCountryData((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)(data));
+    ReleaseCountryData((data));
   }
   internal static unsafe  std._Nonscalar_ptr_iterator_tag GetCountryDataTag(std.CountryListHeader* first,std.CountryListHeader* last){
     std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-    return (std._Nonscalar_ptr_iterator_tag)(tag);
+    return (tag);
   }
   internal static unsafe  void DestroyCountryDataRange(std.CountryListHeader* _First,std.CountryListHeader* _Last,std.CountryDataAllocator* _Al){
     std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-    DestroyCountryDataRange((std.CountryListHeader*)(_First),(std.CountryListHeader*)(_Last),(std.CountryDataAllocator*)(_Al),(std._Nonscalar_ptr_iterator_tag)(tag));
+    DestroyCountryDataRange((_First),(_Last),(_Al),(tag));
   }
   internal static unsafe  void DestroyCountryDataRangeOf(std.CountryDataVector* self,std.CountryListHeader* _First,std.CountryListHeader* _Last){
     std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
     std.CountryDataAllocator* allocator;
     allocator = (std.CountryDataAllocator*)((nuint)(self) + 12);
-    DestroyCountryDataRange((std.CountryListHeader*)(_First),(std.CountryListHeader*)(_Last),(std.CountryDataAllocator*)(allocator),(std._Nonscalar_ptr_iterator_tag)(tag));
+    DestroyCountryDataRange((_First),(_Last),(allocator),(tag));
   }
   internal static unsafe  void FreeCountryData(std.CountryDataAllocator* allocator,std.CountryListHeader* _Ptr,System.UInt32 __unnamed001){
-    delete((void*)(_Ptr));
+    delete((_Ptr));
   }
   internal static unsafe  void ClearCountryDataMap(std.CountryDataVector* self){
     std._Nonscalar_ptr_iterator_tag tag;
     if((*(int*)(self) != 0)){
       OrphanAllIterators(((std._Container_base0*)(self)));
       tag = default(std._Nonscalar_ptr_iterator_tag);
-      DestroyCountryDataRange((std.CountryListHeader*)(*(int*)(self)),(std.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(std.CountryDataAllocator*)((nuint)(self) + 12),(std._Nonscalar_ptr_iterator_tag)(tag));
+      DestroyCountryDataRange((std.CountryListHeader*)(*(int*)(self)),(std.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(std.CountryDataAllocator*)((nuint)(self) + 12),(tag));
       delete((void*)(*(int*)(self)));
     }
     *(int*)(self) = 0;
@@ -615,7 +615,7 @@ internal unsafe partial class Module1 {
     if((*(int*)(self) != 0)){
       OrphanAllIterators(((std._Container_base0*)(self)));
       tag = default(std._Nonscalar_ptr_iterator_tag);
-      DestroyCountryDataRange((std.CountryListHeader*)(*(int*)(self)),(std.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(std.CountryDataAllocator*)((nuint)(self) + 12),(std._Nonscalar_ptr_iterator_tag)(tag));
+      DestroyCountryDataRange((std.CountryListHeader*)(*(int*)(self)),(std.CountryListHeader*)(*(int*)((nuint)(self) + 4)),(std.CountryDataAllocator*)((nuint)(self) + 12),(tag));
       delete((void*)(*(int*)(self)));
     }
     *(int*)(self) = 0;
@@ -629,9 +629,9 @@ internal unsafe partial class Module1 {
     std.TreeTraits._Node* node = _Rootnode;
     if(*(sbyte*)((nuint)(_Rootnode) + 29) == 0){
       do {
-        FreeTree((std.TreeBase*)(self),*(std.TreeTraits._Node**)((nuint)(node) + 8));
+        FreeTree((self),*(std.TreeTraits._Node**)((nuint)(node) + 8));
         node = *(std.TreeTraits._Node**)(node);
-        delete((void*)(_Rootnode));
+        delete((_Rootnode));
         _Rootnode = node;
       } while((*(sbyte*)((nuint)(node) + 29) == 0));
     }
@@ -662,9 +662,9 @@ internal unsafe partial class Module1 {
   }
   internal static unsafe  void* DeleteValueBase(std.TreeValue* self,System.UInt32 deleteFlags){
     if(((deleteFlags & 1u) != 0u)) {
-      delete((void*)(self));
+      delete((self));
     }
-    return (void*)(self);
+    return (self);
   }
   internal static unsafe  void DestroyValue(std.TreeValue* _Ptr){
   }
@@ -673,13 +673,13 @@ internal unsafe partial class Module1 {
   internal static unsafe  void ReleaseValueAtRef(std.TreeValueAllocator* _Alval,std.TreeValue* _Pdest){
   }
   internal static unsafe  std.TreeValue* GetValueRef(std.TreeValue* _Val){
-    return (std.TreeValue*)(_Val);
+    return (_Val);
   }
   internal static unsafe  std.TreeValue* GetNodeValue2(std.TreeTraits._Node* _Pnode){
     return (std.TreeValue*)((nuint)(_Pnode) + 12);
   }
   internal static unsafe  void DeleteNode(std.TreeNodeAllocator* allocator,std.TreeTraits._Node* _Ptr,System.UInt32 __unnamed001){
-    delete((void*)(_Ptr));
+    delete((_Ptr));
   }
   internal static unsafe  System.SByte* GetNodeIsNilFlag2(std.TreeTraits._Node* _Pnode){
     return (System.SByte*)((nuint)(_Pnode) + 29);

@@ -272,13 +272,13 @@ internal partial class Module1
 
     internal unsafe static Char* wmemmove(Char* destination, Char* source, UInt32 count)
     {
-        return (Char*)memmove((void*)destination, (void*)source, count << 1);
+        return (Char*)memmove(destination, source, count << 1);
     }
 
 
     internal unsafe static Char* TraitsMove(Char* destination, Char* source, UInt32 count)
     {
-        return (Char*)memmove((void*)destination, (void*)source, count << 1);
+        return (Char*)memmove(destination, source, count << 1);
     }
 
 
@@ -379,7 +379,7 @@ internal partial class Module1
 
     internal unsafe static void AllocatorDeallocate(std.WCharAllocator* allocator, Char* pointer, UInt32 count)
     {
-        delete((void*)pointer);
+        delete(pointer);
     }
 
 
@@ -575,7 +575,7 @@ internal partial class Module1
     [SpecialName]
     internal unsafe static std._Exception_ptr* ExceptionPtrCopyConstruct(std._Exception_ptr* pointer, std._Exception_ptr* source)
     {
-        __ExceptionPtrCopy((void*)pointer, (void*)source);
+        __ExceptionPtrCopy(pointer, source);
         return pointer;
     }
 

@@ -837,7 +837,7 @@ partial class Module1
 
     internal unsafe static uint GetFlagBitsByPointer(Selsavio.GkMisc.FlagWord* word, uint Bit, uint* BtMsk)
     {
-        return (uint)(*(int*)word >>> (int)Bit) & *(uint*)BtMsk;
+        return (uint)(*(int*)word >>> (int)Bit) & *BtMsk;
     }
 
     internal static uint GetMaxBitMask()

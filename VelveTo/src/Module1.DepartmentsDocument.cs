@@ -223,9 +223,9 @@ partial class Module1
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
 
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
-            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            if (h != s)
             {
-                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if (h == null)
                 {
                     *(int*)a = 0;
                 }
@@ -251,9 +251,9 @@ partial class Module1
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            if (h != s)
             {
-                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if (h == null)
                 {
                     *(int*)b = 0;
                 }
@@ -277,9 +277,9 @@ partial class Module1
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            if (h != s)
             {
-                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if (h == null)
                 {
                     *(int*)b = 0;
                 }
@@ -303,9 +303,9 @@ partial class Module1
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            if (h != s)
             {
-                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if (h == null)
                 {
                     *(int*)b = 0;
                 }
@@ -329,9 +329,9 @@ partial class Module1
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
             Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+            if (h != s)
             {
-                if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+                if (h == null)
                 {
                     *(int*)b = 0;
                 }
@@ -354,9 +354,9 @@ partial class Module1
         Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* h = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)a;
 
         Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* s = *(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock**)b;
-        if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h != s)
+        if (h != s)
         {
-            if ((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)h == null)
+            if (h == null)
             {
                 *(int*)b = 0;
             }
@@ -378,7 +378,7 @@ partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReleaseControlHolder(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* pHolder)
     {
-        if (((Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock*)pHolder) == null)
+        if ((pHolder) == null)
         {
             return false;
         }
@@ -387,7 +387,7 @@ partial class Module1
     != null)
         {
             DestroyDocumentStruct(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)pHolder) + 4)));
-            DeallocateSized(((void*)pHolder), 80);
+            DeallocateSized((pHolder), 80);
             return true;
         }
         else
@@ -412,7 +412,7 @@ partial class Module1
             DestroyDocumentStruct(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)pMy) + 4)));
         }
 
-        DeallocateSized(((void*)pMy), 80);
+        DeallocateSized((pMy), 80);
     }
 
     internal static unsafe void* DeleteControlBlock(Selsavio.SharedPtr._SharedPtr_Impl.ControlBlock* a, uint b)
@@ -420,7 +420,7 @@ partial class Module1
         DestroyDocumentStruct(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)));
         if ((b & 1) != 0)
         {
-            delete(((void*)a));
+            delete((a));
         }
 
         return a;
@@ -569,7 +569,7 @@ partial class Module1
         DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
         if ((b & 1) != 0)
         {
-            delete(((void*)a));
+            delete((a));
         }
 
         return a;
@@ -639,7 +639,7 @@ partial class Module1
 
     internal static unsafe void DeallocateDepartmentData(std.NativeBag* a, std.DepartmentDataItem* _Ptr, uint unnamed1)
     {
-        delete(((void*)_Ptr));
+        delete((_Ptr));
     }
 
     internal static unsafe void ClearDepartmentDataVector(std.DepartmentDataVector* a)
@@ -661,7 +661,7 @@ partial class Module1
                 while (b != h);
             }
 
-            delete(((void*)(*(int**)a)));
+            delete(((*(int**)a)));
         }
 
         *(int*)a = 0;
@@ -671,7 +671,7 @@ partial class Module1
 
     internal static unsafe void ResetDepartmentDataVector(std.DepartmentDataVector* a)
     {
-        ClearDepartmentDataVector(((std.DepartmentDataVector*)a));
+        ClearDepartmentDataVector((a));
     }
 
 

@@ -51,7 +51,7 @@ internal partial class Module1 {
 	}
 
 	internal unsafe static void DeleteBlock(BlockAllocator* allocator, ElemAqr* _Ptr, uint count) {
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static void ResetContainer(BlockContainer* container) {
@@ -81,9 +81,9 @@ internal partial class Module1 {
 	internal unsafe static void* DeleteSharedDoc(SharedBlockAqc* holder, uint flags) {
 		DestroyDbDoc((CDbDoc*)((byte*)holder + 8));
 		if ((flags & 1u) != 0u) {
-			delete((void*)holder);
+			delete(holder);
 		}
-		return (void*)holder;
+		return holder;
 	}
 
 	internal static uint GetBlockSize() {
@@ -94,7 +94,7 @@ internal partial class Module1 {
 		if (pMy != null) {
 			DestroyDbDoc((CDbDoc*)((byte*)pMy + 8));
 		}
-		DeallocateSized((void*)pMy, 120u);
+		DeallocateSized(pMy, 120u);
 	}
 
 	internal unsafe static void ReleaseDocBlock(CDbDoc* _P) {
@@ -112,7 +112,7 @@ internal partial class Module1 {
 			return false;
 		}
 		DestroyDbDoc(doc);
-		DeallocateSized((void*)pHolder, 120u);
+		DeallocateSized(pHolder, 120u);
 		return true;
 	}
 
@@ -141,9 +141,9 @@ internal partial class Module1 {
 	internal unsafe static void* DeleteElement(ElementBlock* element, uint flags) {
 		DestroyElementStorage((ElementStorage*)element);
 		if ((flags & 1u) != 0u) {
-			delete((void*)element);
+			delete(element);
 		}
-		return (void*)element;
+		return element;
 	}
 
 	internal unsafe static void DestroyElementAt(ElementBlock* _Ptr) {
@@ -171,7 +171,7 @@ internal partial class Module1 {
 	}
 
 	internal unsafe static void DeleteNode(NodeAllocator* allocator, NodeTable._Node* _Ptr, uint count) {
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static NodeTable._Node** NodeAsHandle(NodeTable._Node* _Pnode) {
@@ -384,9 +384,9 @@ internal partial class Module1 {
 	internal unsafe static void* DeleteCountries(CDocumentCountries* countries, uint flags) {
 		DestroyDocumentCountries(countries);
 		if ((flags & 1u) != 0u) {
-			delete((void*)countries);
+			delete(countries);
 		}
-		return (void*)countries;
+		return countries;
 	}
 
 	internal unsafe static uint GetRawIndex(IndexValue* index) {
@@ -482,7 +482,7 @@ internal partial class Module1 {
 
 	internal unsafe static void ConstructWithGuard(CResultHelper* _Ptr, CResultHelper* _Val) {
 		CResultHelper* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try {
 			if (_Ptr != null) {
@@ -491,14 +491,14 @@ internal partial class Module1 {
 			constructed = true;
 		} finally {
 			if (!constructed) {
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
 
 	internal unsafe static void ConstructElementGuard(ResultAllocator* allocator, CResultHelper* _Ptr, CResultHelper* _Val) {
 		CResultHelper* target = _Ptr;
-		void* place = (void*)_Ptr;
+		void* place = _Ptr;
 		bool constructed = false;
 		try {
 			if (_Ptr != null) {
@@ -507,7 +507,7 @@ internal partial class Module1 {
 			constructed = true;
 		} finally {
 			if (!constructed) {
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -518,7 +518,7 @@ internal partial class Module1 {
 
 	internal unsafe static void ConstructAtGuard(ResultAllocator* _Alval, CResultHelper* _Pdest, CResultHelper* _Src) {
 		CResultHelper* target = _Pdest;
-		void* place = (void*)_Pdest;
+		void* place = _Pdest;
 		bool constructed = false;
 		try {
 			if (_Pdest != null) {
@@ -527,7 +527,7 @@ internal partial class Module1 {
 			constructed = true;
 		} finally {
 			if (!constructed) {
-				delete((void*)target, place);
+				delete(target, place);
 			}
 		}
 	}
@@ -631,7 +631,7 @@ internal partial class Module1 {
 			constructed = true;
 		} finally {
 			if (!constructed) {
-				delete((void*)target, (void*)_Ptr);
+				delete(target, _Ptr);
 			}
 		}
 	}
@@ -650,7 +650,7 @@ internal partial class Module1 {
 			constructed = true;
 		} finally {
 			if (!constructed) {
-				delete((void*)target, (void*)_Pdest);
+				delete(target, _Pdest);
 			}
 		}
 	}

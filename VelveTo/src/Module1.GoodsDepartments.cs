@@ -86,7 +86,7 @@ internal partial class Module1
     internal unsafe static bool IsEndMarker(DepartmentsPartB* a)
     {
         bool IsSpecifiedNode;
-        if ((((byte*)a)[4] & 1) != 0 && (((int)(*(int*)((byte*)a + 4))) & 16382) != 0)
+        if ((((byte*)a)[4] & 1) != 0 && (((*(int*)((byte*)a + 4))) & 16382) != 0)
         {
             IsSpecifiedNode = false;
         }
@@ -98,9 +98,9 @@ internal partial class Module1
     }
     internal unsafe static DepartmentsPartB* AssignKey(DepartmentsPartB* b, DepartmentsPartB* a)
     {
-        if (((DepartmentsPartB*)a) != b)
+        if ((a) != b)
         {
-            if (!AreEquivalentKeys((BasicDefinitions.AkhMeasureStruct*)b, (DepartmentsPartB*)a))
+            if (!AreEquivalentKeys((BasicDefinitions.AkhMeasureStruct*)b, a))
             {
                 *(int*)((byte*)b + 4) &= -2;
             }
@@ -109,7 +109,7 @@ internal partial class Module1
                 *(int*)b = *(int*)a;
                 int Value;
                 byte Left = (byte)(
-                                    !IsEndMarker((DepartmentsPartB*)a) ? 1 : 0);
+                                    !IsEndMarker(a) ? 1 : 0);
                 int Right;
                 if (Left == 0)
                 {
@@ -138,7 +138,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasMeasureKind(BasicDefinitions.AkhMeasureStruct* a, BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind)
     {
-        return (int)(*(int*)((byte*)a + 4) << 5 >> 19) ==
+        return (*(int*)((byte*)a + 4) << 5 >> 19) ==
                (int)MeasureKind;
     }
     internal unsafe static BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetMeasureKind(BasicDefinitions.FlagValue* a)
@@ -183,9 +183,9 @@ internal partial class Module1
     }
     internal unsafe static DepartmentsPartA* AssignAlvKey(DepartmentsPartA* b, DepartmentsPartA* a)
     {
-        if (((DepartmentsPartA*)a) != b)
+        if ((a) != b)
         {
-            if (!AreEquivalentKeysAlv((BasicDefinitions.AkhMeasureStruct*)b, (DepartmentsPartA*)a))
+            if (!AreEquivalentKeysAlv((BasicDefinitions.AkhMeasureStruct*)b, a))
             {
                 *(int*)((byte*)b + 4) &= -2;
             }
@@ -194,7 +194,7 @@ internal partial class Module1
                 *(int*)b = *(int*)a;
                 int Value;
                 byte Left = (byte)(
-                                    !IsActiveStatus((DepartmentsPartA*)a) ? 1 : 0);
+                                    !IsActiveStatus(a) ? 1 : 0);
                 int Right;
                 if (Left == 0)
                 {
@@ -508,9 +508,9 @@ internal partial class Module1
         DestroyDocumentDepartments(a);
         if ((b & 1u) != 0u)
         {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
     internal unsafe static uint GetAzdIndex(NumItem* a)
     {
@@ -532,7 +532,7 @@ internal partial class Module1
     internal unsafe static bool IsAzhInvalid(IdMeasurePair* a)
     {
         int ShouldDestroyOtherValue;
-        if ((((byte*)a)[4] & 1) != 0 && (((int)(*(int*)((byte*)a + 4))) & 16382) != 0)
+        if ((((byte*)a)[4] & 1) != 0 && (((*(int*)((byte*)a + 4))) & 16382) != 0)
         {
             ShouldDestroyOtherValue = 0;
         }
@@ -549,7 +549,7 @@ internal partial class Module1
     internal unsafe static uint GetAzhValueOrZero(IdMeasurePair* a)
     {
         int Node;
-        if (!IsAzhInvalid((IdMeasurePair*)a))
+        if (!IsAzhInvalid(a))
         {
             Node = 0;
         }
@@ -656,9 +656,9 @@ internal partial class Module1
     }
     internal unsafe static MeasureKindPair* AssignAzfKey(MeasureKindPair* b, MeasureKindPair* a)
     {
-        if (((MeasureKindPair*)b) != a)
+        if ((b) != a)
         {
-            if (!AreEquivalentAzfKeys((BasicDefinitions.AzjValue*)b, (MeasureKindPair*)a))
+            if (!AreEquivalentAzfKeys((BasicDefinitions.AzjValue*)b, a))
             {
                 *(int*)b &= -2;
             }
@@ -667,7 +667,7 @@ internal partial class Module1
                 *(int*)b = *(int*)b ^ (*(int*)a ^ *(int*)b) & 65534;
                 int Value;
                 byte Left = (byte)(
-                                    !IsAzfEmpty((MeasureKindPair*)a) ? 1 : 0);
+                                    !IsAzfEmpty(a) ? 1 : 0);
                 int Right;
                 if (Left == 0)
                 {
@@ -685,7 +685,7 @@ internal partial class Module1
     }
     internal unsafe static MeasureKindPairPlain* AssignAzgKey(MeasureKindPairPlain* b, MeasureKindPairPlain* a)
     {
-        if (((MeasureKindPairPlain*)b) != a)
+        if ((b) != a)
         {
             if (!AreEquivalentAzfKeys((BasicDefinitions.AzjValue*)b, (MeasureKindPair*)a))
             {
@@ -714,7 +714,7 @@ internal partial class Module1
     }
     internal unsafe static CNumFnsTaxSystem* AssignNumFnsTaxSystem(CNumFnsTaxSystem* b, CNumFnsTaxSystem* a)
     {
-        if (((CNumFnsTaxSystem*)a) != b)
+        if ((a) != b)
         {
             if (!AreEquivalentAzfKeys((BasicDefinitions.AzjValue*)b, (MeasureKindPair*)a))
             {
@@ -775,7 +775,7 @@ internal partial class Module1
     internal unsafe static bool IsAziEmpty(IdMeasureKindPair* a)
     {
         bool IsSpecifiedNode;
-        if ((((byte*)a)[4] & 1) != 0 && (((int)(*(int*)((byte*)a + 4))) & 16382) != 0)
+        if ((((byte*)a)[4] & 1) != 0 && (((*(int*)((byte*)a + 4))) & 16382) != 0)
         {
             IsSpecifiedNode = false;
         }
@@ -787,9 +787,9 @@ internal partial class Module1
     }
     internal unsafe static IdMeasureKindPair* AssignAziKey(IdMeasureKindPair* b, IdMeasureKindPair* a)
     {
-        if (((IdMeasureKindPair*)a) != b)
+        if ((a) != b)
         {
-            if (!AreEquivalentAziKeys((BasicDefinitions.AkhMeasureStruct*)b, (IdMeasureKindPair*)a))
+            if (!AreEquivalentAziKeys((BasicDefinitions.AkhMeasureStruct*)b, a))
             {
                 *(int*)((byte*)b + 4) &= -2;
             }
@@ -798,7 +798,7 @@ internal partial class Module1
                 *(int*)b = *(int*)a;
                 int Value;
                 byte Left = (byte)(
-                                    !IsAziEmpty((IdMeasureKindPair*)a) ? 1 : 0);
+                                    !IsAziEmpty(a) ? 1 : 0);
                 int Right;
                 if (Left == 0)
                 {
@@ -827,7 +827,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsAqpFlagged(DocAqpPart* a)
     {
-        if (IsSpecialQuantity((DocAqpPart*)a, true))
+        if (IsSpecialQuantity(a, true))
         {
             return true;
         }

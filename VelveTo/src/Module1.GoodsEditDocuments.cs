@@ -378,8 +378,8 @@ internal partial class Module1
   {
     aosz(a);
     if (((int) b & 1) != 0)
-      delete((void*) a);
-    return (void*) a;
+      delete(a);
+    return a;
   }
 
 
@@ -394,8 +394,8 @@ internal partial class Module1
   {
     aoub(a);
     if (((int) b & 1) != 0)
-      delete((void*) a);
-    return (void*) a;
+      delete(a);
+    return a;
   }
 
 
@@ -420,8 +420,8 @@ internal partial class Module1
   {
     aouz(a);
     if (((int) b & 1) != 0)
-      delete((void*) a);
-    return (void*) a;
+      delete(a);
+    return a;
   }
 
 
@@ -436,8 +436,8 @@ internal partial class Module1
   {
     aovy(a);
     if (((int) b & 1) != 0)
-      delete((void*) a);
-    return (void*) a;
+      delete(a);
+    return a;
   }
 
 
@@ -452,8 +452,8 @@ internal partial class Module1
   {
     aowy(a);
     if (((int) b & 1) != 0)
-      delete((void*) a);
-    return (void*) a;
+      delete(a);
+    return a;
   }
 
 

@@ -402,7 +402,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IsNoneMeasureKind2(BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind MeasureKind) => MeasureKind == (BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)0;
+	internal static bool IsNoneMeasureKind2(BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind MeasureKind) => MeasureKind == 0;
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasNoSecondaryKindField(BasicDefinitions.AzjValue* field) => (*(int*)field & 8323072) == 0;

@@ -266,7 +266,7 @@ unsafe internal partial class Module1
             if (ptr != null)
             {
                 DestroyGoodsListDocument((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)ptr);
-                DeallocateSized((void*)pHolder, 136u);
+                DeallocateSized(pHolder, 136u);
 
                 return true;
             }
@@ -301,7 +301,7 @@ unsafe internal partial class Module1
             DestroyGoodsListDocument((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)((nint)pMy + 4));
         }
 
-        DeallocateSized((void*)pMy, 136u);
+        DeallocateSized(pMy, 136u);
     }
 
     internal static void* DeleteGoodsListDocument(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self, uint flags)
@@ -309,10 +309,10 @@ unsafe internal partial class Module1
         DestroyGoodsListDocument((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct*)((nint)self + 4));
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self);
+            delete(self);
         }
 
-        return (void*)self;
+        return self;
     }
 
     internal static void ReleaseGoodsListDocumentData(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrControlBlock* self)
@@ -352,10 +352,10 @@ unsafe internal partial class Module1
         DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)ptr);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self);
+            delete(self);
         }
 
-        return (void*)self;
+        return self;
     }
 
     internal static void DestroyGoodsDataAtPtr(std.ReturnSlot* _Ptr)
@@ -409,7 +409,7 @@ unsafe internal partial class Module1
 
     internal static void DeallocateGoodsNode(std.NativeBagNode* self, std.ReturnSlot* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void ClearGoodsContainer(std.StdGoodsContainer* self)
@@ -464,10 +464,10 @@ unsafe internal partial class Module1
         DestroyOtherDepGoodsData(ptr);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self);
+            delete(self);
         }
 
-        return (void*)self;
+        return self;
     }
 
     internal static void DestroyOtherDepGoodsAtPtr(std.OtherDepHeader* _Ptr)
@@ -539,7 +539,7 @@ unsafe internal partial class Module1
 
     internal static void DeallocateOtherDep(std.NativeBagNodeIter* self, std.OtherDepHeader* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void ClearOtherDepContainer(std.StdOtherDepContainer* self)
@@ -588,7 +588,7 @@ unsafe internal partial class Module1
             {
                 DestroyTreeSubtree(self, *(std.BnnList._Node**)((nint)node + 8));
                 node = *(std.BnnList._Node**)node;
-                delete((void*)_Rootnode);
+                delete(_Rootnode);
                 _Rootnode = node;
             } while (*((sbyte*)node + 29) == 0);
         }
@@ -636,10 +636,10 @@ unsafe internal partial class Module1
     {
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self);
+            delete(self);
         }
 
-        return (void*)self;
+        return self;
     }
 
     internal static void NoOpStdValuePtr(std.StdValueBnq* _Ptr)
@@ -666,7 +666,7 @@ unsafe internal partial class Module1
 
     internal static void DeallocateTreeNode(std.BnuContainer* self, std.BnnList._Node* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static sbyte* GetTreeIsNilFlagAlt(std.BnnList._Node* _Pnode)
@@ -800,10 +800,10 @@ unsafe internal partial class Module1
         ReleaseAgentCommonItem((Selsavio.AgentCommon.AgentCommonItemAwk*)self);
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self);
+            delete(self);
         }
 
-        return (void*)self;
+        return self;
     }
 
     internal static void ReleaseTypesDefItemAsw(Selsavio.DBaseAgent.CTypesDef.ElemAsw* _Ptr)
@@ -840,7 +840,7 @@ unsafe internal partial class Module1
 
     internal static void DeallocateTypesDefItem(std.NativeBagOffset* self, Selsavio.DBaseAgent.CTypesDef.ElemAsw* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void ClearTypesDefContainer(std.ElementBufferView* self)
@@ -916,10 +916,10 @@ unsafe internal partial class Module1
         DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((nint)self + 8));
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self);
+            delete(self);
         }
 
-        return (void*)self;
+        return self;
     }
 
     internal static uint GoodsDataSize()
@@ -934,7 +934,7 @@ unsafe internal partial class Module1
             DestroyGoodsData((Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData*)((nint)pMy + 8));
         }
 
-        DeallocateSized((void*)pMy, 760u);
+        DeallocateSized(pMy, 760u);
     }
 
     internal static void NoOpGoodsData(Selsavio.DBaseAgentGoods.CDocGoodsListDef.CGoodsListDocumentStruct.CGoodsData* _P)

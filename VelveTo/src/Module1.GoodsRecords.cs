@@ -81,8 +81,8 @@ internal partial class Module1
         DestroyPartHandle((GkMisc.MiscPartHandle*)partList);
       }
       if ((flags & 1u) != 0u)
-        delete((void*)control);
-      return (void*)control;
+        delete(control);
+      return control;
     }
   }
 
@@ -97,7 +97,7 @@ internal partial class Module1
           DestroyPartHandle((GkMisc.MiscPartHandle*)partList);
         }
       }
-      DeallocateSized((void*)pMy, 40u);
+      DeallocateSized(pMy, 40u);
     }
   }
 
@@ -121,7 +121,7 @@ internal partial class Module1
         bfw.CPartList* partList = (bfw.CPartList*)control;
         {
           DestroyPartHandle((GkMisc.MiscPartHandle*)partList);
-          DeallocateSized((void*)pHolder, 40u);
+          DeallocateSized(pHolder, 40u);
           return true;
         }
       }
@@ -174,8 +174,8 @@ internal partial class Module1
     {
       qqt((BufferBase*)buffer);
       if ((flags & 1u) != 0u)
-        delete((void*)buffer);
-      return (void*)buffer;
+        delete(buffer);
+      return buffer;
     }
   }
 
@@ -231,7 +231,7 @@ internal partial class Module1
   internal static unsafe void DeallocateBufferElement(NativeBagQueue* allocator, BufferPtr* _Ptr, uint count)
   {
     {
-      delete((void*)_Ptr);
+      delete(_Ptr);
     }
   }
 
@@ -297,7 +297,7 @@ internal partial class Module1
           {
             EraseTreeNodes(tree, (bjd._Node*)*(int*)((nint)node + 8));
             node = (bjd._Node*)*(int*)node;
-            delete((void*)_Rootnode);
+            delete(_Rootnode);
             _Rootnode = node;
           }
         }
@@ -384,8 +384,8 @@ internal partial class Module1
   {
     {
       if ((flags & 1u) != 0u)
-        delete((void*)holder);
-      return (void*)holder;
+        delete(holder);
+      return holder;
     }
   }
 
@@ -424,7 +424,7 @@ internal partial class Module1
   internal static unsafe void DeallocateTreeNode(NodeAllocator3* allocator, bjd._Node* _Ptr, uint count)
   {
     {
-      delete((void*)_Ptr);
+      delete(_Ptr);
     }
   }
 
@@ -841,8 +841,8 @@ internal partial class Module1
     {
       aoiv(list);
       if ((flags & 1u) != 0u)
-        delete((void*)list);
-      return (void*)list;
+        delete(list);
+      return list;
     }
   }
 

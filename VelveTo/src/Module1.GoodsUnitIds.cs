@@ -59,8 +59,8 @@ internal partial class Module1 {
 
   internal static unsafe void * DeleteWithFlags(CIdMisc * a, uint b) {
     if ((b & 1) != 0)
-      delete(((void *) a));
-    return ((void *) a);
+      delete((a));
+    return (a);
   }
 
   internal static unsafe void DestroyElement(CIdMisc * _Ptr) { }
@@ -82,7 +82,7 @@ internal partial class Module1 {
   internal static unsafe void ResetRange(MiscContainer * a, CIdMisc * _First, CIdMisc * _Last) { }
 
   internal static unsafe void DeallocateElement(NativeBagHeap * a, CIdMisc * _Ptr, uint __unnamed001) {
-    delete(((void *) _Ptr));
+    delete((_Ptr));
   }
 
   internal static unsafe void ClearVector(MiscContainer * a) {
@@ -188,7 +188,7 @@ internal partial class Module1 {
       finally
       {
         if (!constructed)
-          delete((void *) dest, (void *) dest);
+          delete(dest, dest);
       }
 
       slots[1] = (CStr *) ((byte *) slots[1] + 28);
@@ -208,7 +208,7 @@ internal partial class Module1 {
       finally
       {
         if (!constructed)
-          delete((void *) dest, (void *) dest);
+          delete(dest, dest);
       }
 
       slots[1] = (CStr *) ((byte *) slots[1] + 28);
@@ -244,7 +244,7 @@ internal partial class Module1 {
     finally
     {
       if (!constructed)
-        delete((void *) b, (void *) _Ptr);
+        delete(b, _Ptr);
     }
   }
 
@@ -264,7 +264,7 @@ internal partial class Module1 {
     finally
     {
       if (!constructed)
-        delete((void *) a, (void *) _Pdest);
+        delete(a, _Pdest);
     }
   }
 
@@ -293,8 +293,8 @@ internal partial class Module1 {
     *(int *) ((byte *) a + 16) = 0;
     *(short *) a = 0;
     if ((b & 1) != 0)
-      delete(((void *) a));
-    return ((void *) a);
+      delete((a));
+    return (a);
   }
 
   internal static unsafe void ResetStringBuffer(CStr * _Ptr) {
@@ -352,7 +352,7 @@ internal partial class Module1 {
   }
 
   internal static unsafe void DeallocateStrings(NativeBagMap * a, CStr * _Ptr, uint __unnamed001) {
-    delete(((void *) _Ptr));
+    delete((_Ptr));
   }
 
   internal static unsafe void ClearStringVector(BankCardPayload * a) {
@@ -361,7 +361,7 @@ internal partial class Module1 {
     {
       OrphanAllIterators(((_Container_base0 *) a));
       DestroyStringRange(slots[0], slots[1], (NativeBagMap *) ((byte *) a + 12));
-      delete(((void *) slots[0]));
+      delete((slots[0]));
     }
 
     slots[0] = null;
@@ -375,7 +375,7 @@ internal partial class Module1 {
     {
       OrphanAllIterators(((_Container_base0 *) a));
       DestroyStringRange(slots[0], slots[1], (NativeBagMap *) ((byte *) a + 12));
-      delete(((void *) slots[0]));
+      delete((slots[0]));
     }
 
     slots[0] = null;
@@ -453,7 +453,7 @@ internal partial class Module1 {
   }
 
   internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind NoneMeasureKind() {
-    return ((CGkTypesMesureKindsDefForQuantity.TMeasureKind) (0));
+    return ((0));
   }
 
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

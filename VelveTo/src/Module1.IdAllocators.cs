@@ -65,83 +65,83 @@ partial class Module1
     }
     internal unsafe static uint ReadLevelValue (IntValueN* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadWeightValue (IntValueG* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadRateValue (IntValueE* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadOffsetValue (IntValueI* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadLimitValue (LimitField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadCountValue (CountField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadScaleValue (ScaleField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadMarginValue (MarginField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadDepthValue (DepthField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadWidthValue (WidthField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadHeightValue (HeightField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadOrderValue (OrderField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadIndexValue (IndexField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadStepValue (StepField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadRankValue (RankField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadGradeValue (GradeField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadTierValue (TierField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadBandValue (BandField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadSpanValue (SpanField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static uint ReadShiftValue (ShiftField* field)
     {
-        return (uint)((((*(int*)(field)) >> (int)1) & 32767));
+        return (uint)((((*(int*)(field)) >> 1) & 32767));
     }
     internal unsafe static FlagWord* ResetFlagWord (FlagWord* flags)
     {
@@ -150,7 +150,7 @@ partial class Module1
     }
     internal unsafe static IntValueK* InitPrecisionField (IntValueK* field, ushort InitVal)
     {
-        *(int*)(field) = (int)((((InitVal & 32767)) << (int)1));
+        *(int*)(field) = ((((InitVal & 32767)) << 1));
         return field;
     }
     internal unsafe static CIdSalesManager* NullSalesManager (CIdSalesManager* id)

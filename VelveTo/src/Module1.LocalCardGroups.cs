@@ -59,7 +59,7 @@ internal partial class Module1
 
 	internal static unsafe void DeallocateBlock(global::std.MultiSwapper* allocator, global::std.ElemGul* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void ResetContainer(global::std.ElementLimitC* container)
@@ -146,9 +146,9 @@ internal partial class Module1
 		ClearVector((global::std.ByteBufferKv*)((nint)record + 60));
 		if ((flags & 1) != 0)
 		{
-			delete((void*)block);
+			delete(block);
 		}
-		return (void*)block;
+		return block;
 	}
 
 	internal static unsafe void ResetSalesStateItem(global::std.ElemGuu* _Ptr)
@@ -231,7 +231,7 @@ internal partial class Module1
 
 	internal static unsafe void DeallocateSalesStateBlock(global::std.ValueSwapper* allocator, global::std.ElemGuu* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void ResetSalesStateContainer(global::std.ElementLimitD* container)
@@ -292,9 +292,9 @@ internal partial class Module1
 		zmr((global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData*)groupData);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)block);
+			delete(block);
 		}
-		return (void*)block;
+		return block;
 	}
 
 	internal static unsafe void ResetGroupDataItem(global::std.TankReadingSlot* _Ptr)
@@ -355,7 +355,7 @@ internal partial class Module1
 
 	internal static unsafe void DeallocateGroupDataBlock(global::std.VectorSwapper* allocator, global::std.TankReadingSlot* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void ResetGroupDataContainer(global::std.gvd* container)
@@ -544,9 +544,9 @@ internal partial class Module1
 		aqim(cardGroups);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)cardGroups);
+			delete(cardGroups);
 		}
-		return (void*)cardGroups;
+		return cardGroups;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -567,9 +567,9 @@ internal partial class Module1
 		aqjo(cards);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)cards);
+			delete(cards);
 		}
-		return (void*)cards;
+		return cards;
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -595,9 +595,9 @@ internal partial class Module1
 		aqlc(payModeList);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)payModeList);
+			delete(payModeList);
 		}
-		return (void*)payModeList;
+		return payModeList;
 	}
 
 	internal static unsafe global::Selsavio.ISalesPayModeManager.CSalesPayModeList* CopyPayModeList(

@@ -20,7 +20,7 @@ internal partial class Module1
                     InterlockedIncrementNative((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
+                ReleaseSharedImpl((global::SharedPtrImplGit*)(targetImpl));
             }
         }
         return target;
@@ -43,7 +43,7 @@ internal partial class Module1
                     InterlockedIncrementNative((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
+                ReleaseSharedImpl((global::SharedPtrImplGit*)(targetImpl));
             }
         }
         return target;
@@ -66,7 +66,7 @@ internal partial class Module1
                     InterlockedIncrementNative((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
+                ReleaseSharedImpl((global::SharedPtrImplGit*)(targetImpl));
             }
         }
         return target;
@@ -89,7 +89,7 @@ internal partial class Module1
                     InterlockedIncrementNative((int*)sourceImpl);
                     *(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit**)target = sourceImpl;
                 }
-                ReleaseSharedImpl((global::SharedPtrImplGit*)((Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImplGit*)targetImpl));
+                ReleaseSharedImpl((global::SharedPtrImplGit*)(targetImpl));
             }
         }
         return target;
@@ -126,7 +126,7 @@ internal partial class Module1
     {
         *(int*)target = *(int*)source;
         int* ptr = (int*)((byte*)source + 4);
-        *(int*)((byte*)target + 4) = *(int*)ptr;
+        *(int*)((byte*)target + 4) = *ptr;
         *(int*)((byte*)target + 12) = *(int*)((byte*)source + 12);
         *(int*)((byte*)target + 16) = *(int*)((byte*)source + 16);
         return target;
@@ -147,7 +147,7 @@ internal partial class Module1
     {
         *(int*)target = *(int*)source;
         int* ptr = (int*)((byte*)source + 4);
-        *(int*)((byte*)target + 4) = *(int*)ptr;
+        *(int*)((byte*)target + 4) = *ptr;
         *(int*)((byte*)target + 12) = *(int*)((byte*)source + 12);
         *(int*)((byte*)target + 16) = *(int*)((byte*)source + 16);
         return target;

@@ -178,7 +178,7 @@ static partial class Module1 {
     }
 
     internal static uint ExtractFlagMask1() {
-        return (uint)1;
+        return 1;
     }
 
     internal static unsafe Selsavio.Archivation.CModuleArchivationDefinitions.CExtractFromArchiveFlags* SetExtractFlag1(Selsavio.Archivation.CModuleArchivationDefinitions.CExtractFromArchiveFlags* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
@@ -192,7 +192,7 @@ static partial class Module1 {
     }
 
     internal static uint ExtractFlagMask2() {
-        return (uint)2;
+        return 2;
     }
 
     internal static unsafe Selsavio.Archivation.CModuleArchivationDefinitions.CExtractFromArchiveFlags* SetExtractFlag2(Selsavio.Archivation.CModuleArchivationDefinitions.CExtractFromArchiveFlags* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
@@ -206,7 +206,7 @@ static partial class Module1 {
     }
 
     internal static uint ExtractFlagMask4() {
-        return (uint)4;
+        return 4;
     }
 
     internal static unsafe Selsavio.Archivation.CModuleArchivationDefinitions.CExtractFromArchiveFlags* SetExtractFlag4(Selsavio.Archivation.CModuleArchivationDefinitions.CExtractFromArchiveFlags* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
@@ -220,7 +220,7 @@ static partial class Module1 {
     }
 
     internal static uint ExtractFlagMask8() {
-        return (uint)8;
+        return 8;
     }
 
     internal static unsafe Selsavio.Archivation.CModuleArchivationDefinitions.CExtractFromArchiveFlags* SetExtractFlag8(Selsavio.Archivation.CModuleArchivationDefinitions.CExtractFromArchiveFlags* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool fState) {
@@ -259,7 +259,7 @@ static partial class Module1 {
     }
 
     internal static unsafe Selsavio.SharedPtrA* AssignSharedPtrA(Selsavio.SharedPtrA* dest, Selsavio.SharedPtrA* source) {
-        if ((Selsavio.SharedPtrA*)source != (Selsavio.SharedPtrA*)dest) {
+        if (source != dest) {
             Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* _Pocma = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)*((int*)source);
             Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* _My_ptr = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)*((int*)dest);
             if (_Pocma != _My_ptr) {
@@ -289,7 +289,7 @@ static partial class Module1 {
     }
 
     internal static unsafe Selsavio.SharedPtrB* AssignSharedPtrB(Selsavio.SharedPtrB* dest, Selsavio.SharedPtrB* source) {
-        if ((Selsavio.SharedPtrB*)source != (Selsavio.SharedPtrB*)dest) {
+        if (source != dest) {
             Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* _Pocma = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)*((int*)source);
             Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* _My_ptr = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)*((int*)dest);
             if (_Pocma != _My_ptr) {
@@ -322,7 +322,7 @@ static partial class Module1 {
     }
 
     internal static unsafe Selsavio.SharedPtr.SharedAny* AssignSharedAny(Selsavio.SharedPtr.SharedAny* dest, Selsavio.SharedPtr.SharedAny* source) {
-        if ((Selsavio.SharedPtr.SharedAny*)source != (Selsavio.SharedPtr.SharedAny*)dest) {
+        if (source != dest) {
             Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* _Pocma = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)*((int*)source);
             Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* _My_ptr = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)*((int*)dest);
             if (_Pocma != _My_ptr) {
@@ -349,7 +349,7 @@ static partial class Module1 {
     }
 
     internal static unsafe Selsavio.SharedPtr._SharedPtr_Impl.SharedHandle* AssignSharedHandle(Selsavio.SharedPtr._SharedPtr_Impl.SharedHandle* dest, Selsavio.SharedPtr._SharedPtr_Impl.SharedHandle* source) {
-        if ((Selsavio.SharedPtr._SharedPtr_Impl.SharedHandle*)source != (Selsavio.SharedPtr._SharedPtr_Impl.SharedHandle*)dest) {
+        if (source != dest) {
             Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* _Pocma = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)*((int*)source);
             Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* _My_ptr = (Selsavio.SharedPtr._SharedPtr_Impl.SharedControl*)*((int*)dest);
             if (_Pocma != _My_ptr) {
@@ -488,7 +488,7 @@ static partial class Module1 {
     }
 
     internal static uint SharedControlSize() {
-        return (uint)24;
+        return 24;
     }
 
     internal static unsafe int DecrementRefCountAlt(int* Addend) {

@@ -198,7 +198,7 @@ internal partial class Module1
 
 	internal unsafe static void DeallocateBuffer(NativeSequenceHelper* allocator, avp* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static atz* GetBeginIterator(avf* vector, atz* iterator)
@@ -365,7 +365,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)placement, block);
+				delete(placement, block);
 			}
 		}
 	}
@@ -378,7 +378,7 @@ internal partial class Module1
 	{
 		if ((flags & 1u) != 0)
 		{
-			delete((void*)element);
+			delete(element);
 		}
 		return element;
 	}
@@ -403,7 +403,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)placement, block);
+				delete(placement, block);
 			}
 		}
 	}
@@ -433,7 +433,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)placement, block);
+				delete(placement, block);
 			}
 		}
 	}
@@ -750,7 +750,7 @@ internal partial class Module1
 		rqs(list);
 		if ((flags & 1u) != 0)
 		{
-			delete((void*)list);
+			delete(list);
 		}
 		return list;
 	}
@@ -828,7 +828,7 @@ internal partial class Module1
 			CGkModulesListData* data = (CGkModulesListData*)((nint)pMy + 4);
 			ReleaseModuleStateVector((avd*)data);
 		}
-		FreeSizedBlock((void*)pMy, 24u);
+		FreeSizedBlock(pMy, 24u);
 	}
 
 	internal unsafe static void* DeleteSharedImpl(ayf* holder, uint flags)
@@ -837,7 +837,7 @@ internal partial class Module1
 		ReleaseModuleStateVector((avd*)data);
 		if ((flags & 1u) != 0)
 		{
-			delete((void*)holder);
+			delete(holder);
 		}
 		return holder;
 	}
@@ -911,7 +911,7 @@ internal partial class Module1
 
 	internal unsafe static void DeallocateModuleStates(avj* allocator, auz* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static uint GetModuleStateSize()

@@ -414,9 +414,9 @@ internal partial class Module1 {
 	
 	internal static unsafe void* ckl(Selsavio.GkNetwork.CNetIp* self, uint flags) {
 		if ((flags & 1u) != 0u) {
-			delete((void*)self);
+			delete(self);
 		}
-		return (void*)self;
+		return self;
 	}
 	
 	internal static unsafe void ckm(std.rl* allocator, byte* _Ptr, byte* _Val) {
@@ -455,7 +455,7 @@ internal partial class Module1 {
 	}
 	
 	internal static unsafe void cks(std.afp* allocator, Selsavio.GkNetwork.CNetFullAddress* _Ptr, uint count) {
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 	
 	internal static unsafe byte* ckt(byte* _Arg) {

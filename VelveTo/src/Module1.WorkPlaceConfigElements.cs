@@ -104,7 +104,7 @@ internal unsafe partial class Module1
             {
                 if (!constructed)
                 {
-                    Module1.delete((void*)slot, (void*)slot);
+                    Module1.delete(slot, slot);
                 }
             }
             *(int*)((byte*)vector + 4) += 40;
@@ -129,7 +129,7 @@ internal unsafe partial class Module1
             {
                 if (!constructed)
                 {
-                    Module1.delete((void*)slot, (void*)slot);
+                    Module1.delete(slot, slot);
                 }
             }
             *(int*)((byte*)vector + 4) += 40;
@@ -201,7 +201,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                Module1.delete((void*)_Ptr, (void*)_Ptr);
+                Module1.delete(_Ptr, _Ptr);
             }
         }
     }
@@ -226,7 +226,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                Module1.delete((void*)_Ptr, (void*)_Ptr);
+                Module1.delete(_Ptr, _Ptr);
             }
         }
     }
@@ -256,7 +256,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                Module1.delete((void*)_Ptr, (void*)_Ptr);
+                Module1.delete(_Ptr, _Ptr);
             }
         }
     }
@@ -286,7 +286,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                Module1.delete((void*)_Ptr, (void*)_Ptr);
+                Module1.delete(_Ptr, _Ptr);
             }
         }
     }
@@ -444,7 +444,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                Module1.delete((void*)_Pdest, (void*)_Pdest);
+                Module1.delete(_Pdest, _Pdest);
             }
         }
     }
@@ -464,7 +464,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                Module1.delete((void*)_Ptr, (void*)_Ptr);
+                Module1.delete(_Ptr, _Ptr);
             }
         }
     }
@@ -489,7 +489,7 @@ internal unsafe partial class Module1
         {
             if (!constructed)
             {
-                Module1.delete((void*)_Ptr, (void*)_Ptr);
+                Module1.delete(_Ptr, _Ptr);
             }
         }
     }

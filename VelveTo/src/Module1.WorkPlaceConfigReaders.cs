@@ -9,7 +9,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return fzb(*(Selsavio.Cfg.CConfigModuleIdentificator**) source, input);
     }
 
@@ -20,7 +20,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return fzc(*(Selsavio.Cfg.COldConfigSocketConnection_obsolete**) source, input);
     }
 
@@ -31,7 +31,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return fzd(*(Selsavio.Cfg.CConfigConsumerSocketConnection**) source, input);
     }
 
@@ -44,12 +44,12 @@ internal partial class Module1
         {
             case 1:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 return fzf(*(Selsavio.Cfg.CConfigMsgConsumer**) source, input);
             }
             case 0:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 result = (byte) (gau(*(Selsavio.Cfg.CConfigMsgConsumer**) source, input) ? 1 : 0);
                 break;
             }
@@ -64,7 +64,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return fzh(*(Selsavio.Cfg.CConfigHotKey**) source, input);
     }
 
@@ -77,12 +77,12 @@ internal partial class Module1
         {
             case 1:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 return fzj(*(Selsavio.Cfg.CConfigHotKeys**) source, input);
             }
             case 0:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 result = (byte) (gaz(*(Selsavio.Cfg.CConfigHotKeys**) source, input) ? 1 : 0);
                 break;
             }
@@ -99,12 +99,12 @@ internal partial class Module1
         {
             case 1:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 return fzl(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
             }
             case 0:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 result = (byte) (gbe(*(Selsavio.Cfg.CConfigReportTemplate**) source, input) ? 1 : 0);
                 break;
             }
@@ -119,7 +119,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return fzm(*(Selsavio.Cfg.CConfigSoundEffect**) source, input);
     }
 
@@ -130,7 +130,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return fzn(*(Selsavio.Cfg.CConfigUserActualForWorkPlace**) source, input);
     }
 
@@ -141,7 +141,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return fzo(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**) source, input);
     }
 
@@ -152,7 +152,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return fzp(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**) source, input);
     }
 
@@ -163,7 +163,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return fzr(*(Selsavio.Cfg.CConfigConsumersForWorkPlace**) source, input);
     }
 
@@ -176,13 +176,13 @@ internal partial class Module1
         {
             case 5:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 result = gbs(*(Selsavio.Cfg.CConfigWorkPlace**) source, input) ? ((byte) 1) : ((byte) 0);
                 break;
             }
             case 6:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 return fzu(*(Selsavio.Cfg.CConfigWorkPlace**) source, input);
             }
             default:
@@ -226,7 +226,7 @@ internal partial class Module1
             return false;
         }
         fyb(pHolder);
-        FreeSizedBlock(pHolder, (uint) 0x1d8);
+        FreeSizedBlock(pHolder, 0x1d8);
         return true;
     }
 
@@ -245,7 +245,7 @@ internal partial class Module1
             if (_Pdest != null)
             {
                 *(int*) _Pdest = *(int*) _Src;
-                *(int*) (((int) _Pdest) + ((int) 4)) = *(int*) (((int) _Src) + ((int) 4));
+                *(int*) (((int) _Pdest) + (4)) = *(int*) (((int) _Src) + (4));
                 constructed = true;
             }
             else
@@ -257,7 +257,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*) target, (void*) _Pdest);
+                delete(target, _Pdest);
             }
         }
     }
@@ -297,28 +297,28 @@ internal partial class Module1
 
     internal static unsafe void AllocDestroyLargeRecordEntry(std.CppValueCopy07* _Alval, std.LargeRecordEntry* _Pdest)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Pdest) + ((int) 12)));
+        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Pdest) + (12)));
     }
 
     internal static unsafe void AllocDestroyRangeElement(std.CppValueCopy08* _Alval, std.RangeElementAdy* _Pdest)
     {
-        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Pdest) + ((int) 12)));
+        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Pdest) + (12)));
     }
 
     internal static unsafe void AllocDestroyFiscalRegEntry(std.CppValueCopy09* _Alval, std.FiscalRegEntry* _Pdest)
     {
-        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Pdest) + ((int) 12)));
+        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Pdest) + (12)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CanReserve(RenreTixLib.Misc.ReserveBuffer* buffer, uint DataSize)
     {
         uint capacity;
-        uint position = (uint) *(int*) (((int) buffer) + ((int) 4));
-        uint start = (uint) *(int*) (((int) buffer) + ((int) 8));
+        uint position = (uint) *(int*) (((int) buffer) + (4));
+        uint start = (uint) *(int*) (((int) buffer) + (8));
         int used = (position < start) ? 0 : ((int) (position - start));
         std.BufferBlock* block = *(std.BufferBlock**) buffer;
-        uint size = (uint) (*(int*) (((int) block) + ((int) 4)) - *(int*) block);
+        uint size = (uint) (*(int*) (((int) block) + (4)) - *(int*) block);
         if (size < start)
         {
             capacity = 0;
@@ -334,9 +334,9 @@ internal partial class Module1
 
     internal static unsafe uint AdvanceReserved(RenreTixLib.Misc.ReserveBuffer* buffer, int val)
     {
-        int position = *(int*) (((int) buffer) + ((int) 4)) + val;
+        int position = *(int*) (((int) buffer) + (4)) + val;
         int result = position;
-        *(int*) (((int) buffer) + ((int) 4)) = position;
+        *(int*) (((int) buffer) + (4)) = position;
         return (uint) result;
     }
 
@@ -349,7 +349,7 @@ internal partial class Module1
             if (_Ptr != null)
             {
                 *(int*) _Ptr = *(int*) _Val;
-                *(int*) (((int) _Ptr) + ((int) 4)) = *(int*) (((int) _Val) + ((int) 4));
+                *(int*) (((int) _Ptr) + (4)) = *(int*) (((int) _Val) + (4));
                 constructed = true;
             }
             else
@@ -361,7 +361,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*) target, (void*) _Ptr);
+                delete(target, _Ptr);
             }
         }
     }
@@ -393,17 +393,17 @@ internal partial class Module1
 
     internal static unsafe void DestroyLargeRecordEntry(std.CppValueCopy07* allocator, std.LargeRecordEntry* _Ptr)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + ((int) 12)));
+        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestroyRangeElement(std.CppValueCopy08* allocator, std.RangeElementAdy* _Ptr)
     {
-        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestroyFiscalRegEntry(std.CppValueCopy09* allocator, std.FiscalRegEntry* _Ptr)
     {
-        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestroyReportTemplate(std.CppValueCopy02* allocator, Selsavio.Cfg.CConfigReportTemplate* _Ptr)
@@ -421,7 +421,7 @@ internal partial class Module1
     }
 
     internal static unsafe Selsavio.CGasKitInfo* ReleaseHolderObject(Selsavio.SharedPtr._SharedPtr_Impl.agp* holder) => 
-        (InterlockedDecrementChief((int*) holder) == 0) ? ((Selsavio.CGasKitInfo*) (((int) holder) + ((int) 8))) : null;
+        (InterlockedDecrementChief((int*) holder) == 0) ? ((Selsavio.CGasKitInfo*) (((int) holder) + (8))) : null;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadLegacyNetIp(Selsavio.GkNetwork.CNetIp.kj* source, int RealVersion) => 
@@ -493,8 +493,8 @@ internal partial class Module1
 
     internal static unsafe uint GetReservedSize(RenreTixLib.Misc.ReserveBuffer* buffer)
     {
-        uint position = (uint) *(int*) (((int) buffer) + ((int) 4));
-        uint start = (uint) *(int*) (((int) buffer) + ((int) 8));
+        uint position = (uint) *(int*) (((int) buffer) + (4));
+        uint start = (uint) *(int*) (((int) buffer) + (8));
         int used = (position < start) ? 0 : ((int) (position - start));
         return (uint) used;
     }
@@ -508,10 +508,10 @@ internal partial class Module1
     {
         byte result;
         *(int*) St = 0;
-        *(int*) (((int) St) + ((int) 4)) = 0;
+        *(int*) (((int) St) + (4)) = 0;
         if (fln((Selsavio.GkNetwork.CNetIp*) St, arg_InputPackBuffer_))
         {
-            Selsavio.GkNetwork.CNetPort* port = (Selsavio.GkNetwork.CNetPort*) (((int) St) + ((int) 8));
+            Selsavio.GkNetwork.CNetPort* port = (Selsavio.GkNetwork.CNetPort*) (((int) St) + (8));
             *(int*) port = 0;
             if (flo(port, arg_InputPackBuffer_))
             {
@@ -560,7 +560,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return gau(*(Selsavio.Cfg.CConfigMsgConsumer**) source, input);
     }
 
@@ -579,7 +579,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return gaz(*(Selsavio.Cfg.CConfigHotKeys**) source, input);
     }
 
@@ -594,7 +594,7 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return gbe(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
     }
 
@@ -629,7 +629,7 @@ internal partial class Module1
         {
             return ReadWorkPlaceByVersion(source, RealVersion);
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return gbs(*(Selsavio.Cfg.CConfigWorkPlace**) source, input);
     }
 
@@ -643,7 +643,7 @@ internal partial class Module1
         {
             fyb(pMy);
         }
-        FreeSizedBlock(pMy, (uint) 0x1d8);
+        FreeSizedBlock(pMy, 0x1d8);
     }
 
     internal static unsafe void WriteWindowParamsData(Selsavio.DataPackerStuff.agr* packer, Selsavio.aga* v)
@@ -660,7 +660,7 @@ internal partial class Module1
             if (_Pdest != null)
             {
                 *(int*) _Pdest = *(int*) _Src;
-                *(int*) (((int) _Pdest) + ((int) 4)) = *(int*) (((int) _Src) + ((int) 4));
+                *(int*) (((int) _Pdest) + (4)) = *(int*) (((int) _Src) + (4));
                 constructed = true;
             }
             else
@@ -672,7 +672,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*) target, (void*) _Pdest);
+                delete(target, _Pdest);
             }
         }
     }
@@ -707,17 +707,17 @@ internal partial class Module1
 
     internal static unsafe void DestructLargeRecordEntry(std.LargeRecordEntry* _Ptr)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + ((int) 12)));
+        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestructRangeElement(std.RangeElementAdy* _Ptr)
     {
-        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestructFiscalRegEntry(std.FiscalRegEntry* _Ptr)
     {
-        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestructReportTemplate(Selsavio.Cfg.CConfigReportTemplate* _Ptr)
@@ -730,7 +730,7 @@ internal partial class Module1
         fyb(pMy);
         if ((flags & 1) != 0)
         {
-            delete((void*) pMy);
+            delete(pMy);
         }
         return pMy;
     }
@@ -740,7 +740,7 @@ internal partial class Module1
         fxa(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
@@ -750,7 +750,7 @@ internal partial class Module1
         ClearHotKeyName(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
@@ -760,7 +760,7 @@ internal partial class Module1
         ClearHotKeyLabel(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
@@ -770,7 +770,7 @@ internal partial class Module1
         ClearHotKeyAlias(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
@@ -780,27 +780,27 @@ internal partial class Module1
         ClearHotKeyCaption(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
 
     internal static unsafe void* ScalarDeleteLargeRecordEntry(std.LargeRecordEntry* _Ptr, uint flags)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + ((int) 12)));
+        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
 
     internal static unsafe void* ScalarDeleteRangeElement(std.RangeElementAdy* _Ptr, uint flags)
     {
-        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + (12)));
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }

@@ -249,7 +249,7 @@ internal partial class Module1
 
 	internal static unsafe uint ReadUserScreenBits(CConfigUserActualForWorkPlace.CFlags* a)
 	{
-		return (uint)(int)((byte)(*(int*)a) & 31);
+		return (uint)((byte)(*(int*)a) & 31);
 	}
 
 	internal static unsafe Selsavio.Cfg.CWorkPlaceDef.TUserScreen ReadUserScreen(CConfigUserActualForWorkPlace* a)
@@ -269,7 +269,7 @@ internal partial class Module1
 
 	internal static unsafe uint ReadPreferencesLow7Bits(CConfigWorkPlace.CPreferences* a)
 	{
-		return (uint)(int)((byte)(*(int*)a) & 127);
+		return (uint)((byte)(*(int*)a) & 127);
 	}
 
 	internal static uint GetBit9Mask()
@@ -384,7 +384,7 @@ internal partial class Module1
 
 	internal static unsafe uint ReadParamsLow4Bits(CConfigWorkPlace.CParameters* a)
 	{
-		return (uint)(int)((byte)(*(int*)a) & 15);
+		return (uint)((byte)(*(int*)a) & 15);
 	}
 
 	internal static uint GetParamBit4Mask()
@@ -665,7 +665,7 @@ internal partial class Module1
 
 	internal static unsafe void DeallocateBlgBlock(std.NativeOperatorHelper* a, std.blm* _Ptr, uint _Count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe uint GetVectorBleSize(std.ble* a)
@@ -705,7 +705,7 @@ internal partial class Module1
 
 	internal static unsafe void DeallocateBliBlock(std.NativeReferenceHelper* a, std.blo* _Ptr, uint _Count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe uint GetVectorBlfSize(std.blf* a)
@@ -745,7 +745,7 @@ internal partial class Module1
 
 	internal static unsafe void DeallocateBlkBlock(std.NativeRecord01* a, std.blq* _Ptr, uint _Count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe uint GetVectorBldMaxSize(std.bld* a)
@@ -893,7 +893,7 @@ internal partial class Module1
 	{
 		var obj = Obj;
 		if (obj != null) {
-			((IDisposable)obj).Dispose();
+			(obj).Dispose();
 		}
 		Obj = null;
 	}
@@ -902,7 +902,7 @@ internal partial class Module1
 	{
 		var obj = Obj;
 		if (obj != null) {
-			((IDisposable)obj).Dispose();
+			(obj).Dispose();
 		}
 		Obj = null;
 	}
@@ -911,7 +911,7 @@ internal partial class Module1
 	{
 		var obj = Obj;
 		if (obj != null) {
-			((IDisposable)obj).Dispose();
+			(obj).Dispose();
 		}
 		Obj = null;
 	}
@@ -920,7 +920,7 @@ internal partial class Module1
 	{
 		var obj = Obj;
 		if (obj != null) {
-			((IDisposable)obj).Dispose();
+			(obj).Dispose();
 		}
 		Obj = null;
 	}
@@ -929,7 +929,7 @@ internal partial class Module1
 	{
 		var obj = Obj;
 		if (obj != null) {
-			((IDisposable)obj).Dispose();
+			(obj).Dispose();
 		}
 		Obj = null;
 	}

@@ -21,10 +21,10 @@ internal partial class Module1
       Module1.delete((void*) *(int*) text);
     *(int*) capacityField = 7;
     *(int*) ((nint) text + 16) = 0;
-    *(short*) text = (short) 0;
+    *(short*) text = 0;
     if (((int) flags & 1) != 0)
-      Module1.delete((void*) payType);
-    return (void*) payType;
+      Module1.delete(payType);
+    return payType;
   }
 
   internal static unsafe void* ResetTaxSection(CConfigFiscalRegForWorkPlace.CTaxSection* taxSection, uint flags)
@@ -35,10 +35,10 @@ internal partial class Module1
       Module1.delete((void*) *(int*) text);
     *(int*) capacityField = 7;
     *(int*) ((nint) text + 16) = 0;
-    *(short*) text = (short) 0;
+    *(short*) text = 0;
     if (((int) flags & 1) != 0)
-      Module1.delete((void*) taxSection);
-    return (void*) taxSection;
+      Module1.delete(taxSection);
+    return taxSection;
   }
 
 
@@ -92,7 +92,7 @@ internal partial class Module1
         {
           CNetFullAddress* cnetFullAddressPtr = (CNetFullAddress*) (oldCount * 12 + sourceFirst);
           Module1.CopyNetFullAddressRangeOffset((CNetFullAddress*) sourceFirst, cnetFullAddressPtr, (CNetFullAddress*) first);
-          *(int*) ((nint) vector + 4) = (int) Module1.MoveNetFullAddressRange2(vector, cnetFullAddressPtr, (CNetFullAddress*) *(int*) ((nint) _Right + 4), (CNetFullAddress*) *(int*) ((nint) vector + 4));
+          *(int*) ((nint) vector + 4) = Module1.MoveNetFullAddressRange2(vector, cnetFullAddressPtr, (CNetFullAddress*) *(int*) ((nint) _Right + 4), (CNetFullAddress*) *(int*) ((nint) vector + 4));
         }
         else
         {
@@ -100,7 +100,7 @@ internal partial class Module1
             Module1.delete((void*) first);
           uint count = (uint) ((*(int*) ((nint) _Right + 4) - *(int*) _Right) / 12);
           if (Module1.AllocateNetAddresses(vector, count))
-            *(int*) ((nint) vector + 4) = (int) Module1.MoveNetFullAddressRange2(vector, (CNetFullAddress*) *(int*) _Right, (CNetFullAddress*) *(int*) ((nint) _Right + 4), (CNetFullAddress*) *(int*) vector);
+            *(int*) ((nint) vector + 4) = Module1.MoveNetFullAddressRange2(vector, (CNetFullAddress*) *(int*) _Right, (CNetFullAddress*) *(int*) ((nint) _Right + 4), (CNetFullAddress*) *(int*) vector);
         }
       }
     }
@@ -126,7 +126,7 @@ internal partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete((void*) original, (void*) _Ptr);
+        Module1.delete(original, _Ptr);
     }
   }
 
@@ -149,7 +149,7 @@ internal partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete((void*) original, (void*) _Ptr);
+        Module1.delete(original, _Ptr);
     }
   }
 
@@ -172,7 +172,7 @@ internal partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete((void*) original, (void*) _Ptr);
+        Module1.delete(original, _Ptr);
     }
   }
 
@@ -195,7 +195,7 @@ internal partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete((void*) original, (void*) _Ptr);
+        Module1.delete(original, _Ptr);
     }
   }
 
@@ -221,7 +221,7 @@ internal partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete((void*) original, (void*) _Ptr);
+        Module1.delete(original, _Ptr);
     }
   }
 
@@ -244,7 +244,7 @@ internal partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete((void*) original, (void*) _Ptr);
+        Module1.delete(original, _Ptr);
     }
   }
 
@@ -267,7 +267,7 @@ internal partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete((void*) original, (void*) _Ptr);
+        Module1.delete(original, _Ptr);
     }
   }
 
@@ -500,7 +500,7 @@ internal partial class Module1
   {
   }
 
-  internal static unsafe void DeallocateNode(CppValueCopy14* allocator, IntSlot* _Ptr, uint count) => Module1.delete((void*) _Ptr);
+  internal static unsafe void DeallocateNode(CppValueCopy14* allocator, IntSlot* _Ptr, uint count) => Module1.delete(_Ptr);
 
   internal static unsafe void DestroyNodeRange(UserActualRange* range, NullableAltCursor* _First, NullableAltCursor* _Last)
   {
@@ -515,7 +515,7 @@ internal partial class Module1
     while ((nint) current != (nint) _Last);
   }
 
-  internal static unsafe void DeallocateNodeBlock(CppValueCopy15* allocator, NullableAltCursor* _Ptr, uint count) => Module1.delete((void*) _Ptr);
+  internal static unsafe void DeallocateNodeBlock(CppValueCopy15* allocator, NullableAltCursor* _Ptr, uint count) => Module1.delete(_Ptr);
 
   internal static unsafe bool ReadFuelPump(
     CIdFuelPump* fuelPump,
@@ -547,15 +547,15 @@ internal partial class Module1
 
   internal static unsafe DataPacker* LatchFailureFromPointerBuffer(DataPacker* packer, PointerBuffer* buffer)
   {
-    if (*(sbyte*) ((nint) packer + 4) == (sbyte) 0 && !Module1.ReadPointerBuffer(packer, buffer))
-      *(sbyte*) ((nint) packer + 4) = (sbyte) 1;
+    if (*(sbyte*) ((nint) packer + 4) == 0 && !Module1.ReadPointerBuffer(packer, buffer))
+      *(sbyte*) ((nint) packer + 4) = 1;
     return packer;
   }
 
   internal static unsafe DataPacker* LatchFailureFromHandleBuffer(DataPacker* packer, HandleBuffer* buffer)
   {
-    if (*(sbyte*) ((nint) packer + 4) == (sbyte) 0 && !Module1.ReadHandleBuffer(packer, buffer))
-      *(sbyte*) ((nint) packer + 4) = (sbyte) 1;
+    if (*(sbyte*) ((nint) packer + 4) == 0 && !Module1.ReadHandleBuffer(packer, buffer))
+      *(sbyte*) ((nint) packer + 4) = 1;
     return packer;
   }
 
@@ -580,7 +580,7 @@ internal partial class Module1
       Module1.delete((void*) *(int*) _Pdest);
     *(int*) capacityField = 7;
     *(int*) ((nint) _Pdest + 16) = 0;
-    *(short*) _Pdest = (short) 0;
+    *(short*) _Pdest = 0;
   }
 
   internal static unsafe CNetFullAddress* GetNullAddress(CNetFullAddress* address) => (CNetFullAddress*) null;
