@@ -29,7 +29,7 @@ namespace VelveTo
 				{
 					if (!constructed)
 					{
-						global::Module1.delete((void*)memAlloc);
+						global::Module1.delete(memAlloc);
 					}
 				}
 				this.m_BankCardTerminalsList = list;

@@ -47,7 +47,7 @@ namespace VelveTo
                 : DateTime.FromOADate(*(double*)NativeValue);
             if (ManagedValue == null)
                 return (Result)ResCode._errNotAvailable;
-            ManagedValue.UpdateValue((DateTime?)t, true, true, false, null);
+            ManagedValue.UpdateValue(t, true, true, false, null);
             return (Result)ResCode._sOk;
         }
 
@@ -103,7 +103,7 @@ namespace VelveTo
         {
             if (ManagedValue == null)
                 return (Result)ResCode._errNotAvailable;
-            ManagedValue.UpdateValue((bool?)ManagedData, true, true, false, null);
+            ManagedValue.UpdateValue(ManagedData, true, true, false, null);
             return (Result)ResCode._sOk;
         }
 
@@ -127,7 +127,7 @@ namespace VelveTo
         {
             if (ManagedValue == null)
                 return (Result)ResCode._errNotAvailable;
-            ManagedValue.UpdateValue((uint?)ManagedData, true, true, false, null);
+            ManagedValue.UpdateValue(ManagedData, true, true, false, null);
             return (Result)ResCode._sOk;
         }
 

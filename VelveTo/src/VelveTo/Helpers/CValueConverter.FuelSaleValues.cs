@@ -47,9 +47,9 @@ namespace VelveTo.Helpers
             }
             else 
             {
-                cppvalue = (uint)0;
+                cppvalue = 0;
             }
-            Id<CPayMode> managedvalue = new Id<CPayMode>((uint)cppvalue);
+            Id<CPayMode> managedvalue = new Id<CPayMode>(cppvalue);
             return managedvalue;
         }
 
@@ -67,9 +67,9 @@ namespace VelveTo.Helpers
             }
             else 
             {
-                cppvalue = (uint)0;
+                cppvalue = 0;
             }
-            Id<CPump> managedvalue = new Id<CPump>((uint)cppvalue);
+            Id<CPump> managedvalue = new Id<CPump>(cppvalue);
             return managedvalue;
         }
 
@@ -99,9 +99,9 @@ namespace VelveTo.Helpers
             }
             else 
             {
-                cppvalue = (uint)0;
+                cppvalue = 0;
             }
-            Id<CFuelKind> managedvalue = new Id<CFuelKind>((uint)cppvalue);
+            Id<CFuelKind> managedvalue = new Id<CFuelKind>(cppvalue);
             return managedvalue;
         }
 
@@ -119,9 +119,9 @@ namespace VelveTo.Helpers
             }
             else 
             {
-                cppvalue = (uint)0;
+                cppvalue = 0;
             }
-            Id<CFuelTank> managedvalue = new Id<CFuelTank>((uint)cppvalue);
+            Id<CFuelTank> managedvalue = new Id<CFuelTank>(cppvalue);
             return managedvalue;
         }
 
@@ -142,7 +142,7 @@ namespace VelveTo.Helpers
             double cppvalue;
             if (global::Module1.IsSpecialFuelUnit(Val))
             {
-                cppvalue = (double)0;
+                cppvalue = 0;
             }
             else 
             {

@@ -317,7 +317,7 @@ namespace VelveTo.Helpers
                 AssertIfNotAccessDenied(Res);
                 return null;
             }
-            return (uint)*Val;
+            return *Val;
         }
 
         /// <summary>
@@ -1311,7 +1311,7 @@ namespace VelveTo.Helpers
                 AssertIfNotAccessDenied(Res);
                 return null;
             }
-            return (uint)*Val;
+            return *Val;
         }
 
         /// <summary>

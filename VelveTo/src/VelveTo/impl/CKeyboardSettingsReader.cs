@@ -17,42 +17,42 @@ namespace VelveTo.impl
 
         public static unsafe VelveTo.Keyboard.impl.GkHotKeysManager CreateHotKeysManager(CConfigHotKeys* HotKeys)
         {
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPump>>> PumpHotKeys = ReadPumpHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPump>>> PumpHotKeys = ReadPumpHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPump>>> LegacyPumpHotKeys = ReadLegacyPumpHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPump>>> LegacyPumpHotKeys = ReadLegacyPumpHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> PayModeHotKeys = ReadPayModeHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> PayModeHotKeys = ReadPayModeHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> LegacyPayModeHotKeys = ReadLegacyPayModeHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> LegacyPayModeHotKeys = ReadLegacyPayModeHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> AdditionalPaymentPayModeHotKeys = ReadAdditionalPaymentPayModeHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> AdditionalPaymentPayModeHotKeys = ReadAdditionalPaymentPayModeHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> LegacyAdditionalPaymentPayModeHotKeys = ReadLegacyAdditionalPaymentPayModeHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> LegacyAdditionalPaymentPayModeHotKeys = ReadLegacyAdditionalPaymentPayModeHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CReportForm>>> ReportFormHotKeys = ReadReportFormHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CReportForm>>> ReportFormHotKeys = ReadReportFormHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<VelveTo.Configurator.TUserActions>> ScreenHotKeys = ReadScreenHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<VelveTo.Configurator.TUserActions>> ScreenHotKeys = ReadScreenHotKeys(HotKeys);
 
             return new VelveTo.Keyboard.impl.GkHotKeysManager(PumpHotKeys, LegacyPumpHotKeys, PayModeHotKeys, LegacyPayModeHotKeys, AdditionalPaymentPayModeHotKeys, LegacyAdditionalPaymentPayModeHotKeys, ReportFormHotKeys, ScreenHotKeys);
         }
 
         public static unsafe void Update(VelveTo.Keyboard.impl.GkHotKeysManager Manager, CConfigHotKeys* HotKeys)
         {
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPump>>> PumpHotKeys = ReadPumpHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPump>>> PumpHotKeys = ReadPumpHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPump>>> LegacyPumpHotKeys = ReadLegacyPumpHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPump>>> LegacyPumpHotKeys = ReadLegacyPumpHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> PayModeHotKeys = ReadPayModeHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> PayModeHotKeys = ReadPayModeHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> LegacyPayModeHotKeys = ReadLegacyPayModeHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> LegacyPayModeHotKeys = ReadLegacyPayModeHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> AdditionalPaymentPayModeHotKeys = ReadAdditionalPaymentPayModeHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> AdditionalPaymentPayModeHotKeys = ReadAdditionalPaymentPayModeHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> LegacyAdditionalPaymentPayModeHotKeys = ReadLegacyAdditionalPaymentPayModeHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CPayMode>>> LegacyAdditionalPaymentPayModeHotKeys = ReadLegacyAdditionalPaymentPayModeHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CReportForm>>> ReportFormHotKeys = ReadReportFormHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<Id<CoreCs.BaseTypes.CReportForm>>> ReportFormHotKeys = ReadReportFormHotKeys(HotKeys);
 
-            IList<VelveTo.Keyboard.HotKey<VelveTo.Configurator.TUserActions>> ScreenHotKeys = ReadScreenHotKeys((CConfigHotKeys*)HotKeys);
+            IList<VelveTo.Keyboard.HotKey<VelveTo.Configurator.TUserActions>> ScreenHotKeys = ReadScreenHotKeys(HotKeys);
 
             Manager.Update(PumpHotKeys, LegacyPumpHotKeys, PayModeHotKeys, LegacyPayModeHotKeys, AdditionalPaymentPayModeHotKeys, LegacyAdditionalPaymentPayModeHotKeys, ReportFormHotKeys, ScreenHotKeys);
         }

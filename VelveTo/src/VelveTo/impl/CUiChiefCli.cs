@@ -507,7 +507,7 @@ namespace VelveTo.impl
 
 		protected void SetSystemLanguage()
 		{
-			Selsavio.Cfg.CConfigWorkPlace* pConfig = (Selsavio.Cfg.CConfigWorkPlace*) m_AuthorizationClient.GetConfig();
+			Selsavio.Cfg.CConfigWorkPlace* pConfig = m_AuthorizationClient.GetConfig();
 			m_SystemLanguage = (VelveTo.Configurator.TGkLanguage) pConfig->Preferences.Language;
 			raise_SystemLanguageChanged(this, EventArgs.Empty);
 		}
@@ -528,7 +528,7 @@ namespace VelveTo.impl
 
 		protected void SetStartingScreens()
 		{
-			m_StartingScreenService.UpdateScreensData((Selsavio.GkMisc.MiscAcf*)&m_AuthorizationClient.GetConfig()->StartingScreens);
+			m_StartingScreenService.UpdateScreensData(&m_AuthorizationClient.GetConfig()->StartingScreens);
 		}
 
 		protected void SetShowOnScreenKeyboard() 
@@ -560,7 +560,7 @@ namespace VelveTo.impl
 
 		protected void SetFiscalRegConfig()
 		{
-			m_FiscalRegConfigManager.Update((Selsavio.GkMisc.MiscAcg*)&m_AuthorizationClient.GetConfig()->FiscalRegCfg);
+			m_FiscalRegConfigManager.Update(&m_AuthorizationClient.GetConfig()->FiscalRegCfg);
 		}
 
 		protected Selsavio.GkNetwork.CGkNetwork* GetGkNetwork() 

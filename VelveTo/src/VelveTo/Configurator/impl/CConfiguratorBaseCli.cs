@@ -41,12 +41,12 @@ namespace VelveTo.Configurator.impl
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				m_ItemsChanged = (EventHandler<ItemsChangedEventArgs>)Delegate.Combine((Delegate)m_ItemsChanged, (Delegate)value);
+				m_ItemsChanged = (EventHandler<ItemsChangedEventArgs>)Delegate.Combine(m_ItemsChanged, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				m_ItemsChanged = (EventHandler<ItemsChangedEventArgs>)Delegate.Remove((Delegate)m_ItemsChanged, (Delegate)value);
+				m_ItemsChanged = (EventHandler<ItemsChangedEventArgs>)Delegate.Remove(m_ItemsChanged, value);
 			}
 		}
 
@@ -56,12 +56,12 @@ namespace VelveTo.Configurator.impl
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				m_CanAccessChanged = (EventHandler)Delegate.Combine((Delegate)m_CanAccessChanged, (Delegate)value);
+				m_CanAccessChanged = (EventHandler)Delegate.Combine(m_CanAccessChanged, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				m_CanAccessChanged = (EventHandler)Delegate.Remove((Delegate)m_CanAccessChanged, (Delegate)value);
+				m_CanAccessChanged = (EventHandler)Delegate.Remove(m_CanAccessChanged, value);
 			}
 		}
 
@@ -71,12 +71,12 @@ namespace VelveTo.Configurator.impl
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				m_CanEditChanged = (EventHandler)Delegate.Combine((Delegate)m_CanEditChanged, (Delegate)value);
+				m_CanEditChanged = (EventHandler)Delegate.Combine(m_CanEditChanged, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				m_CanEditChanged = (EventHandler)Delegate.Remove((Delegate)m_CanEditChanged, (Delegate)value);
+				m_CanEditChanged = (EventHandler)Delegate.Remove(m_CanEditChanged, value);
 			}
 		}
 
@@ -86,12 +86,12 @@ namespace VelveTo.Configurator.impl
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				m_PasswordStateChanged = (EventHandler)Delegate.Combine((Delegate)m_PasswordStateChanged, (Delegate)value);
+				m_PasswordStateChanged = (EventHandler)Delegate.Combine(m_PasswordStateChanged, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				m_PasswordStateChanged = (EventHandler)Delegate.Remove((Delegate)m_PasswordStateChanged, (Delegate)value);
+				m_PasswordStateChanged = (EventHandler)Delegate.Remove(m_PasswordStateChanged, value);
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace VelveTo.Configurator.impl
 			EventHandler<ItemsChangedEventArgs> eventHandler = m_ItemsChanged;
 			if (eventHandler != null)
 			{
-				eventHandler((object)value0, (ItemsChangedEventArgs)value1);
+				eventHandler((object)value0, value1);
 				return;
 			}
 		}
@@ -115,7 +115,7 @@ namespace VelveTo.Configurator.impl
 			EventHandler eventHandler = m_CanAccessChanged;
 			if (eventHandler != null)
 			{
-				eventHandler((object)value0, (EventArgs)value1);
+				eventHandler((object)value0, value1);
 				return;
 			}
 		}
@@ -126,7 +126,7 @@ namespace VelveTo.Configurator.impl
 			EventHandler eventHandler = m_CanEditChanged;
 			if (eventHandler != null)
 			{
-				eventHandler((object)value0, (EventArgs)value1);
+				eventHandler((object)value0, value1);
 				return;
 			}
 		}
@@ -137,7 +137,7 @@ namespace VelveTo.Configurator.impl
 			EventHandler eventHandler = m_PasswordStateChanged;
 			if (eventHandler != null)
 			{
-				eventHandler((object)value0, (EventArgs)value1);
+				eventHandler((object)value0, value1);
 				return;
 			}
 		}

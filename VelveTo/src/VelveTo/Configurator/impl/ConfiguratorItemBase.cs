@@ -24,8 +24,8 @@ namespace VelveTo.Configurator.impl
 
 		public ConfiguratorItemBase()
 		{
-			this.ItemErrors = (IList<Result>)new List<Result>();
-			this.m_ObjectErrors = (IList<Result>)new List<Result>();
+			this.ItemErrors = new List<Result>();
+			this.m_ObjectErrors = new List<Result>();
 		}
 
 		public abstract IList<Result> GetErrors();

@@ -35,7 +35,7 @@ namespace VelveTo.Configurator.impl
         {
             if (Res)
             {
-                Value.UpdateValue((bool?)NewValue, true, true, false, null);
+                Value.UpdateValue(NewValue, true, true, false, null);
             }
 
             return Res;

@@ -55,7 +55,7 @@ namespace VelveTo.Configurator.AccessRole.impl
 				return (IGkConfiguratorItem)null;
 			}
 			m_AccessRole.SetId(Id);
-			return (IGkConfiguratorItem)m_AccessRole;
+			return m_AccessRole;
 		}
 
 		protected override unsafe IBaseDeviceConfigurator* GetBaseConfigurator()

@@ -24,7 +24,7 @@ namespace VelveTo.Configurator.BankCardTerminal.impl
 
 		public unsafe CArcus2BankCardTerminalParamsCli(IBankCardTerminalConfigurator* Configurator)
 		{
-			this.m_Errors = (IList<Result>)new List<Result>();
+			this.m_Errors = new List<Result>();
 			this.m_Configurator = Configurator;
 		}
 

@@ -100,67 +100,67 @@ namespace VelveTo.Configurator.BankCardTerminal.impl
 		public virtual IGkDemoBankCardTerminalParams GetDemoBankCardTerminalParams()
 		{
 			this.m_DemoBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkDemoBankCardTerminalParams)this.m_DemoBankCardTerminalParams;
+			return this.m_DemoBankCardTerminalParams;
 		}
 
 		public virtual IGkSberBankCardTerminalParams GetSberBankCardTerminalParams()
 		{
 			this.m_SberBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkSberBankCardTerminalParams)this.m_SberBankCardTerminalParams;
+			return this.m_SberBankCardTerminalParams;
 		}
 
 		public virtual IGkUnitellerBankCardTerminalParams GetUnitellerBankCardTerminalParams()
 		{
 			this.m_UnitellerBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkUnitellerBankCardTerminalParams)this.m_UnitellerBankCardTerminalParams;
+			return this.m_UnitellerBankCardTerminalParams;
 		}
 
 		public virtual IGkNorrodexMerchantApiBankCardTerminalParams GetNorrodexMerchantApiBankCardTerminalParams()
 		{
 			this.m_NorrodexMerchantApiBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkNorrodexMerchantApiBankCardTerminalParams)this.m_NorrodexMerchantApiBankCardTerminalParams;
+			return this.m_NorrodexMerchantApiBankCardTerminalParams;
 		}
 
 		public virtual IGkInpasBankCardTerminalParams GetInpasBankCardTerminalParams()
 		{
 			this.m_InpasBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkInpasBankCardTerminalParams)this.m_InpasBankCardTerminalParams;
+			return this.m_InpasBankCardTerminalParams;
 		}
 
 		public virtual IGkArcus2BankCardTerminalParams GetArcus2BankCardTerminalParams()
 		{
 			this.m_Arcus2BankCardTerminalParams.SetId(this.m_Id);
-			return (IGkArcus2BankCardTerminalParams)this.m_Arcus2BankCardTerminalParams;
+			return this.m_Arcus2BankCardTerminalParams;
 		}
 
 		public virtual IGkPBFBankCardTerminalParams GetPBFBankCardTerminalParams()
 		{
 			this.m_PBFBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkPBFBankCardTerminalParams)this.m_PBFBankCardTerminalParams;
+			return this.m_PBFBankCardTerminalParams;
 		}
 
 		public virtual IGkDushanbeCityBankCardTerminalParams GetDushanbeCityBankCardTerminalParams()
 		{
 			this.m_DushanbeCityBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkDushanbeCityBankCardTerminalParams)this.m_DushanbeCityBankCardTerminalParams;
+			return this.m_DushanbeCityBankCardTerminalParams;
 		}
 
 		public virtual IGkFuelBusinessSberbankBankCardTerminalParams GetFuelBusinessSberbankBankCardTerminalParams()
 		{
 			this.m_FuelBusinessSberbankBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkFuelBusinessSberbankBankCardTerminalParams)this.m_FuelBusinessSberbankBankCardTerminalParams;
+			return this.m_FuelBusinessSberbankBankCardTerminalParams;
 		}
 
 		public virtual IGkCBTBankCardTerminalParams GetCBTBankCardTerminalParams()
 		{
 			this.m_CBTBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkCBTBankCardTerminalParams)this.m_CBTBankCardTerminalParams;
+			return this.m_CBTBankCardTerminalParams;
 		}
 
 		public virtual IGkTrposBankCardTerminalParams GetTrposBankCardTerminalParams()
 		{
 			this.m_TrposBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkTrposBankCardTerminalParams)this.m_TrposBankCardTerminalParams;
+			return this.m_TrposBankCardTerminalParams;
 		}
 
 		/// <summary>
@@ -171,25 +171,25 @@ namespace VelveTo.Configurator.BankCardTerminal.impl
 		public virtual IGkPetrolPlusBankCardTerminalParams GetPetrolPlusBankCardTerminalParams()
 		{
 			this.m_PetrolPlusBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkPetrolPlusBankCardTerminalParams)this.m_PetrolPlusBankCardTerminalParams;
+			return this.m_PetrolPlusBankCardTerminalParams;
 		}
 
 		public virtual IGkTinkoffSBPBankCardTerminalParams GetTinkoffSBPBankCardTerminalParams()
 		{
 			this.m_TinkoffSBPBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkTinkoffSBPBankCardTerminalParams)this.m_TinkoffSBPBankCardTerminalParams;
+			return this.m_TinkoffSBPBankCardTerminalParams;
 		}
 
 		public virtual IGkKaspiPayBankCardTerminalParams GetKaspiPayBankCardTerminalParams()
 		{
 			this.m_KaspiPayBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkKaspiPayBankCardTerminalParams)this.m_KaspiPayBankCardTerminalParams;
+			return this.m_KaspiPayBankCardTerminalParams;
 		}
 
 		public virtual IGkAzryBankCardTerminalParams GetAzryBankCardTerminalParams()
 		{
 			this.m_AzryBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkAzryBankCardTerminalParams)this.m_AzryBankCardTerminalParams;
+			return this.m_AzryBankCardTerminalParams;
 		}
 
 		/// <summary>
@@ -199,7 +199,7 @@ namespace VelveTo.Configurator.BankCardTerminal.impl
 		public virtual IGkHalykBankCardTerminalParams GetHalykBankCardTerminalParams()
 		{
 			this.m_HalykBankCardTerminalParams.SetId(this.m_Id);
-			return (IGkHalykBankCardTerminalParams)this.m_HalykBankCardTerminalParams;
+			return this.m_HalykBankCardTerminalParams;
 		}
 	}
 }

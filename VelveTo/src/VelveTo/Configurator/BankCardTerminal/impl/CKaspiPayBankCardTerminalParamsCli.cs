@@ -27,7 +27,7 @@ namespace VelveTo.Configurator.BankCardTerminal.impl
 		/// </summary>
 		public unsafe CKaspiPayBankCardTerminalParamsCli(IBankCardTerminalConfigurator* Configurator)
 		{
-			this.m_Errors = (IList<Result>)new List<Result>();
+			this.m_Errors = new List<Result>();
 			this.m_Configurator = Configurator;
 		}
 

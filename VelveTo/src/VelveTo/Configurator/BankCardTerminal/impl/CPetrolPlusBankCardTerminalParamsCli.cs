@@ -28,7 +28,7 @@ namespace VelveTo.Configurator.BankCardTerminal.impl
 		public unsafe CPetrolPlusBankCardTerminalParamsCli(IBankCardTerminalConfigurator* Configurator)
 		{
 			this.m_Configurator = Configurator;
-			this.m_Errors = (IList<Result>)new List<Result>();
+			this.m_Errors = new List<Result>();
 			this.m_FuelKindToPurseBinding = new CPetrolPlusBankCardTerminalFuelKindToPurseBindingCli(Configurator);
 		}
 
@@ -45,7 +45,7 @@ namespace VelveTo.Configurator.BankCardTerminal.impl
 		public virtual IGkPetrolPlusBankCardTerminalFuelKindToPurseBinding GetFuelKindPurseBindings(Id<CFuelKind> FuelKindId)
 		{
 			this.m_FuelKindToPurseBinding.SetFuelKind(this.m_Id, FuelKindId);
-			return (IGkPetrolPlusBankCardTerminalFuelKindToPurseBinding)this.m_FuelKindToPurseBinding;
+			return this.m_FuelKindToPurseBinding;
 		}
 	}
 }

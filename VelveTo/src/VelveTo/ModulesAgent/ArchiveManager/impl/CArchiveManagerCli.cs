@@ -98,7 +98,7 @@ namespace VelveTo.ModulesAgent.ArchiveManager.impl
 
         public virtual unsafe uint GetGkArchivesCount()
         {
-            return (uint)m_ArchivesList->GetGkArchivesCount();
+            return m_ArchivesList->GetGkArchivesCount();
         }
 
         public virtual IGkArchive GetGkArchive(CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CGkArchive> GkArchiveId)

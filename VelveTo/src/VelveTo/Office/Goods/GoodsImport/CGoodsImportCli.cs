@@ -25,7 +25,7 @@ namespace VelveTo.Office.Goods.GoodsImport
             {
                 if (!constructed)
                 {
-                    Module1.delete((void*) memory);
+                    Module1.delete(memory);
                 }
             }
             m_GoodsDictsImportDataHelper = helper;

@@ -40,7 +40,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
             }
             catch
             {
-                global::Module1.delete((void*)pData);
+                global::Module1.delete(pData);
                 throw;
             }
         }

@@ -42,7 +42,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
             }
             catch
             {
-                global::Module1.delete((void*)pData);
+                global::Module1.delete(pData);
                 throw;
             }
         }
@@ -50,13 +50,13 @@ namespace VelveTo.SalesManager.BasketManager.impl
         public virtual unsafe global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem GetBasketFnsTaxSystem()
         {
             global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData = GetNativeData();
-            return (global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem)(((pData != null) ? (((*(uint*)pData) >> 1) & unchecked((uint)32767)) : (0u)));
+            return (global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem)(((pData != null) ? (((*(uint*)pData) >> 1) & unchecked(32767)) : (0u)));
         }
 
         public virtual unsafe global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem GetGoodFnsTaxSystem()
         {
             global::Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CForcedMarkedTaxFailedToAdd* pData = GetNativeData();
-            return (global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem)(((pData != null) ? (((*(uint*)(((byte*)pData) + 5)) >> 1) & unchecked((uint)32767)) : (0u)));
+            return (global::VelveTo.SalesManager.FiscalRegManager.TTaxSystem)(((pData != null) ? (((*(uint*)(((byte*)pData) + 5)) >> 1) & unchecked(32767)) : (0u)));
         }
 
         #region IDisposable members

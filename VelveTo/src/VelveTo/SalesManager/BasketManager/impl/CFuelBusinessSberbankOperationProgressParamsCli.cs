@@ -39,7 +39,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
             }
             catch
             {
-                global::Module1.delete((void*)pData);
+                global::Module1.delete(pData);
                 throw;
             }
         }
@@ -73,7 +73,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
             {
                 return global::VelveTo.UpdateHelper.SetBool(Value, false);
             }
-            uint uVar = (((*(uint*)pData) >> 6) & unchecked((uint)1));
+            uint uVar = (((*(uint*)pData) >> 6) & unchecked(1));
             return global::VelveTo.UpdateHelper.SetBool(Value, (uVar) != (0));
         }
 

@@ -40,7 +40,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
             }
             catch
             {
-                global::Module1.delete((void*)pData);
+                global::Module1.delete(pData);
                 throw;
             }
         }
@@ -62,7 +62,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
             {
                 return global::VelveTo.UpdateHelper.SetNullableUInt(Value, 0u);
             }
-            return global::VelveTo.UpdateHelper.SetNullableUInt(Value, (uint)(*(uint*)(((byte*)pData) + 28)));
+            return global::VelveTo.UpdateHelper.SetNullableUInt(Value, (*(uint*)(((byte*)pData) + 28)));
         }
 
         public virtual unsafe void GetMaxBonusCount(global::LibCoreCli.IUpdatableValue<global::CoreCs.Units.common.v2.MeasureData<global::CoreCs.Units.common.v2.concrete.ISum>> Value)

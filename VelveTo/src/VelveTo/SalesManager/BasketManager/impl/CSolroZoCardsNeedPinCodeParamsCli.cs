@@ -39,7 +39,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
             }
             catch
             {
-                global::Module1.delete((void*)pData);
+                global::Module1.delete(pData);
                 throw;
             }
         }
@@ -51,7 +51,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
             {
                 return global::VelveTo.UpdateHelper.SetNullableUInt(Value, 0u);
             }
-            return global::VelveTo.UpdateHelper.SetNullableUInt(Value, (uint)(*(uint*)(((byte*)pData) + 40)));
+            return global::VelveTo.UpdateHelper.SetNullableUInt(Value, (*(uint*)(((byte*)pData) + 40)));
         }
 
         #region IDisposable members

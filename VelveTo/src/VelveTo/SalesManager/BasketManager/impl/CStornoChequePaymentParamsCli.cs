@@ -34,7 +34,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
 			{
 				if (!flag)
 				{
-					Module1.delete((void*)value);
+					Module1.delete(value);
 				}
 			}
 			this.m_PaymentDataCli = new CPaymentsDataCli(this);

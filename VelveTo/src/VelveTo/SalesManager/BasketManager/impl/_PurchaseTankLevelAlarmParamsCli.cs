@@ -11,7 +11,7 @@ namespace VelveTo.SalesManager.BasketManager.impl
  			m_NativeData = (Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CPurchaseTankLevelAlarm *) Module1.@new(12u);
 			if (m_NativeData != null)
 			{
-				m_NativeData->FuelrackId = (uint)0;
+				m_NativeData->FuelrackId = 0;
 				uint* flags = (uint*)((byte*)m_NativeData + 4);
 				*flags = 0;
 				*flags = (*flags & ~0x35C6u) | 0xA38u;

@@ -35,7 +35,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 			{
 				if (!flag)
 				{
-					Module1.delete((void*)value);
+					Module1.delete(value);
 				}
 			}
 		}
@@ -51,7 +51,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 			if (pCSalesFiscalRegFoundChequeDataHelper != null)
 			{
 				Module1.DestroyFoundChequeDataHelper(pCSalesFiscalRegFoundChequeDataHelper);
-				Module1.delete((void*)pCSalesFiscalRegFoundChequeDataHelper);
+				Module1.delete(pCSalesFiscalRegFoundChequeDataHelper);
 				this.m_FoundChequeDataHelper = null;
 			}
 			Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectedChequeData* pCSalesFiscalRegCorrectedChequeData = this.m_CorrectedChequeData;
@@ -65,7 +65,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 				*(int*)pCSalesFiscalRegCorrectedChequeData = 0;
 				*(int*)((byte*)pCSalesFiscalRegCorrectedChequeData + 4) = 0;
 				*(int*)((byte*)pCSalesFiscalRegCorrectedChequeData + 8) = 0;
-				Module1.delete((void*)pCSalesFiscalRegCorrectedChequeData);
+				Module1.delete(pCSalesFiscalRegCorrectedChequeData);
 			}
 			this.m_CorrectedChequeData = null;
 		}
@@ -111,7 +111,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 			if (pCSalesFiscalRegFoundChequeDataHelper != null)
 			{
 				Module1.DestroyFoundChequeDataHelper(pCSalesFiscalRegFoundChequeDataHelper);
-				Module1.delete((void*)pCSalesFiscalRegFoundChequeDataHelper);
+				Module1.delete(pCSalesFiscalRegFoundChequeDataHelper);
 				this.m_FoundChequeDataHelper = null;
 			}
 			Module1.AssignByteVector((std.RawBuffer*)this.m_CorrectedChequeData, (std.RawBuffer*)CorrectedChequeData);
@@ -139,7 +139,7 @@ namespace VelveTo.SalesManager.FiscalRegManager.impl
 				{
 					if (!flag)
 					{
-						Module1.delete((void*)value);
+						Module1.delete(value);
 					}
 				}
 			}

@@ -27,7 +27,7 @@ namespace VelveTo.Office.Goods.CompletedGoodsDocuments.impl
             {
                 if (!constructed)
                 {
-                    Module1.delete((void*) memory);
+                    Module1.delete(memory);
                 }
             }
             m_CompletedGoodsDocuments = documents;

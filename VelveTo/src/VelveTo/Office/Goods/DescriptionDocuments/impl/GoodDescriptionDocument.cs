@@ -43,7 +43,7 @@ namespace VelveTo
 									{
 										if( !Constructed )
 										{
-											Module1.delete( (void*)Allocated );
+											Module1.delete( Allocated );
 										}
 									}
 									m_DocumentGoods=Document;

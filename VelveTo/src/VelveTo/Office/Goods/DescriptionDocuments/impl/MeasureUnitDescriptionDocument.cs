@@ -96,7 +96,7 @@ namespace VelveTo
 									{
 										if( !Constructed )
 										{
-											Module1.delete( (void*)Allocated );
+											Module1.delete( Allocated );
 										}
 									}
 									m_DocumentUnits=Document;

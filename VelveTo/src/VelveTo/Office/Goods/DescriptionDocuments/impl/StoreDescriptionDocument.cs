@@ -42,7 +42,7 @@ namespace VelveTo
 									{
 										if( !Constructed )
 										{
-											Module1.delete( (void*)Allocated );
+											Module1.delete( Allocated );
 										}
 									}
 									m_DocumentStores=Document;

@@ -42,7 +42,7 @@ namespace VelveTo
 									{
 										if( !Constructed )
 										{
-											Module1.delete( (void*)Allocated );
+											Module1.delete( Allocated );
 										}
 									}
 									m_DocumentSuppliers=Document;
@@ -189,7 +189,7 @@ namespace VelveTo
 									{
 										if( !Constructed )
 										{
-											Module1.delete( (void*)Allocated );
+											Module1.delete( Allocated );
 										}
 									}
 									m_DocumentWarehouses=Document;

@@ -26,7 +26,7 @@ namespace VelveTo.Office.Goods.GngSession.impl
             {
                 if (!constructed)
                 {
-                    Module1.delete((void*) memory);
+                    Module1.delete(memory);
                 }
             }
             m_GngSession = session;

@@ -84,7 +84,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
             if (dictionary != null)
             {
                 Module1.CDBaseAgentGoodsDictCountries_Destruct(dictionary);
-                Module1.delete((void*) dictionary);
+                Module1.delete(dictionary);
                 this.m_Dictionary = null;
             }
         }
@@ -101,7 +101,7 @@ namespace VelveTo.Office.Goods.InventoryList.impl
             if (dictionary != null)
             {
                 Module1.CDBaseAgentGoodsDictCountries_Destruct(dictionary);
-                Module1.delete((void*) dictionary);
+                Module1.delete(dictionary);
                 this.m_Dictionary = null;
             }
         }
