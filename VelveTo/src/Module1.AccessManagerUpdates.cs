@@ -236,7 +236,7 @@ internal partial class Module1
 		if (RealVersion == 0)
 		{
 
-			num = (byte)(kty(St, arg_InputPackBuffer_) ? 1 : 0);
+			num = (byte)(ReadAccessUserInfoNative(St, arg_InputPackBuffer_) ? 1 : 0);
 		}
 
 		return num != 0;
@@ -270,7 +270,7 @@ internal partial class Module1
 		if (RealVersion == 0)
 		{
 
-			num = (byte)(kua(St, arg_InputPackBuffer_) ? 1 : 0);
+			num = (byte)(ReadUserLoggedInNative(St, arg_InputPackBuffer_) ? 1 : 0);
 		}
 
 		return num != 0;
@@ -287,7 +287,7 @@ internal partial class Module1
 		if (RealVersion == 0)
 		{
 
-			num = (byte)(kub(St, arg_InputPackBuffer_) ? 1 : 0);
+			num = (byte)(ReadUserLoggedOutNative(St, arg_InputPackBuffer_) ? 1 : 0);
 		}
 
 		return num != 0;
@@ -304,7 +304,7 @@ internal partial class Module1
 		if (RealVersion == 0)
 		{
 
-			num = (byte)(kuc(St, arg_InputPackBuffer_) ? 1 : 0);
+			num = (byte)(ReadUserChangedNative(St, arg_InputPackBuffer_) ? 1 : 0);
 		}
 
 		return num != 0;
@@ -417,7 +417,7 @@ internal partial class Module1
 
 		InputBufferStream* buffer = *(InputBufferStream**)((byte*)reader + 4);
 
-		return kty(*(AccessCommonDef.CAccessUserInfo**)reader, buffer);
+		return ReadAccessUserInfoNative(*(AccessCommonDef.CAccessUserInfo**)reader, buffer);
 	}
 
 
@@ -433,7 +433,7 @@ internal partial class Module1
 
 		InputBufferStream* buffer = *(InputBufferStream**)((byte*)reader + 4);
 
-		return kua(*(CUpdateDataUserLoggedIn**)reader, buffer);
+		return ReadUserLoggedInNative(*(CUpdateDataUserLoggedIn**)reader, buffer);
 	}
 
 
@@ -449,7 +449,7 @@ internal partial class Module1
 
 		InputBufferStream* buffer = *(InputBufferStream**)((byte*)reader + 4);
 
-		return kub(*(CUpdateDataUserLoggedOut**)reader, buffer);
+		return ReadUserLoggedOutNative(*(CUpdateDataUserLoggedOut**)reader, buffer);
 	}
 
 
@@ -465,7 +465,7 @@ internal partial class Module1
 
 		InputBufferStream* buffer = *(InputBufferStream**)((byte*)reader + 4);
 
-		return kuc(*(CUpdateDataUserChanged**)reader, buffer);
+		return ReadUserChangedNative(*(CUpdateDataUserChanged**)reader, buffer);
 	}
 
 
@@ -537,7 +537,7 @@ internal partial class Module1
 
 	internal static unsafe bool ReadCurrentAccessUserInfo(AccessCommonDef.CAccessUserInfo.mc* reader, AccessCommonDef.CAccessUserInfo* St, InputBufferStream* arg_InputPackBuffer_)
 	{
-		return kty(St, arg_InputPackBuffer_);
+		return ReadAccessUserInfoNative(St, arg_InputPackBuffer_);
 	}
 
 
@@ -563,7 +563,7 @@ internal partial class Module1
 
 	internal static unsafe bool ReadCurrentUserLoggedIn(CUpdateDataUserLoggedIn.cmc* reader, CUpdateDataUserLoggedIn* St, InputBufferStream* arg_InputPackBuffer_)
 	{
-		return kua(St, arg_InputPackBuffer_);
+		return ReadUserLoggedInNative(St, arg_InputPackBuffer_);
 	}
 
 
@@ -572,7 +572,7 @@ internal partial class Module1
 
 	internal static unsafe bool ReadCurrentUserLoggedOut(CUpdateDataUserLoggedOut.cme* reader, CUpdateDataUserLoggedOut* St, InputBufferStream* arg_InputPackBuffer_)
 	{
-		return kub(St, arg_InputPackBuffer_);
+		return ReadUserLoggedOutNative(St, arg_InputPackBuffer_);
 	}
 
 
@@ -581,7 +581,7 @@ internal partial class Module1
 
 	internal static unsafe bool ReadCurrentUserChanged(CUpdateDataUserChanged.cmg* reader, CUpdateDataUserChanged* St, InputBufferStream* arg_InputPackBuffer_)
 	{
-		return kuc(St, arg_InputPackBuffer_);
+		return ReadUserChangedNative(St, arg_InputPackBuffer_);
 	}
 
 
@@ -873,7 +873,7 @@ internal partial class Module1
 	internal static unsafe CUpdateDataGkModulesStateChanged* InitGkModulesStateChanged(CUpdateDataGkModulesStateChanged* update)
 	{
 
-		kvl((cob*)update);
+		ConstructGkModulesStateBase((cob*)update);
 
 		return update;
 	}
@@ -883,7 +883,7 @@ internal partial class Module1
 	internal static unsafe void DestroyGkModulesStateChanged(CUpdateDataGkModulesStateChanged* update)
 	{
 
-		kvm((cob*)update);
+		DestroyGkModulesStateBase((cob*)update);
 	}
 
 
@@ -891,7 +891,7 @@ internal partial class Module1
 	internal static unsafe ModulesCommonDef.CGkModulesStateUpdateData* InitGkModulesStateUpdateData(ModulesCommonDef.CGkModulesStateUpdateData* update)
 	{
 
-		kvl((cob*)update);
+		ConstructGkModulesStateBase((cob*)update);
 
 		return update;
 	}
@@ -901,7 +901,7 @@ internal partial class Module1
 	internal static unsafe void DestroyGkModulesStateUpdateData(ModulesCommonDef.CGkModulesStateUpdateData* update)
 	{
 
-		kvm((cob*)update);
+		DestroyGkModulesStateBase((cob*)update);
 	}
 
 
@@ -1073,7 +1073,7 @@ internal partial class Module1
 		if (RealVersion == 0)
 		{
 
-			num = (byte)(kxy(St, arg_InputPackBuffer_) ? 1 : 0);
+			num = (byte)(ReadGkModulesStateUpdateDataNative(St, arg_InputPackBuffer_) ? 1 : 0);
 		}
 
 		return num != 0;
@@ -1193,7 +1193,7 @@ internal partial class Module1
 
 		InputBufferStream* buffer = *(InputBufferStream**)((byte*)reader + 4);
 
-		return kxy(*(ModulesCommonDef.CGkModulesStateUpdateData**)reader, buffer);
+		return ReadGkModulesStateUpdateDataNative(*(ModulesCommonDef.CGkModulesStateUpdateData**)reader, buffer);
 	}
 
 

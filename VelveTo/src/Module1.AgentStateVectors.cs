@@ -16,12 +16,12 @@ internal unsafe partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern CIdAnyDevice* kpb(CIdAnyDevice* p0, CIdAnyDevice* p1);
+	internal static extern CIdAnyDevice* CopyAnyDeviceId(CIdAnyDevice* p0, CIdAnyDevice* p1);
 
 	internal static CAgentCommonDeviceListState* den(zs* self, zi _First, zi _Last, CAgentCommonDeviceListState* _Ptr)
 	{
 		_Nonscalar_ptr_iterator_tag tag;
-		return dgm(_First, _Last, _Ptr, (NativeCppStruct18*)((byte*)self + 12), tag);
+		return UninitializedCopyDeviceListStatesFromIterators(_First, _Last, _Ptr, (NativeCppStruct18*)((byte*)self + 12), tag);
 	}
 
 	internal static CAgentCommonDeviceListState* deo(CAgentCommonDeviceListState* _First, CAgentCommonDeviceListState* _Last, CAgentCommonDeviceListState* _Dest)
@@ -33,7 +33,7 @@ internal unsafe partial class Module1
 		{
 			do
 			{
-				dau(dest, cur);
+				AssignDeviceListState(dest, cur);
 				dest = (CAgentCommonDeviceListState*)((byte*)dest + 64);
 				cur = (CAgentCommonDeviceListState*)((byte*)cur + 64);
 			}
@@ -47,7 +47,7 @@ internal unsafe partial class Module1
 		_Nonscalar_ptr_iterator_tag source;
 		_Nonscalar_ptr_iterator_tag tag;
 		tag = source;
-		return dgn(_First, _Last, _Ptr, (NativeCppStruct18*)((byte*)self + 12), tag);
+		return UninitializedCopyDeviceListStates(_First, _Last, _Ptr, (NativeCppStruct18*)((byte*)self + 12), tag);
 	}
 
 	internal static void deq(CIdAnyDevice* _First, CIdAnyDevice* _Last, NativeCppStruct17* _Al)
@@ -77,7 +77,7 @@ internal unsafe partial class Module1
 		{
 			do
 			{
-				kpb(dest, cur);
+				CopyAnyDeviceId(dest, cur);
 				dest = (CIdAnyDevice*)((byte*)dest + 12);
 				cur = (CIdAnyDevice*)((byte*)cur + 12);
 			}
@@ -164,13 +164,13 @@ internal unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool dfk(CAgentCommonSectionsState* St, InputPackBuffer* arg_InputPackBuffer_, int RealVersion)
 	{
-		byte result = (RealVersion != 0) ? ((byte)0) : (dhw(St, arg_InputPackBuffer_) ? ((byte)1) : ((byte)0));
+		byte result = (RealVersion != 0) ? ((byte)0) : (ReadSectionsState(St, arg_InputPackBuffer_) ? ((byte)1) : ((byte)0));
 		return result != 0;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool dfl(CAgentCommonDeviceListState* St, InputPackBuffer* arg_InputPackBuffer_, int RealVersion)
 	{
-		byte result = (RealVersion != 0) ? ((byte)0) : (dhx(St, arg_InputPackBuffer_) ? ((byte)1) : ((byte)0));
+		byte result = (RealVersion != 0) ? ((byte)0) : (ReadDeviceListState(St, arg_InputPackBuffer_) ? ((byte)1) : ((byte)0));
 		return result != 0;
 	}
 
@@ -194,7 +194,7 @@ internal unsafe partial class Module1
 		{
 			do
 			{
-				kpb(_Dest, _First);
+				CopyAnyDeviceId(_Dest, _First);
 				_Dest = (CIdAnyDevice*)((byte*)_Dest + 12);
 				_First = (CIdAnyDevice*)((byte*)_First + 12);
 			}
@@ -216,7 +216,7 @@ internal unsafe partial class Module1
 		_Nonscalar_ptr_iterator_tag source;
 		_Nonscalar_ptr_iterator_tag tag;
 		tag = source;
-		return dgm(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopyDeviceListStatesFromIterators(_First, _Last, _Dest, _Al, tag);
 	}
 
 	internal static _Nonscalar_ptr_iterator_tag dft(CAgentCommonDeviceListState* first, CAgentCommonDeviceListState* last)
@@ -231,7 +231,7 @@ internal unsafe partial class Module1
 		{
 			do
 			{
-				dau(_Dest, _First);
+				AssignDeviceListState(_Dest, _First);
 				_Dest = (CAgentCommonDeviceListState*)((byte*)_Dest + 64);
 				_First = (CAgentCommonDeviceListState*)((byte*)_First + 64);
 			}
@@ -245,7 +245,7 @@ internal unsafe partial class Module1
 		_Nonscalar_ptr_iterator_tag source;
 		_Nonscalar_ptr_iterator_tag tag;
 		tag = source;
-		return dgn(_First, _Last, _Dest, _Al, tag);
+		return UninitializedCopyDeviceListStates(_First, _Last, _Dest, _Al, tag);
 	}
 
 	internal static void deq(CIdAnyDevice* _First, CIdAnyDevice* _Last, NativeCppStruct17* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
@@ -271,7 +271,7 @@ internal unsafe partial class Module1
 		{
 			do
 			{
-				kpb(_Dest, _First);
+				CopyAnyDeviceId(_Dest, _First);
 				_Dest = (CIdAnyDevice*)((byte*)_Dest + 12);
 				_First = (CIdAnyDevice*)((byte*)_First + 12);
 			}
@@ -299,7 +299,7 @@ internal unsafe partial class Module1
 					*(int*)destFlags |= 2002;
 					*(int*)destFlags &= -117800961;
 					*(int*)destFlags |= 16400384;
-					kpb((CIdAnyDevice*)destId, (CIdAnyDevice*)((byte*)src - 12));
+					CopyAnyDeviceId((CIdAnyDevice*)destId, (CIdAnyDevice*)((byte*)src - 12));
 					dbh((ze*)((byte*)destFlags + 8), (ze*)src);
 					dbh((ze*)((byte*)destFlags + 24), (ze*)((byte*)src + 16));
 					dbm((zs*)((byte*)destFlags + 40), (zs*)((byte*)src + 32));
@@ -389,7 +389,7 @@ internal unsafe partial class Module1
 			return false;
 		}
 		InputPackBuffer* buffer = *(InputPackBuffer**)((byte*)update + 4);
-		return dhw(*(CAgentCommonSectionsState**)update, buffer);
+		return ReadSectionsState(*(CAgentCommonSectionsState**)update, buffer);
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool dge(CAgentCommonDeviceListState.DeviceListStateUpdate* update, int RealVersion)
@@ -399,7 +399,7 @@ internal unsafe partial class Module1
 			return false;
 		}
 		InputPackBuffer* buffer = *(InputPackBuffer**)((byte*)update + 4);
-		return dhx(*(CAgentCommonDeviceListState**)update, buffer);
+		return ReadDeviceListState(*(CAgentCommonDeviceListState**)update, buffer);
 	}
 
 	internal static _Nonscalar_ptr_iterator_tag dgi(zh* iterator, CIdAnyDevice** pointer)
@@ -500,12 +500,12 @@ internal unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool dhd(CAgentCommonSectionsState.SectionsStateHandler* handler, CAgentCommonSectionsState* St, InputPackBuffer* arg_InputPackBuffer_)
 	{
-		return dhw(St, arg_InputPackBuffer_);
+		return ReadSectionsState(St, arg_InputPackBuffer_);
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool dhe(CAgentCommonDeviceListState.DeviceListStateHandler* handler, CAgentCommonDeviceListState* St, InputPackBuffer* arg_InputPackBuffer_)
 	{
-		return dhx(St, arg_InputPackBuffer_);
+		return ReadDeviceListState(St, arg_InputPackBuffer_);
 	}
 
 	internal static void dhi(NativeCppStruct17* _Alval, CIdAnyDevice* _Pdest, CIdAnyDevice* _Src)
@@ -560,7 +560,7 @@ internal unsafe partial class Module1
 		{
 			if (_Pdest != null)
 			{
-				dat(_Pdest, _Src);
+				CopyDeviceListState(_Pdest, _Src);
 			}
 			done = true;
 		}
@@ -581,7 +581,7 @@ internal unsafe partial class Module1
 		{
 			if (_Pdest != null)
 			{
-				dat(_Pdest, _Src);
+				CopyDeviceListState(_Pdest, _Src);
 			}
 			done = true;
 		}
@@ -696,7 +696,7 @@ internal unsafe partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				dat(_Ptr, _Val);
+				CopyDeviceListState(_Ptr, _Val);
 			}
 			done = true;
 		}

@@ -187,13 +187,13 @@ unsafe internal static Selsavio.GkTypes.CIdBasket* NullBasket(Selsavio.GkTypes.C
 unsafe internal static Selsavio.GkTypes.CIdBasket* CopyBasketRange(Selsavio.GkTypes.CIdBasket* _First, Selsavio.GkTypes.CIdBasket* _Last, Selsavio.GkTypes.CIdBasket* _Dest, std.NativeSwapHelperDelta* _Al)
 {
 	var _Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
-	return vnu(_First, _Last, _Dest, _Al, 0, _Unchecked_n);
+	return UninitializedCopyBaskets(_First, _Last, _Dest, _Al, 0, _Unchecked_n);
 }
 
 unsafe internal static Selsavio.GkTypes.CIdBasket* CopyBasketRangeInVector(std.BasketList* baskets, Selsavio.GkTypes.CIdBasket* _First, Selsavio.GkTypes.CIdBasket* _Last, Selsavio.GkTypes.CIdBasket* _Ptr)
 {
 	var _Unchecked_n = default(std._Nonscalar_ptr_iterator_tag);
-	return vnu(_First, _Last, _Ptr, (std.NativeSwapHelperDelta*)((byte*)baskets + 12), 0, _Unchecked_n);
+	return UninitializedCopyBaskets(_First, _Last, _Ptr, (std.NativeSwapHelperDelta*)((byte*)baskets + 12), 0, _Unchecked_n);
 }
 
 unsafe internal static uint CountBaskets(std.BasketList* baskets)
@@ -319,7 +319,7 @@ unsafe internal static void EmplaceBasket(std.BasketList* baskets, Selsavio.GkTy
 	{
 		if (_Size0 == ((int*)baskets)[2])
 		{
-			voe(baskets, 1);
+			GrowBasketList(baskets, 1);
 		}
 		Selsavio.GkTypes.CIdBasket* _Dest = (Selsavio.GkTypes.CIdBasket*)((int*)baskets)[1];
 		bool constructed = false;
@@ -347,7 +347,7 @@ unsafe internal static void EmplaceBasket(std.BasketList* baskets, Selsavio.GkTy
 		int _Diff = ((int)_Val - *(int*)baskets) / 12;
 		if (_Size0 == ((int*)baskets)[2])
 		{
-			voe(baskets, 1);
+			GrowBasketList(baskets, 1);
 		}
 		Selsavio.GkTypes.CIdBasket* _Source = (Selsavio.GkTypes.CIdBasket*)(_Diff * 12 + *(int*)baskets);
 		Selsavio.GkTypes.CIdBasket* _Dest = (Selsavio.GkTypes.CIdBasket*)((int*)baskets)[1];

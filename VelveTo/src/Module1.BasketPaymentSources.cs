@@ -580,7 +580,7 @@ internal partial class Module1
 
     internal unsafe static CBasketsDef.CSalesBasketNotificationsDefinitions.CConfirmStornoChequePaymentParams* InitConfirmStornoParams(CBasketsDef.CSalesBasketNotificationsDefinitions.CConfirmStornoChequePaymentParams* parameters)
     {
-        Module1.ugg((GkTypes.CMoneyUnit*)parameters);
+        Module1.ConstructMoneyUnit((GkTypes.CMoneyUnit*)parameters);
         Module1.vdc((GkTypes.CBonus*)((byte*)parameters + 24));
         Module1.vbs((GkMisc.CountedBuffer*)((byte*)parameters + 48));
         return parameters;

@@ -308,8 +308,8 @@ internal partial class Module1
 
     internal static unsafe CSalesLocalCardMoneyFundStruct* ResetCardMoneyFund(CSalesLocalCardMoneyFundStruct* fund)
     {
-        ugg((CMoneyUnit*)fund);
-        ugg((CMoneyUnit*)((byte*)fund + 24));
+        ConstructMoneyUnit((CMoneyUnit*)fund);
+        ConstructMoneyUnit((CMoneyUnit*)((byte*)fund + 24));
         return fund;
     }
 
@@ -778,7 +778,7 @@ internal partial class Module1
             gua* sharedObject = (gua*)((int*)pHolder + 1);
             if (sharedObject != null)
             {
-                zng((CSalesLocalCardGroupDocumentStruct*)sharedObject);
+                DestroySalesLocalCardGroupDocument((CSalesLocalCardGroupDocumentStruct*)sharedObject);
                 DeallocateSized(pHolder, 128u);
                 return true;
             }
@@ -802,7 +802,7 @@ internal partial class Module1
     {
         if (pMy != null)
         {
-            zng((CSalesLocalCardGroupDocumentStruct*)((int*)pMy + 1));
+            DestroySalesLocalCardGroupDocument((CSalesLocalCardGroupDocumentStruct*)((int*)pMy + 1));
         }
 
         DeallocateSized(pMy, 128u);
@@ -810,7 +810,7 @@ internal partial class Module1
 
     internal static unsafe void* DeleteSharedObject(gua* holder, uint flags)
     {
-        zng((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1));
+        DestroySalesLocalCardGroupDocument((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1));
         if ((flags & 1u) != 0u)
         {
             delete(holder);
@@ -821,7 +821,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSharedObject(gua* holder)
     {
-        zng((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1));
+        DestroySalesLocalCardGroupDocument((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1));
     }
 
     internal static uint GetSharedAllocSize()

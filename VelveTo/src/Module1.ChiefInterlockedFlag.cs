@@ -6,6 +6,6 @@ internal partial class Module1
     internal static unsafe bool SetFlagFromBool(global::Selsavio.CMyInterlockedFlag* target, bool* fVal)
     {
         int _Desired = *fVal ? 0xFFFF : 0;
-        return rst((int*)target, _Desired) != 0;
+        return InterlockedExchangeNative((int*)target, _Desired) != 0;
     }
 }

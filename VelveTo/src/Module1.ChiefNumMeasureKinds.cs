@@ -473,7 +473,7 @@ internal partial class Module1
 	public unsafe static CIdSalesManager*  UninitCopyIdSalesManager(CIdSalesManager*  _First, CIdSalesManager*  _Last, CIdSalesManager*  _Dest, std.NativeRecord30*  _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Ptr_cat = new std._Nonscalar_ptr_iterator_tag();
-		return qwh(_First, _Last, _Dest, _Al, 0, _Ptr_cat);
+		return UninitializedCopySalesManagerIds(_First, _Last, _Dest, _Al, 0, _Ptr_cat);
 	}
 };
 
@@ -524,7 +524,7 @@ internal partial class Module1
 	public unsafe static CIdAccessManager*  UninitCopyIdAccessManager(CIdAccessManager*  _First, CIdAccessManager*  _Last, CIdAccessManager*  _Dest, std.NativeRecord31*  _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Ptr_cat = new std._Nonscalar_ptr_iterator_tag();
-		return qwj(_First, _Last, _Dest, _Al, 0, _Ptr_cat);
+		return UninitializedCopyAccessManagerIds(_First, _Last, _Dest, _Al, 0, _Ptr_cat);
 	}
 };
 

@@ -838,7 +838,7 @@ internal partial class Module1 {
         return _Arg;
     }
     /// <summary>
-    /// Hands the range _First to _Last and the destination _Ptr to qwh and returns its result as
+    /// Hands the range _First to _Last and the destination _Ptr to UninitializedCopySalesManagerIds and returns its result as
     /// is. It also passes the record that sits 12 bytes into owner, viewed as the NativeRecord30
     /// type that CopyConstructSalesManagerA and B take.
     /// </summary>
@@ -849,7 +849,7 @@ internal partial class Module1 {
             Selsavio.GkTypes.CIdSalesManager* _Ptr) {
         // The offset 12 has to match owner's layout. The default _Nonscalar_ptr_iterator_tag
         // carries no data; only its type is passed along.
-        return qwh(_First, _Last, _Ptr, ((std.NativeRecord30*)(((byte*)(owner))+12)), 0, default(std._Nonscalar_ptr_iterator_tag));
+        return UninitializedCopySalesManagerIds(_First, _Last, _Ptr, ((std.NativeRecord30*)(((byte*)(owner))+12)), 0, default(std._Nonscalar_ptr_iterator_tag));
     }
     /// <summary>
     /// Returns its argument unchanged.
@@ -924,7 +924,7 @@ internal partial class Module1 {
         return _Arg;
     }
     /// <summary>
-    /// Same shape as ConstructSalesManagerRange, with qwj, CIdAccessManager elements and the
+    /// Same shape as ConstructSalesManagerRange, with UninitializedCopyAccessManagerIds, CIdAccessManager elements and the
     /// NativeRecord31 found 12 bytes into owner.
     /// </summary>
     internal static unsafe Selsavio.GkTypes.CIdAccessManager* ConstructAccessManagerRange(
@@ -932,7 +932,7 @@ internal partial class Module1 {
             Selsavio.GkTypes.CIdAccessManager* _First,
             Selsavio.GkTypes.CIdAccessManager* _Last,
             Selsavio.GkTypes.CIdAccessManager* _Ptr) {
-        return qwj(_First, _Last, _Ptr, ((std.NativeRecord31*)(((byte*)(owner))+12)), 0, default(std._Nonscalar_ptr_iterator_tag));
+        return UninitializedCopyAccessManagerIds(_First, _Last, _Ptr, ((std.NativeRecord31*)(((byte*)(owner))+12)), 0, default(std._Nonscalar_ptr_iterator_tag));
     }
     /// <summary>
     /// Returns its argument unchanged.

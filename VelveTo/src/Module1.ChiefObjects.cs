@@ -556,7 +556,7 @@ unsafe internal partial class Module1
     [DllImport("LibCliChief.dll", EntryPoint = "fir", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void fir(global::std.ConfigHotKeyVector* p0, global::std.ConfigHotKeyVector* p1);
     [DllImport("LibCliChief.dll", EntryPoint = "fit", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void fit(global::std.PayModeVector* p0, global::std.PayModeVector* p1);
+    internal static extern void AssignPayModeVector(global::std.PayModeVector* p0, global::std.PayModeVector* p1);
     [DllImport("LibCliChief.dll", EntryPoint = "fiv", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void fiv(global::std.UserActionsVector* p0, global::std.UserActionsVector* p1);
     [DllImport("LibCliChief.dll", EntryPoint = "fix", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -566,13 +566,13 @@ unsafe internal partial class Module1
     [DllImport("LibCliChief.dll", EntryPoint = "fjb", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void fjb(global::std.SocketVector* p0, global::std.SocketVector* p1);
     [DllImport("LibCliChief.dll", EntryPoint = "hms", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void hms(global::Selsavio.ObjectHandle* p0, global::Selsavio.ObjectHandle* p1);
+    internal static extern void CopyConstructObjectHandle(global::Selsavio.ObjectHandle* p0, global::Selsavio.ObjectHandle* p1);
     [DllImport("LibCliChief.dll", EntryPoint = "ifz", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void ifz(global::Selsavio.ObjectHandle* p0, global::Selsavio.ObjectHandle* p1, global::CppValueCopy13* p2, global::std._Nonscalar_ptr_iterator_tag p3);
+    internal static extern void DestroyObjectHandleRange(global::Selsavio.ObjectHandle* p0, global::Selsavio.ObjectHandle* p1, global::CppValueCopy13* p2, global::std._Nonscalar_ptr_iterator_tag p3);
     [DllImport("LibCliChief.dll", EntryPoint = "iga", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern global::Selsavio.ObjectHandle* iga(uint p0, uint p1);
     [DllImport("LibCliChief.dll", EntryPoint = "ige", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void ige(global::Selsavio.Archivation.CModuleArchivationDefinitions.CGkArchiveListStruct* p0);
+    internal static extern void DestroyGkArchiveList(global::Selsavio.Archivation.CModuleArchivationDefinitions.CGkArchiveListStruct* p0);
     [DllImport("LibCliChief.dll", EntryPoint = "ihd", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern global::Selsavio.ObjectHandle* ihd(global::VectorIterator2 p0, global::VectorIterator2 p1, global::Selsavio.ObjectHandle* p2, global::CppValueCopy13* p3, global::std._Nonscalar_ptr_iterator_tag p4);
     [DllImport("LibCliChief.dll", EntryPoint = "ije", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

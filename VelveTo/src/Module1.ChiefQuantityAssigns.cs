@@ -125,7 +125,7 @@ internal partial class Module1
 
     internal static unsafe int InterlockedExchangeInt(int* Target, int Value)
     {
-        return rst(Target, Value);
+        return InterlockedExchangeNative(Target, Value);
     }
 
     internal static unsafe void ReleaseInterlockedFlag(CMyInterlockedFlag* target)
@@ -137,7 +137,7 @@ internal partial class Module1
     internal static unsafe bool TrySetInterlockedFlag(CMyInterlockedFlag* flag, int val)
     {
         int result = 0;
-        if (rst((int*)flag, val) != 0)
+        if (InterlockedExchangeNative((int*)flag, val) != 0)
         {
             result = 1;
         }

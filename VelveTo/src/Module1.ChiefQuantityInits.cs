@@ -241,7 +241,7 @@ internal partial class Module1
         *(((int*)a)+2) = *(((int*)a)+2) & -258817 | 3296;
         *(((int*)a)+2) &= -2147221505;
         *(((int*)a)+2) &= -2;
-        jcu((DoubleIdRecordP*)a, Value, ValuePrecision);
+        InitDoubleIdRecordP((DoubleIdRecordP*)a, Value, ValuePrecision);
                 
         return a;
     }
@@ -259,7 +259,7 @@ internal partial class Module1
             *(((int*)a)+2) = *(((int*)a)+2) & -258817 | 3296;
             *(((int*)a)+2) &= -2147221505;
             *(((int*)a)+2) &= -2;
-            jcu((DoubleIdRecordP*)a, Value, ValuePrecision);
+            InitDoubleIdRecordP((DoubleIdRecordP*)a, Value, ValuePrecision);
                     
         return a;
     }
@@ -526,7 +526,7 @@ internal partial class Module1
         *(((int*)a)+2) = *(((int*)a)+2) & -258881 | 3232;
         *(((int*)a)+2) &= -2147221505;
         *(((int*)a)+2) &= -2;
-        jdq((DoubleIdRecordS*)a, Value, ValuePrecision);
+        InitDoubleIdRecordS((DoubleIdRecordS*)a, Value, ValuePrecision);
         return a;
     }
     internal static unsafe CJustValue* InitJustValueWithPrecision(
@@ -540,7 +540,7 @@ internal partial class Module1
             *(((int*)a)+2) = *(((int*)a)+2) & -258881 | 3232;
             *(((int*)a)+2) &= -2147221505;
             *(((int*)a)+2) &= -2;
-            jdq((DoubleIdRecordS*)a, Value, ValuePrecision);
+            InitDoubleIdRecordS((DoubleIdRecordS*)a, Value, ValuePrecision);
                 
         return a;
     }

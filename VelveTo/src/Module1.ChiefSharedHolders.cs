@@ -523,7 +523,7 @@ internal partial class Module1 {
         if ((byte)(InterlockedDecrementChief((int*)pHolder) == 0 ? 1 : 0) != 0) {
             archiveList = (SharedObjectHolder*) ((IntPtr) pHolder + 8);
             if (archiveList != null) {
-                ige((CModuleArchivationDefinitions.CGkArchiveListStruct*)archiveList);
+                DestroyGkArchiveList((CModuleArchivationDefinitions.CGkArchiveListStruct*)archiveList);
                 FreeSizedBlock(pHolder, 128u);
                 return true;
             }
@@ -575,7 +575,7 @@ internal partial class Module1 {
     internal static unsafe void ConstructRangeInPlace(VectorBase* self, ObjectHandle* _First, ObjectHandle* _Last) {
         _Nonscalar_ptr_iterator_tag tag, emptyTag = default(_Nonscalar_ptr_iterator_tag);
         tag = emptyTag;
-        ifz(_First, _Last, (CppValueCopy13*) ((IntPtr) self + 12), tag);
+        DestroyObjectHandleRange(_First, _Last, (CppValueCopy13*) ((IntPtr) self + 12), tag);
         return;
     }
 	
@@ -602,7 +602,7 @@ internal partial class Module1 {
 	
     internal static unsafe void ResetSharedObject(SharedObjectHolder* pMy) {
         if (pMy != null) {
-            ige((CModuleArchivationDefinitions.CGkArchiveListStruct*)((IntPtr)pMy + 8));
+            DestroyGkArchiveList((CModuleArchivationDefinitions.CGkArchiveListStruct*)((IntPtr)pMy + 8));
         }
         FreeSizedBlock(pMy, 128u);
     }
@@ -610,12 +610,12 @@ internal partial class Module1 {
     internal static unsafe void DestroyRange(ObjectHandle* _First, ObjectHandle* _Last, CppValueCopy13* _Al) {
         _Nonscalar_ptr_iterator_tag tag, emptyTag = default(_Nonscalar_ptr_iterator_tag);
         tag = emptyTag;
-        ifz(_First, _Last, _Al, tag);
+        DestroyObjectHandleRange(_First, _Last, _Al, tag);
         return;
     }
 	
     internal static unsafe void* DeleteSharedObject(SharedObjectHolder* self, uint flags) {
-        ige((CModuleArchivationDefinitions.CGkArchiveListStruct*)((IntPtr)self + 8));
+        DestroyGkArchiveList((CModuleArchivationDefinitions.CGkArchiveListStruct*)((IntPtr)self + 8));
         if ((flags & 1u) != 0u) {
             delete(self);
         }
@@ -635,7 +635,7 @@ internal partial class Module1 {
     }
 	
     internal static unsafe void ReleaseArchiveListFromHolder(SharedObjectHolder* self) {
-        ige((CModuleArchivationDefinitions.CGkArchiveListStruct*)((IntPtr)self + 8));
+        DestroyGkArchiveList((CModuleArchivationDefinitions.CGkArchiveListStruct*)((IntPtr)self + 8));
         return;
     }
 	
@@ -644,7 +644,7 @@ internal partial class Module1 {
             ReleaseIteratorProxy((_Container_base0*)self);
             _Nonscalar_ptr_iterator_tag tag, emptyTag = default(_Nonscalar_ptr_iterator_tag);
             tag = emptyTag;
-            ifz((ObjectHandle*) *(int*)self, (ObjectHandle*) *(int*)((IntPtr)self + 4), (CppValueCopy13*) ((IntPtr) self + 12), tag);
+            DestroyObjectHandleRange((ObjectHandle*) *(int*)self, (ObjectHandle*) *(int*)((IntPtr)self + 4), (CppValueCopy13*) ((IntPtr) self + 12), tag);
             delete(*(int*)self);
         }
         *(int*)self = 0;
@@ -670,7 +670,7 @@ internal partial class Module1 {
             ReleaseIteratorProxy((_Container_base0*)self);
             _Nonscalar_ptr_iterator_tag tag, emptyTag = default(_Nonscalar_ptr_iterator_tag);
             tag = emptyTag;
-            ifz((ObjectHandle*) *(int*)self, (ObjectHandle*) *(int*)((IntPtr)self + 4), (CppValueCopy13*) ((IntPtr) self + 12), tag);
+            DestroyObjectHandleRange((ObjectHandle*) *(int*)self, (ObjectHandle*) *(int*)((IntPtr)self + 4), (CppValueCopy13*) ((IntPtr) self + 12), tag);
             delete(*(int*)self);
         }
         *(int*)self = 0;
@@ -775,7 +775,7 @@ internal partial class Module1 {
             if (_Pdest == null) {
                 constructed = true;
             } else {
-                hms(_Pdest, _Src);
+                CopyConstructObjectHandle(_Pdest, _Src);
                 constructed = true;
             }
         } finally {
@@ -795,7 +795,7 @@ internal partial class Module1 {
             if (_Ptr == null) {
                 constructed = true;
             } else {
-                hms(_Ptr, _Val);
+                CopyConstructObjectHandle(_Ptr, _Val);
                 constructed = true;
             }
         } finally {

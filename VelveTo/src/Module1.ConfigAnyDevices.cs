@@ -345,13 +345,13 @@ internal partial class Module1
         mj _Last2 = _Last;
         mj _First2 = _First;
         _Nonscalar_ptr_iterator_tag _Unchecked_type = default(_Nonscalar_ptr_iterator_tag);
-        return yve(_First2, _Last2, _Ptr, (fcl*)((nint)self + 12), _Unchecked_type);
+        return UninitializedCopyAnyDevices(_First2, _Last2, _Ptr, (fcl*)((nint)self + 12), _Unchecked_type);
     }
 
     internal static unsafe CIdAnyDevice* UninitializedCopyDevices(mj _First, mj _Last, CIdAnyDevice* _Dest, fcl* _Al)
     {
         _Nonscalar_ptr_iterator_tag _Unchecked_type = default(_Nonscalar_ptr_iterator_tag);
-        return yve(_First, _Last, _Dest, _Al, _Unchecked_type);
+        return UninitializedCopyAnyDevices(_First, _Last, _Dest, _Al, _Unchecked_type);
     }
 
     internal static unsafe _Nonscalar_ptr_iterator_tag GetIteratorCategory(mj* iterator, CIdAnyDevice** pointer)
@@ -451,7 +451,7 @@ internal partial class Module1
 
     internal static unsafe CIdAnyDevice* AllocateDevices(fcl* self, size_t _Count)
     {
-        return yvk(_Count, 0);
+        return AllocateAnyDeviceStorage(_Count, 0);
     }
 
     internal static unsafe uint AllocatorMaxSize(fcl* self)
@@ -854,7 +854,7 @@ internal partial class Module1
         *(int*)self = (int)result;
         if (*(int*)src != 0 && result == null)
         {
-            yyc(-2147024882);
+            ThrowComError(-2147024882);
         }
         return self;
     }
@@ -879,7 +879,7 @@ internal partial class Module1
         {
             *(short*)self = 10;
             *(int*)((nint)self + 8) = num;
-            yyc(num);
+            ThrowComError(num);
         }
         return self;
     }
@@ -896,7 +896,7 @@ internal partial class Module1
         {
             *(short*)self = 10;
             *(int*)((nint)self + 8) = num;
-            yyc(num);
+            ThrowComError(num);
         }
     }
 

@@ -724,13 +724,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes the aggregator and the Cleverence params to oqn and returns the same aggregator
+    /// Passes the aggregator and the Cleverence params to AddCleverenceBarcodeCollectorParamsErrors and returns the same aggregator
     /// pointer. The Demo, Atol, collector base, CipherLab, params, validated config and collector
     /// list versions below follow the same pattern with their own calls.
     /// </summary>
     internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddCleverenceErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* v)
     {
-        Module1.oqn(aggregator, v);
+        Module1.AddCleverenceBarcodeCollectorParamsErrors(aggregator, v);
         return aggregator;
     }
     internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDemoErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* aggregator, Selsavio.Cfg.Configurator.Validated.CValidatedDemoBarcodeCollectorParamsConfig* v)

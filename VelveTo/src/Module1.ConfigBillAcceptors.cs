@@ -5,7 +5,7 @@
  * and the set-if-valid methods store a value only when the primary kind passes a check, so a
  * record must be initialised before a value is set. Copy methods either require matching kinds or
  * copy both words as they are, and the aggregate and reserve methods pass their arguments on to
- * ozr, ReserveVectorElements and similar helpers.
+ * AddBillRecordErrors, ReserveVectorElements and similar helpers.
  */
 using System.Runtime.CompilerServices;
 using Selsavio.Cfg.Configurator.Validated;
@@ -338,30 +338,30 @@ internal partial class Module1
 
 	internal static unsafe ErrorAggregator* AggregateValidatedBillRecordErrors(ErrorAggregator* aggregator, ValidatedBillRecord* v)
 	{
-		// Passes both pointers to ozr and returns the aggregator it was given, so calls can be
+		// Passes both pointers to AddBillRecordErrors and returns the aggregator it was given, so calls can be
 		// chained.
-		ozr(aggregator, v);
+		AddBillRecordErrors(aggregator, v);
 		return aggregator;
 	}
 
 	internal static unsafe ErrorAggregator* AggregateJcmParamsErrors(ErrorAggregator* aggregator, CValidatedJcmId003BillAcceptorParamsConfig* v)
 	{
-		// Passes both pointers to ozu and returns the same aggregator.
-		ozu(aggregator, v);
+		// Passes both pointers to AddJcmId003BillAcceptorParamsErrors and returns the same aggregator.
+		AddJcmId003BillAcceptorParamsErrors(aggregator, v);
 		return aggregator;
 	}
 
 	internal static unsafe ErrorAggregator* AggregateValidatedRecordErrors(ErrorAggregator* aggregator, ValidatedCashCodeBase* v)
 	{
-		// Passes both pointers to ozx and returns the same aggregator.
-		ozx(aggregator, v);
+		// Passes both pointers to AddCashCodeBaseErrors and returns the same aggregator.
+		AddCashCodeBaseErrors(aggregator, v);
 		return aggregator;
 	}
 
 	internal static unsafe ErrorAggregator* AggregateCashCodeParamsErrors(ErrorAggregator* aggregator, CValidatedCashCodeBillAcceptorParamsConfig* v)
 	{
-		// Passes both pointers to paa and returns the same aggregator.
-		paa(aggregator, v);
+		// Passes both pointers to AddCashCodeBillAcceptorParamsErrors and returns the same aggregator.
+		AddCashCodeBillAcceptorParamsErrors(aggregator, v);
 		return aggregator;
 	}
 

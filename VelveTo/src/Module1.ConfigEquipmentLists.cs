@@ -7,7 +7,7 @@
  * a header must be initialised before it is counted or released. Cursors take a source's first
  * word (start) or second word (end), are compared by address, dereferenced, and advanced by a
  * fixed stride of 44 or 52 bytes. All freeing goes through delete, and error and reserve requests
- * are passed on to wtc, rjw, wtv, wua and ReserveVectorElements.
+ * are passed on to wtc, rjw, AddConfigEntryInfoErrors, wua and ReserveVectorElements.
  */
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -1221,11 +1221,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes the entry info to wtv and returns the same aggregator pointer.
+    /// Passes the entry info to AddConfigEntryInfoErrors and returns the same aggregator pointer.
     /// </summary>
     internal static unsafe CErrorAggregator* AddConfigEntryError(CErrorAggregator* aggregator, ConfigEntryInfo* info)
     {
-        wtv(aggregator, info);
+        AddConfigEntryInfoErrors(aggregator, info);
         return aggregator;
     }
 

@@ -265,10 +265,10 @@ internal partial class Module1 {
     }
     
     /// <summary>
-    /// The allocator argument is not passed on; only _Count, together with a 0, goes to tjj.
+    /// The allocator argument is not passed on; only _Count, together with a 0, goes to AllocateKeyStrokeStorage.
     /// </summary>
     static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* AllocateKeyStrokes(std.NativeValueClass* a, uint _Count) {
-        return tjj(_Count, 0);
+        return AllocateKeyStrokeStorage(_Count, 0);
     }
     
     /// <summary>
@@ -366,21 +366,21 @@ internal partial class Module1 {
     }
     
     /// <summary>
-    /// Passes the range, destination and allocator to tjt, together with a null keystroke pointer
+    /// Passes the range, destination and allocator to UninitializedCopyKeyStrokeRange, together with a null keystroke pointer
     /// and a default tag.
     /// </summary>
     static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeAllocated(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Dest, std.NativeValueClass* _Al) {
         std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tjt(_First, _Last, _Dest, _Al, ((Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke*)0), _Unchecked_tag);
+        return UninitializedCopyKeyStrokeRange(_First, _Last, _Dest, _Al, ((Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke*)0), _Unchecked_tag);
     }
     
     /// <summary>
     /// Uses the 12-byte offset into the vector header as the allocator, like
-    /// CopyKeyStrokeRangeToVectorBuffer, but goes through tjt.
+    /// CopyKeyStrokeRangeToVectorBuffer, but goes through UninitializedCopyKeyStrokeRange.
     /// </summary>
     static internal unsafe Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* CopyKeyStrokeRangeToVectorBufferAllocated(std.VectorHeader* a, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _First, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Last, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* _Ptr) {
         std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
-        return tjt(_First, _Last, _Ptr, (std.NativeValueClass*)((byte*)a + 12), ((Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke*)0), _Unchecked_tag);
+        return UninitializedCopyKeyStrokeRange(_First, _Last, _Ptr, (std.NativeValueClass*)((byte*)a + 12), ((Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke*)0), _Unchecked_tag);
     }
     
     /// <summary>

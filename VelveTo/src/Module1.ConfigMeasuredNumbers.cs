@@ -59,7 +59,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Both arguments are ignored; the result is always a default tag, the same kind of value
-	/// FillResults builds for nck.
+	/// FillResults builds for UninitializedFillResultHelpers.
 	/// </summary>
 	internal unsafe static _Nonscalar_ptr_iterator_tag GetPointerCategory(CResultHelper* first, CResultHelper* second)
 	{
@@ -76,13 +76,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards the range and fill value to nck with null as the fifth argument and a default
+	/// Forwards the range and fill value to UninitializedFillResultHelpers with null as the fifth argument and a default
 	/// non-scalar tag.
 	/// </summary>
 	internal unsafe static void FillResults(CResultHelper* _First, uint _Count, CResultHelper* _Pval, NativeTraitsBeta* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-		nck(_First, _Count, _Pval, _Al, null, tag);
+		UninitializedFillResultHelpers(_First, _Count, _Pval, _Al, null, tag);
 	}
 
 	/// <summary>
@@ -165,11 +165,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Passes both pointers to ndc and returns the same aggregator so the call can be chained.
+	/// Passes both pointers to AddBindingRangeErrors and returns the same aggregator so the call can be chained.
 	/// </summary>
 	internal unsafe static ValidatedConfigExtras.CErrorAggregator* ConstructErrorAggregator(ValidatedConfigExtras.CErrorAggregator* aggregator, ValidatedBindingRange* range)
 	{
-		ndc(aggregator, range);
+		AddBindingRangeErrors(aggregator, range);
 		return aggregator;
 	}
 
@@ -524,12 +524,12 @@ internal partial class Module1
 
 
 	/// <summary>
-	/// Passes the virtual-key code and the key-up and extended flags to tjp, then returns the same
+	/// Passes the virtual-key code and the key-up and extended flags to ConstructKeystrokeNative, then returns the same
 	/// pointer.
 	/// </summary>
 	internal unsafe static CConfigUsbScannerParams.CKeyStroke* InitKeyStroke(CConfigUsbScannerParams.CKeyStroke* keyStroke, ushort VK, [MarshalAs(UnmanagedType.U1)] bool Keyup, [MarshalAs(UnmanagedType.U1)] bool Extended)
 	{
-		tjp((CKeystroke*)keyStroke, VK, Keyup, Extended);
+		ConstructKeystrokeNative((CKeystroke*)keyStroke, VK, Keyup, Extended);
 		return keyStroke;
 	}
 
@@ -730,7 +730,7 @@ internal partial class Module1
 	/// <summary>
 	/// Zeroes the value, then writes a flag word with the precision bits InitMeasureBase would set
 	/// for DefValPrecision 2. That is 20 in bits 1 to 4, matching GetDefaultPrecision. The value
-	/// and precision are then passed to ngl.
+	/// and precision are then passed to InitMeasureBaseWithValue.
 	/// </summary>
 	internal unsafe static DefaultMeasure* InitDefaultMeasure(DefaultMeasure* measure, double Value, int ValuePrecision)
 	{
@@ -743,7 +743,7 @@ internal partial class Module1
 		*(int*)((nint)measure + 8) = bits & -258849 | 3264;
 		*(int*)((nint)measure + 8) = *(int*)((nint)measure + 8) & -2147221505;
 		*(int*)((nint)measure + 8) = *(int*)((nint)measure + 8) & -2;
-		ngl((MeasureBase*)measure, Value, ValuePrecision);
+		InitMeasureBaseWithValue((MeasureBase*)measure, Value, ValuePrecision);
 		return measure;
 	}
 
@@ -858,7 +858,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Builds the same default word as the two-argument overload but does not call ngl, so the
+	/// Builds the same default word as the two-argument overload but does not call InitMeasureBaseWithValue, so the
 	/// value stays 0.
 	/// </summary>
 	internal unsafe static DefaultMeasure* InitDefaultMeasure(DefaultMeasure* measure)
@@ -983,9 +983,9 @@ internal partial class Module1
 		*(int*)((nint)quantity + 8) = bits & -258785 | 3328;
 		*(int*)((nint)quantity + 8) = *(int*)((nint)quantity + 8) & -2147221505;
 		*(int*)((nint)quantity + 8) = *(int*)((nint)quantity + 8) & -2;
-		// The value and precision are handed to nhc after the fields are set. The same pointer is
+		// The value and precision are handed to InitQuantityMeasureBaseWithValue after the fields are set. The same pointer is
 		// then returned.
-		nhc((QuantityMeasureBase*)quantity, Value, ValuePrecision);
+		InitQuantityMeasureBaseWithValue((QuantityMeasureBase*)quantity, Value, ValuePrecision);
 		return quantity;
 	}
 

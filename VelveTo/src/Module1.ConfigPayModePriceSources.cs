@@ -1214,12 +1214,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes _Count and 0 to uqk and returns whatever it returns. The allocator argument is not
+    /// Passes _Count and 0 to AllocatePayModePriceSourceStorage and returns whatever it returns. The allocator argument is not
     /// read.
     /// </summary>
     internal static unsafe Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* AllocatePriceSources(std.NativeOrderHelper5* allocator, uint _Count)
     {
-        return uqk(_Count, 0);
+        return AllocatePayModePriceSourceStorage(_Count, 0);
     }
 
     /// <summary>

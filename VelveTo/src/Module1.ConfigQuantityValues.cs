@@ -163,14 +163,14 @@ internal static unsafe Selsavio.GkTypes.DoubleLevelValue* InitDoubleLevelValue (
 (*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
 (*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
 (*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
-// The packed defaults are complete before this call, so nhz receives an initialised object, passed
+// The packed defaults are complete before this call, so InitValueQuantity receives an initialised object, passed
 // as a ValueQuantityBase pointer, together with Value and ValuePrecision.
-nhz(((Selsavio.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
+InitValueQuantity(((Selsavio.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
 return @this;
 }
 /// <summary>
 /// Writes the same packed defaults as InitDoubleLevelValue (precision 2, kinds 103 and 0, flag off)
-/// and then hands Value and ValuePrecision to nhz in the same order.
+/// and then hands Value and ValuePrecision to InitValueQuantity in the same order.
 /// </summary>
 internal static unsafe Selsavio.GkTypes.CLevel* InitLevel (Selsavio.GkTypes.CLevel* @this, double Value, int ValuePrecision)
 {
@@ -180,7 +180,7 @@ internal static unsafe Selsavio.GkTypes.CLevel* InitLevel (Selsavio.GkTypes.CLev
 (*((int*)((nint)@this + 8 ))) = ((((*((int*)((nint)@this + 8 )) & -258817) | 3296)));
 (*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2147221505)));
 (*((int*)((nint)@this + 8 ))) = (((*((int*)((nint)@this + 8 )) & -2)));
-nhz(((Selsavio.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
+InitValueQuantity(((Selsavio.GkTypes.ValueQuantityBase*)(@this)),(Value),(ValuePrecision));
 return @this;
 }
 /// <summary>

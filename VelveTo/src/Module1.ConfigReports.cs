@@ -984,20 +984,20 @@ internal partial class Module1
 	}
 	
 	/// <summary>
-	/// Passes v to vrf and returns a.
+	/// Passes v to AddControlEntryErrors and returns a.
 	/// </summary>
 	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDxlErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedControlEntry* v)
 	{
-		vrf(a, v);
+		AddControlEntryErrors(a, v);
 		return a;
 	}
 	
 	/// <summary>
-	/// Passes v to vri and returns a.
+	/// Passes v to AddStatusEntryErrors and returns a.
 	/// </summary>
 	internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* AddDxeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.ValidatedStatusEntry* v)
 	{
-		vri(a, v);
+		AddStatusEntryErrors(a, v);
 		return a;
 	}
 	

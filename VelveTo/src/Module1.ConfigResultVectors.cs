@@ -416,25 +416,25 @@ internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Sel
 }}
 /// <summary>
 /// Returns a default nonscalar tag whatever the arguments, the same tag CopyRangeWithAllocator
-/// passes on to mzz.
+/// passes on to UninitializedCopyResultElements.
 /// </summary>
 internal static std._Nonscalar_ptr_iterator_tag GetIteratorCategory (std.ElementIterator* iterator,Selsavio.TResultStuff.CResultHelper** pointer){    std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return category;}
-internal static Selsavio.TResultStuff.CResultHelper* CopyRangeWithAllocator (std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return mzz(_First,_Last,_Dest,_Al,category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyRangeWithAllocator (std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return UninitializedCopyResultElements(_First,_Last,_Dest,_Al,category);}}
 /// <summary>
 /// Uses the allocator stored 12 bytes into the vector, and copies the iterator arguments into
-/// locals before passing them to mzz.
+/// locals before passing them to UninitializedCopyResultElements.
 /// </summary>
-internal static Selsavio.TResultStuff.CResultHelper* CopyRangeToVector (std.ReservableVector* vector,std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    std.ElementIterator last =(_Last), first =(_First);    return mzz(first,last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyRangeToVector (std.ReservableVector* vector,std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    std.ElementIterator last =(_Last), first =(_First);    return UninitializedCopyResultElements(first,last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),category);}}
 internal static Selsavio.TResultStuff.CResultHelper* ReturnResultPointer (Selsavio.TResultStuff.CResultHelper* _Arg){    return _Arg;}
 /// <summary>
 /// Always returns null, whatever value is passed.
 /// </summary>
 internal static int* GetNullResultPointer (Selsavio.TResultStuff.CResultHelper* value){    return ((int*)((0)));}
 /// <summary>
-/// Passes the range straight to nag with both trailing arguments null; unlike RotateResultRange, it
+/// Passes the range straight to RotateResultHelperRange with both trailing arguments null; unlike RotateResultRange, it
 /// does not skip empty halves.
 /// </summary>
-internal static void RotateRandomAccessRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Mid,Selsavio.TResultStuff.CResultHelper* _Last,std.random_access_iterator_tag __unnamed003){    nag(_First,_Mid,_Last,null,null);}
+internal static void RotateRandomAccessRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Mid,Selsavio.TResultStuff.CResultHelper* _Last,std.random_access_iterator_tag __unnamed003){    RotateResultHelperRange(_First,_Mid,_Last,null,null);}
 internal static Selsavio.TResultStuff.CResultHelper* ReturnSourceResult (Selsavio.TResultStuff.CResultHelper* _Src){    return _Src;}
 /// <summary>
 /// Offsets are counted in elements: _Off is multiplied by 4 through the shift, so -2 moves the
@@ -453,12 +453,12 @@ internal static std.random_access_iterator_tag* GetRandomAccessTag (std.random_a
 /// </summary>
 internal static int ResultDistance (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last){    return (((((int)_Last) - (((int)_First)) ) >> (2)));}
 /// <summary>
-/// When either half is empty, nag is not called and _First is returned. Otherwise the result is
+/// When either half is empty, RotateResultHelperRange is not called and _First is returned. Otherwise the result is
 /// _First advanced by the element count from _Mid to _Last: _First 0x100, _Mid 0x108 and _Last
 /// 0x114 give 3 elements and return 0x10C.
 /// </summary>
 internal static Selsavio.TResultStuff.CResultHelper* RotateResultRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Mid,Selsavio.TResultStuff.CResultHelper* _Last){    if (((((int)_First)) != (((int)_Mid)))&& ((((int)_Mid)) != (((int)_Last))))
-    {        nag(_First,_Mid,_Last,null,null);        _First = ((Selsavio.TResultStuff.CResultHelper*)((((((int)(((int)_Last) - (((int)_Mid)) ) >> (2)))* (4)))+ (((int)_First))));    }
+    {        RotateResultHelperRange(_First,_Mid,_Last,null,null);        _First = ((Selsavio.TResultStuff.CResultHelper*)((((((int)(((int)_Last) - (((int)_Mid)) ) >> (2)))* (4)))+ (((int)_First))));    }
     return _First;}
 /// <summary>
 /// Has an empty body, so the vector is left unchanged.
@@ -466,9 +466,9 @@ internal static Selsavio.TResultStuff.CResultHelper* RotateResultRange (Selsavio
 internal static void NoOpRangeInsert (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* first,Selsavio.TResultStuff.CResultHelper* last){}
 internal static std.random_access_iterator_tag* GetElementIteratorTag (std.random_access_iterator_tag* tag,std.ElementIterator* iterator){    return tag;}
 /// <summary>
-/// Passes a forward iterator tag to nar along with the insert position and the source range.
+/// Passes a forward iterator tag to InsertResultElementRange along with the insert position and the source range.
 /// </summary>
-internal static void InsertRangeAtPosition (std.ReservableVector* vector,std.ElementIterator _Where,std.ElementIterator _First,std.ElementIterator _Last){{std.forward_iterator_tag category = default(std.forward_iterator_tag);    nar(vector,_Where,_First,_Last,category);}}
+internal static void InsertRangeAtPosition (std.ReservableVector* vector,std.ElementIterator _Where,std.ElementIterator _First,std.ElementIterator _Last){{std.forward_iterator_tag category = default(std.forward_iterator_tag);    InsertResultElementRange(vector,_Where,_First,_Last,category);}}
 /// <summary>
 /// Begin and First both copy the start pointer; End and Last both copy the used-end pointer at
 /// offset 4.
@@ -564,15 +564,15 @@ internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeTo (Selsavio
 /// </summary>
 internal static std.IteratorWrapper* GetVectorBeginIterator (std.ReservableVector* vector,std.IteratorWrapper* wrapper){    (*((int*)(((int)wrapper)+0))) = (*((int*)(((int)vector)+0)));    return wrapper;}
 /// <summary>
-/// Passes the count and a typed null pointer to nbq; the allocator argument is not used.
+/// Passes the count and a typed null pointer to AllocateResultHelperStorage; the allocator argument is not used.
 /// </summary>
-internal static Selsavio.TResultStuff.CResultHelper* AllocateResults (std.NativeTraitsBeta* allocator,uint _Count){    return nbq(_Count,((Selsavio.TResultStuff.CResultHelper*)((0))));}
+internal static Selsavio.TResultStuff.CResultHelper* AllocateResults (std.NativeTraitsBeta* allocator,uint _Count){    return AllocateResultHelperStorage(_Count,((Selsavio.TResultStuff.CResultHelper*)((0))));}
 /// <summary>
-/// Both forward to nbs with a typed null and the nonscalar tag; the vector form below takes its
+/// Both forward to UninitializedCopyResultHelpers with a typed null and the nonscalar tag; the vector form below takes its
 /// allocator from offset 12.
 /// </summary>
-internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeWithAllocator (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Dest,_Al,((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
-internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeIntoVector (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeWithAllocator (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return UninitializedCopyResultHelpers(_First,_Last,_Dest,_Al,((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeIntoVector (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return UninitializedCopyResultHelpers(_First,_Last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
 /// <summary>
 /// Runs DestroyResultElement on each 4-byte element from _First up to _Last without freeing the block; an empty
 /// range does nothing. The two variants that follow loop the same way.

@@ -1016,13 +1016,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes the terminal section to xqp and returns the aggregator so that several Add calls can
+    /// Passes the terminal section to AddTsTerminalUnitControllerParamsErrors and returns the aggregator so that several Add calls can
     /// be chained.
     /// </summary>
     internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
     AddTsTerminalErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedTsTerminalUnitControllerParamsConfig* v)
     {
-        xqp(a, v);
+        AddTsTerminalUnitControllerParamsErrors(a, v);
         return a;
     }
 
@@ -1048,22 +1048,22 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Forwards the mobile-pay section to xqx and returns the aggregator for chaining.
+    /// Forwards the mobile-pay section to AddMobilePayUnitControllerParamsErrors and returns the aggregator for chaining.
     /// </summary>
     internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
     AddMobilePayErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedMobilePayUnitControllerParamsConfig* v)
     {
-        xqx(a, v);
+        AddMobilePayUnitControllerParamsErrors(a, v);
         return a;
     }
 
     /// <summary>
-    /// Forwards the pump monitor section to xra and returns the aggregator for chaining.
+    /// Forwards the pump monitor section to AddPumpMonitorUnitControllerParamsErrors and returns the aggregator for chaining.
     /// </summary>
     internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
     AddPumpMonitorErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedPumpMonitorUnitControllerParamsConfig* v)
     {
-        xra(a, v);
+        AddPumpMonitorUnitControllerParamsErrors(a, v);
         return a;
     }
 
@@ -1089,12 +1089,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Forwards the simple pump handler section to xri and returns the aggregator for chaining.
+    /// Forwards the simple pump handler section to AddSimplePumpHandlerUnitControllerParamsErrors and returns the aggregator for chaining.
     /// </summary>
     internal static unsafe Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator*
     AddSimplePumpErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* a, Selsavio.Cfg.Configurator.Validated.CValidatedSimplePumpHandlerUnitControllerParamsConfig* v)
     {
-        xri(a, v);
+        AddSimplePumpHandlerUnitControllerParamsErrors(a, v);
         return a;
     }
 

@@ -416,12 +416,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Passes both pointers to yld and returns aggregator, so several aggregation calls can be
+	/// Passes both pointers to AddUiSettingsRefErrors and returns aggregator, so several aggregation calls can be
 	/// chained on one aggregator.
 	/// </summary>
 	internal unsafe static ValidatedConfigExtras.CErrorAggregator* AggregateUiSettingsRefErrors(ValidatedConfigExtras.CErrorAggregator* aggregator, ValidatedUiSettingsRef* value)
 	{
-		yld(aggregator, value);
+		AddUiSettingsRefErrors(aggregator, value);
 		return aggregator;
 	}
 
@@ -435,11 +435,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards the UI settings record to ylj and returns the same aggregator.
+	/// Forwards the UI settings record to AddUISettingsConfigErrors and returns the same aggregator.
 	/// </summary>
 	internal unsafe static ValidatedConfigExtras.CErrorAggregator* AggregateUiSettingsErrors(ValidatedConfigExtras.CErrorAggregator* aggregator, CValidatedUISettingsConfig* value)
 	{
-		ylj(aggregator, value);
+		AddUISettingsConfigErrors(aggregator, value);
 		return aggregator;
 	}
 

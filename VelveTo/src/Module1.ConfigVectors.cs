@@ -111,7 +111,7 @@ internal partial class Module1
 		*(int*)((nint)text + 20) = 7;
 		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
-		bdw((std.eq*)text, (std.eq*)((nint)source + 4), 0u, uint.MaxValue);
+		AssignSubstringNative((std.eq*)text, (std.eq*)((nint)source + 4), 0u, uint.MaxValue);
 		return self;
 	}
 
@@ -156,7 +156,7 @@ internal partial class Module1
 
 	internal static unsafe Selsavio.Cfg.CConfigSoundEffect* Allocate (std.agr* self, uint _Count)
 	{
-		return coz(_Count, 0);
+		return AllocateSoundEffectStorage(_Count, 0);
 	}
 
 	internal static unsafe uint MaxSize (std.agr* self)
@@ -251,25 +251,25 @@ internal partial class Module1
 	internal static unsafe Selsavio.GkNetwork.CNetIp* UninitializedCopy (std.rg* self, std.ay _First, std.ay _Last, Selsavio.GkNetwork.CNetIp* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cpz(_First, _Last, _Ptr, (std.rn*)((nint)self + 12), category);
+		return UninitializedCopyNetIps(_First, _Last, _Ptr, (std.rn*)((nint)self + 12), category);
 	}
 
 	internal static unsafe Selsavio.Cfg.CConfigSoundEffect* UninitializedCopy (std.afv* self, std.bc _First, std.bc _Last, Selsavio.Cfg.CConfigSoundEffect* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cqb(_First, _Last, _Ptr, (std.agr*)((nint)self + 12), category);
+		return UninitializedCopySoundEffects(_First, _Last, _Ptr, (std.agr*)((nint)self + 12), category);
 	}
 
 	internal static unsafe Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* UninitializedCopy (std.afw* self, std.bd _First, std.bd _Last, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cqd(_First, _Last, _Ptr, (std.agt*)((nint)self + 12), category);
+		return UninitializedCopyPayTypes(_First, _Last, _Ptr, (std.agt*)((nint)self + 12), category);
 	}
 
 	internal static unsafe Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* UninitializedCopy (std.afx* self, std.be _First, std.be _Last, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cqf(_First, _Last, _Ptr, (std.agv*)((nint)self + 12), category);
+		return UninitializedCopyTaxSections(_First, _Last, _Ptr, (std.agv*)((nint)self + 12), category);
 	}
 
 	internal static unsafe void Destruct (Selsavio.Cfg.CConfigSoundEffect* self)
@@ -434,25 +434,25 @@ internal partial class Module1
 	internal static unsafe Selsavio.GkNetwork.CNetIp* UninitializedCopy (std.ay _First, std.ay _Last, Selsavio.GkNetwork.CNetIp* _Dest, std.rn* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cpz(_First, _Last, _Dest, _Al, category);
+		return UninitializedCopyNetIps(_First, _Last, _Dest, _Al, category);
 	}
 
 	internal static unsafe Selsavio.Cfg.CConfigSoundEffect* UninitializedCopy (std.bc _First, std.bc _Last, Selsavio.Cfg.CConfigSoundEffect* _Dest, std.agr* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cqb(_First, _Last, _Dest, _Al, category);
+		return UninitializedCopySoundEffects(_First, _Last, _Dest, _Al, category);
 	}
 
 	internal static unsafe Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* UninitializedCopy (std.bd _First, std.bd _Last, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* _Dest, std.agt* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cqd(_First, _Last, _Dest, _Al, category);
+		return UninitializedCopyPayTypes(_First, _Last, _Dest, _Al, category);
 	}
 
 	internal static unsafe Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* UninitializedCopy (std.be _First, std.be _Last, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* _Dest, std.agv* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);
-		return cqf(_First, _Last, _Dest, _Al, category);
+		return UninitializedCopyTaxSections(_First, _Last, _Dest, _Al, category);
 	}
 
 	internal static unsafe void DestroyValue (std.agr* _Alval, Selsavio.Cfg.CConfigSoundEffect* _Pdest)
@@ -576,7 +576,7 @@ internal partial class Module1
 		*(int*)((nint)text + 20) = 7;
 		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
-		bdw((std.eq*)text, (std.eq*)((nint)source + 12), 0u, uint.MaxValue);
+		AssignSubstringNative((std.eq*)text, (std.eq*)((nint)source + 12), 0u, uint.MaxValue);
 		return self;
 	}
 
@@ -588,7 +588,7 @@ internal partial class Module1
 		*(int*)((nint)text + 20) = 7;
 		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
-		bdw((std.eq*)text, (std.eq*)((nint)source + 8), 0u, uint.MaxValue);
+		AssignSubstringNative((std.eq*)text, (std.eq*)((nint)source + 8), 0u, uint.MaxValue);
 		return self;
 	}
 
@@ -600,7 +600,7 @@ internal partial class Module1
 		*(int*)((nint)text + 20) = 7;
 		*(int*)((nint)text + 16) = 0;
 		*(short*)text = 0;
-		bdw((std.eq*)text, (std.eq*)((nint)source + 8), 0u, uint.MaxValue);
+		AssignSubstringNative((std.eq*)text, (std.eq*)((nint)source + 8), 0u, uint.MaxValue);
 		return self;
 	}
 

@@ -204,7 +204,7 @@ internal unsafe partial class Module1
     internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* UninitCopyPurchRange(std.PurchVector* vector, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return wdi(_First, _Last, _Ptr, (std.NativeSwapHelperIota*)((byte*)vector + 12), 0, tag);
+        return UninitializedCopyCorrectionPurchData(_First, _Last, _Ptr, (std.NativeSwapHelperIota*)((byte*)vector + 12), 0, tag);
     }
 
     internal static void UninitFillPurch(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, uint _Count, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Pval, std.NativeSwapHelperIota* _Al)
@@ -216,7 +216,7 @@ internal unsafe partial class Module1
     internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* UninitCopyPayRange(std.PayVector* vector, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return wdk(_First, _Last, _Ptr, (std.NativeSwapHelperKappa*)((byte*)vector + 12), 0, tag);
+        return UninitializedCopyCorrectionPayData(_First, _Last, _Ptr, (std.NativeSwapHelperKappa*)((byte*)vector + 12), 0, tag);
     }
 
     internal static void UninitFillPay(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, uint _Count, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Pval, std.NativeSwapHelperKappa* _Al)
@@ -263,7 +263,7 @@ internal unsafe partial class Module1
     internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* UninitCopyPurchWithAllocator(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* _Dest, std.NativeSwapHelperIota* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return wdi(_First, _Last, _Dest, _Al, 0, tag);
+        return UninitializedCopyCorrectionPurchData(_First, _Last, _Dest, _Al, 0, tag);
     }
 
     internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* NullPurchPointer(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* pointer)
@@ -274,7 +274,7 @@ internal unsafe partial class Module1
     internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* UninitCopyPayWithAllocator(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _First, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Last, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* _Dest, std.NativeSwapHelperKappa* _Al)
     {
         std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-        return wdk(_First, _Last, _Dest, _Al, 0, tag);
+        return UninitializedCopyCorrectionPayData(_First, _Last, _Dest, _Al, 0, tag);
     }
 
     internal static Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* NullPayPointer(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* pointer)
@@ -318,7 +318,7 @@ internal unsafe partial class Module1
         {
             if (_Pdest != null)
             {
-                wdc(_Pdest, _Src);
+                CopyConstructCorrectionPurchData(_Pdest, _Src);
             }
             constructed = true;
         }
@@ -348,7 +348,7 @@ internal unsafe partial class Module1
         {
             if (_Ptr != null)
             {
-                wdc(_Ptr, _Val);
+                CopyConstructCorrectionPurchData(_Ptr, _Val);
             }
             constructed = true;
         }

@@ -365,7 +365,7 @@ internal partial class Module1
 			Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* payload = (Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)pHolder + 8);
 			if (payload != null)
 			{
-				rxx(payload);
+				DestroySalesFuelDecomeDocument(payload);
 				DeallocateSized(pHolder, 208u);
 				return true;
 			}
@@ -387,14 +387,14 @@ internal partial class Module1
 	{
 		if (pMy != null)
 		{
-			rxx((Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)pMy + 8));
+			DestroySalesFuelDecomeDocument((Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)pMy + 8));
 		}
 		DeallocateSized(pMy, 208u);
 	}
 
 	internal static unsafe void* DeleteHolderWithFlags(Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder, uint flags)
 	{
-		rxx((Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)holder + 8));
+		DestroySalesFuelDecomeDocument((Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)holder + 8));
 		if ((flags & 1) != 0)
 		{
 			delete(holder);
@@ -404,7 +404,7 @@ internal partial class Module1
 
 	internal static unsafe void ResetHolderPayload(Selsavio.SharedPtr._SharedPtr_Impl.fqb* holder)
 	{
-		rxx((Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)holder + 8));
+		DestroySalesFuelDecomeDocument((Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct*)((nint)holder + 8));
 	}
 
 	internal static uint GetDocumentStructSize3()
@@ -443,7 +443,7 @@ internal partial class Module1
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -258817 | 3296;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2147221505;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2;
-		xew((Selsavio.GkTypes.GkDbdRecord*)self, Value, ValuePrecision);
+		InitGkDbdRecord((Selsavio.GkTypes.GkDbdRecord*)self, Value, ValuePrecision);
 		return self;
 	}
 
@@ -455,7 +455,7 @@ internal partial class Module1
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -258817 | 3296;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2147221505;
 		*(int*)((nint)self + 8) = *(int*)((nint)self + 8) & -2;
-		xew((Selsavio.GkTypes.GkDbdRecord*)self, Value, ValuePrecision);
+		InitGkDbdRecord((Selsavio.GkTypes.GkDbdRecord*)self, Value, ValuePrecision);
 		return self;
 	}
 
@@ -783,7 +783,7 @@ internal partial class Module1
 			Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* payload = (Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)pHolder + 8);
 			if (payload != null)
 			{
-				xhs(payload);
+				DestroySalesFuelIncomeDocument(payload);
 				DeallocateSized(pHolder, 208u);
 				return true;
 			}
@@ -805,14 +805,14 @@ internal partial class Module1
 	{
 		if (pMy != null)
 		{
-			xhs((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)pMy + 8));
+			DestroySalesFuelIncomeDocument((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)pMy + 8));
 		}
 		DeallocateSized(pMy, 208u);
 	}
 
 	internal static unsafe void* DeleteIncomeHolderWithFlags(Selsavio.SharedPtr._SharedPtr_Impl.frs* holder, uint flags)
 	{
-		xhs((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)holder + 8));
+		DestroySalesFuelIncomeDocument((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)holder + 8));
 		if ((flags & 1) != 0)
 		{
 			delete(holder);
@@ -822,7 +822,7 @@ internal partial class Module1
 
 	internal static unsafe void ResetIncomeHolderPayload(Selsavio.SharedPtr._SharedPtr_Impl.frs* holder)
 	{
-		xhs((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)holder + 8));
+		DestroySalesFuelIncomeDocument((Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct*)((nint)holder + 8));
 	}
 
 	internal static uint GetIncomeDocumentStructSize()

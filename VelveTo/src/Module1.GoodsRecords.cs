@@ -165,14 +165,14 @@ internal partial class Module1
   internal static unsafe void ReleaseBufferPtr(BufferPtr* buffer)
   {
     {
-      qqt((BufferBase*)buffer);
+      DestroyBufferBase((BufferBase*)buffer);
     }
   }
 
   internal static unsafe void* DeleteBufferPtr(BufferPtr* buffer, uint flags)
   {
     {
-      qqt((BufferBase*)buffer);
+      DestroyBufferBase((BufferBase*)buffer);
       if ((flags & 1u) != 0u)
         delete(buffer);
       return buffer;
@@ -182,21 +182,21 @@ internal partial class Module1
   internal static unsafe void DestroyBufferElement(BufferPtr* _Ptr)
   {
     {
-      qqt((BufferBase*)_Ptr);
+      DestroyBufferBase((BufferBase*)_Ptr);
     }
   }
 
   internal static unsafe void DestroyBufferElementWithAllocator(NativeBagQueue* allocator, BufferPtr* _Ptr)
   {
     {
-      qqt((BufferBase*)_Ptr);
+      DestroyBufferBase((BufferBase*)_Ptr);
     }
   }
 
   internal static unsafe void DestroyBufferDestination(NativeBagQueue* _Alval, BufferPtr* _Pdest)
   {
     {
-      qqt((BufferBase*)_Pdest);
+      DestroyBufferBase((BufferBase*)_Pdest);
     }
   }
 
@@ -214,7 +214,7 @@ internal partial class Module1
       _Nonscalar_ptr_iterator_tag category;
       _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
       category = tag;
-      qqz(_First, _Last, _Al, category);
+      DestroyBufferPtrRange(_First, _Last, _Al, category);
     }
   }
 
@@ -224,7 +224,7 @@ internal partial class Module1
       _Nonscalar_ptr_iterator_tag category;
       _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
       category = tag;
-      qqz(_First, _Last, (NativeBagQueue*)((nint)vector + 12), category);
+      DestroyBufferPtrRange(_First, _Last, (NativeBagQueue*)((nint)vector + 12), category);
     }
   }
 
@@ -246,7 +246,7 @@ internal partial class Module1
             _Nonscalar_ptr_iterator_tag category;
             _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
             category = tag;
-            qqz((BufferPtr*)*(int*)vector, (BufferPtr*)*(int*)((nint)vector + 4), (NativeBagQueue*)((nint)vector + 12), category);
+            DestroyBufferPtrRange((BufferPtr*)*(int*)vector, (BufferPtr*)*(int*)((nint)vector + 4), (NativeBagQueue*)((nint)vector + 12), category);
           }
           delete((void*)*(int*)vector);
         }
@@ -268,7 +268,7 @@ internal partial class Module1
             _Nonscalar_ptr_iterator_tag category;
             _Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
             category = tag;
-            qqz((BufferPtr*)*(int*)vector, (BufferPtr*)*(int*)((nint)vector + 4), (NativeBagQueue*)((nint)vector + 12), category);
+            DestroyBufferPtrRange((BufferPtr*)*(int*)vector, (BufferPtr*)*(int*)((nint)vector + 4), (NativeBagQueue*)((nint)vector + 12), category);
           }
           delete((void*)*(int*)vector);
         }

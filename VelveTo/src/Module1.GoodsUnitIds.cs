@@ -6,7 +6,7 @@ using static Selsavio.GkTypes.BasicDefinitions;
 internal partial class Module1 {
   [System.Security.SuppressUnmanagedCodeSecurity]
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-  internal static extern unsafe CStr * asmo(CStr * p0, CStr * p1);
+  internal static extern unsafe CStr * CopyConstructCStr(CStr * p0, CStr * p1);
 
   internal static unsafe DocEntryPart * CopyFlaggedValue(DocEntryPart * b, DocEntryPart * a) {
     if (!(((System.IntPtr) (void *) a) == ((System.IntPtr) (void *) b)))
@@ -182,7 +182,7 @@ internal partial class Module1 {
       try
       {
         if (dest != null)
-          asmo(dest, source);
+          CopyConstructCStr(dest, source);
         constructed = true;
       }
       finally
@@ -202,7 +202,7 @@ internal partial class Module1 {
       try
       {
         if (dest != null)
-          asmo(dest, _Val);
+          CopyConstructCStr(dest, _Val);
         constructed = true;
       }
       finally
@@ -238,7 +238,7 @@ internal partial class Module1 {
     try
     {
       if (_Ptr != null)
-        asmo(_Ptr, _Val);
+        CopyConstructCStr(_Ptr, _Val);
       constructed = true;
     }
     finally
@@ -258,7 +258,7 @@ internal partial class Module1 {
     try
     {
       if (_Pdest != null)
-        asmo(_Pdest, _Src);
+        CopyConstructCStr(_Pdest, _Src);
       constructed = true;
     }
     finally

@@ -10,7 +10,7 @@ static partial class Module1 {
         bool _Ok_flag = false;
         try {
             if (_Ptr != null) {
-                hms(_Ptr, _Val);
+                CopyConstructObjectHandle(_Ptr, _Val);
             }
             _Ok_flag = true;
         }

@@ -28,7 +28,7 @@ unsafe internal partial class Module1
   internal static extern bool apwu(Selsavio.ISalesFuelIncomeManager.CDocumentFuelIncome.CFuelIncomeData* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "aqlq", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void aqlq(Selsavio.CSalesProblemsList* p0);
+  internal static extern void DestroySalesProblemsList(Selsavio.CSalesProblemsList* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "aqnd", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -38,16 +38,16 @@ unsafe internal partial class Module1
   internal static extern void aqne(Selsavio.ISalesFuelTankDataManager.CDocumentFuelTankData* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "rxx", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void rxx(Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* p0);
+  internal static extern void DestroySalesFuelDecomeDocument(Selsavio.SalesManagerAgent.CFuelDecomeDef.CSalesFuelDecomeDocumentStruct* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xhs", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void xhs(Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* p0);
+  internal static extern void DestroySalesFuelIncomeDocument(Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDocumentStruct* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xev", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xev(Selsavio.GkTypes.FrequencyValue* p0, double Value, int ValuePrecision);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xew", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void xew(Selsavio.GkTypes.GkDbdRecord* p0, double Value, int ValuePrecision);
+  internal static extern void InitGkDbdRecord(Selsavio.GkTypes.GkDbdRecord* p0, double Value, int ValuePrecision);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "wix", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.DocAqoPart* wix(Selsavio.GkTypes.DocAqoPart* p0, int Precision, double Round);
@@ -56,7 +56,7 @@ unsafe internal partial class Module1
   internal static extern void DestroyFTankLevelMeterData(Selsavio.FTankAgent.CFTankStateDef.CFTankLevelMeterDataStruct* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "zzu", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void zzu(Selsavio.SalesManagerAgent.CFuelTankDataDef.CSalesTankDataDocumentStruct* p0);
+  internal static extern void DestroySalesTankDataDocument(Selsavio.SalesManagerAgent.CFuelTankDataDef.CSalesTankDataDocumentStruct* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "DestroyPayModeData", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyPayModeData(Selsavio.SalesManagerAgent.CPayModeDef.CPayModeDataStruct* p0);
@@ -406,10 +406,10 @@ unsafe internal partial class Module1
   internal static extern void DestroyPartHandle(global::Selsavio.GkMisc.MiscPartHandle* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "qqt", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void qqt(global::BufferBase* p0);
+  internal static extern void DestroyBufferBase(global::BufferBase* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "qqz", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void qqz(global::BufferPtr* p0, global::BufferPtr* p1, global::NativeBagQueue* p2, global::std._Nonscalar_ptr_iterator_tag p3);
+  internal static extern void DestroyBufferPtrRange(global::BufferPtr* p0, global::BufferPtr* p1, global::NativeBagQueue* p2, global::std._Nonscalar_ptr_iterator_tag p3);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "qsi", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void qsi(global::NodeHead* p0);
@@ -424,7 +424,7 @@ unsafe internal partial class Module1
   internal static extern void zmr(global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct.CGroupData* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "zng", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void zng(global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct* p0);
+  internal static extern void DestroySalesLocalCardGroupDocument(global::Selsavio.SalesManagerAgent.CCardLocalProcessingDocumentsDef.CSalesLocalCardGroupDocumentStruct* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "znp", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void znp(global::Selsavio.GkTypes.CbvValue* p0, double p1, int p2);

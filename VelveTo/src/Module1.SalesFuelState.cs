@@ -458,7 +458,7 @@ internal partial class Module1
 		}
 		*(int*)((byte*)A_0 + 12) = *(int*)((byte*)A_1 + 12);
 		AssignLevelItemVector((std.LevelItemVector*)((byte*)A_0 + 16), (std.LevelItemVector*)((byte*)A_1 + 16));
-		xjm((std.BasketItemVector*)((byte*)A_0 + 32), (std.BasketItemVector*)((byte*)A_1 + 32));
+		AssignBasketItemVector((std.BasketItemVector*)((byte*)A_0 + 32), (std.BasketItemVector*)((byte*)A_1 + 32));
 		return A_0;
 	}
 
@@ -505,7 +505,7 @@ internal partial class Module1
 
 	internal unsafe static Selsavio.GkMisc.BasketVectorHolder* AssignBasketVectorHolder(Selsavio.GkMisc.BasketVectorHolder* A_0, Selsavio.GkMisc.BasketVectorHolder* A_1)
 	{
-		xjm((std.BasketItemVector*)A_0, (std.BasketItemVector*)A_1);
+		AssignBasketItemVector((std.BasketItemVector*)A_0, (std.BasketItemVector*)A_1);
 		return A_0;
 	}
 
@@ -690,7 +690,7 @@ internal partial class Module1
 
 	internal unsafe static std.LevelItem* AllocateLevelItems(std.LevelItemAllocator* A_0, uint _Count)
 	{
-		return xlj(_Count, null);
+		return AllocateLevelItemStorage(_Count, null);
 	}
 
 	internal unsafe static std.BasketItemIterator* GetBasketBegin(std.BasketItemVector* A_0, std.BasketItemIterator* A_1)
@@ -712,7 +712,7 @@ internal partial class Module1
 
 	internal unsafe static std.BasketItem* AllocateBasketItems(std.BasketItemAllocator* A_0, uint _Count)
 	{
-		return xll(_Count, null);
+		return AllocateBasketItemStorage(_Count, null);
 	}
 
 	internal unsafe static uint GetLevelItemMaxCount(std.LevelItemAllocator* A_0)
@@ -813,19 +813,19 @@ internal partial class Module1
 	internal unsafe static std.LevelItem* ReallocateLevelItems(std.LevelItemVector* A_0, std.LevelItem* _First, std.LevelItem* _Last, std.LevelItem* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
-		return xlx(_First, _Last, _Ptr, (std.LevelItemAllocator*)((byte*)A_0 + 12), _Unchecked_tag);
+		return UninitializedMoveLevelItems(_First, _Last, _Ptr, (std.LevelItemAllocator*)((byte*)A_0 + 12), _Unchecked_tag);
 	}
 
 	internal unsafe static std.BasketItem* CopyBasketItems(std.BasketItem* _First, std.BasketItem* _Last, std.BasketItem* _Dest)
 	{
 		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
-		return xle(_First, _Last, _Dest, _Unchecked_tag);
+		return CopyBasketItemRange(_First, _Last, _Dest, _Unchecked_tag);
 	}
 
 	internal unsafe static std.BasketItem* ReallocateBasketItems(std.BasketItemVector* A_0, std.BasketItem* _First, std.BasketItem* _Last, std.BasketItem* _Ptr)
 	{
 		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
-		return xly(_First, _Last, _Ptr, (std.BasketItemAllocator*)((byte*)A_0 + 12), _Unchecked_tag);
+		return UninitializedMoveBasketItems(_First, _Last, _Ptr, (std.BasketItemAllocator*)((byte*)A_0 + 12), _Unchecked_tag);
 	}
 
 	internal unsafe static void NoOpLevelDestroy(std.LevelItem* _First, std.LevelItem* _Last, std.LevelItemAllocator* _Al)
@@ -849,13 +849,13 @@ internal partial class Module1
 	internal unsafe static std.LevelItem* MoveLevelItems(std.LevelItem* _First, std.LevelItem* _Last, std.LevelItem* _Dest)
 	{
 		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = MakeLevelIteratorTag(_First, _Dest);
-		return xli(_First, _Last, _Dest, _Unchecked_tag);
+		return MoveLevelItemRange(_First, _Last, _Dest, _Unchecked_tag);
 	}
 
 	internal unsafe static std.BasketItem* MoveBasketItems(std.BasketItem* _First, std.BasketItem* _Last, std.BasketItem* _Dest)
 	{
 		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
-		return xlk(_First, _Last, _Dest, _Unchecked_tag);
+		return MoveBasketItemRange(_First, _Last, _Dest, _Unchecked_tag);
 	}
 
 	internal unsafe static void ReleaseSharedPtrImpl(Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_0, Selsavio.SharedPtr._SharedPtr_Impl.SharedPtrImpl3* A_1)
@@ -940,6 +940,6 @@ internal partial class Module1
 	internal unsafe static std.LevelItem* MoveLevelItemsAlloc(std.LevelItem* _First, std.LevelItem* _Last, std.LevelItem* _Dest, std.LevelItemAllocator* _Al)
 	{
 		std._Nonscalar_ptr_iterator_tag _Unchecked_tag = default(std._Nonscalar_ptr_iterator_tag);
-		return xlx(_First, _Last, _Dest, _Al, _Unchecked_tag);
+		return UninitializedMoveLevelItems(_First, _Last, _Dest, _Al, _Unchecked_tag);
 	}
 }

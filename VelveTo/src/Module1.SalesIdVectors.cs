@@ -378,7 +378,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adkm(a, 1u);	// make room
+                GrowBarcodeCollectorVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -403,7 +403,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adkm(a, 1u);	// make room
+                GrowBarcodeCollectorVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -468,7 +468,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adlb(a, 1u);	// make room
+                GrowBillAcceptorVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -493,7 +493,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adlb(a, 1u);	// make room
+                GrowBillAcceptorVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -558,7 +558,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adlq(a, 1u);	// make room
+                GrowReportVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -583,7 +583,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adlq(a, 1u);	// make room
+                GrowReportVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -648,7 +648,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                admf(a, 1u);	// make room
+                GrowReportFormVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -673,7 +673,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                admf(a, 1u);	// make room
+                GrowReportFormVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -738,7 +738,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                admu(a, 1u);	// make room
+                GrowPinPadVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -763,7 +763,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                admu(a, 1u);	// make room
+                GrowPinPadVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -828,7 +828,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adnj(a, 1u);	// make room
+                GrowTsTerminalVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -853,7 +853,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adnj(a, 1u);	// make room
+                GrowTsTerminalVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -918,7 +918,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adny(a, 1u);	// make room
+                GrowGoodsCountryVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -943,7 +943,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adny(a, 1u);	// make room
+                GrowGoodsCountryVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;

@@ -264,7 +264,7 @@ internal partial class Module1
 
     internal static unsafe void* DeleteProblemsList(Selsavio.CSalesProblemsList* list, uint flags)
     {
-        aqlq(list);
+        DestroySalesProblemsList(list);
         return DeleteWhenFlagged(list, flags);
     }
 
@@ -406,7 +406,7 @@ internal partial class Module1
         {
             return false;
         }
-        zzu(document);
+        DestroySalesTankDataDocument(document);
         DeallocateSized(holder, TankDataDocumentHolderSize);
         return true;
     }
@@ -428,20 +428,20 @@ internal partial class Module1
     {
         if (holder != null)
         {
-            zzu(DocumentOf(holder));
+            DestroySalesTankDataDocument(DocumentOf(holder));
         }
         DeallocateSized(holder, TankDataDocumentHolderSize);
     }
 
     internal static unsafe void* DeleteTankDataDocumentHolder(TankDataHolder* holder, uint flags)
     {
-        zzu(DocumentOf(holder));
+        DestroySalesTankDataDocument(DocumentOf(holder));
         return DeleteWhenFlagged(holder, flags);
     }
 
     internal static unsafe void ReleaseTankDataDocumentHolder(TankDataHolder* holder)
     {
-        zzu(DocumentOf(holder));
+        DestroySalesTankDataDocument(DocumentOf(holder));
     }
 
     internal static uint TankDataDocumentSize()

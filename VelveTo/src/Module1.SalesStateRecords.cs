@@ -53,7 +53,7 @@ partial class Module1
 		*(int*)target = *(int*)source;
 		std.guk* header = (std.guk*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		aiga((Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)target + 16), (Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)source + 16));
+		AssignGoodsAmountRecord((Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)target + 16), (Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)source + 16));
 		return target;
 	}
 
@@ -63,7 +63,7 @@ partial class Module1
 		*(int*)target = *(int*)source;
 		std.gut* header = (std.gut*)((nint)source + 4);
 		*(int*)((nint)target + 4) = *(int*)header;
-		aiga((Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)target + 16), (Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)source + 16));
+		AssignGoodsAmountRecord((Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)target + 16), (Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord*)((nint)source + 16));
 		return target;
 	}
 

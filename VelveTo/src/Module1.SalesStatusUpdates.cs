@@ -288,7 +288,7 @@
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ReadEventScan(Selsavio.SalesManagerAgent.CUpdateDataEventScan* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_, int RealVersion)
     {
-      return RealVersion == 0 && abjz(St, arg_InputPackBuffer_);
+      return RealVersion == 0 && ReadEventScanNative(St, arg_InputPackBuffer_);
     }
 
     internal static Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* InitSalesStatusReader(Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged.cpm* self, Selsavio.SalesManagerAgent.CUpdateDataSalesStatusChanged* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
@@ -311,7 +311,7 @@
       if (RealVersion != 0)
         return false;
       RenreTixLib.Misc.bbt* buffer = (RenreTixLib.Misc.bbt*) *(int*) ((nint) self + 4);
-      return abjz((Selsavio.SalesManagerAgent.CUpdateDataEventScan*) *(int*) self, buffer);
+      return ReadEventScanNative((Selsavio.SalesManagerAgent.CUpdateDataEventScan*) *(int*) self, buffer);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -336,7 +336,7 @@
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ReadEventScanFromPacket(Selsavio.SalesManagerAgent.CUpdateDataEventScan.cpn* self, Selsavio.SalesManagerAgent.CUpdateDataEventScan* St, RenreTixLib.Misc.bbt* arg_InputPackBuffer_)
     {
-      return abjz(St, arg_InputPackBuffer_);
+      return ReadEventScanNative(St, arg_InputPackBuffer_);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -459,18 +459,18 @@
     {
       uint num = (uint) *(int*) ((nint) self + 16);
       if (_Newsize <= num)
-        abku(self, _Newsize, uint.MaxValue);
+        EraseSmallStringFrom(self, _Newsize, uint.MaxValue);
       else
-        abli(self, _Newsize - num, _Ch);
+        AppendSmallStringChars(self, _Newsize - num, _Ch);
     }
 
     internal static void ResizeString(std.bih* self, uint _Newsize)
     {
       uint num = (uint) *(int*) ((nint) self + 16);
       if (_Newsize <= num)
-        abku(self, _Newsize, uint.MaxValue);
+        EraseSmallStringFrom(self, _Newsize, uint.MaxValue);
       else
-        abli(self, _Newsize - num, 0);
+        AppendSmallStringChars(self, _Newsize - num, 0);
     }
 
     internal static sbyte* GetStringPointer(std.nv* self)

@@ -501,7 +501,7 @@ internal partial class Module1 {
 			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
-			cot(*(Selsavio.Cfg.CConfigSoundEffect**)vector, *(Selsavio.Cfg.CConfigSoundEffect**)((nint)vector + 4), (std.agr*)((nint)vector + 12), tag);
+			DestroySoundEffectRangeNative(*(Selsavio.Cfg.CConfigSoundEffect**)vector, *(Selsavio.Cfg.CConfigSoundEffect**)((nint)vector + 4), (std.agr*)((nint)vector + 12), tag);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -514,7 +514,7 @@ internal partial class Module1 {
 			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
-			cou(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)((nint)vector + 4), (std.agt*)((nint)vector + 12), tag);
+			DestroyPayTypeRangeNative(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)((nint)vector + 4), (std.agt*)((nint)vector + 12), tag);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -527,7 +527,7 @@ internal partial class Module1 {
 			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
-			cov(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)((nint)vector + 4), (std.agv*)((nint)vector + 12), tag);
+			DestroyTaxSectionRangeNative(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)((nint)vector + 4), (std.agv*)((nint)vector + 12), tag);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -568,7 +568,7 @@ internal partial class Module1 {
 			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
-			cot(*(Selsavio.Cfg.CConfigSoundEffect**)vector, *(Selsavio.Cfg.CConfigSoundEffect**)((nint)vector + 4), (std.agr*)((nint)vector + 12), tag);
+			DestroySoundEffectRangeNative(*(Selsavio.Cfg.CConfigSoundEffect**)vector, *(Selsavio.Cfg.CConfigSoundEffect**)((nint)vector + 4), (std.agr*)((nint)vector + 12), tag);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -600,7 +600,7 @@ internal partial class Module1 {
 			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
-			cou(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)((nint)vector + 4), (std.agt*)((nint)vector + 12), tag);
+			DestroyPayTypeRangeNative(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**)((nint)vector + 4), (std.agt*)((nint)vector + 12), tag);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;
@@ -632,7 +632,7 @@ internal partial class Module1 {
 			OrphanVectorIterators((std._Container_base0*)vector);
 			std._Nonscalar_ptr_iterator_tag tag, emptyTag;
 			tag = emptyTag;
-			cov(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)((nint)vector + 4), (std.agv*)((nint)vector + 12), tag);
+			DestroyTaxSectionRangeNative(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)vector, *(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**)((nint)vector + 4), (std.agv*)((nint)vector + 12), tag);
 			delete(*(void**)vector);
 		}
 		*(int*)vector = 0;

@@ -433,7 +433,7 @@ internal partial class Module1
 
     internal static unsafe CConfigFiscalRegForWorkPlace.CTaxSection* Allocate(CppValueCopy12* self, uint _Count)
     {
-        return had(_Count, null);
+        return AllocateTaxSectionStorage(_Count, null);
     }
 
     internal static unsafe uint MaxSize(CppValueCopy12* self)
@@ -1021,14 +1021,14 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadWindowParams(CWindowParams.WindowParamsBlock* self, CWindowParams* St, RenreTixLib.Misc.ReserveBuffer* arg_InputPackBuffer_)
     {
-        return hdu(St, arg_InputPackBuffer_);
+        return ReadConfigWindowParams(St, arg_InputPackBuffer_);
     }
 
     internal static unsafe void DestroyArchiveHolder(_SharedPtr_Impl.ArchiveHolder* pMy)
     {
         if (pMy != null)
         {
-            hby((CModuleArchiveFileDefs.CArchiveFileDataStruct*)((byte*)pMy + 4));
+            DestroyArchiveFileDataNative((CModuleArchiveFileDefs.CArchiveFileDataStruct*)((byte*)pMy + 4));
         }
         FreeSizedBlock(pMy, 112u);
     }

@@ -10,7 +10,7 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return fzb(*(Selsavio.Cfg.CConfigModuleIdentificator**) source, input);
+        return ReadConfigModuleIdentificator(*(Selsavio.Cfg.CConfigModuleIdentificator**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -21,7 +21,7 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return fzc(*(Selsavio.Cfg.COldConfigSocketConnection_obsolete**) source, input);
+        return ReadOldConfigSocketConnection(*(Selsavio.Cfg.COldConfigSocketConnection_obsolete**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -32,7 +32,7 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return fzd(*(Selsavio.Cfg.CConfigConsumerSocketConnection**) source, input);
+        return ReadConfigConsumerSocketConnection(*(Selsavio.Cfg.CConfigConsumerSocketConnection**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -45,7 +45,7 @@ internal partial class Module1
             case 1:
             {
                 input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-                return fzf(*(Selsavio.Cfg.CConfigMsgConsumer**) source, input);
+                return ReadConfigMsgConsumer(*(Selsavio.Cfg.CConfigMsgConsumer**) source, input);
             }
             case 0:
             {
@@ -65,7 +65,7 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return fzh(*(Selsavio.Cfg.CConfigHotKey**) source, input);
+        return ReadConfigHotKey(*(Selsavio.Cfg.CConfigHotKey**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -78,7 +78,7 @@ internal partial class Module1
             case 1:
             {
                 input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-                return fzj(*(Selsavio.Cfg.CConfigHotKeys**) source, input);
+                return ReadConfigHotKeys(*(Selsavio.Cfg.CConfigHotKeys**) source, input);
             }
             case 0:
             {
@@ -100,12 +100,12 @@ internal partial class Module1
             case 1:
             {
                 input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-                return fzl(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
+                return ReadConfigReportTemplate(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
             }
             case 0:
             {
                 input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-                result = (byte) (gbe(*(Selsavio.Cfg.CConfigReportTemplate**) source, input) ? 1 : 0);
+                result = (byte) (ReadConfigReportTemplateVersionZero(*(Selsavio.Cfg.CConfigReportTemplate**) source, input) ? 1 : 0);
                 break;
             }
         }
@@ -120,7 +120,7 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return fzm(*(Selsavio.Cfg.CConfigSoundEffect**) source, input);
+        return ReadConfigSoundEffect(*(Selsavio.Cfg.CConfigSoundEffect**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -131,7 +131,7 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return fzn(*(Selsavio.Cfg.CConfigUserActualForWorkPlace**) source, input);
+        return ReadConfigUserActualForWorkPlace(*(Selsavio.Cfg.CConfigUserActualForWorkPlace**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -142,7 +142,7 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return fzo(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**) source, input);
+        return ReadConfigPayType(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -153,7 +153,7 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return fzp(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**) source, input);
+        return ReadConfigTaxSection(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -164,7 +164,7 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return fzr(*(Selsavio.Cfg.CConfigConsumersForWorkPlace**) source, input);
+        return ReadConfigConsumersForWorkPlace(*(Selsavio.Cfg.CConfigConsumersForWorkPlace**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -232,7 +232,7 @@ internal partial class Module1
 
     internal static unsafe Selsavio.DataPackerStuff.agr* WriteWindowParams(Selsavio.DataPackerStuff.agr* packer, Selsavio.Cfg.CWindowParams* v)
     {
-        fzx(v, *(Selsavio.aga**) packer);
+        WriteConfigWindowParams(v, *(Selsavio.aga**) packer);
         return packer;
     }
 
@@ -267,12 +267,12 @@ internal partial class Module1
 
     internal static unsafe void AllocDestroyConsumerSocketConnection(std.AllocatorMr* _Alval, Selsavio.Cfg.CConfigConsumerSocketConnection* _Pdest)
     {
-        fxa(_Pdest);
+        DestroyConfigConsumerSocketConnection(_Pdest);
     }
 
     internal static unsafe void AllocDestroyReportTemplate(std.CppValueCopy02* _Alval, Selsavio.Cfg.CConfigReportTemplate* _Pdest)
     {
-        fxi(_Pdest);
+        DestroyConfigReportTemplate(_Pdest);
     }
 
     internal static unsafe void AllocDestroyHotKeyPointer(std.CppValueCopy03* _Alval, std.ConfigHotKeyPointer* _Pdest)
@@ -297,7 +297,7 @@ internal partial class Module1
 
     internal static unsafe void AllocDestroyLargeRecordEntry(std.CppValueCopy07* _Alval, std.LargeRecordEntry* _Pdest)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Pdest) + (12)));
+        DestroyConfigModuleIdentificator((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Pdest) + (12)));
     }
 
     internal static unsafe void AllocDestroyRangeElement(std.CppValueCopy08* _Alval, std.RangeElementAdy* _Pdest)
@@ -307,7 +307,7 @@ internal partial class Module1
 
     internal static unsafe void AllocDestroyFiscalRegEntry(std.CppValueCopy09* _Alval, std.FiscalRegEntry* _Pdest)
     {
-        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Pdest) + (12)));
+        DestroyConfigFiscalRegForWorkPlace((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Pdest) + (12)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -368,7 +368,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyConsumerSocketConnection(std.AllocatorMr* allocator, Selsavio.Cfg.CConfigConsumerSocketConnection* _Ptr)
     {
-        fxa(_Ptr);
+        DestroyConfigConsumerSocketConnection(_Ptr);
     }
 
     internal static unsafe void DestroyHotKeyPointer(std.CppValueCopy03* allocator, std.ConfigHotKeyPointer* _Ptr)
@@ -393,7 +393,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyLargeRecordEntry(std.CppValueCopy07* allocator, std.LargeRecordEntry* _Ptr)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
+        DestroyConfigModuleIdentificator((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestroyRangeElement(std.CppValueCopy08* allocator, std.RangeElementAdy* _Ptr)
@@ -403,12 +403,12 @@ internal partial class Module1
 
     internal static unsafe void DestroyFiscalRegEntry(std.CppValueCopy09* allocator, std.FiscalRegEntry* _Ptr)
     {
-        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + (12)));
+        DestroyConfigFiscalRegForWorkPlace((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestroyReportTemplate(std.CppValueCopy02* allocator, Selsavio.Cfg.CConfigReportTemplate* _Ptr)
     {
-        fxi(_Ptr);
+        DestroyConfigReportTemplate(_Ptr);
     }
 
     internal static unsafe void DestroyGasKitInfo(Selsavio.CGasKitInfo* _P)
@@ -509,11 +509,11 @@ internal partial class Module1
         byte result;
         *(int*) St = 0;
         *(int*) (((int) St) + (4)) = 0;
-        if (fln((Selsavio.GkNetwork.CNetIp*) St, arg_InputPackBuffer_))
+        if (ReadNetIpNative((Selsavio.GkNetwork.CNetIp*) St, arg_InputPackBuffer_))
         {
             Selsavio.GkNetwork.CNetPort* port = (Selsavio.GkNetwork.CNetPort*) (((int) St) + (8));
             *(int*) port = 0;
-            if (flo(port, arg_InputPackBuffer_))
+            if (ReadNetPortNative(port, arg_InputPackBuffer_))
             {
                 result = 1;
             }
@@ -543,15 +543,15 @@ internal partial class Module1
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadModuleIdentificator(Selsavio.Cfg.CConfigModuleIdentificator.aaa* reader, Selsavio.Cfg.CConfigModuleIdentificator* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzb(St, arg_InputPackBuffer_);
+        ReadConfigModuleIdentificator(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadOldSocketConnection(Selsavio.Cfg.COldConfigSocketConnection_obsolete.kt* reader, Selsavio.Cfg.COldConfigSocketConnection_obsolete* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzc(St, arg_InputPackBuffer_);
+        ReadOldConfigSocketConnection(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadConsumerSocketConnection(Selsavio.Cfg.CConfigConsumerSocketConnection.kv* reader, Selsavio.Cfg.CConfigConsumerSocketConnection* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzd(St, arg_InputPackBuffer_);
+        ReadConfigConsumerSocketConnection(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadMsgConsumerVersionZero(Selsavio.Cfg.CConfigMsgConsumer.MsgConsumerVersion* source, int RealVersion)
@@ -566,11 +566,11 @@ internal partial class Module1
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadMsgConsumer(Selsavio.Cfg.CConfigMsgConsumer.kz* reader, Selsavio.Cfg.CConfigMsgConsumer* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzf(St, arg_InputPackBuffer_);
+        ReadConfigMsgConsumer(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadHotKey(Selsavio.Cfg.CConfigHotKey.aas* reader, Selsavio.Cfg.CConfigHotKey* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzh(St, arg_InputPackBuffer_);
+        ReadConfigHotKey(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadHotKeysVersionZero(Selsavio.Cfg.CConfigHotKeys.HotKeysVersion* source, int RealVersion)
@@ -585,7 +585,7 @@ internal partial class Module1
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadHotKeys(Selsavio.Cfg.CConfigHotKeys.aau* reader, Selsavio.Cfg.CConfigHotKeys* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzj(St, arg_InputPackBuffer_);
+        ReadConfigHotKeys(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadReportTemplateVersionZero(Selsavio.Cfg.CConfigReportTemplate.ReportTemplateVersion* source, int RealVersion)
@@ -595,32 +595,32 @@ internal partial class Module1
             return false;
         }
         RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
-        return gbe(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
+        return ReadConfigReportTemplateVersionZero(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadReportTemplate(Selsavio.Cfg.CConfigReportTemplate.aax* reader, Selsavio.Cfg.CConfigReportTemplate* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzl(St, arg_InputPackBuffer_);
+        ReadConfigReportTemplate(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadSoundEffect(Selsavio.Cfg.CConfigSoundEffect.aba* reader, Selsavio.Cfg.CConfigSoundEffect* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzm(St, arg_InputPackBuffer_);
+        ReadConfigSoundEffect(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadUserActual(Selsavio.Cfg.CConfigUserActualForWorkPlace.abc* reader, Selsavio.Cfg.CConfigUserActualForWorkPlace* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzn(St, arg_InputPackBuffer_);
+        ReadConfigUserActualForWorkPlace(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadPayType(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType.abe* reader, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzo(St, arg_InputPackBuffer_);
+        ReadConfigPayType(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadTaxSection(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection.abg* reader, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzp(St, arg_InputPackBuffer_);
+        ReadConfigTaxSection(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadConsumersForWorkPlace(Selsavio.Cfg.CConfigConsumersForWorkPlace.abk* reader, Selsavio.Cfg.CConfigConsumersForWorkPlace* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzr(St, arg_InputPackBuffer_);
+        ReadConfigConsumersForWorkPlace(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadWorkPlaceFallback(Selsavio.Cfg.CConfigWorkPlace.WorkPlaceConfigBlockA* source, int RealVersion)
@@ -648,7 +648,7 @@ internal partial class Module1
 
     internal static unsafe void WriteWindowParamsData(Selsavio.DataPackerStuff.agr* packer, Selsavio.aga* v)
     {
-        fzx((Selsavio.Cfg.CWindowParams*) v, *(Selsavio.aga**) packer);
+        WriteConfigWindowParams((Selsavio.Cfg.CWindowParams*) v, *(Selsavio.aga**) packer);
     }
 
     internal static unsafe void CopyNetIpInto(std.mp* _Alval, Selsavio.GkNetwork.CNetIp* _Pdest, Selsavio.GkNetwork.CNetIp* _Src)
@@ -682,7 +682,7 @@ internal partial class Module1
 
     internal static unsafe void DestructConsumerSocketConnection(Selsavio.Cfg.CConfigConsumerSocketConnection* _Ptr)
     {
-        fxa(_Ptr);
+        DestroyConfigConsumerSocketConnection(_Ptr);
     }
 
     internal static unsafe void DestructHotKeyPointer(std.ConfigHotKeyPointer* _Ptr)
@@ -707,7 +707,7 @@ internal partial class Module1
 
     internal static unsafe void DestructLargeRecordEntry(std.LargeRecordEntry* _Ptr)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
+        DestroyConfigModuleIdentificator((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestructRangeElement(std.RangeElementAdy* _Ptr)
@@ -717,12 +717,12 @@ internal partial class Module1
 
     internal static unsafe void DestructFiscalRegEntry(std.FiscalRegEntry* _Ptr)
     {
-        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + (12)));
+        DestroyConfigFiscalRegForWorkPlace((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestructReportTemplate(Selsavio.Cfg.CConfigReportTemplate* _Ptr)
     {
-        fxi(_Ptr);
+        DestroyConfigReportTemplate(_Ptr);
     }
 
     internal static unsafe void* ScalarDeleteHolder(Selsavio.SharedPtr._SharedPtr_Impl.agp* pMy, uint flags)
@@ -737,7 +737,7 @@ internal partial class Module1
 
     internal static unsafe void* ScalarDeleteConsumerSocketConnection(Selsavio.Cfg.CConfigConsumerSocketConnection* _Ptr, uint flags)
     {
-        fxa(_Ptr);
+        DestroyConfigConsumerSocketConnection(_Ptr);
         if ((flags & 1) != 0)
         {
             delete(_Ptr);
@@ -787,7 +787,7 @@ internal partial class Module1
 
     internal static unsafe void* ScalarDeleteLargeRecordEntry(std.LargeRecordEntry* _Ptr, uint flags)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
+        DestroyConfigModuleIdentificator((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
         if ((flags & 1) != 0)
         {
             delete(_Ptr);

@@ -127,14 +127,14 @@ internal unsafe partial class Module1
     {
         *(uint*)value = 0u;
         *(uint*)((byte*)value + 4) = 0u;
-        return fln((Selsavio.GkNetwork.CNetIp*)value, *(RenreTixLib.Misc.InputBufferStream**)packer);
+        return ReadNetIpNative((Selsavio.GkNetwork.CNetIp*)value, *(RenreTixLib.Misc.InputBufferStream**)packer);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool TryReadNetPort(Selsavio.DataPackerStuff.DataPacker* packer, Selsavio.oo* value)
     {
         *(uint*)value = 0u;
-        return flo((Selsavio.GkNetwork.CNetPort*)value, *(RenreTixLib.Misc.InputBufferStream**)packer);
+        return ReadNetPortNative((Selsavio.GkNetwork.CNetPort*)value, *(RenreTixLib.Misc.InputBufferStream**)packer);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -195,7 +195,7 @@ internal unsafe partial class Module1
             case 0:
             {
                 RenreTixLib.Misc.ReserveBuffer* buffer = *(RenreTixLib.Misc.ReserveBuffer**)((byte*)block + 4);
-                return hdu(*(Selsavio.Cfg.CWindowParams**)block, buffer);
+                return ReadConfigWindowParams(*(Selsavio.Cfg.CWindowParams**)block, buffer);
             }
 
             default:
@@ -218,7 +218,7 @@ internal unsafe partial class Module1
             Selsavio.Archivation.CModuleArchiveFileDefs.CArchiveFileDataStruct* data = (Selsavio.Archivation.CModuleArchiveFileDefs.CArchiveFileDataStruct*)((byte*)pHolder + 4);
             if (data != null)
             {
-                hby(data);
+                DestroyArchiveFileDataNative(data);
                 FreeSizedBlock(pHolder, 112u);
                 return true;
             }
@@ -363,7 +363,7 @@ internal unsafe partial class Module1
         giv((std.PayModeVector*)((byte*)target + 68), (std.PayModeVector*)((byte*)source + 68));
         giv((std.PayModeVector*)((byte*)target + 84), (std.PayModeVector*)((byte*)source + 84));
         gja((std.UserActionsVector*)((byte*)target + 100), (std.UserActionsVector*)((byte*)source + 100));
-        gjf((std.ReportFormVector*)((byte*)target + 116), (std.ReportFormVector*)((byte*)source + 116));
+        AssignReportFormVector((std.ReportFormVector*)((byte*)target + 116), (std.ReportFormVector*)((byte*)source + 116));
         return target;
     }
 
@@ -378,11 +378,11 @@ internal unsafe partial class Module1
         uint _Len = *(uint*)((byte*)buffer + 16);
         if (_Newsize <= _Len)
         {
-            hwg(buffer, _Newsize, uint.MaxValue);
+            EraseStringBufferFrom(buffer, _Newsize, uint.MaxValue);
         }
         else
         {
-            hwa(buffer, _Newsize - _Len, 0);
+            AppendStringBufferChars(buffer, _Newsize - _Len, 0);
         }
     }
 
@@ -459,7 +459,7 @@ internal unsafe partial class Module1
 
     internal static unsafe Selsavio.GkMisc.MiscAcd* AssignAcr(Selsavio.GkMisc.MiscAcd* target, Selsavio.GkMisc.MiscAcd* source)
     {
-        gjf((std.ReportFormVector*)target, (std.ReportFormVector*)source);
+        AssignReportFormVector((std.ReportFormVector*)target, (std.ReportFormVector*)source);
         return target;
     }
 
@@ -734,11 +734,11 @@ internal unsafe partial class Module1
         uint _Len = *(uint*)((byte*)buffer + 16);
         if (_Newsize <= _Len)
         {
-            hwg(buffer, _Newsize, uint.MaxValue);
+            EraseStringBufferFrom(buffer, _Newsize, uint.MaxValue);
         }
         else
         {
-            hwa(buffer, _Newsize - _Len, _Ch);
+            AppendStringBufferChars(buffer, _Newsize - _Len, _Ch);
         }
     }
 

@@ -489,7 +489,7 @@ internal partial class Module1
 
 	internal static unsafe MiscAcb* AssignFromB(MiscAcb* h, MiscAcb* a)
 	{
-		fit((std.PayModeVector*)h, (std.PayModeVector*)a);
+		AssignPayModeVector((std.PayModeVector*)h, (std.PayModeVector*)a);
 		return h;
 	}
 

@@ -1672,16 +1672,16 @@ unsafe internal partial class Module1
   internal static extern void abhq(std.TreeIterator* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "abjz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool abjz(Selsavio.SalesManagerAgent.CUpdateDataEventScan* p0, RenreTixLib.Misc.bbt* p1);
+  internal static extern bool ReadEventScanNative(Selsavio.SalesManagerAgent.CUpdateDataEventScan* p0, RenreTixLib.Misc.bbt* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "abkn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool abkn(Selsavio.SalesManagerAgent.CCommonDef.CStatusStateUpdateData* p0, RenreTixLib.Misc.bbt* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "abku", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void abku(std.bih* p0, uint p1, uint p2);
+  internal static extern void EraseSmallStringFrom(std.bih* p0, uint p1, uint p2);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "abli", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void abli(std.bih* p0, uint p1, sbyte p2);
+  internal static extern void AppendSmallStringChars(std.bih* p0, uint p1, sbyte p2);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "abmc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void abmc(int p0);
@@ -1780,43 +1780,43 @@ unsafe internal partial class Module1
   internal static extern void adkg(std.BarcodeCollectorVector* p0, std.BarcodeCollectorVector* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adkm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void adkm(std.BarcodeCollectorVector* p0, uint p1);
+  internal static extern void GrowBarcodeCollectorVector(std.BarcodeCollectorVector* p0, uint p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adkv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adkv(std.BillAcceptorVector* p0, std.BillAcceptorVector* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adlb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void adlb(std.BillAcceptorVector* p0, uint p1);
+  internal static extern void GrowBillAcceptorVector(std.BillAcceptorVector* p0, uint p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adlk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adlk(std.ReportVector* p0, std.ReportVector* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adlq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void adlq(std.ReportVector* p0, uint p1);
+  internal static extern void GrowReportVector(std.ReportVector* p0, uint p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adlz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adlz(std.ReportFormVector* p0, std.ReportFormVector* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "admf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void admf(std.ReportFormVector* p0, uint p1);
+  internal static extern void GrowReportFormVector(std.ReportFormVector* p0, uint p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "admo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void admo(std.PinPadVector* p0, std.PinPadVector* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "admu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void admu(std.PinPadVector* p0, uint p1);
+  internal static extern void GrowPinPadVector(std.PinPadVector* p0, uint p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adnd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adnd(std.TsTerminalVector* p0, std.TsTerminalVector* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adnj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void adnj(std.TsTerminalVector* p0, uint p1);
+  internal static extern void GrowTsTerminalVector(std.TsTerminalVector* p0, uint p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adns", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void adns(std.GoodsCountryVector* p0, std.GoodsCountryVector* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "adny", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void adny(std.GoodsCountryVector* p0, uint p1);
+  internal static extern void GrowGoodsCountryVector(std.GoodsCountryVector* p0, uint p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "adti", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdLocalCardGroup* adti(uint p0, int p1);
@@ -2137,7 +2137,7 @@ unsafe internal partial class Module1
   internal static extern void aift(void* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "aiga", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void aiga(Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* p0, Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* p1);
+  internal static extern void AssignGoodsAmountRecord(Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* p0, Selsavio.SalesManagerAgent.CTypesDef.GoodsAmountRecord* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "aigb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void aigb(void* p0, void* p1);
@@ -2302,7 +2302,7 @@ unsafe internal partial class Module1
   internal static extern void aqch(Selsavio.ISalesFuelManager.CFuelState* p0);
 
   [DllImport("GasKitCli.dll", EntryPoint = "bdw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void bdw(void* p0, void* p1, uint p2, uint p3);
+  internal static extern void AssignSubstringNative(void* p0, void* p1, uint p2, uint p3);
 
   [DllImport("GasKitCli.dll", EntryPoint = "brm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void brm(std.mm* p0, std.mm* p1);
@@ -2317,19 +2317,19 @@ unsafe internal partial class Module1
   internal static extern void cnz(std.afv* p0, std.afv* p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cot", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void cot(Selsavio.Cfg.CConfigSoundEffect* p0, Selsavio.Cfg.CConfigSoundEffect* p1, std.agr* p2, std._Nonscalar_ptr_iterator_tag p3);
+  internal static extern void DestroySoundEffectRangeNative(Selsavio.Cfg.CConfigSoundEffect* p0, Selsavio.Cfg.CConfigSoundEffect* p1, std.agr* p2, std._Nonscalar_ptr_iterator_tag p3);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cou", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void cou(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p1, std.agt* p2, std._Nonscalar_ptr_iterator_tag p3);
+  internal static extern void DestroyPayTypeRangeNative(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p1, std.agt* p2, std._Nonscalar_ptr_iterator_tag p3);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cov", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void cov(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p1, std.agv* p2, std._Nonscalar_ptr_iterator_tag p3);
+  internal static extern void DestroyTaxSectionRangeNative(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p1, std.agv* p2, std._Nonscalar_ptr_iterator_tag p3);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cox", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkNetwork.CNetFullAddress* cox(uint p0, int p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "coz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.Cfg.CConfigSoundEffect* coz(uint p0, int p1);
+  internal static extern Selsavio.Cfg.CConfigSoundEffect* AllocateSoundEffectStorage(uint p0, int p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cpb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* cpb(uint p0, int p1);
@@ -2338,16 +2338,16 @@ unsafe internal partial class Module1
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* cpd(uint p0, int p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cpz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.GkNetwork.CNetIp* cpz(std.ay p0, std.ay p1, Selsavio.GkNetwork.CNetIp* p2, std.rn* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern Selsavio.GkNetwork.CNetIp* UninitializedCopyNetIps(std.ay p0, std.ay p1, Selsavio.GkNetwork.CNetIp* p2, std.rn* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cqb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.Cfg.CConfigSoundEffect* cqb(std.bc p0, std.bc p1, Selsavio.Cfg.CConfigSoundEffect* p2, std.agr* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern Selsavio.Cfg.CConfigSoundEffect* UninitializedCopySoundEffects(std.bc p0, std.bc p1, Selsavio.Cfg.CConfigSoundEffect* p2, std.agr* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cqd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* cqd(std.bd p0, std.bd p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p2, std.agt* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* UninitializedCopyPayTypes(std.bd p0, std.bd p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p2, std.agt* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("GasKitCli.dll", EntryPoint = "cqf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* cqf(std.be p0, std.be p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p2, std.agv* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* UninitializedCopyTaxSections(std.be p0, std.be p1, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p2, std.agv* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("GasKitCli.dll", EntryPoint = "crq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void crq(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p0, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p1);
@@ -2368,10 +2368,10 @@ unsafe internal partial class Module1
   internal static extern void AssignResultHelper(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dat", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void dat(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1);
+  internal static extern void CopyDeviceListState(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dau", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void dau(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1);
+  internal static extern void AssignDeviceListState(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dbe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void DestroyDeviceListState(CAgentCommonDeviceListState* p0);
@@ -2389,16 +2389,16 @@ unsafe internal partial class Module1
   internal static extern Selsavio.GkTypes.CIdAnyDevice* dgk(Selsavio.GkTypes.CIdAnyDevice* p0, Selsavio.GkTypes.CIdAnyDevice* p1, Selsavio.GkTypes.CIdAnyDevice* p2, NativeCppStruct17* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dgm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern CAgentCommonDeviceListState* dgm(zi p0, zi p1, CAgentCommonDeviceListState* p2, NativeCppStruct18* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern CAgentCommonDeviceListState* UninitializedCopyDeviceListStatesFromIterators(zi p0, zi p1, CAgentCommonDeviceListState* p2, NativeCppStruct18* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dgn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern CAgentCommonDeviceListState* dgn(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1, CAgentCommonDeviceListState* p2, NativeCppStruct18* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern CAgentCommonDeviceListState* UninitializedCopyDeviceListStates(CAgentCommonDeviceListState* p0, CAgentCommonDeviceListState* p1, CAgentCommonDeviceListState* p2, NativeCppStruct18* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dhw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool dhw(CAgentCommonSectionsState* p0, RenreTixLib.Misc.InputPackBuffer* p1);
+  internal static extern bool ReadSectionsState(CAgentCommonSectionsState* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
   [DllImport("GasKitCli.dll", EntryPoint = "dhx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool dhx(CAgentCommonDeviceListState* p0, RenreTixLib.Misc.InputPackBuffer* p1);
+  internal static extern bool ReadDeviceListState(CAgentCommonDeviceListState* p0, RenreTixLib.Misc.InputPackBuffer* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "ewt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ewt(std.BufferBlock* p0, std.BufferBlock* p1);
@@ -2419,25 +2419,25 @@ unsafe internal partial class Module1
   internal static extern void fhl(void* p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fln", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fln(Selsavio.GkNetwork.CNetIp* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadNetIpNative(Selsavio.GkNetwork.CNetIp* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "flo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool flo(Selsavio.GkNetwork.CNetPort* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadNetPortNative(Selsavio.GkNetwork.CNetPort* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "flp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool flp(Selsavio.GkNetwork.CNetFullAddress* p0, int p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fxa", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void fxa(Selsavio.Cfg.CConfigConsumerSocketConnection* p0);
+  internal static extern void DestroyConfigConsumerSocketConnection(Selsavio.Cfg.CConfigConsumerSocketConnection* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fxi", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void fxi(Selsavio.Cfg.CConfigReportTemplate* p0);
+  internal static extern void DestroyConfigReportTemplate(Selsavio.Cfg.CConfigReportTemplate* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fxs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void fxs(Selsavio.Cfg.CConfigModuleIdentificator* p0);
+  internal static extern void DestroyConfigModuleIdentificator(Selsavio.Cfg.CConfigModuleIdentificator* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fxu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void fxu(Selsavio.Cfg.CConfigFiscalRegForWorkPlace* p0);
+  internal static extern void DestroyConfigFiscalRegForWorkPlace(Selsavio.Cfg.CConfigFiscalRegForWorkPlace* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fyb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void fyb(Selsavio.SharedPtr._SharedPtr_Impl.agp* p0);
@@ -2455,46 +2455,46 @@ unsafe internal partial class Module1
   internal static extern bool fza(Selsavio.Cfg.CConfigModuleIdInfo* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzb", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzb(Selsavio.Cfg.CConfigModuleIdentificator* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigModuleIdentificator(Selsavio.Cfg.CConfigModuleIdentificator* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzc(Selsavio.Cfg.COldConfigSocketConnection_obsolete* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadOldConfigSocketConnection(Selsavio.Cfg.COldConfigSocketConnection_obsolete* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzd", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzd(Selsavio.Cfg.CConfigConsumerSocketConnection* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigConsumerSocketConnection(Selsavio.Cfg.CConfigConsumerSocketConnection* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzf(Selsavio.Cfg.CConfigMsgConsumer* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigMsgConsumer(Selsavio.Cfg.CConfigMsgConsumer* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzh(Selsavio.Cfg.CConfigHotKey* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigHotKey(Selsavio.Cfg.CConfigHotKey* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzj(Selsavio.Cfg.CConfigHotKeys* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigHotKeys(Selsavio.Cfg.CConfigHotKeys* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzl(Selsavio.Cfg.CConfigReportTemplate* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigReportTemplate(Selsavio.Cfg.CConfigReportTemplate* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzm(Selsavio.Cfg.CConfigSoundEffect* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigSoundEffect(Selsavio.Cfg.CConfigSoundEffect* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzn(Selsavio.Cfg.CConfigUserActualForWorkPlace* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigUserActualForWorkPlace(Selsavio.Cfg.CConfigUserActualForWorkPlace* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzo(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigPayType(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzp(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigTaxSection(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool fzr(Selsavio.Cfg.CConfigConsumersForWorkPlace* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigConsumersForWorkPlace(Selsavio.Cfg.CConfigConsumersForWorkPlace* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool fzu(Selsavio.Cfg.CConfigWorkPlace* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "fzx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void fzx(Selsavio.Cfg.CWindowParams* p0, Selsavio.aga* p1);
+  internal static extern void WriteConfigWindowParams(Selsavio.Cfg.CWindowParams* p0, Selsavio.aga* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "gau", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool gau(Selsavio.Cfg.CConfigMsgConsumer* p0, RenreTixLib.Misc.InputBufferStream* p1);
@@ -2503,7 +2503,7 @@ unsafe internal partial class Module1
   internal static extern bool gaz(Selsavio.Cfg.CConfigHotKeys* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "gbe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool gbe(Selsavio.Cfg.CConfigReportTemplate* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadConfigReportTemplateVersionZero(Selsavio.Cfg.CConfigReportTemplate* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "gbs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool gbs(Selsavio.Cfg.CConfigWorkPlace* p0, RenreTixLib.Misc.InputBufferStream* p1);
@@ -2530,7 +2530,7 @@ unsafe internal partial class Module1
   internal static extern void gjb(std.UserActionsVector* p0, uint p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "gjf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void gjf(std.ReportFormVector* p0, std.ReportFormVector* p1);
+  internal static extern void AssignReportFormVector(std.ReportFormVector* p0, std.ReportFormVector* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "gjg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void gjg(std.ReportFormVector* p0, uint p1);
@@ -2566,19 +2566,19 @@ unsafe internal partial class Module1
   internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* hab(uint p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "had", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* had(uint p0, void* p1);
+  internal static extern Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* AllocateTaxSectionStorage(uint p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "hae", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.Cfg.CConfigReportTemplate* hae(uint p0, void* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "hby", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void hby(Selsavio.Archivation.CModuleArchiveFileDefs.CArchiveFileDataStruct* p0);
+  internal static extern void DestroyArchiveFileDataNative(Selsavio.Archivation.CModuleArchiveFileDefs.CArchiveFileDataStruct* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "hdo", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool hdo(Selsavio.Cfg.CConfigWorkPlace* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "hdu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool hdu(Selsavio.Cfg.CWindowParams* p0, RenreTixLib.Misc.ReserveBuffer* p1);
+  internal static extern bool ReadConfigWindowParams(Selsavio.Cfg.CWindowParams* p0, RenreTixLib.Misc.ReserveBuffer* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "hgs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool hgs(Selsavio.Cfg.CConfigWorkPlace* p0, void* p1);
@@ -2602,10 +2602,10 @@ unsafe internal partial class Module1
   internal static extern bool huz(Selsavio.GkTypes.DefinitionFlags* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "hwa", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void hwa(std.StringBuffer* p0, uint p1, int p2);
+  internal static extern void AppendStringBufferChars(std.StringBuffer* p0, uint p1, int p2);
 
   [DllImport("LibCliChief.dll", EntryPoint = "hwg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void hwg(std.StringBuffer* p0, uint p1, uint p2);
+  internal static extern void EraseStringBufferFrom(std.StringBuffer* p0, uint p1, uint p2);
 
   [DllImport("LibCliChief.dll", EntryPoint = "hwq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void hwq(Selsavio.GkTypes.WorkPlaceBase* p0, Selsavio.GkTypes.WorkPlaceBase* p1);
@@ -2617,25 +2617,25 @@ unsafe internal partial class Module1
   internal static extern int iwy(Selsavio.GkTypes.DoubleIdRecordS* p0, int p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "jcu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void jcu(Selsavio.GkTypes.DoubleIdRecordP* p0, double p1, int p2);
+  internal static extern void InitDoubleIdRecordP(Selsavio.GkTypes.DoubleIdRecordP* p0, double p1, int p2);
 
   [DllImport("LibCliChief.dll", EntryPoint = "jdq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void jdq(Selsavio.GkTypes.DoubleIdRecordS* p0, double p1, int p2);
+  internal static extern void InitDoubleIdRecordS(Selsavio.GkTypes.DoubleIdRecordS* p0, double p1, int p2);
 
   [DllImport("LibCliChief.dll", EntryPoint = "krx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool krx(Selsavio.AccessManagerAgent.CCommonDef.CAccessListChangeInfo* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "kty", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool kty(Selsavio.AccessManagerAgent.CCommonDef.CAccessUserInfo* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadAccessUserInfoNative(Selsavio.AccessManagerAgent.CCommonDef.CAccessUserInfo* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "kua", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool kua(CUpdateDataUserLoggedIn* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadUserLoggedInNative(CUpdateDataUserLoggedIn* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "kub", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool kub(CUpdateDataUserLoggedOut* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadUserLoggedOutNative(CUpdateDataUserLoggedOut* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "kuc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool kuc(CUpdateDataUserChanged* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadUserChangedNative(CUpdateDataUserChanged* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "kuh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool kuh(Selsavio.DataPackerStuff.DataPacker* p0, void* p1);
@@ -2644,13 +2644,13 @@ unsafe internal partial class Module1
   internal static extern bool kuo(wi* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "kvl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void kvl(void* p0);
+  internal static extern void ConstructGkModulesStateBase(void* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "kvm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void kvm(void* p0);
+  internal static extern void DestroyGkModulesStateBase(void* p0);
 
   [DllImport("LibCliChief.dll", EntryPoint = "kxy", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern bool kxy(Selsavio.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* p0, RenreTixLib.Misc.InputBufferStream* p1);
+  internal static extern bool ReadGkModulesStateUpdateDataNative(Selsavio.GkModulesAgent.CCommonDef.CGkModulesStateUpdateData* p0, RenreTixLib.Misc.InputBufferStream* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "kye", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool kye(Selsavio.GkModulesAgent.CUpdateDataGkActivationResult* p0, RenreTixLib.Misc.InputBufferStream* p1);
@@ -2680,19 +2680,19 @@ unsafe internal partial class Module1
   internal static extern void AssignResultVector(void* p0, void* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "mzz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.TResultStuff.CResultHelper* mzz(std.ElementIterator p0, std.ElementIterator p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern Selsavio.TResultStuff.CResultHelper* UninitializedCopyResultElements(std.ElementIterator p0, std.ElementIterator p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nag", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void nag(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1, Selsavio.TResultStuff.CResultHelper* p2, void* p3, void* p4);
+  internal static extern void RotateResultHelperRange(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1, Selsavio.TResultStuff.CResultHelper* p2, void* p3, void* p4);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nar", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void nar(std.ReservableVector* p0, std.ElementIterator p1, std.ElementIterator p2, std.ElementIterator p3, std.forward_iterator_tag p4);
+  internal static extern void InsertResultElementRange(std.ReservableVector* p0, std.ElementIterator p1, std.ElementIterator p2, std.ElementIterator p3, std.forward_iterator_tag p4);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nbq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.TResultStuff.CResultHelper* nbq(uint p0, Selsavio.TResultStuff.CResultHelper* p1);
+  internal static extern Selsavio.TResultStuff.CResultHelper* AllocateResultHelperStorage(uint p0, Selsavio.TResultStuff.CResultHelper* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nbs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.TResultStuff.CResultHelper* nbs(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, Selsavio.TResultStuff.CResultHelper* p4, std._Nonscalar_ptr_iterator_tag p5);
+  internal static extern Selsavio.TResultStuff.CResultHelper* UninitializedCopyResultHelpers(Selsavio.TResultStuff.CResultHelper* p0, Selsavio.TResultStuff.CResultHelper* p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, Selsavio.TResultStuff.CResultHelper* p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nby", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ReserveVectorElements(void* p0, uint p1);
@@ -2701,22 +2701,22 @@ unsafe internal partial class Module1
   internal static extern void GrowResultVector(std.ReservableVector* p0, uint p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nck", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void nck(Selsavio.TResultStuff.CResultHelper* p0, uint p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, void* p4, std._Nonscalar_ptr_iterator_tag p5);
+  internal static extern void UninitializedFillResultHelpers(Selsavio.TResultStuff.CResultHelper* p0, uint p1, Selsavio.TResultStuff.CResultHelper* p2, std.NativeTraitsBeta* p3, void* p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ndc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ndc(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBindingRange* p1);
+  internal static extern void AddBindingRangeErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBindingRange* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "neu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern char* neu(uint p0, int p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ngl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ngl(MeasureBase* p0, double p1, int p2);
+  internal static extern void InitMeasureBaseWithValue(MeasureBase* p0, double p1, int p2);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nhc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void nhc(Selsavio.GkTypes.QuantityMeasureBase* p0, double p1, int p2);
+  internal static extern void InitQuantityMeasureBaseWithValue(Selsavio.GkTypes.QuantityMeasureBase* p0, double p1, int p2);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "nhz", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void nhz(Selsavio.GkTypes.ValueQuantityBase* p0, double p1, int p2);
+  internal static extern void InitValueQuantity(Selsavio.GkTypes.ValueQuantityBase* p0, double p1, int p2);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "niv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void niv(Selsavio.GkTypes.DoubleValueB* p0, double p1, int p2);
@@ -2728,7 +2728,7 @@ unsafe internal partial class Module1
   internal static extern void nwv(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryB* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "oqn", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void oqn(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* p1);
+  internal static extern void AddCleverenceBarcodeCollectorParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedCleverenceBarcodeCollectorParamsConfig* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "oqq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void oqq(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedDemoBarcodeCollectorParamsConfig* p1);
@@ -2752,16 +2752,16 @@ unsafe internal partial class Module1
   internal static extern void ork(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedCollectorList* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ozr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ozr(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBillRecord* p1);
+  internal static extern void AddBillRecordErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBillRecord* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ozu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ozu(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedJcmId003BillAcceptorParamsConfig* p1);
+  internal static extern void AddJcmId003BillAcceptorParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedJcmId003BillAcceptorParamsConfig* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ozx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ozx(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedCashCodeBase* p1);
+  internal static extern void AddCashCodeBaseErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedCashCodeBase* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "paa", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void paa(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedCashCodeBillAcceptorParamsConfig* p1);
+  internal static extern void AddCashCodeBillAcceptorParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedCashCodeBillAcceptorParamsConfig* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "pad", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void pad(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedBillConfig* p1);
@@ -2785,10 +2785,10 @@ unsafe internal partial class Module1
   internal static extern void pzc(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedAst* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "qwh", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.GkTypes.CIdSalesManager* qwh(Selsavio.GkTypes.CIdSalesManager* p0, Selsavio.GkTypes.CIdSalesManager* p1, Selsavio.GkTypes.CIdSalesManager* p2, std.NativeRecord30* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+  internal static extern Selsavio.GkTypes.CIdSalesManager* UninitializedCopySalesManagerIds(Selsavio.GkTypes.CIdSalesManager* p0, Selsavio.GkTypes.CIdSalesManager* p1, Selsavio.GkTypes.CIdSalesManager* p2, std.NativeRecord30* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliChief.dll", EntryPoint = "qwj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.GkTypes.CIdAccessManager* qwj(Selsavio.GkTypes.CIdAccessManager* p0, Selsavio.GkTypes.CIdAccessManager* p1, Selsavio.GkTypes.CIdAccessManager* p2, std.NativeRecord31* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+  internal static extern Selsavio.GkTypes.CIdAccessManager* UninitializedCopyAccessManagerIds(Selsavio.GkTypes.CIdAccessManager* p0, Selsavio.GkTypes.CIdAccessManager* p1, Selsavio.GkTypes.CIdAccessManager* p2, std.NativeRecord31* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliChief.dll", EntryPoint = "qwl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern Selsavio.GkTypes.CIdUserActual* qwl(Selsavio.GkTypes.CIdUserActual* p0, Selsavio.GkTypes.CIdUserActual* p1, Selsavio.GkTypes.CIdUserActual* p2, std.NativeRecord32* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
@@ -2842,7 +2842,7 @@ unsafe internal partial class Module1
   internal static extern void rss(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjC* p1);
 
   [DllImport("LibCliChief.dll", EntryPoint = "rst", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern int rst(int* p0, int p1);
+  internal static extern int InterlockedExchangeNative(int* p0, int p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "rsv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void rsv(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedObjD* p1);
@@ -2875,13 +2875,13 @@ unsafe internal partial class Module1
   internal static extern Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* tiv(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p0, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p1, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p2, std.NativeValueClass* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "tjj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* tjj(uint p0, int p1);
+  internal static extern Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* AllocateKeyStrokeStorage(uint p0, int p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "tjp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void tjp(Selsavio.Cfg.Keyboard.CKeystroke* p0, ushort p1, bool p2, bool p3);
+  internal static extern void ConstructKeystrokeNative(Selsavio.Cfg.Keyboard.CKeystroke* p0, ushort p1, bool p2, bool p3);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "tjt", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* tjt(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p0, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p1, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p2, std.NativeValueClass* p3, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p4, std._Nonscalar_ptr_iterator_tag p5);
+  internal static extern Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* UninitializedCopyKeyStrokeRange(Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p0, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p1, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p2, std.NativeValueClass* p3, Selsavio.Cfg.CConfigUsbScannerParams.CKeyStroke* p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "tju", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void tju(Selsavio.GkTypes.FlagValueD* p0, uint p1);
@@ -2905,7 +2905,7 @@ unsafe internal partial class Module1
   internal static extern void uds(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedDip* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "ugg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ugg(Selsavio.GkTypes.CMoneyUnit* p0);
+  internal static extern void ConstructMoneyUnit(Selsavio.GkTypes.CMoneyUnit* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "ujf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern enk._Node* ujf(uint p0, void* p1);
@@ -2923,7 +2923,7 @@ unsafe internal partial class Module1
   internal static extern void unh(Selsavio.SalesManagerAgent.CBasketsDef.CSalesBasketNotificationsDefinitions.CSolroZoCardsPurchasesOperationProgress* p0);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "uqk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* uqk(uint p0, int p1);
+  internal static extern Selsavio.Cfg.Configurator.Validated.TPayModePriceSource* AllocatePayModePriceSourceStorage(uint p0, int p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "vbs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vbs(Selsavio.GkMisc.CountedBuffer* p0);
@@ -2941,7 +2941,7 @@ unsafe internal partial class Module1
   internal static extern Selsavio.GkTypes.CIdBasket* vnp(uint p0, Selsavio.GkTypes.CIdBasket* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "vnu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.GkTypes.CIdBasket* vnu(Selsavio.GkTypes.CIdBasket* p0, Selsavio.GkTypes.CIdBasket* p1, Selsavio.GkTypes.CIdBasket* p2, std.NativeSwapHelperDelta* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+  internal static extern Selsavio.GkTypes.CIdBasket* UninitializedCopyBaskets(Selsavio.GkTypes.CIdBasket* p0, Selsavio.GkTypes.CIdBasket* p1, Selsavio.GkTypes.CIdBasket* p2, std.NativeSwapHelperDelta* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "vnw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vnw(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.dvv* p1);
@@ -2950,7 +2950,7 @@ unsafe internal partial class Module1
   internal static extern void vnz(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.dvy* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "voe", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void voe(std.BasketList* p0, int p1);
+  internal static extern void GrowBasketList(std.BasketList* p0, int p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "vqf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vqf(void* p0);
@@ -2959,10 +2959,10 @@ unsafe internal partial class Module1
   internal static extern void vqr(std.ElementVectorBase* p0, std.ElementVectorBase* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "vrf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void vrf(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedControlEntry* p1);
+  internal static extern void AddControlEntryErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedControlEntry* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "vri", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void vri(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedStatusEntry* p1);
+  internal static extern void AddStatusEntryErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedStatusEntry* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "vrl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void vrl(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.dxh* p1);
@@ -2986,13 +2986,13 @@ unsafe internal partial class Module1
   internal static extern void wda(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p0, uint p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p2, std.NativeSwapHelperKappa* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "wdc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void wdc(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p1);
+  internal static extern void CopyConstructCorrectionPurchData(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "wdi", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* wdi(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p2, std.NativeSwapHelperIota* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+  internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* UninitializedCopyCorrectionPurchData(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPurchData* p2, std.NativeSwapHelperIota* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "wdk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* wdk(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p2, std.NativeSwapHelperKappa* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+  internal static extern Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* UninitializedCopyCorrectionPayData(Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p0, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p1, Selsavio.SalesManagerAgent.CFiscalRegDef.CSalesFiscalRegCorrectionChequeData.CPayData* p2, std.NativeSwapHelperKappa* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "weg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void weg(std.RawBuffer* p0);
@@ -3001,7 +3001,7 @@ unsafe internal partial class Module1
   internal static extern void wtc(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, void* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "wtv", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void wtv(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ConfigEntryInfo* p1);
+  internal static extern void AddConfigEntryInfoErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ConfigEntryInfo* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "wua", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void wua(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidationError2* p1);
@@ -3013,7 +3013,7 @@ unsafe internal partial class Module1
   internal static extern void DestroySalesFuelIncomeData(Selsavio.SalesManagerAgent.CFuelIncomeDef.CSalesFuelIncomeDataStruct* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xjm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void xjm(std.BasketItemVector* p0, std.BasketItemVector* p1);
+  internal static extern void AssignBasketItemVector(std.BasketItemVector* p0, std.BasketItemVector* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xjq", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xjq(std.LevelItemVector* p0);
@@ -3022,46 +3022,46 @@ unsafe internal partial class Module1
   internal static extern bool xjr(std.LevelItemVector* p0, uint p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xle", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern std.BasketItem* xle(std.BasketItem* p0, std.BasketItem* p1, std.BasketItem* p2, std._Nonscalar_ptr_iterator_tag p3);
+  internal static extern std.BasketItem* CopyBasketItemRange(std.BasketItem* p0, std.BasketItem* p1, std.BasketItem* p2, std._Nonscalar_ptr_iterator_tag p3);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xli", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern std.LevelItem* xli(std.LevelItem* p0, std.LevelItem* p1, std.LevelItem* p2, std._Nonscalar_ptr_iterator_tag p3);
+  internal static extern std.LevelItem* MoveLevelItemRange(std.LevelItem* p0, std.LevelItem* p1, std.LevelItem* p2, std._Nonscalar_ptr_iterator_tag p3);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xlj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern std.LevelItem* xlj(uint p0, void* p1);
+  internal static extern std.LevelItem* AllocateLevelItemStorage(uint p0, void* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xlk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern std.BasketItem* xlk(std.BasketItem* p0, std.BasketItem* p1, std.BasketItem* p2, std._Nonscalar_ptr_iterator_tag p3);
+  internal static extern std.BasketItem* MoveBasketItemRange(std.BasketItem* p0, std.BasketItem* p1, std.BasketItem* p2, std._Nonscalar_ptr_iterator_tag p3);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern std.BasketItem* xll(uint p0, void* p1);
+  internal static extern std.BasketItem* AllocateBasketItemStorage(uint p0, void* p1);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xlw", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xlw(void* p0);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xlx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern std.LevelItem* xlx(std.LevelItem* p0, std.LevelItem* p1, std.LevelItem* p2, std.LevelItemAllocator* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern std.LevelItem* UninitializedMoveLevelItems(std.LevelItem* p0, std.LevelItem* p1, std.LevelItem* p2, std.LevelItemAllocator* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("QuateVelCli.dll", EntryPoint = "xly", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern std.BasketItem* xly(std.BasketItem* p0, std.BasketItem* p1, std.BasketItem* p2, std.BasketItemAllocator* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern std.BasketItem* UninitializedMoveBasketItems(std.BasketItem* p0, std.BasketItem* p1, std.BasketItem* p2, std.BasketItemAllocator* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "xqp", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void xqp(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTsTerminalUnitControllerParamsConfig* p1);
+  internal static extern void AddTsTerminalUnitControllerParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedTsTerminalUnitControllerParamsConfig* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "xqu", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xqu(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, EozRecord* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "xqx", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void xqx(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedMobilePayUnitControllerParamsConfig* p1);
+  internal static extern void AddMobilePayUnitControllerParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedMobilePayUnitControllerParamsConfig* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "xra", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void xra(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedPumpMonitorUnitControllerParamsConfig* p1);
+  internal static extern void AddPumpMonitorUnitControllerParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedPumpMonitorUnitControllerParamsConfig* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "xrf", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xrf(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, EpiRecord* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "xri", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void xri(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedSimplePumpHandlerUnitControllerParamsConfig* p1);
+  internal static extern void AddSimplePumpHandlerUnitControllerParamsErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.CValidatedSimplePumpHandlerUnitControllerParamsConfig* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "xrl", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void xrl(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEpo* p1);
@@ -3079,13 +3079,13 @@ unsafe internal partial class Module1
   internal static extern void yje(void* p0);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "yld", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void yld(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedUiSettingsRef* p1);
+  internal static extern void AddUiSettingsRefErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedUiSettingsRef* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ylg", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ylg(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, ValidatedEntryE* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ylj", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void ylj(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedUISettingsConfig* p1);
+  internal static extern void AddUISettingsConfigErrors(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, CValidatedUISettingsConfig* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ylm", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void ylm(Selsavio.Cfg.Configurator.Validated.ValidatedConfigExtras.CErrorAggregator* p0, Selsavio.Cfg.Configurator.Validated.ValidatedEntryK* p1);
@@ -3106,16 +3106,16 @@ unsafe internal partial class Module1
   internal static extern void yuy(fck* p0, fck* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "yve", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.GkTypes.CIdAnyDevice* yve(mj p0, mj p1, Selsavio.GkTypes.CIdAnyDevice* p2, fcl* p3, std._Nonscalar_ptr_iterator_tag p4);
+  internal static extern Selsavio.GkTypes.CIdAnyDevice* UninitializedCopyAnyDevices(mj p0, mj p1, Selsavio.GkTypes.CIdAnyDevice* p2, fcl* p3, std._Nonscalar_ptr_iterator_tag p4);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "yvk", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern Selsavio.GkTypes.CIdAnyDevice* yvk(uint p0, int p1);
+  internal static extern Selsavio.GkTypes.CIdAnyDevice* AllocateAnyDeviceStorage(uint p0, int p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "ywr", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern bool ywr(ban* p0, Selsavio.TResultStuff.CResultHelper* p1);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "yyc", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void yyc(int p0);
+  internal static extern void ThrowComError(int p0);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "zjs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
   internal static extern void zjs(void* p0);
@@ -3142,6 +3142,6 @@ unsafe internal partial class Module1
   internal static extern void zrn(void* p0);
 
   [DllImport("LibCliConfigurator.dll", EntryPoint = "zrs", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-  internal static extern void zrs(void* p0);
+  internal static extern void DestroyValidatedPayModeParamsConfig(void* p0);
 
 }

@@ -82,7 +82,7 @@ namespace GkLogViewLib.Models.DataSource
 		{
 			using ( m_Log.InfoRegionWithTid( "RestartRecordsReading()" ) )
 			{
-				// Records reading can be cached coz of the executor
+				// Records reading can be cached AllocateSoundEffectStorage of the executor
 				ReadRecordsCount = m_FirstValidIndex;
 
 				StopRecordsReadingAndWait();

@@ -100,7 +100,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
 			Selsavio.CSalesProblemsList* sSalesProblems_Nat = m_SalesProblemsList;
 			if (sSalesProblems_Nat != null)
 			{
-				Module1.aqlq(sSalesProblems_Nat);
+				Module1.DestroySalesProblemsList(sSalesProblems_Nat);
 				Module1.delete(sSalesProblems_Nat);
 			}
 			m_SalesProblemsList = null;
@@ -111,7 +111,7 @@ namespace VelveTo.SalesManager.ProblemStatusManager.impl
 			Selsavio.CSalesProblemsList* sSalesProblems_Nat = m_SalesProblemsList;
 			if (sSalesProblems_Nat != null)
 			{
-				Module1.aqlq(sSalesProblems_Nat);
+				Module1.DestroySalesProblemsList(sSalesProblems_Nat);
 				Module1.delete(sSalesProblems_Nat);
 			}
 			m_SalesProblemsList = null;
