@@ -641,7 +641,7 @@ unsafe internal partial class Module1
         return self;
     }
 
-    internal static BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind nqj()
+    internal static BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBankCardTerminalIdKind()
     {
         return (BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1205;
     }
@@ -673,7 +673,7 @@ unsafe internal partial class Module1
         SetIdValue((aks*)self, Val);
     }
 
-    internal static CIdBankCardTerminal* nqn(CIdBankCardTerminal* self, uint Val)
+    internal static CIdBankCardTerminal* ConstructBankCardTerminalId(CIdBankCardTerminal* self, uint Val)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;

@@ -455,7 +455,7 @@ internal partial class Module1
         SetIdValue((vn*)a, Val);
     }
 
-    internal unsafe static CIdReportForm* mvv(CIdReportForm* a, uint Val)
+    internal unsafe static CIdReportForm* ConstructReportFormId(CIdReportForm* a, uint Val)
     {
         *(int*)a = 0;
         *(int*)((nint)a + 4) = 0;
@@ -518,7 +518,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal unsafe static CIdReportForm* mvv(CIdReportForm* b, CIdReportForm* a)
+    internal unsafe static CIdReportForm* ConstructReportFormId(CIdReportForm* b, CIdReportForm* a)
     {
         *(int*)b = *(int*)a;
         *(int*)((nint)b + 4) = *(int*)((nint)a + 4);

@@ -26,7 +26,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdPayModeToken* zdx(CIdPayModeToken* a, uint Val)
+	internal static unsafe CIdPayModeToken* ConstructPayModeTokenId(CIdPayModeToken* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -41,7 +41,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdPayModeToken* zdx(CIdPayModeToken* b, CIdPayModeToken* a)
+	internal static unsafe CIdPayModeToken* ConstructPayModeTokenId(CIdPayModeToken* b, CIdPayModeToken* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -69,7 +69,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zeb()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetPayModeTokenIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1301;
 	}
@@ -91,7 +91,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGoods* zed(CIdGoods* a, uint Val)
+	internal static unsafe CIdGoods* ConstructGoodsId(CIdGoods* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -106,7 +106,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdGoods* zed(CIdGoods* b, CIdGoods* a)
+	internal static unsafe CIdGoods* ConstructGoodsId(CIdGoods* b, CIdGoods* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -134,7 +134,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zeh()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1305;
 	}
@@ -163,7 +163,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdBasket* zel(CIdBasket* a, uint Val)
+	internal static unsafe CIdBasket* ConstructBasketId(CIdBasket* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -178,7 +178,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdBasket* zel(CIdBasket* b, CIdBasket* a)
+	internal static unsafe CIdBasket* ConstructBasketId(CIdBasket* b, CIdBasket* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -206,7 +206,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zep()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetBasketIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1307;
 	}
@@ -219,7 +219,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdPurchase* zer(CIdPurchase* a, uint Val)
+	internal static unsafe CIdPurchase* ConstructPurchaseId(CIdPurchase* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -234,7 +234,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdPurchase* zer(CIdPurchase* b, CIdPurchase* a)
+	internal static unsafe CIdPurchase* ConstructPurchaseId(CIdPurchase* b, CIdPurchase* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -262,7 +262,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zev()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetPurchaseIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1308;
 	}
@@ -275,7 +275,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdPaymentSource* zex(CIdPaymentSource* a, uint Val)
+	internal static unsafe CIdPaymentSource* ConstructPaymentSourceId(CIdPaymentSource* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -290,7 +290,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdPaymentSource* zex(CIdPaymentSource* b, CIdPaymentSource* a)
+	internal static unsafe CIdPaymentSource* ConstructPaymentSourceId(CIdPaymentSource* b, CIdPaymentSource* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -318,7 +318,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zfb()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetPaymentSourceIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1309;
 	}
@@ -331,7 +331,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdActivePayment* zfd(CIdActivePayment* a, uint Val)
+	internal static unsafe CIdActivePayment* ConstructActivePaymentId(CIdActivePayment* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -346,7 +346,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdActivePayment* zfd(CIdActivePayment* b, CIdActivePayment* a)
+	internal static unsafe CIdActivePayment* ConstructActivePaymentId(CIdActivePayment* b, CIdActivePayment* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -374,7 +374,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zfh()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetActivePaymentIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1310;
 	}
@@ -387,7 +387,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdCheque* zfj(CIdCheque* a, uint Val)
+	internal static unsafe CIdCheque* ConstructChequeId(CIdCheque* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -402,7 +402,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdCheque* zfj(CIdCheque* b, CIdCheque* a)
+	internal static unsafe CIdCheque* ConstructChequeId(CIdCheque* b, CIdCheque* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -430,7 +430,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zfn()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetChequeIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1311;
 	}
@@ -443,7 +443,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGkDocument* zfp(CIdGkDocument* a, uint Val)
+	internal static unsafe CIdGkDocument* ConstructGkDocumentId(CIdGkDocument* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -458,7 +458,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdGkDocument* zfp(CIdGkDocument* b, CIdGkDocument* a)
+	internal static unsafe CIdGkDocument* ConstructGkDocumentId(CIdGkDocument* b, CIdGkDocument* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -486,7 +486,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zft()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetGkDocumentIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1312;
 	}
@@ -499,7 +499,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdLocalCardGroup* zfv(CIdLocalCardGroup* a, uint Val)
+	internal static unsafe CIdLocalCardGroup* ConstructLocalCardGroupId(CIdLocalCardGroup* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -514,7 +514,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdLocalCardGroup* zfv(CIdLocalCardGroup* b, CIdLocalCardGroup* a)
+	internal static unsafe CIdLocalCardGroup* ConstructLocalCardGroupId(CIdLocalCardGroup* b, CIdLocalCardGroup* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -542,7 +542,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zfz()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetLocalCardGroupIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1313;
 	}
@@ -555,7 +555,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdLocalCard* zgb(CIdLocalCard* a, uint Val)
+	internal static unsafe CIdLocalCard* ConstructLocalCardId(CIdLocalCard* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -570,7 +570,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdLocalCard* zgb(CIdLocalCard* b, CIdLocalCard* a)
+	internal static unsafe CIdLocalCard* ConstructLocalCardId(CIdLocalCard* b, CIdLocalCard* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -598,7 +598,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zgf()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetLocalCardIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1314;
 	}
@@ -611,7 +611,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdShift* zgh(CIdShift* a, uint Val)
+	internal static unsafe CIdShift* ConstructShiftId(CIdShift* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -626,7 +626,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdShift* zgh(CIdShift* b, CIdShift* a)
+	internal static unsafe CIdShift* ConstructShiftId(CIdShift* b, CIdShift* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -654,7 +654,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zgl()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetShiftIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1317;
 	}
@@ -683,7 +683,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGoodsNode* zgp(CIdGoodsNode* a, uint Val)
+	internal static unsafe CIdGoodsNode* ConstructGoodsNodeId(CIdGoodsNode* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -698,7 +698,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdGoodsNode* zgp(CIdGoodsNode* b, CIdGoodsNode* a)
+	internal static unsafe CIdGoodsNode* ConstructGoodsNodeId(CIdGoodsNode* b, CIdGoodsNode* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -726,7 +726,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zgt()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsNodeIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1319;
 	}
@@ -739,7 +739,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGoodsUnit* zgv(CIdGoodsUnit* a, uint Val)
+	internal static unsafe CIdGoodsUnit* ConstructGoodsUnitId(CIdGoodsUnit* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -754,7 +754,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdGoodsUnit* zgv(CIdGoodsUnit* b, CIdGoodsUnit* a)
+	internal static unsafe CIdGoodsUnit* ConstructGoodsUnitId(CIdGoodsUnit* b, CIdGoodsUnit* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -782,7 +782,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zgz()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsUnitIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1320;
 	}
@@ -795,7 +795,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGoodsCountry* zhb(CIdGoodsCountry* a, uint Val)
+	internal static unsafe CIdGoodsCountry* ConstructGoodsCountryId(CIdGoodsCountry* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -810,7 +810,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdGoodsCountry* zhb(CIdGoodsCountry* b, CIdGoodsCountry* a)
+	internal static unsafe CIdGoodsCountry* ConstructGoodsCountryId(CIdGoodsCountry* b, CIdGoodsCountry* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
@@ -838,7 +838,7 @@ internal partial class Module1
 	}
 
 
-	internal static CGkTypesMesureKindsDefForId.TMeasureKind zhf()
+	internal static CGkTypesMesureKindsDefForId.TMeasureKind GetGoodsCountryIdKind()
 	{
 		return (CGkTypesMesureKindsDefForId.TMeasureKind)1321;
 	}
@@ -851,7 +851,7 @@ internal partial class Module1
 	}
 
 
-	internal static unsafe CIdGkArchive* zhh(CIdGkArchive* a, uint Val)
+	internal static unsafe CIdGkArchive* ConstructGkArchiveId(CIdGkArchive* a, uint Val)
 	{
 		*(((int *)(a))) = 0;
 		*((int *)((byte *)(a) + 4)) = 0;
@@ -866,7 +866,7 @@ internal partial class Module1
 
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe CIdGkArchive* zhh(CIdGkArchive* b, CIdGkArchive* a)
+	internal static unsafe CIdGkArchive* ConstructGkArchiveId(CIdGkArchive* b, CIdGkArchive* a)
 	{
 		*(((int *)(b))) = *(((int *)(a)));
 		*((int *)((byte *)(b) + 4)) = *((int *)((byte *)(a) + 4));
