@@ -21,7 +21,7 @@ partial class Module1
         return value;
     }
     [SpecialName()]
-    internal unsafe static gkv* adij(gkv* target, gkv* source)
+    internal unsafe static gkv* ConstructId(gkv* target, gkv* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -87,7 +87,7 @@ partial class Module1
         return target;
     }
     [SpecialName()]
-    internal unsafe static gkx* adio(gkx* target, gkx* source)
+    internal unsafe static gkx* ConstructId(gkx* target, gkx* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -146,7 +146,7 @@ partial class Module1
         return value;
     }
     [SpecialName()]
-    internal unsafe static gky* adis(gky* target, gky* source)
+    internal unsafe static gky* ConstructId(gky* target, gky* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -205,7 +205,7 @@ partial class Module1
         return value;
     }
     [SpecialName()]
-    internal unsafe static gkz* adiw(gkz* target, gkz* source)
+    internal unsafe static gkz* ConstructId(gkz* target, gkz* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -264,7 +264,7 @@ partial class Module1
         return value;
     }
     [SpecialName()]
-    internal unsafe static gla* adja(gla* target, gla* source)
+    internal unsafe static gla* ConstructId(gla* target, gla* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -337,7 +337,7 @@ partial class Module1
         return target;
     }
     [SpecialName()]
-    internal unsafe static gld* adjg(gld* target, gld* source)
+    internal unsafe static gld* ConstructId(gld* target, gld* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -396,7 +396,7 @@ partial class Module1
         return value;
     }
     [SpecialName()]
-    internal unsafe static gle* adjk(gle* target, gle* source)
+    internal unsafe static gle* ConstructId(gle* target, gle* source)
     {
         *((int*)target) = *((int*)source);
         *((int*)((byte*)target + 4)) = *((int*)((byte*)source + 4));
@@ -615,7 +615,7 @@ partial class Module1
         return target;
     }
     [SpecialName()]
-    internal unsafe static glk* adjv(glk* target, glk* source)
+    internal unsafe static glk* ConstructNum(glk* target, glk* source)
     {
         *((int*)target) = *((int*)source);
         return target;
@@ -647,7 +647,7 @@ partial class Module1
         return value;
     }
     [SpecialName()]
-    internal unsafe static gll* adjy(gll* target, gll* source)
+    internal unsafe static gll* ConstructNum(gll* target, gll* source)
     {
         *((int*)target) = *((int*)source);
         return target;

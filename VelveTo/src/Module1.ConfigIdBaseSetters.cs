@@ -6,7 +6,7 @@ using TMeasureKind = Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefFor
 internal partial class Module1
 {
 	[SpecialName]
-	internal unsafe static gkh* adgr(gkh* target, gkh* source)
+	internal unsafe static gkh* CopyId(gkh* target, gkh* source)
 	{
 		*(int*)target = *(int*)source;
 		gkh* ptr = (gkh*)((nint)source + 4);
@@ -15,7 +15,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gki* adgs(gki* target, gki* source)
+	internal unsafe static gki* CopyId(gki* target, gki* source)
 	{
 		*(int*)target = *(int*)source;
 		gki* ptr = (gki*)((nint)source + 4);
@@ -24,7 +24,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gkj* adgt(gkj* target, gkj* source)
+	internal unsafe static gkj* CopyId(gkj* target, gkj* source)
 	{
 		*(int*)target = *(int*)source;
 		gkj* ptr = (gkj*)((nint)source + 4);
@@ -33,7 +33,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gkk* adgu(gkk* target, gkk* source)
+	internal unsafe static gkk* CopyId(gkk* target, gkk* source)
 	{
 		*(int*)target = *(int*)source;
 		gkk* ptr = (gkk*)((nint)source + 4);
@@ -102,7 +102,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gkl* adgy(gkl* target, gkl* source)
+	internal unsafe static gkl* CopyId(gkl* target, gkl* source)
 	{
 		*(int*)target = *(int*)source;
 		gkl* ptr = (gkl*)((nint)source + 4);
@@ -162,7 +162,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gkm* adhc(gkm* target, gkm* source)
+	internal unsafe static gkm* CopyId(gkm* target, gkm* source)
 	{
 		*(int*)target = *(int*)source;
 		gkm* ptr = (gkm*)((nint)source + 4);
@@ -171,7 +171,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gkn* adhd(gkn* target, gkn* source)
+	internal unsafe static gkn* ConstructId(gkn* target, gkn* source)
 	{
 		*(int*)target = *(int*)source;
 		gkn* ptr = (gkn*)((nint)source + 4);
@@ -231,7 +231,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gko* adhh(gko* target, gko* source)
+	internal unsafe static gko* ConstructId(gko* target, gko* source)
 	{
 		*(int*)target = *(int*)source;
 		gko* ptr = (gko*)((nint)source + 4);
@@ -291,7 +291,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gkp* adhl(gkp* target, gkp* source)
+	internal unsafe static gkp* ConstructId(gkp* target, gkp* source)
 	{
 		*(int*)target = *(int*)source;
 		gkp* ptr = (gkp*)((nint)source + 4);
@@ -351,7 +351,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gkq* adhp(gkq* target, gkq* source)
+	internal unsafe static gkq* ConstructId(gkq* target, gkq* source)
 	{
 		*(int*)target = *(int*)source;
 		gkq* ptr = (gkq*)((nint)source + 4);
@@ -411,7 +411,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gkr* adht(gkr* target, gkr* source)
+	internal unsafe static gkr* ConstructId(gkr* target, gkr* source)
 	{
 		*(int*)target = *(int*)source;
 		gkr* ptr = (gkr*)((nint)source + 4);
@@ -471,7 +471,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gks* adhx(gks* target, gks* source)
+	internal unsafe static gks* ConstructId(gks* target, gks* source)
 	{
 		*(int*)target = *(int*)source;
 		gks* ptr = (gks*)((nint)source + 4);
@@ -531,7 +531,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gkt* adib(gkt* target, gkt* source)
+	internal unsafe static gkt* ConstructId(gkt* target, gkt* source)
 	{
 		*(int*)target = *(int*)source;
 		gkt* ptr = (gkt*)((nint)source + 4);
@@ -591,7 +591,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static gku* adif(gku* target, gku* source)
+	internal unsafe static gku* ConstructId(gku* target, gku* source)
 	{
 		*(int*)target = *(int*)source;
 		gku* ptr = (gku*)((nint)source + 4);
