@@ -220,7 +220,7 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)node);
+            delete(node);
         }
 
         return node;
@@ -264,7 +264,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateNode(MapSwapper* allocator, CardPointer* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void ResetVectorContainer(PointerRangeBase* range)
@@ -308,8 +308,8 @@ internal partial class Module1
 
     internal static unsafe CSalesLocalCardMoneyFundStruct* ResetCardMoneyFund(CSalesLocalCardMoneyFundStruct* fund)
     {
-        ugg((CMoneyUnit*)fund);
-        ugg((CMoneyUnit*)((byte*)fund + 24));
+        ConstructMoneyUnit((CMoneyUnit*)fund);
+        ConstructMoneyUnit((CMoneyUnit*)((byte*)fund + 24));
         return fund;
     }
 
@@ -409,7 +409,7 @@ internal partial class Module1
         aqff(groups);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)groups);
+            delete(groups);
         }
 
         return groups;
@@ -778,7 +778,7 @@ internal partial class Module1
             gua* sharedObject = (gua*)((int*)pHolder + 1);
             if (sharedObject != null)
             {
-                zng((CSalesLocalCardGroupDocumentStruct*)sharedObject);
+                DestroySalesLocalCardGroupDocument((CSalesLocalCardGroupDocumentStruct*)sharedObject);
                 DeallocateSized(pHolder, 128u);
                 return true;
             }
@@ -802,7 +802,7 @@ internal partial class Module1
     {
         if (pMy != null)
         {
-            zng((CSalesLocalCardGroupDocumentStruct*)((int*)pMy + 1));
+            DestroySalesLocalCardGroupDocument((CSalesLocalCardGroupDocumentStruct*)((int*)pMy + 1));
         }
 
         DeallocateSized(pMy, 128u);
@@ -810,10 +810,10 @@ internal partial class Module1
 
     internal static unsafe void* DeleteSharedObject(gua* holder, uint flags)
     {
-        zng((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1));
+        DestroySalesLocalCardGroupDocument((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1));
         if ((flags & 1u) != 0u)
         {
-            delete((void*)holder);
+            delete(holder);
         }
 
         return holder;
@@ -821,7 +821,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSharedObject(gua* holder)
     {
-        zng((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1));
+        DestroySalesLocalCardGroupDocument((CSalesLocalCardGroupDocumentStruct*)((int*)holder + 1));
     }
 
     internal static uint GetSharedAllocSize()
@@ -853,7 +853,7 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            delete((void*)node);
+            delete(node);
         }
 
         return node;
@@ -897,7 +897,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocatePrevDataNode(UnorderedSwapper* allocator, MeasureHeader* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void ResetPrevDataContainer(ReceiptItemTraits* container)
@@ -954,7 +954,7 @@ internal partial class Module1
         ClearVector((ByteBufferKv*)((byte*)record + 60));
         if ((flags & 1u) != 0u)
         {
-            delete((void*)node);
+            delete(node);
         }
 
         return node;

@@ -258,7 +258,7 @@ unsafe internal partial class Module1
 
     internal static void nnz(std.aju* self, CConfigDemoBankCardTerminalParams.TSimulationKind* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void noa(std.ajt* self, Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* _First, Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* _Last)
@@ -267,7 +267,7 @@ unsafe internal partial class Module1
 
     internal static void nob(std.ajw* self, Selsavio.Cfg.Configurator.Validated.TBankCardTerminalProtocols* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void noc(CConfigDemoBankCardTerminalParams.TSimulationKind* _First, CConfigDemoBankCardTerminalParams.TSimulationKind* _Last, std.aju* _Al)
@@ -470,7 +470,7 @@ unsafe internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool npn(BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind MeasureKind)
     {
-        return MeasureKind == (BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind)0;
+        return MeasureKind == 0;
     }
 
     internal static BasicDefinitions.CGkTypesMesureKindsDefForNum.TMeasureKind npo(BasicDefinitions.ako* self)
@@ -641,7 +641,7 @@ unsafe internal partial class Module1
         return self;
     }
 
-    internal static BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind nqj()
+    internal static BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind GetBankCardTerminalIdKind()
     {
         return (BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)1205;
     }
@@ -673,7 +673,7 @@ unsafe internal partial class Module1
         SetIdValue((aks*)self, Val);
     }
 
-    internal static CIdBankCardTerminal* nqn(CIdBankCardTerminal* self, uint Val)
+    internal static CIdBankCardTerminal* ConstructBankCardTerminalId(CIdBankCardTerminal* self, uint Val)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -707,7 +707,7 @@ unsafe internal partial class Module1
     {
         if ((flags & 1U) != 0U)
         {
-            delete((void*)self);
+            delete(self);
         }
         return self;
     }

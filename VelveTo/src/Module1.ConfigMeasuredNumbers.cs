@@ -33,10 +33,10 @@ internal partial class Module1
 		DestroyResultElement(helper);
 		if ((flags & 1u) != 0u)
 		{
-			delete((void*)helper);
+			delete(helper);
 		}
 		// Returned even after delete so the caller gets back the address it passed.
-		return (void*)helper;
+		return helper;
 	}
 
 	/// <summary>
@@ -59,7 +59,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Both arguments are ignored; the result is always a default tag, the same kind of value
-	/// FillResults builds for nck.
+	/// FillResults builds for UninitializedFillResultHelpers.
 	/// </summary>
 	internal unsafe static _Nonscalar_ptr_iterator_tag GetPointerCategory(CResultHelper* first, CResultHelper* second)
 	{
@@ -76,13 +76,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards the range and fill value to nck with null as the fifth argument and a default
+	/// Forwards the range and fill value to UninitializedFillResultHelpers with null as the fifth argument and a default
 	/// non-scalar tag.
 	/// </summary>
 	internal unsafe static void FillResults(CResultHelper* _First, uint _Count, CResultHelper* _Pval, NativeTraitsBeta* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag tag = default(_Nonscalar_ptr_iterator_tag);
-		nck(_First, _Count, _Pval, _Al, null, tag);
+		UninitializedFillResultHelpers(_First, _Count, _Pval, _Al, null, tag);
 	}
 
 	/// <summary>
@@ -165,11 +165,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Passes both pointers to ndc and returns the same aggregator so the call can be chained.
+	/// Passes both pointers to AddBindingRangeErrors and returns the same aggregator so the call can be chained.
 	/// </summary>
 	internal unsafe static ValidatedConfigExtras.CErrorAggregator* ConstructErrorAggregator(ValidatedConfigExtras.CErrorAggregator* aggregator, ValidatedBindingRange* range)
 	{
-		ndc(aggregator, range);
+		AddBindingRangeErrors(aggregator, range);
 		return aggregator;
 	}
 
@@ -477,7 +477,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void DeallocateChars(NativeTraitsAlpha* allocator, char* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal unsafe static void AssignChar(char* _Left, char* _Right)
@@ -524,12 +524,12 @@ internal partial class Module1
 
 
 	/// <summary>
-	/// Passes the virtual-key code and the key-up and extended flags to tjp, then returns the same
+	/// Passes the virtual-key code and the key-up and extended flags to ConstructKeystrokeNative, then returns the same
 	/// pointer.
 	/// </summary>
 	internal unsafe static CConfigUsbScannerParams.CKeyStroke* InitKeyStroke(CConfigUsbScannerParams.CKeyStroke* keyStroke, ushort VK, [MarshalAs(UnmanagedType.U1)] bool Keyup, [MarshalAs(UnmanagedType.U1)] bool Extended)
 	{
-		tjp((CKeystroke*)keyStroke, VK, Keyup, Extended);
+		ConstructKeystrokeNative((CKeystroke*)keyStroke, VK, Keyup, Extended);
 		return keyStroke;
 	}
 
@@ -576,7 +576,7 @@ internal partial class Module1
 	internal unsafe static bool IsValueEmpty(Selsavio.GkTypes.BasicDefinitions.DoubleValue* value)
 	{
 		int result;
-		uint bits = (uint)((int)(*(int*)((nint)value + 8)));
+		uint bits = (uint)((*(int*)((nint)value + 8)));
 		if ((byte)(bits & 1u) != 0 && (((bits & 262112u) == 0u) ? 1 : 0) == 0)
 		{
 			result = 0;
@@ -595,13 +595,13 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetPrimaryKind(BasicValue* value)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)((nint)value + 8)) << 14 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)((nint)value + 8)) << 14 >> 19);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsPrimaryKind(BasicValue* value, CGkTypesMesureKindsDefForQuantity.TMeasureKind MeasureKind)
 	{
-		return (byte)(((int)(*(int*)((nint)value + 8)) << 14 >> 19 == (int)MeasureKind) ? 1 : 0) != 0;
+		return (byte)(((*(int*)((nint)value + 8)) << 14 >> 19 == (int)MeasureKind) ? 1 : 0) != 0;
 	}
 
 	/// <summary>
@@ -620,13 +620,13 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetSecondaryKind(BasicValue* value)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)((nint)value + 8)) << 1 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)((nint)value + 8)) << 1 >> 19);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsSecondaryKind(BasicValue* value, CGkTypesMesureKindsDefForQuantity.TMeasureKind MeasureKind)
 	{
-		return (byte)(((int)(*(int*)((nint)value + 8)) << 1 >> 19 == (int)MeasureKind) ? 1 : 0) != 0;
+		return (byte)(((*(int*)((nint)value + 8)) << 1 >> 19 == (int)MeasureKind) ? 1 : 0) != 0;
 	}
 
 	/// <summary>
@@ -695,22 +695,22 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetSecondaryKind(BasicPrecision* precision)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)precision) << 1 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)precision) << 1 >> 19);
 	}
 
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetSecondaryKind(BasicRange* range)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)((nint)range + 8)) << 1 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)((nint)range + 8)) << 1 >> 19);
 	}
 
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetPrimaryKind(BasicPrecision* precision)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)precision) << 14 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)precision) << 14 >> 19);
 	}
 
 	internal unsafe static CGkTypesMesureKindsDefForQuantity.TMeasureKind GetPrimaryKind(BasicRange* range)
 	{
-		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((int)(*(int*)((nint)range + 8)) << 14 >> 19);
+		return (CGkTypesMesureKindsDefForQuantity.TMeasureKind)((*(int*)((nint)range + 8)) << 14 >> 19);
 	}
 
 	internal unsafe static void DestroyPriceWeightAmount(CPriceWeightAmount* amount)
@@ -724,13 +724,13 @@ internal partial class Module1
 
 	internal unsafe static void AssignValue(MeasuredNumber* number, double* Val)
 	{
-		*(double*)number = *(double*)Val;
+		*(double*)number = *Val;
 	}
 
 	/// <summary>
 	/// Zeroes the value, then writes a flag word with the precision bits InitMeasureBase would set
 	/// for DefValPrecision 2. That is 20 in bits 1 to 4, matching GetDefaultPrecision. The value
-	/// and precision are then passed to ngl.
+	/// and precision are then passed to InitMeasureBaseWithValue.
 	/// </summary>
 	internal unsafe static DefaultMeasure* InitDefaultMeasure(DefaultMeasure* measure, double Value, int ValuePrecision)
 	{
@@ -743,7 +743,7 @@ internal partial class Module1
 		*(int*)((nint)measure + 8) = bits & -258849 | 3264;
 		*(int*)((nint)measure + 8) = *(int*)((nint)measure + 8) & -2147221505;
 		*(int*)((nint)measure + 8) = *(int*)((nint)measure + 8) & -2;
-		ngl((MeasureBase*)measure, Value, ValuePrecision);
+		InitMeasureBaseWithValue((MeasureBase*)measure, Value, ValuePrecision);
 		return measure;
 	}
 
@@ -858,7 +858,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Builds the same default word as the two-argument overload but does not call ngl, so the
+	/// Builds the same default word as the two-argument overload but does not call InitMeasureBaseWithValue, so the
 	/// value stays 0.
 	/// </summary>
 	internal unsafe static DefaultMeasure* InitDefaultMeasure(DefaultMeasure* measure)
@@ -896,77 +896,77 @@ internal partial class Module1
 		switch (Precision + 10)
 		{
 		case 0:
-			*(double*)Scale = 0.0000000001;
+			*Scale = 0.0000000001;
 			return true;
 		case 1:
-			*(double*)Scale = 0.000000001;
+			*Scale = 0.000000001;
 			return true;
 		case 2:
-			*(double*)Scale = 0.00000001;
+			*Scale = 0.00000001;
 			return true;
 		case 3:
-			*(double*)Scale = 0.0000001;
+			*Scale = 0.0000001;
 			return true;
 		case 4:
-			*(double*)Scale = 0.000001;
+			*Scale = 0.000001;
 			return true;
 		case 5:
-			*(double*)Scale = 0.00001;
+			*Scale = 0.00001;
 			return true;
 		case 6:
-			*(double*)Scale = 0.0001;
+			*Scale = 0.0001;
 			return true;
 		case 7:
-			*(double*)Scale = 0.001;
+			*Scale = 0.001;
 			return true;
 		case 8:
-			*(double*)Scale = 0.01;
+			*Scale = 0.01;
 			return true;
 		case 9:
-			*(double*)Scale = 0.1;
+			*Scale = 0.1;
 			return true;
 		case 10:
-			*(double*)Scale = 1;
+			*Scale = 1;
 			return true;
 		case 11:
-			*(double*)Scale = 10;
+			*Scale = 10;
 			return true;
 		case 12:
-			*(double*)Scale = 100;
+			*Scale = 100;
 			return true;
 		case 13:
-			*(double*)Scale = 1000;
+			*Scale = 1000;
 			return true;
 		case 14:
-			*(double*)Scale = 10000;
+			*Scale = 10000;
 			return true;
 		case 15:
-			*(double*)Scale = 100000;
+			*Scale = 100000;
 			return true;
 		case 16:
-			*(double*)Scale = 1000000;
+			*Scale = 1000000;
 			return true;
 		case 17:
-			*(double*)Scale = 10000000;
+			*Scale = 10000000;
 			return true;
 		case 18:
-			*(double*)Scale = 100000000;
+			*Scale = 100000000;
 			return true;
 		case 19:
-			*(double*)Scale = 1000000000;
+			*Scale = 1000000000;
 			return true;
 		case 20:
-			*(double*)Scale = 10000000000;
+			*Scale = 10000000000;
 			return true;
 		default:
-			*(double*)Scale = 0;
+			*Scale = 0;
 			return false;
 		}
 	}
 
 	internal unsafe static void AssignValue(QuantityMeasure* measure, double* Val)
 	{
-		*(double*)measure = *(double*)Val;
+		*(double*)measure = *Val;
 	}
 
 	/// <summary>
@@ -983,9 +983,9 @@ internal partial class Module1
 		*(int*)((nint)quantity + 8) = bits & -258785 | 3328;
 		*(int*)((nint)quantity + 8) = *(int*)((nint)quantity + 8) & -2147221505;
 		*(int*)((nint)quantity + 8) = *(int*)((nint)quantity + 8) & -2;
-		// The value and precision are handed to nhc after the fields are set. The same pointer is
+		// The value and precision are handed to InitQuantityMeasureBaseWithValue after the fields are set. The same pointer is
 		// then returned.
-		nhc((QuantityMeasureBase*)quantity, Value, ValuePrecision);
+		InitQuantityMeasureBaseWithValue((QuantityMeasureBase*)quantity, Value, ValuePrecision);
 		return quantity;
 	}
 

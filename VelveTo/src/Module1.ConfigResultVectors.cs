@@ -174,7 +174,7 @@ internal static bool IsLowBitSet (Selsavio.GkTypes.BasicDefinitions.MeasureWord*
 /// store a value.
 /// </summary>
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool IsZeroMeasureKind (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((MeasureKind) == ((Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind)(0))) ? 1 : 0) != 0);}
+internal static bool IsZeroMeasureKind (Selsavio.GkTypes.BasicDefinitions.CGkTypesMesureKindsDefForId.TMeasureKind MeasureKind){    return ((((MeasureKind) == ((0))) ? 1 : 0) != 0);}
 /// <summary>
 /// Returns the sign-extended bits 1-13 of the word at offset 0; GetMeasureKindField reads the same
 /// bits at offset 4.
@@ -222,7 +222,7 @@ internal static Selsavio.GkTypes.FlagWord* CopyFlagState (Selsavio.GkTypes.FlagW
             // and target's bit 0 becomes invalid. For example, source flags 0x3 give target bit 0
             // = 1, while source flags 0x1 give 0.
             int state;
-            if (((int)invalid) == 0)
+            if ((invalid) == 0)
 state=0;            else
 state=1;
             bit = state;
@@ -343,7 +343,7 @@ internal static int ElementIteratorDifference (std.ElementIterator* iterator,std
 /// ConstructResultElement throws, constructed stays false, and the finally block calls the two-argument delete, whose
 /// body is empty, before the exception propagates.
 /// </summary>
-internal static void ConstructResultAt (Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Ptr);
+internal static void ConstructResultAt (Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = (_Ptr);
         target = _Ptr;
         var constructed = false;
         try
@@ -360,14 +360,14 @@ internal static void ConstructResultAt (Selsavio.TResultStuff.CResultHelper* _Pt
         {
             if (!(constructed))
             {
-                delete((void*)target, place);
+                delete(target, place);
             }
         }
 }}
 /// <summary>
 /// Uses the same null check and cleanup as ConstructResultAt; the allocator argument is not used.
 /// </summary>
-internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Ptr);
+internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,Selsavio.TResultStuff.CResultHelper* _Val){{Selsavio.TResultStuff.CResultHelper* target;        void* place = (_Ptr);
         target = _Ptr;
         var constructed = false;
         try
@@ -384,7 +384,7 @@ internal static void ConstructResultWithAllocator (std.NativeTraitsBeta* allocat
         {
             if (!(constructed))
             {
-                delete((void*)target, place);
+                delete(target, place);
             }
         }
 }}
@@ -393,7 +393,7 @@ internal static Selsavio.TResultStuff.CResultHelper* ReturnResultHelper (Selsavi
 /// Works like ConstructResultAt, with _Pdest as the place and _Src as the value; the allocator
 /// argument is not used.
 /// </summary>
-internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest,Selsavio.TResultStuff.CResultHelper* _Src){{Selsavio.TResultStuff.CResultHelper* target;        void* place = ((void*)_Pdest);
+internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest,Selsavio.TResultStuff.CResultHelper* _Src){{Selsavio.TResultStuff.CResultHelper* target;        void* place = (_Pdest);
         target = _Pdest;
         var constructed = false;
         try
@@ -410,31 +410,31 @@ internal static void AssignResultWithAllocator (std.NativeTraitsBeta* _Alval,Sel
         {
             if (!(constructed))
             {
-                delete((void*)target, place);
+                delete(target, place);
             }
         }
 }}
 /// <summary>
 /// Returns a default nonscalar tag whatever the arguments, the same tag CopyRangeWithAllocator
-/// passes on to mzz.
+/// passes on to UninitializedCopyResultElements.
 /// </summary>
 internal static std._Nonscalar_ptr_iterator_tag GetIteratorCategory (std.ElementIterator* iterator,Selsavio.TResultStuff.CResultHelper** pointer){    std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return category;}
-internal static Selsavio.TResultStuff.CResultHelper* CopyRangeWithAllocator (std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return mzz(_First,_Last,_Dest,_Al,category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyRangeWithAllocator (std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return UninitializedCopyResultElements(_First,_Last,_Dest,_Al,category);}}
 /// <summary>
 /// Uses the allocator stored 12 bytes into the vector, and copies the iterator arguments into
-/// locals before passing them to mzz.
+/// locals before passing them to UninitializedCopyResultElements.
 /// </summary>
-internal static Selsavio.TResultStuff.CResultHelper* CopyRangeToVector (std.ReservableVector* vector,std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    std.ElementIterator last =(_Last), first =(_First);    return mzz(first,last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyRangeToVector (std.ReservableVector* vector,std.ElementIterator _First,std.ElementIterator _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    std.ElementIterator last =(_Last), first =(_First);    return UninitializedCopyResultElements(first,last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),category);}}
 internal static Selsavio.TResultStuff.CResultHelper* ReturnResultPointer (Selsavio.TResultStuff.CResultHelper* _Arg){    return _Arg;}
 /// <summary>
 /// Always returns null, whatever value is passed.
 /// </summary>
 internal static int* GetNullResultPointer (Selsavio.TResultStuff.CResultHelper* value){    return ((int*)((0)));}
 /// <summary>
-/// Passes the range straight to nag with both trailing arguments null; unlike RotateResultRange, it
+/// Passes the range straight to RotateResultHelperRange with both trailing arguments null; unlike RotateResultRange, it
 /// does not skip empty halves.
 /// </summary>
-internal static void RotateRandomAccessRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Mid,Selsavio.TResultStuff.CResultHelper* _Last,std.random_access_iterator_tag __unnamed003){    nag(_First,_Mid,_Last,null,null);}
+internal static void RotateRandomAccessRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Mid,Selsavio.TResultStuff.CResultHelper* _Last,std.random_access_iterator_tag __unnamed003){    RotateResultHelperRange(_First,_Mid,_Last,null,null);}
 internal static Selsavio.TResultStuff.CResultHelper* ReturnSourceResult (Selsavio.TResultStuff.CResultHelper* _Src){    return _Src;}
 /// <summary>
 /// Offsets are counted in elements: _Off is multiplied by 4 through the shift, so -2 moves the
@@ -451,14 +451,14 @@ internal static std.random_access_iterator_tag* GetRandomAccessTag (std.random_a
 /// <summary>
 /// Returns (_Last - _First) / 4, which is negative when _Last lies before _First.
 /// </summary>
-internal static int ResultDistance (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last){    return ((int)((((int)_Last) - (((int)_First)) ) >> (2)));}
+internal static int ResultDistance (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last){    return (((((int)_Last) - (((int)_First)) ) >> (2)));}
 /// <summary>
-/// When either half is empty, nag is not called and _First is returned. Otherwise the result is
+/// When either half is empty, RotateResultHelperRange is not called and _First is returned. Otherwise the result is
 /// _First advanced by the element count from _Mid to _Last: _First 0x100, _Mid 0x108 and _Last
 /// 0x114 give 3 elements and return 0x10C.
 /// </summary>
 internal static Selsavio.TResultStuff.CResultHelper* RotateResultRange (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Mid,Selsavio.TResultStuff.CResultHelper* _Last){    if (((((int)_First)) != (((int)_Mid)))&& ((((int)_Mid)) != (((int)_Last))))
-    {        nag(_First,_Mid,_Last,null,null);        _First = ((Selsavio.TResultStuff.CResultHelper*)((((((int)(((int)_Last) - (((int)_Mid)) ) >> (2)))* (4)))+ (((int)_First))));    }
+    {        RotateResultHelperRange(_First,_Mid,_Last,null,null);        _First = ((Selsavio.TResultStuff.CResultHelper*)((((((int)(((int)_Last) - (((int)_Mid)) ) >> (2)))* (4)))+ (((int)_First))));    }
     return _First;}
 /// <summary>
 /// Has an empty body, so the vector is left unchanged.
@@ -466,9 +466,9 @@ internal static Selsavio.TResultStuff.CResultHelper* RotateResultRange (Selsavio
 internal static void NoOpRangeInsert (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* first,Selsavio.TResultStuff.CResultHelper* last){}
 internal static std.random_access_iterator_tag* GetElementIteratorTag (std.random_access_iterator_tag* tag,std.ElementIterator* iterator){    return tag;}
 /// <summary>
-/// Passes a forward iterator tag to nar along with the insert position and the source range.
+/// Passes a forward iterator tag to InsertResultElementRange along with the insert position and the source range.
 /// </summary>
-internal static void InsertRangeAtPosition (std.ReservableVector* vector,std.ElementIterator _Where,std.ElementIterator _First,std.ElementIterator _Last){{std.forward_iterator_tag category = default(std.forward_iterator_tag);    nar(vector,_Where,_First,_Last,category);}}
+internal static void InsertRangeAtPosition (std.ReservableVector* vector,std.ElementIterator _Where,std.ElementIterator _First,std.ElementIterator _Last){{std.forward_iterator_tag category = default(std.forward_iterator_tag);    InsertResultElementRange(vector,_Where,_First,_Last,category);}}
 /// <summary>
 /// Begin and First both copy the start pointer; End and Last both copy the used-end pointer at
 /// offset 4.
@@ -564,15 +564,15 @@ internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeTo (Selsavio
 /// </summary>
 internal static std.IteratorWrapper* GetVectorBeginIterator (std.ReservableVector* vector,std.IteratorWrapper* wrapper){    (*((int*)(((int)wrapper)+0))) = (*((int*)(((int)vector)+0)));    return wrapper;}
 /// <summary>
-/// Passes the count and a typed null pointer to nbq; the allocator argument is not used.
+/// Passes the count and a typed null pointer to AllocateResultHelperStorage; the allocator argument is not used.
 /// </summary>
-internal static Selsavio.TResultStuff.CResultHelper* AllocateResults (std.NativeTraitsBeta* allocator,uint _Count){    return nbq(_Count,((Selsavio.TResultStuff.CResultHelper*)((0))));}
+internal static Selsavio.TResultStuff.CResultHelper* AllocateResults (std.NativeTraitsBeta* allocator,uint _Count){    return AllocateResultHelperStorage(_Count,((Selsavio.TResultStuff.CResultHelper*)((0))));}
 /// <summary>
-/// Both forward to nbs with a typed null and the nonscalar tag; the vector form below takes its
+/// Both forward to UninitializedCopyResultHelpers with a typed null and the nonscalar tag; the vector form below takes its
 /// allocator from offset 12.
 /// </summary>
-internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeWithAllocator (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Dest,_Al,((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
-internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeIntoVector (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return nbs(_First,_Last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeWithAllocator (Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Dest,std.NativeTraitsBeta* _Al){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return UninitializedCopyResultHelpers(_First,_Last,_Dest,_Al,((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
+internal static Selsavio.TResultStuff.CResultHelper* CopyResultRangeIntoVector (std.ReservableVector* vector,Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,Selsavio.TResultStuff.CResultHelper* _Ptr){{std._Nonscalar_ptr_iterator_tag category = default(std._Nonscalar_ptr_iterator_tag);    return UninitializedCopyResultHelpers(_First,_Last,_Ptr,((std.NativeTraitsBeta*)((int)vector+12)),((Selsavio.TResultStuff.CResultHelper*)((0))),category);}}
 /// <summary>
 /// Runs DestroyResultElement on each 4-byte element from _First up to _Last without freeing the block; an empty
 /// range does nothing. The two variants that follow loop the same way.
@@ -607,7 +607,7 @@ internal static void DestroyResultRangeInVector (std.ReservableVector* vector,Se
 /// <summary>
 /// Passes the block to the one-argument delete; the count argument is ignored.
 /// </summary>
-internal static void DeallocateResults (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,uint __unnamed001){    delete((void*)(_Ptr));}
+internal static void DeallocateResults (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,uint __unnamed001){    delete((_Ptr));}
 /// <summary>
 /// Counts 4-byte slots from the start pointer up to offset 8, the storage end, rather than the
 /// used-end at offset 4.
@@ -617,15 +617,15 @@ internal static uint GetElementVectorSize (std.ReservableVector* vector){    ret
 /// 1073741823 equals uint.MaxValue / 4, the most 4-byte elements whose byte total fits in 32 bits;
 /// both limit methods return it unconditionally.
 /// </summary>
-internal static uint GetMaxAllocatorSize (std.NativeTraitsBeta* allocator){    return ((uint)(1073741823u));}
-internal static uint GetElementVectorMaxSize (std.ReservableVector* vector){    return ((uint)(1073741823u));}
+internal static uint GetMaxAllocatorSize (std.NativeTraitsBeta* allocator){    return ((1073741823u));}
+internal static uint GetElementVectorMaxSize (std.ReservableVector* vector){    return ((1073741823u));}
 /// <summary>
 /// Grows by half the current slot count, so 10 slots give 15. When the limit minus half is smaller
 /// than the current count, the growth is 0 and the result falls back to _Count. A larger request
 /// wins: 10 slots with _Count 20 give 20, and an empty vector returns _Count.
 /// </summary>
 internal static uint CalculateVectorGrowth (std.ReservableVector* vector,uint _Count){    uint _Ugrow;{uint grown;    uint capacity ;    capacity = ((uint)(((*((int*)(((int)vector)+8))) - (*((int*)(((int)vector)+0)))) >> (2)));
-{uint half  = ((uint)(((capacity)>> (1))));
+{uint half  = ((((capacity)>> (1))));
     if (((uint)(1073741823u - half)) < capacity)
         grown = 0u;
     else
@@ -638,7 +638,7 @@ internal static uint CalculateVectorGrowth (std.ReservableVector* vector,uint _C
 /// <summary>
 /// Returns _Where itself; no memory is allocated.
 /// </summary>
-internal static void* PlacementNew (uint __unnamed000,void* _Where){    return ((void*)(_Where));}
+internal static void* PlacementNew (uint __unnamed000,void* _Where){    return ((_Where));}
 /// <summary>
 /// Follows the same construct-or-cleanup pattern as ConstructResultAt, passing _Ptr as both delete
 /// arguments.
@@ -660,7 +660,7 @@ internal static void ConstructResultSafe (std.NativeTraitsBeta* allocator,Selsav
     {
         if (!(constructed))
         {
-            delete((void*)(target), (void*)(_Ptr));
+            delete((target), (_Ptr));
         }
     }
 }}
@@ -685,7 +685,7 @@ internal static void AssignResultSafe (std.NativeTraitsBeta* _Alval,Selsavio.TRe
     {
         if (!(constructed))
         {
-            delete((void*)(target), (void*)(_Pdest));
+            delete((target), (_Pdest));
         }
     }
 }}

@@ -6,7 +6,7 @@ using static Selsavio.GkTypes.BasicDefinitions;
 internal partial class Module1 {
   [System.Security.SuppressUnmanagedCodeSecurity]
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-  internal static extern unsafe CStr * asmo(CStr * p0, CStr * p1);
+  internal static extern unsafe CStr * CopyConstructCStr(CStr * p0, CStr * p1);
 
   internal static unsafe DocEntryPart * CopyFlaggedValue(DocEntryPart * b, DocEntryPart * a) {
     if (!(((System.IntPtr) (void *) a) == ((System.IntPtr) (void *) b)))
@@ -59,8 +59,8 @@ internal partial class Module1 {
 
   internal static unsafe void * DeleteWithFlags(CIdMisc * a, uint b) {
     if ((b & 1) != 0)
-      delete(((void *) a));
-    return ((void *) a);
+      delete((a));
+    return (a);
   }
 
   internal static unsafe void DestroyElement(CIdMisc * _Ptr) { }
@@ -82,7 +82,7 @@ internal partial class Module1 {
   internal static unsafe void ResetRange(MiscContainer * a, CIdMisc * _First, CIdMisc * _Last) { }
 
   internal static unsafe void DeallocateElement(NativeBagHeap * a, CIdMisc * _Ptr, uint __unnamed001) {
-    delete(((void *) _Ptr));
+    delete((_Ptr));
   }
 
   internal static unsafe void ClearVector(MiscContainer * a) {
@@ -182,13 +182,13 @@ internal partial class Module1 {
       try
       {
         if (dest != null)
-          asmo(dest, source);
+          CopyConstructCStr(dest, source);
         constructed = true;
       }
       finally
       {
         if (!constructed)
-          delete((void *) dest, (void *) dest);
+          delete(dest, dest);
       }
 
       slots[1] = (CStr *) ((byte *) slots[1] + 28);
@@ -202,13 +202,13 @@ internal partial class Module1 {
       try
       {
         if (dest != null)
-          asmo(dest, _Val);
+          CopyConstructCStr(dest, _Val);
         constructed = true;
       }
       finally
       {
         if (!constructed)
-          delete((void *) dest, (void *) dest);
+          delete(dest, dest);
       }
 
       slots[1] = (CStr *) ((byte *) slots[1] + 28);
@@ -238,13 +238,13 @@ internal partial class Module1 {
     try
     {
       if (_Ptr != null)
-        asmo(_Ptr, _Val);
+        CopyConstructCStr(_Ptr, _Val);
       constructed = true;
     }
     finally
     {
       if (!constructed)
-        delete((void *) b, (void *) _Ptr);
+        delete(b, _Ptr);
     }
   }
 
@@ -258,13 +258,13 @@ internal partial class Module1 {
     try
     {
       if (_Pdest != null)
-        asmo(_Pdest, _Src);
+        CopyConstructCStr(_Pdest, _Src);
       constructed = true;
     }
     finally
     {
       if (!constructed)
-        delete((void *) a, (void *) _Pdest);
+        delete(a, _Pdest);
     }
   }
 
@@ -293,8 +293,8 @@ internal partial class Module1 {
     *(int *) ((byte *) a + 16) = 0;
     *(short *) a = 0;
     if ((b & 1) != 0)
-      delete(((void *) a));
-    return ((void *) a);
+      delete((a));
+    return (a);
   }
 
   internal static unsafe void ResetStringBuffer(CStr * _Ptr) {
@@ -352,7 +352,7 @@ internal partial class Module1 {
   }
 
   internal static unsafe void DeallocateStrings(NativeBagMap * a, CStr * _Ptr, uint __unnamed001) {
-    delete(((void *) _Ptr));
+    delete((_Ptr));
   }
 
   internal static unsafe void ClearStringVector(BankCardPayload * a) {
@@ -361,7 +361,7 @@ internal partial class Module1 {
     {
       OrphanAllIterators(((_Container_base0 *) a));
       DestroyStringRange(slots[0], slots[1], (NativeBagMap *) ((byte *) a + 12));
-      delete(((void *) slots[0]));
+      delete((slots[0]));
     }
 
     slots[0] = null;
@@ -375,7 +375,7 @@ internal partial class Module1 {
     {
       OrphanAllIterators(((_Container_base0 *) a));
       DestroyStringRange(slots[0], slots[1], (NativeBagMap *) ((byte *) a + 12));
-      delete(((void *) slots[0]));
+      delete((slots[0]));
     }
 
     slots[0] = null;
@@ -453,7 +453,7 @@ internal partial class Module1 {
   }
 
   internal static CGkTypesMesureKindsDefForQuantity.TMeasureKind NoneMeasureKind() {
-    return ((CGkTypesMesureKindsDefForQuantity.TMeasureKind) (0));
+    return ((0));
   }
 
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -35,7 +35,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -59,7 +59,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -125,7 +125,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -149,7 +149,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -215,7 +215,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -239,7 +239,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -305,7 +305,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -329,7 +329,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -378,7 +378,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adkm(a, 1u);	// make room
+                GrowBarcodeCollectorVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -395,7 +395,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -403,7 +403,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adkm(a, 1u);	// make room
+                GrowBarcodeCollectorVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -419,7 +419,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -468,7 +468,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adlb(a, 1u);	// make room
+                GrowBillAcceptorVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -485,7 +485,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -493,7 +493,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adlb(a, 1u);	// make room
+                GrowBillAcceptorVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -509,7 +509,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -558,7 +558,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adlq(a, 1u);	// make room
+                GrowReportVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -575,7 +575,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -583,7 +583,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adlq(a, 1u);	// make room
+                GrowReportVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -599,7 +599,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -648,7 +648,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                admf(a, 1u);	// make room
+                GrowReportFormVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -665,7 +665,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -673,7 +673,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                admf(a, 1u);	// make room
+                GrowReportFormVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -689,7 +689,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -738,7 +738,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                admu(a, 1u);	// make room
+                GrowPinPadVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -755,7 +755,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -763,7 +763,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                admu(a, 1u);	// make room
+                GrowPinPadVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -779,7 +779,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -828,7 +828,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adnj(a, 1u);	// make room
+                GrowTsTerminalVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -845,7 +845,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -853,7 +853,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adnj(a, 1u);	// make room
+                GrowTsTerminalVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -869,7 +869,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -918,7 +918,7 @@ internal partial class Module1
             int _Pos = ((int)_Val - _Vec[0]) / 12;
 
             if ((int)_Capacity == _Vec[2])
-                adny(a, 1u);	// make room
+                GrowGoodsCountryVector(a, 1u);	// make room
             _Src = (int*)(_Pos * 12 + _Vec[0]);
 
             _Tmp = (int*)_Vec[1];
@@ -935,7 +935,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }
@@ -943,7 +943,7 @@ internal partial class Module1
         { // _Val not an element of *a, just do it
             if ((int)_Capacity == _Vec[2])
             {
-                adny(a, 1u);	// make room
+                GrowGoodsCountryVector(a, 1u);	// make room
             }
             _Tmp = (int*)_Vec[1];
             _Constructed = false;
@@ -959,7 +959,7 @@ internal partial class Module1
             finally
             { // discard the new slot if construction failed
                 if (!_Constructed)
-                    delete((void*)_Tmp, (void*)_Tmp);
+                    delete(_Tmp, _Tmp);
             }
             _Vec[1] += 12;	// bump size
         }

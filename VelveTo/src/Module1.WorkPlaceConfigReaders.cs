@@ -9,8 +9,8 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return fzb(*(Selsavio.Cfg.CConfigModuleIdentificator**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadConfigModuleIdentificator(*(Selsavio.Cfg.CConfigModuleIdentificator**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -20,8 +20,8 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return fzc(*(Selsavio.Cfg.COldConfigSocketConnection_obsolete**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadOldConfigSocketConnection(*(Selsavio.Cfg.COldConfigSocketConnection_obsolete**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -31,8 +31,8 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return fzd(*(Selsavio.Cfg.CConfigConsumerSocketConnection**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadConfigConsumerSocketConnection(*(Selsavio.Cfg.CConfigConsumerSocketConnection**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -44,12 +44,12 @@ internal partial class Module1
         {
             case 1:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-                return fzf(*(Selsavio.Cfg.CConfigMsgConsumer**) source, input);
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+                return ReadConfigMsgConsumer(*(Selsavio.Cfg.CConfigMsgConsumer**) source, input);
             }
             case 0:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 result = (byte) (gau(*(Selsavio.Cfg.CConfigMsgConsumer**) source, input) ? 1 : 0);
                 break;
             }
@@ -64,8 +64,8 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return fzh(*(Selsavio.Cfg.CConfigHotKey**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadConfigHotKey(*(Selsavio.Cfg.CConfigHotKey**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -77,12 +77,12 @@ internal partial class Module1
         {
             case 1:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-                return fzj(*(Selsavio.Cfg.CConfigHotKeys**) source, input);
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+                return ReadConfigHotKeys(*(Selsavio.Cfg.CConfigHotKeys**) source, input);
             }
             case 0:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 result = (byte) (gaz(*(Selsavio.Cfg.CConfigHotKeys**) source, input) ? 1 : 0);
                 break;
             }
@@ -99,13 +99,13 @@ internal partial class Module1
         {
             case 1:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-                return fzl(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+                return ReadConfigReportTemplate(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
             }
             case 0:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-                result = (byte) (gbe(*(Selsavio.Cfg.CConfigReportTemplate**) source, input) ? 1 : 0);
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+                result = (byte) (ReadConfigReportTemplateVersionZero(*(Selsavio.Cfg.CConfigReportTemplate**) source, input) ? 1 : 0);
                 break;
             }
         }
@@ -119,8 +119,8 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return fzm(*(Selsavio.Cfg.CConfigSoundEffect**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadConfigSoundEffect(*(Selsavio.Cfg.CConfigSoundEffect**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -130,8 +130,8 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return fzn(*(Selsavio.Cfg.CConfigUserActualForWorkPlace**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadConfigUserActualForWorkPlace(*(Selsavio.Cfg.CConfigUserActualForWorkPlace**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -141,8 +141,8 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return fzo(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadConfigPayType(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -152,8 +152,8 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return fzp(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadConfigTaxSection(*(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -163,8 +163,8 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return fzr(*(Selsavio.Cfg.CConfigConsumersForWorkPlace**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadConfigConsumersForWorkPlace(*(Selsavio.Cfg.CConfigConsumersForWorkPlace**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -176,13 +176,13 @@ internal partial class Module1
         {
             case 5:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 result = gbs(*(Selsavio.Cfg.CConfigWorkPlace**) source, input) ? ((byte) 1) : ((byte) 0);
                 break;
             }
             case 6:
             {
-                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+                input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
                 return fzu(*(Selsavio.Cfg.CConfigWorkPlace**) source, input);
             }
             default:
@@ -226,13 +226,13 @@ internal partial class Module1
             return false;
         }
         fyb(pHolder);
-        FreeSizedBlock(pHolder, (uint) 0x1d8);
+        FreeSizedBlock(pHolder, 0x1d8);
         return true;
     }
 
     internal static unsafe Selsavio.DataPackerStuff.agr* WriteWindowParams(Selsavio.DataPackerStuff.agr* packer, Selsavio.Cfg.CWindowParams* v)
     {
-        fzx(v, *(Selsavio.aga**) packer);
+        WriteConfigWindowParams(v, *(Selsavio.aga**) packer);
         return packer;
     }
 
@@ -245,7 +245,7 @@ internal partial class Module1
             if (_Pdest != null)
             {
                 *(int*) _Pdest = *(int*) _Src;
-                *(int*) (((int) _Pdest) + ((int) 4)) = *(int*) (((int) _Src) + ((int) 4));
+                *(int*) (((int) _Pdest) + (4)) = *(int*) (((int) _Src) + (4));
                 constructed = true;
             }
             else
@@ -257,7 +257,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*) target, (void*) _Pdest);
+                delete(target, _Pdest);
             }
         }
     }
@@ -267,12 +267,12 @@ internal partial class Module1
 
     internal static unsafe void AllocDestroyConsumerSocketConnection(std.AllocatorMr* _Alval, Selsavio.Cfg.CConfigConsumerSocketConnection* _Pdest)
     {
-        fxa(_Pdest);
+        DestroyConfigConsumerSocketConnection(_Pdest);
     }
 
     internal static unsafe void AllocDestroyReportTemplate(std.CppValueCopy02* _Alval, Selsavio.Cfg.CConfigReportTemplate* _Pdest)
     {
-        fxi(_Pdest);
+        DestroyConfigReportTemplate(_Pdest);
     }
 
     internal static unsafe void AllocDestroyHotKeyPointer(std.CppValueCopy03* _Alval, std.ConfigHotKeyPointer* _Pdest)
@@ -297,28 +297,28 @@ internal partial class Module1
 
     internal static unsafe void AllocDestroyLargeRecordEntry(std.CppValueCopy07* _Alval, std.LargeRecordEntry* _Pdest)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Pdest) + ((int) 12)));
+        DestroyConfigModuleIdentificator((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Pdest) + (12)));
     }
 
     internal static unsafe void AllocDestroyRangeElement(std.CppValueCopy08* _Alval, std.RangeElementAdy* _Pdest)
     {
-        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Pdest) + ((int) 12)));
+        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Pdest) + (12)));
     }
 
     internal static unsafe void AllocDestroyFiscalRegEntry(std.CppValueCopy09* _Alval, std.FiscalRegEntry* _Pdest)
     {
-        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Pdest) + ((int) 12)));
+        DestroyConfigFiscalRegForWorkPlace((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Pdest) + (12)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CanReserve(RenreTixLib.Misc.ReserveBuffer* buffer, uint DataSize)
     {
         uint capacity;
-        uint position = (uint) *(int*) (((int) buffer) + ((int) 4));
-        uint start = (uint) *(int*) (((int) buffer) + ((int) 8));
+        uint position = (uint) *(int*) (((int) buffer) + (4));
+        uint start = (uint) *(int*) (((int) buffer) + (8));
         int used = (position < start) ? 0 : ((int) (position - start));
         std.BufferBlock* block = *(std.BufferBlock**) buffer;
-        uint size = (uint) (*(int*) (((int) block) + ((int) 4)) - *(int*) block);
+        uint size = (uint) (*(int*) (((int) block) + (4)) - *(int*) block);
         if (size < start)
         {
             capacity = 0;
@@ -334,9 +334,9 @@ internal partial class Module1
 
     internal static unsafe uint AdvanceReserved(RenreTixLib.Misc.ReserveBuffer* buffer, int val)
     {
-        int position = *(int*) (((int) buffer) + ((int) 4)) + val;
+        int position = *(int*) (((int) buffer) + (4)) + val;
         int result = position;
-        *(int*) (((int) buffer) + ((int) 4)) = position;
+        *(int*) (((int) buffer) + (4)) = position;
         return (uint) result;
     }
 
@@ -349,7 +349,7 @@ internal partial class Module1
             if (_Ptr != null)
             {
                 *(int*) _Ptr = *(int*) _Val;
-                *(int*) (((int) _Ptr) + ((int) 4)) = *(int*) (((int) _Val) + ((int) 4));
+                *(int*) (((int) _Ptr) + (4)) = *(int*) (((int) _Val) + (4));
                 constructed = true;
             }
             else
@@ -361,14 +361,14 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*) target, (void*) _Ptr);
+                delete(target, _Ptr);
             }
         }
     }
 
     internal static unsafe void DestroyConsumerSocketConnection(std.AllocatorMr* allocator, Selsavio.Cfg.CConfigConsumerSocketConnection* _Ptr)
     {
-        fxa(_Ptr);
+        DestroyConfigConsumerSocketConnection(_Ptr);
     }
 
     internal static unsafe void DestroyHotKeyPointer(std.CppValueCopy03* allocator, std.ConfigHotKeyPointer* _Ptr)
@@ -393,22 +393,22 @@ internal partial class Module1
 
     internal static unsafe void DestroyLargeRecordEntry(std.CppValueCopy07* allocator, std.LargeRecordEntry* _Ptr)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + ((int) 12)));
+        DestroyConfigModuleIdentificator((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestroyRangeElement(std.CppValueCopy08* allocator, std.RangeElementAdy* _Ptr)
     {
-        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestroyFiscalRegEntry(std.CppValueCopy09* allocator, std.FiscalRegEntry* _Ptr)
     {
-        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        DestroyConfigFiscalRegForWorkPlace((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestroyReportTemplate(std.CppValueCopy02* allocator, Selsavio.Cfg.CConfigReportTemplate* _Ptr)
     {
-        fxi(_Ptr);
+        DestroyConfigReportTemplate(_Ptr);
     }
 
     internal static unsafe void DestroyGasKitInfo(Selsavio.CGasKitInfo* _P)
@@ -421,7 +421,7 @@ internal partial class Module1
     }
 
     internal static unsafe Selsavio.CGasKitInfo* ReleaseHolderObject(Selsavio.SharedPtr._SharedPtr_Impl.agp* holder) => 
-        (InterlockedDecrementChief((int*) holder) == 0) ? ((Selsavio.CGasKitInfo*) (((int) holder) + ((int) 8))) : null;
+        (InterlockedDecrementChief((int*) holder) == 0) ? ((Selsavio.CGasKitInfo*) (((int) holder) + (8))) : null;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadLegacyNetIp(Selsavio.GkNetwork.CNetIp.kj* source, int RealVersion) => 
@@ -493,8 +493,8 @@ internal partial class Module1
 
     internal static unsafe uint GetReservedSize(RenreTixLib.Misc.ReserveBuffer* buffer)
     {
-        uint position = (uint) *(int*) (((int) buffer) + ((int) 4));
-        uint start = (uint) *(int*) (((int) buffer) + ((int) 8));
+        uint position = (uint) *(int*) (((int) buffer) + (4));
+        uint start = (uint) *(int*) (((int) buffer) + (8));
         int used = (position < start) ? 0 : ((int) (position - start));
         return (uint) used;
     }
@@ -508,12 +508,12 @@ internal partial class Module1
     {
         byte result;
         *(int*) St = 0;
-        *(int*) (((int) St) + ((int) 4)) = 0;
-        if (fln((Selsavio.GkNetwork.CNetIp*) St, arg_InputPackBuffer_))
+        *(int*) (((int) St) + (4)) = 0;
+        if (ReadNetIpNative((Selsavio.GkNetwork.CNetIp*) St, arg_InputPackBuffer_))
         {
-            Selsavio.GkNetwork.CNetPort* port = (Selsavio.GkNetwork.CNetPort*) (((int) St) + ((int) 8));
+            Selsavio.GkNetwork.CNetPort* port = (Selsavio.GkNetwork.CNetPort*) (((int) St) + (8));
             *(int*) port = 0;
-            if (flo(port, arg_InputPackBuffer_))
+            if (ReadNetPortNative(port, arg_InputPackBuffer_))
             {
                 result = 1;
             }
@@ -543,15 +543,15 @@ internal partial class Module1
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadModuleIdentificator(Selsavio.Cfg.CConfigModuleIdentificator.aaa* reader, Selsavio.Cfg.CConfigModuleIdentificator* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzb(St, arg_InputPackBuffer_);
+        ReadConfigModuleIdentificator(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadOldSocketConnection(Selsavio.Cfg.COldConfigSocketConnection_obsolete.kt* reader, Selsavio.Cfg.COldConfigSocketConnection_obsolete* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzc(St, arg_InputPackBuffer_);
+        ReadOldConfigSocketConnection(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadConsumerSocketConnection(Selsavio.Cfg.CConfigConsumerSocketConnection.kv* reader, Selsavio.Cfg.CConfigConsumerSocketConnection* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzd(St, arg_InputPackBuffer_);
+        ReadConfigConsumerSocketConnection(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadMsgConsumerVersionZero(Selsavio.Cfg.CConfigMsgConsumer.MsgConsumerVersion* source, int RealVersion)
@@ -560,17 +560,17 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return gau(*(Selsavio.Cfg.CConfigMsgConsumer**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadMsgConsumer(Selsavio.Cfg.CConfigMsgConsumer.kz* reader, Selsavio.Cfg.CConfigMsgConsumer* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzf(St, arg_InputPackBuffer_);
+        ReadConfigMsgConsumer(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadHotKey(Selsavio.Cfg.CConfigHotKey.aas* reader, Selsavio.Cfg.CConfigHotKey* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzh(St, arg_InputPackBuffer_);
+        ReadConfigHotKey(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadHotKeysVersionZero(Selsavio.Cfg.CConfigHotKeys.HotKeysVersion* source, int RealVersion)
@@ -579,13 +579,13 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return gaz(*(Selsavio.Cfg.CConfigHotKeys**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadHotKeys(Selsavio.Cfg.CConfigHotKeys.aau* reader, Selsavio.Cfg.CConfigHotKeys* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzj(St, arg_InputPackBuffer_);
+        ReadConfigHotKeys(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadReportTemplateVersionZero(Selsavio.Cfg.CConfigReportTemplate.ReportTemplateVersion* source, int RealVersion)
@@ -594,33 +594,33 @@ internal partial class Module1
         {
             return false;
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
-        return gbe(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
+        return ReadConfigReportTemplateVersionZero(*(Selsavio.Cfg.CConfigReportTemplate**) source, input);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadReportTemplate(Selsavio.Cfg.CConfigReportTemplate.aax* reader, Selsavio.Cfg.CConfigReportTemplate* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzl(St, arg_InputPackBuffer_);
+        ReadConfigReportTemplate(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadSoundEffect(Selsavio.Cfg.CConfigSoundEffect.aba* reader, Selsavio.Cfg.CConfigSoundEffect* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzm(St, arg_InputPackBuffer_);
+        ReadConfigSoundEffect(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadUserActual(Selsavio.Cfg.CConfigUserActualForWorkPlace.abc* reader, Selsavio.Cfg.CConfigUserActualForWorkPlace* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzn(St, arg_InputPackBuffer_);
+        ReadConfigUserActualForWorkPlace(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadPayType(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType.abe* reader, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CPayType* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzo(St, arg_InputPackBuffer_);
+        ReadConfigPayType(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadTaxSection(Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection.abg* reader, Selsavio.Cfg.CConfigFiscalRegForWorkPlace.CTaxSection* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzp(St, arg_InputPackBuffer_);
+        ReadConfigTaxSection(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadConsumersForWorkPlace(Selsavio.Cfg.CConfigConsumersForWorkPlace.abk* reader, Selsavio.Cfg.CConfigConsumersForWorkPlace* St, RenreTixLib.Misc.InputBufferStream* arg_InputPackBuffer_) => 
-        fzr(St, arg_InputPackBuffer_);
+        ReadConfigConsumersForWorkPlace(St, arg_InputPackBuffer_);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadWorkPlaceFallback(Selsavio.Cfg.CConfigWorkPlace.WorkPlaceConfigBlockA* source, int RealVersion)
@@ -629,7 +629,7 @@ internal partial class Module1
         {
             return ReadWorkPlaceByVersion(source, RealVersion);
         }
-        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + ((int) 4));
+        RenreTixLib.Misc.InputBufferStream* input = *(RenreTixLib.Misc.InputBufferStream**) (((int) source) + (4));
         return gbs(*(Selsavio.Cfg.CConfigWorkPlace**) source, input);
     }
 
@@ -643,12 +643,12 @@ internal partial class Module1
         {
             fyb(pMy);
         }
-        FreeSizedBlock(pMy, (uint) 0x1d8);
+        FreeSizedBlock(pMy, 0x1d8);
     }
 
     internal static unsafe void WriteWindowParamsData(Selsavio.DataPackerStuff.agr* packer, Selsavio.aga* v)
     {
-        fzx((Selsavio.Cfg.CWindowParams*) v, *(Selsavio.aga**) packer);
+        WriteConfigWindowParams((Selsavio.Cfg.CWindowParams*) v, *(Selsavio.aga**) packer);
     }
 
     internal static unsafe void CopyNetIpInto(std.mp* _Alval, Selsavio.GkNetwork.CNetIp* _Pdest, Selsavio.GkNetwork.CNetIp* _Src)
@@ -660,7 +660,7 @@ internal partial class Module1
             if (_Pdest != null)
             {
                 *(int*) _Pdest = *(int*) _Src;
-                *(int*) (((int) _Pdest) + ((int) 4)) = *(int*) (((int) _Src) + ((int) 4));
+                *(int*) (((int) _Pdest) + (4)) = *(int*) (((int) _Src) + (4));
                 constructed = true;
             }
             else
@@ -672,7 +672,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*) target, (void*) _Pdest);
+                delete(target, _Pdest);
             }
         }
     }
@@ -682,7 +682,7 @@ internal partial class Module1
 
     internal static unsafe void DestructConsumerSocketConnection(Selsavio.Cfg.CConfigConsumerSocketConnection* _Ptr)
     {
-        fxa(_Ptr);
+        DestroyConfigConsumerSocketConnection(_Ptr);
     }
 
     internal static unsafe void DestructHotKeyPointer(std.ConfigHotKeyPointer* _Ptr)
@@ -707,22 +707,22 @@ internal partial class Module1
 
     internal static unsafe void DestructLargeRecordEntry(std.LargeRecordEntry* _Ptr)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + ((int) 12)));
+        DestroyConfigModuleIdentificator((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestructRangeElement(std.RangeElementAdy* _Ptr)
     {
-        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestructFiscalRegEntry(std.FiscalRegEntry* _Ptr)
     {
-        fxu((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        DestroyConfigFiscalRegForWorkPlace((Selsavio.Cfg.CConfigFiscalRegForWorkPlace*) (((int) _Ptr) + (12)));
     }
 
     internal static unsafe void DestructReportTemplate(Selsavio.Cfg.CConfigReportTemplate* _Ptr)
     {
-        fxi(_Ptr);
+        DestroyConfigReportTemplate(_Ptr);
     }
 
     internal static unsafe void* ScalarDeleteHolder(Selsavio.SharedPtr._SharedPtr_Impl.agp* pMy, uint flags)
@@ -730,17 +730,17 @@ internal partial class Module1
         fyb(pMy);
         if ((flags & 1) != 0)
         {
-            delete((void*) pMy);
+            delete(pMy);
         }
         return pMy;
     }
 
     internal static unsafe void* ScalarDeleteConsumerSocketConnection(Selsavio.Cfg.CConfigConsumerSocketConnection* _Ptr, uint flags)
     {
-        fxa(_Ptr);
+        DestroyConfigConsumerSocketConnection(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
@@ -750,7 +750,7 @@ internal partial class Module1
         ClearHotKeyName(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
@@ -760,7 +760,7 @@ internal partial class Module1
         ClearHotKeyLabel(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
@@ -770,7 +770,7 @@ internal partial class Module1
         ClearHotKeyAlias(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
@@ -780,27 +780,27 @@ internal partial class Module1
         ClearHotKeyCaption(_Ptr);
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
 
     internal static unsafe void* ScalarDeleteLargeRecordEntry(std.LargeRecordEntry* _Ptr, uint flags)
     {
-        fxs((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + ((int) 12)));
+        DestroyConfigModuleIdentificator((Selsavio.Cfg.CConfigModuleIdentificator*) (((int) _Ptr) + (12)));
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
 
     internal static unsafe void* ScalarDeleteRangeElement(std.RangeElementAdy* _Ptr, uint flags)
     {
-        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + ((int) 12)));
+        ReleaseUserActualList((Selsavio.Cfg.CConfigUserActualForWorkPlace*) (((int) _Ptr) + (12)));
         if ((flags & 1) != 0)
         {
-            delete((void*) _Ptr);
+            delete(_Ptr);
         }
         return _Ptr;
     }
