@@ -496,7 +496,7 @@ internal partial class Module1
 		    DestroyLogFile(a);
 		    if ((fFlags & 1) != 0)
 		    {
-		        delete((void*)a);
+		        delete(a);
 		    }
 
 		    return a;
@@ -608,7 +608,7 @@ internal partial class Module1
 		
 		unsafe internal static CComVariant* bgr(CComVariant* a, CComVariant* varSrc)
 		{
-		    ((short*)a)[0] = (short) 0;
+		    ((short*)a)[0] = 0;
 
 		    Int32 hRes = VariantCopy((tagVARIANT*)a, (tagVARIANT*)varSrc);
 
@@ -707,7 +707,7 @@ internal partial class Module1
 		unsafe internal static std._Exception_ptr* bhf(std._Exception_ptr* a,
 		                                               std._Exception_ptr* _Rhs)
 		{
-		    __ExceptionPtrCopy((void*)a, (void*)_Rhs);
+		    __ExceptionPtrCopy(a, _Rhs);
 		    return a;
 		}
 
@@ -764,7 +764,7 @@ internal partial class Module1
             Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory *h,
             Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory *a)
 		{
-		    void* pThis = (void*)((byte*)h + 20);
+		    void* pThis = (byte*)h + 20;
 		    ((void**)h)[0] = pThis;
 		    ((int*)((byte*)h + 4))[0] = ((int*)((byte*)a + 4))[0];
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
@@ -776,7 +776,7 @@ internal partial class Module1
 
 		unsafe internal static void big(Selsavio.GkMisc.MyBuffStuff.CMyBufferMemory* a)
 		{
-		    void* pVoid = (void*)((byte*)a + 20);
+		    void* pVoid = (byte*)a + 20;
 		    if (((int*)pVoid)[0] != 0)
 		    {
 		        DestroyContainerBase((std._Container_base0*)pVoid);
@@ -791,7 +791,7 @@ internal partial class Module1
 		unsafe internal static Selsavio.GkMisc.CMyMemBufferMin* bih(
             Selsavio.GkMisc.CMyMemBufferMin* h, Selsavio.GkMisc.CMyMemBufferMin* a)
 		{
-		    void* pThis = (void*)((byte*)h + 20);
+		    void* pThis = (byte*)h + 20;
 		    ((void**)h)[0] = pThis;
 		    ((int*)((byte*)h + 4))[0] = ((int*)((byte*)a + 4))[0];
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
@@ -804,7 +804,7 @@ internal partial class Module1
 		unsafe internal static Selsavio.GkMisc.CMyMemBufferSmall* bii(
             Selsavio.GkMisc.CMyMemBufferSmall* h, Selsavio.GkMisc.CMyMemBufferSmall* a)
 		{
-		    void* pThis = (void*)((byte*)h + 20);
+		    void* pThis = (byte*)h + 20;
 		    ((void**)h)[0] = pThis;
 		    ((int*)((byte*)h + 4))[0] = ((int*)((byte*)a + 4))[0];
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
@@ -817,7 +817,7 @@ internal partial class Module1
 		unsafe internal static Selsavio.GkMisc.CMyMemBufferMedium* bij(
             Selsavio.GkMisc.CMyMemBufferMedium* h, Selsavio.GkMisc.CMyMemBufferMedium* a)
 		{
-		    void* pThis = (void*)((byte*)h + 20);
+		    void* pThis = (byte*)h + 20;
 		    ((void**)h)[0] = pThis;
 		    ((int*)((byte*)h + 4))[0] = ((int*)((byte*)a + 4))[0];
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
@@ -830,7 +830,7 @@ internal partial class Module1
 		unsafe internal static Selsavio.GkMisc.CMyMemBufferLarge* bik(
             Selsavio.GkMisc.CMyMemBufferLarge* h, Selsavio.GkMisc.CMyMemBufferLarge* a)
 		{
-		    void* pThis = (void*)((byte*)h + 20);
+		    void* pThis = (byte*)h + 20;
 		    ((void**)h)[0] = pThis;
 		    ((int*)((byte*)h + 4))[0] = ((int*)((byte*)a + 4))[0];
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
@@ -843,7 +843,7 @@ internal partial class Module1
 		unsafe internal static Selsavio.GkMisc.CMyMemBufferAuto* bil(
             Selsavio.GkMisc.CMyMemBufferAuto* h, Selsavio.GkMisc.CMyMemBufferAuto* a)
 		{
-		    void* pThis = (void*)((byte*)h + 20);
+		    void* pThis = (byte*)h + 20;
 		    ((void**)h)[0] = pThis;
 		    ((int*)((byte*)h + 4))[0] = ((int*)((byte*)a + 4))[0];
 		    ((int*)((byte*)h + 8))[0] = ((int*)((byte*)a + 8))[0];
@@ -865,7 +865,7 @@ internal partial class Module1
 
         unsafe internal static bool bip(Selsavio.CMyInterlockedFlag* a, Int32 val)
 		{
-            return CounterOperationWithValue((Int32*)a, (Int32)val) != 0;
+            return CounterOperationWithValue((Int32*)a, val) != 0;
         }
 
 

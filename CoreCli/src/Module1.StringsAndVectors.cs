@@ -622,7 +622,7 @@ internal unsafe partial class Module1
     internal static byte* ByteVectorUninitializedCopy(std.dt* self, std.ax _First, std.ax _Last, byte* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        return bau(_First, _Last, _Ptr, (std.dr*)(&self->_Alval), _Tag);
+        return bau(_First, _Last, _Ptr, &self->_Alval, _Tag);
     }
 
     internal static std.ax* ByteVectorEnd(std.dt* self, std.ax* _Off)

@@ -166,7 +166,7 @@ namespace LibCoreCli
                 if (m_Log != null)
                     m_Log.Info("Exiting due to : {0}", Sig.ToString());
 
-                IDisposable disp = (IDisposable)m_LoggerObj;
+                IDisposable disp = m_LoggerObj;
                 if (disp != null)
                     disp.Dispose();
             }
