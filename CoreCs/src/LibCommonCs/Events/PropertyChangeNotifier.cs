@@ -145,7 +145,7 @@ namespace LibCommonCs.Events
 		[Bindable(true)]
 		public object Value
 		{
-			get { return (object)GetValue(PropertyChangeNotifier.ValueProperty); }
+			get { return GetValue(PropertyChangeNotifier.ValueProperty); }
 			set { SetValue(PropertyChangeNotifier.ValueProperty, value); }
 		}
 	}

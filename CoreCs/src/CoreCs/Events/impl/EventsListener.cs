@@ -117,7 +117,7 @@ namespace CoreCs.Events.impl
             }
 
             //Далее регистрируем присутствующие экземпляры объектов
-            Collection.ForEach(Obj => Subscribe((object)Obj, EventName));
+            Collection.ForEach(Obj => Subscribe(Obj, EventName));
         }
 
         public void Subscribe(INotifyCollectionChanged Obj)
@@ -236,7 +236,7 @@ namespace CoreCs.Events.impl
             }
 
             //Проходимся по присутствующим объектам и отключаем слушателей
-            Collection.ForEach(Obj => Unsubscribe((object)Obj, EventName));
+            Collection.ForEach(Obj => Unsubscribe(Obj, EventName));
 
             //Теперь удаляем событие из коллекции
             m_DictionaryEventName[watchedCollection].Remove(EventName);

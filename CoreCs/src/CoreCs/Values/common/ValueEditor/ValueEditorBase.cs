@@ -307,7 +307,7 @@ namespace CoreCs.Values.common.ValueEditor
 
         protected virtual string FormatValidationError( Result Result )
         {
-            return ResourceEnumConverter.ConvertToString( (Enum) Result.GetValue() );
+            return ResourceEnumConverter.ConvertToString( Result.GetValue() );
         }
 
         protected IValidatable GetValidatable()

@@ -144,117 +144,117 @@ namespace CoreCs.Units.common.v2.concrete
 
         public static MeasureData<ISum> Sub(this ISum Value, ISum OtherValue)
         {
-            return ((IMeasurable)Value).Sub<ISum>((IMeasurable)OtherValue);
+            return Value.Sub<ISum>(OtherValue);
         }
 
         public static MeasureData<IVolume> Sub(this IVolume Value, IVolume OtherValue)
         {
-            return ((IMeasurable)Value).Sub<IVolume>((IMeasurable)OtherValue);
+            return Value.Sub<IVolume>(OtherValue);
         }
 
         public static MeasureData<IPrice> Sub(this IPrice Value, IPrice OtherValue)
         {
-            return ((IDoubleMeasurable)Value).Sub<IPrice>((IDoubleMeasurable)OtherValue);
+            return Value.Sub<IPrice>(OtherValue);
         }
 
         public static MeasureData<ICounter> Sub(this ICounter Value, ICounter OtherValue)
         {
-            return ((IMeasurable)Value).Sub<ICounter>((IMeasurable)OtherValue);
+            return Value.Sub<ICounter>(OtherValue);
         }
 
         public static MeasureData<ILevel> Sub(this ILevel Value, ILevel OtherValue)
         {
-            return ((IMeasurable)Value).Sub<ILevel>((IMeasurable)OtherValue);
+            return Value.Sub<ILevel>(OtherValue);
         }
 
         public static MeasureData<IMass> Sub(this IMass Value, IMass OtherValue)
         {
-            return ((IMeasurable)Value).Sub<IMass>((IMeasurable)OtherValue);
+            return Value.Sub<IMass>(OtherValue);
         }
 
         public static MeasureData<IQuantity> Sub(this IQuantity Value, IQuantity OtherValue)
         {
-            return ((IMeasurable)Value).Sub<IQuantity>((IMeasurable)OtherValue);
+            return Value.Sub<IQuantity>(OtherValue);
         }
 
         public static MeasureData<ITemperature> Sub(this ITemperature Value, ITemperature OtherValue)
         {
-            return ((IMeasurable)Value).Sub<ITemperature>((IMeasurable)OtherValue);
+            return Value.Sub<ITemperature>(OtherValue);
         }
 
         public static MeasureData<IDensityUnit> Sub(this IDensityUnit Value, IDensityUnit OtherValue)
         {
-            return ((IMeasurable)Value).Sub<IDensityUnit>((IMeasurable)OtherValue);
+            return Value.Sub<IDensityUnit>(OtherValue);
         }
 
         public static MeasureData<IDiscount> Sub(this IDiscount Value, IDiscount OtherValue)
         {
-            return ((IMeasurable)Value).Sub<IDiscount>((IMeasurable)OtherValue);
+            return Value.Sub<IDiscount>(OtherValue);
         }
 
         public static MeasureData<IUnknown> Sub(this IUnknown Value, IUnknown OtherValue)
         {
-            return ((IDoubleMeasurable)Value).Sub<IUnknown>((IDoubleMeasurable)OtherValue);
+            return Value.Sub<IUnknown>(OtherValue);
         }
 
         public static MeasureData<ISum> Mul(this IPrice Price, IMeasurable Count)
         {
-            return ((IDoubleMeasurable)Price).Mul<ISum>(Count);
+            return Price.Mul<ISum>(Count);
         }
 
         public static MeasureData<ISum> SubEmpty(this ISum Value, ISum OtherValue)
         {
-            return ((IMeasurable)Value).SubEmpty<ISum>((IMeasurable)OtherValue);
+            return Value.SubEmpty<ISum>(OtherValue);
         }
 
         public static MeasureData<IVolume> SubEmpty(this IVolume Value, IVolume OtherValue)
         {
-            return ((IMeasurable)Value).SubEmpty<IVolume>((IMeasurable)OtherValue);
+            return Value.SubEmpty<IVolume>(OtherValue);
         }
 
         public static MeasureData<IPrice> SubEmpty(this IPrice Value, IPrice OtherValue)
         {
-            return ((IDoubleMeasurable)Value).SubEmpty<IPrice>((IDoubleMeasurable)OtherValue);
+            return Value.SubEmpty<IPrice>(OtherValue);
         }
 
         public static MeasureData<ICounter> SubEmpty(this ICounter Value, ICounter OtherValue)
         {
-            return ((IMeasurable)Value).SubEmpty<ICounter>((IMeasurable)OtherValue);
+            return Value.SubEmpty<ICounter>(OtherValue);
         }
 
         public static MeasureData<ILevel> SubEmpty(this ILevel Value, ILevel OtherValue)
         {
-            return ((IMeasurable)Value).SubEmpty<ILevel>((IMeasurable)OtherValue);
+            return Value.SubEmpty<ILevel>(OtherValue);
         }
 
         public static MeasureData<IMass> SubEmpty(this IMass Value, IMass OtherValue)
         {
-            return ((IMeasurable)Value).SubEmpty<IMass>((IMeasurable)OtherValue);
+            return Value.SubEmpty<IMass>(OtherValue);
         }
 
         public static MeasureData<IQuantity> SubEmpty(this IQuantity Value, IQuantity OtherValue)
         {
-            return ((IMeasurable)Value).SubEmpty<IQuantity>((IMeasurable)OtherValue);
+            return Value.SubEmpty<IQuantity>(OtherValue);
         }
 
         public static MeasureData<ITemperature> SubEmpty(this ITemperature Value, ITemperature OtherValue)
         {
-            return ((IMeasurable)Value).SubEmpty<ITemperature>((IMeasurable)OtherValue);
+            return Value.SubEmpty<ITemperature>(OtherValue);
         }
 
         public static MeasureData<IDensityUnit> SubEmpty(this IDensityUnit Value, IDensityUnit OtherValue)
         {
-            return ((IMeasurable)Value).SubEmpty<IDensityUnit>((IMeasurable)OtherValue);
+            return Value.SubEmpty<IDensityUnit>(OtherValue);
         }
 
         public static MeasureData<IDiscount> SubEmpty(this IDiscount Value, IDiscount OtherValue)
         {
-            return ((IMeasurable)Value).SubEmpty<IDiscount>((IMeasurable)OtherValue);
+            return Value.SubEmpty<IDiscount>(OtherValue);
         }
 
         public static MeasureData<IUnknown> SubEmpty(this IUnknown Value, IUnknown OtherValue)
         {
-            return ((IDoubleMeasurable)Value).SubEmpty<IUnknown>((IDoubleMeasurable)OtherValue);
+            return Value.SubEmpty<IUnknown>(OtherValue);
             }
         #endregion
     }
