@@ -119,15 +119,15 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl
 			var Item = ItemSource.FetchItem(Id) as IGkBarcodeCollector;
 			if (null == Item) return;
 
-			Item.GetNum((LibCoreCli.IUpdatableValue<Num<CBarcodeCollector>>) m_Num);
-			var OldProtocol = ((EditableValue<TBarcodeCollectorProtocols?>) m_Protocol).Value;
-			Item.GetDriverProtocol((LibCoreCli.IUpdatableValue<TBarcodeCollectorProtocols?>) m_Protocol);
+			Item.GetNum(m_Num);
+			var OldProtocol = m_Protocol.Value;
+			Item.GetDriverProtocol(m_Protocol);
 
-			UpdateParams(OldProtocol, ((EditableValue<TBarcodeCollectorProtocols?>) m_Protocol).Value);
+			UpdateParams(OldProtocol, m_Protocol.Value);
 
-			Item.GetModuleId((LibCoreCli.IUpdatableValue<Id<CModule>>) m_ModuleId);
-			Item.GetCanCheckConnection((LibCoreCli.IUpdatableValue<bool?>) m_CanCheckConnection);
-			Item.GetCanEnumDevices((LibCoreCli.IUpdatableValue<bool?>) m_CanCanEnumDevices);
+			Item.GetModuleId(m_ModuleId);
+			Item.GetCanCheckConnection(m_CanCheckConnection);
+			Item.GetCanEnumDevices(m_CanCanEnumDevices);
 
 			UpdateModelHelper.UpdateList(m_AppropriateProtocols,  Item.GetAppropriateProtocols());
 			UpdateModelHelper.UpdateList(m_AppropriateModuleIds,  Item.GetAppropriateModuleIds());
@@ -138,7 +138,7 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl
 			m_NeedEnumDevices = false;
 			if (!NewProtocol.HasValue)
 			{
-				((EditableValue<IParams>) m_Params).Value = null;
+				m_Params.Value = null;
 			}
 			else
 			{
@@ -148,11 +148,11 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl
 				}
 				if (OldProtocol != NewProtocol)
 				{
-					((EditableValue<IParams>) m_Params).Value = m_ParamsFactory.Create(NewProtocol.Value, Id, m_GkBarcodeCollectorConfigurator);
+					m_Params.Value = m_ParamsFactory.Create(NewProtocol.Value, Id, m_GkBarcodeCollectorConfigurator);
 				}
-				if (null != ((EditableValue<IParams>) m_Params).Value)
+				if (null != m_Params.Value)
 				{
-					((IUpdatable) ((EditableValue<IParams>) m_Params).Value).Update();
+					((IUpdatable) m_Params.Value).Update();
 				}
 			}
 		}

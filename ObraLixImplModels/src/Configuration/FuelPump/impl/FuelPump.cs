@@ -399,7 +399,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl
         private static IList<Num<CNozzle>> GetUpdatedNozzles(IGkFuelPump data)
         {
             IList<Num<CNozzle>> result = new List<Num<CNozzle>>();
-            for (int i = 0, size = (int) data.GetNozzlesCount(); i < size; i++)
+            for (int i = 0, size = data.GetNozzlesCount(); i < size; i++)
             {
                 IGkFuelNozzle iGkFuelNozzle = data.GetNozzle((uint) i);
                 if (iGkFuelNozzle != null)

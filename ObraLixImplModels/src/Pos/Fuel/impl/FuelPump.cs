@@ -792,7 +792,7 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl
                         Logs.Trace(log, "Removed: " + UpdateData.Removed.Aggregate("", (Current, Next) => Current + Next.Value + ", "));
                     }
 
-                    IList<IFuelNozzle> deletedNozzles = FuelPumpToUpdate.Nozzles.Updated(UpdateData.Removed, (Source, Any) => ((IIdentifiable<CNozzle>)Source).Id == Any.To<CNozzle>());
+                    IList<IFuelNozzle> deletedNozzles = FuelPumpToUpdate.Nozzles.Updated(UpdateData.Removed, (Source, Any) => Source.Id == Any.To<CNozzle>());
                     deletedNozzles.ForEach(Source => FuelPumpToUpdate.Nozzles.Remove(Source));
                 }
 
@@ -816,7 +816,7 @@ namespace ObraLixImpl.Models.Pos.Fuel.impl
                     foreach (ItemsListChangedData nozzleUpdateData in UpdateData.Updated)
                     {
                         Id<CNozzle> nozzleId = nozzleUpdateData.OwnerDeviceId.To<CNozzle>();
-                        IFuelNozzle nozzleToUpdate = FuelPumpToUpdate.Nozzles.FirstOrDefault(Source => ((IIdentifiable<CNozzle>)Source).Id == nozzleId);
+                        IFuelNozzle nozzleToUpdate = FuelPumpToUpdate.Nozzles.FirstOrDefault(Source => Source.Id == nozzleId);
                         if (nozzleToUpdate != null)
                         {
                             nozzleToUpdate.Update(nozzleUpdateData);

@@ -87,7 +87,7 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
             }
             switch (UpdateData.DeviceListKind)
             {
-                case (int)UpdateKindId.gcSalesFuelPriceDocumentFuelKinds:
+                case UpdateKindId.gcSalesFuelPriceDocumentFuelKinds:
                     UpdateHelper.Handle_gcSalesFuelPriceDocumentFuelKinds(this, priceSetting, UpdateData);
                     break;
                 default:
@@ -197,7 +197,7 @@ namespace ObraLixImpl.Models.Pos.FuelPrice.impl
                         }
                     }
                 }
-                OnHandlerCalled(new UpdateKindEventArgs((int)UpdateKindId.gcSalesFuelPriceDocumentFuelKinds));
+                OnHandlerCalled(new UpdateKindEventArgs(UpdateKindId.gcSalesFuelPriceDocumentFuelKinds));
             }
 
             private static void InitFlags(PayModeBinding PayModeBindingToUpdate, IGkPayModeBinding GkPayMode)

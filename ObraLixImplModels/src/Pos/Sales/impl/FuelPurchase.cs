@@ -435,7 +435,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
                 StopWatch(null,"update gcSalesBasketPurchaseAllData done");
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)DLKind.gcSalesBasketPurchaseAllData));
+                OnHandlerCalled(new UpdateKindEventArgs(DLKind.gcSalesBasketPurchaseAllData));
 
             }
             
@@ -471,7 +471,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
                 if(Logs.IsTrace(m_LogGcSalesBasketPurchaseFuelTransData)) Logs.Trace(m_LogGcSalesBasketPurchaseFuelTransData, "pump:{0}, prgrs:{1}, stts:{2}, crntqtt:{3}",
                         PurchaseToUpdate.PumpId, PurchaseToUpdate.FuelingProgressVal.Value, PurchaseToUpdate.TransStatus, PurchaseToUpdate.DisplayCurrentQuantity.Value);
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)DLKind.gcSalesBasketPurchaseFuelTransData));
+                OnHandlerCalled(new UpdateKindEventArgs(DLKind.gcSalesBasketPurchaseFuelTransData));
 
             }
 
@@ -593,7 +593,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
                 StopWatch(null, "gcSalesBasketPurchaseOrderData done");
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)DLKind.gcSalesBasketPurchaseOrderData));
+                OnHandlerCalled(new UpdateKindEventArgs(DLKind.gcSalesBasketPurchaseOrderData));
 
             }
 
@@ -605,7 +605,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
                 StopWatch(null, "gcSalesBasketPurchaseOtherMiscData done");
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)DLKind.gcSalesBasketPurchaseOtherMiscData));
+                OnHandlerCalled(new UpdateKindEventArgs(DLKind.gcSalesBasketPurchaseOtherMiscData));
             }
 
             public static void Handle_gcSalesBasketPurchasePaymentData(FuelPurchase PurchaseToUpdate, IGkPurchase PurchaseData)
@@ -616,7 +616,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
                 StopWatch(null, "gcSalesBasketPurchasePaymentDataa done");
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)DLKind.gcSalesBasketPurchasePaymentData));
+                OnHandlerCalled(new UpdateKindEventArgs(DLKind.gcSalesBasketPurchasePaymentData));
             }
 
             public static void Handle_gcSalesBasketPurchaseStatus(FuelPurchase PurchaseToUpdate, IGkPurchase PurchaseData)
@@ -654,7 +654,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
                 StopWatch(null, "gcSalesBasketPurchaseStatus done");
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)DLKind.gcSalesBasketPurchaseStatus));
+                OnHandlerCalled(new UpdateKindEventArgs(DLKind.gcSalesBasketPurchaseStatus));
             }
 
             #region Logs methods
@@ -702,24 +702,24 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
 
             switch (UpdateData.DeviceListKind)
             {
-                case (int) DLKind.gcSalesBasketPurchaseAllData:
+                case DLKind.gcSalesBasketPurchaseAllData:
                     UpdateHelper.Handle_gcSalesBasketPurchaseAllData(this, purchaseData);
                     break;
 
-                case (int)DLKind.gcSalesBasketPurchaseFuelTransData:     // fuel purch flow part
+                case DLKind.gcSalesBasketPurchaseFuelTransData:     // fuel purch flow part
                     UpdateHelper.Handle_gcSalesBasketPurchaseFuelTransData(this, purchaseData);
                     break;
-                case (int) DLKind.gcSalesBasketPurchaseOrderData:
+                case DLKind.gcSalesBasketPurchaseOrderData:
                     UpdateHelper.Handle_gcSalesBasketPurchaseOrderData(this, purchaseData);
                     break;
-                case (int) DLKind.gcSalesBasketPurchaseOtherMiscData:
+                case DLKind.gcSalesBasketPurchaseOtherMiscData:
                     UpdateHelper.Handle_gcSalesBasketPurchaseOtherMiscData(this, purchaseData);
                     break;
                 
-                case (int) DLKind.gcSalesBasketPurchasePaymentData:
+                case DLKind.gcSalesBasketPurchasePaymentData:
                     UpdateHelper.Handle_gcSalesBasketPurchasePaymentData(this, purchaseData);
                     break;
-                case (int) DLKind.gcSalesBasketPurchaseStatus:
+                case DLKind.gcSalesBasketPurchaseStatus:
                    UpdateHelper.Handle_gcSalesBasketPurchaseStatus(this, purchaseData);
                     break;
             }

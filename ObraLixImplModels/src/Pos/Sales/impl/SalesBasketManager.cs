@@ -45,7 +45,7 @@ namespace ObraLixImpl.Models.Pos.Sales.impl
             m_GkSalesBasketManager = GkSalesBasketManager;
             m_BasketFactory = BasketFactory;
             m_DispatcherService = DispatcherService;
-            m_ActiveBaskets = new FilteredCollection<IBasket>(Items) { Filter = Basket => (bool)Basket.IsActive.Value };
+            m_ActiveBaskets = new FilteredCollection<IBasket>(Items) { Filter = Basket => Basket.IsActive.Value };
             Deleted += OnBasketDeleted;
         }
 

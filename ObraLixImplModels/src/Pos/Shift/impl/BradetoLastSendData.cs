@@ -24,7 +24,7 @@ namespace ObraLixImpl.Models.Pos.Shift.impl
     private readonly ValidatableValue<bool?>              m_IsSendStatusSendComplete = new ValidatableValue<bool?>();       // true once BRADETO send is completed
     private readonly ValidatableValue<bool?>              m_IsSendStatusAborted = new ValidatableValue<bool?>();            // true if send was aborted 
 
-    public BradetoLastSendData(IGkSalesShiftManager GkSalesShiftManager,ILog Log) : base(new Id<CShift>((UInt32)1), GkSalesShiftManager)
+    public BradetoLastSendData(IGkSalesShiftManager GkSalesShiftManager,ILog Log) : base(new Id<CShift>(1), GkSalesShiftManager)
     {
       Catel.Argument.IsNotNull("GkSalesShiftManager",GkSalesShiftManager);
       Catel.Argument.IsNotNull("Log",Log);

@@ -256,7 +256,7 @@ namespace ObraLixImpl.Models.Pos.Shift.impl
             m_GkSalesShiftManager.BeginUpdate();
             m_GkSalesShiftManager.GetBradetoLastSendShiftId(m_BradetoLastSendShiftId);
             m_GkSalesShiftManager.GetBradetoLastSendTime(m_BradetoLastSendTime);
-            ((ObraLix.Models.Common.IUpdatable) m_BradetoLastSendData).Update();
+            m_BradetoLastSendData.Update();
             m_GkSalesShiftManager.EndUpdate();
             Logs.Debug(m_Log, "SyncBradetoLastSendData() - end update");
         }
@@ -453,7 +453,7 @@ namespace ObraLixImpl.Models.Pos.Shift.impl
 
             m_GkSalesShiftManager.GetBradetoLastSendShiftId(m_BradetoLastSendShiftId);
             m_GkSalesShiftManager.GetBradetoLastSendTime(m_BradetoLastSendTime);
-            ObraLix.Models.Common.IUpdatable bradetoLastSendData = (ObraLix.Models.Common.IUpdatable) m_BradetoLastSendData;
+            ObraLix.Models.Common.IUpdatable bradetoLastSendData = m_BradetoLastSendData;
             bradetoLastSendData.Update();
              
             Logs.Debug(m_Log, "ShiftId:         {0}", m_CurrentShiftId.Value);

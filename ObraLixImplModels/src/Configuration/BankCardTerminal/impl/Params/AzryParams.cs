@@ -39,8 +39,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 		protected override void UpdateBankCardTerminalParams(IGkBankCardTerminal GkBankCardTerminal)
 		{
 			IGkAzryBankCardTerminalParams azryParams = GkBankCardTerminal.GetAzryBankCardTerminalParams();
-			azryParams.GetPort((IUpdatableValue<string>)m_Port);
-			azryParams.GetTerminalNumber((IUpdatableValue<string>)m_TerminalNumber);
+			azryParams.GetPort(m_Port);
+			azryParams.GetTerminalNumber(m_TerminalNumber);
 		}
 		#endregion
 

@@ -39,8 +39,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 		protected override void UpdateBankCardTerminalParams(IGkBankCardTerminal GkBankCardTerminal)
 		{
 			IGkCBTBankCardTerminalParams cbtParams = GkBankCardTerminal.GetCBTBankCardTerminalParams();
-			cbtParams.GetURL((IUpdatableValue<string>)m_URL);
-			cbtParams.GetDeviceID((IUpdatableValue<string>)m_DeviceID);
+			cbtParams.GetURL(m_URL);
+			cbtParams.GetDeviceID(m_DeviceID);
 		}
 		#endregion
 

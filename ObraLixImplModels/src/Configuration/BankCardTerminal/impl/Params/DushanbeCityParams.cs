@@ -111,8 +111,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
 		{
 			IGkDushanbeCityBankCardTerminalParams dushanbeCityBCTParams = GkBankCardTerminal.GetDushanbeCityBankCardTerminalParams();
 
-			dushanbeCityBCTParams.GetPathToDll((IUpdatableValue<string>)m_LibraryPath);
-			dushanbeCityBCTParams.GetPrintAuthTransReports((IUpdatableValue<bool?>)m_PrintAuthTransReports);
+			dushanbeCityBCTParams.GetPathToDll(m_LibraryPath);
+			dushanbeCityBCTParams.GetPrintAuthTransReports(m_PrintAuthTransReports);
 			UpdateFuelKindBindings(dushanbeCityBCTParams);
 		}
 		#endregion

@@ -191,17 +191,17 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
         {
             var lFuelBusinessSberbankParams = GkBankCardTerminal.GetFuelBusinessSberbankBankCardTerminalParams ( );
 
-            lFuelBusinessSberbankParams.GetPathToPilotLibrary ( ( IUpdatableValue < String > ) m_PathToPilotLibrary );
-            lFuelBusinessSberbankParams.GetFuelBusinessSberbankServiceUrl ( ( IUpdatableValue < String > ) m_FuelBusinessSberbankServiceUrl );
-            lFuelBusinessSberbankParams.GetFuelBusinessSberbankServiceSsl ( ( IUpdatableValue < String > ) m_FuelBusinessSberbankServiceSsl );
-            lFuelBusinessSberbankParams.GetReserveServiceUrl ( ( IUpdatableValue < String > ) m_ReserveServiceUrl );
-            lFuelBusinessSberbankParams.GetReserveServiceSsl ( ( IUpdatableValue < String > ) m_ReserveServiceSsl );
-            lFuelBusinessSberbankParams.GetHostId ( ( IUpdatableValue < String > ) m_HostId );
-            lFuelBusinessSberbankParams.GetBankAcquireID ( ( IUpdatableValue < String > ) m_BankAcquireID );
-            lFuelBusinessSberbankParams.GetBankMerchantID ( ( IUpdatableValue < String > ) m_BankMerchantID );
-            lFuelBusinessSberbankParams.GetBankTerminalID ( ( IUpdatableValue < String > ) m_BankTerminalID );
-            lFuelBusinessSberbankParams.GetUseSetGUIHandlers ( ( IUpdatableValue < Boolean? > ) m_UseSetGUIHandlers );
-            lFuelBusinessSberbankParams.GetPassCardHashForStorno ( ( IUpdatableValue < Boolean? > ) m_PassCardHashForStorno );
+            lFuelBusinessSberbankParams.GetPathToPilotLibrary ( m_PathToPilotLibrary );
+            lFuelBusinessSberbankParams.GetFuelBusinessSberbankServiceUrl ( m_FuelBusinessSberbankServiceUrl );
+            lFuelBusinessSberbankParams.GetFuelBusinessSberbankServiceSsl ( m_FuelBusinessSberbankServiceSsl );
+            lFuelBusinessSberbankParams.GetReserveServiceUrl ( m_ReserveServiceUrl );
+            lFuelBusinessSberbankParams.GetReserveServiceSsl ( m_ReserveServiceSsl );
+            lFuelBusinessSberbankParams.GetHostId ( m_HostId );
+            lFuelBusinessSberbankParams.GetBankAcquireID ( m_BankAcquireID );
+            lFuelBusinessSberbankParams.GetBankMerchantID ( m_BankMerchantID );
+            lFuelBusinessSberbankParams.GetBankTerminalID ( m_BankTerminalID );
+            lFuelBusinessSberbankParams.GetUseSetGUIHandlers ( m_UseSetGUIHandlers );
+            lFuelBusinessSberbankParams.GetPassCardHashForStorno ( m_PassCardHashForStorno );
         }
 
     }; //end of FuelBusinessSberbankParams

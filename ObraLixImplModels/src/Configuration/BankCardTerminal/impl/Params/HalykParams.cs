@@ -29,7 +29,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
         {
             var lUrlParams = GkBankCardTerminal.GetHalykBankCardTerminalParams ( );
 
-            lUrlParams.GetUrl ( ( IUpdatableValue < String > ) m_Url );
+            lUrlParams.GetUrl ( m_Url );
         }
 
         #region IHalykParams implementation

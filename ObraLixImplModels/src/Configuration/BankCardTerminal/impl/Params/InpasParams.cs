@@ -29,7 +29,7 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
         {
             var lTerminalNumberParams = GkBankCardTerminal.GetInpasBankCardTerminalParams ( );
 
-            lTerminalNumberParams.GetTerminalNumber ( ( IUpdatableValue < String > ) m_TerminalNumber );
+            lTerminalNumberParams.GetTerminalNumber ( m_TerminalNumber );
         }
 
         #region IInpasParams implementation

@@ -37,11 +37,11 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
         {
             var lNorrodexParams = GkBankCardTerminal.GetNorrodexMerchantApiBankCardTerminalParams ( );
 
-            lNorrodexParams.GetNorrodexServiceUrl ( ( IUpdatableValue < String > ) m_NorrodexServiceUrl );
-            lNorrodexParams.GetNorrodexServiceSsl ( ( IUpdatableValue < String > ) m_NorrodexServiceSsl );
-            lNorrodexParams.GetNorrodexTerminalNumber ( ( IUpdatableValue < String > ) m_NorrodexTerminalNumber );
-            lNorrodexParams.GetNorrodexSecretKey ( ( IUpdatableValue < String > ) m_NorrodexSecretKey );
-            lNorrodexParams.GetNorrodexOperationTimeout ( ( IUpdatableValue < UInt32? > ) m_NorrodexOperationTimeout );
+            lNorrodexParams.GetNorrodexServiceUrl ( m_NorrodexServiceUrl );
+            lNorrodexParams.GetNorrodexServiceSsl ( m_NorrodexServiceSsl );
+            lNorrodexParams.GetNorrodexTerminalNumber ( m_NorrodexTerminalNumber );
+            lNorrodexParams.GetNorrodexSecretKey ( m_NorrodexSecretKey );
+            lNorrodexParams.GetNorrodexOperationTimeout ( m_NorrodexOperationTimeout );
         }
 
         #region INorrodexMerchantApiParams implementation

@@ -33,8 +33,8 @@ namespace ObraLixImpl.Models.Configuration.BankCardTerminal.impl.Params
                 return;
             }
 
-            lParams.GetIsGoods ( ( IUpdatableValue < Boolean? > ) m_IsGoods );
-            lParams.GetPurseNum ( ( IUpdatableValue < UInt32? > ) m_PurseNum );
+            lParams.GetIsGoods ( m_IsGoods );
+            lParams.GetPurseNum ( m_PurseNum );
         }
 
         #region IPetrolPlusFuelKindToPurseBinding implementation

@@ -41,7 +41,7 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl.Params
 			var AtolParams = Item.GetAtolParams();
 			if (null == AtolParams) return;
 
-			AtolParams.GetUrl((LibCoreCli.IUpdatableValue<string>) m_Url);
+			AtolParams.GetUrl(m_Url);
 		}
 
 		#endregion

@@ -69,9 +69,9 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl.Params
 			var CipherLabParams = Item.GetCipherLabParams();
 			if (null == CipherLabParams) return;
 
-			CipherLabParams.GetBaudRate((LibCoreCli.IUpdatableValue<uint?>) m_BaudRate);
-			CipherLabParams.GetComPort((LibCoreCli.IUpdatableValue<uint?>) m_ComPort);
-			CipherLabParams.GetConnectionType((LibCoreCli.IUpdatableValue<TConnectionType?>) m_ConnectionType);
+			CipherLabParams.GetBaudRate(m_BaudRate);
+			CipherLabParams.GetComPort(m_ComPort);
+			CipherLabParams.GetConnectionType(m_ConnectionType);
 
 			UpdateModelHelper.UpdateList<uint>(m_AllowedBaudRates, Item.GetAllowedBaudRates());
 		}

@@ -60,8 +60,8 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl.Params
 			var CleverenceParams = Item.GetCleverenceParams();
 			if (null == CleverenceParams) return;
 
-			CleverenceParams.GetUrl((LibCoreCli.IUpdatableValue<string>) m_Url);
-			CleverenceParams.GetDeviceId((LibCoreCli.IUpdatableValue<string>) m_DeviceId);
+			CleverenceParams.GetUrl(m_Url);
+			CleverenceParams.GetDeviceId(m_DeviceId);
 
 			UpdateModelHelper.UpdateList(m_AppropriateDevicesNames, Item.GetAppropriateCleverenceDevices());
 		}

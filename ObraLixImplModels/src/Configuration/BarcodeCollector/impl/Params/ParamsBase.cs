@@ -34,7 +34,7 @@ namespace ObraLixImpl.Models.Configuration.BarcodeCollector.impl.Params
 
 		public void Update()
 		{
-			var Item = ((IGkConfigurator<CBarcodeCollector>) m_Configurator).FetchItem(m_Id) as IGkBarcodeCollector;
+			var Item = m_Configurator.FetchItem(m_Id) as IGkBarcodeCollector;
 			if (null == Item) return;
 			Update(Item);
 		}

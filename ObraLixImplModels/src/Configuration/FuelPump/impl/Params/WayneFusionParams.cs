@@ -56,7 +56,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
 		protected			   override void UpdateImpl(IGkFuelPumpConfigurator ItemSource)
 		{
 			var gkpump				= ItemSource.FetchItem(Id)				as IGkFuelPump;          if (gkpump				==	   null)		return;
-			var gkwf                = gkpump.GetWayneFusionParams()         as IGkWayneFusionParams; if (gkwf == null)                              return;
+			var gkwf                = gkpump.GetWayneFusionParams(); if (gkwf == null)                              return;
 
 			gkwf.GetFusionIP(m_FusionIP);
 			gkwf.GetIsSatelliteMode(m_IsSatelliteMode);

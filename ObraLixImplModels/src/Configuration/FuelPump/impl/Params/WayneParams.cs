@@ -128,7 +128,7 @@ namespace ObraLixImpl.Models.Configuration.FuelPump.impl.Params
 		protected			   override void UpdateImpl(IGkFuelPumpConfigurator ItemSource)
 		{
 			var gkpump  = ItemSource.FetchItem(Id)  as IGkFuelPump;  if (gkpump  == null)  return;
-			var gkw     = gkpump.GetWayneParams()    as IGkWayneParams; if (gkw     == null)  return;
+			var gkw     = gkpump.GetWayneParams(); if (gkw     == null)  return;
 
 			gkw.GetIsSatellite				(m_IsSatellite);
 			gkw.GetIsMepsanMultiplyPrice    (m_IsMultiplyPrice);

@@ -61,7 +61,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
       m_DescriptionDocumentManager.ManagerReady += OnManagerReady;
       m_InventoryMovementDocumentsManager.ManagerReady += OnManagerReady;
       m_InventoryListManager.ManagerReady += OnManagerReady;
-      ((IManager) m_CompletedGoodsDocumentManager).ManagerReady += OnManagerReady;
+      m_CompletedGoodsDocumentManager.ManagerReady += OnManagerReady;
       }
     #endregion
     #region Impelementation Of IOfficeGoodsManager
@@ -100,7 +100,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
       if (Sender == m_CompletedGoodsDocumentManager)
         {
         flag = OfficeGoodsManagersCheckList.CompletedGoodsDocumentManager;
-        ((IManager) m_CompletedGoodsDocumentManager).ManagerReady -= OnManagerReady;
+        m_CompletedGoodsDocumentManager.ManagerReady -= OnManagerReady;
         }
       m_NotReadyManagersCheckList = Enum<OfficeGoodsManagersCheckList>.Flags.ClearFlag (m_NotReadyManagersCheckList, flag);
       if (m_NotReadyManagersCheckList == OfficeGoodsManagersCheckList.Ready)
@@ -118,7 +118,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.impl
       m_DescriptionDocumentManager.ManagerReady -= OnManagerReady;
       m_InventoryMovementDocumentsManager.ManagerReady -= OnManagerReady;
       m_InventoryListManager.ManagerReady -= OnManagerReady;
-      ((IManager) m_CompletedGoodsDocumentManager).ManagerReady -= OnManagerReady;
+      m_CompletedGoodsDocumentManager.ManagerReady -= OnManagerReady;
       m_DescriptionDocumentManager.Dispose ();
       m_InventoryMovementDocumentsManager.Dispose ();
       m_GoodsLogsManager.Dispose ();

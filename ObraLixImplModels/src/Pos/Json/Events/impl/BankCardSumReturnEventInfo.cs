@@ -27,7 +27,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
                 return new UnknownEventInfo();
             // A missing basket becomes Id 0, so the record always carries a basket id even for a
             // refund that is not tied to a basket.
-            lBankCardOfflineEventInfo.Basket = new Id<CBasket>((uint)(lDataDynamic.Basket == null ? 0 : (uint)lDataDynamic.Basket));
+            lBankCardOfflineEventInfo.Basket = new Id<CBasket>(lDataDynamic.Basket == null ? 0 : (uint)lDataDynamic.Basket);
             lBankCardOfflineEventInfo.BankCardTerminalId = new Id<CBankCardTerminal>((uint)lDataDynamic.BankCardTerminalId);
             lBankCardOfflineEventInfo.PayModeId = new Id<CPayMode>((uint)lDataDynamic.PayModeId);
             // OldSum and NewSum stay nullable, so a sum that was not reported stays distinct from

@@ -26,7 +26,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
                 return new UnknownEventInfo();
             // A null basket is mapped to Id 0 rather than left empty, so consumers never see a
             // missing basket id.
-            lBankCardOfflineEventInfo.Basket = new Id<CBasket>((uint)(lDataDynamic.Basket == null ? 0 : (uint)lDataDynamic.Basket));
+            lBankCardOfflineEventInfo.Basket = new Id<CBasket>(lDataDynamic.Basket == null ? 0 : (uint)lDataDynamic.Basket);
             lBankCardOfflineEventInfo.BankCardTerminalId = new Id<CBankCardTerminal>((uint)lDataDynamic.BankCardTerminalId);
             lBankCardOfflineEventInfo.PayModeId = new Id<CPayMode>((uint)lDataDynamic.PayModeId);
             // Sum stays nullable: null means no amount was reported, which is not the same as

@@ -31,7 +31,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             // A missing basket number gives Id 0.
             BasketClosingObject.Basket = new Id<CBasket>(
-                (uint)(m_BasketClosingEventData.Basket == null ? 0 : (uint)m_BasketClosingEventData.Basket));
+                m_BasketClosingEventData.Basket == null ? 0 : (uint)m_BasketClosingEventData.Basket);
             BasketClosingObject.Comment = m_BasketClosingEventData.Comment;
         }
 

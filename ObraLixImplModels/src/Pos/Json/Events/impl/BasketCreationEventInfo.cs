@@ -32,7 +32,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
         {
             // A null basket becomes Id 0, so the id is always set.
             BasketCreationObject.Basket = new Id<CBasket>(
-                (uint)(m_BasketCreationEventData.Basket == null ? 0 : (uint)m_BasketCreationEventData.Basket));
+                m_BasketCreationEventData.Basket == null ? 0 : (uint)m_BasketCreationEventData.Basket);
             BasketCreationObject.Comment = m_BasketCreationEventData.Comment;
         }
 

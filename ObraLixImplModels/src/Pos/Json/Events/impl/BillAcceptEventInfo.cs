@@ -23,7 +23,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
                 return new UnknownEventInfo();
             // A null basket becomes Id 0.
             lObject.Basket = new Id<CBasket>(
-                (uint)(AcceptEventData.Basket == null ? 0 : (uint)AcceptEventData.Basket));
+                AcceptEventData.Basket == null ? 0 : (uint)AcceptEventData.Basket);
             // A missing acceptor id also falls back to 0 through GetValueOrDefault.
             lObject.BillAcceptorId = new Id<CBillAcceptor>((uint)AcceptEventData.BillAcceptorId.GetValueOrDefault());
             // Currency and Rate are copied as they are, and null stays null.

@@ -49,7 +49,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
             if (e.FiscalRegs != null) e.FiscalRegs.ForEach(t => eventInfo.FiscalRegs.Add(new FiscalRegStateSubEventInfo(t)));
             // Each level-meter entry is cast to ILevelMeterEventData; an entry of another type
             // throws InvalidCastException and aborts the whole conversion.
-            if (e.LevelMeters != null) e.LevelMeters.ForEach(t => eventInfo.LevelMeters.Add(new LevelMeterEventInfo((ILevelMeterEventData)t)));
+            if (e.LevelMeters != null) e.LevelMeters.ForEach(t => eventInfo.LevelMeters.Add(new LevelMeterEventInfo(t)));
             if (e.Goods != null) e.Goods.ForEach(t => eventInfo.Goods.Add(new GoodStateSubEventInfo(t)));
             return eventInfo;
         }

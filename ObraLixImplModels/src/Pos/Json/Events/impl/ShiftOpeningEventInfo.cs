@@ -82,7 +82,7 @@ namespace ObraLixImpl.Models.Pos.Json.Events.impl
             if (m_ShiftOpeningEventData.LevelMeters == null) return;
             // A level-meter entry that is not an ILevelMeterEventData throws InvalidCastException
             // and stops the conversion.
-            foreach (var t in m_ShiftOpeningEventData.LevelMeters) ShiftOpeningObject.LevelMeters.Add(new LevelMeterEventInfo((ILevelMeterEventData)t));
+            foreach (var t in m_ShiftOpeningEventData.LevelMeters) ShiftOpeningObject.LevelMeters.Add(new LevelMeterEventInfo(t));
         }
         private void FillGoodsList(ShiftOpeningEventInfo ShiftOpeningObject)
         {

@@ -45,7 +45,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl
 
          switch(UpdateData.DeviceListKind)
          {
-            case (int)DataEventKind.gcSalesLocalProcessingCardGroupFuelAllData:
+            case DataEventKind.gcSalesLocalProcessingCardGroupFuelAllData:
                UpdateHelper.Handle_gcSalesLocalProcessingCardGroupFuelAllData(this, group);
                break;
             default:
@@ -100,7 +100,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl
             group_fuel.IsSurcharge(CardFuelPriceToUpdate.m_IsSurcharge);
             group_fuel.IsRestricted(CardFuelPriceToUpdate.m_IsRestricted);
 
-            OnHandlerCalled(new UpdateKindEventArgs((int)DataEventKind.gcSalesLocalProcessingCardGroupFuelAllData));
+            OnHandlerCalled(new UpdateKindEventArgs(DataEventKind.gcSalesLocalProcessingCardGroupFuelAllData));
          }
 
          private static void OnHandlerCalled(UpdateKindEventArgs E)

@@ -58,16 +58,16 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl
 
             switch(UpdateData.DeviceListKind)
             {
-                case ((int)EGkSalesDevice.gcSalesLocalProcessingCardGroupMetrics):
+                case EGkSalesDevice.gcSalesLocalProcessingCardGroupMetrics:
                     UpdateHelper.Handle_gcSalesLocalProcessingCardGroupMetrics(this, GkCardsGroup); return;
 
-                case ((int)EGkSalesDevice.gcSalesLocalProcessingCardGroupFund):
+                case EGkSalesDevice.gcSalesLocalProcessingCardGroupFund:
                     UpdateHelper.Handle_gcSalesLocalProcessingCardGroupFund(this, GkCardsGroup); return;
 
-                case ((int)EGkSalesDevice.gcSalesLocalProcessingCardGroupFuelsList):
+                case EGkSalesDevice.gcSalesLocalProcessingCardGroupFuelsList:
                     UpdateHelper.Handle_gcSalesLocalProcessingCardGroupFuelsList(this, GkCardsGroup, UpdateData); return;
 
-                case ((int)EGkSalesDevice.gcSalesLocalProcessingCardGroupGoodsList):
+                case EGkSalesDevice.gcSalesLocalProcessingCardGroupGoodsList:
                     UpdateHelper.Handle_gcSalesLocalProcessingCardGroupGoodsList(this, GkCardsGroup, UpdateData); return;
                 default: Logs.Warning(m_Log, "Unhandled {0} update kind: {1}", typeof(CardsGroup).Name, UpdateData.DeviceListKind); break;
             }            
@@ -246,7 +246,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl
                 GkCardsGroup.GetGroupName(CardsGroupToUpdate.m_GroupName);
                 GkCardsGroup.IsGroupDenied(CardsGroupToUpdate.m_IsGroupDenied);
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)EGkSalesDevice.gcSalesLocalProcessingCardGroupMetrics));
+                OnHandlerCalled(new UpdateKindEventArgs(EGkSalesDevice.gcSalesLocalProcessingCardGroupMetrics));
             }
 
             //!Обновление фонда и овердрафта.
@@ -258,7 +258,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl
                 GkCardsGroup.GetFund(CardsGroupToUpdate.m_Fund);
                 GkCardsGroup.GetOverdraft(CardsGroupToUpdate.m_Overdraft);
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)EGkSalesDevice.gcSalesLocalProcessingCardGroupFund));
+                OnHandlerCalled(new UpdateKindEventArgs(EGkSalesDevice.gcSalesLocalProcessingCardGroupFund));
             }
 
             //!Обновление списка видов топлива.
@@ -281,7 +281,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl
                             updatedItem.Update(listChangedData);
                     }
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)EGkSalesDevice.gcSalesLocalProcessingCardGroupFuelsList));
+                OnHandlerCalled(new UpdateKindEventArgs(EGkSalesDevice.gcSalesLocalProcessingCardGroupFuelsList));
             }
 
             //! Инициализация видов топлива продаваемых по карте. Из исходного источника.
@@ -336,7 +336,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardGroups.impl
                             updatedItem.Update(listChangedData);
                     }
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)EGkSalesDevice.gcSalesLocalProcessingCardGroupGoodsList));
+                OnHandlerCalled(new UpdateKindEventArgs(EGkSalesDevice.gcSalesLocalProcessingCardGroupGoodsList));
             }
         }
     }

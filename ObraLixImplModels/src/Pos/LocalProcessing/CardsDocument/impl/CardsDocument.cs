@@ -78,7 +78,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
 
             switch (UpdateData.DeviceListKind)
             {
-                case (int)DevListKinds.gcSalesLocalProcessingDocCardsList:
+                case DevListKinds.gcSalesLocalProcessingDocCardsList:
                     UpdateHelper.Handle_gcSalesLocalProcessingDocCardsList(this, CardsDocument, UpdateData);
                     break;
 
@@ -218,7 +218,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
                     }
                 }
 
-                OnHandlerCalled(new UpdateKindEventArgs((int)DevListKinds.gcSalesLocalProcessingDocCardsList));
+                OnHandlerCalled(new UpdateKindEventArgs(DevListKinds.gcSalesLocalProcessingDocCardsList));
             }
 
             private static void CreateCards(CardsDocument CardsDocumentToUpdate, IGkCardsDocument GkCardsDocument)

@@ -92,16 +92,16 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
             }
             switch (UpdateData.DeviceListKind)
             {
-                case (int) gcGkEventReason.gcSalesLocalProcessingDocCardMetrics: //5421
+                case gcGkEventReason.gcSalesLocalProcessingDocCardMetrics: //5421
                     UpdateHelper.Handle_gcSalesLocalProcessingDocCardMetrics(this, updatableCard);
                     break;
-                case (int) gcGkEventReason.gcSalesLocalProcessingDocCardLimitKind: //5423
+                case gcGkEventReason.gcSalesLocalProcessingDocCardLimitKind: //5423
                     UpdateHelper.Handle_gcSalesLocalProcessingDocCardLimitKind(this, updatableCard);
                     break;
-                case (int) gcGkEventReason.gcSalesLocalProcessingDocCardFund: //5422
+                case gcGkEventReason.gcSalesLocalProcessingDocCardFund: //5422
                     UpdateHelper.Handle_gcSalesLocalProcessingDocCardFund(this, updatableCard);
                     break;
-                case (int) gcGkEventReason.gcSalesLocalProcessingDocCardFuelsList: //5431
+                case gcGkEventReason.gcSalesLocalProcessingDocCardFuelsList: //5431
                     UpdateHelper.Handle_gcSalesLocalProcessingDocCardFuelsList(this, updatableCard, UpdateData);
                     break;
                 default:
@@ -306,7 +306,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
 
                 StopWatch(CardToUpdate.m_Log, "Handle_gcSalesLocalProcessingDocCardMetrics");
 
-                OnHandlerCalled(new UpdateKindEventArgs((int) gcGkEventReason.gcSalesLocalProcessingDocCardMetrics));
+                OnHandlerCalled(new UpdateKindEventArgs(gcGkEventReason.gcSalesLocalProcessingDocCardMetrics));
             }
 
             public static void Handle_gcSalesLocalProcessingDocCardLimitKind(DocCard CardToUpdate, IGkDocCard GkDocCard)
@@ -320,7 +320,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
 
                 StopWatch(CardToUpdate.m_Log, "Handle_gcSalesLocalProcessingDocCardLimitKind");
 
-                OnHandlerCalled(new UpdateKindEventArgs((int) gcGkEventReason.gcSalesLocalProcessingDocCardLimitKind));
+                OnHandlerCalled(new UpdateKindEventArgs(gcGkEventReason.gcSalesLocalProcessingDocCardLimitKind));
             }
 
 
@@ -335,7 +335,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
 
                 StopWatch(CardToUpdate.m_Log, "Handle_gcSalesLocalProcessingDocCardFund");
 
-                OnHandlerCalled(new UpdateKindEventArgs((int) gcGkEventReason.gcSalesLocalProcessingDocCardFund));
+                OnHandlerCalled(new UpdateKindEventArgs(gcGkEventReason.gcSalesLocalProcessingDocCardFund));
             }
 
             public static void Handle_gcSalesLocalProcessingDocCardFuelsList(DocCard CardToUpdate, IGkDocCard GkDocCard,
@@ -362,7 +362,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsDocument.impl
                             limit.Update(listChangedData);
                     }
                 }
-                OnHandlerCalled(new UpdateKindEventArgs((int) gcGkEventReason.gcSalesLocalProcessingDocCardFuelsList));
+                OnHandlerCalled(new UpdateKindEventArgs(gcGkEventReason.gcSalesLocalProcessingDocCardFuelsList));
             }
 
             #region Helpers

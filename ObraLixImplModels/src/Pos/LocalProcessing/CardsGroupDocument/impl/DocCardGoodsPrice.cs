@@ -70,7 +70,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 		{
 			Logs.Trace(m_Log, "DeviceListKind: {0}", UpdateData.DeviceListKind.ToString());
 
-			var document = ((IGkListManager<IGkCardsGroupDocument, CDocument>)m_GkSalesCardsGroupDocManager).GetListItemById(DocumentId) as IGkCardsGroupDocument;
+			var document = m_GkSalesCardsGroupDocManager.GetListItemById(DocumentId) as IGkCardsGroupDocument;
 			if (document == null)
 			{
 				Logs.Warning(m_Log, "UpdateImpl for non existing CardsGroupDocument {0}", DocumentId);
@@ -93,7 +93,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 
 			switch (UpdateData.DeviceListKind)
 			{
-			case (int)e_LocDeviceCode.gcSalesLocalProcessingDocGroupGoodsAllData:
+			case e_LocDeviceCode.gcSalesLocalProcessingDocGroupGoodsAllData:
 				UpdateHelper.Handle_gcSalesLocalProcessingDocGroupGoodsAllData(this, goods);
 				break;
 			default:
@@ -123,7 +123,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 				Catel.Argument.IsNotNull("CardGoodsPriceToUpdate", CardGoodsPriceToUpdate);
 				var initWatch = Stopwatch.StartNew();
 
-				var document = ((IGkListManager<IGkCardsGroupDocument, CDocument>)CardGoodsPriceToUpdate.m_GkSalesCardsGroupDocManager).GetListItemById(
+				var document = CardGoodsPriceToUpdate.m_GkSalesCardsGroupDocManager.GetListItemById(
 					CardGoodsPriceToUpdate.DocumentId) as IGkCardsGroupDocument;
 				if (document == null)
 				{
@@ -155,7 +155,7 @@ namespace ObraLixImpl.Models.Pos.LocalProcessing.CardsGroupDocument.impl
 
 				GkCardsGroupGoods.GetGoodsValues(CardGoodsPriceToUpdate.m_DiscountInformation);
 				StopWatch(CardGoodsPriceToUpdate.m_Log, "Handle_gcSalesLocalProcessingDocGroupGoodsAllData");
-				OnHandlerCalled(new UpdateKindEventArgs((int)e_LocDeviceCode.gcSalesLocalProcessingDocGroupGoodsAllData));
+				OnHandlerCalled(new UpdateKindEventArgs(e_LocDeviceCode.gcSalesLocalProcessingDocGroupGoodsAllData));
 			}
 
 			static void OnHandlerCalled(UpdateKindEventArgs E)

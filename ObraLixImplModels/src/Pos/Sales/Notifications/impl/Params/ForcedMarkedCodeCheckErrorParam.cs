@@ -23,14 +23,14 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
       IGkForcedMarkedCodeCheckErrorParams checkErrorParam = GkBasketNotification.GetForcedMarkedCodeCheckErrorParam();
       if (checkErrorParam == null)
         return;
-      checkErrorParam.GetError((IUpdatableValue<Result?>) this.m_Error);
+      checkErrorParam.GetError(this.m_Error);
     }
 
     public IValue<Result?> Error
     {
       get
       {
-        return (IValue<Result?>) this.m_Error;
+        return this.m_Error;
       }
     }
   }

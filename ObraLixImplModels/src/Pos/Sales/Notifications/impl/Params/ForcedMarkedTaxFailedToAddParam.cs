@@ -31,7 +31,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<TTaxSystem>) this.m_BasketFnsTaxSystem;
+        return this.m_BasketFnsTaxSystem;
       }
     }
 
@@ -39,7 +39,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<TTaxSystem>) this.m_GoodFnsTaxSystem;
+        return this.m_GoodFnsTaxSystem;
       }
     }
   }

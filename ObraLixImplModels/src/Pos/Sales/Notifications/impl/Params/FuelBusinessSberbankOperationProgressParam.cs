@@ -27,7 +27,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Id<CPayModeToken>>) this.m_PayModeToken;
+        return this.m_PayModeToken;
       }
     }
 
@@ -35,7 +35,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (ISum) this.m_NewMoneySum;
+        return this.m_NewMoneySum;
       }
     }
 
@@ -43,7 +43,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (ISum) this.m_OldMoneySum;
+        return this.m_OldMoneySum;
       }
     }
 
@@ -51,7 +51,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<bool>) this.m_IsStorno;
+        return this.m_IsStorno;
       }
     }
 
@@ -60,10 +60,10 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
       IGkFuelBusinessSberbankOperationProgressParams businessSberbankEvent = GkBasketNotification.GetFuelBusinessSberbankOperationProgressParams();
       if (businessSberbankEvent == null)
         return;
-      businessSberbankEvent.GetPayModeToken((IUpdatableValue<Id<CPayModeToken>>) this.m_PayModeToken);
-      businessSberbankEvent.GetNewMoneySum((IUpdatableValue<MeasureData<ISum>>) this.m_NewMoneySum);
-      businessSberbankEvent.GetOldMoneySum((IUpdatableValue<MeasureData<ISum>>) this.m_OldMoneySum);
-      businessSberbankEvent.GetStorno((IUpdatableValue<bool>) this.m_IsStorno);
+      businessSberbankEvent.GetPayModeToken(this.m_PayModeToken);
+      businessSberbankEvent.GetNewMoneySum(this.m_NewMoneySum);
+      businessSberbankEvent.GetOldMoneySum(this.m_OldMoneySum);
+      businessSberbankEvent.GetStorno(this.m_IsStorno);
     }
   }
 }

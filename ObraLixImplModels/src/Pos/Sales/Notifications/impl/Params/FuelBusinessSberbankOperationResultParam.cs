@@ -30,7 +30,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Id<CPayModeToken>>) this.m_PayModeToken;
+        return this.m_PayModeToken;
       }
     }
 
@@ -38,7 +38,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (ISum) this.m_NewMoneySum;
+        return this.m_NewMoneySum;
       }
     }
 
@@ -46,7 +46,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (ISum) this.m_OldMoneySum;
+        return this.m_OldMoneySum;
       }
     }
 
@@ -54,7 +54,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<bool>) this.m_IsStorno;
+        return this.m_IsStorno;
       }
     }
 
@@ -62,7 +62,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Result?>) this.m_AuthResult;
+        return this.m_AuthResult;
       }
     }
 
@@ -70,7 +70,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<string>) this.m_Reply;
+        return this.m_Reply;
       }
     }
 
@@ -79,12 +79,12 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
       IGkFuelBusinessSberbankOperationResultParams businessSberbankResult = GkBasketNotification.GetFuelBusinessSberbankOperationResultParams();
       if (businessSberbankResult == null)
         return;
-      businessSberbankResult.GetPayModeToken((IUpdatableValue<Id<CPayModeToken>>) this.m_PayModeToken);
-      businessSberbankResult.GetNewMoneySum((IUpdatableValue<MeasureData<ISum>>) this.m_NewMoneySum);
-      businessSberbankResult.GetOldMoneySum((IUpdatableValue<MeasureData<ISum>>) this.m_OldMoneySum);
-      businessSberbankResult.GetStorno((IUpdatableValue<bool>) this.m_IsStorno);
-      businessSberbankResult.GetAuthResult((IUpdatableValue<Result?>) this.m_AuthResult);
-      businessSberbankResult.GetReply((IUpdatableValue<string>) this.m_Reply);
+      businessSberbankResult.GetPayModeToken(this.m_PayModeToken);
+      businessSberbankResult.GetNewMoneySum(this.m_NewMoneySum);
+      businessSberbankResult.GetOldMoneySum(this.m_OldMoneySum);
+      businessSberbankResult.GetStorno(this.m_IsStorno);
+      businessSberbankResult.GetAuthResult(this.m_AuthResult);
+      businessSberbankResult.GetReply(this.m_Reply);
     }
   }
 }

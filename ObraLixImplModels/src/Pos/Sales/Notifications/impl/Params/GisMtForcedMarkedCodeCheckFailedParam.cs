@@ -26,14 +26,14 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
       if (checkFailedParam == null)
         return;
       this.m_PurchaseId.Value = checkFailedParam.GetPurchaseId();
-      checkFailedParam.GetCheckResult((IUpdatableValue<Result?>) this.m_CheckResult);
+      checkFailedParam.GetCheckResult(this.m_CheckResult);
     }
 
     public IValue<Id<CPurchase>> PurchaseId
     {
       get
       {
-        return (IValue<Id<CPurchase>>) this.m_PurchaseId;
+        return this.m_PurchaseId;
       }
     }
 
@@ -41,7 +41,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Result?>) this.m_CheckResult;
+        return this.m_CheckResult;
       }
     }
   }

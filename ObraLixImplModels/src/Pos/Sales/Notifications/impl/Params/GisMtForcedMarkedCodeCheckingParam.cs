@@ -29,7 +29,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Id<CPurchase>>) this.m_PurchaseId;
+        return this.m_PurchaseId;
       }
     }
   }

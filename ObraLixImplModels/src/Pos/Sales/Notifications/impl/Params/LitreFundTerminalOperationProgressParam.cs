@@ -28,7 +28,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Id<CPayModeToken>>) this.m_PayModeToken;
+        return this.m_PayModeToken;
       }
     }
 
@@ -36,7 +36,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Id<CFuelKind>>) this.m_FuelKindId;
+        return this.m_FuelKindId;
       }
     }
 
@@ -44,7 +44,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IVolume) this.m_NewFuelVolume;
+        return this.m_NewFuelVolume;
       }
     }
 
@@ -52,7 +52,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IVolume) this.m_OldFuelVolume;
+        return this.m_OldFuelVolume;
       }
     }
 
@@ -60,7 +60,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<bool>) this.m_IsStorno;
+        return this.m_IsStorno;
       }
     }
 
@@ -69,11 +69,11 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
       IGkLitreFundTerminalOperationProgressParams businessSberbankEvent = GkBasketNotification.GetLitreFundTerminalOperationProgressParams();
       if (businessSberbankEvent == null)
         return;
-      businessSberbankEvent.GetPayModeToken((IUpdatableValue<Id<CPayModeToken>>) this.m_PayModeToken);
-      businessSberbankEvent.GetFuelKindId((IUpdatableValue<Id<CFuelKind>>) this.m_FuelKindId);
-      businessSberbankEvent.GetNewFuelVolume((IUpdatableValue<MeasureData<IVolume>>) this.m_NewFuelVolume);
-      businessSberbankEvent.GetOldFuelVolume((IUpdatableValue<MeasureData<IVolume>>) this.m_OldFuelVolume);
-      businessSberbankEvent.GetStorno((IUpdatableValue<bool>) this.m_IsStorno);
+      businessSberbankEvent.GetPayModeToken(this.m_PayModeToken);
+      businessSberbankEvent.GetFuelKindId(this.m_FuelKindId);
+      businessSberbankEvent.GetNewFuelVolume(this.m_NewFuelVolume);
+      businessSberbankEvent.GetOldFuelVolume(this.m_OldFuelVolume);
+      businessSberbankEvent.GetStorno(this.m_IsStorno);
     }
   }
 }

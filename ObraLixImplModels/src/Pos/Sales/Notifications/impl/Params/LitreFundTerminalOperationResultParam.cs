@@ -31,7 +31,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Id<CPayModeToken>>) this.m_PayModeToken;
+        return this.m_PayModeToken;
       }
     }
 
@@ -39,7 +39,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Id<CFuelKind>>) this.m_FuelKindId;
+        return this.m_FuelKindId;
       }
     }
 
@@ -47,7 +47,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IVolume) this.m_NewFuelVolume;
+        return this.m_NewFuelVolume;
       }
     }
 
@@ -55,7 +55,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IVolume) this.m_OldFuelVolume;
+        return this.m_OldFuelVolume;
       }
     }
 
@@ -63,7 +63,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<bool>) this.m_IsStorno;
+        return this.m_IsStorno;
       }
     }
 
@@ -71,7 +71,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Result?>) this.m_AuthResult;
+        return this.m_AuthResult;
       }
     }
 
@@ -79,7 +79,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<string>) this.m_Reply;
+        return this.m_Reply;
       }
     }
 
@@ -88,13 +88,13 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
       IGkLitreFundTerminalOperationResultParams ecBankOperation = GkBasketNotification.GetLitreFundTerminalOperationResultParams();
       if (ecBankOperation == null)
         return;
-      ecBankOperation.GetPayModeToken((IUpdatableValue<Id<CPayModeToken>>) this.m_PayModeToken);
-      ecBankOperation.GetFuelKindId((IUpdatableValue<Id<CFuelKind>>) this.m_FuelKindId);
-      ecBankOperation.GetNewFuelVolume((IUpdatableValue<MeasureData<IVolume>>) this.m_NewFuelVolume);
-      ecBankOperation.GetOldFuelVolume((IUpdatableValue<MeasureData<IVolume>>) this.m_OldFuelVolume);
-      ecBankOperation.GetStorno((IUpdatableValue<bool>) this.m_IsStorno);
-      ecBankOperation.GetAuthResult((IUpdatableValue<Result?>) this.m_AuthResult);
-      ecBankOperation.GetReply((IUpdatableValue<string>) this.m_Reply);
+      ecBankOperation.GetPayModeToken(this.m_PayModeToken);
+      ecBankOperation.GetFuelKindId(this.m_FuelKindId);
+      ecBankOperation.GetNewFuelVolume(this.m_NewFuelVolume);
+      ecBankOperation.GetOldFuelVolume(this.m_OldFuelVolume);
+      ecBankOperation.GetStorno(this.m_IsStorno);
+      ecBankOperation.GetAuthResult(this.m_AuthResult);
+      ecBankOperation.GetReply(this.m_Reply);
     }
   }
 }

@@ -30,7 +30,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Id<CPayModeToken>>) this.m_PayModeToken;
+        return this.m_PayModeToken;
       }
     }
 
@@ -38,7 +38,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<Id<CFuelKind>>) this.m_FuelKind;
+        return this.m_FuelKind;
       }
     }
 
@@ -46,7 +46,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IVolume) this.m_NewFuelVolume;
+        return this.m_NewFuelVolume;
       }
     }
 
@@ -54,7 +54,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IVolume) this.m_OldFuelVolume;
+        return this.m_OldFuelVolume;
       }
     }
 
@@ -62,7 +62,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (ISum) this.m_NewMoneySum;
+        return this.m_NewMoneySum;
       }
     }
 
@@ -70,7 +70,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (ISum) this.m_OldMoneySum;
+        return this.m_OldMoneySum;
       }
     }
 
@@ -78,7 +78,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
     {
       get
       {
-        return (IValue<bool>) this.m_IsStorno;
+        return this.m_IsStorno;
       }
     }
 
@@ -87,13 +87,13 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
       IGkPetrolPlusOperationProgressParams petrolPlusOperation = GkBasketNotification.GetPetrolPlusOperationProgressParams();
       if (petrolPlusOperation == null)
         return;
-      petrolPlusOperation.GetPayModeToken((IUpdatableValue<Id<CPayModeToken>>) this.m_PayModeToken);
-      petrolPlusOperation.GetFuelKindId((IUpdatableValue<Id<CFuelKind>>) this.m_FuelKind);
-      petrolPlusOperation.GetNewFuelVolume((IUpdatableValue<MeasureData<IVolume>>) this.m_NewFuelVolume);
-      petrolPlusOperation.GetOldFuelVolume((IUpdatableValue<MeasureData<IVolume>>) this.m_OldFuelVolume);
-      petrolPlusOperation.GetNewMoneySum((IUpdatableValue<MeasureData<ISum>>) this.m_NewMoneySum);
-      petrolPlusOperation.GetOldMoneySum((IUpdatableValue<MeasureData<ISum>>) this.m_OldMoneySum);
-      petrolPlusOperation.GetStorno((IUpdatableValue<bool>) this.m_IsStorno);
+      petrolPlusOperation.GetPayModeToken(this.m_PayModeToken);
+      petrolPlusOperation.GetFuelKindId(this.m_FuelKind);
+      petrolPlusOperation.GetNewFuelVolume(this.m_NewFuelVolume);
+      petrolPlusOperation.GetOldFuelVolume(this.m_OldFuelVolume);
+      petrolPlusOperation.GetNewMoneySum(this.m_NewMoneySum);
+      petrolPlusOperation.GetOldMoneySum(this.m_OldMoneySum);
+      petrolPlusOperation.GetStorno(this.m_IsStorno);
     }
   }
 }

@@ -29,7 +29,7 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
             : base(Notification, GkBasketNotification, Log)
         {
             m_EnteredBonus.UpdateValue(
-                MeasureData.ForMeasurable<ISum>(default(double?), Measures.Amount, ((Measurable<ISum>)m_EnteredBonus).DefaultDecimalPrecision),
+                MeasureData.ForMeasurable<ISum>(default(double?), Measures.Amount, m_EnteredBonus.DefaultDecimalPrecision),
                 true, true, false, null);
         }
 
@@ -98,8 +98,8 @@ namespace ObraLixImpl.Models.Pos.Sales.Notifications.impl.Params
 
         public Result SetBonusCount(MeasureData<ISum> NewBonusCount)
         {
-            ((Measurable<ISum>)m_EnteredBonus).SetData(NewBonusCount);
-            ((Measurable<ISum>)m_EnteredBonusSum).SetData((((IDoubleMeasurable)m_BonusPrice).Mul<ISum>((IMeasurable)m_EnteredBonus)));
+            m_EnteredBonus.SetData(NewBonusCount);
+            m_EnteredBonusSum.SetData((m_BonusPrice.Mul<ISum>(m_EnteredBonus)));
             return CoreCli.ResCode.Ok;
         }
     }

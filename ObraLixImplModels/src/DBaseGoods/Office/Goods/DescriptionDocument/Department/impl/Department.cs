@@ -100,7 +100,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departm
 
         protected override void UpdateData(IGkDepartmentDescriptionDocument ItemSource)
         {
-            var selDep = ((IGkDescriptionDocument<IGkDepartment, COfficeDepartment>) ItemSource).
+            var selDep = ItemSource.
                 GetCatalogItemById(Id) as IGkDepartment;
             selDep.GetServiceTag(m_ServiceTag);
             selDep.GetForcedMarked(m_ForcedMarked);
@@ -114,7 +114,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.DescriptionDocument.Departm
 
         protected override void UpdateData(IGkDepartmentDescriptionDocument ItemSource, ItemsListChangedData UpdateData)
         {
-            var selDep = ((IGkDescriptionDocument<IGkDepartment, COfficeDepartment>) ItemSource).
+            var selDep = ItemSource.
                 GetCatalogItemById(Id) as IGkDepartment;
             switch (UpdateData.DeviceListKind)
             {

@@ -454,7 +454,7 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
         /// </summary>
         protected GoodDocumentManager(TGkDocumentManager GkDocumentManager, TItemFactory ItemFactory,
             CoreCs.Services.IDispatcherService DispatcherService, CoreCli.Log.ILog Log)
-            : base(GkDocumentManager, (IListManagerItemFactory<TDocument, TGkDocument, CoreCs.BaseTypes.CDocument, TGkDocumentManager>)ItemFactory, DispatcherService, Log)
+            : base(GkDocumentManager, ItemFactory, DispatcherService, Log)
         {
             DocumentItemFactory = ItemFactory;
         }
