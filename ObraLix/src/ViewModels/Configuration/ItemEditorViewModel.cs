@@ -94,7 +94,7 @@ namespace ObraLix.ViewModels.Configuration
     {
       get
       {
-        return ((IScreenWithTabIndex)ConfiguratorItemScreen).TabIndex;
+        return ConfiguratorItemScreen.TabIndex;
       }
     }
 
@@ -176,7 +176,7 @@ namespace ObraLix.ViewModels.Configuration
     protected override CoreCli.Result OnEnterPasswordCanExecute()
     {
       if ((Item != null) && Item.IsDeleted.GetVal())
-        return (ResCode)ObraLixResult.CommandForbidden_ItemWasDeleted;
+        return ObraLixResult.CommandForbidden_ItemWasDeleted;
       return base.OnEnterPasswordCanExecute();
     }
   }

@@ -641,7 +641,7 @@ namespace ObraLix.Screens.Sys.impl
 		{
 			if (CurrentScreen != null)
 			{
-				return (Int32)CurrentScreen.ScreenType;
+				return CurrentScreen.ScreenType;
 			}
 
 			return (Int32)UiScreens.screen_COMMON_CONNECTION;

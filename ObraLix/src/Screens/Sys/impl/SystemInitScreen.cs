@@ -36,7 +36,7 @@ namespace ObraLix.Screens.Sys.impl
                 IPosManager                    PosManager
                 , IUserPermission                ScreenAccessPermission
                 , ILog                         Log
-            ) : base ((UiScreens)eUiScreens.screen_COMMON_SYSTEMINIT, ScreenAccessPermission, Log)
+            ) : base (eUiScreens.screen_COMMON_SYSTEMINIT, ScreenAccessPermission, Log)
         {
             Argument.IsNotNull(                 "PosManager",                PosManager                                                       );
             this.PosManager                    = PosManager                                                                                     ;

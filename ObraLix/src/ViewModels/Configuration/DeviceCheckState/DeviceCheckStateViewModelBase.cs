@@ -73,17 +73,17 @@ namespace ObraLix.ViewModels.Configuration.DeviceCheckState
             this.m_GasKitNavigation = GasKitNavigation;
             this.m_StartCheckExecutor = ExecutorFactory.Create(this.StartCheckProc, "Device_CheckState");
 
-            this.CloseCommand = ((IGkAsyncCommandBuilder<object>)((IGkAsyncCommandBuilder<object>)GkCommandFactory.CreateAsyncCommand<object>(this.CreateCloseCommandData, this.OnCloseCommandExecute, "CloseDeviceCheck"))
+            this.CloseCommand = GkCommandFactory.CreateAsyncCommand<object>(this.CreateCloseCommandData, this.OnCloseCommandExecute, "CloseDeviceCheck")
                         .CanExecute(
                             this.OnCloseCommandCanExecute,
                             (Param, Result) => this.OnForbiddenCommandExecuteWithParam(Param, Result, GkEvents.Configurator_CloseDeviceCheck),
                             this.Depends().On(this.m_ExecutorRunning)
                         )
                         .WithStatus(Result => new MessageData<GkEvents>(SeverityLevels.Blocking, GkEvents.Configurator_CloseDeviceCheck, Result))
-                    ).Build();
+                    .Build();
             this.RegisterCommand(this.CloseCommand);
 
-            this.CheckDeviceStateCommand = ((IGkCommandBuilder)GkCommandFactory.CreateCommand(this.OnCheckDeviceStateCommandExecute, "CheckDeviceState"))
+            this.CheckDeviceStateCommand = GkCommandFactory.CreateCommand(this.OnCheckDeviceStateCommandExecute, "CheckDeviceState")
                         .CanExecute(
                             this.OnCheckDeviceStateCommandCanExecute,
                             result => this.OnForbiddenCommandExecuteWithoutParam(result, GkEvents.Configurator_CheckDevice),

@@ -706,7 +706,7 @@ namespace ObraLix.ViewModels.Configuration.User
         typeof(Result),
         null,
         (sender, e) =>
-          ((ICatelCommand)(sender as UserEditorViewModel).OpenAccessRoles).RaiseCanExecuteChanged());
+          (sender as UserEditorViewModel).OpenAccessRoles.RaiseCanExecuteChanged());
     public static readonly PropertyData AccessRoleConfiguratorProperty =
       RegisterProperty(
         "AccessRoleConfigurator",

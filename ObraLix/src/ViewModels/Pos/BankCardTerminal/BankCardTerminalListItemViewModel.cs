@@ -38,7 +38,7 @@ namespace ObraLix.ViewModels.Pos.BankCardTerminal
         #region Properties
         public Id<CBankCardTerminal> Id
         {
-            get { return ((IIdentifiable<CBankCardTerminal>)m_BankCardTerminal).Id; }
+            get { return m_BankCardTerminal.Id; }
         }
 
         public IValue<TBankCardTerminalProtocols?> BankCardTerminalProtocol

@@ -56,8 +56,8 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs
 		{
 			get
 			{
-				if (((IValue<IFiscalRegPayType>)m_PaymentData.FrPayType).Value != null)
-					return ((IValue<IFiscalRegPayType>)m_PaymentData.FrPayType).Value.Name;
+				if (m_PaymentData.FrPayType.Value != null)
+					return m_PaymentData.FrPayType.Value.Name;
 				return String.Empty;
 			}
 		}

@@ -33,11 +33,10 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs
 			m_PurchaseData = PurchaseData;
 
 			PurchNameEditor =
-				((IValueEditorBuilderCore<String, IValueEditorBuilder<String>>)
 				ValueEditorFactory.Create(m_PurchaseData.Name
 					, m_PurchaseData.SetPurchName
 					, "SetPurchName")
-				).WithFallBackSupport().Build();
+				.WithFallBackSupport().Build();
 
 			PurchFrUnitsTypeEditor =
 				((IValueEditorBuilderCore<TFnsUnitsTypes?, IBuilder<IItemsCollectionView<TFnsUnitsTypes?>, IItemsCollectionView<TFnsUnitsTypes?>>>)
@@ -111,8 +110,8 @@ namespace ObraLix.ViewModels.Pos.FiscalRegs
 		{
 			get
 			{
-				if (((IValue<IFiscalRegTaxSection>) m_PurchaseData.TaxSection).Value != null)
-					return ((IValue<IFiscalRegTaxSection>) m_PurchaseData.TaxSection).Value.Name;
+				if (m_PurchaseData.TaxSection.Value != null)
+					return m_PurchaseData.TaxSection.Value.Name;
 				return String.Empty;
 			}
 		}

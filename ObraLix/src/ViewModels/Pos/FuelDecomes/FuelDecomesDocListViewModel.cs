@@ -14,7 +14,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     private readonly IFuelKind m_FuelKind;
     public FuelKindData(IFuelKind FuelKind)
     {
-      Argument.IsNotNull("FuelKind", (object) FuelKind);
+      Argument.IsNotNull("FuelKind", FuelKind);
       this.m_FuelKind = FuelKind;
     }
 
@@ -53,13 +53,13 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
 
     public FuelTankInfoData(IFuelTank FuelTank, IFuelKindsManager FuelKindsManager)
     {
-      Argument.IsNotNull("FuelTank", (object) FuelTank);
-      Argument.IsNotNull("FuelKindsManager", (object) FuelKindsManager);
+      Argument.IsNotNull("FuelTank", FuelTank);
+      Argument.IsNotNull("FuelKindsManager", FuelKindsManager);
       this.m_FuelKindsManager = FuelKindsManager;
       this.m_FuelName = new DispatcherEditableValue<string>();
       this.m_FuelColor = new DispatcherEditableValue<Color?>();
       this.m_FuelTank = FuelTank;
-      this.RegisterDisposable((IDisposable) new ItemsCollectionBasedItemMapper<IFuelKind, CFuelKind>(FuelTank.FuelKindId, (IFuelKind) NullFuelKind.Instance, new Action<IFuelKind>(this.SetFuelKind), (IItemsCollection<IFuelKind, CFuelKind>) this.m_FuelKindsManager));
+      this.RegisterDisposable(new ItemsCollectionBasedItemMapper<IFuelKind, CFuelKind>(FuelTank.FuelKindId, NullFuelKind.Instance, new Action<IFuelKind>(this.SetFuelKind), this.m_FuelKindsManager));
     }
 
     protected override void OnDisposing()
@@ -109,7 +109,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     {
       get
       {
-        return (IValue<string>) this.m_FuelName;
+        return this.m_FuelName;
       }
     }
 
@@ -117,7 +117,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     {
       get
       {
-        return (IValue<Color?>) this.m_FuelColor;
+        return this.m_FuelColor;
       }
     }
   }
@@ -139,9 +139,9 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
 
     public FuelDecomeListItemViewModel(IFuelDecomeDocument FuelDecomeDocument, IFuelTanksManager FuelTanksManager, IFuelKindsManager FuelKindsManager)
     {
-      Argument.IsNotNull("FuelDecomeDocument", (object) FuelDecomeDocument);
-      Argument.IsNotNull("FuelTanksManager", (object) FuelTanksManager);
-      Argument.IsNotNull("FuelKindsManager", (object) FuelKindsManager);
+      Argument.IsNotNull("FuelDecomeDocument", FuelDecomeDocument);
+      Argument.IsNotNull("FuelTanksManager", FuelTanksManager);
+      Argument.IsNotNull("FuelKindsManager", FuelKindsManager);
       this.m_DateTime = new DispatcherEditableValue<DateTime?>();
       this.m_IsInEditingMode = new DispatcherEditableValue<bool?>();
       this.m_IsActivatedNotEdit = new DispatcherEditableValue<bool?>();
@@ -160,7 +160,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
         this.m_FuelDecomeDocument.IsActivated.ValueChanged += new System.EventHandler(this.OnIsActivatedChanged);
       if (this.m_FuelDecomeDocument.IsEditingBegun != null)
         this.m_FuelDecomeDocument.IsEditingBegun.ValueChanged += new System.EventHandler(this.OnIsEditingBegunChanged);
-      this.RegisterDisposable((IDisposable) new ItemsCollectionBasedItemMapper<IFuelTank, CFuelTank>((IValue<Id<CFuelTank>>) this.m_FuelDecomeDocument.TankId, (IFuelTank) NullFuelTank.Instance, new Action<IFuelTank>(this.SetFuelTank), (IItemsCollection<IFuelTank, CFuelTank>) this.m_FuelTanksManager));
+      this.RegisterDisposable((IDisposable) new ItemsCollectionBasedItemMapper<IFuelTank, CFuelTank>(this.m_FuelDecomeDocument.TankId, NullFuelTank.Instance, new Action<IFuelTank>(this.SetFuelTank), this.m_FuelTanksManager));
       this.UpdateDateTime();
       this.UpdateIsInEditingMode();
       this.UpdateIsActivatedNotEdit();
@@ -170,17 +170,17 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     {
       if (this.m_FuelKindMapper != null)
       {
-        this.DestroyDisposable((IDisposable) this.m_FuelKindMapper);
+        this.DestroyDisposable(this.m_FuelKindMapper);
         this.m_FuelKindMapper = null;
       }
       this.m_FuelTank = FuelTank;
       if (FuelTank.FuelKindId == null)
       {
-        this.SetFuelKind((IFuelKind) NullFuelKind.Instance);
+        this.SetFuelKind(NullFuelKind.Instance);
         return;
       }
       this.m_IsFuelTankVisible.Value = !(this.m_FuelTank is NullFuelTank);
-      this.m_FuelKindMapper = new ManagerBasedItemMapper<IFuelKind, CFuelKind>(FuelTank.FuelKindId, (IFuelKind) NullFuelKind.Instance, new Action<IFuelKind>(this.SetFuelKind), (IManager<IFuelKind, CFuelKind>) this.m_FuelKindsManager);
+      this.m_FuelKindMapper = new ManagerBasedItemMapper<IFuelKind, CFuelKind>(FuelTank.FuelKindId, NullFuelKind.Instance, new Action<IFuelKind>(this.SetFuelKind), this.m_FuelKindsManager);
       this.RegisterDisposable((IDisposable) this.m_FuelKindMapper);
     }
 
@@ -263,7 +263,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     {
       get
       {
-        return (IValue<DateTime?>) this.m_DateTime;
+        return this.m_DateTime;
       }
     }
 
@@ -311,7 +311,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     {
       get
       {
-        return (IValue<bool?>) this.m_IsInEditingMode;
+        return this.m_IsInEditingMode;
       }
     }
 
@@ -319,7 +319,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     {
       get
       {
-        return (IValue<bool?>) this.m_IsActivatedNotEdit;
+        return this.m_IsActivatedNotEdit;
       }
     }
 
@@ -335,7 +335,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     {
       get
       {
-        return (IValue<string>) this.m_FuelName;
+        return this.m_FuelName;
       }
     }
 
@@ -343,7 +343,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     {
       get
       {
-        return (IValue<Color?>) this.m_FuelColor;
+        return this.m_FuelColor;
       }
     }
 
@@ -351,7 +351,7 @@ namespace ObraLix.ViewModels.Pos.FuelDecomes
     {
       get
       {
-        return (IValue<bool>) this.m_IsFuelTankVisible;
+        return this.m_IsFuelTankVisible;
       }
     }
   }

@@ -259,7 +259,7 @@ namespace ObraLix.ViewModels.Pos.GoodsReturn.Helpers
         return m_GasKitNavigation.Window.Pos.GoodsReturn();
       }
 
-      var stateMode = (VelveTo.SalesManager.BasketManager.TStateMode)basket.ReturnData.GoodsReturnDataStateMode.Value;
+      var stateMode = basket.ReturnData.GoodsReturnDataStateMode.Value;
 
       switch (stateMode)
       {

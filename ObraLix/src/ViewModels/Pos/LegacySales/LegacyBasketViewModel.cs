@@ -432,7 +432,7 @@ namespace ObraLix.ViewModels.Pos.LegacySales
 
 			if (DefaultIncomeSumMoney != null)
 			{
-				if (((IValueEditor<double?>)DefaultIncomeSumMoney).Value.HasValue && IncomeSumSetByUser.Value)
+				if (DefaultIncomeSumMoney.Value.HasValue && IncomeSumSetByUser.Value)
 				{
 					IsDefaultIncomeFocused = true;
 					m_Log.Trace(m_Prefix, "IsIncomeFocused - income focused");
@@ -546,7 +546,7 @@ namespace ObraLix.ViewModels.Pos.LegacySales
 				return;
 			}
 
-			((IValueEditor<double?>)DefaultIncomeSumMoney).Value = null;
+			DefaultIncomeSumMoney.Value = null;
 		}
 
 
@@ -1350,7 +1350,7 @@ namespace ObraLix.ViewModels.Pos.LegacySales
 
 			Purchase.DisplayExpectedOrderSumMoney.ValueChanged += ExpectedPurchaseDataOnValueChanged;
 			Purchase.DisplayExpectedOrderVolume.ValueChanged += ExpectedPurchaseDataOnValueChanged;
-			((INotifyPropertyChanged) Purchase).PropertyChanged += PurchaseOnPropertyChanged;
+			Purchase.PropertyChanged += PurchaseOnPropertyChanged;
 
 			Basket.DefaultPayMode.ValueChanged += DefaultPayModeOnValueChanged;
 			Basket.MoneyIncomeFault.ValueChanged += MoneyIncomeFaultOnValueChanged;
@@ -1426,7 +1426,7 @@ namespace ObraLix.ViewModels.Pos.LegacySales
 			{
 				Purchase.DisplayExpectedOrderSumMoney.ValueChanged -= ExpectedPurchaseDataOnValueChanged;
 				Purchase.DisplayExpectedOrderVolume.ValueChanged -= ExpectedPurchaseDataOnValueChanged;
-				((INotifyPropertyChanged)Purchase).PropertyChanged -= PurchaseOnPropertyChanged;
+				Purchase.PropertyChanged -= PurchaseOnPropertyChanged;
 			}
 
 			if (Log.Logs.IsTrace(m_Log)) { m_Log.Trace(m_Prefix, $"Basket deinitialized"); }

@@ -383,7 +383,7 @@ namespace ObraLix.ViewModels.Pos.Sales
                     );
 
                     FuelInfo = Merger;
-                    return Merger as IDisposable;
+                    return Merger;
                 });
             }
             else

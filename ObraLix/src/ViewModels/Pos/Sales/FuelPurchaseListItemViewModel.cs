@@ -42,9 +42,9 @@ namespace ObraLix.ViewModels.Pos.Sales
 
         public FuelPurchaseListItemViewModel(IFuelPurchase Purchase, IFuelKindsManager FuelKindsManager, IFuelPumpsManager FuelPumpsManager, ILog Log)
         {
-            Argument.IsNotNull("Purchase", (object)Purchase);
-            Argument.IsNotNull("FuelKindsManager", (object)FuelKindsManager);
-            Argument.IsNotNull("FuelPumpsManager", (object)FuelPumpsManager);
+            Argument.IsNotNull("Purchase", Purchase);
+            Argument.IsNotNull("FuelKindsManager", FuelKindsManager);
+            Argument.IsNotNull("FuelPumpsManager", FuelPumpsManager);
             m_Log = CreateLog(Log);
             m_FuelKindsManager = FuelKindsManager;
             m_FuelPumpsManager = FuelPumpsManager;
@@ -303,7 +303,7 @@ namespace ObraLix.ViewModels.Pos.Sales
             }
             private set
             {
-                SetValue(PumpNumProperty, (object)value);
+                SetValue(PumpNumProperty, value);
             }
         }
 

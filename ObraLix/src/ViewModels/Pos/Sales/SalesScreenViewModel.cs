@@ -210,7 +210,7 @@ namespace ObraLix.ViewModels.Pos.Sales
             if (m_SalesScreen.BasketListManager.BasketListFilter.Value == BasketListFilters.Invalid)
             {
                 // Open active basket list
-                ((ICatelCommand) ShowActiveBasketList).Execute();
+                ShowActiveBasketList.Execute();
             }
 
             InitFiscalRegs();

@@ -17,7 +17,7 @@ namespace ObraLix.Screens.Configuration.Common.impl
 
 		public ICheckable Checkable {
 			get {
-				return (ICheckable)ConfiguratorItem;
+				return ConfiguratorItem;
 			}
 		}
 	}

@@ -26,7 +26,7 @@ namespace ObraLix.Screens.Pos.Sales.BasketList
         public IValue<IBasket> SelectedBasket { get { return m_SelectedBasket; } }
         public Result SetSelectedBasket(IBasket Basket)
         {
-            ((EditableValue<IBasket>)m_SelectedBasket).Value = Basket;
+            m_SelectedBasket.Value = Basket;
             return Res.Ok;
         }
 

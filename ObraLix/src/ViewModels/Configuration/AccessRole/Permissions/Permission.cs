@@ -89,7 +89,7 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 
 		public virtual int CompareTo(IPermission Other)
 		{
-			return m_PermissionComparer.Compare((IPermission)this, Other);
+			return m_PermissionComparer.Compare(this, Other);
 		}
 		#endregion
 
@@ -207,9 +207,9 @@ namespace ObraLix.ViewModels.Configuration.AccessRole.Permissions
 			m_MasterPermission.CurrentChanged -= MasterPermissionOnCurrentChanged;
 			m_MasterPermission.PropertyChanged -= MasterPermissionOnPropertyChanged;
 
-			((IDisposable)m_MasterPermission).Dispose();
+			m_MasterPermission.Dispose();
 
-			CoreCs.MethodExt.EnumearbleExt.ForEach(m_SlavePermissions, t => ((IDisposable)t).Dispose());
+			CoreCs.MethodExt.EnumearbleExt.ForEach(m_SlavePermissions, t => t.Dispose());
 			RemoveSlavePermissions(m_SlavePermissions);
 
 			base.OnDisposing();

@@ -17,7 +17,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
       this.Params = Params;
 
       ExtDrvPath = ValueEditorFactory.Create(
-                (IValidatableValue<string>)(Params.ExtDrvPath),
+                Params.ExtDrvPath,
                     (param) => Params.SetExtDrvPath(param),//ValueEditorSetter_Modifier
                     "AtolDto10_SetExtDrvPath"
                   )

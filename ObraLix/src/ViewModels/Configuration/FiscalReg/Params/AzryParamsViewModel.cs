@@ -17,7 +17,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
       this.Params = Params;
 
       Port = ValueEditorFactory.Create(
-                (IValidatableValue<string>)(Params.Port),
+                Params.Port,
                     (param) => Params.SetPort(param),//ValueEditorSetter_Modifier
                     "Azry_SetPort"
                   )
@@ -25,7 +25,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
                 .Build();
 
       TerminalNumber = ValueEditorFactory.Create(
-                (IValidatableValue<string>)(Params.TerminalNumber),
+                Params.TerminalNumber,
                     (param) => Params.SetTerminalNumber(param),//ValueEditorSetter_Modifier
                     "Azry_SetTerminalNumber"
                   )

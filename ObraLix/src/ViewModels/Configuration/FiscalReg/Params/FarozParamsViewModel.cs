@@ -17,7 +17,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
       this.Params = Params;
 
       URL = ValueEditorFactory.Create(
-                (IValidatableValue<string>)(Params.URL),
+                Params.URL,
                     (param) => Params.SetURL(param),//ValueEditorSetter_Modifier
                     "Faroz_SetURL"
                   )
@@ -25,7 +25,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
                 .Build();
 
       DeviceID = ValueEditorFactory.Create(
-                (IValidatableValue<string>)(Params.DeviceID),
+                Params.DeviceID,
                     (param) => Params.SetDeviceID(param),//ValueEditorSetter_Modifier
                     "Faroz_SetDeviceID"
                   )

@@ -16,7 +16,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
 
       this.Params = Params;
       Password = ValueEditorFactory.Create(
-                (IValidatableValue<string>)(Params.Password),
+                Params.Password,
                     (param) => Params.SetPassword(param),//ValueEditorSetter_Modifier
                     "Felix80F_SetPassword"
                   )
@@ -24,7 +24,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
                 .Build();
 
       AccessPassword = ValueEditorFactory.Create(
-                (IValidatableValue<string>)(Params.AccessPassword),
+                Params.AccessPassword,
                     (param) => Params.SetAccessPassword(param),//ValueEditorSetter_Modifier
                     "Felix80F_SetAccessPassword"
                   )

@@ -17,7 +17,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
       this.Params = Params;
 
       URL = ValueEditorFactory.Create(
-                (IValidatableValue<string>)(Params.URL),
+                Params.URL,
                     (param) => Params.SetURL(param),//ValueEditorSetter_Modifier
                     "FiscalBox_SetURL"
                   )

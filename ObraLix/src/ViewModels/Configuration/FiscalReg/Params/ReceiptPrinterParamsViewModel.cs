@@ -31,7 +31,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
                                     .Build();
 
       UseEjectCommands = ValueEditorFactory.Create(
-                (IValidatableValue<bool?>)(Params.UseEjectCommands),
+                Params.UseEjectCommands,
                     (param) => Params.SetUseEjectCommands(param),//ValueEditorSetter_Modifier
                     "ReceiptPrinter_UseEjectCommands"
                   )
@@ -39,7 +39,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
                 .Build();
 
       ConvertToCp866 = ValueEditorFactory.Create(
-                (IValidatableValue<bool?>)(Params.ConvertToCp866),
+                Params.ConvertToCp866,
                     (param) => Params.SetConvertToCp866(param),//ValueEditorSetter_Modifier
                     "ReceiptPrinter_ConvertToCp866"
                   )
@@ -47,7 +47,7 @@ namespace ObraLix.ViewModels.Configuration.FiscalReg.Params
                 .Build();
 
       PosCodePageIndex = ValueEditorFactory.Create(
-                (IValidatableValue<uint?>)(Params.PosCodePageIndex),
+                Params.PosCodePageIndex,
                     (param) => Params.SetPosCodePageIndex(param),//ValueEditorSetter_Modifier
                     "ReceiptPrinter_PosCodePageIndex"
                   )

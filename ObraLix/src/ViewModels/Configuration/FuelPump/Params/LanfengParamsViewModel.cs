@@ -42,7 +42,6 @@ namespace ObraLix.ViewModels.Configuration.FuelPump.Params
                 .Async()
                 .Build();
             this.ProtocolVersions =
-                (IItemsCollectionView<TPumpLanfengProtocolVersions?>)
                 AsyncItemsCollectionViewFactory.Create(
                     m_Params.AppropriateProtocolVersions,
                     m_Params.ProtocolVersion,

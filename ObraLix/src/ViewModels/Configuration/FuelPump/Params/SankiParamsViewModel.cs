@@ -38,7 +38,7 @@ namespace ObraLix.ViewModels.Configuration.FuelPump.Params
         private void Init(IItemsCollectionViewFactory AsyncItemsCollectionViewFactory)
         {
             var allowedHubPorts = EnumItemsListGenerator.GetNullableItems<SankiHubPorts>();
-            this.AvailableHubPorts = (IItemsCollectionView<SankiHubPorts?>)
+            this.AvailableHubPorts =
                 AsyncItemsCollectionViewFactory.Create(
                     allowedHubPorts, m_Params.HubPortNum,
                     Ports =>
@@ -50,7 +50,7 @@ namespace ObraLix.ViewModels.Configuration.FuelPump.Params
                     "Sanki_SetHubPortNum")
                 .Async()
                 .Build();
-            this.SankiProtocols = (IItemsCollectionView<TPumpSankiProtocolKinds?>)
+            this.SankiProtocols =
                 AsyncItemsCollectionViewFactory.Create(
                     m_Params.AppropriateSankiProtocols,
                     m_Params.SankiProtocol,

@@ -37,7 +37,7 @@ namespace ObraLix.ViewModels.Configuration.FuelPump.Params
         private void InitRoundings(ITA_KZNParams Params, IItemsCollectionViewFactory AsyncItemsCollectionViewFactory)
         {
             var allowedRoundings = EnumItemsListGenerator.GetNullableItems<TTA_KznRounding>();
-            this.Roundings = (IItemsCollectionView<TTA_KznRounding?>)
+            this.Roundings =
                 AsyncItemsCollectionViewFactory.Create(
                     allowedRoundings, Params.Rounding,
                     Item => Item,

@@ -59,13 +59,13 @@ namespace ObraLix.ViewModels.Configuration.UnitController.Params
             InitPumps();
             InitCommands(ItemEditorCommandFactory, GasKitNavigation);
 
-            ((IValue<uint?>)m_Params.PumpIdsCount).ValueChanged += OnPumpIdsUpdated;
+            m_Params.PumpIdsCount.ValueChanged += OnPumpIdsUpdated;
             m_Params.PumpIds.CollectionChanged += OnPumpCollectionUpdated;
         }
 
         protected override void OnClosed(bool? Result)
         {
-            ((IValue<uint?>)m_Params.PumpIdsCount).ValueChanged -= OnPumpIdsUpdated;
+            m_Params.PumpIdsCount.ValueChanged -= OnPumpIdsUpdated;
             m_Params.PumpIds.CollectionChanged -= OnPumpCollectionUpdated;
             base.OnClosed(Result);
         }

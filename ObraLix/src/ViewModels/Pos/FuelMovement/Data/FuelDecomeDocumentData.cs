@@ -18,9 +18,9 @@ namespace ObraLix.ViewModels.Pos.FuelMovement.Data
 
     public FuelDecomeDocumentData(IFuelDecomeDocument FuelDecomeDocument, IFuelDecomeDocumentManager FuelDecomeDocumentManager, IGasKitNavigation GasKitNavigation)
     {
-      Argument.IsNotNull("FuelDecomeDocument", (object) FuelDecomeDocument);
-      Argument.IsNotNull("FuelDecomeDocumentManager", (object) FuelDecomeDocumentManager);
-      Argument.IsNotNull("GasKitNavigation", (object) GasKitNavigation);
+      Argument.IsNotNull("FuelDecomeDocument", FuelDecomeDocument);
+      Argument.IsNotNull("FuelDecomeDocumentManager", FuelDecomeDocumentManager);
+      Argument.IsNotNull("GasKitNavigation", GasKitNavigation);
       this.m_FuelDocType = new DispatcherEditableValue<FuelDocumentType>();
       this.m_FuelDecomeDocument = FuelDecomeDocument;
       this.m_FuelDecomeDocumentManager = FuelDecomeDocumentManager;
@@ -130,7 +130,7 @@ namespace ObraLix.ViewModels.Pos.FuelMovement.Data
     {
       get
       {
-        return (IValue<FuelDocumentType>) this.m_FuelDocType;
+        return this.m_FuelDocType;
       }
     }
   }

@@ -18,9 +18,9 @@ namespace ObraLix.ViewModels.Pos.FuelMovement.Data
 
     public FuelIncomeDocumentData(IFuelIncomeDocument FuelIncomeDocument, IFuelIncomeDocumentManager FuelIncomeDocumentManager, IGasKitNavigation GasKitNavigation)
     {
-      Argument.IsNotNull("FuelIncomeDocument", (object) FuelIncomeDocument);
-      Argument.IsNotNull("FuelIncomeDocumentManager", (object) FuelIncomeDocumentManager);
-      Argument.IsNotNull("GasKitNavigation", (object) GasKitNavigation);
+      Argument.IsNotNull("FuelIncomeDocument", FuelIncomeDocument);
+      Argument.IsNotNull("FuelIncomeDocumentManager", FuelIncomeDocumentManager);
+      Argument.IsNotNull("GasKitNavigation", GasKitNavigation);
       this.m_FuelDocType = new DispatcherEditableValue<FuelDocumentType>();
       this.m_FuelIncomeDocument = FuelIncomeDocument;
       this.m_FuelIncomeDocumentManager = FuelIncomeDocumentManager;
@@ -130,7 +130,7 @@ namespace ObraLix.ViewModels.Pos.FuelMovement.Data
     {
       get
       {
-        return (IValue<FuelDocumentType>) this.m_FuelDocType;
+        return this.m_FuelDocType;
       }
     }
   }

@@ -35,7 +35,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
 		private CoreCli.Result CreateFuelPurchaseProc(CreateFuelPurchaseData CreateFuelPurchaseData)
 		{
 			ObraLix.Models.Pos.Sales.IBasket _basket = CreateFuelPurchaseData.Basket;
-			CoreCli.Log.Logs.Debug(m_Log, FormatLogMessage("CreateFuelPurchaseProc() - basket {0}", _basket == null ? (object)"null" : _basket.Id));
+			CoreCli.Log.Logs.Debug(m_Log, FormatLogMessage("CreateFuelPurchaseProc() - basket {0}", _basket == null ? "null" : _basket.Id));
 			CoreCs.BaseTypes.Id<CoreCs.BaseTypes.CPump> _pumpId = CreateFuelPurchaseData.PumpId;
 			CoreCs.BaseTypes.Num<CoreCs.BaseTypes.CNozzle> _nozzleNum = CreateFuelPurchaseData.NozzleNum;
 			if (_basket == null)

@@ -125,7 +125,7 @@ namespace ObraLix.ViewModels.Pos.Sales.OrderCreator
          var basket = FindBasket(BasketId);
          if (basket == null) { return ResCode.Pos_FuelSalesManager_NullBasket; }
 
-         return m_GasKitNavigation.Window.Pos.NewBasket(basket, (IOpenFuelSelectorTask)new OpenFuelSelectorTask(FuelPump));
+         return m_GasKitNavigation.Window.Pos.NewBasket(basket, new OpenFuelSelectorTask(FuelPump));
       }
 
       private Result OpenBasketWithFuelOrder(Id<CBasket> BasketId, IFuelPump FuelPump, IFuelNozzle TakenFuelNozzle)
@@ -133,7 +133,7 @@ namespace ObraLix.ViewModels.Pos.Sales.OrderCreator
          var basket = FindBasket(BasketId);
          if (basket == null) { return ResCode.Pos_FuelSalesManager_NullBasket; }
 
-         return m_GasKitNavigation.Window.Pos.NewBasket(basket, (ICreateFuelPurchaseTask)new CreateFuelPurchaseTask(FuelPump, TakenFuelNozzle));
+         return m_GasKitNavigation.Window.Pos.NewBasket(basket, new CreateFuelPurchaseTask(FuelPump, TakenFuelNozzle));
       }
 
       private IBasket FindBasket(Id<CBasket> BasketId)

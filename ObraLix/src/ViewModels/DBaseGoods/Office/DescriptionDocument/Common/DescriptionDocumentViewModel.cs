@@ -650,7 +650,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.DescriptionDocument.Common
 
 		protected virtual Result CreateNewDescriptionDocument(out Id<CDocument> DocId)
 		{
-			var Res = (m_DescriptionList as IListManager<TDescriptionDocument, CDocument>).CreateNewItem(out DocId);
+			var Res = (m_DescriptionList).CreateNewItem(out DocId);
 			return Res;
 		}
 

@@ -17,7 +17,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryList.Suppliers
 			{
 				return (String.IsNullOrEmpty(m_ItemManager.Filter.GetVal()) 
 				        || DictionaryItem.Name.GetVal().ContainsIgnoreCase(m_ItemManager.Filter.GetVal())
-				        || (((IIdentifiable<COfficeGoodsNode>) DictionaryItem).Id.ToString().ContainsIgnoreCase(m_ItemManager.Filter.GetVal()))
+				        || (DictionaryItem.Id.ToString().ContainsIgnoreCase(m_ItemManager.Filter.GetVal()))
 				        || IsPropertiesForFilterContainsSubstring(m_ItemManager.Filter.GetVal()));
 			}
 		}

@@ -33,7 +33,7 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
             IsLockStatus = Data.IsLockStatus;
             IsForcedMarked = Data.IsForcedMarked;
             IsWeightGoods = Data.IsWeightGoods;
-            Article = ((IIdentifiable<CGoods>)Data).Id.ToString();
+            Article = Data.Id.ToString();
             Price = Data.BasePrice;
             Amount = Data.Amount;
             UnifiedMinimalPrice = Data.UnifiedMinimalPrice;

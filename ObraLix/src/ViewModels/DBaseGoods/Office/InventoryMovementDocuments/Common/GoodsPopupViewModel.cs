@@ -69,13 +69,13 @@ namespace ObraLix.ViewModels.DBaseGoods.Office.InventoryMovementDocuments.Common
         {
             List<string> Barcodes;
 
-            if(m_BarcodeDict.TryGetValue(((IIdentifiable<CGoods>)Goods).Id, out Barcodes)
+            if(m_BarcodeDict.TryGetValue(Goods.Id, out Barcodes)
               && Barcodes.Any(Barcode => Barcode.ContainsIgnoreCase(SearchString)))
             {
                 return true;
             }
 
-            return ((IIdentifiable<CGoods>)Goods).Id.ToString().ContainsIgnoreCase(SearchString)
+            return Goods.Id.ToString().ContainsIgnoreCase(SearchString)
                 || Goods.Name.Value.ContainsIgnoreCase(SearchString);
         }
 

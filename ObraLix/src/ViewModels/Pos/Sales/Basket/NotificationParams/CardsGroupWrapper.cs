@@ -18,7 +18,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
 
 			///////////////////////////////////////////////////////////////////////////////
 
-			m_CardsGroupId = ((IIdentifiable <CLocalCardsGroup>) CardsGroup).Id;
+			m_CardsGroupId = CardsGroup.Id;
 			m_CardsGroupName = CardsGroup.GroupName;
 		}
 

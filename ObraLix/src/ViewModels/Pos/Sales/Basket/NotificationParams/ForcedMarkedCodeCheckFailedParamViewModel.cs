@@ -28,7 +28,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
       this.InitGoodsName(Params);
     }
 
-    public IValue<string> MarkedGoodsName => (IValue<string>) this.m_MarkedGoodsName;
+    public IValue<string> MarkedGoodsName => this.m_MarkedGoodsName;
 
     private void InitGoodsName(IForcedMarkedCodeCheckFailedParam Params)
     {
@@ -38,25 +38,25 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
         this.FindSalesParams(Params);
     }
 
-    private void FindSalesParams(IForcedMarkedCodeCheckFailedParam Params) => this.RegisterDisposable((IDisposable) new ObservableCollectionItemIdMapper<IPurchase, CoreCs.BaseTypes.CPurchase>(Params.RequestPurchaseId, (IPurchase) NullGoodsPurchase.Instance, (Action<IPurchase>) (Purchase =>
+    private void FindSalesParams(IForcedMarkedCodeCheckFailedParam Params) => this.RegisterDisposable((IDisposable) new ObservableCollectionItemIdMapper<IPurchase, CoreCs.BaseTypes.CPurchase>(Params.RequestPurchaseId, NullGoodsPurchase.Instance, Purchase =>
     {
       IGoodsPurchase igoodsPurchase = Purchase as IGoodsPurchase;
       if (igoodsPurchase == null)
         return;
-      this.RegisterDisposable((IDisposable) new ManagerBasedItemMapper<IGoods, CoreCs.BaseTypes.CGoods>(igoodsPurchase.GoodsId, (IGoods) NullGoods.Instance, (Action<IGoods>) (GoodsObj => this.m_MarkedGoodsName.Value = GoodsObj.Name), (IManager<IGoods, CoreCs.BaseTypes.CGoods>) this.m_GoodsManager));
-    }), this.Basket.Purchases));
+      this.RegisterDisposable((IDisposable) new ManagerBasedItemMapper<IGoods, CoreCs.BaseTypes.CGoods>(igoodsPurchase.GoodsId, NullGoods.Instance, GoodsObj => this.m_MarkedGoodsName.Value = GoodsObj.Name, this.m_GoodsManager));
+    }, this.Basket.Purchases));
 
     private void FindGoodsReturnParams(IForcedMarkedCodeCheckFailedParam Params)
     {
       IBasketReturnData returnData = this.Basket.ReturnData;
       if (returnData == null)
         return;
-      this.RegisterDisposable((IDisposable) new ObservableCollectionItemIdMapper<IPurchase, CoreCs.BaseTypes.CPurchase>(Params.RequestPurchaseId, (IPurchase) NullGoodsPurchase.Instance, (Action<IPurchase>) (Purchase =>
+      this.RegisterDisposable((IDisposable) new ObservableCollectionItemIdMapper<IPurchase, CoreCs.BaseTypes.CPurchase>(Params.RequestPurchaseId, NullGoodsPurchase.Instance, Purchase =>
       {
         if (!(Purchase is IGoodsPurchase goodsPurchase) || goodsPurchase.ReturnData == null || goodsPurchase.ReturnData.GoodsName == null)
           return;
         this.m_MarkedGoodsName.Value = goodsPurchase.ReturnData.GoodsName.Value;
-      }), returnData.Purchases));
+      }, returnData.Purchases));
     }
   }
 }

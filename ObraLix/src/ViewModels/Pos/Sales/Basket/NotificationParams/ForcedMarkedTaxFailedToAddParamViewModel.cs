@@ -21,9 +21,9 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.NotificationParams
       this.InitTaxSystem(Params);
     }
 
-    public IValue<TTaxSystem> BasketFnsTaxSystem => (IValue<TTaxSystem>) this.m_BasketFnsTaxSystem;
+    public IValue<TTaxSystem> BasketFnsTaxSystem => this.m_BasketFnsTaxSystem;
 
-    public IValue<TTaxSystem> GoodFnsTaxSystem => (IValue<TTaxSystem>) this.m_GoodFnsTaxSystem;
+    public IValue<TTaxSystem> GoodFnsTaxSystem => this.m_GoodFnsTaxSystem;
 
     private void InitTaxSystem(IForcedMarkedTaxFailedToAddParam Params)
     {

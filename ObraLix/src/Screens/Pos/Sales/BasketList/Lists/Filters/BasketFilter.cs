@@ -55,7 +55,7 @@ namespace ObraLix.Screens.Pos.Sales.BasketList.Lists.Filters
 
         public override bool Check(BasketFilterData FilterData)
         {
-            var basket = ((IItemsCollection<IBasket, CBasket>)m_SalesBasketManager).FindItem(FilterData.BasketId);
+            var basket = m_SalesBasketManager.FindItem(FilterData.BasketId);
             if (basket == null)
                 return false;
             return Check(basket);

@@ -70,45 +70,45 @@ namespace ObraLix.Screens.Pos.Sales.BasketList.Lists.Filters
                     Logs.Warning(m_Log, "FuelPurchase is null");
                 return false;
             }
-            if (ContainsQuery(SearchQuery, (IMeasurable)FuelPurchase.DisplayCurrentQuantity))
+            if (ContainsQuery(SearchQuery, FuelPurchase.DisplayCurrentQuantity))
             {
                 if (Logs.IsTrace(m_Log))
                     Logs.Trace(m_Log, "DisplayCurrentQuantity matched");
                 return true;
             }
-            if (ContainsQuery(SearchQuery, (IMeasurable)FuelPurchase.DisplayCurrentBaseSumMoney))
+            if (ContainsQuery(SearchQuery, FuelPurchase.DisplayCurrentBaseSumMoney))
             {
                 if (Logs.IsTrace(m_Log))
                     Logs.Trace(m_Log, "DisplayCurrentSumMoney matched");
                 return true;
             }
 
-            if (ContainsQuery(SearchQuery, (IMeasurable)FuelPurchase.DisplayExpectedOrderSumMoney))
+            if (ContainsQuery(SearchQuery, FuelPurchase.DisplayExpectedOrderSumMoney))
             {
                 if (Logs.IsTrace(m_Log))
                     Logs.Trace(m_Log, "DisplayExpectedOrderSumMoney matched");
                 return true;
             }
-            if (ContainsQuery(SearchQuery, (IMeasurable)FuelPurchase.DisplayExpectedOrderVolume))
+            if (ContainsQuery(SearchQuery, FuelPurchase.DisplayExpectedOrderVolume))
             {
                 if (Logs.IsTrace(m_Log))
                     Logs.Trace(m_Log, "DisplayExpectedOrderVolume matched");
                 return true;
             }
 
-            if (ContainsQuery(SearchQuery, (IMeasurable)FuelPurchase.DisplayOrderredQuantity))
+            if (ContainsQuery(SearchQuery, FuelPurchase.DisplayOrderredQuantity))
             {
                 if (Logs.IsTrace(m_Log))
                     Logs.Trace(m_Log, "DisplayOrderredQuantity matched");
                 return true;
             }
-            if (ContainsQuery(SearchQuery, (IMeasurable)FuelPurchase.DisplayOrderredBaseSumMoney))
+            if (ContainsQuery(SearchQuery, FuelPurchase.DisplayOrderredBaseSumMoney))
             {
                 if (Logs.IsTrace(m_Log))
                     Logs.Trace(m_Log, "DisplayOrderredSumMoney matched");
                 return true;
             }
-            if (ContainsQuery(SearchQuery, (IDoubleMeasurable)((IPurchase)FuelPurchase).BasePrice))
+            if (ContainsQuery(SearchQuery, FuelPurchase.BasePrice))
             {
                 if (Logs.IsTrace(m_Log))
                     Logs.Trace(m_Log, "BasePrice matched");
@@ -125,7 +125,7 @@ namespace ObraLix.Screens.Pos.Sales.BasketList.Lists.Filters
                     Logs.Error(m_Log, "ContainsQuery() - Value can't be null");
                 return false;
             }
-            var doubleValue = ((IValue<double?>)Value).Value;
+            var doubleValue = Value.Value;
             var stringRepr = DoubleFormatHelper.ToNumberString(doubleValue, Value.DefaultDecimalPrecision);
             return ContainsQuery(SearchQuery, stringRepr);
         }
@@ -138,7 +138,7 @@ namespace ObraLix.Screens.Pos.Sales.BasketList.Lists.Filters
                     Logs.Error(m_Log, "ContainsQuery() - Value can't be null");
                 return false;
             }
-            var intValue = ((IValue<double?>)Value).Value;
+            var intValue = Value.Value;
             var stringRepr = DoubleFormatHelper.ToNumberString(intValue, Value.DefaultDecimalPrecision);
             return ContainsQuery(SearchQuery, stringRepr);
         }

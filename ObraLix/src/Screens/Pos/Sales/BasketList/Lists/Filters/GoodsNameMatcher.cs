@@ -27,7 +27,7 @@ namespace ObraLix.Screens.Pos.Sales.BasketList.Lists.Filters
                     continue;
                 }
                 Id<CGoods> goodsId = ((IGoodsPurchase)purchase).GoodsId;
-                IGoodData goodData = (IGoodData)m_GoodsList.FindItem(goodsId);
+                IGoodData goodData = m_GoodsList.FindItem(goodsId);
                 if (goodData == null)
                 {
                     if (m_Log.IsWarning())

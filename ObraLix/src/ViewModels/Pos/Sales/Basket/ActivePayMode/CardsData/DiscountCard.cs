@@ -90,7 +90,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData
 			m_CardInfo.Dispose();
 			m_FuelInfo.Dispose();
 			m_BonusInfo.Dispose();
-			((IDisposable)m_PurchasePriceInfo).Dispose();
+			m_PurchasePriceInfo.Dispose();
 		}
 	}
 }

@@ -74,7 +74,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CardsData
             {
             m_CardInfo.Dispose();
             m_FuelInfo.Dispose();
-            ((IDisposable)m_LimitInfo).Dispose();
+            m_LimitInfo.Dispose();
             }
 
         #endregion

@@ -55,7 +55,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData
                 SetActivePayMode,
                 Basket.ActivePayModes,
                 A => A.PayModeId.GetVal<Id<CPayMode>>()));
-            ((INotifyPropertyChanged)m_Basket).PropertyChanged += BasketOnPropertyChanged;
+            m_Basket.PropertyChanged += BasketOnPropertyChanged;
 
             UpdateFromCurrentPurchase();
         }
@@ -106,7 +106,7 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket.ActivePayMode.CommonData
         #region Protected Methods
         protected override void OnDisposing()
         {
-            ((INotifyPropertyChanged) m_Basket).PropertyChanged -= BasketOnPropertyChanged;
+            m_Basket.PropertyChanged -= BasketOnPropertyChanged;
         } 
         #endregion
 
