@@ -705,7 +705,7 @@ namespace GasKitUI.AppInitialization
 
         private static void RegisterDispatcherService(IServiceLocator Cont)
         {
-            Cont.RegisterInstance((IDispatcherService)Instances.DispatcherService);
+            Cont.RegisterInstance(Instances.DispatcherService);
         }
 
         private static void RegisterAutoCompletionService(IServiceLocator Cont)

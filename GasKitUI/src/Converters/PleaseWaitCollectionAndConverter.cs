@@ -23,9 +23,9 @@ namespace GasKitUI.Converters
             var statuses = Parameter as IEnumerable<IPleaseWaitService.PleaseWaitStatus>;
             if (status == IPleaseWaitService.PleaseWaitStatus.None || CheckAndFunc(status, statuses))
             {
-                return TargetType == typeof(Visibility) ? (object)Visibility.Hidden : false;
+                return TargetType == typeof(Visibility) ? Visibility.Hidden : false;
             }
-            return TargetType == typeof(Visibility) ? (object)Visibility.Visible : true;
+            return TargetType == typeof(Visibility) ? Visibility.Visible : true;
         }
 
         private bool CheckAndFunc(IPleaseWaitService.PleaseWaitStatus Current, IEnumerable<IPleaseWaitService.PleaseWaitStatus> Valid)

@@ -25,9 +25,9 @@ namespace GasKitUI.Converters
             }
             if (status == IPleaseWaitService.PleaseWaitStatus.None || ((status & parameterStatus) != parameterStatus))
             {
-                return TargetType == typeof(Visibility) ? (object)Visibility.Hidden : false;
+                return TargetType == typeof(Visibility) ? Visibility.Hidden : false;
             }
-            return TargetType == typeof(Visibility) ? (object)Visibility.Visible : true;
+            return TargetType == typeof(Visibility) ? Visibility.Visible : true;
         }
 
         public object ConvertBack(object Value, Type TargetType, object Parameter, CultureInfo Culture)

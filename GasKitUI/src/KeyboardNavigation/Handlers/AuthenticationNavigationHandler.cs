@@ -61,7 +61,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
             {
                 Trigger.WhenFocusWithin("User");
                 Trigger.WhenTrue(view => !view.User.IsToolTipVisible, "IsToolTipNotVisible");
-                Trigger.WhenTrue(view => !(view.User as ComboBox).IsDropDownOpen, "IsDropDownNotOpen");
+                Trigger.WhenTrue(view => !view.User.IsDropDownOpen, "IsDropDownNotOpen");
                 Trigger.DoFocus("Password");
             }
         }

@@ -101,7 +101,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                 .WithNoHint() // без хинта
                 .Build())
             {
-                adder.WhenTrue(view => ((DatePicker)view.orderDatePicker).IsDropDownOpen, "IsDropDownOpen"); //если мы редактируем
+                adder.WhenTrue(view => view.orderDatePicker.IsDropDownOpen, "IsDropDownOpen"); //если мы редактируем
                 adder.DoCommand(x => x.CloseDatePicker);
             }
         }

@@ -100,7 +100,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
                 return true;
             }
 
-            ((ICommand)ViewModel.SelectShift).Execute(selectedItems);
+            ViewModel.SelectShift.Execute(selectedItems);
             return true;
         }
 

@@ -435,7 +435,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers
         return false;
 
       // Обработка привязки без обновления при перемещении фокуса
-      var Expression = ((FrameworkElement)TextBox).GetBindingExpression (TextBox.TextProperty);
+      var Expression = TextBox.GetBindingExpression (TextBox.TextProperty);
       if ( Expression != null )
       {
         if ( Expression.ParentBinding.Mode == BindingMode.TwoWay || Expression.ParentBinding.Mode == BindingMode.Default

@@ -43,7 +43,7 @@ namespace GasKitUI.Services.Browser
             {
                 if (Type == KeyType.Char) return false;
 
-                var handleTunnel = (HandleResult)m_WrapperContext.Dispatcher.Invoke(new Func<HandleResult>(()=>HandleKeyboardEvent(Type, WindowsKeyCode, IsSystemKey, Modifiers)));
+                var handleTunnel = m_WrapperContext.Dispatcher.Invoke(new Func<HandleResult>(()=>HandleKeyboardEvent(Type, WindowsKeyCode, IsSystemKey, Modifiers)));
                 if (m_Disposed) return true;
                 return handleTunnel.Res == HandleResults.Handled;
             }

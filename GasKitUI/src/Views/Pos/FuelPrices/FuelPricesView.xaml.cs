@@ -36,7 +36,7 @@ namespace GasKitUI.Views.Pos.FuelPrices
         object PropertyNameToHeader(string PropertyName)
         {
             return (ViewModel as FuelPricesViewModel).FuelKinds.FirstOrDefault((t) =>
-                ((IIdentifiable<CFuelKind>)t).Id.ToString() == PropertyName);
+                t.Id.ToString() == PropertyName);
         }
 
         DataTemplate HeaderTemplateSelector(object Item, DependencyObject Container, string PropertyName)

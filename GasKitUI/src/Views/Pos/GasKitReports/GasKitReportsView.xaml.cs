@@ -760,7 +760,7 @@ namespace GasKitUI.Views.Pos.GasKitReports
                         return false;
                     }
                     var handleRes = new HandleResult(HandleResults.NotHandled, null);
-                    handleRes = (HandleResult) m_View.Dispatcher.Invoke(new Func<HandleResult>(() =>
+                    handleRes = m_View.Dispatcher.Invoke(new Func<HandleResult>(() =>
                                              {
                                                  return HandleKeyboardEvent(Type, WindowsKeyCode, IsSystemKey, Modifiers);
                                              }));

@@ -155,7 +155,7 @@ namespace GasKitUI.KeyboardNavigation.Handlers.Office.Documents
                .Build())
       {
         triggerAdder.WhenTrue(
-          view => ((DatePicker)GetDataPicker(view)).IsDropDownOpen, "IsDropDownOpen");
+          view => GetDataPicker(view).IsDropDownOpen, "IsDropDownOpen");
         triggerAdder.DoCommand(x => x.CloseDatePicker, null);
       }
     }

@@ -39,7 +39,7 @@ namespace GasKitUI.Views.Pos.LocalProcessing.CardsDocument
 		private object HeaderGenerator(string PropertyName)
 		{
             var fuelKind = (ViewModel as CardsDocumentViewModel).FuelKinds
-                .FirstOrDefault((t) => LocalCardsGridHelper.ToString(LocalCardsGridColumnHeaders.FuelKind) + ((IIdentifiable<CFuelKind>)t).Id == PropertyName);
+                .FirstOrDefault((t) => LocalCardsGridHelper.ToString(LocalCardsGridColumnHeaders.FuelKind) + t.Id == PropertyName);
 
             if (fuelKind != null)
             {
