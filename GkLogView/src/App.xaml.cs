@@ -210,7 +210,7 @@ namespace GkLogView
          var factory = new AdorneredTooltipsManagerFactory();
          var manager = factory.Create( provider, service, log.DuplicateAdd( "AdorneredToolTipsManager" ) );
          manager.Enable();
-         IoC.Instance.RegisterInstance( manager as IAdorneredTooltipsManagerWithNavigation );
+         IoC.Instance.RegisterInstance( manager );
          IoC.Instance.RegisterInstance( manager as IAdorneredTooltipsManager );
       }
 
