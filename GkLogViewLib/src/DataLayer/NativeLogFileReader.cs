@@ -44,7 +44,7 @@ namespace GkLogViewLib.DataLayer
 
       m_Log.Trace("Disposed");
 
-      ((IDisposable)m_LogFileWrapper).Dispose();
+      m_LogFileWrapper.Dispose();
       m_LogFileWrapper = null;
 
       m_Disposed = true;

@@ -431,14 +431,14 @@ namespace GkLogViewLib.Models.LogViewManager {
                 }
             }
 
-            m_DispatcherService.BeginInvoke(DispatcherPriority.ApplicationIdle, (Action)(() => {
+            m_DispatcherService.BeginInvoke(DispatcherPriority.ApplicationIdle, () => {
                 UpdateTotalRecordsCount();
                 var newRecordsCount = (uint)LogRecordsArgs.NewRecords.Count;
 
                 if (newRecordsCount > 0) {
                     AddLogRecords(newRecordsCount, records);                    
                 }
-            }));
+            });
         }
 
         private void AddLogRecords(uint NewRecordsCount, List<IRecord> FilteredRecords) {
