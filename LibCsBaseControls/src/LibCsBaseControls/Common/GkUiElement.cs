@@ -203,7 +203,7 @@ namespace LibCsBaseControls.Common
 			}
 			foreach (var activeController in ChildrenElements.Where(Element => Element is IGkUiElementActiveController).Cast<IGkUiElementActiveController>().ToList())
 			{
-				if (ChildCanBeActive((IGkUiElement)activeController))
+				if (ChildCanBeActive(activeController))
 				{
 					activeController.SetIsActive(IsActive, ChildCanBeActive);
 				}
@@ -225,7 +225,7 @@ namespace LibCsBaseControls.Common
 			{
 				activeController.SetIsActive(IsActive);
 			}
-			else if (m_ChildCanBeActive((IGkUiElement)activeController))
+			else if (m_ChildCanBeActive(activeController))
 			{
 				activeController.SetIsActive(IsActive, m_ChildCanBeActive);
 			}
