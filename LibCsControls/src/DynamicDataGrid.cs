@@ -491,7 +491,7 @@ namespace LibCsControls
         {
             if (Dispatch)
             {
-                this.Dispatcher.BeginInvoke(DispatcherPriority.Loaded, (Action)(() => this.FocusFirstCell(Item)));
+                this.Dispatcher.BeginInvoke(DispatcherPriority.Loaded, () => this.FocusFirstCell(Item));
             }
             else
             {

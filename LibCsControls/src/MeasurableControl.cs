@@ -630,7 +630,7 @@ namespace LibCsControls
             this.IsEnabledChanged += this.OnIsEnabledChanged;
             if (this.ValueEditor != null)
             {
-                ((INotifyPropertyChanged)this.ValueEditor).PropertyChanged += this.ValueEditorOnPropertyChanged;
+                this.ValueEditor.PropertyChanged += this.ValueEditorOnPropertyChanged;
                 EditorValueChanged();
             }
             UpdateIsTextBoxEnabled();
@@ -648,7 +648,7 @@ namespace LibCsControls
                 this.IsEnabledChanged -= this.OnIsEnabledChanged;
                 if (this.ValueEditor != null)
                 {
-                    ((INotifyPropertyChanged)this.ValueEditor).PropertyChanged -= this.ValueEditorOnPropertyChanged;
+                    this.ValueEditor.PropertyChanged -= this.ValueEditorOnPropertyChanged;
                 }
             }
         }

@@ -249,7 +249,7 @@ namespace LibCsControls {
 							fromSource = true;
 						}
 						if( fromSource ) {
-							MultiSelectCombo.Dispatcher.BeginInvoke( (Action)( () => SelectedItems.Remove( newItem ) ) );
+							MultiSelectCombo.Dispatcher.BeginInvoke( () => SelectedItems.Remove( newItem ) );
 						}
 					}
 					if( updateFlags ) {
@@ -257,7 +257,7 @@ namespace LibCsControls {
 						UpdateText();
 
 						if( GetAllNodeFromNodeList().IsSelected && TreatNoneAsAll ) {
-							MultiSelectCombo.Dispatcher.BeginInvoke( (Action)( () => SelectedItems.Clear() ) );
+							MultiSelectCombo.Dispatcher.BeginInvoke( () => SelectedItems.Clear() );
 						}
 					}
 					break;

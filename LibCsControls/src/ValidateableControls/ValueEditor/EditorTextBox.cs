@@ -76,7 +76,7 @@ namespace LibCsControls.ValidateableControls.ValueEditor
       // An IsEnabled binding already supplied by the user of the control is kept. Only when none
       // exists is the box tied to ValueEditor.CanEdit, so it is enabled exactly while the editor
       // allows editing.
-      if (!EditorControlHelper.AlreadyBound((FrameworkElement) this, UIElement.IsEnabledProperty))
+      if (!EditorControlHelper.AlreadyBound(this, UIElement.IsEnabledProperty))
       {
         TraceLog("EditorTextBox.OnInitialized() - IsEnabled not bound, setting IsEnabled binding");
         var Binding = BindingCreator.CreateOneWayBinding("ValueEditor.CanEdit", this);

@@ -42,7 +42,7 @@ namespace LibCsControls.ValidateableControls.ValueEditor
                 return Basevalue;
             }
 
-            if (!((ICanEditable)ItemsCollectionView).CanEdit)
+            if (!ItemsCollectionView.CanEdit)
             {
                 return false;
             }
