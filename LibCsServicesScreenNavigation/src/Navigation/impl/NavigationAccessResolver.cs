@@ -56,19 +56,19 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl
         private CoreCli.Result CanCloseItem(INavigationItem TargetItem)
         {
             if ((TargetItem == null) || (TargetItem.Screen == null)) return CoreCli.Result.FalseNull;
-            return ((IScreenAccessability)TargetItem.Screen).CanClose;
+            return TargetItem.Screen.CanClose;
         }
 
         private CoreCli.Result CanOpenItem(INavigationItem TargetItem)
         {
             if ((TargetItem == null) || (TargetItem.Screen == null)) return CoreCli.Result.FalseNull;
-            return ((IScreenAccessability)TargetItem.Screen).CanOpen;
+            return TargetItem.Screen.CanOpen;
         }
 
         private CoreCli.Result CanCloseCurrentItem(INavigationItem CurrentItem)
         {
             if ((CurrentItem == null) || (CurrentItem.Screen == null)) return CoreCli.Result.True;
-            return ((IScreenAccessability)CurrentItem.Screen).CanClose;
+            return CurrentItem.Screen.CanClose;
         }
         
         #endregion

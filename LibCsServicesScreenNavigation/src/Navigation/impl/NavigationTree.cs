@@ -146,7 +146,7 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl
             foreach(NavigationItemWithAvailability entry in m_Tree)
             {
                 if((entry != null) && (entry.Item != null) && (entry.Item.Screen != null))
-                    ((IDisposable)entry.Item.Screen).Dispose();
+                    entry.Item.Screen.Dispose();
             }
         }
     }
