@@ -862,8 +862,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsValidPrecision(int Precision)
     {
-        bool result = (uint)(10 + Precision) <= 20u;
-        return result;
+        return (uint)(10 + Precision) <= 20u;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -890,15 +889,13 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool StatusCodeIsExpected(Selsavio.GkTypes.hb* self)
     {
-        bool result = (*(int*)((byte*)self + 8) & 262112) == 3232;
-        return result;
+        return (*(int*)((byte*)self + 8) & 262112) == 3232;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool StatusHasNoUpperFlags(Selsavio.GkTypes.hb* self)
     {
-        bool result = (*(int*)((byte*)self + 8) & 2147221504) == 0;
-        return result;
+        return (*(int*)((byte*)self + 8) & 2147221504) == 0;
     }
 
     internal static long RoundHalfAway(double* v, double* round)
