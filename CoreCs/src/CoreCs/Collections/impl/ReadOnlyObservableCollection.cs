@@ -146,8 +146,7 @@ namespace CoreCs.Collections.impl {
         /// <returns> Position at the end of collection </returns>
         private int CalcNewItemPos(T NewItem)
         {
-            int count = Count;
-            return count;
+            return Count;
         }
 
         /// <summary>
