@@ -260,25 +260,25 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CErrorAggregator* AddWayneFusionLmErrors(CErrorAggregator* a, CValidatedWayneFusionLmParamsConfig* v)
     {
-        CollectWayneFusionLmErrors(((a)), v);
+        CollectWayneFusionLmErrors(a, v);
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddConfigErrors(CErrorAggregator* a, ValidatedObjectF* v)
     {
-        CollectConfigErrors(((a)), ((v)));
+        CollectConfigErrors(a, v);
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddCxcErrors(CErrorAggregator* a, ValidatedObjectC* v)
     {
-        CollectObjectCErrors(((a)), ((v)));
+        CollectObjectCErrors(a, v);
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddCxlErrors(CErrorAggregator* a, ValidatedObjectL* v)
     {
-        CollectObjectLErrors(((a)), ((v)));
+        CollectObjectLErrors(a, v);
         return a;
     }
 
@@ -567,7 +567,7 @@ internal partial class Module1
 
     internal static unsafe CErrorAggregator* AddCxqErrors(CErrorAggregator* a, ValidatedObjectQ* v)
     {
-        CollectObjectQErrors(((a)), ((v)));
+        CollectObjectQErrors(a, v);
         return a;
     }
 
@@ -575,19 +575,19 @@ internal partial class Module1
     {
         // The T object goes through ReportCodeError, unlike the other wrappers, which call
         // Collect* methods.
-        ReportCodeError(((a)), ((uint*)((v))));
+        ReportCodeError(a, ((uint*)(v)));
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddCxwErrors(CErrorAggregator* a, ValidatedObjectW* v)
     {
-        CollectObjectWErrors(((a)), ((v)));
+        CollectObjectWErrors(a, v);
         return a;
     }
 
     internal static unsafe CErrorAggregator* AddCxzErrors(CErrorAggregator* a, ValidatedObjectZ* v)
     {
-        CollectObjectZErrors(((a)), ((v)));
+        CollectObjectZErrors(a, v);
         return a;
     }
 

@@ -607,7 +607,7 @@ internal static void DestroyResultRangeInVector (std.ReservableVector* vector,Se
 /// <summary>
 /// Passes the block to the one-argument delete; the count argument is ignored.
 /// </summary>
-internal static void DeallocateResults (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,uint __unnamed001){    delete((_Ptr));}
+internal static void DeallocateResults (std.NativeTraitsBeta* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,uint __unnamed001){    delete(_Ptr);}
 /// <summary>
 /// Counts 4-byte slots from the start pointer up to offset 8, the storage end, rather than the
 /// used-end at offset 4.
@@ -638,7 +638,7 @@ internal static uint CalculateVectorGrowth (std.ReservableVector* vector,uint _C
 /// <summary>
 /// Returns _Where itself; no memory is allocated.
 /// </summary>
-internal static void* PlacementNew (uint __unnamed000,void* _Where){    return ((_Where));}
+internal static void* PlacementNew (uint __unnamed000,void* _Where){    return _Where;}
 /// <summary>
 /// Follows the same construct-or-cleanup pattern as ConstructResultAt, passing _Ptr as both delete
 /// arguments.

@@ -25,22 +25,22 @@ internal unsafe partial class Module1 {
   }
   internal static unsafe  System.UInt32 GetValueOrZero(Selsavio.GkTypes.IdValue* self){
     System.UInt32 result;
-    result = (System.UInt32)(IsNullMeasure((self)) ? *(int*)(self) : 0);
+    result = (System.UInt32)(IsNullMeasure(self) ? *(int*)(self) : 0);
     return (result);
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.GkTypes.FlagRecordAlpha* CopyFrom(Selsavio.GkTypes.FlagRecordAlpha* target,Selsavio.GkTypes.FlagRecordAlpha* source){
     *(int*)(target) = *(int*)(source);
-    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((source)) + 4);
+    *(int*)((nuint)(target) + 4) = *(int*)((nuint)(source) + 4);
     return (target);
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.GkTypes.IdValue* CopyFrom(Selsavio.GkTypes.IdValue* target,Selsavio.GkTypes.IdValue* source){
     *(int*)(target) = *(int*)(source);
-    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((source)) + 4);
+    *(int*)((nuint)(target) + 4) = *(int*)((nuint)(source) + 4);
     return (target);
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  Selsavio.GkTypes.CIdMisc* CopyFrom(Selsavio.GkTypes.CIdMisc* target,Selsavio.GkTypes.CIdMisc* source){
     *(int*)(target) = *(int*)(source);
-    *(int*)((nuint)(target) + 4) = *(int*)((nuint)((source)) + 4);
+    *(int*)((nuint)(target) + 4) = *(int*)((nuint)(source) + 4);
     return (target);
   }
   [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -189,25 +189,25 @@ internal unsafe partial class Module1 {
     return (Selsavio.TResultStuff.CResultHelper*)((int)(_Pos * 4u) + *(int*)(self));
   }
   internal static unsafe  void* DeallocateElement(Selsavio.TResultStuff.CResultHelper* self,System.UInt32 deleteFlags){
-    DestructResultHelper(((self)));
+    DestructResultHelper(self);
     if(((deleteFlags & 1u) != 0u)) {
-      delete((self));
+      delete(self);
     }
     return (self);
   }
   internal static unsafe  void DestroyElement(Selsavio.TResultStuff.CResultHelper* _Ptr){
-    DestructResultHelper(((_Ptr)));
+    DestructResultHelper(_Ptr);
   }
   internal static unsafe  void DestroyElementAt(std.ResultAllocator* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr){
-    DestructResultHelper(((_Ptr)));
+    DestructResultHelper(_Ptr);
   }
   internal static unsafe  void DestroyElementOf(std.ResultAllocator* _Alval,Selsavio.TResultStuff.CResultHelper* _Pdest){
-    DestructResultHelper(((_Pdest)));
+    DestructResultHelper(_Pdest);
   }
   internal static unsafe  void DestroyRange(Selsavio.TResultStuff.CResultHelper* _First,Selsavio.TResultStuff.CResultHelper* _Last,std.ResultAllocator* _Al,std._Nonscalar_ptr_iterator_tag __unnamed003){
     if((_First != _Last)){
       do {
-        DestructResultHelper(((_First)));
+        DestructResultHelper(_First);
         _First = (Selsavio.TResultStuff.CResultHelper*)((nuint)(_First) + 4);
       } while(_First != _Last);
     }
@@ -221,7 +221,7 @@ internal unsafe partial class Module1 {
     current = _First;
     if((_First != _Last)){
       do {
-        DestructResultHelper(((current)));
+        DestructResultHelper(current);
         current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
       } while(current != _Last);
     }
@@ -231,13 +231,13 @@ internal unsafe partial class Module1 {
     current = _First;
     if((_First != _Last)){
       do {
-        DestructResultHelper(((current)));
+        DestructResultHelper(current);
         current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
       } while(current != _Last);
     }
   }
   internal static unsafe  void FreeElements(std.ResultAllocator* allocator,Selsavio.TResultStuff.CResultHelper* _Ptr,System.UInt32 __unnamed001){
-    delete((_Ptr));
+    delete(_Ptr);
   }
   internal static unsafe  void ClearVector(std.ByteBufferKv* self){
     Selsavio.TResultStuff.CResultHelper* current;
@@ -248,7 +248,7 @@ internal unsafe partial class Module1 {
       current = *(Selsavio.TResultStuff.CResultHelper**)(self);
       if(current != last){
         do {
-          DestructResultHelper(((current)));
+          DestructResultHelper(current);
           current = (Selsavio.TResultStuff.CResultHelper*)((nuint)(current) + 4);
         } while(current != last);
       }
@@ -259,7 +259,7 @@ internal unsafe partial class Module1 {
     *(int*)((nuint)(self) + 8) = 0;
   }
   internal static unsafe  void ResetVector(std.ByteBufferKv* self){
-    ClearVector((self));
+    ClearVector(self);
   }
   [System.Runtime.CompilerServices.SpecialName] internal static unsafe  std.ResultAllocator* AssignAllocator(std.ResultAllocator* self,std.ResultAllocator* other){
     return (self);
@@ -455,7 +455,7 @@ internal unsafe partial class Module1 {
   internal static unsafe  void* DeleteCountriesBlock(Selsavio.SharedPtr._SharedPtr_Impl.SharedControl* self,System.UInt32 deleteFlags){
     ReleaseCountriesStruct((Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct*)((nuint)(self) + 4));
     if(((deleteFlags & 1u) != 0u)) {
-      delete((self));
+      delete(self);
     }
     return (self);
   }
@@ -487,7 +487,7 @@ internal unsafe partial class Module1 {
   internal static unsafe  void* DeleteDocumentHeader(Selsavio.SharedPtr._SharedPtr_Impl.HeaderControl* self,System.UInt32 deleteFlags){
     ReleaseHeaderStruct((Selsavio.Documents.CCommonDefs.CDocumentHeaderStruct*)((nuint)(self) + 8));
     if(((deleteFlags & 1u) != 0u)) {
-      delete((self));
+      delete(self);
     }
     return (self);
   }
@@ -560,26 +560,26 @@ internal unsafe partial class Module1 {
   internal static unsafe  void* DeleteCountryData(std.CountryListHeader* self,System.UInt32 deleteFlags){
     Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
     data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(self) + 12);
-    ReleaseCountryData((data));
+    ReleaseCountryData(data);
     if(((deleteFlags & 1u) != 0u)) {
-      delete((self));
+      delete(self);
     }
     return (self);
   }
   internal static unsafe  void DestroyCountryData(std.CountryListHeader* _Ptr){
     Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
     data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Ptr) + 12);
-    ReleaseCountryData((data));
+    ReleaseCountryData(data);
   }
   internal static unsafe  void ReleaseCountryDataAlloc(std.CountryDataAllocator* allocator,std.CountryListHeader* _Ptr){
     Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
     data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Ptr) + 12);
-    ReleaseCountryData((data));
+    ReleaseCountryData(data);
   }
   internal static unsafe  void ReleaseCountryDataAllocator(std.CountryDataAllocator* _Alval,std.CountryListHeader* _Pdest){
     Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData* data;
     data = (Selsavio.DBaseAgentGoods.CDocCountriesDef.CCountriesDocumentStruct.CCountryData*)((nuint)(_Pdest) + 12);
-    ReleaseCountryData((data));
+    ReleaseCountryData(data);
   }
   internal static unsafe  std._Nonscalar_ptr_iterator_tag GetCountryDataTag(std.CountryListHeader* first,std.CountryListHeader* last){
     std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
@@ -596,7 +596,7 @@ internal unsafe partial class Module1 {
     DestroyCountryDataRange((_First),(_Last),(allocator),(tag));
   }
   internal static unsafe  void FreeCountryData(std.CountryDataAllocator* allocator,std.CountryListHeader* _Ptr,System.UInt32 __unnamed001){
-    delete((_Ptr));
+    delete(_Ptr);
   }
   internal static unsafe  void ClearCountryDataMap(std.CountryDataVector* self){
     std._Nonscalar_ptr_iterator_tag tag;
@@ -631,7 +631,7 @@ internal unsafe partial class Module1 {
       do {
         FreeTree((self),*(std.TreeTraits._Node**)((nuint)(node) + 8));
         node = *(std.TreeTraits._Node**)(node);
-        delete((_Rootnode));
+        delete(_Rootnode);
         _Rootnode = node;
       } while((*(sbyte*)((nuint)(node) + 29) == 0));
     }
@@ -662,7 +662,7 @@ internal unsafe partial class Module1 {
   }
   internal static unsafe  void* DeleteValueBase(std.TreeValue* self,System.UInt32 deleteFlags){
     if(((deleteFlags & 1u) != 0u)) {
-      delete((self));
+      delete(self);
     }
     return (self);
   }
@@ -679,7 +679,7 @@ internal unsafe partial class Module1 {
     return (std.TreeValue*)((nuint)(_Pnode) + 12);
   }
   internal static unsafe  void DeleteNode(std.TreeNodeAllocator* allocator,std.TreeTraits._Node* _Ptr,System.UInt32 __unnamed001){
-    delete((_Ptr));
+    delete(_Ptr);
   }
   internal static unsafe  System.SByte* GetNodeIsNilFlag2(std.TreeTraits._Node* _Pnode){
     return (System.SByte*)((nuint)(_Pnode) + 29);

@@ -420,7 +420,7 @@ partial class Module1
         DestroyDocumentStruct(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct*)(((byte*)a) + 4)));
         if ((b & 1) != 0)
         {
-            delete((a));
+            delete(a);
         }
 
         return a;
@@ -569,7 +569,7 @@ partial class Module1
         DestroyDepartmentData(((Selsavio.DBaseAgentGoods.CDocDepartmentsDef.CDepartmentsDocumentStruct.CDepartmentData*)(((byte*)a) + 16)));
         if ((b & 1) != 0)
         {
-            delete((a));
+            delete(a);
         }
 
         return a;
@@ -639,7 +639,7 @@ partial class Module1
 
     internal static unsafe void DeallocateDepartmentData(std.NativeBag* a, std.DepartmentDataItem* _Ptr, uint unnamed1)
     {
-        delete((_Ptr));
+        delete(_Ptr);
     }
 
     internal static unsafe void ClearDepartmentDataVector(std.DepartmentDataVector* a)
@@ -671,7 +671,7 @@ partial class Module1
 
     internal static unsafe void ResetDepartmentDataVector(std.DepartmentDataVector* a)
     {
-        ClearDepartmentDataVector((a));
+        ClearDepartmentDataVector(a);
     }
 
 

@@ -59,7 +59,7 @@ internal partial class Module1 {
 
   internal static unsafe void * DeleteWithFlags(CIdMisc * a, uint b) {
     if ((b & 1) != 0)
-      delete((a));
+      delete(a);
     return (a);
   }
 
@@ -82,7 +82,7 @@ internal partial class Module1 {
   internal static unsafe void ResetRange(MiscContainer * a, CIdMisc * _First, CIdMisc * _Last) { }
 
   internal static unsafe void DeallocateElement(NativeBagHeap * a, CIdMisc * _Ptr, uint __unnamed001) {
-    delete((_Ptr));
+    delete(_Ptr);
   }
 
   internal static unsafe void ClearVector(MiscContainer * a) {
@@ -293,7 +293,7 @@ internal partial class Module1 {
     *(int *) ((byte *) a + 16) = 0;
     *(short *) a = 0;
     if ((b & 1) != 0)
-      delete((a));
+      delete(a);
     return (a);
   }
 
@@ -352,7 +352,7 @@ internal partial class Module1 {
   }
 
   internal static unsafe void DeallocateStrings(NativeBagMap * a, CStr * _Ptr, uint __unnamed001) {
-    delete((_Ptr));
+    delete(_Ptr);
   }
 
   internal static unsafe void ClearStringVector(BankCardPayload * a) {

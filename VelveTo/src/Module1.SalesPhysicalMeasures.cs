@@ -300,7 +300,7 @@ internal partial class Module1
         {
             undefined = 1;
         }
-        if ((((byte)(undefined) == 0) ? 1 : 0) != 0 && IsTemperatureValueValid((value)))
+        if ((((byte)(undefined) == 0) ? 1 : 0) != 0 && IsTemperatureValueValid(value))
         {
             result = 0;
         }
@@ -617,7 +617,7 @@ internal partial class Module1
         {
             undefined = 1;
         }
-        if ((((byte)(undefined) == 0) ? 1 : 0) != 0 && IsRatioValueValid((value)))
+        if ((((byte)(undefined) == 0) ? 1 : 0) != 0 && IsRatioValueValid(value))
         {
             result = 0;
         }
