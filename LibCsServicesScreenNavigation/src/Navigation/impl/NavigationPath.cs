@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using CoreCs.Helpers;
 
 namespace LibCsServices.ScreenNavigation.Navigation.impl
@@ -14,7 +15,7 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl
 
         public string Root
         {
-            get { return GetParentFromPath(); }
+            get { return Path.Split(new []{ '/', '\\' }, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault(); }
         }
 
         public INavigationPath Parent
@@ -29,7 +30,7 @@ namespace LibCsServices.ScreenNavigation.Navigation.impl
         {
             string[] parts = Path.Split(new []{ '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
             if (parts.Length <= 0) return null;
-            return parts[parts.Length - 1];
+            return string.Join("/", parts, 0, Math.Max(parts.Length - 1, 1));
         }
 
         public override bool Equals(Object NavigationPath)
