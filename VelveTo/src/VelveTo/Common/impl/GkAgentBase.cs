@@ -80,6 +80,7 @@ namespace VelveTo.Common.impl
             {
                 Module1.DestroyConnectionVector((std.ConnectionVectorBase*)((byte*)m_ConsumerConfig + 16));
                 Module1.delete(m_ConsumerConfig);
+                m_ConsumerConfig = null;
             }
             GC.SuppressFinalize(this);
         }
@@ -217,6 +218,7 @@ namespace VelveTo.Common.impl
                 {
                     Module1.DestroyConfigMsgConsumer(m_ConsumerConfig);
                     Module1.delete(m_ConsumerConfig);
+                    m_ConsumerConfig = null;
                 }
                 GC.SuppressFinalize(this);
             }
