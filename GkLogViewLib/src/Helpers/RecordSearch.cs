@@ -65,7 +65,14 @@ namespace GkLogViewLib.Helpers
 
 		public void SelectRecordByDateTime( string DateToMove, string TimeToMove )
 		{
-			m_DateTimeToMove = StringToDateTime( DateToMove, TimeToMove ).Value;
+			var DateTimeToMove = StringToDateTime( DateToMove, TimeToMove );
+
+			if ( !DateTimeToMove.HasValue )
+			{
+				return;
+			}
+
+			m_DateTimeToMove = DateTimeToMove.Value;
 
 			Console.WriteLine( "DateTimeToMove: {0}", m_DateTimeToMove );
 

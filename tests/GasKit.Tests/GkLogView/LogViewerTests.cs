@@ -247,6 +247,14 @@ namespace GasKit.Tests.GkLogView
         }
 
         [Fact]
+        public void DateSearchWithAnUnparsableDateMovesNowhere()
+        {
+            // the date is typed as dd.MM.yy; a date in another form finds nothing, so the view (none here) is left alone
+            var search = Activator.CreateInstance(typeof(LogFactory).Assembly.GetType("GkLogViewLib.Helpers.RecordSearch"), new object[] { null });
+            search.GetType().GetMethod("SelectRecordByDateTime").Invoke(search, new object[] { "31/12/24", "10:30" });
+        }
+
+        [Fact]
         public void SuppliersClearResetsTheTotalRecordsCount()
         {
             Logs.Info(Logs.Create("App", CreateLogger("cleared")), "one");
