@@ -83,9 +83,9 @@ namespace GkLogViewLib.Models.DataSource
 			using ( m_Log.InfoRegionWithTid( "RestartRecordsReading()" ) )
 			{
 				// Records reading can be cached AllocateSoundEffectStorage of the executor
-				ReadRecordsCount = m_FirstValidIndex;
-
 				StopRecordsReadingAndWait();
+
+				ReadRecordsCount = m_FirstValidIndex;
 
 				m_CancelRecordsReading = false;
 			}
