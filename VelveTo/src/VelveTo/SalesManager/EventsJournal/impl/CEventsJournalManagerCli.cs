@@ -51,18 +51,18 @@ namespace VelveTo.SalesManager.EventsJournal.impl
          // The pointer is copied and checked for null before each call, so a field left null by a
          // failed allocation is never passed to Dtor or DeallocInst.
          Selsavio.ISalesJournal.CJournal* journal = m_Journal;
-         if( journal != null ) { Selsavio.ISalesJournal.CJournal.Dtor( journal ); Module1.delete( journal ); }
+         if( journal != null ) { Selsavio.ISalesJournal.CJournal.Dtor( journal ); Module1.delete( journal ); m_Journal = null; }
 
          Selsavio.ISalesJournal.CFiltersList* filters = m_FiltersList;
-         if( filters != null ) { Selsavio.ISalesJournal.CFiltersList.Dtor( filters ); Module1.delete( filters ); }
+         if( filters != null ) { Selsavio.ISalesJournal.CFiltersList.Dtor( filters ); Module1.delete( filters ); m_FiltersList = null; }
       }
       private unsafe void Dtor ()
       {
          Selsavio.ISalesJournal.CJournal* journal = m_Journal;
-         if( journal != null ) { Selsavio.ISalesJournal.CJournal.Dtor( journal ); Module1.delete( journal ); }
+         if( journal != null ) { Selsavio.ISalesJournal.CJournal.Dtor( journal ); Module1.delete( journal ); m_Journal = null; }
 
          Selsavio.ISalesJournal.CFiltersList* filters = m_FiltersList;
-         if( filters != null ) { Selsavio.ISalesJournal.CFiltersList.Dtor( filters ); Module1.delete( filters ); }
+         if( filters != null ) { Selsavio.ISalesJournal.CFiltersList.Dtor( filters ); Module1.delete( filters ); m_FiltersList = null; }
       }
 
       #endregion
