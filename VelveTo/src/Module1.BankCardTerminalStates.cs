@@ -936,7 +936,7 @@ internal partial class Module1
     }
     internal static unsafe TerminalNodeConstIterator* GetVectorBeginIterator(TerminalNodeVector* a, TerminalNodeConstIterator* b)
     {
-        *(int*)b = *(int*)((byte*)a + 4);
+        *(int*)b = *(int*)a;
         return b;
     }
     internal static unsafe TerminalNodeIterator* MakeIterator(TerminalNodeIterator* a, TerminalNode* _Parg, _Container_base0* _Pvector)
@@ -951,7 +951,7 @@ internal partial class Module1
     }
     internal static unsafe TerminalNodeConstIterator* GetVectorEndIterator(TerminalNodeVector* a, TerminalNodeConstIterator* b)
     {
-        *(int*)b = *(int*)a;
+        *(int*)b = *(int*)((byte*)a + 4);
         return b;
     }
     internal static unsafe uint GetVectorSize(TerminalNodeVector* a)

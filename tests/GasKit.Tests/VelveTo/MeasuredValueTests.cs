@@ -48,5 +48,17 @@ namespace GasKit.Tests.VelveTo
             Assert.Null(empty.Value);
             Assert.Null(Read(7.0, MeasureWord(true, null, 205), P => CMoneyConverter.GetPrecision((CMassa*)P)));
         }
+
+        [Fact]
+        public unsafe void TerminalNodeVector_BeginIsTheFirstNode_AndEndIsPastTheLast()
+        {
+            // first, last and end of storage of a vector holding three 16-byte nodes
+            var vector = stackalloc int[] { 1600, 1648, 1664 };
+            int iterator;
+            global::Module1.GetVectorBeginIterator((TerminalNodeVector*)vector, (TerminalNodeConstIterator*)&iterator);
+            Assert.Equal(1600, iterator);
+            global::Module1.GetVectorEndIterator((TerminalNodeVector*)vector, (TerminalNodeConstIterator*)&iterator);
+            Assert.Equal(1648, iterator);
+        }
     }
 }
