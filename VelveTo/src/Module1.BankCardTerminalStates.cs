@@ -536,10 +536,14 @@ internal partial class Module1
     {
         if (_First != _Last)
         {
-            var source = _First;
+            var source = _Last;
 
             do
             {
+                _Dest = (TerminalNode*)((byte*)_Dest - 16);
+
+                source = (TerminalNode*)((byte*)source - 16);
+
                 if (source != _Dest)
                 {
                     var sourceFlags = *(int*)((byte*)source + 4);
@@ -584,11 +588,7 @@ internal partial class Module1
                         ReleaseSharedHolder(oldHolder);
                     }
                 }
-
-                _Dest = (TerminalNode*)((byte*)_Dest + 16);
-
-                source = (TerminalNode*)((byte*)source + 16);
-            } while (source != _Last);
+            } while (source != _First);
         }
 
         return _Dest;

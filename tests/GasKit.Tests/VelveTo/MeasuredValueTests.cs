@@ -60,5 +60,18 @@ namespace GasKit.Tests.VelveTo
             global::Module1.GetVectorEndIterator((TerminalNodeVector*)vector, (TerminalNodeConstIterator*)&iterator);
             Assert.Equal(1648, iterator);
         }
+
+        [Fact]
+        public unsafe void TerminalNodes_CopiedBackward_EndAtTheDestinationEnd_AndKeepTheirOrder()
+        {
+            // six 16-byte nodes of one kind (flags word at offset 4), only the first one filled;
+            // copying the first two into the second and third makes room at the front, as an insert does
+            var nodes = stackalloc int[24];
+            for (var i = 0; i < 6; i++)
+                nodes[i * 4 + 1] = i == 0 ? 3 : 2;
+            var result = global::Module1.CopyNodesBackward((TerminalNode*)nodes, (TerminalNode*)(nodes + 8), (TerminalNode*)(nodes + 12));
+            Assert.True(result == (TerminalNode*)(nodes + 4));
+            Assert.Equal(new[] { 3, 3, 2, 2, 2, 2 }, new[] { nodes[1], nodes[5], nodes[9], nodes[13], nodes[17], nodes[21] });
+        }
     }
 }
