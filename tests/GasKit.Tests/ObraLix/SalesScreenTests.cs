@@ -7,12 +7,18 @@ using CoreCs.Tasks.Executor;
 using CoreCs.Values.common.Value;
 using LibCoreCli;
 using Moq;
+using ObraLix.Localization;
+using ObraLix.Models.Pos.Fuel;
+using ObraLix.Models.Pos.Goods;
 using ObraLix.Models.Pos.Sales;
+using ObraLix.Models.Pos.Sales.Notifications;
+using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Pos.Sales.BasketList;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
+using ObraLix.ViewModels.Pos.Sales.Basket;
 using ObraLix.ViewModels.Pos.Sales.Basket.Helpers;
 using ObraLix.ViewModels.Pos.Sales.BasketList;
 using Xunit;
@@ -20,7 +26,7 @@ using Xunit;
 namespace GasKit.Tests.ObraLix
 {
     /// <summary>
-    /// The sales screens: the basket lists and the basket's card-terminal alarm.
+    /// The sales screens: the basket lists, the basket's card-terminal alarm and notifications.
     /// </summary>
     public class SalesScreenTests
     {
@@ -67,6 +73,21 @@ namespace GasKit.Tests.ObraLix
             // The default pay mode turns to one the basket has not activated.
             token.Value = new Id<CPayModeToken>(2);
             Assert.Null(helper.IsBankCardTerminalBindAlarm.Value);
+        }
+
+        // A discount-card result that is Ok is no fault: no error is shown, the notification is not confirmed for the user.
+        [Fact]
+        public void DiscountCardResultOkIsNoFault()
+        {
+            var param = Mock.Of<ISolroZoCardsResultParam>(P => P.Result == new EditableValue<CoreCli.Result?>(CoreCli.ResCode.Ok));
+            var notification = Mock.Of<IBasketNotification>(N => N.Params == new EditableValue<IParams>(param));
+            var autoConfirm = new Mock<IBasketNotificationAutoConfirmManager>();
+            var manager = new BasketNotificationMessageBoxManager(Mock.Of<IFuelKindsManager>(), Mock.Of<IFuelPumpsManager>(), Mock.Of<ISalesDepartmentsManager>(),
+                                                                  Mock.Of<IMessageService>(), autoConfirm.Object, Mock.Of<IUIEnumLocalizator>(),
+                                                                  Logs.Create("ObraLix", new StubLoggerObj(new StubLog())));
+
+            Assert.False(manager.TryShowMessageBoxWithNotificationError(notification));
+            autoConfirm.Verify(M => M.ConfirmNotification(notification), Times.Never());
         }
     }
 }

@@ -67,8 +67,8 @@ namespace ObraLix.ViewModels.Pos.Sales.Basket
                     {
                         CoreCli.Log.Logs.Trace(m_Log, "Сообщение об ошибке нотификации показано");
                     }
+                    isFaultNotification = true;
                 }
-                isFaultNotification = true;
             }
 
 
