@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
@@ -21,12 +23,14 @@ using ObraLix.ViewModels.Commands.factories;
 using ObraLix.ViewModels.Pos.Sales.Basket;
 using ObraLix.ViewModels.Pos.Sales.Basket.Helpers;
 using ObraLix.ViewModels.Pos.Sales.BasketList;
+using ObraLix.ViewModels.Pos.Sales.OrderCreator;
+using VelveTo.SalesManager;
 using Xunit;
 
 namespace GasKit.Tests.ObraLix
 {
     /// <summary>
-    /// The sales screens: the basket lists, the basket's card-terminal alarm and notifications.
+    /// The sales screens: the basket lists, the basket's card-terminal alarm and notifications, the order popup.
     /// </summary>
     public class SalesScreenTests
     {
@@ -88,6 +92,26 @@ namespace GasKit.Tests.ObraLix
 
             Assert.False(manager.TryShowMessageBoxWithNotificationError(notification));
             autoConfirm.Verify(M => M.ConfirmNotification(notification), Times.Never());
+        }
+
+        // A nozzle lifted at a pump whose queued basket fills from another nozzle may start a basket of its own.
+        [Fact]
+        public void OrderPopupOffersNewBasketForNozzleNoQueuedBasketUses()
+        {
+            var nozzle = Mock.Of<IFuelNozzle>(N => N.Num == new EditableValue<Num<CNozzle>>(new Num<CNozzle>(2)));
+            var purchase = Mock.Of<IFuelPurchase>(P => P.NozzleId == new Num<CNozzle>(1)
+                                                       && P.FuelTransStatusVal == new EditableValue<TTransStatus>(TTransStatus.TransIdle));
+            var orderParams = Mock.Of<ICreateOrderCommandParams>(O => O.FuelPump == Mock.Of<IFuelPump>(F => F.TakenNozzles == new ObservableCollection<IFuelNozzle> { nozzle })
+                                                                      && O.QueuedPurchases == new ObservableCollection<IFuelPurchase> { purchase });
+            var viewModel = (AdditionalOrderCommandsViewModel)ViewModelConstructionTests.Build(typeof(AdditionalOrderCommandsViewModel), new Dictionary<Type, object>
+            {
+                { typeof(ICreateOrderCommandParams), orderParams },
+                { typeof(ISalesBasketManager), Mock.Of<ISalesBasketManager>() },
+            });
+
+            viewModel.OnOpen();
+
+            Assert.Contains(viewModel.AdditionalCommands, C => C is OrderAdditionalCommandCreateNewBasket);
         }
     }
 }

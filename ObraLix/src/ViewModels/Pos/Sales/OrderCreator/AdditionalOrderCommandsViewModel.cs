@@ -157,7 +157,7 @@ namespace ObraLix.ViewModels.Pos.Sales.OrderCreator
 			bool isCanceled = FuelPurchase.FuelTransStatusVal.Value == VelveTo.SalesManager.TTransStatus.P_CANCELED;
 			bool isReleased = FuelPurchase.FuelTransStatusVal.Value == VelveTo.SalesManager.TTransStatus.P_RELEASED;
 
-			return !isCanceled && !isReleased;
+			return !isCanceled && !isReleased && FuelPurchase.NozzleId == TakenNozzle.Num.Value;
 		}
 
 		/// <summary>
