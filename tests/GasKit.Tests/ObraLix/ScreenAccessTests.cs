@@ -24,6 +24,8 @@ using global::ObraLix.Models.Pos.Report;
 using global::ObraLix.Models.Pos.Sales;
 using global::ObraLix.Models.Pos.Shift;
 using global::ObraLix.Screens.Pos;
+using global::ObraLix.Screens.Pos.impl;
+using global::ObraLix.Screens.Pos.Pumps;
 using global::ObraLix.Services.GkStatus;
 using global::ObraLix.Services.Message;
 using global::ObraLix.ViewModels.Commands.factories;
@@ -120,6 +122,25 @@ namespace GasKit.Tests.ObraLix
             }
         }
     
+        [Fact]
+        public void TestFillingAndShiftScreensOpenOnlyWithTheirRight()
+        {
+            ILog log = Logs.Create("ObraLix", new StubLoggerObj(new StubLog()));
+            var hasAccess = new EditableValue<bool>(false);
+            var permission = new Mock<IUserPermission>();
+            permission.Setup(P => P.HasAccess).Returns(hasAccess);
+
+            // As WorkingScreenNavigationFactory builds them, each with the permission of its screen.
+            var testFilling = new TestFillingScreen(Ready<IGasKitNavigation>(), permission.Object, log);
+            var shift = new ShiftScreen(permission.Object, Ready<IShiftManager>(), log);
+            Assert.Equal(ResCode.AccessDenied, (ResCode)testFilling.CanOpen);
+            Assert.Equal(ResCode.AccessDenied, (ResCode)shift.CanOpen);
+
+            hasAccess.Value = true;
+            Assert.True(testFilling.CanOpen.IsGood());
+            Assert.True(shift.CanOpen.IsGood());
+        }
+
         [Fact]
         public void PosOpensLocalProcessingAndTheConfiguratorWhenAllowed()
         {

@@ -11,7 +11,7 @@ namespace ObraLix.Screens.Pos.Pumps
     public class TestFillingScreen : GkScreenBase, ITestFillingScreen
     {
         public TestFillingScreen([NotNull] IGasKitNavigation GasKitNavigation, [NotNull] IUserPermission ScreenAccessPermission, [NotNull] ILog Log)
-            : base(UiScreens.screen_OPERATOR_TEST_FILLING, Log)
+            : base(UiScreens.screen_OPERATOR_TEST_FILLING, ScreenAccessPermission, Log)
         {
             SetCanOpen(CoreCli.ResCode.Ok);
             CanClose = CoreCli.ResCode.Ok;

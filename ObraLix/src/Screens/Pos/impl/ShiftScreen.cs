@@ -38,7 +38,7 @@ namespace ObraLix.Screens.Pos.impl
                 IUserPermission                ScreenAccessPermission
                 , IShiftManager                ShiftManager
                 , ILog                         Log
-            ) : base (eUiScreens.screen_OPERATOR_SHIFT, Log)
+            ) : base (eUiScreens.screen_OPERATOR_SHIFT, ScreenAccessPermission, Log)
         {
             Argument.IsNotNull(                 "ShiftManager",                ShiftManager                                                     );
             this.ShiftManager                  = ShiftManager                                                                                   ;
