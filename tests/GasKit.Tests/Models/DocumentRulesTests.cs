@@ -94,6 +94,17 @@ namespace GasKit.Tests.Models
         }
 
         [Fact]
+        public void RepriceDocumentRefusesAClearedDate()
+        {
+            var repriceAgent = new Mock<IGkRepriceDocumentManager>();
+            var factory = new InventoryMovementDocumentsFactory(new OfficeGoodDocumentItemsFactory());
+            var reprice = factory.GetRePriceGoodDocumentFactory().CreateItem(DocumentId, repriceAgent.Object, Mock.Of<ILog>());
+
+            Assert.Equal(unchecked((ResCode)0xE402004C), (ResCode)reprice.SetDate(null));
+            repriceAgent.Verify(A => A.SetDate(It.IsAny<Id<CDocument>>(), It.IsAny<DateTime>()), Times.Never());
+        }
+
+        [Fact]
         public void RowShowsTheWorstOfItsAlarms()
         {
             var alarms = new List<Result>();

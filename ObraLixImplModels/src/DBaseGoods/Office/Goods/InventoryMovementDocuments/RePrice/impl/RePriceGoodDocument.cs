@@ -76,6 +76,9 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
 		public Result SetDate(DateTime? Value)
 		{
+			if (Value == null)
+				return unchecked((ResCode)0xE402004C);
+
 			var DTMT = Value.Value;
 
 			return GkDocumentManager.SetDate(Id, DTMT);
