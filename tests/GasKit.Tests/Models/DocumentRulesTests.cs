@@ -94,14 +94,18 @@ namespace GasKit.Tests.Models
         }
 
         [Fact]
-        public void RepriceDocumentRefusesAClearedDate()
+        public void RepriceAndReturnDocumentsRefuseAClearedDate()
         {
             var repriceAgent = new Mock<IGkRepriceDocumentManager>();
+            var returnAgent = new Mock<IGkReturnDocumentManager>();
             var factory = new InventoryMovementDocumentsFactory(new OfficeGoodDocumentItemsFactory());
             var reprice = factory.GetRePriceGoodDocumentFactory().CreateItem(DocumentId, repriceAgent.Object, Mock.Of<ILog>());
+            var goodsReturn = factory.GetReturnGoodDocumentFactory().CreateItem(DocumentId, returnAgent.Object, Mock.Of<ILog>());
 
             Assert.Equal(unchecked((ResCode)0xE402004C), (ResCode)reprice.SetDate(null));
+            Assert.Equal(unchecked((ResCode)0xE402004C), (ResCode)goodsReturn.SetDate(null));
             repriceAgent.Verify(A => A.SetDate(It.IsAny<Id<CDocument>>(), It.IsAny<DateTime>()), Times.Never());
+            returnAgent.Verify(A => A.SetDate(It.IsAny<Id<CDocument>>(), It.IsAny<DateTime>()), Times.Never());
         }
 
         [Fact]

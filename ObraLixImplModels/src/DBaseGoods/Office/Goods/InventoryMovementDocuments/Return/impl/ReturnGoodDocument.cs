@@ -97,6 +97,9 @@ namespace ObraLixImpl.Models.DBaseGoods.Office.Goods.InventoryMovementDocuments.
 
         public Result SetDate(DateTime? Value)
         {
+            if (Value == null)
+                return unchecked((ResCode)0xE402004C);
+
             var _ = Value.Value;
 
             return GkDocumentManager.SetDate(Id, Value.Value);
