@@ -1,7 +1,12 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
 using Catel.Collections;
+using CoreCs.BaseTypes;
 using CoreCs.Collections.impl;
+using CoreCs.Values.common.Value;
+using Moq;
+using ObraLix.Models.Common;
 using Xunit;
 
 namespace GasKit.Tests.CoreCs
@@ -41,6 +46,28 @@ namespace GasKit.Tests.CoreCs
             source.Clear();
             Assert.Same(all, Assert.Single(mapper));
             Assert.False(all.IsDisposed);
+        }
+
+        [Fact]
+        public void ItemMapperWithoutNullObject_FindsTheItemOfANewKeyAddedLater()
+        {
+            var first = Mock.Of<IIdentifiable<CMisc>>(I => I.Id == new Id<CMisc>(1));
+            var second = Mock.Of<IIdentifiable<CMisc>>(I => I.Id == new Id<CMisc>(2));
+            var items = new ObservableCollection<IIdentifiable<CMisc>> { first };
+            var collection = new Mock<IItemsCollection<IIdentifiable<CMisc>, CMisc>>();
+            collection.Setup(C => C.Items).Returns(items);
+            collection.Setup(C => C.FindItem(It.IsAny<Id<CMisc>>())).Returns<Id<CMisc>>(Id => items.FirstOrDefault(I => I.Id == Id));
+            var key = new EditableValue<Id<CMisc>>(new Id<CMisc>(1));
+            IIdentifiable<CMisc> mapped = null;
+
+            using (new ItemsCollectionBasedItemMapper<IIdentifiable<CMisc>, CMisc>(key, Item => mapped = Item, collection.Object))
+            {
+                Assert.Same(first, mapped);
+                key.Value = new Id<CMisc>(2);
+                Assert.Null(mapped);
+                items.Add(second);
+                Assert.Same(second, mapped);
+            }
         }
 
         private class Disposable : IDisposable

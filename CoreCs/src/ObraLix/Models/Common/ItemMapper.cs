@@ -138,6 +138,7 @@ namespace ObraLix.Models.Common
 
       m_ItemsCollection = ItemsCollection;
       m_ItemsCollection.Items.CollectionChanged += OnItemsCollectionChanged;
+      ItemId.ValueChanged += OnKeyChanged;
       DoSet();
       if (m_NullObject == null && m_SettedItem != null)
       {
@@ -153,6 +154,7 @@ namespace ObraLix.Models.Common
     protected override void OnDisposing()
     {
       m_ItemsCollection.Items.CollectionChanged -= OnItemsCollectionChanged;
+      ItemId.ValueChanged -= OnKeyChanged;
 
       base.OnDisposing();
     }
@@ -163,6 +165,15 @@ namespace ObraLix.Models.Common
       if (m_NullObject == null && m_SettedItem != null)
       {
         m_ItemsCollection.Items.CollectionChanged -= OnItemsCollectionChanged;
+      }
+    }
+
+    private void OnKeyChanged(object Sender, EventArgs E)
+    {
+      m_ItemsCollection.Items.CollectionChanged -= OnItemsCollectionChanged;
+      if (m_SettedItem == null)
+      {
+        m_ItemsCollection.Items.CollectionChanged += OnItemsCollectionChanged;
       }
     }
   }
