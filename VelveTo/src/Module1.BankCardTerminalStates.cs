@@ -536,10 +536,14 @@ internal partial class Module1
     {
         if (_First != _Last)
         {
-            var source = _First;
+            var source = _Last;
 
             do
             {
+                _Dest = (TerminalNode*)((byte*)_Dest - 16);
+
+                source = (TerminalNode*)((byte*)source - 16);
+
                 if (source != _Dest)
                 {
                     var sourceFlags = *(int*)((byte*)source + 4);
@@ -584,11 +588,7 @@ internal partial class Module1
                         ReleaseSharedHolder(oldHolder);
                     }
                 }
-
-                _Dest = (TerminalNode*)((byte*)_Dest + 16);
-
-                source = (TerminalNode*)((byte*)source + 16);
-            } while (source != _Last);
+            } while (source != _First);
         }
 
         return _Dest;
@@ -936,7 +936,7 @@ internal partial class Module1
     }
     internal static unsafe TerminalNodeConstIterator* GetVectorBeginIterator(TerminalNodeVector* a, TerminalNodeConstIterator* b)
     {
-        *(int*)b = *(int*)((byte*)a + 4);
+        *(int*)b = *(int*)a;
         return b;
     }
     internal static unsafe TerminalNodeIterator* MakeIterator(TerminalNodeIterator* a, TerminalNode* _Parg, _Container_base0* _Pvector)
@@ -951,7 +951,7 @@ internal partial class Module1
     }
     internal static unsafe TerminalNodeConstIterator* GetVectorEndIterator(TerminalNodeVector* a, TerminalNodeConstIterator* b)
     {
-        *(int*)b = *(int*)a;
+        *(int*)b = *(int*)((byte*)a + 4);
         return b;
     }
     internal static unsafe uint GetVectorSize(TerminalNodeVector* a)

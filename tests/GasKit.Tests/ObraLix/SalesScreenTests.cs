@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using CoreCli.Log;
 using CoreCs.BaseTypes;
@@ -7,20 +9,28 @@ using CoreCs.Tasks.Executor;
 using CoreCs.Values.common.Value;
 using LibCoreCli;
 using Moq;
+using ObraLix.Localization;
+using ObraLix.Models.Pos.Fuel;
+using ObraLix.Models.Pos.Goods;
 using ObraLix.Models.Pos.Sales;
+using ObraLix.Models.Pos.Sales.Notifications;
+using ObraLix.Models.Pos.Sales.Notifications.Params;
 using ObraLix.Screens.Navigation;
 using ObraLix.Screens.Pos.Sales.BasketList;
 using ObraLix.Services.GkStatus;
 using ObraLix.Services.Message;
 using ObraLix.ViewModels.Commands.factories;
+using ObraLix.ViewModels.Pos.Sales.Basket;
 using ObraLix.ViewModels.Pos.Sales.Basket.Helpers;
 using ObraLix.ViewModels.Pos.Sales.BasketList;
+using ObraLix.ViewModels.Pos.Sales.OrderCreator;
+using VelveTo.SalesManager;
 using Xunit;
 
 namespace GasKit.Tests.ObraLix
 {
     /// <summary>
-    /// The sales screens: the basket lists and the basket's card-terminal alarm.
+    /// The sales screens: the basket lists, the basket's card-terminal alarm and notifications, the order popup.
     /// </summary>
     public class SalesScreenTests
     {
@@ -67,6 +77,41 @@ namespace GasKit.Tests.ObraLix
             // The default pay mode turns to one the basket has not activated.
             token.Value = new Id<CPayModeToken>(2);
             Assert.Null(helper.IsBankCardTerminalBindAlarm.Value);
+        }
+
+        // A discount-card result that is Ok is no fault: no error is shown, the notification is not confirmed for the user.
+        [Fact]
+        public void DiscountCardResultOkIsNoFault()
+        {
+            var param = Mock.Of<ISolroZoCardsResultParam>(P => P.Result == new EditableValue<CoreCli.Result?>(CoreCli.ResCode.Ok));
+            var notification = Mock.Of<IBasketNotification>(N => N.Params == new EditableValue<IParams>(param));
+            var autoConfirm = new Mock<IBasketNotificationAutoConfirmManager>();
+            var manager = new BasketNotificationMessageBoxManager(Mock.Of<IFuelKindsManager>(), Mock.Of<IFuelPumpsManager>(), Mock.Of<ISalesDepartmentsManager>(),
+                                                                  Mock.Of<IMessageService>(), autoConfirm.Object, Mock.Of<IUIEnumLocalizator>(),
+                                                                  Logs.Create("ObraLix", new StubLoggerObj(new StubLog())));
+
+            Assert.False(manager.TryShowMessageBoxWithNotificationError(notification));
+            autoConfirm.Verify(M => M.ConfirmNotification(notification), Times.Never());
+        }
+
+        // A nozzle lifted at a pump whose queued basket fills from another nozzle may start a basket of its own.
+        [Fact]
+        public void OrderPopupOffersNewBasketForNozzleNoQueuedBasketUses()
+        {
+            var nozzle = Mock.Of<IFuelNozzle>(N => N.Num == new EditableValue<Num<CNozzle>>(new Num<CNozzle>(2)));
+            var purchase = Mock.Of<IFuelPurchase>(P => P.NozzleId == new Num<CNozzle>(1)
+                                                       && P.FuelTransStatusVal == new EditableValue<TTransStatus>(TTransStatus.TransIdle));
+            var orderParams = Mock.Of<ICreateOrderCommandParams>(O => O.FuelPump == Mock.Of<IFuelPump>(F => F.TakenNozzles == new ObservableCollection<IFuelNozzle> { nozzle })
+                                                                      && O.QueuedPurchases == new ObservableCollection<IFuelPurchase> { purchase });
+            var viewModel = (AdditionalOrderCommandsViewModel)ViewModelConstructionTests.Build(typeof(AdditionalOrderCommandsViewModel), new Dictionary<Type, object>
+            {
+                { typeof(ICreateOrderCommandParams), orderParams },
+                { typeof(ISalesBasketManager), Mock.Of<ISalesBasketManager>() },
+            });
+
+            viewModel.OnOpen();
+
+            Assert.Contains(viewModel.AdditionalCommands, C => C is OrderAdditionalCommandCreateNewBasket);
         }
     }
 }
