@@ -27,7 +27,11 @@ namespace GkLogViewLib.Models.DataSource
 					return;
 				}
 
-				m_BatchSize = value;
+				lock ( m_LogFile )
+				{
+					m_BatchSize = value;
+					m_LogRecordsBuffer = new ILogRecord[ (int)m_BatchSize ];
+				}
 			}
 		}
 
@@ -650,7 +654,7 @@ namespace GkLogViewLib.Models.DataSource
 		/// </summary>
 		private readonly ILog m_Log;
 
-		private readonly ILogRecord[] m_LogRecordsBuffer;
+		private ILogRecord[] m_LogRecordsBuffer;
 		private readonly Id<CLogSupplier> m_SupplierId;
 	}
 }
