@@ -3,7 +3,7 @@
  * constructor builds the list, makes it the adorner content and ties the adorner's visibility to
  * IsToolTipVisible, which mirrors the AutoCompleteManager's IsAutoCompleting. ItemsSource,
  * PropertyName and AutoCompletionService are passed on to the manager whenever they change. The
- * manager is attached to this text box on the first Loaded and disposed on Unloaded.
+ * manager is attached to this text box on each Loaded and detached from it on Unloaded.
  */
 using System;
 using System.Collections;
@@ -22,8 +22,8 @@ namespace LibCsControls.AutoCompletionControls
   public class TextBoxWithAutoCompletion : EditorTextBox
   {
     /// <summary>
-    /// Created once in the constructor and owned by this control. It is disposed on Unloaded and
-    /// never re-created.
+    /// Created once in the constructor and owned by this control. It is detached from the text box
+    /// on Unloaded and attached again on the next Loaded.
     /// </summary>
     private readonly AutoCompleteManager m_AutoCompleteManager;
 
@@ -87,23 +87,15 @@ namespace LibCsControls.AutoCompletionControls
     }
 
     /// <summary>
-    /// Runs once. It removes both lifecycle handlers and disposes the readonly manager, and nothing
-    /// in this class attaches it again afterwards.
+    /// Detaches the manager from this text box; a later Loaded (e.g. its tab shown again) attaches it again.
     /// </summary>
     private void OnUnloaded( object Sender, RoutedEventArgs EventArgs )
     {
-      Loaded   -= OnLoaded;
-      Unloaded -= OnUnloaded;
-
-      m_AutoCompleteManager.PropertyChanged -= AutoCompleteManagerOnPropertyChanged;
-      m_AutoCompleteManager.Dispose();
+      m_AutoCompleteManager.AttachTextBox(null);
     }
 
     private void OnLoaded( object Sender, RoutedEventArgs E )
     {
-      // Unhooked on the first load, so the manager is attached to this text box only once.
-      Loaded -= OnLoaded;
-
       m_AutoCompleteManager.AttachTextBox(this);
     }
 
