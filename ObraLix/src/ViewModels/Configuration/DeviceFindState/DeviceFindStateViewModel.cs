@@ -105,7 +105,7 @@ namespace ObraLix.ViewModels.Configuration.DeviceFindState
       OnFindStateChanged();
       
       if (State == DeviceFindStateEnum.Initializing)
-        State = Args.Result ? DeviceFindStateEnum.FindSuccess : DeviceFindStateEnum.FindFailed;
+        State = Args.Result ? DeviceFindStateEnum.FindingDevice : DeviceFindStateEnum.FindFailed;
     }
 
     private Result FindStateProc()
